@@ -1,0 +1,9 @@
+namespace TordeRia.UtilClasses
+{
+    /// <summary>
+    /// An empty class with no members.
+    /// </summary>
+    class sysu
+    {
+    }
+}

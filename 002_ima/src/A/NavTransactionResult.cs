@@ -1,0 +1,17 @@
+using System;
+namespace A {
+    /// <summary>
+    /// Outcome of a sent transaction as read back from the service, including the raw reply XML.
+    /// </summary>
+    class NavTransactionResult {
+        public int DocumentId;
+        public string TransactionId;
+        public DateTime SentAt;
+        public A.c2886bb5f2f69df154b39a2daa8f4f9b7 Status;
+        public string ResultCode;
+        public string Message;
+        public bool IsSuccess;
+        public bool IsProcessed;
+        public string ResponseXml;
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+namespace A {
+    internal partial class ca3ff1b488695a5876a578248e78e635a {
+        private decimal GetMonthPortion() {
+            // The default period start is the first day of the month, written as a yyyymmdd
+            // integer. A value of -1 in the override field means it is unset.
+            int  periodStart = c19d9e2484497c4a6bab924c57f7f6a4f * 10000 + c27c1405bad025e8eea82fe0e996f92f3 * 100 + 1 ;
+            DateTime monthEnd;
+            int periodEnd, rangeStart, rangeEnd, overlapDays;
+            bool isUnset = cce9d7a744aee0e2f170b8b1803c69799 == -1 ;
+            if (!isUnset) periodStart = cce9d7a744aee0e2f170b8b1803c69799;
+            DateTime monthStart = Utils.gf.IntToDate(c19d9e2484497c4a6bab924c57f7f6a4f * 10000 + c27c1405bad025e8eea82fe0e996f92f3 * 100 + 1);
+            // Adding one month and then stepping back one day gives the last day of the month, so
+            // month lengths and leap years come out right.
+            monthStart = monthStart.AddMonths(1);
+            monthEnd = monthStart.AddDays(-1 );
+            periodEnd = Utils.gf.DateToInt(monthEnd);
+            isUnset = c1f4c67e0f71dd0a21778f70b1bb15be4 == -1 ;
+            if (!isUnset) periodEnd = c1f4c67e0f71dd0a21778f70b1bb15be4;
+            rangeStart = c2f2f58a99ef3d3b423c29f07f42db2a9;
+            // When the range start or end is -1, it falls back to the matching period bound, so an
+            // open range covers the whole period.
+            isUnset = !(rangeStart == -1) ;
+            if (!isUnset) rangeStart = periodStart;
+            rangeEnd = c68f21148121d75cda59b1bd87518654d;
+            isUnset = !(rangeEnd == -1) ;
+            if (!isUnset) rangeEnd = periodEnd;
+            overlapDays = Utils.gf.GetOverLappingDays(rangeStart, rangeEnd, periodStart, periodEnd);
+            // The result is the share of the month covered by the overlap. For example, 15
+            // overlapping days in a 29-day February give 15/29. The divisor is always the calendar
+            // length of the month, even when the period end is overridden.
+            return ( ( decimal) overlapDays/(decimal) monthEnd.Day);
+        }
+        private bool IsBenefitLimitExceeded(cf28ce6b7e8adf122965e01c6a7855f7c benefit) {
+            decimal limit = benefit.c8c73cf20b90d3cfbdf59371b3e9db99a;
+            DateTime referenceDate;
+            string filter;
+            DataRow[] rows;
+            // Normal and discounted tax types are never checked against a limit.
+            bool condition = !(benefit.c8702c8b8c522fe2805e2daccf9f6fa08 == ima.SysEnums.sePayrollBenefitTaxType.pbttNormal) ;
+            if (!condition) return false;else {
+                condition = !(benefit.c8702c8b8c522fe2805e2daccf9f6fa08 == ima.SysEnums.sePayrollBenefitTaxType.pbttDiscounted) ;
+                if (!condition) return false;else {
+                    condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1975926 ) ) ;
+                    if (!condition) limit = ( decimal) c26852d17e977ae00e80b2ec30fded98c.c2faf9019ec66bbc1598965c83c367a54.c70f1b55714ca0cd85405f3f7263278f4 * benefit.c8c73cf20b90d3cfbdf59371b3e9db99a;
+                    condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 2233983 ) ) ;
+                    // new decimal(25,0,0,false,1) is 2.5, because a scale of 1 shifts the value
+                    // one decimal place.
+                    if (!condition) limit = c2183397cc13b3378da4281386a9715dc*new decimal(25 ,0 ,0 ,false ,1 );
+                    condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1828587 ) ) ;
+                    if (!condition) limit = new decimal(3)*benefit.c8c73cf20b90d3cfbdf59371b3e9db99a;
+                    // A zero limit means no limit applies, so there is no check and no warning.
+                    condition = !(limit == new decimal(0)) ;
+                    if (!condition) return false;else {
+                        DateTime startDate = new DateTime (c19d9e2484497c4a6bab924c57f7f6a4f ,c27c1405bad025e8eea82fe0e996f92f3 ,1 );
+                        // The window counts back from the current month and includes it. For
+                        // example, a count of 3 starting in May begins in March.
+                        referenceDate = startDate.AddMonths(((int) benefit.c34b78f8440fbae812c33c8f531a23e6c-1)*-1);
+                        string filterFormat = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4613249);
+                        object[] args = new object[4];
+                        args[0] = referenceDate.Year;
+                        args[1] = referenceDate.Month;
+                        args[2] = benefit.c41802fca6c7ca06e9e053d04f0cfdb94;
+                        args[3] = benefit.c874fb33a0b5f362c5a39a0a141da00e7;
+                        filter = string.Format( filterFormat  ,args );
+                        // Counts of 12 or more switch to whole years starting in January. Integer
+                        // division drops any remainder, so a count of 24 goes back two years and a
+                        // count of 18 goes back one.
+                        condition = !(benefit.c34b78f8440fbae812c33c8f531a23e6c>=new decimal (12 ));
+                        if (!condition) {
+                            startDate = new DateTime (c19d9e2484497c4a6bab924c57f7f6a4f ,1 ,1 );
+                            referenceDate = startDate.AddYears(((int) benefit.c34b78f8440fbae812c33c8f531a23e6c/12)*-1);
+                            filter = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613439 ) ,(object)referenceDate.Year ,(object)benefit.c41802fca6c7ca06e9e053d04f0cfdb94 ,(object)benefit.c874fb33a0b5f362c5a39a0a141da00e7 );
+                        }
+                        rows = c3664d983608e3d6c01533e60f853a931.Select(filter);
+                        // The stored amounts in the window plus the current amount must not exceed
+                        // the limit. Only a strictly greater total triggers the warning and the
+                        // true result.
+                        condition = !(ima.Functions.c1601a2777308933196dea96696b8aa2c(rows,c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1707978 ) )+benefit.cd3e98c5b570b63fec3375f795147c00a>limit);
+                        if (!condition) {
+                            string messageFormat = Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613550 ) );
+                            args = new object[4];
+                            args[0] = benefit.c7f874d6dadafe084e2952ca449ce54a8;
+                            args[1] = ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a);
+                            args[2] = ima.Functions.MakeDoubleNoDecimal((object)limit);
+                            args[3] = benefit.c34b78f8440fbae812c33c8f531a23e6c;
+                            DialogResult result = Utils.gf.pMessage(string.Format ( messageFormat ,args ));
+                            return true;
+                        } else {
+                            condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1828587 ) ) ;
+                            if (!condition) {
+                                // For this benefit, a separate warning appears when more than two
+                                // rows within the window match the reference month filter.
+                                condition = !(ima.Functions.cb2e1a2a3c83b8d8401d882bd081a9f75(rows, string.Format ( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613690 ) ,(object)referenceDate.Year ,(object)referenceDate.Month )) > 2);
+                                if (!condition) {
+                                    DialogResult answer = Utils.gf.pMessage(string.Format(Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938 ( 4613848 ) ) ,(object)benefit.c7f874d6dadafe084e2952ca449ce54a8 ,(object)ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a) ));
+                                    return true;
+                                }
+                            }
+                            return false;
+                        }
+                    }
+                }
+            }
+        }
+        internal decimal RoundAmount(decimal amount) {
+            // Math.Round on a decimal rounds halves to the nearest even number, so 2.5 becomes 2
+            // and 3.5 becomes 4.
+            return Math.Round ( amount);
+        }
+        private decimal OffsetAmounts(ref decimal first, ref decimal second) {
+            decimal  offset = new decimal (0 );
+            // If either amount is zero, both are left unchanged and nothing is offset.
+            bool condition = !(second == new decimal (0)) && !(first == new decimal (0)) ;
+            if (!condition) return new decimal (0 );else {
+                // The smaller amount is subtracted from the larger one, and the smaller one is set
+                // to zero. For example, 100 and 30 become 70 and 0, and the method returns 30.
+                // Equal amounts take the else branch, so both end at zero.
+                condition = !(first > second) ;
+                if (!condition) {
+                    first = first-second;
+                    offset = second;
+                    second = new decimal (0 );
+                }else {
+                    second = second-first;
+                    offset = first;
+                    first = new decimal (0 );
+                }
+                return offset;
+            }
+        }
+    }
+}

@@ -1,0 +1,463 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Ionic.Zip;
+using DatabaseUtils;
+
+using ima;
+using Utils.Definitions;
+
+namespace A
+{
+    partial class cc924c4f51a5a511b8e43e01c72fb74d1
+    {
+        /// <summary>
+        /// Fills the first table of dataSet in place and returns that same instance, keyed by the
+        /// text in SpaltNr for each row. Rows whose SpaltNr matches none of the handled labels only
+        /// get their numeric cells passed through FinFunc.
+        /// </summary>
+        public static DataSet FillComparisonValues(DataSet dataSet, int lohnbauNr, int spaltenNr, int costCenterNr)
+        {
+            // double.MinValue marks "no usable value", so a cell that is null or not numeric is
+            // left unchanged rather than overwritten.
+            double b = double.MinValue;
+
+            // The three group sums are taken before the loop, so they read the cell values as they
+            // were before the loop rewrites them.
+            c7c9f854cb7e861e31f9a4919b8b2ce74 eLP = SumColumns1To35(dataSet);
+            c7c9f854cb7e861e31f9a4919b8b2ce74 eKM = SumColumns63To75(dataSet);
+            c7c9f854cb7e861e31f9a4919b8b2ce74 eKstV = SumMaterialColumns(dataSet);
+            c7c9f854cb7e861e31f9a4919b8b2ce74 sumLPKM;
+            sumLPKM = new c7c9f854cb7e861e31f9a4919b8b2ce74();
+
+            foreach (DataRow row in dataSet.Tables[0].Rows)
+            {
+                // Any label containing "Index" is shown as "#". This runs before the label checks
+                // below, so such a row matches none of them.
+                if (row["SpaltNr"].ToString().Contains("Index"))
+                {
+                    row["SpaltNr"] = "#";
+                }
+
+                // A failed conversion is treated the same as DBNull. The cell keeps its original
+                // content.
+                try
+                {
+                    if (row["Plan_StM"] != DBNull.Value)
+                        b = Convert.ToDouble(row["Plan_StM"]);
+                    else
+                        b = double.MinValue;
+                }
+                catch
+                {  b = double.MinValue;}
+                if (b != double.MinValue)
+                    row["Plan_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(b, false);
+
+
+
+                try
+                {
+                    if (row["IST_StM"] != DBNull.Value)
+                        b = Convert.ToDouble(row["IST_StM"]);
+                    else
+                        b = double.MinValue;
+                }
+                catch
+                { b = double.MinValue; }
+                if (b != double.MinValue)
+                    row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(b, false);
+
+
+                // A group sum of exactly 0 does not overwrite the cell. A zero total and an empty
+                // group both leave the stored value.
+                if (row["SpaltNr"].ToString() == "Lohnpr.")
+                {
+                    if (eLP.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
+                        row["Plan_StM"] = eLP.c59ea3ae9139d9b9fd5467ef601f29f88;
+
+                    if (eLP.c2f66c5386d0dfcb54581dd5db188b477 != 0)
+                        row["IST_StM"] = eLP.c2f66c5386d0dfcb54581dd5db188b477;
+                }
+
+
+                if (row["SpaltNr"].ToString() == "KM")
+                {
+                    if (eKM.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
+                        row["Plan_StM"] = eKM.c59ea3ae9139d9b9fd5467ef601f29f88;
+
+                    if (eKM.c2f66c5386d0dfcb54581dd5db188b477 != 0)
+                        row["IST_StM"] = eKM.c2f66c5386d0dfcb54581dd5db188b477;
+                }
+
+                if (row["SpaltNr"].ToString() == "KostenV")
+                {
+                    if (eKstV.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
+                        row["Plan_StM"] = eKstV.c59ea3ae9139d9b9fd5467ef601f29f88;
+
+                    if (eKstV.c2f66c5386d0dfcb54581dd5db188b477 != 0)
+                        row["IST_StM"] = eKstV.c2f66c5386d0dfcb54581dd5db188b477;
+                }
+
+
+
+                if (row["SpaltNr"].ToString() == "Selbstkosten")
+                {
+                    // sumLPKM is only filled when the "Selbstkosten" row is reached. The
+                    // "Material+" and "Material-" rows therefore depend on coming after it in the
+                    // table. If they come earlier, they read the zeroed default fields.
+                    sumLPKM = c6ea27538e6fcfa0d40b2e6d8241251fc(dataSet);
+                    if (sumLPKM.c2f66c5386d0dfcb54581dd5db188b477 != 0)
+                        row["IST_StM"] = sumLPKM.c2f66c5386d0dfcb54581dd5db188b477;
+                }
+
+
+                if (row["SpaltNr"].ToString() == "Material+")
+                {
+                    if (sumLPKM.c59ea3ae9139d9b9fd5467ef601f29f88 >= 0)
+                    {
+                        row["IST_StM"] = sumLPKM.c2f66c5386d0dfcb54581dd5db188b477;
+                    }
+                }
+
+
+                if (row["SpaltNr"].ToString() == "Material-")
+                {
+                    // Only a negative actual value is written, after being passed through FinFunc.
+                    // A result of zero or above leaves this row unchanged.
+                    if (sumLPKM.c2f66c5386d0dfcb54581dd5db188b477 < 0)
+                    {
+                        row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(sumLPKM.c2f66c5386d0dfcb54581dd5db188b477, false);
+                    }
+                }
+
+
+
+                if (row["SpaltNr"].ToString() == "PlanStd")
+                {
+                    TDataSetStruct setStruct = new TDataSetStruct();
+                    // Only the first returned row is used. If no row comes back, or the value is
+                    // not numeric, the catch leaves the cell unchanged.
+                    setStruct = DBUtils.GetDataSet(string.Format(
+                        "Select PlanStd,IST_Std from tblua where LohnbauNr={0} and SpaltenNr={1}",
+                        lohnbauNr,
+                        spaltenNr));
+
+                    double plan = Double.MinValue;
+                    double ist = Double.MinValue;
+
+                    try
+                    {
+                        plan = Convert.ToDouble(setStruct.dataSet.Tables[0].Rows[0]["PlanStd"]);
+                    }
+                    catch
+                    {
+                        plan = Double.MinValue;
+                    }
+
+                    try
+                    {
+                        ist = Convert.ToDouble(setStruct.dataSet.Tables[0].Rows[0]["IST_Std"]);
+                    }
+                    catch
+                    {
+                        ist = Double.MinValue;
+                    }
+                    if (plan != Double.MinValue)
+                        row["Plan_StM"] = plan;
+                    if (ist != Double.MinValue)
+                        row["IST_StM"] = ist;
+
+                }
+
+                // Same as the "PlanStd" row, but limited to the area number returned by
+                // FinFunc.GetEVAPartner().
+                if (row["SpaltNr"].ToString() == "EVAPlanStd")
+                {
+                    TDataSetStruct setStruct = new TDataSetStruct();
+                    setStruct = DBUtils.GetDataSet(string.Format(
+                        "Select PlanStd,IST_Std from tblua where LohnbauNr={0} and SpaltenNr={1} and UABereichNr={2}",
+                        lohnbauNr,
+                        spaltenNr,
+                        ima.FinFunc.GetEVAPartner()));
+
+                    double plan = Double.MinValue;
+                    double ist = Double.MinValue;
+
+                    try
+                    {
+                        plan = Convert.ToDouble(setStruct.dataSet.Tables[0].Rows[0]["PlanStd"]);
+                    }
+                    catch
+                    {
+                        plan = Double.MinValue;
+                    }
+
+                    try
+                    {
+                        ist = Convert.ToDouble(setStruct.dataSet.Tables[0].Rows[0]["IST_Std"]);
+                    }
+                    catch
+                    {
+                        ist = Double.MinValue;
+                    }
+                    if (plan != Double.MinValue)
+                        row["Plan_StM"] = plan;
+                    if (ist != Double.MinValue)
+                        row["IST_StM"] = ist;
+
+                }
+
+                if(row["SpaltNr"].ToString()=="Preisstand")
+                {
+                    TDataSetStruct setStruct = new TDataSetStruct();
+                    // The planned value is taken from the first row of any area. The actual value
+                    // below comes only from UABereichNr=4.
+                    setStruct = DBUtils.GetDataSet(string.Format(
+                        "Select Datum from tblua where LohnbauNr={0} and SpaltenNr={1}",
+                        lohnbauNr,
+                        spaltenNr));
+
+                    double plan = Double.MinValue;
+
+                    try
+                    {
+                        plan = Convert.ToDouble(setStruct.dataSet.Tables[0].Rows[0]["Datum"]);
+                    }
+                    catch
+                    {
+                        plan = Double.MinValue;
+                    }
+
+                    if (plan != Double.MinValue)
+                    {
+                        row["Plan_StM"] = plan;
+                    }
+
+                    setStruct = DBUtils.GetDataSet(string.Format(
+                        "Select Datum from tblua where LohnbauNr={0} and SpaltenNr={1} and UABereichNr=4",
+                        lohnbauNr,
+                        spaltenNr));
+
+                    plan = Double.MinValue;
+
+                    try
+                    {
+                        plan = Convert.ToDouble(setStruct.dataSet.Tables[0].Rows[0]["Datum"]);
+                    }
+                    catch
+                    {
+                        plan = Double.MinValue;
+                    }
+
+                    if (plan != Double.MinValue)
+                    {
+                        row["IST_StM"] = plan;
+                    }
+
+                }
+
+
+                if (row["SpaltNr"].ToString() == "Abteilung")
+                {
+                    string tQry = "Select Abteilung, Abteilung2 from tblastkst where " +
+                        "LohnbauNr={0} " +
+                        "and SpaltenNr={1} " +
+                        "and tblastkst.Datenbank = '{2}'";
+                        
+
+                    TDataSetStruct setStruct = DBUtils.GetDataSet(string.Format(tQry,
+                        costCenterNr,
+                        lohnbauNr,
+                        spaltenNr,
+                        GV.gv.IMA_MainDBName));
+
+                    // A non-zero Result skips the row, so the cells keep their values from earlier
+                    // in the loop.
+                    if (setStruct.BasePackage.Result == 0)
+                    {
+                        // Zero counts as "no value" here, so zero is never written into the row.
+                        if (ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false) != 0)
+                            row["Plan_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false), false);
+                        if (ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false) != 0)
+                            row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false), false);
+                    }
+                }             
+                
+            }       
+
+
+            return dataSet;
+
+
+        }
+
+        /// <summary>
+        /// Adds the planned and actual cells of rows with SpaltNr 12–16 and 20–22, each passed
+        /// through FinFunc first. Example: rows 12 and 20 with planned values 100 and 40 give a
+        /// planned sum of the two FinFunc results. Null cells add nothing, and with no matching
+        /// rows both fields stay 0.0.
+        /// </summary>
+        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumMaterialColumns(DataSet dataSet)
+        {
+            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
+            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
+            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
+            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+
+            int s = 0;
+            foreach (DataRow row in dataSet.Tables[0].Rows)
+            {
+                try
+                {
+                    // Labels that are not numbers, such as "Lohnpr.", become 0 and are excluded
+                    // from every group.
+                    s = Convert.ToInt32(row["SpaltNr"]);
+                }
+                catch
+                { s = 0; }
+
+                switch (s)
+                {
+                    case 12:
+                    case 13:
+                    case 14:
+                    case 15:
+                    case 16:
+                    case 20:
+                    case 21:
+                    case 22:
+                        if (row["Plan_StM"] != DBNull.Value)
+                            result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["Plan_StM"]), false);
+                        if (row["IST_StM"] != DBNull.Value)
+                            result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["IST_StM"]), false);
+
+                        break;
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Adds rows with SpaltNr 1 to 35 inclusive. 0 is excluded, so text labels never count.
+        /// </summary>
+        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumColumns1To35(DataSet dataSet)
+        {
+
+            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
+            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
+            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
+            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+
+            int s = 0;
+            foreach (DataRow row in dataSet.Tables[0].Rows)
+            {
+                try
+                {
+                    s = Convert.ToInt32(row["SpaltNr"]);
+                }
+                catch
+                { s = 0; }
+
+                if ((s>0) && (s <= 35))
+                {
+                    if (row["Plan_StM"] != DBNull.Value)
+                        result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["Plan_StM"]), false);
+                    if (row["IST_StM"] != DBNull.Value)
+                        result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["IST_StM"]), false);
+                }
+
+            }
+
+            return result;
+        }
+
+
+        /// <summary>
+        /// Adds rows with SpaltNr 63 to 75 inclusive, in the same way as the other group sums.
+        /// </summary>
+        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumColumns63To75(DataSet dataSet)
+        {
+
+            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
+            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
+            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
+            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+
+            int s = 0;
+            foreach (DataRow row in dataSet.Tables[0].Rows)
+            {
+                try
+                {
+                    s = Convert.ToInt32(row["SpaltNr"]);
+                }
+                catch
+                { s = 0; }
+
+                if ((s >= 63) && (s <= 75))
+                {
+                    if (row["Plan_StM"] != DBNull.Value)
+                        result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["Plan_StM"]), false);
+                    if (row["IST_StM"] != DBNull.Value)
+                        result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["IST_StM"]), false);
+                }
+
+            }
+
+            return result;
+        }
+
+
+
+        /// <summary>
+        /// Returns the "Lohnpr." values minus the "KM" values, for planned and actual separately.
+        /// Example: Lohnpr. planned 500 and KM planned 300 give 200. If a label appears more than
+        /// once, the last row wins. A missing label or null cell counts as 0.
+        /// </summary>
+        private static c7c9f854cb7e861e31f9a4919b8b2ce74 GetLohnprDifference(DataSet dataSet)
+        {
+            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
+            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
+            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
+            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+
+            double ePlan = 0;
+            double eIst = 0;
+            double sPlan = 0;
+            double sIst = 0;
+
+            foreach (DataRow row in dataSet.Tables[0].Rows)
+            {
+                if (row["SpaltNr"].ToString() == "Lohnpr.")
+                {
+
+                    if (row["Plan_StM"] != DBNull.Value)
+                        ePlan = Convert.ToDouble(row["Plan_StM"]);
+                    if (row["IST_StM"] != DBNull.Value)
+                        eIst = Convert.ToDouble(row["IST_StM"]);
+
+                }
+
+                if (row["SpaltNr"].ToString() == "KM")
+                {
+
+                    if (row["Plan_StM"] != DBNull.Value)
+                        sPlan = Convert.ToDouble(row["Plan_StM"]);
+                    if (row["IST_StM"] != DBNull.Value)
+                        sIst = Convert.ToDouble(row["IST_StM"]);
+
+                }
+
+            }
+            // Difference of the last values seen. No FinFunc call is applied here, unlike the
+            // group sums.
+            result.c59ea3ae9139d9b9fd5467ef601f29f88 = ePlan - sPlan;
+            result.c2f66c5386d0dfcb54581dd5db188b477 = eIst - sIst;
+            return result;
+        }
+
+
+
+    }
+}

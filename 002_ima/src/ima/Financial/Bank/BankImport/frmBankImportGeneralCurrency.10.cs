@@ -1,0 +1,53 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using ExpandableGridView;
+using Ima.DAL;
+using Ima.Properties;
+
+namespace ima.Financial.Bank.BankImport
+{
+    public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
+    {
+        /// <summary>
+        /// Builds two comma-separated id lists from the selected grid rows, e.g. selected ids 12
+        /// and 40 give "12,40". Either output stays empty when no selected row has a usable id.
+        /// </summary>
+        private void GetSelectedDocsId(out string RefDocIds, out string RefDocUnmergIds)
+        {
+            RefDocIds = "";
+            RefDocUnmergIds = "";
+
+            foreach (DataGridViewRow DataRow in (IEnumerable)this.c10477cdb3a5534b376dd469833a22afb.Rows)
+            {
+                if (DataRow.Selected)
+                {
+                    // int.MinValue is the fallback for a cell that cannot be read as an int, so
+                    // such rows are skipped rather than adding an empty entry.
+                    if (FinFunc.GetObjValInt(DataRow.Cells["RefDocId"].Value, int.MinValue) != int.MinValue)
+                    {
+                        // The first id opens the list so that no leading comma appears.
+                        if (RefDocIds == "") RefDocIds = DataRow.Cells["RefDocId"].Value.ToString();
+                        else RefDocIds = RefDocIds + "," + DataRow.Cells["RefDocId"].Value.ToString();
+                    }
+                    if (FinFunc.GetObjValInt(DataRow.Cells["RefDocId_Unmerg"].Value, int.MinValue) != int.MinValue)
+                    {
+                        if (RefDocUnmergIds == "") RefDocUnmergIds = DataRow.Cells["RefDocId_Unmerg"].Value.ToString();
+                        else RefDocUnmergIds = RefDocUnmergIds + "," + DataRow.Cells["RefDocId_Unmerg"].Value.ToString();
+                    }
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Managed components are released only on an explicit dispose, not from the finalizer.
+            if (disposing && this.c26b9f2ee37d7f5930c8883513c4e98ab != null)
+            {
+                this.c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

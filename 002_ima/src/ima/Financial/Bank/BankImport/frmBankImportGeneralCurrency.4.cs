@@ -1,0 +1,214 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace ima.Financial.Bank.BankImport
+{
+	public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
+	{
+		private void btnTransfer_Click(object sender, EventArgs e)
+		{
+			if (!(Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697) >= 1))
+			{
+				DialogResult dialogResult = global::Utils.gf.pMessage("Нема избрано финансиска година", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+			}
+			else
+			{
+				// A fiscal year is usable only if its StartDate/ID lookup yields an integer.
+				// Otherwise the transfer stops before anything is written.
+				if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "StartDate", "ID"), -1) == -1)
+				{
+					global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+				}
+				else
+				{
+					// The list number is looked up once and kept in the field. Later clicks reuse
+					// it, and a failed lookup stops before any transaction is opened.
+					if (this.cb7f18a7ea1402b33d8a10f892d879981 == -1)
+					{
+						this.cb7f18a7ea1402b33d8a10f892d879981 = ModImportBank.CheckIfExistListNumber(Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697), this.c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
+						if (this.cb7f18a7ea1402b33d8a10f892d879981 == -1)
+						{
+							DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+							return;
+						}
+					}
+					string nextCbrKpd = "";
+					int num = -1;
+					// The code reads a single settings row. If the query fails, returns other than
+					// one row, or the read throws, nextCbrKpd stays empty and num stays -1.
+					global::Utils.Definitions.TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet("Select Top 1 WantBarion,GLCODid from struct ");
+					if (dataSet.BasePackage.Result == 0 && dataSet.dataSet.Tables[0].Rows.Count == 1)
+					{
+						try
+						{
+							nextCbrKpd = dataSet.dataSet.Tables[0].Rows[0]["WantBarion"].ToString();
+							num = FinFunc.GetObjValInt(dataSet.dataSet.Tables[0].Rows[0]["GLCODid"], -1);
+						}
+						catch
+						{
+						}
+					}
+					// The transaction starts only after the fiscal-year and list-number checks, so
+					// the early returns above have nothing to roll back. Every failure path below
+					// calls Rollback before warning and returning.
+					DatabaseUtils.DBUtils.BeginTransaction();
+					foreach (object obj in this.c4084a547c8da1769b9ee2768abf3e00b.Rows)
+					{
+						DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
+						// Rows whose LocalCur is empty or "-" are treated as local currency and
+						// skipped entirely, including the transferred mark.
+						if (dataGridViewRow.Cells["LocalCur"].Value.ToString() != "" && dataGridViewRow.Cells["LocalCur"].Value.ToString() != "-")
+						{
+							// decimal.MinValue is the default here, so a missing or unreadable
+							// exchange rate can be told apart from a real zero. Such rows take the
+							// LocalPrice path instead.
+							if (FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, decimal.MinValue, false) != decimal.MinValue)
+							{
+								decimal num2 = 0m;
+								// The ISO code comes from the grid and is escaped before it is
+								// placed into the SQL text.
+								global::Utils.Definitions.TDataSetStruct dataSet2 = DatabaseUtils.DBUtils.GetDataSet(string.Format(" SELECT * FROM dec_currency WHERE isoCode = '{0}'", MySql.Data.MySqlClient.MySqlHelper.EscapeString(dataGridViewRow.Cells["LocalCur"].Value.ToString())));
+								if (dataSet2.BasePackage.Result == 0 && dataSet2.dataSet.Tables[0].Rows.Count > 0)
+								{
+									foreach (DataRow dataRow in dataSet2.dataSet.Tables[0].Rows)
+									{
+										global::Utils.Definitions.TDataSetStruct dataSet3 = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM dec_currate WHERE CurrencyId=" + FinFunc.GetObjValInt(dataRow["ID"], -1).ToString());
+										// Only currency records with no dec_currate rows yet are
+										// booked here. Each such record adds its Indicator to
+										// num2, and currencies that already have rates add
+										// nothing.
+										if (dataSet3.dataSet.Tables[0].Rows.Count == 0)
+										{
+											bool flag = this.c69efa0008abf04258480ca86fb6a793e(dataRow, FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1));
+											if (!flag)
+											{
+												DatabaseUtils.DBUtils.Rollback();
+												DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+												return;
+											}
+											num2 += FinFunc.GetObjValDecimal(dataRow["Indicator"], 0m, false);
+										}
+									}
+								}
+								// Only the excess of the statement rate over the summed indicators
+								// is credited. For example, a rate of 100 against num2 of 60 books
+								// JML 40 and a currency rate of 40 times the bank rate. When the
+								// rate is not above num2, no credit row is written.
+								if (FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) > num2)
+								{
+									bool flag2 = this.InsertCurrencyRateCredit(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) - num2, (FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) - num2) * this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), true), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "ID", "EndDate"), -1), this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), true));
+									if (!flag2)
+									{
+										DatabaseUtils.DBUtils.Rollback();
+										DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+										return;
+									}
+								}
+							}
+							else
+							{
+								bool flag3 = this.c08224b22bac0752f364fc65c21b1d476(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false) * this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), false), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "ID", "EndDate"), -1), this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false));
+								if (!flag3)
+								{
+									DatabaseUtils.DBUtils.Rollback();
+									DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+									return;
+								}
+							}
+							// Exceptions from this block are swallowed, so the row still falls
+							// through to being marked as transferred.
+							try
+							{
+								// This runs only when the row has a foreign debit or credit above
+								// zero and a GL code was read from struct. If num stayed at -1,
+								// this booking is skipped for every row.
+								if ((FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false) > 0m || FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false) > 0m) && num != -1)
+								{
+									decimal bkCurrexByID = this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false);
+									bool flag4 = this.InsertCurrencyRate(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false) * bkCurrexByID, FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false) * bkCurrexByID, FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), num, nextCbrKpd, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "ID", "EndDate"), -1), bkCurrexByID);
+									if (!flag4)
+									{
+										DatabaseUtils.DBUtils.Rollback();
+										DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+										return;
+									}
+								}
+							}
+							catch
+							{
+							}
+							// This runs for every row that was not skipped as local currency,
+							// whether or not any insert happened above it.
+							DatabaseUtils.DBUtils.RunOneSQLwException("update bnk_currex SET TransferedAccount=1 WHERE ID=" + FinFunc.GetObjValInt(dataGridViewRow.Cells["SlaveID"].Value, -1).ToString(), false);
+						}
+					}
+					// The commit happens once, after all rows, so either every row's entries
+					// persist together or none do.
+					global::Utils.Definitions.TBaseStruct baseStruct = DatabaseUtils.DBUtils.Commit();
+					this.c9b7664ee6081cd00ff7be0256468d254();
+				}
+			}
+		}
+
+		/// <summary>
+		/// This books a debit/credit currency-rate entry under the cached list number. RowCount is
+		/// one past the value FinFunc returns for that list, so calls within one transfer each take
+		/// the next count. It always returns true; a database error surfaces as an exception to the
+		/// caller.
+		/// </summary>
+		private bool InsertCurrencyRate(decimal jml, decimal currencyRate, decimal rateValueDebit, decimal rateValueCredit, int currencyRateDate, int cbrKpd, string countryId, int contraLink, decimal contraCurrencyRate)
+		{
+			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
+			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID, CurrencyRateValueDebet, CurrencyRateValueDebetLocal, CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRInserted, CBRNINS, CountryId, CbrKpd, ContraLink,ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueDebet, @CurrencyRateValueDebetLocal, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRInserted, @CBRNINS, @CountryId, @CbrKpd, @ContraLink, @ContraCurrencyRate) ";
+			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
+			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697)));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
+			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));
+			MySql.Data.MySqlClient.MySqlParameter value5 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CountryId", countryId));
+			MySql.Data.MySqlClient.MySqlParameter value6 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CBRNINS", "01"));
+			MySql.Data.MySqlClient.MySqlParameter value7 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@JML", jml));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@CurrencyRate", currencyRate));
+			MySql.Data.MySqlClient.MySqlParameter value8 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("FirstMakerID", GV.gv.UserData.ID));
+			MySql.Data.MySqlClient.MySqlParameter value9 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("CurrencyRateValueDebet", rateValueDebit));
+			MySql.Data.MySqlClient.MySqlParameter value10 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("CurrencyRateValueCredit", rateValueCredit));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CbrKpd", cbrKpd));
+			MySql.Data.MySqlClient.MySqlParameter value11 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ContraLink", contraLink));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("ContraCurrencyRate", contraCurrencyRate));
+			// The command must join the shared transaction so that Rollback in the caller also
+			// undoes this insert.
+			mySqlCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+			mySqlCommand.ExecuteNonQuery();
+			return true;
+		}
+
+		/// <summary>
+		/// This books the credit-only entry with CBRNINS "03" and CountryId taken from the EUR
+		/// setting. It follows the same RowCount and transaction rules as InsertCurrencyRate.
+		/// </summary>
+		private bool InsertCurrencyRateCredit(decimal jml, decimal currencyRate, int currencyRateDate, string currencyName, int contraLink, decimal contraCurrencyRate)
+		{
+			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
+			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID,  CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRNINS, ContraLink, ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRNINS, @ContraLink, @ContraCurrencyRate) ";
+			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
+			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697)));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
+			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CountryId", "" + SettingsFromDB.Sett_Barion_GLAID_EUR.ToString()));
+			MySql.Data.MySqlClient.MySqlParameter value5 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CBRNINS", "03"));
+			MySql.Data.MySqlClient.MySqlParameter value6 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@JML", jml));
+			MySql.Data.MySqlClient.MySqlParameter value7 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@CurrencyRate", currencyRate));
+			MySql.Data.MySqlClient.MySqlParameter value8 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("FirstMakerID", GV.gv.UserData.ID));
+			MySql.Data.MySqlClient.MySqlParameter value9 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CurrencyName", currencyName));
+			MySql.Data.MySqlClient.MySqlParameter value10 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ContraLink", contraLink));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("ContraCurrencyRate", contraCurrencyRate));
+			// The command is enlisted in the shared transaction for the same reason as in
+			// InsertCurrencyRate.
+			mySqlCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+			mySqlCommand.ExecuteNonQuery();
+			return true;
+		}
+	}
+}

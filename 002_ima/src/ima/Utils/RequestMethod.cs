@@ -1,0 +1,13 @@
+namespace ima.Utils
+{
+    /// <summary>
+    /// HTTP verbs for outgoing requests; names match the method strings sent.
+    /// </summary>
+    public enum RequestMethod
+    {
+        GET,
+        POST,
+        PUT,
+        DELETE
+    }
+}

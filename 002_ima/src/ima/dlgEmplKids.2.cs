@@ -1,0 +1,351 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.Common;
+using DatabaseUtils;
+using Utils;
+using Utils.Definitions;
+using ima.EmployeeWeb;
+using ExtensionMethods;
+
+
+namespace ima
+{
+    public partial class dlgEmplKids : Repository.dlgBase
+    {
+        void OnOK(object sender, EventArgs e)
+        {
+            bool detailed = DetailedUtils();
+            bool d = detailed;
+            if (English_Name.Text.Trim() != "" && Hungarian_Name.Text.Trim() != "")
+            {
+                d = true;
+            }
+
+            if (!d)
+            {
+                gf.pMessage(GV.gv.MissingParamMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (English_Name.Text.Trim() == "")
+                {
+                    English_Name.Focus();
+                }
+                else if (Hungarian_Name.Text.Trim() == "")
+                {
+                    Hungarian_Name.Focus();
+                }
+            }
+            else
+            {
+                if (Tax_Id.Text.Trim().Length == 0 && !detailed)
+                {
+                    gf.pMessage(GV.gv.MissingParamMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Tax_Id.Focus();
+                }
+                else if (Tax_Id.Text.Trim().Length > 0 && !(CodeValidate.TaxNumberValid(Tax_Id.Text.Trim())))
+                {
+                    gf.pMessage(GV.gv.InvalidParamMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Tax_Id.Focus();
+                }
+                else if (Trade_Security_Id.Text.Trim().Length > 0 && !CodeValidate.TajNumberValid(Trade_Security_Id.Text.Trim()))
+                {
+                    gf.pMessage(GV.gv.InvalidParamMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Trade_Security_Id.Focus();
+                }
+                else
+                {
+                    string S = "select top 1 UNID from [dbo].[TEmpl_Kid] where [English_Name] = '" + English_Name.Text.Trim().ToLower().Replace("'", "''");
+                    S += "' and [Hungarian_Name] = '" + Hungarian_Name.Text.Trim().ToLower().Replace("'", "''");
+                    S += "' and [Other_Name] = '" + Other_Name.Text.Trim().ToLower().Replace("'", "''");
+                    S += "' and UNID <> " + recID.ToString() + " and [emplID]=" + emplID;
+                    S += " and [deleted]=0";
+
+                    TDataSetStruct ds = DBUtils.GetDataSet(S);
+                    if (ds.dataSet.Tables[0].Rows.Count > 0)
+                    {
+                        gf.pMessage(GV.gv.DuplicateMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        key.Focus();
+                    }
+                    else
+                    {
+                        DbCommand CmdIns = null;
+
+                        if (recID != -1)
+                        {
+                            CmdIns = DBUtils.CommandUpdate();
+                            CmdIns.CommandText = "UPDATE [dbo].[TEmpl_Kid_Support] SET deleted = 1 WHERE kidID = " + recID.ToString();
+                        }
+                        else
+                        {
+                            CmdIns = DBUtils.CommandInsert();
+                            CmdIns.CommandText = "INSERT INTO [dbo].[TEmpl_Kid] ([emplID],[UserID],";
+                            int a = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@emplID", emplID));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+                        }
+                        int lab = CmdIns.Parameters.Add(DBUtils.GetDBParamDecimal("@labIndex", labIndex.Text));
+                        int ky = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@key", key.Text));
+                        int eng = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@eng", English_Name.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@hun", Hungarian_Name.Text));
+                        int oth = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@oth", Other_Name.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ex1", Extra_Info1.Text));
+                        int bdate = CmdIns.Parameters.Add(DBUtils.GetDBParamDate("@bdate", Date_Of_Birth.Value));
+                        int ex2 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ex2", Extra_Info2.Text));
+                        int login = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@login", login_name.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamBool("@yel", Student_Card.Checked));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@tax", Tax_Id.Text));
+                        int taj = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@taj", Trade_Security_Id.Text));
+                        int logdate = CmdIns.Parameters.Add(DBUtils.GetDBParamDate("@logdate", login_date.Value));
+                        try
+                        {
+                            CmdIns.Transaction = (DbTransaction)DBUtils.dbTransaction;
+                            int blah = CmdIns.ExecuteNonQuery();
+                            if (recID == -1)
+                                recID = DBUtils.ReturnPK("[dbo].[TEmpl_Kid]", "UNID");
+                            if (kidSupport == -1)
+                            {
+                                CmdIns = DBUtils.CommandInsert();
+                                CmdIns.CommandText = "INSERT INTO [dbo].[TEmpl_Kid_Support] ([right],[kidID],[UserID],";
+                            }
+                            else
+                            {
+                                CmdIns = DBUtils.CommandUpdate();
+                                CmdIns.CommandText = "UPDATE [dbo].[TEmpl_Kid_Support] SET " + kidSupport.ToString();
+                            }
+                            CmdIns.Parameters.Clear();
+                            int ss = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@rig", right_title.Text));
+                            int sa = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ra", right_acdmic_level.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@year", Functions.ComboSelValueStr(year_academic)));
+                            if (right_name.SelectedValue == null || right_name.SelectedValue == DBNull.Value)
+                            {
+                                int sc = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_ID", DBNull.Value));
+                            }
+                            else
+                            {
+                                int so = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_ID", (int)right_name.SelectedValue));
+                            }
+                            if (right_name_OTHER.SelectedValue == null || right_name_OTHER.SelectedValue == DBNull.Value)
+                            {
+                                int sr = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_ID", DBNull.Value));
+                            }
+                            else
+                            {
+                                int su = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_ID", (int)right_name_OTHER.SelectedValue));
+                            }
+                            if (right_name_OTHER_OTHER.SelectedValue == null || right_name_OTHER_OTHER.SelectedValue == DBNull.Value)
+                            {
+                                CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_Other_ID", DBNull.Value));
+                            }
+                            else
+                            {
+                                int sy = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_Other_ID", (int)right_name_OTHER_OTHER.SelectedValue));
+                            }
+                            int skid = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@kidID", recID));
+                            int sper = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@per", right_percent.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st1", support_text1.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st2", support_text2.Text));
+                            int st3 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st3", support_text3.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st4", support_text4.Text));
+                            int st5 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st5", support_text5.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st6", support_text6.Text));
+                            int st7 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st7", support_text7.Text));
+
+                            CmdIns.Transaction = (DbTransaction)DBUtils.dbTransaction;
+                            int iik = CmdIns.ExecuteNonQuery();
+                            TBaseStruct blIova = DBUtils.Commit();
+                            DelRecOnExit = false;
+                        }
+                        catch (Exception exp)
+                        {
+                            DBUtils.Rollback();
+                            FileUtils.WriteInLogIMA("Hiba:" + exp.Message);
+                        }
+
+                        DialogResult = DialogResult.OK;
+                    }
+                }
+            }
+        }
+
+        bool DetailedUtils()
+        {
+            String S = string.Format("SELECT [recordNumber] FROM {0} WHERE [recordNumber] = {1}", GV.gv.IMA_MainDBName, recID);
+            TDataSetStruct dsEmployeeSupport = DBUtils.GetDataSet(S);
+            return dsEmployeeSupport.dataSet.Tables[0].Rows.Count > 0;
+        }
+
+        private void dlgEmplKids_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (DelRecOnExit)
+            {
+                int res = DBUtils.DeleteRecord("[dbo].[TEmpl_Kid]", "UNID", recID, false, false, true);
+            }
+        }
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            if (tabControl.SelectedTab == tabWebKids)
+            {
+                Refresh_EmplWeb(-1);
+            }
+            if (tabControl.SelectedTab == tabWebKidsSupport)
+            {
+                Refresh_EmplWebKidSupport(-1);
+            }
+        }
+
+        private void EmployeeKidW_Add_Click(object sender, EventArgs e)
+        {
+            string titel = "TEmpl_Kid";
+            dlgEmplChildSupport detailDlg = new dlgEmplChildSupport();
+            try
+            {
+                SyncGrid = false;
+                int recordID = -1;
+                if (sender == EmployeeKidW_Edit)
+                {
+                    if (Locking.IsRecordLocked(titel, EmployeeKidW.CurrentID)) return;
+                    Locking.LockRecord(titel, EmployeeKidW.CurrentID);
+                    recordID = EmployeeKidW.CurrentID;
+                }
+
+                if (detailDlg.Setup(recordID, recID) == 0)
+                {
+                    DialogResult dr = detailDlg.ShowDialog();
+
+                    if (detailDlg.DialogResult == DialogResult.OK)
+                    {
+                        Refresh_EmplWeb(detailDlg.recID);
+                    }
+                }
+                else
+                    Functions.ShowInsertError();
+            }
+            catch (Exception exp)
+            {
+                DialogResult res = gf.pMessage("Some unhandled error happaned. See the log file!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                FileUtils.WriteInLogIMA("Hiba: " + exp.Message);
+            }
+            finally
+            {
+                Locking.UnlockOwnRecord(titel, EmployeeKidW.CurrentID);
+                SyncGrid = true;
+                detailDlg.Dispose();
+            }
+        }
+
+        private void EmployeeKidW_Delete_Click(object sender, EventArgs e)
+        {
+            DialogResult res = gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (res == DialogResult.Yes)
+            {
+                int rv = DBUtils.SetRecordAsDeleted("TEmpl_Kid", "Kid_ID", "Computer_Name", "Modification_Date", GV.gv.UserData.ID.ToString(), EmployeeKidW.CurrentID);
+                Refresh_EmplWeb(-1);
+            }
+        }
+
+        void Refresh_EmplWeb(int pUNID)
+        {
+            if (!EmployeeKidW.Visible) return;
+            TDataSetStruct dsEmployeeSupport = DBUtils.GetDataSet(string.Format("select k.UNID as [Kid_ID],k.emplID,k.[labIndex],k.[key],k.[Hungarian_Name],k.[English_Name],k.[Date_Of_Birth],k.[Student_Card], k.[Tax_Id],k.[Trade_Security_Id],k.[login_name],k.[login_date] FROM [{0}].[dbo].[TEmpl_Kid] k WHERE k.[deleted]=0 and k.emplID = " + recID.ToString(), GV.gv.IMA_MainDBName));
+            if (dsEmployeeSupport.BasePackage.Result == 0)
+            {
+                EmployeeKidW.Setup(dsEmployeeSupport.dataSet, "Kid_ID", GV.gv.UserData.HeadersMultiline);
+                EmployeeKidW.Columns["Hungarian_Name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                if (pUNID != -1)
+                    EmployeeKidW.Locate("Kid_ID", pUNID);
+            }
+            else
+            {
+                FileUtils.WriteInLogIMA("Hiba=" + dsEmployeeSupport.BasePackage.LogMessage);
+            }
+            EmployeeKidW_Delete.Enabled = EmployeeKidW_Edit.Enabled = EmployeeKidW.Rows.Count > 0;
+        }
+
+        void EmployeeKidW_CurrentChanged(object sender, EventArgs e)
+        {
+            Refresh_EmplWeb(EmployeeKidW.CurrentID);
+        }
+
+        private void EmployeeKidW_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex > -1 && e.RowIndex > -1)
+                EmployeeKidW_Add_Click(EmployeeKidW_Edit, null);
+        }
+
+        private void EmployeeKidSupportW_Add_Click(object sender, EventArgs e)
+        {
+            string titel = "TEmpl_Kid_Support";
+            dlgEmplChildRightTitle detailDlg = new dlgEmplChildRightTitle();
+            try
+            {
+                SyncGrid = false;
+                int recordID = -1;
+                if (sender == EmployeeKidSupportW_Edit)
+                {
+                    if (Locking.IsRecordLocked(titel, EmployeeRightW.CurrentID)) return;
+                    Locking.LockRecord(titel, EmployeeRightW.CurrentID);
+                    recordID = EmployeeRightW.CurrentID;
+                }
+
+                if (detailDlg.Setup(recordID, recID) == 0)
+                {
+                    DialogResult dr = detailDlg.ShowDialog();
+                    if (detailDlg.DialogResult == DialogResult.OK)
+                    {
+                        Refresh_EmplWebKidSupport(detailDlg.recID);
+                    }
+                }
+                else
+                    Functions.ShowInsertError();
+            }
+            catch (Exception exp)
+            {
+                DialogResult res = gf.pMessage("Some unhandled error happaned. See the log file!!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                FileUtils.WriteInLogIMA("Hiba: " + exp.Message);
+            }
+            finally
+            {
+                Locking.UnlockOwnRecord(titel, EmployeeRightW.CurrentID);
+                SyncGrid = true;
+                detailDlg.Dispose();
+            }
+        }
+
+        private void EmployeeKidSupportW_Delete_Click(object sender, EventArgs e)
+        {
+            DialogResult res = gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (res == DialogResult.Yes)
+            {
+                int rv = DBUtils.SetRecordAsDeleted("TEmpl_Kid_Support", "Support_ID", "Computer_Name", "Modification_Date", GV.gv.UserData.ID.ToString(), EmployeeRightW.CurrentID);
+                Refresh_EmplWebKidSupport(-1);
+            }
+        }
+        void Refresh_EmplWebKidSupport(int pUNID)
+        {
+            if (!EmployeeRightW.Visible) return;
+            TDataSetStruct dsEmployeeSupport = DBUtils.GetDataSet(string.Format("SELECT ks.UNID as [Support_ID],ks.[right] AS [Right],ks.[right],ks.[year_academic] AS [Academic_year1],ks.[right_acdmic_level] AS [Right_academic_level],ks.right_percent AS [Right_percent],ks.right_name AS [Right_person1],ks.right_name_OTHER AS [Right_person2],ks.right_name_OTHER_OTHER AS [Right_person3],a.right_title AS [Title_of_right],ks.Remark_other AS [Remark_other] FROM [{0}].[dbo].[TEmpl_Kid_Support] ks LEFT OUTER JOIN [{0}].[dbo].[TEmpl_Kid_Right] a ON a.right_title = ks.[right] WHERE ks.[deleted]=0 and ks.kidID = " + recID.ToString(), GV.gv.IMA_MainDBName));
+            if (dsEmployeeSupport.BasePackage.Result == 0)
+            {
+                EmployeeRightW.Setup(dsEmployeeSupport.dataSet, "Support_ID", GV.gv.UserData.HeadersMultiline);
+                EmployeeRightW.Columns["Title_of_right"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                if (pUNID != -1)
+                    EmployeeRightW.Locate("Support_ID", pUNID);
+            }
+            else
+            {
+                FileUtils.WriteInLogIMA("Hiba=" + dsEmployeeSupport.BasePackage.LogMessage);
+            }
+            EmployeeKidSupportW_Delete.Enabled = EmployeeKidSupportW_Edit.Enabled = EmployeeRightW.Rows.Count > 0;
+        }
+
+        void EmployeeKidSupportW_CurrentChanged(object sender, EventArgs e)
+        {
+            Refresh_EmplWebKidSupport(EmployeeRightW.CurrentID);
+        }
+
+        private void EmployeeKidRightW_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex > -1 && e.RowIndex > -1)
+                EmployeeKidSupportW_Add_Click(EmployeeKidSupportW_Edit, null);
+        }
+    }
+}

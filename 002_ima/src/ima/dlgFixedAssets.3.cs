@@ -1,0 +1,269 @@
+namespace ima
+{
+    public partial class dlgFixedAssets : Repository.dlgLeftMenuBase
+    {
+        /// <summary>
+        /// Validates the dialog fields, checks that the inventory number is unique, then writes the
+        /// record. When c31a638683a1073405beae8c754184ed9 is set, the write and any depreciation or
+        /// journal postings share one transaction. Returns true only after the whole sequence
+        /// succeeds; every validation failure returns false before anything is written.
+        /// </summary>
+        private bool SaveData()
+        {
+            global::Utils.Definitions.TDataSetStruct checkResult;
+            double accAmortPercent;
+            double taxAmortPercent;
+            System.Data.Common.DbCommand cmd;
+            global::Utils.Definitions.TDataSetStruct importCheck;
+            if (!(ce07c9023d7d8247314fc62fb2c3c31b8.Text.Trim() != ""))
+            {
+                global::Utils.gf.pMessage("Doplňte " + ce07c9023d7d8247314fc62fb2c3c31b8.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                ce07c9023d7d8247314fc62fb2c3c31b8.Focus();
+                return false;
+            }
+            if (!(tbName.Text.Trim() != ""))
+            {
+                global::Utils.gf.pMessage("Doplňte " + tbName.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                tbName.Focus();
+                return false;
+            }
+            if (!(dtpPurchaseDate.Value != -1))
+            {
+                global::Utils.gf.pMessage("Doplňte " + dtpPurchaseDate.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                dtpPurchaseDate.Focus();
+                return false;
+            }
+            if (!(cbxType.SelectedIndex >= 1))
+            {
+                global::Utils.gf.pMessage("Doplňte " + cbxType.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                cbxType.Focus();
+                return false;
+            }
+            // The purchase amount in local currency is required only once a use-start date has
+            // been set. While dtpUseStartDate is -1 or lower, an empty amount passes.
+            if (!(tbPurchaseAmountLCY.Text != "" || dtpUseStartDate.Value <= -1))
+            {
+                global::Utils.gf.pMessage("Doplňte " + tbPurchaseAmountLCY.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                tbPurchaseAmountLCY.Focus();
+                return false;
+            }
+            if (!(c1aca93effac6ba2da6bf386193981095.Text != ""))
+            {
+                global::Utils.gf.pMessage("Doplňte " + c1aca93effac6ba2da6bf386193981095.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                c1aca93effac6ba2da6bf386193981095.Focus();
+                return false;
+            }
+            if (!(c31f1cb8b420c14655d579bf106324224.Text != ""))
+            {
+                global::Utils.gf.pMessage("Doplňte " + c31f1cb8b420c14655d579bf106324224.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                c31f1cb8b420c14655d579bf106324224.Focus();
+                return false;
+            }
+            // Compares the two amounts as decimals. Text that GetObjValDecimal cannot parse counts
+            // as 0, so an empty field on the right always passes.
+            if (!(FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) >= FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false)))
+            {
+                global::Utils.gf.pMessage("Částka v korunách je vyšší než cena po odpočtu základu DDP!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                return false;
+            }
+            // The inventory number is embedded in the SQL text, with single quotes doubled so they
+            // stay inside the string literal. recID is passed as well, so the stored procedure can
+            // tell the current record apart from others. Any returned row means a conflicting
+            // record exists.
+            checkResult = DatabaseUtils.DBUtils.GetDataSet("exec FixedAssetsCheckInvertary '" + ce07c9023d7d8247314fc62fb2c3c31b8.Text.Replace("'", "''") + "', " + recID);
+            if (checkResult.dataSet.Tables[0].Rows.Count > 0)
+            {
+                global::Utils.gf.pMessage("Záznam pod tímto inventárním číslem již existuje!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                return false;
+            }
+            // -1 marks a percentage that could not be parsed. The later comparisons against 100
+            // are then false, so an unparseable field skips the low-value postings instead of
+            // stopping the save.
+            accAmortPercent = -1d;
+            try
+            {
+                accAmortPercent = System.Convert.ToDouble(c1aca93effac6ba2da6bf386193981095.Text);
+            }
+            catch
+            {
+            }
+            taxAmortPercent = -1d;
+            try
+            {
+                taxAmortPercent = System.Convert.ToDouble(c31f1cb8b420c14655d579bf106324224.Text);
+            }
+            catch
+            {
+            }
+            cmd = null;
+            // A transaction is opened only when c31a638683a1073405beae8c754184ed9 is set. Every
+            // later Rollback and Commit is guarded by the same flag, so the flag must not change
+            // during the save.
+            if (c31a638683a1073405beae8c754184ed9)
+            {
+                DatabaseUtils.DBUtils.BeginTransaction();
+            }
+            // cmd is created only for an existing record (recID other than -1). With recID at -1
+            // it stays null, and adding parameters to it throws.
+            if (recID != -1)
+            {
+                cmd = DatabaseUtils.DBUtils.CommandUpdate();
+                cmd.CommandText = "UPDATE FixedAssetsDB set DepartmentID = @DepartmentID, DivisionID = @DivisionID, InvNr = @InvNr, No = @No, Name = @Name, DocNo = @DocNo, OrgUnitNr = @OrgUnitNr,  PartnerID = @PartnerID, PurchaseDate = @PurchaseDate, UseStartDate = @UseStartDate, FAType = @FAType, PurchaseAmount = @PurchaseAmount, PurchaseAmountLCY = @PurchaseAmountLCY,  CurrencyID = @CurrencyID, Quantity = @Quantity, AmountInVAT = @AmountInVAT, AmountInVATLCY = @AmountInVATLCY, MIAmortizationDate = @MIAmortizationDate, MIAmortization = @MIAmortization, MIInitialCost = @MIInitialCost,  MIOrganizationID = @MIOrganizationID, TAMortizationGroupID = @TAMortizationGroupID, TIMortizationGroupID = @TIMortizationGroupID, BlockTAAmortization = @BlockTAAmortization, BalanceMovement = @BalanceMovement, DisposalReceiptDate = @DisposalReceiptDate, Invertary = @Invertary, PrevInvAccount = @PrevInvAccount, PrevInvSynthetics = @PrevInvSynthetics, FALocation = @FALocation, ShortTermAssets = @ShortTermAssets, AmountInUSD = @AmountInUSD, OriginalCost = @OriginalCost, AmountInEUR = @AmountInEUR, Comment = @Comment, FA_SetupPlace = @FA_SetupPlace where ID = " + recID.ToString();
+            }
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("DepartmentID", cfb6b8dc730e59daeb770e47730914d6f.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("DivisionID", cbcd8201878120dc8049c3150c2f9e429.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("OrgUnitNr", c036b9f3c76d0a2421a79dbdf243c1321.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("InvNr", ce07c9023d7d8247314fc62fb2c3c31b8.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Name", tbName.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("DocNo", tbDocNo.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("No", cc9a1b5889e40b8599e5362face702a3c.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("PartnerID", cbxPartner.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("PurchaseDate", dtpPurchaseDate.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("UseStartDate", dtpUseStartDate.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("FAType", cbxType.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("PurchaseAmount", tbPurchaseAmount.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("PurchaseAmountLCY", tbPurchaseAmountLCY.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CurrencyID", c3d9b995483e84a6b30e7152471787358.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("Quantity", tbQuantity.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInVAT", tbAmountInVAT.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInVATLCY", tbAmountInVATLCY.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("MIAmortizationDate", cee8e9e907d1a9ad9110ff2a62db8ed50.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIAmortization", c1aca93effac6ba2da6bf386193981095.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIInitialCost", ce9d7e1bbc0fd53d8f77bfd779feb17f8.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TAAmortizationDate", c6dddc21127b21c40f3a8c7d719d6e980.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAAmortization", c31f1cb8b420c14655d579bf106324224.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAInitialCost", ccb029af2b712384b88912d7c30eff7a8.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TIAmortizationDate", c6b2d16ecb168e251aa8989eef7dd4988.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("MIOrganizationID", c6f55b6e1bc0835649da318cda6610fa6.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("TAMortizationGroupID", cf1bae99e5e6b2028911bc489c9eafc5d.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("TIMortizationGroupID", c12696b8e5d5bce4c22bfd27c711e58cf.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("BlockTAAmortization", ce43d7ea67c49ae648a1e478d4f27e596.Checked));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("BalanceMovement", c3392cf133f7e635ff34b1d785fdc64d9.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("DisposalReceiptDate", c05c343a33959d168958028941a889429.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("Invertary", ccb56a17f4ca75031026ea80bad5119ee.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("PrevInvAccount", c4252658c3710ab5f1d499532aa87e837.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("PrevInvSynthetics", c40214eec6c10e9ee6139b9a97a9dfc1d.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("FALocation", c786b97020522ef483cb20791bf55d672.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ShortTermAssets", c20f8751adc3cabd2ee8e1e7a70c3250c.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("FA_SetupPlace", c9c3017660a7c417bc290cf0ef236d649.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("AmountInUSD", c8216429bb036841617cee12391a13a4d.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("OriginalCost", c2976bf799a078f358c6c3f3fd9ac1c0b.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInEUR", c92234a79b0bc0880d23a1ee4b75a066d.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Comment", tbComment.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("FA_SetupPlace", tbFA_SetupPlace.Text));
+            try
+            {
+                // Binds the command to the shared transaction, which is null when none was begun.
+                cmd.Transaction = (System.Data.Common.DbTransaction)DatabaseUtils.DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+                // The follow-up steps, including the depreciation postings, run only once a
+                // use-start date has been set.
+                if (dtpUseStartDate.Value != -1)
+                {
+                    // If this check returns false, the update that was just executed is rolled
+                    // back, provided a transaction is open.
+                    if (!cd3ecca177b49472cc85ebf5ed6102347())
+                    {
+                        if (c31a638683a1073405beae8c754184ed9)
+                            DatabaseUtils.DBUtils.Rollback();
+                        return false;
+                    }
+                    // Offers the low-value adjustment only when a percentage parsed as exactly 100
+                    // and its matching date is still unset (-1), and the amount in
+                    // tbAmountInVATLCY exceeds an already-known amount. For example, 30000 against
+                    // c5a695df0fabf2232d84e77e411fd9ae8 = 12000 leaves 18000 to post. The question
+                    // is shown only when the earlier conditions hold, because && short-circuits.
+                    if ((accAmortPercent == 100 && c6dddc21127b21c40f3a8c7d719d6e980.Value == -1 || taxAmortPercent == 100 && c6b2d16ecb168e251aa8989eef7dd4988.Value == -1) && (FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 || FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0) && global::Utils.gf.pMessage("Chcete provést úpravu dle částky uvedené na PDA (MIInitialCost, TAInitialCost, TIInitialCost)?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        // Returns false without rolling back, so an open transaction stays open on
+                        // this path.
+                        if (!c727e0d5365784233bef5155d5564253a())
+                            return false;
+                        if (accAmortPercent == 100 && c6dddc21127b21c40f3a8c7d719d6e980.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 && !Depreciation.InsertAccAmortForLowValueFA(recID, dtpUseStartDate.Value, Functions.ComboSelValue(c12696b8e5d5bce4c22bfd27c711e58cf), Functions.ComboSelValue(cf1bae99e5e6b2028911bc489c9eafc5d), FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
+                        {
+                            if (c31a638683a1073405beae8c754184ed9)
+                            {
+                                DatabaseUtils.DBUtils.Rollback();
+                            }
+                            return false;
+                        }
+                        // The tax posting also deducts the amount in
+                        // ccb029af2b712384b88912d7c30eff7a8. For example, 30000 - 5000 - 12000 =
+                        // 13000. The accounting posting above does not deduct it, so the two
+                        // postings can differ for the same asset.
+                        if (taxAmortPercent == 100 && c6b2d16ecb168e251aa8989eef7dd4988.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0 && !Depreciation.InsertTaxAmortForLowValueFA(recID, dtpUseStartDate.Value, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
+                        {
+                            if (c31a638683a1073405beae8c754184ed9)
+                            {
+                                DatabaseUtils.DBUtils.Rollback();
+                            }
+                            return false;
+                        }
+                        // decimal.MinValue is the default passed to GetObjValDecimal, so this
+                        // comparison detects whether ccb029af2b712384b88912d7c30eff7a8 holds a
+                        // parseable amount. The journal row is written only when that amount is
+                        // present and both account settings differ from -1.
+                        if (taxAmortPercent == 100 && FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, decimal.MinValue, false) != decimal.MinValue && SettingsFromDB.Sett_InvestAllowGLAID_GLAID != -1 && SettingsFromDB.Sett_InvestAllowConGLAID_GLAID != -1)
+                        {
+                            // cmd is replaced with a new insert command, so the update command's
+                            // parameters do not carry over into this insert.
+                            cmd = DatabaseUtils.DBUtils.CommandInsert();
+                            cmd.CommandText = "INSERT INTO [JournalLedgerDB](DocumentDate, DocSerNr, DocumentNumber, Corespond01, Corespond02, AmountMD, AmountDAL, DocumentType, YearlyOperationID, PartnerID, CreatedByUserID, DivisionID, ValueDate)";
+                            cmd.CommandText += " VALUES(@DocumentDate, @DocSerNr, @DocumentNumber, @Corespond01, @Corespond02, @AmountMD, @AmountDAL, @DocumentType, @YearlyOperationID, @PartnerID, @CreatedByUserID, @DivisionID, null)";
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("DocumentDate", dtpUseStartDate.Value));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("DocSerNr", SettingsFromDB.Sett_InvestAllowGLAID_GLAID));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("DocumentNumber", "ODPINDOKL"));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("Corespond01", FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false)));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("Corespond02", FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false)));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("AmountMD", SettingsFromDB.Sett_InvestAllowConGLAID_GLAID));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("AmountDAL", GV.gv.UserData.ID));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("DocumentType", Functions.ComboSelValue(cbxPartner)));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("PartnerID", Functions.ComboSelValue(cbcd8201878120dc8049c3150c2f9e429)));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("YearlyOperationID", Functions.ComboSelValue(cfb6b8dc730e59daeb770e47730914d6f)));
+                            // Enlists the insert in the same transaction as the asset update, so a
+                            // later rollback also removes this journal row.
+                            cmd.Transaction = (System.Data.Common.DbTransaction)DatabaseUtils.DBUtils.dbTransaction;
+                            cmd.ExecuteNonQuery();
+                        }
+                    }
+                }
+                // The MI prompt below appears only when no ImportForm_FA row shares this record's
+                // ID.
+                importCheck = DatabaseUtils.DBUtils.GetDataSet("select * from ImportForm_FA WHERE ID = " + recID);
+                if (importCheck.dataSet.Tables[0].Rows.Count == 0 && FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, decimal.MinValue, false) != decimal.MinValue && global::Utils.gf.pMessage("Zadali jste zařazení investiční akceni na Dlouhodobý hmotný majetek v pořízení! Chcete vytvořit MI?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                {
+                    // Both account settings must be configured before InsertMixedJL can post.
+                    // Without them, the update made above is rolled back.
+                    if (!(SettingsFromDB.Sett_InvestAllowConGLAID_GLAID != -1 && SettingsFromDB.Sett_InvestAllowGLAID_GLAID != -1))
+                    {
+                        global::Utils.gf.pMessage("Pro zaúčtování je nutno mít zadaný pro kategorii 'Dlouhodobý hmotný majetek v pořízení' účet 'Účet zaúčtování'!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                        DatabaseUtils.DBUtils.Rollback();
+                        return false;
+                    }
+                    InsertMixedJL();
+                }
+                // Commit is the final database step. Both the asset update and all postings must
+                // have completed by this point, so any earlier failure path leaves the transaction
+                // open for rollback.
+                if (c31a638683a1073405beae8c754184ed9)
+                    DatabaseUtils.DBUtils.Commit();
+                // After a successful save, this record is no longer deleted when the dialog
+                // closes.
+                DelRecOnExit = false;
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                // Any exception during the update or the postings undoes the whole transaction
+                // when one was started. The message is only written to the log, and the user sees
+                // no dialog.
+                if (c31a638683a1073405beae8c754184ed9)
+                {
+                    DatabaseUtils.DBUtils.Rollback();
+                }
+                FileUtils.WriteInLogIMA("DlgFixedAssets (SaveData) : " + ex.Message);
+                return false;
+            }
+        }
+    }
+}

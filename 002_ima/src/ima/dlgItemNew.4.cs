@@ -1,0 +1,327 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Repository;
+using DatabaseUtils;
+using Utils.Definitions;
+using Utils;
+using ima.StockForms;
+using ima.Classes.StockClasses;
+using ima.StockForms.Pricing;
+
+namespace ima
+{
+    public partial class dlgItemNew : dlgLeftMenuBase
+    {
+        void UpdateExtraPriceButtons()
+        {
+            // Adding an extra price needs a selected partner link (combo value above 0) and the
+            // checkbox cleared. It also needs the item not to be flagged, unless the user may edit
+            // used items or is support.
+            ce8bac44fa89b1479f3b5d57efa1d6825.Enabled = Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02) > 0
+                                                        && (!cac7bc91b93502c914929208f4dbc42dc || GV.gv.UserData.CanEditUsedItems || GV.gv.UserData.isSupport)
+                                                        && !c966dd782a73b957506288c6199e04681.Checked;
+            c47275b300badb03a47b41fec622feb88.Enabled = c6f6c0a80c17512d8a9ee05cbaf93eb7b.Rows.Count > 0
+                                                        && Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02) > 0
+                                                        && !c966dd782a73b957506288c6199e04681.Checked;
+            // Deleting is stricter than adding: it needs existing rows and is blocked by the flag
+            // no matter what rights the user has.
+            ce78dc93c4dfc589d25fa9fd2b30d4aa3.Enabled = c6f6c0a80c17512d8a9ee05cbaf93eb7b.Rows.Count > 0
+                                                        && Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02) > 0
+                                                        && !cac7bc91b93502c914929208f4dbc42dc
+                                                        && !c966dd782a73b957506288c6199e04681.Checked;
+        }
+
+        private void mnuHistory_Click(object sender, EventArgs e)
+        {
+            dlgHistory frmHistory = new dlgHistory();
+            // The history is keyed on this record and on the Tag of the control that opened the
+            // context menu, so that control must carry a non-null Tag.
+            frmHistory.Setup(recID, true, c4aa5bd747e00a233f37b9b22c89a0e65.SourceControl.Tag.ToString(), "Item", "Item");
+            frmHistory.ShowDialog();
+            frmHistory.Dispose();
+        }
+
+        private void btnDelExtraPrice_Click(object sender, EventArgs e)
+        {
+            if (gf.pMessage(GV.gv.DeleteMessage,
+                            MessageBoxButtons.YesNo,
+                            MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                try
+                {
+                    DBUtils.BeginTransaction();
+                    // The row delete and the price recalculation share one transaction. If the
+                    // recalculation fails, the delete is rolled back too, so the row never
+                    // disappears while the derived prices stay stale.
+                    DBUtils.DeleteRecord("ItemPrices", "ID", c6f6c0a80c17512d8a9ee05cbaf93eb7b.CurrentID, false, false, false);
+                    if (!StockFunctions.RecalcItemPrices(recID))
+                    {
+                        DBUtils.Rollback();
+                        gf.pMessage("Gabim gjatë fshirjes së çmimit!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    DBUtils.Commit();
+                    // The list is reloaded only after a commit. A rollback leaves the grid as it
+                    // was.
+                    GetExtraUnitOfMeasures(-1);
+                }
+                catch
+                {
+                    DBUtils.Rollback();
+                }
+            }
+        }
+
+        string getExtraFieldsValues()
+        {
+            string ItemTemplateValues = "";
+            for (int i = 0; i < ca3332a410c8ab4391f166e30e65af293.Controls.Count; i++)
+            {
+                // Every child control must be a ucItemTemplateField, or the cast yields null and
+                // the call throws. Values are appended in control order after the text box.
+                ItemTemplateValues += (ca3332a410c8ab4391f166e30e65af293.Controls[i] as ucItemTemplateField).ReturnValue();
+            }
+            if (ItemTemplateValues == "")
+                ItemTemplateValues = "";
+            //
+            return c8e0c29b6500b69e773babf00cb3785f5.Text + ItemTemplateValues;
+        }
+
+        private void ItemNewForm_MouseDown(object sender, MouseEventArgs e)
+        {
+            
+        }
+
+        private bool IsCanInsert()
+        {
+            return false;
+        }
+
+        private void lnkItemGroup_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            dlgSelectItemGroup frmSelectItemGroup = new dlgSelectItemGroup();
+            frmSelectItemGroup.Setup(false);
+            if (frmSelectItemGroup.ShowDialog() == DialogResult.OK)
+            {
+                selectedGroupID = frmSelectItemGroup.getTreeSelectedID();
+                c34d2fae8172c9c10be16e2ade7f81cea.Text = frmSelectItemGroup.getTreeSelectedName();
+            }
+        }
+
+        private void cmbExtraUnitMeasure_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Stores the selected unit's ConvertValue as text, using 0 when the column has no
+            // value.
+            cd1bfa82d74baf32c2b65d98177b5b3a2 = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cda16ea862eee06ac08d78abcac7d661f, "ID", "ConvertValue"), 0, false).ToString();
+        }
+
+        private void btnNewPartnerPricing_Click(object sender, EventArgs e)
+        {
+            dlgItemPartnerPrice frmItemPartnerPrice = new dlgItemPartnerPrice();
+            //
+            if (c562af13c4d3ae1169d60df1d1bc2ca3f.RowCount > 0)
+            {
+                // The currency defaults from the currently selected pricing row. With an empty
+                // grid, the dialog keeps its own default.
+                frmItemPartnerPrice.currencyID = FinFunc.GetObjValInt(c562af13c4d3ae1169d60df1d1bc2ca3f.MyCurrentRow.Cells["CurrencyID"].Value, -1);
+                frmItemPartnerPrice.lblCurrency.Text = c562af13c4d3ae1169d60df1d1bc2ca3f.MyCurrentRow.Cells["CurrencyCode"].Value.ToString();
+            }
+            //
+            if ((sender as ToolStripButton) == c6c71b987d8e0b6b26596bb8feba918df)
+            {
+                // When editing, the dialog is set up with the current grid row's ID. For a new
+                // entry, -1 is passed.
+                Int32 itemPartnerPricingID = frmItemPartnerPrice.Setup(recID, c562af13c4d3ae1169d60df1d1bc2ca3f.CurrentID);
+            }
+            else frmItemPartnerPrice.Setup(recID, -1);
+            // isNew is true for every sender except the edit button, so any other button opens the
+            // dialog as a new entry.
+            frmItemPartnerPrice.isNew = !((sender as ToolStripButton) == c6c71b987d8e0b6b26596bb8feba918df);
+            if (frmItemPartnerPrice.ShowDialog() == DialogResult.OK)
+            {
+                RefreshPartnerPricing(frmItemPartnerPrice.itemID);
+            }
+            frmItemPartnerPrice.Dispose();
+        }
+
+        private void btnEditPartnerPricing_Click(object sender, EventArgs e)
+        {
+            RefreshPartnerPricing(c562af13c4d3ae1169d60df1d1bc2ca3f.CurrentID);
+        }
+
+        private void btnPricingForm_Click(object sender, EventArgs e)
+        {
+            dlgPricingProcessOneItem frm = new dlgPricingProcessOneItem();
+            frm.GetItems(recID);
+            frm.ShowDialog();
+            frm.Dispose();
+        }
+
+        private void cmbPartnerLink_SelectedValueChanged(object sender, EventArgs e)
+        {
+            // While this flag is set, selection changes leave the exchange rate box alone.
+            if (c0f3b1923e17a85d5599a080ecc2b63b5)
+                return;
+            // The rate can be edited only when the selected link's ExchangeRateType is "1".
+            // Otherwise the box takes the link's stored ExchangeRate, or 1 when the link has none.
+            c531bd86e286b41c3e34c8b303057414a.Enabled = Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ExchangeRateType", "Code") == "1";
+            if (!c531bd86e286b41c3e34c8b303057414a.Enabled)
+                c531bd86e286b41c3e34c8b303057414a.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ExchangeRate", "Code"), 1, false));
+        }
+
+        private void dlgItemNew_Load(object sender, EventArgs e)
+        {
+            // Loading order: the sub-controls are set up for this item first, then each tab's data
+            // is fetched with no row to locate.
+            c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = false;
+            c5f25d13d035574b892bd17e2a4f94098.Setup("Item", recID, true, false, false, -1, false);
+            ce52f886b555406e3ede1c8dc64dc8d9f.Setup("Item", recID, true);
+            GetPartnerLinkData(-1);
+            GetPartnerCatalogData();
+            tabExtraPriceLinks_GetData(-1);
+            GetExtraUnitOfMeasures(-1);
+            
+        }
+
+        private void cmbLinkedName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!c0f3b1923e17a85d5599a080ecc2b63b5)
+                c68ca394996304bda8e62c316486eb310.Text = cc816fbda9b4448bc4120b1d95ad47115.Text;
+        }
+
+        private void btnPartnerCatalogo_Pricing_Click(object sender, EventArgs e)
+        {
+            ima.StockForms.dlgItemFixedPrices frmItemUnitPrices = new ima.StockForms.dlgItemFixedPrices();
+
+            try
+            {
+                // A nonzero result from Setup means the dialog could not be prepared, so it is
+                // never shown.
+                if (frmItemUnitPrices.Setup(recID) != 0)
+                {
+                    Functions.ShowInsertError();
+                    return;
+                }
+                DialogResult ddd = frmItemUnitPrices.ShowDialog();
+                // The catalogue is refreshed whatever the dialog returns, keeping the current row
+                // selected.
+                RefreshPartnerCatalogo(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+            }
+            catch (Exception ex)
+            {
+                DialogResult result2 = gf.pMessage("Problem me shkrim çmimesh te bashkëpunëtorit", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                FileUtils.WriteInLogIMA("Problem insert itemPartnerLink: " + ex.Message);
+            }
+            finally
+            {
+                frmItemUnitPrices.Dispose();
+            }
+        }
+
+        private void tabDocTypeGrPricing_GetData(int fillID)
+        {
+            TDataSetStruct result = DBUtils.GetDataSet(string.Format("SELECT * from VIEW_ItemPricesGr where ItemID = {0}", recID));
+            if (result.BasePackage.Result != 0)
+            {
+                FileUtils.WriteInLogIMA("Error in tabDocTypeGrPricing_GetData" + result.BasePackage.LogMessage);
+                return;
+            }
+            foreach (DataRow row in result.dataSet.Tables[0].Rows)
+            {
+                // A missing PriceType counts as 2 ("None"). Values outside 0–2 keep whatever
+                // PriceTypeName the view returned.
+                switch (FinFunc.GetObjValInt(row["PriceType"], 2))
+                {
+                    case 0:
+                        row["PriceTypeName"] = pLanguageClass.lngMain.TranslateOneValue("Fixed");
+                        break;
+                    case 1:
+                        row["PriceTypeName"] = pLanguageClass.lngMain.TranslateOneValue("Percentage");
+                        break;
+                    case 2:
+                        row["PriceTypeName"] = pLanguageClass.lngMain.TranslateOneValue("None");
+                        break;
+                }
+            }
+            c52949306991072f8600a145771d22e23.Setup(result.dataSet, "VIEW_ItemPricesGr", GV.gv.UserData.HeadersMultiline);
+            // A fillID of -1 skips the locate, so the grid stays on its default row.
+            if (fillID != -1) c52949306991072f8600a145771d22e23.Locate("VIEW_ItemPricesGr", fillID);
+            c0936736cf4b0e7373f3a7f4eec62a34d.Enabled = GV.gv.pageRight.canInsert;
+            // Edit needs both the right and at least one row, so it is never enabled on an empty
+            // grid.
+            c69b5a4e98d181f4a3d168211e651dcd8.Enabled = GV.gv.pageRight.canEdit & c52949306991072f8600a145771d22e23.Rows.Count > 0;
+
+        }
+
+        private void btnNewPartnerPricingGr_Click(object sender, EventArgs e)
+        {
+
+            ima.StockForms.Pricing.dlgItemPartnerGrPrice frmItemPartnerGrPrice = new ima.StockForms.Pricing.dlgItemPartnerGrPrice();
+
+            if ((sender as ToolStripButton) == c69b5a4e98d181f4a3d168211e651dcd8)
+            {
+                Int32 itemPartnerPricingID = frmItemPartnerGrPrice.Setup(recID, c52949306991072f8600a145771d22e23.CurrentID);
+            }
+            else
+            {
+                Int32 itemPartnerPricingID = frmItemPartnerGrPrice.Setup(recID, -1);
+            }
+            frmItemPartnerGrPrice.isNew = !((sender as ToolStripButton) == c69b5a4e98d181f4a3d168211e651dcd8);
+            if (frmItemPartnerGrPrice.ShowDialog() == DialogResult.OK)
+            {
+                tabDocTypeGrPricing_GetData(frmItemPartnerGrPrice.itemID);
+            }
+            frmItemPartnerGrPrice.Dispose();
+        }
+
+        private void btnEditPartnerPricingGr_Click(object sender, EventArgs e)
+        {
+            tabDocTypeGrPricing_GetData(c52949306991072f8600a145771d22e23.CurrentID);
+        }
+
+        private void btnDelPartnerPricing_Click(object sender, EventArgs e)
+        {
+            if (gf.pMessage(GV.gv.DeleteMessage,
+                            MessageBoxButtons.YesNo,
+                            MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                DBUtils.RunOneSQLwException(string.Format(
+                                                          "delete from itemPartnerLinksPricing where id = {1} "
+                                                          , recID
+                                                          , c562af13c4d3ae1169d60df1d1bc2ca3f.CurrentID), true);
+
+                RefreshPartnerPricing(-1);
+                //
+            }
+        }
+
+        private void btnDelPartnerPricingGr_Click(object sender, EventArgs e)
+        {
+            if (gf.pMessage(GV.gv.DeleteMessage,
+                            MessageBoxButtons.YesNo,
+                            MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                DBUtils.RunOneSQLwException(string.Format(
+                                                          "delete from ItemPricesGr where ItemID = {0} and ID = {1}"
+                                                          , recID
+                                                          , c52949306991072f8600a145771d22e23.CurrentID), true);
+
+                tabDocTypeGrPricing_GetData(-1);
+                //
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // Disposing the container also disposes the components registered with it before the
+            // base form is disposed.
+            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            {
+                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,299 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Windows.Forms;
+using A;
+using DatabaseUtils;
+using GV;
+using ima.UserControls;
+using pComponents;
+using Repository;
+using Utils.Definitions;
+
+namespace ima
+{
+	public partial class dlgPurchaseInvoiceSimple : dlgBase
+	{
+		/// <summary>
+		/// Prepares the dialog for one purchase invoice and returns 0 on success or -1 on any
+		/// failure. An id of -1 inserts and commits a new draft row before the form is shown, so a
+		/// later failure leaves that row in the database unless the exit path deletes it.
+		/// </summary>
+		public int Setup(int id, bool hasStock = false)
+		{
+			ce36538b0c77c5b1ed40adcdd71b1af07.Text = GV.gv.Rs.MainCurrencySymbol;
+			recID = id;
+			if (id == -1)
+			{
+				c0a36103d57c2e7550488e4a5db81da86 = hasStock;
+				c2a24dad98b8f378e18b0060f46b5611f = false;
+				c11bf4c5035c6157e51d570adbdbaa4a1 = false;
+			}
+			else
+			{
+				// Reads the three flags of an existing record; this assumes the query returns
+				// exactly one row, and an empty result throws here, outside the try block, so the
+				// caller sees the exception instead of -1.
+				var dd = DatabaseUtils.DBUtils.GetDataSet(A.Cls_A.GetString(4997250) + id);
+				c0a36103d57c2e7550488e4a5db81da86 = dd.dataSet.Tables[0].Rows[0][A.Cls_A.GetString(2982468)].ToString() == GV.gv.TrueText;
+				c2a24dad98b8f378e18b0060f46b5611f = dd.dataSet.Tables[0].Rows[0][A.Cls_A.GetString(463171)].ToString() == GV.gv.TrueText;
+				c11bf4c5035c6157e51d570adbdbaa4a1 = dd.dataSet.Tables[0].Rows[0][A.Cls_A.GetString(3302873)].ToString() == GV.gv.TrueText;
+			}
+			// The field set from hasStock is set for existing records too, so the grid columns it
+			// drives follow the caller's argument, not the stored record.
+			c4a8c5f0b56b3a710b159cc33867bac9e = hasStock;
+			SetupToolControls();
+			// Set before SetupDialog and the combo fills so that change handlers raised during
+			// loading can tell they run from setup; the finally block clears it on every exit
+			// path.
+			IsFromSetup = true;
+			cdd71343b03b6d538f159c451691a1865.Text = "";
+			SetupDialog();
+
+			c0ef5eead6288f0cb837750732c8039f2.Visible = c0a36103d57c2e7550488e4a5db81da86;
+			// This item shows only for a stock invoice that is neither in the closed state read
+			// above nor built from a delivery letter; the next item covers the opposite case, and
+			// for accountants only.
+			c9f47843518175b14bef75407dae99974.Visible = c0a36103d57c2e7550488e4a5db81da86 && !c11bf4c5035c6157e51d570adbdbaa4a1 && !IsFromDeliveryLetter;
+			c9ef1e67b36384e370d36191d41c7047c.Visible = GV.gv.UserData.IsAccountant && (!c0a36103d57c2e7550488e4a5db81da86 || (c0a36103d57c2e7550488e4a5db81da86 && (c11bf4c5035c6157e51d570adbdbaa4a1 || IsFromDeliveryLetter)));
+
+			cbcd8201878120dc8049c3150c2f9e429.Visible = SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders;
+			cfb6b8dc730e59daeb770e47730914d6f.Visible = SettingsFromDB.Sett_UseWorknumberInInvoiceHeaders;
+			c99163a271b2f6811532cf3e272099d6b.Visible = SettingsFromDB.Sett_UseWorknumberInInvoiceHeaders;
+			c3f3b4dbaa75df5f49c94758565abf20f.Visible = SettingsFromDB.Sett_UseWorknumberInInvoiceHeaders;
+			c709d82da6a8fc87e984c22ad07bb0e6b.Visible = SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders;
+			ceb7765f257539ae54404d639a2290852.Visible = SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders;
+
+			try
+			{
+				SysEnums.Fill_PurchaseInvoice_Status(c20c68629e601a86d222a6b326d60be5d, false, true);
+				Functions.FillMultiColumnCombo(c47329b231562c804db2a19124349addb, A.Cls_A.GetString(43006), A.Cls_A.GetString(3138), Functions.GetPartnerListWithNumber(true, false, true).dataSet, false, true);
+
+				if (SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders)
+					Functions.FillMultiColumnCombo(cbcd8201878120dc8049c3150c2f9e429, A.Cls_A.GetString(167901), A.Cls_A.GetString(167922), A.DD.Pos_place.dataSet.Copy(), false, true);
+
+				if (SettingsFromDB.Sett_UseWorknumberInInvoiceHeaders)
+					Functions.FillMultiColumnCombo(cfb6b8dc730e59daeb770e47730914d6f, A.Cls_A.GetString(175741), A.Cls_A.GetString(175752), A.DD.CRMePlan.dataSet.Copy(), false, true);
+
+				// A user bound to one spend place gets it preselected and locked. This runs even
+				// when the spend-place setting is off, and then it fills a hidden combo.
+				if (GV.gv.UserData.SpendPlaceID != -1)
+				{
+					Functions.SetComboValue(cbcd8201878120dc8049c3150c2f9e429, GV.gv.UserData.SpendPlaceID);
+					cbcd8201878120dc8049c3150c2f9e429.Enabled = false;
+				}
+
+				Functions.FillCombo(ce7f23c7ddd66f93e549ceff4a7008281, A.Cls_A.GetString(1486614), A.Cls_A.GetString(2133316), A.Cls_A.GetString(2135009), false, true);
+
+				Functions.FillCombo(c054c755676f0ec5a8be23d80cffc8cd7, A.Cls_A.GetString(167669), A.Cls_A.GetString(167692), A.Cls_A.GetString(2249151), false, true);
+
+				Functions.FillCombo(c1075e656c89b11bd5cb3dc379a0094b8, A.Cls_A.GetString(1246212), A.Cls_A.GetString(1246225), A.Cls_A.GetString(4997416), false, true);
+
+				SysEnums.Fill_InvoiceDocType(c01bc3c6f3b06d24fe4ba8f90c7595f35, bShowStorno: false, bShowToverse: false, bShowCorrection: false, addsCutomerClaim: false);
+				if (GV.gv.UserData.isSupport)
+				{
+					// Support users get an unfiltered list; everyone else gets one filtered by
+					// their user ID and this record's ID, which is still -1 for a new invoice at
+					// this point.
+					Functions.FillMultiColumnCombo(c5056395f5b7ade3b608fdea5a31215ed, A.Cls_A.GetString(2523635), A.Cls_A.GetString(2342406), string.Format(A.Cls_A.GetString(3496990)), false, true, new string[] { A.Cls_A.GetString(2636676) });
+				}
+				else
+				{
+					Functions.FillMultiColumnCombo(c5056395f5b7ade3b608fdea5a31215ed, A.Cls_A.GetString(2523635), A.Cls_A.GetString(2342406), string.Format(A.Cls_A.GetString(4998342), GV.gv.UserData.ID, recID), false, true, new string[] { A.Cls_A.GetString(2636676) });
+				}
+
+				// Must run after the combos are filled, because several enabled states depend on
+				// the selected value of c054c755676f0ec5a8be23d80cffc8cd7.
+				setupControls();
+				c3f9f4d78c13404a0f27706a7598f1ca6.Setup(NoSeriesNew.DocType.purchaseinvoice);
+
+				if (recID == -1)
+				{
+					cce8c38d0ae46be3517a219342edc5ca0.Visible = false;
+					ca5ef3aca90174caa72a115d6bea758d9.Visible = false;
+					// The insert uses the shared adapter, connection and transaction. The new key
+					// is read before Commit so that it comes from the same transaction.
+					DatabaseUtils.DBUtils.dbDataAdapter.InsertCommand = DatabaseUtils.DBUtils.dbConnection.CreateCommand();
+					DbCommand commAdd = DatabaseUtils.DBUtils.dbDataAdapter.InsertCommand;
+					commAdd.CommandText = A.Cls_A.GetString(4998954);
+					// New drafts always start in the claim status. The same status is selected in
+					// the combo below so that the form matches the stored row.
+					commAdd.Parameters.Add(DBUtils.GetDBParamString(A.Cls_A.GetString(2515252), SysEnums.sePurchaseInvoice_Status.claim.ToString()));
+					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999462), c0a36103d57c2e7550488e4a5db81da86));
+					// The same flag is bound to two different columns.
+					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999487), IsFromDeliveryLetter));
+					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999536), IsFromDeliveryLetter));
+					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999567), c4a8c5f0b56b3a710b159cc33867bac9e));
+					commAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.Cls_A.GetString(3434628), GV.gv.UserData.ID));
+					TTransactionStruct trans = DBUtils.BeginTransaction();
+					commAdd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+					commAdd.ExecuteNonQuery();
+					recID = DatabaseUtils.DBUtils.ReturnPK(A.Cls_A.GetString(613408), A.Cls_A.GetString(95735));
+
+					DBUtils.Commit();
+
+					// doTabPages gets 0 for a new record and -1 for an existing one. It is skipped
+					// entirely when the invoice comes from a delivery letter.
+					int PKNumber = 0;
+					if (!IsFromDeliveryLetter)
+					{
+						if (!doTabPages(PKNumber))
+						{
+							return -1;
+						}
+					}
+
+					// From here the draft is marked for deletion on exit, so a dialog that is
+					// cancelled does not leave an empty invoice behind. An earlier return with -1
+					// does not set this flag.
+					DelRecOnExit = true;
+					c20c68629e601a86d222a6b326d60be5d.SelectedValue = SysEnums.sePurchaseInvoice_Status.claim.ToString();
+					c276e4215df7f19059d93beebd874751a.Value = GV.gv.ServerDate.date_int;
+					cb3690421d2c531b5adc687b7fe286409.Value = GV.gv.ServerDate.date_int;
+					cea1172378a7050b2bc02a5da8f9b1591.Value = GV.gv.ServerDate.date_int;
+					c7e3002d078529ab8c10d5421f9893a5b.Value = GV.gv.ServerDate.date_int;
+
+					// Draws a new number for the server's current year, not the local clock's
+					// year, so numbering stays consistent across clients.
+					c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(GV.gv.ServerDate.date.Year, -2);
+					cb2c5f905d17b63bbae8e2efb115b4c13 = true;
+				}
+				else
+				{
+					TDataSetStruct rd = get_sql_dg_getPurchaseInvoice();
+					// A nonzero result means the load failed. The method returns -1 without
+					// touching the form further.
+					if (rd.BasePackage.Result != 0)
+					{
+						return -1;
+					}
+					DataRow r = rd.dataSet.Tables[0].Rows[0];
+					FillRowData(r);
+					if (!doTabPages(-1))
+					{
+						return -1;
+					}
+					// The column can be NULL, and then the field keeps its previous value.
+					if (r[A.Cls_A.GetString(4999600)] != DBNull.Value)
+					{
+						c345862dbda8ad0db8e3cb17174e4867e = Convert.ToInt32(r[A.Cls_A.GetString(4999600)]);
+					}
+					// Redundant with line 40, because the finally block still resets the flag
+					// after this.
+					IsFromSetup = true;
+					c7fb6ce1feb9289fa270ec089bde4dc58.Focus();
+				}
+				doTotals();
+				updateControls();
+				return 0;
+			}
+			catch (Exception x)
+			{
+				FileUtils.WriteInLogIMA(A.Cls_A.GetString(4999637) + x.Message);
+				// A rollback is attempted on every exception, even when no transaction was opened
+				// or it was already committed.
+				TBaseStruct transBase = DBUtils.Rollback();
+				return -1;
+			}
+			finally
+			{
+				IsFromSetup = false;
+			}
+		}
+
+		private TDataSetStruct get_sql_dg_getPurchaseInvoice()
+		{
+			TDataSetStruct rd = new TDataSetStruct();
+			// The main database name is spliced into the query, so the record is read across
+			// schemas; the lock timeout is used because the query may wait on row locks.
+			string sql = A.Cls_A.GetString(4999702) + GV.gv.IMA_MainDBName + A.Cls_A.GetString(5000010) + GV.gv.IMA_MainDBName + A.Cls_A.GetString(5000158) + recID;
+			rd = DBUtils.GetDataSet(sql, DBUtils.CustomCommandTimeOut_Lock);
+			return rd;
+		}
+
+		private void setupControls()
+		{
+			// A record is editable only when none of the closed, reversal or
+			// reversal-from-another-invoice states apply. Fields that test only some of these
+			// flags stay open in the other states on purpose.
+			bool isEditable = !c11bf4c5035c6157e51d570adbdbaa4a1 && !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			c11d57241ea205556141cf301843dd0c9.Enabled = c2a24dad98b8f378e18b0060f46b5611f && GV.gv.UserData.IsAccountant && Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0;
+			c9ab205d98c3a78d403dd39d51688c23e.Enabled = c2a24dad98b8f378e18b0060f46b5611f;
+			c9256075c7df3c450810ffb77d6106a78.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
+			c335f81ab5574450201a4d745aae7b52b.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			c35baedaeb475649a2ed8ad22e44f7407.Enabled = isEditable;
+			if (!isEditable)
+			{
+				c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled = false;
+			}
+			c0c92e157d072f2367f9cf62b7052d769.Enabled = isEditable;
+			bool enableDueDate = true;
+
+			// If any row references this invoice, the due date is locked; this runs a query on
+			// every call, including for new records.
+			TDataSetStruct p_exists = DBUtils.GetDataSet(string.Format(A.Cls_A.GetString(5000492), recID));
+			enableDueDate = p_exists.dataSet.Tables[0].Rows.Count == 0;
+
+			c7fb6ce1feb9289fa270ec089bde4dc58.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice ? enableDueDate : false;
+			c20c68629e601a86d222a6b326d60be5d.Enabled = isEditable;
+			c44a28116450f77f46927a4964df6710d.Enabled = isEditable;
+			c89c32839b42ec5e5253d96a051a88afc.Enabled = isEditable;
+			ce5ae8cf1b036d6ee56c8e9954de5ece0.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			c01bc3c6f3b06d24fe4ba8f90c7595f35.Enabled = isEditable && !isStornofromAnotherInvoice;
+			c609abf990ef089fd200e67bc4d46f261.Enabled = isEditable;
+			c276e4215df7f19059d93beebd874751a.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			c1c10ed0b232e52fd385372dc8fdcead9.Enabled = isEditable;
+			c054c755676f0ec5a8be23d80cffc8cd7.Enabled = isEditable;
+			cb7dddce15bbe9a8fde7ad901a104872d.Enabled = isEditable;
+			c1075e656c89b11bd5cb3dc379a0094b8.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
+			c3cdf6f94d4f44c27aa365199ed158b00.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
+			c1c10ed0b232e52fd385372dc8fdcead9.Visible = !IsFromDeliveryLetter;
+			c44f2d4945b3faf1549c0e75a4eadf9b6.Enabled = isEditable;
+			c054c755676f0ec5a8be23d80cffc8cd7.Enabled = isEditable;
+			c060feae08f15540ff8dfabefa4b7f9cb.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
+			c97d3c0cf0a9455548b17a11f6c42adab.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
+			// Grid columns are looked up by name, and a missing column throws; the empty catch
+			// skips the rest of the block, so later columns in the same block keep their previous
+			// visibility.
+			try
+			{
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2349615)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2695419)].Visible = IsFromDeliveryLetter;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(1581699)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2775113)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313275)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313088)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313149)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+			}
+			catch
+			{
+			}
+			c01bc3c6f3b06d24fe4ba8f90c7595f35.Visible = !c0a36103d57c2e7550488e4a5db81da86;
+			c0ec90f947f26da7690ec63e5b7ba7694.Visible = !c0a36103d57c2e7550488e4a5db81da86;
+			c9ef1e67b36384e370d36191d41c7047c.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
+			cf53b5e5bc69d741a27237cc79bd41ca3.Visible = IsFromDeliveryLetter;
+			cf53b5e5bc69d741a27237cc79bd41ca3.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
+			cbbd99512215102eaa4b262839900fec5.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			c02762bc347c943986fd973c4092036c0.Enabled = false;
+			cc91c151eca7a44782e6830cbdccb1e2c.Enabled = false;
+			try
+			{
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(267737)].Visible = c4a8c5f0b56b3a710b159cc33867bac9e;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2346582)].Visible = c4a8c5f0b56b3a710b159cc33867bac9e;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2186045)].Visible = c4a8c5f0b56b3a710b159cc33867bac9e;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2186195)].Visible = Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0 && c4a8c5f0b56b3a710b159cc33867bac9e;
+			}
+			catch
+			{
+			}
+			c0ffa4ed69f933c86558a64e8ae314c17.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
+			c6525fe83df5369555a33a66b62e24de9.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
+			c242d35536c28b63d395eca3ee258b8db.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
+
+			// The verify control is only ever disabled here, never re-enabled, so its enabled
+			// state for permitted users comes from elsewhere.
+			if (!GV.gv.UserData.User_CanVerifyDocs)
+				cdef6560552ca8c72237319d7eb3221be.Enabled = false;
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace ima
+{
+    partial class dlgSalesInvoiceSimple
+    {
+    }
+}

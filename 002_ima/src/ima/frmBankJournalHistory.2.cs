@@ -1,0 +1,436 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Utils;
+using Utils.Definitions;
+using Utils.Error;
+using FastReport;
+using Ionic.Zip;
+
+
+using DatabaseUtils;
+using ima;
+using ima.Properties;
+using CommonGestioneBilancio;
+using CommonSettings;
+using ExcelUtils;
+using Repository;
+using CommonEquity;
+using MySql.Data.MySqlClient;
+using CommonXMLSettings;
+using CommonXMLFunctions;
+using CommonSettings.Properties;
+using pbFoundation.Config;
+using ExpandableGridView;
+using pComponents;
+
+using CommonInterScriptUtils;
+using CommonSettings;
+using TraduttoreNamespace;
+
+namespace ima {
+	public partial class frmBankJournalHistory : Repository.frmChildBase
+	{
+
+		   /// <summary>
+		   /// Deletes the single selected bank line in one transaction. It refuses multi-selection
+		   /// and rows whose checked cell is not DBNull, and when average exchange rates are on it
+		   /// asks for extra confirmation or blocks the delete.
+		   /// </summary>
+		   private void DeleteLine_Click (object sender, EventArgs e)
+		   {
+			   TDataSetStruct dataSetResult;
+			   bool cond = c10477cdb3a5534b376dd469833a22afb.CurrentID == -1;
+			   if (cond)
+			   {
+				   return;
+			   }
+			   cond = c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count>1;
+			   if (cond)
+			   {
+				   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(234314), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+			   }
+			   else
+			   {
+				   cond = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(179072)].Value != DBNull.Value;
+				   if (cond)
+				   {
+					   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(234960), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+				   }
+				   else
+				   {
+					   // With average exchange rates on, a query bound to the selected account, a
+					   // value from the current row and the current line id decides whether this
+					   // line affects later entries.
+					   cond = SettingsFromDB.Sett_UseCashBankAverageExRate;
+					   if (cond)
+					   {
+						   string query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235045);
+						   dataSetResult = DatabaseUtils.DBUtils.GetDataSet(string.Format(query, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(173029)].Value, -1), c10477cdb3a5534b376dd469833a22afb.CurrentID));
+						   cond = dataSetResult.dataSet.Tables[0].Rows.Count > 0;
+						   if (cond)
+						   {
+							   // When only the latest bank entry may change and the combo column
+							   // is not empty, the action is blocked outright; otherwise the user
+							   // must confirm.
+							   cond = SettingsFromDB.Sett_DeleteEditOnlyeLastBank && Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) != "";
+							   if (cond)
+							   {
+								   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235471), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+								   return;
+							   }
+							   else
+							   {
+								   cond = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235586), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No;
+								   if (cond)
+								   {
+									   return;
+								   }
+							   }
+							   }
+							}
+					   // The generic delete confirmation is always asked, even after the
+					   // exchange-rate confirmation above.
+					   cond = gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No;
+					   if (cond)
+					   {
+						   return;
+					   }
+					   try
+					   {
+						   DatabaseUtils.DBUtils.BeginTransaction();
+						   cond = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178983)].Value == null && c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178966)].Value == null;
+						   if (!cond)
+						   {
+							   // Runs only when the row carries at least one of the two link
+							   // cells; a row with both null has nothing to clear here, so the
+							   // statement is skipped.
+							   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235824) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+						   }
+						   int newId = DatabaseUtils.DBUtils.ReturnPK(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239428), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239477));
+						   // Settlements are undone before the line itself is deleted below, so
+						   // their statements can still find the line by its CurrentID; newId is
+						   // taken from ReturnPK before this call and handed in for that undo.
+						   RevertEqualization(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow, newId);
+						   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(188593) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+						   // Only this last delete's result is checked; a nonzero Result rolls
+						   // back the whole transaction, including the earlier statements and the
+						   // settlement undo.
+						   TBaseStruct deleteResult = DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239492) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+						   FinFunc.ce318eaa5741cdeec18bad21dfa63630e(c0487f626467b443796d5e6316103ff12.CurrentID, false);
+						   cond = deleteResult.Result != 0;
+						   if (cond)
+						   {
+							   FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239581) + deleteResult.LogMessage);
+							   // The log text is matched against one known message to choose
+							   // between two warnings; either way the work is rolled back.
+							   cond = deleteResult.LogMessage.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239684));
+							   if (cond)
+							   {
+								   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239765), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+							   }
+							   else
+							   {
+								   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239848), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+							   }
+							   DatabaseUtils.DBUtils.Rollback();
+							   return;
+						   }
+						   DatabaseUtils.DBUtils.Commit(this.Name+A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239915));
+						   // The flag is cleared while both grids reload and set again afterwards,
+						   // so handlers that test it do not act on the half-filled grids. The
+						   // same pattern follows a confirmed edit.
+						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
+						   c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+						   // Passing -1 reloads the lines grid without reselecting a row, since
+						   // the deleted line no longer exists.
+						   c92790bea4500ddb86dc1ed4ab76bee69(-1, c0487f626467b443796d5e6316103ff12.CurrentID);
+						   cfd3dcd7fcafb719a8eb2db8158ae0314();
+						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
+					   }
+					   catch
+					   {
+						   // Any exception inside the transaction is swallowed after rollback, so
+						   // the user gets no message and the grids are not refreshed.
+						   DatabaseUtils.DBUtils.Rollback();
+					   }
+				   }
+			   }
+		   }
+
+		   /// <summary>
+		   /// Same guards as delete, plus a valid, single selection in the journal grid. The
+		   /// exchange-rate query here takes no line id, unlike the one in delete.
+		   /// </summary>
+		   private void EditLine_Click (object sender, EventArgs e)
+		   {
+			   TDataSetStruct dataSetResult;
+			   bool cond = c10477cdb3a5534b376dd469833a22afb.RowCount == 0;
+			   if (cond)
+			   {
+				   return;
+			   }
+			   cond = c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count>1;
+			   if (cond)
+			   {
+				   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(234314), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+			   }
+			   else
+			   {
+				   cond = c0487f626467b443796d5e6316103ff12.CurrentID == -1;
+				   if (cond)
+				   {
+					   return;
+				   }
+				   cond = c0487f626467b443796d5e6316103ff12.SelectedRows.Count>1;
+				   if (cond)
+				   {
+					   return;
+				   }
+				   cond = SettingsFromDB.Sett_UseCashBankAverageExRate;
+				   if (cond)
+				   {
+					   string query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239962);
+					   dataSetResult = DatabaseUtils.DBUtils.GetDataSet(string.Format(query, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(173029)].Value, -1)));
+					   cond = dataSetResult.dataSet.Tables[0].Rows.Count > 0;
+					   if (cond)
+					   {
+						   cond = SettingsFromDB.Sett_DeleteEditOnlyeLastBank && Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) != "";
+						   if (cond)
+						   {
+							   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235471), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+							   return;
+						   }
+						   else
+						   {
+							   cond = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235586), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No;
+							   if (cond)
+							   {
+								   return;
+							   }
+						   }
+						   }
+						}
+				   EditBankLine();
+			   }
+		   }
+
+		   /// <summary>
+		   /// Returns -1 when the combo column is empty or not an integer.
+		   /// </summary>
+		   private int GetComboColumnId ()
+		   {
+			   return FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1);
+		   }
+
+		   private void EmptyHandler ()
+		   {
+		   }
+
+		   /// <summary>
+		   /// Opens the other-currency line editor under a record lock. If another user holds the
+		   /// lock, the method returns quietly and the finally block still runs.
+		   /// </summary>
+		   private void EditBankLine ()
+		   {
+
+			   dlgBankJournalLineEditOtherCurrency dBankJournalLineEdit = new dlgBankJournalLineEditOtherCurrency();
+
+			   try
+			   {
+
+
+				   this.SyncGrid = false;
+				   // The line id is captured before the dialog opens, because the grid can be
+				   // reloaded while the dialog is shown.
+				   int cFirstRecordId = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+
+				   bool cIsLocked = Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), c10477cdb3a5534b376dd469833a22afb.CurrentID);
+				   if (cIsLocked)
+				   {
+					   return;
+				   }
+				   Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), c10477cdb3a5534b376dd469833a22afb.CurrentID);
+
+				   int setupResult = dBankJournalLineEdit.Setup(cFirstRecordId, c0487f626467b443796d5e6316103ff12.CurrentID, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), this.GetComboColumnId(), c0487f626467b443796d5e6316103ff12.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111186)].Value, Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108179), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114589), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)),  Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(167692), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) ); 
+				   // A nonzero result from Setup means the dialog cannot be shown and an insert
+				   // error is reported instead.
+				   bool cond = setupResult == 0;
+				   if (cond)
+				   {
+					   dBankJournalLineEdit.ShowDialog();
+					   cond = dBankJournalLineEdit.DialogResult == DialogResult.OK;
+					   if (cond)
+					   {
+						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
+						   c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+						   // The grid is reloaded and positioned on the id the dialog reports,
+						   // which may differ from the line that was opened.
+						   c92790bea4500ddb86dc1ed4ab76bee69(dBankJournalLineEdit.recID, c0487f626467b443796d5e6316103ff12.CurrentID);
+						   cfd3dcd7fcafb719a8eb2db8158ae0314();
+						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
+					   }
+				   }
+				   else
+				   {
+					   Functions.ShowInsertError();
+				   }
+				} 
+				catch (Exception ex) 
+				{
+					gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+				   FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(240350) + ex.Message);
+				} 
+				finally 
+				{		
+				   // UnlockOwnRecord is also reached on the early return when the record was
+				   // locked by someone else; it is expected to release only this user's own lock.
+				   Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), c10477cdb3a5534b376dd469833a22afb.CurrentID);
+				   this.SyncGrid = true;
+				   dBankJournalLineEdit.Dispose();
+			   }
+		   }
+
+		   /// <summary>
+		   /// Undoes settlements tied to a bank line inside the caller's transaction. Rows whose
+		   /// type cell matches the fixed value are left alone, and a failure is logged and
+		   /// rethrown so the caller rolls back.
+		   /// </summary>
+		   private void RevertEqualization (DataGridViewRow row, int newId)
+		   {
+			   bool cond = row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(172786)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(52059);
+			   if (cond)
+			   {
+			   }
+			   else
+			   {
+				   try
+				   {
+					   // At most one of the two ids is expected to be set; -1 means the cell was
+					   // empty or unreadable.
+					   int shId = FinFunc.GetObjValInt(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178966)].Value, -1);
+					   int phId = FinFunc.GetObjValInt(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178983)].Value, -1);
+					   object[] sqlParts = new object[4];
+					   sqlParts[0] = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(240441);
+					   sqlParts[1] = newId;
+					   sqlParts[2] = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(242127);
+					   sqlParts[3] = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+					   // Both statements run before the remaining amount is recalculated, so the
+					   // recalculation sees the undone settlements.
+					   DatabaseUtils.DBUtils.RunOneSQL(string.Concat(sqlParts), false, false);
+					   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(243335) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+					   // When no shId exists, the other link is recalculated, even if phId is also
+					   // -1.
+					   cond = shId != -1;
+					   if (cond)
+					   {
+						   Equalization.UpdateSHRemainingAmount(shId);
+					   }
+					   else
+					   {
+						   Equalization.UpdatePHRemainingAmount(phId);
+					   }
+				   }
+				   catch (Exception ex) 
+				   {
+				   FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(243438) + ex.Message);
+					   throw ;
+				   }
+			   }
+		   }
+
+		   private void RefreshButton_Click (object sender, EventArgs e)
+		   {
+			   c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+			   c92790bea4500ddb86dc1ed4ab76bee69(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+		   }
+
+		   /// <summary>
+		   /// Opens the bank statement dialog for the selected account, but only if the combo
+		   /// column holds a valid integer.
+		   /// </summary>
+		   private void BankExtract_Click (object sender, EventArgs e)
+		   {
+		     dlgBankingExtract dBankExtract;
+		     int cFirstRecordId;
+		     int setupResult;
+			   bool cond = Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1;
+			   if (cond)
+			   {
+				   return;
+			   }
+			   
+			   cond = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110944), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1) == -1;
+			   if (cond)
+			   {
+				   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110971), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+			   }
+			   else
+			   {
+				   dBankExtract = new ima.dlgBankingExtract();
+				   try
+				   {
+					   this.SyncGrid = false;
+					   cFirstRecordId = - 1;
+
+					   // Only the button the code checks for opens the statement currently
+					   // selected in the journal grid and locks it. Other senders start with -1
+					   // and take no lock.
+					   cond = sender == this.c5d262a54492b76193d888dac46623c34;
+					   if (cond)
+					   {
+						   cFirstRecordId = c0487f626467b443796d5e6316103ff12.CurrentID;
+						   cond = Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), c0487f626467b443796d5e6316103ff12.CurrentID);
+						   if (cond)
+						   {
+							   return;
+						   }
+						   Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), c0487f626467b443796d5e6316103ff12.CurrentID);
+					   }
+
+					   setupResult = dBankExtract.Setup(cFirstRecordId, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), -1);
+					   cond = setupResult == 0;
+					   if (cond)
+					   {
+						   dBankExtract.ShowDialog();
+						   // Both grids are reloaded on the statement the dialog reports, whether
+						   // it closed with OK or not.
+						   c9e9c02ea73d36668d67eb1105660a4d5(dBankExtract.recID);
+						   c92790bea4500ddb86dc1ed4ab76bee69(-1, dBankExtract.recID);
+					   }
+					   else
+					   {
+						   Functions.ShowInsertError();
+					   }
+				   } 
+				   catch (Exception ex) 
+				   {
+					   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+				   FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(243539) + ex.Message);
+				   } 
+				   finally 
+				   {
+				   // This unlock runs even when no lock was taken, and then uses the journal id
+				   // current at that moment, which may differ from the one locked earlier.
+				   Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), c0487f626467b443796d5e6316103ff12.CurrentID);
+				   this.SyncGrid = true;
+				   dBankExtract.Dispose();
+			   }
+		   }
+		   }
+
+		   private void JournalSelection_Changed (object sender, EventArgs e)
+		   {
+			   c92790bea4500ddb86dc1ed4ab76bee69(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+		   }
+
+		   /// <summary>
+		   /// The stored text is the translation into the current language, not the given source
+		   /// text.
+		   /// </summary>
+		   private void AddTranslatedItem (string key, string text)
+		   {
+					   this.c22f0f3139930126fe66bc3dc8b88fde1.Add(key, pLanguageClass.lngMain.TranslateOneValue(text));
+		   }
+	   }
+	}

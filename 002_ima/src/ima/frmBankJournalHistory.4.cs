@@ -1,0 +1,292 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+using Utils;
+using Repository;
+
+using ClassReport;
+
+namespace ima
+{
+    public partial class frmBankJournalHistory : frmChildBase
+    {
+        /// <summary>
+        /// This inserts one bankjournal line built from the source row and the amounts passed in.
+        /// Company, currency, competency date, country and invoice info always come from sourceRow.
+        /// </summary>
+        private bool InsertBankJournal(DateTime userDateTime, DataRow sourceRow, object related, object moovType, object amountDiff, object creditSideEur, object creditSideCurr, object debitSideEur, int clgsId, object debitSideCurr, out string errorMessage)
+        {
+            DbCommand command;
+
+            // The booking is checked before any command is built; when the check fails, nothing is
+            // sent to the database and the caller gets a fixed error text.
+            bool isValid = Functions.BeforeBookingValidations(related, moovType);
+            if (!isValid)
+            {
+                errorMessage = "Errore nei parametri!";
+                return false;
+            }
+
+            try
+            {
+                command = DatabaseUtils.DBUtils.CommandInsert();
+                command.CommandText = "INSERT INTO bankjournal (company_id, user_id, user_datetime, movmagic, related, bj_moov_type, amount_diff, credit_side_eur, credit_side_curr, debit_side_eur, debit_side_curr, clgs_id, currency_id, competency_date, country_id, invoice_info) VALUES(@company_id, @user_id, @user_datetime, @movmagic, @related, @bj_moov_type, @amount_diff, @credit_side_eur, @credit_side_curr, @debit_side_eur, @debit_side_curr, @clgs_id, @currency_id, @competency_date, @country_id, @invoice_info)";
+
+                // A support user is saved with a null user_id, so the new journal line is not tied
+                // to any real operator.
+                if (GV.gv.UserData.isSupport) command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("user_id", DBNull.Value));
+                else command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("user_id", GV.gv.UserData.ID));
+
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("user_datetime", userDateTime));
+                // The movmagic key joins the values at positions 54 and 87 of the source row with
+                // a hyphen, so it depends on the column order of the query that filled the row.
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("movmagic", sourceRow[54].ToString() + "-" + sourceRow[87].ToString()));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("related", related));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("bj_moov_type", moovType));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("amount_diff", amountDiff));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("credit_side_eur", creditSideEur));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("credit_side_curr", creditSideCurr));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("debit_side_eur", debitSideEur));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("debit_side_curr", debitSideCurr));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("clgs_id", clgsId));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("currency_id", sourceRow["currency_id"]));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("company_id", sourceRow["company_id"]));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("competency_date", sourceRow["competency_date"]));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("competency_date", sourceRow["competency_date"]));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("country_id", sourceRow["country_id"]));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("invoice_info", sourceRow["invoice_info"]));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("moov_typeid", sourceRow["moov_typeid"]));
+                // The insert uses the shared transaction, so whoever opened that transaction
+                // decides whether it is committed or rolled back. This method does neither.
+                command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+                command.ExecuteNonQuery();
+                errorMessage = "";
+                return true;
+            }
+            catch (Exception e)
+            {
+                FileUtils.WriteInLogIMA("Errore in InsertBankJournal: " + e.Message);
+                errorMessage = "Errore nell'inserimento!";
+                return false;
+            }
+        }
+        #region Form Events
+
+        private void Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Header cells have index -1, so double-clicking a header does not open the row.
+            if (e.ColumnIndex > -1 && e.RowIndex > -1)
+                c216d8b7a8631a5c467c8d2138925782c(c02762bc347c943986fd973c4092036c0, null);
+        }
+        private void Grid_SelectionChanged(object sender, EventArgs e)
+        {
+            cfd3dcd7fcafb719a8eb2db8158ae0314();
+        }
+        private void SummaryGrid_SelectionChanged(object sender, EventArgs e)
+        {
+            cfd3dcd7fcafb719a8eb2db8158ae0314();
+        }
+
+        #endregion
+
+        #region Buttons
+
+        /// <summary>
+        /// The ids of all selected detail rows are joined with commas, for example "12,15,20". When
+        /// nothing is selected the result is an empty string.
+        /// </summary>
+        private string GetSelectedIds()
+        {
+            string ids = "";
+            foreach (DataGridViewRow row in c10477cdb3a5534b376dd469833a22afb.Rows)
+            {
+                if (row.Selected)
+                {
+                    if (ids == "")
+                        ids = row.Cells["id"].Value.ToString();
+                    else ids += "," + row.Cells["id"].Value.ToString();
+                }
+            }
+            return ids;
+        }
+        #region Summary Buttons
+        private void btnBankchgRefresh_Click(object sender, EventArgs e)
+        {
+            // The flag stays set for the whole reload and is cleared at the end. Handlers that
+            // read it can tell a refresh from a selection made by the user.
+            cccd66f41f34ed34688b4fa77bde65d24 = true;
+
+            // Focus is moved to the bank combo and then to the account combo, so values still
+            // being edited are committed before the reload reads them.
+            bool translateTest = c35cf5490bd50bf3b402fc2461fad383f.Focus();
+            translateTest = c1eec52df3c699eb4d2c7723eff3d0697.Focus();
+
+            c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+            // The detail grid is reloaded with the current detail row and summary row ids, so the
+            // earlier position can be restored.
+            bool loaded = c92790bea4500ddb86dc1ed4ab76bee69(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+            cfd3dcd7fcafb719a8eb2db8158ae0314();
+            cccd66f41f34ed34688b4fa77bde65d24 = false;
+        }
+        private void btnCurrencyRevaluation_Click(object sender, EventArgs e)
+        {
+            dlgBankCurrReval dlg = new dlgBankCurrReval();
+            dlg.Setup(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "currency_id", "bank_id"), -1), Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "currency", "bank_id"));
+            DialogResult dr = dlg.ShowDialog();
+            // The view is refreshed only when the revaluation dialog returns OK; a cancel leaves
+            // the grids as they are.
+            if (dlg.DialogResult == DialogResult.OK)
+            {
+                c0148e79f29db63874a1d0edadd648813(null, null);
+            }
+            dlg.Dispose();
+        }
+
+        #endregion
+        #region SummaryRow Buttons
+        private void btnDeleteMovement_Click(object sender, EventArgs e)
+        {
+            // A movement that already has a non-zero RECONCILED flag in bankstatement must not be
+            // deleted. The lookup reads the first row, so it expects a bankstatement row to exist
+            // for the current movement.
+            if (FinFunc.GetObjValInt(DatabaseUtils.DBUtils.GetDataSet("SELECT RECONCILED FROM bankstatement WHERE bank_movs_id = " + c0487f626467b443796d5e6316103ff12.CurrentID).dataSet.Tables[0].Rows[0]["RECONCILED"], 0) != 0)
+            {
+                gf.pMessage("Non posso eliminare; è stata già effettuata una riconciliazione su questo movimento", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+            }
+            else
+            {
+                int deleted = DatabaseUtils.DBUtils.DeleteRecord("bankjournal", "bj_id", c0487f626467b443796d5e6316103ff12.CurrentID);
+                // After the delete the summary grid is reloaded with -1, so no movement stays
+                // selected.
+                c9e9c02ea73d36668d67eb1105660a4d5(-1);
+            }
+        }
+        #endregion
+        #region Bottom Bar Buttons
+        private void FilterType_Changed(object sender, EventArgs e)
+        {
+            // The partner filter control is enabled only for filter types 7 and 8. The setting
+            // decides which of the two controls is used, the text search or the other one.
+            if (SettingsFromDB.sett_bankjournal_partnersearch_text)
+                ca23b03d21bfb84ae29d716d410abb320.Enabled = Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 7 || Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 8;
+            else cc816fbda9b4448bc4120b1d95ad47115.Enabled = Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 7 || Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 8;
+
+            // This control is enabled only when filter type 1 is chosen.
+            c6f55b6e1bc0835649da318cda6610fa6.Enabled = Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 1;
+        }
+        #endregion
+        #region Form Needed Functions
+        private void Form_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Each function key fires its action only while the matching button is enabled, so a
+            // shortcut can never do more than the on-screen button allows.
+            if (e.KeyCode == Keys.F3)
+                if (c63bea75c936c1c77aabcd8e9c204ff6f.Enabled) ce40f50b8f5fd9f88d8927c6350c9f069(null, null);
+            if (e.KeyCode == Keys.F4)
+                if (c5d262a54492b76193d888dac46623c34.Enabled) ce40f50b8f5fd9f88d8927c6350c9f069(c5d262a54492b76193d888dac46623c34, null);
+            if (e.KeyCode == Keys.F5)
+                if (cbbd99512215102eaa4b262839900fec5.Enabled) c60746c27e08d129ddcb7ad3a38c7fc1c(null, null);
+            if (e.KeyCode == Keys.F6)
+                if (c02762bc347c943986fd973c4092036c0.Enabled) c216d8b7a8631a5c467c8d2138925782c(null, null);
+            if (e.KeyCode == Keys.F7)
+                if (cc91c151eca7a44782e6830cbdccb1e2c.Enabled) ce8e2a682087f1604e9c7af1ead8f3e7e(null, null);
+            if (e.KeyCode == Keys.F9)
+                if (c9ef1e67b36384e370d36191d41c7047c.Enabled) c12feebc550da06615162681626e418b8(null, null);
+            if (e.KeyCode == Keys.F10)
+                if (c75f0f69fd62d84dcd4d8130a637171b1.Enabled) btnMultipleEqualizations_Click(null, null);
+            if (e.KeyCode == Keys.F11)
+                if (cdf90553e299887d2845c3c5f20b2ce0f.Enabled) ccdfdbf9763f0b1d6b0564232dcce33ce(null, null);
+        }
+        #endregion
+
+        #endregion
+
+        private void btnPrintReport_Click(object sender, EventArgs e)
+        {
+            dlgRepBankJL dlg = new dlgRepBankJL();
+            dlg.Setup();
+
+            // If the report dialog cannot take the current bank or account, the error is ignored
+            // and the dialog keeps its own default selection.
+            try
+            {
+                dlg.cbxBank.SelectedValue = c35cf5490bd50bf3b402fc2461fad383f.SelectedValue;
+                dlg.cbxBankAccount.SelectedValue = c1eec52df3c699eb4d2c7723eff3d0697.SelectedValue;
+            }
+            catch { }
+
+            dlg.dtpBegin.Value = c56da58751d365fa0e8d78963d8ef9933.Value;
+            dlg.dtpEnd.Value = c8e23110ad15860902d75196b36132ee1.Value;
+
+            DialogResult dr = dlg.ShowDialog();
+            dlg.Dispose();
+        }
+        private void btnMultipleEqualizations_Click(object sender, EventArgs e)
+        {
+            // Multiple reconciliation needs exactly one selected movement and a chosen account
+            // with an id of 1 or more. Anything else returns without a message.
+            if (c0487f626467b443796d5e6316103ff12.CurrentID != -1)
+            {
+                if (c0487f626467b443796d5e6316103ff12.SelectedRows.Count > 1)
+                    return;
+                if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1)
+                    return;
+
+                dlgBankMultipleEqualizations dlg = new dlgBankMultipleEqualizations();
+                int objected_id = dlg.Setup(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c0487f626467b443796d5e6316103ff12.CurrentID);
+                DialogResult dr = dlg.ShowDialog();
+
+                if (dlg.DialogResult == DialogResult.OK)
+                {
+                    // The flag is cleared while both grids reload and set again afterwards, so
+                    // handlers that check it can skip work during the reload.
+                    cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
+                    c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+                    bool loaded = c92790bea4500ddb86dc1ed4ab76bee69(-1, c0487f626467b443796d5e6316103ff12.CurrentID);
+                    cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
+                }
+                dlg.Dispose();
+            }
+        }
+        private void btnAmountSplit_Click(object sender, EventArgs e)
+        {
+            frmAmountSplit f = new frmAmountSplit();
+            // The split starts from the sum of the incoming and outgoing EUR totals. A row
+            // normally has only one side, for example 0 + 150.00 = 150.00.
+            f.original_amount = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["id_eur_total"].Value, 0, false) + FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["od_eur_total"].Value, 0, false);
+            // The row counts as a credit when id_amount is not zero.
+            f.isCredit = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["id_amount"].Value, 0, false) != 0;
+            f.currency = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["id_curr"].Value.ToString();
+            // An empty currency cell falls back to the main currency.
+            if (f.currency == "") f.currency = GV.gv.MainCurrency;
+            f.bjl_id = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+            f.exchangerate = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["exchangerate"].Value, 0, false);
+            f.Setup();
+            DialogResult dr = f.ShowDialog();
+            f.Dispose();
+
+        }
+        private void btnUploadedDocs_Click(object sender, EventArgs e)
+        {
+            // Attached documents can only be shown when a movement is selected.
+            if (c0487f626467b443796d5e6316103ff12.CurrentID == -1)
+                return;
+
+            dlgUploadedDocs dlg = new dlgUploadedDocs();
+            dlg.Setup("BANKJOURNAL", c0487f626467b443796d5e6316103ff12.CurrentID);
+            DialogResult dr = dlg.ShowDialog();
+            dlg.Dispose();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // This field is disposed only when the form is being disposed explicitly and the field
+            // is not null. Base disposal then handles the designer components.
+            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null)) { c26b9f2ee37d7f5930c8883513c4e98ab.Dispose(); }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,392 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using ExpandableGridView;
+using pComponents;
+using Utils.Definitions;
+using Utils;
+using GV;
+using DatabaseUtils;
+
+namespace ima
+{
+    public partial class frmCashJournalLineHistory : Repository.frmChildBase
+    {
+        /// <summary>
+        /// Resztételek javítása
+        /// </summary>
+        private void toolStripButton5_Click(Object sender, EventArgs e)
+        {
+            if (c10477cdb3a5534b376dd469833a22afb.CurrentID < 0)
+            {
+                DialogResult res = gf.pMessage(gv.StartSelectedErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            // A non-null transaction number marks the line as posted; posted lines cannot be
+            // corrected or deleted here.
+            if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[ITEM.TRANSNUMBER].Value != DBNull.Value)
+            {
+                DialogResult res = gf.pMessage(gv.CJTransNumErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            // csak nem könyvelt tételeken
+            if (isInvalidCash(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow))
+            {
+                DialogResult res = gf.pMessage(gv.CanChangeOnlyOpenErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+
+            if (c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count > 1)
+            {
+                DialogResult res = gf.pMessage(gv.MulitSelErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            // With no cost type base id the line is deleted outright; otherwise it is corrected
+            // via that id instead of being removed.
+            if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[ITEM.COST_TYPE_BASE_ID].Value == DBNull.Value)
+            {
+                if (gf.pMessage(gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No) return;
+
+                // töröljük a tételt
+
+                try
+                {
+                    // The delete runs inside a transaction so that a failed statement can be
+                    // rolled back before anything is committed.
+                    DBUtils.BeginTransaction();
+
+                    TBaseStruct bs = DBUtils.RunOneSQL(SQL.SQLCashJournalLine.DELETE_DIRECT + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+                    // A non-zero Result means the delete failed; the message is logged, the user
+                    // is warned and the transaction is rolled back before returning.
+                    if (bs.Result != 0)
+                    {
+                        FileUtils.WriteInLogIMA("Hiba a kassza tétel törlőszételekor: " + bs.LogMessage);
+
+                        gf.pMessage(gv.POS23DeleteErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+
+                        DBUtils.Rollback();
+                        return;
+                    }
+                    else
+                    {
+                        DBUtils.Commit(this.Name + ".toolStripButton5_Click()-" );
+                        // After a delete the removed row's id no longer exists, so the grid is
+                        // reloaded with -1 instead of the current id.
+                        this.SetData(-1);
+                    }
+                }
+                catch
+                {
+                    // An exception here only rolls back; the user gets no message in this path.
+                    DBUtils.Rollback();
+                }
+            }
+            else
+            {
+                if (gf.pMessage(gv.CloseMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No) return;
+
+                // javítjuk a tételt
+                if (!CashUtils.CorrectCashJournalLine(FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[ITEM.COST_TYPE_BASE_ID].Value, -1)))
+                {
+                    DialogResult res = gf.pMessage(gv.TransErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+
+                }
+                else
+                {
+                    // After a correction the row still exists, so the reload keeps the current id
+                    // selected.
+                    SetData(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                }
+            }
+        }
+
+        // kassza nyitóegyenleg, aktuális egyenleg és kassza záróegyenleg kiírása
+        private void setBalanceNumbers(FinFunc.JournalBalanceAmounts amounts)
+        {
+            // kiíratási mezők ürítése
+            resetEdits();
+            // Any failure while formatting leaves the fields as resetEdits cleared them, because
+            // the catch below swallows it.
+            try
+            {
+                // forintban
+                if (!cd16c6e53b3add23b16a6efd7e2d9c7e9.Checked)
+                {
+                    // nyitóegyenleg adatok
+                    c9f53aba782f4450c5f66301d5d748313.Text = Functions.MakeDouble(amounts.openBalance);
+                    c8387f87492d1ee54b8082e86d1381b28.Text = Functions.MakeDouble(amounts.openDebit);
+                    cb1f84514399453d68ac37a8d880ca347.Text = Functions.MakeDouble(amounts.openCredit);
+
+                    // aktuális egyenlege adatok
+                    c26ab219c416de71f9cc2f27cabd6267d.Text = Functions.MakeDouble(amounts.accountedBalance);
+                    ca14733e3acbf33e89c2ce5cb35e7ed10.Text = Functions.MakeDouble(amounts.accountedDebit);
+                    c768bf89d589387f91e158dac0d8f277e.Text = Functions.MakeDouble(amounts.accountedCredit);
+
+                    // könyveletlen tételek
+                    c5f62df6906fe63102f1452b184562c98.Text = Functions.MakeDouble(amounts.notAccountedBalance);
+                    c151be4b5e18251ef384d5b010ce67be0.Text = Functions.MakeDouble(amounts.notAccountedDebit);
+                    c7a295122a07e318d55c5d043984a0f33.Text = Functions.MakeDouble(amounts.notAccountedCredit);
+
+                    // zárókészlet adatok
+                    cbcc346cc00a15aa0b478c15a387d8fad.Text = Functions.MakeDouble(amounts.totalBalance);
+                    c39787534bf64f980929241a2bbb27631.Text = Functions.MakeDouble(amounts.totalDebit);
+                    cbea7998ecc7553af9bc5b530de2c78f2.Text = Functions.MakeDouble(amounts.totalCredit);
+                }
+                // devizában
+                else
+                {
+                    // nyitóegyenleg adatok
+                    c9f53aba782f4450c5f66301d5d748313.Text = Functions.MakeDouble(amounts.openBalance_curr);
+                    c8387f87492d1ee54b8082e86d1381b28.Text = Functions.MakeDouble(amounts.openDebit_curr);
+                    cb1f84514399453d68ac37a8d880ca347.Text = Functions.MakeDouble(amounts.openCredit_curr);
+
+                    // aktuális egyenlege adatok
+                    c26ab219c416de71f9cc2f27cabd6267d.Text = Functions.MakeDouble(amounts.accountedBalance_curr);
+                    ca14733e3acbf33e89c2ce5cb35e7ed10.Text = Functions.MakeDouble(amounts.accountedDebit_curr);
+                    c768bf89d589387f91e158dac0d8f277e.Text = Functions.MakeDouble(amounts.accountedCredit_curr);
+
+                    // könyveletlen tételek
+                    c5f62df6906fe63102f1452b184562c98.Text = Functions.MakeDouble(amounts.notAccountedBalance_curr);
+                    c151be4b5e18251ef384d5b010ce67be0.Text = Functions.MakeDouble(amounts.notAccountedDebit_curr);
+                    c7a295122a07e318d55c5d043984a0f33.Text = Functions.MakeDouble(amounts.notAccountedCredit_curr);
+
+                    // zárókészlet adatok
+                    cbcc346cc00a15aa0b478c15a387d8fad.Text = Functions.MakeDouble(amounts.totalBalance_curr);
+                    c39787534bf64f980929241a2bbb27631.Text = Functions.MakeDouble(amounts.totalDebit_curr);
+                    cbea7998ecc7553af9bc5b530de2c78f2.Text = Functions.MakeDouble(amounts.totalCredit_curr);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        // adat kiíratási mezők ürítése
+        private void resetEdits()
+        {
+            // aktuális egyenleg
+            c26ab219c416de71f9cc2f27cabd6267d.Text = "";
+            c768bf89d589387f91e158dac0d8f277e.Text = "";
+            ca14733e3acbf33e89c2ce5cb35e7ed10.Text = "";
+
+            // könyveletlen tételek
+            c5f62df6906fe63102f1452b184562c98.Text = "";
+            c7a295122a07e318d55c5d043984a0f33.Text = "";
+            c151be4b5e18251ef384d5b010ce67be0.Text = "";
+
+            // nyitóegyenleg
+            c9f53aba782f4450c5f66301d5d748313.Text = "";
+            cb1f84514399453d68ac37a8d880ca347.Text = "";
+            c8387f87492d1ee54b8082e86d1381b28.Text = "";
+
+            // záróegyenleg
+            cbcc346cc00a15aa0b478c15a387d8fad.Text = "";
+            cbea7998ecc7553af9bc5b530de2c78f2.Text = "";
+            c39787534bf64f980929241a2bbb27631.Text = "";
+        }
+
+        private void cbRecalc_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void dgvCashJournalLines_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            try
+            {
+                // Column index -1 is the row header, and row index -1 is the column header row,
+                // which is skipped.
+                if (e.ColumnIndex == -1 && e.RowIndex > -1)
+                {
+                    // Passive rows get the erase image, and the posted check below only runs for
+                    // non-passive rows, so a passive posted row shows only the erase image.
+                    if (c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells[ITEM.PASSIVE].Value.ToString() == Boolean.TrueString)
+                    {
+                        gf.DrawUserImage(16, 16, gv.EraseImage, e, 15);
+                    }
+                    else
+                        if (c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells[ITEM.TRANSNUMBER].Value != DBNull.Value)
+                        {
+                            // The unlock image is drawn smaller and at a different offset than the
+                            // erase image.
+                            gf.DrawUserImage(12, 12, gv.UnlockImage, e, 25);
+                        }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Kiadás/bevétel rögzítése, módosítása
+        /// </summary>
+        private void dgvCashJournalLines_ToolClick(Object sender, EventArgs e)
+        {
+            // Nothing happens until the combo has a value of at least 1; that value is passed on
+            // to the edit dialog.
+            if (Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6) < 1) return;
+
+            if (c10477cdb3a5534b376dd469833a22afb.CurrentID < 0)
+            {
+                DialogResult res = gf.pMessage(gv.StartSelectedErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            if (c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count > 1)
+            {
+                DialogResult res = gf.pMessage(gv.MulitSelErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            dlgCashJournalLineEdit dlg = new dlgCashJournalLineEdit();
+
+            // recID stays -1 for a new line; only the modify button sets it to the current id.
+            int recID = -1, result;
+            try
+            {
+                // Grid syncing is switched off while the dialog is open and switched back on in
+                // finally, including on the early return.
+                SyncGrid = false;
+                recID = -1;
+
+                if (sender == c02762bc347c943986fd973c4092036c0)
+                {
+                    recID = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+
+                    // If another user holds the lock, the edit is abandoned silently; finally
+                    // still runs.
+                    if (Locking.IsRecordLocked(dlgCashJournalLineEdit.LT, c10477cdb3a5534b376dd469833a22afb.CurrentID))
+                        return;
+
+                    Locking.LockRecord(dlgCashJournalLineEdit.LT, c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                }
+
+                // Setup must return 0 before the dialog is shown; any other value is reported as
+                // an insert error.
+                result = dlg.Setup(recID, Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6), GetCaseTypeCode());
+
+                if (result == 0)
+                {
+                    if (dlg.ShowDialog() == DialogResult.OK)
+                    {
+                        // The dialog's recID is used for reloading so that a newly inserted line
+                        // becomes the selected one.
+                        SetData(dlg.recID);
+                    }
+                }
+                else
+                {
+                    Functions.ShowInsertError();
+                }
+            }
+            catch (Exception ex)
+            {
+                DialogResult res = gf.pMessage(gv.E5ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
+                FileUtils.WriteInLogIMA("Hiba a kassza kezeléskor: " + ex.Message);
+            }
+            finally
+            {
+                // Unlocking runs on every exit path, including when a new line was inserted and
+                // nothing was locked here.
+                Locking.UnlockOwnRecord(dlgCashJournalLineEdit.LT, c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                SyncGrid = true;
+                dlg.Dispose();
+            }
+        }
+
+        private bool isInvalidCash(DataGridViewRow row)
+        {
+            try
+            {
+                // Only a row with neither a transaction number nor a passive flag counts as open;
+                // any value in either cell makes it invalid.
+                if (row.Cells[ITEM.TRANSNUMBER].Value == DBNull.Value && row.Cells[ITEM.PASSIVE].Value == DBNull.Value)
+                {
+                    return false;
+                }
+                return true;
+            }
+            catch
+            {
+                // If the cells cannot be read, the row is treated as open rather than blocked.
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Nyitást/zárást könyvel/töröl
+        /// </summary>
+        private void tbJournalRefreshCash_ToolClick(Object sender, EventArgs e)
+        {
+            if (c10477cdb3a5534b376dd469833a22afb.CurrentID < 0)
+            {
+                DialogResult res = gf.pMessage(gv.StartSelectedErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            // csak könyvelt tételen
+            if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[ITEM.TRANSNUMBER].Value == DBNull.Value)
+            {
+                return;
+            }
+
+            if (c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count > 1)
+            {
+                DialogResult res = gf.pMessage(gv.MulitSelErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            // lezárt könyvelési időszak
+            if (FinFunc.IsAccountingClosed(Convert.ToInt32(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[ITEM.VPERIOD].Value), -1, false))
+            {
+                DialogResult res = gf.pMessage(gv.AccIntervalClosedMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                return;
+            }
+
+            if (gf.pMessage(gv.OpenClosCashMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
+            {
+                try
+                {
+                    DBUtils.BeginTransaction();
+                    // Both deletes run in one transaction; their Result values are not checked, so
+                    // only an exception triggers the rollback.
+                    TBaseStruct bs1 = DBUtils.RunOneSQL(SQL.SQLCashJournalLine.DELETE_PRIOR_CLOSE + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+                    TBaseStruct bs0 = DBUtils.RunOneSQL(SQL.SQLCashJournalLine.DELETE_BOOKED_OPEN + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+
+                    DBUtils.Commit(this.Name + ".tbJournalRefreshCash_ToolClick()-");
+                    // Reloading with -1 drops the selection, since the reset changes the opening
+                    // and closing rows.
+                    SetData(-1);
+                }
+                catch (Exception exc)
+                {
+                    DBUtils.Rollback();
+                    FileUtils.WriteInLogIMA("Hiba a kassza tétel nyitás-zárásból" + exc.Message);
+
+                    DialogResult res = gf.pMessage(gv.NYZOErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Könyveletlen, nem passzív tételek kiemelése
+        /// </summary>
+        private void dgvCashJournalLines_CellFormatting_1(object sender, int rowIndex, int columnIndex, DataGridViewRow row)
+        {
+            // The back color is reset for every cell first so a previous row's highlight is not
+            // carried over.
+            c10477cdb3a5534b376dd469833a22afb.SpecialBackColor = Color.Transparent;
+            if (c10477cdb3a5534b376dd469833a22afb.Rows[rowIndex].Cells[ITEM.PASSIVE].Value == DBNull.Value &&
+                c10477cdb3a5534b376dd469833a22afb.Rows[rowIndex].Cells[ITEM.TRANSNUMBER].Value == DBNull.Value)
+            {
+                // Open lines, with no passive flag and no transaction number, are highlighted;
+                // this matches the rule in isInvalidCash.
+                c10477cdb3a5534b376dd469833a22afb.SpecialBackColor = Color.MistyRose;
+            }
+        }
+    } 
+}

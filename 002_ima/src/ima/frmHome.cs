@@ -1,0 +1,378 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Linq;
+using DatabaseUtils;
+using Utils;
+using Utils.Definitions;
+
+namespace ima
+{
+    public partial class frmHome: Repository.frmChildBase
+    {
+
+
+        #region private function
+        private List<string> AnnouncementAccountantTasks()
+        {
+            List<string> ret = new List<string>();
+            if (!GV.gv.UserData.IsAccountant) return ret;
+
+            try
+            {
+                // Support accounts can also have IsAccountant set; they are excluded after that
+                // check.
+                if (GV.gv.UserData.isSupport) return ret;
+
+                TDataSetStruct dataSetTasks = DBUtils.GetDataSet("SELECT * FROM [AccountantTasks] WHERE [id_user] = " + GV.gv.UserData.ID);
+                if (dataSetTasks.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("AnnouncementAccountantTasks: " + dataSetTasks.BasePackage.LogMessage); return ret; }
+                if (dataSetTasks.dataSet.Tables[0].Rows.Count == 0) return ret;
+
+                foreach (DataRow taskRow in dataSetTasks.dataSet.Tables[0].Rows)
+                {
+                    TDataSetStruct dataSetLastRun = DBUtils.GetDataSet("SELECT * FROM [AccountantTasksLastRun] WHERE [id_task] = " + taskRow["id_task"].ToString());
+                    // A task that has never run has no LastRun row, so no due date can be worked
+                    // out and the task is skipped.
+                    if (dataSetLastRun.BasePackage.Result != 0) continue;
+                    if (dataSetLastRun.dataSet.Tables[0].Rows.Count <= 0) continue;
+
+                    Formulas.TDateAddition addition = Formulas.IntrepretDateAdditionFormula(taskRow["Period"].ToString());
+                    // A period that adds nothing would make the next run equal the last run, so
+                    // such tasks are skipped.
+                    if (addition.days + addition.month + addition.years <= 0) continue;
+
+                    DateTime nextRun = gf.IntToDate(Convert.ToInt32(dataSetLastRun.dataSet.Tables[0].Rows[0]["LastRunDate"]));
+                    // Days are added first, then months, then years. With month-end dates this
+                    // order can change the result, e.g. adding one day and one month to 30 Jan
+                    // gives 28 or 29 Feb, while adding the month first then the day gives 1 or 2
+                    // Mar.
+                    nextRun = nextRun.AddDays(addition.days).AddMonths(addition.month).AddYears(addition.years);
+                    // The check uses equality, not >=, so a task is announced only on the exact
+                    // due day. If the home screen is not opened that day, nothing is shown for
+                    // that run.
+                    if (nextRun == GV.gv.ServerDate.date.Date)
+                    {
+                        ret.Add(pLanguageClass.lngMain.TranslateOneValue("Upozornění na pravidelnou úlohu") + " " + taskRow["Name"].ToString());
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                FileUtils.WriteInLogIMA("AnnouncementAccountantTasks: " + ex.Message);
+            }
+            return ret;
+        }
+
+        private List<string> AnnouncementCheckLicenseSpec()
+        {
+            List<string> ret = new List<string>();
+            // The number of days shown comes from LocalLicenseValidForDays and is not checked for
+            // being zero or negative.
+            if(!GV.gv.CantReadLicenseFrommainDB) return ret;
+
+            ret.Add(pLanguageClass.lngMain.TranslateOneValue("Nedostupná licenční databáze")
+                    + ": " + GV.gv.LocalLicenseValidForDays +" "
+                    + pLanguageClass.lngMain.TranslateOneValue("dní lhůta platnosti"));
+
+            return ret;
+        }
+
+
+        private List<string> AnnouncementIdCardExpire() //dokladu totoznosti
+        {
+
+            List<string> ret = new List<string>();
+            if (GV.gv.UserData.NotifyOnIDCardExpire == 0) return ret;
+
+            TDataSetStruct dataSetABC = DBUtils.GetDataSet(string.Format(FormulasForDBMSSQL.selectLinkedEmployeeToUser, GV.gv.UserData.ID)
+
+                );
+
+            DateTime dtime = DateTime.MinValue;
+            // Only the first linked employee row is checked, even if the query returns more than
+            // one.
+            if (dataSetABC.dataSet.Tables[0].Rows.Count == 0) return ret;
+            if (dataSetABC.dataSet.Tables[0].Rows[0]["IdentificationCardExpire"] == System.DBNull.Value) return ret;
+            dtime = gf.IntToDate(Convert.ToInt32(dataSetABC.dataSet.Tables[0].Rows[0]["IdentificationCardExpire"]));
+            // The alert window is measured from the server date, not the local clock. A card whose
+            // expiry date is already in the past keeps matching.
+            if (GV.gv.ServerDate.date.Date.AddDays(GV.gv.UserData.NotifyOnIDCardExpire) >= dtime)
+            {
+                ret.Add(string.Format(pLanguageClass.lngMain.TranslateOneValue("Doklad totožnosti zaměstnance {0} ({1}) má končící platnost"), dataSetABC.dataSet.Tables[0].Rows[0]["LastName"], dtime.ToShortDateString()));
+            }
+            return ret;
+        }
+
+
+        private void LabelCountPresentEmployeesSetText()
+        {
+            var dataSetABC = DBUtils.GetDataSet(string.Format(FormulasForDBMSSQL.selectLinkedEmployeeToUser, Functions.GetLinkedEmployeeToUser())
+
+            );
+            try
+            {
+                // The count lookup uses Functions.GetLinkedEmployeeToUser(), not the user ID the
+                // other methods use. If no row comes back, indexing throws and the empty catch
+                // leaves the label text unchanged.
+                lb_AccountedItemsCount.Text = pLanguageClass.lngMain.TranslateOneValue("Kolik osob odbavil") + ": " +  FinFunc.GetObjValInt(dataSetABC.dataSet.Tables[0].Rows[0]["id_count_dlg_parkings"], 0);
+ 
+                         
+            
+            }catch{}
+
+        }
+        #endregion
+
+        private void tmCounterFormShow_Tick(object sender, EventArgs e)
+        {
+            dlgAccountedItemsCount frm = new dlgAccountedItemsCount();
+
+            // ShowDialog blocks until the dialog is closed. The result is not used, and the form
+            // is disposed explicitly because a modal form is not disposed when it closes.
+            DialogResult result = frm.ShowDialog();
+            frm.Dispose();
+        }
+
+
+        /// <summary>
+        //  Vyparavi hlášky pro zaměstnance o vypršelé validaci RZ
+        /// </summary>
+        /// <returns></returns>
+        private List<string> AnnouncementCheckRZ() //validace RZ
+        {
+            List<string> ret = new List<string>();
+
+
+            TDataSetStruct preDataSetABC = DBUtils.GetDataSet(
+                    String.Format(FormulasForDBMSSQL.selectLinkedEmployeeToUser,GV.gv.UserData.ID));
+
+            string ids = String.Empty;
+
+            //Nemám administrátorské práva……
+            if (!GV.gv.UserData.isCarParkManager && preDataSetABC.dataSet.Tables[0].Rows.Count == 0)
+                return ret;
+
+            // Car park managers keep ids empty, so every From* query runs without an id filter and
+            // covers all vehicles. Other users get a comma-separated list of linked employee ids.
+            if (!GV.gv.UserData.isCarParkManager)
+            {
+                //Zjisti do promene Linked_To_Employee odkaz na OsobaId 
+
+                foreach (DataRow preRow in preDataSetABC.dataSet.Tables[0].Rows)
+                    ids += preRow["Linked_To_Employee"] + ",";
+
+                //Odeber koncovou carku
+                ids = ids.TrimEnd(',');
+            }
+
+            // Each source catches its own empty result and returns an empty list, so the messages
+            // are appended in this fixed order.
+            ret.AddRange(FromEmployeeCar(ids));
+            ret.AddRange(FromAssociationCar(ids));
+            ret.AddRange(FromAssociation(ids));
+            ret.AddRange(FromSpz(SysEnums.seAssuranceType.mandatory, ids));
+            ret.AddRange(FromSpz(SysEnums.seAssuranceType.casco, ids));
+            ret.AddRange(FromCarService(ids));
+            ret.AddRange(FromCar(ids));
+
+            return ret;
+        }
+
+        private List<string> FromCar(string ascnIDList)
+        {
+
+            List<string> ret = new List<string>();
+            if (SettingsFromDB.AlertVehTechnicalInspection == 0) return ret;
+
+            TDataSetStruct dataSetABC;
+
+            string whereCondition = "";
+            // An empty list means no filter; an IN() clause with nothing in it would not be valid
+            // SQL.
+            if (ascnIDList != "")
+                whereCondition = "and [id_magcards_cards] IN(" + ascnIDList + ")";
+
+            dataSetABC = DBUtils.GetDataSet(string.Format(FormulasForDBMSSQL.selectCarWhereSearchCondition, whereCondition)
+              
+                );
+            if (dataSetABC.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("FromCar: " + dataSetABC.BasePackage.LogMessage); return ret; }
+            if (dataSetABC.dataSet.Tables[0].Rows.Count == 0) return ret;
+
+            DateTime dtime = DateTime.MinValue;
+            foreach (DataRow itemrow in dataSetABC.dataSet.Tables[0].Rows)
+            {
+
+                // The car is re-read by its deposit id to get TechInspectExpDate. Only the first
+                // row of that read is used.
+                var dataSet = DBUtils.GetDataSet(string.Format(FormulasForDBMSSQL.selectCarWhereSearchCondition, "and id_deposit_cards_owns = " + itemrow["id_deposit_cards_owns"].ToString()));
+                if (dataSet.dataSet.Tables[0].Rows.Count == 0) { continue; }
+                if (dataSet.dataSet.Tables[0].Rows[0]["TechInspectExpDate"] == System.DBNull.Value) { continue; }
+                dtime = gf.IntToDate(Convert.ToInt32(dataSet.dataSet.Tables[0].Rows[0]["TechInspectExpDate"]));
+                // The notice shows itemrow's MarkType from the outer query alongside the date read
+                // by the inner query.
+                if (GV.gv.ServerDate.date.Date.AddDays(SettingsFromDB.AlertVehTechnicalInspection) >= dtime)
+                {
+                    ret.Add(string.Format(
+                        pLanguageClass.lngMain.TranslateOneValue("Vozidlo {0} má propadlou STK do {1}"),
+                        itemrow["MarkType"], dtime.ToShortDateString()));
+                }
+            }
+            return ret;
+        }
+
+        private List<string> FromCarService(string ascnIDList)
+        {
+            List<string> ret = new List<string>();
+            if (SettingsFromDB.AlertVehFix == 0) return ret;
+
+            string searchCondition = string.Empty;
+            if (ascnIDList != String.Empty)
+                searchCondition = " id_employee IN(" + ascnIDList + ")";
+
+            var dataSetABC = DBUtils.GetDataSet(
+                string.Format(FormulasForDBMSSQL.selectRepairs_CarByWhereSearchCondition, searchCondition)
+                );
+            if (dataSetABC.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("FromCarService: " + dataSetABC.BasePackage.LogMessage); return ret; }
+            if (dataSetABC.dataSet.Tables[0].Rows.Count == 0) return ret;
+
+            foreach (DataRow itemrow in dataSetABC.dataSet.Tables[0].Rows)
+            {
+                if (itemrow["DateSentService"] == System.DBNull.Value || itemrow["LastServiceDate"] == System.DBNull.Value) { continue; }
+                // Both columns are treated as plain integers and subtracted. The difference is
+                // therefore a day count only if the integer date encoding counts days, which
+                // gf.IntToDate does not show here.
+                if (Convert.ToInt32(itemrow["LastServiceDate"]) - Convert.ToInt32(itemrow["DateSentService"]) > SettingsFromDB.AlertVehFix)
+                {
+                    ret.Add(pLanguageClass.lngMain.TranslateOneValue("Vozidlo má odeslání na opravu déle než povolený počet dní")
+                        + " (" + itemrow["id_car"] + ") "
+                        + itemrow["MarkType"] + " - "
+                        + itemrow["LastServiceDate"].ToString() + ".");
+                }
+            }
+            return ret;
+        }
+
+        private List<string> FromSpz(SysEnums.seAssuranceType seAssuranceType, string ascnIDList)
+        {
+            List<string> ret = new List<string>();
+            if (SettingsFromDB.AlertVehServiceTime == 0) return ret;
+
+            string searchCondition = string.Empty;
+            if (ascnIDList != String.Empty)
+                searchCondition = "and [id_magcards_cards] IN(" + ascnIDList + ")";
+
+            TDataSetStruct daSet = DBUtils.GetDataSet(
+                string.Format(FormulasForDBMSSQL.selectCarWhereSearchCondition, searchCondition)
+            );
+
+            if (daSet.BasePackage.Result != 0)
+            {
+                FileUtils.WriteInLogIMA("FromSpz: " + daSet.BasePackage.LogMessage);
+                return ret;
+            }
+
+            if (daSet.dataSet.Tables[0].Rows.Count == 0) return ret;
+
+            foreach (DataRow itemrow in daSet.dataSet.Tables[0].Rows)
+            {
+                
+                var dataSetABC = DBUtils.GetDataSet(
+                    string.Format(FormulasForDBMSSQL.selectAssurance_Car, itemrow["id_deposit_cards_owns"].ToString(),
+                    seAssuranceType.ToString())                    
+                    );
+
+                // A car with no policy of this type produces no notice.
+                if (dataSetABC.dataSet.Tables[0].Rows.Count == 0)
+                { 
+                    continue; 
+                }
+
+                if (dataSetABC.dataSet.Tables[0].Rows[0]["DateStart"] == System.DBNull.Value
+                    || dataSetABC.dataSet.Tables[0].Rows[0]["PeriodOfValidity"] == System.DBNull.Value
+                    || dataSetABC.dataSet.Tables[0].Rows[0]["Extension"] == System.DBNull.Value
+                    || dataSetABC.dataSet.Tables[0].Rows[0]["DateOfExpiry"] == System.DBNull.Value)
+                { 
+                    continue; }
+
+
+
+                // Dates are compared, not month counts, so a zero AlertVehInsurance still reports
+                // policies that expire today or earlier. This method is gated on
+                // AlertVehServiceTime at its start, not on AlertVehInsurance.
+                if (GV.gv.ServerDate.date.Date.AddDays(SettingsFromDB.AlertVehInsurance) >= CalculateDateExpiryAssurance(dataSetABC.dataSet.Tables[0].Rows[0]))
+                {
+                    if (seAssuranceType == SysEnums.seAssuranceType.mandatory)
+                    {
+                        ret.Add(pLanguageClass.lngMain.TranslateOneValue("Vozidlo má propadlé povinné pojištění")
+                            + ": " + itemrow["MarkType"] + " - "
+                            + CalculateDateExpiryAssurance(dataSetABC.dataSet.Tables[0].Rows[0]).ToShortDateString());
+                    }
+                    else
+                    {
+                        ret.Add(pLanguageClass.lngMain.TranslateOneValue("Vozidlo má propadlé havarijní pojištění")
+                            + ": " + itemrow["MarkType"] + " - "
+                            + CalculateDateExpiryAssurance(dataSetABC.dataSet.Tables[0].Rows[0]).ToShortDateString());
+                    }
+                }
+            }
+            return ret;
+        }
+
+        private DateTime CalculateDateExpiryAssurance(DataRow item)
+        {
+            try
+            {
+                string PeriodOfValidity = item["PeriodOfValidity"].ToString();
+                double Extension = Convert.ToDouble(item["Extension"]);
+                double DateOfExpiry = Convert.ToDouble(item["DateOfExpiry"]);
+                DateTime DateStart = gf.IntToDate(Convert.ToInt32(item["DateStart"]));
+
+                double ValueDoplnenie = 0;
+                double TheResult = 0;
+                switch (PeriodOfValidity)
+                {
+                    case "Mesic":
+                        {
+                            ValueDoplnenie = 1;
+                            break;
+                        }
+                    case "Kvartal":
+                        {
+                            ValueDoplnenie = 3;
+                            break;
+                        }
+                    case "Pololeti":
+                        {
+                            ValueDoplnenie = 6;
+                            break;
+                        }
+                    case "Rok":
+                        {
+                            ValueDoplnenie = 12;
+                            break;
+                        }
+                    default:
+                        {
+                            break;
+                        }
+                }
+                // Divides DateOfExpiry by Extension and scales by the months in one period; e.g.
+                // DateOfExpiry 4, Extension 2, "Kvartal" gives 4 / 2 * 3 = 6 months. An unknown
+                // PeriodOfValidity leaves the multiplier at 0, so the result is DateStart itself.
+                TheResult = (double)DateOfExpiry / Extension * ValueDoplnenie;
+
+                // Convert.ToInt32 rounds a fractional month count to the nearest whole number,
+                // with halves going to the even one. A non-finite quotient from a zero Extension
+                // makes the conversion throw, which ends in the catch below.
+                return DateStart.AddMonths(Convert.ToInt32(TheResult));
+            }
+            catch
+            {
+                // MinValue is never later than today plus the alert window, so a row that fails to
+                // parse is always reported as expired.
+                return DateTime.MinValue;
+            }
+        }
+    }
+}
