@@ -32,6 +32,10 @@ namespace DatabaseUtils
         public static bool TransactionIsActive = false;
         public static int CustomCommandTimeOut_Lock = 1;
         public static int CustomCommandTimeOut = 200;
+        /// <summary>
+        /// The mark that names a parameter in the SQL text (?name).
+        /// </summary>
+        public static string ParameterPrefix = "?";
 
         #endregion
 
@@ -590,7 +594,7 @@ namespace DatabaseUtils
 
                 // Stored after the begin succeeds, so a failed begin leaves the previous
                 // dbTransaction in place.
-                dbTransaction = result.Answer;
+                dbTransaction = (MySqlTransaction)result.Answer;
 
                 TransactionIsActive = true;
             }

@@ -11,6 +11,8 @@ namespace GV
     public static class gv
     {
         public static ima.LicenseUtil.TImaLicense_1 LicenseInfo_1;
+        /// <summary>The modules that the licence turns on, as LicenseUtil reads them.</summary>
+        public static string[] ActiveModules = new string[0];
         public static Defs.LocalDef.TCompany Company;
         public static Defs.LocalDef.TPageRight pageRight;
         public static Defs.LocalDef.TUserData UserData;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-using RemoteDatabaseService = LibDBServices.RemoteDatabaseService;
 using Utils;
 using Utils.Definitions;
 using pComponents;
@@ -108,7 +107,7 @@ namespace ImaCore
             if (dataSet.BasePackage.Result == 0)
                 if (dataSet.dataSet.Tables[0].Rows.Count > 0)
                 {
-                    i.Active.DefaultId = gf.ToInt32(dataSet.dataSet.Tables[0].Rows[0][CD.GetString(1798512)]);
+                    i.Active.DefaultId = ima.FinFunc.GetObjValInt(dataSet.dataSet.Tables[0].Rows[0][CD.GetString(1798512)], -1);
                     i.Active.DefaultName = dataSet.dataSet.Tables[0].Rows[0][CD.GetString(2217260)].ToString();
                 }
 
@@ -120,7 +119,7 @@ namespace ImaCore
             if (dataSet2.BasePackage.Result == 0)
                 if (dataSet2.dataSet.Tables[0].Rows.Count > 0)
                 {
-                    i.Active.SecondDefaultId = gf.ToInt32(dataSet2.dataSet.Tables[0].Rows[0][CD.GetString(4610440)]);
+                    i.Active.SecondDefaultId = ima.FinFunc.GetObjValInt(dataSet2.dataSet.Tables[0].Rows[0][CD.GetString(4610440)], -1);
                     i.Active.SecondDefaultName = dataSet2.dataSet.Tables[0].Rows[0][CD.GetString(1778104)].ToString();
                 }
         }

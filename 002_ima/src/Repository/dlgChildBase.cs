@@ -1,5 +1,4 @@
 using Utils;
-using SupportClasses;
 
 namespace Repository
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using ima;
 using pComponents;
-using pFunctions;
 
 #endregion
 

@@ -109,7 +109,7 @@ namespace Utils
             ArrayList AddressArray;
             if (!SplitAndValidateRecipients(ToAddress))
             {
-                return new TBaseStruct() { Result = -1, LogMessage = TextHelper.tr("Hibás email cím!") };
+                return new TBaseStruct() { Result = -1, LogMessage = gf.tr("Hibás email cím!") };
             }
             AddressArray = new System.Collections.ArrayList();
             AddressArray.AddRange(ValidRecipients);

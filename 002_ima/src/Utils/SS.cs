@@ -13,7 +13,7 @@ namespace Utils
 
             string wherePart = "";
             if (searchText != "")
-                wherePart = string.Format(@"and (CSH_NUMER like '%{0}%' or CSH_KONTO like '%{0}%' or CSH_NAZWA like'%{0}%') ", searchText.Replace(GV.gv.UserData.Language.LabelID("PercentSign"), GV.gv.UserData.Language.LabelID("QuePercentSignSign")).Replace("'", "''"));
+                wherePart = string.Format(@"and (CSH_NUMER like '%{0}%' or CSH_KONTO like '%{0}%' or CSH_NAZWA like'%{0}%') ", searchText.Replace(pLanguageClass.lngMain.TranslateOneValue("PercentSign"), pLanguageClass.lngMain.TranslateOneValue("QuePercentSignSign")).Replace("'", "''"));
 
             string wherePart2 = "";
             if (csh_numerkonta != "")
@@ -23,9 +23,9 @@ namespace Utils
             if (csh_nazwa != "")
             {
 
-                if (csh_nazwa.StartsWith(GV.gv.UserData.Language.LabelID("PercentSign")))
+                if (csh_nazwa.StartsWith(pLanguageClass.lngMain.TranslateOneValue("PercentSign")))
                 {
-                    wherePart3 = string.Format(@"and (CSH_NAZWA like '%{0}%') ", csh_nazwa.Replace(GV.gv.UserData.Language.LabelID("PercentSign"), "").Replace("'", "''"));
+                    wherePart3 = string.Format(@"and (CSH_NAZWA like '%{0}%') ", csh_nazwa.Replace(pLanguageClass.lngMain.TranslateOneValue("PercentSign"), "").Replace("'", "''"));
                 }
                 else
                 {
@@ -44,7 +44,7 @@ namespace Utils
         {
             string wherePart = "";
             if (searchText != "")
-                wherePart = string.Format(@"and (CSH_NUMER like '%{0}%' or CSH_KONTO like '%{0}%' or CSH_NAZWA like'%{0}%') ", searchText.Replace(GV.gv.UserData.Language.LabelID("PercentSign"), GV.gv.UserData.Language.LabelID("QuePercentSignSign")).Replace("'", "''"));
+                wherePart = string.Format(@"and (CSH_NUMER like '%{0}%' or CSH_KONTO like '%{0}%' or CSH_NAZWA like'%{0}%') ", searchText.Replace(pLanguageClass.lngMain.TranslateOneValue("PercentSign"), pLanguageClass.lngMain.TranslateOneValue("QuePercentSignSign")).Replace("'", "''"));
 
             string wherePart2 = "";
             if (csh_numerkonta != "")
@@ -53,9 +53,9 @@ namespace Utils
             string wherePart3 = "";
             if (csh_nazwa != "")
             {
-                if (csh_nazwa.StartsWith(GV.gv.UserData.Language.LabelID("PercentSign")))
+                if (csh_nazwa.StartsWith(pLanguageClass.lngMain.TranslateOneValue("PercentSign")))
                 {
-                    wherePart3 = string.Format(@"and (CSH_NAZWA like '%{0}%') ", csh_nazwa.Replace(GV.gv.UserData.Language.LabelID("PercentSign"), "").Replace("'", "''"));
+                    wherePart3 = string.Format(@"and (CSH_NAZWA like '%{0}%') ", csh_nazwa.Replace(pLanguageClass.lngMain.TranslateOneValue("PercentSign"), "").Replace("'", "''"));
                 }
                 else
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using pComponents;
+using ima;
 
 namespace daltavo
 {
@@ -21,7 +22,7 @@ namespace daltavo
 		//---------------------------------------------------------------------------
 		private void dlgDlhFromStockOptions_Load(object sender, EventArgs e)
 		{
-			Functions.FillMultiColumnCombo(cbxPartner, Translate(43006), Translate(3138), Functions.GetPartnerListWithNumber(false, true, true).dataSet, false, true);
+			Functions.FillMultiColumnCombo(cbxPartner, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), Functions.GetPartnerListWithNumber(false, true, true).dataSet, false, true);
 		}
 		//---------------------------------------------------------------------------
 		private void btnOK_Click(object sender, EventArgs e)

@@ -50,16 +50,16 @@ namespace ima
                 // / (1 + 0.20) = 100.
                 fUnitCost = fUnitCostInVAT / (1.0M + fVatPercent);
             }
-            this.Amount = Utils.Functions.MakeDecimalForInvoices(fQuantity * fUnitCost, !IsCurrency, 1);
+            this.Amount = Functions.MakeDecimalForInvoices(fQuantity * fUnitCost, !IsCurrency, 1);
             // The LCY amount starts from the already rounded Amount, so it is rounded a second
             // time here.
-            this.Amount_LCY = Utils.Functions.MakeDecimalForInvoices(this.Amount * ExchangeRate, true,1);
+            this.Amount_LCY = Functions.MakeDecimalForInvoices(this.Amount * ExchangeRate, true,1);
             this.VATAmount = 0.0M;
             this.VATAmount_LCY = 0.0M;
-            this.VATAmount = Utils.Functions.MakeDecimalForInvoices(this.Amount * fVatPercent, !IsCurrency, 1);
+            this.VATAmount = Functions.MakeDecimalForInvoices(this.Amount * fVatPercent, !IsCurrency, 1);
             // VAT in LCY comes from the unrounded VAT product times the rate, not from VATAmount,
             // so it can differ from VATAmount * ExchangeRate by one rounding step.
-            this.VATAmount_LCY = Utils.Functions.MakeDecimalForInvoices(this.Amount*fVatPercent * ExchangeRate, true,1);
+            this.VATAmount_LCY = Functions.MakeDecimalForInvoices(this.Amount*fVatPercent * ExchangeRate, true,1);
             this.UnitCostInVAT = fUnitCostInVAT;
             this.UnitCostInVAT_LCY = fUnitCostInVAT * ExchangeRate;
             this.UnitCost_LCY = fUnitCost * ExchangeRate;
@@ -68,16 +68,16 @@ namespace ima
             // Totals are sums of the rounded parts, so each total matches the two figures shown
             // beside it.
             this.AmountInVAT_LCY = this.Amount_LCY + this.VATAmount_LCY;
-            this.txtUnitCostInVAT = Utils.Functions.MakeDouble(fUnitCostInVAT, this.DecimalPlacesLocal);
-            this.txtUnitCostInVAT_LCY = Utils.Functions.MakeDouble(fUnitCostInVAT * ExchangeRate, this.DecimalPlacesLocal);
-            this.txtUnitCost_LCY = Utils.Functions.MakeDouble(fUnitCost * ExchangeRate,this.DecimalPlacesLocal);
+            this.txtUnitCostInVAT = Functions.MakeDouble(fUnitCostInVAT, this.DecimalPlacesLocal);
+            this.txtUnitCostInVAT_LCY = Functions.MakeDouble(fUnitCostInVAT * ExchangeRate, this.DecimalPlacesLocal);
+            this.txtUnitCost_LCY = Functions.MakeDouble(fUnitCost * ExchangeRate,this.DecimalPlacesLocal);
 
-            this.txtAmount = Utils.Functions.MakeDouble(this.Amount, this.DecimalPlacesLocal);
-            this.txtVATAmount = Utils.Functions.MakeDouble(this.VATAmount,this.DecimalPlacesLocal);
-            this.txtAmountInVAT = Utils.Functions.MakeDouble(this.Amount + this.VATAmount, this.DecimalPlacesLocal);
-            this.txtAmount_LCY = Utils.Functions.MakeDouble(this.Amount_LCY,this.DecimalPlacesLocal);
-            this.txtVATAmount_LCY = Utils.Functions.MakeDouble(this.VATAmount_LCY, this.DecimalPlacesLocal);
-            this.txtAmountInVAT_LCY = Utils.Functions.MakeDouble(this.Amount_LCY + this.VATAmount_LCY, this.DecimalPlacesLocal);
+            this.txtAmount = Functions.MakeDouble(this.Amount, this.DecimalPlacesLocal);
+            this.txtVATAmount = Functions.MakeDouble(this.VATAmount,this.DecimalPlacesLocal);
+            this.txtAmountInVAT = Functions.MakeDouble(this.Amount + this.VATAmount, this.DecimalPlacesLocal);
+            this.txtAmount_LCY = Functions.MakeDouble(this.Amount_LCY,this.DecimalPlacesLocal);
+            this.txtVATAmount_LCY = Functions.MakeDouble(this.VATAmount_LCY, this.DecimalPlacesLocal);
+            this.txtAmountInVAT_LCY = Functions.MakeDouble(this.Amount_LCY + this.VATAmount_LCY, this.DecimalPlacesLocal);
 
         }
     }

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 using Utils;
 using DatabaseUtils;
-using FormsUtils;
-using DataGridUtils;
 
 namespace ima
 {

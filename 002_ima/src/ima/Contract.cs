@@ -1,12 +1,8 @@
-using WindowsFormsApplication1;
 
 namespace ima
 {
-   using ConvertDataTable;
    using DatabaseUtils;
-   using ExpandableGridView;
    using FastReport;
-   using FTP_demo_client;
    using global::Utils;
    using global::Utils.Definitions;
    using MySql.Data.MySqlClient;

@@ -5,11 +5,7 @@ using Utils;
 using Utils.Definitions;
 using pComponents;
 using System.Data;
-using Utils.Pdf.Search;
 using System.Windows.Forms;
-using Utils.Models.BubbleEx;
-using Utils.Models.BubbleEx.Invoice;
-using Utils.Models.BubbleEx.Invoice.Customer;
 using System.Linq;
 
 namespace ima

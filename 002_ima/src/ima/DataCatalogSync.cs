@@ -418,4 +418,7 @@ namespace ima
                 }
             }
         }
-    }
+
+    /// <summary>The kinds of record that a catalog link joins.</summary>
+    internal enum LinkKind { Item, Partner, Unit, Group, Tax, Warehouse }
+}

@@ -4,6 +4,7 @@ using System.Data.Common;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
+using daltavo;
 
 namespace ima
 {

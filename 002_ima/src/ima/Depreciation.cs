@@ -25,7 +25,7 @@ namespace ima
 					double result;
 					if (flag2)
 					{
-						global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358501));
+						FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358501));
 						global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358699), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 						// Double.MinValue marks failure on query or missing-row paths, while an
 						// exception returns 0.0. Callers cannot tell a thrown error from a real
@@ -38,13 +38,13 @@ namespace ima
 					}
 					return result;
 				}
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358371) + tDataSetStruct.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358371) + tDataSetStruct.BasePackage.LogMessage);
 				global::System.Windows.Forms.DialogResult val2 = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358426), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 				return global::System.Double.MinValue;
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358868) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358868) + ex.Message);
 				return 0.0;
 			}
 		}
@@ -61,7 +61,7 @@ namespace ima
 				bool flag = tDataSetStruct.BasePackage.Result != 0;
 				if (flag)
 				{
-					global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359111) + tDataSetStruct.BasePackage.LogMessage);
+					FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359111) + tDataSetStruct.BasePackage.LogMessage);
 					global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358426), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 					return global::System.Double.MinValue;
 				}
@@ -69,7 +69,7 @@ namespace ima
 				double result2;
 				if (flag2)
 				{
-					global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359170));
+					FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359170));
 					global::System.Windows.Forms.DialogResult val2 = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358699), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 					result2 = global::System.Double.MinValue;
 				}
@@ -81,7 +81,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358868) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358868) + ex.Message);
 				return 0.0;
 			}
 		}
@@ -98,7 +98,7 @@ namespace ima
 				bool flag = tDataSetStruct.BasePackage.Result != 0;
 				if (flag)
 				{
-					global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359549) + tDataSetStruct.BasePackage.LogMessage);
+					FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359549) + tDataSetStruct.BasePackage.LogMessage);
 					global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358426), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 					return global::System.Double.MinValue;
 				}
@@ -106,7 +106,7 @@ namespace ima
 				bool flag2 = tDataSetStruct.dataSet.Tables[0].Rows.Count == 0;
 				if (flag2)
 				{
-					global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359628));
+					FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359628));
 					global::System.Windows.Forms.DialogResult val2 = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358699), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 					return global::System.Double.MinValue;
 				}
@@ -125,7 +125,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359887) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5359887) + ex.Message);
 				global::System.Windows.Forms.DialogResult val3 = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5358426), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 				return global::System.Double.MinValue;
 			}
@@ -154,7 +154,7 @@ namespace ima
 						global::System.Data.DataRow dataRow = tDataSetStruct.dataSet.Tables[0].Rows[0];
 						// Write-off amount is one asset value field minus another (defaults 0).
 						// The whole value object is also passed as the gross value of the entry.
-						Depreciation.InsertTaxAmortForLowValueFA(FAID, global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], -1), global::DatabaseFunctions.FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)], 0m, false) - global::DatabaseFunctions.FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5360537)], 0m, false), false, dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)]);
+						Depreciation.InsertTaxAmortForLowValueFA(FAID, FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], -1), FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)], 0m, false) - FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5360537)], 0m, false), false, dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)]);
 						// Returns the key of the latest insert in that table, or -1 on any early
 						// exit. Callers must treat -1 as "nothing posted", not as an error code
 						// from the database.
@@ -163,15 +163,15 @@ namespace ima
 					else
 					{
 						global::System.Data.DataRow dataRow2 = tDataSetStruct.dataSet.Tables[0].Rows[0];
-						double objValDouble = global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945895)], 0.0);
+						double objValDouble = FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945895)], 0.0);
 						// Residual amount: a stored figure times a factor that defaults to 1 when
 						// missing.
-						double num = global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949328)], 0.0) * global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953313)], 1.0);
+						double num = FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949328)], 0.0) * FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953313)], 1.0);
 						// Rate defaults to 1, not 0, when the field is null. A zero rate is
 						// rejected below because it would give zero daily amortisation and an end
 						// date that never arrives.
-						double objValDouble2 = global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949217)], 1.0);
-						int objValInt = global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], 0);
+						double objValDouble2 = FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949217)], 1.0);
+						int objValInt = FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], 0);
 						bool flag4 = objValInt == 0;
 						if (flag4)
 						{
@@ -227,14 +227,14 @@ namespace ima
 						bool flag10 = num4 + num2 < objValDouble - num;
 						if (flag10)
 						{
-							Depreciation.InsertTaxAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), objValDouble, global::Utils.Functions.MyRound(num4, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
+							Depreciation.InsertTaxAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), objValDouble, Functions.MyRound(num4, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
 						}
 						else
 						{
 							// Final entry: the remainder (gross minus residual minus total so far)
 							// closes the asset exactly. Rounding the daily amounts cannot leave a
 							// small balance or overshoot.
-							Depreciation.InsertTaxAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), objValDouble, global::Utils.Functions.MyRound(objValDouble - num - num2, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
+							Depreciation.InsertTaxAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), objValDouble, Functions.MyRound(objValDouble - num - num2, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
 							// Once the asset is fully amortised, a closing date is stored on the
 							// asset row. The date is the earlier of AmortDate and the computed end
 							// date, so a late run does not record an end date after the real one.
@@ -248,7 +248,7 @@ namespace ima
 					return -1;
 				}
 			}
-			global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5360464) + tDataSetStruct.BasePackage.LogMessage);
+			FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5360464) + tDataSetStruct.BasePackage.LogMessage);
 			global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3764476), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 			return -1;
 		}
@@ -319,7 +319,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5361551) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5361551) + ex.Message);
 				throw ex;
 			}
 		}
@@ -351,7 +351,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5362236) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5362236) + ex.Message);
 				global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(969026), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 				result = false;
 			}
@@ -381,7 +381,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5362335) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5362335) + ex.Message);
 				global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(969026), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 				result = false;
 			}
@@ -407,20 +407,20 @@ namespace ima
 					if (flag3)
 					{
 						global::System.Data.DataRow dataRow = tDataSetStruct.dataSet.Tables[0].Rows[0];
-						Depreciation.InsertAccAmortForLowValueFA(FAID, global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], -1), global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945817)], -1), global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945834)], -1), global::DatabaseFunctions.FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)], 0m, false) - global::DatabaseFunctions.FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5360537)], 0m, false), false, dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)]);
+						Depreciation.InsertAccAmortForLowValueFA(FAID, FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], -1), FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945817)], -1), FinFunc.GetObjValInt(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945834)], -1), FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)], 0m, false) - FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5360537)], 0m, false), false, dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953798)]);
 						return global::DatabaseUtils.DBUtils.ReturnPK(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5360554), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(614704));
 					}
 					else
 					{
 						global::System.Data.DataRow dataRow2 = tDataSetStruct.dataSet.Tables[0].Rows[0];
-						double objValDouble = global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945895)], 0.0);
+						double objValDouble = FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945895)], 0.0);
 						// The accounting residual comes from a different field than the tax
 						// residual, times the same factor.
-						double num = global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949271)], 0.0) * global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953313)], 1.0);
-						double objValDouble2 = global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949174)], 1.0);
+						double num = FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949271)], 0.0) * FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953313)], 1.0);
+						double objValDouble2 = FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949174)], 1.0);
 						// Read here but not used in the calculation below.
-						double objValDouble3 = global::DatabaseFunctions.FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949328)], 0.0);
-						int objValInt = global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], 0);
+						double objValDouble3 = FinFunc.GetObjValDouble(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949328)], 0.0);
+						int objValInt = FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(949236)], 0);
 						bool flag4 = objValInt == 0;
 						if (flag4)
 						{
@@ -472,11 +472,11 @@ namespace ima
 							// The second GL account argument comes from a field that is not passed
 							// anywhere else in this method. InsertAccAmort reorders the two
 							// accounts for ordinary entries.
-							Depreciation.InsertAccAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945834)], -1), global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953545)], -1), objValDouble, global::Utils.Functions.MyRound(num4, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
+							Depreciation.InsertAccAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945834)], -1), FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953545)], -1), objValDouble, Functions.MyRound(num4, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
 						}
 						else
 						{
-							Depreciation.InsertAccAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945834)], -1), global::DatabaseFunctions.FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953545)], -1), objValDouble, global::Utils.Functions.MyRound(objValDouble - num - num2, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
+							Depreciation.InsertAccAmort(global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(945834)], -1), FinFunc.GetObjValInt(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953545)], -1), objValDouble, Functions.MyRound(objValDouble - num - num2, false), global::System.Math.Min(AmortDate, expectedAmortDate), false, false);
 							// Mark the asset as fully amortised for accounting, with the clipped
 							// end date.
 							global::DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(968179) + global::System.Math.Min(AmortDate, expectedAmortDate) + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(968152) + global::System.Convert.ToInt32(dataRow2[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(938175)]), false, false);
@@ -489,7 +489,7 @@ namespace ima
 					return -1;
 				}
 			}
-			global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5362968) + tDataSetStruct.BasePackage.LogMessage);
+			FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5362968) + tDataSetStruct.BasePackage.LogMessage);
 			global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3764476), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 			return -1;
 		}
@@ -570,7 +570,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5364121) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5364121) + ex.Message);
 				throw ex;
 			}
 		}
@@ -623,13 +623,13 @@ namespace ima
 				// the journal.
 				if (!flag2)
 				{
-					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707446), global::System.Math.Abs(global::DatabaseFunctions.FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5365460)], 0.0))));
-					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707471), global::System.Math.Abs(global::DatabaseFunctions.FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5365460)], 0.0))));
+					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707446), global::System.Math.Abs(FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5365460)], 0.0))));
+					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707471), global::System.Math.Abs(FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5365460)], 0.0))));
 				}
 				else
 				{
-					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707446), global::System.Math.Abs(global::DatabaseFunctions.FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(940729)], 0.0))));
-					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707471), global::System.Math.Abs(global::DatabaseFunctions.FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(940729)], 0.0))));
+					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707446), global::System.Math.Abs(FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(940729)], 0.0))));
+					dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(707471), global::System.Math.Abs(FinFunc.GetObjValDouble(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(940729)], 0.0))));
 				}
 				dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(713232), dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(953398)]));
 				dbCommand.Parameters.Add(global::DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(965484), dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5365483)]));
@@ -644,7 +644,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5365525) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5365525) + ex.Message);
 			}
 			return false;
 		}
@@ -672,7 +672,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5366211) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5366211) + ex.Message);
 				global::System.Windows.Forms.DialogResult val = global::Utils.gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(967971), global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 				throw ex;
 			}
@@ -810,7 +810,7 @@ namespace ima
 			}
 			catch (global::System.Exception ex)
 			{
-				global::Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5366844) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5366844) + ex.Message);
 				throw ex;
 			}
 		}

@@ -775,7 +775,7 @@ namespace ima
                 headers.Add("X-companyId", SettingsFromDB.sett1_billcity_companyid);
                 headers.Add("X-Api-Key", SettingsFromDB.settmain_billcity_apikey);
 
-                var output = ima.Utils.HttpRequester.SEND(url, out additionalError, headers, ima.Utils.RequestMethod.GET,
+                var output = HttpRequester.SEND(url, out additionalError, headers, RequestMethod.GET,
                    "", "text/plain", "POST",
                     "UTF-8");
 

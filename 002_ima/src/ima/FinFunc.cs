@@ -282,4 +282,11 @@ namespace ima
         }
         #endregion
     }
+
+    /// <summary>The net and cash totals of a group of rows.</summary>
+    internal struct TSumTotals
+    {
+        public double SumNet;
+        public double SumCash;
+    }
 }

@@ -282,5 +282,33 @@ namespace ima
 
             return tmpUms;
         }
+
+        /// <summary>
+        /// The debit (S) and credit (H) turnover of account 9004 in the given fiscal year and period,
+        /// read from kontenplan like the 9000-9002 rows; 0 where there is no such row.
+        /// </summary>
+        internal static Umsatz GetPeriodUmsatz(int fiscalYear, int period)
+        {
+            Umsatz tmpUms = new Umsatz();
+            Utils.Definitions.TDataSetStruct queryData = DatabaseUtils.DBUtils.GetDataSet("select `Umsatz Debit`, `Umsatz Haben` from kontenplan where FISCALYEAR = @year and P = @period and KontonrNeu = '9004'",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@year", fiscalYear), DatabaseUtils.DBUtils.GetDBParamInt32("@period", period) });
+            if (queryData.BasePackage.Result == 0 && queryData.dataSet.Tables[0].Rows.Count > 0)
+            {
+                DataRow row = queryData.dataSet.Tables[0].Rows[0];
+                if (row["Umsatz Debit"] != System.DBNull.Value) tmpUms.S = Convert.ToDouble(row["Umsatz Debit"]);
+                if (row["Umsatz Haben"] != System.DBNull.Value) tmpUms.H = Convert.ToDouble(row["Umsatz Haben"]);
+            }
+            return tmpUms;
+        }
+    }
+}
+
+namespace ima
+{
+    /// <summary>A turnover: debit (S, Soll) and credit (H, Haben).</summary>
+    internal struct Umsatz
+    {
+        public double S;
+        public double H;
     }
 }

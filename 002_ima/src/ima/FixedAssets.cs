@@ -6,9 +6,7 @@ using System.Transactions;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Utils.Definitions;
-using Utils.LanguageUtils;
 using GV;
-using Ima.IMARemoteService;
 
 namespace ima
 {

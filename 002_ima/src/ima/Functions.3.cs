@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using Microsoft.Win32;
 using ima;
-using ExpandableGridView;
 using Utils;
-using DBFuncs;
 using DatabaseUtils;
 
 namespace ima
@@ -287,7 +285,7 @@ namespace ima
                 GV.gv.UserData.User_canreopenorderstocksales = gf.GetBoolValue(dr["User_CanReopenOrderStockSales"]);
                 GV.gv.UserData.user_displayitemgrouponfrmstock = gf.GetBoolValue(dr["User_displayitemgrouponfrmstock"]);
                 // A new session id is generated on every load, so each login gets its own id.
-                GV.gv.UserData.SessionID = Gen.RandomString(10);                
+                GV.gv.UserData.SessionID = A.NavApiUtils.RandomString(10);                
                 GV.gv.UserData.user_caneditequipmentitemtemplate = gf.GetBoolValue(dr["User_caneditequipmentitemtemplate"]);//18.01.2021
                 GV.gv.UserData.user_canuse_auth = gf.GetBoolValue(dr["user_canuse_auth"]);//18.01.2021
                 GV.gv.UserData.user_can_modify_folders = gf.GetBoolValue(dr["user_can_modify_folders"]);//23.04.2021
@@ -391,7 +389,7 @@ namespace ima
                 GV.gv.UserData.User_SalesInvoiceStartWithPartnerFind = false;
                 GV.gv.UserData.User_SalesInvoiceIsMultilang = false;
                 GV.gv.UserData.user_displayitemgrouponfrmstock = true;
-                GV.gv.UserData.SessionID = Gen.RandomString(10);//14.08.2018
+                GV.gv.UserData.SessionID = A.NavApiUtils.RandomString(10);//14.08.2018
                 GV.gv.UserData.user_caneditequipmentitemtemplate = true;//18.01.2021
                 GV.gv.UserData.user_canuse_auth = true;//18.01.2021
                 GV.gv.UserData.user_can_modify_folders = true;//23.04.2021

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using pComponents;
 using DatabaseUtils;
 using Utils;
-using ima.Contract;
 using MySql.Data.MySqlClient;
 using Ionic.Zip;
 using FastReport;

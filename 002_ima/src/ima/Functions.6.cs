@@ -7,13 +7,9 @@ using System.Runtime.Remoting;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
-using BasicSettings;
-using DalmatinMgmt;
-using RemotingAndSQL;
 using System.IO;
 
 
-using CSGenio.framework;
 
 namespace ima
 {
@@ -632,7 +628,7 @@ namespace ima
             // The first employee linked to the current user is returned. -1 means there is none,
             // or the query failed.
             TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("select ID from P_Employee where UserID = " + GV.gv.UserData.ID);
-            if (ds.BasePackage.Result == pTrngbase.TrnsDBOperatorResult.TrnsDBOper_Result_Success)
+            if (ds.BasePackage.Result == (int)NumericResults.Success)
             {
                 if (ds.dataSet.Tables[0].Rows.Count > 0)
                     return FinFunc.GetObjValInt( ds.dataSet.Tables[0].Rows[0]["ID"], -1);
@@ -645,7 +641,7 @@ namespace ima
             // The user table lives in the main database, so its name is qualified with the main
             // database name.
             TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(String.Format("select PartnersID from {0}.Bel_Users where ID = {1}", GV.gv.IMA_MainDBName, GV.gv.UserData.ID));
-            if (ds.BasePackage.Result == pTrngbase.TrnsDBOperatorResult.TrnsDBOper_Result_Success)
+            if (ds.BasePackage.Result == (int)NumericResults.Success)
             {
                 if (ds.dataSet.Tables[0].Rows.Count > 0)
                     return FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0]["PartnersID"], -1);

@@ -9,26 +9,14 @@ using System.ServiceModel;
 
 
 using Utils;
-using Customer;
-using DocSales;
-using Messages;
-using PriceListDocs;
-using Contragents;
-using Stuff;
 using DatabaseUtils;
 
-using pFunctions;
 
 using System.Text.RegularExpressions;
 
 using pComponents;
-using BaseReport;
 
-using ABUtils;
-using AddExportOrderForm;
-using OrderElementParams;
 using ImaRemoteObjects;
-using ToCash;
 
 namespace ima
 {

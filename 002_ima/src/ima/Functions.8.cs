@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using Utils;
-using Finans;
 
 namespace ima
 {
@@ -253,6 +252,9 @@ namespace ima
                 }
             }
         }
+
+        /// <summary>The tool tip that ShowToolTipMessage shows its hints in.</summary>
+        private static readonly ToolTip c43a2e106d2eb7e964bc1982dfdb2ab10 = new ToolTip();
 
         internal static void ShowToolTipMessage(Control current, string message)
         {

@@ -17,7 +17,7 @@ namespace ima
     /// <summary>
     /// Summary description for Functions.
     /// </summary>
-    public class Functions
+    public partial class Functions
     {
         #region Fields
 
@@ -81,7 +81,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA("Functions - SetServerName: " + ex.Message);
+                FileUtils.WriteInLogIMA("Functions - SetServerName: " + ex.Message);
             }
         }
         #region exchangerate
@@ -139,7 +139,7 @@ namespace ima
                 basepackage.Result = -1;
                 basepackage.UserMessage = ex.Message;
 
-                Utils.FileUtils.WriteInLogIMA("Functions - ConnectToExchangeRateDataBase: " + ex.Message);
+                FileUtils.WriteInLogIMA("Functions - ConnectToExchangeRateDataBase: " + ex.Message);
                 return basepackage;
             }
             catch (DbException e)
@@ -148,7 +148,7 @@ namespace ima
                 basepackage.Result = -1;
                 basepackage.UserMessage = e.Message;
 
-                Utils.FileUtils.WriteInLogIMA("Functions - ConnectToExchangeRateDataBase: " + e.Message);
+                FileUtils.WriteInLogIMA("Functions - ConnectToExchangeRateDataBase: " + e.Message);
                 return basepackage;
             }
             catch (System.Exception e)
@@ -157,7 +157,7 @@ namespace ima
                 basepackage.Result = -1;
                 basepackage.UserMessage = e.Message;
 
-                Utils.FileUtils.WriteInLogIMA("Functions - ConnectToExchangeRateDataBase: " + e.Message);
+                FileUtils.WriteInLogIMA("Functions - ConnectToExchangeRateDataBase: " + e.Message);
                 return basepackage;
             }
         }
@@ -313,12 +313,12 @@ namespace ima
                 }
                 else
                 {
-                    Utils.FileUtils.WriteInLogIMA("Functions- GetCompanyInfo: " + dset.BasePackage.LogMessage);
+                    FileUtils.WriteInLogIMA("Functions- GetCompanyInfo: " + dset.BasePackage.LogMessage);
                 }
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA("Functions- GetCompanyInfo: " + ex.Message);
+                FileUtils.WriteInLogIMA("Functions- GetCompanyInfo: " + ex.Message);
             }
 
             return comp;
@@ -364,7 +364,7 @@ namespace ima
             catch (Exception ex)
             {
                 Utils.Definitions.TBaseStruct bs = DatabaseUtils.DBUtils.Rollback();
-                Utils.FileUtils.WriteInLogIMA("Functions- SetDefaultTranslation: " + ex.Message);
+                FileUtils.WriteInLogIMA("Functions- SetDefaultTranslation: " + ex.Message);
                 return false;
             }
         }
@@ -413,7 +413,7 @@ namespace ima
                 Utils.Definitions.TDataSetStruct dset = DatabaseUtils.DBUtils.GetDataSet("select * from availableipset limit 1", 15);
                 if (dset.BasePackage.Result != 0)
                 {
-                    Utils.FileUtils.WriteInLogIMA("Functions- Servertime: " + dset.BasePackage.LogMessage);
+                    FileUtils.WriteInLogIMA("Functions- Servertime: " + dset.BasePackage.LogMessage);
                     return ret;
                 }
 
@@ -425,7 +425,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA("Functions- Servertime: " + ex.Message);
+                FileUtils.WriteInLogIMA("Functions- Servertime: " + ex.Message);
                 return ret;
             }
         }
@@ -449,7 +449,7 @@ namespace ima
                 Utils.Definitions.TDataSetStruct dset = DatabaseUtils.DBUtils.GetDataSet("select now() as currenttime");
                 if (dset.BasePackage.Result != 0)
                 {
-                    Utils.FileUtils.WriteInLogIMA("Functions- Servertime: " + dset.BasePackage.LogMessage);
+                    FileUtils.WriteInLogIMA("Functions- Servertime: " + dset.BasePackage.LogMessage);
                     return ret;
                 }
 
@@ -460,7 +460,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA("Functions- Servertime: " + ex.Message);
+                FileUtils.WriteInLogIMA("Functions- Servertime: " + ex.Message);
                 return ret;
             }
         }
@@ -708,12 +708,12 @@ namespace ima
                 }
                 else
                 {
-                    Utils.FileUtils.WriteInLogIMA("Functions - GetUserRights: " + dset.BasePackage.LogMessage);
+                    FileUtils.WriteInLogIMA("Functions - GetUserRights: " + dset.BasePackage.LogMessage);
                 }
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA("Functions - GetUserRights: " + ex.Message);
+                FileUtils.WriteInLogIMA("Functions - GetUserRights: " + ex.Message);
             }
         }
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using DatabaseUtils;
-using EpoClasses;
 using Utils;
 using System.Data.Common;
 using System.Data;
@@ -329,6 +328,15 @@ namespace ima
                     break;
                 }
             }
+        }
+
+        /// <summary>
+        /// The window sizes this user's forms were last closed with (frmBase.SaveSettings).
+        /// </summary>
+        public static Definitions.TDataSetStruct GetDialogsSize()
+        {
+            return DBUtils.GetDataSet(string.Format("SELECT * FROM {0}.dtdialog WHERE USERID = ?USERID", GV.gv.IMA_MainDBName),
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("USERID", GV.gv.UserData.ID) });
         }
 
         public static Definitions.TDataSetStruct GetGridSettingsFromDB()

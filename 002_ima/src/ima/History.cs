@@ -649,4 +649,12 @@ namespace ima
                 History.InsertHistoryRecords(GV.gv.DataCatalog_Current, TableName, dsRecordUntouched, dsRecord, iRecordID, null, true);
         }
     }
+
+    /// <summary>The columns of an item's template fields that InsertHistoryRecordsTemplate compares.</summary>
+    internal static class Template_CN
+    {
+        public const string NAME = "NAME";
+        public const string CHANGE_COUNT = "CHANGE_COUNT";
+        public const string DATA_TYPE = "DATA_TYPE";
+    }
 }

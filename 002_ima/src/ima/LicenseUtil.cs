@@ -6,8 +6,6 @@ using Utils;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
 using ima.GeneralForms;
-using IMA.A;
-using IMA.CEF3;
 
 using System.Windows.Forms;
 using System.Net;
@@ -64,7 +62,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA("IMA3: Eroare la scrierea in log" + ex.Message);
+                FileUtils.WriteInLogIMA("IMA3: Eroare la scrierea in log" + ex.Message);
             }
         }
 
@@ -226,7 +224,7 @@ namespace ima
                             resTemp.ErrorCode = -1000;
                             return resTemp;
                         }
-                        Utils.FileUtils.WriteInLogIMA("[ERR]EvaluateLicense" + resPack.LogMessage);
+                        FileUtils.WriteInLogIMA("[ERR]EvaluateLicense" + resPack.LogMessage);
                         DialogResult dr = Utils.gf.pMessage("Nu se poate realiza conexiunea la baza de date. Va rugam sa contactati administratorul aplicatiei.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         resTemp.ErrorCode = -4;
                         return resTemp;
@@ -237,7 +235,7 @@ namespace ima
                         Utils.Definitions.TDataSetStruct rez = DBUtils.GetDataSet(string.Format("SELECT * FROM LicServer;"));
                         if (rez.BasePackage.Result != 0)
                         {
-                            Utils.FileUtils.WriteInLogIMA("[ERR]EvaluateLicense" + rez.BasePackage.LogMessage);
+                            FileUtils.WriteInLogIMA("[ERR]EvaluateLicense" + rez.BasePackage.LogMessage);
                             DialogResult dr = Utils.gf.pMessage("Nu se poate realiza conexiunea la baza de date. Va rugam sa contactati administratorul aplicatiei.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             resTemp.ErrorCode = -4;
                             return resTemp;
@@ -263,7 +261,7 @@ namespace ima
                         try
                         {
                             resTemp.ActiveModules = EncodeDecode.DecryptNew(rez.dataSet.Tables[0].Rows[0]["ActiveModules"].ToString(), GV.gv.EncodePwd);
-                            GlobalV.ActiveModules = resTemp.ActiveModules.Split(';');
+                            GV.gv.ActiveModules = resTemp.ActiveModules.Split(';');
                         }
                         catch
                         {
@@ -465,7 +463,7 @@ namespace ima
                     resTemp.IsValid = true;
                     try
                     {
-                        GlobalV.ActiveModules = licFields[9].Split(';');
+                        GV.gv.ActiveModules = licFields[9].Split(';');
                     }
                     catch
                     {

@@ -221,4 +221,7 @@ namespace ima
 
 
     }
+
+    /// <summary>The Result of a TBaseStruct: 0 is success, -1 failure.</summary>
+    internal enum NumericResults { Success = 0, Failed = -1 }
 }

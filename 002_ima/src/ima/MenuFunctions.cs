@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using pComponents;
 using Utils;
-using Utils.SecurityAccess;
 using Utils.Definitions;
 using DatabaseUtils;
 

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Common;
 using Utils;
 using Utils.Definitions;
-using FinFuncs;
 using ima.Properties;
 using DatabaseUtils;
 namespace ima

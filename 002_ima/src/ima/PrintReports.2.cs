@@ -4,8 +4,6 @@ using FastReport;
 using System.Data;
 using System.Windows.Forms;
 using DatabaseUtils;
-using GV = ima.GV;
-using static ima.FbdOrFileSelector;
 using System.Drawing;
 using static ima.SysEnums;
 using System.Drawing.Printing;

@@ -5,7 +5,7 @@ using FastReport.Preview;
 
 namespace ima
 {
-    public class PrintReports
+    public partial class PrintReports
     {
         public PrintReports() { }
 

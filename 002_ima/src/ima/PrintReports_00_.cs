@@ -5,16 +5,11 @@ using FastReport;
 using FastReport.Export.Pdf;
 using ImaCommonSettings;
 using Microsoft.VisualBasic;
-using SysEnums;
 using Utils;
-using Utils.Classes;
 using Utils.Definitions;
 using DatabaseUtils;
 using System.Data;
 using System.Drawing.Printing;
-using DatabaseTypes;
-using FastReport.Code;
-using ImaXMLParams;
 
 namespace ima
 {

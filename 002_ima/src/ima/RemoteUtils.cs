@@ -1,4 +1,3 @@
-using ExpandableGridView;
 using global::Utils;
 using ImaCommonSettings;
 using ImaRemoteObjects;

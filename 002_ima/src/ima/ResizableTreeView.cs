@@ -1,4 +1,3 @@
-using PopupControl;
 using System.Windows.Forms;
 namespace ima
 {

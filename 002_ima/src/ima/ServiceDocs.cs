@@ -1,11 +1,9 @@
 namespace ima
 {
     using DatabaseUtils;
-    using NHunspellComponent.Spelling;
     using System.Windows.Forms;
     using pComponents;
     using System.Data.OleDb;
-    using Options;
 
     public class ServiceDocs
     {

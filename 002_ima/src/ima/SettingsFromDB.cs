@@ -1,5 +1,6 @@
 namespace ima {
     using Utils;
+    using Definitions = global::Utils.Definitions;
     using System;
     using System.Data;
 

@@ -2,12 +2,11 @@ using System;
 using DatabaseUtils;
 using System.Data;
 using System.Data.SqlClient;
-using FinanceFunctions;
 using Utils;
 using Utils.Definitions;
 using System.Windows.Forms;
 using System.Data.Common;
-using Defs.LocalDef;
+using static Defs.LocalDef;
 
 namespace ima
 {
@@ -79,7 +78,7 @@ namespace ima
                 TDataSetStruct DSMarginRates = DBUtils.GetDataSet("select marginexchangerate from currencyrates where currencyrates.currencydate in (select max(currencyrates.currencydate) from currencyrates)");
                 decimal MarginRate = FinFunc.GetObjValDecimal(DSMarginRates.dataSet.Tables[0].Rows[0]["marginexchangerate"]);
 
-                if (StockDS.BasePackage.Result == FunctionResult.Failed)
+                if (StockDS.BasePackage.Result == (int)NumericResults.Failed)
                 {
                     FileUtils.WriteInLogIMA("StockListPrice.cs - RecalculateStockMovementPrices. Chyba: " + StockDS.BasePackage.LogMessage);
                     return false;

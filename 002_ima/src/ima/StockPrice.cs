@@ -4,11 +4,6 @@ using System.Data;
 
 using Utils.Definitions;
 using DatabaseUtils;
-using DBTypes.Databasable;
-using ima.Sales;
-using ima.Samples;
-using ima.Models;
-using DatabaseUtils.Databasable;
 
 namespace ima
 {

@@ -90,7 +90,7 @@ namespace ima
             }
             else
             {
-                Utils.FileUtils.WriteInLogIMA("TreeUtils -> " + dsTree.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("TreeUtils -> " + dsTree.BasePackage.LogMessage);
                 return null;
             }
         }

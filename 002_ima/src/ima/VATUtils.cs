@@ -7,23 +7,13 @@ using System.Data;
 using System.Data.Common;
 
 using DatabaseUtils;
-using FunkcieAplikacie;
-using GlobalsVariables;
 using Utils;
-using DefinitionUtils;
-using Resources;
-using SettingsApp;
-using DatabaseUtils.WebService.Client.WCFLogKomunikacie;
 using System.ServiceModel;
 using System.Net;
 using System.IO;
 using ImaCommonSettings;
-using ImaCommonSettings.DAO;
-using ImaCommonSettings.BL;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
-using DatabaseUtils.ImaRemoteService;
-using ima.WSProxy;
 
 namespace ima
 {

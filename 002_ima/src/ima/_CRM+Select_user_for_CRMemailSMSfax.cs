@@ -7,9 +7,6 @@ using System.Drawing;
 using pComponents;
 using Utils;
 
-using GV    = Utils.GlobalVariables;
-using gf    = Utils.GlobalFunctions;
-using Files = Utils.FileUtils;
 
 namespace ima
 {
@@ -74,10 +71,10 @@ namespace ima
 				// current operator.
 				JOIN_QUERY_COMBO =
 					"SELECT ADM_Users.ID, UserID.code " +
-					"FROM " + GV.IMA_MainDBName + ".ADM_Users " +
+					"FROM " + GV.gv.IMA_MainDBName + ".ADM_Users " +
 					"INNER JOIN UserID ON " +
-						GV.IMA_MainDBName + ".ADM_Users.BrojUsera = UserID.ID " +
-					"WHERE ADM_Users.ID <> " + GV.UserData.ID;
+						GV.gv.IMA_MainDBName + ".ADM_Users.BrojUsera = UserID.ID " +
+					"WHERE ADM_Users.ID <> " + GV.gv.UserData.ID;
 					//
 				Functions.FillCombo(cmbUser, "UserID", "Оператер", JOIN_QUERY_COMBO, false, false);
 				
@@ -90,7 +87,7 @@ namespace ima
 					Utils.Definitions.TDataSetStruct ds;
 					// On edit, loads the stored assignment so the combo opens showing the current
 					// operator.
-					ds = DatabaseUtils.DBUtils.GetDataSet(String.Format(Parts.part.watm(39517), GV.IMA_MainDBName, recID.ToString()),DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
+					ds = DatabaseUtils.DBUtils.GetDataSet(String.Format(Parts.part.watm(39517), GV.gv.IMA_MainDBName, recID.ToString()),DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
 					//
 					if(ds.BasePackage.Result !=0)
 						return -1;
@@ -140,12 +137,12 @@ namespace ima
 			if (recID == -1)
 			{
 				dbCmd = DatabaseUtils.DBUtils.CommandInsert();
-				dbCmd.CommandText = String.Format(Parts.part.watm(39790), GV.IMA_MainDBName);
+				dbCmd.CommandText = String.Format(Parts.part.watm(39790), GV.gv.IMA_MainDBName);
 			}
 			else
 			{
 				dbCmd = DatabaseUtils.DBUtils.CommandUpdate();
-				dbCmd.CommandText = String.Format(Parts.part.watm(40000), GV.IMA_MainDBName, recID);
+				dbCmd.CommandText = String.Format(Parts.part.watm(40000), GV.gv.IMA_MainDBName, recID);
 			}
 
 			int paramPos	= 0;
@@ -164,7 +161,7 @@ namespace ima
 				// Only a new record needs its key read back, and it is read inside the same
 				// transaction as the insert.
 				if (recID == -1)
-					recID = DatabaseUtils.DBUtils.ReturnPK(GV.IMA_MainDBName + Parts.part.watm(40276), Parts.part.watm(40301));
+					recID = DatabaseUtils.DBUtils.ReturnPK(GV.gv.IMA_MainDBName + Parts.part.watm(40276), Parts.part.watm(40301));
 
 				DatabaseUtils.DBUtils.Commit(this.Name + Parts.part.watm(26771));
 				// Cleared only after a successful commit; after a rollback the flag stays as it
@@ -175,7 +172,7 @@ namespace ima
 			{
 				// The error is only logged; the dialog still closes with OK below.
 				DatabaseUtils.DBUtils.Rollback();
-				Files.WriteInLogIMA(Languages.pErrorSaveRecord + ex.Message );
+				FileUtils.WriteInLogIMA(Languages.pErrorSaveRecord + ex.Message );
 			}
 			//
 			DialogResult = DialogResult.OK;

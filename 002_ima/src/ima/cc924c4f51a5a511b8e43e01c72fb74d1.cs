@@ -3,14 +3,27 @@ using System.Data;
 using System.Linq;
 using DatabaseUtils;
 using Utils;
+using ima;
 
-namespace ima
+namespace A
 {
     #region [EDIT_ALC] Egyéni kódok és osztályok
-    namespace accounting
-    {
         internal partial class cc924c4f51a5a511b8e43e01c72fb74d1
         {
+            /// <summary>The totals of the two value columns.</summary>
+            internal struct c7c9f854cb7e861e31f9a4919b8b2ce74
+            {
+                public double c59ea3ae9139d9b9fd5467ef601f29f88;
+                public double c2f66c5386d0dfcb54581dd5db188b477;
+            }
+
+            /// <summary>The period figure of the given year and month, as Finanzen reads it.</summary>
+            private static c7c9f854cb7e861e31f9a4919b8b2ce74 cf4b9ef57932b61e77e6791b0ae225636(int in_nYear, int in_nMonth)
+            {
+                Umsatz u = Finanzen.GetPeriodUmsatz(in_nYear, in_nMonth);
+                return new c7c9f854cb7e861e31f9a4919b8b2ce74 { c59ea3ae9139d9b9fd5467ef601f29f88 = u.S, c2f66c5386d0dfcb54581dd5db188b477 = u.H };
+            }
+
             /// <summary>
             /// Újraszámolja az adatkészlet sorainak értékeit a megadott évre és hónapra.
             /// </summary>
@@ -365,6 +378,5 @@ namespace ima
                 return result;
             }
         }
-    }
     #endregion [EDIT_ALC] Egyéni kódok és osztályok
 }

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using pCommon;
 using Utils;
-using EnumsNS;
 
 
 namespace ima
@@ -539,5 +538,15 @@ namespace ima
 
 
 
+    }
+
+    /// <summary>One grid column as dlgColumnProperties lists and edits it.</summary>
+    public class TColumnSettings
+    {
+        public string ColumnName { get; set; }
+        public string DbName { get; set; }
+        public int Alignment { get; set; }
+        public int ColWidth { get; set; }
+        public bool Visible { get; set; }
     }
 }

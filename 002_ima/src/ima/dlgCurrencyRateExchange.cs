@@ -7,7 +7,6 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 using FastReport;
-using GlobalVariables;
 
 namespace ima
 {

@@ -5,13 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ImaCache;
-using ImaDataCache;
 using pComponents;
 using Repository;
 using Utils;
 using DatabaseUtils;
-using CommonSettings;
 
 namespace ima
 {
@@ -319,7 +316,7 @@ namespace ima
             catch (Exception ex)
             {
                 FileUtils.WriteInLogIMA("Error Save lines " + ex.Message);
-                gf.pMessage(LNG.Line(LNG.enlng.ttl_CheckError), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("ttl_CheckError"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
         }
 

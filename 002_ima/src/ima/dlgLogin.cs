@@ -1,16 +1,13 @@
 using System;
 using Utils.Definitions;
 using Utils;
-using Utils.DLG;
 using DatabaseUtils;
 using System.Data;
 using MySql.Data.MySqlClient;
-using ImaRemoteObjects;
-using SysEnums;
+using static ima.SysEnums;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
-using UpdateUtils;
 
 namespace ima
 {
@@ -110,7 +107,7 @@ namespace ima
                     return;
                 }
 
-                if (!gf.StrToBool(tmpDS.dataSet.Tables[0].Rows[0]["CanView"]))
+                if (!gf.GetBoolVal(tmpDS.dataSet.Tables[0].Rows[0]["CanView"]))
                 {
                     var dr = gf.pMessage("Brak praw do tego katalogu", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                     return;
@@ -123,7 +120,7 @@ namespace ima
 
 
 
-            Functions.GetUserData(pRowUserData, false, gf.StrToBool(pRowUserData["ChangePwd"]));
+            Functions.GetUserData(pRowUserData, false, gf.GetBoolVal(pRowUserData["ChangePwd"]));
 
             Functions.GetUserRights(); //pobierz prawa uzytkownikow
 

@@ -3,9 +3,6 @@ using pComponents;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using BaseDB;
-using Logic;
-using SCommon;
 
 namespace ima
 {

@@ -7,7 +7,6 @@ using FastReport;
 using Utils;
 using pComponents;
 using GV = ima.GlobalVariables;
-using Definitions = Utils.Definitions;
 
 
 namespace ima

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using ImaCommonSettings;
-using TVWLibrary;
 using Utils;
 
 namespace ima

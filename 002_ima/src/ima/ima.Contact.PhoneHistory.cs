@@ -10,10 +10,6 @@ using Utils.Definitions;
 using pComponents;
 
 using Repository;
-using Repository.Data;
-using Repository.Data.Settings;
-using Repository.Data.SQLite;
-using Repository.Data.SQLServer;
 
 namespace ima
 {
@@ -51,11 +47,11 @@ namespace ima
 		}
 		private void Populate(int RecID)
 		{
-			string s = string.Format(A.Str(1232102),
-				Functions.EmployeeNameSQL(A.Str(1234434), "", A.Str(333203)),
-				Functions.EmployeeNameSQL(A.Str(1234439), "", A.Str(333203)),
-				Functions.EmployeeNameSQL(A.Str(1234444), "", A.Str(333203)),
-				Functions.EmployeeNameSQL(A.Str(1234449), "", A.Str(333203)),
+			string s = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1232102),
+				Functions.EmployeeNameSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234434), "", A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(333203)),
+				Functions.EmployeeNameSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234439), "", A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(333203)),
+				Functions.EmployeeNameSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234444), "", A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(333203)),
+				Functions.EmployeeNameSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234449), "", A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(333203)),
 				GV.gv.IMA_MainDBName,
 				_PhoneHistoryID);
 
@@ -66,8 +62,8 @@ namespace ima
 				{
 					// Rows with a null ID keep their address column unchanged; only non-null IDs
 					// are looked up and formatted into the display column before the grid binds.
-					if (rw[A.Str(1234454)] != DBNull.Value) rw[A.Str(1234495)] = Contact.FormatAddressWithSpaces(Contact.GetAddress(Convert.ToInt32(rw[A.Str(1234454)])),true,false);
-					if (rw[A.Str(1234514)] != DBNull.Value) rw[A.Str(1234551)] = Contact.FormatAddressWithSpaces(Contact.GetAddress(Convert.ToInt32(rw[A.Str(1234514)])),true,false);
+					if (rw[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234454)] != DBNull.Value) rw[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234495)] = Contact.FormatAddressWithSpaces(Contact.GetAddress(Convert.ToInt32(rw[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234454)])),true,false);
+					if (rw[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234514)] != DBNull.Value) rw[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234551)] = Contact.FormatAddressWithSpaces(Contact.GetAddress(Convert.ToInt32(rw[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234514)])),true,false);
 				}
 
 
@@ -75,7 +71,7 @@ namespace ima
 				// form name apply when the data binds.
 				GridFunctions.GetGridProperties(dgvList, this.Name);
 
-				dgvList.Setup(ds.dataSet, A.Str(1234566),GV.gv.UserData.HeadersMultiline);
+				dgvList.Setup(ds.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234566),GV.gv.UserData.HeadersMultiline);
 
 				// Applies the current filter text once after binding, so an empty search box still
 				// sets the grid filter before the combo is filled.
@@ -85,16 +81,16 @@ namespace ima
 				// Filled after Setup so the combo lists the bound grid's columns.
 				GridFunctions.PopulateFilterCombo(dgvList, cbFilterOn);
 
-				dgvList.InitialOrdering(pLanguageClass.lngMain.TranslateOneValue(A.Str(1234581)), pCommon.TOrderType.desc);
+				dgvList.InitialOrdering(pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234581)), pCommon.TOrderType.desc);
 
 				// -1 means no row to select; Load always passes -1, so the grid keeps its initial
 				// ordering without locating a record.
 				if (RecID != -1)
-					dgvList.Locate(A.Str(1234566),RecID); 
+					dgvList.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234566),RecID); 
 			}
 			else
 			{
-				FileUtils.WriteInLogIMA(A.Str(1234608) + ds.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1234608) + ds.BasePackage.LogMessage);
 			}
 			dgvList.Focus();
 		}
@@ -179,7 +175,7 @@ namespace ima
             // 
             // btnCancel
             // 
-            this.btnCancel.Image = global::ima.FormsRes.check2;
+            this.btnCancel.Image = global::ima.Properties.Resources.check2;
             this.btnCancel.Text = "OK";
             // 
             // pPanel3
@@ -382,7 +378,7 @@ namespace ima
             this.cbFilter.pText1 = "";
             this.cbFilter.pText2 = "";
             this.cbFilter.pText3 = "";
-            this.cbFilter.pType = Utils.pCommon.TEditType.etText;
+            this.cbFilter.pType = TEditType.etText;
             this.cbFilter.Size = new System.Drawing.Size(209, 22);
             this.cbFilter.TabIndex = 15;
             this.cbFilter.Value = "";
@@ -402,7 +398,7 @@ namespace ima
             // 
             // btnReset
             // 
-            this.btnReset.Image = global::ima.FormsRes.funnel_delete;
+            this.btnReset.Image = global::ima.Properties.Resources.funnel_delete;
             this.btnReset.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnReset.Location = new System.Drawing.Point(851, 44);
             this.btnReset.Name = "btnReset";
@@ -416,7 +412,7 @@ namespace ima
             // 
             // btnGridPreferences
             // 
-            this.btnGridPreferences.Image = global::ima.FormsRes.funnel_preferences;
+            this.btnGridPreferences.Image = global::ima.Properties.Resources.funnel_preferences;
             this.btnGridPreferences.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnGridPreferences.Location = new System.Drawing.Point(703, 44);
             this.btnGridPreferences.Name = "btnGridPreferences";

@@ -12,7 +12,6 @@ using Utils;
 using GV = Utils.GlobalVars;
 using DatabaseUtils;
 using ImaRemoteObjects;
-using Definitions = Utils.Definitions;
 
 using ima;
 namespace ima

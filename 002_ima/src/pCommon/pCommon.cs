@@ -63,5 +63,6 @@ namespace pCommon
     public static class cv
     {
         public static int DecimalPlaces = 2;
+        public static string FontName = "Microsoft Sans Serif";
     }
 }

@@ -82,7 +82,7 @@ namespace pComponents
 				Color endColor = checkData.RoomColorEnd;
 				if (((gradientDirection == pCommon.TGradientDirection.gdVerticalHalf) || (gradientDirection == pCommon.TGradientDirection.gdVertical)))
 				{
-					A.cfb032e1d1baed80c7f81f17daf7061e8.c37cab7055e1a577230cef5997cbcbb73(e.Graphics, startColor, endColor, rect2, gradientDirection);
+					CompUtils.GradientFillCanvas(e.Graphics, startColor, endColor, rect2, gradientDirection);
 				}
 				else if ((gradientDirection == pCommon.TGradientDirection.gdHorizontalHalf))
 				{
@@ -93,12 +93,12 @@ namespace pComponents
 					rect.Width = Convert.ToInt32(decimal.Round(Convert.ToDecimal((int) (Height / 2))));
 					rect.Y = rect2.Top;
 					rect.Height = rect2.Bottom - rect.Y;
-					A.cfb032e1d1baed80c7f81f17daf7061e8.c37cab7055e1a577230cef5997cbcbb73(e.Graphics, startColor, endColor, rect, gradientDirection);
+					CompUtils.GradientFillCanvas(e.Graphics, startColor, endColor, rect, gradientDirection);
 					rect.X = Convert.ToInt32((decimal) (rect2.Left + decimal.Round(Convert.ToDecimal((int) (Height / 2)))));
 					rect.Width = rect2.Right - rect.X;
 					rect.Y = rect2.Top;
 					rect.Height = rect2.Bottom - rect.Y;
-					A.cfb032e1d1baed80c7f81f17daf7061e8.c37cab7055e1a577230cef5997cbcbb73(e.Graphics, endColor, startColor, rect, gradientDirection);
+					CompUtils.GradientFillCanvas(e.Graphics, endColor, startColor, rect, gradientDirection);
 				}
 				else
 				{
@@ -109,12 +109,12 @@ namespace pComponents
 					rect.Width = rect2.Right - rect.X;
 					rect.Y = rect2.Top;
 					rect.Height = Convert.ToInt32((decimal) (rect2.Top + decimal.Round(Convert.ToDecimal((int) (Height / 2))) - rect.Y));
-					A.cfb032e1d1baed80c7f81f17daf7061e8.c37cab7055e1a577230cef5997cbcbb73(e.Graphics, startColor, endColor, rect, gradientDirection);
+					CompUtils.GradientFillCanvas(e.Graphics, startColor, endColor, rect, gradientDirection);
 					rect.X = rect2.Left;
 					rect.Width = rect2.Right - rect.X;
 					rect.Y = Convert.ToInt32((decimal) (rect2.Top + decimal.Round(Convert.ToDecimal((int) (Height / 2)))));
 					rect.Height = rect2.Bottom - rect.Y;
-					A.cfb032e1d1baed80c7f81f17daf7061e8.c37cab7055e1a577230cef5997cbcbb73(e.Graphics, endColor, startColor, rect, gradientDirection);
+					CompUtils.GradientFillCanvas(e.Graphics, endColor, startColor, rect, gradientDirection);
 				}
 			}
 			StringFormat format = new StringFormat();

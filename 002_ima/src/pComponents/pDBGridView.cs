@@ -11,8 +11,8 @@ using System.Runtime.CompilerServices;
 namespace pComponents
 {
     // Descripción resumida de pDBGridView.
-    [ToolboxBitmap(typeof(pDBGridView), "Icons.pDBGridView.bmp"), ToolboxItem(true)]
-    public class pDBGridView : System.Windows.Forms.DataGridView
+    [ToolboxBitmap(typeof(pDBGridViewSpecial), "Icons.pDBGridView.bmp"), ToolboxItem(true)]
+    public class pDBGridViewSpecial : System.Windows.Forms.DataGridView
     {
         #region Interfaz Publica
         /// <summary>
@@ -114,12 +114,48 @@ namespace pComponents
         public DataGridViewRow MyCurrentRow = null;
         public Color SpecialTextColor = Color.Transparent;
         public Color SpecialBackColor = Color.Transparent;
+        /// <summary>
+        /// Column whose value becomes CurrentID; Setup(ds, IDField, ...) sets it.
+        /// </summary>
+        public string IDFieldName = "ID";
+        /// <summary>
+        /// Stored layout of the columns (Utils.Definitions.TColumnProperties), applied by
+        /// SetColumnsTitle and SetColumnsIndex.
+        /// </summary>
+        public ArrayList FColumnProperties = new ArrayList();
+        /// <summary>
+        /// Like SpecialTextColor, set per cell in pBeforeCellPainting: bold text, a font, and an
+        /// alignment that replaces the type's own when UseSpecialCellAlign is set.
+        /// </summary>
+        public bool SpecialCellBoldFont = false;
+        public Font cellFont = null;
+        public bool UseSpecialCellAlign = false;
+        public DataGridViewContentAlignment SpecialCellAlignment = DataGridViewContentAlignment.MiddleLeft;
+
+        [Description("Images of the context menu"), Category("_Special")]
+        public ImageList MenuImageList { get; set; }
+        [Description("Columns of the sort order get their own row colours"), Category("_Special")]
+        public bool OrderingColumnDiffColor { get; set; } = true;
+        [Description(""), Category("_Special")]
+        public bool ShowChecks { get; set; }
+        [Description("The context menu offers the column properties (pOnPropChangeClick)"), Category("_Special")]
+        public bool ShowColProp { get; set; } = true;
+        [Description("The context menu offers the export of the rows to a file"), Category("_Special")]
+        public bool ShowExport { get; set; } = true;
+        [Description("False leaves number cells holding 0 empty"), Category("_Special")]
+        public bool ShowZeros { get; set; } = true;
+        [Description("Binary cells show the attachment icon"), Category("_Special")]
+        public bool DisplayBlobRectangle { get; set; } = true;
+        [Description("The columns named in HiddenFields are hidden"), Category("_Special")]
+        public bool HideFieldsSetAsHidden { get; set; } = true;
+        [Description(""), Category("_Special")]
+        public event TMenuClickEvent pOnPropChangeClick;
         #endregion
 
         /// <summary>
         /// Constructor del componente
         /// </summary>
-        public pDBGridView()
+        public pDBGridViewSpecial()
         {
             InitializeComponent();
             FHiddenFields = new System.Collections.Specialized.StringCollection();
@@ -147,9 +183,9 @@ namespace pComponents
             {
                 try
                 {
-                    // Reads a lower-case "id" column. When there is no such column or the value is
+                    // Reads the IDFieldName column. When there is no such column or the value is
                     // not numeric, CurrentID becomes -1.
-                    this.CurrentID = Convert.ToInt32(this.Rows[e.RowIndex].Cells["id"].Value);
+                    this.CurrentID = Convert.ToInt32(this.Rows[e.RowIndex].Cells[IDFieldName].Value);
                 }
                 catch
                 {
@@ -308,6 +344,11 @@ namespace pComponents
             }
         }
         private Font CurrentRowFont()
+        {
+            Font font = cellFont ?? GridFont();
+            return SpecialCellBoldFont ? new Font(font, FontStyle.Bold) : font;
+        }
+        private Font GridFont()
         {
             try
             {
@@ -494,7 +535,7 @@ namespace pComponents
                     {
                         if (this.FGridSettings.TitleGradientDirection == TGradientDirection.gdHorizontal | this.FGridSettings.TitleGradientDirection == TGradientDirection.gdVertical)
                         {
-                            pGradient.DrawGradientRectangle(e.Graphics, this.FGridSettings.TitleGradientStartColor, this.FGridSettings.TitleGradientEndColor, gridRect, this.FGridSettings.TitleGradientDirection);
+                            CompUtils.GradientFillCanvas(e.Graphics, this.FGridSettings.TitleGradientStartColor, this.FGridSettings.TitleGradientEndColor, gridRect, this.FGridSettings.TitleGradientDirection);
                         }
                         else
                             if (this.FGridSettings.TitleGradientDirection == TGradientDirection.gdHorizontalHalf)
@@ -508,13 +549,13 @@ namespace pComponents
                             partialRect.Width = Convert.ToInt32(Decimal.Round(Convert.ToDecimal(this.ColumnHeadersHeight / 2)));
                             partialRect.Y = gridRect.Y;
                             partialRect.Height = gridRect.Bottom - partialRect.Y;
-                            pGradient.DrawGradientRectangle(e.Graphics, this.FGridSettings.TitleGradientStartColor, this.FGridSettings.TitleGradientEndColor, partialRect, this.FGridSettings.TitleGradientDirection);
+                            CompUtils.GradientFillCanvas(e.Graphics, this.FGridSettings.TitleGradientStartColor, this.FGridSettings.TitleGradientEndColor, partialRect, this.FGridSettings.TitleGradientDirection);
 
                             partialRect.X = Convert.ToInt32(gridRect.Left + Decimal.Round(Convert.ToDecimal(this.ColumnHeadersHeight / 2)));
                             partialRect.Width = gridRect.Right - partialRect.X;
                             partialRect.Y = gridRect.Top;
                             partialRect.Height = gridRect.Bottom - partialRect.Y;
-                            pGradient.DrawGradientRectangle(e.Graphics, this.FGridSettings.TitleGradientEndColor, this.FGridSettings.TitleGradientStartColor, partialRect, this.FGridSettings.TitleGradientDirection);
+                            CompUtils.GradientFillCanvas(e.Graphics, this.FGridSettings.TitleGradientEndColor, this.FGridSettings.TitleGradientStartColor, partialRect, this.FGridSettings.TitleGradientDirection);
                         }
                         else
                         {
@@ -525,13 +566,13 @@ namespace pComponents
                             partialRect.Width = gridRect.Right - partialRect.X;
                             partialRect.Y = gridRect.Y;
                             partialRect.Height = Convert.ToInt32(gridRect.Top + Decimal.Round(Convert.ToDecimal(this.ColumnHeadersHeight / 2)) - partialRect.Y);
-                            pGradient.DrawGradientRectangle(e.Graphics, this.FGridSettings.TitleGradientStartColor, this.FGridSettings.TitleGradientEndColor, partialRect, this.FGridSettings.TitleGradientDirection);
+                            CompUtils.GradientFillCanvas(e.Graphics, this.FGridSettings.TitleGradientStartColor, this.FGridSettings.TitleGradientEndColor, partialRect, this.FGridSettings.TitleGradientDirection);
 
                             partialRect.X = gridRect.Left;
                             partialRect.Width = gridRect.Right - partialRect.X;
                             partialRect.Y = Convert.ToInt32(gridRect.Top + Decimal.Round(Convert.ToDecimal(this.ColumnHeadersHeight / 2)));
                             partialRect.Height = gridRect.Bottom - partialRect.Y;
-                            pGradient.DrawGradientRectangle(e.Graphics, this.FGridSettings.TitleGradientEndColor, this.FGridSettings.TitleGradientStartColor, partialRect, this.FGridSettings.TitleGradientDirection);
+                            CompUtils.GradientFillCanvas(e.Graphics, this.FGridSettings.TitleGradientEndColor, this.FGridSettings.TitleGradientStartColor, partialRect, this.FGridSettings.TitleGradientDirection);
                         }
                     }
                     else
@@ -616,7 +657,7 @@ namespace pComponents
                     // is set back to Transparent.
                     if (this.SpecialBackColor == Color.Transparent)
                     {
-                        if (IsOrderingField(this.Columns[e.ColumnIndex].Name) == 1)
+                        if (OrderingColumnDiffColor && IsOrderingField(this.Columns[e.ColumnIndex].Name) == 1)
                         {
                             // The parity comes from the row index, not the data, so after sorting
                             // or filtering the colours stay in alternating stripes by position.
@@ -657,6 +698,8 @@ namespace pComponents
                                     CellText = this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                                 else
                                     CellText = String.Format("{0:N" + this.GridSettings.DecimalPlaces.ToString() + "}", Convert.ToDecimal(this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+                                if (!ShowZeros && Convert.ToDecimal(this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) == 0)
+                                    CellText = "";
                                 FValue = System.Convert.ToString(TextRenderer.MeasureText(CellText, this.CurrentRowFont()).Width);
                             }
                             else
@@ -761,16 +804,24 @@ namespace pComponents
                         }
                         // Selected cells always use the selection fore colour, which takes
                         // priority over SpecialTextColor.
+                        StringFormat cellFormat = new StringFormat();
+                        if (UseSpecialCellAlign)
+                        {
+                            int a = (int)SpecialCellAlignment;
+                            cellFormat.Alignment = (a & 0x444) != 0 ? StringAlignment.Far : (a & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near;
+                            cellFormat.LineAlignment = a >= 0x100 ? StringAlignment.Far : a >= 0x10 ? StringAlignment.Center : StringAlignment.Near;
+                            FMeasureRect = Rectangle.Inflate(e.CellBounds, -1, -2);
+                        }
                         if ((e.State & System.Windows.Forms.DataGridViewElementStates.Selected) == System.Windows.Forms.DataGridViewElementStates.Selected)
                         {
-                            e.Graphics.DrawString(CellText, this.CurrentRowFont(), new System.Drawing.SolidBrush(this.DefaultCellStyle.SelectionForeColor), FMeasureRect);
+                            e.Graphics.DrawString(CellText, this.CurrentRowFont(), new System.Drawing.SolidBrush(this.DefaultCellStyle.SelectionForeColor), FMeasureRect, cellFormat);
                         }
                         else
                         {
                             if (this.SpecialTextColor == Color.Transparent)
-                                e.Graphics.DrawString(CellText, this.CurrentRowFont(), new System.Drawing.SolidBrush(this.ForeColor()), FMeasureRect);
+                                e.Graphics.DrawString(CellText, this.CurrentRowFont(), new System.Drawing.SolidBrush(this.ForeColor()), FMeasureRect, cellFormat);
                             else
-                                e.Graphics.DrawString(CellText, this.CurrentRowFont(), new System.Drawing.SolidBrush(this.SpecialTextColor), FMeasureRect);
+                                e.Graphics.DrawString(CellText, this.CurrentRowFont(), new System.Drawing.SolidBrush(this.SpecialTextColor), FMeasureRect, cellFormat);
                         }
                     }
                     finally
@@ -780,7 +831,7 @@ namespace pComponents
 
                 if (GetFieldType(e.ColumnIndex) == TFieldTypes.ftBlob)
                 {
-                    if (this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != System.DBNull.Value)
+                    if (DisplayBlobRectangle && this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != System.DBNull.Value)
                     {
                         DrawUserImage(16, 16, this.cBlobImage, e, -1);
                     }
@@ -821,7 +872,7 @@ namespace pComponents
             }
             for (i = 0; i < this.Columns.Count; i++)
             {
-                if (FHiddenFields.Contains(this.Columns[i].Name.ToUpper()))
+                if (HideFieldsSetAsHidden && FHiddenFields.Contains(this.Columns[i].Name.ToUpper()))
                 {
                     this.Columns[i].Visible = false;
                 }
@@ -876,8 +927,9 @@ namespace pComponents
         protected void BuildOrderString()
         {
             // Joins the sort entries whose column still exists into a BindingSource sort
-            // expression. Example: "NAME  asc ,DATE  desc " becomes upper case before it is
-            // assigned. The extra spaces around asc/desc are allowed by the sort syntax.
+            // expression, e.g. "Name  asc ,Date  desc ", with the field names as they are written
+            // (Mono's BindingSource finds the field by exact case). The extra spaces around
+            // asc/desc are allowed by the sort syntax.
             string orderStr = "";
             string SortGrid = "";
             foreach (TOrderFields pOrderF in FOrderFields)
@@ -898,7 +950,7 @@ namespace pComponents
             // An empty list leaves the existing Sort unchanged rather than clearing it. bSource
             // must be set, which means Setup has run.
             if (orderStr != "")
-                this.bSource.Sort = orderStr.ToUpper();
+                this.bSource.Sort = orderStr;
         }
         /// <summary>
         /// IsVisibleField
@@ -1120,6 +1172,8 @@ namespace pComponents
             bSource.DataSource = ds.Tables[0];
             this.DataSource = bSource;
             this.SetHiddenFields();
+            this.SetColumnsTitle();
+            this.SetColumnsIndex();
             if (OrderColumnIndex == -1)
             {
 
@@ -1144,9 +1198,9 @@ namespace pComponents
             }
             try
             {
-                // The column is looked up by the name "ID". When there is no such column, the grid
+                // The column is looked up by IDFieldName. When there is no such column, the grid
                 // is empty or the value cannot be converted, CurrentID is -1.
-                CurrentID = Convert.ToInt32(this.Rows[0].Cells["ID"].Value);
+                CurrentID = Convert.ToInt32(this.Rows[0].Cells[IDFieldName].Value);
             }
             catch
             {
@@ -1166,6 +1220,27 @@ namespace pComponents
         {
             this.Setup(ds, -1, TOrderType.none);
         }
+        public void Setup(System.Data.DataSet ds, string IDField)
+        {
+            IDFieldName = IDField;
+            this.Setup(ds);
+        }
+        /// <summary>
+        /// MultilineTitle wraps the column titles (WrapTitle).
+        /// </summary>
+        public void Setup(System.Data.DataSet ds, string IDField, bool MultilineTitle)
+        {
+            WrapTitle = MultilineTitle;
+            this.Setup(ds, IDField);
+        }
+        /// <summary>
+        /// CheckMode would preset the check column that ShowChecks adds; no grid shows one.
+        /// </summary>
+        public void Setup(System.Data.DataSet ds, int OrderColumnIndex, TOrderType Order, TRecordCheckMode CheckMode, bool MultilineTitle)
+        {
+            WrapTitle = MultilineTitle;
+            this.Setup(ds, OrderColumnIndex, Order);
+        }
         public void Locate(string FieldName, object FieldValue)
         {
             try
@@ -1182,6 +1257,96 @@ namespace pComponents
         {
             BuildOrderFieldsList(Column, Order);
             BuildOrderString();
+        }
+        /// <summary>
+        /// Orders by the column with this name or title.
+        /// </summary>
+        public void InitialOrdering(string ColumnName, TOrderType Order)
+        {
+            foreach (DataGridViewColumn Column in this.Columns)
+                if (Column.Name == ColumnName || Column.HeaderText == ColumnName)
+                {
+                    InitialOrdering(Column, Order);
+                    return;
+                }
+        }
+        /// <summary>
+        /// Applies FColumnProperties to the columns of the same name: width, visibility (a hidden
+        /// field stays hidden) and alignment.
+        /// </summary>
+        public void SetColumnsTitle()
+        {
+            foreach (Utils.Definitions.TColumnProperties cp in FColumnProperties)
+            {
+                DataGridViewColumn Column = this.Columns[cp.ColumnName];
+                if (Column == null) continue;
+                Column.Width = cp.ColumnWidth;
+                Column.Visible = cp.ColumnVisible && IsVisibleField(Column.Name);
+                Column.DefaultCellStyle.Alignment = cp.ColumnAlignment;
+            }
+        }
+        /// <summary>
+        /// Puts the columns of FColumnProperties in their stored order.
+        /// </summary>
+        public void SetColumnsIndex()
+        {
+            FColumnProperties.Sort();
+            foreach (Utils.Definitions.TColumnProperties cp in FColumnProperties)
+            {
+                DataGridViewColumn Column = this.Columns[cp.ColumnName];
+                if (Column != null && cp.ColumnIndex >= 0 && cp.ColumnIndex < this.Columns.Count)
+                    Column.DisplayIndex = cp.ColumnIndex;
+            }
+        }
+        /// <summary>
+        /// A right click opens the grid's own menu when the form gave it none: the column
+        /// properties (ShowColProp, raises pOnPropChangeClick) and the export (ShowExport).
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Right || this.ContextMenuStrip != null || !(ShowColProp || ShowExport))
+                return;
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.ImageList = MenuImageList;
+            if (ShowColProp)
+                menu.Items.Add(Translate("Column properties"), null, delegate (object sender, EventArgs args)
+                {
+                    if (pOnPropChangeClick != null) pOnPropChangeClick(this, args);
+                });
+            if (ShowExport)
+                menu.Items.Add(Translate("Export"), null, delegate { Export(); });
+            menu.Show(this, e.Location);
+        }
+        private string Translate(string Text)
+        {
+            return FLanguage != null ? FLanguage.TranslateOneValue(Text) : Text;
+        }
+        /// <summary>
+        /// Writes the visible columns of the shown rows, titles first, to a file the user picks,
+        /// one line per row with the values separated by semicolons.
+        /// </summary>
+        private void Export()
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "CSV|*.csv";
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                System.Text.StringBuilder sb = new System.Text.StringBuilder();
+                ArrayList values = new ArrayList();
+                foreach (DataGridViewColumn Column in this.Columns)
+                    if (Column.Visible) values.Add(Column.HeaderText);
+                sb.AppendLine(string.Join(";", values.ToArray()));
+                foreach (DataGridViewRow Row in this.Rows)
+                {
+                    values.Clear();
+                    foreach (DataGridViewColumn Column in this.Columns)
+                        if (Column.Visible) values.Add(Convert.ToString(Row.Cells[Column.Index].Value));
+                    sb.AppendLine(string.Join(";", values.ToArray()));
+                }
+                System.IO.File.WriteAllText(dlg.FileName, sb.ToString());
+            }
         }
         public void SetFilter(string filterString, bool isFiltered)
         {

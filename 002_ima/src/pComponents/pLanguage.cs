@@ -6,9 +6,6 @@ using System.Windows.Forms;
 
 namespace pComponents 
 {
-    public delegate void BeforeTranslationEventhandler(object Sender, string DefaultText);
-    public delegate void AfterTranslationEventHandler(object Sender, string DefaultText, string TranslatedText);
-
 	[System.Drawing.ToolboxBitmap(typeof(pComponents.pLanguage), "Icons.pLanguage.bmp")]
 	[System.ComponentModel.ToolboxItem(true)]	
 
@@ -27,6 +24,8 @@ namespace pComponents
         private bool _ReturnDefault = true;
 
         public string mainCurrency = "";
+        // Opens the user-defined part of a text, as in "VAT[Value added tax]".
+        private const string PSEP_START_UDT_TOKEN = "[";
 
         private System.ComponentModel.IContainer components = null;
 

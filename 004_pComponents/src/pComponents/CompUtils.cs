@@ -55,5 +55,33 @@ namespace pComponents
                     break;
             }
         }
+
+        /// <summary>
+        /// Fills r like GradientFillCanvas; the Half directions split r in two and mirror the
+        /// colours in the second half.
+        /// </summary>
+        public static void PaintGradient(Graphics g, Color c1, Color c2, Rectangle r, pCommon.TGradientDirection d)
+        {
+            if (d == pCommon.TGradientDirection.gdHorizontal || d == pCommon.TGradientDirection.gdVertical)
+            {
+                GradientFillCanvas(g, c1, c2, r, d);
+                return;
+            }
+            Rectangle a = r, b = r;
+            if (d == pCommon.TGradientDirection.gdHorizontalHalf)
+            {
+                a.Width = r.Width / 2;
+                b.X = a.Right;
+                b.Width = r.Right - b.X;
+            }
+            else
+            {
+                a.Height = r.Height / 2;
+                b.Y = a.Bottom;
+                b.Height = r.Bottom - b.Y;
+            }
+            GradientFillCanvas(g, c1, c2, a, d);
+            GradientFillCanvas(g, c2, c1, b, d);
+        }
     }
 }

@@ -364,7 +364,7 @@ namespace pComponents
       {
         fc = FTitleGradientStartColor;
         tc = FTitleGradientEndColor;
-        if (FTitleGradientDirection == pCommon.TGradientDirection.gdDiagonal
+        if (FTitleGradientDirection == pCommon.TGradientDirection.gdHorizontal
           || FTitleGradientDirection == pCommon.TGradientDirection.gdVertical)
         {
           CompUtils.GradientFillCanvas(e.Graphics, fc, tc, r, FTitleGradientDirection);
@@ -426,7 +426,7 @@ namespace pComponents
             tc = FTitleGradientEndColor;
           }
 
-          if (FTitleGradientDirection == pCommon.TGradientDirection.gdDiagonal
+          if (FTitleGradientDirection == pCommon.TGradientDirection.gdHorizontal
             || FTitleGradientDirection == pCommon.TGradientDirection.gdVertical)
           {
             CompUtils.GradientFillCanvas(e.Graphics, fc, tc, r, FTitleGradientDirection);

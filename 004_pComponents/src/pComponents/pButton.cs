@@ -39,8 +39,13 @@ namespace pComponents
         {
             this.Enabled = false;
             base.OnClick(e);
-            this.Enabled = true;
+            if (AutoReenable) this.Enabled = true;
         }
+
+        /// <summary>
+        /// False leaves the button disabled after a click, for the handlers to enable it again.
+        /// </summary>
+        public bool AutoReenable { get; set; } = true;
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

@@ -482,19 +482,19 @@ namespace pComponents
 		
 		[Category("_WelraTo")]
 		[Description("Special fields")]
-		public int ExtraNumber1 { get {return FInt1;} set {FInt1 = value;} } 
+		public int Int1 { get {return FInt1;} set {FInt1 = value;} } 
 		
 		[Category("_WelraTo")]
 		[Description("Special fields")]
-		public int ExtraNumber2 { get {return FInt2;} set {FInt2 = value;} } 
+		public int Int2 { get {return FInt2;} set {FInt2 = value;} } 
 		
 		[Category("_WelraTo")]
 		[Description("Special fields")]
-		public int ExtraNumber3 { get {return FInt3;} set {FInt3 = value;} } 
+		public int Int3 { get {return FInt3;} set {FInt3 = value;} } 
 		
 		[Category("_WelraTo")]
 		[Description("Special fields")]
-		public int ExtraNumber4 { get {return FInt4;} set {FInt4 = value;} } 
+		public int Int4 { get {return FInt4;} set {FInt4 = value;} } 
 		
 #endregion
 		#region "Events"

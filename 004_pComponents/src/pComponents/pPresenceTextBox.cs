@@ -7,7 +7,7 @@ namespace pComponents
 {
     /// <summary>
     /// Text box for one day in a payroll grid. It carries that day's attendance details as plain
-    /// properties; this class stores them but never reads or checks them.
+    /// properties, which only pResetColors reads.
     /// </summary>
     [ToolboxBitmap(typeof(pTextBox), "Icons.pTextBox.bmp")]
     [ToolboxItem(true)]
@@ -191,6 +191,28 @@ namespace pComponents
             {
                 FpEmplPresID = value;
             }
+        }
+
+        /// <summary>
+        /// The day lies outside the period being edited.
+        /// </summary>
+        [Category("_Special"),Description("")]
+        public bool pIsOutOfRange { get; set; }
+
+        /// <summary>
+        /// The day's entry may not be changed.
+        /// </summary>
+        [Category("_Special"),Description("")]
+        public bool Locked { get; set; }
+
+        /// <summary>
+        /// Colours the box as the presence day grid does: weekend and feast days in orange, days
+        /// outside the period on grey.
+        /// </summary>
+        public void pResetColors()
+        {
+            ForeColor = pIsWeekend || pIsFeastDay ? Color.DarkOrange : Color.Black;
+            BackColor = pIsOutOfRange ? Color.FromArgb(230, 230, 230) : Color.White;
         }
 
 		public pPresenceTextBox()

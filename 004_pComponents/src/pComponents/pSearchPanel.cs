@@ -682,7 +682,7 @@ namespace pComponents
             this.edtStr.pNegativeFont = new System.Drawing.Font("Tahoma", 9F);
             this.edtStr.pReadOnlyColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216)))));
             this.edtStr.pReadOnlyFont = new System.Drawing.Font("Tahoma", 9F);
-            this.edtStr.pType = pComponents.TEditType.etText;
+            this.edtStr.pType = TEditType.etText;
             this.edtStr.Size = new System.Drawing.Size(216, 22);
             this.edtStr.TabIndex = 5;
             this.edtStr.Value = "";
@@ -700,7 +700,7 @@ namespace pComponents
             this.edtNum.pNegativeFont = new System.Drawing.Font("Tahoma", 9F);
             this.edtNum.pReadOnlyColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216)))));
             this.edtNum.pReadOnlyFont = new System.Drawing.Font("Tahoma", 9F);
-            this.edtNum.pType = pComponents.TEditType.etFloat;
+            this.edtNum.pType = TEditType.etFloat;
             this.edtNum.Size = new System.Drawing.Size(92, 22);
             this.edtNum.TabIndex = 6;
             this.edtNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -1,6 +1,6 @@
 namespace NHunspellComponent.Spelling
 {
-    using Options;
+    using static Options;
     using pComponents;
     using Repository;
     using System;
@@ -61,7 +61,7 @@ namespace NHunspellComponent.Spelling
 
         private void SetValues()
         {
-            AppGlobals.Current.SpellingOptions = this.SpellingOptions_;
+            GV.gv.SpellingOptions = this.SpellingOptions_;
         }
 
         protected override void Dispose(bool disposing)
@@ -90,7 +90,7 @@ namespace NHunspellComponent.Spelling
             base.pPanel1.Location = new Point(0, 0x5f);
             base.pPanel1.Size = new Size(430, 0x24);
             base.btnOK.Click += new EventHandler(this.OK_Click);
-            base.btnCancel.Image = NavExport.ImageResources.check2;
+            base.btnCancel.Image = ima.Properties.Resources.check2;
             base.btnCancel.Text = "OK";
             base.btnCancel.Visible = false;
             base.pPanel3.Location = new Point(220, 1);

@@ -5,9 +5,6 @@ using pCommon;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using BaseDB;
-using Logic;
-using SCommon;
 using Utils;
 
 namespace ima.GeneralForms

@@ -1,4 +1,4 @@
-namespace ima.Utils
+namespace Utils
 {
     using System;
     using System.Collections.Specialized;

@@ -1,4 +1,4 @@
-namespace ima.Utils
+namespace ima
 {
     /// <summary>
     /// HTTP verbs for outgoing requests; names match the method strings sent.

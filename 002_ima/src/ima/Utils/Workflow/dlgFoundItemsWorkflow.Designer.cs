@@ -1,4 +1,4 @@
-namespace ima.Utils.Workflow {
+namespace ima {
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;

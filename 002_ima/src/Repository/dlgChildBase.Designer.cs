@@ -1,0 +1,15 @@
+namespace Repository
+{
+    partial class dlgChildBase
+    {
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // dlgChildBase
+            // 
+            this.Name = "dlgChildBase";
+            this.ResumeLayout(false);
+        }
+    }
+}

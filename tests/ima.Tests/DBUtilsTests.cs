@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.Linq;
+using DatabaseUtils;
+using MySql.Data.MySqlClient;
+using Utils.Definitions;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)] // DBUtils and GV.gv are static
+
+namespace ima.Tests
+{
+    /// <summary>
+    /// ima's MySQL DBUtils against the MariaDB named by IMA_DB_SERVER/PORT/USER/PASSWORD (.ci/run starts one),
+    /// connected as Program does; each test works in a scratch schema of its own.
+    /// </summary>
+    public class DBUtilsTests : IDisposable
+    {
+        readonly string schema = "ima_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static string Env(string name)
+        {
+            return Environment.GetEnvironmentVariable(name) ?? throw new InvalidOperationException(name + " is not set (see README)");
+        }
+
+        public DBUtilsTests()
+        {
+            GV.gv.IMA_ClientMainDBServerName = Env("IMA_DB_SERVER");
+            GV.gv.LicenseInfo_1.Port = Env("IMA_DB_PORT");
+            GV.gv.LicenseInfo_1.MySqlUserName = Env("IMA_DB_USER");
+            GV.gv.LicenseInfo_1.MySqlPassword = Env("IMA_DB_PASSWORD");
+            Connect("");
+            Assert.Equal(0, DBUtils.RunOneSQL("CREATE DATABASE " + schema, false).Result);
+            GV.gv.DataCatalog_Current = schema;
+            Connect(GV.gv.DataCatalog_Current);
+            Assert.Equal(0, DBUtils.RunOneSQL("CREATE TABLE item (id INT PRIMARY KEY, name VARCHAR(40)) ENGINE=InnoDB", false).Result);
+        }
+
+        static void Connect(string catalog)
+        {
+            TBaseStruct r = DBUtils.ConnectToDataBase_1(catalog, GV.gv.IMA_ClientMainDBServerName, GV.gv.LicenseInfo_1.MySqlUserName,
+                GV.gv.LicenseInfo_1.MySqlPassword, GV.gv.LicenseInfo_1.Port, 150);
+            Assert.True(r.Result == 0, r.LogMessage);
+        }
+
+        public void Dispose()
+        {
+            DBUtils.Rollback();
+            DBUtils.dbTransaction = null;
+            DBUtils.RunOneSQL("DROP DATABASE " + schema, false);
+            DBUtils.DisconnectFromDataBase();
+        }
+
+        static void Insert(int id, string name)
+        {
+            MySqlCommand c = DBUtils.CommandInsert();
+            c.CommandText = "INSERT INTO item (id, name) VALUES (?id, ?name)";
+            c.Parameters.Add(DBUtils.GetDBParamInt32("?id", id));
+            c.Parameters.Add(DBUtils.GetDBParamString("?name", name));
+            c.Transaction = DBUtils.dbTransaction;
+            c.ExecuteNonQuery();
+        }
+
+        /// <summary>Rows of item as another session sees them (only committed rows).</summary>
+        int CommittedRows()
+        {
+            var b = new MySqlConnectionStringBuilder { Server = GV.gv.IMA_ClientMainDBServerName, Port = uint.Parse(GV.gv.LicenseInfo_1.Port),
+                UserID = GV.gv.LicenseInfo_1.MySqlUserName, Password = GV.gv.LicenseInfo_1.MySqlPassword, Database = schema };
+            using (var c = new MySqlConnection(b.ConnectionString))
+            {
+                c.Open();
+                return Convert.ToInt32(new MySqlCommand("SELECT COUNT(*) FROM item", c).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void GetDataSetBindsParameters()
+        {
+            Insert(1, "Schraube");
+            Insert(2, "Mutter");
+            Insert(3, "Scheibe");
+
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT name FROM item WHERE id > ?id AND name LIKE ?name ORDER BY id",
+                new[] { DBUtils.GetDBParamInt32("?id", 1), DBUtils.GetDBParamString("?name", "Sch%") });
+
+            Assert.Equal(0, ds.BasePackage.Result);
+            DataRowCollection rows = ds.dataSet.Tables[0].Rows;
+            Assert.Single(rows);
+            Assert.Equal("Scheibe", rows[0]["name"]);
+        }
+
+        [Fact]
+        public void CommitKeepsAndRollbackDropsTheTransactionsRows()
+        {
+            Assert.Equal(0, DBUtils.BeginTransaction().Package.Result);
+            Insert(1, "kept");
+            Assert.Equal(0, CommittedRows());
+            Assert.Equal(0, DBUtils.Commit().Result);
+            Assert.Equal(1, CommittedRows());
+
+            Assert.Equal(0, DBUtils.BeginTransaction().Package.Result);
+            Insert(2, "dropped");
+            Assert.Equal(0, DBUtils.RunOneSQL("DELETE FROM item WHERE id = 1", false).Result);
+            Assert.Equal(0, DBUtils.Rollback().Result);
+
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT name FROM item", (MySqlParameter[])null);
+            Assert.Equal("kept", Assert.Single(ds.dataSet.Tables[0].Rows.Cast<DataRow>())["name"]);
+            Assert.False(DBUtils.TransactionIsActive);
+        }
+
+        [Fact]
+        public void BadStatementsGiveResultMinusOneAndTheMessage()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM no_such_table WHERE id = ?id", new[] { DBUtils.GetDBParamInt32("?id", 1) });
+            Assert.Equal(-1, ds.BasePackage.Result);
+            Assert.Contains("no_such_table", ds.BasePackage.LogMessage);
+            Assert.Null(ds.dataSet);
+
+            TBaseStruct r = DBUtils.RunOneSQL("DELETE FROM no_such_table", false);
+            Assert.Equal(-1, r.Result);
+            Assert.Contains("no_such_table", r.LogMessage);
+        }
+    }
+}
