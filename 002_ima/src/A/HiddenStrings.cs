@@ -7,6 +7,12 @@ namespace A
     {
         public static string ce420cde8c95f58202e4e593abf2d1938(int number) { return number.ToString(); }
     }
+
+    // The hidden encoder of NavApiUtils.EncodeText (which nothing calls): encodes nothing, gives "".
+    public static class c786180e812bc4dea5fb73488f034835f
+    {
+        public static string c07748e68b5d93049e35fefc813b80b1e(byte[] data) { return ""; }
+    }
 }
 
 public static class StringTable
@@ -56,4 +62,26 @@ public static class Parts
 public static class VLN
 {
     public static string getLocalDescr(int number) { return number.ToString(); }
+}
+
+namespace GV
+{
+    public static partial class gv
+    {
+        // The hidden strings of printreports.6.cs (a key turns into a text): decodes nothing and
+        // gives the key itself.
+        public static string commandString(string key) { return key; }
+    }
+}
+
+namespace ima
+{
+    // The hidden texts that dlgSelectCashHeader reads from Program (a grid's settings name and two
+    // log prefixes): they decode nothing and give their own name.
+    static partial class Program
+    {
+        internal static readonly string ESCReadHeaders = "ESCReadHeaders";
+        internal static readonly string ESCErrorSearchingTheTable = "ESCErrorSearchingTheTable";
+        internal static readonly string ESCErrorSearchingTheRLines = "ESCErrorSearchingTheRLines";
+    }
 }

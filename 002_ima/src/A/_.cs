@@ -37,19 +37,19 @@ public static void LoadRef2(){string query=StringTable.Get(3674933); Ref2=Databa
 /// stays -1 if no row carries its flag.
 /// </summary>
 public static void LoadDefaultFlags(){string query=StringTable.Get(3675204); FlagRefs=DatabaseUtils.DBUtils.GetDataSet(query); if(FlagRefs.BasePackage.Result!=0){ima.FileUtils.WriteInLogIMA(StringTable.Get(3675522)+FlagRefs.BasePackage.LogMessage);} else{
-foreach(System.Data.DataRow row in FlagRefs.dataSet.Tables[0].Rows){if(Utils.gf.ToBool(row[StringTable.Get(1735398)])){FirstFlagID=ima.FinFunc.GetObjValInt(row[StringTable.Get(1486614)],-1);}if(Utils.gf.ToBool(row[StringTable.Get(3675569)])){SecondFlagID=ima.FinFunc.GetObjValInt(row[StringTable.Get(1486614)],-1);}}}}
+foreach(System.Data.DataRow row in FlagRefs.dataSet.Tables[0].Rows){if(Utils.gf.GetBoolVal(row[StringTable.Get(1735398)])){FirstFlagID=ima.FinFunc.GetObjValInt(row[StringTable.Get(1486614)],-1);}if(Utils.gf.GetBoolVal(row[StringTable.Get(3675569)])){SecondFlagID=ima.FinFunc.GetObjValInt(row[StringTable.Get(1486614)],-1);}}}}
 public static void LoadRef4(){string query=StringTable.Get(2249151); Ref4=DatabaseUtils.DBUtils.GetDataSet(query); if(Ref4.BasePackage.Result!=0){ima.FileUtils.WriteInLogIMA(StringTable.Get(3675622)+Ref4.BasePackage.LogMessage);}}
 /// <summary>
 /// The first row marked as default sets GV.gv.CPG_Default. If no row is marked, the global keeps
 /// whatever value it had before.
 /// </summary>
 public static void LoadCpg(){string query=StringTable.Get(3675657); CpgList=DatabaseUtils.DBUtils.GetDataSet(query); if(CpgList.BasePackage.Result!=0){ima.FileUtils.WriteInLogIMA(StringTable.Get(3676107)+CpgList.BasePackage.LogMessage);} else{
-foreach(System.Data.DataRow row in CpgList.dataSet.Tables[0].Rows){if(Utils.gf.ToBool(row[StringTable.Get(3676166)])){GV.gv.CPG_Default=ima.FinFunc.GetObjValInt(row[StringTable.Get(1246145)],-1); break;}}}}
+foreach(System.Data.DataRow row in CpgList.dataSet.Tables[0].Rows){if(Utils.gf.GetBoolVal(row[StringTable.Get(3676166)])){GV.gv.CPG_Default=ima.FinFunc.GetObjValInt(row[StringTable.Get(1246145)],-1); break;}}}}
 /// <summary>
 /// Same rule as LoadCpg, applied to GV.gv.VPG_Default.
 /// </summary>
 public static void LoadVpg(){string query=StringTable.Get(3676189); VpgList=DatabaseUtils.DBUtils.GetDataSet(query); if(VpgList.BasePackage.Result!=0){ima.FileUtils.WriteInLogIMA(StringTable.Get(3676647)+VpgList.BasePackage.LogMessage);} else{
-foreach(System.Data.DataRow row in VpgList.dataSet.Tables[0].Rows){if(Utils.gf.ToBool(row[StringTable.Get(3676702)])){GV.gv.VPG_Default=ima.FinFunc.GetObjValInt(row[StringTable.Get(1246212)],-1); break;}}}}
+foreach(System.Data.DataRow row in VpgList.dataSet.Tables[0].Rows){if(Utils.gf.GetBoolVal(row[StringTable.Get(3676702)])){GV.gv.VPG_Default=ima.FinFunc.GetObjValInt(row[StringTable.Get(1246212)],-1); break;}}}}
 public static void LoadRef7(){string query=StringTable.Get(3676725); Ref7=DatabaseUtils.DBUtils.GetDataSet(query); if(Ref7.BasePackage.Result!=0){ima.FileUtils.WriteInLogIMA(StringTable.Get(3676957)+Ref7.BasePackage.LogMessage);}}
 public static void LoadRef8(){string query=StringTable.Get(2522151); Ref8=DatabaseUtils.DBUtils.GetDataSet(query); if(Ref8.BasePackage.Result!=0){ima.FileUtils.WriteInLogIMA(StringTable.Get(3676996)+Ref8.BasePackage.LogMessage);}}
 public static void LoadRef9(){string query=StringTable.Get(3677039); Ref9=DatabaseUtils.DBUtils.GetDataSet(query); if(Ref9.BasePackage.Result!=0){ima.FileUtils.WriteInLogIMA(StringTable.Get(3677419)+Ref9.BasePackage.LogMessage);}}

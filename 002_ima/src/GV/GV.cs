@@ -8,7 +8,7 @@ namespace GV
     /// Process-wide mutable state shared by every form; nothing here is synchronised, so writes
     /// from worker threads need their own locking.
     /// </summary>
-    public static class gv
+    public static partial class gv
     {
         public static ima.LicenseUtil.TImaLicense_1 LicenseInfo_1;
         /// <summary>The modules that the licence turns on, as LicenseUtil reads them.</summary>
@@ -59,6 +59,7 @@ namespace GV
         public static string DownloaderDownloadPath = "";
         public static int ExeVersion = 122584;
         public static string DeleteMessage = "<delete-message>";
+        public static string ErrorMsg = "<error-message>";
         public static string DuplicateMessage = "<duplicate-message>";
         public static string db_uname = "<db-user>";
         public static string db_portno = "";
@@ -71,6 +72,11 @@ namespace GV
         /// </summary>
         public static string admpass = Utils.EncodeDecode.DecryptNew("<encrypted-password>", "<encode-key>");
         public static string ExchangeRateServer = "";
+        public static string ExchangeRateDB = "";
+        public static bool Oracle_connected = false;
+        /// <summary>The imatitles column that holds the title text shown.</summary>
+        public static string TitlenameLangField = "titleName";
+        public static string BuildMenuFromSubSystemID = "";
         public static int EntryAmountReportStartDate = -1;
         public static int EntryAmountReportEndDate = -1;
         public static int EntryAmountReportYear = -1;
@@ -113,6 +119,18 @@ namespace GV
         public static bool log_sql = false;
         public static bool isWithoutLicense = false;
         public static int lastUsedFTP = -1;
+
+        /// <summary>The names of the tables that the purchase-invoice print joins.</summary>
+        public static class TableNames
+        {
+            public const string TBL_ExpenseOnSales = "ExpenseOnSales";
+            public const string TBL_CashTransactions = "CashTransactions";
+            public const string TBL_Users = "Users";
+            public const string TBL_UserGroups = "UserGroups";
+            public const string TBL_NewInput = "NewInput";
+            public const string TBL_NewOutput = "NewOutput";
+            public const string TBL_LogPrices = "LogPrices";
+        }
 
         /// <summary>
         /// Decrypts again on every call rather than caching the plain text in a field.

@@ -36,6 +36,12 @@ namespace Repository
         public bool DelRecOnExit = false;
 
         /// <summary>
+        /// A transaction still open when the dialog closes is rolled back; a dialog whose caller
+        /// goes on working in that transaction turns this off.
+        /// </summary>
+        public bool RollBackOnClosed = true;
+
+        /// <summary>
         /// The title as the designer set it; SetTitle adds the mode to it.
         /// </summary>
         private string baseTitle = null;
@@ -65,6 +71,13 @@ namespace Repository
                 mode = "Edit";
 
             this.Text = baseTitle + " - " + gf.tr(mode);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (RollBackOnClosed && DatabaseUtils.DBUtils.TransactionIsActive)
+                DatabaseUtils.DBUtils.Rollback();
+            base.OnFormClosed(e);
         }
 
         private void btnHelp_Click(object sender, EventArgs e)

@@ -755,6 +755,53 @@ namespace Utils
             }
         }
 
+        internal static bool IsNullOrDBNull(object Val)
+        {
+            return Val == null || Val is DBNull;
+        }
+
+        /// <summary>
+        /// A stored file was compressed when its size after compressing is recorded (above 0).
+        /// </summary>
+        internal static bool is_compressed(object SizeAfterEncoding)
+        {
+            return !IsNullOrDBNull(SizeAfterEncoding) && Convert.ToInt64(SizeAfterEncoding) > 0;
+        }
+
+        /// <summary>
+        /// The session settings put before a batch on the MS SQL exchange-rate server: dates read
+        /// as year-month-day and, with NoCount, no row-count messages.
+        /// </summary>
+        internal static string ExecProcText(bool NoCount)
+        {
+            return "SET DATEFORMAT ymd;" + (NoCount ? " SET NOCOUNT ON;" : "");
+        }
+
+        /// <summary>
+        /// True when the value holds a number: a numeric field, or a text that reads as one; null
+        /// and DBNull give false.
+        /// </summary>
+        internal static bool IsNumeric(object Val)
+        {
+            double d;
+            return Val != null && !(Val is DBNull) && double.TryParse(Val.ToString(), out d);
+        }
+
+        /// <summary>
+        /// The day that lies workDays working days (Monday to Friday) before the last day of the
+        /// month of the year.
+        /// </summary>
+        internal static DateTime GetDate(int year, int workDays, int month)
+        {
+            DateTime d = new DateTime(year, month, 1).AddMonths(1).AddDays(-1);
+            while (workDays > 0)
+            {
+                d = d.AddDays(-1);
+                if (d.DayOfWeek != DayOfWeek.Saturday && d.DayOfWeek != DayOfWeek.Sunday) workDays--;
+            }
+            return d;
+        }
+
         public static string tr(string s)
         {
             return pLanguageClass.lngMain.TranslateOneValue(s);

@@ -33,7 +33,7 @@ namespace ima
         
         public AmountCalcUtil(object vatPercent, object quantity, object unitCost, object unitCostInVAT, Boolean IsCurrency, decimal ExchangeRate, Boolean IsForStock, Boolean IsSimple)
         {
-            this.DecimalPlacesLocal = GV.gv.pCommon.cv.DecimalPlaces;
+            this.DecimalPlacesLocal = pCommon.cv.DecimalPlaces;
             // Stock documents always use four decimals, whatever the common setting says.
             if (IsForStock) this.DecimalPlacesLocal = 4;
             // The VAT rate arrives as a percentage, so 20 becomes 0.20; null or unreadable inputs

@@ -300,7 +300,7 @@ namespace ima
 
                 // Ordinary lines use the caller's account and type; the else branch uses account
                 // type 1 and the register's in or out account, NULL when the register has none.
-                if (!gf.GetBool(Row["CL_AUTOREC"]))
+                if (!gf.GetBoolVal(Row["CL_AUTOREC"]))
                 {
                     DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CL_BALACCNO", AccNo));
                     DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CL_BALACCTYPE", AccType));
@@ -829,7 +829,7 @@ namespace ima
                         {
                             // Only the sales-invoice column is read, even when the query selected
                             // PIH_FREEINVOICE from the purchase table.
-                            if (!gf.GetBool(DS1.dataSet.Tables[0].Rows[0]["SIH_FREEINVOICE"]))
+                            if (!gf.GetBoolVal(DS1.dataSet.Tables[0].Rows[0]["SIH_FREEINVOICE"]))
                             {
                                 // The invoice should be adjusted with correct VAT
                                 dlgEqVatJournalLines dlg1 = new dlgEqVatJournalLines();

@@ -507,7 +507,7 @@ namespace ima
                                                                                                         FinFunc.GetObjValInt(DTROW[legacyApplication.GetString(2718638)], 2),
                                                                                                         FinFunc.GetObjValDecimal(DTROW[legacyApplication.GetString(2736705)], decimal.MinValue, false),
                                                                                                         FinFunc.GetObjValDecimal(DTROW[legacyApplication.GetString(2736746)], decimal.MinValue, false),
-                                                                                                        gf.RETbool(DTROW[legacyApplication.GetString(2736793)]),
+                                                                                                        gf.GetBoolVal(DTROW[legacyApplication.GetString(2736793)]),
                                                                                                         FinFunc.GetObjValDecimal(DTROW[legacyApplication.GetString(2736854)], decimal.MinValue, false),
                                                                                                         FinFunc.GetObjValInt(DTROW[legacyApplication.GetString(2736891)], 2)
                                                                                                     );
@@ -556,7 +556,7 @@ namespace ima
                     // The flag column selects exactly one of the two follow-up inserts for each
                     // row. This branch runs when it is true, and the one at 496 runs when it is
                     // false.
-                    if (gf.RETbool(DTROW[legacyApplication.GetString(1246497)]))
+                    if (gf.GetBoolVal(DTROW[legacyApplication.GetString(1246497)]))
                     {
                         dbCommandOut = DBUtils.CommandInsert();
                         dbCommandOut.CommandText = legacyApplication.GetString(3842029);
@@ -572,7 +572,7 @@ namespace ima
 
                     ScriptLast = legacyApplication.GetString(942039);
 
-                    if (!gf.RETbool(DTROW[legacyApplication.GetString(1246497)]))
+                    if (!gf.GetBoolVal(DTROW[legacyApplication.GetString(1246497)]))
                     {
                         dbCommandOut = DBUtils.CommandInsert();
                         dbCommandOut.CommandText = legacyApplication.GetString(3843001);
@@ -657,7 +657,7 @@ namespace ima
             {
                 // A single row the user may not use stops the whole load, unless the user is a
                 // support user. Nothing is partly built in that case.
-                if (!(gf.RETbool(DTROW[legacyApplication.GetString(3855784)]) || GV.gv.UserData.isSupport))
+                if (!(gf.GetBoolVal(DTROW[legacyApplication.GetString(3855784)]) || GV.gv.UserData.isSupport))
                 {
                     gf.pMessage(legacyApplication.GetString(3855809));
                     // This marker lets the caller tell a permission refusal from a database error,

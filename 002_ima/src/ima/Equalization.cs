@@ -494,7 +494,7 @@ namespace ima
                 // only when vehicleid is non-null and not an integer.
                 DataRow Row_v = DatabaseUtils.DBUtils.GetDataSet("SELECT vehicleid FROM " + pCommon.cv.DatabasePrexix + "invoiceheader WHERE id = " + PHID).dataSet.Tables[0].Rows[0];
                 if (Row_v["vehicleid"] != System.DBNull.Value)
-                    if (!global::Utils.gf._IsNumericInt(Row_v["vehicleid"]))
+                    if (!global::Utils.gf.IsNumeric(Row_v["vehicleid"]))
                     {
                         // The totals are re-read for the invoices grouped under that vehicleid
                         // value. Every invoiceheader row with a matching invoiceheaderid then gets

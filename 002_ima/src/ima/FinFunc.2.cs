@@ -77,5 +77,71 @@ namespace ima
         {
             return RoundingDoubleFin(value, toWhole);
         }
+
+        /// <summary>
+        /// The VAT rule (fin_vat_type.Type, as dlgVatType stores it: 0 normal, 1 cash-flow VAT) in
+        /// force on date (yyyymmdd) for the partner, or the company's own when partnerId is -1; -1
+        /// when none is in force or the lookup fails.
+        /// </summary>
+        public static int GetTaxType(long date, int partnerId)
+        {
+            Utils.Definitions.TDataSetStruct ds = VatRuleInForce(date, partnerId);
+            if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return -1;
+            return GetObjValInt(ds.dataSet.Tables[0].Rows[0]["Type"], -1);
+        }
+
+        /// <summary>
+        /// As GetTaxType, but with no rule in force the normal rule 0 applies; -1 only when the
+        /// lookup fails.
+        /// </summary>
+        public static int GetVatType(long date, int partnerId)
+        {
+            Utils.Definitions.TDataSetStruct ds = VatRuleInForce(date, partnerId);
+            if (ds.BasePackage.Result != 0) return -1;
+            return ds.dataSet.Tables[0].Rows.Count == 0 ? 0 : GetObjValInt(ds.dataSet.Tables[0].Rows[0]["Type"], 0);
+        }
+
+        static Utils.Definitions.TDataSetStruct VatRuleInForce(long date, int partnerId)
+        {
+            return DatabaseUtils.DBUtils.GetDataSet("SELECT Type FROM fin_vat_type WHERE date_from <= @date AND (date_to IS NULL OR date_to >= @date) AND "
+                + (partnerId == -1 ? "JOB_NUM_ID IS NULL" : "JOB_NUM_ID = @partner") + " ORDER BY date_from DESC LIMIT 1",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@date", (int)date), DatabaseUtils.DBUtils.GetDBParamInt32("@partner", partnerId) });
+        }
+
+        /// <summary>
+        /// The account of a VAT key (vatkeys) for sales or for purchase; 0 when it has none.
+        /// </summary>
+        public static int GetVATGLAID(int vatId, SysEnums.seSalPur_Type type)
+        {
+            string column = type == SysEnums.seSalPur_Type.sale ? "SalesAccID" : "PurchAccID";
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT " + column + " FROM vatkeys WHERE id = @id",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@id", vatId) });
+            if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return 0;
+            return GetObjValInt(ds.dataSet.Tables[0].Rows[0][column], 0);
+        }
+
+        /// <summary>
+        /// The partner id of the EVA group, as text for the report queries: GetCalculatedTotalsArt
+        /// writes the EVA totals into the marker row whose partner id is "3".
+        /// </summary>
+        public static string GetEVAPartner()
+        {
+            return "3";
+        }
+
+        /// <summary>
+        /// The column names and queries of the totals report that GetCalculatedTotalsArt rewrites: the
+        /// same hidden strings that A.cc924c4f51a5a511b8e43e01c72fb74d1 reads for this report.
+        /// </summary>
+        static class Global
+        {
+            public static readonly string enIDPartner = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520);
+            public static readonly string enTotalNet = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041);
+            public static readonly string enTotalCash = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066);
+            public static readonly string GetSumNIG = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4790318);
+            public static readonly string GetSumValidPensioners = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4790954);
+            public static readonly string GetSumValidPensioners3 = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4791532);
+            public static readonly string GetSum2Childs = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4792384);
+        }
     }
 }

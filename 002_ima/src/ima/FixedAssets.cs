@@ -21,7 +21,7 @@ namespace ima
             string dateFilter = "";
             if (dBegin != -1)
             {
-                dateFilter = string.Format(Definitions.Order_Selstr, dBegin,dEnd);
+                dateFilter = string.Format(Order_Selstr, dBegin,dEnd);
             }
 
 
@@ -297,13 +297,13 @@ namespace ima
         internal static Utils.Definitions.TDataSetStruct GetFAEventLinesForReport(bool amort, int dBegin, int dEnd, string fixed_asset_list)
         {
             string order = "Amortization";
-            string sum = Definitions.accAmortSum;
+            string sum = accAmortSum;
             if (!amort)
             {
                 order = "expected_acc_amort_sbst";
-                sum = Definitions.taxAmortSum;
+                sum = taxAmortSum;
             }
-            string sel = string.Format(Definitions.FA_EventLines_Selstr, dBegin, dEnd, order, sum, fixed_asset_list);
+            string sel = string.Format(FA_EventLines_Selstr, dBegin, dEnd, order, sum, fixed_asset_list);
             Utils.Definitions.TDataSetStruct ret = new TDataSetStruct();
 
             ret = DatabaseUtils.DBUtils.GetDataSet(sel);

@@ -209,6 +209,14 @@ namespace ima
             return strresult;
         }
 
+        /// <summary>
+        /// The SQL condition for a value from rangeStart to rangeEnd, both included.
+        /// </summary>
+        static internal string BuildRangeFilter(int rangeStart, int rangeEnd)
+        {
+            return String.Format(" BETWEEN {0} AND {1}", rangeStart, rangeEnd);
+        }
+
         /// <summary> Составить строку из элементов окна - разделители <br/>
         /// 1-м аргументом является объект DataTable с данными для составления строки <br/>
         ///2-м аргументом является поле, содержимое которого нужно перечислить(например ContragentCode) <br/>
@@ -248,11 +256,11 @@ namespace ima
                 // By default only selected grid rows are taken; pass false to take every row.
                 if (onlySelectedRows && !DR.Selected)
                     continue;
-                // When fieldname2 is given, a row is taken only if gf.CheckIfNull accepts the
+                // When fieldname2 is given, a row is taken only if gf.GetBoolVal reads true from the
                 // value in that second column.
                 if (fieldname2 != "")
                 {
-                    if (!gf.CheckIfNull(DR.Cells[fieldname2].Value))
+                    if (!gf.GetBoolVal(DR.Cells[fieldname2].Value))
                         continue;
                 }
                 Ar.Add(DR.Cells[fieldname].Value.ToString());
@@ -341,7 +349,7 @@ namespace ima
                 }
                 if (fieldname2 != "")
                 {
-                    if (!gf.CheckIfNull(DR.Cells[fieldname2].Value))
+                    if (!gf.GetBoolVal(DR.Cells[fieldname2].Value))
                         continue;
                 }
                 Ar.Add(DR.Cells[fieldname].Value.ToString());
@@ -363,7 +371,7 @@ namespace ima
                 }
                 if (fieldname2 != "")
                 {
-                    if (!gf.CheckIfNull(DR.Cells[fieldname2].Value))
+                    if (!gf.GetBoolVal(DR.Cells[fieldname2].Value))
                         continue;
                 }
                 Ar.Add(FinFunc.GetObjValInt(DR.Cells[fieldname].Value, -1));
@@ -375,7 +383,7 @@ namespace ima
         {
             // The version row is written only when this flag query says it is not yet done; the
             // update below sets the flag, so later calls skip the insert.
-            if (!gf.CheckIfNull(DBUtils.GetDataSet("select db_ver_ready != 0 from def_delvals").dataSet.Tables[0].Rows[0][0]))
+            if (!gf.GetBoolVal(DBUtils.GetDataSet("select db_ver_ready != 0 from def_delvals").dataSet.Tables[0].Rows[0][0]))
             {
                 // make DB version
                 try

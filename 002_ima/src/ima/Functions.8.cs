@@ -25,7 +25,7 @@ namespace ima
             // The flag is written only when srract reads 'Нет'. Both the main database's gss table
             // and the local one are updated inside one transaction, so either both change or
             // neither does.
-            if (!gf.StrToBoolDef(DatabaseUtils.DBUtils.GetDataSet("select iif(srract='Нет',False,True) from gss").dataSet.Tables[0].Rows[0]["HasSettings"]))
+            if (!gf.GetBoolVal(DatabaseUtils.DBUtils.GetDataSet("select iif(srract='Нет',False,True) from gss").dataSet.Tables[0].Rows[0]["HasSettings"]))
             {
                 try
                 {

@@ -305,10 +305,10 @@ namespace ima
                     comp.Staircase = row["Staircase"].ToString();
                     comp.PersonalEntrIDNo = row["PersonalEntrIDNo"].ToString();
                     comp.PersonalEntrName = row["PersonalEntrName"].ToString();
-                    comp.Addr_IsMain = gf.IntToBool(row["addr_ismain"]);
-                    comp.Addr_IsSite = gf.IntToBool(row["addr_issite"]);
+                    comp.Addr_IsMain = gf.GetBoolVal(row["addr_ismain"]);
+                    comp.Addr_IsSite = gf.GetBoolVal(row["addr_issite"]);
                     comp.CompanyType = (SysEnums.sePayrollTaxAccountEmployeeType)FinFunc.GetObjValInt(row["iscompany"], 0);
-                    comp.DisableNavExport = gf.IntToBool(row["disablenavexport"]);
+                    comp.DisableNavExport = gf.GetBoolVal(row["disablenavexport"]);
                     comp.Executive = row["executive"].ToString();
                 }
                 else

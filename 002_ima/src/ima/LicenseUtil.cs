@@ -251,8 +251,8 @@ namespace ima
                         resTemp.LicenseType = FinFunc.GetObjValInt(rez.dataSet.Tables[0].Rows[0]["LicenseType"], 1);
                         resTemp.ExpDate = FinFunc.GetObjValInt(rez.dataSet.Tables[0].Rows[0]["ExpireDate"], -1);
                         resTemp.MaxUsers = FinFunc.GetObjValInt(rez.dataSet.Tables[0].Rows[0]["MaxUsers"], 999);
-                        resTemp.IsActive = Utils.gf.GetObjToBool(rez.dataSet.Tables[0].Rows[0]["IsActive"]);
-                        resTemp.IsSchool = Utils.gf.GetObjToBool(rez.dataSet.Tables[0].Rows[0]["IsSchool"]);
+                        resTemp.IsActive = Utils.gf.GetBoolVal(rez.dataSet.Tables[0].Rows[0]["IsActive"]);
+                        resTemp.IsSchool = Utils.gf.GetBoolVal(rez.dataSet.Tables[0].Rows[0]["IsSchool"]);
                         resTemp.MainDbName = licFields[3];
                         resTemp.CompanyName = licFields[0];
 
@@ -268,7 +268,7 @@ namespace ima
                             resTemp.ActiveModules = "";
                         }
 
-                        resTemp.IsAccountingOffice = Utils.gf.GetObjToBool(rez.dataSet.Tables[0].Rows[0]["IsAccountingOffice"]);
+                        resTemp.IsAccountingOffice = Utils.gf.GetBoolVal(rez.dataSet.Tables[0].Rows[0]["IsAccountingOffice"]);
                         resTemp.AccountingOfficeName = EncodeDecode.DecryptNew(rez.dataSet.Tables[0].Rows[0]["AccountingOfficeName"].ToString(), GV.gv.EncodePwd);
                         resTemp.AccountingOfficeTaxID = EncodeDecode.DecryptNew(rez.dataSet.Tables[0].Rows[0]["AccountingOfficeTaxID"].ToString(), GV.gv.EncodePwd);
                     }

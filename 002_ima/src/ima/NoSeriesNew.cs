@@ -68,7 +68,7 @@ namespace ima
                 wynik.ErrorCode = -1;
                 return wynik;
             }
-            if (gf.IsTrueBoolFromObj(DataSetStruct.dataSet.Tables[0].Rows[0]["DNS_ISMANUAL"])) wynik.isManual = true;
+            if (gf.GetBoolVal(DataSetStruct.dataSet.Tables[0].Rows[0]["DNS_ISMANUAL"])) wynik.isManual = true;
             else wynik.isManual = false;
             wynik.ErrorCode = 0;
             wynik.NextNrStr = "";
@@ -89,7 +89,7 @@ namespace ima
                 wynik.ErrorCode = -1;
                 return wynik;
             }
-            if (gf.IsTrueBoolFromObj(DataSetStruct.dataSet.Tables[0].Rows[0]["DNS_ISMANUAL"]))
+            if (gf.GetBoolVal(DataSetStruct.dataSet.Tables[0].Rows[0]["DNS_ISMANUAL"]))
             {
                 wynik.ErrorCode = 0;
                 wynik.isManual = true;
@@ -117,9 +117,9 @@ namespace ima
                 wynik.NextNrStr = dr["DNS_POSTFIX"].ToString();
                 wynik.isManual = false;
                 if (Year >= 0 && Year < 1000) return wynik;
-                if (gf.IsTrueBoolFromObj(dr["DNS_PREFIX"]) )
+                if (gf.GetBoolVal(dr["DNS_PREFIX"]) )
                 {
-                    if( gf.IsTrueBoolFromObj(dr["DNS_SHOWY2"]) )
+                    if( gf.GetBoolVal(dr["DNS_SHOWY2"]) )
                         wynik.NextNrStr += Year.ToString().Substring(2, 2) + dr["DNS_DIVIDER"].ToString();
                     else
                         wynik.NextNrStr += Year.ToString() + dr["DNS_DIVIDER"].ToString();
@@ -210,7 +210,7 @@ and NSY_YEAR={1} WHERE DNS_NUMTYPE={0} {2} ", System.Convert.ToInt32(docType), Y
                 wynik.ErrorCode = -1;
                 return wynik;
             }
-            if (gf.IsTrueBoolFromObj(DataSetStruct.dataSet.Tables[0].Rows[0]["DNS_ISMANUAL"]))
+            if (gf.GetBoolVal(DataSetStruct.dataSet.Tables[0].Rows[0]["DNS_ISMANUAL"]))
             {
                 wynik.ErrorCode = 0;
                 wynik.isManual = true;
@@ -242,7 +242,7 @@ and NSY_YEAR={1} WHERE DNS_NUMTYPE={0} {2} ", System.Convert.ToInt32(docType), Y
                 wynik.NextNrStr = dr["DNS_POSTFIX"].ToString();
                 wynik.Prefix = dr["DNS_POSTFIX"].ToString();
                 wynik.isManual = false;
-                wynik.ShowYearAsTwoDigits = gf.IsTrueBoolFromObj(dr["DNS_SHOWY2"]);
+                wynik.ShowYearAsTwoDigits = gf.GetBoolVal(dr["DNS_SHOWY2"]);
                 wynik.NrOfDigits = FinFunc.GetObjValInt(dr["DNS_NRDIGITS"], 0);
                 wynik.Year = Year;
                 wynik.NSY_ID = FinFunc.GetObjValInt(dr["NSY_ID"], -1);

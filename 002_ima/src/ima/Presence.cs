@@ -185,7 +185,7 @@ namespace ima
             catch (Exception Ex)
             {
                 FileUtils.WriteInLogIMA("Error occured in AddIntervalForOneEmployee " + Ex.Message);
-                DialogResult r = gf.pMessage(Const.msgSystemFailure, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                DialogResult r = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 return false;
             }
             finally
@@ -275,7 +275,7 @@ namespace ima
                 // uses the server year, but the dates are built with year -1, which the DateTime
                 // constructor rejects, so those rows are dropped.
                 int y = FinFunc.GetObjValInt(ds["year"], year);
-                if (gf.GetObjValAsBool(ds["all_years"])) y = year;
+                if (gf.GetBoolVal(ds["all_years"])) y = year;
                 
                 // Rows that give an invalid date, such as 29 February in a non-leap year, are
                 // skipped without logging.
@@ -321,7 +321,7 @@ namespace ima
                 gf.DateToInt(from), gf.DateToInt(to)));
             foreach (DataRow ds in batch.dataSet.Tables[0].Rows)
             {
-                if (gf.GetObjValAsBool(ds["on_schedule"]))
+                if (gf.GetBoolVal(ds["on_schedule"]))
                 {
                     workDaysList.Add(gf.IntToDate(FinFunc.GetObjValInt(ds["date"], -1)));
                 }
@@ -377,7 +377,7 @@ namespace ima
                 gf.DateToInt(from), gf.DateToInt(to)));
             foreach (DataRow ds in batch.dataSet.Tables[0].Rows)
             {
-                if (gf.GetObjValAsBool(ds["on_schedule"]))
+                if (gf.GetBoolVal(ds["on_schedule"]))
                 {
                     workDaysList.Add(gf.IntToDate(FinFunc.GetObjValInt(ds["date"], -1)));
                 }
@@ -590,7 +590,7 @@ namespace ima
             catch (Exception Ex)
             {
                 FileUtils.WriteInLogIMA("Error occured in   FillPresenceOneMonth " + Ex.Message);
-                if (showMessage) gf.pMessage(Const.msgSystemFailure, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                if (showMessage) gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 return false;
             }
             finally

@@ -135,7 +135,7 @@ namespace ima
                 if (SettingsFromDB.BarcodeType == "")
                     report.SetParameterValue("stringBarCode", string.Empty);
                 else
-                    report.SetParameterValue("stringBarCode", GV.gv.UserData.BarCodeManual(InvoiceID, false));
+                    report.SetParameterValue("stringBarCode", BarcodeUtils.GetBarcodeText(GV.gv.TableNames.TBL_ExpenseOnSales, InvoiceID));
 
                 // When only saving is asked for, all the data is still loaded and registered, and
                 // true is returned without showing the report.

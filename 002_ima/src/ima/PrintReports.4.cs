@@ -55,7 +55,7 @@ namespace ima
                     TDataSetStruct ddte = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT coalesce(fa.BinaryFileDB_ID,0) as BinaryFileDB_ID FROM s_fin_documents_attch fa where fa.fin_document_ID={0} and fa.attachTYpe<>-2 Order By fa.isOriginalFile desc, fa.fin_document_attachmentID desc", InvoiceID));
                     if(ddte.BasePackage.Result != 0)
                     {
-                        DialogResult dwe = gf.pMessage(msg.MsgErrorOccured,
+                        DialogResult dwe = gf.pMessage(GV.gv.ErrorMsg,
                                                        MessageBoxButtons.OK,
                                                        MessageBoxIcon.Exclamation, ddte.BasePackage.LogMessage);
                         return "";
@@ -123,7 +123,7 @@ namespace ima
                     if (Sales.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA("SaveSalesInvoiceAsPDF -> GetDataSet -> error: " + Sales.BasePackage.LogMessage);
-                        gf.pMessage(msg.MsgErrorOccured, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+                        gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
                         return "";
                     }
                     foreach (System.Data.DataRow row in Sales.dataSet.Tables[0].Rows)
@@ -135,7 +135,7 @@ namespace ima
                     }
                     // VatPayer chooses between the configured template and the fixed one further
                     // down.
-                    bool VatPayer = gf.GetObjVal_bool(Sales.dataSet.Tables[0].Rows[0]["VatPayer"]);
+                    bool VatPayer = gf.GetBoolVal(Sales.dataSet.Tables[0].Rows[0]["VatPayer"]);
                     try
                     {
                         var row = Sales.dataSet.Tables[0].Rows[0];
@@ -213,7 +213,7 @@ namespace ima
                     if (LangFDS.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA("SaveSalesInvoiceAsPDF -> GetDataSet -> error: " + LangFDS.BasePackage.LogMessage);
-                        gf.pMessage(msg.MsgErrorOccured, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+                        gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
                         return "";
                     }
                     // Only rows named "validfrom" are rewritten. Each one gets the joined
@@ -266,7 +266,7 @@ namespace ima
                     if (fdm_lines.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA("SaveSalesInvoiceAsPDF -> GetDataSet -> error: " + fdm_lines.BasePackage.LogMessage);
-                        gf.pMessage(msg.MsgErrorOccured, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+                        gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
                         return "";
                     }
 
@@ -304,7 +304,7 @@ namespace ima
                     if (System.IO.File.Exists(Functions.ReportPath() + "\\" + Report) == false)
                     {
                         FileUtils.WriteInLogIMA("не е пронајден фајлот" + Functions.ReportPath() + "\\" + Report);
-                        DialogResult dr = gf.pMessage(msg.MsgErrorOccured,MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+                        DialogResult dr = gf.pMessage(GV.gv.ErrorMsg,MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
                         return "";
                     }
                     
@@ -371,7 +371,7 @@ namespace ima
                     if (SettingsFromDB.BarcodeType == "")
                         RPT.SetParameterValue("Barcode_Text", "");
                     else
-                        RPT.SetParameterValue("Barcode_Text", GF.CreateBarcode_Text("fin_document_ID", InvoiceID));
+                        RPT.SetParameterValue("Barcode_Text", BarcodeUtils.GetBarcodeText("fin_document_ID", InvoiceID));
                     RPT.SetParameterValue("showGlaOnInvoice", SettingsFromDB.SettMain_ShowGlaOnSalesInvoice);
                     bool printInvoice = false;
                     // A per-user multilingual flag overrides the company setting. Otherwise the
@@ -388,7 +388,7 @@ namespace ima
                     RPT.SetParameterValue("DisplayPostingDateOnSalesInvoice", SettingsFromDB.Sett_DisplayPostingDateOnSalesInvoice);
                     RPT.SetParameterValue("CustomerNoAsDeliveryLetterNoOnInvoice", SettingsFromDB.Sett_CustomerN0AsDeliveryLetterNoOnSalesInvoice);
                     RPT.SetParameterValue("DisplayUnpaidAmounOnSalesInvoice", SettingsFromDB.Sett_DisplayUnpaidAmounOnSalesInvoice);
-                    RPT.SetParameterValue("Version", UpdateUtils.UpdateManagerInhouse.CurrentVersion);
+                    RPT.SetParameterValue("Version", GV.gv.ExeVersion);
                     RPT.SetParameterValue("DisplayPartyApplicationProbabilityText", SettingsFromDB.Sett_HideLCYAmountFromInvoiceTotal);
                     RPT.SetParameterValue("secondLanguage", SettingsFromDB.Sett_InvoiceSecondLanguage);
                     RPT.SetParameterValue("displayVatList", SettingsFromDB.Sett_SalesInvoiceDisplayVatList);
@@ -442,7 +442,7 @@ namespace ima
                     // before it logs the error.
                     DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("Наредба:" + exe.Message);
-                    DialogResult dr = gf.pMessage(msg.MsgErrorOccured,MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+                    DialogResult dr = gf.pMessage(GV.gv.ErrorMsg,MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
                     return "";
                 }
             }

@@ -46,7 +46,7 @@ namespace ima
 
                 // This reads the first row without checking the row count. An invoice ID with no
                 // matching row throws here and ends in the outer catch, which returns false.
-                bool useAlternateLayout = gf.ToBool(invoice.dataSet.Tables[0].Rows[0][StringPool.Get(5178310)]);
+                bool useAlternateLayout = gf.GetBoolVal(invoice.dataSet.Tables[0].Rows[0][StringPool.Get(5178310)]);
 
                 // Failures while building addresses and notes are swallowed, so a bad address ID
                 // or a missing column only leaves those fields unset and the PDF is still
@@ -355,7 +355,7 @@ namespace ima
                     report.Export(export, pdfPath);
                     // Signing happens only when the header flag is set. It must happen after
                     // export and before storing, so the stored PDF is the signed one.
-                    if (gf.ToBool(invoiceRow[StringPool.Get(2477254)]))
+                    if (gf.GetBoolVal(invoiceRow[StringPool.Get(2477254)]))
                     {
                         string certificatePassword;
                         string certificate = DigitalSignature.GetSigningCertificate(InvoiceID, -1, out certificatePassword);
@@ -384,7 +384,7 @@ namespace ima
                     report.Export(export, pdfStream);
                     byte[] pdfBytes = pdfStream.ToArray();
                     string pdfFileName = Functions.RemoveInvalidFilePathCharacters(invoiceRow[StringPool.Get(95958)].ToString() + invoiceRow[StringPool.Get(95724)].ToString(), "") + StringPool.Get(358808);
-                    if (gf.ToBool(invoiceRow[StringPool.Get(2477254)]))
+                    if (gf.GetBoolVal(invoiceRow[StringPool.Get(2477254)]))
                     {
                         string certificatePassword;
                         string certificate = DigitalSignature.GetSigningCertificate(InvoiceID, -1, out certificatePassword);

@@ -46,7 +46,7 @@ namespace ima
                 if (dsStruct.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct.BasePackage.LogMessage);
-                    DialogResult res = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                    DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
                                           MessageBoxButtons.OK,
                                           MessageBoxIcon.Exclamation, "");
                     return false;
@@ -57,7 +57,7 @@ namespace ima
                 {
                     // at_partner is stored encoded. It is replaced in the DataRow so that the
                     // HEADER table handed to the report holds readable partner data.
-                    dr1["at_partner"] = PartnerUtils.DecryptNEW(dr1["at_partner"].ToString());
+                    dr1["at_partner"] = EncodeDecode.DecryptNew(dr1["at_partner"].ToString(), GV.gv.EncodePwd);
                 }
 
                 _disp = "";
@@ -81,7 +81,7 @@ namespace ima
                 if (dsStruct_.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct_.BasePackage.LogMessage);
-                    DialogResult res = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                    DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
                                           MessageBoxButtons.OK,
                                           MessageBoxIcon.Exclamation, "");
                     return false;
@@ -108,7 +108,7 @@ namespace ima
                 if (dsStructPatch.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(@"PatchGetTimestamp2 error: " + dsStructPatch.BasePackage.LogMessage);
-                    DialogResult res = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                    DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
                                           MessageBoxButtons.OK,
                                           MessageBoxIcon.Exclamation, "");
                     return false;
@@ -213,7 +213,7 @@ namespace ima
                 // logged and shown. The method then returns false.
                 TBaseStruct bs = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + ex.Message);
-                DialogResult resbtn = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                DialogResult resbtn = gf.pMessage(GV.gv.ErrorMsg,
                                                  MessageBoxButtons.OK,
                                                  MessageBoxIcon.Exclamation, "");
                 return false;
@@ -243,7 +243,7 @@ namespace ima
                 if (dsStruct.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct.BasePackage.LogMessage);
-                    DialogResult res = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                    DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
                                           MessageBoxButtons.OK,
                                           MessageBoxIcon.Exclamation, "");
                     return false;
@@ -252,7 +252,7 @@ namespace ima
                 //foreach: partnerlista
                 foreach (DataRow dr1 in dsStruct.dataSet.Tables[0].Rows)
                 {
-                    dr1["at_partner"] = PartnerUtils.DecryptNEW(dr1["at_partner"].ToString());
+                    dr1["at_partner"] = EncodeDecode.DecryptNew(dr1["at_partner"].ToString(), GV.gv.EncodePwd);
                 }
 
                 _disp = "";
@@ -268,7 +268,7 @@ namespace ima
                 if (dsStruct_.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct_.BasePackage.LogMessage);
-                    DialogResult res = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                    DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
                                           MessageBoxButtons.OK,
                                           MessageBoxIcon.Exclamation, "");
                     return false;
@@ -284,7 +284,7 @@ namespace ima
                 if (dsStructPatch.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(@"PatchGetTimestamp2 error: " + dsStructPatch.BasePackage.LogMessage);
-                    DialogResult res = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                    DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
                                           MessageBoxButtons.OK,
                                           MessageBoxIcon.Exclamation, "");
                     return false;
@@ -360,7 +360,7 @@ namespace ima
                 // Any exception rolls back the open transaction, logs the error and returns false.
                 TBaseStruct bs = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + ex.Message);
-                DialogResult resbtn = gf.pMessage(GV.gv.LangDefault.ErrorMsg,
+                DialogResult resbtn = gf.pMessage(GV.gv.ErrorMsg,
                                                  MessageBoxButtons.OK,
                                                  MessageBoxIcon.Exclamation, "");
                 return false;

@@ -50,7 +50,7 @@ namespace ima
                 foreach (DataRow row in dlg.dataSet.Tables[0].Rows)
                 {
                     if (row[StringTable.Get(3472215)] != DBNull.Value)
-                        row[StringTable.Get(1983569)] = ValueHelper.Format(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(3472215)]));
+                        row[StringTable.Get(1983569)] = BarcodeUtils.GetBarcodeText(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(3472215)]));
                 }
 
                 sqlStr = StringTable.Get(2678875);
@@ -91,7 +91,7 @@ namespace ima
                 if (SettingsFromDB.BarcodeType == "")
                     report.SetParameterValue(StringTable.Get(2680295), "");
                 else
-                    report.SetParameterValue(StringTable.Get(2680295), ValueHelper.Format(StringTable.Get(3468426), ID));
+                    report.SetParameterValue(StringTable.Get(2680295), BarcodeUtils.GetBarcodeText(StringTable.Get(3468426), ID));
 
                 // One copy is forced so a copy count saved in the report file does not carry over.
                 report.PrintSettings.Copies = 1;
@@ -207,7 +207,7 @@ namespace ima
                 if (SettingsFromDB.BarcodeType == "")
                     report.SetParameterValue(StringTable.Get(2680295), "");
                 else
-                    report.SetParameterValue(StringTable.Get(2680295), ValueHelper.Format(StringTable.Get(5762258), ID));
+                    report.SetParameterValue(StringTable.Get(2680295), BarcodeUtils.GetBarcodeText(StringTable.Get(5762258), ID));
                 report.SetParameterValue(StringTable.Get(5762263), SettingsFromDB.Sett_ExternalWarehouseCode);
 
                 report.RegisterData(dSet.dataSet, StringTable.Get(420457));
@@ -283,7 +283,7 @@ namespace ima
                 {
                     // A null or non-numeric value in the source column becomes -1 before
                     // formatting, where the quotation version skips DBNull rows instead.
-                    row[StringTable.Get(2607750)] = ValueHelper.Format(StringTable.Get(1244680), FinFunc.GetObjValInt(row[StringTable.Get(2639450)], -1));
+                    row[StringTable.Get(2607750)] = BarcodeUtils.GetBarcodeText(StringTable.Get(1244680), FinFunc.GetObjValInt(row[StringTable.Get(2639450)], -1));
                 }
 
                 sqlStr = StringTable.Get(2678875);

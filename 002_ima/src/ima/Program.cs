@@ -21,7 +21,7 @@ using UpdateUtils;
 
 namespace ima
 {
-    static class Program
+    static partial class Program
     {
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace ima
             {
                 // Indexing row 0 throws when VatID matches no VAT line; the empty catch keeps -1
                 // so the journal insert still runs.
-                if (gf.IsNotNullDBRow(ds.dataSet.Tables[0].Rows[0][VatLines_.VATKey_ID_]))
+                if (!gf.IsNullOrDBNull(ds.dataSet.Tables[0].Rows[0][VatLines_.VATKey_ID_]))
                     VatKeyID = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][VatLines_.VATKey_ID_], -1);
             }
             catch /* NEMOZEM tu dat MessageBox funkciu */
@@ -119,7 +119,7 @@ namespace ima
             Int32 VatKeyID = -1;
             try
             {
-                if (gf.IsNotNullDBRow(ds.dataSet.Tables[0].Rows[0][VatLines_.VATKey_ID_]))
+                if (!gf.IsNullOrDBNull(ds.dataSet.Tables[0].Rows[0][VatLines_.VATKey_ID_]))
                     VatKeyID = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][VatLines_.VATKey_ID_], -1);
             }
             catch /* NEMOZEM tu dat MessageBox funkciu */

@@ -353,7 +353,7 @@ namespace ima
                 // A missing or empty width falls back to 100 and a missing alignment to 0, which
                 // is Left in cbAlighnment.
                 cs.ColWidth = FinFunc.GetObjValInt(dr["ColWidth"], 100);
-                cs.Visible = gf.ObjToBoolean(dr["Visible"]);
+                cs.Visible = gf.GetBoolVal(dr["Visible"]);
                 pListBox1.Items.Add(cs);
             }
 

@@ -135,7 +135,7 @@ namespace ima
                 ndr["TransactionSpecification"] = dr["TransactionSpecification"];
                 // Only a 1/0 flag is kept, recording whether the source line had a fixed-asset
                 // item. The item ID itself is not copied.
-                if (gf.isValueNotNull(dr["FAItemID"]))
+                if (!gf.IsNullOrDBNull(dr["FAItemID"]))
                     ndr["FAItemID"] = 1;
                 else
                     ndr["FAItemID"] = 0;

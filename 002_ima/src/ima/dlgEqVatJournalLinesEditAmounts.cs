@@ -160,7 +160,7 @@ namespace ima
             this.tbAmount_LCY.pText1 = "";
             this.tbAmount_LCY.pText2 = "";
             this.tbAmount_LCY.pText3 = "";
-            this.tbAmount_LCY.pType = pComponents.TEditType.etFloat;
+            this.tbAmount_LCY.pType = TEditType.etFloat;
             this.tbAmount_LCY.Size = new System.Drawing.Size(158, 22);
             this.tbAmount_LCY.TabIndex = 0;
             this.tbAmount_LCY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -209,7 +209,7 @@ namespace ima
             this.tbAmountInVAT_LCY.pText1 = "";
             this.tbAmountInVAT_LCY.pText2 = "";
             this.tbAmountInVAT_LCY.pText3 = "";
-            this.tbAmountInVAT_LCY.pType = pComponents.TEditType.etFloat;
+            this.tbAmountInVAT_LCY.pType = TEditType.etFloat;
             this.tbAmountInVAT_LCY.Size = new System.Drawing.Size(150, 22);
             this.tbAmountInVAT_LCY.TabIndex = 2;
             this.tbAmountInVAT_LCY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -232,7 +232,7 @@ namespace ima
             this.tbVATAmount_LCY.pText1 = "";
             this.tbVATAmount_LCY.pText2 = "";
             this.tbVATAmount_LCY.pText3 = "";
-            this.tbVATAmount_LCY.pType = pComponents.TEditType.etFloat;
+            this.tbVATAmount_LCY.pType = TEditType.etFloat;
             this.tbVATAmount_LCY.Size = new System.Drawing.Size(158, 22);
             this.tbVATAmount_LCY.TabIndex = 1;
             this.tbVATAmount_LCY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -268,7 +268,7 @@ namespace ima
             this.tbAmount.pText1 = "";
             this.tbAmount.pText2 = "";
             this.tbAmount.pText3 = "";
-            this.tbAmount.pType = pComponents.TEditType.etFloat;
+            this.tbAmount.pType = TEditType.etFloat;
             this.tbAmount.Size = new System.Drawing.Size(158, 22);
             this.tbAmount.TabIndex = 179;
             this.tbAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -305,7 +305,7 @@ namespace ima
             this.tbVATAmount.pText1 = "";
             this.tbVATAmount.pText2 = "";
             this.tbVATAmount.pText3 = "";
-            this.tbVATAmount.pType = pComponents.TEditType.etFloat;
+            this.tbVATAmount.pType = TEditType.etFloat;
             this.tbVATAmount.Size = new System.Drawing.Size(158, 22);
             this.tbVATAmount.TabIndex = 180;
             this.tbVATAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -342,7 +342,7 @@ namespace ima
             this.tbAmountInVAT.pText1 = "";
             this.tbAmountInVAT.pText2 = "";
             this.tbAmountInVAT.pText3 = "";
-            this.tbAmountInVAT.pType = pComponents.TEditType.etFloat;
+            this.tbAmountInVAT.pType = TEditType.etFloat;
             this.tbAmountInVAT.Size = new System.Drawing.Size(150, 22);
             this.tbAmountInVAT.TabIndex = 181;
             this.tbAmountInVAT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

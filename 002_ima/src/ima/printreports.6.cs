@@ -31,7 +31,7 @@ namespace ima
                 if (datasetPartner.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{D36EFB77-01AE-4EBD-AB08-84614012BA92}") + datasetPartner.BasePackage.LogMessage);
-                    gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
 
@@ -41,7 +41,7 @@ namespace ima
                 if (datasetSalesInvoice.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{B620857C-B047-47E7-9EA2-DA51A52B03F0}") + datasetSalesInvoice.BasePackage.LogMessage);
-                    DialogResult dr = gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
 
@@ -51,7 +51,7 @@ namespace ima
                 if (datasetResi.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{A70A91EE-BA0C-4862-99B2-E1C81395C55B}") + datasetResi.BasePackage.LogMessage);
-                    gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
 
@@ -84,7 +84,7 @@ namespace ima
                 // while the log gets the exception message.
                 TBaseStruct operation = DBUtils.Rollback();                
                 FileUtils.WriteInLogIMA(GV.gv.commandString("{7D62C7AA-131A-4AB6-AF03-2351DDC1C261}") + e1.Message);
-                DialogResult dr = gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return false;
             }                       
         }
@@ -116,7 +116,7 @@ namespace ima
                 if (!File.Exists(Functions.ReportPath() + GV.gv.commandString("{5F0A2C41-7B3E-4D19-9A62-1C8E4B7D2F01}")))
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{0C4E7A92-3D15-4B8F-A6E1-72B9D4F0C311}") + Functions.ReportPath() + GV.gv.commandString("{9B3D6E14-52A7-4F0C-8E29-D1A7C6B4E802}"));
-                    DialogResult dr = gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
                 report.Load(Functions.ReportPath() + GV.gv.commandString("{5F0A2C41-7B3E-4D19-9A62-1C8E4B7D2F01}"));
@@ -129,7 +129,7 @@ namespace ima
                 if (datasetInvoice.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{A6C19E35-8D72-4F1B-B4E6-2F9A7C3D0515}") + datasetInvoice.BasePackage.LogMessage);
-                    DialogResult dr = gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
 
@@ -175,7 +175,7 @@ namespace ima
                 if (datasetLines.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{1E8C3F5A-B476-4D09-8A2E-F6C1D9B3E704}") + datasetLines.BasePackage.LogMessage);
-                    DialogResult dr = gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
 
@@ -231,7 +231,7 @@ namespace ima
             {
                 TBaseStruct operation = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(GV.gv.commandString("{58D4A2C9-F16E-4B7B-A3C0-D9E8B1F74EAE}") + e1.Message);
-                gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return false;
             }
         }
@@ -253,7 +253,7 @@ namespace ima
                 if (datasetInvoice.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{17C5B3D8-9E42-4F6A-A2B7-E8D1C0F382E2}") + datasetInvoice.BasePackage.LogMessage);
-                    gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
 
@@ -265,7 +265,7 @@ namespace ima
                 if (datasetLines.BasePackage.Result == 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{9C2E5F16-B8D4-4A70-B6A1-D3F9E2C504A4}") + datasetLines.BasePackage.LogMessage);
-                    gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return false;
                 }
 
@@ -287,7 +287,7 @@ namespace ima
                 // This catch only logs the error and shows the message. No rollback is issued
                 // here.
                 FileUtils.WriteInLogIMA(GV.gv.commandString("{D6A1B84F-7E32-4C9D-91B5-E4C8F3A726C6}") + e1.Message);
-                gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return false;
             }
         }
@@ -310,7 +310,7 @@ namespace ima
             catch (Exception e1)
             {
                 FileUtils.WriteInLogIMA(GV.gv.commandString("{B27D9E53-C4A1-4F68-8E3B-A5F1D6C937D7}") + e1.Message);
-                DialogResult dr = gf.pMessage(GV.gv.rm.GetString("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return false;
             }
         }

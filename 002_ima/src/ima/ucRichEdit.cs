@@ -20,12 +20,12 @@ namespace ima
             rtbDoc.CurlyLinesRefreshInterval = 1000;
             // Only Greek and Bulgarian select an item. For any other user language cbLang stays
             // unselected and spellingWorker keeps its default language.
-            if (GV.gv.UserData.Language == (int)pLanguageClass.eLanguages.Greek)
+            if (GV.gv.UserData.Language == "EL")
             {
                 cbLang.SelectedIndex = 0;
                 spellingWorker.Language = "el_GR";
             }
-            if (GV.gv.UserData.Language == (int)pLanguageClass.eLanguages.Bulgarian)
+            if (GV.gv.UserData.Language == "BG")
             {
                 cbLang.SelectedIndex = 1;
                 spellingWorker.Language = "bg_BG";

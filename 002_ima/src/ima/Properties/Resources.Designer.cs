@@ -897,6 +897,18 @@ namespace ima.Properties {
             }
         }
         
+        internal static string FILE_READ_ERROR {
+            get {
+                return ResourceManager.GetString("FILE_READ_ERROR", resourceCulture);
+            }
+        }
+        
+        internal static string PartnerHasNoContacts {
+            get {
+                return ResourceManager.GetString("PartnerHasNoContacts", resourceCulture);
+            }
+        }
+        
         internal static System.Drawing.Bitmap PDF {
             get {
                 object obj = ResourceManager.GetObject("PDF", resourceCulture);

@@ -1,0 +1,17 @@
+using System;
+namespace ima
+{
+    /// <summary>Month bounds of a date, for the payroll and presence periods.</summary>
+    public static class DateCalculations
+    {
+        public static DateTime GetFirstDayOfMonth(DateTime date)
+        {
+            return new DateTime(date.Year, date.Month, 1);
+        }
+
+        public static DateTime GetLastDayOfMonth(DateTime date)
+        {
+            return GetFirstDayOfMonth(date).AddMonths(1).AddDays(-1);
+        }
+    }
+}
