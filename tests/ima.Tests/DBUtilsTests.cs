@@ -6,49 +6,13 @@ using MySql.Data.MySqlClient;
 using Utils.Definitions;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)] // DBUtils and GV.gv are static
-
 namespace ima.Tests
 {
-    /// <summary>
-    /// ima's MySQL DBUtils against the MariaDB named by IMA_DB_SERVER/PORT/USER/PASSWORD (.ci/run starts one),
-    /// connected as Program does; each test works in a scratch schema of its own.
-    /// </summary>
-    public class DBUtilsTests : IDisposable
+    /// <summary>DBUtils itself: parameters, transactions and the error result.</summary>
+    public class DBUtilsTests : ScratchSchema
     {
-        readonly string schema = "ima_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static string Env(string name)
+        public DBUtilsTests() : base("item (id INT PRIMARY KEY, name VARCHAR(40))")
         {
-            return Environment.GetEnvironmentVariable(name) ?? throw new InvalidOperationException(name + " is not set (see README)");
-        }
-
-        public DBUtilsTests()
-        {
-            GV.gv.IMA_ClientMainDBServerName = Env("IMA_DB_SERVER");
-            GV.gv.LicenseInfo_1.Port = Env("IMA_DB_PORT");
-            GV.gv.LicenseInfo_1.MySqlUserName = Env("IMA_DB_USER");
-            GV.gv.LicenseInfo_1.MySqlPassword = Env("IMA_DB_PASSWORD");
-            Connect("");
-            Assert.Equal(0, DBUtils.RunOneSQL("CREATE DATABASE " + schema, false).Result);
-            GV.gv.DataCatalog_Current = schema;
-            Connect(GV.gv.DataCatalog_Current);
-            Assert.Equal(0, DBUtils.RunOneSQL("CREATE TABLE item (id INT PRIMARY KEY, name VARCHAR(40)) ENGINE=InnoDB", false).Result);
-        }
-
-        static void Connect(string catalog)
-        {
-            TBaseStruct r = DBUtils.ConnectToDataBase_1(catalog, GV.gv.IMA_ClientMainDBServerName, GV.gv.LicenseInfo_1.MySqlUserName,
-                GV.gv.LicenseInfo_1.MySqlPassword, GV.gv.LicenseInfo_1.Port, 150);
-            Assert.True(r.Result == 0, r.LogMessage);
-        }
-
-        public void Dispose()
-        {
-            DBUtils.Rollback();
-            DBUtils.dbTransaction = null;
-            DBUtils.RunOneSQL("DROP DATABASE " + schema, false);
-            DBUtils.DisconnectFromDataBase();
         }
 
         static void Insert(int id, string name)

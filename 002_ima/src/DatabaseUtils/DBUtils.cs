@@ -1757,7 +1757,7 @@ namespace DatabaseUtils
                 try
                 {
                     tbl = GetDataSet("select DATA_TYPE from information_schema.columns where " +
-                        "schema_name = ?dbPrefix and TABLE_NAME = ?TableName and COLUMN_NAME = ?FieldName ",
+                        "TABLE_SCHEMA = ?dbPrefix and TABLE_NAME = ?TableName and COLUMN_NAME = ?FieldName ",
                         new MySqlParameter[]
                         {
                             GetDBParamString("?TableName", TableName),

@@ -1,6 +1,6 @@
-using Str = daltavo.StringTable;
+using Str = StringTable;
 
-namespace daltavo
+namespace ima
 {
     partial class ucAddressPartner
     {
@@ -220,7 +220,7 @@ namespace daltavo
             this.btnFilter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFilter.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnFilter.FormNameToStart = "";
-            this.btnFilter.Image = global::daltavo.Properties.Resources.document_view;
+            this.btnFilter.Image = global::ima.Properties.Resources.document_view;
             this.btnFilter.Location = new System.Drawing.Point(510, 3);
             this.btnFilter.Name = Str.Get(191929);
             this.btnFilter.RightName = "";
@@ -343,7 +343,7 @@ namespace daltavo
             this.btnRefresh.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnRefresh.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnRefresh.FormNameToStart = "";
-            this.btnRefresh.Image = global::daltavo.Properties.Resources.Refresh;
+            this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.btnRefresh.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnRefresh.Location = new System.Drawing.Point(266, 0);
             this.btnRefresh.Name = Str.Get(53147);
@@ -368,7 +368,7 @@ namespace daltavo
             this.btnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDelete.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnDelete.FormNameToStart = "";
-            this.btnDelete.Image = global::daltavo.Properties.Resources.document_delete;
+            this.btnDelete.Image = global::ima.Properties.Resources.document_delete;
             this.btnDelete.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnDelete.Location = new System.Drawing.Point(175, 0);
             this.btnDelete.Name = Str.Get(53066);
@@ -393,7 +393,7 @@ namespace daltavo
             this.btnEdit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnEdit.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnEdit.FormNameToStart = "";
-            this.btnEdit.Image = global::daltavo.Properties.Resources.Edit_new;
+            this.btnEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.btnEdit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEdit.Location = new System.Drawing.Point(84, 0);
             this.btnEdit.Name = Str.Get(53032);
@@ -418,7 +418,7 @@ namespace daltavo
             this.btnNew.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnNew.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnNew.FormNameToStart = "";
-            this.btnNew.Image = global::daltavo.Properties.Resources.document_add;
+            this.btnNew.Image = global::ima.Properties.Resources.document_add;
             this.btnNew.Location = new System.Drawing.Point(3, 0);
             this.btnNew.Name = Str.Get(53002);
             this.btnNew.RightName = "";

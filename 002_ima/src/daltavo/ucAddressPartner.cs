@@ -3,13 +3,11 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using pComponents;
-using Str = daltavo.StringTable;
-using SysEnums = pEnums.SystemEnums;
-using pEnums.mainForms._Addresses;
+using Str = StringTable;
 using DatabaseUtils;
 
 
-namespace daltavo
+namespace ima
 {
     public partial class ucAddressPartner : UserControl
     {
@@ -117,7 +115,7 @@ namespace daltavo
                         seAddrT = SysEnums.seAddressDisplayType.adt_site;
                     else if (grd.MyCurrentRow.Cells[Str.Get(4480449)].Value.ToString() == Str.Get(10099))
                         seAddrT = SysEnums.seAddressDisplayType.adt_branch;
-                    else if (Utils.gf.FastStringBoolValue(grd.MyCurrentRow.Cells[Str.Get(10290)].Value))
+                    else if (Utils.gf.GetBoolVal(grd.MyCurrentRow.Cells[Str.Get(10290)].Value))
                         seAddrT = SysEnums.seAddressDisplayType.adt_branch;
                     else
                         seAddrT = SysEnums.seAddressDisplayType.adt_other;
@@ -210,7 +208,7 @@ namespace daltavo
                 DialogResult dr = Utils.gf.pMessage(Str.Get(29220),
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
             
-                FileUtils.WriteInLoobsaVel(Str.Get(4481735) + e1.Message);
+                FileUtils.WriteInLogIMA(Str.Get(4481735) + e1.Message);
             }
             finally
             {
@@ -435,7 +433,7 @@ namespace daltavo
             }
             else
             {
-                FileUtils.WriteInLoobsaVel(Str.Get(4485196) + ds.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA(Str.Get(4485196) + ds.BasePackage.LogMessage);
             }
 
             // Edit and delete are enabled only while the grid has rows. The check runs even when

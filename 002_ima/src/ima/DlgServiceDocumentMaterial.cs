@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using ima;
-using SysEnums;
 
 namespace ima
 {
@@ -203,7 +202,7 @@ namespace ima
             this.tbQuantity.pText1 = "";
             this.tbQuantity.pText2 = "";
             this.tbQuantity.pText3 = "";
-            this.tbQuantity.pType = Utils.TEditType.etFloat;
+            this.tbQuantity.pType = TEditType.etFloat;
             this.tbQuantity.Size = new System.Drawing.Size(119, 22);
             this.tbQuantity.TabIndex = 5;
             this.tbQuantity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -289,7 +288,7 @@ namespace ima
             this.tbDescription.pText1 = "";
             this.tbDescription.pText2 = "";
             this.tbDescription.pText3 = "";
-            this.tbDescription.pType = Utils.TEditType.etText;
+            this.tbDescription.pType = TEditType.etText;
             this.tbDescription.Size = new System.Drawing.Size(508, 22);
             this.tbDescription.TabIndex = 4;
             this.tbDescription.UseLocalDecimalPlaces = true;
@@ -349,7 +348,7 @@ namespace ima
             this.tbItemSearch.pText1 = "";
             this.tbItemSearch.pText2 = "";
             this.tbItemSearch.pText3 = "";
-            this.tbItemSearch.pType = Utils.TEditType.etText;
+            this.tbItemSearch.pType = TEditType.etText;
             this.tbItemSearch.Size = new System.Drawing.Size(481, 22);
             this.tbItemSearch.TabIndex = 1;
             this.tbItemSearch.Value = "";
@@ -388,7 +387,7 @@ namespace ima
             this.tbUserData.pText1 = "";
             this.tbUserData.pText2 = "";
             this.tbUserData.pText3 = "";
-            this.tbUserData.pType = Utils.TEditType.etText;
+            this.tbUserData.pType = TEditType.etText;
             this.tbUserData.Size = new System.Drawing.Size(122, 22);
             this.tbUserData.TabIndex = 3;
             this.tbUserData.Value = "";
@@ -425,7 +424,7 @@ namespace ima
             this.tbLineNo.pText1 = "";
             this.tbLineNo.pText2 = "";
             this.tbLineNo.pText3 = "";
-            this.tbLineNo.pType = Utils.TEditType.etInteger;
+            this.tbLineNo.pType = TEditType.etInteger;
             this.tbLineNo.Size = new System.Drawing.Size(119, 22);
             this.tbLineNo.TabIndex = 0;
             this.tbLineNo.UseLocalDecimalPlaces = true;

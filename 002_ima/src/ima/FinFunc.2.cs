@@ -121,6 +121,24 @@ namespace ima
         }
 
         /// <summary>
+        /// Every VAT key (vatkeys), for the VAT key combos; each caller picks its own columns.
+        /// </summary>
+        public static Utils.Definitions.TDataSetStruct GetVATKeys()
+        {
+            return DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM vatkeys");
+        }
+
+        /// <summary>
+        /// First day of the business year (settings sett_YearStartMonth/Day) that begins in the
+        /// given calendar year; without a year, of the business year running today.
+        /// </summary>
+        public static DateTime BusinessYearBegin(int year = -1)
+        {
+            DateTime begin = new DateTime(year == -1 ? DateTime.Today.Year : year, SettingsFromDB.Sett_YearStartMonth, SettingsFromDB.Sett_YearStartDay);
+            return year == -1 && begin > DateTime.Today ? begin.AddYears(-1) : begin;
+        }
+
+        /// <summary>
         /// The partner id of the EVA group, as text for the report queries: GetCalculatedTotalsArt
         /// writes the EVA totals into the marker row whose partner id is "3".
         /// </summary>

@@ -31,7 +31,7 @@ namespace ima
                 WHERE Exch_Bank_Curr_BaseCurrID = {0} and Exch_Bank_Curr_BankID = {1}
             ", CurrencyID.ToString(), BankID.ToString()));
 
-            if (temp.BasePackage.Result == 0)
+            if (temp.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("" + temp.BasePackage.LogMessage);
                 return false;
@@ -57,7 +57,7 @@ namespace ima
             // The remote connection is closed before the result is checked, so it is released on
             // both the success and failure paths.
             bool resDB = DBUtils.DisconnectFromDataBaseMsSql();
-            if (CurrExchangeRates.BasePackage.Result == 0)
+            if (CurrExchangeRates.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("" + CurrExchangeRates.BasePackage.LogMessage);
                 return false;
@@ -148,7 +148,7 @@ namespace ima
                 FROM  dbo.FuelTypesPrices
             "));
 
-            if (temp.BasePackage.Result == 0)
+            if (temp.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("" + temp.BasePackage.LogMessage);
                 return false;
@@ -169,7 +169,7 @@ namespace ima
             bool resDB = DBUtils.DisconnectFromDataBaseMsSql();
 
                         
-            if (FuelTypePrices.BasePackage.Result == 0)
+            if (FuelTypePrices.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("" + FuelTypePrices.BasePackage.LogMessage);
                 return false;
@@ -221,7 +221,7 @@ namespace ima
             TDataSetStruct FuelConsump = DBUtils.GetDataSetMsSql(gf.ExecProcText(false) + System.Environment.NewLine 
                 + "select * from [x-ExchRates].dbo.[v_FuelConsumption_x_VersionDate]", 15);
             DBUtils.DisconnectFromDataBaseMsSql();
-            if (FuelConsump.BasePackage.Result == 0)
+            if (FuelConsump.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("" + FuelConsump.BasePackage.LogMessage);
                 return false;
@@ -233,8 +233,8 @@ namespace ima
                 // failure of either throws and is reported as false.
                 var exportCmd = DBUtils.RunOneSQL("DELETE FROM dbo.FuelConsumption", true);
                 var deleteCmd = DBUtils.RunOneSQL("DELETE FROM dbo.FuelConsumptionPriceVersion where FuelConsPriceVersion=" + priceVersion.ToString(), true);
-                if (exportCmd.Result == 0) throw new ApplicationException(exportCmd.LogMessage);
-                if (deleteCmd.Result == 0) throw new ApplicationException(deleteCmd.LogMessage);
+                if (exportCmd.Result != 0) throw new ApplicationException(exportCmd.LogMessage);
+                if (deleteCmd.Result != 0) throw new ApplicationException(deleteCmd.LogMessage);
 
                 foreach (DataRow row in FuelConsump.dataSet.Tables[0].Rows)
                 {
@@ -279,7 +279,7 @@ namespace ima
             TDataSetStruct CarWearPrices = DBUtils.GetDataSetMsSql(gf.ExecProcText(false) + System.Environment.NewLine
                 + "select * from [x-ExchRates].dbo.[v_CarWear_x_VersionDate]", 15);
             DBUtils.DisconnectFromDataBaseMsSql();
-            if (CarWearPrices.BasePackage.Result == 0)
+            if (CarWearPrices.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("" + CarWearPrices.BasePackage.LogMessage);
                 return false;
@@ -289,8 +289,8 @@ namespace ima
             {
                 var exportCmd = DBUtils.RunOneSQL("DELETE FROM dbo.CarWearPrice", true);
                 var deleteCmd = DBUtils.RunOneSQL("DELETE FROM dbo.CarWearPriceVersion where CarWearPriceVersion=" + priceVersion.ToString(), true);
-                if (exportCmd.Result == 0) throw new ApplicationException(exportCmd.LogMessage);
-                if (deleteCmd.Result == 0) throw new ApplicationException(deleteCmd.LogMessage);
+                if (exportCmd.Result != 0) throw new ApplicationException(exportCmd.LogMessage);
+                if (deleteCmd.Result != 0) throw new ApplicationException(deleteCmd.LogMessage);
 
                 foreach (DataRow row in CarWearPrices.dataSet.Tables[0].Rows)
                 {
@@ -333,14 +333,14 @@ namespace ima
             TDataSetStruct Currencies =  DBUtils.GetDataSet("Select ID, Code from Currencies");
             
 
-            if (banka.BasePackage.Result == 0)
+            if (banka.BasePackage.Result != 0)
             {
                 gf.pMessage(@"Error occured when updating Currencies");
                 FileUtils.WriteInLogIMA("" + banka.BasePackage.LogMessage);
                 return false;
             }
 
-            if (Currencies.BasePackage.Result == 0)
+            if (Currencies.BasePackage.Result != 0)
             {
                 DialogResult resultMsg = gf.pMessage(@"Error occured when updating Currencies");
                 FileUtils.WriteInLogIMA("" + Currencies.BasePackage.LogMessage);

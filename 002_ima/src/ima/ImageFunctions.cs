@@ -27,6 +27,14 @@ namespace ima
         }
 
         /// <summary>
+        /// The image stored in the bytes (as TordeRia's); the stream stays open for the image's lifetime.
+        /// </summary>
+        public static Image GetImageFromByteArray(byte[] byteArrayIn)
+        {
+            return Image.FromStream(new System.IO.MemoryStream(byteArrayIn));
+        }
+
+        /// <summary>
         /// The image as a blob parameter in the given format; a null image is stored as NULL.
         /// </summary>
         public static MySqlParameter GetImageDbParam(string paramName, Image i, ImageFormat format)

@@ -41,9 +41,9 @@ namespace ima
                 // data are keyed on the same ID.
                 strSQL = @"SELECT * FROM V_DeliveryHeader WHERE at_id = " + GV.gv.MainCurrency + @" AND at_ref_id = " + ID.ToString();
                 dsStruct = DatabaseUtils.DBUtils.GetDataSet(strSQL);
-                // A Result of 0 means the query failed. The error is logged, the user sees the
+                // A non-zero Result means the query failed. The error is logged, the user sees the
                 // default error message, and nothing is printed.
-                if (dsStruct.BasePackage.Result == 0)
+                if (dsStruct.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct.BasePackage.LogMessage);
                     DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
@@ -78,7 +78,7 @@ namespace ima
                             "FROM V_DeliveryItemLines a WHERE At_ID = {3}";
                 strSQL = string.Format(query, GV.gv.UserData.LanguageID, _disp, _tppName, ID.ToString(), _loc);
                 dsStruct_ = DatabaseUtils.DBUtils.GetDataSet(strSQL);
-                if (dsStruct_.BasePackage.Result == 0)
+                if (dsStruct_.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct_.BasePackage.LogMessage);
                     DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
@@ -105,7 +105,7 @@ namespace ima
 
                 strSQL = @"SELECT TheMessage FROM `tpatches` WHERE PatchName = 'PRODUCTION'";
                 dsStructPatch = DatabaseUtils.DBUtils.GetDataSet(strSQL);
-                if (dsStructPatch.BasePackage.Result == 0)
+                if (dsStructPatch.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(@"PatchGetTimestamp2 error: " + dsStructPatch.BasePackage.LogMessage);
                     DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
@@ -240,7 +240,7 @@ namespace ima
 
                 strSQL = @"SELECT * FROM V_DeliveryHeader WHERE at_id = " + GV.gv.MainCurrency + @" AND at_ref_id = " + ID.ToString();
                 dsStruct = DatabaseUtils.DBUtils.GetDataSet(strSQL);
-                if (dsStruct.BasePackage.Result == 0)
+                if (dsStruct.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct.BasePackage.LogMessage);
                     DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
@@ -265,7 +265,7 @@ namespace ima
                             "FROM V_DeliveryItemLines a WHERE At_ID = {1}", GV.gv.UserData.LanguageID, ID.ToString(), _disp);
 
                 dsStruct_ = DatabaseUtils.DBUtils.GetDataSet(strSQL);
-                if (dsStruct_.BasePackage.Result == 0)
+                if (dsStruct_.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(@"PrintDeliveryLetter error: " + dsStruct_.BasePackage.LogMessage);
                     DialogResult res = gf.pMessage(GV.gv.ErrorMsg,
@@ -281,7 +281,7 @@ namespace ima
 
                 strSQL = @"SELECT TheMessage FROM `tpatches` WHERE PatchName = 'PRODUCTION'";
                 dsStructPatch = DatabaseUtils.DBUtils.GetDataSet(strSQL);
-                if (dsStructPatch.BasePackage.Result == 0)
+                if (dsStructPatch.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(@"PatchGetTimestamp2 error: " + dsStructPatch.BasePackage.LogMessage);
                     DialogResult res = gf.pMessage(GV.gv.ErrorMsg,

@@ -30,9 +30,9 @@ namespace ima
                 report.Load(Functions.ReportPath() + @"DeliveryLetterFromPurchaseInvoice.frx");
                 string query_string = @"Call ima_ListInvoiceDetailsTotal('" + GV.gv.MainCurrency + "'," + InvoiceID;
                 TDataSetStruct dataSet_DS_0 = DBUtils.GetDataSet(query_string);
-                // A Result of 0 means the query failed. The method logs, warns and returns before
+                // A non-zero Result means the query failed. The method logs, warns and returns before
                 // any report data is registered.
-                if (dataSet_DS_0.BasePackage.Result == 0)
+                if (dataSet_DS_0.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error: SQL #78" + dataSet_DS_0.BasePackage.LogMessage);
                     DialogResult dialogResult = gf.pMessage("_SQL_", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -49,7 +49,7 @@ namespace ima
                 query_string = String.Format(@"Call ima_ListInvoiceDetailsForDeliveryLetter({0}, {1}, '{2}')", GV.gv.UserData.LanguageID, InvoiceID, show_location);
 
                 TDataSetStruct dataSet_DS_A = DBUtils.GetDataSet(query_string);
-                if (dataSet_DS_A.BasePackage.Result == 0)
+                if (dataSet_DS_A.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error: SQL #77" + dataSet_DS_A.BasePackage.LogMessage);
                     DialogResult dialogResult = gf.pMessage("_SQL_", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -71,7 +71,7 @@ namespace ima
 
                 query_string = "call ima_buyerandseller('PurchaseInvoice', 0)";
                 TDataSetStruct dataSet_DS_B = DBUtils.GetDataSet(query_string);
-                if (dataSet_DS_B.BasePackage.Result == 0)
+                if (dataSet_DS_B.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error: SQL #2" + dataSet_DS_B.BasePackage.LogMessage);
                     DialogResult dialogResult = gf.pMessage("_SQL_", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -176,7 +176,7 @@ namespace ima
                 report.Load(Functions.ReportPath() + @"DeliveryLetterFromSalesInvoice.frx");
                 string query_string = @"Call ima_ListInvoiceDetailsTotal('" + GV.gv.MainCurrency + "'," + InvoiceID;
                 TDataSetStruct dataSet_DS_0 = DBUtils.GetDataSet(query_string);
-                if (dataSet_DS_0.BasePackage.Result == 0)
+                if (dataSet_DS_0.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error: SQL #770" + dataSet_DS_0.BasePackage.LogMessage);
                     DialogResult dialogResult = gf.pMessage("_SQL_", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -202,7 +202,7 @@ namespace ima
                 query_string = String.Format(@"Call ima_ListInvoiceDetailsForDeliveryLetter({0}, " + InvoiceID + @", '{1}')", GV.gv.UserData.LanguageID, show_location);
 
                 TDataSetStruct dataSet_DS_A = DBUtils.GetDataSet(query_string);
-                if (dataSet_DS_A.BasePackage.Result == 0)
+                if (dataSet_DS_A.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error: SQL #771" + dataSet_DS_A.BasePackage.LogMessage);
                     DialogResult dialogResult = gf.pMessage("_SQL_", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -223,7 +223,7 @@ namespace ima
 
                 query_string = "call ima_buyerandseller('PurchaseInvoice', 0)";
                 TDataSetStruct dataSet_DS_B = DBUtils.GetDataSet(query_string);
-                if (dataSet_DS_B.BasePackage.Result == 0)
+                if (dataSet_DS_B.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error: SQL #2" + dataSet_DS_B.BasePackage.LogMessage);
                     DialogResult dialogResult = gf.pMessage("_SQL_", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -1051,7 +1051,7 @@ namespace ima
                                     if (MessageBox.Show(Utils.pLanguageClass.lngMain.TranslateOneValue(StringTable.Get(5430580)), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                                     {
                                         dlgSelectCashHeader dlg = new dlgSelectCashHeader();
-                                        Defs.LocalDef.InvoiceHeaderAmounts amounts = GetInvoiceHeaderAmounts(pJLID);
+                                        Defs.LocalDef.InvoiceHeaderAmounts amounts = A.BookingInvoiceFunctions.GetInvoiceHeaderAmounts(pJLID);
                                         dlg.Setup(StringTable.Get(2795484), jlRow[StringTable.Get(133245)].ToString(), jlRow[StringTable.Get(167692)].ToString(), amounts.AmountInVAT, amounts.AmountInVAT_LCY, FinFunc.GetObjValInt(jlRow[StringTable.Get(3691999)], -1));
                                         // The dialog is shown modally. Its selected grid rows
                                         // supply the ids used for matching.

@@ -5,14 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using A;
 using DatabaseUtils;
-using FileUtils;
-using GlobalVariablesAccess;
 using pComponents;
-using PublicFunctions;
 using Repository;
 using Utils;
 using Utils.Definitions;
-using pChartBuilder;
 using Microsoft.VisualBasic;
 
 namespace ima

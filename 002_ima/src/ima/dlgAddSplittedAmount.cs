@@ -4,7 +4,6 @@ using Utils;
 using DatabaseUtils;
 using pCommon;
 using pComponents;
-using Utils.Enums;
 using MySql.Data.MySqlClient;
 using System.Xml.Serialization;
 

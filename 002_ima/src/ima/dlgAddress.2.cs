@@ -5,11 +5,8 @@ using pComponents;
 using System.Data.SqlClient;
 using DatabaseUtils;
 using Utils;
-using SysControls;
 using System.Data.Common;
 using Utils.Definitions;
-using UtilsConnection;
-using IMA;
 using FastReport;
 using System.Web;
 

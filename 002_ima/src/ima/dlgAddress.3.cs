@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
-using DBRequester;
 using Repository;
 using DatabaseUtils;
-using pComponents.Utils;
 using pComponents;
 using System.Diagnostics;
 using System.Drawing;
-using ExtComp;
 using System.Data.Common;
 using Utils;
 using Ionic.Zlib;
@@ -123,11 +120,6 @@ namespace ima
             {
                 int a = DBUtils.DeleteRecord("common_addresses", "ID", recID, false, false, true);
             }
-        }
-
-        private void dlgAddress_Load(object sender, EventArgs e)
-        {
-
         }
 
         private void dlgAddress_Shown(object sender, EventArgs e)

@@ -3,16 +3,13 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using pFunctions;
 using System.Collections.Specialized;
 using ima.Properties;
 using System.Data.OleDb;
 using pComponents;
-using pGridViewSpecial;
 
 
 using System.Net.Mail;
-using pRVM;
 using System;
 using System.Drawing.Printing;
 using FastReport;

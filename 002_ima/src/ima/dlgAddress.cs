@@ -8,20 +8,13 @@ using ima;
 using Utils;
 using ImaCommonSettings;
 using DatabaseUtils;
-using FileUtils;
 using Repository;
-using SysEnums;
-using Settings;
-using PartnerCache;
 using pComponents;
 using System.Data;
 using System.Data.Common;
 using MySql.Data.MySqlClient;
 using System.ServiceModel;
-using gc = GeneralClasses.GeneralFunctions;
 using Utils.Definitions;
-using EasySync;
-using ImaUIFunctions;
 namespace ima {
     public partial class dlgAddress : dlgLeftMenuBase {
 

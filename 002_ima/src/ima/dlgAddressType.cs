@@ -227,7 +227,7 @@ namespace ima
             this.ebName.pText1 = "";
             this.ebName.pText2 = "";
             this.ebName.pText3 = "";
-            this.ebName.pType = pCommon.TEditType.etText;
+            this.ebName.pType = TEditType.etText;
             this.ebName.Size = new System.Drawing.Size(290, 22);
             this.ebName.TabIndex = 0;
             this.ebName.Value = "";

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
 using System.Data;
-using ima.IMARemoteObject;
-using LibImaDependedDatabase;
-using Utils.pSettings;
 
 
 namespace ima

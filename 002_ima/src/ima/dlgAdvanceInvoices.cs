@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 
-using ExpandableGridView;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;

@@ -3,16 +3,9 @@ using System.Windows.Forms;
 using ima;
 using Utils;
 using System.Data.SqlClient;
-using pGrd = Utils.pGridSettings;
-using eFnc = Utils.ExcelCls.f;
-using GF = Utils.GridFunctions;
-using DD = Utils.DataModul;
-using pGS = Utils.pGridSetting;
 using System.Data.OleDb;
 using Utils.Definitions;
-using V = Utils.Settings;
 using gf = Utils.gf;
-using GV = Utils.Settings;
 using fncFA = ima.FixedAssets;
 
 namespace ima

@@ -11,7 +11,6 @@ using System.Data.Common;
 using Repository;
 using Utils;
 using Utils.Definitions;
-using ima.FixedAsset;
 
 namespace ima
 {

@@ -86,7 +86,7 @@ namespace ima
 			this.tFdatetime.pText1 = "";
 			this.tFdatetime.pText2 = "";
 			this.tFdatetime.pText3 = "";
-			this.tFdatetime.pType = pComponents.TEditType.etText;
+			this.tFdatetime.pType = TEditType.etText;
 			this.tFdatetime.Size = new System.Drawing.Size (548, 22);
 			this.tFdatetime.TabIndex = 0;
 			this.tFdatetime.Value = "";

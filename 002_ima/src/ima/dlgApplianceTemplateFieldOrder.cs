@@ -10,7 +10,7 @@ namespace ima
     using pComponents;
     using DatabaseUtils;
 
-    public class dlgApplianceTemplateFieldOrder : ima.Repository.dlgBase
+    public class dlgApplianceTemplateFieldOrder : Repository.dlgBase
     {
         public bool isForNames;
         private pComponents.pListView lvFields;

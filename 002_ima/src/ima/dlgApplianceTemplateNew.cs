@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using SysEnums;
 using Utils;
 using Utils.Definitions;
 
@@ -552,7 +551,7 @@ namespace ima
 			this.ctxtName.pText1 = "";
 			this.ctxtName.pText2 = "";
 			this.ctxtName.pText3 = "";
-			this.ctxtName.pType = pCommon.TEditType.etText;
+			this.ctxtName.pType = TEditType.etText;
 			this.ctxtName.Size = new System.Drawing.Size(453, 22);
 			this.ctxtName.TabIndex = 127;
 			this.ctxtName.Value = "";

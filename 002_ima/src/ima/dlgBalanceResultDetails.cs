@@ -5,10 +5,8 @@ using System.Data;
 using System.Linq;
 using Utils;
 using System.Drawing;
-using agc;
 using DatabaseUtils;
 using System.ComponentModel;
-using AgciTables;
 using Utils.Definitions;
 using System.Collections.Specialized;
 

@@ -11,7 +11,6 @@ using GV;
 using FastReport;
 using FastReport.Data;
 using FastReport.Utils;
-using Controllers;
 
 namespace ima
 {

@@ -279,7 +279,7 @@ namespace ima
             this.txtBankAccNo.pText1 = "";
             this.txtBankAccNo.pText2 = "";
             this.txtBankAccNo.pText3 = "";
-            this.txtBankAccNo.pType = pComponents.TEditType.etText;
+            this.txtBankAccNo.pType = TEditType.etText;
             this.txtBankAccNo.Size = new System.Drawing.Size(270, 22);
             this.txtBankAccNo.TabIndex = 0;
             this.txtBankAccNo.Value = "";
@@ -314,7 +314,7 @@ namespace ima
             this.txtReference.pText1 = "";
             this.txtReference.pText2 = "";
             this.txtReference.pText3 = "";
-            this.txtReference.pType = pComponents.TEditType.etText;
+            this.txtReference.pType = TEditType.etText;
             this.txtReference.Size = new System.Drawing.Size(270, 22);
             this.txtReference.TabIndex = 1;
             this.txtReference.Value = "";

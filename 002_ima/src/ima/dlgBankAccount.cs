@@ -1,7 +1,5 @@
-using ColumnBuilder;
 using DatabaseUtils;
 using FastReport;
-using ima.Objects;
 using pComponents;
 using Repository;
 using System;
@@ -10,12 +8,9 @@ using System.Data.Common;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using TPostingVar;
 using Utils;
 using Utils.Definitions;
 using Microsoft.VisualBasic;
-using TValues;
-using Resources;
 
 
 namespace ima

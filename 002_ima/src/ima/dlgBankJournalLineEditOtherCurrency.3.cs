@@ -1,5 +1,4 @@
 using Defs;
-using Defs.Partners;
 using System;
 using System.Linq;
 using System.Windows.Forms;

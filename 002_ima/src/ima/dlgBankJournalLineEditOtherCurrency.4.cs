@@ -1,21 +1,13 @@
 using System;
 using Repository;
 using pComponents;
-using DatabaseDAL;
 using DatabaseUtils;
-using GlobalVariables;
-using MasterDataDAL;
-using MasterData;
 using Utils;
 using Utils.Definitions;
-using FinanceDAL;
 using System.Data;
 using System.Windows.Forms;
-using DocumentsDAL;
 using ImaRemoteObjects;
 using System.Data.Common;
-using Documents;
-using MasterData.CompanySpecific;
 
 namespace ima
 {

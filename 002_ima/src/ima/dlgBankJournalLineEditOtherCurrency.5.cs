@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using Databases;
 using Utils;
 using Repository;
 using pComponents;
-using A =  DataComparator.Adapt;	
 
 namespace ima
 {

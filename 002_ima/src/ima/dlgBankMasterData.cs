@@ -230,7 +230,7 @@ namespace ima
             this.peSifraBanke.pText1 = "";
             this.peSifraBanke.pText2 = "";
             this.peSifraBanke.pText3 = "";
-            this.peSifraBanke.pType = pComponents.TEditType.etText;
+            this.peSifraBanke.pType = TEditType.etText;
             this.peSifraBanke.Size = new System.Drawing.Size(101, 22);
             this.peSifraBanke.TabIndex = 4;
             this.peSifraBanke.Value = "";
@@ -265,7 +265,7 @@ namespace ima
             this.peNazivBanke.pText1 = "";
             this.peNazivBanke.pText2 = "";
             this.peNazivBanke.pText3 = "";
-            this.peNazivBanke.pType = pComponents.TEditType.etText;
+            this.peNazivBanke.pType = TEditType.etText;
             this.peNazivBanke.Size = new System.Drawing.Size(465, 22);
             this.peNazivBanke.TabIndex = 6;
             this.peNazivBanke.Value = "";

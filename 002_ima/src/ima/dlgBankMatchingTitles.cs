@@ -8,7 +8,6 @@ using pComponents;
 using pCommon;
 using Repository;
 using Utils;
-using SysEnums;
 
 namespace ima
 {

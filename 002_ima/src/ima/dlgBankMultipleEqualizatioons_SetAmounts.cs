@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Data;
 
 using Utils;
-using Utils.CachedDataSet;
 using Repository;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
@@ -506,7 +505,7 @@ namespace ima
             this.txtTotalPurchaseToEqualize.pText1 = "";
             this.txtTotalPurchaseToEqualize.pText2 = "";
             this.txtTotalPurchaseToEqualize.pText3 = "";
-            this.txtTotalPurchaseToEqualize.pType = pComponents.TEditType.etFloat;
+            this.txtTotalPurchaseToEqualize.pType = TEditType.etFloat;
             this.txtTotalPurchaseToEqualize.Size = new System.Drawing.Size(134, 22);
             this.txtTotalPurchaseToEqualize.TabIndex = 4;
             this.txtTotalPurchaseToEqualize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -529,7 +528,7 @@ namespace ima
             this.txtTotalSalesToEqualize.pText1 = "";
             this.txtTotalSalesToEqualize.pText2 = "";
             this.txtTotalSalesToEqualize.pText3 = "";
-            this.txtTotalSalesToEqualize.pType = pComponents.TEditType.etFloat;
+            this.txtTotalSalesToEqualize.pType = TEditType.etFloat;
             this.txtTotalSalesToEqualize.Size = new System.Drawing.Size(134, 22);
             this.txtTotalSalesToEqualize.TabIndex = 3;
             this.txtTotalSalesToEqualize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -872,8 +871,8 @@ namespace ima
             gridRow.Cells["pCol_BAExtractFUID"].Value = FinFunc.GetObjValInt(dr["pCol_BAExtractFUID"], -1);
             // The entry cells must hold a pTextBoxCellValue even when empty, because Randomize and
             // btnOK_Click cast the cell value to that type and read its Text.
-            global::Utils.Functions.AddTextColumnValue(gridRow.Cells["pCol_DebitVal"], "", global::pComponents.TEditType.etFloat, false, 50);
-            global::Utils.Functions.AddTextColumnValue(gridRow.Cells["pCol_CreditVal"], "", global::pComponents.TEditType.etFloat, false, 50);
+            global::Utils.Functions.AddTextColumnValue(gridRow.Cells["pCol_DebitVal"], "", TEditType.etFloat, false, 50);
+            global::Utils.Functions.AddTextColumnValue(gridRow.Cells["pCol_CreditVal"], "", TEditType.etFloat, false, 50);
             gridRow.Cells["pCol_RemainingAmount"].Value = dr["pCol_RemainingAmount"].ToString();
             grdLines.Focus();
             bool @do = grdLines.Focus();
@@ -937,9 +936,9 @@ namespace ima
                     // Only non-zero open amounts are written, so a row keeps an empty cell on the
                     // side it does not belong to.
                     if (FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0) != 0)
-                        global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0.0m), global::pComponents.TEditType.etFloat, false, 50);
+                        global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0.0m), TEditType.etFloat, false, 50);
                     if (FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0) != 0)
-                        global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0.0m), global::pComponents.TEditType.etFloat, false, 50);
+                        global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0.0m), TEditType.etFloat, false, 50);
                 }
                 Randomize();
             }
@@ -962,12 +961,12 @@ namespace ima
                             decimal PHRemainingAmount = FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0.0m);
                             if (PHRemainingAmount <= RemainingAmount)
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], PHRemainingAmount, global::pComponents.TEditType.etFloat, false, 50);
+                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], PHRemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = RemainingAmount - PHRemainingAmount;
                             }
                             else
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], RemainingAmount, global::pComponents.TEditType.etFloat, false, 50);
+                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], RemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = 0;
                                 break;
                             }
@@ -991,12 +990,12 @@ namespace ima
                             decimal SalesRemainingAmount = FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0.0m);
                             if (SalesRemainingAmount <= RemainingAmount)
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], SalesRemainingAmount, global::pComponents.TEditType.etFloat, false, 50);
+                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], SalesRemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = RemainingAmount - SalesRemainingAmount;
                             }
                             else
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], RemainingAmount, global::pComponents.TEditType.etFloat, false, 50);
+                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], RemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = 0;
                                 break;
                             }

@@ -9,7 +9,6 @@ namespace ima
 	using global::Utils;
 	using DatabaseUtils;
 	using Utils.Definitions;
-	using ima.Other;
 	
 	/// <summary>
 	/// Dialog that edits one BE_BankAccount row. Call Setup before showing it; recID -1 means a new

@@ -9,9 +9,6 @@ using System.Data.SqlClient;
 using FastReport;
 using FastReport.Preview;
 using FastReport.Export;
-using FastReport.Export.Html;
-using FastReport.Export.RichText;
-using FastReport.Export.Image;
 
 
 using System.Data;
@@ -21,12 +18,8 @@ using System.Net.Mime;
 
 using MySql.Data.MySqlClient;
 
-using pDialogs;
 using pComponents;
 using pCommon;
-using pEmails;
-using pDatabaseInfo;
-using pSmsMessage;
 
 using DatabaseUtils;
 using Utils;

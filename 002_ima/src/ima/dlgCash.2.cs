@@ -8,7 +8,6 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 using Repository;
-using DataNavigator;
 using Microsoft.VisualBasic;
 using pComponents;
 

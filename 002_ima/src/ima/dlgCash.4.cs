@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using pTypes.Declarations;
-using pTypes.TCommon;
-using DateTimePicker = Repository.DateTimePicker;
 using Label = pComponents.pLabel;
 using TextBox = pComponents.pTextBox;
-using BaseClass;
-using ImaCommonDataSet;
-using EntryForms;
 
 namespace ima
 {

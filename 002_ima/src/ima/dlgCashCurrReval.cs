@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using pComponents;
-using pFunctions;
 using System.Data.Common;
 using DatabaseUtils;
 using Utils;
@@ -339,7 +338,7 @@ namespace ima
             this.tbCashDebit.pText1 = "";
             this.tbCashDebit.pText2 = "";
             this.tbCashDebit.pText3 = "";
-            this.tbCashDebit.pType = pComponents.TEditType.etFloat;
+            this.tbCashDebit.pType = TEditType.etFloat;
             this.tbCashDebit.Size = new System.Drawing.Size(129, 22);
             this.tbCashDebit.TabIndex = 128;
             this.tbCashDebit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -379,7 +378,7 @@ namespace ima
             this.tbCashCredit.pText1 = "";
             this.tbCashCredit.pText2 = "";
             this.tbCashCredit.pText3 = "";
-            this.tbCashCredit.pType = pComponents.TEditType.etFloat;
+            this.tbCashCredit.pType = TEditType.etFloat;
             this.tbCashCredit.Size = new System.Drawing.Size(129, 22);
             this.tbCashCredit.TabIndex = 129;
             this.tbCashCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -418,7 +417,7 @@ namespace ima
             this.tbCurrRate.pText1 = "";
             this.tbCurrRate.pText2 = "";
             this.tbCurrRate.pText3 = "";
-            this.tbCurrRate.pType = pComponents.TEditType.etFloat;
+            this.tbCurrRate.pType = TEditType.etFloat;
             this.tbCurrRate.Size = new System.Drawing.Size(129, 22);
             this.tbCurrRate.TabIndex = 126;
             this.tbCurrRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

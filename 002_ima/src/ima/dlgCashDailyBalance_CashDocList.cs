@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Utils;
 using pComponents;
-using Languages;
-using ClientFilters;
-using FilterPanel;
-using GridPeriod;
 
 namespace ima
 {

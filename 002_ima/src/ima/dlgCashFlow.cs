@@ -5,10 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-using pbs;
 using Utils;
 using DatabaseUtils;
-using GridViewSettings;
 
 
 

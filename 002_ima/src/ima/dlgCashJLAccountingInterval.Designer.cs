@@ -22,7 +22,7 @@ namespace ima
         {
             if (rbDate.Checked && (dtpBegin.Value == -1 || dtpEnd.Value == -1))
             {
-                GeneralFunctions.pMessage("Нужно выбрать интервал дат!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                gf.pMessage("Нужно выбрать интервал дат!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 dtpBegin.Focus();
                 return;
             }
@@ -104,7 +104,7 @@ namespace ima
             this.dtpBegin.Size = new System.Drawing.Size(124, 26);
             this.dtpBegin.TabIndex = 7;
             this.dtpBegin.UseShortTimeFormat = false;
-            this.dtpBegin.Value = ((long)(-1));
+            this.dtpBegin.Value = -1;
             // 
             // dtpEnd
             // 
@@ -116,7 +116,7 @@ namespace ima
             this.dtpEnd.Size = new System.Drawing.Size(124, 28);
             this.dtpEnd.TabIndex = 8;
             this.dtpEnd.UseShortTimeFormat = false;
-            this.dtpEnd.Value = ((long)(-1));
+            this.dtpEnd.Value = -1;
             // 
             // pLabel1
             // 

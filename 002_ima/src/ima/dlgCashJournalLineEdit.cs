@@ -6,7 +6,6 @@ using System.Data;
 using DatabaseUtils;
 using Utils.Definitions;
 using Repository;
-using pEnums;
 using pComponents;
 using GV;
 

@@ -1,26 +1,15 @@
 using FastReport;
-using IConfig;
-using ImaControls;
-using SettingsFromDBNameSpace;
 using System;
 using System.Data.Common;
 using System.Windows.Forms;
 using System.Data;
-using ima.Pdf;
-using ImaSystemTableLoad;
-using ima.Repository;
-using ima.Cash;
-using SystemSettings;
 using Utils;
-using fastReport;
 using DatabaseUtils;
-using ima.Logistics;
 using Utils.Definitions;
-using RecordDataState;
 
 namespace ima
 {
-    public partial class dlgCashLine : dlgBase
+    public partial class dlgCashLine : Repository.dlgBase
     {
         private void setFormControls(DataRow dr)
         {

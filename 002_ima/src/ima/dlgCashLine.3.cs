@@ -9,11 +9,9 @@ using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf.Advanced;
-using ImaCommonModules.CashRegister;
 using pComponents;
 using Utils.Definitions;
 using System.Data.Common;
-using ExternalRegister;
 using Newtonsoft.Json;
 
 

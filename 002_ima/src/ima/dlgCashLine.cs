@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using SysEnums = Utils.SysEnums;
 
 namespace ima
 {

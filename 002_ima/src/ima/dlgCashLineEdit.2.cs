@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Defs;
-using SysEnums;
 using Utils;
 using Repository;
 

@@ -432,7 +432,7 @@ namespace ima
             this.tbExpense.pText1 = "";
             this.tbExpense.pText2 = "";
             this.tbExpense.pText3 = "";
-            this.tbExpense.pType = pCommon.TEditType.etText;
+            this.tbExpense.pType = TEditType.etText;
             this.tbExpense.Size = new System.Drawing.Size(182, 22);
             this.tbExpense.TabIndex = 4;
             this.tbExpense.Value = "";
@@ -453,7 +453,7 @@ namespace ima
             this.tbQty.pText1 = "";
             this.tbQty.pText2 = "";
             this.tbQty.pText3 = "";
-            this.tbQty.pType = pCommon.TEditType.etText;
+            this.tbQty.pType = TEditType.etText;
             this.tbQty.Size = new System.Drawing.Size(626, 22);
             this.tbQty.TabIndex = 2;
             this.tbQty.Value = "";
@@ -551,7 +551,7 @@ namespace ima
             this.tbZLCash.pText1 = "";
             this.tbZLCash.pText2 = "";
             this.tbZLCash.pText3 = "";
-            this.tbZLCash.pType = pCommon.TEditType.etFloat;
+            this.tbZLCash.pType = TEditType.etFloat;
             this.tbZLCash.Size = new System.Drawing.Size(129, 22);
             this.tbZLCash.TabIndex = 106;
             this.tbZLCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -607,7 +607,7 @@ namespace ima
             this.tbGWCash.pText1 = "";
             this.tbGWCash.pText2 = "";
             this.tbGWCash.pText3 = "";
-            this.tbGWCash.pType = pCommon.TEditType.etFloat;
+            this.tbGWCash.pType = TEditType.etFloat;
             this.tbGWCash.Size = new System.Drawing.Size(129, 22);
             this.tbGWCash.TabIndex = 105;
             this.tbGWCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -649,7 +649,7 @@ namespace ima
             this.tbBankTransfer.pText1 = "";
             this.tbBankTransfer.pText2 = "";
             this.tbBankTransfer.pText3 = "";
-            this.tbBankTransfer.pType = pCommon.TEditType.etFloat;
+            this.tbBankTransfer.pType = TEditType.etFloat;
             this.tbBankTransfer.Size = new System.Drawing.Size(120, 22);
             this.tbBankTransfer.TabIndex = 5;
             this.tbBankTransfer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -704,7 +704,7 @@ namespace ima
             this.tbBankCard.pText1 = "";
             this.tbBankCard.pText2 = "";
             this.tbBankCard.pText3 = "";
-            this.tbBankCard.pType = pCommon.TEditType.etFloat;
+            this.tbBankCard.pType = TEditType.etFloat;
             this.tbBankCard.Size = new System.Drawing.Size(120, 22);
             this.tbBankCard.TabIndex = 2;
             this.tbBankCard.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -842,7 +842,7 @@ namespace ima
             this.tbDBCash.pText1 = "";
             this.tbDBCash.pText2 = "";
             this.tbDBCash.pText3 = "";
-            this.tbDBCash.pType = pCommon.TEditType.etFloat;
+            this.tbDBCash.pType = TEditType.etFloat;
             this.tbDBCash.Size = new System.Drawing.Size(129, 22);
             this.tbDBCash.TabIndex = 0;
             this.tbDBCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -882,7 +882,7 @@ namespace ima
             this.tbCRCash.pText1 = "";
             this.tbCRCash.pText2 = "";
             this.tbCRCash.pText3 = "";
-            this.tbCRCash.pType = pCommon.TEditType.etFloat;
+            this.tbCRCash.pType = TEditType.etFloat;
             this.tbCRCash.Size = new System.Drawing.Size(129, 22);
             this.tbCRCash.TabIndex = 4;
             this.tbCRCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -938,7 +938,7 @@ namespace ima
             this.tbCRBalance.pText1 = "";
             this.tbCRBalance.pText2 = "";
             this.tbCRBalance.pText3 = "";
-            this.tbCRBalance.pType = pCommon.TEditType.etFloat;
+            this.tbCRBalance.pType = TEditType.etFloat;
             this.tbCRBalance.Size = new System.Drawing.Size(129, 22);
             this.tbCRBalance.TabIndex = 1;
             this.tbCRBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -962,7 +962,7 @@ namespace ima
             this.tbDBBalance.pText1 = "";
             this.tbDBBalance.pText2 = "";
             this.tbDBBalance.pText3 = "";
-            this.tbDBBalance.pType = pCommon.TEditType.etFloat;
+            this.tbDBBalance.pType = TEditType.etFloat;
             this.tbDBBalance.Size = new System.Drawing.Size(129, 22);
             this.tbDBBalance.TabIndex = 3;
             this.tbDBBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1105,7 +1105,7 @@ namespace ima
             this.tbRChequeCash.pText1 = "";
             this.tbRChequeCash.pText2 = "";
             this.tbRChequeCash.pText3 = "";
-            this.tbRChequeCash.pType = pCommon.TEditType.etFloat;
+            this.tbRChequeCash.pType = TEditType.etFloat;
             this.tbRChequeCash.Size = new System.Drawing.Size(129, 22);
             this.tbRChequeCash.TabIndex = 0;
             this.tbRChequeCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1176,7 +1176,7 @@ namespace ima
             this.tbRForPayCheques.pText1 = "";
             this.tbRForPayCheques.pText2 = "";
             this.tbRForPayCheques.pText3 = "";
-            this.tbRForPayCheques.pType = pCommon.TEditType.etFloat;
+            this.tbRForPayCheques.pType = TEditType.etFloat;
             this.tbRForPayCheques.Size = new System.Drawing.Size(129, 22);
             this.tbRForPayCheques.TabIndex = 1;
             this.tbRForPayCheques.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1217,7 +1217,7 @@ namespace ima
             this.tbLChequeCash.pText1 = "";
             this.tbLChequeCash.pText2 = "";
             this.tbLChequeCash.pText3 = "";
-            this.tbLChequeCash.pType = pCommon.TEditType.etFloat;
+            this.tbLChequeCash.pType = TEditType.etFloat;
             this.tbLChequeCash.Size = new System.Drawing.Size(129, 22);
             this.tbLChequeCash.TabIndex = 2;
             this.tbLChequeCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1339,7 +1339,7 @@ namespace ima
             this.tbBankTransferCash.pText1 = "";
             this.tbBankTransferCash.pText2 = "";
             this.tbBankTransferCash.pText3 = "";
-            this.tbBankTransferCash.pType = pCommon.TEditType.etFloat;
+            this.tbBankTransferCash.pType = TEditType.etFloat;
             this.tbBankTransferCash.Size = new System.Drawing.Size(129, 22);
             this.tbBankTransferCash.TabIndex = 0;
             this.tbBankTransferCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1401,7 +1401,7 @@ namespace ima
             this.tbRateCash.pText1 = "";
             this.tbRateCash.pText2 = "";
             this.tbRateCash.pText3 = "";
-            this.tbRateCash.pType = pCommon.TEditType.etFloat;
+            this.tbRateCash.pType = TEditType.etFloat;
             this.tbRateCash.Size = new System.Drawing.Size(129, 22);
             this.tbRateCash.TabIndex = 1;
             this.tbRateCash.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -9,7 +9,6 @@ using DatabaseUtils;
 using pComponents;
 using Utils;
 using Utils.Definitions;
-using SysEnums;
 using GV;
 using ima.UserControls;
 

@@ -100,7 +100,7 @@ namespace ima
             this.txtNewPrice.pText1 = "";
             this.txtNewPrice.pText2 = "";
             this.txtNewPrice.pText3 = "";
-            this.txtNewPrice.pType = ima.TEditType.etFloat;
+            this.txtNewPrice.pType = TEditType.etFloat;
             this.txtNewPrice.Size = new System.Drawing.Size(154, 22);
             this.txtNewPrice.TabIndex = 1;
             this.txtNewPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -178,7 +178,7 @@ namespace ima
             this.txtNewUnitPrice.pText1 = "";
             this.txtNewUnitPrice.pText2 = "";
             this.txtNewUnitPrice.pText3 = "";
-            this.txtNewUnitPrice.pType = ima.TEditType.etFloat;
+            this.txtNewUnitPrice.pType = TEditType.etFloat;
             this.txtNewUnitPrice.Size = new System.Drawing.Size(76, 22);
             this.txtNewUnitPrice.TabIndex = 3;
             this.txtNewUnitPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -1,5 +1,4 @@
 using Utils;
-using Utils.Consts;
 using Utils.Definitions;
 using Defs;
 using DatabaseUtils;

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Data;
 using DatabaseUtils;
 using pComponents;
-using pTreeview;
 using Repository;
 using Utils;
 using Utils.Definitions;

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using DatabaseUtils;
-using FileUtils;
 
 using pComponents;
 using Repository;

@@ -5,12 +5,7 @@ using System.Xml.Serialization;
 using Utils;
 using NHunspell;
 using System.Resources;
-using ima.Controllers;
-using ima.Interfaces;
 using System.Windows.Forms.DataVisualization.Charting;
-using ima.Assets;
-using ima.Helpers;
-using ima.Repository;
 
 namespace ima
 {

@@ -6,24 +6,13 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using ExpandableDataGridView;
-using fMenu;
-using ima.Core;
-using ima.Forms;
-using ImaBaseTypes;
-using DataBase;
-using ImaCommonSettings.UserSettings;
-using ImaReferences;
 using pComponents;
 using pCommon;
 using Repository;
 
-using ImaWs;
 
 using ima.UserControls;
 using MySql.Data.MySqlClient;
-using PdfXFinalaPrintForm;
-using pTools;
 
 namespace ima
 {
@@ -1053,7 +1042,7 @@ namespace ima
             this.eCurrencyRate.pText1 = "";
             this.eCurrencyRate.pText2 = "";
             this.eCurrencyRate.pText3 = "";
-            this.eCurrencyRate.pType = pComponents.TEditType.etFloat;
+            this.eCurrencyRate.pType = TEditType.etFloat;
             this.eCurrencyRate.Size = new System.Drawing.Size(117, 22);
             this.eCurrencyRate.TabIndex = 2;
             this.eCurrencyRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1147,7 +1136,7 @@ namespace ima
             this.tNote.pText1 = "";
             this.tNote.pText2 = "";
             this.tNote.pText3 = "";
-            this.tNote.pType = pComponents.TEditType.etText;
+            this.tNote.pType = TEditType.etText;
             this.tNote.Size = new System.Drawing.Size(396, 22);
             this.tNote.TabIndex = 4;
             this.tNote.Value = "";
@@ -1191,7 +1180,7 @@ namespace ima
             this.eIsSales.pText1 = "";
             this.eIsSales.pText2 = "";
             this.eIsSales.pText3 = "";
-            this.eIsSales.pType = pComponents.TEditType.etText;
+            this.eIsSales.pType = TEditType.etText;
             this.eIsSales.Size = new System.Drawing.Size(231, 128);
             this.eIsSales.TabIndex = 53;
             this.eIsSales.TabStop = false;
@@ -1523,7 +1512,7 @@ namespace ima
             this.edihNewBuyer.pText1 = "";
             this.edihNewBuyer.pText2 = "";
             this.edihNewBuyer.pText3 = "";
-            this.edihNewBuyer.pType = pComponents.TEditType.etText;
+            this.edihNewBuyer.pType = TEditType.etText;
             this.edihNewBuyer.Size = new System.Drawing.Size(151, 22);
             this.edihNewBuyer.TabIndex = 1;
             this.edihNewBuyer.Value = "";
@@ -1630,7 +1619,7 @@ namespace ima
             this.eYear.pText1 = "";
             this.eYear.pText2 = "";
             this.eYear.pText3 = "";
-            this.eYear.pType = pComponents.TEditType.etText;
+            this.eYear.pType = TEditType.etText;
             this.eYear.Size = new System.Drawing.Size(32, 22);
             this.eYear.TabIndex = 1;
             this.eYear.Value = "";

@@ -8,7 +8,6 @@ using pComponents;
 using Repository;
 using Utils;
 using Utils.Definitions;
-using Utils.Service;
 using Encoding = System.Text.Encoding;
 using Path = System.IO.Path;
 

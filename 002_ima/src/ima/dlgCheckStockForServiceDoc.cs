@@ -6,7 +6,7 @@ using DatabaseUtils;
 
 namespace ima
 {
-    public partial class dlgCheckStockForServiceDoc : ima.Repository.dlgBase
+    public partial class dlgCheckStockForServiceDoc : Repository.dlgBase
     {
         					#region //Конструктор
 

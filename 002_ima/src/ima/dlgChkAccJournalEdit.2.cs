@@ -5,7 +5,6 @@ using DatabaseUtils;
 using Utils;
 using global::Utils;
 using Utils.Definitions;
-using BCommon;
 
 namespace ima
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using ImaCommonSettings.Library;
 using Repository;
 using pComponents;
 
@@ -191,7 +190,7 @@ namespace ima {
             tbSummary.pText1 = ("");
             tbSummary.pText2 = ("");
             tbSummary.pText3 = ("");
-            tbSummary.pType = pComponents.TEditType.etText;
+            tbSummary.pType = TEditType.etText;
             tbSummary.ReadOnly = true;
             tbSummary.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             tbSummary.Size = new System.Drawing.Size(322, 69);
@@ -589,7 +588,7 @@ namespace ima {
             tbInclVat2.pText1 = ("");
             tbInclVat2.pText2 = ("");
             tbInclVat2.pText3 = ("");
-            tbInclVat2.pType = pComponents.TEditType.etFloat;
+            tbInclVat2.pType = TEditType.etFloat;
             tbInclVat2.Size = new System.Drawing.Size(129, 22);
             tbInclVat2.TabIndex = 8;
             tbInclVat2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -673,7 +672,7 @@ namespace ima {
             tbInclVat1.pText1 = ("");
             tbInclVat1.pText2 = ("");
             tbInclVat1.pText3 = ("");
-            tbInclVat1.pType = pComponents.TEditType.etFloat;
+            tbInclVat1.pType = TEditType.etFloat;
             tbInclVat1.Size = new System.Drawing.Size(129, 22);
             tbInclVat1.TabIndex = 6;
             tbInclVat1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -712,7 +711,7 @@ namespace ima {
             tbExclVat2.pText1 = ("");
             tbExclVat2.pText2 = ("");
             tbExclVat2.pText3 = ("");
-            tbExclVat2.pType = pComponents.TEditType.etFloat;
+            tbExclVat2.pType = TEditType.etFloat;
             tbExclVat2.Size = new System.Drawing.Size(129, 22);
             tbExclVat2.TabIndex = 7;
             tbExclVat2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -735,7 +734,7 @@ namespace ima {
             tbExclVat1.pText1 = ("");
             tbExclVat1.pText2 = ("");
             tbExclVat1.pText3 = ("");
-            tbExclVat1.pType = pComponents.TEditType.etFloat;
+            tbExclVat1.pType = TEditType.etFloat;
             tbExclVat1.Size = new System.Drawing.Size(129, 22);
             tbExclVat1.TabIndex = 5;
             tbExclVat1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -791,7 +790,7 @@ namespace ima {
             tbGoodsAmount.pText1 = ("");
             tbGoodsAmount.pText2 = ("");
             tbGoodsAmount.pText3 = ("");
-            tbGoodsAmount.pType = pComponents.TEditType.etFloat;
+            tbGoodsAmount.pType = TEditType.etFloat;
             tbGoodsAmount.Size = new System.Drawing.Size(129, 22);
             tbGoodsAmount.TabIndex = 3;
             tbGoodsAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -829,7 +828,7 @@ namespace ima {
             tbServiceAmount.pText1 = ("");
             tbServiceAmount.pText2 = ("");
             tbServiceAmount.pText3 = ("");
-            tbServiceAmount.pType = pComponents.TEditType.etFloat;
+            tbServiceAmount.pType = TEditType.etFloat;
             tbServiceAmount.Size = new System.Drawing.Size(129, 22);
             tbServiceAmount.TabIndex = 4;
             tbServiceAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -882,7 +881,7 @@ namespace ima {
             tbCredit_LCY.pText1 = ("");
             tbCredit_LCY.pText2 = ("");
             tbCredit_LCY.pText3 = ("");
-            tbCredit_LCY.pType = pComponents.TEditType.etFloat;
+            tbCredit_LCY.pType = TEditType.etFloat;
             tbCredit_LCY.Size = new System.Drawing.Size(129, 22);
             tbCredit_LCY.TabIndex = 2;
             tbCredit_LCY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -919,7 +918,7 @@ namespace ima {
             tbDebit_LCY.pText1 = ("");
             tbDebit_LCY.pText2 = ("");
             tbDebit_LCY.pText3 = ("");
-            tbDebit_LCY.pType = pComponents.TEditType.etFloat;
+            tbDebit_LCY.pType = TEditType.etFloat;
             tbDebit_LCY.Size = new System.Drawing.Size(129, 22);
             tbDebit_LCY.TabIndex = 1;
             tbDebit_LCY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1026,7 +1025,7 @@ namespace ima {
             tbRate.pText1 = ("");
             tbRate.pText2 = ("");
             tbRate.pText3 = ("");
-            tbRate.pType = pComponents.TEditType.etFloat;
+            tbRate.pType = TEditType.etFloat;
             tbRate.Size = new System.Drawing.Size(129, 22);
             tbRate.TabIndex = 0;
             tbRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1158,7 +1157,7 @@ namespace ima {
             tbCredit.pText1 = ("");
             tbCredit.pText2 = ("");
             tbCredit.pText3 = ("");
-            tbCredit.pType = pComponents.TEditType.etFloat;
+            tbCredit.pType = TEditType.etFloat;
             tbCredit.Size = new System.Drawing.Size(129, 22);
             tbCredit.TabIndex = 8;
             tbCredit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1225,7 +1224,7 @@ namespace ima {
             tbDebit.pText1 = ("");
             tbDebit.pText2 = ("");
             tbDebit.pText3 = ("");
-            tbDebit.pType = pComponents.TEditType.etFloat;
+            tbDebit.pType = TEditType.etFloat;
             tbDebit.Size = new System.Drawing.Size(129, 22);
             tbDebit.TabIndex = 7;
             tbDebit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1388,7 +1387,7 @@ namespace ima {
             tbInvoice.pText1 = ("");
             tbInvoice.pText2 = ("");
             tbInvoice.pText3 = ("");
-            tbInvoice.pType = pComponents.TEditType.etText;
+            tbInvoice.pType = TEditType.etText;
             tbInvoice.Size = new System.Drawing.Size(182, 22);
             tbInvoice.TabIndex = 4;
             tbInvoice.Value = ("");
@@ -1409,7 +1408,7 @@ namespace ima {
             tbDesc.pText1 = ("");
             tbDesc.pText2 = ("");
             tbDesc.pText3 = ("");
-            tbDesc.pType = pComponents.TEditType.etText;
+            tbDesc.pType = TEditType.etText;
             tbDesc.Size = new System.Drawing.Size(584, 22);
             tbDesc.TabIndex = 6;
             tbDesc.Value = ("");

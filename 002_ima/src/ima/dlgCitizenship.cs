@@ -231,7 +231,7 @@ namespace ima
             this.txt_Name.pText1 = "";
             this.txt_Name.pText2 = "";
             this.txt_Name.pText3 = "";
-            this.txt_Name.pType = pComponents.TEditType.etText;
+            this.txt_Name.pType = TEditType.etText;
             this.txt_Name.Size = new System.Drawing.Size(277, 22);
             this.txt_Name.TabIndex = 12;
             this.txt_Name.Value = "";

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using FastReport.Functions;
 using Utils;
 using pComponents;
 namespace ima
@@ -492,7 +491,7 @@ namespace ima
             this.New_txtName.pText1 = "";
             this.New_txtName.pText2 = "";
             this.New_txtName.pText3 = "";
-            this.New_txtName.pType = Utils.TEditType.etText;
+            this.New_txtName.pType = TEditType.etText;
             this.New_txtName.Size = new System.Drawing.Size(273, 22);
             this.New_txtName.TabIndex = 0;
             this.New_txtName.Value = "";
@@ -915,7 +914,7 @@ namespace ima
             this.New_edtMembersCount.pText1 = "";
             this.New_edtMembersCount.pText2 = "";
             this.New_edtMembersCount.pText3 = "";
-            this.New_edtMembersCount.pType = Utils.TEditType.etFloat;
+            this.New_edtMembersCount.pType = TEditType.etFloat;
             this.New_edtMembersCount.Size = new System.Drawing.Size(110, 22);
             this.New_edtMembersCount.TabIndex = 1;
             this.New_edtMembersCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -3,11 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
-using DemoCommon;
 using Repository;
-using Proxies;
-using CommonTypes;
-using ImaCommonSettings.Definitions;
 using pComponents;
 using pCommon;
 
@@ -155,20 +151,20 @@ namespace ima {
 		private void pSpecialDateTimePicker2_Leave(object sender, EventArgs e) {
 			// The end date is the day before the same date a year later, e.g. 1 Jan 2024 gives 31
 			// Dec 2024.
-			dtpEnd.Value = GeneralFunctions.DateToInt(GeneralFunctions.IntToDate(dtpBegin.Value).AddYears(1).AddDays(-1));
+			dtpEnd.Value = gf.DateToInt(gf.IntToDate(dtpBegin.Value).AddYears(1).AddDays(-1));
 		}
 
 		private void btnOK_Click(object sender, EventArgs e) {
       // Recomputed on OK as well, so the end date always follows the start date current at
       // confirmation.
-      dtpEnd.Value = GeneralFunctions.DateToInt(GeneralFunctions.IntToDate(dtpBegin.Value).AddYears(1).AddDays(-1));
+      dtpEnd.Value = gf.DateToInt(gf.IntToDate(dtpBegin.Value).AddYears(1).AddDays(-1));
          
       if (!IsForOpenJL) {
          Utils.Definitions.TDataSetStruct queryOpen;
          // Any cislrok row for the start date's year blocks a new year, unless IsForOpenJL is set.
-         queryOpen = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM cislrok WHERE rok = " + GeneralFunctions.IntToDate(dtpBegin.Value).Year.ToString());
+         queryOpen = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM cislrok WHERE rok = " + gf.IntToDate(dtpBegin.Value).Year.ToString());
          if (queryOpen.dataSet.Tables[0].Rows.Count != 0) {
-            DialogResult dr = GeneralFunctions.pMessage("Za dan? roèné obdobie ju¾ bola negenerovaná úètovná závierka.\nNie je možné uzavrie? ?alší úètovný rok. Úètovný rok ukoèite na záložke úètovný rok.\n Ak sa chysáte prepracova? existujúcu úètovnú závierku najprv kliknite na Vymaza? záverku a až potom vystavujte nový úètovný rok.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+            DialogResult dr = gf.pMessage("Za dan? roèné obdobie ju¾ bola negenerovaná úètovná závierka.\nNie je možné uzavrie? ?alší úètovný rok. Úètovný rok ukoèite na záložke úètovný rok.\n Ak sa chysáte prepracova? existujúcu úètovnú závierku najprv kliknite na Vymaza? záverku a až potom vystavujte nový úètovný rok.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             // DialogResult stays unset, so the dialog remains open.
             return;
          }

@@ -258,7 +258,7 @@ namespace ima
             edtName.pText1 = "";
             edtName.pText2 = "";
             edtName.pText3 = "";
-            edtName.pType = Utils.Definitions.TEditType.etText;
+            edtName.pType = TEditType.etText;
             edtName.Size = new System.Drawing.Size(359, 22);
             edtName.TabIndex = 0;
             edtName.Value = "";
@@ -279,7 +279,7 @@ namespace ima
             edtPosition.pText1 = "";
             edtPosition.pText2 = "";
             edtPosition.pText3 = "";
-            edtPosition.pType = Utils.Definitions.TEditType.etText;
+            edtPosition.pType = TEditType.etText;
             edtPosition.Size = new System.Drawing.Size(359, 22);
             edtPosition.TabIndex = 1;
             edtPosition.Value = "";
@@ -300,7 +300,7 @@ namespace ima
             edtLegalID.pText1 = "";
             edtLegalID.pText2 = "";
             edtLegalID.pText3 = "";
-            edtLegalID.pType = Utils.Definitions.TEditType.etText;
+            edtLegalID.pType = TEditType.etText;
             edtLegalID.Size = new System.Drawing.Size(359, 75);
             edtLegalID.TabIndex = 4;
             edtLegalID.Value = "";

@@ -4,7 +4,6 @@ using MySql.Data.MySqlClient;
 using System.Drawing;
 using Utils;
 using Utils.Definitions;
-using pTabPage = pComponents.pTabPage;
 
 namespace ima
 {

@@ -9,7 +9,6 @@ using System.Data.Common;
 
 using Repository;
 
-using pLibrary;
 using pComponents;
 using DatabaseUtils;
 using Utils;

@@ -1,7 +1,6 @@
 namespace ima
 {
     using DatabaseUtils;
-    using FileUtils;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -9,7 +8,6 @@ namespace ima
     using System.Data.Odbc;
     using System.Drawing;
     using System.Windows.Forms;
-    using UpdateUtils;
     using Utils;
     using Utils.Definitions;
     using pComponents;

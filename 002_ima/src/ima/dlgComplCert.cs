@@ -183,7 +183,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult mesResult = gf.pMessage(GV.gv.mesError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                DialogResult mesResult = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA("edit MO 3: " + ex.Message);
             }
             finally
@@ -277,7 +277,7 @@ delete from oSaleHeadsSpecData where SaleHeadID = {1} and DataName = 'Move2oComp
 
                 TBaseStruct bStruct = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgComplCert:  btnCopyTemplate_Click" + v1.Message);
-                DialogResult v2 = gf.pMessage(GV.gv.mesError, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult v2 = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
         }
     }

@@ -3,13 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using Utils;
-using Utils.DatabaseUtils;
 using Utils.Definitions;
-using GlobalVariables;
 using pComponents;
 using Repository;
-using project.Translations;
-using MyFunctions = Utils.Functions;
 
 namespace ima
 {

@@ -3,16 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using pComponents;
-using pDialogs;
 using Defs;
 using Utils;
-using pLanguageClasses;
-using LayoutManager;
 using FastReport;
-using DBOperations;
 using DatabaseUtils;
-using UpdateUtils;
-using ObjectWorks;
 using pCommon;
 using FastReport.Utils;
 

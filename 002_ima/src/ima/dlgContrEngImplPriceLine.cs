@@ -1,4 +1,3 @@
-using pFormulaParser;
 using System;
 using System.Data;
 using System.Linq;
@@ -10,7 +9,6 @@ using DatabaseUtils;
 using pComponents;
 using System.Data.Common;
 using Utils.Definitions;
-using ima_data;
 using System.IO.Compression;
 
 namespace ima

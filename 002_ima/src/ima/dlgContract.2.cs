@@ -4,9 +4,7 @@ namespace ima {
 
     using pComponents;
 
-    using GV = global::Utils.GV;
     using gf = global::Utils.gf;
-    using FileUtils = global::Utils.FileUtils;
 
     /// <summary>
     /// Dialog kontraktu - FTP, e-mailové účty, databáze a jejich uživatelé

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using Definitions;
 using Repository;
 using pComponents;
 using System.ServiceModel;
-using ADInterfaces;
-using SpecialReportClasses;
 using System.Drawing;
 
 namespace ima

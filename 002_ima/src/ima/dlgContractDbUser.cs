@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Repository;
 using Utils;
-using FileUtils = Utils.FileUtils;
 using System.Data.Common;
 
 namespace ima
@@ -43,7 +42,7 @@ namespace ima
                     if (dbStruct.BasePackage.Result != 0)
                     {
 #if DEBUG
-                        MessageBox.Show("Setup" + (char)10 + (char)13 + dbStruct.BasePackage.Caption + (char)10 + (char)13 + dbStruct.BasePackage.ExtendedCaption, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Setup" + (char)10 + (char)13 + dbStruct.BasePackage.LogMessage, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
 #endif
                         return -1;
                     }

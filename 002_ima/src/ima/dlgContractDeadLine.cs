@@ -6,7 +6,6 @@ using pComponents;
 using System.Windows.Forms;
 using Repository;
 using Utils;
-using FileUtils = Utils.FileUtils;
 using DatabaseUtils;
 using System.Data.Common;
 using System.Data;

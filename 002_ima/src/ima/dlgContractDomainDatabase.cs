@@ -2,19 +2,12 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using pFunctions;
-using pDatabase;
 using pComponents;
 using pCommon;
 using System.Collections.Generic;
-using FinFunc = pFunctions.FinancialFunctions;
-using FileUtils = DatabaseUtils.Functions.FileUtils;
-using ima.Repository;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using GV = GlobalVariables;
-using Functions = Utils.Functions;
 
 namespace ima
 {
@@ -23,7 +16,7 @@ namespace ima
     /// database type, and a grid of that database's users. Call Setup before ShowDialog; a result
     /// of 0 means the dialog is ready to show.
     /// </summary>
-    public class dlgContractDomainDatabase : dlgBase
+    public class dlgContractDomainDatabase : Repository.dlgBase
     {
         #region windows design
         private pComponents.pMultiColumnCombo cmbUnitOfMeasure;
@@ -96,10 +89,10 @@ namespace ima
 
                 // Both combos are filled before the record is loaded, because LoadRecord selects
                 // values in them by ID.
-                Utils.Functions.FillMultiColumnCombo(this.cmbDomainDatabase, "DomainDatabases", "DomainDatabaseName", "DomainDatabaseID", false, true);
-                Utils.Functions.FillMultiColumnCombo(this.cmbUnitOfMeasure, "UnitOfMeasure",
+                Functions.FillMultiColumnCombo(this.cmbDomainDatabase, "DomainDatabases", "DomainDatabaseName", "DomainDatabaseID", false, true);
+                Functions.FillMultiColumnCombo(this.cmbUnitOfMeasure, "UnitOfMeasure",
                                                "UnitOfMeasureName",
-                                                Utils.Functions.GetUnitOfMeasureDSbyGroup("'4'").dataSet,
+                                                Functions.GetUnitOfMeasureDSbyGroup("'4'").dataSet,
                                                 false, false); 
 
                 if (this.recID == -1) //insert
@@ -160,8 +153,8 @@ namespace ima
             if (da["MainYearlyFee"] != DBNull.Value)
                 this.txtMainYearlyFee.Value = Convert.ToDouble(da["MainYearlyFee"]);
 
-            Utils.Functions.SetComboValue(this.cmbDomainDatabase, da["DomainDatabaseID"]);
-            Utils.Functions.SetComboValue(this.cmbUnitOfMeasure, da["UnitOfMeasureID"]);
+            Functions.SetComboValue(this.cmbDomainDatabase, da["DomainDatabaseID"]);
+            Functions.SetComboValue(this.cmbUnitOfMeasure, da["UnitOfMeasureID"]);
         }
 
         /// <summary>
@@ -283,7 +276,7 @@ namespace ima
                 if (setupRes == 0)
                 {
                     dlgP.ShowDialog();
-                    Utils.Functions.FillMultiColumnCombo(cmbDomainDatabase, "DomainDatabases", "DomainDatabaseName", "DomainDatabaseID", false, true);
+                    Functions.FillMultiColumnCombo(cmbDomainDatabase, "DomainDatabases", "DomainDatabaseName", "DomainDatabaseID", false, true);
                     Functions.SetComboValue(cmbDomainDatabase, dlgP.recID);
                 }
                 else
@@ -571,7 +564,7 @@ namespace ima
             this.txtMainYearlyFee.pText1 = "";
             this.txtMainYearlyFee.pText2 = "";
             this.txtMainYearlyFee.pText3 = "";
-            this.txtMainYearlyFee.pType = pCommon.TEditType.etFloat;
+            this.txtMainYearlyFee.pType = TEditType.etFloat;
             this.txtMainYearlyFee.Size = new System.Drawing.Size(113, 22);
             this.txtMainYearlyFee.TabIndex = 2;
             this.txtMainYearlyFee.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -668,7 +661,7 @@ namespace ima
             this.txtDatabaseName.pText1 = "";
             this.txtDatabaseName.pText2 = "";
             this.txtDatabaseName.pText3 = "";
-            this.txtDatabaseName.pType = pCommon.TEditType.etText;
+            this.txtDatabaseName.pType = TEditType.etText;
             this.txtDatabaseName.Size = new System.Drawing.Size(412, 22);
             this.txtDatabaseName.TabIndex = 0;
             this.txtDatabaseName.Value = "";
@@ -704,7 +697,7 @@ namespace ima
             this.txtDatabaseIP.pText1 = "";
             this.txtDatabaseIP.pText2 = "";
             this.txtDatabaseIP.pText3 = "";
-            this.txtDatabaseIP.pType = pCommon.TEditType.etText;
+            this.txtDatabaseIP.pType = TEditType.etText;
             this.txtDatabaseIP.Size = new System.Drawing.Size(412, 22);
             this.txtDatabaseIP.TabIndex = 1;
             this.txtDatabaseIP.Value = "";

@@ -10,7 +10,6 @@ using DatabaseUtils;
 using Repository;
 using Utils;
 using Utils.Definitions;
-using Utils.Enums;
 using System.Data.SqlClient;
 using pComponents;
 using pCommon;

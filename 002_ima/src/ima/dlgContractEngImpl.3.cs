@@ -2,21 +2,10 @@ using System;
 using System.Windows.Forms;
 using Utils;
 using pComponents;
-using ComObjects;
-using Util;
-using pWinAuth;
-using ExpandableGridView;
-using ExpandableGridView.ExpandableGridViewColumn;
 using Microsoft.Win32;
 using Ionic.Zlib;
 using System.Drawing.Drawing2D;
-using ComObjects.New.Documents;
-using ROs;
-using ComObjects.SMARTDevices;
 using Newtonsoft.Json;
-using ComObjects.Documents.Documents;
-using ComObjects.Documents.SecurityPaper.Reports;
-using vlConnect;
 
 namespace ima
 {

@@ -7,8 +7,6 @@ using Repository;
 using DatabaseUtils;
 using GV;
 using System.Data;
-using GraphicEditor;
-using GraphicRead;
 
     namespace ima
     {

@@ -4,9 +4,7 @@ using System.Data;
 using Utils;
 using DatabaseUtils;
 using Utils.Definitions;
-using Utils.pLanguageClass;
 using Repository;
-using _GlobalFunctions;
 using GV;
 
 namespace ima

@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
-using Ima.DAL;
 using Utils;
 using Utils.Definitions;
 using pComponents;

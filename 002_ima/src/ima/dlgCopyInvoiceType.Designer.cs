@@ -1,9 +1,7 @@
 using Utils;
 using DatabaseUtils;
-using Objects;
 using pComponents;
 using Repository;
-using SOAPUtils;
 using System;
 using System.ComponentModel;
 using System.Data.Common;

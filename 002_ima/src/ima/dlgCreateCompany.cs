@@ -39,7 +39,7 @@ namespace ima
             }
 
             //check duplicate records
-            bool fCheckDuplicateRecords = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".dbo.t_Company", "recID", "Name", tbName.Text);
+            bool fCheckDuplicateRecords = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".dbo.t_Company", "recID", "Name", tbName.Text, false, -1);
             if (fCheckDuplicateRecords)
                 return;
 

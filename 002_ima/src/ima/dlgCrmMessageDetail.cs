@@ -4,13 +4,9 @@ using System.Data.Common;
 using System.Data.SqlClient;
 
 using DatabaseUtils;
-using pJedenadOneTable;
-using pDataset;
 using Utils;
 using Utils.Definitions;
 using Microsoft.VisualBasic;
-using pJedenadOneTable.Definitions;
-using pMessage;
 
 namespace ima
 {
@@ -61,7 +57,7 @@ namespace ima
 
                 // Setup returns -3 if the user has no insert right, -1 on an exception and 0
                 // otherwise; the caller should show the dialog only on 0.
-                if (!Functions.GetRightValue(Repository.tableCooperationAccidentMessage, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("tableCooperationAccidentMessage", Functions.RightValues.CanInsert))
                 {
                     gf.pMessage("Varování: Uživatel nemá právo pro vkládání dat",MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return -3;

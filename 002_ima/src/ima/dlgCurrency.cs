@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using pForms;
 using Utils;
 using Utils.Definitions;
 using pCommon;

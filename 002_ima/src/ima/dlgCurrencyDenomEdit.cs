@@ -280,7 +280,7 @@ namespace ima
 			this.txtCurrencyDenomName.pText1 = "";
 			this.txtCurrencyDenomName.pText2 = "";
 			this.txtCurrencyDenomName.pText3 = "";
-			this.txtCurrencyDenomName.pType = Utils.Definitions.TEditType.etText;
+			this.txtCurrencyDenomName.pType = TEditType.etText;
 			this.txtCurrencyDenomName.Size = new System.Drawing.Size(292, 22);
 			this.txtCurrencyDenomName.TabIndex = 0;
 			this.txtCurrencyDenomName.Value = "";
@@ -315,7 +315,7 @@ namespace ima
 			this.num.pText1 = "";
 			this.num.pText2 = "";
 			this.num.pText3 = "";
-			this.num.pType = Utils.Definitions.TEditType.etText;
+			this.num.pType = TEditType.etText;
 			this.num.Size = new System.Drawing.Size(151, 22);
 			this.num.TabIndex = 1;
 			this.num.Value = "";

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using ima;
-using gPrint;
 using DatabaseUtils;
 using pComponents;
 using Utils;

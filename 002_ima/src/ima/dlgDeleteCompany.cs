@@ -3,18 +3,17 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using ima.Repository;
 using System.Windows;
 using System.Web;
 using Utils;
+using pComponents;
 
-using ima.pComponents;
 using Utils.Definitions;
 using DatabaseUtils;
 
 namespace ima
 {
-    public class dlgDeleteCompany : ima.Repository.dlgBase
+    public class dlgDeleteCompany : Repository.dlgBase
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -119,11 +118,11 @@ namespace ima
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgDeleteCompany));
-            this.pLabel1 = new ima.pComponents.pLabel();
-            this.pLabel2 = new ima.pComponents.pLabel();
-            this.pLabel3 = new ima.pComponents.pLabel();
-            this.pTableLayoutPanel1 = new ima.pComponents.pTableLayoutPanel();
-            this.pLabel4 = new ima.pComponents.pLabel();
+            this.pLabel1 = new pComponents.pLabel();
+            this.pLabel2 = new pComponents.pLabel();
+            this.pLabel3 = new pComponents.pLabel();
+            this.pTableLayoutPanel1 = new pComponents.pTableLayoutPanel();
+            this.pLabel4 = new pComponents.pLabel();
             this.pPanel1.SuspendLayout();
             this.pPanel3.SuspendLayout();
             this.pTableLayoutPanel1.SuspendLayout();

@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using pFunctions;
 using pComponents;
-using execute_sql;
 using FastReport;
-using GlobalVariables;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
 using Utils;
-using dataUtils;
 using Defs;
-using pLangRepository;
 
 namespace ima
 {

@@ -5,17 +5,8 @@ using DatabaseUtils;
 using global::Utils;
 using global::Utils.Definitions;
 using ImaCommonSettings;
-using ImaRemoteObjects.ServiceReferenceIma3;
-using ImaRemoteObjects.ServiceReferenceIma3.GAccount;
-using ImaRemoteObjects.ServiceReferenceIma3.GInventory;
-using ImaRemoteObjects.ServiceReferenceIma3.GItem;
-using ImaRemoteObjects.ServiceReferenceIma3.GParter;
-using ImaRemoteObjects.ServiceReferenceIma3.GWarehouse;
-using ImaReports.dlgReport;
 using Repository;
-using SCGDocumentsDataInfo;
 using pComponents;
-using ima.ServiceReference1;
 
 namespace ima
 {

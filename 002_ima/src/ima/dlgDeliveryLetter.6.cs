@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
-using ima.Repository;
 using DatabaseUtils;
-using SysEnums;
 using Utils;
 using Utils.Definitions;
 
 namespace ima
 {
-    public partial class dlgDeliveryLetter : dlgBase
+    public partial class dlgDeliveryLetter : Repository.dlgBase
     {
         private void grid2_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -6,10 +6,8 @@ using System.Data.Common;
 
 using Utils;
 using Utils.Definitions;
-using Utils.SqlBuilder;
 using System.Diagnostics.CodeAnalysis;
 using DatabaseUtils;
-using pEnums;
 
 namespace ima
 {

@@ -590,7 +590,7 @@ namespace ima
             this.pTextBox22_initSearch.pText1 = "";
             this.pTextBox22_initSearch.pText2 = "";
             this.pTextBox22_initSearch.pText3 = "";
-            this.pTextBox22_initSearch.pType = pCommon.TEditType.etText;
+            this.pTextBox22_initSearch.pType = TEditType.etText;
             this.pTextBox22_initSearch.Size = new System.Drawing.Size(391, 22);
             this.pTextBox22_initSearch.TabIndex = 0;
             this.pTextBox22_initSearch.Value = "";
@@ -680,7 +680,7 @@ namespace ima
             this.pTextBox38_FullNameStr.pText1 = "";
             this.pTextBox38_FullNameStr.pText2 = "";
             this.pTextBox38_FullNameStr.pText3 = "";
-            this.pTextBox38_FullNameStr.pType = pCommon.TEditType.etFloat;
+            this.pTextBox38_FullNameStr.pType = TEditType.etFloat;
             this.pTextBox38_FullNameStr.Size = new System.Drawing.Size(117, 22);
             this.pTextBox38_FullNameStr.TabIndex = 2;
             this.pTextBox38_FullNameStr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -973,7 +973,7 @@ namespace ima
             this.pTextBox28_col2.pText1 = "";
             this.pTextBox28_col2.pText2 = "";
             this.pTextBox28_col2.pText3 = "";
-            this.pTextBox28_col2.pType = pCommon.TEditType.etText;
+            this.pTextBox28_col2.pType = TEditType.etText;
             this.pTextBox28_col2.Size = new System.Drawing.Size(32, 22);
             this.pTextBox28_col2.TabIndex = 90;
             this.pTextBox28_col2.Value = "";
@@ -1023,7 +1023,7 @@ namespace ima
             this.pTextBox29_FullName.pText1 = "";
             this.pTextBox29_FullName.pText2 = "";
             this.pTextBox29_FullName.pText3 = "";
-            this.pTextBox29_FullName.pType = pCommon.TEditType.etText;
+            this.pTextBox29_FullName.pType = TEditType.etText;
             this.pTextBox29_FullName.Size = new System.Drawing.Size(151, 22);
             this.pTextBox29_FullName.TabIndex = 1;
             this.pTextBox29_FullName.Value = "";
@@ -1217,7 +1217,7 @@ namespace ima
             this.pTextBox2_ExtDocNoAndNo.pText1 = "";
             this.pTextBox2_ExtDocNoAndNo.pText2 = "";
             this.pTextBox2_ExtDocNoAndNo.pText3 = "";
-            this.pTextBox2_ExtDocNoAndNo.pType = pCommon.TEditType.etText;
+            this.pTextBox2_ExtDocNoAndNo.pType = TEditType.etText;
             this.pTextBox2_ExtDocNoAndNo.Size = new System.Drawing.Size(78, 42);
             this.pTextBox2_ExtDocNoAndNo.TabIndex = 3;
             this.pTextBox2_ExtDocNoAndNo.Value = "";
@@ -1491,7 +1491,7 @@ namespace ima
             this.pTextBox27.pText1 = "";
             this.pTextBox27.pText2 = "";
             this.pTextBox27.pText3 = "";
-            this.pTextBox27.pType = pCommon.TEditType.etText;
+            this.pTextBox27.pType = TEditType.etText;
             this.pTextBox27.Size = new System.Drawing.Size(138, 22);
             this.pTextBox27.TabIndex = 1;
             this.pTextBox27.Value = "";
@@ -1527,7 +1527,7 @@ namespace ima
             this.pTextBox28.pText1 = "";
             this.pTextBox28.pText2 = "";
             this.pTextBox28.pText3 = "";
-            this.pTextBox28.pType = pCommon.TEditType.etText;
+            this.pTextBox28.pType = TEditType.etText;
             this.pTextBox28.Size = new System.Drawing.Size(138, 22);
             this.pTextBox28.TabIndex = 2;
             this.pTextBox28.Value = "";

@@ -6,16 +6,14 @@ using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
 using pComponents;
-using SettingsData;
 using System.Resources;
-using ima.Repository;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Utils.Definitions;
 using ima.UserControls;
 namespace ima
 {
-    public partial class dlgDeliveryLetter : dlgBase
+    public partial class dlgDeliveryLetter : Repository.dlgBase
     {
         #region properties
 

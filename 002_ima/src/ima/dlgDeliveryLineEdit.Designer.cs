@@ -2,7 +2,6 @@ namespace ima
 {
     using Repository;
     using pCommon;
-    using ExpandableGridView;
     using pComponents;
     using Utils;
     using System;
@@ -11,10 +10,7 @@ namespace ima
 	using Ionic.Zip;
     using System.Data.Common;
     using DatabaseUtils;
-    using EConfigFile;
     using FastReport;
-    using EKeyboard;
-    using Utils.SubOut;
     
     public partial class dlgDeliveryLineEdit
     {

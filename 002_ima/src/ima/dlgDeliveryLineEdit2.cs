@@ -10,7 +10,6 @@ namespace ima
     using DatabaseUtils;
     using Utils;
     using Utils.Definitions;
-    using Utils.SubOut;
     public partial class dlgDeliveryLineEdit : dlgBase
     {
         public dlgDeliveryLineEdit()

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using ServerForm;
 
 namespace ima
 {

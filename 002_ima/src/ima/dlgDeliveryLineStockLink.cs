@@ -13,8 +13,6 @@ using System.Data.Odbc;
 using pComponents;
 using Repository;
 using DatabaseUtils;
-using FileUtils;
-using GlobalVariables;
 
 namespace ima
 {

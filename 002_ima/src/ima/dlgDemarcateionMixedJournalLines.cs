@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using pCommon;
-using pDefinitions;
 using Utils;
 using Utils.Definitions;
 using Repository;

@@ -10,7 +10,7 @@ namespace ima
 	/// <summary>
 	/// Dialog for the name and rich-text expression of a PDF, Word or Excel template entry.
 	/// </summary>
-	public class dlgDescTempl : ima.Repository.dlgBase
+	public class dlgDescTempl : Repository.dlgBase
 	{
 		private pComponents.pLabel lblDocExpr;
 		private pComponents.pLabel lblName;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
 
-using ima.Repository;
 using pComponents;
 using Utils;
 
@@ -13,7 +12,7 @@ using Utils.Definitions;
 namespace ima
 {
 	//===============================================================================
-	public class dlgDifferentialVatSettings : ima.Repository.dlgBase
+	public class dlgDifferentialVatSettings : Repository.dlgBase
 	{//begin class definition...
 		//-------------------------------------------------------------------------------
 		private pLabel pLabel1;
@@ -138,7 +137,7 @@ namespace ima
 				TBaseStruct tRollbackResult = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA(" -> Exception:" + ex.Message);
 				DialogResult lErrorMsg = gf.pMessage( //error message
-					Messages.SAVE_FAILED_TEXT, MessageBoxButtons.OK, //--
+					GV.gv.ErrorMsg, MessageBoxButtons.OK, //--
 					MessageBoxIcon.Exclamation, ""
 				);
 

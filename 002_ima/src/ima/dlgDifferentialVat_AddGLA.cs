@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
 
-using ima.Repository;
 using pComponents;
 using Utils;
 using Utils.Definitions;
@@ -13,7 +12,7 @@ using DatabaseUtils;
 namespace ima
 {
 	//===============================================================================
-	public class dlgDifferentialVat_AddGLA : ima.Repository.dlgBase
+	public class dlgDifferentialVat_AddGLA : Repository.dlgBase
 	{//begin class definition...
 		//-------------------------------------------------------------------------------
 		public Int32 recID = -1;
@@ -104,7 +103,7 @@ namespace ima
 			if (Functions.ComboSelValue(pMultiColumnCombo_Account) <= 0)
 			{
 				DialogResult lErrorMsg = gf.pMessage( //error message
-					iMsg.SELECT_ACCOUNT_TEXT, MessageBoxButtons.OK, //"Please Select an Account!"
+					"Please Select an Account!", MessageBoxButtons.OK,
 					MessageBoxIcon.Exclamation, ""
 				);
 				//----------

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using pCommon;
-using pDefinitions;
 using Utils;
 using Repository;
 using System.Data.SqlClient;

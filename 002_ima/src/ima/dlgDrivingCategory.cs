@@ -7,21 +7,18 @@ using System.Windows.Forms;
 using Utils;
 
 using DatabaseUtils;
-using SPCFunctions;
 
 using System.Data;
 using System.Data.Common;
 using System.Drawing.Imaging;
 
-using GV = ima.GlobalVars;
-using A = ima.Aliases;
 
 namespace ima
 {
     /// <summary>
     /// Summary description for dlgDrivingCategory
     /// </summary>
-    public class dlgDrivingCategory : ima.Repository.dlgBase
+    public class dlgDrivingCategory : Repository.dlgBase
     {
         private pComponents.pToolButton btnRemoveImage;
         private pComponents.pToolButton btnUploadImage;

@@ -6,7 +6,6 @@ using Utils;
 using System.Collections.Specialized;
 using DatabaseUtils;
 using pCommon;
-using CommonSettings;
 using System.ServiceModel;
 using GV;
 using pComponents;
@@ -686,7 +685,7 @@ namespace ima
             this.tbEmitent.pText1 = "";
             this.tbEmitent.pText2 = "";
             this.tbEmitent.pText3 = "";
-            this.tbEmitent.pType = pCommon.TEditType.etText;
+            this.tbEmitent.pType = TEditType.etText;
             this.tbEmitent.Size = new System.Drawing.Size(284, 22);
             this.tbEmitent.TabIndex = 3;
             this.tbEmitent.Value = "";
@@ -782,7 +781,7 @@ namespace ima
             this.tbNumber.pText1 = "";
             this.tbNumber.pText2 = "";
             this.tbNumber.pText3 = "";
-            this.tbNumber.pType = pCommon.TEditType.etText;
+            this.tbNumber.pType = TEditType.etText;
             this.tbNumber.Size = new System.Drawing.Size(108, 22);
             this.tbNumber.TabIndex = 2;
             this.tbNumber.Value = "";

@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Data.Common;
 using System.Data;
 using DatabaseUtils;
-using pRepositoryObjects;
 using Utils;
 using Utils.Definitions;
 using GV;
-using ImaFunctionsUnit;
-using pDictionary;
 using pComponents;
 
 namespace ima
@@ -51,7 +48,7 @@ namespace ima
 
                 // The CanInsert right is required both for adding and for editing. Returns -3 when
                 // it is missing, -1 on a load error, and 0 on success.
-                if (!Functions.GetRightValue(gl.DrivingLicenseLimitManager, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("DrivingLicenseLimitManager", Functions.RightValues.CanInsert))
                 {
                     DialogResult d = gf.pMessage("Недостаточно прав!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return -3; //Недостаточно прав

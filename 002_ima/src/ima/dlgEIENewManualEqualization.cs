@@ -1,7 +1,6 @@
 namespace ima
 {
     using DatabaseUtils;
-    using ExpandableGridView;
     using global::Utils;
     using pComponents;
     using System;

@@ -226,7 +226,7 @@ namespace ima
                                                         EventArgs e)
         {
             // The limit is entered in the main currency, so that currency is shown next to it.
-            this.lblCurrencyLimit.Text = Utils.GV.gv.MainCurrency;
+            this.lblCurrencyLimit.Text = GV.gv.MainCurrency;
         }
 
         private void dlgEIESelectrecord_FormClosing(object sender,
@@ -649,7 +649,7 @@ namespace ima
             this.btnRefresh.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnRefresh.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnRefresh.FormNameToStart = "";
-            this.btnRefresh.Image = global::ima.Resurces.Refresh;
+            this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.btnRefresh.Location = new System.Drawing.Point(727, 29);
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.RightName = "";

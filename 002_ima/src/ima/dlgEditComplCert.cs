@@ -9,11 +9,8 @@ using Utils.Definitions;
 using FastReport;
 using FastReport.Data;
 using DatabaseUtils;
-using Storage;
 using Repository;
-using pDataViews;
 using pComponents;
-using ExpandableGridView;
 using System.Linq;
 
 namespace ima

@@ -3,16 +3,12 @@ using System.Windows.Forms;
 using System.Data.Common;
 using System.Data;
 using FastReport;
-using FastReport.Export.Rtf;
 using FastReport.Utils;
 using MySql.Data.MySqlClient;
 using pComponents;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using ExpandableGridView;
-using ExpandableGridView.Events;
-using Utils.Design;
 
 namespace ima
 {

@@ -6,10 +6,8 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
-using pcButton;
 using pComponents;
 using Utils;
-using UtilsMySql;
 
 namespace ima
 {

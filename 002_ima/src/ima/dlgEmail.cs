@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Utils;
-using FileUtils; using DatabaseUtils;
+using DatabaseUtils;
 using Utils.Definitions;
 
 namespace ima

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.Common;
-using ExpandableGridView.Classes;
 using Utils;
 using DatabaseUtils;
 
@@ -256,7 +255,7 @@ namespace ima
             this.ptBox_EB_NUMBER.pText1 = "";
             this.ptBox_EB_NUMBER.pText2 = "";
             this.ptBox_EB_NUMBER.pText3 = "";
-            this.ptBox_EB_NUMBER.pType = pComponents.TEditType.etText;
+            this.ptBox_EB_NUMBER.pType = TEditType.etText;
             this.ptBox_EB_NUMBER.Size = new System.Drawing.Size(431, 22);
             this.ptBox_EB_NUMBER.TabIndex = 1;
             this.ptBox_EB_NUMBER.Value = "";

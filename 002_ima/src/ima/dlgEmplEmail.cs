@@ -216,7 +216,7 @@ namespace ima
             this.pTextBox_emaEmail.pText1 = "";
             this.pTextBox_emaEmail.pText2 = "";
             this.pTextBox_emaEmail.pText3 = "";
-            this.pTextBox_emaEmail.pType = Utils.Definitions.TEditType.etText;
+            this.pTextBox_emaEmail.pType = TEditType.etText;
             this.pTextBox_emaEmail.Size = new System.Drawing.Size(485, 22);
             this.pTextBox_emaEmail.TabIndex = 18;
             this.pTextBox_emaEmail.Value = "";

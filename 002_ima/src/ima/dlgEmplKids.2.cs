@@ -6,8 +6,6 @@ using System.Data.Common;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using ima.EmployeeWeb;
-using ExtensionMethods;
 
 
 namespace ima

@@ -1,7 +1,4 @@
-using AxSCANNERLib;
-using Ini;
 using MySql.Data.MySqlClient;
-using NHunspellExtender;
 using Repository;
 using System;
 using System.Drawing.Imaging;

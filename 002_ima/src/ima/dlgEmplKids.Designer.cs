@@ -15,14 +15,10 @@ namespace ima {
     using System.Windows.Forms;
     using System.Xml.Serialization;
     using A;
-    using ExpandableGridView;
     using ImaCommonSettings;
     using ima.Properties;
-    using pBaseClasses;
     using pComponents;
-    using recordset;
     using Repository;
-    using Xsd;
     
     
     public partial class dlgEmplKids : Repository.dlgBase {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using pColors;
-using ncEmployees;
 
-using IMALIB;
 namespace ima
 {
     public partial class dlgEmplKids : Repository.dlgBase

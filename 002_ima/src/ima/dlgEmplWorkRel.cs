@@ -1862,7 +1862,7 @@ namespace ima
             this.edtPersonalNumber.pText1 = "";
             this.edtPersonalNumber.pText2 = "";
             this.edtPersonalNumber.pText3 = "";
-            this.edtPersonalNumber.pType = pCommon.TEditType.etInteger;
+            this.edtPersonalNumber.pType = TEditType.etInteger;
             this.edtPersonalNumber.Size = new System.Drawing.Size(131, 22);
             this.edtPersonalNumber.TabIndex = 2;
             this.edtPersonalNumber.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -2046,7 +2046,7 @@ namespace ima
             this.edtWorkRel_PersNum.pText1 = "";
             this.edtWorkRel_PersNum.pText2 = "";
             this.edtWorkRel_PersNum.pText3 = "";
-            this.edtWorkRel_PersNum.pType = pCommon.TEditType.etInteger;
+            this.edtWorkRel_PersNum.pType = TEditType.etInteger;
             this.edtWorkRel_PersNum.Size = new System.Drawing.Size(101, 22);
             this.edtWorkRel_PersNum.TabIndex = 2;
             this.edtWorkRel_PersNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -9,8 +9,6 @@ namespace ima
    using System.Windows.Forms;
    using MySql.Data.MySqlClient;
 
-   using SrvCom;
-   using SrvCom.LocationServices;
 
    using Utils.Definitions;
 

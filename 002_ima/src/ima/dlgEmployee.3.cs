@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using ima;
-using pHierarchy;
 using Utils;
 using DatabaseUtils;
-using FileUtils;
 using UserControls;
-using imaForms;
 using Repository;
 
 namespace ima

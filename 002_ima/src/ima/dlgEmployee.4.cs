@@ -6,12 +6,9 @@ using MySql.Data.MySqlClient;
 using Utils.Definitions;
 
 using Utils;
-using Utils.Properties;
 using Repository;
-using Repository.Data;
 using DatabaseUtils;
 
-using global::ima.AccessJournal;
 
 namespace ima
 {

@@ -1,6 +1,5 @@
 namespace ima
 {
-    using ExpandableGridViewUtils;
     using Ionic.Zip;
     using Microsoft.CSharp;
     using Repository;

@@ -8,18 +8,12 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Serialization.Formatters;
 
-using ima.Repository;
+using Repository;
 
-using pDatabaseTable;
-using pEventArgs;
 using Utils;
-using lib;
-using ima.Definitions;
 using DatabaseUtils;
 using ima;
 using pComponents;
-using GridUtils;
-using ExportTableUtils;
 
 namespace ima
 {

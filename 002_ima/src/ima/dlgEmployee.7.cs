@@ -6,7 +6,6 @@ using DatabaseUtils;
 using Repository;
 using Utils;
 using Utils.Definitions;
-using ext;
 
 namespace ima
 {

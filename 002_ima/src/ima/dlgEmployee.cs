@@ -1,14 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Ionic.Zip;
-using pbXMLUpdate_XMLPath_ns;
-using pbXMLUpdate_XMLLib_ns;
-using pQuickSetup;
 using ima.UserControls;
-using pClient;
-using pbGenLib;
-using pCommonUI;
-using pbGenData;
 
 namespace ima
 

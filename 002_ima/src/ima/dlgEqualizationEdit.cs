@@ -29,10 +29,10 @@ namespace ima {
 		private void btnOK_Click(object sender, EventArgs e) {
 			// Only an empty string fails here; a name of spaces passes.
 			if (tbDesc.Text.Length == 0) {
-				DialogResult dr = GeneralFunctions.pMessage("Zadajte název vyrovnávky !!!", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+				DialogResult dr = gf.pMessage("Zadajte název vyrovnávky !!!", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 				bool b = tbDesc.Focus();
 			} else if (dtpDate.Value == -1) {
-				DialogResult dr = GeneralFunctions.pMessage("Zadajte dátum poøízení !!!", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+				DialogResult dr = gf.pMessage("Zadajte dátum poøízení !!!", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 				dtpDate.Focus();
 			} else this.DialogResult = DialogResult.OK;
 		}

@@ -222,7 +222,7 @@ namespace ima
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = Utils.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(548, 22);
             this.txtName.TabIndex = 0;
             this.txtName.Value = "";

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using ima.Repository;
-using ima.pComponents;
+using Repository;
+using pComponents;
 using DatabaseUtils;
 using Utils;
 

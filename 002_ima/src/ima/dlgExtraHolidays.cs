@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DatabaseUtils;
 using System.Data;
 using System.Data.Common;
-using MyInformation;
 using Utils;
 using Utils.Definitions;
 

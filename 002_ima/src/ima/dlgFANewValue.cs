@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Translation;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;

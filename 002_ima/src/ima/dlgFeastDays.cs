@@ -1,5 +1,4 @@
 using DatabaseUtils;
-using ExtensionMethods;
 using pComponents;
 using System;
 using System.Data;

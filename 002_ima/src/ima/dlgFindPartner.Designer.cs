@@ -132,7 +132,7 @@ namespace ima
             this.txtFilter.pText1 = "";
             this.txtFilter.pText2 = "";
             this.txtFilter.pText3 = "";
-            this.txtFilter.pType = pComponents.TEditType.etText;
+            this.txtFilter.pType = TEditType.etText;
             this.txtFilter.Size = new System.Drawing.Size(710, 22);
             this.txtFilter.TabIndex = 0;
             this.txtFilter.Value = "";

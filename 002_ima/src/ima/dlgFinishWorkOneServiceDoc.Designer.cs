@@ -70,7 +70,7 @@ namespace ima
             this.tbReason.pText1 = "";
             this.tbReason.pText2 = "";
             this.tbReason.pText3 = "";
-            this.tbReason.pType = Utils.Definitions.TEditType.etText;
+            this.tbReason.pType = TEditType.etText;
             this.tbReason.Size = new System.Drawing.Size(578, 118);
             this.tbReason.TabIndex = 0;
             this.tbReason.Value = "";
@@ -139,7 +139,7 @@ namespace ima
             this.tbDocNo.pText1 = "";
             this.tbDocNo.pText2 = "";
             this.tbDocNo.pText3 = "";
-            this.tbDocNo.pType = Utils.Definitions.TEditType.etText;
+            this.tbDocNo.pType = TEditType.etText;
             this.tbDocNo.Size = new System.Drawing.Size(181, 22);
             this.tbDocNo.TabIndex = 90;
             this.tbDocNo.Value = "";

@@ -1,5 +1,4 @@
 namespace ima {
-    using AppResources;
     using DatabaseUtils;
     using pComponents;
     using pCommon;
@@ -528,7 +527,7 @@ namespace ima {
             // 
             // tsbAdd
             // 
-            this.tsbAdd.Image = ((System.Drawing.Image)(global::AppResources.Images.document_add));
+            this.tsbAdd.Image = ((System.Drawing.Image)(global::ima.Properties.Resources.document_add));
             this.tsbAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbAdd.Name = StringTable.Get(53002);
             this.tsbAdd.Padding = new Padding(20, 0, 0, 0);
@@ -538,7 +537,7 @@ namespace ima {
             // 
             // tsbEdit
             // 
-            this.tsbEdit.Image = ((System.Drawing.Image)(global::AppResources.Images.Edit_new));
+            this.tsbEdit.Image = ((System.Drawing.Image)(global::ima.Properties.Resources.Edit_new));
             this.tsbEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbEdit.Name = StringTable.Get(53032);
             this.tsbEdit.Padding = new Padding(20, 0, 0, 0);
@@ -548,7 +547,7 @@ namespace ima {
             // 
             // tsbDelete
             // 
-            this.tsbDelete.Image = ((System.Drawing.Image)(global::AppResources.Images.document_delete));
+            this.tsbDelete.Image = ((System.Drawing.Image)(global::ima.Properties.Resources.document_delete));
             this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbDelete.Name = StringTable.Get(53066);
             this.tsbDelete.Padding = new Padding(20, 0, 0, 0);
@@ -563,7 +562,7 @@ namespace ima {
             // 
             // tsbRefresh
             // 
-            this.tsbRefresh.Image = ((System.Drawing.Image)(global::AppResources.Images.Refresh));
+            this.tsbRefresh.Image = ((System.Drawing.Image)(global::ima.Properties.Resources.Refresh));
             this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbRefresh.Name = StringTable.Get(53147);
             this.tsbRefresh.Padding = new Padding(20, 0, 0, 0);

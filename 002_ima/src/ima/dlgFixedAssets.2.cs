@@ -1,5 +1,4 @@
 using DatabaseUtils;
-using DocDefinitions;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -8,12 +7,8 @@ using System.Windows.Forms;
 
 using Utils;
 using Utils.Definitions;
-using BaseApplication;
-using ExpandableGridView;
-using GridViewColumnType = ExpandableGridView.GRID_HEADER_COLUMN_TYPE;
 using GridViewTextAlign = System.Windows.Forms.HorizontalAlignment;
-using LanguageUtils;
-using ima.Repository;
+using Repository;
 
 namespace ima
 {

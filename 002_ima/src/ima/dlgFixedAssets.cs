@@ -6,12 +6,7 @@ using Utils;
 using Utils.Definitions;
 using Repository;
 using DatabaseUtils;
-using Globals;
 using Ionic.Zip;
-using AppParams;
-using SERVICELib;
-using server_file_methods;
-using UploadedFiles;
 using pComponents;
 
 namespace ima

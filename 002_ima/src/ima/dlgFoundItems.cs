@@ -3,9 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
-using GlobalVariables;
 using pComponents;
-using ima.Repository;
+using Repository;
 using Utils;
 using Utils.Definitions;
 

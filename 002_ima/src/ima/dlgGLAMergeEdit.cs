@@ -165,7 +165,7 @@ namespace ima
                     currID = grid.CurrentID;
                     // A line locked elsewhere is skipped without a message; currID is reset so the
                     // finally block does not unlock a lock this dialog never took.
-                    if (Utils.Locking.IsRecordLocked("fixedglamergedetail", currID))
+                    if (Locking.IsRecordLocked("fixedglamergedetail", currID))
                         { currID = -1; return; }
                     // The lock is released in finally on every path, including a failed Setup, a
                     // cancelled edit or an exception.
@@ -187,7 +187,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dr2 = gf.pMessage(gf.mMyDialog_Error, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                DialogResult dr2 = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA(" GridButtonsClick: Error: " + ex.Message);
             }
             finally

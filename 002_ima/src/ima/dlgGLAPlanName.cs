@@ -37,7 +37,7 @@ namespace ima
 		{
 			bool b = PlanNameBox.Focus();
 
-			nup.Value = AppGlobals.Current.ServerDate.date.Year;
+			nup.Value = GV.gv.ServerDate.date.Year;
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace ima
 			if (PlanNameBox.Text == "")
 			{
 				DialogResult dr;
-				dr = GeneralFunctions.pMessage("Please enter a Plan name for this entry.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+				dr = gf.pMessage("Please enter a Plan name for this entry.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 				bool b = PlanNameBox.Focus();
 				return;
 			}

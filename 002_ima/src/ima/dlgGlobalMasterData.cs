@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.Common;
 using Utils;
-using pEnums;
 using Utils.Definitions;
-using pDialogs;
 using DatabaseUtils;
 
 namespace ima

@@ -273,7 +273,7 @@ namespace ima
                     TBaseStruct tl = DatabaseUtils.DBUtils.Rollback();
 
                     FileUtils.WriteInLogIMA("DatabaseUtils.DBUtils.Transaction: " + ex.Message);
-                    DialogResult r = gf.pMessage(GV.gv.DBErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult r = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
                 }
             }
@@ -321,7 +321,7 @@ namespace ima
                     TBaseStruct tl = DatabaseUtils.DBUtils.Rollback();
 
                     FileUtils.WriteInLogIMA("DatabaseUtils.DBUtils.Transaction: " + ex.Message);
-                    DialogResult r = gf.pMessage(GV.gv.DBErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult r = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
                 }
             }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
-using pExtendedDelegates;
 using System.Data;
 namespace ima {
   public class dlgHistory : Repository.dlgBase {

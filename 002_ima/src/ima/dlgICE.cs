@@ -1,4 +1,3 @@
-using CommonSettings;
 using Utils;
 
 namespace ima
@@ -269,7 +268,7 @@ namespace ima
       this.edtICEPhone.pText1 = "";
       this.edtICEPhone.pText2 = "";
       this.edtICEPhone.pText3 = "";
-      this.edtICEPhone.pType = Utils.Definitions.TEditType.etText;
+      this.edtICEPhone.pType = TEditType.etText;
       this.edtICEPhone.Size = new System.Drawing.Size(108, 22);
       this.edtICEPhone.TabIndex = 4;
       this.edtICEPhone.Value = "";
@@ -305,7 +304,7 @@ namespace ima
       this.edtICESurName.pText1 = "";
       this.edtICESurName.pText2 = "";
       this.edtICESurName.pText3 = "";
-      this.edtICESurName.pType = Utils.Definitions.TEditType.etText;
+      this.edtICESurName.pType = TEditType.etText;
       this.edtICESurName.Size = new System.Drawing.Size(241, 22);
       this.edtICESurName.TabIndex = 3;
       this.edtICESurName.Value = "";
@@ -341,7 +340,7 @@ namespace ima
       this.edtICEMiddleName.pText1 = "";
       this.edtICEMiddleName.pText2 = "";
       this.edtICEMiddleName.pText3 = "";
-      this.edtICEMiddleName.pType = Utils.Definitions.TEditType.etText;
+      this.edtICEMiddleName.pType = TEditType.etText;
       this.edtICEMiddleName.Size = new System.Drawing.Size(246, 22);
       this.edtICEMiddleName.TabIndex = 2;
       this.edtICEMiddleName.Value = "";
@@ -377,7 +376,7 @@ namespace ima
       this.edtICEFirstName.pText1 = "";
       this.edtICEFirstName.pText2 = "";
       this.edtICEFirstName.pText3 = "";
-      this.edtICEFirstName.pType = Utils.Definitions.TEditType.etText;
+      this.edtICEFirstName.pType = TEditType.etText;
       this.edtICEFirstName.Size = new System.Drawing.Size(261, 22);
       this.edtICEFirstName.TabIndex = 1;
       this.edtICEFirstName.Value = "";
@@ -413,7 +412,7 @@ namespace ima
       this.edtICEAddress.pText1 = "";
       this.edtICEAddress.pText2 = "";
       this.edtICEAddress.pText3 = "";
-      this.edtICEAddress.pType = Utils.Definitions.TEditType.etText;
+      this.edtICEAddress.pType = TEditType.etText;
       this.edtICEAddress.Size = new System.Drawing.Size(57, 22);
       this.edtICEAddress.TabIndex = 0;
       this.edtICEAddress.Value = "";

@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
-using DBTable;
-using pbs;
 using pComponents;
-using GridSetup;
 using Repository;
 using MySql.Data.MySqlClient;
 

@@ -4,8 +4,6 @@ using System.Data;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using Common;
-using FileUtils;
 using System.Data.Common;
 
 namespace ima

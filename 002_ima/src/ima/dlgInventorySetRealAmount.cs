@@ -8,12 +8,9 @@ using System.Data.Common;
 using System.Collections.Specialized;
 
 using Utils;
-using Utils.Types;
 using Utils.Definitions;
-using RemoteObjects;
 
 using DatabaseUtils;
-using SysEnums = FormEnums;
 
 
 

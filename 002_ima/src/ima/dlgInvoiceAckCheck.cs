@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Repository;
-using pEntryIncludes;
-using nfUtils;
 using pCommon;
-using GlobalVariables;
 using Utils;
-using CommonProcedures;
 using DatabaseUtils;
-using FinanceFormula;
 
 namespace ima
 {

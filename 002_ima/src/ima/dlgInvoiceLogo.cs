@@ -10,9 +10,8 @@ namespace ima {
 	using global::Utils.Definitions;
 	using pComponents;
 	using MySql.Data.MySqlClient;
-	using pLanguageManager;
 	using DatabaseUtils;
-	public class dlgInvoiceLogo : ima.Repository.dlgBase {
+	public class dlgInvoiceLogo : Repository.dlgBase {
 		private OpenFileDialog openFileDialog;
 		public Size OriginalSize = new Size(0, 0);
 		private pPanel pnlMain;

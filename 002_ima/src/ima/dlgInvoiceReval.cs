@@ -9,12 +9,8 @@ using pCommon;
 using pComponents;
 
 using global::Utils;
-using gf = global::Utils.Functions;
 using FastReport;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Barcode;
-using FastReport.Table;
 using FastReport.Utils;
 using DatabaseUtils;
 
@@ -563,7 +559,7 @@ namespace ima
             this.txtAmount.pText1 = "";
             this.txtAmount.pText2 = "";
             this.txtAmount.pText3 = "";
-            this.txtAmount.pType = pComponents.pTextBox.TEditType.etFloat;
+            this.txtAmount.pType = TEditType.etFloat;
             this.txtAmount.Size = new System.Drawing.Size(129, 22);
             this.txtAmount.TabIndex = 128;
             this.txtAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -603,7 +599,7 @@ namespace ima
             this.pTextBox7.pText1 = "";
             this.pTextBox7.pText2 = "";
             this.pTextBox7.pText3 = "";
-            this.pTextBox7.pType = pComponents.pTextBox.TEditType.etFloat;
+            this.pTextBox7.pType = TEditType.etFloat;
             this.pTextBox7.Size = new System.Drawing.Size(129, 22);
             this.pTextBox7.TabIndex = 129;
             this.pTextBox7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -642,7 +638,7 @@ namespace ima
             this.txtAmount_LCY.pText1 = "";
             this.txtAmount_LCY.pText2 = "";
             this.txtAmount_LCY.pText3 = "";
-            this.txtAmount_LCY.pType = pComponents.pTextBox.TEditType.etFloat;
+            this.txtAmount_LCY.pType = TEditType.etFloat;
             this.txtAmount_LCY.Size = new System.Drawing.Size(129, 22);
             this.txtAmount_LCY.TabIndex = 126;
             this.txtAmount_LCY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

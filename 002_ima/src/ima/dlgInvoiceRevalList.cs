@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using pUtils;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;

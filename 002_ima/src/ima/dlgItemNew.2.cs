@@ -8,12 +8,9 @@ using pComponents;
 using System.Data.Common;
 using global::Utils;
 using global::Utils.Definitions;
-using pLanguage;
 using System.Data.SqlClient;
-using GlobalVariables;
 
 using DatabaseUtils;
-using GlobalConstants.FilterConstants;
 using MySql.Data.MySqlClient;
 using Repository;
 #endregion // Using

@@ -7,7 +7,6 @@ using DatabaseUtils;
 using Utils.Definitions;
 using Utils;
 using ima.StockForms;
-using ima.Classes.StockClasses;
 using ima.StockForms.Pricing;
 
 namespace ima

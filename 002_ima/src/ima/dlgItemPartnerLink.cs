@@ -336,7 +336,7 @@ namespace ima
             this.txtCode.pText1 = "";
             this.txtCode.pText2 = "";
             this.txtCode.pText3 = "";
-            this.txtCode.pType = ima.TEditType.etText;
+            this.txtCode.pType = TEditType.etText;
             this.txtCode.Size = new System.Drawing.Size(461, 22);
             this.txtCode.TabIndex = 1;
             this.txtCode.Value = "";
@@ -357,7 +357,7 @@ namespace ima
             this.txtPartnerCode.pText1 = "";
             this.txtPartnerCode.pText2 = "";
             this.txtPartnerCode.pText3 = "";
-            this.txtPartnerCode.pType = ima.TEditType.etText;
+            this.txtPartnerCode.pType = TEditType.etText;
             this.txtPartnerCode.Size = new System.Drawing.Size(461, 22);
             this.txtPartnerCode.TabIndex = 3;
             this.txtPartnerCode.Value = "";
@@ -391,7 +391,7 @@ namespace ima
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = ima.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(461, 22);
             this.txtName.TabIndex = 2;
             this.txtName.Value = "";

@@ -14,7 +14,6 @@ using Utils.Definitions;
 using DatabaseUtils;
 using pComponents;
 using Repository;
-using WordTemplateEngineDemo;
 
 namespace ima
 {

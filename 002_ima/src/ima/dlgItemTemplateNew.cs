@@ -6,7 +6,7 @@ using Utils;
 using Utils.Definitions;
 using pComponents;
 using DatabaseUtils;
-using ima.Repository;
+using Repository;
 
 namespace ima
 {

@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Defs;
+using pComponents;
 using Utils;
 using Utils.Definitions;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using pComponents;
-using DBase;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;

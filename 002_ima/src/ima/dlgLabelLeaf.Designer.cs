@@ -269,7 +269,7 @@ namespace ima
             this.pTextBoxName.pText1 = "";
             this.pTextBoxName.pText2 = "";
             this.pTextBoxName.pText3 = "";
-            this.pTextBoxName.pType = pComponents.TEditType.etText;
+            this.pTextBoxName.pType = TEditType.etText;
             this.pTextBoxName.Size = new System.Drawing.Size(647, 22);
             this.pTextBoxName.TabIndex = 0;
             this.pTextBoxName.Value = "";
@@ -307,7 +307,7 @@ namespace ima
             this.pTextBoxRodzaj.pText1 = "";
             this.pTextBoxRodzaj.pText2 = "";
             this.pTextBoxRodzaj.pText3 = "";
-            this.pTextBoxRodzaj.pType = pComponents.TEditType.etText;
+            this.pTextBoxRodzaj.pType = TEditType.etText;
             this.pTextBoxRodzaj.Size = new System.Drawing.Size(647, 245);
             this.pTextBoxRodzaj.TabIndex = 4;
             this.pTextBoxRodzaj.Value = "";

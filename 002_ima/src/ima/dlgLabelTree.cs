@@ -39,7 +39,7 @@ namespace ima
                 this.recID = id;
                 this.parentID = ParentID;
                 this.leafID = LeafID;
-                if (!Functions.GetRightValue(0x402044, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue(0x402044.ToString(), Functions.RightValues.CanInsert))
                 {
                     gf.pMessage("Снемате комит. Не разполагате с права за добавяне на записи с този модул!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return -3;

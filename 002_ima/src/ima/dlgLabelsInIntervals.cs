@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Functions;
 using Repository;
-using SysEnums;
 using Utils;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -5,7 +5,6 @@ using System.Data.Common;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using GV = global::ima3.Properties.Settings;
 
 namespace ima
 {

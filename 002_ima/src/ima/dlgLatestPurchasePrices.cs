@@ -8,7 +8,6 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 using Defs;
-using ExpandableGridView;
 
 namespace ima
 {

@@ -7,15 +7,9 @@ using DatabaseUtils;
 using pComponents;
 using Repository;
 using MySql.Data.MySqlClient;
-using ExpandableGridView.Controls;
-using ExpandableGridView.Models;
 using System.Data.Common;
-using Objects;
-using Objects.Intrastat;
 using System.Data.SqlClient;
-using ExpandableGridView;
 using System.ServiceModel;
-using TApi;
 
 namespace ima
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using ima.Properties;
-using MerpCols;
 
 namespace ima
 {

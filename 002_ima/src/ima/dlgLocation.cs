@@ -9,8 +9,6 @@ using Utils.Definitions;
 using global::Utils;
 
 using DatabaseUtils;
-using OsUtils;
-using ApplicationUtils;
 using Repository;
 using ima;
 
@@ -267,7 +265,7 @@ namespace ima
 			this.txtNumber.pText1 = "";
 			this.txtNumber.pText2 = "";
 			this.txtNumber.pText3 = "";
-			this.txtNumber.pType = pComponents.TEditType.etText;
+			this.txtNumber.pType = TEditType.etText;
 			this.txtNumber.Size = new System.Drawing.Size(124, 22);
 			this.txtNumber.TabIndex = 0;
 			this.txtNumber.Value = "";
@@ -302,7 +300,7 @@ namespace ima
 			this.txtName.pText1 = "";
 			this.txtName.pText2 = "";
 			this.txtName.pText3 = "";
-			this.txtName.pType = pComponents.TEditType.etText;
+			this.txtName.pType = TEditType.etText;
 			this.txtName.Size = new System.Drawing.Size(244, 22);
 			this.txtName.TabIndex = 1;
 			this.txtName.Value = "";

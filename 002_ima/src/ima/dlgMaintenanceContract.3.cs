@@ -1,8 +1,5 @@
 using DatabaseUtils;
-using ExpandableGridView;
-using FileUtils;
 using GV;
-using Ima.PrintingHelpers;
 using pComponents;
 using Repository;
 using System;

@@ -1,16 +1,10 @@
-using pTables;
 using System;
 using System.Windows.Forms;
-using pForms;
 using Utils;
 using pCommon;
-using pData;
-using Mechanical;
-using ima.Utils;
 using DatabaseUtils;
 using pComponents;
 using Repository;
-using Accounting;
 
 namespace ima
 {

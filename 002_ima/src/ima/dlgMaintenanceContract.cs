@@ -1,8 +1,6 @@
-using Functions;
 using GV;
 using ima.UserControls;
 using NHunspell;
-using pEnums;
 using Repository;
 using System;
 using System.Data;

@@ -195,7 +195,7 @@ namespace ima
             this.txtText1.pText1 = "";
             this.txtText1.pText2 = "";
             this.txtText1.pText3 = "";
-            this.txtText1.pType = pCommon.TEditType.etText;
+            this.txtText1.pType = TEditType.etText;
             this.txtText1.Size = new System.Drawing.Size(477, 22);
             this.txtText1.TabIndex = 2;
             this.txtText1.Value = "";
@@ -231,7 +231,7 @@ namespace ima
             this.txtText2.pText1 = "";
             this.txtText2.pText2 = "";
             this.txtText2.pText3 = "";
-            this.txtText2.pType = pCommon.TEditType.etText;
+            this.txtText2.pType = TEditType.etText;
             this.txtText2.Size = new System.Drawing.Size(477, 22);
             this.txtText2.TabIndex = 3;
             this.txtText2.Value = "";

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
-using pChildWindows;
 using pComponents;
 using Utils.Definitions;
 using DatabaseUtils;
-using ima.Repository;
-using DataBaseRepositories;
-using DataBaseMetaDataUtils;
+using Repository;
 
 namespace ima
 {
@@ -238,7 +235,7 @@ namespace ima
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = pComponents.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(307, 22);
             this.txtName.TabIndex = 0;
             this.txtName.Value = "";
@@ -261,7 +258,7 @@ namespace ima
             this.txtAddress.pText1 = "";
             this.txtAddress.pText2 = "";
             this.txtAddress.pText3 = "";
-            this.txtAddress.pType = pComponents.TEditType.etText;
+            this.txtAddress.pType = TEditType.etText;
             this.txtAddress.Size = new System.Drawing.Size(307, 22);
             this.txtAddress.TabIndex = 1;
             this.txtAddress.Value = "";

@@ -7,13 +7,9 @@ using Utils;
 using Utils.Definitions;
 using Repository;
 using GV;
-using InformationConn;
-using ExcelFunctions;
 using FastReport;
-using ExpandableGridView;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using CheckData;
 
 
 namespace ima

@@ -102,7 +102,7 @@ namespace ima
     {
       tbAddress.Text = dr["name"].ToString();
       // A null automatic column counts as false.
-      iscustomized = dr["automatic"] != DBNull.Value && gf.DBValueToBool(dr["automatic"]);
+      iscustomized = dr["automatic"] != DBNull.Value && gf.GetBoolVal(dr["automatic"]);
       distanceStr = dr["distance"].ToString();
       timeStr = dr["plannedtime"].ToString();
       if (dr["routingPartner_id"] != DBNull.Value)

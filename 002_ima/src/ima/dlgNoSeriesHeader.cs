@@ -14,7 +14,7 @@ using gf = Utils.gf;
 
 namespace ima
 {
-    public class dlgNoSeriesHeader : ima.Repository.dlgBase
+    public class dlgNoSeriesHeader : Repository.dlgBase
     {
         public pComponents.pLabel lblDocType;
         pComponents.pLabel pLabel1;

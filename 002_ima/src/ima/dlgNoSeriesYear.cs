@@ -3,16 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.Common;
-using bbOLEDB;
-using bbEpson;
-using ExpandableGridView;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using FixFunc;
-using FixFunc.Tables;
 using pComponents;
-using GridSet;
 using Repository;
 
 namespace ima

@@ -9,7 +9,6 @@ using System.Data.Common;
 using Utils;
 using DatabaseUtils;
 using pComponents;
-using PublicInterfaces;
 using FastReport;
 using Repository;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DatabaseUtils;
 using MySql.Data.MySqlClient;
-using ExpandableGridView;
 using Utils;
 using Utils.Definitions;
 using System.Data;

@@ -7,9 +7,7 @@ namespace ima
     using DatabaseUtils;
     using MySql.Data.MySqlClient;
     using Repository;
-    using Telsavel.Utils;
     using pComponents;
-    using Telsavel.Finance;
     using Utils;
     using Utils.Definitions;
     using DataTable = System.Data.DataTable;

@@ -1,16 +1,8 @@
 using System;
 using System.Windows.Forms;
 using A;
-using ImaSettings;
-using pConnection;
-using pSys;
-using r = pSys.pReadData;
 using Utils;
-using wSys;
-using static ima.CreateDelDash;
-using static Utils.Definitions;
-using Menu;
-using ima.Functions;
+using Utils.Definitions;
 namespace ima
 {
     #region dlgOrderStockSales

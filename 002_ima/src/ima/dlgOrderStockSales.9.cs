@@ -4,14 +4,9 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-using pTextBoxes2;
 
-using Factory;
-using pRpc;
 
-using pFunctions2;
 
-using pLib;
 
 using Repository;
 

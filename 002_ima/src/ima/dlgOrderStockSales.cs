@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using FastReport;
 
 using DatabaseUtils;
-using FileUtils;
-using Functions;
-using GridFunctions;
 using Repository;
+using pComponents;
 using Utils;
 using Utils.Definitions;
-using Utils.Pattern;
 
-using GV = Utils.GV;
-using A = Utils.Pattern.TranslateHelper;
 #endregion
 
 namespace ima

@@ -3,13 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
-using FileUtils;
-using GeneralUtils;
 using pComponents;
 using Repository;
 using Utils;
 using Utils.Definitions;
-using ClassUtils;
 
 namespace ima
 {

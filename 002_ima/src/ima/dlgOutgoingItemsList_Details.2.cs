@@ -4,7 +4,6 @@ namespace ima {
     using System.Drawing;
     using System.Windows.Forms;
     using pComponents;
-    using pDBGridViewSpecial;
 
     /// <summary>
     /// Summary description for dlgOutgoingItemsList_Details
@@ -70,7 +69,7 @@ namespace ima {
         // 
         // toolStripButton1
         // 
-        this.toolStripButton1.Image = Resources.Refresh;
+        this.toolStripButton1.Image = global::ima.Properties.Resources.Refresh;
         this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
         this.toolStripButton1.Name = "toolStripButton1";
         this.toolStripButton1.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -79,7 +78,7 @@ namespace ima {
         // 
         // btnLinkedDocs
         // 
-        this.btnLinkedDocs.Image = global::ima.Resources.document_new;
+        this.btnLinkedDocs.Image = global::ima.Properties.Resources.document_new;
         this.btnLinkedDocs.ImageTransparentColor = System.Drawing.Color.Magenta;
         this.btnLinkedDocs.Name = "btnLinkedDocs";
         this.btnLinkedDocs.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using pComponents;
-using pDBGridViewSpecial;
 
 namespace ima
 {

@@ -1,4 +1,3 @@
-using AccountsModule.Finances;
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;

@@ -1,27 +1,15 @@
-using pAplicationsInterfaces;
 using System;
-using pGIS;
 using System.Collections.Specialized;
 using Utils;
 using Utils.Definitions;
 using System.Windows.Forms;
 using DatabaseUtils;
-using Shell;
 using Repository;
-using pColorSelector;
-using GIS;
-using pAlertesUser.Entities;
-using pLogin.Commons;
-using GIS.Controls;
-using Metadata;
 using pComponents;
-using pLanguage;
 using System.Drawing;
 using System.Data.Common;
 using System.Drawing.Printing;
 using ima.Properties;
-using pLogin;
-using GIS.Classes;
 
 namespace ima
 {
@@ -99,7 +87,7 @@ namespace ima
       string selectSalesText = string.Format("EXEC [dbo].[sp_mig_SalesHeadersContractionsWeb_GetByPackageIDAndLanguage] {0}, {1}", iSalesHeaderID, GV.gv.UserData.LanguageID);
 
       TDataSetStruct data = DBUtils.GetDataSet(selectSalesText);
-      if (data.BasePackage.Result == (int)EnumBaseStructResult.brSucces)
+      if (data.BasePackage.Result == 0)
       {
         dgvSales.Setup(data.dataSet, "SalesHeaderID", GV.gv.UserData.HeadersMultiline);
 
@@ -123,7 +111,7 @@ namespace ima
     {
       string query = string.Format("EXEC[dbo].[sp_mig_SalesHeadersContractionsFather_GetByLanguage] " + iSalesHeaderID.ToString() + ", {0}", GV.gv.UserData.LanguageID);
       TDataSetStruct data = DBUtils.GetDataSet(query);
-      if (data.BasePackage.Result == (int)EnumBaseStructResult.brSucces)
+      if (data.BasePackage.Result == 0)
       {
         dgvContractions.Setup(data.dataSet, "ContractionsFather", GV.gv.UserData.HeadersMultiline);
         dgvContractions.Columns["Description"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -150,7 +138,7 @@ namespace ima
                             dgvContractions.CurrentID + ", {0}, " + iSalesHeaderID.ToString(), GV.gv.UserData.LanguageID);
 
       TDataSetStruct data = DBUtils.GetDataSet(query);
-      if (data.BasePackage.Result == (int)EnumBaseStructResult.brSucces)
+      if (data.BasePackage.Result == 0)
       {
         dgvComponents.Setup(data.dataSet, "SalesHeaderID", GV.gv.UserData.HeadersMultiline);
         dgvComponents.Columns["Description"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -358,7 +346,7 @@ namespace ima
       try
       {
         TDataSetStruct data = DBUtils.GetDataSet("SELECT MAX(UnitOfMeasureID) AS UnitOfMeasureID From SalesHeadersContractions Where SalesHeaderID = " + iSalesHeaderID.ToString());
-        if (data.BasePackage.Result == (int)EnumBaseStructResult.brSucces)
+        if (data.BasePackage.Result == 0)
         {
           if (data.dataSet.Tables[0].Rows[0]["UnitOfMeasureID"] != DBNull.Value) return (int)data.dataSet.Tables[0].Rows[0]["UnitOfMeasureID"] + 1000;
           else return 1000;
@@ -475,7 +463,7 @@ namespace ima
       // 
       // btnCancel
       // 
-      this.btnCancel.Image = global::ima.Resources.check2;
+      this.btnCancel.Image = global::ima.Properties.Resources.check2;
       this.btnCancel.Text = "OK";
       // 
       // pPanel3
@@ -556,7 +544,6 @@ namespace ima
       this.dgvSales.DefaultCellStyle = dataGridViewCellStyle2;
       this.dgvSales.DisplayBlobRectangle = true;
       this.dgvSales.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.dgvSales.GridSettings = pComponents.pDBGridViewSpecial_Ima2.enGridSettings.Rows_PreSelected;
       this.dgvSales.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("ca9a157489c5c1a5f0067f26ee7eeffac.HiddenFields")));
       this.dgvSales.HideFieldsSetAsHidden = true;
       this.dgvSales.Language = null;
@@ -666,7 +653,6 @@ namespace ima
       this.dgvComponents.DefaultCellStyle = dataGridViewCellStyle4;
       this.dgvComponents.DisplayBlobRectangle = true;
       this.dgvComponents.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.dgvComponents.GridSettings = pComponents.pDBGridViewSpecial_Ima2.enGridSettings.Rows_PreSelected;
       this.dgvComponents.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("c6a6000f3c45dac8c60165d9d0562c4d6.HiddenFields")));
       this.dgvComponents.HideFieldsSetAsHidden = true;
       this.dgvComponents.Language = null;
@@ -749,7 +735,6 @@ namespace ima
       this.dgvContractions.DefaultCellStyle = dataGridViewCellStyle6;
       this.dgvContractions.DisplayBlobRectangle = true;
       this.dgvContractions.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.dgvContractions.GridSettings = pComponents.pDBGridViewSpecial_Ima2.enGridSettings.Rows_PreSelected;
       this.dgvContractions.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("cc60fcf3432e4e33da2882d5f2161db58.HiddenFields")));
       this.dgvContractions.HideFieldsSetAsHidden = true;
       this.dgvContractions.Language = null;
@@ -795,7 +780,7 @@ namespace ima
       this.btnEditContraction.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btnEditContraction.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
       this.btnEditContraction.FormNameToStart = "";
-      this.btnEditContraction.Image = global::ima.Resources.Edit_new;
+      this.btnEditContraction.Image = global::ima.Properties.Resources.Edit_new;
       this.btnEditContraction.Location = new System.Drawing.Point(269, 3);
       this.btnEditContraction.Name = "pToolButton3";
       this.btnEditContraction.RightName = "";
@@ -844,7 +829,7 @@ namespace ima
       this.btnRemoveContraction.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btnRemoveContraction.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
       this.btnRemoveContraction.FormNameToStart = "";
-      this.btnRemoveContraction.Image = global::ima.Resources.Arrow_Right;
+      this.btnRemoveContraction.Image = global::ima.Properties.Resources.Arrow_Right;
       this.btnRemoveContraction.Location = new System.Drawing.Point(0, 168);
       this.btnRemoveContraction.Name = "c_SELECT";
       this.btnRemoveContraction.RightName = "";
@@ -865,7 +850,7 @@ namespace ima
       this.btnAddContraction.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
       this.btnAddContraction.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
       this.btnAddContraction.FormNameToStart = "";
-      this.btnAddContraction.Image = global::ima.Resources.Arrow_Left;
+      this.btnAddContraction.Image = global::ima.Properties.Resources.Arrow_Left;
       this.btnAddContraction.Location = new System.Drawing.Point(0, 138);
       this.btnAddContraction.Name = "c_UNSELECT";
       this.btnAddContraction.RightName = "";

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using pFunctions;
-using DBConsts;
 using Repository;
 
 using Utils.Definitions;

@@ -5,13 +5,10 @@ using DatabaseUtils;
 using FastReport;
 using System.Data;
 using System.Net.Mail;
-using ExpandableGridView;
 using Utils.Definitions;
 using MySql.Data.MySqlClient;
 using System.Data.Odbc;
 using System.Runtime.InteropServices;
-using ima.Models;
-using ima.Models.Orders;
 namespace ima
 {
     public partial class dlgSalesInvoiceSimple : Repository.dlgBase

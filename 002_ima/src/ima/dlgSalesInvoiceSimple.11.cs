@@ -6,8 +6,6 @@ namespace ima
     using DatabaseUtils;
     using global::Utils;
     using global::Utils.Definitions;
-    using global::Utils.Net;
-    using global::Utils.Settings;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using MySql.Data.MySqlClient;
@@ -19,7 +17,7 @@ namespace ima
     using System.Windows.Forms;
     using pComponents;
 
-    public partial class dlgSalesInvoiceSimple : ima.Repository.dlgBase
+    public partial class dlgSalesInvoiceSimple : Repository.dlgBase
     {
         private void c8b20feb2ce4fd66cdabfab26c42fa451(object sender, EventArgs e)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ima.Repository;
 using MySql.Data.MySqlClient;
 using Utils;
 using DatabaseUtils;
@@ -9,7 +8,7 @@ using Utils.Definitions;
 using Microsoft.VisualBasic;
 namespace ima
 {
-    public partial class dlgSalesInvoiceSimple : ima.Repository.dlgBase
+    public partial class dlgSalesInvoiceSimple : Repository.dlgBase
     {
         // ---------------------------------------------------------------
         private void setupEditMode(DataRow dr)

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using pbx;
-using GV = ima.Variable;
-using BindingHelpers;
-using Repository.changelog;
 
 namespace ima
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ExpandableGridView;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;

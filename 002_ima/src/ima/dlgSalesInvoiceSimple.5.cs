@@ -4,18 +4,11 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
-using FileUtils;
-using PrintReports;
-using FinFunctions;
-using Defs.LocalDef;
 using GV;
-using Lib;
-using Locking;
 using Utils;
 using Utils.Definitions;
-using Utils.pLanguageClass;
 namespace ima {
-public partial class dlgSalesInvoiceSimple : ima.Repository.dlgBase {
+public partial class dlgSalesInvoiceSimple : Repository.dlgBase {
 /// <summary>
 /// Runs the whole invoicing flow: lock check, user confirmations, date and price checks, save,
 /// fiscalization pre-check, finalize inside a transaction, print, commit, then post-commit

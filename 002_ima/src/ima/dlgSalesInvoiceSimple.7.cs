@@ -3,18 +3,12 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CommonSettings;
 using Utils;
-using FinanceUtils;
-using PublicLib;
 using DatabaseUtils;
 using System.Net.Mail;
 using Repository;
 using Ionic.Zip;
 using System.Xml.XPath;
-using UpdateUtils;
-using CommonSettings.Remote;
-using CommonSettings.Tools;
 using System.Security.Cryptography.X509Certificates;
 
 namespace ima

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 
-using ExpandableGridView;
 using FastReport;
 using FastReport.Utils;
 using Forms = System.Windows.Forms;
@@ -14,13 +13,10 @@ using ImaCommonSettings;
 using ImaRemoteObjects;
 using MySql.Data.MySqlClient;
 using MySql.Data.Types;
-using pActionBar;
 using pComponents;
-using pForms;
 using System.Drawing.Drawing2D;
 using Utils.Definitions;
 
-using GV = ima.GlobVars;
 
 using DBUtils = DatabaseUtils.DBUtils;
 

@@ -3,12 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
 
-using pRepository;
 using pCommon;
-using pConsts;
-using FinShared;
-using pUtils;
-using pDevLib;
 
 using Utils;
 

@@ -4,12 +4,10 @@ using Utils;
 using Utils.Definitions;
 using ima.UserControls;
 using pComponents;
-using FinBase;
 using DatabaseUtils;
 using System.Data.OleDb;
 using System.Data;
 using System.Data.Common;
-using global;
 using Repository;
 
 namespace ima

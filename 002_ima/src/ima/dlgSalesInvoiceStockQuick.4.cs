@@ -3,19 +3,15 @@ using System.Data.Common;
 using System.Windows.Forms;
 using DatabaseUtils;
 
-using pLanguageLists;
 using Utils;
 using Utils.Definitions;
 using ima;
-using ima.ePos;
 
 using pComponents;
-using ccWinFuncSql;
-using pEnums;
 
 namespace ima
 {
-    public partial class dlgSalesInvoiceStockQuick : ima.Repository.dlgBase
+    public partial class dlgSalesInvoiceStockQuick : Repository.dlgBase
     {
         private bool SaveDataForHeader(bool isCompleteData_InvoiceMode, bool UseTransaction)
         {

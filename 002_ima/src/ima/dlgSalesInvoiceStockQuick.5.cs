@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using System.Reflection; // reflections
 
 using Utils;//Notification
-using CommonSettings;
 using Repository;
-using SysEnums;
-using pLib;
 using pComponents;
-using RemoteObjects;
 
 
 namespace ima

@@ -8,8 +8,7 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 
-using ima.Repository;
-using IMALib.Repository;
+using Repository;
 using System.Linq;
 
 namespace ima

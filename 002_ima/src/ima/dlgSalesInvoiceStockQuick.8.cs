@@ -4,28 +4,13 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using DatabaseUtils;
-using FileUtilsNS;
-using GlobalSettingsNS;
-using SettingsNS;
-using LoginNS;
 using Utils;
 using Utils.Definitions;
-using Utils.Enums;
-using SysEnums = Utils.Enums.SysEnums;
-using GlobalVariables;
 
-using ExcelPrintNS;
 
-using pButtonNS;
-using pDateTimePickerNS;
-using pComboBoxNS;
-using pTextBoxNS;
 using pComponents;
-using pLabelNS;
-using pDataGridViewNS;
 
 using Repository;
-using ExcellentExportNS;
 
 using ima.MasterData.CompanySpecific;
 using ima.NavDataExport;

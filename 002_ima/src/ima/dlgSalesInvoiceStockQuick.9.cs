@@ -300,7 +300,7 @@ namespace ima
           this.txtAmt.pText1 = "";
           this.txtAmt.pText2 = "";
           this.txtAmt.pText3 = "";
-          this.txtAmt.pType = pCommon.TEditType.etText;
+          this.txtAmt.pType = TEditType.etText;
           this.txtAmt.Size = new System.Drawing.Size(151, 22);
           this.txtAmt.TabIndex = 2;
           this.txtAmt.Value = "";
@@ -445,7 +445,7 @@ namespace ima
           this.txtPartnerAddress.pText1 = "";
           this.txtPartnerAddress.pText2 = "";
           this.txtPartnerAddress.pText3 = "";
-          this.txtPartnerAddress.pType = pCommon.TEditType.etText;
+          this.txtPartnerAddress.pType = TEditType.etText;
           this.txtPartnerAddress.Size = new System.Drawing.Size(405, 44);
           this.txtPartnerAddress.TabIndex = 3;
           this.txtPartnerAddress.Value = "";
@@ -697,7 +697,7 @@ namespace ima
           this.txtName1.pText1 = "";
           this.txtName1.pText2 = "";
           this.txtName1.pText3 = "";
-          this.txtName1.pType = pCommon.TEditType.etText;
+          this.txtName1.pType = TEditType.etText;
           this.txtName1.Size = new System.Drawing.Size(379, 22);
           this.txtName1.TabIndex = 99;
           this.txtName1.Value = "";
@@ -954,7 +954,7 @@ namespace ima
           this.txtNote2.pText1 = "";
           this.txtNote2.pText2 = "";
           this.txtNote2.pText3 = "";
-          this.txtNote2.pType = pCommon.TEditType.etText;
+          this.txtNote2.pType = TEditType.etText;
           this.txtNote2.Size = new System.Drawing.Size(114, 22);
           this.txtNote2.TabIndex = 0;
           this.txtNote2.Value = "";
@@ -1016,7 +1016,7 @@ namespace ima
           this.txtNote.pText1 = "";
           this.txtNote.pText2 = "";
           this.txtNote.pText3 = "";
-          this.txtNote.pType = pCommon.TEditType.etText;
+          this.txtNote.pType = TEditType.etText;
           this.txtNote.Size = new System.Drawing.Size(391, 22);
           this.txtNote.TabIndex = 1;
           this.txtNote.Value = "";

@@ -2,12 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
-using GlobVar;
 using pComponents;
 using pCommon;
 using Repository;
 using Utils;
-using ExpandableGridView;
 using System.Collections.Specialized;
 using System.Data;
 using System.Data.Common;
@@ -617,7 +615,7 @@ namespace ima
 			this.tbxDescription.pText1 = "";
 			this.tbxDescription.pText2 = "";
 			this.tbxDescription.pText3 = "";
-			this.tbxDescription.pType = Utils.TEditType.etText;
+			this.tbxDescription.pType = TEditType.etText;
 			this.tbxDescription.Size = new System.Drawing.Size(707, 22);
 			this.tbxDescription.TabIndex = 2;
 			this.tbxDescription.Value = "";
@@ -693,7 +691,7 @@ namespace ima
 			this.tbxVatRate.pText1 = "";
 			this.tbxVatRate.pText2 = "";
 			this.tbxVatRate.pText3 = "";
-			this.tbxVatRate.pType = Utils.TEditType.etFloat;
+			this.tbxVatRate.pType = TEditType.etFloat;
 			this.tbxVatRate.Size = new System.Drawing.Size(76, 22);
 			this.tbxVatRate.TabIndex = 4;
 			this.tbxVatRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -758,7 +756,7 @@ namespace ima
 			this.tbxNetAmountLocal.pText1 = "";
 			this.tbxNetAmountLocal.pText2 = "";
 			this.tbxNetAmountLocal.pText3 = "";
-			this.tbxNetAmountLocal.pType = Utils.TEditType.etFloat;
+			this.tbxNetAmountLocal.pType = TEditType.etFloat;
 			this.tbxNetAmountLocal.Size = new System.Drawing.Size(142, 22);
 			this.tbxNetAmountLocal.TabIndex = 0;
 			this.tbxNetAmountLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -795,7 +793,7 @@ namespace ima
 			this.tbxVatAmountLocal.pText1 = "";
 			this.tbxVatAmountLocal.pText2 = "";
 			this.tbxVatAmountLocal.pText3 = "";
-			this.tbxVatAmountLocal.pType = Utils.TEditType.etFloat;
+			this.tbxVatAmountLocal.pType = TEditType.etFloat;
 			this.tbxVatAmountLocal.Size = new System.Drawing.Size(142, 22);
 			this.tbxVatAmountLocal.TabIndex = 1;
 			this.tbxVatAmountLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -832,7 +830,7 @@ namespace ima
 			this.tbxInklVatAmountLocal.pText1 = "";
 			this.tbxInklVatAmountLocal.pText2 = "";
 			this.tbxInklVatAmountLocal.pText3 = "";
-			this.tbxInklVatAmountLocal.pType = Utils.TEditType.etFloat;
+			this.tbxInklVatAmountLocal.pType = TEditType.etFloat;
 			this.tbxInklVatAmountLocal.Size = new System.Drawing.Size(142, 22);
 			this.tbxInklVatAmountLocal.TabIndex = 2;
 			this.tbxInklVatAmountLocal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -886,7 +884,7 @@ namespace ima
 			this.tbxNetAmount.pText1 = "";
 			this.tbxNetAmount.pText2 = "";
 			this.tbxNetAmount.pText3 = "";
-			this.tbxNetAmount.pType = Utils.TEditType.etFloat;
+			this.tbxNetAmount.pType = TEditType.etFloat;
 			this.tbxNetAmount.Size = new System.Drawing.Size(142, 22);
 			this.tbxNetAmount.TabIndex = 0;
 			this.tbxNetAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -925,7 +923,7 @@ namespace ima
 			this.tbxVatAmount.pText1 = "";
 			this.tbxVatAmount.pText2 = "";
 			this.tbxVatAmount.pText3 = "";
-			this.tbxVatAmount.pType = Utils.TEditType.etFloat;
+			this.tbxVatAmount.pType = TEditType.etFloat;
 			this.tbxVatAmount.Size = new System.Drawing.Size(142, 22);
 			this.tbxVatAmount.TabIndex = 1;
 			this.tbxVatAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -964,7 +962,7 @@ namespace ima
 			this.tbxInklVatAmount.pText1 = "";
 			this.tbxInklVatAmount.pText2 = "";
 			this.tbxInklVatAmount.pText3 = "";
-			this.tbxInklVatAmount.pType = Utils.TEditType.etFloat;
+			this.tbxInklVatAmount.pType = TEditType.etFloat;
 			this.tbxInklVatAmount.Size = new System.Drawing.Size(142, 22);
 			this.tbxInklVatAmount.TabIndex = 2;
 			this.tbxInklVatAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -8,10 +8,7 @@ using pComponents;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using Reporting;
 
-using A = ima.res;
-using GV = ima.GlobalVariables;
 
 namespace ima
 {

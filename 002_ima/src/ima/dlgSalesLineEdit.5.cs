@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DatabaseUtils;
 using Repository;
 using Utils;
-using Func = Functions;
 using pLang = Utils.pLanguageClass;
 
 using TBaseStruct = Utils.Definitions.TBaseStruct;

@@ -1,8 +1,5 @@
-using pFormControls;
 using pCommon;
 using pComponents;
-using pData;
-using pFrm;
 
 namespace ima
 {

@@ -9,7 +9,6 @@ using System.Drawing.Drawing2D;
 using ima;
 using MySql.Data.MySqlClient;
 using Utils;
-using UpdateUtils;
 using System.Resources;
 using System.IO;
 

@@ -83,7 +83,7 @@ namespace ima
             // 
             // btnCancel
             // 
-            this.btnCancel.Image = global::Imas.imaMainRes.delete2;
+            this.btnCancel.Image = global::ima.Properties.Resources.delete2;
             this.btnCancel.Text = "Ã_ÀËÃ(&C)";
             // 
             // pPanel3

@@ -4,17 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using A;
 using DatabaseUtils;
-using FileHandling;
-using FinanceLib;
-using GridSettings;
-using ima.Repository;
+using Repository;
 using Ionic.Zip;
 using pComponents;
 using Utils;
 using Utils.Definitions;
 using C = A.c7ee50b2e347bc031dc8fa224783a3098;
 using CG = A.cdd61d96c83575f19e882bb3e78e6e7e5;
-using R = A.c7632754272c385bb97aacbabad4c635e;
+using R = ima.Properties.Resources;
 namespace ima
 {
     public class dlgSelectDeliveryLetter : dlgBase

@@ -10,7 +10,6 @@ using Utils;
 using Utils.Definitions;
 using Repository;
 using DatabaseUtils;
-using ComboUtils;
 
 namespace ima
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using pPrint;
 using pCommon;
 using pComponents;
-using pDataView;
-using gcData;
-using gcDesign;
 using Repository;
 using Utils;
 

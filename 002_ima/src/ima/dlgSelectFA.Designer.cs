@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Data.SqlClient;
 using Utils;
 using Repository;
-using Repository.Data;
 using System.Collections.Specialized;
 using MySql.Data.MySqlClient;
 using ima;

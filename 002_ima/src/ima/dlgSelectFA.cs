@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
 using pComponents;
-using Repository.OnlineDBManager;
 using Utils;
 using MySql.Data.MySqlClient;
 using Repository;
-using ExpandableGridView;
 using System.Data.OleDb;
 using ima;
-using Repository.ExportImportConfig;
 
 namespace ima
 {

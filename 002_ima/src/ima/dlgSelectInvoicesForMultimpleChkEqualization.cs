@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Utils;
 using pCommon;
-using BackendAndFrontendCommon;
 using pComponents;
 using Repository;
 using DatabaseUtils;
@@ -456,11 +455,11 @@ namespace ima
 				// over the same spot.
 				if (grd.Rows[e.RowIndex].Cells["LTAccBal"].Value.ToString() !=
 					"")
-					gf.DrawUserImage(12, 12, Resources.images.tick_blue, e, 25);
+					gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.tick_blue, e, 25);
 
 				if (grd.Rows[e.RowIndex].Cells["LTAmoBal"].Value.ToString() !=
 					"")
-					gf.DrawUserImage(12, 12, Resources.images.tick_green, e, 25);
+					gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.tick_green, e, 25);
 			}
 			catch
 			{

@@ -7,14 +7,11 @@ using System.Windows.Forms;
 using System.Linq;
 using Utils;
 using pCommon;
-using Utils.Languages;
 using Utils.Definitions;
 
 using pComponents;
 using global::Utils;
-using ComboLists;
 using DatabaseUtils;
-using eProcessStatus = Utils.cProcessStatus.eProcessStatus;
 
 namespace ima
 {

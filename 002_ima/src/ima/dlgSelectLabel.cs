@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Definitions;
+using Utils.Definitions;
 using DatabaseUtils;
-using FileUtils;
-using gPars;
 using Utils;
 
 using Repository;

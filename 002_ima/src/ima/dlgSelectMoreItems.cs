@@ -172,7 +172,7 @@ namespace ima
             // btnOK
             // 
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOK.Image = global::ima.Resources.Printer;
+            this.btnOK.Image = global::ima.Properties.Resources.Printer;
             this.btnOK.Location = new System.Drawing.Point(84, 4);
             this.btnOK.Size = new System.Drawing.Size(109, 28);
             this.btnOK.Text = "Tisk náhled";
@@ -181,7 +181,7 @@ namespace ima
             // btnCancel
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnCancel.Image = global::ima.Resources.check2;
+            this.btnCancel.Image = global::ima.Properties.Resources.check2;
             this.btnCancel.Location = new System.Drawing.Point(199, 4);
             this.btnCancel.Text = "Zavřít";
             // 
@@ -305,7 +305,7 @@ namespace ima
             // 
             // btnAdd
             // 
-            this.btnAdd.Image = global::ima.Resources.document_add;
+            this.btnAdd.Image = global::ima.Properties.Resources.document_add;
             this.btnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Padding = new System.Windows.Forms.Padding(20, 3, 0, 3);
@@ -315,7 +315,7 @@ namespace ima
             // 
             // btnRemove
             // 
-            this.btnRemove.Image = global::ima.Resources.document_delete;
+            this.btnRemove.Image = global::ima.Properties.Resources.document_delete;
             this.btnRemove.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnRemove.Name = "btnRemove";
             this.btnRemove.Padding = new System.Windows.Forms.Padding(20, 3, 0, 3);

@@ -168,7 +168,7 @@ namespace ima
       this.tbEmplWR_BaseSickLeave.pText1 = "";
       this.tbEmplWR_BaseSickLeave.pText2 = "";
       this.tbEmplWR_BaseSickLeave.pText3 = "";
-      this.tbEmplWR_BaseSickLeave.pType = pCommon.TEditType.etInteger;
+      this.tbEmplWR_BaseSickLeave.pType = TEditType.etInteger;
       this.tbEmplWR_BaseSickLeave.Size = new System.Drawing.Size(121, 22);
       this.tbEmplWR_BaseSickLeave.TabIndex = 38;
       this.tbEmplWR_BaseSickLeave.Text = "15";
@@ -208,7 +208,7 @@ namespace ima
       this.tbEmplWR_AdditionalPaidLeave.pText1 = "";
       this.tbEmplWR_AdditionalPaidLeave.pText2 = "";
       this.tbEmplWR_AdditionalPaidLeave.pText3 = "";
-      this.tbEmplWR_AdditionalPaidLeave.pType = pCommon.TEditType.etInteger;
+      this.tbEmplWR_AdditionalPaidLeave.pType = TEditType.etInteger;
       this.tbEmplWR_AdditionalPaidLeave.Size = new System.Drawing.Size(121, 22);
       this.tbEmplWR_AdditionalPaidLeave.TabIndex = 39;
       this.tbEmplWR_AdditionalPaidLeave.Text = "0";
@@ -231,7 +231,7 @@ namespace ima
       this.tbEmplWR_BasePaidLeave.pText1 = "";
       this.tbEmplWR_BasePaidLeave.pText2 = "";
       this.tbEmplWR_BasePaidLeave.pText3 = "";
-      this.tbEmplWR_BasePaidLeave.pType = pCommon.TEditType.etInteger;
+      this.tbEmplWR_BasePaidLeave.pType = TEditType.etInteger;
       this.tbEmplWR_BasePaidLeave.Size = new System.Drawing.Size(121, 22);
       this.tbEmplWR_BasePaidLeave.TabIndex = 37;
       this.tbEmplWR_BasePaidLeave.Text = "20";

@@ -1,9 +1,7 @@
 using Repository;
-using MsgParts;
 using Utils;
 using System.Windows.Forms;
 using System;
-using DatabaseRoutines;
 
 namespace ima
 {

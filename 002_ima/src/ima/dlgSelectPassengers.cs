@@ -6,20 +6,16 @@ using System.Data.Common;
 using System.Collections.Specialized;
 using System.Xml.Serialization;
 
-using AxSCANNERLib;
-using SCANNERLib;
 
 using MySql.Data.MySqlClient;
 
 using ima;
-using ima.Repository;
 using pCommon;
 using pComponents;
 
 using Utils;
 using DatabaseUtils;
 using Utils.Definitions;
-using Locks;
 
 namespace ima
 {

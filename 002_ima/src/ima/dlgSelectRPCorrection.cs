@@ -8,7 +8,6 @@ using Utils;
 using pCommon;
 using pComponents;
 using ImaRemoteObjects;
-using DBReports;
 using System.Data.Common;
 
 

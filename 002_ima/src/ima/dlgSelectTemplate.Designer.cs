@@ -503,7 +503,7 @@ namespace ima
       chkAllGroups.TabIndex = 107;
       chkAllGroups.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3606738);
       chkAllGroups.UseVisualStyleBackColor = true;
-      btnSearch.Image = (System.Drawing.Image) A.c7632754272c385bb97aacbabad4c635e.document_view;
+      btnSearch.Image = (System.Drawing.Image) Properties.Resources.document_view;
       btnSearch.Location = new System.Drawing.Point(370, 47);
       btnSearch.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2622571);
       btnSearch.Size = new System.Drawing.Size(118, 23);

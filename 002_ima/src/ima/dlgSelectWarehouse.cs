@@ -10,7 +10,7 @@ namespace ima
     /// Dialog that picks one warehouse into selectedWHName. Callers must call Setup before showing
     /// it, because Load reads oldValue.
     /// </summary>
-    public class dlgSelectWarehouse : ima.Repository.dlgBase
+    public class dlgSelectWarehouse : Repository.dlgBase
     {
         public pComponents.pComboBox cbxWareHouse;
         private pComponents.pButton btnF;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using pComponents;
 using Utils;
 using Utils.Definitions;
-using A = Utils.LanguageStrings;
 
 #endregion
 

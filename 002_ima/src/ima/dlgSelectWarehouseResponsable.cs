@@ -7,8 +7,6 @@ using Utils;
 using Utils.Definitions;
 using pComponents;
 using DatabaseUtils;
-using Managements;
-using ImaProxy;
 using Repository;
 
 namespace ima

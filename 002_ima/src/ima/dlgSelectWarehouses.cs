@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Repository;
 using DatabaseUtils;
 using Utils.Definitions;
-using util.controls;
 using MySql.Data.MySqlClient;
 using System.Data.Common;
 using Utils;

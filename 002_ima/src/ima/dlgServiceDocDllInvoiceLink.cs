@@ -3,10 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using AssemblySettings;
 using DatabaseUtils;
 using pComponents;
-using pCore;
 using Repository;
 using Utils;
 

@@ -8,7 +8,6 @@ using FastReport;
 using Utils;
 
 using DatabaseUtils;
-using ExpandableGridView;
 using Utils.Definitions;
 
 using System.Collections.Specialized;

@@ -4,7 +4,6 @@ using Repository;
 using System.Data.SqlClient;
 using Utils;
 using DatabaseUtils;
-using Globalization;
 
 using pComponents;
 

@@ -1,8 +1,5 @@
-using Common;
 using DatabaseUtils;
-using FinancModule;
 using pComponents;
-using pControls;
 using Repository;
 using System;
 using System.Data;

@@ -9,7 +9,6 @@ namespace ima
     using DatabaseUtils;
     using Utils;
     using Utils.Definitions;
-    using SysEnums;
 
     partial class dlgServiceDocument
     {

@@ -11,10 +11,7 @@ using Utils.Definitions;
 using Repository;
 using Utils;
 using ima.UserControls;
-using ima.Repository.Reports.Classes;
-using ima.Repository.Dialogs.Dialogs;
 using FastReport;
-using Utils.Forms;
 
 
 namespace ima

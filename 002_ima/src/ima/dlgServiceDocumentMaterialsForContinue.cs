@@ -593,7 +593,7 @@ namespace ima
             txtItemSeacrh.pText1 = "";
             txtItemSeacrh.pText2 = "";
             txtItemSeacrh.pText3 = "";
-            txtItemSeacrh.pType = Utils.TEditType.etText;
+            txtItemSeacrh.pType = TEditType.etText;
             txtItemSeacrh.Size = new System.Drawing.Size(481, 22);
             txtItemSeacrh.TabIndex = 136;
             txtItemSeacrh.Value = "";
@@ -659,7 +659,7 @@ namespace ima
             txtQty.pText1 = "";
             txtQty.pText2 = "";
             txtQty.pText3 = "";
-            txtQty.pType = Utils.TEditType.etFloat;
+            txtQty.pType = TEditType.etFloat;
             txtQty.Size = new System.Drawing.Size(166, 22);
             txtQty.TabIndex = 140;
             txtQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -766,7 +766,7 @@ namespace ima
             this.txtReasonDescr.pText1 = "";
             this.txtReasonDescr.pText2 = "";
             this.txtReasonDescr.pText3 = "";
-            this.txtReasonDescr.pType = Utils.TEditType.etText;
+            this.txtReasonDescr.pType = TEditType.etText;
             this.txtReasonDescr.Size = new System.Drawing.Size(227, 22);
             this.txtReasonDescr.TabIndex = 139;
             this.txtReasonDescr.Value = "";

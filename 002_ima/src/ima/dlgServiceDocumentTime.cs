@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 using DatabaseUtils;
-using FinCore;
-using ModulSettings;
 using pComponents;
 using Repository;
 using Utils;

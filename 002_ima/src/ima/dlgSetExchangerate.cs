@@ -1,13 +1,8 @@
 using Repository;
 using System;
-using ima.Classes;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DataLayer;
-using DataLayer.DataSetTableAdapters;
-using IdataLogines = DataLayer.DataSetTableAdapters.dataLogines;
-using Users;
 
 namespace ima
 {

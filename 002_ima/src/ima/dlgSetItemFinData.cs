@@ -6,12 +6,7 @@ using Utils;
 using FastReport;
 using Data = DatabaseUtils.DBUtils;
 using ImaCommonSettings;
-using PCommandList = System.Collections.Generic.List<Utils.Definitions.TCommand>;
-using PCommand = Utils.Definitions.TCommand;
-using StructsCommand = Utils.StructsCommandList;
-using History = Settings.SettingsHistory;
 using PDataSetStruct = Utils.Definitions.TDataSetStruct;
-using StructSQLCommandUtil = Utils.StructsSQLCommandUtil;
 
 namespace ima
 {

@@ -96,7 +96,7 @@ namespace ima
             this.pEditName.pText1 = "";
             this.pEditName.pText2 = "";
             this.pEditName.pText3 = "";
-            this.pEditName.pType = ima.TEditType.etText;
+            this.pEditName.pType = TEditType.etText;
             this.pEditName.Size = new System.Drawing.Size(347, 22);
             this.pEditName.TabIndex = 0;
             this.pEditName.Value = "";
@@ -132,7 +132,7 @@ namespace ima
             this.pApiPwd.pText1 = "";
             this.pApiPwd.pText2 = "";
             this.pApiPwd.pText3 = "";
-            this.pApiPwd.pType = ima.TEditType.etText;
+            this.pApiPwd.pType = TEditType.etText;
             this.pApiPwd.Size = new System.Drawing.Size(347, 22);
             this.pApiPwd.TabIndex = 2;
             this.pApiPwd.Value = "";
@@ -168,7 +168,7 @@ namespace ima
             this.pApiUrl.pText1 = "";
             this.pApiUrl.pText2 = "";
             this.pApiUrl.pText3 = "";
-            this.pApiUrl.pType = ima.TEditType.etText;
+            this.pApiUrl.pType = TEditType.etText;
             this.pApiUrl.Size = new System.Drawing.Size(347, 22);
             this.pApiUrl.TabIndex = 3;
             this.pApiUrl.Value = "";
@@ -204,7 +204,7 @@ namespace ima
             this.pApiLogin.pText1 = "";
             this.pApiLogin.pText2 = "";
             this.pApiLogin.pText3 = "";
-            this.pApiLogin.pType = ima.TEditType.etText;
+            this.pApiLogin.pType = TEditType.etText;
             this.pApiLogin.Size = new System.Drawing.Size(347, 22);
             this.pApiLogin.TabIndex = 1;
             this.pApiLogin.Value = "";

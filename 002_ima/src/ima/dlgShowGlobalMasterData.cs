@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using RemoteObjects;
 using global::Utils;
-using Bars;
 namespace ima
 {
 	public partial class dlgShowGlobalMasterData : Repository.dlgBase

@@ -130,7 +130,7 @@ namespace ima
 			this.txtStarterKey.pText1 = "";
 			this.txtStarterKey.pText2 = "";
 			this.txtStarterKey.pText3 = "";
-			this.txtStarterKey.pType = Utils.TEditType.etText;
+			this.txtStarterKey.pType = TEditType.etText;
 			this.txtStarterKey.Size = new System.Drawing.Size(369, 22);
 			this.txtStarterKey.TabIndex = 0;
 			this.txtStarterKey.Value = "";

@@ -14,7 +14,7 @@ namespace ima
     /// <summary>
     /// Summary description for dlgStockInventory.
     /// </summary>
-    public class dlgStockInventory : ima.Repository.dlgBase
+    public class dlgStockInventory : Repository.dlgBase
     {
         private pComponents.pLabel pLabel1;
         private pComponents.pTextBox tbCode;
@@ -218,7 +218,7 @@ namespace ima
             this.tbCode.pText1 = "";
             this.tbCode.pText2 = "";
             this.tbCode.pText3 = "";
-            this.tbCode.pType = pComponents.TEditType.etText;
+            this.tbCode.pType = TEditType.etText;
             this.tbCode.Size = new System.Drawing.Size(374, 22);
             this.tbCode.TabIndex = 0;
             this.tbCode.Value = "";
@@ -257,7 +257,7 @@ namespace ima
             this.tbCaption.pText1 = "";
             this.tbCaption.pText2 = "";
             this.tbCaption.pText3 = "";
-            this.tbCaption.pType = pComponents.TEditType.etText;
+            this.tbCaption.pType = TEditType.etText;
             this.tbCaption.Size = new System.Drawing.Size(374, 292);
             this.tbCaption.TabIndex = 0;
             this.tbCaption.Value = "";

@@ -332,7 +332,7 @@ namespace ima
             this.txtQty.pText1 = "";
             this.txtQty.pText2 = "";
             this.txtQty.pText3 = "";
-            this.txtQty.pType = Utils.Definitions.TEditType.etFloat;
+            this.txtQty.pType = TEditType.etFloat;
             this.txtQty.Size = new System.Drawing.Size(132, 22);
             this.txtQty.TabIndex = 3;
             this.txtQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -418,7 +418,7 @@ namespace ima
             this.txtartical.pText1 = "";
             this.txtartical.pText2 = "";
             this.txtartical.pText3 = "";
-            this.txtartical.pType = Utils.Definitions.TEditType.etText;
+            this.txtartical.pType = TEditType.etText;
             this.txtartical.Size = new System.Drawing.Size(508, 22);
             this.txtartical.TabIndex = 1;
             this.txtartical.UseLocalDecimalPlaces = true;
@@ -456,7 +456,7 @@ namespace ima
             this.txtarticle.pText1 = "";
             this.txtarticle.pText2 = "";
             this.txtarticle.pText3 = "";
-            this.txtarticle.pType = Utils.Definitions.TEditType.etText;
+            this.txtarticle.pType = TEditType.etText;
             this.txtarticle.Size = new System.Drawing.Size(508, 22);
             this.txtarticle.TabIndex = 2;
             this.txtarticle.UseLocalDecimalPlaces = true;

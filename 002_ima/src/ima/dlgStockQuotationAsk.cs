@@ -8,7 +8,6 @@ using pCommon;
 using pComponents;
 using Utils;
 using Utils.Definitions;
-using GV = ima.GlobalVariables;
 using ima.UserControls;
 
 namespace ima

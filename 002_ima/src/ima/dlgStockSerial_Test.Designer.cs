@@ -182,7 +182,7 @@ namespace ima
             this.edtDescription.pText1 = "";
             this.edtDescription.pText2 = "";
             this.edtDescription.pText3 = "";
-            this.edtDescription.pType = pComponents.TEditType.etText;
+            this.edtDescription.pType = TEditType.etText;
             this.edtDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.edtDescription.Size = new System.Drawing.Size(351, 145);
             this.edtDescription.TabIndex = 2;

@@ -2,15 +2,10 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using pAccounting;
 using pComponents;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using pDialogs;
-using Pridedor;
-using Pridedor.Bill;
-using Pridedor.Email;
 
 namespace ima
 {

@@ -6,7 +6,6 @@ using DatabaseUtils;
 using MySql.Data.MySqlClient;
 using ima.Properties;
 
-using ExpandableGridView;
 
 namespace ima
 {

@@ -1,4 +1,3 @@
-using Default;
 
 namespace ima
 {

@@ -7,7 +7,6 @@ using System.Data.Common;
 
 using DatabaseUtils;
 
-using FileUtils;
 
 using Utils;
 
@@ -15,7 +14,6 @@ using Ionic.Zip;
 
 using pComponents;
 
-using Default;
 
 using Repository;
 

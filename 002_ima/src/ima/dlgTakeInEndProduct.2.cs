@@ -13,7 +13,6 @@ using ima.UserControls;
 using System.Drawing;
 
 using System.Data;
-using ima.Class;
 namespace ima {
 	public partial class dlgTakeInEndProduct : Repository.dlgBase {
 

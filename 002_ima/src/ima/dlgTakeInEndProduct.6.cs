@@ -5,9 +5,6 @@ namespace ima
   using Repository;
   using global::Utils;
   using global::Utils.Definitions;
-  using dbDataSet;
-  using pbs;
-  using Report;
   using pComponents;
   using DatabaseUtils;
   using System.Data;

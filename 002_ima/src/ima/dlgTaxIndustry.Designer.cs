@@ -241,7 +241,7 @@ namespace ima
             this.tbName.pText1 = "";
             this.tbName.pText2 = "";
             this.tbName.pText3 = "";
-            this.tbName.pType = pComponents.TEditType.etText;
+            this.tbName.pType = TEditType.etText;
             this.tbName.Size = new System.Drawing.Size(621, 160);
             this.tbName.TabIndex = 1;
             this.tbName.Value = "";
@@ -265,7 +265,7 @@ namespace ima
             this.oeTaxValue.pText1 = "";
             this.oeTaxValue.pText2 = "";
             this.oeTaxValue.pText3 = "";
-            this.oeTaxValue.pType = pComponents.TEditType.etFloat;
+            this.oeTaxValue.pType = TEditType.etFloat;
             this.oeTaxValue.Size = new System.Drawing.Size(119, 22);
             this.oeTaxValue.TabIndex = 2;
             this.oeTaxValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -335,7 +335,7 @@ namespace ima
             this.tbDescription.pText1 = "";
             this.tbDescription.pText2 = "";
             this.tbDescription.pText3 = "";
-            this.tbDescription.pType = pComponents.TEditType.etText;
+            this.tbDescription.pType = TEditType.etText;
             this.tbDescription.Size = new System.Drawing.Size(119, 22);
             this.tbDescription.TabIndex = 0;
             this.tbDescription.Value = "";

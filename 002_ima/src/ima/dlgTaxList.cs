@@ -3,11 +3,9 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
-using GlobalVariables;
 using Utils;
 using Repository;
 using DatabaseUtils;
-using Starter;
 using System.Data.Common;
 using pComponents;
 

@@ -6,9 +6,6 @@ using DatabaseUtils;
 using Utils.Definitions;
 using FastReport;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Barcode;
-using FastReport.Table;
 using FastReport.Utils;
 using System.Data.Common;
 

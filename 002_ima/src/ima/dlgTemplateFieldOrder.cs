@@ -5,13 +5,8 @@ using System.Windows.Forms;
 
 using Utils;
 using Utils.Definitions;
-using Utils.Structures;
-using MyUtils;
 
-using pArrays;
-using pClasses;
 using pComponents;
-using pDrawings;
 
 namespace ima
 	{

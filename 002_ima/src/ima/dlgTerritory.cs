@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using pForms;
 using Utils;
 using Utils.Definitions;
 using pComponents;
@@ -228,7 +227,7 @@ namespace ima
 			this.edName.pText1 = "";
 			this.edName.pText2 = "";
 			this.edName.pText3 = "";
-			this.edName.pType = pComponents.TEditType.etText;
+			this.edName.pType = TEditType.etText;
 			this.edName.Size = new System.Drawing.Size(396, 22);
 			this.edName.TabIndex = 2;
 			this.edName.Value = "";

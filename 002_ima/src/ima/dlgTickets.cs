@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Utils;
-using Utils.pRepositoryCommon;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.Common;
-using ExpandableGridView;
 using Utils.Definitions;
 using Repository;
 using pComponents;

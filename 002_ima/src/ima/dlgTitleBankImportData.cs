@@ -4,7 +4,6 @@ using Utils.Definitions;
 using Utils;
 using System.Data;
 using System.Windows.Forms;
-using FinanceFunctions;
 using System.Drawing;
 using ImaRemoteObjects;
 using System.Runtime.Remoting;

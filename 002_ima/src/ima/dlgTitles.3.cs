@@ -5,12 +5,7 @@ using Utils;
 using DatabaseUtils;
 using Repository;
 using pComponents;
-using GridFunc;
-using GridUtils;
-using FinFunctions;
-using OfficeOpenXml;
 using System.Drawing.Drawing2D;
-using FinTaskLib;
 
 namespace ima
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ima.MasterData.CompanySpecific;
-using CommonUtils;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;

@@ -10,8 +10,6 @@ using Utils.Definitions;
 using ima.Properties;
 using Repository;
 using System.Drawing.Imaging;
-using ima.AddFormFieldClasses;
-using FrameworkUI;
 
 
 

@@ -209,7 +209,7 @@ namespace ima
             this.paratime.pText1 = "";
             this.paratime.pText2 = "";
             this.paratime.pText3 = "";
-            this.paratime.pType = Utils.TEditType.etFloat;
+            this.paratime.pType = TEditType.etFloat;
             this.paratime.Size = new System.Drawing.Size(100, 22);
             this.paratime.TabIndex = 0;
             this.paratime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Exploitation;
-using Functions;
 using Utils;
 
 namespace ima

@@ -3,14 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
 using Utils;
-using MyUtils;
-using FileUtils = Utils.FileUtils;
-using MyUtils.GridMenuItem;
-using MyUtils.ProgressBarUtils;
-using Repository.Setting;
 using M = Microsoft;
-using GV = GlobalValues.GlobalValues;
-using Language = GlobalValues.Language;
 using Repository;
 using DatabaseUtils;
 

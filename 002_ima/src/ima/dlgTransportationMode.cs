@@ -193,7 +193,7 @@ namespace ima
 			this.tReason.pText1 = "";
 			this.tReason.pText2 = "";
 			this.tReason.pText3 = "";
-			this.tReason.pType = pComponents.TEditType.etText;
+			this.tReason.pType = TEditType.etText;
 			this.tReason.Size = new System.Drawing.Size(432, 22);
 			this.tReason.TabIndex = 0;
 			this.tReason.Value = "";

@@ -292,7 +292,7 @@ namespace ima
             this.txtDescription.pText1 = "";
             this.txtDescription.pText2 = "";
             this.txtDescription.pText3 = "";
-            this.txtDescription.pType = pComponents.TEditType.etText;
+            this.txtDescription.pType = TEditType.etText;
             this.txtDescription.Size = new System.Drawing.Size(358, 22);
             this.txtDescription.TabIndex = 0;
             this.txtDescription.Value = "";

@@ -1,9 +1,7 @@
 namespace ima {
     using System;
     using System.Windows.Forms;
-    using pAccessControl;
     using pComponents;
-    using pData;
 
     /// <summary>
     /// Lets the user pick one address kind. The radio buttons are public so the caller reads which

@@ -1,9 +1,7 @@
 namespace ima {
     using System;
     using System.Windows.Forms;
-    using pAccessControl;
     using pComponents;
-    using pData;
 
     /// <summary>
     /// Lets the user pick one company address kind; the caller reads the public radio buttons after

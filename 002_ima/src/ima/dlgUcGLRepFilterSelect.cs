@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
 using MySql.Data.MySqlClient;
-using IMA_wVariables;
 namespace ima 
 {
 	public class dlgUcGLRepFilterSelect : Repository.dlgBase {

@@ -64,7 +64,7 @@ namespace ima
             // 
             // btnCancel
             // 
-            this.btnCancel.Image = global::ima.GraphicsResource.check2;
+            this.btnCancel.Image = global::ima.Properties.Resources.check2;
             this.btnCancel.Text = "Izlaz";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 

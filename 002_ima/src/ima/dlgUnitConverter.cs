@@ -2,14 +2,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using pEnums;
 
 namespace ima
 {
 	/// <summary>
 	/// Jedinični konvertor
 	/// </summary>
-	public partial class dlgUnitConverter : ima.Repository.dlgBase
+	public partial class dlgUnitConverter : Repository.dlgBase
 	{
 		//
 		// konstantan izvor podataka, sadrži sve moguće parametre i jedinice za konvertovanje

@@ -11,9 +11,7 @@ using Utils;
 
 using Repository;
 using DatabaseUtils;
-using GridUtils.Columns;
 using pComponents;
-using GridUtils;
 using ima.Properties;
 
 namespace ima

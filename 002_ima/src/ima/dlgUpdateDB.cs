@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using Utils;
-using GlobalVars;
 using DatabaseUtils;
-using Configuration;
-using FormUtils;
 using Repository;
 
 namespace ima

@@ -4,13 +4,8 @@ using System.Data.SqlClient;
 
 
 using Utils;
-using GlobalVars;
 using DatabaseUtils;
-using Configuration;
-using FormUtils;
-using DataGridViewUtils;
 using Repository;
-using ImageUtils;
 
 namespace ima
 {

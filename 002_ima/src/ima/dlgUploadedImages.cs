@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using Utils;
-using GlobalVars;
 using DatabaseUtils;
-using Configuration;
-using FormUtils;
 using Repository;
 
 namespace ima

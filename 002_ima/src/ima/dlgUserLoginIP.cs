@@ -8,7 +8,6 @@ using GV;
 using Utils;
 using Utils.Definitions;
 
-using Entities;
 using DatabaseUtils;
 
 using pComponents;

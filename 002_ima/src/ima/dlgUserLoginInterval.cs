@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace ima
 {
-	public class dlgUserLoginInterval : ima.Repository.dlgBase
+	public class dlgUserLoginInterval : Repository.dlgBase
 	{
 		private pComponents.pTextBox ptName;
 		private pComponents.pLabel pLabel1;
@@ -255,7 +255,7 @@ namespace ima
 			this.ptName.pText1 = "";
 			this.ptName.pText2 = "";
 			this.ptName.pText3 = "";
-			this.ptName.pType = pCommon.TEditType.etText;
+			this.ptName.pType = TEditType.etText;
 			this.ptName.Size = new System.Drawing.Size(334, 22);
 			this.ptName.TabIndex = 0;
 			this.ptName.Value = "";

@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Utils;
-using GV = ima.clsGlobalValues;
 
 namespace ima
 {
@@ -231,7 +230,7 @@ namespace ima
             this.txtDescription.pText1 = "";
             this.txtDescription.pText2 = "";
             this.txtDescription.pText3 = "";
-            this.txtDescription.pType = pComponents.TEditType.etText;
+            this.txtDescription.pType = TEditType.etText;
             this.txtDescription.Size = new System.Drawing.Size(330, 22);
             this.txtDescription.TabIndex = 0;
             this.txtDescription.Value = "";

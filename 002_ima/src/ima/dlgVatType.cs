@@ -8,9 +8,7 @@ using System.Windows.Forms;
 
 using Utils;
 using Utils.Definitions;
-using IDLLCommonObjectsServer;
 using GV;
-using Report;
 using DatabaseUtils;
 using pComponents;
 using Repository;

@@ -5,20 +5,10 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 
 using Utils;
-using VBClassLib;
-using VBMySqlClass;
-using VBExcelClass;
-using VBDlgAnyComboClass;
-using VBPrintClass;
 
 using DatabaseUtils;
-using DlgsUtils;
 using Repository;
 using Utils.Definitions;
-using Initialization;
-using AdminLevels;
-using CompanyPreferences;
-using ExceptionLogging;
 using ima;
 using pComponents;
 using System.Data.SqlClient;

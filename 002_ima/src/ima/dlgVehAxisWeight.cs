@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Data;
-using ima.FastReportUtils;
 using ima.Properties;
 
 using DatabaseUtils;

@@ -7,7 +7,6 @@ using DatabaseUtils;
 using pComponents;
 using Utils.Definitions;
 
-using ima.Resources;
 using Repository;
 
 namespace ima

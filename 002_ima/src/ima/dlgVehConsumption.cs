@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
-using Variables;
 using System.Data;
 using System.Data.Common;
 using Repository;

@@ -3,11 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using Utils;
 using System.Data.Common;
-using ImaHelpers;
-using ImaMain;
 using ima;
 using DatabaseUtils;
-using A = ima.AllStrings;
 
 using pComponents;
 

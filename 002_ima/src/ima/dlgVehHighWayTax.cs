@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using ima.Classes;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;

@@ -256,7 +256,7 @@ namespace ima
         this.pValue.pText1 = "";
         this.pValue.pText2 = "";
         this.pValue.pText3 = "";
-        this.pValue.pType = Utils.Definitions.TEditType.etFloat;
+        this.pValue.pType = TEditType.etFloat;
         this.pValue.Size = new System.Drawing.Size(100, 22);
         this.pValue.TabIndex = 0;
         this.pValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -89,7 +89,7 @@ namespace ima
             this.eName.pText1 = "";
             this.eName.pText2 = "";
             this.eName.pText3 = "";
-            this.eName.pType = Utils.TEditType.etText;
+            this.eName.pType = TEditType.etText;
             this.eName.Size = new System.Drawing.Size(177, 22);
             this.eName.TabIndex = 0;
             this.eName.Value = "";
@@ -184,7 +184,7 @@ namespace ima
             this.eValue.pText1 = "";
             this.eValue.pText2 = "";
             this.eValue.pText3 = "";
-            this.eValue.pType = Utils.TEditType.etFloat;
+            this.eValue.pType = TEditType.etFloat;
             this.eValue.Size = new System.Drawing.Size(177, 22);
             this.eValue.TabIndex = 2;
             this.eValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -7,7 +7,6 @@ using DatabaseUtils;
 using pComponents;
 using Utils;
 using Utils.Definitions;
-using IMASystem;
 
 namespace ima
 {
@@ -261,7 +260,7 @@ VALUES (?, ?, ?, ?, ?, ?)";
             this.pTBText.pText1 = "";
             this.pTBText.pText2 = "";
             this.pTBText.pText3 = "";
-            this.pTBText.pType = pComponents.TEditType.etFloat;
+            this.pTBText.pType = TEditType.etFloat;
             this.pTBText.Size = new System.Drawing.Size(100, 22);
             this.pTBText.TabIndex = 1;
             this.pTBText.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -324,7 +323,7 @@ VALUES (?, ?, ?, ?, ?, ?)";
             this.pTBPapernr.pText1 = "";
             this.pTBPapernr.pText2 = "";
             this.pTBPapernr.pText3 = "";
-            this.pTBPapernr.pType = pComponents.TEditType.etText;
+            this.pTBPapernr.pType = TEditType.etText;
             this.pTBPapernr.Size = new System.Drawing.Size(259, 22);
             this.pTBPapernr.TabIndex = 0;
             this.pTBPapernr.Value = "";

@@ -88,7 +88,7 @@ namespace ima
             this.pTextBox2.pText1 = "";
             this.pTextBox2.pText2 = "";
             this.pTextBox2.pText3 = "";
-            this.pTextBox2.pType = pComponents.TEditType.etInteger;
+            this.pTextBox2.pType = TEditType.etInteger;
             this.pTextBox2.Size = new System.Drawing.Size(87, 22);
             this.pTextBox2.TabIndex = 110;
             this.pTextBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

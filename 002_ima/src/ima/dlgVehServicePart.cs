@@ -5,16 +5,9 @@ using System.Data.Common;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Utils;
-using pControls;
 using pComponents;
-using ADODB;
-using FileUtils;
 using Utils.Definitions;
-using Utils.loc;
 using DatabaseUtils;
-using xlib.frames.Functions;
-using xlib.frames;
-using xlib;
 using gf = Utils.gf;
 namespace ima
 {
@@ -265,7 +258,7 @@ namespace ima
 			this.btAddTrans.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btAddTrans.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
 			this.btAddTrans.FormNameToStart = "";
-			this.btAddTrans.Image = global::ima.Resources.document_add;
+			this.btAddTrans.Image = global::ima.Properties.Resources.document_add;
 			this.btAddTrans.Location = new System.Drawing.Point(276, 27);
 			this.btAddTrans.Name = "btAddTrans";
 			this.btAddTrans.RightName = "";

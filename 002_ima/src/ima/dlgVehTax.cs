@@ -7,11 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Utils;
-using FormUtils;
 using DatabaseUtils;
-using FormsUtils;
-using Utils.EF;
-using Utils.Data;
 
 
 namespace ima

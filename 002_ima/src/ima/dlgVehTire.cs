@@ -3,12 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using AppUtils;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using PDFUtils;
-using ExcelUtils;
 using System.Data.Common;
 using pComponents;
 
@@ -93,7 +90,7 @@ namespace ima
 			this.txtTire.pText1 = "";
 			this.txtTire.pText2 = "";
 			this.txtTire.pText3 = "";
-			this.txtTire.pType = pComponents.TEditType.etFloat;
+			this.txtTire.pType = TEditType.etFloat;
 			this.txtTire.Size = new System.Drawing.Size(100, 22);
 			this.txtTire.TabIndex = 1;
 			this.txtTire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -156,7 +153,7 @@ namespace ima
 			this.txtMileage.pText1 = "";
 			this.txtMileage.pText2 = "";
 			this.txtMileage.pText3 = "";
-			this.txtMileage.pType = pComponents.TEditType.etText;
+			this.txtMileage.pType = TEditType.etText;
 			this.txtMileage.Size = new System.Drawing.Size(259, 22);
 			this.txtMileage.TabIndex = 0;
 			this.txtMileage.Value = "";

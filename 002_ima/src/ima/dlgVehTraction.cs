@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 using DatabaseUtils;
 using GV;
-using pOvida;
-using ResourcesLib;
 using Utils;
 using Utils.Definitions;
 
@@ -234,7 +232,7 @@ namespace ima
             this.etName.pText1 = "";
             this.etName.pText2 = "";
             this.etName.pText3 = "";
-            this.etName.pType = pComponents.TEditType.etText;
+            this.etName.pType = TEditType.etText;
             this.etName.Size = new System.Drawing.Size(340, 22);
             this.etName.TabIndex = 0;
             this.etName.Value = "";

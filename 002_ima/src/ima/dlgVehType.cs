@@ -3,13 +3,11 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using pClasses;
 using pCommon;
 using pComponents;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using GlobalVars;
 using Repository;
 
 namespace ima

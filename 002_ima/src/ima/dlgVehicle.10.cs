@@ -2,15 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ImaDialogs;
 using Repository;
-using GV = global::Utils.GlobalVariables;
-using SysEnums = global::Utils.SystemEnums;
-using FileUtils = global::Utils.FileUtils;
-using Functions = global::ima.Controls.Functions;
-using GridFunctions = global::ima.Controls.GridFunctions;
-using Locking = global::ima.Controls.Locking;
-using pComponents = global::pSkCommonComponents.Controls;
 
 namespace ima
 {

@@ -7,15 +7,10 @@ using System.Resources;
 
 using Utils ;
 using Utils.Definitions ;
-using pDialogs ;
 using pComponents ;
-using ima.Scheduler ;
 using Repository;
 
-using ima.Definitions ;
 using DatabaseUtils;
-using Generic;
-using pnDialogs;
 
 namespace ima
 {

@@ -2,11 +2,7 @@ using System;
 using System.Data.Common;
 using System.Windows.Forms;
 
-using ima.DatabaseUtils;
-using ima.FileUtils;
-using ima.Langauges;
-using ima.Msn;
-using ima.Repository;
+using Repository;
 using Utils;
 using Utils.Definitions;
 

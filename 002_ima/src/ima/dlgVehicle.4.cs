@@ -6,9 +6,6 @@ using Repository;
 using ImaCommonSettings;
 using Utils;
 using DatabaseUtils;
-using GridFunctions;
-using PdfAndMailUtilsNamespace;
-using imaApi;
 using pComponents;
 
 namespace ima

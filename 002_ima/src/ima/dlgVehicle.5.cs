@@ -10,7 +10,6 @@ using GV;
 using Repository;
 using Utils;
 using Utils.Definitions;
-using Functions=pFunctions.Functions;
 using DBUtils=DatabaseUtils.DBUtils;
 
 #endregion

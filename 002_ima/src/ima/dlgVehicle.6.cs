@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ima.Repository;
+using Repository;
 using pComponents;
 using Utils;
 using Utils.Definitions;

@@ -10,7 +10,6 @@ using Utils;
 using DatabaseUtils;
 using ImaCommonSettings;
 using Utils.Definitions;
-using Utils.Functions.Utils.Definitions;
 using Repository;
 using ima.Properties;
 namespace ima

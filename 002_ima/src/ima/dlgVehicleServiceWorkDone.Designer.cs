@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using ExpandableGridView;
 using ImaCommonSettings;
 using Utils;
 using Utils.Definitions;

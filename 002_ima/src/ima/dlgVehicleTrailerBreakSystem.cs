@@ -220,7 +220,7 @@ namespace ima
         this.pDescription.pText1 = "";
         this.pDescription.pText2 = "";
         this.pDescription.pText3 = "";
-        this.pDescription.pType = Utils.Definitions.TEditType.etText;
+        this.pDescription.pType = TEditType.etText;
         this.pDescription.Size = new System.Drawing.Size(330, 22);
         this.pDescription.TabIndex = 0;
         this.pDescription.Value = "";

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Utils;
 using DatabaseUtils;
-using IMA3_Functions;
 using Repository;
 
 using pComponents;

@@ -1,5 +1,4 @@
 using DatabaseUtils;
-using FileUtils;
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;

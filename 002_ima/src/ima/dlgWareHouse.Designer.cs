@@ -1,5 +1,4 @@
 using Utils;
-using A = Utils.A;
 using pComponents;
 using pCommon;
 namespace ima
@@ -212,7 +211,7 @@ namespace ima
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = pCommon.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(287, 22);
             this.txtName.TabIndex = 2;
             this.txtName.Value = A._640;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using A = Utils.A;
 using Utils;
 using DatabaseUtils;
 using pComponents;

@@ -43,7 +43,7 @@ namespace ima {
             this.eName.pText1 = "";
             this.eName.pText2 = "";
             this.eName.pText3 = "";
-            this.eName.pType = Utils.Definitions.TEditType.etText;
+            this.eName.pType = TEditType.etText;
             this.eName.Size = new System.Drawing.Size(484, 22);
             this.eName.TabIndex = 20;
             this.eName.Value = "";

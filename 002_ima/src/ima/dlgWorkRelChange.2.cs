@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 using FastReport;
 using ImaCommonSettings;
-using SysEnums;
+using static ima.SysEnums;
 using Utils;
-using ima.Repository;
+using Repository;
 using pComponents;
 
 namespace ima

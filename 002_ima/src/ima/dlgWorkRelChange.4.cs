@@ -4,16 +4,10 @@ using System.Data.Common;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
-using pbs;
 using DatabaseUtils;
-using FileUtils;
-using WordAndExcelUtils;
-using hrError;
-using pbs.GlobalVariables;
 
 using ima.HR;
-using ima.LoginClasses;
-using ima.Repository;
+using Repository;
 namespace ima
 {   
     public partial class dlgWorkRelChange : dlgBase

@@ -1,11 +1,10 @@
 using System.Windows.Forms;
-using ima.ErpIntegration;
 using Repository;
 using Utils;
 
 namespace ima
 {
-    public class dlgWorkRelChange : dlgBase
+    public partial class dlgWorkRelChange : dlgBase
     {
         /// <summary>
         /// Counts as identified with any non-empty Code, or Barcode exactly "config_missing".

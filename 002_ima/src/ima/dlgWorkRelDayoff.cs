@@ -5,13 +5,11 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 
-using pFunctions;
 using pCommon;
 using pComponents;
 
 using Utils;
 using Utils.Definitions;
-using FileUtils;
 using Repository;
 using DatabaseUtils;
 

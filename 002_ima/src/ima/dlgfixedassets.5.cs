@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DatabaseUtils;
-using XmlUtils;
-using ExceptionUtils;
-using Documents;
-using FileFunctions;
-using Cash;
 using FastReport;
-using BankServices;
 using Utils;
 using Utils.Definitions;
 

@@ -8,12 +8,8 @@ using System.Drawing.Printing;
 using System.Resources;
 using System.Web;
 using System.Windows.Forms;
-using ExpandableGridControl;
 using Ionic.Zip;
-using ima.Repository;
-using ima.Models.Services.EmployeeServices;
-using ima.Models.Services.EmployeeServices.Dtos;
-using ima.Shared.AppContext;
+using Repository;
 namespace ima
 {
   /// <summary>

@@ -28,7 +28,7 @@ namespace ima
                 string SqlCommandString = GV.gv.commandString("{1FDD34B6-EE99-4B88-88E1-3A491BE6C1A1}") + InvoiceID.ToString();
 
                 TDataSetStruct datasetPartner = DBUtils.GetDataSet(SqlCommandString);
-                if (datasetPartner.BasePackage.Result == 0)
+                if (datasetPartner.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{D36EFB77-01AE-4EBD-AB08-84614012BA92}") + datasetPartner.BasePackage.LogMessage);
                     gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -38,7 +38,7 @@ namespace ima
                 SqlCommandString = GV.gv.commandString("{AE8C30F9-EDE4-497B-849A-7A28747E7009}") + InvoiceID.ToString();
 
                 TDataSetStruct datasetSalesInvoice = DBUtils.GetDataSet(SqlCommandString);
-                if (datasetSalesInvoice.BasePackage.Result == 0)
+                if (datasetSalesInvoice.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{B620857C-B047-47E7-9EA2-DA51A52B03F0}") + datasetSalesInvoice.BasePackage.LogMessage);
                     DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -48,7 +48,7 @@ namespace ima
                 SqlCommandString = GV.gv.commandString("{1FDE90FD-08E0-40FD-BE59-887F7A8759A4}"); 
        
                 TDataSetStruct datasetResi = DBUtils.GetDataSet(SqlCommandString);
-                if (datasetResi.BasePackage.Result == 0)
+                if (datasetResi.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{A70A91EE-BA0C-4862-99B2-E1C81395C55B}") + datasetResi.BasePackage.LogMessage);
                     gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -126,7 +126,7 @@ namespace ima
                 string SqlCommandString = string.Format(GV.gv.commandString("{E2A71C58-9F43-4D60-B1C7-3A85F2D9E413}") + GV.gv.MainCurrency + GV.gv.commandString("{4D8B2F97-1E6C-4A35-9C72-B8E0F5A1D724}"), InvoiceID.ToString(), GV.gv.ServerDate.date_int);
 
                 TDataSetStruct datasetInvoice = DBUtils.GetDataSet(SqlCommandString);
-                if (datasetInvoice.BasePackage.Result == 0)
+                if (datasetInvoice.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{A6C19E35-8D72-4F1B-B4E6-2F9A7C3D0515}") + datasetInvoice.BasePackage.LogMessage);
                     DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -172,7 +172,7 @@ namespace ima
                 SqlCommandString = string.Format(GV.gv.commandString("{A09B4E63-7D25-4C8A-96F1-E3D7B2C8A6F3}"), GV.gv.UserData.LanguageID, InvoiceID);
 
                 TDataSetStruct datasetLines = DBUtils.GetDataSet(SqlCommandString);
-                if (datasetLines.BasePackage.Result == 0)
+                if (datasetLines.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{1E8C3F5A-B476-4D09-8A2E-F6C1D9B3E704}") + datasetLines.BasePackage.LogMessage);
                     DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -250,7 +250,7 @@ namespace ima
                 string SqlCommandString = GV.gv.commandString("{3D1C7A9E-5F84-4E26-9B3D-A7E2F6C960C0}") + GV.gv.MainCurrency + GV.gv.commandString("{A4F8E26B-D93A-4C15-87E0-B1C6D5F271D1}") + InvoiceID.ToString();
 
                 TDataSetStruct datasetInvoice = DBUtils.GetDataSet(SqlCommandString);
-                if (datasetInvoice.BasePackage.Result == 0)
+                if (datasetInvoice.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{17C5B3D8-9E42-4F6A-A2B7-E8D1C0F382E2}") + datasetInvoice.BasePackage.LogMessage);
                     gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -262,7 +262,7 @@ namespace ima
                 SqlCommandString = string.Format(GV.gv.commandString("{E0B9D47A-6A13-4D8F-9C5E-F2A7B3D493F3}") + InvoiceID, GV.gv.UserData.LanguageID);
 
                 TDataSetStruct datasetLines = DBUtils.GetDataSet(SqlCommandString);
-                if (datasetLines.BasePackage.Result == 0)
+                if (datasetLines.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(GV.gv.commandString("{9C2E5F16-B8D4-4A70-B6A1-D3F9E2C504A4}") + datasetLines.BasePackage.LogMessage);
                     gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");

@@ -6,5 +6,5 @@ namespace pComponents
     public class pDBGridViewSpecial_Ima2 : pDBGridViewSpecial { }
 
     [System.ComponentModel.ToolboxItem(true)]
-    public class pDBGridViewSpecial_Daltavo2 : pDBGridViewSpecial { }
+    public class pDBGridViewSpecial_Daltavo2 : pDBGridViewSpecial_Ima2 { }
 }

@@ -41,7 +41,7 @@ namespace pComponents
         public TKind Kind
         {
             get { return FKind; }
-            set { long v = Value; FKind = value; btn.Visible = value == TKind.pDate; Value = v; }
+            set { int v = Value; FKind = value; btn.Visible = value == TKind.pDate; Value = v; }
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace pComponents
         public bool UseShortTimeFormat
         {
             get { return FUseShortTimeFormat; }
-            set { long v = Value; FUseShortTimeFormat = value; Value = v; }
+            set { int v = Value; FUseShortTimeFormat = value; Value = v; }
         }
 
         [Category("_Special")]
@@ -62,7 +62,7 @@ namespace pComponents
         }
 
         [Category("_Special")]
-        public long Value
+        public int Value
         {
             get
             {
@@ -90,7 +90,7 @@ namespace pComponents
         private void ShowCalendar()
         {
             frmCal cal = new frmCal();
-            long v = Value;
+            int v = Value;
             if (v > 0) cal.monthCalendar1.SetDate(new DateTime((int)(v / 10000), (int)(v / 100 % 100), (int)(v % 100)));
             cal.monthCalendar1.DateSelected += delegate(object s, DateRangeEventArgs e)
             {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-namespace daltavo.UserControls
+namespace ima.UserControls
 {
     public partial class ucChart : UserControl
     {
@@ -14,7 +14,7 @@ namespace daltavo.UserControls
         public ucChart()
         {
             InitializeComponent();
-            TitleFont = new Font(Grd.ScreenFont, 14.0f, FontStyle.Bold);
+            TitleFont = new Font(pCommon.cv.FontName, 14.0f, FontStyle.Bold);
         }
 
         private void ucChart_Load(object sender, EventArgs e)

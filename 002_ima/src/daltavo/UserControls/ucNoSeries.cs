@@ -1,22 +1,14 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using daltavo.UserControls;
-using C2;
 using Utils;
-using ExpandableGridView.Helpers;
 
 using daltavo;
-using daltavo.Dialogs;
-using daltavo.UserForms;
 using System.Runtime.Remoting;
-using SyroRio.Printing;
 using Ionic.Zip;
-using DaltavoRemoteObjects;
-using pObsaDex.Data;
 using Newtonsoft.Json;
 
-namespace daltavo.UserControls
+namespace ima.UserControls
 {
     public class ucNoSeries : System.Windows.Forms.UserControl
     {

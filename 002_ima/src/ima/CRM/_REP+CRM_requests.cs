@@ -8,9 +8,6 @@ using pComponents;
 using Utils;
 using FastReport;
 
-using GV    = Utils.GlobalVariables;
-using gf    = Utils.GlobalFunctions;
-using Files = Utils.FileUtils;
 
 namespace ima.CRM
 {

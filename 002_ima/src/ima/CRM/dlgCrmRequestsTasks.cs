@@ -9,33 +9,15 @@ using System.Linq;
 using pCommon;
 using pComponents;
 using ima;
-using MyXmlConfig;
 
 using Microsoft.Win32;
 using System.Data.Common;
 using System.ComponentModel;
 using FastReport;
-using CommonSetting;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
 using Utils.Definitions;
 using Utils;
-using Utils.pLanguageClass;
-using Utils.pEncrypting;
-using Utils.pGetRegistryValues;
-using Utils.pMessageBox;
-using Utils.pCompareBlobs;
-using Utils.pComputerSpecific;
-using Utils.pMySqlInf;
-using Utils.pShowHelp;
-using Utils.pConvertDataTableToXml;
-using Utils.pFilterClasses;
-using Utils.pRecoverMessageBox;
-using Utils.License.pDongle;
-using Utils.pProcess;
-using Utils.pLocalFiles;
-using Utils.CRMTasksDefinition;
-using FilterDefinition = Utils.LocalAlarmModuleDefinition;
 
 namespace ima.CRM
 {

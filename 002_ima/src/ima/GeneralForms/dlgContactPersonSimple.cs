@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using Utils;
 using ima.GeneralForms;
-using RalvatorLibrary;
 using Utils.Definitions;
 using DatabaseUtils;
 using Repository;

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using ima.UniversalGrid;
-using ima.Utils;
-using SysEnums;
 using Utils;
 using Utils.Definitions;
 

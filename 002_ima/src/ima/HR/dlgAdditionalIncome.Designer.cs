@@ -464,7 +464,7 @@ namespace ima.HR
             this.edValue.pText1 = "";
             this.edValue.pText2 = "";
             this.edValue.pText3 = "";
-            this.edValue.pType = Utils.TEditType.etFloat;
+            this.edValue.pType = TEditType.etFloat;
             this.edValue.Size = new System.Drawing.Size(183, 22);
             this.edValue.TabIndex = 1;
             this.edValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -556,7 +556,7 @@ namespace ima.HR
             this.edAmount.pText1 = "";
             this.edAmount.pText2 = "";
             this.edAmount.pText3 = "";
-            this.edAmount.pType = Utils.TEditType.etFloat;
+            this.edAmount.pType = TEditType.etFloat;
             this.edAmount.Size = new System.Drawing.Size(116, 22);
             this.edAmount.TabIndex = 6;
             this.edAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -785,7 +785,7 @@ namespace ima.HR
             this.edDaysInMonth.pText1 = "";
             this.edDaysInMonth.pText2 = "";
             this.edDaysInMonth.pText3 = "";
-            this.edDaysInMonth.pType = Utils.TEditType.etInteger;
+            this.edDaysInMonth.pType = TEditType.etInteger;
             this.edDaysInMonth.Size = new System.Drawing.Size(48, 22);
             this.edDaysInMonth.TabIndex = 127;
             this.edDaysInMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -899,7 +899,7 @@ namespace ima.HR
             this.edPostoqnna1.pText1 = "";
             this.edPostoqnna1.pText2 = "";
             this.edPostoqnna1.pText3 = "";
-            this.edPostoqnna1.pType = Utils.TEditType.etInteger;
+            this.edPostoqnna1.pType = TEditType.etInteger;
             this.edPostoqnna1.ReadOnly = true;
             this.edPostoqnna1.Size = new System.Drawing.Size(69, 22);
             this.edPostoqnna1.TabIndex = 5;
@@ -933,7 +933,7 @@ namespace ima.HR
             this.edIndexPercent.pText1 = "";
             this.edIndexPercent.pText2 = "";
             this.edIndexPercent.pText3 = "";
-            this.edIndexPercent.pType = Utils.TEditType.etFloat;
+            this.edIndexPercent.pType = TEditType.etFloat;
             this.edIndexPercent.Size = new System.Drawing.Size(186, 22);
             this.edIndexPercent.TabIndex = 0;
             this.edIndexPercent.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -983,7 +983,7 @@ namespace ima.HR
             this.edIndex.pText1 = "";
             this.edIndex.pText2 = "";
             this.edIndex.pText3 = "";
-            this.edIndex.pType = Utils.TEditType.etFloat;
+            this.edIndex.pType = TEditType.etFloat;
             this.edIndex.Size = new System.Drawing.Size(186, 22);
             this.edIndex.TabIndex = 0;
             this.edIndex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1108,7 +1108,7 @@ namespace ima.HR
             this.edTemplateLineValue.pText1 = "";
             this.edTemplateLineValue.pText2 = "";
             this.edTemplateLineValue.pText3 = "";
-            this.edTemplateLineValue.pType = Utils.TEditType.etFloat;
+            this.edTemplateLineValue.pType = TEditType.etFloat;
             this.edTemplateLineValue.Size = new System.Drawing.Size(186, 22);
             this.edTemplateLineValue.TabIndex = 1;
             this.edTemplateLineValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
 
-using pTypes;
 using Utils;
 using DatabaseUtils;
 

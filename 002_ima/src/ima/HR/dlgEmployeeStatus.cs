@@ -8,10 +8,7 @@ using System.Windows.Forms;
 
 using Utils;
 using Utils.Definitions;
-using DataRepository;
 using DatabaseUtils;
-using CommonSettings;
-using DataSetUtils;
 
 using FastReport;
 

@@ -1,7 +1,6 @@
 #region
 
 using System.Windows.Forms;
-using ima.HR.Classes;
 using Repository;
 
 #endregion

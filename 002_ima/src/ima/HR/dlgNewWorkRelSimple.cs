@@ -5,25 +5,17 @@ using System.Data.SqlClient;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using ima.Repository;
-using ima.DataJoiner;
-using ima.Tables;
+using Repository;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Drawing.Design;
 using pComponents;
-using LynxUpdateUtils;
-using ima.T3000Service;
 using System.ComponentModel;
 using MySql.Data.MySqlClient;
 using ImaCommonSettings;
-using ima.P4000;
-using ima.T3000;
 using System.ServiceModel;
 using ima.HR;
-using ima.Library;
-using ima.P3000;
 namespace ima.HR
 {
     public partial class dlgNewWorkRelSimple : dlgLeftMenuBase, IMessageFilter

@@ -1,15 +1,6 @@
-using DBRemoteObjects;
-using DBRemoteObjects.DbClasses.DbFillers;
-using DBRemoteObjects.DbClasses.DbSavers;
 using DatabaseUtils;
-using DatabaseUtils.Definitions;
 using FastReport;
-using ima.Advanced;
-using ima.ImaFunctions;
-using ima.Language;
-using ima.Repository;
-using ima.ServicesClasses;
-using Locking_NS;
+using Repository;
 using pComponents;
 using System;
 using System.Data;
@@ -19,7 +10,6 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using ima.UserControls;
-using TypeDefs;
 
 namespace ima.HR {
 	/// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ima.UserControls;
-using ImaBill;
-using ImaBill.DataSets;
 using Repository;
 
 namespace ima.HR

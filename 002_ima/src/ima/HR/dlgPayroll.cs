@@ -9,10 +9,9 @@ namespace ima.HR
    using pComponents;
    using ima.UserControls;
    using DatabaseUtils;
-   using pApplication;
    using static Utils.pLanguageClass;
 
-   public partial class dlgPayroll : ima.Repository.dlgLeftMenuBase
+   public partial class dlgPayroll : Repository.dlgLeftMenuBase
    {
       private Employee_Work_Relation_Props dbr;
       private pLabel lblEmployee;

@@ -217,7 +217,7 @@ namespace ima.HR
             this.pJournalNoEdit.pText1 = "";
             this.pJournalNoEdit.pText2 = "";
             this.pJournalNoEdit.pText3 = "";
-            this.pJournalNoEdit.pType = pComponents.TEditType.etText;
+            this.pJournalNoEdit.pType = TEditType.etText;
             this.pJournalNoEdit.Size = new System.Drawing.Size(243, 22);
             this.pJournalNoEdit.TabIndex = 3;
             this.pJournalNoEdit.Value = "";

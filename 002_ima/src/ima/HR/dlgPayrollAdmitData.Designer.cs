@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using Utils.Properties;
-using LanguageControl;
 
 namespace ima.HR {
     partial class dlgPayrollAdmitData {

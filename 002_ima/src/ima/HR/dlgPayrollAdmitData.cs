@@ -4,14 +4,9 @@ using MySql.Data.MySqlClient;
 
 using Utils;
 using Utils.Definitions;
-using Utils.Properties;
 
-using FinanzasUtils;
-using FinanzasFunc;
 
 using DatabaseUtils;
-using FileManagerUtils;
-using LanguageControl;
 
 using Repository;
 

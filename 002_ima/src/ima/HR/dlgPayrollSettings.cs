@@ -5,9 +5,7 @@ using GV;
 using Repository;
 using System.Drawing.Drawing2D;
 using ima;
-using ExpandableGridView;
 using pComponents;
-using FastReportMy;
 using System.Collections.Generic;
 using Utils;
 

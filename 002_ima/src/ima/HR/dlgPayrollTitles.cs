@@ -774,7 +774,7 @@ namespace ima.HR
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = pComponents.pTextBox.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(608, 22);
             this.txtName.TabIndex = 1;
             this.txtName.Value = "";
@@ -809,7 +809,7 @@ namespace ima.HR
             this.txtCode.pText1 = "";
             this.txtCode.pText2 = "";
             this.txtCode.pText3 = "";
-            this.txtCode.pType = pComponents.pTextBox.TEditType.etText;
+            this.txtCode.pType = TEditType.etText;
             this.txtCode.Size = new System.Drawing.Size(101, 22);
             this.txtCode.TabIndex = 0;
             this.txtCode.Value = "";
@@ -1492,7 +1492,7 @@ namespace ima.HR
             this.txtPushRight.pText1 = "";
             this.txtPushRight.pText2 = "";
             this.txtPushRight.pText3 = "";
-            this.txtPushRight.pType = pComponents.pTextBox.TEditType.etInteger;
+            this.txtPushRight.pType = TEditType.etInteger;
             this.txtPushRight.Size = new System.Drawing.Size(97, 22);
             this.txtPushRight.TabIndex = 1;
             this.txtPushRight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1515,7 +1515,7 @@ namespace ima.HR
             this.txtPushLeft.pText1 = "";
             this.txtPushLeft.pText2 = "";
             this.txtPushLeft.pText3 = "";
-            this.txtPushLeft.pType = pComponents.pTextBox.TEditType.etText;
+            this.txtPushLeft.pType = TEditType.etText;
             this.txtPushLeft.Size = new System.Drawing.Size(471, 22);
             this.txtPushLeft.TabIndex = 0;
             this.txtPushLeft.Value = "";

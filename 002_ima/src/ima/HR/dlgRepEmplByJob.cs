@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using ExpandableGridView;
 using FastReport;
 using Repository;
 using Utils;

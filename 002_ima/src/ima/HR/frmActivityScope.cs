@@ -1,11 +1,7 @@
-using Localization;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Utils;
-using FileUtils = DatabaseUtils.FileUtils;
-using pf;
-using da;
 
 namespace ima.HR
 {

@@ -6,12 +6,10 @@ using System.Windows.Forms;
 
 using pComponents;
 using MySql.Data.MySqlClient;
-using SysEnums;
 using pCommon;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using GridUtils;
 
 namespace ima.HR
 {

@@ -7,7 +7,6 @@ using DatabaseUtils;
 using MySql.Data.MySqlClient;
 using pCommon;
 using pComponents;
-using SharedAplication;
 using Utils;
 
 namespace ima.HR

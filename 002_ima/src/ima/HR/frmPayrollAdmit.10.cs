@@ -2,14 +2,8 @@ using System.Data.Common;
 using System.Windows.Forms;
 using A;
 using DatabaseUtils;
-using FileUtils;
-using GlobalVariablesAccess;
-using HRUtils;
-using pChartBuilder;
 using pComponents;
-using PublicFunctions;
 using Repository;
-using SysEnums;
 using Utils;
 using Utils.Definitions;
 

@@ -1,8 +1,5 @@
 namespace ima.HR
 {
-    using ima3;
-    using ima3.Classes;
-    using ima3.HR;
     using Repository;
     using System;
     using System.Collections.Generic;
@@ -11,8 +8,6 @@ namespace ima.HR
     using System.Windows.Forms;
     using Utils;
     using Utils.Definitions;
-    using Utils.GlobalVars;
-    using Utils.Settings;
 
     public partial class frmPayrollAdmit : frmChildBase
     {

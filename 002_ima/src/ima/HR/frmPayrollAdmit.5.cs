@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic;
-using ZenvotoTools;
 using System;
 using System.Collections.Generic;
 using System.Data;

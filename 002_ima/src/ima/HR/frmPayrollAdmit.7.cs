@@ -1,6 +1,6 @@
 namespace ima.HR
 {
-    using ima.Repository;
+    using Repository;
     using pComponents;
     using System;
     using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Repository;
-using SysEnums;
 using Utils;
 using Utils.Definitions;
 

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using FileUtils;
 using MySql.Data.MySqlClient;
 using pComponents;
 using Repository;
@@ -323,7 +322,7 @@ namespace ima.Home
             this.tbDB.pText1 = "";
             this.tbDB.pText2 = "";
             this.tbDB.pText3 = "";
-            this.tbDB.pType = Utils.Definitions.TEditType.etText;
+            this.tbDB.pType = TEditType.etText;
             this.tbDB.Size = new System.Drawing.Size(390, 22);
             this.tbDB.TabIndex = 0;
             this.tbDB.Value = "";

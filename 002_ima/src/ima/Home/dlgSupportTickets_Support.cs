@@ -1,15 +1,8 @@
 using DatabaseUtils;
 using FastReport;
 using FastReport.Data;
-using ima.HomaHomePageBE;
 using ima.HotelEvents;
 using ima.MasterData.CompanySpecific;
-using ima.MasterData_CompanySpecific;
-using ima.MasterData_HomePage;
-using imaAttachments;
-using imaGlobalVariables;
-using imaProgramService;
-using imaSysVersion;
 using MySql.Data.MySqlClient;
 using pComponents;
 using Repository;

@@ -8,7 +8,7 @@ namespace ima.HotelEvents
   using MySql.Data.MySqlClient;
   using System.Data;
 
-  using ima.Repository;
+  using Repository;
 
   using DatabaseUtils;
   using global::Utils;

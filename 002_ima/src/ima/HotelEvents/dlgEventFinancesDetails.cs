@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
-using pDataUtilities;
 
 namespace ima.HotelEvents
 {

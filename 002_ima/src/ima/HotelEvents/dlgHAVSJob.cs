@@ -760,45 +760,45 @@ namespace ima.HotelEvents
             if (curencyID < 1) d = 0;
             if (dr[DBConstants.hej_number_of_unit] != DBNull.Value)
             {
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_number_of_unit], Functions.MakeDouble(FinFunc.GetObjValDouble(dr[DBConstants.hej_number_of_unit], 0)), pComponents.TEditType.etFloat, false, 50);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_number_of_unit], Functions.MakeDouble(FinFunc.GetObjValDouble(dr[DBConstants.hej_number_of_unit], 0)), TEditType.etFloat, false, 50);
             }
             else
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_number_of_unit], "", pComponents.TEditType.etFloat, false, 50);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_number_of_unit], "", TEditType.etFloat, false, 50);
 
             if (dr[DBConstants.hej_hein_discount_percent] != DBNull.Value)
             {
                 // The discount percent is read as an integer and shown without decimals.
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_hein_discount_percent], Functions.MakeDoubleNoDecimal(FinFunc.GetObjValInt(dr[DBConstants.hej_hein_discount_percent], 0)), pComponents.TEditType.etInteger, false, 50);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_hein_discount_percent], Functions.MakeDoubleNoDecimal(FinFunc.GetObjValInt(dr[DBConstants.hej_hein_discount_percent], 0)), TEditType.etInteger, false, 50);
             }
             else
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_hein_discount_percent], "", pComponents.TEditType.etInteger, false, 50);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_hein_discount_percent], "", TEditType.etInteger, false, 50);
 
             if (dr[DBConstants.hej_heji_number_of_day] != DBNull.Value)
             {
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_heji_number_of_day], Functions.MakeDouble(FinFunc.GetObjValDouble(dr[DBConstants.hej_heji_number_of_day], 0)), pComponents.TEditType.etFloat, false, 50, d);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_heji_number_of_day], Functions.MakeDouble(FinFunc.GetObjValDouble(dr[DBConstants.hej_heji_number_of_day], 0)), TEditType.etFloat, false, 50, d);
             }
             else
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_heji_number_of_day], "", pComponents.TEditType.etFloat, false, 50, d);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_heji_number_of_day], "", TEditType.etFloat, false, 50, d);
 
             if (dr[DBConstants.hej_quantity] != DBNull.Value)
             {
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_quantity], Functions.MakeDoubleForGrid(FinFunc.GetObjValDecimal(dr[DBConstants.hej_quantity], 1), 1), pComponents.TEditType.etFloat, false, 50, 1);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_quantity], Functions.MakeDoubleForGrid(FinFunc.GetObjValDecimal(dr[DBConstants.hej_quantity], 1), 1), TEditType.etFloat, false, 50, 1);
             }
             else
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_quantity], "", pComponents.TEditType.etFloat, false, 50);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_quantity], "", TEditType.etFloat, false, 50);
 
             if (dr[DBConstants.hej_price_unit] != DBNull.Value)
             {
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_price_unit], Functions.MakeDouble(FinFunc.GetObjValDouble(dr[DBConstants.hej_price_unit], 0), 0), pComponents.TEditType.etFloat, false, 50, 0);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_price_unit], Functions.MakeDouble(FinFunc.GetObjValDouble(dr[DBConstants.hej_price_unit], 0), 0), TEditType.etFloat, false, 50, 0);
             }
             else
-                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_price_unit], "", pComponents.TEditType.etFloat, false, 50, 0);
+                Functions.AddTextColumnValue(r.Cells[DBConstants.hej_price_unit], "", TEditType.etFloat, false, 50, 0);
 
             r.Cells[DBConstants.hej_total_price_unit_h].Value = Functions.MakeDoubleForGrid(dr[DBConstants.hej_total_price_unit_h], d);
             r.Cells[DBConstants.hej_discount_col].Value = Functions.MakeDoubleForGrid(dr[DBConstants.hej_discount_col], d);
 
-            Functions.AddTextColumnValue(r.Cells[DBConstants.hej_service_description], dr[DBConstants.hej_service_description].ToString(), pComponents.TEditType.etText, false, 255, 0);
-            Functions.AddTextColumnValue(r.Cells[DBConstants.hej_humi_remark], dr[DBConstants.hej_humi_remark].ToString(), pComponents.TEditType.etText, false, 255, 0);
+            Functions.AddTextColumnValue(r.Cells[DBConstants.hej_service_description], dr[DBConstants.hej_service_description].ToString(), TEditType.etText, false, 255, 0);
+            Functions.AddTextColumnValue(r.Cells[DBConstants.hej_humi_remark], dr[DBConstants.hej_humi_remark].ToString(), TEditType.etText, false, 255, 0);
 
             // The remark column swaps to the green icon when a row has a service description or
             // remark.
@@ -1389,7 +1389,7 @@ namespace ima.HotelEvents
             this.txtItemDescription.pText1 = "";
             this.txtItemDescription.pText2 = "";
             this.txtItemDescription.pText3 = "";
-            this.txtItemDescription.pType = pComponents.TEditType.etText;
+            this.txtItemDescription.pType = TEditType.etText;
             this.txtItemDescription.Size = new System.Drawing.Size(385, 22);
             this.txtItemDescription.TabIndex = 2;
             this.txtItemDescription.Value = "";
@@ -1410,7 +1410,7 @@ namespace ima.HotelEvents
             this.txtLocation.pText1 = "";
             this.txtLocation.pText2 = "";
             this.txtLocation.pText3 = "";
-            this.txtLocation.pType = pComponents.TEditType.etText;
+            this.txtLocation.pType = TEditType.etText;
             this.txtLocation.Size = new System.Drawing.Size(385, 22);
             this.txtLocation.TabIndex = 3;
             this.txtLocation.Value = "";
@@ -1445,7 +1445,7 @@ namespace ima.HotelEvents
             this.txtInternNote.pText1 = "";
             this.txtInternNote.pText2 = "";
             this.txtInternNote.pText3 = "";
-            this.txtInternNote.pType = pComponents.TEditType.etText;
+            this.txtInternNote.pType = TEditType.etText;
             this.txtInternNote.Size = new System.Drawing.Size(385, 22);
             this.txtInternNote.TabIndex = 5;
             this.txtInternNote.Value = "";
@@ -1480,7 +1480,7 @@ namespace ima.HotelEvents
             this.txtCommentForTechnician.pText1 = "";
             this.txtCommentForTechnician.pText2 = "";
             this.txtCommentForTechnician.pText3 = "";
-            this.txtCommentForTechnician.pType = pComponents.TEditType.etText;
+            this.txtCommentForTechnician.pType = TEditType.etText;
             this.txtCommentForTechnician.Size = new System.Drawing.Size(385, 22);
             this.txtCommentForTechnician.TabIndex = 4;
             this.txtCommentForTechnician.Value = "";
@@ -1565,7 +1565,7 @@ namespace ima.HotelEvents
             this.txtDiscount.pText1 = "";
             this.txtDiscount.pText2 = "";
             this.txtDiscount.pText3 = "";
-            this.txtDiscount.pType = pComponents.TEditType.etFloat;
+            this.txtDiscount.pType = TEditType.etFloat;
             this.txtDiscount.Size = new System.Drawing.Size(75, 22);
             this.txtDiscount.TabIndex = 13;
             this.txtDiscount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

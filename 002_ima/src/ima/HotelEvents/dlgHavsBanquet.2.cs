@@ -1,12 +1,9 @@
 namespace ima.HotelEvents
 {
-    using CabLib.Controls;
-    using CabLib.Managers;
     using ima;
     using ima.MasterData.CompanySpecific;
     using Ionic.Zip;
     using pComponents;
-    using pReports;
     using Repository;
     using System;
     using System.Windows.Forms;

@@ -13,21 +13,14 @@ namespace ima.HotelEvents
     {
         private pMultiColumnCombo cbxLocation;
         private pMultiColumnCombo cbxActivity;
-        public pSpecialDateTimePicker dtpDate;
         private pTextBox txtOperationAmount;
         private pTextBox txtFoodAmount;
         private pComboBox cbxBreakfast;
-        public pComboBox cbxContr_Location;
         private pTextBox txtVatAmount;
         private pComboBox cbxConrt_Administration;
-        public pComboBox cbxResponsable;
-        public pMultiColumnCombo cbxVatKeys;
         private pMultiColumnCombo cbxCurrency;
         private pMultiColumnCombo cbxReference;
         private pTimePicker dtpTimeDelevery;
-        public pTimePicker dtpTimeBegin;
-        public pSpecialDateTimePicker dtpDateEnd;
-        public pSpecialDateTimePicker dtpDateBegin;
         private pTextBox txtComments;
         private UserControls.ucNoSeries ucNoSeriesHotelEvent;
         private pTextBox txtExRate;
@@ -35,7 +28,6 @@ namespace ima.HotelEvents
         private pTextBox txtContactInfo;
         private pTextBox txtContactPerson;
         private pDBGridViewSimple dgvEventRows;
-        public int recID;
         private bool delRecOnExit;
         private int location = -1;
         private bool locationChanged;

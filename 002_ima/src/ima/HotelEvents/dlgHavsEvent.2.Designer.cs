@@ -194,7 +194,7 @@ namespace ima.HotelEvents
 			this.pTextBoxTitle.pText1 = "";
 			this.pTextBoxTitle.pText2 = "";
 			this.pTextBoxTitle.pText3 = "";
-			this.pTextBoxTitle.pType = pCommon.TEditType.etText;
+			this.pTextBoxTitle.pType = TEditType.etText;
 			this.pTextBoxTitle.Size = new System.Drawing.Size(388, 22);
 			this.pTextBoxTitle.TabIndex = 2;
 			this.pTextBoxTitle.Value = "";
@@ -449,7 +449,7 @@ namespace ima.HotelEvents
 			this.pTbxStatus_Customer.pText1 = "";
 			this.pTbxStatus_Customer.pText2 = "";
 			this.pTbxStatus_Customer.pText3 = "";
-			this.pTbxStatus_Customer.pType = pCommon.TEditType.etFloat;
+			this.pTbxStatus_Customer.pType = TEditType.etFloat;
 			this.pTbxStatus_Customer.Size = new System.Drawing.Size(109, 22);
 			this.pTbxStatus_Customer.TabIndex = 21;
 			this.pTbxStatus_Customer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -765,7 +765,7 @@ namespace ima.HotelEvents
 			this.pTbxMoss_Customer.pText1 = "";
 			this.pTbxMoss_Customer.pText2 = "";
 			this.pTbxMoss_Customer.pText3 = "";
-			this.pTbxMoss_Customer.pType = pCommon.TEditType.etFloat;
+			this.pTbxMoss_Customer.pType = TEditType.etFloat;
 			this.pTbxMoss_Customer.Size = new System.Drawing.Size(124, 22);
 			this.pTbxMoss_Customer.TabIndex = 19;
 			this.pTbxMoss_Customer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -816,7 +816,7 @@ namespace ima.HotelEvents
 			this.pTbxCustomer.pText1 = "";
 			this.pTbxCustomer.pText2 = "";
 			this.pTbxCustomer.pText3 = "";
-			this.pTbxCustomer.pType = pCommon.TEditType.etFloat;
+			this.pTbxCustomer.pType = TEditType.etFloat;
 			this.pTbxCustomer.Size = new System.Drawing.Size(109, 22);
 			this.pTbxCustomer.TabIndex = 22;
 			this.pTbxCustomer.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1108,7 +1108,7 @@ namespace ima.HotelEvents
 			this.pTbxMaterial.pText1 = "";
 			this.pTbxMaterial.pText2 = "";
 			this.pTbxMaterial.pText3 = "";
-			this.pTbxMaterial.pType = pCommon.TEditType.etText;
+			this.pTbxMaterial.pType = TEditType.etText;
 			this.pTbxMaterial.Size = new System.Drawing.Size(329, 22);
 			this.pTbxMaterial.TabIndex = 9;
 			this.pTbxMaterial.Value = "";
@@ -1743,7 +1743,7 @@ namespace ima.HotelEvents
 			this.pTbxMemoNote.pText1 = "";
 			this.pTbxMemoNote.pText2 = "";
 			this.pTbxMemoNote.pText3 = "";
-			this.pTbxMemoNote.pType = pCommon.TEditType.etText;
+			this.pTbxMemoNote.pType = TEditType.etText;
 			this.pTbxMemoNote.ReadOnly = true;
 			this.pTbxMemoNote.ScrollBars = System.Windows.Forms.ScrollBars.Both;
 			this.pTbxMemoNote.Size = new System.Drawing.Size(438, 323);

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
 using DatabaseUtils;
-using GuiUtils;
 using Repository;
 using Utils;
 using Utils.Definitions;

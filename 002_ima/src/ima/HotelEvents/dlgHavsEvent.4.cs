@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using Utils.Properties;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;

@@ -9,7 +9,7 @@ using ima.MasterData;
 
 namespace ima.HotelEvents
 {
-    public partial class dlgHavsEvent : ima.Repository.dlgBase
+    public partial class dlgHavsEvent : Repository.dlgBase
     {
         /// <summary>
         /// alapdeviza változtatása

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using MySql.Data.MySqlClient;
 
 using GV;
-using FormsUtils;
 using pComponents;
 using DatabaseUtils;
 using Repository;

@@ -9,7 +9,6 @@ using Utils.Definitions;
 using pCommon;
 using pComponents;
 using DatabaseUtils;
-using LocalCache;
 using Repository;
 using HotelEvents;
 

@@ -172,7 +172,7 @@ namespace ima.HotelEvents {
 			this.comment.pText1 = "";
 			this.comment.pText2 = "";
 			this.comment.pText3 = "";
-			this.comment.pType = pCommon.TEditType.etText;
+			this.comment.pType = TEditType.etText;
 			this.comment.Size = new System.Drawing.Size(750, 22);
 			this.comment.TabIndex = 0;
 			this.comment.Value = "";
@@ -207,7 +207,7 @@ namespace ima.HotelEvents {
 			this.description.pText1 = "";
 			this.description.pText2 = "";
 			this.description.pText3 = "";
-			this.description.pType = pCommon.TEditType.etText;
+			this.description.pType = TEditType.etText;
 			this.description.Size = new System.Drawing.Size(750, 22);
 			this.description.TabIndex = 3;
 			this.description.Value = "";

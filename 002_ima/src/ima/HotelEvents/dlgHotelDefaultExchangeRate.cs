@@ -172,7 +172,7 @@ namespace ima.HotelEvents
 			pTextBox1.pText1 = "";
 			pTextBox1.pText2 = "";
 			pTextBox1.pText3 = "";
-			pTextBox1.pType = pComponents.TEditType.etFloat;
+			pTextBox1.pType = TEditType.etFloat;
 			pTextBox1.Size = new System.Drawing.Size(100, 22);
 			pTextBox1.TabIndex = 3;
 			pTextBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -13,15 +13,12 @@ using System.Data.OleDb;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using pFilterDefinition;
 using pComponents;
 using pCommon;
 using Repository;
 using MySql.Data.MySqlClient;
 using FastReport;
-using ima.Report;
 using ima.UserControls;
-using ima.IMAService;
 #endregion
 
 namespace ima.HotelEvents
@@ -927,7 +924,7 @@ namespace ima.HotelEvents
       this.tbName.pText1 = "";
       this.tbName.pText2 = "";
       this.tbName.pText3 = "";
-      this.tbName.pType = pCommon.TEditType.etText;
+      this.tbName.pType = TEditType.etText;
       this.tbName.Size = new System.Drawing.Size(551, 22);
       this.tbName.TabIndex = 0;
       this.tbName.Value = "";
@@ -961,7 +958,7 @@ namespace ima.HotelEvents
       this.tbContactPerson.pText1 = "";
       this.tbContactPerson.pText2 = "";
       this.tbContactPerson.pText3 = "";
-      this.tbContactPerson.pType = pCommon.TEditType.etText;
+      this.tbContactPerson.pType = TEditType.etText;
       this.tbContactPerson.Size = new System.Drawing.Size(361, 22);
       this.tbContactPerson.TabIndex = 2;
       this.tbContactPerson.Value = "";
@@ -995,7 +992,7 @@ namespace ima.HotelEvents
       this.tbPhone.pText1 = "";
       this.tbPhone.pText2 = "";
       this.tbPhone.pText3 = "";
-      this.tbPhone.pType = pCommon.TEditType.etText;
+      this.tbPhone.pType = TEditType.etText;
       this.tbPhone.Size = new System.Drawing.Size(184, 22);
       this.tbPhone.TabIndex = 3;
       this.tbPhone.Value = "";
@@ -1191,7 +1188,7 @@ namespace ima.HotelEvents
       this.pTextBox1.pText1 = "";
       this.pTextBox1.pText2 = "";
       this.pTextBox1.pText3 = "";
-      this.pTextBox1.pType = pCommon.TEditType.etText;
+      this.pTextBox1.pType = TEditType.etText;
       this.pTextBox1.Size = new System.Drawing.Size(551, 22);
       this.pTextBox1.TabIndex = 4;
       this.pTextBox1.Value = "";
@@ -1364,7 +1361,7 @@ namespace ima.HotelEvents
       this.tbStreet_Name.pText1 = "";
       this.tbStreet_Name.pText2 = "";
       this.tbStreet_Name.pText3 = "";
-      this.tbStreet_Name.pType = pCommon.TEditType.etText;
+      this.tbStreet_Name.pType = TEditType.etText;
       this.tbStreet_Name.Size = new System.Drawing.Size(228, 22);
       this.tbStreet_Name.TabIndex = 4;
       this.tbStreet_Name.Value = "";
@@ -1386,7 +1383,7 @@ namespace ima.HotelEvents
       this.tbHouseNum.pText1 = "";
       this.tbHouseNum.pText2 = "";
       this.tbHouseNum.pText3 = "";
-      this.tbHouseNum.pType = pCommon.TEditType.etText;
+      this.tbHouseNum.pType = TEditType.etText;
       this.tbHouseNum.Size = new System.Drawing.Size(95, 22);
       this.tbHouseNum.TabIndex = 6;
       this.tbHouseNum.Value = "";
@@ -1421,7 +1418,7 @@ namespace ima.HotelEvents
       this.tbFax.pText1 = "";
       this.tbFax.pText2 = "";
       this.tbFax.pText3 = "";
-      this.tbFax.pType = pCommon.TEditType.etText;
+      this.tbFax.pType = TEditType.etText;
       this.tbFax.Size = new System.Drawing.Size(104, 22);
       this.tbFax.TabIndex = 9;
       this.tbFax.Value = "";
@@ -1456,7 +1453,7 @@ namespace ima.HotelEvents
       this.tbCONumber.pText1 = "";
       this.tbCONumber.pText2 = "";
       this.tbCONumber.pText3 = "";
-      this.tbCONumber.pType = pCommon.TEditType.etText;
+      this.tbCONumber.pType = TEditType.etText;
       this.tbCONumber.Size = new System.Drawing.Size(111, 22);
       this.tbCONumber.TabIndex = 7;
       this.tbCONumber.Value = "";
@@ -1478,7 +1475,7 @@ namespace ima.HotelEvents
       this.tbEANNumber.pText1 = "";
       this.tbEANNumber.pText2 = "";
       this.tbEANNumber.pText3 = "";
-      this.tbEANNumber.pType = pCommon.TEditType.etText;
+      this.tbEANNumber.pType = TEditType.etText;
       this.tbEANNumber.Size = new System.Drawing.Size(234, 22);
       this.tbEANNumber.TabIndex = 12;
       this.tbEANNumber.Value = "";
@@ -1500,7 +1497,7 @@ namespace ima.HotelEvents
       this.tbEmail.pText1 = "";
       this.tbEmail.pText2 = "";
       this.tbEmail.pText3 = "";
-      this.tbEmail.pType = pCommon.TEditType.etText;
+      this.tbEmail.pType = TEditType.etText;
       this.tbEmail.Size = new System.Drawing.Size(126, 22);
       this.tbEmail.TabIndex = 10;
       this.tbEmail.Value = "";
@@ -1536,7 +1533,7 @@ namespace ima.HotelEvents
       this.tbTaxNumber.pText1 = "";
       this.tbTaxNumber.pText2 = "";
       this.tbTaxNumber.pText3 = "";
-      this.tbTaxNumber.pType = pCommon.TEditType.etText;
+      this.tbTaxNumber.pType = TEditType.etText;
       this.tbTaxNumber.Size = new System.Drawing.Size(111, 22);
       this.tbTaxNumber.TabIndex = 8;
       this.tbTaxNumber.Value = "";
@@ -1606,7 +1603,7 @@ namespace ima.HotelEvents
       this.tbWebPage.pText1 = "";
       this.tbWebPage.pText2 = "";
       this.tbWebPage.pText3 = "";
-      this.tbWebPage.pType = pCommon.TEditType.etText;
+      this.tbWebPage.pType = TEditType.etText;
       this.tbWebPage.Size = new System.Drawing.Size(225, 22);
       this.tbWebPage.TabIndex = 11;
       this.tbWebPage.Value = "";
@@ -1695,7 +1692,7 @@ namespace ima.HotelEvents
       this.tbCity_Name.pText1 = "";
       this.tbCity_Name.pText2 = "";
       this.tbCity_Name.pText3 = "";
-      this.tbCity_Name.pType = pCommon.TEditType.etText;
+      this.tbCity_Name.pType = TEditType.etText;
       this.tbCity_Name.Size = new System.Drawing.Size(203, 22);
       this.tbCity_Name.TabIndex = 14;
       this.tbCity_Name.Value = "";
@@ -1866,7 +1863,7 @@ namespace ima.HotelEvents
       this.tbNote.pText1 = "";
       this.tbNote.pText2 = "";
       this.tbNote.pText3 = "";
-      this.tbNote.pType = pCommon.TEditType.etText;
+      this.tbNote.pType = TEditType.etText;
       this.tbNote.Size = new System.Drawing.Size(273, 154);
       this.tbNote.TabIndex = 0;
       this.tbNote.Value = "";
@@ -1888,7 +1885,7 @@ namespace ima.HotelEvents
       this.tbEventLocation_Code.pText1 = "";
       this.tbEventLocation_Code.pText2 = "";
       this.tbEventLocation_Code.pText3 = "";
-      this.tbEventLocation_Code.pType = pCommon.TEditType.etText;
+      this.tbEventLocation_Code.pType = TEditType.etText;
       this.tbEventLocation_Code.Size = new System.Drawing.Size(100, 22);
       this.tbEventLocation_Code.TabIndex = 1;
       this.tbEventLocation_Code.Value = "";
@@ -1954,7 +1951,7 @@ namespace ima.HotelEvents
       this.tbValue1.pText1 = "";
       this.tbValue1.pText2 = "";
       this.tbValue1.pText3 = "";
-      this.tbValue1.pType = pCommon.TEditType.etFloat;
+      this.tbValue1.pType = TEditType.etFloat;
       this.tbValue1.Size = new System.Drawing.Size(100, 22);
       this.tbValue1.TabIndex = 7;
       this.tbValue1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1990,7 +1987,7 @@ namespace ima.HotelEvents
       this.tbValue2.pText1 = "";
       this.tbValue2.pText2 = "";
       this.tbValue2.pText3 = "";
-      this.tbValue2.pType = pCommon.TEditType.etFloat;
+      this.tbValue2.pType = TEditType.etFloat;
       this.tbValue2.Size = new System.Drawing.Size(100, 22);
       this.tbValue2.TabIndex = 8;
       this.tbValue2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using Repository;
 using Utils;
 using A;
-using NHibernateExt;
-using NHibernateExt.Join;
-using NHibernate.Criterion;
-using NHibernate.Transform;
-using NHibernate.SqlCommand;
 using System.Drawing;
 
 /// <summary>

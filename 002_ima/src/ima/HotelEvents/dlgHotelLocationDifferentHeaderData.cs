@@ -1,7 +1,5 @@
 namespace ima.HotelEvents
 {
-    using ima.Utils;
-    using ima.pComponents;
     using pComponents;
     using System;
     using System.Drawing;

@@ -8,7 +8,6 @@ using Utils.Definitions;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
 using pComponents;
-using ima.classes;
 using ima.Properties;
 
 namespace ima.HotelEvents

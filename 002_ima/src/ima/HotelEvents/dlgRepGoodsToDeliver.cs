@@ -1,6 +1,4 @@
-using pSettings;
 using pCommon;
-using gv;
 using Utils;
 using Utils.Definitions;
 using FastReport;

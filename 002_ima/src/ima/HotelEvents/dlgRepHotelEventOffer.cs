@@ -9,7 +9,7 @@ using Utils.Definitions;
 using pComponents;
 using DatabaseUtils;
 using MySql.Data.MySqlClient;
-using ima.Repository;
+using Repository;
 using FastReport;
 using FastReport.Export;
 

@@ -4,11 +4,10 @@ using FastReport;
 using Utils;
 using ima;
 
-using ima.DatabaseUtils;
 
 namespace ima.HotelEvents
 {
-	public partial class dlgRepItemStatistics_3 : ima.Repository.dlgRepPreview
+	public partial class dlgRepItemStatistics_3 : Repository.dlgRepPreview
 	{
 		public dlgRepItemStatistics_3()
 		{

@@ -20,11 +20,11 @@ namespace ima.HotelEvents
 		private pComponents.pButton btnOk1;
 
 		private System.ComponentModel.Container components = null;
-		private ima.pComponents.pMultiColumnCombo cmbPartners;
-		private ima.pComponents.pLabel lbl3;
-		private ima.pComponents.pRadioButton optByPartner;
-		private ima.pComponents.pRadioButton optManual;
-		private ima.pComponents.pLabel pLabel1;
+		private pComponents.pMultiColumnCombo cmbPartners;
+		private pComponents.pLabel lbl3;
+		private pComponents.pRadioButton optByPartner;
+		private pComponents.pRadioButton optManual;
+		private pComponents.pLabel pLabel1;
 	
 
 
@@ -141,11 +141,11 @@ namespace ima.HotelEvents
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ima.HotelEvents.dlgRepSubcontractorReport));
 			this.btnOk1 = new pComponents.pButton();
-			this.cmbPartners = new ima.pComponents.pMultiColumnCombo();
-			this.lbl3 = new ima.pComponents.pLabel();
-			this.optByPartner = new ima.pComponents.pRadioButton();
-			this.optManual = new ima.pComponents.pRadioButton();
-			this.pLabel1 = new ima.pComponents.pLabel();
+			this.cmbPartners = new pComponents.pMultiColumnCombo();
+			this.lbl3 = new pComponents.pLabel();
+			this.optByPartner = new pComponents.pRadioButton();
+			this.optManual = new pComponents.pRadioButton();
+			this.pLabel1 = new pComponents.pLabel();
 			this.pnlLeftMenu.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.imgRepPrevBottom)).BeginInit();
 			this.pnlRepPrevMain.SuspendLayout();

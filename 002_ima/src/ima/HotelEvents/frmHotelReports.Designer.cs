@@ -2,8 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using ima.Item;
-using IMA;
 
 namespace ima.HotelEvents
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using GV = ClientServerCommon.FastSharedObjects;
-using FinFunc = Utils.Functions;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;

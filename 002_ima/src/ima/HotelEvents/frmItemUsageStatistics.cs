@@ -12,11 +12,6 @@ using System.Drawing.Imaging;
 using FastReport;
 using DatabaseUtils;
 using Repository;
-using ImaCommonSettings.Repository;
-using ima.GlobalClasses;
-using ExpandableGridView;
-using ima.DatabaseUtils;
-using ima.Utils;
 
 namespace ima.HotelEvents
 {
@@ -371,7 +366,7 @@ namespace ima.HotelEvents
             this.pTextBox2.pText1 = "";
             this.pTextBox2.pText2 = "";
             this.pTextBox2.pText3 = "";
-            this.pTextBox2.pType = ima.TEditType.etText;
+            this.pTextBox2.pType = TEditType.etText;
             this.pTextBox2.Size = new System.Drawing.Size(352, 22);
             this.pTextBox2.TabIndex = 3;
             this.pTextBox2.Value = "";
@@ -392,7 +387,7 @@ namespace ima.HotelEvents
             this.pTextBox1.pText1 = "";
             this.pTextBox1.pText2 = "";
             this.pTextBox1.pText3 = "";
-            this.pTextBox1.pType = ima.TEditType.etText;
+            this.pTextBox1.pType = TEditType.etText;
             this.pTextBox1.Size = new System.Drawing.Size(241, 22);
             this.pTextBox1.TabIndex = 2;
             this.pTextBox1.Value = "";

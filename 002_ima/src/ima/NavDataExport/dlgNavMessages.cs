@@ -5,9 +5,6 @@ using System.Drawing;
 using Utils;
 using Utils.Definitions;
 
-using dbUtils;
-using pJobs;
-using pData;
 
 using pCommon;
 using pComponents;
@@ -17,8 +14,6 @@ using System.Collections.Specialized;
 
 using DatabaseUtils;
 using System.ComponentModel;
-using ima.FlexCelNamespace;
-using ima.willowNamespace;
 
 using ima.NavDataExport;
 

@@ -1,15 +1,12 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using DBConsts;
 
 using Repository;
-using pFunctions;
 using DatabaseUtils;
 using Utils.Definitions;
 using pComponents;
 
-using pSequenceNumberControl;
 
 namespace ima.SalesAndPurchase
 {

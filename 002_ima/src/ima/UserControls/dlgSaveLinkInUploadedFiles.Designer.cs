@@ -140,7 +140,7 @@ namespace ima.UserControls
             this.tbLink.pText1 = "";
             this.tbLink.pText2 = "";
             this.tbLink.pText3 = "";
-            this.tbLink.pType = Utils.TEditType.etText;
+            this.tbLink.pType = TEditType.etText;
             this.tbLink.Size = new System.Drawing.Size(573, 22);
             this.tbLink.TabIndex = 0;
             this.tbLink.Value = "";

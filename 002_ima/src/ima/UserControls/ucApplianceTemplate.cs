@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using pComponents;
 using Utils;
 using pCommon;
-using SysEnums;
 using DatabaseUtils;
 
 using Utils.Definitions;

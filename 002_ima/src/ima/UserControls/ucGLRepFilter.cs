@@ -6,7 +6,6 @@ using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
 using pComponents;
-using Utils.Functions;
 
 
 namespace ima.UserControls

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using AlnenorRemoteObjects.DTOs;
 
 
 namespace ima.UserControls
@@ -235,7 +234,7 @@ namespace ima.UserControls
         /// and day labels. The labels are updated in place, so calling it again for another period
         /// is allowed.
         /// </summary>
-        public void pLoad(eTypesOfInterval pDetailType, string pDevicedate, DateTime pBeginDate)
+        public void pLoad(SysEnums.seTimeInterval pDetailType, string pDevicedate, DateTime pBeginDate)
         {
             // Only lblDay66 is made clickable here. All other labels keep their pCanMouseDown
             // setting.
@@ -351,7 +350,7 @@ namespace ima.UserControls
 
             // Both branches clear pIsHidden on the same set of labels, so the result does not
             // depend on pDetailType.
-            if (pDetailType == eTypesOfInterval.Day)
+            if (pDetailType == SysEnums.seTimeInterval.ti_day)
             {
                 lblDay56.pIsHidden = false;
                 lblDay57.pIsHidden = false;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ServiceModel;
 
-using ima.ImaRemoteObject.Classes;
 
 namespace ima.UserControls
 {

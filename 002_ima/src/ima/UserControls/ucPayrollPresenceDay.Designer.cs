@@ -10,10 +10,6 @@ namespace ima.UserControls {
     public partial class ucPayrollPresenceDay : UserControl {
         private IContainer components = null;
         
-        public ucPayrollPresenceDay() {
-            this.InitializeComponent();
-        }
-
         public void Setup(int Year, int Month, int emplID, int fromDate, int untilDate) {
             this._Year = Year;
             this._Month = Month;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using ima.Repository;
 using pComponents;
 using DatabaseUtils;
 using Utils;
@@ -14,7 +13,7 @@ namespace ima.Workflow
 	/// <summary>
 	/// Dialog for editing an employee's personal work times.
 	/// </summary>
-	public class dlgWorkTimes : ima.Repository.dlgBase
+	public class dlgWorkTimes : Repository.dlgBase
 	{
 		#region "Component Designer generated code"
         private pTimePicker pTimePicker2;

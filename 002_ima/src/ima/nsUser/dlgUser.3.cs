@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using System.Windows.Forms;
 using DatabaseUtils;
-using ima.Extensions;
 using MySql.Data.MySqlClient;
 using Utils;
 using Utils.Definitions;

@@ -4,19 +4,9 @@ using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
 using Ionic.Zip;
-using ImaGeneralRes.Logging;
-using ImaMenuLib;
-using ImaWebServiceLib;
-using pBasicExportLib;
-using pBasicPrintLib;
-using pBusinessComponents;
 using pComponents;
 using pComponents.Basic;
-using pCore;
-using pDataAccessLib;
-using pLocalRes;
 using Repository;
-using Repository.DB.nsRMDSCHEMA;
 using ima.Properties;
 
 ///////////////////////////////////////////////////////

@@ -3,16 +3,10 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 
-using Definitions;
-using Definitions.Client;
 
 using DatabaseUtils;
-using Engine;
 using Utils;
-using Functions;
-using Language.Utils;
 
-using ima.nsMainMenu;
 
 namespace ima.nsUser
 {

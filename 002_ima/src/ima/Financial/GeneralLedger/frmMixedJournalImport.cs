@@ -12,7 +12,7 @@ using DatabaseUtils;
 
 namespace ima.Financial.GeneralLedger
 {
-    public class frmMixedJournalImport : ima.Repository.frmChildBase
+    public class frmMixedJournalImport : Repository.frmChildBase
     {
         private global::pComponents.pPanel pPanel1;
         private global::pComponents.pButton pButton3;
@@ -371,7 +371,7 @@ namespace ima.Financial.GeneralLedger
             this.pTextBox4.pText1 = "";
             this.pTextBox4.pText2 = "";
             this.pTextBox4.pText3 = "";
-            this.pTextBox4.pType = Utils.Definitions.TEditType.etText;
+            this.pTextBox4.pType = TEditType.etText;
             this.pTextBox4.Size = new System.Drawing.Size(155, 22);
             this.pTextBox4.TabIndex = 121;
             this.pTextBox4.Value = "";

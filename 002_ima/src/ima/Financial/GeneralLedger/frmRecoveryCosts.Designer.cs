@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Linq;
 
 using System.Windows.Forms;
-using pJLib.Functions;
 using pComponents;
 
 namespace ima.Financial.GeneralLedger

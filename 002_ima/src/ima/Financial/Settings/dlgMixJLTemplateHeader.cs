@@ -229,7 +229,7 @@ namespace ima.Financial.Settings
             this.eName.pText1 = "";
             this.eName.pText2 = "";
             this.eName.pText3 = "";
-            this.eName.pType = pComponents.TEditType.etText;
+            this.eName.pType = TEditType.etText;
             this.eName.Size = new global::System.Drawing.Size(529, 22);
             this.eName.TabIndex = 0;
             this.eName.Value = "";

@@ -4,12 +4,9 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using pFunctions;
-using pParameters;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using GlobalVariables;
 using pComponents;
 using Repository;
 

@@ -4,7 +4,6 @@ namespace ima.Home.LoginHistory
 
     using System;
     using System.Windows.Forms;
-    using ExpandableGridView;
     using MySql.Data.MySqlClient;
     using pComponents;
     using pCommon;
@@ -125,7 +124,7 @@ namespace ima.Home.LoginHistory
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = pCommon.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(330, 22);
             this.txtName.TabIndex = 0;
             this.txtName.Value = "";

@@ -5,7 +5,6 @@ namespace ima.Home.LoginHistory
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using ExpandableGridView;
     using FastReport;
     using MySql.Data.MySqlClient;
     using pComponents;

@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Data;
 using Utils;
 using DatabaseUtils;
-using FileUtils;
 using System.Xml.Serialization;
 
-using ImaSettings;
 
 namespace ima.Home.LoginHistory
 {

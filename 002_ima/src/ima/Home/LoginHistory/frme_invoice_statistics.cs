@@ -8,18 +8,11 @@ namespace ima.Home.LoginHistory
 
 	// Custom
 	using pCommon;
-	using pDatasetOptions;
 	using pComponents;
 	using Repository;
-	using Ima.RemotingFileUtils;
 	using DatabaseUtils;
-	using CustomCryptografy;
 	using Utils;
-	using Subroutines;
 	using Ionic.Zip;
-	using Ima.XmlUtils;
-	using Ima.Html;
-	using pUsers;
 
 	public class frme_invoice_statistics : frmChildBase
 	{

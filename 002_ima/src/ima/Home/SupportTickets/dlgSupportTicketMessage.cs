@@ -7,7 +7,6 @@ using GV;
 using System.ServiceModel;
 using Utils;
 using Utils.Definitions;
-using IMABaseSvc;
 using DatabaseUtils;
 
 namespace ima.Home.SupportTickets

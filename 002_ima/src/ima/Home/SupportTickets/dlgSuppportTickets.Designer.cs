@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using MySql.Data.MySqlClient;
 
-using pRotines;
 
-using ima.memfis.interfaces;
 
-using FinanceLib;
 using Microsoft.VisualBasic;
-using ExportToExcel;
 
 using Utils;
 

@@ -3,11 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 
 using DatabaseUtils;
-using pRotines;
 using MySql.Data.MySqlClient;
 using Utils;
 using Utils.Definitions;
-using FinanceLib;
 
 namespace ima.Home.SupportTickets
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using FastReport;
 using Utils;
 using Utils.Definitions;
-using ima.Sales;
 
 namespace ima.Management.Contracts
 {

@@ -3,13 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.ServiceModel;
 
-using ExpandableGridView;
 using Utils;
 using Utils.Definitions;
-using Utils.Tabs.GenerateReports;
 
-using ima.Managers;
-using ima.rObjects;
 
 
 namespace ima.Management.Controlling

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ima.DataManagers;
 using MySql.Data.MySqlClient;
 using Repository;
 using pComponents;

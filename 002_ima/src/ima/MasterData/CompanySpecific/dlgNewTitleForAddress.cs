@@ -360,7 +360,7 @@ namespace ima.MasterData.CompanySpecific
             this.txtInternalEmailEnding.pText1 = "";
             this.txtInternalEmailEnding.pText2 = "";
             this.txtInternalEmailEnding.pText3 = "";
-            this.txtInternalEmailEnding.pType = Utils.Definitions.TEditType.etInteger;
+            this.txtInternalEmailEnding.pType = TEditType.etInteger;
             this.txtInternalEmailEnding.Size = new System.Drawing.Size(100, 22);
             this.txtInternalEmailEnding.TabIndex = 1;
             this.txtInternalEmailEnding.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -383,7 +383,7 @@ namespace ima.MasterData.CompanySpecific
             this.txtPhone.pText1 = "";
             this.txtPhone.pText2 = "";
             this.txtPhone.pText3 = "";
-            this.txtPhone.pType = Utils.Definitions.TEditType.etInteger;
+            this.txtPhone.pType = TEditType.etInteger;
             this.txtPhone.Size = new System.Drawing.Size(100, 22);
             this.txtPhone.TabIndex = 2;
             this.txtPhone.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using Utils.Atra0.Objects;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;

@@ -4,8 +4,7 @@ using System.Windows.Forms;
 
 using MySql.Data.MySqlClient;
 
-using ima.Repository;
-using SysEnums;
+using Repository;
 using DatabaseUtils;
 using Utils;
 

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using DatabaseUtils;
 using ImaCommonSettings;
-using Definitions;
-using ima.Common;
-using ima.Repository;
+using Repository;
 
 namespace ima.MasterData.CompanySpecific
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using pComponents;
-using pTranslate;
 
 namespace ima.MasterData.CompanySpecific
 {

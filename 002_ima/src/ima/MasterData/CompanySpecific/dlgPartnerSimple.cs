@@ -6,7 +6,7 @@ using DatabaseUtils;
 
 namespace ima.MasterData.CompanySpecific
 {
-    public partial class dlgPartnerSimple : ima.Repository.dlgBase
+    public partial class dlgPartnerSimple : Repository.dlgBase
     {
         private pComponents.pMaskedTextBox txt_vatid;
         private pComponents.pLabel lbl_vatid;

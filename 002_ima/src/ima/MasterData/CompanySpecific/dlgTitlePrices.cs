@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using pGlobals;
 using DatabaseUtils;
-using FileUtils;
 using MySql.Data.MySqlClient;
 
 using Utils;

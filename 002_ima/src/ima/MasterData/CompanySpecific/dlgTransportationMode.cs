@@ -16,7 +16,7 @@ namespace ima.MasterData.CompanySpecific
     /// Dialog for adding or editing one at_transportation_mode row; recID of -1 means a new entry,
     /// any other value is the ID of the row being edited.
     /// </summary>
-    public class dlgTransportationMode : ima.Repository.dlgBase
+    public class dlgTransportationMode : Repository.dlgBase
     {
         private pComponents.pLabel lbl;
         private pComponents.pTextBox txtName;
@@ -207,7 +207,7 @@ namespace ima.MasterData.CompanySpecific
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = pComponents.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(290, 22);
             this.txtName.TabIndex = 0;
             this.txtName.Value = "";

@@ -1,5 +1,4 @@
 using DatabaseUtils;
-using FinFunc;
 using pCommon;
 using System;
 using System.ComponentModel;

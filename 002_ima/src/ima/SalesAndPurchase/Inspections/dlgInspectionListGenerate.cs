@@ -9,12 +9,9 @@ using Utils;
 using pCommon;
 using pComponents;
 using DatabaseUtils;
-using Contact_UserDefinedFunctions;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using Utils.Definitions;
-using gfSettings;
-using gfFunctions;
 
 namespace ima.SalesAndPurchase.Inspections
 {

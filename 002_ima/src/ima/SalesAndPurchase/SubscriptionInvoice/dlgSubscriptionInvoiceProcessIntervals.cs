@@ -12,14 +12,9 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 
-using ima.PartnerFile;
 
-using ima.Discounts;
-using ima.DDS;
 
 using ima.SalesAndPurchase;
-using ima.Stock;
-using ima.Products.BankAccounts;
 using PdfSharp.Pdf;
 
 namespace ima.SalesAndPurchase.SubscriptionInvoice

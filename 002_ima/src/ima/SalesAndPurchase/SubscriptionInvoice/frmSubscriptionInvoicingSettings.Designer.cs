@@ -1,4 +1,3 @@
-using ExpandableGridView;
 using Utils;
 using pCommon;
 
@@ -343,7 +342,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             this.edtSumNet.pText1 = "";
             this.edtSumNet.pText2 = "";
             this.edtSumNet.pText3 = "";
-            this.edtSumNet.pType = pCommon.TEditType.etFloat;
+            this.edtSumNet.pType = TEditType.etFloat;
             this.edtSumNet.Size = new System.Drawing.Size(149, 22);
             this.edtSumNet.TabIndex = 114;
             this.edtSumNet.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -378,7 +377,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             this.edtCustomerOrderNumber.pText1 = "";
             this.edtCustomerOrderNumber.pText2 = "";
             this.edtCustomerOrderNumber.pText3 = "";
-            this.edtCustomerOrderNumber.pType = pCommon.TEditType.etFloat;
+            this.edtCustomerOrderNumber.pType = TEditType.etFloat;
             this.edtCustomerOrderNumber.Size = new System.Drawing.Size(149, 22);
             this.edtCustomerOrderNumber.TabIndex = 112;
             this.edtCustomerOrderNumber.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -427,7 +426,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             this.edtHour.pText1 = "";
             this.edtHour.pText2 = "";
             this.edtHour.pText3 = "";
-            this.edtHour.pType = pCommon.TEditType.etText;
+            this.edtHour.pType = TEditType.etText;
             this.edtHour.Size = new System.Drawing.Size(374, 22);
             this.edtHour.TabIndex = 8;
             this.edtHour.Value = "";

@@ -7,7 +7,6 @@ namespace ima {
     using global::Utils;
     using DatabaseUtils;
     using MySql.Data.MySqlClient;
-    using ima.Utils;
     using global::Utils.Definitions;
     public partial class dlgFoundItemsWorkflow : Repository.dlgBase {
         public dlgFoundItemsWorkflow() {

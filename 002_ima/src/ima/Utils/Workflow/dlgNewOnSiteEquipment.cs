@@ -4,7 +4,6 @@ namespace ima {
     using pComponents;
     using DatabaseUtils;
     using MySql.Data.MySqlClient;
-    using ima.Utils.Classes;
     using global::Utils;
 
     public partial class dlgNewOnSiteEquipment : Repository.dlgBase {

@@ -7,7 +7,7 @@ using Utils;
 
 namespace ima.Workflow.ServiceDocs
 {
-    public partial class dlgDuplicateServiceDocs : ima.Repository.dlgBase
+    public partial class dlgDuplicateServiceDocs : Repository.dlgBase
     {
         #region //Переменные
 

@@ -1,22 +1,13 @@
 using pComponents;
-using ExpandableGridViewControl;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
-using pDatabase;
 using System.Windows.Forms;
 using System;
 using System.Drawing;
 using pCommon;
-using ima.Workflow.ServiceDocs.Reports;
 using Utils;
-using ima.ServiceReference33;
 using Repository;
-using ext = ima.Extensions;
-using ima.DBUtils;
-using Common;
-using ima.BusinessData;
-using Common.Extensions;
 namespace ima.Workflow.ServiceDocs
 {
     public class frmIncompleteServiceDocs : frmChildBase

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using Repository;
 using Utils;
-using ExportForm123;
-using ClientDataBridge;
 using System.Collections.Specialized;
 using pComponents;
 

@@ -4,8 +4,6 @@ using System.Data.OleDb;
 using System.Data.Common;
 using Repository;
 using DatabaseUtils;
-using Security;
-using Schemas;
 using Utils;
 using pCommon;
 using pComponents;

@@ -4,15 +4,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 
-using Finance;
 using Utils;
 using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
 
-using pTypes;
 using pComponents;
-using CabLib;
 
 using ImaRemoteObjects;
 

@@ -1,14 +1,10 @@
 using System;
 using System.Data;
 using global::Utils;
-using RenvolorAdmin.Classes;
 using Repository;
-using RenvolorAdmin;
 using DatabaseUtils;
-using GV = RenvolorAdmin.Classes.GV;
 using Utils.Definitions;
 using MySql.Data.MySqlClient;
-using ITS;
 using System.Windows.Forms;
 
 namespace ima.Financial.Bank.BankImport

@@ -311,7 +311,7 @@ namespace ima.Financial.Bank.BankImport
             this.tFileName.pText1 = "";
             this.tFileName.pText2 = "";
             this.tFileName.pText3 = "";
-            this.tFileName.pType = pComponents.TEditType.etText;
+            this.tFileName.pType = TEditType.etText;
             this.tFileName.Size = new System.Drawing.Size(228, 22);
             this.tFileName.TabIndex = 47;
             this.tFileName.Value = "";
@@ -346,7 +346,7 @@ namespace ima.Financial.Bank.BankImport
             this.tFileFormat.pText1 = "";
             this.tFileFormat.pText2 = "";
             this.tFileFormat.pText3 = "";
-            this.tFileFormat.pType = pComponents.TEditType.etText;
+            this.tFileFormat.pType = TEditType.etText;
             this.tFileFormat.Size = new System.Drawing.Size(238, 22);
             this.tFileFormat.TabIndex = 45;
             this.tFileFormat.Value = "";
@@ -381,7 +381,7 @@ namespace ima.Financial.Bank.BankImport
             this.tAgency.pText1 = "";
             this.tAgency.pText2 = "";
             this.tAgency.pText3 = "";
-            this.tAgency.pType = pComponents.TEditType.etText;
+            this.tAgency.pType = TEditType.etText;
             this.tAgency.Size = new System.Drawing.Size(228, 22);
             this.tAgency.TabIndex = 7;
             this.tAgency.Value = "";
@@ -416,7 +416,7 @@ namespace ima.Financial.Bank.BankImport
             this.tDateLast.pText1 = "";
             this.tDateLast.pText2 = "";
             this.tDateLast.pText3 = "";
-            this.tDateLast.pType = pComponents.TEditType.etInteger;
+            this.tDateLast.pType = TEditType.etInteger;
             this.tDateLast.Size = new System.Drawing.Size(100, 22);
             this.tDateLast.TabIndex = 6;
             this.tDateLast.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -439,7 +439,7 @@ namespace ima.Financial.Bank.BankImport
             this.tCount.pText1 = "";
             this.tCount.pText2 = "";
             this.tCount.pText3 = "";
-            this.tCount.pType = pComponents.TEditType.etInteger;
+            this.tCount.pType = TEditType.etInteger;
             this.tCount.Size = new System.Drawing.Size(100, 22);
             this.tCount.TabIndex = 5;
             this.tCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -462,7 +462,7 @@ namespace ima.Financial.Bank.BankImport
             this.tTotalLei.pText1 = "";
             this.tTotalLei.pText2 = "";
             this.tTotalLei.pText3 = "";
-            this.tTotalLei.pType = pComponents.TEditType.etInteger;
+            this.tTotalLei.pType = TEditType.etInteger;
             this.tTotalLei.Size = new System.Drawing.Size(100, 22);
             this.tTotalLei.TabIndex = 4;
             this.tTotalLei.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -485,7 +485,7 @@ namespace ima.Financial.Bank.BankImport
             this.tTotalRon.pText1 = "";
             this.tTotalRon.pText2 = "";
             this.tTotalRon.pText3 = "";
-            this.tTotalRon.pType = pComponents.TEditType.etInteger;
+            this.tTotalRon.pType = TEditType.etInteger;
             this.tTotalRon.Size = new System.Drawing.Size(100, 22);
             this.tTotalRon.TabIndex = 3;
             this.tTotalRon.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -705,7 +705,7 @@ namespace ima.Financial.Bank.BankImport
             this.eDescription.pText1 = "";
             this.eDescription.pText2 = "";
             this.eDescription.pText3 = "";
-            this.eDescription.pType = pComponents.TEditType.etText;
+            this.eDescription.pType = TEditType.etText;
             this.eDescription.Size = new System.Drawing.Size(238, 22);
             this.eDescription.TabIndex = 43;
             this.eDescription.Value = "";

@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DatabaseUtils;
 using global::Utils;
-using GV = global::Utils.GV;
-using FileUtils = global::Utils.FileUtils;
 using ima.Financial.Bank.BankImport;
 
 namespace ima.Financial.Bank.BankImport

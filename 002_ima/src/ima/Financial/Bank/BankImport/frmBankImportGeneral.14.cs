@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using MySql.Data.MySqlClient;
-using ima.Repository;
+using Repository;
 using ima.Properties;
 using System.IO;
 

@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
-using ExpandableGridView;
 using pComponents;
 using Utils;
 using NHunspell;
-using ima.globalization;
 using MySql.Data.MySqlClient;
 using System.Data;
 using DatabaseUtils;
-using ima.user_management;
 using ima.Financial;
-using ima.FinImp;
 using NavExport;
 
 namespace ima.Financial.Bank.BankImport

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DatabaseUtils;
-using ef;
 using ima;
 using ima.Financial;
 using ima.Financial.Bank;

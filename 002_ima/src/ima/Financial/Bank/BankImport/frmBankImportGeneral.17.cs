@@ -7,19 +7,11 @@ using ima;
 using DatabaseUtils;
 using FastReport;
 using pComponents;
-using pComponents._pGridView;
 using Repository;
-using ExpandableGridView;
 using FastReport.Utils;
-using ima.Sales.ReceivablesPayables;
-using Handler.Financial;
 using ima.Financial;
-using ima.Financial.Bank.BankHelpers;
-using Expansionsett;
 using Utils;
-using Utils.Data.Report;
 using Utils.Definitions;
-using Utils.Helper;
 
 namespace ima.Financial.Bank.BankImport
 {

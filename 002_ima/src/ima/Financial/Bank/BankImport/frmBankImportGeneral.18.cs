@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DatabaseUtils;
-using Forms_Sytem;
-using ima.H;
 using MySql.Data.MySqlClient;
 using Repository;
-using UDF;
 using Utils;
 using Utils.Definitions;
 

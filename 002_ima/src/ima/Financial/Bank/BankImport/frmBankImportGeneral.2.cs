@@ -9,17 +9,13 @@ using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
 
-using ima.All.Logic;
 
 using FastReport;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Table;
 using FastReport.Utils;
 using System.Security.Cryptography;
 
 using MySql.Data.MySqlClient;
-using pTabControl = Utils.pTabControl;
 
 
 namespace ima.Financial.Bank.BankImport

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
-using Utils.Enums;
 using Utils.Definitions;
 
 namespace ima.Financial.Bank.BankImport

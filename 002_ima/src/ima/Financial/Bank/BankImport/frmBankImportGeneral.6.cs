@@ -9,11 +9,8 @@ using Utils;
 using Utils.Definitions;
 using MySql.Data.MySqlClient;
 using System.IO;
-using ExpandableGridView;
-using ima.Utils;
 using FastReport;
 using FastReport.Utils;
-using FastReport.Export.PdfSimple;
 
 namespace ima.Financial.Bank.BankImport
 {

@@ -5,7 +5,6 @@ using FastReport;
 using FastReport.Data;
 using System.Windows.Forms;
 using pComponents;
-using FinanceTools;
 using System.IO;
 using System.Globalization;
 using MySql.Data.MySqlClient;

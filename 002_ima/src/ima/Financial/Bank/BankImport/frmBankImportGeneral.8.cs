@@ -8,7 +8,6 @@ using MySql.Data.MySqlClient;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using ima.Financial.Bank.Filters;
 
 namespace ima.Financial.Bank.BankImport
 {

@@ -1,4 +1,3 @@
-using ima.Security;
 using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;
 using pComponents;
@@ -11,8 +10,6 @@ using System.IO;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
-using Utils.PublicEnums;
-using Utils.STDHelpers;
 
 namespace ima.Financial.Bank.BankImport {
     public partial class frmBankImportGeneral : frmChildBase {

@@ -3,14 +3,12 @@ namespace ima.Financial.Bank.BankImport
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using Priletec;
 
     using System.Drawing.Drawing2D;
 
     using DatabaseUtils;
     using MySql.Data.MySqlClient;
     using Utils;
-    using FileUtils;
     using Utils.Definitions;
     using System.IO;
     using Microsoft.VisualBasic;

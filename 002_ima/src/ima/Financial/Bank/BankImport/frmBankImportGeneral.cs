@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
-using FinanceBase;
 using DatabaseUtils;
 using pComponents;
 

@@ -2,9 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using ExpandableGridView;
-using Ima.DAL;
-using Ima.Properties;
 
 namespace ima.Financial.Bank.BankImport
 {

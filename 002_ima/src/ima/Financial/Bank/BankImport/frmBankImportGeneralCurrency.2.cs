@@ -9,11 +9,9 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using Utils;
-using Utils.ExcelReader;
 using Utils.Definitions;
 using DatabaseUtils;
 using MySql.Data.MySqlClient;
-using ima.FinanceClasses;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DatabaseUtils;
 using MySql.Data.MySqlClient;
-using ExpandableGridView.BaseComponents;
 using pComponents;
 using Utils.Definitions;
 using ima.Financial;

@@ -5,7 +5,6 @@ using pComponents;
 using MySql.Data.MySqlClient;
 using System.Data;
 using GV;
-using InterPlugFunctions;
 using System.Windows.Forms;
 
 namespace ima.Financial.Bank.BankImport

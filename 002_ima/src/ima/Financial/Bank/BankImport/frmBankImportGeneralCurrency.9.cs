@@ -4,21 +4,11 @@ using System.Windows.Forms;
 using global::Utils;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
-using ima.Remote;
-using ima.Definitions;
-using ima.Financial.Definitions;
-using ima.Remote.Cashbox.Client;
 using Utils.Definitions;
-using ima.Remote.ima.Remote;
 using System.ServiceModel;
 using FastReport;
-using ima.Common;
-using pEntities;
-using pEntities.PrintingProxy.ima.Printing;
 using pComponents;
-using pComponents.PrintingExtension;
-using ima.Repository;
-using FinSupp;
+using Repository;
 
 
 namespace ima.Financial.Bank.BankImport

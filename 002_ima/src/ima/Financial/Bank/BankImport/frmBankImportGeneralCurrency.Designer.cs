@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using pComponents;
-using pEventArgs;
-using pDataUtilities;
 using pCommon;
-using ima.Repository;
+using Repository;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Collections.Generic;
@@ -18,7 +16,6 @@ namespace ima.Financial.Bank.BankImport
   {
     #region Controls declarations
 
-    System.ComponentModel.IContainer components;
     pToolStrip ToolBar;
     ToolStripButton btnNew;
     ToolStripButton btnRefresh;

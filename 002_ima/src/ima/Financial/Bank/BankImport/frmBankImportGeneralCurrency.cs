@@ -4,18 +4,16 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using ima.ima2;
 using System.Data.OleDb;
 using System.Data.Common;
 using System.Windows.Forms.DataVisualization.Charting;
 using FastReport;
 using System.Globalization;
 
-using ima.Financial.Bank.BankImport.RecodingXMLFiles;
 
 namespace ima.Financial.Bank.BankImport
 {
-    public partial class frmBankImportGeneralCurrency : ima.Repository.frmChildBase
+    public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
     {
         #region controls
 

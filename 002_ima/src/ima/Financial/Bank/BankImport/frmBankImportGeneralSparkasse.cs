@@ -11,7 +11,7 @@ using System.IO;
 
 namespace ima.Financial.Bank.BankImport
 {
-    public partial class frmBankImportGeneral : ima.Repository.frmChildBase
+    public partial class frmBankImportGeneral : Repository.frmChildBase
     {
 
         private void ImportGeneral()

@@ -17,12 +17,7 @@ using System.Data.Common;
 
 using Utils;
 using Utils.Definitions;
-using pc;
 using DatabaseUtils;
-using XMLFunctionsData;
-using GridViewUtils;
-using Disabler;
-using CustomPanel;
 
 
 namespace ima.Financial.Bank.BankImport

@@ -197,7 +197,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TICodeOBR.pText1 = "";
             this.m_TICodeOBR.pText2 = "";
             this.m_TICodeOBR.pText3 = "";
-            this.m_TICodeOBR.pType = ima.TEditType.etText;
+            this.m_TICodeOBR.pType = TEditType.etText;
             this.m_TICodeOBR.Size = new System.Drawing.Size(165, 20);
             this.m_TICodeOBR.TabIndex = 25;
             this.m_TICodeOBR.Value = "";
@@ -220,7 +220,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIShortDescription.pText1 = "";
             this.m_TIShortDescription.pText2 = "";
             this.m_TIShortDescription.pText3 = "";
-            this.m_TIShortDescription.pType = ima.TEditType.etText;
+            this.m_TIShortDescription.pType = TEditType.etText;
             this.m_TIShortDescription.Size = new System.Drawing.Size(165, 20);
             this.m_TIShortDescription.TabIndex = 27;
             this.m_TIShortDescription.Value = "";
@@ -273,7 +273,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TILongDescription.pText1 = "";
             this.m_TILongDescription.pText2 = "";
             this.m_TILongDescription.pText3 = "";
-            this.m_TILongDescription.pType = ima.TEditType.etText;
+            this.m_TILongDescription.pType = TEditType.etText;
             this.m_TILongDescription.Size = new System.Drawing.Size(379, 20);
             this.m_TILongDescription.TabIndex = 29;
             this.m_TILongDescription.Value = "";
@@ -394,7 +394,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIEtat.pText1 = "";
             this.m_TIEtat.pText2 = "";
             this.m_TIEtat.pText3 = "";
-            this.m_TIEtat.pType = ima.TEditType.etText;
+            this.m_TIEtat.pType = TEditType.etText;
             this.m_TIEtat.Size = new System.Drawing.Size(203, 20);
             this.m_TIEtat.TabIndex = 83;
             this.m_TIEtat.Value = "";
@@ -443,7 +443,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef17.pText1 = "";
             this.m_TIRef17.pText2 = "";
             this.m_TIRef17.pText3 = "";
-            this.m_TIRef17.pType = ima.TEditType.etText;
+            this.m_TIRef17.pType = TEditType.etText;
             this.m_TIRef17.Size = new System.Drawing.Size(96, 20);
             this.m_TIRef17.TabIndex = 86;
             this.m_TIRef17.Value = "";
@@ -466,7 +466,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef18.pText1 = "";
             this.m_TIRef18.pText2 = "";
             this.m_TIRef18.pText3 = "";
-            this.m_TIRef18.pType = ima.TEditType.etText;
+            this.m_TIRef18.pType = TEditType.etText;
             this.m_TIRef18.Size = new System.Drawing.Size(278, 20);
             this.m_TIRef18.TabIndex = 87;
             this.m_TIRef18.Value = "";
@@ -528,7 +528,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef22.pText1 = "";
             this.m_TIRef22.pText2 = "";
             this.m_TIRef22.pText3 = "";
-            this.m_TIRef22.pType = ima.TEditType.etText;
+            this.m_TIRef22.pType = TEditType.etText;
             this.m_TIRef22.Size = new System.Drawing.Size(140, 20);
             this.m_TIRef22.TabIndex = 96;
             this.m_TIRef22.Value = "";
@@ -551,7 +551,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef23.pText1 = "";
             this.m_TIRef23.pText2 = "";
             this.m_TIRef23.pText3 = "";
-            this.m_TIRef23.pType = ima.TEditType.etText;
+            this.m_TIRef23.pType = TEditType.etText;
             this.m_TIRef23.Size = new System.Drawing.Size(143, 20);
             this.m_TIRef23.TabIndex = 95;
             this.m_TIRef23.Value = "";
@@ -574,7 +574,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef21.pText1 = "";
             this.m_TIRef21.pText2 = "";
             this.m_TIRef21.pText3 = "";
-            this.m_TIRef21.pType = ima.TEditType.etText;
+            this.m_TIRef21.pType = TEditType.etText;
             this.m_TIRef21.Size = new System.Drawing.Size(294, 20);
             this.m_TIRef21.TabIndex = 94;
             this.m_TIRef21.Value = "";
@@ -649,7 +649,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef25.pText1 = "";
             this.m_TIRef25.pText2 = "";
             this.m_TIRef25.pText3 = "";
-            this.m_TIRef25.pType = ima.TEditType.etText;
+            this.m_TIRef25.pType = TEditType.etText;
             this.m_TIRef25.Size = new System.Drawing.Size(140, 20);
             this.m_TIRef25.TabIndex = 101;
             this.m_TIRef25.Value = "";
@@ -672,7 +672,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef26.pText1 = "";
             this.m_TIRef26.pText2 = "";
             this.m_TIRef26.pText3 = "";
-            this.m_TIRef26.pType = ima.TEditType.etText;
+            this.m_TIRef26.pType = TEditType.etText;
             this.m_TIRef26.Size = new System.Drawing.Size(140, 20);
             this.m_TIRef26.TabIndex = 102;
             this.m_TIRef26.Value = "";
@@ -695,7 +695,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef27.pText1 = "";
             this.m_TIRef27.pText2 = "";
             this.m_TIRef27.pText3 = "";
-            this.m_TIRef27.pType = ima.TEditType.etText;
+            this.m_TIRef27.pType = TEditType.etText;
             this.m_TIRef27.Size = new System.Drawing.Size(140, 20);
             this.m_TIRef27.TabIndex = 103;
             this.m_TIRef27.Value = "";
@@ -718,7 +718,7 @@ namespace ima.Financial.GeneralLedger.OBR
             this.m_TIRef24.pText1 = "";
             this.m_TIRef24.pText2 = "";
             this.m_TIRef24.pText3 = "";
-            this.m_TIRef24.pType = ima.TEditType.etText;
+            this.m_TIRef24.pType = TEditType.etText;
             this.m_TIRef24.Size = new System.Drawing.Size(150, 20);
             this.m_TIRef24.TabIndex = 104;
             this.m_TIRef24.Value = "";

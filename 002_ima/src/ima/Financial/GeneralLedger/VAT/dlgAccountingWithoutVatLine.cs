@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ima.GeneralLedger.Accounting;
-using ima.PurchaseSales.Invoices;
 using Repository;
 
 namespace ima.Financial.GeneralLedger.VAT

@@ -5,7 +5,7 @@ using Utils;
 
 namespace ima.Financial.GeneralLedger.VAT
 {
-  public class dlgCommunityVatReportPrint : dlgRepPreview
+  public partial class dlgCommunityVatReportPrint : dlgRepPreview
   {
     public System.Data.DataSet dsTermekEladas, dsSzolgaltatasEladas, dsTermekVetel, dsSzolgaltatasVetel;
     private pComponents.pButton pButton1;

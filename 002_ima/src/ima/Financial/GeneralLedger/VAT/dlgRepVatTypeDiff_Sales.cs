@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Utils.Definitions.Database;
 using FastReport;
-using Utils.Definitions.Database.TablesAndViews;
 using Utils.Definitions;
 using DatabaseUtils;
 

@@ -1,14 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DatabaseUtils.Commands.Building;
-using DatabaseUtils.Commands.Fetching;
-using Defs.LocalDef;
-using Defs.ToolButtonHandlers;
 using GV;
-using Ima.Common;
 using pComponents;
-using pComponents.Commands.Building;
 using Repository;
 using Utils;
 using Utils.Definitions;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using ima.Funcs;
 
 namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 {

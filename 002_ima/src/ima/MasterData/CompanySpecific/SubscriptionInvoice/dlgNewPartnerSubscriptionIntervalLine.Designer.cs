@@ -67,14 +67,10 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 		internal pTextBox txtRelatedInvoice;
 		internal pSpecialDateTimePicker dtpIntervalEnd;
 		internal pSpecialDateTimePicker dtpIntervalStart;
-		internal pComboBox cbxDocType;
 		internal pToolButton btnNewSpendPlace;
 		internal pToolButton btnNewPartner;
 		internal pToolButton btnNewIntervalTemplate;
-		internal pMultiColumnCombo cbxWorkNumber;
-		internal pMultiColumnCombo cbxSpendPlace;
 		internal pMultiColumnCombo cbxTransactionType;
-		internal pMultiColumnCombo cbxVatKeys;
 		internal pMultiColumnCombo cbxPartner;
 		internal pMultiColumnCombo cbxIntervalTemplate;
 		internal pMultiColumnCombo cbxRevenueTarget;
@@ -368,7 +364,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtGrossEur.pText1 = "";
 			txtGrossEur.pText2 = "";
 			txtGrossEur.pText3 = "";
-			txtGrossEur.pType = pCommon.TEditType.etFloat;
+			txtGrossEur.pType = TEditType.etFloat;
 			txtGrossEur.Size = new System.Drawing.Size(142, 22);
 			txtGrossEur.TabIndex = 0;
 			txtGrossEur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -405,7 +401,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtGrossHuf.pText1 = "";
 			txtGrossHuf.pText2 = "";
 			txtGrossHuf.pText3 = "";
-			txtGrossHuf.pType = pCommon.TEditType.etFloat;
+			txtGrossHuf.pType = TEditType.etFloat;
 			txtGrossHuf.Size = new System.Drawing.Size(142, 22);
 			txtGrossHuf.TabIndex = 1;
 			txtGrossHuf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -442,7 +438,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtVatHuf.pText1 = "";
 			txtVatHuf.pText2 = "";
 			txtVatHuf.pText3 = "";
-			txtVatHuf.pType = pCommon.TEditType.etFloat;
+			txtVatHuf.pType = TEditType.etFloat;
 			txtVatHuf.Size = new System.Drawing.Size(142, 22);
 			txtVatHuf.TabIndex = 2;
 			txtVatHuf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -494,7 +490,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtNetEur.pText1 = "";
 			txtNetEur.pText2 = "";
 			txtNetEur.pText3 = "";
-			txtNetEur.pType = pCommon.TEditType.etFloat;
+			txtNetEur.pType = TEditType.etFloat;
 			txtNetEur.Size = new System.Drawing.Size(142, 22);
 			txtNetEur.TabIndex = 0;
 			txtNetEur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -533,7 +529,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtNetHuf.pText1 = "";
 			txtNetHuf.pText2 = "";
 			txtNetHuf.pText3 = "";
-			txtNetHuf.pType = pCommon.TEditType.etFloat;
+			txtNetHuf.pType = TEditType.etFloat;
 			txtNetHuf.Size = new System.Drawing.Size(142, 22);
 			txtNetHuf.TabIndex = 1;
 			txtNetHuf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -572,7 +568,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtNetChf.pText1 = "";
 			txtNetChf.pText2 = "";
 			txtNetChf.pText3 = "";
-			txtNetChf.pType = pCommon.TEditType.etFloat;
+			txtNetChf.pType = TEditType.etFloat;
 			txtNetChf.Size = new System.Drawing.Size(142, 22);
 			txtNetChf.TabIndex = 2;
 			txtNetChf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -658,7 +654,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtPriceNetEur.pText1 = "";
 			txtPriceNetEur.pText2 = "";
 			txtPriceNetEur.pText3 = "";
-			txtPriceNetEur.pType = pCommon.TEditType.etFloat;
+			txtPriceNetEur.pType = TEditType.etFloat;
 			txtPriceNetEur.Size = new System.Drawing.Size(135, 22);
 			txtPriceNetEur.TabIndex = 0;
 			txtPriceNetEur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -709,7 +705,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtPriceGrossEur.pText1 = "";
 			txtPriceGrossEur.pText2 = "";
 			txtPriceGrossEur.pText3 = "";
-			txtPriceGrossEur.pType = pCommon.TEditType.etFloat;
+			txtPriceGrossEur.pType = TEditType.etFloat;
 			txtPriceGrossEur.Size = new System.Drawing.Size(135, 22);
 			txtPriceGrossEur.TabIndex = 0;
 			txtPriceGrossEur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -774,7 +770,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtPriceGrossChf.pText1 = "";
 			txtPriceGrossChf.pText2 = "";
 			txtPriceGrossChf.pText3 = "";
-			txtPriceGrossChf.pType = pCommon.TEditType.etFloat;
+			txtPriceGrossChf.pType = TEditType.etFloat;
 			txtPriceGrossChf.Size = new System.Drawing.Size(135, 22);
 			txtPriceGrossChf.TabIndex = 0;
 			txtPriceGrossChf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -823,7 +819,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtPriceGrossHuf.pText1 = "";
 			txtPriceGrossHuf.pText2 = "";
 			txtPriceGrossHuf.pText3 = "";
-			txtPriceGrossHuf.pType = pCommon.TEditType.etFloat;
+			txtPriceGrossHuf.pType = TEditType.etFloat;
 			txtPriceGrossHuf.Size = new System.Drawing.Size(135, 22);
 			txtPriceGrossHuf.TabIndex = 0;
 			txtPriceGrossHuf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -846,7 +842,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtVatNumber.pText1 = "";
 			txtVatNumber.pText2 = "";
 			txtVatNumber.pText3 = "";
-			txtVatNumber.pType = pCommon.TEditType.etFloat;
+			txtVatNumber.pType = TEditType.etFloat;
 			txtVatNumber.Size = new System.Drawing.Size(124, 22);
 			txtVatNumber.TabIndex = 0;
 			txtVatNumber.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -994,7 +990,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtPromile.pText1 = "";
 			txtPromile.pText2 = "";
 			txtPromile.pText3 = "";
-			txtPromile.pType = pCommon.TEditType.etFloat;
+			txtPromile.pType = TEditType.etFloat;
 			txtPromile.Size = new System.Drawing.Size(76, 22);
 			txtPromile.TabIndex = 1;
 			txtPromile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1030,7 +1026,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtSettlementPoint.pText1 = "";
 			txtSettlementPoint.pText2 = "";
 			txtSettlementPoint.pText3 = "";
-			txtSettlementPoint.pType = pCommon.TEditType.etText;
+			txtSettlementPoint.pType = TEditType.etText;
 			txtSettlementPoint.Size = new System.Drawing.Size(408, 22);
 			txtSettlementPoint.TabIndex = 136;
 			txtSettlementPoint.Value = "";
@@ -1064,7 +1060,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtRelatedInvoice.pText1 = "";
 			txtRelatedInvoice.pText2 = "";
 			txtRelatedInvoice.pText3 = "";
-			txtRelatedInvoice.pType = pCommon.TEditType.etText;
+			txtRelatedInvoice.pType = TEditType.etText;
 			txtRelatedInvoice.Size = new System.Drawing.Size(408, 22);
 			txtRelatedInvoice.TabIndex = 0;
 			txtRelatedInvoice.Value = "";

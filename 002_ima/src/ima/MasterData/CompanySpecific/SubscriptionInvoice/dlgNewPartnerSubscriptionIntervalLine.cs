@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Utils;
-using IMASetts;
 using Defs;
 using pComponents;
-using IMA.Global;
-using SkinManagement;
 
 namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 {

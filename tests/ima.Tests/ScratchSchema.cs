@@ -1,0 +1,66 @@
+using System;
+using DatabaseUtils;
+using Utils.Definitions;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)] // DBUtils and GV.gv are static
+
+namespace ima.Tests
+{
+    /// <summary>
+    /// ima's MySQL DBUtils against the MariaDB named by IMA_DB_SERVER/PORT/USER/PASSWORD (.ci/run starts one),
+    /// connected as Program does, in a scratch schema of its own that serves as the main and the current
+    /// data catalog; the test class names the tables it needs.
+    /// </summary>
+    public abstract class ScratchSchema : IDisposable
+    {
+        protected readonly string schema = "ima_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        protected static string Env(string name)
+        {
+            return Environment.GetEnvironmentVariable(name) ?? throw new InvalidOperationException(name + " is not set (see README)");
+        }
+
+        protected ScratchSchema(params string[] tables)
+        {
+            GV.gv.IMA_ClientMainDBServerName = Env("IMA_DB_SERVER");
+            GV.gv.LicenseInfo_1.Port = Env("IMA_DB_PORT");
+            GV.gv.LicenseInfo_1.MySqlUserName = Env("IMA_DB_USER");
+            GV.gv.LicenseInfo_1.MySqlPassword = Env("IMA_DB_PASSWORD");
+            Connect("");
+            Sql("CREATE DATABASE " + schema);
+            GV.gv.DataCatalog_Current = GV.gv.IMA_MainDBName = schema;
+            Connect(schema);
+            foreach (string table in tables)
+                Sql("CREATE TABLE " + table + " ENGINE=InnoDB");
+        }
+
+        static void Connect(string catalog)
+        {
+            TBaseStruct r = DBUtils.ConnectToDataBase_1(catalog, GV.gv.IMA_ClientMainDBServerName, GV.gv.LicenseInfo_1.MySqlUserName,
+                GV.gv.LicenseInfo_1.MySqlPassword, GV.gv.LicenseInfo_1.Port, 150);
+            Assert.True(r.Result == 0, r.LogMessage);
+        }
+
+        protected static void Sql(string sql)
+        {
+            TBaseStruct r = DBUtils.RunOneSQL(sql, false);
+            Assert.True(r.Result == 0, r.LogMessage);
+        }
+
+        protected static System.Data.DataRowCollection Rows(string sql)
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet(sql);
+            Assert.True(ds.BasePackage.Result == 0, ds.BasePackage.LogMessage);
+            return ds.dataSet.Tables[0].Rows;
+        }
+
+        public void Dispose()
+        {
+            DBUtils.Rollback();
+            DBUtils.dbTransaction = null;
+            DBUtils.RunOneSQL("DROP DATABASE " + schema, false);
+            DBUtils.DisconnectFromDataBase();
+        }
+    }
+}
