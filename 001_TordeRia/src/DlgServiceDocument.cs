@@ -4,7 +4,7 @@ namespace TordeRia {
     using System.Data;
     using System.Data.Common;
     using System.Windows.Forms;
-    using TordeRia.Repository;
+    using Repository;
     using TordeRia.UtilClasses;
     using Utils;
     using Utils.Definitions;

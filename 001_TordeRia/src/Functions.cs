@@ -6,15 +6,12 @@ using Microsoft.Win32;
 using System.Globalization;
 
 using ImaCommonSettings;
-using CommonForms;
 using Utils;
 using Utils.Definitions;
-using UtilPartner;
-using UtilItem;
 using pComponents;
 using DatabaseUtils;
-using LocalDef;
-using SysEnums;
+using static TordeRia.UtilClasses.LocalDef;
+using static TordeRia.UtilClasses.SysEnums;
 
 
 namespace TordeRia

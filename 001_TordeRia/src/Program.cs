@@ -8,7 +8,6 @@ using DatabaseUtils;
 using TordeRia.UtilClasses;
 using Utils;
 using Utils.Definitions;
-using XmlUtils;
 
 namespace TordeRia
 {

@@ -9,7 +9,6 @@ using pComponents;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using Utils;
-using TordeRia.WorkComponentDef;
 using FastReport;
 
 namespace TordeRia

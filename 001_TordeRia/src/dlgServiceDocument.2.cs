@@ -6,17 +6,12 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 using System.Data.Odbc;
-using WindowsFormsExtentions;
 using System.Data;
-using TordeRia.UtilClasses.DTO.Information_MunkalapService;
-using TordeRia.UtilClasses.DTO;
-using TordeRia.UtilClasses.Functions;
-using TordeRia.UtilClasses.DataAccess;
 using System.Transactions;
 
 namespace TordeRia
 {
-    public partial class dlgServiceDocument : TordeRia.Repository.dlgLeftMenuBase
+    public partial class dlgServiceDocument : Repository.dlgLeftMenuBase
     {
         private bool SaveData()
         {

@@ -3,7 +3,7 @@ using DatabaseUtils;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using TordeRia.Repository;
+using Repository;
 using TordeRia.UtilClasses;
 using Utils;
 

@@ -8,7 +8,7 @@ using pComponents;
 
 namespace TordeRia
 {
-    public partial class dlgServiceDocument : TordeRia.Repository.dlgLeftMenuBase
+    public partial class dlgServiceDocument : Repository.dlgLeftMenuBase
     {
 
         private void InitializeComponent()

@@ -8,6 +8,14 @@ namespace A
         public static string ce420cde8c95f58202e4e593abf2d1938(int number) { return number.ToString(); }
     }
 
+    // The hidden strings that are read by a number or by a key: decode nothing and give the number
+    // or the key itself.
+    public static class Strings
+    {
+        public static string Get(int number) { return number.ToString(); }
+        public static string Get(string key) { return key; }
+    }
+
     // The hidden encoder of NavApiUtils.EncodeText (which nothing calls): encodes nothing, gives "".
     public static class c786180e812bc4dea5fb73488f034835f
     {
@@ -34,6 +42,11 @@ namespace NavExport
         public static string Get(int number) { return number.ToString(); }
         public static string GetString(int number) { return number.ToString(); }
     }
+}
+
+public static class ra
+{
+    public static string s(int number) { return number.ToString(); }
 }
 
 public static class StringPool
@@ -83,5 +96,104 @@ namespace ima
         internal static readonly string ESCReadHeaders = "ESCReadHeaders";
         internal static readonly string ESCErrorSearchingTheTable = "ESCErrorSearchingTheTable";
         internal static readonly string ESCErrorSearchingTheRLines = "ESCErrorSearchingTheRLines";
+        // The same for the field captions and the item-group query of dlgItemPostingGroup.
+        internal static readonly string NombresCampos = "NombresCampos";
+        internal static readonly string NombresCampos7 = "NombresCampos7";
+        internal static readonly string NombresCampos8 = "NombresCampos8";
+        internal static readonly string DefNChars = "DefNChars";
     }
+}
+
+// The hidden strings of dlgEditHWPrice (a call turns a scrambled text into a text): they decode
+// nothing and give an empty text.
+public static class H
+{
+    public static string x9ef44d1ba1acec0960cd7a69eaee662c(string text) { return ""; }
+    public static string xac9fe3b0f2865f22dec96bde0dd00b9d(string text) { return ""; }
+}
+
+namespace pComponents
+{
+    public partial class pLanguage
+    {
+        // The hidden word table that dlgAdminPassword and dlgAdvFilterSaveTemplate read
+        // (lngMain.awTLS.awords[n]): decodes nothing and gives the number itself.
+        public readonly HiddenWords awTLS = new HiddenWords();
+
+        public class HiddenWords
+        {
+            public HiddenWords awords { get { return this; } }
+            public string this[int number] { get { return number.ToString(); } }
+        }
+
+        // The hidden texts that dlgBookingLinesStatisticsCompanies translates by number: decodes
+        // nothing and gives the number itself.
+        public string TranslateOneValue(int number) { return number.ToString(); }
+    }
+}
+
+namespace ima
+{
+    public partial class Functions
+    {
+        // The hidden SQL scripts (a number turns into a query text): decodes nothing and gives the
+        // number itself.
+        public static string GetScriptForSQL(int number) { return number.ToString(); }
+    }
+}
+
+// The hidden strings of dlgItemPostingGroup (MC turns a scrambled text into a text): decodes
+// nothing and gives an empty text.
+public static class MCText
+{
+    public static string MC(string text) { return ""; }
+}
+
+// The hidden strings of dlgNoSeriesYear (its SQL, parameter names, texts and resource names):
+// they decode nothing and give their own name.
+public static class D
+{
+    public static readonly string C203CC34 = "C203CC34";
+    public static readonly string C203CD6C = "C203CD6C";
+    public static readonly string C203CD7 = "C203CD7";
+    public static readonly string C203CE01 = "C203CE01";
+    public static readonly string C203CE2C = "C203CE2C";
+    public static readonly string C203CE5D = "C203CE5D";
+    public static readonly string C203CE8C = "C203CE8C";
+    public static readonly string C203CEC1 = "C203CEC1";
+    public static readonly string C203CEF1 = "C203CEF1";
+    public static readonly string C203CF16 = "C203CF16";
+    public static readonly string C203D11C = "C203D11C";
+    public static readonly string C203D138 = "C203D138";
+    public static readonly string C203D164 = "C203D164";
+    public static readonly string C203D2EC = "C203D2EC";
+    public static readonly string C203D2FA = "C203D2FA";
+    public static readonly string C203D30F = "C203D30F";
+    public static readonly string C203D31C = "C203D31C";
+    public static readonly string C203D343 = "C203D343";
+    public static readonly string C203D3F8 = "C203D3F8";
+    public static readonly string C203D460 = "C203D460";
+    public static readonly string C203D4F7 = "C203D4F7";
+    public static readonly string C203D533 = "C203D533";
+    public static readonly string C203D572 = "C203D572";
+    public static readonly string C203D5B4 = "C203D5B4";
+    public static readonly string C203D5F7 = "C203D5F7";
+    public static readonly string C203D63A = "C203D63A";
+    public static readonly string C203D648 = "C203D648";
+    public static readonly string C203E508 = "C203E508";
+    public static readonly string C203E5A6 = "C203E5A6";
+    public static readonly string C203E652 = "C203E652";
+    public static readonly string C203E68B = "C203E68B";
+    public static readonly string C203E699 = "C203E699";
+    public static readonly string C203E6BB = "C203E6BB";
+    public static readonly string C203E6FF = "C203E6FF";
+    public static readonly string C203E7CA = "C203E7CA";
+    public static readonly string C203E7F0 = "C203E7F0";
+    public static readonly string C203E825 = "C203E825";
+    public static readonly string C203E838 = "C203E838";
+    public static readonly string C203E8FD = "C203E8FD";
+    public static readonly string C20530A7 = "C20530A7";
+    public static readonly string C20536D5 = "C20536D5";
+    public static readonly string C20537B4 = "C20537B4";
+    public static readonly string C20537BC = "C20537BC";
 }

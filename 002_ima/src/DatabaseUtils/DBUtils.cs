@@ -36,6 +36,8 @@ namespace DatabaseUtils
         /// The mark that names a parameter in the SQL text (?name).
         /// </summary>
         public static string ParameterPrefix = "?";
+        /// <summary>The SQL of the server's current date and time.</summary>
+        public const string FN_SYSDATE = "NOW()";
 
         #endregion
 

@@ -22,6 +22,8 @@ namespace GV
         public static Utils.Definitions.TDataSetStruct dsWindowSize;
         public static Utils.Definitions.TDataSetStruct dsGridSettings;
         public static Utils.Definitions.TDataSetStruct dsSqlLog;
+        /// <summary>The list registered as "Baza" in the CRM message report; empty until loaded.</summary>
+        public static Utils.Definitions.TDataSetStruct RListBySifra = new Utils.Definitions.TDataSetStruct { dataSet = new DataSet() };
         private static bool _license_is_API;
 
         public static int SecondsPassed = 0;
@@ -60,7 +62,14 @@ namespace GV
         public static int ExeVersion = 122584;
         public static string DeleteMessage = "<delete-message>";
         public static string ErrorMsg = "<error-message>";
+        public static string MensagCampoObrig = "<mandatory-field-message>";
         public static string DuplicateMessage = "<duplicate-message>";
+        /// <summary>Shown when the user lacks the right to add or change a record on the page.</summary>
+        public static string DialogNoPermission = "<no-permission-message>";
+        /// <summary>Shown when a required field of a dialog is left empty.</summary>
+        public static string RequiredFieldsInputMessage = "<required-fields-message>";
+        /// <summary>Shown when a user name and password do not verify.</summary>
+        public static string LoginFailedMessage = "<login-failed-message>";
         public static string db_uname = "<db-user>";
         public static string db_portno = "";
         public static bool CanPrint = false;
@@ -113,14 +122,18 @@ namespace GV
         public static Color DlgLeftNavigationPressed = Color.White;
         public static Color DlgLeftNavigationSubPageDefault = Color.Khaki;
         public static Color DlgLeftNavigationSubPageOver = Color.Gold;
+        public static Color WorkTimesProductive = Color.Honeydew;
+        public static Color WorkTimesUnproductive = Color.MistyRose;
         public static int M638ID = -1;
         public static double MainFormOpacity = 0.8;
         public static bool isG = false;
         public static bool log_sql = false;
         public static bool isWithoutLicense = false;
+        /// <summary>Set from the update settings: after an upload the file size on the server is checked.</summary>
+        public static bool IsPremiumUpdate = false;
         public static int lastUsedFTP = -1;
 
-        /// <summary>The names of the tables that the purchase-invoice print joins.</summary>
+        /// <summary>Table names: the TBL_ ones the purchase-invoice print joins; QueryCronologyType is also a rights page.</summary>
         public static class TableNames
         {
             public const string TBL_ExpenseOnSales = "ExpenseOnSales";
@@ -130,6 +143,7 @@ namespace GV
             public const string TBL_NewInput = "NewInput";
             public const string TBL_NewOutput = "NewOutput";
             public const string TBL_LogPrices = "LogPrices";
+            public const string QueryCronologyType = "QueryCronologyType";
         }
 
         /// <summary>

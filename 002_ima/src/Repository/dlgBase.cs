@@ -42,6 +42,12 @@ namespace Repository
         public bool RollBackOnClosed = true;
 
         /// <summary>
+        /// The record as loaded and as it is saved: History compares the two to write the
+        /// change history.
+        /// </summary>
+        protected System.Data.DataSet dsHistoryOrig, dsHistroyChanged;
+
+        /// <summary>
         /// The title as the designer set it; SetTitle adds the mode to it.
         /// </summary>
         private string baseTitle = null;

@@ -57,6 +57,11 @@ namespace Repository
         /// </summary>
         public string DefaultTo = "";
 
+        /// <summary>
+        /// Name the report is saved under; the window title when left empty.
+        /// </summary>
+        public string ReportFileName = "";
+
         public List<ExportData> ExportDataList = new List<ExportData>();
 
         #endregion Member Variables
@@ -85,7 +90,7 @@ namespace Repository
 
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Filter = "CSV (*.csv)|*.csv";
-            sfd.FileName = ima.Functions.RemoveInvalidFilePathCharacters(this.Text, "") + ".csv";
+            sfd.FileName = ima.Functions.RemoveInvalidFilePathCharacters(ReportFileName != "" ? ReportFileName : this.Text, "") + ".csv";
             if (sfd.ShowDialog() != DialogResult.OK)
                 return;
 

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using pComponents;
 using DatabaseUtils;
-using MySql.Data.MySqlClient;
 
 #endregion
 
@@ -108,7 +107,7 @@ namespace Repository
         {
             try
             {
-                MySqlCommand cmd = DBUtils.CommandGeneral();
+                System.Data.Common.DbCommand cmd = DBUtils.CommandGeneral();
                 cmd.CommandText = string.Format("INSERT INTO {0}.dtdialog (FORM_NAME, USERID, WIDTH, HEIGHT) VALUES (?FORM_NAME, ?USERID, ?WIDTH, ?HEIGHT) ON DUPLICATE KEY UPDATE WIDTH = ?WIDTH, HEIGHT = ?HEIGHT", GV.gv.IMA_MainDBName);
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.Parameters.Add(DBUtils.GetDBParamString("FORM_NAME", this.Name));
@@ -119,7 +118,7 @@ namespace Repository
             }
             catch (Exception ex)
             {
-                ima.FileUtils.WriteInLogIMA("frmBase.WriteWindowSize: " + ex.Message);
+                Utils.GeneralHelpers.WriteInLog("frmBase.WriteWindowSize: " + ex.Message);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using Utils.Definitions;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using ima;
 using pComponents;
 using System.Drawing.Printing;
 
@@ -104,7 +103,7 @@ namespace Utils
         public static DateTime IntToDate(object d)
         {
             try {
-                int val = FinFunc.GetObjValInt(d, -1);
+                int val = Convert.ToInt32(d);
                 int Y = (int)(val / 10000);
                 val = val - Y * 10000;
                 int M = (int)(val / 100);
@@ -162,7 +161,7 @@ namespace Utils
         public static DateTime IntToTime(object Val)
         {
             try {
-                int Value = FinFunc.GetObjValInt(Val, -1);
+                int Value = IsNullOrDBNull(Val) ? -1 : Convert.ToInt32(Val);
                 int H, M, S;
                 H = (int)decimal.Truncate((decimal)(Value / 10000));
                 if (H > 23)

@@ -9,12 +9,9 @@ using Utils;
 using Utils.Definitions;
 
 using DatabaseUtils;
-using Definitions;
 
-using MarketUtils;
-using FileUtilsSpace;
 
-namespace daltavo
+namespace ima
 {
     public class PartnerUtils
     {
@@ -835,7 +832,7 @@ namespace daltavo
             catch(Exception e)
             {
                 DBUtils.Rollback();
-                FileUtils.WriteInLoobsaVel("Обединяването е завършено неуспешно, заради възникнали грешки. " + e.Message);
+                FileUtils.WriteInLogIMA("Обединяването е завършено неуспешно, заради възникнали грешки. " + e.Message);
             }
 
             pb.Close();
@@ -856,7 +853,7 @@ namespace daltavo
                 "LEFT JOIN tPartnersMergeLog parts on parts.ID = tiems.lPartnerMergeLogID WHERE tiems.lPartnerMergeLogID = " + mergeID + ""+
             "; "+
             "SELECT tiems.*, parts.* FROM tPartnersMergeLogItems tiems INNER JOIN tPartnersMergeLog parts on parts.ID = tiems.lPartnerMergeLogID and parts.id=" + mergeID);
-            if ((res.BasePackage.Result != 0)) {FileUtils.WriteInLoobsaVel("MergePartnerUndo. " + res.BasePackage.LogMessage);
+            if ((res.BasePackage.Result != 0)) {FileUtils.WriteInLogIMA("MergePartnerUndo. " + res.BasePackage.LogMessage);
             }
 
             var basePartnerId = FinFunc.GetObjValInt(res.dataSet.Tables[0].Rows[0]["lBasePartner"], -1);

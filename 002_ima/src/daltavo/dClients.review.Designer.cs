@@ -3,7 +3,7 @@ using pComponents;
 using Utils;
 using Utils.Definitions;
 
-namespace daltavo
+namespace ima
 {
     public partial class dlgCRMTaskMessage : Repository.dlgBase
     {
@@ -50,7 +50,7 @@ namespace daltavo
             catch (System.Exception e)
             {
                 TBaseStruct TBS = DatabaseUtils.DBUtils.Rollback();
-                FileUtils.WriteInLoobsaVel("ERROR - dReviewed.SetUp - Exception " + e.Message);
+                FileUtils.WriteInLogIMA("ERROR - dReviewed.SetUp - Exception " + e.Message);
                 return -1;
             }
         }
@@ -92,7 +92,7 @@ namespace daltavo
             catch (System.Exception E)
             {
                 TBS = DatabaseUtils.DBUtils.Rollback();
-                FileUtils.WriteInLoobsaVel("ERROR - ReviewTask.Save - Exception " + E.Message);
+                FileUtils.WriteInLogIMA("ERROR - ReviewTask.Save - Exception " + E.Message);
             }
             DialogResult = DialogResult.OK;
         }

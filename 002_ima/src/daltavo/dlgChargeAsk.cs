@@ -7,7 +7,7 @@ using pComponents;
 using Repository;
 using DatabaseUtils;
 
-namespace daltavo
+namespace ima
 {
     public partial class dlgChargeAsk : dlgBase
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using pComponents;
 using ima;
 
-namespace daltavo
+namespace ima
 {
 	public class dlgDlhFromStockOptions : Repository.dlgBase
 	{

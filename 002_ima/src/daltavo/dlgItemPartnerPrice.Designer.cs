@@ -8,11 +8,9 @@ using DatabaseUtils;
 using Utils.Definitions;
 using System.Linq;
 
-using FinalWorkplace.Model;
-using FinalWorkplace;
 using global::Utils;
 
-namespace daltavo
+namespace ima
 {
     public class dlgItemPartnerPrice : Repository.dlgBase
     {
@@ -93,7 +91,7 @@ namespace daltavo
 
             if (df.BasePackage.Result != 0)
             {
-                FileUtils.WriteInLoobsaVel("dlgItemPartnerPrice.FillPrices: " + df.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("dlgItemPartnerPrice.FillPrices: " + df.BasePackage.LogMessage);
                 return -1;
             }
 
@@ -203,7 +201,7 @@ namespace daltavo
             {
                 DBUtils.Rollback();
                 gf.pMessage(strings.cErrorSavingForm, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                FileUtils.WriteInLoobsaVel("dlgItemPartnerPrice.btnOk_Click: " + ex.Message);
+                FileUtils.WriteInLogIMA("dlgItemPartnerPrice.btnOk_Click: " + ex.Message);
             }
         }
 
@@ -271,7 +269,7 @@ namespace daltavo
             catch (Exception ex)
             {
                 gf.pMessage(strings.cErrorSavingForm, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                FileUtils.WriteInLoobsaVel("dlgItemPartnerPrice.btnPrices_Click() " + ex.Message);
+                FileUtils.WriteInLogIMA("dlgItemPartnerPrice.btnPrices_Click() " + ex.Message);
             }
             finally
             {

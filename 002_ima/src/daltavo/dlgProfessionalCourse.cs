@@ -2,14 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using GlobalsGui;
 using Utils;
 using DatabaseUtils;
 
 
 using Repository;
 
-namespace daltavo
+namespace ima
 {
     public class dlgProfessionalCourse : dlgBase
     {
@@ -168,7 +167,7 @@ namespace daltavo
             catch (Exception e)
             {
                 Utils.Definitions.TBaseStruct baseStruct = DBUtils.Rollback();
-                FileUtils.WriteInLoobsaVel("Setup error " + e.Message);
+                FileUtils.WriteInLogIMA("Setup error " + e.Message);
                 return -1;
             }
 
@@ -251,7 +250,7 @@ namespace daltavo
                 }
                 // Other failures are only logged; execution falls through and the dialog still
                 // closes with OK.
-                FileUtils.WriteInLoobsaVel("AddRecord error" + excep.Message);
+                FileUtils.WriteInLogIMA("AddRecord error" + excep.Message);
             }
             // Закрываем форму.
                DialogResult = System.Windows.Forms.DialogResult.OK;

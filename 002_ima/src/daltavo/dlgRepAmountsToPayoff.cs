@@ -7,7 +7,7 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 
-namespace daltavo
+namespace ima
 {
 	public class dlgRepAmountsToPayoff : Repository.dlgRepPreview
 	{
@@ -344,7 +344,7 @@ namespace daltavo
 			}
 			else
 			{
-                FileUtils.WriteInLoobsaVel("dlgRepAmountstoPayoff.LoadDesktops: " + s.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("dlgRepAmountstoPayoff.LoadDesktops: " + s.BasePackage.LogMessage);
 			}
 		}
 		
@@ -360,7 +360,7 @@ namespace daltavo
 			}
 			else
 			{
-                FileUtils.WriteInLoobsaVel("dlgRepAmountstoPayoff.LoadCompanies: " + s.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("dlgRepAmountstoPayoff.LoadCompanies: " + s.BasePackage.LogMessage);
 			}
 		}
 		
@@ -386,7 +386,7 @@ namespace daltavo
 				TDataSetStruct s = GetDataSetForReport();
 				if (s.BasePackage.Result != 0)
 				{
-					FileUtils.WriteInLoobsaVel("dlgRepAmountstoPayoff.GetDataSetForReport()" + s.BasePackage.LogMessage);
+					FileUtils.WriteInLogIMA("dlgRepAmountstoPayoff.GetDataSetForReport()" + s.BasePackage.LogMessage);
 					gf.pMessage(mgLanguage.GetString(mgLanguage.idErrorInDataSetReceived), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}
@@ -458,7 +458,7 @@ namespace daltavo
 			{
 				// Any failure while printing a voucher is written to the log only; the user gets
 				// no message.
-				FileUtils.WriteInLoobsaVel(" lbl_Click .Error::  " + ex.Message );
+				FileUtils.WriteInLogIMA(" lbl_Click .Error::  " + ex.Message );
 			}
 		}
 		

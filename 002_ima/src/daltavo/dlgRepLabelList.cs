@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-namespace daltavo
+namespace ima
 {
     public partial class dlgRepLabelList : Repository.dlgRepPreview
     {

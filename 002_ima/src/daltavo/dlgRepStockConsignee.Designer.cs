@@ -1,6 +1,6 @@
-namespace daltavo
+namespace ima
 {
-    partial class dlgRepStockConsignee : global::daltavo.Repository.dlgRepPreview
+    partial class dlgRepStockConsignee : global::Repository.dlgRepPreview
     {
 
 

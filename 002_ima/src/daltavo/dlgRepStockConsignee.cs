@@ -1,7 +1,7 @@
 #pragma warning disable 169
 
 using pComponents;
-namespace daltavo
+namespace ima
 {
     using global::System;
     using global::System.Collections;
@@ -12,7 +12,7 @@ namespace daltavo
     using L = global::A;
     using DatabaseUtils;
 
-    public partial class dlgRepStockConsignee : global::daltavo.Repository.dlgRepPreview
+    public partial class dlgRepStockConsignee : global::Repository.dlgRepPreview
     {
         public dlgRepStockConsignee()
         {
@@ -26,7 +26,7 @@ namespace daltavo
         /// </summary>
         public void Setup()
         {
-            Functions.FillCombo(cbxPartner, L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006), L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), daltavo.Functions.GetPartnerList(true, true).dataSet, false, false);
+            Functions.FillCombo(cbxPartner, L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006), L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), Functions.GetPartnerList(true, true).dataSet, false, false);
             cbxOrderBy.SelectedIndex = 0;
             dtpStart.Value = GV.gv.ServerDate.date_int;
         }
@@ -39,7 +39,7 @@ namespace daltavo
                 case 0: sOrderBy = L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2801586); break;
                 case 1: sOrderBy = L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2801633); break;
             }
-            global::Utils.Definitions.TDataSetStruct  sets = L.cceb42d2ceca911e9477d001f0a27768b.cf3038275670c6dbed1b67410926eb283(-1, daltavo.Functions.ComboSelValue(cbxPartner), dtpStart.Value, dtpEnd.Value, chbShowZeroDeficit.Checked, chbDisplayActualStock.Checked, sOrderBy );
+            global::Utils.Definitions.TDataSetStruct  sets = L.cceb42d2ceca911e9477d001f0a27768b.cf3038275670c6dbed1b67410926eb283(-1, Functions.ComboSelValue(cbxPartner), dtpStart.Value, dtpEnd.Value, chbShowZeroDeficit.Checked, chbDisplayActualStock.Checked, sOrderBy );
 
             // Keys are only added when the main query reports Result 0. Any other result is
             // returned as is, without the extra columns, and the report gets whatever dataset it
@@ -52,7 +52,7 @@ namespace daltavo
                 if(!chbDisplayActualStock.Checked)
                     SQL += String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2801745), dtpStart.Value, dtpEnd.Value);
                 SQL += L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2801852);
-                int iPartnerKey = daltavo.Functions.ComboSelValue(cbxPartner);
+                int iPartnerKey = Functions.ComboSelValue(cbxPartner);
                 // A key above zero limits the detail to that partner. Zero or a negative key,
                 // meaning nothing selected, takes the other clause.
                 if (iPartnerKey > 0) {
@@ -94,7 +94,7 @@ namespace daltavo
                     if (r.RowState != DataRowState.Deleted ) {
                         // parent keyid's         
                         string sSel = "";
-                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607848), r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)], daltavo.Functions.ComboSelValue(cbxPartner) );
+                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607848), r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)], Functions.ComboSelValue(cbxPartner) );
                         DataRow[] rColIds = setsDetail.dataSet.Tables[0].Select(sSel);
                         if (rColIds.Length > 0)
                         {
@@ -109,7 +109,7 @@ namespace daltavo
 
                         // This filter uses only the upper bound dTo. The two income filters below
                         // use both dFrom and dTo.
-                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2804557), r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)],daltavo.Functions.ComboSelValue(cbxPartner), dTo );
+                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2804557), r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)],Functions.ComboSelValue(cbxPartner), dTo );
                         rColIds = setsDetail.dataSet.Tables[0].Select( sSel );
                         if (rColIds.Length > 0)
                         {
@@ -123,7 +123,7 @@ namespace daltavo
                         }
 
                         // income key's
-                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2804751),r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)],daltavo.Functions.ComboSelValue(cbxPartner),dFrom,dTo);
+                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2804751),r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)],Functions.ComboSelValue(cbxPartner),dFrom,dTo);
                         rColIds = setsDetail.dataSet.Tables[0].Select( sSel );
                         if (rColIds.Length > 0)
                         {
@@ -135,7 +135,7 @@ namespace daltavo
                             }
                             r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2804495)] = sIds;
                         }
-                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2805063),r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)],daltavo.Functions.ComboSelValue(cbxPartner),dFrom,dTo);
+                        sSel = String.Format(L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2805063),r[L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)],Functions.ComboSelValue(cbxPartner),dFrom,dTo);
                         rColIds = setsDetail.dataSet.Tables[0].Select( sSel );
                         if (rColIds.Length > 0)
                         {
@@ -177,9 +177,9 @@ namespace daltavo
                 // The checkbox only picks which layout file is loaded. The data and parameters are
                 // the same for both.
                 if(!chbDisplayInternalReport.Checked)
-                    rep.Load( daltavo.Functions.ReportPath() + L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2805375) );
+                    rep.Load( Functions.ReportPath() + L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2805375) );
                 else
-                    rep.Load( daltavo.Functions.ReportPath() + L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2805430) );
+                    rep.Load( Functions.ReportPath() + L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2805430) );
 
                 // The name registered here must match the data source name inside both layout
                 // files.
@@ -189,7 +189,7 @@ namespace daltavo
                 rep.SetParameterValue( L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2805538), chbDisplayActualStock.Checked );
                 rep.SetParameterValue( L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(695481), dtpStart.Value );
                 rep.SetParameterValue( L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(13485), dtpEnd.Value );
-                rep.SetParameterValue( L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), daltavo.Functions.ComboSelValueItem(cbxPartner) );
+                rep.SetParameterValue( L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), Functions.ComboSelValueItem(cbxPartner) );
                 rep.SetParameterValue( L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2608250), false );
 
                 rep.SetParameterValue( L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(77863), false );

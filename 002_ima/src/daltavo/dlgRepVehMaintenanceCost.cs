@@ -2,12 +2,11 @@ using System;
 using System.Windows.Forms;
 using Utils;
 using pComponents;
-using XPRIMA_PackageManager;
 using FastReport;
 
-namespace daltavo
+namespace ima
 {
-    public class dlgRepVehMaintenanceCost : daltavo.Repository.dlgRepPreview
+    public class dlgRepVehMaintenanceCost : Repository.dlgRepPreview
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -166,7 +165,7 @@ namespace daltavo
             // returned so that the caller can inspect Result itself.
             if (dsRes.BasePackage.Result != 0)
             {
-                FileUtils.WriteInLoobsaVel("Error in GetTDataSet: " + dsRes.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("Error in GetTDataSet: " + dsRes.BasePackage.LogMessage);
                 return dsRes;
             }
             return dsRes;
@@ -218,7 +217,7 @@ namespace daltavo
             }
             else
             {
-                FileUtils.WriteInLoobsaVel("Error in Load_ReportParams: " + dsRes.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("Error in Load_ReportParams: " + dsRes.BasePackage.LogMessage);
             }
             pDBGridViewSpecial_Daltavo2.Focus();
         }

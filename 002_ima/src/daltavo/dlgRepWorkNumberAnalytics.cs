@@ -10,7 +10,7 @@ using FastReport.Preview;
 using pComponents;
 using System.Linq;
 
-namespace daltavo
+namespace ima
 {
     public class dlgRepWorkNumberAnalytics : Repository.dlgRepPreview
     {
@@ -97,7 +97,7 @@ namespace daltavo
                     // still disposes the loading dialog.
                     if (packageResult.BasePackage.Result != 0)
                     {
-                        FileUtils.WriteInLoobsaVel("RepEnrolledTransferred:" + packageResult.BasePackage.LogMessage);
+                        FileUtils.WriteInLogIMA("RepEnrolledTransferred:" + packageResult.BasePackage.LogMessage);
                         gf.pMessage("Не вдалося завантажити дані!",
                                      MessageBoxButtons.OK,
                                      MessageBoxIcon.Exclamation, "");

@@ -9,9 +9,8 @@ using pComponents;
 using Utils;
 using DatabaseUtils;
 using Utils.Definitions;
-using A = StringProtection;
 
-namespace daltavo
+namespace ima
 {
     /// <summary>
     /// Dialog for one depreciation entry of the asset in faID; recID of -1 means a new row,
@@ -86,7 +85,7 @@ namespace daltavo
                 // Rolls back whatever transaction DBUtils holds, even though this method opens
                 // none itself.
                 TBaseStruct r = DBUtils.Rollback();
-                FileUtils.WriteInLoobsaVel(A.Strings.Get(980551) + ex.Message);
+                FileUtils.WriteInLogIMA(A.Strings.Get(980551) + ex.Message);
 
                 return -1;
             }
@@ -165,7 +164,7 @@ namespace daltavo
             catch (Exception ex)
             {
                 TBaseStruct ts = DBUtils.Rollback();
-                FileUtils.WriteInLoobsaVel(A.Strings.Get(981832) + ex.Message);
+                FileUtils.WriteInLogIMA(A.Strings.Get(981832) + ex.Message);
             }
 
             // Reached after a failed save too, so the caller gets OK whether or not the row was
@@ -255,7 +254,7 @@ namespace daltavo
             this.ptbMonto.pText1 = "";
             this.ptbMonto.pText2 = "";
             this.ptbMonto.pText3 = "";
-            this.ptbMonto.pType = daltavo.TEditType.etFloat;
+            this.ptbMonto.pType = TEditType.etFloat;
             this.ptbMonto.Size = new System.Drawing.Size(72, 22);
             this.ptbMonto.TabIndex = 1;
             this.ptbMonto.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -302,7 +301,7 @@ namespace daltavo
             this.ptbAjuste.pText1 = "";
             this.ptbAjuste.pText2 = "";
             this.ptbAjuste.pText3 = "";
-            this.ptbAjuste.pType = daltavo.TEditType.etFloat;
+            this.ptbAjuste.pType = TEditType.etFloat;
             this.ptbAjuste.Size = new System.Drawing.Size(72, 22);
             this.ptbAjuste.TabIndex = 3;
             this.ptbAjuste.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -339,7 +338,7 @@ namespace daltavo
             this.ptbAcumulada.pText1 = "";
             this.ptbAcumulada.pText2 = "";
             this.ptbAcumulada.pText3 = "";
-            this.ptbAcumulada.pType = daltavo.TEditType.etFloat;
+            this.ptbAcumulada.pType = TEditType.etFloat;
             this.ptbAcumulada.Size = new System.Drawing.Size(72, 22);
             this.ptbAcumulada.TabIndex = 2;
             this.ptbAcumulada.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -376,7 +375,7 @@ namespace daltavo
             this.ptbResidual.pText1 = "";
             this.ptbResidual.pText2 = "";
             this.ptbResidual.pText3 = "";
-            this.ptbResidual.pType = daltavo.TEditType.etFloat;
+            this.ptbResidual.pType = TEditType.etFloat;
             this.ptbResidual.Size = new System.Drawing.Size(72, 22);
             this.ptbResidual.TabIndex = 4;
             this.ptbResidual.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

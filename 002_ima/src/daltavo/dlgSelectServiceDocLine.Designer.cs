@@ -8,7 +8,7 @@ using pCommon;
 using pComponents;
 using DatabaseUtils;
 
-namespace daltavo
+namespace ima
 {
 	public class dlgSelectServiceDocLine : Repository.dlgBase
 	{
@@ -107,7 +107,7 @@ namespace daltavo
 			}
 			else
 			{
-				FileUtils.WriteInLoobsaVel("dlgSelectServiceDocLine.LoadServiceLists: " + ds.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA("dlgSelectServiceDocLine.LoadServiceLists: " + ds.BasePackage.LogMessage);
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace daltavo
 			}
 			else
 			{
-				FileUtils.WriteInLoobsaVel("dlgSelectServiceDocLine.LoadServiceListLines: " + ds.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA("dlgSelectServiceDocLine.LoadServiceListLines: " + ds.BasePackage.LogMessage);
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace daltavo
 				}
 				catch (Exception ex)
 				{
-					FileUtils.WriteInLoobsaVel("dlgSelectServiceDocLine.btnOK_Click: " + ex.Message);
+					FileUtils.WriteInLogIMA("dlgSelectServiceDocLine.btnOK_Click: " + ex.Message);
 					DatabaseUtils.DBUtils.Rollback();
 				}
 			}
@@ -248,7 +248,7 @@ namespace daltavo
 					}
 					catch (Exception ex)
 					{
-						FileUtils.WriteInLoobsaVel("dlgSelectServiceDocLine.btnOK_Click (insert lines): " + ex.Message);
+						FileUtils.WriteInLogIMA("dlgSelectServiceDocLine.btnOK_Click (insert lines): " + ex.Message);
 						DatabaseUtils.DBUtils.Rollback();
 					}
 				}

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Repository;
-namespace daltavo {
+namespace ima {
 
 /// <summary>
 /// Panels, OK button and image list come from dlgBase.

@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 using Utils;
 
-namespace daltavo
+namespace ima
 {
     public partial class dlgSupport : Repository.dlgLeftMenuBase
     {
@@ -15,7 +15,6 @@ namespace daltavo
         private bool m_isLoading = false;
         private string m_currentValue = "";
         private bool m_isChanged = false;
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// dlgSupport class constructor

@@ -10,7 +10,7 @@ using DatabaseUtils;
 using Repository;
 using pComponents;
 
-namespace daltavo
+namespace ima
 {
     public class dlgVehConsumptionWH : dlgBase
     {
@@ -78,7 +78,7 @@ namespace daltavo
             }
             catch (System.Exception e)
             {
-                FileUtils.WriteInLoobsaVel("dlgVehConsumptionWH.Setup()\n"+e.Message);
+                FileUtils.WriteInLogIMA("dlgVehConsumptionWH.Setup()\n"+e.Message);
                 return -1;
             }
         }
@@ -166,7 +166,7 @@ namespace daltavo
                     bool Focused = tbKm.Focus();
                     return;
                 }
-                FileUtils.WriteInLoobsaVel("dlgVehConsumptionWH.SaveItem():\n" + ex.Message);
+                FileUtils.WriteInLogIMA("dlgVehConsumptionWH.SaveItem():\n" + ex.Message);
             }
             DialogResult = DialogResult.OK;
         }

@@ -4,25 +4,25 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using daltavo.Repository;
+using Repository;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 using System.Data.Common;
-using daltavo.pComponents;
+using pComponents;
 
 
-namespace daltavo
+namespace ima
 {
     /// <summary>
     /// Dialog for one crmServicePayments row; recID -1 means a new row, otherwise the automat key
     /// of the row being edited.
     /// </summary>
-    public class dlgVehServicePayment : daltavo.Repository.dlgBase
+    public class dlgVehServicePayment : Repository.dlgBase
     {
-        private daltavo.pComponents.pTextBox edtPayment;
-        private daltavo.pComponents.pLabel lblPayment;
-        private daltavo.pComponents.pSpecialDateTimePicker dateInsured;
+        private pComponents.pTextBox edtPayment;
+        private pComponents.pLabel lblPayment;
+        private pComponents.pSpecialDateTimePicker dateInsured;
         private pLabel lblRenTo;
         private System.ComponentModel.IContainer components = null;
 
@@ -91,7 +91,7 @@ namespace daltavo
 		catch (Exception err)
 		{
 			DBUtils.Rollback();
-			FileUtils.WriteInLoobsaVel("Module: dlgVehServicePayment - Function: Setup: " + err.Message);
+			FileUtils.WriteInLogIMA("Module: dlgVehServicePayment - Function: Setup: " + err.Message);
 			return -1;
 		}
 	}
@@ -115,10 +115,10 @@ namespace daltavo
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgVehServicePayment));
-            this.edtPayment = new daltavo.pComponents.pTextBox();
-            this.lblPayment = new daltavo.pComponents.pLabel();
-            this.dateInsured = new daltavo.pComponents.pSpecialDateTimePicker();
-            this.lblRenTo = new daltavo.pComponents.pLabel();
+            this.edtPayment = new pComponents.pTextBox();
+            this.lblPayment = new pComponents.pLabel();
+            this.dateInsured = new pComponents.pSpecialDateTimePicker();
+            this.lblRenTo = new pComponents.pLabel();
             this.pPanel1.SuspendLayout();
             this.pPanel3.SuspendLayout();
             this.SuspendLayout();
@@ -165,7 +165,7 @@ namespace daltavo
             this.edtPayment.pText1 = "";
             this.edtPayment.pText2 = "";
             this.edtPayment.pText3 = "";
-            this.edtPayment.pType = daltavo.TEditType.etFloat;
+            this.edtPayment.pType = TEditType.etFloat;
             this.edtPayment.Size = new System.Drawing.Size(100, 22);
             this.edtPayment.TabIndex = 0;
             this.edtPayment.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -188,7 +188,7 @@ namespace daltavo
             // dateInsured
             // 
             this.dateInsured.EditorBackColor = System.Drawing.SystemColors.Window;
-            this.dateInsured.Kind = daltavo.pComponents.pSpecialDateTimePicker.TKind.pDate;
+            this.dateInsured.Kind = pComponents.pSpecialDateTimePicker.TKind.pDate;
             this.dateInsured.Location = new System.Drawing.Point(137, 31);
             this.dateInsured.Name = "dateInsured";
             this.dateInsured.Size = new System.Drawing.Size(134, 22);
@@ -321,7 +321,7 @@ namespace daltavo
 					edtPayment.Focus();
 					return;
 				}
-				FileUtils.WriteInLoobsaVel("Module: dlgMalpais - Function: btnOK_Click: "+err.Message);
+				FileUtils.WriteInLogIMA("Module: dlgMalpais - Function: btnOK_Click: "+err.Message);
 			}
 			this.DialogResult = DialogResult.OK;
 		}

@@ -9,7 +9,7 @@ using Repository;
 using pComponents;
 using pCommon;
 
-namespace daltavo {
+namespace ima {
   /// <summary>
   /// Child window that lists records for the entry picked in the combo, in a read-only grid.
   /// </summary>
@@ -58,7 +58,7 @@ namespace daltavo {
         string sql = string.Format(GV.gv.SQL.cSelect_BOM_Tree_By_Item_CHL, Functions.ComboSelValue(cMultiColumnBox));
         Utils.Definitions.TDataSetStruct res = DatabaseUtils.DBUtils.GetDataSet(sql);
         if(res.BasePackage.Result != 0) {
-          FileUtils.WriteInLoobsaVel("Error on frmAccountingWithoutAmort.LoadData: " + res.BasePackage.LogMessage);
+          FileUtils.WriteInLogIMA("Error on frmAccountingWithoutAmort.LoadData: " + res.BasePackage.LogMessage);
           gf.pMessage("Error on the statement !", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
           return;
         }
@@ -69,12 +69,12 @@ namespace daltavo {
           cDBGridViewSpecial_Daltavo.Setup(res.dataSet, "mySql", GV.gv.UserData.HeadersMultiline);
         }
         else
-          FileUtils.WriteInLoobsaVel("Loading error on frmAccountingWithoutAmort.LoadData: " + res.BasePackage.LogMessage);
+          FileUtils.WriteInLogIMA("Loading error on frmAccountingWithoutAmort.LoadData: " + res.BasePackage.LogMessage);
         // Runs after both the success and the failed-load branch, so a refresh that fails to load
         // still attempts to reselect the row. -1 means there is no current row to restore.
         if(pIDtoSearch != -1) cDBGridViewSpecial_Daltavo.Locate("mySql", pIDtoSearch);
       }
-      catch(Exception exc) { FileUtils.WriteInLoobsaVel("Error on frmAccountingWithoutAmort.LoadData: " + exc.Message); }
+      catch(Exception exc) { FileUtils.WriteInLogIMA("Error on frmAccountingWithoutAmort.LoadData: " + exc.Message); }
     }
 
     void frmAccountingWithoutAmort_Load(object sender, EventArgs e) {

@@ -1,4 +1,4 @@
-namespace daltavo
+namespace ima
 {
     partial class frmSalesInvoiceNoLabel
     {
@@ -116,7 +116,7 @@ namespace daltavo
             // 
             // tlbInsert
             // 
-            this.tlbInsert.Image = global::daltavo.Properties.Resources.document_add;
+            this.tlbInsert.Image = global::ima.Properties.Resources.document_add;
             this.tlbInsert.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tlbInsert.Name = "tlbInsert";
             this.tlbInsert.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -126,7 +126,7 @@ namespace daltavo
             // 
             // tlbModify
             // 
-            this.tlbModify.Image = global::daltavo.Properties.Resources.Edit_new;
+            this.tlbModify.Image = global::ima.Properties.Resources.Edit_new;
             this.tlbModify.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tlbModify.Name = "tlbModify";
             this.tlbModify.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -136,7 +136,7 @@ namespace daltavo
             // 
             // tlbDelete
             // 
-            this.tlbDelete.Image = global::daltavo.Properties.Resources.document_delete;
+            this.tlbDelete.Image = global::ima.Properties.Resources.document_delete;
             this.tlbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tlbDelete.Name = "tlbDelete";
             this.tlbDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -151,7 +151,7 @@ namespace daltavo
             // 
             // tlbRefresh
             // 
-            this.tlbRefresh.Image = global::daltavo.Properties.Resources.Refresh;
+            this.tlbRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.tlbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tlbRefresh.Name = "tlbRefresh";
             this.tlbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -166,7 +166,7 @@ namespace daltavo
             // 
             // tlbPrint
             // 
-            this.tlbPrint.Image = global::daltavo.Properties.Resources.Printer;
+            this.tlbPrint.Image = global::ima.Properties.Resources.Printer;
             this.tlbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tlbPrint.Name = "tlbPrint";
             this.tlbPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -381,7 +381,7 @@ namespace daltavo
             // 
             // btnClearFilter
             // 
-            this.btnClearFilter.Image = global::daltavo.Properties.Resources.funnel_delete;
+            this.btnClearFilter.Image = global::ima.Properties.Resources.funnel_delete;
             this.btnClearFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnClearFilter.Location = new System.Drawing.Point(660, 43);
             this.btnClearFilter.Name = "btnClearFilter";
@@ -395,7 +395,7 @@ namespace daltavo
             // 
             // pButton1
             // 
-            this.pButton1.Image = global::daltavo.Properties.Resources.funnel_preferences;
+            this.pButton1.Image = global::ima.Properties.Resources.funnel_preferences;
             this.pButton1.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.pButton1.Location = new System.Drawing.Point(512, 43);
             this.pButton1.Name = "pButton1";

@@ -5,7 +5,7 @@ using Repository;
 using Utils;
 using FastReport;
 
-namespace daltavo
+namespace ima
 {
     public partial class frmSalesInvoiceNoLabel : Repository.frmChildBase
     {
@@ -35,7 +35,7 @@ namespace daltavo
             }
             else
             {
-                FileUtils.WriteInLoobsaVel(string.Format("Errore in tbfrmSalesInvoice - UpdateGrid() {0}", out_dsInvoice.BasePackage.LogMessage));
+                FileUtils.WriteInLogIMA(string.Format("Errore in tbfrmSalesInvoice - UpdateGrid() {0}", out_dsInvoice.BasePackage.LogMessage));
             }
 
             // Modify and delete need the right and at least one row. These lines run even when the
@@ -154,7 +154,7 @@ namespace daltavo
             catch (Exception myExc)
             {
                 DialogResult Response = gf.pMessage("Errore nel form delle Fatture AQ", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-                FileUtils.WriteInLoobsaVel(string.Format("Errore in frmSalesInvoiceNoLabel - tlbModify_Click: {0}", myExc.Message));
+                FileUtils.WriteInLogIMA(string.Format("Errore in frmSalesInvoiceNoLabel - tlbModify_Click: {0}", myExc.Message));
             }
             finally
             {
@@ -182,7 +182,7 @@ namespace daltavo
             }
             catch (Exception myExc)
             {
-                FileUtils.WriteInLoobsaVel("Errore in frmSalesInvoiceNoLabel - tlbPrint_Click: " + myExc.Message);
+                FileUtils.WriteInLogIMA("Errore in frmSalesInvoiceNoLabel - tlbPrint_Click: " + myExc.Message);
                 DialogResult Response = gf.pMessage("Errore nel report delle Fatture AQ", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
         }

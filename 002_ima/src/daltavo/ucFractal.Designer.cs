@@ -1,4 +1,4 @@
-namespace daltavo
+namespace ima
 {
     partial class ucFractal
     {

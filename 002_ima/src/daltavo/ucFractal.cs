@@ -4,7 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Threading;
 
-namespace daltavo
+namespace ima
 {
     public partial class ucFractal : UserControl
     {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-namespace daltavo
+namespace ima
 {
     public class ucTimelineItem : UserControl
     {

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
-using daltavo;
 
 namespace ima
 {

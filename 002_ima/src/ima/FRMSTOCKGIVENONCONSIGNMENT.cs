@@ -10,8 +10,6 @@ using Repository;
 using Utils;
 using Utils.Definitions;
 using FastReport;
-using pEventArgs;
-using ImaUtilityLib;
 
 namespace ima
 {

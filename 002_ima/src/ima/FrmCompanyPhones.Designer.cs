@@ -1,4 +1,3 @@
-using pEnums;
 using pCommon;
 using pComponents;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using Microsoft.Win32;
 
-using pEnums;
 using pCommon;
 using Utils;
 using Utils.Definitions;

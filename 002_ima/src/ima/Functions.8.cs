@@ -262,5 +262,26 @@ namespace ima
             // ms.
             c43a2e106d2eb7e964bc1982dfdb2ab10.Show(message, current, 0, current.Height + 2, 3000);
         }
+
+        /// <summary>
+        /// Looks the serial number up among the items' serial numbers: 0 when it is new, the id of
+        /// the record when it stands with the same factory number and item, -3 when it stands with
+        /// that factory number on another item, -2 when it stands with another factory number, -1
+        /// on a database error.
+        /// </summary>
+        internal static int CheckDupliticalSerialNumber(string serialNumber, string factoryNumber, int itemID)
+        {
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(
+                "SELECT id, item_id, factory_number FROM item_serial_number WHERE serial_number = ?serial_number",
+                new[] { DatabaseUtils.DBUtils.GetDBParamString("serial_number", serialNumber) });
+            if (ds.BasePackage.Result != 0) return -1;
+            int found = 0;
+            foreach (DataRow r in ds.dataSet.Tables[0].Rows)
+            {
+                if (r["factory_number"].ToString() != factoryNumber) found = -2;
+                else return Convert.ToInt32(r["item_id"]) == itemID ? Convert.ToInt32(r["id"]) : -3;
+            }
+            return found;
+        }
     }
 }

@@ -415,6 +415,8 @@ namespace ima {
         public static int Sett_Payroll_AdmitOption_ExtraTraining = 1;
         public static bool Sett_Payroll_AdmitOption_SmallCompany = false;
         public static bool Sett_Payroll_AdmitOption_NonProfit = false;
+        /// <summary>Work-relation changes offer the repair, duty and maintenance hourly rates (by qualification).</summary>
+        public static bool Sett_RepairHourlyRateByQuals = false;
         // payroll end
 
         //Barion payment gateway
@@ -998,6 +1000,7 @@ namespace ima {
                     Sett_Payroll_AdmitOption_ExtraTraining = FinFunc.GetObjValInt(dataRow["Sett_Payroll_AdmitOption_ExtraTraining"], 1);
                     Sett_Payroll_AdmitOption_SmallCompany = gf.GetBoolVal(dataRow["Sett_Payroll_AdmitOption_SmallCompany"]);
                     Sett_Payroll_AdmitOption_NonProfit = gf.GetBoolVal(dataRow["Sett_Payroll_AdmitOption_NonProfit"]);
+                    Sett_RepairHourlyRateByQuals = gf.GetBoolVal(dataRow["Sett_RepairHourlyRateByQuals"]);
                     //payroll
 
                     Sett_DefaultVatKeyHotelEvents = FinFunc.GetObjValInt(dataRow["Sett_DefaultVatKeyHotelEvents"], -1);

@@ -20,5 +20,10 @@ namespace ima
         public const string DownloaderDownloadPath = "DownloaderDownloadPath";
         public const string VersionDownloadPath = "VersionDownloadPath";
         public const string L = "L";
+
+        /// <summary>The rights page of the inventory's employees (dlgInventEmpl) and its texts.</summary>
+        public const string INVENEMPL_FORM_NAME = "dlgInventEmpl";
+        public const string IDS_GRID_EDIT_ROW_IMPOSSIBLE = "You have no right to edit these rows.";
+        public const string IDS_ERROR_FORM = "The form could not be opened.";
     }
 }

@@ -58,7 +58,7 @@ namespace ima
 				// entered.
 				if (holidayYearId == -1)
 				{
-					var _with1 = DBUtils.CommandUpdate();
+					System.Data.Common.DbCommand _with1 = DBUtils.CommandUpdate();
 					_with1.CommandText = EncodedStrings.Get(1844928);
 					int rID = _with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845434), nupYear.Value));
 					int userId = _with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845461), GV.gv.UserData.ID));
@@ -70,7 +70,7 @@ namespace ima
 				}
 				else
 				{
-					var _with2 = DBUtils.CommandInsert();
+					System.Data.Common.DbCommand _with2 = DBUtils.CommandInsert();
 					_with2.CommandText = EncodedStrings.Get(1845607);
 					int DAYS = _with2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845572), nupDays.Value));
 					_with2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845797), holidayYearId));

@@ -27,11 +27,11 @@ namespace ima
       {
       // OK is set only on an exact, case-sensitive match. On a mismatch the dialog stays open for
       // another try.
-      if( pTextBox1.Text == AppGlobals.Current.admpass )
+      if( pTextBox1.Text == GV.gv.admpass )
         this.DialogResult = DialogResult.OK;
       else
         {
-        DialogResult _d = GeneralFunctions.pMessage( pLanguageClass.lngMain.awTLS.awords[1234721], MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "" );
+        DialogResult _d = gf.pMessage( pLanguageClass.lngMain.awTLS.awords[1234721], MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "" );
         }
       }
 
@@ -96,7 +96,7 @@ namespace ima
       // 
       // pPictureBox1
       // 
-      this.pPictureBox1.Image = global::NavExport.ImageResources.Symbol_Exclamation;
+      this.pPictureBox1.Image = global::ima.Properties.Resources.Symbol_Exclamation;
       this.pPictureBox1.Location = new System.Drawing.Point( 12, 12 );
       this.pPictureBox1.Name = "pPictureBox1";
       this.pPictureBox1.Size = new System.Drawing.Size( 48, 48 );

@@ -30,7 +30,7 @@ namespace ima
         {
         Definitions.TDataSetStruct ds;
         // EscapeString keeps a quote in LocationCode inside the string literal.
-        string _s = "select * from `" + AppGlobals.Current.IMA_MainDBName + "`.fv_dolyki where type = 19 and fv_name <> '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString( LocationCode ?? "" ) + "' order by pos ";
+        string _s = "select * from `" + GV.gv.IMA_MainDBName + "`.fv_dolyki where type = 19 and fv_name <> '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString( LocationCode ?? "" ) + "' order by pos ";
         ds = DBUtils.GetDataSet( _s );
         if( ds.BasePackage.Result == 0 )
           {
@@ -41,7 +41,7 @@ namespace ima
 
           GridFunctions.GetGridProperties( ResultGrid, this.Name );
 
-          ResultGrid.Setup( ds.dataSet, "Cтаття|UaName", AppGlobals.Current.UserData.HeadersMultiline );
+          ResultGrid.Setup( ds.dataSet, "Cтаття|UaName", GV.gv.UserData.HeadersMultiline );
           // The header spec above creates the UaName column, and Fill gives it the grid's
           // remaining width.
           ResultGrid.Columns["UaName"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -52,7 +52,7 @@ namespace ima
           }
         else
           {
-          FileUtils.WriteInLogIMA( c_.s.NAH_DBINFO_ERR + ds.BasePackage.LogMessage );
+          FileUtils.WriteInLogIMA( "dlgAdvFilterAdd.Setup: " + ds.BasePackage.LogMessage );
           return -1;
           }
         }

@@ -26,7 +26,7 @@ namespace ima
 		private void dlgAppliance_Load (object sender, EventArgs e)
 		{
 			// Dato que cada registro es único, debemos enviarle un título diferente a cada dialogo
-			SetTitle (recID);
+			SetTitle (recID, -1);
 			tFdatetime.Focus ();
 		}
 
@@ -119,7 +119,7 @@ namespace ima
 			// 1. Validación
 			if (tFdatetime.Text.Trim () == "")
 			{
-				DialogResult dialogResult = gf.pMessage (GV.msRequiredInfo,
+				DialogResult dialogResult = gf.pMessage (GV.gv.RequiredFieldsInputMessage,
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				bool llbl = tFdatetime.Focus ();
 			}

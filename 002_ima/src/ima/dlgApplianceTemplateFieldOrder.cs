@@ -244,7 +244,7 @@ namespace ima
             // 
             // imlFields
             // 
-            this.imlFields.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("c027fe13e82e91be963e24ea110c2cfb4.ImageStream")));
+            this.imlFields.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imlFields.ImageStream")));
             this.imlFields.TransparentColor = System.Drawing.Color.Transparent;
             this.imlFields.Images.SetKeyName(0, "call_blue_32x32.ico");
             this.imlFields.Images.SetKeyName(1, "chat_inp_32x32.ico");

@@ -48,7 +48,7 @@ namespace ima
             {
                 recID = id;
 
-                bool right = Functions.GetRightValue(ModulConstants.BANK_MASTER_DATA, Functions.RightValues.CanInsert);
+                bool right = Functions.GetRightValue("bank_master_data", Functions.RightValues.CanInsert);
                 if (!right)
                 {
                     gf.pMessage("Nemate prava za dodavanje novog kontakta !",
@@ -60,7 +60,7 @@ namespace ima
                 if (recID == -1)
                     return 0;
 
-                TDataSetStruct dbResult = DBUtils.GetDataSet("select * from " + ModulConstants.BANK_MASTER_DATA + " s where s.id=" + recID, DBUtils.CustomCommandTimeOut_Lock);
+                TDataSetStruct dbResult = DBUtils.GetDataSet("select * from bank_master_data s where s.id=" + recID, DBUtils.CustomCommandTimeOut_Lock);
 
                 if (dbResult.BasePackage.Result != 0)
                     return -1;
@@ -78,8 +78,8 @@ namespace ima
 
         private void FillData(DataRow dr)
         {
-            peSifraBanke.Text = dr[DataConstants.CE_BANKA_SIFRA].ToString();
-            peNazivBanke.Text = dr[DataConstants.CE_BANKA_NAZIV].ToString();
+            peSifraBanke.Text = dr["ce_banka_sifra"].ToString();
+            peNazivBanke.Text = dr["ce_banka_naziv"].ToString();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -99,7 +99,7 @@ namespace ima
                     MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 peSifraBanke.Focus();
             }
-            else if (!Functions.CheckDuplicateRecords(ModulConstants.BANK_MASTER_DATA, DataConstants.ID, DataConstants.CE_BANKA_SIFRA, peSifraBanke.Text, false, recID, "Određeni naziv banke na osnovu parametara već postoji u šifarniku !", true)) // postavlja i forcusira ukoliko vecp postoji 
+            else if (Functions.CheckDuplicateRecords("bank_master_data", "id", "ce_banka_sifra", peSifraBanke.Text, false, recID, "", true)) // postavlja i forcusira ukoliko vecp postoji 
             {
                 peSifraBanke.Focus();
             }
@@ -112,7 +112,7 @@ namespace ima
                 if (recID != -1)//ispravka postojeceg - update 
                 {
                     command = DBUtils.CommandUpdate();
-                    command.CommandText = "update " + ModulConstants.BANK_MASTER_DATA + " set " + DataConstants.CE_BANKA_SIFRA + "=@1," + DataConstants.CE_BANKA_NAZIV + "=@2 where id=" + recID;
+                    command.CommandText = "update bank_master_data set ce_banka_sifra=@1,ce_banka_naziv=@2 where id=" + recID;
                 }
                 else // unos novog - insert 
                 {
@@ -120,7 +120,7 @@ namespace ima
                     // The NOT EXISTS guard makes the insert a no-op when the code was stored after
                     // the duplicate check ran. No error is raised in that case, and the affected
                     // row count is not examined.
-                    command.CommandText = "insert into " + ModulConstants.BANK_MASTER_DATA + "(" + DataConstants.CE_BANKA_SIFRA + "," + DataConstants.CE_BANKA_NAZIV + ")" + " select  @1,@2 where not exists(select 1 from " + ModulConstants.BANK_MASTER_DATA + " where " + DataConstants.CE_BANKA_SIFRA + "=@1)";
+                    command.CommandText = "insert into bank_master_data(ce_banka_sifra,ce_banka_naziv) select  @1,@2 where not exists(select 1 from bank_master_data where ce_banka_sifra=@1)";
                     command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("pnTrenutniKorisnikID", GV.gv.UserData.ID));
                 }
 
@@ -137,7 +137,7 @@ namespace ima
                     int pnRes = command.ExecuteNonQuery();
                     // The new id is read inside the same transaction, before the commit.
                     if (recID == -1)
-                        recID = DBUtils.ReturnPK(ModulConstants.BANK_MASTER_DATA, DataConstants.ID);
+                        recID = DBUtils.ReturnPK("bank_master_data", "id");
                     TBaseStruct pB = DBUtils.Commit();
                 }
                 catch (Exception pEx)

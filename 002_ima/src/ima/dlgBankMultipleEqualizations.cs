@@ -220,9 +220,9 @@ namespace ima
 				if ( (e.ColumnIndex == -1) && (e.RowIndex > -1) )
 				{
 					if (grd.Rows[e.RowIndex].Cells["BankMovementID"].Value.ToString() != "0")
-						gf.DrawUserImage(12, 12, global::ima.Properties.Resources.ArrowRight, e, 25);
+						gf.DrawUserImage(12, 12, TInternalImages.ArrowRight, e, 25);
 					if (grd.Rows[e.RowIndex].Cells["ID4"].Value.ToString() != "0")
-						gf.DrawUserImage(12, 12, global::ima.Properties.Resources.Accounting, e, 25);
+						gf.DrawUserImage(12, 12, TInternalImages.Accounting, e, 25);
 				}
 			}
 			catch
@@ -984,7 +984,7 @@ namespace ima
 			// 
 			// tbtnRefresh
 			// 
-			this.tbtnRefresh.Image = global::ima.Case.gfx.Refresh;
+			this.tbtnRefresh.Image = global::ima.Properties.Resources.Refresh;
 			this.tbtnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tbtnRefresh.Name = "tbtnRefresh";
 			this.tbtnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

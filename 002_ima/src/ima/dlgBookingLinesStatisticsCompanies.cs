@@ -550,7 +550,7 @@ namespace ima
                 dr["ChkValue"] = true;
             
 
-            pGridView1.Setup(ds.dataSet, TRecordCheckMode.cmAll, false);
+            pGridView1.Setup(ds.dataSet, 0, TOrderType.asc, TRecordCheckMode.cmAll, false);
 
             pGridView1.Columns["UpisNaziv"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }

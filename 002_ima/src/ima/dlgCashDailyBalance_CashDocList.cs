@@ -89,10 +89,10 @@ namespace ima
                     // value throws here and is swallowed by the empty catch, so the header paints
                     // without an icon.
                     if (pDBGridViewSpecial_Ima21.Rows[e.RowIndex].Cells["Income"].Value.ToString() == "1")
-                        gf.DrawUserImage(12, 12, ima.Properties.Resources.ar_apply16, e, 25);
+                        gf.DrawUserImage(12, 12, TInternalImages.ar_apply16, e, 25);
 
                     if (pDBGridViewSpecial_Ima21.Rows[e.RowIndex].Cells["Income"].Value.ToString() == "0")
-                        gf.DrawUserImage(12, 12, ima.Properties.Resources.ar_close16, e, 25);
+                        gf.DrawUserImage(12, 12, TInternalImages.ar_close16, e, 25);
                 }
             }
             catch

@@ -547,7 +547,7 @@ namespace ima
             this.New_btnInsertCountry.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.New_btnInsertCountry.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.New_btnInsertCountry.FormNameToStart = "";
-            this.New_btnInsertCountry.Image = global::ima.Resource1.document_add;
+            this.New_btnInsertCountry.Image = global::ima.Properties.Resources.document_add;
             this.New_btnInsertCountry.Location = new System.Drawing.Point(267, 76);
             this.New_btnInsertCountry.Name = "New_btnInsertCountry";
             this.New_btnInsertCountry.RightName = "";
@@ -657,7 +657,7 @@ namespace ima
             this.New_btnInsert.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.New_btnInsert.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.New_btnInsert.FormNameToStart = "";
-            this.New_btnInsert.Image = global::ima.Resource1.document_add;
+            this.New_btnInsert.Image = global::ima.Properties.Resources.document_add;
             this.New_btnInsert.Location = new System.Drawing.Point(3, 0);
             this.New_btnInsert.Name = "New_btnInsert";
             this.New_btnInsert.RightName = "";
@@ -681,7 +681,7 @@ namespace ima
             this.New_btnEdit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.New_btnEdit.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.New_btnEdit.FormNameToStart = "";
-            this.New_btnEdit.Image = global::ima.Resource1.Edit_new;
+            this.New_btnEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.New_btnEdit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.New_btnEdit.Location = new System.Drawing.Point(84, 0);
             this.New_btnEdit.Name = "New_btnEdit";
@@ -706,7 +706,7 @@ namespace ima
             this.New_btnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.New_btnDelete.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.New_btnDelete.FormNameToStart = "";
-            this.New_btnDelete.Image = global::ima.Resource1.document_delete;
+            this.New_btnDelete.Image = global::ima.Properties.Resources.document_delete;
             this.New_btnDelete.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.New_btnDelete.Location = new System.Drawing.Point(175, 0);
             this.New_btnDelete.Name = "New_btnDelete";
@@ -758,7 +758,7 @@ namespace ima
             this.New_btnInsertDistricts.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.New_btnInsertDistricts.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.New_btnInsertDistricts.FormNameToStart = "";
-            this.New_btnInsertDistricts.Image = global::ima.Resource1.document_add;
+            this.New_btnInsertDistricts.Image = global::ima.Properties.Resources.document_add;
             this.New_btnInsertDistricts.Location = new System.Drawing.Point(3, 0);
             this.New_btnInsertDistricts.Name = "New_btnInsertDistricts";
             this.New_btnInsertDistricts.RightName = "";
@@ -782,7 +782,7 @@ namespace ima
             this.New_btnDeleteDistricts.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.New_btnDeleteDistricts.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.New_btnDeleteDistricts.FormNameToStart = "";
-            this.New_btnDeleteDistricts.Image = global::ima.Resource1.document_delete;
+            this.New_btnDeleteDistricts.Image = global::ima.Properties.Resources.document_delete;
             this.New_btnDeleteDistricts.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.New_btnDeleteDistricts.Location = new System.Drawing.Point(175, 0);
             this.New_btnDeleteDistricts.Name = "New_btnDeleteDistricts";
@@ -807,7 +807,7 @@ namespace ima
             this.New_btnEditDistricts.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.New_btnEditDistricts.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.New_btnEditDistricts.FormNameToStart = "";
-            this.New_btnEditDistricts.Image = global::ima.Resource1.Edit_new;
+            this.New_btnEditDistricts.Image = global::ima.Properties.Resources.Edit_new;
             this.New_btnEditDistricts.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.New_btnEditDistricts.Location = new System.Drawing.Point(84, 0);
             this.New_btnEditDistricts.Name = "New_btnEditDistricts";

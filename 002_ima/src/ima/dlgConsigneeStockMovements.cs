@@ -59,7 +59,7 @@ namespace ima
                 fConsignmentClause = string.Format("AND eventdt > {0} AND eventdt <= {1}", StartDate, EndDate);
             // Column names used below (signum, quantity, reason, ourowner, doctypeid and the
             // filled-in name columns) must exist in this view, or the indexers throw.
-            TDataSetStruct t = DBUtils.GetDataSet(string.Format(@"SELECT *
+            TDataSetStruct t = DatabaseUtils.DBUtils.GetDataSet(string.Format(@"SELECT *
                     FROM {3}.vuconsigneestockmovements
                         WHERE languageid = {2} AND itemid = {0}
                             AND ownerpartnerid = {1}

@@ -47,10 +47,10 @@ namespace ima
                 recID = id;
 
                 // Editing an existing category also needs the insert right.
-                hasRight = Functions.GetRightValue(Global.gc.CONTACTCATEGORIES, Functions.RightValues.CanInsert);
+                hasRight = Functions.GetRightValue("CONTACTCATEGORIES", Functions.RightValues.CanInsert);
                 if (!hasRight)
                 {
-                    DialogResult dialogResult = gf.pMessage(GV.gv.NoRightInsert, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    DialogResult dialogResult = gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // Return codes: 0 ready, -1 load failure or exception, -3 no right.
                     return -3;
                 }
@@ -94,7 +94,7 @@ namespace ima
             // A blank or whitespace-only description is never saved.
             if (txtDescription.Text.Trim() == "")
 			{
-				gf.pMessage(GV.gv.DescriptionCemptyNotSaveMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtDescription.Focus();		
 				return;
 			}

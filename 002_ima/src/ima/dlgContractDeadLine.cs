@@ -79,13 +79,13 @@ namespace ima
             // Whitespace-only descriptions count as empty.
             if (tbDescription.Text.Trim() == "")
             {
-                gf.pMessage(Global.Constants.ErrorEmptyField, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 tbDescription.Focus();
                 return;
             }
             // Duplicates are checked only among deadlines of the same contract, and recID is
             // passed so an edited row is not matched against itself.
-            bool res = Functions.CheckDuplicateRecords(Global.Constants.T.contractDeadlines, Global.Constants.C.CONTRACTDEADLINES_ID, "Description", tbDescription.Text, false, recID, Global.Constants.T.contractDeadlines + "." + Global.Constants.C.CONTRACTDEADLINES_CONTRACTID + "=" + contractID.ToString());
+            bool res = Functions.CheckDuplicateRecords("contractdeadlines", "ID", "Description", tbDescription.Text, false, recID, " AND contractdeadlines.contractid=" + contractID.ToString());
             if (res)
             {
                 tbDescription.Focus();
@@ -125,7 +125,7 @@ namespace ima
                 int ret = command.ExecuteNonQuery();
                 // The new key is read inside the same transaction, before the commit, so recID
                 // points at the inserted row.
-                if (recID == -1) recID = DBUtils.ReturnPK(Global.Constants.T.contractDeadlines, Global.Constants.C.CONTRACTDEADLINES_ID);
+                if (recID == -1) recID = DBUtils.ReturnPK("contractdeadlines", "ID");
                 DBUtils.Commit();
                 // Cleared only after a successful commit; on failure it keeps its previous value.
                 DelRecOnExit = false;

@@ -401,7 +401,7 @@ namespace ima
             if (Locking.IsRecordLocked(tableName, this.dbgUsers.CurrentID))
                 return;
 
-            if (Utils.gf.pMessage(GlobalVariables.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
+            if (Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
                 DBUtils.DeleteRecord(tableName, "ContractDomainDatabaseID", this.dbgUsers.CurrentID, false, true, true);
 
@@ -864,7 +864,7 @@ namespace ima
             this.btnRefresh.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnRefresh.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnRefresh.FormNameToStart = "";
-            this.btnRefresh.Image = global::ima.Resources.Tool.Refresh;
+            this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.btnRefresh.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnRefresh.Location = new System.Drawing.Point(266, 0);
             this.btnRefresh.Name = "btnRefresh";

@@ -69,9 +69,9 @@ namespace ima
 
 				currencyID_ = currencyID;
 				// See if you have the rights to edit
-				if (!Functions.GetRightValue(DataDictionary.Tables.CurrencyDenomination, Functions.RightValues.CanEdit))
+				if (!Functions.GetRightValue("CurrencyDenomination", Functions.RightValues.CanEdit))
 				{
-					gf.pMessage(Images.WarningRights, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					// -3 tells the caller the user lacks edit rights, as distinct from -1 for a
 					// load failure.
 					return (-3);

@@ -61,7 +61,7 @@ namespace ima
 
         private void Verify(object sender, EventArgs e)
         {
-            if (tbUsername.Text.ToUpper() == Mlang.mm.Igor)
+            if (tbUsername.Text.ToUpper() == GV.gv.DefUName.ToUpper())
             {
                 VerifyPass();
             }
@@ -90,7 +90,7 @@ SELECT * from " + GV.gv.IMA_MainDBName +
 
             if (ds.dataSet.Tables[0].Rows.Count == 0)
             {
-                Utils.gf.pMessage(Mlang.mm.VerificationFailed, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                Utils.gf.pMessage(GV.gv.LoginFailedMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 FileUtils.WriteInLogIMA("GV.gv.DBConnector: " + ds.BasePackage.LogMessage);
                 tbPassword.Focus();
                 return;
@@ -108,7 +108,7 @@ where user_warehouses.warehouse_id = ?warehouse_id and user_warehouses.user_id =
 
             if (ds2.dataSet.Tables[0].Rows.Count <= 0)
             {
-                Utils.gf.pMessage(Mlang.mm.UserWarehouseWarn, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                Utils.gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return;
             }
 
@@ -121,7 +121,7 @@ where user_warehouses.warehouse_id = ?warehouse_id and user_warehouses.user_id =
         {
             if (tbPassword.Text != GV.gv.admpass)
             {
-                var res = Utils.gf.pMessage(Mlang.mm.VerificationFailed, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                var res = Utils.gf.pMessage(GV.gv.LoginFailedMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 tbPassword.Focus();
             }
             else

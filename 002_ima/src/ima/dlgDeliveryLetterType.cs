@@ -51,7 +51,7 @@ namespace ima
 
                     // The key is appended to the query text, so recID must be a real integer key;
                     // a non-zero Result returns -1 and leaves the fields empty.
-                    DataSet = DBUtils.GetDataSet(strings.StrSQL_delivery_letter_type + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    DataSet = DBUtils.GetDataSet("select * from delivery_letter_types where id=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (DataSet.BasePackage.Result != 0) return -1;
 
                     // Assumes the query returns at least one row; an empty table throws and falls
@@ -67,7 +67,7 @@ namespace ima
             {
                 TBaseStruct BasePackage = DBUtils.Rollback();
 
-                FileUtils.WriteInLogIMA(strings.AppSettingsWriteLog_Unhandled_Exception + e.Message);
+                FileUtils.WriteInLogIMA("dlgDeliveryLetterType: " + e.Message);
 
                 return -1;
             }
@@ -75,10 +75,10 @@ namespace ima
 
         private void SetFields(DataRow row)
         {
-            txtName.Text = row[strings.StrSQL_name_lvchar32].ToString();
+            txtName.Text = row["name"].ToString();
             
             // The flag is stored as text and is true only when it equals GV.gv.TrueText exactly.
-            chkHasFixedAddress.Checked = row[strings.StrSQL_has_fixed_address].ToString() == GV.gv.TrueText;
+            chkHasFixedAddress.Checked = row["has_fixed_address"].ToString() == GV.gv.TrueText;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -96,13 +96,13 @@ namespace ima
             if (recID != -1)
             {
                 Command = DBUtils.CommandUpdate();
-                Command.CommandText = strings.StrSQL_delivery_letter_type_upd +
+                Command.CommandText = "update delivery_letter_types set name=@name, has_fixed_address=@has_fixed_address where id=" +
                                      recID.ToString();
             }
             else
             {
                 Command = DBUtils.CommandInsert();
-                Command.CommandText = strings.StrSQL_delivery_letter_type_ins;
+                Command.CommandText = "insert into delivery_letter_types (name, has_fixed_address, employee) values (@name, @has_fixed_address, @employee)";
 
                 // Only an insert stores the creating employee, so an edit never changes who
                 // created the record.
@@ -122,7 +122,7 @@ namespace ima
                 // The new key is read inside the same transaction, before Commit, so it refers to
                 // the row just inserted.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK(strings.StrSQL_delivery_letter_type_ins_zadnji_id_select, strings.StrSQL_delivery_letter_type_ins_zadnji_id_dbc);
+                    recID = DBUtils.ReturnPK("delivery_letter_types", "id");
 
                 DBUtils.Commit();
                 DelRecOnExit = false;
@@ -140,7 +140,7 @@ namespace ima
                 }
 
                 // Any other failure is only logged, and the dialog still closes with OK.
-                FileUtils.WriteInLogIMA(strings.AppSettingsWriteLog_Unhandled_Exception + et.Message);
+                FileUtils.WriteInLogIMA("dlgDeliveryLetterType: " + et.Message);
             }
 
             DialogResult = DialogResult.OK;
@@ -230,7 +230,7 @@ namespace ima
             this.chkHasFixedAddress.Name = "chkHasFixedAddress";
             this.chkHasFixedAddress.Size = new System.Drawing.Size(357, 24);
             this.chkHasFixedAddress.TabIndex = 1;
-            this.chkHasFixedAddress.Text = strings.StrSQL_has_fixed_address;
+            this.chkHasFixedAddress.Text = "Fixed address";
             this.chkHasFixedAddress.UseVisualStyleBackColor = true;
             // 
             // dlgDeliveryLetterType

@@ -201,7 +201,7 @@ namespace ima
             this.sepAdd.Name = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53108);
             this.sepAdd.Size = new Size(6, 0x17);
             this.sepAdd.Visible = false;
-            this.btnRefresh.Image = (Image) c7632754272c385bb97aacbabad4c635e.Refresh;
+            this.btnRefresh.Image = (Image) Properties.Resources.Refresh;
             this.btnRefresh.ImageTransparentColor = Color.Magenta;
             this.btnRefresh.Name = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53147);
             this.btnRefresh.Padding = new Padding(20, 0, 0, 0);
@@ -210,7 +210,7 @@ namespace ima
             this.btnRefresh.Click += new EventHandler(this.btnRefresh_Click);
             this.sepRefresh.Name = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(407995);
             this.sepRefresh.Size = new Size(6, 0x17);
-            this.btnPrint.Image = (Image) c7632754272c385bb97aacbabad4c635e.Printer;
+            this.btnPrint.Image = (Image) Properties.Resources.Printer;
             this.btnPrint.ImageTransparentColor = Color.Magenta;
             this.btnPrint.Name = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53232);
             this.btnPrint.Padding = new Padding(20, 0, 0, 0);
@@ -219,7 +219,7 @@ namespace ima
             this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
             this.sepPrint.Name = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53193);
             this.sepPrint.Size = new Size(6, 0x17);
-            this.btnDocuments.Image = (Image) c7632754272c385bb97aacbabad4c635e.Document_Web;
+            this.btnDocuments.Image = (Image) Properties.Resources.Document_Web;
             this.btnDocuments.ImageTransparentColor = Color.Magenta;
             this.btnDocuments.Name = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(72148);
             this.btnDocuments.Size = new Size(0x65, 20);

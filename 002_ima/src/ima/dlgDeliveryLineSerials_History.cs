@@ -79,7 +79,7 @@ WHERE do.DeliveryLetterLineSerial_OutID = ?serial_id and di.DeliveryLetter_ID = 
 
             foreach (System.Data.DataRow dataRow in ds.dataSet.Tables[0].Rows)
             {
-                dataRow["Position_ID"] = gf.IntToDateS(Convert.ToInt32( dataRow["Confirmed"] ));
+                dataRow["Position_ID"] = Utils.gf.IntToDateS(Convert.ToInt32( dataRow["Confirmed"] ));
             }
 
             gridSerialHistory.Setup(ds.dataSet, "DeliveryLetterLineSerial_ID", GV.gv.UserData.HeadersMultiline);

@@ -116,7 +116,7 @@ namespace ima
 
             // On a failed load the dialog stays empty. fMaxQty stays 0 and the grid has no rows,
             // so OK would pass the allocation check with nothing to save.
-            if (tdsLink.BasePackage.Result != TransResult.tsOK)
+            if (tdsLink.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("ERROR COULD NOT LOAD CHART INFO : " + tdsLink.BasePackage.LogMessage);
                 return;
@@ -126,7 +126,7 @@ namespace ima
             DataRow row = tdsLink.dataSet.Tables[0].Rows[0];
 
             nasID = Convert.ToInt32(row["article_id"]);
-            bPartners = gf.BoolFromString(row["lgn_customer"]);
+            bPartners = gf.GetBoolVal(row["lgn_customer"]);
 
             fMaxQty = FinFunc.GetObjValDouble(row["qty_to_use"], 0);
             // Stock is adjusted only when there is a quantity to allocate. This happens before the
@@ -320,7 +320,7 @@ namespace ima
                 }
             }
             TDataSetStruct ds = DBUtils.GetDataSet(sSQL);
-            if (ds.BasePackage.Result != TransResult.tsOK)
+            if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("ERROR COULD NOT LOAD CHART INFO : " + ds.BasePackage.LogMessage);
                 return false;

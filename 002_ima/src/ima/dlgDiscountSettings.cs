@@ -98,7 +98,7 @@ namespace ima
                 // No history row is written when the values are unchanged.
                 if (History.IsHistRecNecessary(this.dsHistoryOrig, this.dsHistroyChanged))
                 {
-                    bool historyRecorded = History.InsertHistoryRecords("history_change", this.dsHistoryOrig, this.dsHistroyChanged);
+                    bool historyRecorded = History.InsertHistoryRecords("history_change", this.dsHistoryOrig, this.dsHistroyChanged, -1);
                 }
 
 

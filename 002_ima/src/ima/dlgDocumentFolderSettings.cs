@@ -98,9 +98,9 @@ namespace ima
                 // Rights are checked before anything is loaded. The check uses CanInsert for both
                 // new and existing folders. The -3 return lets callers tell a rights refusal from
                 // a load failure, which returns -1.
-                if (!Functions.GetRightValue(Constants.TableConstants.obd_DocumentFolder, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("obd_DocumentFolder", Functions.RightValues.CanInsert))
                 {
-                    DialogResult dr = gf.pMessage(Constants.MODULE_RIGHTS.RightsMessageText, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                    DialogResult dr = gf.pMessage(GV.gv.DialogNoPermission, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                     return -3;
                 }
 
@@ -133,8 +133,8 @@ namespace ima
         {
             cDocumentFolderName.Text = drData["obd_DocumentFolderName"].ToString();
             cTextDocumentFolderID.Text = drData["obd_DocumentFolderID"].ToString();
-            cSharedDocFolder.Checked = gf.BoolValue(drData["obd_SharedDocFolder"]);
-            cDefaultOfficeIntegrationDocFolder.Checked = gf.BoolValue(drData["obd_DefaultOfficeIntegrationDocFolder"]);
+            cSharedDocFolder.Checked = gf.GetBoolVal(drData["obd_SharedDocFolder"]);
+            cDefaultOfficeIntegrationDocFolder.Checked = gf.GetBoolVal(drData["obd_DefaultOfficeIntegrationDocFolder"]);
         }
 
 
@@ -148,13 +148,13 @@ namespace ima
             // so any leading or trailing spaces are stored as typed.
             if (cDocumentFolderName.Text.Trim() == "")
             {
-                DialogResult dr = gf.pMessage(Constants.TextConstants.DocFolderNameMissingMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                DialogResult dr = gf.pMessage(GV.gv.RequiredFieldsInputMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 cDocumentFolderName.Focus();
                 return;
             }
 
             //check for duplicate names
-            if (!Functions.CheckDuplicateRecords(Constants.TableConstants.obd_DocumentFolder, Constants.obd_DocumentFolderFields.obd_DocumentFolderID, Constants.obd_DocumentFolderFields.obd_DocumentFolderName, cDocumentFolderName.Text, false, recID, Constants.TextConstants.DocFolderNameDuplicateMessage))
+            if (Functions.CheckDuplicateRecords("obd_DocumentFolder", "obd_DocumentFolderID", "obd_DocumentFolderName", cDocumentFolderName.Text, false, recID))
             {
                 cDocumentFolderName.Focus();
                 return;
@@ -205,7 +205,7 @@ namespace ima
                 // commit, so recID is set to the new folder's ID. On edit, recID is left
                 // unchanged.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK(Constants.TableConstants.obd_DocumentFolder, Constants.obd_DocumentFolderFields.obd_DocumentFolderID);
+                    recID = DBUtils.ReturnPK("obd_DocumentFolder", "obd_DocumentFolderID");
 
                 TBaseStruct Results = DBUtils.Commit();
 

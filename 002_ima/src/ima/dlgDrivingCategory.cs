@@ -178,7 +178,7 @@ namespace ima
 			this.btnUploadImage.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnUploadImage.ForeColor = System.Drawing.Color.FromArgb( ( (int)( ( (byte)( 93 ) ) ) ), ( (int)( ( (byte)( 65 ) ) ) ), ( (int)( ( (byte)( 160 ) ) ) ) );
 			this.btnUploadImage.FormNameToStart = "";
-			this.btnUploadImage.Image = A.ImageResources.photo_scenery;
+			this.btnUploadImage.Image = Properties.Resources.photo_scenery;
 			this.btnUploadImage.Location = new System.Drawing.Point( 12, 58 );
 			this.btnUploadImage.Name = "btnUploadImage";
 			this.btnUploadImage.RightName = "";
@@ -201,7 +201,7 @@ namespace ima
 			this.btnRemoveImage.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnRemoveImage.ForeColor = System.Drawing.Color.FromArgb( ( (int)( ( (byte)( 93 ) ) ) ), ( (int)( ( (byte)( 65 ) ) ) ), ( (int)( ( (byte)( 160 ) ) ) ) );
 			this.btnRemoveImage.FormNameToStart = "";
-			this.btnRemoveImage.Image = A.ImageResources.delete;
+			this.btnRemoveImage.Image = Properties.Resources.delete;
 			this.btnRemoveImage.Location = new System.Drawing.Point( 12, 87 );
 			this.btnRemoveImage.Name = "btnRemoveImage";
 			this.btnRemoveImage.RightName = "";

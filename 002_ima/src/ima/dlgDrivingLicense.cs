@@ -322,7 +322,7 @@ namespace ima
 			}
 			catch (Exception ex)
 			{
-				DialogResult dr = gf.pMessage(gv.msgUnExpectedError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				FileUtils.WriteInLogIMA("Error dlgEmplDrivingLicenseCategory " + ex.Message);
 			}
 			finally
@@ -492,7 +492,7 @@ namespace ima
 			}
 			catch (Exception ex)
 			{
-				DialogResult dr = gf.pMessage(gv.msgUnExpectedError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				FileUtils.WriteInLogIMA("Error dlgSelectDrivingLicenseLimit " + ex.Message);
 			}
 			finally

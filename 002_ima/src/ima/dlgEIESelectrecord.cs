@@ -392,7 +392,7 @@ namespace ima
             this.pPanel3.SuspendLayout();
             this.pPanel2.SuspendLayout();
             this.pPanel12.SuspendLayout();
-            this.dg1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dg1)).BeginInit();
             this.pPanel16.SuspendLayout();
             this.pPanel13.SuspendLayout();
             this.SuspendLayout();
@@ -678,7 +678,7 @@ namespace ima
             this.pPanel3.ResumeLayout(false);
             this.pPanel2.ResumeLayout(false);
             this.pPanel12.ResumeLayout(false);
-            this.dg1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dg1)).EndInit();
             this.pPanel16.ResumeLayout(false);
             this.pPanel13.ResumeLayout(false);
             this.pPanel13.PerformLayout();

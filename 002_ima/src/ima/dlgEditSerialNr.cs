@@ -99,7 +99,7 @@ namespace ima
 
 			try
 			{
-				int found = FunctionsIMA.CheckDupliticalSerialNumber(
+				int found = Functions.CheckDupliticalSerialNumber(
 					tbPartner.Text, tbFactory.Text, itemID);
                 
 				switch (found)

@@ -300,7 +300,7 @@ namespace ima
             this.btnAddCategory.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnAddCategory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnAddCategory.FormNameToStart = "";
-            this.btnAddCategory.Image = A.c7632754272c385bb97aacbabad4c635e.document_add;
+            this.btnAddCategory.Image = global::ima.Properties.Resources.document_add;
             this.btnAddCategory.Location = new System.Drawing.Point(240, 78);
             this.btnAddCategory.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1241627);
             this.btnAddCategory.RightName = "";

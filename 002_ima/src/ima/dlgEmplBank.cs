@@ -50,7 +50,7 @@ namespace ima
                 bool flag = Functions.GetRightValue(Subsystems.C_EmplBank, Functions.RightValues.CanInsert);
                 if (!flag)
                 {
-                    DialogResult dialogResult = gf.pMessage(sLangUtils.Lang.GetValue(977), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = gf.pMessage(StringTable.Get(977), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     result = -3;
                 }
                 else
@@ -108,7 +108,7 @@ namespace ima
             bool flag = Functions.ComboSelValue(this.pMCC_EB_BANK) < 1;
             if (flag)
             {
-                DialogResult dialogResult = gf.pMessage(sLangUtils.Lang.GetValue(1003092), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                DialogResult dialogResult = gf.pMessage(StringTable.Get(1003092), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 bool flag2 = this.pMCC_EB_BANK.Focus();
             }
             else
@@ -116,7 +116,7 @@ namespace ima
                 flag = (this.ptBox_EB_NUMBER.Text.Trim() == "");
                 if (flag)
                 {
-                    DialogResult dialogResult = gf.pMessage(sLangUtils.Lang.GetValue(1003093), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = gf.pMessage(StringTable.Get(1003093), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     bool flag3 = this.ptBox_EB_NUMBER.Focus();
                 }
                 else

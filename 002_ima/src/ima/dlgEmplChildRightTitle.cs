@@ -23,8 +23,8 @@ namespace ima {
         public int Setup(int id, int RelativeID) {
             try {
                 relativeID = RelativeID;
-                Functions.FillMultiColumnCombo(cboDisabilityTitleID, GV.sys(222),
-                    GV.Language.GetString(1691806),
+                Functions.FillMultiColumnCombo(cboDisabilityTitleID, StringTable.Get(222),
+                    StringTable.Get(1691806),
                     string.Format("select ID, FCode, FName from {0}.DT_DisabilityTitle order by FCORD", GV.gv.IMA_MainDBName));
                 recID = id;
 
@@ -78,7 +78,7 @@ namespace ima {
             
             // -1 means no entitlement type is selected.
             if (Functions.ComboSelValue(cboDisabilityTitleID) == -1) {
-                global::Utils.gf.pMessage(GV.Language.GetString(1691806), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                global::Utils.gf.pMessage(StringTable.Get(1691806), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 bool val = cboDisabilityTitleID.Focus();
                 return;
             }
@@ -87,7 +87,7 @@ namespace ima {
             // Dates are held as integers in yyyymmdd form, so any value below 19000101 (including
             // the unset value -1) counts as no start date.
             if (datRecDateFrom.Value < 19000101) {
-                global::Utils.gf.pMessage(GV.Language.GetString(1693924), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                global::Utils.gf.pMessage(StringTable.Get(1693924), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 bool val = datRecDateFrom.Focus();
                 return;
             }

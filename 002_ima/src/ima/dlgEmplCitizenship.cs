@@ -69,7 +69,7 @@ namespace ima
     void GetData(DataRow DR)
     {
       ccbCountryID.SelectedValue      = FinFunc.GetObjValInt(DR["CountryID"],-1);
-      chkDefault.Checked              = gf.ToBoolean(DR["IsDefault"]);
+      chkDefault.Checked              = gf.GetBoolVal(DR["IsDefault"]);
     }
 
     private void cmdNewCountry_Click(object sender, EventArgs e)

@@ -125,7 +125,7 @@ namespace ima
                 {
                     // After an insert, the new key is read back into recID so the caller can find
                     // the created row.
-                    recID = DatabaseUtils.DBUtils.ReturnPK("emaEmail", "tbEmplEmail");
+                    recID = DatabaseUtils.DBUtils.ReturnPK("tbEmplEmail", "ID");
                 }
 
                 TBaseStruct tBaseResult = DatabaseUtils.DBUtils.Commit();

@@ -72,9 +72,9 @@ namespace ima
 
                 // The lists must be filled before FillDataInDialog runs, because it selects items
                 // by value and can only select values already in a list.
-                Functions.FillCombo(pComboBox1, "v_language", "Jazyk", posun.Empty, false, true);
+                Functions.FillCombo(pComboBox1, "v_language", "Jazyk", string.Empty, false, true);
 
-                Functions.FillCombo(pComboBox21, "v_language_level", "CODE", posun.Empty, false, true);
+                Functions.FillCombo(pComboBox21, "v_language_level", "CODE", string.Empty, false, true);
                 // Returns 0 with both lists filled and nothing selected when the dialog is opened
                 // for a new record, so recID stays -1.
                 if (recID == -1)
@@ -185,7 +185,7 @@ namespace ima
                     {
                         // The list is reloaded before selecting the new language, because the new
                         // id is not yet among the items and could not be selected otherwise.
-                        Functions.FillCombo(pComboBox1, "v_language", "Jazyk", posun.Empty, false, true);
+                        Functions.FillCombo(pComboBox1, "v_language", "Jazyk", string.Empty, false, true);
                         pComboBox1.SelectedValue = cstmr.recID;
                     }
                 }
@@ -220,7 +220,7 @@ namespace ima
                     {
                             // Same as for the language list: reload first so the new level id
                             // exists among the items, then select it.
-                            Functions.FillCombo(pComboBox21, "v_language_level", "CODE", posun.Empty, false, true);
+                            Functions.FillCombo(pComboBox21, "v_language_level", "CODE", string.Empty, false, true);
                         pComboBox21.SelectedValue = cstmr.recID;
                     }
                 }

@@ -240,10 +240,10 @@ namespace ima
             try
             {
                 recID = id;
-                bool f = Functions.GetRightValue((int)TAvailableTables.TBL_EMPL_VOL_WORK, Functions.RightValues.CanInsert);
+                bool f = Functions.GetRightValue(TAvailableTables.TBL_EMPL_VOL_WORK.ToString(), Functions.RightValues.CanInsert);
                 if (!f)
                 {
-                    DialogResult result = gf.pMessage(LNGS.LNG(977), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult result = gf.pMessage(StringTable.Get(977), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
 
@@ -308,7 +308,7 @@ namespace ima
             }
             catch (Exception ee)
             {
-                DialogResult result = gf.pMessage(LNGS.LNG(SQLs.SQL("ERROR32")), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                DialogResult result = gf.pMessage(gf.tr(SQLs.SQL("ERROR32")), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA(SQLs.SQL("Error: Validation in Organization=") + ee.Message);
             }
             finally
@@ -323,7 +323,7 @@ namespace ima
             // A selected value below 1 counts as no selection, so nothing is written.
             if (Functions.ComboSelValue(cbVolWork) < 1)
             {
-                DialogResult result = gf.pMessage(LNGS.LNG("Pasirinkite arba įveskite įstaigą"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult result = gf.pMessage(gf.tr("Pasirinkite arba įveskite įstaigą"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 cbVolWork.Focus();
                 return;
             }

@@ -39,7 +39,7 @@ namespace ima
 
                 // The dialog needs the insert right even when it is opened to edit an existing
                 // record.
-                if (!Functions.GetRightValue((int)foldersType.PayRoll_ExtraHolidaysFE, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue(foldersType.PayRoll_ExtraHolidaysFE.ToString(), Functions.RightValues.CanInsert))
                 {
                     DialogResult r = gf.pMessage("شما اجازه دسترسی به این فرم را ندارید.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return -3;

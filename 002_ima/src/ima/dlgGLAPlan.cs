@@ -246,67 +246,67 @@ namespace ima
                         // cbPlanType_SelChanged has run.
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 1, 1)), 
-                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_yearly.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_yearly.ToString(), fGLARecID), true);
                         break;
                     case "0Y":
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 1, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 7, 1)), LocalDef.GLAPlanType.glap_halfyear1.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 7, 1)), LocalDef.GLAPlanType.glap_halfyear1.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 7, 1)), 
-                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_halfyear2.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_halfyear2.ToString(), fGLARecID), true);
                         break;
                     case "00":
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 1, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 4, 1)), LocalDef.GLAPlanType.glap_qyear1.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 4, 1)), LocalDef.GLAPlanType.glap_qyear1.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 4, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 7, 1)), LocalDef.GLAPlanType.glap_qyear2.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 7, 1)), LocalDef.GLAPlanType.glap_qyear2.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 7, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 10, 1)), LocalDef.GLAPlanType.glap_qyear3.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 10, 1)), LocalDef.GLAPlanType.glap_qyear3.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 10, 1)), 
-                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_qyear4.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_qyear4.ToString(), fGLARecID), true);
                         break;
                     case "LM":
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 1, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 2, 1)), LocalDef.GLAPlanType.glap_jan.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 2, 1)), LocalDef.GLAPlanType.glap_jan.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 2, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 3, 1)), LocalDef.GLAPlanType.glap_feb.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 3, 1)), LocalDef.GLAPlanType.glap_feb.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 3, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 4, 1)), LocalDef.GLAPlanType.glap_mar.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 4, 1)), LocalDef.GLAPlanType.glap_mar.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 4, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 5, 1)), LocalDef.GLAPlanType.glap_apr.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 5, 1)), LocalDef.GLAPlanType.glap_apr.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 5, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 6, 1)), LocalDef.GLAPlanType.glap_may.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 6, 1)), LocalDef.GLAPlanType.glap_may.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 6, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 07, 1)), LocalDef.GLAPlanType.glap_jun.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 07, 1)), LocalDef.GLAPlanType.glap_jun.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 7, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 8, 1)), LocalDef.GLAPlanType.glap_jul.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 8, 1)), LocalDef.GLAPlanType.glap_jul.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 8, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 9, 1)), LocalDef.GLAPlanType.glap_aug.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 9, 1)), LocalDef.GLAPlanType.glap_aug.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 9, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 10, 1)), LocalDef.GLAPlanType.glap_sep.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 10, 1)), LocalDef.GLAPlanType.glap_sep.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 10, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 11, 1)), LocalDef.GLAPlanType.glap_okt.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 11, 1)), LocalDef.GLAPlanType.glap_okt.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 11, 1)), 
-                            gf.DateToInt(new DateTime(aYearID, 12, 1)), LocalDef.GLAPlanType.glap_nov.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID, 12, 1)), LocalDef.GLAPlanType.glap_nov.ToString(), fGLARecID), true);
                         DatabaseUtils.DBUtils.RunOneSQL(string.Format("GLAPlan_sp_Create {0}, {1}, {2}, '{3}', {4}",
                             fPlanTypeID, gf.DateToInt(new DateTime(aYearID, 12, 1)), 
-                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_dec.ToString(), fGLARecID));
+                            gf.DateToInt(new DateTime(aYearID+1, 1, 1)), LocalDef.GLAPlanType.glap_dec.ToString(), fGLARecID), true);
                         break;
                 }
                 #endregion
@@ -379,7 +379,7 @@ namespace ima
         // 
         // btnCancel
         // 
-        this.btnCancel.Image = global::ima.Resource16.check2;
+        this.btnCancel.Image = global::ima.Properties.Resources.check2;
         this.btnCancel.Text = "OK";
         this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
         // 
@@ -532,7 +532,7 @@ namespace ima
         // 
         // btnCreate
         // 
-        this.btnCreate.Image = global::ima.Resource16.Reports_Line_Chart;
+        this.btnCreate.Image = global::ima.Properties.Resources.Reports_Line_Chart;
         this.btnCreate.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
         this.btnCreate.Location = new System.Drawing.Point(458, 28);
         this.btnCreate.Name = "btnCreate";

@@ -59,7 +59,7 @@ namespace ima
             try
             {
                 recID = id;
-                if (!Functions.GetRightValue(TableNames.QueryCronologyType, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue(gv.TableNames.QueryCronologyType, Functions.RightValues.CanInsert))
                 {
                     gf.pMessage(Resources.No_Authorization, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;

@@ -85,7 +85,7 @@ namespace ima
             this.dtp.Size = new System.Drawing.Size(156, 22);
             this.dtp.TabIndex = 1;
             this.dtp.UseShortTimeFormat = false;
-            this.dtp.Value = ((long)(-1));
+            this.dtp.Value = -1;
             // 
             // dlgGetDateForCashregister
             // 

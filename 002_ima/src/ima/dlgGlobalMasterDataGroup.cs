@@ -304,7 +304,7 @@ namespace ima
 			btnMultiLang.FlatStyle = FlatStyle.Flat;
 			btnMultiLang.ForeColor = Color.FromArgb(93, 65, 160);
 			btnMultiLang.FormNameToStart = "";
-			btnMultiLang.Image = Resources.MultiLang1;
+			btnMultiLang.Image = global::ima.Properties.Resources.MultiLang1;
 			btnMultiLang.Location = new Point(493, 31);
 			btnMultiLang.Name = StringTable.Get(1283808);
 			btnMultiLang.RightName = "";

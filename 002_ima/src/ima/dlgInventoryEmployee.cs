@@ -76,8 +76,8 @@ public class dlgInventoryEmployee : Repository.dlgBase
 
    private void RecToControls( DataRow r )
       {
-      chkCheckIn.Checked  = gf.ObjToBool( r["CheckIn" ] );
-      chkCheckOut.Checked = gf.ObjToBool( r["CheckOut"] );
+      chkCheckIn.Checked  = gf.GetBoolVal( r["CheckIn" ] );
+      chkCheckOut.Checked = gf.GetBoolVal( r["CheckOut"] );
       }
 
    private void btnOK_Click( object sender, EventArgs e )

@@ -454,7 +454,7 @@ namespace ima {
 			btnZoom100.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 8F);
 			btnZoom100.ForeColor = Color.FromArgb(93, 65, 160);
 			btnZoom100.FormNameToStart = "";
-			btnZoom100.Image = ((Image)(A.c7632754272c385bb97aacbabad4c635e.zoom100));
+			btnZoom100.Image = ((Image)(global::ima.Properties.Resources.zoom100));
 			btnZoom100.ImageAlign = ContentAlignment.TopLeft;
 			btnZoom100.Location = new Point(4, 106);
 			btnZoom100.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1275704);
@@ -479,7 +479,7 @@ namespace ima {
 			btnZoomFit.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 8F);
 			btnZoomFit.ForeColor = Color.FromArgb(93, 65, 160);
 			btnZoomFit.FormNameToStart = "";
-			btnZoomFit.Image = ((Image)(A.c7632754272c385bb97aacbabad4c635e.zoomfit));
+			btnZoomFit.Image = ((Image)(global::ima.Properties.Resources.zoomfit));
 			btnZoomFit.ImageAlign = ContentAlignment.TopLeft;
 			btnZoomFit.Location = new Point(4, 75);
 			btnZoomFit.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1275638);
@@ -504,7 +504,7 @@ namespace ima {
 			btnZoomOut.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 8F);
 			btnZoomOut.ForeColor = Color.FromArgb(93, 65, 160);
 			btnZoomOut.FormNameToStart = "";
-			btnZoomOut.Image = ((Image)(A.c7632754272c385bb97aacbabad4c635e.zoom_out));
+			btnZoomOut.Image = ((Image)(global::ima.Properties.Resources.zoom_out));
 			btnZoomOut.ImageAlign = ContentAlignment.MiddleLeft;
 			btnZoomOut.Location = new Point(4, 43);
 			btnZoomOut.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1310991);
@@ -529,7 +529,7 @@ namespace ima {
 			btnZoomIn.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 8F);
 			btnZoomIn.ForeColor = Color.FromArgb(93, 65, 160);
 			btnZoomIn.FormNameToStart = "";
-			btnZoomIn.Image = ((Image)(A.c7632754272c385bb97aacbabad4c635e.zoom_in));
+			btnZoomIn.Image = ((Image)(global::ima.Properties.Resources.zoom_in));
 			btnZoomIn.ImageAlign = ContentAlignment.MiddleLeft;
 			btnZoomIn.Location = new Point(4, 12);
 			btnZoomIn.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1311029);

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
+using static MCText;
 using Utils.Definitions;
 
 namespace ima
@@ -52,7 +53,7 @@ namespace ima
                 // returns -3 and loads nothing.
                 if (!Functions.GetRightValue(RightsItem.RightIDItemPostingGroup, Functions.RightValues.CanInsert))
                 {
-                    gf.pMessage(Translate.tTransCatalog(977), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(StringTable.Get(977), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
                 
@@ -88,7 +89,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                FileUtils.WriteInLogIMA(Translate.tTransDialog(4014) + ex.Message);
+                FileUtils.WriteInLogIMA(StringTable.Get(4014) + ex.Message);
                 return -1;
             }
         }
@@ -111,7 +112,7 @@ namespace ima
             cCheckOut.Checked = FinFunc.GetObjValInt(DR["DestinoPG"],0)==0 || FinFunc.GetObjValInt(DR["DestinoPG"], 0) == 2;
             cCheckProduct.Checked = FinFunc.GetObjValInt(DR["DestinoPG"], 0) == 0 || FinFunc.GetObjValInt(DR["DestinoPG"], 0) == 1;
 
-            cCheckComisions.Checked = gf.BDToBool(DR["CommisionPG"]);
+            cCheckComisions.Checked = gf.GetBoolVal(DR["CommisionPG"]);
 
             if (DR["ItemAccountCode"] != DBNull.Value) cComboAccounts.SelectedValue = (int)DR["ItemAccountCode"];
 
@@ -129,14 +130,14 @@ namespace ima
             // rejected here.
             if (cInPosGroup.Text.Trim() == "")
             {
-                gf.pMessage(Translate.tTransDialog(3046), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(StringTable.Get(3046), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 cInPosGroup.Focus();
                 return;
             }
 
             // The duplicate check passes recID so that an edited record is not counted as a
             // duplicate of itself. For a new record the ID is -1.
-            if (!Functions.CheckDuplicateRecords("ItemPG", "ID", "less_1", cInPosGroup.Text, false, recID, Translate.tTransDialog(3048)))
+            if (!Functions.CheckDuplicateRecords("ItemPG", "ID", "less_1", cInPosGroup.Text, false, recID, StringTable.Get(3048)))
             {
                 cInPosGroup.Focus(); return;
             }
@@ -243,7 +244,7 @@ namespace ima
                 }
                 else
                 {
-                    FileUtils.WriteInLogIMA(Translate.tTransDialog(3054) + ex.Message);
+                    FileUtils.WriteInLogIMA(StringTable.Get(3054) + ex.Message);
                 }
             }
 
@@ -406,7 +407,7 @@ namespace ima
             this.pLabel2.pText3 = "";
             this.pLabel2.Size = new System.Drawing.Size(351, 18);
             this.pLabel2.TabIndex = 23;
-            this.pLabel2.Text = Translate.tTransDialog(3139);
+            this.pLabel2.Text = StringTable.Get(3139);
             this.pLabel2.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.pLabel2.UseCompatibleTextRendering = true;
             // 
@@ -456,7 +457,7 @@ namespace ima
             this.cCheckComisions.Name = "cCheckComisions";
             this.cCheckComisions.Size = new System.Drawing.Size(145, 24);
             this.cCheckComisions.TabIndex = 2;
-            this.cCheckComisions.Text = Translate.tTransDialog(3082);
+            this.cCheckComisions.Text = StringTable.Get(3082);
             this.cCheckComisions.UseVisualStyleBackColor = true;
             // 
             // pLabel6
@@ -469,7 +470,7 @@ namespace ima
             this.pLabel6.pText3 = "";
             this.pLabel6.Size = new System.Drawing.Size(351, 18);
             this.pLabel6.TabIndex = 25;
-            this.pLabel6.Text = Translate.tTransDialog(3142);
+            this.pLabel6.Text = StringTable.Get(3142);
             this.pLabel6.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.pLabel6.UseCompatibleTextRendering = true;
             // 
@@ -496,7 +497,7 @@ namespace ima
             this.pLabel7.pText3 = "";
             this.pLabel7.Size = new System.Drawing.Size(351, 18);
             this.pLabel7.TabIndex = 29;
-            this.pLabel7.Text = Translate.tTransDialog(3139);
+            this.pLabel7.Text = StringTable.Get(3139);
             this.pLabel7.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.pLabel7.UseCompatibleTextRendering = true;
             // 
@@ -523,7 +524,7 @@ namespace ima
             this.pLabel8.pText3 = "";
             this.pLabel8.Size = new System.Drawing.Size(351, 31);
             this.pLabel8.TabIndex = 28;
-            this.pLabel8.Text = Translate.tTransDialog(4015);
+            this.pLabel8.Text = StringTable.Get(4015);
             this.pLabel8.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.pLabel8.UseCompatibleTextRendering = true;
             // 
@@ -550,7 +551,7 @@ namespace ima
             this.pLabel9.pText3 = "";
             this.pLabel9.Size = new System.Drawing.Size(351, 18);
             this.pLabel9.TabIndex = 31;
-            this.pLabel9.Text = Translate.tTransDialog(3132);
+            this.pLabel9.Text = StringTable.Get(3132);
             this.pLabel9.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.pLabel9.UseCompatibleTextRendering = true;
             // 

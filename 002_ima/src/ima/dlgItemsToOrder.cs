@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Repository;
 using Utils;
 using Utils.Definitions;
+using static ima.SysEnums;
 using pComponents;
 using DatabaseUtils;
 using GV;
@@ -78,9 +79,9 @@ namespace ima
                     if (EditRow["cnt"] != DBNull.Value) qtyCnt.Value = Convert.ToDouble(EditRow["cnt"]);
                     
                     tbDescription.Text = EditRow["description"].ToString();
-                    chbxObligatoryDeadline.Checked = gf.bIif(EditRow["check_dtime_plan"]);
-                    chbxObligatoryReason.Checked = gf.bIif(EditRow["check_reason"]);
-                    chbxDannoSverhBaseline.Checked = gf.bIif(EditRow["check_danno_sverh_baseline"]);
+                    chbxObligatoryDeadline.Checked = gf.GetBoolVal(EditRow["check_dtime_plan"]);
+                    chbxObligatoryReason.Checked = gf.GetBoolVal(EditRow["check_reason"]);
+                    chbxDannoSverhBaseline.Checked = gf.GetBoolVal(EditRow["check_danno_sverh_baseline"]);
 
                     if (EditRow["dtime_plan"] != DBNull.Value) dtpDateTimePlan.Value = FinFunc.GetObjValInt(EditRow["dtime_plan"], -1);
                     if (EditRow["dtime_plan2"] != DBNull.Value) dtpDateTimePlan2.Value = FinFunc.GetObjValInt(EditRow["dtime_plan2"], -1);

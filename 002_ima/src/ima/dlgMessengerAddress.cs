@@ -55,7 +55,7 @@ namespace ima
 
                 // The combo must be filled before LoadFromRow, which picks the stored messenger
                 // from its items.
-                Functions.FillCombo(cbxMessenger, MessengerRepo.GetListSelectCommand(), MessengerRepo.MESSENGERS_NAME, MessengerRepo.MESSENGERS_ID + " from " + GV.gv.IMA_MainDBName + ".messengers", false, true);
+                Functions.FillCombo(cbxMessenger, MessengerRepo.MESSENGERS_ID, MessengerRepo.MESSENGERS_NAME, MessengerRepo.GetListSelectCommand() + " from " + GV.gv.IMA_MainDBName + ".messengers", false, true);
 
                 TDataSetStruct ds;
                 DataRow r;

@@ -78,7 +78,7 @@ namespace ima
             // btnOK
             // 
             this.btnOK.Image = global::ima.Properties.Resources.document_new;
-            this.btnOK.Text = sLangUtils.Lang.GetValue(1006805);
+            this.btnOK.Text = StringTable.Get(1006805);
             this.btnOK.Click += new System.EventHandler(this.dlgMoveOrCopy_Activated);
             // 
             // btnCancel

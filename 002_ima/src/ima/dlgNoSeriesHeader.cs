@@ -119,16 +119,16 @@ namespace ima
             tbNH_TextSeriesPrefix.Text = cssRow[Dbt.NH_TextSeriesPrefix].ToString();
             // A NULL digit count is shown as 5, matching the default used when saving.
             tbNH_NSY_NrOfDigits.Text = FinFunc.GetObjValInt(cssRow[Dbt.NH_NSY_NrOfDigits], 5).ToString();
-            chBNH_NSY_ShowYearAsTwoDigits.Checked = gf.BoolClientFromDB(cssRow[Dbt.NH_NSY_ShowYearAsTwoDigits]);            
+            chBNH_NSY_ShowYearAsTwoDigits.Checked = gf.GetBoolVal(cssRow[Dbt.NH_NSY_ShowYearAsTwoDigits]);            
             // The multiple-series-by-year flag controls the New and Delete buttons, the
             // two-digit-year checkbox and showLock.
-            btnNewSeriePerYear.Enabled = gf.BoolClientFromDB(cssRow[Dbt.IS_MULTIPLE_SERIES_BY_YEAR]); //Is_Multiple_Series_By_Year
+            btnNewSeriePerYear.Enabled = gf.GetBoolVal(cssRow[Dbt.IS_MULTIPLE_SERIES_BY_YEAR]); //Is_Multiple_Series_By_Year
             chBNH_NSY_ShowYearAsTwoDigits.Enabled = btnNewSeriePerYear.Enabled;
-            btnRemoveSerieForYear.Enabled = gf.BoolClientFromDB(cssRow[Dbt.IS_MULTIPLE_SERIES_BY_YEAR]); //Is_Multiple_Series_By_Year
-            showLock = gf.BoolClientFromDB(cssRow[Dbt.IS_MULTIPLE_SERIES_BY_YEAR]);
-            cBNH_ManualSerie.Checked = gf.BoolClientFromDB(cssRow["NH_ManualSerie"]);
+            btnRemoveSerieForYear.Enabled = gf.GetBoolVal(cssRow[Dbt.IS_MULTIPLE_SERIES_BY_YEAR]); //Is_Multiple_Series_By_Year
+            showLock = gf.GetBoolVal(cssRow[Dbt.IS_MULTIPLE_SERIES_BY_YEAR]);
+            cBNH_ManualSerie.Checked = gf.GetBoolVal(cssRow["NH_ManualSerie"]);
             tbPrefix.Text = cssRow["NH_ParameterPrefix"].ToString();
-            cBEditSeries.Checked = gf.BoolClientFromDB(cssRow["NH_ManualSerieEditable"]);
+            cBEditSeries.Checked = gf.GetBoolVal(cssRow["NH_ManualSerieEditable"]);
             // Stays -1 when the column is NULL. Type 25 shows the Editable box and type 12 shows
             // the parameter prefix.
             CheckDoctypeID = FinFunc.GetObjValInt(cssRow["NH_CheckDocTypeID"], -1);

@@ -93,7 +93,7 @@ namespace ima
             tbPrefix.Text = dr[D.C203CE2C].ToString();
             // A missing digit count shows as 5.
             tbNrOfDigits.Text = FinFunc.GetObjValInt(dr[D.C203CE5D], 5).ToString();
-            chbNSH_ShowYearAsTwoDigits.Checked = gf.SQLTrue(dr[D.C203CE8C]);
+            chbNSH_ShowYearAsTwoDigits.Checked = gf.GetBoolVal(dr[D.C203CE8C]);
         }
 
 

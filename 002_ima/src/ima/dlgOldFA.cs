@@ -38,7 +38,7 @@ namespace ima
 			// -1 marks an unset date; the designer starts dtp at -1, so the user must pick one.
 			if( dtp.Value == -1 )
 			{
-				gf.pMessage( qs( 174026 ),/*Je nutné zadat datum zastaralosti*/
+				gf.pMessage( StringTable.Get(174026),/*Je nutné zadat datum zastaralosti*/
 					MessageBoxButtons.OK, MessageBoxIcon.Warning, "" );
 				dtp.Focus();
 				return;
@@ -47,14 +47,14 @@ namespace ima
 			// date equal to PurchaseDate passes.
 			if( dtp.Value < PurchaseDate )
 			{
-				gf.pMessage( qs( 978907 ),
+				gf.pMessage( StringTable.Get(978907),
 					MessageBoxButtons.OK, MessageBoxIcon.Warning, "" );
 				dtp.Focus();
 				return;
 			}
 			if( tbAcc.Text == "" )
 			{
-				gf.pMessage(qs(257284) /*Je nutné zadat počiteční zůstatek účetní hodnoty majetku*/,
+				gf.pMessage(StringTable.Get(257284) /*Je nutné zadat počiteční zůstatek účetní hodnoty majetku*/,
 					MessageBoxButtons.OK, MessageBoxIcon.Warning, "" );
 				tbAcc.Focus();
 				return;
@@ -62,7 +62,7 @@ namespace ima
 			if( tbTax.Text == "" )
 			{
 				// Same message id as the accounting value check.
-				gf.pMessage( qs( 257284 ),
+				gf.pMessage( StringTable.Get(257284),
 					MessageBoxButtons.OK, MessageBoxIcon.Warning, "" );
 				tbTax.Focus();
 				return;

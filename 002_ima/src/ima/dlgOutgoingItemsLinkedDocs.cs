@@ -210,7 +210,7 @@ namespace ima
 			TDataSetStruct sDS;
 			sDS = DBUtils.GetDataSet(s指令碼);
 			if (sDS.BasePackage.Result != 0)
-				FileUtils.FileUtils.WriteInLogIMA("dlgOutgoingItemsLinkedDocs.GetData" + sDS.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA("dlgOutgoingItemsLinkedDocs.GetData" + sDS.BasePackage.LogMessage);
 			else
 			{
 				// Only Item_Type 1 to 4 get a label. Any other value, or a null read as -1, leaves
@@ -266,7 +266,7 @@ namespace ima
 				{
 					// The user sees a generic message and the exception text only goes to the log.
 					gf.pMessage("Izvještaj trenutno nije moguće prikazati.", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-					FileUtils.FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
+					FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
 				}
 				finally
 				{
@@ -288,7 +288,7 @@ namespace ima
 				catch (Exception iEx)
 				{
 					gf.pMessage("Izvještaj trenutno nije moguće prikazati.", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-					FileUtils.FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
+					FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
 				}
 				finally
 				{
@@ -318,7 +318,7 @@ namespace ima
 				catch (Exception iEx)
 				{
 					gf.pMessage("Izvještaj trenutno nije moguće prikazati.", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-					FileUtils.FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
+					FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
 				}
 				finally
 				{
@@ -341,7 +341,7 @@ namespace ima
 				catch (Exception iEx)
 				{
 					gf.pMessage("Izvještaj trenutno nije moguće prikazati.", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-					FileUtils.FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
+					FileUtils.WriteInLogIMA("Greška prilikom prikaza izvještaja: " + iEx.Message);
 				}
 				finally
 				{

@@ -7,9 +7,7 @@ using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
 using pComponents;
-using pFilters;
 using Repository;
-using CBSettings;
 
 namespace ima
 {

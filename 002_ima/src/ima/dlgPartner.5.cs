@@ -7,11 +7,6 @@ using Utils;
 using FastReport;
 
 using DatabaseUtils;
-using A = ApplicationModules.Application;
-using M = ApplicationModules.Memos;
-using A2 = ApplicationModules.Application2;
-using T = ApplicationModules.Transactions;
-using IU = CommonLib.ItemUnits;
 
 namespace ima
 {

@@ -4,16 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ExpandableGridView;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using pControls;
 using pComponents;
 
 using ImaCommonSettings;
 using Ionic.Zip;
-using GV = GlobalVars.GlobalVars;
 #endregion
 
 namespace ima

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using ima.FormsContainer;
 using Repository;
 using pComponents;
 using Utils;

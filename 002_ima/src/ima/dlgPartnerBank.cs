@@ -437,7 +437,7 @@ namespace ima
       this.tSWIFTID.pText1 = "";
       this.tSWIFTID.pText2 = "";
       this.tSWIFTID.pText3 = "";
-      this.tSWIFTID.pType = pCommon.TEditType.etText;
+      this.tSWIFTID.pType = TEditType.etText;
       this.tSWIFTID.Size = new System.Drawing.Size(302, 22);
       this.tSWIFTID.TabIndex = 0;
       this.tSWIFTID.Value = "";
@@ -500,7 +500,7 @@ namespace ima
       this.tbPartnerBankAccountNumber.pText1 = "";
       this.tbPartnerBankAccountNumber.pText2 = "";
       this.tbPartnerBankAccountNumber.pText3 = "";
-      this.tbPartnerBankAccountNumber.pType = pCommon.TEditType.etText;
+      this.tbPartnerBankAccountNumber.pType = TEditType.etText;
       this.tbPartnerBankAccountNumber.Size = new System.Drawing.Size(213, 22);
       this.tbPartnerBankAccountNumber.TabIndex = 3;
       this.tbPartnerBankAccountNumber.Value = "";
@@ -536,7 +536,7 @@ namespace ima
       this.tbPartnerBankAccountIban.pText1 = "";
       this.tbPartnerBankAccountIban.pText2 = "";
       this.tbPartnerBankAccountIban.pText3 = "";
-      this.tbPartnerBankAccountIban.pType = pCommon.TEditType.etText;
+      this.tbPartnerBankAccountIban.pType = TEditType.etText;
       this.tbPartnerBankAccountIban.Size = new System.Drawing.Size(106, 22);
       this.tbPartnerBankAccountIban.TabIndex = 4;
       this.tbPartnerBankAccountIban.Value = "";

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using pCommon;
 using pComponents;
-using Functions;
-using pData;
 
 namespace ima
 {

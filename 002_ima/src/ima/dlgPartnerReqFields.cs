@@ -259,7 +259,7 @@ namespace ima
       this.tbName.pText1 = "";
       this.tbName.pText2 = "";
       this.tbName.pText3 = "";
-      this.tbName.pType = pComponents.TEditType.etText;
+      this.tbName.pType = TEditType.etText;
       this.tbName.Size = new System.Drawing.Size(607, 22);
       this.tbName.TabIndex = 1;
       this.tbName.Value = "";
@@ -374,7 +374,7 @@ namespace ima
       this.tbVatRegHun.pText1 = "";
       this.tbVatRegHun.pText2 = "";
       this.tbVatRegHun.pText3 = "";
-      this.tbVatRegHun.pType = pComponents.TEditType.etText;
+      this.tbVatRegHun.pType = TEditType.etText;
       this.tbVatRegHun.Size = new System.Drawing.Size(185, 22);
       this.tbVatRegHun.TabIndex = 4;
       this.tbVatRegHun.Value = "";

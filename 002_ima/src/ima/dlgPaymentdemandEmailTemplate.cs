@@ -6,9 +6,6 @@ using Repository;
 using Utils;
 using DatabaseUtils;
 using pComponents;
-using pFunctions;
-using pGrid;
-using ExpandableGridView;
 
 namespace ima
 {

@@ -6,13 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using pComponents;
 using Utils;
-using DBTypes;
-using DataLayer;
 using Repository;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Collections.Specialized;
-using DataBase;
 using DatabaseUtils;
 using Utils.Definitions;
 

@@ -9,8 +9,6 @@ using Utils.Definitions;
 using global::Utils;
 
 using DatabaseUtils;
-using OsUtils;
-using ApplicationUtils;
 using Repository;
 using ima;
 
@@ -238,7 +236,7 @@ namespace ima
 			this.txtCode.pText1 = "";
 			this.txtCode.pText2 = "";
 			this.txtCode.pText3 = "";
-			this.txtCode.pType = pComponents.TEditType.etText;
+			this.txtCode.pType = TEditType.etText;
 			this.txtCode.Size = new System.Drawing.Size(328, 22);
 			this.txtCode.TabIndex = 0;
 			this.txtCode.Value = "";

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using GVars;
 using Utils;
 using System.Data.SqlClient;
 using Utils.Definitions;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Repository;
-using ShClassLibrary;
 using Utils;
 
 namespace ima

@@ -10,9 +10,7 @@ namespace ima
     using pComponents;
     using Utils;
     using Utils.Definitions;
-    using Files;
     using DatabaseUtils;
-    using Files.SpecificCollection;
 
     public class dlgPresenceOneMonth : dlgBase
     {

@@ -6,7 +6,6 @@ using Utils;
 using Utils.Definitions;
 using pComponents;
 using DatabaseUtils;
-using IMASystemSetting;
 
 namespace ima
 {
@@ -348,7 +347,7 @@ namespace ima
             this.edtName.pText1 = ParamUtils.RString(15395565);
             this.edtName.pText2 = ParamUtils.RString(15395565);
             this.edtName.pText3 = ParamUtils.RString(15395565);
-            this.edtName.pType = pComponents.TEditType.etText;
+            this.edtName.pType = TEditType.etText;
             this.edtName.Size = new System.Drawing.Size(401, 22);
             this.edtName.TabIndex = 0;
             this.edtName.Value = ParamUtils.RString(15395565);
@@ -383,7 +382,7 @@ namespace ima
             this.edtSybmol.pText1 = ParamUtils.RString(15395565);
             this.edtSybmol.pText2 = ParamUtils.RString(15395565);
             this.edtSybmol.pText3 = ParamUtils.RString(15395565);
-            this.edtSybmol.pType = pComponents.TEditType.etText;
+            this.edtSybmol.pType = TEditType.etText;
             this.edtSybmol.Size = new System.Drawing.Size(65, 22);
             this.edtSybmol.TabIndex = 3;
             this.edtSybmol.Value = ParamUtils.RString(15395565);
@@ -574,7 +573,7 @@ namespace ima
             this.edtCountRatio.pText1 = ParamUtils.RString(15395565);
             this.edtCountRatio.pText2 = ParamUtils.RString(15395565);
             this.edtCountRatio.pText3 = ParamUtils.RString(15395565);
-            this.edtCountRatio.pType = pComponents.TEditType.etText;
+            this.edtCountRatio.pType = TEditType.etText;
             this.edtCountRatio.Size = new System.Drawing.Size(104, 22);
             this.edtCountRatio.TabIndex = 11;
             this.edtCountRatio.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

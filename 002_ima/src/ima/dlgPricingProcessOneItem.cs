@@ -169,7 +169,7 @@ namespace ima
                         FinFunc.GetObjValInt(r["priceDecimals"], 2),
                         FinFunc.GetObjValDecimal(r["minPrice"], decimal.MinValue, false),
                         FinFunc.GetObjValDecimal(r["maxPrice"], decimal.MinValue, false),
-                        gf.GetObjValDateTime(r["validTo"]),
+                        gf.GetBoolVal(r["validTo"]),
                         FinFunc.GetObjValDecimal(r["roundingStep"], decimal.MinValue, false),
                         FinFunc.GetObjValInt(r["roundingMode"], 2));
 

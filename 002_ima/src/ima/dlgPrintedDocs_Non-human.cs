@@ -9,9 +9,6 @@ using Utils.Definitions;
 using DatabaseUtils;
 using pCommon;
 using pComponents;
-using FinancesDLLs;
-using FinanceSource;
-using Definitions;
 
 namespace ima
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System;
 using System.Data;
-using Definitions;
 using Utils;
 using Utils.Definitions;
 using pCommon;
@@ -11,10 +10,7 @@ using pComponents;
 
 using Repository;
 using DatabaseUtils;
-using FinanceSource;
-using FilesUtils;
 
-using FinancesDLLs;
 
 namespace ima
 {

@@ -225,7 +225,7 @@ namespace ima
 			this.edZAKAZKA.pText1 = "";
 			this.edZAKAZKA.pText2 = "";
 			this.edZAKAZKA.pText3 = "";
-			this.edZAKAZKA.pType = ima.TEditType.etText;
+			this.edZAKAZKA.pType = TEditType.etText;
 			this.edZAKAZKA.Size = new System.Drawing.Size(331, 22);
 			this.edZAKAZKA.TabIndex = 10;
 			this.edZAKAZKA.Value = "";

@@ -1,16 +1,10 @@
-using Common;
 using System;
 using System.Windows.Forms;
 using pComponents;
-using pDBGridViewSpecial;
 using Utils;
 using DatabaseUtils;
-using DatabaseUtils.Managment;
-using Utils.ServerSubtitles;
 using NHunspell;
 using FastReport;
-using Settings;
-using Settings.GeneralReportsWebservice;
 using Utils.Definitions;
 namespace ima
 {

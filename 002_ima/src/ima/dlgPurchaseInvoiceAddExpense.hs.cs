@@ -1746,7 +1746,7 @@ namespace ima
             this.sdSptExpenses.pText1 = "";
             this.sdSptExpenses.pText2 = "";
             this.sdSptExpenses.pText3 = "";
-            this.sdSptExpenses.pType = pComponents.TEditType.etText;
+            this.sdSptExpenses.pType = TEditType.etText;
             this.sdSptExpenses.Size = new System.Drawing.Size(144, 22);
             this.sdSptExpenses.TabIndex = 26;
             this.sdSptExpenses.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

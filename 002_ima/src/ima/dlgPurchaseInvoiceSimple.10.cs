@@ -2,17 +2,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using pEditors;
-using ExpandableGridView;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 using Repository;
 using pComponents;
 using System.Data.Common;
-using ParentClassLibrary1;
 using MySql.Data.MySqlClient;
-using UpdateUtils;
 
 namespace ima
 {

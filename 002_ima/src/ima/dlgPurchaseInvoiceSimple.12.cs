@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using ImaCommonSettings;
 using pComponents;
-using PenzugyiLookAndFeel;
 using Repository;
 using Utils;
 

@@ -5,15 +5,11 @@ using System.Data;
 using FastReport;
 using System.Data.Common;
 using NHunspell;
-using Quaridor.Remote;
-using Quaridor.Package;
 using System.ServiceModel;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using Utils;
 using Utils.Definitions;
-using WindowsFormsApplication1;
-using ima.MessageViewerForm;
 using Newtonsoft.Json;
 using DatabaseUtils;
 

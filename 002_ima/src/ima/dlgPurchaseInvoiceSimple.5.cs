@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using A;
 using DatabaseUtils;
 using FastReport;
-using FinalAccounting;
 using Repository;
 using global::Utils;
 using global::Utils.Definitions;

@@ -4,19 +4,16 @@ using System.Data.Common;
 using System.Windows.Forms;
 using Utils;
 
-using Common;
 using Utils.Definitions;
-using Utils.ControlDefinitions;
 using DatabaseUtils;
 using pComponents;
-using ima.GridColumnSetup;
 using FastReport;
 using FastReport.Data;
 using FastReport.Export;
 
 namespace ima
 {
-	public partial class dlgPurchaseInvoiceSimple : ima.Repository.dlgBase
+	public partial class dlgPurchaseInvoiceSimple : Repository.dlgBase
 	{
 		private int RecordRow_FixedAsset(DataRow row)
 		{

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using DbUtils = DatabaseUtils.DBUtils;
-using Address = Contact.AddressType;
 namespace ima
 {
     public partial class dlgPurchaseInvoiceSimple : Repository.dlgBase

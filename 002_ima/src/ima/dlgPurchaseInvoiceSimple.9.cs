@@ -2,15 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DatabaseUtils;
-using Logic;
 using Utils;
 using Utils.Definitions;
-using Utils.pLanguage;
-using Logic.Utils;
-using ima.A;
 
-using Logic.Inventory;
-using Logic.Finance;
 
 namespace ima
 {
@@ -36,12 +30,9 @@ namespace ima
 
         #region Form delcarations
 
-        public int recID;
         bool InsertAction;
-        public bool IsFromDeliveryLetter;
         private bool showUnitData;
         private bool isStockAccouting;
-        public bool isStornofromAnotherInvoice;
         private String tmpDate;
         private bool isFinalized;
 

@@ -5,11 +5,8 @@ using System.ComponentModel;
 using Utils;
 using Utils.Definitions;
 using pComponents;
-using A.Controls;
 using Repository;
-using A.Controls.Grid;
 using System.ServiceModel;
-using ExpandableGridView;
 
 namespace ima
 {

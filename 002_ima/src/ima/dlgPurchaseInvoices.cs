@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
-using CommonControls.Classes;
 
 namespace ima
 {

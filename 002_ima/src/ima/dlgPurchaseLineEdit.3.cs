@@ -6,7 +6,6 @@ using System.Data.Common;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using SettingUsefullThings;
 
 namespace ima
 {

@@ -1,16 +1,10 @@
 using System;
 using System.Windows.Forms;
 using pComponents;
-using pLanguage;
 using Utils;
 using ImaCommonSettings;
-using ImaRemoteCall;
 using Defs;
-using DT;
 using System.Text;
-using ima.BL;
-using ima.BL.Repos;
-using ima.BL.Objs;
 using MySql.Data.MySqlClient;
 
 namespace ima

@@ -5,9 +5,6 @@ using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
 using Utils;
-using Utils.Helper;
-using imaManager;
-using imaSystem;
 
 #endregion
 

@@ -7,14 +7,12 @@ using System.ComponentModel;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 
-using pFunctions;
 using pComponents;
 using Repository;
 
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using DBConsts;
 
 namespace ima
 {

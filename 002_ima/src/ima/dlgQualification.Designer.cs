@@ -130,7 +130,7 @@ partial class dlgQualification {
         this.cSigla.pText1 = "";
         this.cSigla.pText2 = "";
         this.cSigla.pText3 = "";
-        this.cSigla.pType = global::pComponents.TEditType.etText;
+        this.cSigla.pType = TEditType.etText;
         this.cSigla.Size = new System.Drawing.Size(195, 22);
         this.cSigla.TabIndex = 2;
         this.cSigla.Value = "";
@@ -389,7 +389,7 @@ partial class dlgQualification {
         this.cPointName.pText1 = "";
         this.cPointName.pText2 = "";
         this.cPointName.pText3 = "";
-        this.cPointName.pType = global::pComponents.TEditType.etText;
+        this.cPointName.pType = TEditType.etText;
         this.cPointName.Size = new System.Drawing.Size(275, 22);
         this.cPointName.TabIndex = 3;
         this.cPointName.Value = "";

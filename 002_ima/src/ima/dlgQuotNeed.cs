@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using pdbLib;
 using global::Utils;
 using DatabaseUtils;
 
@@ -41,7 +40,7 @@ namespace ima
 
                 // The combo is filled before FillFields runs, so SetComboValue can find the stored
                 // client among the items.
-                Functions.FillCombo(cbClient, "t_dQuotation", "qPOClientID", global::SystemCodebook.Company.dataSet.Copy(), false, false);
+                Functions.FillCombo(cbClient, "t_dQuotation", "qPOClientID", Functions.GetPartnerList(false, true).dataSet.Copy(), false, false);
 
                 // With -1 the fields stay empty, as for a new entry; any other id loads the saved
                 // client and requirements.

@@ -5,16 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using FastReport;
-using lib = CabLib;
 using pComponents;
-using SysEnums;
-using ExpandableGridView;
 
-using Ralberix.Cultures;
-using Ralberix.IMAObjectCache;
-using Ralberix.IMAResources;
 using Utils;
-using ImaWorkflow;
 
 namespace ima
 {

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using pComponents;
 using Utils;
 using DatabaseUtils;
-using WizardUtils;
 using Repository;
-using Errors;
-using c_DataBaseMetaData;
 
 namespace ima
   {

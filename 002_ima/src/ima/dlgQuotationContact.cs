@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using pComponents;
 using Utils;
 using System.Data.Common;
-using ima.CommonTasks;
 
 namespace ima
 {
@@ -315,7 +314,7 @@ namespace ima
             this.txtJobArea.pText1 = "";
             this.txtJobArea.pText2 = "";
             this.txtJobArea.pText3 = "";
-            this.txtJobArea.pType = pComponents.TEditType.etText;
+            this.txtJobArea.pType = TEditType.etText;
             this.txtJobArea.Size = new System.Drawing.Size(383, 22);
             this.txtJobArea.TabIndex = 133;
             this.txtJobArea.Value = "";

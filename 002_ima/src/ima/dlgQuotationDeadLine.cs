@@ -226,7 +226,7 @@ namespace ima
 			this.pName.pText1 = "";
 			this.pName.pText2 = "";
 			this.pName.pText3 = "";
-			this.pName.pType = Utils.TEditType.etText;
+			this.pName.pType = TEditType.etText;
 			this.pName.Size = new System.Drawing.Size(263, 22);
 			this.pName.TabIndex = 0;
 			this.pName.Value = "";

@@ -10,12 +10,9 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Utils;
 using Utils.Definitions;
-using SysUtilsCommon;
-using SysUtils;
 using DatabaseUtils;
 using pCommon;
 using pComponents;
-using R = Functions.Resources;
 
 #endregion
 

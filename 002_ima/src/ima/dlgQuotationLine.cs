@@ -241,7 +241,7 @@ namespace ima
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
-            this.txtName.pType = pComponents.TEditType.etText;
+            this.txtName.pType = TEditType.etText;
             this.txtName.Size = new System.Drawing.Size(474, 22);
             this.txtName.TabIndex = 0;
             this.txtName.Value = "";

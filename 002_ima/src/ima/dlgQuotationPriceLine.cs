@@ -5,7 +5,7 @@ using System.Data.Common;
 using System.Data;
 using Utils;
 using Utils.Definitions;
-using SysEnums;
+using static ima.SysEnums;
 
 namespace ima
 {

@@ -6,9 +6,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using BaseDB;
-using Logic;
-using SCommon;
 
 namespace ima
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Common;
 using pComponents;
-using pGrids;
-using pEditControls;
 
 namespace ima
 {

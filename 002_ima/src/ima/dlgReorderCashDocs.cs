@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.Common;
-using pEditControls;
 using pComponents;
-using pGrids;
 using Repository;
 
 namespace ima

@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ima.r1;
-using ima.r2;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using pSpecialControls;
-using LogUtils;
 
 namespace ima
 {

@@ -710,7 +710,7 @@ namespace ima
             this.tbDesc.pText1 = "";
             this.tbDesc.pText2 = "";
             this.tbDesc.pText3 = "";
-            this.tbDesc.pType = pComponents.TEditType.etText;
+            this.tbDesc.pType = TEditType.etText;
             this.tbDesc.Size = new System.Drawing.Size(286, 22);
             this.tbDesc.TabIndex = 3;
             this.tbDesc.Value = "";
@@ -832,7 +832,7 @@ namespace ima
             this.tbDebitLCY2.pText1 = "";
             this.tbDebitLCY2.pText2 = "";
             this.tbDebitLCY2.pText3 = "";
-            this.tbDebitLCY2.pType = pComponents.TEditType.etFloat;
+            this.tbDebitLCY2.pType = TEditType.etFloat;
             this.tbDebitLCY2.Size = new System.Drawing.Size(100, 22);
             this.tbDebitLCY2.TabIndex = 8;
             this.tbDebitLCY2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -854,7 +854,7 @@ namespace ima
             this.tbDebitLCY1.pText1 = "";
             this.tbDebitLCY1.pText2 = "";
             this.tbDebitLCY1.pText3 = "";
-            this.tbDebitLCY1.pType = pComponents.TEditType.etFloat;
+            this.tbDebitLCY1.pType = TEditType.etFloat;
             this.tbDebitLCY1.Size = new System.Drawing.Size(100, 22);
             this.tbDebitLCY1.TabIndex = 7;
             this.tbDebitLCY1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -890,7 +890,7 @@ namespace ima
             this.tbCreditLCY2.pText1 = "";
             this.tbCreditLCY2.pText2 = "";
             this.tbCreditLCY2.pText3 = "";
-            this.tbCreditLCY2.pType = pComponents.TEditType.etFloat;
+            this.tbCreditLCY2.pType = TEditType.etFloat;
             this.tbCreditLCY2.Size = new System.Drawing.Size(100, 22);
             this.tbCreditLCY2.TabIndex = 6;
             this.tbCreditLCY2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -912,7 +912,7 @@ namespace ima
             this.tbCreditLCY1.pText1 = "";
             this.tbCreditLCY1.pText2 = "";
             this.tbCreditLCY1.pText3 = "";
-            this.tbCreditLCY1.pType = pComponents.TEditType.etFloat;
+            this.tbCreditLCY1.pType = TEditType.etFloat;
             this.tbCreditLCY1.Size = new System.Drawing.Size(100, 22);
             this.tbCreditLCY1.TabIndex = 5;
             this.tbCreditLCY1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -948,7 +948,7 @@ namespace ima
             this.tbDebit2.pText1 = "";
             this.tbDebit2.pText2 = "";
             this.tbDebit2.pText3 = "";
-            this.tbDebit2.pType = pComponents.TEditType.etFloat;
+            this.tbDebit2.pType = TEditType.etFloat;
             this.tbDebit2.Size = new System.Drawing.Size(100, 22);
             this.tbDebit2.TabIndex = 12;
             this.tbDebit2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -970,7 +970,7 @@ namespace ima
             this.tbDebit1.pText1 = "";
             this.tbDebit1.pText2 = "";
             this.tbDebit1.pText3 = "";
-            this.tbDebit1.pType = pComponents.TEditType.etFloat;
+            this.tbDebit1.pType = TEditType.etFloat;
             this.tbDebit1.Size = new System.Drawing.Size(100, 22);
             this.tbDebit1.TabIndex = 11;
             this.tbDebit1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1006,7 +1006,7 @@ namespace ima
             this.tbCredit2.pText1 = "";
             this.tbCredit2.pText2 = "";
             this.tbCredit2.pText3 = "";
-            this.tbCredit2.pType = pComponents.TEditType.etFloat;
+            this.tbCredit2.pType = TEditType.etFloat;
             this.tbCredit2.Size = new System.Drawing.Size(100, 22);
             this.tbCredit2.TabIndex = 10;
             this.tbCredit2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1028,7 +1028,7 @@ namespace ima
             this.tbCredit1.pText1 = "";
             this.tbCredit1.pText2 = "";
             this.tbCredit1.pText3 = "";
-            this.tbCredit1.pType = pComponents.TEditType.etFloat;
+            this.tbCredit1.pType = TEditType.etFloat;
             this.tbCredit1.Size = new System.Drawing.Size(100, 22);
             this.tbCredit1.TabIndex = 9;
             this.tbCredit1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

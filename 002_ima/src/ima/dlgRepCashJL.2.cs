@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Component;
 using Repository;
 using Utils;
 using pComponents;

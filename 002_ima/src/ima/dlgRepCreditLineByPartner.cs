@@ -8,6 +8,7 @@ using Utils;
 using DatabaseUtils;
 using pComponents;
 using FastReport;
+using Utils.Definitions;
 
 namespace ima
 {

@@ -5,7 +5,6 @@ using FastReport;
 using Utils;
 using Repository;
 using MySql.Data.MySqlClient;
-using Ima3Reports;
 
 namespace ima
 {

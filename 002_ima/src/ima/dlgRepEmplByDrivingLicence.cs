@@ -16,7 +16,7 @@ namespace ima
     /// Report dialog: the grid lists employee hierarchy items; the selected rows filter a query
     /// whose result feeds the DrivingLicenceEmpl.frx report.
     /// </summary>
-    public class dlgRepEmplByDrivingLicence : ima.Repository.dlgRepPreview
+    public class dlgRepEmplByDrivingLicence : Repository.dlgRepPreview
     {
         private pComponents.pButton IMAButton3;
         private pComponents.pPanel pnlFilter;

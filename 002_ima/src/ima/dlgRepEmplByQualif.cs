@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ima.Repository;
+using Repository;
 using Utils;
 using FastReport;
 using DatabaseUtils;

@@ -12,7 +12,7 @@ namespace ima
   using Utils;
   using Utils.Definitions;
 
-  public class dlgRepEqualizationPurchase : global::ima.Repository.dlgRepPreview
+  public class dlgRepEqualizationPurchase : global::Repository.dlgRepPreview
   {
     private IContainer components = null;
 

@@ -2,7 +2,6 @@ namespace ima {
 using pCommon;
 using Repository;
 
-using A=IMA_AccountingLanguage;
 
 //Standart
 using System;
@@ -11,18 +10,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using FastReport;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Barcode;
-using FastReport.Table;
 using FastReport.Utils;
 
 
-using ExpandableGridView;
 using MySql.Data.MySqlClient;
 using Utils;
 using Utils.Definitions;
 using pComponents;
-using GridViewColumn = ExpandableGridView.GridViewColumn;
 
 /// <summary>
 /// Report window for fixed-asset value changes, built on the shared preview form. The year and

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using FastReport;
 using FastReport.Export;
-using FastReport.Export.Csv;
-using FastReport.Export.Xml;
 using Utils;
 using Utils.Definitions;
 

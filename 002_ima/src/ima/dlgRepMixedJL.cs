@@ -2,11 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
-using FileUtils;
 using FastReport;
 using Utils;
 using pComponents;
-using GV = ima.GlobalVariables;
 
 
 namespace ima

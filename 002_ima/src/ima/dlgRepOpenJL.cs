@@ -10,7 +10,6 @@ using pComponents;
 using DatabaseUtils;
 
 
-using A = enc.Encript;
 
 namespace ima
 {

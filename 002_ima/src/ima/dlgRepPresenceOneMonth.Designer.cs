@@ -5,7 +5,6 @@ using DatabaseUtils;
 using System.Data.SqlClient;
 using Utils;
 using Utils.Definitions;
-using ima.Repository;
 using System.Windows.Forms;
 using ima;
 

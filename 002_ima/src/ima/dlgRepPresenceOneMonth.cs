@@ -1,8 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ima.Repository;
 using ima;
+using Repository;
 using Utils;
 using DatabaseUtils;
 using pComponents;

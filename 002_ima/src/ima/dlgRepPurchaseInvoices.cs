@@ -9,9 +9,8 @@ using Utils;
 using DatabaseUtils;
 using pCommon;
 using pComponents;
-using GlobalVars;
 
-using Utils.pLanguageClass;
+using static Utils.pLanguageClass;
 using Utils.Definitions;
 
 namespace ima

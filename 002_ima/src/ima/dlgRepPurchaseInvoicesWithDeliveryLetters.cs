@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ima
 {
-    public class dlgRepPurchaseInvoicesWithDeliveryLetters : ima.Repository.dlgRepPreview
+    public class dlgRepPurchaseInvoicesWithDeliveryLetters : Repository.dlgRepPreview
     {
         private pComponents.pButton btnRefresh;
         private pComponents.pSpecialDateTimePicker dtpDateTo;

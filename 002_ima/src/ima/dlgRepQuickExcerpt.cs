@@ -9,7 +9,6 @@ namespace ima
     using Repository;
     using DatabaseUtils;
     using FastReport;
-    using Crypto = IMA_Cryptography.IMA_Cryptography_TripleDES;
 
     /// <summary>
     /// Report dialog for the summary veterinary statistics over a chosen date period, shown in the

@@ -10,8 +10,6 @@ namespace ima
   using AxSCANNERLib;
   using DatabaseUtils;
   using FastReport;
-  using pDialogs;
-  using pLanguageClass;
   using Repository;
   using Utils;
   using Utils.Definitions;

@@ -11,7 +11,7 @@ using DatabaseUtils;
 using FastReport;
 
 namespace ima { 
-public class dlgRepStockGroupedByItems : ima.Repository.dlgRepPreview { 
+public class dlgRepStockGroupedByItems : Repository.dlgRepPreview { 
   private ima.ucRepStockFilter ucFilter; 
   private pButton btnPrint; 
   private System.ComponentModel.IContainer components = null; 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DatabaseUtils;
-using ima.pComponents;
+using pComponents;
 using Utils;
 using Utils.Definitions;
 

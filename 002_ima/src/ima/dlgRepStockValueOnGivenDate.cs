@@ -11,7 +11,7 @@ using DatabaseUtils;
 using FastReport;
 
 namespace ima { 
-public class dlgRepStockValueOnGivenDate : ima.Repository.dlgRepPreview { 
+public class dlgRepStockValueOnGivenDate : Repository.dlgRepPreview { 
   /// <summary>
   /// The caller must fill this before printing; when it is null, the user only gets a warning.
   /// </summary>

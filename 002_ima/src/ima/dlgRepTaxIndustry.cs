@@ -5,7 +5,6 @@ using Utils.Definitions;
 using Utils;
 using DatabaseUtils;
 using pComponents;
-using PrintReports;
 
 namespace ima
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DatabaseUtils;
 using pComponents;
-using Types;
 using Utils;
 using FastReport;
 using Utils.Definitions;

@@ -1,7 +1,7 @@
 using pComponents;
 namespace ima
 {
-    partial class dlgRepTaxSocial : ima.Repository.dlgRepPreview
+    partial class dlgRepTaxSocial : Repository.dlgRepPreview
     {
         
         private pButton btnPreview;

@@ -11,7 +11,7 @@ using Utils.Definitions;
 
 namespace ima
 {
-    public class dlgRepVATList : ima.Repository.dlgRepPreview
+    public class dlgRepVATList : Repository.dlgRepPreview
     {
         private pComponents.pButton btnCreateReport;
         private pComponents.pComboBox cbPartners;

@@ -4,11 +4,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using ima.DatabaseUtils;
-using ima.pComponents;
 using ima.Properties;
-using ima.Repository;
 
+using DatabaseUtils;
+using pComponents;
+using Repository;
 using Utils;
 using Utils.Definitions;
 

@@ -10,12 +10,7 @@ using System.Collections.Specialized;
 using Utils;
 using System.Resources;
 using FastReport;
-using Ima;
-using Exceptions;
-using Errors;
-using DatabaseSpecific;
 
-using Parameters;
 
 namespace ima
 {

@@ -4,8 +4,6 @@ using System.Data;
 
 using DatabaseUtils;
 using Utils;
-using GV = Database.GlobalVariables;
-using CP = CustomParameters.CP;
 using TDataSetStruct = Utils.Definitions.TDataSetStruct;
 using pComponents;
 

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 
 using Utils;
 using pComponents;
-using DataUtils;
 using System.Drawing;
 using FastReport;
-using Globals;
 
 namespace ima
 {

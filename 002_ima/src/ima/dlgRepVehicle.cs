@@ -7,7 +7,7 @@ using Utils;
 using pCommon;
 using pComponents;
 using ImaRemoteObjects;
-using DBReports;
+using Utils.Definitions;
 
 namespace ima
 {

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using FastReport;
-using FastReport.Design;
 using FastReport.Utils;
 using Repository;
 using DatabaseUtils;

@@ -7,7 +7,6 @@ namespace ima
     using System.Windows.Forms;
     using DatabaseUtils;
     using GV;
-    using Repository = pBaseFormsCRUD.pCRUDs.Repository;
     using ima.Properties;
     using pComponents;
     using Utils;
@@ -263,7 +262,7 @@ namespace ima
             this.edName.pText1 = "";
             this.edName.pText2 = "";
             this.edName.pText3 = "";
-            this.edName.pType = pComponents.TEditType.etText;
+            this.edName.pType = TEditType.etText;
             this.edName.Size = new System.Drawing.Size(413, 22);
             this.edName.TabIndex = 18;
             this.edName.Value = "";

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ExtensionMethods;
 using ImaCommonSettings;
 using pComponents;
 using pCommon;
-using A = fm;
-using gu = Utils.GeneralUtils;
 using gv = GV.gv;
 
 namespace ima

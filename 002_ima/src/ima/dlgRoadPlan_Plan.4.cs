@@ -3,14 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using pComponents;
-using eXpandableGrid;
 
-using CrossLib;
 
-using Ima;
 using Repository;
 using NHunspell;
-using CommonSettings.Repository;
 
 namespace ima
 {
@@ -880,7 +876,7 @@ namespace ima
             this.tbNameVehiclePA.pText1 = "";
             this.tbNameVehiclePA.pText2 = "";
             this.tbNameVehiclePA.pText3 = "";
-            this.tbNameVehiclePA.pType = pComponents.TEditType.etText;
+            this.tbNameVehiclePA.pType = TEditType.etText;
             this.tbNameVehiclePA.Size = new System.Drawing.Size(277, 22);
             this.tbNameVehiclePA.TabIndex = 0;
             this.tbNameVehiclePA.Value = "";

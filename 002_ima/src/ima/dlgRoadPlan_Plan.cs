@@ -5,25 +5,17 @@ using System.Windows.Forms;
 using DatabaseUtils;
 using Utils.Definitions;
 using Ionic.Zip;
-using Ext;
 using pComponents;
 using pComponents.Basic;
-using pComponents.Grid;
 using Utils;
 using ima;
 using ima.Properties;
 using pCommon;
-using pBusiness;
 using System.Text.RegularExpressions;
 using System.IO.Compression;
-using UpdateUtils;
-using ExpandableGridView;
-using pComponents.Grid.Interface;
 using System.Globalization;
-using pBusiness.Logic;
 using System.Collections.Generic;
 using ima.ucGoogleMap;
-using pBusiness.Settings;
 namespace ima
 {
     public partial class dlgRoadPlan_Plan : Repository.dlgLeftMenuBase

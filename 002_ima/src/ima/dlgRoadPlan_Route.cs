@@ -9,7 +9,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using DatabaseUtils;
 using ima.ucGoogleMap;
-using ima.Utils;
 using pCommon;
 using pComponents;
 using Repository;

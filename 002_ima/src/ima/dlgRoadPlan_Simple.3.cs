@@ -9,9 +9,7 @@ using Repository;
 using GV;
 using ImaCommonSettings;
 using pComponents;
-using pClasses;
 using System.Data.Common;
-using Utils.Languages.Services;
 
 namespace ima
 {

@@ -1,8 +1,6 @@
 using System;
 
 using DatabaseUtils;
-using gfunc;
-using gvar;
 using Utils;
 
 namespace ima

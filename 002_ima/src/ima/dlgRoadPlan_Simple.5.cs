@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 using Utils;
 using pComponents;
+using Repository;
 
-using ima.Repository;
-using ima.Functions;
+using static ima.Functions;
 
 using DatabaseUtils;
 

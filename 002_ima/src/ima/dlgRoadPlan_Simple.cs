@@ -8,11 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using NHunspell;
 using DatabaseUtils;
-using FileUtils = Utils.FileUtils;
-using GV = Utils.GV;
-using FormUtils = Utils.Forms.FormUtils;
 using ima.ucGoogleMap;
-using Utils.Forms;
 using pComponents;
 
 using Newtonsoft.Json;
@@ -125,7 +121,6 @@ namespace ima
         bool flag_generateBlocked = false;
         int selectedRequestIndex = -1;
         int selectedDirectionIndex = -1;
-        private System.ComponentModel.IContainer components = null;
 
         public dlgRoadPlan_Simple()
         {

@@ -4,15 +4,11 @@ using System.Data.Common;
 using System.Windows.Forms;
 using System.Data;
 using Utils;
-using ExtensionMethods;
 using pComponents;
-using ParentFormsLibRes;
 using Utils.Definitions;
 using DatabaseUtils;
 
-using ExtensionMethodsLibRes;
 
-using Logging;
 
 namespace ima
 {

@@ -6,11 +6,7 @@ using System.Windows.Forms;
 using pComponents;
 using Utils;
 using DatabaseUtils;
-using DataGridViewAutoFilter;
 using Repository;
-using Repository.Actions;
-using GridViewHelper;
-using GridViewHelper.Columns;
 namespace ima
 {
 	public partial class dlgRoadPlan_SimpleStrain: dlgLeftMenuBase

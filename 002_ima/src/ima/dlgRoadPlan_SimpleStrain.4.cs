@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ima.Utils;
-using CommonUtils.Utils;
 using System.Windows.Forms.DataVisualization.Charting;
 using Repository;
-using ArchiveServices.Interface;
-using ArchiveServices;
-using ExpandableGridView;
-using ExpandableGridView.Templates;
 using ImaCommonSettings;
 
 namespace ima

@@ -295,7 +295,7 @@ namespace ima
             this.pTextBox1.pText1 = "";
             this.pTextBox1.pText2 = "";
             this.pTextBox1.pText3 = "";
-            this.pTextBox1.pType = pComponents.TEditType.etText;
+            this.pTextBox1.pType = TEditType.etText;
             this.pTextBox1.Size = new System.Drawing.Size(277, 22);
             this.pTextBox1.TabIndex = 0;
             this.pTextBox1.Value = "";

@@ -257,7 +257,7 @@ namespace ima
             // Only an empty string blocks; a blank-only description passes.
             if (tbDesc.Text == "")
             {
-                DialogResult res = GeneralFunctions.pMessage("Please Enter Description...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                DialogResult res = gf.pMessage("Please Enter Description...", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 tbDesc.Focus();
             }
             else

@@ -51,14 +51,14 @@ namespace ima
                 // the user list.
                 if (!Functions.GetRightValue("Cash_AddResponsible", Functions.RightValues.CanInsert))
                 {
-                    var dlgRes = gf.pMessage(utilStrings.MsgNoInsertRights, MessageBoxButtons.OK, MessageBoxIcon.Warning,
+                    var dlgRes = gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning,
                         "");
                     return -3;
                 }
 
                 // Offers only users whose subdivision is linked to this cash desk; users in
                 // pmlUserOutside get their ID appended in brackets.
-                Functions.FillCombo(cmbUserList, utilStrings.itdSelect, "Caption",
+                Functions.FillCombo(cmbUserList, "ID", "Caption",
                     string.Format(@"SELECT U.ID, 
 	                UserOutside = CASE WHEN ISNULL(UO.UserID, '') = '' THEN '' ELSE ' (' + LTRIM(UO.UserID) + ')' END, 
                     Caption = dbo.fncProgUser_GetFName(U.ID) + ' - ' + S.Caption + UserOutside
@@ -90,7 +90,7 @@ namespace ima
             // Values below 1 cover no selection, including the leading select-prompt item.
             if (Functions.ComboSelValue(cmbUserList) < 1)
             {
-                var Res = gf.pMessage(utilStrings.MsgFillRequired, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                var Res = gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 var r = cmbUserList.Focus();
                 return;
             }

@@ -23,7 +23,7 @@ namespace ima
         /// </summary>
         public void Setup(Utils.Definitions.TDataSetStruct dsCompanies)
         {
-            grdCompanies.Setup(dsCompanies.dataSet, TRecordCheckMode.cmAll, false);
+            grdCompanies.Setup(dsCompanies.dataSet, -1, TOrderType.none, TRecordCheckMode.cmAll, false);
 
             grdCompanies.Columns["C_NAZWA"].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
         }        
@@ -38,9 +38,9 @@ namespace ima
             GV.gv.DataCatalog_Current = grdCompanies.MyCurrentRow.Cells["cDataCatalogFile"].Value.ToString();
             GV.gv.SelectedCompanyName = grdCompanies.MyCurrentRow.Cells["C_NAZWA"].Value.ToString();
             GV.gv.DataCatalogID_Current = Convert.ToInt32(grdCompanies.MyCurrentRow.Cells["DataCatalog_ID"].Value);
-            GV.gv.IsCompanyForCopy = gf.IsValueTrue(grdCompanies.MyCurrentRow.Cells["IsCompanyForCopy"].Value);
-            GV.gv.IsOwnCompany = gf.IsValueTrue(grdCompanies.MyCurrentRow.Cells["IsOwnCompany"].Value);
-            GV.gv.IsTestCompany = gf.IsValueTrue(grdCompanies.MyCurrentRow.Cells["IsTestCompany"].Value);
+            GV.gv.IsCompanyForCopy = gf.GetBoolVal(grdCompanies.MyCurrentRow.Cells["IsCompanyForCopy"].Value);
+            GV.gv.IsOwnCompany = gf.GetBoolVal(grdCompanies.MyCurrentRow.Cells["IsOwnCompany"].Value);
+            GV.gv.IsTestCompany = gf.GetBoolVal(grdCompanies.MyCurrentRow.Cells["IsTestCompany"].Value);
 
             // Support users keep their rights; for everyone else a template company clears add and
             // delete rights in the shared rights table for the rest of the session.

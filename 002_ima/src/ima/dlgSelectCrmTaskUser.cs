@@ -88,7 +88,7 @@ namespace ima
         private void FillFields(System.Data.DataRow row)
         {
             Functions.SetComboValue(cboUser, row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(40773)]);
-            chkUserFlag.Checked = global::Utils.gf.c02cfdcb761d12a7c69ffa4af56a69049(row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(40796)]);
+            chkUserFlag.Checked = global::Utils.gf.GetBoolVal(row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(40796)]);
         }
 
         //--------------------------------------------------------------------

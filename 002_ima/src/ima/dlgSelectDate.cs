@@ -42,7 +42,7 @@ namespace ima
             if (dtp.Value != -1)
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             else
-                gf.pMessage(421858);
+                gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(421858));
         }
 
         #endregion

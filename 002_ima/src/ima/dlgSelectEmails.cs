@@ -81,7 +81,7 @@ namespace ima
       userIDrecipientIndex = -1;
       foreach (DataRow dr in dsStatus.dataSet.Tables[0].Rows) {
         if (dr["ID"] != System.DBNull.Value) {
-          if (gf.ToBool(dr["ID"])) {
+          if (gf.GetBoolVal(dr["ID"])) {
             userIDrecipientIndex = Convert.ToInt32(dr["ID"]);
           }
         }
@@ -100,7 +100,7 @@ namespace ima
       userIDUserMailIndex = -1;
       foreach (DataRow dr in dsStatus.dataSet.Tables[0].Rows) {
         if (dr["ID"] != System.DBNull.Value) {
-          if (gf.ToBool(dr["ID"])) {
+          if (gf.GetBoolVal(dr["ID"])) {
             userIDUserMailIndex = Convert.ToInt32(dr["ID"]);
           }
         }
@@ -129,11 +129,11 @@ namespace ima
           string recipient = ((pMulticolumnComboCellValue)gridRow.Cells["f_EmailUsersID"].Value).DisplayedText;
           string sendUser = ((pMulticolumnComboCellValue)gridRow.Cells["f_UsersMailFromPlan"].Value).DisplayedText;
 
-          if (recipient.Trim() != "" && gf.ToBool(gridRow.Cells["f_FromMail"].Value)) {
+          if (recipient.Trim() != "" && gf.GetBoolVal(gridRow.Cells["f_FromMail"].Value)) {
             recipients.Add(recipient);
             recipientUserID.Add(Convert.ToInt32(gridRow.Cells["id_Recipienttm"].Value.ToString()));
           }
-          if (sendUser.Trim() != "" && gf.ToBool(gridRow.Cells["f_CCMail"].Value)) {
+          if (sendUser.Trim() != "" && gf.GetBoolVal(gridRow.Cells["f_CCMail"].Value)) {
             sendUsers.Add(sendUser);
             sendUsersUserID.Add(Convert.ToInt32(gridRow.Cells["id_Sendermailtm"].Value.ToString()));
           }

@@ -58,7 +58,7 @@ namespace ima
                 // was already shown.
                 if (!rightValue)
                 {
-                    DialogResult dlgResult = gf.pMessage(GetRM().GetString("msgInsufficientLevel"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    DialogResult dlgResult = gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return (-3);
                 }
                 

@@ -42,7 +42,7 @@ namespace ima
         private void dlgSelectFA_Load(object sender, EventArgs e)
         {
             // Lists assets by Name and Amount.
-            Functions.FillMultiColumnCombo(cbxFA, "fa_fixedasset", "Name,Amount", "ID = " + param1.lp_writer.ToString());
+            Functions.FillMultiColumnCombo(cbxFA, "ID", "Name", "SELECT ID, Name, Amount FROM fa_fixedasset");
             bool focused = cbxFA.Focus();
         }
     }

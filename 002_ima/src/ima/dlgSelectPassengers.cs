@@ -73,7 +73,7 @@ namespace ima
 
             if (Functions.GetRightValue("SelectPassengers", Functions.RightValues.CanInsert) == false)
             {
-                DialogResult res = gf.pMessage(GV.gv.AccessDeniedMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult res = gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return -3;
             }
 

@@ -120,7 +120,7 @@ namespace ima
             // 
             // btnPDF_h1
             // 
-            this.btnPDF_h1.Image = global::ima.Repository.Resources.PDF;
+            this.btnPDF_h1.Image = global::ima.Properties.Resources.PDF;
             this.btnPDF_h1.Location = new System.Drawing.Point(130, 5);
             this.btnPDF_h1.Margin = new System.Windows.Forms.Padding(3, 5, 2, 3);
             this.btnPDF_h1.Name = "btnPDF_h1";
@@ -133,7 +133,7 @@ namespace ima
             // 
             // btnPDF_h2
             // 
-            this.btnPDF_h2.Image = global::ima.Repository.Resources.RTF;
+            this.btnPDF_h2.Image = global::ima.Properties.Resources.RTF;
             this.btnPDF_h2.Location = new System.Drawing.Point(6, 5);
             this.btnPDF_h2.Margin = new System.Windows.Forms.Padding(3, 5, 2, 3);
             this.btnPDF_h2.Name = "btnPDF_h2";

@@ -39,7 +39,7 @@ namespace ima
             TDataSetStruct dsQuotation = DatabaseUtils.DBUtils.GetDataSet("SELECT IFNULL(oq.Selected,FALSE),IFNULL(oq2.ID,-1) FROM shipment_group sg " +
                     "LEFT JOIN one_quotation oq ON oq.ID=sg.OneQuotationID LEFT JOIN one_quotation oq2 ON oq2.ID=oq.ID " +
                     "WHERE sg.ID = " + shID);
-            chbQuoSelected.Checked = (dsQuotation.dataSet.Tables[0].Rows[0][0].ToString() == ima.GV.gv.TrueText);
+            chbQuoSelected.Checked = (dsQuotation.dataSet.Tables[0].Rows[0][0].ToString() == GV.gv.TrueText);
 
             Functions.SetComboValue(cmbQuotations, FinFunc.GetObjValInt(dsQuotation.dataSet.Tables[0].Rows[0][1], -1));
 
@@ -77,7 +77,7 @@ namespace ima
 
                 FileUtils.WriteInLogIMA("UPDATE one_quotation SET Selected=?Selected,ShipmentGroupID=?ShipmentGroupID WHERE ShipmentGroupID=: " + ex.Message);
 
-                DialogResult dRes = global::Utils.gf.pMessage(GV.gv.MessageBoxDatabase, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                DialogResult dRes = global::Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
             }
         }
     }

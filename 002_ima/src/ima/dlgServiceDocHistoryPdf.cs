@@ -20,10 +20,10 @@ namespace ima
 
         public void Setup(int SDocID)
         {
-            Utils.Definitions.TDataSetStruct D = DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Datum, Poznamka FROM `" + ima.GV.gv.IMA_MainDBName + "`.sservicedocpdf WHERE SDocID=" + SDocID.ToString());
+            Utils.Definitions.TDataSetStruct D = DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Datum, Poznamka FROM `" + GV.gv.IMA_MainDBName + "`.sservicedocpdf WHERE SDocID=" + SDocID.ToString());
             if (D.BasePackage.Result == 0)
             {
-                dgvHistory.Setup(D.dataSet, "sservicedoc_browserowid", ima.GV.gv.UserData.HeadersMultiline);
+                dgvHistory.Setup(D.dataSet, "sservicedoc_browserowid", GV.gv.UserData.HeadersMultiline);
                 dgvHistory.Columns["Datum"].Width = 150;
                 dgvHistory.Columns["Poznamka"].Width = 250;
             }
@@ -45,7 +45,7 @@ namespace ima
 
                 // Relative name, so the file lands in the current working directory; the server
                 // date's ticks keep names distinct between calls.
-                string fPath = ima.GV.gv.ServerDate.date.Ticks.ToString() + ".pdf";
+                string fPath = GV.gv.ServerDate.date.Ticks.ToString() + ".pdf";
 
                 byte[] binaryData = (byte[])D.dataSet.Tables[0].Rows[0]["PDF"];
                 System.IO.FileStream fs = new System.IO.FileStream(fPath, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);

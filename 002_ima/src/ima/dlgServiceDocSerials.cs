@@ -92,7 +92,7 @@ namespace ima
                 {
                     // The integer date is replaced by dd.MM.yyyy text in the row itself before
                     // binding, so from here on the column holds strings.
-                    dr["serialitem_date"] = CommonFunctions.IntDateToString("dd.MM.yyyy", Convert.ToInt32(dr["serialitem_date"]));
+                    dr["serialitem_date"] = gf.IntToDate(Convert.ToInt32(dr["serialitem_date"])).ToString("dd.MM.yyyy");
                 }
                 
                 // The serials linked to this line load into grsSerialsAvailable, and the free

@@ -110,7 +110,7 @@ namespace ima
 
                 });
 
-                bool ok = Settings.SettingsHistory.UpdateHistory("POC_PREV", "historie_poc_prev", RecID, dsHistoryOrig, MasterSelect(), jdata);
+                bool ok = History.UpdateHistory("POC_PREV", "historie_poc_prev", RecID, dsHistoryOrig, MasterSelect(), jdata);
 
                 // If the history check fails, the update is rolled back so the record and its
                 // history stay in step. The return leaves DialogResult unset, so the dialog stays

@@ -138,7 +138,7 @@ namespace ima
                     // reported as an insert error.
                     if (setup == -2)
                     {
-                        DialogResult dr = gf.pMessage(266, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        DialogResult dr = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(266), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                         Functions.ShowInsertError();
@@ -146,7 +146,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                gf.pMessage(29220, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("ERROR >>>  " + ex.Message);
             }
             finally

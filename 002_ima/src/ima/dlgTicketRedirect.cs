@@ -75,7 +75,7 @@ namespace ima
                 // Saved grid layout is loaded before Setup so the column settings below apply on
                 // top of it.
                 GridFunctions.GetGridProperties(grdTickets, this.Name);
-                grdTickets.Setup(dataSetStruct.dataSet, Repository.DBTableDefs.TableTicket, GV.gv.UserData.HeadersMultiline);
+                grdTickets.Setup(dataSetStruct.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
                 grdTickets.Columns["No"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 grdTickets.Columns["TicketStateText"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 grdTickets.Columns["JobText"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -102,7 +102,7 @@ namespace ima
             {
                 DBUtils.BeginTransaction();
                 //udělat history pro záznamové akce Table_StoreEvents
-                DataSet dataSetActions = History.GetOneDataRec("Table_StoreEvents", "TicketID", Repository.DBTableDefs.TableTicket, m_DateFrom).dataSet;
+                DataSet dataSetActions = History.GetOneDataRec("Table_StoreEvents", "TicketID", "ID", m_DateFrom).dataSet;
                 // Moves every store event of the source ticket in one statement; the target is the
                 // row selected in the grid, which never lists the source ticket itself.
                 DBUtils.RunOneSQLwException(string.Format("UPDATE Table_StoreEvents SET TicketID = {0} " +
@@ -110,7 +110,7 @@ namespace ima
                 // Re-reads the same source ticket key after the update, so the second snapshot
                 // shows what left that ticket.
                 TDataSetStruct dataSetStruct = History.GetOneDataRec("Table_StoreEvents", "TicketID",
-                        Repository.DBTableDefs.TableTicket, m_DateFrom);
+                        "ID", m_DateFrom);
                 DataSet dataSetActionsUpdate = dataSetStruct.dataSet;
 
                 // History is written only when the before and after snapshots differ; with no

@@ -88,8 +88,8 @@ namespace ima
 		{
 			edtSpaltennummerFuerBankTitel.Text = dr["colnum_bank_title"].ToString();
 			edtSpaltennummerFuerBankCode.Text = dr["colnum_bank"].ToString();
-			cbxKundeKorrigieren.Checked = gf.GetObjValBool(dr["correct_customer"]);
-			cbxBestehendeZuordungErsetzen.Checked = gf.GetObjValBool(dr["delete_assignment"]);
+			cbxKundeKorrigieren.Checked = gf.GetBoolVal(dr["correct_customer"]);
+			cbxBestehendeZuordungErsetzen.Checked = gf.GetBoolVal(dr["delete_assignment"]);
 
 			// A stored keep_assignments of 0 selects "keep existing assignment" and 1 selects
 			// "delete all assignments", so the column value is the reverse of what its name

@@ -35,7 +35,7 @@ namespace ima
       }
       catch (Exception ex)
       {
-        FileUtils.WriteInLogIMA(GlobalDefinitions.SetupErrorFunction + ex.Message);
+        FileUtils.WriteInLogIMA("dlgTourBookAmounts.Setup: " + ex.Message);
         return -1;
       }
     }
@@ -108,7 +108,7 @@ namespace ima
           }
         }
         else
-          Functions.Functions.ShowInsertError();
+          Functions.ShowInsertError();
       }
       catch (Exception ex)
       {

@@ -36,9 +36,9 @@ namespace ima
             {
                 recID = id;
 
-                if (Functions.GetRightValue(GV.gv.MenuIDUserPhoneType, Functions.RightValues.CanInsert) == false)
+                if (Functions.GetRightValue("MenuIDUserPhoneType", Functions.RightValues.CanInsert) == false)
                 {
-                    gf.pMessage(GV.gv.AuthorizationMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // Editing an existing entry also needs the insert right; -3 tells the caller
                     // the user lacks it, while -1 means a load or database failure.
                     return -3;
@@ -78,7 +78,7 @@ namespace ima
 
             if (txtDescription.Text.Trim() == "")
             {
-                DialogResult result = gf.pMessage(GV.gv.IncompleteEntryMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult result = gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 bool f = txtDescription.Focus();
                 return;
             }

@@ -55,7 +55,7 @@ namespace ima
                 Functions.FillCombo(cmbAssuranceType, "ddl", "assuranceTypes", "getAssuranceTypes", false, true);
                 Functions.FillCombo(cmbAssuranceStatus, "ddl", "assuranceStatus", "getAssuranceStatusType", false, true);
 
-                SysEnums.Fill_InsurancePayTermType(cmbPayTermType);
+                SysEnums.Fill_InsurancePayTermType(cmbPayTermType, false, false);
 
                 // Only the casco type hides the status panel; every other type keeps it visible.
                 if (mAssuranceType ==  SysEnums.seAssuranceType.casco)

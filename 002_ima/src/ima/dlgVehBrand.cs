@@ -51,9 +51,9 @@ namespace ima
             try
             {
                 recID = id;
-                if (!Functions.GetRightValue(Settings.GlobalSettings.IMAModuleFolderID, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("IMAModuleFolderID", Functions.RightValues.CanInsert))
                 {
-                    gf.pMessage(GV.gv.UserHaveNoInsertRightMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return -3;
                 }
                 // если вставляем новую запись
@@ -142,7 +142,7 @@ namespace ima
             if (IsNew)
             {
                 global::Utils.Definitions.TDataSetStruct PackageDataSet = new global::Utils.Definitions.TDataSetStruct();
-                PackageDataSet = DBUtils.GetDataSet("select VehicleRegistrationNumber from VehBrands where VehicleRegistrationNumber=" + DBUtils.QuotedStr(edVehBrand.Text.Trim()));
+                PackageDataSet = DBUtils.GetDataSet("select VehicleRegistrationNumber from VehBrands where VehicleRegistrationNumber=@name", new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamString("@name", edVehBrand.Text.Trim()) });
                 try
                 {
                     if (PackageDataSet.dataSet.Tables[0].Rows.Count > 0)
@@ -271,7 +271,7 @@ namespace ima
             }
             catch (Exception x)
             {
-                DialogResult dr = gf.pMessage(GV.gv.CanntSaveData, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("dlgVehBrand.btnEdit_Click:" + x.Message);
             }
             finally

@@ -192,10 +192,10 @@ namespace ima
             {
                 recID = id;
 
-                if (Functions.GetRightValue(Rights.PRocessDef, Functions.RightValues.CanInsert) == false)
+                if (Functions.GetRightValue("PRocessDef", Functions.RightValues.CanInsert) == false)
                 {
 
-                    DialogResult dialogResult = global::Utils.gf.pMessage(Message._908, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    DialogResult dialogResult = global::Utils.gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return (-3);
                 }
 
@@ -240,7 +240,7 @@ namespace ima
             // A name made only of spaces counts as empty.
             if (txtName.Text.Trim() == "")
             {
-                DialogResult dialogResult = global::Utils.gf.pMessage(Message._1744, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                DialogResult dialogResult = global::Utils.gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 txtName.Focus();
                 return;
             }

@@ -114,7 +114,7 @@ namespace ima
             // is chosen.
             if (cmbPartner.SelectedValue == null || cmbPartner.SelectedValue == DBNull.Value)  
             {
-                gf.pMessage(Ima.SelectPartner, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 cmbPartner.Focus();
                 return;
             }
@@ -197,7 +197,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dr = gf.pMessage(GV.setupErrMessage, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
+                DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
 
                 FileUtils.WriteInLogIMA("dlgVehLoan (Add) is not open: " + ex.Message);
             }
@@ -305,7 +305,7 @@ namespace ima
                         return;
 
                     // einträgt muss gelockt werden...
-                    DatabaseUtils.Locking.LockRecord(lockTable, grd.CurrentID);
+                    Locking.LockRecord(lockTable, grd.CurrentID);
 
                     label = grd.CurrentID;
                 }
@@ -334,7 +334,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dr = gf.pMessage(GV.setupErrMessage, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
+                DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
 
                 FileUtils.WriteInLogIMA("dlgVehLoan (Add) is not open: " + ex.Message);
 

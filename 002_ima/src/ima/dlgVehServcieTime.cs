@@ -37,9 +37,9 @@ namespace ima
             {
                 recID = id;
                 vehicleID = VehicleID;
-                if (Functions.GetRightValue(Functions.Rights.EditVehicleServTime, Functions.RightValues.CanInsert) == false)
+                if (Functions.GetRightValue("EditVehicleServTime", Functions.RightValues.CanInsert) == false)
                 {
-                    System.Windows.Forms.DialogResult result = gf.pMessage(Messages.accessError, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                    System.Windows.Forms.DialogResult result = gf.pMessage(Messages.msgNoRights, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                     return -3;
                 }
 
@@ -89,7 +89,7 @@ namespace ima
         {
             if (this.pTextBox2.Text.Trim() == "")
             {
-                System.Windows.Forms.DialogResult result = gf.pMessage(Messages.timetFromEmpty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                System.Windows.Forms.DialogResult result = gf.pMessage(Messages.msgThereEmpty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 this.pTextBox2.Focus();
                 return;
             }

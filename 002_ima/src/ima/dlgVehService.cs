@@ -81,7 +81,7 @@ namespace ima
 				recID = id;
         vehicleID = VehicleID;
 
-				if (!Functions.GetRightValue(1583511, Functions.RightValues.CanInsert))
+				if (!Functions.GetRightValue("1583511", Functions.RightValues.CanInsert))
 				{
 					gf.pMessage(" Nemáte oprávnění záznamu !!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return -3;
@@ -189,7 +189,7 @@ namespace ima
 			}
 			catch (Exception ex)
 			{
-				gf.pMessage(gv.InsertEditError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				gf.pMessage(gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				FileUtils.WriteInLogIMA("dblgVehService.InsertPartner - " + ex.Message);
 			}
 			finally
@@ -315,7 +315,7 @@ namespace ima
       }
       catch (Exception ex)
       {
-        gf.pMessage(gv.InsertEditError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        gf.pMessage(gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
         FileUtils.WriteInLogIMA("dlgVehService.DblClick - " + ex.Message);
       }
       finally

@@ -227,7 +227,7 @@ namespace ima
 			this.edtPart.pText1 = "";
 			this.edtPart.pText2 = "";
 			this.edtPart.pText3 = "";
-			this.edtPart.pType = pControls.TEditType.etText;
+			this.edtPart.pType = TEditType.etText;
 			this.edtPart.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.edtPart.Size = new System.Drawing.Size(544, 22);
 			this.edtPart.TabIndex = 2;
@@ -301,7 +301,7 @@ namespace ima
 			this.edtDescription.pText1 = "";
 			this.edtDescription.pText2 = "";
 			this.edtDescription.pText3 = "";
-			this.edtDescription.pType = pControls.TEditType.etText;
+			this.edtDescription.pType = TEditType.etText;
 			this.edtDescription.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.edtDescription.Size = new System.Drawing.Size(544, 22);
 			this.edtDescription.TabIndex = 1;

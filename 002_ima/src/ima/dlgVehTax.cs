@@ -63,9 +63,9 @@ namespace ima
                 vehicleID = VehicleID;
                 BJLID = BJL_ID;
 
-                if(!Functions.GetRightValue(Const.Vaade_VehecleList, Functions.RightValues.CanInsert))
+                if(!Functions.GetRightValue("Vaade_VehecleList", Functions.RightValues.CanInsert))
                 {
-                    gf.pMessage(Const.Karjuaadeocsdac, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
 

@@ -234,7 +234,7 @@ namespace ima
                 purchaseLineID = PurchaseLineID;
 
                 // overeni prav
-                if (!Functions.GetRightValue(THardCodedFunctions.ModuleIDs.VehicleMenage, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("VehicleMenage", Functions.RightValues.CanInsert))
                 {
                     gf.pMessage("Nem·te pr·va k zadan√≠ nov√©ho z·znamu !", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     // Editing an existing record also requires the insert right, because this

@@ -51,10 +51,10 @@ namespace ima
 
                 // The right is checked before recID is used, so a user without it gets -3 even
                 // when opening an existing record.
-                if (!Functions.GetRightValue(Resources.uinsert_right_1097,
+                if (!Functions.GetRightValue("uinsert_right_1097",
                         Functions.RightValues.CanInsert))
                 {
-                    gf.pMessage(Resources.erNoctypu, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return -3;
                 }
 
@@ -85,14 +85,14 @@ namespace ima
         private void btnOK_Click(object sender, EventArgs e)
         {
             // A name of only whitespace counts as empty, but a non-empty name is saved untrimmed.
-            if (etName.Text.Trim() == "") { gf.pMessage(Resources.erNoItemExcel, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (etName.Text.Trim() == "") { gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 bool f = etName.Focus(); // nemusi se uloz
                 return;
             }
 
             // The raw text is compared, not the trimmed one, so names differing only in
             // surrounding spaces are not treated as equal here.
-            if (!Functions.CheckDuplicateRecords("tbveh_traction", "ID", "name", etName.Text, false, recID, Resources.erExist))
+            if (!Functions.CheckDuplicateRecords("tbveh_traction", "ID", "name", etName.Text, false, recID, GV.gv.DuplicateMessage))
             {
                 etName.Focus();
                 return;

@@ -19,6 +19,8 @@ namespace ima
 		
 		public int recID=-1;
         public int copyID = -1;
+        // the price column of the work-done table
+        private const string sPrice = "Price";
         private System.ComponentModel.IContainer components = null;			
 		
 		public dlgVehicleServiceWorkDone()

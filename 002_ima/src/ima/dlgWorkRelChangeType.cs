@@ -70,7 +70,7 @@ namespace ima
       // The timer defers this until after Load, so the form has been laid out when visibility
       // changes; hiding the hourly-rate buttons lets the auto-sized flow panel shrink before its
       // height is read.
-      rbwrctRepairHourlyRate.Visible = rbwrctDutyHourlyRate.Visible = rbwrctMaintenanceHourlyRate.Visible = ima3.Local.AppSet.repairHourlyRateByQuals;
+      rbwrctRepairHourlyRate.Visible = rbwrctDutyHourlyRate.Visible = rbwrctMaintenanceHourlyRate.Visible = SettingsFromDB.Sett_RepairHourlyRateByQuals;
       // The 75 pixels leave room below the options for the button panel and the window frame; the
       // height tracks whichever options are visible.
       Height = pFlowLayoutPanel1.Height + 75;

@@ -7,14 +7,12 @@ namespace ima
     using System.Drawing;
     using System.Windows.Forms;
     using Ionic.Zip;
-    using mnu;
     using pComponents;
     using pCommon;
     using System.Collections.Generic;
     using System.Drawing.Drawing2D;
     using Utils;
     using Utils.Definitions;
-    using UpdateUtils;
 
     public class frmAccountingWithoutAnalytics : Repository.frmChildBase{
         private pComponents.pToolStrip tsGrid;

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ima.UserControls;
-using ima.Repository;
-using ima.Repository.RecordTypes;
-using ima.StringManipulation;
-using ima.ImaClient;
+using Repository;
 
 namespace ima
 {

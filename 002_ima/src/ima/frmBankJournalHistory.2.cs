@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Utils;
 using Utils.Definitions;
-using Utils.Error;
 using FastReport;
 using Ionic.Zip;
 
@@ -11,22 +10,10 @@ using Ionic.Zip;
 using DatabaseUtils;
 using ima;
 using ima.Properties;
-using CommonGestioneBilancio;
-using CommonSettings;
-using ExcelUtils;
 using Repository;
-using CommonEquity;
 using MySql.Data.MySqlClient;
-using CommonXMLSettings;
-using CommonXMLFunctions;
-using CommonSettings.Properties;
-using pbFoundation.Config;
-using ExpandableGridView;
 using pComponents;
 
-using CommonInterScriptUtils;
-using CommonSettings;
-using TraduttoreNamespace;
 
 namespace ima {
 	public partial class frmBankJournalHistory : Repository.frmChildBase

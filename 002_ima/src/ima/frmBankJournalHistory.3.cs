@@ -1,7 +1,7 @@
 using pComponents;
 using Utils;                    using DatabaseUtils;    using Utils.Definitions;  
 using FastReport;               using System;   using System.Collections.Generic;   using System.Windows.Forms;    using System.Data; 
-using System.Drawing;           using System.IO;       using System.Text; using System.Xml; using ExpandableGridView;
+using System.Drawing;           using System.IO;       using System.Text; using System.Xml;
 /****************************************************************  6.5.005.001w  ***/
 namespace ima {
 public partial class frmBankJournalHistory : Repository.frmChildBase {

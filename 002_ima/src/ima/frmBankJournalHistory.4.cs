@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Utils;
 using Repository;
 
-using ClassReport;
 
 namespace ima
 {

@@ -13,16 +13,11 @@ using System.IO.Ports;
 using Newtonsoft.Json;
 
 using Utils;
-using mGrid2;
 
 using Microsoft.VisualBasic.FileIO;
 
 using DatabaseUtils;
 
-using Function_Pointer = Utils.Definitions.Set_Value_Delegate;
-using Constants.IMA.General;
-using Constants.IMA.Tables;
-using DatabaseHandlers.GeneralDatabaseHandler;
 
 namespace ima
 {

@@ -5,11 +5,7 @@ using System.Drawing.Drawing2D;
 
 using MySql.Data.MySqlClient;
 
-using StringUtils;
-using DataJuggler;
-using BasicUtils;
 using Repository;
-using FormUtils;
 
 namespace ima {
   public partial class frmBankReports : Repository.frmChildBase {

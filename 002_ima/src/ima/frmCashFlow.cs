@@ -16,7 +16,6 @@ using FastReport.Utils;
 using FastReport.Export.Pdf;
 
 using DatabaseUtils;
-using Utils.Language;
 
 namespace ima
 {

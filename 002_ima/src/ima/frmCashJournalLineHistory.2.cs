@@ -7,14 +7,9 @@ using Repository;
 using Utils;
 using pComponents;
 using DatabaseUtils;
-using Security;
 using FastReport;
 using ima;
-using ExpandableGridView;
-using AutoUpdate;
 using ImaRemoteObjects;
-using Scanner;
-using AxSCANNERLib;
 #endregion
 namespace ima
 {

@@ -8,7 +8,7 @@ using pComponents;
 
 namespace ima
 {
-    public partial class frmCashJournalLineHistory : ima.Repository.frmChildBase
+    public partial class frmCashJournalLineHistory : Repository.frmChildBase
     {
         /// <summary>
         /// Fills two datasets for printing: a one-row balance summary and one row per grid line.

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Ionic.Zip;
 using System.Xml.Serialization;
-using ima.OperationServiceRef;
 
 namespace ima
 {

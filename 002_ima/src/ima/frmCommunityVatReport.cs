@@ -16,7 +16,7 @@ namespace ima
     /// <summary>
     /// Közösségi ÁFA jelentés
     /// </summary>
-    public class frmCommunityVatReport : ima.Repository.frmChildBase
+    public class frmCommunityVatReport : Repository.frmChildBase
     {
         /// <summary>
         /// A termék eladások lekérdezett adatai

@@ -16,7 +16,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 using Repository;
 
-using ImaDll;
 
 using pComponents;
 using pCommon;
@@ -26,8 +25,6 @@ using Utils;
 using ImaRemoteObjects;
 
 
-using ExpandableGridView;
-using ima.reports;
 
 namespace ima {
 	/// <summary>

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Utils;
 using pCommon;
 using DatabaseUtils;
-using DEV;
-using SysEnums;
 using pComponents;
 using ima.Management.Contracts;
 

@@ -10,7 +10,6 @@ using Utils;
 using Repository;
 using System.Drawing.Imaging;
 using DatabaseUtils;
-using GlobalVariablesDLL;
 using Utils.Definitions;
 
 namespace ima

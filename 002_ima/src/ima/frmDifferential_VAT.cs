@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using pDialogs;
 
 namespace ima
 {

@@ -8,7 +8,6 @@ using DatabaseUtils;
 using pCommon;
 using pComponents;
 using Repository;
-using SysEnums;
 using Utils;
 using Utils.Definitions;
 

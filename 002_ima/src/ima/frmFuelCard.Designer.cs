@@ -7,9 +7,6 @@ using System.Runtime.Remoting;
 
 using Utils;
 using ImaRemoteObjects;
-using ImaRemoteObjects.IModules;
-using EnumBase;
-using pEnums;
 
 namespace ima
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using DatabaseUtils;
 using Utils;
-using EnumBase;
 
 namespace ima
 {

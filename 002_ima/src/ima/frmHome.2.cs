@@ -9,15 +9,8 @@ using Utils;
 using Utils.Definitions;
 using pComponents;
 using DatabaseUtils;
-using Utils.EHours;
-using Utils.DMS;
-using ima.Swissdec;
-using ExpandableGridView;
 using System.Net.NetworkInformation;
-using Utils.XL.Office;
 using Ionic.Zip;
-using ima.Utils;
-using ExpandableGridViewColumns;
 using Repository;
 
 namespace ima

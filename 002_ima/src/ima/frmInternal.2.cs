@@ -13,10 +13,6 @@ namespace ima
 {
     public partial class frmInternal : Repository.frmChildBase
     {
-        private void frmInternal_Load(object sender, EventArgs e)
-        {
-        }
-
         private void frmInternal_Shown(object sender, EventArgs e)
         {
         }

@@ -10,10 +10,8 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using Utils;
 using Utils.Definitions;
-using Translation;
 using pComponents;
 using DatabaseUtils;
-using DialogUtils;
 
 namespace ima
 {

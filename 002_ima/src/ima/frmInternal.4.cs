@@ -15,7 +15,6 @@ using MySql.Data.MySqlClient;
 using System.Data.OleDb;
 using System.Drawing.Printing;
 using System.Windows.Forms.DataVisualization.Charting;
-using ima.Extensions;
 using System.Diagnostics;
 using DatabaseUtils;
 using System.Web;
@@ -25,7 +24,6 @@ using System.Net.Security;
 using System.Dynamic;
 using System.Net.Mail;
 using NHunspell;
-using ProjectBeta2018;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Globalization;
@@ -34,7 +32,7 @@ using PdfSharp;
 
 namespace ima
 {
-    public partial class frmInternal : ima.Repository.frmChildBase
+    public partial class frmInternal : Repository.frmChildBase
     {
         public void DatabaseBackup(String DBNameSource, String DBNameDest)
         {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Utils;
 using pComponents;
-using ModelData;
 using MySql.Data.MySqlClient;
 
 namespace ima

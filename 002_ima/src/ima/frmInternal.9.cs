@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using _IndexedLanguages;
 using DatabaseUtils;
 using Utils;
 

@@ -10,7 +10,6 @@ using Utils;
 using Utils.Definitions;
 using System.IO;
 using DatabaseUtils;
-using UpdateUtils;
 using System.Data.OleDb;
 
 namespace ima

@@ -1,4 +1,3 @@
-using ima2;
 using System;
 using System.Data;
 using System.Data.OleDb;

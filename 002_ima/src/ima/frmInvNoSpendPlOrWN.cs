@@ -7,13 +7,10 @@ using System.Web.UI;
 using System.Net.Mail;
 using Microsoft.Win32;
 using System.Net.Sockets;
-using pDialogs;
 using pComponents;
 using pCommon;
 using Repository;
 using Utils;
-using Support;
-using DBConnect;
 using DatabaseUtils;
 
 namespace ima

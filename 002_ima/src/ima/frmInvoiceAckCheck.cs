@@ -7,12 +7,7 @@ using System.Data;
 
 using Utils;
 using Utils.Definitions;
-using DatabaseWork;
 using DatabaseUtils;
-using FileActions;
-using FileUtils;
-using GlobalVariables;
-using pEditControls;
 
 namespace ima
 {

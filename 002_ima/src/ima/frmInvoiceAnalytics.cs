@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using SysEnums;
 
 namespace ima
 {

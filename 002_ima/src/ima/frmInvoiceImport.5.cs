@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Repository;
 using DBUtils = DatabaseUtils.DBUtils;
-using CabLib;
 using Ionic.Zip;
 using Newtonsoft.Json.Linq;
 using System.Linq.Expressions;

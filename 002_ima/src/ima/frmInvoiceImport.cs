@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using Utils;
-using A = Ajuc;
 
 namespace ima
 {

@@ -10,7 +10,6 @@ using Repository;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using ImaMenu;
 using ima.SalesAndPurchase;
 
 namespace ima

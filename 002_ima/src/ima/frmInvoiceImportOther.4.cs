@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
-using Utils.Definitions.Dialogs;
 
 namespace ima
 {

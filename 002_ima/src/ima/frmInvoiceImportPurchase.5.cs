@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ima.DatabaseUtils;
 using Utils;
 using Utils.Definitions;
 namespace ima

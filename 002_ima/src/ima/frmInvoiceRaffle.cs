@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using Utils;
 using pCommon;
-using pEntityClasses;
 using GV;
 using Repository;
 

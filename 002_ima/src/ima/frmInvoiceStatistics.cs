@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using DatabaseUtils;
-using ima.Repository;
+using Repository;
 using pComponents;
 using Utils;
 

@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using ImaTools;
 using pCommon;
 using pComponents;
 using Utils;
 
-using GridFunctions = DatabaseUtils.GridFunctions;
-using Locking             = DatabaseUtils.Locking;
 
 namespace ima
 {

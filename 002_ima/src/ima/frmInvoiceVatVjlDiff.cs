@@ -1,5 +1,4 @@
 using DatabaseUtils;
-using FileUtils;
 using ima.Financial.GeneralLedger.ErrorFix;
 using System;
 using System.Data;

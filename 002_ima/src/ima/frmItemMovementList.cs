@@ -8,13 +8,10 @@ using System.Windows.Forms;
 using pComponents;
 
 using DatabaseUtils;
-using Common;
-using Common.Remote;
 using Utils;
 using Repository;
 
 using FastReport;
-using pReports;
 
 namespace ima
 {

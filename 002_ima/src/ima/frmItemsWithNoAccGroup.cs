@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data.SqlClient;
-using DBfunctions;
 using Utils;
 using DatabaseUtils;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ using LabelTreeStruct = Defs.LocalDef.LabelTreeStruct;
 
 namespace ima
 {
-    public partial class frmLabelTree : ima.Repository.frmChildBase
+    public partial class frmLabelTree : Repository.frmChildBase
     {
         private TDataSetStruct     lblTree;
         private DialogResult       dlgResult;

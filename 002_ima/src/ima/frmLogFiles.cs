@@ -3,7 +3,6 @@ using System.IO;
 using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
-using Enums;
 using pCommon;
 using Repository;
 using Utils;

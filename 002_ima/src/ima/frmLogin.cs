@@ -8,25 +8,15 @@ using System.Collections.Specialized;
 using System.Data.Common;
 
 using Utils;
-using Exceptions;
-using DevComponents.DotNetBar.Rendering;
 using System.Security.Cryptography;
 using DatabaseUtils;
 using Repository;
 using ima;
-using Telerik.WinControls;
-using FileUtils;
-using UpdateUtils;
 using System.Web;
 using System.Security.Policy;
 using System.Security.Principal;
-using Organization;
 using Newtonsoft.Json;
-using DevComponents.DotNetBar.SuperGrid;
-using IdentityAndAccessManagement;
 using FastReport;
-using DevComponents.DotNetBar;
-using System.Deployment.Application;
 using pComponents;
 
 

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using FastReport;
 using Utils;
 using ImaRemoteObjects;
-using pRepository.Utils;
-using CommonSettings;
 using DatabaseUtils;
 
 using Repository;

@@ -8,7 +8,6 @@ using DatabaseUtils;
 using Microsoft.VisualBasic;
 using System.Diagnostics;
 using Timer = System.Windows.Forms.Timer;
-using Ima.DataSetTableAdapters;
 using ImaRemoteObjects;
 using ImaCommonSettings;
 using Utils.Definitions;

@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using pComponents;
 using Utils;
-using GridFunctions;
-using GV = Utils.GlobalVariables;
-using gf = Utils.Functions;
 using DatabaseUtils;
-using FileUtils;
 using pCommon;
-using CommonFunctions;
-using Globalization;
 
 namespace ima
 {

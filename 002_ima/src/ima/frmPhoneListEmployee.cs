@@ -4,9 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using FileUtils = Utils.FileUtils;
-using Functions = DatabaseUtils.Functions;
-using Locking = DatabaseUtils.Locking;
 using c7ee50b2e347bc031dc8fa224783a3098 = A.c7ee50b2e347bc031dc8fa224783a3098;
 
 namespace ima

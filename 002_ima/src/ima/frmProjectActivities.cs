@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using pCommon;
 using DatabaseUtils;
 using Utils;
-using ExpandableGridView;
-using SysEnums;
 using Repository;
 
 namespace ima
@@ -22,7 +20,7 @@ namespace ima
         /// Must be set before the form loads, because the first PopulateGrid call reads it to pick
         /// the view and the IDProjType filter.
         /// </summary>
-        public seProjectType projType;
+        public SysEnums.seProjectType projType;
 
         public frmProjectActivities()
         {
@@ -44,7 +42,7 @@ namespace ima
         private void PopulateGrid(int RecToPosition)
         {
             String ViewName = "";
-            if (this.projType == seProjectType.pt_event)
+            if (this.projType == SysEnums.seProjectType.pt_event)
                 ViewName = "vw_cmr_projeventactivity";
             else
                 ViewName = "vw_cmr_projactivity";

@@ -7,10 +7,8 @@ using Utils;
 using System.Drawing;
 using DatabaseUtils;
 using FastReport;
-using ExpandableGridView;
 using Utils.Definitions;
 using System.Xml.Serialization;
-using Utils.VAT;
 using ima.Properties;
 
 

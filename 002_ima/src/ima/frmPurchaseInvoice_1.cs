@@ -6,21 +6,14 @@ using System.IO;
 
 using LNG = Utils.pLanguageClass;
 using GF2 = Utils.gf;
-using GV = Utils.GlobalVariables;
-using Ima.PrintDocumentsClass;
 using Utils.Definitions;
 using Utils;
 using DatabaseUtils;
-using IForms;
-using IForms.EMailClients;
 using System.Runtime.InteropServices;
-using Functions;
 
 using Microsoft.VisualBasic.FileIO;
-using Ima2Utils;
 using System.Security.Permissions;
 using System.Security.AccessControl;
-using ConvertZI;
 
 namespace ima {
     public partial class frmPurchaseInvoice : Repository.frmChildBase {

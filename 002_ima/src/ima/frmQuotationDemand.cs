@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using pCommon;
 using pComponents;
-using pTranslation;
 using Utils;
 using DatabaseUtils;
 using System.Data;
@@ -16,7 +15,7 @@ namespace ima
     /// <summary>
     /// Form for QuotationDemand management
     /// </summary>
-    public class frmQuotationDemand : ima.Repository.frmChildBase
+    public class frmQuotationDemand : Repository.frmChildBase
     {
         private pComponents.pToolStrip toolStrip;
         private ToolStripButton tsbInsert;

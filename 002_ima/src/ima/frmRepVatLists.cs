@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ionic.Zip;
 
-using ima.Financial.Vat;
 using ima.Financial.GeneralLedger;
 using Repository;
 

@@ -8,10 +8,8 @@ using pComponents;
 using Utils;
 using GV;
 using DatabaseUtils;
-using Constants;
 using System.Data;
 using Ionic.Zip;
-using Reporting;
 
 #pragma warning disable 1591 // Missing comments
 

@@ -1,5 +1,4 @@
 using DatabaseUtils;
-using GridSettings;
 using pComponents;
 using Repository;
 using System;

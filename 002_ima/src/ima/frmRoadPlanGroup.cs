@@ -5,8 +5,6 @@ using pCommon;
 using pComponents;
 using DatabaseUtils;
 using Utils.Definitions;
-using dlgs;
-using Ima.Localization;
 
 namespace ima
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Utils;
-using Utils.Globals;
-using Utils.Functions;
 using pComponents;
 using Utils.Definitions;
 using DatabaseUtils;

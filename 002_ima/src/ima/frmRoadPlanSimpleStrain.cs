@@ -6,7 +6,7 @@ using pCommon;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using ima.Repository;
+using Repository;
 using System.Collections.Generic;
 
 namespace ima

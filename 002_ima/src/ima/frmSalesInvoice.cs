@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using pGlobal;
-using pLanguage;
-using pForms;
 
-using Defs.Const;
 
 using Utils;
 using Utils.Definitions;

@@ -14,7 +14,6 @@ using Utils;
 using pComponents;
 using DatabaseUtils;
 using Utils.Definitions;
-using Logging;
 
 
 #endregion

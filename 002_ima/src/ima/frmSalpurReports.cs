@@ -1,15 +1,5 @@
 using System.Windows.Forms;
-using Finapp.Data;
-using ima.Classes;
-using Finapp.Tools;
-using Finapp.Classes;
-using ima.Enums;
-using Finapp.Reports;
 using Repository;
-using BusinessLogic;
-using BusinessLogic.LookUp;
-using IMA_Settings;
-using BusinessLogic.Classes.InternalReports;
 
 namespace ima
 {

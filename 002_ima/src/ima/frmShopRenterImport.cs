@@ -6,7 +6,6 @@ using System.Data;
 using global::Utils;
 using DatabaseUtils;
 using global::Utils.Definitions;
-using AppCore;
 using MySql.Data.MySqlClient;
 
 namespace ima

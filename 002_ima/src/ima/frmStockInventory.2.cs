@@ -10,9 +10,6 @@ using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
 using Repository;
-using ExpandableGridView;
-using Utils.pLanguage;
-using ima.Reports;
 using pComponents;
 
 namespace ima

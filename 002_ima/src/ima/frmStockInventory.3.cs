@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Utils;
-using pLogNames;
 using Utils.Definitions;
 
 using DatabaseUtils;

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
-using Utils.Helpers;
 
 namespace ima
 {

@@ -4,11 +4,9 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
-using DatabaseModule;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using A=DocRecords.A;
 using Repository;
 using pComponents;
 

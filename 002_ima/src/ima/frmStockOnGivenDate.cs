@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
 using Repository;
-using Definitions;
-using ExportGeneral;
 using pComponents;
 using Ionic.Zip;
-using ExpandableGridView;
 
 namespace ima
 {

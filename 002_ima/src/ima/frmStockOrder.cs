@@ -8,7 +8,6 @@ using Utils;
 using Utils.Definitions;
 using pCommon;
 using pComponents;
-using pCryptography;
 using Repository;
 using System.Linq;
 using System.Collections.Specialized;

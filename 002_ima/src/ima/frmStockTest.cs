@@ -8,7 +8,6 @@ using Utils;
 using pCommon;
 using Repository;
 using DatabaseUtils;
-using GE = Utils.Enums;
 
 namespace ima
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ExpandableGrid;
 using pComponents;
 using pCommon;
 using Utils;

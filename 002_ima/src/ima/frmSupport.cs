@@ -2,11 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using pComponents;
-using pAppFunctions;
-using ima.cModels;
-using pCommonTablesCoreAccess;
-using pFoundation;
-using pGlobals;
 using MySql.Data.MySqlClient;
 using System.ServiceModel;
 

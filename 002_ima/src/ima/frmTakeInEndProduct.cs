@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using SysEnums;
 
 namespace ima
 {

@@ -7,8 +7,6 @@ using FastReport.Data;
 using Utils;
 using Utils.Definitions;
 using DatabaseUtils;
-using pSecurity;
-using pFilter;
 using pComponents;
 using A;
 

@@ -8,7 +8,6 @@ using Utils;
 using Ionic.Zip;
 using DatabaseUtils;
 using FastReport;
-using GeneralFunctions;
 
 namespace ima
 {
@@ -16,7 +15,7 @@ namespace ima
     /// Bookings screen with a master grid of bookings (dbgGrid) and a detail grid (dbgDetalhes)
     /// holding the passengers of the booking currently selected in the master grid.
     /// </summary>
-    public class frmTourBookings : ima.Repository.frmChildBase
+    public class frmTourBookings : Repository.frmChildBase
     {
         #region Constants
 

@@ -3,12 +3,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ImaCommonSettings;
-using ExtensionMethods;
-using Entity;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using ima.Repository;
-using Helper;
+using Repository;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 

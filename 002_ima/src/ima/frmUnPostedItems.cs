@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Utils;
 
-using GridFunctions = pCommon.GridFunctions;
 
 namespace ima
 {

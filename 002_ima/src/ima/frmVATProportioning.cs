@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using GlobalVars;
 using DatabaseUtils;
 using pComponents;
-using ArcaVarGlobali;
-using ArcaUtility;
-using Misc;
 using Utils;
 using Utils.Definitions;
 using pCommon;

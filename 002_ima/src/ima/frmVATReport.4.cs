@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Utils;
 using Utils.Definitions;
-using Disposables;
 
 namespace ima
 {

@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 
-using pbs;
-using pbs.Helper;
 
-using Reporting.DataSetSource;
 
 using FastReport;
 

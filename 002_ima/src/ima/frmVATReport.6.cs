@@ -1,4 +1,3 @@
-using ima.Utils;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 using pComponents;

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
-using FastReport.DevComponents.DotNetBar;
 using Utils;
 using pComponents;
-using ExpandableGridView;
 using Utils.Definitions;
-using Utils.Dialogs;
 using FastReport;
 
 namespace ima

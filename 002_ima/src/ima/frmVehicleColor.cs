@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 
 using Utils;
-using Models.Settings;
-using Models.Auctions;
 using DatabaseUtils;
 using pCommon;
 using pComponents;

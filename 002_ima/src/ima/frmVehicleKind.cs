@@ -2,12 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using Utils;
-using Errors;
 using Repository;
 using DatabaseUtils;
-using Globalization;
 using Utils.Definitions;
-using ImaCommonSettings.CommonSettings;
 
 namespace ima
 	{

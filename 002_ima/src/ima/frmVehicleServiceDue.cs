@@ -4,16 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using DGVPrinterHelper;
 using pCommon;
 using DatabaseUtils;
-using FileUtils;
 using Microsoft.VisualBasic;
-using Utils.ima.Classes;
-using Common;
 using Utils;
 using Utils.Definitions;
-using pUtils;
 using Repository;
 
 namespace ima

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 
-using pDialogs;
 
 using System.Linq;
 using DatabaseUtils;

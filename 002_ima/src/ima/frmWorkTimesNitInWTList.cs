@@ -7,8 +7,6 @@ using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
 using pComponents;
-using CommonGUI;
-using CommonVB;
 // Poznamky:
 // -> http://msdn.microsoft.com/en-us/library/system.windows.forms.datagridview.aspx
 

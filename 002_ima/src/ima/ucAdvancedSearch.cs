@@ -9,9 +9,7 @@ using System.Data.Common;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
-using Utils.SpecialControlUtils;
 
-using DSCFGv2;
 using System.Globalization;
 using pComponents;
 

@@ -6,8 +6,6 @@ using pComponents;
 using Utils;
 using DatabaseUtils;
 using Utils.Definitions;
-using Ima.DBOManagement;
-using Ima.DAO;
 
 namespace ima
 {

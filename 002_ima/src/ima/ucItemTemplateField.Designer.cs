@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Common;
 using pComponents;
-using ImaStructs;
 using DatabaseUtils;
 
 using Utils;
-using LanguageStruct;
 
 namespace ima
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using pDialogs; using pForms; using pReport; using pFilters; using pProcessReport; using pComponents; using pCommon; using pToolStripHandler; using fOptions;
+using pComponents; using pCommon;
 using DatabaseUtils; using Utils; using Utils.Definitions;
 
 namespace ima {

@@ -5,7 +5,6 @@ namespace ima {
 	using System.Windows.Forms;
 	using System.Data.SqlClient;
 
-	using pController;
 	
 	public partial class ucRepStockFilter : UserControl
 	{

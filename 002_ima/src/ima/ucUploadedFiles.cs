@@ -5,17 +5,11 @@ using System.Text;
 using Defs;
 using Utils;
 using Utils.Definitions;
-using ima.Dialogs;
 using System.IO;
 using ima.UserControls;
-using ima.Classes;
 using System.Data.Common;
 using System.Data;
 using DatabaseUtils;
-using DatabaseDefinitions;
-using Defs.NonDB;
-using RemoteObjects;
-using RemoteObjects.NonDB;
 
 namespace ima {
     public partial class ucUploadedFiles : UserControl {

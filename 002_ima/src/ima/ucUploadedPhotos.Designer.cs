@@ -9,7 +9,6 @@ using System.IO;
 using System.Drawing.Imaging;
 using System.Data.Common;
 using Utils;
-using GV = Utils.GlobalVars;
 using DatabaseUtils;
 using ImaRemoteObjects;
 

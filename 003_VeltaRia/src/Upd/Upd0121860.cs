@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace VeltaRia.Upd
 {
-    partial class Upd0121860
+    partial class Upd0121860 : UpdStep
     {
 
         /// <summary>

@@ -3,7 +3,7 @@ using MySql.Data.MySqlClient;
 
 namespace VeltaRia.Upd1
 {
-    internal partial class Upd0122156
+    internal partial class Upd0122156 : UpdStep
     {
         /// <summary>
         /// Builds main update statements first, then the remaining ones.

@@ -12,10 +12,9 @@ using pCommon;
 using pComponents;
 using global::System.ComponentModel;
 using AxSCANNERLib;
-using daltavo;
 
 
-namespace daltavo.HotelEvents
+namespace ima.HotelEvents
 {
   public class dlgHotelEventTemplateTextEdit : Repository.dlgBase
   {
@@ -538,7 +537,7 @@ namespace daltavo.HotelEvents
       }
       catch (Exception e)
       {
-        FileUtils.WriteInLoobsaVel("hotelEventDocTemplateEditor.fillInValues: " + e.Message);
+        FileUtils.WriteInLogIMA("hotelEventDocTemplateEditor.fillInValues: " + e.Message);
         return -1;
       }
     }
@@ -581,7 +580,7 @@ namespace daltavo.HotelEvents
 
       }
       else
-        FileUtils.WriteInLoobsaVel("hotelEventDocTemplateEditor.setupDataGrid: " + ds.BasePackage.LogMessage);
+        FileUtils.WriteInLogIMA("hotelEventDocTemplateEditor.setupDataGrid: " + ds.BasePackage.LogMessage);
     }
 
     private void btnOK_Click(object sender, EventArgs e)
@@ -610,7 +609,7 @@ namespace daltavo.HotelEvents
       catch (Exception ex)
       {
         TBaseStruct bs = DBUtils.Rollback();
-        FileUtils.WriteInLoobsaVel("HotelDocs insert error: " + ex.Message);
+        FileUtils.WriteInLogIMA("HotelDocs insert error: " + ex.Message);
       }
       DialogResult = DialogResult.OK;
     }

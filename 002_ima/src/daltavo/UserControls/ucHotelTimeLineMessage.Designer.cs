@@ -1,4 +1,4 @@
-namespace daltavo.UserControls
+namespace ima.UserControls
 {
     partial class ucHotelTimeLineMessage
     {

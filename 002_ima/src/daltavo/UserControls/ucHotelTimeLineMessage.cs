@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-namespace daltavo.UserControls
+namespace ima.UserControls
 {
     public partial class ucHotelTimeLineMessage : UserControl
     {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Utils;
 
-using daltavo;
 using System.Runtime.Remoting;
 using Ionic.Zip;
 using Newtonsoft.Json;

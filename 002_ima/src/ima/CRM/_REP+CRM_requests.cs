@@ -115,7 +115,7 @@ namespace ima.CRM
 		/// <param name="e"></param>
 		private void btnPrint_Click(object sender, System.EventArgs e)
 		{	
-			Wait.dlgLoadDataMsg dlgMsg = new Wait.dlgLoadDataMsg();
+			dlgLoadDataMsg dlgMsg = new dlgLoadDataMsg();
 			dlgMsg.prb.Visible = true;
 
 			try
@@ -142,7 +142,7 @@ namespace ima.CRM
 				reportFast.Load(Functions.ReportPath() + "CRM message.frx");
 				// The data source names "Baza", "Message" and "msgImages" must match the names
 				// used inside the .frx file.
-				reportFast.RegisterData(GV.RListBySifra.dataSet, "Baza");
+				reportFast.RegisterData(GV.gv.RListBySifra.dataSet, "Baza");
 
 				//// Inicijalizacija
 				reportFast.RegisterData(dsRepStruct.dataSet,"Message");

@@ -50,7 +50,7 @@ namespace ima.CRM
 
                 // The insert right is checked even when an existing row is edited, so a user
                 // without it cannot rename either.
-                if (!Functions.GetRightValue((int)EFTWSTables.CRM_CASE_TYPE, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("CRM_CASE_TYPE", Functions.RightValues.CanInsert))
                 {
                     gf.pMessage("GP Skupina: Uživatel nemá právo upravovat datové záznamy v tabulce!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return -3;
@@ -92,13 +92,13 @@ namespace ima.CRM
             // A name of only spaces counts as empty, but the untrimmed text is what gets saved.
             if (edName.Text.Trim() == "")
             {
-                DialogResult pom = gf.pMessage(Functions.GetMsg("NEW_CASE_TYPE_CONTROL_TEXT"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult pom = gf.pMessage(gf.tr("NEW_CASE_TYPE_CONTROL_TEXT"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 edName.Focus();
                 return;
             }
             // Passing recID lets the check skip the row being edited, so keeping the same name is
             // not a duplicate.
-            if (!Functions.CheckDuplicateRecords("crm_case_type", "ID", "NAME", edName.Text, false, recID, ""))
+            if (Functions.CheckDuplicateRecords("crm_case_type", "ID", "NAME", edName.Text, false, recID, ""))
             {
                 edName.Focus();
                 return;

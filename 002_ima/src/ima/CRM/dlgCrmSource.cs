@@ -49,7 +49,7 @@ namespace ima.CRM
                 // Mam pravo?
                 if (!Functions.GetRightValue("SetCrmSource", Functions.RightValues.CanInsert))
                 {
-                    Utils.gf.pMessage(pMessages.dlgBase_RIGHTS, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    Utils.gf.pMessage(Languages.dlgBase_RIGHTS, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
 
@@ -78,7 +78,7 @@ namespace ima.CRM
             catch (Exception E)
             {
                 Utils.Definitions.TBaseStruct MyStruct = DatabaseUtils.DBUtils.Rollback();
-                FileUtils.WriteInLogIMA(Repository.pErrors.ERROR_GENERATED + E.Message);
+                FileUtils.WriteInLogIMA(Languages.ERROR_GENERATED + E.Message);
                 return -1;
             }
         }
@@ -95,14 +95,14 @@ namespace ima.CRM
             // Contol empty name
             if (txtName.Text.Trim() == "")
             {
-                System.Windows.Forms.DialogResult c = Utils.gf.pMessage(pMessages.MSG_EMPTY_FIELD, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, "");
+                System.Windows.Forms.DialogResult c = Utils.gf.pMessage(Languages.MSG_EMPTY_FIELD, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, "");
                 txtName.Focus();
                 return;
             }
 
             // Control duplicity
-            if (!(Functions.CheckDuplicateRecords("CRM_Src", "NAME", "Name", txtName.Text, false,
-            recID, pMessages.DUPLICATE)))
+            if (Functions.CheckDuplicateRecords("CRM_Src", "NAME", "Name", txtName.Text, false,
+            recID))
             {
                 txtName.Focus();
                 return;
@@ -153,7 +153,7 @@ namespace ima.CRM
                     txtName.Focus();
                     return;
                 }
-                FileUtils.WriteInLogIMA(pMessages.ERROR_GENERATED + E.Message);
+                FileUtils.WriteInLogIMA(Languages.ERROR_GENERATED + E.Message);
             }
 
             // Reached after any non-duplicate error too, once it has been logged, so the dialog

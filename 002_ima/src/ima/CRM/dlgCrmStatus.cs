@@ -47,7 +47,7 @@ namespace ima.CRM
                 // Mam pravo?
                 if (!Functions.GetRightValue("CRMStatus", Functions.RightValues.CanInsert))
                 {
-                    Utils.gf.pMessage(pMessages.dlgBase_RIGHTS, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    Utils.gf.pMessage(Languages.dlgBase_RIGHTS, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
 
@@ -74,7 +74,7 @@ namespace ima.CRM
             catch (Exception E)
             {
                 Utils.Definitions.TBaseStruct MyStruct = DatabaseUtils.DBUtils.Rollback();
-                FileUtils.WriteInLogIMA(pMessages.ERROR_GENERATED + E.Message);
+                FileUtils.WriteInLogIMA(Languages.ERROR_GENERATED + E.Message);
                 return -1;
             }
         }
@@ -83,7 +83,7 @@ namespace ima.CRM
         {
             txtName.Text = r["Name"].ToString();
             // IsClosed comes through dbTrue, so any database form of true sets the checkbox.
-            chkIsClosed.Checked = Utils.gf.dbTrue(r["IsClosed"]);
+            chkIsClosed.Checked = Utils.gf.GetBoolVal(r["IsClosed"]);
         }
 
         #endregion
@@ -97,15 +97,15 @@ namespace ima.CRM
             // Contol empty name
             if (txtName.Text.Trim() == "")
             {
-                System.Windows.Forms.DialogResult c = Utils.gf.pMessage(pMessages.MSG_EMPTY_FIELD,
+                System.Windows.Forms.DialogResult c = Utils.gf.pMessage(Languages.MSG_EMPTY_FIELD,
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, "");
                 txtName.Focus();
                 return;
             }
 
             // Control duplicity
-            if (!(Functions.CheckDuplicateRecords("CRM_Sts", "NAME", "Name", txtName.Text, false,
-            recID, pMessages.DUPLICATE)))
+            if (Functions.CheckDuplicateRecords("CRM_Sts", "NAME", "Name", txtName.Text, false,
+            recID))
             {
                 txtName.Focus();
                 return;
@@ -164,7 +164,7 @@ namespace ima.CRM
                     txtName.Focus();
                     return;
                 }
-                FileUtils.WriteInLogIMA(pMessages.ERROR_GENERATED + E.Message);
+                FileUtils.WriteInLogIMA(Languages.ERROR_GENERATED + E.Message);
             }
 
             // Reached after any non-duplicate error too, once it has been logged, so the dialog

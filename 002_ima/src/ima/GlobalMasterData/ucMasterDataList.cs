@@ -78,7 +78,7 @@ namespace ima.GlobalMasterData
                 // -1 means no row to select, for example after a delete.
                 if (LocateID != -1) grd.Locate("ID", LocateID);
                 if ((grd.RowCount > 0) && (grd.MyCurrentRow != null)) cmdEdit.Enabled =
-                     !gf.DBNullToBool(grd.MyCurrentRow.Cells["Type"].Value);
+                     !gf.GetBoolVal(grd.MyCurrentRow.Cells["Type"].Value);
             }
             else
             {
@@ -93,7 +93,7 @@ namespace ima.GlobalMasterData
         void grd_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex > -1 && e.RowIndex > -1) cmdEdit.Enabled =
-                !gf.DBNullToBool(grd.MyCurrentRow.Cells["Type"].Value);
+                !gf.GetBoolVal(grd.MyCurrentRow.Cells["Type"].Value);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace ima.GlobalMasterData
             }
             catch (Exception E)
             {
-                System.Windows.Forms.DialogResult House2 = gf.pMessage(pLanguageClass.lngMain.tUncounted,MessageBoxButtons.OK,MessageBoxIcon.Error,"");
+                System.Windows.Forms.DialogResult House2 = gf.pMessage(GV.gv.ErrorMsg,MessageBoxButtons.OK,MessageBoxIcon.Error,"");
                 FileUtils.WriteInLogIMA("NewEdit: " + E.Message);
             }
             finally
@@ -342,7 +342,7 @@ namespace ima.GlobalMasterData
             }
             catch (Exception E)
             {
-                DialogResult House2 = gf.pMessage(pLanguageClass.lngMain.tUncounted, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                DialogResult House2 = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA("NewEditGroup: " + E.Message);
             }
             finally

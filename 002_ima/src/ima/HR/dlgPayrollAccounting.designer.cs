@@ -59,7 +59,7 @@ namespace ima.HR
             // 
             // btnOK
             // 
-            this.btnOK.Image = global::Repository.Properties.Resources.Save_Move_Down;
+            this.btnOK.Image = global::ima.Properties.Resources.Save_Move_Down;
             this.btnOK.Location = new System.Drawing.Point(70, 4);
             this.btnOK.Size = new System.Drawing.Size(201, 26);
             this.btnOK.Text = "Mentés az összesítőben";
@@ -147,7 +147,7 @@ namespace ima.HR
             // btnRefresh
             // 
             this.btnRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnRefresh.Image = global::Repository.Properties.Resources.Refresh;
+            this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.btnRefresh.Location = new System.Drawing.Point(629, 25);
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(119, 30);

@@ -118,7 +118,7 @@ namespace ima.HR
             // 
             // ptlbRefresh
             // 
-            this.ptlbRefresh.Image = global::ima.Resources.imaIcon32.Refresh;
+            this.ptlbRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.ptlbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ptlbRefresh.Name = "ptlbRefresh";
             this.ptlbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -133,7 +133,7 @@ namespace ima.HR
             // 
             // ptlbCopy
             // 
-            this.ptlbCopy.Image = global::ima.Resources.imaIcon32.Copy_Progress_Green;
+            this.ptlbCopy.Image = global::ima.Properties.Resources.Copy_Progress_Green;
             this.ptlbCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ptlbCopy.Name = "ptlbCopy";
             this.ptlbCopy.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -148,7 +148,7 @@ namespace ima.HR
             // 
             // ptlbShowParse
             // 
-            this.ptlbShowParse.Image = global::ima.Resources.imaIcon32.Document_Settings;
+            this.ptlbShowParse.Image = global::ima.Properties.Resources.Document_Settings;
             this.ptlbShowParse.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ptlbShowParse.Name = "ptlbShowParse";
             this.ptlbShowParse.Size = new System.Drawing.Size(141, 20);
@@ -284,7 +284,7 @@ namespace ima.HR
             // 
             // toolStripSelectAll
             // 
-            this.toolStripSelectAll.Image = global::ima.Resources.imaIcon32.check;
+            this.toolStripSelectAll.Image = global::ima.Properties.Resources.check;
             this.toolStripSelectAll.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripSelectAll.Name = "toolStripSelectAll";
             this.toolStripSelectAll.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -294,7 +294,7 @@ namespace ima.HR
             // 
             // toolStripResetSelected
             // 
-            this.toolStripResetSelected.Image = global::ima.Resources.imaIcon32.Uncheck;
+            this.toolStripResetSelected.Image = global::ima.Properties.Resources.Uncheck;
             this.toolStripResetSelected.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripResetSelected.Name = "toolStripResetSelected";
             this.toolStripResetSelected.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -381,7 +381,7 @@ namespace ima.HR
             // 
             // toolStripBtn_printManyDocs
             // 
-            this.toolStripBtn_printManyDocs.Image = global::ima.Resources.imaIcon32.check;
+            this.toolStripBtn_printManyDocs.Image = global::ima.Properties.Resources.check;
             this.toolStripBtn_printManyDocs.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripBtn_printManyDocs.Name = "toolStripBtn_printManyDocs";
             this.toolStripBtn_printManyDocs.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -391,7 +391,7 @@ namespace ima.HR
             // 
             // toolStripBtn_Update
             // 
-            this.toolStripBtn_Update.Image = global::ima.Resources.imaIcon32.Uncheck;
+            this.toolStripBtn_Update.Image = global::ima.Properties.Resources.Uncheck;
             this.toolStripBtn_Update.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripBtn_Update.Name = "toolStripBtn_Update";
             this.toolStripBtn_Update.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -478,7 +478,7 @@ namespace ima.HR
             // 
             // toolStripSelectAllFilter
             // 
-            this.toolStripSelectAllFilter.Image = global::ima.Resources.imaIcon32.check;
+            this.toolStripSelectAllFilter.Image = global::ima.Properties.Resources.check;
             this.toolStripSelectAllFilter.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripSelectAllFilter.Name = "toolStripSelectAllFilter";
             this.toolStripSelectAllFilter.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -488,7 +488,7 @@ namespace ima.HR
             // 
             // tbtopReset
             // 
-            this.tbtopReset.Image = global::ima.Resources.imaIcon32.Uncheck;
+            this.tbtopReset.Image = global::ima.Properties.Resources.Uncheck;
             this.tbtopReset.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtopReset.Name = "tbtopReset";
             this.tbtopReset.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -575,7 +575,7 @@ namespace ima.HR
             // 
             // toolStripSelectAllMilitaryParam
             // 
-            this.toolStripSelectAllMilitaryParam.Image = global::ima.Resources.imaIcon32.check;
+            this.toolStripSelectAllMilitaryParam.Image = global::ima.Properties.Resources.check;
             this.toolStripSelectAllMilitaryParam.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripSelectAllMilitaryParam.Name = "toolStripSelectAllMilitaryParam";
             this.toolStripSelectAllMilitaryParam.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -585,7 +585,7 @@ namespace ima.HR
             // 
             // toolResetSelection
             // 
-            this.toolResetSelection.Image = global::ima.Resources.imaIcon32.Uncheck;
+            this.toolResetSelection.Image = global::ima.Properties.Resources.Uncheck;
             this.toolResetSelection.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolResetSelection.Name = "toolResetSelection";
             this.toolResetSelection.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -659,7 +659,7 @@ namespace ima.HR
             this.btn_Declaring.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_Declaring.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btn_Declaring.FormNameToStart = "";
-            this.btn_Declaring.Image = global::ima.Resources.imaIcon32.document_view;
+            this.btn_Declaring.Image = global::ima.Properties.Resources.document_view;
             this.btn_Declaring.Location = new System.Drawing.Point(587, 100);
             this.btn_Declaring.Name = "btn_Declaring";
             this.btn_Declaring.RightName = "";
@@ -680,7 +680,7 @@ namespace ima.HR
             this.btn_Working.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_Working.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btn_Working.FormNameToStart = "";
-            this.btn_Working.Image = global::ima.Resources.imaIcon32.Folder;
+            this.btn_Working.Image = global::ima.Properties.Resources.Folder;
             this.btn_Working.Location = new System.Drawing.Point(615, 102);
             this.btn_Working.Name = "btn_Working";
             this.btn_Working.RightName = "";

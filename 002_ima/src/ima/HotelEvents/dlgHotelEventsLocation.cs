@@ -1209,7 +1209,7 @@ namespace ima.HotelEvents
       // btnImportDocumentDirect_Logo
       // 
       this.btnImportDocumentDirect_Logo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-      this.btnImportDocumentDirect_Logo.Image = global::QUARIDOR.Properties.Resources.Document_Web;
+      this.btnImportDocumentDirect_Logo.Image = global::ima.Properties.Resources.Document_Web;
       this.btnImportDocumentDirect_Logo.Location = new System.Drawing.Point(418, 5);
       this.btnImportDocumentDirect_Logo.Name = "btnImportDocumentDirect_Logo";
       this.btnImportDocumentDirect_Logo.Size = new System.Drawing.Size(176, 26);
@@ -2018,7 +2018,7 @@ namespace ima.HotelEvents
       // btnDifferentHeaderData
       // 
       this.btnDifferentHeaderData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-      this.btnDifferentHeaderData.Image = global::QUARIDOR.Properties.Resources.Document_Web;
+      this.btnDifferentHeaderData.Image = global::ima.Properties.Resources.Document_Web;
       this.btnDifferentHeaderData.Location = new System.Drawing.Point(236, 5);
       this.btnDifferentHeaderData.Name = "btnDifferentHeaderData";
       this.btnDifferentHeaderData.Size = new System.Drawing.Size(176, 26);

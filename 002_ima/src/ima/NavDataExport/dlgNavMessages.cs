@@ -302,7 +302,7 @@ namespace ima.NavDataExport
             // 
             // pToolStripBtnRefresh
             // 
-            this.pToolStripBtnRefresh.Image = global::ima.NavDataExport.Properties.Resources.Refresh;
+            this.pToolStripBtnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.pToolStripBtnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pToolStripBtnRefresh.Name = "pToolStripBtnRefresh";
             this.pToolStripBtnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -312,7 +312,7 @@ namespace ima.NavDataExport
             // 
             // mnuActionExportToExcel
             // 
-            this.mnuActionExportToExcel.Image = global::ima.NavDataExport.Properties.Resources.Globe;
+            this.mnuActionExportToExcel.Image = global::ima.Properties.Resources.Globe;
             this.mnuActionExportToExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.mnuActionExportToExcel.Name = "mnuActionExportToExcel";
             this.mnuActionExportToExcel.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -324,7 +324,7 @@ namespace ima.NavDataExport
             // 
             // mnuActionExportToPDF
             // 
-            this.mnuActionExportToPDF.Image = global::ima.NavDataExport.Properties.Resources.Globe;
+            this.mnuActionExportToPDF.Image = global::ima.Properties.Resources.Globe;
             this.mnuActionExportToPDF.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.mnuActionExportToPDF.Name = "mnuActionExportToPDF";
             this.mnuActionExportToPDF.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

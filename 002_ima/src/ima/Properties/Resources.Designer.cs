@@ -1433,5 +1433,86 @@ namespace ima.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+    
+        
+        internal static string _You_must_fill_in_a_valid_date_ {
+            get {
+                return ResourceManager.GetString("_You_must_fill_in_a_valid_date_", resourceCulture);
+            }
+        }
+        
+        internal static string Necessary_Datas {
+            get {
+                return ResourceManager.GetString("Necessary_Datas", resourceCulture);
+            }
+        }
+        
+        internal static string No_Authorization {
+            get {
+                return ResourceManager.GetString("No_Authorization", resourceCulture);
+            }
+        }
+        
+        internal static string SystemError {
+            get {
+                return ResourceManager.GetString("SystemError", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap StateGreen {
+            get {
+                object obj = ResourceManager.GetObject("StateGreen", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap StateYellow {
+            get {
+                object obj = ResourceManager.GetObject("StateYellow", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string AssetsTotal {
+            get {
+                return ResourceManager.GetString("AssetsTotal", resourceCulture);
+            }
+        }
+        
+        internal static string BalaceAssetsLiab {
+            get {
+                return ResourceManager.GetString("BalaceAssetsLiab", resourceCulture);
+            }
+        }
+        
+        internal static string IncExcZeroBalances {
+            get {
+                return ResourceManager.GetString("IncExcZeroBalances", resourceCulture);
+            }
+        }
+        
+        internal static string LiabTotal {
+            get {
+                return ResourceManager.GetString("LiabTotal", resourceCulture);
+            }
+        }
+        
+        internal static string MonthlyData {
+            get {
+                return ResourceManager.GetString("MonthlyData", resourceCulture);
+            }
+        }
+        
+        internal static string TreasonSummaryMonthly {
+            get {
+                return ResourceManager.GetString("TreasonSummaryMonthly", resourceCulture);
+            }
+        }
+        
+        internal static string HR_HEMP_ERS {
+            get {
+                return ResourceManager.GetString("HR_HEMP_ERS", resourceCulture);
+            }
+        }
     }
 }

@@ -20,8 +20,7 @@ namespace ima.StockForms
             InitializeComponent();
             dgv.Language = Utils.pLanguageClass.lngMain;
             Utils.pLanguageClass.lngMain.TranslateOneToolStripNew(tsToolbar);
-            dgv.UseLocalDecimalPlaces = true;
-            dgv.DecimalPlaces = 4;
+            dgv.GridSettings.DecimalPlaces = 4;
         }
 
         /// <summary>

@@ -35,8 +35,7 @@ namespace ima.StockForms
 			InitializeComponent();
          dbGrid1.Language = pLanguageClass.lngMain;
          pLanguageClass.lngMain.TranslateOneToolStripNew(ToolStrip1);
-         dbGrid1.UseLocalDecimalPlaces = true;
-         dbGrid1.DecimalPlaces = 4;
+         dbGrid1.GridSettings.DecimalPlaces = 4;
 		}
 		///==========================================================================================
 
@@ -68,7 +67,7 @@ namespace ima.StockForms
          // On a failed read only a log entry is written; the grid keeps its previous rows.
          if(ds.BasePackage.Result == 0)
          {
-            dbGrid1.Setup(ds.dataSet, "vItemPartnerFixedPrices", AppGlobals.Current.UserData.HeadersMultiline);
+            dbGrid1.Setup(ds.dataSet, "vItemPartnerFixedPrices", GV.gv.UserData.HeadersMultiline);
             dbGrid1.Columns["ValDateField"].Width = 150;
             dbGrid1.Columns["WhType"].Width = 150;
             dbGrid1.Columns["Price"].Width = 75;
@@ -80,9 +79,9 @@ namespace ima.StockForms
 
          // Button states are recomputed after every fill, successful or not. Edit and delete also
          // need at least one row.
-         btnAdd.Enabled = AppGlobals.Current.pageRight.canInsert;
-         btnEdit.Enabled = AppGlobals.Current.pageRight.canEdit && dbGrid1.Rows.Count > 0;
-         btnDel.Enabled = AppGlobals.Current.pageRight.canDelete && dbGrid1.Rows.Count > 0;
+         btnAdd.Enabled = GV.gv.pageRight.canInsert;
+         btnEdit.Enabled = GV.gv.pageRight.canEdit && dbGrid1.Rows.Count > 0;
+         btnDel.Enabled = GV.gv.pageRight.canDelete && dbGrid1.Rows.Count > 0;
       }
 
       private void btnRefresh_Click(object sender, EventArgs e)
@@ -117,7 +116,7 @@ namespace ima.StockForms
          }
          catch (Exception E)
          {
-            GeneralFunctions.pMessage("Error while adding a record", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+            gf.pMessage("Error while adding a record", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
             FileUtils.WriteInLogIMA("dlgItemPartnerFixedPrices.btnAdd_Click error:" + E.Message);
          }
          finally
@@ -215,7 +214,7 @@ namespace ima.StockForms
          // 
          // btnAdd
          // 
-         this.btnAdd.Image = global::NavExport.ImageResources.document_add;
+         this.btnAdd.Image = global::ima.Properties.Resources.document_add;
          this.btnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
          this.btnAdd.Name = "btnAdd";
          this.btnAdd.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -225,7 +224,7 @@ namespace ima.StockForms
          // 
          // btnEdit
          // 
-         this.btnEdit.Image = global::NavExport.ImageResources.Edit_new;
+         this.btnEdit.Image = global::ima.Properties.Resources.Edit_new;
          this.btnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
          this.btnEdit.Name = "btnEdit";
          this.btnEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -235,7 +234,7 @@ namespace ima.StockForms
          // 
          // btnDel
          // 
-         this.btnDel.Image = global::NavExport.ImageResources.document_delete;
+         this.btnDel.Image = global::ima.Properties.Resources.document_delete;
          this.btnDel.ImageTransparentColor = System.Drawing.Color.Magenta;
          this.btnDel.Name = "btnDel";
          this.btnDel.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -250,7 +249,7 @@ namespace ima.StockForms
          // 
          // btnRefresh
          // 
-         this.btnRefresh.Image = global::NavExport.ImageResources.Refresh;
+         this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
          this.btnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
          this.btnRefresh.Name = "btnRefresh";
          this.btnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

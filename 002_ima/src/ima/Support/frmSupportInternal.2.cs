@@ -256,9 +256,9 @@ namespace ima.Support
                             {
                                 // The image is centred in the cell. For example, a width of 100
                                 // and an image 16 wide give (100/2 - 16/2) = 42.
-                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width / 2.0);
-                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height / 2.0);
-                                e.Graphics.DrawImage(A.c7632754272c385bb97aacbabad4c635e.Document_Web_short, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height);
+                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - global::ima.Properties.Resources.Document_Web_short.Width / 2.0);
+                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - global::ima.Properties.Resources.Document_Web_short.Height / 2.0);
+                                e.Graphics.DrawImage(global::ima.Properties.Resources.Document_Web_short, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, global::ima.Properties.Resources.Document_Web_short.Width, global::ima.Properties.Resources.Document_Web_short.Height);
                                 // Handled stops the grid's default painting. Here it is set only
                                 // when an image was drawn, so empty cells still paint normally.
                                 e.Handled = true;
@@ -274,12 +274,12 @@ namespace ima.Support
                         {
                             if (Convert.ToInt32(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Value) > 0)
                             {
-                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width / 2.0);
-                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height / 2.0);
+                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - global::ima.Properties.Resources.Document_Web_short.Width / 2.0);
+                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - global::ima.Properties.Resources.Document_Web_short.Height / 2.0);
                                 // The ok image is drawn at the size and offset of
                                 // Document_Web_short. Both images are placed as if they had that
                                 // image's dimensions.
-                                e.Graphics.DrawImage(A.c7632754272c385bb97aacbabad4c635e.ok, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height);
+                                e.Graphics.DrawImage(global::ima.Properties.Resources.ok, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, global::ima.Properties.Resources.Document_Web_short.Width, global::ima.Properties.Resources.Document_Web_short.Height);
                                 e.Handled = true;
                             }
                         }
@@ -338,9 +338,9 @@ namespace ima.Support
                         {
                             if (Convert.ToInt32(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
                             {
-                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width / 2.0);
-                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height / 2.0);
-                                e.Graphics.DrawImage(A.c7632754272c385bb97aacbabad4c635e.Document_Web_short, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height);
+                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - global::ima.Properties.Resources.Document_Web_short.Width / 2.0);
+                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - global::ima.Properties.Resources.Document_Web_short.Height / 2.0);
+                                e.Graphics.DrawImage(global::ima.Properties.Resources.Document_Web_short, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, global::ima.Properties.Resources.Document_Web_short.Width, global::ima.Properties.Resources.Document_Web_short.Height);
                                 e.Handled = true;
                             }
                             // In this branch Handled is set even when the value is 0, so the
@@ -357,9 +357,9 @@ namespace ima.Support
                         {
                             if (Convert.ToInt32(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Value) > 0)
                             {
-                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width / 2.0);
-                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height / 2.0);
-                                e.Graphics.DrawImage(A.c7632754272c385bb97aacbabad4c635e.ok, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width, A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height);
+                                offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - global::ima.Properties.Resources.Document_Web_short.Width / 2.0);
+                                offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - global::ima.Properties.Resources.Document_Web_short.Height / 2.0);
+                                e.Graphics.DrawImage(global::ima.Properties.Resources.ok, e.CellBounds.X + offsetX, e.CellBounds.Y + offsetY, global::ima.Properties.Resources.Document_Web_short.Width, global::ima.Properties.Resources.Document_Web_short.Height);
                                 e.Handled = true;
                             }
                         }

@@ -269,7 +269,7 @@ this.lblTitle.Size=new System.Drawing.Size(106, 26);
 this.lblTitle.Text=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(167031);
 this.lblTitle.TextAlign=System.Drawing.ContentAlignment.MiddleLeft;
 
-this.btnAdd.Image=(System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.document_add);
+this.btnAdd.Image=(System.Drawing.Image)(global::ima.Properties.Resources.document_add);
 this.btnAdd.ImageTransparentColor=System.Drawing.Color.Magenta;
 this.btnAdd.Name=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53002);
 this.btnAdd.Padding=new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -277,7 +277,7 @@ this.btnAdd.Size=new System.Drawing.Size(71, 26);
 this.btnAdd.Text=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(889);
 this.btnAdd.Click+=new System.EventHandler(this.btnAddEdit_Click);
 
-this.btnLink.Image=(System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.document_view);
+this.btnLink.Image=(System.Drawing.Image)(global::ima.Properties.Resources.document_view);
 this.btnLink.ImageTransparentColor=System.Drawing.Color.Magenta;
 this.btnLink.Name=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5316427);
 this.btnLink.Padding=new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -285,7 +285,7 @@ this.btnLink.Size=new System.Drawing.Size(141, 26);
 this.btnLink.Text=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3292345);
 this.btnLink.Click+=new System.EventHandler(this.btnLink_Click);
 
-this.btnEdit.Image=(System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.Edit_new);
+this.btnEdit.Image=(System.Drawing.Image)(global::ima.Properties.Resources.Edit_new);
 this.btnEdit.ImageTransparentColor=System.Drawing.Color.Magenta;
 this.btnEdit.Name=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53032);
 this.btnEdit.Padding=new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -293,7 +293,7 @@ this.btnEdit.Size=new System.Drawing.Size(67, 26);
 this.btnEdit.Text=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(861);
 this.btnEdit.Click+=new System.EventHandler(this.btnAddEdit_Click);
 
-this.btnDelete.Image=(System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.document_delete);
+this.btnDelete.Image=(System.Drawing.Image)(global::ima.Properties.Resources.document_delete);
 this.btnDelete.ImageTransparentColor=System.Drawing.Color.Magenta;
 this.btnDelete.Name=A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53066);
 this.btnDelete.Padding=new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -35,7 +35,7 @@ namespace Utils
 
             String URL = "https://files.example/ima3/api";
             String ApiPath = "/upload_file";
-            var response = WebUtils.FormUpload.MultipartFormDataPost(URL, ApiPath, formData);
+            var response = WebUtils.FormUpload.MultipartFormDataPost(URL + ApiPath, null, formData);
 
             Stream s = response.GetResponseStream();
             StreamReader sr = new StreamReader(s);
@@ -52,7 +52,7 @@ namespace Utils
 
             // The size check runs only with IsPremiumUpdate set. CheckFile returns -1 or -2 on its
             // own failures, which never equal a real length, so those cases also produce -2.
-            if (GlobalSettings.IsPremiumUpdate)
+            if (GV.gv.IsPremiumUpdate)
             {
                 int fileSizeOnServer = CheckFile(fileName);
 

@@ -176,7 +176,7 @@ namespace ima.Workflow
             }
             catch (Exception ex)
             {
-                gf.pMessage(GV.gv.ErrTryAgainMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("Error in frmWorkTimes -> btnShowEditForm: " + ex.Message);
             }
             finally
@@ -203,7 +203,7 @@ HAVING pocet<2", FinFunc.GetObjValInt(edtYear.Value, 0) * 10000 + (cboMonth.Sele
 	        if (dataSetRes.BasePackage.Result != 0)
 	        {
                 FileUtils.WriteInLogIMA("frmWorkTimes.btnLastPackages_Click>>>>" + dataSetRes.BasePackage.LogMessage);
-                gf.pMessage(GV.gv.ErrTryAgainMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
 	        }
             dlgProgressBar dlg = new dlgProgressBar();
@@ -217,7 +217,7 @@ HAVING pocet<2", FinFunc.GetObjValInt(edtYear.Value, 0) * 10000 + (cboMonth.Sele
                 dlg.progBar.Maximum = dataSetRes.dataSet.Tables[0].Rows.Count;
                 dlg.progBar.Value = 0;
 
-                var dbcomand = DBUtils.CommandInsert();
+                System.Data.Common.DbCommand dbcomand = DBUtils.CommandInsert();
                 // The UPDATE is keyed by ID_ServDochWork, so it rewrites every table row of that
                 // document, not just one.
                 dbcomand.CommandText = "UPDATE tblServDochWork_Table SET ID_ZAM=@a1, DateTime1=@a3, DateTime2=@a4, DateTime3=@a5, DateTime4=@a6 WHERE ID_ServDochWork=@a2";
@@ -258,7 +258,7 @@ HAVING pocet<2", FinFunc.GetObjValInt(edtYear.Value, 0) * 10000 + (cboMonth.Sele
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error in frmWorkTimes -> btnLastPackages_Click: " + ex.Message);
-                DialogResult dlgRes = gf.pMessage(GV.gv.ErrTryAgainMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dlgRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             finally
@@ -277,10 +277,10 @@ HAVING pocet<2", FinFunc.GetObjValInt(edtYear.Value, 0) * 10000 + (cboMonth.Sele
             // 11 the unproductive one, and every other row is white.
             if ((iRow >= 2 && iRow <= 5)
             || (iRow == 10)
-                ) grdWorkTimes.SpecialBackColor = GF.WorkTimesProductive;
+                ) grdWorkTimes.SpecialBackColor = GV.gv.WorkTimesProductive;
             if ((iRow >= 6 && iRow <= 9)
                 || (iRow == 11)
-                ) grdWorkTimes.SpecialBackColor = GF.WorkTimesUnproductive;
+                ) grdWorkTimes.SpecialBackColor = GV.gv.WorkTimesUnproductive;
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -306,7 +306,7 @@ AND ID_ServDochWork={0} AND ID_ServDochWork NOT IN (SELECT ID_ServDochWork FROM 
                 {
                     TBaseStruct BaseStruct = DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("Error in frmWorkTimes -> btnDelete_Click: " + ex.Message);
-                    DialogResult dlgRes2 = gf.pMessage(GV.gv.SaveErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    DialogResult dlgRes2 = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
         }
@@ -355,7 +355,7 @@ AND ID_ServDochWork={0} AND ID_ServDochWork NOT IN (SELECT ID_ServDochWork FROM 
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = gf.pMessage(GV.gv.ErrTryAgainMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dlgRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA(Name + " -> showEmployeEdit: " + ex.Message);
             }
             finally
@@ -387,7 +387,7 @@ AND ID_ServDochWork={0} AND ID_ServDochWork NOT IN (SELECT ID_ServDochWork FROM 
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = gf.pMessage(GV.gv.ErrTryAgainMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dlgRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA(Name + " -> editService(Simplified)DocWork: " + ex.Message);
             }
             finally
@@ -419,7 +419,7 @@ AND ID_ServDochWork={0} AND ID_ServDochWork NOT IN (SELECT ID_ServDochWork FROM 
             }
             catch (Exception ex)
             {
-                gf.pMessage(GV.gv.ErrTryAgainMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA(Name + " -> editServDochWork: " + ex.Message);
             }
             finally

@@ -153,7 +153,7 @@ namespace ima.Workflow
             // 
             // btnInsert
             // 
-            this.btnInsert.Image = global::ImaGraphics.Properties.Resources.document_add;
+            this.btnInsert.Image = global::ima.Properties.Resources.document_add;
             this.btnInsert.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnInsert.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.btnInsert.Name = "btnInsert";
@@ -164,7 +164,7 @@ namespace ima.Workflow
             // 
             // btnEdit
             // 
-            this.btnEdit.Image = global::ImaGraphics.Properties.Resources.Edit_new;
+            this.btnEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.btnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnEdit.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.btnEdit.Name = "btnEdit";
@@ -175,7 +175,7 @@ namespace ima.Workflow
             // 
             // btnDelete
             // 
-            this.btnDelete.Image = global::ImaGraphics.Properties.Resources.document_delete;
+            this.btnDelete.Image = global::ima.Properties.Resources.document_delete;
             this.btnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDelete.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.btnDelete.Name = "btnDelete";
@@ -191,7 +191,7 @@ namespace ima.Workflow
             // 
             // btnProperties
             // 
-            this.btnProperties.Image = global::ImaGraphics.Properties.Resources.Edit_new;
+            this.btnProperties.Image = global::ima.Properties.Resources.Edit_new;
             this.btnProperties.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnProperties.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.btnProperties.Name = "btnProperties";
@@ -202,7 +202,7 @@ namespace ima.Workflow
             // 
             // btnLastPackagese
             // 
-            this.btnLastPackagese.Image = global::ImaGraphics.Properties.Resources.Document_Settings;
+            this.btnLastPackagese.Image = global::ima.Properties.Resources.Document_Settings;
             this.btnLastPackagese.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnLastPackagese.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.btnLastPackagese.Name = "btnLastPackagese";
@@ -218,7 +218,7 @@ namespace ima.Workflow
             // 
             // btnRefresh
             // 
-            this.btnRefresh.Image = global::ImaGraphics.Properties.Resources.Refresh;
+            this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.btnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnRefresh.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.btnRefresh.Name = "btnRefresh";

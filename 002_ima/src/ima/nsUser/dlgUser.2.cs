@@ -41,7 +41,7 @@ namespace ima.nsUser
 					// resource.
 					if ((uControl as pComponents.pPictureBox).Tag.ToString() != "" && System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + @"\Svg\LeftArrow\" + (uControl as pComponents.pPictureBox).Tag.ToString()))
 						imgLeftMenu.ImageLocation = System.Windows.Forms.Application.StartupPath + @"\Svg\LeftArrow\" + (uControl as pComponents.pPictureBox).Tag.ToString();
-					else imgLeftMenu.Image = NavExport.ImageResources.dlgback;
+					else imgLeftMenu.Image = global::ima.Properties.Resources.dlgback;
 				}
 			}
 			#endregion

@@ -1,4 +1,4 @@
-namespace daltavo.SalesAndPurchase.SubscriptionInvoice
+namespace ima.SalesAndPurchase.SubscriptionInvoice
 {
     partial class dlgSelectPrintingMethod
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace daltavo.SalesAndPurchase.SubscriptionInvoice
+namespace ima.SalesAndPurchase.SubscriptionInvoice
 {
     public partial class dlgSelectPrintingMethod : Repository.dlgBase
     {

@@ -415,7 +415,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // pButton3
             // 
-            this.pButton3.Image = global::ima.Properties.ImageResources.Save_Move_Down;
+            this.pButton3.Image = global::ima.Properties.Resources.Save_Move_Down;
             this.pButton3.Location = new System.Drawing.Point(712, 13);
             this.pButton3.Name = "pButton3";
             this.pButton3.Size = new System.Drawing.Size(254, 39);
@@ -427,7 +427,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // pButton1
             // 
-            this.pButton1.Image = global::ima.Properties.ImageResources.Folder;
+            this.pButton1.Image = global::ima.Properties.Resources.Folder;
             this.pButton1.Location = new System.Drawing.Point(12, 15);
             this.pButton1.Name = "pButton1";
             this.pButton1.Size = new System.Drawing.Size(183, 39);
@@ -439,7 +439,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // pButton2
             // 
-            this.pButton2.Image = global::ima.Properties.ImageResources.document_up;
+            this.pButton2.Image = global::ima.Properties.Resources.document_up;
             this.pButton2.Location = new System.Drawing.Point(523, 13);
             this.pButton2.Name = "pButton2";
             this.pButton2.Size = new System.Drawing.Size(183, 39);

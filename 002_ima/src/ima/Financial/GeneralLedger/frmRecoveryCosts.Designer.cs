@@ -382,7 +382,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // btnSearch
             // 
-            this.btnSearch.Image = global::EntradasExcel.Properties.Resources.Edit_new;
+            this.btnSearch.Image = global::ima.Properties.Resources.Edit_new;
             this.btnSearch.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnSearch.Name = "btnSearch";
             this.btnSearch.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -392,7 +392,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // btnAuthorize
             // 
-            this.btnAuthorize.Image = global::EntradasExcel.Properties.Resources.Security_Check;
+            this.btnAuthorize.Image = global::ima.Properties.Resources.Security_Check;
             this.btnAuthorize.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnAuthorize.Name = "btnAuthorize";
             this.btnAuthorize.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -402,7 +402,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // btnDelete
             // 
-            this.btnDelete.Image = global::EntradasExcel.Properties.Resources.row_add_after;
+            this.btnDelete.Image = global::ima.Properties.Resources.row_add_after;
             this.btnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -417,7 +417,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // btnRefresh
             // 
-            this.btnRefresh.Image = global::EntradasExcel.Properties.Resources.Refresh;
+            this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.btnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -432,7 +432,7 @@ namespace ima.Financial.GeneralLedger
             // 
             // btnPrint
             // 
-            this.btnPrint.Image = global::EntradasExcel.Properties.Resources.Printer;
+            this.btnPrint.Image = global::ima.Properties.Resources.Printer;
             this.btnPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -561,7 +561,7 @@ namespace ima.Financial.GeneralLedger
             this.btnAddCredAcc.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnAddCredAcc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnAddCredAcc.FormNameToStart = "";
-            this.btnAddCredAcc.Image = global::EntradasExcel.Properties.Resources.document_add;
+            this.btnAddCredAcc.Image = global::ima.Properties.Resources.document_add;
             this.btnAddCredAcc.Location = new System.Drawing.Point(693, 53);
             this.btnAddCredAcc.Name = "btnAddCredAcc";
             this.btnAddCredAcc.RightName = "";
@@ -582,7 +582,7 @@ namespace ima.Financial.GeneralLedger
             this.btnAddDebAcc.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnAddDebAcc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnAddDebAcc.FormNameToStart = "";
-            this.btnAddDebAcc.Image = global::EntradasExcel.Properties.Resources.document_add;
+            this.btnAddDebAcc.Image = global::ima.Properties.Resources.document_add;
             this.btnAddDebAcc.Location = new System.Drawing.Point(400, 53);
             this.btnAddDebAcc.Name = "btnAddDebAcc";
             this.btnAddDebAcc.RightName = "";

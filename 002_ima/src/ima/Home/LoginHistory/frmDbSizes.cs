@@ -97,7 +97,7 @@ namespace ima.Home.LoginHistory
             // 
             // tbtnRefresh
             // 
-            this.tbtnRefresh.Image = global::Utils.Properties.Resources.Refresh;
+            this.tbtnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.tbtnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnRefresh.Name = "tbtnRefresh";
             this.tbtnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -103,7 +103,7 @@ namespace ima.Home.LoginHistory
 			// 
 			// AddItem
 			// 
-			this.AddItem.Image = A.Resources.document_add;
+			this.AddItem.Image = global::ima.Properties.Resources.document_add;
 			this.AddItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.AddItem.Name = A.Strings.Get(53002);
 			this.AddItem.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -113,7 +113,7 @@ namespace ima.Home.LoginHistory
 			// 
 			// EditItem
 			// 
-			this.EditItem.Image = A.Resources.Edit_new;
+			this.EditItem.Image = global::ima.Properties.Resources.Edit_new;
 			this.EditItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.EditItem.Name = A.Strings.Get(53032);
 			this.EditItem.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -123,7 +123,7 @@ namespace ima.Home.LoginHistory
 			// 
 			// DeleteItem
 			// 
-			this.DeleteItem.Image = A.Resources.document_delete;
+			this.DeleteItem.Image = global::ima.Properties.Resources.document_delete;
 			this.DeleteItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.DeleteItem.Name = A.Strings.Get(53066);
 			this.DeleteItem.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -139,7 +139,7 @@ namespace ima.Home.LoginHistory
 			// 
 			// RefreshItem
 			// 
-			this.RefreshItem.Image = A.Resources.Refresh;
+			this.RefreshItem.Image = global::ima.Properties.Resources.Refresh;
 			this.RefreshItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.RefreshItem.Name = A.Strings.Get(53147);
 			this.RefreshItem.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -126,7 +126,7 @@ namespace ima.Home.LoginHistory
          // 
          // toolStripButtonRefresh
          // 
-         this.toolStripButtonRefresh.Image = global::ima.Resources.Refresh;
+         this.toolStripButtonRefresh.Image = global::ima.Properties.Resources.Refresh;
          this.toolStripButtonRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
          this.toolStripButtonRefresh.Name = "toolStripButtonRefresh";
          this.toolStripButtonRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -136,7 +136,7 @@ namespace ima.Home.LoginHistory
          // 
          // toolStripButtonPrint
          // 
-         this.toolStripButtonPrint.Image = global::ima.Resources.Printer;
+         this.toolStripButtonPrint.Image = global::ima.Properties.Resources.Printer;
          this.toolStripButtonPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
          this.toolStripButtonPrint.Name = "toolStripButtonPrint";
          this.toolStripButtonPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -134,7 +134,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             // 
             // tsbDataSetRefresh
             // 
-            this.tsbDataSetRefresh.Image = global::ima3.Resources.Refresh;
+            this.tsbDataSetRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.tsbDataSetRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbDataSetRefresh.Name = "tsbDataSetRefresh";
             this.tsbDataSetRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -28,7 +28,7 @@ namespace ima {
             // A missing or non-integer stage value reads as -1 and falls to default, so the row
             // gets no highlight. Stage 0..3 marks the column of the same index, e.g. stage 2 makes
             // only column 2 bold SteelBlue.
-            switch (FinFunc.GetObjValInt(row.Cells[Lang.Texts.fld_winst.Untexted()].Value, -1)) {
+            switch (FinFunc.GetObjValInt(row.Cells["winst"].Value, -1)) {
                 case 0:
                     if (colIndex == 0) {
                         grdItems.SpecialCellBoldFont = true;

@@ -20,7 +20,7 @@ namespace ima {
         private void btnOK_Click(object Sender, EventArgs e) {
             // Validate returning true stops the save, so no transaction is opened for an empty or
             // invalid description.
-            if (pComponents.pTextBox.Validate(tbItem, "Apraksts", true)) return;
+            if (A.RequiredFields.CheckTextBox(tbItem, "Apraksts", true)) return;
 
             try {
                 global::Utils.Definitions.TTransactionStruct transStruct = DBUtils.BeginTransaction();
@@ -52,7 +52,7 @@ namespace ima {
                 // Any failure rolls back, leaves the dialog open, and shows the error text to the
                 // user.
                 global::Utils.Definitions.TBaseStruct BaseStructRollback = DBUtils.Rollback();
-                DialogResult result = gf.pMessage(ImaMsgDefaults.InsertError, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
+                DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
             }
         }
     }

@@ -38,7 +38,7 @@ namespace ima.Workflow.ServiceDocs
             myWhereCompRes = "" + (Functions.ComboSelValue(cmbCompany) > 0 ? (" AND m_EmployeeCompanyReservation = " + Functions.ComboSelValue(cmbCompany)) : "") + "";
             myWhereByPlace = "" + (Functions.ComboSelValue(cmbPlace) > 0 ? (" AND m_EmployeeID = " + Functions.ComboSelValue(cmbPlace) + " AND m_EmployeeID != m_EmployeeCustomerOrderID ") : "") + "";
             myWhereByPartner = "" + (Functions.ComboSelValue(cmbPartner) > 0 ? (" AND m_EmployeePartnerID = " + Functions.ComboSelValue(cmbPartner)) : "") + "";
-            myWhereBySearch = "" + (txtSearch.Text != "" ? ("AND CONCAT(m_ConnectedRecord,' ', m_EmployeeCustomerOrderID, m_ConnectedRecordsAdditional) LIKE " + ("%" + txtSearch.Text + "%").SQLString() + "") : "");
+            myWhereBySearch = "" + (txtSearch.Text != "" ? ("AND CONCAT(m_ConnectedRecord,' ', m_EmployeeCustomerOrderID, m_ConnectedRecordsAdditional) LIKE " + "'" + MySql.Data.MySqlClient.MySqlHelper.EscapeString("%" + txtSearch.Text + "%") + "'" + "") : "");
 
             string sSQL = "SELECT cdDocumentRecordID AS m_Id "
             + ", cdBasisRecordID "
@@ -754,7 +754,7 @@ namespace ima.Workflow.ServiceDocs
             // 
             // tsbEdit
             // 
-            this.tsbEdit.Image = global::ima.IMAGES.Edit_new;
+            this.tsbEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.tsbEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbEdit.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tsbEdit.Name = "_#NO_LOC#_9";
@@ -773,7 +773,7 @@ namespace ima.Workflow.ServiceDocs
             this.tsddDocuments.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiDocuments,
             this.tsmiImages});
-            this.tsddDocuments.Image = global::ima.IMAGES.Document_Web;
+            this.tsddDocuments.Image = global::ima.Properties.Resources.Document_Web;
             this.tsddDocuments.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsddDocuments.Name = "_#NO_LOC#_52";
             this.tsddDocuments.Size = new System.Drawing.Size(110, 20);
@@ -781,7 +781,7 @@ namespace ima.Workflow.ServiceDocs
             // 
             // tsmiDocuments
             // 
-            this.tsmiDocuments.Image = global::ima.IMAGES.Document_Web;
+            this.tsmiDocuments.Image = global::ima.Properties.Resources.Document_Web;
             this.tsmiDocuments.Name = "_#NO_LOC#_12";
             this.tsmiDocuments.Size = new System.Drawing.Size(163, 22);
             this.tsmiDocuments.Text = "_#NO_LOC#_80";
@@ -789,7 +789,7 @@ namespace ima.Workflow.ServiceDocs
             // 
             // tsmiImages
             // 
-            this.tsmiImages.Image = global::ima.IMAGES.photo_scenery;
+            this.tsmiImages.Image = global::ima.Properties.Resources.photo_scenery;
             this.tsmiImages.Name = "_#NO_LOC#_68";
             this.tsmiImages.Size = new System.Drawing.Size(163, 22);
             this.tsmiImages.Text = "_#NO_LOC#_1965";
@@ -802,7 +802,7 @@ namespace ima.Workflow.ServiceDocs
             // 
             // tsbRefresh
             // 
-            this.tsbRefresh.Image = global::ima.IMAGES.Refresh;
+            this.tsbRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbRefresh.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tsbRefresh.Name = "_#NO_LOC#_26";

@@ -312,7 +312,7 @@ namespace ima.Financial.Bank.BankImport
             // 
             // pictToggleCheck
             // 
-            this.pictToggleCheck.Image = global::ima3.Properties.Resources.check;
+            this.pictToggleCheck.Image = global::ima.Properties.Resources.check;
             this.pictToggleCheck.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pictToggleCheck.Name = "pictToggleCheck";
             this.pictToggleCheck.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -322,7 +322,7 @@ namespace ima.Financial.Bank.BankImport
             // 
             // pictUnCheck
             // 
-            this.pictUnCheck.Image = global::ima3.Properties.Resources.Uncheck;
+            this.pictUnCheck.Image = global::ima.Properties.Resources.Uncheck;
             this.pictUnCheck.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pictUnCheck.Name = "pictUnCheck";
             this.pictUnCheck.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

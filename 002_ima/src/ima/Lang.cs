@@ -1,0 +1,10 @@
+namespace ima
+{
+    /// <summary>Texts of the feast days dialog (named after their Portuguese text).</summary>
+    public static class Lang
+    {
+        public const string _Escolhaumasemana = "Escolha uma semana.";
+        public const string _Devedefinirnmerodedias = "Deve definir o número de dias.";
+        public const string _Indiqueonmerodediasadicionais = "Indique o número de dias adicionais.";
+    }
+}

@@ -1,0 +1,27 @@
+namespace ima
+{
+    // The codes that the dialogs compare a TBaseStruct.Result or a Setup's return value with, under
+    // the names each dialog gives them: 0 is success, -1 a failure, -3 a refused right.
+    public static partial class Constants
+    {
+        public enum DBResult { DB_OK = 0 }
+    }
+
+    public static class DBRequestResult
+    {
+        public const int OK = 0;
+    }
+
+    public enum TDBEventResult { er_OK = 0 }
+
+    public enum TResult { DB_SUCCESS = 0 }
+
+    public enum TErrorCodes { NoError = 0, Exit = -1 }
+
+    public enum TDialogResult { OK = 0, Error = -1, Insufficient_Rights = -3 }
+}
+
+namespace Utils.Definitions
+{
+    public enum TBaseResult { brOK = 0 }
+}
