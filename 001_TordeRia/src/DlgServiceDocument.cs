@@ -33,6 +33,8 @@ namespace TordeRia {
         private int technicianID = -1;
         private int createdByID = -1;
         private int DocStatus = 0;
+        private bool isFromSetup = false;
+        private DataSet dsHistoryOrig, dsHistroyChanged;
 
 
         public dlgServiceDocument() {

@@ -110,7 +110,7 @@ namespace TordeRia
                 try
                 {
                     dlgServerName dlg = new dlgServerName();
-                    dlg.edt.Text = GlobalValues.IMA_MainDBServerName;
+                    dlg.edt.Text = GlobalValues.DALTAVO_MainDBServerName;
                     dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
                     {

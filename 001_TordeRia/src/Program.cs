@@ -49,7 +49,7 @@ namespace TordeRia
         /// </summary>
         static bool ShowSplash()
         {
-            dlgSplash dlgSp = new dlgSplash();
+            ima.dlgSplash dlgSp = new ima.dlgSplash();
             try
             {
                 dlgSp.lblOp.Text = "";
@@ -118,7 +118,7 @@ namespace TordeRia
                     //nem vagyunk biztosak a bejelentkezési céginfóban
                     //csak beállítjuk valamire, hogy kapcsolódni tudjunk egyáltalán hozzá
                     //ha sikeres kapcsolódás a céges, akkor indulunk azon
-                    GlobalValues.DataCatalog_Current = GlobalValues.DALTAVO_MainDBName;
+                    GlobalValues.DataCatalog_Current = GlobalValues.IMA_MainDBName;
                     // -1 marks that no company database has been chosen yet. It is replaced once
                     // the company is known.
                     GlobalValues.DataCatalogID_Current = -1;
@@ -128,7 +128,7 @@ namespace TordeRia
                     if (Base.Result != 0)
                     {
                         #region log
-                        FileUtils.WriteInLoobsaVel("Program.ShowSplash: " + Base.LogMessage);
+                        FileUtils.WriteInLogIMA("Program.ShowSplash: " + Base.LogMessage);
                         #endregion
 
                         return (UtilClasses.Functions.SetServerAndRestart() != "");
@@ -153,7 +153,7 @@ namespace TordeRia
                     if (BP.BasePackage.Result == -1)
                     {
                         GlobalFunctions.pMessage("Hiba a cégek kiolvasásánál!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        FileUtils.WriteInLoobsaVel("Program.ReadCompanies1: " + BP.BasePackage.LogMessage);
+                        FileUtils.WriteInLogIMA("Program.ReadCompanies1: " + BP.BasePackage.LogMessage);
                         return false;
                     }
 
@@ -185,7 +185,7 @@ namespace TordeRia
                     if (Base.Result != 0)
                     {
                         #region log
-                        FileUtils.WriteInLoobsaVel("Program.ShowSplash1: " + Base.LogMessage);
+                        FileUtils.WriteInLogIMA("Program.ShowSplash1: " + Base.LogMessage);
                         GlobalFunctions.pMessage("Kapcsolódási hiba a fő adatbázishoz!" + Environment.NewLine + Environment.NewLine + Base.LogMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                         #endregion
@@ -228,14 +228,14 @@ namespace TordeRia
             string query1 = "";
             // Any ] in the name is doubled so it stays inside the bracketed identifier. A null
             // name becomes empty.
-            query1 = "select AdminPwd from [" + (GlobalValues.DALTAVO_MainDBName ?? "").Replace("]", "]]") + "].dbo.Config";
+            query1 = "select AdminPwd from [" + (GlobalValues.IMA_MainDBName ?? "").Replace("]", "]]") + "].dbo.Config";
 
             TDataSetStruct DSPP1 = DBUtils.GetDataSet(query1);
 
             // On failure the empty string is returned and startup goes on to the login.
             if (DSPP1.BasePackage.Result != 0)
             {
-                FileUtils.WriteInLoobsaVel("program.cs.getAdminPassword: " + DSPP1.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("program.cs.getAdminPassword: " + DSPP1.BasePackage.LogMessage);
                 GlobalFunctions.pMessage("Error reading admin password from database!" + Environment.NewLine + Environment.NewLine
                     + DSPP1.BasePackage.LogMessage
                     , MessageBoxButtons.OK
@@ -281,7 +281,7 @@ namespace TordeRia
                 else
                 {
                     #region log
-                    FileUtils.WriteInLoobsaVel("Program.CheckVersion: " + DSPP1.BasePackage.LogMessage);
+                    FileUtils.WriteInLogIMA("Program.CheckVersion: " + DSPP1.BasePackage.LogMessage);
                     GlobalFunctions.pMessage("A program nem tud kapcsolódni az adatbázisra!" + Environment.NewLine + Environment.NewLine + DSPP1.BasePackage.LogMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     // Exit is called before the message loop has started, so the real stop comes
                     // from the caller checking for -1.
@@ -296,7 +296,7 @@ namespace TordeRia
             {
                 // Here the exception is only logged, with no message shown. This includes a Config
                 // table that has no rows.
-                FileUtils.WriteInLoobsaVel("Program.CheckVersion: " + e.Message);
+                FileUtils.WriteInLogIMA("Program.CheckVersion: " + e.Message);
 
                 return -1;
             }

@@ -61,7 +61,7 @@ namespace TordeRia
                     SDoc_VehicleID=@SDoc_VehicleID
                     where SDoc_ID={0}", recID, Prefix);
 
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_VehicleID", cbxVehicle.ComboSelValue()));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_VehicleID", Functions.ComboSelValue(cbxVehicle)));
             dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@D_SDoc_WorkBegin", dtpStart.Value));
             dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@T_SDoc_WorkBegin", dtpBeginTime.Value));
             dbc.Parameters.Add(DBUtils.GetDBParamBool("@SDoc_IsSubmitted", chbSDoc_IsSubmitted.Checked));
@@ -96,23 +96,23 @@ namespace TordeRia
 
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_Appliance_Real", tbApplianceReal.Text));
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_Fault_Real", tbFaultReal.Text));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AALID_Real", cbxApplianceReal.ComboSelValue()));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AALID_Real", Functions.ComboSelValue(cbxApplianceReal)));
 
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AALID", cbxAppliance.ComboSelValue()));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AALID", Functions.ComboSelValue(cbxAppliance)));
             dbc.Parameters.Add(DBUtils.GetDBParamBool("@SDoc_ApplicantSameAsWorkplace", chbApplicantSameAsWorkplace.Checked)); 
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_No", "")); 
             dbc.Parameters.Add(DBUtils.GetDBParamDate("@D_SDoc_Date", dtpDate.Value)); 
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AnnouncingPartnerID", cbxApplicantPartner.ComboSelValue()));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AnnouncedByID", cbxApplicantPerson.ComboSelValue()));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AnnouncingPartnerID", Functions.ComboSelValue(cbxApplicantPartner)));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_AnnouncedByID", Functions.ComboSelValue(cbxApplicantPerson)));
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_BrokenEquipment", tbBrokenEquipment.Text));
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_Fault", tbFault.Text));
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_Obs", tbComment.Text)); 
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_ExtNo", tbExtNo.Text));
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_WorkNo", tbWorkNo.Text));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_WorkplacePartnerID", cbxWpPartner.ComboSelValue()));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_WorkplacePartnerAddressID", cbxWpAddress.ComboSelValue()));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_WorkplacePartnerID", Functions.ComboSelValue(cbxWpPartner)));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_WorkplacePartnerAddressID", Functions.ComboSelValue(cbxWpAddress)));
             dbc.Parameters.Add(DBUtils.GetDBParamString("@SDoc_DocNo", tbDocNo.Text));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_CoolingAgentID", cbxItem.ComboSelValue()));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDoc_CoolingAgentID", Functions.ComboSelValue(cbxItem)));
 
             // The update, the start-time refresh and the history rows share one transaction, so
             // either all of them are stored or none are.
@@ -218,7 +218,7 @@ namespace TordeRia
         /// </summary>
         private void btnNewTime_Click(object sender, EventArgs e)
         {
-            if (TordeRia.UtilClasses.WorkflowUtils.IsSDocEmployeProcessedInWorkingTimes(recID))
+            if (TordeRia.UtilClasses.WorkflowUtils.IsSDocEmployeProcessedInWorkingTimes(recID, null))
             {
                 GlobalFunctions.pMessage("The operation is invalid because the record was already processed in the working times!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -249,8 +249,8 @@ namespace TordeRia
                         // the grid is sorted by begin, that is the latest-starting entry, not
                         // always the latest-ending one. Dates and times are stored as integers and
                         // converted with GetObjValInt.
-                        dlg.dtpDate.Value = grdTimes.Rows[grdTimes.Rows.Count - 1].Cells["D_SDocT_End"].Value.GetObjValInt();
-                        dlg.dtpFrom.Value = grdTimes.Rows[grdTimes.Rows.Count - 1].Cells["T_SDocT_End"].Value.GetObjValInt();
+                        dlg.dtpDate.Value = FinFunc.GetObjValInt(grdTimes.Rows[grdTimes.Rows.Count - 1].Cells["D_SDocT_End"].Value);
+                        dlg.dtpFrom.Value = FinFunc.GetObjValInt(grdTimes.Rows[grdTimes.Rows.Count - 1].Cells["T_SDocT_End"].Value);
                     }
                 }
                 // The dialog is shown only if its data loaded. After OK the grid is reloaded and
@@ -282,12 +282,12 @@ namespace TordeRia
         {
             // The same processed-in-working-times lock as for adding and editing applies to
             // deletion.
-            if (TordeRia.UtilClasses.WorkflowUtils.IsSDocEmployeProcessedInWorkingTimes(recID))
+            if (TordeRia.UtilClasses.WorkflowUtils.IsSDocEmployeProcessedInWorkingTimes(recID, null))
             {
                 GlobalFunctions.pMessage("The operation is invalid because the record was already processed in the working times!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (Utils.GlobalFunctions.pMessage(GlobalValues.DeleteMessage, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) ==
+            if (GlobalFunctions.pMessage(GlobalValues.DeleteMessage, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) ==
                         DialogResult.Yes)
             {
                 // After the entry is deleted, the order date and start time are recalculated from
@@ -328,7 +328,7 @@ namespace TordeRia
                 end as Type, SDocT_Desc, SDocT_Distance, SDocT_ID, SDocT_Type
                 from ServiceDocs_Times
                 where SDocT_SDocID=(select top 1 SDoc_ID from ServiceDocs where SDoc_TehnicianID={0} and D_SDoc_Date>={1} and SDoc_ID<>{2} order by D_SDoc_Date desc)
-                order by D_SDocT_Begin, T_SDocT_Begin", technicianID, (Functions.ServerDate().date.AddDays(-2)).DateToInt(), recID);
+                order by D_SDocT_Begin, T_SDocT_Begin", technicianID, GlobalFunctions.DateToInt(Functions.ServerDate().date.AddDays(-2)), recID);
             TDataSetStruct ds = DBUtils.GetDataSet(strSQL);
 
             // The box is cleared first, so a query with no rows or a failed query leaves it empty
@@ -346,10 +346,10 @@ namespace TordeRia
                     // Each line reads as: type - begin date begin time - end date end time. Times
                     // are shown in the short time format of the current culture.
                     tbLastServiceDocMax48H.Text += r["Type"].ToString() + " - " +
-                        r["D_SDocT_Begin"].GetObjValInt().IntToDateS() + " " +
-                        r["T_SDocT_Begin"].GetObjValInt().IntToTime().ToShortTimeString() + " - " +
-                        r["D_SDocT_End"].GetObjValInt().IntToDateS() + " " +
-                        r["T_SDocT_End"].GetObjValInt().IntToTime().ToShortTimeString();
+                        GlobalFunctions.IntToDateS(FinFunc.GetObjValInt(r["D_SDocT_Begin"])) + " " +
+                        GlobalFunctions.IntToTime(FinFunc.GetObjValInt(r["T_SDocT_Begin"])).ToShortTimeString() + " - " +
+                        GlobalFunctions.IntToDateS(FinFunc.GetObjValInt(r["D_SDocT_End"])) + " " +
+                        GlobalFunctions.IntToTime(FinFunc.GetObjValInt(r["T_SDocT_End"])).ToShortTimeString();
                 }
             }
             else
@@ -373,7 +373,7 @@ namespace TordeRia
                 end as Type, SDocT_Desc, SDocT_Distance, SDocT_ID, SDocT_Type
                 from ServiceDocs_Times
                 where SDocT_SDocID=(select top 1 SDoc_ID from ServiceDocs where SDoc_TehnicianID={0} and D_SDoc_Date>={1} and SDoc_ID<>{2} and SDoc_AnnouncingPartnerID={3} order by D_SDoc_Date desc)
-                order by D_SDocT_Begin, T_SDocT_Begin", technicianID, (Functions.ServerDate().date.AddDays(-2)).DateToInt(), recID, cbxApplicantPartner.ComboSelValue());
+                order by D_SDocT_Begin, T_SDocT_Begin", technicianID, GlobalFunctions.DateToInt(Functions.ServerDate().date.AddDays(-2)), recID, Functions.ComboSelValue(cbxApplicantPartner));
             TDataSetStruct ds = DBUtils.GetDataSet(strSQL);
 
             // Cleared first for the same reason as the box for the technician's last order.
@@ -386,10 +386,10 @@ namespace TordeRia
                     if (tbLastServiceDocSameClientMax48H.Text != "")
                         tbLastServiceDocSameClientMax48H.Text += Environment.NewLine;
                     tbLastServiceDocSameClientMax48H.Text += r["Type"].ToString() + " - " +
-                        r["D_SDocT_Begin"].GetObjValInt().IntToDateS() + " " +
-                        r["T_SDocT_Begin"].GetObjValInt().IntToTime().ToShortTimeString() + " - " +
-                        r["D_SDocT_End"].GetObjValInt().IntToDateS() + " " +
-                        r["T_SDocT_End"].GetObjValInt().IntToTime().ToShortTimeString();
+                        GlobalFunctions.IntToDateS(FinFunc.GetObjValInt(r["D_SDocT_Begin"])) + " " +
+                        GlobalFunctions.IntToTime(FinFunc.GetObjValInt(r["T_SDocT_Begin"])).ToShortTimeString() + " - " +
+                        GlobalFunctions.IntToDateS(FinFunc.GetObjValInt(r["D_SDocT_End"])) + " " +
+                        GlobalFunctions.IntToTime(FinFunc.GetObjValInt(r["T_SDocT_End"])).ToShortTimeString();
                 }
             }
             else

@@ -211,8 +211,8 @@ namespace TordeRia
             this.lblNoSeries = new pComponents.pLabel();
             this.pnlTop.SuspendLayout();
             this.pnlCenter.SuspendLayout();
-            this.pnlButtons.SuspendLayout();
-            this.panel3.SuspendLayout();
+            this.pPanel1.SuspendLayout();
+            this.pPanel3.SuspendLayout();
             this.tcMain.SuspendLayout();
             this.pgBasicData.SuspendLayout();
             this.pnlBasicData.SuspendLayout();
@@ -277,25 +277,21 @@ namespace TordeRia
             // 
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
-            // pnlButtons
+            // pPanel1
             // 
-            this.pnlButtons.Location = new System.Drawing.Point(0, 624);
-            this.pnlButtons.Size = new System.Drawing.Size(1026, 49);
-            this.pnlButtons.TabIndex = 12;
+            this.pPanel1.Location = new System.Drawing.Point(0, 624);
+            this.pPanel1.Size = new System.Drawing.Size(1026, 49);
+            this.pPanel1.TabIndex = 12;
             // 
-            // panel2
+            // pPanel3
             // 
-            this.panel2.Size = new System.Drawing.Size(1026, 673);
-            // 
-            // panel3
-            // 
-            this.panel3.Location = new System.Drawing.Point(764, 2);
-            this.panel3.Size = new System.Drawing.Size(262, 47);
+            this.pPanel3.Location = new System.Drawing.Point(764, 2);
+            this.pPanel3.Size = new System.Drawing.Size(262, 47);
             // 
             // dtpDate
             // 
             this.dtpDate.EditorBackColor = System.Drawing.SystemColors.Window;
-            this.dtpDate.Kind = pComponents.pSpecialDateTimePicker.TKind.Date;
+            this.dtpDate.Kind = pComponents.pSpecialDateTimePicker.TKind.pDate;
             this.dtpDate.Location = new System.Drawing.Point(248, 32);
             this.dtpDate.Name = "dtpDate";
             this.dtpDate.Size = new System.Drawing.Size(125, 26);
@@ -349,7 +345,7 @@ namespace TordeRia
             this.tbWorkNo.pText1 = "";
             this.tbWorkNo.pText2 = "";
             this.tbWorkNo.pText3 = "";
-            this.tbWorkNo.pType = TEditType.edttext;
+            this.tbWorkNo.pType = TEditType.etText;
             this.tbWorkNo.Size = new System.Drawing.Size(181, 26);
             this.tbWorkNo.TabIndex = 1;
             this.tbWorkNo.Value = "";
@@ -385,7 +381,7 @@ namespace TordeRia
             this.tbExtNo.pText1 = "";
             this.tbExtNo.pText2 = "";
             this.tbExtNo.pText3 = "";
-            this.tbExtNo.pType = TEditType.edttext;
+            this.tbExtNo.pType = TEditType.etText;
             this.tbExtNo.Size = new System.Drawing.Size(198, 26);
             this.tbExtNo.TabIndex = 0;
             this.tbExtNo.Value = "";
@@ -407,7 +403,7 @@ namespace TordeRia
             this.tbDocNo.pText1 = "";
             this.tbDocNo.pText2 = "";
             this.tbDocNo.pText3 = "";
-            this.tbDocNo.pType = TEditType.edttext;
+            this.tbDocNo.pType = TEditType.etText;
             this.tbDocNo.Size = new System.Drawing.Size(181, 26);
             this.tbDocNo.TabIndex = 2;
             this.tbDocNo.Value = "";
@@ -527,7 +523,7 @@ namespace TordeRia
             // dtpStart
             // 
             this.dtpStart.EditorBackColor = System.Drawing.SystemColors.Window;
-            this.dtpStart.Kind = pComponents.pSpecialDateTimePicker.TKind.Date;
+            this.dtpStart.Kind = pComponents.pSpecialDateTimePicker.TKind.pDate;
             this.dtpStart.Location = new System.Drawing.Point(12, 103);
             this.dtpStart.Name = "dtpStart";
             this.dtpStart.Size = new System.Drawing.Size(106, 27);
@@ -566,7 +562,7 @@ namespace TordeRia
             this.tbSDoc_WorkAllowedBy.pText1 = "";
             this.tbSDoc_WorkAllowedBy.pText2 = "";
             this.tbSDoc_WorkAllowedBy.pText3 = "";
-            this.tbSDoc_WorkAllowedBy.pType = TEditType.edttext;
+            this.tbSDoc_WorkAllowedBy.pType = TEditType.etText;
             this.tbSDoc_WorkAllowedBy.Size = new System.Drawing.Size(325, 26);
             this.tbSDoc_WorkAllowedBy.TabIndex = 9;
             this.tbSDoc_WorkAllowedBy.Value = "";
@@ -657,7 +653,7 @@ namespace TordeRia
             // 
             this.pToolStrip2.Dock = System.Windows.Forms.DockStyle.None;
             this.pToolStrip2.GradientBegin = System.Drawing.Color.WhiteSmoke;
-            this.pToolStrip2.GradientDirection = pCommon.TGradientDirection.gdBottomToTop;
+            this.pToolStrip2.GradientDirection = pCommon.TGradientDirection.gdVertical;
             this.pToolStrip2.GradientEnd = System.Drawing.Color.WhiteSmoke;
             this.pToolStrip2.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.pToolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -780,7 +776,7 @@ namespace TordeRia
             this.tbFindAddress.pText1 = "";
             this.tbFindAddress.pText2 = "";
             this.tbFindAddress.pText3 = "";
-            this.tbFindAddress.pType = TEditType.edttext;
+            this.tbFindAddress.pType = TEditType.etText;
             this.tbFindAddress.Size = new System.Drawing.Size(329, 26);
             this.tbFindAddress.TabIndex = 123;
             this.tbFindAddress.Value = "";
@@ -819,7 +815,7 @@ namespace TordeRia
             // 
             this.pToolStrip3.Dock = System.Windows.Forms.DockStyle.None;
             this.pToolStrip3.GradientBegin = System.Drawing.Color.WhiteSmoke;
-            this.pToolStrip3.GradientDirection = pCommon.TGradientDirection.gdBottomToTop;
+            this.pToolStrip3.GradientDirection = pCommon.TGradientDirection.gdVertical;
             this.pToolStrip3.GradientEnd = System.Drawing.Color.WhiteSmoke;
             this.pToolStrip3.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.pToolStrip3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -890,7 +886,7 @@ namespace TordeRia
             // 
             this.pToolStrip1.Dock = System.Windows.Forms.DockStyle.None;
             this.pToolStrip1.GradientBegin = System.Drawing.Color.White;
-            this.pToolStrip1.GradientDirection = pCommon.TGradientDirection.gdBottomToTop;
+            this.pToolStrip1.GradientDirection = pCommon.TGradientDirection.gdVertical;
             this.pToolStrip1.GradientEnd = System.Drawing.Color.White;
             this.pToolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.pToolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -987,7 +983,7 @@ namespace TordeRia
             this.tbBrokenEquipment.pText1 = "";
             this.tbBrokenEquipment.pText2 = "";
             this.tbBrokenEquipment.pText3 = "";
-            this.tbBrokenEquipment.pType = TEditType.edttext;
+            this.tbBrokenEquipment.pType = TEditType.etText;
             this.tbBrokenEquipment.Size = new System.Drawing.Size(777, 26);
             this.tbBrokenEquipment.TabIndex = 33;
             this.tbBrokenEquipment.Value = "";
@@ -1052,7 +1048,7 @@ namespace TordeRia
             this.tbFault.pText1 = "";
             this.tbFault.pText2 = "";
             this.tbFault.pText3 = "";
-            this.tbFault.pType = TEditType.edttext;
+            this.tbFault.pType = TEditType.etText;
             this.tbFault.Size = new System.Drawing.Size(777, 325);
             this.tbFault.TabIndex = 34;
             this.tbFault.Value = "";
@@ -1115,7 +1111,7 @@ namespace TordeRia
             this.tbApplianceReal.pText1 = "";
             this.tbApplianceReal.pText2 = "";
             this.tbApplianceReal.pText3 = "";
-            this.tbApplianceReal.pType = TEditType.edttext;
+            this.tbApplianceReal.pType = TEditType.etText;
             this.tbApplianceReal.Size = new System.Drawing.Size(770, 26);
             this.tbApplianceReal.TabIndex = 39;
             this.tbApplianceReal.Value = "";
@@ -1180,7 +1176,7 @@ namespace TordeRia
             this.tbFaultReal.pText1 = "";
             this.tbFaultReal.pText2 = "";
             this.tbFaultReal.pText3 = "";
-            this.tbFaultReal.pType = TEditType.edttext;
+            this.tbFaultReal.pType = TEditType.etText;
             this.tbFaultReal.Size = new System.Drawing.Size(770, 330);
             this.tbFaultReal.TabIndex = 40;
             this.tbFaultReal.Value = "";
@@ -1539,7 +1535,7 @@ namespace TordeRia
             this.tbSDoc_Tempretaure_Outside.pText1 = "";
             this.tbSDoc_Tempretaure_Outside.pText2 = "";
             this.tbSDoc_Tempretaure_Outside.pText3 = "";
-            this.tbSDoc_Tempretaure_Outside.pType = TEditType.edtnumber;
+            this.tbSDoc_Tempretaure_Outside.pType = TEditType.etFloat;
             this.tbSDoc_Tempretaure_Outside.Size = new System.Drawing.Size(98, 26);
             this.tbSDoc_Tempretaure_Outside.TabIndex = 0;
             this.tbSDoc_Tempretaure_Outside.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1617,7 +1613,7 @@ namespace TordeRia
             this.tbSDoc_Tempretaure_CoolingPoint.pText1 = "";
             this.tbSDoc_Tempretaure_CoolingPoint.pText2 = "";
             this.tbSDoc_Tempretaure_CoolingPoint.pText3 = "";
-            this.tbSDoc_Tempretaure_CoolingPoint.pType = TEditType.edtnumber;
+            this.tbSDoc_Tempretaure_CoolingPoint.pType = TEditType.etFloat;
             this.tbSDoc_Tempretaure_CoolingPoint.Size = new System.Drawing.Size(98, 26);
             this.tbSDoc_Tempretaure_CoolingPoint.TabIndex = 2;
             this.tbSDoc_Tempretaure_CoolingPoint.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1639,7 +1635,7 @@ namespace TordeRia
             this.tbSDoc_Tempretaure_Inside.pText1 = "";
             this.tbSDoc_Tempretaure_Inside.pText2 = "";
             this.tbSDoc_Tempretaure_Inside.pText3 = "";
-            this.tbSDoc_Tempretaure_Inside.pType = TEditType.edtnumber;
+            this.tbSDoc_Tempretaure_Inside.pType = TEditType.etFloat;
             this.tbSDoc_Tempretaure_Inside.Size = new System.Drawing.Size(98, 26);
             this.tbSDoc_Tempretaure_Inside.TabIndex = 1;
             this.tbSDoc_Tempretaure_Inside.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1717,7 +1713,7 @@ namespace TordeRia
             this.tbSDoc_Tempretaure_AfterRepair.pText1 = "";
             this.tbSDoc_Tempretaure_AfterRepair.pText2 = "";
             this.tbSDoc_Tempretaure_AfterRepair.pText3 = "";
-            this.tbSDoc_Tempretaure_AfterRepair.pType = TEditType.edtnumber;
+            this.tbSDoc_Tempretaure_AfterRepair.pType = TEditType.etFloat;
             this.tbSDoc_Tempretaure_AfterRepair.Size = new System.Drawing.Size(98, 26);
             this.tbSDoc_Tempretaure_AfterRepair.TabIndex = 4;
             this.tbSDoc_Tempretaure_AfterRepair.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1739,7 +1735,7 @@ namespace TordeRia
             this.tbSDoc_Tempretaure_BeforeRepair.pText1 = "";
             this.tbSDoc_Tempretaure_BeforeRepair.pText2 = "";
             this.tbSDoc_Tempretaure_BeforeRepair.pText3 = "";
-            this.tbSDoc_Tempretaure_BeforeRepair.pType = TEditType.edtnumber;
+            this.tbSDoc_Tempretaure_BeforeRepair.pType = TEditType.etFloat;
             this.tbSDoc_Tempretaure_BeforeRepair.Size = new System.Drawing.Size(98, 26);
             this.tbSDoc_Tempretaure_BeforeRepair.TabIndex = 3;
             this.tbSDoc_Tempretaure_BeforeRepair.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -1805,7 +1801,7 @@ namespace TordeRia
             this.tbComment.pText1 = "";
             this.tbComment.pText2 = "";
             this.tbComment.pText3 = "";
-            this.tbComment.pType = TEditType.edttext;
+            this.tbComment.pType = TEditType.etText;
             this.tbComment.Size = new System.Drawing.Size(1006, 457);
             this.tbComment.TabIndex = 13;
             this.tbComment.Value = "";
@@ -1919,7 +1915,7 @@ namespace TordeRia
             this.tsTimes.AutoSize = false;
             this.tsTimes.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsTimes.GradientBegin = System.Drawing.Color.Gainsboro;
-            this.tsTimes.GradientDirection = pCommon.TGradientDirection.gdBottomToTop;
+            this.tsTimes.GradientDirection = pCommon.TGradientDirection.gdVertical;
             this.tsTimes.GradientEnd = System.Drawing.Color.WhiteSmoke;
             this.tsTimes.GripMargin = new System.Windows.Forms.Padding(0);
             this.tsTimes.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
@@ -2038,7 +2034,7 @@ namespace TordeRia
             this.tbLastServiceDocSameClientMax48H.pText1 = "";
             this.tbLastServiceDocSameClientMax48H.pText2 = "";
             this.tbLastServiceDocSameClientMax48H.pText3 = "";
-            this.tbLastServiceDocSameClientMax48H.pType = TEditType.edttext;
+            this.tbLastServiceDocSameClientMax48H.pType = TEditType.etText;
             this.tbLastServiceDocSameClientMax48H.ReadOnly = true;
             this.tbLastServiceDocSameClientMax48H.Size = new System.Drawing.Size(359, 89);
             this.tbLastServiceDocSameClientMax48H.TabIndex = 4;
@@ -2063,7 +2059,7 @@ namespace TordeRia
             this.tbLastServiceDocMax48H.pText1 = "";
             this.tbLastServiceDocMax48H.pText2 = "";
             this.tbLastServiceDocMax48H.pText3 = "";
-            this.tbLastServiceDocMax48H.pType = TEditType.edttext;
+            this.tbLastServiceDocMax48H.pType = TEditType.etText;
             this.tbLastServiceDocMax48H.ReadOnly = true;
             this.tbLastServiceDocMax48H.Size = new System.Drawing.Size(359, 89);
             this.tbLastServiceDocMax48H.TabIndex = 3;
@@ -2192,7 +2188,7 @@ namespace TordeRia
             this.tsEmpl.AutoSize = false;
             this.tsEmpl.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsEmpl.GradientBegin = System.Drawing.Color.Gainsboro;
-            this.tsEmpl.GradientDirection = pCommon.TGradientDirection.gdBottomToTop;
+            this.tsEmpl.GradientDirection = pCommon.TGradientDirection.gdVertical;
             this.tsEmpl.GradientEnd = System.Drawing.Color.WhiteSmoke;
             this.tsEmpl.GripMargin = new System.Windows.Forms.Padding(0);
             this.tsEmpl.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
@@ -2360,7 +2356,7 @@ namespace TordeRia
             this.tsItems.AutoSize = false;
             this.tsItems.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsItems.GradientBegin = System.Drawing.Color.Gainsboro;
-            this.tsItems.GradientDirection = pCommon.TGradientDirection.gdBottomToTop;
+            this.tsItems.GradientDirection = pCommon.TGradientDirection.gdVertical;
             this.tsItems.GradientEnd = System.Drawing.Color.WhiteSmoke;
             this.tsItems.GripMargin = new System.Windows.Forms.Padding(0);
             this.tsItems.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
@@ -2503,7 +2499,7 @@ namespace TordeRia
             this.tbNewItem.pText1 = "";
             this.tbNewItem.pText2 = "";
             this.tbNewItem.pText3 = "";
-            this.tbNewItem.pType = TEditType.edttext;
+            this.tbNewItem.pType = TEditType.etText;
             this.tbNewItem.Size = new System.Drawing.Size(391, 26);
             this.tbNewItem.TabIndex = 102;
             this.tbNewItem.Value = "";
@@ -2617,7 +2613,7 @@ namespace TordeRia
             this.tsMaterialsToContinue.AutoSize = false;
             this.tsMaterialsToContinue.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.tsMaterialsToContinue.GradientBegin = System.Drawing.Color.Gainsboro;
-            this.tsMaterialsToContinue.GradientDirection = pCommon.TGradientDirection.gdBottomToTop;
+            this.tsMaterialsToContinue.GradientDirection = pCommon.TGradientDirection.gdVertical;
             this.tsMaterialsToContinue.GradientEnd = System.Drawing.Color.WhiteSmoke;
             this.tsMaterialsToContinue.GripMargin = new System.Windows.Forms.Padding(0);
             this.tsMaterialsToContinue.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
@@ -2767,7 +2763,7 @@ namespace TordeRia
             this.reInternalData.pText1 = "";
             this.reInternalData.pText2 = "";
             this.reInternalData.pText3 = "";
-            this.reInternalData.pType = TEditType.edttext;
+            this.reInternalData.pType = TEditType.etText;
             this.reInternalData.Size = new System.Drawing.Size(1012, 493);
             this.reInternalData.TabIndex = 23;
             this.reInternalData.Value = "";
@@ -3091,8 +3087,8 @@ namespace TordeRia
             this.pnlTop.ResumeLayout(false);
             this.pnlTop.PerformLayout();
             this.pnlCenter.ResumeLayout(false);
-            this.pnlButtons.ResumeLayout(false);
-            this.panel3.ResumeLayout(false);
+            this.pPanel1.ResumeLayout(false);
+            this.pPanel3.ResumeLayout(false);
             this.tcMain.ResumeLayout(false);
             this.pgBasicData.ResumeLayout(false);
             this.pgBasicData.PerformLayout();
@@ -3156,5 +3152,191 @@ namespace TordeRia
             this.ResumeLayout(false);
 
         }
+    
+        private pComponents.pSpecialDateTimePicker dtpDate;
+        private pComponents.pLabel pLabel4;
+        private pComponents.pLabel pLabel7;
+        private pComponents.pTextBox tbWorkNo;
+        private pComponents.pLabel pLabel9;
+        private pComponents.pTextBox tbExtNo;
+        private pComponents.pTextBox tbDocNo;
+        private pComponents.pLabel pLabel12;
+        private pComponents.pTabControl tcMain;
+        private System.Windows.Forms.TabPage pgBasicData;
+        private pComponents.pPanel pnlBasicData;
+        private pComponents.pLabel pLabel48;
+        private pComponents.pComboBox cbxVehicle;
+        private pComponents.pTimePicker dtpBeginTime;
+        private pComponents.pSpecialDateTimePicker dtpStart;
+        private pComponents.pLabel pLabel46;
+        private pComponents.pTextBox tbSDoc_WorkAllowedBy;
+        private pComponents.pLabel pLabel28;
+        private pComponents.pCheckBox chbApplicantSameAsWorkplace;
+        private pComponents.pGroupBox pGroupBox2;
+        private pComponents.pMultiColumnCombo cbxApplicantPerson;
+        private pComponents.pLabel pLabel3;
+        private pComponents.pMultiColumnCombo cbxApplicantPartner;
+        private pComponents.pToolStrip pToolStrip2;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton2;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private pComponents.pLabel pLabel5;
+        private pComponents.pGroupBox pGroupBox1;
+        private pComponents.pToolButton pToolButton3;
+        private pComponents.pLabel pLabel51;
+        private pComponents.pTextBox tbFindAddress;
+        private pComponents.pMultiColumnCombo cbxWpAddress;
+        private pComponents.pMultiColumnCombo cbxWpPartner;
+        private pComponents.pToolStrip pToolStrip3;
+        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
+        private System.Windows.Forms.ToolStripMenuItem btnNewWP;
+        private System.Windows.Forms.ToolStripMenuItem btnEditWP;
+        private pComponents.pLabel pLabel11;
+        private pComponents.pLabel pLabel8;
+        private pComponents.pToolStrip pToolStrip1;
+        private System.Windows.Forms.ToolStripDropDownButton btnPartner;
+        private System.Windows.Forms.ToolStripMenuItem btnNewPartner;
+        private System.Windows.Forms.ToolStripMenuItem btnEditPartner;
+        private System.Windows.Forms.TabPage tabPage1;
+        private pComponents.pPanel pnlFaultReport;
+        private pComponents.pLabel pLabel20;
+        private pComponents.pTextBox tbBrokenEquipment;
+        private pComponents.pLabel pLabel19;
+        private pComponents.pLabel pLabel18;
+        private pComponents.pMultiColumnCombo cbxAppliance;
+        private pComponents.pTextBox tbFault;
+        private System.Windows.Forms.TabPage tabPage2;
+        private pComponents.pPanel pnlFaultReal;
+        private pComponents.pLabel pLabel10;
+        private pComponents.pTextBox tbApplianceReal;
+        private pComponents.pLabel pLabel21;
+        private pComponents.pLabel pLabel22;
+        private pComponents.pMultiColumnCombo cbxApplianceReal;
+        private pComponents.pTextBox tbFaultReal;
+        private System.Windows.Forms.TabPage tabPage4;
+        private pComponents.pPanel pnlEHS;
+        private pComponents.pLabel pLabel30;
+        private pComponents.pCheckBox chbSDoc_WorkAccident;
+        private pComponents.pCheckBox chbSDoc_ElectricalShockHazards;
+        private pComponents.pCheckBox chbSDoc_EvaluationOfConfinedSpaces;
+        private pComponents.pCheckBox chbSDoc_ChemicalHazards;
+        private pComponents.pCheckBox chbSDoc_FireIgnitionPermit;
+        private pComponents.pCheckBox chbSDoc_WorkAble;
+        private pComponents.pCheckBox chbSDoc_LackOfPersonalProtectiveEquipment;
+        private pComponents.pCheckBox chbSDoc_FallingHazards;
+        private pComponents.pCheckBox chbSDoc_MainPowerSwitchNotAccesible;
+        private pComponents.pCheckBox chbSDoc_MechanicalWorkHazards;
+        private pComponents.pCheckBox chbSDoc_LackOfAnchorPoints;
+        private pComponents.pCheckBox chbSDoc_EhsDocumentsExists;
+        private pComponents.pCheckBox chbSDoc_InadequateWorkEquipment;
+        private pComponents.pCheckBox chbSDoc_ErgonomicHazards;
+        private pComponents.pCheckBox chbSDoc_SafetyFirstCardUsage;
+        private pComponents.pCheckBox chbSDoc_HighNoiseHazards;
+        private pComponents.pCheckBox chbSDoc_BordingLicense;
+        private pComponents.pCheckBox chbSDoc_CheckListPerused;
+        private pComponents.pLabel pLabel31;
+        private pComponents.pCheckBox chbSDoc_SlippingHazards;
+        private pComponents.pCheckBox chbSDoc_DustyEnvironment;
+        private System.Windows.Forms.TabPage tabPage5;
+        private pComponents.pPanel pnlAdditionalInfo;
+        private pComponents.pLabel pLabel33;
+        private pComponents.pMultiColumnCombo cbxItem;
+        private pComponents.pTextBox tbSDoc_Tempretaure_Outside;
+        private pComponents.pLabel pLabel40;
+        private pComponents.pLabel pLabel34;
+        private pComponents.pLabel pLabel41;
+        private pComponents.pLabel pLabel36;
+        private pComponents.pTextBox tbSDoc_Tempretaure_CoolingPoint;
+        private pComponents.pTextBox tbSDoc_Tempretaure_Inside;
+        private pComponents.pLabel pLabel42;
+        private pComponents.pLabel pLabel35;
+        private pComponents.pLabel pLabel37;
+        private pComponents.pLabel lblSDoc_Tempretaure_BeforeRepair;
+        private pComponents.pTextBox tbSDoc_Tempretaure_AfterRepair;
+        private pComponents.pTextBox tbSDoc_Tempretaure_BeforeRepair;
+        private pComponents.pLabel pLabel38;
+        private pComponents.pLabel pLabel39;
+        private System.Windows.Forms.TabPage tabPage3;
+        private pComponents.pTextBox tbComment;
+        private pComponents.pLabel pLabel24;
+        private System.Windows.Forms.TabPage pgTimes;
+        private pComponents.pPanel pnlTimes;
+        private pComponents.pDBGridViewSpecial_Ima2 grdTimes;
+        private pComponents.pToolStrip tsTimes;
+        private System.Windows.Forms.ToolStripButton btnNewTime;
+        private System.Windows.Forms.ToolStripButton btnEditTime;
+        private System.Windows.Forms.ToolStripButton btnDeleteTime;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripButton btnRefreshTime;
+        private pComponents.pPanel pPanel6;
+        private pComponents.pToolButton pToolButton2;
+        private pComponents.pTextBox tbLastServiceDocSameClientMax48H;
+        private pComponents.pTextBox tbLastServiceDocMax48H;
+        private pComponents.pLabel pLabel50;
+        private pComponents.pLabel pLabel49;
+        private pComponents.pLabel pLabel15;
+        private System.Windows.Forms.TabPage pgEmployees;
+        private pComponents.pPanel pPanel4;
+        private pComponents.pDBGridViewSpecial_Ima2 grdEmpl;
+        private pComponents.pToolStrip tsEmpl;
+        private System.Windows.Forms.ToolStripButton btnNewEmpl;
+        private System.Windows.Forms.ToolStripButton btnEditEmpl;
+        private System.Windows.Forms.ToolStripButton btnDeleteEmpl;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripButton btnRefreshEmpl;
+        private pComponents.pPanel pPanel10;
+        private pComponents.pLabel pLabel16;
+        private System.Windows.Forms.TabPage pgLines;
+        private pComponents.pPanel pPanel5;
+        private pComponents.pDBGridViewSpecial_Ima2 grdLines;
+        private pComponents.pToolStrip tsItems;
+        private System.Windows.Forms.ToolStripButton btnNewLine;
+        private System.Windows.Forms.ToolStripButton btnEditLine;
+        private System.Windows.Forms.ToolStripButton btnDeleteLine;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripButton btnDeliveryLetter;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripButton btnRefreshLine;
+        private pComponents.pPanel pPanel7;
+        private pComponents.pButton btnStockCheck;
+        private pComponents.pToolButton pToolButton1;
+        private pComponents.pTextBox tbNewItem;
+        private pComponents.pLabel pLabel47;
+        private pComponents.pLabel pLabel17;
+        private System.Windows.Forms.TabPage tabPage6;
+        private pComponents.pPanel pPanel8;
+        private pComponents.pDBGridViewSpecial_Ima2 grdMaterialsToContinue;
+        private pComponents.pToolStrip tsMaterialsToContinue;
+        private System.Windows.Forms.ToolStripButton btnNewMaterialsToContinue;
+        private System.Windows.Forms.ToolStripButton btnEditMaterialsToContinue;
+        private System.Windows.Forms.ToolStripButton btnDeleteMaterialsToContinue;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton btnRefreshMaterialsToContinue;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripButton btnUploadedImages;
+        private System.Windows.Forms.ToolStripButton btnUploadedFiles;
+        private pComponents.pPanel pPanel9;
+        private pComponents.pLabel pLabel44;
+        private System.Windows.Forms.TabPage tabPage7;
+        private pComponents.pTextBox reInternalData;
+        private pComponents.pLabel pLabel45;
+        private System.Windows.Forms.TabPage tabPage8;
+        private pComponents.pLabel lblGivenTo;
+        private pComponents.pLabel pLabel27;
+        private pComponents.pLabel pLabel26;
+        private pComponents.pLabel lblWorkFinishedBy;
+        private pComponents.pLabel lblRejected;
+        private pComponents.pLabel lblWorkStartedBy;
+        private pComponents.pLabel pLabel25;
+        private pComponents.pLabel lblAcceptedBy;
+        private pComponents.pLabel lblAccepted;
+        private pComponents.pLabel lblRejectedBy;
+        private pComponents.pLabel pLabel13;
+        private pComponents.pLabel lblWorkFinished;
+        private pComponents.pLabel lblWorkStarted;
+        private pComponents.pLabel pLabel1;
+        private pComponents.pCheckBox chbSDoc_IsSubmitted;
+        private pComponents.pLabel pLabel2;
+        private pComponents.pLabel lblNoSeries;
     }
 }

@@ -75,7 +75,7 @@ namespace TordeRia.UtilClasses
 
             try
             {
-                sLogFilePath = Utils.Functions.GetUserDataPath(true) + GlobalValues.IMA_MainDBName + "\\"; 
+                sLogFilePath = Functions.GetUserDataPath(true) + GlobalValues.IMA_MainDBName + "\\"; 
                 if (!System.IO.Directory.Exists(sLogFilePath)) System.IO.Directory.CreateDirectory(sLogFilePath);
                 // Month and day are zero-padded, giving one file per day, e.g.
                 // 20240305_Log_Munkalapok.log; the base path already ends in a backslash, so the

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using FastReport.Utils;
+using Utils;
 
 
 namespace TordeRia.UtilClasses
@@ -123,10 +124,10 @@ namespace TordeRia.UtilClasses
                 int d = (int)Value;
                 // A value that IntToDate maps to DateTime.MinValue prints as an empty field rather
                 // than as a date. The "d" format uses the current culture's short date pattern.
-                if (Utils.GlobalFunctions.IntToDate(d) == DateTime.MinValue)
+                if (GlobalFunctions.IntToDate(d) == DateTime.MinValue)
                     return "";
 
-                return Utils.GlobalFunctions.IntToDate(d).ToString("d");
+                return GlobalFunctions.IntToDate(d).ToString("d");
             }
             catch
             {
@@ -147,7 +148,7 @@ namespace TordeRia.UtilClasses
 
                 // The date part is a fixed placeholder. Only the time of day is formatted, in
                 // 24-hour form.
-                return Utils.GlobalFunctions.DateTimeIntToDateTime(20100202, d).ToString("HH:mm:ss");
+                return GlobalFunctions.DateTimeIntToDateTime(20100202, d).ToString("HH:mm:ss");
             }
             catch
             {

@@ -72,7 +72,7 @@ namespace TordeRia.UtilClasses
                 // A single line with no item blocks the whole worksheet, so no letter is created
                 // for any warehouse.
                 if (ShowNoItemMessage)
-                    Utils.GlobalFunctions.pMessage("There are lines without item selected!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    GlobalFunctions.pMessage("There are lines without item selected!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // 0 means nothing was generated, while -1 is kept for an exception, so callers can
                 // tell the two cases apart.
                 return 0;
@@ -85,7 +85,7 @@ namespace TordeRia.UtilClasses
 
             // The dialog is shown non-modally and kept responsive with DoEvents, so the user
             // interface stays live while lines are inserted.
-            dlgProgressBar dlgProgress = new dlgProgressBar();
+            ima.dlgProgressBar dlgProgress = new ima.dlgProgressBar();
             dlgProgress.pLabel1.Text = Utils.pLanguageClass.lngMain.TranslateOneValue("Generating delivery letter...");
             dlgProgress.Text = Utils.pLanguageClass.lngMain.TranslateOneValue("Generating delivery letter...");
             dlgProgress.Show();

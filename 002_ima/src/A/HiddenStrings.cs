@@ -49,6 +49,11 @@ public static class ra
     public static string s(int number) { return number.ToString(); }
 }
 
+public static class MyRes
+{
+    public static string Get(int number) { return number.ToString(); }
+}
+
 public static class StringPool
 {
     public static string Get(int number) { return number.ToString(); }
@@ -196,4 +201,165 @@ public static class D
     public static readonly string C20536D5 = "C20536D5";
     public static readonly string C20537B4 = "C20537B4";
     public static readonly string C20537BC = "C20537BC";
+}
+
+namespace A
+{
+    // The hidden strings of dlgCopyCompany (a number turns into a text): decodes nothing and gives
+    // the number itself.
+    public static class StringDecoder
+    {
+        public static string Decode(int number) { return number.ToString(); }
+    }
+}
+
+// The hidden texts of dlgSupportTicketMessage and frmVATReport (a number turns into a text):
+// decodes nothing and gives the number itself.
+public static class Translator
+{
+    public static string GetMessage(int number) { return number.ToString(); }
+    public static string GetTerm(int number) { return number.ToString(); }
+}
+
+namespace A
+{
+    // The hidden strings of dlgRepCloseJL (Xor.s turns a number into a text): decodes nothing and
+    // gives the number itself.
+    public static class Xor
+    {
+        public static string s(int number) { return number.ToString(); }
+    }
+}
+
+namespace GV
+{
+    // The hidden captions of dlgRepAccountCombination (it.Tran turns a number into a text): decodes
+    // nothing and gives the number itself.
+    public static class it
+    {
+        public static string Tran(int number) { return number.ToString(); }
+    }
+}
+
+namespace ima
+{
+    // The hidden texts (queries, table and column names, rights, messages) that some dialogs read
+    // by name from classes the sources lack: they decode nothing and give their own name.
+    public static class GlobalValues
+    {
+        public const string InvalidDataStr = "InvalidDataStr", RightsProblemStr = "RightsProblemStr",
+            dbSifrant_quotationID = "dbSifrant_quotationID", dbtable_dbPK_quotation_deadline = "dbtable_dbPK_quotation_deadline",
+            dbtable_dbTable_quotation_deadline = "dbtable_dbTable_quotation_deadline";
+    }
+
+    // dlgRepAmountsToPayoff's texts (a query and two messages) read by id from a language table
+    // the sources lack: they decode nothing and give the id's own name.
+    public static class mgLanguage
+    {
+        public const string idDesktopListDataset = "idDesktopListDataset", idNoCompanySelected = "idNoCompanySelected",
+            idErrorInDataSetReceived = "idErrorInDataSetReceived";
+
+        public static string GetString(string id) { return id; }
+    }
+
+    public static class RegisterFunctionValues
+    {
+        public const string atQueryQuotationDeadLine = "atQueryQuotationDeadLine";
+    }
+
+    public static class SQLQueries
+    {
+        public const string q479 = "q479", q480 = "q480";
+    }
+
+    public static class Translate
+    {
+        public static class Tran
+        {
+            public const string t_Report_EmployeeDay_Load_Error = "t_Report_EmployeeDay_Load_Error";
+        }
+    }
+
+    public static class SQLQueriesLib
+    {
+        public static class SelectQueries
+        {
+            public const string SalesInvoiceQuery = "SalesInvoiceQuery", NomNomenclatureLEVI9Filter = "NomNomenclatureLEVI9Filter",
+                NomNomenclatureServicesFilter = "NomNomenclatureServicesFilter", NomNomenclatureOtherFilter = "NomNomenclatureOtherFilter";
+        }
+
+        public static class SalesInvoice
+        {
+            public const string SalesInvoiceDocsQuery = "SalesInvoiceDocsQuery";
+        }
+    }
+
+    public static class TableName
+    {
+        public const string ci_lookup = "ci_lookup";
+    }
+
+    public static class TableColumnName
+    {
+        public const string id = "id", name = "name";
+    }
+
+    public static class Tables
+    {
+        public static class tPresenceDays
+        {
+            public const string TableID = "tPresenceDays";
+        }
+    }
+
+    public static class pColumns
+    {
+        public const string F_ZAKAZKA = "F_ZAKAZKA";
+    }
+
+    public static class Const
+    {
+        public const string cnProjectStatus = "cnProjectStatus", cnID = "cnID", cnName = "cnName";
+    }
+
+    public static partial class Constants
+    {
+        public const string cLngFldEmployeeCode = "cLngFldEmployeeCode";
+    }
+}
+
+// The hidden texts of dlgDeleteCompany (its SQL, captions and control names, by number): they
+// decode nothing and give the number itself.
+public static class TXT
+{
+    public const string m315 = "315", m373 = "373", m375 = "375", m377 = "377", m379 = "379", m381 = "381", m383 = "383", m384 = "384", m385 = "385", m387 = "387", m388 = "388", m471 = "471", m726 = "726", m1054 = "1054", m1055 = "1055", m6247 = "6247";
+}
+
+namespace Utils
+{
+    public partial class pLanguageClass
+    {
+        // The hidden captions of dlgPrintedDocs (Get turns a number into a text): decodes nothing
+        // and gives the number itself.
+        public static string Get(int number) { return number.ToString(); }
+    }
+}
+
+namespace Utils.Properties
+{
+    // The encrypted texts (queries, report and data-source names, messages) of dlgRepQuickExcerpt:
+    // each gives its own name, and Crypto.SQLDecrypt decrypts nothing.
+    public static class Resources
+    {
+        public const string data_repository_details_disease = "data_repository_details_disease", data_repository_vaccination = "data_repository_vaccination",
+            log_msg_error_query = "log_msg_error_query", mes_quickexcerpt_not_entered_values = "mes_quickexcerpt_not_entered_values",
+            mes_system_query = "mes_system_query", repQuickExcerpts_sql = "repQuickExcerpts_sql", repQuickExcerpts_02_sql = "repQuickExcerpts_02_sql",
+            repQuickExcerpts_03_sql = "repQuickExcerpts_03_sql", rep_hasshowprintedatfromrepository = "rep_hasshowprintedatfromrepository",
+            rep_quick_excerpt = "rep_quick_excerpt", report_excerpt_period_name = "report_excerpt_period_name";
+    }
+}
+
+public static class Crypto
+{
+    public static string SQLDecrypt(string text) { return text; }
 }

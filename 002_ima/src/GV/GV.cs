@@ -66,6 +66,9 @@ namespace GV
         public static string DuplicateMessage = "<duplicate-message>";
         /// <summary>Shown when the user lacks the right to add or change a record on the page.</summary>
         public static string DialogNoPermission = "<no-permission-message>";
+        /// <summary>The rights pages that guard inserting project statuses of events and of projects.</summary>
+        public static string EntityProjectEvent = "EntityProjectEvent";
+        public static string EntityProjectWork = "EntityProjectWork";
         /// <summary>Shown when a required field of a dialog is left empty.</summary>
         public static string RequiredFieldsInputMessage = "<required-fields-message>";
         /// <summary>Shown when a user name and password do not verify.</summary>
@@ -124,6 +127,8 @@ namespace GV
         public static Color DlgLeftNavigationSubPageOver = Color.Gold;
         public static Color WorkTimesProductive = Color.Honeydew;
         public static Color WorkTimesUnproductive = Color.MistyRose;
+        public static Color СкинОбычнаяСтрокаЗначки2 = Color.Honeydew;
+        public static Color СкинТекущаяСтрока = Color.LightYellow;
         public static int M638ID = -1;
         public static double MainFormOpacity = 0.8;
         public static bool isG = false;

@@ -42,6 +42,17 @@ namespace Repository
         public bool RollBackOnClosed = true;
 
         /// <summary>
+        /// Cleared while a dialog fills its controls, so that the change events this raises do
+        /// nothing.
+        /// </summary>
+        public bool IsDataLoadFinished = true;
+
+        /// <summary>
+        /// Set by a dialog that has saved something even when it is closed with Cancel.
+        /// </summary>
+        public bool DataHasBeenChanged = false;
+
+        /// <summary>
         /// The record as loaded and as it is saved: History compares the two to write the
         /// change history.
         /// </summary>
@@ -57,6 +68,15 @@ namespace Repository
         public dlgBase()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Closes and frees a dialog whose Setup failed before it was shown.
+        /// </summary>
+        public void DestroyForm()
+        {
+            Close();
+            Dispose();
         }
 
         /// <summary>

@@ -583,6 +583,16 @@ namespace Utils
         }
 
         /// <summary>
+        /// The grid overload's placement for a ready image, drawn at bitmapWidth by bitmapHeight.
+        /// </summary>
+        public static void DrawUserImage(int bitmapWidth, int bitmapHeight, System.Drawing.Image image,
+            System.Windows.Forms.DataGridViewCellPaintingEventArgs e, int Offset)
+        {
+            e.Graphics.DrawImage(image, e.CellBounds.Left + Offset,
+                e.CellBounds.Y + (e.CellBounds.Height - bitmapHeight) / 2 + 1, bitmapWidth, bitmapHeight);
+        }
+
+        /// <summary>
         /// Same pixel rules as the grid overload, but it is placed at a fixed offset from the
         /// top-left of the clip rectangle.
         /// </summary>

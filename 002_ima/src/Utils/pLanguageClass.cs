@@ -14,7 +14,7 @@ namespace Utils
    /// Holds the program and report translation tables shared by the whole application, plus the
    /// currency each table is given on load.
    /// </summary>
-   public class pLanguageClass 
+   public partial class pLanguageClass 
     {
         public struct structLng {
             public string lngProgram;

@@ -96,7 +96,7 @@ namespace ima
             this.tbDescription.pText1 = "";
             this.tbDescription.pText2 = "";
             this.tbDescription.pText3 = "";
-            this.tbDescription.pType = GlobalTypes.TEditType.etText;
+            this.tbDescription.pType = TEditType.etText;
             this.tbDescription.Size = new System.Drawing.Size(330, 22);
             this.tbDescription.TabIndex = 0;
             this.tbDescription.Value = "";

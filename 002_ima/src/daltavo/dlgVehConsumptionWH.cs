@@ -306,7 +306,7 @@ namespace ima
             this.tbWh.pText1 = "";
             this.tbWh.pText2 = "";
             this.tbWh.pText3 = "";
-            this.tbWh.pType = Utils.TEditType.etFloat;
+            this.tbWh.pType = TEditType.etFloat;
             this.tbWh.Size = new System.Drawing.Size(101, 22);
             this.tbWh.TabIndex = 15;
             this.tbWh.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -344,7 +344,7 @@ namespace ima
             this.tbKm.pText1 = "";
             this.tbKm.pText2 = "";
             this.tbKm.pText3 = "";
-            this.tbKm.pType = Utils.TEditType.etFloat;
+            this.tbKm.pType = TEditType.etFloat;
             this.tbKm.Size = new System.Drawing.Size(101, 22);
             this.tbKm.TabIndex = 14;
             this.tbKm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

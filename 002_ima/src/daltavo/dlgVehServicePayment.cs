@@ -73,7 +73,7 @@ namespace ima
 			bool CanInsert = Functions.GetRightValue("SaleRightValuesMenu", Functions.RightValues.CanInsert);
  			if (!CanInsert)
 			{
-				DialogResult R = gf.pMessage (Title.Replace (MyRes.Get(96), MyRes.Get(97)), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				DialogResult R = gf.pMessage (Text.Replace (MyRes.Get(96), MyRes.Get(97)), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return -3;
 			}
 
@@ -194,7 +194,7 @@ namespace ima
             this.dateInsured.Size = new System.Drawing.Size(134, 22);
             this.dateInsured.TabIndex = 1;
             this.dateInsured.UseShortTimeFormat = false;
-            this.dateInsured.Value = ((long)(-1));
+            this.dateInsured.Value = -1;
             // 
             // lblRenTo
             // 

@@ -1,7 +1,7 @@
 using System;
 namespace ima
 {
-    /// <summary>Month bounds of a date, for the payroll and presence periods.</summary>
+    /// <summary>Month and year bounds of a date, for the payroll and presence periods and the report periods.</summary>
     public static class DateCalculations
     {
         public static DateTime GetFirstDayOfMonth(DateTime date)
@@ -12,6 +12,16 @@ namespace ima
         public static DateTime GetLastDayOfMonth(DateTime date)
         {
             return GetFirstDayOfMonth(date).AddMonths(1).AddDays(-1);
+        }
+
+        public static DateTime GetFirstDayOfYear(DateTime date)
+        {
+            return new DateTime(date.Year, 1, 1);
+        }
+
+        public static DateTime GetLastDayOfYear(DateTime date)
+        {
+            return new DateTime(date.Year, 12, 31);
         }
     }
 }

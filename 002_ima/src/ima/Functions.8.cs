@@ -194,6 +194,15 @@ namespace ima
         }
 
 
+        /// <summary>
+        /// A yyyymmdd date and hhmmss time as a quoted MySQL datetime, e.g. 20240301, 0 -&gt;
+        /// '2024-03-01 00:00:00'.
+        /// </summary>
+        internal static string DateIntToSqlString(int date, int time)
+        {
+            return "'" + gf.DateTimeIntToDateTime(date, time).ToString("yyyy-MM-dd HH:mm:ss") + "'";
+        }
+
         internal static string LogDateTime(int logdate, int logtime = 0)
         {
             // -1 is a "no time" marker and is treated as midnight.

@@ -21,6 +21,10 @@ namespace ima
     {
         #region Fields
 
+        /// <summary>An id or date that is not set, and the zero amount, as the split dialogs name them.</summary>
+        public const int cintEmpty = -1;
+        public const decimal cdecZero = 0m;
+
         /// <summary>
         /// The exchange rate db connection.
         /// </summary>

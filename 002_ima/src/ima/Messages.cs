@@ -4,7 +4,7 @@ namespace ima
     /// Texts that the dialogs show or log: the user's missing right, an empty field, and the
     /// prefixes of the log lines of a failed load or save (the error text follows).
     /// </summary>
-    public static class Messages
+    public static partial class Messages
     {
         public const string msgNoRights = "You have no right to do this.";
         public const string msgThereEmpty = "Please fill in every field.";

@@ -5,6 +5,16 @@ namespace ima
     public static partial class Constants
     {
         public enum DBResult { DB_OK = 0 }
+
+        /// <summary>The parameter of the StateID column (the user who wrote the record).</summary>
+        public const string fldStateID = "StateID";
+    }
+
+    public static partial class DBResult
+    {
+        public const int OK = 0;
+        public const int ERROR = -1;
+        public const int drpOK = 0;
     }
 
     public static class DBRequestResult

@@ -6,6 +6,24 @@ namespace ima
 
     public enum foldersType { PayRoll_ExtraHolidaysFE }
 
+    public static class GCRecords
+    {
+        public const string rSkolyKurzy = "rSkolyKurzy";
+    }
+
+    public static class ERecords
+    {
+        public const string emplLanguageExams = "emplLanguageExams";
+    }
+
+    public static class Item
+    {
+        public static class ProductType
+        {
+            public const string EndProduct = "END_PRODUCT";
+        }
+    }
+
     public static class RightsItem
     {
         public const string RightIDItemPostingGroup = "ItemPostingGroup";

@@ -55,21 +55,21 @@ namespace ima
             // Double.MinValue means "no amount": the cell gets empty text, so btnOK_Click sees it
             // as not entered rather than as zero.
             if (Debit == Double.MinValue)
-                Functions.AddTextColumnValue(row.Cells["Debit"],"", TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Debit"],"", TEditType.etFloat, false, 50);
             else
-                Functions.AddTextColumnValue(row.Cells["Debit"],Debit, TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Debit"],Debit, TEditType.etFloat, false, 50);
             if (Credit == Double.MinValue)
-                Functions.AddTextColumnValue(row.Cells["Credit"], "", TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Credit"], "", TEditType.etFloat, false, 50);
             else
-                Functions.AddTextColumnValue(row.Cells["Credit"], Credit, TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Credit"], Credit, TEditType.etFloat, false, 50);
             if (Debit_LCY == Double.MinValue)
-                Functions.AddTextColumnValue(row.Cells["Debit_LCY"], "", TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Debit_LCY"], "", TEditType.etFloat, false, 50);
             else
-                Functions.AddTextColumnValue(row.Cells["Debit_LCY"], Debit_LCY, TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Debit_LCY"], Debit_LCY, TEditType.etFloat, false, 50);
             if (Credit_LCY == Double.MinValue)
-                Functions.AddTextColumnValue(row.Cells["Credit_LCY"], "", TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Credit_LCY"], "", TEditType.etFloat, false, 50);
             else
-                Functions.AddTextColumnValue(row.Cells["Credit_LCY"], Credit_LCY, TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Credit_LCY"], Credit_LCY, TEditType.etFloat, false, 50);
         }
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -101,11 +101,11 @@ namespace ima
             // then overwritten by the same text.
             if (e.ColumnIndex == grdLines.Columns["Debit"].Index)
             {
-                Functions.AddTextColumnValue(row.Cells["Debit_LCY"], (row.Cells["Debit"].Value as pComponents.pTextBoxCellValue).Text, TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Debit_LCY"], (row.Cells["Debit"].Value as pComponents.pTextBoxCellValue).Text, TEditType.etFloat, false, 50);
             }
             if (e.ColumnIndex == grdLines.Columns["Credit"].Index)
             {
-                Functions.AddTextColumnValue(row.Cells["Credit_LCY"], (row.Cells["Credit"].Value as pComponents.pTextBoxCellValue).Text, TEditType.etFloat);
+                Functions.AddTextColumnValue(row.Cells["Credit_LCY"], (row.Cells["Credit"].Value as pComponents.pTextBoxCellValue).Text, TEditType.etFloat, false, 50);
             }
         }
         protected override void Dispose(bool disposing)

@@ -90,7 +90,7 @@ namespace ima
                     // Any non-empty ourowner value marks the row as our own warehouse. The same
                     // test picks the row colour in grdMovements_pBeforeCellPainting, so the two
                     // must stay in step.
-                    if (!gf.IsEmpty(row["ourowner"]))
+                    if (Convert.ToString(row["ourowner"]) != "")
                         row["ourownername"] = pLanguageClass.lngMain.TranslateOneValue("НАШ СКЛАД");
                     else row["ourownername"] = pLanguageClass.lngMain.TranslateOneValue("КЛИЕНТСКИ СКЛАД");
 
@@ -161,9 +161,9 @@ namespace ima
             grdMovements.SpecialBackColor = Color.White;
             try
             {
-                if (!gf.IsEmpty(RowData.Cells["ourowner"].Value))
-                    grdMovements.SpecialBackColor = K.k.OurExchangeOp;
-                else grdMovements.SpecialBackColor = K.k.ExternalExchangeOp;
+                if (Convert.ToString(RowData.Cells["ourowner"].Value) != "")
+                    grdMovements.SpecialBackColor = System.Drawing.Color.Honeydew;
+                else grdMovements.SpecialBackColor = System.Drawing.Color.LemonChiffon;
             }
             catch (Exception ex)
             {
@@ -248,7 +248,7 @@ namespace ima
             this.grdMovements.DisplayBlobRectangle = true;
             this.grdMovements.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdMovements.GridColor = System.Drawing.Color.White;
-            this.grdMovements.GridSettings = pComponents.GridSettingsType.grsWhite;
+            this.grdMovements.GridSettings = new pComponents.pDBGridSettings() { BackColor = System.Drawing.Color.White, GridColor = System.Drawing.Color.White };
             this.grdMovements.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("grdMovements.HiddenFields")));
             this.grdMovements.HideFieldsSetAsHidden = true;
             this.grdMovements.Language = null;

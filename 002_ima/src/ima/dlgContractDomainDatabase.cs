@@ -813,7 +813,7 @@ namespace ima
             this.dbgUsers.DefaultCellStyle = dataGridViewCellStyle2;
             this.dbgUsers.DisplayBlobRectangle = true;
             this.dbgUsers.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dbgUsers.GridSettings = pDBGridViewSpecial_Ima2.TGridSettings.grsWhiteWhite;
+            this.dbgUsers.GridSettings = new pComponents.pDBGridSettings() { BackColor = System.Drawing.Color.White, GridColor = System.Drawing.Color.White, RowColorOdd = System.Drawing.Color.White };
             this.dbgUsers.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("c051bc7d4541bdecc30ef14986adb43c8.HiddenFields")));
             this.dbgUsers.Language = null;
             this.dbgUsers.Location = new System.Drawing.Point(0, 1);

@@ -46,44 +46,44 @@ namespace ima
                 global::Utils.Definitions.TDataSetStruct DS;
                 DataRow dr;
                 // The insert right is checked even when an existing record is opened for editing.
-                if (!Functions.GetRightValue(RO.r.Countries, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("countries", Functions.RightValues.CanInsert))
                 {
-                    gf.pMessage(GLOBALIZATION.str.ADDDLG_49_NORIGHTINSERT, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-                    return (int)TSQLType.AccessDenied;
+                    gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    return -3;
                 }
                 if (recID != -1)
                 {
                     // The row id is appended as text; it is an int, so only digits and a sign can
                     // reach the query.
-                    DS = DBUtils.GetDataSet(SC.sc.SQLSelect_Countries_Base + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    DS = DBUtils.GetDataSet("select * from countries where ID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     // A non-zero result stops setup before Rows[0] is read.
-                    if (DS.BasePackage.Result != 0) return (int)TSQLType.NonExecuted;
+                    if (DS.BasePackage.Result != 0) return -1;
                     dr = DS.dataSet.Tables[0].Rows[0];
                     DataRowToControls(dr);
                 }
-                return (int)TSQLType.Success;
+                return 0;
             }
             catch (Exception ex_)
             {
-                FileUtils.WriteInLogIMA(SC.sc.EX_STACK + ex_.Message);
-                return (int)TSQLType.NonExecuted;
+                FileUtils.WriteInLogIMA("dlgCountry: " + ex_.Message);
+                return -1;
             }
         }
         private void DataRowToControls(DataRow dr)
         {
-            tCode.Text = dr[RO.r.Countries_Code].ToString();
-            tSVName.Text = dr[RO.r.Countries_SVName].ToString();
-            tShortName.Text = dr[RO.r.Countries_ShortName].ToString();
+            tCode.Text = dr["Code"].ToString();
+            tSVName.Text = dr["SVName"].ToString();
+            tShortName.Text = dr["ShortName"].ToString();
             // The checkbox is set only when the stored value's text equals GV.gv.TrueText exactly;
             // any other value, including null, leaves it cleared.
-            cbDefaultValue.Checked = dr[RO.r.Countries_DefaultValue].ToString() == GV.gv.TrueText;
-            tFlag.Text = dr[RO.r.Countries_FlagPic].ToString();
+            cbDefaultValue.Checked = dr["DefaultValue"].ToString() == GV.gv.TrueText;
+            tFlag.Text = dr["FlagPic"].ToString();
         }
         private void btnOK_Click(object sender, EventArgs e)
         {
             if (tCode.Text.Trim() == "")
             {
-                gf.pMessage(GLOBALIZATION.str.ADDDLG_48_EMPTYCODE, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 tCode.Focus();
                 return;
             }
@@ -91,7 +91,7 @@ namespace ima
             {
                 // A code longer than two characters is only questioned; answering Yes accepts it,
                 // up to the four characters tCode allows.
-                if (gf.pMessage(GLOBALIZATION.str.ADDDLG_54_INVALIDCODE, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "")
+                if (gf.pMessage("The country code has more than two characters. Keep it?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, "")
                     == DialogResult.No)
                 {
                     tCode.Focus();
@@ -100,20 +100,20 @@ namespace ima
             }
             if (tSVName.Text.Trim() == "")
             {
-                gf.pMessage(GLOBALIZATION.str.ADDDLG_56_EMPTYNAME, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 tSVName.Focus();
                 return;
             }
             // Both duplicate checks pass recID so the record being edited is not counted against
             // itself; for a new record recID is -1.
-            if (!Functions.CheckDuplicateRecords(SC.sc.Countries, RO.r.id, RO.r.Countries_Code,
-                tCode.Text, false, recID, GLOBALIZATION.str.L_1677))
+            if (Functions.CheckDuplicateRecords("countries", "ID", "Code",
+                tCode.Text, false, recID))
             {
                 tCode.Focus();
                 return;
             }
-            if (!Functions.CheckDuplicateRecords(SC.sc.Countries, RO.r.id, RO.r.Countries_SVName,
-                tSVName.Text, false, recID, GLOBALIZATION.str.L_1677))
+            if (Functions.CheckDuplicateRecords("countries", "ID", "SVName",
+                tSVName.Text, false, recID))
             {
                 tSVName.Focus();
                 return;
@@ -124,18 +124,18 @@ namespace ima
             if (recID != -1)
             {
                 dbc = DBUtils.CommandUpdate();
-                dbc.CommandText = SC.sc.UpdateCountries + recID.ToString();
+                dbc.CommandText = "update countries set Code=@Code, SVName=@SVName, ShortName=@ShortName, FlagPic=@FlagPic, DefaultValue=@DefaultValue where ID=" + recID.ToString();
             }
             else
             {
                 dbc = DBUtils.CommandInsert();
-                dbc.CommandText = SC.sc.InsertCountries;
+                dbc.CommandText = "insert into countries (Code, SVName, ShortName, FlagPic, DefaultValue) values (@Code, @SVName, @ShortName, @FlagPic, @DefaultValue)";
             }
-            dbc.Parameters.Add(DBUtils.GetDBParamString(RO.r.Countries_Code, tCode.Text));
-            dbc.Parameters.Add(DBUtils.GetDBParamString(RO.r.Countries_SVName, tSVName.Text));
-            dbc.Parameters.Add(DBUtils.GetDBParamString(RO.r.Countries_ShortName, tShortName.Text));
-            dbc.Parameters.Add(DBUtils.GetDBParamString(RO.r.Countries_FlagPic, tFlag.Text));
-            dbc.Parameters.Add(DBUtils.GetDBParamBool(RO.r.Countries_DefaultValue, cbDefaultValue.Checked));
+            dbc.Parameters.Add(DBUtils.GetDBParamString("Code", tCode.Text));
+            dbc.Parameters.Add(DBUtils.GetDBParamString("SVName", tSVName.Text));
+            dbc.Parameters.Add(DBUtils.GetDBParamString("ShortName", tShortName.Text));
+            dbc.Parameters.Add(DBUtils.GetDBParamString("FlagPic", tFlag.Text));
+            dbc.Parameters.Add(DBUtils.GetDBParamBool("DefaultValue", cbDefaultValue.Checked));
             try
             {
                 global::Utils.Definitions.TTransactionStruct TRS = DBUtils.BeginTransaction();
@@ -145,7 +145,7 @@ namespace ima
                 {
                     // A new record's key is read inside the same transaction, before commit, so
                     // recID holds the inserted row's id for the caller.
-                    recID = DBUtils.ReturnPK(SC.sc.Countries, RO.r.id);
+                    recID = DBUtils.ReturnPK("countries", "ID");
                 }
                 DBUtils.Commit();
             }
@@ -162,7 +162,7 @@ namespace ima
                 }
                 // Any other failure is only logged and execution falls through, so the dialog
                 // still closes with OK although nothing was saved.
-                FileUtils.WriteInLogIMA(SC.sc.EX_STACK + ex_.Message);
+                FileUtils.WriteInLogIMA("dlgCountry: " + ex_.Message);
             }
 
             this.DialogResult = DialogResult.OK;
@@ -240,7 +240,7 @@ namespace ima
             this.lSVName.pText3 = "";
             this.lSVName.Size = new System.Drawing.Size(169, 17);
             this.lSVName.TabIndex = 15;
-            this.lSVName.Text = RO.r.Countries_SVName;
+            this.lSVName.Text = "SVName";
             this.lSVName.UseCompatibleTextRendering = true;
             // 
             // tCode
@@ -275,7 +275,7 @@ namespace ima
             this.lCode.pText3 = "";
             this.lCode.Size = new System.Drawing.Size(138, 17);
             this.lCode.TabIndex = 14;
-            this.lCode.Text = RO.r.Countries_Code;
+            this.lCode.Text = "Code";
             this.lCode.UseCompatibleTextRendering = true;
             // 
             // tShortName
@@ -310,7 +310,7 @@ namespace ima
             this.lShortName.pText3 = "";
             this.lShortName.Size = new System.Drawing.Size(169, 17);
             this.lShortName.TabIndex = 17;
-            this.lShortName.Text = RO.r.Countries_ShortName;
+            this.lShortName.Text = "ShortName";
             this.lShortName.UseCompatibleTextRendering = true;
             // 
             // cbDefaultValue
@@ -319,7 +319,7 @@ namespace ima
             this.cbDefaultValue.Name = "cbDefaultValue";
             this.cbDefaultValue.Size = new System.Drawing.Size(145, 24);
             this.cbDefaultValue.TabIndex = 4;
-            this.cbDefaultValue.Text = RO.r.Countries_DefaultValue;
+            this.cbDefaultValue.Text = "DefaultValue";
             this.cbDefaultValue.UseVisualStyleBackColor = true;
             // 
             // tFlag
@@ -354,7 +354,7 @@ namespace ima
             this.lFlag.pText3 = "";
             this.lFlag.Size = new System.Drawing.Size(100, 17);
             this.lFlag.TabIndex = 20;
-            this.lFlag.Text = RO.r.Countries_FlagPic;
+            this.lFlag.Text = "FlagPic";
             this.lFlag.UseCompatibleTextRendering = true;
             // 
             // lDefaultValue
@@ -388,7 +388,7 @@ namespace ima
             this.Controls.Add(this.tCode);
             this.Controls.Add(this.lCode);
             this.Name = "dlgCountry";
-            this.Text = SC.sc.Countries;
+            this.Text = "countries";
             this.Load += new System.EventHandler(this.dlgCountry_Load);
             this.Controls.SetChildIndex(this.pPanel1, 0);
             this.Controls.SetChildIndex(this.lCode, 0);

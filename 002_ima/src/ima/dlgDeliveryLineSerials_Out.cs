@@ -111,7 +111,7 @@ namespace ima
         {
             TDataSetStruct Result = DatabaseUtils.DBUtils.GetDataSet(String.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4288189), _dLL_ID, _sL_ID, _pL_ID));
 
-            if (Result.BasePackage.Result == TBaseResultTypes.brtOK)
+            if (Result.BasePackage.Result == 0)
             {
                 foreach (DataRow row in Result.dataSet.Tables[0].Rows)
                 {
@@ -143,7 +143,7 @@ namespace ima
         {
             global::Utils.Definitions.TDataSetStruct Result = A.cceb42d2ceca911e9477d001f0a27768b.cd58e37d2588ec6a6d990f68bf74ac3b3(_warehouseID, _itemID, IsForPersonalUse);
 
-            if (Result.BasePackage.Result == TBaseResultTypes.brtOK)
+            if (Result.BasePackage.Result == 0)
             {
                 pGrdAll.Setup(Result.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2343389), GV.gv.UserData.HeadersMultiline);
 

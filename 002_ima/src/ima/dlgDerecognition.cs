@@ -67,15 +67,15 @@ namespace ima
             {
                 m_faID = faID;
                 // All four combos are filled from the same account list.
-                global::Utils.Functions.FillMultiColumnCombo(cmbRecognitionNumber, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
-                global::Utils.Functions.FillMultiColumnCombo(cmbRecognitionAccount, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
-                global::Utils.Functions.FillMultiColumnCombo(cmbDerecognitionNumber, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
-                global::Utils.Functions.FillMultiColumnCombo(cmbDerecognitionAccount, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
+                Functions.FillMultiColumnCombo(cmbRecognitionNumber, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
+                Functions.FillMultiColumnCombo(cmbRecognitionAccount, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
+                Functions.FillMultiColumnCombo(cmbDerecognitionNumber, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
+                Functions.FillMultiColumnCombo(cmbDerecognitionAccount, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
                 // Throws, and so returns -1, when no row matches faID, because Rows[0] is read
                 // directly.
                 global::Utils.Definitions.TDataSetStruct dataSetStruct1 = global::DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT dt_acq_db, reg_nr_sub_db, book_amt_acc_eur, tax_amt_book_eur, book_val_eur, last_amort_d FROM fa WHERE id = {0}", (object)faID));
-                global::Utils.Functions.SetComboValue(cmbRecognitionNumber, (object)global::Utils.FinFunc.GetObjValInt(dataSetStruct1.dataSet.Tables[0].Rows[0]["dt_acq_db"], -1));
-                global::Utils.Functions.SetComboValue(cmbDerecognitionNumber, (object)global::Utils.FinFunc.GetObjValInt(dataSetStruct1.dataSet.Tables[0].Rows[0]["reg_nr_sub_db"], -1));
+                Functions.SetComboValue(cmbRecognitionNumber, (object)FinFunc.GetObjValInt(dataSetStruct1.dataSet.Tables[0].Rows[0]["dt_acq_db"], -1));
+                Functions.SetComboValue(cmbDerecognitionNumber, (object)FinFunc.GetObjValInt(dataSetStruct1.dataSet.Tables[0].Rows[0]["reg_nr_sub_db"], -1));
                 // Convert.ToInt32 throws on a null last_amort_d, so an asset with no amortisation
                 // yet fails Setup.
                 this.LastAmortDate = System.Convert.ToInt32(dataSetStruct1.dataSet.Tables[0].Rows[0]["last_amort_d"]);
@@ -85,13 +85,13 @@ namespace ima
                 this.tbComment.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Derecognition");
                 // A null column leaves its box empty, which later posts as 0.0.
                 if (!(dataSetStruct1.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"] == (object)System.DBNull.Value))
-                    this.tbAmortSoFarAcc.Text = global::Utils.Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct1.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"]));
+                    this.tbAmortSoFarAcc.Text = Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct1.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"]));
                 if (!(dataSetStruct1.dataSet.Tables[0].Rows[0]["tax_amt_book_eur"] == (object)System.DBNull.Value))
                 {
-                    this.tbBruttoTax.Text = global::Utils.Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct1.dataSet.Tables[0].Rows[0]["tax_amt_book_eur"]));
+                    this.tbBruttoTax.Text = Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct1.dataSet.Tables[0].Rows[0]["tax_amt_book_eur"]));
                 }
                 if (!(dataSetStruct1.dataSet.Tables[0].Rows[0]["book_val_eur"] == (object)System.DBNull.Value))
-                    this.tbBrutto.Text = global::Utils.Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct1.dataSet.Tables[0].Rows[0]["book_val_eur"]));
+                    this.tbBrutto.Text = Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct1.dataSet.Tables[0].Rows[0]["book_val_eur"]));
                 return 0;
             }
             catch (Exception ex)
@@ -116,18 +116,18 @@ namespace ima
                 global::Utils.gf.pMessage("Missing Derecognition Date", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.dtp.Focus();
             }
-            else if (global::Utils.Functions.ComboSelValue(this.cmbRecognitionNumber) == -1 || global::Utils.Functions.ComboSelValue(this.cmbDerecognitionNumber) == -1)
+            else if (Functions.ComboSelValue(this.cmbRecognitionNumber) == -1 || Functions.ComboSelValue(this.cmbDerecognitionNumber) == -1)
             {
                 global::Utils.gf.pMessage("Missing Derecognition Document Inputs ", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                if (global::Utils.Functions.ComboSelValue(this.cmbRecognitionNumber) == -1)
+                if (Functions.ComboSelValue(this.cmbRecognitionNumber) == -1)
                     this.cmbRecognitionNumber.Focus();
                 else
                     this.cmbDerecognitionNumber.Focus();
             }
-            else if (global::Utils.Functions.ComboSelValue(this.cmbRecognitionAccount) == -1 || global::Utils.Functions.ComboSelValue(this.cmbDerecognitionAccount) == -1)
+            else if (Functions.ComboSelValue(this.cmbRecognitionAccount) == -1 || Functions.ComboSelValue(this.cmbDerecognitionAccount) == -1)
             {
                 global::Utils.gf.pMessage("Missing Derecognition Accounting Entries", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                if (global::Utils.Functions.ComboSelValue(this.cmbRecognitionAccount) == -1)
+                if (Functions.ComboSelValue(this.cmbRecognitionAccount) == -1)
                     this.cmbRecognitionAccount.Focus();
                 else
                     this.cmbDerecognitionAccount.Focus();
@@ -180,19 +180,19 @@ namespace ima
                 // of the day before the exit date, not the values shown when the dialog opened.
                 global::Utils.Definitions.TDataSetStruct dataSetStruct = global::DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT dt_acq_db, reg_nr_sub_db, book_amt_acc_eur, tax_amt_book_eur, book_val_eur, last_amort_d FROM fa WHERE id = {0}", (object)this.m_faID));
                 if (dataSetStruct.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"] != (object)System.DBNull.Value)
-                    this.tbAmortSoFarAcc.Text = global::Utils.Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"]));
+                    this.tbAmortSoFarAcc.Text = Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"]));
                 if (dataSetStruct.dataSet.Tables[0].Rows[0]["tax_amt_book_eur"] != (object)System.DBNull.Value)
-                    this.tbBruttoTax.Text = global::Utils.Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["tax_amt_book_eur"]));
+                    this.tbBruttoTax.Text = Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["tax_amt_book_eur"]));
                 if (dataSetStruct.dataSet.Tables[0].Rows[0]["book_val_eur"] != (object)System.DBNull.Value)
-                    this.tbBrutto.Text = global::Utils.Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["book_val_eur"]));
+                    this.tbBrutto.Text = Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["book_val_eur"]));
                 // The amounts come from the displayed text boxes, not the row just read, so an
                 // empty box posts 0.0; the book value is passed positive and the accumulated
                 // amortisation negated.
-                bool uDep1 = Depreciation.InsertAccAmort(this.m_faID, global::Utils.Functions.ComboSelValue(this.cmbDerecognitionNumber), global::Utils.Functions.ComboSelValue(this.cmbDerecognitionAccount), global::Utils.FinFunc.GetObjValDouble((object)this.tbBrutto.Text, 0.0), -global::Utils.FinFunc.GetObjValDouble((object)this.tbAmortSoFarAcc.Text, 0.0), this.dtp.Value, true, false);
-                bool uDep2 = Depreciation.InsertTaxAmort(this.m_faID, global::Utils.FinFunc.GetObjValDouble((object)this.tbBrutto.Text, 0.0), -global::Utils.FinFunc.GetObjValDouble((object)this.tbBruttoTax.Text, 0.0), this.dtp.Value, true, false);
+                bool uDep1 = Depreciation.InsertAccAmort(this.m_faID, Functions.ComboSelValue(this.cmbDerecognitionNumber), Functions.ComboSelValue(this.cmbDerecognitionAccount), FinFunc.GetObjValDouble((object)this.tbBrutto.Text, 0.0), -FinFunc.GetObjValDouble((object)this.tbAmortSoFarAcc.Text, 0.0), this.dtp.Value, true, false);
+                bool uDep2 = Depreciation.InsertTaxAmort(this.m_faID, FinFunc.GetObjValDouble((object)this.tbBrutto.Text, 0.0), -FinFunc.GetObjValDouble((object)this.tbBruttoTax.Text, 0.0), this.dtp.Value, true, false);
                 // Passes the book value negated to offset the carrying amount recognised at
                 // acquisition.
-                bool uDep3 = Depreciation.InsertDerecognition(this.m_faID, global::Utils.Functions.ComboSelValue(this.cmbRecognitionNumber), global::Utils.Functions.ComboSelValue(this.cmbRecognitionAccount), -global::Utils.FinFunc.GetObjValDouble((object)this.tbBrutto.Text, 0.0), this.dtp.Value);
+                bool uDep3 = Depreciation.InsertDerecognition(this.m_faID, Functions.ComboSelValue(this.cmbRecognitionNumber), Functions.ComboSelValue(this.cmbRecognitionAccount), -FinFunc.GetObjValDouble((object)this.tbBrutto.Text, 0.0), this.dtp.Value);
                 // The exit date is set after the three postings, in the same transaction, so the
                 // asset is not closed without its entries.
                 global::DatabaseUtils.DBUtils.RunOneSQL(string.Format("UPDATE fa SET exit_d = {0} WHERE fa_id = {1}", (object)this.dtp.Value, (object)this.m_faID), false, false);

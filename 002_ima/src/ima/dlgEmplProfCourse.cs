@@ -402,7 +402,7 @@ namespace ima
             this.btnAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnAdd.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnAdd.FormNameToStart = "";
-            this.btnAdd.Image = global::ima.Res.document_add;
+            this.btnAdd.Image = global::ima.Properties.Resources.document_add;
             this.btnAdd.Location = new System.Drawing.Point(348, 26);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.RightName = "";

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ima;
 using Utils;
 using DatabaseUtils;
-using UserControls;
 using Repository;
 
 namespace ima

@@ -28,14 +28,14 @@ namespace ima
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgEventParticipant));
-            this.lbTitle = new ima.pComponents.pLabel();
-            this.lbEvents = new ima.pComponents.pLabel();
-            this.btnPartner = new ima.pComponents.pToolButton();
-            this.cbParticipant = new ima.pComponents.pComboBox();
-            this.cbPartner = new ima.pComponents.pComboBox();
-            this.btnPartnerAdd = new ima.pComponents.pToolButton();
-            this.cbReplyTo = new ima.pComponents.pComboBox();
-            this.lb15 = new ima.pComponents.pLabel();
+            this.lbTitle = new pComponents.pLabel();
+            this.lbEvents = new pComponents.pLabel();
+            this.btnPartner = new pComponents.pToolButton();
+            this.cbParticipant = new pComponents.pComboBox();
+            this.cbPartner = new pComponents.pComboBox();
+            this.btnPartnerAdd = new pComponents.pToolButton();
+            this.cbReplyTo = new pComponents.pComboBox();
+            this.lb15 = new pComponents.pLabel();
             this.pPanel1.SuspendLayout();
             this.pPanel3.SuspendLayout();
             this.SuspendLayout();

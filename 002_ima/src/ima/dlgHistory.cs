@@ -454,7 +454,7 @@ namespace ima {
       // btnOK, btnCancel
       //
       this.btnOK.Visible = false;
-      this.btnCancel.Image = global::ima.Resources.check2;
+      this.btnCancel.Image = global::ima.Properties.Resources.check2;
       this.btnCancel.Text = "Zavřít";
       //
       // pPanel3

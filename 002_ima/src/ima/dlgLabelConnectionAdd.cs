@@ -208,7 +208,7 @@ namespace ima
 			this.FillTree();
 			// The sorter is set after the nodes are added. Assigning it sorts the existing nodes
 			// and any added later.
-			this.ucDraggableTreeView1.tvDraggable.TreeViewNodeSorter = new TreeNodeSorter();
+			this.ucDraggableTreeView1.tvDraggable.TreeViewNodeSorter = new A.TreeNodeComparer();
 		}
 
 		private void LoadLabelTree()

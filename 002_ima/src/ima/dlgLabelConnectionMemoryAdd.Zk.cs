@@ -78,7 +78,7 @@ namespace ima{
         {
 
 			
-            string sqlStr = ima.Language.GetStringNCAdv(485091);
+            string sqlStr = StringTable.Get(485091);
             LabTreeLeafDataSet = DBUtils.GetDataSet(sqlStr);
 			
         }
@@ -118,26 +118,26 @@ namespace ima{
             try
             {
                 DataTable dt = new DataTable();
-                dt.Columns.Add(ima.Language.GetStringNCAdv(485164), typeof(Int32));
-                DataColumn dcParentIDColumn = dt.Columns.Add(ima.Language.GetStringNCAdv(485185), typeof(Int32));
-                DataColumn dcLabLeafId = dt.Columns.Add(ima.Language.GetStringNCAdv(485218), typeof(Int32));
-                DataColumn dcDblDescSum = dt.Columns.Add(ima.Language.GetStringNCAdv(485253), typeof(string));
-                dt.Columns.Add(ima.Language.GetStringNCAdv(482428), typeof(string));
-                dt.Columns.Add(ima.Language.GetStringNCAdv(485278), typeof(string));
+                dt.Columns.Add(StringTable.Get(485164), typeof(Int32));
+                DataColumn dcParentIDColumn = dt.Columns.Add(StringTable.Get(485185), typeof(Int32));
+                DataColumn dcLabLeafId = dt.Columns.Add(StringTable.Get(485218), typeof(Int32));
+                DataColumn dcDblDescSum = dt.Columns.Add(StringTable.Get(485253), typeof(string));
+                dt.Columns.Add(StringTable.Get(482428), typeof(string));
+                dt.Columns.Add(StringTable.Get(485278), typeof(string));
 
                 foreach (DataRow row in LabTreeLeafDataSet.dataSet.Tables[0].Rows)
                 {
                     // Ids are compared as strings, so a DBNull parent id becomes "" and matches no
                     // level; such rows never appear in the tree.
-                    if (row[ima.Language.GetStringNCAdv(485185)].ToString() == Ln_Parent_Id.ToString())
+                    if (row[StringTable.Get(485185)].ToString() == Ln_Parent_Id.ToString())
                     {
                         DataRow insertRow = dt.NewRow();
-                        insertRow[ima.Language.GetStringNCAdv(485164)] = row[ima.Language.GetStringNCAdv(485164)];
-                        insertRow[ima.Language.GetStringNCAdv(485185)] = row[ima.Language.GetStringNCAdv(485185)];
-                        insertRow[ima.Language.GetStringNCAdv(485218)] = row[ima.Language.GetStringNCAdv(485218)];
-                        insertRow[ima.Language.GetStringNCAdv(485253)] = row[ima.Language.GetStringNCAdv(485253)];
-                        insertRow[ima.Language.GetStringNCAdv(482428)] = row[ima.Language.GetStringNCAdv(482428)];
-                        insertRow[ima.Language.GetStringNCAdv(485278)] = row[ima.Language.GetStringNCAdv(485278)];
+                        insertRow[StringTable.Get(485164)] = row[StringTable.Get(485164)];
+                        insertRow[StringTable.Get(485185)] = row[StringTable.Get(485185)];
+                        insertRow[StringTable.Get(485218)] = row[StringTable.Get(485218)];
+                        insertRow[StringTable.Get(485253)] = row[StringTable.Get(485253)];
+                        insertRow[StringTable.Get(482428)] = row[StringTable.Get(482428)];
+                        insertRow[StringTable.Get(485278)] = row[StringTable.Get(485278)];
 
                         dt.Rows.Add(insertRow);
                     }
@@ -167,12 +167,12 @@ namespace ima{
 			Defs.LocalDef.LabelTreeStruct labelTreeLeafDef;
 			labelTreeLeafDef = new Defs.LocalDef.LabelTreeStruct();
 			
-			labelTreeLeafDef.LabTree_ID =Convert.ToInt32(row[ima.Language.GetStringNCAdv(485164)]);
-			labelTreeLeafDef.LabTree_ParentID= Convert.ToInt32(row[ima.Language.GetStringNCAdv(485185)]);
-			labelTreeLeafDef.LabTree_LabLeafID= Convert.ToInt32(row[ima.Language.GetStringNCAdv(485218)]);
-			labelTreeLeafDef.LabTree_Name =row[ima.Language.GetStringNCAdv(485253)].ToString();
-			labelTreeLeafDef.LabLeaf_Name     =row[ima.Language.GetStringNCAdv(482428)].ToString();
-			labelTreeLeafDef.LabLeaf_Desc     =row[ima.Language.GetStringNCAdv(485278)].ToString();
+			labelTreeLeafDef.LabTree_ID =Convert.ToInt32(row[StringTable.Get(485164)]);
+			labelTreeLeafDef.LabTree_ParentID= Convert.ToInt32(row[StringTable.Get(485185)]);
+			labelTreeLeafDef.LabTree_LabLeafID= Convert.ToInt32(row[StringTable.Get(485218)]);
+			labelTreeLeafDef.LabTree_Name =row[StringTable.Get(485253)].ToString();
+			labelTreeLeafDef.LabLeaf_Name     =row[StringTable.Get(482428)].ToString();
+			labelTreeLeafDef.LabLeaf_Desc     =row[StringTable.Get(485278)].ToString();
 			
 			// Root nodes show the group name; every deeper node shows the label name.
 			if(labelTreeLeafDef.LabTree_ParentID == -1)
@@ -195,7 +195,7 @@ namespace ima{
 			Defs.LocalDef.LabelTreeStruct labelTreeLeafDef = (Defs.LocalDef.LabelTreeStruct)TnodeParent.Tag;
 			TDataSetStruct ds = GetList(labelTreeLeafDef.LabTree_ID);
 			if (ds.BasePackage.Result!= DBResult.OK){
-				FileUtils.WriteInLogIMA(ima.Language.GetStringNCAdv(485304) + ds.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(StringTable.Get(485304) + ds.BasePackage.LogMessage);
                 return;
             }
             foreach (DataRow row in ds.dataSet.Tables[0].Rows){
@@ -227,7 +227,7 @@ namespace ima{
 			if(PackageNumber == -1){
 				
 				DialogResult result ;        
-				result = gf.pMessage(ima.Language.GetStringNCAdv(481091),  
+				result = gf.pMessage(StringTable.Get(481091),  
 				                     MessageBoxButtons.OK, MessageBoxIcon.Warning,  "");
 				
 			}else{
@@ -239,18 +239,18 @@ namespace ima{
                 DataRow noRow = pds.Tables[0].NewRow();
                 // The new row's id comes from the existing rows of the table. It is also kept in
                 // recID for the caller.
-                recID = Functions.getnextID(pds.Tables[0], ima.Language.GetStringNCAdv(482435));
+                recID = Functions.getnextID(pds.Tables[0], StringTable.Get(482435));
 
                 // An empty price box is stored as DBNull rather than a number.
                 if (pTextPRECIO.Text == "")
-                    noRow[ima.Language.GetStringNCAdv(485308)] = System.DBNull.Value;
+                    noRow[StringTable.Get(485308)] = System.DBNull.Value;
                 else
-                    noRow[ima.Language.GetStringNCAdv(485308)] = pTextPRECIO.Value;
+                    noRow[StringTable.Get(485308)] = pTextPRECIO.Value;
 
 
-                noRow[ima.Language.GetStringNCAdv(485335)] = PackageNumber;
-                noRow[ima.Language.GetStringNCAdv(482435)] =recID;
-                noRow[ima.Language.GetStringNCAdv(482428)] = labelLeafDef.LabLeaf_Name;
+                noRow[StringTable.Get(485335)] = PackageNumber;
+                noRow[StringTable.Get(482435)] =recID;
+                noRow[StringTable.Get(482428)] = labelLeafDef.LabLeaf_Name;
 				pds.Tables[0].Rows.Add(noRow);
 				
 				DialogResult = DialogResult.OK;
@@ -265,10 +265,10 @@ namespace ima{
 			if (ds==null) ds=new DataSet();
             if (ds.Tables.Count==0){
 		        DataTable nTable  = new DataTable();
-		        DataColumn cr1 = nTable.Columns.Add(ima.Language.GetStringNCAdv(482428), typeof(string));
-		        nTable.Columns.Add(ima.Language.GetStringNCAdv(485308), typeof(double));
-		        DataColumn cr3 = nTable.Columns.Add(ima.Language.GetStringNCAdv(485335), typeof(int));
-                DataColumn cr4 = nTable.Columns.Add(ima.Language.GetStringNCAdv(482435), typeof(int));
+		        DataColumn cr1 = nTable.Columns.Add(StringTable.Get(482428), typeof(string));
+		        nTable.Columns.Add(StringTable.Get(485308), typeof(double));
+		        DataColumn cr3 = nTable.Columns.Add(StringTable.Get(485335), typeof(int));
+                DataColumn cr4 = nTable.Columns.Add(StringTable.Get(482435), typeof(int));
 		        ds.Tables.Add(nTable);  
             }
 		}
@@ -315,12 +315,12 @@ namespace ima{
             // 
             // imlGridMenu
             // 
-            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(ima.Language.GetStringNCAdv(485359))));
-            this.imlGridMenu.Images.SetKeyName(0, ima.Language.GetStringNCAdv(485370));
-            this.imlGridMenu.Images.SetKeyName(1, ima.Language.GetStringNCAdv(485395));
-            this.imlGridMenu.Images.SetKeyName(2, ima.Language.GetStringNCAdv(485416));
-            this.imlGridMenu.Images.SetKeyName(3, ima.Language.GetStringNCAdv(485437));
-            this.imlGridMenu.Images.SetKeyName(4, ima.Language.GetStringNCAdv(485458));
+            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(StringTable.Get(485359))));
+            this.imlGridMenu.Images.SetKeyName(0, StringTable.Get(485370));
+            this.imlGridMenu.Images.SetKeyName(1, StringTable.Get(485395));
+            this.imlGridMenu.Images.SetKeyName(2, StringTable.Get(485416));
+            this.imlGridMenu.Images.SetKeyName(3, StringTable.Get(485437));
+            this.imlGridMenu.Images.SetKeyName(4, StringTable.Get(485458));
             // 
             // pPanel1
             // 
@@ -330,7 +330,7 @@ namespace ima{
             this.pPanel1.GradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(176)))), ((int)(((byte)(201)))), ((int)(((byte)(255)))));
             this.pPanel1.GradientStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(230)))), ((int)(((byte)(255)))));
             this.pPanel1.Location = new System.Drawing.Point(0, 0);
-            this.pPanel1.Name = ima.Language.GetStringNCAdv(485483);
+            this.pPanel1.Name = StringTable.Get(485483);
             this.pPanel1.Size = new System.Drawing.Size(668, 65);
             this.pPanel1.TabIndex = 0;
             // 
@@ -338,16 +338,16 @@ namespace ima{
             // 
             this.pTextPRECIO.BackColor = System.Drawing.Color.White;
             this.pTextPRECIO.DefaultValue = Double.NaN;
-            this.pTextPRECIO.Font = new System.Drawing.Font(ima.Language.GetStringNCAdv(485509), 9F);
+            this.pTextPRECIO.Font = new System.Drawing.Font(StringTable.Get(485509), 9F);
             this.pTextPRECIO.Location = new System.Drawing.Point(12, 34);
-            this.pTextPRECIO.Name = ima.Language.GetStringNCAdv(485483);
+            this.pTextPRECIO.Name = StringTable.Get(485483);
             this.pTextPRECIO.pAllowNegative = false;
             this.pTextPRECIO.pColor = System.Drawing.Color.White;
-            this.pTextPRECIO.pFont = new System.Drawing.Font(ima.Language.GetStringNCAdv(485529), 9F);
+            this.pTextPRECIO.pFont = new System.Drawing.Font(StringTable.Get(485529), 9F);
             this.pTextPRECIO.pNegativeColor = System.Drawing.Color.MistyRose;
-            this.pTextPRECIO.pNegativeFont = new System.Drawing.Font(ima.Language.GetStringNCAdv(485545), 9F);
+            this.pTextPRECIO.pNegativeFont = new System.Drawing.Font(StringTable.Get(485545), 9F);
             this.pTextPRECIO.pReadOnlyColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216)))));
-            this.pTextPRECIO.pReadOnlyFont = new System.Drawing.Font(ima.Language.GetStringNCAdv(485575), 9F);
+            this.pTextPRECIO.pReadOnlyFont = new System.Drawing.Font(StringTable.Get(485575), 9F);
             this.pTextPRECIO.pText1 = "";
             this.pTextPRECIO.pText2 = "";
             this.pTextPRECIO.pText3 = "";
@@ -361,13 +361,13 @@ namespace ima{
             // 
             this.pLabel11.Int1 = 0;
             this.pLabel11.Location = new System.Drawing.Point(12, 15);
-            this.pLabel11.Name = ima.Language.GetStringNCAdv(485587);
+            this.pLabel11.Name = StringTable.Get(485587);
             this.pLabel11.pText1 = "";
             this.pLabel11.pText2 = "";
             this.pLabel11.pText3 = "";
             this.pLabel11.Size = new System.Drawing.Size(100, 16);
             this.pLabel11.TabIndex = 3;
-            this.pLabel11.Text = ima.Language.GetStringNCAdv(485308);
+            this.pLabel11.Text = StringTable.Get(485308);
             this.pLabel11.UseCompatibleTextRendering = true;
             // 
             // pPanel2
@@ -379,7 +379,7 @@ namespace ima{
             this.pPanel2.GradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(176)))), ((int)(((byte)(201)))), ((int)(((byte)(255)))));
             this.pPanel2.GradientStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(230)))), ((int)(((byte)(255)))));
             this.pPanel2.Location = new System.Drawing.Point(0, 62);
-            this.pPanel2.Name = ima.Language.GetStringNCAdv(485598);
+            this.pPanel2.Name = StringTable.Get(485598);
             this.pPanel2.Size = new System.Drawing.Size(668, 385);
             this.pPanel2.TabIndex = 1;
             // 
@@ -387,7 +387,7 @@ namespace ima{
             // 
             this.PackagesTreeView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PackagesTreeView.Location = new System.Drawing.Point(0, 0);
-            this.PackagesTreeView.Name = ima.Language.GetStringNCAdv(485633);
+            this.PackagesTreeView.Name = StringTable.Get(485633);
             this.PackagesTreeView.Size = new System.Drawing.Size(668, 385);
             this.PackagesTreeView.TabIndex = 0;
             // 
@@ -399,8 +399,8 @@ namespace ima{
             this.ControlBox = true;
             this.Controls.Add(this.pPanel2);
             this.Controls.Add(this.pPanel1);
-            this.Name = ima.Language.GetStringNCAdv(485660);
-            this.Text = ima.Language.GetStringNCAdv(485674);
+            this.Name = StringTable.Get(485660);
+            this.Text = StringTable.Get(485674);
             this.Load += new System.EventHandler(this.dlgLabelConnectionMemoryAdd_Load);
             this.Controls.SetChildIndex(base.pPanel1, 0);
             this.Controls.SetChildIndex(this.pPanel1, 0);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Repository;
 using Utils;
+using static ima.SysEnums;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Data;

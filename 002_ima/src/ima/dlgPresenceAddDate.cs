@@ -117,7 +117,7 @@ namespace ima
             // The same date is passed as both bounds so that a single day is checked.
             if (Presence.EmployeeHasDaysAlready(emplID, dtp.Value, dtp.Value))
             {
-                DialogResult dgRes = gf.pMessage("Validation-Information./n/nДата " + DateUtils.Date_IntToStr(dtp.Value) + " вече съществува в списъка с отсъствия!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                DialogResult dgRes = gf.pMessage("Validation-Information./n/nДата " + gf.IntToDateS(dtp.Value) + " вече съществува в списъка с отсъствия!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 dtp.Focus();
                 return;
             }

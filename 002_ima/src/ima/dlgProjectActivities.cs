@@ -45,7 +45,7 @@ namespace ima
                // Insert right is checked against the right for this dialog's type: "EvART" for
                // events, "PrART" for projects. Any other type passes both clauses, so no right is
                // checked.
-               if ( !((projType != SysEnums.seProjectType.pt_event || Functions.GetRightValue("EvART", Functions.RightValues.CanInsert)) && (projType != SysEnums.seProjectType.pt_project || Functions.GetRightValue("PrART", Functions.RightValues.CanInsert))) )
+               if ( !((projType != SysEnums.seProjectType.pt_event || Functions.GetRightValue("EvART", Functions.RightValues.CanInsert)) && (projType != SysEnums.seProjectType.pt_proj || Functions.GetRightValue("PrART", Functions.RightValues.CanInsert))) )
                {
                   DialogResult dr = Utils.gf.pMessage("$NotEnoughRight", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   // -3 means the user lacks rights; -1 means a load or database failure; 0 means

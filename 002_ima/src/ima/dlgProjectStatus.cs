@@ -36,14 +36,14 @@ namespace ima {
 				projType = type;
 
 				if (projType == SysEnums.seProjectType.pt_event) {
-					Text = pLanguageClass.lngMain.TranslateOneValue($"BOJ {oL.Translate.seMeetingType.mt_Event}...");
-					this.lblStatus.Text = pLanguageClass.lngMain.TranslateOneValue($"BOJ {oL.Translate.seMeetingType.mt_Event}...");
+					Text = pLanguageClass.lngMain.TranslateOneValue($"BOJ {SysEnums.seProjectType.pt_event}...");
+					this.lblStatus.Text = pLanguageClass.lngMain.TranslateOneValue($"BOJ {SysEnums.seProjectType.pt_event}...");
 				}
 
 				// Insert rights are checked only for event and work-package types; other types
 				// pass without a check.
-				if ((projType == SysEnums.seProjectType.pt_event && !Functions.GetRightValue(GV.EntityProjectEvent, Functions.RightValues.CanInsert))
-					|| (projType == SysEnums.seProjectType.pt_workpackage && !Functions.GetRightValue(GV.EntityProjectWork, Functions.RightValues.CanInsert))) {
+				if ((projType == SysEnums.seProjectType.pt_event && !Functions.GetRightValue(GV.gv.EntityProjectEvent, Functions.RightValues.CanInsert))
+					|| (projType == SysEnums.seProjectType.pt_proj && !Functions.GetRightValue(GV.gv.EntityProjectWork, Functions.RightValues.CanInsert))) {
 					DialogResult dialogresult;
 					dialogresult = gf.pMessage("Не позволено!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 					return -3;

@@ -43,7 +43,7 @@ namespace ima
 
 	            if (projType == SysEnums.seProjectType.pt_event && 
                     !Functions.GetRightValue("$1506", Functions.RightValues.CanInsert)
-                    || (projType == SysEnums.seProjectType.pt_revision 
+                    || (projType == SysEnums.seProjectType.pt_proj 
 		                && !Functions.GetRightValue("$1507", Functions.RightValues.CanInsert)))
 	            {
 	                DialogResult result = gf.pMessage("MSG_NO_RIGHT_PROJ", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");

@@ -102,7 +102,7 @@ namespace ima
    }
    catch (Exception ex)
    {
-    DialogResult r=gf.pMessage(GV.language.Get("error"),MessageBoxButtons.OK,MessageBoxIcon.Error,"");
+    DialogResult r=gf.pMessage(GV.gv.ErrorMsg,MessageBoxButtons.OK,MessageBoxIcon.Error,"");
     FileUtils.WriteInLogIMA("grsplit_CellDoubleClick "+ex.Message);
    }
    finally
@@ -338,7 +338,7 @@ namespace ima
       //
       // btDestroy
       //
-      this.btDestroy.Image = global::ImaControls.Images.document_delete;
+      this.btDestroy.Image = global::ima.Properties.Resources.document_delete;
       this.btDestroy.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.btDestroy.Name = "btDestroy";
       this.btDestroy.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -348,7 +348,7 @@ namespace ima
       //
       // btRefresh
       //
-      this.btRefresh.Image = global::ImaControls.Images.Refresh;
+      this.btRefresh.Image = global::ima.Properties.Resources.Refresh;
       this.btRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.btRefresh.Name = "btRefresh";
       this.btRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -54,7 +54,7 @@ namespace ima
                 dl.Refresh();
 
                 TDataSetStruct ds = GetDataSet();
-                if (ds.BasePackage.Result != RemObjects.DataAbstract.ResultCodes.rcOK)
+                if (ds.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(A.Xor.s(1023740) + ds.BasePackage.LogMessage);
                     gf.pMessage(A.Xor.s(38529), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");

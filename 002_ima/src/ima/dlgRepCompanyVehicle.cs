@@ -45,7 +45,7 @@ namespace ima
 
         private void dlgRepCompanyVehicle_Load(object sender, System.EventArgs e)
         {
-            FormUtils.dlgLoadDataMsg dlgLoadDataMsg = new FormUtils.dlgLoadDataMsg();
+            dlgLoadDataMsg dlgLoadDataMsg = new dlgLoadDataMsg();
             try
             {
                 dlgLoadDataMsg.Show();

@@ -253,10 +253,10 @@ namespace ima
             // 
             this.btnEmail.Location = new System.Drawing.Point(316, 5);
             // 
-            // btnEmail1
+            // btnEmail
             // 
-            this.btnEmail1.Location = new System.Drawing.Point(59, 4);
-            this.btnEmail1.Size = new System.Drawing.Size(135, 27);
+            this.btnEmail.Location = new System.Drawing.Point(59, 4);
+            this.btnEmail.Size = new System.Drawing.Size(135, 27);
             // 
             // chbShowPrintedAtFromRepository
             // 

@@ -41,7 +41,7 @@ namespace ima
 
         private void GetData()
         {
-            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(DatabaseUtils.SQLQueries.q479);
+            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(SQLQueries.q479);
             if (ds.BasePackage.Result == 0)
             {
                 this.grdEmplDays.Setup(ds.dataSet, Constants.cLngFldEmployeeCode, gv.UserData.HeadersMultiline);
@@ -80,7 +80,7 @@ namespace ima
 
             // The first placeholder is always empty; the server date and the employee name
             // expression fill the last two slots.
-            string strSQL = string.Format(SQLQueries.q480, "", sciStatus, secStatus, emplCodes, gv.ServerDate.date_int, Reports.Functions.EmployeeNameSQL("E", "L", "SL"));
+            string strSQL = string.Format(SQLQueries.q480, "", sciStatus, secStatus, emplCodes, gv.ServerDate.date_int, Functions.EmployeeNameSQL("E", "L", "SL"));
             TDataSetStruct result = DatabaseUtils.DBUtils.GetDataSet(strSQL);
             return result;
         }
@@ -103,7 +103,7 @@ namespace ima
                 {
                     Report rep = new Report();
                     rep.Preview = reppreview;
-                    rep.Load(Reports.Functions.ReportPath() + "eplByExterOrg/EplByExterOrg.frx");
+                    rep.Load(Functions.ReportPath() + "eplByExterOrg/EplByExterOrg.frx");
                     rep.RegisterData(ds.dataSet);
                     rep.SetParameterValue("chbShowPRintedAtFromRepository", chbShowPrintedAtFromRepository.Checked);
 

@@ -77,7 +77,7 @@ namespace ima
                 if (data3.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("DataSet ERROR: " + data3.BasePackage.LogMessage);
-                    DialogResult result = gf.pMessage(Utils.cl.MessageMsg1, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 }
                 else
                 {

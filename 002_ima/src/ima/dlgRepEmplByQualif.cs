@@ -98,7 +98,7 @@ namespace ima
                 if (pack.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error: dlgRepEmplByQualif: " + pack.BasePackage.LogMessage);
-                    gf.pMessage(Language.strloaderror, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
 

@@ -71,7 +71,7 @@ public class dlgRepFAValueChange : dlgRepPreview {
                 // dialog.
                 if (lRep.BasePackage.Result!=0) {
                     FileUtils.WriteInLogIMA("Rep>FixedAssetValueEachFiscalPeriodReport4All>"+lRep.BasePackage.LogMessage);
-                gf.pMessage(A.CannotCreateRepResult, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                gf.pMessage(A.Strings.Get("CannotCreateRepResult"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
                 Report lReport = new Report();
@@ -472,7 +472,7 @@ public class dlgRepFAValueChange : dlgRepPreview {
                     this.dtpBegin.TabIndex = 32;
                     this.dtpBegin.UseShortTimeFormat = false;
                     // The start value of -1 is replaced once a period is selected on load.
-                    this.dtpBegin.Value = ((long)(-1));
+                    this.dtpBegin.Value = ((int)(-1));
                     // 
                     // dtpEnd
                     // 
@@ -485,7 +485,7 @@ public class dlgRepFAValueChange : dlgRepPreview {
                     this.dtpEnd.UseShortTimeFormat = false;
                     // Same start value as dtpBegin; the Load handler replaces it through the
                     // period selection.
-                    this.dtpEnd.Value = ((long)(-1));
+                    this.dtpEnd.Value = ((int)(-1));
                     // 
                     // lblFromDate
                     // 

@@ -47,7 +47,7 @@ namespace ima
             // A template without txtPeriod simply gets no period text.
             TextObject to = (TextObject)report.FindObject("txtPeriod");
             if (to != null)
-               to.Text = GeneralFunctions.IntToDate(dBegin).ToShortDateString() + " - " + GeneralFunctions.IntToDate(dEnd).ToShortDateString();
+               to.Text = gf.IntToDate(dBegin).ToShortDateString() + " - " + gf.IntToDate(dEnd).ToShortDateString();
             // The message is closed before the designer or viewer opens, so it does not stay on
             // screen.
             dlg.Close();

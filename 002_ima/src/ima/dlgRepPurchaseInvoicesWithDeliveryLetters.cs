@@ -63,7 +63,7 @@ namespace ima
                         dr["SumWithVATForReport"] = dr["CurrencyCode"].ToString() == "" ? "" : Functions.MakeDoubleForGrid(Convert.ToDouble(dr["SumWithVAT"])) + " " + dr["CurrencyCode"].ToString();
                     // One user-name lookup runs per row, so the cost grows with the number of
                     // invoices returned.
-                    dr["CreatedUserName"] = DatabaseUtils.DBUtils.GetUserNameFromID("Users", Convert.ToInt32(dr["CreatedUser"]));
+                    dr["CreatedUserName"] = Functions.GetUserNameFromID(dr["CreatedUser"]);
                 }
             }
             else

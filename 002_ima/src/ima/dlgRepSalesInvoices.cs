@@ -184,7 +184,7 @@ namespace ima
                 TDataSetStruct rdsSH = GetDataSetInvoices(out ids);
                 if (rdsSH.BasePackage.Result != 0)
                 {
-                    gf.pMessage(global::UserMessages.UserMessages.wrongDB, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
                 }
 
@@ -192,7 +192,7 @@ namespace ima
                 rdsDoc = GetDataSetDocs(ids);
                 if (rdsDoc.BasePackage.Result != 0)
                 {
-                    gf.pMessage(global::UserMessages.UserMessages.wrongDB, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
                 }
 

@@ -66,7 +66,7 @@ namespace ima
         foreach (DataRow dr in ds2.dataSet.Tables[0].Rows)
         {
           // Labels come back as keys and are translated in place before the rows reach the report.
-          dr["Label"] = lngMain.TranslateOneValue(dr["Label"].ToString());
+          dr["Label"] = pLanguageClass.lngMain.TranslateOneValue(dr["Label"].ToString());
 
           if (dr["SumNetPrice"] != DBNull.Value)
           {

@@ -63,7 +63,7 @@ namespace ima
                 // Show() renders into this form's embedded preview control rather than a separate
                 // window.
                 report1.Preview = this.reppreview;
-                report1.Load(Functions.ReportPath() + global::ima.Resources.rep_stockmovement_list);
+                report1.Load(Functions.ReportPath() + global::ima.Properties.Resources.rep_stockmovement_list);
                 // The name "ds_rep" must match the data source name used inside the report
                 // template.
                 report1.RegisterData(_dsRepStockMovementList, "ds_rep");
@@ -155,9 +155,9 @@ namespace ima
             // 
             this.pnlRepPrevMain.GradientDirection = pCommon.TGradientDirection.gdVerticalHalf;
             // 
-            // pnlFilterMenu
+            // pnlLeftMenu
             // 
-            this.pnlFilterMenu.Size = new System.Drawing.Size(23, 594);
+            this.pnlLeftMenu.Size = new System.Drawing.Size(23, 594);
             // 
             // chbShowPrintedAtFromRepository
             // 

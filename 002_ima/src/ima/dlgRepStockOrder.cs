@@ -40,7 +40,7 @@ namespace ima
             // contents.
             if (dataSet.BasePackage.Result == 0)
             {
-                tb_Ima.Setup(dataSet.dataSet, StringTable.Get(2590), AppGlobals.Current.UserData.HeadersMultiline);
+                tb_Ima.Setup(dataSet.dataSet, StringTable.Get(2590), GV.gv.UserData.HeadersMultiline);
                 tb_Ima.Columns[StringTable.Get(48526)].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 tb_Ima.Columns[StringTable.Get(51593)].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             }
@@ -76,16 +76,16 @@ namespace ima
                 if (tDataSetStruct.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(StringTable.Get(2677072) + tDataSetStruct.BasePackage.LogMessage);
-                    DialogResult dialogResult = GeneralFunctions.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    DialogResult dialogResult = gf.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
 
-                query = string.Format(StringTable.Get(2677129) + _RecID.ToString(), AppGlobals.Current.UserData.LanguageID);
+                query = string.Format(StringTable.Get(2677129) + _RecID.ToString(), GV.gv.UserData.LanguageID);
                 TDataSetStruct tDataSetStruct1 = DatabaseUtils.DBUtils.GetDataSet(query);
                 if (tDataSetStruct1.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(StringTable.Get(2678797) + tDataSetStruct1.BasePackage.LogMessage);
-                    DialogResult dialogResult = GeneralFunctions.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    DialogResult dialogResult = gf.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
 
@@ -93,21 +93,21 @@ namespace ima
                 // rows keep whatever the query returned.
                 foreach (DataRow dr in tDataSetStruct1.dataSet.Tables[0].Rows)
                     if (dr[StringTable.Get(2678854)] != DBNull.Value)
-                        dr[StringTable.Get(1983569)] = TextFormatter.Format(StringTable.Get(1244680), Convert.ToInt32(dr[StringTable.Get(2678854)]));
+                        dr[StringTable.Get(1983569)] = string.Format(StringTable.Get(1244680), Convert.ToInt32(dr[StringTable.Get(2678854)]));
 
                 query = StringTable.Get(2678875);
                 TDataSetStruct tDataSetStruct2 = DatabaseUtils.DBUtils.GetDataSet(query);
                 if (tDataSetStruct2.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(StringTable.Get(2680193) + tDataSetStruct2.BasePackage.LogMessage);
-                    DialogResult dialogResult = GeneralFunctions.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    DialogResult dialogResult = gf.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
 
                 // Each value in this column is replaced with its DecryptNew result before the data
                 // is registered, so the report reads the converted text.
                 foreach (DataRow dr in tDataSetStruct2.dataSet.Tables[0].Rows)
-                    dr[StringTable.Get(501541)] = EncodeDecode.DecryptNew(dr[StringTable.Get(501541)].ToString(), AppGlobals.Current.EncodePwd);
+                    dr[StringTable.Get(501541)] = EncodeDecode.DecryptNew(dr[StringTable.Get(501541)].ToString(), GV.gv.EncodePwd);
 
                 // These registration names must match the data source names used in the loaded
                 // report layout.
@@ -135,7 +135,7 @@ namespace ima
                 if (SettingsFromDB.BarcodeType == "")
                     report.SetParameterValue(StringTable.Get(2680295), "");
                 else
-                    report.SetParameterValue(StringTable.Get(2680295), TextFormatter.Format(StringTable.Get(2680318), _RecID));
+                    report.SetParameterValue(StringTable.Get(2680295), string.Format(StringTable.Get(2680318), _RecID));
 
                 report.PrintSettings.Copies = 1;
                 // Only Ctrl on its own opens the designer, because the check is an exact match:
@@ -163,7 +163,7 @@ namespace ima
                 TBaseStruct baseStruct2 = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(StringTable.Get(2680335) + ex.Message);
 
-                DialogResult dialogResult = GeneralFunctions.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                DialogResult dialogResult = gf.pMessage(StringTable.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
             }
         }
 
@@ -219,7 +219,7 @@ namespace ima
             this.pnlRepPrevMain.Size = new Size(1067, 638);
             this.as1.Location = new Point(1044, 0);
             this.as1.Size = new Size(23, 638);
-            this.btnEmail1.Size = new Size(174, 27);
+            this.btnEmail.Size = new Size(174, 27);
             this.chbShowPrintedAtFromRepository.Location = new Point(8, 24);
             this.chbShowPrintedAtFromRepository.Visible = false;
             this.pPanel1.GradientDirection = TGradientDirection.gdVerticalHalf;
@@ -266,7 +266,7 @@ namespace ima
             this.tb_Ima.GridSettings = this.grsWhite;
             this.tb_Ima.HiddenFields = (StringCollection)componentResourceManager.GetObject(StringTable.Get(2680392));
             this.tb_Ima.HideFieldsSetAsHidden = true;
-            this.tb_Ima.Language = (pLanguageClass)null;
+            this.tb_Ima.Language = (pLanguage)null;
             this.tb_Ima.Location = new Point(8, 58);
             this.tb_Ima.MenuImageList = (ImageList)null;
             this.tb_Ima.Name = StringTable.Get(2680455);

@@ -46,7 +46,7 @@ namespace ima
 
         private Utils.Definitions.TDataSetStruct GetData()
         {
-            string Qry = string.Format(A.RepTaxRep, dtpBegin.Value, dtpEnd.Value);
+            string Qry = string.Format(A.Strings.Get("RepTaxRep"), dtpBegin.Value, dtpEnd.Value);
             Utils.Definitions.TDataSetStruct DsSt = DatabaseUtils.DBUtils.GetDataSet(Qry);
             return DsSt;
         }
@@ -58,7 +58,7 @@ namespace ima
             // of the period.
             if (dtpBegin.Value == -1 || dtpEnd.Value == -1)
             {
-                gf.pMessage(A.MsgSetPeriod, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(A.Strings.Get("MsgSetPeriod"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 dtpBegin.Focus();
                 return;
             }
@@ -79,7 +79,7 @@ namespace ima
             if (DsSt.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA(" Oшибка при выпoлнeнии ариф. операции  " + DsSt.BasePackage.LogMessage);
-                DialogResult dr = gf.pMessage(A.MsgServerError, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult dr = gf.pMessage(A.Strings.Get("MsgServerError"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return;
             }
 
@@ -87,15 +87,15 @@ namespace ima
             // separate window.
             FastReport.Report R = new Report();
             R.Preview = reppreview;
-            R.Load(Functions.ReportPath() + A.FrxRepTaxRep);
+            R.Load(Functions.ReportPath() + A.Strings.Get("FrxRepTaxRep"));
             R.RegisterData(DsSt.dataSet);
-            R.SetParameterValue(A.chbShowPrintedAtFromRepository, chbShowPrintedAtFromRepository.Checked);
-            TextObject textPeriod = R.FindObject(A.TextPeriod) as TextObject;
+            R.SetParameterValue(A.Strings.Get("chbShowPrintedAtFromRepository"), chbShowPrintedAtFromRepository.Checked);
+            TextObject textPeriod = R.FindObject(A.Strings.Get("TextPeriod")) as TextObject;
             if (textPeriod != null) textPeriod.Text = gf.IntToDate(dtpBegin.Value).ToShortDateString() + " - " +
             gf.IntToDate(dtpEnd.Value).ToShortDateString();
 
 
-            TextObject textFooter = R.FindObject(A.textFooter) as TextObject;
+            TextObject textFooter = R.FindObject(A.Strings.Get("textFooter")) as TextObject;
             // The handler is attached to the template object; it fires for each rendered copy in
             // the preview, and the sender carries that copy's hyperlink value.
             textFooter.Click += textFooter_Click;
@@ -135,22 +135,22 @@ namespace ima
                 // The hyperlink value holds the cash document id; a non-numeric value throws and
                 // is handled by the catch below.
                 int id = Convert.ToInt32(tObj.Hyperlink.Value);
-                Utils.Definitions.TDataSetStruct DsSt = DatabaseUtils.DBUtils.GetDataSet(A.SelectCashDocument + id);
+                Utils.Definitions.TDataSetStruct DsSt = DatabaseUtils.DBUtils.GetDataSet(A.Strings.Get("SelectCashDocument") + id);
                 if (DsSt.BasePackage.Result != 0)
                     throw new InvalidOperationException(DsSt.BasePackage.LogMessage);
                 
                 FastReport.Report R = new Report();
-                R.Load(Functions.ReportPath() + A.FrxCashRep);
+                R.Load(Functions.ReportPath() + A.Strings.Get("FrxCashRep"));
                 R.RegisterData(DsSt.dataSet, "CashDocument");
                 // Only the first row is read for the document number; an empty result throws and
                 // ends in the same error message.
-                R.SetParameterValue(A.pDocNum, DsSt.dataSet.Tables[0].Rows[0][A.pDocNum].ToString());
+                R.SetParameterValue(A.Strings.Get("pDocNum"), DsSt.dataSet.Tables[0].Rows[0][A.Strings.Get("pDocNum")].ToString());
                 PrintReports.StartReportWithOption(R, true, Control.ModifierKeys);
             }
             catch (Exception ex)
             {
                 FileUtils.WriteInLogIMA(" Ошибка при получении документа \n" + ex.Message);
-                Utils.gf.pMessage(A.MsgServerError, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                Utils.gf.pMessage(A.Strings.Get("MsgServerError"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
         }
 

@@ -138,7 +138,7 @@ namespace ima
                 // reported through the catch like a query failure.
                 MyReport.SetParameterValue("pssigns", DataSetStruct.dataSet.Tables[0].Rows[0]["sign"].ToString());
 
-                PrintReports.PrintReports.StartReportWithOption(MyReport, true, Control.ModifierKeys);
+                PrintReports.StartReportWithOption(MyReport, true, Control.ModifierKeys);
 
             }
             catch (Exception ex)

@@ -61,7 +61,7 @@ namespace ima {
                 // data set.
                 if (dataSet.BasePackage.Result != 0) {
                     FileUtils.WriteInLogIMA("Ошибка запроса к базе данных: " + dataSet.BasePackage.LogMessage);
-                    gf.pMessage(ilng.l_msg_report_not_gets_data, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
@@ -122,7 +122,7 @@ namespace ima {
             } catch (Exception ex) {
                 FileUtils.WriteInLogIMA("Ошибка при открытии из отчёта: " + ex.Message);
                 DialogResult result =
-                     gf.pMessage(ilng.l_msg_report_not_gets_data, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                     gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
     }

@@ -209,7 +209,7 @@ namespace ima
                 serviceDistanceData = DBUtils.GetDataSet(query);
             // Any failed query aborts the whole report. The caller shows the no-data message when
             // this happens.
-            if (serviceDistanceData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (serviceDistanceData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + serviceDistanceData.BasePackage.LogMessage);
                 return null;
@@ -233,7 +233,7 @@ namespace ima
             TDataSetStruct serviceTimeData = default(TDataSetStruct);
             if (GetAmountOption("lbl_servicecost_timecost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 serviceTimeData = DBUtils.GetDataSet(query);
-            if (serviceTimeData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (serviceTimeData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + serviceTimeData.BasePackage.LogMessage);
                 return null;
@@ -257,7 +257,7 @@ namespace ima
             TDataSetStruct tollDistanceData = default(TDataSetStruct);
             if (GetAmountOption("lbl_tolldistance").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 tollDistanceData = DBUtils.GetDataSet(query);
-            if (tollDistanceData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (tollDistanceData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + tollDistanceData.BasePackage.LogMessage);
                 return null;
@@ -281,7 +281,7 @@ namespace ima
             TDataSetStruct maintenanceData = default(TDataSetStruct);
             if (GetAmountOption("lbl_maintenancecost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 maintenanceData = DBUtils.GetDataSet(query);
-            if (maintenanceData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (maintenanceData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + maintenanceData.BasePackage.LogMessage);
                 return null;
@@ -305,7 +305,7 @@ namespace ima
             TDataSetStruct tollCostData = default(TDataSetStruct);
             if (GetAmountOption("lbl_tollcost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 tollCostData = DBUtils.GetDataSet(query);
-            if (tollCostData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (tollCostData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + tollCostData.BasePackage.LogMessage);
                 return null;
@@ -329,7 +329,7 @@ namespace ima
             TDataSetStruct loadingStopData = default(TDataSetStruct);
             if (GetAmountOption("lbl_loadingstopcost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 loadingStopData = DBUtils.GetDataSet(query);
-            if (loadingStopData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (loadingStopData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + loadingStopData.BasePackage.LogMessage);
                 return null;
@@ -353,7 +353,7 @@ namespace ima
             TDataSetStruct fuelData = default(TDataSetStruct);
             if (GetAmountOption("lbl_fuelcost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 fuelData = DBUtils.GetDataSet(query);
-            if (fuelData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (fuelData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + fuelData.BasePackage.LogMessage);
                 return null;
@@ -376,7 +376,7 @@ namespace ima
             TDataSetStruct insuranceData = default(TDataSetStruct);
             if (GetAmountOption("lbl_insurancecost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 insuranceData = DBUtils.GetDataSet(query);
-            if (insuranceData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (insuranceData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + insuranceData.BasePackage.LogMessage);
                 return null;
@@ -397,7 +397,7 @@ namespace ima
             TDataSetStruct finGeneralData = default(TDataSetStruct);
             if (GetAmountOption("lbl_fingeneralcost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 finGeneralData = DBUtils.GetDataSet(query);
-            if (finGeneralData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (finGeneralData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + finGeneralData.BasePackage.LogMessage);
                 return null;
@@ -421,7 +421,7 @@ namespace ima
             TDataSetStruct taxData = default(TDataSetStruct);
             if (GetAmountOption("lbl_taxcost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 taxData = DBUtils.GetDataSet(query);
-            if (taxData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (taxData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + taxData.BasePackage.LogMessage);
                 return null;
@@ -446,7 +446,7 @@ namespace ima
             TDataSetStruct packingData = default(TDataSetStruct);
             if (GetAmountOption("lbl_chagedpacking").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 packingData = DBUtils.GetDataSet(query);
-            if (packingData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (packingData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + packingData.BasePackage.LogMessage);
                 return null;
@@ -470,7 +470,7 @@ namespace ima
             TDataSetStruct packingTimeData = default(TDataSetStruct);
             if (GetAmountOption("lbl_chagedpackingtime").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 packingTimeData = DBUtils.GetDataSet(query);
-            if (packingTimeData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (packingTimeData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + packingTimeData.BasePackage.LogMessage);
                 return null;
@@ -494,7 +494,7 @@ namespace ima
             TDataSetStruct driverSalaryData = default(TDataSetStruct);
             if (GetAmountOption("lbl_driversalarycost").type != SysEnums.seCostPerKmAmountType.cpkm_dontdisplay)
                 driverSalaryData = DBUtils.GetDataSet(query);
-            if (driverSalaryData.BasePackage.Result != (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (driverSalaryData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgRepMvtSummary::GetData: " + driverSalaryData.BasePackage.LogMessage);
                 return null;
@@ -713,7 +713,7 @@ namespace ima
         private void LoadPlans()
         {
             TDataSetStruct plansData = DBUtils.GetDataSet(GetPlansQuery(false));
-            if (plansData.BasePackage.Result == (int)SysEnums.DBRESULT.DBRESULT_SUCCESSFUL)
+            if (plansData.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(grdvPlans, this.Name);
                 grdvPlans.Setup(plansData.dataSet, "Ident", GV.gv.UserData.HeadersMultiline);
@@ -880,13 +880,13 @@ namespace ima
                     pPictureBox1_1.Image = null;
 
                 if (sender == cmsAmountType_item2)
-                    pPictureBox1_1.Image = Resourcesa.check2;
+                    pPictureBox1_1.Image = Resources.check2;
 
                 if (sender == cmsAmountType_item3)
-                    pPictureBox1_1.Image = Resourcesa.document_up;
+                    pPictureBox1_1.Image = Resources.document_up;
 
                 if (sender == cmsAmountType_item4)
-                    pPictureBox1_1.Image = Resourcesa.History;
+                    pPictureBox1_1.Image = Resources.History;
 
                 foreach (var ListOfAmountsCharacteristic in ListOfAmountsCharacteristics)
                     SetAmountType(ListOfAmountsCharacteristic, amountType);
@@ -919,13 +919,13 @@ namespace ima
                     _pictureBox.Image = null;
                     break;
                 case SysEnums.seCostPerKmAmountType.cpkm_realamount:
-                    _pictureBox.Image = Resourcesa.check2;
+                    _pictureBox.Image = Resources.check2;
                     break;
                 case SysEnums.seCostPerKmAmountType.cpkm_maxamount:
-                    _pictureBox.Image = Resourcesa.document_up;
+                    _pictureBox.Image = Resources.document_up;
                     break;
                 case SysEnums.seCostPerKmAmountType.cpkm_lastamount:
-                    _pictureBox.Image = Resourcesa.History;
+                    _pictureBox.Image = Resources.History;
                     break;
             }
         }
@@ -1315,7 +1315,7 @@ namespace ima
             // 
             // cmsAmountType_item2
             // 
-            this.cmsAmountType_item2.Image = Resourcesa.check2;
+            this.cmsAmountType_item2.Image = Resources.check2;
             this.cmsAmountType_item2.Name = "cmsAmountType_item2";
             this.cmsAmountType_item2.Size = new System.Drawing.Size(173, 22);
             this.cmsAmountType_item2.Tag = "cpkm_realamount";
@@ -1324,7 +1324,7 @@ namespace ima
             // 
             // cmsAmountType_item3
             // 
-            this.cmsAmountType_item3.Image = Resourcesa.document_up;
+            this.cmsAmountType_item3.Image = Resources.document_up;
             this.cmsAmountType_item3.Name = "cmsAmountType_item3";
             this.cmsAmountType_item3.Size = new System.Drawing.Size(173, 22);
             this.cmsAmountType_item3.Tag = "cpkm_maxamount";
@@ -1333,7 +1333,7 @@ namespace ima
             // 
             // cmsAmountType_item4
             // 
-            this.cmsAmountType_item4.Image = Resourcesa.History;
+            this.cmsAmountType_item4.Image = Resources.History;
             this.cmsAmountType_item4.Name = "cmsAmountType_item4";
             this.cmsAmountType_item4.Size = new System.Drawing.Size(173, 22);
             this.cmsAmountType_item4.Tag = "cpkm_lastamount";
@@ -1343,7 +1343,7 @@ namespace ima
             // pPictureBox1_15
             // 
             this.pPictureBox1_15.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_15.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_15.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_15.InitialImage = null;
             this.pPictureBox1_15.Location = new System.Drawing.Point(3, 289);
             this.pPictureBox1_15.Name = "pPictureBox1_15";
@@ -1355,7 +1355,7 @@ namespace ima
             // pPictureBox1_14
             // 
             this.pPictureBox1_14.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_14.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_14.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_14.InitialImage = null;
             this.pPictureBox1_14.Location = new System.Drawing.Point(3, 267);
             this.pPictureBox1_14.Name = "pPictureBox1_14";
@@ -1367,7 +1367,7 @@ namespace ima
             // pPictureBox1_13
             // 
             this.pPictureBox1_13.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_13.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_13.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_13.InitialImage = null;
             this.pPictureBox1_13.Location = new System.Drawing.Point(3, 245);
             this.pPictureBox1_13.Name = "pPictureBox1_13";
@@ -1379,7 +1379,7 @@ namespace ima
             // pPictureBox1_12
             // 
             this.pPictureBox1_12.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_12.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_12.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_12.InitialImage = null;
             this.pPictureBox1_12.Location = new System.Drawing.Point(3, 223);
             this.pPictureBox1_12.Name = "pPictureBox1_12";
@@ -1409,7 +1409,7 @@ namespace ima
             // pPictureBox1_11
             // 
             this.pPictureBox1_11.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_11.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_11.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_11.InitialImage = null;
             this.pPictureBox1_11.Location = new System.Drawing.Point(3, 201);
             this.pPictureBox1_11.Name = "pPictureBox1_11";
@@ -1421,7 +1421,7 @@ namespace ima
             // pPictureBox1_10
             // 
             this.pPictureBox1_10.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_10.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_10.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_10.InitialImage = null;
             this.pPictureBox1_10.Location = new System.Drawing.Point(3, 179);
             this.pPictureBox1_10.Name = "pPictureBox1_10";
@@ -1433,7 +1433,7 @@ namespace ima
             // pPictureBox1_9
             // 
             this.pPictureBox1_9.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_9.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_9.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_9.InitialImage = null;
             this.pPictureBox1_9.Location = new System.Drawing.Point(3, 157);
             this.pPictureBox1_9.Name = "pPictureBox1_9";
@@ -1445,7 +1445,7 @@ namespace ima
             // pPictureBox1_8
             // 
             this.pPictureBox1_8.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_8.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_8.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_8.InitialImage = null;
             this.pPictureBox1_8.Location = new System.Drawing.Point(3, 135);
             this.pPictureBox1_8.Name = "pPictureBox1_8";
@@ -1457,7 +1457,7 @@ namespace ima
             // pPictureBox1_7
             // 
             this.pPictureBox1_7.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_7.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_7.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_7.InitialImage = null;
             this.pPictureBox1_7.Location = new System.Drawing.Point(3, 113);
             this.pPictureBox1_7.Name = "pPictureBox1_7";
@@ -1469,7 +1469,7 @@ namespace ima
             // pPictureBox1_6
             // 
             this.pPictureBox1_6.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_6.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_6.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_6.InitialImage = null;
             this.pPictureBox1_6.Location = new System.Drawing.Point(3, 91);
             this.pPictureBox1_6.Name = "pPictureBox1_6";
@@ -1481,7 +1481,7 @@ namespace ima
             // pPictureBox1_5
             // 
             this.pPictureBox1_5.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_5.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_5.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_5.InitialImage = null;
             this.pPictureBox1_5.Location = new System.Drawing.Point(3, 69);
             this.pPictureBox1_5.Name = "pPictureBox1_5";
@@ -1493,7 +1493,7 @@ namespace ima
             // pPictureBox1_4
             // 
             this.pPictureBox1_4.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_4.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_4.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_4.InitialImage = null;
             this.pPictureBox1_4.Location = new System.Drawing.Point(3, 47);
             this.pPictureBox1_4.Name = "pPictureBox1_4";
@@ -1765,7 +1765,7 @@ namespace ima
             // pPictureBox1_3
             // 
             this.pPictureBox1_3.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_3.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_3.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_3.InitialImage = null;
             this.pPictureBox1_3.Location = new System.Drawing.Point(3, 25);
             this.pPictureBox1_3.Name = "pPictureBox1_3";
@@ -1777,7 +1777,7 @@ namespace ima
             // pPictureBox1_1
             // 
             this.pPictureBox1_1.BackColor = System.Drawing.Color.Transparent;
-            this.pPictureBox1_1.Image = ((System.Drawing.Image)(Resourcesa.check2));
+            this.pPictureBox1_1.Image = ((System.Drawing.Image)(Resources.check2));
             this.pPictureBox1_1.InitialImage = null;
             this.pPictureBox1_1.Location = new System.Drawing.Point(3, 3);
             this.pPictureBox1_1.Name = "pPictureBox1_1";

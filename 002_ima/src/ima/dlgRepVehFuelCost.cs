@@ -147,7 +147,7 @@ namespace ima
                 // window.
                 report.Preview = reppreview;
 
-                report.Load(Ima.Functions.ReportPath() + "rpt_rep_vehicle_fuel_one.frx");
+                report.Load(Functions.ReportPath() + "rpt_rep_vehicle_fuel_one.frx");
 
                 report.RegisterData(dataSetStruct.dataSet, "dataSet");
                 // Parameter names must match those defined in the .frx file, or the report will

@@ -101,7 +101,7 @@ namespace ima
       // On failure the grid keeps whatever it showed before and the error only goes to the log.
       if (ds1.BasePackage.Result == 0)
       {
-        pComponents.pDBGridViewSpecial g = grdVehicles;
+        pComponents.pDBGridViewSpecial_Ima2 g = grdVehicles;
         GridFunctions.GetGridProperties(g, this.Name);
         g.Setup(ds1.dataSet, "Code", GV.gv.UserData.HeadersMultiline);
         grdVehicles.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -140,7 +140,7 @@ namespace ima
         TDataSetStruct g = GetDataSet();
         if (g.BasePackage.Result != 0)
         {
-          DialogResult res = gf.pMessage(Resources.Main.Error, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+          DialogResult res = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
           return;
         }
 

@@ -199,7 +199,7 @@ namespace ima
                     // Any non-zero result other than -999 has already been logged in GetDataSet
                     // and is reported here as a data error.
                     if (queryResults.BasePackage.Result != -999)
-                        gf.pMessage(Consts.errorgetdatatitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, "");
+                        gf.pMessage(GV.gv.ErrorMsg, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, "");
                 }
             }
             finally
@@ -332,7 +332,7 @@ namespace ima
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new System.Drawing.Size(100, 27);
             this.btnPrint.TabIndex = 5;
-            this.btnPrint.Text = IdiomasKernel.Strings.Print;
+            this.btnPrint.Text = "Print";
             this.btnPrint.UseVisualStyleBackColor = true;
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
@@ -407,7 +407,7 @@ namespace ima
             this.chbSelectedOnly.Name = "chbSelectedOnly";
             this.chbSelectedOnly.Size = new System.Drawing.Size(128, 18);
             this.chbSelectedOnly.TabIndex = 0;
-            this.chbSelectedOnly.Text = IdiomasKernel.Strings.Selected_Only;
+            this.chbSelectedOnly.Text = "Selected only";
             this.chbSelectedOnly.UseVisualStyleBackColor = true;
             this.chbSelectedOnly.CheckedChanged += new System.EventHandler(this.chbSelectedOnly_CheckedChanged);
             // 

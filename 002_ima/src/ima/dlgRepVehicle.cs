@@ -32,7 +32,7 @@ namespace ima
 
         private TDataSetStruct GetRepm2RepositoryData()
         {
-            string sql = string.Format(A.SQL_REP_VEHICLES);
+            string sql = string.Format(A.Strings.Get("SQL_REP_VEHICLES"));
             TDataSetStruct pos = DatabaseUtils.DBUtils.GetDataSet(sql);
             return pos;
         }
@@ -50,17 +50,17 @@ namespace ima
                 // A failed query is logged and reported, and no report is built.
                 if (pos.BasePackage.Result != 0)
                 {
-                    FileUtils.WriteInLogIMA(A.LOADING_REP + pos.BasePackage.LogMessage);
-                    gf.pMessage(Constant.ServerError, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    FileUtils.WriteInLogIMA(A.Strings.Get("LOADING_REP") + pos.BasePackage.LogMessage);
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
                 }
 
                 FastReport.Report cert = new FastReport.Report();
 
                 cert.Preview = reppreview;
-                cert.Load(Functions.ReportPath() + A.REPM2REPOSITORY_RPT);
+                cert.Load(Functions.ReportPath() + A.Strings.Get("REPM2REPOSITORY_RPT"));
                 cert.RegisterData(pos.dataSet);
-                cert.SetParameterValue(A.SHOWPRINT, chbShowPrintedAtFromRepository.Checked);
+                cert.SetParameterValue(A.Strings.Get("SHOWPRINT"), chbShowPrintedAtFromRepository.Checked);
                 // The wait message is closed before a modal password dialog or the designer opens.
                 waitingMsg.Close();
 

@@ -65,7 +65,7 @@ namespace ima
                 if (dsReport.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("FR. Error in dataset: " + dsReport.BasePackage.LogMessage);
-                    var dlgRes = gf.pMessage(utilStrings.MsgErrorDetails, MessageBoxButtons.OK, MessageBoxIcon.Warning,
+                    var dlgRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning,
                         "");
                     return;
                 }

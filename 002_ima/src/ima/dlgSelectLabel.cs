@@ -42,7 +42,7 @@ namespace ima
             FillTreeView();
             // The sorter is assigned only after filling the tree, so the nodes get sorted once,
             // after they have all been added.
-            this.tvDraggable1.tvDraggable.TreeViewNodeSorter = new NodeSorter();
+            this.tvDraggable1.tvDraggable.TreeViewNodeSorter = new A.TreeNodeComparer();
             return 0;
         }
 

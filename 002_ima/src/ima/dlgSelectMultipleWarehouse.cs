@@ -219,7 +219,7 @@ namespace ima
         {   //locateID -1: nothing to locate, else the ID of the node to select
             FillTreeViewQuery();
             FillTreeView();
-            groupTree.TreeViewNodeSorter = new NodeSorter("name", "name");
+            groupTree.TreeViewNodeSorter = new A.TreeNodeComparer("name", "name");
             // -1 means nothing to locate. Find searches by TreeNode.Name, which FillTreeNodes sets
             // to the row ID, so any other ID selects the first matching node if one exists.
             if (locateID != -1)//locate node by ID

@@ -50,10 +50,10 @@ namespace ima
 
                 // The insert right is required for both new and existing records, because this
                 // check runs before the recID test.
-                bool CanInsert = Functions.GetRightValue(IdSecurity.WindowsAuxTypes, Functions.RightValues.CanInsert);
+                bool CanInsert = Functions.GetRightValue("WindowsAuxTypes", Functions.RightValues.CanInsert);
                 if (!CanInsert)
                 {
-                    gf.pMessage(PII.USR_WITH_NO_FULL_PERM, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
 

@@ -7,6 +7,7 @@ using ima.Properties;
 
 using DatabaseUtils;
 using Utils;
+using Utils.Definitions;
 using pComponents;
 
 namespace ima
@@ -45,9 +46,9 @@ namespace ima
                 vehID = VehID;
 
 				// Verifica os direitos de inclusão
-				if (!Functions.GetRightValue(Resources.cTCVehicle, Functions.RightValues.CanInsert)) 
+				if (!Functions.GetRightValue("cTCVehicle", Functions.RightValues.CanInsert)) 
 				{
-					gf.pMessage(Resources.cAcessoNegado, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+					gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 					// Return codes: -3 no insert right, -1 load or exception failure, 0 ready to
 					// show.
 					return -3;
@@ -86,7 +87,7 @@ namespace ima
             // negatives.
             if (txtWeight.Text.Trim() == "")
             {
-                gf.pMessage(Resources.cVehTCAxisWeightsMandatory, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 txtWeight.Focus();
                 return;
             }
@@ -97,13 +98,13 @@ namespace ima
             if (recID != -1)
             {
                 cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = "UPDATE " + pData.DataSet_TCVehiclesAxisWeight + " SET Weight = @PWeight WHERE RecID = " + recID.ToString();
+                cmd.CommandText = "UPDATE TCVehiclesAxisWeight SET Weight = @PWeight WHERE RecID = " + recID.ToString();
             }
             // adicionar
             else
             {
                 cmd = DBUtils.CommandInsert();
-                cmd.CommandText = "INSERT INTO " + pData.DataSet_TCVehiclesAxisWeight + @" (VehID, Weight) 
+                cmd.CommandText = @"INSERT INTO TCVehiclesAxisWeight (VehID, Weight) 
 												VALUES (@PVehID, @PWeight)";
             }
 
@@ -123,7 +124,7 @@ namespace ima
                 // The new key is read inside the open transaction, before Commit, so the value
                 // belongs to this insert's session.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK("SELECT MAX(RecID) FROM " + pData.DataSet_TCVehiclesAxisWeight, "SELECT @@IDENTITY");
+                    recID = DBUtils.ReturnPK("SELECT MAX(RecID) FROM TCVehiclesAxisWeight", "SELECT @@IDENTITY");
 
                 TBaseStruct res = DBUtils.Commit();
 

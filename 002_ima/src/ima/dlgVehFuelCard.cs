@@ -152,7 +152,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880593) + ex.Message);
+                FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880593) + ex.Message);
                 isLoading = false;
                 return -1;
             }
@@ -172,7 +172,7 @@ namespace ima
             txtNote.Text = r[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880719)].ToString();
             txtCardNumber.Text = r[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880736)].ToString();
             txtCardCode.Text = r[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880757)].ToString();
-            chkActive.Checked = gf.c02cfdcb761d12a7c69ffa4af56a69049(r[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880780)]);
+            chkActive.Checked = gf.GetBoolVal(r[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880780)]);
             // A null date leaves the picker at its designer default of -1.
             if (r[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880809)] != DBNull.Value) dtpDate.Value = Convert.ToInt32(r[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4880809)]);
  
@@ -284,7 +284,7 @@ namespace ima
             {
                 // A failure rolls back the command and logs the message.
                 DatabaseUtils.DBUtils.Rollback();
-                Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885243) + ex.Message);
+                FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885243) + ex.Message);
             }
             DialogResult = DialogResult.OK;
         }
@@ -329,7 +329,7 @@ namespace ima
             catch (Exception ex)
             {
                 gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-                Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(969095) + ex.Message);
+                FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(969095) + ex.Message);
             }
             finally
             {
@@ -364,7 +364,7 @@ namespace ima
             catch (Exception ex)
             {
                 gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-                Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885308) + ex.Message);
+                FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885308) + ex.Message);
             }
             finally
             {
@@ -400,7 +400,7 @@ namespace ima
             {
                 DialogResult dlgr;
                 dlgr = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-                Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885383) + ex.Message);
+                FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885383) + ex.Message);
             }
             finally
             {
@@ -436,7 +436,7 @@ namespace ima
             {
                 DialogResult dlgr;
                 dlgr = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-                Utils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885456) + ex.Message);
+                FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885456) + ex.Message);
             }
             finally
             {
@@ -720,7 +720,7 @@ namespace ima
             this.dtpDate.Size = new System.Drawing.Size(95, 22);
             this.dtpDate.TabIndex = 8;
             this.dtpDate.UseShortTimeFormat = false;
-            this.dtpDate.Value = -1D;
+            this.dtpDate.Value = -1;
             // 
             // lblDate
             // 

@@ -25,7 +25,7 @@ namespace ima
               this.recID = id;
               vehicleID = VehicleID;
 
-              bool x = Functions.GetRightValue( GV.ccFP + GV.ccPC1583511, Functions.RightValues.CanInsert ) == false;
+              bool x = Functions.GetRightValue( "1583511", Functions.RightValues.CanInsert ) == false;
               if( x ) {
                   gf.pMessage( "1009#", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "" );
                   return -3;

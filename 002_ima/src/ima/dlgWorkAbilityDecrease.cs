@@ -25,8 +25,8 @@ namespace ima {
                 recID = id;
                 // The insert right is checked even when an existing record is opened for editing;
                 // without it Setup returns -3 and loads nothing.
-                if (!Functions.GetRightValue((int)UserAcl_Acess_definitions.dlgWorkAbilityDecrease_Acess, Functions.RightValues.CanInsert)) {
-                    gf.pMessage(ML("Nemáte právo vkládat nové hodnoty!"),
+                if (!Functions.GetRightValue("dlgWorkAbilityDecrease_Acess", Functions.RightValues.CanInsert)) {
+                    gf.pMessage(gf.tr("Nemáte právo vkládat nové hodnoty!"),
                         MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
@@ -55,7 +55,7 @@ namespace ima {
             // Text made only of spaces counts as empty; the non-empty text itself is saved
             // untrimmed.
             if (eName.Text.Trim() == "") {
-                DialogResult dr = gf.pMessage(ML("Nebylo specifikováno jméno hodnoty."), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult dr = gf.pMessage(gf.tr("Nebylo specifikováno jméno hodnoty."), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 eName.Focus();
                 return;
             }

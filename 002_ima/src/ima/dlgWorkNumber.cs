@@ -33,7 +33,7 @@ namespace ima
 
                 // The insert right is checked for both new and edited records; -3 tells the caller
                 // access was refused, unlike -1 for a load failure.
-                if (!Functions.GetRightValue(Constants.ID_MENUDESC_CADASTROS_NUMEROS_DE_OBRA, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("ID_MENUDESC_CADASTROS_NUMEROS_DE_OBRA", Functions.RightValues.CanInsert))
                 {
                     DialogResult dr2 = gf.pMessage("mensAcessoNaoPermitidoInsercaoCadastro", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;

@@ -324,14 +324,14 @@ namespace DatabaseUtils{
                 basePackage.LogMessage = "DBUtils.ConnectToDataBase: " + Er.Message;
                 basePackage.Result = -1;
                 basePackage.UserMessage = Er.Message;
-                Utils.gf.WriteInLog ("ConnectToDataBase: " + Er.Message);
+                Utils.GeneralHelpers.WriteInLog("ConnectToDataBase: " + Er.Message);
                 return basePackage;
             }
 			catch (DbException Er) {
 				basePackage.LogMessage = "DBUtils.ConnectToDataBase: " + Er.Message;
 				basePackage.Result = -1;
 				basePackage.UserMessage = Er.Message;
-                Utils.gf.WriteInLog("ConnectToDataBase: " + Er.Message);
+                Utils.GeneralHelpers.WriteInLog("ConnectToDataBase: " + Er.Message);
 				return basePackage;
 			}
 			catch (Exception Er)
@@ -339,7 +339,7 @@ namespace DatabaseUtils{
 				basePackage.LogMessage = "DBUtils.ConnectToDataBase: " + Er.Message;
 				basePackage.Result = -1;
 				basePackage.UserMessage = Er.Message;
-                Utils.gf.WriteInLog("ConnectToDataBase: " + Er.Message);
+                Utils.GeneralHelpers.WriteInLog("ConnectToDataBase: " + Er.Message);
 				return basePackage;
 			}
 		}
@@ -1101,7 +1101,7 @@ namespace DatabaseUtils{
                 {
                     // KeyValue.ToString() runs inside the catch block. A null KeyValue would throw
                     // again from here instead of returning -2.
-                    Utils.gf.WriteInLog(string.Format("DeleteRecord ({0},{1},{2}): {3}", TableName, KeyField, KeyValue.ToString(), Er.Message));
+                    Utils.GeneralHelpers.WriteInLog(string.Format("DeleteRecord ({0},{1},{2}): {3}", TableName, KeyField, KeyValue.ToString(), Er.Message));
                     if (showErrorMessage)
                     {
                         Utils.gf.pMessage(Utils.pLanguageClass.lngMain.TranslateOneValue("Error deleting record!"), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1210,7 +1210,7 @@ namespace DatabaseUtils{
             catch (Exception Er)
             {
                 Rollback();
-                Utils.gf.WriteInLog("DBUtils.SetRecordAsIsDeleted: " + Er.Message);
+                Utils.GeneralHelpers.WriteInLog("DBUtils.SetRecordAsIsDeleted: " + Er.Message);
                 return -1;
             }
         }
@@ -1256,7 +1256,7 @@ namespace DatabaseUtils{
 				basePackage.Result = 0;
 			}catch(Exception Er){
                 if (WriteErrorInLog)
-                    Utils.gf.WriteInLog("RunOneSQL: " + sql + Environment.NewLine + Er.Message);
+                    Utils.GeneralHelpers.WriteInLog("RunOneSQL: " + sql + Environment.NewLine + Er.Message);
 				basePackage.Result = -1;
 				basePackage.LogMessage = Er.Message;
 			}
@@ -1295,14 +1295,14 @@ namespace DatabaseUtils{
                     WHERE table_name = @tn and COLUMN_NAME=@cn", dbPrefix), new SqlParameter[] { new SqlParameter("@tn", TableName ?? ""), new SqlParameter("@cn", FieldName ?? "") });
                 if (DS.BasePackage.Result != 0)
                 {
-                    Utils.gf.WriteInLog("DBUtils.GetDataFieldType: " + DS.BasePackage.LogMessage);
+                    Utils.GeneralHelpers.WriteInLog("DBUtils.GetDataFieldType: " + DS.BasePackage.LogMessage);
                     return "";
                 }
                 return DS.dataSet.Tables[0].Rows[0]["data_type"].ToString();
             }
             catch (Exception Er)
             {
-                Utils.gf.WriteInLog("DBUtils.GetDataFieldType(catch): " + Er.Message);
+                Utils.GeneralHelpers.WriteInLog("DBUtils.GetDataFieldType(catch): " + Er.Message);
                 return "";
             }
         }
@@ -1320,7 +1320,7 @@ namespace DatabaseUtils{
             }
             catch (Exception Er)
             {
-                Utils.gf.WriteInLog("DBUtils.IsDuplicate: " + Er.Message);
+                Utils.GeneralHelpers.WriteInLog("DBUtils.IsDuplicate: " + Er.Message);
                 return true;
             }
         }
@@ -1394,7 +1394,7 @@ namespace DatabaseUtils{
             }
             catch (Exception Er)
             {
-                Utils.gf.WriteInLog("DBUtils.DataTablesEqual: " + Er.Message);
+                Utils.GeneralHelpers.WriteInLog("DBUtils.DataTablesEqual: " + Er.Message);
                 return false;
             }
          }

@@ -36,7 +36,7 @@ namespace Utils
             }
             catch (Exception Err)
             {
-                Logger.WriteInLog("RegUtils.SetRegStringValue: " + Err.Message);
+                GeneralHelpers.WriteInLog("RegUtils.SetRegStringValue: " + Err.Message);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Utils
             catch (Exception Err)
             {
                 // Callers always get a string back, never an exception.
-                Logger.WriteInLog("RegUtils.GetRegStringValue: " + Err.Message);
+                GeneralHelpers.WriteInLog("RegUtils.GetRegStringValue: " + Err.Message);
                 return "";
             }
         }

@@ -65,7 +65,7 @@ namespace ima.UserControls
         private void lblMiddle_DoubleClick(object sender, EventArgs e)
         {
 
-            daltavo.HotelEvents.dlgHotelMessage dlgHotelMessage = new daltavo.HotelEvents.dlgHotelMessage();
+            HotelEvents.dlgHotelMessage dlgHotelMessage = new HotelEvents.dlgHotelMessage();
 
             bool bDlgEvent = dlgHotelMessage.Setup(RecID, D_Start);
 

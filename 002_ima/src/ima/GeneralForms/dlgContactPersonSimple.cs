@@ -63,7 +63,7 @@ namespace ima.GeneralForms
         {
           FileUtils.WriteInLogIMA("dlgContactPersonSimple -> Error -> " + lDataSet.BasePackage.LogMessage);
           DialogResult lResult = gf.pMessage("Chýba záznam z DB.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-          DestroyForm();
+          Dispose();
           return -1;
         }
 

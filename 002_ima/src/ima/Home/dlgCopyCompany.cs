@@ -93,7 +93,7 @@ namespace ima.Home
                     script.StatementExecuted += new MySqlStatementExecutedEventHandler(this.script_StatementExecuted);
                     connection.Open();
                     int num = script.Execute();
-                    sql = A.ScriptResources.dbcreatesql_fs.Replace(A.StringDecoder.Decode(1301117), text + A.StringDecoder.Decode(1301148));
+                    sql = Properties.Resources.dbcreatesql_fs.Replace(A.StringDecoder.Decode(1301117), text + A.StringDecoder.Decode(1301148));
                     script = new MySqlScript(connection, sql);
                     num = script.Execute();
                     MySqlCommand cmd = null;

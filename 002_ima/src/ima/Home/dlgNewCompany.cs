@@ -90,15 +90,15 @@ namespace ima.Home
             {
                 string script = "";
                 if (chkCreateAsMicroCompany.Checked)
-                    script = Definitions.dbcreatesql_micro.Replace("CATALOG_NAME", catalogname);
+                    script = Properties.Resources.dbcreatesql_micro.Replace("CATALOG_NAME", catalogname);
                 else
-                    script = Definitions.dbcreatesql.Replace("CATALOG_NAME", catalogname);
+                    script = Properties.Resources.dbcreatesql.Replace("CATALOG_NAME", catalogname);
 
                 MySqlScript ms = new MySqlScript(conn, script);
                 ms.StatementExecuted += new MySqlStatementExecutedEventHandler(ms_StatementExecuted);
                 conn.Open();
                 Int lines = ms.Execute();
-                script = Definitions.dbcreatesql_fs.Replace("fs.", catalogname + ".");
+                script = Properties.Resources.dbcreatesql_fs.Replace("fs.", catalogname + ".");
                 ms = new MySqlScript(conn, script);
                 lines = ms.Execute();
 

@@ -96,7 +96,7 @@ namespace ima.Home
                 {
                     TDataSetStruct dsData = DBUtils.GetDataSet("SELECT * FROM tbl_hp_support_ticket AS t WHERE " +
                         "t.history = 0 AND t.id = " + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
-                    if (dsData.BasePackage.Result != (int)TBaseStruct.TResult.rOK)
+                    if (dsData.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA(Name + ".Setup() : " + dsData.BasePackage.LogMessage);
                         return -1;
@@ -129,7 +129,7 @@ namespace ima.Home
             txtNoteHead.Text = row["notehead"].ToString();
             txtPartner_Tel.Text = row["partner_tel"].ToString();
             txtPartner_Mail.Text = row["partner_mail"].ToString();
-            chkIsErpSupport.Checked = gf.SQLValToBoolean(row["isERPSupport"]);
+            chkIsErpSupport.Checked = gf.GetBoolVal(row["isERPSupport"]);
             txtRate.Text = (Functions.MakeDouble(row["rate"])).ToString();
         }
 
@@ -203,7 +203,7 @@ namespace ima.Home
                 // the exception text. The user can then correct the input and press OK again.
                 TBaseStruct bsRollback = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(".btnOK_Click() : " + exp.Message);
-                DialogResult dlgResult = gf.pMessage(sMsgBoxSaveError,
+                DialogResult dlgResult = gf.pMessage(GV.gv.ErrorMsg,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning, exp.Message);
 
             }
@@ -238,7 +238,7 @@ namespace ima.Home
             }
             catch (Exception exp)
             {
-                gf.pMessage(sMsgBoxSaveError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA(".btnInsertPartner_Click() : " + exp.Message);
             }
             finally
@@ -289,7 +289,7 @@ namespace ima.Home
             }
             catch (Exception exp)
             {
-                gf.pMessage(sMsgBoxSaveError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA(".btnEditPartner_Click() : " + exp.Message);
             }
             finally
@@ -326,7 +326,7 @@ namespace ima.Home
             }
             catch (Exception exp)
             {
-                gf.pMessage(sMsgBoxSaveError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA(".btnInsertPartner_Click() : " + exp.Message);
             }
             finally
@@ -371,7 +371,7 @@ namespace ima.Home
             }
             catch (Exception exp)
             {
-                gf.pMessage(sMsgBoxSaveError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA(".btnEditPartner_Click() : " + exp.Message);
             }
             finally
@@ -394,7 +394,7 @@ namespace ima.Home
                 Functions.EmployeeNameSQL("cp"), Functions.ComboSelValue(cbxPartner_Svr));
             //
             TDataSetStruct dsList = DBUtils.GetDataSet(strSQL);
-            if (dsList.BasePackage.Result == (int)TBaseStruct.TResult.rOK)
+            if (dsList.BasePackage.Result == 0)
                 Functions.FillMultiColumnCombo(cbxContactPerson_Svr, "contactperson", "", dsList.dataSet, false, true);
             else
                 FileUtils.WriteInLogIMA(".GetContact() : " +
@@ -426,7 +426,7 @@ namespace ima.Home
             }
             catch (Exception exp)
             {
-                gf.pMessage(sMsgBoxSaveError, MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
                 FileUtils.WriteInLogIMA(".btnADD_Contacts_Click() : " + exp.Message);
             }
             finally
@@ -477,7 +477,7 @@ namespace ima.Home
             TDataSetStruct dsList = DBUtils.GetDataSet(strSQL);
             // On a query failure the error box keeps its previous text and the error is only
             // logged.
-            if (dsList.BasePackage.Result != (int)TBaseStruct.TResult.rOK)
+            if (dsList.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA(".GetPartner_Svr_Note() : " +
                     dsList.BasePackage.LogMessage);

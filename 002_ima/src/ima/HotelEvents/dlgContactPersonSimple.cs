@@ -38,6 +38,8 @@ namespace ima.HotelEvents
 
     public int partner_id = -1;
     public int recID = -1;
+    /// <summary>Set once a save has gone through, so the caller reloads even after a cancel.</summary>
+    public bool DataHasBeenChanged = false;
 
     public dlgContactPersonSimple()
     {
@@ -62,7 +64,7 @@ namespace ima.HotelEvents
 
             DialogResult res = gf.pMessage("Chyba!\n\nSkontrolujte zadané hodnoty.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 
-            DestroyForm();
+            Dispose();
             return -1;
           }
           else
@@ -177,6 +179,7 @@ namespace ima.HotelEvents
         return;
       }
 
+      DataHasBeenChanged = true;
       this.DialogResult = DialogResult.OK;
 
     }

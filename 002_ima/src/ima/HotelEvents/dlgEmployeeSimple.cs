@@ -48,7 +48,7 @@ namespace ima.HotelEvents
 				{
 					//  ziskam dalsi kod z DB v poradi
 					TDataSetStruct dsResult = DBUtils.GetDataSet(Names.qEmployeeMaxCodeGet);
-					int CodeMax = Utils.FinFunc.GetObjValInt(dsResult.dataSet.Tables[0].Rows[0]["flw_code"], 0);
+					int CodeMax = FinFunc.GetObjValInt(dsResult.dataSet.Tables[0].Rows[0]["flw_code"], 0);
 					// The next code is the highest code plus one. For example, a maximum of 41
 					// gives 42. A null maximum falls back to 0, which gives 1.
 					int NewCode = CodeMax + 1;
@@ -97,7 +97,7 @@ namespace ima.HotelEvents
 					{
 						FileUtils.WriteInLogIMA("blik - napln zaznamu, chyba databaze - " + dataSet.BasePackage.LogMessage);
 						gf.pMessage(P_USER_MSG_ERR, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
-						DestroyForm();
+						Dispose();
 						return -1;
 					}
 					// This expects the query to return at least one row for recID.

@@ -260,7 +260,7 @@ namespace ima.HotelEvents
             txtLocation.Text = dr[DBConstants.hevj_location].ToString();
             txtCommentForTechnician.Text = dr[DBConstants.hevj_comment_for_technician].ToString();
             txtInternNote.Text = dr[DBConstants.hevj_int_note].ToString();
-            chbIsSynchronized.Checked = gf.GetObjValBool(dr[DBConstants.hevj_is_synchronized]);
+            chbIsSynchronized.Checked = gf.GetBoolVal(dr[DBConstants.hevj_is_synchronized]);
 
             // The discount is shown with one decimal, matching pDecimalPlaces on txtDiscount.
             if (dr[DBConstants.hevj_discount_percent] != DBNull.Value) txtDiscount.Text = Functions.MakeDouble(dr[DBConstants.hevj_discount_percent], 1);

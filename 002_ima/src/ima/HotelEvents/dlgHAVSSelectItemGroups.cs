@@ -77,7 +77,7 @@ namespace ima.HotelEvents
             Load_groups();
             LoadGroups();
             // The sorter is set after the nodes are filled, so sorting runs once on the full tree.
-            this.pTree1.TreeViewNodeSorter = new NodeSorter("process_type", "name");
+            this.pTree1.TreeViewNodeSorter = new A.TreeNodeComparer("process_type", "name");
             // -1 leaves the selection alone. Otherwise Find searches all levels by node Name,
             // which is the row id, and the first match is selected.
             if (locateID != -1)

@@ -220,7 +220,7 @@ namespace ima.HotelEvents
       cbLocationType.SelectedIndex = FinFunc.GetObjValInt(row["LocationType"], -1);
       tbValue1.Text = Functions.MakeDouble(row["Value1"]);
       tbValue2.Text = Functions.MakeDouble(row["Value2"]);
-      chbOption.Checked = gf.GetObjValBool(row["OptionFlag"]);
+      chbOption.Checked = gf.GetBoolVal(row["OptionFlag"]);
     }
     #endregion
 

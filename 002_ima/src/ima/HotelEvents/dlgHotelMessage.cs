@@ -114,7 +114,7 @@ namespace ima.HotelEvents
                 // cancel.
                 Utils.Definitions.TBaseStruct BS = DBUtils.Rollback ();
                 FileUtils.WriteInLogIMA ("HotelMessage dialog error: " + e2.Message);
-                DialogResult dr = Utils.gf.pMessage (StringConstants.STR_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Warning, e2.Message);
+                DialogResult dr = Utils.gf.pMessage (GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, e2.Message);
             }
         }
 

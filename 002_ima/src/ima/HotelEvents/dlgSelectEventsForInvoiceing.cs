@@ -108,7 +108,7 @@ namespace ima.HotelEvents
 			// 
 			// pPanel1
 			// 
-			this.pPanel1.GradientDirection = ima.pCommon.TGradientDirection.gdVerticalHalf;
+			this.pPanel1.GradientDirection = pCommon.TGradientDirection.gdVerticalHalf;
 			this.pPanel1.Location = new System.Drawing.Point(0, 515);
 			this.pPanel1.Size = new System.Drawing.Size(915, 36);
 			// 
@@ -118,7 +118,7 @@ namespace ima.HotelEvents
 			// 
 			// pPanel3
 			// 
-			this.pPanel3.GradientDirection = ima.pCommon.TGradientDirection.gdVerticalHalf;
+			this.pPanel3.GradientDirection = pCommon.TGradientDirection.gdVerticalHalf;
 			this.pPanel3.Location = new System.Drawing.Point(715, 1);
 			// 
 			// imlGridMenu

@@ -137,7 +137,7 @@ namespace ima.HotelEvents
             {
                 foreach (DataRow myRow in myRet.dataSet.Tables[0].Rows)
                 {
-                    switch (Utils.FinFunc.GetObjValInt(myRow["SORT_CODE"],-1))
+                    switch (FinFunc.GetObjValInt(myRow["SORT_CODE"],-1))
                     {
                         case 0:
                             myRow["NameStatus"] = Utils.pLanguageClass.lngMain.TranslateOneValue(Language.getLang(1474242));

@@ -1514,5 +1514,55 @@ namespace ima.Properties {
                 return ResourceManager.GetString("HR_HEMP_ERS", resourceCulture);
             }
         }
+        
+        internal static string report_CompleteBothDates {
+            get {
+                return ResourceManager.GetString("report_CompleteBothDates", resourceCulture);
+            }
+        }
+        
+        internal static string acc_msgNoData {
+            get {
+                return ResourceManager.GetString("acc_msgNoData", resourceCulture);
+            }
+        }
+        
+        internal static string rep_form_BtnOk {
+            get {
+                return ResourceManager.GetString("rep_form_BtnOk", resourceCulture);
+            }
+        }
+        
+        internal static string global_val_all {
+            get {
+                return ResourceManager.GetString("global_val_all", resourceCulture);
+            }
+        }
+        
+        internal static string acc_use_fund {
+            get {
+                return ResourceManager.GetString("acc_use_fund", resourceCulture);
+            }
+        }
+        
+        internal static string rep_stockmovement_list {
+            get {
+                return ResourceManager.GetString("rep_stockmovement_list", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap checkmarkBigGreen {
+            get {
+                object obj = ResourceManager.GetObject("checkmarkBigGreen", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap RedCross {
+            get {
+                object obj = ResourceManager.GetObject("RedCross", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

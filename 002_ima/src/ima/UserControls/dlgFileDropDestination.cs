@@ -54,7 +54,7 @@ namespace ima.UserControls
             Get_TreeLabels_DS();
             Fill_TreeLabels( iLabelToSelect );
             // The sorter is set on every load; Sort() runs only when bSort is true.
-            this.ucDraggableTreeLabels.tvDraggable.TreeViewNodeSorter = new NodeSorter();
+            this.ucDraggableTreeLabels.tvDraggable.TreeViewNodeSorter = new A.TreeNodeComparer();
             if( bSort == true )
                 this.ucDraggableTreeLabels.tvDraggable.Sort();
             this.ucDraggableTreeLabels.tvDraggable.ResumeLayout();

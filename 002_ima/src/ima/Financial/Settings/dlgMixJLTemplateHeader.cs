@@ -55,7 +55,7 @@ namespace ima.Financial.Settings
                 // With -1 no row is read and the name field stays empty for a new entry.
                 if (this.recID != -1)
                 {
-                    TDataSetStruct t = DBUtils.GetDataSet(ita.SQLkeywords.SelectStar + " from mixjltemp WHERE MixJLTempID=" + this.recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    TDataSetStruct t = DBUtils.GetDataSet("SELECT *" + " from mixjltemp WHERE MixJLTempID=" + this.recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     
                     // A nonzero Result marks a failed query. Setup then returns -1 and the
                     // controls are left unfilled.

@@ -38,8 +38,8 @@ namespace ima.Financial.SimpleXlsExport
             {
                 wait.Show();
                 wait.Refresh();
-                AppGlobals.Current.EntryAmountReportStartDate = dtpBegin.Value;
-                AppGlobals.Current.EntryAmountReportEndDate = dtpEnd.Value;
+                GV.gv.EntryAmountReportStartDate = dtpBegin.Value;
+                GV.gv.EntryAmountReportEndDate = dtpEnd.Value;
 
                 FastReport.Report report = new FastReport.Report();
 
@@ -54,7 +54,7 @@ namespace ima.Financial.SimpleXlsExport
                 // The template may lack this text object, so the date range is then not printed.
                 if (datod != null)
                 {
-                    datod.Text = GeneralFunctions.IntToDate(dtpBegin.Value).ToShortDateString() + " - " + GeneralFunctions.IntToDate(dtpEnd.Value).ToShortDateString();
+                    datod.Text = gf.IntToDate(dtpBegin.Value).ToShortDateString() + " - " + gf.IntToDate(dtpEnd.Value).ToShortDateString();
                 }
                 report.SetParameterValue("ShowPrinted", chbShowPrintedAtFromRepository.Checked);
                 wait.Close();

@@ -118,10 +118,10 @@ namespace ima.Home.LoginHistory
         /// </summary>
         void FillForm(DataRow dr)
         {
-            dtpDateBegin.Value = Functions.GetMydate(dr[FieldNames.LogIntIn]).date;
-            dtpDateEnd.Value = Functions.GetMydate(dr[FieldNames.LogIntOut]).date;
-            dtpTimeBegin.Value = Functions.GetMydate(dr[FieldNames.LogIntIn]).time;
-            pTimePicker1.Value = Functions.GetMydate(dr[FieldNames.LogIntOut]).time;
+            dtpDateBegin.Value = Functions.GetDateTime(dr[FieldNames.LogIntIn]).date;
+            dtpDateEnd.Value = Functions.GetDateTime(dr[FieldNames.LogIntOut]).date;
+            dtpTimeBegin.Value = Functions.GetDateTime(dr[FieldNames.LogIntIn]).time;
+            pTimePicker1.Value = Functions.GetDateTime(dr[FieldNames.LogIntOut]).time;
 
             Functions.SetComboValue(cmbComputerName, dr[FieldNames.ComputerID]);
             txtOperation.Text = dr[FieldNames.LoginHistoryOperation].ToString();

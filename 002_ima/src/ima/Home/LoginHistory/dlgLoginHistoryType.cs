@@ -23,6 +23,8 @@ namespace ima.Home.LoginHistory
         private pComponents.pTextBox txtName;
         public int recID = -1;
         public int copyID = -1;
+        /// <summary>Set once a save has gone through, so the caller reloads even after a cancel.</summary>
+        public bool DataHasBeenChanged = false;
         /// <summary>
         ///   Required designer variable.
         /// </summary>
@@ -168,15 +170,15 @@ namespace ima.Home.LoginHistory
             try
             {
                 recID = id;
-                if (!Functions.GetRightValue(AppGlobals.Login_History_Type_RightValue, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue("Login_History_Type", Functions.RightValues.CanInsert))
                 {
-                    GeneralFunctions.pMessage("Lipsesc drepturile de acces!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    gf.pMessage("Lipsesc drepturile de acces!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return -3;
                 }
 
                 if (recID != -1)
                 {
-                    var res = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + AppGlobals.Current.IMA_MainDBName + ".login_history_type where pk_id=" + recID, DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
+                    var res = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + GV.gv.IMA_MainDBName + ".login_history_type where pk_id=" + recID, DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
                     if (res.BasePackage.Result != 0)
                         return -1;
                     // If no row has this pk_id, Rows[0] throws and the catch returns -1.
@@ -204,7 +206,7 @@ namespace ima.Home.LoginHistory
             // Names that are empty or only spaces are rejected before any database work.
             if (txtName.Text.Trim() == "")
             {
-                GeneralFunctions.pMessage("Complectaţi câmpul Titlul pagini!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                gf.pMessage("Complectaţi câmpul Titlul pagini!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtName.Focus();
                 return;
             }
@@ -214,12 +216,12 @@ namespace ima.Home.LoginHistory
             if (recID != -1)
             {
                 cmd = DatabaseUtils.DBUtils.CommandUpdate();
-                cmd.CommandText = " Update " + AppGlobals.Current.IMA_MainDBName + ".login_history_type set name=@name where pk_id=" + recID;
+                cmd.CommandText = " Update " + GV.gv.IMA_MainDBName + ".login_history_type set name=@name where pk_id=" + recID;
             }
             else
             {
                 cmd = DatabaseUtils.DBUtils.CommandInsert();
-                cmd.CommandText = " insert into " + AppGlobals.Current.IMA_MainDBName + ".login_history_type (name) values (@name) ";
+                cmd.CommandText = " insert into " + GV.gv.IMA_MainDBName + ".login_history_type (name) values (@name) ";
             }
             MySqlParameter param = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@name", txtName.Text));
 
@@ -231,9 +233,10 @@ namespace ima.Home.LoginHistory
                 // The new key is read before Commit, inside the same transaction as the insert. It
                 // is kept in recID for the caller.
                 if (recID == -1)
-                    recID = DatabaseUtils.DBUtils.ReturnPK(AppGlobals.Current.IMA_MainDBName + ".login_history_type", "pk_id");
+                    recID = DatabaseUtils.DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".login_history_type", "pk_id");
                 DatabaseUtils.DBUtils.Commit();
                 DelRecOnExit = false;
+                DataHasBeenChanged = true;
             }
             catch (Exception ex1)
             {

@@ -76,7 +76,7 @@ namespace ima.Home.LoginHistory
                 // A template without txtTitle2 still renders, just without the period.
                 if (txtPerioada != null)
                 {
-                    txtPerioada.Text = GeneralFunctions.IntToDate(dBegin).ToShortDateString() + " - " + GeneralFunctions.IntToDate(dEnd).ToShortDateString();
+                    txtPerioada.Text = gf.IntToDate(dBegin).ToShortDateString() + " - " + gf.IntToDate(dEnd).ToShortDateString();
                 }
                 
 

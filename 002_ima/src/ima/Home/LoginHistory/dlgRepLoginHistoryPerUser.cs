@@ -75,7 +75,7 @@ namespace ima.Home.LoginHistory
                 TextObject txtPerioada = (TextObject)report.FindObject("txtTitle2");//titlu
                 // Templates lacking txtTitle2 are shown without the period text.
                 if (txtPerioada != null)
-                    txtPerioada.Text = GeneralFunctions.IntToDate(dBegin).ToShortDateString() + " - " + GeneralFunctions.IntToDate(dEnd).ToShortDateString();
+                    txtPerioada.Text = gf.IntToDate(dBegin).ToShortDateString() + " - " + gf.IntToDate(dEnd).ToShortDateString();
                                 
 
                 if (Control.ModifierKeys == Keys.Control)

@@ -64,8 +64,8 @@ namespace ima.Home.LoginHistory
 			// The end date is moved one day later, so rows from the whole last day fall inside the
 			// range.
 			string query = string.Format(A.Strings.Get(1353051), GV.gv.IMA_MainDBName,
-				Functions.IntToSqlDate(DtBeg.Value, 0),
-				Functions.IntToSqlDate(gf.DateToInt(gf.IntToDate(DtEnd.Value).AddDays(1)), 0),
+				Functions.DateIntToSqlString(DtBeg.Value, 0),
+				Functions.DateIntToSqlString(gf.DateToInt(gf.IntToDate(DtEnd.Value).AddDays(1)), 0),
 				sUser_Filter, sEmployee_Filter, sData_Group_Filter);
 
 			TDataSetStruct ds = DBUtils.GetDataSet(query);

@@ -69,7 +69,7 @@ namespace ima.Home.LoginHistory
             InitializeComponent();
 
             pgridDetails.Language       = pLanguageClass.lngMain;
-            lngMain.TranslateOneToolStripNew(tsMain);
+            pLanguageClass.lngMain.TranslateOneToolStripNew(tsMain);
         }
 
         #endregion
@@ -78,7 +78,7 @@ namespace ima.Home.LoginHistory
 
         private void frmLoginHistory_Load(object sender, System.EventArgs e)
         {
-            pmData.Collapsed = gv.UserData.CollapsePanels;
+            pmData.Collapsed = GV.gv.UserData.CollapsePanels;
 
             // tölteni kell :
             //      a DateFirst - ot
@@ -86,21 +86,21 @@ namespace ima.Home.LoginHistory
             //      a cmbPartner - t
             //      a cmbUser - t
             //      a grid tartalmát
-            DateFirst.Value                 =   gf.DateToInt(gv.ServerDate.date.AddMonths(-2));
+            DateFirst.Value                 =   gf.DateToInt(GV.gv.ServerDate.date.AddMonths(-2));
             // Date values are yyyymmdd integers, so this is 31 December of the server year; for
             // 2024 it gives 2024*10000 + 1200 + 31 = 20241231.
-            DateLast.Value                  =   gv.ServerDate.date.Year * 10000 + 1200 + 31;
+            DateLast.Value                  =   GV.gv.ServerDate.date.Year * 10000 + 1200 + 31;
 
-            Functions.FillCombo(cmbUser,"?felhasználó","?new",String.Format("select to_number(0) ID,'?felhasználó' NAME from dual UNION select ID,NAME from {0}.login where nvl(HIDDEN,0)=0 ORDER BY 2",this.gv.IMA_MainDBName),true,false);
+            Functions.FillCombo(cmbUser,"?felhasználó","?new",String.Format("select to_number(0) ID,'?felhasználó' NAME from dual UNION select ID,NAME from {0}.login where nvl(HIDDEN,0)=0 ORDER BY 2",GV.gv.IMA_MainDBName),true,false);
             // Users without the login-history right are pinned to their own ID and cannot change
             // it, so every load filters to their own sessions. This must run after FillCombo, or
             // there is no item to select.
-            if (!gv.UserData.User_CanSeeLoginHistory)
+            if (!GV.gv.UserData.User_CanSeeLoginHistory)
             {
-                Functions.SetComboValue(cmbUser, gv.UserData.ID);
+                Functions.SetComboValue(cmbUser, GV.gv.UserData.ID);
                 cmbUser.Enabled = false;
             }
-            Functions.FillCombo(cmbPartner,"?partner","?new",String.Format("select to_number(0) ID,'?partner' NAME from dual UNION select ID,NAME from {0}.partner where nvl(HIDDEN,0)=0 ORDER BY 2",this.gv.IMA_MainDBName),true,false);
+            Functions.FillCombo(cmbPartner,"?partner","?new",String.Format("select to_number(0) ID,'?partner' NAME from dual UNION select ID,NAME from {0}.partner where nvl(HIDDEN,0)=0 ORDER BY 2",GV.gv.IMA_MainDBName),true,false);
 
             // This runs last because LoadAll reads the date pickers and both combos, which are
             // only populated above.
@@ -121,10 +121,10 @@ namespace ima.Home.LoginHistory
             string owner     =   "";
             // An OwnCompanyID of -1 means no own-company restriction, so the catalog and company
             // conditions are left out.
-            if (this.gv.OwnCompanyID!=-1)
+            if (GV.gv.OwnCompanyID!=-1)
                 owner       =   String.Format(@"and n.DCATALOG_ID = {0} and nvl(HIDDEN,0)!=1
                                 and nvl(n.DATA_IS_ACTUAL,0)!=1 and n.ima_user
-                                    in (select id from {1}.login where COMPANY_ID in (select id from {1}.company where id={2} and nvl(hidden,0)=0 and DATA_IS_ACTUAL=0))",this.gv.DataCatalogID_Current,this.gv.IMA_MainDBName,this.gv.OwnComapny_DbName);
+                                    in (select id from {1}.login where COMPANY_ID in (select id from {1}.company where id={2} and nvl(hidden,0)=0 and DATA_IS_ACTUAL=0))",GV.gv.DataCatalogID_Current,GV.gv.IMA_MainDBName,GV.gv.OwnComapny_DbName);
             
             // The upper bound is exclusive and set to the day after DateLast, so sessions on the
             // last day count at any time of day. For example, DateLast 20241231 gives date_created
@@ -139,11 +139,11 @@ namespace ima.Home.LoginHistory
                                                     left outer join {0}.branch_codes br on br.id = n.branch_id
                                                     Where ((date_created >= {1} and date_created < {2} and hidden!=1)) {3} {4} {5}    
                                                     ",
-                                                    gv.IMA_MainDBName,
-                                                    Functions.DateToSQLDate(DateFirst.Value, 0),
-                                                    Functions.DateToSQLDate(gf.DateToInt(gf.IntToDate(DateLast.Value).AddDays(1)), 0),
+                                                    GV.gv.IMA_MainDBName,
+                                                    Functions.DateIntToSqlString(DateFirst.Value, 0),
+                                                    Functions.DateIntToSqlString(gf.DateToInt(gf.IntToDate(DateLast.Value).AddDays(1)), 0),
                                                     login,tmk,owner,
-                                                    this.gv.OwnComapny_DbName,
+                                                    GV.gv.OwnComapny_DbName,
                                                     DateFirst.Value,
                                                     DateLast.Value);
 
@@ -179,8 +179,8 @@ namespace ima.Home.LoginHistory
                 totalHours          =   Math.Floor(osszt.TotalHours) + @":" + osszt.Minutes.ToString("00") +":"+ osszt.Seconds.ToString("00")+" (min)";
 
                 // The grid is set up only after the DURATION column has been filled for every row.
-                pgridDetails.Setup(dsMainStruct.dataSet,"",gv.UserData.HeadersMultiline);
-                if(gv.OwnCompanyID!=-1)
+                pgridDetails.Setup(dsMainStruct.dataSet,"",GV.gv.UserData.HeadersMultiline);
+                if(GV.gv.OwnCompanyID!=-1)
                     pgridDetails.Columns["USERNAME"].Width = 200;
             }
         }

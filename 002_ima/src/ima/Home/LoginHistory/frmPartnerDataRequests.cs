@@ -100,8 +100,8 @@ namespace ima.Home.LoginHistory
             // that bound. A "to" of 31 March becomes < 1 April. Placeholder {4} is not used in
             // sSelect, so sWhereIn has no effect on the query.
             string sQuery = string.Format(sSelect, GV.gv.IMA_MainDBName
-                                                 , Functions.DtStrZero(tDateDatePickerOd.Value, 0)
-                                                 , Functions.DtStrZero(gf.DateToInt(gf.IntToDate(tDateDatePickerDo.Value).AddDays(1)), 0)
+                                                 , Functions.DateIntToSqlString(tDateDatePickerOd.Value, 0)
+                                                 , Functions.DateIntToSqlString(gf.DateToInt(gf.IntToDate(tDateDatePickerDo.Value).AddDays(1)), 0)
                                                  , sWhere
                                                  , sWhereIn);
             Utils.Definitions.TDataSetStruct dStruct = DatabaseUtils.DBUtils.GetDataSet(sQuery);

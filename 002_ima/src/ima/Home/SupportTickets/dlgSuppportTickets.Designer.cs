@@ -495,7 +495,7 @@ namespace ima.Home.SupportTickets
             // 
             // tsbAddPartnerFullCustomer
             // 
-            this.tsbAddPartnerFullCustomer.Image = global::ima.x86Resources.document_add;
+            this.tsbAddPartnerFullCustomer.Image = global::ima.Properties.Resources.document_add;
             this.tsbAddPartnerFullCustomer.Name = "tsbAddPartnerFullCustomer";
             this.tsbAddPartnerFullCustomer.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F10)));
             this.tsbAddPartnerFullCustomer.Size = new System.Drawing.Size(182, 22);
@@ -504,7 +504,7 @@ namespace ima.Home.SupportTickets
             // 
             // tsbEditPartnerFullCustomer
             // 
-            this.tsbEditPartnerFullCustomer.Image = global::ima.x86Resources.Edit_new;
+            this.tsbEditPartnerFullCustomer.Image = global::ima.Properties.Resources.Edit_new;
             this.tsbEditPartnerFullCustomer.Name = "tsbEditPartnerFullCustomer";
             this.tsbEditPartnerFullCustomer.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F11)));
             this.tsbEditPartnerFullCustomer.Size = new System.Drawing.Size(182, 22);
@@ -538,7 +538,7 @@ namespace ima.Home.SupportTickets
             this.pToolButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton1.FormNameToStart = "";
-            this.pToolButton1.Image = global::ima.x86Resources.document_add;
+            this.pToolButton1.Image = global::ima.Properties.Resources.document_add;
             this.pToolButton1.Location = new System.Drawing.Point(510, 35);
             this.pToolButton1.Name = "pToolButton1";
             this.pToolButton1.RightName = "";

@@ -162,7 +162,7 @@ namespace ima.Home.SupportTickets
             cbxCardNo.Text = drRecord["Phone"].ToString();
             txtEmail.Text = drRecord["Title"].ToString();
             cbxFirstName.Text = drRecord["Description"].ToString();
-            ckbxApproved.Checked = gf.GetObjValBool(drRecord["Approved"]);
+            ckbxApproved.Checked = gf.GetBoolVal(drRecord["Approved"]);
             txtPrice.Text = Functions.MakeDouble(drRecord["Duration"]);
             txtQty.Text = Functions.MakeDouble(drRecord["Category"]);
             txtMessage.Text = Functions.MakeDouble(drRecord["Message"]);

@@ -94,7 +94,7 @@ namespace ima.MasterData.CompanySpecific
             // for no date, so a null ValidityDate clears it.
             this.pSpecialDateTimePicker1.Value= FinFunc.GetObjValInt(dr["ValidityDate"], -1);
 
-            this.chkImportant.Checked = Utils.gf.GetObjValBool(dr["Important"]);
+            this.chkImportant.Checked = Utils.gf.GetBoolVal(dr["Important"]);
 
         }
         /// <summary>

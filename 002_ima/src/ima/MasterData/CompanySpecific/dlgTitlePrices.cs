@@ -43,7 +43,7 @@ namespace ima.MasterData.CompanySpecific
 		{
 			// Defaults the new price's start date to 1 January of the server's year, not of the
 			// local clock.
-			dtDate.Value = gf.DateToInt(new DateTime(pGlobals.GV.gv.ServerDate.date.Year, 1, 1));
+			dtDate.Value = gf.DateToInt(new DateTime(GV.gv.ServerDate.date.Year, 1, 1));
 		}
 
 		/// <summary>

@@ -42,9 +42,9 @@ namespace ima.Financial.Bank.BankImport
                 // red cross otherwise. Only row headers (column -1) of real rows are painted, so
                 // column headers are left alone.
                 if (gf.TrueValue(grdBank.Rows[e.RowIndex].Cells["CHECKED"].Value))
-                    gf.DrawUserImage(12, 12, Resources.checkmarkBigGreen, e, 25);
+                    gf.DrawUserImage(12, 12, Properties.Resources.checkmarkBigGreen, e, 25);
                 else
-                    gf.DrawUserImage(12, 12, Resources.RedCross, e, 25);
+                    gf.DrawUserImage(12, 12, Properties.Resources.RedCross, e, 25);
             }
         }
 
@@ -498,9 +498,9 @@ namespace ima.Financial.Bank.BankImport
             {
                 // Mirrors the bank grid painting so both grids show the same tick or cross legend.
                 if (gf.TrueValue(grdGroupedInvoices.Rows[e.RowIndex].Cells["CHECKED"].Value))
-                    gf.DrawUserImage(12, 12, Resources.checkmarkBigGreen, e, 25);
+                    gf.DrawUserImage(12, 12, Properties.Resources.checkmarkBigGreen, e, 25);
                 else
-                    gf.DrawUserImage(12, 12, Resources.RedCross, e, 25);
+                    gf.DrawUserImage(12, 12, Properties.Resources.RedCross, e, 25);
             }          
         }       
 

@@ -77,11 +77,11 @@ namespace ima.Financial.Bank.BankImport
       this.selectedBankAmount_Debit = selectedBankAmount_Debit;
 
       lblDifference.Text = "";
-      lblSelectedAmount_Debit.Text = global::Utils.Functions.MakeDouble(selectedBankAmount_Debit);
-      lblSelectedAmount_Credit.Text = global::Utils.Functions.MakeDouble(selectedBankAmount_Credit);
+      lblSelectedAmount_Debit.Text = Functions.MakeDouble(selectedBankAmount_Debit);
+      lblSelectedAmount_Credit.Text = Functions.MakeDouble(selectedBankAmount_Credit);
       // The open amount is bank debit minus bank credit. RecalcDifference later reads it back from
       // this label.
-      lblSelectedOpenAmount.Text = global::Utils.Functions.MakeDouble(selectedBankAmount_Debit - selectedBankAmount_Credit);
+      lblSelectedOpenAmount.Text = Functions.MakeDouble(selectedBankAmount_Debit - selectedBankAmount_Credit);
 
       // Returns -1 when loading the lines fails (the error is logged in FillGrid) and 0 otherwise.
       // The labels are already filled either way.

@@ -21,13 +21,13 @@ namespace ima.Financial.Bank.BankImport
             // even loaded.
             if ((Functions.ComboSelValue(cboBank) <= 0))
             {
-                DialogResult dr = GeneralFunctions.pMessage(ConstsGlobal.GetActiveBank(), System.Windows.Forms.MessageBoxButtons.OK,
+                DialogResult dr = gf.pMessage(ConstsGlobal.GetActiveBank(), System.Windows.Forms.MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation, "");
                 return;
             }
             if ((FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cboBank, Consts.FieldID, ConstsGlobal.Client), -1) == -1))
             {
-                DialogResult dr = GeneralFunctions.pMessage(ConstsGlobal.ImaClientAccountError, System.Windows.Forms.MessageBoxButtons.OK,
+                DialogResult dr = gf.pMessage(ConstsGlobal.ImaClientAccountError, System.Windows.Forms.MessageBoxButtons.OK,
                    MessageBoxIcon.Exclamation, "");
                 return;
             }
@@ -40,14 +40,14 @@ namespace ima.Financial.Bank.BankImport
             }
             if ((ds.Tables[0].Rows.Count == 0))
             {
-                DialogResult dr = GeneralFunctions.pMessage(ConstsGlobal.EmptyBankImportList, System.Windows.Forms.MessageBoxButtons.OK,
+                DialogResult dr = gf.pMessage(ConstsGlobal.EmptyBankImportList, System.Windows.Forms.MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation, "");
                 return;
             }
             // A negative result from Setup means the dialog could not be built from the report.
             if (dlg.Setup(ds) < 0)
             {
-                DialogResult dr = GeneralFunctions.pMessage(ConstsGlobal.FailedToCreateBankImportAccountMatching, System.Windows.Forms.MessageBoxButtons.OK,
+                DialogResult dr = gf.pMessage(ConstsGlobal.FailedToCreateBankImportAccountMatching, System.Windows.Forms.MessageBoxButtons.OK,
                                    MessageBoxIcon.Exclamation, "");
                 return;
             }
@@ -59,13 +59,13 @@ namespace ima.Financial.Bank.BankImport
                 // the same messages as before it opened.
                 if (Functions.ComboSelValue(cboBank) < 1)
                 {
-                    DialogResult dr = GeneralFunctions.pMessage("Выберите счет", System.Windows.Forms.MessageBoxButtons.OK,
+                    DialogResult dr = gf.pMessage("Выберите счет", System.Windows.Forms.MessageBoxButtons.OK,
                         MessageBoxIcon.Exclamation, "");
                     return;
                 }
                 if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cboBank, Consts.FieldID, ConstsGlobal.Client), -1) == -1)
                 {
-                    DialogResult dr = GeneralFunctions.pMessage(ConstsGlobal.ImaClientAccountError, System.Windows.Forms.MessageBoxButtons.OK,
+                    DialogResult dr = gf.pMessage(ConstsGlobal.ImaClientAccountError, System.Windows.Forms.MessageBoxButtons.OK,
                        MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -77,7 +77,7 @@ namespace ima.Financial.Bank.BankImport
                     fileID = BankImportService.SaveImportFormFile(Functions.ComboSelValue(cboBank), dtpFilter.Value, sFilePath, this.postType);
                     if (fileID == -1)
                     {
-                        GeneralFunctions.pMessage(ConstsGlobal.OperationFailed,
+                        gf.pMessage(ConstsGlobal.OperationFailed,
                         System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                         return;
                     }
@@ -176,7 +176,7 @@ namespace ima.Financial.Bank.BankImport
                                 {
                                     if (dsCheck.dataSet.Tables[0].Rows.Count > 0)
                                     {
-                                        if (!GeneralFunctions.IsDBNull(dsCheck.dataSet.Tables[0].Rows[0][ConstsGlobal.FieldID_DocumentEntry]))
+                                        if (!gf.IsNullOrDBNull(dsCheck.dataSet.Tables[0].Rows[0][ConstsGlobal.FieldID_DocumentEntry]))
                                         {
                                             if (!BankImportService.PostBankImportReport(rowIDContract, rowIDClient, rowOrgValueDebit,
                                                 rowOrgValueCredit, rowPostType, pk))
@@ -186,7 +186,7 @@ namespace ima.Financial.Bank.BankImport
                                                 // still runs the finally block, so the dialog is
                                                 // disposed.
                                                 global::Utils.Definitions.TBaseStruct b = DBUtils.Rollback();
-                                                DialogResult dr = GeneralFunctions.pMessage(ConstsGlobal.OperationFailed,
+                                                DialogResult dr = gf.pMessage(ConstsGlobal.OperationFailed,
                                                    System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                                                 return;
                                             }
@@ -278,13 +278,13 @@ namespace ima.Financial.Bank.BankImport
                             cmdU.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Consts.Fin_FieldIDContract, rowIDContract));
                             // Support users are stored with a NULL user. Everyone else is stored
                             // under their own ID.
-                            if (AppGlobals.Current.UserData.isSupport)
+                            if (GV.gv.UserData.isSupport)
                             {
                                 cmdU.Parameters.Add(DBUtils.GetDBParameter(Consts.FieldID_User, MySqlDbType.Int32, System.DBNull.Value));
                             }
                             else
                             {
-                                cmdU.Parameters.Add(DBUtils.GetDBParamInt32(Consts.FieldID_User, AppGlobals.Current.UserData.ID));
+                                cmdU.Parameters.Add(DBUtils.GetDBParamInt32(Consts.FieldID_User, GV.gv.UserData.ID));
                             }
                             cmdU.Parameters.Add(DBUtils.GetDBParamDecimal(Consts.Imp_FieldOrgValueDebit, rowOrgValueDebit));
                             cmdU.Parameters.Add(DBUtils.GetDBParamDecimal(Consts.Imp_FieldOrgValueCredit, rowOrgValueCredit));
@@ -316,7 +316,7 @@ namespace ima.Financial.Bank.BankImport
                     // Any exception in the loop undoes all rows of this acceptance. Only the
                     // message is logged.
                     DBUtils.Rollback();
-                    DialogResult dr = GeneralFunctions.pMessage(ConstsGlobal.OperationFailed, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    DialogResult dr = gf.pMessage(ConstsGlobal.OperationFailed, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     FileUtils.WriteInLogIMA(this.Name + "." + ex.Message);
                 }
                 finally

@@ -47,7 +47,7 @@ namespace ima.Financial.GeneralLedger.VAT
         // feltüntetjük a nyomtatáson az előírt időintervallumot
         FastReport.TextObject t = (FastReport.TextObject)report.FindObject("txtIdoszak");
         if (t != null)
-          t.Text = GeneralFunctions.IntToDate(dBegin).ToShortDateString() + " - " + GeneralFunctions.IntToDate(dEnd).ToShortDateString(); 
+          t.Text = gf.IntToDate(dBegin).ToShortDateString() + " - " + gf.IntToDate(dEnd).ToShortDateString(); 
 
         // The loading message closes before the password dialog or designer opens, so it never
         // stays on top of them.
