@@ -5,7 +5,6 @@ using System.IO;
 using Microsoft.Win32;
 using System.Globalization;
 
-using ImaCommonSettings;
 using Utils;
 using Utils.Definitions;
 using pComponents;

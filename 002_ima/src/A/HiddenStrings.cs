@@ -145,6 +145,13 @@ namespace ima
         // number itself.
         public static string GetScriptForSQL(int number) { return number.ToString(); }
     }
+
+    // The hidden SQL scripts that dlgCheckStockForServiceDoc runs by number: as the script text
+    // decodes to nothing (GetScriptForSQL above), the query fails.
+    public static class Scripts
+    {
+        public static Utils.Definitions.TDataSetStruct GetScriptByID(int number) { return DatabaseUtils.DBUtils.GetDataSet(Functions.GetScriptForSQL(number)); }
+    }
 }
 
 // The hidden strings of dlgItemPostingGroup (MC turns a scrambled text into a text): decodes
@@ -262,6 +269,25 @@ namespace ima
         public static string GetString(string id) { return id; }
     }
 
+    // dlgHotelEventTemplateTextEdit's query, right and column names, read from classes the sources
+    // lack: they decode nothing and give their own name.
+    public static partial class Constants
+    {
+        public const string GR_NAME = "GR_NAME", GR_MERGE_TAG = "GR_MERGE_TAG", ADMIN_HOTEL_DOCUMENTS_TOKEN = "ADMIN_HOTEL_DOCUMENTS_TOKEN",
+            TEMPLATE_TEXT_TITLE_ES = "TEMPLATE_TEXT_TITLE_ES", TEMPLATE_TEXT_DETAIL_ES = "TEMPLATE_TEXT_DETAIL_ES",
+            TEMPLATE_TEXT_TITLE_UK = "TEMPLATE_TEXT_TITLE_UK", TEMPLATE_TEXT_DETAIL_UK = "TEMPLATE_TEXT_DETAIL_UK",
+            QUERY_SELECT_MERGE_LANG = "QUERY_SELECT_MERGE_LANG", TEMPLATE_SQL_QUERY = "TEMPLATE_SQL_QUERY",
+            EVENTS_UPDATE_TEMPLATE = "EVENTS_UPDATE_TEMPLATE";
+    }
+
+    public static class MergeTags
+    {
+        public static class HotelEvents
+        {
+            public static string getGridSQLString() { return "getGridSQLString"; }
+        }
+    }
+
     public static class RegisterFunctionValues
     {
         public const string atQueryQuotationDeadLine = "atQueryQuotationDeadLine";
@@ -362,4 +388,27 @@ namespace Utils.Properties
 public static class Crypto
 {
     public static string SQLDecrypt(string text) { return text; }
+}
+
+namespace ima
+{
+    public partial class Functions
+    {
+        // The hidden messages of frmInvoiceImport (Msg turns a number into a text): decodes nothing
+        // and gives the number itself.
+        public static class Global
+        {
+            public static string Msg(int number) { return number.ToString(); }
+        }
+    }
+}
+
+namespace A
+{
+    // The hidden column names and texts of frmStockWithNullValue: decodes nothing and gives the
+    // number itself.
+    public static class StringTable
+    {
+        public static string Get(int number) { return number.ToString(); }
+    }
 }

@@ -63,6 +63,8 @@ namespace GV
         public static string DeleteMessage = "<delete-message>";
         public static string ErrorMsg = "<error-message>";
         public static string MensagCampoObrig = "<mandatory-field-message>";
+        public static string AccessDenied = "<access-denied-message>";
+        public static string InsertErrorMessage = "<insert-error-message>";
         public static string DuplicateMessage = "<duplicate-message>";
         /// <summary>Shown when the user lacks the right to add or change a record on the page.</summary>
         public static string DialogNoPermission = "<no-permission-message>";

@@ -7,9 +7,6 @@ namespace HotelEvents {
     using System.Data.SqlClient;
     using FastReport;
     using FastReport.Data;
-    using FastReport.Dialog;
-    using FastReport.Barcode;
-    using FastReport.Table;
     using FastReport.Utils;
     using ima;
     using NavExport;

@@ -10,6 +10,12 @@ namespace ima
     {
         private System.ComponentModel.IContainer components = null;
 
+        // The line break that ends each line of the report's SQL text.
+        private static class p1
+        {
+            public static readonly string NL = Environment.NewLine;
+        }
+
         public dlgRepVehMaintenanceCost()
         {
             InitializeComponent();

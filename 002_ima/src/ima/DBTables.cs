@@ -11,5 +11,8 @@ namespace ima
         public const string VehicleServiceWorkDoneID = "ID";
         public const string VehicleServiceWorkDoneUserID = "UserID";
         public const string VehicleServiceWorkDoneWorkDone = "WorkDone";
+
+        // the master data type of the salary offices (dlgEmplWorkRel)
+        public const string tn_SalarOfficesView = "SalarOfficesView";
     }
 }

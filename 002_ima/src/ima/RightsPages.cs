@@ -24,6 +24,11 @@ namespace ima
         }
     }
 
+    public static class RightNames
+    {
+        public const string rn_EmpolyeesOnTheLeftMenu = "rn_EmpolyeesOnTheLeftMenu";
+    }
+
     public static class RightsItem
     {
         public const string RightIDItemPostingGroup = "ItemPostingGroup";

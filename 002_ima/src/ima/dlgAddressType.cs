@@ -7,6 +7,7 @@ using System.IO.Ports;
 using pCommon;
 using DatabaseUtils;
 using Utils;
+using Utils.Definitions;
 
 namespace ima
 {
@@ -42,9 +43,9 @@ namespace ima
 				
 				// The insert right is checked even when editing an existing record (id other than
 				// -1); without it Setup returns -3 before anything is loaded.
-				if (!Functions.GetRightValue(Functions.RightFunctions.AR_AddressTypeAddRecord, Functions.RightValues.CanInsert))
+				if (!Functions.GetRightValue("AR_AddressTypeAddRecord", Functions.RightValues.CanInsert))
 				{
-					gf.pMessage(VBUtils.ToVBFormat(ProjectMsgs.msgErrNotAllowedToStoreData),
+					gf.pMessage(GV.gv.DialogNoPermission,
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Exclamation);
 					return -3;
@@ -69,7 +70,7 @@ namespace ima
 			}
 			catch (System.Exception e)
 			{
-				FileUtils.WriteInLogIMA(VBUtils.ToVBFormat(UtilsMsgs.msgErrExecutingCommand) + " " + e.Message);
+				FileUtils.WriteInLogIMA("dlgAddressType: " + e.Message);
 				return -1;
 			}
 		}
@@ -77,21 +78,21 @@ namespace ima
 		private void DataRowToForm(DataRow row)
 		{
 			ebName.Text = row["PDescription"].ToString();
-            chkExcludeFromFilters.Checked = gf.OLD_IMA_Not_NULL_Bool(row["PExcludeFromFilters"]);
+            chkExcludeFromFilters.Checked = gf.GetBoolVal(row["PExcludeFromFilters"]);
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			if (ebName.Text.Trim() == "") 
 			{
-				gf.pMessage(ProjectMsgs.msgErrEditDescription, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				ebName.Focus();
 				return;
 			}
 
             // The own record is passed as recID so that an edit keeping its current description is
             // not reported as a duplicate of itself.
-            if (!Functions.CheckDuplicateRecords(DBNames.DBNameAddressType, UtilsDBStructure.DBFieldPLKey, "PDescription", ebName.Text, false, recID))
+            if (Functions.CheckDuplicateRecords("tAddressType", "PLKey", "PDescription", ebName.Text, false, recID))
             {
                 ebName.Focus();
                 return;
@@ -130,7 +131,7 @@ namespace ima
 				// OK on this dialog turns into an UPDATE of that row.
 				if (recID == -1)
 				{
-					recID = DBUtils.ReturnPK(DBNames.DBNameAddressType, UtilsDBStructure.DBFieldPLKey);
+					recID = DBUtils.ReturnPK("tAddressType", "PLKey");
 				}
 
 				TBaseStruct result = DBUtils.Commit();

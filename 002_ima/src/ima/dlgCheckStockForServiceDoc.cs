@@ -21,7 +21,7 @@ namespace ima
         public void Setup(int ItemID)
         {
             // The combo list must be filled before SetComboValue, or the item cannot be selected.
-            Functions.FillMultiColumnCombo(cbxItem, "S_ITEMS", "S_ITEMS_ID", Scripts.GetScriptByID(3).dataSet);
+            Functions.FillMultiColumnCombo(cbxItem, "S_ITEMS", "S_ITEMS_ID", Scripts.GetScriptByID(3).dataSet, false, false);
             Functions.SetComboValue(cbxItem, ItemID);
 
             FillGridResults(ItemID);

@@ -329,10 +329,10 @@ namespace ima
             Functions.SetComboValue(cbxSalarOfficeID, dr["SchoolSalarOffice_FK"]);
             Functions.SetComboValue(cmbManager, dr["Employee_FK"]);
             edtPersonalNumber.Text = dr["EmplWR_Description"].ToString();
-            chbB_EmplWR_IsClosed.Checked = gf.StrToBool(dr["EmplWR_IsClosed"]);
+            chbB_EmplWR_IsClosed.Checked = gf.GetBoolVal(dr["EmplWR_IsClosed"]);
             // The stored state is kept separately. The closed checkbox handler offers the discount
             // dialog only when this flag was off at load time.
-            blnFamilyDiscountOrigState = chbEmplWR_NoTrainingTax.Checked = gf.StrToBool(dr["EmplWR_NoTrainingTax"]);
+            blnFamilyDiscountOrigState = chbEmplWR_NoTrainingTax.Checked = gf.GetBoolVal(dr["EmplWR_NoTrainingTax"]);
 
             IsDataLoadFinished = true;
         }
@@ -364,7 +364,7 @@ namespace ima
             // counts as no start date.
             if (dtpStart.Value < 19000101)
             {
-                DialogResult result2 = gf.pMessage(TKeyText.Key(59), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult result2 = gf.pMessage(StringTable.Get(59), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 dtpStart.Focus();
             }
             else
@@ -372,7 +372,7 @@ namespace ima
                     {
                         // An end date is required only when the relationship is marked as closed.
                         // An open relationship may leave it empty.
-                        DialogResult result2 = gf.pMessage(TKeyText.Key(60), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                        DialogResult result2 = gf.pMessage(StringTable.Get(60), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                         dtpEnd.Focus();
                     }
                     else
@@ -614,7 +614,7 @@ namespace ima
                             {
                                 // The NoTrainingTax flag picks which caption is shown. The same
                                 // text goes into both Note and ChangeTypeCaption.
-                                if (gf.StrToBool(dr["WorkRelChange_NoTrainingTax"]))
+                                if (gf.GetBoolVal(dr["WorkRelChange_NoTrainingTax"]))
                                     dr["Note"] = dr["ChangeTypeCaption"] = pLanguageClass.lngMain.TranslateOneValue("WorkRelChange_NoTrainingTax");
                                 else
                                     dr["Note"] = dr["ChangeTypeCaption"] = pLanguageClass.lngMain.TranslateOneValue("Csaldikedv");

@@ -140,7 +140,7 @@ namespace ima
             {
                 if (!GV.gv.UserData.IsAccountant && id == -1)
                 {
-                    gf.pMessage(GV.gv.UserData.GetTextWOAmpersand(42)/*Nincs joga elvegezni a muveletet*/,
+                    gf.pMessage(StringTable.Get(42)/*Nincs joga elvegezni a muveletet*/,
                         MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
 
                     return -5;
@@ -154,9 +154,9 @@ namespace ima
                 // its number.
                 edField.Enabled = (recID == -1);
 
-                if (!Functions.GetRightValue(GV.gv.UserData.GetTextWOAmpersand(155)/*Törzsadatok*/, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue(StringTable.Get(155)/*Törzsadatok*/, Functions.RightValues.CanInsert))
                 {
-                    gf.pMessage(GV.gv.UserData.GetText(252), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
+                    gf.pMessage(StringTable.Get(252), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
                     return -3;
                 }
 
@@ -237,9 +237,9 @@ namespace ima
             edBeName_EN.Text = drow["BeName_EN"].ToString();
             edBeNameDE.Text = drow["BeName_DE"].ToString();
 
-            chPriced.Checked = gf.GetAsBool(drow["Priced"]);
-            chPrice.Checked = gf.GetAsBool(drow["Price"]);
-            chOpenBalance.Checked = gf.GetAsBool(drow["OpenBalance"]);
+            chPriced.Checked = gf.GetBoolVal(drow["Priced"]);
+            chPrice.Checked = gf.GetBoolVal(drow["Price"]);
+            chOpenBalance.Checked = gf.GetBoolVal(drow["OpenBalance"]);
             edPriceField.Text = drow["PriceField"].ToString();
         }
         //---------------------------------------------------------------------------------
@@ -250,14 +250,14 @@ namespace ima
             // focuses the field concerned and keeps the dialog open.
             if (edName.Text.Trim() == "")
             {
-                gf.pMessage(GV.gv.UserData.GetText(353), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
+                gf.pMessage(StringTable.Get(353), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
                 edName.Focus();
                 return;
             }
 
             if (edField.Text.Trim() == "")
             {
-                gf.pMessage(GV.gv.UserData.GetText(354), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
+                gf.pMessage(StringTable.Get(354), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
                 edField.Focus();
                 return;
             }
@@ -267,7 +267,7 @@ namespace ima
 
             if (nField == -1)
             {
-                gf.pMessage(GV.gv.UserData.GetText(355), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
+                gf.pMessage(StringTable.Get(355), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
                 edField.Focus();
                 return;
             }
@@ -276,7 +276,7 @@ namespace ima
             TDataSetStruct ds = DBUtils.GetDataSet(("SELECT * FROM T_GLA WHERE Field=" + nField).ToString());
             if (ds.dataSet.Tables[0].Rows.Count > 0)
             {
-                gf.pMessage(GV.gv.UserData.GetText(356), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
+                gf.pMessage(StringTable.Get(356), MessageBoxButtons.OK, MessageBoxIcon.Warning, string.Empty);
                 return;
             }
 
@@ -395,7 +395,7 @@ FieldDescrip2=?FieldDescrip2, Priced=?PricedChecked, Price=?PriceChecked, OpenBa
                     return;
                 }
 
-                FileUtils.WriteInLogIMA(GV.gv.UserData.GetText(357) + ex.Message);
+                FileUtils.WriteInLogIMA(StringTable.Get(357) + ex.Message);
             }
             DialogResult = DialogResult.OK;
         }

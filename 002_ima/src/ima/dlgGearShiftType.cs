@@ -138,7 +138,7 @@ namespace ima
                 // The new key is read inside the same transaction before commit, so recID holds
                 // the inserted row's ID for the caller.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK("ID", "QueryCronologyType");
+                    recID = DBUtils.ReturnPK("QueryCronologyType", "ID");
 
                 Definitions.TBaseStruct TB = DBUtils.Commit();
                 // Set only after a successful commit, so the base dialog keeps the record when it

@@ -730,7 +730,7 @@ namespace ima
             this.btnWarehousePlaceTypeMultilang.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnWarehousePlaceTypeMultilang.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnWarehousePlaceTypeMultilang.FormNameToStart = "";
-            this.btnWarehousePlaceTypeMultilang.Image = ((System.Drawing.Image)(ima.resImage.MultiLang1));
+            this.btnWarehousePlaceTypeMultilang.Image = ((System.Drawing.Image)(global::ima.Properties.Resources.MultiLang1));
             this.btnWarehousePlaceTypeMultilang.Location = new System.Drawing.Point(377, 25);
             this.btnWarehousePlaceTypeMultilang.Name = "btnWarehousePlaceTypeMultilang";
             this.btnWarehousePlaceTypeMultilang.RightName = "";
@@ -782,7 +782,7 @@ namespace ima
             this.btnAddItemUM.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnAddItemUM.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnAddItemUM.FormNameToStart = "";
-            this.btnAddItemUM.Image = ((System.Drawing.Image)(ima.resImage.document_add));
+            this.btnAddItemUM.Image = ((System.Drawing.Image)(global::ima.Properties.Resources.document_add));
             this.btnAddItemUM.Location = new System.Drawing.Point(211, 89);
             this.btnAddItemUM.Name = "btnAddItemUM";
             this.btnAddItemUM.RightName = "";

@@ -37,7 +37,7 @@ namespace ima
                 sql = "select * from ara_getpattinginvoicelinedemarcationvalues where phid=" + PHID;
                 
             Utils.Definitions.TDataSetStruct dataSet = DBUtils.GetDataSet(sql);
-            grdLinesNew.Setup(dataSet.dataSet, pGridViewColProperties.cSaveGridSettings, true);
+            grdLinesNew.Setup(dataSet.dataSet, "ID", true);
             // Expects the result to contain an ItemName column, which takes the remaining width.
             grdLinesNew.Columns["ItemName"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }

@@ -212,7 +212,7 @@ namespace ima
             this.toolBar.Size = new Size(0x3b2, 0x1f);
             this.toolBar.TabIndex = 5;
             this.toolBar.Text = "pToolStrip3";
-            this.btnInit.Image = (Image) Resources_Ima.Document_Move_Down;
+            this.btnInit.Image = (Image) Properties.Resources.Document_Move_Down;
             this.btnInit.ImageTransparentColor = Color.Magenta;
             this.btnInit.Name = "ToolButton_3";
             this.btnInit.Padding = new Padding(20, 0, 0, 0);
@@ -332,7 +332,7 @@ namespace ima
             this.gridOrders.Size = new Size(0x3b2, 0x1f8);
             this.gridOrders.TabIndex = 7;
             this.gridOrders.WrapTitle = false;
-            this.btnRefresh.Image = (Image) Resources_Ima.Refresh;
+            this.btnRefresh.Image = (Image) Properties.Resources.Refresh;
             this.btnRefresh.ImageTransparentColor = Color.Magenta;
             this.btnRefresh.Name = "ToolButton_2";
             this.btnRefresh.Padding = new Padding(20, 0, 0, 0);

@@ -417,7 +417,7 @@ namespace ima
                         outcome += -value - FinFunc.GetObjValDouble(row["pOutcome"], 0d) * percent;
                         break;
                     case 2:
-                        if (gf.ObjToBool(row["pIsIncome"]))
+                        if (gf.GetBoolVal(row["pIsIncome"]))
                             based += value + FinFunc.GetObjValDouble(row["pBudget"], 0d) * percent;
                         else
                             based += -value - FinFunc.GetObjValDouble(row["pBudget"], 0d) * percent;

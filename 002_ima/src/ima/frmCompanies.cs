@@ -237,7 +237,7 @@ namespace ima
 
             // The change depends on the row's current IsTestCopy flag. Each SQL batch starts by
             // removing one matching marker row for this company.
-            if (Utils.gf.GetObjValBool(this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells["IsTestCopy"].Value))
+            if (Utils.gf.GetBoolVal(this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells["IsTestCopy"].Value))
                 DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(@"
                           Delete FROM units_in_company where Name_Settings like '%Составен%' and Db_Name = '{0}' limit 1;
                           update `{0}`.`units_in_company` set `IsTestCopy` =1 where Db_Name='{1}' and 1
@@ -294,7 +294,7 @@ namespace ima
         /// </summary>
         private void cbpRollback_Click(object sender, EventArgs e)
         {
-            if (Utils.gf.GetObjValBool(this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells["IsCommited"].Value))
+            if (Utils.gf.GetBoolVal(this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells["IsCommited"].Value))
                 DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(@"
                                          delete from `{0}`.units_in_company where Code_Type_Unit = 'Customer' and Name_Settings  like 'Commit%' limit 1
                                      ", GV.gv.IMA_MainDBName, this.pDBGridViewSpecial_Ima21.CurrentID), true);

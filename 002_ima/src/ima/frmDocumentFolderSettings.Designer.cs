@@ -328,7 +328,7 @@ namespace ima
 			this.tbPicSeekVal.pText1 = "";
 			this.tbPicSeekVal.pText2 = "";
 			this.tbPicSeekVal.pText3 = "";
-			this.tbPicSeekVal.pType = pCommon.TEditType.etText;
+			this.tbPicSeekVal.pType = TEditType.etText;
 			this.tbPicSeekVal.Size = new System.Drawing.Size(209, 22);
 			this.tbPicSeekVal.TabIndex = 7;
 			this.tbPicSeekVal.Value = "";

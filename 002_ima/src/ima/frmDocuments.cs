@@ -192,12 +192,12 @@ namespace ima
             doctree_temp_rec.doctree_id = Convert.ToInt32(dr_doctree["doctree_id"]);
             doctree_temp_rec.doctree_parentid = Convert.ToInt32(dr_doctree["doctree_parentid"]);
             doctree_temp_rec.doctree_name = dr_doctree["doctree_name"].ToString();
-            doctree_temp_rec.is_authenticated = gf.IsTrue(dr_doctree["is_authenticated"]);
-            doctree_temp_rec.is_archived = gf.IsTrue(dr_doctree["is_archived"]);
+            doctree_temp_rec.is_authenticated = gf.GetBoolVal(dr_doctree["is_authenticated"]);
+            doctree_temp_rec.is_archived = gf.GetBoolVal(dr_doctree["is_archived"]);
             // A null archived_years becomes -1, which the "(Archived … years ago" label prints
             // as-is.
             doctree_temp_rec.archived_years = FinFunc.GetObjValInt(dr_doctree["archived_years"], -1);
-            doctree_temp_rec.doctree_locked = gf.IsTrue(dr_doctree["doctree_locked"]);
+            doctree_temp_rec.doctree_locked = gf.GetBoolVal(dr_doctree["doctree_locked"]);
 
             // Only root folder names go through the translator, since roots are fixed entries;
             // user-made subfolders show their stored names.

@@ -84,7 +84,7 @@ namespace ima
             // 
             // tsbInsert
             // 
-            this.tsbInsert.Image = global::ima.Resources.document_add;
+            this.tsbInsert.Image = global::ima.Properties.Resources.document_add;
             this.tsbInsert.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbInsert.Name = "tsbInsert";
             this.tsbInsert.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -94,7 +94,7 @@ namespace ima
             // 
             // tsbEdit
             // 
-            this.tsbEdit.Image = global::ima.Resources.Edit_new;
+            this.tsbEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.tsbEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbEdit.Name = "tsbEdit";
             this.tsbEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -104,7 +104,7 @@ namespace ima
             // 
             // tsbDelete
             // 
-            this.tsbDelete.Image = global::ima.Resources.document_delete;
+            this.tsbDelete.Image = global::ima.Properties.Resources.document_delete;
             this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbDelete.Name = "tsbDelete";
             this.tsbDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -119,7 +119,7 @@ namespace ima
             // 
             // tsbRefresh
             // 
-            this.tsbRefresh.Image = global::ima.Resources.Refresh;
+            this.tsbRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbRefresh.Name = "tsbRefresh";
             this.tsbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -134,7 +134,7 @@ namespace ima
             // 
             // tsbPrintGrid
             // 
-            this.tsbPrintGrid.Image = global::ima.Resources.Printer;
+            this.tsbPrintGrid.Image = global::ima.Properties.Resources.Printer;
             this.tsbPrintGrid.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbPrintGrid.Name = "tsbPrintGrid";
             this.tsbPrintGrid.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -348,7 +348,7 @@ namespace ima
             // 
             // btnKillFilter
             // 
-            this.btnKillFilter.Image = global::ima.Resources.funnel_delete;
+            this.btnKillFilter.Image = global::ima.Properties.Resources.funnel_delete;
             this.btnKillFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnKillFilter.Location = new System.Drawing.Point(660, 43);
             this.btnKillFilter.Name = "btnKillFilter";
@@ -362,7 +362,7 @@ namespace ima
             // 
             // btnDefaultFilter
             // 
-            this.btnDefaultFilter.Image = global::ima.Resources.funnel_preferences;
+            this.btnDefaultFilter.Image = global::ima.Properties.Resources.funnel_preferences;
             this.btnDefaultFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnDefaultFilter.Location = new System.Drawing.Point(512, 43);
             this.btnDefaultFilter.Name = "btnDefaultFilter";

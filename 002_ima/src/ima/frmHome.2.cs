@@ -69,7 +69,7 @@ namespace ima
                 // alert in either branch.
                 if (row["or_km"] == DBNull.Value)
                     continue;
-                if((!gf.IsEmpty(row["or_wheel_number"])))
+                if((!gf.IsNullOrDBNull(row["or_wheel_number"])))
                 {
                     if (row["or_lastservice"] == DBNull.Value)
                         continue;
@@ -146,7 +146,7 @@ namespace ima
             {
                 if (row["or_km"] == DBNull.Value)
                     continue;
-                if ((!gf.IsEmpty(row["or_wheel_number"])))
+                if ((!gf.IsNullOrDBNull(row["or_wheel_number"])))
                 {
                     if (row["or_lastservice"] == DBNull.Value)
                         continue;
@@ -225,7 +225,7 @@ namespace ima
                 // or_opentime is stored as an integer date and is the starting point for all
                 // interval arithmetic below.
                 date = gf.IntToDate(Convert.ToInt32(row["or_opentime"]));
-                if (!gf.IsEmpty(row["or_wheel_number"]))
+                if (!gf.IsNullOrDBNull(row["or_wheel_number"]))
                 {
                     TDataSetStruct lds = DBUtils.GetDataSet(
                         string.Format("select comservice_xmonth from comservice where comservice_id={0} order by comservice_id desc", row["or_wheel_number"].ToString()));

@@ -233,7 +233,7 @@ namespace ima
             // 
             // tsbPhotoId
             // 
-            tsbPhotoId.Image = global::ima.Resources.photo_scenery;
+            tsbPhotoId.Image = global::ima.Properties.Resources.photo_scenery;
             tsbPhotoId.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             tsbPhotoId.Name = "toolStripButton_2";
             tsbPhotoId.Padding = new global::System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -243,7 +243,7 @@ namespace ima
             // 
             // tsbStatistics
             // 
-            tsbStatistics.Image = global::ima.Resources.Reports_Line_Chart;
+            tsbStatistics.Image = global::ima.Properties.Resources.Reports_Line_Chart;
             tsbStatistics.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             tsbStatistics.Name = "toolStripButton_4";
             tsbStatistics.Size = new global::System.Drawing.Size(151, 20);
@@ -258,7 +258,7 @@ namespace ima
             // 
             // tsbAdministration
             // 
-            tsbAdministration.Image = global::ima.Resources.Config1;
+            tsbAdministration.Image = global::ima.Properties.Resources.Config1;
             tsbAdministration.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             tsbAdministration.Name = "toolStripButton_5";
             tsbAdministration.Size = new global::System.Drawing.Size(94, 20);
@@ -267,7 +267,7 @@ namespace ima
             // 
             // tsbChangeUser
             // 
-            tsbChangeUser.Image = global::ima.Resources.Login;
+            tsbChangeUser.Image = global::ima.Properties.Resources.Login;
             tsbChangeUser.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             tsbChangeUser.Name = "toolStripButton_6";
             tsbChangeUser.Size = new global::System.Drawing.Size(121, 20);
@@ -1755,7 +1755,7 @@ namespace ima
             // 
             // tsbDisapprove
             // 
-            tsbDisapprove.Image = global::ima.Resources.document_delete;
+            tsbDisapprove.Image = global::ima.Properties.Resources.document_delete;
             tsbDisapprove.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             tsbDisapprove.Name = "toolStripButton_10";
             tsbDisapprove.Padding = new global::System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -1765,7 +1765,7 @@ namespace ima
             // 
             // tsbRefresh
             // 
-            tsbRefresh.Image = global::ima.Resources.Refresh;
+            tsbRefresh.Image = global::ima.Properties.Resources.Refresh;
             tsbRefresh.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             tsbRefresh.Name = "toolStripButton_11";
             tsbRefresh.Padding = new global::System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -1780,7 +1780,7 @@ namespace ima
             // 
             // tsbViewPhoto
             // 
-            tsbViewPhoto.Image = global::ima.Resources.document_view;
+            tsbViewPhoto.Image = global::ima.Properties.Resources.document_view;
             tsbViewPhoto.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             tsbViewPhoto.Name = "toolStripButton_12";
             tsbViewPhoto.Padding = new global::System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -129,7 +129,7 @@ namespace ima {
             // 
             // btnWeb
             // 
-            btnWeb.Image = A.Resources.Globe;
+            btnWeb.Image = Properties.Resources.Globe;
             btnWeb.Location = new System.Drawing.Point(389, 29);
             btnWeb.Name = A.Strings.Get(783);
             btnWeb.Size = new System.Drawing.Size(58, 28);
@@ -324,7 +324,7 @@ namespace ima {
             // 
             // btnBrowse
             // 
-            btnBrowse.Image = A.Resources.Folder;
+            btnBrowse.Image = Properties.Resources.Folder;
             btnBrowse.Location = new System.Drawing.Point(353, 29);
             btnBrowse.Name = A.Strings.Get(342273);
             btnBrowse.Size = new System.Drawing.Size(30, 28);
@@ -335,7 +335,7 @@ namespace ima {
             // 
             // btnImport
             // 
-            btnImport.Image = A.Resources.document_up;
+            btnImport.Image = Properties.Resources.document_up;
             btnImport.Location = new System.Drawing.Point(831, 13);
             btnImport.Name = A.Strings.Get(342296);
             btnImport.Size = new System.Drawing.Size(183, 39);

@@ -358,7 +358,7 @@ namespace ima
             this.txtFilter.pText1 = "";
             this.txtFilter.pText2 = "";
             this.txtFilter.pText3 = "";
-            this.txtFilter.pType = pCommon.TEditType.etText;
+            this.txtFilter.pType = TEditType.etText;
             this.txtFilter.Size = new System.Drawing.Size(172, 22);
             this.txtFilter.TabIndex = 3;
             this.txtFilter.Value = "";

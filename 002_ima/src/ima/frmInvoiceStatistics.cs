@@ -157,7 +157,7 @@ namespace ima
 			}
 			else
 			{
-				imgLeftMenu.Image = A.c7632754272c385bb97aacbabad4c635e.dlgback;
+				imgLeftMenu.Image = Properties.Resources.dlgback;
 			}
 		}
 
@@ -1305,7 +1305,7 @@ namespace ima
 			cmbInvoiceKind.Size = new Size(172, 22);
 			cmbInvoiceKind.TabIndex = 43;
 			cmbInvoiceKind.TranslateIt = true;
-			btnRefresh.Image = A.c7632754272c385bb97aacbabad4c635e.Refresh;
+			btnRefresh.Image = Properties.Resources.Refresh;
 			btnRefresh.ImageAlign = ContentAlignment.MiddleLeft;
 			btnRefresh.Location = new Point(437, 27);
 			btnRefresh.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2387442);

@@ -1020,7 +1020,7 @@ namespace ima
             this.tbCustomerCode.pText1 = "";
             this.tbCustomerCode.pText2 = "";
             this.tbCustomerCode.pText3 = "";
-            this.tbCustomerCode.pType = pComponents.TEditType.etText;
+            this.tbCustomerCode.pType = TEditType.etText;
             this.tbCustomerCode.Size = new System.Drawing.Size(287, 22);
             this.tbCustomerCode.TabIndex = 10;
             this.tbCustomerCode.Value = "";

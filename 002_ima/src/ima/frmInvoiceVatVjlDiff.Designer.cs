@@ -152,7 +152,7 @@ namespace ima
             // 
             // pbtnNew
             // 
-            this.pbtnNew.Image = global::ima.Resource16.document_add;
+            this.pbtnNew.Image = global::ima.Properties.Resources.document_add;
             this.pbtnNew.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pbtnNew.Name = "pbtnNew";
             this.pbtnNew.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -162,7 +162,7 @@ namespace ima
             // 
             // pbtnEdit
             // 
-            this.pbtnEdit.Image = global::ima.Resource16.Edit_new;
+            this.pbtnEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.pbtnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pbtnEdit.Name = "pbtnEdit";
             this.pbtnEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -172,7 +172,7 @@ namespace ima
             // 
             // pbtnDelete
             // 
-            this.pbtnDelete.Image = global::ima.Resource16.document_delete;
+            this.pbtnDelete.Image = global::ima.Properties.Resources.document_delete;
             this.pbtnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pbtnDelete.Name = "pbtnDelete";
             this.pbtnDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -188,7 +188,7 @@ namespace ima
             // 
             // pbtnRelease
             // 
-            this.pbtnRelease.Image = global::ima.Resource16.Refresh;
+            this.pbtnRelease.Image = global::ima.Properties.Resources.Refresh;
             this.pbtnRelease.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pbtnRelease.Name = "pbtnRelease";
             this.pbtnRelease.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -198,7 +198,7 @@ namespace ima
             // 
             // pbtnPrint
             // 
-            this.pbtnPrint.Image = global::ima.Resource16.Printer;
+            this.pbtnPrint.Image = global::ima.Properties.Resources.Printer;
             this.pbtnPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.pbtnPrint.Name = "pbtnPrint";
             this.pbtnPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -208,7 +208,7 @@ namespace ima
             // 
             // killallvjlcharges
             // 
-            this.killallvjlcharges.Image = global::ima.Resource16.refused;
+            this.killallvjlcharges.Image = global::ima.Properties.Resources.refused;
             this.killallvjlcharges.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.killallvjlcharges.Name = "killallvjlcharges";
             this.killallvjlcharges.Size = new System.Drawing.Size(171, 20);

@@ -144,7 +144,7 @@ namespace ima
 					// The query makes RealDocNum non-empty for every type except 2. For those
 					// rows, with "negative amounts only" checked, the amount is shown with its
 					// sign reversed, which turns the filtered negative values positive.
-					if (!gf.IsEmptyString(dr["RealDocNum"]))
+					if (Convert.ToString(dr["RealDocNum"]) != "")
 					{
 						dr["EmpDocNum"] = pLanguageClass.lngMain.TranslateOneValue("ZaposlenoNaDokladu");
 						if (cbxNega.Checked)

@@ -202,7 +202,7 @@ namespace ima
 			}
 			catch (Exception ex)
 			{
-				gf.pMessage(GV.gv.ProgramErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
 				FileUtils.WriteInLogIMA("Program error" + ex.Message);
 			}
 			finally

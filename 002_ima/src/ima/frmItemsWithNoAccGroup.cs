@@ -172,7 +172,7 @@ namespace ima
 // 
 // tsbRefresh
 // 
-			this.tsbRefresh.Image = global::ima.A.c7632754272c385bb97aacbabad4c635e.Refresh;
+			this.tsbRefresh.Image = global::ima.Properties.Resources.Refresh;
 			this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbRefresh.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53147);
 			this.tsbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

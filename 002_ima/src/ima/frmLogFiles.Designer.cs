@@ -121,7 +121,7 @@ namespace ima
             this.pTextBox1.pText1 = "";
             this.pTextBox1.pText2 = "";
             this.pTextBox1.pText3 = "";
-            this.pTextBox1.pType = Enums.TEditType.etText;
+            this.pTextBox1.pType = TEditType.etText;
             this.pTextBox1.ReadOnly = true;
             this.pTextBox1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.pTextBox1.Size = new System.Drawing.Size(707, 600);

@@ -298,7 +298,7 @@ namespace ima
                 cmbGeneralPostingGroup.SelectedValue = (int)row["fkidGeneralPostingGroup"];
 
             // A NULL flag is read through gf.isNullCheckBool rather than cast directly.
-            chkDefault.Checked = gf.isNullCheckBool(row["IsDefaultForCustomers"]);
+            chkDefault.Checked = gf.GetBoolVal(row["IsDefaultForCustomers"]);
         }
 
         private void btnOK_Click(object sender, System.EventArgs e)

@@ -281,7 +281,7 @@ namespace ima
 			this.toolBar.TabIndex	= 26;
 			this.toolBar.Text	= A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29881);
 			//	editButton
-			this.editButton.Image	= ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.Edit_new));
+			this.editButton.Image	= ((System.Drawing.Image)(Properties.Resources.Edit_new));
 			this.editButton.ImageTransparentColor	= System.Drawing.Color.Magenta;
 			this.editButton.Margin	= new System.Windows.Forms.Padding(3, 1, 0, 2);
 			this.editButton.Name	= A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53032);
@@ -293,7 +293,7 @@ namespace ima
 			this.toolStripSeparator1.Name	= A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53108);
 			this.toolStripSeparator1.Size	= new System.Drawing.Size(6, 30);
 			//	tsbtnReLoad
-			this.tsbtnReLoad.Image	= ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.Refresh));
+			this.tsbtnReLoad.Image	= ((System.Drawing.Image)(Properties.Resources.Refresh));
 			this.tsbtnReLoad.ImageTransparentColor	= System.Drawing.Color.Magenta;
 			this.tsbtnReLoad.Margin	= new System.Windows.Forms.Padding(3, 1, 0, 2);
 			this.tsbtnReLoad.Name	= A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53147);

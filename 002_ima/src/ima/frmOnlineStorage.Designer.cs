@@ -94,7 +94,7 @@ namespace ima
             // 
             // cmdNew
             // 
-            this.cmdNew.Image = global::Utils.ResourceFunctions.document_add;
+            this.cmdNew.Image = global::ima.Properties.Resources.document_add;
             this.cmdNew.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdNew.Name = "cmdNew";
             this.cmdNew.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -104,7 +104,7 @@ namespace ima
             // 
             // cmdEdit
             // 
-            this.cmdEdit.Image = global::Utils.ResourceFunctions.Edit_new;
+            this.cmdEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.cmdEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdEdit.Name = "cmdEdit";
             this.cmdEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -114,7 +114,7 @@ namespace ima
             // 
             // cmdDelete
             // 
-            this.cmdDelete.Image = global::Utils.ResourceFunctions.document_delete;
+            this.cmdDelete.Image = global::ima.Properties.Resources.document_delete;
             this.cmdDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdDelete.Name = "cmdDelete";
             this.cmdDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -129,7 +129,7 @@ namespace ima
             // 
             // cmdRefresh
             // 
-            this.cmdRefresh.Image = global::Utils.ResourceFunctions.Refresh;
+            this.cmdRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.cmdRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdRefresh.Name = "cmdRefresh";
             this.cmdRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -145,7 +145,7 @@ namespace ima
             // 
             // cmdPrint
             // 
-            this.cmdPrint.Image = global::Utils.ResourceFunctions.Printer;
+            this.cmdPrint.Image = global::ima.Properties.Resources.Printer;
             this.cmdPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdPrint.Name = "cmdPrint";
             this.cmdPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -339,7 +339,7 @@ namespace ima
             this.txtFilter.pText1 = "";
             this.txtFilter.pText2 = "";
             this.txtFilter.pText3 = "";
-            this.txtFilter.pType = pCommon.TEditType.etText;
+            this.txtFilter.pType = TEditType.etText;
             this.txtFilter.Size = new System.Drawing.Size(209, 22);
             this.txtFilter.TabIndex = 7;
             this.txtFilter.Value = "";
@@ -359,7 +359,7 @@ namespace ima
             // 
             // cmdFilterRef
             // 
-            this.cmdFilterRef.Image = global::Utils.ResourceFunctions.funnel_delete;
+            this.cmdFilterRef.Image = global::ima.Properties.Resources.funnel_delete;
             this.cmdFilterRef.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.cmdFilterRef.Location = new System.Drawing.Point(660, 43);
             this.cmdFilterRef.Name = "cmdFilterRef";
@@ -373,7 +373,7 @@ namespace ima
             // 
             // cmdFilter
             // 
-            this.cmdFilter.Image = global::Utils.ResourceFunctions.funnel_preferences;
+            this.cmdFilter.Image = global::ima.Properties.Resources.funnel_preferences;
             this.cmdFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.cmdFilter.Location = new System.Drawing.Point(512, 43);
             this.cmdFilter.Name = "cmdFilter";

@@ -403,7 +403,7 @@ namespace ima {
    // 
    // rfrsh_btn
    // 
-   this.rfrsh_btn.Image = global::Utils.ResourceImage.Refresh;
+   this.rfrsh_btn.Image = global::ima.Properties.Resources.Refresh;
    this.rfrsh_btn.ImageTransparentColor = System.Drawing.Color.Magenta;
    this.rfrsh_btn.Name = "rfrsh_btn";
    this.rfrsh_btn.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -413,7 +413,7 @@ namespace ima {
    // 
    // openDetailForm
    // 
-   this.openDetailForm.Image = global::Utils.ResourceImage.row_preferences;
+   this.openDetailForm.Image = global::ima.Properties.Resources.row_preferences;
    this.openDetailForm.ImageTransparentColor = System.Drawing.Color.Magenta;
    this.openDetailForm.Name = "openDetailForm";
    this.openDetailForm.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -423,7 +423,7 @@ namespace ima {
    // 
    // openDocument
    // 
-   this.openDocument.Image = global::Utils.ResourceImage.document_new;
+   this.openDocument.Image = global::ima.Properties.Resources.document_new;
    this.openDocument.ImageTransparentColor = System.Drawing.Color.Magenta;
    this.openDocument.Name = "openDocument";
    this.openDocument.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -764,7 +764,7 @@ namespace ima {
    this.btn_ChangeWH.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
    this.btn_ChangeWH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
    this.btn_ChangeWH.FormNameToStart = "";
-   this.btn_ChangeWH.Image = global::Utils.ResourceImage.doc_view_30;
+   this.btn_ChangeWH.Image = global::ima.Properties.Resources.doc_view_30;
    this.btn_ChangeWH.Location = new System.Drawing.Point(579, 94);
    this.btn_ChangeWH.Name = "btn_ChangeWH";
    this.btn_ChangeWH.RightName = "";

@@ -503,7 +503,7 @@ namespace ima
 			this.txtFilter.pText1 = "";
 			this.txtFilter.pText2 = "";
 			this.txtFilter.pText3 = "";
-			this.txtFilter.pType = pCommon.TEditType.etText;
+			this.txtFilter.pType = TEditType.etText;
 			this.txtFilter.Size = new System.Drawing.Size(209, 22);
 			this.txtFilter.TabIndex = 7;
 			this.txtFilter.Value = "";

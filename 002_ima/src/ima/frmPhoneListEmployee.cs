@@ -611,7 +611,7 @@ namespace ima
             this.txtFilterWord.pText1 = "";
             this.txtFilterWord.pText2 = "";
             this.txtFilterWord.pText3 = "";
-            this.txtFilterWord.pType = pCommon.TEditType.etText;
+            this.txtFilterWord.pType = TEditType.etText;
             this.txtFilterWord.Size = new System.Drawing.Size(209, 22);
             this.txtFilterWord.TabIndex = 7;
             this.txtFilterWord.Value = "";

@@ -149,7 +149,7 @@ namespace ima
             // 
             // btnReload
             // 
-            this.btnReload.Image = global::A.Resources.Refresh;
+            this.btnReload.Image = global::ima.Properties.Resources.Refresh;
             this.btnReload.Location = new System.Drawing.Point(129, 7);
             this.btnReload.Name = "btnReload";
             this.btnReload.Size = new System.Drawing.Size(127, 25);

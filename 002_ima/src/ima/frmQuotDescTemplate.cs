@@ -249,7 +249,7 @@ namespace ima
       // 
       // btnAdd
       // 
-      this.btnAdd.Image = ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.document_add));
+      this.btnAdd.Image = ((System.Drawing.Image)(Properties.Resources.document_add));
       this.btnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.btnAdd.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53002);
       this.btnAdd.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -259,7 +259,7 @@ namespace ima
       // 
       // btnEdit
       // 
-      this.btnEdit.Image = ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.Edit_new));
+      this.btnEdit.Image = ((System.Drawing.Image)(Properties.Resources.Edit_new));
       this.btnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.btnEdit.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53032);
       this.btnEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -269,7 +269,7 @@ namespace ima
       // 
       // btnDelete
       // 
-      this.btnDelete.Image = ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.document_delete));
+      this.btnDelete.Image = ((System.Drawing.Image)(Properties.Resources.document_delete));
       this.btnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.btnDelete.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53066);
       this.btnDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -284,7 +284,7 @@ namespace ima
       // 
       // btnRefresh
       // 
-      this.btnRefresh.Image = ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.Refresh));
+      this.btnRefresh.Image = ((System.Drawing.Image)(Properties.Resources.Refresh));
       this.btnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.btnRefresh.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53147);
       this.btnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -299,7 +299,7 @@ namespace ima
       // 
       // btnPrint
       // 
-      this.btnPrint.Image = ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.Printer));
+      this.btnPrint.Image = ((System.Drawing.Image)(Properties.Resources.Printer));
       this.btnPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
       this.btnPrint.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(72208);
       this.btnPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -512,7 +512,7 @@ namespace ima
       // 
       // btnClearFilter
       // 
-      this.btnClearFilter.Image = ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.funnel_delete));
+      this.btnClearFilter.Image = ((System.Drawing.Image)(Properties.Resources.funnel_delete));
       this.btnClearFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
       this.btnClearFilter.Location = new System.Drawing.Point(660, 43);
       this.btnClearFilter.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53434);
@@ -526,7 +526,7 @@ namespace ima
       // 
       // btnFilterSettings
       // 
-      this.btnFilterSettings.Image = ((System.Drawing.Image)(A.c7632754272c385bb97aacbabad4c635e.funnel_preferences));
+      this.btnFilterSettings.Image = ((System.Drawing.Image)(Properties.Resources.funnel_preferences));
       this.btnFilterSettings.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
       this.btnFilterSettings.Location = new System.Drawing.Point(512, 43);
       this.btnFilterSettings.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(53516);

@@ -321,7 +321,7 @@ namespace ima
         	// 
         	// tsbInsert
         	// 
-        	this.tsbInsert.Image = global::ima.Resource.document_add;
+        	this.tsbInsert.Image = global::ima.Properties.Resources.document_add;
         	this.tsbInsert.ImageTransparentColor = System.Drawing.Color.Magenta;
         	this.tsbInsert.Name = "tsbInsert";
         	this.tsbInsert.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -331,7 +331,7 @@ namespace ima
         	// 
         	// tsbEdit
         	// 
-        	this.tsbEdit.Image = global::ima.Resource.Edit_new;
+        	this.tsbEdit.Image = global::ima.Properties.Resources.Edit_new;
         	this.tsbEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
         	this.tsbEdit.Name = "tsbEdit";
         	this.tsbEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -341,7 +341,7 @@ namespace ima
         	// 
         	// tsbDelete
         	// 
-        	this.tsbDelete.Image = global::ima.Resource.document_delete;
+        	this.tsbDelete.Image = global::ima.Properties.Resources.document_delete;
         	this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
         	this.tsbDelete.Name = "tsbDelete";
         	this.tsbDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -351,7 +351,7 @@ namespace ima
         	// 
         	// tsbCopy
         	// 
-        	this.tsbCopy.Image = global::ima.Resource.document_new;
+        	this.tsbCopy.Image = global::ima.Properties.Resources.document_new;
         	this.tsbCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
         	this.tsbCopy.Name = "tsbCopy";
         	this.tsbCopy.Size = new System.Drawing.Size(55, 20);
@@ -365,7 +365,7 @@ namespace ima
         	// 
         	// tsbRefresh
         	// 
-        	this.tsbRefresh.Image = global::ima.Resource.Refresh;
+        	this.tsbRefresh.Image = global::ima.Properties.Resources.Refresh;
         	this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
         	this.tsbRefresh.Name = "tsbRefresh";
         	this.tsbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -380,7 +380,7 @@ namespace ima
         	// 
         	// tsbPrint
         	// 
-        	this.tsbPrint.Image = global::ima.Resource.Printer;
+        	this.tsbPrint.Image = global::ima.Properties.Resources.Printer;
         	this.tsbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
         	this.tsbPrint.Name = "tsbPrint";
         	this.tsbPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -595,7 +595,7 @@ namespace ima
         	// 
         	// btnNoFilters
         	// 
-        	this.btnNoFilters.Image = global::ima.Resource.funnel_delete;
+        	this.btnNoFilters.Image = global::ima.Properties.Resources.funnel_delete;
         	this.btnNoFilters.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
         	this.btnNoFilters.Location = new System.Drawing.Point(660, 43);
         	this.btnNoFilters.Name = "btnNoFilters";
@@ -609,7 +609,7 @@ namespace ima
         	// 
         	// btnResetFilters
         	// 
-        	this.btnResetFilters.Image = global::ima.Resource.funnel_preferences;
+        	this.btnResetFilters.Image = global::ima.Properties.Resources.funnel_preferences;
         	this.btnResetFilters.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
         	this.btnResetFilters.Location = new System.Drawing.Point(512, 43);
         	this.btnResetFilters.Name = "btnResetFilters";

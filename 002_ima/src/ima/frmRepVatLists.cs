@@ -116,10 +116,10 @@ namespace ima
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRepVatLists));
-			this.ucReportStart1 = new Repository.ucReportStart();
-			this.ucReportStart2 = new Repository.ucReportStart();
-			this.ucReportStart3 = new Repository.ucReportStart();
-			this.ucReportStart4 = new Repository.ucReportStart();
+			this.ucReportStart1 = new ucReportStart();
+			this.ucReportStart2 = new ucReportStart();
+			this.ucReportStart3 = new ucReportStart();
+			this.ucReportStart4 = new ucReportStart();
 			this.SuspendLayout();
 			// 
 			// imlGridMenu

@@ -219,7 +219,7 @@ namespace ima
             this.tbFilterVal.pText1 = "";
             this.tbFilterVal.pText2 = "";
             this.tbFilterVal.pText3 = "";
-            this.tbFilterVal.pType = pCommon.TEditType.etText;
+            this.tbFilterVal.pType = TEditType.etText;
             this.tbFilterVal.Size = new System.Drawing.Size(209, 22);
             this.tbFilterVal.TabIndex = 7;
             this.tbFilterVal.Value = "";

@@ -459,7 +459,7 @@ namespace ima
       txtFilter.pText1 = "";
       txtFilter.pText2 = "";
       txtFilter.pText3 = "";
-      txtFilter.pType = pCommon.TEditType.etText;
+      txtFilter.pType = TEditType.etText;
       txtFilter.Size = new System.Drawing.Size(209, 22);
       txtFilter.TabIndex = 7;
       txtFilter.Value = "";

@@ -275,7 +275,7 @@ namespace ima
 			// 
 			// tbtnAdd
 			// 
-			this.tbtnAdd.Image = global::ima.Res.document_add;
+			this.tbtnAdd.Image = global::ima.Properties.Resources.document_add;
 			this.tbtnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tbtnAdd.Name = "tbtnAdd";
 			this.tbtnAdd.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -285,7 +285,7 @@ namespace ima
 			// 
 			// tbtnEdit
 			// 
-			this.tbtnEdit.Image = global::ima.Res.Edit_new;
+			this.tbtnEdit.Image = global::ima.Properties.Resources.Edit_new;
 			this.tbtnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tbtnEdit.Name = "tbtnEdit";
 			this.tbtnEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -295,7 +295,7 @@ namespace ima
 			// 
 			// tbtnDelete
 			// 
-			this.tbtnDelete.Image = global::ima.Res.document_delete;
+			this.tbtnDelete.Image = global::ima.Properties.Resources.document_delete;
 			this.tbtnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tbtnDelete.Name = "tbtnDelete";
 			this.tbtnDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -310,7 +310,7 @@ namespace ima
 			// 
 			// tbtnRefresh
 			// 
-			this.tbtnRefresh.Image = global::ima.Res.Refresh;
+			this.tbtnRefresh.Image = global::ima.Properties.Resources.Refresh;
 			this.tbtnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tbtnRefresh.Name = "tbtnRefresh";
 			this.tbtnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -325,7 +325,7 @@ namespace ima
 			// 
 			// tbtnPrintDlg
 			// 
-			this.tbtnPrintDlg.Image = global::ima.Res.Printer;
+			this.tbtnPrintDlg.Image = global::ima.Properties.Resources.Printer;
 			this.tbtnPrintDlg.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tbtnPrintDlg.Name = "tbtnPrintDlg";
 			this.tbtnPrintDlg.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -538,7 +538,7 @@ namespace ima
 			// 
 			// btnDelFilter
 			// 
-			this.btnDelFilter.Image = global::ima.Res.funnel_delete;
+			this.btnDelFilter.Image = global::ima.Properties.Resources.funnel_delete;
 			this.btnDelFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
 			this.btnDelFilter.Location = new System.Drawing.Point(660, 43);
 			this.btnDelFilter.Name = "btnDelFilter";
@@ -552,7 +552,7 @@ namespace ima
 			// 
 			// btnFilter
 			// 
-			this.btnFilter.Image = global::ima.Res.funnel_preferences;
+			this.btnFilter.Image = global::ima.Properties.Resources.funnel_preferences;
 			this.btnFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
 			this.btnFilter.Location = new System.Drawing.Point(512, 43);
 			this.btnFilter.Name = "btnFilter";

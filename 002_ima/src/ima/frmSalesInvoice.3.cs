@@ -28,7 +28,7 @@ namespace ima
             // atlasa visas izv\x0113l\x0113tas l\x012bnijas
             foreach (DataGridViewRow yellow in dgv1.Rows)
             {
-                if (yellow.Selected && !gf.IsEmpty(yellow.Cells["total_amount"].Value))
+                if (yellow.Selected && !gf.IsNullOrDBNull(yellow.Cells["total_amount"].Value))
                     orange.Add(FinFunc.GetObjValInt(yellow.Cells["dh_id"].Value, -1));
             }
 
@@ -84,11 +84,11 @@ namespace ima
                         if (grid == null)
                             continue;
 
-                        if (!gf.IsEmpty(grid.Cells["total_amount"].Value))
+                        if (!gf.IsNullOrDBNull(grid.Cells["total_amount"].Value))
                         {
                             // Skips the row unless the invoice date is being used or the row has
                             // an e_inv_Sent_date value.
-                            if (!(red || !gf.IsEmpty(grid.Cells["e_inv_Sent_date"].Value)))
+                            if (!(red || !gf.IsNullOrDBNull(grid.Cells["e_inv_Sent_date"].Value)))
                                 continue;
 
                             GeneralResultStruct result = StateUtils.CheckSalesInvoicePossibility(FinFunc.GetObjValInt(grid.Cells["dh_id"].Value, -1), true);
@@ -242,7 +242,7 @@ namespace ima
                 // The warning is shown as soon as any selected row has a non-empty total_amount.
                 if (dgRow.Selected)
                 {
-                    if (!gf.IsEmpty(dgRow.Cells["total_amount"].Value))
+                    if (!gf.IsNullOrDBNull(dgRow.Cells["total_amount"].Value))
                     {
                         no_dates = true;
                         break;

@@ -267,7 +267,7 @@ namespace ima
                         int Irecdate2 = Irecdate;
                         // Rows that have a PARENT_ID get a due date equal to the new document
                         // date.
-                        if (!gf.GetObjValBool(OneRow["PARENT_ID"]))
+                        if (!gf.GetBoolVal(OneRow["PARENT_ID"]))
                         {
                             Formulas.TDateAddition DateAddition = Formulas.IntrepretDateAdditionFormula(OneRow["FK_HTML_DESC_PATH"].ToString());
                             // A days value of -1 means there is no usable formula, so the due date
@@ -380,7 +380,7 @@ namespace ima
                         try
                         {
                             // A missing column or an unreadable value leaves debitIsFX false.
-                            debitIsFX = gf.GetObjValBool(Rw.Cells["FX_transaction_is_debit_side"].Value);
+                            debitIsFX = gf.GetBoolVal(Rw.Cells["FX_transaction_is_debit_side"].Value);
                         }
                         catch { }
 

@@ -248,7 +248,7 @@ namespace ima
 
                     // Rows that are already marked as imported are skipped. The flag comes from
                     // the last load or from the lock dialog re-check.
-                    if (!gf.ObjToBool(row.Cells[StringTable.Get(2704845)].Value))
+                    if (!gf.GetBoolVal(row.Cells[StringTable.Get(2704845)].Value))
                     {
                         string partnerName = row.Cells[StringTable.Get(2706261)].Value.ToString();
                         int partnerId = -1;
@@ -829,7 +829,7 @@ namespace ima
             {
                 if (e.ColumnIndex == -1 && e.RowIndex > -1)
                 {
-                    if (gf.ObjToBool(grdOrders.Rows[e.RowIndex].Cells[StringTable.Get(2704845)].Value))
+                    if (gf.GetBoolVal(grdOrders.Rows[e.RowIndex].Cells[StringTable.Get(2704845)].Value))
                     {
                         gf.DrawUserImage(12, 12, ImageCatalog.CheckMark, e, 25);
                     }

@@ -100,7 +100,7 @@ namespace ima
 				foreach (DataRow row in ds_01.dataSet.Tables[0].Rows)
 				{
 					writeOffAmount = FinFunc.GetObjValDecimal(row["BookAmount"], 0.0m, false);
-					if (!gf.DBNullOrNothing(row["IsNewItem"]))
+					if (!gf.IsNullOrDBNull(row["IsNewItem"]))
 					{
 						conversionRatio = FinFunc.GetObjValDecimal(row["AmountforSalesMeasurement"], 1.0m, false);
 						keyboardCode = FinFunc.GetObjValDecimal(row["PriceSale"], 0.0m, false);
@@ -234,7 +234,7 @@ namespace ima
 				foreach (DataRow row in ds_01.dataSet.Tables[0].Rows)
 				{
 					writeOffAmount = FinFunc.GetObjValDecimal(row["BookAmount"], 0.0m, false);
-					if (!gf.DBNullOrNothing(row["IsNewItem"]))
+					if (!gf.IsNullOrDBNull(row["IsNewItem"]))
 					{
 						conversionRatio = FinFunc.GetObjValDecimal(row["AmountforSalesMeasurement"], 1.0m, false);
 						keyboardCode = FinFunc.GetObjValDecimal(row["PriceSale"], 0.0m, false);

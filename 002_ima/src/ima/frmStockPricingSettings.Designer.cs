@@ -140,7 +140,7 @@ namespace ima
             // 
             // toolStripButton3
             // 
-            this.toolStripButton3.Image = global::ima.Resources.Refresh;
+            this.toolStripButton3.Image = global::ima.Properties.Resources.Refresh;
             this.toolStripButton3.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton3.Name = "toolStripButton3";
             this.toolStripButton3.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -150,7 +150,7 @@ namespace ima
             // 
             // toolStripButton4
             // 
-            this.toolStripButton4.Image = global::ima.Resources.finalize;
+            this.toolStripButton4.Image = global::ima.Properties.Resources.finalize;
             this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButton4.Name = "toolStripButton4";
             this.toolStripButton4.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -223,7 +223,7 @@ namespace ima
             // 
             // pPictureBox1
             // 
-            this.pPictureBox1.Image = global::ima.Resources.keszlet;
+            this.pPictureBox1.Image = global::ima.Properties.Resources.keszlet;
             this.pPictureBox1.Location = new System.Drawing.Point(3, 3);
             this.pPictureBox1.Name = "pPictureBox1";
             this.pTableLayoutPanel1.SetRowSpan(this.pPictureBox1, 4);
@@ -502,7 +502,7 @@ namespace ima
             this.pToolButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton1.FormNameToStart = "";
-            this.pToolButton1.Image = global::ima.Resources.History;
+            this.pToolButton1.Image = global::ima.Properties.Resources.History;
             this.pToolButton1.Location = new System.Drawing.Point(337, 43);
             this.pToolButton1.Name = "pToolButton1";
             this.pToolButton1.RightName = "";
@@ -526,7 +526,7 @@ namespace ima
             this.pToolButton2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton2.FormNameToStart = "";
-            this.pToolButton2.Image = global::ima.Resources.History;
+            this.pToolButton2.Image = global::ima.Properties.Resources.History;
             this.pToolButton2.Location = new System.Drawing.Point(337, 71);
             this.pToolButton2.Name = "pToolButton2";
             this.pToolButton2.RightName = "";
@@ -550,7 +550,7 @@ namespace ima
             this.pToolButton3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton3.FormNameToStart = "";
-            this.pToolButton3.Image = global::ima.Resources.History;
+            this.pToolButton3.Image = global::ima.Properties.Resources.History;
             this.pToolButton3.Location = new System.Drawing.Point(337, 99);
             this.pToolButton3.Name = "pToolButton3";
             this.pToolButton3.RightName = "";
@@ -574,7 +574,7 @@ namespace ima
             this.pToolButton4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton4.FormNameToStart = "";
-            this.pToolButton4.Image = global::ima.Resources.History;
+            this.pToolButton4.Image = global::ima.Properties.Resources.History;
             this.pToolButton4.Location = new System.Drawing.Point(337, 127);
             this.pToolButton4.Name = "pToolButton4";
             this.pToolButton4.RightName = "";
@@ -598,7 +598,7 @@ namespace ima
             this.pToolButton5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton5.FormNameToStart = "";
-            this.pToolButton5.Image = global::ima.Resources.History;
+            this.pToolButton5.Image = global::ima.Properties.Resources.History;
             this.pToolButton5.Location = new System.Drawing.Point(337, 160);
             this.pToolButton5.Name = "pToolButton5";
             this.pToolButton5.RightName = "";
@@ -724,7 +724,7 @@ namespace ima
             this.pLabel22.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pLabel22.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pLabel22.FormNameToStart = "";
-            this.pLabel22.Image = global::ima.Resources.History;
+            this.pLabel22.Image = global::ima.Properties.Resources.History;
             this.pLabel22.Location = new System.Drawing.Point(337, 266);
             this.pLabel22.Name = "pLabel22";
             this.pLabel22.RightName = "";
@@ -748,7 +748,7 @@ namespace ima
             this.pToolButton6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton6.FormNameToStart = "";
-            this.pToolButton6.Image = global::ima.Resources.History;
+            this.pToolButton6.Image = global::ima.Properties.Resources.History;
             this.pToolButton6.Location = new System.Drawing.Point(337, 294);
             this.pToolButton6.Name = "pToolButton6";
             this.pToolButton6.RightName = "";
@@ -840,7 +840,7 @@ namespace ima
             this.pToolButton8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.pToolButton8.FormNameToStart = "";
-            this.pToolButton8.Image = global::ima.Resources.History;
+            this.pToolButton8.Image = global::ima.Properties.Resources.History;
             this.pToolButton8.Location = new System.Drawing.Point(337, 188);
             this.pToolButton8.Name = "pToolButton8";
             this.pToolButton8.RightName = "";

@@ -74,7 +74,7 @@ namespace ima
             // The record buttons are enabled only when the selected row has a non-null ID, since
             // rows without an ID cannot be edited, deleted, copied or given components.
             if (dbgvMain.SelectedRows.Count > 0)
-                pTSBEdit.Enabled = pTSBDelete.Enabled = pTSBInstructions.Enabled = pTSBCopyTest.Enabled = !gf.IsNumberNull(dbgvMain.SelectedRows[0].Cells["ID"].Value);
+                pTSBEdit.Enabled = pTSBDelete.Enabled = pTSBInstructions.Enabled = pTSBCopyTest.Enabled = FinFunc.GetObjValInt(dbgvMain.SelectedRows[0].Cells["ID"].Value) != 0;
             else
                 pTSBEdit.Enabled = pTSBDelete.Enabled = pTSBInstructions.Enabled = pTSBCopyTest.Enabled = false;
 
@@ -141,7 +141,7 @@ namespace ima
         {
             // The first row of the result is read directly, so the query is expected to return at
             // least one row, with a null ID when the test is not used.
-            if (gf.IsNumberNull(DBUtils.GetDataSet("SELECT ID FROM " + TableName.Stock  + " WHERE " + TableName.Test + "=" + acurrid.ToString()).dataSet.Tables[0].Rows[0]["ID"]))
+            if (FinFunc.GetObjValInt(DBUtils.GetDataSet("SELECT ID FROM " + TableName.Stock  + " WHERE " + TableName.Test + "=" + acurrid.ToString()).dataSet.Tables[0].Rows[0]["ID"]) == 0)
             {
                 gf.pMessage("It is not possible to erase, this Test is used in Stock !!!");
                 return false;
@@ -255,7 +255,7 @@ namespace ima
 
                     // Rows whose ID is null get the icon, matching the rows for which the record
                     // buttons stay disabled.
-                    if (gf.IsNumberNull(oRecipeID))
+                    if (FinFunc.GetObjValInt(oRecipeID) == 0)
                     {
                         gf.DrawUserImage(12, 12, Resources.StockResource.Recipe_icon, e, 25);
                     }
@@ -273,7 +273,7 @@ namespace ima
         {
             if (dbgvMain.SelectedRows.Count > 0)
             {
-                pTSBEdit.Enabled = pTSBDelete.Enabled = pTSBInstructions.Enabled = pTSBCopyTest.Enabled = !gf.IsNumberNull(dbgvMain.SelectedRows[0].Cells["ID"].Value);
+                pTSBEdit.Enabled = pTSBDelete.Enabled = pTSBInstructions.Enabled = pTSBCopyTest.Enabled = FinFunc.GetObjValInt(dbgvMain.SelectedRows[0].Cells["ID"].Value) != 0;
                 // The component grid is reloaded on every selection change, so it always shows the
                 // components of the current test.
                 FillGridCatalogs();

@@ -336,7 +336,7 @@ namespace ima {
       this.pTextBox1.pText1 = "";
       this.pTextBox1.pText2 = "";
       this.pTextBox1.pText3 = "";
-      this.pTextBox1.pType = pCommon.TEditType.etText;
+      this.pTextBox1.pType = TEditType.etText;
       this.pTextBox1.Size = new System.Drawing.Size(125, 22);
       this.pTextBox1.TabIndex = 121;
       this.pTextBox1.Value = "";

@@ -291,7 +291,7 @@ namespace ima {
 
             // tsbEdit
             tsbEdit.Enabled = false;
-            tsbEdit.Image = global::A.Resources.Edit_new;
+            tsbEdit.Image = global::ima.Properties.Resources.Edit_new;
             tsbEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             tsbEdit.Name = A.StringTable.Get(53032);
             tsbEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -301,7 +301,7 @@ namespace ima {
 
             // tsbChangePrice
             tsbChangePrice.Enabled = false;
-            tsbChangePrice.Image = global::A.Resources.Edit_new;
+            tsbChangePrice.Image = global::ima.Properties.Resources.Edit_new;
             tsbChangePrice.ImageTransparentColor = System.Drawing.Color.Magenta;
             tsbChangePrice.Name = A.StringTable.Get(3604270);
             tsbChangePrice.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -314,7 +314,7 @@ namespace ima {
             tssSeparator1.Size = new System.Drawing.Size(6, 23);
 
             // tsbRefresh
-            tsbRefresh.Image = global::A.Resources.Refresh;
+            tsbRefresh.Image = global::ima.Properties.Resources.Refresh;
             tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             tsbRefresh.Name = A.StringTable.Get(53147);
             tsbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -327,7 +327,7 @@ namespace ima {
             tssSeparator2.Size = new System.Drawing.Size(6, 23);
 
             // tsbDocuments
-            tsbDocuments.Image = global::A.Resources.document_up;
+            tsbDocuments.Image = global::ima.Properties.Resources.document_up;
             tsbDocuments.ImageTransparentColor = System.Drawing.Color.Magenta;
             tsbDocuments.Name = A.StringTable.Get(2871124);
             tsbDocuments.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -336,7 +336,7 @@ namespace ima {
             tsbDocuments.Click += new System.EventHandler(this.tsbDocuments_Click);
 
             // tsbImages
-            tsbImages.Image = global::A.Resources.photo_scenery;
+            tsbImages.Image = global::ima.Properties.Resources.photo_scenery;
             tsbImages.ImageTransparentColor = System.Drawing.Color.Magenta;
             tsbImages.Name = A.StringTable.Get(2871147);
             tsbImages.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -474,7 +474,7 @@ namespace ima
             // 
             // tsbNew
             // 
-            this.tsbNew.Image = ((System.Drawing.Image)(Resources.ResIcons.document_add));
+            this.tsbNew.Image = ((System.Drawing.Image)(Properties.Resources.document_add));
             this.tsbNew.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbNew.Name = "tsbNew";
             this.tsbNew.Padding = new Padding(20, 0, 0, 0);
@@ -484,7 +484,7 @@ namespace ima
             // 
             // tsbEdit
             // 
-            this.tsbEdit.Image = ((System.Drawing.Image)(Resources.ResIcons.Edit_new));
+            this.tsbEdit.Image = ((System.Drawing.Image)(Properties.Resources.Edit_new));
             this.tsbEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbEdit.Name = "tsbEdit";
             this.tsbEdit.Padding = new Padding(20, 0, 0, 0);
@@ -494,7 +494,7 @@ namespace ima
             // 
             // tsbDelete
             // 
-            this.tsbDelete.Image = ((System.Drawing.Image)(Resources.ResIcons.document_delete));
+            this.tsbDelete.Image = ((System.Drawing.Image)(Properties.Resources.document_delete));
             this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbDelete.Name = "tsbDelete";
             this.tsbDelete.Padding = new Padding(20, 0, 0, 0);
@@ -509,7 +509,7 @@ namespace ima
             // 
             // tsbRefresh
             // 
-            this.tsbRefresh.Image = ((System.Drawing.Image)(Resources.ResIcons.Refresh));
+            this.tsbRefresh.Image = ((System.Drawing.Image)(Properties.Resources.Refresh));
             this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbRefresh.Name = "tsbRefresh";
             this.tsbRefresh.Padding = new Padding(20, 0, 0, 0);
@@ -524,7 +524,7 @@ namespace ima
             // 
             // tsbPrint
             // 
-            this.tsbPrint.Image = ((System.Drawing.Image)(Resources.ResIcons.Printer));
+            this.tsbPrint.Image = ((System.Drawing.Image)(Properties.Resources.Printer));
             this.tsbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbPrint.Name = "tsbPrint";
             this.tsbPrint.Padding = new Padding(20, 0, 0, 0);
@@ -730,7 +730,7 @@ namespace ima
             // 
             // btnClearFilters
             // 
-            this.btnClearFilters.Image = ((System.Drawing.Image)(Resources.ResIcons.funnel_delete));
+            this.btnClearFilters.Image = ((System.Drawing.Image)(Properties.Resources.funnel_delete));
             this.btnClearFilters.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnClearFilters.Location = new System.Drawing.Point(660, 43);
             this.btnClearFilters.Name = "btnClearFilters";
@@ -744,7 +744,7 @@ namespace ima
             // 
             // btnFilterOptions
             // 
-            this.btnFilterOptions.Image = ((System.Drawing.Image)(Resources.ResIcons.funnel_preferences));
+            this.btnFilterOptions.Image = ((System.Drawing.Image)(Properties.Resources.funnel_preferences));
             this.btnFilterOptions.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnFilterOptions.Location = new System.Drawing.Point(512, 43);
             this.btnFilterOptions.Name = "btnFilterOptions";
@@ -920,7 +920,7 @@ namespace ima
             this.btnRefreshPassenger.FlatStyle = FlatStyle.Flat;
             this.btnRefreshPassenger.ForeColor = System.Drawing.Color.FromArgb(((byte)(93)), ((byte)(65)), ((byte)(160)));
             this.btnRefreshPassenger.FormNameToStart = "";
-            this.btnRefreshPassenger.Image = ((System.Drawing.Image)(Resources.ResIcons.Refresh));
+            this.btnRefreshPassenger.Image = ((System.Drawing.Image)(Properties.Resources.Refresh));
             this.btnRefreshPassenger.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnRefreshPassenger.Location = new System.Drawing.Point(266, 0);
             this.btnRefreshPassenger.Name = "btnRefreshPassenger";
@@ -945,7 +945,7 @@ namespace ima
             this.btnDeletePassenger.FlatStyle = FlatStyle.Flat;
             this.btnDeletePassenger.ForeColor = System.Drawing.Color.FromArgb(((byte)(93)), ((byte)(65)), ((byte)(160)));
             this.btnDeletePassenger.FormNameToStart = "";
-            this.btnDeletePassenger.Image = ((System.Drawing.Image)(Resources.ResIcons.document_delete));
+            this.btnDeletePassenger.Image = ((System.Drawing.Image)(Properties.Resources.document_delete));
             this.btnDeletePassenger.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnDeletePassenger.Location = new System.Drawing.Point(175, 0);
             this.btnDeletePassenger.Name = "btnDeletePassenger";
@@ -970,7 +970,7 @@ namespace ima
             this.btnEditPassenger.FlatStyle = FlatStyle.Flat;
             this.btnEditPassenger.ForeColor = System.Drawing.Color.FromArgb(((byte)(93)), ((byte)(65)), ((byte)(160)));
             this.btnEditPassenger.FormNameToStart = "";
-            this.btnEditPassenger.Image = ((System.Drawing.Image)(Resources.ResIcons.Edit_new));
+            this.btnEditPassenger.Image = ((System.Drawing.Image)(Properties.Resources.Edit_new));
             this.btnEditPassenger.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEditPassenger.Location = new System.Drawing.Point(84, 0);
             this.btnEditPassenger.Name = "btnEditPassenger";
@@ -995,7 +995,7 @@ namespace ima
             this.btnNewPassenger.FlatStyle = FlatStyle.Flat;
             this.btnNewPassenger.ForeColor = System.Drawing.Color.FromArgb(((byte)(93)), ((byte)(65)), ((byte)(160)));
             this.btnNewPassenger.FormNameToStart = "";
-            this.btnNewPassenger.Image = ((System.Drawing.Image)(Resources.ResIcons.document_add));
+            this.btnNewPassenger.Image = ((System.Drawing.Image)(Properties.Resources.document_add));
             this.btnNewPassenger.Location = new System.Drawing.Point(3, 0);
             this.btnNewPassenger.Name = "btnNewPassenger";
             this.btnNewPassenger.RightName = "";

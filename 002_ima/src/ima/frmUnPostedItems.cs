@@ -295,13 +295,13 @@ namespace ima
 				else
 					lockCreated = Locking.LockRecord( Tables.bllHeaders, ID );
 
-                bool isVatExempted = gf.ParsingBool(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsWithoutVAT]);
+                bool isVatExempted = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsWithoutVAT]);
                 bool isIntrastat = false;
                 // Any non-null Intrastat value counts as intrastat.
                 if (!(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.Intrastat] == System.DBNull.Value))
                     isIntrastat = true;
-                bool isProformaInvoice = gf.ParsingBool(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsVirtual]);
-                bool isRetrospective = gf.ParsingBool(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsRetrospective]);
+                bool isProformaInvoice = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsVirtual]);
+                bool isRetrospective = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsRetrospective]);
 
 
                 dlg.IsForStock = gridMain.MyCurrentRow.Cells["IsForStock"].Value.ToString() == "TRUE";

@@ -358,7 +358,7 @@ namespace ima
             this.txtSearch.pText1 = "";
             this.txtSearch.pText2 = "";
             this.txtSearch.pText3 = "";
-            this.txtSearch.pType = pCommon.TEditType.etText;
+            this.txtSearch.pType = TEditType.etText;
             this.txtSearch.Size = new System.Drawing.Size(209, 22);
             this.txtSearch.TabIndex = 7;
             this.txtSearch.Value = "";

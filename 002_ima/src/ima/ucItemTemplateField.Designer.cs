@@ -666,7 +666,7 @@ namespace ima
             this.tbText.pText1 = "";
             this.tbText.pText2 = "";
             this.tbText.pText3 = "";
-            this.tbText.pType = pComponents.TEditType.etText;
+            this.tbText.pType = TEditType.etText;
             this.tbText.Size = new System.Drawing.Size(468, 22);
             this.tbText.TabIndex = 0;
             this.tbText.Value = "";
@@ -761,7 +761,7 @@ namespace ima
             this.tbInt.pText1 = "";
             this.tbInt.pText2 = "";
             this.tbInt.pText3 = "";
-            this.tbInt.pType = pComponents.TEditType.etInteger;
+            this.tbInt.pType = TEditType.etInteger;
             this.tbInt.Size = new System.Drawing.Size(153, 22);
             this.tbInt.TabIndex = 1;
             this.tbInt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -842,7 +842,7 @@ namespace ima
             this.tbFloat.pText1 = "";
             this.tbFloat.pText2 = "";
             this.tbFloat.pText3 = "";
-            this.tbFloat.pType = pComponents.TEditType.etFloat;
+            this.tbFloat.pType = TEditType.etFloat;
             this.tbFloat.Size = new System.Drawing.Size(153, 22);
             this.tbFloat.TabIndex = 2;
             this.tbFloat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

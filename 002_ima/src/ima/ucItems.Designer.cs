@@ -293,7 +293,7 @@ namespace ima {
             this.tbFilterValue.pText1 = "";
             this.tbFilterValue.pText2 = "";
             this.tbFilterValue.pText3 = "";
-            this.tbFilterValue.pType = pCommon.TEditType.etText;
+            this.tbFilterValue.pType = TEditType.etText;
             this.tbFilterValue.Size = new System.Drawing.Size(180, 22);
             this.tbFilterValue.TabIndex = 109;
             this.tbFilterValue.Value = "";
@@ -367,7 +367,7 @@ namespace ima {
             this.tbnm_filterByItemName.pText1 = "";
             this.tbnm_filterByItemName.pText2 = "";
             this.tbnm_filterByItemName.pText3 = "";
-            this.tbnm_filterByItemName.pType = pCommon.TEditType.etText;
+            this.tbnm_filterByItemName.pType = TEditType.etText;
             this.tbnm_filterByItemName.Size = new System.Drawing.Size(358, 22);
             this.tbnm_filterByItemName.TabIndex = 104;
             this.tbnm_filterByItemName.Value = "";
@@ -736,7 +736,7 @@ namespace ima {
             this.tbnm_filterByID.pText1 = "";
             this.tbnm_filterByID.pText2 = "";
             this.tbnm_filterByID.pText3 = "";
-            this.tbnm_filterByID.pType = pCommon.TEditType.etText;
+            this.tbnm_filterByID.pType = TEditType.etText;
             this.tbnm_filterByID.Size = new System.Drawing.Size(172, 22);
             this.tbnm_filterByID.TabIndex = 0;
             this.tbnm_filterByID.Value = "";

@@ -159,7 +159,7 @@ namespace ima
 		this.tbFilter.pText1 = "";
 		this.tbFilter.pText2 = "";
 		this.tbFilter.pText3 = "";
-		this.tbFilter.pType = pComponents.TEditType.etText;
+		this.tbFilter.pType = TEditType.etText;
 		this.tbFilter.Size = new System.Drawing.Size(194, 22);
 		this.tbFilter.TabIndex = 5;
 		this.tbFilter.Value = "";

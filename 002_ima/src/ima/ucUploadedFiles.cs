@@ -160,7 +160,7 @@ namespace ima {
                 if (FinFunc.GetObjValInt(grd.MyCurrentRow.Cells["uploaded_file_tag_id"].Value, -1) == -1) {
                     tempFileName = FileUtils.GetFileFromDB_New(grd.CurrentID);
                     sendToUserFile = tempDirectory + "\\" + grd.MyCurrentRow.Cells["uploaded_file_name"].Value.ToString();
-                    if (gf.ToBool(grd.MyCurrentRow.Cells["uploaded_file_compressed"].Value)) RemoteUtils.DecompressFile(new FileInfo(tempFileName), sendToUserFile);
+                    if (gf.GetBoolVal(grd.MyCurrentRow.Cells["uploaded_file_compressed"].Value)) RemoteUtils.DecompressFile(new FileInfo(tempFileName), sendToUserFile);
                     else File.Copy(tempFileName, sendToUserFile, true);
                     File.Delete(tempFileName);
                     tempFileName = sendToUserFile;
@@ -344,7 +344,7 @@ namespace ima {
                     if (sfd.FileName != "") {
                         if (FinFunc.GetObjValInt(grd.MyCurrentRow.Cells["uploaded_file_tag_id"].Value, -1) != -1) File.Copy(FileUtils.GetFileFromDB_New(grd.CurrentID), sfd.FileName);
                         else {
-                            if (gf.ToBool(grd.MyCurrentRow.Cells["uploaded_file_compressed"].Value)) RemoteUtils.DecompressFile(new FileInfo(FileUtils.GetFileFromDB_New(grd.CurrentID)), sfd.FileName);
+                            if (gf.GetBoolVal(grd.MyCurrentRow.Cells["uploaded_file_compressed"].Value)) RemoteUtils.DecompressFile(new FileInfo(FileUtils.GetFileFromDB_New(grd.CurrentID)), sfd.FileName);
                             else File.Copy(FileUtils.GetFileFromDB_New(grd.CurrentID), sfd.FileName);
                         }
                     } else {
@@ -362,7 +362,7 @@ namespace ima {
                         if (r.Selected) {
                             if (FinFunc.GetObjValInt(r.Cells["uploaded_file_tag_id"].Value, -1) != -1) File.Copy(FileUtils.GetFileFromDB_New(FinFunc.GetObjValInt(r.Cells["xdoc_upl_id"].Value, -1)), Functions.AddTrailingBackSlash(fbd.SelectedPath) + r.Cells["uploaded_file_name"].Value.ToString());
                             else {
-                                if (gf.ToBool(r.Cells["uploaded_file_compressed"].Value)) RemoteUtils.DecompressFile(new FileInfo(FileUtils.GetFileFromDB_New(FinFunc.GetObjValInt(r.Cells["xdoc_upl_id"].Value, -1))), Functions.AddTrailingBackSlash(fbd.SelectedPath) + r.Cells["uploaded_file_name"].Value.ToString());
+                                if (gf.GetBoolVal(r.Cells["uploaded_file_compressed"].Value)) RemoteUtils.DecompressFile(new FileInfo(FileUtils.GetFileFromDB_New(FinFunc.GetObjValInt(r.Cells["xdoc_upl_id"].Value, -1))), Functions.AddTrailingBackSlash(fbd.SelectedPath) + r.Cells["uploaded_file_name"].Value.ToString());
                                 else File.Copy(FileUtils.GetFileFromDB_New(FinFunc.GetObjValInt(r.Cells["xdoc_upl_id"].Value, -1)), Functions.AddTrailingBackSlash(fbd.SelectedPath) + r.Cells["uploaded_file_name"].Value.ToString());
                             }
                         }
@@ -410,15 +410,15 @@ namespace ima {
 
         private void btnDelete_Click(object sender, EventArgs e) {
             try {
-                if (gf.ToBool(grd.MyCurrentRow.Cells["byte_is_tag"].Value)) {
+                if (gf.GetBoolVal(grd.MyCurrentRow.Cells["byte_is_tag"].Value)) {
                     gf.pMessage("uploadUserControlMess8", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
-                if (gf.ToBool(grd.MyCurrentRow.Cells["is_archived"].Value)) {
+                if (gf.GetBoolVal(grd.MyCurrentRow.Cells["is_archived"].Value)) {
                     gf.pMessage("uploadUserControlMess9", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
-                if (gf.ToBool(grd.MyCurrentRow.Cells["is_authenticated"].Value)) {
+                if (gf.GetBoolVal(grd.MyCurrentRow.Cells["is_authenticated"].Value)) {
                     DialogResult dlgres = gf.pMessage("uploadUserControlMess10", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -540,8 +540,8 @@ namespace ima {
             dlgFileDropDestination dlg = new dlgFileDropDestination();
             DialogResult dlgres2 = dlg.ShowDialog();
             dlg.Dispose();
-            bool cur_is_archived = gf.ToBool(grd.MyCurrentRow.Cells["is_archived"].Value);
-            bool cur_is_authenticated = gf.ToBool(grd.MyCurrentRow.Cells["is_authenticated"].Value);
+            bool cur_is_archived = gf.GetBoolVal(grd.MyCurrentRow.Cells["is_archived"].Value);
+            bool cur_is_authenticated = gf.GetBoolVal(grd.MyCurrentRow.Cells["is_authenticated"].Value);
             if (dlg.DialogResult == DialogResult.OK) {
                 Defs.LocalDef.DocTreeStruct newLabelData = (Defs.LocalDef.DocTreeStruct)dlg.ucDraggableTreeLabels.tvDraggable.SelectedNode.Tag;
                 if (cur_is_archived != newLabelData.is_archived || cur_is_authenticated != newLabelData.is_authenticated) {
@@ -563,8 +563,8 @@ namespace ima {
         private void cb_years_SelectedValueChanged(object sender, EventArgs e) {
             if(enterEvent == false) return;
             tbArchivedForYears.Text = Functions.GetOneColFromCombo(cb_years, "years", "username");
-            ck_archived.Checked = gf.ToBool(Functions.GetOneColFromCombo(cb_years, "is_archived", "username"));
-            ck_authenticated.Checked = gf.ToBool(Functions.GetOneColFromCombo(cb_years, "is_authenticated", "username"));
+            ck_archived.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(cb_years, "is_archived", "username"));
+            ck_authenticated.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(cb_years, "is_authenticated", "username"));
             disableControls();
         }
 
@@ -572,7 +572,7 @@ namespace ima {
             if(miAddActiveCounterparty.Enabled == false) return;
             System.Collections.Generic.List<int> xinList = new List<int>();
             foreach(DataGridViewRow r in grd.SelectedRows) {
-                bool cur_is_authenticated = gf.ToBool(r.Cells["is_authenticated"].Value);
+                bool cur_is_authenticated = gf.GetBoolVal(r.Cells["is_authenticated"].Value);
                 int cur_xdoc_upl_id = FinFunc.GetObjValInt(r.Cells["xdoc_upl_id"].Value, -1);
                 if(cur_is_authenticated == false)
                 xinList.Add(cur_xdoc_upl_id);
@@ -610,7 +610,7 @@ namespace ima {
                 int retAddDoc = FileUtils.SaveFileToDB(curFile, dr["uploaded_file_table_name"].ToString(),
                                                         FinFunc.GetObjValInt(dr["uploaded_file_id"], -1), 0,
                                                         progBar, true, true,
-                                                        gf.ToBool(dr["is_archived"]),
+                                                        gf.GetBoolVal(dr["is_archived"]),
                                                         -1);
 
                 progBar.progBar.Value += 1;

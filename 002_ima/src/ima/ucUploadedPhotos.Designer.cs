@@ -61,7 +61,7 @@ namespace ima
             InitializeComponent();
             pLanguageClass.lngMain.TranslateOneMenu(contextMenuStrip1);
             picOk = new PictureBox();
-            picOk.Image = global::ima.Images.Symbol_Check;
+            picOk.Image = global::ima.Properties.Resources.Symbol_Check;
             picOk.Location = new System.Drawing.Point(3, 3);
             picOk.Margin = new Padding(0);
             picOk.BackColor = Color.Transparent;
@@ -136,7 +136,7 @@ namespace ima
                 {
                     sourcefile = FileUtils.GetImageFromDB_New(FinFunc.GetObjValInt(row[PhotosConstants.ID], -1));
                     destinationFile = tempFile + @"\" + row["FileName"].ToString();
-                    if (gf.GetObjValBool(row[PhotosConstants.Compress]))
+                    if (gf.GetBoolVal(row[PhotosConstants.Compress]))
                     {
                         RemoteUtils.DecompressFile(new FileInfo(sourcefile), destinationFile);
                     }
@@ -547,7 +547,7 @@ namespace ima
             this.pToolButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton1.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.pToolButton1.FormNameToStart = "";
-            this.pToolButton1.Image = global::ima.Images.Scanner;
+            this.pToolButton1.Image = global::ima.Properties.Resources.Scanner;
             this.pToolButton1.Location = new System.Drawing.Point(346, 0);
             this.pToolButton1.Name = "pToolButton1";
             this.pToolButton1.RightName = "";
@@ -572,7 +572,7 @@ namespace ima
             this.pToolButton2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pToolButton2.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.pToolButton2.FormNameToStart = "";
-            this.pToolButton2.Image = global::ima.Images.Refresh;
+            this.pToolButton2.Image = global::ima.Properties.Resources.Refresh;
             this.pToolButton2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.pToolButton2.Location = new System.Drawing.Point(427, 0);
             this.pToolButton2.Name = "pToolButton2";
@@ -598,7 +598,7 @@ namespace ima
             this.btnPreview.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnPreview.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnPreview.FormNameToStart = "";
-            this.btnPreview.Image = global::ima.Images.document_view;
+            this.btnPreview.Image = global::ima.Properties.Resources.document_view;
             this.btnPreview.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnPreview.Location = new System.Drawing.Point(205, 0);
             this.btnPreview.Name = "btnPreview";
@@ -623,7 +623,7 @@ namespace ima
             this.btnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDelete.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnDelete.FormNameToStart = "";
-            this.btnDelete.Image = global::ima.Images.document_delete;
+            this.btnDelete.Image = global::ima.Properties.Resources.document_delete;
             this.btnDelete.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnDelete.Location = new System.Drawing.Point(104, 0);
             this.btnDelete.Name = "btnDelete";
@@ -648,7 +648,7 @@ namespace ima
             this.btnNew.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnNew.ForeColor = System.Drawing.Color.FromArgb(93, 65, 160);
             this.btnNew.FormNameToStart = "";
-            this.btnNew.Image = global::ima.Images.document_add;
+            this.btnNew.Image = global::ima.Properties.Resources.document_add;
             this.btnNew.Location = new System.Drawing.Point(3, 0);
             this.btnNew.Name = "btnNew";
             this.btnNew.RightName = "";
@@ -669,7 +669,7 @@ namespace ima
             // 
             // setDefaultPictureToolStripMenuItem
             // 
-            this.setDefaultPictureToolStripMenuItem.Image = global::ima.Images.check2;
+            this.setDefaultPictureToolStripMenuItem.Image = global::ima.Properties.Resources.check2;
             this.setDefaultPictureToolStripMenuItem.Name = "setDefaultPictureToolStripMenuItem";
             this.setDefaultPictureToolStripMenuItem.Size = new System.Drawing.Size(112, 22);
             this.setDefaultPictureToolStripMenuItem.Text = "";

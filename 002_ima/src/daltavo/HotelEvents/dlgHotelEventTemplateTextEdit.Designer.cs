@@ -528,7 +528,7 @@ namespace ima.HotelEvents
           return 0;
         }
 
-        TDataSetStruct ds = DBUtils.GetDataSet(System.String.Format("SELECT * FROM {0} where id = " + recID.ToString(), GV.gv.DALTAVO_MainDBName), DBUtils.CustomCommandTimeOut_Lock);
+        TDataSetStruct ds = DBUtils.GetDataSet(System.String.Format("SELECT * FROM {0} where id = " + recID.ToString(), GV.gv.IMA_MainDBName), DBUtils.CustomCommandTimeOut_Lock);
         if (ds.BasePackage.Result != 0) return -1;
 
         DataRow dr1 = ds.dataSet.Tables[0].Rows[0];
@@ -568,7 +568,7 @@ namespace ima.HotelEvents
 
     private void setupDataGrid()
     {
-      TDataSetStruct ds = DBUtils.GetDataSet(System.String.Format(MergeTags.HotelEvents.getGridSQLString(), Constants.QUERY_SELECT_MERGE_LANG, GV.gv.DALTAVO_MainDBName));
+      TDataSetStruct ds = DBUtils.GetDataSet(System.String.Format(MergeTags.HotelEvents.getGridSQLString(), Constants.QUERY_SELECT_MERGE_LANG, GV.gv.IMA_MainDBName));
       if (ds.BasePackage.Result == 0)
       {
         foreach (DataRow dr in ds.dataSet.Tables[0].Rows)

@@ -152,11 +152,11 @@ namespace ima.UserControls
             newNodeStruct.doctree_id = Convert.ToInt32( dr[ "doctree_id" ] );
             newNodeStruct.doctree_parentid = Convert.ToInt32( dr[ "doctree_parentid" ] );
             newNodeStruct.doctree_name = dr[ "doctree_name" ].ToString();
-            newNodeStruct.is_authenticated = gf.GetBool( dr[ "is_authenticated" ] );
-            newNodeStruct.is_archived = gf.GetBool( dr[ "is_archived" ] );
+            newNodeStruct.is_authenticated = gf.GetBoolVal( dr[ "is_authenticated" ] );
+            newNodeStruct.is_archived = gf.GetBoolVal( dr[ "is_archived" ] );
             // A null or unreadable years value becomes -1.
             newNodeStruct.archived_years = FinFunc.GetObjValInt( dr[ "archived_years" ], -1 );
-            newNodeStruct.doctree_locked = gf.GetBool( dr[ "doctree_locked" ] );
+            newNodeStruct.doctree_locked = gf.GetBoolVal( dr[ "doctree_locked" ] );
             // Only root labels are translated; user-made child names are shown as stored.
             if( newNodeStruct.doctree_parentid == -1 )
                 newNodeStruct.doctree_name = pLanguageClass.lngMain.TranslateOneValue( newNodeStruct.doctree_name );

@@ -172,7 +172,7 @@ namespace ima.Home.LoginHistory
                     tmpOsszperc     +=  FinFunc.GetObjValDecimal(dr["DURATIONMINUTES"],0,false);
                 }
                 TimeSpan osszt      =   TimeSpan.FromMinutes(Convert.ToDouble(tmpOsszperc));
-                lblHours.Text       =   lngMain.TranslateOneValue("?Összesen") +":  " + Math.Floor(osszt.TotalHours) + @":" + osszt.Minutes.ToString("00") +":"+ osszt.Seconds.ToString("00")+" (min)";
+                lblHours.Text       =   pLanguageClass.lngMain.TranslateOneValue("?Összesen") +":  " + Math.Floor(osszt.TotalHours) + @":" + osszt.Minutes.ToString("00") +":"+ osszt.Seconds.ToString("00")+" (min)";
                 // This keeps the same text as the label, without the translated prefix, for the
                 // print dialog. It is only updated on a successful load, so after an error the
                 // previous total remains.

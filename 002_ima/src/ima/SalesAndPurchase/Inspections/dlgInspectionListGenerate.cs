@@ -56,12 +56,11 @@ namespace ima.SalesAndPurchase.Inspections
             // Users without the see-all right are offered only the employees linked to them.
             if (GV.gv.UserData.User_CanSeeAllInspectionLists)
             {
-                Functions.FillMultiColumnCombo(cmbEmployee_ID, Functions.GetColumnText(this, 0), Functions.GetColumnText(this, 1), gc.EmployeeComboSQL(null, false), false, false);
+                Functions.FillMultiColumnCombo(cmbEmployee_ID, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null, false), false, false);
             }
             else
             {
-                string filter = string.Format(@"Employee_ID IN ({0})", Functions.GetLinkedEmployeeToUser());
-                Functions.FillMultiColumnCombo(cmbEmployee_ID, Functions.GetColumnText(this, 0), Functions.GetColumnText(this, 1), filter, false, false);
+                Functions.FillMultiColumnCombo(cmbEmployee_ID, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(Functions.GetLinkedEmployeeToUser(), false), false, false);
             }
             try
             {

@@ -41,7 +41,7 @@ namespace ima.Financial.Bank.BankImport
                 // The CHECKED value of the row drives the row-header icon: green tick when true,
                 // red cross otherwise. Only row headers (column -1) of real rows are painted, so
                 // column headers are left alone.
-                if (gf.TrueValue(grdBank.Rows[e.RowIndex].Cells["CHECKED"].Value))
+                if (gf.GetBoolVal(grdBank.Rows[e.RowIndex].Cells["CHECKED"].Value))
                     gf.DrawUserImage(12, 12, Properties.Resources.checkmarkBigGreen, e, 25);
                 else
                     gf.DrawUserImage(12, 12, Properties.Resources.RedCross, e, 25);
@@ -497,7 +497,7 @@ namespace ima.Financial.Bank.BankImport
             if (e.ColumnIndex == -1 && e.RowIndex > -1)
             {
                 // Mirrors the bank grid painting so both grids show the same tick or cross legend.
-                if (gf.TrueValue(grdGroupedInvoices.Rows[e.RowIndex].Cells["CHECKED"].Value))
+                if (gf.GetBoolVal(grdGroupedInvoices.Rows[e.RowIndex].Cells["CHECKED"].Value))
                     gf.DrawUserImage(12, 12, Properties.Resources.checkmarkBigGreen, e, 25);
                 else
                     gf.DrawUserImage(12, 12, Properties.Resources.RedCross, e, 25);
