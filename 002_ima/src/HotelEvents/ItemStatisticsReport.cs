@@ -38,10 +38,10 @@ namespace HotelEvents {
         /// the server's year to the server's current day.
         /// </summary>
         public void Setup() {            
-            dtpBegin.Value = AppGlobals.Current.EntryAmountReportStartDate;
-            dtpEnd.Value = AppGlobals.Current.EntryAmountReportEndDate;
-            if (dtpBegin.Value == -1) dtpBegin.Value = Utils.GeneralFunctions.DateToInt(new DateTime(AppGlobals.Current.ServerDate.date.Year, 1, 1));
-            if (dtpEnd.Value == -1) dtpEnd.Value = AppGlobals.Current.ServerDate.date_int;
+            dtpBegin.Value = GV.gv.EntryAmountReportStartDate;
+            dtpEnd.Value = GV.gv.EntryAmountReportEndDate;
+            if (dtpBegin.Value == -1) dtpBegin.Value = Utils.gf.DateToInt(new DateTime(GV.gv.ServerDate.date.Year, 1, 1));
+            if (dtpEnd.Value == -1) dtpEnd.Value = GV.gv.ServerDate.date_int;
         }
 
         private void btnPreview_Click(object sender, EventArgs e) {

@@ -64,7 +64,7 @@ namespace HotelEvents {
 
                 // If the template has no BeginEndDate object, no date range is printed.
                 if (txtBeginEnd != null)
-                    txtBeginEnd.Text = Utils.GeneralFunctions.IntToDate(dBegin).ToShortDateString() + " - " + Utils.GeneralFunctions.IntToDate(dEnd).ToShortDateString();
+                    txtBeginEnd.Text = Utils.gf.IntToDate(dBegin).ToShortDateString() + " - " + Utils.gf.IntToDate(dEnd).ToShortDateString();
 
                 // Close the wait message before the password dialog or preview so it does not stay
                 // on top of them.

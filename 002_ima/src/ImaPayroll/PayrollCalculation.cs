@@ -8,7 +8,7 @@ namespace ImaPayroll
 {
     internal partial class PayrollCalculation
     {
-        internal static PayrollSettings Settings;
+        internal static ima.PayrollSettings Settings;
 
         /// <summary>
         /// Test-runs payroll for every selected grid row and returns one row per blocking problem,

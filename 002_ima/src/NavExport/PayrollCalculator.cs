@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using ima;
-using ima.HR;
 using ima.SysEnums;
 
 namespace NavExport
@@ -185,7 +184,7 @@ namespace NavExport
             // company and month reads the same settings. Rows[0] throws if no row exists for that
             // period.
             var periodData = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.GetString(4614704),
-                AMonth, CompanyID, AYear, AppGlobals.Current.IMA_MainDBName));
+                AMonth, CompanyID, AYear, GV.gv.IMA_MainDBName));
             var periodRow = periodData.dataSet.Tables[0].Rows[0];
             Payroll.FamilyDiscount.BaseValue = FinFunc.GetObjValDecimal(periodRow[StringTable.GetString(1588588)], 0, false);
             InsuranceTypeID = FinFunc.GetObjValInt(periodRow[StringTable.GetString(1776726)], -1);
@@ -196,7 +195,7 @@ namespace NavExport
             // Age uses the calendar year only, and the server's current date rather than the
             // payroll period. Example: born 1980-12-15, server date 2020-01-10 gives 40, although
             // the person is still 39.
-            Age = AppGlobals.Current.ServerDate.date.Year - GeneralFunctions.IntToDate(birthDate).Year;
+            Age = GV.gv.ServerDate.date.Year - GeneralFunctions.IntToDate(birthDate).Year;
             IsPensioner = GeneralFunctions.ObjToBool(periodRow[StringTable.GetString(2239689)]);
             DepartmentID = periodRow[StringTable.GetString(4615914)].ToString();
             OccupationCodeDefault = periodRow[StringTable.GetString(1778104)].ToString();
@@ -211,11 +210,11 @@ namespace NavExport
             // PeriodDate is given as both bounds of the validity filter. The rows fetched here are
             // only handled in the loop further down, after the additional incomes are loaded.
             var changeData = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.GetString(4615953),
-                AppGlobals.Current.IMA_MainDBName, AMonth, AYear, AEmployeeID,
+                GV.gv.IMA_MainDBName, AMonth, AYear, AEmployeeID,
                 Functions.BeginEndFilter(StringTable.GetString(1632051), StringTable.GetString(1632064), PeriodDate, PeriodDate),
                 yearFilter));
 
-            var addIncomeData = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.GetString(4620913), AEmployeeID, AppGlobals.Current.IMA_MainDBName));
+            var addIncomeData = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.GetString(4620913), AEmployeeID, GV.gv.IMA_MainDBName));
             if (addIncomeData.dataSet.Tables[0].Rows.Count > 0)
             {
                 foreach (DataRow incomeRow in addIncomeData.dataSet.Tables[0].Rows)

@@ -22,7 +22,7 @@ namespace NavExport {
                 // only when the period is being closed.
                 if (closePeriod) {
                     userCondition = StringTable.Get(4558399);
-                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(4558514), AppGlobals.Current.UserData.ID));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(4558514), GV.gv.UserData.ID));
                 }
                 // The SQL text is assembled as a prefix, then the optional user condition, then
                 // the rest. An empty userCondition leaves only the two fixed parts, so those parts

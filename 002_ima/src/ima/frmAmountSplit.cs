@@ -158,7 +158,7 @@ namespace ima
         {
             // Deletes the current row from pavsuperdetsplit, then reloads so the list and the
             // split total reflect the removal.
-            int result = DatabaseUtils.DBUtils.DeleteRecord("pavsuperdetsplit", "id", gridSplits.CurrentID, true, true);
+            int result = DatabaseUtils.DBUtils.DeleteRecord("pavsuperdetsplit", "id", gridSplits.CurrentID, true, true, true);
             // The refresh handler ignores its arguments, so passing nulls is enough.
             btnRefresh_Click(null, null);
         }

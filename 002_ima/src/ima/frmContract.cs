@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Utils;
+using Utils.Definitions;
 using pCommon;
 using DatabaseUtils;
 using pComponents;

@@ -11,6 +11,7 @@ using pComponents;
 using pCommon;
 using Repository;
 using Utils;
+using Utils.Definitions;
 using DatabaseUtils;
 
 namespace ima

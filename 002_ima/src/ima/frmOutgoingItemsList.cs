@@ -880,7 +880,7 @@ namespace ima {
    this.dtpToTransDate.Size = new System.Drawing.Size(121, 22);
    this.dtpToTransDate.TabIndex = 137;
    this.dtpToTransDate.UseShortTimeFormat = false;
-   this.dtpToTransDate.Value = ((long)(-1));
+   this.dtpToTransDate.Value = -1;
    // 
    // dtpFromTransDate
    // 
@@ -891,7 +891,7 @@ namespace ima {
    this.dtpFromTransDate.Size = new System.Drawing.Size(121, 22);
    this.dtpFromTransDate.TabIndex = 136;
    this.dtpFromTransDate.UseShortTimeFormat = false;
-   this.dtpFromTransDate.Value = ((long)(-1));
+   this.dtpFromTransDate.Value = -1;
    // 
    // pLabel14
    // 

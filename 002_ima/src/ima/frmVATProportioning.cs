@@ -747,7 +747,7 @@ namespace ima
             this.pdA.Size = new System.Drawing.Size(107, 21);
             this.pdA.TabIndex = 6;
             this.pdA.UseShortTimeFormat = false;
-            this.pdA.Value = ((long)(-1));
+            this.pdA.Value = -1;
             // 
             // pdDa
             // 
@@ -758,7 +758,7 @@ namespace ima
             this.pdDa.Size = new System.Drawing.Size(107, 21);
             this.pdDa.TabIndex = 4;
             this.pdDa.UseShortTimeFormat = false;
-            this.pdDa.Value = ((long)(-1));
+            this.pdDa.Value = -1;
             // 
             // pudAnno
             // 

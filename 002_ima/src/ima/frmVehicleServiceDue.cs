@@ -129,7 +129,7 @@ namespace ima
             //
             // tbRefresh
             //
-            this.tbRefresh.Image = global::ima.Resources.toolStrip.Refresh;
+            this.tbRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.tbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbRefresh.Name = "tbRefresh";
             this.tbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

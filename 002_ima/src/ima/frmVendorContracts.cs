@@ -7,6 +7,7 @@ using System.Linq;
 using DatabaseUtils;
 
 using Utils;
+using Utils.Definitions;
 using Repository;
 
 namespace ima

@@ -113,7 +113,7 @@ namespace ima
             DialogResult res = dlg.ShowDialog();
             if (dlg.DialogResult == DialogResult.OK)
             {
-                foreach (DataGridViewRow row in dlg.grd.Rows)
+                foreach (DataGridViewRow row in dlg.ResultGrid.Rows)
                 {
                     if (row.Selected)
                     {
@@ -340,7 +340,7 @@ namespace ima
             if (pnlWork.Controls.Count == 0) return;
 
             dlgAdvFilterSaveTemplate dlgSave = new dlgAdvFilterSaveTemplate();
-            int ret = dlgSave.Setup(LocationCode);
+            dlgSave.Setup(LocationCode);
             DialogResult res = dlgSave.ShowDialog();
             if (dlgSave.DialogResult == DialogResult.OK)
             {

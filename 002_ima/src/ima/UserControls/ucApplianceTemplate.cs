@@ -31,7 +31,7 @@ namespace ima.UserControls
         {
             this.ShowGroups = ShowGroups;
             pnlTreeStructureGroup.Visible = this.ShowGroups;
-            ucTreeStructureGroup.Setup(seTreeStructureGroupType.tsg_appliancetemplate);
+            ucTreeStructureGroup.Setup(SysEnums.seTreeStructureGroupType.tsg_appliancetemplate);
         }
 
         public void GetTemplates(int LocateID, int GroupID)
@@ -290,7 +290,7 @@ namespace ima.UserControls
             }
             catch (Exception ex)
             {
-                gf.pMessage(GV.gv.ErrorText, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("Error: " + ex.Message);
             }
             finally

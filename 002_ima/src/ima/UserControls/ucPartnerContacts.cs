@@ -227,7 +227,7 @@ namespace ima.UserControls
                 {
                     // Every exception is caught here. The user sees the general error message and
                     // the log gets the exception text.
-                    DialogResult result = gf.pMessage(GV.gv.ExceptionMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("(EditMessenger) Грешка: " + msg.Message);
                 }
                 finally
@@ -276,7 +276,7 @@ namespace ima.UserControls
                 }
                 catch (Exception msg)
                 {
-                    DialogResult result = gf.pMessage(GV.gv.ExceptionMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("(EditPerson) Грешка: " + msg.Message);
                 }
                 finally
@@ -317,7 +317,7 @@ namespace ima.UserControls
                 }
                 catch (Exception msg)
                 {
-                    DialogResult result = gf.pMessage(GV.gv.ExceptionMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("(EditEmail) Грешка: " + msg.Message);
                 }
                 finally
@@ -360,7 +360,7 @@ namespace ima.UserControls
                 }
                 catch (Exception msg)
                 {
-                    DialogResult result = gf.pMessage(GV.gv.ExceptionMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("(EditPhone) Грешка: " + msg.Message);
                 }
                 finally
@@ -413,7 +413,7 @@ namespace ima.UserControls
                 }
                 catch (Exception msg)
                 {
-                    DialogResult result = gf.pMessage(GV.gv.ExceptionMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("(EditPerson) Грешка: " + msg.Message);
                 }
                 finally
