@@ -20,6 +20,9 @@ namespace FastReport
     {
         public string Name { get; set; }
         public bool Visible { get; set; } = true;
+
+        /// <summary>The named object among this object's children; a plain object has none.</summary>
+        public virtual Base FindObject(string name) { return null; }
     }
 
     public class Hyperlink
@@ -62,7 +65,7 @@ namespace FastReport
     [Flags]
     public enum PreviewButtons { None = 0, Print = 1, Open = 2, Save = 4, Email = 8, Find = 16, Zoom = 32, Outline = 64, PageSetup = 128, Edit = 256, Watermark = 512, Navigator = 1024, Close = 2048, All = 4095 }
 
-    public class Report : IDisposable
+    public class Report : Base, IDisposable
     {
         private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
         private readonly List<KeyValuePair<string, DataTable>> data = new List<KeyValuePair<string, DataTable>>();
@@ -132,7 +135,7 @@ namespace FastReport
         }
 
         /// <summary>An object that the .frx file does not name is made as a text object, so that what is set on it is kept.</summary>
-        public Base FindObject(string name)
+        public override Base FindObject(string name)
         {
             Base b = objects.Find(o => o.Name == name) ?? Pages.Find(o => o.Name == name);
             if (b == null)

@@ -412,3 +412,13 @@ namespace A
         public static string Get(int number) { return number.ToString(); }
     }
 }
+
+namespace ima
+{
+    // The hidden messages of frmInvoiceVatVjlDiff (Translate turns a number into a text): decodes
+    // nothing and gives the number itself.
+    public static partial class GF
+    {
+        public static string Translate(int number) { return number.ToString(); }
+    }
+}

@@ -140,7 +140,7 @@ namespace GV
         public static bool IsPremiumUpdate = false;
         public static int lastUsedFTP = -1;
 
-        /// <summary>Table names: the TBL_ ones the purchase-invoice print joins; QueryCronologyType is also a rights page.</summary>
+        /// <summary>Table names: the TBL_ ones the purchase-invoice print joins; QueryCronologyType and WorkingHours are also rights pages.</summary>
         public static class TableNames
         {
             public const string TBL_ExpenseOnSales = "ExpenseOnSales";
@@ -151,6 +151,7 @@ namespace GV
             public const string TBL_NewOutput = "NewOutput";
             public const string TBL_LogPrices = "LogPrices";
             public const string QueryCronologyType = "QueryCronologyType";
+            public const string WorkingHours = "WorkingHours";
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using ima;
-using ima.SysEnums;
+using static ima.SysEnums;
 
 namespace NavExport
 {

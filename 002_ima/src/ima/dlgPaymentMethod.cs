@@ -102,9 +102,9 @@ namespace ima
 			// RemoveNull2Bool, so a null becomes false.
 			cbActive.Checked = dataRow[@"Active"].ToString()==GV.gv.TrueText;
 			cbSentToPortal.Checked = dataRow[@"IncludeInDeactivatedPortalCheckout"].ToString()==GV.gv.TrueText;
-			cbPrintFinalSummary.Checked = gf.RemoveNull2Bool(dataRow[@"DisplayInOnePage"]);
+			cbPrintFinalSummary.Checked = gf.GetBoolVal(dataRow[@"DisplayInOnePage"]);
 			Functions.SetComboValue(cboAccType, dataRow[@"ACCTYPEID"]);
-			cbFromCheckpoint.Checked = gf.RemoveNull2Bool(dataRow[@"CalculateAtCheckpointAccounting"]);
+			cbFromCheckpoint.Checked = gf.GetBoolVal(dataRow[@"CalculateAtCheckpointAccounting"]);
 			Functions.SetComboValueString(cboSelectForUseIn, dataRow[@"PURPOSE"]);
 #endregion
 		}

@@ -296,7 +296,7 @@ namespace ima
           throw new InvalidOperationException(ds.BasePackage.LogMessage);
         }
 
-        bool isVAT = gf.IsTrue(ds.dataSet.Tables[0].Rows[0]["Original"]);
+        bool isVAT = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0]["Original"]);
 
         PrintReports.PrintPurchaseInvoice(invoiceID, isVAT, false, ModifierKeys);
 

@@ -74,7 +74,7 @@ namespace ima
         // positive. Then, unless the checked field equals the given value, they are made negative.
         // Because Math.Abs runs first, the result does not depend on the sign stored in the
         // journal.
-        if (gf.IsEmpty(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761410)]) || gf.IsEmpty(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761427)]) || (FinFunc.GetObjValInt(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761452)], 0) == 4 && FinFunc.GetObjValInt(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761465)], 0) == 0))
+        if (gf.IsNullOrDBNull(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761410)]) || gf.IsNullOrDBNull(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761427)]) || (FinFunc.GetObjValInt(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761452)], 0) == 4 && FinFunc.GetObjValInt(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(761465)], 0) == 0))
         {
                     dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415859)] = Math.Abs(FinFunc.GetObjValDecimal(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415859)], 0, false));
                     dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(310703)] = Math.Abs(FinFunc.GetObjValDecimal(dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(310703)], 0, false));

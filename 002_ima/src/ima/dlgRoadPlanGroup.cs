@@ -58,7 +58,7 @@ namespace ima
             try
             {
                 recID = id;
-                if (!Functions.GetRightValue(TableNames.WorkingHours, Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue(GV.gv.TableNames.WorkingHours, Functions.RightValues.CanInsert))
                 {
                     gf.pMessage(Resources.No_Authorization, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;

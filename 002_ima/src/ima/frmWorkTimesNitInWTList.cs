@@ -39,23 +39,23 @@ namespace ima
 				// The range runs from the first day of the chosen month to the first day of the
 				// next. For 2024 and March the lower bound is 2024*10000 + 3*100 + 1 = 20240301.
 				// AddMonths rolls December over to January of the following year.
-				string SQL = string.Format(GV.owner("qryWorkTime_08"),
+				string SQL = string.Format(GV.gv.commandString("qryWorkTime_08"),
 					FinFunc.GetObjValInt(pnuYear.Value, 0) * 10000 + (pboMonth.SelectedIndex + 1) * 100 + 1,
 					gf.DateToInt(new DateTime(FinFunc.GetObjValInt(pnuYear.Value, 0), pboMonth.SelectedIndex + 1, 1).AddMonths(1)));
 
 				TDataSetStruct wpDsS = DatabaseUtils.DBUtils.GetDataSet(SQL);
 				if (wpDsS.BasePackage.Result != 0)
         {
-					FileUtils.WriteInLogIMA(GV.owner("qryProductionOrders_02") + wpDsS.BasePackage.LogMessage);
+					FileUtils.WriteInLogIMA(GV.gv.commandString("qryProductionOrders_02") + wpDsS.BasePackage.LogMessage);
         }
 				else
 				{
-					pgrdCommon.Setup(wpDsS.dataSet, GV.owner("kBEN_key_id"), GV.gv.UserData.HeadersMultiline);
+					pgrdCommon.Setup(wpDsS.dataSet, GV.gv.commandString("kBEN_key_id"), GV.gv.UserData.HeadersMultiline);
 					// A selectID of -1 means the grid is reloaded without moving to a particular
 					// row.
 					if (selectID != -1) 
 					{
-						pgrdCommon.Locate(GV.owner("kBEN_key_id"), selectID);
+						pgrdCommon.Locate(GV.gv.commandString("kBEN_key_id"), selectID);
 					}
 				}
       } //Usage
@@ -77,28 +77,28 @@ namespace ima
       {
 				// The month's source rows are read before any transaction or dialog exists, so a
 				// failed read returns with nothing to roll back.
-				TDataSetStruct dsTemp = DatabaseUtils.DBUtils.GetDataSet(string.Format(GV.owner("qryWorkTime_10"),
+				TDataSetStruct dsTemp = DatabaseUtils.DBUtils.GetDataSet(string.Format(GV.gv.commandString("qryWorkTime_10"),
 					FinFunc.GetObjValInt(pnuYear.Value, 0) * 10000 + (pboMonth.SelectedIndex + 1) * 100 + 1,
 					gf.DateToInt(new DateTime(FinFunc.GetObjValInt(pnuYear.Value, 0), pboMonth.SelectedIndex + 1, 1).AddMonths(1))));
 				if (dsTemp.BasePackage.Result != 0)
 				{
-					FileUtils.WriteInLogIMA(GV.owner("qryWorkTime_11") + dsTemp.BasePackage.LogMessage);
-					DialogResult pResult = gf.pMessage(GV.owner("kMesChybaVSpojeniSDB"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					FileUtils.WriteInLogIMA(GV.gv.commandString("qryWorkTime_11") + dsTemp.BasePackage.LogMessage);
+					DialogResult pResult = gf.pMessage(GV.gv.commandString("kMesChybaVSpojeniSDB"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
 				}
 
 				dlgProgressBar SD = new dlgProgressBar();
 				try
 				{
-					SD.pLabel1.Text = pLanguageClass.lngMain.TranslateOneValue(GV.owner("klblImportuji"));
-					SD.Text = pLanguageClass.lngMain.TranslateOneValue(GV.owner("klblImportuji"));
+					SD.pLabel1.Text = pLanguageClass.lngMain.TranslateOneValue(GV.gv.commandString("klblImportuji"));
+					SD.Text = pLanguageClass.lngMain.TranslateOneValue(GV.gv.commandString("klblImportuji"));
 					SD.Show();
 					// The progress maximum equals the row count. With no rows the loop is skipped
 					// and the list stays empty.
 					SD.progBar.Maximum = dsTemp.dataSet.Tables[0].Rows.Count;
 					SD.progBar.Value = 0;
 					DbCommand myCommand = DatabaseUtils.DBUtils.CommandInsert();
-					myCommand.CommandText = GV.owner("qryWorkTime_12");
+					myCommand.CommandText = GV.gv.commandString("qryWorkTime_12");
 					TTransactionStruct tsTS = DatabaseUtils.DBUtils.BeginTransaction();
 					string SQLstring = "";
 					foreach (DataRow dr in dsTemp.dataSet.Tables[0].Rows)
@@ -131,15 +131,15 @@ namespace ima
 					// The follow-up statement runs only when at least one row was processed,
 					// inside the same transaction before Commit.
 					if (SQLstring != "")
-						DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(GV.owner("qryWorkTime_13"), SQLstring), false);
+						DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(GV.gv.commandString("qryWorkTime_13"), SQLstring), false);
 					TBaseStruct pbSC = DatabaseUtils.DBUtils.Commit();
 					UpdateForUsage(pgrdCommon.CurrentID);
 				}
 				catch (Exception ex)
 				{
 					TBaseStruct pbSR = DatabaseUtils.DBUtils.Rollback(); 
-					FileUtils.WriteInLogIMA(GV.owner("qryWorkTime_14") + ex.Message);
-					DialogResult pResult = gf.pMessage(GV.owner("kMesChybaAkceOperace"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					FileUtils.WriteInLogIMA(GV.gv.commandString("qryWorkTime_14") + ex.Message);
+					DialogResult pResult = gf.pMessage(GV.gv.commandString("kMesChybaAkceOperace"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 				finally
 				{
@@ -190,8 +190,8 @@ namespace ima
 				}
 				catch (Exception ex)
 				{
-					DialogResult pResult = gf.pMessage(GV.owner("kMesChybaOtevreniOKna"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-					FileUtils.WriteInLogIMA(GV.owner("qryWorkTime_06") + ex.Message);
+					DialogResult pResult = gf.pMessage(GV.gv.commandString("kMesChybaOtevreniOKna"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					FileUtils.WriteInLogIMA(GV.gv.commandString("qryWorkTime_06") + ex.Message);
 				}
 				finally
 				{
@@ -227,8 +227,8 @@ namespace ima
 				}
 				catch (Exception ex)
 				{
-					DialogResult pResult = gf.pMessage(GV.owner("kMesChybaOtevreniOKna"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-					FileUtils.WriteInLogIMA(GV.owner("qryWorkTime_06") + ex.Message);
+					DialogResult pResult = gf.pMessage(GV.gv.commandString("kMesChybaOtevreniOKna"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					FileUtils.WriteInLogIMA(GV.gv.commandString("qryWorkTime_06") + ex.Message);
 				}
 				finally
 				{
@@ -265,8 +265,8 @@ namespace ima
 				}
 				catch (Exception ex)
 				{
-					DialogResult pResult = gf.pMessage(GV.owner("kMesChybaOtevreniOKna"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-					FileUtils.WriteInLogIMA(GV.owner("klblChybaSQL") + ex.Message);
+					DialogResult pResult = gf.pMessage(GV.gv.commandString("kMesChybaOtevreniOKna"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					FileUtils.WriteInLogIMA(GV.gv.commandString("klblChybaSQL") + ex.Message);
 				}
 				finally
 				{

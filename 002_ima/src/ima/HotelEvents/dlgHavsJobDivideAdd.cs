@@ -10,7 +10,6 @@ using pCommon;
 using pComponents;
 using DatabaseUtils;
 using Repository;
-using HotelEvents;
 
 namespace ima.HotelEvents
 {

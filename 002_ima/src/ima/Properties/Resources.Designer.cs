@@ -1564,5 +1564,11 @@ namespace ima.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static string Duplicate_Name {
+            get {
+                return ResourceManager.GetString("Duplicate_Name", resourceCulture);
+            }
+        }
     }
 }
