@@ -1,4 +1,3 @@
-using C;
 
 namespace A
 {

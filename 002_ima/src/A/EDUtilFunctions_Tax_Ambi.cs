@@ -4,29 +4,19 @@ using System.Windows.Forms;
 using FastReport;
 using FastReport.Data;
 using FastReport.Export;
-using FastReport.Export.RichText;
 using FastReport.Export.Pdf;
-using FastReport.Export.Html;
-using FastReport.Export.RtfSimple;
-using FastReport.Export.Image;
 using FastReport.Utils;
 using FastReport.Preview;
-using FastReport.Export.OoXML;
-using FastReport.Export.Odf;
 using System.Xml.Xsl;
 using System.Security.Cryptography;
 
 
 using ima;
-using ima.SysEnums;
-using ima.PropertyGridStuff;
-using ima.PublicUtilFunctions;
+using static ima.SysEnums;
 
-using pFunctions;
 using Utils;
 using pComponents;
 using static ima.FinFunc;
-using static Utils.DecimalStringConverter;
 
 namespace A
 {
@@ -47,7 +37,7 @@ namespace A
             sePayrollTaxAccountEmployeeType employeeType = (sePayrollTaxAccountEmployeeType)ima.FinFunc.GetObjValInt(taxRow[StringTable.Get(4590941)], 0);
             string overrideColumn = taxRow[StringTable.Get(1824382)].ToString();
             string szjaMode = taxRow[StringTable.Get(1824347)].ToString();
-            bool useOverrideColumn = Utils.gf.GetObjValBool(taxRow[StringTable.Get(4590899)]);
+            bool useOverrideColumn = Utils.gf.GetBoolVal(taxRow[StringTable.Get(4590899)]);
             decimal roundedTaxBase = 0;
             taxBase = 0;
             foreach (DataRow payrollRow in payrollRows.Rows)
@@ -75,7 +65,7 @@ namespace A
                             // Rows with this flag set are left out of health insurance. The same
                             // flag decides whether the first column is included in
                             // ppt_NoSalaryMonthlyTax.
-                            if (!Utils.gf.GetObjValBool(payrollRow[StringTable.Get(4590981)]))
+                            if (!Utils.gf.GetBoolVal(payrollRow[StringTable.Get(4590981)]))
                             {
                                 rowAmount = FinFunc.GetObjValDecimal(payrollRow[StringTable.Get(1588462)], 0, false) + 
                                     FinFunc.GetObjValDecimal(payrollRow[StringTable.Get(1588413)], 0, false) + 
@@ -113,7 +103,7 @@ namespace A
                         case sePayrollTaxType.ppt_NoSalaryMonthlyTax:
                             // When the row flag is set, one column is counted. A second column is
                             // then added for every accepted row, whether or not the flag is set.
-                            if (Utils.gf.GetObjValBool(payrollRow[StringTable.Get(4590981)]))
+                            if (Utils.gf.GetBoolVal(payrollRow[StringTable.Get(4590981)]))
                             {
                                 rowAmount = FinFunc.GetObjValDecimal(payrollRow[StringTable.Get(1588413)], 0, false);
                             }
@@ -217,7 +207,7 @@ namespace A
             sePayrollTaxType taxType = (sePayrollTaxType)ima.FinFunc.GetObjValInt(taxRow[StringTable.Get(4590916)], 0);
             sePayrollTaxAccountEmployeeType employeeType = (sePayrollTaxAccountEmployeeType)ima.FinFunc.GetObjValInt(taxRow[StringTable.Get(4590941)], 0);
             string overrideColumn = taxRow[StringTable.Get(1824382)].ToString();
-            bool useOverrideColumn = Utils.gf.GetObjValBool(taxRow[StringTable.Get(4590899)]);
+            bool useOverrideColumn = Utils.gf.GetBoolVal(taxRow[StringTable.Get(4590899)]);
             decimal taxBase = 0;
             string szjaMode = taxRow[StringTable.Get(1824347)].ToString();
             foreach (DataRow payrollRow in payrollRows.Rows) 
@@ -238,7 +228,7 @@ namespace A
                     switch (taxType)
                     {
                         case sePayrollTaxType.ptt_healthIns:
-                            if (!Utils.gf.GetObjValBool(payrollRow[StringTable.Get(4590981)]))
+                            if (!Utils.gf.GetBoolVal(payrollRow[StringTable.Get(4590981)]))
                             {
                                 rowAmount = FinFunc.GetObjValDecimal(payrollRow[StringTable.Get(1588462)], 0, false) + 
                                     FinFunc.GetObjValDecimal(payrollRow[StringTable.Get(1588413)], 0, false) + 
@@ -271,7 +261,7 @@ namespace A
                             rowAmount = FinFunc.GetObjValDecimal(payrollRow[StringTable.Get(1588557)], 0, false);
                             break;
                         case sePayrollTaxType.ppt_NoSalaryMonthlyTax:
-                            if (Utils.gf.GetObjValBool(payrollRow[StringTable.Get(4590981)]))
+                            if (Utils.gf.GetBoolVal(payrollRow[StringTable.Get(4590981)]))
                             {
                                 rowAmount = FinFunc.GetObjValDecimal(payrollRow[StringTable.Get(1588413)], 0, false);
                             }

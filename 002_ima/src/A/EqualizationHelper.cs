@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DatabaseUtils;
-using ImaBDSetting;
-using ImaCommon.GlobValues;
-using ImaCommon.Xml;
 using ImaCommonSettings;
 using MySql.Data.MySqlClient;
 using Utils;

@@ -276,7 +276,7 @@ namespace A
                 {
                     // Lines with a zero amount in this column are skipped unless the flag column
                     // is set.
-                    if (ima.FinFunc.GetObjValDecimal(dr[StringTable.Get(415817)], 0, false) == 0 && !Utils.gf.GetObjBool(dr[StringTable.Get(415802)])) continue;
+                    if (ima.FinFunc.GetObjValDecimal(dr[StringTable.Get(415817)], 0, false) == 0 && !Utils.gf.GetBoolVal(dr[StringTable.Get(415802)])) continue;
 
                     DataRow drnew = dsnew.Tables[0].NewRow();
                     // kod_trans numbers the kept lines 1, 2, 3… in load order, so skipped lines
@@ -296,7 +296,7 @@ namespace A
                     drnew[StringTable.Get(310809)] = dr[StringTable.Get(310809)];
                     drnew[StringTable.Get(415779)] = dr[StringTable.Get(415779)];
 
-                    if (Utils.gf.GetObjBool(dr[StringTable.Get(415802)])) drnew[StringTable.Get(415802)] = 1; else drnew[StringTable.Get(415802)] = 0;
+                    if (Utils.gf.GetBoolVal(dr[StringTable.Get(415802)])) drnew[StringTable.Get(415802)] = 1; else drnew[StringTable.Get(415802)] = 0;
 
                     decimal p02 = ima.FinFunc.GetObjValDecimal(dr[StringTable.Get(310703)], 0, false);
                     decimal p03 = ima.FinFunc.GetObjValDecimal(dr[StringTable.Get(415817)], 0, false);

@@ -346,6 +346,8 @@ namespace ima
     public static class Const
     {
         public const string cnProjectStatus = "cnProjectStatus", cnID = "cnID", cnName = "cnName";
+        public const string fName = "fName", quotdocument = "quotdocument", shortquotdocument = "shortquotdocument",
+            FoodTemplates_Table = "FoodTemplates_Table", FoodTemplates_IdPrimary = "FoodTemplates_IdPrimary", contractdocument = "contractdocument";
     }
 
     public static partial class Constants
@@ -420,5 +422,291 @@ namespace ima
     public static partial class GF
     {
         public static string Translate(int number) { return number.ToString(); }
+    }
+}
+
+// The hidden texts (queries, table, column and parameter names, messages) that dialogs of the
+// subfolders of ima read by name from classes the sources lack: they decode nothing and give
+// their own name.
+namespace ima.HotelEvents
+{
+    // IMConst (dlgRepSubcontractorReport.cs, dlgSelectEventsForInvoiceing.cs)
+    public static class IMConst
+    {
+        public static class FIELDS
+        {
+            public const string BLA_ID = "BLA_ID", EVENT_ID = "EVENT_ID", PARTNERS_TABLE = "PARTNERS_TABLE", PARTNER_NAME = "PARTNER_NAME", TEMP_ADDRESS1 = "TEMP_ADDRESS1";
+        }
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // SQL (dlgRepSubcontractorReport.cs, dlgSelectEventsForInvoiceing.cs)
+    public static class SQL
+    {
+        public const string COMPANY_TABLE_NAME = "COMPANY_TABLE_NAME", EVENT_SUMMARY_TABLE_NAME = "EVENT_SUMMARY_TABLE_NAME", GET_EVENT_BILLING_INFORMATION = "GET_EVENT_BILLING_INFORMATION", GET_EVENT_RESERVATIONS_FOR_PARTNER = "GET_EVENT_RESERVATIONS_FOR_PARTNER", GET_EVENT_RESERVATIONS_SELECTED = "GET_EVENT_RESERVATIONS_SELECTED", GET_NOT_INVOICED_EVENT_FOR_HOTEL = "GET_NOT_INVOICED_EVENT_FOR_HOTEL", GET_PARTNER_BILLING_INFORMATION = "GET_PARTNER_BILLING_INFORMATION", INVOICE_BILL_TABLE_NAME = "INVOICE_BILL_TABLE_NAME", PARAM_PARTNER = "PARAM_PARTNER", RESERVATIONS_TABLE_NAME = "RESERVATIONS_TABLE_NAME";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // Commands (dlgHotelQuotTemplate.cs)
+    public static class Commands
+    {
+        public static class Text_
+        {
+            public const string pEmptyComboValue = "pEmptyComboValue", pNoRightsForAction = "pNoRightsForAction";
+        }
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // SQLString (dlgHotelQuotTemplate.cs)
+    public static class SQLString
+    {
+        public const string HotelEventTemplates_GetRow = "HotelEventTemplates_GetRow", HotelEventTemplates_GetSpecialList = "HotelEventTemplates_GetSpecialList", HotelEventTemplates_InsertRow = "HotelEventTemplates_InsertRow", HotelEventTemplates_UpdateRow = "HotelEventTemplates_UpdateRow";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // Names (dlgEmployeeSimple.cs)
+    public static class Names
+    {
+        public const string HEMasterContacts = "HEMasterContacts", HEMasterContacts_ContactID = "HEMasterContacts_ContactID", HEMasterContacts_MasterID = "HEMasterContacts_MasterID", HEMasterContacts_UserID = "HEMasterContacts_UserID", Pole_ID = "Pole_ID", qEmployeeMaxCodeGet = "qEmployeeMaxCodeGet", qEmployeeSELECT = "qEmployeeSELECT", tEmployee = "tEmployee", vE_ID = "vE_ID";
+    }
+}
+
+namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
+{
+    // DBFieldConsts (dlgAddIntervals.cs)
+    public static class DBFieldConsts
+    {
+        public const string FLD_CORE_SUBSCRIPTION_START_DATE = "FLD_CORE_SUBSCRIPTION_START_DATE";
+    }
+}
+
+namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
+{
+    // StringConsts (dlgAddIntervals.cs)
+    public static class StringConsts
+    {
+        public const string INFORMATION_CAPTION = "INFORMATION_CAPTION", INSERT_SUBSCRIPTION_INTERVAL = "INSERT_SUBSCRIPTION_INTERVAL";
+    }
+}
+
+namespace ima.Financial.Bank.BankImport
+{
+    // StrSql (frmFixedAssetImport.cs)
+    public static class StrSql
+    {
+        public const string AccountingAmortTaxIDCorrect1 = "AccountingAmortTaxIDCorrect1", AccountingAmortTaxIDCorrect2 = "AccountingAmortTaxIDCorrect2", ActionTypes = "ActionTypes", AmorizationYearNotUsed = "AmorizationYearNotUsed", AmortizationAccountingIDCorrect1 = "AmortizationAccountingIDCorrect1", AmortizationGroup = "AmortizationGroup", AmortizationGroupID = "AmortizationGroupID", Amortizationlifeyears = "Amortizationlifeyears", Classification = "Classification", Description = "Description", Displayname = "Displayname", ErrorData = "ErrorData", IDJournal = "IDJournal", ImportFixedAssetInsertQuery = "ImportFixedAssetInsertQuery", InventoryNumber = "InventoryNumber", InvoinceID = "InvoinceID", LocationID = "LocationID", MainEvidenceID = "MainEvidenceID", Name = "Name", PositionID = "PositionID", PriceOneUnit = "PriceOneUnit", PriceOneUnitForCPT2005 = "PriceOneUnitForCPT2005", Pricewithdifferentiatingdpps = "Pricewithdifferentiatingdpps", Responsibleperson = "Responsibleperson", SerialNumber = "SerialNumber", SqlExcelListFAAll = "SqlExcelListFAAll", SqlFAAll = "SqlFAAll", SqlJournalAll = "SqlJournalAll", SqlLocationAll = "SqlLocationAll", SqlLocationInsert = "SqlLocationInsert", SqlLocationTypeAll = "SqlLocationTypeAll", SqlMainEvidenceAll = "SqlMainEvidenceAll", SqlMainEvidenceInsert = "SqlMainEvidenceInsert", SqlMonthDataForFixedAssetCptInsert = "SqlMonthDataForFixedAssetCptInsert", SqlMonthDataForFixedAssetCptParamAmortizationGroup = "SqlMonthDataForFixedAssetCptParamAmortizationGroup", SqlMonthDataForFixedAssetCptParamAmortizationGroupID = "SqlMonthDataForFixedAssetCptParamAmortizationGroupID", SqlMonthDataForFixedAssetCptParamAmount = "SqlMonthDataForFixedAssetCptParamAmount", SqlMonthDataForFixedAssetCptParamDate = "SqlMonthDataForFixedAssetCptParamDate", SqlMonthDataForFixedAssetCptParamIDList = "SqlMonthDataForFixedAssetCptParamIDList", SqlMonthDataForFixedAssetCptParamProfileID = "SqlMonthDataForFixedAssetCptParamProfileID", State = "State", TaxAmortizationrateFromInvOrd = "TaxAmortizationrateFromInvOrd", TaxAmortizationrateFromInvOrdID = "TaxAmortizationrateFromInvOrdID", Taxamortizationrate = "Taxamortizationrate", Taxamortizationrate2013 = "Taxamortizationrate2013", TaxamortizationrateFromDate = "TaxamortizationrateFromDate", Units = "Units";
+    }
+}
+
+namespace ima.Financial.Bank.BankImport
+{
+    // lngGeneral (dlgBankImportManualMatching.Designer.cs, dlgBankImportManualMatching.cs)
+    public static class lngGeneral
+    {
+        public static class Queries
+        {
+            public const string BankAccountIsUsed = "BankAccountIsUsed", BankImport27 = "BankImport27", BankImport28 = "BankImport28", BankImport282 = "BankImport282", BankImport283 = "BankImport283", BankImport29 = "BankImport29", BankImport30 = "BankImport30", BankImport31 = "BankImport31", BankImport32 = "BankImport32", BankImport33 = "BankImport33", BankImport34 = "BankImport34", BankImport35 = "BankImport35", BankImportPrefix = "BankImportPrefix";
+        }
+        public static class SQLnames
+        {
+            public const string ImabaCustParCustBankAccountPrefix = "ImabaCustParCustBankAccountPrefix", ImabaCustParCustFirma = "ImabaCustParCustFirma", tabledataColBankMatchedAmountCredit = "tabledataColBankMatchedAmountCredit", tabledataColBankMatchedAmountDebit = "tabledataColBankMatchedAmountDebit", tabledataColPHid = "tabledataColPHid", tabledataColSHdate = "tabledataColSHdate", tabledataColSHid = "tabledataColSHid", tabledataFillColAPaAccountNo = "tabledataFillColAPaAccountNo", tabledataFillColAPaName = "tabledataFillColAPaName", tabledataFillColAmount = "tabledataFillColAmount", tabledataFillColAmountCredit = "tabledataFillColAmountCredit", tabledataFillColAmountDebit = "tabledataFillColAmountDebit", tabledataFillColAmountRemainder = "tabledataFillColAmountRemainder", tabledataFillColCompany = "tabledataFillColCompany", tabledataFillColCompanyName = "tabledataFillColCompanyName", tabledataFillColCostsCentre = "tabledataFillColCostsCentre", tabledataFillColDepartment = "tabledataFillColDepartment";
+        }
+    }
+}
+
+namespace ima.Home.LoginHistory
+{
+    // FieldNames (dlgLoginHistory.cs)
+    public static class FieldNames
+    {
+        public const string Company = "Company", CompanyID = "CompanyID", CompanyName = "CompanyName", Computer = "Computer", ComputerID = "ComputerID", ComputerName = "ComputerName", LogIntIn = "LogIntIn", LogIntOut = "LogIntOut", LoginHistory = "LoginHistory", LoginHistoryDateModified = "LoginHistoryDateModified", LoginHistoryID = "LoginHistoryID", LoginHistoryOperation = "LoginHistoryOperation", WindowsUser = "WindowsUser", WindowsUserID = "WindowsUserID", WindowsUserName = "WindowsUserName", WindowsUserRightUserID = "WindowsUserRightUserID", WindowsUserRights = "WindowsUserRights";
+    }
+}
+
+namespace ima.Home.LoginHistory
+{
+    // DesignXmlFile (dlgLoginHistory.cs)
+    public static class DesignXmlFile
+    {
+        public const string User_All = "User_All";
+    }
+}
+
+namespace ima.Home.LoginHistory
+{
+    // FT (dlgLoginHistory.cs)
+    public static class FT
+    {
+        public const string f_DateMustBeEntered = "f_DateMustBeEntered", f_UsernameMustBeEntered = "f_UsernameMustBeEntered";
+    }
+}
+
+namespace ima.Home.LoginHistory
+{
+    // ST (dlgLoginHistory.cs)
+    public static class ST
+    {
+        public const string std_iLegalOperation = "std_iLegalOperation";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // HotelEventsTable (dlgHavsBanquet.cs)
+    public static class HotelEventsTable
+    {
+        public const string ActivityID = "ActivityID", Amount = "Amount", CurrencyID = "CurrencyID", ExUserID = "ExUserID", ExchangeRate = "ExchangeRate", LocationID = "LocationID", NoSerieNr = "NoSerieNr", NoSerieYearID = "NoSerieYearID", ReferenceID = "ReferenceID", ResponsableID = "ResponsableID", VatKeyID = "VatKeyID", _Table = "_Table", _recID = "_recID", breakfast = "breakfast", comments = "comments", contact = "contact", contact_info = "contact_info", contr_administration_id = "contr_administration_id", contr_location_id = "contr_location_id", contract_id = "contract_id", date = "date", date_begin = "date_begin", date_end = "date_end", delivery_time = "delivery_time", food_amount = "food_amount", name = "name", time_begin = "time_begin", vat_amount = "vat_amount";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // ConstHotelEventOffer (dlgRepHotelEventOffer.cs)
+    public static class ConstHotelEventOffer
+    {
+        public const string accommodationTypeName = "accommodationTypeName", address = "address", deparraddress = "deparraddress", fileoffer = "fileoffer", hotelLabel = "hotelLabel", id = "id", otherCurrencyLabel = "otherCurrencyLabel", paymentCurrencyLabel = "paymentCurrencyLabel", printnumber = "printnumber", provisionValue = "provisionValue";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // ConstHotelEventOfferRooming (dlgRepHotelEventOffer.cs)
+    public static class ConstHotelEventOfferRooming
+    {
+        public const string count = "count", priceinall = "priceinall", priceperperson = "priceperperson", roomdescription = "roomdescription", roomname = "roomname";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // ConstHotelEventOfferPrint (dlgRepHotelEventOffer.cs)
+    public static class ConstHotelEventOfferPrint
+    {
+        public const string file = "file", id = "id", idfile = "idfile", idhoteleventoffer = "idhoteleventoffer", insertUserID = "insertUserID", printnumber = "printnumber";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // ConstReportsOffers (dlgRepHotelEventOffer.cs)
+    public static class ConstReportsOffers
+    {
+        public const string namePerPerson = "namePerPerson", namePriceInALL = "namePriceInALL", nameRoomWithLabel = "nameRoomWithLabel";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // ConstCityCategory (dlgRepHotelEventOffer.cs)
+    public static class ConstCityCategory
+    {
+        public const string dateinsert = "dateinsert", name = "name";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // FormsSQL (dlgRepHotelEventOffer.cs)
+    public static class FormsSQL
+    {
+        public static class HOTELEVENTOFFER
+        {
+            public const string commandSelect = "commandSelect";
+        }
+        public static class HOTELEVENTOFFERPRINT
+        {
+            public const string TableName = "TableName", commandInsert = "commandInsert", commandSelect = "commandSelect", commandSelectAll = "commandSelectAll";
+        }
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // TranslationIma (dlgRepHotelEventOffer.cs)
+    public static class TranslationIma
+    {
+        public const string SavingFileInDB = "SavingFileInDB";
+    }
+}
+
+namespace ima.HR
+{
+    // MsgQuestions (dlgPayrollAdmitData.cs)
+    public static class MsgQuestions
+    {
+        public const string msgUpdateMistake = "msgUpdateMistake";
+    }
+}
+
+namespace ima.Support
+{
+    // TAG (frmSupportInternal.cs)
+    public static class TAG
+    {
+        public static class External
+        {
+            public const string COMMAND_GET_WODS_IMA = "COMMAND_GET_WODS_IMA", COMMAND_GET_WODS_IMA_ALL = "COMMAND_GET_WODS_IMA_ALL";
+        }
+        public static class Grid
+        {
+            public const string GRID_COLUMN_EXECUTABLE = "GRID_COLUMN_EXECUTABLE", GRID_COLUMN_LAST_OUTPUT = "GRID_COLUMN_LAST_OUTPUT", GRID_COLUMN_LAST_RUN = "GRID_COLUMN_LAST_RUN", GRID_COLUMN_NAME = "GRID_COLUMN_NAME", GRID_COLUMN_OUTPUT = "GRID_COLUMN_OUTPUT", GRID_COLUMN_PARAMETERS = "GRID_COLUMN_PARAMETERS", GRID_COLUMN_QUEUE = "GRID_COLUMN_QUEUE", GRID_COLUMN_REMARK = "GRID_COLUMN_REMARK", GRID_DETAILS_WODS = "GRID_DETAILS_WODS", GRID_EXTERN_SERVICE_ORDER = "GRID_EXTERN_SERVICE_ORDER", GRID_INDEX = "GRID_INDEX", GRID_INI_FILE_WODS = "GRID_INI_FILE_WODS", GRID_INTERN_SERVICE_ORDER = "GRID_INTERN_SERVICE_ORDER", GRID_PRIORITY = "GRID_PRIORITY", GRID_WODS = "GRID_WODS", GRID_WORKING_DIRECTORY = "GRID_WORKING_DIRECTORY";
+        }
+        public static class Misc
+        {
+            public const string SQL_COMMAND_SEPARATOR = "SQL_COMMAND_SEPARATOR";
+        }
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // DBConstants (dlgHAVSJob.cs)
+    public static class DBConstants
+    {
+        public const string FALSE = "FALSE", cDBGen_Message_002 = "cDBGen_Message_002", hej = "hej", hej_UPDATE1 = "hej_UPDATE1", hej_discount_col = "hej_discount_col", hej_flag_description = "hej_flag_description", hej_hein_discount_percent = "hej_hein_discount_percent", hej_heji_number_of_day = "hej_heji_number_of_day", hej_humi_remark = "hej_humi_remark", hej_number_of_unit = "hej_number_of_unit", hej_pk_id = "hej_pk_id", hej_price_unit = "hej_price_unit", hej_quantity = "hej_quantity", hej_service_description = "hej_service_description", hej_total_price_unit_h = "hej_total_price_unit_h", hev_max_hevj_item_number = "hev_max_hevj_item_number", hev_pk_id = "hev_pk_id", hevj = "hevj", hevj_INSERT = "hevj_INSERT", hevj_UPDATE1 = "hevj_UPDATE1", hevj_UPDATE2 = "hevj_UPDATE2", hevj_comment_for_technician = "hevj_comment_for_technician", hevj_discount_percent = "hevj_discount_percent", hevj_handover_date = "hevj_handover_date", hevj_handover_time = "hevj_handover_time", hevj_hev_id = "hevj_hev_id", hevj_hotel_equipment_room_id = "hevj_hotel_equipment_room_id", hevj_int_note = "hevj_int_note", hevj_is_synchronized = "hevj_is_synchronized", hevj_item_description = "hevj_item_description", hevj_item_number = "hevj_item_number", hevj_location = "hevj_location", hevj_pMessage1 = "hevj_pMessage1", hevj_pk_id = "hevj_pk_id", hevj_start_of_dismantling_date = "hevj_start_of_dismantling_date", hevj_start_of_dismantling_time = "hevj_start_of_dismantling_time", hevj_start_of_event_date = "hevj_start_of_event_date", hevj_start_of_event_time = "hevj_start_of_event_time", hevj_start_of_setup_date = "hevj_start_of_setup_date", hevj_start_of_setup_time = "hevj_start_of_setup_time", hevji_GET1 = "hevji_GET1", thelr = "thelr", thelr_hidden = "thelr_hidden", thelr_hotel_location_id = "thelr_hotel_location_id", thelr_hotel_name = "thelr_hotel_name";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // DBFields (dlgHAVSJob.cs)
+    public static class DBFields
+    {
+        public const string FIELD_EQUAL = "FIELD_EQUAL", FIELD_ID = "FIELD_ID";
+    }
+}
+
+namespace ima.Workflow
+{
+    // DBNames (frmServiceDocUsedItemsProfit.cs)
+    public static class DBNames
+    {
+        public const string FC_final_price = "FC_final_price", FC_pLog = "FC_pLog", FC_st = "FC_st", FC_usProf = "FC_usProf", F_VAT2 = "F_VAT2", F_city = "F_city", F_dwi_doc_id = "F_dwi_doc_id", F_dwi_itemid = "F_dwi_itemid", F_dwi_source_wrt_id = "F_dwi_source_wrt_id", F_dwi_stock = "F_dwi_stock", F_employee_name = "F_employee_name", F_item_deleted = "F_item_deleted", F_item_id = "F_item_id", F_item_name = "F_item_name", F_partner_id = "F_partner_id", F_partner_name = "F_partner_name", F_sdoc_id = "F_sdoc_id", F_sdoc_partnerName = "F_sdoc_partnerName", F_sdoc_partnerSurname = "F_sdoc_partnerSurname", F_sdoc_partnerTitle = "F_sdoc_partnerTitle", F_sdoc_partner_id = "F_sdoc_partner_id", F_street = "F_street", F_usedItemName = "F_usedItemName", F_user_id = "F_user_id", F_user_shortWithId = "F_user_shortWithId", F_wrt_id = "F_wrt_id", F_wsat_doc_id = "F_wsat_doc_id", T_M_employee = "T_M_employee", T_ServiceDocUsedItem = "T_ServiceDocUsedItem", T_activity = "T_activity", T_item = "T_item", T_partner = "T_partner", T_service_doc = "T_service_doc", T_user = "T_user", T_wh_receiptitem = "T_wh_receiptitem";
+    }
+}
+
+namespace ima.Home.LoginHistory
+{
+    // Lng (dlgLoginHistory.cs): texts looked up by key; gives the key itself.
+    public static class Lng
+    {
+        public static string GetFrequentText(string key) { return key; }
+        public static string GetSystemText(string key) { return key; }
+    }
+}
+
+namespace ima
+{
+    public static partial class Constants
+    {
+        public const string guiAF_ChartOfAccounts = "guiAF_ChartOfAccounts";
     }
 }

@@ -1,7 +1,5 @@
 using FastReport;
 using FastReport.Export.Pdf;
-using IMA.РабочееМесто;
-using IMA.РасчетЗП;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 

@@ -708,7 +708,7 @@ namespace A {
                             item[StringTable.Get(2669585)],
                             ima.FinFunc.GetObjValInt(item[StringTable.Get(2669614)], -1),
                             ima.FinFunc.GetObjValInt(item[StringTable.Get(2657118)], -1),
-                            Utils.gf.GetObjValBool(item[StringTable.Get(2669635)]),
+                            Utils.gf.GetBoolVal(item[StringTable.Get(2669635)]),
                             false,
                             -1);
                 }

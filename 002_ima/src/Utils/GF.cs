@@ -753,6 +753,19 @@ namespace Utils
         }
 
         /// <summary>
+        /// The EAN-13 code of a short number: the prefix, the number padded with zeros to twelve
+        /// digits in all, and the check digit (digits weighted 1, 3, 1, … from the left).
+        /// </summary>
+        public static string EAN13StringShortToLong(string prefix, int number)
+        {
+            string code = prefix + number.ToString().PadLeft(12 - prefix.Length, '0');
+            int sum = 0;
+            for (int i = 0; i < 12; i++)
+                sum += (code[i] - '0') * (i % 2 == 0 ? 1 : 3);
+            return code + ((10 - sum % 10) % 10).ToString();
+        }
+
+        /// <summary>
         /// Anything that does not convert, including null handled by Convert, gives false.
         /// </summary>
         internal static bool GetBoolVal(object Val)

@@ -203,6 +203,15 @@ namespace ima
             return "'" + gf.DateTimeIntToDateTime(date, time).ToString("yyyy-MM-dd HH:mm:ss") + "'";
         }
 
+        /// <summary>
+        /// A yyyymmdd date and hhmmss time as MySQL datetime text, e.g. 20240301, 93000 -&gt;
+        /// 2024-03-01 09:30:00.
+        /// </summary>
+        internal static string ComposeDateTimeForMySqlDB(int date, int time)
+        {
+            return gf.DateTimeIntToDateTime(date, time).ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
         internal static string LogDateTime(int logdate, int logtime = 0)
         {
             // -1 is a "no time" marker and is treated as midnight.

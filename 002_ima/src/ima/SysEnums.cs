@@ -892,7 +892,9 @@ namespace ima
             /// </summary>
             ptaet_Both,
 
-            ptaet_SimpleWorkRel
+            ptaet_SimpleWorkRel,
+
+            ptaet_ClosedSalary
         }
 
         public enum seAddIncType

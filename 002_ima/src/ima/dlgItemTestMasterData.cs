@@ -140,7 +140,7 @@ namespace ima
             // Test data
             if (pTextBoxName.Text.Trim() == "")
             {
-                global::Utils.gf.pMessage(Localization.Message(24), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                global::Utils.gf.pMessage(StringTable.Get(24), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 pTextBoxName.Focus(); return;
             }
 
@@ -281,7 +281,7 @@ namespace ima
                 else if (res7 == -2)
                 {
                     // The lock could not be set, so the child dialog is not shown.
-                    global::Utils.gf.pMessage(Localization.Message(1169), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    global::Utils.gf.pMessage(StringTable.Get(1169), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 }
 
                 // Chybova hlaska len raz
@@ -291,7 +291,7 @@ namespace ima
             catch (Exception ex)
             {
                 // Vypise hlasku
-                global::Utils.gf.pMessage(Localization.Message(218),
+                global::Utils.gf.pMessage(StringTable.Get(218),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
 
                 // Every exception from the child dialog is shown to the user with message 218 and

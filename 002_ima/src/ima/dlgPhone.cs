@@ -69,7 +69,7 @@ namespace ima
         private void dlgPhone_Load(object sender, EventArgs e)
         {
             SetTitle(recID, copyID);
-            chbPhone_IsDefualtForServiceDoc.Visible = ModuleSettings.IsEnabled(StringTable.Get(1262708));
+            chbPhone_IsDefualtForServiceDoc.Visible = System.Array.IndexOf(GV.gv.ActiveModules, StringTable.Get(1262708)) >= 0;
             cb_cbxPhone_CategoryType.Focus();
         }
 
@@ -129,7 +129,7 @@ namespace ima
             Functions.SetComboValue(cbxPhone_Partner, row[StringTable.Get(1263902)]);
             if (row[StringTable.Get(1263931)] != DBNull.Value) dtp_Phone_ValidToLimitDate.Value = Convert.ToInt32(row[StringTable.Get(1263931)]);
             Functions.SetComboValue(cb_ucMasterDataComboPhone_Currency.cbx, row[StringTable.Get(1263974)]);
-            chbPhone_IsDefualtForServiceDoc.Checked = gf.ConvertIntToBoolean(row[StringTable.Get(1264001)]);
+            chbPhone_IsDefualtForServiceDoc.Checked = gf.GetBoolVal(row[StringTable.Get(1264001)]);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -1,5 +1,7 @@
 namespace ima
 {
+  using ima.UserControls;
+
   public class dlgSelectTemplate : Repository.dlgBase
   {
     private System.Data.DataSet searchDataSet;
@@ -333,7 +335,7 @@ namespace ima
       grdTemplates.MenuImageList = (System.Windows.Forms.ImageList) null;
       grdTemplates.MultiSelect = false;
       grdTemplates.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4397254);
-      grdTemplates.NoOrderFields = (System.Collections.Specialized.StringCollection) null;
+      grdTemplates.NoOrderFields = null;
       grdTemplates.OrderingColumnDiffColor = true;
       grdTemplates.ReadOnly = true;
       grdTemplates.RowHeadersVisible = false;
@@ -394,7 +396,7 @@ namespace ima
       grdTemplateItems.MenuImageList = (System.Windows.Forms.ImageList) null;
       grdTemplateItems.MultiSelect = false;
       grdTemplateItems.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4397371);
-      grdTemplateItems.NoOrderFields = (System.Collections.Specialized.StringCollection) null;
+      grdTemplateItems.NoOrderFields = null;
       grdTemplateItems.OrderingColumnDiffColor = true;
       grdTemplateItems.ReadOnly = true;
       grdTemplateItems.RowHeadersVisible = false;

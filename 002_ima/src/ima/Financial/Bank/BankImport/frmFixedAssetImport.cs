@@ -527,7 +527,7 @@ namespace ima.Financial.Bank.BankImport
                 foreach (DataRow dr in dsExcel.Tables[0].Rows)
                 {
                     spb.Step("");
-                    if (!gf.ConvertAllOK(dr["allOK"])) continue;
+                    if (!gf.GetBoolVal(dr["allOK"])) continue;
                     // Unknown Category and Status texts are inserted on the fly. The matching
                     // reference table is reloaded afterwards so that a later row with the same
                     // text finds the new ID rather than inserting it again.

@@ -125,7 +125,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
       // 
       // pPanel1
       // 
-      this.pPanel1.GradientDirection = ima.pCommon.TGradientDirection.gdVerticalHalf;
+      this.pPanel1.GradientDirection = pCommon.TGradientDirection.gdVerticalHalf;
       this.pPanel1.Location = new System.Drawing.Point(0, 70);
       this.pPanel1.Size = new System.Drawing.Size(291, 36);
       // 
@@ -135,7 +135,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
       // 
       // pPanel3
       // 
-      this.pPanel3.GradientDirection = ima.pCommon.TGradientDirection.gdVerticalHalf;
+      this.pPanel3.GradientDirection = pCommon.TGradientDirection.gdVerticalHalf;
       this.pPanel3.Location = new System.Drawing.Point(91, 1);
       // 
       // imlGridMenu
