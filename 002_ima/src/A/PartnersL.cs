@@ -34,7 +34,7 @@ namespace A
         /// decoded with the same encoding. On failure the bytes are empty, so the result is an
         /// empty string.
         /// </summary>
-        internal static string DownloadSoftwareFileFromHtml(string url, out string error_out, string auth = "", ima.Utils.RequestMethod method = ima.Utils.RequestMethod.GET, string contentT = "text/plain", string accept = "text/plain", string encode = "utf-8", System.Collections.Specialized.NameValueCollection headers = null)
+        internal static string DownloadSoftwareFileFromHtml(string url, out string error_out, string auth = "", ima.RequestMethod method = ima.RequestMethod.GET, string contentT = "text/plain", string accept = "text/plain", string encode = "utf-8", System.Collections.Specialized.NameValueCollection headers = null)
         {
             System.Text.Encoding encoding = System.Text.Encoding.GetEncoding(encode);
             byte[] bytes = encoding.GetBytes(auth);
@@ -44,19 +44,19 @@ namespace A
         /// <summary>
         /// Byte-body overload with no custom headers. The answer is decoded with encode.
         /// </summary>
-        internal static string DownloadSoftwareFileFromHtml(string url, byte[] auth, out string error_out, ima.Utils.RequestMethod method = ima.Utils.RequestMethod.GET, string contentT = "application/octet-stream", string accept = "text/plain", string encode = "utf-8")
+        internal static string DownloadSoftwareFileFromHtml(string url, byte[] auth, out string error_out, ima.RequestMethod method = ima.RequestMethod.GET, string contentT = "application/octet-stream", string accept = "text/plain", string encode = "utf-8")
         {
             System.Text.Encoding encoding = System.Text.Encoding.GetEncoding(encode);
 
             return encoding.GetString(HttpCall(url, auth, out error_out, method, contentT, accept, null));
         }
-        internal static byte[] HttpCall(string url, string auth, out string error_out, ima.Utils.RequestMethod method = ima.Utils.RequestMethod.GET, string contentT = "text/plain", string accept = "application/octet-stream", string encode = "utf-8")
+        internal static byte[] HttpCall(string url, string auth, out string error_out, ima.RequestMethod method = ima.RequestMethod.GET, string contentT = "text/plain", string accept = "application/octet-stream", string encode = "utf-8")
         {
             System.Text.Encoding encoding = System.Text.Encoding.GetEncoding(encode);
             byte[] bytes = encoding.GetBytes(auth);
             return HttpCall(url, bytes, out error_out, method, contentT, accept);
         }
-        internal static byte[] HttpCallWithHeaders(string url, out string error_out, System.Collections.Specialized.NameValueCollection headers , ima.Utils.RequestMethod method = ima.Utils.RequestMethod.GET, string auth = "", string encode = "utf-8", string contentT = "text/plain", string accept = "application/octet-stream")
+        internal static byte[] HttpCallWithHeaders(string url, out string error_out, System.Collections.Specialized.NameValueCollection headers , ima.RequestMethod method = ima.RequestMethod.GET, string auth = "", string encode = "utf-8", string contentT = "text/plain", string accept = "application/octet-stream")
         {
             System.Text.Encoding encoding = System.Text.Encoding.GetEncoding(encode);
             byte[] bytes = encoding.GetBytes(auth);
@@ -66,7 +66,7 @@ namespace A
         /// Builds the request and hands it to the overload that sends it. Any exception while
         /// building is logged, its message goes to error_out, and an empty array is returned.
         /// </summary>
-        internal static byte[] HttpCall(string url, byte[] auth, out string error_out, ima.Utils.RequestMethod method = ima.Utils.RequestMethod.GET, string contentT = "application/octet-stream", string accept = "application/octet-stream", System.Collections.Specialized.NameValueCollection headers= null)
+        internal static byte[] HttpCall(string url, byte[] auth, out string error_out, ima.RequestMethod method = ima.RequestMethod.GET, string contentT = "application/octet-stream", string accept = "application/octet-stream", System.Collections.Specialized.NameValueCollection headers= null)
         {
             try
             {

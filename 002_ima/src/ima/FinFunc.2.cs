@@ -129,6 +129,15 @@ namespace ima
         }
 
         /// <summary>
+        /// The VAT lines (vatline, every column) of one year, for the VAT line combos; each caller picks its own columns.
+        /// </summary>
+        public static Utils.Definitions.TDataSetStruct GetVatLines(int year)
+        {
+            return DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM vatline WHERE year = @year",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@year", year) });
+        }
+
+        /// <summary>
         /// First day of the business year (settings sett_YearStartMonth/Day) that begins in the
         /// given calendar year; without a year, of the business year running today.
         /// </summary>

@@ -178,13 +178,12 @@ namespace ima
 
 	bool reverseCharge = Functions.GetOneColFromCombo(cbxVat, StringTable.Get(761410), StringTable.Get(434561)) == StringTable.Get(10099);
 
-	Defs.LocalDef.InvoiceAmounts amounts = InvoiceUtils.ResetInvoiceAmounts(modified, 1
+	Defs.LocalDef.InvoiceAmounts amounts = A.BookingFunctions.CalculateInvoiceAmounts(modified, 1
 		, null, null, tbxVatRate.Text, tbxNetAmount.Text, tbxVatAmount.Text, tbxInklVatAmount.Text
 		, reverseCharge
 		, IsCurrency);
 
-	// ResetInvoiceAmounts returns -1 for an amount it did not recompute; only those it did are
-	// written back, so the field the user just typed keeps its text.
+	// An amount of -1 is not written back.
 	if (amounts.Amount_Net != -1)
 	{
 		tbxNetAmount.Text = Functions.MakeDouble(amounts.Amount_Net, Decimals);
