@@ -89,6 +89,13 @@ namespace GV
         // The hidden strings of printreports.6.cs (a key turns into a text): decodes nothing and
         // gives the key itself.
         public static string commandString(string key) { return key; }
+        // The hidden SQL texts of dlgSelectWarehouses (a key turns into a query text): the same.
+        public static string TextBills(string key) { return key; }
+
+        // The column names and queries that frmLoginHistoryPerUsers reads: each gives its own name.
+        public const string c_DataCatalog = "c_DataCatalog", c_DataCatalog_ID = "c_DataCatalog_ID", c_LogLogin_HourCost = "c_LogLogin_HourCost",
+            c_LogLogin_WorkedTime = "c_LogLogin_WorkedTime", c_LogLogin_WorkedTimeInMinutes = "c_LogLogin_WorkedTimeInMinutes", c_SumaReward = "c_SumaReward",
+            c_User_NameLogin = "c_User_NameLogin", c_User_UserID = "c_User_UserID", c_sqlSelect_DataCatalogs = "c_sqlSelect_DataCatalogs", c_sqlSelect_Users = "c_sqlSelect_Users";
     }
 }
 
@@ -322,7 +329,7 @@ namespace ima
 
     public static class TableName
     {
-        public const string ci_lookup = "ci_lookup";
+        public const string ci_lookup = "ci_lookup", wkAccount = "wkAccount";
     }
 
     public static class TableColumnName
@@ -708,5 +715,83 @@ namespace ima
     public static partial class Constants
     {
         public const string guiAF_ChartOfAccounts = "guiAF_ChartOfAccounts";
+    }
+}
+
+namespace ima
+{
+    // The hidden queries of dlgRepEmplByQualif (Queries) and dlgRepTaxIndustry (TQuery): they decode
+    // nothing and give their own name.
+    public static class Queries
+    {
+        public static string QueryQualifications() { return "QueryQualifications"; }
+        public static string GetQualifications() { return "GetQualifications"; }
+    }
+
+    public static class TQuery
+    {
+        public static string GetTaxIndustry() { return "GetTaxIndustry"; }
+    }
+}
+
+namespace Repository
+{
+    // The hidden pay-sign query of dlgRepTaxIndustry: decodes nothing and gives its own name.
+    public static class TRepositoryQueries
+    {
+        public static string GetPaySign(int id) { return "GetPaySign"; }
+    }
+}
+namespace ima.HR
+{
+    // Data (frmEmployeeImport.cs)
+    public static class Data
+    {
+        public const string SZCO_Import_Select = "SZCO_Import_Select", SZCO_Select = "SZCO_Select", emplDetailInsert = "emplDetailInsert", emplHistoryInsert = "emplHistoryInsert", emplInsert = "emplInsert", emplRelInsert = "emplRelInsert", emplRelSelect = "emplRelSelect", emplSelect = "emplSelect", fillGrid = "fillGrid", fillGrid2 = "fillGrid2";
+    }
+}
+
+namespace ima.HotelEvents
+{
+    // Language (frmHavsBanquet.Designer.cs): texts by number; gives the number itself.
+    public static class Language
+    {
+        public static string getLang(int number) { return number.ToString(); }
+    }
+}
+
+// IMA.Loc (frmRecoveryCosts.Designer.cs): texts by number; gives the number itself.
+public static class IMA
+{
+    public static class Loc
+    {
+        public static string _L(int number) { return number.ToString(); }
+    }
+}
+
+namespace ima
+{
+    // The hidden texts of dlgPurchaseSignerSelect (its queries and a rights name): they decode
+    // nothing and give their own name.
+    public static class DBCommands
+    {
+        public const string cInsertLinkedPersonWithSigner = "cInsertLinkedPersonWithSigner", cInsertLinkedPersonWithSignerAndNote = "cInsertLinkedPersonWithSignerAndNote",
+            cLastInsertID = "cLastInsertID";
+    }
+
+    public static class DBConstants
+    {
+        public const string cPHOTOGRAPHERwork = "cPHOTOGRAPHERwork";
+    }
+}
+
+namespace Utils
+{
+    // The hidden messages of dlgPurchaseSignerSelect (Msg.GetText turns a key into a text): decodes
+    // nothing and gives the key itself.
+    public static class Msg
+    {
+        public const string Msg_NoPersonSel = "Msg_NoPersonSel", Msg_PurchaseSign = "Msg_PurchaseSign";
+        public static string GetText(string key) { return key; }
     }
 }

@@ -131,6 +131,7 @@ namespace GV
         public static Color WorkTimesUnproductive = Color.MistyRose;
         public static Color СкинОбычнаяСтрокаЗначки2 = Color.Honeydew;
         public static Color СкинТекущаяСтрока = Color.LightYellow;
+        public static Color Fill_PreviousDateTime = Color.Gainsboro;
         public static int M638ID = -1;
         public static double MainFormOpacity = 0.8;
         public static bool isG = false;

@@ -783,6 +783,14 @@ namespace Utils
         }
 
         /// <summary>
+        /// A document line is income when its type code is "E" (entrata), blanks and case aside.
+        /// </summary>
+        internal static bool IsIncome(object DocType)
+        {
+            return string.Equals(Convert.ToString(DocType).Trim(), "E", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
         /// A stored file was compressed when its size after compressing is recorded (above 0).
         /// </summary>
         internal static bool is_compressed(object SizeAfterEncoding)

@@ -6,5 +6,8 @@ namespace ima
         public const string _Escolhaumasemana = "Escolha uma semana.";
         public const string _Devedefinirnmerodedias = "Deve definir o número de dias.";
         public const string _Indiqueonmerodediasadicionais = "Indique o número de dias adicionais.";
+        // dlgHavsJobDivideAdd's words of its messages.
+        public const string Kolicina = "Kolicina", JeVisaOd = "je visa od", Predeterminirane = "predeterminirane", Kolicine = "kolicine",
+            ProblemSoSnimanje = "Problem so snimanje";
     }
 }

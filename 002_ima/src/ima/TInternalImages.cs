@@ -21,7 +21,7 @@ namespace ima
         /// <summary>A red cross: expense.</summary>
         public static readonly int[,] ar_close16 = Draw(unchecked((int)0xFFD32F2F), (x, y) => Math.Abs(x - y) <= 1 || Math.Abs(x + y - 11) <= 1);
 
-        private static int[,] Draw(int argb, Func<int, int, bool> inside)
+        internal static int[,] Draw(int argb, Func<int, int, bool> inside)
         {
             int[,] img = new int[12, 12];
             for (int x = 0; x < 12; x++)

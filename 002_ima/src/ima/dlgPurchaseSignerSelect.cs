@@ -40,7 +40,7 @@ namespace ima {
                 recID = id;
                 this.phID = phID;
 
-                Functions.FillCombo(cbPerson, "IDPerson", "CmbPerson", "LINKED_PERSON INNER JOIN PERSON_DATA ON LINKED_PERSON.fk_link=PERSON_DATA.ID WHERE " + AppGlobals.Current.IMA_MainDBName + ".LINKED_PERSON.fk_ref=" + phID + " AND " + AppGlobals.Current.IMA_MainDBName + ".LINKED_PERSON.fk_catalogue=" + AppGlobals.Current.DataCatalog_Current + " AND " + AppGlobals.Current.IMA_MainDBName + ".LINKED_PERSON.f_linktype=" + DBConstants.cPHOTOGRAPHERwork, false, false);
+                Functions.FillCombo(cbPerson, "IDPerson", "CmbPerson", "LINKED_PERSON INNER JOIN PERSON_DATA ON LINKED_PERSON.fk_link=PERSON_DATA.ID WHERE " + GV.gv.IMA_MainDBName + ".LINKED_PERSON.fk_ref=" + phID + " AND " + GV.gv.IMA_MainDBName + ".LINKED_PERSON.fk_catalogue=" + GV.gv.DataCatalog_Current + " AND " + GV.gv.IMA_MainDBName + ".LINKED_PERSON.f_linktype=" + DBConstants.cPHOTOGRAPHERwork, false, false);
 
                 return 0;
             }
@@ -54,7 +54,7 @@ namespace ima {
             // A selected value of zero or below means no person is chosen. The user is warned and
             // the dialog stays open.
             if(Functions.ComboSelValue(cbPerson) <= 0) {
-                DialogResult result = Utils.GeneralFunctions.pMessage(Utils.Msg.GetText(Utils.Msg.Msg_NoPersonSel), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DialogResult result = Utils.gf.pMessage(Utils.Msg.GetText(Utils.Msg.Msg_NoPersonSel), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 bool CancelFocusActive = cbPerson.Focus();
             }
             else {
@@ -64,11 +64,11 @@ namespace ima {
                     CMD = DBUtils.CommandInsert();
                     // The note question is asked only when the chosen signer is the current user.
                     // Any other person always gets the plain insert.
-                    if(Functions.ComboSelValue(cbPerson) != AppGlobals.Current.UserData.ID) {
+                    if(Functions.ComboSelValue(cbPerson) != GV.gv.UserData.ID) {
                         CMD.CommandText = DBCommands.cInsertLinkedPersonWithSigner;
                     }
                     else {
-                        if(Utils.GeneralFunctions.pMessage(Utils.Msg.GetText(Utils.Msg.Msg_PurchaseSign), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes) {
+                        if(Utils.gf.pMessage(Utils.Msg.GetText(Utils.Msg.Msg_PurchaseSign), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes) {
                             CMD.CommandText = DBCommands.cInsertLinkedPersonWithSignerAndNote;
                         }
                         else {
@@ -79,7 +79,7 @@ namespace ima {
 
                 int phIDPlPhId = CMD.Parameters.Add(DBUtils.GetDBParamInt32("phIDPlPhId", phID));
                 int phIDPlpsId = CMD.Parameters.Add(DBUtils.GetDBParamInt32("phIDPlpsId", Functions.ComboSelValue(cbPerson)));
-                int phIDUdtuWho = CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("phIDUdtuWho", AppGlobals.Current.UserData.ID));
+                int phIDUdtuWho = CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("phIDUdtuWho", GV.gv.UserData.ID));
 
                 try {
                     DBUtils.BeginTransaction();

@@ -43,29 +43,29 @@ namespace ima
 			string filter1 = "";
 			if (!this.chbDisplayFoundWH.Checked)
 			{
-			filter = GV.TextBills("TXT_WAREHOUSE_FILTER");
-			filter1 = GV.TextBills("TXT_WAREHOUSE_FILTER1"); 
+			filter = GV.gv.TextBills("TXT_WAREHOUSE_FILTER");
+			filter1 = GV.gv.TextBills("TXT_WAREHOUSE_FILTER1"); 
 			}
 			if (!this.chbShowClosedWH.Checked)
 			{
 			// The template may already carry a WHERE clause, so the active-only condition is
 			// appended with AND; otherwise a WHERE form starts the clause.
 			if (filter.Contains("WHERE"))
-			    filter += GV.TextBills("TXT_WAREHOUSE_FILTER_AND_ACTIVE");
+			    filter += GV.gv.TextBills("TXT_WAREHOUSE_FILTER_AND_ACTIVE");
 			   else
-			   filter += GV.TextBills("TXT_WAREHOUSE_FILTER_WHERE");
+			   filter += GV.gv.TextBills("TXT_WAREHOUSE_FILTER_WHERE");
 			// filter1 always gets the AND form, so the access-only template must already contain
 			// its own WHERE.
-			filter1 += GV.TextBills("TXT_WAREHOUSE_FILTER_AND_ACTIVE");   
+			filter1 += GV.gv.TextBills("TXT_WAREHOUSE_FILTER_AND_ACTIVE");   
 			}
 			string filter2="";
 			// Support users and users with full stock rights use filter; everyone else uses
 			// filter1 together with their user ID as the first format argument.
 			if ((GV.gv.UserData.isSupport) || (GV.gv.UserData.CanSeeAllStock))
 			{
-				filter2 = string.Format(GV.TextBills("TXT_WAREHOUSE_NO_ACCESS_ONLY_FILTER"), filter);
+				filter2 = string.Format(GV.gv.TextBills("TXT_WAREHOUSE_NO_ACCESS_ONLY_FILTER"), filter);
 			} else {
-				filter2 = string.Format(GV.TextBills("TXT_WAREHOUSE_ACCESS_ONLY_FILTER"), GV.gv.UserData.ID, filter1);	
+				filter2 = string.Format(GV.gv.TextBills("TXT_WAREHOUSE_ACCESS_ONLY_FILTER"), GV.gv.UserData.ID, filter1);	
 			}	
 			try
 			{

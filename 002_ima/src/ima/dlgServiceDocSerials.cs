@@ -84,7 +84,7 @@ namespace ima
         /// </summary>
         private void GetSerialsActual(int SelectPos)
         {
-            TDataSetStruct ds = DBUtils.GetDataSet(String.Format(@"SELECT * FROM servicedocserials WHERE serialitem_id={0} ORDER BY serialItemSerial;", m_sdocl_ID));
+            TDataSetStruct ds = DBUtils.GetDataSet(String.Format(@"SELECT * FROM servicedocserials WHERE sdocl_ID={0} ORDER BY serialItemSerial;", m_sdocl_ID));
 
             if (ds.BasePackage.Result == 0)
             {

@@ -112,7 +112,7 @@ namespace ima
       }
       catch (Exception ex)
       {
-        gf.pMessage(GlobalDefinitions.ErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
         FileUtils.WriteInLogIMA(GlobalDefinitions.OnErrorFunction + ex.Message);
       }
       finally

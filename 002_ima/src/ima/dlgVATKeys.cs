@@ -73,9 +73,9 @@ namespace ima
         {
             try
             {
-                if(!(Functions.GetRightValue(9369,Functions.RightValues.CanInsert) && GV.gv.UserData.IsAccountant))
+                if(!(Functions.GetRightValue(9369.ToString(),Functions.RightValues.CanInsert) && GV.gv.UserData.IsAccountant))
                 {
-                    System.Windows.Forms.DialogResult dlgres= gf.pMessage(ML(977), MessageBoxButtons.OK,MessageBoxIcon.Warning, "");
+                    System.Windows.Forms.DialogResult dlgres= gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK,MessageBoxIcon.Warning, "");
                     return -3;
                 }
 
@@ -94,8 +94,8 @@ namespace ima
                 cFrom_Year.Maximum = GV.gv.ServerDate.date.Year + 1;
                 cFrom_Year.Value = GV.gv.ServerDate.date.Year;
 
-                Functions.FillMultiColumnCombo(cSalesAccID, "id;acno;aname", "acno;aname", AccType.GetAccNoDataSetMultiColumn_ID(1), false, true);
-                Functions.FillMultiColumnCombo(cPurchAccID, "id;acno;aname", "acno;aname", AccType.GetAccNoDataSetMultiColumn_ID(1), false, true);
+                Functions.FillMultiColumnCombo(cSalesAccID, "id;acno;aname", "acno;aname", AccType.GetAccNoDataSetMultiColumn_ID(1, -1), false, true);
+                Functions.FillMultiColumnCombo(cPurchAccID, "id;acno;aname", "acno;aname", AccType.GetAccNoDataSetMultiColumn_ID(1, -1), false, true);
 
 
                 SysEnums.Fill_A60State(cState, false, false);
@@ -176,13 +176,13 @@ namespace ima
             FVatAccIDExpense = FinFunc.GetObjValInt(r[@"VATAccID"], -1);
 
             // Some flags are read by comparing their text with TrueText, and others through
-            // BoolDBValue. Keep each one matched to how it is stored.
+            // GetBoolVal. Keep each one matched to how it is stored.
             cTaxXchgRate.Checked =      r[@"TaxXchgRate"].ToString() == GV.gv.TrueText;
             cIsVATInkDeductive.Checked =r[@"IsVATInkDeductive"].ToString() == GV.gv.TrueText;
-            cVATIsExportOnly.Checked =      gf.BoolDBValue(r[@"VATIsExportOnly"]);
+            cVATIsExportOnly.Checked =      gf.GetBoolVal(r[@"VATIsExportOnly"]);
             cTaxInVAT.Checked =         r[@"TaxInVAT"].ToString() == GV.gv.TrueText;
-            ccUseZeroInIncomeStat.Checked =  gf.BoolDBValue(r[@"UseZeroInIncomeStat"]);
-            cGetOnlyFromKey.Checked = gf.BoolDBValue(r[@"GetOnlyFromKey"]);
+            ccUseZeroInIncomeStat.Checked =  gf.GetBoolVal(r[@"UseZeroInIncomeStat"]);
+            cGetOnlyFromKey.Checked = gf.GetBoolVal(r[@"GetOnlyFromKey"]);
             if(r[@"VAT_NOT_Baza"]!=DBNull.Value) ceVAT_NOT.Value = Convert.ToDouble(r[@"VAT_NOT_Baza"]);
         }
 

@@ -22,10 +22,10 @@ namespace ima
 
             // Language is set before Load fills the grids, so headers and menus are translated on
             // first display.
-            GridUnSigned.Language = gf.lngMain;
-            GridSigned.Language = gf.lngMain;
-            gf.lngMain.TranslateOneToolStrip(tsMenu);
-            gf.lngMain.TranslateOneToolStrip(tsMenuUP);
+            GridUnSigned.Language = pLanguageClass.lngMain;
+            GridSigned.Language = pLanguageClass.lngMain;
+            pLanguageClass.lngMain.TranslateOneToolStrip(tsMenu);
+            pLanguageClass.lngMain.TranslateOneToolStrip(tsMenuUP);
 
         }
 
@@ -37,7 +37,7 @@ namespace ima
             {
                 foreach (DataRow lRow in oDataReturn.dataSet.Tables[0].Rows)
                 {
-                    lRow["CustName"] = gf.lngMain.TranslateOneValue(lRow["CustName"].ToString());
+                    lRow["CustName"] = pLanguageClass.lngMain.TranslateOneValue(lRow["CustName"].ToString());
 
                     if (lRow["Cost"] != DBNull.Value)
                     {
@@ -91,7 +91,7 @@ namespace ima
             {
                 foreach (DataRow lRow in oDataReturn.dataSet.Tables[0].Rows)
                 {
-                    lRow["CustName"] = gf.lngMain.TranslateOneValue(lRow["CustName"].ToString());
+                    lRow["CustName"] = pLanguageClass.lngMain.TranslateOneValue(lRow["CustName"].ToString());
 
                     if (lRow["Cost"] != DBNull.Value)
                     {
@@ -102,7 +102,7 @@ namespace ima
                     }
 
 
-                    lRow["Payables"] = lRow["Payables"].ToString().Replace("", gf.lngMain.TranslateOneValue(""));
+                    lRow["Payables"] = lRow["Payables"].ToString().Replace("", pLanguageClass.lngMain.TranslateOneValue(""));
                     // GridSigned wraps cell text and auto-sizes displayed rows, so the newlines
                     // show payables on separate lines.
                     lRow["Payables"] = lRow["Payables"].ToString().Replace("<BR>", Environment.NewLine);

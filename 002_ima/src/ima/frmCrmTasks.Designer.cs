@@ -15,6 +15,20 @@ namespace ima
 {
   public class frmCrmTasks: frmChildBase
   {
+    // The worker marks and row colours of the task list: yellow/None for the user's own tasks, red/None_b for others.
+    private static class Image_gv
+    {
+      public static class list16x16_extended
+      {
+        public static readonly int[,] FrendshipYellow_soccer = TInternalImages.Draw(unchecked((int)0xFFFBC02D), (x, y) => (x - 5.5) * (x - 5.5) + (y - 5.5) * (y - 5.5) <= 25);
+        public static readonly int[,] FrendshipRed_soccer = TInternalImages.Draw(unchecked((int)0xFFD32F2F), (x, y) => (x - 5.5) * (x - 5.5) + (y - 5.5) * (y - 5.5) <= 25);
+      }
+      public static class WorkerColors
+      {
+        public static readonly Color TaskWorker_None = Color.LightYellow;
+        public static readonly Color TaskWorker_None_b = Color.MistyRose;
+      }
+    }
     private System.Data.DataSet odsTasks;
     private System.Data.DataSet odsMessages;
     private System.Data.DataSet odsWorkers;

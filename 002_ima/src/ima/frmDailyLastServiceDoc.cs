@@ -11,6 +11,22 @@ namespace ima
 {
     public class frmDailyLastServiceDoc : Repository.frmChildBase
     {
+        // Names of the service document card lines this list reads. The two combos are filled
+        // through Functions.FillCombo/FillMultiColumnCombo(cbx, IDField, NAMEField, …), so their
+        // "table" names are the id columns of the lists they get (employees, partners).
+        private static class CONSTANTS
+        {
+            public const string TABLE_PAYMENT_TYPES = "Empl_ID";
+            public const string FIELD_PAY_TYPE_NAME = "Empl_Name";
+            public const string TABLE_PARTNERS = "prt_PartnerID";
+            public const string FIELD_PARTNER_NAME = "prt_Name";
+            public const string TABLE_DOC_CARD_DETAIL = "doc_card_detail";
+            public const string VIEW_DOC_CARD_DETAIL_GRID = "v_doc_card_detail_grid";
+            public const string FIELD_DC_MAIN_ID = "dc_id";
+            public const string FIELD_DC_DOC_DATE_INT = "dc_doc_date_int";
+            public const string FIELD_DC_PARTNER_ID = "dc_partner_id";
+            public const string FIELD_DC_PAYMENT_TYPE_ID = "dc_payment_type_id";
+        }
         private pComponents.pPanel pnlMain;
         private pComponents.pPanel pnlGrid;
         private pComponents.pDBGridViewSpecial_Ima2 pGrid;

@@ -8,6 +8,8 @@ namespace ima
 {
     public partial class frmDifferential_VAT : Repository.frmChildBase
     {
+        // The key column of the account lists and of REP_ENTRY_AMOUNT.
+        private static class DBConstants { public const string cID = "ID"; }
 
         #region Constructors
         /// <summary>
@@ -83,7 +85,7 @@ namespace ima
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = gf.pMessage(GV.gv.InternalErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("frmDifferential_VAT, cmdSettings_Click " + ex.Message);
                 }
                 finally
@@ -153,7 +155,7 @@ namespace ima
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = gf.pMessage(GV.gv.InternalErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DialogResult result = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("frmDifferential_VAT, cmdInsert_Click " + ex.Message);
                 }
                 finally
@@ -222,7 +224,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                gf.pMessage(GV.gv.InternalErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("frmDifferential_VAT, cmdInsert_Click " + ex.Message);
             }
             finally

@@ -16,6 +16,13 @@ namespace ima
 {
 	public class frmDllInvLink : frmChildBase
 	{
+		// The row header marks of the two grids (12 x 12, as gf.DrawUserImage paints them).
+		private static class pDocImages
+		{
+			public static readonly int[,] id_Exchange_grid = TInternalImages.Draw(unchecked((int)0xFF388E3C), (x, y) => x < 5 ? Math.Abs(y - (x + 5)) <= 1 : Math.Abs(y - (14 - x)) <= 1);
+			public static readonly int[,] Bricklayers_32 = TInternalImages.Draw(unchecked((int)0xFFD32F2F), (x, y) => Math.Abs(y * 2 - 11) <= x);
+			public static readonly int[,] Construction_Worker_2_32 = TInternalImages.Draw(unchecked((int)0xFF1976D2), (x, y) => Math.Abs(y * 2 - 11) <= 11 - x);
+		}
 
 		private pPanel pnlMain;
 		private pCollapsePanel cpFilter;

@@ -12,6 +12,12 @@ namespace ima
 {
 	public partial class frmDocumentFolderSettings : Repository.frmChildBase
 	{
+		// The document folder table and its key, as dlgDocumentFolderSettings writes them.
+		private static class TableNames
+		{
+			public const string DOCUMENT_FOLDER = "obd_DocumentFolder";
+			public const string DOCUMENT = "obd_DocumentFolderID";
+		}
 		public frmDocumentFolderSettings()
 		{
 			InitializeComponent();
@@ -98,7 +104,7 @@ namespace ima
                 catch (Exception ex)
                 {
                     FileUtils.WriteInLogIMA("Error in Document delete - " + ex.Message);
-                    DialogResult res = gf.pMessage(GV.gv.ERROR_OnDelete, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    DialogResult res = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
 		}
@@ -161,7 +167,7 @@ namespace ima
 			}
 			catch (Exception ex)
 			{
-				DialogResult tdr = gf.pMessage(GV.gv.ERROR_OnEdit, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				DialogResult tdr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				FileUtils.WriteInLogIMA("Error in frmDocumentFolderSettings, tstPage_Click - " + ex.Message);
 			}
 			finally

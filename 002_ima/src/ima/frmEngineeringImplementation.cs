@@ -17,7 +17,7 @@ namespace ima
 {
     public partial class frmEngineeringImplementation : frmChildBase
     {
-        public SysEnums.seContractType ContractType = seContractType.contr_engimpl;
+        public SysEnums.seContractType ContractType = SysEnums.seContractType.contr_engimpl;
 
         public frmEngineeringImplementation()
         {
@@ -51,7 +51,7 @@ namespace ima
                 "    ,[Notes]  " +
                 " FROM [vw_Contracts]" +
                 " WHERE ContractType = " + ((int) ContractType).ToString());
-            if (dataSet.BasePackage.Result == RetResults.Ok)
+            if (dataSet.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(pDBGridViewSpecial_Ima2, Name);
                 pDBGridViewSpecial_Ima2.Setup(dataSet.dataSet, "ContractID", GV.gv.UserData.HeadersMultiline);
@@ -242,7 +242,7 @@ namespace ima
                         return;
                     }
                     // Fim - Verifica se a sugestão de numero de contrato não dá problemas
-                    ID = Contract.InsertNewContract(retNs, dlgDat.dtp.Value, seContractType.contr_engimpl);
+                    ID = Contract.InsertNewContract(retNs, dlgDat.dtp.Value, SysEnums.seContractType.contr_engimpl);
                 }
                 // Setup returns 0 on success. Any other value is shown as an insert error and the
                 // dialog is not opened.
@@ -377,7 +377,7 @@ namespace ima
                 dbInsertComm.Transaction = DBUtils.dbTransaction;
                 string SQL = "SELECT * FROM Contracts WHERE ContractID = " + FromID.ToString();
                 TDataSetStruct retDS = DBUtils.GetDataSet(SQL);
-                if (retDS.BasePackage.Result != RetResults.Ok)
+                if (retDS.BasePackage.Result != 0)
                     throw new ApplicationException(retDS.BasePackage.LogMessage);
                 // A missing source row makes this throw, and the catch below rolls back.
                 DataRow dr = retDS.dataSet.Tables[0].Rows[0];

@@ -8,6 +8,14 @@ namespace ima
 {
 	public class frmFillInServiceDocs : Repository.frmChildBase
 	{
+		// The state marks of the service documents (12 x 12 squares, as gf.DrawUserImage paints them).
+		private static class StatusImages
+		{
+			public static readonly int[,] yellow = TInternalImages.Draw(unchecked((int)0xFFFBC02D), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+			public static readonly int[,] green = TInternalImages.Draw(unchecked((int)0xFF388E3C), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+			public static readonly int[,] orange = TInternalImages.Draw(unchecked((int)0xFFF57C00), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+			public static readonly int[,] red = TInternalImages.Draw(unchecked((int)0xFFD32F2F), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+		}
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>

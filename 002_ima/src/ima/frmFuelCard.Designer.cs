@@ -328,7 +328,7 @@ namespace ima
             this.txtFilterValue.pText1 = "";
             this.txtFilterValue.pText2 = "";
             this.txtFilterValue.pText3 = "";
-            this.txtFilterValue.pType = pEnums.TEditType.etText;
+            this.txtFilterValue.pType = TEditType.etText;
             this.txtFilterValue.Size = new System.Drawing.Size(209, 22);
             this.txtFilterValue.TabIndex = 7;
             this.txtFilterValue.Value = "";

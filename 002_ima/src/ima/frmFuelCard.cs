@@ -11,6 +11,37 @@ namespace ima
 {
     public partial class frmFuelCard : Repository.frmChildBase
     {
+        // The tables and columns of the fuel card list. dbEmployees' pkName_1..3 are what
+        // Functions.EmployeeNameSQL takes (table alias, result column, column prefix).
+        private static class Dictionary
+        {
+            public static class dbFuelCardBase
+            {
+                public const string Name = "VehFuelCard";
+                public const string pkID = "FCa_ID";
+                public const string FCa_Card_ID = "FCa_Card_ID";
+                public const string FCa_Card_Expire = "FCa_Card_Expire";
+                public const string FCa_Card_State = "FCa_Card_State";
+                public const string sID_Veh_Periph = "FCa_ID_Veh_Periph";
+                public const string sID_Car_DriverEmpl = "FCa_ID_Car_DriverEmpl";
+                public const string UserDelete = "FCa_Deleted";
+                public const string DateTimeDelete = "FCa_DeletedBy";
+            }
+            public static class dbVehPeriphConstruction
+            {
+                public const string Name = "VehPeriph";
+                public const string pkID = "VehPeriph.Veh_ID";
+                public const string pkVeh_RegNum = "VehPeriph.Veh_RegNum";
+            }
+            public static class dbEmployees
+            {
+                public const string Name = "Employee";
+                public const string pkID = "Employee.Empl_ID";
+                public const string pkName_1 = "Employee";
+                public const string pkName_2 = "Employee";
+                public const string pkName_3 = "Empl_";
+            }
+        }
         #region Controls
 
         private pComponents.pToolStrip tsTop;
@@ -74,8 +105,8 @@ namespace ima
                 Functions.EmployeeNameSQL(Dictionary.dbEmployees.pkName_1, Dictionary.dbEmployees.pkName_2, Dictionary.dbEmployees.pkName_3) + ", " +
                 "CAST(" + Dictionary.dbVehPeriphConstruction.pkVeh_RegNum + " as CHAR (1) CHARACTER SET utf8 COLLATE utf8_slovak_ci) as [Spz] " +
                 "from  " +
-                Dictionary.dbFuelCardBase.Name + " " +
-                Dictionary.dbVehPeriphConstruction.Name + " " + 
+                Dictionary.dbFuelCardBase.Name + ", " +
+                Dictionary.dbVehPeriphConstruction.Name + ", " + 
                 Dictionary.dbEmployees.Name + " " +
                 "WHERE " +
                 "(" + Dictionary.dbFuelCardBase.sID_Veh_Periph + "=" + Dictionary.dbVehPeriphConstruction.pkID + ") " +

@@ -12,6 +12,14 @@ namespace ima
     /// </summary>
     public class frmIncomeExpenseControlling : Repository.frmChildBase
 	{
+        // The document types the type combo offers (tdo_codetipodoc, tdo_description).
+        private static class GlobalData
+        {
+            public static Utils.Definitions.TDataSetStruct dsDocTypes
+            {
+                get { return DatabaseUtils.DBUtils.GetDataSet("SELECT tdo_codetipodoc, tdo_description FROM tb_TipoDoc ORDER BY tdo_codetipodoc"); }
+            }
+        }
         private pComponents.pToolStrip tbController;
         private ToolStripButton btnAzzera;
         private ToolStripSeparator toolStripButton1;

@@ -20,6 +20,8 @@ namespace ima
 
     public class frmInvNoSpendPlOrWN : frmChildBase
     {
+        // The invoice table whose records the grid lists (its key is INVE_RECNO); locks are taken under its name.
+        private static class INVE { public const string SimpleName = "INVE"; }
         private pComponents.pPanel pPanelMain;
         private pComponents.pDBGridViewSpecial_Ima2 dbGrid;
         private pComponents.pPanel pPanelSeparator;

@@ -13,6 +13,20 @@ namespace ima
 
     public partial class frmInvoiceNoAck : frmChildBase
     {
+        // The row header marks and row colours of the list (12 x 12, as gf.DrawUserImage paints them).
+        private static class pImages
+        {
+            public static readonly int[,] FavoriteIcon = TInternalImages.Draw(unchecked((int)0xFFFBC02D), (x, y) => Math.Abs(x - 5.5) + Math.Abs(y - 5.5) <= 5);
+            public static readonly int[,] NonZeroValueIcon = TInternalImages.Draw(unchecked((int)0xFFD32F2F), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+            public static readonly int[,] ValueMismatchIcon = TInternalImages.Draw(unchecked((int)0xFF7E57C2), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+            public static readonly int[,] ValueMatchIcon = TInternalImages.Draw(unchecked((int)0xFF388E3C), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+            public static readonly int[,] CountIcon = TInternalImages.Draw(unchecked((int)0xFF1976D2), (x, y) => (x - 5.5) * (x - 5.5) + (y - 5.5) * (y - 5.5) <= 25);
+            public static readonly int[,] FirstFlagIcon = TInternalImages.Draw(unchecked((int)0xFFD32F2F), (x, y) => x == 2 || (x > 2 && x < 10 && y > 1 && y < 6));
+            public static readonly int[,] SecondFlagIcon = TInternalImages.Draw(unchecked((int)0xFFF57C00), (x, y) => x == 2 || (x > 2 && x < 10 && y > 1 && y < 6));
+            public static readonly int[,] ThirdFlagIcon = TInternalImages.Draw(unchecked((int)0xFFFBC02D), (x, y) => x == 2 || (x > 2 && x < 10 && y > 1 && y < 6));
+            public static readonly Color NonZeroValueColor = Color.MistyRose;
+            public static readonly Color ValueMatchColor = Color.Honeydew;
+        }
         #region ********** SETUP FORM ********** 
 
         /// <summary>

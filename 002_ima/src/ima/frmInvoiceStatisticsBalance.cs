@@ -14,6 +14,24 @@ namespace ima
 {
     public class frmInvoiceStatisticsBalance : Repository.frmChildBase
     {
+        // The tables and columns of the partners and fiscal receipts this balance reads.
+        private static class TableNames
+        {
+            public const string SubjectsTable = "Subjects";
+            public const string FiscalReceiptsTable = "FiscalReceipts";
+        }
+        private static class FieldNames
+        {
+            public const string PartnerID = "PartnerID";
+            public const string Name = "Name";
+            public const string NameMK = "NameMK";
+            public const string Date = "Date";
+            public const string DocTypeDescription = "DocTypeDescription";
+            public const string TotalPrice = "TotalPrice";
+            public const string TotalPriceVat = "TotalPriceVat";
+            public const string TotalPriceBeforeVAT = "TotalPriceBeforeVAT";
+            public const string TotalRabatValue = "TotalRabatValue";
+        }
         private const string LeftMenuImagePath = "\\";
 
         public frmInvoiceStatisticsBalance()

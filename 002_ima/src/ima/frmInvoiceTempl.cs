@@ -40,6 +40,20 @@ namespace ima
     private System.Windows.Forms.ToolStripMenuItem mnuFocusFilter;
     private pComponents.pTimer tInvoiceTempl;
     public int type = 0;
+
+    // Table and key names of the template lists that type picks (0: the invoice templates, which
+    // dlgInvoiceTempl edits; 1-3: a table and its archive, read together).
+    private static class DB
+    {
+      public const string InvoiceTemplate = "invoice_templates";
+      public const string c_ID_InvoiceTemplate = "id";
+      public const string Storno = "storno_templates";
+      public const string aStorno = "a_storno_templates";
+      public const string Self = "self_templates";
+      public const string aSelf = "a_self_templates";
+      public const string AdvInvoice = "adv_invoice_templates";
+      public const string aAdvInvoice = "a_adv_invoice_templates";
+    }
     private System.ComponentModel.IContainer components = null;
 
     public frmInvoiceTempl()

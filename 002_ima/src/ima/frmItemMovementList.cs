@@ -20,6 +20,22 @@ namespace ima
     /// </summary>
 	public class frmItemMovementList : frmChildBase
 	{
+		// The quick filter: every word of the text must stand in the document number, the item's
+		// short name or its text (exact: equal to one of them).
+		private static class FilterFunctions
+		{
+			public static string FormatFastString(string text, bool exact)
+			{
+				string where = "";
+				foreach (string word in text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+				{
+					string w = word.Replace("'", "''");
+					string cond = exact ? "= '" + w + "'" : "LIKE '%" + w + "%'";
+					where += (where == "" ? "" : " AND ") + string.Format("(wi.Number {0} OR Shortname {0} OR wi.Text {0})", cond);
+				}
+				return where == "" ? "1 = 1" : "(" + where + ")";
+			}
+		}
 		#region Form controls definition
 		#region Controls definitions
 		pToolStrip tsContextMenu;

@@ -88,7 +88,7 @@ namespace ima
         private void ciDelete_Click(object sender, EventArgs e)
         {
             // A record locked by someone else is neither edited nor deleted.
-            if (Utils.Locking.IsRecordLocked(cDBDefinitions.Table_VehicleTraction, dgw.CurrentID))
+            if (Locking.IsRecordLocked(cDBDefinitions.Table_VehicleTraction, dgw.CurrentID))
                 return;
 
             if (Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo,
@@ -98,8 +98,8 @@ namespace ima
             // The record is only marked as deleted with the user ID, and then the list is reloaded
             // without positioning.
             DatabaseUtils.DBUtils.SetRecordAsDeleted(cDBDefinitions.Table_VehicleTraction, 
-                cDBDefinitions.Table_VehicleTraction_ID, cDBDefinitions.Table_VehicleTraction_UsrDeleted, 
-                cDBDefinitions.Table_VehicleTraction_DTimeDeleted, 
+                cDBDefinitions.Table_VehicleTraction_ID, cDBDefinitions.Table_VehicleTraction_DTimeDeleted, 
+                cDBDefinitions.Table_VehicleTraction_UsrDeleted, 
                 GV.gv.UserData.ID.ToString(), dgw.CurrentID);      
             
                 SetGridData(-1);
@@ -135,12 +135,12 @@ namespace ima
                 // reference; the double-click handler passes ciEdit for the same reason.
                 if (sender == ciEdit)
                 {
-                    if (Utils.Locking.IsRecordLocked(tableName, dgw.CurrentID))
+                    if (Locking.IsRecordLocked(tableName, dgw.CurrentID))
                         return;
 
                     // The lock is taken before the dialog opens so another user cannot edit the
                     // same row meanwhile; recID stays -1 for a new record.
-                    Utils.Locking.LockRecord(tableName, dgw.CurrentID);
+                    Locking.LockRecord(tableName, dgw.CurrentID);
                     recID = dgw.CurrentID;
                 }
 
@@ -156,7 +156,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                gf.pMessage(Message.Message_UnknownError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA("Greška kod selektovanja operatora za grid view frmOperator: " + ex.Message);
             }
             finally
@@ -164,7 +164,7 @@ namespace ima
                 // Runs on every exit path, including the early return when the record is already
                 // locked and the insert path where nothing was locked; it releases only this
                 // user's own lock on the current grid row.
-                Utils.Locking.UnlockOwnRecord(tableName, dgw.CurrentID);
+                Locking.UnlockOwnRecord(tableName, dgw.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }

@@ -99,7 +99,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                gf.pMessage(GV.gv.strErrorPar, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("ucAddress.pToolButton_Click:" + ex.Message);
             }
             finally
@@ -173,7 +173,7 @@ namespace ima
             }
             else
             {
-                FileUtils.WriteInLogIMA(GV.gv.strGetDataSetError+dataSetStruct.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA(Languages.ErrorReadingData+dataSetStruct.BasePackage.LogMessage);
             }
 
             // With an empty list the edit and delete buttons are disabled, so neither acts without

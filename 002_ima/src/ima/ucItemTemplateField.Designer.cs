@@ -136,15 +136,15 @@ namespace ima
             switch (fDataType)
             {
                 case 0:
-                    ImaStructs.Functions.FillCombo(cbxText, "ItemTemplateField", "UMID", "TemplateFieldID", false, true);
+                    Functions.FillCombo(cbxText, "ItemTemplateField", "UMID", "TemplateFieldID", false, true);
                     break;
 
                 case 1:
-                    ImaStructs.Functions.FillCombo(cbxInt, "ItemTemplateField", "UMID", "TemplateFieldID", false, true);
+                    Functions.FillCombo(cbxInt, "ItemTemplateField", "UMID", "TemplateFieldID", false, true);
                     break;
 
                 case 2:
-                    ImaStructs.Functions.FillCombo(cbxFloat, "ItemTemplateField", "UMID", "TemplateFieldID", false, true);
+                    Functions.FillCombo(cbxFloat, "ItemTemplateField", "UMID", "TemplateFieldID", false, true);
                     break;
             }
         }
@@ -188,7 +188,7 @@ namespace ima
                         break;
 
                     case 1:
-                        int intval = ImaStructs.FinFunc.GetObjValInt(tbInt.Text, int.MinValue);
+                        int intval = FinFunc.GetObjValInt(tbInt.Text, int.MinValue);
                         if (intval != int.MinValue)
                             _com.Parameters.Add(DBUtils.GetDBParamInt32("@fStrData", intval));
                         else
@@ -199,7 +199,7 @@ namespace ima
                         break;
 
                     case 2:
-                        double dbval = ImaStructs.FinFunc.GetObjValDouble(tbFloat.Text, double.MinValue);
+                        double dbval = FinFunc.GetObjValDouble(tbFloat.Text, double.MinValue);
                         if (dbval != double.MinValue)
                             _com.Parameters.Add(DBUtils.GetDBParamDecimal("@fStrData", dbval));
                         else
@@ -260,7 +260,7 @@ namespace ima
                         break;
 
                     case 1:
-                        int intval = ImaStructs.FinFunc.GetObjValInt(tbInt.Text, int.MinValue);
+                        int intval = FinFunc.GetObjValInt(tbInt.Text, int.MinValue);
                         if (intval != int.MinValue)
                             _com.Parameters.Add(DBUtils.GetDBParamInt32("@fStrData", intval));
                         else
@@ -271,7 +271,7 @@ namespace ima
                         break;
 
                     case 2:
-                        double dbval = ImaStructs.FinFunc.GetObjValDouble(tbFloat.Text, double.MinValue);
+                        double dbval = FinFunc.GetObjValDouble(tbFloat.Text, double.MinValue);
                         if (dbval != double.MinValue)
                             _com.Parameters.Add(DBUtils.GetDBParamDecimal("@fStrData", dbval));
                         else
@@ -361,29 +361,29 @@ namespace ima
                             break;
 
                         case 1:
-                            int intval = ImaStructs.FinFunc.GetObjValInt(dr["StrData"], int.MinValue);
+                            int intval = FinFunc.GetObjValInt(dr["StrData"], int.MinValue);
                             if (intval != int.MinValue)
                                 tbInt.Text = intval.ToString();
                             break;
 
                         case 2:
-                            double dbval = ImaStructs.FinFunc.GetObjValDouble(dr["StrData"], double.MinValue);
+                            double dbval = FinFunc.GetObjValDouble(dr["StrData"], double.MinValue);
                             if (dbval != double.MinValue)
                                 tbFloat.Text = Functions.MakeDouble(dbval);
                             break;
 
                         case 3:
-                            int val = ImaStructs.FinFunc.GetObjValInt(dr["StrData"], -1);
+                            int val = FinFunc.GetObjValInt(dr["StrData"], -1);
                             dtpDate.Value = val;
                             break;
 
                         case 4:
-                            int val2 = ImaStructs.FinFunc.GetObjValInt(dr["StrData"], -1);
+                            int val2 = FinFunc.GetObjValInt(dr["StrData"], -1);
                             Functions.SetComboValue(ucMasterDataCombo1.cbx, val2);
                             break;
 
                         case 5:
-                            int val3 = ImaStructs.FinFunc.GetObjValInt(dr["StrData"], -1);
+                            int val3 = FinFunc.GetObjValInt(dr["StrData"], -1);
                             chbxBool.Checked = val3 == 1;
                             break;
                     }
@@ -393,15 +393,15 @@ namespace ima
                         switch (fDataType)
                         {
                             case 0:
-                                ImaStructs.Functions.SetComboValue(cbxText, dr["UMID"]);
+                                Functions.SetComboValue(cbxText, dr["UMID"]);
                                 break;
 
                             case 1:
-                                ImaStructs.Functions.SetComboValue(cbxInt, dr["UMID"]);
+                                Functions.SetComboValue(cbxInt, dr["UMID"]);
                                 break;
 
                             case 2:
-                                ImaStructs.Functions.SetComboValue(cbxFloat, dr["UMID"]);
+                                Functions.SetComboValue(cbxFloat, dr["UMID"]);
                                 break;
                         }
                     }
@@ -452,14 +452,14 @@ namespace ima
                     }
                     break;
                 case 1:
-                    if (ImaStructs.FinFunc.GetObjValInt(tbInt.Text, int.MinValue) == int.MinValue)
+                    if (FinFunc.GetObjValInt(tbInt.Text, int.MinValue) == int.MinValue)
                     {
                         DialogResult w = Utils.gf.pMessage(Utils.pLanguageClass.lngMain.TranslateOneValue("90008109") + ": " + lbInt.Text);
                         return false;
                     }
                     break;
                 case 2:
-                    if (ImaStructs.FinFunc.GetObjValDouble(tbFloat.Text, double.MinValue) == double.MinValue)
+                    if (FinFunc.GetObjValDouble(tbFloat.Text, double.MinValue) == double.MinValue)
                     {
                         DialogResult w = Utils.gf.pMessage(Utils.pLanguageClass.lngMain.TranslateOneValue("90008109") + ": " + lbFloat.Text);
                         return false;

@@ -210,7 +210,7 @@ namespace ima {
                 } else GetData(saved_file_id);
             } catch (Exception er) {
                 TBaseStruct ret = DBUtils.Rollback();
-                DialogResult dlgres = gf.pMessage(GV.gv.ErrorSavingMessage + " ", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                DialogResult dlgres = gf.pMessage(Languages.pErrorSaveRecord + " ", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 FileUtils.WriteInLogIMA("Cuvanje upload file easSoap.cs ERROR: " + er.Message);
                 return;
             } finally { progressBarSaveFile.Dispose(); }
@@ -435,7 +435,7 @@ namespace ima {
             catch (Exception er) {
                 TBaseStruct deleterb = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("rename uploaded file ERROR: " + er.Message);
-                DialogResult dlgres = gf.pMessage(GV.gv.ErrorSavingMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                DialogResult dlgres = gf.pMessage(Languages.pErrorSaveRecord, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
             
             }
 

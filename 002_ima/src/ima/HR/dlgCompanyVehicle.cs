@@ -109,7 +109,7 @@ namespace ima.HR {
     {
       // CamposObligatorios returning true means a required control in lstControles is empty, so
       // nothing is written.
-      if (Functions.CamposObligatorios(lstControles)) return false;
+      if (A.RequiredFields.CheckRequiredControls(lstControles)) return false;
 
       DbCommand cmd = null;
 

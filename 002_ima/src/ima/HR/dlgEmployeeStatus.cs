@@ -48,9 +48,9 @@ namespace ima.HR
                 recID = id;
                 // The right is checked before any database read, so a refused user causes no
                 // query. -3 is kept apart from -1 so the caller can tell a refusal from a failure.
-                if (!Functions.GetRightValue(A.Log(1622219), Functions.RightValues.CanInsert))
+                if (!Functions.GetRightValue(A.Strings.Get(1622219), Functions.RightValues.CanInsert))
                 {
-                    DialogResult mDlgRes = gf.pMessage(A.Log(977), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult mDlgRes = gf.pMessage(A.Strings.Get(977), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
                 }
 
@@ -59,7 +59,7 @@ namespace ima.HR
                 if (recID != -1)
                 {
                     TDataSetStruct dsResult = new TDataSetStruct();
-                    dsResult = DBUtils.GetDataSet(String.Format(A.Log(1622266), GV.gv.IMA_MainDBName, recID), DBUtils.CustomCommandTimeOut_Lock);
+                    dsResult = DBUtils.GetDataSet(String.Format(A.Strings.Get(1622266), GV.gv.IMA_MainDBName, recID), DBUtils.CustomCommandTimeOut_Lock);
                     if (dsResult.BasePackage.Result != 0) return -1;
 
                     DataRow myRow = dsResult.dataSet.Tables[0].Rows[0];
@@ -74,7 +74,7 @@ namespace ima.HR
             }
             catch (Exception ex)
             {
-                FileUtils.WriteInLogIMA(A.Log(1622377) + ex.Message);
+                FileUtils.WriteInLogIMA(A.Strings.Get(1622377) + ex.Message);
 
                 return -1;
             }
@@ -100,13 +100,13 @@ namespace ima.HR
 
             // The year comes from the server date, not the local clock, so every client shows the
             // same year's amounts.
-            TDataSetStruct dsResult = DBUtils.GetDataSet(String.Format(A.Log(1605067), GV.gv.IMA_MainDBName, GV.gv.ServerDate.date.Year));
+            TDataSetStruct dsResult = DBUtils.GetDataSet(String.Format(A.Strings.Get(1605067), GV.gv.IMA_MainDBName, GV.gv.ServerDate.date.Year));
             // A failed read only warns. The dialog still opens, and the flags can be edited and
             // saved without amounts.
             if (dsResult.BasePackage.Result != 0)
             {
-                FileUtils.WriteInLogIMA(A.Log(1622428) + dsResult.BasePackage.LogMessage);
-                gf.pMessage(A.Log(108844), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                FileUtils.WriteInLogIMA(A.Strings.Get(1622428) + dsResult.BasePackage.LogMessage);
+                gf.pMessage(A.Strings.Get(108844), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 
                 return;
             }
@@ -119,15 +119,15 @@ namespace ima.HR
             DataRow myRow = dsResult.dataSet.Tables[0].Rows[0];
             // Each column is checked for DBNull separately, so one missing amount blanks only its
             // own label.
-            if (myRow[A.Log(1622515)] != DBNull.Value) lblAmount10.Text = Functions.MakeDouble(myRow[A.Log(1622515)]);
-            if (myRow[A.Log(1622572)] != DBNull.Value) lblAmount7.Text = Functions.MakeDouble(myRow[A.Log(1622572)]);
-            if (myRow[A.Log(1622631)] != DBNull.Value) lblAmount4.Text = Functions.MakeDouble(myRow[A.Log(1622631)]);
-            if (myRow[A.Log(1589261)] != DBNull.Value) lblAmount6.Text = Functions.MakeDouble(myRow[A.Log(1589261)]);
-            if (myRow[A.Log(1589334)] != DBNull.Value) lblAmount5.Text = Functions.MakeDouble(myRow[A.Log(1589334)]);
-            if (myRow[A.Log(1589409)] != DBNull.Value) lblAmount1.Text = Functions.MakeDouble(myRow[A.Log(1589409)]);
-            if (myRow[A.Log(1589214)] != DBNull.Value) lblAmount2.Text = Functions.MakeDouble(myRow[A.Log(1589214)]);
-            if (myRow[A.Log(1589491)] != DBNull.Value) lblAmount3.Text = Functions.MakeDouble(myRow[A.Log(1589491)]);
-            if (myRow[A.Log(1589536)] != DBNull.Value) lblAmount9.Text = Functions.MakeDouble(myRow[A.Log(1589536)]);
+            if (myRow[A.Strings.Get(1622515)] != DBNull.Value) lblAmount10.Text = Functions.MakeDouble(myRow[A.Strings.Get(1622515)]);
+            if (myRow[A.Strings.Get(1622572)] != DBNull.Value) lblAmount7.Text = Functions.MakeDouble(myRow[A.Strings.Get(1622572)]);
+            if (myRow[A.Strings.Get(1622631)] != DBNull.Value) lblAmount4.Text = Functions.MakeDouble(myRow[A.Strings.Get(1622631)]);
+            if (myRow[A.Strings.Get(1589261)] != DBNull.Value) lblAmount6.Text = Functions.MakeDouble(myRow[A.Strings.Get(1589261)]);
+            if (myRow[A.Strings.Get(1589334)] != DBNull.Value) lblAmount5.Text = Functions.MakeDouble(myRow[A.Strings.Get(1589334)]);
+            if (myRow[A.Strings.Get(1589409)] != DBNull.Value) lblAmount1.Text = Functions.MakeDouble(myRow[A.Strings.Get(1589409)]);
+            if (myRow[A.Strings.Get(1589214)] != DBNull.Value) lblAmount2.Text = Functions.MakeDouble(myRow[A.Strings.Get(1589214)]);
+            if (myRow[A.Strings.Get(1589491)] != DBNull.Value) lblAmount3.Text = Functions.MakeDouble(myRow[A.Strings.Get(1589491)]);
+            if (myRow[A.Strings.Get(1589536)] != DBNull.Value) lblAmount9.Text = Functions.MakeDouble(myRow[A.Strings.Get(1589536)]);
         }
         #endregion
 
@@ -138,18 +138,18 @@ namespace ima.HR
         /// </summary>
         private void Fill(DataRow myRow)
         {
-            txtCode.Text = myRow[A.Log(1622682)].ToString();
-            txtDescription.Text = myRow[A.Log(1622709)].ToString();
-            chkStatus8.Checked = (Boolean)myRow[A.Log(1622736)];
-            chkStatus10.Checked = (Boolean)myRow[A.Log(1622773)];
-            chkStatus7.Checked = (Boolean)myRow[A.Log(1622830)];
-            chkStatus4.Checked = (Boolean)myRow[A.Log(1622855)];
-            chkStatus6.Checked = (Boolean)myRow[A.Log(1622900)];
-            chkStatus5.Checked = (Boolean)myRow[A.Log(1622973)];
-            chkStatus1.Checked = (Boolean)myRow[A.Log(1623048)];
-            chkStatus2.Checked = (Boolean)myRow[A.Log(1623103)];
-            chkStatus3.Checked = (Boolean)myRow[A.Log(1623150)];
-            chkStatus9.Checked = (Boolean)myRow[A.Log(1623195)];
+            txtCode.Text = myRow[A.Strings.Get(1622682)].ToString();
+            txtDescription.Text = myRow[A.Strings.Get(1622709)].ToString();
+            chkStatus8.Checked = (Boolean)myRow[A.Strings.Get(1622736)];
+            chkStatus10.Checked = (Boolean)myRow[A.Strings.Get(1622773)];
+            chkStatus7.Checked = (Boolean)myRow[A.Strings.Get(1622830)];
+            chkStatus4.Checked = (Boolean)myRow[A.Strings.Get(1622855)];
+            chkStatus6.Checked = (Boolean)myRow[A.Strings.Get(1622900)];
+            chkStatus5.Checked = (Boolean)myRow[A.Strings.Get(1622973)];
+            chkStatus1.Checked = (Boolean)myRow[A.Strings.Get(1623048)];
+            chkStatus2.Checked = (Boolean)myRow[A.Strings.Get(1623103)];
+            chkStatus3.Checked = (Boolean)myRow[A.Strings.Get(1623150)];
+            chkStatus9.Checked = (Boolean)myRow[A.Strings.Get(1623195)];
         }
         #endregion
 
@@ -163,34 +163,34 @@ namespace ima.HR
                 if (recID == -1)
                 {
                     cmd = DBUtils.CommandInsert();
-                    cmd.CommandText = String.Format(A.Log(1623244), GV.gv.IMA_MainDBName);
+                    cmd.CommandText = String.Format(A.Strings.Get(1623244), GV.gv.IMA_MainDBName);
                 }
                 else
                 {
                     cmd = DBUtils.CommandUpdate();
-                    cmd.CommandText = String.Format(A.Log(1624854), GV.gv.IMA_MainDBName, recID);
+                    cmd.CommandText = String.Format(A.Strings.Get(1624854), GV.gv.IMA_MainDBName, recID);
                 }
                 // Parameters are added in flag-number order, while Fill reads them in a different
                 // order. Keep each parameter name paired with its own checkbox.
-                cmd.Parameters.Add(DBUtils.GetDBParamString(A.Log(1626806), txtCode.Text));
-                cmd.Parameters.Add(DBUtils.GetDBParamString(A.Log(1626835), txtDescription.Text));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1626864), chkStatus1.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1626921), chkStatus2.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1626970), chkStatus3.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1627017), chkStatus4.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1627064), chkStatus5.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1627141), chkStatus6.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1627216), chkStatus7.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1627243), chkStatus8.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1627282), chkStatus9.Checked));
-                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Log(1627333), chkStatus10.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(A.Strings.Get(1626806), txtCode.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(A.Strings.Get(1626835), txtDescription.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1626864), chkStatus1.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1626921), chkStatus2.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1626970), chkStatus3.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1627017), chkStatus4.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1627064), chkStatus5.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1627141), chkStatus6.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1627216), chkStatus7.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1627243), chkStatus8.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1627282), chkStatus9.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get(1627333), chkStatus10.Checked));
 
                 // The command joins the shared DBUtils transaction. DialogResult is set only after
                 // Commit, so the dialog closes with OK only once the row is saved.
                 TTransactionStruct tsResult = DBUtils.BeginTransaction();
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();
-                DBUtils.Commit(A.Log(1627392));
+                DBUtils.Commit(A.Strings.Get(1627392));
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
@@ -198,8 +198,8 @@ namespace ima.HR
                 // On any failure, the transaction is rolled back and the error is logged and
                 // shown. DialogResult is left unchanged, so the dialog stays open for another try.
                 TBaseStruct bsResult = DBUtils.Rollback();
-                FileUtils.WriteInLogIMA(A.Log(1627451) + ex.Message);
-                DialogResult mDlgRes = gf.pMessage(A.Log(71783), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                FileUtils.WriteInLogIMA(A.Strings.Get(1627451) + ex.Message);
+                DialogResult mDlgRes = gf.pMessage(A.Strings.Get(71783), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
         }
 
@@ -312,40 +312,40 @@ namespace ima.HR
             // 
             // imlGridMenu
             // 
-            this.imlGridMenu.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject(A.Log(425));
-            this.imlGridMenu.Images.SetKeyName(0, A.Log(472));
-            this.imlGridMenu.Images.SetKeyName(1, A.Log(505));
-            this.imlGridMenu.Images.SetKeyName(2, A.Log(536));
-            this.imlGridMenu.Images.SetKeyName(3, A.Log(573));
-            this.imlGridMenu.Images.SetKeyName(4, A.Log(604));
+            this.imlGridMenu.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject(A.Strings.Get(425));
+            this.imlGridMenu.Images.SetKeyName(0, A.Strings.Get(472));
+            this.imlGridMenu.Images.SetKeyName(1, A.Strings.Get(505));
+            this.imlGridMenu.Images.SetKeyName(2, A.Strings.Get(536));
+            this.imlGridMenu.Images.SetKeyName(3, A.Strings.Get(573));
+            this.imlGridMenu.Images.SetKeyName(4, A.Strings.Get(604));
             // 
             // lblCode
             // 
             this.lblCode.Int1 = 0;
             this.lblCode.Location = new System.Drawing.Point(14, 15);
-            this.lblCode.Name = A.Log(13403);
-            this.lblCode.pText1 = A.Log(164563);
+            this.lblCode.Name = A.Strings.Get(13403);
+            this.lblCode.pText1 = A.Strings.Get(164563);
             this.lblCode.pText2 = "";
             this.lblCode.pText3 = "";
             this.lblCode.Size = new System.Drawing.Size(139, 16);
             this.lblCode.TabIndex = 14;
-            this.lblCode.Text = A.Log(1622682);
+            this.lblCode.Text = A.Strings.Get(1622682);
             this.lblCode.UseCompatibleTextRendering = true;
             // 
             // txtCode
             // 
             this.txtCode.BackColor = System.Drawing.Color.White;
             this.txtCode.DefaultValue = double.NaN;
-            this.txtCode.Font = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtCode.Font = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtCode.Location = new System.Drawing.Point(14, 34);
             this.txtCode.MaxLength = 255;
-            this.txtCode.Name = A.Log(166978);
+            this.txtCode.Name = A.Strings.Get(166978);
             this.txtCode.pColor = System.Drawing.Color.White;
-            this.txtCode.pFont = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtCode.pFont = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtCode.pNegativeColor = System.Drawing.Color.MistyRose;
-            this.txtCode.pNegativeFont = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtCode.pNegativeFont = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtCode.pReadOnlyColor = System.Drawing.Color.FromArgb(236, 233, 216);
-            this.txtCode.pReadOnlyFont = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtCode.pReadOnlyFont = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtCode.pText1 = "";
             this.txtCode.pText2 = "";
             this.txtCode.pText3 = "";
@@ -358,29 +358,29 @@ namespace ima.HR
             // 
             this.lblDescription.Int1 = 0;
             this.lblDescription.Location = new System.Drawing.Point(160, 15);
-            this.lblDescription.Name = A.Log(1789);
-            this.lblDescription.pText1 = A.Log(164563);
+            this.lblDescription.Name = A.Strings.Get(1789);
+            this.lblDescription.pText1 = A.Strings.Get(164563);
             this.lblDescription.pText2 = "";
             this.lblDescription.pText3 = "";
             this.lblDescription.Size = new System.Drawing.Size(279, 16);
             this.lblDescription.TabIndex = 16;
-            this.lblDescription.Text = A.Log(1622709);
+            this.lblDescription.Text = A.Strings.Get(1622709);
             this.lblDescription.UseCompatibleTextRendering = true;
             // 
             // txtDescription
             // 
             this.txtDescription.BackColor = System.Drawing.Color.White;
             this.txtDescription.DefaultValue = double.NaN;
-            this.txtDescription.Font = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtDescription.Font = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtDescription.Location = new System.Drawing.Point(160, 34);
             this.txtDescription.MaxLength = 255;
-            this.txtDescription.Name = A.Log(1804);
+            this.txtDescription.Name = A.Strings.Get(1804);
             this.txtDescription.pColor = System.Drawing.Color.White;
-            this.txtDescription.pFont = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtDescription.pFont = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtDescription.pNegativeColor = System.Drawing.Color.MistyRose;
-            this.txtDescription.pNegativeFont = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtDescription.pNegativeFont = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtDescription.pReadOnlyColor = System.Drawing.Color.FromArgb(236, 233, 216);
-            this.txtDescription.pReadOnlyFont = new System.Drawing.Font(A.Log(645), 9F);
+            this.txtDescription.pReadOnlyFont = new System.Drawing.Font(A.Strings.Get(645), 9F);
             this.txtDescription.pText1 = "";
             this.txtDescription.pText2 = "";
             this.txtDescription.pText3 = "";
@@ -394,10 +394,10 @@ namespace ima.HR
             this.chkStatus1.AutoSize = true;
             this.chkStatus1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus1.Location = new System.Drawing.Point(3, 3);
-            this.chkStatus1.Name = A.Log(1627514);
+            this.chkStatus1.Name = A.Strings.Get(1627514);
             this.chkStatus1.Size = new System.Drawing.Size(242, 19);
             this.chkStatus1.TabIndex = 0;
-            this.chkStatus1.Text = A.Log(1589409);
+            this.chkStatus1.Text = A.Strings.Get(1589409);
             this.chkStatus1.UseVisualStyleBackColor = true;
             // 
             // chkStatus2
@@ -405,10 +405,10 @@ namespace ima.HR
             this.chkStatus2.AutoSize = true;
             this.chkStatus2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus2.Location = new System.Drawing.Point(3, 28);
-            this.chkStatus2.Name = A.Log(1627575);
+            this.chkStatus2.Name = A.Strings.Get(1627575);
             this.chkStatus2.Size = new System.Drawing.Size(242, 19);
             this.chkStatus2.TabIndex = 1;
-            this.chkStatus2.Text = A.Log(1589214);
+            this.chkStatus2.Text = A.Strings.Get(1589214);
             this.chkStatus2.UseVisualStyleBackColor = true;
             // 
             // chkStatus4
@@ -416,10 +416,10 @@ namespace ima.HR
             this.chkStatus4.AutoSize = true;
             this.chkStatus4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus4.Location = new System.Drawing.Point(3, 78);
-            this.chkStatus4.Name = A.Log(1627628);
+            this.chkStatus4.Name = A.Strings.Get(1627628);
             this.chkStatus4.Size = new System.Drawing.Size(242, 19);
             this.chkStatus4.TabIndex = 3;
-            this.chkStatus4.Text = A.Log(1627679);
+            this.chkStatus4.Text = A.Strings.Get(1627679);
             this.chkStatus4.UseVisualStyleBackColor = true;
             // 
             // chkStatus3
@@ -427,10 +427,10 @@ namespace ima.HR
             this.chkStatus3.AutoSize = true;
             this.chkStatus3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus3.Location = new System.Drawing.Point(3, 53);
-            this.chkStatus3.Name = A.Log(1627724);
+            this.chkStatus3.Name = A.Strings.Get(1627724);
             this.chkStatus3.Size = new System.Drawing.Size(242, 19);
             this.chkStatus3.TabIndex = 2;
-            this.chkStatus3.Text = A.Log(1589491);
+            this.chkStatus3.Text = A.Strings.Get(1589491);
             this.chkStatus3.UseVisualStyleBackColor = true;
             // 
             // chkStatus6
@@ -438,10 +438,10 @@ namespace ima.HR
             this.chkStatus6.AutoSize = true;
             this.chkStatus6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus6.Location = new System.Drawing.Point(3, 128);
-            this.chkStatus6.Name = A.Log(1627775);
+            this.chkStatus6.Name = A.Strings.Get(1627775);
             this.chkStatus6.Size = new System.Drawing.Size(242, 19);
             this.chkStatus6.TabIndex = 5;
-            this.chkStatus6.Text = A.Log(1589261);
+            this.chkStatus6.Text = A.Strings.Get(1589261);
             this.chkStatus6.UseVisualStyleBackColor = true;
             // 
             // chkStatus5
@@ -449,10 +449,10 @@ namespace ima.HR
             this.chkStatus5.AutoSize = true;
             this.chkStatus5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus5.Location = new System.Drawing.Point(3, 103);
-            this.chkStatus5.Name = A.Log(1627854);
+            this.chkStatus5.Name = A.Strings.Get(1627854);
             this.chkStatus5.Size = new System.Drawing.Size(242, 19);
             this.chkStatus5.TabIndex = 4;
-            this.chkStatus5.Text = A.Log(1589334);
+            this.chkStatus5.Text = A.Strings.Get(1589334);
             this.chkStatus5.UseVisualStyleBackColor = true;
             // 
             // chkStatus8
@@ -460,10 +460,10 @@ namespace ima.HR
             this.chkStatus8.AutoSize = true;
             this.chkStatus8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus8.Location = new System.Drawing.Point(3, 178);
-            this.chkStatus8.Name = A.Log(1627935);
+            this.chkStatus8.Name = A.Strings.Get(1627935);
             this.chkStatus8.Size = new System.Drawing.Size(242, 19);
             this.chkStatus8.TabIndex = 7;
-            this.chkStatus8.Text = A.Log(1622736);
+            this.chkStatus8.Text = A.Strings.Get(1622736);
             this.chkStatus8.UseVisualStyleBackColor = true;
             // 
             // chkStatus7
@@ -471,10 +471,10 @@ namespace ima.HR
             this.chkStatus7.AutoSize = true;
             this.chkStatus7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus7.Location = new System.Drawing.Point(3, 153);
-            this.chkStatus7.Name = A.Log(1627978);
+            this.chkStatus7.Name = A.Strings.Get(1627978);
             this.chkStatus7.Size = new System.Drawing.Size(242, 19);
             this.chkStatus7.TabIndex = 6;
-            this.chkStatus7.Text = A.Log(1619068);
+            this.chkStatus7.Text = A.Strings.Get(1619068);
             this.chkStatus7.UseVisualStyleBackColor = true;
             // 
             // chkStatus10
@@ -482,10 +482,10 @@ namespace ima.HR
             this.chkStatus10.AutoSize = true;
             this.chkStatus10.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus10.Location = new System.Drawing.Point(3, 228);
-            this.chkStatus10.Name = A.Log(1628009);
+            this.chkStatus10.Name = A.Strings.Get(1628009);
             this.chkStatus10.Size = new System.Drawing.Size(242, 19);
             this.chkStatus10.TabIndex = 9;
-            this.chkStatus10.Text = A.Log(1622515);
+            this.chkStatus10.Text = A.Strings.Get(1622515);
             this.chkStatus10.UseVisualStyleBackColor = true;
             // 
             // chkStatus9
@@ -493,10 +493,10 @@ namespace ima.HR
             this.chkStatus9.AutoSize = true;
             this.chkStatus9.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkStatus9.Location = new System.Drawing.Point(3, 203);
-            this.chkStatus9.Name = A.Log(1628072);
+            this.chkStatus9.Name = A.Strings.Get(1628072);
             this.chkStatus9.Size = new System.Drawing.Size(242, 19);
             this.chkStatus9.TabIndex = 8;
-            this.chkStatus9.Text = A.Log(1589536);
+            this.chkStatus9.Text = A.Strings.Get(1589536);
             this.chkStatus9.UseVisualStyleBackColor = true;
             // 
             // tlpStatus
@@ -536,7 +536,7 @@ namespace ima.HR
             this.tlpStatus.Controls.Add(this.lblUnit9, 2, 8);
             this.tlpStatus.Controls.Add(this.lblUnit10, 2, 9);
             this.tlpStatus.Location = new System.Drawing.Point(14, 65);
-            this.tlpStatus.Name = A.Log(21569);
+            this.tlpStatus.Name = A.Strings.Get(21569);
             this.tlpStatus.RowCount = 11;
             this.tlpStatus.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tlpStatus.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -559,14 +559,14 @@ namespace ima.HR
             this.lblAmount1.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount1.Int1 = 0;
             this.lblAmount1.Location = new System.Drawing.Point(251, 0);
-            this.lblAmount1.Name = A.Log(1606975);
+            this.lblAmount1.Name = A.Strings.Get(1606975);
             this.lblAmount1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount1.pText1 = "";
             this.lblAmount1.pText2 = "";
             this.lblAmount1.pText3 = "";
             this.lblAmount1.Size = new System.Drawing.Size(59, 25);
             this.lblAmount1.TabIndex = 27;
-            this.lblAmount1.Text = A.Log(12707);
+            this.lblAmount1.Text = A.Strings.Get(12707);
             this.lblAmount1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount1.UseCompatibleTextRendering = true;
             // 
@@ -575,14 +575,14 @@ namespace ima.HR
             this.lblUnit1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit1.Int1 = 0;
             this.lblUnit1.Location = new System.Drawing.Point(316, 0);
-            this.lblUnit1.Name = A.Log(13655);
+            this.lblUnit1.Name = A.Strings.Get(13655);
             this.lblUnit1.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit1.pText1 = "";
             this.lblUnit1.pText2 = "";
             this.lblUnit1.pText3 = "";
             this.lblUnit1.Size = new System.Drawing.Size(310, 25);
             this.lblUnit1.TabIndex = 28;
-            this.lblUnit1.Text = A.Log(76007);
+            this.lblUnit1.Text = A.Strings.Get(76007);
             this.lblUnit1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit1.UseCompatibleTextRendering = true;
             // 
@@ -593,14 +593,14 @@ namespace ima.HR
             this.lblAmount2.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount2.Int1 = 0;
             this.lblAmount2.Location = new System.Drawing.Point(251, 25);
-            this.lblAmount2.Name = A.Log(1607036);
+            this.lblAmount2.Name = A.Strings.Get(1607036);
             this.lblAmount2.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount2.pText1 = "";
             this.lblAmount2.pText2 = "";
             this.lblAmount2.pText3 = "";
             this.lblAmount2.Size = new System.Drawing.Size(59, 25);
             this.lblAmount2.TabIndex = 29;
-            this.lblAmount2.Text = A.Log(12865);
+            this.lblAmount2.Text = A.Strings.Get(12865);
             this.lblAmount2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount2.UseCompatibleTextRendering = true;
             // 
@@ -611,14 +611,14 @@ namespace ima.HR
             this.lblAmount3.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount3.Int1 = 0;
             this.lblAmount3.Location = new System.Drawing.Point(251, 50);
-            this.lblAmount3.Name = A.Log(1606498);
+            this.lblAmount3.Name = A.Strings.Get(1606498);
             this.lblAmount3.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount3.pText1 = "";
             this.lblAmount3.pText2 = "";
             this.lblAmount3.pText3 = "";
             this.lblAmount3.Size = new System.Drawing.Size(59, 25);
             this.lblAmount3.TabIndex = 30;
-            this.lblAmount3.Text = A.Log(13168);
+            this.lblAmount3.Text = A.Strings.Get(13168);
             this.lblAmount3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount3.UseCompatibleTextRendering = true;
             // 
@@ -629,14 +629,14 @@ namespace ima.HR
             this.lblAmount4.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount4.Int1 = 0;
             this.lblAmount4.Location = new System.Drawing.Point(251, 75);
-            this.lblAmount4.Name = A.Log(1628127);
+            this.lblAmount4.Name = A.Strings.Get(1628127);
             this.lblAmount4.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount4.pText1 = "";
             this.lblAmount4.pText2 = "";
             this.lblAmount4.pText3 = "";
             this.lblAmount4.Size = new System.Drawing.Size(59, 25);
             this.lblAmount4.TabIndex = 31;
-            this.lblAmount4.Text = A.Log(13470);
+            this.lblAmount4.Text = A.Strings.Get(13470);
             this.lblAmount4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount4.UseCompatibleTextRendering = true;
             // 
@@ -647,14 +647,14 @@ namespace ima.HR
             this.lblAmount5.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount5.Int1 = 0;
             this.lblAmount5.Location = new System.Drawing.Point(251, 100);
-            this.lblAmount5.Name = A.Log(1607089);
+            this.lblAmount5.Name = A.Strings.Get(1607089);
             this.lblAmount5.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount5.pText1 = "";
             this.lblAmount5.pText2 = "";
             this.lblAmount5.pText3 = "";
             this.lblAmount5.Size = new System.Drawing.Size(59, 25);
             this.lblAmount5.TabIndex = 32;
-            this.lblAmount5.Text = A.Log(12479);
+            this.lblAmount5.Text = A.Strings.Get(12479);
             this.lblAmount5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount5.UseCompatibleTextRendering = true;
             // 
@@ -665,14 +665,14 @@ namespace ima.HR
             this.lblAmount6.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount6.Int1 = 0;
             this.lblAmount6.Location = new System.Drawing.Point(251, 125);
-            this.lblAmount6.Name = A.Log(1607170);
+            this.lblAmount6.Name = A.Strings.Get(1607170);
             this.lblAmount6.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount6.pText1 = "";
             this.lblAmount6.pText2 = "";
             this.lblAmount6.pText3 = "";
             this.lblAmount6.Size = new System.Drawing.Size(59, 25);
             this.lblAmount6.TabIndex = 33;
-            this.lblAmount6.Text = A.Log(13369);
+            this.lblAmount6.Text = A.Strings.Get(13369);
             this.lblAmount6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount6.UseCompatibleTextRendering = true;
             // 
@@ -683,14 +683,14 @@ namespace ima.HR
             this.lblAmount7.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount7.Int1 = 0;
             this.lblAmount7.Location = new System.Drawing.Point(251, 150);
-            this.lblAmount7.Name = A.Log(1620845);
+            this.lblAmount7.Name = A.Strings.Get(1620845);
             this.lblAmount7.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount7.pText1 = "";
             this.lblAmount7.pText2 = "";
             this.lblAmount7.pText3 = "";
             this.lblAmount7.Size = new System.Drawing.Size(59, 25);
             this.lblAmount7.TabIndex = 34;
-            this.lblAmount7.Text = A.Log(21877);
+            this.lblAmount7.Text = A.Strings.Get(21877);
             this.lblAmount7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount7.UseCompatibleTextRendering = true;
             // 
@@ -701,14 +701,14 @@ namespace ima.HR
             this.lblAmount8.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount8.Int1 = 0;
             this.lblAmount8.Location = new System.Drawing.Point(251, 175);
-            this.lblAmount8.Name = A.Log(1628178);
+            this.lblAmount8.Name = A.Strings.Get(1628178);
             this.lblAmount8.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount8.pText1 = "";
             this.lblAmount8.pText2 = "";
             this.lblAmount8.pText3 = "";
             this.lblAmount8.Size = new System.Drawing.Size(59, 25);
             this.lblAmount8.TabIndex = 35;
-            this.lblAmount8.Text = A.Log(21769);
+            this.lblAmount8.Text = A.Strings.Get(21769);
             this.lblAmount8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount8.UseCompatibleTextRendering = true;
             // 
@@ -719,14 +719,14 @@ namespace ima.HR
             this.lblAmount9.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount9.Int1 = 0;
             this.lblAmount9.Location = new System.Drawing.Point(251, 200);
-            this.lblAmount9.Name = A.Log(1606549);
+            this.lblAmount9.Name = A.Strings.Get(1606549);
             this.lblAmount9.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount9.pText1 = "";
             this.lblAmount9.pText2 = "";
             this.lblAmount9.pText3 = "";
             this.lblAmount9.Size = new System.Drawing.Size(59, 25);
             this.lblAmount9.TabIndex = 36;
-            this.lblAmount9.Text = A.Log(21803);
+            this.lblAmount9.Text = A.Strings.Get(21803);
             this.lblAmount9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount9.UseCompatibleTextRendering = true;
             // 
@@ -737,14 +737,14 @@ namespace ima.HR
             this.lblAmount10.ForeColor = System.Drawing.Color.RoyalBlue;
             this.lblAmount10.Int1 = 0;
             this.lblAmount10.Location = new System.Drawing.Point(251, 225);
-            this.lblAmount10.Name = A.Log(1628221);
+            this.lblAmount10.Name = A.Strings.Get(1628221);
             this.lblAmount10.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.lblAmount10.pText1 = "";
             this.lblAmount10.pText2 = "";
             this.lblAmount10.pText3 = "";
             this.lblAmount10.Size = new System.Drawing.Size(59, 25);
             this.lblAmount10.TabIndex = 37;
-            this.lblAmount10.Text = A.Log(21843);
+            this.lblAmount10.Text = A.Strings.Get(21843);
             this.lblAmount10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblAmount10.UseCompatibleTextRendering = true;
             // 
@@ -753,14 +753,14 @@ namespace ima.HR
             this.lblUnit2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit2.Int1 = 0;
             this.lblUnit2.Location = new System.Drawing.Point(316, 25);
-            this.lblUnit2.Name = A.Log(51783);
+            this.lblUnit2.Name = A.Strings.Get(51783);
             this.lblUnit2.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit2.pText1 = "";
             this.lblUnit2.pText2 = "";
             this.lblUnit2.pText3 = "";
             this.lblUnit2.Size = new System.Drawing.Size(310, 25);
             this.lblUnit2.TabIndex = 38;
-            this.lblUnit2.Text = A.Log(76007);
+            this.lblUnit2.Text = A.Strings.Get(76007);
             this.lblUnit2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit2.UseCompatibleTextRendering = true;
             // 
@@ -769,14 +769,14 @@ namespace ima.HR
             this.lblUnit3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit3.Int1 = 0;
             this.lblUnit3.Location = new System.Drawing.Point(316, 50);
-            this.lblUnit3.Name = A.Log(12671);
+            this.lblUnit3.Name = A.Strings.Get(12671);
             this.lblUnit3.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit3.pText1 = "";
             this.lblUnit3.pText2 = "";
             this.lblUnit3.pText3 = "";
             this.lblUnit3.Size = new System.Drawing.Size(310, 25);
             this.lblUnit3.TabIndex = 39;
-            this.lblUnit3.Text = A.Log(76007);
+            this.lblUnit3.Text = A.Strings.Get(76007);
             this.lblUnit3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit3.UseCompatibleTextRendering = true;
             // 
@@ -785,7 +785,7 @@ namespace ima.HR
             this.lblUnit4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit4.Int1 = 0;
             this.lblUnit4.Location = new System.Drawing.Point(316, 75);
-            this.lblUnit4.Name = A.Log(73524);
+            this.lblUnit4.Name = A.Strings.Get(73524);
             this.lblUnit4.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit4.pText1 = "";
             this.lblUnit4.pText2 = "";
@@ -801,14 +801,14 @@ namespace ima.HR
             this.lblUnit5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit5.Int1 = 0;
             this.lblUnit5.Location = new System.Drawing.Point(316, 100);
-            this.lblUnit5.Name = A.Log(73446);
+            this.lblUnit5.Name = A.Strings.Get(73446);
             this.lblUnit5.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit5.pText1 = "";
             this.lblUnit5.pText2 = "";
             this.lblUnit5.pText3 = "";
             this.lblUnit5.Size = new System.Drawing.Size(310, 25);
             this.lblUnit5.TabIndex = 41;
-            this.lblUnit5.Text = A.Log(76007);
+            this.lblUnit5.Text = A.Strings.Get(76007);
             this.lblUnit5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit5.UseCompatibleTextRendering = true;
             // 
@@ -817,14 +817,14 @@ namespace ima.HR
             this.lblUnit6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit6.Int1 = 0;
             this.lblUnit6.Location = new System.Drawing.Point(316, 125);
-            this.lblUnit6.Name = A.Log(12990);
+            this.lblUnit6.Name = A.Strings.Get(12990);
             this.lblUnit6.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit6.pText1 = "";
             this.lblUnit6.pText2 = "";
             this.lblUnit6.pText3 = "";
             this.lblUnit6.Size = new System.Drawing.Size(310, 25);
             this.lblUnit6.TabIndex = 42;
-            this.lblUnit6.Text = A.Log(76007);
+            this.lblUnit6.Text = A.Strings.Get(76007);
             this.lblUnit6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit6.UseCompatibleTextRendering = true;
             // 
@@ -833,14 +833,14 @@ namespace ima.HR
             this.lblUnit7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit7.Int1 = 0;
             this.lblUnit7.Location = new System.Drawing.Point(316, 150);
-            this.lblUnit7.Name = A.Log(192948);
+            this.lblUnit7.Name = A.Strings.Get(192948);
             this.lblUnit7.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit7.pText1 = "";
             this.lblUnit7.pText2 = "";
             this.lblUnit7.pText3 = "";
             this.lblUnit7.Size = new System.Drawing.Size(310, 25);
             this.lblUnit7.TabIndex = 43;
-            this.lblUnit7.Text = A.Log(76007);
+            this.lblUnit7.Text = A.Strings.Get(76007);
             this.lblUnit7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit7.UseCompatibleTextRendering = true;
             // 
@@ -849,7 +849,7 @@ namespace ima.HR
             this.lblUnit8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit8.Int1 = 0;
             this.lblUnit8.Location = new System.Drawing.Point(316, 175);
-            this.lblUnit8.Name = A.Log(73541);
+            this.lblUnit8.Name = A.Strings.Get(73541);
             this.lblUnit8.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit8.pText1 = "";
             this.lblUnit8.pText2 = "";
@@ -864,14 +864,14 @@ namespace ima.HR
             this.lblUnit9.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit9.Int1 = 0;
             this.lblUnit9.Location = new System.Drawing.Point(316, 200);
-            this.lblUnit9.Name = A.Log(73558);
+            this.lblUnit9.Name = A.Strings.Get(73558);
             this.lblUnit9.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit9.pText1 = "";
             this.lblUnit9.pText2 = "";
             this.lblUnit9.pText3 = "";
             this.lblUnit9.Size = new System.Drawing.Size(310, 25);
             this.lblUnit9.TabIndex = 45;
-            this.lblUnit9.Text = A.Log(76007);
+            this.lblUnit9.Text = A.Strings.Get(76007);
             this.lblUnit9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit9.UseCompatibleTextRendering = true;
             // 
@@ -880,14 +880,14 @@ namespace ima.HR
             this.lblUnit10.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblUnit10.Int1 = 0;
             this.lblUnit10.Location = new System.Drawing.Point(316, 225);
-            this.lblUnit10.Name = A.Log(73494);
+            this.lblUnit10.Name = A.Strings.Get(73494);
             this.lblUnit10.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
             this.lblUnit10.pText1 = "";
             this.lblUnit10.pText2 = "";
             this.lblUnit10.pText3 = "";
             this.lblUnit10.Size = new System.Drawing.Size(310, 25);
             this.lblUnit10.TabIndex = 46;
-            this.lblUnit10.Text = A.Log(76007);
+            this.lblUnit10.Text = A.Strings.Get(76007);
             this.lblUnit10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblUnit10.UseCompatibleTextRendering = true;
             // 
@@ -902,8 +902,8 @@ namespace ima.HR
             this.Controls.Add(this.txtDescription);
             this.Controls.Add(this.lblCode);
             this.Controls.Add(this.txtCode);
-            this.Name = A.Log(1628284);
-            this.Text = A.Log(1628319);
+            this.Name = A.Strings.Get(1628284);
+            this.Text = A.Strings.Get(1628319);
             this.Controls.SetChildIndex(this.txtCode, 0);
             this.Controls.SetChildIndex(this.lblCode, 0);
             this.Controls.SetChildIndex(this.txtDescription, 0);

@@ -301,7 +301,7 @@ namespace ima.HR
                                         validate.Add(string.Format(Utils.gf.tr("Chýba hodnota pre pole \"{0}\"."), drData.Table.Columns[column].ColumnName));
 
                                 string relType = validTypRel.Find(item => item == drData["Typ"].ToString());
-                                seEmplRelativeType relativeType = seEmplRelativeType.ert_SupportedPerson;
+                                SysEnums.seEmplRelativeType relativeType = SysEnums.seEmplRelativeType.ert_SupportedPerson;
                                 if (relType == null)
                                     validate.Add(string.Format(gf.tr("Nesprávna hodnota v poli \"{0}\", povolené hodnoty") + ": "
                                                               + string.Join(", ", validTypRel), "Typ"));
@@ -312,10 +312,10 @@ namespace ima.HR
                                         // Only "4" and "5" reach this switch, since validTypRel
                                         // already filtered the value.
                                         case "5":
-                                            relativeType = seEmplRelativeType.ert_SupportedPerson;
+                                            relativeType = SysEnums.seEmplRelativeType.ert_SupportedPerson;
                                             break;
                                         case "4":
-                                            relativeType = seEmplRelativeType.ert_Spouse;
+                                            relativeType = SysEnums.seEmplRelativeType.ert_Spouse;
                                             break;
                                     }
                                     drData["RelType"] = (int)relativeType;
@@ -505,7 +505,7 @@ namespace ima.HR
                 {
                     // Rows that failed checks are skipped. Their related family rows keep ZamId
                     // -2.
-                    if (!gf.GetObjValBool(row["OK"])) continue;
+                    if (!gf.GetBoolVal(row["OK"])) continue;
 
                     cmdZam.Parameters.Clear();
                     cmdZam.Parameters.Add(DBUtils.GetDBParamString("@Kod"          , row["Kod"].ToString().Replace("-", "").Trim()));
@@ -579,7 +579,7 @@ namespace ima.HR
                 // Ids set in the employee loop.
                 foreach (DataRow row in dtzamRod.Rows)
                 {
-                    if (!gf.GetObjValBool(row["OK"])) continue;
+                    if (!gf.GetBoolVal(row["OK"])) continue;
 
                     cmdEmp.Parameters.Clear();
                     cmdEmp.Parameters.Add(DBUtils.GetDBParamInt32 ("@TypRel"      , row["RelType"]));

@@ -78,7 +78,7 @@ namespace ima.HotelEvents
                 // Rows with a deletion date are painted in the previous-date colour so removed
                 // events stand out.
                 if (!r.Cells["delDate"].Value.Equals(DBNull.Value))
-                    grdSpecial.SpecialBackColor = GV.Fill_PreviousDateTime;
+                    grdSpecial.SpecialBackColor = GV.gv.Fill_PreviousDateTime;
             }
             catch { }
         }

@@ -48,7 +48,7 @@ namespace ima.Financial.GeneralLedger
 
         private void GridEditResources()
         {
-            accNoDataSetMC = AccType.GetAccNoDataSetMultiColumn_ID(1);
+            accNoDataSetMC = AccType.GetAccNoDataSetMultiColumn_ID(1, -1);
 
             Functions.FillMultiColumnCombo(cboDebAccount, IMA.Loc._L(180693), IMA.Loc._L(12763), accNoDataSetMC.Copy(), false, false);
             Functions.FillMultiColumnCombo(cboCredAccount, IMA.Loc._L(180693), IMA.Loc._L(12763), accNoDataSetMC.Copy(), false, false);

@@ -433,8 +433,8 @@ namespace ima.Home.LoginHistory
          edEnd.Value = GV.gv.ServerDate.date.Year * 10000 + 12 * 100 + 31;
 
 
-         Functions.FillCombo(cboCatalogs, GV.c_DataCatalog, GV.c_DataCatalog_ID, string.Format(GV.c_sqlSelect_DataCatalogs, GV.gv.IMA_MainDBName),
-            setSelectedValue: true, appendEmptyValue: false);
+         Functions.FillCombo(cboCatalogs, GV.gv.c_DataCatalog, GV.gv.c_DataCatalog_ID, string.Format(GV.gv.c_sqlSelect_DataCatalogs, GV.gv.IMA_MainDBName),
+            true, false);
 
          // Users without the login-history right are held to one fixed catalog selection and
          // cannot change it.
@@ -444,8 +444,8 @@ namespace ima.Home.LoginHistory
             cboCatalogs.Enabled = false;
          }
 
-         Functions.FillCombo(boxUsers, GV.c_User_NameLogin, GV.c_User_UserID, string.Format(GV.c_sqlSelect_Users, GV.gv.IMA_MainDBName),
-            setSelectedValue: true, appendEmptyValue: false);
+         Functions.FillCombo(boxUsers, GV.gv.c_User_NameLogin, GV.gv.c_User_UserID, string.Format(GV.gv.c_sqlSelect_Users, GV.gv.IMA_MainDBName),
+            true, false);
 
          // Loads the grid straight away so the form opens with the default filter applied.
          RefreshData();
@@ -498,18 +498,18 @@ namespace ima.Home.LoginHistory
 
             foreach (DataRow row in resultData.dataSet.Tables[0].Rows)
             {
-               totalTime = TimeSpan.FromMinutes(FinFunc.GetObjValDouble(row[GV.c_LogLogin_WorkedTimeInMinutes], 0));
+               totalTime = TimeSpan.FromMinutes(FinFunc.GetObjValDouble(row[GV.gv.c_LogLogin_WorkedTimeInMinutes], 0));
                // Shown as hours:minutes:seconds with whole hours not wrapped at 24, e.g. 1505
                // minutes gives "25:05:00".
-               row[GV.c_LogLogin_WorkedTime] =
+               row[GV.gv.c_LogLogin_WorkedTime] =
                   $"{Math.Floor(totalTime.TotalHours)}:{totalTime.Minutes.ToString("00")}:{totalTime.Seconds.ToString("00")}";
 
                // The wage is computed again in code from hour cost times minutes / 60, which
                // replaces whatever the query returned for this column.
-               row[GV.c_SumaReward] = FinFunc.GetObjValDecimal(row[GV.c_LogLogin_HourCost], 0, false) * FinFunc.GetObjValDecimal(row[GV.c_LogLogin_WorkedTimeInMinutes], 0, false) / 60;
+               row[GV.gv.c_SumaReward] = FinFunc.GetObjValDecimal(row[GV.gv.c_LogLogin_HourCost], 0, false) * FinFunc.GetObjValDecimal(row[GV.gv.c_LogLogin_WorkedTimeInMinutes], 0, false) / 60;
                // Despite its name, rewardTotal sums worked minutes, not wages; it feeds the
                // total-time label below.
-               rewardTotal += FinFunc.GetObjValDecimal(row[GV.c_LogLogin_WorkedTimeInMinutes], 0, false);
+               rewardTotal += FinFunc.GetObjValDecimal(row[GV.gv.c_LogLogin_WorkedTimeInMinutes], 0, false);
             }
 
             totalTime = TimeSpan.FromMinutes(Convert.ToDouble(rewardTotal));
