@@ -17,6 +17,8 @@ namespace AdvancedDataGridView
         public TreeGridNodeCollection Nodes { get; }
         public ImageList ImageList { get; set; }
         public bool ShowLines { get; set; } = true;
+        /// <summary>The node of the current row.</summary>
+        public TreeGridNode CurrentNode { get { return CurrentRow as TreeGridNode; } }
     }
 
     public class TreeGridColumn : DataGridViewTextBoxColumn

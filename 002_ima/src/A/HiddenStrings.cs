@@ -310,6 +310,7 @@ namespace ima
         public static class Tran
         {
             public const string t_Report_EmployeeDay_Load_Error = "t_Report_EmployeeDay_Load_Error";
+            public const string r10Error_fill_combo = "r10Error_fill_combo";
         }
     }
 
@@ -337,7 +338,7 @@ namespace ima
         public const string id = "id", name = "name";
     }
 
-    public static class Tables
+    public static partial class Tables
     {
         public static class tPresenceDays
         {

@@ -62,6 +62,8 @@ namespace GV
         public static int ExeVersion = 122584;
         public static string DeleteMessage = "<delete-message>";
         public static string ErrorMsg = "<error-message>";
+        /// <summary>Shown when a report or a record asked for finds nothing.</summary>
+        public static string Rep_No_Results = "<no-results-message>";
         public static string MensagCampoObrig = "<mandatory-field-message>";
         public static string AccessDenied = "<access-denied-message>";
         public static string InsertErrorMessage = "<insert-error-message>";

@@ -79,7 +79,7 @@ namespace ima
             //
             // recalculam datele
             //
-            Ret = Program.Invoice.RecalculateInvoiceAmounts(Defs.LocalDef.InvoiceLineModifiedData.unitcost_net,
+            Ret = A.BookingFunctions.CalculateInvoiceAmounts(Defs.LocalDef.InvoiceLineModifiedData.unitcost_net,
                 tbQuant.Text, tbUnitCost.Text, tbUnitCostInVAT.Text, VatPercent,
                 tbAmount.Text, tbVATAmount.Text, tbAmountInVAT.Text, vatiseu, false);
 
@@ -113,7 +113,7 @@ namespace ima
                 //
                 // recalculam datele
                 //
-                Defs.LocalDef.InvoiceAmounts Ret = Program.Invoice.RecalculateInvoiceAmounts(
+                Defs.LocalDef.InvoiceAmounts Ret = A.BookingFunctions.CalculateInvoiceAmounts(
                     Defs.LocalDef.InvoiceLineModifiedData.amount_net, tbQuant.Text, tbUnitCost.Text, tbUnitCostInVAT.Text,
                     VatPercent, tbAmount.Text, tbVATAmount.Text, tbAmountInVAT.Text, vatiseu, false);
                 if (Ret.UnitCost_Net != -1)
@@ -137,7 +137,7 @@ namespace ima
                 //
                 // recalculam datele
                 //
-                Defs.LocalDef.InvoiceAmounts Ret = Program.Invoice.RecalculateInvoiceAmounts(
+                Defs.LocalDef.InvoiceAmounts Ret = A.BookingFunctions.CalculateInvoiceAmounts(
                     Defs.LocalDef.InvoiceLineModifiedData.unitcost_gross, tbQuant.Text, tbUnitCost.Text, tbUnitCostInVAT.Text,
                     VatPercent, tbAmount.Text, tbVATAmount.Text, tbAmountInVAT.Text, vatiseu, false);
                 if (Ret.UnitCost_Net != -1)
@@ -161,7 +161,7 @@ namespace ima
                 //
                 // recalculam datele
                 //
-                Defs.LocalDef.InvoiceAmounts Ret = Program.Invoice.RecalculateInvoiceAmounts(
+                Defs.LocalDef.InvoiceAmounts Ret = A.BookingFunctions.CalculateInvoiceAmounts(
                     Defs.LocalDef.InvoiceLineModifiedData.amount_vat, tbQuant.Text, tbUnitCost.Text, tbUnitCostInVAT.Text,
                     VatPercent, tbAmount.Text, tbVATAmount.Text, tbAmountInVAT.Text, vatiseu, false);
                 if (Ret.UnitCost_Net != -1)
@@ -185,7 +185,7 @@ namespace ima
                 //
                 // recalculam datele
                 //
-                Defs.LocalDef.InvoiceAmounts Ret = Program.Invoice.RecalculateInvoiceAmounts(
+                Defs.LocalDef.InvoiceAmounts Ret = A.BookingFunctions.CalculateInvoiceAmounts(
                     Defs.LocalDef.InvoiceLineModifiedData.amount_gross, tbQuant.Text, tbUnitCost.Text, tbUnitCostInVAT.Text,
                     VatPercent, tbAmount.Text, tbVATAmount.Text, tbAmountInVAT.Text, vatiseu, false);
                 if (Ret.UnitCost_Net != -1)
@@ -208,7 +208,7 @@ namespace ima
 
             if (FinFunc.GetObjValDecimal(tbQuant.Text, -1, false) > 7777777777777m)
             {
-                DialogResult r = gf.pMessage(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2183211), 
+                DialogResult r = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2183211), 
                     MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 tbQuant.Focus();
             }
@@ -216,23 +216,23 @@ namespace ima
             {
                 DbCommand c = null;
                 c = DBUtils.CommandUpdate();
-                c.CommandText = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2382334) + recID.ToString();
-                int Quantity = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407035), tbQuant.Text));
-                int UnitCost_Net = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407060), tbUnitCost.Text));
-                int UnitCost_Gross = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407526), tbUnitCostInVAT.Text));
+                c.CommandText = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2382334) + recID.ToString();
+                int Quantity = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407035), tbQuant.Text));
+                int UnitCost_Net = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407060), tbUnitCost.Text));
+                int UnitCost_Gross = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407526), tbUnitCostInVAT.Text));
                        
-                int Amount_Net = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407344),
+                int Amount_Net = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407344),
                     Math.Round(FinFunc.GetObjValDecimal( tbAmount.Text, 0, false), 4, MidpointRounding.AwayFromZero)));
-                int Amount_VAT = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407394),
+                int Amount_VAT = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407394),
                     Math.Round(FinFunc.GetObjValDecimal( tbVATAmount.Text, 0, false), 4, MidpointRounding.AwayFromZero)));
-                int Amount_Gross = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407456),
+                int Amount_Gross = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407456),
                     Math.Round(FinFunc.GetObjValDecimal(tbAmountInVAT.Text, 0, false), 4, MidpointRounding.AwayFromZero)));
 
-                int NumberWork = c.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383462), cbxWorkNumber.SelectedValue));
+                int NumberWork = c.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383462), cbxWorkNumber.SelectedValue));
                 decimal quant = FinFunc.GetObjValDecimal(tbQuant.Text, 0, false);
                 quant = quant * UM_Multiplier;
 
-                int Quant = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407166), quant));
+                int Quant = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407166), quant));
                 
 
                 decimal m = 0;
@@ -242,7 +242,7 @@ namespace ima
                 }
                 catch (Exception) { }
 
-                int q = c.Parameters.Add(DBUtils.GetDBParamDecimal(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407195), m));
+                int q = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407195), m));
 
                 try
                 {
@@ -254,9 +254,9 @@ namespace ima
                     //actualizare receptie
                     //
                     DbCommand cr = DBUtils.CommandUpdate();
-                    cr.CommandText = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383495) + recID;
+                    cr.CommandText = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383495) + recID;
                     cr.Parameters.Clear();
-                    int num = cr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(248366), cbxWorkNumber.SelectedValue));
+                    int num = cr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(248366), cbxWorkNumber.SelectedValue));
                     cr.Transaction = DBUtils.dbTransaction;
                     int rez1 = cr.ExecuteNonQuery();
 
@@ -266,7 +266,7 @@ namespace ima
                 catch (Exception ex)
                 {
                     TBaseStruct t = DBUtils.Rollback();
-                    FileUtils.WriteInLogIMA(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383673) + ex.Message);
+                    FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383673) + ex.Message);
                 }
             }
         }
@@ -283,8 +283,8 @@ namespace ima
                     DialogResult Ret = dlgLine.ShowDialog();
                     if (dlgLine.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillMultiColumnCombo(cbxWorkNumber, R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(175741), 
-                            R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(175752), R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(175771), false, true);
+                        Functions.FillMultiColumnCombo(cbxWorkNumber, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(175741), 
+                            A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(175752), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(175771), false, true);
                         Functions.SetComboValue(cbxWorkNumber, dlgLine.recID);
                     }
                 }
@@ -292,9 +292,9 @@ namespace ima
             }
             catch (Exception er)
             {
-                DialogResult Ret = gf.pMessage(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK,
+                DialogResult Ret = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK,
                     MessageBoxIcon.Error, "");
-                FileUtils.WriteInLogIMA(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(187675) + er.Message);
+                FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(187675) + er.Message);
             }
             finally
             {
@@ -307,7 +307,7 @@ namespace ima
         private void tbQuant_TextChanged(object sender, EventArgs e)
         {
             if (tbQuant.Text.Length > 5)
-                tbQuant.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(52059);
+                tbQuant.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(52059);
         }
 
         protected override void Dispose(bool disposing)
@@ -372,12 +372,12 @@ namespace ima
             // 
             // imlGridMenu
             // 
-            this.imlGridMenu.ImageStream = (ImageListStreamer)resources.GetObject(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(425));
-            this.imlGridMenu.Images.SetKeyName(0, R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(472));
-            this.imlGridMenu.Images.SetKeyName(1, R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(505));
-            this.imlGridMenu.Images.SetKeyName(2, R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(536));
-            this.imlGridMenu.Images.SetKeyName(3, R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(573));
-            this.imlGridMenu.Images.SetKeyName(4, R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(604));
+            this.imlGridMenu.ImageStream = (ImageListStreamer)resources.GetObject(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(425));
+            this.imlGridMenu.Images.SetKeyName(0, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(472));
+            this.imlGridMenu.Images.SetKeyName(1, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(505));
+            this.imlGridMenu.Images.SetKeyName(2, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(536));
+            this.imlGridMenu.Images.SetKeyName(3, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(573));
+            this.imlGridMenu.Images.SetKeyName(4, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(604));
             // 
             // pnlAmounts
             // 
@@ -391,7 +391,7 @@ namespace ima
             this.pnlAmounts.GradientEndColor = Color.FromArgb(176, 201, 255);
             this.pnlAmounts.GradientStartColor = Color.FromArgb(210, 230, 255);
             this.pnlAmounts.Location = new Point(0, 50);
-            this.pnlAmounts.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2185969);
+            this.pnlAmounts.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2185969);
             this.pnlAmounts.Size = new Size(563, 50);
             this.pnlAmounts.TabIndex = 0;
             // 
@@ -399,16 +399,16 @@ namespace ima
             // 
             this.tbAmount.BackColor = Color.White;
             this.tbAmount.DefaultValue = double.NaN;
-            this.tbAmount.Font = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmount.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmount.Location = new Point(11, 22);
-            this.tbAmount.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(418450);
+            this.tbAmount.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(418450);
             this.tbAmount.pAllowNegative = false;
             this.tbAmount.pColor = Color.White;
-            this.tbAmount.pFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmount.pFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmount.pNegativeColor = Color.MistyRose;
-            this.tbAmount.pNegativeFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmount.pNegativeFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmount.pReadOnlyColor = Color.FromArgb(236, 233, 216);
-            this.tbAmount.pReadOnlyFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmount.pReadOnlyFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmount.pText1 = "";
             this.tbAmount.pText2 = "";
             this.tbAmount.pText3 = "";
@@ -425,29 +425,29 @@ namespace ima
             // 
             this.lblAmount.Int1 = 0;
             this.lblAmount.Location = new Point(11, 3);
-            this.lblAmount.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21877);
+            this.lblAmount.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21877);
             this.lblAmount.pText1 = "";
             this.lblAmount.pText2 = "";
             this.lblAmount.pText3 = "";
             this.lblAmount.Size = new Size(137, 17);
             this.lblAmount.TabIndex = 151;
-            this.lblAmount.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415967);
+            this.lblAmount.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415967);
             this.lblAmount.UseCompatibleTextRendering = true;
             // 
             // tbVATAmount
             // 
             this.tbVATAmount.BackColor = Color.White;
             this.tbVATAmount.DefaultValue = double.NaN;
-            this.tbVATAmount.Font = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbVATAmount.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbVATAmount.Location = new Point(158, 22);
-            this.tbVATAmount.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(418467);
+            this.tbVATAmount.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(418467);
             this.tbVATAmount.pAllowNegative = false;
             this.tbVATAmount.pColor = Color.White;
-            this.tbVATAmount.pFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbVATAmount.pFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbVATAmount.pNegativeColor = Color.MistyRose;
-            this.tbVATAmount.pNegativeFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbVATAmount.pNegativeFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbVATAmount.pReadOnlyColor = Color.FromArgb(236, 233, 216);
-            this.tbVATAmount.pReadOnlyFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbVATAmount.pReadOnlyFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbVATAmount.pText1 = "";
             this.tbVATAmount.pText2 = "";
             this.tbVATAmount.pText3 = "";
@@ -464,29 +464,29 @@ namespace ima
             // 
             this.lblVATAmount.Int1 = 0;
             this.lblVATAmount.Location = new Point(158, 3);
-            this.lblVATAmount.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21803);
+            this.lblVATAmount.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21803);
             this.lblVATAmount.pText1 = "";
             this.lblVATAmount.pText2 = "";
             this.lblVATAmount.pText3 = "";
             this.lblVATAmount.Size = new Size(137, 17);
             this.lblVATAmount.TabIndex = 155;
-            this.lblVATAmount.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416170);
+            this.lblVATAmount.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416170);
             this.lblVATAmount.UseCompatibleTextRendering = true;
             // 
             // tbAmountInVAT
             // 
             this.tbAmountInVAT.BackColor = Color.White;
             this.tbAmountInVAT.DefaultValue = double.NaN;
-            this.tbAmountInVAT.Font = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmountInVAT.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmountInVAT.Location = new Point(309, 22);
-            this.tbAmountInVAT.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(418490);
+            this.tbAmountInVAT.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(418490);
             this.tbAmountInVAT.pAllowNegative = false;
             this.tbAmountInVAT.pColor = Color.White;
-            this.tbAmountInVAT.pFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmountInVAT.pFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmountInVAT.pNegativeColor = Color.MistyRose;
-            this.tbAmountInVAT.pNegativeFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmountInVAT.pNegativeFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmountInVAT.pReadOnlyColor = Color.FromArgb(236, 233, 216);
-            this.tbAmountInVAT.pReadOnlyFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbAmountInVAT.pReadOnlyFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbAmountInVAT.pText1 = "";
             this.tbAmountInVAT.pText2 = "";
             this.tbAmountInVAT.pText3 = "";
@@ -503,13 +503,13 @@ namespace ima
             // 
             this.lblAmountInVAT.Int1 = 0;
             this.lblAmountInVAT.Location = new Point(309, 3);
-            this.lblAmountInVAT.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(12671);
+            this.lblAmountInVAT.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(12671);
             this.lblAmountInVAT.pText1 = "";
             this.lblAmountInVAT.pText2 = "";
             this.lblAmountInVAT.pText3 = "";
             this.lblAmountInVAT.Size = new Size(137, 17);
             this.lblAmountInVAT.TabIndex = 159;
-            this.lblAmountInVAT.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416195);
+            this.lblAmountInVAT.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416195);
             this.lblAmountInVAT.UseCompatibleTextRendering = true;
             // 
             // pnlUnitData
@@ -523,22 +523,22 @@ namespace ima
             this.pnlUnitData.GradientEndColor = Color.FromArgb(176, 201, 255);
             this.pnlUnitData.GradientStartColor = Color.FromArgb(210, 230, 255);
             this.pnlUnitData.Location = new Point(0, 0);
-            this.pnlUnitData.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2185990);
+            this.pnlUnitData.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2185990);
             this.pnlUnitData.Size = new Size(563, 50);
             this.pnlUnitData.TabIndex = 0;
             // 
             // lblUM
             // 
-            this.lblUM.Font = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F, FontStyle.Bold);
+            this.lblUM.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F, FontStyle.Bold);
             this.lblUM.Int1 = 0;
             this.lblUM.Location = new Point(141, 27);
-            this.lblUM.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383744);
+            this.lblUM.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383744);
             this.lblUM.pText1 = "";
             this.lblUM.pText2 = "";
             this.lblUM.pText3 = "";
             this.lblUM.Size = new Size(120, 17);
             this.lblUM.TabIndex = 148;
-            this.lblUM.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246327);
+            this.lblUM.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246327);
             this.lblUM.UseCompatibleTextRendering = true;
             // 
             // tlpUnitCosts
@@ -553,7 +553,7 @@ namespace ima
             this.tlpUnitCosts.Dock = DockStyle.Right;
             this.tlpUnitCosts.Location = new Point(268, 0);
             this.tlpUnitCosts.Margin = new Padding(0);
-            this.tlpUnitCosts.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21569);
+            this.tlpUnitCosts.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21569);
             this.tlpUnitCosts.RowCount = 1;
             this.tlpUnitCosts.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.tlpUnitCosts.Size = new Size(295, 50);
@@ -567,7 +567,7 @@ namespace ima
             this.pnlUnitCost.GradientStartColor = Color.FromArgb(210, 230, 255);
             this.pnlUnitCost.Location = new Point(0, 0);
             this.pnlUnitCost.Margin = new Padding(0);
-            this.pnlUnitCost.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186013);
+            this.pnlUnitCost.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186013);
             this.pnlUnitCost.Size = new Size(146, 50);
             this.pnlUnitCost.TabIndex = 0;
             // 
@@ -575,16 +575,16 @@ namespace ima
             // 
             this.tbUnitCost.BackColor = Color.White;
             this.tbUnitCost.DefaultValue = double.NaN;
-            this.tbUnitCost.Font = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCost.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCost.Location = new Point(3, 24);
-            this.tbUnitCost.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186024);
+            this.tbUnitCost.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186024);
             this.tbUnitCost.pAllowNegative = false;
             this.tbUnitCost.pColor = Color.White;
-            this.tbUnitCost.pFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCost.pFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCost.pNegativeColor = Color.MistyRose;
-            this.tbUnitCost.pNegativeFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCost.pNegativeFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCost.pReadOnlyColor = Color.FromArgb(236, 233, 216);
-            this.tbUnitCost.pReadOnlyFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCost.pReadOnlyFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCost.pText1 = "";
             this.tbUnitCost.pText2 = "";
             this.tbUnitCost.pText3 = "";
@@ -601,13 +601,13 @@ namespace ima
             // 
             this.lblUnitCost.Int1 = 0;
             this.lblUnitCost.Location = new Point(3, 4);
-            this.lblUnitCost.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(13470);
+            this.lblUnitCost.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(13470);
             this.lblUnitCost.pText1 = "";
             this.lblUnitCost.pText2 = "";
             this.lblUnitCost.pText3 = "";
             this.lblUnitCost.Size = new Size(130, 17);
             this.lblUnitCost.TabIndex = 147;
-            this.lblUnitCost.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186045);
+            this.lblUnitCost.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186045);
             this.lblUnitCost.UseCompatibleTextRendering = true;
             // 
             // pnlUnitCostInVAT
@@ -618,7 +618,7 @@ namespace ima
             this.pnlUnitCostInVAT.GradientStartColor = Color.FromArgb(210, 230, 255);
             this.pnlUnitCostInVAT.Location = new Point(146, 0);
             this.pnlUnitCostInVAT.Margin = new Padding(0);
-            this.pnlUnitCostInVAT.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186068);
+            this.pnlUnitCostInVAT.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186068);
             this.pnlUnitCostInVAT.Size = new Size(146, 50);
             this.pnlUnitCostInVAT.TabIndex = 1;
             // 
@@ -626,16 +626,16 @@ namespace ima
             // 
             this.tbUnitCostInVAT.BackColor = Color.White;
             this.tbUnitCostInVAT.DefaultValue = double.NaN;
-            this.tbUnitCostInVAT.Font = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCostInVAT.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCostInVAT.Location = new Point(3, 24);
-            this.tbUnitCostInVAT.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186081);
+            this.tbUnitCostInVAT.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186081);
             this.tbUnitCostInVAT.pAllowNegative = false;
             this.tbUnitCostInVAT.pColor = Color.White;
-            this.tbUnitCostInVAT.pFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCostInVAT.pFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCostInVAT.pNegativeColor = Color.MistyRose;
-            this.tbUnitCostInVAT.pNegativeFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCostInVAT.pNegativeFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCostInVAT.pReadOnlyColor = Color.FromArgb(236, 233, 216);
-            this.tbUnitCostInVAT.pReadOnlyFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbUnitCostInVAT.pReadOnlyFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbUnitCostInVAT.pText1 = "";
             this.tbUnitCostInVAT.pText2 = "";
             this.tbUnitCostInVAT.pText3 = "";
@@ -652,29 +652,29 @@ namespace ima
             // 
             this.lblUnitCostInVAT.Int1 = 0;
             this.lblUnitCostInVAT.Location = new Point(3, 4);
-            this.lblUnitCostInVAT.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(73558);
+            this.lblUnitCostInVAT.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(73558);
             this.lblUnitCostInVAT.pText1 = "";
             this.lblUnitCostInVAT.pText2 = "";
             this.lblUnitCostInVAT.pText3 = "";
             this.lblUnitCostInVAT.Size = new Size(130, 17);
             this.lblUnitCostInVAT.TabIndex = 147;
-            this.lblUnitCostInVAT.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186112);
+            this.lblUnitCostInVAT.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2186112);
             this.lblUnitCostInVAT.UseCompatibleTextRendering = true;
             // 
             // tbQuant
             // 
             this.tbQuant.BackColor = Color.White;
             this.tbQuant.DefaultValue = double.NaN;
-            this.tbQuant.Font = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbQuant.Font = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbQuant.Location = new Point(11, 24);
-            this.tbQuant.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(978791);
+            this.tbQuant.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(978791);
             this.tbQuant.pAllowNegative = false;
             this.tbQuant.pColor = Color.White;
-            this.tbQuant.pFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbQuant.pFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbQuant.pNegativeColor = Color.MistyRose;
-            this.tbQuant.pNegativeFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbQuant.pNegativeFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbQuant.pReadOnlyColor = Color.FromArgb(236, 233, 216);
-            this.tbQuant.pReadOnlyFont = new Font(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.tbQuant.pReadOnlyFont = new Font(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.tbQuant.pText1 = "";
             this.tbQuant.pText2 = "";
             this.tbQuant.pText3 = "";
@@ -692,38 +692,38 @@ namespace ima
             // 
             this.lblQuant.Int1 = 0;
             this.lblQuant.Location = new Point(11, 4);
-            this.lblQuant.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(12865);
+            this.lblQuant.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(12865);
             this.lblQuant.pText1 = "";
             this.lblQuant.pText2 = "";
             this.lblQuant.pText3 = "";
             this.lblQuant.Size = new Size(119, 17);
             this.lblQuant.TabIndex = 143;
-            this.lblQuant.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(267737);
+            this.lblQuant.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(267737);
             this.lblQuant.UseCompatibleTextRendering = true;
             // 
             // lblUMCaption
             // 
             this.lblUMCaption.Int1 = 0;
             this.lblUMCaption.Location = new Point(141, 4);
-            this.lblUMCaption.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(13168);
+            this.lblUMCaption.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(13168);
             this.lblUMCaption.pText1 = "";
             this.lblUMCaption.pText2 = "";
             this.lblUMCaption.pText3 = "";
             this.lblUMCaption.Size = new Size(120, 17);
             this.lblUMCaption.TabIndex = 146;
-            this.lblUMCaption.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246327);
+            this.lblUMCaption.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246327);
             this.lblUMCaption.UseCompatibleTextRendering = true;
             // 
             // cbxWorkNumber
             // 
             this.cbxWorkNumber.AutoCompleteMode = AutoCompleteMode.Append;
             this.cbxWorkNumber.AutoCompleteSource = AutoCompleteSource.ListItems;
-            this.cbxWorkNumber.columnNames = (StringCollection)resources.GetObject(R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(303121));
+            this.cbxWorkNumber.columnNames = (StringCollection)resources.GetObject(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(303121));
             this.cbxWorkNumber.DrawMode = DrawMode.OwnerDrawVariable;
             this.cbxWorkNumber.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbxWorkNumber.FormattingEnabled = true;
             this.cbxWorkNumber.Location = new Point(11, 128);
-            this.cbxWorkNumber.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(303172);
+            this.cbxWorkNumber.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(303172);
             this.cbxWorkNumber.Size = new Size(253, 23);
             this.cbxWorkNumber.TabIndex = 169;
             // 
@@ -741,7 +741,7 @@ namespace ima
             this.btnAddWorkNumber.FormNameToStart = "";
             this.btnAddWorkNumber.Image = Properties.Resources.document_add;
             this.btnAddWorkNumber.Location = new Point(272, 127);
-            this.btnAddWorkNumber.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(191571);
+            this.btnAddWorkNumber.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(191571);
             this.btnAddWorkNumber.RightName = "";
             this.btnAddWorkNumber.Size = new Size(22, 22);
             this.btnAddWorkNumber.TabIndex = 171;
@@ -753,13 +753,13 @@ namespace ima
             // 
             this.lblWorkNumber.Int1 = 0;
             this.lblWorkNumber.Location = new Point(11, 108);
-            this.lblWorkNumber.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(73524);
+            this.lblWorkNumber.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(73524);
             this.lblWorkNumber.pText1 = "";
             this.lblWorkNumber.pText2 = "";
             this.lblWorkNumber.pText3 = "";
             this.lblWorkNumber.Size = new Size(253, 17);
             this.lblWorkNumber.TabIndex = 170;
-            this.lblWorkNumber.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(303199);
+            this.lblWorkNumber.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(303199);
             this.lblWorkNumber.UseCompatibleTextRendering = true;
             // 
             // dlgSalesLineEditQuick
@@ -773,8 +773,8 @@ namespace ima
             this.Controls.Add(this.lblWorkNumber);
             this.Controls.Add(this.pnlAmounts);
             this.Controls.Add(this.pnlUnitData);
-            this.Name = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383755);
-            this.Text = R.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2382289);
+            this.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383755);
+            this.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2382289);
             this.Load += new EventHandler(this.dlgSalesLineEditQuick_Load);
             this.Controls.SetChildIndex(this.pPanel1, 0);
             this.Controls.SetChildIndex(this.pnlUnitData, 0);

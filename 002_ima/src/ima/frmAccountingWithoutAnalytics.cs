@@ -44,6 +44,26 @@ namespace ima
         private pComponents.pLabel plblDept;
         private System.ComponentModel.IContainer components = null;
 
+        // The warehouse accounts (skladscheta) and the accounting documents booked on one of them
+        // with no analytics; the combo is filled as (id, name) and the grid is keyed on the document id.
+        private static class Contracts
+        {
+            public const string tgIddzs = "iddzs";
+            public const string tgtxt = "txt";
+            public const string tgIdDocs = "iddocs";
+        }
+        private static class DictionaryData
+        {
+            public static TDataSetStruct skladScheta
+            {
+                get { return DatabaseUtils.DBUtils.GetDataSet("SELECT iddzs, txt FROM skladscheta ORDER BY txt"); }
+            }
+        }
+        private static class DBConnections
+        {
+            public const string sqlSkladScheta = "SELECT d.iddocs, d.docdate, d.docnumber, d.txt, d.amount FROM skladdocs d WHERE d.iddzs = {0} AND d.idanalytics IS NULL ORDER BY d.docdate";
+        }
+
         public frmAccountingWithoutAnalytics()
         {
             this.InitializeComponent();
@@ -101,7 +121,7 @@ namespace ima
         {
             // The combo gets a copy of the shared skladScheta data, so its binding cannot change
             // the shared set.
-            Functions.FillMultiColumnCombo(this.mccIddzs, Contracts.tgtxt, Contracts.tgIddzs, DictionaryData.skladScheta.dataSet.Copy(), false, true);
+            Functions.FillMultiColumnCombo(this.mccIddzs, Contracts.tgIddzs, Contracts.tgtxt, DictionaryData.skladScheta.dataSet.Copy(), false, true);
             mccIddzs.Focus();
         }
 

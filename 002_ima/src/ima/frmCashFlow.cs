@@ -740,7 +740,7 @@ namespace ima
             // 
             // cmdView
             // 
-            this.cmdView.Image = global::pCommon.My.Resources.Refresh;
+            this.cmdView.Image = global::ima.Properties.Resources.Refresh;
             this.cmdView.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdView.Name = "cmdView";
             this.cmdView.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -755,7 +755,7 @@ namespace ima
             // 
             // cmdPrint
             // 
-            this.cmdPrint.Image = global::pCommon.My.Resources.Printer;
+            this.cmdPrint.Image = global::ima.Properties.Resources.Printer;
             this.cmdPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdPrint.Name = "cmdPrint";
             this.cmdPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -1085,7 +1085,7 @@ namespace ima
             // 
             // cmdDetails
             // 
-            this.cmdDetails.Image = global::pCommon.My.Resources.Table_Field_Insert;
+            this.cmdDetails.Image = global::ima.Properties.Resources.Table_Field_Insert;
             this.cmdDetails.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.cmdDetails.Name = "cmdDetails";
             this.cmdDetails.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

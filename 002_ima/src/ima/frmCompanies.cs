@@ -11,6 +11,12 @@ namespace ima
 {
     public class frmCompanies : Repository.frmChildBase
     {
+        // The company list's columns (as the schema query names them).
+        private static class Constants
+        {
+            public const string sUIC_Name_Company = "uic_Name_Company";
+            public const string sUIC_LastDateRepair = "uic_LastDateRepair";
+        }
         private System.ComponentModel.IContainer components = null;
 
         public frmCompanies()
@@ -30,7 +36,7 @@ namespace ima
         {
             string sDbs = "";
             if (!this.cb_ShowAllCompaniesOfDB.Checked)
-                sDbs = Utils.Constants.IMA_MainDBName;
+                sDbs = GV.gv.IMA_MainDBName;
             // Non-support users get an extra schema filter built from their user ID.
             if (!GV.gv.UserData.isSupport)
             {
@@ -50,13 +56,13 @@ namespace ima
                                     where table_name = 'units_in_company' and (table_schema = '{0}' 
                                     {1})) t      
                                     ", GV.gv.IMA_MainDBName,sDbs));
-            if (ds.BasePackage.Result == (int)Utils.mf.EOutcomeType.otSucceeded)
+            if (ds.BasePackage.Result == 0)
             {
                 // Saved grid settings are looked up by this form's Name before the data is bound.
                 GridFunctions.GetGridProperties(this.pDBGridViewSpecial_Ima21, this.Name);
                 this.pDBGridViewSpecial_Ima21.Setup(ds.dataSet, "Db_Name", GV.gv.UserData.HeadersMultiline);
-                this.pDBGridViewSpecial_Ima21.Columns[Utils.Constants.sUIC_Name_Company].Width = 300;
-                this.pDBGridViewSpecial_Ima21.Columns[Utils.Constants.sUIC_LastDateRepair].Width = 130;
+                this.pDBGridViewSpecial_Ima21.Columns[Constants.sUIC_Name_Company].Width = 300;
+                this.pDBGridViewSpecial_Ima21.Columns[Constants.sUIC_LastDateRepair].Width = 130;
                 this.pDBGridViewSpecial_Ima21.Columns["Version"].Width = 150;
                 this.pDBGridViewSpecial_Ima21.Columns["Db_Name"].Width = 200;
                 this.pDBGridViewSpecial_Ima21.Columns["ContactPerson"].Width = 150;
@@ -72,7 +78,7 @@ namespace ima
             }
             else
             {
-                HelpFunctions.FileUtils.WriteInLogIMA("Customers: " + ds.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("Customers: " + ds.BasePackage.LogMessage);
             }
             // This is worked out again after every reload, so it replaces the value set in Load.
             // Delete needs at least one row and the delete permission.
@@ -150,7 +156,7 @@ namespace ima
             }
             dlgDeleteCompany dr1 = new dlgDeleteCompany();
             dr1.Setup(this.pDBGridViewSpecial_Ima21.CurrentID,
-                                        this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells[Utils.Constants.sUIC_Name_Company].Value.ToString(),
+                                        this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells[Constants.sUIC_Name_Company].Value.ToString(),
                       this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells["Db_Name"].Value.ToString());
 
             dr1.ShowDialog();
@@ -196,7 +202,7 @@ namespace ima
             catch (Exception ex)
             {
                 DialogResult dr = Utils.gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                HelpFunctions.FileUtils.WriteInLogIMA("ERROR read main DB size " + ex.Message);
+                FileUtils.WriteInLogIMA("ERROR read main DB size " + ex.Message);
                 return;
             }
 
@@ -204,7 +210,7 @@ namespace ima
             // The copy dialog gets both the schema name and the display name of the source
             // company.
             ff.SourceCompanyDbName = this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells["Db_Name"].Value.ToString();
-            ff.SourceCompanyName = this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells[Utils.Constants.sUIC_Name_Company].Value.ToString();
+            ff.SourceCompanyName = this.pDBGridViewSpecial_Ima21.MyCurrentRow.Cells[Constants.sUIC_Name_Company].Value.ToString();
             ff.ShowDialog();
             // The list is reloaded whatever the dialog returned, so a new copy shows up.
             ShowGrid(this.pDBGridViewSpecial_Ima21.CurrentID);
@@ -231,7 +237,7 @@ namespace ima
             }
             catch (Exception ex) {
                 DialogResult dr = Utils.gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                HelpFunctions.FileUtils.WriteInLogIMA("ERROR read main DB size " + ex.Message);
+                FileUtils.WriteInLogIMA("ERROR read main DB size " + ex.Message);
                 return;
             }
 
@@ -284,7 +290,7 @@ namespace ima
                 // the access-denied message with the error text.
                 var bs1 = DatabaseUtils.DBUtils.Rollback
                 ();
-                DialogResult dr = Utils.gf.pMessage(Definitions.csACCESS_DENIED, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
+                DialogResult dr = Utils.gf.pMessage(GV.gv.AccessDenied, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
             }            
         }
 

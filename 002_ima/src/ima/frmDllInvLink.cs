@@ -16,6 +16,16 @@ namespace ima
 {
 	public class frmDllInvLink : frmChildBase
 	{
+		// Whether a check has been recorded for a record (record_checks: table name, record id).
+		private static class CheckFunctions
+		{
+			public static bool GetIsRecordChecked(string tableName, int recID)
+			{
+				TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT COUNT(*) FROM record_checks WHERE TableName = ?TableName AND RecID = ?RecID",
+					new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamString("?TableName", tableName), DatabaseUtils.DBUtils.GetDBParamInt32("?RecID", recID) });
+				return ds.BasePackage.Result == 0 && Convert.ToInt32(ds.dataSet.Tables[0].Rows[0][0]) > 0;
+			}
+		}
 		// The row header marks of the two grids (12 x 12, as gf.DrawUserImage paints them).
 		private static class pDocImages
 		{

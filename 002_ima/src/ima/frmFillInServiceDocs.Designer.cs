@@ -8,6 +8,19 @@ namespace ima
 {
 	public class frmFillInServiceDocs : Repository.frmChildBase
 	{
+		// The state of the ticket a service document belongs to, set inside the caller's transaction.
+		private static class TicketFunctions
+		{
+			public static void UpdateTicketStatus(int ticketID, int state)
+			{
+				System.Data.Common.DbCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
+				cmd.CommandText = "UPDATE tickets SET StateID=?state WHERE ID=?ticketID";
+				cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("state", state));
+				cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ticketID", ticketID));
+				cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+				cmd.ExecuteNonQuery();
+			}
+		}
 		// The state marks of the service documents (12 x 12 squares, as gf.DrawUserImage paints them).
 		private static class StatusImages
 		{

@@ -9,6 +9,19 @@ namespace ima
 {
 	public partial class frmInvoiceAnalytics : Repository.frmChildBase
 	{
+		// The statement prefixes of the list queries (stored procedures are called) and the
+		// invoice types the type combo offers (ItemValue, ItemName).
+		private static class mvar
+		{
+			public const string SQL_STR_BASE_IMA = "CALL";
+			public const string SQL_STR_MULTI_LANG = "";
+		}
+		private static class DEF_INVOICE_TYPE
+		{
+			public const string ItemValue = "ItemValue";
+			public const string ItemName = "ItemName";
+			public const string TableIndex = "SELECT TIPODOCUIDTIPODOCU AS ItemValue, TIPODOCUDESCRIZIONE AS ItemName FROM base_tipodocu ORDER BY TIPODOCUDESCRIZIONE";
+		}
 		public frmInvoiceAnalytics()
 		{
 			InitializeComponent();
@@ -36,7 +49,7 @@ namespace ima
 					" LEFT JOIN base_titolo ON MAIN_ANAG.MAIN_ANAG_TYPEBASE_ANAG = base_titolo.TITLEIDTITLE" +
 					" LEFT JOIN _Base_titololang ON base_titolo.TITLEIDTITLE = _base_titololang.TitleIDTitle and _Base_titololang.TitleType={0} and _Base_titololang.IdLanguage={1}" +
 					" LEFT JOIN _Base_titololang as base_titololanx ON base_titolo.TITLEIDTITLE = base_titololanx.TitleIDTitle and base_titololanx.TitleType=1 and base_titololanx.IdLanguage={1}" +
-					" WHERE `MAIN_ANAG`.`MAINANAGIDBASEANA` = `vews_baseanagrafica`.`BASEANAGIDBASEANAG` " + ")", seTitleType.commercial.ToString(), GV.gv.UserData.LanguageID), true, false);
+					" WHERE `MAIN_ANAG`.`MAINANAGIDBASEANA` = `vews_baseanagrafica`.`BASEANAGIDBASEANAG` " + ")", SysEnums.seTitleType.commercial.ToString(), GV.gv.UserData.LanguageID), true, false);
 			cboProject.SelectedIndex = 0;
 		}
 

@@ -127,7 +127,7 @@ namespace ima
 			}
 			catch (Exception er)
 			{
-				DialogResult DR = Utils.gf.pMessage(Utils.Functions.GetPhrase(29220), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				DialogResult DR = Utils.gf.pMessage(Utils.pLanguageClass.Get(29220), MessageBoxButtons.OK, MessageBoxIcon.Error);
 				FileUtils.WriteInLogIMA("Tours = " + er.Message);
 			}
 			finally

@@ -171,7 +171,7 @@ namespace ima
                 {
                     FileUtils.WriteInLogIMA("Unposted Invoices " + dataSet.BasePackage.LogMessage);
 
-                    DialogResult dres = gf.pMessage(GV.gv.languages.Act_PrintDataError, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DialogResult dres = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 }
                 else
                 {
@@ -250,13 +250,13 @@ namespace ima
 						btnRefresh_Click(null, null);
 				}
 				else if (result == -2)
-					gf.pMessage(GV.gv.languages.Rep_No_Results, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+					gf.pMessage(GV.gv.Rep_No_Results, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 				else
 					Functions.ShowInsertError();
 			}
 			catch ( Exception E )
 			{
-				gf.pMessage(GV.gv.languages.General_Error, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
 				FileUtils.WriteInLogIMA("Edit_Invoice_Purchase() " + E.Message);
 			}
 			finally
@@ -318,13 +318,13 @@ namespace ima
                     }
                 }
                 else if (result == -2)
-                    gf.pMessage(GV.gv.languages.Rep_No_Results, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.Rep_No_Results, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 else
                     Functions.ShowInsertError();
 			}
 			catch ( Exception E )
 			{
-				gf.pMessage(GV.gv.languages.General_Error, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
 				FileUtils.WriteInLogIMA("Edit_Invoice_Sales() " + E.Message);
 			}
 			finally
@@ -641,5 +641,16 @@ namespace ima
 
 		#endregion
 
+		// The report file and the captions of the purchase and sales invoice rows that this list reads.
+		private static class Rep
+		{
+			public const string UnPostedItems = "UnPostedItems.frx";
+		}
+
+		private static class Constants
+		{
+			public const string HeaderText_Invoice_Purchase = "HeaderText_Invoice_Purchase";
+			public const string HeaderText_Invoice_Sale = "HeaderText_Invoice_Sale";
+		}
 	}
 }

@@ -375,7 +375,7 @@ namespace ima.HotelEvents
             // openFileDialog1
             // 
             this.openFileDialog1.Filter = "Bütün Dosyalar|*.*|\r\nJpg Dosyaları|*.jpg;*.jpeg|\r\nGif Dosyaları|*.gif|\r\nPng Dosyaları" +
-    "|*.png|\r\nBitmap Dosyaları|*.bmp|\r\n";
+    "|*.png|\r\nBitmap Dosyaları|*.bmp";
             // 
             // dlgHotelLocationDifferentHeaderData
             // 

@@ -152,7 +152,7 @@ namespace ima.HotelEvents
 
         private void btnChangePhoto_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = pLanguageClass.lngMain.TranslateOneValue("Emir.ChooseCompanyLogo") + "|*.*|\r\nJpg Dosyaları|*.jpg;*.jpeg|\r\nGif Dosyaları|*.gif|\r\nPng Dosyaları|*.png|\r\nBitmap Dosyaları|*.bmp|\r\n";
+            openFileDialog1.Filter = pLanguageClass.lngMain.TranslateOneValue("Emir.ChooseCompanyLogo") + "|*.*|\r\nJpg Dosyaları|*.jpg;*.jpeg|\r\nGif Dosyaları|*.gif|\r\nPng Dosyaları|*.png|\r\nBitmap Dosyaları|*.bmp";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // The panel stays hidden while the image and its position change, and is shown

@@ -1570,5 +1570,11 @@ namespace ima.Properties {
                 return ResourceManager.GetString("Duplicate_Name", resourceCulture);
             }
         }
+        
+        internal static string WorkNumberStatistics_frmWorkNumberStatistics_RefreshData_Error_while_getting_data_from_database__ {
+            get {
+                return ResourceManager.GetString("WorkNumberStatistics_frmWorkNumberStatistics_RefreshData_Error_while_getting_data_from_database__", resourceCulture);
+            }
+        }
     }
 }

@@ -1,0 +1,81 @@
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using pComponents;
+using Xunit;
+
+namespace ima.Tests
+{
+    /// <summary>
+    /// A scratch schema with the tables of 002_ima/db/ima.sql, for the child forms that list a table
+    /// (Repository.frmListBase), shown outside frmMain.
+    /// </summary>
+    public abstract class ChildFormsSchema : ScratchSchema
+    {
+        protected ChildFormsSchema()
+        {
+            foreach (string statement in File.ReadAllText(SchemaFile()).Split(';'))
+                if (statement.Contains("CREATE TABLE")) Sql(statement);
+        }
+
+        static string SchemaFile([CallerFilePath] string here = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(here), "../../002_ima/db/ima.sql");
+        }
+
+        /// <summary>Shows form (its Load reads the list) and returns the column's values in the grid's order.</summary>
+        internal static object[] Shown(Form form, string column, out pDBGridViewSpecial_Ima2 grid)
+        {
+            form.Show();
+            grid = (pDBGridViewSpecial_Ima2)form.Controls.Find("grData", true).Single();
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToArray();
+        }
+    }
+
+    /// <summary>The shared list and the lists with rules of their own.</summary>
+    public class ChildFormsTests : ChildFormsSchema
+    {
+        [Fact]
+        public void AListShowsTheRowsOfItsTableThatAreNotDeletedAndLocatesARecord()
+        {
+            Sql("INSERT INTO countries (ID, Code, SVName) VALUES (1, 'DE', 'Deutschland'), (2, 'AT', 'Österreich'), (3, 'CH', 'Schweiz')");
+            Sql("UPDATE countries SET DELETED = 1 WHERE ID = 3");
+
+            using (frmCountry form = new frmCountry())
+            {
+                Assert.Equal(new object[] { "AT", "DE" }, Shown(form, "Code", out pDBGridViewSpecial_Ima2 grid).OrderBy(c => c).ToArray());
+
+                form.GetData(1);
+                Assert.Equal(1, grid.CurrentID);
+                Assert.Equal("Deutschland", grid.MyCurrentRow.Cells["SVName"].Value);
+            }
+        }
+
+        [Fact]
+        public void DifferentPostingAndVatDateListsTheVatRecordsWhosePeriodIsNotTheMonthOfTheirDate()
+        {
+            Sql("INSERT INTO finAccountingVAT (ID, DocumentNumber, Date, VatPeriod) VALUES " +
+                "(1, 'same', '2024-03-31', '2024.03'), (2, 'later', '2024-03-31', '2024.04'), (3, 'earlier', '2024-05-02', '2024.04')");
+
+            using (frmDifferentPostingAndVatFulfillmentDate form = new frmDifferentPostingAndVatFulfillmentDate())
+                Assert.Equal(new object[] { "earlier", "later" }, Shown(form, "DocumentNumber", out pDBGridViewSpecial_Ima2 grid).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void CashDailyBalanceCountsTheMovementsOfEachDeskDayAndCurrency()
+        {
+            Sql("INSERT INTO Transactions (id_cash, id_document, Operation, Currency) VALUES " +
+                "(1, 20240102, 'in', 'EUR'), (1, 20240102, 'out', 'EUR'), (2, 20240102, 'in', 'EUR'), (1, 20240103, 'in', 'EUR'), (1, 20240103, 'in', 'USD')");
+
+            using (frmCashDailyBalance form = new frmCashDailyBalance())
+            {
+                Shown(form, "Movements", out pDBGridViewSpecial_Ima2 grid);
+                string[] counted = grid.Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["id_cash"].Value + "/" + r.Cells["id_document"].Value + "/" + r.Cells["Currency"].Value + "=" + r.Cells["Movements"].Value)
+                    .OrderBy(s => s).ToArray();
+                Assert.Equal(new[] { "1/20240102/EUR=2", "1/20240103/EUR=1", "1/20240103/USD=1", "2/20240102/EUR=1" }, counted);
+            }
+        }
+    }
+}
