@@ -796,3 +796,15 @@ namespace Utils
         public static string GetText(string key) { return key; }
     }
 }
+
+namespace ima
+{
+    // The hidden queries, captions and field names of dlgPartnerGroupLink (Res.S turns a key into a
+    // text, Res.DN and Res.AT a number): they decode nothing and give the key or the number itself.
+    public static class Res
+    {
+        public static string S(string key) { return key; }
+        public static string DN(int number) { return number.ToString(); }
+        public static string AT(int number) { return number.ToString(); }
+    }
+}

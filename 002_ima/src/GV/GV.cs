@@ -80,6 +80,8 @@ namespace GV
         public static string db_uname = "<db-user>";
         public static string db_portno = "";
         public static bool CanPrint = false;
+        /// <summary>Photos go compressed into the file storage (FileUtils.SaveImageToDB) instead of TmpCommon; a setting, off by default.</summary>
+        public static bool SendCompressedImages = false;
         public static DataTable dtUserRights = new DataTable();
         public static string SelectedCompanyName = "";
         /// <summary>

@@ -22,10 +22,10 @@ namespace Repository
         protected ToolStripButton tbbEdit;
         protected ToolStripButton tbbDelete;
         private ToolStripSeparator tssSeparator1;
-        protected ToolStripButton tbbRefresh;
+        private ToolStripButton tbbRefresh;
         private pComponents.pMenuStrip msMain;
         private ToolStripMenuItem miFilter;
-        protected pComponents.pPanel pnlMain;
+        private pComponents.pPanel pnlMain;
         protected pComponents.pDBGridViewSpecial_Ima2 grData;
         private pComponents.pPanel pnlSpace;
         protected pComponents.pCollapsePanel cpFilter;

@@ -111,8 +111,6 @@ namespace ima
 
             if (DBVersion > GV.gv.ExeVersion)
                 btnOK.Text = "Atnaujinti";
-            else
-                btnOK.Enabled = false;
 
             if(isManualUpdate)
                 lblHeader.Text = "Rankinis atnaujinimas";

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data;
+using MySql.Data.MySqlClient;
 
 using Utils;
 using DatabaseUtils;
@@ -52,8 +55,47 @@ namespace ima
             FillDataSet();
         }
 
+        /// <summary>
+        /// Runs the update steps (VeltaRia.Upd0122156 …) newer than the database's version and not
+        /// newer than the program, oldest first, in one transaction, and writes the program's
+        /// version where Program.get_db_version reads it. UpDateStart marks the update as running
+        /// meanwhile; a failed update leaves it set, so the next start asks about it.
+        /// </summary>
         private bool ProceedToUpdate()
         {
+            Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("select VersionId from version order by VersionID desc limit 0, 1");
+            Utils.Definitions.TBaseStruct result = ds.BasePackage;
+            int dbVersion = result.Result == 0 && ds.dataSet.Tables[0].Rows.Count > 0 ? Convert.ToInt32(ds.dataSet.Tables[0].Rows[0]["VersionId"]) : 0;
+            List<string> sql = new List<string>();
+            foreach (Type step in typeof(VeltaRia.UpdStep).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(VeltaRia.UpdStep))).OrderBy(t => t.Name))
+            {
+                int stepVersion = Convert.ToInt32(step.Name.Substring(3));
+                if (stepVersion <= dbVersion || stepVersion > GV.gv.ExeVersion) continue;
+                step.GetMethod("BuildSQLStrings").Invoke(null, null);
+                sql.AddRange(VeltaRia.UpdStep.sql_main);
+            }
+            pbTotal.Maximum = sql.Count + 1;
+            if (result.Result == 0) DBUtils.RunOneSQL("update adminsystemeinstellungen set UpDateStart = now()", true, true);
+            DBUtils.BeginTransaction();
+            for (int i = 0; i < sql.Count && result.Result == 0; i++, pbTotal.Value++)
+                result = DBUtils.RunOneSQL(sql[i], true);
+            if (result.Result == 0)
+            {
+                MySqlCommand cmd = DBUtils.CommandGeneral();
+                cmd.CommandText = "insert into version (VersionID) values (?VersionID)";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("?VersionID", GV.gv.ExeVersion));
+                cmd.Transaction = DBUtils.dbTransaction;
+                try { cmd.ExecuteNonQuery(); }
+                catch (Exception ex) { result.Result = -1; result.LogMessage = ex.Message; }
+            }
+            if (result.Result != 0)
+            {
+                DBUtils.Rollback();
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, result.LogMessage);
+                return false;
+            }
+            DBUtils.Commit("dlgUpdateDB");
+            DBUtils.RunOneSQL("update adminsystemeinstellungen set UpDateStart = NULL", true, true);
             return true;
         }
 

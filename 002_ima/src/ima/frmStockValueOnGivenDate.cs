@@ -42,9 +42,9 @@ namespace ima {
           if(FinFunc.GetObjValDecimal(dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2789931)], 0, false) == 0) dr1.Delete(); //varibase = 0, skal ikke tas med
           if(dr1.RowState != DataRowState.Deleted) dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1983569)] = StockUtils.StockUtil.GetVaraName(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244680), Convert.ToInt32(dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)]));
         }
-        GridUtils.GridFunctions.GetGridProperties(dbgDataGridView, Name);
+        GridFunctions.GetGridProperties(dbgDataGridView, Name);
         dbgDataGridView.Setup(dsDataSetStruct.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823), GV.gv.UserData.HeadersMultiline);
-        GridUtils.GridFunctions.PopulateFilterCombo(dbgDataGridView, cmbColumnNames);
+        GridFunctions.PopulateFilterCombo(dbgDataGridView, cmbColumnNames);
         // -1 means no row to reselect, which is the case on first load. A refresh passes the
         // current row's ID so the cursor returns to the same item.
         if(StartID != -1) dbgDataGridView.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823), StartID);
@@ -80,13 +80,13 @@ namespace ima {
       rep.Dispose();
     }
     private void dbgDataGridView_pOnPropChangeClick(object sender, EventArgs e) {
-      GridUtils.GridFunctions.PopulateFilterCombo(dbgDataGridView, cmbColumnNames);
+      GridFunctions.PopulateFilterCombo(dbgDataGridView, cmbColumnNames);
     }
 
     private void pTextBox1_TextChanged(object sender, EventArgs e) {
       dbgDataGridView.SetFilter(
-        GridUtils.GridFunctions.SetGridFilterString(
-        GridUtils.GridFunctions.ReturnColumnDBName(dbgDataGridView, cmbColumnNames.Text),
+        GridFunctions.SetGridFilterString(
+        GridFunctions.ReturnColumnDBName(dbgDataGridView, cmbColumnNames.Text),
         pTextBox1.Text), true);
 
       CheckInventoryValue();

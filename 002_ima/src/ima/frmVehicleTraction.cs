@@ -98,8 +98,8 @@ namespace ima
             // The record is only marked as deleted with the user ID, and then the list is reloaded
             // without positioning.
             DatabaseUtils.DBUtils.SetRecordAsDeleted(cDBDefinitions.Table_VehicleTraction, 
-                cDBDefinitions.Table_VehicleTraction_ID, cDBDefinitions.Table_VehicleTraction_DTimeDeleted, 
-                cDBDefinitions.Table_VehicleTraction_UsrDeleted, 
+                cDBDefinitions.Table_VehicleTraction_ID, cDBDefinitions.Table_VehicleTraction_UsrDeleted, 
+                cDBDefinitions.Table_VehicleTraction_DTimeDeleted, 
                 GV.gv.UserData.ID.ToString(), dgw.CurrentID);      
             
                 SetGridData(-1);

@@ -82,7 +82,7 @@ namespace ima
             try
             {
                 // If the code lookup throws, an empty barcode of the same type is shown instead.
-                Setup(type, Tdl.getCode(TableCode, ID), true);
+                Setup(type, BarcodeUtils.GetBarcodeText(TableCode, ID), true);
             }
             catch
             {

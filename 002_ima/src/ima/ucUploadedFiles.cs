@@ -13,6 +13,71 @@ using DatabaseUtils;
 
 namespace ima {
     public partial class ucUploadedFiles : UserControl {
+        // The archiving rules the years combo offers (keyed on username: years kept, archived, authenticated).
+        private static class DatesAndTimes
+        {
+            public const string YearsCb = "username";
+            public const string YearsCbKeys = "name";
+            public const string YearsTags = "SELECT username, name, years, is_archived, is_authenticated FROM documents_archive_years ORDER BY years";
+        }
+
+        // Files are stored compressed unless this development setting is on.
+        private static class DevSettings { public static bool save_uncompressed = false; }
+
+        // Authentication (sealing) of a document through the document authentication library; ""
+        // when it was sealed, else why not.
+        private static class DocAuthentication
+        {
+            public static string Authenticate(string fileName, string signer, bool visibleSignature, string reason)
+            {
+                return SmartAUTHENTIKLMI.authenticate(fileName, signer, visibleSignature, reason);
+            }
+
+            /// <summary>Seals the file's bytes (named fileName) in place.</summary>
+            public static string Authenticate(string fileName, ref byte[] fileBytes, string signer, bool visibleSignature, string reason, string location, string contact)
+            {
+                string tempFile = Path.Combine(Path.GetTempPath(), Path.GetFileName(fileName));
+                File.WriteAllBytes(tempFile, fileBytes);
+                string message = SmartAUTHENTIKLMI.authenticate(tempFile, signer, visibleSignature, reason);
+                if (message == "") fileBytes = File.ReadAllBytes(tempFile);
+                File.Delete(tempFile);
+                return message;
+            }
+        }
+
+        // The files of a pRastasi record are also listed in pRastasi_files, inside the caller's transaction.
+        private static class UploadedFilesSync
+        {
+            public static bool UploadFile(int uploadedFileID, int recID, string fileName)
+            {
+                return Run("INSERT INTO pRastasi_files (pRastasi_id, xdoc_upl_id, file_name) VALUES (@pRastasi_id, @xdoc_upl_id, @file_name)",
+                    DBUtils.GetDBParamInt32("@pRastasi_id", recID), DBUtils.GetDBParamInt32("@xdoc_upl_id", uploadedFileID), DBUtils.GetDBParamString("@file_name", fileName));
+            }
+
+            public static bool DeleteUploadedFile(int recID, string fileName)
+            {
+                return Run("DELETE FROM pRastasi_files WHERE pRastasi_id = @pRastasi_id AND file_name = @file_name",
+                    DBUtils.GetDBParamInt32("@pRastasi_id", recID), DBUtils.GetDBParamString("@file_name", fileName));
+            }
+
+            private static bool Run(string sql, params DbParameter[] parameters)
+            {
+                try
+                {
+                    DbCommand cmd = DBUtils.CommandUpdate();
+                    cmd.CommandText = sql;
+                    foreach (DbParameter p in parameters) cmd.Parameters.Add(p);
+                    cmd.Transaction = DBUtils.dbTransaction;
+                    cmd.ExecuteNonQuery();
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("pRastasi file sync: " + ex.Message);
+                    return false;
+                }
+            }
+        }
         public string tableName = "";
         public int recID = -1;
         public bool isForPayrollDialog = false;

@@ -17,6 +17,49 @@ namespace ima
 {
     public class ucUploadedPhotos : System.Windows.Forms.UserControl
     {
+        // The TmpCommon columns of a photo: its key, whether its file is compressed, and the id of
+        // its compressed copy in the file storage (empty when the photo is kept in TmpCommon).
+        private static class PhotosConstants
+        {
+            public const string ID = "ID";
+            public const string Compress = "Compress";
+            public const string CompressedFile = "CompressedFile";
+        }
+
+        // A user's own photo (the "Usuario" table's IDUsrImage and UsrImage), kept up to date inside
+        // the caller's transaction when a photo of that table is added or deleted.
+        private static class UserRulesClass
+        {
+            public static bool UpdateIDUsrImage(int imageID, int userID, string fileName)
+            {
+                return RunUpdate("UPDATE Usuario SET IDUsrImage = ?IDUsrImage, UsrImage = ?UsrImage WHERE ID = ?ID",
+                    DBUtils.GetDBParamInt32("?IDUsrImage", imageID), DBUtils.GetDBParamString("?UsrImage", Path.GetFileName(fileName)), DBUtils.GetDBParamInt32("?ID", userID));
+            }
+
+            public static bool UpdateIDUsrImage(int userID, string fileName)
+            {
+                return RunUpdate("UPDATE Usuario SET IDUsrImage = NULL, UsrImage = NULL WHERE ID = ?ID AND UsrImage = ?UsrImage",
+                    DBUtils.GetDBParamInt32("?ID", userID), DBUtils.GetDBParamString("?UsrImage", Path.GetFileName(fileName)));
+            }
+
+            private static bool RunUpdate(string sql, params DbParameter[] parameters)
+            {
+                try
+                {
+                    DbCommand cmd = DBUtils.CommandUpdate();
+                    cmd.CommandText = sql;
+                    foreach (DbParameter p in parameters) cmd.Parameters.Add(p);
+                    cmd.Transaction = DBUtils.dbTransaction;
+                    cmd.ExecuteNonQuery();
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("Error updating the user's photo: " + ex.Message);
+                    return false;
+                }
+            }
+        }
     
         //Event Decalration
         [Category("Action")]
@@ -87,7 +130,7 @@ namespace ima
                 strSQL = string.Format(@"SELECT * FROM TmpCommon WHERE TableName = '{0}' and RecID = {1} ORDER BY FileOrder"
                     , tableName.Replace("'", "''"), recID.ToString());
                 Definitions.TDataSetStruct tmpDataSet = DBUtils.GetDataSet(strSQL);
-                if (tmpDataSet.BasePackage.Result == 0)
+                if (tmpDataSet.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Error reading photos of ucUploadedPhotos with the query" + strSQL + "\n*** ERROR ***\n" + tmpDataSet.BasePackage.LogMessage);
                     return;
