@@ -676,7 +676,7 @@ namespace ima
         {
             string strSQL = String.Format("SELECT IFNULL(pl.sName,p.sPartnerCode) AS 'Key', p.sPartnerCode as 'Code', p.sName as 'Name', p.lPartnerID as 'ID', '' as 'SelectedPartnerType' " +
                    "FROM Partners p left join tpartnerlists pl on pl.lPartnerID = p.lPartnerID and pl.sFieldName = 'sByPartnerFilter' " +
-                   "WHERE p.lPartnerTypeID={0} or p.lPartnerTypeID={1}", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
+                   "WHERE p.lPartnerTypeID='{0}' or p.lPartnerTypeID='{1}'", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
 
             return DBUtils.GetDataSet(strSQL);
         }

@@ -55,7 +55,7 @@ namespace ima
         /// <summary>
         /// This type decides which linked tables tbDelete clears.
         /// </summary>
-        public SysEnums.seDeliveryLetterType type = seDeliveryLetterType.dlt_tiep;
+        public SysEnums.seDeliveryLetterType type = SysEnums.seDeliveryLetterType.dlt_tiep;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -255,13 +255,13 @@ where
                     // Which linked tables are cleared depends on the form's type field, not on the
                     // selected row. A type matching none of these branches deletes only the letter
                     // row.
-                    if (type == seDeliveryLetterType.dlt_in)
+                    if (type == SysEnums.seDeliveryLetterType.dlt_in)
                         DBUtils.RunOneSQLwException(string.Format("delete from link_products where latter_id = {0}", grdMain.CurrentID), false);
 
-                    if (type == seDeliveryLetterType.dlt_out)
+                    if (type == SysEnums.seDeliveryLetterType.dlt_out)
                         DBUtils.RunOneSQLwException(string.Format("delete from in_out where latter_id = {0}", grdMain.CurrentID), false);
 
-                    if (type == seDeliveryLetterType.dlt_transfer)
+                    if (type == SysEnums.seDeliveryLetterType.dlt_transfer)
                     {
                         DBUtils.RunOneSQLwException(string.Format("delete from link_products where latter_id = {0}", grdMain.CurrentID), false);
                         DBUtils.RunOneSQLwException(string.Format("delete from in_out where latter_id = {0}", grdMain.CurrentID), false);
@@ -1006,5 +1006,19 @@ where
 
         }
         #endregion
+
+        // The note table this list reads (see GetSQLString), the column that marks a sent note,
+        // and the texts it shows.
+        private static class c_LetterTable
+        {
+            public const string TableName = "latter";
+            public const string id = "id";
+            public const string Indicator = "Indicator";
+        }
+
+        private const string c_LatterSentNoDel = "The note has been sent and cannot be deleted.";
+        private const string c_DeleteRecError = "Error while deleting the note: ";
+        private const string c_NoFill = "Required data are missing.";
+        private const string c_Error = "Error while editing the note.";
     }
 }

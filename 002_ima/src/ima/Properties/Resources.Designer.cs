@@ -1576,5 +1576,12 @@ namespace ima.Properties {
                 return ResourceManager.GetString("WorkNumberStatistics_frmWorkNumberStatistics_RefreshData_Error_while_getting_data_from_database__", resourceCulture);
             }
         }
+        
+        internal static System.Drawing.Bitmap Sent {
+            get {
+                object obj = ResourceManager.GetObject("Sent", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }
