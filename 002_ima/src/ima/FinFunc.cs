@@ -10,6 +10,17 @@ namespace ima
     partial class FinFunc
     {
         /// <summary>
+        /// The company's default bank as the VAT and invoice reports print it: its name and the
+        /// first two eight-digit groups of its account number.
+        /// </summary>
+        public struct CompanyDefBankData
+        {
+            public string BankName;
+            public string AccNumber1_8;
+            public string AccNumber9_16;
+        }
+
+        /// <summary>
         /// Rewrites marker rows of the first table in place and returns the same DataSet. Rows are
         /// handled in table order, so a marker row sees only the changes already made to rows above
         /// it.
