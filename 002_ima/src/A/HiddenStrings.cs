@@ -307,6 +307,15 @@ namespace ima
 
     public static class Translate
     {
+        // dlgCashJournalLineEdit's and dlgCrmMessage's hidden texts (a number turns into a text):
+        // decode nothing and give the number itself.
+        public static string Text(int number) { return number.ToString(); }
+
+        public static class String
+        {
+            public static string ce420cde8c95f58202e4e593abf2d1938(int number) { return number.ToString(); }
+        }
+
         public static class Tran
         {
             public const string t_Report_EmployeeDay_Load_Error = "t_Report_EmployeeDay_Load_Error";
@@ -764,6 +773,12 @@ namespace ima.HotelEvents
 // IMA.Loc (frmRecoveryCosts.Designer.cs): texts by number; gives the number itself.
 public static class IMA
 {
+    // The hidden texts of FRMSTOCKGIVENONCONSIGNMENT (its query, a log prefix and the key column):
+    // each gives its own name.
+    public static string c2896549bf0782f29425583eecc48bbefACA() { return "c2896549bf0782f29425583eecc48bbefACA"; }
+    public static string c2896549bf0782f29425583eecc48bbefAB6() { return "c2896549bf0782f29425583eecc48bbefAB6"; }
+    public static string c2896549bf0782f29425583eecc48bbef8BE() { return "c2896549bf0782f29425583eecc48bbef8BE"; }
+
     public static class Loc
     {
         public static string _L(int number) { return number.ToString(); }
@@ -806,5 +821,28 @@ namespace ima
         public static string S(string key) { return key; }
         public static string DN(int number) { return number.ToString(); }
         public static string AT(int number) { return number.ToString(); }
+    }
+}
+
+namespace ima
+{
+    // Consts (HR/frmActivityScope.cs, HR/dlgActivityScope.cs): the activity scopes' query, table,
+    // column and message names, read from a class the sources lack: they give their own name.
+    public static partial class Consts
+    {
+        public const string cspFetchActivityScopes = "cspFetchActivityScopes", cID = "cID", cScope = "cScope",
+            cTableActivityScope = "cTableActivityScope", cErrorRefreshData = "cErrorRefreshData", cErrorInDialog = "cErrorInDialog",
+            cErrorInActivityScopeDialog = "cErrorInActivityScopeDialog", cspDeleteData = "cspDeleteData",
+            cDeleteActivityScopeParam = "cDeleteActivityScopeParam";
+    }
+}
+
+namespace ima
+{
+    // The hidden strings of dlgRepResultsByWorkNumber (Strings.gstr turns a number into a text):
+    // decodes nothing and gives the number itself.
+    public static partial class Strings
+    {
+        public static string gstr(int number) { return number.ToString(); }
     }
 }

@@ -255,7 +255,7 @@ namespace A {
         public static Utils.Definitions.TDataSetStruct GetDocumentItemsWithStatus(int documentId, int stockId, bool filterFlag) {
             Utils.Definitions.TDataSetStruct result = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.Get(4648245), documentId, stockId, Convert.ToInt32(filterFlag)));
             foreach (DataRow row in result.dataSet.Tables[0].Rows) {
-                row[StringTable.Get(2607750)] = EnumDecoder.Decode(StringTable.Get(2607797), Convert.ToInt32(row[StringTable.Get(2607802)]));
+                row[StringTable.Get(2607750)] = ima.BarcodeUtils.GetBarcodeText(StringTable.Get(2607797), Convert.ToInt32(row[StringTable.Get(2607802)]));
             }
             return result;
         }
@@ -786,7 +786,7 @@ namespace A {
             }
             try {
                 foreach (DataRow row in result.dataSet.Tables[0].Rows) {
-                    row[StringTable.Get(3472180)] = EnumDecoder.Decode(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(1249825)]));
+                    row[StringTable.Get(3472180)] = ima.BarcodeUtils.GetBarcodeText(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(1249825)]));
                 }
                 DataRow emptyRow = result.dataSet.Tables[0].NewRow();
                 emptyRow[StringTable.Get(1249825)] = -1;
@@ -883,7 +883,7 @@ namespace A {
                     row.Delete();
                 }
                 if (row.RowState != System.Data.DataRowState.Deleted) {
-                    row[StringTable.Get(1983569)] = EnumDecoder.Decode(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(2607823)]));
+                    row[StringTable.Get(1983569)] = ima.BarcodeUtils.GetBarcodeText(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(2607823)]));
                     row[StringTable.Get(4718878)] = (ima.FinFunc.GetObjValDecimal(row[StringTable.Get(4718755)], new decimal(0), false)
                                 - ima.FinFunc.GetObjValDecimal(row[StringTable.Get(4718794)], new decimal(0), false))
                                 - ima.FinFunc.GetObjValDecimal(row[StringTable.Get(4718833)], new decimal(0), false);
@@ -902,7 +902,7 @@ namespace A {
             result = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.Get(4719004), GV.gv.UserData.LanguageID, key));
             try {
                 foreach (DataRow row in result.dataSet.Tables[0].Rows) {
-                    row[StringTable.Get(3472180)] = EnumDecoder.Decode(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(1249825)]));
+                    row[StringTable.Get(3472180)] = ima.BarcodeUtils.GetBarcodeText(StringTable.Get(1244680), Convert.ToInt32(row[StringTable.Get(1249825)]));
                 }
                 DataRow emptyRow = result.dataSet.Tables[0].NewRow();
                 emptyRow[StringTable.Get(1249825)] = -1;
@@ -918,7 +918,7 @@ namespace A {
         public static Utils.Definitions.TDataSetStruct GetDocumentItemsByType(int documentId, int stockId) {
             Utils.Definitions.TDataSetStruct result = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.Get(4720332), documentId, stockId));
             foreach (DataRow row in result.dataSet.Tables[0].Rows) {
-                row[StringTable.Get(2607750)] = EnumDecoder.Decode(StringTable.Get(2607797), Convert.ToInt32(row[StringTable.Get(2607802)]));
+                row[StringTable.Get(2607750)] = ima.BarcodeUtils.GetBarcodeText(StringTable.Get(2607797), Convert.ToInt32(row[StringTable.Get(2607802)]));
             }
             return result;
         }

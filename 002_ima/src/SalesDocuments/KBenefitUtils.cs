@@ -151,10 +151,10 @@ namespace SalesDocuments
                             rowCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                             rowCommand.ExecuteNonQuery();
                             int dltRowId = DatabaseUtils.DBUtils.ReturnPK("DeliveryLetter_Rows", "id");
-                            // An overhead record is written only when the overhead value passes
-                            // validateDec. The value goes in as Price and the new row id links it
+                            // An overhead record is written only when the overhead value holds a
+                            // number. The value goes in as Price and the new row id links it
                             // through id_dltr.
-                            if (Utils.gf.validateDec(benefitRow["overhead"]))
+                            if (Utils.gf.IsNumeric(benefitRow["overhead"]))
                             {
                                 DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("INSERT INTO DeliveryLetterOverheads (Price, id_OverheadType, id_dltr) VALUES ( {0}, @id_overhead, {1} )", benefitRow["overhead"], dltRowId), false);
                             }

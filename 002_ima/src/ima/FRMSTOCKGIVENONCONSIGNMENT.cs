@@ -53,9 +53,8 @@ namespace ima
             // literal; the trailing % makes this a starts-with match, and an empty box adds no
             // condition.
             if (tbPartner.Text.Length > 0) where = String.Format(" and x.SourceName like '{0}%' ", tbPartner.Text.Replace("'", "''"));
-            // Unlike the partner filter, the item code is appended unquoted and goes through
-            // SQLPrepare rather than apostrophe doubling.
-            if (tbItem.Text.Length > 0) where += " and g.GiftSKU = " + tbItem.Text.SQLPrepare(false);
+            // Unlike the partner filter, the item code is compared whole, as an escaped SQL text.
+            if (tbItem.Text.Length > 0) where += " and g.GiftSKU = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(tbItem.Text) + "'";
 
             // The query text takes the user's language ID and the built condition string, which is
             // either empty or starts with " and ".

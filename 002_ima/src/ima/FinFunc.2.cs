@@ -5,6 +5,18 @@ namespace ima
     partial class FinFunc
     {
         /// <summary>
+        /// A bank or cash journal's figures for a period, in the base currency and (_curr) in the
+        /// journal's currency: the opening balance, the accounted and the not yet accounted lines of
+        /// the period, and the total; each as debit, credit and balance (debit - credit).
+        /// </summary>
+        public struct JournalBalanceAmounts
+        {
+            public double openDebit, openCredit, openBalance, openDebit_curr, openCredit_curr, openBalance_curr;
+            public double accountedDebit, accountedCredit, accountedBalance, accountedDebit_curr, accountedCredit_curr, accountedBalance_curr;
+            public double notAccountedDebit, notAccountedCredit, notAccountedBalance, notAccountedDebit_curr, notAccountedCredit_curr, notAccountedBalance_curr;
+            public double totalDebit, totalCredit, totalBalance, totalDebit_curr, totalCredit_curr, totalBalance_curr;
+        }
+        /// <summary>
         /// The value as a whole number; null, DBNull, an empty text or a value that does not convert
         /// gives defaultValue.
         /// </summary>

@@ -22,6 +22,14 @@ namespace ima
         public const int OK = 0;
     }
 
+    public static class Results { public const int Ok = 0; }
+
+    public static class DBRESULTS { public const int SUCCESS = 0; }
+
+    public static class BasePackage { public enum Results { Ok = 0 } }
+
+    public static class TDBBasePackageResults { public const int cResultOK = 0; }
+
     public enum TDBEventResult { er_OK = 0 }
 
     public enum TResult { DB_SUCCESS = 0 }

@@ -7,7 +7,7 @@ using System.Data.Common;
 using Utils;
 using DatabaseUtils;
 using pComponents;
-using Strings = A.c7ee50b2e347bc031dc8fa224783a3098;
+using AN = A.c7ee50b2e347bc031dc8fa224783a3098;
 
 namespace ima
 {
@@ -62,8 +62,8 @@ namespace ima
                 recID = id;
                 contractID = ContractID;
 
-                string valueMember = Strings.ce420cde8c95f58202e4e593abf2d1938(1283922);
-                string displayMember = Strings.ce420cde8c95f58202e4e593abf2d1938(2048226);
+                string valueMember = AN.ce420cde8c95f58202e4e593abf2d1938(1283922);
+                string displayMember = AN.ce420cde8c95f58202e4e593abf2d1938(2048226);
                 Definitions.TDataSetStruct unitsDS = Functions.GetUnitOfMeasureDS();
                 Functions.FillMultiColumnCombo(cmbUnitOfMeasure, valueMember, displayMember, unitsDS.dataSet, false, false);
 
@@ -79,7 +79,7 @@ namespace ima
                 if (recID == -1)
                     return 0;
 
-                Definitions.TDataSetStruct ds = DBUtils.GetDataSet(Strings.ce420cde8c95f58202e4e593abf2d1938(3143626) + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                Definitions.TDataSetStruct ds = DBUtils.GetDataSet(AN.ce420cde8c95f58202e4e593abf2d1938(3143626) + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                 if (ds.BasePackage.Result != 0)
                 {
                     return -1;
@@ -95,7 +95,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                FileUtils.WriteInLogIMA(Strings.ce420cde8c95f58202e4e593abf2d1938(3143729) + ex.Message);
+                FileUtils.WriteInLogIMA(AN.ce420cde8c95f58202e4e593abf2d1938(3143729) + ex.Message);
                 return -1;
             }
         }
@@ -105,22 +105,22 @@ namespace ima
         /// </summary>
         private void FillFields(DataRow row)
         {
-            txtName.Text = row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143782)].ToString();
-            if (row[Strings.ce420cde8c95f58202e4e593abf2d1938(1996400)] != DBNull.Value)
-                txtQuantity.Value = Convert.ToDouble(row[Strings.ce420cde8c95f58202e4e593abf2d1938(1996400)]);
-            Functions.SetComboValue(cmbUnitOfMeasure, row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143809)]);
-            if (row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143830)] != DBNull.Value)
-                txtUnitPrice.Value = Convert.ToDouble(row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143830)]); //unit price
-            if (row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143861)] != DBNull.Value)
-                txtValue.Value = Convert.ToDouble(row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143861)]); //total value
-            if (row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143886)] != DBNull.Value)
-                dtpStartDate.Value = Convert.ToInt32(row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143886)]); //start date
-            if (row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143911)] != DBNull.Value)
-                dtpFinishDate.Value = Convert.ToInt32(row[Strings.ce420cde8c95f58202e4e593abf2d1938(3143911)]); //finish date
+            txtName.Text = row[AN.ce420cde8c95f58202e4e593abf2d1938(3143782)].ToString();
+            if (row[AN.ce420cde8c95f58202e4e593abf2d1938(1996400)] != DBNull.Value)
+                txtQuantity.Value = Convert.ToDouble(row[AN.ce420cde8c95f58202e4e593abf2d1938(1996400)]);
+            Functions.SetComboValue(cmbUnitOfMeasure, row[AN.ce420cde8c95f58202e4e593abf2d1938(3143809)]);
+            if (row[AN.ce420cde8c95f58202e4e593abf2d1938(3143830)] != DBNull.Value)
+                txtUnitPrice.Value = Convert.ToDouble(row[AN.ce420cde8c95f58202e4e593abf2d1938(3143830)]); //unit price
+            if (row[AN.ce420cde8c95f58202e4e593abf2d1938(3143861)] != DBNull.Value)
+                txtValue.Value = Convert.ToDouble(row[AN.ce420cde8c95f58202e4e593abf2d1938(3143861)]); //total value
+            if (row[AN.ce420cde8c95f58202e4e593abf2d1938(3143886)] != DBNull.Value)
+                dtpStartDate.Value = Convert.ToInt32(row[AN.ce420cde8c95f58202e4e593abf2d1938(3143886)]); //start date
+            if (row[AN.ce420cde8c95f58202e4e593abf2d1938(3143911)] != DBNull.Value)
+                dtpFinishDate.Value = Convert.ToInt32(row[AN.ce420cde8c95f58202e4e593abf2d1938(3143911)]); //finish date
             // The stored number is turned into its enum text before the combo is set, because
             // cmbInterval is matched by string.
-            if (row[Strings.ce420cde8c95f58202e4e593abf2d1938(1996368)] != DBNull.Value)
-                Functions.SetComboValueString(cmbInterval, SysEnums.seContractSubjectInterval_getEnumValue(Convert.ToInt32(row[Strings.ce420cde8c95f58202e4e593abf2d1938(1996368)]))); //Interval
+            if (row[AN.ce420cde8c95f58202e4e593abf2d1938(1996368)] != DBNull.Value)
+                Functions.SetComboValueString(cmbInterval, SysEnums.seContractSubjectInterval_getEnumValue(Convert.ToInt32(row[AN.ce420cde8c95f58202e4e593abf2d1938(1996368)]))); //Interval
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -129,14 +129,14 @@ namespace ima
             // interval is reported and given focus.
             if (Functions.ComboSelValueItem(cmbInterval) == "")
             {
-                gf.pMessage(Strings.ce420cde8c95f58202e4e593abf2d1938(3143938), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                gf.pMessage(AN.ce420cde8c95f58202e4e593abf2d1938(3143938), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 cmbInterval.Focus();
                 return;
             }
 
             if (txtName.Text.Trim() == "")
             {
-                gf.pMessage(Strings.ce420cde8c95f58202e4e593abf2d1938(1977114), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                gf.pMessage(AN.ce420cde8c95f58202e4e593abf2d1938(1977114), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 txtName.Focus();
                 return;
             }
@@ -149,24 +149,24 @@ namespace ima
             if (recID == -1)
             {
                 sqlCommand = DBUtils.CommandUpdate();
-                sqlCommand.CommandText = Strings.ce420cde8c95f58202e4e593abf2d1938(3143991);
+                sqlCommand.CommandText = AN.ce420cde8c95f58202e4e593abf2d1938(3143991);
 
-                sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.ce420cde8c95f58202e4e593abf2d1938(3144883), contractID));
+                sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(AN.ce420cde8c95f58202e4e593abf2d1938(3144883), contractID));
             }
             else
             {
                 sqlCommand = DBUtils.CommandUpdate();
-                sqlCommand.CommandText = Strings.ce420cde8c95f58202e4e593abf2d1938(3144918) + recID.ToString();
+                sqlCommand.CommandText = AN.ce420cde8c95f58202e4e593abf2d1938(3144918) + recID.ToString();
             }
 
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamString(Strings.ce420cde8c95f58202e4e593abf2d1938(3145704), txtName.Text)); //name
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal(Strings.ce420cde8c95f58202e4e593abf2d1938(3145733), txtQuantity.Text)); //qt
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.ce420cde8c95f58202e4e593abf2d1938(3145764), Functions.ComboSelValue(cmbUnitOfMeasure))); //UnitOfMeasure
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal(Strings.ce420cde8c95f58202e4e593abf2d1938(3145787), txtUnitPrice.Text)); //unit price
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal(Strings.ce420cde8c95f58202e4e593abf2d1938(3145820), txtValue.Text)); //value
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamDate(Strings.ce420cde8c95f58202e4e593abf2d1938(3145847), dtpStartDate.Value)); //start
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamDate(Strings.ce420cde8c95f58202e4e593abf2d1938(3145874), dtpFinishDate.Value)); //finish
-            sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32(Strings.ce420cde8c95f58202e4e593abf2d1938(3145903), SysEnums.seContractSubjectInterval_getDBvalue(cmbInterval))); //Interval
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamString(AN.ce420cde8c95f58202e4e593abf2d1938(3145704), txtName.Text)); //name
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal(AN.ce420cde8c95f58202e4e593abf2d1938(3145733), txtQuantity.Text)); //qt
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(AN.ce420cde8c95f58202e4e593abf2d1938(3145764), Functions.ComboSelValue(cmbUnitOfMeasure))); //UnitOfMeasure
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal(AN.ce420cde8c95f58202e4e593abf2d1938(3145787), txtUnitPrice.Text)); //unit price
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal(AN.ce420cde8c95f58202e4e593abf2d1938(3145820), txtValue.Text)); //value
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamDate(AN.ce420cde8c95f58202e4e593abf2d1938(3145847), dtpStartDate.Value)); //start
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamDate(AN.ce420cde8c95f58202e4e593abf2d1938(3145874), dtpFinishDate.Value)); //finish
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32(AN.ce420cde8c95f58202e4e593abf2d1938(3145903), SysEnums.seContractSubjectInterval_getDBvalue(cmbInterval))); //Interval
 
             // The insert or update and the key lookup share one transaction, so a failure in
             // either one rolls back both.
@@ -179,7 +179,7 @@ namespace ima
                 {
                     // For a new item the key is read back inside the same transaction, so recID
                     // holds the new row's key once the commit is done.
-                    recID = DBUtils.ReturnPK(Strings.ce420cde8c95f58202e4e593abf2d1938(3122097), Strings.ce420cde8c95f58202e4e593abf2d1938(3122031));
+                    recID = DBUtils.ReturnPK(AN.ce420cde8c95f58202e4e593abf2d1938(3122097), AN.ce420cde8c95f58202e4e593abf2d1938(3122031));
                 }
 
                 Definitions.TBaseStruct commitResult = DBUtils.Commit();
@@ -190,7 +190,7 @@ namespace ima
             catch (Exception ex)
             {
                 DBUtils.Rollback();
-                FileUtils.WriteInLogIMA(Strings.ce420cde8c95f58202e4e593abf2d1938(3145934) + ex.Message);
+                FileUtils.WriteInLogIMA(AN.ce420cde8c95f58202e4e593abf2d1938(3145934) + ex.Message);
             }
             // Reached on both paths, so the dialog closes with OK even when the save threw and was
             // rolled back; the log entry is the only record of the failure.
@@ -282,23 +282,23 @@ namespace ima
             // 
             // imlGridMenu
             // 
-            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(Resources.GetObject(Strings.ce420cde8c95f58202e4e593abf2d1938(425))));
-            this.imlGridMenu.Images.SetKeyName(0, Strings.ce420cde8c95f58202e4e593abf2d1938(472));
-            this.imlGridMenu.Images.SetKeyName(1, Strings.ce420cde8c95f58202e4e593abf2d1938(505));
-            this.imlGridMenu.Images.SetKeyName(2, Strings.ce420cde8c95f58202e4e593abf2d1938(536));
-            this.imlGridMenu.Images.SetKeyName(3, Strings.ce420cde8c95f58202e4e593abf2d1938(573));
-            this.imlGridMenu.Images.SetKeyName(4, Strings.ce420cde8c95f58202e4e593abf2d1938(604));
+            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(Resources.GetObject(AN.ce420cde8c95f58202e4e593abf2d1938(425))));
+            this.imlGridMenu.Images.SetKeyName(0, AN.ce420cde8c95f58202e4e593abf2d1938(472));
+            this.imlGridMenu.Images.SetKeyName(1, AN.ce420cde8c95f58202e4e593abf2d1938(505));
+            this.imlGridMenu.Images.SetKeyName(2, AN.ce420cde8c95f58202e4e593abf2d1938(536));
+            this.imlGridMenu.Images.SetKeyName(3, AN.ce420cde8c95f58202e4e593abf2d1938(573));
+            this.imlGridMenu.Images.SetKeyName(4, AN.ce420cde8c95f58202e4e593abf2d1938(604));
             // 
             // cmbUnitOfMeasure
             // 
             this.cmbUnitOfMeasure.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
             this.cmbUnitOfMeasure.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.cmbUnitOfMeasure.columnNames = ((System.Collections.Specialized.StringCollection)(Resources.GetObject(Strings.ce420cde8c95f58202e4e593abf2d1938(2050532))));
+            this.cmbUnitOfMeasure.columnNames = ((System.Collections.Specialized.StringCollection)(Resources.GetObject(AN.ce420cde8c95f58202e4e593abf2d1938(2050532))));
             this.cmbUnitOfMeasure.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
             this.cmbUnitOfMeasure.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbUnitOfMeasure.FormattingEnabled = true;
             this.cmbUnitOfMeasure.Location = new System.Drawing.Point(151, 83);
-            this.cmbUnitOfMeasure.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(2050567);
+            this.cmbUnitOfMeasure.Name = AN.ce420cde8c95f58202e4e593abf2d1938(2050567);
             this.cmbUnitOfMeasure.Size = new System.Drawing.Size(256, 23);
             this.cmbUnitOfMeasure.TabIndex = 2;
             // 
@@ -307,13 +307,13 @@ namespace ima
             this.lblUnitPrice.AutoSize = true;
             this.lblUnitPrice.Int1 = 0;
             this.lblUnitPrice.Location = new System.Drawing.Point(12, 120);
-            this.lblUnitPrice.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(13168);
+            this.lblUnitPrice.Name = AN.ce420cde8c95f58202e4e593abf2d1938(13168);
             this.lblUnitPrice.pText1 = "";
             this.lblUnitPrice.pText2 = "";
             this.lblUnitPrice.pText3 = "";
             this.lblUnitPrice.Size = new System.Drawing.Size(91, 19);
             this.lblUnitPrice.TabIndex = 125;
-            this.lblUnitPrice.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(3143830);
+            this.lblUnitPrice.Text = AN.ce420cde8c95f58202e4e593abf2d1938(3143830);
             this.lblUnitPrice.UseCompatibleTextRendering = true;
             // 
             // lblQuantity
@@ -321,13 +321,13 @@ namespace ima
             this.lblQuantity.AutoSize = true;
             this.lblQuantity.Int1 = 0;
             this.lblQuantity.Location = new System.Drawing.Point(12, 61);
-            this.lblQuantity.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(12865);
+            this.lblQuantity.Name = AN.ce420cde8c95f58202e4e593abf2d1938(12865);
             this.lblQuantity.pText1 = "";
             this.lblQuantity.pText2 = "";
             this.lblQuantity.pText3 = "";
             this.lblQuantity.Size = new System.Drawing.Size(89, 19);
             this.lblQuantity.TabIndex = 124;
-            this.lblQuantity.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(1996400);
+            this.lblQuantity.Text = AN.ce420cde8c95f58202e4e593abf2d1938(1996400);
             this.lblQuantity.UseCompatibleTextRendering = true;
             // 
             // lblUnitOfMeasure
@@ -335,30 +335,30 @@ namespace ima
             this.lblUnitOfMeasure.AutoSize = true;
             this.lblUnitOfMeasure.Int1 = 0;
             this.lblUnitOfMeasure.Location = new System.Drawing.Point(151, 61);
-            this.lblUnitOfMeasure.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(12707);
+            this.lblUnitOfMeasure.Name = AN.ce420cde8c95f58202e4e593abf2d1938(12707);
             this.lblUnitOfMeasure.pText1 = "";
             this.lblUnitOfMeasure.pText2 = "";
             this.lblUnitOfMeasure.pText3 = "";
             this.lblUnitOfMeasure.Size = new System.Drawing.Size(85, 19);
             this.lblUnitOfMeasure.TabIndex = 123;
-            this.lblUnitOfMeasure.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(1246327);
+            this.lblUnitOfMeasure.Text = AN.ce420cde8c95f58202e4e593abf2d1938(1246327);
             this.lblUnitOfMeasure.UseCompatibleTextRendering = true;
             // 
             // txtUnitPrice
             // 
             this.txtUnitPrice.BackColor = System.Drawing.Color.White;
             this.txtUnitPrice.DefaultValue = double.NaN;
-            this.txtUnitPrice.Font = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtUnitPrice.Font = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtUnitPrice.Location = new System.Drawing.Point(12, 139);
             this.txtUnitPrice.MaxLength = 255;
-            this.txtUnitPrice.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(2050578);
+            this.txtUnitPrice.Name = AN.ce420cde8c95f58202e4e593abf2d1938(2050578);
             this.txtUnitPrice.pAllowNegative = false;
             this.txtUnitPrice.pColor = System.Drawing.Color.White;
-            this.txtUnitPrice.pFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtUnitPrice.pFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtUnitPrice.pNegativeColor = System.Drawing.Color.MistyRose;
-            this.txtUnitPrice.pNegativeFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtUnitPrice.pNegativeFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtUnitPrice.pReadOnlyColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216)))));
-            this.txtUnitPrice.pReadOnlyFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtUnitPrice.pReadOnlyFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtUnitPrice.pText1 = "";
             this.txtUnitPrice.pText2 = "";
             this.txtUnitPrice.pText3 = "";
@@ -373,17 +373,17 @@ namespace ima
             // 
             this.txtQuantity.BackColor = System.Drawing.Color.White;
             this.txtQuantity.DefaultValue = double.NaN;
-            this.txtQuantity.Font = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtQuantity.Font = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtQuantity.Location = new System.Drawing.Point(12, 84);
             this.txtQuantity.MaxLength = 255;
-            this.txtQuantity.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(2050490);
+            this.txtQuantity.Name = AN.ce420cde8c95f58202e4e593abf2d1938(2050490);
             this.txtQuantity.pAllowNegative = false;
             this.txtQuantity.pColor = System.Drawing.Color.White;
-            this.txtQuantity.pFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtQuantity.pFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtQuantity.pNegativeColor = System.Drawing.Color.MistyRose;
-            this.txtQuantity.pNegativeFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtQuantity.pNegativeFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtQuantity.pReadOnlyColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216)))));
-            this.txtQuantity.pReadOnlyFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtQuantity.pReadOnlyFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtQuantity.pText1 = "";
             this.txtQuantity.pText2 = "";
             this.txtQuantity.pText3 = "";
@@ -399,13 +399,13 @@ namespace ima
             this.lblValue.AutoSize = true;
             this.lblValue.Int1 = 0;
             this.lblValue.Location = new System.Drawing.Point(151, 120);
-            this.lblValue.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(1789);
+            this.lblValue.Name = AN.ce420cde8c95f58202e4e593abf2d1938(1789);
             this.lblValue.pText1 = "";
             this.lblValue.pText2 = "";
             this.lblValue.pText3 = "";
             this.lblValue.Size = new System.Drawing.Size(85, 19);
             this.lblValue.TabIndex = 126;
-            this.lblValue.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(3143861);
+            this.lblValue.Text = AN.ce420cde8c95f58202e4e593abf2d1938(3143861);
             this.lblValue.UseCompatibleTextRendering = true;
             // 
             // lblName
@@ -413,30 +413,30 @@ namespace ima
             this.lblName.AutoSize = true;
             this.lblName.Int1 = 0;
             this.lblName.Location = new System.Drawing.Point(12, 9);
-            this.lblName.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(13403);
+            this.lblName.Name = AN.ce420cde8c95f58202e4e593abf2d1938(13403);
             this.lblName.pText1 = "";
             this.lblName.pText2 = "";
             this.lblName.pText3 = "";
             this.lblName.Size = new System.Drawing.Size(83, 19);
             this.lblName.TabIndex = 122;
-            this.lblName.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(3143782);
+            this.lblName.Text = AN.ce420cde8c95f58202e4e593abf2d1938(3143782);
             this.lblName.UseCompatibleTextRendering = true;
             // 
             // txtValue
             // 
             this.txtValue.BackColor = System.Drawing.Color.White;
             this.txtValue.DefaultValue = double.NaN;
-            this.txtValue.Font = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtValue.Font = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtValue.Location = new System.Drawing.Point(151, 139);
             this.txtValue.MaxLength = 255;
-            this.txtValue.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(418450);
+            this.txtValue.Name = AN.ce420cde8c95f58202e4e593abf2d1938(418450);
             this.txtValue.pAllowNegative = false;
             this.txtValue.pColor = System.Drawing.Color.White;
-            this.txtValue.pFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtValue.pFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtValue.pNegativeColor = System.Drawing.Color.MistyRose;
-            this.txtValue.pNegativeFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtValue.pNegativeFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtValue.pReadOnlyColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216)))));
-            this.txtValue.pReadOnlyFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtValue.pReadOnlyFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtValue.pText1 = "";
             this.txtValue.pText2 = "";
             this.txtValue.pText3 = "";
@@ -450,17 +450,17 @@ namespace ima
             // 
             this.txtName.BackColor = System.Drawing.Color.White;
             this.txtName.DefaultValue = double.NaN;
-            this.txtName.Font = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtName.Font = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtName.Location = new System.Drawing.Point(12, 31);
             this.txtName.MaxLength = 255;
-            this.txtName.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(1804);
+            this.txtName.Name = AN.ce420cde8c95f58202e4e593abf2d1938(1804);
             this.txtName.pAllowNegative = false;
             this.txtName.pColor = System.Drawing.Color.White;
-            this.txtName.pFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtName.pFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtName.pNegativeColor = System.Drawing.Color.MistyRose;
-            this.txtName.pNegativeFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtName.pNegativeFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtName.pReadOnlyColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(233)))), ((int)(((byte)(216)))));
-            this.txtName.pReadOnlyFont = new System.Drawing.Font(Strings.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
+            this.txtName.pReadOnlyFont = new System.Drawing.Font(AN.ce420cde8c95f58202e4e593abf2d1938(645), 9F);
             this.txtName.pText1 = "";
             this.txtName.pText2 = "";
             this.txtName.pText3 = "";
@@ -474,7 +474,7 @@ namespace ima
             this.dtpStartDate.EditorBackColor = System.Drawing.SystemColors.Window;
             this.dtpStartDate.Kind = pComponents.pSpecialDateTimePicker.TKind.pDate;
             this.dtpStartDate.Location = new System.Drawing.Point(12, 200);
-            this.dtpStartDate.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(13354);
+            this.dtpStartDate.Name = AN.ce420cde8c95f58202e4e593abf2d1938(13354);
             this.dtpStartDate.Size = new System.Drawing.Size(118, 22);
             this.dtpStartDate.TabIndex = 5;
             this.dtpStartDate.UseShortTimeFormat = false;
@@ -485,13 +485,13 @@ namespace ima
             this.lblStartDate.AutoSize = true;
             this.lblStartDate.Int1 = 0;
             this.lblStartDate.Location = new System.Drawing.Point(12, 181);
-            this.lblStartDate.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(13655);
+            this.lblStartDate.Name = AN.ce420cde8c95f58202e4e593abf2d1938(13655);
             this.lblStartDate.pText1 = "";
             this.lblStartDate.pText2 = "";
             this.lblStartDate.pText3 = "";
             this.lblStartDate.Size = new System.Drawing.Size(86, 19);
             this.lblStartDate.TabIndex = 126;
-            this.lblStartDate.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(3143886);
+            this.lblStartDate.Text = AN.ce420cde8c95f58202e4e593abf2d1938(3143886);
             this.lblStartDate.UseCompatibleTextRendering = true;
             // 
             // lblFinishDate
@@ -499,13 +499,13 @@ namespace ima
             this.lblFinishDate.AutoSize = true;
             this.lblFinishDate.Int1 = 0;
             this.lblFinishDate.Location = new System.Drawing.Point(150, 181);
-            this.lblFinishDate.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(13470);
+            this.lblFinishDate.Name = AN.ce420cde8c95f58202e4e593abf2d1938(13470);
             this.lblFinishDate.pText1 = "";
             this.lblFinishDate.pText2 = "";
             this.lblFinishDate.pText3 = "";
             this.lblFinishDate.Size = new System.Drawing.Size(83, 19);
             this.lblFinishDate.TabIndex = 126;
-            this.lblFinishDate.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(3143911);
+            this.lblFinishDate.Text = AN.ce420cde8c95f58202e4e593abf2d1938(3143911);
             this.lblFinishDate.UseCompatibleTextRendering = true;
             // 
             // dtpFinishDate
@@ -513,7 +513,7 @@ namespace ima
             this.dtpFinishDate.EditorBackColor = System.Drawing.SystemColors.Window;
             this.dtpFinishDate.Kind = pComponents.pSpecialDateTimePicker.TKind.pDate;
             this.dtpFinishDate.Location = new System.Drawing.Point(146, 200);
-            this.dtpFinishDate.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(13453);
+            this.dtpFinishDate.Name = AN.ce420cde8c95f58202e4e593abf2d1938(13453);
             this.dtpFinishDate.Size = new System.Drawing.Size(118, 22);
             this.dtpFinishDate.TabIndex = 6;
             this.dtpFinishDate.UseShortTimeFormat = false;
@@ -526,7 +526,7 @@ namespace ima
             this.cmbInterval.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbInterval.FormattingEnabled = true;
             this.cmbInterval.Location = new System.Drawing.Point(274, 200);
-            this.cmbInterval.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(303791);
+            this.cmbInterval.Name = AN.ce420cde8c95f58202e4e593abf2d1938(303791);
             this.cmbInterval.Size = new System.Drawing.Size(133, 22);
             this.cmbInterval.TabIndex = 7;
             this.cmbInterval.TranslateIt = false;
@@ -536,13 +536,13 @@ namespace ima
             this.lblInterval.AutoSize = true;
             this.lblInterval.Int1 = 0;
             this.lblInterval.Location = new System.Drawing.Point(274, 178);
-            this.lblInterval.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(79915);
+            this.lblInterval.Name = AN.ce420cde8c95f58202e4e593abf2d1938(79915);
             this.lblInterval.pText1 = "";
             this.lblInterval.pText2 = "";
             this.lblInterval.pText3 = "";
             this.lblInterval.Size = new System.Drawing.Size(47, 19);
             this.lblInterval.TabIndex = 128;
-            this.lblInterval.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(387654);
+            this.lblInterval.Text = AN.ce420cde8c95f58202e4e593abf2d1938(387654);
             this.lblInterval.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.lblInterval.UseCompatibleTextRendering = true;
             // 
@@ -568,8 +568,8 @@ namespace ima
             this.Controls.Add(this.lblName);
             this.Controls.Add(this.txtValue);
             this.Controls.Add(this.txtName);
-            this.Name = Strings.ce420cde8c95f58202e4e593abf2d1938(3145999);
-            this.Text = Strings.ce420cde8c95f58202e4e593abf2d1938(3122097);
+            this.Name = AN.ce420cde8c95f58202e4e593abf2d1938(3145999);
+            this.Text = AN.ce420cde8c95f58202e4e593abf2d1938(3122097);
             this.Load += new System.EventHandler(this.dlgContractSubject_Load);
             this.Controls.SetChildIndex(this.pPanel1, 0);
             this.Controls.SetChildIndex(this.txtName, 0);

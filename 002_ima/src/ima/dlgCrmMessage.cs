@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using ImaCommonSettings;
 using Utils;
+using Utils.Definitions;
 
 namespace ima
 {
@@ -504,7 +505,7 @@ namespace ima
             // 
             // tbFileInsert
             // 
-            this.tbFileInsert.Image = global::Utils.ImageUtils._160.document_add;
+            this.tbFileInsert.Image = global::ima.Properties.Resources.document_add;
             this.tbFileInsert.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbFileInsert.Name = "tbFileInsert";
             this.tbFileInsert.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -514,7 +515,7 @@ namespace ima
             // 
             // tbFileEdit
             // 
-            this.tbFileEdit.Image = global::Utils.ImageUtils._160.Edit_new;
+            this.tbFileEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.tbFileEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbFileEdit.Name = "tbFileEdit";
             this.tbFileEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -524,7 +525,7 @@ namespace ima
             // 
             // btnDelCRM
             // 
-            this.btnDelCRM.Image = global::Utils.ImageUtils._160.document_delete;
+            this.btnDelCRM.Image = global::ima.Properties.Resources.document_delete;
             this.btnDelCRM.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDelCRM.Name = "btnDelCRM";
             this.btnDelCRM.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -29,7 +29,6 @@ namespace ima
         private pComponents.pDBGridViewSimple dbgridItems;
         private pComponents.pPanel panel2;
         private pComponents.pLabel label5;
-        private pComponents.pToolButton pToolButton1;
         private pComponents.pLabel label6;
         private pComponents.pTextBox txtQuantity;
         private pComponents.pLabel label7;
@@ -40,7 +39,6 @@ namespace ima
         private pComponents.pTextBox pTextBox2;
         private pComponents.pPanel panelNumber;
         private pComponents.pLabel label8;
-        private pComponents.pPanel pPanel2;
         private pComponents.pPanel pPanel1;
         private pComponents.pButton btnCancel;
         private pComponents.pLabel pLabel46;

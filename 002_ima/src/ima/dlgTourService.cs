@@ -87,8 +87,8 @@ namespace ima
             Functions.SetComboValue(cmbSZJNo, dr["TOUR_TOUR_SZJ_NO_ID"]);        
             Functions.SetComboValue(ucService.cbx, dr["TOUR_TOUR_SERVICE_ID"]);  
 
-            chkAlvas.Checked = gf.ObjToBool(dr["ALVAS"]);             
-            chkSzall.Checked = gf.ObjToBool(dr["SZALL"]);
+            chkAlvas.Checked = gf.GetBoolVal(dr["ALVAS"]);             
+            chkSzall.Checked = gf.GetBoolVal(dr["SZALL"]);
 
             // A DBNull value leaves the field at its designer default rather than writing zero.
             if (dr["PCS"] != DBNull.Value)

@@ -272,22 +272,22 @@ namespace ima
 
 
                 // The due date is seeded from the Ordered cell, with -1 when the cell is empty.
-                frm.dtpDue.Value = FinFunc.GetObjValInt(GridUnSigned.MyCurrentRow.Cells["Ordered"].Value,-1);
+                frm.DueDatePicker.Value = FinFunc.GetObjValInt(GridUnSigned.MyCurrentRow.Cells["Ordered"].Value,-1);
 
                 // Only stored VAT values 0 to 3 select a radio button. Any other value, or the -1
                 // fallback for a missing value, leaves the dialog's default selection in place.
                 switch(FinFunc.GetObjValInt(oSignInvoice.dataSet.Tables[0].Rows[0]["Vat"],-1))
                 {
-                    case 0: frm.rb0.Checked = true;
+                    case 0: frm.OptionRadio0.Checked = true;
                         break;
                     case 1:
-                        frm.rb1.Checked = true;
+                        frm.OptionRadio1.Checked = true;
                         break;
                     case 2:
-                        frm.rb2.Checked = true;
+                        frm.OptionRadio2.Checked = true;
                         break;
                     case 3:
-                        frm.rb3.Checked = true;
+                        frm.OptionRadio3.Checked = true;
                         break;
                 }
             }
@@ -302,11 +302,11 @@ namespace ima
                 PriceVAT = 0;
                 // When none of rb0, rb1 or rb2 is checked, the value falls through to 3, including
                 // when no button is checked at all.
-                if (frm.rb0.Checked)
+                if (frm.OptionRadio0.Checked)
                     PriceVAT = 0;
-                else if (frm.rb1.Checked)
+                else if (frm.OptionRadio1.Checked)
                     PriceVAT = 1;
-                else if (frm.rb2.Checked)
+                else if (frm.OptionRadio2.Checked)
                     PriceVAT = 2;
                 else 
                     PriceVAT = 3;
@@ -381,18 +381,18 @@ namespace ima
             DbCommand command;
 
             frm = new dlgPurchaseSignInvoice();
-            frm.dtpDue.Value = FinFunc.GetObjValInt(GridSigned.MyCurrentRow.Cells["Ordered"].Value, -1);
+            frm.DueDatePicker.Value = FinFunc.GetObjValInt(GridSigned.MyCurrentRow.Cells["Ordered"].Value, -1);
 
             DialogResult drAnswerA = frm.ShowDialog();
 
             if (frm.DialogResult == DialogResult.OK)
             {
                 PriceVAT = 0;
-                if (frm.rb0.Checked)
+                if (frm.OptionRadio0.Checked)
                     PriceVAT = 0;
-                else if (frm.rb1.Checked)
+                else if (frm.OptionRadio1.Checked)
                     PriceVAT = 1;
-                else if (frm.rb2.Checked)
+                else if (frm.OptionRadio2.Checked)
                     PriceVAT = 2;
                 else
                     PriceVAT = 3;

@@ -306,7 +306,7 @@ namespace ima
 
                 if (dataSetStruct.BasePackage.Result == 0)
                 {
-                    gridDetails.Setup(dataSetStruct.dataSet, pCommon.TRecordCheckMode.cmAll, GV.gv.UserData.HeadersMultiline);
+                    gridDetails.Setup(dataSetStruct.dataSet, -1, pCommon.TOrderType.none, pCommon.TRecordCheckMode.cmAll, GV.gv.UserData.HeadersMultiline);
 
                     gridDetails.Focus();
                 }

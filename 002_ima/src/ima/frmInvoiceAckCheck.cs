@@ -38,7 +38,7 @@ namespace ima
         {
             // The current data catalog goes in front of the query on its own line. Only the 200
             // newest rows by TimeInserted are loaded, so older records never reach the grid.
-            String strSQL = String.Format("{0}" + Constants.rn +
+            String strSQL = String.Format("{0}" + Environment.NewLine +
                 "SELECT * FROM {1}_invoice_ack_check ORDER BY TimeInserted DESC limit 0,200", GV.gv.DataCatalog_Current, GV.gv.IMA_MainDBName);
 
             TDataSetStruct cExecute = DBUtils.GetDataSet(strSQL);
@@ -62,7 +62,7 @@ namespace ima
                 if (GotoID != -1) grid.Locate("q_ID", GotoID);
             }
             else
-                FileUtils.FileUtils.WriteInLogIMA("neco se stalo Patchold.pOldRepair - " + cExecute.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA("neco se stalo Patchold.pOldRepair - " + cExecute.BasePackage.LogMessage);
 
             bool bp = grid.Focus();
         }
@@ -405,7 +405,7 @@ namespace ima
             this.txtSearch.pText1 = "";
             this.txtSearch.pText2 = "";
             this.txtSearch.pText3 = "";
-            this.txtSearch.pType = pEditControls.TEditType.etText;
+            this.txtSearch.pType = TEditType.etText;
             this.txtSearch.Size = new System.Drawing.Size(209, 22);
             this.txtSearch.TabIndex = 7;
             this.txtSearch.Value = "";

@@ -7,6 +7,38 @@ using System.Windows.Forms;
 
 namespace ima {
 	public partial class frmInvoiceImport : Repository.frmChildBase {
+		private pComponents.pButton pButton1;
+		private pComponents.pButton pButton2;
+		private pComponents.pPanel pButtonContainer1;
+		private pComponents.pComboBox pCbtbListaMarcas;
+		private pComponents.pCheckBox pCheckBoxRendirSimpleSupervisor;
+		private pComponents.pCheckBox pCheckBoxRendirSimpleUsuario;
+		private pComponents.pDBGridViewSpecial_Ima2 pDataGridView;
+		private pComponents.pDBGridViewSpecial_Ima2 pDataGridViewAux;
+		private pComponents.pPanel pDataGridViewAux_TopLine;
+		private pComponents.pDBGridViewSpecial_Ima2 pDataGridViewNV;
+		private pComponents.pPanel pDataGridViewNV_TopLine;
+		private pComponents.pPanel pDataGridView_3dLine;
+		private pComponents.pLabel pLabel1;
+		private pComponents.pLabel pLabelAux;
+		private pComponents.pLabel pLabelCartulasFieldsCount;
+		private pComponents.pLabel pLabelNVFieldsCount;
+		private pComponents.pLabel pLabelNVHeader;
+		private pComponents.pLabel pLabelTableHeader;
+		private pComponents.pLabel pLblListaMarcas;
+		private pComponents.pLabel pLblTitulo;
+		private pComponents.pPanel pOpcionesPanel;
+		private pComponents.pPanel pPanel1;
+		private pComponents.pPanel pPanel2;
+		private pComponents.pPanel pPanelFieldsCount;
+		private pComponents.pPanel pPanelMain;
+		private pComponents.pPanel pPanelNVAuxFooter;
+		private pComponents.pPanel pPanelNVHeader;
+		private pComponents.pPanel pPanelTableHeader;
+		private pComponents.pSplitContainer pSpltPanel;
+		private pComponents.pPanel pSpltPanelRight;
+		private pComponents.pTableLayoutPanel pTableLayoutPanel1;
+		private pComponents.pPanel pbtlistado;
 
 
 		private void InitializeComponent() {

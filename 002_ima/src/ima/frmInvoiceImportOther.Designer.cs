@@ -2,6 +2,46 @@ namespace ima {
     using System;
     
     public partial class frmInvoiceImportOther : Repository.frmChildBase {
+        private pComponents.pButton btnBrowse;
+        private pComponents.pButton btnWeb;
+        private pComponents.pCheckBox chkEnableSelection;
+        private pComponents.pCheckBox chkOptionLeft;
+        private pComponents.pCheckBox chkOptionRight;
+        private pComponents.pCheckBox chkWarning;
+        private pComponents.pComboBox cmbFormat;
+        private pComponents.pComboBox cmbSecondary;
+        private pComponents.pDBGridViewSpecial_Ima2 grdInvoices;
+        private pComponents.pDBGridViewSpecial_Ima2 grdItems;
+        private pComponents.pLabel lblFile;
+        private pComponents.pLabel lblFileName;
+        private pComponents.pLabel lblFormat;
+        private pComponents.pLabel lblInvoices;
+        private pComponents.pLabel lblItems;
+        private pComponents.pLabel lblLegend1;
+        private pComponents.pLabel lblLegend2;
+        private pComponents.pLabel lblLegend3;
+        private pComponents.pLabel lblMccFirst;
+        private pComponents.pLabel lblMccSecond;
+        private pComponents.pLabel lblModeInfo;
+        private pComponents.pLabel lblSecondary;
+        private pComponents.pMultiColumnCombo mccFirst;
+        private pComponents.pMultiColumnCombo mccSecond;
+        private pComponents.pPanel pnlFile;
+        private pComponents.pPanel pnlFileBorder;
+        private pComponents.pPanel pnlInvoicesHeader;
+        private pComponents.pPanel pnlInvoicesLine;
+        private pComponents.pPanel pnlItemsHeader;
+        private pComponents.pPanel pnlItemsLine;
+        private pComponents.pPanel pnlLegend;
+        private pComponents.pPanel pnlLegendColor1;
+        private pComponents.pPanel pnlLegendColor2;
+        private pComponents.pPanel pnlLegendColor3;
+        private pComponents.pPanel pnlLegendLine;
+        private pComponents.pRadioButton rbFirst;
+        private pComponents.pRadioButton rbSecond;
+        private pComponents.pSplitContainer splitMain;
+        private pComponents.pTimer timer;
+        private pComponents.pTableLayoutPanel tlpLegend;
         private void InitializeComponent() {
             components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmInvoiceImportOther));

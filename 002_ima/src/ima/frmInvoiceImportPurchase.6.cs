@@ -8,6 +8,43 @@ namespace ima
 {
     public partial class frmInvoiceImportPurchase : Repository.frmChildBase
     {
+        private pComponents.pButton b01EBUSCAR;
+        private pComponents.pButton b_CopyToClipboard;
+        private pComponents.pMultiColumnCombo cb_EMPRESA;
+        private pComponents.pComboBox cb_STABLA;
+        private pComponents.pMultiColumnCombo cb_WAREHOUSE;
+        private pComponents.pComboBox cb_WHERE;
+        private pComponents.pCheckBox ccl_RecalculateOrder;
+        private pComponents.pCheckBox chkCancelDocs;
+        private pComponents.pCheckBox chk_Nv;
+        private pComponents.pPanel cp1;
+        private pComponents.pDBGridViewSpecial_Ima2 dgvdatos;
+        private pComponents.pLabel lAprobado;
+        private pComponents.pLabel lFECHAPED;
+        private pComponents.pLabel lSTABLA;
+        private pComponents.pLabel l_fecha;
+        private pComponents.pLabel lbbodega;
+        private pComponents.pLabel lbempresa_importa;
+        private pComponents.pLabel lbselect;
+        private pComponents.pLabel lticket;
+        private pComponents.pPanel lturno;
+        private pComponents.pDBGridViewSpecial_Ima2 pDBGridDetalle;
+        private pComponents.pLabel pLabel1;
+        private pComponents.pPanel pPanel11;
+        private pComponents.pPanel pPanel12;
+        private pComponents.pPanel pPanel2;
+        private pComponents.pPanel pPanel3;
+        private pComponents.pPanel pPanel5;
+        private pComponents.pPanel pPanel6;
+        private pComponents.pPanel pPanel8;
+        private pComponents.pPanel pPanel9;
+        private pComponents.pSplitContainer pSplitContainer1;
+        private pComponents.pTableLayoutPanel pTableLayoutPanel2;
+        private pComponents.pPanel pbLin0;
+        private pComponents.pLabel pbtituloborrar;
+        private pComponents.pLabel plbtituloaproba;
+        private pComponents.pRadioButton rdSeleccionaBodega;
+        private pComponents.pRadioButton rdSeleccionaEmpresa;
         /// <summary>
         /// Designer layout; controls are suspended first so layout runs once at the end.
         /// </summary>

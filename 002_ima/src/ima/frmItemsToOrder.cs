@@ -355,10 +355,10 @@ namespace ima
                     foreach (DataGridViewRow row in grdTransactions.SelectedRows)
                     {
                         //Generating bar codes
-                        BarCodeAccess bc = new BarCodeAccess(row.Cells["tmsBarcode"].Value.ToString());
+                        A.BarcodeLabel bc = new A.BarcodeLabel(row.Cells["tmsBarcode"].Value.ToString());
                         // The label text comes from the "Iki pagrindo" column, and the encoded
                         // value comes from tmsBarcode.
-                        bc.generateCode128(row.Cells["Iki pagrindo"].Value.ToString());
+                        bc.Print(row.Cells["Iki pagrindo"].Value.ToString());
                     }
                 }
             }

@@ -136,7 +136,7 @@ namespace ima
 
             if (this.ucFilter.tbFilter.Text != "")
             {
-                if (filter.Length == 0) filter = StringTable.Get(360199) + this.ucFilter.tbFilter.Text.FixBrackets(); else filter = filter + StringTable.Get(74893) + this.ucFilter.tbFilter.Text.FixBrackets();
+                if (filter.Length == 0) filter = StringTable.Get(360199) + MySql.Data.MySqlClient.MySqlHelper.EscapeString(this.ucFilter.tbFilter.Text); else filter = filter + StringTable.Get(74893) + MySql.Data.MySqlClient.MySqlHelper.EscapeString(this.ucFilter.tbFilter.Text);
             }
 
             if (this.cbxStatus.SelectedIndex > 0)
@@ -169,7 +169,7 @@ namespace ima
                     continue;
                 }
 
-                if (dr.RowState != DataRowState.Deleted) dr[StringTable.Get(1983569)] = FilesRepo.GetFilesIconID(StringTable.Get(1244680),Convert.ToInt32( dr[StringTable.Get(2607823)]));
+                if (dr.RowState != DataRowState.Deleted) dr[StringTable.Get(1983569)] = BarcodeUtils.GetBarcodeText(StringTable.Get(1244680),Convert.ToInt32( dr[StringTable.Get(2607823)]));
 
             }
             ds = dss.dataSet;

@@ -75,9 +75,9 @@ namespace ima
             string lstrFilter = "";
             var resultDataSet = new global::Utils.Definitions.TDataSetStruct();
 
-            if (myucFilter.cbxWarehouse.ComboSelValue() > 0)
+            if (Functions.ComboSelValue(myucFilter.cbxWarehouse) > 0)
             {
-                lstrFilter += " AND t_StockMovingItems.fk_Storage = " + myucFilter.cbxWarehouse.ComboSelValue().ToString();
+                lstrFilter += " AND t_StockMovingItems.fk_Storage = " + Functions.ComboSelValue(myucFilter.cbxWarehouse).ToString();
             }
             
             if (!myucFilter.chbDisplayClosedItems.Checked)
@@ -113,12 +113,12 @@ namespace ima
 
             }
             
-            if (myucFilter.cbxPartner.ComboSelValue() > 0)
+            if (Functions.ComboSelValue(myucFilter.cbxPartner) > 0)
             {
                 if (lstrFilter.Length == 0)
-                    lstrFilter = " AND t_partner.f_ID = " + myucFilter.cbxPartner.ComboSelValue();
+                    lstrFilter = " AND t_partner.f_ID = " + Functions.ComboSelValue(myucFilter.cbxPartner);
                 else
-                    lstrFilter += " AND t_partner.f_ID = " + myucFilter.cbxPartner.ComboSelValue();
+                    lstrFilter += " AND t_partner.f_ID = " + Functions.ComboSelValue(myucFilter.cbxPartner);
             }
 
             if (!myucFilter.chbDisplayZeroQuant.Checked)
@@ -132,9 +132,9 @@ namespace ima
             if (myucFilter.tbFilter.Text != "")
             {
                 if (lstrFilter.Length == 0)
-                    lstrFilter = " AND t_products.f_Code like '%" + myucFilter.tbFilter.Text.A_aaQueryAA(false);
+                    lstrFilter = " AND t_products.f_Code like '%" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(myucFilter.tbFilter.Text) + "%'";
                 else
-                    lstrFilter = lstrFilter + " AND t_products.f_Code like '%" + myucFilter.tbFilter.Text.A_aaQueryAA(false);
+                    lstrFilter = lstrFilter + " AND t_products.f_Code like '%" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(myucFilter.tbFilter.Text) + "%'";
             }
 
             string lstrSql = string.Format(@" /*frmStockPerMovements*/ 
@@ -212,9 +212,9 @@ namespace ima
 
 		private void setStorage_SelectedIndexChanged(object sender, EventArgs e)
 		{
-	        int CurrentStockValue = myucFilter.cbxWarehouse.ComboSelValue();
+	        int CurrentStockValue = Functions.ComboSelValue(myucFilter.cbxWarehouse);
             fillWarehouseCombo();
-            myucFilter.cbxWarehouse.SetComboValue(CurrentStockValue);
+            Functions.SetComboValue(myucFilter.cbxWarehouse, CurrentStockValue);
             FillGrid(myDBGrid.CurrentID);
         }
 
@@ -223,7 +223,7 @@ namespace ima
             if (bblnOmitRefresh)
                 return;
 
-            btmPrintReport.Enabled = myucFilter.cbxWarehouse.ComboSelValue() > 0;
+            btmPrintReport.Enabled = Functions.ComboSelValue(myucFilter.cbxWarehouse) > 0;
         }
         
 		private void myDBGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -272,7 +272,7 @@ namespace ima
             if (bblnOmitRefresh)
                 return;
 
-            btmPrintReport.Enabled = myucFilter.cbxWarehouse.ComboSelValue() > 0;
+            btmPrintReport.Enabled = Functions.ComboSelValue(myucFilter.cbxWarehouse) > 0;
         }
 
         private void myucFilter_pZeroQuant_CheckedChanged(object sender, EventArgs e)
@@ -655,6 +655,20 @@ namespace ima
             this.myCollapsePanel1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
+        }
+
+        // The columns of the list, as LoadMyDataSet's query names them.
+        private static class FieldsMC
+        {
+            public static class StockPerMovements
+            {
+                public const string f_ID = "f_ID";
+                public const string f_PartnerName = "PartnerName";
+                public const string f_ProductName = "ProductName";
+                public const string f_UnitPricePurch = "UnitPricePurch";
+                public const string f_PriceFinal = "PriceFinal";
+                public const string f_SumPriceFinal = "SumPriceFinal";
+            }
         }
     }
 

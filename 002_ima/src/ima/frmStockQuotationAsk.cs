@@ -405,7 +405,7 @@ namespace ima
         {
           if (Grid.Rows[e.RowIndex].Cells["AttachedFiles"].Value.ToString() != "")
           {
-            gf.DrawUserImage(12, 12, Resources.AttachFile, e, 25);
+            gf.DrawUserImage(12, 12, Properties.Resources.AttachFile, e, 25);
           }
         }
       }
@@ -1043,6 +1043,61 @@ namespace ima
       this.ToolStrip.PerformLayout();
       this.ResumeLayout(false);
       this.PerformLayout();
+    }
+
+    // The queries, parameter, table and column names and the texts of this list: no file holds
+    // them, so each gives its own name.
+    private static class C
+    {
+      public const string DeleteOnlyLastRecord = "DeleteOnlyLastRecord";
+      public const string DuplicateExcpMsg = "DuplicateExcpMsg";
+      public const string ID_FirmTable_Client = "ID_FirmTable_Client";
+      public const string ID_KeyField_StockQuotation_Asks = "ID_KeyField_StockQuotation_Asks";
+      public const string ID_VAT = "ID_VAT";
+      public const string Prm_par1 = "Prm_par1";
+      public const string Prm_par10 = "Prm_par10";
+      public const string Prm_par11 = "Prm_par11";
+      public const string Prm_par12 = "Prm_par12";
+      public const string Prm_par13 = "Prm_par13";
+      public const string Prm_par14 = "Prm_par14";
+      public const string Prm_par15 = "Prm_par15";
+      public const string Prm_par16 = "Prm_par16";
+      public const string Prm_par17 = "Prm_par17";
+      public const string Prm_par18 = "Prm_par18";
+      public const string Prm_par19 = "Prm_par19";
+      public const string Prm_par2 = "Prm_par2";
+      public const string Prm_par20 = "Prm_par20";
+      public const string Prm_par3 = "Prm_par3";
+      public const string Prm_par4 = "Prm_par4";
+      public const string Prm_par5 = "Prm_par5";
+      public const string Prm_par6 = "Prm_par6";
+      public const string Prm_par7 = "Prm_par7";
+      public const string Prm_par8 = "Prm_par8";
+      public const string Qry_InsertStockQuotationAskCopy = "Qry_InsertStockQuotationAskCopy";
+      public const string Qry_QuotationAsk = "Qry_QuotationAsk";
+      public const string Qry_QuotationAskCustomNo = "Qry_QuotationAskCustomNo";
+      public const string Qry_StockQuotationAskUpdLinkForCopy1 = "Qry_StockQuotationAskUpdLinkForCopy1";
+      public const string Qry_StockQuotationAskUpdLinkForCopy2 = "Qry_StockQuotationAskUpdLinkForCopy2";
+      public const string QueryGetsStockQuotaionAsk = "QueryGetsStockQuotaionAsk";
+      public const string QuotationAskTimeMessage = "QuotationAskTimeMessage";
+      public const string ResultField = "ResultField";
+      public const string Stk_Quot_Ask_ClC = "Stk_Quot_Ask_ClC";
+      public const string Stk_Quot_Ask_ClNote = "Stk_Quot_Ask_ClNote";
+      public const string Stk_Quot_Ask_ID_Quot = "Stk_Quot_Ask_ID_Quot";
+      public const string Stk_Quot_Ask_ID_vert = "Stk_Quot_Ask_ID_vert";
+      public const string Stk_Quot_Ask_Marg = "Stk_Quot_Ask_Marg";
+      public const string Stk_Quot_Ask_Note1 = "Stk_Quot_Ask_Note1";
+      public const string Stk_Quot_Ask_Note2 = "Stk_Quot_Ask_Note2";
+      public const string Stk_Quot_Ask_Proj = "Stk_Quot_Ask_Proj";
+      public const string Tbl_StockQuotationAsks = "Tbl_StockQuotationAsks";
+      public const string WeSorry = "WeSorry";
+    }
+
+    private static class FV
+    {
+      public const string Qry_StockQuotation_Ask = "Qry_StockQuotation_Ask";
+      public const string Qry_StockQuotation_Ask_LastIDUsed = "Qry_StockQuotation_Ask_LastIDUsed";
+      public const string log_Qry_StockQuotation_Ask = "log_Qry_StockQuotation_Ask";
     }
   }
 }

@@ -40,7 +40,7 @@ namespace ima {
           // AcceptChanges. The row stays in the collection with state Deleted, so the next line
           // must check RowState before touching its fields.
           if(FinFunc.GetObjValDecimal(dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2789931)], 0, false) == 0) dr1.Delete(); //varibase = 0, skal ikke tas med
-          if(dr1.RowState != DataRowState.Deleted) dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1983569)] = StockUtils.StockUtil.GetVaraName(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244680), Convert.ToInt32(dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)]));
+          if(dr1.RowState != DataRowState.Deleted) dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1983569)] = BarcodeUtils.GetBarcodeText(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244680), Convert.ToInt32(dr1[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823)]));
         }
         GridFunctions.GetGridProperties(dbgDataGridView, Name);
         dbgDataGridView.Setup(dsDataSetStruct.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2607823), GV.gv.UserData.HeadersMultiline);

@@ -108,7 +108,7 @@ namespace ima {
                     while (rows.MoveNext()) {
                         System.Data.DataRow row = ((System.Data.DataRow)(rows.Current));
                         if ((row.RowState != System.Data.DataRowState.Deleted)) {
-                            row[global::A.StringTable.Get(1983569)] = global::A.UploadFunctions.GetUploadIndicator(global::A.StringTable.Get(1244680), System.Convert.ToInt32(row[global::A.StringTable.Get(1249825)]));
+                            row[global::A.StringTable.Get(1983569)] = BarcodeUtils.GetBarcodeText(global::A.StringTable.Get(1244680), System.Convert.ToInt32(row[global::A.StringTable.Get(1249825)]));
                         }
                     }
                 }

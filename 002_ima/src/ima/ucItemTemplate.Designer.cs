@@ -41,7 +41,7 @@ namespace ima
             this.panelSpacerTop = new System.Windows.Forms.Panel();
             this.pPanelToolbar = new pComponents.pPanel();
             this.pPanel2 = new pComponents.pPanel();
-            this.ucTreeStructureGroup1 = new ucTreeStructureGroup();
+            this.ucTreeStructureGroup1 = new UserControls.ucTreeStructureGroup();
             this.pCollapsePanel1 = new pComponents.pCollapsePanel();
             this.checkbox_GetAll = new pComponents.pCheckBox();
             this.cmd_ApplyTextFilter = new pComponents.pButton();
@@ -356,8 +356,8 @@ namespace ima
             this.ucTreeStructureGroup1.ShowToolbar = true;
             this.ucTreeStructureGroup1.Size = new System.Drawing.Size(262, 532);
             this.ucTreeStructureGroup1.TabIndex = 0;
-            this.ucTreeStructureGroup1.pSelectedGroupChanged += new ucTreeStructureGroup.SelectedGroupChangedEventHandler(this.ucTreeStructureGroup1_pSelectedGroupChanged);
-            this.ucTreeStructureGroup1.pTreeClicked += new ucTreeStructureGroup.TreeClickEventHandler(this.ucTreeStructureGroup1_pTreeClicked);
+            this.ucTreeStructureGroup1.pSelectedGroupChanged += new UserControls.ucTreeStructureGroup.SelectedGroupChangedEventHandler(this.ucTreeStructureGroup1_pSelectedGroupChanged);
+            this.ucTreeStructureGroup1.pTreeClicked += new UserControls.ucTreeStructureGroup.TreeClickEventHandler(this.ucTreeStructureGroup1_pTreeClicked);
             // 
             // pCollapsePanel1
             // 
@@ -499,7 +499,7 @@ namespace ima
         private System.Windows.Forms.Panel panelSpacerBottom;
         private System.Windows.Forms.Panel panelSpacerTop;
         private pComponents.pPanel pPanelToolbar;
-        private ucTreeStructureGroup ucTreeStructureGroup1;
+        private UserControls.ucTreeStructureGroup ucTreeStructureGroup1;
         private pComponents.pPanel pPanel2;
         private System.Windows.Forms.ToolStripButton btnNewItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;

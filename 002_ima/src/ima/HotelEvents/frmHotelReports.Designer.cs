@@ -56,8 +56,8 @@ namespace ima.HotelEvents
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmHotelReports));
-            this._uc_StatItemfromSave = new ima.HotelEvents.ucReportStart();
-            this.uc_StatItemfromSave1 = new ima.HotelEvents.ucReportStart();
+            this._uc_StatItemfromSave = new ima.ucReportStart();
+            this.uc_StatItemfromSave1 = new ima.ucReportStart();
             this.SuspendLayout();
             // 
             // imlGridMenu
@@ -79,7 +79,7 @@ namespace ima.HotelEvents
             this._uc_StatItemfromSave.Name = "_uc_StatItemfromSave";
             this._uc_StatItemfromSave.Size = new System.Drawing.Size(428, 29);
             this._uc_StatItemfromSave.TabIndex = 8;
-            this._uc_StatItemfromSave.OnButtonClicked += new ima.HotelEvents.ucReportStart.TButtonClicked(this.OnButton_StatItem_2);
+            this._uc_StatItemfromSave.OnButtonClicked += new ima.ucReportStart.TButtonClicked(this.OnButton_StatItem_2);
             // 
             // uc_StatItemfromSave1
             // 
@@ -93,7 +93,7 @@ namespace ima.HotelEvents
             this.uc_StatItemfromSave1.Size = new System.Drawing.Size(251, 34);
             this.uc_StatItemfromSave1.TabIndex = 9;
             this.uc_StatItemfromSave1.Visible = false;
-            this.uc_StatItemfromSave1.OnButtonClicked += new ima.HotelEvents.ucReportStart.TButtonClicked(this.OnButton_StatItem_3);
+            this.uc_StatItemfromSave1.OnButtonClicked += new ima.ucReportStart.TButtonClicked(this.OnButton_StatItem_3);
             // 
             // frmHotelReports
             // 

@@ -1583,5 +1583,19 @@ namespace ima.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static System.Drawing.Bitmap AttachFile {
+            get {
+                object obj = ResourceManager.GetObject("AttachFile", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap edit_small_orange {
+            get {
+                object obj = ResourceManager.GetObject("edit_small_orange", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

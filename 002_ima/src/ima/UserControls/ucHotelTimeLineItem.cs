@@ -40,18 +40,18 @@ namespace ima.UserControls
             // fixed, and the hue then comes from the caller. clr2 is the same hue at brightness
             // 0.35, giving a light-to-dark gradient, and the border is darker still at 0.29.
             Color clr = Color.Red;
-            clr = clr.SetBrightness(0.6);
-            clr = clr.SetSaturation(0.4);
+            clr = RGBHSL.SetBrightness(clr, 0.6);
+            clr = RGBHSL.SetSaturation(clr, 0.4);
 
-            Color clr2 = clr.SetHue(hue);
-            clr = clr.SetHue(hue);
+            Color clr2 = RGBHSL.SetHue(clr, hue);
+            clr = RGBHSL.SetHue(clr, hue);
 
-            clr2 = clr2.SetBrightness(0.35);
+            clr2 = RGBHSL.SetBrightness(clr2, 0.35);
 
             pGrayPanel2.GradientStartColor = clr;
             pGrayPanel2.GradientEndColor = clr2;
 
-            this.BackColor = clr2.SetBrightness(0.29);
+            this.BackColor = RGBHSL.SetBrightness(clr2, 0.29);
 
             // The status colours the strip along the bottom. Values other than 0, 1 and 2 keep
             // whatever colour the strip already has.

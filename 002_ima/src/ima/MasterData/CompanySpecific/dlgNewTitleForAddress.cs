@@ -203,7 +203,7 @@ namespace ima.MasterData.CompanySpecific
         {
             // A result of -1 means no title was created. Otherwise the list is reloaded so the new
             // ID exists in it before it is selected.
-            int iID = Graph.StartNewTitleForCustomerDlg();
+            int iID = A.QuickAddDialogs.AddTitle();
             if (iID == -1) return;
 
             Functions.FillMultiColumnCombo(cmbCustomerTitle, "ID", "Title", string.Format("SELECT * FROM customer_titles WHERE TitleType IN  ({0}) AND LanguageID = {1}", SysEnums.seTitleType.commercial.ToString(), GV.gv.UserData.LanguageID), false, true);
