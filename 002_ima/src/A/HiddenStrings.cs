@@ -846,3 +846,13 @@ namespace ima
         public static string gstr(int number) { return number.ToString(); }
     }
 }
+
+// The hidden texts of frmRoadPlanSimpleStrain (Texts.Strings.Get turns a number into a text):
+// decodes nothing and gives the number itself.
+public static class Texts
+{
+    public static class Strings
+    {
+        public static string Get(int number) { return number.ToString(); }
+    }
+}

@@ -64,6 +64,8 @@ namespace GV
         public static string ErrorMsg = "<error-message>";
         /// <summary>Shown when a report or a record asked for finds nothing.</summary>
         public static string Rep_No_Results = "<no-results-message>";
+        /// <summary>The table of the road-plan routes that frmRoadPlanRoute lists, locks and deletes from.</summary>
+        public static string CountyTable = "road_plans_routes";
         public static string MensagCampoObrig = "<mandatory-field-message>";
         public static string AccessDenied = "<access-denied-message>";
         public static string InsertErrorMessage = "<insert-error-message>";

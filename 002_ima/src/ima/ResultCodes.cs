@@ -26,6 +26,8 @@ namespace ima
 
     public static class DBRESULTS { public const int SUCCESS = 0; }
 
+    public static class GE { public enum DB { Success = 0, Error = -1 } }
+
     public static class BasePackage { public enum Results { Ok = 0 } }
 
     public static class TDBBasePackageResults { public const int cResultOK = 0; }

@@ -15,6 +15,26 @@ namespace ima
 {
     public partial class frmAcknowledgment : Repository.frmChildBase
     {
+        // The purchase invoices to acknowledge (ack_invoices) and the users' signatures on them
+        // (ack_invoice_signs: Driver = the user, Tra_ID = the invoice, Vat = the chosen VAT type,
+        // Comment, DueDate); an invoice leaves both lists once its acknowledgement is done.
+        private static class CHConstants
+        {
+            public const string cnstSQLSelectAcknowledge = "SELECT t.ID, t.CustName, t.Ordered, t.Cost, t.Currency, '' AS SumCost FROM ack_invoices t " +
+                "WHERE t.AckDone = 0 AND NOT EXISTS (SELECT 1 FROM ack_invoice_signs s WHERE s.Tra_ID = t.ID AND s.Driver = {0}) ORDER BY t.Ordered";
+            private const string SignedList = "SELECT t.ID, t.CustName, t.Ordered, t.Cost, t.Currency, '' AS SumCost, " +
+                "GROUP_CONCAT(CONCAT(IFNULL(u.Name, ''), ': ', IFNULL(s.Comment, '')) SEPARATOR '<BR>') AS Payables " +
+                "FROM ack_invoices t JOIN ack_invoice_signs s ON s.Tra_ID = t.ID LEFT JOIN {DB}.users u ON u.ID = s.Driver " +
+                "WHERE t.AckDone = 0 GROUP BY t.ID, t.CustName, t.Ordered, t.Cost, t.Currency ORDER BY t.Ordered";
+            public static readonly string cnstSQLSelectAckResult1 = SignedList.Replace("{DB}", "{1}");
+            public static readonly string cnstSQLSelectAckResult2 = SignedList.Replace("{DB}", "{0}");
+            public const string cnstSQLSelectSignInvoice = "SELECT Vat, Comment FROM ack_invoice_signs WHERE Driver = {0} AND Tra_ID = {1}";
+            public const string cnstSQLUpdateSignInvoice = "UPDATE ack_invoice_signs SET Vat = @VatType, Comment = @Comment WHERE Driver = {0} AND Tra_ID = {1}";
+            public const string cnstSQLInsertSignInvoice = "INSERT INTO ack_invoice_signs (Driver, Vat, Tra_ID, Comment) VALUES (@Driver, @VatType, @Tra_ID, @Comment)";
+            public const string cnstSQLUpdateSignInvoicePayBefore = "INSERT INTO ack_invoice_signs (Driver, Vat, Tra_ID, Comment, DueDate) VALUES (@Driver, @VatType, @Tra_ID, @Comment, @DueDate)";
+            public const string cnstSQLUpdateAcknowledgeDoneUnSigned = "UPDATE ack_invoices SET AckDone = 1 WHERE ID = {0}";
+            public const string cnstParamDriver = "@Driver", cnstParamVatType = "@VatType", cnstParamTra_ID = "@Tra_ID", cnstParamComment = "@Comment", cnstParamDueDate = "@DueDate";
+        }
         public frmAcknowledgment()
         {
 

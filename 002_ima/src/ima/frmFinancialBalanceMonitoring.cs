@@ -20,6 +20,8 @@ namespace ima
 	/// </summary>
 	public class frmFinancialBalanceMonitoring : Repository.frmChildBase
 	{
+		// The form's texts and queries are hidden strings, read through the hidden string table.
+		private static class lng { public static string GetString(int number) { return StringTable.GetString(number); } }
 		private pLabel pText1_st;
 		private pComboBox pComboBox1;
 		private pLabel pText2_st;

@@ -1,7 +1,8 @@
 namespace ima
 {
     /// <summary>
-    /// List of the serial and factory numbers of the items, read only, searched in the filter panel; dlgEditSerialNr records them from the documents.
+    /// List of the serial and factory numbers of the items, read only, searched in the filter
+    /// panel; dlgEditSerialNr records them from the documents.
     /// </summary>
     public class frmFindSerialNumber : Repository.frmListBase
     {

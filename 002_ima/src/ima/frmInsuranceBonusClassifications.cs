@@ -1,7 +1,8 @@
 namespace ima
 {
     /// <summary>
-    /// List of the bonus classes of the vehicle insurances; dlgVehicleInsuranceBonusClassifications edits one.
+    /// List of the bonus classes of the vehicle insurances;
+    /// dlgVehicleInsuranceBonusClassifications edits one.
     /// </summary>
     public class frmInsuranceBonusClassifications : Repository.frmListBase
     {

@@ -1,7 +1,8 @@
 namespace ima
 {
     /// <summary>
-    /// The service documents not handed over yet (dlgServiceDocument sets DateEnd when it hands one over), read only.
+    /// The service documents not handed over yet (dlgServiceDocument sets DateEnd when it hands
+    /// one over), read only.
     /// </summary>
     public class frmNotSubmittedServiceDocuments : Repository.frmListBase
     {

@@ -1,7 +1,8 @@
 namespace ima
 {
     /// <summary>
-    /// The service documents of a vehicle whose time, from DocDate to DateEnd (still open: today), overlaps that of another document of the same vehicle, read only.
+    /// The service documents of a vehicle whose time, from DocDate to DateEnd (still open: until
+    /// today), overlaps that of another document of the same vehicle, read only.
     /// </summary>
     public class frmOverlappingServiceDocs : Repository.frmListBase
     {

@@ -1,3 +1,4 @@
+using System.Data.Common;
 using MySql.Data.MySqlClient;
 using DatabaseUtils;
 
@@ -39,9 +40,27 @@ namespace ima
             return new MySqlParameter[] { DBUtils.GetDBParamString("@TourismType", tourismType.ToString()) };
         }
 
+        /// <summary>
+        /// Marks the partner deleted in prt_Deleted, the flag the partner lists read.
+        /// </summary>
         protected override int DeleteRecord(int id)
         {
-            return DBUtils.SetRecordAsDeleted(TableName, KeyField, "prt_Deleted", "prt_PartnerID", "-1", id);
+            DbCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE partners SET prt_Deleted = 1 WHERE prt_PartnerID = @ID";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", id));
+            try
+            {
+                DBUtils.BeginTransaction();
+                cmd.Transaction = DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+                DBUtils.Commit();
+                return 0;
+            }
+            catch
+            {
+                DBUtils.Rollback();
+                return -1;
+            }
         }
 
         protected override int EditRecord(int id)

@@ -105,7 +105,7 @@ namespace ima
 			// 
 			// tsbNew
 			// 
-			this.tsbNew.Image = global::ImaResources.ima32x32.document_add;
+			this.tsbNew.Image = global::ima.Properties.Resources.document_add;
 			this.tsbNew.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbNew.Name = "tsbNew";
 			this.tsbNew.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -115,7 +115,7 @@ namespace ima
 			// 
 			// tsbEdit
 			// 
-			this.tsbEdit.Image = global::ImaResources.ima32x32.Edit_new;
+			this.tsbEdit.Image = global::ima.Properties.Resources.Edit_new;
 			this.tsbEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbEdit.Name = "tsbEdit";
 			this.tsbEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -125,7 +125,7 @@ namespace ima
 			// 
 			// tsbDelete
 			// 
-			this.tsbDelete.Image = global::ImaResources.ima32x32.document_delete;
+			this.tsbDelete.Image = global::ima.Properties.Resources.document_delete;
 			this.tsbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbDelete.Name = "tsbDelete";
 			this.tsbDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -140,7 +140,7 @@ namespace ima
 			// 
 			// tsbRefresh
 			// 
-			this.tsbRefresh.Image = global::ImaResources.ima32x32.Refresh;
+			this.tsbRefresh.Image = global::ima.Properties.Resources.Refresh;
 			this.tsbRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbRefresh.Name = "tsbRefresh";
 			this.tsbRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -155,7 +155,7 @@ namespace ima
 			// 
 			// tsbExport
 			// 
-			this.tsbExport.Image = global::ImaResources.ima32x32.Printer;
+			this.tsbExport.Image = global::ima.Properties.Resources.Printer;
 			this.tsbExport.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tsbExport.Name = "tsbExport";
 			this.tsbExport.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -369,7 +369,7 @@ namespace ima
 			// 
 			// btnFilter
 			// 
-			this.btnFilter.Image = global::ImaResources.ima32x32.funnel_delete;
+			this.btnFilter.Image = global::ima.Properties.Resources.funnel_delete;
 			this.btnFilter.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
 			this.btnFilter.Location = new System.Drawing.Point(660, 43);
 			this.btnFilter.Name = "btnFilter";
@@ -383,7 +383,7 @@ namespace ima
 			// 
 			// btnFilterClear
 			// 
-			this.btnFilterClear.Image = global::ImaResources.ima32x32.funnel_preferences;
+			this.btnFilterClear.Image = global::ima.Properties.Resources.funnel_preferences;
 			this.btnFilterClear.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
 			this.btnFilterClear.Location = new System.Drawing.Point(512, 43);
 			this.btnFilterClear.Name = "btnFilterClear";

@@ -165,5 +165,11 @@ namespace ima
 		}
 
 		#endregion EventHandlery
+
+		// The road-plan groups that this list reads, locks and deletes from (dlgRoadPlanGroup's table).
+		private static class StoredProcedures
+		{
+			public const string spRoadPlanGroup_S = "RoadPlanGroup";
+		}
 	}
 }

@@ -239,7 +239,7 @@ namespace ima
             // 
             // btnClear
             // 
-            this.btnClear.Image = global::Utils.Globals.MipIcons.funnel_delete;
+            this.btnClear.Image = global::ima.Properties.Resources.funnel_delete;
             this.btnClear.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnClear.Location = new System.Drawing.Point(660, 43);
             this.btnClear.Name = "btnClear";
@@ -253,7 +253,7 @@ namespace ima
             // 
             // btnSetting
             // 
-            this.btnSetting.Image = global::Utils.Globals.MipIcons.funnel_preferences;
+            this.btnSetting.Image = global::ima.Properties.Resources.funnel_preferences;
             this.btnSetting.ImageAlign = System.Drawing.ContentAlignment.BottomLeft;
             this.btnSetting.Location = new System.Drawing.Point(512, 43);
             this.btnSetting.Name = "btnSetting";
@@ -290,7 +290,7 @@ namespace ima
             // 
             // btnInsert
             // 
-            this.btnInsert.Image = global::Utils.Globals.MipIcons.document_add;
+            this.btnInsert.Image = global::ima.Properties.Resources.document_add;
             this.btnInsert.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnInsert.Name = "btnInsert";
             this.btnInsert.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -300,7 +300,7 @@ namespace ima
             // 
             // btnEdit
             // 
-            this.btnEdit.Image = global::Utils.Globals.MipIcons.Edit_new;
+            this.btnEdit.Image = global::ima.Properties.Resources.Edit_new;
             this.btnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnEdit.Name = "btnEdit";
             this.btnEdit.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -310,7 +310,7 @@ namespace ima
             // 
             // btnDelete
             // 
-            this.btnDelete.Image = global::Utils.Globals.MipIcons.document_delete;
+            this.btnDelete.Image = global::ima.Properties.Resources.document_delete;
             this.btnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -325,7 +325,7 @@ namespace ima
             // 
             // btnRefresh
             // 
-            this.btnRefresh.Image = global::Utils.Globals.MipIcons.Refresh;
+            this.btnRefresh.Image = global::ima.Properties.Resources.Refresh;
             this.btnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -340,7 +340,7 @@ namespace ima
             // 
             // tsbPrint
             // 
-            this.tsbPrint.Image = global::Utils.Globals.MipIcons.Printer;
+            this.tsbPrint.Image = global::ima.Properties.Resources.Printer;
             this.tsbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbPrint.Name = "tsbPrint";
             this.tsbPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -137,7 +137,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult drRes = gf.pMessage(Messages.sErrorCreatingFormNoParam, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                DialogResult drRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA("frmAttr.OnEdit(): " + ex.Message);            	
             }
             finally

@@ -257,7 +257,7 @@ namespace ima
                     // buttons stay disabled.
                     if (FinFunc.GetObjValInt(oRecipeID) == 0)
                     {
-                        gf.DrawUserImage(12, 12, Resources.StockResource.Recipe_icon, e, 25);
+                        gf.DrawUserImage(12, 12, Properties.Resources.Recipe_icon, e, 25);
                     }
                 }
             }
@@ -393,8 +393,8 @@ namespace ima
                     {
                         // Display names for manufacturer and temperature are filled in on the
                         // client from enum texts in the current language before binding.
-                        dr["ManufacturerName"] = LanguageFunctions.GetEnumText("EnumManufacturer.", Convert.ToInt32(dr["Manufacturer"]));
-                        dr["TemperatureName"] = LanguageFunctions.GetEnumText("EnumTemperatures.", Convert.ToInt32(dr["Temperature"]));
+                        dr["ManufacturerName"] = pLanguageClass.lngMain.TranslateOneValue("EnumManufacturer." + Convert.ToInt32(dr["Manufacturer"]));
+                        dr["TemperatureName"] = pLanguageClass.lngMain.TranslateOneValue("EnumTemperatures." + Convert.ToInt32(dr["Temperature"]));
                     }
                     GridFunctions.GetGridProperties(dbgvComponents, this.Name);
                     // The component data set is kept for printing, so the report prints the

@@ -1597,5 +1597,12 @@ namespace ima.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static System.Drawing.Bitmap Recipe_icon {
+            get {
+                object obj = ResourceManager.GetObject("Recipe_icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -180,7 +180,7 @@ namespace ima.Financial.GeneralLedger
             this.dtpBegin.Size = new System.Drawing.Size(115, 26);
             this.dtpBegin.TabIndex = 0;
             this.dtpBegin.UseShortTimeFormat = false;
-            this.dtpBegin.Value = -1D;
+            this.dtpBegin.Value = -1;
             // 
             // dtpEnd
             // 
@@ -191,7 +191,7 @@ namespace ima.Financial.GeneralLedger
             this.dtpEnd.Size = new System.Drawing.Size(115, 28);
             this.dtpEnd.TabIndex = 1;
             this.dtpEnd.UseShortTimeFormat = false;
-            this.dtpEnd.Value = -1D;
+            this.dtpEnd.Value = -1;
             // 
             // lblDtpBegin
             // 
