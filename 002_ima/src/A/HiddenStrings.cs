@@ -856,3 +856,87 @@ public static class Texts
         public static string Get(int number) { return number.ToString(); }
     }
 }
+
+namespace ima
+{
+    // The hidden queries, column, parameter, rights and message names of dlgCrmTask (SQL, property,
+    // MessageText), read from classes the sources lack: they give their own name.
+    public static class SQL
+    {
+        public const string CN_TASK_TRANSITION_LIST = "CN_TASK_TRANSITION_LIST", COLUMN_TTL_TASKPLANNED = "COLUMN_TTL_TASKPLANNED", FIELD_TTL_IDTASKSTATUS = "FIELD_TTL_IDTASKSTATUS",
+            FIELD_T_CREATEDBY = "FIELD_T_CREATEDBY", FIELD_T_DAILYMARK = "FIELD_T_DAILYMARK", FIELD_T_DTEND = "FIELD_T_DTEND", FIELD_T_DTSTART = "FIELD_T_DTSTART",
+            FIELD_T_IDIMPORTANCE = "FIELD_T_IDIMPORTANCE", FIELD_T_IDTASKSTATUS = "FIELD_T_IDTASKSTATUS", FIELD_T_NOTES = "FIELD_T_NOTES", FIELD_T_PROGRESS = "FIELD_T_PROGRESS",
+            FIELD_T_SUMMARY = "FIELD_T_SUMMARY", GET_OBJECT_TASK = "GET_OBJECT_TASK", GET_OBJECT_TASK_TRANSITION_LIST = "GET_OBJECT_TASK_TRANSITION_LIST",
+            INSERT_OBJECT_TASK = "INSERT_OBJECT_TASK", PARAM_TC_FIELDNAME = "PARAM_TC_FIELDNAME", PARAM_TC_OLDVALUE = "PARAM_TC_OLDVALUE", PARAM_TC_OLDVALUESTR = "PARAM_TC_OLDVALUESTR",
+            PARAM_TC_OLDVALUETEXT = "PARAM_TC_OLDVALUETEXT", PARAM_T_CHANGEDBY = "PARAM_T_CHANGEDBY", PARAM_T_CREATEDBY = "PARAM_T_CREATEDBY", PARAM_T_DAILYMARK = "PARAM_T_DAILYMARK",
+            PARAM_T_DTEND = "PARAM_T_DTEND", PARAM_T_DTSTART = "PARAM_T_DTSTART", PARAM_T_IDIMPORTANCE = "PARAM_T_IDIMPORTANCE", PARAM_T_NOTES = "PARAM_T_NOTES",
+            PARAM_T_PROGRESS = "PARAM_T_PROGRESS", PARAM_T_PROJECTID = "PARAM_T_PROJECTID", PARAM_T_SUMMARY = "PARAM_T_SUMMARY", PARAM_T_TASKSTATUSID = "PARAM_T_TASKSTATUSID",
+            UPDATE_OBJECT_TASK = "UPDATE_OBJECT_TASK";
+    }
+
+    public static class property
+    {
+        public const string modCRMTask = "modCRMTask";
+    }
+
+    public static class MessageText
+    {
+        public const string ERR_EDITDIALOG = "ERR_EDITDIALOG";
+    }
+}
+
+namespace Repository
+{
+    // The hidden table name of dlgCrmTask's task repository: gives its own name.
+    public static class RepositoryHelper
+    {
+        public static class TaskRepository
+        {
+            public const string TableName = "TaskRepository.TableName";
+        }
+    }
+}
+
+// The hidden column and parameter names of dlgDescTempl (UtilWordMessages.Get turns a number into a
+// text): decodes nothing and gives the number itself.
+public static class UtilWordMessages
+{
+    public static string Get(int number) { return number.ToString(); }
+}
+
+namespace Utils.My.Resources
+{
+    // The images and row colours of frmCrmMessages, read from a resource class the sources lack:
+    // the toolbar images are ima's own, the sent/received marks blank images, the colours empty
+    // (no special colour).
+    internal static class Resources
+    {
+        internal static readonly System.Drawing.Bitmap SendMessageMini = new System.Drawing.Bitmap(12, 12), ReceiveMessageMini = new System.Drawing.Bitmap(12, 12);
+        internal static readonly System.Drawing.Color grsSpecialBackcolor_Area1 = System.Drawing.Color.Empty, grsSpecialBackcolor_Area2 = System.Drawing.Color.Empty;
+        internal static System.Drawing.Bitmap document_add { get { return ima.Properties.Resources.document_add; } }
+        internal static System.Drawing.Bitmap document_delete { get { return ima.Properties.Resources.document_delete; } }
+        internal static System.Drawing.Bitmap Edit_new { get { return ima.Properties.Resources.Edit_new; } }
+        internal static System.Drawing.Bitmap Refresh { get { return ima.Properties.Resources.Refresh; } }
+    }
+}
+
+namespace GlobalVariablesDLL
+{
+    // The caption text of frmCrmMessages' tool strips, from a class the sources lack: gives its own
+    // name.
+    public static class dLanguageBase
+    {
+        public const string LangEnv = "LangEnv";
+    }
+}
+
+// frmMain's hidden strings, read as LofennoRiables.Constants[number].sc: decode nothing and give the
+// number as text. ResetUserRights drops the rights the login loaded (GV.gv.dtUserRights), before a
+// change of user or company loads them anew.
+public static class LofennoRiables
+{
+    public class Constant { public string sc; }
+    public class ConstantTable { public Constant this[int number] { get { return new Constant { sc = number.ToString() }; } } }
+    public static readonly ConstantTable Constants = new ConstantTable();
+    public static void ResetUserRights() { GV.gv.dtUserRights = new System.Data.DataTable(); }
+}

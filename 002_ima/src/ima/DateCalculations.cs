@@ -23,5 +23,32 @@ namespace ima
         {
             return new DateTime(date.Year, 12, 31);
         }
+
+        /// <summary>
+        /// The months that the period touches, as start/end pairs clipped to the period:
+        /// [start, end of its month, first of the next month, ..., end].
+        /// </summary>
+        public static System.Collections.Generic.List<DateTime> GetMonthlyInterval(DateTime begin, DateTime end)
+        {
+            var dates = new System.Collections.Generic.List<DateTime>();
+            for (DateTime d = begin.Date; d <= end.Date; d = GetFirstDayOfMonth(d).AddMonths(1))
+            {
+                dates.Add(d);
+                dates.Add(GetLastDayOfMonth(d) < end.Date ? GetLastDayOfMonth(d) : end.Date);
+            }
+            return dates;
+        }
+
+        /// <summary>The days of the period as start/end pairs (each day twice).</summary>
+        public static System.Collections.Generic.List<DateTime> GetDailyInterval(DateTime begin, DateTime end)
+        {
+            var dates = new System.Collections.Generic.List<DateTime>();
+            for (DateTime d = begin.Date; d <= end.Date; d = d.AddDays(1))
+            {
+                dates.Add(d);
+                dates.Add(d);
+            }
+            return dates;
+        }
     }
 }

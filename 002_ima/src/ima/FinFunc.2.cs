@@ -150,6 +150,16 @@ namespace ima
         }
 
         /// <summary>
+        /// The VAT lines of one year (of every year with allYears) as three columns under the
+        /// caller's names: the id, the line's code (acno) and its description (aname).
+        /// </summary>
+        public static Utils.Definitions.TDataSetStruct GetVatLines(int year, string idField, string lineField, string nameField, bool allYears)
+        {
+            return DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT id AS `{0}`, acno AS `{1}`, aname AS `{2}` FROM vatline" + (allYears ? "" : " WHERE year = @year") + " ORDER BY acno", idField, nameField, lineField),
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@year", year) });
+        }
+
+        /// <summary>
         /// First day of the business year (settings sett_YearStartMonth/Day) that begins in the
         /// given calendar year; without a year, of the business year running today.
         /// </summary>

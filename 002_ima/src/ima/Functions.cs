@@ -704,7 +704,7 @@ namespace ima
                 // Loads all rights rows of the user's right group into GV.gv.dtUserRights. On
                 // failure the previous table is kept and the error is only logged.
                 string sqlrg = string.Format("select * from userrights left join rightitems on userrights.ri_id = rightitems."
-                                            + "id where rg_id = {0} and userrights.owner = {1}", GV.gv.UserData.RightGroupID.ToString(), GV.gv.IMA_MainDBName);
+                                            + "id where rg_id = {0} and userrights.owner = '{1}'", GV.gv.UserData.RightGroupID.ToString(), GV.gv.IMA_MainDBName);
                 Utils.Definitions.TDataSetStruct dset = DatabaseUtils.DBUtils.GetDataSet(sqlrg);
                 if (dset.BasePackage.Result == 0)
                 {

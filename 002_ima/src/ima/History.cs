@@ -532,6 +532,14 @@ namespace ima
             return true;
         }
 
+        public static Boolean SaveHistRecIfNecessary(string TableName, string IDField, DataSet dsHistoryOrig, DataSet dsChanged, int ID)
+        {
+            // Writes history rows only when the snapshot taken before the save differs from the record now.
+            if (IsHistRecNecessary(dsHistoryOrig, dsChanged))
+                return InsertHistoryRecords(TableName, dsHistoryOrig, dsChanged, ID);
+            return true;
+        }
+
         public static void UpdateItemTemplateHistory(DataSet dsTemplate, string sql, int ItemID)
         {
             // A failed read is only logged and the comparison still runs. If the data set is null

@@ -338,6 +338,19 @@ namespace ima
         }
 
 
+        /// <summary>
+        /// The API licence (REGINFO, its keys checked by the licence server). Stand-in: the decoder and the
+        /// licence server are not here, so nothing is read or decoded and the licence is refused as not active.
+        /// </summary>
+        public static TImaLicense_1 GetLicenseInfoDecode(string licenseFile)
+        {
+            TImaLicense_1 resTemp = new TImaLicense_1();
+            resTemp.IsValid = false;
+            resTemp.IsActive = false;
+            resTemp.ErrorCode = -3;
+            return resTemp;
+        }
+
         public static string MD5Hash(string input)
         {
             StringBuilder hash = new StringBuilder();

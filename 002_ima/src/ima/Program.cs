@@ -12,11 +12,8 @@ using Utils;
 using Utils.Definitions;
 using GV;
 using ImaCommonSettings;
-using JstEncodeAndDecode;
-using LicenseDataModel;
 using DatabaseUtils;
 using VeltaRia;
-using UpdateUtils;
 
 
 namespace ima
@@ -326,7 +323,7 @@ namespace ima
 //--------------------------------------Eigene Firmendaten speichern--------------------------------------------//
                         foreach (DataRow dr in dscomp.dataSet.Tables[0].Rows)
                         {
-                            if (gf.GetObjValBool(dr["IsOwnCompany"]))  //ist eigener datenkatalog                   
+                            if (gf.GetBoolVal(dr["IsOwnCompany"]))  //ist eigener datenkatalog                   
                             {
                                 GV.gv.OwnCompanyID = FinFunc.GetObjValInt(dr["ID"], -1); //ist die selbst gewählte firmenID aus der Datenbank //#111467
                                 GV.gv.OwnComapny_DbName = dr["DbName"].ToString();  //DBName aus der Datenbank
@@ -355,9 +352,9 @@ namespace ima
                             GV.gv.DataCatalog_Current = dscomp.dataSet.Tables[0].Rows[0]["DbName"].ToString();
                             GV.gv.DataCatalogID_Current = Convert.ToInt32(dscomp.dataSet.Tables[0].Rows[0]["ID"]);
                             GV.gv.SelectedCompanyName = dscomp.dataSet.Tables[0].Rows[0]["Name"].ToString();
-                            GV.gv.IsCompanyForCopy = gf.GetObjValBool(dscomp.dataSet.Tables[0].Rows[0]["IsCompanyForCopy"]);
+                            GV.gv.IsCompanyForCopy = gf.GetBoolVal(dscomp.dataSet.Tables[0].Rows[0]["IsCompanyForCopy"]);
 
-                            GV.gv.IsOwnCompany = gf.GetObjValBool(dscomp.dataSet.Tables[0].Rows[0]["IsOwnCompany"]);
+                            GV.gv.IsOwnCompany = gf.GetBoolVal(dscomp.dataSet.Tables[0].Rows[0]["IsOwnCompany"]);
 
 
                             if (!GV.gv.UserData.isSupport)/*#141729: supporter hat für alle Rechte - egal wlcher Datenkatalog angewählt wird*/
@@ -510,7 +507,7 @@ namespace ima
 
 
                 if (ds.BasePackage.Result == 0)
-                    return gf.GetObjValBool(ds.dataSet.Tables[0].Rows[0]["isSetLogSQL"]);
+                    return gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0]["isSetLogSQL"]);
                 return false;
             }
             catch

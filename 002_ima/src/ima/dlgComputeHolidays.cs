@@ -65,11 +65,11 @@ namespace ima
                 // when on, that slot stays empty.
                 if (!cbxAutomaticAssignment.Checked)
                 {
-                    strAreEligible = A.Text(1846719);
+                    strAreEligible = A.Strings.Get(1846719);
                 }
                 // The year, the ID list, the optional filter and the database name fill the query
                 // template in this order, so the template's placeholders must match it.
-                string sqlPersons = string.Format(A.Text(1846788),
+                string sqlPersons = string.Format(A.Strings.Get(1846788),
                                     Convert.ToInt32(nupYear.Value),
                                     strPersonIDs,
                                     strAreEligible,
@@ -78,7 +78,7 @@ namespace ima
                 Definitions.TDataSetStruct dsetPersons = DBUtils.GetDataSet(sqlPersons);
 
                 // Obtenemos el holidays_concept_id de la tabla PerOptions
-                string sqlHolidaysConcept = string.Format(A.Text(1847696), GV.gv.IMA_MainDBName);
+                string sqlHolidaysConcept = string.Format(A.Strings.Get(1847696), GV.gv.IMA_MainDBName);
                 Definitions.TDataSetStruct dsetHolidaysConceptIDt = DBUtils.GetDataSet(sqlHolidaysConcept);
 
                 // Set before the loop so each row adds exactly one step and the bar reaches its
@@ -97,21 +97,21 @@ namespace ima
                     // A null assignment ID in the row means the employee has no entry for this
                     // year yet, so the first branch creates one; otherwise the existing ID is
                     // passed to the second command.
-                    if (dr[A.Text(1847936)] == System.DBNull.Value)
+                    if (dr[A.Strings.Get(1847936)] == System.DBNull.Value)
                     {
                         DbCommand dbCommandInsert = DBUtils.CommandUpdate();
-                        dbCommandInsert.CommandText = A.Text(1844928);
+                        dbCommandInsert.CommandText = A.Strings.Get(1844928);
                         dbCommandInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
-                                                           A.Text(1845434), nupYear.Value));
+                                                           A.Strings.Get(1845434), nupYear.Value));
                         dbCommandInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
-                                                            A.Text(1845461), GV.gv.UserData.ID));
+                                                            A.Strings.Get(1845461), GV.gv.UserData.ID));
                         dbCommandInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
-                                                            A.Text(1845498), dr[A.Text(1681373)]));
+                                                            A.Strings.Get(1845498), dr[A.Strings.Get(1681373)]));
                         dbCommandInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
-                                                            A.Text(1845525),
-                                                            dsetHolidaysConceptIDt.dataSet.Tables[0].Rows[0][A.Text(1631174)]));
+                                                            A.Strings.Get(1845525),
+                                                            dsetHolidaysConceptIDt.dataSet.Tables[0].Rows[0][A.Strings.Get(1631174)]));
                         dbCommandInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
-                                                            A.Text(1845572), intYesNoNA));
+                                                            A.Strings.Get(1845572), intYesNoNA));
                         // Each command must join the shared transaction so a failure on any
                         // employee undoes the ones already written.
                         dbCommandInsert.Transaction = DBUtils.dbTransaction;
@@ -120,12 +120,12 @@ namespace ima
                     else
                     {
                         DbCommand dbCommandInsert = DBUtils.CommandInsert();
-                        dbCommandInsert.CommandText = A.Text(1845607);
+                        dbCommandInsert.CommandText = A.Strings.Get(1845607);
                         int ParamEmpHolidaysAssignmentID =
                         dbCommandInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
-                                                         A.Text(1845572), intYesNoNA));
+                                                         A.Strings.Get(1845572), intYesNoNA));
                         dbCommandInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
-                                                          A.Text(1845797), dr[A.Text(1847936)]));
+                                                          A.Strings.Get(1845797), dr[A.Strings.Get(1847936)]));
                         dbCommandInsert.Transaction = DBUtils.dbTransaction;
                         int intValue = dbCommandInsert.ExecuteNonQuery();
                     }
@@ -139,7 +139,7 @@ namespace ima
 
                 // Commit only after every row succeeded, and close the dialog with OK only after
                 // the commit.
-                DBUtils.Commit(A.Text(1847957));
+                DBUtils.Commit(A.Strings.Get(1847957));
                 DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -149,7 +149,7 @@ namespace ima
                 // began, ends here; the dialog stays open so the user can retry.
                 Definitions.TBaseStruct result = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("ERROR ComputeHolidays " + ex.Message);
-                gf.pMessage(A.Text(71783), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(A.Strings.Get(71783), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
         }
 
@@ -210,40 +210,40 @@ namespace ima
             // 
             // imlGridMenu
             // 
-            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(A.Text(425))));
-            this.imlGridMenu.Images.SetKeyName(0, A.Text(472));
-            this.imlGridMenu.Images.SetKeyName(1, A.Text(505));
-            this.imlGridMenu.Images.SetKeyName(2, A.Text(536));
-            this.imlGridMenu.Images.SetKeyName(3, A.Text(573));
-            this.imlGridMenu.Images.SetKeyName(4, A.Text(604));
+            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject(A.Strings.Get(425))));
+            this.imlGridMenu.Images.SetKeyName(0, A.Strings.Get(472));
+            this.imlGridMenu.Images.SetKeyName(1, A.Strings.Get(505));
+            this.imlGridMenu.Images.SetKeyName(2, A.Strings.Get(536));
+            this.imlGridMenu.Images.SetKeyName(3, A.Strings.Get(573));
+            this.imlGridMenu.Images.SetKeyName(4, A.Strings.Get(604));
             // 
             // rbtShowAllPersons
             // 
             this.rbtShowAllPersons.Location = new System.Drawing.Point(12, 64);
-            this.rbtShowAllPersons.Name = A.Text(272647);
+            this.rbtShowAllPersons.Name = A.Strings.Get(272647);
             this.rbtShowAllPersons.Size = new System.Drawing.Size(259, 19);
             this.rbtShowAllPersons.TabIndex = 1;
-            this.rbtShowAllPersons.Text = A.Text(1848083);
+            this.rbtShowAllPersons.Text = A.Strings.Get(1848083);
             this.rbtShowAllPersons.UseVisualStyleBackColor = true;
             // 
             // rbtShowOnlyChecked
             // 
             this.rbtShowOnlyChecked.Checked = true;
             this.rbtShowOnlyChecked.Location = new System.Drawing.Point(12, 86);
-            this.rbtShowOnlyChecked.Name = A.Text(1848138);
+            this.rbtShowOnlyChecked.Name = A.Strings.Get(1848138);
             this.rbtShowOnlyChecked.Size = new System.Drawing.Size(259, 18);
             this.rbtShowOnlyChecked.TabIndex = 2;
             this.rbtShowOnlyChecked.TabStop = true;
-            this.rbtShowOnlyChecked.Text = A.Text(1848159);
+            this.rbtShowOnlyChecked.Text = A.Strings.Get(1848159);
             this.rbtShowOnlyChecked.UseVisualStyleBackColor = true;
             // 
             // cbxAutomaticAssignment
             // 
             this.cbxAutomaticAssignment.Location = new System.Drawing.Point(12, 110);
-            this.cbxAutomaticAssignment.Name = A.Text(1848224);
+            this.cbxAutomaticAssignment.Name = A.Strings.Get(1848224);
             this.cbxAutomaticAssignment.Size = new System.Drawing.Size(477, 20);
             this.cbxAutomaticAssignment.TabIndex = 3;
-            this.cbxAutomaticAssignment.Text = A.Text(1848249);
+            this.cbxAutomaticAssignment.Text = A.Strings.Get(1848249);
             this.cbxAutomaticAssignment.UseVisualStyleBackColor = true;
             // 
             // lblExplanation
@@ -251,33 +251,33 @@ namespace ima
             this.lblExplanation.ForeColor = System.Drawing.Color.DarkGray;
             this.lblExplanation.Int1 = 0;
             this.lblExplanation.Location = new System.Drawing.Point(12, 133);
-            this.lblExplanation.Name = A.Text(1789);
+            this.lblExplanation.Name = A.Strings.Get(1789);
             this.lblExplanation.pText1 = "";
             this.lblExplanation.pText2 = "";
             this.lblExplanation.pText3 = "";
             this.lblExplanation.Size = new System.Drawing.Size(477, 79);
             this.lblExplanation.TabIndex = 4;
-            this.lblExplanation.Text = resources.GetString(A.Text(610306));
+            this.lblExplanation.Text = resources.GetString(A.Strings.Get(610306));
             this.lblExplanation.UseCompatibleTextRendering = true;
             // 
             // pLabel1
             // 
             this.pLabel1.Int1 = 0;
             this.pLabel1.Location = new System.Drawing.Point(12, 5);
-            this.pLabel1.Name = A.Text(13403);
+            this.pLabel1.Name = A.Strings.Get(13403);
             this.pLabel1.pText1 = "";
             this.pLabel1.pText2 = "";
             this.pLabel1.pText3 = "";
             this.pLabel1.Size = new System.Drawing.Size(100, 17);
             this.pLabel1.TabIndex = 7;
-            this.pLabel1.Text = A.Text(90924);
+            this.pLabel1.Text = A.Strings.Get(90924);
             this.pLabel1.UseCompatibleTextRendering = true;
             // 
             // nupYear
             // 
             this.nupYear.Location = new System.Drawing.Point(12, 25);
             this.nupYear.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
-            this.nupYear.Name = A.Text(172633);
+            this.nupYear.Name = A.Strings.Get(172633);
             this.nupYear.Size = new System.Drawing.Size(79, 22);
             this.nupYear.TabIndex = 0;
             this.nupYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -285,7 +285,7 @@ namespace ima
             // progressBar1
             // 
             this.progressBar1.Location = new System.Drawing.Point(12, 218);
-            this.progressBar1.Name = A.Text(338017);
+            this.progressBar1.Name = A.Strings.Get(338017);
             this.progressBar1.Size = new System.Drawing.Size(477, 10);
             this.progressBar1.TabIndex = 8;
             // 
@@ -302,8 +302,8 @@ namespace ima
             this.Controls.Add(this.cbxAutomaticAssignment);
             this.Controls.Add(this.rbtShowOnlyChecked);
             this.Controls.Add(this.rbtShowAllPersons);
-            this.Name = A.Text(1848312);
-            this.Text = A.Text(1848349);
+            this.Name = A.Strings.Get(1848312);
+            this.Text = A.Strings.Get(1848349);
             this.Load += new System.EventHandler(this.dlgComputeHolidays_Load);
             this.Controls.SetChildIndex(this.rbtShowAllPersons, 0);
             this.Controls.SetChildIndex(this.pPanel1, 0);

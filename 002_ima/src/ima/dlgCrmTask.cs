@@ -130,7 +130,7 @@ namespace ima
             // This must run in Setup, before Load. dlgCrmTask_Load and Task_LoadTransitions use it
             // to lock the fields.
             FIsMeOwner = (Convert.ToInt32(drow[SQL.FIELD_T_CREATEDBY]) == GV.gv.UserData.ID);
-            checkDaily.Checked = gf.VarToBool(drow[SQL.FIELD_T_DAILYMARK]);
+            checkDaily.Checked = gf.GetBoolVal(drow[SQL.FIELD_T_DAILYMARK]);
         }
 
 

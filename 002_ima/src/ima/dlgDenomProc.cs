@@ -146,7 +146,7 @@ namespace ima
 			pPanelMain.Enabled = false;
 			btnOK.Enabled = false;
 			btnCancel.Text = pLanguageClass.lngMain.TranslateOneValue("btnRemoveFilter|close");
-			btnCancel.Image = LibraryGraphics.check2;
+			btnCancel.Image = Properties.Resources.check2;
 			return true;
 		}
 
@@ -290,7 +290,7 @@ namespace ima
 				TTransactionStruct m_ts = DatabaseUtils.DBUtils.BeginTransaction();
 				NoSeriesNew.StructNoSeries ns;
 				//check if form of identity is set to manual, if false then number has to be generated
-				if(!gf.ToBool(DatabaseUtils.DBUtils.GetDataSet("select h.ID_Manual from Hlavicka as h, CFDenomination as cd where h.H_YEAR = YEAR(cd.CFD_InsertDateTime) and cd.CFD_ID = " + recID.ToString()).dataSet.Tables[0].Rows[0]["ID_Manual"]))
+				if(!gf.GetBoolVal(DatabaseUtils.DBUtils.GetDataSet("select h.ID_Manual from Hlavicka as h, CFDenomination as cd where h.H_YEAR = YEAR(cd.CFD_InsertDateTime) and cd.CFD_ID = " + recID.ToString()).dataSet.Tables[0].Rows[0]["ID_Manual"]))
 				{
 					// The number series year comes from the selected denomination date, not from
 					// the insert time.

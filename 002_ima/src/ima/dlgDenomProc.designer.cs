@@ -836,7 +836,7 @@ namespace ima
 			// 
 			// tbPrint
 			// 
-			this.tbPrint.Image = global::ima.LibraryGraphics.Printer;
+			this.tbPrint.Image = global::ima.Properties.Resources.Printer;
 			this.tbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tbPrint.Name = "tbPrint";
 			this.tbPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

@@ -4,6 +4,7 @@ using System.Data;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
+using R = ima.Properties.Resources;
 
 namespace ima
 {

@@ -289,7 +289,7 @@ namespace ima
             IsDataLoadFinished = false;
             // The combo must be filled before LoadCurrentRow, which selects the stored parent in
             // it.
-            Functions.FillCombo(cbParent, A._t("lib_document_folders2"), A._t("lib_recid"), A._t("tree_folder_name"), false, true);
+            Functions.FillCombo(cbParent, A.Strings.Get("lib_document_folders2"), A.Strings.Get("lib_recid"), A.Strings.Get("tree_folder_name"), false, true);
             if (recID != -1)
                 LoadCurrentRow();
             disableControls();
@@ -333,7 +333,7 @@ namespace ima
         {
             try
             {
-                TDataSetStruct ds = DBUtils.GetDataSet(A._t("select_from_clause_document_folder") + recID);
+                TDataSetStruct ds = DBUtils.GetDataSet(A.Strings.Get("select_from_clause_document_folder") + recID);
                 return ds.dataSet;
             }
             catch
@@ -346,7 +346,7 @@ namespace ima
             DataRow rwData;
             try
             {
-                TDataSetStruct ds = DBUtils.GetDataSet(A._t("select_from_clause_document_folder_where_id") + recID);
+                TDataSetStruct ds = DBUtils.GetDataSet(A.Strings.Get("select_from_clause_document_folder_where_id") + recID);
                 // If the row is missing or the read fails, the dialog keeps its defaults and
                 // dsHistoryOrig stays unset.
                 rwData = ds.dataSet.Tables[0].Rows[0];
@@ -354,12 +354,12 @@ namespace ima
             catch
             { return; }
 
-            tb.Text = rwData[A._t("tree_folder_name")].ToString();
-            tbFileArchiveLimit.Text = rwData[A._t("folder_file_archive_limit")].ToString();
-            chbCanSeeHistory.Checked = gf.DBtoBool(rwData[A._t("brow_can_see_history_of_folder")]);
-            chbCanContainDocsAndFiles.Checked = gf.DBtoBool(rwData[A._t("folder_can_contain_docs_and_files")]);
-            chbCanModFolsAndDocs.Checked = gf.DBtoBool(rwData[A._t("brow_can_modify_folder_structures")]);
-            Functions.SetComboValue(cbParent, rwData[A._t("brow_parent_id")]);
+            tb.Text = rwData[A.Strings.Get("tree_folder_name")].ToString();
+            tbFileArchiveLimit.Text = rwData[A.Strings.Get("folder_file_archive_limit")].ToString();
+            chbCanSeeHistory.Checked = gf.GetBoolVal(rwData[A.Strings.Get("brow_can_see_history_of_folder")]);
+            chbCanContainDocsAndFiles.Checked = gf.GetBoolVal(rwData[A.Strings.Get("folder_can_contain_docs_and_files")]);
+            chbCanModFolsAndDocs.Checked = gf.GetBoolVal(rwData[A.Strings.Get("brow_can_modify_folder_structures")]);
+            Functions.SetComboValue(cbParent, rwData[A.Strings.Get("brow_parent_id")]);
             dsHistoryOrig = GetDSHistOrig();
         }
 
@@ -379,7 +379,7 @@ namespace ima
             // name box.
             if (tb.Text == "")
             {
-                gf.pMessage(A._t("error_name_is_required"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                gf.pMessage(A.Strings.Get("error_name_is_required"), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 tb.Focus();
                 return;
             }
@@ -389,24 +389,24 @@ namespace ima
             if (recID == -1)
             {
                 dbWriteCommand = DBUtils.CommandInsert();
-                dbWriteCommand.CommandText = A._t("insert_into_ima_document_folder");
+                dbWriteCommand.CommandText = A.Strings.Get("insert_into_ima_document_folder");
             }
             else
             {
                 dbWriteCommand = DBUtils.CommandUpdate();
-                dbWriteCommand.CommandText = A._t("update_ima_document_folder");
+                dbWriteCommand.CommandText = A.Strings.Get("update_ima_document_folder");
                 // The folder id parameter is added only for updates. An insert gets its key from
                 // the database.
-                MySqlParameter dbParam = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._t("param_document_folder_id"), recID));
+                MySqlParameter dbParam = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.Strings.Get("param_document_folder_id"), recID));
             }
 
-            MySqlParameter dbParamName = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamString(A._t("param_name"), tb.Text));
-            MySqlParameter dbParamParID = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._t("param_parent_id"), parID));
-            dbWriteCommand.Parameters.Add(DBUtils.GetDBParamBool(A._t("param_se_ve_historia"), chbCanSeeHistory.Checked));
-            MySqlParameter dbParamContenido = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamBool(A._t("param_contenido"), chbCanContainDocsAndFiles.Checked));
-            MySqlParameter dbParamLimiteArchivo = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32(A._t("param_folder_file_archive_limit"), this.tbFileArchiveLimit.Text));
-            MySqlParameter dbParamPuedeModificar = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamBool(A._t("param_puede_modificar_carpetas"), chbCanModFolsAndDocs.Checked));
-            MySqlParameter dbParamTipo = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._t("param_document_folder_type_id"), Functions.ComboSelValue(cbParent)));
+            MySqlParameter dbParamName = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamString(A.Strings.Get("param_name"), tb.Text));
+            MySqlParameter dbParamParID = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.Strings.Get("param_parent_id"), parID));
+            dbWriteCommand.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get("param_se_ve_historia"), chbCanSeeHistory.Checked));
+            MySqlParameter dbParamContenido = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get("param_contenido"), chbCanContainDocsAndFiles.Checked));
+            MySqlParameter dbParamLimiteArchivo = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32(A.Strings.Get("param_folder_file_archive_limit"), this.tbFileArchiveLimit.Text));
+            MySqlParameter dbParamPuedeModificar = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamBool(A.Strings.Get("param_puede_modificar_carpetas"), chbCanModFolsAndDocs.Checked));
+            MySqlParameter dbParamTipo = dbWriteCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.Strings.Get("param_document_folder_type_id"), Functions.ComboSelValue(cbParent)));
 
             try
             {
@@ -416,14 +416,14 @@ namespace ima
                 // The new key is read before Commit, while the insert's transaction is still open.
                 // recID must hold it before the history save below.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK(A._t("ima_document_folder"), A._t("document_folder_id_col"));
+                    recID = DBUtils.ReturnPK(A.Strings.Get("ima_document_folder"), A.Strings.Get("document_folder_id_col"));
 
                 TBaseStruct bst = DBUtils.Commit();
 
                 // This runs only after a successful commit. It compares the snapshot taken at load
                 // with the row as re-read from the database. For a new folder the snapshot is
                 // null.
-                History.SaveHistRecIfNecessary(A._t("ima_document_folder"), A._t("document_folder_id_col"), dsHistoryOrig, GetDSHistOrig(), recID);
+                History.SaveHistRecIfNecessary(A.Strings.Get("ima_document_folder"), A.Strings.Get("document_folder_id_col"), dsHistoryOrig, GetDSHistOrig(), recID);
 
                 DialogResult = DialogResult.OK;
             }
@@ -432,8 +432,8 @@ namespace ima
                 // Any failure in execute, key lookup or commit rolls the transaction back.
                 // DialogResult stays unset, so the dialog remains open with the user's input.
                 TBaseStruct bs = DBUtils.Rollback();
-                DialogResult mbResult = gf.pMessage(A._t("performing_a_rollback"), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-                FileUtils.WriteInLogIMA(A._t("the_table_has_not_been_modified") + ex.Message);
+                DialogResult mbResult = gf.pMessage(A.Strings.Get("performing_a_rollback"), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                FileUtils.WriteInLogIMA(A.Strings.Get("the_table_has_not_been_modified") + ex.Message);
             }
         }
 
@@ -448,9 +448,9 @@ namespace ima
             // file limit, content flag and history flag into this folder as defaults.
             if (IsDataLoadFinished)
             {
-                tbFileArchiveLimit.Text = Functions.GetOneColFromCombo(cbParent, A._t("folder_file_archive_limit"), A._t("lib_document_folders2"));
-                chbCanContainDocsAndFiles.Checked = gf.DBtoBool(Functions.GetOneColFromCombo(cbParent, A._t("select_folder_can_contain_docs_and_files_from_document_folder"), A._t("lib_document_folders2")));
-                chbCanSeeHistory.Checked = gf.DBtoBool(Functions.GetOneColFromCombo(cbParent, A._t("select_brow_can_see_history_of_folder_from_document_folder"), A._t("lib_document_folders2")));
+                tbFileArchiveLimit.Text = Functions.GetOneColFromCombo(cbParent, A.Strings.Get("folder_file_archive_limit"), A.Strings.Get("lib_document_folders2"));
+                chbCanContainDocsAndFiles.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(cbParent, A.Strings.Get("select_folder_can_contain_docs_and_files_from_document_folder"), A.Strings.Get("lib_document_folders2")));
+                chbCanSeeHistory.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(cbParent, A.Strings.Get("select_brow_can_see_history_of_folder_from_document_folder"), A.Strings.Get("lib_document_folders2")));
             }
 
         }
@@ -463,14 +463,14 @@ namespace ima
             DataSet dsData = dsHistoryOrig.Copy();
             DataRow dr = dsData.Tables[0].Rows[0];
 
-            dr[A._t("tree_folder_name")] = tb.Text;
+            dr[A.Strings.Get("tree_folder_name")] = tb.Text;
             // Text that does not parse as an integer becomes -1. cb_TreeNodeTextForHistory uses
             // the same default, so both rows compare alike.
-            dr[A._t("folder_file_archive_limit")] = FinFunc.GetObjValInt(tbFileArchiveLimit.Text, -1);
-            dr[A._t("brow_can_see_history_of_folder")] = chbCanSeeHistory.Checked;
-            dr[A._t("folder_can_contain_docs_and_files")] = chbCanContainDocsAndFiles.Checked;
-            dr[A._t("brow_can_modify_folder_structures")] = chbCanModFolsAndDocs.Checked;
-            dr[A._t("brow_document_folder_type_id")] = Functions.ComboSelValue(cbParent);
+            dr[A.Strings.Get("folder_file_archive_limit")] = FinFunc.GetObjValInt(tbFileArchiveLimit.Text, -1);
+            dr[A.Strings.Get("brow_can_see_history_of_folder")] = chbCanSeeHistory.Checked;
+            dr[A.Strings.Get("folder_can_contain_docs_and_files")] = chbCanContainDocsAndFiles.Checked;
+            dr[A.Strings.Get("brow_can_modify_folder_structures")] = chbCanModFolsAndDocs.Checked;
+            dr[A.Strings.Get("brow_document_folder_type_id")] = Functions.ComboSelValue(cbParent);
 
             return dsData;
         }
@@ -492,25 +492,25 @@ namespace ima
             DataRow rwNew = cb_ds.Tables[0].Rows[0];
             string str = "";
 
-            if (rwNew[A._t("tree_folder_name")].ToString() != rwOld[A._t("tree_folder_name")].ToString())
-                str += gf.tr(A._t("tree_folder_name")) + ": ";
+            if (rwNew[A.Strings.Get("tree_folder_name")].ToString() != rwOld[A.Strings.Get("tree_folder_name")].ToString())
+                str += gf.tr(A.Strings.Get("tree_folder_name")) + ": ";
 
-            if (FinFunc.GetObjValInt(rwNew[A._t("folder_file_archive_limit")], -1) != FinFunc.GetObjValInt(rwOld[A._t("folder_file_archive_limit")], -1))
-                str += gf.tr(A._t("folder_file_archive_limit")) + ": ";
+            if (FinFunc.GetObjValInt(rwNew[A.Strings.Get("folder_file_archive_limit")], -1) != FinFunc.GetObjValInt(rwOld[A.Strings.Get("folder_file_archive_limit")], -1))
+                str += gf.tr(A.Strings.Get("folder_file_archive_limit")) + ": ";
 
-            if (gf.DBtoBool(rwNew[A._t("brow_can_see_history_of_folder")]) != gf.DBtoBool(rwOld[A._t("brow_can_see_history_of_folder")]))
-                str += gf.tr(A._t("brow_can_see_history_of_folder")) + ": ";
+            if (gf.GetBoolVal(rwNew[A.Strings.Get("brow_can_see_history_of_folder")]) != gf.GetBoolVal(rwOld[A.Strings.Get("brow_can_see_history_of_folder")]))
+                str += gf.tr(A.Strings.Get("brow_can_see_history_of_folder")) + ": ";
 
-            if (gf.DBtoBool(rwNew[A._t("folder_can_contain_docs_and_files")]) != gf.DBtoBool(rwOld[A._t("folder_can_contain_docs_and_files")]))
-                str += gf.tr(A._t("folder_can_contain_docs_and_files")) + ": ";
+            if (gf.GetBoolVal(rwNew[A.Strings.Get("folder_can_contain_docs_and_files")]) != gf.GetBoolVal(rwOld[A.Strings.Get("folder_can_contain_docs_and_files")]))
+                str += gf.tr(A.Strings.Get("folder_can_contain_docs_and_files")) + ": ";
 
-            if (gf.DBtoBool(rwNew[A._t("brow_can_modify_folder_structures")]) != gf.DBtoBool(rwOld[A._t("brow_can_modify_folder_structures")]))
-                str += gf.tr(A._t("brow_can_modify_folder_structures")) + ": ";
+            if (gf.GetBoolVal(rwNew[A.Strings.Get("brow_can_modify_folder_structures")]) != gf.GetBoolVal(rwOld[A.Strings.Get("brow_can_modify_folder_structures")]))
+                str += gf.tr(A.Strings.Get("brow_can_modify_folder_structures")) + ": ";
 
             // An unset type id counts as 0 on both sides. Null against null is then not reported
             // as a change.
-            if (FinFunc.GetObjValInt(rwNew[A._t("brow_document_folder_type_id")], 0) != FinFunc.GetObjValInt(rwOld[A._t("brow_document_folder_type_id")], 0))
-                str += gf.tr(A._t("brow_document_folder_type_id")) + ": ";
+            if (FinFunc.GetObjValInt(rwNew[A.Strings.Get("brow_document_folder_type_id")], 0) != FinFunc.GetObjValInt(rwOld[A.Strings.Get("brow_document_folder_type_id")], 0))
+                str += gf.tr(A.Strings.Get("brow_document_folder_type_id")) + ": ";
 
             return str;
         }

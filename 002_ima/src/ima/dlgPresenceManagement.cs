@@ -126,8 +126,9 @@ namespace ima
 
         private void btnNewInterval_Click(object sender, EventArgs e)
         {
-            dlgPresenceAddInterval d = new dlgPresenceAddInterval();
-            int retPanelID = d.Setup(-1, vEmployeeID);
+            dlgPresenceAddForAllEmployees d = new dlgPresenceAddForAllEmployees();
+            d.InsertData = true;
+            d.EmplID = vEmployeeID;
             DialogResult Result = d.ShowDialog();
             if (d.DialogResult == DialogResult.OK) { LoadCalendar(); }
             d.Dispose();

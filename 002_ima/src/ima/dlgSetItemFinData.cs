@@ -115,7 +115,7 @@ namespace ima
                 // If the history check fails, the update is rolled back so the record and its
                 // history stay in step. The return leaves DialogResult unset, so the dialog stays
                 // open.
-                if (!Settings.SettingsHistory.CheckHistoryUpdateOK(RecID, DelRecOnExit))
+                if (!ok)
                 {
                     Definitions.TBaseStruct be = Data.Rollback();
                     DialogResult _res = global::Utils.gf.pMessage("Chyba v ukládání historie", MessageBoxButtons.OK, MessageBoxIcon.Error, "");

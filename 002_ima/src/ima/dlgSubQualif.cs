@@ -93,7 +93,7 @@ namespace ima
 
             // recID excludes the row being edited from the duplicate search, so renaming an entry
             // to its current name passes.
-            if (Functions.CheckDuplicateRecords("subqualif", "sud_subqualifid", "sud_descricao", txt__descricao.Text, false, recID, "IGNORE-CACHE"))
+            if (Functions.CheckDuplicateRecords("subqualif", "sud_subqualifid", "sud_descricao", txt__descricao.Text, false, recID, ""))
             {
                 txt__descricao.Focus();
                 return;

@@ -114,7 +114,7 @@ namespace ima
 
             // recID is passed so that, when editing, the record's own current code does not count
             // as a duplicate.
-            if (!Functions.CheckDuplicateRecords("SupSgAnu", "name", "code", txtName.Text, true, recID)) { txtName.Focus(); return; }
+            if (Functions.CheckDuplicateRecords("SupSgAnu", "name", "code", txtName.Text, true, recID)) { txtName.Focus(); return; }
 
             #region Save Data
 

@@ -114,7 +114,7 @@ namespace ima
 
             // Checks the typed name against other TaxList rows, passing recID so an edited record
             // is not counted as its own duplicate.
-            if (Functions.CheckDuplicateRecords(StringTable.Strings.Get(1244619), StringTable.Strings.Get(4180910), StringTable.Strings.Get(1053624), editName.Text, false, recID, StringTable.Strings.Get(4181203)) == false)//"Names""TaxList""Name"
+            if (Functions.CheckDuplicateRecords(StringTable.Strings.Get(1244619), StringTable.Strings.Get(4180910), StringTable.Strings.Get(1053624), editName.Text, false, recID, StringTable.Strings.Get(4181203)))//"Names""TaxList""Name"
             {
               this.editName.Focus();
               return;

@@ -248,7 +248,7 @@ namespace ima
 
             // The duplicate check passes recID, presumably so the record being edited does not
             // count as its own duplicate.
-            if (Functions.CheckDuplicateRecords("ce_vehicle_color", "recid", "Name", txtName.Text, false, recID, "Color") == false)
+            if (Functions.CheckDuplicateRecords("ce_vehicle_color", "recid", "Name", txtName.Text, false, recID, ""))
             {
                 txtName.Focus();
                 return;

@@ -92,7 +92,7 @@ namespace ima
 
             // The raw text is compared, not the trimmed one, so names differing only in
             // surrounding spaces are not treated as equal here.
-            if (!Functions.CheckDuplicateRecords("tbveh_traction", "ID", "name", etName.Text, false, recID, GV.gv.DuplicateMessage))
+            if (Functions.CheckDuplicateRecords("tbveh_traction", "ID", "name", etName.Text, false, recID, ""))
             {
                 etName.Focus();
                 return;

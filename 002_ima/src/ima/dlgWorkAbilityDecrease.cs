@@ -62,7 +62,7 @@ namespace ima {
 
             // Passing recID lets the duplicate check skip the record being edited, so saving an
             // unchanged name passes.
-            if (Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".f020", "i20", "f20", eName.Text, recID, "hodnota"))
+            if (Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".f020", "i20", "f20", eName.Text, recID, ""))
             { 
                 eName.Focus(); return; 
             }

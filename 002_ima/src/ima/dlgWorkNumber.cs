@@ -81,7 +81,7 @@ namespace ima
 
             // recID is passed so that, when editing, the record's own row is not reported as a
             // duplicate of itself.
-            if (!Functions.CheckDuplicateRecords("work_number", "id", "text", pedId.Text, true, recID))
+            if (Functions.CheckDuplicateRecords("work_number", "id", "text", pedId.Text, true, recID))
             {
                 if (!pedId.Focus())
                     return;

@@ -182,7 +182,7 @@ namespace ima
 		{
 			// Page rights must be set before the first refresh, because the refresh reads
 			// canInsert to enable the new-message button.
-			Functions.SetPageRight(GlobalVariables.dsManager_Ima.tcrm_messages);
+			Functions.SetPageRight(this.FormCode);
 			grsDbGridViewSpecialMessages_Refresh(-1);
 		}
 
@@ -415,12 +415,12 @@ namespace ima
 				}
 				else
 				{
-					Utils.Functions.ShowInsertError();
+					Functions.ShowInsertError();
 				}
 			}
 			catch (Exception ex)
 			{
-				global::Utils.gf.pMessage(global::GlobalVariablesDLL.GV.MsgNames[32], MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+				global::Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
 				FileUtils.WriteInLogIMA("Obecna chyba: " + ex.Message);
 			}
 			finally
@@ -516,12 +516,12 @@ namespace ima
 				}
 				else
 				{
-					Utils.Functions.ShowInsertError();
+					Functions.ShowInsertError();
 				}
 			}
 			catch (Exception ex)
 			{
-				DialogResult Result = global::Utils.gf.pMessage(global::GlobalVariablesDLL.GV.MsgNames[32], MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+				DialogResult Result = global::Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
 				FileUtils.WriteInLogIMA("Obecna chyba: " + ex.Message);
 			}
 			finally

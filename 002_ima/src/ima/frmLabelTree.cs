@@ -54,7 +54,7 @@ namespace ima
             this.LoadData();
             this.CreateTree(ArgPositionTreeID);
             // Setting the sorter sorts the freshly built nodes.
-            this.tv.tvDraggable.TreeViewNodeSorter = new NodeSorterSimple();
+            this.tv.tvDraggable.TreeViewNodeSorter = new A.TreeNodeComparer();
 
             this.tv.tvDraggable.ResumeLayout();
         }   // RefreshTree

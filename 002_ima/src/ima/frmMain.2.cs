@@ -1,32 +1,14 @@
 using System;
 using System.Collections.Specialized;
 using System.Windows.Forms;
-using Diagram;
-using DiagramPaint;
-using ima.Core;
-using ima.Helper;
 using ima.Properties;
-using ima.data;
-using ima.Logic;
-using ima.Remoting;
 using Repository;
-using ima.Proxy;
-using Ima.DBService.Model;
-using CoreSKL.Core;
-using CoreSKL.Common;
-using Ima.Polibase;
-using ima.PortalREF;
-using CoreSKL.Controls;
 using System.Windows.Forms.VisualStyles;
-using ima.Skl.Analytics.Logic;
-using Ima.DBService.Common;
-using CoreSKL.MIS;
 
 namespace ima
 {
     public partial class frmMain : frmBaseMain
     {
-        public System.Collections.Specialized.StringCollection ActiveForms;
 
         public bool IsFormActive(string FormName)
         {

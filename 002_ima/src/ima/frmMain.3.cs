@@ -1,21 +1,10 @@
 using System.Windows.Forms;
-using PCSC;
-using PCSC.Iso7816;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Data.SqlClient;
-using CFIHO_CA_API;
 using System.Dynamic;
 
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
 
-using LibEID.Core;
-using ima.addRoutines.otherRoutine;
-using ima.ActiveCodes;
-using ima.MiscTables;
-using Utils.RepSys;
-using Serilog;
 
 namespace ima
 {
@@ -1058,7 +1047,7 @@ namespace ima
                     tChildForm = new ima.Workflow.frmWorkTimes();
                     break;
                 case "frmWorkTimesNitInWTList":
-                    tChildForm = new ima.Workflow.frmWorkTimesNitInWTList();
+                    tChildForm = new frmWorkTimesNitInWTList();
                     break;
                 case "frmInvoiceImportOther":
                     tChildForm = new frmInvoiceImportOther();

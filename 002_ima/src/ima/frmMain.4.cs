@@ -44,7 +44,7 @@ namespace ima
                 tvLeftMenu.Nodes.Clear();
                 CreateVerticalMainButtons();
                 MaximizeMDI();
-                cd08b57f3c1ffc959647bbc3788435729.Visible = (GV.gv.UserData.isSupport) || (GV.gv.UserData.CanModifDBRights && GV.gv.LicenseInfo_1.IsAccountingOffice);
+                tsSettMenuDBRightsCheck.Visible = (GV.gv.UserData.isSupport) || (GV.gv.UserData.CanModifDBRights && GV.gv.LicenseInfo_1.IsAccountingOffice);
                 slblUserName.Text = GV.gv.UserData.Name;
                 pbMain.Visible = false;
                 ShowNextTip();
@@ -52,7 +52,7 @@ namespace ima
                 // Translation runs after the controls are rebuilt, because the new buttons and
                 // tree nodes exist only from this point.
                 pLanguageClass.lngMain.TranslateOneToolStrip(tsMain);
-                pLanguageClass.lngMain.TranslateOneMenu(c498c850e18aad5d2e115c288f9492c1d);
+                pLanguageClass.lngMain.TranslateOneMenu(menuStrip1);
                 pLanguageClass.lngMain.TranslateAll(this);
                 SessionInfo.Refresh();
                 SetupNAVExport();
@@ -63,7 +63,7 @@ namespace ima
         }
         private void toolStripPanel1_Paint(object sender, PaintEventArgs e)
         {
-            Rectangle gradientRectangle = new Rectangle(0, 0, c498c850e18aad5d2e115c288f9492c1d.Width, c498c850e18aad5d2e115c288f9492c1d.Height);
+            Rectangle gradientRectangle = new Rectangle(0, 0, menuStrip1.Width, menuStrip1.Height);
             Brush gradient = new LinearGradientBrush(gradientRectangle, Color.WhiteSmoke, Color.Silver, LinearGradientMode.Vertical);
             e.Graphics.FillRectangle(gradient, gradientRectangle);
         }
@@ -116,7 +116,7 @@ namespace ima
         private void tvLeftMenu_AfterSelect(object sender, TreeViewEventArgs e)
         {
         }
-        private void frmMain_Load(object sender, EventArgs e)
+        private void tsSettMenuDBChange_Click(object sender, EventArgs e)
         {
             // The same export guard runs before companies load; if it blocks, the form keeps its
             // current state.
@@ -235,9 +235,9 @@ namespace ima
             // so a company with unknown flags is never opened.
             try
             {
-                GV.gv.IsCompanyForCopy = gf.GetCheckValue(_q.dataSet.Tables[0].Rows[0]["IsCompanyForCopy"]);
-                GV.gv.IsOwnCompany = gf.GetCheckValue(_q.dataSet.Tables[0].Rows[0]["IsOwnCompany"]);
-                GV.gv.IsTestCompany = gf.GetCheckValue(_q.dataSet.Tables[0].Rows[0]["IsTestCompany"]);
+                GV.gv.IsCompanyForCopy = gf.GetBoolVal(_q.dataSet.Tables[0].Rows[0]["IsCompanyForCopy"]);
+                GV.gv.IsOwnCompany = gf.GetBoolVal(_q.dataSet.Tables[0].Rows[0]["IsOwnCompany"]);
+                GV.gv.IsTestCompany = gf.GetBoolVal(_q.dataSet.Tables[0].Rows[0]["IsTestCompany"]);
             }
             catch (Exception ex)
             {
@@ -365,8 +365,8 @@ namespace ima
             if (btn.isActive)
                 return;
             GV.gv.StarterMainbutton = btn.Tag.ToString();
-            c3d5a77078bc7041f87af466f10502871.Title = btn.lbl.Text;
-            c2a32d4266adf9897d321d889cf10cdb8.Image = btn.img.Image;
+            myMainButton.Title = btn.lbl.Text;
+            pictureBox1.Image = btn.img.Image;
             // All buttons are deactivated first, and then this one gets the active colors, so
             // exactly one button is active at a time.
             SetInActiveAllMainButton();

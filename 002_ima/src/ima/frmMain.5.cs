@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Repository;
-using ima.RemoteObjectsInterface;
 using ima.GeneralForms;
-using ima.LocalForms;
 
 namespace ima
 {
@@ -126,9 +124,9 @@ namespace ima
         protected override void Dispose(bool disposing)
         {
             // The field is disposed only on explicit disposal, not from the finalizer path.
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -5,7 +5,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 
 using Microsoft.Win32;
-using MenuFunctions;
+using static ima.MenuFunctions;
 using System.Data.SqlClient;
 using Utils;
 using Utils.Definitions;

@@ -77,7 +77,7 @@ namespace ima
         
         private void ucContactOffice_OnButtonClicked(object sender)
         {
-            Utils.EmailFunctions.StartOutlookEmailDialog(global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3220874)), gc.IMAOfficeEmail);
+            EmailFunctions.StartOutlookEmailDialog(global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3220874)), gc.IMAOfficeEmail);
         }
         
         private void ucGlaLines_OnButtonClicked(object sender)

@@ -93,7 +93,7 @@ namespace ima
                 // Saved grid layout is applied before Setup so that the columns come up as the
                 // user left them.
                 GridFunctions.GetGridProperties(this.dgvMainGrid, base.Name);
-				this.dgvMainGrid.Setup(dsData.dataSet, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1272020), Utils.GV.gv.UserData.HeadersMultiline);
+				this.dgvMainGrid.Setup(dsData.dataSet, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1272020), GV.gv.UserData.HeadersMultiline);
                 // Setup replaces the data, so the current filter text is applied again. Otherwise
                 // a reload would show unfiltered rows while the filter box still holds text.
                 txtFilterWord_TextChanged(null, null);
@@ -105,13 +105,13 @@ namespace ima
 			}
 			else
 			{
-				Utils.FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3286524) + dsData.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3286524) + dsData.BasePackage.LogMessage);
 			}
 			// Buttons are re-evaluated on every reload, including a failed one. Edit and delete
 			// also need at least one row.
-			btnPhoneNew.Enabled = Utils.GV.gv.pageRight.canInsert;
-			btnPhoneEdit.Enabled = (Utils.GV.gv.pageRight.canEdit && this.dgvMainGrid.Rows.Count > 0);
-			btnPhoneDelete.Enabled = (Utils.GV.gv.pageRight.canDelete && this.dgvMainGrid.Rows.Count > 0);
+			btnPhoneNew.Enabled = GV.gv.pageRight.canInsert;
+			btnPhoneEdit.Enabled = (GV.gv.pageRight.canEdit && this.dgvMainGrid.Rows.Count > 0);
+			btnPhoneDelete.Enabled = (GV.gv.pageRight.canDelete && this.dgvMainGrid.Rows.Count > 0);
 
             this.dgvMainGrid.Focus();
         }
@@ -143,7 +143,7 @@ namespace ima
 			{
 				return;
 			}
-			if (Utils.gf.pMessage(Utils.GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
+			if (Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{
                 DatabaseUtils.DBUtils.DeleteRecord(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1271997), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1272020), this.dgvMainGrid.CurrentID, true, true, true);
                 this.GetData(-1);
@@ -233,7 +233,7 @@ namespace ima
 		{
 			// Double-clicks on the header row are ignored. Edit rights are checked here because
 			// the Edit button's Enabled state is bypassed.
-			if (!Utils.GV.gv.pageRight.canEdit || e.RowIndex <= -1)
+			if (!GV.gv.pageRight.canEdit || e.RowIndex <= -1)
 			{
 				return;
 			}
@@ -243,7 +243,7 @@ namespace ima
         private void btnCarTransfer_Click(object sender, EventArgs e)
         {
             // A reassignment needs edit rights and a selected row (CurrentID -1 means none).
-            if (!Utils.GV.gv.pageRight.canEdit || this.dgvMainGrid.CurrentID == -1)
+            if (!GV.gv.pageRight.canEdit || this.dgvMainGrid.CurrentID == -1)
             {
                 return;
             }
@@ -257,7 +257,7 @@ namespace ima
                 // second reads a cell of the current row, so the grid must not be reloaded between
                 // them.
                 Utils.Definitions.TBaseStruct ts = DatabaseUtils.DBUtils.RunOneSQL(String.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3286660), nEmployeeID, this.dgvMainGrid.CurrentID), true, true);
-                Utils.Definitions.TBaseStruct ts2 = DatabaseUtils.DBUtils.RunOneSQL(String.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3286785), this.dgvMainGrid.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1337113)].Value, nEmployeeID, Utils.GV.gv.UserData.ID, this.dgvMainGrid.CurrentID), true, true);
+                Utils.Definitions.TBaseStruct ts2 = DatabaseUtils.DBUtils.RunOneSQL(String.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3286785), this.dgvMainGrid.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1337113)].Value, nEmployeeID, GV.gv.UserData.ID, this.dgvMainGrid.CurrentID), true, true);
                 // The reload keeps the reassigned phone selected.
                 GetData(this.dgvMainGrid.CurrentID);
             }

@@ -141,7 +141,7 @@ namespace ima
 			this.ucReportStart1.Name = "ucReportStart1";
 			this.ucReportStart1.Size = new System.Drawing.Size(392, 30);
 			this.ucReportStart1.TabIndex = 13;
-			this.ucReportStart1.OnButtonClicked += new Repository.ucReportStart.TButtonClicked(this.ucReportStart4_OnButtonClicked);
+			this.ucReportStart1.OnButtonClicked += new ucReportStart.TButtonClicked(this.ucReportStart4_OnButtonClicked);
 			// 
 			// ucReportStart2
 			// 
@@ -153,7 +153,7 @@ namespace ima
 			this.ucReportStart2.Name = "ucReportStart2";
 			this.ucReportStart2.Size = new System.Drawing.Size(392, 30);
 			this.ucReportStart2.TabIndex = 12;
-			this.ucReportStart2.OnButtonClicked += new Repository.ucReportStart.TButtonClicked(this.ucReportStart3_OnButtonClicked);
+			this.ucReportStart2.OnButtonClicked += new ucReportStart.TButtonClicked(this.ucReportStart3_OnButtonClicked);
 			// 
 			// ucReportStart3
 			// 
@@ -166,7 +166,7 @@ namespace ima
 			this.ucReportStart3.Size = new System.Drawing.Size(392, 30);
 			this.ucReportStart3.TabIndex = 11;
 			this.ucReportStart3.Visible = false;
-			this.ucReportStart3.OnButtonClicked += new Repository.ucReportStart.TButtonClicked(this.ucReportStart2_OnButtonClicked);
+			this.ucReportStart3.OnButtonClicked += new ucReportStart.TButtonClicked(this.ucReportStart2_OnButtonClicked);
 			// 
 			// ucReportStart4
 			// 
@@ -178,7 +178,7 @@ namespace ima
 			this.ucReportStart4.Name = "ucReportStart4";
 			this.ucReportStart4.Size = new System.Drawing.Size(392, 30);
 			this.ucReportStart4.TabIndex = 14;
-			this.ucReportStart4.OnButtonClicked += new Repository.ucReportStart.TButtonClicked(this.ucReportStart5_OnButtonClicked);
+			this.ucReportStart4.OnButtonClicked += new ucReportStart.TButtonClicked(this.ucReportStart5_OnButtonClicked);
 			// 
 			// frmRepVatLists
 			// 

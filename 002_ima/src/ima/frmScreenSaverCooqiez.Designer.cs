@@ -2,7 +2,7 @@ namespace ima
 {
     partial class frmScreenSaver
     {
-        public daltavo.ucFractal ucFractal1;
+        public ucFractal ucFractal1;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace ima
         /// </summary>
         private void InitializeComponent()
         {
-            this.ucFractal1 = new daltavo.ucFractal();
+            this.ucFractal1 = new ucFractal();
             this.SuspendLayout();
             // 
             // ucFractal1

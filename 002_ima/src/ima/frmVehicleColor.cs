@@ -64,11 +64,11 @@ namespace ima
         #region form grid & face
         void GetData(int retID)
         {
-            Utils.Definitions.TDataSetStruct data = DatabaseUtils.DBUtils.GetDataSet("VEHICLECOLOR");
+            Utils.Definitions.TDataSetStruct data = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM ce_vehicle_color WHERE DELETED = 0");
             if (data.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(grData, this.Name);
-                grData.Setup(data.dataSet, "VEHICLECOLOR", GV.gv.UserData.HeadersMultiline);
+                grData.Setup(data.dataSet, "recid", GV.gv.UserData.HeadersMultiline);
 
                 // The filter is reapplied after every reload so that the text typed before a
                 // refresh still holds. It must run before Locate so the located row is visible.
@@ -77,7 +77,7 @@ namespace ima
 
 
                 // despues de PopulateFilterCombo
-                if (retID != -1) grData.Locate("VEHICLECOLOR", retID);
+                if (retID != -1) grData.Locate("recid", retID);
             } // if
             else
             {
@@ -117,7 +117,7 @@ namespace ima
 
 
             // je to OK, tak mazeme
-            Int32 reterr = DatabaseUtils.DBUtils.SetRecordAsDeleted("VEHICLECOLOR", "VEHICLECOLOR", "IDUSER", "DTUPDATE", GV.gv.UserData.ID.ToString(), grData.CurrentID);
+            Int32 reterr = DatabaseUtils.DBUtils.SetRecordAsDeleted("ce_vehicle_color", "recid", grData.CurrentID);
             // a musime se aktualizovat
             GetData(-1);
         } // tbbDelete_Click

@@ -2,7 +2,7 @@ namespace ima
 	{
 	partial class frmVehicleKind
 		{
-		// The table (also its key column, as in frmVehicleColor) and the texts this list reads.
+		// The table (also its key column, as dlgVehicleKind reads it) and the texts this list reads.
 		private static class TN
 			{
 			public const string VehicleKind = "VEHICLEKIND";

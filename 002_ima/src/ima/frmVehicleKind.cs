@@ -29,7 +29,7 @@ namespace ima
 
 		private void Populate(int recID)
 			{
-			TDataSetStruct Structure = DBUtils.GetDataSet(TN.VehicleKind);
+			TDataSetStruct Structure = DBUtils.GetDataSet("SELECT * FROM " + TN.VehicleKind + " WHERE DELETED = 0");
 			if (Structure.BasePackage.Result == 0)
 				{
 				GridFunctions.GetGridProperties(dgGrid, Name);
@@ -74,7 +74,7 @@ namespace ima
 			if (Locking.IsRecordLocked(TN.VehicleKind, dgGrid.CurrentID)) return;
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 				{
-				DBUtils.SetRecordAsDeleted(TN.VehicleKind, TN.VehicleKind, TN.VehicleKind + "ID", TN.VehicleKind + ".Name", GV.gv.UserData.ID.ToString(), dgGrid.CurrentID);
+				DBUtils.SetRecordAsDeleted(TN.VehicleKind, TN.VehicleKind, dgGrid.CurrentID);
 				Populate(-1);
 				}
 			}

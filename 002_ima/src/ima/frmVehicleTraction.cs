@@ -24,7 +24,7 @@ namespace ima
         /// <param name="_recID">ID zapisa koji zelimo da lociramo. Ostavlja se -1 ako nema potrebe lociranja</param>
         void SetGridData(int _recID)
         {
-            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(cDBDefinitions.Table_VehicleTraction);
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + cDBDefinitions.Table_VehicleTraction);
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("Greška kod selektovanja podataka za grid view frmVehicleTraction: " + ds.BasePackage.LogMessage);

@@ -34,6 +34,7 @@ namespace ima
         public const int DecPlacesForStockQuant = 4;
 
         public static readonly char[] CommaChar = new char[] { ',', ' ' };
+        public const string Comma = ",";
         public static string CantLoadDll = "Can't load dll";
         public static string IMAOfficeEmail = "imaoffice@daldevio.hu";
 

@@ -152,7 +152,7 @@ namespace ima
         {
                 // A row whose key cell is not numeric has not been saved yet, so there is nothing
                 // in the database to mark deleted.
-                if (!gf.IsANumber(grd.MyCurrentRow.Cells["tbItemTemplate"].Value))
+                if (!gf.IsNumeric(grd.MyCurrentRow.Cells["tbItemTemplate"].Value))
                 {
                     DialogResult DlgResult = gf.pMessage(C.rm.DeleteNotPossibleNewRecord, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -222,7 +222,7 @@ namespace ima
                 int id = -1;
                 if (sender == btnEdit)
                 {
-                    if (!gf.IsANumber(grd.MyCurrentRow.Cells["tbItemTemplate"].Value))
+                    if (!gf.IsNumeric(grd.MyCurrentRow.Cells["tbItemTemplate"].Value))
                     {
                         DialogResult DlgResult = gf.pMessage(C.rm.EditNotPossibleNewRecord, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;

@@ -243,6 +243,36 @@ namespace ima.Properties {
             }
         }
         
+        internal static string dlgDescTempl_Title_PDF {
+            get {
+                return ResourceManager.GetString("dlgDescTempl_Title_PDF", resourceCulture);
+            }
+        }
+        
+        internal static string dlgTemplChoose_Title_Word {
+            get {
+                return ResourceManager.GetString("dlgTemplChoose_Title_Word", resourceCulture);
+            }
+        }
+        
+        internal static string dlgTemplChoose_Title_Excel {
+            get {
+                return ResourceManager.GetString("dlgTemplChoose_Title_Excel", resourceCulture);
+            }
+        }
+        
+        internal static string GetRight {
+            get {
+                return ResourceManager.GetString("GetRight", resourceCulture);
+            }
+        }
+        
+        internal static string ItemIsEmpty {
+            get {
+                return ResourceManager.GetString("ItemIsEmpty", resourceCulture);
+            }
+        }
+        
         internal static string dbcreatesql {
             get {
                 return ResourceManager.GetString("dbcreatesql", resourceCulture);

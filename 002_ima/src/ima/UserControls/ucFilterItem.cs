@@ -6,7 +6,7 @@ using pComponents;
 using Utils.Definitions;
 
 namespace ima.UserControls {
-	public class ucFilterItem : UserControl {
+	public partial class ucFilterItem : UserControl {
 
 		public pCollapsePanel cpMain;
 		public pTextBox tb;

@@ -15,7 +15,7 @@ namespace ima.UserControls
     /// list from the selection dialog or a template (rbSel) is active, and selectedIDs is cleared
     /// whenever the mode changes.
     /// </summary>
-    public class ucGLRepFilter : UserControl
+    public partial class ucGLRepFilter : UserControl
     {
         public enum GLARepFilterType
         {

@@ -8,6 +8,14 @@ namespace ima.UserControls {
         List<DateTime> dates;
         SysEnums.seProjectType pType;
 
+        /// <summary>The columns of the shown rows: end date, title, the row id and its parent's id.</summary>
+        static class F {
+            public const string DATE_END = "DATE_END";
+            public const string DES = "DES";
+            public const string INV_ID = "INV_ID";
+            public const string INV_CODE = "INV_CODE";
+        }
+
         private System.ComponentModel.IContainer components = null;
 
         private pComponents.pPanel pPanel1;

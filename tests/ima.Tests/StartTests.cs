@@ -1,0 +1,87 @@
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Utils;
+using Xunit;
+
+namespace ima.Tests
+{
+    /// <summary>
+    /// The schema of 002_ima/db/ima.sql, loaded whole into the scratch schema (the main database and the data
+    /// catalog at once), with a test user, rights, data catalogs, company and menu of the tests' own.
+    /// </summary>
+    public abstract class StartSchema : ScratchSchema
+    {
+        protected StartSchema()
+        {
+            foreach (string statement in File.ReadAllText(SchemaFile()).Split(';'))
+                if (statement.Trim() != "") Sql(statement);
+            Sql(string.Format("INSERT INTO users (ID, Login, Password, FirstName, RightGroupID, LanguageID) VALUES (7, 'tester', '{0}', 'Test', 5, 1)",
+                EncodeDecode.EncryptNew("geheim", GV.gv.EncodePwd)));
+            Sql("INSERT INTO rightitems VALUES (1, '100', 1, 1, 0, 0), (2, '200', 1, 1, 1, 1)");
+            Sql(string.Format("INSERT INTO userrights (rg_id, ri_id, owner) VALUES (5, 1, '{0}'), (6, 2, '{0}'), (5, 2, 'other')", schema));
+            Sql("INSERT INTO companies VALUES (1, 'Testfirma'), (2, 'Zweitfirma')");
+            Sql(string.Format("INSERT INTO csttenants (ID, CompanyID, DBName, Deleted) VALUES (1, 1, '{0}', 0), (2, 2, 'zweit', 0), (3, 2, 'alt', 1)", schema));
+            Sql("INSERT INTO cstusertenants (TenantID, ce_UserID, Deleted) VALUES (1, 7, 0), (2, 7, 1), (3, 7, 0), (2, 8, 0)");
+            Sql("INSERT INTO systemform_menuitems VALUES (1, 0, '', 1, 'S', 'Stammdaten', 1), (2, 1, 'frmCountry', 1, 'S1', 'Länder', 1)");
+            Sql("INSERT INTO systemform_rights VALUES (1, 5, 1, NULL), (2, 5, 2, NULL)");
+            Sql(string.Format("INSERT INTO companyinfo (ci_datefrom, ComName) VALUES (20000101, '{0}')", EncodeDecode.EncryptNew("Testfirma GmbH", GV.gv.EncodePwd)));
+            GV.gv.BuildMenuFromSubSystemID = "";
+        }
+
+        static string SchemaFile([CallerFilePath] string here = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(here), "../../002_ima/db/ima.sql");
+        }
+
+        /// <summary>dlgLogin's OK with the given name and password; the messages it shows are answered.</summary>
+        protected static bool LogIn(string name, string password, out int messages)
+        {
+            using (var dlg = new dlgLogin())
+            {
+                dlg.Show();
+                dlg.Controls.Find("edtUsername", true).Single().Text = name;
+                dlg.Controls.Find("edtPassword", true).Single().Text = password;
+                return Dialogs.Answer(DialogResult.OK, out messages, () => { dlg.btnOK.PerformClick(); return dlg.canLogin; });
+            }
+        }
+    }
+
+    /// <summary>The start-up steps behind the licence (Program.openSplash): the login and what follows it.</summary>
+    public class StartTests : StartSchema
+    {
+        [Fact]
+        public void TheLoginTakesTheUserAndTheRightsOfTheirGroupAndRefusesAWrongPassword()
+        {
+            Assert.False(LogIn("tester", "falsch", out int messages));
+            Assert.Equal(1, messages);
+
+            Assert.True(LogIn("Tester", "geheim", out messages));
+            Assert.Equal(0, messages);
+            Assert.Equal(7, GV.gv.UserData.ID);
+            Assert.Equal("tester", GV.gv.UserData.Name);
+            Assert.Equal(new object[] { "100" }, GV.gv.dtUserRights.Rows.Cast<System.Data.DataRow>().Select(r => r["ri_pagecode"]).ToArray());
+        }
+
+        [Fact]
+        public void AfterTheLoginTheUsersDataCatalogsTheCompanyTheMenuAndTheSettingsAreRead()
+        {
+            Assert.True(LogIn("tester", "geheim", out int messages));
+
+            Assert.Equal(new object[] { "Testfirma, " + schema },
+                Functions.GetCompanies().dataSet.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["CompanyName"]).ToArray());
+            GV.gv.UserData.isSupport = true;
+            Assert.Equal(2, Functions.GetCompanies().dataSet.Tables[0].Rows.Count);
+            GV.gv.UserData.isSupport = false;
+
+            Assert.Equal("Testfirma GmbH", Functions.GetCompanyInfo().Name);
+
+            MenuFunctions.GetMenuDataSet_New();
+            Assert.Equal(new object[] { "frmCountry" }, MenuFunctions.dsNewMenuStructure.Tables[0].Rows.Cast<System.Data.DataRow>()
+                .Select(r => r["IMI_FORMNAME"]).Where(f => f.ToString() != "").ToArray());
+
+            SettingsFromDB.GetSettingsFromDB();
+        }
+    }
+}
