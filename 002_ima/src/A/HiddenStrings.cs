@@ -59,6 +59,11 @@ public static class StringPool
     public static string Get(int number) { return number.ToString(); }
 }
 
+public static class ParamUtils
+{
+    public static string RString(int number) { return number.ToString(); }
+}
+
 public static class EncodedStrings
 {
     public static string Get(int number) { return number.ToString(); }
@@ -365,6 +370,25 @@ namespace ima
         public const string cnProjectStatus = "cnProjectStatus", cnID = "cnID", cnName = "cnName";
         public const string fName = "fName", quotdocument = "quotdocument", shortquotdocument = "shortquotdocument",
             FoodTemplates_Table = "FoodTemplates_Table", FoodTemplates_IdPrimary = "FoodTemplates_IdPrimary", contractdocument = "contractdocument";
+        // dlgContractPartnerContact's queries, table, column and message names.
+        public const string cBustripsDir = "cBustripsDir", cContactFullName = "cContactFullName", cContactID = "cContactID",
+            cContactPartnerID = "cContactPartnerID", cContacts = "cContacts", cContractID = "cContractID", cDelDate = "cDelDate",
+            cErrReadingData = "cErrReadingData", cErrWritingData = "cErrWritingData", cID = "cID", cSQLContractsContacts = "cSQLContractsContacts",
+            cSQLInsertContractsPartnerContact = "cSQLInsertContractsPartnerContact",
+            cSQLPartnersContactsWithDelDate = "cSQLPartnersContactsWithDelDate",
+            cSQLUpdateContractsPartnerContact = "cSQLUpdateContractsPartnerContact", cValidFrom = "cValidFrom", cValidTo = "cValidTo",
+            csColID = "csColID", csTableContractsPartnersAddresses = "csTableContractsPartnersAddresses";
+        // dlgContractDomainName's queries, table, column and message names.
+        public const string cAND = "cAND", cDeliveryFolder = "cDeliveryFolder", cDeliveryLoginName = "cDeliveryLoginName",
+            cDeliveryPassword = "cDeliveryPassword", cDifferentIndividualID = "cDifferentIndividualID", cEdit = "cEdit", cEmptyEntry = "cEmptyEntry",
+            cEmptySting = "cEmptySting", cIn = "cIn", cLastDeliveryMonat = "cLastDeliveryMonat", cName = "cName", cNew = "cNew",
+            cOnlineStorageID = "cOnlineStorageID", cOpenDailyReportDate = "cOpenDailyReportDate", cOpenMonthlyReportDate = "cOpenMonthlyReportDate",
+            cPartner = "cPartner", cPartnerAnzeige = "cPartnerAnzeige", cPartnerID = "cPartnerID", cRecordLocked = "cRecordLocked",
+            cReduced_ContractName = "cReduced_ContractName", cSysError = "cSysError", cTableContractDomainName = "cTableContractDomainName",
+            cTableOnlineStorageProvider = "cTableOnlineStorageProvider", cTablePartner = "cTablePartner",
+            cWBFM_StorageProvider_Name = "cWBFM_StorageProvider_Name", cWBFM_StorageProvider_Password = "cWBFM_StorageProvider_Password",
+            cWBFM_StorageProvider_User_Number = "cWBFM_StorageProvider_User_Number",
+            cWhereClauseReducedContractName = "cWhereClauseReducedContractName";
     }
 
     public static partial class Constants
@@ -939,4 +963,62 @@ public static class LofennoRiables
     public class ConstantTable { public Constant this[int number] { get { return new Constant { sc = number.ToString() }; } } }
     public static readonly ConstantTable Constants = new ConstantTable();
     public static void ResetUserRights() { GV.gv.dtUserRights = new System.Data.DataTable(); }
+}
+
+namespace ima
+{
+    // The hidden queries, column and table names of dlgContractOwnContact (Env.ValueSQL turns a key
+    // into a query; ImaSetup.Variables and .Schema name the keys, columns and table): they decode
+    // nothing and give their own name.
+    public static class Env
+    {
+        public static string ValueSQL(string key) { return key; }
+    }
+
+    public static class ImaSetup
+    {
+        public static class Variables
+        {
+            public const string CONTRACTID = "CONTRACTID", CONTRACTOWNCONTACT = "CONTRACTOWNCONTACT", EMPLOYEEID = "EMPLOYEEID", FROM_TIME = "FROM_TIME", TO_TIME = "TO_TIME";
+        }
+
+        public static class Schema
+        {
+            public const string CONTRACTOWNCONTACT = "Schema.CONTRACTOWNCONTACT";
+        }
+    }
+}
+
+namespace ima
+{
+    // The SQL texts, column names and log texts of frmHolidaySummary, read from a resource class
+    // the sources lack: each gives its own name (its queries fail), name the column "name" in
+    // every language.
+    public static class Resource
+    {
+        public const string strholidaysummary = "strholidaysummary", pracconddluhodob = "pracconddluhodob", pracconddoposhodob = "pracconddoposhodob",
+            sproblemwtableinsummary = "sproblemwtableinsummary", strSelectFrombranch_list = "strSelectFrombranch_list",
+            sproblemwtablelabourtyp = "sproblemwtablelabourtyp", strholidayedit = "strholidayedit", strholidayinfo = "strholidayinfo";
+        public static readonly string[] name = { "name", "name", "name" };
+    }
+
+    public partial class frmHolidaySummary
+    {
+        // frmHolidaySummary's own constant, from a class the sources lack: gives its own name.
+        private static class C
+        {
+            public const string DefaultItemID = "DefaultItemID";
+        }
+    }
+}
+
+namespace ima
+{
+    // The contact-person table and key column of dlgContactPerson, read from Constants (no file
+    // holds them): each gives its own name.
+    public static partial class Constants
+    {
+        public static class Tables { public const string Contacts_ContactPerson = "Contacts_ContactPerson"; }
+        public static class ContactPersonColumns { public const string ContactPersonID = "ContactPersonID"; }
+    }
 }

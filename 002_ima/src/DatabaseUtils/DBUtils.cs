@@ -28,6 +28,8 @@ namespace DatabaseUtils
         public static SqlDataAdapter dbDataAdapterMsSql;
         public static MySqlTransaction dbTransaction;
         public static MySqlDataAdapter dbDataAdapter;
+        /// <summary>The kind of SQL server the connection talks to: MySQL.</summary>
+        public static string SQLProviderType = "MySql";
 
         public static bool TransactionIsActive = false;
         public static int CustomCommandTimeOut_Lock = 1;

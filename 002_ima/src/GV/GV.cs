@@ -18,6 +18,8 @@ namespace GV
         public static Defs.LocalDef.TUserData UserData;
         public static Defs.LocalDef.IMADateTime ServerDate;
         public static int ManualVersion;
+        /// <summary>The user's second language as an index of the language columns (0: the first); nothing sets it yet.</summary>
+        public static int NativeLang2;
         private static Hashtable _htKeys;
         public static Utils.Definitions.TDataSetStruct dsWindowSize;
         public static Utils.Definitions.TDataSetStruct dsGridSettings;

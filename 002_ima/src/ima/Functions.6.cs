@@ -688,6 +688,16 @@ namespace ima
             return AddTrailingBackSlash(specialFolderPath);
         }
 
+        /// <summary>
+        /// The whole number stored under Key in the local settings (Utils.Config); -1 when it is
+        /// missing or not a number.
+        /// </summary>
+        public static int FaktorByKey(string Key)
+        {
+            int Value;
+            return int.TryParse(Utils.Config.ApplicationConfig.Get(Key), out Value) ? Value : -1;
+        }
+
         public static string SetServerAndRestart()
         {
             // vpraša po serverju in restarta program da pobere na novo vse podatke

@@ -301,5 +301,11 @@ namespace ima
             }
             return found;
         }
+
+        /// <summary>The values of one column of the table, comma separated, for an SQL IN list.</summary>
+        public static string ColumnValuesToList(DataTable table, string column)
+        {
+            return string.Join(",", table.Rows.Cast<DataRow>().Select(r => r[column].ToString()));
+        }
     }
 }

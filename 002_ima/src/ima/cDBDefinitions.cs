@@ -5,7 +5,5 @@ namespace ima
     {
         public const string Table_VehicleTraction = "tbveh_traction";
         public const string Table_VehicleTraction_ID = "ID";
-        public const string Table_VehicleTraction_UsrDeleted = "deleted_by_userid";
-        public const string Table_VehicleTraction_DTimeDeleted = "deleted_date";
     }
 }

@@ -18,7 +18,7 @@ using Utils.Definitions;
 namespace ima {
     public partial class dlgAddress : dlgLeftMenuBase {
 
-		public seAddressDisplayType displayType;
+		public SysEnums.seAddressDisplayType displayType;
 
 		#region Controls
 
@@ -274,31 +274,31 @@ namespace ima {
 					// displayType outside these seven inserts a row with all flags false.
 					int par = cmdInsert.Parameters.Add(
 						DBUtils.GetDBParamBool(conBankTypeInvoice,
-						displayType == seAddressDisplayType.adt_invoice));
+						displayType == SysEnums.seAddressDisplayType.adt_invoice));
 
 					par = cmdInsert.Parameters.Add(
 						DBUtils.GetDBParamBool(conbankTypePayer,
-						displayType == seAddressDisplayType.adt_payer));
+						displayType == SysEnums.seAddressDisplayType.adt_payer));
 
 					par = cmdInsert.Parameters.Add(
 						DBUtils.GetDBParamBool(conbankTypePost,
-						displayType == seAddressDisplayType.adt_mail));
+						displayType == SysEnums.seAddressDisplayType.adt_mail));
 
 					par = cmdInsert.Parameters.Add(
 						DBUtils.GetDBParamBool(conBankTypeDelivery,
-						displayType == seAddressDisplayType.adt_site));
+						displayType == SysEnums.seAddressDisplayType.adt_site));
 
 					par = cmdInsert.Parameters.Add(
 						DBUtils.GetDBParamBool(conBankTypeBranch,
-						displayType == seAddressDisplayType.adt_branch));
+						displayType == SysEnums.seAddressDisplayType.adt_branch));
 
 					par = cmdInsert.Parameters.Add(
 						DBUtils.GetDBParamBool(conBankTypeCompany,
-						displayType == seAddressDisplayType.adt_company));
+						displayType == SysEnums.seAddressDisplayType.adt_company));
 
 					par = cmdInsert.Parameters.Add(
 						DBUtils.GetDBParamBool(conBankTypeAlternate,
-						displayType == seAddressDisplayType.adt_delivery));
+						displayType == SysEnums.seAddressDisplayType.adt_delivery));
 
 					// The main flag comes from isMain, which callers must set before Setup,
 					// because it is written only into the new row here.

@@ -396,7 +396,7 @@ namespace ima
         /// </summary>
         private void pToolStripButton5_Click(object sender, EventArgs e)
         {
-            ima.FixedAsset.dlgDerecognitionDate dlgdd = new dlgDerecognitionDate();
+            ima.FixedAsset.dlgDerecognitionDate dlgdd = new ima.FixedAsset.dlgDerecognitionDate();
             dlgdd.Setup(FaID);
             dlgdd.ShowDialog();
             if (dlgdd.DialogResult == DialogResult.OK)

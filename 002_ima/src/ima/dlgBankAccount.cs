@@ -124,7 +124,7 @@ namespace ima
             txtReference.Text = row[Cnsts.ReferenceStr].ToString();
             Functions.SetComboValue(cbxGLAccount, row[Cnsts.GLAccIDStr]);
             Functions.SetComboValue(cbxCurrency, row[Cnsts.CurrencyCodeStr]);
-            chkBlockUpdateFromLab.Checked = gf.ToBool(row[Cnsts.BlockUpdateFromLABStr]);
+            chkBlockUpdateFromLab.Checked = gf.GetBoolVal(row[Cnsts.BlockUpdateFromLABStr]);
             Functions.SetComboValue(cbxSpendPlace, row[Cnsts.SpendPlaceIDStr]);
         }
 

@@ -17,6 +17,12 @@ namespace ima
     /// </summary>
     public class dlgBankMatchingTitles : dlgBase
     {
+        // The grid's tick and match-type column names: no file holds them, so each gives its own name.
+        private static class C
+        {
+            public const string CmjPro_Imp = "CmjPro_Imp", CmjPro_MatchType = "CmjPro_MatchType";
+        }
+
         private DataSet _dt;
         private pPanel grp1;
 

@@ -6,6 +6,7 @@ using pComponents;
 using System.Data.Common;
 using DatabaseUtils;
 using Utils;
+using Utils.Definitions;
 
 namespace ima
 {

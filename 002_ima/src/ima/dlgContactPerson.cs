@@ -65,7 +65,7 @@ namespace ima
 
                 if (recID == -1)
                 {
-                    switch(vl)
+                    switch(DBUtils.SQLProviderType)
                     {
                         default:
                         {
@@ -248,7 +248,7 @@ namespace ima
             {
                 if (DelRecOnExit == true)
                 {
-                    switch (vl)
+                    switch (DBUtils.SQLProviderType)
                     {
                         default:  
                             ret = DBUtils.DeleteRecord(Constants.Tables.Contacts_ContactPerson, Constants.ContactPersonColumns.ContactPersonID, recID, false, false, true);

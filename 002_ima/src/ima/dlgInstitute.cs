@@ -27,7 +27,8 @@ namespace ima
         {
             recID = id;
             if (recID == -1) return 0;
-            TDataSetStruct ds = DBUtils.GetDataSet("SELECT Description FROM institute WHERE ID=" + recID, DBUtils.CustomCommandTimeOut_Lock);
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT Description FROM institute WHERE ID=@id",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@id", recID) }, DBUtils.CustomCommandTimeOut_Lock);
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA("dlgInstitute.Setup: " + ds.BasePackage.LogMessage);
@@ -45,7 +46,7 @@ namespace ima
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (edName.Text.Trim() == "")
+            if (edName.Text.Trim() == "" || Functions.CheckDuplicateRecords("institute", "ID", "Description", edName.Text, true, recID))
             {
                 edName.Focus();
                 return;

@@ -120,7 +120,7 @@ namespace ima
 
 
 
-            Functions.GetUserData(pRowUserData, false, gf.GetBoolVal(pRowUserData["ChangePwd"]));
+            Functions.GetUserData(pRowUserData, false, false);
 
             Functions.GetUserRights(); //pobierz prawa uzytkownikow
 

@@ -97,10 +97,10 @@ namespace ima
             // A null colour column is shown as "no colour". Otherwise the column holds an ARGB
             // integer, the same form that btnOK_Click writes.
             chbNoColor.Checked = (Row[ParamUtils.RString(3284521)] == System.DBNull.Value);
-            chbDoNotUseInGraph.Checked = gf.DBValueBool(Row[ParamUtils.RString(3903561)]);
-            this.cbCountInAdvance.Checked = gf.DBValueBool(Row[ParamUtils.RString(3622181)]);
-            this.chbCountWithDayInterval.Checked = gf.DBValueBool(Row[ParamUtils.RString(1633796)]);
-            this.chbDoNotPaintBackground.Checked = gf.DBValueBool(Row[ParamUtils.RString(3903596)]);
+            chbDoNotUseInGraph.Checked = gf.GetBoolVal(Row[ParamUtils.RString(3903561)]);
+            this.cbCountInAdvance.Checked = gf.GetBoolVal(Row[ParamUtils.RString(3622181)]);
+            this.chbCountWithDayInterval.Checked = gf.GetBoolVal(Row[ParamUtils.RString(1633796)]);
+            this.chbDoNotPaintBackground.Checked = gf.GetBoolVal(Row[ParamUtils.RString(3903596)]);
             
             if (Row[ParamUtils.RString(3284521)] != System.DBNull.Value)
       		    pEditColor.BackColor = Color.FromArgb( System.Convert.ToInt32( Row[ParamUtils.RString(3284521)] ) );

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Utils;
 using DatabaseUtils;
+using ima.Properties;
 
 namespace ima
 {
@@ -133,8 +134,8 @@ namespace ima
                 // The totals cover every row the query returns, whatever the grid later hides.
                 foreach (DataRow el in rds.dataSet.Tables[0].Rows)
                 {
-                    sum += Utils.FinFunc.GetObjValDouble(el["ValueWithoutTax"], 0);
-                    sum2 += Utils.FinFunc.GetObjValDouble(el["ValueWithtax"], 0);
+                    sum += FinFunc.GetObjValDouble(el["ValueWithoutTax"], 0);
+                    sum2 += FinFunc.GetObjValDouble(el["ValueWithtax"], 0);
 
                     el["SourcePName"] = pLanguageClass.lngMain.TranslateOneValue( el["SourcePName"].ToString());
                     // The combined "qty | buyer" text is built only when a quantity exists. An
@@ -513,8 +514,8 @@ namespace ima
             foreach (DataGridViewRow rr in DGV.Rows)
                 if (rr.Selected)
                 {
-                    SourceSumma += Utils.FinFunc.GetObjValDouble(rr.Cells["ValueWithoutTax"].Value, 0);
-                    AlivedSumOnBalance += Utils.FinFunc.GetObjValDouble(rr.Cells["ValueWithtax"].Value, 0);
+                    SourceSumma += FinFunc.GetObjValDouble(rr.Cells["ValueWithoutTax"].Value, 0);
+                    AlivedSumOnBalance += FinFunc.GetObjValDouble(rr.Cells["ValueWithtax"].Value, 0);
                 }
 
             lblSum4.Text = Functions.MakeDouble(SourceSumma);

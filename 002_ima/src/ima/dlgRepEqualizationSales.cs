@@ -287,8 +287,8 @@ namespace ima
 
                 // Assumes the query returned at least one row. If it returned none, the indexer
                 // throws and the catch below reports the error.
-                bool IsFiscal = gf.Int2Bool(DS.dataSet.Tables[0].Rows[0]["IsFiscal"]);
-                bool IsReceiptEntryID = gf.Int2Bool(DS.dataSet.Tables[0].Rows[0]["ReceiptEntryID"]);
+                bool IsFiscal = gf.GetBoolVal(DS.dataSet.Tables[0].Rows[0]["IsFiscal"]);
+                bool IsReceiptEntryID = gf.GetBoolVal(DS.dataSet.Tables[0].Rows[0]["ReceiptEntryID"]);
 
                 // The modifier keys held during the click are passed on, so the invoice print can
                 // react to them in the same way.

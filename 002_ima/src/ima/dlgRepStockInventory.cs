@@ -98,7 +98,7 @@ namespace ima
                 if (DS1.BasePackage.Result != 0)
                 {
 	                FileUtils.WriteInLogIMA(@"[dlgRepInventoryList.OnReport]: " + DS1.BasePackage.LogMessage);
-	                gf.pMessage(ERROR_IN_APP, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+	                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -107,7 +107,7 @@ namespace ima
                 {
 	                FileUtils.WriteInLogIMA(@"[dlgRepInventoryList.OnReport]: " + DS2.BasePackage.LogMessage);
                     
-	                gf.pMessage(ERROR_IN_APP, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+	                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -150,7 +150,7 @@ namespace ima
             catch (Exception exception)
 	        {
 		        FileUtils.WriteInLogIMA(@"[dlgRepInventoryList.OnReport]: " + exception.Message);
-		        gf.pMessage(ERROR_IN_APP, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		        gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 	        }
         }
 
@@ -184,12 +184,12 @@ namespace ima
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(dlgRepStockInventory));
-            this.chbNormalPrint = new ima.pComponents.pRadioButton();
-            this.chbBlankPrint = new ima.pComponents.pRadioButton();
-            this.btnGenerujReport = new ima.pComponents.pButton();
-            this.chbPriemernaCena = new ima.pComponents.pCheckBox();
-            this.chbCenaNakupu = new ima.pComponents.pCheckBox();
-            this.chbPriemernaCenaBezko = new ima.pComponents.pCheckBox();
+            this.chbNormalPrint = new pComponents.pRadioButton();
+            this.chbBlankPrint = new pComponents.pRadioButton();
+            this.btnGenerujReport = new pComponents.pButton();
+            this.chbPriemernaCena = new pComponents.pCheckBox();
+            this.chbCenaNakupu = new pComponents.pCheckBox();
+            this.chbPriemernaCenaBezko = new pComponents.pCheckBox();
             this.pnlLeftMenu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.imgRepPrevBottom)).BeginInit();
             this.pnlRepPrevMain.SuspendLayout();

@@ -150,7 +150,7 @@ namespace ima
                 // A row with both PiecesD and PiecesP filled keeps its stored signs unless SJL is
                 // 4 and SJLLink is 0; all other rows are normalised below.
                 bool bSkip = false;
-                if (!gf.IsNull(dr["PiecesD"]) && !gf.IsNull(dr["PiecesP"]))
+                if (!gf.IsNullOrDBNull(dr["PiecesD"]) && !gf.IsNullOrDBNull(dr["PiecesP"]))
                     bSkip = (FinFunc.GetObjValInt(dr["SJL"], 0) != 4) || (FinFunc.GetObjValInt(dr["SJLLink"], 0) != 0);
 
                 if (!bSkip)

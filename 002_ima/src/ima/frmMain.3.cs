@@ -546,13 +546,13 @@ namespace ima
                     // The caption is built from translated parts, so it follows the active
                     // language. For example "Календар" plus " '" plus "Пројеката" plus "'" gives
                     // Календар 'Пројеката' before translation.
-                    tChildForm.Text = lng.TranslateOneValue("Календар") + " '" + lng.TranslateOneValue("Пројеката") + "'";
+                    tChildForm.Text = Utils.pLanguageClass.lngMain.TranslateOneValue("Календар") + " '" + Utils.pLanguageClass.lngMain.TranslateOneValue("Пројеката") + "'";
                     (tChildForm as frmProjectTimeLine).projType = SysEnums.seProjectType.pt_proj;
                     break;
                 case "frmEventTimeLine":
                     tChildForm = new frmProjectTimeLine();
                     tChildForm.Name = "frmEventTimeLine";
-                    tChildForm.Text = lng.TranslateOneValue("Календар") + " '" + lng.TranslateOneValue("Догађаја") + "'";
+                    tChildForm.Text = Utils.pLanguageClass.lngMain.TranslateOneValue("Календар") + " '" + Utils.pLanguageClass.lngMain.TranslateOneValue("Догађаја") + "'";
                     (tChildForm as frmProjectTimeLine).projType = SysEnums.seProjectType.pt_event;
                     break;
                 case "frmFinalDoc":

@@ -255,6 +255,10 @@ namespace ima
         {
             StartChildForm("dlgHelp", "");
         }
+        private void btnAcknowledge_Click(object sender, EventArgs e)
+        {
+            StartChildForm("frmInvoiceAckCheck", "");
+        }
         private void tmrHelp_Tick(object sender, EventArgs e)
         {
             try

@@ -97,6 +97,31 @@ namespace ima
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.tmrMessageBoard = new pComponents.pTimer(this.components);
             this.tmrNav = new pComponents.pTimer(this.components);
+            this.localMenuPanel = new pComponents.pCollapsePanel();
+            this.localMenuPanelTop = new pComponents.pPanel();
+            this.myMainButton = new pComponents.pPanelButton();
+            this.pictureBox1 = new pComponents.pPictureBox();
+            this.pSplitter1 = new pComponents.pSplitter();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.tsSettMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsSettMenuDBChange = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripContainer2 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsSettMenuDBRightsCheck = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsWindowsMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsWindowsClose = new System.Windows.Forms.ToolStripMenuItem();
+            this.supportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsChngLogInALogOutChng = new System.Windows.Forms.ToolStripMenuItem();
+            this.changeLanguageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tmrUserDataSave = new pComponents.pTimer(this.components);
+            this.ssMain = new System.Windows.Forms.StatusStrip();
+            this.tslNew = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tslEdit = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tslDelete = new System.Windows.Forms.ToolStripStatusLabel();
+            this.slblUserName = new System.Windows.Forms.ToolStripStatusLabel();
+            this.slblSelectedCompany = new System.Windows.Forms.ToolStripStatusLabel();
+            this.lblServerName = new System.Windows.Forms.ToolStripStatusLabel();
+            this.lblServerDateTime = new System.Windows.Forms.ToolStripStatusLabel();
+            this.pbMain = new System.Windows.Forms.ToolStripProgressBar();
             this.pnlOpenedWindows.SuspendLayout();
             this.pnlLeftSide.SuspendLayout();
             this.pPanel3.SuspendLayout();
@@ -166,7 +191,7 @@ namespace ima
             this.tsMain.TabIndex = 1;
             this.tsMain.Text = "pToolStrip1";
             this.tsMain.Paint += new System.Windows.Forms.PaintEventHandler(this.tsMain_Paint);
-            this.tsMain.Resize += new System.EventHandler(this.tsMain_Resize);
+            this.tsMain.Resize += new System.EventHandler(this.tsMain_SizeChanged);
             // 
             // pPanel1
             // 
@@ -332,7 +357,7 @@ namespace ima
             this.pnlMainButtons.Name = "pnlMainButtons";
             this.pnlMainButtons.Size = new System.Drawing.Size(329, 250);
             this.pnlMainButtons.TabIndex = 1;
-            this.pnlMainButtons.Scroll += new System.Windows.Forms.ScrollEventHandler(this.pnlMainButtons_Scroll);
+            this.pnlMainButtons.Scroll += new System.Windows.Forms.ScrollEventHandler(this.pnlChildForms_Scroll);
             // 
             // tabTourismMain
             // 
@@ -753,7 +778,7 @@ namespace ima
             // tmrServerDateTime
             // 
             this.tmrServerDateTime.Interval = 10000;
-            this.tmrServerDateTime.Tick += new System.EventHandler(this.tmrServerDateTime_Tick);
+            this.tmrServerDateTime.Tick += new System.EventHandler(this.tmrServerInfo_Tick);
             // 
             // mnuMainMenu
             // 
@@ -1017,6 +1042,141 @@ namespace ima
             this.tmrNav.Interval = 1000;
             this.tmrNav.Tick += new System.EventHandler(this.tmrNav_Tick);
             // 
+            // localMenuPanel
+            // 
+            this.localMenuPanel.Name = "localMenuPanel";
+            this.localMenuPanel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.localMenuPanel_MouseClick_1);
+            // 
+            // localMenuPanelTop
+            // 
+            this.localMenuPanelTop.Name = "localMenuPanelTop";
+            // 
+            // myMainButton
+            // 
+            this.myMainButton.Controls.Add(this.pictureBox1);
+            this.myMainButton.Name = "myMainButton";
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Name = "pictureBox1";
+            // 
+            // pSplitter1
+            // 
+            this.pSplitter1.Name = "pSplitter1";
+            this.pSplitter1.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitter1_SplitterMoved);
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsSettMenu,
+            this.tsWindowsMenu,
+            this.supportToolStripMenuItem,
+            this.tsChngLogInALogOutChng,
+            this.changeLanguageToolStripMenuItem});
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Paint += new System.Windows.Forms.PaintEventHandler(this.toolStripPanel1_Paint);
+            // 
+            // tsSettMenu
+            // 
+            this.tsSettMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsSettMenuDBChange,
+            this.toolStripContainer2,
+            this.tsSettMenuDBRightsCheck});
+            this.tsSettMenu.Name = "tsSettMenu";
+            this.tsSettMenu.Text = "Settings";
+            // 
+            // tsSettMenuDBChange
+            // 
+            this.tsSettMenuDBChange.Name = "tsSettMenuDBChange";
+            this.tsSettMenuDBChange.Text = "Change company";
+            this.tsSettMenuDBChange.Click += new System.EventHandler(this.tsSettMenuDBChange_Click);
+            // 
+            // toolStripContainer2
+            // 
+            this.toolStripContainer2.Name = "toolStripContainer2";
+            // 
+            // tsSettMenuDBRightsCheck
+            // 
+            this.tsSettMenuDBRightsCheck.Name = "tsSettMenuDBRightsCheck";
+            this.tsSettMenuDBRightsCheck.Text = "Database rights";
+            // 
+            // tsWindowsMenu
+            // 
+            this.tsWindowsMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsWindowsClose});
+            this.tsWindowsMenu.Name = "tsWindowsMenu";
+            this.tsWindowsMenu.Text = "Windows";
+            // 
+            // tsWindowsClose
+            // 
+            this.tsWindowsClose.Name = "tsWindowsClose";
+            this.tsWindowsClose.Text = "Close";
+            // 
+            // supportToolStripMenuItem
+            // 
+            this.supportToolStripMenuItem.Name = "supportToolStripMenuItem";
+            this.supportToolStripMenuItem.Text = "Support";
+            // 
+            // tsChngLogInALogOutChng
+            // 
+            this.tsChngLogInALogOutChng.Name = "tsChngLogInALogOutChng";
+            this.tsChngLogInALogOutChng.Text = "Change login";
+            // 
+            // changeLanguageToolStripMenuItem
+            // 
+            this.changeLanguageToolStripMenuItem.CheckOnClick = true;
+            this.changeLanguageToolStripMenuItem.Name = "changeLanguageToolStripMenuItem";
+            this.changeLanguageToolStripMenuItem.Text = "Default language";
+            this.changeLanguageToolStripMenuItem.CheckedChanged += new System.EventHandler(this.changeLanguageToolStripMenuItem_CheckedChanged);
+            // 
+            // ssMain
+            // 
+            this.ssMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tslNew,
+            this.tslEdit,
+            this.tslDelete,
+            this.slblUserName,
+            this.slblSelectedCompany,
+            this.lblServerName,
+            this.lblServerDateTime,
+            this.pbMain});
+            this.ssMain.Name = "ssMain";
+            // 
+            // tslNew
+            // 
+            this.tslNew.Name = "tslNew";
+            this.tslNew.Text = "New";
+            // 
+            // tslEdit
+            // 
+            this.tslEdit.Name = "tslEdit";
+            this.tslEdit.Text = "Edit";
+            // 
+            // tslDelete
+            // 
+            this.tslDelete.Name = "tslDelete";
+            this.tslDelete.Text = "Delete";
+            // 
+            // slblUserName
+            // 
+            this.slblUserName.Name = "slblUserName";
+            // 
+            // slblSelectedCompany
+            // 
+            this.slblSelectedCompany.Name = "slblSelectedCompany";
+            // 
+            // lblServerName
+            // 
+            this.lblServerName.Name = "lblServerName";
+            // 
+            // lblServerDateTime
+            // 
+            this.lblServerDateTime.Name = "lblServerDateTime";
+            // 
+            // pbMain
+            // 
+            this.pbMain.Name = "pbMain";
+            // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
@@ -1029,6 +1189,8 @@ namespace ima
             this.Controls.Add(this.pnlLeftSide);
             this.Controls.Add(this.pnlOpenedWindows);
             this.Controls.Add(this.mnuMainMenu);
+            this.Controls.Add(this.menuStrip1);
+            this.Controls.Add(this.ssMain);
             this.ForeColor = System.Drawing.Color.Gray;
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.mnuMainMenu;
@@ -1080,5 +1242,88 @@ namespace ima
 
         }
         #endregion
+
+        private Slusser.Components.pMdiClientController MdiClientController;
+        private pComponents.pCollapsePanel pnlLeftSide;
+        private pComponents.pPanel pPanel3;
+        private pComponents.pPanel pPanel5;
+        private System.Windows.Forms.ImageList imlTreeImageList;
+        private pComponents.pPanelButton panelTreeTitle;
+        private pComponents.pPictureBox picMainTreeImage;
+        private pComponents.pPanelButton tabTourismMain;
+        private pComponents.pPictureBox picMainTreeImage1;
+        private pComponents.pPanelButton tabAmbulaceMain;
+        private pComponents.pPictureBox picMainTreeImage9;
+        private pComponents.pPanelButton tabDocumentsMisc;
+        private pComponents.pPictureBox picMainTreeImage2;
+        private pComponents.pPanelButton tabReportsMain;
+        private pComponents.pPictureBox picMainTreeImage10;
+        private pComponents.pPanelButton tabReminderMain;
+        private pComponents.pPictureBox picMainTreeImage3;
+        private pComponents.pPanelButton tbpKeszlet;
+        private pComponents.pPictureBox picMainTreeImage16;
+        private pComponents.pPanelButton tabMedDocsMain;
+        private pComponents.pPictureBox picMainTreeImage11;
+        private pComponents.pPanelButton CalendarMain;
+        private pComponents.pPictureBox picMainTreeImage4;
+        private pComponents.pPanel pnlTreeEmpty;
+        private pComponents.pSplitter splMain;
+        private System.Windows.Forms.ToolStripMenuItem mnuWindow;
+        private System.Windows.Forms.ToolStripMenuItem mnuEditMerge;
+        private System.Windows.Forms.ToolStripMenuItem tsFootOrder;
+        private System.Windows.Forms.ToolStripMenuItem mnuXMLExport;
+        private System.Windows.Forms.ToolStripMenuItem pKeszletFeltolto;
+        private System.Windows.Forms.ToolStripMenuItem mnuParty;
+        private System.Windows.Forms.ToolStripMenuItem mnuOrder;
+        private System.Windows.Forms.ToolStripMenuItem mnuPartnerOrder;
+        private System.Windows.Forms.ToolStripMenuItem mnuEdiInvoice;
+        private System.Windows.Forms.ToolStripMenuItem mnuEdiShipped;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem mnuEHP;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem mnuDVVKeszletfeltolto;
+        private pComponents.pPanel pnlMain;
+        private pComponents.pCollapseSplitter pPanel6;
+        private System.Windows.Forms.MenuStrip mnuMainMenu;
+        private System.Windows.Forms.ToolStripMenuItem mnuFile;
+        private System.Windows.Forms.ToolStripMenuItem mnuFileParty;
+        private System.Windows.Forms.ToolStripMenuItem mnuFileOrder;
+        private System.Windows.Forms.ToolStripMenuItem mnuFilePartnerOrder;
+        private System.Windows.Forms.ToolStripMenuItem pKeszletHaztartas;
+        private System.Windows.Forms.ToolStripMenuItem pKeszletFoglyom;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator31;
+        private System.Windows.Forms.ToolStripMenuItem mnuFileEdiInvoice;
+        private System.Windows.Forms.ToolStripMenuItem mnuFileEdiShipped;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripMenuItem mnuFileEHP;
+        private System.Windows.Forms.ToolStripMenuItem pKeszletFeltoltes;
+        private System.Windows.Forms.ToolStripMenuItem pBetegelotti;
+        private System.Windows.Forms.ToolStripMenuItem btnAdatbazisNy;
+        private System.Windows.Forms.ToolStripMenuItem btnAdatBekeres;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripMenuItem mnuDocWarehousePrd;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem mnuFileDVVKeszletfeltolto;
+        private System.Windows.Forms.ToolStripMenuItem mnuView;
+        private System.Windows.Forms.ToolStripMenuItem mnuViewEditMerge;
+        private System.Windows.Forms.ToolStripMenuItem mnuViewFootOrder;
+        private System.Windows.Forms.ToolStripMenuItem mnuViewXMLExport;
+        private System.Windows.Forms.ToolStripMenuItem ilsColors;
+        private System.Windows.Forms.ToolStripMenuItem mnuGeneral;
+        private System.Windows.Forms.ToolStripMenuItem mnuSpacer;
+        private System.Windows.Forms.ToolStripMenuItem mnuReportsList;
+        private System.Windows.Forms.ToolStripMenuItem mnuHelp;
+        private System.Windows.Forms.ToolStripMenuItem btnUsernameMenu;
+        private System.Windows.Forms.OpenFileDialog openFileDialog;
+        private pComponents.pTimer tmrMessageBoard;
+        private System.Windows.Forms.StatusStrip ssMain;
+        public System.Windows.Forms.ToolStripStatusLabel tslNew;
+        public System.Windows.Forms.ToolStripStatusLabel tslEdit;
+        public System.Windows.Forms.ToolStripStatusLabel tslDelete;
+        private System.Windows.Forms.ToolStripStatusLabel slblUserName;
+        private System.Windows.Forms.ToolStripStatusLabel slblSelectedCompany;
+        private System.Windows.Forms.ToolStripStatusLabel lblServerName;
+        private System.Windows.Forms.ToolStripStatusLabel lblServerDateTime;
+        private System.Windows.Forms.ToolStripProgressBar pbMain;
     }
 }

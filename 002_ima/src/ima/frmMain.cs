@@ -144,6 +144,7 @@ namespace ima
         public pComponents.pTimer tmrNav;
         public ToolStripMenuItem tsAcknowledge;
         string LastLocalMenu = "";
+        string currentFormName = "";
         private bool SuspensionOccurred = false;
         public StringCollection ActiveForms = new StringCollection();
         private System.ComponentModel.IContainer components = null;

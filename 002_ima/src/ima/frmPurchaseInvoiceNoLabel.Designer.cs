@@ -55,7 +55,7 @@ namespace ima
             }
             else
             {
-                Utils.FileUtils.WriteInLogIMA(logLoadError + dataSetStruct.BasePackage.LogMessage);
+                FileUtils.WriteInLogIMA(logLoadError + dataSetStruct.BasePackage.LogMessage);
             }
 
             btnAdd.Enabled = GV.gv.pageRight.canInsert;
@@ -124,9 +124,9 @@ namespace ima
 
                 if (sender == btnEdit)
                 {
-                    if (Utils.Locking.IsRecordLocked(lockTableName, grdPurchaseInvoices.CurrentID))
+                    if (Locking.IsRecordLocked(lockTableName, grdPurchaseInvoices.CurrentID))
                         return;
-                    Utils.Locking.LockRecord(lockTableName, grdPurchaseInvoices.CurrentID);
+                    Locking.LockRecord(lockTableName, grdPurchaseInvoices.CurrentID);
 
                     id = grdPurchaseInvoices.CurrentID;
                     try
@@ -154,12 +154,12 @@ namespace ima
             {
                 DialogResult errorResult = Utils.gf.pMessage(msgEditError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
-                Utils.FileUtils.WriteInLogIMA(logEditError + ex.Message);
+                FileUtils.WriteInLogIMA(logEditError + ex.Message);
             }
             finally
             {
                
-                bool unlocked = Utils.Locking.UnlockOwnRecord(lockTableName, dialog.recID);
+                bool unlocked = Locking.UnlockOwnRecord(lockTableName, dialog.recID);
                 SyncGrid = true;
                 
                 dialog.Dispose();
@@ -180,7 +180,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                Utils.FileUtils.WriteInLogIMA(logPrintError + ex.Message);
+                FileUtils.WriteInLogIMA(logPrintError + ex.Message);
 
                 DialogResult errorResult = Utils.gf.pMessage(msgPrintError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

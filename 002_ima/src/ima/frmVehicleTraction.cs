@@ -24,7 +24,7 @@ namespace ima
         /// <param name="_recID">ID zapisa koji zelimo da lociramo. Ostavlja se -1 ako nema potrebe lociranja</param>
         void SetGridData(int _recID)
         {
-            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + cDBDefinitions.Table_VehicleTraction);
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + cDBDefinitions.Table_VehicleTraction + " WHERE DELETED = 0");
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("Greška kod selektovanja podataka za grid view frmVehicleTraction: " + ds.BasePackage.LogMessage);
@@ -95,12 +95,10 @@ namespace ima
                 MessageBoxIcon.Question, "") != System.Windows.Forms.DialogResult.Yes)
                 return;
 
-            // The record is only marked as deleted with the user ID, and then the list is reloaded
-            // without positioning.
+            // The record is only marked as deleted, and then the list is reloaded without
+            // positioning.
             DatabaseUtils.DBUtils.SetRecordAsDeleted(cDBDefinitions.Table_VehicleTraction, 
-                cDBDefinitions.Table_VehicleTraction_ID, cDBDefinitions.Table_VehicleTraction_UsrDeleted, 
-                cDBDefinitions.Table_VehicleTraction_DTimeDeleted, 
-                GV.gv.UserData.ID.ToString(), dgw.CurrentID);      
+                cDBDefinitions.Table_VehicleTraction_ID, dgw.CurrentID);      
             
                 SetGridData(-1);
         }

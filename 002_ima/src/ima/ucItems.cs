@@ -67,7 +67,7 @@ namespace ima {
         public void GetGroups(int locateID) {
             loadGroupsDataSet();
             fillGroupsTree();
-            tvGroups.TreeViewNodeSorter = new TreeNodeSorter("DBOrder", gf.ims.F_GroupName);
+            tvGroups.TreeViewNodeSorter = new A.TreeNodeComparer("DBOrder", gf.ims.F_GroupName);
 
             if (locateID != -1) {
                 TreeNode[] aNodes = tvGroups.Nodes.Find(locateID.ToString(), true);
@@ -642,7 +642,7 @@ namespace ima {
                 // count of 2 with rows A and B prints A, B, A, B.
                 for (decimal i = 0; i < dlgABA.nupCount.Value; i++) {
                     foreach (DataGridViewRow row in grd.SelectedRows) {
-                        BarcodeLabel label = new BarcodeLabel(row.Cells["groupname_"].Value.ToString());
+                        A.BarcodeLabel label = new A.BarcodeLabel(row.Cells["groupname_"].Value.ToString());
                         label.Print(row.Cells[gf.ims.F_ItemName].Value.ToString());
                     }
                 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Utils;
 using Utils.Definitions;
+using static ima.SysEnums;
 
 namespace ima.HR
 {
@@ -367,8 +368,8 @@ namespace ima.HR
                         WRow["sFDLimit"] = FinFunc.GetObjValInt(Dr["familyDiscountLimit"], 0);
                         WRow["sEmPayable"] = FinFunc.GetObjValInt(Dr["familyDiscountLimit"], 0);
                         WRow["sEmLimit"] = FinFunc.GetObjValDecimal(Dr["emLimit"], 0m, false);
-                        WRow["sEmBAAgreement"] = gf.ObjToBool(Dr["emBAAgreement"]);
-                        WRow["sUBAAgreement"] = gf.ObjToBool(Dr["uBAAgreement"]);
+                        WRow["sEmBAAgreement"] = FinFunc.GetObjValInt(Dr["emBAAgreement"], 0) != 0;
+                        WRow["sUBAAgreement"] = FinFunc.GetObjValInt(Dr["uBAAgreement"], 0) != 0;
                         break;
                 }
             }
