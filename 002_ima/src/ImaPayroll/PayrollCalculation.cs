@@ -230,7 +230,7 @@ namespace ImaPayroll
                     SavePayrollTotals(newPk, true, false, false);
                     int NotUsed = -1;
                     FastReport.Preview.PreviewControl thisPreview = new FastReport.Preview.PreviewControl();
-                    FastReport.Report theFastReport = CreatePayslipReport(newPk, EmployeeID, year, month, true, drEmployeeInfo[StringTable.Get(4594273)].ToString(), drEmployeeInfo[StringTable.Get(4594242)].ToString(), Utils.gf.GetObjValBool(drEmployeeInfo[StringTable.Get(4594304)]), FullName, true, out NotUsed, ref thisPreview);
+                    FastReport.Report theFastReport = CreatePayslipReport(newPk, EmployeeID, year, month, true, drEmployeeInfo[StringTable.Get(4594273)].ToString(), drEmployeeInfo[StringTable.Get(4594242)].ToString(), Utils.gf.GetBoolVal(drEmployeeInfo[StringTable.Get(4594304)]), FullName, true, out NotUsed, ref thisPreview);
                     Report81.Rows.Add(EmployeeID, FullName);
                 }
             }

@@ -156,7 +156,7 @@ namespace NavExport
             DataRow dataRow = dataSetStruct_Invoice.dataSet.Tables[0].Rows[0];
             invoiceCompressedPart = dataRow[StringTable.Get(133367)].ToString();
 
-            bool fl_Electronic = gf.GetObjValBool(dataRow[StringTable.Get(2477254)]);
+            bool fl_Electronic = gf.GetBoolVal(dataRow[StringTable.Get(2477254)]);
             NAV.InvoiceAppearanceType invoiceAppearant = NAV.InvoiceAppearanceType.PAPER;
             if (fl_Electronic)
                 invoiceAppearant = NAV.InvoiceAppearanceType.ELECTRONIC;
@@ -597,7 +597,7 @@ namespace NavExport
 
                 // Without a reference number or its flag, the invoice's own other number is used
                 // and modifyWithoutMaster is set.
-                if (refInvoiceNumber == "" || !gf.GetObjValBool(dataRow[StringTable.Get(3711797)]))
+                if (refInvoiceNumber == "" || !gf.GetBoolVal(dataRow[StringTable.Get(3711797)]))
                 {
                     refInvoiceNumber = GetValidPlainText(dataRow[StringTable.Get(2314208)], null, -1, true);
                     fl_modifyWithoutMaster = true;
@@ -620,7 +620,7 @@ namespace NavExport
                 string refInvoiceNumber = dataRow[StringTable.Get(3711772)].ToString();
                 bool fl_modifyWithoutMaster = false;
 
-                if (refInvoiceNumber == "" || !gf.GetObjValBool(dataRow[StringTable.Get(3711797)]))
+                if (refInvoiceNumber == "" || !gf.GetBoolVal(dataRow[StringTable.Get(3711797)]))
                 {
                     refInvoiceNumber = GetValidPlainText(dataRow[StringTable.Get(2314208)], null, -1, true);
                     fl_modifyWithoutMaster = true;
@@ -1344,7 +1344,7 @@ namespace NavExport
                     InvoiceId = FinFunc.GetObjValInt(datarow[StringTable.Get(3714437)], -1),
                     LastUpdate = FinFunc.GetObjMySqlDateTime(datarow[StringTable.Get(3719302)], null),
                     TransactionId = datarow[StringTable.Get(2334693)].ToString(),
-                    Marked = gf.GetObjValBool(datarow[StringTable.Get(2332259)]),
+                    Marked = gf.GetBoolVal(datarow[StringTable.Get(2332259)]),
                     IsPendingSubmission = false,
                     Description = StringTable.Get(202210)
                 };

@@ -243,7 +243,7 @@ namespace NavExport {
                             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(1604480), reference.PaidAmount));
                             // The text goes through tr when the save happens, so the stored value
                             // depends on the translation in effect at that moment.
-                            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(StringTable.Get(1604521), Utils.GeneralFunctions.tr(StringTable.Get(1621829))));
+                            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(StringTable.Get(1604521), Utils.gf.tr(StringTable.Get(1621829))));
                         }
                         else {
                             command.CommandText = plainUpdateSql;
@@ -299,7 +299,7 @@ namespace NavExport {
                 }
                 // Only the exception message is logged, not the exception type or the stack trace.
                 ima.FileUtils.WriteInLogIMA((StringTable.Get(1634131) + ex.Message));
-                Utils.GeneralFunctions.pMessage(StringTable.Get(71783), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
+                Utils.gf.pMessage(StringTable.Get(71783), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
                 return false;
             }
         }

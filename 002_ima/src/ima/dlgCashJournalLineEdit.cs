@@ -145,9 +145,9 @@ namespace ima
                 else
                 {
                     TDataSetStruct repData = DBUtils.GetDataSet(gv.SQLCopy[94] + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
-                    // A zero Result marks a failed read; Setup then returns -1 so the caller does
+                    // A non-zero Result marks a failed read; Setup then returns -1 so the caller does
                     // not show the dialog.
-                    if (repData.BasePackage.Result == 0)
+                    if (repData.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA(Name + gv.SQLCopy[95] + repData.BasePackage.LogMessage);
                         return -1;

@@ -134,9 +134,9 @@ namespace ima
                 bool bResult = New_txtName.Focus();
 				return;
 			}
-			// A false result stops the save; recID is passed so the city's own row is not counted
+			// A duplicate (true) stops the save; recID is passed so the city's own row is not counted
 			// as its duplicate.
-			if (!Functions.CheckDuplicateRecords("tblCity","cty_id","cty_name",New_txtName.Text,false,recID))
+			if (Functions.CheckDuplicateRecords("tblCity","cty_id","cty_name",New_txtName.Text,false,recID))
 			{
                 bool bResult3 = New_txtName.Focus();
 				return;

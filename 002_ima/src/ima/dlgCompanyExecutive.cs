@@ -95,7 +95,7 @@ namespace ima
                 DialogResult dialogResult = gf.pMessage("Informe o nome do diretor.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 edtName.Focus();
             }
-            else if (!Functions.CheckDuplicateRecords("company_executives", "ID", "name", edtName.Text,
+            else if (Functions.CheckDuplicateRecords("company_executives", "ID", "name", edtName.Text,
                          false, recID))
             {
                 edtName.Focus();

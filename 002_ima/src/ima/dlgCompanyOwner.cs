@@ -123,7 +123,7 @@ namespace ima
                 else
                 {
                     //проверка за дублиран запис
-                    if (!Functions.CheckDuplicateRecords("firmowner", "FirmOwnerID", "OwnerName", tbCompanyOwnerName.Text, false, recID))
+                    if (Functions.CheckDuplicateRecords("firmowner", "FirmOwnerID", "OwnerName", tbCompanyOwnerName.Text, false, recID))
                     {
                         tbCompanyOwnerName.Focus();
                         return;

@@ -307,9 +307,9 @@ namespace ima
 				cbPartners.Focus();
 				return;
 			}
-			if (!Functions.CheckDuplicateRecords("pm.contract", "contract_id", "custom_number",
+			if (Functions.CheckDuplicateRecords("pm.contract", "contract_id", "custom_number",
 			                                     tbContractNumberContract.Text, false,
-			                                     recID, "contract_type = " + (int)contractType))
+			                                     recID, " AND contract_type = " + (int)contractType))
 			{
 				tbContractNumberContract.Focus();
 				return;

@@ -76,7 +76,7 @@ namespace ima
             #endregion
 
             #region Check Duplicates
-            if (Functions.CheckDuplicateRecords("Пользователи базы данных", "ID", "Логин", txtLogin.Text, false, recID, "База данных->" + dbID.ToString()))
+            if (Functions.CheckDuplicateRecords("Пользователи базы данных", "ID", "Логин", txtLogin.Text, false, recID, ""))
             {
                 this.txtLogin.Focus();
                 return;

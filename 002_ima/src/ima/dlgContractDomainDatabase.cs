@@ -174,7 +174,7 @@ namespace ima
 
             // Rejects a database name that already exists under the same contract; the current
             // recID is passed so the record does not count as its own duplicate.
-            if (!Functions.CheckDuplicateRecords("ContractDomainDatabases", "ContractDomainDatabaseID",
+            if (Functions.CheckDuplicateRecords("ContractDomainDatabases", "ContractDomainDatabaseID",
                                                 "DatabaseName", txtDatabaseName.Text, false, this.recID, " and ContractID=" + this.contractID.ToString()))
             {
                 bool res = this.txtDatabaseName.Focus();

@@ -151,10 +151,10 @@ namespace ima
             }			
 
             //Contrato | porta servidor correio
-            if (!Functions.CheckDuplicateRecords
+            if (Functions.CheckDuplicateRecords
                 (GV.sqlMailConfigDupl, GV.sqlMailConfigDupl1, GV.CntrEmail.MailServerPort
                         , this.cbxMailServerPort.Text, false, this.recID 
-                        , " & " + GV.CntrEmail.ContractID + "=" + this.contractID ) )
+                        , " AND " + GV.CntrEmail.ContractID + "=" + this.contractID ) )
             {
                 this.cbxMailServerPort.Focus();
                 return;

@@ -114,7 +114,7 @@ namespace ima
 
             // The duplicate-name check is limited to rows of this contract. It excludes recID, so
             // re-saving an existing record under its own name passes.
-            if (!Functions.CheckDuplicateRecords(Sys.tbOnlineStorageDomain, Sys.fnOnlineStorageDomain,
+            if (Functions.CheckDuplicateRecords(Sys.tbOnlineStorageDomain, Sys.fnOnlineStorageDomain,
                                                  "Name", txtNazov.Text, false, recID, Sys.whereContractID + contractID))
             {
                 bool allow = txtNazov.Focus();

@@ -536,7 +536,7 @@ namespace ima
 			TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(String.Format(@"select s.SHAlt_ID as dgvtMP_ID, m.MP_Name as dgvtDenomination, m.MP_Value as dgvtValue, s.SHAlt_IN as dgvtQty
 			                                                                    from SHALT as s left join MoneyPiece as m on m.MP_ID = s.MP_ID_F
 			                                                                    where s.CFD_ID_F = {0} order by m.MP_Value desc", recID));
-			if (ds.BasePackage.Result == 0)
+			if (ds.BasePackage.Result != 0)
 			{
 				FileUtils.WriteInLogIMA(Name + " fillGridView: " + ds.BasePackage.LogMessage);
 				return false;

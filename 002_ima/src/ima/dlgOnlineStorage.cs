@@ -114,7 +114,7 @@ namespace ima
 		{		
 			// Title duplicates ?
 			bool r = Functions.CheckDuplicateRecords("OnlineStorages", "ID", "Description", tbDescription.Text, 
-				false, recID, GV.FieldsText.cDescription);
+				false, recID, "");
 			// A duplicate description keeps the dialog open with focus on that field.
 			if (r == true)
 			{

@@ -110,7 +110,7 @@ namespace ima
             tbEmail_address.Text = DR["E_mail_address"].ToString();
             tb_dds_No.Text       = DR["dds_No"].ToString();
 
-            cb_use_einvoice.Checked = gf.ConvertToBool(DR["USE_E_INVOICE"]);
+            cb_use_einvoice.Checked = gf.GetBoolVal(DR["USE_E_INVOICE"]);
         }
 
         private bool InsertData()
@@ -126,8 +126,8 @@ namespace ima
             }
 
             // This runs even when e-invoice is off, so whether an empty address can be saved
-            // depends on IsValidEmail.
-            if (!EmailUtils.IsValidEmail(email))
+            // depends on IsValidEmailAddress.
+            if (!EmailUtils.IsValidEmailAddress(email))
             {
                 bool b = tbEmail_address.Focus();
                 DialogResult dr = gf.pMessage("Please enter valid email!");

@@ -168,7 +168,7 @@ namespace ima
                     GetGeneralInfoAboutBase();
                     GV.gv.Company = Functions.GetCompanyInfo();
                     SettingsFromDB.GetSettingsFromDB();
-                    VariousFunctions.RemoveImaChildForm();
+                    closeAllWindows();
 
                     SessionInfo.Refresh();
                     bool exportServicesResult = Functions.UpdateDataFromCurrencyDB();
@@ -303,6 +303,14 @@ namespace ima
                 GV.gv.ServerDate = serverDate;
             lblServerDateTime.Text = GV.gv.ServerDate.date.ToString();
             tmrServerDateTime.Enabled = true;
+        }
+        private void UpdateServerDateTime()
+        {
+            tmrServerInfo_Tick(this, EventArgs.Empty);
+        }
+        private void MaximizeMDI()
+        {
+            WindowState = FormWindowState.Maximized;
         }
         private void btnTSPModel_Click(object sender, EventArgs e)
         {

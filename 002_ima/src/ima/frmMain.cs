@@ -146,6 +146,7 @@ namespace ima
         string LastLocalMenu = "";
         string currentFormName = "";
         private bool SuspensionOccurred = false;
+        private bool c94d0413d227025131051b5b232efd0da = false;
         public StringCollection ActiveForms = new StringCollection();
         private System.ComponentModel.IContainer components = null;
 
@@ -309,8 +310,8 @@ namespace ima
             supportToolStripMenuItem.Visible = GV.gv.UserData.isSupport;
             
 			SuspendDrawing();
-			// Called with null arguments to build the initial left menu without a real click.
-			mTrees_NodeMouseClick(null, null);
+			// Builds the main menu buttons of the left menu.
+			CreateVerticalMainButtons();
             // For G databases the catalog prefix "G_Client_" is shown as "074_". Only the
             // displayed text changes; the real catalog name is left as it is.
             if (!GV.gv.isG)
