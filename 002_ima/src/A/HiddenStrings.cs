@@ -305,6 +305,12 @@ namespace ima
         public const string atQueryQuotationDeadLine = "atQueryQuotationDeadLine";
     }
 
+    // dlgOnlineStorage's page code: gives its own name.
+    public static class TAccessRights
+    {
+        public const string arOnlineStorages = "arOnlineStorages";
+    }
+
     public static class SQLQueries
     {
         public const string q479 = "q479", q480 = "q480";
@@ -1020,5 +1026,21 @@ namespace ima
     {
         public static class Tables { public const string Contacts_ContactPerson = "Contacts_ContactPerson"; }
         public static class ContactPersonColumns { public const string ContactPersonID = "ContactPersonID"; }
+    }
+}
+
+namespace ima
+{
+    // The hidden queries, table, column and message names of dlgContractDomainFtp (Sys), read from
+    // a class the sources lack: they give their own name.
+    public static class Sys
+    {
+        public const string cmbSequenceDom = "cmbSequenceDom", cmbSqlINSSequenceDom = "cmbSqlINSSequenceDom",
+            cmbSqlUPDATESequenceDom = "cmbSqlUPDATESequenceDom", filterCBO = "filterCBO", filterUMCbo = "filterUMCbo", fnContractID = "fnContractID",
+            fnHost = "fnHost", fnName = "fnName", fnOnlineStorageDomain = "fnOnlineStorageDomain", fnOnlineStorageID = "fnOnlineStorageID",
+            fnRatio = "fnRatio", fnSortID = "fnSortID", fnUnitOfMeas = "fnUnitOfMeas", fnUnitOfMeasID = "fnUnitOfMeasID", fnsPsw = "fnsPsw",
+            grpUMStorage = "grpUMStorage", guiDlsInsertError = "guiDlsInsertError", msgErrBarcode = "msgErrBarcode", ownerCBO = "ownerCBO",
+            setFilterCBO = "setFilterCBO", tbOnlineStorage = "tbOnlineStorage", tbOnlineStorageDomain = "tbOnlineStorageDomain",
+            whereContractID = "whereContractID";
     }
 }

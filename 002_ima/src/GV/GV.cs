@@ -64,6 +64,8 @@ namespace GV
         public static int ExeVersion = 122584;
         public static string DeleteMessage = "<delete-message>";
         public static string ErrorMsg = "<error-message>";
+        /// <summary>The unit group code of the cost units (dlgOnlineStorage's unit combo), from a setting no file names: "" lists every unit.</summary>
+        public static string UnitOfMeasureGroupCost = "";
         /// <summary>Shown when a report or a record asked for finds nothing.</summary>
         public static string Rep_No_Results = "<no-results-message>";
         /// <summary>The table of the road-plan routes that frmRoadPlanRoute lists, locks and deletes from.</summary>

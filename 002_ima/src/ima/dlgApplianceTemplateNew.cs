@@ -352,7 +352,7 @@ namespace ima
 		private void lnkChangeGroup_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			dlgSelectTreeStructureGroup dlgSelectTreeStructureGroup = new dlgSelectTreeStructureGroup();
-			int num = dlgSelectTreeStructureGroup.Setup(seTreeStructureGroupType.tsg_appliancetemplate);
+			int num = dlgSelectTreeStructureGroup.Setup(SysEnums.seTreeStructureGroupType.tsg_appliancetemplate);
 			bool flag = dlgSelectTreeStructureGroup.ShowDialog() != DialogResult.OK;
 			if (!flag)
 			{

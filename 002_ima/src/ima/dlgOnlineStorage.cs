@@ -66,7 +66,7 @@ namespace ima
 				//##ADD
 				Functions.FillMultiColumnCombo(cbUnitOfMeasure,
 					"Description", "ID",
-					Functions.GetUnitOfMeasureDSbyGroup(GV.UnitOfMeasureGroupCost).dataSet,
+					Functions.GetUnitOfMeasureDSbyGroup(GV.gv.UnitOfMeasureGroupCost).dataSet,
 					false,false);
 
 				// recID of -1 means a new record; any other value loads that row for editing.
