@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using pComponents;
@@ -6,7 +7,7 @@ using Xunit;
 
 namespace ima.Tests
 {
-    /// <summary>The lists of frmP-frmY whose rows a rule of their own picks or computes, and the delete under a key named `key`.</summary>
+    /// <summary>The lists of frmP-frmY whose rows a rule of their own picks or computes, and the report started on a month.</summary>
     public class ChildFormsFiltersTests : ChildFormsSchema
     {
         [Fact]
@@ -75,23 +76,28 @@ namespace ima.Tests
         }
 
         [Fact]
-        public void AFuelTypeIsDeletedUnderItsKeyAndLeavesTheList()
+        public void ThePresenceReportTakesThePresenceDaysOfTheChosenMonth()
         {
-            Sql("CREATE TABLE lockingtoken (LT_ID INT AUTO_INCREMENT PRIMARY KEY, LT_TABLE VARCHAR(64), LT_RECID INT, LT_STAMP DATETIME, LT_USER VARCHAR(64))");
-            Sql("INSERT INTO veh_fuel_type (`key`, key_descrizione) VALUES (1, 'diesel'), (2, 'petrol')");
-            GV.gv.pageRight.canDelete = true;
+            Sql("INSERT INTO tblEmployee (ID, EmployeeNumber) VALUES (1, 'E1')");
+            Sql("INSERT INTO presence (id_employee, date, id_type) VALUES (1, 20240229, 1), (1, 20240301, 2), (1, 20240331, 3), (1, 20240401, 4)");
+            string shown = Path.Combine(Path.GetTempPath(), "FastReport", "presence_managements_interval.show.txt");
+            if (File.Exists(shown)) File.Delete(shown);
 
-            using (frmVehFuelType form = new frmVehFuelType())
+            using (frmPresenceManagementInterval form = new frmPresenceManagementInterval())
             {
-                Assert.Equal(2, Shown(form, "key_descrizione", out pDBGridViewSpecial_Ima2 grid).Length);
-                grid.Locate("key", 2);
-                ToolStrip toolStrip = (ToolStrip)form.Controls.Find("tsMain", true).Single();
-                Dialogs.Answer(DialogResult.Yes, out int shown, () => { toolStrip.Items["tbbDelete"].PerformClick(); return 0; });
-
-                Assert.Equal(1, shown);
-                Assert.Equal(new object[] { "diesel" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["key_descrizione"].Value).ToArray());
-                Assert.Equal(1, Convert.ToInt32(Rows("SELECT DELETED FROM veh_fuel_type WHERE `key` = 2")[0][0]));
+                form.Show();
+                ((NumericUpDown)form.Controls.Find("nudYear", true).Single()).Value = 2024;
+                ((ComboBox)form.Controls.Find("cbMonth", true).Single()).SelectedIndex = 2;
+                Button start = (Button)form.Controls.Find("pToolButton1", true).Single();
+                Dialogs.Answer(DialogResult.Cancel, out int dialogs, () => { start.PerformClick(); return 0; });
+                Assert.Equal(1, dialogs);
             }
+
+            string report = File.ReadAllText(shown);
+            Assert.Contains("Parameter NrOfDays = 31", report);
+            Assert.Contains("(2 rows)", report);
+            Assert.Contains("1\tE1\t20240301\t2", report);
+            Assert.Contains("1\tE1\t20240331\t3", report);
         }
     }
 }

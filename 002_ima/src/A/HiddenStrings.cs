@@ -21,6 +21,18 @@ namespace A
     {
         public static string c07748e68b5d93049e35fefc813b80b1e(byte[] data) { return ""; }
     }
+
+    // dlgPurchaseInvoiceSimple's hidden texts and keys (a number turns into a text): decode nothing
+    // and give the number itself.
+    public static class Cls_A
+    {
+        public static string GetString(int number) { return number.ToString(); }
+    }
+
+    public static class Translate
+    {
+        public static string getStr(int number) { return number.ToString(); }
+    }
 }
 
 public static class StringTable
@@ -29,6 +41,16 @@ public static class StringTable
     public static string GetString(int number) { return number.ToString(); }
 
     public static class Strings
+    {
+        public static string Get(int number) { return number.ToString(); }
+    }
+}
+
+public static class StringResources
+{
+    public static string Get(int number) { return number.ToString(); }
+
+    public static class StringTable
     {
         public static string Get(int number) { return number.ToString(); }
     }
@@ -1042,5 +1064,24 @@ namespace ima
             grpUMStorage = "grpUMStorage", guiDlsInsertError = "guiDlsInsertError", msgErrBarcode = "msgErrBarcode", ownerCBO = "ownerCBO",
             setFilterCBO = "setFilterCBO", tbOnlineStorage = "tbOnlineStorage", tbOnlineStorageDomain = "tbOnlineStorageDomain",
             whereContractID = "whereContractID";
+    }
+}
+
+namespace ima
+{
+    // Two more names of the same hidden-string table (dlgSalesInvoiceSimple reads numbers such as
+    // 43006 and 2199157 through both, as other files do through the names above): they decode
+    // nothing and give the number itself.
+    public static class DBConn
+    {
+        public static string GetConnection(int number) { return number.ToString(); }
+    }
+
+    public static partial class AppGlobals
+    {
+        public static class Strings
+        {
+            public static string Get(int number) { return number.ToString(); }
+        }
     }
 }

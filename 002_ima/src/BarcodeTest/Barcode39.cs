@@ -55,10 +55,10 @@ namespace BarcodeTest
                 new BarcodeStandardFormat("100101011011", "-", 36),
                 new BarcodeStandardFormat("110010101101", ".", 37),
                 new BarcodeStandardFormat("100110101101", " ", 38),
-                new BarcodeStandardFormat("101001101101", "*", 0),
+                new BarcodeStandardFormat("100101101101", "*", 0),
                 new BarcodeStandardFormat("100100100101", "$", 39),
-                new BarcodeStandardFormat("100100110010", "/", 40),
-                new BarcodeStandardFormat("100100100101", "+", 41),
+                new BarcodeStandardFormat("100100101001", "/", 40),
+                new BarcodeStandardFormat("100101001001", "+", 41),
                 new BarcodeStandardFormat("101001001001", "%", 42)
             };
 

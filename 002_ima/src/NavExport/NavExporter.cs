@@ -1382,7 +1382,7 @@ namespace NavExport
                     Message = datarow[StringTable.Get(3720220)].ToString(),
                     InvoiceId = FinFunc.GetObjValInt(datarow[StringTable.Get(3720245)], -1),
                     LastUpdate = FinFunc.GetObjMySqlDateTime(datarow[StringTable.Get(3720264)], null),
-                    Marked = gf.GetObjValBool(datarow[StringTable.Get(2332259)]),
+                    Marked = gf.GetBoolVal(datarow[StringTable.Get(2332259)]),
                     Description = datarow[StringTable.Get(3720295)].ToString()
                 };
                 // Rows waiting for submission always count as pending, so the label turns orange
@@ -1621,7 +1621,7 @@ namespace NavExport
             int deliveryDate = FinFunc.GetObjValInt(invoiceRow[StringTable.Get(194251)], -1);
             LoadSettingsForYear(gf.IntToDate(deliveryDate).Year);
 
-            bool fl_Excluded = gf.GetObjValBool(invoiceRow[StringTable.Get(729123)]);
+            bool fl_Excluded = gf.GetBoolVal(invoiceRow[StringTable.Get(729123)]);
             // An invoice is reported when either amount's absolute value is above the threshold,
             // so negative amounts of storno invoices count as well.
             bool fl_OverThreshold =
@@ -1633,8 +1633,8 @@ namespace NavExport
                 bool fl_SkipReport = false;
                 string partnerTaxNumber = partnerRow[StringTable.Get(1207802)].ToString().Trim(' ', '-');
                 string partnerEuTaxNumber = partnerRow[StringTable.Get(792518)].ToString().Trim(' ', '-');
-                bool fl_PartnerNaturalPerson = gf.GetObjValBool(partnerRow[StringTable.Get(1245404)]);
-                bool fl_PartnerExempt = gf.GetObjValBool(partnerRow[StringTable.Get(111989)]);
+                bool fl_PartnerNaturalPerson = gf.GetBoolVal(partnerRow[StringTable.Get(1245404)]);
+                bool fl_PartnerExempt = gf.GetBoolVal(partnerRow[StringTable.Get(111989)]);
 
                 // A natural person without a tax number is not reported. A partner with no tax
                 // number must have either a non-domestic EU number or the exempt flag, or an error

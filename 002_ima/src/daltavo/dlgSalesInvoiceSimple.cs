@@ -11,10 +11,8 @@ using DatabaseUtils;
 using Repository;
 using pComponents;
 
-using Functions = Utils.Functions;
-using FileUtils = Utils.FileUtils;
 
-namespace daltavo
+namespace ima
 {
 	public partial class dlgSalesInvoiceSimple : dlgBase
 	{
@@ -84,7 +82,7 @@ namespace daltavo
 
 				// The number series is chosen before the record branch because both the new-number
 				// and existing-number paths below depend on it.
-				if (chkEInvoice.Checked && AppGlobals.IsEInvoiceEnabled())
+				if (chkEInvoice.Checked && SettingsFromDB.sett_use_e_invoice)
 					noSeries.Setup(NoSeriesNew.DocType.e_invoice);
 				else
 					noSeries.Setup(NoSeriesNew.DocType.salesinvoice);
@@ -246,7 +244,7 @@ namespace daltavo
 			}
 			catch (Exception ex)
 			{
-				FileUtils.WriteInLoobsaVel(AppGlobals.Strings.Get(4044152) + ex.Message);
+				FileUtils.WriteInLogIMA(AppGlobals.Strings.Get(4044152) + ex.Message);
 				DBUtils.Rollback();
 				return -1;
 			}

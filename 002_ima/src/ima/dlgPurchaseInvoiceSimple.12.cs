@@ -390,9 +390,9 @@ namespace ima
         protected override void Dispose(bool disposing)
         {
             // This field is released only on an explicit Dispose, not during finalization.
-            if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null)
+            if (disposing && components != null)
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -98,7 +98,7 @@ namespace ima
         mtxtVATRate.Text = pLanguageClass.lngMain.TranslateOneValue("[none]");
       else mtxtVATRate.Text = rd[dsField9].ToString();
 
-      if (global::Utils.gf.ObjToBool(rd[dsField36]) == false)
+      if (global::Utils.gf.GetBoolVal(rd[dsField36]) == false)
       {
         panelForVAT100Items.Visible = false;
         txtVAT100Amount.Visible = false;

@@ -10,7 +10,7 @@ namespace ima
             if (!CanEdit_forDLG_onlyState(true, true))
                 return;
             SalesAndPurchase.dlgSelectInspectionList formOD = new SalesAndPurchase.dlgSelectInspectionList();
-            formOD.partner_id = cbxPartner.ComboSelValue();
+            formOD.partner_id = Functions.ComboSelValue(cbxPartner);
             int walkArounds_uselessVar = formOD.Setup();
             System.Windows.Forms.DialogResult walkArounds_uselessVar2 = formOD.ShowDialog();
             if (formOD.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -87,7 +87,7 @@ namespace ima
                             int index2 = DBCommand.ExecuteNonQuery();
                             int lastID = DBUtils.ReturnPK("inspection_invoices", "invoice_id");
 
-                            DBUtils.RunOneSQLwException(string.Format("update inspections set posted = -14, is_invoiced = 1, `invoice_id` = {0} where id_inspections = {1}", lastID, dr_shipment["id_inspection"]));
+                            DBUtils.RunOneSQLwException(string.Format("update inspections set posted = -14, is_invoiced = 1, `invoice_id` = {0} where id_inspections = {1}", lastID, dr_shipment["id_inspection"]), false);
 
 
 
@@ -122,27 +122,6 @@ namespace ima
             formOD.Setup(recID);
             System.Windows.Forms.DialogResult walkArounds_uselessVar = formOD.ShowDialog();
         }
-
-        private void cbxPaymentCode_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            int selval = cbxPaymentCode.ComboSelValue();
-            btnCreateJournalLines.Enabled = selval > 0;
-            deleteColumnContentToolStripMenuItem.Enabled = selval > 0;
-        }
-
-        private void cbxPartner_SelectedIndexChanged(object sender, EventArgs e)
-        {
-
-            int curPartner = this.cbxPartner.ComboSelValue();
-            if (curPartner != -1)
-            {
-                if (SettingsFromDB.Sett_UseWorknumberInInvoiceHeaders)
-                    Functions.FillMultiColumnCombo(cbxPartner2, "worknumber", "id_worknumbers",
-                        ((DataSet1)FormLoad.dsMain).worknumbers.Copy(), false, true);
-                Functions.SetComboValue(cbxPartner2, curPartner);
-            }
-        }
-
 
         private void pucNS_Loaded(object sender, EventArgs e)
         {

@@ -120,7 +120,7 @@ namespace ima
                 txtCreditPer.Text = pLanguageClass.lngMain.TranslateOneValue("Ingen kredit");
             else
                 txtCreditPer.Text = dr[Invoice.DBC_CreditComment].ToString();
-            if (!global::Utils.gf.ObjToBool(dr[Invoice.DBC_CreditedVAT]))
+            if (!global::Utils.gf.GetBoolVal(dr[Invoice.DBC_CreditedVAT]))
             {
                 labNoVATReason.Visible = false;
                 txtNoVATreason.Visible = false;
@@ -161,7 +161,7 @@ namespace ima
             // An invoice that has a number, or whose calc mode flag is set, shows its existing
             // number; otherwise a new number is prepared from the year of date1, so date1 must be
             // loaded before this.
-            if (global::Utils.gf.ObjToBool(dr[Invoice.DBC_HasInvoiceNumber]) || global::Utils.gf.ObjToBool(dr[Invoice.DBC_OverrideCalcMode]))
+            if (global::Utils.gf.GetBoolVal(dr[Invoice.DBC_HasInvoiceNumber]) || global::Utils.gf.GetBoolVal(dr[Invoice.DBC_OverrideCalcMode]))
                 TMEAresForm.DisplayExistingNumber(dr[Invoice.DBC_RecID].ToString(), !isNumberLocked);
             else
                 TMEAresForm.NewNumber(global::Utils.gf.IntToDate(date1.Value).Year, -2);
@@ -183,7 +183,7 @@ namespace ima
             }
             txtAgreementNumber.Text = dr[Invoice.DBC_AgreementNumber].ToString();
             Functions.SetComboValue(cbxCoworker, dr[Invoice.DBC_Coworker]);
-            redPriceBtn1.Checked = global::Utils.gf.ObjToBool(dr["RedPriceBtn1"]);
+            redPriceBtn1.Checked = global::Utils.gf.GetBoolVal(dr["RedPriceBtn1"]);
         }
 
         // --------------------------------------------------------------------

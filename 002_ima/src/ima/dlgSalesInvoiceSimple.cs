@@ -208,6 +208,42 @@ namespace ima
         private decimal paidAmount = 0m;
         private string currencyCode = "";
         public bool IsFromHotelEvent = false;
+        private bool isHistoryMode = false;
+        private bool isManualNumber = false;
+        private bool isSimpleInvoice = false;
+        private bool isCurrencyInvoice = false;
+        private bool isCorrectiveInvoice = false;
+        private bool isEditLocked = false;
+        private bool isNumberLocked = false;
+        private bool isNewDoc = false;
+        private bool isSaveExecute = false;
+        private bool isLoading = false;
+        private bool isLoaded = false;
+        private bool isInvoiceAfterProforma = false;
+        private bool isCopyOfInvoice = false;
+        private bool isCalcModeOverridden = false;
+        private bool FlagNotNewVoucher = false;
+        private bool FlagIneedNumberShow = false;
+        private bool c7cfdb51f9b06f677da3a7b0afbade0b4 = false;
+        private bool ce82b99798a1db880b9453562e2bdfbaa = false;
+        private bool c7e497be6c882fa6c2a27b8715c59486a = false;
+        private bool c27dee40816565257aa4bfdc9b01c1127 = false;
+        private bool cda4b36095d7bca7e3233aaf84ec832fe = false;
+        private int refSalesHeaderID = -1;
+        private int linkedInvoiceID = -1;
+        private int cb18293cb2b8e8c13bd40e347b0eca137 = -1;
+        private decimal amountVATExWithDiscount = 0m;
+        private decimal amountVATExNoDiscount = 0m;
+        private string payTermsText = "";
+        private string transferCode = "";
+        private string lastVendorNo = "";
+        private string loginSalesPersonCode = "";
+        private string InvoiceStatus = "";
+        private string c328b2a9910ed04a97f014dd63354287a = "";
+        private string c374c98e176c77cc2bb8fa11123a58413 = "";
+        private string c6fcdf9e6636b56f0c34007990092f32c = "";
+        private string ccc06cbfe87421b657c69d0934f161ce6 = "";
+        private string c976d8606074ca3822870183c0eb745bc = "";
 
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace ima
                 // Translation runs after the controls are rebuilt, because the new buttons and
                 // tree nodes exist only from this point.
                 pLanguageClass.lngMain.TranslateOneToolStrip(tsMain);
-                pLanguageClass.lngMain.TranslateOneMenu(menuStrip1);
+                pLanguageClass.lngMain.TranslateOneMenu(mnuMainMenu);
                 pLanguageClass.lngMain.TranslateAll(this);
                 SessionInfo.Refresh();
                 SetupNAVExport();
@@ -63,7 +63,7 @@ namespace ima
         }
         private void toolStripPanel1_Paint(object sender, PaintEventArgs e)
         {
-            Rectangle gradientRectangle = new Rectangle(0, 0, menuStrip1.Width, menuStrip1.Height);
+            Rectangle gradientRectangle = new Rectangle(0, 0, mnuMainMenu.Width, mnuMainMenu.Height);
             Brush gradient = new LinearGradientBrush(gradientRectangle, Color.WhiteSmoke, Color.Silver, LinearGradientMode.Vertical);
             e.Graphics.FillRectangle(gradient, gradientRectangle);
         }
@@ -377,8 +377,8 @@ namespace ima
             if (btn.isActive)
                 return;
             GV.gv.StarterMainbutton = btn.Tag.ToString();
-            myMainButton.Title = btn.lbl.Text;
-            pictureBox1.Image = btn.img.Image;
+            panelTreeTitle.Title = btn.lbl.Text;
+            picMainTreeImage.Image = btn.img.Image;
             // All buttons are deactivated first, and then this one gets the active colors, so
             // exactly one button is active at a time.
             SetInActiveAllMainButton();

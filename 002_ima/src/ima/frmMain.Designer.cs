@@ -97,12 +97,7 @@ namespace ima
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.tmrMessageBoard = new pComponents.pTimer(this.components);
             this.tmrNav = new pComponents.pTimer(this.components);
-            this.localMenuPanel = new pComponents.pCollapsePanel();
             this.localMenuPanelTop = new pComponents.pPanel();
-            this.myMainButton = new pComponents.pPanelButton();
-            this.pictureBox1 = new pComponents.pPictureBox();
-            this.pSplitter1 = new pComponents.pSplitter();
-            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.tsSettMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.tsSettMenuDBChange = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripContainer2 = new System.Windows.Forms.ToolStripSeparator();
@@ -1042,39 +1037,22 @@ namespace ima
             this.tmrNav.Interval = 1000;
             this.tmrNav.Tick += new System.EventHandler(this.tmrNav_Tick);
             // 
-            // localMenuPanel
-            // 
-            this.localMenuPanel.Name = "localMenuPanel";
-            this.localMenuPanel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.localMenuPanel_MouseClick_1);
-            // 
             // localMenuPanelTop
             // 
             this.localMenuPanelTop.Name = "localMenuPanelTop";
             // 
-            // myMainButton
+            // splMain
             // 
-            this.myMainButton.Controls.Add(this.pictureBox1);
-            this.myMainButton.Name = "myMainButton";
+            this.splMain.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitter1_SplitterMoved);
             // 
-            // pictureBox1
+            // mnuMainMenu
             // 
-            this.pictureBox1.Name = "pictureBox1";
-            // 
-            // pSplitter1
-            // 
-            this.pSplitter1.Name = "pSplitter1";
-            this.pSplitter1.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitter1_SplitterMoved);
-            // 
-            // menuStrip1
-            // 
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuMainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsSettMenu,
             this.tsWindowsMenu,
             this.supportToolStripMenuItem,
             this.tsChngLogInALogOutChng,
             this.changeLanguageToolStripMenuItem});
-            this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Paint += new System.Windows.Forms.PaintEventHandler(this.toolStripPanel1_Paint);
             // 
             // tsSettMenu
             // 
@@ -1189,7 +1167,6 @@ namespace ima
             this.Controls.Add(this.pnlLeftSide);
             this.Controls.Add(this.pnlOpenedWindows);
             this.Controls.Add(this.mnuMainMenu);
-            this.Controls.Add(this.menuStrip1);
             this.Controls.Add(this.ssMain);
             this.ForeColor = System.Drawing.Color.Gray;
             this.IsMdiContainer = true;

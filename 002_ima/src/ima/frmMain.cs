@@ -21,13 +21,7 @@ namespace ima
 
         private Slusser.Components.pMdiClientController pMdiClientController1;
 
-        private pComponents.pCollapsePanel localMenuPanel;
-
         private pComponents.pPanel localMenuPanelTop;
-
-        private pComponents.pPanelButton myMainButton;
-
-        private pComponents.pPictureBox pictureBox1;
 
         private pComponents.pPanelButton pPanelButton5;
 
@@ -38,8 +32,6 @@ namespace ima
         private pComponents.pPictureBox pPictureBox6;
 
         private pComponents.pPanel pPanel2;
-
-        private pComponents.pSplitter pSplitter1;
 
         private pComponents.pPanel pPanel1;
 
@@ -104,7 +96,6 @@ namespace ima
         private ToolStripMenuItem tsWindowsCascade;
         private pComponents.pPanelButton pPanelButton4;
         private pComponents.pPictureBox pPictureBox4;
-        private MenuStrip menuStrip1;
         private ToolStripMenuItem fileToolStripMenuItem;
         private ToolStripMenuItem languageToolStripMenuItem;
         private ToolStripMenuItem setDefaultLanguageToolStripMenuItem;
@@ -160,7 +151,7 @@ namespace ima
             SystemEvents.PowerModeChanged += new PowerModeChangedEventHandler(SystemEvents_PowerModeChanged);
             InitializeToolStrips();
             pLanguageClass.lngMain.TranslateOneToolStrip(tsMain);
-            pLanguageClass.lngMain.TranslateOneMenu(menuStrip1);
+            pLanguageClass.lngMain.TranslateOneMenu(mnuMainMenu);
             InitScreenSaverTimer();
         }
 
@@ -293,13 +284,13 @@ namespace ima
 			// width.
 			if (e.SplitX <= 50)
 			{
-				localMenuPanel.FullWidth = 250;
-				localMenuPanel.Collapsed = true;
+				pnlLeftSide.FullWidth = 250;
+				pnlLeftSide.Collapsed = true;
 			}
 			else
 			{
-				localMenuPanel.FullWidth = pSplitter1.Location.X;
-				localMenuPanel.Collapsed = false;
+				pnlLeftSide.FullWidth = splMain.Location.X;
+				pnlLeftSide.Collapsed = false;
 			}
 		}
 
@@ -532,12 +523,12 @@ namespace ima
 				return;
 			else
 			{
-				myMainButton.Title = btn.Title;
+				panelTreeTitle.Title = btn.Title;
 				for(int i=0;i<btn.Controls.Count;i++)
 				{
 					// If the button holds several picture boxes, the last one's image is used.
 					if ((btn.Controls[i] as pComponents.pPictureBox) is pComponents.pPictureBox)
-						pictureBox1.Image = (btn.Controls[i] as pComponents.pPictureBox).Image;
+						picMainTreeImage.Image = (btn.Controls[i] as pComponents.pPictureBox).Image;
 				}
 
 				InitButtons();
@@ -555,10 +546,10 @@ namespace ima
 		{
 			// Runs after the click has already toggled the panel, so the title offers the opposite
 			// action: show when collapsed, compact when expanded.
-			if (localMenuPanel.Collapsed)
-				localMenuPanel.Title = pLanguageClass.lngMain.TranslateOneValue("Afficher le menu");
+			if (pnlLeftSide.Collapsed)
+				pnlLeftSide.Title = pLanguageClass.lngMain.TranslateOneValue("Afficher le menu");
 			else
-				localMenuPanel.Title = pLanguageClass.lngMain.TranslateOneValue("Compacter le menu");
+				pnlLeftSide.Title = pLanguageClass.lngMain.TranslateOneValue("Compacter le menu");
 		}
 
 		private void changeLanguageToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
