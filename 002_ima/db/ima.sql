@@ -155,6 +155,25 @@ CREATE TABLE IF NOT EXISTS vehicles (ID INT AUTO_INCREMENT PRIMARY KEY, veh_code
 CREATE TABLE IF NOT EXISTS ima_VendorPostingGroups (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), ItemGroup VARCHAR(50), PayablesAcct VARCHAR(20), `Default` TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS warehouse (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 
+-- Child forms frmMain names in subfolders (issue 14): the tables their lists and edit dialogs read and write.
+-- DELETED/DELETEDDATE: set by the lists' Delete (DBUtils.SetRecordAsDeleted). Tables of lists whose dialog does
+-- not compile yet (company_vehicle … a_isinah_invoice_subscription_header) hold the list's columns only.
+-- CRM_Sts, CRM_Src: the dialogs read and write through procedures no file holds (CRM_STS_GetRecord … CRM_SRC_Update).
+CREATE TABLE IF NOT EXISTS crm_case_type (ID INT AUTO_INCREMENT PRIMARY KEY, NAME VARCHAR(100), TSCR DATETIME, ID_UZIVATEL_POSL_ZMENA INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS CRM_Sts (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), IsClosed TINYINT(1) DEFAULT 0, User_id INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS CRM_Src (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), User_id INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS login_history_type (pk_id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS at_transportation_mode (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS mixjltemp (MixJLTempID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+-- hotel_currency: dlgHotelDefaultExchangeRate reads a row through a procedure no file holds (get_hotel_currency).
+CREATE TABLE IF NOT EXISTS hotel_currency (id INT AUTO_INCREMENT PRIMARY KEY, currency_code VARCHAR(10), rate DECIMAL(18,6));
+CREATE TABLE IF NOT EXISTS InspectionList (ID INT AUTO_INCREMENT PRIMARY KEY, Deleted TINYINT(1) DEFAULT 0, DELETEDDATE INT, Employee_ID INT, Date_Begin INT, Date_End INT, Date_Add DATETIME, Date_Accept DATETIME NULL, Date_Return DATETIME NULL);
+CREATE TABLE IF NOT EXISTS company_vehicle (pk_vh_id INT AUTO_INCREMENT PRIMARY KEY, vh_code VARCHAR(30), vh_plate VARCHAR(20), vh_description VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS payroll_titles_codes (id INT AUTO_INCREMENT PRIMARY KEY, payroll_type INT, code VARCHAR(30), name VARCHAR(100), inactive TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS OFF_ADM_SUPPORT_TICKETS (ID INT AUTO_INCREMENT PRIMARY KEY, Title VARCHAR(255), Category DECIMAL(18,2), Name VARCHAR(100), Phone VARCHAR(50), SolvedDate INT, Approved TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS table_hotellocation (HotelLocationID INT AUTO_INCREMENT PRIMARY KEY, EventLocation_Code VARCHAR(30), Name VARCHAR(100), ContactPerson VARCHAR(100), Phone VARCHAR(50), LocationType INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS a_isinah_invoice_subscription_header (id_header INT AUTO_INCREMENT PRIMARY KEY, id_frequency INT, b_payment_in_advance TINYINT(1) DEFAULT 0, date_invoice_from INT, date_invoice_to INT, date_document_date INT, date_posting_date INT, date_vat_fulfillment INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+
 -- Program and frmMain (issue 14): what start-up reads and writes. The main database: the version (the
 -- program's GV.gv.ExeVersion, else the update opens), adminsystemeinstellungen (one row: no update
 -- running), stammdaten (row 3315 holds the ADMIN password, encrypted, none shipped), the users and the
@@ -191,3 +210,10 @@ CREATE TABLE IF NOT EXISTS imacompanyparameters (defaultLangID INT);
 CREATE TABLE IF NOT EXISTS imalanguages (LanguageID INT PRIMARY KEY, LanguageAbbrev VARCHAR(5));
 INSERT IGNORE INTO imalanguages VALUES (1, 'DE');
 CREATE TABLE IF NOT EXISTS companyinfo (company_id INT AUTO_INCREMENT PRIMARY KEY, ci_datefrom INT, ci_dateto INT DEFAULT 0, ComName VARCHAR(255), ComCountry VARCHAR(50), ComState VARCHAR(50), ComPostcode VARCHAR(20), ComLocality VARCHAR(100), ComStreetAndNumber VARCHAR(100), logstreet VARCHAR(100), publicdomain VARCHAR(50), logstreetnumber VARCHAR(20), Building VARCHAR(20), Staircase VARCHAR(20), floorno VARCHAR(20), doorno VARCHAR(20), extra VARCHAR(50), ComEmail VARCHAR(100), ComFax VARCHAR(50), ComHomepage VARCHAR(100), ComPhone1 VARCHAR(50), ComPhone2 VARCHAR(50), ComFinCode VARCHAR(30), ComRegCode VARCHAR(30), ComTaxId VARCHAR(30), kshno VARCHAR(30), CompanyNumber VARCHAR(30), PersonalEntrIDNo VARCHAR(30), PersonalEntrName VARCHAR(100), addr_ismain TINYINT(1) DEFAULT 0, addr_issite TINYINT(1) DEFAULT 0, iscompany INT DEFAULT 0, disablenavexport TINYINT(1) DEFAULT 0, executive VARCHAR(100));
+
+-- Bank and cash journal lines (FinFunc.GetBankJLAmounts, GetCashJLAmounts, GetBankJLOpenAmount, GetCashJLOpenAmount):
+-- st_bank_journal as dlgBankCurrReval writes it, CASHLINE with its header in CASH as CashUtils writes them
+-- (CASH also holds the cash list's columns above: the header's are added).
+CREATE TABLE IF NOT EXISTS st_bank_journal (bjournal_id INT AUTO_INCREMENT PRIMARY KEY, bjournal_date INT, bjournal_payee VARCHAR(100), bjournal_bankaccount_id INT, bjournal_acc_id VARCHAR(30), bjournal_notes VARCHAR(255), bjournal_curr_id INT DEFAULT 0, bjournal_exchangerate DECIMAL(18,6), bjournal_amount DECIMAL(18,2), bjournal_credit DECIMAL(18,2), bjournal_parent_id INT);
+ALTER TABLE CASH ADD COLUMN IF NOT EXISTS CA_ID INT, ADD COLUMN IF NOT EXISTS CA_CASHTYPE VARCHAR(20), ADD COLUMN IF NOT EXISTS CA_INVOICED TINYINT(1) DEFAULT 0;
+CREATE TABLE IF NOT EXISTS CASHLINE (CL_ID INT AUTO_INCREMENT PRIMARY KEY, CL_CASHHEADER INT, CL_GLA_ID INT, CL_DEBIT DECIMAL(18,2), CL_CREDIT DECIMAL(18,2), CL_EXCHRATE_REPORTED DECIMAL(18,6), CL_VOUCHERNO VARCHAR(100), CL_AGR_ID INT, CL_ER_ID INT, CL_EQ_ID INT, CL_INVOICENO VARCHAR(50), CL_AUTOREC TINYINT(1) DEFAULT 0, CL_DOCDATE INT, CL_CURRENCYID INT, CL_PARTNERID INT, CL_POSTDATE INT, CL_BALACCNO VARCHAR(30), CL_BALACCTYPE INT, CL_SIH_ID INT, CL_PHY_ID INT, CL_AMOUNT DECIMAL(18,2), CL_AMOUNTLOCY DECIMAL(18,2));

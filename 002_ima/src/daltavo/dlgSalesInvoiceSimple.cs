@@ -11,7 +11,6 @@ using DatabaseUtils;
 using Repository;
 using pComponents;
 
-
 namespace ima
 {
 	public partial class dlgSalesInvoiceSimple : dlgBase
@@ -221,7 +220,7 @@ namespace ima
 					// without touching the form further.
 					if (header.BasePackage.Result != 0) return -1;
 					DataRow row = header.dataSet.Tables[0].Rows[0];
-					LoadFromRow(row);
+					setupEditMode(row);
 					if (!RefreshLines(-1)) return -1;
 					// A null link column leaves linkedInvoiceID unchanged.
 					if (row[AppGlobals.Strings.Get(3706435)] != DBNull.Value)
@@ -259,8 +258,8 @@ namespace ima
 
 		private TDataSetStruct GetInvoiceHeader()
 		{
-			string query = AppGlobals.Strings.Get(4044211) + GV.gv.DALTAVO_MainDBName +
-				AppGlobals.Strings.Get(4048905) + GV.gv.DALTAVO_MainDBName +
+			string query = AppGlobals.Strings.Get(4044211) + GV.gv.IMA_MainDBName +
+				AppGlobals.Strings.Get(4048905) + GV.gv.IMA_MainDBName +
 				AppGlobals.Strings.Get(4049053) + recID.ToString();
 			return DBUtils.GetDataSet(query, DBUtils.CustomCommandTimeOut_Lock);
 		}

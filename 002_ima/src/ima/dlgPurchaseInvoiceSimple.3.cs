@@ -150,7 +150,7 @@ namespace ima
       // entry depends on the number series for the document date. Otherwise a new number is drawn
       // for the entry-date year.
       if (((bool)rd[dsField23]) == true)
-        InvoiceNumber.DisplayExistingNumber(rd[dsField52].ToString(), NoSeriesNew.isManual(NoSeriesNew.DocType.purchaseinvoice, mtxtDocDate.Value).isManual);
+        InvoiceNumber.DisplayExistingNumber(rd[dsField52].ToString(), NoSeriesNew.isManual(NoSeriesNew.DocType.purchaseinvoice, mtxtDocDate.Value, false).isManual);
       else
       {
         InvoiceNumber.NewNumber(global::Utils.gf.IntToDate(mtxtEntryDate.Value).Year);

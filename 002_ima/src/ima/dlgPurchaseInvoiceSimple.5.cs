@@ -59,7 +59,7 @@ namespace ima
                         {
                             // A false result stops the save before any entrance-price
                             // recalculation or creator stamp. The finally block still rolls back.
-                            if (!DoCreateFA(tmpDsHeaders.dataSet.Copy())) return;
+                            if (!DoCreateFA()) return;
                         }
 
                         // Autocalc Entrance Price THE BEST

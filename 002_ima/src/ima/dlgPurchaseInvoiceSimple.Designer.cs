@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using Utils.Definitions;
 using pComponents;
 
+// No piece held the form's InitializeComponent: this piece declares and builds the controls the other
+// pieces use (types from their use), in a plain layout, with the handlers named after them wired.
 namespace ima
 {
     partial class dlgPurchaseInvoiceSimple
@@ -36,7 +38,7 @@ namespace ima
         private pComboBox cbxCurrency;
         private pComboBox cbInvoiceTypeId;
         private pMultiColumnCombo cbBankAccount;
-        private pTextBox c9ef1e67b36384e370d36191d41c7047c;
+        private pButton c9ef1e67b36384e370d36191d41c7047c;
         private pComboBox c1075e656c89b11bd5cb3dc379a0094b8;
         private pToolButton c02762bc347c943986fd973c4092036c0;
         private pTextBox textBoxVendorNUI;
@@ -184,6 +186,7 @@ namespace ima
         private pToolButton buttonNewVendorLocation;
         private pSpecialDateTimePicker ValueInvDate;
 
+        // Values that the pieces set and read and that no piece declares.
         private bool c0a36103d57c2e7550488e4a5db81da86;
         private bool c2a24dad98b8f378e18b0060f46b5611f;
         private bool c4a8c5f0b56b3a710b159cc33867bac9e;
@@ -369,7 +372,7 @@ namespace ima
             this.toolStripSeparator6 = new ToolStripSeparator();
             this.ToolStripMenuItemPurch = new ToolStripMenuItem();
             this.ToolStripMenuItemCourier = new ToolStripMenuItem();
-            this.toolTip1 = new pToolTip();
+            this.toolTip1 = new pToolTip(this.components);
             this.btDinvDelDate = new pButton();
             this.ToolStripButtonPopup = new ToolStripButton();
             this.pnMtbProj = new pPanel();
@@ -428,7 +431,7 @@ namespace ima
             this.cbxCurrency = new pComboBox();
             this.cbInvoiceTypeId = new pComboBox();
             this.cbBankAccount = new pMultiColumnCombo();
-            this.c9ef1e67b36384e370d36191d41c7047c = new pTextBox();
+            this.c9ef1e67b36384e370d36191d41c7047c = new pButton();
             this.c1075e656c89b11bd5cb3dc379a0094b8 = new pComboBox();
             this.c02762bc347c943986fd973c4092036c0 = new pToolButton();
             this.textBoxVendorNUI = new pTextBox();

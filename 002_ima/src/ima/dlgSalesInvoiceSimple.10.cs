@@ -76,13 +76,13 @@ namespace ima
                 }
                 else
                 {
-                    bool bool_ = OK_Pressed(true, true);
+                    bool bool_ = Save(true, true);
                     if (bool_ == false)
                     {
                         return;
                     }
 
-                    // The dialog closes only when OK_Pressed succeeds. On false it stays open with
+                    // The dialog closes only when Save succeeds. On false it stays open with
                     // the user's input.
                     CloseDialog();
                 }

@@ -201,7 +201,7 @@ namespace ima
 
         private void ca850d4e18529e16fdddccd44df2affee(object sender, EventArgs e)
         {
-            this.ce24f19d8ef302284e3d37adfca74ecc0(false, true);
+            this.Save(false, true);
             dlgSelectContractSalesInvoice invoice = new dlgSelectContractSalesInvoice();
             // The contract dialog is shown only when Setup returns a non-zero value for this
             // invoice record; otherwise nothing else happens.

@@ -7,7 +7,7 @@ namespace ima
     {
         private void dtpDocDate_ValueChanged(object sender, EventArgs e)
         {
-            if (!CanEdit_forDLG_onlyState(true, true))
+            if (!Save(true, true))
                 return;
             SalesAndPurchase.dlgSelectInspectionList formOD = new SalesAndPurchase.dlgSelectInspectionList();
             formOD.partner_id = Functions.ComboSelValue(cbxPartner);

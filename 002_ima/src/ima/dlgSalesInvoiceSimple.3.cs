@@ -150,7 +150,7 @@ namespace ima
 			// validation.
 			if (c7fb6ce1feb9289fa270ec089bde4dc58.CanFocus)
 				c7fb6ce1feb9289fa270ec089bde4dc58.Focus();
-			if (ValidateAndSave(true, true))
+			if (Save(true, true))
 				DialogResult = DialogResult.OK;
 		}
 	}

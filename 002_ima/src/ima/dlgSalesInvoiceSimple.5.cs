@@ -21,14 +21,14 @@ public void btnInvoice_Click( object sender, System.EventArgs e ){
                 // Проверим блокировку документа
                 if ( ! isSaveExecute ) {
                     dlgLocking dlgl;
-                    TLockingData ldt;
+                    Locking.TLockingData ldt;
                     ds = DBUtils.GetDataSet("SELECT doc_info_fix.locked_at, users.name AS user_name FROM doc_info_fix LEFT JOIN users ON doc_info_fix.locked_by = users.user_no WHERE doc_info_fix.doc_no = " + recID );
                     if ( ds.BasePackage.Result == 0 ) {
                         // A row in doc_info_fix means the document is already fixed. The user must
                         // confirm in the lock dialog to go on; cancelling returns before Lock is
                         // called.
                         if ( ds.dataSet.Tables[0].Rows.Count > 0 ) {
-                            ldt = new TLockingData();
+                            ldt = new Locking.TLockingData();
                             ldt.LockedAt = DateTime.MinValue;
                             ldt.LockedBy = "";
                             
@@ -105,7 +105,7 @@ public void btnInvoice_Click( object sender, System.EventArgs e ){
                         System.Decimal dmp;
                         // -1 means the selected price type has no usable limit value. Both -1 and
                         // 0 skip the market price check.
-                        dmp = FinFunctions.FinFunc.GetObjValDecimal( Functions.GetOneColFromCombo( cbPriceType, "rec_id_code", "dec_value" ), -1m, false );
+                        dmp = FinFunc.GetObjValDecimal( Functions.GetOneColFromCombo( cbPriceType, "rec_id_code", "dec_value" ), -1m, false );
                         if ( dmp != -1m && dmp != 0m ) {
                             bool braise;
                             string ssql;
@@ -135,7 +135,7 @@ public void btnInvoice_Click( object sender, System.EventArgs e ){
                     
                     // The document must be saved before it can be finalized. A failed save is
                     // rolled back and ends the flow.
-                    if ( ! ExecuteSave( true, true ) ) { DatabaseUtils.DBUtils.Rollback(); return; }
+                    if ( ! Save( true, true ) ) { DatabaseUtils.DBUtils.Rollback(); return; }
 
                     #region "Fiscalisation check"
 

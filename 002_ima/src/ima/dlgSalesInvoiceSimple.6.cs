@@ -67,7 +67,7 @@ namespace ima
 		{
 			// A null or unreadable factor falls back to 1, so line amounts are then passed through
 			// with a factor of 1.
-			Decimal factor = ActionVariousClasses.GetObjValDecimal(currencyFactor, 1, false);
+			Decimal factor = FinFunc.GetObjValDecimal(currencyFactor, 1, false);
 			try
 			{
 				// The lines are read before the transaction starts, so the conversion works from
@@ -279,7 +279,7 @@ namespace ima
 
 		private void tsm_partnerElemClicked(object sender, EventArgs e)
 		{
-			bool ok = savedocument(true, true);
+			bool ok = Save(true, true);
 			if (!ok)
 				return;
 
@@ -317,7 +317,7 @@ namespace ima
 
 		private void gDocumentLines_RightMouseDown_OpenDeliveryLineStockLinkForm(DataGridViewRow rightSelectedRow2)
 		{
-			int tId = ActionVariousClasses.GetObjValInt(rightSelectedRow2.Cells[DBConn.GetConnection(1174246)].Value, -1);
+			int tId = FinFunc.GetObjValInt(rightSelectedRow2.Cells[DBConn.GetConnection(1174246)].Value, -1);
 
 			if (tId == -1)
 				return;
@@ -452,7 +452,7 @@ namespace ima
 
 				// If the stored invoice already has a value in this column, it is cleared in the
 				// database before the new partner's data is applied.
-				if (ActionVariousClasses.GetObjValInt(ds.dataSet.Tables[0].Rows[0][DBConn.GetConnection(2434186)], -1) != -1)
+				if (FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][DBConn.GetConnection(2434186)], -1) != -1)
 				{
 					DBUtils.RunOneSQLwException(DBConn.GetConnection(4072233) + recID, true);
 
@@ -490,7 +490,7 @@ namespace ima
 					cbxPayTerms.SelectedIndex = -1;
 
 					Functions.SetComboValue(cbxPayTerms,
-						ActionVariousClasses.GetObjValInt(
+						FinFunc.GetObjValInt(
 						Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1245803), DBConn.GetConnection(43006)), -1));
 
 					// The due date depends on the payment terms, so it must be recalculated after
@@ -501,19 +501,19 @@ namespace ima
 					{
 						// A partner without its own payment method gets the invoice payment
 						// method.
-						if (ActionVariousClasses.GetObjValInt(Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1402407), DBConn.GetConnection(43006)), -1) != -1)
-							Functions.SetComboValue(cbxPaymentCode, ActionVariousClasses.GetObjValInt(Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1402407), DBConn.GetConnection(43006)), -1));
+						if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1402407), DBConn.GetConnection(43006)), -1) != -1)
+							Functions.SetComboValue(cbxPaymentCode, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1402407), DBConn.GetConnection(43006)), -1));
 						else
 							Functions.SetComboValue(cbxPaymentCode, A.rec72.Invoice);
 					}
 
-					Functions.SetComboValue(c1075e656c89b11bd5cb3dc379a0094b8, ActionVariousClasses.GetObjValInt(
+					Functions.SetComboValue(c1075e656c89b11bd5cb3dc379a0094b8, FinFunc.GetObjValInt(
 						Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1245700), DBConn.GetConnection(43006)), -1));
 
 					// The partner's currency is only applied when the flag is set; setting it
 					// fires the currency handler, which converts the lines.
 					if (cda4b36095d7bca7e3233aaf84ec832fe && !IsFromHotelEvent)
-						Functions.SetComboValue(c054c755676f0ec5a8be23d80cffc8cd7, ActionVariousClasses.GetObjValInt(
+						Functions.SetComboValue(c054c755676f0ec5a8be23d80cffc8cd7, FinFunc.GetObjValInt(
 							Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1245770), DBConn.GetConnection(43006)), -1));
 
 					c7e497be6c882fa6c2a27b8715c59486a = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, DBConn.GetConnection(1245336), DBConn.GetConnection(43006)) == DBConn.GetConnection(10099);

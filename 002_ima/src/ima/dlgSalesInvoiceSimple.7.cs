@@ -113,7 +113,7 @@ namespace ima
                 cea1172378a7050b2bc02a5da8f9b1591.Value = c276e4215df7f19059d93beebd874751a.Value;
                 c7e3002d078529ab8c10d5421f9893a5b.Value = c276e4215df7f19059d93beebd874751a.Value;
                 cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
-                if (d != cea1172378a7050b2bc02a5da8f9b1591.Value) tbDateExpire_TextChanged(null, null);
+                if (d != cea1172378a7050b2bc02a5da8f9b1591.Value) ldpDueDate_TextChanged(null, null);
             }
             if (!IsFromSetup)
             {
@@ -163,7 +163,7 @@ namespace ima
                 cea1172378a7050b2bc02a5da8f9b1591.Value = c276e4215df7f19059d93beebd874751a.Value;
                 c7e3002d078529ab8c10d5421f9893a5b.Value = c276e4215df7f19059d93beebd874751a.Value;
                 cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
-                if (d != cea1172378a7050b2bc02a5da8f9b1591.Value) tbDateExpire_TextChanged(null, null);
+                if (d != cea1172378a7050b2bc02a5da8f9b1591.Value) ldpDueDate_TextChanged(null, null);
             }
             else if (SettingsFromDB.SettMain_DueDateCalcFrom == 1)
             {
@@ -208,7 +208,7 @@ namespace ima
                     Utils.Definitions.TTransactionStruct lts = DatabaseUtils.DBUtils.BeginTransaction();
                     Utils.Definitions.TDataSetStruct lp = DatabaseUtils.DBUtils.GetDataSet(string.Format(
                         "SELECT tav.order_no FROM taxcodes_accounts_vat  tav WHERE tav.vat_type_id = {0} AND tav.chart_id = 149",
-                        CommonSettings.SettingsFromDB.OpeningSalesInvoiceTitleID
+                        SettingsFromDB.OpeningSalesInvoiceTitleID
                         ));
                     int order_no = -1;
                     // order_no is stored with dots, which are stripped before parsing; -1 means no
@@ -219,12 +219,12 @@ namespace ima
                         // Only {0} and {1} are used by the first half of the condition; the
                         // order_no placeholder receives the title name argument, not order_no.
                         DBUtils.RunOneSQLwException(string.Format("UPDATE taxcodes_accounts_vat SET chart_id = 149 WHERE vat_type_id = {0} AND salesinvoice_doc_id = {1} AND taxcodes_accounts_vat.order_no ={2}",
-                            CommonSettings.SettingsFromDB.OpeningSalesInvoiceTitleID, recID, CommonSettings.SettingsFromDB.OpeningSalesInvoiceTitleName, order_no), false);
+                            SettingsFromDB.OpeningSalesInvoiceTitleID, recID, SettingsFromDB.OpeningSalesInvoiceTitleName, order_no), false);
                     }
                     else
                     {
                         DBUtils.RunOneSQLwException(string.Format("UPDATE taxcodes_accounts_vat SET chart_id = 149 WHERE vat_type_id = {0} AND salesinvoice_doc_id = {1} AND taxcodes_accounts_vat.order_no !={2}",
-                            CommonSettings.SettingsFromDB.OpeningSalesInvoiceTitleID, recID, CommonSettings.SettingsFromDB.OpeningSalesInvoiceTitleName), false);
+                            SettingsFromDB.OpeningSalesInvoiceTitleID, recID, SettingsFromDB.OpeningSalesInvoiceTitleName), false);
                     }
                     // This subquery string has no closing bracket.
                     DBUtils.RunOneSQLwException("DELETE FROM account_card_items WHERE account_card_items.account_card_id IN (SELECT ac.id FROM account_card ac WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id =" + recID, false);

@@ -30,7 +30,7 @@ namespace ima
         private void btnFromProformaOrOrder_Click(object sender, EventArgs e)
         {
             //Call dialog to link selected documents
-            if (!EnableQueriesInterface(true, true)) return;
+            if (!Save(true, true)) return;
             dlgSelectDeliveryLetter dlg = new dlgSelectDeliveryLetter();
             dlg.Setup(
                 SysEnums.seDeliveryLetterType.dlt_out,

@@ -112,9 +112,9 @@ namespace ima
                 }
                 else
                 {
-                    // Enter first goes through InsertItem, and the search runs only if that
+                    // Enter first goes through Save, and the search runs only if that
                     // returns true.
-                    if (!InsertItem(true, true)) return;
+                    if (!Save(true, true)) return;
                     AddNewItemAndClearSearchbox();
                 }
             }

@@ -32,7 +32,7 @@ namespace ima {
                 }
                 if (recID == -1) return 0;
 
-                TDataSetStruct selDS = DBUtils.GetDataSet(string.Format("SELECT f20 FROM {0}f020 WHERE i20 = " + recID.ToString(), GV.gv.IMA_MainDBName), DBUtils.CustomCommandTimeOut_Lock);
+                TDataSetStruct selDS = DBUtils.GetDataSet(string.Format("SELECT f20 FROM {0}.f020 WHERE i20 = " + recID.ToString(), GV.gv.IMA_MainDBName), DBUtils.CustomCommandTimeOut_Lock);
                 if (selDS.BasePackage.Result != 0)
                     return -1; //error
 
@@ -72,12 +72,12 @@ namespace ima {
             if (recID != -1)
             {
                 cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = string.Format("UPDATE {0}f020 SET f20 = ?co WHERE i20 = {1}", GV.gv.IMA_MainDBName, recID.ToString());
+                cmd.CommandText = string.Format("UPDATE {0}.f020 SET f20 = ?co WHERE i20 = {1}", GV.gv.IMA_MainDBName, recID.ToString());
             }
             else
             {
                 cmd = DBUtils.CommandInsert();
-                cmd.CommandText = string.Format("INSERT INTO {0}f020 (f20) VALUES (?co)", GV.gv.IMA_MainDBName);
+                cmd.CommandText = string.Format("INSERT INTO {0}.f020 (f20) VALUES (?co)", GV.gv.IMA_MainDBName);
             }
 
             int rp1 = cmd.Parameters.Add(DBUtils.GetDBParamString("?co", eName.Text));

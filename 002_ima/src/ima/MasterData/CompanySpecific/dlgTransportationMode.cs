@@ -86,7 +86,7 @@ namespace ima.MasterData.CompanySpecific
                 return;
             }
             // recID is passed so the row being edited is not counted as a duplicate of itself.
-            if (!Functions.CheckDuplicateRecords("at_transportation_mode", "ID", "Name", txtName.Text, false, recID))
+            if (Functions.CheckDuplicateRecords("at_transportation_mode", "ID", "Name", txtName.Text, false, recID))
             {
                 txtName.Focus();
                 return;
