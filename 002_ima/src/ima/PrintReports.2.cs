@@ -289,7 +289,7 @@ namespace ima
                 else
                 {
                     FileUtils.WriteInLogIMA("Print Receipt1:" + Receipt.BasePackage.LogMessage + " / " + Receipt_Items.BasePackage.LogMessage);
-                    gf.pMessage(SysMessages.SSQLSyntaxError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return "";
                 }
             }
@@ -299,7 +299,7 @@ namespace ima
                 // Any exception, including a missing template, a missing watermark image or a
                 // missing row, ends here and shows the same SQL error message as a failed query.
                 FileUtils.WriteInLogIMA("Print Receipt2:" + ex.Message);
-                gf.pMessage(SysMessages.SSQLSyntaxError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 return "";
             }
         }
