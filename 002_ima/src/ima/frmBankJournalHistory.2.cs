@@ -27,19 +27,19 @@ namespace ima {
 		   private void DeleteLine_Click (object sender, EventArgs e)
 		   {
 			   TDataSetStruct dataSetResult;
-			   bool cond = c10477cdb3a5534b376dd469833a22afb.CurrentID == -1;
+			   bool cond = grdDetail.CurrentID == -1;
 			   if (cond)
 			   {
 				   return;
 			   }
-			   cond = c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count>1;
+			   cond = grdDetail.SelectedRows.Count>1;
 			   if (cond)
 			   {
 				   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(234314), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 			   }
 			   else
 			   {
-				   cond = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(179072)].Value != DBNull.Value;
+				   cond = grdDetail.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(179072)].Value != DBNull.Value;
 				   if (cond)
 				   {
 					   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(234960), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -53,14 +53,14 @@ namespace ima {
 					   if (cond)
 					   {
 						   string query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235045);
-						   dataSetResult = DatabaseUtils.DBUtils.GetDataSet(string.Format(query, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(173029)].Value, -1), c10477cdb3a5534b376dd469833a22afb.CurrentID));
+						   dataSetResult = DatabaseUtils.DBUtils.GetDataSet(string.Format(query, Functions.ComboSelValue(cmbCurrency), FinFunc.GetObjValInt(grdDetail.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(173029)].Value, -1), grdDetail.CurrentID));
 						   cond = dataSetResult.dataSet.Tables[0].Rows.Count > 0;
 						   if (cond)
 						   {
 							   // When only the latest bank entry may change and the combo column
 							   // is not empty, the action is blocked outright; otherwise the user
 							   // must confirm.
-							   cond = SettingsFromDB.Sett_DeleteEditOnlyeLastBank && Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) != "";
+							   cond = SettingsFromDB.Sett_DeleteEditOnlyeLastBank && Functions.GetOneColFromCombo(cmbCurrency, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) != "";
 							   if (cond)
 							   {
 								   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235471), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -86,25 +86,25 @@ namespace ima {
 					   try
 					   {
 						   DatabaseUtils.DBUtils.BeginTransaction();
-						   cond = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178983)].Value == null && c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178966)].Value == null;
+						   cond = grdDetail.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178983)].Value == null && grdDetail.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(178966)].Value == null;
 						   if (!cond)
 						   {
 							   // Runs only when the row carries at least one of the two link
 							   // cells; a row with both null has nothing to clear here, so the
 							   // statement is skipped.
-							   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235824) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+							   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235824) + grdDetail.CurrentID, false, false);
 						   }
 						   int newId = DatabaseUtils.DBUtils.ReturnPK(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239428), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239477));
 						   // Settlements are undone before the line itself is deleted below, so
 						   // their statements can still find the line by its CurrentID; newId is
 						   // taken from ReturnPK before this call and handed in for that undo.
-						   RevertEqualization(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow, newId);
-						   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(188593) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+						   RevertEqualization(grdDetail.MyCurrentRow, newId);
+						   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(188593) + grdDetail.CurrentID, false, false);
 						   // Only this last delete's result is checked; a nonzero Result rolls
 						   // back the whole transaction, including the earlier statements and the
 						   // settlement undo.
-						   TBaseStruct deleteResult = DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239492) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
-						   FinFunc.ce318eaa5741cdeec18bad21dfa63630e(c0487f626467b443796d5e6316103ff12.CurrentID, false);
+						   TBaseStruct deleteResult = DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239492) + grdDetail.CurrentID, false, false);
+						   FinFunc.ce318eaa5741cdeec18bad21dfa63630e(grdJournals.CurrentID, false);
 						   cond = deleteResult.Result != 0;
 						   if (cond)
 						   {
@@ -128,10 +128,10 @@ namespace ima {
 						   // so handlers that test it do not act on the half-filled grids. The
 						   // same pattern follows a confirmed edit.
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
-						   c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+						   c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
 						   // Passing -1 reloads the lines grid without reselecting a row, since
 						   // the deleted line no longer exists.
-						   c92790bea4500ddb86dc1ed4ab76bee69(-1, c0487f626467b443796d5e6316103ff12.CurrentID);
+						   FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
 						   cfd3dcd7fcafb719a8eb2db8158ae0314();
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
 					   }
@@ -152,24 +152,24 @@ namespace ima {
 		   private void EditLine_Click (object sender, EventArgs e)
 		   {
 			   TDataSetStruct dataSetResult;
-			   bool cond = c10477cdb3a5534b376dd469833a22afb.RowCount == 0;
+			   bool cond = grdDetail.RowCount == 0;
 			   if (cond)
 			   {
 				   return;
 			   }
-			   cond = c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count>1;
+			   cond = grdDetail.SelectedRows.Count>1;
 			   if (cond)
 			   {
 				   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(234314), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 			   }
 			   else
 			   {
-				   cond = c0487f626467b443796d5e6316103ff12.CurrentID == -1;
+				   cond = grdJournals.CurrentID == -1;
 				   if (cond)
 				   {
 					   return;
 				   }
-				   cond = c0487f626467b443796d5e6316103ff12.SelectedRows.Count>1;
+				   cond = grdJournals.SelectedRows.Count>1;
 				   if (cond)
 				   {
 					   return;
@@ -178,11 +178,11 @@ namespace ima {
 				   if (cond)
 				   {
 					   string query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239962);
-					   dataSetResult = DatabaseUtils.DBUtils.GetDataSet(string.Format(query, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(173029)].Value, -1)));
+					   dataSetResult = DatabaseUtils.DBUtils.GetDataSet(string.Format(query, Functions.ComboSelValue(cmbCurrency), FinFunc.GetObjValInt(grdDetail.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(173029)].Value, -1)));
 					   cond = dataSetResult.dataSet.Tables[0].Rows.Count > 0;
 					   if (cond)
 					   {
-						   cond = SettingsFromDB.Sett_DeleteEditOnlyeLastBank && Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) != "";
+						   cond = SettingsFromDB.Sett_DeleteEditOnlyeLastBank && Functions.GetOneColFromCombo(cmbCurrency, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) != "";
 						   if (cond)
 						   {
 							   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(235471), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -207,7 +207,7 @@ namespace ima {
 		   /// </summary>
 		   private int GetComboColumnId ()
 		   {
-			   return FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1);
+			   return FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbCurrency, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(168712), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1);
 		   }
 
 		   private void EmptyHandler ()
@@ -230,16 +230,16 @@ namespace ima {
 				   this.SyncGrid = false;
 				   // The line id is captured before the dialog opens, because the grid can be
 				   // reloaded while the dialog is shown.
-				   int cFirstRecordId = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+				   int cFirstRecordId = grdDetail.CurrentID;
 
-				   bool cIsLocked = Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), c10477cdb3a5534b376dd469833a22afb.CurrentID);
+				   bool cIsLocked = Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), grdDetail.CurrentID);
 				   if (cIsLocked)
 				   {
 					   return;
 				   }
-				   Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), c10477cdb3a5534b376dd469833a22afb.CurrentID);
+				   Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), grdDetail.CurrentID);
 
-				   int setupResult = dBankJournalLineEdit.Setup(cFirstRecordId, c0487f626467b443796d5e6316103ff12.CurrentID, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), this.GetComboColumnId(), c0487f626467b443796d5e6316103ff12.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111186)].Value, Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108179), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114589), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)),  Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(167692), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) ); 
+				   int setupResult = dBankJournalLineEdit.Setup(cFirstRecordId, grdJournals.CurrentID, Functions.ComboSelValue(cmbCurrency), this.GetComboColumnId(), grdJournals.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111186)].Value, Functions.GetOneColFromCombo(cmbCurrency, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108179), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), Functions.GetOneColFromCombo(cmbCurrency, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114589), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)),  Functions.GetOneColFromCombo(cmbCurrency, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(167692), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)) ); 
 				   // A nonzero result from Setup means the dialog cannot be shown and an insert
 				   // error is reported instead.
 				   bool cond = setupResult == 0;
@@ -250,10 +250,10 @@ namespace ima {
 					   if (cond)
 					   {
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
-						   c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+						   c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
 						   // The grid is reloaded and positioned on the id the dialog reports,
 						   // which may differ from the line that was opened.
-						   c92790bea4500ddb86dc1ed4ab76bee69(dBankJournalLineEdit.recID, c0487f626467b443796d5e6316103ff12.CurrentID);
+						   FLoad_Data_child_BankJournal_Hist(dBankJournalLineEdit.recID, grdJournals.CurrentID);
 						   cfd3dcd7fcafb719a8eb2db8158ae0314();
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
 					   }
@@ -272,7 +272,7 @@ namespace ima {
 				{		
 				   // UnlockOwnRecord is also reached on the early return when the record was
 				   // locked by someone else; it is expected to release only this user's own lock.
-				   Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), c10477cdb3a5534b376dd469833a22afb.CurrentID);
+				   Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111584), grdDetail.CurrentID);
 				   this.SyncGrid = true;
 				   dBankJournalLineEdit.Dispose();
 			   }
@@ -301,11 +301,11 @@ namespace ima {
 					   sqlParts[0] = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(240441);
 					   sqlParts[1] = newId;
 					   sqlParts[2] = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(242127);
-					   sqlParts[3] = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+					   sqlParts[3] = grdDetail.CurrentID;
 					   // Both statements run before the remaining amount is recalculated, so the
 					   // recalculation sees the undone settlements.
 					   DatabaseUtils.DBUtils.RunOneSQL(string.Concat(sqlParts), false, false);
-					   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(243335) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+					   DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(243335) + grdDetail.CurrentID, false, false);
 					   // When no shId exists, the other link is recalculated, even if phId is also
 					   // -1.
 					   cond = shId != -1;
@@ -328,8 +328,8 @@ namespace ima {
 
 		   private void RefreshButton_Click (object sender, EventArgs e)
 		   {
-			   c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
-			   c92790bea4500ddb86dc1ed4ab76bee69(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+			   c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
+			   FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
 		   }
 
 		   /// <summary>
@@ -341,13 +341,13 @@ namespace ima {
 		     dlgBankingExtract dBankExtract;
 		     int cFirstRecordId;
 		     int setupResult;
-			   bool cond = Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1;
+			   bool cond = Functions.ComboSelValue(cmbCurrency) < 1;
 			   if (cond)
 			   {
 				   return;
 			   }
 			   
-			   cond = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110944), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1) == -1;
+			   cond = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbCurrency, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110944), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1) == -1;
 			   if (cond)
 			   {
 				   gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110971), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -363,19 +363,19 @@ namespace ima {
 					   // Only the button the code checks for opens the statement currently
 					   // selected in the journal grid and locks it. Other senders start with -1
 					   // and take no lock.
-					   cond = sender == this.c5d262a54492b76193d888dac46623c34;
+					   cond = sender == this.btnDetail;
 					   if (cond)
 					   {
-						   cFirstRecordId = c0487f626467b443796d5e6316103ff12.CurrentID;
-						   cond = Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), c0487f626467b443796d5e6316103ff12.CurrentID);
+						   cFirstRecordId = grdJournals.CurrentID;
+						   cond = Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), grdJournals.CurrentID);
 						   if (cond)
 						   {
 							   return;
 						   }
-						   Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), c0487f626467b443796d5e6316103ff12.CurrentID);
+						   Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), grdJournals.CurrentID);
 					   }
 
-					   setupResult = dBankExtract.Setup(cFirstRecordId, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), -1);
+					   setupResult = dBankExtract.Setup(cFirstRecordId, Functions.ComboSelValue(cmbCurrency), -1);
 					   cond = setupResult == 0;
 					   if (cond)
 					   {
@@ -383,7 +383,7 @@ namespace ima {
 						   // Both grids are reloaded on the statement the dialog reports, whether
 						   // it closed with OK or not.
 						   c9e9c02ea73d36668d67eb1105660a4d5(dBankExtract.recID);
-						   c92790bea4500ddb86dc1ed4ab76bee69(-1, dBankExtract.recID);
+						   FLoad_Data_child_BankJournal_Hist(-1, dBankExtract.recID);
 					   }
 					   else
 					   {
@@ -399,7 +399,7 @@ namespace ima {
 				   {
 				   // This unlock runs even when no lock was taken, and then uses the journal id
 				   // current at that moment, which may differ from the one locked earlier.
-				   Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), c0487f626467b443796d5e6316103ff12.CurrentID);
+				   Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), grdJournals.CurrentID);
 				   this.SyncGrid = true;
 				   dBankExtract.Dispose();
 			   }
@@ -408,7 +408,7 @@ namespace ima {
 
 		   private void JournalSelection_Changed (object sender, EventArgs e)
 		   {
-			   c92790bea4500ddb86dc1ed4ab76bee69(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+			   FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
 		   }
 
 		   /// <summary>

@@ -10,10 +10,10 @@ public partial class frmBankJournalHistory : Repository.frmChildBase {
     DialogResult dr = dlg.ShowDialog();                                   if (dlg.DialogResult!= System.Windows.Forms.DialogResult.OK) return;
     this.c22f0f3139930126fe66bc3dc8b88fde1.Clear();
     // -1 means no bank account is chosen in the combo, and nothing is queried without one.
-    int iBankAccId = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "nBankAccId", "gsCurrName"), -1);
+    int iBankAccId = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbCurrency, "nBankAccId", "gsCurrName"), -1);
     if (iBankAccId==-1) {gf.pMessage(GV.Msg(243626), MessageBoxButtons.OK, MessageBoxIcon.Warning);  return;}                  
     string sSQL = string.Format(GV.Msg(243717));              //Joins part 
-    if (dlg.rbAllLines.Checked) sSQL += string.Format(GV.Msg(245313), c0487f626467b443796d5e6316103ff12.CurrentID);
+    if (dlg.rbAllLines.Checked) sSQL += string.Format(GV.Msg(245313), grdJournals.CurrentID);
     else sSQL += string.Format(GV.Msg(245406), DateToLst());
     TDataSetStruct ds  =  DatabaseUtils.DBUtils.GetDataSet(sSQL);
     if (ds.BasePackage.Result != 0) {
@@ -196,7 +196,7 @@ public partial class frmBankJournalHistory : Repository.frmChildBase {
         TBaseStruct tbs0 = DatabaseUtils.DBUtils.Commit(this.Name + GV.Msg(246389)); }
       // The grid is reloaded after either outcome, so it shows the state after commit or after
       // rollback.
-      bool b = btSearch_Click(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+      bool b = btSearch_Click(grdDetail.CurrentID, grdJournals.CurrentID);
       btRevertChanges_Click();
     }finally {
       // Rollback runs on every exit, including after a successful Commit, so a line counts as

@@ -78,7 +78,7 @@ namespace ima
         {
             // Header cells have index -1, so double-clicking a header does not open the row.
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
-                c216d8b7a8631a5c467c8d2138925782c(c02762bc347c943986fd973c4092036c0, null);
+                EditLine_Click(tsbEdit, null);
         }
         private void Grid_SelectionChanged(object sender, EventArgs e)
         {
@@ -100,7 +100,7 @@ namespace ima
         private string GetSelectedIds()
         {
             string ids = "";
-            foreach (DataGridViewRow row in c10477cdb3a5534b376dd469833a22afb.Rows)
+            foreach (DataGridViewRow row in grdDetail.Rows)
             {
                 if (row.Selected)
                 {
@@ -120,20 +120,20 @@ namespace ima
 
             // Focus is moved to the bank combo and then to the account combo, so values still
             // being edited are committed before the reload reads them.
-            bool translateTest = c35cf5490bd50bf3b402fc2461fad383f.Focus();
-            translateTest = c1eec52df3c699eb4d2c7723eff3d0697.Focus();
+            bool translateTest = cmbBankAccountFilter.Focus();
+            translateTest = cmbCurrency.Focus();
 
-            c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
+            c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
             // The detail grid is reloaded with the current detail row and summary row ids, so the
             // earlier position can be restored.
-            bool loaded = c92790bea4500ddb86dc1ed4ab76bee69(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+            bool loaded = FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
             cfd3dcd7fcafb719a8eb2db8158ae0314();
             cccd66f41f34ed34688b4fa77bde65d24 = false;
         }
         private void btnCurrencyRevaluation_Click(object sender, EventArgs e)
         {
             dlgBankCurrReval dlg = new dlgBankCurrReval();
-            dlg.Setup(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "currency_id", "bank_id"), -1), Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "currency", "bank_id"));
+            dlg.Setup(Functions.ComboSelValue(cmbCurrency), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbCurrency, "currency_id", "bank_id"), -1), Functions.GetOneColFromCombo(cmbCurrency, "currency", "bank_id"));
             DialogResult dr = dlg.ShowDialog();
             // The view is refreshed only when the revaluation dialog returns OK; a cancel leaves
             // the grids as they are.
@@ -151,13 +151,13 @@ namespace ima
             // A movement that already has a non-zero RECONCILED flag in bankstatement must not be
             // deleted. The lookup reads the first row, so it expects a bankstatement row to exist
             // for the current movement.
-            if (FinFunc.GetObjValInt(DatabaseUtils.DBUtils.GetDataSet("SELECT RECONCILED FROM bankstatement WHERE bank_movs_id = " + c0487f626467b443796d5e6316103ff12.CurrentID).dataSet.Tables[0].Rows[0]["RECONCILED"], 0) != 0)
+            if (FinFunc.GetObjValInt(DatabaseUtils.DBUtils.GetDataSet("SELECT RECONCILED FROM bankstatement WHERE bank_movs_id = " + grdJournals.CurrentID).dataSet.Tables[0].Rows[0]["RECONCILED"], 0) != 0)
             {
                 gf.pMessage("Non posso eliminare; è stata già effettuata una riconciliazione su questo movimento", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
             else
             {
-                int deleted = DatabaseUtils.DBUtils.DeleteRecord("bankjournal", "bj_id", c0487f626467b443796d5e6316103ff12.CurrentID);
+                int deleted = DatabaseUtils.DBUtils.DeleteRecord("bankjournal", "bj_id", grdJournals.CurrentID);
                 // After the delete the summary grid is reloaded with -1, so no movement stays
                 // selected.
                 c9e9c02ea73d36668d67eb1105660a4d5(-1);
@@ -170,11 +170,11 @@ namespace ima
             // The partner filter control is enabled only for filter types 7 and 8. The setting
             // decides which of the two controls is used, the text search or the other one.
             if (SettingsFromDB.sett_bankjournal_partnersearch_text)
-                ca23b03d21bfb84ae29d716d410abb320.Enabled = Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 7 || Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 8;
-            else cc816fbda9b4448bc4120b1d95ad47115.Enabled = Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 7 || Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 8;
+                txtExtra.Enabled = Functions.ComboSelValue(cmbBankAccount) == 7 || Functions.ComboSelValue(cmbBankAccount) == 8;
+            else cmbMovementSign.Enabled = Functions.ComboSelValue(cmbBankAccount) == 7 || Functions.ComboSelValue(cmbBankAccount) == 8;
 
             // This control is enabled only when filter type 1 is chosen.
-            c6f55b6e1bc0835649da318cda6610fa6.Enabled = Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 1;
+            cmbJournal.Enabled = Functions.ComboSelValue(cmbBankAccount) == 1;
         }
         #endregion
         #region Form Needed Functions
@@ -183,21 +183,21 @@ namespace ima
             // Each function key fires its action only while the matching button is enabled, so a
             // shortcut can never do more than the on-screen button allows.
             if (e.KeyCode == Keys.F3)
-                if (c63bea75c936c1c77aabcd8e9c204ff6f.Enabled) ce40f50b8f5fd9f88d8927c6350c9f069(null, null);
+                if (btnRefresh.Enabled) BankExtract_Click(null, null);
             if (e.KeyCode == Keys.F4)
-                if (c5d262a54492b76193d888dac46623c34.Enabled) ce40f50b8f5fd9f88d8927c6350c9f069(c5d262a54492b76193d888dac46623c34, null);
+                if (btnDetail.Enabled) BankExtract_Click(btnDetail, null);
             if (e.KeyCode == Keys.F5)
-                if (cbbd99512215102eaa4b262839900fec5.Enabled) c60746c27e08d129ddcb7ad3a38c7fc1c(null, null);
+                if (tsbNewDocument.Enabled) c60746c27e08d129ddcb7ad3a38c7fc1c(null, null);
             if (e.KeyCode == Keys.F6)
-                if (c02762bc347c943986fd973c4092036c0.Enabled) c216d8b7a8631a5c467c8d2138925782c(null, null);
+                if (tsbEdit.Enabled) EditLine_Click(null, null);
             if (e.KeyCode == Keys.F7)
-                if (cc91c151eca7a44782e6830cbdccb1e2c.Enabled) ce8e2a682087f1604e9c7af1ead8f3e7e(null, null);
+                if (tsbDeleteSingle.Enabled) ce8e2a682087f1604e9c7af1ead8f3e7e(null, null);
             if (e.KeyCode == Keys.F9)
-                if (c9ef1e67b36384e370d36191d41c7047c.Enabled) c12feebc550da06615162681626e418b8(null, null);
+                if (tsbPublish.Enabled) c12feebc550da06615162681626e418b8(null, null);
             if (e.KeyCode == Keys.F10)
-                if (c75f0f69fd62d84dcd4d8130a637171b1.Enabled) btnMultipleEqualizations_Click(null, null);
+                if (tsbPdfPreview.Enabled) btnMultipleEqualizations_Click(null, null);
             if (e.KeyCode == Keys.F11)
-                if (cdf90553e299887d2845c3c5f20b2ce0f.Enabled) ccdfdbf9763f0b1d6b0564232dcce33ce(null, null);
+                if (tsbDeleteAll.Enabled) ccdfdbf9763f0b1d6b0564232dcce33ce(null, null);
         }
         #endregion
 
@@ -212,13 +212,13 @@ namespace ima
             // and the dialog keeps its own default selection.
             try
             {
-                dlg.cbxBank.SelectedValue = c35cf5490bd50bf3b402fc2461fad383f.SelectedValue;
-                dlg.cbxBankAccount.SelectedValue = c1eec52df3c699eb4d2c7723eff3d0697.SelectedValue;
+                dlg.cbxBank.SelectedValue = cmbBankAccountFilter.SelectedValue;
+                dlg.cbxBankAccount.SelectedValue = cmbCurrency.SelectedValue;
             }
             catch { }
 
-            dlg.dtpBegin.Value = c56da58751d365fa0e8d78963d8ef9933.Value;
-            dlg.dtpEnd.Value = c8e23110ad15860902d75196b36132ee1.Value;
+            dlg.dtpBegin.Value = dtpFrom.Value;
+            dlg.dtpEnd.Value = dtpTo.Value;
 
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
@@ -227,15 +227,15 @@ namespace ima
         {
             // Multiple reconciliation needs exactly one selected movement and a chosen account
             // with an id of 1 or more. Anything else returns without a message.
-            if (c0487f626467b443796d5e6316103ff12.CurrentID != -1)
+            if (grdJournals.CurrentID != -1)
             {
-                if (c0487f626467b443796d5e6316103ff12.SelectedRows.Count > 1)
+                if (grdJournals.SelectedRows.Count > 1)
                     return;
-                if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1)
+                if (Functions.ComboSelValue(cmbCurrency) < 1)
                     return;
 
                 dlgBankMultipleEqualizations dlg = new dlgBankMultipleEqualizations();
-                int objected_id = dlg.Setup(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c0487f626467b443796d5e6316103ff12.CurrentID);
+                int objected_id = dlg.Setup(Functions.ComboSelValue(cmbCurrency), grdJournals.CurrentID);
                 DialogResult dr = dlg.ShowDialog();
 
                 if (dlg.DialogResult == DialogResult.OK)
@@ -243,8 +243,8 @@ namespace ima
                     // The flag is cleared while both grids reload and set again afterwards, so
                     // handlers that check it can skip work during the reload.
                     cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
-                    c9e9c02ea73d36668d67eb1105660a4d5(c0487f626467b443796d5e6316103ff12.CurrentID);
-                    bool loaded = c92790bea4500ddb86dc1ed4ab76bee69(-1, c0487f626467b443796d5e6316103ff12.CurrentID);
+                    c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
+                    bool loaded = FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
                     cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
                 }
                 dlg.Dispose();
@@ -255,14 +255,14 @@ namespace ima
             frmAmountSplit f = new frmAmountSplit();
             // The split starts from the sum of the incoming and outgoing EUR totals. A row
             // normally has only one side, for example 0 + 150.00 = 150.00.
-            f.original_amount = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["id_eur_total"].Value, 0, false) + FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["od_eur_total"].Value, 0, false);
+            f.original_amount = FinFunc.GetObjValDecimal(grdDetail.MyCurrentRow.Cells["id_eur_total"].Value, 0, false) + FinFunc.GetObjValDecimal(grdDetail.MyCurrentRow.Cells["od_eur_total"].Value, 0, false);
             // The row counts as a credit when id_amount is not zero.
-            f.isCredit = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["id_amount"].Value, 0, false) != 0;
-            f.currency = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["id_curr"].Value.ToString();
+            f.isCredit = FinFunc.GetObjValDecimal(grdDetail.MyCurrentRow.Cells["id_amount"].Value, 0, false) != 0;
+            f.currency = grdDetail.MyCurrentRow.Cells["id_curr"].Value.ToString();
             // An empty currency cell falls back to the main currency.
             if (f.currency == "") f.currency = GV.gv.MainCurrency;
-            f.bjl_id = c10477cdb3a5534b376dd469833a22afb.CurrentID;
-            f.exchangerate = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["exchangerate"].Value, 0, false);
+            f.bjl_id = grdDetail.CurrentID;
+            f.exchangerate = FinFunc.GetObjValDecimal(grdDetail.MyCurrentRow.Cells["exchangerate"].Value, 0, false);
             f.Setup();
             DialogResult dr = f.ShowDialog();
             f.Dispose();
@@ -271,11 +271,11 @@ namespace ima
         private void btnUploadedDocs_Click(object sender, EventArgs e)
         {
             // Attached documents can only be shown when a movement is selected.
-            if (c0487f626467b443796d5e6316103ff12.CurrentID == -1)
+            if (grdJournals.CurrentID == -1)
                 return;
 
             dlgUploadedDocs dlg = new dlgUploadedDocs();
-            dlg.Setup("BANKJOURNAL", c0487f626467b443796d5e6316103ff12.CurrentID);
+            dlg.Setup("BANKJOURNAL", grdJournals.CurrentID);
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
         }
@@ -284,7 +284,7 @@ namespace ima
         {
             // This field is disposed only when the form is being disposed explicitly and the field
             // is not null. Base disposal then handles the designer components.
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null)) { c26b9f2ee37d7f5930c8883513c4e98ab.Dispose(); }
+            if (disposing && (components != null)) { components.Dispose(); }
             base.Dispose(disposing);
         }
     }

@@ -43,7 +43,7 @@ namespace ima
         {
             string Test_Condition = "";
             // When this box is unchecked, rows belonging to test data partners are excluded.
-            if (cb7dfa5b6db2ba0a460b5beea8ca3aae7.Checked == false)
+            if (chkOriginDocument.Checked == false)
             {
                 Test_Condition = ima246_fm_bank_jl.All_NotTestDataPartnerWhereCondition;
             }
@@ -51,14 +51,14 @@ namespace ima
             // Kiválasztott teljes év szűrés
             string mYear_Condition = "";
             // Index 0 is the no-filter entry, so only a real year selection adds the condition.
-            if (cd98d311b6940b7cb3b30775a4ff71440.SelectedIndex > 0)
-                mYear_Condition = "AND year(fm_bank_jl.mdate) = " + Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440);
+            if (cmbBankAccount.SelectedIndex > 0)
+                mYear_Condition = "AND year(fm_bank_jl.mdate) = " + Functions.ComboSelValue(cmbBankAccount);
 
             // Opcionális partner keresés
             string Partner_Condition = "";
             // A disabled combo is ignored even when it still has a selection.
-            if (c6f55b6e1bc0835649da318cda6610fa6.SelectedIndex > 0 && c6f55b6e1bc0835649da318cda6610fa6.Enabled == true)
-                Partner_Condition = string.Format("AND fm_bank_jl.reg_partner_id = {0} ", Functions.ComboSelValue(c6f55b6e1bc0835649da318cda6610fa6));
+            if (cmbJournal.SelectedIndex > 0 && cmbJournal.Enabled == true)
+                Partner_Condition = string.Format("AND fm_bank_jl.reg_partner_id = {0} ", Functions.ComboSelValue(cmbJournal));
 
             // Partner keresés szabad szöveggel
             string Partner_SearchText_Condition = "";
@@ -66,26 +66,26 @@ namespace ima
             // The two never both add a condition.
             if (SettingsFromDB.sett_bankjournal_partnersearch_text == true)
             {
-                if (ca23b03d21bfb84ae29d716d410abb320.Text != "" && ca23b03d21bfb84ae29d716d410abb320.Enabled == true)
-                    Partner_SearchText_Condition = string.Format(ima246_fm_bank_jl.Partner_SearchText_AddCondition, EscapeSqlText(ca23b03d21bfb84ae29d716d410abb320.Text));
+                if (txtExtra.Text != "" && txtExtra.Enabled == true)
+                    Partner_SearchText_Condition = string.Format(ima246_fm_bank_jl.Partner_SearchText_AddCondition, EscapeSqlText(txtExtra.Text));
             }
             else
             {
                 // Opcionális partner keresés
-                if (cc816fbda9b4448bc4120b1d95ad47115.SelectedIndex > 0 && cc816fbda9b4448bc4120b1d95ad47115.Enabled == true)
-                    Partner_SearchText_Condition = string.Format("AND fm_bank_jl.reg_partner_id = {0} ", Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115));
+                if (cmbMovementSign.SelectedIndex > 0 && cmbMovementSign.Enabled == true)
+                    Partner_SearchText_Condition = string.Format("AND fm_bank_jl.reg_partner_id = {0} ", Functions.ComboSelValue(cmbMovementSign));
             }
 
             // Opcionális tranzakció leírás keresés
             string tranz_Condition = "";
-            if (ca1159e9c430a72d7dfbd6a1557ab942a.Text != "")
-                tranz_Condition = string.Format("AND fm_bank_jl.bank_msg like '%{0}%' ", EscapeSqlText(ca1159e9c430a72d7dfbd6a1557ab942a.Text));
+            if (txtHolder.Text != "")
+                tranz_Condition = string.Format("AND fm_bank_jl.bank_msg like '%{0}%' ", EscapeSqlText(txtHolder.Text));
 
             // Vonatkoztatási pénztár szűrés
             string BankFilter_Condition = "";
             // A selected value of 0 or less means no account filter.
-            if (Functions.ComboSelValue(cbcd8201878120dc8049c3150c2f9e429) > 0)
-                BankFilter_Condition = "AND fm_bank_jl.bank_cash_old = " + Functions.ComboSelValue(cbcd8201878120dc8049c3150c2f9e429);
+            if (Functions.ComboSelValue(cmbPaymentMethod) > 0)
+                BankFilter_Condition = "AND fm_bank_jl.bank_cash_old = " + Functions.ComboSelValue(cmbPaymentMethod);
 
             // Users who have GLA hidden get neither the is_gla2 column nor the extra account
             // field. Both stay empty strings in the format call.
@@ -145,24 +145,24 @@ namespace ima
                     }
                 }
 
-                GridFunctions.GetGridProperties(c10477cdb3a5534b376dd469833a22afb, this.Name);
-                c10477cdb3a5534b376dd469833a22afb.Setup(DSD.dataSet, Tables_fm_jl.Column_UID, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdDetail, this.Name);
+                grdDetail.Setup(DSD.dataSet, Tables_fm_jl.Column_UID, GV.gv.UserData.HeadersMultiline);
 
                 // MBook is shown only while the dictionary has entries. It is read before it is
                 // cleared further down.
-                c10477cdb3a5534b376dd469833a22afb.Columns["MBook"].Visible = c22f0f3139930126fe66bc3dc8b88fde1.Count > 0;	//Ha nem térnek vissza a partner ID-ek akkor ezen oszlop nem látható!
-                c10477cdb3a5534b376dd469833a22afb.Columns["user_nick"].Width = 50;
+                grdDetail.Columns["MBook"].Visible = c22f0f3139930126fe66bc3dc8b88fde1.Count > 0;	//Ha nem térnek vissza a partner ID-ek akkor ezen oszlop nem látható!
+                grdDetail.Columns["user_nick"].Width = 50;
                 if (CurrLineID != -1)
-                    c10477cdb3a5534b376dd469833a22afb.Locate(Tables_fm_jl.Column_UID, CurrLineID);
+                    grdDetail.Locate(Tables_fm_jl.Column_UID, CurrLineID);
 
-                c8be03f687a0513b7addded4f605c3d66.Enabled = GV.gv.pageRight.canInsert;
+                tsbOpen.Enabled = GV.gv.pageRight.canInsert;
                 // Edit and delete need both the page right and at least one row. Otherwise they
                 // act on nothing.
-                c02762bc347c943986fd973c4092036c0.Enabled = GV.gv.pageRight.canEdit && c10477cdb3a5534b376dd469833a22afb.Rows.Count > 0;
-                cc91c151eca7a44782e6830cbdccb1e2c.Enabled = GV.gv.pageRight.canDelete && c10477cdb3a5534b376dd469833a22afb.Rows.Count > 0;
+                tsbEdit.Enabled = GV.gv.pageRight.canEdit && grdDetail.Rows.Count > 0;
+                tsbDeleteSingle.Enabled = GV.gv.pageRight.canDelete && grdDetail.Rows.Count > 0;
                 // Adding depends on rows in the upper journal grid, since AddOtherJournal reads
                 // its current row.
-                c75f0f69fd62d84dcd4d8130a637171b1.Enabled = GV.gv.pageRight.canInsert && c0487f626467b443796d5e6316103ff12.Rows.Count > 0;
+                tsbPdfPreview.Enabled = GV.gv.pageRight.canInsert && grdJournals.Rows.Count > 0;
             }
 
             // The dictionary applies to one load only. Later reloads neither fill MBook nor show
@@ -181,7 +181,7 @@ namespace ima
 
         private void FormEvent_Base_edt_CurrentCellChanged(object sender, EventArgs e)
         {
-            bool res = FLoad_Data_child_BankJournal_Hist(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+            bool res = FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
         }
 
         private void FormEvent_Base_Grid_CurrentCellChanged(object sender, DataGridViewCellEventArgs e)
@@ -192,7 +192,7 @@ namespace ima
                 return;
 
             if (cbf5a53ae91e64891fa4aa24626c2fcf9 == true)
-                FLoad_Data_child_BankJournal_Hist(-1, c0487f626467b443796d5e6316103ff12.CurrentID);
+                FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
         }
 
         /// <summary>
@@ -204,38 +204,38 @@ namespace ima
             ClearAmounts();
             try
             {
-                FinFunc.JournalBalanceAmounts Amounts = FinFunc.GetBankJLAmounts(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value);
+                FinFunc.JournalBalanceAmounts Amounts = FinFunc.GetBankJLAmounts(Functions.ComboSelValue(cmbCurrency), dtpFrom.Value, dtpTo.Value);
                 // Unchecked shows the base amounts, checked shows the _curr amounts. Both branches
                 // fill the same twelve boxes.
-                if (cd16c6e53b3add23b16a6efd7e2d9c7e9.Checked == false)
+                if (chkIncludeAbsences.Checked == false)
                 {
-                    c9f53aba782f4450c5f66301d5d748313.Text = Functions.MakeDouble(Amounts.openBalance);
-                    c8387f87492d1ee54b8082e86d1381b28.Text = Functions.MakeDouble(Amounts.openDebit);
-                    cb1f84514399453d68ac37a8d880ca347.Text = Functions.MakeDouble(Amounts.openCredit);
-                    c26ab219c416de71f9cc2f27cabd6267d.Text = Functions.MakeDouble(Amounts.accountedBalance);
-                    ca14733e3acbf33e89c2ce5cb35e7ed10.Text = Functions.MakeDouble(Amounts.accountedDebit);
-                    c768bf89d589387f91e158dac0d8f277e.Text = Functions.MakeDouble(Amounts.accountedCredit);
-                    c5f62df6906fe63102f1452b184562c98.Text = Functions.MakeDouble(Amounts.notAccountedBalance);
-                    c151be4b5e18251ef384d5b010ce67be0.Text = Functions.MakeDouble(Amounts.notAccountedDebit);
-                    c7a295122a07e318d55c5d043984a0f33.Text = Functions.MakeDouble(Amounts.notAccountedCredit);
-                    cbcc346cc00a15aa0b478c15a387d8fad.Text = Functions.MakeDouble(Amounts.totalBalance);
-                    c39787534bf64f980929241a2bbb27631.Text = Functions.MakeDouble(Amounts.totalDebit);
-                    cbea7998ecc7553af9bc5b530de2c78f2.Text = Functions.MakeDouble(Amounts.totalCredit);
+                    lblSumEuro.Text = Functions.MakeDouble(Amounts.openBalance);
+                    lblDebitEuro.Text = Functions.MakeDouble(Amounts.openDebit);
+                    lblCreditEuro.Text = Functions.MakeDouble(Amounts.openCredit);
+                    lblSumLire.Text = Functions.MakeDouble(Amounts.accountedBalance);
+                    lblDebitLire.Text = Functions.MakeDouble(Amounts.accountedDebit);
+                    lblCreditLire.Text = Functions.MakeDouble(Amounts.accountedCredit);
+                    lblSumBalance.Text = Functions.MakeDouble(Amounts.notAccountedBalance);
+                    lblDebitBalance.Text = Functions.MakeDouble(Amounts.notAccountedDebit);
+                    lblCreditBalance.Text = Functions.MakeDouble(Amounts.notAccountedCredit);
+                    lblSumValues.Text = Functions.MakeDouble(Amounts.totalBalance);
+                    lblDebitValues.Text = Functions.MakeDouble(Amounts.totalDebit);
+                    lblCreditValues.Text = Functions.MakeDouble(Amounts.totalCredit);
                 }
                 else
                 {
-                    c9f53aba782f4450c5f66301d5d748313.Text = Functions.MakeDouble(Amounts.openBalance_curr);
-                    c8387f87492d1ee54b8082e86d1381b28.Text = Functions.MakeDouble(Amounts.openDebit_curr);
-                    cb1f84514399453d68ac37a8d880ca347.Text = Functions.MakeDouble(Amounts.openCredit_curr);
-                    c26ab219c416de71f9cc2f27cabd6267d.Text = Functions.MakeDouble(Amounts.accountedBalance_curr);
-                    ca14733e3acbf33e89c2ce5cb35e7ed10.Text = Functions.MakeDouble(Amounts.accountedDebit_curr);
-                    c768bf89d589387f91e158dac0d8f277e.Text = Functions.MakeDouble(Amounts.accountedCredit_curr);
-                    c5f62df6906fe63102f1452b184562c98.Text = Functions.MakeDouble(Amounts.notAccountedBalance_curr);
-                    c151be4b5e18251ef384d5b010ce67be0.Text = Functions.MakeDouble(Amounts.notAccountedDebit_curr);
-                    c7a295122a07e318d55c5d043984a0f33.Text = Functions.MakeDouble(Amounts.notAccountedCredit_curr);
-                    cbcc346cc00a15aa0b478c15a387d8fad.Text = Functions.MakeDouble(Amounts.totalBalance_curr);
-                    c39787534bf64f980929241a2bbb27631.Text = Functions.MakeDouble(Amounts.totalDebit_curr);
-                    cbea7998ecc7553af9bc5b530de2c78f2.Text = Functions.MakeDouble(Amounts.totalCredit_curr);
+                    lblSumEuro.Text = Functions.MakeDouble(Amounts.openBalance_curr);
+                    lblDebitEuro.Text = Functions.MakeDouble(Amounts.openDebit_curr);
+                    lblCreditEuro.Text = Functions.MakeDouble(Amounts.openCredit_curr);
+                    lblSumLire.Text = Functions.MakeDouble(Amounts.accountedBalance_curr);
+                    lblDebitLire.Text = Functions.MakeDouble(Amounts.accountedDebit_curr);
+                    lblCreditLire.Text = Functions.MakeDouble(Amounts.accountedCredit_curr);
+                    lblSumBalance.Text = Functions.MakeDouble(Amounts.notAccountedBalance_curr);
+                    lblDebitBalance.Text = Functions.MakeDouble(Amounts.notAccountedDebit_curr);
+                    lblCreditBalance.Text = Functions.MakeDouble(Amounts.notAccountedCredit_curr);
+                    lblSumValues.Text = Functions.MakeDouble(Amounts.totalBalance_curr);
+                    lblDebitValues.Text = Functions.MakeDouble(Amounts.totalDebit_curr);
+                    lblCreditValues.Text = Functions.MakeDouble(Amounts.totalCredit_curr);
                 }
             }
             catch
@@ -245,39 +245,39 @@ namespace ima
 
         private void ClearAmounts()
         {
-            c26ab219c416de71f9cc2f27cabd6267d.Text = "";
-            c768bf89d589387f91e158dac0d8f277e.Text = "";
-            ca14733e3acbf33e89c2ce5cb35e7ed10.Text = "";
-            c5f62df6906fe63102f1452b184562c98.Text = "";
-            c7a295122a07e318d55c5d043984a0f33.Text = "";
-            c151be4b5e18251ef384d5b010ce67be0.Text = "";
-            c9f53aba782f4450c5f66301d5d748313.Text = "";
-            cb1f84514399453d68ac37a8d880ca347.Text = "";
-            c8387f87492d1ee54b8082e86d1381b28.Text = "";
-            c39787534bf64f980929241a2bbb27631.Text = "";
-            cbcc346cc00a15aa0b478c15a387d8fad.Text = "";
-            cbea7998ecc7553af9bc5b530de2c78f2.Text = "";
+            lblSumLire.Text = "";
+            lblCreditLire.Text = "";
+            lblDebitLire.Text = "";
+            lblSumBalance.Text = "";
+            lblCreditBalance.Text = "";
+            lblDebitBalance.Text = "";
+            lblSumEuro.Text = "";
+            lblCreditEuro.Text = "";
+            lblDebitEuro.Text = "";
+            lblDebitValues.Text = "";
+            lblSumValues.Text = "";
+            lblCreditValues.Text = "";
         }
 
         private void btDelete_Click(object sender, EventArgs e)
         {
-            if (c10477cdb3a5534b376dd469833a22afb.CurrentID == -1)
+            if (grdDetail.CurrentID == -1)
                 return;
 
             // Only the current row is deleted, so a multi-row selection is refused rather than
             // partly handled.
-            if (c10477cdb3a5534b376dd469833a22afb.SelectedRows.Count > 1)
+            if (grdDetail.SelectedRows.Count > 1)
             {
                 System.Windows.Forms.DialogResult DlgResult = gf.pMessage("Only one row can be deleted at a time.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 return;
             }
 
             // A row with no closed value returns without deleting or showing a message.
-            if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["closed"].Value == System.DBNull.Value)
+            if (grdDetail.MyCurrentRow.Cells["closed"].Value == System.DBNull.Value)
                 return;
 
             // Lines whose account interval is already closed cannot be deleted.
-            if (FinFunc.IsAccountingClosed(System.Convert.ToInt32(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["bank_cash_old"].Value), -1, false))
+            if (FinFunc.IsAccountingClosed(System.Convert.ToInt32(grdDetail.MyCurrentRow.Cells["bank_cash_old"].Value), -1, false))
             {
                 System.Windows.Forms.DialogResult DlgResult = gf.pMessage(GV.gv.AccIntervalClosedMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 return;
@@ -291,12 +291,12 @@ namespace ima
                 // The GLA child rows are deleted before the parent line, in one transaction. A
                 // failure in either rolls both back.
                 Utils.Definitions.TTransactionStruct Transaction = DBUtils.BeginTransaction();
-                DBUtils.RunOneSQL("DELETE FROM fm_bank_jl_gla WHERE bank_jl_id = " + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
-                DBUtils.RunOneSQL("DELETE FROM fm_bank_jl WHERE id = " + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+                DBUtils.RunOneSQL("DELETE FROM fm_bank_jl_gla WHERE bank_jl_id = " + grdDetail.CurrentID, false, false);
+                DBUtils.RunOneSQL("DELETE FROM fm_bank_jl WHERE id = " + grdDetail.CurrentID, false, false);
                 DBUtils.Commit(this.Name + " - delete bank journal line");
                 // The deleted ID is passed as the row to locate. It no longer exists after the
                 // reload.
-                bool res = FLoad_Data_child_BankJournal_Hist(c10477cdb3a5534b376dd469833a22afb.CurrentID, c0487f626467b443796d5e6316103ff12.CurrentID);
+                bool res = FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
                 RefreshAmounts();
             }
             catch (Exception ex)
@@ -313,7 +313,7 @@ namespace ima
             {
                 if (e.ColumnIndex == -1 && e.RowIndex > -1)
                 {
-                    if (c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells["closed"].Value != System.DBNull.Value)
+                    if (grdDetail.Rows[e.RowIndex].Cells["closed"].Value != System.DBNull.Value)
                     {
                         gf.DrawUserImage(12, 12, Properties.Resources.key, e, 25);
                     }
@@ -332,16 +332,16 @@ namespace ima
                 {
                     // A row with Has_GLA "1" always gets the GLA icon, and the balance icons are
                     // skipped. A null cell throws and is swallowed, so no icon is drawn.
-                    if (c0487f626467b443796d5e6316103ff12.Rows[e.RowIndex].Cells["Has_GLA"].Value.ToString() == "1")
+                    if (grdJournals.Rows[e.RowIndex].Cells["Has_GLA"].Value.ToString() == "1")
                     {
                         gf.DrawUserImage(16, 16, Properties.Resources._1, e, 15);
                     }
                     else
                     {
-                        decimal HUF_BalanceDebit = FinFunc.GetObjValDecimal(c0487f626467b443796d5e6316103ff12.Rows[e.RowIndex].Cells["HUF_BalanceDebit"].Value, 0, false);
-                        decimal HUF_BalanceCredit = FinFunc.GetObjValDecimal(c0487f626467b443796d5e6316103ff12.Rows[e.RowIndex].Cells["HUF_BalanceCredit"].Value, 0, false);
-                        decimal HUF_ClosingDebit = FinFunc.GetObjValDecimal(c0487f626467b443796d5e6316103ff12.Rows[e.RowIndex].Cells["HUF_ClosingDebit"].Value, 0, false);
-                        decimal HUF_ClosingCredit = FinFunc.GetObjValDecimal(c0487f626467b443796d5e6316103ff12.Rows[e.RowIndex].Cells["HUF_ClosingCredit"].Value, 0, false);
+                        decimal HUF_BalanceDebit = FinFunc.GetObjValDecimal(grdJournals.Rows[e.RowIndex].Cells["HUF_BalanceDebit"].Value, 0, false);
+                        decimal HUF_BalanceCredit = FinFunc.GetObjValDecimal(grdJournals.Rows[e.RowIndex].Cells["HUF_BalanceCredit"].Value, 0, false);
+                        decimal HUF_ClosingDebit = FinFunc.GetObjValDecimal(grdJournals.Rows[e.RowIndex].Cells["HUF_ClosingDebit"].Value, 0, false);
+                        decimal HUF_ClosingCredit = FinFunc.GetObjValDecimal(grdJournals.Rows[e.RowIndex].Cells["HUF_ClosingCredit"].Value, 0, false);
 
                         // The smile icon needs the remaining debit and remaining credit (balance
                         // minus closing) to be equal and both non-zero. Example: balance 500/300,
@@ -378,17 +378,17 @@ namespace ima
         {
             // Stops before anything else when the bank account has no ledger account. The lookup
             // gives -1 when none is set.
-            if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "gla_id", Tables_fm_bank.Column_currency), -1) == -1)
+            if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbCurrency, "gla_id", Tables_fm_bank.Column_currency), -1) == -1)
             {
                 System.Windows.Forms.DialogResult DlgResult = gf.pMessage("No ledger account is set for the selected bank account.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 return;
             }
 
-            if (c0487f626467b443796d5e6316103ff12.CurrentID == -1)
+            if (grdJournals.CurrentID == -1)
                 return;
-            if (c0487f626467b443796d5e6316103ff12.SelectedRows.Count > 1)
+            if (grdJournals.SelectedRows.Count > 1)
                 return;
-            if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1)
+            if (Functions.ComboSelValue(cmbCurrency) < 1)
                 return;
 
             bool isInc = true;
@@ -415,11 +415,11 @@ namespace ima
                 // even on errors or cancel.
                 SyncGrid = false;
                 // Beállítja az alap adatokat 
-                int setupres = dlgsettingNew.Setup(-1, c0487f626467b443796d5e6316103ff12.CurrentID, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), Get_UnBankedCount(),
-                    c0487f626467b443796d5e6316103ff12.MyCurrentRow.Cells[Tables_fm_jl.Column_NativeModuleName].Value,
-                    Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, Tables_fm_jl.Column_currency, Tables_fm_bank.Column_currency),
-                    Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, Tables_fm_bank.Column_UID, Tables_fm_bank.Column_currency),
-                    Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, Tables_fm_bank.Column_bank_name, Tables_fm_bank.Column_currency));
+                int setupres = dlgsettingNew.Setup(-1, grdJournals.CurrentID, Functions.ComboSelValue(cmbCurrency), Get_UnBankedCount(),
+                    grdJournals.MyCurrentRow.Cells[Tables_fm_jl.Column_NativeModuleName].Value,
+                    Functions.GetOneColFromCombo(cmbCurrency, Tables_fm_jl.Column_currency, Tables_fm_bank.Column_currency),
+                    Functions.GetOneColFromCombo(cmbCurrency, Tables_fm_bank.Column_UID, Tables_fm_bank.Column_currency),
+                    Functions.GetOneColFromCombo(cmbCurrency, Tables_fm_bank.Column_bank_name, Tables_fm_bank.Column_currency));
 
                 // A setup result other than 0 means the dialog could not be prepared. It is never
                 // shown in that case.
@@ -432,10 +432,10 @@ namespace ima
                         // The flag is cleared so the grid event does not reload while this method
                         // refreshes the grid with the new record selected.
                         cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
-                        isIncome_BankCash(c0487f626467b443796d5e6316103ff12.CurrentID);
+                        isIncome_BankCash(grdJournals.CurrentID);
 
                         // Frissíti a LIST jelû grid-et 
-                        bool res = FLoad_Data_child_BankJournal_Hist(dlgsettingNew.recID, c0487f626467b443796d5e6316103ff12.CurrentID);
+                        bool res = FLoad_Data_child_BankJournal_Hist(dlgsettingNew.recID, grdJournals.CurrentID);
                         cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
                     }
                 }
@@ -453,7 +453,7 @@ namespace ima
             {
                 // Always releases this user's lock on the current history record, including after
                 // cancel or an error.
-                Locking.UnlockOwnRecord(Tables_fm_jl.TableName, c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                Locking.UnlockOwnRecord(Tables_fm_jl.TableName, grdDetail.CurrentID);
                 SyncGrid = true;
 
                 dlgsettingNew.Dispose();

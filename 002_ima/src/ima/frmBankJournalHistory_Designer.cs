@@ -91,6 +91,10 @@ namespace ima
         private pComponents.pTextBox txtExtra;
         private pComponents.pTextBox txtHolder;
         private ucUploadedFiles ucAttachments;
+        private System.ComponentModel.IContainer components;
+        private System.Collections.Generic.Dictionary<string, string> c22f0f3139930126fe66bc3dc8b88fde1 = new System.Collections.Generic.Dictionary<string, string>();
+        private bool cbf5a53ae91e64891fa4aa24626c2fcf9;
+        private bool cccd66f41f34ed34688b4fa77bde65d24;
         /// <summary>
         /// Designer-built layout; docked children fill in reverse order of Controls.Add, so keep
         /// the order.
@@ -278,7 +282,7 @@ namespace ima
             this.tsbEdit.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
             this.tsbEdit.Size = new System.Drawing.Size(80, 20);
             this.tsbEdit.Text = "Modifica";
-            this.tsbEdit.Click += new System.EventHandler(this.tsbEdit_Click);
+            this.tsbEdit.Click += new System.EventHandler(this.EditLine_Click);
             // 
             // tsSeparator1
             // 
@@ -339,7 +343,7 @@ namespace ima
             this.tsbPdfPreview.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
             this.tsbPdfPreview.Size = new System.Drawing.Size(215, 20);
             this.tsbPdfPreview.Text = "Anteprima PDF del documento";
-            this.tsbPdfPreview.Click += new System.EventHandler(this.tsbPdfPreview_Click);
+            this.tsbPdfPreview.Click += new System.EventHandler(this.btnMultipleEqualizations_Click);
             // 
             // tsbBackToAccounting
             // 
@@ -449,8 +453,8 @@ namespace ima
             this.grdDetail.StandardTab = true;
             this.grdDetail.TabIndex = 6;
             this.grdDetail.WrapTitle = false;
-            this.grdDetail.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdDetail_CellDoubleClick);
-            this.grdDetail.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.grdDetail_CellPainting);
+            this.grdDetail.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_CellDoubleClick);
+            this.grdDetail.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.gridLeftD_RowPaintingHandler);
             // 
             // cpPaymentData
             // 
@@ -642,7 +646,7 @@ namespace ima
             this.cmbBankAccount.Size = new System.Drawing.Size(198, 22);
             this.cmbBankAccount.TabIndex = 29;
             this.cmbBankAccount.TranslateIt = false;
-            this.cmbBankAccount.SelectedValueChanged += new System.EventHandler(this.cmbBankAccount_SelectedValueChanged);
+            this.cmbBankAccount.SelectedValueChanged += new System.EventHandler(this.FilterType_Changed);
             // 
             // lblBankAccount
             // 
@@ -1203,9 +1207,9 @@ namespace ima
             this.grdJournals.StandardTab = true;
             this.grdJournals.TabIndex = 10;
             this.grdJournals.WrapTitle = false;
-            this.grdJournals.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.grdJournals_CellPainting);
-            this.grdJournals.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdJournals_RowEnter);
-            this.grdJournals.SelectionChanged += new System.EventHandler(this.grdJournals_SelectionChanged);
+            this.grdJournals.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.gridMain_CellPaintingHandler);
+            this.grdJournals.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.FormEvent_Base_Grid_CurrentCellChanged);
+            this.grdJournals.SelectionChanged += new System.EventHandler(this.JournalSelection_Changed);
             // 
             // pnlJournalButtons
             // 
@@ -1291,7 +1295,7 @@ namespace ima
             this.btnDeleteJournal.TabIndex = 2;
             this.btnDeleteJournal.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnDeleteJournal.UseVisualStyleBackColor = true;
-            this.btnDeleteJournal.Click += new System.EventHandler(this.btnDeleteJournal_Click);
+            this.btnDeleteJournal.Click += new System.EventHandler(this.btnDeleteMovement_Click);
             // 
             // btnDetail
             // 
@@ -1585,7 +1589,7 @@ namespace ima
             this.tsbPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
             this.tsbPrint.Size = new System.Drawing.Size(82, 20);
             this.tsbPrint.Text = "STAMPA";
-            this.tsbPrint.Click += new System.EventHandler(this.tsbPrint_Click);
+            this.tsbPrint.Click += new System.EventHandler(this.btnPrintReport_Click);
             // 
             // pnlExternal
             // 
@@ -1634,7 +1638,7 @@ namespace ima
             this.Text = "Storno";
             this.Activated += new System.EventHandler(this.frmBankJournalHistory_Activated);
             this.Load += new System.EventHandler(this.frmBankJournalHistory_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmBankJournalHistory_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_KeyDown);
             this.tsDetail.ResumeLayout(false);
             this.tsDetail.PerformLayout();
             this.pnlMain.ResumeLayout(false);

@@ -187,7 +187,7 @@ namespace ima
 			}
 			// The grid is reloaded only when the flag is false, e.g. to avoid a refresh while the
 			// form is still being set up.
-			if (!cccd66f41f34ed34688b4fa77bde65d24) refreshfind();
+			if (!cccd66f41f34ed34688b4fa77bde65d24) refreshfind(null, null);
 		}
 		#endregion
 	}

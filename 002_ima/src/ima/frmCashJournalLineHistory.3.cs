@@ -191,9 +191,9 @@ namespace ima
         {
             // The field is disposed only on an explicit Dispose, not from the finalizer path, and
             // then the base class still releases its own resources.
-            if (disposing && (this.c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (this.components != null))
             {
-                this.c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }

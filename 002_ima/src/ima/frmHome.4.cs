@@ -15,8 +15,8 @@ namespace ima
 		protected override void Dispose(bool disposing)
 		{
 			// Components are released only on an explicit dispose, not from the finalizer.
-			if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null) {
-				c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+			if (disposing && components != null) {
+				components.Dispose();
 			}
 			// Always runs, even when disposing is false.
 			base.Dispose(disposing);

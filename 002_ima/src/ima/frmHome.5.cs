@@ -110,6 +110,21 @@ namespace ima
         private global::System.Windows.Forms.ToolStripButton tsbViewPhoto;
         private global::System.Windows.Forms.ToolStripSeparator tssGrid;
         private global::System.Windows.Forms.ToolStripSeparator tssMain;
+        private global::pComponents.pDBGridViewSpecial_Ima2 c73bc22032573040ea39a79c8eec7471e;
+        private global::pComponents.pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb;
+        private global::pComponents.pRichTextBox c0ca265529d01d1edb75ed55a76fc2601;
+        private global::pComponents.pLabel c980af49e9a000fe47cee31c9ab0e89e6;
+        private global::pComponents.pCheckBox c1c9bef702b2bb036a75eda38979cea6d;
+        private global::pComponents.pLabel c3a3b801574bc5d93d094f9ab6dd5ad6e;
+        private global::pComponents.pLabel cb003ad05f97867131ff748018e87d3c9;
+        private global::pComponents.pLabel cd423cf045965ccb3188270732ab0cc0f;
+        private global::pComponents.pLabel cfaac195ebaab223df9642457dc8184cc;
+        private global::System.Windows.Forms.ToolStripButton cbbd99512215102eaa4b262839900fec5;
+        private global::System.Windows.Forms.ToolStripButton c98aa932a3bb772b9d8e4f4c8d54eb990;
+        private global::System.Windows.Forms.ToolStripButton ccbf351d7b05d3ca958e2bc9f3368d8bc;
+        private global::System.ComponentModel.IContainer components;
+        private global::System.Windows.Forms.FlowLayoutPanel flpHome;
+        private global::pComponents.pLabel lb_AccountedItemsCount;
         /// <summary>
         /// Builds the home screen layout; layout is suspended until every child is added.
         /// </summary>
@@ -222,6 +237,20 @@ namespace ima
             pnlMain = new global::pComponents.pPanel();
             cpnQuery = new global::pComponents.pCollapsePanel();
             bgwLoad = new global::pComponents.pBackgroundWorker(components);
+            c73bc22032573040ea39a79c8eec7471e = new global::pComponents.pDBGridViewSpecial_Ima2();
+            c10477cdb3a5534b376dd469833a22afb = new global::pComponents.pDBGridViewSpecial_Ima2();
+            c0ca265529d01d1edb75ed55a76fc2601 = new global::pComponents.pRichTextBox();
+            c980af49e9a000fe47cee31c9ab0e89e6 = new global::pComponents.pLabel();
+            c1c9bef702b2bb036a75eda38979cea6d = new global::pComponents.pCheckBox();
+            c3a3b801574bc5d93d094f9ab6dd5ad6e = new global::pComponents.pLabel();
+            cb003ad05f97867131ff748018e87d3c9 = new global::pComponents.pLabel();
+            cd423cf045965ccb3188270732ab0cc0f = new global::pComponents.pLabel();
+            cfaac195ebaab223df9642457dc8184cc = new global::pComponents.pLabel();
+            cbbd99512215102eaa4b262839900fec5 = new global::System.Windows.Forms.ToolStripButton();
+            c98aa932a3bb772b9d8e4f4c8d54eb990 = new global::System.Windows.Forms.ToolStripButton();
+            ccbf351d7b05d3ca958e2bc9f3368d8bc = new global::System.Windows.Forms.ToolStripButton();
+            flpHome = new global::System.Windows.Forms.FlowLayoutPanel();
+            lb_AccountedItemsCount = new global::pComponents.pLabel();
             pnlTop.SuspendLayout();
             tsMain.SuspendLayout();
             ((global::System.ComponentModel.ISupportInitialize)grdGeneral).BeginInit();
@@ -1347,8 +1376,8 @@ namespace ima
             lblCaptureLineCaption.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             lblCaptureLineCaption.UseCompatibleTextRendering = true;
             lblCaptureLineCaption.Click += new global::System.EventHandler(this.lblCaptureFilter_Click);
-            lblCaptureLineCaption.MouseEnter += new global::System.EventHandler(this.pLinkLabel_MouseEnter);
-            lblCaptureLineCaption.MouseLeave += new global::System.EventHandler(this.pLinkLabel_MouseLeave);
+            lblCaptureLineCaption.MouseEnter += new global::System.EventHandler(this.label_MouseHover);
+            lblCaptureLineCaption.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
             // 
             // lblDocumentDateValue
             // 
@@ -1389,8 +1418,8 @@ namespace ima
             lblStationCaption.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             lblStationCaption.UseCompatibleTextRendering = true;
             lblStationCaption.Click += new global::System.EventHandler(this.lblCaptureFilter_Click);
-            lblStationCaption.MouseEnter += new global::System.EventHandler(this.pLinkLabel_MouseEnter);
-            lblStationCaption.MouseLeave += new global::System.EventHandler(this.pLinkLabel_MouseLeave);
+            lblStationCaption.MouseEnter += new global::System.EventHandler(this.label_MouseHover);
+            lblStationCaption.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
             // 
             // lblPositionCaption
             // 
@@ -1413,8 +1442,8 @@ namespace ima
             lblPositionCaption.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             lblPositionCaption.UseCompatibleTextRendering = true;
             lblPositionCaption.Click += new global::System.EventHandler(this.lblCaptureFilter_Click);
-            lblPositionCaption.MouseEnter += new global::System.EventHandler(this.pLinkLabel_MouseEnter);
-            lblPositionCaption.MouseLeave += new global::System.EventHandler(this.pLinkLabel_MouseLeave);
+            lblPositionCaption.MouseEnter += new global::System.EventHandler(this.label_MouseHover);
+            lblPositionCaption.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
             // 
             // lblDocumentDateCaption
             // 
@@ -1437,8 +1466,8 @@ namespace ima
             lblDocumentDateCaption.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             lblDocumentDateCaption.UseCompatibleTextRendering = true;
             lblDocumentDateCaption.Click += new global::System.EventHandler(this.lblCaptureFilter_Click);
-            lblDocumentDateCaption.MouseEnter += new global::System.EventHandler(this.pLinkLabel_MouseEnter);
-            lblDocumentDateCaption.MouseLeave += new global::System.EventHandler(this.pLinkLabel_MouseLeave);
+            lblDocumentDateCaption.MouseEnter += new global::System.EventHandler(this.label_MouseHover);
+            lblDocumentDateCaption.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
             // 
             // lblStationValue
             // 
@@ -1972,8 +2001,8 @@ namespace ima
             // 
             // bgwLoad
             // 
-            bgwLoad.DoWork += new global::System.ComponentModel.DoWorkEventHandler(this.bgwLoad_DoWork);
-            bgwLoad.RunWorkerCompleted += new global::System.ComponentModel.RunWorkerCompletedEventHandler(this.bgwLoad_RunWorkerCompleted);
+            bgwLoad.DoWork += new global::System.ComponentModel.DoWorkEventHandler(this.FillExpActiveOrders);
+            bgwLoad.RunWorkerCompleted += new global::System.ComponentModel.RunWorkerCompletedEventHandler(this.OnExpirations);
             // 
             // frmHome
             // 
@@ -1981,6 +2010,60 @@ namespace ima
             ClientSize = new global::System.Drawing.Size(1185, 733);
             Controls.Add(pnlMain);
             Controls.Add(pnlTop);
+            // 
+            // the message list and notices the code pieces use
+            // 
+            tsMain.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {cbbd99512215102eaa4b262839900fec5, c98aa932a3bb772b9d8e4f4c8d54eb990, ccbf351d7b05d3ca958e2bc9f3368d8bc});
+            c73bc22032573040ea39a79c8eec7471e.Name = "c73bc22032573040ea39a79c8eec7471e";
+            flpHome.Controls.Add(c73bc22032573040ea39a79c8eec7471e);
+            c10477cdb3a5534b376dd469833a22afb.Name = "c10477cdb3a5534b376dd469833a22afb";
+            flpHome.Controls.Add(c10477cdb3a5534b376dd469833a22afb);
+            c0ca265529d01d1edb75ed55a76fc2601.Name = "c0ca265529d01d1edb75ed55a76fc2601";
+            flpHome.Controls.Add(c0ca265529d01d1edb75ed55a76fc2601);
+            c980af49e9a000fe47cee31c9ab0e89e6.Name = "c980af49e9a000fe47cee31c9ab0e89e6";
+            flpHome.Controls.Add(c980af49e9a000fe47cee31c9ab0e89e6);
+            c1c9bef702b2bb036a75eda38979cea6d.Name = "c1c9bef702b2bb036a75eda38979cea6d";
+            flpHome.Controls.Add(c1c9bef702b2bb036a75eda38979cea6d);
+            c3a3b801574bc5d93d094f9ab6dd5ad6e.Name = "c3a3b801574bc5d93d094f9ab6dd5ad6e";
+            flpHome.Controls.Add(c3a3b801574bc5d93d094f9ab6dd5ad6e);
+            cb003ad05f97867131ff748018e87d3c9.Name = "cb003ad05f97867131ff748018e87d3c9";
+            flpHome.Controls.Add(cb003ad05f97867131ff748018e87d3c9);
+            cd423cf045965ccb3188270732ab0cc0f.Name = "cd423cf045965ccb3188270732ab0cc0f";
+            flpHome.Controls.Add(cd423cf045965ccb3188270732ab0cc0f);
+            cfaac195ebaab223df9642457dc8184cc.Name = "cfaac195ebaab223df9642457dc8184cc";
+            flpHome.Controls.Add(cfaac195ebaab223df9642457dc8184cc);
+            cbbd99512215102eaa4b262839900fec5.Name = "cbbd99512215102eaa4b262839900fec5";
+            c98aa932a3bb772b9d8e4f4c8d54eb990.Name = "c98aa932a3bb772b9d8e4f4c8d54eb990";
+            ccbf351d7b05d3ca958e2bc9f3368d8bc.Name = "ccbf351d7b05d3ca958e2bc9f3368d8bc";
+            c73bc22032573040ea39a79c8eec7471e.Size = new global::System.Drawing.Size(600, 200);
+            c10477cdb3a5534b376dd469833a22afb.Size = new global::System.Drawing.Size(600, 200);
+            c3a3b801574bc5d93d094f9ab6dd5ad6e.Click += new global::System.EventHandler(this.label_Click);
+            c3a3b801574bc5d93d094f9ab6dd5ad6e.MouseHover += new global::System.EventHandler(this.label_MouseHover);
+            c3a3b801574bc5d93d094f9ab6dd5ad6e.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
+            cb003ad05f97867131ff748018e87d3c9.Click += new global::System.EventHandler(this.label_Click);
+            cb003ad05f97867131ff748018e87d3c9.MouseHover += new global::System.EventHandler(this.label_MouseHover);
+            cb003ad05f97867131ff748018e87d3c9.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
+            cd423cf045965ccb3188270732ab0cc0f.Click += new global::System.EventHandler(this.label_Click);
+            cd423cf045965ccb3188270732ab0cc0f.MouseHover += new global::System.EventHandler(this.label_MouseHover);
+            cd423cf045965ccb3188270732ab0cc0f.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
+            cfaac195ebaab223df9642457dc8184cc.Click += new global::System.EventHandler(this.label_Click);
+            cfaac195ebaab223df9642457dc8184cc.MouseHover += new global::System.EventHandler(this.label_MouseHover);
+            cfaac195ebaab223df9642457dc8184cc.MouseLeave += new global::System.EventHandler(this.label_MouseLeave);
+            c73bc22032573040ea39a79c8eec7471e.CellPainting += new global::System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.grid_PaintContent);
+            c73bc22032573040ea39a79c8eec7471e.pBeforeCellPainting += new global::pComponents.TBeforeCellPaintingEvent(this.grid_SpecialFormatting);
+            c73bc22032573040ea39a79c8eec7471e.RowEnter += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.grid_SomethingSelected);
+            c73bc22032573040ea39a79c8eec7471e.CellMouseDoubleClick += new global::System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grid_CellMouseDoubleClick);
+            c10477cdb3a5534b376dd469833a22afb.Paint += new global::System.Windows.Forms.PaintEventHandler(this.grid_PaintBackground);
+            cbbd99512215102eaa4b262839900fec5.Click += new global::System.EventHandler(this.btnInsert_Click);
+            c98aa932a3bb772b9d8e4f4c8d54eb990.Click += new global::System.EventHandler(this.btnReadToggle_Click);
+            ccbf351d7b05d3ca958e2bc9f3368d8bc.Click += new global::System.EventHandler(this.btnEdit_Click);
+            lb_AccountedItemsCount.AutoSize = true;
+            lb_AccountedItemsCount.Name = "lb_AccountedItemsCount";
+            flpHome.Controls.Add(lb_AccountedItemsCount);
+            flpHome.AutoSize = true;
+            flpHome.Dock = global::System.Windows.Forms.DockStyle.Top;
+            flpHome.Name = "flpHome";
+            Controls.Add(flpHome);
             Name = "frmHome";
             Text = "frmHome";
             Activated += new global::System.EventHandler(this.frmHome_Activated);

@@ -269,15 +269,15 @@ namespace ima
 
         private void txtTest_Click(object sender, EventArgs e)
         {
-            cdda2d2e1c47d5bf14d212088fba1e890.Text = ApiUtils.RequestHTTP(c01fc601e1175c7a544813e873bb29172.Text, out var statusCode, "", Utils.RequestMethod.POST, "application/json", "application/json", "", new System.Collections.Specialized.NameValueCollection { { "Email", c259e079fcd9753a594d5466c1ccbb417.Text }, { "Password", c33b140ef7d19a429d2eacba7eeb4819c.Text } });
+            cdda2d2e1c47d5bf14d212088fba1e890.Text = ApiUtils.RequestHTTP(c01fc601e1175c7a544813e873bb29172.Text, out var statusCode, "", RequestMethod.POST, "application/json", "application/json", "", new System.Collections.Specialized.NameValueCollection { { "Email", c259e079fcd9753a594d5466c1ccbb417.Text }, { "Password", c33b140ef7d19a429d2eacba7eeb4819c.Text } });
         }
 
         protected override void Dispose(bool disposing)
         {
             // The field is checked for null because it may never have been created.
-            if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null)
+            if (disposing && components != null)
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -264,9 +264,9 @@ namespace ima
         {
             // This component is released only on an explicit dispose. When called from a
             // finalizer, managed members are left untouched, as the Dispose pattern requires.
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

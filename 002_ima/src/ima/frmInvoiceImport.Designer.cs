@@ -39,6 +39,37 @@ namespace ima {
 		private pComponents.pPanel pSpltPanelRight;
 		private pComponents.pTableLayoutPanel pTableLayoutPanel1;
 		private pComponents.pPanel pbtlistado;
+		private pComponents.pCheckBox cbCreateCashRegisterPayment;
+		private pComponents.pCheckBox cbImportVAT;
+		private pComponents.pComboBox cbMyCompany;
+		private pComponents.pTextBox cbImportFileName;
+		private pComponents.pTextBox tbMylName;
+		private pComponents.pDBGridViewSpecial_Ima2 dgMainGrid;
+		private pComponents.pDBGridViewSpecial_Ima2 dgSubGrid;
+		private pComponents.pDBGridViewSpecial_Ima2 dbgInvoicesPartners;
+		private pComponents.pDBGridViewSpecial_Ima2 c07df75b5ce23b41865afe72199fbc133;
+		private pComponents.pDBGridViewSpecial_Ima2 c2cf30b85623ce06d3a29da29a9638428;
+		private System.Data.DataSet dataSetCashDeskInvoices;
+		private System.Data.DataSet dataSetChart;
+		private System.Data.DataSet dataSetChosenPartner;
+		private System.Data.DataSet dataSetCountry;
+		private System.Data.DataSet dataSetCurrency;
+		private System.Data.DataSet dataSetInvoices;
+		private System.Data.DataSet dataSetNapoputNazvi;
+		private System.Data.DataSet dataSetPSC;
+		private System.Data.DataSet dataSetPayMethod;
+		private System.Data.DataSet dataSetPolozky;
+		private System.Data.DataSet dataSetVAT;
+		private System.Data.DataSet dsPersons;
+		private System.Data.DataSet dsResult;
+		private System.Data.DataSet dsTableNapoputNazvi;
+		private System.Data.DataSet dtDownloaded;
+		private System.Data.DataSet dtDownloadedInvoiceContent;
+		private System.Data.DataSet c1c4af1a985e973bba638331c8b2cec49;
+		private System.Data.DataSet c9786236f97b187006560ddb7d0350461;
+		private System.Data.DataSet ced0f5e9171ed508e1622a3d5b1d1e8bd;
+		private System.Data.DataSet c4b43515523a3525da86947e4b4c4c119;
+		private System.Windows.Forms.FlowLayoutPanel flpImport;
 
 
 		private void InitializeComponent() {
@@ -48,6 +79,17 @@ namespace ima {
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+			this.cbCreateCashRegisterPayment = new pComponents.pCheckBox();
+			this.cbImportVAT = new pComponents.pCheckBox();
+			this.cbMyCompany = new pComponents.pComboBox();
+			this.cbImportFileName = new pComponents.pTextBox();
+			this.tbMylName = new pComponents.pTextBox();
+			this.dgMainGrid = new pComponents.pDBGridViewSpecial_Ima2();
+			this.dgSubGrid = new pComponents.pDBGridViewSpecial_Ima2();
+			this.dbgInvoicesPartners = new pComponents.pDBGridViewSpecial_Ima2();
+			this.c07df75b5ce23b41865afe72199fbc133 = new pComponents.pDBGridViewSpecial_Ima2();
+			this.c2cf30b85623ce06d3a29da29a9638428 = new pComponents.pDBGridViewSpecial_Ima2();
+			this.flpImport = new System.Windows.Forms.FlowLayoutPanel();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.pOpcionesPanel = new pComponents.pPanel();
 			this.pCheckBoxRendirSimpleUsuario = new pComponents.pCheckBox();
@@ -662,6 +704,37 @@ namespace ima {
 			this.pLabelAux.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.pLabelAux.UseCompatibleTextRendering = true;
 			// 
+			// the import controls the code pieces use
+			// 
+			this.cbCreateCashRegisterPayment.Name = "cbCreateCashRegisterPayment";
+			this.flpImport.Controls.Add(this.cbCreateCashRegisterPayment);
+			this.cbImportVAT.Name = "cbImportVAT";
+			this.flpImport.Controls.Add(this.cbImportVAT);
+			this.cbMyCompany.Name = "cbMyCompany";
+			this.flpImport.Controls.Add(this.cbMyCompany);
+			this.cbImportFileName.Name = "cbImportFileName";
+			this.flpImport.Controls.Add(this.cbImportFileName);
+			this.tbMylName.Name = "tbMylName";
+			this.flpImport.Controls.Add(this.tbMylName);
+			this.dgMainGrid.Name = "dgMainGrid";
+			this.dgMainGrid.Size = new System.Drawing.Size(500, 150);
+			this.flpImport.Controls.Add(this.dgMainGrid);
+			this.dgSubGrid.Name = "dgSubGrid";
+			this.dgSubGrid.Size = new System.Drawing.Size(500, 150);
+			this.flpImport.Controls.Add(this.dgSubGrid);
+			this.dbgInvoicesPartners.Name = "dbgInvoicesPartners";
+			this.dbgInvoicesPartners.Size = new System.Drawing.Size(500, 150);
+			this.flpImport.Controls.Add(this.dbgInvoicesPartners);
+			this.c07df75b5ce23b41865afe72199fbc133.Name = "c07df75b5ce23b41865afe72199fbc133";
+			this.c07df75b5ce23b41865afe72199fbc133.Size = new System.Drawing.Size(500, 150);
+			this.flpImport.Controls.Add(this.c07df75b5ce23b41865afe72199fbc133);
+			this.c2cf30b85623ce06d3a29da29a9638428.Name = "c2cf30b85623ce06d3a29da29a9638428";
+			this.c2cf30b85623ce06d3a29da29a9638428.Size = new System.Drawing.Size(500, 150);
+			this.flpImport.Controls.Add(this.c2cf30b85623ce06d3a29da29a9638428);
+			this.flpImport.AutoSize = true;
+			this.flpImport.Dock = System.Windows.Forms.DockStyle.Top;
+			this.flpImport.Name = "flpImport";
+			// 
 			// frmInvoiceImport
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
@@ -669,10 +742,11 @@ namespace ima {
 			this.ClientSize = new System.Drawing.Size(1115, 659);
 			this.Controls.Add(this.pPanelMain);
 			this.Controls.Add(this.pOpcionesPanel);
+			this.Controls.Add(this.flpImport);
 			this.Name = "frmInvoiceImport";
 			this.Padding = new System.Windows.Forms.Padding(6);
 			this.Text = "Importar";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRendicion_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmInvoiceImport_FormClosing);
 			this.pOpcionesPanel.ResumeLayout(false);
 			this.pOpcionesPanel.PerformLayout();
 			this.pButtonContainer1.ResumeLayout(false);

@@ -133,7 +133,7 @@ namespace ima.HR
                 //Kontrola prav na vlozeni zaznamu v uzivatelskych skupinach
                 if (!Functions.GetRightValue("1664877", Functions.RightValues.CanInsert))
                 {
-                    gf.pMessage(pLanguageClass.lngMain.NoRightsError, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    gf.pMessage(GV.gv.DialogNoPermission, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 
                     return -3;
                 }
@@ -226,16 +226,16 @@ namespace ima.HR
 			txtPushLeft.Text = cr["push_left"].ToString();
 			txtPushRight.Text = cr["push_right"].ToString();
 
-			chkInactive.Checked = gf.ToBool(cr["inactive"]);
-			chkIncomeTaxRelief.Checked = gf.ToBool(cr["incometax_relief"]);
-			chkIsBanIncome.Checked = gf.ToBool(cr["is_ban_income"]);
-			chkIsBanAddition.Checked = gf.ToBool(cr["is_ban_addition"]);
-			chkGrossIncome.Checked = gf.ToBool(cr["gross_income"]);
-			chkNotGrossIncome.Checked = gf.ToBool(cr["not_gross_income"]);
-			chkNotGrossAddition.Checked = gf.ToBool(cr["not_gross_addition"]);
-			chkNotIncTaxIncome.Checked = gf.ToBool(cr["not_inc_tax_income"]);
-			chkNotIncTaxAddition.Checked = gf.ToBool(cr["not_inc_tax_addition"]);
-			chkIncludesPpc.Checked = gf.ToBool(cr["includes_ppc"]);
+			chkInactive.Checked = gf.GetBoolVal(cr["inactive"]);
+			chkIncomeTaxRelief.Checked = gf.GetBoolVal(cr["incometax_relief"]);
+			chkIsBanIncome.Checked = gf.GetBoolVal(cr["is_ban_income"]);
+			chkIsBanAddition.Checked = gf.GetBoolVal(cr["is_ban_addition"]);
+			chkGrossIncome.Checked = gf.GetBoolVal(cr["gross_income"]);
+			chkNotGrossIncome.Checked = gf.GetBoolVal(cr["not_gross_income"]);
+			chkNotGrossAddition.Checked = gf.GetBoolVal(cr["not_gross_addition"]);
+			chkNotIncTaxIncome.Checked = gf.GetBoolVal(cr["not_inc_tax_income"]);
+			chkNotIncTaxAddition.Checked = gf.GetBoolVal(cr["not_inc_tax_addition"]);
+			chkIncludesPpc.Checked = gf.GetBoolVal(cr["includes_ppc"]);
 
 			Functions.SetComboValue(cboGLAccountIncome, cr["GL_account_income"]);
 			Functions.SetComboValue(cboGLAccountAddition, cr["GL_account_addition"]);
@@ -248,12 +248,12 @@ namespace ima.HR
 			// expected to carry.
 			Functions.SetComboValue(cboSalarySupplementType, FinFunc.GetObjValInt(cr["salary_supplement_type_id"], 0));
 
-			chkOtherIncome.Checked = gf.ToBool(cr["other_income"]);
-			chkWithoutPpcDelegation.Checked = gf.ToBool(cr["without_ppc_delegation"]);
-			chkIncomePayment.Checked = gf.ToBool(cr["income_payment"]);
+			chkOtherIncome.Checked = gf.GetBoolVal(cr["other_income"]);
+			chkWithoutPpcDelegation.Checked = gf.GetBoolVal(cr["without_ppc_delegation"]);
+			chkIncomePayment.Checked = gf.GetBoolVal(cr["income_payment"]);
 
 			// disable panel for re-makings to avoid data problems
-			if (gf.ToBool(cr["revision"]))
+			if (gf.GetBoolVal(cr["revision"]))
 			{
 				pnlBan.Enabled = pnlMain.Enabled = pnlSettings.Enabled = false;
 
@@ -267,7 +267,7 @@ namespace ima.HR
 			// field without closing the dialog.
 			if (txtName.Text.Trim() == "")
 			{
-                gf.pMessage(pLanguageClass.lngMain.IvalidNameError, MessageBoxButtons.OK,
+                gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK,
                   MessageBoxIcon.Warning, "");
 
 				txtName.Focus();
@@ -276,14 +276,14 @@ namespace ima.HR
 			{
 				if (txtCode.Text.Trim() == "")
 				{
-					gf.pMessage(pLanguageClass.lngMain.IvalidShortNameError2, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+					gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 
 					txtCode.Focus();
 				}
 				else
 				{
 					//KONTROLA DUPLICITNICH ZAZNAMU
-					if (!Functions.CheckDuplicateRecords("payroll_titles_codes", "id", "code", txtCode.Text.ToString(), false,
+					if (Functions.CheckDuplicateRecords("payroll_titles_codes", "id", "code", txtCode.Text.ToString(), false,
                       recID, "payroll_type=" + ((int)titleType).ToString() + PayrollHelper.GetYearCondition(payrollYear, -1, ""), false))
 					{
 						txtCode.Focus();
@@ -422,7 +422,7 @@ namespace ima.HR
             {
                 FileUtils.WriteInLogIMA("dlgPayrollTitles.SetTitle---> " + ds0.BasePackage.LogMessage);
 
-                gf.pMessage(pLanguageClass.lngMain.SQLReadError, MessageBoxButtons.OK,
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK,
                   MessageBoxIcon.Warning, "");
             }
             else
@@ -524,7 +524,7 @@ namespace ima.HR
 			}
 			catch (Exception ex)
 			{
-                gf.pMessage(pLanguageClass.lngMain.OpenFormError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
 
                 FileUtils.WriteInLogIMA("dlgPayrollTitles.tsmiGLAccount_Click --> " + ex.Message);
 			}
@@ -597,7 +597,7 @@ namespace ima.HR
 			}
 			catch (Exception ex)
 			{
-                System.Windows.Forms.DialogResult dlg = gf.pMessage(pLanguageClass.lngMain.OpenFormError,
+                System.Windows.Forms.DialogResult dlg = gf.pMessage(GV.gv.ErrorMsg,
                   MessageBoxButtons.OK, MessageBoxIcon.Error, "");
 
                 FileUtils.WriteInLogIMA("dlgPayrollTitles.tsmiSalarySupplementType_Click --> " + ex.Message);

@@ -72,7 +72,7 @@ namespace ima.HotelEvents
                     MySql.Data.MySqlClient.MySqlCommand cmd2 = DBUtils.CommandInsert();
 					cmd2.CommandText = "INSERT INTO " + Names.HEMasterContacts + " ("+Names.HEMasterContacts_ContactID+", "+Names.HEMasterContacts_MasterID+", "+Names.HEMasterContacts_UserID+") VALUES (@ContactID, @MasterID, @UserID);";
 					// Links the current contact to the newly reserved employee record.
-					cmd2.Parameters.Add(DBUtils.GetDBParamInt32(Names.HEMasterContacts_ContactID, GV.c.EmployeeID));
+					cmd2.Parameters.Add(DBUtils.GetDBParamInt32(Names.HEMasterContacts_ContactID, GV.gv.UserData.EmployeeID));
 					cmd2.Parameters.Add(DBUtils.GetDBParamInt32(Names.HEMasterContacts_MasterID, recID));
 					cmd2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Names.HEMasterContacts_UserID, GV.gv.UserData.ID));
 					
@@ -96,7 +96,7 @@ namespace ima.HotelEvents
 					if(dataSet.BasePackage.Result != 0)
 					{
 						FileUtils.WriteInLogIMA("blik - napln zaznamu, chyba databaze - " + dataSet.BasePackage.LogMessage);
-						gf.pMessage(P_USER_MSG_ERR, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+						gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
 						Dispose();
 						return -1;
 					}
@@ -110,7 +110,7 @@ namespace ima.HotelEvents
 			catch (Exception ex)
 			{
 				FileUtils.WriteInLogIMA("blik - napln zaznamu, program error - " + ex.Message);
-				DialogResult dR = gf.pMessage(P_USER_MSG_ERR, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+				DialogResult dR = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
 				return -1;
 			}
 		}
@@ -145,7 +145,7 @@ namespace ima.HotelEvents
 			// stays open.
 			if((editBoxName.Text.Trim() == "") || (editBoxEmail.Text.Trim() == ""))
 			{
-				DialogResult Result = gf.pMessage(P_SHOW_ERR_PRINT_REQUIRE, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
+				DialogResult Result = gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
 				if(editBoxName.Text.Trim() == "")
 					editBoxName.Focus();
 				else

@@ -195,24 +195,24 @@ namespace ima.Workflow
           sVatPayer = " AND " + DBNames.T_partner + "." + DBNames.F_VAT2 + " <= 0";
       } // if (!this.chckPayers.Checked || !this.chckNotPayers.Checked)
 
-      if (this.cmdgebiAccUsedItem.ComboSelValue() > 0)
-        sServiceAccItem = " AND ServiceDocUsedItem." + DBNames.F_dwi_itemid + " = " + this.cmdgebiAccUsedItem.ComboSelValue();
+      if (Functions.ComboSelValue(this.cmdgebiAccUsedItem) > 0)
+        sServiceAccItem = " AND ServiceDocUsedItem." + DBNames.F_dwi_itemid + " = " + Functions.ComboSelValue(this.cmdgebiAccUsedItem);
 
       // A chosen employee always wins. With no employee chosen and "Show all employees" off, only
       // rows with no employee (dwi_employee_id = 0) are kept.
-      if (this.cmdEmployee.ComboSelValue() > 0)
-        sEmployee = " AND (ServiceDocUsedItem.dwi_employee_id = " + this.cmdEmployee.ComboSelValue() + ")";
+      if (Functions.ComboSelValue(this.cmdEmployee) > 0)
+        sEmployee = " AND (ServiceDocUsedItem.dwi_employee_id = " + Functions.ComboSelValue(this.cmdEmployee) + ")";
 
       else if (!this.chckEmployees.Checked)
         sEmployee = " AND ServiceDocUsedItem.dwi_employee_id = 0";
 
-      if (this.cmdPartner.ComboSelValue() > 0)
-        sPartner = " AND " + DBNames.T_service_doc + "." + DBNames.F_sdoc_partner_id + " = " + this.cmdPartner.ComboSelValue();
+      if (Functions.ComboSelValue(this.cmdPartner) > 0)
+        sPartner = " AND " + DBNames.T_service_doc + "." + DBNames.F_sdoc_partner_id + " = " + Functions.ComboSelValue(this.cmdPartner);
 
       // This assignment replaces the document-partner filter above, so when both partner combos
       // have a value only the used-item partner is applied.
-      if (this.cmdUsedItemPartner.ComboSelValue() > 0)
-        sPartner = " AND ServiceDocUsedItem.dwi_partner_id = " + this.cmdUsedItemPartner.ComboSelValue();
+      if (Functions.ComboSelValue(this.cmdUsedItemPartner) > 0)
+        sPartner = " AND ServiceDocUsedItem.dwi_partner_id = " + Functions.ComboSelValue(this.cmdUsedItemPartner);
 
       if (this.txtName.Text != "")
         sPartnerName = " AND " + DBNames.T_service_doc + "." + DBNames.F_sdoc_partnerName + " LIKE '%" + MySqlHelper.EscapeString(this.txtName.Text) + "%'";

@@ -7,6 +7,21 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
 {
     public partial class dlgSubscriptionInvoicing : Repository.dlgBase
     {
+        // The payment terms (id, trm_name), loaded from the database on first use.
+        private static class GlobalData
+        {
+            private static Utils.Definitions.TDataSetStruct terms;
+            public static Utils.Definitions.TDataSetStruct dsTerms
+            {
+                get
+                {
+                    if (terms.dataSet == null)
+                        terms = DBUtils.GetDataSet("select id_trm_term as id, trm_name as trm_name from a_trm_terms order by trm_term;");
+                    return terms;
+                }
+            }
+        }
+
         /// <summary>
         /// RecID is the header key: -1 means a new header is inserted, and after a successful run
         /// it holds the new key.
@@ -32,18 +47,17 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
         {
             try
             {
-                Functions.FillCombo(cbxPaymentCode,
+                Functions.FillCombo(cbxPaymentCode, "id", "ppt_code",
                     "select id_ppt_payment_type as id, ppt_code from a_payp_prediction_payment_type where ppt_b_valid <> 0 order by ppt_code;",
-                    "ppt_code", "", false, false);
+                    false, false);
 
-                Functions.FillMultiColumnCombo(cbxInvoiceFooter,
+                Functions.FillMultiColumnCombo(cbxInvoiceFooter, "id", "title",
                     "select id_ifo_invoicefooter as id, ifo_title as title from invoicefooter where ifo_b_valid <> 0 order by ifo_title;",
-                    "title", "", false, false);
+                    false, false);
 
                 SysEnums.Fill_PartnerSubscriptionContractType(cbxFerquency, false, false);
 
-                Functions.FillCombo(cbxPayTerms,
-                    "select id_trm_term as id, trm_name as trm_name from a_trm_terms order by trm_term;", "trm_name",
+                Functions.FillCombo(cbxPayTerms, "id", "trm_name",
                     GlobalData.dsTerms.dataSet.Copy(), false, false);
 
                 // Both dates start at the server date, while the posting date stays empty (-1)

@@ -157,7 +157,7 @@ namespace ima.Workflow.ServiceDocs
         {
             if (MyGrid.CurrentID == -1) return;
 
-            Repository.dlgUploadedDocs mFrm = new dlgUploadedDocs();
+            dlgUploadedDocs mFrm = new dlgUploadedDocs();
             mFrm.Setup(DocumentsTable, MyGrid.CurrentID);
             DialogResult MyRes = mFrm.ShowDialog();
             mFrm.Dispose();
@@ -167,7 +167,7 @@ namespace ima.Workflow.ServiceDocs
         {
             if (MyGrid.CurrentID == -1) return;
 
-            Repository.dlgUploadedImages mFrm = new dlgUploadedImages();
+            dlgUploadedImages mFrm = new dlgUploadedImages();
             mFrm.Setup(DocumentsTable, MyGrid.CurrentID);
             DialogResult MyRes = mFrm.ShowDialog();
             mFrm.Dispose();
