@@ -124,7 +124,7 @@ namespace ima
             {
                 // The log line is the fixed prefix joined directly to the exception message, with
                 // no separator.
-                Utils.FileUtils.WriteInLogIMA("MESSAGES_ERROR_ERROR" + objException.Message);
+                FileUtils.WriteInLogIMA("MESSAGES_ERROR_ERROR" + objException.Message);
                 System.Windows.Forms.DialogResult ret = Utils.gf.pMessage("msgGridViewUnableToInsert2", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, String.Empty);
                 // Callers have to check for -1, because no exception leaves this method.
                 return -1;

@@ -63,9 +63,9 @@ namespace ima
 		{
 			// Releases the component container only on explicit disposal, before the base form
 			// cleans up.
-			if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null)
+			if (disposing && components != null)
 			{
-				c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

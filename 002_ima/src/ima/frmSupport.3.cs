@@ -213,8 +213,8 @@ namespace ima{
 		protected override void Dispose( bool disposing ){
 
 			// Only managed disposal releases this field, and base.Dispose always runs last.
-			if( disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null) ){
-				c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+			if( disposing && (components != null) ){
+				components.Dispose();
 			}
 			base.Dispose( disposing );
 		}
