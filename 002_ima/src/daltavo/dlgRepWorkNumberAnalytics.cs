@@ -60,7 +60,7 @@ namespace ima
 
             // Row 0 with id 0 is the "Виберіть..." placeholder, and "order by 1" keeps it first
             // because real element ids sort after it.
-            Functions.FillCombo(cbxPartner, "select 0 as ref_book_element_id, 'Виберіть...' as element_name UNION \r\nselect rb.ref_book_element_id, rbe.element_name from ref_book rb inner join ref_book_element rbe using(ref_book_element_id) where rb.ref_book_id = 1 order by 1", "ref_book_element_id", "element_name", true, false);
+            Functions.FillCombo(cbxPartner, "ref_book_element_id", "element_name", "select 0 as ref_book_element_id, 'Виберіть...' as element_name UNION \r\nselect rb.ref_book_element_id, rbe.element_name from ref_book rb inner join ref_book_element rbe using(ref_book_element_id) where rb.ref_book_id = 1 order by 1", true, false);
         }
         #endregion
 

@@ -111,7 +111,7 @@ namespace ima
 
             // recID is -1 for a new record. Otherwise it is the ID of the record being edited.
             bool checkname = Functions.CheckDuplicateRecords("citizenship", "citi_id", "citi_name", txt_Name.Text, true, recID);
-            if (!checkname)
+            if (checkname)
             {
                 txt_Name.Focus();
                 return;

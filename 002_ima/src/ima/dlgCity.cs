@@ -68,7 +68,7 @@ namespace ima
 				Functions.FillMultiColumnCombo(New_cboCountry, "tblCountry", "country_id ||' - '||country_name AS name", "order by country_id", false, true);
 				// Region list is a fixed inline union; 0 is the blank entry and 1 to 3 are the
 				// stored cty_region values.
-				Functions.FillCombo(New_cboStateRegion, "SELECT 0 AS StateRegion_ID, '- - - - -' AS StateRegion_Text UNION ALL SELECT 1, '"+"Evropská Federace"+"' UNION ALL SELECT 2, '"+"Unie"+"' UNION ALL SELECT 3, '"+"Spolková stav"+"'", "StateRegion_Text", "StateRegion_ID", false, true);
+				Functions.FillCombo(New_cboStateRegion, "StateRegion_ID", "StateRegion_Text", "SELECT 0 AS StateRegion_ID, '- - - - -' AS StateRegion_Text UNION ALL SELECT 1, '"+"Evropská Federace"+"' UNION ALL SELECT 2, '"+"Unie"+"' UNION ALL SELECT 3, '"+"Spolková stav"+"'", false, true);
 				// recID -1 means a new city: an empty-named row is inserted and committed at once,
 				// so recID becomes a real key before any postcode or district is added.
 				if (recID == -1)

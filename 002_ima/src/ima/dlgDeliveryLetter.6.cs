@@ -284,8 +284,8 @@ namespace ima
                     {
                         // The combo is reloaded so that a new or renamed template is listed, then
                         // set to the template just saved.
-                        Functions.FillCombo(c0e6b5afc911192a05f99bdf527d14216, "templates_invoice", "Select ID , Name " +
-                            "From templates_invoice ", "Name", false, true);
+                        Functions.FillCombo(c0e6b5afc911192a05f99bdf527d14216, "ID", "Name", "Select ID , Name " +
+                            "From templates_invoice ", false, true);
                         Functions.SetComboValue(c0e6b5afc911192a05f99bdf527d14216, frm.recID);
                     }
                 }

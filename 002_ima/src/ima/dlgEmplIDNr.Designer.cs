@@ -72,7 +72,7 @@ namespace ima
                 return;
             }
             //First, test if the record already exist
-            if (Functions.CheckDuplicateRecords("a_emplIDNr", "ID", "NrID", pTextBox1.Text, false, recID, "") == false)
+            if (Functions.CheckDuplicateRecords("a_emplIDNr", "ID", "NrID", pTextBox1.Text, false, recID, ""))
             {
                 this.pTextBox1.Focus();
                 return;

@@ -249,7 +249,7 @@ namespace ima
 
                 // The combo is filled before SetDataRow so that the stored VOL_WORK value can be
                 // found and selected.
-                Functions.FillMultiColumnCombo(cbVolWork, SQLs.SQL("SELECT ID,DESCRIPTION FROM TBL_EMPL_VOL_WORK ORDER BY ROWID"), SQLs.SQL("DESCRIPTION"), "ID", false, true);
+                Functions.FillMultiColumnCombo(cbVolWork, "ID", SQLs.SQL("DESCRIPTION"), SQLs.SQL("SELECT ID,DESCRIPTION FROM TBL_EMPL_VOL_WORK ORDER BY ROWID"), false, true);
 
                 if (recID == -1)
                 {
@@ -298,7 +298,7 @@ namespace ima
                     {
                         // The list is reloaded first so that the newly added position exists in
                         // the combo before it is selected by its ID.
-                        Functions.FillMultiColumnCombo(cbVolWork, SQLs.SQL("SELECT ID,DESCRIPTION FROM TBL_EMPL_VOL_WORK ORDER BY ROWID"), SQLs.SQL("DESCRIPTION"), "ID", false, true);
+                        Functions.FillMultiColumnCombo(cbVolWork, "ID", SQLs.SQL("DESCRIPTION"), SQLs.SQL("SELECT ID,DESCRIPTION FROM TBL_EMPL_VOL_WORK ORDER BY ROWID"), false, true);
                         cbVolWork.SelectedValue = dlg.recID;
                     }
                 }

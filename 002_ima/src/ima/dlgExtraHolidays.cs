@@ -80,8 +80,8 @@ namespace ima
             }
 
             ///----check duplicate in database
-            bool b = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + "..R_ExtraHolidays", "ERecID", "EXtraHoliday", txtExtraHoliday.Text, recID, "تعطیلی فوقالعاده");
-            if (!b)
+            bool b = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + "..R_ExtraHolidays", "ERecID", "EXtraHoliday", txtExtraHoliday.Text, recID, "");
+            if (b)
             {
                 txtExtraHoliday.Focus();
                 return;

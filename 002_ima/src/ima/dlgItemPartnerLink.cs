@@ -143,8 +143,8 @@ namespace ima
                 return;
             }
 			//card code cannot be duplicate
-            if (!Functions.CheckDuplicateRecords("gra_ItemPartnerLink", "iptL_ID", "iptL_Code",
-				txtCode.Text, false, recID, "Zadaný kód karty NORLELOR již existuje v databázi!", true))
+            if (Functions.CheckDuplicateRecords("gra_ItemPartnerLink", "iptL_ID", "iptL_Code",
+				txtCode.Text, false, recID, "", true))
 			{
 				bool success123 = txtCode.Focus();
 				return;
@@ -153,8 +153,8 @@ namespace ima
             if (txtName.Text != "")
             {
                 //card name cannot be duplicated
-                if (!Functions.CheckDuplicateRecords("gra_ItemPartnerLink", "iptL_ID", "iptL_Name",
-                    txtName.Text, false, recID, "Zadaný kód karty NORLELOR již existuje v databázi!", true))
+                if (Functions.CheckDuplicateRecords("gra_ItemPartnerLink", "iptL_ID", "iptL_Name",
+                    txtName.Text, false, recID, "", true))
                 {
                     bool success123 = txtName.Focus();
                     return;

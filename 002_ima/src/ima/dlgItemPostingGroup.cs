@@ -137,7 +137,7 @@ namespace ima
 
             // The duplicate check passes recID so that an edited record is not counted as a
             // duplicate of itself. For a new record the ID is -1.
-            if (!Functions.CheckDuplicateRecords("ItemPG", "ID", "less_1", cInPosGroup.Text, false, recID, StringTable.Get(3048)))
+            if (Functions.CheckDuplicateRecords("ItemPG", "ID", "less_1", cInPosGroup.Text, false, recID, StringTable.Get(3048)))
             {
                 cInPosGroup.Focus(); return;
             }

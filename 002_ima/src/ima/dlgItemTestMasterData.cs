@@ -82,7 +82,7 @@ namespace ima
                 recID = id;
 
                 // Upravy comboboxu laboratory
-                Functions.FillCombo(pComboBoxLaboratory, $"SELECT {DBOrganizationListName.ID}, {DBOrganizationListName.Name} from {DBOrganizationListName._ThisTable} WHERE {DBOrganizationListName.isLaboratory} = 1 ORDER BY {DBOrganizationListName.Name} ASC;", DBOrganizationListName._LookUpKey, DBOrganizationListName.Name, false, true);
+                Functions.FillCombo(pComboBoxLaboratory, DBOrganizationListName._LookUpKey, DBOrganizationListName.Name, $"SELECT {DBOrganizationListName.ID}, {DBOrganizationListName.Name} from {DBOrganizationListName._ThisTable} WHERE {DBOrganizationListName.isLaboratory} = 1 ORDER BY {DBOrganizationListName.Name} ASC;", false, true);
 
                 // The query is run with the lock timeout, DBUtils.CustomCommandTimeOut_Lock.
                 TDataSetStruct result;
@@ -271,7 +271,7 @@ namespace ima
                     DialogResult myd = dlg7.ShowDialog();
 
                     // Naplnit combobox
-                    Functions.FillCombo(pComboBoxLaboratory, $"SELECT {DBOrganizationListName.ID}, {DBOrganizationListName.Name} from {DBOrganizationListName._ThisTable} WHERE {DBOrganizationListName.isLaboratory} = 1 ORDER BY {DBOrganizationListName.Name} ASC;", DBOrganizationListName._LookUpKey, DBOrganizationListName.Name, false, true);
+                    Functions.FillCombo(pComboBoxLaboratory, DBOrganizationListName._LookUpKey, DBOrganizationListName.Name, $"SELECT {DBOrganizationListName.ID}, {DBOrganizationListName.Name} from {DBOrganizationListName._ThisTable} WHERE {DBOrganizationListName.isLaboratory} = 1 ORDER BY {DBOrganizationListName.Name} ASC;", false, true);
 
                     // Nastavit novo vlozeny/editovany zaznam
                     Functions.SetComboValue(pComboBoxLaboratory, dlg7.recID);

@@ -104,7 +104,7 @@ namespace ima
                 "Nazwa", // kolumna
                     pTextBoxName.Text,
                     false,
-                    recID) == false) // wiele lub 0 rekordów jest duplikatem, wyjdz
+                    recID)) // rekord jest duplikatem, wyjdz
             {
                 pTextBoxName.Focus();
                 return;

@@ -93,7 +93,7 @@ namespace ima
             }
             // Passes recID so an edited record is not counted as a duplicate of itself; for a new
             // record recID is -1.
-            if (!Functions.CheckDuplicateRecords("lab_tree", "ID", "Name", this.pTxName.Text, false, this.recID))
+            if (Functions.CheckDuplicateRecords("lab_tree", "ID", "Name", this.pTxName.Text, false, this.recID))
             {
                 this.pTxName.Focus();
                 return;

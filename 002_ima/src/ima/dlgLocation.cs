@@ -126,7 +126,7 @@ namespace ima
 
 			// Name must be unique across locations; the id is passed so that, when editing, the
 			// record's own name is not counted as a duplicate.
-			if(!Functions.CheckDuplicateRecords(Properties.Resources.d5174fc02d1191cbd4406d3ae85b2784d, Properties.Queries.MgtLocation, "Name", txtName.Text, false, recID, Properties.Resources.c12007048f802f544d68cfeefa99619e2))
+			if(Functions.CheckDuplicateRecords(Properties.Resources.d5174fc02d1191cbd4406d3ae85b2784d, Properties.Queries.MgtLocation, "Name", txtName.Text, false, recID, Properties.Resources.c12007048f802f544d68cfeefa99619e2))
 			{
 				txtName.Focus();
 				return;

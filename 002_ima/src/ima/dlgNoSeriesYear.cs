@@ -112,7 +112,7 @@ namespace ima
                 // The duplicate check is limited to this series header. RecID is passed so that
                 // the record being edited is not counted against itself. On a duplicate the dialog
                 // stays open.
-                if (!Functions.CheckDuplicateRecords(
+                if (Functions.CheckDuplicateRecords(
                     D.C20536D5,
                     D.C20537B4,
                     D.C203CD7,

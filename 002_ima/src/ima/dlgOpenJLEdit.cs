@@ -80,11 +80,11 @@ namespace ima
 
                 Functions.FillCombo(cbxCurrency, "select * from tblPHCurrency  where IsDeleted = 0 order by Code",
                     "Code", TenantMemorySettings.Currency.dataSet.Copy());
-                Functions.FillMultiColumnCombo(cbxProject,
+                Functions.FillMultiColumnCombo(cbxProject, "ID", "ReferenceNo",
                     "select ID, ReferenceNo, [Date], [Description] " +
                     "from tblWorkNumber  where IsDeleted = 0  order by ReferenceNo, Date desc",
-                    "ReferenceNo", "Description", false, true);
-                Functions.FillMultiColumnCombo(cbxPartner, "select ID, Code, Name from tblPartner", "Code", "Name", false, true);
+                    false, true);
+                Functions.FillMultiColumnCombo(cbxPartner, "ID", "Code", "select ID, Code, Name from tblPartner", false, true);
                 Functions.FillMultiColumnCombo(cbxSpendPlace,
                     "Code", "Description", TenantMemorySettings.Creditor.dataSet.Copy(), false, false);
 
@@ -377,10 +377,10 @@ namespace ima
                     if (f.DialogResult == DialogResult.OK)
                     {
                         // Same query as Setup so the list order matches.
-                        Functions.FillMultiColumnCombo(cbxProject,
+                        Functions.FillMultiColumnCombo(cbxProject, "ID", "ReferenceNo",
                                     "select ID, ReferenceNo, [Date], [Description] " +
                                     "from tblWorkNumber  where IsDeleted = 0  order by ReferenceNo, Date desc",
-                                    "ReferenceNo", "Description", false, true);
+                                    false, true);
 
                         Functions.SetComboValue(cbxProject, f.recID);
                     }
@@ -426,8 +426,8 @@ namespace ima
                     DialogResult dr = f.ShowDialog();
                     if (f.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillMultiColumnCombo(cbxPartner,
-                            "select ID, Code, Name from tblPartner", "Code", "Name");
+                        Functions.FillMultiColumnCombo(cbxPartner, "ID", "Code",
+                            "select ID, Code, Name from tblPartner");
 
                         Functions.SetComboValue(cbxPartner, f.recID);
                     }

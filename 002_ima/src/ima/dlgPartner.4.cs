@@ -691,7 +691,7 @@ namespace ima
                     {
                         // After a new payment method is saved, the combo is reloaded so it
                         // includes the new record, and that record is then selected.
-                        Functions.FillCombo(c99ece3434ea45b92a7239508ded664f0, CommandSql.SqlCpGetCompanyPriceGroups, QueryCmb.val[nameof(CommandSql.SqlCpGetCompanyPriceGroups)], QueryCmb.dis[nameof(CommandSql.SqlCpGetCompanyPriceGroups)], false, true);
+                        Functions.FillCombo(c99ece3434ea45b92a7239508ded664f0, QueryCmb.val[nameof(CommandSql.SqlCpGetCompanyPriceGroups)], QueryCmb.dis[nameof(CommandSql.SqlCpGetCompanyPriceGroups)], CommandSql.SqlCpGetCompanyPriceGroups, false, true);
                         c99ece3434ea45b92a7239508ded664f0.SelectedValue = DlgE.recID;
                     }
                 }

@@ -147,7 +147,7 @@ namespace ima
 
                     // The duplicate check passes recID so the record being edited does not count
                     // as its own duplicate.
-                    if   (!Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ParamUtils.RString(3903707), ParamUtils.RString(1631174), ParamUtils.RString(1631185), edtName.Text, recID, ParamUtils.RString(3903734)))
+                    if   (Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ParamUtils.RString(3903707), ParamUtils.RString(1631174), ParamUtils.RString(1631185), edtName.Text, recID, ParamUtils.RString(3903734)))
           {
             edtName.Focus();
             return;

@@ -140,7 +140,7 @@ namespace ima
                 return;
             }
 
-            if (!Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".printed_documents", "printed_documents_id", "name", txtName.Text, recID, "документ от вид \"" + DocType + "\""))
+            if (Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".printed_documents", "printed_documents_id", "name", txtName.Text, recID, ""))
             {
                 txtName.Focus();
                 return;

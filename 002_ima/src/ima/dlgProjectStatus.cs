@@ -82,7 +82,7 @@ namespace ima {
 				return;
 			}
 
-			if (!Functions.CheckDuplicateRecords(Const.cnProjectStatus, Const.cnID, Const.cnName, txtStatus.Text, false, recID, "Този запис вече съществува!")) {
+			if (Functions.CheckDuplicateRecords(Const.cnProjectStatus, Const.cnID, Const.cnName, txtStatus.Text, false, recID, "")) {
 				txtStatus.Focus();
 				return;
 			}

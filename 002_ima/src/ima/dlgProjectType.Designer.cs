@@ -87,7 +87,7 @@ namespace ima
 			}
 			else
 			{
-                if (!Functions.CheckDuplicateRecords("T_PROJEKT", "F_ZAKAZKA", pColumns.F_ZAKAZKA, edZAKAZKA.Text, false, recID, "sp_HASPROJ"))
+                if (Functions.CheckDuplicateRecords("T_PROJEKT", "F_ZAKAZKA", pColumns.F_ZAKAZKA, edZAKAZKA.Text, false, recID, "sp_HASPROJ"))
 				{
 					edZAKAZKA.Focus(); return;
 				}

@@ -96,7 +96,7 @@ namespace ima
             
             // Duplicate check runs against the selected contact within this quotation only; when
             // only a job area is entered the combo value is below 1.
-            if (!Functions.CheckDuplicateRecords(sNain, sProtSidAO, sConContactID, Functions.ComboSelValue(cmbContact), recID, sForQuaiId + quotationID.ToString()))
+            if (Functions.CheckDuplicateRecords(sNain, sProtSidAO, sConContactID, Functions.ComboSelValue(cmbContact), recID, sForQuaiId + quotationID.ToString()))
             {
                 cmbContact.Focus();
                 return;

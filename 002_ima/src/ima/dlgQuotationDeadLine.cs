@@ -95,7 +95,7 @@ namespace ima
 			
 			
 			//se za dupla vnesen naziv
-			if (Functions.CheckDuplicateRecords(GlobalValues.dbtable_dbTable_quotation_deadline, GlobalValues.dbtable_dbPK_quotation_deadline, "name", pName.Text, false, recID, GlobalValues.dbSifrant_quotationID + quotationID.ToString()) == false)
+			if (Functions.CheckDuplicateRecords(GlobalValues.dbtable_dbTable_quotation_deadline, GlobalValues.dbtable_dbPK_quotation_deadline, "name", pName.Text, false, recID, GlobalValues.dbSifrant_quotationID + quotationID.ToString()))
 			{
 				bool ret1 = pName.Focus();
 				return;

@@ -104,7 +104,7 @@ namespace ima
 
             // The duplicate check is scoped to this quotation by the Quotation_ID filter and is
             // given recID, so editing a line does not count that line itself as its own duplicate.
-            if (!Functions.CheckDuplicateRecords("Ponuka_LINE", "Ponuka_LINE_ID", "Name", txtName.Text, false, recID, "Quotation_ID = " + quotationID))
+            if (Functions.CheckDuplicateRecords("Ponuka_LINE", "Ponuka_LINE_ID", "Name", txtName.Text, false, recID, "Quotation_ID = " + quotationID))
             {
                 this.txtName.Focus();
                 return;

@@ -110,7 +110,7 @@ namespace ima
             // Checks the name against other RoadPlanGroup rows, passing recID so an edited record
             // is not counted as a duplicate of itself. This gives the user a message before the
             // database constraint is hit.
-            if (!Functions.CheckDuplicateRecords("RoadPlanGroup", "ID", "Name", edName.Text, false, recID, Resources.Duplicate_Name))
+            if (Functions.CheckDuplicateRecords("RoadPlanGroup", "ID", "Name", edName.Text, false, recID, ""))
             {
                 edName.Focus();
                 return;

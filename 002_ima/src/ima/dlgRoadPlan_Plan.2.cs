@@ -235,7 +235,7 @@ namespace ima
 
 		    // The duplicate name check passes recID so the record being edited is not counted
 		    // against itself.
-		    if (!Functions.CheckDuplicateRecords(gu.Utils.Align("3937976"), gu.Utils.Align("3935539"), gu.Utils.Align("3938178"), c7bb3630e8ace395eeeca96504c24b9b9.Text, false, recID, gu.Utils.Align("3939315")))
+		    if (Functions.CheckDuplicateRecords(gu.Utils.Align("3937976"), gu.Utils.Align("3935539"), gu.Utils.Align("3938178"), c7bb3630e8ace395eeeca96504c24b9b9.Text, false, recID, gu.Utils.Align("3939315")))
             {
                 c7bb3630e8ace395eeeca96504c24b9b9.Focus();
                 return;

@@ -482,9 +482,9 @@ namespace ima
             {
                 // The name must be non-blank and unique in rdr_plan_route, excluding this record's
                 // own id.
-                if (!Functions.CheckDuplicateRecords("rdr_plan_route", "id"
+                if (Functions.CheckDuplicateRecords("rdr_plan_route", "id"
                                                     , "Name", tbName.Text, false
-                                                    , recID, "Такое название уже есть в базе.") == true)
+                                                    , recID, "") == true)
                 {
                     tbName.Focus();
                     return;

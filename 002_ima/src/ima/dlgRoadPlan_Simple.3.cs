@@ -30,7 +30,7 @@ namespace ima
 
             // The current recID is passed in so that the plan's own row is not counted as a
             // duplicate of its name.
-            if (!Functions.CheckDuplicateRecords(DBUtils.tabRoadPlans, "id", "Nazwa", txtName.Text, false, recID, "nazwa"))
+            if (Functions.CheckDuplicateRecords(DBUtils.tabRoadPlans, "id", "Nazwa", txtName.Text, false, recID, "nazwa"))
             {
                 txtName.Focus();
                 return;

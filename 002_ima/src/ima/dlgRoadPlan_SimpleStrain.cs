@@ -127,7 +127,7 @@ namespace ima
       }
       // Duplicate names are checked only among rows where arc_sign is False, and the current recID
       // is excluded so the route does not clash with itself.
-      if (!Functions.CheckDuplicateRecords("strain_roadmaps", "pkey", "name", c7bb3630e8ace395eeeca96504c24b9b9.Text, false, 
+      if (Functions.CheckDuplicateRecords("strain_roadmaps", "pkey", "name", c7bb3630e8ace395eeeca96504c24b9b9.Text, false, 
         recID, "arc_sign = False"))
       {
         c7bb3630e8ace395eeeca96504c24b9b9.Focus();

@@ -27,10 +27,10 @@ namespace ima
             }
 
             // The source document number is only checked for duplicates when its box is enabled
-            // and not blank. A false result stops the save before any transaction is opened.
+            // and not blank. A duplicate stops the save before any transaction is opened.
             if (sc.tb.Enabled == true && sc.tb.Text.Trim() != "")
             {
-                if (Functions.CheckDuplicateRecords("gen_salesheader", "ext_SourceDocNo", "isImported", sc.tb.Text, recID, "") == false)
+                if (Functions.CheckDuplicateRecords("gen_salesheader", "ext_SourceDocNo", "isImported", sc.tb.Text, recID, ""))
                 {
                     sc.tb.Focus(); return false;
                 }

@@ -132,10 +132,10 @@ namespace ima {
       // isfromSetup stays true during loading so the partner combo and the document grid do not
       // react to the values set here; it is cleared only once both grids are filled.
       isfromSetup = true;
-      Functions.FillCombo(cbxUser, "select id, name from users", "name", DataCache.Users.dataSet.Copy());
+      Functions.FillCombo(cbxUser, "id", "name", DataCache.Users.dataSet.Copy());
       Functions.SetComboValue(cbxUser, GV.gv.UserData.ID);
 
-      Functions.FillCombo(cbxPartner, "select id, concat( number, ' ', name, '(', if(is_supplier, '*', ' '), ')') `name` from partners", "name", Functions.GetPartnerListWithNumber(false, true, false).dataSet, false, false);
+      Functions.FillCombo(cbxPartner, "id", "name", Functions.GetPartnerListWithNumber(false, true, false).dataSet, false, false);
       Functions.SetComboValue(cbxPartner, PartnerID);
 
       nsDocNumber.Setup(NoSeriesNew.DocType.demandforpayment);

@@ -51,7 +51,7 @@ namespace ima
             string query = string.Format(GV.SQLString.IMA_GetWareHouses, GV.gv.IMA_MainDBName,
                 GV.gv.DataCatalogID_Current);
             TDataSetStruct out_dsCatalog = DatabaseUtils.DBUtils.GetDataSet(query);
-            if (out_dsCatalog.BasePackage.Result == 0)
+            if (out_dsCatalog.BasePackage.Result != 0)
             {
                 Functions.ShowInsertError();
                 FileUtils.WriteInLogIMA(A.SQLError_GetData + out_dsCatalog.BasePackage.LogMessage);
@@ -87,7 +87,7 @@ namespace ima
                         GV.gv.UserData.ID, warehouseFilter);
 
                 TDataSetStruct out_ds = DatabaseUtils.DBUtils.GetDataSet(query1);
-                if (out_ds.BasePackage.Result == 0)
+                if (out_ds.BasePackage.Result != 0)
                 {
                     Functions.ShowInsertError();
                     FileUtils.WriteInLogIMA(A.SQLError_GetCatalogData + out_ds.BasePackage.LogMessage);

@@ -345,7 +345,7 @@ namespace ima
                     ucNS1.tb.Focus();
 					return;
 				}
-                if (!Functions.CheckDuplicateRecords("documents", "Doc_ID", "Doc_SvD_Number", ucNS1.tb.Text, recID, ""))
+                if (Functions.CheckDuplicateRecords("documents", "Doc_ID", "Doc_SvD_Number", ucNS1.tb.Text, recID, ""))
                 {
                     ucNS1.tb.Focus();
                     return;

@@ -358,7 +358,7 @@ namespace ima
                 }
                 else
                 {
-                    if (!Functions.CheckDuplicateRecords("FDOC", "FD_ID", "NUMBER", ucNxNr.tb.Text, recID, ""))
+                    if (Functions.CheckDuplicateRecords("FDOC", "FD_ID", "NUMBER", ucNxNr.tb.Text, recID, ""))
                     {
                         ucNxNr.tb.Focus();
                         return;

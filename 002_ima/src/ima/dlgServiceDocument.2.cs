@@ -29,7 +29,7 @@ namespace ima
                     return;
                 }
                 else
-                    if (!Functions.CheckDuplicateRecords(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2762148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1860988), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, recID, ""))
+                    if (Functions.CheckDuplicateRecords(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2762148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1860988), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, recID, ""))
                     {
                         c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
                         return;

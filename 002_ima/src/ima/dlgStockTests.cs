@@ -129,7 +129,7 @@ namespace ima
                     dlg.ShowDialog();
                     // Refills the list so a partner just created or renamed appears, then selects
                     // the one the partner dialog worked on.
-                    Functions.FillCombo(cboStock, "select p.id, p.description from partner p inner join partnertype pt on p.partnertypeid = pt.id where pt.description = 'internal' order by p.description ", "", "", false, true);
+                    Functions.FillCombo(cboStock, "id", "description", "select p.id, p.description from partner p inner join partnertype pt on p.partnertypeid = pt.id where pt.description = 'internal' order by p.description ", false, true);
                     Functions.SetComboValue(cboStock, dlg.recID);
                 }
                 else
@@ -178,7 +178,7 @@ namespace ima
                 recID = id;
                 // The list must be filled before the record loads so the stored StockID can be
                 // selected.
-                Functions.FillCombo(cboStock, "select p.id, p.description from partner p inner join partnertype pt on p.partnertypeid = pt.id where pt.description = 'internal' order by p.description ", "", "", false, true);
+                Functions.FillCombo(cboStock, "id", "description", "select p.id, p.description from partner p inner join partnertype pt on p.partnertypeid = pt.id where pt.description = 'internal' order by p.description ", false, true);
                 if (recID != -1)
                 {
                     TDataSetStruct data = DBUtils.GetDataSet("select * from stocktest where id=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);

@@ -136,7 +136,7 @@ namespace ima {
             // the box.
             if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled && c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Trim() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(41054)) {
                 if (Functions.CheckDuplicateRecords(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862004), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2666100), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1859793)
-                    , c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, recID, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(649319)) == false) {
+                    , c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, recID, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(649319))) {
                     c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
                     return false;
                 }

@@ -101,7 +101,7 @@ namespace ima
 			}
 			//
 			//check for duplicate
-			if (!Functions.CheckDuplicateRecords(strMyTable, strF_ID, strF_name, edName.Text, true, recID)) 
+			if (Functions.CheckDuplicateRecords(strMyTable, strF_ID, strF_name, edName.Text, true, recID)) 
 			{
 				edName.Focus();	return;
 			}

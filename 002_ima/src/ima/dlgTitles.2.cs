@@ -90,7 +90,7 @@ namespace ima
 
             // Compares the name against other title rows, excluding the current record by recID,
             // so saving an unchanged name passes.
-            if (!Functions.CheckDuplicateRecords("title", Repository.mc.c(4208567), "title_name", c7bb3630e8ace395eeeca96504c24b9b9.Text, false, recID))
+            if (Functions.CheckDuplicateRecords("title", Repository.mc.c(4208567), "title_name", c7bb3630e8ace395eeeca96504c24b9b9.Text, false, recID))
             {
                 c7bb3630e8ace395eeeca96504c24b9b9.Focus();
                 return;

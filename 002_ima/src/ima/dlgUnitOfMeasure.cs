@@ -146,7 +146,7 @@ namespace ima
             }
 
             // recID is passed so an edited record is not counted as a duplicate of itself.
-            if (!Functions.CheckDuplicateRecords(refColumnData.unitofmeasure_TableName, refColumnData.unitofmeasure_ID, refColumnData.unitofmeasure_sName, cTextBox1.Text, true, recID))
+            if (Functions.CheckDuplicateRecords(refColumnData.unitofmeasure_TableName, refColumnData.unitofmeasure_ID, refColumnData.unitofmeasure_sName, cTextBox1.Text, true, recID))
             {
                 this.cTextBox1.Focus();
                 return;

@@ -82,9 +82,9 @@ namespace ima
 
 
         // Fill combos
-        Functions.FillCombo(cmbVehUsageType, GV.gv.SQLCatVehicleUsageTypeCombo, GV.gv.CatVehicleUsageTypeStructField, GV.gv.CatVehicleUsageTypeStructFieldID, false, true);
+        Functions.FillCombo(cmbVehUsageType, GV.gv.CatVehicleUsageTypeStructFieldID, GV.gv.CatVehicleUsageTypeStructField, GV.gv.SQLCatVehicleUsageTypeCombo, false, true);
 
-        Functions.FillCombo(cmbFuelType, GV.gv.SQLVehFuelType, GV.gv.VehFuelTypeStructField, GV.gv.VehFuelTypeStructFieldID, false, true);
+        Functions.FillCombo(cmbFuelType, GV.gv.VehFuelTypeStructFieldID, GV.gv.VehFuelTypeStructField, GV.gv.SQLVehFuelType, false, true);
 
         // recID -1 means a new record, so there is nothing to load.
         if (recID != -1)
@@ -239,7 +239,7 @@ namespace ima
           {
             // The combo is refilled before selecting, so the newly created type's id is already in
             // the list when it is selected.
-            Functions.FillCombo(cmbVehUsageType, GV.gv.SQLCatVehicleUsageTypeCombo, GV.gv.CatVehicleUsageTypeStructField, GV.gv.CatVehicleUsageTypeStructFieldID, false, true);
+            Functions.FillCombo(cmbVehUsageType, GV.gv.CatVehicleUsageTypeStructFieldID, GV.gv.CatVehicleUsageTypeStructField, GV.gv.SQLCatVehicleUsageTypeCombo, false, true);
 
             cmbVehUsageType.SelectedValue = dlg.recID;
           }
@@ -279,7 +279,7 @@ namespace ima
           if (dlg.DialogResult == DialogResult.OK)
           {
             // Same order as for usage types: refill first, then select the new id.
-            Functions.FillCombo(cmbFuelType, GV.gv.SQLVehFuelType, GV.gv.VehFuelTypeStructField, GV.gv.VehFuelTypeStructFieldID, false, true);
+            Functions.FillCombo(cmbFuelType, GV.gv.VehFuelTypeStructFieldID, GV.gv.VehFuelTypeStructField, GV.gv.SQLVehFuelType, false, true);
 
             Functions.SetComboValue(cmbFuelType, dlg.recID);
           }

@@ -97,7 +97,7 @@ namespace daltavo.HR
 
                 // A failed query aborts the whole file instead of skipping the employee, so a
                 // partial declaration is never produced.
-                if (dataAddress.BasePackage.Result == 0)
+                if (dataAddress.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLoobsaVel(dataAddress.BasePackage.LogMessage);
                     DialogResult diagRes = gf.pMessage("Σφάλμα κατά τη δημιουργία του αρχείου.");
@@ -179,7 +179,7 @@ namespace daltavo.HR
                     // to the "none found" element.
                     var dataPartners = DBUtils.GetDataSet(String.Format("SELECT last_name, first_name, middle_name, tax_id, share FROM {0}.company_partners WHERE company_id = {1}", GV.gv.DALTAVO_MainDBName, FinFunc.GetObjValInt(cells[Cols.company_id].Value, -1)));
 
-                    if (dataPartners.BasePackage.Result == 0)
+                    if (dataPartners.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLoobsaVel(dataPartners.BasePackage.LogMessage);
                         DialogResult partnersRes = gf.pMessage("Σφάλμα κατά τη δημιουργία του αρχείου.");

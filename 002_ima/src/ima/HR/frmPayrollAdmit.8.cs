@@ -83,7 +83,7 @@ namespace ima.HR
 				DataRow rsPublisher     = null;
 
 				// Споделя ако има грешка ...
-				if (cnl.BasePackage.Result == 0)
+				if (cnl.BasePackage.Result != 0)
 				{
 					FileUtils.WriteInLogIMA(cnl.BasePackage.LogMessage);
 					DialogResult dr = GL.gf.pMessage(Global.msg49);
@@ -165,7 +165,7 @@ namespace ima.HR
 					TDataSetStruct dsData1 = DatabaseUtils.DBUtils.GetDataSet(string.Format(Global.cJavaModSP["sp_managerial_get_address"], GV.gv.IMA_MainDBName, rw["id"].Value));
 
 					// Споделя ако има грешка ...
-					if (dsData1.BasePackage.Result == 0)
+					if (dsData1.BasePackage.Result != 0)
 					{
 						FileUtils.WriteInLogIMA(dsData1.BasePackage.LogMessage);
 						DialogResult dr1 = GL.gf.pMessage(Global.msg49);

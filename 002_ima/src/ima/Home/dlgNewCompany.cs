@@ -58,7 +58,7 @@ namespace ima.Home
                 return;
             }
 
-            if (!Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".tblCompany_list", "ID", "CatalogName", tbDB.Text, -1, ""))
+            if (Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".tblCompany_list", "ID", "CatalogName", tbDB.Text, -1, ""))
                 return;
 
             if (chkCopyData.Checked)

@@ -84,7 +84,7 @@ namespace ima.Financial.Settings
 				else
 				{
 					TDataSetStruct dsStr=DBUtils.GetDataSet("select * from dtbMixJournalTLines where ID="+recID.ToString(),DBUtils.CustomCommandTimeOut_Lock);
-					if (dsStr.BasePackage.Result==0)
+					if (dsStr.BasePackage.Result!=0)
 					{
 						FileUtils.WriteInLogIMA(this.Name+":"+dsStr.BasePackage.LogMessage);
 						return -1;

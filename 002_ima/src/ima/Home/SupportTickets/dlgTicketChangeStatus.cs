@@ -15,7 +15,7 @@ namespace ima.Home.SupportTickets
         {
             cbxStatus.Focus();
             // Only visible statuses are listed, in their Ord order.
-            Functions.FillCombo(cbxStatus, "SELECT Id, Name FROM ticket_statuses WHERE Visible=1 ORDER BY Ord", "Id", "Name", false, false);
+            Functions.FillCombo(cbxStatus, "Id", "Name", "SELECT Id, Name FROM ticket_statuses WHERE Visible=1 ORDER BY Ord", false, false);
         }
 
         /// <summary>
