@@ -20,7 +20,7 @@ namespace ima
             MySql.Data.MySqlClient.MySqlCommand cmdExec = DBUtils.CommandUpdate();
             string dtEnd = "";
 
-            if (tb.tb.Enabled)
+            if (ucNoSeries1.tb.Enabled)
             {
                 dtEnd = ", DateEnd = NOW()";
             }
@@ -80,7 +80,7 @@ namespace ima
             cmdExec.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SPZName", Functions.ComboSelValue(cbCmbContracts)));
             cmdExec.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Driver", Functions.ComboSelValue(cbCmbDriver)));
             cmdExec.Parameters.Add(DBUtils.GetDBParamBool("@ProvidedPlan", chbProvidedPlan.Checked));
-            cmdExec.Parameters.Add(DBUtils.GetDBParamString("@toPerson", tb.tb.Text));
+            cmdExec.Parameters.Add(DBUtils.GetDBParamString("@toPerson", ucNoSeries1.tb.Text));
             cmdExec.Parameters.Add(DBUtils.GetDBParamDate("@DocDate", tbDocDate.Value));
             cmdExec.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Executor", Functions.ComboSelValue(cbCmbPartner)));
             
@@ -182,7 +182,7 @@ namespace ima
             }
             catch (Exception x)
             {
-                gf.pMessage(GV.gv.ErrorAppend, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("dlgServiceDocument.btnPartnerAdd_Click: " + x.Message);
             }
             finally
@@ -218,7 +218,7 @@ namespace ima
             }
             catch (Exception x)
             {
-                DialogResult dr = gf.pMessage(GV.gv.ErrorAppend, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dr = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("dlgServiceDocument.btnPartnerOpen_Click: " + x.Message);
             }
             finally
@@ -248,12 +248,12 @@ namespace ima
             if (
                 (last_dtpDoc_AccDate != tbDocDate.Value.ToString())
                 &&
-                (!tb.tb.Enabled)
+                (!ucNoSeries1.tb.Enabled)
                 &&
                 (!bKeepDocNumber)
                 )
             {
-                tb.NewNumber(gf.IntToDate(tbDocDate.Value).Year, -2);
+                ucNoSeries1.NewNumber(gf.IntToDate(tbDocDate.Value).Year, -2);
             }
         }
         private void pLabel_btn_Req_Lines_Click(object sender, MouseEventArgs e)
@@ -266,7 +266,7 @@ namespace ima
                 (sender as pComponents.pLabel).Font = new Font((sender as pComponents.pLabel).Font, FontStyle.Bold);
                 (sender as pComponents.pLabel).ForeColor = GV.gv.DlgLeftNavigationPressed;
 
-                tc.SelectedIndex = Convert.ToInt32((sender as pComponents.pLabel).Tag);
+                tabMain.SelectedIndex = Convert.ToInt32((sender as pComponents.pLabel).Tag);
 
             }
         }

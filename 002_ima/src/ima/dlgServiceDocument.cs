@@ -322,6 +322,67 @@ namespace ima
     #region Egyedi methodusok
 
     /// <summary>
+    /// Loads the tbServiceDoc row into the controls bSaveRecord writes back (a new document gets
+    /// its row at once, removed on close unless saved); returns 0 on success, -1 on failure.
+    /// </summary>
+    public int Setup(int id)
+    {
+      try
+      {
+        recID = id;
+        dsPartner = Functions.GetPartnerListWithNumber(true, true, false);
+        Functions.FillMultiColumnCombo(cbCmbPartner, "Name", "PartnerID", dsPartner.dataSet, false, true);
+        ucNoSeries1.Setup(NoSeriesNew.DocType.servicedoc);
+        if (recID == -1)
+        {
+          System.Data.Common.DbCommand insCmd = DBUtils.CommandUpdate();
+          insCmd.CommandText = "INSERT INTO tbServiceDoc (DocDate) VALUES (@DocDate)";
+          insCmd.Parameters.Add(DBUtils.GetDBParamInt32("@DocDate", GV.gv.ServerDate.date_int));
+          TTransactionStruct transaction = DBUtils.BeginTransaction();
+          insCmd.Transaction = DBUtils.dbTransaction;
+          insCmd.ExecuteNonQuery();
+          recID = DBUtils.ReturnPK("tbServiceDoc", "ServiceDocID");
+          DBUtils.Commit();
+          DelRecOnExit = true;
+          tbDocDate.Value = GV.gv.ServerDate.date_int;
+          ucNoSeries1.NewNumber(GV.gv.ServerDate.date.Year, -2);
+        }
+        else
+        {
+          MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandUpdate();
+          cmd.CommandText = "SELECT * FROM tbServiceDoc WHERE ServiceDocID = @ID";
+          cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
+          DataTable dt = new DataTable();
+          new MySql.Data.MySqlClient.MySqlDataAdapter(cmd).Fill(dt);
+          if (dt.Rows.Count == 0) return -1;
+          DataRow row = dt.Rows[0];
+          pComponents.pTextBox[] tbs = { tbNotes, tbDriverCounteragent, tbOilLevelAdd, tbOilLevelPast, tbOilLevelPresent, tbOilLevelLast, tbAddBrakeFluid, tbPerformedWorks, tbServiceInstructionsText, tbProviderProject, tbProviderNumber, tbOilLevelPlus, tbComment, tbPreveningNumber, tbQualityNumber, tbQualityNote, tbOrderNumber };
+          string[] tbCols = { "Notes", "DriverCounteragent", "OilLevelAdd", "OilLevelPast", "OilLevelPresent", "OilLevelLast", "AddBrakeFluid", "PerformedWorks", "ServiceInstructionsText", "ProviderProject", "ProviderNumber", "OilLevelPlus", "Comment", "PreveningNumber", "QualityN", "QualityNote", "OrderNumber" };
+          for (int i = 0; i < tbs.Length; i++) tbs[i].Text = row[tbCols[i]].ToString();
+          pComponents.pCheckBox[] chbs = { chbClaim, chbBrakeFluidStatus, chbTirePressure, chbSpareWheelPresence, chbCoolantLevel, chbEngineOilLevel, chbBrakeFluidLevel, chbEngineOilCondition, chbServiceType1, chbServiceType2, chbServiceType3, chbServiceType4, chbServiceType5, chbServiceType6, chbServiceType7, chbServiceType8, chbServiceType9, chbServiceType10, chbServiceType11, chbServiceType12, chbServiceType13, chbProvidedPlan };
+          string[] chbCols = { "Claim", "BrakeFluidStatus", "TirePressure", "SpareWheelPresence", "CoolantLevel", "EngineOilLevel", "BrakeFluidLevel", "EngineOilCondition", "SteeringOil", "GearBoxOil", "DifferentialOil", "LoweringBrakeValveLever", "FifthWheelOil", "IntConstantSlipGearOil", "ExtConstantSlipGearOil", "CabinHydraulicOil", "CabinShakeAbsorberOil", "PumpConProOil", "SlideGearOil", "FinalDriveOil", "FuelOil", "ProvidedPlan" };
+          for (int i = 0; i < chbs.Length; i++) chbs[i].Checked = gf.GetBoolVal(row[chbCols[i]]);
+          pComponents.pMultiColumnCombo[] cbs = { cbCmbWorkCenter, cbCmbMachine, cbCmbContracts, cbCmbDriver, cbCmbPartner, cbWarehouse, cbCmbMechanicISC, cbCmbMechanic, cbCmbSupervisor };
+          string[] cbCols = { "WorkCenter", "Machine", "SPZName", "Driver", "Executor", "Warehouse", "IDSTKQual", "SPZNameQual", "Supervisor" };
+          for (int i = 0; i < cbs.Length; i++) Functions.SetComboValue(cbs[i], row[cbCols[i]]);
+          if (row["KilometerStart"] != DBNull.Value) tbKilometerStart.Value = Convert.ToDecimal(row["KilometerStart"]);
+          if (row["KilometerEnd"] != DBNull.Value) tbKilometerEnd.Value = Convert.ToDecimal(row["KilometerEnd"]);
+          if (row["DocDate"] != DBNull.Value) tbDocDate.Value = Convert.ToInt32(row["DocDate"]);
+          ucNoSeries1.tb.Text = row["toPerson"].ToString();
+          ReloadGridSelectWarehouse(-1);
+        }
+        dsHistoryOrig = History.GetOneDataRec("tbServiceDoc", "ServiceDocID", recID).dataSet.Copy();
+        return 0;
+      }
+      catch (Exception ex)
+      {
+        TBaseStruct BPResult = DBUtils.Rollback();
+        FileUtils.WriteInLogIMA("dlgServiceDocument.Setup: " + ex.Message);
+        return -1;
+      }
+    }
+
+    /// <summary>
     /// Event-handler signature, so it runs only where it is wired to an event, not from the
     /// constructor. It assumes InitializeComponent has run and that recID and copyID already hold
     /// the values the caller set.

@@ -1,8 +1,8 @@
 namespace ima
 {
     /// <summary>
-    /// List of the stock sales orders; dlgOrderStockSales edits one. The dialog has no Setup:
-    /// it works on the order its recID names.
+    /// List of the stock sales orders; dlgOrderStockSales edits one (Setup loads it, -1 a new one).
+    /// The table holds no currency or status, so the order opens in the main currency, status "".
     /// </summary>
     public class frmOrderStockSales : Repository.frmListBase
     {
@@ -18,8 +18,7 @@ namespace ima
         protected override int EditRecord(int id)
         {
             dlgOrderStockSales dlg = new dlgOrderStockSales();
-            dlg.recID = id;
-            return ShowEditDialog(dlg, 0, () => dlg.recID);
+            return ShowEditDialog(dlg, dlg.Setup(id, false, ""), () => dlg.recID);
         }
     }
 }

@@ -16,6 +16,8 @@ namespace ima
 {
 	public partial class frmPurchaseInvoice : frmChildBase
 	{
+		// Set by frmMain.StartChildForm for the menu entries that open this screen.
+		public bool isForHistoryList, isForStock, isFromDeliveryLetter, IsForAll;
 		/// <summary>
 		/// Deletes the selected invoice. Only rows in claim or takenin status get past the first
 		/// check, and takenin rows with stock lines also stop here. A closed, non-reversed turnover
@@ -169,7 +171,7 @@ namespace ima
 			}
 			catch (Exception exc)
 			{
-				gf.pMessage(GV.lngMain.OperationFail, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				FileUtils.WriteInLogIMA("SetupPHedit " + exc.Message);
 			}
 			finally
@@ -419,7 +421,7 @@ namespace ima
 			catch (Exception exc)
 			{
 				FileUtils.WriteInLogIMA("Print Document Info " + exc.Message);
-				gf.pMessage(GV.gv.msInterError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 
 		}
@@ -454,7 +456,7 @@ namespace ima
 			catch (Exception exc)
 			{
 				FileUtils.WriteInLogIMA("Print Document Info " + exc.Message);
-				gf.pMessage(GV.gv.msInterError, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 	}

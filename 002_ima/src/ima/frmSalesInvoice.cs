@@ -14,6 +14,9 @@ namespace ima
 {
 	public partial class frmSalesInvoice : Repository.frmChildBase
 	{
+		// Set by frmMain.StartChildForm for the menu entries that open this screen.
+		public Defs.LocalDef.InvoiceType invType;
+		public bool isForHistoryList;
 		#region GridFunctions
 		/// <summary>
 		/// Recomputes the footer totals from the rows currently in the grid. Call it again after

@@ -327,7 +327,7 @@ namespace ima {
 
 			// A single query fetches serial data for all recorded items, avoiding a round trip per
 			// item.
-			TDataSetStruct ret = DBUtils.GetDataSet(string.Format(A.D.d9861cba7dab5228_Temp_AsString(), global::Utils.Functions.GetAllIDString(items, A.D.d9861cba7dab52cf_Temp_AsString())));
+			TDataSetStruct ret = DBUtils.GetDataSet(string.Format(A.D.d9861cba7dab5228_Temp_AsString(), Functions.GetAllIDString(items, A.D.d9861cba7dab52cf_Temp_AsString())));
 			foreach (DataRow itEachRow in items.Rows) {
 				// Each item's serial rows are picked from that one result by item id, so one item
 				// can get several serial lines under its own inventory line.

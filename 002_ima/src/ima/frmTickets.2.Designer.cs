@@ -103,6 +103,11 @@ namespace ima {
             this.toolStripSeparator11 = new System.Windows.Forms.ToolStripSeparator();
             this.tbLog = new System.Windows.Forms.ToolStripButton();
             this.tbClose = new System.Windows.Forms.ToolStripButton();
+            this.c17a15178d418e4a531535328cfaa3f2c = new pComponents.pDBGridViewSpecial_Ima2();
+            this.cdda39cb4fc8055f69553a5c7a38639f0 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.cbbd99512215102eaa4b262839900fec5 = new System.Windows.Forms.ToolStripButton();
+            this.c02762bc347c943986fd973c4092036c0 = new System.Windows.Forms.ToolStripButton();
+            this.cb2e69cdb95cd74bbef7eb0ffcc380942 = new System.Windows.Forms.ToolStripButton();
             this.pnlMain.SuspendLayout();
             this.pnlData.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pDBGrid)).BeginInit();
@@ -1057,7 +1062,7 @@ namespace ima {
             // 
             // tbSave
             // 
-            this.tbSave.Image = global::iMa.Properties.Resources.document_add;
+            this.tbSave.Image = global::ima.Properties.Resources.document_add;
             this.tbSave.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbSave.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tbSave.Name = "tbSave";
@@ -1068,7 +1073,7 @@ namespace ima {
             // 
             // tbNew
             // 
-            this.tbNew.Image = global::iMa.Properties.Resources.Edit_new;
+            this.tbNew.Image = global::ima.Properties.Resources.Edit_new;
             this.tbNew.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbNew.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tbNew.Name = "tbNew";
@@ -1096,7 +1101,7 @@ namespace ima {
             // 
             // tbDelete
             // 
-            this.tbDelete.Image = global::iMa.Properties.Resources.Refresh;
+            this.tbDelete.Image = global::ima.Properties.Resources.Refresh;
             this.tbDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbDelete.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tbDelete.Name = "tbDelete";
@@ -1112,7 +1117,7 @@ namespace ima {
             // 
             // tbTicketStates
             // 
-            this.tbTicketStates.Image = global::iMa.Properties.Resources.Arrow_Left;
+            this.tbTicketStates.Image = global::ima.Properties.Resources.Arrow_Left;
             this.tbTicketStates.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbTicketStates.Name = "tbTicketStates";
             this.tbTicketStates.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -1137,7 +1142,7 @@ namespace ima {
             this.printVariableSymbolsToolStripMenuItem,
             this.printVariableSymbolsInANewWindowToolStripMenuItem,
             this.printScenaryForThisStateToolStripMenuItem});
-            this.ddbPrint.Image = global::iMa.Properties.Resources.arrow_down_blue;
+            this.ddbPrint.Image = global::ima.Properties.Resources.arrow_down_blue;
             this.ddbPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ddbPrint.Name = "ddbPrint";
             this.ddbPrint.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -1146,7 +1151,7 @@ namespace ima {
             // 
             // printCardToolStripMenuItem
             // 
-            this.printCardToolStripMenuItem.Image = global::iMa.Properties.Resources.document_delete;
+            this.printCardToolStripMenuItem.Image = global::ima.Properties.Resources.document_delete;
             this.printCardToolStripMenuItem.Name = "printCardToolStripMenuItem";
             this.printCardToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
             this.printCardToolStripMenuItem.Text = "ULOŽIT";
@@ -1154,7 +1159,7 @@ namespace ima {
             // 
             // printCardInANewWindowToolStripMenuItem
             // 
-            this.printCardInANewWindowToolStripMenuItem.Image = global::iMa.Properties.Resources.storno;
+            this.printCardInANewWindowToolStripMenuItem.Image = global::ima.Properties.Resources.storno;
             this.printCardInANewWindowToolStripMenuItem.Name = "printCardInANewWindowToolStripMenuItem";
             this.printCardInANewWindowToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
             this.printCardInANewWindowToolStripMenuItem.Text = "Tisk karty v okně";
@@ -1162,7 +1167,7 @@ namespace ima {
             // 
             // printCertificateOfRepairToolStripMenuItem
             // 
-            this.printCertificateOfRepairToolStripMenuItem.Image = global::iMa.Properties.Resources.Table_Field_Insert;
+            this.printCertificateOfRepairToolStripMenuItem.Image = global::ima.Properties.Resources.Table_Field_Insert;
             this.printCertificateOfRepairToolStripMenuItem.Name = "printCertificateOfRepairToolStripMenuItem";
             this.printCertificateOfRepairToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
             this.printCertificateOfRepairToolStripMenuItem.Text = "Tisk protokolu o vyřešení";
@@ -1175,7 +1180,7 @@ namespace ima {
             // 
             // printCertificateInANewWindowToolStripMenuItem
             // 
-            this.printCertificateInANewWindowToolStripMenuItem.Image = global::iMa.Properties.Resources.move_up_down;
+            this.printCertificateInANewWindowToolStripMenuItem.Image = global::ima.Properties.Resources.move_up_down;
             this.printCertificateInANewWindowToolStripMenuItem.Name = "printCertificateInANewWindowToolStripMenuItem";
             this.printCertificateInANewWindowToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
             this.printCertificateInANewWindowToolStripMenuItem.Text = "Tisk protokolu v okně";
@@ -1188,7 +1193,7 @@ namespace ima {
             // 
             // printVariableSymbolsToolStripMenuItem
             // 
-            this.printVariableSymbolsToolStripMenuItem.Image = global::iMa.Properties.Resources.Copy_Progress_Green;
+            this.printVariableSymbolsToolStripMenuItem.Image = global::ima.Properties.Resources.Copy_Progress_Green;
             this.printVariableSymbolsToolStripMenuItem.Name = "printVariableSymbolsToolStripMenuItem";
             this.printVariableSymbolsToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
             this.printVariableSymbolsToolStripMenuItem.Text = "Tisk variabilního symbolu";
@@ -1203,7 +1208,7 @@ namespace ima {
             // 
             // printScenaryForThisStateToolStripMenuItem
             // 
-            this.printScenaryForThisStateToolStripMenuItem.Image = global::iMa.Properties.Resources.History;
+            this.printScenaryForThisStateToolStripMenuItem.Image = global::ima.Properties.Resources.History;
             this.printScenaryForThisStateToolStripMenuItem.Name = "printScenaryForThisStateToolStripMenuItem";
             this.printScenaryForThisStateToolStripMenuItem.Size = new System.Drawing.Size(209, 22);
             this.printScenaryForThisStateToolStripMenuItem.Text = "ZAVŘÍT";
@@ -1219,7 +1224,7 @@ namespace ima {
             this.tbUnion.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.selectFromTableUnionToolStripMenuItem,
             this.selectFromTableUserTicketsToolStripMenuItem});
-            this.tbUnion.Image = global::iMa.Properties.Resources.Document_Web;
+            this.tbUnion.Image = global::ima.Properties.Resources.Document_Web;
             this.tbUnion.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbUnion.Name = "tbUnion";
             this.tbUnion.Size = new System.Drawing.Size(110, 20);
@@ -1227,7 +1232,7 @@ namespace ima {
             // 
             // selectFromTableUnionToolStripMenuItem
             // 
-            this.selectFromTableUnionToolStripMenuItem.Image = global::iMa.Properties.Resources.Document_Web;
+            this.selectFromTableUnionToolStripMenuItem.Image = global::ima.Properties.Resources.Document_Web;
             this.selectFromTableUnionToolStripMenuItem.Name = "selectFromTableUnionToolStripMenuItem";
             this.selectFromTableUnionToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
             this.selectFromTableUnionToolStripMenuItem.Text = "Archiv ticketů";
@@ -1235,7 +1240,7 @@ namespace ima {
             // 
             // selectFromTableUserTicketsToolStripMenuItem
             // 
-            this.selectFromTableUserTicketsToolStripMenuItem.Image = global::iMa.Properties.Resources.photo_scenery;
+            this.selectFromTableUserTicketsToolStripMenuItem.Image = global::ima.Properties.Resources.photo_scenery;
             this.selectFromTableUserTicketsToolStripMenuItem.Name = "selectFromTableUserTicketsToolStripMenuItem";
             this.selectFromTableUserTicketsToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
             this.selectFromTableUserTicketsToolStripMenuItem.Text = "Projekty";
@@ -1357,7 +1362,7 @@ namespace ima {
             // 
             // tbSaveMaterials
             // 
-            this.tbSaveMaterials.Image = global::iMa.Properties.Resources.Edit_new;
+            this.tbSaveMaterials.Image = global::ima.Properties.Resources.Edit_new;
             this.tbSaveMaterials.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbSaveMaterials.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tbSaveMaterials.Name = "tbSaveMaterials";
@@ -1373,7 +1378,7 @@ namespace ima {
             // 
             // tbNewMaterials
             // 
-            this.tbNewMaterials.Image = global::iMa.Properties.Resources.Document_Security_Check;
+            this.tbNewMaterials.Image = global::ima.Properties.Resources.Document_Security_Check;
             this.tbNewMaterials.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbNewMaterials.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tbNewMaterials.Name = "tbNewMaterials";
@@ -1395,7 +1400,7 @@ namespace ima {
             // 
             // tbCopyMaterials
             // 
-            this.tbCopyMaterials.Image = global::iMa.Properties.Resources.Document_Settings;
+            this.tbCopyMaterials.Image = global::ima.Properties.Resources.Document_Settings;
             this.tbCopyMaterials.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbCopyMaterials.Name = "tbCopyMaterials";
             this.tbCopyMaterials.Padding = new System.Windows.Forms.Padding(20, 2, 0, 1);
@@ -1405,7 +1410,7 @@ namespace ima {
             // 
             // tbImportMaterials
             // 
-            this.tbImportMaterials.Image = global::iMa.Properties.Resources.Document_Certificate;
+            this.tbImportMaterials.Image = global::ima.Properties.Resources.Document_Certificate;
             this.tbImportMaterials.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbImportMaterials.Name = "tbImportMaterials";
             this.tbImportMaterials.Padding = new System.Windows.Forms.Padding(20, 2, 0, 1);
@@ -1423,7 +1428,7 @@ namespace ima {
             this.ddbPrintMaterials.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.printCardForThisTicketToolStripMenuItem,
             this.printCardInAReportWindowToolStripMenuItem});
-            this.ddbPrintMaterials.Image = global::iMa.Properties.Resources.Document_Web;
+            this.ddbPrintMaterials.Image = global::ima.Properties.Resources.Document_Web;
             this.ddbPrintMaterials.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ddbPrintMaterials.Name = "ddbPrintMaterials";
             this.ddbPrintMaterials.Size = new System.Drawing.Size(110, 20);
@@ -1431,7 +1436,7 @@ namespace ima {
             // 
             // printCardForThisTicketToolStripMenuItem
             // 
-            this.printCardForThisTicketToolStripMenuItem.Image = global::iMa.Properties.Resources.Document_Web;
+            this.printCardForThisTicketToolStripMenuItem.Image = global::ima.Properties.Resources.Document_Web;
             this.printCardForThisTicketToolStripMenuItem.Name = "printCardForThisTicketToolStripMenuItem";
             this.printCardForThisTicketToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
             this.printCardForThisTicketToolStripMenuItem.Text = "Archiv ticketů";
@@ -1439,7 +1444,7 @@ namespace ima {
             // 
             // printCardInAReportWindowToolStripMenuItem
             // 
-            this.printCardInAReportWindowToolStripMenuItem.Image = global::iMa.Properties.Resources.photo_scenery;
+            this.printCardInAReportWindowToolStripMenuItem.Image = global::ima.Properties.Resources.photo_scenery;
             this.printCardInAReportWindowToolStripMenuItem.Name = "printCardInAReportWindowToolStripMenuItem";
             this.printCardInAReportWindowToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
             this.printCardInAReportWindowToolStripMenuItem.Text = "Projekty";
@@ -1452,7 +1457,7 @@ namespace ima {
             // 
             // tbMaterialsTemplate
             // 
-            this.tbMaterialsTemplate.Image = global::iMa.Properties.Resources.Refresh;
+            this.tbMaterialsTemplate.Image = global::ima.Properties.Resources.Refresh;
             this.tbMaterialsTemplate.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbMaterialsTemplate.Margin = new System.Windows.Forms.Padding(6, 1, 0, 2);
             this.tbMaterialsTemplate.Name = "tbMaterialsTemplate";
@@ -1468,7 +1473,7 @@ namespace ima {
             // 
             // tbLog
             // 
-            this.tbLog.Image = global::iMa.Properties.Resources.Printer;
+            this.tbLog.Image = global::ima.Properties.Resources.Printer;
             this.tbLog.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbLog.Name = "tbLog";
             this.tbLog.Size = new System.Drawing.Size(52, 20);
@@ -1477,13 +1482,41 @@ namespace ima {
             // 
             // tbClose
             // 
-            this.tbClose.Image = global::iMa.Properties.Resources.History;
+            this.tbClose.Image = global::ima.Properties.Resources.History;
             this.tbClose.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbClose.Name = "tbClose";
             this.tbClose.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
             this.tbClose.Size = new System.Drawing.Size(85, 20);
             this.tbClose.Text = "ZAVŘÍT";
             this.tbClose.Click += new System.EventHandler(this.tbClose_Click);
+            // 
+            // c17a15178d418e4a531535328cfaa3f2c
+            // 
+            this.c17a15178d418e4a531535328cfaa3f2c.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.c17a15178d418e4a531535328cfaa3f2c.Name = "c17a15178d418e4a531535328cfaa3f2c";
+            // 
+            // cdda39cb4fc8055f69553a5c7a38639f0
+            // 
+            this.cdda39cb4fc8055f69553a5c7a38639f0.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cdda39cb4fc8055f69553a5c7a38639f0.Name = "cdda39cb4fc8055f69553a5c7a38639f0";
+            this.c17a15178d418e4a531535328cfaa3f2c.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridTickets_CellDoubleClick);
+            this.c17a15178d418e4a531535328cfaa3f2c.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.gridTickets_CellPainting);
+            this.c17a15178d418e4a531535328cfaa3f2c.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridTickets_RowEnter);
+            // 
+            // cbbd99512215102eaa4b262839900fec5
+            // 
+            this.cbbd99512215102eaa4b262839900fec5.Name = "cbbd99512215102eaa4b262839900fec5";
+            this.cbbd99512215102eaa4b262839900fec5.Click += new System.EventHandler(this.EditTicket);
+            // 
+            // c02762bc347c943986fd973c4092036c0
+            // 
+            this.c02762bc347c943986fd973c4092036c0.Name = "c02762bc347c943986fd973c4092036c0";
+            this.c02762bc347c943986fd973c4092036c0.Click += new System.EventHandler(this.EditTicket);
+            // 
+            // cb2e69cdb95cd74bbef7eb0ffcc380942
+            // 
+            this.cb2e69cdb95cd74bbef7eb0ffcc380942.Name = "cb2e69cdb95cd74bbef7eb0ffcc380942";
+            this.cb2e69cdb95cd74bbef7eb0ffcc380942.Click += new System.EventHandler(this.EditTicket);
             // 
             // frmTickets
             // 
@@ -1506,6 +1539,12 @@ namespace ima {
             this.tlpSummary.PerformLayout();
             this.pCollapsePanel2.ResumeLayout(false);
             this.pCollapsePanel2.PerformLayout();
+            this.pToolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cbbd99512215102eaa4b262839900fec5,
+            this.c02762bc347c943986fd973c4092036c0,
+            this.cb2e69cdb95cd74bbef7eb0ffcc380942});
+            this.pnlData.Controls.Add(this.cdda39cb4fc8055f69553a5c7a38639f0);
+            this.pnlData.Controls.Add(this.c17a15178d418e4a531535328cfaa3f2c);
             this.pToolStrip2.ResumeLayout(false);
             this.pToolStrip2.PerformLayout();
             this.pnlBottom.ResumeLayout(false);
@@ -1517,5 +1556,109 @@ namespace ima {
             this.ResumeLayout(false);
 
         }
+
+        private System.ComponentModel.IContainer components = null;
+        private pComponents.pTimer myTimer;
+        private pComponents.pPanel pnlMain;
+        private pComponents.pPanel pnlData;
+        private pComponents.pDBGridViewSpecial_Ima2 pDBGrid;
+        private pComponents.pCollapsePanel pCollapsePanel1;
+        private pComponents.pTableLayoutPanel tlpSummary;
+        private pComponents.pPanel pPanel7;
+        private pComponents.pLabel pLabel31;
+        private pComponents.pLabel pLabel25;
+        private pComponents.pLabel pLabel26;
+        private pComponents.pLabel pLabel27;
+        private pComponents.pLabel pLabel28;
+        private pComponents.pPanel pPanel8;
+        private pComponents.pPanel pPanel9;
+        private pComponents.pPanel pPanel11;
+        private pComponents.pLabel pLabel32;
+        private pComponents.pPanel pPanel12;
+        private pComponents.pPanel pPanel13;
+        private pComponents.pPanel pPanel14;
+        private pComponents.pCollapsePanel pCollapsePanel2;
+        private pComponents.pLabel pLabel9;
+        private pComponents.pTextBox txtIntCompEquipment;
+        private pComponents.pTextBox txtWarrantyDescription;
+        private pComponents.pLabel pLabel15;
+        private pComponents.pTextBox txtCompNumber;
+        private pComponents.pLabel pLabel14;
+        private pComponents.pTextBox txtAddress;
+        private pComponents.pTextBox txtName;
+        private pComponents.pTextBox txtPhone;
+        private pComponents.pLabel pLabel35;
+        private pComponents.pLabel pLabel6;
+        private pComponents.pLabel pLabel10;
+        private pComponents.pLabel pLabel11;
+        private pComponents.pComboBox cmbPriority;
+        private pComponents.pLabel pLabel24;
+        private pComponents.pLabel pLabel33;
+        private pComponents.pComboBox cmbITManager;
+        private pComponents.pLabel pLabel34;
+        private pComponents.pTextBox txtWarrantyTo;
+        private pComponents.pTextBox txtWarrantyFrom;
+        private pComponents.pTextBox txtWarrantNumber;
+        private pComponents.pLabel pLabel13;
+        private pComponents.pLabel pLabel29;
+        private pComponents.pLabel pLabel30;
+        private pComponents.pMultiColumnCombo cmbInvestigator;
+        private pComponents.pLabel pLabel36;
+        private pComponents.pMultiColumnCombo cmbStates;
+        private pComponents.pLabel pLabel1;
+        private pComponents.pSpecialDateTimePicker txtReactionTime;
+        private pComponents.pSpecialDateTimePicker txtLastAction;
+        private pComponents.pLabel pLabel2;
+        private pComponents.pToolStrip pToolStrip2;
+        private System.Windows.Forms.ToolStripButton tbSave;
+        private System.Windows.Forms.ToolStripButton tbNew;
+        private System.Windows.Forms.ToolStripButton tbCopyNew;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripButton tbDelete;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripButton tbTicketStates;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripDropDownButton ddbPrint;
+        private System.Windows.Forms.ToolStripMenuItem printCardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem printCardInANewWindowToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem printCertificateOfRepairToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem printCertificateInANewWindowToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem printVariableSymbolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem printVariableSymbolsInANewWindowToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem printScenaryForThisStateToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripDropDownButton tbUnion;
+        private System.Windows.Forms.ToolStripMenuItem selectFromTableUnionToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem selectFromTableUserTicketsToolStripMenuItem;
+        private pComponents.pPanel pnlBottom;
+        private pComponents.pPanel pPanel1;
+        private pComponents.pDBGridViewSpecial_Ima2 pDBGridMaterials;
+        private pComponents.pPanel pPanel3;
+        private pComponents.pToolStrip pToolStrip3;
+        private System.Windows.Forms.ToolStripButton tbSaveMaterials;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripButton tbNewMaterials;
+        private System.Windows.Forms.ToolStripButton tbDeleteMaterials;
+        private System.Windows.Forms.ToolStripButton tbCopyMaterials;
+        private System.Windows.Forms.ToolStripButton tbImportMaterials;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        private System.Windows.Forms.ToolStripDropDownButton ddbPrintMaterials;
+        private System.Windows.Forms.ToolStripMenuItem printCardForThisTicketToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem printCardInAReportWindowToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
+        private System.Windows.Forms.ToolStripButton tbMaterialsTemplate;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
+        private System.Windows.Forms.ToolStripButton tbLog;
+        private System.Windows.Forms.ToolStripButton tbClose;
+        private System.Drawing.SizeF AutoScaleDimensions;
+        private System.Drawing.Size ClientSize;
+        private pComponents.pDBGridViewSpecial_Ima2 c17a15178d418e4a531535328cfaa3f2c;
+        private pComponents.pDBGridViewSpecial_Ima2 cdda39cb4fc8055f69553a5c7a38639f0;
+        private System.Windows.Forms.ToolStripButton cbbd99512215102eaa4b262839900fec5;
+        private System.Windows.Forms.ToolStripButton c02762bc347c943986fd973c4092036c0;
+        private System.Windows.Forms.ToolStripButton cb2e69cdb95cd74bbef7eb0ffcc380942;
+        private bool c0f3b1923e17a85d5599a080ecc2b63b5;
     }
 }

@@ -9,56 +9,56 @@ namespace ima
   public partial class frmVATReport : Repository.frmChildBase
   {
     private TDataSetStruct DataSetStruct;
-    private pToolStrip toolStrip;
-    private System.Windows.Forms.ToolStripButton toolStripButton1;
-    private System.Windows.Forms.ToolStripButton toolStripButton2;
-    private System.Windows.Forms.ToolStripButton toolStripButton3;
-    private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-    private System.Windows.Forms.ToolStripButton toolStripButton4;
-    private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-    private pPanel panel1;
-    private pPanel panel2;
-    private pPanel panel3;
-    private pDBGridViewSpecial_Ima2 grid1;
-    private pPanel panel4;
-    private pCollapsePanel collapsePanel;
-    private pTimer timer;
-    private pComboBox comboBox;
-    private pLabel label1;
-    private pLabel label2;
-    private pLabel label3;
-    private pSpecialDateTimePicker datePicker1;
-    private pSpecialDateTimePicker datePicker2;
-    private pNumericUpDown numericUpDown;
-    private pLabel label4;
-    private System.Windows.Forms.ToolStripButton toolStripButton5;
-    private System.Windows.Forms.ToolStripButton toolStripButton6;
-    private pTextBox textBox;
-    private pLabel label5;
-    private pToolButton toolButton1;
-    private pToolButton toolButton2;
-    private System.Windows.Forms.OpenFileDialog openFileDialog;
-    private pTabControl tabControl;
-    private System.Windows.Forms.TabPage tabPage1;
-    private System.Windows.Forms.TabPage tabPage2;
-    private pTableLayoutPanel tableLayoutPanel;
-    private pPanel panel5;
-    private pLabel label6;
-    private pPanel panel6;
-    private pLabel label7;
-    private pPanel panel7;
-    private pLabel label8;
-    private pPanel panel8;
-    private pDBGridViewSpecial_Ima2 grid2;
-    private pPanel panel9;
-    private pDBGridViewSpecial_Ima2 grid3;
-    private pPanel panel10;
-    private pDBGridViewSpecial_Ima2 grid4;
-    private System.Windows.Forms.ToolStripButton toolStripButton7;
-    private pDBGridViewSpecial_Ima2 grid5;
-    private pDBGridViewSpecial_Ima2 grid6;
-    private System.Windows.Forms.TabPage tabPage3;
-    private System.Windows.Forms.TabPage tabPage4;
+    private pToolStrip tsMain;
+    private System.Windows.Forms.ToolStripButton tsbAdd;
+    private System.Windows.Forms.ToolStripButton tsbEdit;
+    private System.Windows.Forms.ToolStripButton tsbDelete;
+    private System.Windows.Forms.ToolStripSeparator tssSeparator1;
+    private System.Windows.Forms.ToolStripButton tsbRefresh;
+    private System.Windows.Forms.ToolStripSeparator tssSeparator2;
+    private pPanel pnlMain;
+    private pPanel pnlContent;
+    private pPanel pnlTabs;
+    private pDBGridViewSpecial_Ima2 grdDocuments;
+    private pPanel pnlSpacer;
+    private pCollapsePanel cpFilter;
+    private pTimer tmrMain;
+    private pComboBox cmbPeriod;
+    private pLabel lblDateFrom;
+    private pLabel lblDateTo;
+    private pLabel lblPeriod;
+    private pSpecialDateTimePicker dtpDateFrom;
+    private pSpecialDateTimePicker dtpDateTo;
+    private pNumericUpDown nudYear;
+    private pLabel lblYear;
+    private System.Windows.Forms.ToolStripButton tsbPrint;
+    private System.Windows.Forms.ToolStripButton tsbTransfer;
+    private pTextBox txtPath;
+    private pLabel lblPath;
+    private pToolButton btnView;
+    private pToolButton btnFolder;
+    private System.Windows.Forms.OpenFileDialog ofdFile;
+    private pTabControl tabMain;
+    private System.Windows.Forms.TabPage tpDocuments;
+    private System.Windows.Forms.TabPage tpDetails;
+    private pTableLayoutPanel tlpDetails;
+    private pPanel pnlTitle1;
+    private pLabel lblTitle1;
+    private pPanel pnlTitle2;
+    private pLabel lblTitle2;
+    private pPanel pnlTitle3;
+    private pLabel lblTitle3;
+    private pPanel pnlGrid1;
+    private pDBGridViewSpecial_Ima2 grdDetails1;
+    private pPanel pnlGrid2;
+    private pDBGridViewSpecial_Ima2 grdDetails2;
+    private pPanel pnlGrid3;
+    private pDBGridViewSpecial_Ima2 grdDetails3;
+    private System.Windows.Forms.ToolStripButton tsbSettings;
+    private pDBGridViewSpecial_Ima2 grdPage3;
+    private pDBGridViewSpecial_Ima2 grdPage4;
+    private System.Windows.Forms.TabPage tpPage3;
+    private System.Windows.Forms.TabPage tpPage4;
     /// <summary>
     /// Starts at zero for each new window, unlike the static lists below, which keep their contents
     /// across instances.
@@ -75,15 +75,15 @@ namespace ima
       InitializeComponent();
       // The grids take the main language only after InitializeComponent has created them; setting
       // it earlier would hit null fields.
-      grid1.Language = global::Utils.pLanguageClass.lngMain;
-      grid3.Language = global::Utils.pLanguageClass.lngMain;
-      grid2.Language = global::Utils.pLanguageClass.lngMain;
-      grid4.Language = global::Utils.pLanguageClass.lngMain;
+      grdDocuments.Language = global::Utils.pLanguageClass.lngMain;
+      grdDetails2.Language = global::Utils.pLanguageClass.lngMain;
+      grdDetails1.Language = global::Utils.pLanguageClass.lngMain;
+      grdDetails3.Language = global::Utils.pLanguageClass.lngMain;
       // Toolbar captions are translated once here, so buttons added to the strip later are not
       // covered by this call.
-      global::Utils.pLanguageClass.lngMain.TranslateOneToolStrip(toolStrip);
-      grid5.Language = global::Utils.pLanguageClass.lngMain;
-      grid6.Language = global::Utils.pLanguageClass.lngMain;
+      global::Utils.pLanguageClass.lngMain.TranslateOneToolStrip(tsMain);
+      grdPage3.Language = global::Utils.pLanguageClass.lngMain;
+      grdPage4.Language = global::Utils.pLanguageClass.lngMain;
     }
     /// <summary>
     /// These lists are static, so every open instance of this window shares them and their contents
