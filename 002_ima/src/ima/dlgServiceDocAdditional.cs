@@ -354,7 +354,7 @@ namespace ima
 
 			//взимаме записа, определяме дали има номер, определяме дали е случая, да се вдигне бройката за новия документ
             TDataSetStruct DSS_Q = DBUtils.GetDataSet(@"SELECT * FROM service_documents sd WHERE Doc_ID = " + recID.ToString());
-			if (!gf.ObjToBoolean(DSS_Q.dataSet.Tables[0].Rows[0]["OtByEGN"]))
+			if (!gf.GetBoolVal(DSS_Q.dataSet.Tables[0].Rows[0]["OtByEGN"]))
 			{
                 // Runs only while OtByEGN is not set; once the number is taken from the series,
                 // OtByEGN is set to 1 below, so saving again never draws a second number.

@@ -456,8 +456,22 @@ namespace ima
             this.pnlCenter.Controls.Add(this.tabMain);
             this.Name = "dlgServiceDocument";
             this.Load += new System.EventHandler(this.dlgCopyInitControls);
+            this.btnOK.Click += new System.EventHandler(this.ok_Click);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgServiceDocument_FormClosing);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// The save tail of dlgServiceDocument.2.cs's btnOK_Click (its checks read that version's
+        /// controls): the record is kept on close only after a successful save.
+        /// </summary>
+        private void ok_Click(object sender, System.EventArgs e)
+        {
+            if (bSaveRecord())
+            {
+                DelRecOnExit = false;
+                DialogResult = System.Windows.Forms.DialogResult.OK;
+            }
         }
 
         private void btnRefreshWC_Click(object sender, System.EventArgs e)
