@@ -1085,3 +1085,13 @@ namespace ima
         }
     }
 }
+
+// dlgPartner.2 reads its texts, SQL and column names through this one: it decodes nothing and
+// gives the number itself.
+public static class PrefLangLib
+{
+    public static class PrefixedMultiLangInstance
+    {
+        public static string GetLangText(int number) { return number.ToString(); }
+    }
+}

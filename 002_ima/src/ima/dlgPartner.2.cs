@@ -63,7 +63,7 @@ namespace ima
             {
                 tableLayoutPanel2.RowStyles[1].SizeType = SizeType.AutoSize;
             }
-            ucAddressPartner21.disableManualAddress = this.disableManualAddress;
+            ucAddressPartner1.disableManualAddress = this.disableManualAddress;
             // The -1 value keeps whichever tab the control had selected.
             if (tab_index != -1)
                 pTabControl1.SelectedIndex = tab_index;
@@ -230,13 +230,13 @@ namespace ima
 		#region ClearPartner
 		void ClearPartner(int id)
         {
-            ucAddressPartner21.ShowFilter = true;
-            ucAddressPartner21.displayType = SysEnums.seAddressDisplayType.adt_all;
-            ucAddressPartner21.ParentName = this.Name;
+            ucAddressPartner1.ShowFilter = true;
+            ucAddressPartner1.displayType = SysEnums.seAddressDisplayType.adt_all;
+            ucAddressPartner1.ParentName = this.Name;
             // The address control needs its partner key before GetAddress runs. Otherwise it would
             // load addresses for the wrong partner.
-            ucAddressPartner21.PartnerID = recID;
-            ucAddressPartner21.GetAddress(-1);
+            ucAddressPartner1.PartnerID = recID;
+            ucAddressPartner1.GetAddress(-1);
         }
         #endregion ClearPartner
         #region ClearNotes

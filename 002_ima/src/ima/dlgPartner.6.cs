@@ -112,7 +112,7 @@ namespace ima
 				}
 				catch (Exception ex)
 				{
-					global::Utils.GeneralFunctions.pMessage(StringResources.StringTable.Get(29220), MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+					global::Utils.gf.pMessage(StringResources.StringTable.Get(29220), MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
 					FileUtils.WriteInLogIMA(StringResources.StringTable.Get(5073115) + ex.Message);
 				}
 			}
@@ -138,10 +138,10 @@ namespace ima
 			bool flag = Locking.IsRecordLocked("flgPartner", this.c6ecfd392420b419f8cfe64bf46498dfb.CurrentID);
 			if (!flag)
 			{
-				flag = (global::Utils.GeneralFunctions.pMessage(AppGlobals.Current.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes);
+				flag = (global::Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes);
 				if (flag)
 				{
-					int num = DatabaseUtils.DBUtils.SetRecordAsDeleted("flgPartner", "id_partner", "xdatum_torol", ",del_user=", AppGlobals.Current.UserData.ID.ToString(), this.c6ecfd392420b419f8cfe64bf46498dfb.CurrentID);
+					int num = DatabaseUtils.DBUtils.SetRecordAsDeleted("flgPartner", "id_partner", "xdatum_torol", ",del_user=", GV.gv.UserData.ID.ToString(), this.c6ecfd392420b419f8cfe64bf46498dfb.CurrentID);
 					// Reloading with -1 does not reposition the grid.
 					this.LoadHomePages(-1);
 				}
@@ -403,7 +403,7 @@ namespace ima
 					returnedAddress.Addr_GeoNo = dataRow["cpost_point_no"].ToString();
 					dataRow["aggr_para"] = Contact.FormatAddressWithSpaces(returnedAddress, false, false);
 				}
-				this.c9646479c5fd8b6d1b03e95a29cc8820f.Setup(dataSet.dataSet, "id_partner", AppGlobals.Current.UserData.HeadersMultiline);
+				this.c9646479c5fd8b6d1b03e95a29cc8820f.Setup(dataSet.dataSet, "id_partner", GV.gv.UserData.HeadersMultiline);
 				this.c9646479c5fd8b6d1b03e95a29cc8820f.Columns["tbl_partner"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 				this.c9646479c5fd8b6d1b03e95a29cc8820f.Columns["aggr_para"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 				// A value of -1 leaves the grid position to Setup.
@@ -419,9 +419,9 @@ namespace ima
 			}
 			// Edit and delete also need at least one row in the grid; insert depends only on the
 			// user's rights.
-			this.cda9eb5128e44987667eec696959c523b.Enabled = AppGlobals.Current.pageRight.canInsert;
-			this.caa6e8265f1018575cb694723f3fdfcdd.Enabled = (AppGlobals.Current.pageRight.canEdit && this.c9646479c5fd8b6d1b03e95a29cc8820f.Rows.Count > 0);
-			this.c5935817981379273f724d4787d31922d.Enabled = (AppGlobals.Current.pageRight.canDelete && this.c9646479c5fd8b6d1b03e95a29cc8820f.Rows.Count > 0);
+			this.cda9eb5128e44987667eec696959c523b.Enabled = GV.gv.pageRight.canInsert;
+			this.caa6e8265f1018575cb694723f3fdfcdd.Enabled = (GV.gv.pageRight.canEdit && this.c9646479c5fd8b6d1b03e95a29cc8820f.Rows.Count > 0);
+			this.c5935817981379273f724d4787d31922d.Enabled = (GV.gv.pageRight.canDelete && this.c9646479c5fd8b6d1b03e95a29cc8820f.Rows.Count > 0);
 		}
 
 		/// <summary>
@@ -430,7 +430,7 @@ namespace ima
 		/// </summary>
 		private void btnDeleteLinkedPartner_Click(object sender, EventArgs e)
 		{
-			bool flag = global::Utils.GeneralFunctions.pMessage("Biztosan törli a tagvállalatot?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes;
+			bool flag = global::Utils.gf.pMessage("Biztosan törli a tagvállalatot?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes;
 			if (flag)
 			{
 				DatabaseUtils.DBUtils.RunOneSQLwException("delete from flgCompanyAddresses where id_partner_sister =" + this.c9646479c5fd8b6d1b03e95a29cc8820f.CurrentID, true);
@@ -530,7 +530,7 @@ namespace ima
 						}
 						dataRow["chkinfo"] = text3 + dataRow["chkinfo"].ToString();
 					}
-					this.c17a15178d418e4a531535328cfaa3f2c.Setup(this.cde464b191cf132f37fb59bd42c84d1ad.dataSet, "ccode", AppGlobals.Current.UserData.HeadersMultiline);
+					this.c17a15178d418e4a531535328cfaa3f2c.Setup(this.cde464b191cf132f37fb59bd42c84d1ad.dataSet, "ccode", GV.gv.UserData.HeadersMultiline);
 					flag = (locateID != -1);
 					if (flag)
 					{

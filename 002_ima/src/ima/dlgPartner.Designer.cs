@@ -53,7 +53,7 @@ namespace ima
             ca7efc3f54a5dc962a4e23c9236d77e8e.Value = FinFunc.GetObjValInt(rw["COLUMN_1"], -1);
             cd913fd86e5e7ed2ffcf8e8bfd91a9705.Text = rw["COLUMN_2"].ToString();
             c5a961d175523b1aaed2bf6cf5b254418.Text = rw["COLUMN_3"].ToString();
-            c0e85b2d879dbe18227db8baba5dfb66b.Checked = Utils.gf.ObjToBool(rw["IS_GIVER"]);
+            c0e85b2d879dbe18227db8baba5dfb66b.Checked = gf.GetBoolVal(rw["IS_GIVER"]);
             Functions.SetComboValue(ce86fdf712edfb9ee20a9286e5d8d1c34, rw["IDVALUTE"]);
 
             cb3a1fcc1e533101c5da35d553e9303dd.Text = rw["NASTANKA"].ToString();
@@ -66,9 +66,9 @@ namespace ima
             cb92cb9e76092070e8f865b74335cc4af = rw["CODE"].ToString();
             Functions.SetComboValue(c5d017016b13c5bfc1c89e004b4c659c6, rw["BroRokPlac"]);
             Functions.SetComboValue(c7c1e11cb7d56b2ec9ce672ca7c35abeb, rw["AGENT"]);
-            c7808b65c9897ba08f2913288bd0fbbd1.Checked = Utils.gf.ObjToBool(rw["IS_EINVOICE_RECIEVER"]);
-            cfae43cd7a05c02509cf046281048e442.Checked = Utils.gf.ObjToBool(rw["IS_PARTNER_ON_TAX_LIST"]);
-            c827240b73ad0c553eb171cc0ede1b0fd.Checked = Utils.gf.ObjToBool(rw["PARTNER_EMPLOYED"]);
+            c7808b65c9897ba08f2913288bd0fbbd1.Checked = gf.GetBoolVal(rw["IS_EINVOICE_RECIEVER"]);
+            cfae43cd7a05c02509cf046281048e442.Checked = gf.GetBoolVal(rw["IS_PARTNER_ON_TAX_LIST"]);
+            c827240b73ad0c553eb171cc0ede1b0fd.Checked = gf.GetBoolVal(rw["PARTNER_EMPLOYED"]);
 
         }
 

@@ -27,6 +27,8 @@ namespace ima
         private String vatNumber = "";
         public Int32 OpenOtherPartnerID = -1; //open other partner id
         private decimal pom_FixedVATRate = 0.0M; //safes fixed vat rate value from cbxVATRate
+        private bool _cboxChange = false; //set while gridPartner_AfterChange calls CheckBox1_CheckedChanged
+        private TDataSetStruct ds_AccountPeriods; //filled by FillAccountPeriods
         /// <summary>
         /// decimal.MinValue marks that no VAT rate has been taken from cbxVATRate yet, since 0 can
         /// be a real rate.
@@ -361,7 +363,7 @@ namespace ima
                                                 JOIN Person p2 ON pca.PartnerID = p2.PartnerID
                                                 WHERE pca.AddressID = {0}", ucAddressPartner1.grd.CurrentID);
             TDataSetStruct dsResult = DBUtils.GetDataSet(sql);
-            if (dsResult.BasePackage.Result == DataBaseUtilsResultEnum.Ok)
+            if (dsResult.BasePackage.Result == 0)
             {
                 // PartnerAdminId is the key column the grid uses for Locate below, so it must stay
                 // in the selected columns.
