@@ -1095,3 +1095,43 @@ public static class PrefLangLib
         public static string GetLangText(int number) { return number.ToString(); }
     }
 }
+
+namespace ima
+{
+    // dlgPartner.2's settings read by hidden keys: decodes nothing, gives no value (null).
+    public static class ATResponse
+    {
+        public static object Pair(string key) { return null; }
+    }
+
+    // dlgPartner.2's cached lists: their tables and columns are named only through hidden strings
+    // and no file holds their SQL, so each is an empty data set.
+    public static class TCache
+    {
+        public static Utils.Definitions.TDataSetStruct dsLeftMenu = Empty(), dsCRM_Source = Empty(),
+            dsCurrencies = Empty(), dsCountries = Empty(), dsLocations = Empty(), dsPaymentType = Empty();
+
+        internal static Utils.Definitions.TDataSetStruct Empty()
+        {
+            var ds = new System.Data.DataSet();
+            ds.Tables.Add();
+            return new Utils.Definitions.TDataSetStruct { dataSet = ds };
+        }
+    }
+}
+
+namespace ima
+{
+    public static partial class AppGlobals
+    {
+        // dlgSalesInvoiceSimple's cached lists, read by hidden column names: no file holds their SQL
+        // or tells their tables, so each is an empty data set, and the two default codes are none (-1).
+        public static class Cache
+        {
+            public static Utils.Definitions.TDataSetStruct PayTerms = TCache.Empty(), PaymentCodes = TCache.Empty(),
+                Currencies = TCache.Empty(), DeliveryTypes = TCache.Empty(), SpendPlaces = TCache.Empty(),
+                WorkNumbers = TCache.Empty(), BankAccounts = TCache.Empty();
+            public static int DefaultPaymentCode = -1, SimpleInvoicePaymentCode = -1;
+        }
+    }
+}

@@ -783,6 +783,14 @@ namespace Utils
         }
 
         /// <summary>
+        /// Null, DBNull and the empty text are empty values.
+        /// </summary>
+        internal static bool IsEmptyValue(object Val)
+        {
+            return string.IsNullOrEmpty(Convert.ToString(Val));
+        }
+
+        /// <summary>
         /// A document line is income when its type code is "E" (entrata), blanks and case aside.
         /// </summary>
         internal static bool IsIncome(object DocType)

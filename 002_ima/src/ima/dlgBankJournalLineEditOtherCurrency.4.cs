@@ -149,15 +149,15 @@ namespace ima
 
         private void cmdEIEEqualization_Click(object sender, EventArgs e)
         {
-            dlgEIEEqualization f = new dlgEIEEqualization();
+            dlgEIESelectrecord f = new dlgEIESelectrecord();
 
-            f.Setup(-1, -1, recID, -1, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115));
+            f.Setup(-1, -1, -1, recID, -1, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115));
             // A nonzero local debit takes priority; the credit is used only when the debit is zero
             // or empty.
             if (FinFunc.GetObjValDecimal(tbDebit_LCY.Text, 0) != 0)
-                f.initialAmount = FinFunc.GetObjValDecimal(tbDebit_LCY.Text, 0);
+                f.InitalAmount = FinFunc.GetObjValDecimal(tbDebit_LCY.Text, 0);
             else
-                f.initialAmount = FinFunc.GetObjValDecimal(tbCredit_LCY.Text, 0);
+                f.InitalAmount = FinFunc.GetObjValDecimal(tbCredit_LCY.Text, 0);
             DialogResult dr = f.ShowDialog();
             f.Dispose();
         }

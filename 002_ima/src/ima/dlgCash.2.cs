@@ -248,12 +248,12 @@ namespace ima
         private void cmbBearer_AddNewItem(object sender, EventArgs e)
         {
 
-            dlgEmployee dlg = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple dlg = new HotelEvents.dlgEmployeeSimple();
             try
             {
                 SyncGrid = false;
 
-                int retVal = dlg.Setup(-1, (int)SysEnums.seMusteriTuru.Calisan);
+                int retVal = dlg.Setup(-1);
                 if (retVal == 0)
                 {
                     DialogResult q = dlg.ShowDialog();

@@ -253,9 +253,9 @@ namespace ima
 
         private void btCashIEEqual_Click(object sender, EventArgs e)
         {
-            dlgEIEEqualization dlg = new dlgEIEEqualization();
-            int equalizeType = dlg.Setup(-1, -1, -1, recID, c8335c62b7567c6abfba8747eb67029f2);
-            dlg.initialAmount = 0;
+            dlgEIESelectrecord dlg = new dlgEIESelectrecord();
+            int equalizeType = dlg.Setup(-1, -1, -1, -1, recID, c8335c62b7567c6abfba8747eb67029f2);
+            dlg.InitalAmount = 0;
 
             DialogResult dRes = dlg.ShowDialog();
             dlg.Dispose();

@@ -881,7 +881,7 @@ namespace ima
         {
             if (Functions.ComboSelValue(cbxItem) <= 0)
                 return;
-            dlgLastInPrices frm = new dlgLastInPrices();
+            dlgLatestPurchasePrices frm = new dlgLatestPurchasePrices();
             frm.Setup(Functions.ComboSelValue(cbxItem));
             DialogResult dr = frm.ShowDialog();
             frm.Dispose();

@@ -47,15 +47,15 @@ namespace ima
             else
                 btnBasicData_MouseClick(pLabel43, null);
 
-            pLabel22.Visible = (ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1920549)) as bool?).getBool();
-            pLabel1.Visible = (ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(3691301)) as bool?).getBool();
+            pLabel22.Visible = (ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1920549)) as bool?) == true;
+            pLabel1.Visible = (ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(3691301)) as bool?) == true;
             bool bf =  Edit1.Focus();
             pTabControl1.HideTabs = true;
             // order list
-            pPanel25.Visible = (ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1262708)) as bool?).getBool();
+            pPanel25.Visible = (ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1262708)) as bool?) == true;
             // The order list row is stretched when the panel is shown and shrinks to fit its
             // content when the panel is hidden.
-            if ((ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1262708)) as bool?).getBool() == true)
+            if ((ATResponse.Pair(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1262708)) as bool?) == true)
             {
                 tableLayoutPanel2.RowStyles[1].SizeType = SizeType.Percent;
             }

@@ -28,7 +28,7 @@ namespace ima
             // invoice type
             if (Functions.ComboSelValue(cbInvoiceTypeId) == -1)
             {
-                DialogResult dr0 = gf.pMessage(LNG("Не сте посочили тип документ"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте посочили тип документ"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 bool bf = cbInvoiceTypeId.Focus();
                 return false;
             }
@@ -86,7 +86,7 @@ namespace ima
                         // paid plus 600 on this document against a 1000 order will prompt.
                         if (FinFunc.GetObjValDecimal(OrdDocsVal, 0) + RecOrdPays >= ContractSum)
                         {
-                            if (gf.pMessage(LNG("Има опит за документ със сума, , която е по - голяма от Вашата поръчка!") + Environment.NewLine + LNG("Сигурен ли сте, че искате да продължите?"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No)
+                            if (gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Има опит за документ със сума, , която е по - голяма от Вашата поръчка!") + Environment.NewLine + pLanguageClass.lngMain.TranslateOneValue("Сигурен ли сте, че искате да продължите?"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No)
                                 return false;
                         }
                     }
@@ -132,13 +132,13 @@ namespace ima
 
             if (cbInvoiceLink.Value == -1)
             {
-                DialogResult dr0 = gf.pMessage(LNG("Не сте посочили към кой документ да бъде закачена."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте посочили към кой документ да бъде закачена."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 bool bf = cbInvoiceLink.Focus();
                 return false;
             }
             if (cbDocType.Value == -1)
             {
-                DialogResult dr0 = gf.pMessage(LNG("Не сте посочили типа на документ за шаблона"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте посочили типа на документ за шаблона"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 bool bf = cbDocType.Focus();
                 return false;
             }
@@ -158,14 +158,14 @@ namespace ima
                 // may stay empty.
                 if (InvDate.tb.Enabled == true && InvDate.tb.Text.Trim() == "")
                 {
-                    DialogResult dr0 = gf.pMessage(LNG("Не сте посочили дата на издаване."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте посочили дата на издаване."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     bool b0 = InvDate.tb.Focus();
                     return false;
                 }
 
                 if (InvNumber.tb.Text.Length == 0)
                 {
-                    gf.pMessage(LNG("Не сте въвели номер."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте въвели номер."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     bool b0 = InvNumber.tb.Focus();
                     return false;
                 }
@@ -182,7 +182,7 @@ namespace ima
                     {
                         if (dsUK.dataSet.Tables[0].Rows.Count > 0)
                         {
-                            gf.pMessage(LNG("Моля, променете номера на документа! Освен това документът се отмени от счетоводството!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                            gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Моля, променете номера на документа! Освен това документът се отмени от счетоводството!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                             bool b0 = InvNumber.tb.Focus();
                             return false;
                         }
@@ -193,21 +193,21 @@ namespace ima
                 // is rejected.
                 if (cbCurr.SelectedIndex < 1)
                 {
-                    DialogResult dr0 = gf.pMessage(LNG("Не сте посочили валута."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте посочили валута."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     cbCurr.Focus();
                     return false;
                 }
 
                 if (Functions.ComboSelValue(cbContractId) < 1)
                 {
-                    DialogResult dr0 = gf.pMessage(LNG("Не сте посочили поръчка."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте посочили поръчка."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     bool b0 = cbContractId.Focus();
                     return false;
                 }
 
                 if (Functions.ComboSelValue(cbCurr) > 0 && txtCurrRate.Text.Trim() == "")
                 {
-                    DialogResult dr0 = gf.pMessage(LNG("Не сте посочили курса."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Не сте посочили курса."), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     bool b = txtCurrRate.Focus();
                     return false;
                 }
@@ -219,7 +219,7 @@ namespace ima
                     purchtype = FinFunc.GetVatType(InvDate.Value, -1);
                     if (purchtype == -1)
                     {
-                        DialogResult dr0 = gf.pMessage(LNG("Няма ддс за таз дата"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Няма ддс за таз дата"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return false;
                     }
                     // A result of 0 for the date alone means the regime depends on the country.
@@ -230,7 +230,7 @@ namespace ima
                         purchtype = FinFunc.GetVatType(InvDate.Value, Functions.ComboSelValue(cbDestinationCountry));
                         if (purchtype == -1)
                         {
-                            gf.pMessage(LNG("Няма ддс за таза държава"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                            gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Няма ддс за таза държава"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                             return false;
                         }
                     }
@@ -239,7 +239,7 @@ namespace ima
                     // stored as CID_ALLOCATE_RECS.
                     if (purchtype == 1 && chbVatChange.Checked)
                     {
-                        DialogResult dr0 = gf.pMessage(LNG("Документът е с ДДС а е маркиран, че е с ВАЛУТНО ДДС"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        DialogResult dr0 = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Документът е с ДДС а е маркиран, че е с ВАЛУТНО ДДС"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return false;
                     }
 
@@ -248,7 +248,7 @@ namespace ima
                 // set.
                 if (purchtype == 1 && SettingsFromDB.Sett_CashFlowVatGla_Purchase == -1)
                 {
-                    gf.pMessage(LNG("Използва се ДДС схема без да е зададена сметка в определената ГК схема!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Използва се ДДС схема без да е зададена сметка в определената ГК схема!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     return false;
                 }
 
@@ -268,13 +268,13 @@ namespace ima
                 // stamped.
                 if (ns.isManual == false)
                 {
-                    if (gf.pMessage(LNG("За документа е предложен следният номер: ") + System.Environment.NewLine + System.Environment.NewLine + ns.NextNrStr, MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.No)
+                    if (gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("За документа е предложен следният номер: ") + System.Environment.NewLine + System.Environment.NewLine + ns.NextNrStr, MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.No)
                         return false;
 
                     NoSeriesNew.StructNoSeries ns1 = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.purchaseinvoice, gf.IntToDate(InvDate.Value).Year, false, -2);
                     if (ns1.NextNr != ns.NextNr)
                     {
-                        gf.pMessage(LNG("Зададеният номер не може да се използва - моля опитайте пак - така ще се получи нов номер!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Зададеният номер не може да се използва - моля опитайте пак - така ще се получи нов номер!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return false;
                     }
 
@@ -306,7 +306,7 @@ namespace ima
                     if (deliverletters.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA("GetDataSet result is not 0 => " + deliverletters.BasePackage.LogMessage);
-                        gf.pMessage(LNG("Грешка при прочитане!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Грешка при прочитане!"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return false;
                     }
 
@@ -398,7 +398,7 @@ namespace ima
                     if (InsertInCostAccountForCash() == false)
                     {
                         var dBaseStruct = DBUtils.Rollback();
-                        gf.pMessage(LNG("Документът не е създаден поради възникнали проблеми"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Документът не е създаден поради възникнали проблеми"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return false;
 
                     }
@@ -469,7 +469,7 @@ namespace ima
                 }
 
                 FileUtils.WriteInLogIMA("btnOk" + ex.Message);
-                gf.pMessage(LNG("Проблем при запис !"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Проблем при запис !"), MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return false;
             }
         }

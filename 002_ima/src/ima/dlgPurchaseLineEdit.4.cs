@@ -112,10 +112,10 @@ namespace ima
 
         private void tsBtnEquelizationEx_Click(object sender, EventArgs e)
         {
-            dlgEIEEqualization dlg = new dlgEIEEqualization();
-            int retCode = dlg.Setup(-1, recID, -1, -1, part);
+            dlgEIESelectrecord dlg = new dlgEIESelectrecord();
+            int retCode = dlg.Setup(-1, -1, recID, -1, -1, part);
             // This is set after Setup, so Setup runs without the initial amount.
-            dlg.initialAmount = FinFunc.GetObjValDecimal(txtAmount_Gros_LCY.Text, new decimal(0), false);
+            dlg.InitalAmount = FinFunc.GetObjValDecimal(txtAmount_Gros_LCY.Text, new decimal(0), false);
             dlg.ShowDialog();
             dlg.Dispose();
         }

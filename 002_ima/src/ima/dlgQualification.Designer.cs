@@ -173,7 +173,7 @@ partial class dlgQualification {
         this.cConcessionerCombo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         this.cConcessionerCombo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
         this.cConcessionerCombo.FormNameToStart = "";
-        this.cConcessionerCombo.Image = global::ima.Resource1.document_add;
+        this.cConcessionerCombo.Image = global::ima.Properties.Resources.document_add;
         this.cConcessionerCombo.Location = new System.Drawing.Point(269, 85);
         this.cConcessionerCombo.Name = "cConcessionerCombo";
         this.cConcessionerCombo.RightName = "";
@@ -296,7 +296,7 @@ partial class dlgQualification {
         this.bAddQualif.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
         this.bAddQualif.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
         this.bAddQualif.FormNameToStart = "";
-        this.bAddQualif.Image = global::ima.Resource1.document_add;
+        this.bAddQualif.Image = global::ima.Properties.Resources.document_add;
         this.bAddQualif.Location = new System.Drawing.Point(466, 174);
         this.bAddQualif.Name = "bAddQualif";
         this.bAddQualif.RightName = "";

@@ -35,9 +35,9 @@ public partial class dlgQualification : Repository.dlgBase {
     
     // The insert right is required even when opening an existing record, because this check runs
     // before the new/edit branch.
-    blResultRecord = Functions.GetRightValue(Definitions.TABLE_QUALIFICATION,Functions.RightValues.CanInsert);
+    blResultRecord = Functions.GetRightValue("qualification",Functions.RightValues.CanInsert);
     if (!blResultRecord) {
-      gf.pMessage(ImaRetInf.Language.CannotInsertInTheTable,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning, "");
+      gf.pMessage(GV.gv.DialogNoPermission,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning, "");
       return RetInf.Type.NoPermission;
     }       
      
@@ -65,7 +65,7 @@ public partial class dlgQualification : Repository.dlgBase {
 
      // This reads the new key before Commit, while still inside the same transaction as the
      // insert.
-     recID = DBUtils.ReturnPK(Definitions.TABLE_QUALIFICATION,"ID_QUAL");
+     recID = DBUtils.ReturnPK("qualification","ID_QUAL");
 
      DBUtils.Commit();
      /////////////////
@@ -85,7 +85,7 @@ public partial class dlgQualification : Repository.dlgBase {
 
     // This must follow both branches, because it needs the final recID, either the loaded ID or
     // the one just inserted.
-    cttFiles.Setup(Definitions.TABLE_QUALIFICATION, recID, true, false, false, -1, false);
+    cttFiles.Setup("qualification", recID, true, false, false, -1, false);
     return RetInf.Type.Ok;
     } catch (Exception e) {
      FileUtils.WriteInLogIMA("Abertura qualificao: " + e.Message);
@@ -127,13 +127,13 @@ public partial class dlgQualification : Repository.dlgBase {
     
     // A selected value below 1 means no user was chosen, so the save is refused.
     if (Functions.ComboSelValue(cConcessionerCombo1.cbx) < 1) {
-      gf.pMessage(ImaRetInf.Language.GetFemaleAuto(ImaLanguage.Word.Select),System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning, "");
+      gf.pMessage(GV.gv.RequiredFieldsInputMessage,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning, "");
       cConcessionerCombo1.Focus(); 
       return;
      }     
     
      // Check if there is another record with the name provided.
-     bool blResult = Functions.CheckDuplicateRecords(Definitions.TABLE_QUALIFICATION, "ID_QUAL", "MEMO_QUAL",  cPointName.Text, recID, " AND ID_QUAL_USER=" + emplID);
+     bool blResult = Functions.CheckDuplicateRecords("qualification", "ID_QUAL", "MEMO_QUAL",  cPointName.Text, recID, " AND ID_QUAL_USER=" + emplID);
      // A match stops the save without a message from this method. The check compares MEMO_QUAL
      // text for rows with the same ID_QUAL_USER as emplID, excluding this record.
      if (blResult) {
@@ -199,7 +199,7 @@ public partial class dlgQualification : Repository.dlgBase {
      } else
       Functions.ShowInsertError();
     } catch (Exception exc) {
-      gf.pMessage(ImaRetInf.Language.FatalError,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error, "");
+      gf.pMessage(GV.gv.ErrorMsg,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error, "");
       FileUtils.WriteInLogIMA("Adicionar tipo de qualificação " + exc.Message);
     } finally {
      // The child dialog is disposed on every path, including when Setup fails or an exception is
@@ -218,7 +218,7 @@ public partial class dlgQualification : Repository.dlgBase {
      // FormClosing also runs after OK. Only the cleared flag keeps a saved row from being deleted
      // here.
      if (DelRecOnExit) {
-      retVal = DatabaseUtils.DBUtils.DeleteRecord(Definitions.TABLE_QUALIFICATION, "ID_QUAL", recID, false, false, true);
+      retVal = DatabaseUtils.DBUtils.DeleteRecord("qualification", "ID_QUAL", recID, false, false, true);
      }
     
     
@@ -240,7 +240,7 @@ public partial class dlgQualification : Repository.dlgBase {
       } else
         Functions.ShowInsertError();
      } catch (Exception exc) {
-       gf.pMessage(ImaRetInf.Language.FatalError,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error, "");
+       gf.pMessage(GV.gv.ErrorMsg,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error, "");
        FileUtils.WriteInLogIMA("Adicionar Qualificação do tipo " + exc.Message);
      } finally {
       // The child dialog is disposed on every path, including when Setup fails or an exception is

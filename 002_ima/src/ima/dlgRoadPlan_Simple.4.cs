@@ -369,12 +369,12 @@ namespace ima
 
         private void addCarrierToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            dlgEmployee employeeDG = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple employeeDG = new HotelEvents.dlgEmployeeSimple();
             try
             {
                 SyncGrid = false;
 
-                int ret = employeeDG.Setup(-1, 0);
+                int ret = employeeDG.Setup(-1);
 
                 if (ret == 0)
                 {

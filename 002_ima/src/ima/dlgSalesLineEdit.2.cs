@@ -107,7 +107,7 @@ namespace ima
             txbxDiscount.Text = Functions.MakeDouble(dr[Enums.TSalesLine.Discount]);
 
             // FP-2673 #3 - ExTax mezo visszaallitasa
-            cbxExemptVat.Checked = global::Utils.gf.GetBool(dr[Enums.TSalesLine.isExemptFromVat]);
+            cbxExemptVat.Checked = global::Utils.gf.GetBoolVal(dr[Enums.TSalesLine.isExemptFromVat]);
 
             // FP-2518 #35 - Kod edit mezo visszaallitasa
             Functions.SetComboValue(cmbKodok, dr[Enums.TSalesLine.cProductCodeId]);

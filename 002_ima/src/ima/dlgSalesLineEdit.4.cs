@@ -407,12 +407,12 @@ namespace ima
 		/// </summary>
 		private void Equalization_Click(object sender, EventArgs e)
 		{
-			dlgEIEEqualization dlg = new dlgEIEEqualization();
-			int res = dlg.Setup(recID, -1, -1, -1, BuyerPartnerID);
+			dlgEIESelectrecord dlg = new dlgEIESelectrecord();
+			int res = dlg.Setup(-1, recID, -1, -1, -1, BuyerPartnerID);
 
 			// The starting amount is read from the line's amount field. Text that does not parse
 			// becomes 0.
-			dlg.initialAmount = FinFunc.GetObjValDecimal(cadd5aeb51a7a389370df23f0b527a7fa.Text, 0, false);
+			dlg.InitalAmount = FinFunc.GetObjValDecimal(cadd5aeb51a7a389370df23f0b527a7fa.Text, 0, false);
 
 
 			DialogResult d = dlg.ShowDialog();

@@ -45,7 +45,7 @@ namespace ima
         /// </summary>
         public int Setup(string Filter, bool ShowTehnician)
         {
-            Functions.FillCombo(cbxEmployee, Def.TablesMain.pEmps, Def.TablesMain.pEmpsKey, string.Format(gc.EmployeeComboSQLformat(recID,false), Filter), false, true);
+            Functions.FillCombo(cbxEmployee, "Empl_ID", "Empl_Name", string.Format(gc.EmployeeComboSQLformat(recID,false), Filter), false, true);
             chbIsTehnician.Visible = ShowTehnician;
             return 0;
         }
@@ -54,20 +54,20 @@ namespace ima
 
         private void btnAddItem_Click(object sender, EventArgs e)
 		{
-            dlgEmployee dlgRec = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple dlgRec = new HotelEvents.dlgEmployeeSimple();
             try
             {
                 // SyncGrid is off while the nested dialog is open; the finally block always
                 // restores it and disposes the dialog.
                 SyncGrid = false;
-                int iRez = dlgRec.Setup(-1, 0);
+                int iRez = dlgRec.Setup(-1);
                 if (iRez == 0)
                 {
                     if (dlgRec.ShowDialog() == DialogResult.OK)
                     {
                         // Reloads the full list without the Setup filter so the new employee is
                         // present, then selects it by its recID.
-                        Functions.FillCombo(cbxEmployee, Def.TablesMain.pEmps, Def.TablesMain.pEmpsKey, gc.EmployeeComboSQL(null,false), false, true);
+                        Functions.FillCombo(cbxEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null,false), false, true);
                         cbxEmployee.SelectedValue = dlgRec.recID;
                     }
                 }
@@ -109,7 +109,7 @@ namespace ima
         /// </summary>
         private void chbIsEmployed_CheckedChanged(object sender, EventArgs e)
         {
-            Functions.FillCombo(cbxEmployee, Def.TablesMain.pEmps, Def.TablesMain.pEmpsKey, 
+            Functions.FillCombo(cbxEmployee, "Empl_ID", "Empl_Name", 
                 gc.EmployeeComboSQL(-1, chbIsEmployed.Checked), true, false);
         }
 

@@ -77,11 +77,11 @@ namespace ima
 
                     // The current EmployeeID is passed to the combo query so that employee is
                     // listed, which fillControls needs in order to select it.
-                    Functions.FillCombo(cboEmployee, "tblEmployee", "CONCAT(FirstName, ' ', LastName)", gc.EmployeeComboSQL(R["EmployeeID"], false), false, true);
+                    Functions.FillCombo(cboEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(R["EmployeeID"], false), false, true);
                     fillControls(R);
                 }
                 else                
-                    Functions.FillCombo(cboEmployee, "tblEmployee", "CONCAT(FirstName, ' ', LastName)", gc.EmployeeComboSQL(null, false), false, true);
+                    Functions.FillCombo(cboEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null, false), false, true);
 
                 return 0;
             }
@@ -103,7 +103,7 @@ namespace ima
         // ================================================================================================
         private void btnAddEmployee_Click(object sender, EventArgs e)
         {
-            dlgEmployee employee = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple employee = new HotelEvents.dlgEmployeeSimple();
 
             try
             {
@@ -111,7 +111,7 @@ namespace ima
                 // finally, whatever the outcome.
                 SyncGrid = false;
 
-                int ret = employee.Setup(-1, 0);
+                int ret = employee.Setup(-1);
 
                 // Only -1 from the employee dialog's Setup shows the insert error; other nonzero
                 // codes such as -3 are expected to have shown their own message.
@@ -123,7 +123,7 @@ namespace ima
                     {
                         // The combo is refilled with the new recID so the freshly created employee
                         // appears in the list before it is selected.
-                        Functions.FillCombo(cboEmployee, "tblEmployee", "CONCAT(FirstName, ' ', LastName)", gc.EmployeeComboSQL(employee.recID, false), false, true);
+                        Functions.FillCombo(cboEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(employee.recID, false), false, true);
                         cboEmployee.SelectedValue = employee.recID;
                     }
                 }
@@ -142,6 +142,14 @@ namespace ima
                 SyncGrid = true;
                 employee.Dispose();
             }
+        }
+
+        /// <summary>
+        /// The form's own resources, where its message texts stand.
+        /// </summary>
+        private System.Resources.ResourceManager GetRM()
+        {
+            return new System.ComponentModel.ComponentResourceManager(typeof(dlgSelectEmployeeForVehicle));
         }
 
         // ========================================================================================

@@ -194,7 +194,7 @@ namespace ima
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            dlgEmployee frm = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple frm = new HotelEvents.dlgEmployeeSimple();
             
             try
             {
@@ -218,7 +218,7 @@ namespace ima
                     Boolean Locked = Locking.LockRecord("tblCarList", grdGrid.CurrentID);
                 }
 
-                if (frm.Setup(recordIDWrk, 2) == 0)
+                if (frm.Setup(recordIDWrk) == 0)
                 {
                     DialogResult Answer = frm.ShowDialog();
 

@@ -89,7 +89,7 @@ namespace ima
                 // This flag is read by comparing its text with GV.gv.TrueText, while the next flag
                 // goes through ObjectToBool.
                 chkNoCounting.Checked = ds.dataSet.Tables[0].Rows[0][TWarehouseUser.NO_COUNT_RT].ToString() == GV.gv.TrueText;
-                chkNoShortageWhenCounting.Checked = gf.ObjectToBool(ds.dataSet.Tables[0].Rows[0][TWarehouseUser.NOT_EXED_WHEN_SET_COUNT_RT]);
+                chkNoShortageWhenCounting.Checked = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0][TWarehouseUser.NOT_EXED_WHEN_SET_COUNT_RT]);
             }
             catch { }
         }

@@ -95,7 +95,7 @@ namespace ima
                     // series when the dialog is saved.
                     ucNS1.NewNumber(GV.gv.ServerDate.date.Year, -2);
 
-                    Functions.FillCombo(cbxEmployee, "Emp_ID", "FullName", string.Format(gc.EmployeeComboSQLformat(null, false), ""), false, false);
+                    Functions.FillCombo(cbxEmployee, "Empl_ID", "Empl_Name", string.Format(gc.EmployeeComboSQLformat(null, false), ""), false, false);
 				}
 				else
 				{
@@ -120,7 +120,7 @@ namespace ima
                     TimeS1.Enabled = !Functions.ServiceDocIsInDayOne(recID, -1);
                     pDateTimePicker1.Enabled = !Functions.ServiceDocIsInDayOne(recID, -1);
 
-                    Functions.FillCombo(cbxEmployee, "Emp_ID", "FullName", string.Format(gc.EmployeeComboSQLformat(DR["Doc_UserForeignID"], false), ""), false, false);
+                    Functions.FillCombo(cbxEmployee, "Empl_ID", "Empl_Name", string.Format(gc.EmployeeComboSQLformat(DR["Doc_UserForeignID"], false), ""), false, false);
 				}
 
 				//взимаме стойностите в историята, които може да се променят

@@ -368,7 +368,7 @@ namespace ima
 
             TDataSetStruct oneRow = DBUtils.GetDataSet("select * from FDOC where FD_ID = " + recID.ToString());
             // when we don't want the numbers to be automatic - the numbers must also be updated (not just read) in the document
-            if (!gf.HasValue(oneRow.dataSet.Tables[0].Rows[0]["NEWNUMBER"]))
+            if (gf.IsEmptyValue(oneRow.dataSet.Tables[0].Rows[0]["NEWNUMBER"]))
             {
                 NoSeriesNew.StructNoSeries noSeriesRec = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.servicedoc, gf.IntToDate(cpDatum.Value).Year, false, -2);
                 DbCommand updCmdTemp = DBUtils.CommandUpdate();

@@ -30,7 +30,7 @@ namespace ima
 
                 // On a closed document only the stock link, entry date and price are written. An
                 // open line gets the full column set.
-                bool bClosedDoc = gf.BoolVal(row[GV.cnFinalDocsLinesClosedDoc]);
+                bool bClosedDoc = gf.GetBoolVal(row[GV.cnFinalDocsLinesClosedDoc]);
                 if (!bClosedDoc)
                     cmd.CommandText =
                         "UPDATE doc_finaldocslines " +
@@ -135,7 +135,7 @@ namespace ima
             c54d9460f3e6454b66603b42dccaaa6cd.Text = Functions.MakeDouble(row["Qty"]);
             // Quantity can be edited only while the document is open. The next control is enabled
             // only when the stored value equals GV.gv.TrueText.
-            c54d9460f3e6454b66603b42dccaaa6cd.Enabled = !gf.BoolVal(row[GV.cnFinalDocsLinesClosedDoc]);
+            c54d9460f3e6454b66603b42dccaaa6cd.Enabled = !gf.GetBoolVal(row[GV.cnFinalDocsLinesClosedDoc]);
             cfabd39c0b2d58aa4af43ba144c8f5dd4.Enabled = row[GV.cnFinalDocsLinesClosedDoc].ToString() == GV.gv.TrueText;
             c19458e36ab956575a5c0166f5ddc1684.Text = row["RefExternal"].ToString();
             // The ratio defaults to 1, so without a stored ratio QtyFather equals Qty.
@@ -146,7 +146,7 @@ namespace ima
             Functions.SetComboValue(c7d8bbc3d45bf94443c48b2201b351184, row["DeliveryID"]);
             cc37536119fa5201fa1e9ae8a64581048.Checked = row["Confirmed"].ToString() == GV.gv.TrueText;
             ccb1eff9fc0af66bc611dcca35ebf2a35.Text = Functions.MakeDouble(row["Value"]);
-            cb1e06322b0e2bbbccf0e4d0e2ce75e88 = gf.BoolVal(row["Invoiced"]);
+            cb1e06322b0e2bbbccf0e4d0e2ce75e88 = gf.GetBoolVal(row["Invoiced"]);
             // Once the line is invoiced, its value can no longer be edited.
             ccb1eff9fc0af66bc611dcca35ebf2a35.Enabled = !cb1e06322b0e2bbbccf0e4d0e2ce75e88;
         }

@@ -70,7 +70,7 @@ namespace ima
                 // A document number is assigned only when the header has none yet. A retry on an
                 // order that already holds a number keeps that number and does not draw a new one
                 // from the series.
-                if (gf.IsDBNull(headerWipDS.dataSet.Tables[0].Rows[0]["Felclass_BokareferensSE"]))
+                if (gf.IsNullOrDBNull(headerWipDS.dataSet.Tables[0].Rows[0]["Felclass_BokareferensSE"]))
                 {
                     // The series is chosen by the year of the booking date control. For example, a
                     // date in 2024 draws the next number from that year's series, even if the
@@ -293,7 +293,7 @@ namespace ima
                             // a pair of type 10 rows: one carries the quantity as outgoing from
                             // the first item, and the other carries it as incoming to the second
                             // item, with the item ids swapped between the two.
-                            if (gf.IsDBNull(drWipLine["FdkoAilt"]) == false)
+                            if (gf.IsNullOrDBNull(drWipLine["FdkoAilt"]) == false)
                             {
                                 // A value of -1 is the default that GetObjValInt returns when the
                                 // column cannot be read as an integer. It stops the booking and

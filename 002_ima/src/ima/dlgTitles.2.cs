@@ -61,19 +61,19 @@ namespace ima
             // box as it was.
             if (FinFunc.GetObjValInt(dr["customer_id"], -1) > 0) cc90b909f1881b3070ac4401afb523dd9.Text = dr["customer_id"].ToString();
 
-            c79f84a1a44e12678b85a5e0242380ee1.Checked = gf.StrToBool(dr["erp_use_account_cost"]);
+            c79f84a1a44e12678b85a5e0242380ee1.Checked = gf.GetBoolVal(dr["erp_use_account_cost"]);
 
-            c87dbcc90617945a677d28406a95d7b86.Checked = gf.StrToBool(dr["is_original_language"]);
+            c87dbcc90617945a677d28406a95d7b86.Checked = gf.GetBoolVal(dr["is_original_language"]);
 
             Functions.SetComboValue(cd7ab7fcda3958ed1553df9b02a659a02, dr["calc_account"]);
 
-            c6cfb1a40420b85b306004abc9dc8f286.Checked = gf.StrToBool(dr["last_page_column"]);
+            c6cfb1a40420b85b306004abc9dc8f286.Checked = gf.GetBoolVal(dr["last_page_column"]);
 
-            c95f103e2b8157cf3b9ddc374e6fef38c.Checked = gf.StrToBool(dr["explanation_first_page"]);
+            c95f103e2b8157cf3b9ddc374e6fef38c.Checked = gf.GetBoolVal(dr["explanation_first_page"]);
 
             Functions.SetComboValue(ceefefaf84e917f51575b74588af782ac, dr["title_color"]);
 
-            ccdf310166313481f1e4f014839b6b7aa.Checked = gf.StrToBool(dr["is_schoolbook_material"]);
+            ccdf310166313481f1e4f014839b6b7aa.Checked = gf.GetBoolVal(dr["is_schoolbook_material"]);
         }
 
         private void bt1_Click(object sender, EventArgs e)

@@ -95,7 +95,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorCap, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("Exception:   " + ex.Message);
             }
             finally
@@ -365,7 +365,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorCap, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("Exception:   " + ex.Message);
             }
             finally
@@ -419,7 +419,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorCap, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("Exception:   " + ex.Message);
             }
             finally
@@ -462,7 +462,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorCap, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dialogResult = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("Exception:   " + ex.Message);
             }
             finally

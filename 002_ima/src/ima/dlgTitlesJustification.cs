@@ -162,7 +162,7 @@ namespace ima
 
 		private void btnNewEmployee_Click( object sender, EventArgs e )
 		{
-			dlgEmployee   f = new dlgEmployee();
+			HotelEvents.dlgEmployeeSimple   f = new HotelEvents.dlgEmployeeSimple();
 
 			try
 			{
@@ -170,7 +170,7 @@ namespace ima
 				// even when Setup or ShowDialog throws.
 				SyncGrid = false;
 
-				int      res = f.Setup( - 1, 0 );
+				int      res = f.Setup( - 1 );
 				if ( res == 0 )
 				{
 					DialogResult r = f.ShowDialog();

@@ -292,12 +292,12 @@ namespace ima
 			Functions.SetComboValue(m_stav.cbx, row["cnkniha_stavevidencie_id"]);
 			Functions.SetComboValue(m_usek.cbx, row["cprogram_usek_id"]);
 			
-			// Check box columns are converted through gf.SetChb rather than cast, so the column's
+			// Check box columns are converted through gf.GetBoolVal rather than cast, so the column's
 			// raw value need not be a bool.
-			checkBox1.Checked = gf.SetChb(row["d_routed"]);
-			checkBox2.Checked = gf.SetChb(row["d_routek"]);
+			checkBox1.Checked = gf.GetBoolVal(row["d_routed"]);
+			checkBox2.Checked = gf.GetBoolVal(row["d_routek"]);
 			
-			checkBox3.Checked = gf.SetChb(row["datum_pridania_naz"]);
+			checkBox3.Checked = gf.GetBoolVal(row["datum_pridania_naz"]);
 		}
 		#endregion
 	}

@@ -411,13 +411,13 @@ namespace ima
 
         private void btnAddEmployee_Click(object sender, EventArgs e)
         {
-            dlgEmployee ins;
-            ins = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple ins;
+            ins = new HotelEvents.dlgEmployeeSimple();
             try
             {
                 SyncGrid = false;
                 int ser;
-                ser = ins.Setup(-1, 0);
+                ser = ins.Setup(-1);
                 if (ser == 0)
                 {
                     DialogResult dlgr;                   

@@ -458,14 +458,14 @@ namespace ima
         /// </summary>
         private void cbOwner_ButtonAddClicked(object sender, System.EventArgs e)
         {
-            dlgEmployee dlgEdit;
-            dlgEdit = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple dlgEdit;
+            dlgEdit = new HotelEvents.dlgEmployeeSimple();
             try
             {
 
                 SyncGrid = false;
                 // A return of -1 shows the insert error. Other non-zero results close silently.
-                int i = dlgEdit.Setup(-1, 0);
+                int i = dlgEdit.Setup(-1);
 
                 if (i == 0)
                 {

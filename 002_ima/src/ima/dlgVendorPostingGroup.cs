@@ -111,7 +111,7 @@ namespace ima
             if (dr["PayablesAcct"] != System.DBNull.Value)
                 mccPayablesAccount.SelectedValue = (int)dr["PayablesAcct"];
 
-            chkDefault.Checked = gf.GetChkValue(dr["Default"]);
+            chkDefault.Checked = gf.GetBoolVal(dr["Default"]);
             
                    
             #endregion   

@@ -157,7 +157,7 @@ namespace ima
             // receives -1 from AddressID.
             if (dr[A._1550_properties] != System.DBNull.Value) AddressID = Convert.ToInt32(dr[A._1550_properties]);
 
-            chkGeneralFlag.Checked = gf.IsTrue(dr[A._4050567]);
+            chkGeneralFlag.Checked = gf.GetBoolVal(dr[A._4050567]);
 
             switch (warehousetype)
             {

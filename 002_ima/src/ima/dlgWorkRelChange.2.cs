@@ -72,10 +72,10 @@ namespace ima
 					Functions.SetComboValue(m_cmbManagementDegree, R[Constants.id_ManagementDegree]);
 
 					m_baseSalaryManagement.Text = Functions.MakeDouble(R[Constants.management_Degree]);
-					m_ignoreManagementDegreeInWorkTimePlan.Checked = gf.IsTrue(R[Constants.ignore_ManagementDegreeInWorkTimePlan]);
-					m_chkBaseSalaryType.Checked = gf.IsTrue(R[Constants.base_SalaryType]);
+					m_ignoreManagementDegreeInWorkTimePlan.Checked = gf.GetBoolVal(R[Constants.ignore_ManagementDegreeInWorkTimePlan]);
+					m_chkBaseSalaryType.Checked = gf.GetBoolVal(R[Constants.base_SalaryType]);
 					// The two boxes always show opposite states of the same base_SalaryType flag.
-					m_componentBaseSalaryTypeGrossNet.Checked = !gf.IsTrue(R[Constants.base_SalaryType]);
+					m_componentBaseSalaryTypeGrossNet.Checked = !gf.GetBoolVal(R[Constants.base_SalaryType]);
 					break;
 
 				case seWorkRelChangeTypes.wrctBan:
@@ -103,14 +103,14 @@ namespace ima
 
 					Functions.SetComboValue(m_cmbBanApproveCreation, R[Constants.approve_Creation]);
 
-					m_chkBanApplySalaryDeductionMaximumValue.Checked = gf.IsTrue(R[Constants.apply_SalaryDeductionMaximumValue]);
+					m_chkBanApplySalaryDeductionMaximumValue.Checked = gf.GetBoolVal(R[Constants.apply_SalaryDeductionMaximumValue]);
 					// The approve combo is only editable while the maximum-value deduction is
 					// applied, matching the saved flag.
 					m_cmbBanApproveCreation.Enabled = m_chkBanApplySalaryDeductionMaximumValue.Checked;
 
-					m_chkBanCalculateDeductableForCompletePeriod.Checked = gf.IsTrue(R[Constants.calculate_DeductableForCompletePeriod]);
+					m_chkBanCalculateDeductableForCompletePeriod.Checked = gf.GetBoolVal(R[Constants.calculate_DeductableForCompletePeriod]);
 
-					m_chkLowerPaymentBasedOnPregnancyPhysicalConstraints.Checked = gf.IsTrue(R["lower_PaymentBasedOnPregnancyPhysicalConstraints"]);
+					m_chkLowerPaymentBasedOnPregnancyPhysicalConstraints.Checked = gf.GetBoolVal(R["lower_PaymentBasedOnPregnancyPhysicalConstraints"]);
 
 					m_txtDeductableHUFPayCutPercent.Text = Functions.MakeDouble(R["deductable_HUF_PayCutPercent"]);
 
@@ -153,12 +153,12 @@ namespace ima
 					m_txtFamDiscSplitPercentage.Text = Functions.MakeInt(R[Constants.famDisc_SplitPercentage], Constants.eightyOne);
 					m_txtFamDiscSplitValue.Text = Functions.MakeDouble(R[Constants.famDisc_SplitValue]);
 
-					bool one_person = gf.IsTrue(R[Constants.one_Person]);
+					bool one_person = gf.GetBoolVal(R[Constants.one_Person]);
 
 					m_rbFamilyDiscount_two_persons.Checked = !one_person;
 					m_rbFamilyDiscounts_on_person.Checked = one_person;
-					m_chkUpSplit100Percent.Checked = gf.IsTrue(R[Constants.up_Split100Percent]);
-					m_chkDownSplit0Percent.Checked = gf.IsTrue(R[Constants.down_Split0Percent]);
+					m_chkUpSplit100Percent.Checked = gf.GetBoolVal(R[Constants.up_Split100Percent]);
+					m_chkDownSplit0Percent.Checked = gf.GetBoolVal(R[Constants.down_Split0Percent]);
 
 					switch ((SysEnums.seFamilyDiscountStatement)FinFunc.GetObjValInt(R[Constants.familly_Discount_Statement], 0))
 					{
@@ -261,7 +261,7 @@ namespace ima
 					m_txtJobOwnershipShare.Text = Functions.MakeDouble(R[Constants.jobOwnerShare]);
 					// This change type reuses the management-degree columns: the ignore flag holds
 					// job ownership and management_Degree holds the part-time percentage.
-					m_chkJobJobOwnership.Checked = gf.IsTrue(R[Constants.ignore_ManagementDegreeInWorkTimePlan]);
+					m_chkJobJobOwnership.Checked = gf.GetBoolVal(R[Constants.ignore_ManagementDegreeInWorkTimePlan]);
 					m_txtPartJobPercent.Text = Functions.MakeDouble(R[Constants.management_Degree]);
 					break;
 			}

@@ -243,7 +243,7 @@ namespace ima
             // -1 means the caller gave no birth date, so it is looked up by employee.
             int birthDate = this.BirthDate;
             if (birthDate == -1)
-                birthDate = HR.Employee.GetBirthdate(this.emplID);
+                birthDate = HR.Employee.GetBirthDate(this.emplID);
             int Age;
             // Only the calendar years are subtracted, so a birthday later in the year is not taken
             // into account.

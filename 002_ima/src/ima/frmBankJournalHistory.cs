@@ -459,5 +459,37 @@ namespace ima
                 dlgsettingNew.Dispose();
             }
         }
+
+        // The handlers below are wired by InitializeComponent (frmBankJournalHistory_Designer.cs);
+        // no file of this part holds what they do, so their bodies are empty, bar those that repeat a job of this form.
+        private void tsbRefresh_Click(object sender, EventArgs e)
+        {
+            RefreshButton_Click(sender, e);
+        }
+        private void RefreshAll_Click(object sender, EventArgs e)
+        {
+            RefreshButton_Click(sender, e);
+        }
+        private void btnLoad_Click(object sender, EventArgs e)
+        {
+            BankExtract_Click(sender, e);
+        }
+        private void tsbOpen_Click(object sender, EventArgs e) { }
+        private void tsbNewDocument_Click(object sender, EventArgs e) { }
+        private void tsbDeleteAll_Click(object sender, EventArgs e) { }
+        private void tsbDeleteSingle_Click(object sender, EventArgs e) { }
+        private void tsbPublish_Click(object sender, EventArgs e) { }
+        private void tsbBackToAccounting_Click(object sender, EventArgs e) { }
+        private void chkIncludeAbsences_CheckedChanged(object sender, EventArgs e) { }
+        private void btnRefreshTotals_Click(object sender, EventArgs e) { }
+        private void btnWeb_Click(object sender, EventArgs e) { }
+        private void btnRefreshJournals_Click(object sender, EventArgs e) { }
+        private void chkOriginDocument_CheckedChanged(object sender, EventArgs e) { }
+        private void cmbCurrency_SelectedValueChanged(object sender, EventArgs e) { }
+        private void cmbBankAccountFilter_SelectedValueChanged(object sender, EventArgs e) { }
+        private void tmrRefresh_Tick(object sender, EventArgs e) { }
+        private void tsbSendToAccounting_Click(object sender, EventArgs e) { }
+        private void frmBankJournalHistory_Activated(object sender, EventArgs e) { }
+        private void frmBankJournalHistory_Load(object sender, EventArgs e) { }
     }
 }

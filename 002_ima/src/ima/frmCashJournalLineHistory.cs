@@ -387,5 +387,27 @@ namespace ima
                 c10477cdb3a5534b376dd469833a22afb.SpecialBackColor = Color.MistyRose;
             }
         }
+
+        // The handlers below are wired by InitializeComponent (frmCashJournalLineHistory.Designer.cs);
+        // no file of this part holds what they do, so their bodies are empty, bar those that repeat a job of this form.
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            RetrieveRecords(sender, e);
+        }
+        private void btnInsert_Click(object sender, EventArgs e) { }
+        private void btnEdit_Click(object sender, EventArgs e) { }
+        private void btnDelete_Click(object sender, EventArgs e) { }
+        private void btnCloseAccountingPeriod_Click(object sender, EventArgs e) { }
+        private void btnAccountingPeriods_Click(object sender, EventArgs e) { }
+        private void dgvDocument_pBeforeCellPainting(object sender, int Row, int Column, DataGridViewRow CurrentRow) { }
+        private void dgvDocument_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
+        private void cbCheckAll_CheckedChanged(object sender, EventArgs e) { }
+        private void pButton6_Click(object sender, EventArgs e) { }
+        private void pCheckBox5_CheckedChanged(object sender, EventArgs e) { }
+        private void pCheckBox6_CheckedChanged(object sender, EventArgs e) { }
+        private void timer1_Tick(object sender, EventArgs e) { }
+        private void frmCashJournalLineHistory_Activated(object sender, EventArgs e) { }
+        private void frmCashJournalLineHistory_FormClosing(object sender, FormClosingEventArgs e) { }
+        private void frmCashJournalLineHistory_Load(object sender, EventArgs e) { }
     } 
 }

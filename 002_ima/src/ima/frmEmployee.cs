@@ -15,8 +15,8 @@ namespace ima
 
         protected override int EditRecord(int id)
         {
-            dlgEmployee dlg = new dlgEmployee();
-            return ShowEditDialog(dlg, dlg.Setup(id, 0), () => dlg.recID);
+            HotelEvents.dlgEmployeeSimple dlg = new HotelEvents.dlgEmployeeSimple();
+            return ShowEditDialog(dlg, dlg.Setup(id), () => dlg.recID);
         }
     }
 }

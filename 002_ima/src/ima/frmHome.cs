@@ -374,5 +374,30 @@ namespace ima
                 return DateTime.MinValue;
             }
         }
+
+        // The handlers below are wired by InitializeComponent (frmHome.5.cs);
+        // no file of this part holds what they do, so their bodies are empty.
+        private void tsbLabelSheet_Click(object sender, EventArgs e) { }
+        private void tsbPhotoId_Click(object sender, EventArgs e) { }
+        private void tsbStatistics_Click(object sender, EventArgs e) { }
+        private void tsbAdministration_Click(object sender, EventArgs e) { }
+        private void tsbChangeUser_Click(object sender, EventArgs e) { }
+        private void grs_Paint(object sender, PaintEventArgs e) { }
+        private void tmrRefresh_Tick(object sender, EventArgs e) { }
+        private void btnReject_Click(object sender, EventArgs e) { }
+        private void btnApprovePhoto_Click(object sender, EventArgs e) { }
+        private void lblCaptureFilter_Click(object sender, EventArgs e) { }
+        private void lblSupplierProduct_Click(object sender, EventArgs e) { }
+        private void chkIncludeConfirmed_CheckedChanged(object sender, EventArgs e) { }
+        private void grsGrid_pBeforeCellPainting(object sender, int Row, int Column, DataGridViewRow CurrentRow) { }
+        private void grsGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
+        private void grsGrid_RowEnter(object sender, DataGridViewCellEventArgs e) { }
+        private void tsbEdit_Click(object sender, EventArgs e) { }
+        private void tsbDisapprove_Click(object sender, EventArgs e) { }
+        private void tsbRefresh_Click(object sender, EventArgs e) { }
+        private void btnEditarFoto_Click(object sender, EventArgs e) { }
+        private void frmHome_Activated(object sender, EventArgs e) { }
+        private void frmHome_ResizeBegin(object sender, EventArgs e) { }
+        private void frmHome_ResizeEnd(object sender, EventArgs e) { }
     }
 }

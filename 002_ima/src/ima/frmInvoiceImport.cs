@@ -82,5 +82,22 @@ namespace ima
             grdInvoices.Language = pLanguageClass.lngMain;
             grdInvoiceLines.Language = pLanguageClass.lngMain;
         }
+
+        // The handlers below are wired by InitializeComponent (frmInvoiceImport.Designer.cs);
+        // no file of this part holds what they do, so their bodies are empty, bar those that repeat a job of this form.
+        private void pDataGridView_pOnPropChange(object sender, System.EventArgs e)
+        {
+            GridFunctions.EditGridProperties(pDataGridView, this.Name);
+        }
+        private void pDataGridViewNV_pOnPropChangeClick(object sender, System.EventArgs e)
+        {
+            GridFunctions.EditGridProperties(pDataGridViewNV, this.Name);
+        }
+        private void pbtlistado_MouseUp(object sender, MouseEventArgs e) { }
+        private void pbtlistado_Click(object sender, System.EventArgs e) { }
+        private void pButton2_Click(object sender, System.EventArgs e) { }
+        private void pDataGridView_pBeforeCellPainting(object sender, int Row, int Column, DataGridViewRow CurrentRow) { }
+        private void pDataGridView_GenericCellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
+        private void pDataGridView_RowEnter(object sender, DataGridViewCellEventArgs e) { }
     }
 }

@@ -131,5 +131,21 @@ namespace ima
             }
         }
 
+
+        // The handlers below are wired by InitializeComponent (frmInvoiceImportOther.Designer.cs);
+        // no file of this part holds what they do, so their bodies are empty.
+        private void btnWeb_Click(object sender, EventArgs e) { }
+        private void chkEnableSelection_CheckedChanged(object sender, EventArgs e) { }
+        private void pnlFile_MouseUp(object sender, MouseEventArgs e) { }
+        private void btnBrowse_Click(object sender, EventArgs e) { }
+        private void btnImport_Click(object sender, EventArgs e) { }
+        private void grdInvoices_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
+        private void grdInvoices_CellParsing(object sender, DataGridViewCellParsingEventArgs e) { }
+        private void grdInvoices_RowEnter(object sender, DataGridViewCellEventArgs e) { }
+        private void grdItems_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
+        private void timer_Tick(object sender, EventArgs e) { }
+        private void frmInvoiceImportOther_Activated(object sender, EventArgs e) { }
+        private void frmInvoiceImportOther_Load(object sender, EventArgs e) { }
+        private void frmInvoiceImportOther_KeyDown(object sender, KeyEventArgs e) { }
     }
 }

@@ -104,5 +104,13 @@ namespace ima {
                     ProcessImportedData();
             }
         }
+
+        // The handlers below are wired by InitializeComponent (frmInvoiceImportPurchase.6.cs);
+        // no file of this part holds what they do, so their bodies are empty.
+        private void chk_Nv_CheckedChanged(object sender, EventArgs e) { }
+        private void b01EBUSCAR_Click(object sender, EventArgs e) { }
+        private void tstraspaso_Click(object sender, EventArgs e) { }
+        private void pDBGridDetalle_CellPainting(object sender, DataGridViewCellPaintingEventArgs e) { }
+        private void pDBGridDetalle_RowEnter(object sender, DataGridViewCellEventArgs e) { }
     }
 }

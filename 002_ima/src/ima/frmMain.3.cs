@@ -1331,7 +1331,7 @@ namespace ima
                     tChildForm = new ima.Financial.Bank.BankImport.frmFixedAssetImport();
                     break;
                 case "frmEquipmentHistory":
-                    tChildForm = new ima.Utils.Equipment.frmEquipmentHistory();
+                    tChildForm = new ima.Equipment.frmEquipmentHistory();
                     break;
                 case "frmKataReport":
                     tChildForm = new ima.SalesAndPurchase.Reports.frmKataReport();

@@ -172,7 +172,7 @@ namespace ima
 
                     SessionInfo.Refresh();
                     bool exportServicesResult = Functions.UpdateDataFromCurrencyDB();
-                    Functions.SetGeneralVariables();
+                    Functions.ReadSettingsAndSetAfterLogin();
                     Functions.GetUserRights();
                     if (!GV.gv.UserData.isSupport)
                     {
@@ -197,7 +197,7 @@ namespace ima
                         try { GV.gv.UserData.SpendPlaceID = FinFunc.GetObjValInt(_q.dataSet.Tables[0].Rows[0]["SpendPlaceID"], -1); }
                         catch { GV.gv.UserData.SpendPlaceID = -1; }
                     }
-                    if (VariousFunctions.IsAlternativeLanguage)
+                    if (!GV.gv.UserData.isDefaultTranslation)
                     {
                         Text = "Họ và tên : " + GV.gv.Company.Name + Functions.FormatVersion(GV.gv.ExeVersion, true);
                     }

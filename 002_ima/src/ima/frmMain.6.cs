@@ -28,6 +28,6 @@ namespace ima
         /// <summary>
         /// A request still needs reporting unless its result is DONE or REPORTEDALREADY.
         /// </summary>
-        private static bool IsUnreported(ReportRequest request) => request.res != ResultValue.DONE && request.res != ResultValue.REPORTEDALREADY;
+        private static bool IsUnreported(NavExport.InvoiceExportRecord request) => request.Status != NavExport.ExportStatus.DONE && request.Status != NavExport.ExportStatus.REPORTEDALREADY;
     }
 }

@@ -34,6 +34,34 @@ namespace ima
         private void frmMain_LocationChanged(object sender, EventArgs e) { }
         private void frmMain_SizeChanged(object sender, EventArgs e) { }
 
+        // Steps of a change of user or company, of the start and of the status bar that no file of this
+        // part holds; nothing in it reads what they would set, so their bodies are empty.
+        private void RestartApp()
+        {
+            // no file of this part holds what is reset for the new user or company
+        }
+
+        private void CheckLGBU()
+        {
+            // no file of this part holds what this checks for the new company
+        }
+
+        private void ShowNextTip()
+        {
+            // no file of this part holds the tips
+        }
+
+        private void StartChat()
+        {
+            // no file of this part holds the chat it would open
+        }
+
+        private void performAuthorizationsForProfileRoles()
+        {
+            // no file of this part holds the profile roles; the menu MenuFunctions.GetMenuDataSet_New
+            // reads is already limited to the user's right group
+        }
+
         private void mnuMainMenu_Paint(object sender, PaintEventArgs e)
         {
             toolStripPanel1_Paint(sender, e);

@@ -116,6 +116,7 @@ namespace ima
             this.slblSelectedCompany = new System.Windows.Forms.ToolStripStatusLabel();
             this.lblServerName = new System.Windows.Forms.ToolStripStatusLabel();
             this.lblServerDateTime = new System.Windows.Forms.ToolStripStatusLabel();
+            this.btnNavExportStatus = new System.Windows.Forms.ToolStripStatusLabel();
             this.pbMain = new System.Windows.Forms.ToolStripProgressBar();
             this.pnlOpenedWindows.SuspendLayout();
             this.pnlLeftSide.SuspendLayout();
@@ -1117,6 +1118,7 @@ namespace ima
             this.slblSelectedCompany,
             this.lblServerName,
             this.lblServerDateTime,
+            this.btnNavExportStatus,
             this.pbMain});
             this.ssMain.Name = "ssMain";
             // 
@@ -1150,6 +1152,10 @@ namespace ima
             // lblServerDateTime
             // 
             this.lblServerDateTime.Name = "lblServerDateTime";
+            // 
+            // btnNavExportStatus
+            // 
+            this.btnNavExportStatus.Name = "btnNavExportStatus";
             // 
             // pbMain
             // 
@@ -1301,6 +1307,7 @@ namespace ima
         private System.Windows.Forms.ToolStripStatusLabel slblSelectedCompany;
         private System.Windows.Forms.ToolStripStatusLabel lblServerName;
         private System.Windows.Forms.ToolStripStatusLabel lblServerDateTime;
+        private System.Windows.Forms.ToolStripStatusLabel btnNavExportStatus;
         private System.Windows.Forms.ToolStripProgressBar pbMain;
     }
 }

@@ -159,7 +159,7 @@ namespace ima
         {
             if (frmNavExportSummary == null)
                 frmNavExportSummary = new NavDataExport.dlgNavExportSummary(this);
-            frmNavExportSummary.refreshData();
+            frmNavExportSummary.RefreshGrid();
         }
         
         public void SetupNAVExport()
@@ -167,14 +167,14 @@ namespace ima
             // The timer stays off while the export state is rebuilt. It is switched back on only
             // at the end of the enabled branch, so with exports disabled it stays off.
             tmrNav.Enabled = false;
-            if (nds.NAV_RecordsForExport != null)
-                nds.NAV_RecordsForExport.Clear();
+            if (NavExport.NavExporter.exportQueue != null)
+                NavExport.NavExporter.exportQueue.Clear();
             if (GV.gv.Company.DisableNavExport)
             {
                 btnNavExportStatus.Visible = false;
                 btnNavExportStatus.Click -= BtnNavExportStatus_Click;
                 frmNavExportSummary.Deactivate -= frmNavExportSummary_Deactivate;
-                nds.OnExportedIntoThisYearDelegate -= nds_OnExportedIntoNewYear;
+                NavExport.NavExporter.ExportCompleted -= nds_OnExportedIntoNewYear;
             }
             else
             {
@@ -185,26 +185,26 @@ namespace ima
                 // subscription of each instead of firing every handler twice.
                 btnNavExportStatus.Click -= BtnNavExportStatus_Click;
                 frmNavExportSummary.Deactivate -= frmNavExportSummary_Deactivate;
-                nds.OnExportedIntoThisYearDelegate -= nds_OnExportedIntoNewYear;
+                NavExport.NavExporter.ExportCompleted -= nds_OnExportedIntoNewYear;
                 btnNavExportStatus.Click += BtnNavExportStatus_Click;
                 frmNavExportSummary.Deactivate += frmNavExportSummary_Deactivate;
-                nds.OnExportedIntoThisYearDelegate += nds_OnExportedIntoNewYear;
+                NavExport.NavExporter.ExportCompleted += nds_OnExportedIntoNewYear;
                 // A fresh summary dialog is created after the Deactivate handler was attached to
-                // the previous instance. The dialog passed to nds and refreshed below is this new
+                // the previous instance. The dialog passed to NavExporter and refreshed below is this new
                 // one.
                 frmNavExportSummary = new NavDataExport.dlgNavExportSummary(this);
                 // The year comes from the server date, not the local clock, so the "exported into
                 // this year" state follows the database even when the client machine's date
                 // differs.
-                nds.UpdateExportedIntoThisYear(GV.gv.ServerDate.date.Year);
-                nds.checkForNAVRecordsAsync();
-                nds.NAV_RecordsForExport_lastYear = frmNavExportSummary;
-                nds.NAV_RecordsForExport_lastYearCheckReminder_btnCtr = btnNavExportStatus;
+                NavExport.NavExporter.LoadSettingsForYear(GV.gv.ServerDate.date.Year);
+                NavExport.NavExporter.RefreshExportSummary();
+                NavExport.NavExporter.SummaryDialog = frmNavExportSummary;
+                NavExport.NavExporter.StatusLabel = btnNavExportStatus;
                 RefreshNavExportSummary();
                 // Stores only the seconds component (0 to 59) of the time two seconds ago, so a
                 // check made at 12:00:01 records 59.
-                nds.lastNAVCheckDateTime = DateTime.Now.AddSeconds(-2).Second;
-                nds.traceMessage("");
+                NavExport.NavExporter.lastCheckedSecond = DateTime.Now.AddSeconds(-2).Second;
+                NavExport.NavUtils.WriteLog("");
                 tmrNav.Enabled = true;
             }
         }

@@ -123,7 +123,7 @@ namespace ima
 		#region AddEditRecord
 		private void btnEdit_Click(object sender, EventArgs e)
 		{
-			var frm = new dlgEmployee();
+			var frm = new HotelEvents.dlgEmployeeSimple();
 			try
 			{
 				// SyncGrid stays off for the whole dialog and is restored in finally, even when an
@@ -145,7 +145,7 @@ namespace ima
 
 				// Setup returning 0 means the dialog is ready; any other value shows the insert
 				// error and never opens it.
-				if (frm.Setup(RecID, 2) == 0) 
+				if (frm.Setup(RecID) == 0) 
 				{
 					if (frm.ShowDialog() == DialogResult.OK)
 					{

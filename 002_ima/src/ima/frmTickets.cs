@@ -452,6 +452,43 @@ namespace ima
         }
 
         #endregion
+
+        // The handlers below are wired by InitializeComponent (frmTickets.2.Designer.cs); no file of this part
+        // holds what they do, so their bodies are empty, bar the two that repeat a job of this form.
+        private void tbClose_Click(System.Object sender, System.EventArgs e) {
+          Close();
+        }
+
+        private void editColumn_pOnPropChangeClick(System.Object sender, System.EventArgs e) {
+          GridFunctions.EditGridProperties(this.pDBGrid, this.Name);
+        }
+
+        private void pDBGrid_CellDoubleClick(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e) { }
+        private void pDBGrid_CellPainting(System.Object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) { }
+        private void pDBGrid_RowEnter(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e) { }
+        private void tbSave_Click(System.Object sender, System.EventArgs e) { }
+        private void tbCopyNew_Click(System.Object sender, System.EventArgs e) { }
+        private void tbDelete_Click(System.Object sender, System.EventArgs e) { }
+        private void tbTicketStates_Click(System.Object sender, System.EventArgs e) { }
+        private void printCardToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void printCardNewToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void printCertifikateNewToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void printVariableSymbolsToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void printVariableSymbolsInANewWindowToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void printScenaryForThisStateToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void selectFromTableUnionToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void selectFromTableUserTicketsToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void tbSaveMaterials_Click(System.Object sender, System.EventArgs e) { }
+        private void tbNewMaterials_Click(System.Object sender, System.EventArgs e) { }
+        private void tbDeleteMaterials_Click(System.Object sender, System.EventArgs e) { }
+        private void tbCopyMaterials_Click(System.Object sender, System.EventArgs e) { }
+        private void tbImportMaterials_Click(System.Object sender, System.EventArgs e) { }
+        private void printCardForThisTicketToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void printCardInAReportWindowToolStripMenuItem_Click(System.Object sender, System.EventArgs e) { }
+        private void tbMaterialsTemplate_Click(System.Object sender, System.EventArgs e) { }
+        private void tbLog_Click(System.Object sender, System.EventArgs e) { }
+        private void myTimer_Tick(System.Object sender, System.EventArgs e) { }
+        private void frmTickets_Load(System.Object sender, System.EventArgs e) { }
       }
 
 }

@@ -99,5 +99,19 @@ namespace ima
     /// </summary>
     public static System.Collections.Specialized.StringCollection l_vat_sales = new System.Collections.Specialized.StringCollection();
     public static System.Collections.Specialized.StringCollection l_vat_purchase = new System.Collections.Specialized.StringCollection();
+
+    // The handlers below are wired by InitializeComponent (frmVATReport.11.cs); no file of this part holds
+    // what they do (the form has no load method of its own), so their bodies are empty.
+    private void tsbRefresh_Click(object sender, System.EventArgs e) { }
+    private void tsbPrint_Click(object sender, System.EventArgs e) { }
+    private void tsbTransfer_Click(object sender, System.EventArgs e) { }
+    private void tsbSettings_Click(object sender, System.EventArgs e) { }
+    private void grdDocuments_pBeforeCellPainting(object sender, int Row, int Column, System.Windows.Forms.DataGridViewRow CurrentRow) { }
+    private void btnView_Click(object sender, System.EventArgs e) { }
+    private void nudYear_ValueChanged(object sender, System.EventArgs e) { }
+    private void cmbPeriod_SelectedIndexChanged(object sender, System.EventArgs e) { }
+    private void tmrMain_Tick(object sender, System.EventArgs e) { }
+    private void frmVATReport_Activated(object sender, System.EventArgs e) { }
+    private void frmVATReport_Load(object sender, System.EventArgs e) { }
   }
 }

@@ -139,20 +139,20 @@ namespace ima.HR
         }
 
         /// <summary>
-        /// Fills the controls from one payroll row. Flag columns go through GetBoolFromDB and the
+        /// Fills the controls from one payroll row. Flag columns go through GetBoolVal and the
         /// owner is matched on the payroll_ower column.
         /// </summary>
         void LoadFormFromDataRow(System.Data.DataRow d)
         {
             txtAmount.Text = Functions.MakeDouble(d["amount"]);
 
-            chkPPDD.Checked = gf.GetBoolFromDB(d["ppdd"]);
-            chkPPDO.Checked = gf.GetBoolFromDB(d["ppdo"]);
-            chkDDD.Checked = gf.GetBoolFromDB(d["ddd"]);
-            chkDDFF.Checked = gf.GetBoolFromDB(d["ddff"]);
-            chkMGO.Checked = gf.GetBoolFromDB(d["mgo"]);
-            chkMGFF.Checked = gf.GetBoolFromDB(d["mgff"]);
-            chkMGVN.Checked = gf.GetBoolFromDB(d["mgvn"]);
+            chkPPDD.Checked = gf.GetBoolVal(d["ppdd"]);
+            chkPPDO.Checked = gf.GetBoolVal(d["ppdo"]);
+            chkDDD.Checked = gf.GetBoolVal(d["ddd"]);
+            chkDDFF.Checked = gf.GetBoolVal(d["ddff"]);
+            chkMGO.Checked = gf.GetBoolVal(d["mgo"]);
+            chkMGFF.Checked = gf.GetBoolVal(d["mgff"]);
+            chkMGVN.Checked = gf.GetBoolVal(d["mgvn"]);
 
             Functions.SetComboValue(cbPayrollOwner, d["payroll_ower"]);
             txtNote.Text = d["note"].ToString();
@@ -380,21 +380,21 @@ namespace ima.HR
             // from being replaced by whatever the owner currently holds.
             if (!IsDataLoadFinished) return;
 
-            chkPPDD.Checked = gf.GetBoolFromDB(Functions.GetOneColFromCombo(
+            chkPPDD.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(
                                                         cbPayrollOwner, "ppdd", "id"));
-            chkPPDO.Checked = gf.GetBoolFromDB(Functions.GetOneColFromCombo(
+            chkPPDO.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(
                                                         cbPayrollOwner, "ppdo", "id"));
 
-            chkDDD.Checked = gf.GetBoolFromDB(Functions.GetOneColFromCombo(
+            chkDDD.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(
                                                         cbPayrollOwner, "ddd", "id"));
-            chkDDFF.Checked = gf.GetBoolFromDB(Functions.GetOneColFromCombo(
+            chkDDFF.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(
                                                         cbPayrollOwner, "ddff", "id"));
 
-            chkMGO.Checked = gf.GetBoolFromDB(Functions.GetOneColFromCombo(
+            chkMGO.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(
                                                         cbPayrollOwner, "mgo", "id"));
-            chkMGFF.Checked = gf.GetBoolFromDB(Functions.GetOneColFromCombo(
+            chkMGFF.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(
                                                         cbPayrollOwner, "mgff", "id"));
-            chkMGVN.Checked = gf.GetBoolFromDB(Functions.GetOneColFromCombo(
+            chkMGVN.Checked = gf.GetBoolVal(Functions.GetOneColFromCombo(
                                                         cbPayrollOwner, "mgvn", "id"));
         }
 

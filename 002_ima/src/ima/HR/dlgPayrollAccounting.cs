@@ -271,7 +271,7 @@ where p_year = {0} and p_month = {1}", c_year, c_month));
                 // The order of these branches sets the type. A null ekho_flag wins first, then a
                 // nonzero shares advance, then nonzero shares; anything else counts as base
                 // salary.
-                if (gf.IsNullValue(drIncome["ekho_flag"]))
+                if (gf.IsNullOrDBNull(drIncome["ekho_flag"]))
                 {
                     AddSummaryRow(PayRollAccounting, drIncome, SysEnums.sePayrollGLASumType.pgs_ekho_income, ref cPageItemID, true);
                 }
@@ -436,7 +436,7 @@ group by pb_teb", c_year, c_month));
             switch (sumType)
             {
                 case SysEnums.sePayrollGLASumType.pgs_pensioncontrib:
-                    if (!gf.IsNullValue(row["pensioncontrib"]))
+                    if (!gf.IsNullOrDBNull(row["pensioncontrib"]))
                         return;
                     row["amount"] = amount * parameters.PensionContribPercent / 100;
                     row["debit_glaid"] = SettingsFromDB.Sett_Payroll_PensionContrib_DebitGLAID;
@@ -445,7 +445,7 @@ group by pb_teb", c_year, c_month));
                     row["credit_gla_name"] = SettingsFromDB.Sett_Payroll_PensionContrib_CreditGLA_Name;
                     break;
                 case SysEnums.sePayrollGLASumType.pgs_healthinsmoney:
-                    if (!gf.IsNullValue(row["healthinsmoney"]))
+                    if (!gf.IsNullOrDBNull(row["healthinsmoney"]))
                         return;
                     row["amount"] = amount * parameters.HealthInsMoneyPercent / 100;
                     row["debit_glaid"] = SettingsFromDB.Sett_Payroll_HealthInsMon_DebitGLAID;
@@ -454,7 +454,7 @@ group by pb_teb", c_year, c_month));
                     row["credit_gla_name"] = SettingsFromDB.Sett_Payroll_HealthInsMon_CreditGLA_Name;
                     break;
                 case SysEnums.sePayrollGLASumType.pgs_healthinsnature:
-                    if (!gf.IsNullValue(row["healthinsnature"]))
+                    if (!gf.IsNullOrDBNull(row["healthinsnature"]))
                         return;
                     row["amount"] = amount * parameters.HealthInsNaturePercent / 100;
                     row["debit_glaid"] = SettingsFromDB.Sett_Payroll_HealthInsNat_DebitGLAID;
@@ -463,7 +463,7 @@ group by pb_teb", c_year, c_month));
                     row["credit_gla_name"] = SettingsFromDB.Sett_Payroll_HealthInsNat_CreditGLA_Name;
                     break;
                 case SysEnums.sePayrollGLASumType.pgs_labormarketcontrib:
-                    if (!gf.IsNullValue(row["labormarketcontrib"]))
+                    if (!gf.IsNullOrDBNull(row["labormarketcontrib"]))
                         return;
                     row["amount"] = amount * parameters.LaborMarketPercent / 100;
                     row["debit_glaid"] = SettingsFromDB.Sett_Payroll_LaborMarket_DebitGLAID;
@@ -472,7 +472,7 @@ group by pb_teb", c_year, c_month));
                     row["credit_gla_name"] = SettingsFromDB.Sett_Payroll_LaborMarket_CreditGLA_Name;
                     break;
                 case SysEnums.sePayrollGLASumType.pgs_szja:
-                    if (!gf.IsNullValue(row["SZJA"]))
+                    if (!gf.IsNullOrDBNull(row["SZJA"]))
                         return;
                     row["amount"] = amount * parameters.SzjaPercent / 100;
                     row["debit_glaid"] = SettingsFromDB.Sett_Payroll_SZJA_DebitGLAID;
@@ -481,14 +481,14 @@ group by pb_teb", c_year, c_month));
                     row["credit_gla_name"] = SettingsFromDB.Sett_Payroll_SZJA_CreditGLA_Name;
                     break;
                 case SysEnums.sePayrollGLASumType.pgs_soccontrib:
-                    if (!gf.IsNullValue(row["soccontrib"]))
+                    if (!gf.IsNullOrDBNull(row["soccontrib"]))
                         return;
                     row["amount"] = amount * parameters.SocContribPercent / 100;
                     row["debit_glaid"] = SettingsFromDB.Sett_Payroll_SocContrib_DebitGLAID;
                     row["credit_glaid"] = SettingsFromDB.Sett_Payroll_SocContrib_CreditGLAID;
                     break;
                 case SysEnums.sePayrollGLASumType.pgs_trainingcontrib:
-                    if (!gf.IsNullValue(row["trainingcontrib"]))
+                    if (!gf.IsNullOrDBNull(row["trainingcontrib"]))
                         return;
                     row["amount"] = amount * parameters.TrainingContribPercent / 100;
                     row["debit_glaid"] = SettingsFromDB.Sett_Payroll_TrainingContrib_DebitGLAID;

@@ -387,9 +387,9 @@ namespace ima.HR
 
         private void btnEditEmployee_Click(object sender, EventArgs e)
         {
-            dlgEmployee dlgFin1 = new dlgEmployee();
+            HotelEvents.dlgEmployeeSimple dlgFin1 = new HotelEvents.dlgEmployeeSimple();
             int emplID = FinFunc.GetObjValInt(grdYearFiles.SelectedRows[0].Cells[WV.DatabaseCol_ID].Value, -1);
-            int setupResult = dlgFin1.Setup(emplID, 0);
+            int setupResult = dlgFin1.Setup(emplID);
 
             DialogResult result1 = dlgFin1.ShowDialog();
             if ((dlgFin1.DialogResult == DialogResult.OK) || dlgFin1.DataHasBeenChanged)

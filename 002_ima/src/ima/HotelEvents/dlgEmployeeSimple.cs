@@ -44,6 +44,7 @@ namespace ima.HotelEvents
 			// loaded into the fields. The method returns 0 on success and -1 on failure.
 			try
 			{
+				recID = id;
 				if(recID == -1)
 				{
 					//  ziskam dalsi kod z DB v poradi

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Utils;
+using Utils.Definitions;
 using DatabaseUtils;
 using System.Data;
 using pComponents;

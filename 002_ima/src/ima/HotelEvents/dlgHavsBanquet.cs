@@ -46,7 +46,7 @@ namespace ima.HotelEvents
             delRecOnExit = FinFunc.GetObjValInt(dr[HotelEventsTable._recID], -1) > 0;
 
             // No Series 
-            if (!gf.IsNull(dr[HotelEventsTable.NoSerieNr])) 
+            if (!gf.IsNullOrDBNull(dr[HotelEventsTable.NoSerieNr])) 
                 ucNoSeriesHotelEvent.DisplayExistingNumber(dr[HotelEventsTable.NoSerieNr].ToString(),false);
             else
                 ucNoSeriesHotelEvent.NewNumber(gf.IntToDate(dtpDate.Value).Year);
@@ -178,7 +178,7 @@ namespace ima.HotelEvents
                 TDataSetStruct rows = DBUtils.GetDataSet(@"select * from lg_hotelEvents where lg_hotelEvents_id = " + recID);
                 // The number is assigned only while the stored event has none, so saving again
                 // never uses up a second number.
-                if (gf.IsNull(rows.dataSet.Tables[0].Rows[0][HotelEventsTable.NoSerieNr]))
+                if (gf.IsNullOrDBNull(rows.dataSet.Tables[0].Rows[0][HotelEventsTable.NoSerieNr]))
                 {
                     NoSeriesNew.StructNoSeries NoSeriesStruct = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.hotelevent, gf.IntToDate(dtpDate.Value).Year);
                     MySql.Data.MySqlClient.MySqlCommand command = DBUtils.CommandUpdate();

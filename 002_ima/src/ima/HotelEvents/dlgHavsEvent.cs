@@ -321,7 +321,7 @@ where a.Havs_Show_In_DispoTool <> 2 and Havs_ID = " + recID);
             // The existing number is displayed only when gf.IsNull reports the column as null;
             // otherwise a new number is made from dtpDate's year, which at this point is still the
             // value from before Havs_Datetime_EventBegin is loaded below.
-            if (gf.IsNull(Tab0["Havs_Doc_Number"])) ucDocNumber.DisplayExistingNumber(Tab0["Havs_Doc_Number"].ToString(), false);
+            if (gf.IsNullOrDBNull(Tab0["Havs_Doc_Number"])) ucDocNumber.DisplayExistingNumber(Tab0["Havs_Doc_Number"].ToString(), false);
             else ucDocNumber.NewNumber(gf.IntToDate(dtpDate.Value).Year, -2);
 
             txtSecondDocNumber.Text = Tab0["Havs_2nd_Doc_Number"].ToString();
@@ -339,21 +339,21 @@ where a.Havs_Show_In_DispoTool <> 2 and Havs_ID = " + recID);
 
             Functions.SetComboValue(cbxVatKeys, Tab0["Havs_VatKeyID"]);
 
-            if (!gf.IsNull(Tab0["Havs_Conference_Start_Date"])) dtpDateBegin.Value = Convert.ToInt32(Tab0["Havs_Conference_Start_Date"]);
-            if (!gf.IsNull(Tab0["Havs_Date_Checkin_Rooms"])) dtpTimeBegin.Value = Convert.ToInt32(Tab0["Havs_Date_Checkin_Rooms"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Conference_Start_Date"])) dtpDateBegin.Value = Convert.ToInt32(Tab0["Havs_Conference_Start_Date"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Date_Checkin_Rooms"])) dtpTimeBegin.Value = Convert.ToInt32(Tab0["Havs_Date_Checkin_Rooms"]);
 
-            if (!gf.IsNull(Tab0["Havs_Datetime_Event_End"])) dtpDateEnd.Value = Convert.ToInt32(Tab0["Havs_Datetime_Event_End"]);
-            if (!gf.IsNull(Tab0["Havs_Conference_End_Date"])) dtpTimeEnd.Value = Convert.ToInt32(Tab0["Havs_Conference_End_Date"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Datetime_Event_End"])) dtpDateEnd.Value = Convert.ToInt32(Tab0["Havs_Datetime_Event_End"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Conference_End_Date"])) dtpTimeEnd.Value = Convert.ToInt32(Tab0["Havs_Conference_End_Date"]);
 
-            if (!gf.IsNull(Tab0["Havs_PriceBrutto"])) txtPriceGross.Text = Functions.MakeDouble(Tab0["Havs_PriceBrutto"]);
-            if (!gf.IsNull(Tab0["Havs_Variance_of_change"])) txtVariance.Text = Functions.MakeDouble(Tab0["Havs_Variance_of_change"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_PriceBrutto"])) txtPriceGross.Text = Functions.MakeDouble(Tab0["Havs_PriceBrutto"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Variance_of_change"])) txtVariance.Text = Functions.MakeDouble(Tab0["Havs_Variance_of_change"]);
             // priceNet keeps the decimal for calculations, while the text box gets the formatted
             // string; a null price leaves priceNet at 0.
-            if (!gf.IsNull(Tab0["Havs_PriceNetto"])) { txtPriceNet.Text = Functions.MakeDouble(Tab0["Havs_PriceNetto"]); priceNet = FinFunc.GetObjValDecimal(Tab0["Havs_PriceNetto"], 0, false); }
+            if (!gf.IsNullOrDBNull(Tab0["Havs_PriceNetto"])) { txtPriceNet.Text = Functions.MakeDouble(Tab0["Havs_PriceNetto"]); priceNet = FinFunc.GetObjValDecimal(Tab0["Havs_PriceNetto"], 0, false); }
 
-            if (!gf.IsNull(Tab0["Havs_Datetime_EventBegin"])) dtpDate.Value = Convert.ToInt32(Tab0["Havs_Datetime_EventBegin"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Datetime_EventBegin"])) dtpDate.Value = Convert.ToInt32(Tab0["Havs_Datetime_EventBegin"]);
 
-            if (!gf.IsNull(Tab0["Havs_Conference"])) cbxConference.SelectedItem = Tab0["Havs_Conference"];
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Conference"])) cbxConference.SelectedItem = Tab0["Havs_Conference"];
 
             //Contact
             Functions.SetComboValue(cbxContact, Tab0["Havs_Contr_ContactID"]);
@@ -362,17 +362,17 @@ where a.Havs_Show_In_DispoTool <> 2 and Havs_ID = " + recID);
             // with.
             contractID = FinFunc.GetObjValInt(Tab0["Havs_Contr_ContactID_2nd"], -1);
 
-            if (!gf.IsNull(Tab0["Havs_Date_Goods_Present"])) dtpDispatchBegin_Date.Value = Convert.ToInt32(Tab0["Havs_Date_Goods_Present"]);
-            if (!gf.IsNull(Tab0["Havs_Date_of_Order"])) dtpDispatchBegin_Time.Value = Convert.ToInt32(Tab0["Havs_Date_of_Order"]);
-            if (!gf.IsNull(Tab0["Havs_Date_Checkout_Rooms"])) dtpRetunrEnd_Date.Value = Convert.ToInt32(Tab0["Havs_Date_Checkout_Rooms"]);
-            if (!gf.IsNull(Tab0["Havs_Rondtime"])) dtpReturnEnd_Time.Value = Convert.ToInt32(Tab0["Havs_Rondtime"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Date_Goods_Present"])) dtpDispatchBegin_Date.Value = Convert.ToInt32(Tab0["Havs_Date_Goods_Present"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Date_of_Order"])) dtpDispatchBegin_Time.Value = Convert.ToInt32(Tab0["Havs_Date_of_Order"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Date_Checkout_Rooms"])) dtpRetunrEnd_Date.Value = Convert.ToInt32(Tab0["Havs_Date_Checkout_Rooms"]);
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Rondtime"])) dtpReturnEnd_Time.Value = Convert.ToInt32(Tab0["Havs_Rondtime"]);
 
             txtInfo.Text = Tab0["Havs_ExternalInfo"].ToString();
 
             //others
             eventStatus = FinFunc.GetObjValInt(Tab0["Havs_Hotel_Account_ID"], 0);
             // The box is ticked when the record has no creator id stored.
-            chkNoCreator.Checked = gf.IsNull(Tab0["Havs_CreatedBy_ID"]);
+            chkNoCreator.Checked = gf.IsNullOrDBNull(Tab0["Havs_CreatedBy_ID"]);
             txtManagerName.Text = Tab0["Mitarbeiter_Nachname"].ToString();
         }
         #endregion

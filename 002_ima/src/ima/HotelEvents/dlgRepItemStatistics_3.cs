@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using FastReport;
 using Utils;
+using DatabaseUtils;
 using ima;
 
 

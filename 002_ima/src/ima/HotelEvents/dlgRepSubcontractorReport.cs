@@ -52,7 +52,7 @@ namespace ima.HotelEvents
 				// A selection value below 1 means no partner was picked.
 				if(Functions.ComboSelValue(cmbPartners)<1)
 				{
-					Utils.gf.pMessage(Utils.Language.LANGUAGE_STRINGS._YOU_MUST_CHOSE_PARTNER, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					Utils.gf.pMessage(GV.gv.RequiredFieldsInputMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					cmbPartners.Focus();
 					return;
 				}
@@ -72,7 +72,7 @@ namespace ima.HotelEvents
 					if (dts.BasePackage.Result!=0)
 					{
 						FileUtils.WriteInLogIMA("Error executing SQL statement\nMessage: \n"+dts.BasePackage.LogMessage);
-						Utils.gf.pMessage(Utils.Language.LANGUAGE_STRINGS._ERROR_EXECUTING_SQL, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 					// With no billing row for the partner the method returns silently and no
@@ -86,7 +86,7 @@ namespace ima.HotelEvents
 						// the unformatted value.
 						if (dr[IMConst.FIELDS.BLA_ID]!= System.DBNull.Value)
 							dr[IMConst.FIELDS.TEMP_ADDRESS1]=Contact.FormatAddressWithSpaces(Contact.GetAddress(
-								System.Convert.ToInt32(dr[IMConst.FIELDS.BLA_ID])),false);	
+								System.Convert.ToInt32(dr[IMConst.FIELDS.BLA_ID])),false,false);	
 					}
 					catch{}
 					

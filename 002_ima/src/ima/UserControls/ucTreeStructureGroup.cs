@@ -67,6 +67,12 @@ namespace ima.UserControls
             return tvGroups.SelectedNode == null ? -1 : Convert.ToInt32(tvGroups.SelectedNode.Name);
         }
 
+        /// <summary>The selected group's name, or "" when nothing is selected.</summary>
+        public string currentName()
+        {
+            return tvGroups.SelectedNode == null ? "" : tvGroups.SelectedNode.Text;
+        }
+
         /// <summary>
         /// Reloads the groups and selects locateID, or the first node when it is not in the tree.
         /// A group whose parent is not among the loaded groups is a root.

@@ -96,7 +96,7 @@ namespace ima.Financial.Bank.BankImport
 			TDataSetStruct checkStruct = DBUtils.GetDataSet(sqlCheck);
 			if (checkStruct.BasePackage.Result == 0 && checkStruct.dataSet.Tables[0].Rows.Count > 0)
 			{
-				if (!global::Utils.gf.IsNullValue(checkStruct.dataSet.Tables[0].Rows[0][StringTable.Get(111989)]))
+				if (!global::Utils.gf.IsNullOrDBNull(checkStruct.dataSet.Tables[0].Rows[0][StringTable.Get(111989)]))
 				{
 					// If the payment check fails, the shared transaction is rolled back and false
 					// is returned before the bank line is filled in, which also drops the row

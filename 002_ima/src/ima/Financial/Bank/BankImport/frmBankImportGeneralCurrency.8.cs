@@ -218,7 +218,7 @@ namespace ima.Financial.Bank.BankImport
                             {
                                 if (SQLForBookInfoDS.dataSet.Tables[0].Rows.Count > 0)
                                 {
-                                    if (!gf.IsNullValue(SQLForBookInfoDS.dataSet.Tables[0].Rows[0]["BookTypeID"]))
+                                    if (!gf.IsNullOrDBNull(SQLForBookInfoDS.dataSet.Tables[0].Rows[0]["BookTypeID"]))
                                     {
                                         // A failed update rolls back every row processed so far,
                                         // not just this one. The finally block still disposes the

@@ -109,8 +109,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             // The stored type is used directly as the combo index, so the order of entries in the
             // combo must match the stored values.
             ddlType.SelectedIndex = FinFunc.GetObjValInt(dr["type"], 1);
-            rbNextInvoices.Checked = !gf.StoBool(dr["recalculatePartnerDefinition"]);
-            chbRecalculatePartnerDefinition.Checked = gf.StoBool(dr["recalculatePartnerDefinition"]);
+            rbNextInvoices.Checked = !gf.GetBoolVal(dr["recalculatePartnerDefinition"]);
+            chbRecalculatePartnerDefinition.Checked = gf.GetBoolVal(dr["recalculatePartnerDefinition"]);
             Functions.SetComboValue(ddlPartnerCompany, dr["partnerCompanyID"]);
             Functions.SetComboValue(ddlContactPerson, dr["contactPerson"]);
         }
@@ -190,7 +190,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 DBUtils.RunOneSQLwException("DELETE FROM trn_partner_subscriptioncontract_time WHERE contractID = " + recID, false);
                 foreach(DataGridViewRow dr in grd.Rows)
                 {
-                    if(gf.StoBool(dr.Cells["checked"].Value))
+                    if(gf.GetBoolVal(dr.Cells["checked"].Value))
                         DBUtils.RunOneSQLwException(string.Format("INSERT INTO trn_partner_subscriptioncontract_time (month, contractID) VALUES ({0}, {1})", dr.Cells["recID"].Value, recID), false);
                 }
 

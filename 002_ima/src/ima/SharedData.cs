@@ -1,0 +1,22 @@
+using Utils.Definitions;
+using DatabaseUtils;
+
+namespace ima
+{
+    /// <summary>Lookup lists read once on first use and then kept.</summary>
+    public static class SharedData
+    {
+        private static TDataSetStruct inputDataCostPlace;
+
+        /// <summary>The cost (spend) places, spend_places, that dlgCash offers for a cash.</summary>
+        public static TDataSetStruct InputDataCostPlace
+        {
+            get
+            {
+                if (inputDataCostPlace.dataSet == null || inputDataCostPlace.BasePackage.Result != 0)
+                    inputDataCostPlace = DBUtils.GetDataSet("SELECT * FROM spend_places");
+                return inputDataCostPlace;
+            }
+        }
+    }
+}
