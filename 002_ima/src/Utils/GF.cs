@@ -791,6 +791,14 @@ namespace Utils
         }
 
         /// <summary>
+        /// A count is tested for one or more; null and DBNull count as 0.
+        /// </summary>
+        internal static bool Test0HasOneAndMore(object Val)
+        {
+            return !IsNullOrDBNull(Val) && Convert.ToInt64(Val) >= 1;
+        }
+
+        /// <summary>
         /// A document line is income when its type code is "E" (entrata), blanks and case aside.
         /// </summary>
         internal static bool IsIncome(object DocType)

@@ -375,7 +375,7 @@ FROM
 				// The template file is expected in the report folder. Its data source names must
 				// match the DataSet columns, including paramttr and paramtba, which GetData fills
 				// in.
-				report1.Load(Utils.Functions.ReportPath() + @"\GLA_Repository_lines.frx");
+				report1.Load(Functions.ReportPath() + @"\GLA_Repository_lines.frx");
 				report1.RegisterData(ds.dataSet);
 				report1.SetParameterValue(@"ShowPrinted",this.chbShowPrintedAtFromRepository.Checked);
 

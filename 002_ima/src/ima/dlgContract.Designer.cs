@@ -287,7 +287,7 @@ namespace ima
 			Functions.SetRtfValue(tbTermsAndConditions.rtbDoc, rowContract["terms_and_conditions"]);
 			Functions.SetRtfValue(tbSpecialConditions.rtbDoc, rowContract["special_conditions"]);
 			Functions.SetRtfValue(tbNote.rtbDoc, rowContract["note"]);
-			cbHasAnnex.Checked = gf.FINAN_BOOL(rowContract["has_annex"]);
+			cbHasAnnex.Checked = gf.GetBoolVal(rowContract["has_annex"]);
 			dtpItemsValidFrom.Value = FinFunc.GetObjValInt(rowContract["items_from"], -1);
 			dtpItemsValidTo.Value = FinFunc.GetObjValInt(rowContract["items_to"], -1);
 			if (rowContract["operation_costs"] != DBNull.Value)

@@ -87,7 +87,7 @@ namespace ima
                 Functions.SetComboValue(cmbWarehouseResponsable, ds.dataSet.Tables[0].Rows[0][TWarehouseUser.USER_ID_RT]);
 
                 // This flag is read by comparing its text with GV.gv.TrueText, while the next flag
-                // goes through ObjectToBool.
+                // goes through gf.GetBoolVal.
                 chkNoCounting.Checked = ds.dataSet.Tables[0].Rows[0][TWarehouseUser.NO_COUNT_RT].ToString() == GV.gv.TrueText;
                 chkNoShortageWhenCounting.Checked = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0][TWarehouseUser.NOT_EXED_WHEN_SET_COUNT_RT]);
             }

@@ -172,7 +172,7 @@ namespace ima
                 {
                     dlg.cbxPartner_Type.SelectedValue = SysEnums.sePartnerType.vendor.ToString();
                     dlg.ShowDialog();
-                    Functions.FillMultiColumnCombo(cbCmbPartner, "Name", "PartnerID", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
+                    Functions.FillMultiColumnCombo(cbCmbPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
                     cbCmbPartner.SelectedValue = dlg.recID;
                 }
                 else if (n == -1)

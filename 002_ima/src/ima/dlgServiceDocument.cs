@@ -331,7 +331,7 @@ namespace ima
       {
         recID = id;
         dsPartner = Functions.GetPartnerListWithNumber(true, true, false);
-        Functions.FillMultiColumnCombo(cbCmbPartner, "Name", "PartnerID", dsPartner.dataSet, false, true);
+        Functions.FillMultiColumnCombo(cbCmbPartner, "prt_PartnerID", "prt_Name", dsPartner.dataSet, false, true);
         ucNoSeries1.Setup(NoSeriesNew.DocType.servicedoc);
         if (recID == -1)
         {

@@ -465,7 +465,7 @@ namespace ima
                 }
 
                 //over duplicity 
-                if (Functions.CheckDuplicateRecords("TICKETS", "TI_ID", "TI_NUMBER", ucNumber.tb.Text, recID))
+                if (Functions.CheckDuplicateRecords("TICKETS", "TI_ID", "TI_NUMBER", ucNumber.tb.Text, recID, ""))
                 {
                     ucNumber.tb.Focus();
                     return;

@@ -123,8 +123,8 @@ namespace ima {
 				// cascade into ClearContacts does not delete contacts of the record being loaded.
 				isFromSetup = true;
 				recID = id;
-				Functions.FillMultiColumnCombo(cbxPartner, GV.sel1, GV.sel2, Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
-				Functions.FillMultiColumnCombo(cbxContact, GV.sel1, GV.sel2, Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
+				Functions.FillMultiColumnCombo(cbxPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
+				Functions.FillMultiColumnCombo(cbxContact, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
 				//
 				if (id == -1) {
 					// A new contract is inserted as an empty row right away so that contacts and
@@ -240,7 +240,7 @@ namespace ima {
 				// The pre-inserted row is deleted on any close that did not pass through a
 				// successful Save, including Cancel.
 				if (DelRecOnExit) {
-					DBUtils.DeleteRecord("tVendorContract", "VendorContractID", recID, false, false);
+					DBUtils.DeleteRecord("tVendorContract", "VendorContractID", recID, false, false, true);
 				}
 			}
 			catch (Exception ex) {
@@ -317,7 +317,7 @@ namespace ima {
 			//
 			DialogResult dr = gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if (dr == DialogResult.Yes) {
-				int ret = DBUtils.DeleteRecord(lt.lv.ContractContact, "VendorContractContactID", gridContacts.CurrentID, false, true);
+				int ret = DBUtils.DeleteRecord(lt.lv.ContractContact, "VendorContractContactID", gridContacts.CurrentID, false, true, true);
 				SetDetails(-1);
 			}
 		}
@@ -354,7 +354,7 @@ namespace ima {
 				if (k == 0) {
 					dlg.cbxPartner_Type.SelectedValue = SysEnums.sePartnerType.vendor.ToString();
 					DialogResult r = dlg.ShowDialog();
-					Functions.FillMultiColumnCombo(cbxPartner, GV.sel1, GV.sel2, Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
+					Functions.FillMultiColumnCombo(cbxPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
 					// The list is reloaded after the dialog closes, whatever the result, so a
 					// partner saved there can be selected by its recID.
 					cbxPartner.SelectedValue = dlg.recID;
@@ -436,7 +436,7 @@ namespace ima {
 				if (k == 0) {
 					dlg.cbxPartner_Type.SelectedValue = SysEnums.sePartnerType.vendor.ToString();
 					dlg.ShowDialog();
-					Functions.FillMultiColumnCombo(cbxContact, GV.sel1, GV.sel2, Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
+					Functions.FillMultiColumnCombo(cbxContact, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
 					cbxContact.SelectedValue = dlg.recID;
 				}
 				else if (k == -1) Functions.ShowInsertError();

@@ -173,13 +173,18 @@ namespace ima
             {
                 btnNavExportStatus.Visible = false;
                 btnNavExportStatus.Click -= BtnNavExportStatus_Click;
-                frmNavExportSummary.Deactivate -= frmNavExportSummary_Deactivate;
+                if (frmNavExportSummary != null)
+                    frmNavExportSummary.Deactivate -= frmNavExportSummary_Deactivate;
                 NavExport.NavExporter.ExportCompleted -= nds_OnExportedIntoNewYear;
             }
             else
             {
 
                 btnNavExportStatus.Visible = true;
+                // A fresh summary dialog is created first (on the first call there is none yet), so
+                // the Deactivate handler below is attached to the dialog passed to NavExporter and
+                // refreshed below.
+                frmNavExportSummary = new NavDataExport.dlgNavExportSummary(this);
                 // Handlers are removed before being added again so that calling SetupNAVExport
                 // more than once, for example after a company change, leaves exactly one
                 // subscription of each instead of firing every handler twice.
@@ -189,15 +194,13 @@ namespace ima
                 btnNavExportStatus.Click += BtnNavExportStatus_Click;
                 frmNavExportSummary.Deactivate += frmNavExportSummary_Deactivate;
                 NavExport.NavExporter.ExportCompleted += nds_OnExportedIntoNewYear;
-                // A fresh summary dialog is created after the Deactivate handler was attached to
-                // the previous instance. The dialog passed to NavExporter and refreshed below is this new
-                // one.
-                frmNavExportSummary = new NavDataExport.dlgNavExportSummary(this);
                 // The year comes from the server date, not the local clock, so the "exported into
                 // this year" state follows the database even when the client machine's date
                 // differs.
                 NavExport.NavExporter.LoadSettingsForYear(GV.gv.ServerDate.date.Year);
-                NavExport.NavExporter.RefreshExportSummary();
+                // The records are read after this method returns (it was an asynchronous check),
+                // once NavExporter holds the status label set below.
+                BeginInvoke(new Action(() => NavExport.NavExporter.RefreshExportSummary()));
                 NavExport.NavExporter.SummaryDialog = frmNavExportSummary;
                 NavExport.NavExporter.StatusLabel = btnNavExportStatus;
                 RefreshNavExportSummary();

@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ima.Tests
+{
+    /// <summary>
+    /// An edit dialog driven as its list form drives it (Setup, then its controls, then OK), on the tables of
+    /// 002_ima/db/ima.sql that the test class names, as a user with every right (UserData.isSupport).
+    /// </summary>
+    public abstract class DialogTest : ScratchSchema, IDisposable
+    {
+        static readonly string imaSql = File.ReadAllText(Path.Combine(Path.GetDirectoryName(Here()), "../../002_ima/db/ima.sql"));
+        static string Here([CallerFilePath] string path = "") => path;
+
+        protected DialogTest(params string[] tables) : base(tables.Select(t =>
+            Regex.Match(imaSql, @"CREATE TABLE IF NOT EXISTS (" + t + @" \(.*\));", RegexOptions.IgnoreCase).Groups[1].Value).ToArray())
+        {
+            GV.gv.UserData.isSupport = true;
+            GV.gv.UserData.ID = 5;
+        }
+
+        /// <summary>Sets the named controls (a check box's Checked, else Text), presses OK; returns the messages it showed.</summary>
+        protected static int Ok(Repository.dlgBase dlg, params object[] nameValue)
+        {
+            dlg.Show();
+            for (int i = 0; i < nameValue.Length; i += 2)
+            {
+                Control c = dlg.Controls.Find((string)nameValue[i], true).Single();
+                if (c is CheckBox box) box.Checked = (bool)nameValue[i + 1]; else c.Text = nameValue[i + 1].ToString();
+            }
+            Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnOK.PerformClick(); return 0; });
+            return shown;
+        }
+
+        protected static string Text(Form dlg, string name) => dlg.Controls.Find(name, true).Single().Text;
+
+        /// <summary>The rows of the table as "col|col|…" lines, ordered by the first column.</summary>
+        protected static string[] Table(string sql) => Rows(sql).Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+
+        void IDisposable.Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            Dispose();
+        }
+    }
+}
