@@ -1,4 +1,6 @@
 using System.Windows.Forms;
+using ima.Home.LoginHistory;
+using ima.MasterData.CompanySpecific;
 using Xunit;
 
 namespace ima.Tests
