@@ -223,3 +223,6 @@ CREATE TABLE IF NOT EXISTS CASHLINE (CL_ID INT AUTO_INCREMENT PRIMARY KEY, CL_CA
 -- frm and uc files (issue 8): the tables of the vehicle colour and traction lists and their edit dialogs.
 CREATE TABLE IF NOT EXISTS ce_vehicle_color (recid INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Color INT, UpdateUserid INT, UpdateTime DATETIME, insertUserid INT, insertTime DATETIME, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS tbveh_traction (ID INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), created_by_userid INT, created_date DATETIME, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+
+-- Dialog tests: the levels that dlgLicenseCardType lists and dlgLicenseCardLevel writes (ISDELETED: its Delete, DBUtils.SetRecordAsIsDeleted).
+CREATE TABLE IF NOT EXISTS intraconet_license_card_level (lcl_id INT AUTO_INCREMENT PRIMARY KEY, lcl_license_card_type INT, name VARCHAR(100), ISDELETED TINYINT(1) DEFAULT 0);

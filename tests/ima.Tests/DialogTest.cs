@@ -24,14 +24,16 @@ namespace ima.Tests
             GV.gv.UserData.ID = 5;
         }
 
-        /// <summary>Sets the named controls (a check box's Checked, else Text), presses OK; returns the messages it showed.</summary>
+        /// <summary>Sets the named controls (a check or radio box's Checked, else Text), presses OK; returns the messages it showed.</summary>
         protected static int Ok(Repository.dlgBase dlg, params object[] nameValue)
         {
             dlg.Show();
             for (int i = 0; i < nameValue.Length; i += 2)
             {
                 Control c = dlg.Controls.Find((string)nameValue[i], true).Single();
-                if (c is CheckBox box) box.Checked = (bool)nameValue[i + 1]; else c.Text = nameValue[i + 1].ToString();
+                if (c is CheckBox box) box.Checked = (bool)nameValue[i + 1];
+                else if (c is RadioButton radio) radio.Checked = (bool)nameValue[i + 1];
+                else c.Text = nameValue[i + 1].ToString();
             }
             Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnOK.PerformClick(); return 0; });
             return shown;

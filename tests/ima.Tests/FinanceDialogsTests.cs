@@ -72,10 +72,9 @@ namespace ima.Tests
         [Fact]
         public void AGlaPlanIsSavedWithYearAndPeriodAndEditedInPlace()
         {
+            GV.gv.ServerDate.date = new System.DateTime(2024, 3, 15);
             var dlg = new dlgGLAPlanName();
             Assert.Equal(0, dlg.Setup(-1));
-            dlg.Show();
-            ((System.Windows.Forms.NumericUpDown)dlg.Controls.Find("nup", true)[0]).Value = 2024;
             Assert.Equal(0, Ok(dlg, "tb", "Plan 2024", "rbQuarterly", true));
             Assert.Equal(1, dlg.recID);
 
@@ -89,16 +88,15 @@ namespace ima.Tests
         [Fact]
         public void ABalanceResultsOutsideAmountIsSavedOnceAndThenUpdated()
         {
-            GV.gv.ServerDate.date = new System.DateTime(2024, 3, 15);
             var dlg = new dlgBalanceResultOutsideIMAAmount();
             Assert.True(dlg.Setup(7, "Umsatz", 2024));
             Assert.Equal(0, Ok(dlg, "tbAmount", "1234.5"));
 
             dlg = new dlgBalanceResultOutsideIMAAmount();
             Assert.True(dlg.Setup(7, "Umsatz", 2024));
-            Assert.Equal("1234.5", Text(dlg, "tbAmount").Replace(",", "."));
+            Assert.Equal(Functions.MakeDouble(1234.5), Text(dlg, "tbAmount"));
             Assert.Equal(0, Ok(dlg, "tbAmount", "99"));
-            Assert.Equal(new[] { "7|" + gf.DateToInt(new System.DateTime(2023, 12, 31)) + "|99.00|5" }, Table("SELECT * FROM ima_balance_result_manual_amount"));
+            Assert.Equal(new[] { "7|" + Utils.gf.DateToInt(new System.DateTime(2023, 12, 31)) + "|99.00|5" }, Table("SELECT * FROM ima_balance_result_manual_amount"));
         }
     }
 }

@@ -12,7 +12,7 @@ namespace ima.Tests
     public class MasterDataDialogsTests : DialogTest
     {
         public MasterDataDialogsTests() : base("tAddressType", "ContactCategories", "countries", "delivery_letter_types", "ErrorReportNatures",
-            "ErrorReportTypes", "at_transportation_mode", "login_history_type", "payterms", "citizenship", "genpurposetype", "bank_master_data", "crm_case_type")
+            "ErrorReportTypes", "at_transportation_mode", "login_history_type", "payterms", "citizenship", "genpurposetype", "bank_master_data", "crm_case_type", "IndexValue")
         {
         }
 
@@ -218,6 +218,24 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(1));
             Ok(dlg, "edName", "Beschwerde");
             Assert.Equal(new[] { "1|Beschwerde|5" }, Table("SELECT ID, NAME, ID_UZIVATEL_POSL_ZMENA FROM crm_case_type"));
+        }
+
+        [Fact]
+        public void AUserPhoneTypeIsSavedOnceAmongTheActiveWithItsNewIdAndEditedInPlace()
+        {
+            Sql("INSERT INTO IndexValue (active, indexType, defineValue) VALUES (0, 1001, 'Mobil')");
+            var dlg = new dlgUserPhoneType();
+            Assert.Equal(0, dlg.Setup(-1));
+            Assert.Equal(0, Ok(dlg, "txtDescription", "Mobil"));
+            Assert.Equal(2, dlg.recID);
+            dlg = new dlgUserPhoneType();
+            dlg.Setup(-1);
+            Assert.Equal(1, Ok(dlg, "txtDescription", "Mobil"));
+
+            dlg = new dlgUserPhoneType();
+            Assert.Equal(0, dlg.Setup(2));
+            Ok(dlg, "txtDescription", "Handy");
+            Assert.Equal(new[] { "1|Mobil|False", "2|Handy|True" }, Table("SELECT indexValueID, defineValue, active FROM IndexValue"));
         }
     }
 }

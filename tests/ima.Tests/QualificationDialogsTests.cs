@@ -9,7 +9,7 @@ namespace ima.Tests
     /// </summary>
     public class QualificationDialogsTests : DialogTest
     {
-        public QualificationDialogsTests() : base("institute", "t_language_level", "cadlingua", "subqualif", "f020")
+        public QualificationDialogsTests() : base("institute", "t_language_level", "cadlingua", "subqualif", "f020", "intraconet_license_card_type", "intraconet_license_card_level")
         {
         }
 
@@ -97,6 +97,19 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(1));
             Ok(dlg, "eName", "40 %");
             Assert.Equal(new[] { "1|40 %" }, Table("SELECT i20, f20 FROM f020"));
+        }
+
+        [Fact]
+        public void ALicenseCardTypeIsMadeBySetupSoItsLevelsCanBeListedAndNamedOnOk()
+        {
+            Sql("INSERT INTO intraconet_license_card_level (lcl_license_card_type, name) VALUES (1, 'Stufe 1'), (2, 'Stufe 1')");
+            var dlg = new dlgLicenseCardType();
+            Assert.Equal(0, dlg.Setup(-1));
+            Assert.Equal(1, dlg.recID);
+            Assert.Equal(1, Ok(dlg, "pTextBox1", ""));
+            Assert.Single(((DataGridView)dlg.Controls.Find("pDBGridViewSpecial1", true)[0]).Rows);
+            Assert.Equal(0, Ok(dlg, "pTextBox1", "Gabelstapler"));
+            Assert.Equal(new[] { "1|Gabelstapler" }, Table("SELECT lct_id, name FROM intraconet_license_card_type"));
         }
     }
 }

@@ -1135,3 +1135,28 @@ namespace ima
         }
     }
 }
+
+namespace ima
+{
+    // dlgStockOrder's hidden texts (Deck, which it reads through its using static of Functions, turns
+    // a number into a text): decodes nothing and gives the number itself.
+    public partial class Functions
+    {
+        public static string Deck(int number) { return number.ToString(); }
+    }
+}
+
+namespace ima
+{
+    // dlgStockQuotationAsk's hidden texts (FormTextOne turns a number into a text): decode nothing
+    // and give the number itself.
+    public static class FormLanguage
+    {
+        public static readonly Texts FormTextOne = new Texts();
+
+        public class Texts
+        {
+            public string this[int number] { get { return number.ToString(); } }
+        }
+    }
+}

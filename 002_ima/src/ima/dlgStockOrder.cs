@@ -882,7 +882,7 @@ namespace ima
             // btnPrint
             // 
             btnPrint.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            btnPrint.Image = A.Resources.Printer;
+            btnPrint.Image = Properties.Resources.Printer;
             btnPrint.Location = new Point(691, 5);
             btnPrint.Margin = new Padding(3, 5, 3, 2);
             btnPrint.Name = Deck(72208);
@@ -989,7 +989,7 @@ namespace ima
             // 
             // btnAddLine
             // 
-            btnAddLine.Image = A.Resources.document_add;
+            btnAddLine.Image = Properties.Resources.document_add;
             btnAddLine.ImageTransparentColor = Color.Magenta;
             btnAddLine.Name = Deck(53002);
             btnAddLine.Padding = new Padding(20, 3, 0, 3);
@@ -999,7 +999,7 @@ namespace ima
             // 
             // btnEditLine
             // 
-            btnEditLine.Image = A.Resources.Edit_new;
+            btnEditLine.Image = Properties.Resources.Edit_new;
             btnEditLine.ImageTransparentColor = Color.Magenta;
             btnEditLine.Name = Deck(53032);
             btnEditLine.Padding = new Padding(20, 3, 0, 3);
@@ -1009,7 +1009,7 @@ namespace ima
             // 
             // btnDeleteLine
             // 
-            btnDeleteLine.Image = A.Resources.document_delete;
+            btnDeleteLine.Image = Properties.Resources.document_delete;
             btnDeleteLine.ImageTransparentColor = Color.Magenta;
             btnDeleteLine.Name = Deck(53066);
             btnDeleteLine.Padding = new Padding(20, 3, 0, 3);
@@ -1124,7 +1124,7 @@ namespace ima
             btnShowFooter.FlatStyle = FlatStyle.Flat;
             btnShowFooter.ForeColor = Color.FromArgb(93, 65, 160);
             btnShowFooter.FormNameToStart = "";
-            btnShowFooter.Image = A.Resources.document_view;
+            btnShowFooter.Image = Properties.Resources.document_view;
             btnShowFooter.Location = new Point(292, 27);
             btnShowFooter.Name = Deck(2381512);
             btnShowFooter.RightName = "";
@@ -1521,7 +1521,7 @@ namespace ima
             btnComment.FlatStyle = FlatStyle.Flat;
             btnComment.ForeColor = Color.FromArgb(93, 65, 160);
             btnComment.FormNameToStart = "";
-            btnComment.Image = A.Resources.Edit_new;
+            btnComment.Image = Properties.Resources.Edit_new;
             btnComment.Location = new Point(248, 58);
             btnComment.Name = Deck(761071);
             btnComment.RightName = "";
@@ -1688,7 +1688,7 @@ namespace ima
             // btnCreateDeliveryLetter
             // 
             btnCreateDeliveryLetter.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            btnCreateDeliveryLetter.Image = A.Resources.server_document;
+            btnCreateDeliveryLetter.Image = Properties.Resources.server_document;
             btnCreateDeliveryLetter.Location = new Point(507, 5);
             btnCreateDeliveryLetter.Margin = new Padding(3, 5, 3, 2);
             btnCreateDeliveryLetter.Name = Deck(13043);
