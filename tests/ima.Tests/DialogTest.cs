@@ -24,7 +24,7 @@ namespace ima.Tests
             GV.gv.UserData.ID = 5;
         }
 
-        /// <summary>Sets the named controls (a check or radio box's Checked, else Text), presses OK; returns the messages it showed.</summary>
+        /// <summary>Sets the named controls (a check or radio box's Checked, a combo's index, else Text), presses OK; returns the messages it showed.</summary>
         protected static int Ok(Repository.dlgBase dlg, params object[] nameValue)
         {
             dlg.Show();
@@ -33,6 +33,7 @@ namespace ima.Tests
                 Control c = dlg.Controls.Find((string)nameValue[i], true).Single();
                 if (c is CheckBox box) box.Checked = (bool)nameValue[i + 1];
                 else if (c is RadioButton radio) radio.Checked = (bool)nameValue[i + 1];
+                else if (c is ComboBox combo && nameValue[i + 1] is int index) combo.SelectedIndex = index;
                 else c.Text = nameValue[i + 1].ToString();
             }
             Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnOK.PerformClick(); return 0; });
@@ -41,12 +42,13 @@ namespace ima.Tests
 
         protected static string Text(Form dlg, string name) => dlg.Controls.Find(name, true).Single().Text;
 
-        /// <summary>The rows of the table as "col|col|…" lines, ordered by the first column.</summary>
+        /// <summary>The rows that the SELECT gives, each as "col|col|…".</summary>
         protected static string[] Table(string sql) => Rows(sql).Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
 
         void IDisposable.Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            GV.gv.UserData.isSupport = false;
             Dispose();
         }
     }

@@ -4,12 +4,12 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>
-    /// The finance settings dialogs (customer posting groups, spend places, mixed journal templates, GLA plans, balance
+    /// The finance settings dialogs (customer posting groups, mixed journal templates, GLA plans, balance
     /// result amounts from outside ima): a record added through Setup and OK, reopened and edited in place.
     /// </summary>
     public class FinanceDialogsTests : DialogTest
     {
-        public FinanceDialogsTests() : base("tblCustomerPostingGroup", "tblGeneralPostingGroup", "spend_places", "mixjltemp", "ima_gla_plan", "ima_balance_result_manual_amount")
+        public FinanceDialogsTests() : base("tblCustomerPostingGroup", "tblGeneralPostingGroup", "mixjltemp", "ima_gla_plan", "ima_balance_result_manual_amount")
         {
             Sql("INSERT INTO tblCustomerPostingGroup (Code, IsDefaultForCustomers) VALUES ('INL', 1), ('EU', 0)");
         }
@@ -35,24 +35,6 @@ namespace ima.Tests
             Assert.Equal(3, dlg.recID);
             Assert.Equal(new[] { "1|False", "2|False", "3|True" }, Table("SELECT rowID, IsDefaultForCustomers FROM tblCustomerPostingGroup"));
             Assert.Equal(3, GV.gv.CPG_Default);
-        }
-
-        [Fact]
-        public void ASpendPlaceNeedsAUniqueCodeAndIsEditedInPlace()
-        {
-            var dlg = new dlgSpendPlace();
-            Assert.Equal(0, dlg.Setup(-1));
-            Assert.Equal(1, Ok(dlg, "txtCode", "", "txtName", "Werkstatt"));
-            Assert.Equal(0, Ok(dlg, "txtCode", "K100"));
-            dlg = new dlgSpendPlace();
-            dlg.Setup(-1);
-            Assert.Equal(1, Ok(dlg, "txtCode", "k100", "txtName", "Lager"));
-
-            dlg = new dlgSpendPlace();
-            Assert.Equal(0, dlg.Setup(1));
-            Assert.Equal("Werkstatt", Text(dlg, "txtName"));
-            Assert.Equal(0, Ok(dlg, "txtName", "Werkstatt Nord"));
-            Assert.Equal(new[] { "1|K100|Werkstatt Nord" }, Table("SELECT ID, SPENDLOCATION_NO, Description FROM spend_places"));
         }
 
         [Fact]

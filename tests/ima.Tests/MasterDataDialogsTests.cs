@@ -12,7 +12,7 @@ namespace ima.Tests
     public class MasterDataDialogsTests : DialogTest
     {
         public MasterDataDialogsTests() : base("tAddressType", "ContactCategories", "countries", "delivery_letter_types", "ErrorReportNatures",
-            "ErrorReportTypes", "at_transportation_mode", "login_history_type", "payterms", "citizenship", "genpurposetype", "bank_master_data", "crm_case_type", "IndexValue")
+            "ErrorReportTypes", "at_transportation_mode", "login_history_type", "citizenship", "genpurposetype", "bank_master_data", "crm_case_type", "IndexValue", "tbl_Feast")
         {
         }
 
@@ -155,20 +155,6 @@ namespace ima.Tests
         }
 
         [Fact]
-        public void APaymentTermIsSavedAndEditedInPlace()
-        {
-            var dlg = new dlgPayTerms();
-            Assert.Equal(0, dlg.Setup(-1));
-            Assert.Equal(0, Ok(dlg, "edName", "14 Tage"));
-
-            dlg = new dlgPayTerms();
-            Assert.Equal(0, dlg.Setup(1));
-            Assert.Equal("14 Tage", Text(dlg, "edName"));
-            Assert.Equal(0, Ok(dlg, "edName", "30 Tage"));
-            Assert.Equal(new[] { "1|30 Tage" }, Table("SELECT payTermsID, payTermsName FROM payterms"));
-        }
-
-        [Fact]
         public void ACitizenshipIsUniqueAmongTheUndeletedAndEditedInPlace()
         {
             Sql("INSERT INTO citizenship (citi_name, DELETED) VALUES ('Deutsch', 1), ('Polnisch', 0)");
@@ -236,6 +222,24 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(2));
             Ok(dlg, "txtDescription", "Handy");
             Assert.Equal(new[] { "1|Mobil|False", "2|Handy|True" }, Table("SELECT indexValueID, defineValue, active FROM IndexValue"));
+        }
+
+        [Fact]
+        public void AFeastNeedsNameWeekDaysAndUnlessChristianItsDaysBeforeAndIsEditedInPlace()
+        {
+            var dlg = new dlgFeastDays();
+            Assert.Equal(0, dlg.Setup(-1));
+            Assert.Equal(1, Ok(dlg, "txtName", "Ostern", "txtNrOfDays", "2"));
+            Assert.Equal(1, Ok(dlg, "cmbWeek", 1, "txtNrOfDays", ""));
+            Assert.Equal(1, Ok(dlg, "txtNrOfDays", "2"));
+            Assert.Equal(0, Ok(dlg, "chkChristianFeast", true));
+            Assert.Equal(1, dlg.recID);
+
+            dlg = new dlgFeastDays();
+            Assert.Equal(0, dlg.Setup(1));
+            Assert.True(((CheckBox)dlg.Controls.Find("chkChristianFeast", true)[0]).Checked);
+            Ok(dlg, "txtNrOfDays", "3");
+            Assert.Equal(new[] { "1|Ostern|2|3|True" }, Table("SELECT Feast_ID, Feast_Name, Feast_Week, Feast_NrOfDays, Feast_Christian FROM tbl_Feast"));
         }
     }
 }

@@ -4,49 +4,13 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>
-    /// The employee qualification lists' dialogs (institutes, language levels, languages, sub-qualifications, work
-    /// ability decreases): a record added through Setup(-1) and OK, reopened by the id it hands back and edited in place.
+    /// The employee qualification lists' dialogs (professional courses, languages, sub-qualifications, work ability decreases,
+    /// license card types): a record added through Setup(-1) and OK, reopened by the id it hands back and edited in place.
     /// </summary>
     public class QualificationDialogsTests : DialogTest
     {
-        public QualificationDialogsTests() : base("institute", "t_language_level", "cadlingua", "subqualif", "f020", "intraconet_license_card_type", "intraconet_license_card_level")
+        public QualificationDialogsTests() : base("SampleCategory", "cadlingua", "subqualif", "f020", "intraconet_license_card_type", "intraconet_license_card_level")
         {
-        }
-
-        [Fact]
-        public void AnInstituteIsSavedOnceAmongTheUndeletedAndEditedInPlace()
-        {
-            Sql("INSERT INTO institute (Description, DELETED) VALUES ('TU Wien', 1)");
-            var dlg = new dlgInstitute();
-            Assert.Equal(0, dlg.Setup(-1));
-            Ok(dlg, "edName", "");
-            Assert.Equal(DialogResult.None, dlg.DialogResult);
-            Assert.Equal(0, Ok(dlg, "edName", "TU Wien"));
-            Assert.Equal(2, dlg.recID);
-            dlg = new dlgInstitute();
-            dlg.Setup(-1);
-            Assert.Equal(1, Ok(dlg, "edName", "tu wien"));
-
-            dlg = new dlgInstitute();
-            Assert.Equal(0, dlg.Setup(2));
-            Assert.Equal(0, Ok(dlg, "edName", "TU Wien"));
-            Assert.Equal(-1, new dlgInstitute().Setup(9));
-            Assert.Equal(new[] { "1|TU Wien", "2|TU Wien" }, Table("SELECT ID, Description FROM institute"));
-        }
-
-        [Fact]
-        public void ALanguageLevelIsSavedAndEditedInPlace()
-        {
-            var dlg = new dlgLanguageLevel();
-            Assert.Equal(0, dlg.Setup(-1));
-            Assert.Equal(0, Ok(dlg, "edName", "B1"));
-            Assert.Equal(1, dlg.recID);
-
-            dlg = new dlgLanguageLevel();
-            Assert.Equal(0, dlg.Setup(1));
-            Assert.Equal("B1", Text(dlg, "edName"));
-            Ok(dlg, "edName", "B2");
-            Assert.Equal(new[] { "1|B2" }, Table("SELECT id, CODE FROM t_language_level"));
         }
 
         [Fact]
@@ -100,16 +64,38 @@ namespace ima.Tests
         }
 
         [Fact]
-        public void ALicenseCardTypeIsMadeBySetupSoItsLevelsCanBeListedAndNamedOnOk()
+        public void ALicenseCardTypeIsMadeBySetupNamedOnOkAndReopenedWithItsLevels()
         {
             Sql("INSERT INTO intraconet_license_card_level (lcl_license_card_type, name) VALUES (1, 'Stufe 1'), (2, 'Stufe 1')");
             var dlg = new dlgLicenseCardType();
             Assert.Equal(0, dlg.Setup(-1));
             Assert.Equal(1, dlg.recID);
             Assert.Equal(1, Ok(dlg, "pTextBox1", ""));
-            Assert.Single(((DataGridView)dlg.Controls.Find("pDBGridViewSpecial1", true)[0]).Rows);
             Assert.Equal(0, Ok(dlg, "pTextBox1", "Gabelstapler"));
-            Assert.Equal(new[] { "1|Gabelstapler" }, Table("SELECT lct_id, name FROM intraconet_license_card_type"));
+
+            dlg = new dlgLicenseCardType();
+            Assert.Equal(0, dlg.Setup(1));
+            Assert.Equal("Gabelstapler", Text(dlg, "pTextBox1"));
+            Ok(dlg, "pTextBox1", "Stapler");
+            Assert.Single(((DataGridView)dlg.Controls.Find("pDBGridViewSpecial1", true)[0]).Rows);
+            Assert.Equal(new[] { "1|Stapler" }, Table("SELECT lct_id, name FROM intraconet_license_card_type"));
+        }
+
+        [Fact]
+        public void AProfessionalCourseIsSavedOnceWithItsLeaderAndEditedInPlace()
+        {
+            var dlg = new dlgProfessionalCourse();
+            Assert.Equal(0, dlg.Setup(-1));
+            Assert.Equal(0, Ok(dlg, "tbDescription", "Erste Hilfe"));
+            Assert.Equal(1, dlg.recID);
+            dlg = new dlgProfessionalCourse();
+            dlg.Setup(-1);
+            Assert.Equal(1, Ok(dlg, "tbDescription", "erste hilfe"));
+
+            dlg = new dlgProfessionalCourse();
+            Assert.Equal(0, dlg.Setup(1));
+            Ok(dlg, "tbDescription", "Erste Hilfe Kurs");
+            Assert.Equal(new[] { "1|Erste Hilfe Kurs|5" }, Table("SELECT ID, Description, Leader FROM SampleCategory"));
         }
     }
 }

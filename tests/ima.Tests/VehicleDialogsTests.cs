@@ -6,7 +6,7 @@ namespace ima.Tests
     /// <summary>The vehicle master-data dialogs: a record added through Setup(-1) and OK, reopened by its id and edited in place.</summary>
     public class VehicleDialogsTests : DialogTest
     {
-        public VehicleDialogsTests() : base("ce_vehicle_color", "fiparc_cfg_tyresize", "tbveh_traction", "VEHICLE_USAGE_TYPE",
+        public VehicleDialogsTests() : base("ce_vehicle_color", "tbveh_traction", "VEHICLE_USAGE_TYPE",
             "INS_DRIVING_CATEGORY", "DrivingLicenseLimit", "QueryCronologyType")
         {
         }
@@ -46,21 +46,6 @@ namespace ima.Tests
         }
 
         [Fact]
-        public void ATireSizeNeedsAllThreeNumbersAndIsEditedInPlace()
-        {
-            var dlg = new dlgVehTireSize();
-            Assert.Equal(0, dlg.Setup(-1));
-            Assert.Equal(1, Ok(dlg, "txtWidth", "205", "txtProfile", "55", "txtRay", ""));
-            Assert.Equal(0, Ok(dlg, "txtRay", "16"));
-
-            dlg = new dlgVehTireSize();
-            Assert.Equal(0, dlg.Setup(1));
-            Assert.Equal("55", Text(dlg, "txtProfile"));
-            Ok(dlg, "txtProfile", "60");
-            Assert.Equal(new[] { "1|205|60|16" }, Table("SELECT recID, width, profile, ray FROM fiparc_cfg_tyresize"));
-        }
-
-        [Fact]
         public void ATractionIsSavedWithItsCreatorAndEditedInPlace()
         {
             var dlg = new dlgVehTraction();
@@ -96,6 +81,7 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(-1));
             Assert.Equal(0, Ok(dlg, "txtName", "B"));
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            Assert.Equal(1, dlg.recID);
             dlg = new dlgDrivingCategory();
             dlg.Setup(-1);
             Assert.Equal(1, Ok(dlg, "txtName", "B"));

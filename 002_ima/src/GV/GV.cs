@@ -115,7 +115,7 @@ namespace GV
         public static string CurrentClientGuid = "";
         public static bool CantReadLicenseFrommainDB = false;
         public static int LocalLicenseValidForDays = 0;
-        public static string TrueText = "<true-text>";
+        public static string TrueText = "True";
         public static int CPG_Default = -1;
         public static int VPG_Default = -1;
         public static int D_SH_PostingDate = -1;

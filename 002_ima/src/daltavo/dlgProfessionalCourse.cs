@@ -190,7 +190,7 @@ namespace ima
             }
             // recID is passed so that, when editing, the record's own unchanged description does
             // not count as a duplicate of itself.
-            if (Functions.CheckDuplicateRecords("SampleCategory", "ID", "Description", tbDescription.Text, false, recID, "SampleCategory")) // если есть дубликат, просим изменить.
+            if (Functions.CheckDuplicateRecords("SampleCategory", "ID", "Description", tbDescription.Text, false, recID, "")) // если есть дубликат, просим изменить.
             {
                 tbDescription.Focus();
                 return;

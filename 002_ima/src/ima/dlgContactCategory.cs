@@ -104,7 +104,7 @@ namespace ima
                 // Only new categories are checked; a rename can produce a duplicate description
                 // here. The query compares against the trimmed text and ignores rows flagged
                 // MarkForDelete, so a deleted category's name may be reused.
-                res = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM ContactCategories con WHERE con.Description=@Param0 AND (con.MarkForDelete=0 OR con.MarkForDelete IS NULL)", this.txtDescription.Text.Trim()));
+                res = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM ContactCategories con WHERE con.Description=@Param0 AND (con.MarkForDelete=0 OR con.MarkForDelete IS NULL)", new[] { DatabaseUtils.DBUtils.GetDBParamString("@Param0", this.txtDescription.Text.Trim()) });
                 try
                 {
                     if (res.dataSet.Tables[0].Rows.Count > 0)
@@ -144,7 +144,7 @@ namespace ima
                 // The new key must be read before Commit, inside the same transaction as the
                 // INSERT.
                 if (recID == -1)
-                    recID = DatabaseUtils.DBUtils.ReturnPK("@@IDENTITY", "Description");
+                    recID = DatabaseUtils.DBUtils.ReturnPK("ContactCategories", "ID");
 
                 Definitions.TBaseStruct tb = DatabaseUtils.DBUtils.Commit();
 

@@ -344,7 +344,7 @@ namespace ima
                 // reset, because the reset excludes recID and would otherwise clear the new row
                 // too.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK("gen_tblCustomerPostingGroup", "tblCustomerPostingGroup");
+                    recID = DBUtils.ReturnPK("tblCustomerPostingGroup", "rowID");
 
                 // Only one row may be the customers' default: every other row is cleared inside
                 // the same transaction, so a failure rolls back both the save and the reset.

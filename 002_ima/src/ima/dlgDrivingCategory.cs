@@ -388,7 +388,7 @@ namespace ima
                     // The new key is read after the insert and before the commit, while still
                     // inside the same transaction, so recID holds the new row's id afterwards.
                     if (recID == -1)
-                        recID = DBUtils.ReturnPK("Driving Category", "ID");
+                        recID = DBUtils.ReturnPK("INS_DRIVING_CATEGORY", "ID");
 
                     Definitions.TBaseStruct commitResult = DBUtils.Commit();
                 }

@@ -58,7 +58,7 @@ namespace ima
                 {
                     // The record is read with the lock timeout. A non-zero result aborts the setup
                     // before Rows[0] is read.
-                    TDataSetStruct ds = DBUtils.GetDataSet("DrivingLicenseLimit" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM DrivingLicenseLimit WHERE DrivingLicenseLimitID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (ds.BasePackage.Result != 0) return -1;
                     DataRow dr = ds.dataSet.Tables[0].Rows[0];
 

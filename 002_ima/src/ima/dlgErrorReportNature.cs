@@ -121,9 +121,9 @@ namespace ima
                 DBUtils.BeginTransaction();
                 dbCommand.Transaction = DBUtils.dbTransaction;
                 dbCommand.ExecuteNonQuery();
-                // The new key is looked up by Name before commit, so it must run inside the same
+                // The new key is looked up before commit, so it must run inside the same
                 // transaction as the insert.
-                if (recID == -1) recID = DBUtils.ReturnPK("ErrorReportNatures", "Name");
+                if (recID == -1) recID = DBUtils.ReturnPK("ErrorReportNatures", "ID");
                 TBaseStruct bsCommit = DBUtils.Commit();
                 // Cleared only after a successful commit; on any failure it keeps its prior value.
                 DelRecOnExit = false;

@@ -120,9 +120,9 @@ namespace ima
                 DBUtils.BeginTransaction();
                 dbCommand.Transaction = DBUtils.dbTransaction;
                 int numRowsAffected = dbCommand.ExecuteNonQuery();
-                // The key of the inserted row is fetched by Name while the transaction is still
+                // The key of the inserted row is fetched while the transaction is still
                 // open, before Commit.
-                if (recID == -1) recID = DBUtils.ReturnPK("ErrorReportTypes", "Name");
+                if (recID == -1) recID = DBUtils.ReturnPK("ErrorReportTypes", "ID");
                 TBaseStruct bsCommit = DBUtils.Commit();
                 DelRecOnExit = false;
             }

@@ -122,12 +122,12 @@ namespace ima
 			if (recID != -1)
 			{
 				dbc = DBUtils.CommandUpdate();
-				dbc.CommandText = "UPDATE ima_gla_plan SET " + recID.ToString();
+				dbc.CommandText = "UPDATE ima_gla_plan SET Plan=@Plan, Period=@Period, Year=@Year WHERE id=" + recID.ToString();
 			}
 			else
 			{
 				dbc = DBUtils.CommandInsert();
-				dbc.CommandText = "INSERT INTO ima_gla_plan ";
+				dbc.CommandText = "INSERT INTO ima_gla_plan (Plan, Period, Year) VALUES (@Plan, @Period, @Year)";
 			}
 
 			// These codes mirror those read in FromDR2VM. rbYearly starts checked, so ps stays

@@ -71,7 +71,7 @@ namespace ima
                 {
                     Definitions.TDataSetStruct MyDSSt;
                     // recID is an int, so concatenating it into the SQL cannot inject text.
-                    MyDSSt = DBUtils.GetDataSet("SELECT * FROM [QueryCronologyType] WHERE [ID]=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    MyDSSt = DBUtils.GetDataSet("SELECT * FROM QueryCronologyType WHERE ID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (MyDSSt.BasePackage.Result != (int)Definitions.TBaseResult.brOK)
                         return -1;
 
@@ -115,14 +115,14 @@ namespace ima
             if (recID != -1)
             {
                 cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = "Update [QueryCronologyType] Set " +
-                                        "[Name]=@Name" +
+                cmd.CommandText = "Update QueryCronologyType Set " +
+                                        "Name=@Name" +
                                         " Where ID=" + recID.ToString();
             }
             else
             {
                 cmd = DBUtils.CommandInsert();
-                cmd.CommandText = "Insert Into [QueryCronologyType] ([Name]" +
+                cmd.CommandText = "Insert Into QueryCronologyType (Name" +
                                   ") Values (" +
                                         "@Name)";
             }

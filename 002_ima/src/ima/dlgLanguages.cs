@@ -97,7 +97,7 @@ namespace ima
 
             // Passing recID lets the check ignore the row being edited, so saving an entry under
             // its own unchanged name is not reported as a duplicate.
-            if (Functions.CheckDuplicateRecords("cadlingua", "cad_linguaid", "lin_descricao", txt__descricao.Text, false, recID, "IGNORE-CACHE"))
+            if (Functions.CheckDuplicateRecords("cadlingua", "cad_linguaid", "lin_descricao", txt__descricao.Text, false, recID, ""))
             {
                 txt__descricao.Focus();
                 return;

@@ -60,8 +60,8 @@ namespace ima
         /// </summary>
         void SetupEmployees(DataRow dr)
         {
-            Functions.FillCombo(cmbEmployee1, "EmployeeID", "Code", string.Format(gc.EmployeeComboSQL(dr["EMP1ID"], false), ""), false, true);
-            Functions.FillCombo(cmbEmployee2, "EmployeeID", "Code", string.Format(gc.EmployeeComboSQL(dr["EMP2ID"], false), ""), false, true);
+            Functions.FillCombo(cmbEmployee1, "Empl_ID", "Empl_Name", string.Format(gc.EmployeeComboSQL(dr["EMP1ID"], false), ""), false, true);
+            Functions.FillCombo(cmbEmployee2, "Empl_ID", "Empl_Name", string.Format(gc.EmployeeComboSQL(dr["EMP2ID"], false), ""), false, true);
             // Values must be set after FillCombo, since the combos have no items to match before
             // it.
             Functions.SetComboValue(cmbEmployee1, dr["EMP1ID"]);

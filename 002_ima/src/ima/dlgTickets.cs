@@ -155,9 +155,9 @@ namespace ima
                 // The three partner combos share one partner data set.
                 dsPartner = Functions.GetPartnerListWithNumber(true, true, false);
 
-                Functions.FillMultiColumnCombo(cmbAnnouncingPartner, "NC_COMPANYNAME", "Actual_CompanyName", dsPartner.dataSet, false, true);
-                Functions.FillMultiColumnCombo(cmbWorkplacePartner, "NC_COMPANYNAME", "Actual_CompanyName", dsPartner.dataSet, false, true);
-                Functions.FillMultiColumnCombo(cmbInvoicePayer, "NC_COMPANYNAME", "Actual_CompanyName", dsPartner.dataSet, false, true);
+                Functions.FillMultiColumnCombo(cmbAnnouncingPartner, "prt_PartnerID", "prt_Name", dsPartner.dataSet, false, true);
+                Functions.FillMultiColumnCombo(cmbWorkplacePartner, "prt_PartnerID", "prt_Name", dsPartner.dataSet, false, true);
+                Functions.FillMultiColumnCombo(cmbInvoicePayer, "prt_PartnerID", "prt_Name", dsPartner.dataSet, false, true);
 
                 Functions.FillMultiColumnCombo(cmbTicketNature,
                 "TN_NAME", "TN_DESCRIPTION", "TN_ID");

@@ -55,7 +55,7 @@ namespace ima
 				// preselects its employee.
 				if ( recID == - 1 )
 				{
-					Functions.FillCombo( cbEmployee, "TABLE$020", "COLUMN$041", gc.EmployeeComboSQL( null, false ), false, true );
+					Functions.FillCombo( cbEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL( null, false ), false, true );
 				}
 				else
 				{
@@ -72,7 +72,7 @@ namespace ima
 					// caught below, making Setup return -1.
 					DataRow      r = data.dataSet.Tables[0].Rows[0];
 
-					Functions.FillCombo( cbEmployee, "TABLE$020", "COLUMN$041", gc.EmployeeComboSQL( r["employeeID"], false ), false, true );
+					Functions.FillCombo( cbEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL( r["employeeID"], false ), false, true );
 					SetFields( r );
 				}
 
@@ -179,7 +179,7 @@ namespace ima
 					{
 						// The combo is refilled with the new recID before selecting it; the list
 						// filled earlier does not contain the employee just created.
-						Functions.FillCombo( cbEmployee, "TABLE$020", "COLUMN$041", gc.EmployeeComboSQL( f.recID, false ), false, true );
+						Functions.FillCombo( cbEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL( f.recID, false ), false, true );
 						cbEmployee.SelectedValue = f.recID;
 					}
 				}

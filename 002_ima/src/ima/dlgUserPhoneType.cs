@@ -130,7 +130,7 @@ namespace ima
                 {
                     // The new key is read after the insert but before Commit, inside the same
                     // transaction, so recID holds the inserted row's id once the dialog closes.
-                    recID = DBUtils.ReturnPK("pForm1", "indexValueID");
+                    recID = DBUtils.ReturnPK("IndexValue", "indexValueID");
                 }
 
                 Definitions.TBaseStruct sCommit = DBUtils.Commit();

@@ -51,7 +51,7 @@ namespace ima
                     return -3;
                 }
 
-                Functions.FillCombo(cmbPartner, "ddl", "getPartners", Functions.GetPartnerList(true, true).dataSet);
+                Functions.FillCombo(cmbPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet);
                 Functions.FillCombo(cmbAssuranceType, "ddl", "assuranceTypes", "getAssuranceTypes", false, true);
                 Functions.FillCombo(cmbAssuranceStatus, "ddl", "assuranceStatus", "getAssuranceStatusType", false, true);
 
@@ -250,7 +250,7 @@ namespace ima
                 {
                     frm.ShowDialog();
 
-                    Functions.FillCombo(cmbPartner, "ddl", "getPartners", Functions.GetPartnerList(true, true).dataSet);
+                    Functions.FillCombo(cmbPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet);
                     // The partner list is refilled first so the new partner's ID exists in the
                     // combo before it is selected.
                     cmbPartner.SelectedValue = frm.recID;

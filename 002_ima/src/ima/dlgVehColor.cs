@@ -282,6 +282,8 @@ namespace ima
                 DBCommand.Parameters.Add(DBUtils.GetDBParamInt32("insertUserid", GV.gv.UserData.ID));
             }
 
+            DBCommand.Parameters.Add(DBUtils.GetDBParamInt32("updateUserid", GV.gv.UserData.ID));
+
             // Stored as a signed ARGB integer so that PopulateControls can rebuild the same colour
             // with FromArgb.
             DBCommand.Parameters.Add(DBUtils.GetDBParamInt32("Color", pnlColor.BackColor.ToArgb()));

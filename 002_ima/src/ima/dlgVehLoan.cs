@@ -39,7 +39,7 @@ namespace ima
 
                 // Asignar agentes proveedores, posibles a resgistrar el pago
                 var dataSet = Functions.GetPartnerList(true, true);
-                Functions.FillCombo(cmbPartner, "fk_LogPeraContractor", "loanPartner", dataSet.dataSet, false, true);
+                Functions.FillCombo(cmbPartner, "prt_PartnerID", "prt_Name", dataSet.dataSet, false, true);
 
                 // recID -1 means a new loan; any other value loads the existing row.
                 if (recID == -1)
@@ -183,14 +183,14 @@ namespace ima
                     dlgARPartner.ShowDialog();
                     // Combo zum aktualisieren
                     var dataSet = Functions.GetPartnerList(true, true);
-                    Functions.FillCombo(cmbPartner, "fk_LogPeraContractor", "loanPartner", dataSet.dataSet, false, true);
+                    Functions.FillCombo(cmbPartner, "prt_PartnerID", "prt_Name", dataSet.dataSet, false, true);
 
                     // gleich den neu angelegten Partner auswählen im Combobox ...
                     cmbPartner.SelectedValue = dlgARPartner.recID;
                 }
                 else if (ret == -2)
                 {
-                    DialogResult dr = gf.pMessage(Ima.PartnerExists, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                    DialogResult dr = gf.pMessage(GV.gv.DuplicateMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 }
                 else if (ret == -1) Functions.ShowInsertError();
 

@@ -87,7 +87,7 @@ namespace ima
 					return -3;
 				}
 
-				Functions.FillCombo(cbPartners, "partnerno", "partnername", Functions.GetPartnerList(true, true).dataSet, false, true);
+				Functions.FillCombo(cbPartners, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, false, true);
 
 				// recID -1 means a new record. The row is created right away with only userno set,
 				// and its key is read back inside the same transaction.
@@ -174,7 +174,7 @@ namespace ima
 
           // The combo is refilled before selecting dlg.recID; otherwise a partner just created
           // would not be among the items.
-          Functions.FillCombo(cbPartners, "partnerno", "partnername", Functions.GetPartnerList(true, true).dataSet, false, true);
+          Functions.FillCombo(cbPartners, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, false, true);
 
           cbPartners.SelectedValue = dlg.recID;
 				}

@@ -100,7 +100,7 @@ namespace ima
 					// Only a new row needs its generated key read back, inside the same
 					// transaction before commit.
 					if (recID == -1)
-						recID = DBUtils.ReturnPK("VEHICLE_USAGE_TYPE", "VEHICLE_USAGE_TYPE");
+						recID = DBUtils.ReturnPK("VEHICLE_USAGE_TYPE", "VEHICLE_USAGE_TYPE_Id");
 					DBUtils.Commit();
 					DelRecOnExit = false;
 				}

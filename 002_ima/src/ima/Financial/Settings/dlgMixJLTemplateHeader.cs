@@ -134,11 +134,10 @@ namespace ima.Financial.Settings
                         cmdMixJLTemp.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;
 
                         int res = cmdMixJLTemp.ExecuteNonQuery();
-                        // LAST_INSERT_ID is read before Commit in the same transaction, so it
-                        // returns the key of this insert and not one from another session. Updates
+                        // The new key is read before Commit in the same transaction. Updates
                         // keep their existing recID.
                         if (this.recID == -1) 
-                            this.recID = DBUtils.ReturnPK("SELECT LAST_INSERT_ID() as PK", "PK");
+                            this.recID = DBUtils.ReturnPK("mixjltemp", "MixJLTempID");
 
                         DBUtils.Commit(Name + "_OnButtonOK_Click");
                     }
