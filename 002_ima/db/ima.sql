@@ -226,3 +226,63 @@ CREATE TABLE IF NOT EXISTS tbveh_traction (ID INT AUTO_INCREMENT PRIMARY KEY, na
 
 -- Dialog tests: the levels that dlgLicenseCardType lists and dlgLicenseCardLevel writes (ISDELETED: its Delete, DBUtils.SetRecordAsIsDeleted).
 CREATE TABLE IF NOT EXISTS intraconet_license_card_level (lcl_id INT AUTO_INCREMENT PRIMARY KEY, lcl_license_card_type INT, name VARCHAR(100), ISDELETED TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS company_executives (ID INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), legalID VARCHAR(50), position VARCHAR(100), dateIn INT, dateOut INT);
+CREATE TABLE IF NOT EXISTS firmowner (FirmOwnerID INT AUTO_INCREMENT PRIMARY KEY, OwnerName VARCHAR(150), OwnerAddress TEXT, OwnerAutocode VARCHAR(150), OwnerMOL DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS m_CompanySite (CompanySiteID INT AUTO_INCREMENT PRIMARY KEY, CompanySiteName VARCHAR(255));
+
+-- Dialog tests (hotel events): the item groups' remarks (dlgItemGroupHotelRemarks), the events they are copied to, the job items' remarks (dlgHavsJobItemRemarks) and their groups.
+CREATE TABLE IF NOT EXISTS hotelevent_itemgroup (lib_id INT AUTO_INCREMENT PRIMARY KEY, hotelevent_id INT, item_id INT, price DECIMAL(18,2), type_id INT, remarks VARCHAR(255));
+CREATE TABLE IF NOT EXISTS hotel_event (id INT AUTO_INCREMENT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS hotel_event_job_items (heji_id INT AUTO_INCREMENT PRIMARY KEY, heji_itemgr_id INT, heji_itemgr_desc_id INT, heji_itemgr_desc VARCHAR(255), heji_itemgr_whr VARCHAR(255));
+CREATE TABLE IF NOT EXISTS hotel_item_groups (heji_itemgr_id INT AUTO_INCREMENT PRIMARY KEY, heji_itemgr_sh_desc VARCHAR(255));
+CREATE TABLE IF NOT EXISTS RoadPlanGroup (ID INT AUTO_INCREMENT PRIMARY KEY, OperatorID INT, Name VARCHAR(255));
+CREATE TABLE IF NOT EXISTS lab_tree (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), ParentID INT, LeafID INT, IsActive TINYINT(1));
+CREATE TABLE IF NOT EXISTS empl_medevents (ID INT AUTO_INCREMENT PRIMARY KEY, worker_cid INT, empl_id INT, text1 VARCHAR(255), text2 VARCHAR(255), date1 INT, date2 INT, worker_edit_cid INT, timestamp_edit DATETIME);
+CREATE TABLE IF NOT EXISTS veh_serv_time (veh_serv_time_id INT AUTO_INCREMENT PRIMARY KEY, vehicle_id INT, time INT, is_active TINYINT(1), every_year TINYINT(1));
+CREATE TABLE IF NOT EXISTS EmplPhone (recID INT AUTO_INCREMENT PRIMARY KEY, EMParent INT, Tel VARCHAR(50), Cur TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS emplpreviousname (ID INT AUTO_INCREMENT PRIMARY KEY, empl_id INT, person_id INT, pref1 VARCHAR(50), name1 VARCHAR(100), name2 VARCHAR(100), name3 VARCHAR(100), name4 VARCHAR(100));
+CREATE TABLE IF NOT EXISTS ftp_settings (ID INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), user VARCHAR(100), pass VARCHAR(255), server VARCHAR(255), work_dir VARCHAR(255));
+CREATE TABLE IF NOT EXISTS invoice_templates (id INT AUTO_INCREMENT PRIMARY KEY, type1 TINYINT(1), type2 TINYINT(1), type3 TINYINT(1), type4 TINYINT(1), name VARCHAR(100), header TEXT, defaultshift TINYINT(1), defaultproduction TINYINT(1));
+CREATE TABLE IF NOT EXISTS contractdeadlines (ID INT AUTO_INCREMENT PRIMARY KEY, contractid INT, description VARCHAR(255), date INT);
+
+-- Dialog tests: the partner groups' discounts per item group (dlgItemGrPartnerGrDiscount) and the partner groups it lists.
+CREATE TABLE IF NOT EXISTS t_partner_group (partner_group_id INT AUTO_INCREMENT PRIMARY KEY, partner_group_name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS t_itm_gr_partner_gr_discount (itm_gr_partner_gr_discount_id INT AUTO_INCREMENT PRIMARY KEY, itm_gr_id INT, last_modified_user_id INT, itm_gr_partner_gr_id INT, discount_percent_amount DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS UserLoginIP (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, IP VARCHAR(50), CreateUserID INT, DateOfCreation DATETIME);
+CREATE TABLE IF NOT EXISTS TourAmounts (RecID INT AUTO_INCREMENT PRIMARY KEY, BookID INT, Amount DECIMAL(18,2), ChargeDate INT);
+CREATE TABLE IF NOT EXISTS user_login_interval (ID INT AUTO_INCREMENT PRIMARY KEY, User_ID INT, Update_UserID INT, DayName VARCHAR(100), Day VARCHAR(20), From_time INT, To_time INT);
+CREATE TABLE IF NOT EXISTS acc_attr (id INT PRIMARY KEY, acc_display_name VARCHAR(100), acc_no VARCHAR(30), fk_acc_type_id INT);
+CREATE TABLE IF NOT EXISTS accnonsys (id INT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS differential_vat (id INT AUTO_INCREMENT PRIMARY KEY, is_sale INT, acc_id INT);
+
+-- Dialog tests: a vehicle's electricity use per kilometre reading (dlgVehConsumptionWH).
+CREATE TABLE IF NOT EXISTS VehConsumptionWH (VehConsumptionWH_id INT AUTO_INCREMENT PRIMARY KEY, VehicleLog_id INT, PL_ID INT, Km DOUBLE, Wh DOUBLE, VehConsumptionWH_Insert_id INT);
+
+-- Dialog tests: a title's dated net prices (dlgTitlePrices) and the title's own current price.
+CREATE TABLE IF NOT EXISTS im_title_prices (Date INT, Title_ID INT, Sales_Net_Value DECIMAL(18,2), End_date INT);
+CREATE TABLE IF NOT EXISTS im_titles (id INT AUTO_INCREMENT PRIMARY KEY, Sales_Net_Value DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS Vehicle_Service_Part (ID INT AUTO_INCREMENT PRIMARY KEY, VEHICLE_SERVICE_ID INT, PART INT, WORK_DESCRIPTION VARCHAR(255), DESCRIPTION VARCHAR(255));
+CREATE TABLE IF NOT EXISTS obd_DocumentFolder (obd_DocumentFolderID INT AUTO_INCREMENT PRIMARY KEY, obd_DocumentFolderName VARCHAR(100), obd_UserID INT, obd_PriorityFolderID INT, obd_SharedDocFolder TINYINT(1), obd_DefaultOfficeIntegrationDocFolder TINYINT(1));
+
+-- Dialog tests: a subscription contract's observation (dlgPartnerSubscriptionObservation, as the subscription invoice data dialog opens it).
+CREATE TABLE IF NOT EXISTS partner_subscription_invoice_contract (psi_id INT AUTO_INCREMENT PRIMARY KEY, psi_observation TEXT);
+
+-- Dialog tests: an employee's personal working days (dlgWorkTimes, from the work times list) and the employees its combo lists (gc.EmployeeComboSQL).
+CREATE TABLE IF NOT EXISTS EmplPersonalDayWork (EmplPersonalDayWork_ID INT AUTO_INCREMENT PRIMARY KEY, StartDay INT, EndDay INT, StartTime INT, EndTime INT, Holiday TINYINT(1), Employee_ID INT, groupedEmployee_ID INT);
+CREATE TABLE IF NOT EXISTS Employee (Empl_ID INT AUTO_INCREMENT PRIMARY KEY, Empl_NamePrefix VARCHAR(50), Empl_NameFirst VARCHAR(100), Empl_NameLast1 VARCHAR(100), Empl_NameLast2 VARCHAR(100), Empl_NameSuffix VARCHAR(50), Empl_Type INT, IsDeleted TINYINT(1) DEFAULT 0, Empl_DeleteDate INT, IsInActive TINYINT(1));
+CREATE TABLE IF NOT EXISTS messengers (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS contact_messengers (Id INT AUTO_INCREMENT PRIMARY KEY, employee_id INT, bank_account_id INT, address_book_id INT, name VARCHAR(255), address VARCHAR(255), messenger_id INT);
+
+-- Dialog tests: an event's dates and its lines' dates, moved together by dlgChangeEventDates (from the events list).
+CREATE TABLE IF NOT EXISTS phEvents (id INT AUTO_INCREMENT PRIMARY KEY, d1 INT, d2 INT, d3 INT, d4 INT);
+CREATE TABLE IF NOT EXISTS phEventLines (id INT AUTO_INCREMENT PRIMARY KEY, event_id INT, d1 INT, d2 INT, d3 INT, d4 INT);
+CREATE TABLE IF NOT EXISTS PURCHASE_LINE_SPLIT (REC_ID INT AUTO_INCREMENT PRIMARY KEY, PURCHASE_LINE_ID INT, DATES INT, AMOUNT DECIMAL(18,2));
+
+-- Dialog tests: contact persons. A partner's (HotelEvents.dlgContactPersonSimple) with the partner's register rows it is linked
+-- through; an address's (GeneralForms.dlgContactPersonSimple) with its address links and e-mails.
+CREATE TABLE IF NOT EXISTS tpartner_contactperson (id INT AUTO_INCREMENT PRIMARY KEY, cp_name VARCHAR(100), cp_surname VARCHAR(100), cpcom_mobil VARCHAR(50));
+CREATE TABLE IF NOT EXISTS tpartner_contactperson_app (id INT AUTO_INCREMENT PRIMARY KEY, date_act DATETIME, partner_id INT, cpcom_id INT);
+CREATE TABLE IF NOT EXISTS tbl_contact_persons (id INT PRIMARY KEY, name VARCHAR(100), surname VARCHAR(100), telephone VARCHAR(50), email VARCHAR(100), email_id INT, deleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS tbl_contact_persons_address (contact_person_id INT, address_id INT);
+CREATE TABLE IF NOT EXISTS tbl_emails (id INT AUTO_INCREMENT PRIMARY KEY, contact_person_id INT, email VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tblTreeStructureGroup (ID INT AUTO_INCREMENT PRIMARY KEY, CompanyId INT, RecStatus INT, ParentId INT, Name VARCHAR(255), TypeGroup INT);

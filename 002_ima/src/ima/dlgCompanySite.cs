@@ -99,7 +99,7 @@ namespace ima
                     dbCommand = DBUtils.CommandInsert();
 
                     dbCommand.CommandText = @"INSERT INTO m_CompanySite(
-                                [CompanySiteName]
+                                CompanySiteName
                                 ) VALUES (
                                 @CompanySiteName
                                 )";

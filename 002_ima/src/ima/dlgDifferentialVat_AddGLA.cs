@@ -138,10 +138,10 @@ namespace ima
 					int iResultSub = dbcomm.ExecuteNonQuery();
 
 					// On insert, the new key is read before the Commit, inside the same
-					// transaction, so LAST_INSERT_ID refers to this insert. The caller can then
+					// transaction, so the highest id is this insert's. The caller can then
 					// read the new key from recID.
 					if (recID == -1)
-						recID = DBUtils.ReturnPK("SELECT LAST_INSERT_ID();", "SELECT id FROM differential_vat ORDER BY id DESC LIMIT 1;");
+						recID = DBUtils.ReturnPK("differential_vat", "id");
 
 					TBaseStruct tCommitResult = DBUtils.Commit();
 					//----------

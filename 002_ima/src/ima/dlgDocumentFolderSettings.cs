@@ -178,7 +178,7 @@ namespace ima
             else
             {
                 dbCommand = DBUtils.CommandInsert();
-                dbCommand.CommandText = "insert into obd_DocumentFolder ([obd_DocumentFolderName], [obd_UserID],  [obd_PriorityFolderID], [obd_SharedDocFolder], [obd_DefaultOfficeIntegrationDocFolder])";
+                dbCommand.CommandText = "insert into obd_DocumentFolder (obd_DocumentFolderName, obd_UserID,  obd_PriorityFolderID, obd_SharedDocFolder, obd_DefaultOfficeIntegrationDocFolder)";
                 dbCommand.CommandText += " values (@obd_DocumentFolderName, @obd_UserID,  @obd_PriorityFolderID, @obd_SharedDocFolder, @obd_DefaultOfficeIntegrationDocFolder)";
                 dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@obd_UserID", GV.gv.UserData.ID));
 

@@ -119,7 +119,7 @@ namespace ima
                 {
                     // Read before Commit, while still inside the transaction, so the key belongs
                     // to the row just inserted.
-                    recID = DBUtils.ReturnPK("recID", " FROM EmplPhone");
+                    recID = DBUtils.ReturnPK("EmplPhone", "recID");
                 }
 
                 DBUtils.Commit();

@@ -78,6 +78,7 @@ namespace ima
             {
                 CMD = DBUtils.CommandUpdate();
                 CMD.CommandText = string.Format("UPDATE empl_medevents SET text1=@text1,text2=@text2,date1=@date1,date2=@date2,worker_edit_cid = @worker_edit_cid,timestamp_edit = now() WHERE id=" + recID.ToString() + "");
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@worker_edit_cid", GV.gv.UserData.ID));
             }
 
             else

@@ -69,7 +69,7 @@ namespace ima
                 if (recID != -1)
                 {
                     Definitions.TDataSetStruct MyDSSt;
-                    MyDSSt = DBUtils.GetDataSet("SELECT * FROM [RoadPlanGroup] WHERE [ID]=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    MyDSSt = DBUtils.GetDataSet("SELECT * FROM RoadPlanGroup WHERE ID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (MyDSSt.BasePackage.Result != (int)Definitions.TBaseResult.brOK)
                         return -1;
 
@@ -122,23 +122,19 @@ namespace ima
             if (recID != -1)
             {
                 cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = "Update [RoadPlanGroup] Set " +
-                                        "[OperatorID]=@OperatorID, " +
-                                        "[Name]=@Name" +
+                cmd.CommandText = "Update RoadPlanGroup Set " +
+                                        "OperatorID=@OperatorID, " +
+                                        "Name=@Name" +
                                         " Where ID=" + recID.ToString();
             }
             else
             {
                 cmd = DBUtils.CommandInsert();
-                // OperatorID is written only on insert, so a group keeps the ID of the user who
-                // created it.
-                cmd.CommandText = "Insert Into [RoadPlanGroup] ([OperatorID], [Name]" +
+                cmd.CommandText = "Insert Into RoadPlanGroup (OperatorID, Name" +
                                   ") Values (" +
                                         "@OperatorID, @Name)";
-                // The update statement also names @OperatorID, but only the insert adds that
-                // parameter. Adding it to both branches changes who is recorded on edit.
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@OperatorID", GV.gv.UserData.ID));
             }
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@OperatorID", GV.gv.UserData.ID));
             cmd.Parameters.Add(DBUtils.GetDBParamString("@Name", edName.Text));
 
             try
@@ -149,7 +145,7 @@ namespace ima
                 // must run before the Transaction property is set.
                 int ret = cmd.ExecuteNonQuery();
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK("ID", "RoadPlanGroup");
+                    recID = DBUtils.ReturnPK("RoadPlanGroup", "ID");
 
                 Definitions.TBaseStruct TB = DBUtils.Commit();
                 // Set only after a successful commit, so the base dialog keeps the record when it

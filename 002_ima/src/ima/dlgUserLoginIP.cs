@@ -123,7 +123,7 @@ namespace ima
                 // A new row's key is read back inside the same transaction, before Commit, so
                 // recID holds the inserted record's ID once the dialog closes.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".UserLoginIP", "unit_UserLoginIP");
+                    recID = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".UserLoginIP", "ID");
 
                 DBUtils.Commit();
                 // Cleared only after a successful commit; every failure path leaves it unchanged.

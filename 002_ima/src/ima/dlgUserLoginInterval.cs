@@ -104,10 +104,10 @@ namespace ima
 				c = DatabaseUtils.DBUtils.CommandUpdate();
 				c.CommandText =
 					"UPDATE " + GV.gv.IMA_MainDBName + ".user_login_interval SET " +
-					"	DayName=:DayName," +
-					"	Day= :Day, " +
-					"   From_time =:From_time," +
-					"   To_time =:To_time " +
+					"	DayName=@DayName," +
+					"	Day= @Day, " +
+					"   From_time =@From_time," +
+					"   To_time =@To_time " +
 					"WHERE ID =" + recID;
 			}
 
@@ -117,7 +117,7 @@ namespace ima
 				c = DatabaseUtils.DBUtils.CommandInsert();
 				c.CommandText =
 					"INSERT INTO " + GV.gv.IMA_MainDBName + ".user_login_interval(User_ID, Update_UserID,DayName,Day,From_time,To_time) " +
-					"VALUES(:User_ID, :Update_UserID,:DayName,:Day,:From_time,:To_time)";
+					"VALUES(@User_ID, @Update_UserID,@DayName,@Day,@From_time,@To_time)";
 				// User_ID and Update_UserID are bound only on insert; an update keeps the row's
 				// owner.
 				c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("User_ID", userID));

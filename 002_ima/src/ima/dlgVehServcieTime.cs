@@ -121,7 +121,7 @@ namespace ima
                 // A new row only gets its key after the insert runs, and it is read inside the
                 // same transaction so the returned key belongs to this insert.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK("veh_serv_time_inc", "veh_serv_time");
+                    recID = DBUtils.ReturnPK("veh_serv_time", "veh_serv_time_id");
                 DBUtils.Commit();
                 // Cleared only after a successful commit; if the insert or update throws, the flag
                 // keeps its previous value.

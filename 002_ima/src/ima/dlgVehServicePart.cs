@@ -95,7 +95,7 @@ namespace ima
 			{
 				
 				cmd = DBUtils.CommandInsert();
-				cmd.CommandText = "INSERT INTO Vehicle_Service_Part (ID,VEHICLE_SERVICE_ID,PART,WORK_DESCRIPTION,DESCRIPTION) VALUES (@ID,@VEHICLE_SERVICE_ID,@PART,@WORK_DESCRIPTION,@DESCRIPTION)";
+				cmd.CommandText = "INSERT INTO Vehicle_Service_Part (VEHICLE_SERVICE_ID,PART,WORK_DESCRIPTION,DESCRIPTION) VALUES (@VEHICLE_SERVICE_ID,@PART,@WORK_DESCRIPTION,@DESCRIPTION)";
 				
 			}
 			
@@ -115,7 +115,7 @@ namespace ima
 				
 				// When a new record is inserted, this reads back a key into recID before the
 				// commit.
-				if (recID == -1) recID = DBUtils.ReturnPK("IO_PART", "name");
+				if (recID == -1) recID = DBUtils.ReturnPK("Vehicle_Service_Part", "ID");
 				
 				TBaseStruct BSResult1 = DBUtils.Commit();
 				DelRecOnExit = false;

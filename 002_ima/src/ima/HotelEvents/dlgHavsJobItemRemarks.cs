@@ -33,7 +33,7 @@ namespace ima.HotelEvents {
 		/// </summary>
 		private void setMultiItemGroups()
 		{
-			Functions.FillMultiColumnCombo(heji_itemgr_id_desc,"hotel_item_groups","heji_itemgr_sh_desc",string.Format("heji_itemgr_id IN (SELECT heji_itemgr_desc_id FROM "+
+			Functions.FillMultiColumnCombo(heji_itemgr_id_desc,"heji_itemgr_id","heji_itemgr_sh_desc",string.Format("SELECT * FROM hotel_item_groups WHERE heji_itemgr_id IN (SELECT heji_itemgr_desc_id FROM "+
 					"hotel_event_job_items WHERE heji_id={0})",heji_id),false,true);
 		}
 		public void Setup()
@@ -55,8 +55,8 @@ namespace ima.HotelEvents {
 			// dialog.
 			cmd.CommandText = "UPDATE hotel_event_job_items SET heji_itemgr_desc=@comment,heji_itemgr_whr=@description WHERE heji_id="+heji_id;
 
-			MySql.Data.MySqlClient.MySqlParameter commentParam = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("heji_itemgr_desc",comment.Text));
-			MySql.Data.MySqlClient.MySqlParameter descriptionParam = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("heji_itemgr_whr",description.Text));
+			MySql.Data.MySqlClient.MySqlParameter commentParam = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("comment",comment.Text));
+			MySql.Data.MySqlClient.MySqlParameter descriptionParam = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("description",description.Text));
 			int nRow = cmd.ExecuteNonQuery();
 			DialogResult=DialogResult.OK;
 		}

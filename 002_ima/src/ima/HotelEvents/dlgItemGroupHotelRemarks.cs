@@ -95,7 +95,7 @@ namespace ima.HotelEvents
                         // limited to type 1 and this item.
                         cmd.CommandText = @"update hotelevent_itemgroup set remarks=?remarks where remarks is null or trim(remarks)='' and type_id=1 and item_id=?item_id;
                                             INSERT INTO hotelevent_itemgroup (hotelevent_id,item_id,price,type_id,remarks) select ie.id, ?item_id, (select price from hotelevent_itemgroup where type_id=1 and remarks is null limit 1) ,1 ,?remarks from hotel_event ie where ie.id not in (select hotelevent_id from hotelevent_itemgroup where type_id=1 and item_id=?item_id)";
-                        cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("i_item_id", ig_id));
+                        cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("item_id", ig_id));
                     
                  }
 
@@ -111,7 +111,7 @@ namespace ima.HotelEvents
                      // After an insert, recID is refreshed, so a second OK on the same dialog
                      // takes the single-row update path.
                      if (recID == -1)
-                         recID = DatabaseUtils.DBUtils.ReturnPK("lib_id", "hotelevent_itemgroup");
+                         recID = DatabaseUtils.DBUtils.ReturnPK("hotelevent_itemgroup", "lib_id");
 
                      DatabaseUtils.DBUtils.Commit();
                      DelRecOnExit = false;

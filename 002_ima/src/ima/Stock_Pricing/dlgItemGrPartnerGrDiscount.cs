@@ -40,12 +40,12 @@ namespace ima.Stock_Pricing
             recID = recid;
             itemGroupID = item_gr_id;
 
-            Functions.FillMultiColumnCombo(pcmbPartnerGroup, "" +
+            Functions.FillMultiColumnCombo(pcmbPartnerGroup, "partner_group_id", "partner_group_name", "" +
                                                               "SELECT " +
                                                               "  partner_group_id, " +
                                                               "  partner_group_name " +
                                                               "FROM " +
-                                                              "  t_partner_group", "partner_group_id", "partner_group_name");
+                                                              "  t_partner_group");
 
             // With recid -1 the fields stay empty for a new entry.
             if (recid != -1)

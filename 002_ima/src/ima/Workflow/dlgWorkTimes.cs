@@ -303,13 +303,13 @@ namespace ima.Workflow
 
                     // The combo is filled using the row's own Employee_ID before SetRecord selects
                     // that employee, so the value can be found in the list.
-                    Functions.FillMultiColumnCombo(cmbData9, "Employee", "Raggr", gc.EmployeeComboSQL(dr["Employee_ID"], false), false, true);
+                    Functions.FillMultiColumnCombo(cmbData9, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(dr["Employee_ID"], false), false, true);
 
                     SetRecord(dr);
                 }
                 else
                 {
-                    Functions.FillMultiColumnCombo(cmbData9, "Employee", "Raggr", gc.EmployeeComboSQL(emplID,false), false, true);
+                    Functions.FillMultiColumnCombo(cmbData9, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(emplID,false), false, true);
                     Functions.SetComboValue(cmbData9, emplID);
                 }
                 return 0;

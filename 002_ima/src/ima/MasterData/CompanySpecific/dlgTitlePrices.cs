@@ -156,7 +156,11 @@ namespace ima.MasterData.CompanySpecific
 	        {
 	            TTransactionStruct tStruct = DBUtils.BeginTransaction();
 				
-				DBUtils.RunOneSQLwException("DELETE FROM im_title_prices WHERE title_id = " + title_id, false);
+				updateCmd = DBUtils.CommandInsert();
+				updateCmd.CommandText = "DELETE FROM im_title_prices WHERE title_id = " + title_id + " AND Date = ?Date";
+				updateCmd.Parameters.Add(DBUtils.GetDBParamDate("?Date", dbgData.CurrentID));
+				updateCmd.Transaction = DBUtils.dbTransaction;
+				updateCmd.ExecuteNonQuery();
 				titlePriceDS = DBUtils.GetDataSet("SELECT Date FROM im_title_prices " +
 				                                  " WHERE title_id = " + title_id +
 				                                  " ORDER BY date DESC LIMIT 1");
