@@ -278,11 +278,25 @@ CREATE TABLE IF NOT EXISTS phEvents (id INT AUTO_INCREMENT PRIMARY KEY, d1 INT, 
 CREATE TABLE IF NOT EXISTS phEventLines (id INT AUTO_INCREMENT PRIMARY KEY, event_id INT, d1 INT, d2 INT, d3 INT, d4 INT);
 CREATE TABLE IF NOT EXISTS PURCHASE_LINE_SPLIT (REC_ID INT AUTO_INCREMENT PRIMARY KEY, PURCHASE_LINE_ID INT, DATES INT, AMOUNT DECIMAL(18,2));
 
--- Dialog tests: contact persons. A partner's (HotelEvents.dlgContactPersonSimple) with the partner's register rows it is linked
--- through; an address's (GeneralForms.dlgContactPersonSimple) with its address links and e-mails.
+-- Dialog tests: contact persons. One of a partner (HotelEvents.dlgContactPersonSimple) with the partner's register rows it is linked
+-- through, and one of an address (GeneralForms.dlgContactPersonSimple) with its address links and e-mails.
 CREATE TABLE IF NOT EXISTS tpartner_contactperson (id INT AUTO_INCREMENT PRIMARY KEY, cp_name VARCHAR(100), cp_surname VARCHAR(100), cpcom_mobil VARCHAR(50));
 CREATE TABLE IF NOT EXISTS tpartner_contactperson_app (id INT AUTO_INCREMENT PRIMARY KEY, date_act DATETIME, partner_id INT, cpcom_id INT);
 CREATE TABLE IF NOT EXISTS tbl_contact_persons (id INT PRIMARY KEY, name VARCHAR(100), surname VARCHAR(100), telephone VARCHAR(50), email VARCHAR(100), email_id INT, deleted TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS tbl_contact_persons_address (contact_person_id INT, address_id INT);
 CREATE TABLE IF NOT EXISTS tbl_emails (id INT AUTO_INCREMENT PRIMARY KEY, contact_person_id INT, email VARCHAR(100));
 CREATE TABLE IF NOT EXISTS tblTreeStructureGroup (ID INT AUTO_INCREMENT PRIMARY KEY, CompanyId INT, RecStatus INT, ParentId INT, Name VARCHAR(255), TypeGroup INT);
+CREATE TABLE IF NOT EXISTS tblVehicle_Employees (ID INT AUTO_INCREMENT PRIMARY KEY, AssignedDate DATE, VehicleID INT, EmployeeID INT, DateStamp DATETIME, LUBy INT);
+CREATE TABLE IF NOT EXISTS join_titles_employee (recID INT AUTO_INCREMENT PRIMARY KEY, employeeID INT, titlesID INT);
+CREATE TABLE IF NOT EXISTS tdd620_title_bank_import (PK INT AUTO_INCREMENT PRIMARY KEY, FK INT, colnum_bank_title VARCHAR(10), colnum_bank VARCHAR(10), correct_customer TINYINT(1), delete_assignment TINYINT(1), keep_assignments INT);
+CREATE TABLE IF NOT EXISTS stocknumbers (ID INT AUTO_INCREMENT PRIMARY KEY, iduser INT, Code VARCHAR(50), Caption VARCHAR(255));
+
+-- Dialog tests: a hotel location's other header data (dlgHotelLocationDifferentHeaderData): company name and logo.
+CREATE TABLE IF NOT EXISTS hotel_company_different_image (id INT AUTO_INCREMENT PRIMARY KEY, company_name VARCHAR(255), company_image LONGBLOB, modify_dat DATETIME);
+
+-- Dialog tests: a vehicle service's payments (dlgVehServicePayment), linked to the service, distance, time or work-hour requirement.
+CREATE TABLE IF NOT EXISTS crmServicePayments (automat INT AUTO_INCREMENT PRIMARY KEY, serID INT, sreid INT, dgvisitid INT, wkrid INT, tweeterdel INT, tweeterhet DOUBLE);
+CREATE TABLE IF NOT EXISTS fin_vat_type (ID INT AUTO_INCREMENT PRIMARY KEY, JOB_NUM_ID INT, USER_DATA_ID INT, date_from INT, date_to INT, Type INT);
+
+-- Currency.GetExchangeRate / GetExchangeRateDecimal: the dated exchange rates of the currencies.
+CREATE TABLE IF NOT EXISTS evexchangerate (id INT AUTO_INCREMENT PRIMARY KEY, date INT, currency_id INT, rate DECIMAL(18,6), deleted TINYINT(1) DEFAULT 0);

@@ -50,9 +50,9 @@ namespace ima
             if (VatNumber.Length < 8) return false;
             try
             {
-                int az = Convert.ToInt32(VatNumber[6].ToString()) * 9 + Convert.ToInt32(VatNumber[5].ToString()) * 7 + Convert.ToInt32(VatNumber[4].ToString()) * 3 +
-                   Convert.ToInt32(VatNumber[3].ToString()) + Convert.ToInt32(VatNumber[2].ToString()) * 9 + Convert.ToInt32(VatNumber[1].ToString()) * 7 +
-                   Convert.ToInt32(VatNumber[0].ToString()) * 3;
+                int az = Convert.ToInt32(VatNumber[0].ToString()) * 9 + Convert.ToInt32(VatNumber[1].ToString()) * 7 + Convert.ToInt32(VatNumber[2].ToString()) * 3 +
+                   Convert.ToInt32(VatNumber[3].ToString()) + Convert.ToInt32(VatNumber[4].ToString()) * 9 + Convert.ToInt32(VatNumber[5].ToString()) * 7 +
+                   Convert.ToInt32(VatNumber[6].ToString()) * 3;
 
 
                 // The check digit is (10 - az mod 10) mod 10, so a weighted sum of 130 needs 0,

@@ -57,8 +57,8 @@ namespace ima
             if (!string.IsNullOrEmpty(TablePrefix)) s_ColumnPrefix = TablePrefix + "." + s_ColumnPrefix;
             // A zero or NULL bound counts as open: a missing begin becomes -99999999 and a missing
             // end becomes 99999999, so the row matches any working date on that side.
-            return "(iif(isnull(" + s_ColumnPrefix + "_begin) or " + s_ColumnPrefix + "_begin = 0, -99999999," + s_ColumnPrefix + "_begin) <= " + wrkDate + ") and " +
-                "(iif(isnull(" + s_ColumnPrefix + "_end) or " + s_ColumnPrefix + "_end = 0, 99999999," + s_ColumnPrefix + "_end) >= " + wrkDate + ")";
+            return "(if(isnull(" + s_ColumnPrefix + "_begin) or " + s_ColumnPrefix + "_begin = 0, -99999999," + s_ColumnPrefix + "_begin) <= " + wrkDate + ") and " +
+                "(if(isnull(" + s_ColumnPrefix + "_end) or " + s_ColumnPrefix + "_end = 0, 99999999," + s_ColumnPrefix + "_end) >= " + wrkDate + ")";
 
         }
 

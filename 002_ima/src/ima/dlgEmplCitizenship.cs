@@ -158,7 +158,7 @@ namespace ima
         {
           // On an insert the new key is read back into recID, inside the same transaction and
           // before the commit.
-          recID = DBUtils.ReturnPK(@"", "EmplCitizenship");
+          recID = DBUtils.ReturnPK("EmplCitizenship", "ID");
         }
         TBaseStruct resTrans = DBUtils.Commit();
       }

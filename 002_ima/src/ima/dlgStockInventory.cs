@@ -98,15 +98,15 @@ namespace ima
                 {
                     command = DatabaseUtils.DBUtils.CommandUpdate();
                     command.CommandText = "UPDATE stocknumbers SET " +
-                                  "Code = :Code," +
-                                  "Caption = :Caption" +
+                                  "Code = @Code," +
+                                  "Caption = @Caption" +
                                   " WHERE ID = " + recID.ToString();
                 }
                 else
                 {
                     command = DatabaseUtils.DBUtils.CommandInsert();
                     command.CommandText = "INSERT INTO stocknumbers (iduser, Code, Caption) VALUES (" +
-                                  ":iduser, :Code, :Caption)";
+                                  "@iduser, @Code, @Caption)";
                     // Only inserts carry iduser; an update leaves the row's owner unchanged.
                     command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("iduser", GV.gv.UserData.ID));
                 }
@@ -121,7 +121,7 @@ namespace ima
                     // belongs to the row just inserted.
                     if (recID == -1)
                     {
-                        this.recID = DBUtils.ReturnPK("stocknumbers", "stocknumbers_pkey");
+                        this.recID = DBUtils.ReturnPK("stocknumbers", "ID");
                     }
                     TBaseStruct localBase = DBUtils.Commit();
                     // Cleared only after Commit succeeds; on failure the flag keeps the value the
