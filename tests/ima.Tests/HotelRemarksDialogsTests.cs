@@ -35,16 +35,16 @@ namespace ima.Tests
         }
 
         [Fact]
-        public void AJobItemsRemarkAndDescriptionAreLoadedAndSaved()
+        public void AJobItemsRemarkIsLoadedAndSavedWithTheDescriptionOfTheGroupChosen()
         {
             Sql("INSERT INTO hotel_item_groups (heji_itemgr_sh_desc) VALUES ('Buffet')");
             Sql("INSERT INTO hotel_event_job_items (heji_itemgr_id, heji_itemgr_desc_id, heji_itemgr_desc, heji_itemgr_whr) VALUES (1, 1, 'alt', 'Saal')");
             var dlg = new dlgHavsJobItemRemarks { heji_id = 1 };
             dlg.Setup();
             Assert.Equal("alt", Text(dlg, "comment"));
-            Assert.Equal(1, dlg.heji_itemgr_id);
-            Assert.Equal(0, Ok(dlg, "comment", "neu", "description", "Terrasse"));
-            Assert.Equal(new[] { "neu|Terrasse" }, Table("SELECT heji_itemgr_desc, heji_itemgr_whr FROM hotel_event_job_items"));
+            Assert.Equal("Saal", Text(dlg, "description"));
+            Assert.Equal(0, Ok(dlg, "comment", "neu", "heji_itemgr_id_desc", 1));
+            Assert.Equal(new[] { "neu|Buffet" }, Table("SELECT heji_itemgr_desc, heji_itemgr_whr FROM hotel_event_job_items"));
         }
     }
 }

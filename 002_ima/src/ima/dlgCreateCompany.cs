@@ -39,7 +39,7 @@ namespace ima
             }
 
             //check duplicate records
-            bool fCheckDuplicateRecords = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".dbo.t_Company", "recID", "Name", tbName.Text, false, -1);
+            bool fCheckDuplicateRecords = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".t_Company", "recID", "Name", tbName.Text, false, -1);
             if (fCheckDuplicateRecords)
                 return;
 
@@ -53,8 +53,8 @@ namespace ima
 
             DbCommand cmd = null;
             cmd = DBUtils.CommandUpdate();
-            cmd.CommandText = "Insert into " + GV.gv.IMA_MainDBName + ".dbo.t_Company (Name, fOutOfWork, DBName, bookAccRights, bookKPRights, fkMasterID_UserID, luiduser, cUser_ID) " +
-                                " Values (@Name, @fOutOfWork, @DBName, @bookAccRights, @bookKPRights, @fkMasterID_UserID, GETDATE(), 1)";
+            cmd.CommandText = "Insert into " + GV.gv.IMA_MainDBName + ".t_Company (Name, fOutOfWork, DBName, bookAccRights, bookKPRights, fkMasterID_UserID, luiduser, cUser_ID) " +
+                                " Values (@Name, @fOutOfWork, @DBName, @bookAccRights, @bookKPRights, @fkMasterID_UserID, NOW(), 1)";
 
             // A new database name joins the main database name, minus its "Ima_Firms_" prefix,
             // with the current tick count, so each created company gets a distinct name.
@@ -86,7 +86,7 @@ namespace ima
 
                 //dodata promjenljiva zbog citanja PK posle update-a, a posebno za slucaj unosa!
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".dbo.t_Company", "recID");
+                    recID = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".t_Company", "recID");
 
                 DBUtils.Commit();
                 // Cleared only after a successful commit, so the base dialog keeps its

@@ -10,7 +10,7 @@ using Utils.Definitions;
 namespace ima
 {
 	/// <summary>
-	/// Dialog that adds or edits one CurrencyDenomination row; call Setup before showing it, then
+	/// Dialog that adds or edits one currency_denom row; call Setup before showing it, then
 	/// read recID after an OK close.
 	/// </summary>
 	public class dlgCurrencyDenomEdit : dlgBase
@@ -86,8 +86,8 @@ namespace ima
 
 				// Get the currency denomination
 
-				string sql9 = "Select * from CurrencyDenomination "
-						 + " WHERE CurrencyDenominationID=" + recID.ToString();
+				string sql9 = "Select * from currency_denom "
+						 + " WHERE currency_denom=" + recID.ToString();
 				dsReturn = DatabaseUtils.DBUtils.GetDataSet(sql9, DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
 				if (dsReturn.BasePackage.Result != 0) return (-1);
 
@@ -111,9 +111,9 @@ namespace ima
 		{
 			this.txtCurrencyDenomName.Text = row["Name"].ToString();
 
-			// A null Amount leaves the value box at its designer default.
-			if (row["Amount"] != DBNull.Value)
-				this.num.Text = Functions.MakeDouble(row["Amount"]);
+			// A null value leaves the value box at its designer default.
+			if (row["value"] != DBNull.Value)
+				this.num.Text = Functions.MakeDouble(row["value"]);
 
 		}
 
@@ -148,20 +148,20 @@ namespace ima
 
 				// The currency is absent from the SET list, so @p2 is bound only on the insert
 				// path.
-				dbCommand.CommandText = "update CurrencyDenomination Set "
+				dbCommand.CommandText = "update currency_denom Set "
 					+ "Name=@p1 "
-					+ ", Amount=@p4 "
-					+ " WHERE CurrencyDenominationID=" + recID.ToString();
+					+ ", value=@p4 "
+					+ " WHERE currency_denom=" + recID.ToString();
 			}
 			else //insert
 			{
 				// Insert
 				dbCommand = DatabaseUtils.DBUtils.CommandInsert();
 
-				dbCommand.CommandText = "insert into CurrencyDenomination "
-					+ "(CurrencyID"
+				dbCommand.CommandText = "insert into currency_denom "
+					+ "(currency_id"
 					+ ",Name"
-					+", Amount)"
+					+", value)"
 					+ " values (@p2, @p1, @p4)";
 
 
@@ -185,7 +185,7 @@ namespace ima
 
 				// for insert: Go back now and get the newly created PK
 				if (recID == -1)
-					recID = DatabaseUtils.DBUtils.ReturnPK("CurrencyDenomination", "CurrencyDenominationID");
+					recID = DatabaseUtils.DBUtils.ReturnPK("currency_denom", "currency_denom");
 				TBaseStruct baseStruct = DatabaseUtils.DBUtils.Commit();
 
 			}

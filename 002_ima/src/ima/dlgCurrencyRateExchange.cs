@@ -107,7 +107,7 @@ namespace ima
 			else
 			{
 				cmd = DBUtils.CommandInsert();
-				cmd.CommandText = "insert into Currency_Rate_Exchange(CurrencyID, date_exchange, price, [ResCurrencyName]) " +
+				cmd.CommandText = "insert into Currency_Rate_Exchange(CurrencyID, date_exchange, price, ResCurrencyName) " +
 					" values(@CurrencyID, @date_exchange, @price, @ResCurrencyName) ";
 				int ret = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CurrencyID", CurrencyID));
 			}
@@ -123,7 +123,7 @@ namespace ima
 				// The new key is read inside the same transaction before commit, so later saves
 				// from this dialog update instead of inserting again.
 				if(recID == -1)
-					recID = DBUtils.ReturnPK("SELECT [CurrencyRateExchangeID] FROM", "Currency_Rate_Exchange");
+					recID = DBUtils.ReturnPK("Currency_Rate_Exchange", "CurrencyRateExchangeID");
 
 				TBaseStruct bsiRet = DBUtils.Commit();
 			}

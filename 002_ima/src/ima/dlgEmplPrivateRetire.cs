@@ -59,17 +59,17 @@ namespace ima
                 }
                 
                 Functions.FillMultiColumnCombo(pCmbReason,
-                    "NAME",
                     "ID",
+                    "NAME",
                     @"    
                             SELECT 
-                                ""ID"", ""NAME"", ""CODE"", ""RANG"", ""ORDERING""
+                                ID, NAME, CODE, RANG, ORDERING
                             FROM 
-                                ""RetirementReason""
+                                RetirementReason
                             WHERE 
-                                ""DELETED"" = 0
+                                DELETED = 0
                             ORDER BY 
-                                ""NAME"" "
+                                NAME "
                             , false, true);
 
                 // -1 marks a new record; only an existing one is read back from the database.
@@ -82,15 +82,15 @@ namespace ima
                     // precedence over the OperationRPersonnel one.
                     br = DBUtils.GetDataSet(@"
 SELECT 
- ep.""ID"",ep.""EmplID"",ep.""OrderNumberID"",ep.""Reason"",ep.""RetirementReasonID"",
- COALESCE(oe.""OrderDate"",oprp.""OrderDate"") ""OrderDate"",
- COALESCE(oe.""StopDate"",oprp.""ActionDate"") ""StopDate""
+ ep.ID,ep.EmplID,ep.OrderNumberID,ep.Reason,ep.RetirementReasonID,
+ COALESCE(oe.OrderDate,oprp.OrderDate) OrderDate,
+ COALESCE(oe.StopDate,oprp.ActionDate) StopDate
 FROM 
- ""EmplPrivateRetire"" ep 
- LEFT JOIN ""OperationRPersonnel"" oprp ON oprp.""ID""=ep.""OrderNumberID"" and oprp.""DELETED""=0
- LEFT JOIN ""OrderEmployment"" oe ON oe.""ID""=ep.""OrderNumberID"" and oe.""DELETED""=0
+ EmplPrivateRetire ep 
+ LEFT JOIN OperationRPersonnel oprp ON oprp.ID=ep.OrderNumberID and oprp.DELETED=0
+ LEFT JOIN OrderEmployment oe ON oe.ID=ep.OrderNumberID and oe.DELETED=0
 WHERE 
-  ep.""DELETED""=0 and ep.""ID""=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+  ep.DELETED=0 and ep.ID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
 
                     bool loadFailed = (br.BasePackage.Result != 0);
                     if (loadFailed)
@@ -140,25 +140,25 @@ WHERE
             {
                 command = DBUtils.CommandUpdate();
                 command.CommandText = @"
-UPDATE ""EmplPrivateRetire"" SET
-	""Reason""=?Reason,
-	""RetirementReasonID""=?RetirementReasonID,
-	""OrderDate""=?OrderDate,
-	""StopDate""=?StopDate
-WHERE ""ID"" = " + recID.ToString();
+UPDATE EmplPrivateRetire SET
+	Reason=?Reason,
+	RetirementReasonID=?RetirementReasonID,
+	OrderDate=?OrderDate,
+	StopDate=?StopDate
+WHERE ID = " + recID.ToString();
             }
             else
             {
                 command = DBUtils.CommandInsert();
                 command.CommandText = @"
-INSERT INTO ""EmplPrivateRetire""
+INSERT INTO EmplPrivateRetire
 (
- ""EmplID"",
- ""UserId"",
- ""Reason"",
- ""RetirementReasonID"",
- ""OrderDate"",
- ""StopDate""
+ EmplID,
+ UserId,
+ Reason,
+ RetirementReasonID,
+ OrderDate,
+ StopDate
 ) VALUES (
  ?EmplID,
  ?UserId,
@@ -229,17 +229,17 @@ INSERT INTO ""EmplPrivateRetire""
                         // not be in the old list, so setting SelectedValue before the reload would
                         // find nothing.
                         Functions.FillMultiColumnCombo(pCmbReason,
-                            "NAME",
                             "ID",
+                            "NAME",
                             @"    
                             SELECT 
-                                ""ID"", ""NAME"", ""CODE"", ""RANG"", ""ORDERING""
+                                ID, NAME, CODE, RANG, ORDERING
                             FROM 
-                                ""RetirementReason""
+                                RetirementReason
                             WHERE 
-                                ""DELETED"" = 0
+                                DELETED = 0
                             ORDER BY 
-                                ""NAME"" "
+                                NAME "
                             , false, true);
 
                         pCmbReason.SelectedValue = dialog.recID;

@@ -47,7 +47,7 @@ namespace ima
 
                 if (recID != -1)
                 {
-                    TDataSetStruct t = DatabaseUtils.DBUtils.GetDataSet(String.Format(@"Select * From {0}..R_ExtraHolidays Where ERecID=" + recID.ToString(), GV.gv.IMA_MainDBName), DBUtils.CustomCommandTimeOut_Lock);
+                    TDataSetStruct t = DatabaseUtils.DBUtils.GetDataSet(String.Format(@"Select * From {0}.R_ExtraHolidays Where ERecID=" + recID.ToString(), GV.gv.IMA_MainDBName), DBUtils.CustomCommandTimeOut_Lock);
                     if (t.BasePackage.Result != 0)
                     {
                         return -1;
@@ -80,7 +80,7 @@ namespace ima
             }
 
             ///----check duplicate in database
-            bool b = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + "..R_ExtraHolidays", "ERecID", "EXtraHoliday", txtExtraHoliday.Text, recID, "");
+            bool b = Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + ".R_ExtraHolidays", "ERecID", "EXtraHoliday", txtExtraHoliday.Text, recID, "");
             if (b)
             {
                 txtExtraHoliday.Focus();
@@ -91,12 +91,12 @@ namespace ima
             if (recID != -1)
             {
                 c = DBUtils.CommandUpdate();
-                c.CommandText = string.Format(@"Update [{0}]..R_ExtraHolidays Set EXtraHoliday=@EXtraHoliday Where ERecID={1}", GV.gv.IMA_MainDBName, recID.ToString());
+                c.CommandText = string.Format(@"Update {0}.R_ExtraHolidays Set EXtraHoliday=@EXtraHoliday Where ERecID={1}", GV.gv.IMA_MainDBName, recID.ToString());
             }
             else
             {
                 c = DBUtils.CommandInsert();
-                c.CommandText = string.Format(@"Insert into [{0}]..R_ExtraHolidays (EXtraHoliday) Values(@EXtraHoliday)", GV.gv.IMA_MainDBName);
+                c.CommandText = string.Format(@"Insert into {0}.R_ExtraHolidays (EXtraHoliday) Values(@EXtraHoliday)", GV.gv.IMA_MainDBName);
             }
 
             // The name goes in as a parameter, while the database name and key are formatted into
@@ -112,7 +112,7 @@ namespace ima
                 // Only a new record needs its key read back; an edited record keeps the key it was
                 // opened with. The key is read inside the open transaction, after the insert has
                 // run.
-                if (recID == -1) recID = DBUtils.ReturnPK("select IDENT_CURRENT ('[" + GV.gv.IMA_MainDBName + "]." + "R_ExtraHolidays" + "')", "ERecID");
+                if (recID == -1) recID = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + "." + "R_ExtraHolidays", "ERecID");
                 TBaseStruct out1 = DBUtils.Commit();
             }
             catch (Exception ex)

@@ -104,7 +104,7 @@ namespace ima
 
             // The duplicate check is scoped to this quotation by the Quotation_ID filter and is
             // given recID, so editing a line does not count that line itself as its own duplicate.
-            if (Functions.CheckDuplicateRecords("Ponuka_LINE", "Ponuka_LINE_ID", "Name", txtName.Text, false, recID, "Quotation_ID = " + quotationID))
+            if (Functions.CheckDuplicateRecords("Ponuka_LINE", "Ponuka_LINE_ID", "Name", txtName.Text, false, recID, " and Quotation_ID = " + quotationID))
             {
                 this.txtName.Focus();
                 return;
@@ -126,7 +126,7 @@ namespace ima
                 #region insert
                 com = DBUtils.CommandInsert();
                 com.CommandText = "insert into Ponuka_LINE(Quotation_ID, Name, Description) " +
-                                    "values (@Quotation_ID, @Name, @Description) select scope_identity()";
+                                    "values (@Quotation_ID, @Name, @Description)";
                 #endregion
             }
             // @Quotation_ID is added for both statements; the update text does not reference it,
