@@ -10,13 +10,16 @@ namespace ima.Tests
     /// </summary>
     public class SalesPriceTests : IDisposable
     {
-        public SalesPriceTests() => GV.gv.Oracle_connected = true;
+        public SalesPriceTests()
+        {
+            GV.gv.Oracle_connected = true;
+            SettingsFromDB.Sett_DiscountApplyType = 0;
+            SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice = false;
+        }
 
         public void Dispose()
         {
             GV.gv.Oracle_connected = false;
-            SettingsFromDB.Sett_DiscountApplyType = 0;
-            SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice = false;
         }
 
         static (decimal, decimal) Price(decimal list = 200, decimal avg = 0, decimal itemFixed = -1, decimal partnerFixed = -1, decimal groupFixed = -1,

@@ -61,6 +61,9 @@ namespace ima.Tests
             DBUtils.dbTransaction = null;
             DBUtils.RunOneSQL("DROP DATABASE " + schema, false);
             DBUtils.DisconnectFromDataBase();
+            // Each scratch schema is a connection string, and so a pool, of its own: empty them, or the
+            // idle pooled connections of earlier tests fill MariaDB's connection limit.
+            MySql.Data.MySqlClient.MySqlConnection.ClearAllPools();
         }
     }
 }

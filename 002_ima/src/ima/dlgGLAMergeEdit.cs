@@ -57,10 +57,10 @@ namespace ima
 
                 TDataSetStruct ds1 = DBUtils.GetDataSet(string.Format("SELECT ID, Code, FullName, IsSupplierFA FROM {0}.GLAccounts WHERE IfFixedAssetsAccount = 1 and Locked = 0 Order By Code", GV.gv.IMA_MainDBName));
                 TDataSetStruct ds2 = DBUtils.GetDataSet(string.Format("SELECT ID, Code, Name FROM {0}.CompanyClassification Order By Code", GV.gv.IMA_MainDBName));
-                Functions.FillMultiColumnCombo(cmbGLAccount4, "Code", "FullName", ds1.dataSet.Copy(), false, true);
-                Functions.FillMultiColumnCombo(cmbGLAccount4SC, "Code", "FullName", ds1.dataSet.Copy(), false, true);
-                Functions.FillMultiColumnCombo(cmbClassificationAccount, "Code", "FullName", ds2.dataSet.Copy(), false, true);
-                Functions.FillMultiColumnCombo(cmbClassificationAccountSC, "Code", "FullName", ds2.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cmbGLAccount4, "ID", "FullName", ds1.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cmbGLAccount4SC, "ID", "FullName", ds1.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cmbClassificationAccount, "ID", "Name", ds2.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cmbClassificationAccountSC, "ID", "Name", ds2.dataSet.Copy(), false, true);
 
                 // With no record to edit, an empty fixedglamerge row is inserted and committed at
                 // once so that detail lines added through dlgGLAMergeOneLine have a GLAMergeID to

@@ -94,7 +94,7 @@ namespace ima
             pSpecialDateTimePicker2.Value = GV.gv.ServerDate.date.Year * 10000 + 12 * 100 + 31;
             TDataSetStruct wds = Functions.GetPartnerListWithNumber(true, true, false);
             DataSet wLookupData = wds.dataSet;
-            Functions.FillMultiColumnCombo(mcbPartner, "Id", "Name", wLookupData.Copy(), true, false);
+            Functions.FillMultiColumnCombo(mcbPartner, "prt_PartnerID", "prt_Name", wLookupData.Copy(), true, false);
             mcbPartner.SelectedIndex = 0;
             FillGrid(-1);
         }

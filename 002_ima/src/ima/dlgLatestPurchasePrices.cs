@@ -75,7 +75,7 @@ namespace ima
                                 where A.ItemID = {0} and A.DocDate>=
                                 DATE_FORMAT('{1:yyyy-MM-dd}','%Y-%m-%d')
                                 Group By B.Name
-", ItemId, _ptDate.Value );
+", ItemId, gf.IntToDate(_ptDate.Value) );
             // FillGrid runs again on every date change, F2 press and refresh click. Each run
             // replaces the grid's data with a fresh query result.
             TDataSetStruct _da = DBUtils.GetDataSet ( sql );

@@ -246,7 +246,7 @@ namespace ima
                 gf.pMessage("Man kan ikke slette en seriefølge, hvor der er registreret dokumenter.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return;
             }
-            DBUtils.DeleteRecord("NO_SERIES_HEADERS", "NSY_NoSeriesYearID", dgvNSY_NS_No.CurrentID, true, false, true);
+            DBUtils.DeleteRecord("NO_SERIES_YEARS", "NSY_NoSeriesYearID", dgvNSY_NS_No.CurrentID, true, false, true);
             GetYearsSeries(dgvNSY_NS_No.CurrentID);
         }
 

@@ -23,7 +23,7 @@ namespace ima
             Utils.Definitions.TDataSetStruct D = DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Datum, Poznamka FROM `" + GV.gv.IMA_MainDBName + "`.sservicedocpdf WHERE SDocID=" + SDocID.ToString());
             if (D.BasePackage.Result == 0)
             {
-                dgvHistory.Setup(D.dataSet, "sservicedoc_browserowid", GV.gv.UserData.HeadersMultiline);
+                dgvHistory.Setup(D.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
                 dgvHistory.Columns["Datum"].Width = 150;
                 dgvHistory.Columns["Poznamka"].Width = 250;
             }

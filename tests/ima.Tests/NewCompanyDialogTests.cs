@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace ima.Tests
+{
+    /// <summary>
+    /// The checks a new company (dlgNewCompany) passes before its database is created: a name, an automatic expiry date
+    /// from 2013 on when one is asked for, a name no company holds yet.
+    /// </summary>
+    public class NewCompanyDialogTests : DialogTest
+    {
+        public NewCompanyDialogTests() : base("tblCompany_list")
+        {
+        }
+
+        [Fact]
+        public void ANewCompanyWithoutNameWithAnEarlyExpiryDateOrWithAnothersNameIsRefused()
+        {
+            Sql("INSERT INTO tblCompany_list (CatalogName) VALUES ('firma')");
+            var dlg = new Home.dlgNewCompany();
+            Assert.Equal(1, Ok(dlg, "tbDB", " "));
+            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtp", true)[0]).Value = 20121231;
+            Assert.Equal(1, Ok(dlg, "tbDB", "neu", "chkAutoDate", true));
+            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtp", true)[0]).Value = 20130101;
+            Assert.Equal(1, Ok(dlg, "tbDB", "Firma ", "chkAutoDate", true));
+            Assert.Equal(DialogResult.None, dlg.DialogResult);
+            Assert.Single(Rows("SELECT * FROM tblCompany_list"));
+        }
+    }
+}
