@@ -140,9 +140,9 @@ namespace Repository
             // 
             // pPanel1
             // 
+            this.pPanel1.Controls.Add(this.pPanel3);
             this.pPanel1.Controls.Add(this.btnHelp);
             this.pPanel1.Controls.Add(this.pButton1);
-            this.pPanel1.Controls.Add(this.pPanel3);
             this.pPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pPanel1.Location = new System.Drawing.Point(0, 281);
             this.pPanel1.Name = "pPanel1";
