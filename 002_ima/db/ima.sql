@@ -355,3 +355,5 @@ CREATE TABLE IF NOT EXISTS partner (id INT AUTO_INCREMENT PRIMARY KEY, AccountNu
 CREATE TABLE IF NOT EXISTS partnernumbers (prn_PartnerID INT, prn_Number VARCHAR(50), prn_Deleted TINYINT(1) DEFAULT 0);
 -- Dialog tests: the documents that make up a purchase invoice (dlgPurchaseInvDifferentAmount), with their amounts and the kind of each.
 CREATE TABLE IF NOT EXISTS GetDocuments (PartOfDocuments INT AUTO_INCREMENT PRIMARY KEY, PHID INT, Text VARCHAR(100), Amount DECIMAL(18,2), AmountLCY DECIMAL(18,2), PDocType INT, PPDocType INT, DocType INT, CrDocType INT, JDocType INT, TableInfo VARCHAR(50));
+CREATE TABLE IF NOT EXISTS product_prc (product_prc_item INT, product_prc_partner INT, product_prc_currency INT, product_prc_type INT, product_prc_price DECIMAL(18,4), product_prc_barcode VARCHAR(50), product_prc_country INT);
+CREATE TABLE IF NOT EXISTS item_prc (item_prc_item INT, item_prc_currency INT, item_prc_modifydate INT, item_prc_listprice DECIMAL(18,4), item_prc_avg_buyingprice DECIMAL(18,4));

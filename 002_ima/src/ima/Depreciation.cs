@@ -750,10 +750,10 @@ namespace ima
 						num4 += num7;
 						num++;
 					}
-					// Step back one day, so the result is the last day with amortisation. Example:
+					// The pointer stays on the last day with amortisation. Example:
 					// base 3650, rate 100 in a non-leap year, LastDate 31 Dec gives 10 per day, so
 					// the result is 31 Dec of the following year.
-					result = global::Utils.gf.DateToInt(global::Utils.gf.IntToDate(num2).AddDays(-1.0));
+					result = num2;
 				}
 			}
 			return result;
@@ -765,8 +765,8 @@ namespace ima
 		/// </summary>
 		public static double GetNewAmortKey(int ExpectedEndDate, int LastDate, double Netto, double Brutto)
 		{
-			// Day count excludes the end date itself because of the AddDays(1) on the start.
-			int num = (global::Utils.gf.IntToDate(ExpectedEndDate) - global::Utils.gf.IntToDate(LastDate).AddDays(1.0)).Days;
+			// Day count: from the day after LastDate to ExpectedEndDate, both counted.
+			int num = (global::Utils.gf.IntToDate(ExpectedEndDate) - global::Utils.gf.IntToDate(LastDate)).Days;
 			global::System.DateTime dateTime = global::Utils.gf.IntToDate(LastDate);
 			int num2 = 0;
 			// 29 February is dropped from the count, so each year in the span counts as 365 days.

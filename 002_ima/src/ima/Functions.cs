@@ -384,9 +384,8 @@ namespace ima
         /// </returns>
         public static bool IsDuplicate(string msg)
         {
-            // 1062 is MySQL's duplicate-key error number. It is matched as a substring, so any
-            // message containing "1062" counts as a duplicate and shows the warning.
-            if (msg.Contains("1062"))
+            // MySQL's duplicate-key error (1062): the message holds its text, not its number.
+            if (msg.Contains("Duplicate entry"))
             {
                 // duplicate key
                 DialogResult dr = Utils.gf.pMessage(GV.gv.DuplicateMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");

@@ -114,13 +114,14 @@ namespace ima
                     + "values((select max(DATE_START)+0.00001 from CCH where TEXT in (select NAZEV FROM CENIK where J_SKUPINA=8) and TXDS_ID in(select TXDS_ID from CARDS where ID=@CCHID)),(select LOGIN_DATE FROM ADMIN_LOGIN where USER_ID=@userid),@sCislo,@dDatum,@cPocetJednotek,@cCena,0)";
             }
             
-            // Parameters are added by name for both statements; CCHID is only referenced by the
-            // insert.
+            // Parameters are added by name for both statements; CCHID and userid are only referenced
+            // by the insert.
             int ip1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("sCislo", tZOTDcislo.Text));
             int ip2 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("dDatum", tDatumProvedeni.Value));
             int ip3 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("cPocetJednotek", tPocetJednotek.Text));
             int ip4 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("cCena", tCena.Text));
             int ip5 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CCHID", CCHID));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("userid", GV.gv.UserData.ID));
 
             try
             {
@@ -129,7 +130,7 @@ namespace ima
 
                 int ar = cmd.ExecuteNonQuery();
                 // The new key is read before Commit, while still inside the same transaction.
-                if (recID == -1) recID = DatabaseUtils.DBUtils.ReturnPK("id_CHCINNOST", "CCH");
+                if (recID == -1) recID = DatabaseUtils.DBUtils.ReturnPK("CCH", "id_CHCINNOST");
                 TBaseStruct tres2 = DatabaseUtils.DBUtils.Commit();
                 // Cleared only after a successful commit.
                 DelRecOnExit = false;
