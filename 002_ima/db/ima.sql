@@ -357,3 +357,18 @@ CREATE TABLE IF NOT EXISTS partnernumbers (prn_PartnerID INT, prn_Number VARCHAR
 CREATE TABLE IF NOT EXISTS GetDocuments (PartOfDocuments INT AUTO_INCREMENT PRIMARY KEY, PHID INT, Text VARCHAR(100), Amount DECIMAL(18,2), AmountLCY DECIMAL(18,2), PDocType INT, PPDocType INT, DocType INT, CrDocType INT, JDocType INT, TableInfo VARCHAR(50));
 CREATE TABLE IF NOT EXISTS product_prc (product_prc_item INT, product_prc_partner INT, product_prc_currency INT, product_prc_type INT, product_prc_price DECIMAL(18,4), product_prc_barcode VARCHAR(50), product_prc_country INT);
 CREATE TABLE IF NOT EXISTS item_prc (item_prc_item INT, item_prc_currency INT, item_prc_modifydate INT, item_prc_listprice DECIMAL(18,4), item_prc_avg_buyingprice DECIMAL(18,4));
+-- Dialog tests: the support ticket statuses offered by dlgTicketChangeStatus, the visible ones in their order.
+CREATE TABLE IF NOT EXISTS ticket_statuses (Id INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(50), Visible TINYINT(1), Ord INT);
+-- Dialog tests: the imported accounting documents, their kinds and bank codes that dlgRepVatYear sums per month.
+CREATE TABLE IF NOT EXISTS dos_bank (BankCode2 VARCHAR(20), Descr3 VARCHAR(50));
+CREATE TABLE IF NOT EXISTS dos_pstat (DocType VARCHAR(10), CurCode VARCHAR(10), BankCode2 VARCHAR(20), DocTypeShort VARCHAR(10), CurName VARCHAR(10), reduced INT);
+CREATE TABLE IF NOT EXISTS dos_dp (DocType VARCHAR(10), DocNo INT, DocYear INT, DocCreated INT, DocPost INT, CurCode VARCHAR(10), Vat DECIMAL(18,2), Unreduced DECIMAL(18,2), Reduced DECIMAL(18,2), PayVat DECIMAL(18,2), Price1Faktor DECIMAL(18,2), Price1Orig DECIMAL(18,2), Price2Faktor DECIMAL(18,2), Price2Orig DECIMAL(18,2), Real2Price DECIMAL(18,2), CustOrAccount VARCHAR(20), CustOrAccountCode VARCHAR(20), CustOrAccountName VARCHAR(50));
+CREATE TABLE IF NOT EXISTS dos_dr (DocType VARCHAR(10), DocNo INT, DocYear INT, DocCreated INT, DocPost INT, CurCode VARCHAR(10), Vat DECIMAL(18,2), Unreduced DECIMAL(18,2), Reduced DECIMAL(18,2), PayVat DECIMAL(18,2), Price1Faktor DECIMAL(18,2), Price1Orig DECIMAL(18,2), Price2Faktor DECIMAL(18,2), Price2Orig DECIMAL(18,2), Real2Price DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS dos_fp (DocType VARCHAR(10), DocNo INT, DocYear INT, DocCreated INT, DocPost INT, CurCode VARCHAR(10), Vat DECIMAL(18,2), Unreduced DECIMAL(18,2), Reduced DECIMAL(18,2), PayVat DECIMAL(18,2), Price1Faktor DECIMAL(18,2), Price1Orig DECIMAL(18,2), Price2Faktor DECIMAL(18,2), Price2Orig DECIMAL(18,2), Real2Price DECIMAL(18,2), CustOrAccount VARCHAR(20), CustOrAccountCode VARCHAR(20), CustOrAccountName VARCHAR(50));
+CREATE TABLE IF NOT EXISTS dos_fa (DocType VARCHAR(10), DocNo INT, DocYear INT, DocCreated INT, DocPost INT, CustOrAccount VARCHAR(20), CustOrAccountCode VARCHAR(20), CustOrAccountName VARCHAR(50));
+CREATE TABLE IF NOT EXISTS dos_fspln1 (DocType VARCHAR(10), DocYear INT, DocNo INT, ClcFX DECIMAL(18,2), AllPricesOrig DECIMAL(18,2), AllPricesOrigVat DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS dos_fspln2 (DocType VARCHAR(10), DocYear INT, DocNo INT, ClcFX DECIMAL(18,2), AllPricesOrig DECIMAL(18,2), AllPricesOrigVat DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS SHALT (SHAlt_ID INT AUTO_INCREMENT PRIMARY KEY, CFD_ID_F INT, MP_ID_F INT, SHAlt_IN DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS MoneyPiece (MP_ID INT AUTO_INCREMENT PRIMARY KEY, MP_Name VARCHAR(50), MP_Value DECIMAL(18,2), Cur_ID_F INT);
+CREATE TABLE IF NOT EXISTS EIESelection (ID INT AUTO_INCREMENT PRIMARY KEY, CurrencyID INT, CHANGEDAMOUNTLC DECIMAL(18,2), RELEASED INT, DOCSLID INT, DOCPLID INT, DOCBJID INT, DOCCASHID INT, USERID INT);
+CREATE TABLE IF NOT EXISTS EIEITEMS (ID INT AUTO_INCREMENT PRIMARY KEY, RELEASED INT);

@@ -202,12 +202,13 @@ namespace FastReport
                     sb.AppendLine("Text " + o.Name + " = " + ((TextObject)o).Text);
             foreach (KeyValuePair<string, DataTable> d in data)
             {
-                sb.AppendLine("Data " + d.Key + " (" + d.Value.Rows.Count + " rows)");
+                DataRow[] rows = d.Value.Select(); // the current rows, as a report's data source shows them (deleted ones not)
+                sb.AppendLine("Data " + d.Key + " (" + rows.Length + " rows)");
                 List<string> cells = new List<string>();
                 foreach (DataColumn c in d.Value.Columns)
                     cells.Add(c.ColumnName);
                 sb.AppendLine(string.Join("\t", cells));
-                foreach (DataRow r in d.Value.Rows)
+                foreach (DataRow r in rows)
                     sb.AppendLine(string.Join("\t", Array.ConvertAll(r.ItemArray, Convert.ToString)));
             }
             return sb.ToString();

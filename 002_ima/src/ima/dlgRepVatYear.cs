@@ -56,7 +56,7 @@ namespace ima
             int nFrom = global::Utils.gf.DateToInt(new DateTime(Convert.ToInt32(numYear.Value), 01, 01));
             int nTo = global::Utils.gf.DateToInt(new DateTime(Convert.ToInt32(numYear.Value), 12, 31));
             String Sel = String.Format("select BankCode2," +
-                          "Vat,Unreduced,Reduced, PayVat, s.DocType,DocTypeShort, DocNo,DocYear, DocCreated," +
+                          "Vat,Unreduced,s.Reduced, PayVat, s.DocType,DocTypeShort, DocNo,DocYear, DocCreated," +
                           " Price1Faktor, Price1Orig, CurName, Price2Faktor, Price2Orig, Real2Price, "+
                                 "CustOrAccount, CustOrAccountCode, CustOrAccountName " +
             " from " + GV.gv.IMA_MainDBName + ".dos_dp s,dos_pstat e where " +
@@ -67,7 +67,7 @@ namespace ima
                           " and s.DocType is not null" +
             " UNION " +
                           "select BankCode2," +
-                          "Vat,Unreduced,Reduced,PayVat, s.DocType,DocTypeShort,DocNo,DocYear, DocCreated," +
+                          "Vat,Unreduced,s.Reduced,PayVat, s.DocType,DocTypeShort,DocNo,DocYear, DocCreated," +
                           " Price1Faktor, Price1Orig, CurName, Price2Faktor, Price2Orig, Real2Price, " +
                                 "NULL, NULL, NULL " +
                           "  from " + GV.gv.IMA_MainDBName + ".dos_dr s,dos_pstat e where" +
@@ -78,7 +78,7 @@ namespace ima
                           " and e.BankCode2 is not null and s.DocType is not null and s.CurCode is not null" +
             " UNION " +
                           "select BankCode2,"+
-                          "Vat,Unreduced,Reduced, PayVat, s.DocType, DocTypeShort, DocNo,DocYear, DocCreated," +
+                          "Vat,Unreduced,s.Reduced, PayVat, s.DocType, DocTypeShort, DocNo,DocYear, DocCreated," +
                           " Price1Faktor, Price1Orig, CurName, Price2Faktor, Price2Orig, Real2Price, " +
                                 "CustOrAccount, CustOrAccountCode, CustOrAccountName " +
 
