@@ -5,8 +5,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>
-    /// A saved cash denomination opened from its list: its stored amounts, totals as opening plus change, its
-    /// pieces highest value first, nothing to edit and nothing deleted on closing.
+    /// A cash denomination as its list opens it: a new one stored at once with a zero count per piece of the
+    /// desk's currency and deleted when closed unsaved; a saved one with its stored amounts, totals as opening
+    /// plus change, its pieces highest value first, nothing to edit and nothing deleted on closing.
     /// </summary>
     public class DenominationDialogTests : DialogTest
     {
@@ -31,6 +32,18 @@ namespace ima.Tests
             var grid = dlg.Controls.Find("dgView", true).OfType<DataGridView>().Single();
             Assert.Equal(new object[] { "100", "10" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvtDenomination"].Value).ToArray());
             Assert.False(dlg.btnOK.Enabled);
+            dlg.Close();
+            Assert.Equal(new[] { "1" }, Table("SELECT CFD_ID FROM CFDenomination"));
+        }
+
+        [Fact]
+        public void ANewDenominationGetsAZeroCountPerPieceAndGoesWhenNotSaved()
+        {
+            var dlg = new dlgDenomProc();
+            Assert.True(dlg.Setup(1));
+            Assert.Equal(new[] { "2|5|1" }, Table("SELECT CFD_ID, Employee_ID_F, Cashin_ID_F FROM CFDenomination WHERE CFD_ID = 2"));
+            Assert.Equal(new[] { "3|1|0.00", "4|2|0.00" }, Table("SELECT SHAlt_ID, MP_ID_F, SHAlt_IN FROM SHALT WHERE CFD_ID_F = 2"));
+            dlg.Show();
             dlg.Close();
             Assert.Equal(new[] { "1" }, Table("SELECT CFD_ID FROM CFDenomination"));
         }

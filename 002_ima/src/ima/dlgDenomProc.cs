@@ -68,6 +68,7 @@ namespace ima
 				int idx = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p1", GV.gv.UserData.ID));
 				int idx1 = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p2", GV.gv.ServerDate.date_int));
 				int idxx1 = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p5", this.cashID));
+				myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p6", GV.gv.ServerDate.date_int));
 
 				// The header insert and the SHALT piece rows share one transaction. If the piece
 				// rows cannot be created, no header row is left behind.
