@@ -377,16 +377,12 @@ namespace ima
 
             string filter = "SELECT prt_Name,prt_PartnerID,prn_Number FROM partners LEFT OUTER JOIN partnernumbers ON prt_PartnerID = prn_PartnerID  AND prn_Deleted=0";
             if (isForInvoices) filter += " INNER JOIN invoices on prt_PartnerID = inv_PartnerID";
-            // When both flags are set, no WHERE clause is added here, yet the AND below is still
-            // appended; when both are false, the same happens.
             if (!(ShowCustomers && ShowVendors))
             {
                 if (ShowVendors) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.vendor.ToString());
                 if (ShowCustomers) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
             }
-            // This AND relies on the WHERE added above, so exactly one of ShowVendors and
-            // ShowCustomers must be true.
-            filter += " AND prt_Deleted = 0  ORDER BY prt_Name";
+            filter += (filter.Contains(" WHERE ") ? " AND" : " WHERE") + " prt_Deleted = 0  ORDER BY prt_Name";
 
             return DBUtils.GetDataSet(filter);
         }
@@ -399,9 +395,7 @@ namespace ima
                 if (ShowVendors) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.vendor.ToString());
                 if (ShowCustomers) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
             }
-            // Same rule as in GetPartnerListWithNumber: the appended AND needs exactly one of the
-            // two flags set.
-            filter += " AND prt_Deleted = 0  ORDER BY prt_Name";
+            filter += (filter.Contains(" WHERE ") ? " AND" : " WHERE") + " prt_Deleted = 0  ORDER BY prt_Name";
 
             return DBUtils.GetDataSet(filter);
         }
