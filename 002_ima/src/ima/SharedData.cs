@@ -1,5 +1,4 @@
 using Utils.Definitions;
-using DatabaseUtils;
 
 namespace ima
 {
@@ -11,12 +10,7 @@ namespace ima
         /// <summary>The cost (spend) places, spend_places, that dlgCash offers for a cash.</summary>
         public static TDataSetStruct InputDataCostPlace
         {
-            get
-            {
-                if (inputDataCostPlace.dataSet == null || inputDataCostPlace.BasePackage.Result != 0)
-                    inputDataCostPlace = DBUtils.GetDataSet("SELECT * FROM spend_places");
-                return inputDataCostPlace;
-            }
+            get { return GlobalCache.Load(ref inputDataCostPlace, "SELECT * FROM spend_places"); }
         }
     }
 }
