@@ -378,3 +378,20 @@ CREATE TABLE IF NOT EXISTS Common_City (Common_City_Int INT AUTO_INCREMENT PRIMA
 CREATE TABLE IF NOT EXISTS Common_MyTypes (Common_MyTypes_Int INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), isDeleted TINYINT(1) DEFAULT 0, Tipus INT);
 CREATE TABLE IF NOT EXISTS ComSSLanguage (ComSSLanguage_Int INT AUTO_INCREMENT PRIMARY KEY, ComSSLanguageName VARCHAR(50), ComSSLanguageVisible TINYINT(1), DataBaseName VARCHAR(64));
 CREATE TABLE IF NOT EXISTS HotelMessages (ID INT AUTO_INCREMENT PRIMARY KEY, DateOf INT, Text TEXT);
+-- Session 3 job tests: the CRM answer dialog and the advanced filter template dialog
+CREATE TABLE IF NOT EXISTS t_Crm_MessageAnswer (pk_Crm_MessageAnswer_ID INT AUTO_INCREMENT PRIMARY KEY, fk_Crm_MessageAnswer_fk_Crm_Message INT, fk_Crm_MessageAnswer_fk_OwnerUsers INT, fMessage TEXT);
+CREATE TABLE IF NOT EXISTS user_query_templates (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), user INT, menu_code VARCHAR(50));
+CREATE TABLE IF NOT EXISTS eTransportationMode (ID INT AUTO_INCREMENT PRIMARY KEY, Reason VARCHAR(100), LastUserID INT);
+-- Session 3 job tests: the invoice lines offered for a new demarcation and the consignee stock movements (views in the real database)
+CREATE TABLE IF NOT EXISTS ara_getpattinginvoicelinedemarcationvalues (ID INT PRIMARY KEY, ItemName VARCHAR(100), shid INT, phid INT);
+CREATE TABLE IF NOT EXISTS vuconsigneestockmovements (id INT AUTO_INCREMENT PRIMARY KEY, languageid INT, itemid INT, ownerpartnerid INT, eventdt INT, insdatetime DATETIME, signum VARCHAR(1), consineevevtname VARCHAR(100), consineevevtnameBG VARCHAR(100), consineevevtnameEN VARCHAR(100), consineevevtnameDE VARCHAR(100), quantity DECIMAL(18,4), reason VARCHAR(100), movementdescript VARCHAR(200), ourowner VARCHAR(20), ourownername VARCHAR(100), doctypeid INT, doctypename VARCHAR(100));
+-- Session 3 job tests: the time links (job divide) of a document line
+CREATE TABLE IF NOT EXISTS LabelConnection (LLID INT AUTO_INCREMENT PRIMARY KEY, TimeStart DATETIME, TimeEnd DATETIME, SLID INT, SHID INT, PLID INT, PHID INT, EIEID INT, BJLID INT, BJL_SHID INT, BJL_PHID INT, CashLID INT, Cash_SHID INT, Cash_PHID INT, CountsInStatistics TINYINT(1) DEFAULT 0, CREATED DATETIME, CURUSER INT, CHANGED DATETIME, CHBY INT);
+CREATE TABLE IF NOT EXISTS PackList (PLID INT AUTO_INCREMENT PRIMARY KEY, SHID INT);
+CREATE TABLE IF NOT EXISTS StoreHouse (SHID INT AUTO_INCREMENT PRIMARY KEY, CID INT);
+CREATE TABLE IF NOT EXISTS Customer (CID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- Session 3 job tests: the accounts behind a balance result line
+CREATE TABLE IF NOT EXISTS gl_accounts (ID INT AUTO_INCREMENT PRIMARY KEY, Descr VARCHAR(255), BalanceAmount DECIMAL(16,2), COMM_PATH VARCHAR(50), DEBIT DECIMAL(16,2), CREDIT DECIMAL(16,2), REPORT_END_DATE VARCHAR(8), INTERNAL_CODE INT);
+CREATE TABLE IF NOT EXISTS gl_agg_bal_amounts (GLAIntCode INT, REPNUMIntCode INT, DATE_FROM VARCHAR(8), DATE_TO VARCHAR(8));
+CREATE TABLE IF NOT EXISTS cfg_rep_num_details (ID INT AUTO_INCREMENT PRIMARY KEY, INTERNAL_CODE INT);
+CREATE TABLE IF NOT EXISTS payroll_salary_supplement_types (id INT AUTO_INCREMENT PRIMARY KEY, code VARCHAR(20), name VARCHAR(100), inactive TINYINT(1) DEFAULT 0);

@@ -127,14 +127,14 @@ namespace ima.Tests
         [Fact]
         public void ATransportationModeIsSavedOnceAndEditedInPlace()
         {
-            var dlg = new dlgTransportationMode();
+            var dlg = new MasterData.CompanySpecific.dlgTransportationMode();
             Assert.Equal(0, dlg.Setup(-1));
             Assert.Equal(0, Ok(dlg, "txtName", "Bahn"));
-            dlg = new dlgTransportationMode();
+            dlg = new MasterData.CompanySpecific.dlgTransportationMode();
             dlg.Setup(-1);
             Assert.Equal(1, Ok(dlg, "txtName", "bahn"));
 
-            dlg = new dlgTransportationMode();
+            dlg = new MasterData.CompanySpecific.dlgTransportationMode();
             Assert.Equal(0, dlg.Setup(1));
             Ok(dlg, "txtName", "Schiene");
             Assert.Equal(new[] { "1|Schiene" }, Table("SELECT ID, Name FROM at_transportation_mode"));

@@ -44,9 +44,9 @@ namespace ima
       // Support users see every named template for this menu code, and other users only their own.
       // Templates with an empty name are never listed.
       if( GV.gv.UserData.isSupport )
-        Functions.FillCombo( cbx, "uqt", "", string.Format( @"select u.id,u.name from `{0}`.user_query_templates u where u.name <>'' and u.menu_code='{1}' ", GV.gv.IMA_MainDBName, MySql.Data.MySqlClient.MySqlHelper.EscapeString( qt_code ?? "" ) ) );
+        Functions.FillCombo( cbx, "id", "name", string.Format( @"select u.id,u.name from `{0}`.user_query_templates u where u.name <>'' and u.menu_code='{1}' ", GV.gv.IMA_MainDBName, MySql.Data.MySqlClient.MySqlHelper.EscapeString( qt_code ?? "" ) ) );
       else
-        Functions.FillCombo( cbx, "uqt", "", string.Format( @"select u.id,u.name from `{0}`.user_query_templates u where u.name <>'' and u.user = {1} and u.menu_code='{2}' ", GV.gv.IMA_MainDBName, GV.gv.UserData.ID, MySql.Data.MySqlClient.MySqlHelper.EscapeString( qt_code ?? "" ) ) );
+        Functions.FillCombo( cbx, "id", "name", string.Format( @"select u.id,u.name from `{0}`.user_query_templates u where u.name <>'' and u.user = {1} and u.menu_code='{2}' ", GV.gv.IMA_MainDBName, GV.gv.UserData.ID, MySql.Data.MySqlClient.MySqlHelper.EscapeString( qt_code ?? "" ) ) );
       }
 
     void btnOK_Click( object sender, EventArgs e )

@@ -172,7 +172,7 @@ Select cast(Descr as char) as DescrHier, BalanceAmount, gla.COMM_PATH,
  from gl_accounts gla where 
  gla.REPORT_END_DATE in ('00000000', 0) and gla.INTERNAL_CODE in
 			            
-(SELECT INTERNAL_CODE FROM gl_agg_bal_amounts gaba
+(SELECT gl_accounts.INTERNAL_CODE FROM gl_agg_bal_amounts gaba
 Inner join gl_accounts on gaba.GLAIntCode = gl_accounts.ID
 Inner join cfg_rep_num_details on gaba.REPNUMIntCode = cfg_rep_num_details.ID
 

@@ -207,7 +207,7 @@ namespace ima
             {
                 // The row is deleted only after the user confirms. The grid then reloads with no
                 // row selected.
-                int tullvariabel = DatabaseUtils.DBUtils.DeleteRecord("LabelConnection", "LabelConnection", grd.CurrentID, false, true, true);
+                int tullvariabel = DatabaseUtils.DBUtils.DeleteRecord("LabelConnection", "LLID", grd.CurrentID, false, true, true);
 
                 RefreshData(-1);
             }

@@ -113,7 +113,7 @@ namespace ima
 				{
 					// The new ID is read inside the same transaction, before the commit, by taking
 					// the highest ID in the table. From then on, recID holds the new key.
-					recID = DBUtils.ReturnPK("Věcný důvod", "from eTransportationMode order by ID desc");
+					recID = DBUtils.ReturnPK("eTransportationMode", "ID");
 				}
 
 				TBaseStruct BasePackage2 = DBUtils.Commit();

@@ -186,7 +186,7 @@ namespace ima
                 report.RegisterData(datasetLines.dataSet, GV.gv.commandString("{7B5E1D8C-2F94-4A63-B7D0-E9C3A1F5D926}"));
                 // Company data comes from the shared company dataset rather than from a query
                 // here.
-                report.RegisterData(CompanyData.CompanyDataSet.dataSet, GV.gv.commandString("{8EA3ECE5-5FF5-4E54-80AD-60EDAA29728E}"));
+                report.RegisterData(CompanyData.Current.dataSet, GV.gv.commandString("{8EA3ECE5-5FF5-4E54-80AD-60EDAA29728E}"));
                 report.SetParameterValue(GV.gv.commandString("{3F9A6C2E-D158-4E07-A4B3-7C1D8E2F6A37}"), SettingsFromDB.BarcodeType);
                 report.SetParameterValue(GV.gv.commandString("{E6D42B9F-0A73-4C18-B5E9-1F3A7C4D8B48}"), GV.gv.isG);
                 // With no barcode type configured, the barcode text parameter is an empty string

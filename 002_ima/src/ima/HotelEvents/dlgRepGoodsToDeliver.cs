@@ -151,7 +151,7 @@ namespace ima.HotelEvents
                 // this form.
                 rep.Preview = this.reppreview;
                 rep.Load(Functions.ReportPath() + "repGoodsToDeliver.frx");
-                rep.RegisterData(CompanyDataSets.Header.dataSet, "repHotelEventHeader");
+                rep.RegisterData(CompanyData.Current.dataSet, "repHotelEventHeader");
                 rep.RegisterData(hotelsDS.dataSet, "repHotelEvents");
                 rep.RegisterData(goodsToDeliver.dataSet, "repGoodsToDeliver");
                 rep.RegisterData(goodsToDeliver2.dataSet, "repGoodsToDeliverItems");

@@ -105,7 +105,7 @@ namespace ima.HotelEvents
 					
 					report.Load(Functions.ReportPath()+"HotelEvents/rplrepSubcontractorReport.frx");
 
-					report.RegisterData(Global.activeCompany.dataSet,SQL.COMPANY_TABLE_NAME);
+					report.RegisterData(CompanyData.Current.dataSet,SQL.COMPANY_TABLE_NAME);
 					report.RegisterData(dts.dataSet, SQL.INVOICE_BILL_TABLE_NAME);
 					report.RegisterData(dts2.dataSet, SQL.RESERVATIONS_TABLE_NAME);
 					report.RegisterData(dtsEventInfo.dataSet, SQL.EVENT_SUMMARY_TABLE_NAME);
