@@ -150,7 +150,7 @@ namespace ima
             if (CashID != -2) extCond = " and DNS_CSH_ID=" + CashID;
            System.Data.Common.DbCommand Command1 = DatabaseUtils.DBUtils.CommandInsert();
             Command1.CommandText = string.Format(
-"INSERT INTO noseriesyear(DNS_ID, NSY_NEXTNRINT, NSY_YEAR) SELECT DNS_ID, DNS_NEXTNR AS NSY_NEXTNRINT, @NSY_YEAR AS NSY_YEAR FROM dbo.noseries WHERE (DNS_NUMTYPE = @docType) {0} ", extCond);
+"INSERT INTO noseriesyear(DNS_ID, NSY_NEXTNRINT, NSY_YEAR) SELECT DNS_ID, DNS_NEXTNR AS NSY_NEXTNRINT, @NSY_YEAR AS NSY_YEAR FROM noseries WHERE (DNS_NUMTYPE = @docType) {0} ", extCond);
             Command1.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@docType", Convert.ToInt32(docType)));
             if (Year == -2) Command1.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@NSY_YEAR", 0));
             else Command1.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@NSY_YEAR", Year));
@@ -168,7 +168,7 @@ namespace ima
             string extCond = "";
             if (CashID != -2) extCond = " and DNS_CSH_ID=" + CashID;
             Utils.Definitions.TDataSetStruct DataSetStruct = DatabaseUtils.DBUtils.GetDataSet(string.Format(@"
-SELECT * FROM VIEW_dbo.noseries LEFT JOIN dbo.noseriesyear as NSY1 ON dbo.noseries.DNS_ID=NSY1.DNS_ID 
+SELECT * FROM noseries LEFT JOIN noseriesyear as NSY1 ON noseries.DNS_ID=NSY1.DNS_ID 
 and NSY_YEAR={1} WHERE DNS_NUMTYPE={0} {2} ", System.Convert.ToInt32(docType), Year, extCond));
             return DataSetStruct;
         }
@@ -233,7 +233,7 @@ and NSY_YEAR={1} WHERE DNS_NUMTYPE={0} {2} ", System.Convert.ToInt32(docType), Y
             }
             else
             {
-                DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(@"SELECT [NSY_NEXTNRINT] FROM [dbo].[noseriesyear] WITH ( HOLDLOCK UPDLOCK ) WHERE [NSY_ID]=" + DataSetStruct.dataSet.Tables[0].Rows[0]["NSY_ID"]), false);
+                DatabaseUtils.DBUtils.RunOneSQLwException("SELECT NSY_NEXTNRINT FROM noseriesyear WHERE NSY_ID=" + DataSetStruct.dataSet.Tables[0].Rows[0]["NSY_ID"] + " FOR UPDATE", false);
             }
 
             try

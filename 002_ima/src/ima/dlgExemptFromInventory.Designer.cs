@@ -72,7 +72,7 @@ namespace ima
             // 
             // btnCancel
             // 
-            this.btnCancel.Image = global::A.Ico.delete2;
+            this.btnCancel.Image = global::ima.Properties.Resources.delete2;
             // 
             // pPanel3
             // 
@@ -173,7 +173,7 @@ namespace ima
             // 
             // btnAddOnePartner
             // 
-            this.btnAddOnePartner.Image = global::A.Ico.document_add;
+            this.btnAddOnePartner.Image = global::ima.Properties.Resources.document_add;
             this.btnAddOnePartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnAddOnePartner.Name = "btnAddOnePartner";
             this.btnAddOnePartner.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -183,7 +183,7 @@ namespace ima
             // 
             // btnDeleteOnePartner
             // 
-            this.btnDeleteOnePartner.Image = global::A.Ico.document_delete;
+            this.btnDeleteOnePartner.Image = global::ima.Properties.Resources.document_delete;
             this.btnDeleteOnePartner.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDeleteOnePartner.Name = "btnDeleteOnePartner";
             this.btnDeleteOnePartner.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -303,7 +303,7 @@ namespace ima
             // 
             // btnAddOneWH
             // 
-            this.btnAddOneWH.Image = global::A.Ico.document_add;
+            this.btnAddOneWH.Image = global::ima.Properties.Resources.document_add;
             this.btnAddOneWH.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnAddOneWH.Name = "btnAddOneWH";
             this.btnAddOneWH.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -313,7 +313,7 @@ namespace ima
             // 
             // btnDeleteOneWH
             // 
-            this.btnDeleteOneWH.Image = global::A.Ico.document_delete;
+            this.btnDeleteOneWH.Image = global::ima.Properties.Resources.document_delete;
             this.btnDeleteOneWH.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDeleteOneWH.Name = "btnDeleteOneWH";
             this.btnDeleteOneWH.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);

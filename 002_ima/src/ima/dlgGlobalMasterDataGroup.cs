@@ -111,7 +111,7 @@ namespace ima
 				obj["MasterDataGroupType"] = "-- " + pLanguageClass.lngMain.TranslateOneValue("masterDataGroup") + " --";
 				obj["idMasterDataGroup"] = -1;
 				dataSet.dataSet.Tables[0].Rows.InsertAt(obj, 0);
-				Functions.FillCombo(cmbParent, "idMasterDataGroup", "MasterDataGroupType", dataSet.dataSet, flagSimple: false, flagTranslate: false);
+				Functions.FillCombo(cmbParent, "idMasterDataGroup", "MasterDataGroupType", dataSet.dataSet);
 			}
 		}
 

@@ -82,7 +82,7 @@ namespace ima
 
             // ikona
             System.Resources.ResourceManager resourceObj;
-            resourceObj=Repository.Properties.Resources.ResourceManager;
+            resourceObj=ima.Properties.Resources.ResourceManager;
             Bitmap bmp1 = (Bitmap)resourceObj.GetObject(dr["ICO"].ToString());
             newRow.Cells["Image"].Value = bmp1;
 
@@ -118,7 +118,7 @@ namespace ima
                     if (!InsertRow(row, empty))
                     {
                         DBUtils.Rollback();
-                        DialogResult dr1 = gf.pMessage(gGlobal.ParamValue[pGlobal.GMSGFAILED], MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                        DialogResult dr1 = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                         return;
                     }
                 }
@@ -127,7 +127,7 @@ namespace ima
                     if (!UpdateRow(row, empty))
                     {
                         TBaseStruct bs = DBUtils.Rollback();
-                        DialogResult dr1 = gf.pMessage(gGlobal.ParamValue[pGlobal.GMSGFAILED], MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                        DialogResult dr1 = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                         return;
                     }
 
@@ -141,7 +141,7 @@ namespace ima
                 if (!masterData.pUnitMeasurement.RenameUM(recID, OldUMName))
                 {
                     DBUtils.Rollback();
-                    DialogResult dr1 = gf.pMessage(GV.sys.SaveMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                    DialogResult dr1 = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                     return;
                 }
             }

@@ -320,7 +320,7 @@ namespace ima
             }
             catch (Exception ex2)
             {
-                gf.pMessage(GV.gv.UpdateMessage, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA("dlgItemGroup.cs - OnBtnOKClick - ErrorMessage2: " + ex2.Message);
             }
         }

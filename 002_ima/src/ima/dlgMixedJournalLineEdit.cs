@@ -240,7 +240,7 @@ namespace ima
                     // Panel two is enabled only when the row has that value, the dialog is not
                     // read-only and the flag column is false; isWindowToPrint was set just above,
                     // so this evaluates to false here and the panel stays disabled.
-                    Adjust2(row[aLanguage.aMixedJournalLineRes_32] != DBNull.Value && !isWindowToPrint && !gf.str2bool(row[aLanguage.aMixedJournalLineRes_208]));
+                    Adjust2(row[aLanguage.aMixedJournalLineRes_32] != DBNull.Value && !isWindowToPrint && !gf.GetBoolVal(row[aLanguage.aMixedJournalLineRes_208]));
                     pcbAccountType.Enabled = true;
                     pcbNumber.Enabled = true;
                     pToolButton3.Enabled = true;
@@ -249,7 +249,7 @@ namespace ima
                 }
             }
             Functions.SetComboValue(mccPLAccounts, row[aLanguage.aMixedJournalLineRes_135]);
-            pcbIsDepreciate.Checked = gf.str2bool(row[aLanguage.aMixedJournalLineRes_136]);
+            pcbIsDepreciate.Checked = gf.GetBoolVal(row[aLanguage.aMixedJournalLineRes_136]);
 
         }
 

@@ -61,7 +61,7 @@ namespace ima
 				
 			// The first site entry is selected, so with no site chosen LoadBalanceData applies no
 			// site filter; that needs the selected value to be 0 or less.
-			Functions.FillMultiColumnCombo(cbxSection,"SPENDPLACE","NAME",GV.Data.dbSettingsData.dataSet.Copy(),true,false);
+			Functions.FillMultiColumnCombo(cbxSection,"ID","Description",SharedData.InputDataCostPlace.dataSet.Copy(),true,false);
 			cbxSection.SelectedIndex=0;
 			
 			cbBind();
@@ -76,7 +76,7 @@ namespace ima
 			if (GV.gv.UserData.SpendPlaceID != -1)
 				whereSpendPlace = String.Format("SPENDPLACEID = {0} and ",GV.gv.UserData.SpendPlaceID);
 			
-			Functions.FillMultiColumnCombo(cbxBank,"BANK", "BANKID", 
+			Functions.FillMultiColumnCombo(cbxBank,"BANKID", "NAME", 
 				String.Format("select BANKID, NAME from BANK where {0} DELETED = 0"
 				, whereSpendPlace ), false,false);
 			// The empty catch covers an empty bank list or an unknown ID. In that case nothing is
@@ -108,7 +108,7 @@ namespace ima
 				{1} and CBACCOUNTTYPE = 0 and DELETED = 0", 
 				(Functions.ComboSelValue(cbxBank)), whereSpendPlace);
 
-			Functions.FillMultiColumnCombo(cbxBankAccount,"", "",sql, false, false);
+			Functions.FillMultiColumnCombo(cbxBankAccount,"CBACCOUNTID", "NAME",sql, false, false);
 
 			// Picking the first account throws when the bank has no accounts; that is ignored and
 			// the account combo stays empty.
