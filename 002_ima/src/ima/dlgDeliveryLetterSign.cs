@@ -98,7 +98,7 @@ SELECT * from " + GV.gv.IMA_MainDBName +
 
             MySql.Data.MySqlClient.MySqlParameter[] warehouseParams =
             {  new MySql.Data.MySqlClient.MySqlParameter("?warehouse_id", (object)WarehouseID),
-                new MySql.Data.MySqlClient.MySqlParameter("?user_id", ds.dataSet.Tables[0].Rows[0]["user_id"]),
+                new MySql.Data.MySqlClient.MySqlParameter("?user_id", ds.dataSet.Tables[0].Rows[0]["ID"]),
             };
 
             Utils.Definitions.TDataSetStruct ds2 = DatabaseUtils.DBUtils.GetDataSet(@"
@@ -112,7 +112,7 @@ where user_warehouses.warehouse_id = ?warehouse_id and user_warehouses.user_id =
                 return;
             }
 
-            UserID = Convert.ToInt32(ds.dataSet.Tables[0].Rows[0]["user_id"]);
+            UserID = Convert.ToInt32(ds.dataSet.Tables[0].Rows[0]["ID"]);
 
             DialogResult = DialogResult.OK;
         }

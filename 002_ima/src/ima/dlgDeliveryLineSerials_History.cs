@@ -89,7 +89,7 @@ WHERE do.DeliveryLetterLineSerial_OutID = ?serial_id and di.DeliveryLetter_ID = 
             gridSerialHistory.Columns["StockStatus_ID"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             gridSerialHistory.Columns["stock_code"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             
-            gridSerialHistory.Columns["DeliveryLataterLineSerial_ID"].Width = 70;
+            gridSerialHistory.Columns["DeliveryLetterLineSerial_ID"].Width = 70;
             if (cityID != -1)
                 gridSerialHistory.Locate("DeliveryLetterLineSerial_ID", cityID);
         }

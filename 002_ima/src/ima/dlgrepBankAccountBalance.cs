@@ -132,7 +132,7 @@ IFNULL(nboperationdeb2, 0) as nboperationdeb2,
 IFNULL(cred_3, 0) as cred_3,
 IFNULL(deb_3, 0) as deb_3,
 IFNULL(nboperationcred3, 0) as nboperationcred3,
-IFNULL(nboperationdeb3, 0) as nboperationdeb3,
+IFNULL(nboperationdeb3, 0) as nboperationdeb3
        from accbalance
 ", new object[] { });
 

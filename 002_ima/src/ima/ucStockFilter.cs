@@ -74,7 +74,7 @@ namespace ima
             // Whether the zero-quantity option is offered depends on the user's rights.
             chbDisplayZeroQuant.Visible = GV.gv.UserData.User_CanSeeEmptyStock;
 
-            Functions.FillCombo(cbxPartner, "Value", "ID", Functions.GetPartnerList(true, true).dataSet, true, false);
+            Functions.FillCombo(cbxPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, true, false);
             // The partner combo is filled first because filling the stock types can raise
             // SelectedIndexChanged, and that handler sets cbxPartner.SelectedIndex = 0, which
             // needs at least one item.

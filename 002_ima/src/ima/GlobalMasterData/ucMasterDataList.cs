@@ -180,9 +180,9 @@ namespace ima.GlobalMasterData
         {
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question,"")== DialogResult.Yes)
             {
-                // Soft delete: the row is flagged as deleted with the current user as owner, not
-                // removed.
-                DBUtils.SetRecordAsDeleted("_tGlobalMasterDataType", "ID", "RecordOwner_ID", "Deleted", 
+                // Soft delete: the row is flagged as deleted, only if the current user owns it; it is
+                // not removed.
+                DBUtils.SetRecordAsDeleted("_tGlobalMasterDataType", "ID", "Deleted", "RecordOwner_ID", 
                     GV.gv.UserData.ID.ToString(), grd.CurrentID);
                 GetGolbalMasterDataType(-1);
             }
