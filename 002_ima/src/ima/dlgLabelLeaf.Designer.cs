@@ -51,7 +51,7 @@ namespace ima
                 // update
                 if (recID != -1)
                 {
-                    s = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM [dbo].[SkLeafDefinitions] WHERE ID = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
+                    s = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM SkLeafDefinitions WHERE ID = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
                     if (s.BasePackage.Result != 0) return -1;
 
                     r = s.dataSet.Tables[0].Rows[0];
@@ -74,15 +74,15 @@ namespace ima
         private void SetupInterface(DataRow r)
         {
             // podstawowe
-            pTextBoxName.Text = r["Nazwa"].ToString();
+            pTextBoxName.Text = r["name"].ToString();
 
             // opis
-            pTextBoxRodzaj.Text = r["Opis"].ToString();
+            pTextBoxRodzaj.Text = r["description"].ToString();
 
             // wybór
-            chkSticker.Checked = (r["etykieta indywidualna"].ToString() == GV.gv.TrueText);
+            chkSticker.Checked = (r["sticker_flag"].ToString() == GV.gv.TrueText);
 
-            chkPrintable.Checked = (r["etykieta do wydruku na karcie wydania"].ToString() == GV.gv.TrueText);
+            chkPrintable.Checked = (r["do_wydruku_flag"].ToString() == GV.gv.TrueText);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -100,8 +100,8 @@ namespace ima
             // sprawdz duplikaty
             if (Functions.CheckDuplicateRecords(
                 "SkLeafDefinitions", // tabela
-                "available", // kolumna
-                "Nazwa", // kolumna
+                "ID", // kolumna
+                "name", // kolumna
                     pTextBoxName.Text,
                     false,
                     recID)) // rekord jest duplikatem, wyjdz
@@ -120,9 +120,9 @@ namespace ima
 
                 // execute
                 c = DatabaseUtils.DBUtils.CommandUpdate();
-                c.CommandText = "UPDATE [dbo].[SkLeafDefinitions] SET " +
+                c.CommandText = "UPDATE SkLeafDefinitions SET " +
                     "name = @name," + // 1
-                    "name_w_systemie = @description, " +
+                    "description = @description, " +
 
                     "sticker_flag = @sticker_flag," +
                     "do_wydruku_flag = @do_wydruku_flag" +
@@ -133,8 +133,8 @@ namespace ima
             {
                 // execute
                 c = DatabaseUtils.DBUtils.CommandInsert();
-                c.CommandText = "INSERT INTO [dbo].[SkLeafDefinitions] " +
-                    "(name, [sticker_flag], description, [do_wydruku_flag]) VALUES " +
+                c.CommandText = "INSERT INTO SkLeafDefinitions " +
+                    "(name, sticker_flag, description, do_wydruku_flag) VALUES " +
 
                     "(@name," + // 1
 
@@ -162,7 +162,7 @@ namespace ima
 
                 int r = c.ExecuteNonQuery();
 
-                if (recID == -1) recID = DatabaseUtils.DBUtils.ReturnPK("SkLeafDefinitions", "available");
+                if (recID == -1) recID = DatabaseUtils.DBUtils.ReturnPK("SkLeafDefinitions", "ID");
 
                 var x = DatabaseUtils.DBUtils.Commit();
 

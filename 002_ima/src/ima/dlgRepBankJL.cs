@@ -140,17 +140,17 @@ namespace ima
 			}
 
 			string sql = string.Format(@"
-					select  trim(gljb.IMANUMBER) 	  
-							|| ' ' 
-							|| gljb.NAME as NAME,	
+					select  CONCAT(trim(gljb.IMANUMBER) 	  
+							, ' ' 
+							, gljb.NAME) as NAME,	
 							b.DATEINPUTED, 
 							case when b.ENTRYTYPE = 0 then k.NAME else gljb1.NAME  end as TRANSACTIONNAME, 
 							b.ENTRYTYPE,
                             CASE WHEN b.ENTRYTYPE = 0
                             THEN  b.ENTRYID
                             ELSE  gljb1.GLJOURNALBOOKID END   as CODE,
-							case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then 0 else  b.AMOUNTDEBIT end as AMOUNTDEBIT, 
-							case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then 0 else  b.AMOUNTCREDIT end as AMOUNTCREDIT	  
+							case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then '0' else  b.AMOUNTDEBIT end as AMOUNTDEBIT, 
+							case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then '0' else  b.AMOUNTCREDIT end as AMOUNTCREDIT	  
 					from gljournalbook gljb
 					 inner join  gljournalbook gljb1 on gljb1.GLJOURNALBOOKID = gljb.parentid
 					 inner join GLENTRY b on b.GLJOURNALBOOKID = gljb.GLJOURNALBOOKID
@@ -160,17 +160,17 @@ namespace ima
 						{4}
 				union 
 
-				select  trim(gljb.IMANUMBER) 	  
-							|| ' ' 
-							|| gljb.NAME as NAME,
+				select  CONCAT(trim(gljb.IMANUMBER) 	  
+							, ' ' 
+							, gljb.NAME) as NAME,
 						 b.DATEINPUTED, 
 						 case when b.ENTRYTYPE = 0 then k.NAME else gljb1.NAME  end as TRANSACTIONNAME, 
 							b.ENTRYTYPE,
                             CASE WHEN b.ENTRYTYPE = 0
                             THEN  b.ENTRYID
                             ELSE  gljb1.GLJOURNALBOOKID END  as CODE,
-						case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then 0 else  b.AMOUNTDEBIT end as AMOUNTDEBIT, 
-						case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then 0 else  b.AMOUNTCREDIT end as AMOUNTCREDIT	  
+						case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then '0' else  b.AMOUNTDEBIT end as AMOUNTDEBIT, 
+						case when b.AMOUNTDEBIT = b.AMOUNTCREDIT then '0' else  b.AMOUNTCREDIT end as AMOUNTCREDIT	  
 				from gljournalbook gljb
 					inner join  gljournalbook gljb1 on gljb1.GLJOURNALBOOKID = gljb.parentid
 					inner join GLENTRY b on b.GLJOURNALBOOKID = gljb.GLJOURNALBOOKID

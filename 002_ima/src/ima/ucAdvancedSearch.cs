@@ -74,8 +74,8 @@ namespace ima
             string location = (LocationCode ?? "").Replace("'", "''");
             // Support users see the templates of all users for this location; others see only
             // their own.
-            if (GV.gv.UserData.isSupport) sql = string.Format("SELECT [ID] ,[Name] ,[MasterName] FROM [" + GV.gv.IMA_MainDBName + "].[dbo].[vFilterTemplateMaster] WHERE [LocationCode]='{0}'", location);
-            else sql = string.Format("SELECT [ID] ,[Name] ,[MasterName] FROM [" + GV.gv.IMA_MainDBName + "].[dbo].[vFilterTemplateMaster] WHERE ([ID_User]={0}) AND ([LocationCode]='{1}')", GV.gv.UserData.ID, location);
+            if (GV.gv.UserData.isSupport) sql = string.Format("SELECT ID ,Name ,MasterName FROM " + GV.gv.IMA_MainDBName + ".vFilterTemplateMaster WHERE LocationCode='{0}'", location);
+            else sql = string.Format("SELECT ID ,Name ,MasterName FROM " + GV.gv.IMA_MainDBName + ".vFilterTemplateMaster WHERE (ID_User={0}) AND (LocationCode='{1}')", GV.gv.UserData.ID, location);
             TDataSetStruct ds = DBUtils.GetDataSet(sql);
             if (ds.BasePackage.Result == 0)
             {
@@ -194,26 +194,26 @@ namespace ima
                             switch (c.cbxStringFT.SelectedIndex)
                             {
                                 case 0: //Vsetko
-                                    // When FilterQuery is set it replaces the [Alias].[Field]
+                                    // When FilterQuery is set it replaces the Alias.Field
                                     // reference, and the operator and value are appended to it as
                                     // they are.
-                                    if (c.Params.FilterQuery == "") retcode += string.Format("[{0}].[{1}] like '%{2}%'", c.Params.Alias, c.Params.FieldName, text);
+                                    if (c.Params.FilterQuery == "") retcode += string.Format("{0}.{1} like '%{2}%'", c.Params.Alias, c.Params.FieldName, text);
                                     else retcode += string.Format(c.Params.FilterQuery + " like '%{0}%'", text);
                                     break;
                                 case 1: // Pociatocne znaky
-                                    if (c.Params.FilterQuery == "") retcode += string.Format("[{0}].[{1}] like '{2}%'", c.Params.Alias, c.Params.FieldName, text);
+                                    if (c.Params.FilterQuery == "") retcode += string.Format("{0}.{1} like '{2}%'", c.Params.Alias, c.Params.FieldName, text);
                                     else retcode += string.Format(c.Params.FilterQuery + " like '{0}%'", text);
                                     break;
                                 case 2: //Konecne znaky        
-                                    if (c.Params.FilterQuery == "") retcode += string.Format("[{0}].[{1}] like '%{2}'", c.Params.Alias, c.Params.FieldName, text);
+                                    if (c.Params.FilterQuery == "") retcode += string.Format("{0}.{1} like '%{2}'", c.Params.Alias, c.Params.FieldName, text);
                                     else retcode += string.Format(c.Params.FilterQuery + " like '%{0}'", text);
                                     break;
                                 case 3: //Nerovna sa
-                                    if (c.Params.FilterQuery == "") retcode += string.Format("[{0}].[{1}] <> '{2}'", c.Params.Alias, c.Params.FieldName, text);
+                                    if (c.Params.FilterQuery == "") retcode += string.Format("{0}.{1} <> '{2}'", c.Params.Alias, c.Params.FieldName, text);
                                     else retcode += string.Format(c.Params.FilterQuery + " <> '{0}'", text);
                                     break;
                                 case 4: //je ako
-                                    if (c.Params.FilterQuery == "") retcode += string.Format("[{0}].[{1}]='{2}'", c.Params.Alias, c.Params.FieldName, text);
+                                    if (c.Params.FilterQuery == "") retcode += string.Format("{0}.{1}='{2}'", c.Params.Alias, c.Params.FieldName, text);
                                     else retcode += string.Format(c.Params.FilterQuery + "='{0}'", text);
                                     break;                                    
                             }
@@ -229,10 +229,10 @@ namespace ima
                             switch (c.cbxSysEnumFT.SelectedIndex)
                             {
                                 case 0: //Je rovny
-                                    retcode += string.Format("[{0}].[{1}]='{2}'", c.Params.Alias, c.Params.FieldName, Functions.ComboSelValueStr(c.cbxSysEnumFV));
+                                    retcode += string.Format("{0}.{1}='{2}'", c.Params.Alias, c.Params.FieldName, Functions.ComboSelValueStr(c.cbxSysEnumFV));
                                     break;
                                 case 1: //Nie je rovny
-                                    retcode += string.Format("[{0}].[{1}]<>'{2}'", c.Params.Alias, c.Params.FieldName, Functions.ComboSelValueStr(c.cbxSysEnumFV)); 
+                                    retcode += string.Format("{0}.{1}<>'{2}'", c.Params.Alias, c.Params.FieldName, Functions.ComboSelValueStr(c.cbxSysEnumFV)); 
                                     break;
                             }
                         }
@@ -250,22 +250,22 @@ namespace ima
                                     // The date is formatted with the current culture's
                                     // DateTime.ToString, so the server must read that text form as
                                     // a date.
-                                    retcode += string.Format("[{0}].[{1}]='{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
+                                    retcode += string.Format("{0}.{1}='{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
                                     break;
                                 case 1: //<>
-                                    retcode += string.Format("[{0}].[{1}]<>'{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
+                                    retcode += string.Format("{0}.{1}<>'{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
                                     break;
                                 case 2: //>
-                                    retcode += string.Format("[{0}].[{1}]>'{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
+                                    retcode += string.Format("{0}.{1}>'{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
                                     break;
                                 case 3: //>=
-                                    retcode += string.Format("[{0}].[{1}]>='{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
+                                    retcode += string.Format("{0}.{1}>='{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
                                     break;
                                 case 4: //<
-                                    retcode += string.Format("[{0}].[{1}]<'{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
+                                    retcode += string.Format("{0}.{1}<'{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
                                     break;
                                 case 5: //<=
-                                    retcode += string.Format("[{0}].[{1}]<='{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
+                                    retcode += string.Format("{0}.{1}<='{2}'", c.Params.Alias, c.Params.FieldName, c.dtpDateFV.Value);
                                     break;
                             }
                         }
@@ -286,22 +286,22 @@ namespace ima
                             switch (c.cbxNumericFT.SelectedIndex)
                             {
                                 case 0: //=
-                                    v = string.Format("[{0}].[{1}]='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
+                                    v = string.Format("{0}.{1}='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
                                     break;
                                 case 1: //<>
-                                    v = string.Format("[{0}].[{1}]<>'{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
+                                    v = string.Format("{0}.{1}<>'{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
                                     break;
                                 case 2: //>
-                                    v = string.Format("[{0}].[{1}]>'{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
+                                    v = string.Format("{0}.{1}>'{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
                                     break;
                                 case 3: //>=
-                                    v = string.Format("[{0}].[{1}]>='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
+                                    v = string.Format("{0}.{1}>='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
                                     break;
                                 case 4: //<
-                                    v = string.Format("[{0}].[{1}]<'{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
+                                    v = string.Format("{0}.{1}<'{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
                                     break;
                                 case 5: //<=
-                                    v = string.Format("[{0}].[{1}]<='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
+                                    v = string.Format("{0}.{1}<='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToDecimal(c.tbNumericFV.Text));
                                     break;
                             }
 
@@ -319,7 +319,7 @@ namespace ima
                     if (c.Params.FieldType == "Boolean")
                     {
                         if (retcode != "") retcode += " AND ";
-                        retcode += string.Format("[{0}].[{1}]='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToInt32(c.chb.Checked));
+                        retcode += string.Format("{0}.{1}='{2}'", c.Params.Alias, c.Params.FieldName, Convert.ToInt32(c.chb.Checked));
                     } 
 
                 }
@@ -351,7 +351,7 @@ namespace ima
                     int PK = Functions.ComboSelValue(dlgSave.cbx);
                     if (dlgSave.rbNew.Checked)
                     {
-                        cPost.CommandText = "INSERT INTO [" + GV.gv.IMA_MainDBName + "].[dbo].[tFilterTemplateMaster] ([ID_User], [Name], [LocationCode]) VALUES (@ID_User, @Name, @LocationCode)";
+                        cPost.CommandText = "INSERT INTO " + GV.gv.IMA_MainDBName + ".tFilterTemplateMaster (ID_User, Name, LocationCode) VALUES (@ID_User, @Name, @LocationCode)";
                         int p1 = cPost.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_User", GV.gv.UserData.ID));
                         int p2 = cPost.Parameters.Add(DBUtils.GetDBParamString("@Name", dlgSave.tbNewName.Text));
                         int p5 = cPost.Parameters.Add(DBUtils.GetDBParamString("@LocationCode", LocationCode));
@@ -359,14 +359,14 @@ namespace ima
                         cPost.ExecuteNonQuery();
                         // PK is read back right after the insert inside the same transaction, so
                         // the detail rows attach to the new master.
-                        PK = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".dbo.tFilterTemplateMaster", "ID");
+                        PK = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".tFilterTemplateMaster", "ID");
                     }
 
                     //Vymaz vsetky detaily pre PK config templatu
-                    DBUtils.RunOneSQL("DELETE FROM [" + GV.gv.IMA_MainDBName + "].[dbo].[tFilterTemplateDetail] WHERE [tFilterTemplateDetail].[ID_FilterTemplateMaster]=" + PK, false, false);
+                    DBUtils.RunOneSQL("DELETE FROM " + GV.gv.IMA_MainDBName + ".tFilterTemplateDetail WHERE tFilterTemplateDetail.ID_FilterTemplateMaster=" + PK, false, false);
 
                     //Vloz detaily pre PK config templatu
-                    cPost.CommandText = "INSERT INTO [" + GV.gv.IMA_MainDBName + "].[dbo].[tFilterTemplateDetail] ([ID_FilterTemplateMaster], [ID_Filters], [Active], [FilterTypeSelected], [FilterValue]) VALUES (@ID_FilterTemplateMaster, @ID_Filters, @Active, @FilterTypeSelected, @FilterValue)";
+                    cPost.CommandText = "INSERT INTO " + GV.gv.IMA_MainDBName + ".tFilterTemplateDetail (ID_FilterTemplateMaster, ID_Filters, Active, FilterTypeSelected, FilterValue) VALUES (@ID_FilterTemplateMaster, @ID_Filters, @Active, @FilterTypeSelected, @FilterValue)";
                     int selectedIdx = -1;
                     string fValue = "";
                     //Prejdi vsetky moznosti
@@ -435,7 +435,7 @@ namespace ima
                 pnlWork.Controls.Clear();
                 // The selected template id is placed into the SQL directly. Any failure while
                 // loading is swallowed, and the panel may be left cleared or partly filled.
-                TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM [" + GV.gv.IMA_MainDBName + "].[dbo].[tFilterTemplateDetail] WHERE [tFilterTemplateDetail].[ID_FilterTemplateMaster]=" + grd.CurrentID);
+                TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + GV.gv.IMA_MainDBName + ".tFilterTemplateDetail WHERE tFilterTemplateDetail.ID_FilterTemplateMaster=" + grd.CurrentID);
                 foreach (DataRow row in ds.dataSet.Tables[0].Rows)
                 {
                     ucAdvancedSearchItem c = new ucAdvancedSearchItem();

@@ -65,7 +65,7 @@ namespace ima
         /// </summary>
         public void Setup(int FilterID, object FilterType, string Value, bool Active)
         {
-            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM [" + GV.gv.IMA_MainDBName + "].[dbo].[tFilters] WHERE [ID]=" + FilterID);
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + GV.gv.IMA_MainDBName + ".tFilters WHERE ID=" + FilterID);
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA("ucAdvancedSearchItem.Setup error: " + ds.BasePackage.LogMessage);
