@@ -466,17 +466,17 @@ namespace ima
                 Alias += ".";
             
             if (ResultColumnName != "")
-                return string.Format(@"case when isnull({0}{1}Prefix,'')<>'' then {0}{1}Prefix + ' ' else '' end
-                                    + case when isnull({0}{1}FirstName,'')<>'' then {0}{1}FirstName + ' ' else '' end 
-                                    + case when isnull({0}{1}Lastname1,'')<>'' then {0}{1}Lastname1 + ' ' else '' end
-                                    + case when isnull({0}{1}Lastname2,'')<>'' then {0}{1}Lastname2 + ' ' else '' end
-                                    + case when isnull({0}{1}Suffix,'')<>'' then {0}{1}Suffix else '' end as {2} ", Alias, colPrefix, ResultColumnName);
+                return string.Format(@"CONCAT(case when IFNULL({0}{1}Prefix,'')<>'' then CONCAT({0}{1}Prefix, ' ') else '' end
+                                    , case when IFNULL({0}{1}FirstName,'')<>'' then CONCAT({0}{1}FirstName, ' ') else '' end 
+                                    , case when IFNULL({0}{1}Lastname1,'')<>'' then CONCAT({0}{1}Lastname1, ' ') else '' end
+                                    , case when IFNULL({0}{1}Lastname2,'')<>'' then CONCAT({0}{1}Lastname2, ' ') else '' end
+                                    , case when IFNULL({0}{1}Suffix,'')<>'' then {0}{1}Suffix else '' end) as {2} ", Alias, colPrefix, ResultColumnName);
             else
-                return string.Format(@"case when isnull({0}{1}Prefix,'')<>'' then {0}{1}Prefix + ' ' else '' end
-                                    + case when isnull({0}{1}FirstName,'')<>'' then {0}{1}FirstName + ' ' else '' end 
-                                    + case when isnull({0}{1}Lastname1,'')<>'' then {0}{1}Lastname1 + ' ' else '' end
-                                    + case when isnull({0}{1}Lastname2,'')<>'' then {0}{1}Lastname2 + ' ' else '' end
-                                    + case when isnull({0}{1}Suffix,'')<>'' then {0}{1}Suffix else '' end", Alias, colPrefix);
+                return string.Format(@"CONCAT(case when IFNULL({0}{1}Prefix,'')<>'' then CONCAT({0}{1}Prefix, ' ') else '' end
+                                    , case when IFNULL({0}{1}FirstName,'')<>'' then CONCAT({0}{1}FirstName, ' ') else '' end 
+                                    , case when IFNULL({0}{1}Lastname1,'')<>'' then CONCAT({0}{1}Lastname1, ' ') else '' end
+                                    , case when IFNULL({0}{1}Lastname2,'')<>'' then CONCAT({0}{1}Lastname2, ' ') else '' end
+                                    , case when IFNULL({0}{1}Suffix,'')<>'' then {0}{1}Suffix else '' end)", Alias, colPrefix);
         }
         /// <summary>
         /// Age in whole years is days elapsed divided by 365.25, truncated; for example 3652 days
@@ -501,13 +501,13 @@ namespace ima
                 Alias += ".";
                         
             if (ResultColumnName != "")
-                return string.Format(@"  {0}{1}                                    
-                                    + case when isnull({0}{1},'')<>'' then ',  ' else '' end
-                                    + case when isnull({0}Org_{1},'')<>'' then {0}Org_{1} else '' end as {2} ", Alias, colPrefix, ResultColumnName);
+                return string.Format(@"  CONCAT({0}{1}                                    
+                                    , case when IFNULL({0}{1},'')<>'' then ',  ' else '' end
+                                    , case when IFNULL({0}Org_{1},'')<>'' then {0}Org_{1} else '' end) as {2} ", Alias, colPrefix, ResultColumnName);
             else
-                return string.Format(@"{0}{1}                                    
-                                    + case when isnull({0}{1},'')<>'' then ',  ' else '' end
-                                    + case when isnull({0}Org_{1},'')<>'' then {0}Org_{1} else '' end", Alias, colPrefix);
+                return string.Format(@"CONCAT({0}{1}                                    
+                                    , case when IFNULL({0}{1},'')<>'' then ',  ' else '' end
+                                    , case when IFNULL({0}Org_{1},'')<>'' then {0}Org_{1} else '' end)", Alias, colPrefix);
         }
         /// <summary>
         /// Finds the data row whose ID field matches the selected value and returns the requested

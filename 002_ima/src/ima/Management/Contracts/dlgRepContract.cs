@@ -105,7 +105,7 @@ namespace ima.Management.Contracts
             // predmet zmluvy / sluzby
             SQL = string.Format("select cs.*, ({0}) as wname, '' as customerIntervalName, '' as customerPriceString \n" +
                 "from conContractsSpecification cs left join regUsers u on u.regUsersId = cs.responsibleID \n" +
-                "where cs.contractsID = {1} order by cs.position asc", Functions.EmployeeNameSQL("u", "cs", "name"), recID);
+                "where cs.contractsID = {1} order by cs.position asc", Functions.EmployeeNameSQL("u", "", "name"), recID);
             // The left join keeps specification items that have no responsible user; wname for
             // those comes only from EmployeeNameSQL's handling of a missing user.
             TDataSetStruct DetailDS = DatabaseUtils.DBUtils.GetDataSet(SQL);
