@@ -142,7 +142,7 @@ CREATE TABLE IF NOT EXISTS f020 (i20 INT AUTO_INCREMENT PRIMARY KEY, f20 VARCHAR
 CREATE TABLE IF NOT EXISTS work_number (id INT PRIMARY KEY, text VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS spend_places (ID INT AUTO_INCREMENT PRIMARY KEY, SPENDLOCATION_NO VARCHAR(30), Description VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS YearCodes (ID INT AUTO_INCREMENT PRIMARY KEY, Year INT, Code VARCHAR(20));
-CREATE TABLE IF NOT EXISTS partners (prt_PartnerID INT AUTO_INCREMENT PRIMARY KEY, prt_Name VARCHAR(255), prt_PartnerType INT, prt_RegNo VARCHAR(30), prt_TourismType VARCHAR(30), prt_Deleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS partners (prt_PartnerID INT AUTO_INCREMENT PRIMARY KEY, prt_Name VARCHAR(255), prt_PartnerType VARCHAR(30), prt_RegNo VARCHAR(30), prt_TourismType VARCHAR(30), prt_Deleted TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS ar_partner_group (id INT AUTO_INCREMENT PRIMARY KEY, pg_name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS PaymentMethod (recID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Active VARCHAR(20), IncludeInDeactivatedPortalCheckout VARCHAR(20), DisplayInOnePage TINYINT(1) DEFAULT 0, ACCTYPEID INT, CalculateAtCheckpointAccounting TINYINT(1) DEFAULT 0, PURPOSE VARCHAR(50), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS project (Project INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Text VARCHAR(255), Inserted DATETIME, Type INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
@@ -422,3 +422,18 @@ CREATE TABLE IF NOT EXISTS kindentry (ENTRYID INT AUTO_INCREMENT PRIMARY KEY, NA
 CREATE TABLE IF NOT EXISTS tVendorContract (VendorContractID INT AUTO_INCREMENT PRIMARY KEY, UserCreatedID INT, BillingAddressID INT, DateAs INT, VendorContactID INT, VendorAddressID INT, VendorPartnerID INT, Number VARCHAR(50), Description VARCHAR(255));
 CREATE TABLE IF NOT EXISTS tVendorContractContact (VendorContractContactID INT AUTO_INCREMENT PRIMARY KEY, VendorContractID INT, NamePrefix VARCHAR(50), NameFirstName VARCHAR(100), NameLastname1 VARCHAR(100), NameLastname2 VARCHAR(100), NameSuffix VARCHAR(50), DepartmentListID INT, CategoryListID INT, JobDescriptionListID INT);
 CREATE TABLE IF NOT EXISTS tList (ListID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- Session 3 job tests: the contract report (Management/Contracts/dlgRepContract), its header, people, specification, invoices and lists
+CREATE TABLE IF NOT EXISTS conContracts (recContractsId INT AUTO_INCREMENT PRIMARY KEY, customerID INT, responsibleID INT, internalResponsibleID INT, createUserID INT, stateID INT, contractName VARCHAR(255), headerCustomer VARCHAR(255), headerTemplate VARCHAR(255));
+CREATE TABLE IF NOT EXISTS regUsers (regUsersId INT AUTO_INCREMENT PRIMARY KEY, userName VARCHAR(100), namePrefix VARCHAR(50), nameFirstName VARCHAR(100), nameLastname1 VARCHAR(100), nameLastname2 VARCHAR(100), nameSuffix VARCHAR(50));
+CREATE TABLE IF NOT EXISTS regCompanies (regCompaniesId INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(255));
+CREATE TABLE IF NOT EXISTS regCompaniesLanguages (companyID INT, languageCode VARCHAR(10), isDefault TINYINT(1));
+CREATE TABLE IF NOT EXISTS conContractsPersons (contractsID INT, personID INT, isInCompany TINYINT(1));
+CREATE TABLE IF NOT EXISTS regPersons (regPersonsId INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(255));
+CREATE TABLE IF NOT EXISTS conContractsSpecification (contractsID INT, position INT, responsibleID INT, customerInterval INT, customerPrice DECIMAL(18,2), customerCurrency VARCHAR(10));
+CREATE TABLE IF NOT EXISTS invUserDocHeader (invUserDocHeaderId INT AUTO_INCREMENT PRIMARY KEY, headerReportName VARCHAR(255), companiesEnabled TINYINT(1), companyID INT, deliveriesPlacesEnabled TINYINT(1), deliveriesPlacesID INT, isEnabled TINYINT(1), version INT, recOrder INT);
+CREATE TABLE IF NOT EXISTS regInsPlaces (regInsPlacesId INT AUTO_INCREMENT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS invInvoices (contractID INT, invoiceNumber VARCHAR(50), issueDate DATE, totalPrice DECIMAL(18,2), currency VARCHAR(10));
+CREATE TABLE IF NOT EXISTS conContractsTypes (position INT);
+CREATE TABLE IF NOT EXISTS conContractsInvoicesDates (position INT);
+CREATE TABLE IF NOT EXISTS conContractsStates (conContractsStatesId INT AUTO_INCREMENT PRIMARY KEY, position INT);
+CREATE TABLE IF NOT EXISTS authuser (authuserid INT PRIMARY KEY, username VARCHAR(50), fullname VARCHAR(100));

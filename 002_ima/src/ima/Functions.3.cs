@@ -65,7 +65,7 @@ namespace ima
                 // double.MinValue is treated as a "no value" marker and shown as an empty cell
                 // instead of a number.
                 if (Convert.ToDouble(value) != double.MinValue)
-                    return string.Format("{0:0." + DecimalPaces.ToString() + "}", Convert.ToDecimal(value));
+                    return string.Format("{0:N" + DecimalPaces.ToString() + "}", Convert.ToDecimal(value));
                 else
                     return "";
             }

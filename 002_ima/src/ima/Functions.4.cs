@@ -379,8 +379,8 @@ namespace ima
             if (isForInvoices) filter += " INNER JOIN invoices on prt_PartnerID = inv_PartnerID";
             if (!(ShowCustomers && ShowVendors))
             {
-                if (ShowVendors) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.vendor.ToString());
-                if (ShowCustomers) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
+                if (ShowVendors) filter += string.Format(" WHERE (prt_PartnerType='{0}' OR prt_PartnerType='{1}')", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.vendor.ToString());
+                if (ShowCustomers) filter += string.Format(" WHERE (prt_PartnerType='{0}' OR prt_PartnerType='{1}')", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
             }
             filter += (filter.Contains(" WHERE ") ? " AND" : " WHERE") + " prt_Deleted = 0  ORDER BY prt_Name";
 
@@ -392,8 +392,8 @@ namespace ima
             string filter = "SELECT prt_Name,prt_PartnerID FROM partners";
             if (!(ShowCustomers & ShowVendors))
             {
-                if (ShowVendors) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.vendor.ToString());
-                if (ShowCustomers) filter += string.Format(" WHERE (prt_PartnerType={0} OR prt_PartnerType={1})", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
+                if (ShowVendors) filter += string.Format(" WHERE (prt_PartnerType='{0}' OR prt_PartnerType='{1}')", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.vendor.ToString());
+                if (ShowCustomers) filter += string.Format(" WHERE (prt_PartnerType='{0}' OR prt_PartnerType='{1}')", SysEnums.sePartnerType.both.ToString(), SysEnums.sePartnerType.customer.ToString());
             }
             filter += (filter.Contains(" WHERE ") ? " AND" : " WHERE") + " prt_Deleted = 0  ORDER BY prt_Name";
 

@@ -113,7 +113,7 @@ namespace ima
             // means no group filter.
             if (groupName != "") ContionSQL = " and GroupCode = '" + groupName.ToString().Replace("'", "''") + "'";
 
-            string strSQL = string.Format("select W_MeasureUnits.*, M_CountryBaseUnit.*, M_UnitGroup.GroupCode from (W_MeasureUnits left join M_UnitGroup on W_MeasureUnits.GroupID = M_UnitGroup.ID) left join M_CountryBaseUnit on W_MeasureUnits.CountryID = M_CountryBaseUnit.ID where CountryID=0 or CountryID = {0} {1}", GV.gv.UserData.LanguageID, ContionSQL);
+            string strSQL = string.Format("select W_MeasureUnits.*, M_CountryBaseUnit.*, M_UnitGroup.GroupCode from (W_MeasureUnits left join M_UnitGroup on W_MeasureUnits.GroupID = M_UnitGroup.ID) left join M_CountryBaseUnit on W_MeasureUnits.CountryID = M_CountryBaseUnit.ID where (CountryID=0 or CountryID = {0}) {1}", GV.gv.UserData.LanguageID, ContionSQL);
             return DatabaseUtils.DBUtils.GetDataSet(strSQL);
         }
 

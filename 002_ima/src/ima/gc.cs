@@ -49,7 +49,7 @@ namespace ima
             if (customerID != -1)
                 tmp = " (Empl_ID=" + customerID + ")";
             if (includeInactives)
-                tmp = "";
+                tmp = " 1=1";
             return "select Empl_ID, LTRIM(RTRIM(concat(IFNULL(concat(Empl_NamePrefix, ' '), ''), IFNULL(concat(Empl_NameFirst,' '), ''), IFNULL(concat(Empl_NameLast1,' '), ''),IFNULL(concat(Empl_NameLast2,' '), ''), IFNULL(Empl_NameSuffix, '')))) as Empl_Name from Employee " +
                    " where Empl_Type = 2 and (IsDeleted =0 and Empl_DeleteDate is null) and " + tmp + " order by Empl_Name";
         }
@@ -64,7 +64,7 @@ namespace ima
             int customerID = FinFunc.GetObjValInt(recID, -1);
             string tmp = " (IsInActive=0 or IsInActive is null)";
             if (includeInactives)
-                tmp = "";
+                tmp = " 1=1";
             if (customerID != -1)
                 tmp = " (Empl_ID=" + customerID + ")";
             return "select Empl_ID, LTRIM(RTRIM(concat(IFNULL(concat(Empl_NamePrefix, ' '), ''), IFNULL(concat(Empl_NameFirst,' '), ''), IFNULL(concat(Empl_NameLast1,' '), ''),IFNULL(concat(Empl_NameLast2,' '), ''), IFNULL(Empl_NameSuffix, '')))) as Empl_Name from Employee " +
