@@ -89,7 +89,7 @@ namespace ima
         {
             return DBUtils.GetDataSet(String.Format(
                 " SELECT `date`, `id_type` " +
-                " FROM `" + GV.gv.IMA_MainDBName + "` presence " +
+                " FROM `" + GV.gv.IMA_MainDBName + "`.presence " +
                 " WHERE `id_employee` = '{0}' " +
                 " AND `date` >= {1} AND `date` < {2} " +
                 " ORDER BY date ",
@@ -121,7 +121,7 @@ namespace ima
                 }
                 TDataSetStruct batch = DBUtils.GetDataSet(String.Format(
                     "SELECT `day`,`month` " +
-                    " FROM `{0}` feast_days " +
+                    " FROM `{0}`.feast_days " +
                     " WHERE feast_days.`year`='{1}' OR feast_days.`all_years`=1",
                     GV.gv.IMA_MainDBName,
                     gf.IntToDate(dBegin).Year)); 
@@ -256,7 +256,7 @@ namespace ima
 
             TDataSetStruct batch = DBUtils.GetDataSet(String.Format(
                         " SELECT feast_days.* " +
-                        " FROM `{0}` feast_days " +
+                        " FROM `{0}`.feast_days " +
                         " WHERE (feast_days.year = {1} OR feast_days.all_years = 1 " +
                         " {2} ) ",
                         GV.gv.IMA_MainDBName,
@@ -315,7 +315,7 @@ namespace ima
 
             TDataSetStruct batch = DBUtils.GetDataSet(String.Format(
                 " SELECT presence.*, presence_type.on_schedule " +
-                " FROM `{0}` presence JOIN presence_type ON presence.id_type = presence_type.id " +
+                " FROM `{0}`.presence JOIN presence_type ON presence.id_type = presence_type.id " +
                 " WHERE date >= {1} AND date <= {2} ",
                 GV.gv.IMA_MainDBName,
                 gf.DateToInt(from), gf.DateToInt(to)));
@@ -371,7 +371,7 @@ namespace ima
 
             TDataSetStruct batch = DBUtils.GetDataSet(String.Format(
                 " SELECT presence.*, presence_type.on_schedule " +
-                " FROM `{0}` presence JOIN presence_type ON presence.id_type = presence_type.id " +
+                " FROM `{0}`.presence JOIN presence_type ON presence.id_type = presence_type.id " +
                 " WHERE date >= {1} AND date <= {2} ",
                 GV.gv.IMA_MainDBName,
                 gf.DateToInt(from), gf.DateToInt(to)));
@@ -413,7 +413,7 @@ namespace ima
             // not all resolve return no rows.
             return DBUtils.GetDataSet(String.Format(
                 " SELECT presence.*, p1.code as code1, p2.code as code2, p3.code as code3  " +
-                " FROM `" + GV.gv.IMA_MainDBName + "` presence , hire_data, presence_state p1, presence_state p2, presence_state p3 " +
+                " FROM `" + GV.gv.IMA_MainDBName + "`.presence , hire_data, presence_state p1, presence_state p2, presence_state p3 " +
                 " WHERE hire_data.id = presence.id_employee " +
                 " AND presence.id_employee IN ({0}) " +
                 " AND date >= {1} AND date < {2} " +
@@ -434,7 +434,7 @@ namespace ima
         {
             return DBUtils.GetDataSet(String.Format(
                 " SELECT * " +
-                " FROM `" + GV.gv.IMA_MainDBName + "` presence " +
+                " FROM `" + GV.gv.IMA_MainDBName + "`.presence " +
                 " WHERE id_employee IN ({0}) " +
                 " AND date >= {1} AND date < {2} " +
                 " ",
