@@ -81,7 +81,7 @@ namespace ima
         {
             if (grd.CurrentID == -1 || Locking.IsRecordLocked("SHOPRENTER_SETTINGS_GROUP", grd.CurrentID))
                 return;
-            DBUtils.DeleteRecord("SHOPRENTER_SETTINGS_GROUP", "SHOPRENTER_SETTINGS_GROUP", grd.CurrentID);
+            DBUtils.DeleteRecord("SHOPRENTER_SETTINGS_GROUP", "ID", grd.CurrentID);
             FillGrid(-1);
         }
 
