@@ -88,15 +88,15 @@ namespace ima
                 // follow the user's layout.
                 GridFunctions.GetGridProperties(grd, this.Name);
               
-                grd.Setup(dsStruct.dataSet, "advanc", GV.gv.UserData.HeadersMultiline);
+                grd.Setup(dsStruct.dataSet, "id", GV.gv.UserData.HeadersMultiline);
 
                 grd.Columns["org_balance"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
                 grd.Columns["org_balance_usd2"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
 
                 // A value of -1 means no row is selected; any other value is passed to Locate on
-                // the "advanc" grid.
+                // the id column.
                 if (col != -1)
-                    grd.Locate("advanc", col);
+                    grd.Locate("id", col);
             }
             else
             {
@@ -111,7 +111,7 @@ namespace ima
             // The currency code is cut from a packed string in 3-character slots: id 1 gives
             // positions 1-3, id 2 gives 4-6, so the id must stay within the slots the string
             // holds.
-            string currSql = "select substr('bgn eurusdrubkzt', c1.CURRCY_ID * 3 - 2, 3) as curr_sh_code, c1.curr_id";
+            string currSql = "select substr('bgneurusdrubkzt', c1.CURRCY_ID * 3 - 2, 3) as curr_sh_code, c1.curr_id";
             // A positive currency_id replaces the per-row id with this constant and takes the code
             // from the joined CURRENCY table instead.
             if (currency_id > 0)
