@@ -2,6 +2,8 @@ using System.Windows.Forms;
 using TordeRia.UtilClasses;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)] // Mono's WinForms and GDI+ are not thread-safe: forms built side by side crash the host
+
 namespace TordeRia.Tests
 {
     /// <summary>The service-document dialog and the helpers it reads its data with, without a SQL Server.</summary>
