@@ -104,7 +104,7 @@ namespace ima
                 GridFunctions.GetGridProperties(pDBGridViewSpecial1, this.Name);
                 pDBGridViewSpecial1.Setup(ds.dataSet, "lcl_id", GV.gv.UserData.HeadersMultiline);
                 // Reselects the given row after a reload. -1 leaves the grid's default position.
-                if (CurrentIDValue != -1) pDBGridViewSpecial1.Locate("lct_id", CurrentIDValue);
+                if (CurrentIDValue != -1) pDBGridViewSpecial1.Locate("lcl_id", CurrentIDValue);
             }
             else
             {

@@ -76,6 +76,7 @@ namespace ima
                     DataRow cssRow = resSet.dataSet.Tables[0].Rows[0];
                     SetSeriesHeaderData(cssRow);
                     GetYearsSeries(-1);
+                    InspectSeriesHeaderSituation();
                 }
 
 

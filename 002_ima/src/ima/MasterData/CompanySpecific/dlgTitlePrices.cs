@@ -168,12 +168,12 @@ namespace ima.MasterData.CompanySpecific
 				// as the open price.
 				if (titlePriceDS.dataSet.Tables[0].Rows.Count > 0)
 					DBUtils.RunOneSQLwException("UPDATE im_title_prices SET End_date = NULL " +
-				                                  " WHERE date = " + FinFunc.GetObjValInt(titlePriceDS.dataSet.Tables[0].Rows[0]["Date"], -1)
+				                                  " WHERE date = " + FinFunc.GetObjValInt(titlePriceDS.dataSet.Tables[0].Rows[0]["Date"], -1) + " AND title_id = " + title_id
 				                                  , false);
 				
 				// Sales_Net_Value of the title updated wit the last value
 				lastPriceDS = DBUtils.GetDataSet("SELECT Sales_Net_Value " +
-				                                 " FROM im_title_prices WHERE title_id = " + title_id);
+				                                 " FROM im_title_prices WHERE title_id = " + title_id + " ORDER BY date DESC LIMIT 1");
 	            
 	            updateCmd = DBUtils.CommandInsert();
 	            updateCmd.CommandText = "UPDATE im_titles SET Sales_Net_Value = ?Sales_Net_Value WHERE id = " + title_id;
