@@ -97,6 +97,7 @@ namespace ima
             // grd
             // 
             this.grd.Dock = DockStyle.Fill;
+            this.grd.GridSettings = this.grs;
             this.grd.MultiSelect = false;
             this.grd.Name = "grd";
             this.grd.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

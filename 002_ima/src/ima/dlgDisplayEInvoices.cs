@@ -39,7 +39,7 @@ namespace ima
 							from t_client_sent_to
 							JOIN cons_user ON cons_user.pk = t_client_sent_to.cons_user_pk
 							WHERE cons_user.display_name = ?user
-							and convert(sent_time, decimal(15)) >= ?dateFrom and convert(sent_time, decimal(15)) <= ?dateTo
+							and convert(date(sent_time), decimal(15)) >= ?dateFrom and convert(date(sent_time), decimal(15)) <= ?dateTo
 							order by sent_time",
 				new MySqlParameter[] { DBUtils.GetDBParamString("?user", user), DBUtils.GetDBParamInt32("?dateFrom", dateFrom), DBUtils.GetDBParamInt32("?dateTo", dateTo) });
 			if (ds.BasePackage.Result != 0)

@@ -40,6 +40,7 @@ namespace ima.UserControls
 
             grd = new pComponents.pDBGridViewSpecial_Ima2();
             grd.Name = "grd";
+            grd.GridSettings = new pComponents.pDBGridSettings();
             grd.Dock = DockStyle.Fill;
             grd.AllowUserToAddRows = grd.AllowUserToDeleteRows = grd.MultiSelect = false;
             grd.ReadOnly = true;
