@@ -42,7 +42,7 @@ namespace ima
 
                 if (recID == -1)
                 {
-                    DbCommand tempCmd = DBUtils.dbDataAdapter.InsertCommand;
+                    DbCommand tempCmd = DBUtils.CommandInsert();
                     tempCmd.CommandText = "Insert into oCompCertHeads (CheckList, SaleHeadID, CrUser) Values " +
                         "              (@CheckList,@SaleHeadID,@CrUser)";
                     tempCmd.Parameters.Add(DBUtils.GetDBParamString("@CheckList",""));
@@ -208,7 +208,7 @@ namespace ima
 
         private void getIP(int cb)
         {
-            TDataSetStruct oKS = DBUtils.GetDataSet("select * from oCompCertHeads with (Nolock) where oCompCertHeads.SaleHeadID = " + recID.ToString());
+            TDataSetStruct oKS = DBUtils.GetDataSet("select * from oCompCertHeads where oCompCertHeads.SaleHeadID = " + recID.ToString());
             if (oKS.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(grdData, this.Name);

@@ -69,11 +69,11 @@ namespace ima
             TDataSetStruct wds = DatabaseUtils.DBUtils.GetDataSet(wSQL);
             if (wds.BasePackage.Result == 0)
             {
-                vw.Setup(wds.dataSet, "view~internaldata", GV.gv.UserData.HeadersMultiline);
+                vw.Setup(wds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
                 vw.Columns["InformationPartnerWillSee"].Width = 350;
                 // An id of -1 means there is no row to reselect. A refresh passes the current id
                 // so the same record stays selected.
-                if (inId != -1) vw.Locate("view~internaldata", inId);
+                if (inId != -1) vw.Locate("id", inId);
             }
             else
             {

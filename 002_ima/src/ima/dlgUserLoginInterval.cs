@@ -89,7 +89,7 @@ namespace ima
 		void btnOK_Click(object sender, System.EventArgs e)
 		{
 			// A day is required; the note and times are saved as they stand.
-			if (Functions.ComboSelValueStr(pCmbDays).Trim() == "")
+			if (Functions.ComboSelValueStr(pCmbDays) == SysEnums.seSpecialItems.noneitem.ToString())
 			{
 				global::Utils.gf.pMessage("يجب اختيار اليوم", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 				pCmbDays.Focus();

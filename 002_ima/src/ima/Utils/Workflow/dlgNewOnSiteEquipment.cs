@@ -26,8 +26,6 @@ namespace ima {
                 global::Utils.Definitions.TTransactionStruct transStruct = DBUtils.BeginTransaction();
 
                 MySqlCommand cmd = DBUtils.CommandInsert();
-                // The insert names @winst, but only @Personula_ID and Nosaukums get parameters
-                // here.
                 cmd.CommandText = @"INSERT INTO tblItemsOnSite(
                                               winst
                                             , Personula_ID
@@ -38,6 +36,7 @@ namespace ima {
                                             , @Nosaukums)";
 
                 // The current user's ID becomes the owner and must be greater than zero.
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@winst", 0));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Personula_ID", GV.gv.UserData.ID));
                 cmd.Parameters.Add(DBUtils.GetDBParamString("Nosaukums", tbItem.Text));
                 cmd.ExecuteNonQuery();
