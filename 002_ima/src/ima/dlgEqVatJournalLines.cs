@@ -337,7 +337,7 @@ namespace ima
             dlg.lblCurrency.Text = grdLinesNew.MyCurrentRow.Cells["Currency"].Value.ToString();
             // The local-currency fields can be edited only when the line's BalPartment is greater
             // than 0.
-            dlg.pnlLCY.Visible = FinFunc.GetObjValInt(grdLinesNew.MyCurrentRow.Cells["BalPartment"].Value, -1) > 0 ? true: false;
+            bool lcy = dlg.pnlLCY.Visible = FinFunc.GetObjValInt(grdLinesNew.MyCurrentRow.Cells["BalPartment"].Value, -1) > 0 ? true: false;
            
             DialogResult diag = dlg.ShowDialog();
 
@@ -352,7 +352,7 @@ namespace ima
                         dr["Amount"] = FinFunc.GetObjValDecimal(dlg.tbAmount.Text, 0);
                         dr["VATAmount"] = FinFunc.GetObjValDecimal(dlg.tbVATAmount.Text, 0);
                         dr["AmountInVAT"] = FinFunc.GetObjValDecimal(dlg.tbAmountInVAT.Text, 0);
-                        if (dlg.pnlLCY.Visible == true)
+                        if (lcy)
                         {
                             dr["Amount_LCY"] = FinFunc.GetObjValDecimal(dlg.tbAmount_LCY.Text, 0);
                             dr["VATAmount_LCY"] = FinFunc.GetObjValDecimal(dlg.tbVATAmount_LCY.Text, 0);

@@ -23,7 +23,7 @@ namespace ima
         private void FillDataSet()
         {
             // Rows with an empty CodeSQL in the main database name the linked databases to list.
-            Utils.Definitions.TDataSetStruct dsGetUpdateDBFile = DatabaseUtils.DBUtils.GetDataSet("select * from " + GV.gv.IMA_MainDBName + ".updatedbplus where len(CodeSQL)=0 ");
+            Utils.Definitions.TDataSetStruct dsGetUpdateDBFile = DatabaseUtils.DBUtils.GetDataSet("select * from " + GV.gv.IMA_MainDBName + ".updatedbplus where CHAR_LENGTH(CodeSQL)=0 ");
 
             DataRow rOrders = dsGetUpdateDBFile.dataSet.Tables[0].NewRow();
             rOrders["CodeSQL"] = "Update ima";
