@@ -292,13 +292,12 @@ namespace ima
                 #region Zip code Insert or Update
                 int level_int = -1;
                 // The zip row is looked up only when a cmbTypes item is selected and a zip code
-                // was entered. The selected value is used both as the row id filter and as
-                // CommonCountry_Int.
+                // was entered. The selected value is the zip row's CommonCountry_Int.
                 if (Functions.ComboSelValue(cmbTypes) != -1)
                 {
                     if (tbZipCode.Text != "")
                     {
-                        global::Utils.Definitions.TDataSetStruct dataSetZD = DBUtils.GetDataSet(string.Format("SELECT * FROM Common_ZipCodes WHERE Common_ZipCodes_Int <> -1 AND Name = '{0}' AND Common_ZipCodes_Int = {1} ORDER BY Name", MySqlHelper.EscapeString(tbZipCode.Text), Functions.ComboSelValue(cmbTypes)));
+                        global::Utils.Definitions.TDataSetStruct dataSetZD = DBUtils.GetDataSet(string.Format("SELECT * FROM Common_ZipCodes WHERE Common_ZipCodes_Int <> -1 AND Name = '{0}' AND CommonCountry_Int = {1} ORDER BY Name", MySqlHelper.EscapeString(tbZipCode.Text), Functions.ComboSelValue(cmbTypes)));
                         if (dataSetZD.dataSet.Tables[0].Rows.Count > 0)
                             level_int = FinFunc.GetObjValInt(dataSetZD.dataSet.Tables[0].Rows[0]["Common_ZipCodes_Int"], -1);
 

@@ -64,7 +64,7 @@ namespace ima.Home
             if (chkCopyData.Checked)
             {
                 Utils.Definitions.TDataSetStruct tdata = DB.GetDataSet(String.Format("select count(*) from {0}.tblCompany_list", GV.gv.IMA_MainDBName));
-                if (tdata.dataSet.Tables[0].Rows.Count >= 2)
+                if ((long)tdata.dataSet.Tables[0].Rows[0][0] >= 2)
                 {
                     DialogResult dlgres =
                         gf.pMessage("due_copy_limita", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
