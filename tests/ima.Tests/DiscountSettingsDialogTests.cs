@@ -18,12 +18,20 @@ namespace ima.Tests
         [Fact]
         public void TheSettingsAreSavedAndCachedWithTheirHistory()
         {
-            var dlg = new dlgDiscountSettings();
-            dlg.Setup();
-            Assert.Equal(0, Ok(dlg, "pcmbApplyDiscount", 2, "pchkDiscountUnderBuyingPrice", true));
-            Assert.Equal(new[] { "54|2", "55|1" }, Table("SELECT * FROM t_setting ORDER BY setting_id"));
-            Assert.Equal(2, SettingsFromDB.Sett_DiscountApplyType);
-            Assert.True(SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice);
+            try
+            {
+                var dlg = new dlgDiscountSettings();
+                dlg.Setup();
+                Assert.Equal(0, Ok(dlg, "pcmbApplyDiscount", 2, "pchkDiscountUnderBuyingPrice", true));
+                Assert.Equal(new[] { "54|2", "55|1" }, Table("SELECT * FROM t_setting ORDER BY setting_id"));
+                Assert.Equal(2, SettingsFromDB.Sett_DiscountApplyType);
+                Assert.True(SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice);
+            }
+            finally
+            {
+                SettingsFromDB.Sett_DiscountApplyType = 0;
+                SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice = false;
+            }
         }
     }
 }

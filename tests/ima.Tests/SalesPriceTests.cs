@@ -20,6 +20,8 @@ namespace ima.Tests
         public void Dispose()
         {
             GV.gv.Oracle_connected = false;
+            SettingsFromDB.Sett_DiscountApplyType = 0;
+            SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice = false;
         }
 
         static (decimal, decimal) Price(decimal list = 200, decimal avg = 0, decimal itemFixed = -1, decimal partnerFixed = -1, decimal groupFixed = -1,

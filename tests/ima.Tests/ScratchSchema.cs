@@ -64,6 +64,14 @@ namespace ima.Tests
             // Each scratch schema is a connection string, and so a pool, of its own: empty them, or the
             // idle pooled connections of earlier tests fill MariaDB's connection limit.
             MySql.Data.MySqlClient.MySqlConnection.ClearAllPools();
+            // What the tests, or the jobs they drive (the login among them), set of the user and their rights, the day, the grid
+            // settings, the last report period and the default posting group goes back to the program's start values.
+            GV.gv.UserData = default;
+            GV.gv.ServerDate = default;
+            GV.gv.pageRight = default;
+            GV.gv.dtUserRights = new System.Data.DataTable();
+            GV.gv.dsGridSettings = GV.gv.dsWindowSize = default;
+            GV.gv.EntryAmountReportStartDate = GV.gv.EntryAmountReportEndDate = GV.gv.CPG_Default = -1;
         }
     }
 }
