@@ -21,21 +21,14 @@ namespace ima.Tests
             Sql("INSERT INTO CBACCOUNT (CBACCOUNTID, NAME, BANKID, CBACCOUNTTYPE, DELETED) VALUES (7, 'Giro', 1, 0, 0), (8, 'Spar', 2, 0, 0), (9, 'Alt', 2, 0, 1), (10, 'Kredit', 2, 1, 0)");
             GV.gv.UserData.SpendPlaceID = -1;
             var dlg = new dlgRepBankJL();
-            try
-            {
-                dlg.Setup();
-                var bank = dlg.Controls.Find("cbxBank", true).OfType<ComboBox>().Single();
-                var account = dlg.Controls.Find("cbxBankAccount", true).OfType<ComboBox>().Single();
-                Assert.Equal(new[] { "Sparkasse", "Volksbank" }, bank.Items.Cast<object>().Select(bank.GetItemText));
-                Assert.Equal(new[] { "Giro" }, account.Items.Cast<object>().Select(account.GetItemText));
-                bank.SelectedIndex = 1;
-                Assert.Equal(new[] { "Spar" }, account.Items.Cast<object>().Select(account.GetItemText));
-                Assert.Equal(8, Functions.ComboSelValue((pComponents.pMultiColumnCombo)account));
-            }
-            finally
-            {
-                GV.gv.UserData.SpendPlaceID = 0;
-            }
+            dlg.Setup();
+            var bank = dlg.Controls.Find("cbxBank", true).OfType<ComboBox>().Single();
+            var account = dlg.Controls.Find("cbxBankAccount", true).OfType<ComboBox>().Single();
+            Assert.Equal(new[] { "Sparkasse", "Volksbank" }, bank.Items.Cast<object>().Select(bank.GetItemText));
+            Assert.Equal(new[] { "Giro" }, account.Items.Cast<object>().Select(account.GetItemText));
+            bank.SelectedIndex = 1;
+            Assert.Equal(new[] { "Spar" }, account.Items.Cast<object>().Select(account.GetItemText));
+            Assert.Equal(8, Functions.ComboSelValue((pComponents.pMultiColumnCombo)account));
         }
     }
 }

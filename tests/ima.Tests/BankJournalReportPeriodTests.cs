@@ -17,21 +17,14 @@ namespace ima.Tests
             GV.gv.UserData.SpendPlaceID = -1;
             GV.gv.EntryAmountReportEndDate = -1;
             var dlg = new dlgRepBankJL();
-            try
-            {
-                dlg.Setup();
-                dlg.Show();
-                ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpBegin", true).Single()).Value = -1;
-                ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpEnd", true).Single()).Value = 20240131;
-                Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnPreview_Click(null, null); return 0; });
-                Assert.Equal(1, shown);
-                Assert.Equal(-1, GV.gv.EntryAmountReportEndDate);
-                Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
-            }
-            finally
-            {
-                GV.gv.UserData.SpendPlaceID = 0;
-            }
+            dlg.Setup();
+            dlg.Show();
+            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpBegin", true).Single()).Value = -1;
+            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpEnd", true).Single()).Value = 20240131;
+            Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnPreview_Click(null, null); return 0; });
+            Assert.Equal(1, shown);
+            Assert.Equal(-1, GV.gv.EntryAmountReportEndDate);
+            Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
         }
     }
 }

@@ -20,39 +20,28 @@ namespace ima.Tests
         [Fact]
         public void TheCountsAndBalancesAreSavedAndTheShiftsSinceTheLastDenominationLinked()
         {
-            DateTime before = GV.gv.ServerDate.date;
-            int beforeInt = GV.gv.ServerDate.date_int;
             GV.gv.ServerDate.date = new DateTime(2024, 1, 31);
             GV.gv.ServerDate.date_int = 20240131;
-            try
-            {
-                Sql("CREATE TABLE CASH (CA_ID INT, CA_CASHTYPE VARCHAR(20), CA_INVOICED TINYINT(1))");
-                Sql("INSERT INTO cashin (C_CASH_NAME, Cur_ID_F, C_CASH_DATE8) VALUES ('Hauptkasse', 1, 20240131)");
-                Sql("INSERT INTO CASH VALUES (1, 'cash_in', 1)");
-                Sql("INSERT INTO CASHLINE (CL_CASHHEADER, CL_POSTDATE, CL_CREDIT) VALUES (1, 20240105, 300), (1, 20240120, 80)");
-                Sql("INSERT INTO Hlavicka VALUES (2024, 1)");
-                Sql("INSERT INTO CASHINSHIFT VALUES (1, 20240105, NULL), (1, 20240120, NULL), (1, 20240201, NULL), (2, 20240120, NULL)");
-                var dlg = new dlgDenomProc();
-                Assert.True(dlg.Setup(1));
-                Ok(dlg);
-                Assert.Equal(DialogResult.OK, dlg.DialogResult);
-                Assert.Equal(new[] { "2|20240131|300.00|80.00|380.00|20240105" },
-                    Table("SELECT CFD_ID, CFD_Date, CFD_OpenBalance, CFD_Balance, CFD_DenomTotal, CFD_LastDate FROM CFDenomination WHERE CFD_ID = 2"));
-                Assert.Equal(new[] { "1|8.00", "2|3.00" }, Table("SELECT MP_ID_F, SHAlt_IN FROM SHALT ORDER BY MP_ID_F"));
-                Assert.Equal(new[] { "1|20240105|", "1|20240120|2", "1|20240201|", "2|20240120|" }, Table("SELECT * FROM CASHINSHIFT"));
-            }
-            finally
-            {
-                GV.gv.ServerDate.date = before;
-                GV.gv.ServerDate.date_int = beforeInt;
-            }
+            Sql("CREATE TABLE CASH (CA_ID INT, CA_CASHTYPE VARCHAR(20), CA_INVOICED TINYINT(1))");
+            Sql("INSERT INTO cashin (C_CASH_NAME, Cur_ID_F, C_CASH_DATE8) VALUES ('Hauptkasse', 1, 20240131)");
+            Sql("INSERT INTO CASH VALUES (1, 'cash_in', 1)");
+            Sql("INSERT INTO CASHLINE (CL_CASHHEADER, CL_POSTDATE, CL_CREDIT) VALUES (1, 20240105, 300), (1, 20240120, 80)");
+            Sql("INSERT INTO Hlavicka VALUES (2024, 1)");
+            Sql("INSERT INTO CASHINSHIFT VALUES (1, 20240105, NULL), (1, 20240120, NULL), (1, 20240201, NULL), (2, 20240120, NULL)");
+            var dlg = new dlgDenomProc();
+            Assert.True(dlg.Setup(1));
+            Ok(dlg);
+            Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            Assert.Equal(new[] { "2|20240131|300.00|80.00|380.00|20240105" },
+                Table("SELECT CFD_ID, CFD_Date, CFD_OpenBalance, CFD_Balance, CFD_DenomTotal, CFD_LastDate FROM CFDenomination WHERE CFD_ID = 2"));
+            Assert.Equal(new[] { "1|8.00", "2|3.00" }, Table("SELECT MP_ID_F, SHAlt_IN FROM SHALT ORDER BY MP_ID_F"));
+            Assert.Equal(new[] { "1|20240105|", "1|20240120|2", "1|20240201|", "2|20240120|" }, Table("SELECT * FROM CASHINSHIFT"));
         }
 
         [Fact]
         public void ADenominationNotLaterThanTheLastOneIsRefused()
         {
             Sql("INSERT INTO cashin (C_CASH_NAME, Cur_ID_F, C_CASH_DATE8) VALUES ('Hauptkasse', 1, 20240105)");
-            GV.gv.ServerDate.date_int = 20250301;
             var dlg = new dlgDenomProc();
             Assert.True(dlg.Setup(1));
             Assert.Equal(1, Ok(dlg));

@@ -27,21 +27,13 @@ namespace ima.Tests
             GV.gv.EntryAmountReportStartDate = 20240101;
             GV.gv.EntryAmountReportEndDate = 20240131;
             var dlg = new dlgRepBankJL();
-            try
-            {
-                dlg.Setup();
-                dlg.Show();
-                Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnPreview_Click(null, null); return 0; });
-                Assert.Equal(0, shown);
-                string text = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
-                Assert.Contains("(2 rows)\r\nNAME\tDATEINPUTED\tTRANSACTIONNAME\tENTRYTYPE\tCODE\tAMOUNTDEBIT\tAMOUNTCREDIT\r\n" +
-                    "BA-1 Januar\t20240110\tZinsen\t0\t3\t100.00\t\r\nBA-1 Januar\t20240120\tAuszug\t1\t1\t\t40.00\r\n", text);
-            }
-            finally
-            {
-                GV.gv.UserData.SpendPlaceID = 0;
-                GV.gv.EntryAmountReportStartDate = GV.gv.EntryAmountReportEndDate = -1;
-            }
+            dlg.Setup();
+            dlg.Show();
+            Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnPreview_Click(null, null); return 0; });
+            Assert.Equal(0, shown);
+            string text = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            Assert.Contains("(2 rows)\r\nNAME\tDATEINPUTED\tTRANSACTIONNAME\tENTRYTYPE\tCODE\tAMOUNTDEBIT\tAMOUNTCREDIT\r\n" +
+                "BA-1 Januar\t20240110\tZinsen\t0\t3\t100.00\t\r\nBA-1 Januar\t20240120\tAuszug\t1\t1\t\t40.00\r\n", text);
         }
     }
 }
