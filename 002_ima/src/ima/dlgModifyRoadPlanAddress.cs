@@ -69,10 +69,10 @@ namespace ima
         TDataSetStruct dataSet = new TDataSetStruct();
 
         dataSet = DBUtils.GetDataSet(
-          "raddresses.recID, raddresses.name, raddresses.arrivedate, raddresses.arriveTime, raddresses.plannedtime, raddresses.distance, raddresses.automatic, raddresses.upCoordinate, raddresses.downCoordinate, raddresses.routingPartner_id, cmnames.name cmnames_name " +
+          "SELECT raddresses.recID, raddresses.name, raddresses.arrivedate, raddresses.arriveTime, raddresses.plannedtime, raddresses.distance, raddresses.automatic, raddresses.upCoordinate, raddresses.downCoordinate, raddresses.routingPartner_id, raddresses.cleardate, raddresses.cleartime, cmnames.name cmnames_name " +
           "FROM raddresses " +
           "LEFT OUTER JOIN cmnames ON raddresses.routingPartner_id = cmnames.recID " +
-          "WHERE [index] = " + index.ToString() + " AND plan_id = " + planID,
+          "WHERE `index` = " + index.ToString() + " AND plan_id = " + planID,
           DBUtils.CustomCommandTimeOut_Lock);
         if (dataSet.BasePackage.Result != 0)
           return -1;
@@ -142,7 +142,7 @@ namespace ima
         // stop keeps its position.
         dbCommand.CommandText = "UPDATE raddresses "
           + "SET name=@name "
-          + ",[index]=@index "
+          + ",`index`=@index "
           + ",automatic=@automatic "
           + ",distance=@distance "
           + ",plannedtime=@plannedtime "
@@ -152,13 +152,12 @@ namespace ima
           + ",arriveTime=@arriveTime "
           + ",cleartime=@cleartime "
           + ",routingPartner_id=@routingPartner_id "
-          + "WHERE [index] = @index AND plan_id = @plan_id";
+          + "WHERE `index` = @index AND plan_id = @plan_id";
 
         dbCommand.Parameters.Add(DBUtils.GetDBParamString("@name", tbAddress.Text));
         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@index", index));
         dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@automatic", iscustomized));
         dbCommand.Parameters.Add(DBUtils.GetDBParamString("@distance", distanceStr));
-        dbCommand.Parameters.Add(DBUtils.GetDBParamString("@plannedtime", timeStr));
         dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@traveltime", tbDistanceToDecimal()));
         dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@plannedtime", tbTime.Text));
         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@plan_id", planID));
@@ -176,7 +175,7 @@ namespace ima
 
           TBaseStruct basePackage = DBUtils.RunOneSQL(
             "SELECT 1 FROM raddresses " +
-            "WHERE [index] = " + index.ToString() + " AND plan_id = " + planID, true, false);
+            "WHERE `index` = " + index.ToString() + " AND plan_id = " + planID, true, false);
 
           dbCommand.Transaction = DBUtils.dbTransaction;
           int retval = dbCommand.ExecuteNonQuery();

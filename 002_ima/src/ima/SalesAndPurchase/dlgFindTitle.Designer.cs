@@ -18,7 +18,7 @@ namespace ima.SalesAndPurchase
         public void Setup()
         {
             Utils.Definitions.TDataSetStruct dss = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT 0 AS C, CatalogueID, Name FROM Catalogue WHERE LanguageID='{0}' AND Visible > 0", (GV.gv.UserData.LanguageID + "").Replace("'", "''")));
-            grd.Setup(dss.dataSet, "grd");
+            grd.Setup(dss.dataSet, "CatalogueID");
             grd.Columns["Name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }
 
