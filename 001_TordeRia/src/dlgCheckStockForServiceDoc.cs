@@ -29,9 +29,9 @@ namespace TordeRia
 
         private void cbxItem_SelectedValueChanged(object sender, EventArgs e)
         {
-            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(@"select WH_Name, SUM(Stock_QuantSICurrent) as QuantAvailable, WH_ID
+            TDataSetStruct ds = DBUtils.GetDataSet(@"select WH_Name, SUM(Stock_QuantSICurrent) as QuantAvailable, WH_ID
                 from Stock join Warehouse on WH_ID=Stock_WareHouseID
-                where Stock_IsCancelled=0 and WH_Closed=0 and Stock_ItemID={0} group by WH_ID, WH_Name order by WH_Name", Functions.ComboSelValue(cbxItem)));
+                where Stock_IsCancelled=0 and WH_Closed=0 and Stock_ItemID=@item group by WH_ID, WH_Name order by WH_Name", new System.Data.SqlClient.SqlParameter("@item", Functions.ComboSelValue(cbxItem)));
             if (ds.BasePackage.Result == 0)
                 grd.Setup(ds.dataSet, "WH_ID", GlobalValues.UserData.HeadersMultiline);
             else

@@ -45,7 +45,7 @@ namespace TordeRia
             if (recID == -1)
                 return 0;
 
-            TDataSetStruct ds = DBUtils.GetDataSet("select * from ServiceDocs_Lines where SDocL_ID=" + recID);
+            TDataSetStruct ds = DBUtils.GetDataSet("select * from ServiceDocs_Lines where SDocL_ID=@id", new System.Data.SqlClient.SqlParameter("@id", recID));
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA("dlgServiceDocumentMaterial.Setup: " + ds.BasePackage.LogMessage);

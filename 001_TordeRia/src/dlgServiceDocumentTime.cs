@@ -42,7 +42,7 @@ namespace TordeRia
             if (recID == -1)
                 return (int)ErrorCodes.SQLExecuteCode.Success;
 
-            TDataSetStruct ds = DBUtils.GetDataSet("select * from ServiceDocs_Times where SDocT_ID=" + recID);
+            TDataSetStruct ds = DBUtils.GetDataSet("select * from ServiceDocs_Times where SDocT_ID=@id", new System.Data.SqlClient.SqlParameter("@id", recID));
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA("dlgServiceDocumentTime.Setup: " + ds.BasePackage.LogMessage);

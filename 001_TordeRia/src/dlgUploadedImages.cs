@@ -36,7 +36,7 @@ namespace TordeRia
         {
             if (grd.CurrentID < 1)
                 return;
-            TDataSetStruct ds = DBUtils.GetDataSet("select UploadImg_Image from Uploaded_Images where UploadImg_ID=" + grd.CurrentID);
+            TDataSetStruct ds = DBUtils.GetDataSet("select UploadImg_Image from Uploaded_Images where UploadImg_ID=@id", new SqlParameter("@id", grd.CurrentID));
             if (ds.BasePackage.Result == 0 && ds.dataSet.Tables[0].Rows.Count > 0 && ds.dataSet.Tables[0].Rows[0][0] is byte[])
                 picture.Image = ImageFunctions.GetImageFromByteArray((byte[])ds.dataSet.Tables[0].Rows[0][0]);
         }

@@ -29,7 +29,8 @@ namespace ima
         {
             recID = id;
             if (recID == -1) return 0;
-            TDataSetStruct ds = DBUtils.GetDataSet("SELECT name FROM " + GV.gv.IMA_MainDBName + ".intraconet_license_card_level WHERE lcl_id=" + recID, DBUtils.CustomCommandTimeOut_Lock);
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT name FROM " + GV.gv.IMA_MainDBName + ".intraconet_license_card_level WHERE lcl_id=@id",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@id", recID) }, DBUtils.CustomCommandTimeOut_Lock);
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA("dlgLicenseCardLevel.Setup: " + ds.BasePackage.LogMessage);

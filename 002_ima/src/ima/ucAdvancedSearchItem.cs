@@ -65,7 +65,8 @@ namespace ima
         /// </summary>
         public void Setup(int FilterID, object FilterType, string Value, bool Active)
         {
-            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + GV.gv.IMA_MainDBName + ".tFilters WHERE ID=" + FilterID);
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + GV.gv.IMA_MainDBName + ".tFilters WHERE ID=@id",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@id", FilterID) });
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA("ucAdvancedSearchItem.Setup error: " + ds.BasePackage.LogMessage);

@@ -27,7 +27,8 @@ namespace ima.HR
         {
             recID = id;
             if (recID == -1) return 0;
-            TDataSetStruct ds = DBUtils.GetDataSet("SELECT " + Consts.cScope + " FROM " + Consts.cTableActivityScope + " WHERE " + Consts.cID + "=" + recID, DBUtils.CustomCommandTimeOut_Lock);
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT " + Consts.cScope + " FROM " + Consts.cTableActivityScope + " WHERE " + Consts.cID + "=@id",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@id", recID) }, DBUtils.CustomCommandTimeOut_Lock);
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA(Consts.cErrorInActivityScopeDialog + ds.BasePackage.LogMessage);

@@ -31,7 +31,8 @@ namespace ima.HR
         {
             recID = id;
             if (recID == -1) return 0;
-            TDataSetStruct ds = DBUtils.GetDataSet("SELECT code, name, inactive FROM payroll_salary_supplement_types WHERE id=" + recID, DBUtils.CustomCommandTimeOut_Lock);
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT code, name, inactive FROM payroll_salary_supplement_types WHERE id=@id",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@id", recID) }, DBUtils.CustomCommandTimeOut_Lock);
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
             {
                 FileUtils.WriteInLogIMA("dlgSalarySupplementType.Setup: " + ds.BasePackage.LogMessage);

@@ -79,8 +79,8 @@ namespace ima.UserControls
         /// </summary>
         public void GetGroups(int locateID)
         {
-            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT ID, ParentId, Name FROM tblTreeStructureGroup WHERE RecStatus=1 AND TypeGroup="
-                + SysEnums.seTreeStructureGroupType_getDBvalue(groupType) + " ORDER BY Name");
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT ID, ParentId, Name FROM tblTreeStructureGroup WHERE RecStatus=1 AND TypeGroup=@type ORDER BY Name",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@type", SysEnums.seTreeStructureGroupType_getDBvalue(groupType)) });
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("ucTreeStructureGroup.GetGroups: " + ds.BasePackage.LogMessage);
