@@ -487,8 +487,6 @@ CREATE TABLE IF NOT EXISTS PurchaseInvoiceHeader (PIH_ID INT AUTO_INCREMENT PRIM
 CREATE TABLE IF NOT EXISTS io_tires (VehTireID INT AUTO_INCREMENT PRIMARY KEY, VehicleID INT, Model VARCHAR(255), Date INT, Profile DOUBLE);
 CREATE OR REPLACE VIEW v_io_vehtire AS SELECT * FROM io_tires;
 CREATE OR REPLACE VIEW vwAccountingLines AS SELECT * FROM tblJournalLines;
-CREATE TABLE IF NOT EXISTS one_quotation (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), Partner1ID INT, Partner2ID INT, Active VARCHAR(5), ShipmentGroupID INT, Selected TINYINT(1));
-CREATE TABLE IF NOT EXISTS shipment_group (ID INT AUTO_INCREMENT PRIMARY KEY, OneQuotationID INT);
 CREATE TABLE IF NOT EXISTS ItemGroupRates (ID INT AUTO_INCREMENT PRIMARY KEY, ItemGroup INT, CustomerGroup INT, MLPrice DECIMAL(18,2), HClientPrice DECIMAL(18,2), HOfferedPrice DECIMAL(18,2));
 CREATE TABLE IF NOT EXISTS CustomerGroups (ID INT AUTO_INCREMENT PRIMARY KEY, Description VARCHAR(100));
 CREATE TABLE IF NOT EXISTS nagArtikli (nagArtikliID_ INT AUTO_INCREMENT PRIMARY KEY, nagArtikliID__ INT, nagArtikliCatID INT, Ordinal INT, nagArtikliNazivArt VARCHAR(100), BrFakt VARCHAR(30), BrPolog VARCHAR(30), DatPrevoz INT, DatFakt INT, VID INT, BrDost VARCHAR(30), DatDost INT, DatDok INT, BrPon VARCHAR(30), DatPon INT, ProdaznoMestoID INT, ObjektID INT, PodObjektID INT, VrstaResenie INT, PartnerID2 INT);
@@ -499,3 +497,4 @@ CREATE TABLE IF NOT EXISTS BulgarianFiscalDevice (IDBulgarianFiscalDevice INT AU
 CREATE TABLE IF NOT EXISTS PurchaseDocument (IDParent INT, DocumentType INT, NumDoc VARCHAR(30));
 CREATE TABLE IF NOT EXISTS serialitem (serialitem_id INT AUTO_INCREMENT PRIMARY KEY, sdocl_ID INT, item_id INT, warehouse_id INT, serialItemSerial VARCHAR(50), serialitem_date VARCHAR(10), description VARCHAR(255), username VARCHAR(50), UnitName VARCHAR(20));
 CREATE OR REPLACE VIEW servicedocserials AS SELECT * FROM serialitem;
+CREATE TABLE IF NOT EXISTS TmpCommon (ID INT AUTO_INCREMENT PRIMARY KEY, TableName VARCHAR(100), RecID INT, FileName VARCHAR(255), JpgSize BIGINT, OcxSize BIGINT, ImageFile LONGBLOB, Image LONGBLOB, Compress TINYINT(1), UpdatedBy INT, DefaultImage TINYINT(1) NOT NULL DEFAULT 0, FileOrder INT, CompressedFile INT);

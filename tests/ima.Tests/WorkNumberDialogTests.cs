@@ -1,0 +1,24 @@
+using Xunit;
+
+namespace ima.Tests
+{
+    /// <summary>A work number (dlgWorkNumber) added as frmWorkNumber opens it: refused without a number, then saved under the number typed.</summary>
+    public class S5t0WorkNumberDialogTests : DialogTest
+    {
+        public S5t0WorkNumberDialogTests() : base("work_number")
+        {
+        }
+
+        [Fact]
+        public void AWorkNumberIsRefusedWithoutItsNumberAndSavedUnderIt()
+        {
+            var dlg = new dlgWorkNumber();
+            Assert.Equal(0, dlg.Setup(-1));
+            Assert.Equal(1, Ok(dlg, "pedId", " ", "pedText", "Brücke Nord"));
+            Assert.Equal(System.Windows.Forms.DialogResult.None, dlg.DialogResult);
+            Assert.Equal(0, Ok(dlg, "pedId", "4711"));
+            Assert.Equal(4711, dlg.recID);
+            Assert.Equal(new[] { "4711|Brücke Nord" }, Table("SELECT id, text FROM work_number"));
+        }
+    }
+}
