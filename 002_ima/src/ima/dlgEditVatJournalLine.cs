@@ -65,7 +65,7 @@ namespace ima
         {
             // A nonzero Result means the query itself failed. An empty result is not caught here
             // but by the Rows[0] access below.
-            Definitions.TDataSetStruct dsStruct = DBUtils.GetDataSet("SELECT * FROM [vwAccountingLines] WHERE RecID = " + RecID);
+            Definitions.TDataSetStruct dsStruct = DBUtils.GetDataSet("SELECT * FROM vwAccountingLines WHERE RecID = " + RecID);
             if (dsStruct.BasePackage.Result != 0)
             {
                 DialogResult button;
@@ -136,13 +136,13 @@ namespace ima
                 }
         
                 DbCommand wrapper = DBUtils.CommandUpdate();
-                wrapper.CommandText = $"UPDATE tblJournalLines SET Amount = {{ID1}}, ExchAmount = {{ID2}}, VATAmount = {{ID3}}";
+                wrapper.CommandText = $"UPDATE tblJournalLines SET Amount = @ID1, ExchAmount = @ID2, VATAmount = @ID3";
                 wrapper.CommandText += " WHERE RecID = " + RecID;
 
 
-                wrapper.Parameters.Add(DBUtils.GetDBParamDecimal("{ID1}", tbAmount.Text));
-                wrapper.Parameters.Add(DBUtils.GetDBParamDecimal("{ID3}", tbVATAmount.Text));
-                wrapper.Parameters.Add(DBUtils.GetDBParamDecimal("{ID2}", tbExchAmount.Text));
+                wrapper.Parameters.Add(DBUtils.GetDBParamDecimal("@ID1", tbAmount.Text));
+                wrapper.Parameters.Add(DBUtils.GetDBParamDecimal("@ID3", tbVATAmount.Text));
+                wrapper.Parameters.Add(DBUtils.GetDBParamDecimal("@ID2", tbExchAmount.Text));
                 // For a line without a currency, the main-currency entries are passed as the
                 // currency values too.
                 if (pPanel2.Visible)

@@ -79,7 +79,7 @@ namespace ima.HotelEvents
                 {
                     cmd = DBUtils.CommandUpdate ();
                     cmd.CommandText = @"UPDATE HotelMessages SET 
-                                            Text = <text>
+                                            Text = ?text
                                         WHERE ID = " + recID;
                 }
 
