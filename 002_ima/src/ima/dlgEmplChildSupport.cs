@@ -48,12 +48,12 @@ namespace ima
                 if (this.recID != -1)
                 {
                     command = DatabaseUtils.DBUtils.CommandUpdate();
-                    command.CommandText = "update EmplChildSupport set [ClaimNumber]=@ClaimNumber,[LegalGroundID]=@LegalGroundID,[Date_from]=@Date_from where ID=" + this.recID.ToString();
+                    command.CommandText = "update EmplChildSupport set ClaimNumber=@ClaimNumber,LegalGroundID=@LegalGroundID,Date_from=@Date_from where ID=" + this.recID.ToString();
                 }
                 else
                 {
                     command = DatabaseUtils.DBUtils.CommandInsert();
-                    command.CommandText = "insert into EmplChildSupport ([EmployeeID],[CreatedBy],[ClaimNumber],[LegalGroundID],[Date_from]) values(@EmployeeID,@CreatedBy,@ClaimNumber,@LegalGroundID,@Date_from)";
+                    command.CommandText = "insert into EmplChildSupport (EmployeeID,CreatedBy,ClaimNumber,LegalGroundID,Date_from) values(@EmployeeID,@CreatedBy,@ClaimNumber,@LegalGroundID,@Date_from)";
                     command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EmployeeID", this.relativeID));
                     command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CreatedBy", GV.gv.UserData.ID));
                 }
@@ -235,7 +235,7 @@ namespace ima
             try
             {
                 this.relativeID = RelativeID;
-                Functions.FillMultiColumnCombo(this.pCombo1, "Description", "ID", string.Format("SELECT ID,Description FROM {0}.LegalGrounds ORDER BY Description", GV.gv.IMA_MainDBName));
+                Functions.FillMultiColumnCombo(this.pCombo1, "ID", "Description", string.Format("SELECT ID,Description FROM {0}.LegalGrounds ORDER BY Description", GV.gv.IMA_MainDBName));
                 this.recID = id;
                 if (this.recID != -1)
                 {

@@ -139,7 +139,7 @@ namespace ima
 				// a new record will be created
 				com = DBUtils.CommandInsert();
 				com.CommandText = "INSERT INTO OnlineStorages " +
-					"(Description,Username,Price,UnitOfMeasureID,BasePrice,InsertUserID) " + 
+					"(InsertUserID,Description,Username,Price,UnitOfMeasureID,BasePrice) " + 
 					"VALUES(?,?,?,?,?,?)";
 				com.Parameters.Add(DBUtils.GetDBParamInt32("@InsertUserID", GV.gv.UserData.ID));
 			}

@@ -33,7 +33,7 @@ namespace ima
             if (dtpBegin.Value == -1) dtpBegin.Value = gf.DateToInt(new DateTime(GV.gv.ServerDate.date.Year, 1, 1));
             if (dtpEnd.Value == -1) this.dtpEnd.Value = GV.gv.ServerDate.date_int;
 
-            Functions.FillCombo(this.cbxPartner, "cPartnerName", "PNID_, cPartnerName", Functions.GetPartnerList(true, true).dataSet, true);
+            Functions.FillCombo(this.cbxPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, true);
 
             // Index 0 is treated by GetReportData as "no partner filter", so selecting it here
             // starts the report unfiltered.
@@ -58,7 +58,7 @@ namespace ima
                 isNotAccounted = " and GrupaID=3 ";
 
             string cmd = string.Format(@"
-            SELECT nagArtikliID__,nagArtikliCatID,nagArtikliCat,Ordinal,nagArtikliNazivArt,nagArtikliID_,nagArtikli.BrFakt,nagArtikli.BrPolog,nagArtikli.DatPrevoz,nagArtikli.DatFakt,nagArtikli.VID,artsiteV.TabelaArtikliID,artsiteV.GrupaID,artsiteV.ArtikliID,artsiteV.Rb,artsiteV.Barkod,artsiteV.Cena,artsiteV.Kolicina,artsiteV.IznosKDanok,artsiteV.GrupaID,artsiteV.Rabat3,nagArtikli.BrDost,nagArtikli.DatDost,nagArtikli.DatDok,artsiteV.GrupaNaziv, artsiteV.ArtikliID,artsiteV.ArtikliNaziv,nagArtikli.BrPon,nagArtikli.DatPon,nagArtikli.ProdaznoMestoID,nagArtikli.ObjektID,nagArtikli.PodObjektID,artsiteV.Barkod,nagArtikli.VrstaResenie
+            SELECT nagArtikliID__,nagArtikli.nagArtikliCatID,nagArtikliCat,Ordinal,nagArtikliNazivArt,nagArtikliID_,nagArtikli.BrFakt,nagArtikli.BrPolog,nagArtikli.DatPrevoz,nagArtikli.DatFakt,nagArtikli.VID,artsiteV.TabelaArtikliID,artsiteV.GrupaID,artsiteV.ArtikliID,artsiteV.Rb,artsiteV.Barkod,artsiteV.Cena,artsiteV.Kolicina,artsiteV.IznosKDanok,artsiteV.GrupaID,artsiteV.Rabat3,nagArtikli.BrDost,nagArtikli.DatDost,nagArtikli.DatDok,artsiteV.GrupaNaziv, artsiteV.ArtikliID,artsiteV.ArtikliNaziv,nagArtikli.BrPon,nagArtikli.DatPon,nagArtikli.ProdaznoMestoID,nagArtikli.ObjektID,nagArtikli.PodObjektID,artsiteV.Barkod,nagArtikli.VrstaResenie
                 FROM 
                 nagArtikli
                 INNER JOIN nagArtikliCat ON nagArtikli.nagArtikliCatID = nagArtikliCat.nagArtikliCatID
