@@ -8,9 +8,9 @@ namespace ima.Tests
     /// An employee's child support entry as the employee's kids form opens it: a new entry closes the employee's other
     /// entries on the day before its start, an edited one is changed in place alone; no legal ground or start refused.
     /// </summary>
-    public class S5T3EmplChildSupportDialogTests : DialogTest
+    public class EmplChildSupportDialogTests : DialogTest
     {
-        public S5T3EmplChildSupportDialogTests() : base("EmplChildSupport", "LegalGrounds")
+        public EmplChildSupportDialogTests() : base("EmplChildSupport", "LegalGrounds")
         {
             Sql("INSERT INTO LegalGrounds (Description) VALUES ('Wyrok'), ('Ugoda')");
         }

@@ -5,9 +5,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>dlgEmplIDNr as the employee card opens it: an ID number saved for the employee, reopened and edited in place; a blank or another's number is refused.</summary>
-    public class S5T1EmployeeIdNumberDialogTests : DialogTest
+    public class EmployeeIdNumberDialogTests : DialogTest
     {
-        public S5T1EmployeeIdNumberDialogTests() : base("a_emplIDNr")
+        public EmployeeIdNumberDialogTests() : base("a_emplIDNr")
         {
         }
 

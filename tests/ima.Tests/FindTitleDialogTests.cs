@@ -5,9 +5,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>dlgFindTitle as the sales and purchase lines open it: the visible titles of the user's language, narrowed by name; OK hands the chosen title's id on.</summary>
-    public class S5T1FindTitleDialogTests : DialogTest
+    public class FindTitleDialogTests : DialogTest
     {
-        public S5T1FindTitleDialogTests() : base("Catalogue")
+        public FindTitleDialogTests() : base("Catalogue")
         {
         }
 

@@ -7,9 +7,9 @@ namespace ima.Tests
     /// A hotel time-line note (HotelEvents.dlgHotelMessage) as ucHotelTimeLineMessage opens it: its text shown and
     /// edited in place, its day kept.
     /// </summary>
-    public class S5T2HotelMessageDialogTests : DialogTest
+    public class HotelMessageDialogTests : DialogTest
     {
-        public S5T2HotelMessageDialogTests() : base("HotelMessages")
+        public HotelMessageDialogTests() : base("HotelMessages")
         {
         }
 

@@ -5,7 +5,7 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>ucHuePicker as the location dialog drives it: the hue read from the row is the value handed back for the save, and moving the bar picks its step of 255 as the hue.</summary>
-    public class S5U1HuePickerTests
+    public class HuePickerTests
     {
         [Fact]
         public void TheLoadedHueIsSavedBackAndTheBarPicksItsStep()

@@ -7,9 +7,9 @@ namespace ima.Tests
     /// A customer group's rates of an item group (dlgItemGroupRates), as the item group dialog opens it: added for the item
     /// group, reopened and edited in place; a second rate of the item group for the same customer group, or without one, refused.
     /// </summary>
-    public class S5t0ItemGroupRatesDialogTests : DialogTest
+    public class ItemGroupRatesDialogTests : DialogTest
     {
-        public S5t0ItemGroupRatesDialogTests() : base("ItemGroupRates", "CustomerGroups")
+        public ItemGroupRatesDialogTests() : base("ItemGroupRates", "CustomerGroups")
         {
             Sql("INSERT INTO CustomerGroups (ID, Description) VALUES (1, 'Großhandel'), (2, 'Einzelhandel')");
         }

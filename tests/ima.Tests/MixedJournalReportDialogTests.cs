@@ -9,9 +9,9 @@ namespace ima.Tests
     /// The mixed journal report as the management reports open it: the invoices of the period, of the accounted group
     /// unless the unaccounted are asked for, narrowed to the chosen partner and to the user's sales place.
     /// </summary>
-    public class S5T3MixedJournalReportDialogTests : DialogTest
+    public class MixedJournalReportDialogTests : DialogTest
     {
-        public S5T3MixedJournalReportDialogTests() : base("nagArtikli", "nagArtikliCat", "artsiteV", "partners")
+        public MixedJournalReportDialogTests() : base("nagArtikli", "nagArtikliCat", "artsiteV", "partners")
         {
             Sql("INSERT INTO partners (prt_PartnerID, prt_Name) VALUES (1, 'Alfa'), (2, 'Beta')");
             Sql("INSERT INTO nagArtikliCat VALUES (1, 'Faktura')");

@@ -3,9 +3,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>An online storage as its lists open the dialog: saved with its creator and prices, edited in place, a description of another refused.</summary>
-    public class S5T3OnlineStorageDialogTests : DialogTest
+    public class OnlineStorageDialogTests : DialogTest
     {
-        public S5T3OnlineStorageDialogTests() : base("OnlineStorages", "W_MeasureUnits", "M_UnitGroup", "M_CountryBaseUnit")
+        public OnlineStorageDialogTests() : base("OnlineStorages", "W_MeasureUnits", "M_UnitGroup", "M_CountryBaseUnit")
         {
         }
 

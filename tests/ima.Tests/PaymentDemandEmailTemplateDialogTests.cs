@@ -3,7 +3,7 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>The e-mail template of payment demands (dlgPaymentdemandEmailTemplate), as the export target dialog opens it: read from the settings of the person database and saved back.</summary>
-    public class S5t0PaymentDemandEmailTemplateDialogTests : DialogTest
+    public class PaymentDemandEmailTemplateDialogTests : DialogTest
     {
         [Fact]
         public void TheTemplateIsShownAndSavedToTheSettings()

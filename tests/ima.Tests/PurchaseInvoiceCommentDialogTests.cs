@@ -5,9 +5,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>dlgPurchaseInvoiceComment as the invoices open it: the comment box suggests the comments of the 20 newest purchase invoices; OK keeps the text typed.</summary>
-    public class S5T1PurchaseInvoiceCommentDialogTests : DialogTest
+    public class PurchaseInvoiceCommentDialogTests : DialogTest
     {
-        public S5T1PurchaseInvoiceCommentDialogTests() : base("PurchaseInvoiceHeader")
+        public PurchaseInvoiceCommentDialogTests() : base("PurchaseInvoiceHeader")
         {
         }
 

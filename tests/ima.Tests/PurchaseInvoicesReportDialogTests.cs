@@ -8,9 +8,9 @@ namespace ima.Tests
     /// The purchase invoice report (dlgRepPurchaseInvoices) as the invoice statistics open it: the uncancelled invoices of
     /// the chosen partners and kind, dated by the chosen date field within the period, on non-warranty fiscal devices, by number.
     /// </summary>
-    public class S5t0PurchaseInvoicesReportDialogTests : DialogTest
+    public class PurchaseInvoicesReportDialogTests : DialogTest
     {
-        public S5t0PurchaseInvoicesReportDialogTests() : base("PurchaseHeader", "BulgarianFiscalDevice", "PurchaseDocument")
+        public PurchaseInvoicesReportDialogTests() : base("PurchaseHeader", "BulgarianFiscalDevice", "PurchaseDocument")
         {
         }
 

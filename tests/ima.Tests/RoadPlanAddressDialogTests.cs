@@ -6,9 +6,9 @@ namespace ima.Tests
     /// dlgModifyRoadPlanAddress as the road plans open it: a plan's stop, found by its index, loaded with its dates,
     /// times and partner and written back in place; a stop without an address is refused.
     /// </summary>
-    public class S5T1RoadPlanAddressDialogTests : DialogTest
+    public class RoadPlanAddressDialogTests : DialogTest
     {
-        public S5T1RoadPlanAddressDialogTests() : base("raddresses", "cmnames")
+        public RoadPlanAddressDialogTests() : base("raddresses", "cmnames")
         {
             Sql("INSERT INTO cmnames (recID, name) VALUES (7, 'ACME')");
             Sql("INSERT INTO raddresses (plan_id, `index`, name, automatic, plannedtime, arrivedate, arriveTime, cleardate, cleartime, routingPartner_id) VALUES " +

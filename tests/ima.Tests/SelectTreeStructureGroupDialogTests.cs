@@ -4,9 +4,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>The group picker as the item-template dialog opens it: it offers the live groups of its kind and hands back the chosen one; with none, OK is refused.</summary>
-    public class S5T3SelectTreeStructureGroupDialogTests : DialogTest
+    public class SelectTreeStructureGroupDialogTests : DialogTest
     {
-        public S5T3SelectTreeStructureGroupDialogTests() : base("tblTreeStructureGroup")
+        public SelectTreeStructureGroupDialogTests() : base("tblTreeStructureGroup")
         {
         }
 

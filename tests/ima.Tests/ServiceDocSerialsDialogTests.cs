@@ -9,9 +9,9 @@ namespace ima.Tests
     /// The serial numbers of a service document line (dlgServiceDocSerials), as the line's material dialog opens it: the
     /// serials linked to the line beside the item's free serials in the warehouse; a free one linked, a linked one freed.
     /// </summary>
-    public class S5t0ServiceDocSerialsDialogTests : DialogTest
+    public class ServiceDocSerialsDialogTests : DialogTest
     {
-        public S5t0ServiceDocSerialsDialogTests() : base("serialitem")
+        public ServiceDocSerialsDialogTests() : base("serialitem")
         {
             Sql(Regex.Match(System.IO.File.ReadAllText("../../../../../002_ima/db/ima.sql"), "CREATE OR REPLACE VIEW servicedocserials [^;]*").Value);
         }

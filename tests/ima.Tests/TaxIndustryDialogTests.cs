@@ -3,9 +3,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>An industry tax (dlgTaxIndustry) as frmTaxIndustry opens it: added with its creator, reopened and edited in place; a blank or taken name refused.</summary>
-    public class S5t0TaxIndustryDialogTests : DialogTest
+    public class TaxIndustryDialogTests : DialogTest
     {
-        public S5t0TaxIndustryDialogTests() : base("_TaxIndustry")
+        public TaxIndustryDialogTests() : base("_TaxIndustry")
         {
         }
 

@@ -6,7 +6,7 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>dlgRepTaxIndustry's period as frmManagementReports opens it: the last period used, else the server year up to today; an open end is refused before any query and the period is kept for the next report only once given.</summary>
-    public class S5U1TaxIndustryReportPeriodTests : DialogTest
+    public class TaxIndustryReportPeriodTests : DialogTest
     {
         static pComponents.pSpecialDateTimePicker Picker(Form dlg, string name) => dlg.Controls.Find(name, true).OfType<pComponents.pSpecialDateTimePicker>().Single();
 

@@ -10,9 +10,9 @@ namespace ima.Tests
     /// One line of the VAT journal (dlgEditVatJournalLine) as frmVatJournal opens it: read through vwAccountingLines,
     /// its amounts written back to tblJournalLines on OK; an empty amount is refused.
     /// </summary>
-    public class S5T2VatJournalLineEditDialogTests : DialogTest
+    public class VatJournalLineEditDialogTests : DialogTest
     {
-        public S5T2VatJournalLineEditDialogTests() : base("tblJournalLines")
+        public VatJournalLineEditDialogTests() : base("tblJournalLines")
         {
             Sql(Regex.Match(File.ReadAllText(Path.GetDirectoryName(Here()) + "/../../002_ima/db/ima.sql"), "CREATE OR REPLACE VIEW vwAccountingLines [^;]*").Value);
             Sql("INSERT INTO tblJournalLines (Amount, ExchAmount, VATAmount) VALUES (100, 100, 20)");

@@ -3,9 +3,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>The work done at a vehicle service, as its list opens the dialog: saved with its creator and price, edited in place, refused without a name.</summary>
-    public class S5T3VehicleServiceWorkDoneDialogTests : DialogTest
+    public class VehicleServiceWorkDoneDialogTests : DialogTest
     {
-        public S5T3VehicleServiceWorkDoneDialogTests() : base("VehicleServiceWorkDone")
+        public VehicleServiceWorkDoneDialogTests() : base("VehicleServiceWorkDone")
         {
         }
 

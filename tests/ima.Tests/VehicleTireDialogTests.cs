@@ -12,9 +12,9 @@ namespace ima.Tests
     /// through the view v_io_vehtire and edited in place; a tire without its tread depth, or a user without the vehicle
     /// right, is refused.
     /// </summary>
-    public class S5T2VehicleTireDialogTests : DialogTest
+    public class VehicleTireDialogTests : DialogTest
     {
-        public S5T2VehicleTireDialogTests() : base("io_tires")
+        public VehicleTireDialogTests() : base("io_tires")
         {
             Sql(Regex.Match(File.ReadAllText(Path.GetDirectoryName(Here()) + "/../../002_ima/db/ima.sql"), "CREATE OR REPLACE VIEW v_io_vehtire [^;]*").Value);
         }

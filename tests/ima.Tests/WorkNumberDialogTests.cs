@@ -3,9 +3,9 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>A work number (dlgWorkNumber) added as frmWorkNumber opens it: refused without a number, then saved under the number typed.</summary>
-    public class S5t0WorkNumberDialogTests : DialogTest
+    public class WorkNumberDialogTests : DialogTest
     {
-        public S5t0WorkNumberDialogTests() : base("work_number")
+        public WorkNumberDialogTests() : base("work_number")
         {
         }
 

@@ -14,9 +14,9 @@ namespace ima.Tests
     /// the note in dlgHotelMessage, and the text saved there is stored and becomes the tile's text; a cancelled
     /// edit leaves both as they were.
     /// </summary>
-    public class S5U0HotelTimeLineMessageTests : DialogTest
+    public class HotelTimeLineMessageTests : DialogTest
     {
-        public S5U0HotelTimeLineMessageTests() : base("HotelMessages")
+        public HotelTimeLineMessageTests() : base("HotelMessages")
         {
         }
 

@@ -12,7 +12,7 @@ namespace ima.Tests
     /// its filter texts): the report shows those rows, the period and the list's choices, and a preview with another
     /// period shows and remembers that one for the next report.
     /// </summary>
-    public class S5U0CashJournalReportTests : DialogTest
+    public class CashJournalReportTests : DialogTest
     {
         static DataSet Data(string column, object value)
         {

@@ -8,7 +8,7 @@ namespace ima.Tests
     /// dlgSaveLinkInUploadedFiles as the uploaded files list opens it: a link to a document or picture closes it with
     /// OK (the list then stores tbLink); an empty link, or one to any other kind of file, is refused with a message.
     /// </summary>
-    public class S5U0SaveLinkDialogTests : DialogTest
+    public class SaveLinkDialogTests : DialogTest
     {
         [Fact]
         public void ALinkToADocumentOrPictureIsTaken()

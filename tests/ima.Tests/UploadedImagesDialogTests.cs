@@ -12,9 +12,9 @@ namespace ima.Tests
     /// record in TmpCommon, in their order, the default one marked; a caller that may not change them gets the
     /// add and delete buttons switched off.
     /// </summary>
-    public class S5U0UploadedImagesDialogTests : DialogTest
+    public class UploadedImagesDialogTests : DialogTest
     {
-        public S5U0UploadedImagesDialogTests() : base("TmpCommon")
+        public UploadedImagesDialogTests() : base("TmpCommon")
         {
         }
 
