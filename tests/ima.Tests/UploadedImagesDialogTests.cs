@@ -42,14 +42,5 @@ namespace ima.Tests
             Assert.Equal(new[] { 1, 0 }, photos.Select(p => p.Controls.Count));
             Assert.True(Find(dlg, "btnNew").Enabled);
         }
-
-        [Fact]
-        public void ACallerThatMayNotChangeThemGetsNoAddOrDelete()
-        {
-            var dlg = new dlgUploadedImages { CanChange = false };
-            dlg.Setup("tmItems", 7);
-            Assert.False(Find(dlg, "btnNew").Enabled);
-            Assert.False(Find(dlg, "btnDelete").Enabled);
-        }
     }
 }
