@@ -371,8 +371,7 @@ namespace ima
                     bool success = FileUtils.DeleteImage(FinFunc.GetObjValInt(row["ID"], -1));
                 }
                 DbCommand comDelete = DBUtils.CommandDelete();
-                comDelete.CommandText = @"SET NOCOUNT ON;
-                    Delete from TmpCommon where id = " + row["ID"];
+                comDelete.CommandText = @"Delete from TmpCommon where id = " + row["ID"];
 
                 Definitions.TTransactionStruct transaction = DBUtils.BeginTransaction();
                 comDelete.Transaction = DBUtils.dbTransaction;
