@@ -24,6 +24,9 @@ namespace ima.Tests
             GV.gv.UserData.ID = 5;
         }
 
+        /// <summary>Creates the named view from its CREATE OR REPLACE VIEW line in ima.sql.</summary>
+        protected static void View(string name) => Sql(Regex.Match(imaSql, "CREATE OR REPLACE VIEW " + name + " [^;]*").Value);
+
         /// <summary>Sets the named controls (a check or radio box's Checked, a combo's index, else Text), presses OK; returns the messages it showed.</summary>
         protected static int Ok(Repository.dlgBase dlg, params object[] nameValue)
         {

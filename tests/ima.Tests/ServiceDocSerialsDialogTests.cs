@@ -13,7 +13,7 @@ namespace ima.Tests
     {
         public ServiceDocSerialsDialogTests() : base("serialitem")
         {
-            Sql(Regex.Match(System.IO.File.ReadAllText("../../../../../002_ima/db/ima.sql"), "CREATE OR REPLACE VIEW servicedocserials [^;]*").Value);
+            View("servicedocserials");
         }
 
         static string[] Serials(Form dlg, string grid) =>

@@ -1,6 +1,3 @@
-using System.IO;
-using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,11 +11,9 @@ namespace ima.Tests
     {
         public VatJournalLineEditDialogTests() : base("tblJournalLines")
         {
-            Sql(Regex.Match(File.ReadAllText(Path.GetDirectoryName(Here()) + "/../../002_ima/db/ima.sql"), "CREATE OR REPLACE VIEW vwAccountingLines [^;]*").Value);
+            View("vwAccountingLines");
             Sql("INSERT INTO tblJournalLines (Amount, ExchAmount, VATAmount) VALUES (100, 100, 20)");
         }
-
-        static string Here([CallerFilePath] string path = "") => path;
 
         [Fact]
         public void TheLinesAmountsAreShownAndUpdatedInPlace()

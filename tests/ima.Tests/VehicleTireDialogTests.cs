@@ -1,7 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,10 +13,8 @@ namespace ima.Tests
     {
         public VehicleTireDialogTests() : base("io_tires")
         {
-            Sql(Regex.Match(File.ReadAllText(Path.GetDirectoryName(Here()) + "/../../002_ima/db/ima.sql"), "CREATE OR REPLACE VIEW v_io_vehtire [^;]*").Value);
+            View("v_io_vehtire");
         }
-
-        static string Here([CallerFilePath] string path = "") => path;
 
         [Fact]
         public void ATireIsSavedForItsVehicleAndEditedInPlace()
