@@ -8,7 +8,6 @@ namespace ima.Tests
     /// <summary>dlgRepAccountCombination's period and error path: the last period used, else the server year up to today; a query that fails shows a warning and no report.</summary>
     public class AccountCombinationReportSetupTests : DialogTest
     {
-        static pComponents.pSpecialDateTimePicker Picker(Form dlg, string name) => dlg.Controls.Find(name, true).OfType<pComponents.pSpecialDateTimePicker>().Single();
 
         [Fact]
         public void ThePeriodIsTheLastUsedElseTheServerYearUpToToday()
@@ -40,7 +39,7 @@ namespace ima.Tests
             dlg.Show();
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnPreview", true).Single()).PerformClick(); return 0; });
             Assert.Equal(1, shown);
-            Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
+            Assert.Equal("", Preview(dlg));
         }
     }
 }

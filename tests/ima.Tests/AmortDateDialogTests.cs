@@ -11,7 +11,7 @@ namespace ima.Tests
     /// </summary>
     public class AmortDateDialogTests : DialogTest
     {
-        static pComponents.pSpecialDateTimePicker Dtp(Form dlg) => dlg.Controls.Find("dtp", true).OfType<pComponents.pSpecialDateTimePicker>().Single();
+        static pComponents.pSpecialDateTimePicker Dtp(Form dlg) => Picker(dlg, "dtp");
 
         static readonly int yearEnd = Utils.gf.DateToInt(new DateTime(DateTime.Today.Year, 12, 31));
 

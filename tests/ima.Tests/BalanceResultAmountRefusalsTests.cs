@@ -19,7 +19,7 @@ namespace ima.Tests
         {
             var dlg = new dlgBalanceResultOutsideIMAAmount();
             Assert.True(dlg.Setup(7, "Umsatz", 2024));
-            dlg.Controls.Find("dtpFrom", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = -1;
+            Picker(dlg, "dtpFrom").Value = -1;
             Assert.Equal(1, Ok(dlg, "tbAmount", "50"));
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Assert.Empty(Rows("SELECT * FROM ima_balance_result_manual_amount"));

@@ -18,7 +18,7 @@ namespace ima.Tests
             dlg.Setup(Keys.None);
             Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.Show(); return 0; });
             Assert.Equal(0, shown);
-            Assert.Contains("Data accbalance (0 rows)\r\nbankaccnr\tbankaccname\tsendaccnr\tpuv_stav\t", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
+            Assert.Contains("Data accbalance (0 rows)\r\nbankaccnr\tbankaccname\tsendaccnr\tpuv_stav\t", Preview(dlg));
         }
     }
 }

@@ -24,7 +24,7 @@ namespace ima.Tests
             Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnPreview_Click(null, null); return 0; });
             Assert.Equal(1, shown);
             Assert.Equal(-1, GV.gv.EntryAmountReportEndDate);
-            Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
+            Assert.Equal("", Preview(dlg));
         }
     }
 }

@@ -24,7 +24,6 @@ namespace ima.Tests
             return ds;
         }
 
-        static string Shown(Form dlg) => dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
 
         static string Period(int begin, int end) => gf.IntToDate(begin).ToShortDateString() + " - " + gf.IntToDate(end).ToShortDateString();
 
@@ -38,7 +37,7 @@ namespace ima.Tests
             dlg.dtpEnd.Value = 20240331;
             dlg.Setup(Data("doc_num", "K-7"), Data("total", 150.5), true, false, true, "Kasse: 1;", "Hauptkasse", "EUR");
             dlg.Show();
-            string shown = Shown(dlg);
+            string shown = Preview(dlg);
             Assert.Contains("Data FechasFields (1 rows)\r\ndoc_num\r\nK-7\r\n", shown);
             Assert.Contains("Data Estadistical (1 rows)\r\ntotal\r\n150.5\r\n", shown);
             Assert.Contains("Text txtFechas = " + Period(20240101, 20240331) + "\r\n", shown);
@@ -47,7 +46,7 @@ namespace ima.Tests
 
             dlg.dtpEnd.Value = 20240630;
             ((Button)dlg.Controls.Find("btnPreview", true).Single()).PerformClick();
-            Assert.Contains("Text txtFechas = " + Period(20240101, 20240630) + "\r\n", Shown(dlg));
+            Assert.Contains("Text txtFechas = " + Period(20240101, 20240630) + "\r\n", Preview(dlg));
             Assert.Equal(20240630, GV.gv.EntryAmountReportEndDate);
         }
     }

@@ -30,7 +30,7 @@ namespace ima.Tests
             };
             Assert.Equal(0, dlg.Setup());
             dlg.Show();
-            string shown = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string shown = Preview(dlg);
             foreach (var d in new[] { "Eladas_Termek (1 rows)\r\npartner\r\nA", "Eladas_Szolgaltatas (1 rows)\r\npartner\r\nB", "Vetel_Termek (1 rows)\r\npartner\r\nC", "Vetel_Szolgaltatas (1 rows)\r\npartner\r\nD" })
                 Assert.Contains("Data " + d, shown);
             Assert.Contains("Text txtIdoszak = " + new System.DateTime(2024, 1, 1).ToShortDateString() + " - " + new System.DateTime(2024, 3, 31).ToShortDateString(), shown);

@@ -24,7 +24,7 @@ namespace ima.Tests
             dlg.Show();
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnRepPreview", true).Single()).PerformClick(); return 0; });
             Assert.Equal(0, shown);
-            return dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            return Preview(dlg);
         }
 
         [Fact]

@@ -45,6 +45,12 @@ namespace ima.Tests
 
         protected static string Text(Form dlg, string name) => dlg.Controls.Find(name, true).Single().Text;
 
+        /// <summary>What the report stand-in's preview shows: the report's parameters, texts and data rows.</summary>
+        protected static string Preview(Form dlg) => dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+
+        /// <summary>The named date picker of the dialog.</summary>
+        protected static pComponents.pSpecialDateTimePicker Picker(Form dlg, string name) => dlg.Controls.Find(name, true).OfType<pComponents.pSpecialDateTimePicker>().Single();
+
         /// <summary>The rows that the SELECT gives, each as "col|col|…".</summary>
         protected static string[] Table(string sql) => Rows(sql).Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
 

@@ -15,7 +15,7 @@ namespace ima.Tests
             Sql("INSERT INTO LegalGrounds (Description) VALUES ('Wyrok'), ('Ugoda')");
         }
 
-        static void Start(Form dlg, int date) => dlg.Controls.Find("pDate1", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = date;
+        static void Start(Form dlg, int date) => Picker(dlg, "pDate1").Value = date;
 
         [Fact]
         public void ANewEntryClosesTheEmployeesOthersAndAnEditedOneIsChangedAlone()

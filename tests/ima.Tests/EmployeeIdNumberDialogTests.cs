@@ -16,7 +16,7 @@ namespace ima.Tests
             var dlg = new dlgEmplIDNr { emplID = 7 };
             Assert.Equal(0, dlg.Setup(id));
             dlg.Show();
-            if (date != -1) dlg.Controls.Find("pTransDate", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = date;
+            if (date != -1) Picker(dlg, "pTransDate").Value = date;
             return dlg;
         }
 

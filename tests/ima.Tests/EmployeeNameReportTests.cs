@@ -23,7 +23,7 @@ namespace ima.Tests
             var dlg = new dlgRepVendorContracts();
             Assert.Equal(0, dlg.Setup(4, false));
             dlg.Show();
-            string shown = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string shown = Preview(dlg);
             Assert.Contains("Data Data_VendorContractContacts (2 rows)", shown);
             Assert.Contains("\r\n1\tDr. Anna Berg MBA\tEinkauf\t\t\r\n3\tEva Roth \t\t\t\r\n", shown);
             Assert.Equal("VC-7", dlg.ReportFileName);

@@ -24,7 +24,7 @@ namespace ima.Tests
             var dlg = new dlgRepFinBalMonitoring();
             dlg.Setup(ds, 20240101, 20241231, "Kunden");
             dlg.Show();
-            string shown = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string shown = Preview(dlg);
             Assert.Contains("Text txtTableName = Kunden " + new DateTime(2024, 1, 1).ToShortDateString() + " - " + new DateTime(2024, 12, 31).ToShortDateString(), shown);
             Assert.Contains("Data ds_rep (1 rows)\r\ndate\tbalance\r\n20240105\t150.25\r\n", shown);
         }

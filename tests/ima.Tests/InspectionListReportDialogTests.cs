@@ -18,7 +18,7 @@ namespace ima.Tests
             ds.Tables[0].Rows.Add("IL-7");
             var dlg = new SalesAndPurchase.Inspections.dlgRepInspectionList { dsHeaders = ds };
             dlg.Show();
-            string shown = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string shown = Preview(dlg);
             Assert.Contains("(1 rows)\r\ndoc_no\r\nIL-7\r\n", shown);
             Assert.Contains("Parameter ShowPrintedAtFromRepository = True", shown);
         }

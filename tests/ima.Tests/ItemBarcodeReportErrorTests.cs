@@ -13,7 +13,7 @@ namespace ima.Tests
             var dlg = new dlgRepItemBarcode { sqlStr = "SELECT name, receipt_row_id, barcode_number FROM no_such_items" };
             Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.Show(); return 0; });
             Assert.Equal(1, shown);
-            Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
+            Assert.Equal("", Preview(dlg));
         }
     }
 }

@@ -24,11 +24,11 @@ namespace ima.Tests
         static string[] Articles(dlgRepMixedJL dlg)
         {
             dlg.Show();
-            dlg.Controls.Find("dtpBegin", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = 20240101;
-            dlg.Controls.Find("dtpEnd", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = 20240331;
+            Picker(dlg, "dtpBegin").Value = 20240101;
+            Picker(dlg, "dtpEnd").Value = 20240331;
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnPreview", true).Single()).PerformClick(); return 0; });
             Assert.Equal(0, shown);
-            string[] lines = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text.Split(new[] { "\r\n" }, StringSplitOptions.None)
+            string[] lines = Preview(dlg).Split(new[] { "\r\n" }, StringSplitOptions.None)
                 .SkipWhile(l => !l.StartsWith("Data ")).Skip(1).TakeWhile(l => l != "").ToArray();
             int col = Array.IndexOf(lines[0].Split('\t'), "ArtikliNaziv");
             return lines.Skip(1).Select(l => l.Split('\t')[col]).OrderBy(a => a).ToArray();
@@ -64,10 +64,10 @@ namespace ima.Tests
             var dlg = new dlgRepMixedJL();
             dlg.Setup();
             dlg.Show();
-            dlg.Controls.Find("dtpEnd", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = -1;
+            Picker(dlg, "dtpEnd").Value = -1;
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnPreview", true).Single()).PerformClick(); return 0; });
             Assert.Equal(1, shown);
-            Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
+            Assert.Equal("", Preview(dlg));
         }
     }
 }

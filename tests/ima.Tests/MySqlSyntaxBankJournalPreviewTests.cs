@@ -31,7 +31,7 @@ namespace ima.Tests
             dlg.Show();
             Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnPreview_Click(null, null); return 0; });
             Assert.Equal(0, shown);
-            string text = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string text = Preview(dlg);
             Assert.Contains("(2 rows)\r\nNAME\tDATEINPUTED\tTRANSACTIONNAME\tENTRYTYPE\tCODE\tAMOUNTDEBIT\tAMOUNTCREDIT\r\n" +
                 "BA-1 Januar\t20240110\tZinsen\t0\t3\t100.00\t\r\nBA-1 Januar\t20240120\tAuszug\t1\t1\t\t40.00\r\n", text);
         }

@@ -26,7 +26,7 @@ namespace ima.Tests
             dlg.Setup(20240101, 20240131, "3,4", 2, 1);
             dlg.Show();
             ((Button)dlg.Controls.Find("Btn_Email", true).Single()).PerformClick();
-            string shown = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string shown = Preview(dlg);
             Assert.Contains("Data Main (2 rows)\r\nIDPurchaseHeader\tNoInv\tidSClient\tContragent\tInvType\tCancel\tDateField0\tDateField1\tDateField2\tDateField3\t"
                 + "IDBulgarianFiscalDevice\tRegNo\tRegNo1\tTaxNo1\tTaxNo3\r\n"
                 + "2\tA-1\t4\tBeta\t2\tFalse\t\t20240131\t\t\t1\t\t\t\t\r\n1\tB-2\t3\tAlfa\t2\tFalse\t\t20240101\t\t\t1\t\t\t\t\r\n", shown);

@@ -19,7 +19,7 @@ namespace ima.Tests
             var dlg = new dlgRepQuotation();
             Assert.Equal(0, dlg.Setup(2, true, Keys.None));
             dlg.Show();
-            string shown = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string shown = Preview(dlg);
             Assert.Contains("Data Data_Quotation (1 rows)", shown);
             Assert.Contains("A/2", shown);
             Assert.Equal("A/2", dlg.ReportFileName);

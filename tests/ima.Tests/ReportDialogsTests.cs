@@ -19,7 +19,7 @@ namespace ima.Tests
         static string Shown(Form dlg)
         {
             dlg.Show();
-            return dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            return Preview(dlg);
         }
 
         static int Preview(Repository.dlgRepPreview dlg, string button = "btnPreview")
@@ -50,8 +50,8 @@ namespace ima.Tests
             Sql("INSERT INTO svQueryPrintDetailAmounts VALUES (20231231, 6), (20240101, 6), (20240630, 5), (20241231, 6), (20250101, 6)");
             var dlg = new dlgRepAccountCombination();
             dlg.Setup();
-            dlg.Controls.Find("dtpBegin", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = 20240101;
-            dlg.Controls.Find("dtpEnd", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = 20241231;
+            Picker(dlg, "dtpBegin").Value = 20240101;
+            Picker(dlg, "dtpEnd").Value = 20241231;
             Assert.Equal(0, Preview(dlg));
             Assert.Contains("(2 rows)\r\nBookDate\tBookingTypeId\r\n20240101\t6\r\n20241231\t6\r\n", Shown(dlg));
             Assert.Equal(20241231, GV.gv.EntryAmountReportEndDate);
@@ -62,7 +62,7 @@ namespace ima.Tests
         {
             var dlg = new dlgRepAccountCombination();
             dlg.Setup();
-            dlg.Controls.Find("dtpBegin", true).OfType<pComponents.pSpecialDateTimePicker>().Single().Value = -1;
+            Picker(dlg, "dtpBegin").Value = -1;
             Assert.Equal(1, Preview(dlg));
             Assert.Equal("", Shown(dlg));
         }

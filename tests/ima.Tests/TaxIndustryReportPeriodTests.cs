@@ -8,7 +8,6 @@ namespace ima.Tests
     /// <summary>dlgRepTaxIndustry's period as frmManagementReports opens it: the last period used, else the server year up to today; an open end is refused before any query and the period is kept for the next report only once given.</summary>
     public class TaxIndustryReportPeriodTests : DialogTest
     {
-        static pComponents.pSpecialDateTimePicker Picker(Form dlg, string name) => dlg.Controls.Find(name, true).OfType<pComponents.pSpecialDateTimePicker>().Single();
 
         [Fact]
         public void ThePeriodIsTheLastUsedElseTheServerYearUpToToday()
@@ -40,7 +39,7 @@ namespace ima.Tests
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnReport", true).Single()).PerformClick(); return 0; });
             Assert.Equal(1, shown);
             Assert.Equal(-1, GV.gv.EntryAmountReportStartDate);
-            Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
+            Assert.Equal("", Preview(dlg));
         }
     }
 }

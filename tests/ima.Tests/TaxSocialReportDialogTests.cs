@@ -11,7 +11,6 @@ namespace ima.Tests
     /// </summary>
     public class TaxSocialReportDialogTests : DialogTest
     {
-        static pComponents.pSpecialDateTimePicker Picker(Form dlg, string name) => dlg.Controls.Find(name, true).OfType<pComponents.pSpecialDateTimePicker>().Single();
 
         [Fact]
         public void ThePeriodIsTheLastReportsElseTheServerYearUpToToday()
@@ -45,7 +44,7 @@ namespace ima.Tests
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnPreview", true).Single()).PerformClick(); return 0; });
             Assert.Equal(1, shown);
             Assert.Equal(-1, GV.gv.EntryAmountReportEndDate);
-            Assert.Equal("", dlg.Controls.Find("reppreview", true).Single().Controls[0].Text);
+            Assert.Equal("", Preview(dlg));
         }
     }
 }

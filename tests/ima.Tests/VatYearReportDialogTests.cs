@@ -29,7 +29,7 @@ namespace ima.Tests
             dlg.Show();
             dlg.Controls.Find("chbShowZero", true).OfType<CheckBox>().Single().Checked = true;
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnRepUpl", true).Single()).PerformClick(); return 0; });
-            string data = dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            string data = Preview(dlg);
             Assert.Contains("Data iprijurejeno (2 rows)\r\nc1\tc2\tLeden\tÚnor\tBřezen\tDuben\tKvěten\tČerven\tČervenec\tSrpen\tZáří\tŘíjen\tListopad\tProsinec\r\n" +
                 "601100\tDPH na vstupu\t\t\t100.00\t\t\t\t\t\t\t\t\t\r\n601100\tDPH na vstupu nárokován\t\t\t80.00\t\t\t\t\t\t\t\t\t\r\n", data);
             Assert.Contains("Data iuskutecneno (2 rows)\r\nc1\tc2\tLeden\tÚnor\tBřezen\tDuben\tKvěten\tČerven\tČervenec\tSrpen\tZáří\tŘíjen\tListopad\tProsinec\r\n" +

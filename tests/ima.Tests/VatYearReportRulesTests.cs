@@ -21,7 +21,7 @@ namespace ima.Tests
         string Report(dlgRepVatYear dlg)
         {
             Dialogs.Answer(DialogResult.OK, out int shown, () => { ((Button)dlg.Controls.Find("btnRepUpl", true).Single()).PerformClick(); return 0; });
-            return dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
+            return Preview(dlg);
         }
 
         CheckBox Box(Form dlg, string name) => dlg.Controls.Find(name, true).OfType<CheckBox>().Single();

@@ -16,7 +16,6 @@ namespace ima.Tests
             Sql("INSERT INTO Contracts (ContractID, DocNR, ContactName) VALUES (5, 'EI-5', 'Maria'), (6, 'EI-6', 'Copy')");
         }
 
-        static string Shown(Form dlg) => dlg.Controls.Find("reppreview", true).Single().Controls[0].Text;
 
         [Fact]
         public void TheEngineeringContractIsShownWithItsRowsAndAnUnconfirmedCopyIsDeleted()
@@ -26,7 +25,7 @@ namespace ima.Tests
             var dlg = new dlgRepContractEngImpl();
             Assert.Equal(0, dlg.Setup(5, Keys.None, SysEnums.seContractType.contr_general));
             dlg.Show();
-            string shown = Shown(dlg);
+            string shown = Preview(dlg);
             Assert.Contains("Data Data_Contract (1 rows)\r\nContractID\tDocNR\tContractType\tContactName\r\n5\tEI-5\t\tMaria\r\n", shown);
             Assert.Contains("Data Data_Description (1 rows)\r\nContractID\tDescription\r\n5\tPlanung\r\n", shown);
             Assert.Matches(@"Data Data_Costs \(1 rows\)\r\n.*\r\n5\t2[.,]00\t10[.,]00\t20[.,]00\r\n", shown);
@@ -47,7 +46,7 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(6, Keys.None, SysEnums.seContractType.contr_general));
             dlg.DelRecOnExit = true;
             Assert.Equal(0, Ok(dlg));
-            Assert.Contains("Data Data_Contract (1 rows)\r\nContractID\tDocNR\tContractType\tContactName\r\n6\tEI-6\t\tCopy\r\n", Shown(dlg));
+            Assert.Contains("Data Data_Contract (1 rows)\r\nContractID\tDocNR\tContractType\tContactName\r\n6\tEI-6\t\tCopy\r\n", Preview(dlg));
             dlg.Close();
             Assert.Equal(new[] { "5", "6" }, Table("SELECT ContractID FROM Contracts"));
         }
