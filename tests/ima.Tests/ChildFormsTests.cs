@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using pComponents;
 using Xunit;
@@ -15,13 +13,8 @@ namespace ima.Tests
     {
         protected ChildFormsSchema()
         {
-            foreach (string statement in File.ReadAllText(SchemaFile()).Split(';'))
+            foreach (string statement in ImaSql.Split(';'))
                 if (statement.Contains("CREATE TABLE")) Sql(statement);
-        }
-
-        static string SchemaFile([CallerFilePath] string here = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(here), "../../002_ima/db/ima.sql");
         }
 
         /// <summary>Shows form (its Load reads the list) and returns the column's values in the grid's order.</summary>

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -14,18 +12,15 @@ namespace ima.Tests
     /// </summary>
     public abstract class DialogTest : ScratchSchema, IDisposable
     {
-        static readonly string imaSql = File.ReadAllText(Path.Combine(Path.GetDirectoryName(Here()), "../../002_ima/db/ima.sql"));
-        static string Here([CallerFilePath] string path = "") => path;
-
         protected DialogTest(params string[] tables) : base(tables.Select(t =>
-            Regex.Match(imaSql, @"CREATE TABLE IF NOT EXISTS (" + t + @" \(.*\));", RegexOptions.IgnoreCase).Groups[1].Value).ToArray())
+            Regex.Match(ImaSql, @"CREATE TABLE IF NOT EXISTS (" + t + @" \(.*\));", RegexOptions.IgnoreCase).Groups[1].Value).ToArray())
         {
             GV.gv.UserData.isSupport = true;
             GV.gv.UserData.ID = 5;
         }
 
         /// <summary>Creates the named view from its CREATE OR REPLACE VIEW line in ima.sql.</summary>
-        protected static void View(string name) => Sql(Regex.Match(imaSql, "CREATE OR REPLACE VIEW " + name + " [^;]*").Value);
+        protected static void View(string name) => Sql(Regex.Match(ImaSql, "CREATE OR REPLACE VIEW " + name + " [^;]*").Value);
 
         /// <summary>Sets the named controls (a check or radio box's Checked, a combo's index, else Text), presses OK; returns the messages it showed.</summary>
         protected static int Ok(Repository.dlgBase dlg, params object[] nameValue)

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.CompilerServices;
 using DatabaseUtils;
 using Utils.Definitions;
 using Xunit;
@@ -14,6 +16,10 @@ namespace ima.Tests
     /// </summary>
     public abstract class ScratchSchema : IDisposable
     {
+        /// <summary>The text of 002_ima/db/ima.sql, the schema the tests take their tables from.</summary>
+        protected static readonly string ImaSql = File.ReadAllText(Path.Combine(Path.GetDirectoryName(Here()), "../../002_ima/db/ima.sql"));
+        static string Here([CallerFilePath] string path = "") => path;
+
         protected readonly string schema = "ima_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         protected static string Env(string name)

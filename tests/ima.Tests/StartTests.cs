@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Utils;
 using Xunit;
@@ -15,7 +13,7 @@ namespace ima.Tests
     {
         protected StartSchema()
         {
-            foreach (string statement in File.ReadAllText(SchemaFile()).Split(';'))
+            foreach (string statement in ImaSql.Split(';'))
                 if (statement.Trim() != "") Sql(statement);
             Sql(string.Format("INSERT INTO users (ID, Login, Password, FirstName, RightGroupID, LanguageID) VALUES (7, 'tester', '{0}', 'Test', 5, 1)",
                 EncodeDecode.EncryptNew("geheim", GV.gv.EncodePwd)));
@@ -28,11 +26,6 @@ namespace ima.Tests
             Sql("INSERT INTO systemform_rights VALUES (1, 5, 1, NULL), (2, 5, 2, NULL)");
             Sql(string.Format("INSERT INTO companyinfo (ci_datefrom, ComName) VALUES (20000101, '{0}')", EncodeDecode.EncryptNew("Testfirma GmbH", GV.gv.EncodePwd)));
             GV.gv.BuildMenuFromSubSystemID = "";
-        }
-
-        static string SchemaFile([CallerFilePath] string here = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(here), "../../002_ima/db/ima.sql");
         }
 
         /// <summary>dlgLogin's OK with the given name and password; the messages it shows are answered.</summary>
