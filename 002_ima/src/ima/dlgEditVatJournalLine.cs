@@ -136,7 +136,7 @@ namespace ima
                 }
         
                 DbCommand wrapper = DBUtils.CommandUpdate();
-                wrapper.CommandText = $"UPDATE tblJournalLines SET Amount = @ID1, ExchAmount = @ID2, VATAmount = @ID3";
+                wrapper.CommandText = "UPDATE tblJournalLines SET Amount = @ID1, ExchAmount = @ID2, VATAmount = @ID3";
                 wrapper.CommandText += " WHERE RecID = " + RecID;
 
 
