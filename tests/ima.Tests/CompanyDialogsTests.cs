@@ -34,6 +34,7 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(1));
             Date(dlg, "pSpecDateOut", 20241231);
             Assert.Equal(0, Ok(dlg, "edtPosition", "Presidente"));
+            Assert.EndsWith(Utils.gf.tr("Edit"), dlg.Text);
             Assert.Equal(new[] { "1|Ana Silva|123|Presidente|20240101|20241231" }, Table("SELECT * FROM company_executives"));
         }
 

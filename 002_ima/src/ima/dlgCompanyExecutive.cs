@@ -206,6 +206,7 @@ namespace ima
             pPanel1.Size = new System.Drawing.Size(383, 36);
             pPanel1.TabIndex = 5;
             btnOK.Click += btnOK_Click;
+            this.Load += dlgCompanyExecutive_Load;
             pPanel3.Location = new System.Drawing.Point(173, 1);
             pPanel3.TabIndex = 0;
             imlGridMenu.ImageStream =
