@@ -6,9 +6,23 @@ using Utils.Definitions;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)] // DBUtils and GV.gv are static
+[assembly: ima.Tests.FinalizeAfterTest]
 
 namespace ima.Tests
 {
+    /// <summary>
+    /// Mono's GDI+ is not thread-safe: a font that the finalizer thread deletes while a test draws can corrupt the heap
+    /// and crash the test host. After each test what the earlier forms left is finalized while no test runs.
+    /// </summary>
+    public sealed class FinalizeAfterTestAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        public override void After(System.Reflection.MethodInfo methodUnderTest)
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+    }
+
     /// <summary>
     /// ima's MySQL DBUtils against the MariaDB named by IMA_DB_SERVER/PORT/USER/PASSWORD (.ci/run starts one),
     /// connected as Program does, in a scratch schema of its own that serves as the main and the current
