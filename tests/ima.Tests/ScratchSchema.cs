@@ -12,7 +12,8 @@ namespace ima.Tests
 {
     /// <summary>
     /// Mono's GDI+ is not thread-safe: a font that the finalizer thread deletes while a test draws can corrupt the heap
-    /// and crash the test host. After each test what the earlier forms left is finalized while no test runs.
+    /// and crash the test host. After each test what the earlier forms left is finalized while no test runs (ima.runsettings
+    /// makes the nursery large enough that this is, in most tests, the only collection).
     /// </summary>
     public sealed class FinalizeAfterTestAttribute : Xunit.Sdk.BeforeAfterTestAttribute
     {
