@@ -2349,6 +2349,7 @@ namespace TordeRia
             this.grdLines.Size = new System.Drawing.Size(1012, 365);
             this.grdLines.TabIndex = 2;
             this.grdLines.WrapTitle = false;
+            this.grdLines.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdLines_CellDoubleClick);
             // 
             // tsItems
             // 

@@ -1,3 +1,6 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using TordeRia.UtilClasses;
 using Xunit;
@@ -18,6 +21,36 @@ namespace TordeRia.Tests
                 Application.DoEvents();
                 Assert.True(dlg.Visible);
                 dlg.Close();
+            }
+        }
+
+        [Fact]
+        public void ADoubleClickOnALineEditsItAsTheEditButtonDoes()
+        {
+            using (dlgServiceDocument dlg = new dlgServiceDocument())
+            {
+                dlg.Show();
+                var grd = (pComponents.pDBGridViewSpecial_Ima2)dlg.Controls.Find("grdLines", true).Single();
+                var ds = new DataSet();
+                ds.Tables.Add().Columns.Add("SDocL_ID", typeof(int));
+                ds.Tables[0].Rows.Add(5);
+                grd.Setup(ds, "SDocL_ID", false);
+                int shown = 0;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
+                        if (box == null) return;
+                        shown++;
+                        box.DialogResult = DialogResult.OK;
+                    };
+                    timer.Start();
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                }
+                // No user is signed in, so the line may not be edited, and the dialog says so.
+                Assert.Equal(1, shown);
             }
         }
 
