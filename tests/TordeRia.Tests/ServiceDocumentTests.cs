@@ -35,20 +35,9 @@ namespace TordeRia.Tests
                 ds.Tables.Add().Columns.Add("SDocL_ID", typeof(int));
                 ds.Tables[0].Rows.Add(5);
                 grd.Setup(ds, "SDocL_ID", false);
-                int shown = 0;
-                using (var timer = new Timer { Interval = 100 })
-                {
-                    timer.Tick += delegate
-                    {
-                        Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
-                        if (box == null) return;
-                        shown++;
-                        box.DialogResult = DialogResult.OK;
-                    };
-                    timer.Start();
-                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, 0) });
-                }
+                ima.Tests.Dialogs.Answer(DialogResult.OK, out int shown, () => typeof(DataGridView)
+                    .GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grd, new object[] { new DataGridViewCellEventArgs(0, 0) }));
                 // No user is signed in, so the line may not be edited, and the dialog says so.
                 Assert.Equal(1, shown);
             }
