@@ -19,8 +19,8 @@ namespace ima.Tests
             var dlg = new dlgRepBankJL();
             dlg.Setup();
             dlg.Show();
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpBegin", true).Single()).Value = -1;
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpEnd", true).Single()).Value = 20240131;
+            Picker(dlg, "dtpBegin").Value = -1;
+            Picker(dlg, "dtpEnd").Value = 20240131;
             Dialogs.Answer(DialogResult.OK, out int shown, () => { dlg.btnPreview_Click(null, null); return 0; });
             Assert.Equal(1, shown);
             Assert.Equal(-1, GV.gv.EntryAmountReportEndDate);

@@ -15,7 +15,7 @@ namespace ima.Tests
         {
         }
 
-        static void Date(Form dlg, string name, int value) => ((pSpecialDateTimePicker)dlg.Controls.Find(name, true).Single()).Value = value;
+        static void Date(Form dlg, string name, int value) => Picker(dlg, name).Value = value;
 
         [Fact]
         public void AnExecutiveIsSavedWithHisDatesOnceAndEditedInPlace()

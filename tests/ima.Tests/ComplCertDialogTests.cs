@@ -23,7 +23,7 @@ namespace ima.Tests
         {
             var dlg = new dlgEditComplCert { CCHID = 2 };
             Assert.Equal(0, dlg.Setup(-1));
-            ((pSpecialDateTimePicker)dlg.Controls.Find("tDatumProvedeni", true)[0]).Value = 20240312;
+            Picker(dlg, "tDatumProvedeni").Value = 20240312;
             Assert.Equal(0, Ok(dlg, "tZOTDcislo", "Z-17", "tPocetJednotek", "1.5", "tCena", "300"));
             Assert.Equal(4, dlg.recID);
 

@@ -19,13 +19,13 @@ namespace ima.Tests
         {
             var dlg = new dlgContractDeadLine();
             Assert.Equal(0, dlg.Setup(-1, 4));
-            ((pSpecialDateTimePicker)dlg.Controls.Find("dtpDate", true).Single()).Value = 20250630;
+            Picker(dlg, "dtpDate").Value = 20250630;
             Assert.Equal(0, Ok(dlg, "tbDescription", "Verlängerung"));
             Assert.Equal(1, dlg.recID);
 
             dlg = new dlgContractDeadLine();
             Assert.Equal(0, dlg.Setup(1, 4));
-            Assert.Equal(20250630, ((pSpecialDateTimePicker)dlg.Controls.Find("dtpDate", true).Single()).Value);
+            Assert.Equal(20250630, Picker(dlg, "dtpDate").Value);
             Ok(dlg, "tbDescription", "Kündigung");
             Assert.Equal(new[] { "1|4|Kündigung|20250630" }, Table("SELECT * FROM contractdeadlines"));
         }

@@ -23,7 +23,7 @@ namespace ima.Tests
             var grid = (DataGridView)dlg.Controls.Find("dbgInvoices", true).Single();
             object[] Listed() => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["cFULLInvNumber"].Value).OrderBy(v => v).ToArray();
             Assert.Equal(new object[] { "R-1" }, Listed());
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("spdFrom", true).Single()).Value = 20230101;
+            Picker(dlg, "spdFrom").Value = 20230101;
             dlg.Controls.Find("ptbHide", true).OfType<Button>().Single().PerformClick();
             Assert.Equal(new object[] { "R-0", "R-1" }, Listed());
         }

@@ -16,7 +16,7 @@ namespace ima.Tests
         {
         }
 
-        static int Date(Form dlg, string name) => ((pSpecialDateTimePicker)dlg.Controls.Find(name, true).Single()).Value;
+        static int Date(Form dlg, string name) => Picker(dlg, name).Value;
 
         [Fact]
         public void ThePeriodPickedGivesItsFirstAndLastDay()

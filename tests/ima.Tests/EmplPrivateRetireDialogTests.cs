@@ -12,7 +12,7 @@ namespace ima.Tests
             Sql("INSERT INTO RetirementReason (NAME) VALUES ('Rente'), ('Kündigung')");
         }
 
-        static int Date(Form dlg, string name) => ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find(name, true).Single()).Value;
+        static int Date(Form dlg, string name) => Picker(dlg, name).Value;
 
         [Fact]
         public void ALeavingIsSavedForTheEmployeeWithItsReasonAndEditedInPlace()

@@ -20,7 +20,7 @@ namespace ima.Tests
         {
             dlg.Show();
             if (index >= 0) ((ListBox)dlg.Controls.Find("clbDates", true)[0]).SelectedIndex = index;
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpMoveTo", true)[0]).Value = to;
+            Picker(dlg, "dtpMoveTo").Value = to;
             return Ok(dlg);
         }
 

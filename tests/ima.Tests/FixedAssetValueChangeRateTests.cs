@@ -26,8 +26,8 @@ namespace ima.Tests
         public void TheNewRateSpreadsTheNetValueToTheOldEndDate()
         {
             var dlg = Open();
-            var oldDate = (pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpAccAmortDateOld", true)[0];
-            var newDate = (pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpAccAmortDateNew", true)[0];
+            var oldDate = Picker(dlg, "dtpAccAmortDateOld");
+            var newDate = Picker(dlg, "dtpAccAmortDateNew");
             Assert.Equal(20300720, oldDate.Value);
             Assert.Equal(Functions.MakeDouble(10.73, 2), Text(dlg, "tbAccKeyNew"));
             Assert.Equal(20300721, newDate.Value); // the rate counts 365-day years, the end date the leap day too
@@ -41,7 +41,7 @@ namespace ima.Tests
             var dlg = Open();
             dlg.Show();
             dlg.Controls.Find("tbAccKeyNew", true)[0].Text = "20";
-            Assert.Equal(20271223, ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpAccAmortDateNew", true)[0]).Value);
+            Assert.Equal(20271223, Picker(dlg, "dtpAccAmortDateNew").Value);
             Assert.Equal(0, Ok(dlg));
             Assert.Equal(new[] { "20.00" }, Table("SELECT CNA_KEY FROM FIA"));
         }
@@ -51,7 +51,7 @@ namespace ima.Tests
         {
             var dlg = Open();
             dlg.Show();
-            var newDate = (pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtpAccAmortDateNew", true)[0];
+            var newDate = Picker(dlg, "dtpAccAmortDateNew");
             newDate.Focus();
             newDate.Value = 20271231;
             dlg.Controls.Find("tbRemAmNew", true)[0].Focus();

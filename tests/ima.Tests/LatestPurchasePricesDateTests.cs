@@ -26,7 +26,7 @@ namespace ima.Tests
             string Row() => string.Join("|", new[] { "avgprice", "itmQty", "freqty" }.Select(c => grid.Rows[0].Cells[c].Value));
             Assert.Equal("4.000000|3.00|0.00", Row());
 
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("_ptDate", true).Single()).Value = Utils.gf.DateToInt(System.DateTime.Today.AddMonths(-8));
+            Picker(dlg, "_ptDate").Value = Utils.gf.DateToInt(System.DateTime.Today.AddMonths(-8));
             ((Button)dlg.Controls.Find("_pButton1", true).Single()).PerformClick();
             Assert.Equal("6.500000|8.00|1.00", Row());
             Assert.Equal(0, Ok(dlg));

@@ -19,9 +19,9 @@ namespace ima.Tests
             Sql("INSERT INTO tblCompany_list (CatalogName) VALUES ('firma')");
             var dlg = new Home.dlgNewCompany();
             Assert.Equal(1, Ok(dlg, "tbDB", " "));
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtp", true)[0]).Value = 20121231;
+            Picker(dlg, "dtp").Value = 20121231;
             Assert.Equal(1, Ok(dlg, "tbDB", "neu", "chkAutoDate", true));
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtp", true)[0]).Value = 20130101;
+            Picker(dlg, "dtp").Value = 20130101;
             Assert.Equal(1, Ok(dlg, "tbDB", "Firma ", "chkAutoDate", true));
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Assert.Single(Rows("SELECT * FROM tblCompany_list"));

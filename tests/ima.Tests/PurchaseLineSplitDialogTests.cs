@@ -16,7 +16,7 @@ namespace ima.Tests
         {
             var dlg = new dlgPurchaseLineSplitEdit { invoice_posting_date = 20240510 };
             Assert.Equal(0, dlg.Setup(id, 7, 100m));
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("Value", true)[0]).Value = date;
+            Picker(dlg, "Value").Value = date;
             return dlg;
         }
 

@@ -19,7 +19,7 @@ namespace ima.Tests
 
         static int Press(dlgTitlePrices dlg, string button, DateTime date = default, string price = "")
         {
-            if (date != default) ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dtDate", true)[0]).Value = DateToInt(date);
+            if (date != default) Picker(dlg, "dtDate").Value = DateToInt(date);
             dlg.Controls.Find("tbSalesNetValue", true)[0].Text = price;
             Dialogs.Answer(DialogResult.Yes, out int shown, () => { ((Button)dlg.Controls.Find(button, true)[0]).PerformClick(); return 0; });
             return shown;

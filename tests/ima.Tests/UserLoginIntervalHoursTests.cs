@@ -14,7 +14,7 @@ namespace ima.Tests
         {
         }
 
-        static pComponents.pSpecialDateTimePicker Time(Form dlg, string name) => (pComponents.pSpecialDateTimePicker)dlg.Controls.Find(name, true).Single();
+        static pComponents.pSpecialDateTimePicker Time(Form dlg, string name) => Picker(dlg, name);
 
         [Fact]
         public void AnIntervalWithoutDayIsRefused()

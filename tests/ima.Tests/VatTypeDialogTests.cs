@@ -16,7 +16,7 @@ namespace ima.Tests
         {
             var dlg = new dlgVatType();
             dlg.Setup(-1, 3);
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("tdDateFrom", true)[0]).Value = from;
+            Picker(dlg, "tdDateFrom").Value = from;
             return dlg;
         }
 

@@ -13,7 +13,7 @@ namespace ima.Tests
         {
             var dlg = new dlgVatType();
             dlg.Setup(id, partner);
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("tdDateFrom", true)[0]).Value = from;
+            Picker(dlg, "tdDateFrom").Value = from;
             return Ok(dlg, "cbxType", type);
         }
 

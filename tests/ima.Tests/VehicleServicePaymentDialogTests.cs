@@ -18,7 +18,7 @@ namespace ima.Tests
             var dlg = new dlgVehServicePayment();
             Assert.Equal(0, dlg.Setup(-1, 3, -1, "crmServices"));
             dlg.Show();
-            ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find("dateInsured", true)[0]).Value = 20240510;
+            Picker(dlg, "dateInsured").Value = 20240510;
             Assert.Equal(1, Ok(dlg, "edtPayment", " "));
             Assert.Equal(0, Ok(dlg, "edtPayment", "120"));
             Assert.Equal(1, dlg.recID);

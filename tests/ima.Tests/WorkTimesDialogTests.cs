@@ -15,7 +15,7 @@ namespace ima.Tests
             Sql("INSERT INTO Employee (Empl_NameFirst, Empl_NameLast1, Empl_Type) VALUES ('Anna', 'Berg', 2)");
         }
 
-        static void Set(Form dlg, string name, int value) => ((pComponents.pSpecialDateTimePicker)dlg.Controls.Find(name, true)[0]).Value = value;
+        static void Set(Form dlg, string name, int value) => Picker(dlg, name).Value = value;
 
         [Fact]
         public void AWorkingDayIsSavedForTheEmployeeAndEditedInPlace()
