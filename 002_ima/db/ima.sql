@@ -48,10 +48,10 @@ CREATE TABLE IF NOT EXISTS tbServiceItems (IDitem INT AUTO_INCREMENT PRIMARY KEY
 CREATE TABLE IF NOT EXISTS usersdocs (id INT AUTO_INCREMENT PRIMARY KEY, doc_id INT, startTime DATETIME, realStartTime DATETIME);
 CREATE TABLE IF NOT EXISTS portfolio_payment_header (ppha_id INT AUTO_INCREMENT PRIMARY KEY, ppha_partner_id INT, ppha_doc INT, ppha_doc2 INT, ppha_user_id INT, ppha_date_int INT, ppha_document_num VARCHAR(30), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS portfolio_payment (ppp_id INT AUTO_INCREMENT PRIMARY KEY, ppp_ppha_id INT, ppp_ei_id INT, ppp_amountsempty DECIMAL(18,2), ppp_amount_kitchen DECIMAL(18,2));
-CREATE TABLE IF NOT EXISTS fa (id INT AUTO_INCREMENT PRIMARY KEY, reg_nr_sub_db VARCHAR(30), dt_acq_db INT, book_amt_acc_eur DECIMAL(18,2), tax_amt_book_eur DECIMAL(18,2), book_val_eur DECIMAL(18,2), last_amort_d INT);
+CREATE TABLE IF NOT EXISTS fa (id INT AUTO_INCREMENT PRIMARY KEY, reg_nr_sub_db VARCHAR(30), dt_acq_db INT, book_amt_acc_eur DECIMAL(18,2), tax_amt_book_eur DECIMAL(18,2), book_val_eur DECIMAL(18,2), last_amort_d INT, last_change_who INT, exit_d INT);
 CREATE TABLE IF NOT EXISTS Transactions (Transactions INT AUTO_INCREMENT PRIMARY KEY, id_cash INT, id_document INT, Operation VARCHAR(100), Currency VARCHAR(10));
 CREATE TABLE IF NOT EXISTS accounting (ID INT AUTO_INCREMENT PRIMARY KEY, account VARCHAR(20), title VARCHAR(100));
-CREATE TABLE IF NOT EXISTS journal (ID INT AUTO_INCREMENT PRIMARY KEY, accounting_date INT, ID_accounting INT, debit DECIMAL(18,2), credit DECIMAL(18,2), Journal_category INT, ID_fa INT, ID_sales_lines INT, ID_purchase_lines INT, ID_sales_header INT DEFAULT 0, ID_purchase_header INT DEFAULT 0, ok_acc TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS journal (ID INT AUTO_INCREMENT PRIMARY KEY, accounting_date INT, ID_accounting INT, debit DECIMAL(18,2), credit DECIMAL(18,2), Journal_category INT, ID_fa INT, ID_sales_lines INT, ID_purchase_lines INT, ID_sales_header INT DEFAULT 0, ID_purchase_header INT DEFAULT 0, ok_acc TINYINT(1) DEFAULT 0, HeaderID INT, CashID INT, RelationTypeID INT, DocID INT);
 CREATE TABLE IF NOT EXISTS ima_balance_result (ID INT AUTO_INCREMENT PRIMARY KEY, ind INT, name VARCHAR(255), mark TINYINT(1) DEFAULT 0, formula VARCHAR(255));
 CREATE TABLE IF NOT EXISTS ima_balance_result_manual_amount (br_id INT PRIMARY KEY, date INT, amount DECIMAL(18,2), user_id_c INT);
 
@@ -142,9 +142,9 @@ CREATE TABLE IF NOT EXISTS f020 (i20 INT AUTO_INCREMENT PRIMARY KEY, f20 VARCHAR
 CREATE TABLE IF NOT EXISTS work_number (id INT PRIMARY KEY, text VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS spend_places (ID INT AUTO_INCREMENT PRIMARY KEY, SPENDLOCATION_NO VARCHAR(30), Description VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS YearCodes (ID INT AUTO_INCREMENT PRIMARY KEY, Year INT, Code VARCHAR(20));
-CREATE TABLE IF NOT EXISTS partners (prt_PartnerID INT AUTO_INCREMENT PRIMARY KEY, prt_Name VARCHAR(255), prt_PartnerType VARCHAR(30), prt_RegNo VARCHAR(30), prt_TourismType VARCHAR(30), prt_Deleted TINYINT(1) DEFAULT 0);
-CREATE TABLE IF NOT EXISTS ar_partner_group (id INT AUTO_INCREMENT PRIMARY KEY, pg_name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
-CREATE TABLE IF NOT EXISTS PaymentMethod (recID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Active VARCHAR(20), IncludeInDeactivatedPortalCheckout VARCHAR(20), DisplayInOnePage TINYINT(1) DEFAULT 0, ACCTYPEID INT, CalculateAtCheckpointAccounting TINYINT(1) DEFAULT 0, PURPOSE VARCHAR(50), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS partners (prt_PartnerID INT AUTO_INCREMENT PRIMARY KEY, prt_Name VARCHAR(255), prt_PartnerType VARCHAR(30), prt_RegNo VARCHAR(30), prt_TourismType VARCHAR(30), prt_Deleted TINYINT(1) DEFAULT 0, prt_PartnerGroupID INT, prt_RateDiscDollar DECIMAL(18,4), prt_RateDiscMile DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS ar_partner_group (id INT AUTO_INCREMENT PRIMARY KEY, pg_name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT, rate_disc_dollar DECIMAL(18,4), rate_disc_mile DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS PaymentMethod (recID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Active TINYINT(1) DEFAULT 0, IncludeInDeactivatedPortalCheckout TINYINT(1) DEFAULT 0, DisplayInOnePage TINYINT(1) DEFAULT 0, ACCTYPEID INT, CalculateAtCheckpointAccounting TINYINT(1) DEFAULT 0, PURPOSE VARCHAR(50), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS project (Project INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Text VARCHAR(255), Inserted DATETIME, Type INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS qualification (ID_QUAL INT AUTO_INCREMENT PRIMARY KEY, NM_QUAL VARCHAR(100), MEMO_QUAL TEXT, DT_QUAL INT, ID_QUAL_USER INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS m_cashdesk_invoices (ID INT AUTO_INCREMENT PRIMARY KEY, iStatus INT, dDocDate INT, dTaxDate INT, dDueDate INT, dIssueDate INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
@@ -337,7 +337,7 @@ CREATE TABLE IF NOT EXISTS epp_appliances_fields_lngs (appliance_field_id INT, l
 CREATE TABLE IF NOT EXISTS fv_dolyki (ID_FilterTemplateMaster INT AUTO_INCREMENT PRIMARY KEY, type INT, fv_name VARCHAR(100), pos INT, UaName VARCHAR(100));
 CREATE TABLE IF NOT EXISTS fa_fixedasset (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Amount DECIMAL(18,2));
 CREATE TABLE IF NOT EXISTS sservicedocpdf (ID INT AUTO_INCREMENT PRIMARY KEY, SDocID INT, Datum DATETIME, Poznamka VARCHAR(200), PDF LONGBLOB);
-CREATE TABLE IF NOT EXISTS GLAccounts (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(20), FullName VARCHAR(100), IsSupplierFA TINYINT(1) DEFAULT 0, IfFixedAssetsAccount TINYINT(1) DEFAULT 0, Locked TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS GLAccounts (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(20), FullName VARCHAR(100), IsSupplierFA TINYINT(1) DEFAULT 0, IfFixedAssetsAccount TINYINT(1) DEFAULT 0, Locked TINYINT(1) DEFAULT 0, BankAccountID INT);
 CREATE TABLE IF NOT EXISTS CompanyClassification (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(20), Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS fixedglamerge (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, GLAccountFixedAssetID INT, GLAccountFixedAssetSCID INT, GLAccountFixedAssetClassificationID INT, GLAccountFixedAssetSCClassificationID INT);
 CREATE TABLE IF NOT EXISTS fixedglamergedetail (fixedglamergedetail INT AUTO_INCREMENT PRIMARY KEY, GLAMergeID INT, F14 VARCHAR(100));
@@ -498,3 +498,223 @@ CREATE TABLE IF NOT EXISTS PurchaseDocument (IDParent INT, DocumentType INT, Num
 CREATE TABLE IF NOT EXISTS serialitem (serialitem_id INT AUTO_INCREMENT PRIMARY KEY, sdocl_ID INT, item_id INT, warehouse_id INT, serialItemSerial VARCHAR(50), serialitem_date VARCHAR(10), description VARCHAR(255), username VARCHAR(50), UnitName VARCHAR(20));
 CREATE OR REPLACE VIEW servicedocserials AS SELECT * FROM serialitem;
 CREATE TABLE IF NOT EXISTS TmpCommon (ID INT AUTO_INCREMENT PRIMARY KEY, TableName VARCHAR(100), RecID INT, FileName VARCHAR(255), JpgSize BIGINT, OcxSize BIGINT, ImageFile LONGBLOB, Image LONGBLOB, Compress TINYINT(1), UpdatedBy INT, DefaultImage TINYINT(1) NOT NULL DEFAULT 0, FileOrder INT, CompressedFile INT);
+
+-- Dialogs dlgA-dlgD (issue 23): the tables their jobs read and write.
+-- BankAccounts: a bank's accounts (dlgBank's list, dlgBankAccount's fields, the currency is a currency id), GLAccounts.BankAccountID: the account a GL account books.
+CREATE TABLE IF NOT EXISTS BankAccounts (bankAccounts_id INT AUTO_INCREMENT PRIMARY KEY, bankAccounts_bank INT, bankAccounts_number VARCHAR(50), bankAccounts_reference VARCHAR(100), bankAccounts_gla_id INT, bankAccounts_currency INT, bankAccounts_spendplace INT, bankAccounts_blockupdatefromlab TINYINT(1) DEFAULT 0, ISDELETED TINYINT(1) DEFAULT 0);
+-- dlgCashReport: the cash registers, who may see them, their currency exchanges (currency_rate) and entries (currencies: also GV.DSCurrencies' cuID and NAMEcuSKMCC), currency_rate holds the columns the report reads from it.
+CREATE TABLE IF NOT EXISTS cash_register (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS user_cash_register_left (ID INT AUTO_INCREMENT PRIMARY KEY, user_id INT, cash_register_id INT);
+CREATE TABLE IF NOT EXISTS currencies (id INT AUTO_INCREMENT PRIMARY KEY, abbr VARCHAR(10), cuID INT, NAMEcuSKMCC VARCHAR(50));
+CREATE TABLE IF NOT EXISTS currency_rate (id INT AUTO_INCREMENT PRIMARY KEY, date_int INT, date_time DATETIME, cash_register_id INT, user_id INT, user_name VARCHAR(100), currency_id INT, entry_type VARCHAR(20), type_str VARCHAR(50), amount_mdl DECIMAL(18,2), pay_type VARCHAR(50), invoice_no VARCHAR(50), description VARCHAR(255), currency_sale_rate DECIMAL(18,6), currency_abbr_2 VARCHAR(10));
+CREATE TABLE IF NOT EXISTS entry (id INT AUTO_INCREMENT PRIMARY KEY, type VARCHAR(20), date_int INT, f_division_id INT, user_id INT, amount DECIMAL(18,2), currency_abbr VARCHAR(10), seller_id INT, buyer_id INT, other_document_number VARCHAR(50), other_date_int INT, description VARCHAR(255), cash_pos INT, cash_amount_at DECIMAL(18,2));
+-- dlgAddSplittedAmount: the budget items and the split parts of a document amount.
+CREATE TABLE IF NOT EXISTS BudgetItems (ID INT AUTO_INCREMENT PRIMARY KEY, BJName VARCHAR(100), DELETED TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS TblAmountsSplit (RecID INT AUTO_INCREMENT PRIMARY KEY, Amount DECIMAL(18,2), AmountUsd DECIMAL(18,2), ExchangeRate DECIMAL(18,6), BJLID INT, SpendPlaceID INT, PLID INT, RelBJLID INT, MixJLID INT, IsCredit TINYINT(1) DEFAULT 0);
+-- dlgAmortHist (fa: who changed the asset last, its exit date): an asset's history (fa_history: JLTYPE 1 accounting amortization, 2 tax amortization, 3 accounting adjustment, 4 its manual correction, 5 value added, 6 value change, 7 derecognition, 8 tax correction), who changed the asset last, its exit date.
+CREATE TABLE IF NOT EXISTS fa_history (ID INT AUTO_INCREMENT PRIMARY KEY, fa_id INT, JLTYPE INT, RecDate INT, FinYear INT, Description VARCHAR(255), DebitValue DECIMAL(18,2), TaxValue DECIMAL(18,2), AdjustValue DECIMAL(18,2), ManualAdjustValue DECIMAL(18,2), ChangeDescription VARCHAR(255));
+-- dlgDeliveryLineSerials_In: the serial numbers of the items coming in on a delivery letter, purchase or sales line (the other two keys -1).
+CREATE TABLE IF NOT EXISTS DeliveryLineSerialsIn (ID INT AUTO_INCREMENT PRIMARY KEY, dll_ID INT, pl_ID INT, sl_ID INT, item_ID INT, SerialNo VARCHAR(100));
+-- dlgCodRateDisc (dlgPartnerGroup's save): the mark-up rates per dollar and per kilometre of a partner group and of its partners (ar_partner_group, partners).
+-- dlgApplianceTemplateNew and dlgApplianceTemplateField: an appliance template (its name, group, visibility, who changed it), its fields (FieldOrder, GridOrder, DataEntryType: the type combo's index, the flags as the dialog names them, MasterDataType_ID: the selection table of type 4) and their titles per language (MasterDataType_Lang, keyed by the field's id), grdStockGoodsAvailable: the template's components as its grid lists them per language.
+CREATE TABLE IF NOT EXISTS ApplianceTemplate (ApplianceTemplateID INT AUTO_INCREMENT PRIMARY KEY, ApplianceTemplateNm VARCHAR(100), TreeStructureGroupID INT, visible TINYINT(1) DEFAULT 1, ChangedBy INT);
+CREATE TABLE IF NOT EXISTS ApplianceTemplateField (ID INT AUTO_INCREMENT PRIMARY KEY, ApplianceTemplateID INT, FieldOrder INT, GridOrder INT, DataEntryType INT, DataMandatory TINYINT(1) DEFAULT 0, DataColumn TINYINT(1) DEFAULT 0, DataEditable TINYINT(1) DEFAULT 0, DataReadOnlyInTable TINYINT(1) DEFAULT 0, MasterDataType_ID INT);
+CREATE TABLE IF NOT EXISTS MasterDataType_Lang (ID INT AUTO_INCREMENT PRIMARY KEY, MasterDataTypeID INT, LanguageID INT, DataName VARCHAR(100));
+CREATE OR REPLACE VIEW grdStockGoodsAvailable AS SELECT f.ID AS ApplianceTemplateTreeDetID, f.ApplianceTemplateID AS ApplianceTemplateId, l.LanguageID, f.DataEntryType AS tp, CAST('' AS CHAR(50)) AS tpn, l.DataName AS Value, f.FieldOrder AS pd, f.GridOrder AS date1, f.MasterDataType_ID AS date3, CAST('' AS CHAR(100)) AS vendornm FROM ApplianceTemplateField f INNER JOIN MasterDataType_Lang l ON l.MasterDataTypeID = f.ID;
+-- dlgBankMultipleEqualizatioons_SetAmounts: the sale and purchase headers a bank statement's lines settle (Debit/Credit: what is booked on each side, EqualizationFUID/Date: the settlement that took the last amount), their documents and nomenclatures, the settlements (equalization) and their versions (hypofiforemainings).
+CREATE TABLE IF NOT EXISTS saleheaders (FUID INT AUTO_INCREMENT PRIMARY KEY, Debit DECIMAL(18,2), Credit DECIMAL(18,2), BAExtractFUID INT, PHDocumentFUID INT, NomenclatureToFUID INT, POSFUID INT, EqualizationFUID INT, EqualizationDate INT);
+CREATE TABLE IF NOT EXISTS purchaseheaders (FUID INT AUTO_INCREMENT PRIMARY KEY, Debit DECIMAL(18,2), Credit DECIMAL(18,2), BAExtractFUID INT, PHDocumentFUID INT, PHDBDebitFUID INT, NomenclatureFromFUID INT, POSFUID INT, EqualizationFUID INT, EqualizationDate INT);
+CREATE TABLE IF NOT EXISTS nomenclatures (FUID INT AUTO_INCREMENT PRIMARY KEY, Description VARCHAR(255));
+CREATE TABLE IF NOT EXISTS documents (FUID INT AUTO_INCREMENT PRIMARY KEY, DBNo VARCHAR(30), SalFulfilDate DATE);
+CREATE TABLE IF NOT EXISTS equalization (FUID INT AUTO_INCREMENT PRIMARY KEY, `TimeStamp` DATETIME, BAExtractFUID INT);
+CREATE TABLE IF NOT EXISTS hypofiforemainings (FUID INT PRIMARY KEY, CRecordVersion INT, CUserFUID INT);
+-- dlgCashCurrReval: a cash's year-end revaluations, and what its check for bookings of that day reads (journal.HeaderID/CashID/RelationTypeID/DocID, the statement and invoice heads and their periods, PrcIsClosed 0: open).
+CREATE TABLE IF NOT EXISTS CashCurrReval (ID INT AUTO_INCREMENT PRIMARY KEY, RevalDate INT, RevalType VARCHAR(20), RevalComment VARCHAR(255), Year INT, CurrID INT, CurrValue DECIMAL(18,6), DebitValue DECIMAL(18,2), CreditValue DECIMAL(18,2), CashID INT);
+CREATE TABLE IF NOT EXISTS JournalHeader (HeaderID INT AUTO_INCREMENT PRIMARY KEY, StmDate INT, StmHeaderID INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS InvFinHeader (InvFinHeaderID INT AUTO_INCREMENT PRIMARY KEY, PrcRegID INT);
+CREATE TABLE IF NOT EXISTS StmHeader (StmHeaderID INT AUTO_INCREMENT PRIMARY KEY, VersionM INT DEFAULT 0, PrcRegID INT);
+CREATE TABLE IF NOT EXISTS CashFinHeader (CashFinHeaderID INT AUTO_INCREMENT PRIMARY KEY, PrcRegID INT);
+CREATE TABLE IF NOT EXISTS PrcReg (RegID INT AUTO_INCREMENT PRIMARY KEY, PrcIsClosed TINYINT(1) DEFAULT 0);
+-- (end of issue 23)
+
+-- Foundation (issue 22): what Equalization, CashUtils, Utility, PrintReports, frmMain and frmMaintenanceContract read and write.
+-- invoiceheader: purchase and sales invoices as Equalization reads them (InvoiceExchangeRate: the invoice's rate, Date: yyyymmdd).
+ALTER TABLE invoiceheader ADD COLUMN IF NOT EXISTS CurrencyID INT, ADD COLUMN IF NOT EXISTS InvoiceExchangeRate DECIMAL(18,6), ADD COLUMN IF NOT EXISTS CurrencyExchangeRate DECIMAL(18,6), ADD COLUMN IF NOT EXISTS `Date` INT;
+-- bkkjournalline: bank journal lines that settle invoices, bkkjournalheaderid 1 = opening balance, 2 = normal bank transfer (Fixer.BKKJournalHeader).
+CREATE TABLE IF NOT EXISTS bkkjournalline (id INT AUTO_INCREMENT PRIMARY KEY, bkkjournalheaderid INT, `Date` INT, CurrencyID INT, DebetCurrencyAmount DECIMAL(18,2), CreditCurrencyAmount DECIMAL(18,2), DebetAmount_LCY DECIMAL(18,2), CreditAmount_LCY DECIMAL(18,2), DebetAmountWithTax DECIMAL(18,2), CreditAmountWithTax DECIMAL(18,2), exchangeratediff DECIMAL(18,2), exchangeratediffbase DECIMAL(18,2), BulkCashRegisterID INT, CheckAccountRegisterID INT, InvoiceExchangeRate DECIMAL(18,6), CurrencyExchangeRate DECIMAL(18,6), salesheaderid INT, purchaseheaderid INT);
+-- checkaccountregister: register entries that settle invoices (type 'Levon': a deduction).
+CREATE TABLE IF NOT EXISTS checkaccountregister (id INT AUTO_INCREMENT PRIMARY KEY, `type` VARCHAR(20), `Date` INT, CurrencyID INT, amount DECIMAL(18,2), amounttobase DECIMAL(18,2), amount_LCY DECIMAL(18,2), amountcurrency DECIMAL(18,2), amountsecondcurrency DECIMAL(18,2), purchaseremainingamount DECIMAL(18,2), salesremainingamount DECIMAL(18,2), exchangeratediff DECIMAL(18,2), exchangeratediffbase DECIMAL(18,2), CheckAccountRegisterID INT, InvoiceExchangeRate DECIMAL(18,6), CurrencyExchangeRate DECIMAL(18,6));
+-- equalizationline: one settlement line (pCommon.cv.EqualizationLineSample): the invoice settled, what settles it, the amounts.
+CREATE TABLE IF NOT EXISTS equalizationline (ID INT AUTO_INCREMENT PRIMARY KEY, EqualizedPHID INT, EqualizedSHID INT, EqualizatorPHID INT, EqualizatorSHID INT, EqualizatorBJLID INT, EqualizatorCLID INT, EqualizatorCheckAccID INT, Amount DECIMAL(18,2), Amount_LCY DECIMAL(18,2), CurrencyAmount DECIMAL(18,2), EqualizatedAmount DECIMAL(18,2), EqualizatedAmount_LCY DECIMAL(18,2), EqualizatorSHIDCurrencyID INT, RegisterID INT, InvoiceExchangeRate DECIMAL(18,6), CurrencyExchangeRate DECIMAL(18,6), UserID INT, insertdate INT);
+-- invoiceheader.posted/posted_vat_type: set when Utility.Purchase_PostJournal has posted the invoice (FinishPostJournal).
+ALTER TABLE invoiceheader ADD COLUMN IF NOT EXISTS posted TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS posted_vat_type INT;
+-- journal: the lines a posting writes, one account each (ID_accounting_bal: its counter account, ID_accounting_linked: the account it belongs to,
+-- debit/credit in local currency, debit_currency/credit_currency in the line's currency, Journal_category 1: invoice posting, 3: mixed journal).
+ALTER TABLE journal ADD COLUMN IF NOT EXISTS payment_date INT, ADD COLUMN IF NOT EXISTS ID_accounting_bal INT, ADD COLUMN IF NOT EXISTS ID_accounting_linked INT, ADD COLUMN IF NOT EXISTS debit_currency DECIMAL(18,2), ADD COLUMN IF NOT EXISTS credit_currency DECIMAL(18,2), ADD COLUMN IF NOT EXISTS ID_currency INT, ADD COLUMN IF NOT EXISTS exchange_rate DECIMAL(18,6), ADD COLUMN IF NOT EXISTS line_type INT, ADD COLUMN IF NOT EXISTS ID_extra_line INT, ADD COLUMN IF NOT EXISTS ID_partner INT, ADD COLUMN IF NOT EXISTS ID_spend_place INT, ADD COLUMN IF NOT EXISTS ID_work_number INT, ADD COLUMN IF NOT EXISTS ID_vat_journal INT, ADD COLUMN IF NOT EXISTS cashflow_vat TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS description VARCHAR(255);
+-- partner_codes: a partner's codes by kind (MainWindow.DoSearchCode: id_number, item_code).
+CREATE TABLE IF NOT EXISTS partner_codes (id INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, code_type VARCHAR(30), code VARCHAR(50));
+-- tax_lookup: values the delivery letters look up by kind and id (TaxUtils.Lookup: 'VAT' and an item id, the company's code and a letter id).
+CREATE TABLE IF NOT EXISTS tax_lookup (kind VARCHAR(50), id INT, value VARCHAR(255), PRIMARY KEY (kind, id));
+-- loglogins (main database): the login's usage records (rUsersLogins: the main window's usage timer), which the login history lists.
+CREATE TABLE IF NOT EXISTS loglogins (LogLoginID INT AUTO_INCREMENT PRIMARY KEY, User_UserId INT, DataCatalogId INT, LogLogin_Login VARCHAR(100), LogLogin_DateTime DATETIME, LogLogin_DateTime_Logout DATETIME, LogLogin_WorkedTimeInMinutes INT, LogLogin_HourCost DECIMAL(18,2), LogLogin_ClosedProperly TINYINT(1) DEFAULT 0, LogLogin_CloseMessage VARCHAR(255), LogLogin_PC VARCHAR(100), LogLogin_IP VARCHAR(50), LogLogin_LoginUtcDif INT);
+-- Contracts: the maintenance contracts (ContractType 6) as frmMaintenanceContract lists and copies them (Contract.strq*: MMO_IDN the order it was made from, MST_IDN_MASTER its master contract),
+-- its lines and fields, copied with it.
+ALTER TABLE Contracts ADD COLUMN IF NOT EXISTS CONTRACT_NSY_IDN INT, ADD COLUMN IF NOT EXISTS CONTRACT_GLOBALDIMENSION1_IDN INT, ADD COLUMN IF NOT EXISTS CONTRACT_DEF_IDN INT, ADD COLUMN IF NOT EXISTS CONTRACT_BILLTONAME VARCHAR(255), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTONAME2 VARCHAR(255), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOADDRESS VARCHAR(255), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOCITY VARCHAR(100), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOPHONENO VARCHAR(50), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOEMAIL VARCHAR(100), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOFAXNO VARCHAR(50), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTODISTRICT VARCHAR(100), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOCOUNTY VARCHAR(100), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOCOUNTRY VARCHAR(100), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOPOST VARCHAR(20), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOWEBSITE VARCHAR(255), ADD COLUMN IF NOT EXISTS CONTRACT_BILLTOENDUSERINFO VARCHAR(255), ADD COLUMN IF NOT EXISTS CONTRACT_MMO_IDN INT, ADD COLUMN IF NOT EXISTS CONTRACT_MMO_NSD_DESC VARCHAR(255), ADD COLUMN IF NOT EXISTS CONTRACT_MMO_NSD_CODE VARCHAR(50), ADD COLUMN IF NOT EXISTS CONTRACT_MST_IDN_MASTER INT, ADD COLUMN IF NOT EXISTS CONTRACT_FORFIXEDASSETS TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CONTRACT_FORSTOCK TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CONTRACT_FOROTHERASSETS TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CONTRACT_FIXEDMONTHLYPRICE TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CONTRACT_FIXEDDATE TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CONTRACT_FIXEDDATEPERIOD INT, ADD COLUMN IF NOT EXISTS CONTRACT_LASTASSETCHECKUP VARCHAR(50), ADD COLUMN IF NOT EXISTS CONTRACT_DUETOASSETIDN VARCHAR(50);
+CREATE TABLE IF NOT EXISTS ContractLines (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Description VARCHAR(255), Quantity DECIMAL(18,2), Price DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS ContractClockFields (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Value VARCHAR(255));
+CREATE TABLE IF NOT EXISTS ContractGlueFields (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Value VARCHAR(255));
+CREATE TABLE IF NOT EXISTS ContractTurnbackFields (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Value VARCHAR(255));
+CREATE TABLE IF NOT EXISTS ContractClockFieldLines (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Value VARCHAR(255));
+-- The cash order (PrintReports.CashReport): IMA_cash (CompanyID: as the report filters it, GV.gv.MainCurrency), its partner, write dates,
+-- items (counts of nominals at a course, linked by the global ids), courses and nominals.
+CREATE TABLE IF NOT EXISTS IMA_cash (CashID INT AUTO_INCREMENT PRIMARY KEY, cashglobalid VARCHAR(40), CompanyID INT, PartnerID INT, CashNo VARCHAR(30), RecordID INT, FinancialCode VARCHAR(30), Cancelled TINYINT(1) DEFAULT 0, IsPrintedCount INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS IMA_partner (PartnerID INT AUTO_INCREMENT PRIMARY KEY, PartnerName VARCHAR(255), Registration VARCHAR(50), CertificateNO VARCHAR(50), PartnerAddress VARCHAR(255), PartnerLocality VARCHAR(100), PartnerPostcode VARCHAR(20));
+CREATE TABLE IF NOT EXISTS ima_cash_write (id INT AUTO_INCREMENT PRIMARY KEY, CashID INT, WriteDate DATETIME);
+CREATE TABLE IF NOT EXISTS IMA_cash_items (id INT AUTO_INCREMENT PRIMARY KEY, cash_global_id VARCHAR(40), nominal_global_id VARCHAR(40), courseglobalid VARCHAR(40), nominal_id INT, `type` VARCHAR(5), `count` INT, value_in_nominal DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS IMA_courses (id INT AUTO_INCREMENT PRIMARY KEY, courseglobalid VARCHAR(40), course DECIMAL(18,6), multiplier DECIMAL(18,6));
+CREATE TABLE IF NOT EXISTS IMA_nominal (nominal_pk INT AUTO_INCREMENT PRIMARY KEY, global_id VARCHAR(40), nominal_name VARCHAR(50), nominal_value DECIMAL(18,2));
+-- partner_address: a partner's addresses as frmPartnerImport writes them (PartnerUtils.SetLatestPartnerAddress archives the older ones)
+-- tPartnersToCompany: a partner's row for the company with its VAT keys (PartnerUtils.PartnerCompanyKey, VatKeyForPurchase/Sales).
+CREATE TABLE IF NOT EXISTS partner_address (id INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, archived TINYINT(1) DEFAULT 0, ic VARCHAR(30), drup_fyz_osoba VARCHAR(5), zpusob_uved_partner_id INT, acc_id INT, firma VARCHAR(255), jmeno VARCHAR(100), osoba TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS tPartnersToCompany (ID INT AUTO_INCREMENT PRIMARY KEY, lPartnerID INT, lCompanyID INT, lVatKeyForPurchaseID INT, lVatKeyForSalesID INT);
+-- pUserCompanyID(): the company of the data catalog (companyinfo), which a partner's company row gets.
+CREATE FUNCTION IF NOT EXISTS pUserCompanyID() RETURNS INT READS SQL DATA RETURN (SELECT MIN(company_id) FROM companyinfo);
+
+-- Dialogs dlgS-dlgZ (issue 26): what dlgSalesInvoiceSimple and its helpers (Invoice, Inv, DocLocking, SalesInvoiceAmounts) read and write.
+-- gen_salesheader: a sales invoice's header as the dialog's Save writes it, PartnerID: its customer (the last-price search), IsFinalized: set by
+-- DocLocking.ExecuteFinalizeAction, the other columns are Invoice.DBC_* (setupEditMode, dates yyyymmdd, flags as their text True/False).
+CREATE TABLE IF NOT EXISTS gen_salesheader (SalesHeader_ID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, IsFinalized TINYINT(1) DEFAULT 0, IsImported TINYINT(1) DEFAULT 0, refcode VARCHAR(50), TypeOfVATFullfilment VARCHAR(10), Archive INT, ext_InvoiceHeader VARCHAR(255), ext_InvoiceHeader_ID INT, ext_InvoicePrintingMode INT, Address TEXT, HQ_Address TEXT, Recipient_Address TEXT, DeliveryAddress TEXT, ext_InvoiceAddress_ID INT, ext_RecipientAddress_ID INT, ext_BillAddress_ID INT, ext_DeliveryAddress_ID INT, ext_SpentByPersonCode INT, DocDate INT, ext_DateExpiration INT, ext_RelatedDate INT, ext_PaymentMeth_ID INT, ext_CorrespondentCode VARCHAR(50), ext_bylegalbase VARCHAR(255), ext_bydisposalnumber VARCHAR(100), ext_bydisposaldate VARCHAR(50), ext_SourceDocNo VARCHAR(50), ext_CustomText TEXT, ext_months DOUBLE, ext_LoginSalesPersonCode VARCHAR(50), ext_InvoiceAdditionalInfo TEXT, IsProjectContract TINYINT(1) DEFAULT 0, Worknumber INT, ext_PriceAndDiscount INT, ext_RefInvoiceHeader_ID INT, ext_RefInvoiceDate INT, ext_SpendPlaceID INT, ext_WorkNumberID INT, ext_HeaderContract INT, AgreementNumber VARCHAR(50), AmountVATExNoDiscount DECIMAL(18,2), AmountVATExWithDiscount DECIMAL(18,2), Attested TINYINT(1) DEFAULT 0, BeginningTransferDate TINYINT(1) DEFAULT 0, BudgetLabourAmt DECIMAL(18,2), BudgetTotAmt DECIMAL(18,2), ContactID INT, ContractAmount DECIMAL(18,2), CopiedFrom INT, Coworker INT, CreditComment VARCHAR(255), CreditRemarks VARCHAR(255), CreditedVAT TINYINT(1) DEFAULT 0, Currency INT, CustomerAccount VARCHAR(50), Databased TINYINT(1) DEFAULT 0, Description VARCHAR(255), DueAmt DECIMAL(18,2), ExchangeRate DECIMAL(18,6), HasInvoiceNumber TINYINT(1) DEFAULT 0, HiddenDelivery INT, HiddenFreight INT, HiddenInvoiceAddress INT, HiddenOfficeTransferCode VARCHAR(50), HiddenOfficeTransferDate INT, HiddenPayement INT, HiddenPayer INT, HiddenSender INT, HiddenYourRef INT, Invoice003 TINYINT(1) DEFAULT 0, InvoiceCategory VARCHAR(50), InvoiceDate INT, InvoiceDeliveryDate INT, InvoiceNumber VARCHAR(50), InvoiceType VARCHAR(30), IsAdvanceInvoice TINYINT(1) DEFAULT 0, IsOwnInvoiceID TINYINT(1) DEFAULT 0, NoVATReason VARCHAR(255), NonContractAmount DECIMAL(18,2), OtherRef VARCHAR(100), OurRef VARCHAR(100), OverrideCalcMode TINYINT(1) DEFAULT 0, PayTermsCode INT, PayTermsDate INT, RecID VARCHAR(50), RecType INT, ReminderDate INT, ReminderText VARCHAR(255), SalesTypeDBKey INT, SpendingOfficePlace VARCHAR(50), SrcInvoiceNo VARCHAR(50), StornoedInvoiceNo VARCHAR(50), UsedContractAmount DECIMAL(18,2), YourOrderNumber VARCHAR(100), YourRef VARCHAR(100), RedPriceBtn1 TINYINT(1) DEFAULT 0);
+-- gen_salesheaderitems: its lines (Amount = Quantity x UnitPrice, VATAmount = Amount x VATRate / 100, AmountInclVAT = both), ...del: deleted lines.
+CREATE TABLE IF NOT EXISTS gen_salesheaderitems (SalesHeaderItem_ID INT AUTO_INCREMENT PRIMARY KEY, SalesHeader_ID INT, ItemID INT, Description VARCHAR(255), Quantity DECIMAL(18,4) DEFAULT 0, UnitPrice DECIMAL(18,4) DEFAULT 0, VATRate DECIMAL(18,2) DEFAULT 0, Amount DECIMAL(18,2) DEFAULT 0, VATAmount DECIMAL(18,2) DEFAULT 0, AmountInclVAT DECIMAL(18,2) DEFAULT 0, AppliedByDepSpendType INT, ext_WorkNumberID INT);
+CREATE TABLE IF NOT EXISTS gen_salesheaderitemsdel (SalesHeaderItem_ID INT PRIMARY KEY, SalesHeader_ID INT, ItemID INT, Description VARCHAR(255), Quantity DECIMAL(18,4) DEFAULT 0, UnitPrice DECIMAL(18,4) DEFAULT 0, VATRate DECIMAL(18,2) DEFAULT 0, Amount DECIMAL(18,2) DEFAULT 0, VATAmount DECIMAL(18,2) DEFAULT 0, AmountInclVAT DECIMAL(18,2) DEFAULT 0, AppliedByDepSpendType INT, ext_WorkNumberID INT);
+-- prepare_salesheader: uploaded rows prepared for an invoice (ext_PrepareID: the upload's id, then the invoice's).
+CREATE TABLE IF NOT EXISTS prepare_salesheader (ID INT AUTO_INCREMENT PRIMARY KEY, ext_PrepareID INT);
+-- doc_info_fix: a document locked while it is finalized (locked_by: the user's id).
+CREATE TABLE IF NOT EXISTS doc_info_fix (doc_no INT PRIMARY KEY, locked_at DATETIME, locked_by INT);
+-- intervals: pay terms (CodeNumber) and their date formula (InterValue, as Formulas reads it: e.g. 30d, 1m).
+CREATE TABLE IF NOT EXISTS intervals (CodeNumber INT PRIMARY KEY, InterValue VARCHAR(50));
+-- contacts: contact persons, UseCoworker: offered as coworker (Namn: the name the dialog's query builds).
+CREATE TABLE IF NOT EXISTS contacts (ContactID INT AUTO_INCREMENT PRIMARY KEY, Firstname VARCHAR(100), Lastname VARCHAR(100), Email VARCHAR(100), Deleted TINYINT(1) DEFAULT 0, UseCoworker TINYINT(1) DEFAULT 0);
+-- xItemGroup: the item groups (dlgItemGroup's fields, ParentID: the group above, NULL at the top), deleted by dlgSelectItemGroup
+-- (Deleted, DeletedByUserID), itemgrouplog: the changes logged (ItemLogFunctions).
+CREATE TABLE IF NOT EXISTS xItemGroup (ID INT AUTO_INCREMENT PRIMARY KEY, ParentID INT, Descriptio VARCHAR(100), ShortDescr VARCHAR(50), MaxNormalPerc DECIMAL(18,2), MaxAlarmPerc DECIMAL(18,2), MinAlarmPerc DECIMAL(18,2), GeneratedByUser TINYINT(1) DEFAULT 0, UserIDInsert INT, Deleted TINYINT(1) DEFAULT 0, DeletedByUserID INT);
+CREATE TABLE IF NOT EXISTS itemgrouplog (ID INT AUTO_INCREMENT PRIMARY KEY, ItemGroupID INT, UserID INT, LogDate DATETIME, Remark VARCHAR(255));
+-- vehiclepti: a vehicle's technical inspections (dlgVehPTI, ima.Constant, dates yyyymmdd, Value: the cost).
+CREATE TABLE IF NOT EXISTS vehiclepti (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), ReviewDate INT, ExpirationDate INT, Value DOUBLE, VehicleID INT);
+-- StockSerial: the serials (batches) of a stock item (stockF, dlgStock).
+CREATE TABLE IF NOT EXISTS StockSerial (StockSerial_id INT AUTO_INCREMENT PRIMARY KEY, InventData_id INT, batchNumber VARCHAR(50));
+-- vehleasing: a vehicle's lease (dlgVehLeasing, leaseDate yyyymmdd, PaymentUnitID: a master data item of PaymentUnit), its contract types.
+CREATE TABLE IF NOT EXISTS vehleasing (ID INT AUTO_INCREMENT PRIMARY KEY, erStatus INT, vehicleID INT, owner VARCHAR(100), leaseDate INT, rent DOUBLE, PaymentUnitID INT, vehleasingContractTypeID INT);
+CREATE TABLE IF NOT EXISTS vehleasingcontracttype (ID INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100));
+-- SYSTEM_ACTIVITIES: a project's activities (dlgSelectProjectActivities, MASTER_ACTIVITY_ID: an activity type, a ci_lookup entry).
+CREATE TABLE IF NOT EXISTS SYSTEM_ACTIVITIES (ID INT AUTO_INCREMENT PRIMARY KEY, C_LOCKED INT, MASTER_ACTIVITY_ID INT, PROJECTS_ID INT);
+-- warehouse_responsables: a warehouse's responsible users (dlgSelectWarehouseResponsable) and their counting flags.
+CREATE TABLE IF NOT EXISTS warehouse_responsables (ID INT AUTO_INCREMENT PRIMARY KEY, warehouse_id INT, user_id INT, NoCounting TINYINT(1) DEFAULT 0, NoShortageWhenCounting TINYINT(1) DEFAULT 0);
+-- EmplDrivLicLimit: the limitations (DrivingLicenseLimit) of an employee's driving licence category (dlgSelectDrivingLicenseLimit, CBLS).
+-- vi_EmplDrivLicLimit: the same with the limitation's name, as dlgDrivingLicense lists them.
+CREATE TABLE IF NOT EXISTS EmplDrivLicLimit (ID INT AUTO_INCREMENT PRIMARY KEY, EmplDrivingLicenseCategoryID INT, DrivingLicenseLimitID INT);
+CREATE OR REPLACE VIEW vi_EmplDrivLicLimit AS SELECT l.ID, l.EmplDrivingLicenseCategoryID, l.DrivingLicenseLimitID, d.DrivingLicenseLimit, d.DrivingLicenseLimitDescription FROM EmplDrivLicLimit l LEFT JOIN DrivingLicenseLimit d ON d.DrivingLicenseLimitID = l.DrivingLicenseLimitID;
+-- tlbUnitofmeasure: the units of measure (dlgUnitOfMeasure, refColumnData), tlbLanguageData: names in the users' languages (LanguageTable).
+-- audit_log: saved records as text (AuditCls).
+CREATE TABLE IF NOT EXISTS tlbUnitofmeasure (nUMID INT AUTO_INCREMENT PRIMARY KEY, sUMName VARCHAR(50), sNonSI VARCHAR(50), sFaktor VARCHAR(30), nDefined TINYINT(1) DEFAULT 0, nGroupID INT, Deleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS tlbLanguageData (ID INT AUTO_INCREMENT PRIMARY KEY, tableName VARCHAR(100), nID1 INT, nLangID INT, nLangID2 INT DEFAULT 0, sName VARCHAR(255));
+CREATE TABLE IF NOT EXISTS audit_log (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, AuditDate DATETIME, RecordData TEXT);
+-- servicedocperiod: the periods (work times) of a service document (dlgServiceDocumentTime, IMASys, dates yyyymmdd, times hhmmss).
+CREATE TABLE IF NOT EXISTS servicedocperiod (ID INT AUTO_INCREMENT PRIMARY KEY, ServiceDocID INT, PeriodDate INT, PeriodEndDate INT, TimeFrom INT, TimeTo INT, TimeTypeIndex INT, Remark VARCHAR(255), Duration DECIMAL(18,2));
+-- tblvehserviceworkhour: a vehicle's service intervals by work hours (dlgVehServiceWorkHour, GlobalDefinitions).
+CREATE TABLE IF NOT EXISTS tblvehserviceworkhour (ID INT AUTO_INCREMENT PRIMARY KEY, VehicleID INT, WorkHours INT, Active TINYINT(1) DEFAULT 0, OnlyImportant TINYINT(1) DEFAULT 0, ShowIfNoRec TINYINT(1) DEFAULT 0);
+-- warehouse: the columns dlgWareHouse edits (WarehouseType: wt_own, wt_part, wt_empl, wt_veh, with its partner, employee or vehicle, TopFlag: the top warehouse).
+ALTER TABLE warehouse ADD COLUMN IF NOT EXISTS WarehouseType VARCHAR(20), ADD COLUMN IF NOT EXISTS PartnerID INT, ADD COLUMN IF NOT EXISTS EmployeeID INT, ADD COLUMN IF NOT EXISTS VehicleID INT, ADD COLUMN IF NOT EXISTS AddressID INT, ADD COLUMN IF NOT EXISTS PartnerWarehouseID INT, ADD COLUMN IF NOT EXISTS TopFlag TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS GeneralFlag TINYINT(1) DEFAULT 0;
+-- ci_lookup: the activity types of projects and events (dlgProjectActivities writes them, type: 0 project, 1 event).
+CREATE TABLE IF NOT EXISTS ci_lookup (id INT AUTO_INCREMENT PRIMARY KEY, thismodified INT, thischanged INT, type INT, name VARCHAR(100));
+-- vehicletypes: the vehicle types of a brand (dlgVehType, GV.gv.VehType*), with their usage and fuel types.
+CREATE TABLE IF NOT EXISTS vehicletypes (ID INT AUTO_INCREMENT PRIMARY KEY, BrandID INT, Name VARCHAR(100), StartKMsGuarantee INT, VehUsageTypeID INT, FuelTypeID INT, Size INT, CCs DECIMAL(18,2), MaxFloorLoad INT);
+CREATE TABLE IF NOT EXISTS vehicleusagetypes (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vehiclefueltypes (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- (end of issue 26)
+-- Dialogs dlgE-dlgO, frm and uc files, other folders (issues 24, 27, 29).
+-- History: the changes of a record (dlgHistory: by TableName and RecordID, Type: the event code, Column1Value/Column2Value: the old and new
+-- value). The user who made each is read from the main database's companion <main>_PDF (users: ID_users, User), which ima.sql does not make.
+CREATE TABLE IF NOT EXISTS History (ID INT AUTO_INCREMENT PRIMARY KEY, TableName VARCHAR(64), RecordID INT, Date INT, DateEdit VARCHAR(20), Time INT, TimeEdit VARCHAR(20), User INT, Type VARCHAR(30), Column1Name VARCHAR(100), Column1Value VARCHAR(255), Column2Name VARCHAR(100), Column2Value VARCHAR(255), Column3Name VARCHAR(100), Column3Value VARCHAR(255), Column4Name VARCHAR(100), Column4Value VARCHAR(255), Column5Name VARCHAR(100), Column5Value VARCHAR(255));
+-- GrillPriceList, NoteTemplate: what a communication record's model and a contact's note name by ID (dlgHistory shows their name and text).
+CREATE TABLE IF NOT EXISTS GrillPriceList (ID_GrillPriceList INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS NoteTemplate (ID_NoteTemplate INT AUTO_INCREMENT PRIMARY KEY, Text VARCHAR(255));
+-- Issue 28, part b (HR, nsUser, HotelEvents, CRM, Support, UserControls).
+-- const_admiquestion: the two payroll declaration lines (dlgPayrollAdmitData; one row).
+CREATE TABLE IF NOT EXISTS const_admiquestion (id INT AUTO_INCREMENT PRIMARY KEY, desLine1 VARCHAR(255), desLine2 VARCHAR(255));
+-- t_PayrollCalculateds: an employee's monthly payrolls (dlgPayroll makes them; fClosed: 1 once the payroll is closed; dlgPayrollMonthSelect
+-- proposes the month after the latest and refuses an earlier one, or the same one once it is closed).
+CREATE TABLE IF NOT EXISTS t_PayrollCalculateds (fID INT AUTO_INCREMENT PRIMARY KEY, fEmployerID INT, fWorkingRelationID INT, fYear INT, fMonth INT, fEmployeeID INT, fBaseSalaryForTimetablePeriod DECIMAL(18,2), fDateFrom INT, fDateUntil INT, fCreatedEnterprise INT, SysConstThisEnterprise TINYINT(1) DEFAULT 1, fSalaryToTransfer DECIMAL(18,2), fRealEmployerID INT, fClosed TINYINT(1) DEFAULT 0);
+-- Hotel locations' rooms (dlgHotelLocationRoom; dlgHotelEventsLocation lists them with their floor, room type, common room and
+-- characteristics: the room's own code and name win over its common room's).
+CREATE TABLE IF NOT EXISTS table_hotellocation_room (HotelLocation_Room_ID INT AUTO_INCREMENT PRIMARY KEY, FK_HotelLocation_ID INT, HotelLocation_Room_Code_TEMP VARCHAR(50), HotelLocation_Room_Name_TEMP VARCHAR(100), HotelLocation_Room_ID_TEMP VARCHAR(30), HotelLocation_Room_ID1_TEMP VARCHAR(30), HotelLocation_Room_ID2_TEMP VARCHAR(30), HotelLocation_Company VARCHAR(100), HotelLocation_Room_Area DECIMAL(18,2), HotelLocation_Room_Floor INT, FK_RoomTypeCode INT, FK_CommonRoomID INT);
+CREATE TABLE IF NOT EXISTS table_room_type (RoomTypeID INT AUTO_INCREMENT PRIMARY KEY, RoomTypeCode VARCHAR(30), RoomTypeName VARCHAR(100));
+CREATE TABLE IF NOT EXISTS table_common_room (CommonRoomID INT AUTO_INCREMENT PRIMARY KEY, CommonRoomCode VARCHAR(30), CommonRoomName VARCHAR(100));
+CREATE TABLE IF NOT EXISTS table_hotellocation_room_floor (FloorID INT AUTO_INCREMENT PRIMARY KEY, FK_HotelLocationID INT, HotelLocation_RoomFloorPlanLevel INT, FloorPlanCode VARCHAR(30), FloorPlanName VARCHAR(100));
+CREATE TABLE IF NOT EXISTS table_hotellocation_room_characters (CharID INT AUTO_INCREMENT PRIMARY KEY, FK_HotelLocation_Room_ID INT, CharHotelLocationCode VARCHAR(30), CharHotelLocationName VARCHAR(100), CharHotelLocation_Height DECIMAL(18,2));
+-- wkAccount: a hotel event job item's quantity divided among partners (dlgHavsJobDivide, dlgHavsJobDivideAdd; heji_id: the item).
+CREATE TABLE IF NOT EXISTS wkAccount (id INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, quant DECIMAL(18,4), heji_id INT);
+-- hotelevent_extra_expense: a hotel event's extra expense slips (dlgHotelEventExtraExpenseList; _deleted: 1 once deleted).
+CREATE TABLE IF NOT EXISTS hotelevent_extra_expense (id INT AUTO_INCREMENT PRIMARY KEY, hotev_id INT, date_int INT, description VARCHAR(255), amount DECIMAL(18,2), _deleted TINYINT(1) DEFAULT 0);
+-- itempostinggroups_sales: the sales posting groups that dlgHotelEventsSelectItemAccGroup offers (A.XDataTable.CashierKEYsIPGSales).
+CREATE TABLE IF NOT EXISTS itempostinggroups_sales (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- (end of issue 28, part b)
+-- dlgGLAccount: an account's lists (Category, SubAccountTypes, SubAccounts, the user groups and main accounts by class), Editable (-1: its user
+-- group may be changed), the imported rows marked for a check (t_src_util_mulalapterm), the balance types of the 387-389 accounts (T_BalTipusok)
+-- and what FinFunc.TransferGLA moves to a new sub-account: the journal lines (tb_JournalLines) and the accounts under it (tb_GLA, as dlgGLADelete
+-- lists them: Status 1 open, GLASummary 1 while accounts stand under it).
+ALTER TABLE T_GLA ADD COLUMN IF NOT EXISTS Editable INT;
+CREATE TABLE IF NOT EXISTS Category (Category_CMN INT PRIMARY KEY, Category_NOM VARCHAR(100));
+CREATE TABLE IF NOT EXISTS SubAccountTypes (SubAccountTypeID INT PRIMARY KEY, SubAccountType_NOM VARCHAR(100));
+CREATE TABLE IF NOT EXISTS SubAccounts (SubAccountID INT PRIMARY KEY, SubAccount_NOM VARCHAR(100));
+CREATE TABLE IF NOT EXISTS UserGroups (UserGroupID INT PRIMARY KEY, SAT_MainAccountID INT, Description_NOM VARCHAR(100), MainClass INT);
+CREATE TABLE IF NOT EXISTS SAT_MainAccounts (SAT_MainAccountID INT PRIMARY KEY, Description_NOM VARCHAR(100));
+CREATE TABLE IF NOT EXISTS t_src_util_mulalapterm (ID INT AUTO_INCREMENT PRIMARY KEY, Azonosito INT, Need_check TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS T_BalTipusok (ID INT AUTO_INCREMENT PRIMARY KEY, T_GLA_ID INT, Csoport INT);
+CREATE TABLE IF NOT EXISTS tb_JournalLines (ID INT AUTO_INCREMENT PRIMARY KEY, GLAID INT, Amount DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS tb_GLA (GLAID INT AUTO_INCREMENT PRIMARY KEY, GLANO VARCHAR(20), GLADesc VARCHAR(100), Status INT DEFAULT 1, GLAParentID INT, GLASummary TINYINT(1) DEFAULT 0);
+-- qryGlaAccountWithNoBal_BRS_1Rows: the accounts that no balance type (T_BalTipusok) names (dlgGlaWithNoBalResRow).
+CREATE OR REPLACE VIEW qryGlaAccountWithNoBal_BRS_1Rows AS SELECT g.ID AS glaAccount, g.Field AS ACCOUNT, g.Name AS NAME FROM T_GLA g WHERE g.DELETED = 0 AND NOT EXISTS (SELECT 1 FROM T_BalTipusok b WHERE b.T_GLA_ID = g.ID);
+-- dlgItemGroup: a group's items with their rates (xItemGroupLink), remarks and partner group discounts as its three grids list them, the items on delivery lines
+-- (dl_lines, an item that stands there keeps its group's name) and the alarm limits of items, warehouses and partners (alarmvalues, -1: none).
+CREATE TABLE IF NOT EXISTS xItemGroupLink (ID INT AUTO_INCREMENT PRIMARY KEY, GroupID INT, ItemID INT, Rate1 DECIMAL(18,2), Rate2 DECIMAL(18,2), Rate3 DECIMAL(18,2), Rate4 DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS xItemGroupRemarks (ID INT AUTO_INCREMENT PRIMARY KEY, GroupID INT, Remarks VARCHAR(255));
+CREATE TABLE IF NOT EXISTS xItemGroupRate (ID INT AUTO_INCREMENT PRIMARY KEY, GroupID INT, PartnerGroupID INT, PartPerCent DECIMAL(18,2), TurnLimitLeft DECIMAL(18,2), DateDel INT, UserIDDel INT);
+CREATE OR REPLACE VIEW view_xItemGroupLink AS SELECT ID AS view_xItemGroupLink, GroupID, ItemID, Rate1, Rate2, Rate3, Rate4 FROM xItemGroupLink;
+CREATE OR REPLACE VIEW view_xItemGroupRemarks AS SELECT ID AS view_xItemGroupRemarks, GroupID, Remarks FROM xItemGroupRemarks;
+CREATE OR REPLACE VIEW view_xItemGroupRate AS SELECT ID AS view_xItemGroupRate, GroupID, PartnerGroupID, PartPerCent, TurnLimitLeft FROM xItemGroupRate WHERE DateDel IS NULL;
+CREATE TABLE IF NOT EXISTS dl_lines (ID INT AUTO_INCREMENT PRIMARY KEY, DLH_ID INT, ItemID INT, LineType INT, Text VARCHAR(255), UnitID INT, Quantity DECIMAL(18,4), NetPrice DECIMAL(18,4), NetPriceOrig DECIMAL(18,4), Price DECIMAL(18,4), VatID INT, Discount DECIMAL(18,2), NetTotal DECIMAL(18,2), NetTotalOrig DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS alarmvalues (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, WarehouseID INT, GroupID INT, PartnerID INT, AlarmType INT, Value DECIMAL(18,2));
+-- Dialogs dlgP-dlgR (issue 25): the tables their jobs read and write.
+-- AccountTypes: what a payment method is booked as (dlgPaymentMethod's account-type combo, BasicData_DM.tAccountTypes).
+CREATE TABLE IF NOT EXISTS AccountTypes (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- Pohyby, Polozky, ProduktyCNTR: a stock movement, its items and the products' retail codes whose labels dlgPrintBarcodes prints
+-- (Polozky.CurrPocet: the product's stock in the warehouse, filled in when the items are read, pMain.GetStav).
+CREATE TABLE IF NOT EXISTS Pohyby (Cislo INT AUTO_INCREMENT PRIMARY KEY, Stat INT);
+CREATE TABLE IF NOT EXISTS Polozky (Cislo INT AUTO_INCREMENT PRIMARY KEY, Pohyb INT, Poradie INT, Breakpoint TINYINT(1) DEFAULT 0, Sklad INT, Produkt INT, NazovVD VARCHAR(100), Mnozstvo DECIMAL(18,4), LABELCNT INT, AktualnyPocet INT, CurrPocet DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS ProduktyCNTR (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), ProduktID INT, NullCount INT);
+-- EmplPassport: an employee's identity documents (PASSPORT_TYPE 1 passport, 2 identity card, 3 driving licence) that dlgRepEmplByDrivingLicence reports.
+CREATE TABLE IF NOT EXISTS EmplPassport (ID INT AUTO_INCREMENT PRIMARY KEY, EMPL_ID INT, P_ID INT, PASSPORT_TYPE INT, PASSPORT_NUMBER VARCHAR(30), VALID_FROM INT, VALID_TO INT);
+-- (end of issue 25)
+-- item_nosynchro: an item kept out of the hub's synchronisation for one partner or (PartnerID -1) all, with its maximal purchase price and
+-- VAT key (vatkeys) and whether the hub manages it (dlgItemNoSynchro, from the item's fixed prices).
+CREATE TABLE IF NOT EXISTS item_nosynchro (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, PartnerID INT, Price DECIMAL(18,4), NotManagedInHub TINYINT(1) DEFAULT 0, VatRateID INT);
+-- worknumber_invoice_lines: the invoice amounts booked on work numbers (state 1 registered, 2 overdue, partner_type 1 friendly organisation,
+-- 2 legal person, 3 natural person, transferred_manually: moved by hand), as the work number analytics report lists them
+-- (dlgRepWorkNumberAnalytics), its partners from the reference book 1 (ref_book, ref_book_element).
+CREATE TABLE IF NOT EXISTS worknumber_invoice_lines (id INT AUTO_INCREMENT PRIMARY KEY, work_number VARCHAR(30), invoice_no VARCHAR(30), invoice_date INT, partner_type INT, partner_id INT, amount DECIMAL(18,2), state INT, transferred_manually TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS ref_book (id INT AUTO_INCREMENT PRIMARY KEY, ref_book_id INT, ref_book_element_id INT);
+CREATE TABLE IF NOT EXISTS ref_book_element (ref_book_element_id INT AUTO_INCREMENT PRIMARY KEY, element_name VARCHAR(100));
+-- Issue 28, part a (Financial, MasterData/CompanySpecific, SalesAndPurchase, StockForms, Management, Workflow,
+-- GlobalMasterData, DataAccess, NavDataExport, Home).
+-- TIMAPURCHASE*, TIMATRANSACTIONS, TIMAPRODUCTION: the purchase invoice and its production lots as the technical
+-- corrections (dlgPurchaseInvoiceErrorCorrections) reactivate and remove them.
+CREATE TABLE IF NOT EXISTS TIMAPURCHASEHEADER (PH_ID INT AUTO_INCREMENT PRIMARY KEY, ACTIVE TINYINT(1) DEFAULT 0, PP_ID INT, PRODUCTIONDATE DATETIME);
+CREATE TABLE IF NOT EXISTS TIMAPURCHASEROW (ID INT AUTO_INCREMENT PRIMARY KEY, PH_ID INT, ACTIVE TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS TIMATRANSACTIONS (ID INT AUTO_INCREMENT PRIMARY KEY, PH_ID INT);
+CREATE TABLE IF NOT EXISTS TIMAPRODUCTION (ID INT AUTO_INCREMENT PRIMARY KEY, PH_ID INT, PP_ID INT, ACTIVE TINYINT(1) DEFAULT 0, PRODUCTIONDATE DATETIME);
+-- co_navxmldata: the invoice reporting's credentials (encrypted) and the date its export starts from (dlgNavExportSettings).
+CREATE TABLE IF NOT EXISTS co_navxmldata (id INT AUTO_INCREMENT PRIMARY KEY, owner VARCHAR(255), ownerPassword VARCHAR(255), navUsername VARCHAR(255), navPassword VARCHAR(255), exportDate INT);
+-- vtsz_numbers: the customs tariff numbers the reverse charge VAT report filters by (dlgRepInverseVatVtsz).
+CREATE TABLE IF NOT EXISTS vtsz_numbers (id_vat INT AUTO_INCREMENT PRIMARY KEY, vat_number VARCHAR(30), vat_num VARCHAR(100));
+-- (end of issue 28, part a)

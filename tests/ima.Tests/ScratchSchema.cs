@@ -31,8 +31,9 @@ namespace ima.Tests
     /// </summary>
     public abstract class ScratchSchema : IDisposable
     {
-        /// <summary>The text of 002_ima/db/ima.sql, the schema the tests take their tables from.</summary>
-        protected static readonly string ImaSql = File.ReadAllText(Path.Combine(Path.GetDirectoryName(Here()), "../../002_ima/db/ima.sql"));
+        /// <summary>The statements of 002_ima/db/ima.sql, the schema the tests take their tables from (its comment lines left out).</summary>
+        protected static readonly string ImaSql = System.Text.RegularExpressions.Regex.Replace(
+            File.ReadAllText(Path.Combine(Path.GetDirectoryName(Here()), "../../002_ima/db/ima.sql")), "^--.*$", "", System.Text.RegularExpressions.RegexOptions.Multiline);
         static string Here([CallerFilePath] string path = "") => path;
 
         protected readonly string schema = "ima_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -344,6 +344,24 @@ namespace ima
         // decode nothing and give the number itself.
         public static string Text(int number) { return number.ToString(); }
 
+        /// <summary>
+        /// The translated name of a member of one of SysEnums' lists, by the list's name and the
+        /// member's number; the number itself when no such list or member is known.
+        /// </summary>
+        public static string TransEnumName(string enumName, int value)
+        {
+            System.Type list = typeof(SysEnums).GetNestedType(enumName);
+            if (list == null || !list.IsEnum || !System.Enum.IsDefined(list, value)) return value.ToString();
+            return Utils.pLanguageClass.lngMain.TranslateOneValue(System.Enum.GetName(list, value));
+        }
+
+        // The key column of the service document's workplace, activity and partner combos.
+        public const string FillAddress = "ID", FillPerson = "ID", FillPartner = "ID";
+        // The service document's number series messages.
+        public const string sNmbrMustBeEntered = "The document number must be entered.",
+            sNmbrDontCorrespond = "The number does not follow the number series. The next number of the series is:",
+            sNmbrChanged = "The number of the series has changed meanwhile: the document gets the next one.";
+
         public static class String
         {
             public static string ce420cde8c95f58202e4e593abf2d1938(int number) { return number.ToString(); }
@@ -396,6 +414,10 @@ namespace ima
     public static class Const
     {
         public const string cnProjectStatus = "cnProjectStatus", cnID = "cnID", cnName = "cnName";
+        // dlgVehTax's table, column, parameter, query and message names (scrambled hidden names no
+        // file tells): each gives its own name.
+        public const string Ioespuie = "Ioespuie", TaKsepepdatleO = "TaKsepepdatleO", UpdateTable = "UpdateTable", OugemkelbkvuautiOA_U = "OugemkelbkvuautiOA_U", InsertTable = "InsertTable", OugemkelbkvuautiOA_I = "OugemkelbkvuautiOA_I", Auovkncd = "Auovkncd", adoervzaaid = "adoervzaaid", adoergtmaks = "adoergtmaks", femaatmseltmiskutmaks = "femaatmseltmiskutmaks", ioespuietmaks = "ioespuietmaks", ioesIOEmgmakOsmdcOVacDaDsVad = "ioesIOEmgmakOsmdcOVacDaDsVad", OugemkelbkvuautiOA = "OugemkelbkvuautiOA", SQLError_Transaction = "SQLError_Transaction", GetVehTax = "GetVehTax", SetupError = "SetupError", AtoesiGtMaks = "AtoesiGtMaks", Femaatmseltuup = "Femaatmseltuup";
+        public const string sDBUPDATEERROR = "The database could not be updated.";
         public const string fName = "fName", quotdocument = "quotdocument", shortquotdocument = "shortquotdocument",
             FoodTemplates_Table = "FoodTemplates_Table", FoodTemplates_IdPrimary = "FoodTemplates_IdPrimary", contractdocument = "contractdocument";
         // dlgContractPartnerContact's queries, table, column and message names.
@@ -459,6 +481,9 @@ namespace Utils.Properties
 public static class Crypto
 {
     public static string SQLDecrypt(string text) { return text; }
+    // frmInvoiceImport's hidden texts (a number turns into a text): decode nothing and give the
+    // number itself.
+    public static string s(int number) { return number.ToString(); }
 }
 
 namespace ima
@@ -491,6 +516,54 @@ namespace ima
     public static partial class GF
     {
         public static string Translate(int number) { return number.ToString(); }
+        // The hidden texts of dlgPartnerSimple (a scrambled text turns into a text): decode nothing
+        // and give the scrambled text itself.
+        public static string PrvniKod(string text, int key) { return text; }
+        public static string PrvniKod(string text) { return text; }
+
+        // The item template's extra unit messages (dlgItemTemplateExtraUnitOfMeasure) and the key
+        // column of its unit combo.
+        public const string gfMUMpleaseInputUofM = "Please choose the unit of measure.",
+            gfFIWquantityNOTvalid = "The quantity is not valid.",
+            gfFIWunitOfmMustBeDifffrom = "The unit of measure must differ from the item's unit.",
+            gfFIWunitOfmMustBeSpecific = "This unit of measure is already given for the template.",
+            gfFIWequivUnitOsfMalreadyExists = "An equivalent unit of measure already exists.",
+            gfFIWsellingUofMdif4SalesUofM = "The selling unit must differ from the sales unit.",
+            gfFIWupd4BaseNetWght = "The base net weight could not be updated.";
+        public const string gfAllUnitsOfMeasureQuery = "ID";
+
+        /// <summary>The partner import's sample file (beside ima.exe).</summary>
+        public static class global
+        {
+            public static class AppSettings
+            {
+                public static class Zakos
+                {
+                    public const string brdoSampleFile = "\\Samples\\PartnerImport.csv";
+                }
+            }
+        }
+
+        /// <summary>
+        /// The partner lists kept in memory after a partner import: the partners are read again,
+        /// and the cached address list is emptied, to be read again when next asked for.
+        /// </summary>
+        public static class utils
+        {
+            public static System.Data.DataTable Partners;
+            public static System.Data.DataTable TblSeznamAdres;
+
+            public static void RefreshTables()
+            {
+                Utils.Definitions.TDataSetStruct ds = Functions.GetPartnerList(true, true);
+                Partners = ds.BasePackage.Result == 0 ? ds.dataSet.Tables[0] : null;
+            }
+
+            public static void NulujTblSeznamAdres()
+            {
+                TblSeznamAdres = null;
+            }
+        }
     }
 }
 
@@ -753,15 +826,6 @@ namespace ima.HotelEvents
     }
 }
 
-namespace ima.Workflow
-{
-    // DBNames (frmServiceDocUsedItemsProfit.cs)
-    public static class DBNames
-    {
-        public const string FC_final_price = "FC_final_price", FC_pLog = "FC_pLog", FC_st = "FC_st", FC_usProf = "FC_usProf", F_VAT2 = "F_VAT2", F_city = "F_city", F_dwi_doc_id = "F_dwi_doc_id", F_dwi_itemid = "F_dwi_itemid", F_dwi_source_wrt_id = "F_dwi_source_wrt_id", F_dwi_stock = "F_dwi_stock", F_employee_name = "F_employee_name", F_item_deleted = "F_item_deleted", F_item_id = "F_item_id", F_item_name = "F_item_name", F_partner_id = "F_partner_id", F_partner_name = "F_partner_name", F_sdoc_id = "F_sdoc_id", F_sdoc_partnerName = "F_sdoc_partnerName", F_sdoc_partnerSurname = "F_sdoc_partnerSurname", F_sdoc_partnerTitle = "F_sdoc_partnerTitle", F_sdoc_partner_id = "F_sdoc_partner_id", F_street = "F_street", F_usedItemName = "F_usedItemName", F_user_id = "F_user_id", F_user_shortWithId = "F_user_shortWithId", F_wrt_id = "F_wrt_id", F_wsat_doc_id = "F_wsat_doc_id", T_M_employee = "T_M_employee", T_ServiceDocUsedItem = "T_ServiceDocUsedItem", T_activity = "T_activity", T_item = "T_item", T_partner = "T_partner", T_service_doc = "T_service_doc", T_user = "T_user", T_wh_receiptitem = "T_wh_receiptitem";
-    }
-}
-
 namespace ima.Home.LoginHistory
 {
     // Lng (dlgLoginHistory.cs): texts looked up by key; gives the key itself.
@@ -835,6 +899,21 @@ public static class IMA
     {
         public static string _L(int number) { return number.ToString(); }
     }
+    // The countries (ID, Country_name) of the partner's extra data.
+    public static Utils.Definitions.TDataSetStruct dsListCounty
+    {
+        get { return DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Name AS Country_name FROM countries ORDER BY Name"); }
+    }
+
+    // ima's images under the name some designers use (IMA.Properties.Resources).
+    public static class Properties
+    {
+        public static class Resources
+        {
+            internal static System.Drawing.Bitmap document_view { get { return ima.Properties.Resources.document_view; } }
+            internal static System.Drawing.Bitmap document_add { get { return ima.Properties.Resources.document_add; } }
+        }
+    }
 }
 
 namespace ima
@@ -873,7 +952,21 @@ namespace ima
         public static string S(string key) { return key; }
         public static string DN(int number) { return number.ToString(); }
         public static string AT(int number) { return number.ToString(); }
-    }
+            // dlgMaintenanceContract's hidden terms (a number turns into a text), and the code it shows
+        // for a state (as the stock functions build a code from a text and a number).
+        public static class Strings
+        {
+            public static string GetTerm(int number) { return number.ToString(); }
+        }
+
+        public static class Lists
+        {
+            public static string GetListText(string text, int number)
+            {
+                return global::A.c19f9a670253689c1322c163ccc890892.c3441bb8baf9330746d446fe5e410344f(text, number);
+            }
+        }
+}
 }
 
 namespace ima
@@ -934,7 +1027,8 @@ namespace ima
     public static class MessageText
     {
         public const string ERR_EDITDIALOG = "ERR_EDITDIALOG";
-    }
+            public const string ERR_INDICATE_BANK = "Select the bank.";
+}
 }
 
 namespace Repository
@@ -1028,7 +1122,14 @@ namespace ima
             sproblemwtableinsummary = "sproblemwtableinsummary", strSelectFrombranch_list = "strSelectFrombranch_list",
             sproblemwtablelabourtyp = "sproblemwtablelabourtyp", strholidayedit = "strholidayedit", strholidayinfo = "strholidayinfo";
         public static readonly string[] name = { "name", "name", "name" };
-    }
+            // dlgPartnerSimple's and dlgTour's texts: the partners counted against a demo licence's
+        // limit, the partner by its key (appended), and the messages.
+        public const string Demo_maxpartners = "SELECT COUNT(*) FROM partners WHERE prt_Deleted = 0";
+        public const string GetPartner = "SELECT * FROM partners WHERE prt_PartnerID = ";
+        public const string Demo_MaxReached = "The demo licence's number of partners is reached.";
+        public const string RightsMessage = "You have no right to do this.";
+        public const string ErrorLoadingList = "The list could not be loaded.";
+}
 
     public partial class frmHolidaySummary
     {
@@ -1158,5 +1259,85 @@ namespace ima
         {
             public string this[int number] { get { return number.ToString(); } }
         }
+    }
+}
+
+namespace A
+{
+    // frmStockInventory's hidden strings (A.D.d…_Temp_AsString() turns a key into a text): decode
+    // nothing and give the key itself.
+    public static class D
+    {
+        public static string d9861cba7dab43e8_Temp_AsString() { return "d9861cba7dab43e8"; }
+        public static string d9861cba7dab43ef_Temp_AsString() { return "d9861cba7dab43ef"; }
+        public static string d9861cba7dab4435_Temp_AsString() { return "d9861cba7dab4435"; }
+        public static string d9861cba7dab4456_Temp_AsString() { return "d9861cba7dab4456"; }
+        public static string d9861cba7dab445f_Temp_AsString() { return "d9861cba7dab445f"; }
+        public static string d9861cba7dab44ae_Temp_AsString() { return "d9861cba7dab44ae"; }
+        public static string d9861cba7dab44f2_Temp_AsString() { return "d9861cba7dab44f2"; }
+        public static string d9861cba7dab44f7_Temp_AsString() { return "d9861cba7dab44f7"; }
+        public static string d9861cba7dab452a_Temp_AsString() { return "d9861cba7dab452a"; }
+        public static string d9861cba7dab4598_Temp_AsString() { return "d9861cba7dab4598"; }
+        public static string d9861cba7dab4599_Temp_AsString() { return "d9861cba7dab4599"; }
+        public static string d9861cba7dab4720_Temp_AsString() { return "d9861cba7dab4720"; }
+        public static string d9861cba7dab4962_Temp_AsString() { return "d9861cba7dab4962"; }
+        public static string d9861cba7dab49b9_Temp_AsString() { return "d9861cba7dab49b9"; }
+        public static string d9861cba7dab4ab4_Temp_AsString() { return "d9861cba7dab4ab4"; }
+        public static string d9861cba7dab4b57_Temp_AsString() { return "d9861cba7dab4b57"; }
+        public static string d9861cba7dab4b7c_Temp_AsString() { return "d9861cba7dab4b7c"; }
+        public static string d9861cba7dab4b92_Temp_AsString() { return "d9861cba7dab4b92"; }
+        public static string d9861cba7dab4cee_Temp_AsString() { return "d9861cba7dab4cee"; }
+        public static string d9861cba7dab4f3f_Temp_AsString() { return "d9861cba7dab4f3f"; }
+        public static string d9861cba7dab4f42_Temp_AsString() { return "d9861cba7dab4f42"; }
+        public static string d9861cba7dab4f45_Temp_AsString() { return "d9861cba7dab4f45"; }
+        public static string d9861cba7dab4f68_Temp_AsString() { return "d9861cba7dab4f68"; }
+        public static string d9861cba7dab4fa0_Temp_AsString() { return "d9861cba7dab4fa0"; }
+        public static string d9861cba7dab50d1_Temp_AsString() { return "d9861cba7dab50d1"; }
+        public static string d9861cba7dab50fc_Temp_AsString() { return "d9861cba7dab50fc"; }
+        public static string d9861cba7dab5228_Temp_AsString() { return "d9861cba7dab5228"; }
+        public static string d9861cba7dab52cf_Temp_AsString() { return "d9861cba7dab52cf"; }
+        public static string d9861cba7dab52d0_Temp_AsString() { return "d9861cba7dab52d0"; }
+        public static string d9861cba7dab52d3_Temp_AsString() { return "d9861cba7dab52d3"; }
+        public static string d9861cba7dab52d5_Temp_AsString() { return "d9861cba7dab52d5"; }
+        public static string d9861cba7dab52f8_Temp_AsString() { return "d9861cba7dab52f8"; }
+        public static string d9861cba7dab5402_Temp_AsString() { return "d9861cba7dab5402"; }
+        public static string d9861cba7dab541b_Temp_AsString() { return "d9861cba7dab541b"; }
+        public static string d9861cba7dab544b_Temp_AsString() { return "d9861cba7dab544b"; }
+        public static string d9861cba7dab54a7_Temp_AsString() { return "d9861cba7dab54a7"; }
+        public static string d9861cba7dab54b1_Temp_AsString() { return "d9861cba7dab54b1"; }
+        public static string d9861cba7dab54b9_Temp_AsString() { return "d9861cba7dab54b9"; }
+        public static string d9861cba7dab54cb_Temp_AsString() { return "d9861cba7dab54cb"; }
+        public static string d9861cba7dab54e0_Temp_AsString() { return "d9861cba7dab54e0"; }
+        public static string d9861cba7dab54ec_Temp_AsString() { return "d9861cba7dab54ec"; }
+        public static string d9861cba7dab5519_Temp_AsString() { return "d9861cba7dab5519"; }
+        public static string d9861cba7dab5532_Temp_AsString() { return "d9861cba7dab5532"; }
+        public static string d9861cba7dab5536_Temp_AsString() { return "d9861cba7dab5536"; }
+        public static string d9861cba7dab553c_Temp_AsString() { return "d9861cba7dab553c"; }
+        public static string d9861cba7dab55d5_Temp_AsString() { return "d9861cba7dab55d5"; }
+        public static string d9861cba7dab562c_Temp_AsString() { return "d9861cba7dab562c"; }
+        public static string d9861cba7dab5638_Temp_AsString() { return "d9861cba7dab5638"; }
+        public static string d9861cba7dab5673_Temp_AsString() { return "d9861cba7dab5673"; }
+        public static string d9861cba7dab5681_Temp_AsString() { return "d9861cba7dab5681"; }
+        public static string d9861cba7dab56a5_Temp_AsString() { return "d9861cba7dab56a5"; }
+    }
+}
+
+namespace ABLanguage
+{
+    // The hidden texts of frmBankImportGeneral's manual matching (a number turns into a text):
+    // decodes nothing and gives the number itself.
+    public static class c7ee50b2e347bc031dc8fa224783a3098
+    {
+        public static string ce420cde8c95f58202e4e593abf2d1938(int number) { return number.ToString(); }
+    }
+}
+
+namespace A
+{
+    // The hidden texts of frmBankImportBankCard (an encoded text turns into a text): decodes
+    // nothing and gives the encoded text itself.
+    public static class CString
+    {
+        public static string c7ee50b2e347bc031dc8fa224783a3098(string encoded) { return encoded; }
     }
 }

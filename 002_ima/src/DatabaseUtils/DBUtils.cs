@@ -17,7 +17,7 @@ using MySql.Data.MySqlClient;
 
 namespace DatabaseUtils
 {
-    public class DBUtils
+    public partial class DBUtils
     {
 
         #region ProprietàPubbliche

@@ -11,6 +11,36 @@ namespace Defs
     public static class LocalDef
     {
 
+        // The cheque account journal line's queries (dlgChkAccJournalEdit reads them as Defs.X, Defs
+        // being the namespace of LocalDef): the currency's name by its key (appended), the start of
+        // an insert, MySQL's parameter marker, the line's view and its key.
+        public const string SqlKeyHeader = "SELECT name FROM currencies WHERE ID = ";
+        public const string command_InsertReturnID = "INSERT INTO ";
+        public const string SqlParameter = "@";
+        public const string vw_checkaccj_line = "vw_checkaccj_line", pk_id_field = "ID";
+
+        // The sales invoice kinds (invoices.fin_ident): standard, the simple and manual ones of
+        // services and of material, advance and spend invoices.
+        public enum FinInvoiceType
+        {
+            fitStandart = 0,
+            fitServicesSimple = 1,
+            fitServicesManual = 2,
+            fitMaterialSimple = 3,
+            fitMaterialManual = 4,
+            fitAdvance = 5,
+            fitSpend = 6
+        }
+
+        // The sales line's combo columns and values (dlgSalesLineEdit): the currency's price
+        // calculation method and its kinds (by article, by divisor), the VAT key's rate and its
+        // VAT-free value, the unit's multiplier, the document type's default price, and the price
+        // list record.
+        public const string CurrCol_pricecalcCurrencySpecific = "pricecalcCurrencySpecific", ilc_Art = "Art", ilc_Divisor = "Divisor";
+        public const string VatKeys_Col_vatrate = "vatrate", vatk_Vatfree = "0";
+        public const string NILCol_Multiplier = "Multiplier", DoctypeCol_DefltPrice = "DefltPrice";
+        public const string SqlGetPriceListRecord = "SELECT * FROM pricelists WHERE ID = ";
+
         #region Enum
 
         #region General
@@ -394,6 +424,21 @@ namespace Defs
         /// </summary>
         public struct TUserData
         {
+            /// <summary>The user's key as the no-payroll summary lists it (the same as ID).</summary>
+            public int UserID { get { return ID; } }
+            /// <summary>The user's cost centre code (its VAT key group), the general ledger table the user books in, and the colour of the user's active rows.</summary>
+            public string CccCode, User_GLATable;
+            public System.Drawing.Color ActiveForeground;
+            /// <summary>The spend places and the analytics (SYN_CD, DESCRIPTION) the user may use; read when first asked for.</summary>
+            public Utils.Definitions.TDataSetStruct SpendPlaceDataSet
+            {
+                get { return DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Code, Description FROM spendplaces ORDER BY Code"); }
+            }
+            public Utils.Definitions.TDataSetStruct UserAnalysis
+            {
+                get { return DatabaseUtils.DBUtils.GetDataSet("SELECT SYN_CD, DESCRIPTION FROM user_analysis WHERE UserID = " + ID + " ORDER BY SYN_CD"); }
+            }
+
             /// <summary>
             /// TUserData is a struct, so assigning it copies every field. Changes made to a copy
             /// are not seen through the variable it was copied from.
@@ -726,5 +771,13 @@ namespace Defs
         }
 
         #endregion        
+    }
+}
+
+namespace Defs
+{
+    /// <summary>ima's lists under the namespace of LocalDef, as the purchase line dialog names them (Defs.SysEnums).</summary>
+    public class SysEnums : ima.SysEnums
+    {
     }
 }

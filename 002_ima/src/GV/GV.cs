@@ -64,6 +64,10 @@ namespace GV
         public static int ExeVersion = 122584;
         public static string DeleteMessage = "<delete-message>";
         public static string ErrorMsg = "<error-message>";
+        /// <summary>Shown when a transaction (a save, a copy) fails and is rolled back.</summary>
+        public static string strTranError = "<transaction-error-message>";
+        /// <summary>Shown when deleting a record fails and is rolled back.</summary>
+        public static string strTranDeleteError = "<delete-error-message>";
         /// <summary>The unit group code of the cost units (dlgOnlineStorage's unit combo), from a setting no file names: "" lists every unit.</summary>
         public static string UnitOfMeasureGroupCost = "";
         /// <summary>Shown when a report or a record asked for finds nothing.</summary>

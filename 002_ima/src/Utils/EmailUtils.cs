@@ -177,6 +177,37 @@ namespace Utils
             return m.Success;
         }
 
+    
+        /// <summary>One e-mail address in its plain form (name@domain.tld).</summary>
+        public static bool CheckEmailValid(string address)
+        {
+            return !string.IsNullOrEmpty(address) &&
+                System.Text.RegularExpressions.Regex.IsMatch(address.Trim(), @"^[^@\s;,]+@[^@\s;,]+\.[^@\s;,]+$");
+        }
+
+        /// <summary>
+        /// A list of e-mail addresses separated by ";" or ",": true when there is at least one and
+        /// each is valid. The addresses of the last list checked are kept in
+        /// cf319517baa7a7e1f5e8f74355937890c.
+        /// </summary>
+        public static bool CheckIfEMailsCorrect(string addresses)
+        {
+            System.Collections.ArrayList list = new System.Collections.ArrayList();
+            foreach (string part in (addresses ?? "").Split(';', ','))
+            {
+                string a = part.Trim();
+                if (a == "") continue;
+                if (!CheckEmailValid(a)) { cf319517baa7a7e1f5e8f74355937890c = new System.Collections.ArrayList(); return false; }
+                list.Add(a);
+            }
+            cf319517baa7a7e1f5e8f74355937890c = list;
+            return list.Count > 0;
+        }
+
+        public static bool c3ca082db9a1dfd9d49ee759da76d147d(string addresses) { return CheckIfEMailsCorrect(addresses); }
+
+        /// <summary>The addresses of the last list checked (CheckIfEMailsCorrect).</summary>
+        public static System.Collections.ArrayList cf319517baa7a7e1f5e8f74355937890c = new System.Collections.ArrayList();
     }
 
 

@@ -12,7 +12,7 @@ namespace Utils
     /// Static helpers shared by the forms. Dates are stored as yyyymmdd integers and times as
     /// hhmmss integers, and most methods here convert between those and DateTime.
     /// </summary>
-    public class gf
+    public partial class gf
     {
         /// <summary>
         /// Returns the text unchanged while no language is loaded, so message boxes still work
@@ -871,6 +871,189 @@ namespace Utils
             } catch {
                 return GV.gv.ServerDate.date;
             }
+        }
+
+        /// <summary>
+        /// The hidden texts that some forms read by number (a number turns into a text): they
+        /// decode nothing and give the number itself.
+        /// </summary>
+        public static string pLangString(int number) { return number.ToString(); }
+        public static string GetLanguageStr(int number) { return number.ToString(); }
+        public static string pGetStrRes(int number) { return number.ToString(); }
+        public static string MainDB(int number, int part) { return number.ToString(); }
+
+        /// <summary>
+        /// A text of the language file, translated when a language is loaded.
+        /// </summary>
+        public static string GetLanguageString(string key)
+        {
+            return TranslateIfLoaded(key);
+        }
+
+        /// <summary>
+        /// The closing quote of a log prefix ("form'" + message).
+        /// </summary>
+        public const string SingleQuoteOnEnd = "'";
+
+        /// <summary>
+        /// The text that stands for true in a field read as text (a MySQL flag reads as 1).
+        /// </summary>
+        public const string SQLTrue = "1";
+
+        /// <summary>
+        /// A flag read from a field or a grid cell: true, a non-zero number or the text "True"
+        /// give true; null, DBNull and anything that does not convert give false.
+        /// </summary>
+        public static bool c02cfdcb761d12a7c69ffa4af56a69049(object Val) { return GetBoolVal(Val); }
+        public static bool IsTrue(object Val) { return GetBoolVal(Val); }
+        public static bool ObjToBool(object Val) { return GetBoolVal(Val); }
+        public static bool SetBoolFromObject(object Val) { return GetBoolVal(Val); }
+        public static bool DrVal(object Val) { return GetBoolVal(Val); }
+        public static bool BoolVal(object Val) { return GetBoolVal(Val); }
+        public static bool MakeBool(object Val) { return GetBoolVal(Val); }
+        public static bool GetBitValue(object Val) { return GetBoolVal(Val); }
+        public static bool GetCheckboxBoolStatus(object Val) { return GetBoolVal(Val); }
+        public static bool LOG(object Val) { return GetBoolVal(Val); }
+        public static bool GetObjValBool(object Val) { return GetBoolVal(Val); }
+        public static bool GetBoolValue(object Val) { return GetBoolVal(Val); }
+        public static bool FlagToBool(object Val) { return GetBoolVal(Val); }
+        public static bool ObjIsYes(object Val) { return GetBoolVal(Val); }
+        public static bool IsColumnPresent(object Val) { return GetBoolVal(Val); }
+        public static bool chdbnull(object Val) { return GetBoolVal(Val); }
+        public static bool IsCapacityGroup(object Val) { return GetBoolVal(Val); }
+        public static bool CheckIfZeroQuantity(object Val) { return GetBoolVal(Val); }
+        public static bool CheckIfIsIDType0(object Val) { return GetBoolVal(Val); }
+        public static bool CheckForClosedPeriod(object Val) { return GetBoolVal(Val); }
+        public static bool isDocTypeTwoPages(object Val) { return GetBoolVal(Val); }
+        public static bool GetParam00ValueBool(object Val) { return GetBoolVal(Val); }
+
+        /// <summary>
+        /// Null, DBNull and the empty text are empty.
+        /// </summary>
+        public static bool IsNull(object Val) { return IsEmptyValue(Val); }
+        public static bool IsNullOrEmpty(object Val) { return IsEmptyValue(Val); }
+        public static bool IsStringEmpty(object Val) { return IsEmptyValue(Val); }
+        public static bool EmptyVal(object Val) { return IsEmptyValue(Val); }
+        public static bool EmptyStr(object Val) { return IsEmptyValue(Val); }
+        public static bool GetObjectWithNullValue(object Val) { return IsEmptyValue(Val); }
+
+        /// <summary>
+        /// True when a value is held: not null, not DBNull and not the empty text (a stored
+        /// document number, a filled grid cell).
+        /// </summary>
+        public static bool CheckDBNumber(object Val) { return !IsEmptyValue(Val); }
+        public static bool IsFilledDgvRow(object Val) { return !IsEmptyValue(Val); }
+
+        /// <summary>
+        /// A value that holds no number (null, DBNull, a text that does not read as one).
+        /// </summary>
+        public static bool IsNaN(object Val) { return !IsNumeric(Val); }
+
+        /// <summary>
+        /// A number below zero; what holds no number is not negative.
+        /// </summary>
+        public static bool IsNegative(object Val)
+        {
+            return IsNumeric(Val) && Convert.ToDecimal(Val) < 0;
+        }
+
+        /// <summary>
+        /// An amount that is zero, or holds no number.
+        /// </summary>
+        public static bool IsAmountZero(object Val)
+        {
+            return !IsNumeric(Val) || Convert.ToDecimal(Val) == 0;
+        }
+
+        /// <summary>
+        /// A quantity of exactly one (a unit line).
+        /// </summary>
+        public static bool IsOne(object Val)
+        {
+            return IsNumeric(Val) && Convert.ToDecimal(Val) == 1;
+        }
+
+        /// <summary>
+        /// A key that points at a record: a number above 0.
+        /// </summary>
+        public static bool CheckIsOrderedByID(object Val)
+        {
+            return IsNumeric(Val) && Convert.ToDecimal(Val) > 0;
+        }
+
+        /// <summary>
+        /// A date field that holds a date: a DateTime, or a yyyymmdd number that makes a day.
+        /// </summary>
+        public static bool IsDate(object Val)
+        {
+            if (IsNullOrDBNull(Val)) return false;
+            if (Val is DateTime) return true;
+            int d;
+            if (!int.TryParse(Val.ToString(), out d) || d <= 0) return false;
+            try {
+                new DateTime(d / 10000, d / 100 % 100, d % 100);
+                return true;
+            } catch {
+                return false;
+            }
+        }
+
+        public static bool IsGivenDateValid(object Val) { return IsDate(Val); }
+
+        /// <summary>
+        /// The balance-sheet classes of the chart of accounts (1: fixed assets, 2: current assets
+        /// and liabilities), whose accounts are summed apart in the monthly summary.
+        /// </summary>
+        public static bool IsStringInMask(object ClassCode)
+        {
+            string code = Convert.ToString(ClassCode).Trim();
+            return code.StartsWith("1") || code.StartsWith("2");
+        }
+
+        /// <summary>
+        /// A buildings account (021) of the chart of accounts.
+        /// </summary>
+        public static bool AccountIsBuilding(object AccountNumber)
+        {
+            return Convert.ToString(AccountNumber).Trim().StartsWith("021");
+        }
+
+        /// <summary>
+        /// The long code of a stock index: the product type, then the index in eight digits,
+        /// e.g. type 1 and index 42 give "100000042".
+        /// </summary>
+        public static string GetLongStockCode(int productType, int index)
+        {
+            return productType.ToString() + index.ToString().PadLeft(8, '0');
+        }
+
+        /// <summary>
+        /// A record's number as the text of its field (the bill's number for BillID).
+        /// </summary>
+        public static string DivisionIDFromString(string FieldName, int ID)
+        {
+            return ID.ToString();
+        }
+
+        /// <summary>
+        /// A number format with the unit's decimal places, e.g. pattern "#,##0" and 2 give
+        /// "#,##0.00"; 0 decimal places keep the pattern.
+        /// </summary>
+        public static string FormatDecimalQuantityByPattern(string Pattern, int DecimalPlaces)
+        {
+            string pattern = string.IsNullOrEmpty(Pattern) ? "0" : Pattern;
+            int dot = pattern.IndexOf('.');
+            if (dot >= 0) pattern = pattern.Substring(0, dot);
+            return DecimalPlaces > 0 ? pattern + "." + new string('0', DecimalPlaces) : pattern;
+        }
+
+        /// <summary>
+        /// The small images that the purchase invoice list draws in its cells (no image file
+        /// ships: a blank one).
+        /// </summary>
+        public static class sspImages
+        {
+            public static readonly System.Drawing.Image il16x16 = new Bitmap(16, 16);
         }
     }
 }

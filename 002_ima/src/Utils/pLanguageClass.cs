@@ -390,5 +390,23 @@ namespace Utils
                 rr.Close();
             }
         }
-    }
+    
+       // The keys of the mixed journal template's error message and of the payroll year files'
+       // grid, and the rights page of the user groups (dlgUser): hidden names, each gives its own
+       // name.
+       public static string NCtxMessaheErr = "NCtxMessaheErr", IDmenu = "ID", strmsgGroupsOfUsr = "strmsgGroupsOfUsr";
+
+       /// <summary>The text of a key in the main language; the default when it has no translation.</summary>
+       public static string CfindText(string key, string defaultText)
+       {
+           string text = lngMain.TranslateOneValue(key);
+           return string.IsNullOrEmpty(text) ? defaultText : text;
+       }
+
+       /// <summary>Translates a tool strip's items in the main language.</summary>
+       public void TranslateOneToolStrip(pComponents.pToolStrip ts)
+       {
+           lngMain.TranslateOneToolStrip(ts);
+       }
+}
 }

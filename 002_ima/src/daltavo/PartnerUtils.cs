@@ -13,7 +13,7 @@ using DatabaseUtils;
 
 namespace ima
 {
-    public class PartnerUtils
+    public partial class PartnerUtils
     {
         /// <summary>
         /// Describes one column that can point at a partner. Merge and undo run every entry in

@@ -15,7 +15,7 @@ namespace ima
 {
 	public partial class dlgSalesInvoiceSimple : dlgBase
 	{
-		public int Setup(int id, bool isHistory, bool isManual, bool isCurrency, bool isSimple, string invoiceNumber)
+		public int Setup(int id, bool isHistory, bool isManual, bool isCurrency, bool isSimple, string invoiceNumber = "")
 		{
 			lblInfo.Text = "";
 			lblInfo2.Text = "";
@@ -46,7 +46,7 @@ namespace ima
 				Functions.SetComboValue(cbxPaymentCode, AppGlobals.Cache.DefaultPaymentCode);
 				if (isSimpleInvoice)
 					Functions.SetComboValue(cbxPaymentCode, AppGlobals.Cache.SimpleInvoicePaymentCode);
-				Functions.FillCombo(cbxCurrency, AppGlobals.Strings.Get(167669), AppGlobals.Strings.Get(167692), AppGlobals.Cache.Currencies.dataSet.Copy(), false, true);
+				Functions.FillMultiColumnCombo(cbxCurrency, AppGlobals.Strings.Get(167669), AppGlobals.Strings.Get(167692), AppGlobals.Cache.Currencies.dataSet.Copy(), false, true);
 				Functions.FillCombo(cbxDeliveryType, AppGlobals.Strings.Get(1246145), AppGlobals.Strings.Get(1246158), AppGlobals.Cache.DeliveryTypes.dataSet.Copy(), false, true);
 				if (SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders)
 				{

@@ -8,6 +8,12 @@ namespace ima
     {
         public Contact() { }
 
+        // Columns of the contacts table as dlgSalesInvoiceSimple reads them (Namn: the coworker's
+        // name that its query builds).
+        public const string DBC_ContactID = "ContactID";
+        public const string DBC_Email = "Email";
+        public const string DBC_Namn = "Namn";
+
         public enum AddressType
         {
             purchase,

@@ -10,7 +10,7 @@ namespace ima
    using System.Data.Common;
    using System.Windows.Forms;
 
-   public static class Contract
+   public static partial class Contract
    {
       /// <summary>
       /// Inserts a contract and returns its new ID, or -1 after logging any error.

@@ -672,5 +672,17 @@ namespace ima
             return tvDTSet;
 
         }
+    
+        /// <summary>
+        /// Recalculates a delivery letter's totals from its lines (quantity times price); with
+        /// useTransaction in a transaction of its own. 0 when done, -1 when it fails.
+        /// </summary>
+        public static int Recalculate(int deliveryLetterID, bool useTransaction)
+        {
+            if (deliveryLetterID <= 0) return 0;
+            string sql = "UPDATE delivery_letter d SET d.TotalAmount = (SELECT IFNULL(SUM(l.Quantity * l.Price), 0) FROM delivery_letter_line l " +
+                "WHERE l.DeliveryLetter_ID = d.ID) WHERE d.ID = " + deliveryLetterID;
+            return DatabaseUtils.DBUtils.RunOneSQL(sql, true, useTransaction).Result == 0 ? 0 : -1;
+        }
     }
 }

@@ -467,7 +467,7 @@ namespace ima
         {
             try
             {
-                TDataSetStruct SetPHP = DatabaseUtils.DBUtils.GetDataSet(String.Format(pCommon.cv.PhDataSetSample, PHID));
+                TDataSetStruct SetPHP = DatabaseUtils.DBUtils.GetDataSet(pCommon.cv.PhDataSetSample + PHID);
                 decimal PHTotalAmount = Convert.ToDecimal(SetPHP.dataSet.Tables[0].Rows[0]["amount"]);
                 decimal PHTotalAmount_LCY = Convert.ToDecimal(SetPHP.dataSet.Tables[0].Rows[0]["amount_LCY"]);
                 decimal PHRemAmount = Convert.ToDecimal(SetPHP.dataSet.Tables[0].Rows[0]["remainingamount"]);
@@ -540,7 +540,7 @@ namespace ima
         {
             try
             {
-                TDataSetStruct SetSHP = DatabaseUtils.DBUtils.GetDataSet(String.Format(pCommon.cv.ShDataSetSample, SHID));
+                TDataSetStruct SetSHP = DatabaseUtils.DBUtils.GetDataSet(pCommon.cv.ShDataSetSample + SHID);
 
                 // kiegyenlített tény érték meghatározása
                 TDataSetStruct tmpDataSetIFLkieg = DatabaseUtils.DBUtils.GetDataSet(String.Format(pCommon.cv.InvFacLineKiegranulationTotalAmountSQLSample, SHID));

@@ -802,5 +802,14 @@ namespace ima
                 return "";
             }
         }
+    
+        /// <summary>The extension of a PDF file.</summary>
+        public const string fileDotPdf = ".pdf";
+
+        /// <summary>The administrator's base folder (the program's own folder, with its separator at the end).</summary>
+        public static string GetBasePathAAdmin()
+        {
+            return System.AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + System.IO.Path.DirectorySeparatorChar;
+        }
     }
 }

@@ -485,5 +485,29 @@ namespace ima
             r["ResidualValuePercAmountTax"] = taxrecDate;
             return ret;
         }
+    
+        // The fixed assets' table and their accessories' table, with the key column their grids
+        // and deletes use, and the accessories of an asset (the asset appended).
+        public const string FA_RECORD_ID = "FixedAssets", FA_TABLE_NAME = "ID";
+        public const string FA_ACCESORY_RECORD_ID = "FA_Accessories", FA_ACCESORY_TABLE_NAME = "ID";
+        public const string fSQLPart6_FA_OperateWork = "SELECT * FROM FA_Accessories WHERE FixedAssetID = ";
+
+        /// <summary>
+        /// The value of the fixed assets (all, or the comma-separated keys given) per closed
+        /// fiscal period of the range, or with valueChangeOnly their change over the whole range:
+        /// the acquisition value, the accumulated accounting and tax amortization and the net
+        /// value.
+        /// </summary>
+        public static Utils.Definitions.TDataSetStruct GetFixedAssetValueEachFiscalPeriodReport4All(bool valueChangeOnly, DateTime from, DateTime to, string faIDList)
+        {
+            int dFrom = Utils.gf.DateToInt(from), dTo = Utils.gf.DateToInt(to);
+            string filter = string.IsNullOrEmpty(faIDList) ? "" : " AND fa.ID IN (" + faIDList + ")";
+            string period = valueChangeOnly ? "'" + dFrom + "-" + dTo + "'" : "am.AmortYear";
+            string sql = "SELECT fa.ID, fa.Name, " + period + " AS Period, fa.AcquisitionValue, " +
+                "SUM(am.Amount) AS AccAmortization, SUM(am.TaxAmount) AS TaxAmortization, fa.AcquisitionValue - SUM(am.Amount) AS NetValue " +
+                "FROM FixedAssets fa LEFT JOIN fa_amortization am ON am.FixedAssetID = fa.ID AND am.AmortDate BETWEEN " + dFrom + " AND " + dTo +
+                " WHERE 1 = 1" + filter + " GROUP BY fa.ID, fa.Name, fa.AcquisitionValue" + (valueChangeOnly ? "" : ", am.AmortYear") + " ORDER BY fa.Name, Period";
+            return DatabaseUtils.DBUtils.GetDataSet(sql);
+        }
     }
 }

@@ -43,8 +43,8 @@ namespace ima
                     string.Format
                     (
                         PhoneContacts.GetPhoneSQL(),
-                        Functions.EmployeeNameSQL("e.", "", "empl"),
-                        Functions.EmployeeNameSQL("e2.", "", "empl")
+                        Functions.EmployeeNameSQL("e", "", "empl"),
+                        Functions.EmployeeNameSQL("e2", "", "empl")
                     )
                 );
             if (ret.BasePackage.Result == 0)

@@ -288,36 +288,7 @@ namespace ima
          /// and "all" ends up above the empty row.
          /// </summary>
          public static void FillMultiColumnCombo(pComponents.pMultiColumnCombo cbx, string IDField, string NAMEField, System.Data.DataSet dsMain, bool AddALLItem, bool AddEmptyRecord) {
-
-
-            cbx.DataSource = null;
-            cbx.Items.Clear();
-
-            DataSet copyDS = dsMain.Copy();
-
-            if (copyDS != null)
-            {
-                if (AddEmptyRecord)
-                {
-                    DataRow newRow = copyDS.Tables[0].NewRow();
-                    newRow[NAMEField] = DBNull.Value;
-                    newRow[IDField] = DBNull.Value;
-                    copyDS.Tables[0].Rows.InsertAt(newRow, 0);
-                }
-
-                if (AddALLItem)
-                {
-                    DataRow newRow = copyDS.Tables[0].NewRow();
-                    newRow[NAMEField] = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Összes");
-                    newRow[IDField] = -1;
-                    copyDS.Tables[0].Rows.InsertAt(newRow, 0);
-                }
-
-                cbx.DataSource = copyDS.Tables[0];
-                cbx.DisplayMember = NAMEField;
-                cbx.ValueMember = IDField;
-                cbx.SelectedIndex = -1;
-            }
+            cbx.FillMultiColumnCombo(IDField, NAMEField, dsMain, AddALLItem, AddEmptyRecord);
         }
 
         public static void FillMultiColumnCombo(pComponents.pMultiColumnCombo cbx, string IDField, string NAMEField, System.Data.DataView dvMain, bool AddALLItem, bool AddEmptyRecord) {

@@ -50,5 +50,18 @@ namespace ima
             }
             return p;
         }
+    
+        /// <summary>
+        /// The small picture of a record stored with its table's images (tmpimages: table, record,
+        /// picture); null without one.
+        /// </summary>
+        public static Image GetThumbNail(string table, int recID)
+        {
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT Picture FROM tmpimages WHERE TableName = @table AND RecID = @id",
+                new MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamString("@table", table), DatabaseUtils.DBUtils.GetDBParamInt32("@id", recID) });
+            if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0 || ds.dataSet.Tables[0].Rows[0][0] is System.DBNull) return null;
+            Image image = GetImageFromByteArray((byte[])ds.dataSet.Tables[0].Rows[0][0]);
+            return image == null ? null : ResizeImage(image, new Size(100, 100));
+        }
     }
 }

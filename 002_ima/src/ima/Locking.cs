@@ -220,6 +220,12 @@ namespace ima
         }
 
 
+    
+        /// <summary>The tables whose records the hotel time line locks.</summary>
+        public static class dbTables
+        {
+            public const string Leaflet = "hotel_leaflet";
+        }
     }
 
     /// <summary>The Result of a TBaseStruct: 0 is success, -1 failure.</summary>

@@ -19,6 +19,15 @@ namespace ima
         //код на присъствие N в ТРЗ
         public static string PresenceCodeForNotCountingInPayroll = "30";
         /// <summary>
+        /// The base paid leave of a year for an employee of the given age: the annual minimum,
+        /// whatever the age (AppConsts.BasePaidLeaveInPaidDays).
+        /// </summary>
+        public static int GetBaseVacation(int age)
+        {
+            return AppConsts.BasePaidLeaveInPaidDays;
+        }
+
+        /// <summary>
         /// Проверява дали служителя има вече начислени дни в този период в таблицата Presence
         /// </summary>
         /// <param name="EmployeeID"></param>

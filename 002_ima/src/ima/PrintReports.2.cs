@@ -45,14 +45,14 @@ namespace ima
                 string qry_items = " SELECT ci.count, c.course, c.multiplier, ci.value_in_nominal, ci.nominal_id as " + '"' + "id" + '"' + ", n.*, m.* "
                             + " FROM IMA_cash as i"
                             + " left join IMA_cash_items as ci"
-                            + " on btrim(ci.cash_global_id::text) = btrim(i.cashglobalid::text)"
+                            + " on TRIM(CAST(ci.cash_global_id AS CHAR)) = TRIM(CAST(i.cashglobalid AS CHAR))"
                             + " left join IMA_courses as c"
                             + " on "
                             + " ci.courseglobalid = c.courseglobalid"
                             + " left join IMA_nominal as n"
-                            + " on btrim(ci.nominal_global_id::text) = btrim(n.global_id::text) and ci.type in ('4','5') "
+                            + " on TRIM(CAST(ci.nominal_global_id AS CHAR)) = TRIM(CAST(n.global_id AS CHAR)) and ci.type in ('4','5') "
                             + " left join IMA_nominal as m"
-                            + " on btrim(ci.nominal_global_id::text) = btrim(m.global_id::text) and ci.type in ('8','7','10') "
+                            + " on TRIM(CAST(ci.nominal_global_id AS CHAR)) = TRIM(CAST(m.global_id AS CHAR)) and ci.type in ('8','7','10') "
                             + " where i.CashID = " + CashID.ToString() + ";";
 
                 // Both queries run before anything is checked; the report is built only when both

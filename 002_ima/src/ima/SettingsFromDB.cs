@@ -1220,5 +1220,13 @@ namespace ima {
             GlaEN = gf.GetBoolVal(DataSetStruct.dataSet.Tables[0].Rows[0]["LanguageAbbrev"]);
         }
         #endregion
+    
+        // The language numbers of the translated account names (TLanguageRows.LanguageNo):
+        // Hungarian, English, German.
+        public static int Sett_HuLangNum = 1, Sett_EnLangNum = 2, Sett_DeLangNum = 3;
+        /// <summary>The cost adequacy choices of a delivery line (1: key, 2: text).</summary>
+        public static string Sett_CostAdequacyList = "SELECT 1 AS `1`, 'Adequate' AS `2` UNION ALL SELECT 2, 'Not adequate'";
+        /// <summary>The query of every setting (its name and value).</summary>
+        public const string initialQueryAllSettings = "SELECT * FROM imaemailsettings WHERE languageID = 1";
     }
 }

@@ -25,5 +25,18 @@ namespace ima
         public const string INVENEMPL_FORM_NAME = "dlgInventEmpl";
         public const string IDS_GRID_EDIT_ROW_IMPOSSIBLE = "You have no right to edit these rows.";
         public const string IDS_ERROR_FORM = "The form could not be opened.";
+
+        // The hidden texts read by number (a number turns into a text): decode nothing and give
+        // the number itself.
+        public static string Get(int number) { return number.ToString(); }
+
+        public const string EmailError = "The e-mail address is not valid.";
+        public const string DataUploadError = "The data could not be saved.";
+        public const string FillName = "Fill in the name.";
+
+        // The columns of the quick sales invoice's lines (dlgSalesInvoiceStockQuick): hidden names
+        // no query tells, each gives its own name.
+        public const string id = "id", no = "no", type = "type", fla = "fla", dis = "dis", quantity = "quantity", quantDel = "quantDel",
+            partnerid = "partnerid", q1 = "q1", qd1 = "qd1", close = "close", left = "left", stocksel = "stocksel", bomcost = "bomcost";
     }
 }

@@ -526,7 +526,10 @@ namespace ima
         {
             pbtt_amount = 0,
             pbtt_percent = 1,
-            pbtt_both = 2
+            pbtt_both = 2,
+            // The ban is figured from a base amount, or there is none.
+            pbtt_base = 3,
+            pbtt_none = 4
         }
 
         public enum sePayrollTaxType
@@ -2193,6 +2196,119 @@ namespace ima
             AddOneItem(al, seInspectionList.il_inspected.ToString());
             AddOneItem(al, seInspectionList.il_invoiced.ToString());
             SetCBXDataSource(al, cbx);
+        }
+
+        // The lists and names that the dialogs read and no other part holds (issue 22's shared
+        // holders).
+
+        /// <summary>The owners of a delegation's attachments (dlgDelegation).</summary>
+        public enum pcOwner
+        {
+            pcDelegation = 1
+        }
+
+        /// <summary>Who receives or pays a cash line: the company, a person of the company, a person of another company.</summary>
+        public enum seReceiverPayerType
+        {
+            company = 0,
+            per_from_comp = 1,
+            per_from_other_comp = 2
+        }
+
+        /// <summary>The documents that an equalization links (dlgEqualizatorDocs).</summary>
+        public enum seDocTypes : short
+        {
+            dtSaleInvoice = 1,
+            dtPurchaseInvoice = 2,
+            dtSalesCash = 3,
+            dtPurchaseCash = 4,
+            dtEqualization = 5
+        }
+
+        /// <summary>How a service document's ticket is closed: its e-mail with or without a task.</summary>
+        public enum seTicketCloseTypeEmail
+        {
+            tctEmailNoTask = 0,
+            tctEmailTask = 1
+        }
+
+        /// <summary>A partner's payment method (its sPaymentMethodDesc).</summary>
+        public enum sePaymentMethodType
+        {
+            cash = 0,
+            bank = 1
+        }
+
+        /// <summary>The order (zakázka) types whose names the simple sales invoice stores.</summary>
+        public enum GnoteType2
+        {
+        }
+
+        /// <summary>The kinds of a quick sales invoice's line.</summary>
+        public enum line_type
+        {
+            stock = 0
+        }
+
+        /// <summary>Where a vehicle is registered (the vehicle's day columns).</summary>
+        public enum seRegistration
+        {
+            Department = 1
+        }
+
+        /// <summary>An employee's family relations (the dependants of a work relation).</summary>
+        public enum seFamilyRelationTypes
+        {
+            frtt_child = 1
+        }
+
+        /// <summary>The units of an education's duration (dlgEmplEducation's discipline combo): day, month, year.</summary>
+        public const string d = "d", m = "m", y = "y";
+
+        /// <summary>The column of the work number combo's company name.</summary>
+        public const string sCompName_WorkNumberComboSep_CompName = "CompName";
+
+        /// <summary>The name a service document's PDF is saved under.</summary>
+        public static string seServiceDocTypeName()
+        {
+            return Utils.pLanguageClass.lngMain.TranslateOneValue("ServiceDocument");
+        }
+
+        /// <summary>The column of the service transaction state's name.</summary>
+        public static string seServiceTransactionStateName()
+        {
+            return "Name";
+        }
+
+        /// <summary>
+        /// A list of (Name, Code) pairs for the combos that bind them: Name is the stored value,
+        /// Code the translated text.
+        /// </summary>
+        private static DataSet NameCodeDataSet(string nameColumn, string codeColumn, params string[] items)
+        {
+            DataSet ds = new DataSet();
+            DataTable dt = ds.Tables.Add();
+            dt.Columns.Add(nameColumn, typeof(string));
+            dt.Columns.Add(codeColumn, typeof(string));
+            foreach (string item in items)
+                dt.Rows.Add(item, Utils.pLanguageClass.lngMain.TranslateOneValue(item));
+            return ds;
+        }
+
+        /// <summary>The states of a customs declaration (GTD).</summary>
+        public static DataSet seGTD_Status { get { return NameCodeDataSet("Name", "Code", "gtd_new", "gtd_registered", "gtd_released", "gtd_cancelled"); } }
+        /// <summary>Whether a loaded document was changed by its partner.</summary>
+        public static DataSet DocsChangingStatus_WithNonChange { get { return NameCodeDataSet("Name", "Code", "dcs_nonchange", "dcs_changed", "dcs_new"); } }
+        /// <summary>Whether a service contract is active.</summary>
+        public static DataSet seContract_Active { get { return NameCodeDataSet("Name", "Code", "contract_active", "contract_inactive"); } }
+        /// <summary>The currencies (their ISO codes).</summary>
+        public static DataSet seCurrency
+        {
+            get
+            {
+                Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT Code AS NAME, Code AS CODE FROM currencies ORDER BY Code");
+                return ds.BasePackage.Result == 0 ? ds.dataSet : NameCodeDataSet("NAME", "CODE");
+            }
         }
     }   
 }

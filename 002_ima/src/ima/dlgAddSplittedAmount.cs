@@ -39,6 +39,59 @@ namespace ima
 
         #endregion
 
+        #region "Lists and texts"
+
+        // The queries of the dialog's lists.
+        static class FinStructs
+        {
+            public static class FillSQLs
+            {
+                public const string dsBudgetItemsSQL = "SELECT ID, BJName FROM BudgetItems WHERE DELETED = 0 ORDER BY BJName";
+            }
+        }
+
+        static class Global
+        {
+            // The spend places as the spend place combo lists them.
+            public static Utils.Definitions.TDataSetStruct SpendPlaceStruct
+            {
+                get { return DBUtils.GetDataSet("SELECT ID AS SpendPlaceID, Description AS SpendPlaceName FROM spend_places WHERE DELETED = 0 ORDER BY Description"); }
+            }
+        }
+
+        static class SettingsForm
+        {
+            /// <summary>
+            /// Adds a budget item in its edit dialog; its ID, or -1 when none was saved.
+            /// </summary>
+            public static int GetSpendPlaceCode()
+            {
+                dlgBudgetItem dlg = new dlgBudgetItem();
+                try
+                {
+                    if (dlg.Setup(-1) == 0 && dlg.ShowDialog() == DialogResult.OK)
+                        return dlg.recID;
+                    return -1;
+                }
+                finally
+                {
+                    dlg.Dispose();
+                }
+            }
+        }
+
+        // A budget item: a name only (BudgetItems.BJName).
+        class dlgBudgetItem : dlgOneNameEdit
+        {
+            public dlgBudgetItem() : base("BudgetItems", "ID", "BJName", "frmAmountSplit", "Биджет", "Биджет") { }
+        }
+
+        static class Restran
+        {
+            public const string transient_system_error = "Системная ошибка! Повторите попытку.";
+        }
+
+        #endregion
 
         #region "Form methods"
 
@@ -178,7 +231,7 @@ namespace ima
                 // The new key is read inside the same transaction, before commit, so recID names
                 // the row just inserted. Callers can read recID once DialogResult is OK.
                 if (recID == -1)
-                    this.recID = DBUtils.ReturnPK("TblAmountsSplit", "PMId");
+                    this.recID = DBUtils.ReturnPK("TblAmountsSplit", "RecID");
                 Utils.Definitions.TBaseStruct BS = DBUtils.Commit();
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }

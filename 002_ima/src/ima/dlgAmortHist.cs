@@ -53,6 +53,130 @@ namespace ima
         private System.ComponentModel.IContainer components = null;
         #endregion Variables
 
+        #region Tables, queries and texts
+        // An asset's history: fa_history, one row per booking of the asset (fa), JLTYPE its kind.
+        static class pRecords
+        {
+            public static class tRecords
+            {
+                public const string ID = "ID", JLTYPE = "JLTYPE", Description = "Description", DebitValue = "DebitValue";
+            }
+            public static class tRecords2
+            {
+                public const string DebitValue = "DebitValue", FinYear = "FinYear";
+            }
+        }
+
+        // The columns the list computes (the adjustments summed since the last yearly amortization, and the
+        // running book value) and the ones it reads besides the record's.
+        static class pFabNewFields
+        {
+            public const string AdjustValue = "AdjustValue", AdjustAcum = "AdjustAcum", CompareValue = "CompareValue",
+                ManualAdjustValue = "ManualAdjustValue", ManualAdjustAcum = "ManualAdjustAcum", ManualCompareValue = "ManualCompareValue",
+                ChangeDescription = "ChangeDescription", Value = "Value";
+        }
+
+        // The kinds of history rows (fa_history.JLTYPE).
+        static class pEnumsFixedAssets
+        {
+            public enum RECTYPE
+            {
+                AMORT = 1,
+                AMORT_TAX = 2,
+                AMORT_ADJ = 3,
+                AMORT_MANUAL_ADJ = 4,
+                VALUE_ADD = 5,
+                VALUE_CHANGE = 6,
+                VALUE_CHANGE_DER = 7
+            }
+        }
+
+        // The same kinds as text, as the grid's JLTYPE cells hold them: accounting and tax amortization, the
+        // accounting adjustment, its manual correction and the tax one, a value added and a derecognition.
+        static class pSection
+        {
+            public const string AAMORT = "1", AAMORTTAX = "2", ARBVE = "3", ARAMORT = "4", SMALL = "5", SMALL_D = "7", ARAMORTTAX = "8";
+        }
+
+        static class pFixedAssets
+        {
+            public static class tZZZFixedAssets
+            {
+                public const string LASTCHANGEWHO = "@LastChangeWho";
+            }
+        }
+
+        static class pEntity
+        {
+            public static class tInvoiceComm
+            {
+                public const string Name = "last_amort_d";
+            }
+        }
+
+        static class UIConstants
+        {
+            public static readonly Color AccountingColumnsColor = Color.FromArgb(235, 242, 255);
+            public static readonly Color TaxColumnsColor = Color.FromArgb(255, 245, 230);
+            public static Image AmortizationImage { get { return global::ima.Properties.Resources.calc; } }
+        }
+
+        static class PreSetLoad
+        {
+            // The history of an asset ({0}), oldest first; the figures of columns 4-6 are the accounting ones,
+            // 7-9 the tax ones, the computed columns are filled by the list.
+            public const string lFixedAsset_GetHistory = "SELECT h.ID, h.JLTYPE, h.RecDate, h.Description, h.DebitValue," +
+                " CAST(0 AS DECIMAL(18,2)) AS AdjustAcum, CAST(0 AS DECIMAL(18,2)) AS CompareValue, h.TaxValue," +
+                " CAST(0 AS DECIMAL(18,2)) AS ManualAdjustAcum, CAST(0 AS DECIMAL(18,2)) AS ManualCompareValue," +
+                " CAST(0 AS DECIMAL(18,2)) AS Value, h.FinYear, h.AdjustValue, h.ManualAdjustValue, h.ChangeDescription" +
+                " FROM fa_history h WHERE h.fa_id = {0} ORDER BY h.RecDate, h.ID";
+            // The rows of an asset (its id appended) to book again.
+            public const string lFixedAsset1 = "SELECT * FROM fa_history WHERE fa_id = ";
+            // Who changed the asset last (its id appended).
+            public const string lFixedAsset2 = "UPDATE fa SET last_change_who = @LastChangeWho WHERE id = ";
+            // The latest row of an asset first (its id appended).
+            public const string lFixedAsset3 = "SELECT h.ID FROM fa_history h WHERE NOT EXISTS (SELECT 1 FROM fa_history n WHERE n.fa_id = h.fa_id" +
+                " AND (n.RecDate > h.RecDate OR (n.RecDate = h.RecDate AND n.ID > h.ID))) AND h.fa_id = ";
+            // A row (its id appended).
+            public const string lFixedAsset4 = "DELETE FROM fa_history WHERE ID = ";
+            // After an accounting amortization is deleted: the asset's last amortization date and book value.
+            public const string lFixedAsset5 = SetLastAmort + ", " + SetBookValue + " WHERE id = ";
+            // After a tax amortization is deleted: the asset's tax book value.
+            public const string lFixedAsset6 = "UPDATE fa SET " + TaxBookValue + " WHERE id = ";
+            // After a manual correction of the accounting amortization is deleted: the book value.
+            public const string lFixedAsset7 = "UPDATE fa SET " + BookValue + " WHERE id = ";
+            // After a tax correction is deleted: the tax book value.
+            public const string lFixedAsset8 = "UPDATE fa SET " + TaxBookValue + " WHERE id = ";
+            // The asset's last amortization date (its id appended).
+            public const string lFixedAsset9 = "SELECT last_amort_d FROM fa WHERE id = ";
+            // After a derecognition is deleted: the asset is in use again, with its book value.
+            public const string lFixedAsset10 = "UPDATE fa SET exit_d = NULL, " + BookValue + " WHERE id = ";
+
+            const string SetLastAmort = "UPDATE fa SET last_amort_d = (SELECT MAX(h.RecDate) FROM fa_history h WHERE h.fa_id = fa.id AND h.JLTYPE = 1)";
+            const string SetBookValue = BookValue;
+            // The book value: the running value of the list (yearly amortizations, values added, derecognitions).
+            const string BookValue = "book_val_eur = IFNULL((SELECT SUM(h.DebitValue) FROM fa_history h WHERE h.fa_id = fa.id AND h.JLTYPE IN (1, 5, 7)), 0)";
+            const string TaxBookValue = "tax_amt_book_eur = IFNULL((SELECT SUM(h.TaxValue) FROM fa_history h WHERE h.fa_id = fa.id AND h.JLTYPE IN (2, 8)), 0)";
+        }
+
+        static class PreSetText
+        {
+            public const string cAMORTHIST = "Amortization history from";
+            public const string cError_Message = "dlgAmortHist: ";
+            public const string cMess_Insert_Year = "Give the date of the amortization.";
+            public const string cMess_WrongDate = "The date must be in the current year at the latest.";
+            public const string cMess_RefreshRows = "Run the accounting and tax amortization up to this date?";
+            public const string cMess_Err_Depre = "The amortization could not be run.";
+            public const string cMess_Delete_Select = "Book the history of the asset again?";
+            public const string cMess_Err_Value = "dlgAmortHist history: ";
+            public const string cError_Get_History = "The history of the asset could not be read.";
+            public const string cMess_Delete_Only_Last = "Only the latest entry can be deleted.";
+            public const string cMess_YearIsClosed = "The year of the entry is closed.";
+            public const string cMess_Delete_Adjustment = "An adjustment entry cannot be deleted here.";
+            public const string cMess_Delete_Only = "Delete the entry?";
+        }
+        #endregion
+
         #region Methods
 
         public void Setup(int faid, string FAName)

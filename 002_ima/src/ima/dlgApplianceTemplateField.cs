@@ -38,6 +38,33 @@ namespace ima
         string titleLang   = "";
         System.ComponentModel.IContainer components = null;
 
+        // The tables and columns of the template's fields. A field's column names pair with what the form loads
+        // from them: its entry type, mandatory, taken-from-process, read-only and shown-in-table flags. Its title
+        // in each language is a MasterDataType_Lang row keyed by the field's id (DataName), its selection table
+        // (entry type 4) one of the global master data types.
+        static class D
+        {
+            public static class ApplianceTemplateField
+            {
+                public const string Table = "ApplianceTemplateField", I_ID = "ID", I_ApplianceTemplateID = "ApplianceTemplateID",
+                    I_Order = "FieldOrder", I_GridOrder = "GridOrder", I_DataTypeID = "DataEntryType", I_DataMandatory = "DataMandatory",
+                    I_DataEditable = "DataColumn", I_DataReadOnlyInTable = "DataEditable", I_DataFilterable = "DataReadOnlyInTable",
+                    I_MasterDataTypeID = "MasterDataType_ID";
+            }
+            public static class ApplianceTemplateFieldLang
+            {
+                public const string Table = "MasterDataType_Lang", I_ApplianceTemplateFieldID = "MasterDataTypeID";
+            }
+            public static class MasterDataType_Lang
+            {
+                public const string Table = "MasterDataType_Lang", I_MasterDataTypeID = "MasterDataTypeID", I_LanguageID = "LanguageID";
+            }
+            public static class MasterDataType
+            {
+                public const string Table = "_tGlobalMasterDataType", DisplaySort = "Name", ValidityFilter = "IsValid = 1 AND IFNULL(Deleted, 0) = 0 ORDER BY Name";
+            }
+        }
+
         // Constructors
         public dlgApplianceTemplateField()
         {
@@ -103,12 +130,12 @@ namespace ima
                     pLabel14.Visible = false;
                     cbType.Enabled = false;
 
-                    TDataSetStruct basePack = null;
+                    TDataSetStruct basePack = new TDataSetStruct();
                     // The language filter is in the WHERE clause, so a field without a title in
                     // the user's language returns no row. Rows[0] then throws, and the catch block
                     // returns -1.
                     basePack = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM `" + D.ApplianceTemplateField.Table + "` "
-                                                        + " LEFT JOIN `MasterDataType_Lang` STFN ON STFN." + D.MasterDataType_Lang.I_MasterDataTypeID + " = " + D.ApplianceTemplateField.I_MasterDataTypeID
+                                                        + " LEFT JOIN `MasterDataType_Lang` STFN ON STFN." + D.MasterDataType_Lang.I_MasterDataTypeID + " = `" + D.ApplianceTemplateField.Table + "`.ID"
                                                         + " WHERE `" + D.ApplianceTemplateField.Table + "`.ID = " + recID.ToString()
                                                         + " AND STFN."+ D.MasterDataType_Lang.I_LanguageID + " = " + GV.gv.UserData.LanguageID
                                                         , DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
@@ -143,7 +170,7 @@ namespace ima
 
         void FillCombos()
         {
-            Functions.FillCombo(pComboData, D.MasterDataType.Table, D.MasterDataType.DisplaySort + ", ID", "where " + string.Format(D.MasterDataType.ValidityFilter, GV.gv.UserData.LanguageID), false, true);
+            Functions.FillCombo(pComboData, "ID", D.MasterDataType.DisplaySort, "SELECT " + D.MasterDataType.DisplaySort + ", ID FROM " + D.MasterDataType.Table + " where " + string.Format(D.MasterDataType.ValidityFilter, GV.gv.UserData.LanguageID), false, true);
         }
 
 

@@ -292,7 +292,7 @@ namespace ima
 		/// </summary>
 		private void LoadItems(int locateID)
 		{
-			string cmdText = $"SELECT * FROM grdStockGoodsAvailable({GV.gv.UserData.LanguageID}) WHERE ApplianceTemplateId = {recID}";
+			string cmdText = $"SELECT * FROM grdStockGoodsAvailable WHERE LanguageID = {GV.gv.UserData.LanguageID} AND ApplianceTemplateId = {recID}";
 			TDataSetStruct dataSet = DBUtils.GetDataSet(cmdText);
 			bool flag = dataSet.BasePackage.Result == 0;
 			if (flag)

@@ -109,7 +109,7 @@ namespace ima
                     // from the shared connection.
                     switch(DBUtils.SQLProviderType) { default: DBUtils.dbDataAdapter.InsertCommand = DBUtils.dbConnection.CreateCommand(); break; }
                     DbCommand cmd = DBUtils.dbDataAdapter.InsertCommand;
-                    cmd.CommandText = "dlgBank_Insert";
+                    cmd.CommandText = "INSERT INTO banks (banks_name) VALUES (@bank)";
                     cmd.Parameters.Add(DBUtils.GetDBParamString("bank", ""));
 
                     // The insert and the key lookup run inside one transaction so ReturnPK reads
@@ -129,9 +129,7 @@ namespace ima
                 }
                 else
                 {
-                    // The record id is appended to the procedure name passed to GetDataSet, e.g.
-                    // recID 42 gives "dlgBank_Setup_42".
-                    TDataSetStruct dsStruct = DBUtils.GetDataSet("dlgBank_Setup_" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    TDataSetStruct dsStruct = DBUtils.GetDataSet("SELECT * FROM banks WHERE banks_id = " + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     // A non-zero result means the row could not be read; the dialog reports
                     // failure to the caller instead of showing empty fields.
                     if(dsStruct.BasePackage.Result != 0)
@@ -221,17 +219,18 @@ namespace ima
             if(recID != -1)
             {
                 cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = "Update banks set banks_name=@1,banks_code=@2,banks_sol_code=@3,rec_edit_id=@4 where banks_id=" + recID.ToString();
+                cmd.CommandText = "Update banks set banks_name=@banks_name,banks_code=@banks_code,banks_sol_code=@banks_sol_code,rec_edit_id=@rec_user_id where banks_id=" + recID.ToString();
             }
             else
             {
                 cmd = DBUtils.CommandInsert();
-                cmd.CommandText = "INSERT INTO banks (banks_name,banks_code,banks_sol_code,rec_insert_id,rec_edit_id) VALUES (@1,@2,@3,@4,@5)";
+                cmd.CommandText = "INSERT INTO banks (banks_name,banks_code,banks_sol_code,rec_insert_id,rec_edit_id) VALUES (@banks_name,@banks_code,@banks_sol_code,@rec_user_id,@rec_user_id)";
             }
 
             int parNo = cmd.Parameters.Add(DBUtils.GetDBParamString("banks_name", txtBankName.Text));
             int parNo1 = cmd.Parameters.Add(DBUtils.GetDBParamString("banks_code", txtBranchName.Text));
             int parNo2 = cmd.Parameters.Add(DBUtils.GetDBParamString("banks_sol_code", txtSolCode.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("rec_user_id", GV.gv.UserData.ID));
 
             try
             {
@@ -337,7 +336,7 @@ namespace ima
         private void SetGrid(int rowNdx)
         {
             // recID is numeric, so joining it into the SQL cannot add extra text.
-            TDataSetStruct dsStr = DBUtils.GetDataSet("Select * From BankAccounts B Where bankAccounts_bank=" + recID);
+            TDataSetStruct dsStr = DBUtils.GetDataSet("Select * From BankAccounts B Where IFNULL(ISDELETED, 0) = 0 And bankAccounts_bank=" + recID);
             if(dsStr.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(grd, Name);
@@ -398,9 +397,9 @@ namespace ima
                     id = grd.CurrentID;
                     // A record locked elsewhere is not opened; the early return still passes
                     // through finally, which unlocks using the current grid id.
-                    if(Locking.IsRecordLocked("hms_programs", grd.CurrentID))
+                    if(Locking.IsRecordLocked("BankAccounts", grd.CurrentID))
                         return;
-                    bool RetVal = Locking.LockRecord("hms_programs", grd.CurrentID);
+                    bool RetVal = Locking.LockRecord("BankAccounts", grd.CurrentID);
                 }
                 #endregion Edit
 
@@ -425,7 +424,7 @@ namespace ima
             finally 
             {
                 // Runs on every path, including Add and the locked-record return.
-                bool RetVa2 = Locking.UnlockOwnRecord("hms_programs", grd.CurrentID);
+                bool RetVa2 = Locking.UnlockOwnRecord("BankAccounts", grd.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -436,18 +435,18 @@ namespace ima
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            TDataSetStruct dsStr = DBUtils.GetDataSet(string.Format("Select Count(*) From hms_programsprices Where hms_programsprices_programid={0} And hms_programsprices_isdeleted=0", grd.CurrentID));
+            TDataSetStruct dsStr = DBUtils.GetDataSet(string.Format("Select Count(*) From st_bank_journal Where bjournal_bankaccount_id={0}", grd.CurrentID));
             // A count above zero blocks deletion before the user is asked to confirm.
             if(FinFunc.GetObjValInt(dsStr.dataSet.Tables[0].Rows[0][0], 0) > 0)
             {
-                DialogResult res = gf.pMessage("Allready transfered to reservations. Can not delete.", MessageBoxButtons.OK, MessageBoxIcon.Information, "");
+                DialogResult res = gf.pMessage("The bank account has transactions. Can not delete.", MessageBoxButtons.OK, MessageBoxIcon.Information, "");
                 return;
             }
 
             if(gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
                 // Marks the row as deleted instead of removing it, then reloads the grid.
-                int retVal = DBUtils.SetRecordAsIsDeleted("hms_programs", "bankAccounts_id", grd.CurrentID, true);
+                int retVal = DBUtils.SetRecordAsIsDeleted("BankAccounts", "bankAccounts_id", grd.CurrentID, true);
                 SetGrid(-1);
             }
         }

@@ -49,9 +49,9 @@ namespace ima
                 IsFromSetup = true;
                 recID = id;
                 BankID = bankID;
-                Functions.FillMultiColumnCombo(cbxGLAccount, $"{Cnsts.ContactName},{Cnsts.GLAccNameStr},{Cnsts.GLAccNoStr}", Cnsts.GLAccIDStr, Tables.GLAccount.dataSet.Copy(), false, true);
-                Functions.FillMultiColumnCombo(cbxCurrency, $"{Cnsts.CurrencyCodeStr},{Cnsts.CurrencyNameStr}", Cnsts.CurrencyCodeStr, Cnsts.SelectCurrencies, false, true);
-                Functions.FillMultiColumnCombo(cbxSpendPlace, $"{Cnsts.SpendPlaceCodeStr},{Cnsts.NameLang1Str},{Cnsts.NameLang2Str},{Cnsts.SpendPlaceTypeStr}", Cnsts.SpendPlaceIDStr, Tables.SpendPlace.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cbxGLAccount, Cnsts.GLAccIDStr, Cnsts.GLAccNameStr, Tables.GLAccount.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cbxCurrency, Cnsts.CurrencyCodeStr, Cnsts.CurrencyNameStr, Cnsts.SelectCurrencies, false, true);
+                Functions.FillMultiColumnCombo(cbxSpendPlace, Cnsts.SpendPlaceIDStr, Cnsts.NameLang1Str, Tables.SpendPlace.dataSet.Copy(), false, true);
                 //Validate if New or Edit
                 if (recID == GV.NegativeID)
                 {
@@ -251,8 +251,8 @@ namespace ima
                     DialogResult dlgResult = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillMultiColumnCombo(cbxCurrency, $"{Cnsts.CurrencyCodeStr},{Cnsts.CurrencyNameStr}", Cnsts.CurrencyCodeStr, Cnsts.SelectCurrencies, false, true);
-                        Functions.SetComboValue(cbxCurrency, dlg.recID);
+                        Functions.FillMultiColumnCombo(cbxGLAccount, Cnsts.GLAccIDStr, Cnsts.GLAccNameStr, Tables.GLAccount.dataSet.Copy(), false, true);
+                        Functions.SetComboValue(cbxGLAccount, dlg.recID);
 
                     }
                 }
@@ -283,7 +283,7 @@ namespace ima
                     dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillMultiColumnCombo(cbxSpendPlace, $"{Cnsts.SpendPlaceCodeStr},{Cnsts.NameLang1Str},{Cnsts.NameLang2Str},{Cnsts.SpendPlaceTypeStr}", Cnsts.SpendPlaceIDStr, Tables.SpendPlace.dataSet.Copy(), false, true);
+                        Functions.FillMultiColumnCombo(cbxSpendPlace, Cnsts.SpendPlaceIDStr, Cnsts.NameLang1Str, Tables.SpendPlace.dataSet.Copy(), false, true);
                         Functions.SetComboValue(cbxSpendPlace, dlg.recID);
 
                     }

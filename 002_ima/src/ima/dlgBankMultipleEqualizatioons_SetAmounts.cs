@@ -1210,16 +1210,51 @@ namespace ima
         /// Records the line for the new equalization and then recalculates the remaining amount of
         /// the affected header. When a purchase FUID is set, only the purchase side is refreshed.
         /// </summary>
+        // Settles a sale or purchase header (its FUID; the other is -1) by the amount of the bank line just
+        // added: a sale's credit grows by the line's debit, a purchase's debit by the line's credit, and the
+        // header remembers the equalization and its date. False when no header took it.
+        static class BankEqualizations
+        {
+            public static bool EqualizeAfterAddLine(int purchaseFUID, int salesFUID, decimal debit, decimal credit, int date, int eqFUID)
+            {
+                MySqlCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
+                if (salesFUID != -1)
+                {
+                    cmd.CommandText = "UPDATE saleheaders SET Credit = IFNULL(Credit, 0) + @amount, EqualizationFUID = @eq, EqualizationDate = @date WHERE FUID = @fuid";
+                    cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@amount", debit));
+                    cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@fuid", salesFUID));
+                }
+                else
+                {
+                    cmd.CommandText = "UPDATE purchaseheaders SET Debit = IFNULL(Debit, 0) + @amount, EqualizationFUID = @eq, EqualizationDate = @date WHERE FUID = @fuid";
+                    cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@amount", credit));
+                    cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@fuid", purchaseFUID));
+                }
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@eq", eqFUID));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@date", date));
+                cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+                try
+                {
+                    return cmd.ExecuteNonQuery() == 1;
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("EqualizeAfterAddLine: " + ex.Message);
+                    return false;
+                }
+            }
+        }
+
         private void AddFUIDInEqData(int salesNewFUID, int purchasedNewFUID, int eqFUID)
         {
-            global::Utils.Equalization.InsertEqualizationLineNew(purchasedNewFUID, salesNewFUID, -1, -1, eqFUID, -1, -1, false);
+            global::ima.Equalization.InsertEqualizationLineNew(purchasedNewFUID, salesNewFUID, -1, -1, eqFUID, -1, -1, false);
             if (!(purchasedNewFUID == -1))
             {
-                bool checkRec = global::Utils.Equalization.UpdatePHRemainingAmount(purchasedNewFUID);
+                bool checkRec = global::ima.Equalization.UpdatePHRemainingAmount(purchasedNewFUID);
             }
             else
             {
-                bool checkRec = global::Utils.Equalization.UpdateSHRemainingAmount(salesNewFUID);
+                bool checkRec = global::ima.Equalization.UpdateSHRemainingAmount(salesNewFUID);
             }
 
         }

@@ -181,7 +181,8 @@ namespace ima
                 else
                     comm.Parameters.Add(DBUtils.GetDBParamString("RevalType", SettingsFromDB.Sett_YearEndCurrencyReval_Negative_ID.ToString()));
                 comm.Parameters.Add(DBUtils.GetDBParamString("RevalComment", pLanguageClass.lngMain.TranslateOneValue("LngRivalorisationCash") + " " + nupYear.Value.ToString()));
-                comm.Parameters.Add(DBUtils.GetDBParamInt32("Year", CurrencyID));
+                comm.Parameters.Add(DBUtils.GetDBParamInt32("Year", Convert.ToInt32(nupYear.Value)));
+                comm.Parameters.Add(DBUtils.GetDBParamInt32("CurrID", CurrencyID));
                 comm.Parameters.Add(DBUtils.GetDBParamDecimal("CurrValue", tbCurrRate.Text));
                 comm.Parameters.Add(DBUtils.GetDBParamDecimal("CreditValue", tbCashCredit.Text));
                 comm.Parameters.Add(DBUtils.GetDBParamDecimal("DebitValue", tbCashDebit.Text));

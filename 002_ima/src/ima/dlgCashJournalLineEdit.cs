@@ -13,6 +13,9 @@ namespace ima
 {
     public class dlgCashJournalLineEdit : dlgBase
     {
+        /// <summary>The table whose line the dialog edits, as the cash journal list locks it (frmCashJournalLineHistory).</summary>
+        public const string LT = "CASHLINE";
+
         // Controls      
         pPanel pnlDetails;
         pMultiColumnCombo cmbWorkNumber;

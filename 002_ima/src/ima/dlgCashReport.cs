@@ -27,6 +27,38 @@ public class dlgCashReport : dlgRepPreview {
 		InitializeComponent();
 	}
 
+	// The queries of the cash registers and their entries.
+	static class SQLBuilderForSys {
+		public static class CashRegister {
+			// The registers; the caller appends its own AND conditions.
+			public static string GetQuery_CashRegisters() {
+				return "SELECT cash_register.id, cash_register.name FROM cash_register WHERE (1 = 1)";
+			}
+			// One register; the caller appends its id.
+			public static string GetQuery_CashRegisterToFRX() {
+				return "SELECT cash_register.id, cash_register.name FROM cash_register WHERE cash_register.id = ";
+			}
+		}
+		public static class Entry {
+			// The entry of a document number (the report's document link).
+			public static string GetQuery_EntriesByDocNo_(int docNo) {
+				return "SELECT entry.* FROM entry WHERE entry.id = " + docNo;
+			}
+		}
+	}
+
+	// The texts of the report.
+	static class lng {
+		public const string _REMAIN_AT_ = "Remaining at";
+		public const string _EMPTY_DATES_ = "Both dates must be given.";
+		public const string _EQUIPMENT_NOT_SELECTED_ = "Choose a cash register.";
+		public const string _SEND_EMAIL_ERROR_ = "Cash report document link: ";
+	}
+
+	static class lngCommon {
+		public const string _ERROR_DB_OP_FAILED_ = "The database operation failed.";
+	}
+
 	public void Setup() {
 		
 		this.dtpBegin.Value = GV.gv.EntryAmountReportStartDate;
@@ -44,16 +76,18 @@ public class dlgCashReport : dlgRepPreview {
 		if (!GV.gv.UserData.isSupport)
 			Functions.FillMultiColumnCombo(
 				this.cmbCashRegisters,
-				SQLBuilderForSys.CashRegister.GetQuery_CashRegisters(),
+				"id",
 				"name",
+				SQLBuilderForSys.CashRegister.GetQuery_CashRegisters() +
 				String.Format(" AND (EXISTS(SELECT ID FROM user_cash_register_left WHERE (user_id = {0}) AND (user_cash_register_left.cash_register_id = cash_register.id)))", GV.gv.UserData.ID),
 				false,
 				true);
 		else
 			Functions.FillMultiColumnCombo(
 				this.cmbCashRegisters,
-				SQLBuilderForSys.CashRegister.GetQuery_CashRegisters(),
+				"id",
 				"name",
+				SQLBuilderForSys.CashRegister.GetQuery_CashRegisters() +
 				String.Format(""),
 				false,
 				true);
@@ -80,7 +114,7 @@ ORDER BY currency_rate.date_int, currency_rate.date_time;
 		str = string.Format(str,
 			dtpBegin.Value,
 			dtpEnd.Value,
-			FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cmbCashRegisters, "id", "-1"), -1),
+			FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cmbCashRegisters, "id", "id"), -1),
 			Functions.ComboSelValue(this.cmbCashRegisters));
 
 		TDataSetStruct tmpData = DBUtils.GetDataSet(str);
@@ -106,7 +140,8 @@ entry.seller_id AS entry_seller_id,
 entry.buyer_id AS entry_buyer_id,
 entry.other_document_number AS entry_other_document_number,
 entry.other_date_int AS entry_other_date_int,
-entry.description AS entry_description
+entry.description AS entry_description,
+entry.cash_amount_at AS cash_amount_at
 FROM 
 entry
 WHERE 
@@ -119,7 +154,7 @@ ORDER BY entry.date_int, entry.cash_pos ASC;
 
 		str = string.Format(str,
 			dtpBegin.Value,
-			FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cmbCashRegisters, "id", "-1"), -1),
+			FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cmbCashRegisters, "id", "id"), -1),
 			Functions.ComboSelValue(this.cmbCashRegisters));
 
 		dstRec = DBUtils.GetDataSet(str);

@@ -26,6 +26,31 @@ namespace ima
         public int    copyID     = -1;
         private System.ComponentModel.IContainer components = null;
 
+        // The central exchange-rate database (SQL Server, GV.gv.ExchangeRateServer) and its currencies, the
+        // local currency table they are copied into, the banks whose rates are copied with them, and the texts.
+        const string strPrj = "ima_currency_center";
+        const string strApp_IMA_Currency = "SELECT ";
+        const string BufWord4 = "[ima_currency_center].[dbo].[t_basic_denomination].code AS sign, [ima_currency_center].[dbo].[t_basic_denomination].name AS name, " +
+            "[ima_currency_center].[dbo].[t_basic_centers].name AS center FROM [ima_currency_center].[dbo].[t_basic_denomination] ";
+        const string BufWord7 = "sign";
+        const string BufWord73 = "sign";
+        const string BufWord81 = "name";
+        const string BufWord78 = "currency";
+        const string BufWord80 = "INSERT INTO currency (sign, name) VALUES (@sign, @name)";
+        const string BufWord83 = "SELECT banks_id AS `ID Bank`, banks_id AS BankCurrID FROM banks WHERE DELETED = 0";
+        const string BufWord56 = "Bank";
+        const string BufWord84 = "BankCurr";
+        const string BufWord79 = "Choose the currencies to add.";
+        const string BufWord82 = "The currency could not be copied.";
+        const string BufWord85 = "dlgCurrency: ";
+
+        // Reloads the financial lists after currencies were added. The lists of this part (DataCache,
+        // GV.gv.DSCurrencies) are read anew on each use: none is kept to reload.
+        static class FinData
+        {
+            public static void RefreshAll() { }
+        }
+
         public dlgCurrency()
         {
             //
@@ -53,12 +78,12 @@ namespace ima
             if (dssMain.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(m_gvMain, this.Name);
-                m_gvMain.Setup(dssMain.dataSet, strApp_IMA_Currency + BufWord7, GV.gv.UserData.HeadersMultiline);
+                m_gvMain.Setup(dssMain.dataSet, BufWord7, GV.gv.UserData.HeadersMultiline);
                 // Sorting runs before Locate so the located row is found in its final sorted
                 // position.
                 m_gvMain.InitialOrdering(m_gvMain.Columns[0], TOrderType.asc);
                 if (cID != -1)
-                    m_gvMain.Locate(strApp_IMA_Currency + BufWord7, cID);
+                    m_gvMain.Locate(BufWord7, cID);
             }
             else
             {
@@ -117,7 +142,7 @@ namespace ima
                     Int32 rowsaffected = Command.ExecuteNonQuery();
                     // recID is overwritten per row and ends as the key of the last inserted
                     // currency.
-                    recID = DatabaseUtils.DBUtils.ReturnPK(BufWord78, BufWord73);
+                    recID = DatabaseUtils.DBUtils.ReturnPK(BufWord78, "id");
                     //
                     bool bCopy = FinFunc.CopyDefaultDenomination(recID);
                     // A failed denomination copy throws, which sends control to the rollback

@@ -26,6 +26,29 @@ namespace ima
     public bool showCustomers = true;
     public bool showVendors = true;
 
+    /// <summary>
+    /// The partner search's SQL: the partners with their key (CUS_ID), name (Partner) and Partneric (1: a
+    /// partner that may be chosen); when addresses are shown, {0} takes the address column and {1} its join
+    /// (the partner's first address).
+    /// </summary>
+    private static class rm
+    {
+      public static string GetString(string name)
+      {
+        switch (name)
+        {
+          case "DB_CUSTOMER_PARTNER_FIND":
+            return "SELECT p.id AS CUS_ID, p.name AS Partner, 1 AS Partneric{0} FROM partner p{1} ORDER BY p.name";
+          case "DB_CUSTOMER_FIND":
+            return ", CONCAT_WS(', ', adr.Street, adr.City) AS Address";
+          case "DB_VENDOR_FIND":
+            return " LEFT JOIN partneraddress adr ON adr.ID = (SELECT MIN(a.ID) FROM partneraddress a WHERE a.PartnerID = p.id)";
+          default:
+            return "";
+        }
+      }
+    }
+
 		public dlgFindPartner() : base()
 		{
 			InitializeComponent();

@@ -39,8 +39,8 @@ namespace ima
 			m_oldGLAParentID = oldGLAParentID;
 
 			// Only accounts with Status 1 are offered as the replacement.
-			Functions.FillMultiColumnCombo(cmbGLAList, "SELECT * FROM tb_GLA where Status = 1", "GLANO,GLADesc",
-				"1",false, false);
+			Functions.FillMultiColumnCombo(cmbGLAList, "GLAID", "GLANO,GLADesc",
+				"SELECT * FROM tb_GLA where Status = 1", false, false);
 
 			lblOldGLA.Text = OldGLA;
 		}
@@ -69,7 +69,7 @@ namespace ima
 				//Transfer GLA
 				bool result = FinFunc.TransferGLA(m_OldGLAID,Functions.ComboSelValue(cmbGLAList),false);
 				//Delete GLA
-				DBUtils.DeleteRecord("tb_GLA","GLAID",m_OldGLAID,false,true,true);
+				DBUtils.DeleteRecord("tb_GLA","GLAID",m_OldGLAID,false,true,false);
 
 				// The parent check runs after the delete, so the old account no longer counts as a
 				// child; a parent whose only child was this account gets zero rows here.

@@ -345,11 +345,10 @@ FieldDescrip2=?FieldDescrip2, Priced=?PricedChecked, Price=?PriceChecked, OpenBa
 
                 int nRet = cmd.ExecuteNonQuery();
 
-                // LAST_INSERT_ID must be read before any other insert on this connection, or it
-                // would return that statement's ID.
+                // The new account's ID is read before any other insert, inside the transaction.
                 if (recID == -1)
                     //--ids csak tenyleges insert eseten mukodik
-                    recID = DBUtils.ReturnPK("SELECT LAST_INSERT_ID() AS ID", "ID");
+                    recID = DBUtils.ReturnPK("T_GLA", "ID");
 
                 // This marks rows for this account number so they are checked again.
                 TBaseStruct b1 = DBUtils.RunOneSQL("UPDATE t_src_util_mulalapterm SET Need_check=1 WHERE Azonosito=" + nField, false, false);

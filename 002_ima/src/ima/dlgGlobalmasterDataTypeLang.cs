@@ -16,6 +16,17 @@ namespace ima
 {
     public class dlgGlobalmasterDataTypeLang : dlgBase
     {
+        /// <summary>The captions' table of the edited kind of master data: &lt;childID&gt;Language.</summary>
+        private struct LangTableName
+        {
+            public string Caption;
+        }
+
+        private LangTableName pLangTableName
+        {
+            get { return new LangTableName { Caption = childID + "Language" }; }
+        }
+
         #region private/public variables
         private pComponents.pDBGridViewSimple dbgGrid;
 

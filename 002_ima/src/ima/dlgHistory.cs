@@ -54,11 +54,11 @@ namespace ima {
       // table keyed by ColumnName. Otherwise the shared History table is filtered by TableName and
       // RecordID.
       if (_oneColumn) {
-        SqlQuery = string.Format(@"SELECT Date, DateEdit, Time, TimeEdit, PDFHisUser, User FROM ""{0}_HIS"" INNER JOIN {3}_PDF.users ON PDFHisUser = users.ID_users WHERE {1} = {2} ORDER BY {0}_HIS.{1} DESC, PDFHisTime DESC", _tableName, _columnName, _recID.ToString(), GV.gv.IMA_MainDBName);
+        SqlQuery = string.Format(@"SELECT {0}_HIS.{1} AS History, Date, DateEdit, Time, TimeEdit, PDFHisUser, users.User AS UserName, CAST('' AS CHAR(50)) AS ""Event Type"", CAST(NULL AS CHAR(100)) AS ""Column Name"", CAST('' AS CHAR(255)) AS ""Change with prefix"", CAST('' AS CHAR(255)) AS ""Change without prefix"" FROM `{0}_HIS` INNER JOIN {3}_PDF.users ON PDFHisUser = users.ID_users WHERE {1} = {2} ORDER BY {0}_HIS.{1} DESC, PDFHisTime DESC", _tableName, _columnName, _recID.ToString(), GV.gv.IMA_MainDBName);
       } else {
         // Backslashes are escaped before quotes so the quote escapes are not doubled again. For
         // example, a"b becomes a\"b, and a\b becomes a\\b.
-        SqlQuery = string.Format(@"SELECT Date, DateEdit, Time, TimeEdit, History.User, User, Type, Column1Name, Column1Value, Column2Name, Column2Value, Column3Name, Column3Value, Column4Name, Column4Value, Column5Name, Column5Value FROM History INNER JOIN {3}_PDF.users ON History.User = users.ID_users WHERE TableName = ""{0}"" AND RecordID = {2} ORDER BY History.ID DESC, History.Time DESC", (_tableName ?? "").Replace("\\", "\\\\").Replace("\"", "\\\""), _columnName, _recID.ToString(), GV.gv.IMA_MainDBName);
+        SqlQuery = string.Format(@"SELECT History.ID AS History, Date, DateEdit, Time, TimeEdit, History.User, users.User AS UserName, Type AS ""Event Type"", Column1Name AS ""Column Name"", Column1Value, Column2Name, Column2Value, Column3Name, Column3Value, Column4Name, Column4Value, Column5Name, Column5Value, CAST('' AS CHAR(255)) AS ""Change with prefix"", CAST('' AS CHAR(255)) AS ""Change without prefix"" FROM History INNER JOIN {3}_PDF.users ON History.User = users.ID_users WHERE TableName = ""{0}"" AND RecordID = {2} ORDER BY History.ID DESC, History.Time DESC", (_tableName ?? "").Replace("\\", "\\\\").Replace("\"", "\\\""), _columnName, _recID.ToString(), GV.gv.IMA_MainDBName);
       }
 		  global::Utils.Definitions.TDataSetStruct tds =  DatabaseUtils.DBUtils.GetDataSet(SqlQuery);
 			

@@ -9,6 +9,40 @@ namespace ima
 {
     public partial class dlgInvoiceAckCheck : dlgBase
     {
+        /// <summary>The row header's marks: booked before midnight, the totals (none, differing, matching), the quantities (checked, wrong, edited).</summary>
+        private static class cResMain
+        {
+            public static readonly int[,] Img_Checkmark64 = Tick(unchecked((int)0xFF388E3C));
+            public static readonly int[,] Img_Checkmark64_Black = Tick(unchecked((int)0xFF000000));
+            public static readonly int[,] Img_Checkmark64_White = Tick(unchecked((int)0xFFBDBDBD));
+            public static readonly int[,] Img_Checkmark64_DarkGreen = Tick(unchecked((int)0xFF1B5E20));
+            public static readonly int[,] Img_SaveV = TInternalImages.Draw(unchecked((int)0xFF388E3C), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+            public static readonly int[,] Img_SaveX = TInternalImages.Draw(unchecked((int)0xFFD32F2F), (x, y) => Math.Abs(x - y) <= 1 || Math.Abs(x + y - 11) <= 1);
+            public static readonly int[,] Img_SaveE = TInternalImages.Draw(unchecked((int)0xFFF57C00), (x, y) => x > 1 && x < 10 && y > 1 && y < 10);
+
+            static int[,] Tick(int argb)
+            {
+                return TInternalImages.Draw(argb, (x, y) => x < 5 ? Math.Abs(y - (x + 5)) <= 1 : Math.Abs(y - (14 - x)) <= 1);
+            }
+        }
+
+        /// <summary>The list's key column and the table name under which a supplier's documents are filed.</summary>
+        private static class Globals
+        {
+            public const string SettlementHeadline = "ID";
+            public const string ClientDocsArchive = "ClientDocsArchive";
+        }
+
+        private static class ConstsGlobal
+        {
+            public const string gerrClient = "dlgInvoiceAckCheck: ";
+        }
+
+        private static class ConstsMenus
+        {
+            public const string MsgsEraseRecordRequest = "The invoice could not be opened.";
+        }
+
         #region Private Variables
 
         private int _UserID = -1;

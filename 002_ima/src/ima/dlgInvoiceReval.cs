@@ -18,6 +18,16 @@ namespace ima
 {
     public class dlgInvoiceReval : Repository.dlgBase 
     {
+        /// <summary>The texts of the main transaction (revaluation) that the dialog shows, by their number in the
+        /// translation table.</summary>
+        private enum ELNG_MAINTRANS
+        {
+            ltMessage1 = 1,
+            ltLabel13 = 13,
+            ltLabel15 = 15,
+            ltMessage57 = 57
+        }
+
         pLabel pLabel1;
         pLabel pLabel2;
         pLabel pLabel3;

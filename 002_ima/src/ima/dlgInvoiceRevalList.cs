@@ -13,7 +13,7 @@ namespace ima
     /// Lists one invoice's payments in other currencies and passes its settings to the detail
     /// dialog for new entries.
     /// </summary>
-    public class dlgInvoiceRevalList : Repository.dlgBase
+    public partial class dlgInvoiceRevalList : Repository.dlgBase
 	{
 		private pComponents.pToolStrip tbTool;
         private ToolStripButton btnNewItem;

@@ -125,7 +125,7 @@ namespace ima
                 {
                     DbCommand c = DBUtils.CommandInsert();
                     DBUtils.dbDataAdapter.InsertCommand = DBUtils.dbConnection.CreateCommand();
-                    c.CommandText = "UPDATE xItemGroup SET GeneratedByUser = 1, UserIDInsert = " + GV.gv.UserData.ID + " WHERE ID = @PK";
+                    c.CommandText = "INSERT INTO xItemGroup (ParentID, GeneratedByUser, UserIDInsert) VALUES (@ParentID, 1, " + GV.gv.UserData.ID + ")";
                     c.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ParentID", parentID));
                     TTransactionStruct st_tran = DBUtils.BeginTransaction();
                     c.Transaction = DBUtils.dbTransaction;
@@ -185,9 +185,9 @@ namespace ima
             // The exclusion is applied only to an existing group with at least one valid child id.
             // A new group, or an empty list, shows all groups.
             if ((ids.Count == 0) || (recID == -1))
-                query = "SELECT ID, Descriptio FROM xItemGroup WHERE ISNULL(ID, -1) > 0 ORDER BY Descriptio";
+                query = "SELECT ID, Descriptio FROM xItemGroup WHERE IFNULL(ID, -1) > 0 ORDER BY Descriptio";
             else
-                query = string.Format("SELECT ID, Descriptio FROM xItemGroup WHERE ISNULL(ID, -1) > 0 AND ID NOT IN ({0}) ORDER BY Descriptio", string.Join(",", ids.ToArray()));
+                query = string.Format("SELECT ID, Descriptio FROM xItemGroup WHERE IFNULL(ID, -1) > 0 AND ID NOT IN ({0}) ORDER BY Descriptio", string.Join(",", ids.ToArray()));
 
             // If the query fails, the combo is left as it was and no error is shown.
             TDataSetStruct ds1 = DBUtils.GetDataSet(query);

@@ -17,6 +17,39 @@ namespace ima
         public int item_id = -1;
         public int partner_id = -1;
 
+        /// <summary>The VAT rates offered (vatkeys): vat_rate (the key's ID), name and value (percent).</summary>
+        static Utils.Definitions.TDataSetStruct dbIma
+        {
+            get { return DatabaseUtils.DBUtils.GetDataSet("SELECT id AS vat_rate, caption AS name, vatpros AS value FROM vatkeys ORDER BY vatpros"); }
+        }
+
+        /// <summary>
+        /// The hub's item marks: an item that is not synchronised with the hub for one partner or (-1) all, with its
+        /// maximal purchase price, VAT rate and whether the hub manages it (item_nosynchro). Runs in the caller's
+        /// transaction.
+        /// </summary>
+        static class serviceClient
+        {
+            public static void MarkItemNoSynchroPartners(int itemID, string maxPrice, bool notManagedInHub, int vatRateID)
+            {
+                MarkItemNoSynchroPartner(itemID, -1, maxPrice, notManagedInHub, vatRateID);
+            }
+
+            public static void MarkItemNoSynchroPartner(int itemID, int partnerID, string maxPrice, bool notManagedInHub, int vatRateID)
+            {
+                System.Data.Common.DbCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
+                cmd.CommandText = "DELETE FROM item_nosynchro WHERE ItemID = @item AND PartnerID = @partner; " +
+                    "INSERT INTO item_nosynchro (ItemID, PartnerID, Price, NotManagedInHub, VatRateID) VALUES (@item, @partner, @price, @notManaged, @vat)";
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@item", itemID));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@partner", partnerID));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@price", maxPrice));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@notManaged", notManagedInHub));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@vat", vatRateID));
+                cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         // ------------------------------------------------------------------
         public dlgItemNoSynchro()
         {

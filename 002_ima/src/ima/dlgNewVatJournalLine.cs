@@ -12,6 +12,39 @@ namespace ima
 {
     public partial class dlgNewVatJournalLine : Repository.dlgBase
     {
+        /// <summary>The dialog's messages and its insert of a VAT point.</summary>
+        private static class SCOMMON
+        {
+            public const string STR_DATA_ERROR = "Missing data!";
+            public const string STR_UNKNOWN_ERROR = "Unknown error!";
+
+            /// <summary>
+            /// The insert of a row into the table: every column that is not filled by the database itself
+            /// (auto-increment), each from the parameter of its name. The columns are read from the database.
+            /// </summary>
+            public static string GetInsertSQL(string tableName)
+            {
+                TDataSetStruct cols = DBUtils.GetDataSet("SELECT COLUMN_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = @table AND EXTRA NOT LIKE '%auto_increment%' ORDER BY ORDINAL_POSITION",
+                    new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamString("@table", tableName) });
+                System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+                foreach (DataRow col in cols.dataSet.Tables[0].Rows) names.Add(col["COLUMN_NAME"].ToString());
+                return "INSERT INTO " + tableName + " (" + string.Join(", ", names) + ") VALUES (@" + string.Join(", @", names) + ")";
+            }
+        }
+
+        /// <summary>The VAT points' table and the key columns of the dialog's three lists.</summary>
+        private static class LibClass
+        {
+            public const string sVAT_POINT_TABLE = "VAT_POINT";
+
+            public static class SCN
+            {
+                public const string VAT_POINTS_TITLE = "cDQKod";
+                public const string VAT_POINT_VAT_GROUP = "VAT_GROUP_ID";
+                public const string VAT_POINT_VAT_CUSTOMER = "INCOME_RECNO";
+            }
+        }
+
         public int RecID = -1;
         bool bInTable = false;
 
@@ -574,7 +607,7 @@ namespace ima
 
                 // The new key is read back after the commit and handed to the caller through
                 // RecID; it stays -1 when the dialog is not confirmed.
-                RecID = DBUtils.ReturnPK("N_VAT_POINT_RECNO", LibClass.sVAT_POINT_TABLE);
+                RecID = DBUtils.ReturnPK(LibClass.sVAT_POINT_TABLE, "N_VAT_POINT_RECNO");
 
                 DialogResult = DialogResult.OK;
             }

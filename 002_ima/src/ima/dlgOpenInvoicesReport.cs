@@ -15,6 +15,22 @@ namespace ima
 
     public class dlgOpenInvoicesReport : dlgRepPreview
     {
+        /// <summary>
+        /// The report's queries: the open invoices (not fully paid) to receive (inv_Type 0) or to pay (1), and the
+        /// report's rows of those whose numbers are listed (comma-separated) between the query and its end.
+        /// </summary>
+        private static class QF
+        {
+            public const string QueryPath = "";
+            const string Columns = "SELECT i.inv_num AS InvoiceNumber, p.name AS Partner, i.inv_DueDate AS DueDate, i.inv_Amount AS Amount, i.inv_PaidAmount AS PaidAmount, i.inv_Amount - i.inv_PaidAmount AS OpenAmount, i.inv_Project AS Proj FROM invoices i LEFT JOIN partner p ON p.id = i.inv_PartnerID WHERE i.DELETED = 0 AND i.inv_Amount <> i.inv_PaidAmount";
+            public const string vypisOpenInvoices = Columns + " AND i.inv_Type = 0 ORDER BY i.inv_num";
+            public const string vypisOpenInvoicesPayable = Columns + " AND i.inv_Type = 1 ORDER BY i.inv_num";
+            public const string sqlGetInvoicesReceivables = Columns + " AND i.inv_Type = 0 AND FIND_IN_SET(i.inv_num, '";
+            public const string sqlGetInvoicesReceivablesEnd = "') ORDER BY p.name, i.inv_num";
+            public const string sqlGetInvoicesPayables = Columns + " AND i.inv_Type = 1 AND FIND_IN_SET(i.inv_num, '";
+            public const string sqlGetInvoicesPayablesEnd = "') ORDER BY p.name, i.inv_num";
+        }
+
         private pTextBox pTextBox3;
         private pLabel pLabel1;
         private pLabel pLabel2;

@@ -78,7 +78,7 @@ namespace ima
                 if (ExchangeRate != -1) tbPH_ExchangeRateReported.Text = Functions.MakeDouble(ExchangeRate);
                 tbPH_ExchangeRateReported.Enabled = CanModifyExchangeRate;
 
-                Functions.FillCombo(cbxCurrency, "select * from tblPHCurrency  where IsDeleted = 0 order by Code",
+                Functions.FillCombo(cbxCurrency, "ID",
                     "Code", TenantMemorySettings.Currency.dataSet.Copy());
                 Functions.FillMultiColumnCombo(cbxProject, "ID", "ReferenceNo",
                     "select ID, ReferenceNo, [Date], [Description] " +

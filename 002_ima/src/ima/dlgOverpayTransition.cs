@@ -16,6 +16,14 @@ namespace ima
     /// </summary>
     public class dlgOverpayTransition : Repository.dlgBase
     {
+        /// <summary>The check account journal's account types that an overpay is booked on: the partner's claims
+        /// and liabilities (the types above 1 are the partners' accounts).</summary>
+        private static class AccTypes
+        {
+            public const int atClaims = 2;
+            public const int atLiabilities = 3;
+        }
+
         private pLabel lblBankAccount;
         private pMultiColumnCombo cbxBankAccount;
         private pDBGridViewSpecial_Ima2 dbg;

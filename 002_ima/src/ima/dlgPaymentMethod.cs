@@ -122,7 +122,7 @@ namespace ima
 			{
 				// The current recID is passed so the record being edited does not count as its own
 				// duplicate.
-				if(Functions.CheckDuplicateRecords("PaymentMethod","ID","Name",txtName.Text,true,recID))
+				if(Functions.CheckDuplicateRecords("PaymentMethod","recID","Name",txtName.Text,true,recID))
 				{
 					this.txtName.Focus();
 					return;
@@ -170,7 +170,7 @@ namespace ima
 					// The new key is read before Commit so recID holds the inserted ID for the
 					// caller.
 					if (recID==-1)
-						recID=DBUtils.ReturnPK("PaymentMethod","ID");
+						recID=DBUtils.ReturnPK("PaymentMethod","recID");
 					
 					TBaseStruct tBaseStruct = DBUtils.Commit();
 					BasicData_DM.BasicData_DM.pPaymentMethod_Fill();

@@ -77,7 +77,7 @@ namespace ima
                 {
                     foreach (string BarCodeToPrint in (dr.Cells[ColumnBarcodes.Name].Tag as List<string>))
                     {
-                        TBarCodePrint newOne = new TBarCodePrint(BarCodeToPrint);
+                        A.BarcodeLabel newOne = new A.BarcodeLabel(BarCodeToPrint);
                         newOne.Print(dr.Cells[NazovVD.Name].Value.ToString());
                     }
                 }

@@ -416,7 +416,7 @@ namespace ima
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
                     {
-                        c01c7263a4918a504f7930b908e7fb48f(dlg.recID);
+                        RefreshpGridServices(dlg.recID);
                     }
                 }
                 else
@@ -458,7 +458,7 @@ namespace ima
                 // Deletion runs only after an explicit Yes, and the list is then reloaded with no
                 // row to select.
                 DatabaseUtils.DBUtils.DeleteRecord("frmVehAssurrance", "vehassurance", c6c94ae12de2f1d03005dce0a75d96e33.CurrentID);
-                c01c7263a4918a504f7930b908e7fb48f(-1);
+                RefreshpGridServices(-1);
             }
         }
         #endregion

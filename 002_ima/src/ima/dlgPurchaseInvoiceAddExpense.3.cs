@@ -1,4 +1,5 @@
 using System;
+using System.Data.Common;
 using System.Windows.Forms;
 using pComponents;
 using Utils;
@@ -230,13 +231,440 @@ namespace ima
 
         #endregion ControlValidation
 
+        // The purchase line the cost comes from, and what Setup hands over for the booking.
+        private int purchaseLineID = -1;
+        private double lineAmount = 0;
+        /// <summary>The date of the expense (the invoice's posting date).</summary>
+        private int cf2405d8d646456fe7468ac09f7e24596 = -1;
+        /// <summary>The expense's description (the purchase line's text).</summary>
+        private string c831cb666d206be9097156c003dcb1ba2 = "";
+        private string c411b78c067c71b3be2e604771c26cf9d = "";
+        /// <summary>The mileage the expense is booked at (none: -1).</summary>
+        private int c334d0cec63055b9091d00cab1d5f8acf = -1;
+        /// <summary>A negative line (a credit note) may book a negative amount.</summary>
+        private bool c1fe295330513483186dc2edf9595a424 = false;
+
+        /// <summary>The vehicle the expense is booked to: the selected one.</summary>
+        private int c306fd1765740e7ced24b0ebc8952e3e2
+        {
+            get { return c4a319eedaa8bde8df4043dbfca272a51.CurrentID; }
+        }
+
+        /// <summary>The tab page that decides what the amount is booked as: the selected one.</summary>
+        private TabPage c331a2bc11d467bc55e46f608ab6e2bb9
+        {
+            get { return tbcExpenses.SelectedTab; }
+        }
+
+        /// <summary>The insurance contracts of a vehicle, as the contract grids read them.</summary>
+        private static class SQLVehicle
+        {
+            // The vehicle's contracts of one kind ({vehicle} between 1 and 2, the kind between 2 and End),
+            // with what Vehicle.calculatePayedTime reads to work out the days paid.
+            public const string stSelectCasco1 = "SELECT assuranceID, policyNumber, assuranceType AS AssuranceTypeName, startDate AS requestDate, endDate, " +
+                "payTermType AS paymentPriodCode, premium AS paymentAmount, premium AS amountPerMonth FROM Assurances WHERE vehicleID = ";
+            public const string stSelectCasco2 = " AND assuranceType = '";
+            public const string stSelectCascoEnd = "'";
+            /// <summary>All contracts of the vehicle (its id is appended).</summary>
+            public const string stSelectAssurance = "SELECT assuranceID AS ID, policyNumber AS Description, assuranceType, startDate, endDate, premium FROM Assurances WHERE vehicleID = ";
+        }
+
+        public dlgPurchaseInvoiceAddExpense()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Opens the booking of the purchase line lineID's cost to a vehicle: the amount (the line's
+        /// total), its date and description. Returns 0.
+        /// </summary>
+        public int Setup(int lineID, double amount, int date, string lineText)
+        {
+            purchaseLineID = lineID;
+            lineAmount = amount;
+            c1fe295330513483186dc2edf9595a424 = amount < 0;
+            c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(amount);
+            cf2405d8d646456fe7468ac09f7e24596 = date;
+            c831cb666d206be9097156c003dcb1ba2 = lineText;
+            c411b78c067c71b3be2e604771c26cf9d = lineText;
+            RefreshVehicles();
+            return 0;
+        }
+
+        /// <summary>The vehicles the cost can be booked to.</summary>
+        private void RefreshVehicles()
+        {
+            TDataSetStruct vehicles = DBUtils.GetDataSet("SELECT ID, veh_code FROM vehicles WHERE DELETED = 0 ORDER BY veh_code");
+            if (vehicles.BasePackage.Result != 0)
+            {
+                FileUtils.WriteInLogIMA("RefreshVehicles|" + vehicles.BasePackage.LogMessage);
+                return;
+            }
+            c4a319eedaa8bde8df4043dbfca272a51.Setup(vehicles.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+            RefreshVehicleGrids();
+        }
+
+        /// <summary>Another vehicle selected: its contracts, services, packages and times are shown.</summary>
+        private void c4a319eedaa8bde8df4043dbfca272a51_SelectionChanged(object sender, EventArgs e)
+        {
+            RefreshVehicleGrids();
+        }
+
+        private void RefreshVehicleGrids()
+        {
+            if (c4a319eedaa8bde8df4043dbfca272a51.Rows.Count == 0) return;
+            RefreshpGridServices(-1);
+            RefreshpGriAssurance(-1);
+            RefreshpGridMandatoryAssurance(-1);
+            ExpenseServiceRefresh(-1);
+            PackageRefresh(-1);
+            FillServiceTime(-1);
+            FillWorkHour(-1);
+        }
+
+        /// <summary>The vehicle's mandatory (third-party) insurance contracts, selecting aselID (-1: none).</summary>
+        private void RefreshpGridMandatoryAssurance(int aselID)
+        {
+            TDataSetStruct contracts = DBUtils.GetDataSet(SQLVehicle.stSelectCasco1 + c4a319eedaa8bde8df4043dbfca272a51.CurrentID + SQLVehicle.stSelectCasco2 +
+                SysEnums.seAssuranceType.mandatory.ToString() + SQLVehicle.stSelectCascoEnd);
+            if (contracts.BasePackage.Result == 0)
+            {
+                cf1572b5ac89b1f057362225b41107fc1.Setup(contracts.dataSet, Strings.msMileage, GV.gv.UserData.HeadersMultiline);
+                if (aselID != -1) cf1572b5ac89b1f057362225b41107fc1.Locate(Strings.msMileage, aselID);
+            }
+            else FileUtils.WriteInLogIMA(Strings.msErrorRefreshGridAssurance + contracts.BasePackage.LogMessage);
+            cce0ffc1b79fe64aabfc9bb5214b78e84.Enabled = cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
+        }
+
+        /// <summary>OK books the amount as the selected tab page says, and closes only when that succeeded.</summary>
+        private void OkButton_Click(object sender, EventArgs e)
+        {
+            if (TabAddNewData())
+                pOK_Click(sender, e);
+        }
+
+        /// <summary>
+        /// The amount may not be more than the purchase line's total: it is set back to the total
+        /// and the user is told so.
+        /// </summary>
+        private void ControlValidation()
+        {
+            double amount = FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0);
+            if (Math.Abs(amount) > Math.Abs(lineAmount))
+            {
+                gf.pMessage("[The amount is more than the line's total!]", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(lineAmount);
+                c8679755fe9b73a74797640d964dc889c.Focus();
+            }
+        }
+
+        // The bookings of the other tab pages, as their siblings (ApyAddMileage) book: the vehicle,
+        // description, date, amount and mileage.
+        private Boolean ApyAddExpense() { return ApyAddToVehicle(c831cb666d206be9097156c003dcb1ba2, Strings.stMileageError); }
+        private Boolean ApyAddIncome() { return ApyAddToVehicle(c831cb666d206be9097156c003dcb1ba2, Strings.stMileageError); }
+        private Boolean ApyAddService() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
+        private Boolean ApyAddOutCar() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
+        private Boolean ApyAddServiceEx() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
+
+        private Boolean ApyAddToVehicle(string description, string logPrefix)
+        {
+            try
+            {
+                DBUtils.BeginTransaction();
+                DbCommand Command = DBUtils.CommandInsert();
+                Command.CommandText =
+                    Strings.stInsert + Strings.stInto + Strings.stExpenses +
+                    Strings.stRoundBracketLeft +
+                    Strings.stExpensesVehicleID + Strings.stComma +
+                    Strings.stExpensesDescription1 + Strings.stComma +
+                    Strings.stExpensesDateExpenses + Strings.stComma +
+                    Strings.stExpensesAmount + Strings.stComma +
+                    Strings.stExpensesMileage +
+                    Strings.stRoundBracketRight + Strings.stValues +
+                    Strings.stRoundBracketLeft +
+                    Strings.stDoublePoint + Strings.stExpensesVehicleID + Strings.stComma +
+                    Strings.stDoublePoint + Strings.stExpensesDescription1 + Strings.stComma +
+                    Strings.stDoublePoint + Strings.stExpensesDateExpenses + Strings.stComma +
+                    Strings.stDoublePoint + Strings.stExpensesAmount + Strings.stComma +
+                    Strings.stDoublePoint + Strings.stExpensesMileage +
+                    Strings.stRoundBracketRight;
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID));
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, description));
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));
+                Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, c334d0cec63055b9091d00cab1d5f8acf));
+                Command.Transaction = DBUtils.dbTransaction;
+                Command.ExecuteNonQuery();
+                DBUtils.Commit();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                DBUtils.Rollback();
+                FileUtils.WriteInLogIMA(logPrefix + ex.Message);
+                gf.pMessage(Strings.stFunctionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        // The controls of the vehicle-expense screen that the pieces use; no piece held its
+        // InitializeComponent (the one of dlgPurchaseInvoiceAddExpense.hs.cs builds another screen).
+        private System.ComponentModel.IContainer components = null;
+        private pComponents.pDBGridViewSpecial_Ima2 c4a319eedaa8bde8df4043dbfca272a51;
+        private pComponents.pTabControl tbcExpenses;
+        private System.Windows.Forms.TabPage tbpExpenses;
+        private System.Windows.Forms.TabPage tbpIncomes;
+        private System.Windows.Forms.TabPage tbpServices;
+        private System.Windows.Forms.TabPage tbpMileage;
+        private System.Windows.Forms.TabPage tbpOutCar;
+        private System.Windows.Forms.TabPage tbpAssuranceEx;
+        private System.Windows.Forms.TabPage tbpInspectionsEx;
+        private System.Windows.Forms.TabPage tbpServiceEx;
+        private System.Windows.Forms.TabPage tbpGroundFee;
+        private System.Windows.Forms.TabPage tbpParts;
+        private System.Windows.Forms.TabPage tbpTires;
+        private pComponents.pTextBox c8679755fe9b73a74797640d964dc889c;
+        private pComponents.pLabel lblAmount;
+        private ima.UserControls.ucFilterItem ceae9a73a1a658d84ce297c4aa6c03f2a;
+        private pComponents.pMultiColumnCombo ca688fc3fbd9edeb8e6cdee2e0a534483;
+        private pComponents.pDBGridViewSpecial_Ima2 c9cce32bdd6a55ad4c973bd876350e889;
+        private pComponents.pToolButton c27e9e6c603e15eb93bee9e7d95ec711d;
+        private pComponents.pToolButton c4b12166f5de734529b8a94fb0fc1ce04;
+        private pComponents.pDBGridViewSpecial_Ima2 c82e135275b0027af95500d1d4f124315;
+        private pComponents.pToolButton c55e459ac2c61ef9239b2a4067aa5cfab;
+        private pComponents.pToolButton c88760a4278af00f064a755c8d9e32a75;
+        private pComponents.pDBGridViewSpecial_Ima2 c0601dca54e4b21312dd217783e4cbc14;
+        private pComponents.pToolButton c3841cba1eb49affe611bcd2498558b9d;
+        private pComponents.pToolButton c45115844e919ddc37e718a998cd570c7;
+        private pComponents.pDBGridViewSpecial_Ima2 cf1572b5ac89b1f057362225b41107fc1;
+        private pComponents.pToolButton cce0ffc1b79fe64aabfc9bb5214b78e84;
+        private pComponents.pDBGridViewSpecial_Ima2 c5251bd71d287010b6f64491031d0e556;
+        private pComponents.pToolButton c2b480fc89ea8a792768450361413fad8;
+        private pComponents.pToolButton cd01d69f35a7c73c7906c4d4757f1538f;
+        private pComponents.pDBGridViewSpecial_Ima2 c6c94ae12de2f1d03005dce0a75d96e33;
+        private pComponents.pToolButton ca26e9ab21ced6a19f4d98fa3c8ced580;
+        private pComponents.pToolButton c19c5ffb01fd395d61d290cbf9805b4d1;
+        private pComponents.pDBGridViewSpecial_Ima2 cd3648c95de149fc68f1beca81c53c48a;
+        private pComponents.pToolButton cd1035c2f8ba9699b2d2d87a26693b1e4;
+        private pComponents.pToolButton cb61ae39348a3e6d18f76b25d560e9482;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.c4a319eedaa8bde8df4043dbfca272a51 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.tbcExpenses = new pComponents.pTabControl();
+            this.tbpExpenses = new System.Windows.Forms.TabPage();
+            this.tbpIncomes = new System.Windows.Forms.TabPage();
+            this.tbpServices = new System.Windows.Forms.TabPage();
+            this.tbpMileage = new System.Windows.Forms.TabPage();
+            this.tbpOutCar = new System.Windows.Forms.TabPage();
+            this.tbpAssuranceEx = new System.Windows.Forms.TabPage();
+            this.tbpInspectionsEx = new System.Windows.Forms.TabPage();
+            this.tbpServiceEx = new System.Windows.Forms.TabPage();
+            this.tbpGroundFee = new System.Windows.Forms.TabPage();
+            this.tbpParts = new System.Windows.Forms.TabPage();
+            this.tbpTires = new System.Windows.Forms.TabPage();
+            this.c8679755fe9b73a74797640d964dc889c = new pComponents.pTextBox();
+            this.lblAmount = new pComponents.pLabel();
+            this.ceae9a73a1a658d84ce297c4aa6c03f2a = new ima.UserControls.ucFilterItem();
+            this.ca688fc3fbd9edeb8e6cdee2e0a534483 = new pComponents.pMultiColumnCombo();
+            this.c9cce32bdd6a55ad4c973bd876350e889 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.c27e9e6c603e15eb93bee9e7d95ec711d = new pComponents.pToolButton();
+            this.c4b12166f5de734529b8a94fb0fc1ce04 = new pComponents.pToolButton();
+            this.c82e135275b0027af95500d1d4f124315 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.c55e459ac2c61ef9239b2a4067aa5cfab = new pComponents.pToolButton();
+            this.c88760a4278af00f064a755c8d9e32a75 = new pComponents.pToolButton();
+            this.c0601dca54e4b21312dd217783e4cbc14 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.c3841cba1eb49affe611bcd2498558b9d = new pComponents.pToolButton();
+            this.c45115844e919ddc37e718a998cd570c7 = new pComponents.pToolButton();
+            this.cf1572b5ac89b1f057362225b41107fc1 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.cce0ffc1b79fe64aabfc9bb5214b78e84 = new pComponents.pToolButton();
+            this.c5251bd71d287010b6f64491031d0e556 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.c2b480fc89ea8a792768450361413fad8 = new pComponents.pToolButton();
+            this.cd01d69f35a7c73c7906c4d4757f1538f = new pComponents.pToolButton();
+            this.c6c94ae12de2f1d03005dce0a75d96e33 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.ca26e9ab21ced6a19f4d98fa3c8ced580 = new pComponents.pToolButton();
+            this.c19c5ffb01fd395d61d290cbf9805b4d1 = new pComponents.pToolButton();
+            this.cd3648c95de149fc68f1beca81c53c48a = new pComponents.pDBGridViewSpecial_Ima2();
+            this.cd1035c2f8ba9699b2d2d87a26693b1e4 = new pComponents.pToolButton();
+            this.cb61ae39348a3e6d18f76b25d560e9482 = new pComponents.pToolButton();
+            this.SuspendLayout();
+            // the vehicles: the amount is booked to the selected one
+            this.c4a319eedaa8bde8df4043dbfca272a51.Name = "c4a319eedaa8bde8df4043dbfca272a51";
+            this.c4a319eedaa8bde8df4043dbfca272a51.Dock = System.Windows.Forms.DockStyle.Top;
+            this.c4a319eedaa8bde8df4043dbfca272a51.Height = 150;
+            this.c4a319eedaa8bde8df4043dbfca272a51.SelectionChanged += new System.EventHandler(this.c4a319eedaa8bde8df4043dbfca272a51_SelectionChanged);
+            // the amount
+            this.lblAmount.Name = "lblAmount";
+            this.lblAmount.Text = "Amount";
+            this.lblAmount.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c8679755fe9b73a74797640d964dc889c.Name = "c8679755fe9b73a74797640d964dc889c";
+            this.c8679755fe9b73a74797640d964dc889c.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c8679755fe9b73a74797640d964dc889c.pType = TEditType.etFloat;
+            this.c8679755fe9b73a74797640d964dc889c.Leave += new System.EventHandler(this.pTextBox81_Leave);
+            // what the amount is booked as: one tab page each
+            this.tbcExpenses.Name = "tbcExpenses";
+            this.tbcExpenses.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbpExpenses.Name = Strings.stTabPageExpenses;
+            this.tbpExpenses.Text = Strings.stTabPageExpenses.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpExpenses);
+            this.tbpIncomes.Name = Strings.stTabPageIncomes;
+            this.tbpIncomes.Text = Strings.stTabPageIncomes.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpIncomes);
+            this.tbpServices.Name = Strings.stTabPageServices;
+            this.tbpServices.Text = Strings.stTabPageServices.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpServices);
+            this.tbpMileage.Name = Strings.stTabPageMileage;
+            this.tbpMileage.Text = Strings.stTabPageMileage.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpMileage);
+            this.tbpOutCar.Name = Strings.stTabPageOutCar;
+            this.tbpOutCar.Text = Strings.stTabPageOutCar.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpOutCar);
+            this.tbpAssuranceEx.Name = Strings.stTabPageAssuranceEx;
+            this.tbpAssuranceEx.Text = Strings.stTabPageAssuranceEx.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpAssuranceEx);
+            this.tbpInspectionsEx.Name = Strings.stTabPageInspectionsEx;
+            this.tbpInspectionsEx.Text = Strings.stTabPageInspectionsEx.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpInspectionsEx);
+            this.tbpServiceEx.Name = Strings.stTabPageServiceEx;
+            this.tbpServiceEx.Text = Strings.stTabPageServiceEx.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpServiceEx);
+            this.tbpGroundFee.Name = Strings.stTabPageGroundFee;
+            this.tbpGroundFee.Text = Strings.stTabPageGroundFee.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpGroundFee);
+            this.tbpParts.Name = Strings.stTabPageParts;
+            this.tbpParts.Text = Strings.stTabPageParts.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpParts);
+            this.tbpTires.Name = Strings.stTabPageTires;
+            this.tbpTires.Text = Strings.stTabPageTires.Substring(3);
+            this.tbcExpenses.Controls.Add(this.tbpTires);
+            this.c9cce32bdd6a55ad4c973bd876350e889.Name = "c9cce32bdd6a55ad4c973bd876350e889";
+            this.c9cce32bdd6a55ad4c973bd876350e889.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.c9cce32bdd6a55ad4c973bd876350e889.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pDBGridViewSpecial_Ima21_CellDoubleClick);
+            this.tbpExpenses.Controls.Add(this.c9cce32bdd6a55ad4c973bd876350e889);
+            this.c27e9e6c603e15eb93bee9e7d95ec711d.Name = "c27e9e6c603e15eb93bee9e7d95ec711d";
+            this.c27e9e6c603e15eb93bee9e7d95ec711d.Text = "Edit";
+            this.c27e9e6c603e15eb93bee9e7d95ec711d.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c27e9e6c603e15eb93bee9e7d95ec711d.Enabled = false;
+            this.c27e9e6c603e15eb93bee9e7d95ec711d.Click += new System.EventHandler(this.pToolButtonAdd2_Click);
+            this.tbpExpenses.Controls.Add(this.c27e9e6c603e15eb93bee9e7d95ec711d);
+            this.c4b12166f5de734529b8a94fb0fc1ce04.Name = "c4b12166f5de734529b8a94fb0fc1ce04";
+            this.c4b12166f5de734529b8a94fb0fc1ce04.Text = "Delete";
+            this.c4b12166f5de734529b8a94fb0fc1ce04.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c4b12166f5de734529b8a94fb0fc1ce04.Enabled = false;
+            this.c4b12166f5de734529b8a94fb0fc1ce04.Click += new System.EventHandler(this.pToolButtonDelete4_Click);
+            this.tbpExpenses.Controls.Add(this.c4b12166f5de734529b8a94fb0fc1ce04);
+            this.c82e135275b0027af95500d1d4f124315.Name = "c82e135275b0027af95500d1d4f124315";
+            this.c82e135275b0027af95500d1d4f124315.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.c82e135275b0027af95500d1d4f124315.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdExpService_CellDoubleClick);
+            this.tbpServices.Controls.Add(this.c82e135275b0027af95500d1d4f124315);
+            this.c55e459ac2c61ef9239b2a4067aa5cfab.Name = "c55e459ac2c61ef9239b2a4067aa5cfab";
+            this.c55e459ac2c61ef9239b2a4067aa5cfab.Text = "Edit";
+            this.c55e459ac2c61ef9239b2a4067aa5cfab.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c55e459ac2c61ef9239b2a4067aa5cfab.Enabled = false;
+            this.c55e459ac2c61ef9239b2a4067aa5cfab.Click += new System.EventHandler(this.ExpenseServiceAdd);
+            this.tbpServices.Controls.Add(this.c55e459ac2c61ef9239b2a4067aa5cfab);
+            this.c88760a4278af00f064a755c8d9e32a75.Name = "c88760a4278af00f064a755c8d9e32a75";
+            this.c88760a4278af00f064a755c8d9e32a75.Text = "Delete";
+            this.c88760a4278af00f064a755c8d9e32a75.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c88760a4278af00f064a755c8d9e32a75.Enabled = false;
+            this.c88760a4278af00f064a755c8d9e32a75.Click += new System.EventHandler(this.ExpenseServiceDelete);
+            this.tbpServices.Controls.Add(this.c88760a4278af00f064a755c8d9e32a75);
+            this.c0601dca54e4b21312dd217783e4cbc14.Name = "c0601dca54e4b21312dd217783e4cbc14";
+            this.c0601dca54e4b21312dd217783e4cbc14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.c0601dca54e4b21312dd217783e4cbc14.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pDBGridViewSpecial_Ima22_CellDoubleClick);
+            this.tbpOutCar.Controls.Add(this.c0601dca54e4b21312dd217783e4cbc14);
+            this.c3841cba1eb49affe611bcd2498558b9d.Name = "c3841cba1eb49affe611bcd2498558b9d";
+            this.c3841cba1eb49affe611bcd2498558b9d.Text = "Edit";
+            this.c3841cba1eb49affe611bcd2498558b9d.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c3841cba1eb49affe611bcd2498558b9d.Enabled = false;
+            this.c3841cba1eb49affe611bcd2498558b9d.Click += new System.EventHandler(this.pToolButtonAdd3_Click);
+            this.tbpOutCar.Controls.Add(this.c3841cba1eb49affe611bcd2498558b9d);
+            this.c45115844e919ddc37e718a998cd570c7.Name = "c45115844e919ddc37e718a998cd570c7";
+            this.c45115844e919ddc37e718a998cd570c7.Text = "Delete";
+            this.c45115844e919ddc37e718a998cd570c7.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c45115844e919ddc37e718a998cd570c7.Enabled = false;
+            this.c45115844e919ddc37e718a998cd570c7.Click += new System.EventHandler(this.pToolButtonDelete3_Click);
+            this.tbpOutCar.Controls.Add(this.c45115844e919ddc37e718a998cd570c7);
+            this.cf1572b5ac89b1f057362225b41107fc1.Name = "cf1572b5ac89b1f057362225b41107fc1";
+            this.cf1572b5ac89b1f057362225b41107fc1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbpAssuranceEx.Controls.Add(this.cf1572b5ac89b1f057362225b41107fc1);
+            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Name = "cce0ffc1b79fe64aabfc9bb5214b78e84";
+            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Text = "Edit";
+            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Enabled = false;
+            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Click += new System.EventHandler(this.pToolButton4_Click);
+            this.tbpAssuranceEx.Controls.Add(this.cce0ffc1b79fe64aabfc9bb5214b78e84);
+            this.c5251bd71d287010b6f64491031d0e556.Name = "c5251bd71d287010b6f64491031d0e556";
+            this.c5251bd71d287010b6f64491031d0e556.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbpAssuranceEx.Controls.Add(this.c5251bd71d287010b6f64491031d0e556);
+            this.c2b480fc89ea8a792768450361413fad8.Name = "c2b480fc89ea8a792768450361413fad8";
+            this.c2b480fc89ea8a792768450361413fad8.Text = "Edit";
+            this.c2b480fc89ea8a792768450361413fad8.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c2b480fc89ea8a792768450361413fad8.Enabled = false;
+            this.tbpAssuranceEx.Controls.Add(this.c2b480fc89ea8a792768450361413fad8);
+            this.cd01d69f35a7c73c7906c4d4757f1538f.Name = "cd01d69f35a7c73c7906c4d4757f1538f";
+            this.cd01d69f35a7c73c7906c4d4757f1538f.Text = "Delete";
+            this.cd01d69f35a7c73c7906c4d4757f1538f.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.cd01d69f35a7c73c7906c4d4757f1538f.Enabled = false;
+            this.tbpAssuranceEx.Controls.Add(this.cd01d69f35a7c73c7906c4d4757f1538f);
+            this.c6c94ae12de2f1d03005dce0a75d96e33.Name = "c6c94ae12de2f1d03005dce0a75d96e33";
+            this.c6c94ae12de2f1d03005dce0a75d96e33.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbpInspectionsEx.Controls.Add(this.c6c94ae12de2f1d03005dce0a75d96e33);
+            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Name = "ca26e9ab21ced6a19f4d98fa3c8ced580";
+            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Text = "Edit";
+            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Enabled = false;
+            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Click += new System.EventHandler(this.AssuranceAdd);
+            this.tbpInspectionsEx.Controls.Add(this.ca26e9ab21ced6a19f4d98fa3c8ced580);
+            this.c19c5ffb01fd395d61d290cbf9805b4d1.Name = "c19c5ffb01fd395d61d290cbf9805b4d1";
+            this.c19c5ffb01fd395d61d290cbf9805b4d1.Text = "Delete";
+            this.c19c5ffb01fd395d61d290cbf9805b4d1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.c19c5ffb01fd395d61d290cbf9805b4d1.Enabled = false;
+            this.c19c5ffb01fd395d61d290cbf9805b4d1.Click += new System.EventHandler(this.AssuranceDelete);
+            this.tbpInspectionsEx.Controls.Add(this.c19c5ffb01fd395d61d290cbf9805b4d1);
+            this.cd3648c95de149fc68f1beca81c53c48a.Name = "cd3648c95de149fc68f1beca81c53c48a";
+            this.cd3648c95de149fc68f1beca81c53c48a.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.cd3648c95de149fc68f1beca81c53c48a.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdPackage_CellDoubleClick);
+            this.tbpServiceEx.Controls.Add(this.cd3648c95de149fc68f1beca81c53c48a);
+            this.cd1035c2f8ba9699b2d2d87a26693b1e4.Name = "cd1035c2f8ba9699b2d2d87a26693b1e4";
+            this.cd1035c2f8ba9699b2d2d87a26693b1e4.Text = "Edit";
+            this.cd1035c2f8ba9699b2d2d87a26693b1e4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.cd1035c2f8ba9699b2d2d87a26693b1e4.Enabled = false;
+            this.cd1035c2f8ba9699b2d2d87a26693b1e4.Click += new System.EventHandler(this.PackageAdd);
+            this.tbpServiceEx.Controls.Add(this.cd1035c2f8ba9699b2d2d87a26693b1e4);
+            this.cb61ae39348a3e6d18f76b25d560e9482.Name = "cb61ae39348a3e6d18f76b25d560e9482";
+            this.cb61ae39348a3e6d18f76b25d560e9482.Text = "Delete";
+            this.cb61ae39348a3e6d18f76b25d560e9482.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.cb61ae39348a3e6d18f76b25d560e9482.Enabled = false;
+            this.cb61ae39348a3e6d18f76b25d560e9482.Click += new System.EventHandler(this.PackageDelete);
+            this.tbpServiceEx.Controls.Add(this.cb61ae39348a3e6d18f76b25d560e9482);
+            this.ceae9a73a1a658d84ce297c4aa6c03f2a.Name = "ceae9a73a1a658d84ce297c4aa6c03f2a";
+            this.ceae9a73a1a658d84ce297c4aa6c03f2a.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tbpParts.Controls.Add(this.ceae9a73a1a658d84ce297c4aa6c03f2a);
+            this.ca688fc3fbd9edeb8e6cdee2e0a534483.Name = "ca688fc3fbd9edeb8e6cdee2e0a534483";
+            this.ca688fc3fbd9edeb8e6cdee2e0a534483.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tbpTires.Controls.Add(this.ca688fc3fbd9edeb8e6cdee2e0a534483);
+            // the form
+            this.btnOK.Click += new System.EventHandler(this.OkButton_Click);
+            this.pnlCenter.Controls.Add(this.tbcExpenses);
+            this.pnlCenter.Controls.Add(this.c8679755fe9b73a74797640d964dc889c);
+            this.pnlCenter.Controls.Add(this.lblAmount);
+            this.pnlCenter.Controls.Add(this.c4a319eedaa8bde8df4043dbfca272a51);
+            this.ClientSize = new System.Drawing.Size(760, 560);
+            this.Name = "dlgPurchaseInvoiceAddExpense";
+            this.Text = "dlgPurchaseInvoiceAddExpense";
+            this.ResumeLayout(false);
+        }
+
+
         protected override void Dispose(bool disposing)
         {
             // This component is released only on an explicit dispose, not from a finalizer, before
             // the base form disposes its own controls.
-            if (disposing && (this.c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (this.components != null))
             {
-                this.c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -93,7 +93,7 @@ namespace ima
                     // The list is refreshed only after a successful commit, with -1 as the
                     // argument, as in the multi-select path below.
                     c230b386f29c3d0b6447b5156655ac330(-1);
-                    c63bedf0cc57a6693cabd1ed29c6ddffc();
+                    doTotals();
                 }
                 catch
                 {

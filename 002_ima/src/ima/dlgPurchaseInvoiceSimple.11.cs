@@ -321,14 +321,14 @@ namespace ima
 
         private void dlgPriceLetterDirect_Load(object sender, EventArgs e)
         {
-            c009e663a6f678d9241588f3a78046c39();
+            updateControls();
             ShowDeliveryLetterButton();
             // When the form is opened from setup, the remaining load step is skipped.
             if (IsFromSetup)
             {
                 return;
             }
-            c3cefa4956bc21cf3cf299bbd6e7dd755();
+            c31dc486343e4838e11e0def6d4910344();
         }
 
         private void btCheckDocuments_Click(object sender, EventArgs e)

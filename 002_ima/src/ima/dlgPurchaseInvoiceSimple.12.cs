@@ -26,7 +26,7 @@ namespace ima
                         set d.base_data_number = d.nf_external_data_number
                         from documents_i d
                         where d.document_type=(select value from settings where name='webshop_incoming_documenttype')
-                        and d.external_document_id = {0} and d.status = 'POSTED' and d.id = {1}", Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), recID));
+                        and d.external_document_id = {0} and d.status = 'POSTED' and d.id = {1}", Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), recID), true);
                 }
             }
             catch
@@ -47,7 +47,7 @@ namespace ima
                     DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(@"
                         delete pm from PurchaseInvoicePayment_i pm inner join PaymentHead_i ph ON ph.RecID = pm.PaymentHead_Id where invoice_type_type='PUV' AND invoice_type_id = {0}
                         delete from PaymentHead_i where RecID not in (select PaymentHead_ID from PurchaseInvoicePayment_i) AND Type = 'PSZLA'
-                        delete from documents_i where base_data_type=60090 AND base_data_id={0} AND base_line_id != -1", recID));
+                        delete from documents_i where base_data_type=60090 AND base_data_id={0} AND base_line_id != -1", recID), true);
             }
             
             // Fogadóoldali számlaszámok felülírása
@@ -84,7 +84,7 @@ namespace ima
             }
             if (e.KeyCode == Keys.F9 && c9ef1e67b36384e370d36191d41c7047c.Visible) // Lines - Simplified Invoice and/or Receipt
             {
-                if (c9ef1e67b36384e370d36191d41c7047c.Enabled)c63f15dfa750c032bc0fd5b9d57c1a2b8(null, null);
+                if (c9ef1e67b36384e370d36191d41c7047c.Enabled)btPrintDeliveryLetterAndSumAdr_Click(null, null);
             }
             // Alt+A jumps to the date picker, but only if it is enabled.
             if (e.Alt && e.KeyCode == Keys.A)
@@ -96,7 +96,7 @@ namespace ima
             }
             if (e.KeyCode == Keys.F12)   // Pictures
             {
-                if (c6ee4935a38e9e00cf3561cdbacaac9cc.Enabled) c7651faf2040ab297ae879cbd0d8d12b7(null, null);
+                if (c6ee4935a38e9e00cf3561cdbacaac9cc.Enabled) btCheckDocuments_Click(null, null);
             }
         }
 
@@ -117,8 +117,8 @@ namespace ima
 
             // The header row is reloaded after the revaluation dialog, so the form shows what the
             // dialog changed.
-            Definitions.TDataSetStruct combodata = c109de058f043ef4ab048e82302952afb();
-            cbf99a0320458920d08cb85c81a12261f(combodata.dataSet.Tables[0].Rows[0]);
+            Definitions.TDataSetStruct combodata = get_sql_dg_getPurchaseInvoice();
+            dlgPurchaseInvoiceSimple_OnDSClick(combodata.dataSet.Tables[0].Rows[0]);
 
             // This handler always passes -1 to the refresh.
             c230b386f29c3d0b6447b5156655ac330(-1);
@@ -326,7 +326,7 @@ namespace ima
 
             // The recalculation receives the fetched rate, including 1, even when the box is
             // blank.
-            c6495e3e33ebfd6bab071490857ea8367(actualexrate);
+            tbExchangeRate_valueChanged(actualexrate);
         }
         
         private void cc4f4adabdafdd54ada528cd58f7ba434(object sender, EventArgs e)

@@ -89,7 +89,7 @@ namespace ima
 
 				Functions.FillCombo(c1075e656c89b11bd5cb3dc379a0094b8, A.Cls_A.GetString(1246212), A.Cls_A.GetString(1246225), A.Cls_A.GetString(4997416), false, true);
 
-				SysEnums.Fill_InvoiceDocType(c01bc3c6f3b06d24fe4ba8f90c7595f35, bShowStorno: false, bShowToverse: false, bShowCorrection: false, addsCutomerClaim: false);
+				SysEnums.Fill_InvoiceDocType(c01bc3c6f3b06d24fe4ba8f90c7595f35, false, false, false, false);
 				if (GV.gv.UserData.isSupport)
 				{
 					// Support users get an unfiltered list; everyone else gets one filtered by
@@ -168,7 +168,7 @@ namespace ima
 						return -1;
 					}
 					DataRow r = rd.dataSet.Tables[0].Rows[0];
-					FillRowData(r);
+					dlgPurchaseInvoiceSimple_OnDSClick(r);
 					if (!doTabPages(-1))
 					{
 						return -1;
@@ -294,6 +294,306 @@ namespace ima
 			// state for permitted users comes from elsewhere.
 			if (!GV.gv.UserData.User_CanVerifyDocs)
 				cdef6560552ca8c72237319d7eb3221be.Enabled = false;
+		}
+
+		/// <summary>
+		/// The line buttons follow the user's rights: new (cbbd9951…), edit (c02762bc…) and delete
+		/// (cc91c151…); the grid and the tool strips take the main language.
+		/// </summary>
+		private void SetupToolControls()
+		{
+			cbbd99512215102eaa4b262839900fec5.Enabled = GV.gv.pageRight.canInsert;
+			c02762bc347c943986fd973c4092036c0.Enabled = GV.gv.pageRight.canEdit;
+			cc91c151eca7a44782e6830cbdccb1e2c.Enabled = GV.gv.pageRight.canDelete;
+			c10477cdb3a5534b376dd469833a22afb.Language = global::Utils.pLanguageClass.lngMain;
+			caee7bcb01d54f4f962cc5e3bc04a32f4.Language = global::Utils.pLanguageClass.lngMain;
+		}
+
+		/// <summary>
+		/// Clears what a previous record left: the totals and the line grids.
+		/// </summary>
+		private void SetupDialog()
+		{
+			ClearInfoTotal();
+			c10477cdb3a5534b376dd469833a22afb.DataSource = null;
+			caee7bcb01d54f4f962cc5e3bc04a32f4.DataSource = null;
+		}
+
+		/// <summary>
+		/// Loads the tabs of the record: the lines (pkNumber 0 for a new record, -1 for an existing
+		/// one: no line to select) and its delivery notes.
+		/// </summary>
+		private bool doTabPages(int pkNumber)
+		{
+			if (!c230b386f29c3d0b6447b5156655ac330(pkNumber > 0 ? pkNumber : -1))
+				return false;
+			c31dc486343e4838e11e0def6d4910344();
+			return true;
+		}
+
+		/// <summary>
+		/// Reloads the invoice lines into the lines grid and selects the line lineID (-1: none).
+		/// Returns false when the lines cannot be read.
+		/// </summary>
+		private bool c230b386f29c3d0b6447b5156655ac330(int lineID)
+		{
+			TDataSetStruct lines = DBUtils.GetDataSet("SELECT * FROM purchinvline WHERE purchinvheaderid = " + recID);
+			if (lines.BasePackage.Result != 0)
+			{
+				FileUtils.WriteInLogIMA("Loading the purchase invoice lines failed: " + lines.BasePackage.LogMessage);
+				return false;
+			}
+			c10477cdb3a5534b376dd469833a22afb.Setup(lines.dataSet, DBC.purchinvline.id, GV.gv.UserData.HeadersMultiline);
+			if (lineID != -1)
+				c10477cdb3a5534b376dd469833a22afb.Locate(DBC.purchinvline.id, lineID);
+			updateControls();
+			return true;
+		}
+
+		/// <summary>
+		/// Sums the lines of the grid into the total labels: net (TOTALAMOUNT), VAT
+		/// (TOTALVATAMOUNT), gross (TOTALAMOUNTINVAT) and quantity, and the net total into sumNetto,
+		/// which the save compares with the typed net amount.
+		/// </summary>
+		private void doTotals()
+		{
+			decimal net = 0, vat = 0, gross = 0, quantity = 0;
+			if (c10477cdb3a5534b376dd469833a22afb.DataSource != null)
+			{
+				foreach (DataGridViewRow row in c10477cdb3a5534b376dd469833a22afb.Rows)
+				{
+					if (row.IsNewRow) continue;
+					net += LineAmount(row, DBC.purchinvline.totalamount);
+					vat += LineAmount(row, DBC.purchinvline.totalvatamount);
+					gross += LineAmount(row, DBC.purchinvline.totalamountinvat);
+					quantity += LineAmount(row, DBC.purchinvline.quantity);
+				}
+			}
+			sumNetto = Convert.ToDouble(net);
+			tbTSum.Text = Functions.MakeDouble(net);
+			tbTSumTax.Text = Functions.MakeDouble(vat);
+			tbGrandTotal.Text = Functions.MakeDouble(gross);
+			tbQty.Text = Functions.MakeDouble(quantity);
+		}
+
+		private decimal LineAmount(DataGridViewRow row, string column)
+		{
+			if (!c10477cdb3a5534b376dd469833a22afb.Columns.Contains(column))
+				return 0;
+			return FinFunc.GetObjValDecimal(row.Cells[column].Value, 0);
+		}
+
+		/// <summary>
+		/// The line buttons that act on the current line (edit, delete) are open only while there
+		/// is a line and the invoice is not closed (c2a24dad…); the rest follows setupControls.
+		/// </summary>
+		private void updateControls()
+		{
+			bool hasLines = c10477cdb3a5534b376dd469833a22afb.Rows.Count > 0;
+			c02762bc347c943986fd973c4092036c0.Enabled = hasLines && !c2a24dad98b8f378e18b0060f46b5611f && GV.gv.pageRight.canEdit;
+			cc91c151eca7a44782e6830cbdccb1e2c.Enabled = hasLines && !c2a24dad98b8f378e18b0060f46b5611f && GV.gv.pageRight.canDelete;
+			cbbd99512215102eaa4b262839900fec5.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice && GV.gv.pageRight.canInsert;
+		}
+
+		/// <summary>
+		/// The line buttons' handler: the edit button (c02762bc…) opens the current line, any other
+		/// sender a new one; after OK the lines and totals are reloaded on the saved line.
+		/// </summary>
+		private void cc96501fd7c646d733b8afb5cf23e7699(object sender, EventArgs e)
+		{
+			int lineID = -1;
+			if (sender == c02762bc347c943986fd973c4092036c0)
+			{
+				if (c10477cdb3a5534b376dd469833a22afb.Rows.Count == 0) return;
+				lineID = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+			}
+			dlgPurchaseLineEdit dlg = new dlgPurchaseLineEdit();
+			try
+			{
+				SyncGrid = false;
+				dlg.IsForStock = c0a36103d57c2e7550488e4a5db81da86;
+				dlg.IsCurrency = Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0;
+				dlg.Currency = c054c755676f0ec5a8be23d80cffc8cd7.Text;
+				dlg.ExchangeRate = c2f132b202337657bceb3b43439f9a9d6();
+				dlg.PostingDate = cea1172378a7050b2bc02a5da8f9b1591.Value;
+				dlg.invoice_posting_date = cea1172378a7050b2bc02a5da8f9b1591.Value;
+				dlg.IsHistory = c2a24dad98b8f378e18b0060f46b5611f || isStornofromAnotherInvoice;
+				if (dlg.Setup(lineID, recID, "", Functions.ComboSelValue(c47329b231562c804db2a19124349addb), "", -1, -1) == 0)
+				{
+					dlg.ShowDialog();
+					if (dlg.DialogResult == DialogResult.OK)
+					{
+						c230b386f29c3d0b6447b5156655ac330(dlg.recID);
+						doTotals();
+					}
+				}
+				else
+					Functions.ShowInsertError();
+			}
+			finally
+			{
+				SyncGrid = true;
+				dlg.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// A line whose stock comes from the invoice itself is booked into the delivery letter
+		/// through its stock links.
+		/// </summary>
+		private bool c1f0bb8d2f757b7d81115a04ae7b3f889(DataRow drLine)
+		{
+			return AddOneItemInDeliveryLetterByStock(drLine, -1, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), (int)PubEnums.clEnumDeliveryLetterOperationMethod.cGenerateFrom_PriceDocument);
+		}
+
+		/// <summary>
+		/// The exchange rate of the invoice (the rate box); an empty box means 1.
+		/// </summary>
+		private decimal c2f132b202337657bceb3b43439f9a9d6()
+		{
+			return FinFunc.GetObjValDecimal(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1);
+		}
+
+		/// <summary>
+		/// The tax date left: when it moved (OnTaxDateEnter keeps the old one), the rate of the
+		/// currency is read again for the new date and the lines follow it.
+		/// </summary>
+		private void dateTimePickerAccDate_Leave(object sender, EventArgs e)
+		{
+			if (sender != null && cb18293cb2b8e8c13bd40e347b0eca137 == cea1172378a7050b2bc02a5da8f9b1591.Value)
+				return;
+			cbxCurrency_SelectedValueChanged(sender, e);
+		}
+
+		/// <summary>
+		/// A change in the lines' data (a new date): the totals are summed again.
+		/// </summary>
+		private void grid_CellDataChange(object sender, EventArgs e)
+		{
+			doTotals();
+		}
+
+		/// <summary>
+		/// The taxation type of a loaded invoice follows its document date and contact, as when
+		/// the document date is left; a stored template (read after this) replaces it.
+		/// </summary>
+		private void void_DSClick_SetDefaultTaxationType()
+		{
+			if (mtxtDocDate.Value == -1) return;
+			cbTaxTemplate.SelectedIndex = FinFunc.GetTaxType(mtxtDocDate.Value, Functions.ComboSelValue(cmbContact)) + 1;
+		}
+
+		/// <summary>
+		/// Switches the change handlers of the maturity and opening-invoice check boxes off
+		/// (false) or on (true).
+		/// </summary>
+		private void SetCheckBoxCheckedChanged(bool on)
+		{
+			c335f81ab5574450201a4d745aae7b52b.CheckedChanged -= OnMaturityCheckedChanged;
+			c35baedaeb475649a2ed8ad22e44f7407.CheckedChanged -= OnOpeningInvoiceCheckedChanged;
+			if (on)
+			{
+				c335f81ab5574450201a4d745aae7b52b.CheckedChanged += OnMaturityCheckedChanged;
+				c35baedaeb475649a2ed8ad22e44f7407.CheckedChanged += OnOpeningInvoiceCheckedChanged;
+			}
+		}
+
+		/// <summary>
+		/// Books the cash receipt of the document to its cost account (CostAccountID), in the open
+		/// transaction: the amount, the payment method and the document.
+		/// </summary>
+		private bool InsertInCostAccountForCash()
+		{
+			try
+			{
+				DbCommand command = DBUtils.CommandInsert();
+				command.CommandText = "INSERT INTO core_cost_account_items (CAI_CID_ID, CAI_GAPT_ID, CAI_AMOUNT, CAI_PMETHOD, CAI_DATE) VALUES (@CAI_CID_ID, @CAI_GAPT_ID, @CAI_AMOUNT, @CAI_PMETHOD, @CAI_DATE)";
+				command.Parameters.Add(DBUtils.GetDBParamInt32("CAI_CID_ID", recID));
+				command.Parameters.Add(DBUtils.GetDBParamInt32("CAI_GAPT_ID", CostAccountID));
+				command.Parameters.Add(DBUtils.GetDBParamDouble("CAI_AMOUNT", txtcashReceiptSum.Text));
+				command.Parameters.Add(DBUtils.GetDBParamString("CAI_PMETHOD", Functions.ComboSelValueStr(cbPayment)));
+				command.Parameters.Add(DBUtils.GetDBParamDate("CAI_DATE", InvDate.Value));
+				command.Transaction = DBUtils.dbTransaction;
+				command.ExecuteNonQuery();
+				return true;
+			}
+			catch (Exception ex)
+			{
+				FileUtils.WriteInLogIMA("InsertInCostAccountForCash: " + ex.Message);
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Shows the currency's rate of the tax date in the rate box (empty for a rate of 1).
+		/// </summary>
+		private void GetLastExchangeRate()
+		{
+			if (cea1172378a7050b2bc02a5da8f9b1591.Value == -1) return;
+			double rate = Currency.GetExchangeRate(cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
+			cb7dddce15bbe9a8fde7ad901a104872d.Text = rate != 1 ? Functions.MakeDouble(rate, 4) : "";
+		}
+
+		/// <summary>
+		/// The vendor left (second step): its payment terms become the invoice's terms.
+		/// </summary>
+		private void comboBoxVendorNo_Leave_2(object sender, EventArgs e)
+		{
+			if (Functions.ComboSelValue(comboBoxVendorNo) == -1) return;
+			Functions.SetComboValue(cmbTerms, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(comboBoxVendorNo, "PaymentTermsID", "CodeKey"), -1));
+		}
+
+		/// <summary>
+		/// After the vendor's addresses are loaded, the address buttons follow the selection.
+		/// </summary>
+		private void dlgPurchaseInvoice_Leave()
+		{
+			comboBoxVendorLocation_SelectedIndexChanged(null, null);
+		}
+
+		/// <summary>
+		/// Moves the invoice to the number series docSeriesID: a new number of that series for the
+		/// invoice year is written to the header, in the open transaction.
+		/// </summary>
+		private bool SwitchToCustomDoc2(int docSeriesID)
+		{
+			if (docSeriesID < 1) return false;
+			NoSeriesNew.StructNoSeries ns = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.purchaseinvoice, global::Utils.gf.IntToDate(dateTimePickerInvoiceDate.Value).Year, false, -2);
+			DbCommand command = DBUtils.CommandUpdate();
+			command.CommandText = "UPDATE raPHeader SET DocSeriesID = @DocSeriesID, InvoiceNo = @InvoiceNo WHERE InvoiceId = @InvoiceId";
+			command.Parameters.Add(DBUtils.GetDBParamInt32("DocSeriesID", docSeriesID));
+			command.Parameters.Add(DBUtils.GetDBParamString("InvoiceNo", ns.NextNrStr));
+			command.Parameters.Add(DBUtils.GetDBParamInt32("InvoiceId", recID));
+			command.Transaction = DBUtils.dbTransaction;
+			command.ExecuteNonQuery();
+			return NoSeriesNew.UpdateOneNoSeriesYear(ns.NSY_ID, ns.NextNr);
+		}
+
+		/// <summary>
+		/// Shows the invoice discount formatted and keeps it as the value to compare with when the
+		/// box is left.
+		/// </summary>
+		private void InitTextInvoiceDiscount(string discount)
+		{
+			textInvoiceDiscount.Text = Functions.MakeDouble(FinFunc.GetObjValDouble(discount, 0));
+			tmpDate = textExchangeRate.Text;
+		}
+
+		/// <summary>
+		/// Reloads the lines of the invoice into its grid and selects the line lineID.
+		/// </summary>
+		private bool UpdateLine(int lineID)
+		{
+			TDataSetStruct lines = DBUtils.GetDataSet("SELECT * FROM account_inventory WHERE account_move_id = " + recID);
+			if (lines.BasePackage.Result != 0)
+			{
+				FileUtils.WriteInLogIMA("Loading the invoice lines failed: " + lines.BasePackage.LogMessage);
+				return false;
+			}
+			dataGridView1.Setup(lines.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+			if (lineID != -1)
+				dataGridView1.Locate("ID", lineID);
+			return true;
 		}
 	}
 }

@@ -178,7 +178,7 @@ namespace ima
       global::Utils.Definitions.TDataSetStruct dss = DatabaseUtils.DBUtils.GetDataSet(UtilsSQL.SQLContactBanks() + Functions.ComboSelValue(cmbContact));
       DataSet dataSet = dss.dataSet;
 
-      Functions.FillMultiColumnCombo(cbBankAccount, "[NoColon:account]", "[NoColon:Bank name]", dataSet, false);
+      Functions.FillMultiColumnCombo(cbBankAccount, "[NoColon:account]", "[NoColon:Bank name]", dataSet, false, false);
       try
       {
         // With no previous choice, index 1 is selected; this fails quietly when the supplier has
@@ -192,7 +192,7 @@ namespace ima
     }
     private void dlgPurchaseInvoiceSimple_FormClosing(object sender, FormClosingEventArgs e)
     {
-      GridFunctions.SaveGridProperties(grid, this.Name);
+      GridFunctions.SaveGridProperties(c10477cdb3a5534b376dd469833a22afb, this.Name);
 
       // Removes a record that was created for this dialog but never saved successfully.
       if (DelRecOnExit == true)
@@ -281,7 +281,7 @@ namespace ima
           {
             bool focus = txtInvoiceNr.Focus();
           }
-          if (saveEverything(true, true, true) == true)
+          if (CheckIsOkBut(true, true, true) == true)
             DialogResult = DialogResult.OK;
         }
         finally

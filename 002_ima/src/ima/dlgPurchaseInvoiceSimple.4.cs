@@ -299,7 +299,7 @@ namespace ima
 
                 // For fixed assets from source doc type 56731039, every linked delivery letter is
                 // recalculated. A result of -1 from any of them stops the save.
-                if (FixedAssets && ds.dataSet.Tables[0].Rows[0]["COR_ORD_SRCDOCTYPEID"].ToString() == "56731039")
+                if (IsFA && ds.dataSet.Tables[0].Rows[0]["COR_ORD_SRCDOCTYPEID"].ToString() == "56731039")
                 {
                     TDataSetStruct deliverletters = DBUtils.GetDataSet(String.Format("select co.COR_SRCDOCID from CORE_DLETTERS_DOCLINK cd join core_orders co on cd.CDL_COR_ID = co.COR_ID where co.COR_ID = {0}", ds.dataSet.Tables[0].Rows[0]["COR_SRCDOCID"].ToString()));
 

@@ -24,7 +24,7 @@ namespace ima
 
         private void ButtonSave_Click(object sender, EventArgs e)
         {
-            if (!DoCheckInputControls(true, true, true))
+            if (!CheckIsOkBut(true, true, true))
             {
                 TBaseStruct rs = DBUtils.Rollback();
             }
@@ -384,7 +384,7 @@ namespace ima
                 var FA_ID = -1;
                 if (fa.rbNew.Checked)
                 {
-                    FA_ID = Add_selected_FA(dr);
+                    FA_ID = RecordRow_FixedAsset(dr);
                 }
                 else
                 {

@@ -326,7 +326,7 @@ namespace ima
 				// and keeps the current row.
 				TBaseStruct baseStr = DBUtils.Commit();
 
-				bool bbb = SyncGrid_Refresh(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+				bool bbb = c230b386f29c3d0b6447b5156655ac330(c10477cdb3a5534b376dd469833a22afb.CurrentID);
 			}
 			catch 
 			{
@@ -430,7 +430,7 @@ namespace ima
 						// The handlers are called directly with null sender and args. They run the
 						// same follow-up logic as a user selection would.
 						cbxVendorNo_Leave(null, null);
-						cbxVendorNo_SelectedValueChanged(null, null);
+						c87af0ac3544c5ea5e1630c90cce69397(null, null);
 					}
 				}
 				else if (DlgOpenStatus == -2) gf.pMessage("Access denied.", MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, "");

@@ -14,7 +14,7 @@ namespace ima
         /// </summary>
         void buttonOK_Click(object sender, EventArgs e)
         {
-            bool bContinue = ValidateForOkCancel(true, true, false);
+            bool bContinue = CheckIsOkBut(true, true, false);
             if (bContinue == false)
                 return;
 
@@ -25,7 +25,7 @@ namespace ima
             if (bContinue == false)
                 textBoxLayout.Text = FixedStrings.Language + comboBoxRegion.tb.Text;
 
-            bool bRet = PrintReports.PrintPurchaseInvoice(recID, comboBoxLayout, false, ModifierKeys);
+            bool bRet = PrintReports.PrintPurchaseInvoice(recID, false, false, ModifierKeys);
 
         }
 
@@ -337,7 +337,7 @@ namespace ima
                 else
                     cbxRabatMenyra.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Rabat per artikull");
 
-                Contact.SetAddressCombo(comboBoxVendorLocation, vendorno, true, true, Address.purchase);
+                Contact.SetAddressCombo(comboBoxVendorLocation, vendorno, true, true, Contact.AddressType.purchase);
                 dlgPurchaseInvoice_Leave();
                 if (IsFromSetup)
                     return;

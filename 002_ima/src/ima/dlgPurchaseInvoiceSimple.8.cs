@@ -26,7 +26,7 @@ namespace ima
 				// The dependent handler runs only when the tax date actually moved, avoiding a
 				// recalculation on every invoice date edit.
 				if (previousTaxDate != cea1172378a7050b2bc02a5da8f9b1591.Value)
-					c6370fe0231f4e1883a0445ce6bf33c4c(null, null);
+					dateTimePickerAccDate_Leave(null, null);
 			}
 			else if (SettingsFromDB.SettMain_DueDateCalcFrom == 1)
 			{
@@ -102,7 +102,7 @@ namespace ima
 					// state written in this transaction.
 					c230b386f29c3d0b6447b5156655ac330(c10477cdb3a5534b376dd469833a22afb.CurrentID);
 					DatabaseUtils.DBUtils.Commit();
-					c009e663a6f678d9241588f3a78046c39();
+					updateControls();
 				}
 				catch (Exception ex)
 				{
@@ -122,7 +122,7 @@ namespace ima
 					// The removal runs as a single statement outside an explicit transaction; on
 					// error the checkbox goes back to checked.
 					DatabaseUtils.DBUtils.RunOneSQLwException(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5036026) + recID, true);
-					c009e663a6f678d9241588f3a78046c39();
+					updateControls();
 				}
 				catch (Exception ex)
 				{
@@ -228,7 +228,7 @@ namespace ima
 			}
 
 			// The invoice must pass this check before items can be attached to recID.
-			if (!ce24f19d8ef302284e3d37adfca74ecc0(true, true, false))
+			if (!CheckIsOkBut(true, true, false))
 				return;
 
 			dlgSelectDeliveryLetter selectDialog = new dlgSelectDeliveryLetter();
@@ -328,7 +328,7 @@ namespace ima
 
 							DatabaseUtils.DBUtils.Commit();
 							c230b386f29c3d0b6447b5156655ac330(-1);
-							c63bedf0cc57a6693cabd1ed29c6ddffc();
+							doTotals();
 						}
 						catch (Exception ex)
 						{

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 using Utils.Definitions;
@@ -229,6 +230,158 @@ namespace ima
         private TDataSetStruct dsVATKeys;
         private TDataSetStruct dsIndent26NUmOfDigits;
         private DataSet dsDocType;
+
+        // The columns of the invoice header row that dlgPurchaseInvoiceSimple_OnDSClick shows (the
+        // reader's column keys), named after the controls and fields they fill.
+        private const string dsField1 = "InvoiceNr";
+        private const string dsField2 = "Description";
+        private const string dsField3 = "SignatureOnInvoice";
+        private const string dsField4 = "SignNeeded";
+        private const string dsField5 = "FromDeliveryLetter";
+        private const string dsField6 = "InvoiceType";
+        private const string dsField7 = "AmountVAT_LCY";
+        private const string dsField8 = "PartialPayment";
+        private const string dsField9 = "VATRate";
+        private const string dsField10 = "StornoInvoiceID";
+        private const string dsField11 = "InclVAT";
+        private const string dsField12 = "PricesWithTaxBeforeDiscount";
+        private const string dsField13 = "InvoiceNrTransport";
+        private const string dsField14 = "EntryDate";
+        private const string dsField15 = "DocDate";
+        private const string dsField16 = "DeliveryDate";
+        private const string dsField17 = "TermsID";
+        private const string dsField18 = "CurrencyID";
+        private const string dsField19 = "PaymentType";
+        private const string dsField20 = "PartialPaymentAmount";
+        private const string dsField21 = "PartialPaymentAmountVAT";
+        private const string dsField22 = "Accountability";
+        private const string dsField23 = "HasNumber";
+        private const string dsField26 = "ContactID";
+        private const string dsField28 = "Amount";
+        private const string dsField29 = "CashDeskID";
+        private const string dsField31 = "ProjectID";
+        private const string dsField32 = "PaymentNotes";
+        private const string dsField33 = "AddressID";
+        private const string dsField34 = "VAT100Amount";
+        private const string dsField36 = "HasVAT100Items";
+        private const string dsField37 = "AddrDelAddress";
+        private const string dsField38 = "WorkNumber";
+        private const string dsField39 = "LockedInfo";
+        private const string dsField40 = "BankAccountID";
+        private const string dsField41 = "TaxTemplate";
+        private const string dsField42 = "UseTable";
+        private const string dsField43 = "HandlingCost";
+        private const string dsField44 = "OtherDeliveryCosts";
+        private const string dsField45 = "PayDay";
+        private const string dsField46 = "DocCreator";
+        private const string dsField47 = "OtherSum";
+        private const string dsField48 = "PayDifference";
+        private const string dsField49 = "VAT";
+        private const string dsField50 = "InvoiceAmount";
+        private const string dsField51 = "Amount_LCY";
+        private const string dsField52 = "InvoiceNumber";
+
+        /// <summary>The kinds of a purchase invoice as its InvoiceType column holds them.</summary>
+        private enum PurchaseInvoiceType { Invoice, Return }
+
+        /// <summary>The column names of the invoice lines (purchinvline), as its SQL names them.</summary>
+        private static class DBC
+        {
+            public static class purchinvline
+            {
+                public const string id = "id";
+                public const string purchinvheaderid = "purchinvheaderid";
+                public const string docno = "docno";
+                public const string itemid = "itemid";
+                public const string description = "description";
+                public const string quantity = "quantity";
+                public const string currencyid = "currencyid";
+                public const string unitcost = "unitcost";
+                public const string totalamount = "totalamount";
+                public const string totalvatamount = "totalvatamount";
+                public const string totalamountinvat = "totalamountinvat";
+                public const string totalamountinvatlcy = "totalamountinvatlcy";
+                public const string vatbaseamount = "vatbaseamount";
+                public const string vatbaseamountlcy = "vatbaseamountlcy";
+                public const string vatprodpostinggroupid = "vatprodpostinggroupid";
+                public const string vatbusinesspostinggroupid = "vatbusinesspostinggroupid";
+                public const string vatrate = "vatrate";
+                public const string accruedquantity = "accruedquantity";
+                public const string calculatedqty = "calculatedqty";
+            }
+        }
+
+        /// <summary>The parameter names of the line update (SaveRecordLine) and its messages.</summary>
+        private static class dgsDefLines
+        {
+            public const string CurrencyID = "CURRENCYID";
+            public const string TotalAmountInVAT = "TOTALAMOUNTINVAT";
+            public const string ProductAmountInVAT_LCY = "TOTALAMOUNTINVATLCY";
+            public const string TotalAmount = "TOTALAMOUNT";
+            public const string VATBaseAmount_LCY = "VATBASEAMOUNTLCY";
+            public const string UnitCost = "UNITCOST";
+            public const string UnitCost_LCY = "UNITCOSTLCY";
+            public const string VATProductGroup = "VATPRODPOSTINGGROUPID";
+            public const string Vatzoneid = "VATBUSPOSTINGGROUPID";
+            public const string AccruedQuantity = "AccruedQuantity";
+            public const string Quantity = "QUANTITY";
+            public const string CurrencyExchangeRate = "CURRENCYEXCHANGERATE";
+            public const string CurrencyFactor = "CURRENCYFACTOR";
+            public const string MessageBookingErrorMatch = "[The amounts of the line do not match their recalculation!]";
+            public const string MessageBookingError = "[The line could not be booked!]";
+        }
+
+        private static class dgsDefHeaders
+        {
+            public const string ERROR_HEADER = "[error occurred]";
+        }
+
+        private static class DBConstDefs
+        {
+            public const string VATRate = "VATRATE";
+        }
+
+        private static class DBProcConst
+        {
+            public const string TotalAmount = "TotalAmount";
+            public const string GetPaymentMenthods_VIEW = "GetPaymentMenthods_VIEW";
+        }
+
+        private static class FixedStrings
+        {
+            /// <summary>The prefix of a print layout named by its language.</summary>
+            public const string Language = "Language_";
+        }
+
+        /// <summary>
+        /// The marker images that the lines grid (dataGridView1) paints into its cells, in the
+        /// size each call draws them (16 or 12 pixels): an ARGB colour or -1 for a transparent pixel.
+        /// </summary>
+        private static class Global
+        {
+            public static readonly int[,] AddWindowlist = Draw(16, unchecked((int)0xFF1976D2), (x, y) => x > 1 && x < 14 && y > 1 && y < 14 && (x == 2 || x == 13 || y == 2 || y == 13 || y == 5));
+            public static readonly int[,] AddExpense = Draw(12, unchecked((int)0xFF388E3C), (x, y) => (x >= 5 && x <= 6) || (y >= 5 && y <= 6));
+            public static readonly int[,] dQty = Draw(16, unchecked((int)0xFF1976D2), (x, y) => x > 2 && x < 13 && y > 2 && y < 13);
+            public static readonly int[,] dQtyGrey = Draw(16, unchecked((int)0xFF9E9E9E), (x, y) => x > 2 && x < 13 && y > 2 && y < 13);
+            public static readonly int[,] NewPersonalUse = Draw(12, unchecked((int)0xFFF57C00), (x, y) => (x - 5.5) * (x - 5.5) + (y - 5.5) * (y - 5.5) <= 25);
+
+            public static class Images
+            {
+                public static readonly int[,] settings_16 = Draw(16, unchecked((int)0xFF616161), (x, y) => (x - 7.5) * (x - 7.5) + (y - 7.5) * (y - 7.5) <= 42 && (x - 7.5) * (x - 7.5) + (y - 7.5) * (y - 7.5) >= 6);
+                public static readonly int[,] ssn_16 = Draw(16, unchecked((int)0xFF388E3C), (x, y) => y > 4 && y < 11 && x > 0 && x < 15);
+                public static readonly int[,] ssnGrey_16 = Draw(16, unchecked((int)0xFF9E9E9E), (x, y) => y > 4 && y < 11 && x > 0 && x < 15);
+                public static readonly int[,] DeliveryLetterIn_16 = Draw(12, unchecked((int)0xFF8D6E63), (x, y) => Math.Abs(y * 2 - 11) <= 11 - x);
+            }
+
+            private static int[,] Draw(int size, int argb, Func<int, int, bool> inside)
+            {
+                int[,] img = new int[size, size];
+                for (int x = 0; x < size; x++)
+                    for (int y = 0; y < size; y++)
+                        img[x, y] = inside(x, y) ? argb : -1;
+                return img;
+            }
+        }
 
         private void InitializeComponent()
         {

@@ -33,10 +33,10 @@ namespace ima
 			
 			if (SettingsFromDB.Sett_UseExpenseLinkOnPurchaseLines)
 			{
-				if (!rbExpense.Checked && !rbMoneyAcc.Checked)
+				if (!rbTypeFirst.Checked && !rbTypeSecond.Checked)
 				{
 					gf.pMessage("slLimpStr047", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
-					rbExpense.Focus();
+					rbTypeFirst.Focus();
 					return false;
 				}
 				
@@ -153,7 +153,7 @@ namespace ima
 			comm.Parameters.Add(DBUtils.GetDBParamBool("@bAppearForConversion", cbConversion.Checked));
 			comm.Parameters.Add(DBUtils.GetDBParamBool("@bCircualey", ceCirkalayOnNumber.Checked));
 			comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cdJOID", cbxJO.SelectedValue));
-			comm.Parameters.Add(DBUtils.GetDBParamBool("@bExpenseLink", rbExpense.Checked));
+			comm.Parameters.Add(DBUtils.GetDBParamBool("@bExpenseLink", rbTypeFirst.Checked));
 			comm.Parameters.Add(DBUtils.GetDBParamString("@sDocType", Functions.ComboSelValueStr(cbxDocType)));
 			comm.Parameters.Add(DBUtils.GetDBParamBool("@nRoundoffThousands", chRoundOffThousands.Checked));
 			comm.Parameters.Add(DBUtils.GetDBParamBool("@bShipTo", cbShipTo.Checked));
@@ -274,7 +274,7 @@ namespace ima
 				TBaseStruct commitRes = DBUtils.Commit();
 				if (SettingsFromDB.Sett_UseExpenseLinkOnPurchaseLines)
 				{
-					if (rbExpense.Checked)
+					if (rbTypeFirst.Checked)
 					{
 						dsLastOne = DBUtils.GetDataSet("SELECT DISTINCT tblimacpurchline_expenseLink.nCPurchID FROM tblimacpurchline_expenseLink WHERE tblimacpurchline_expenseLink.nCPurchID=" + recID);
 						if (dsLastOne.dataSet.Tables[0].Rows.Count == 0)

@@ -54,10 +54,10 @@ namespace ima
         {
             // Same pattern as the other combos: keep the selected value, refill the list, then
             // select it again; nothing happens when nothing is selected.
-            int _val = Functions.ComboSelValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7);
+            int _val = Functions.ComboSelValue(cbxPartner);
             if (_val == -1) return;
-            Functions.FillMultiColumnCombo(c05eea4e3ffeb39d5dbbcc45dc989a9e7, "PartnerID", "ShortName", "ShortName#150#0");
-            Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, _val);
+            Functions.FillMultiColumnCombo(cbxPartner, "PartnerID", "ShortName", "ShortName#150#0");
+            Functions.SetComboValue(cbxPartner, _val);
         }
 
         private void cbxItemInStockLines_SelectionChanged(object sender, System.EventArgs e)
@@ -90,15 +90,15 @@ namespace ima
                 if (SettingsFromDB.Sett_ParterVatStrongerThenItemPurchaseVat
                     && PartnerUtils.VatKeyForPurchase(cfc219f36cf1754e43fd9b69b9790564e) > 0)
                 {
-                    Functions.SetComboValue(c922f13851b34eb234dbcfade232eaa08, PartnerUtils.VatKeyForPurchase(cfc219f36cf1754e43fd9b69b9790564e));
+                    Functions.SetComboValue(cbxTax, PartnerUtils.VatKeyForPurchase(cfc219f36cf1754e43fd9b69b9790564e));
                 }
                 else if (vatPur == -1)
                 {
-                    Functions.SetComboValue(c922f13851b34eb234dbcfade232eaa08, vatCust);
+                    Functions.SetComboValue(cbxTax, vatCust);
                 }
                 else
                 {
-                    Functions.SetComboValue(c922f13851b34eb234dbcfade232eaa08, vatPur);
+                    Functions.SetComboValue(cbxTax, vatPur);
                 }
             }
 
@@ -106,11 +106,11 @@ namespace ima
             // -1 means no document date; the due date is only moved when a date is set, and it
             // becomes that date plus the item's delivery days, so the 10th plus 5 days gives the
             // 15th. Missing delivery days count as 0.
-            if (c433f9209573c91c86bc55da7ddd945ac.Value != -1)
+            if (dtpDateFrom.Value != -1)
             {
-                c4c6a4db94d70735e61ec48d75c452ced.Value = gf.DateToInt(gf.IntToDate(c433f9209573c91c86bc55da7ddd945ac.Value).AddDays(days));
+                dtpDateTo.Value = gf.DateToInt(gf.IntToDate(dtpDateFrom.Value).AddDays(days));
             }
-            Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
+            Functions.SetComboValue(cbxPartner, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
                 c0cce813f96f2977ab97fccaeadf78e79, "SupplierID", "StockID"), -1));
             ca7beb7e6966fbf175a794bf6f95512e4.Enabled = Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "IsSerialNumber", "StockID") == "1";
             Functions.SetComboValue(cbdb1b5141b99fd47d967e9d07c07c50c, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
@@ -260,8 +260,8 @@ namespace ima
                 // dependent fields are recalculated.
                 if ((FinFunc.GetObjValDecimal(dsStock.dataSet.Tables[0].Rows[0]["IndividualPurchPrice"], decimal.MinValue, false) != decimal.MinValue) && !this.IsCurrency)
                 {
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(dsStock.dataSet.Tables[0].Rows[0]["IndividualPurchPrice"], decimal.MinValue, false));
-                    c32812df706dd00d85f7ffd80eb391fd9(ce67df9c1a63d75a71b146a2519bb5c4e, null);
+                    txtPrice.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(dsStock.dataSet.Tables[0].Rows[0]["IndividualPurchPrice"], decimal.MinValue, false));
+                    controls_Leave(txtPrice, null);
                 }
 
                 if ((dsStock.dataSet.Tables[0].Rows[0]["NameSupp"] != System.DBNull.Value) && (dsStock.dataSet.Tables[0].Rows[0]["RegistrationNumberSupp"] != System.DBNull.Value))
@@ -277,11 +277,11 @@ namespace ima
             // This reads row 0 outside the try above, so a stock ID that matches no row throws
             // here and the exception leaves the handler.
             int _val = FinFunc.GetObjValInt(dsStock.dataSet.Tables[0].Rows[0]["DefaultVatplaceIDPur"], -1);
-            Functions.SetComboValue(c922f13851b34eb234dbcfade232eaa08, _val);
-            c671b986e6028b594a55843724ad9141e.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(
-                c922f13851b34eb234dbcfade232eaa08, "VatValueN", "VatplaceID"));
+            Functions.SetComboValue(cbxTax, _val);
+            txtTaxRate.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(
+                cbxTax, "VatValueN", "VatplaceID"));
             Functions.SetComboValue(cc9751dc064882b4327f869c790f6321e, Functions.GetOneColFromCombo(
-                c922f13851b34eb234dbcfade232eaa08, "IncrementN", "VatplaceID"));
+                cbxTax, "IncrementN", "VatplaceID"));
 
             int supplierID = -1;
             try
@@ -291,23 +291,23 @@ namespace ima
                 // supplierID stays -1, so the supplier combo is left as it was.
                 supplierID = FinFunc.GetObjValInt(_strTemp.Split('-')[1], -1);
             }catch{}
-            if (supplierID != -1) Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, supplierID);
+            if (supplierID != -1) Functions.SetComboValue(cbxPartner, supplierID);
         }
 
         private void dtpDate_Enter(object sender, EventArgs e)
         {
             // The date text is saved on entry so that leaving the field without a change does not
             // recompute the due date.
-            c328b2a9910ed04a97f014dd63354287a = c433f9209573c91c86bc55da7ddd945ac.Value.ToString();
+            valueAtTimeOfOpen = dtpDateFrom.Value.ToString();
         }
 
         private void dtpDate_Leave(object sender, EventArgs e)
         {
-            if (c433f9209573c91c86bc55da7ddd945ac.Value.ToString() == c328b2a9910ed04a97f014dd63354287a) return;
+            if (dtpDateFrom.Value.ToString() == valueAtTimeOfOpen) return;
             // A recomputation needs both a date and a selected item (ID above 0).
-            if (c433f9209573c91c86bc55da7ddd945ac.Value == -1 || Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79) <= 0) return;
+            if (dtpDateFrom.Value == -1 || Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79) <= 0) return;
             int days = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "DeliveryDays", "StockID"), 0);
-            c4c6a4db94d70735e61ec48d75c452ced.Value = gf.DateToInt(gf.IntToDate(c433f9209573c91c86bc55da7ddd945ac.Value).AddDays(days));
+            dtpDateTo.Value = gf.DateToInt(gf.IntToDate(dtpDateFrom.Value).AddDays(days));
         }
 
         private void cbxVatValItems_SelectionChanged(object sender, EventArgs e)
@@ -316,16 +316,16 @@ namespace ima
             {
                 if (IsFromSetup) return;
 
-                int _val = Functions.ComboSelValue(c922f13851b34eb234dbcfade232eaa08);
+                int _val = Functions.ComboSelValue(cbxTax);
 
-                c671b986e6028b594a55843724ad9141e.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(
-                    c922f13851b34eb234dbcfade232eaa08, "VatValueN", "VatplaceID"));
+                txtTaxRate.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(
+                    cbxTax, "VatValueN", "VatplaceID"));
 
                 // Runs after the VAT rate text is refreshed, so it sees the new rate.
-                c176cd5c996e2b304411a884a922d0e04(true);
+                calcAmountsPurchInvoice(true);
 
                 Functions.SetComboValue(cc9751dc064882b4327f869c790f6321e, Functions.GetOneColFromCombo(
-                    c922f13851b34eb234dbcfade232eaa08, "IncrementN", "VatplaceID"));
+                    cbxTax, "IncrementN", "VatplaceID"));
             }
             catch{}
         }

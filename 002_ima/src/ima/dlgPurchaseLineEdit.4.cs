@@ -15,10 +15,10 @@ namespace ima
         {
             // The percent column holds a whole percent, so 20 becomes 0.20. Empty or unreadable
             // values give 0.
-            decimal percentToUse = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cbx_VAT_Prc, IMAConsts.VATPROCENT, IMAConsts.REC_ID), new decimal(0), false) / 100;
+            decimal percentToUse = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cbxTax, IMAConsts.VATPROCENT, IMAConsts.REC_ID), new decimal(0), false) / 100;
             // Reverse-charge ("TURNAROUND") VAT is forced to a zero rate, whatever the percent
             // column of the selected row holds.
-            if (Functions.GetOneColFromCombo(cbx_VAT_Prc, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND)
+            if (Functions.GetOneColFromCombo(cbxTax, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND)
                 percentToUse = 0;
 
             // This is reset from the database setting on every recalculation, so a user's tick on
@@ -32,7 +32,7 @@ namespace ima
             if ((ShowUnitData || tsBtnUseInMU.Checked) && !isSimpleLineForStock)
             {
                 decimal purposedQty = FinFunc.GetObjValDecimal(txtQuantity.Text, new decimal(0), false);
-                decimal purposedUnitPrice = FinFunc.GetObjValDecimal(txtUnitprice.Text, new decimal(0), false);
+                decimal purposedUnitPrice = FinFunc.GetObjValDecimal(txtPrice.Text, new decimal(0), false);
 
                 txtUnitpriceForSimpleLines_LCCY.Text = Functions.MakeDouble(purposedUnitPrice * ExchangeRate, precisionForPrice);
 
@@ -43,7 +43,7 @@ namespace ima
             }
             else
             {
-                Amount_Net = FinFunc.GetObjValDecimal(txtAmount.Text, new decimal(0), false);
+                Amount_Net = FinFunc.GetObjValDecimal(txtAmount1.Text, new decimal(0), false);
                 Amount_Net = Functions.MakeDecimalForInvoices(Amount_Net, (!IsCurrency && !cbxDecimalsUsage.Checked), 1);
                 // In this branch the local net is rounded only when the invoice rounding method is
                 // per line. Otherwise it keeps the full product until it is formatted for display.
@@ -65,20 +65,20 @@ namespace ima
             else
             {
                 // A typed VAT is kept as entered. Its local value is only multiplied by the rate.
-                Amount_VAT = FinFunc.GetObjValDecimal(txtAmount_VAT.Text, new decimal(0), false);
+                Amount_VAT = FinFunc.GetObjValDecimal(txtAmount2.Text, new decimal(0), false);
                 Amount_VAT_LCY = Amount_VAT * ExchangeRate;
             }
 
-            txtAmount.Text = Functions.MakeDouble(Amount_Net, precisionForAmounts);
-            txtAmount_VAT.Text = Functions.MakeDouble(Amount_VAT, precisionForAmounts);
+            txtAmount1.Text = Functions.MakeDouble(Amount_Net, precisionForAmounts);
+            txtAmount2.Text = Functions.MakeDouble(Amount_VAT, precisionForAmounts);
             
             // Gross is always net plus VAT. Example: 37.50 + 7.50 = 45.00, and locally 75.00 +
             // 15.00 = 90.00.
-            txtAmount_Gros.Text = Functions.MakeDouble(Amount_Net + Amount_VAT, precisionForAmounts);
-            txtAmount_LCY.Text = Functions.MakeDouble(Amount_Net_LCY, precisionForAmounts);
+            txtAmount3.Text = Functions.MakeDouble(Amount_Net + Amount_VAT, precisionForAmounts);
+            txtTotal1.Text = Functions.MakeDouble(Amount_Net_LCY, precisionForAmounts);
             
-            txtAmount_VAT_LCY.Text = Functions.MakeDouble(Amount_VAT_LCY, precisionForAmounts);
-            txtAmount_Gros_LCY.Text = Functions.MakeDouble(Amount_Net_LCY + Amount_VAT_LCY, precisionForAmounts);
+            txtTotal2.Text = Functions.MakeDouble(Amount_VAT_LCY, precisionForAmounts);
+            txtTotal3.Text = Functions.MakeDouble(Amount_Net_LCY + Amount_VAT_LCY, precisionForAmounts);
 
             // The object gets the unformatted decimals, so it can hold more places than the text
             // boxes show.
@@ -95,7 +95,7 @@ namespace ima
         {
             dlgPurchaseInvoiceAddExpense dlg = new dlgPurchaseInvoiceAddExpense();
             // Gross in local currency is passed as a double. If it cannot be read, 0 is passed.
-            int retCode = dlg.Setup(recID, FinFunc.GetObjValDouble(txtAmount_Gros_LCY.Text, 0), PostingDate, txtItemNo.Text);
+            int retCode = dlg.Setup(recID, FinFunc.GetObjValDouble(txtTotal3.Text, 0), PostingDate, txtItemNo.Text);
             DialogResult dlgRes =  dlg.ShowDialog();
             dlg.Dispose();
         }
@@ -113,16 +113,16 @@ namespace ima
         private void tsBtnEquelizationEx_Click(object sender, EventArgs e)
         {
             dlgEIESelectrecord dlg = new dlgEIESelectrecord();
-            int retCode = dlg.Setup(-1, -1, recID, -1, -1, part);
+            int retCode = dlg.Setup(-1, -1, recID, -1, -1, Functions.ComboSelValue(cbxPartner));
             // This is set after Setup, so Setup runs without the initial amount.
-            dlg.InitalAmount = FinFunc.GetObjValDecimal(txtAmount_Gros_LCY.Text, new decimal(0), false);
+            dlg.InitalAmount = FinFunc.GetObjValDecimal(txtTotal3.Text, new decimal(0), false);
             dlg.ShowDialog();
             dlg.Dispose();
         }
 
         private void tsBtnDeliveryLineSerials_Click(object sender, EventArgs e)
         {
-            if (Functions.GetOneColFromCombo(cbxItemGroup, IMAConsts.DESCR, IMAConsts.REC_ID) == IMAConsts.OUT_SALE)
+            if (Functions.GetOneColFromCombo(cbxItem, IMAConsts.DESCR, IMAConsts.REC_ID) == IMAConsts.OUT_SALE)
             {
                 tsBtnDeliveryLineSerials_ProcessWindow();
             }
@@ -134,7 +134,7 @@ namespace ima
             // opens.
             if (FinFunc.GetObjValDouble(txtQuantity.Text, 0) == 0)
             {
-                DialogResult dlgRs = GeneralFunctions.pMessage(IMA_Langs.ser_msgQtyZero, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dlgRs = gf.pMessage(IMA_Langs.ser_msgQtyZero, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
@@ -156,7 +156,7 @@ namespace ima
                         // The combo's translated text picks the dialog: the IN_INSERT type opens
                         // the incoming-serials dialog, and every other type opens the outgoing
                         // one.
-                        if (Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(IMAConsts.IN_INSERT))
+                        if (Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(IMAConsts.IN_INSERT))
                         {
                             dlgDeliveryLineSerials_In dlg = new dlgDeliveryLineSerials_In();
                             if (IsHistory)
@@ -169,7 +169,7 @@ namespace ima
                             dlg.Setup(txtItemNo.Text,
                                     FinFunc.GetObjValDouble(txtQuantity.Text, 0),
                                     -1,
-                                    Functions.ComboSelValue(cbxItemGroup),
+                                    Functions.ComboSelValue(cbxItem),
                                     recID,
                                     -1);
                             DialogResult dlgRes = dlg.ShowDialog();
@@ -183,7 +183,7 @@ namespace ima
                                 FinFunc.GetObjValDouble(txtQuantity.Text, 0),
                                 -1,
                                 -1,
-                                Functions.ComboSelValue(cbxItemGroup),
+                                Functions.ComboSelValue(cbxItem),
                                 documentNo,
                                 recID);
                             dlg.InOutType = Defs.SysEnums.seDeliveryLetterType.dlt_out;
@@ -221,7 +221,7 @@ namespace ima
                 // serial-number window opens too.
                 if (sender== txtQuantity)
                 {
-                    if(Functions.GetOneColFromCombo(cbxItemGroup, IMAConsts.DESCR, IMAConsts.REC_ID) == IMAConsts.OUT_SALE)
+                    if(Functions.GetOneColFromCombo(cbxItem, IMAConsts.DESCR, IMAConsts.REC_ID) == IMAConsts.OUT_SALE)
                         tsBtnDeliveryLineSerials_ProcessWindow();
                 }
             }
@@ -238,22 +238,22 @@ namespace ima
                 // Quantity, price, percent, net and gross text are passed as they stand.
                 Defs.LocalDef.InvoiceAmounts amounts = NavExport.InvoiceCalculator.InvCaclulations(LocalDef.InvoiceLineModifiedData.amount_vat,
                     txtQuantity.Text,
-                    txtUnitprice.Text,
+                    txtPrice.Text,
                     null,
-                    txtVATPrc.Text,
-                    txtAmount.Text, 
-                    txtAmount_VAT.Text,
-                    txtAmount_Gros.Text,
-                    Functions.GetOneColFromCombo(cbx_VAT_Prc, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND,
+                    txtTaxRate.Text,
+                    txtAmount1.Text, 
+                    txtAmount2.Text,
+                    txtAmount3.Text,
+                    Functions.GetOneColFromCombo(cbxTax, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND,
                     IsCurrency
                     );
 
                 // decimal.MinValue in a result field means the calculator left that field alone,
                 // so its text box keeps its value.
-                if (amounts.UnitCost_Net != decimal.MinValue) txtUnitprice.Text = Functions.MakeDouble(amounts.UnitCost_Net, precisionForPrice);
-                if (amounts.Amount_Net != decimal.MinValue) txtAmount.Text = Functions.MakeDouble(amounts.Amount_Net, precisionForAmounts);
-                if (amounts.Amount_VAT != decimal.MinValue) txtAmount_VAT.Text = Functions.MakeDouble(amounts.Amount_VAT, precisionForAmounts);
-                if (amounts.Amount_Gross != decimal.MinValue) txtAmount_Gros.Text = Functions.MakeDouble(amounts.Amount_Gross, precisionForAmounts);
+                if (amounts.UnitCost_Net != decimal.MinValue) txtPrice.Text = Functions.MakeDouble(amounts.UnitCost_Net, precisionForPrice);
+                if (amounts.Amount_Net != decimal.MinValue) txtAmount1.Text = Functions.MakeDouble(amounts.Amount_Net, precisionForAmounts);
+                if (amounts.Amount_VAT != decimal.MinValue) txtAmount2.Text = Functions.MakeDouble(amounts.Amount_VAT, precisionForAmounts);
+                if (amounts.Amount_Gross != decimal.MinValue) txtAmount3.Text = Functions.MakeDouble(amounts.Amount_Gross, precisionForAmounts);
                 setLCYValues();
             }
         }
@@ -266,31 +266,31 @@ namespace ima
             // quantity or price changes.
             Defs.LocalDef.InvoiceAmounts amounts = NavExport.InvoiceCalculator.InvCaclulations(LocalDef.InvoiceLineModifiedData.unitcost_net,
                 txtQuantity.Text,
-                txtUnitprice.Text,
+                txtPrice.Text,
                 null,
-                txtVATPrc.Text,
-                txtAmount.Text,
-                txtAmount_VAT.Text,
-                txtAmount_Gros.Text,
-                Functions.GetOneColFromCombo(cbx_VAT_Prc, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND,
+                txtTaxRate.Text,
+                txtAmount1.Text,
+                txtAmount2.Text,
+                txtAmount3.Text,
+                Functions.GetOneColFromCombo(cbxTax, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND,
                 IsCurrency
                 );
 
-            if (amounts.UnitCost_Net != decimal.MinValue) txtUnitprice.Text = Functions.MakeDouble(amounts.UnitCost_Net, precisionForPrice);
-            if (amounts.Amount_Net != decimal.MinValue) txtAmount.Text = Functions.MakeDouble(amounts.Amount_Net, precisionForAmounts);
-            if (amounts.Amount_VAT != decimal.MinValue) txtAmount_VAT.Text = Functions.MakeDouble(amounts.Amount_VAT, precisionForAmounts);
-            if (amounts.Amount_Gross != decimal.MinValue) txtAmount_Gros.Text = Functions.MakeDouble(amounts.Amount_Gross, precisionForAmounts);
+            if (amounts.UnitCost_Net != decimal.MinValue) txtPrice.Text = Functions.MakeDouble(amounts.UnitCost_Net, precisionForPrice);
+            if (amounts.Amount_Net != decimal.MinValue) txtAmount1.Text = Functions.MakeDouble(amounts.Amount_Net, precisionForAmounts);
+            if (amounts.Amount_VAT != decimal.MinValue) txtAmount2.Text = Functions.MakeDouble(amounts.Amount_VAT, precisionForAmounts);
+            if (amounts.Amount_Gross != decimal.MinValue) txtAmount3.Text = Functions.MakeDouble(amounts.Amount_Gross, precisionForAmounts);
             setLCYValues();
         }
 
         private void setLCYValues()
         {
-            txtUnitpriceForSimpleLines_LCCY.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtUnitprice.Text, true, ExchangeRate), precisionForPrice);
-            txtAmount_LCY.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtAmount.Text, true, ExchangeRate), precisionForAmounts);
-            txtAmount_VAT_LCY.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtAmount_VAT.Text, true, ExchangeRate), precisionForAmounts);
+            txtUnitpriceForSimpleLines_LCCY.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtPrice.Text, true, ExchangeRate), precisionForPrice);
+            txtTotal1.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtAmount1.Text, true, ExchangeRate), precisionForAmounts);
+            txtTotal2.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtAmount2.Text, true, ExchangeRate), precisionForAmounts);
             // Local gross is the sum of the local net and VAT texts, passed with a factor of 1, so
             // the three local boxes always add up.
-            txtAmount_Gros_LCY.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtAmount_LCY.Text, true, 1) + Functions.MakeDecimalForInvoices(txtAmount_VAT_LCY.Text, true, 1), precisionForAmounts);
+            txtTotal3.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtTotal1.Text, true, 1) + Functions.MakeDecimalForInvoices(txtTotal2.Text, true, 1), precisionForAmounts);
         }
 
         private void AmountGross_Leave(object sender, EventArgs e)
@@ -299,20 +299,20 @@ namespace ima
             {
                 Defs.LocalDef.InvoiceAmounts amounts = NavExport.InvoiceCalculator.InvCaclulations(LocalDef.InvoiceLineModifiedData.amount_gross,
                     txtQuantity.Text,
-                    txtUnitprice.Text,
+                    txtPrice.Text,
                     null,
-                    txtVATPrc.Text,
-                    txtAmount.Text,
-                    txtAmount_VAT.Text,
-                    txtAmount_Gros.Text,
-                    Functions.GetOneColFromCombo(cbx_VAT_Prc, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND,
+                    txtTaxRate.Text,
+                    txtAmount1.Text,
+                    txtAmount2.Text,
+                    txtAmount3.Text,
+                    Functions.GetOneColFromCombo(cbxTax, IMAConsts.ID_STR, IMAConsts.REC_ID) == IMAConsts.TURNAROUND,
                     IsCurrency
                     );
 
-                if (amounts.UnitCost_Net != decimal.MinValue) txtUnitprice.Text = Functions.MakeDouble(amounts.UnitCost_Net, precisionForPrice);
-                if (amounts.Amount_Net != decimal.MinValue) txtAmount.Text = Functions.MakeDouble(amounts.Amount_Net, precisionForAmounts);
-                if (amounts.Amount_VAT != decimal.MinValue) txtAmount_VAT.Text = Functions.MakeDouble(amounts.Amount_VAT, precisionForAmounts);
-                if (amounts.Amount_Gross != decimal.MinValue) txtAmount_Gros.Text = Functions.MakeDouble(amounts.Amount_Gross, precisionForAmounts);
+                if (amounts.UnitCost_Net != decimal.MinValue) txtPrice.Text = Functions.MakeDouble(amounts.UnitCost_Net, precisionForPrice);
+                if (amounts.Amount_Net != decimal.MinValue) txtAmount1.Text = Functions.MakeDouble(amounts.Amount_Net, precisionForAmounts);
+                if (amounts.Amount_VAT != decimal.MinValue) txtAmount2.Text = Functions.MakeDouble(amounts.Amount_VAT, precisionForAmounts);
+                if (amounts.Amount_Gross != decimal.MinValue) txtAmount3.Text = Functions.MakeDouble(amounts.Amount_Gross, precisionForAmounts);
 
                 setLCYValues();
             }
@@ -321,11 +321,11 @@ namespace ima
         private void tsBtnStock_Click(object sender, EventArgs e)
         {
             // Plain invoices have no stock link.
-            if (Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
+            if (Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
                 return;
 
             // -1 means no item is selected.
-            if (Functions.ComboSelValue(cbxItemGroup) == -1)
+            if (Functions.ComboSelValue(cbxItem) == -1)
             {
                 return;
             }
@@ -374,13 +374,13 @@ namespace ima
             this.SuspendLayout();
             // Document type is found by comparing the combo text with the translated enum name, so
             // these checks depend on the translation matching the text in the combo.
-            tsBtnStock.Visible = IsForStock && (Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.creditentr.ToString()) 
-                                                    || Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.storno.ToString()));
-            tsBtnDeliveryLineSerials.Visible = IsForStock && (Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.storno.ToString()) 
-                                                    || Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.creditentr.ToString()));
+            tsbTables.Visible = IsForStock && (Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.creditentr.ToString()) 
+                                                    || Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.storno.ToString()));
+            tsbSerials.Visible = IsForStock && (Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.storno.ToString()) 
+                                                    || Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.creditentr.ToString()));
             
-            tsBtnExpenseEqualization.Visible = IsForStock && Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString());
-            tsBtnJobDivEqualization.Visible = IsForStock && Functions.ComboSelText(cbxInOutType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString());
+            tsbAddRow.Visible = IsForStock && Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString());
+            tsbScript.Visible = IsForStock && Functions.ComboSelText(cbxType) == IMA_Langs.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString());
 
             // During setup only the buttons are shown or hidden. Panels and stock-group data are
             // left as loaded.
@@ -398,7 +398,7 @@ namespace ima
 
         private void linkLabelLinkedPartners_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (Functions.ComboSelValue(cbxItemGroup) == -1)
+            if (Functions.ComboSelValue(cbxItem) == -1)
             {
                 //не е избрана стока
                 return;
@@ -409,7 +409,7 @@ namespace ima
             {
                 // The dialog is shown only when Setup returns OK. Otherwise an insert error is
                 // shown.
-                if (dlg.Setup(-1, Functions.ComboSelValue(cbxItemGroup)) == FormMessage.OK)
+                if (dlg.Setup(-1, Functions.ComboSelValue(cbxItem)) == FormMessage.OK)
                 {
                     DialogResult dlgRes = dlg.ShowDialog();
                 }
@@ -418,7 +418,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = GeneralFunctions.pMessage(IMA_Langs.msg_Exception, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dlgRes = gf.pMessage(IMA_Langs.msg_Exception, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 FileUtils.WriteInLogIMA("Exception: " + ex.Message);
             }
@@ -433,7 +433,7 @@ namespace ima
             string tableName = IMAConsts.TBL_STGITEM;
 
             // This handler rejects any value up to 0, while the other item checks reject only -1.
-            if (Functions.ComboSelValue(cbxItemGroup) <= 0)
+            if (Functions.ComboSelValue(cbxItem) <= 0)
             {
                 //не е избрана стока
                 return;
@@ -444,12 +444,12 @@ namespace ima
             {
                 // If the item is already locked this returns at once, but the finally block still
                 // calls UnlockOwnRecord.
-                if (Locking.IsRecordLocked(tableName, Functions.ComboSelValue(cbxItemGroup)))
+                if (Locking.IsRecordLocked(tableName, Functions.ComboSelValue(cbxItem)))
                     return;
 
-                bool loc = Locking.LockRecord(tableName, Functions.ComboSelValue(cbxItemGroup));
+                bool loc = Locking.LockRecord(tableName, Functions.ComboSelValue(cbxItem));
 
-                if (dlg.Setup(Functions.ComboSelValue(cbxItemGroup), -1, true, -1) == FormMessage.OK)
+                if (dlg.Setup(Functions.ComboSelValue(cbxItem), -1, true, -1) == FormMessage.OK)
                 {
                     dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
@@ -458,10 +458,10 @@ namespace ima
                         // taken before it and set back after it.
                         IsFromSetup = true;
 
-                        int selVal = Functions.ComboSelValue(cbxItemGroup);
+                        int selVal = Functions.ComboSelValue(cbxItem);
                         int OGID = Functions.ComboSelValue(cbxOperationGroup);
                         changeDataForPurchaseLineWhenStockGroupChanged();
-                        Functions.SetComboValue(cbxItemGroup, selVal);
+                        Functions.SetComboValue(cbxItem, selVal);
                         Functions.SetComboValue(cbxOperationGroup, OGID);
                         IsFromSetup = false;
                     }
@@ -471,13 +471,13 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult dlgRes = GeneralFunctions.pMessage(IMA_Langs.msg_Exception, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult dlgRes = gf.pMessage(IMA_Langs.msg_Exception, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 FileUtils.WriteInLogIMA("Exception: " + ex.Message);
             }
             finally
             {
-                Locking.UnlockOwnRecord(tableName, Functions.ComboSelValue(cbxItemGroup));
+                Locking.UnlockOwnRecord(tableName, Functions.ComboSelValue(cbxItem));
                 dlg.Dispose();
             }
         }
@@ -516,7 +516,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                GeneralFunctions.pMessage(IMA_Langs.msg_Exception, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(IMA_Langs.msg_Exception, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 FileUtils.WriteInLogIMA(NavExport.StringTable.GetString(2303872) + ex.Message);
             }

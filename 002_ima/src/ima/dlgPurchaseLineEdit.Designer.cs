@@ -127,7 +127,7 @@ namespace ima
 			// 
 			// btnOK
 			// 
-			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+			this.btnOK.Click += new System.EventHandler(this.btnAddUpdate_Click);
 			// 
 			// pPanel3
 			// 
@@ -174,7 +174,7 @@ namespace ima
 			this.tsbSerials.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
 			this.tsbSerials.Size = new System.Drawing.Size(124, 20);
 			this.tsbSerials.Text = StringTable.Get(2776155);
-			this.tsbSerials.Click += new System.EventHandler(this.tsbSerials_Click);
+			this.tsbSerials.Click += new System.EventHandler(this.tsBtnDeliveryLineSerials_Click);
 			// 
 			// tsbScript
 			// 
@@ -184,7 +184,7 @@ namespace ima
 			this.tsbScript.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
 			this.tsbScript.Size = new System.Drawing.Size(80, 20);
 			this.tsbScript.Text = StringTable.Get(194072);
-			this.tsbScript.Click += new System.EventHandler(this.tsbScript_Click);
+			this.tsbScript.Click += new System.EventHandler(this.tsBtnJobDivEqualization_Click);
 			// 
 			// tsbAddRow
 			// 
@@ -194,7 +194,7 @@ namespace ima
 			this.tsbAddRow.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
 			this.tsbAddRow.Size = new System.Drawing.Size(197, 20);
 			this.tsbAddRow.Text = StringTable.Get(194021);
-			this.tsbAddRow.Click += new System.EventHandler(this.tsbAddRow_Click);
+			this.tsbAddRow.Click += new System.EventHandler(this.tsBtnExpenseEqualization_Click);
 			// 
 			// tsbExtra
 			// 
@@ -204,7 +204,7 @@ namespace ima
 			this.tsbExtra.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
 			this.tsbExtra.Size = new System.Drawing.Size(176, 20);
 			this.tsbExtra.Text = StringTable.Get(194098);
-			this.tsbExtra.Click += new System.EventHandler(this.tsbExtra_Click);
+			this.tsbExtra.Click += new System.EventHandler(this.tsBtnEquelizationEx_Click);
 			// 
 			// tsbMoveUp
 			// 
@@ -214,7 +214,7 @@ namespace ima
 			this.tsbMoveUp.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
 			this.tsbMoveUp.Size = new System.Drawing.Size(122, 20);
 			this.tsbMoveUp.Text = StringTable.Get(3312806);
-			this.tsbMoveUp.Click += new System.EventHandler(this.tsbMoveUp_Click);
+			this.tsbMoveUp.Click += new System.EventHandler(this.cc4f4adabdafdd54ada528cd58f7ba434);
 			// 
 			// tsbTables
 			// 
@@ -223,7 +223,7 @@ namespace ima
 			this.tsbTables.Name = StringTable.Get(3312831);
 			this.tsbTables.Size = new System.Drawing.Size(120, 20);
 			this.tsbTables.Text = StringTable.Get(2337580);
-			this.tsbTables.Click += new System.EventHandler(this.tsbTables_Click);
+			this.tsbTables.Click += new System.EventHandler(this.tsBtnStock_Click);
 			// 
 			// pnlMain
 			// 
@@ -285,7 +285,7 @@ namespace ima
 			this.btnSpendPlaceAdd.TabIndex = 169;
 			this.btnSpendPlaceAdd.TabStop = false;
 			this.btnSpendPlaceAdd.UseVisualStyleBackColor = false;
-			this.btnSpendPlaceAdd.Click += new System.EventHandler(this.btnSpendPlaceAdd_Click);
+			this.btnSpendPlaceAdd.Click += new System.EventHandler(this.btnAddSpendPlace_Click);
 			// 
 			// cbxWorkNumber
 			// 
@@ -468,8 +468,8 @@ namespace ima
 			this.dtpDateFrom.TabIndex = 0;
 			this.dtpDateFrom.UseShortTimeFormat = false;
 			this.dtpDateFrom.Value = -1;
-			this.dtpDateFrom.Enter += new System.EventHandler(this.dtpDateFrom_Enter);
-			this.dtpDateFrom.Leave += new System.EventHandler(this.dtpDateFrom_Leave);
+			this.dtpDateFrom.Enter += new System.EventHandler(this.dtpDate_Enter);
+			this.dtpDateFrom.Leave += new System.EventHandler(this.dtpDate_Leave);
 			// 
 			// lblDateTo
 			// 
@@ -503,7 +503,7 @@ namespace ima
 			this.chkDatesOption1.TabIndex = 3;
 			this.chkDatesOption1.Text = StringTable.Get(2775113);
 			this.chkDatesOption1.UseVisualStyleBackColor = true;
-			this.chkDatesOption1.CheckedChanged += new System.EventHandler(this.chkDatesOption1_CheckedChanged);
+			this.chkDatesOption1.CheckedChanged += new System.EventHandler(this.c63d3fd783bd0111115285f4b22ca47de);
 			// 
 			// chkDatesOption2
 			// 
@@ -679,8 +679,8 @@ namespace ima
 			this.txtAmount1.TabIndex = 0;
 			this.txtAmount1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtAmount1.Value = null;
-			this.txtAmount1.Enter += new System.EventHandler(this.NumericField_Enter);
-			this.txtAmount1.Leave += new System.EventHandler(this.txtAmount1_Leave);
+			this.txtAmount1.Enter += new System.EventHandler(this.values_ValueChanged);
+			this.txtAmount1.Leave += new System.EventHandler(this.cfd4ab116006eb1200d038f8ad437cc29);
 			// 
 			// lblAmount1
 			// 
@@ -717,8 +717,8 @@ namespace ima
 			this.txtAmount2.TabIndex = 1;
 			this.txtAmount2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtAmount2.Value = null;
-			this.txtAmount2.Enter += new System.EventHandler(this.NumericField_Enter);
-			this.txtAmount2.Leave += new System.EventHandler(this.txtAmount2_Leave);
+			this.txtAmount2.Enter += new System.EventHandler(this.values_ValueChanged);
+			this.txtAmount2.Leave += new System.EventHandler(this.amounts_Leave);
 			// 
 			// lblAmount2
 			// 
@@ -755,8 +755,8 @@ namespace ima
 			this.txtAmount3.TabIndex = 2;
 			this.txtAmount3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtAmount3.Value = null;
-			this.txtAmount3.Enter += new System.EventHandler(this.NumericField_Enter);
-			this.txtAmount3.Leave += new System.EventHandler(this.txtAmount3_Leave);
+			this.txtAmount3.Enter += new System.EventHandler(this.values_ValueChanged);
+			this.txtAmount3.Leave += new System.EventHandler(this.AmountGross_Leave);
 			// 
 			// lblAmount3
 			// 
@@ -812,8 +812,8 @@ namespace ima
 			this.txtQuantity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtQuantity.Value = null;
 			this.txtQuantity.TextChanged += new System.EventHandler(this.txtQuantity_TextChanged);
-			this.txtQuantity.Enter += new System.EventHandler(this.NumericField_Enter);
-			this.txtQuantity.Leave += new System.EventHandler(this.QuantityPrice_Leave);
+			this.txtQuantity.Enter += new System.EventHandler(this.values_ValueChanged);
+			this.txtQuantity.Leave += new System.EventHandler(this.controls_Leave);
 			// 
 			// lblQuantity
 			// 
@@ -889,8 +889,8 @@ namespace ima
 			this.txtPrice.TabIndex = 2;
 			this.txtPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtPrice.Value = null;
-			this.txtPrice.Enter += new System.EventHandler(this.NumericField_Enter);
-			this.txtPrice.Leave += new System.EventHandler(this.QuantityPrice_Leave);
+			this.txtPrice.Enter += new System.EventHandler(this.values_ValueChanged);
+			this.txtPrice.Leave += new System.EventHandler(this.controls_Leave);
 			// 
 			// txtValue
 			// 
@@ -985,7 +985,7 @@ namespace ima
 			this.cbxTax.Name = StringTable.Get(1414048);
 			this.cbxTax.Size = new System.Drawing.Size(264, 23);
 			this.cbxTax.TabIndex = 0;
-			this.cbxTax.SelectedValueChanged += new System.EventHandler(this.cbxTax_SelectedValueChanged);
+			this.cbxTax.SelectedValueChanged += new System.EventHandler(this.cbxVatValItems_SelectionChanged);
 			// 
 			// lblTax
 			// 
@@ -1289,7 +1289,7 @@ namespace ima
 			this.lnkItemSecond.TabIndex = 130;
 			this.lnkItemSecond.TabStop = true;
 			this.lnkItemSecond.Text = StringTable.Get(3313534);
-			this.lnkItemSecond.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkItemSecond_LinkClicked);
+			this.lnkItemSecond.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelOpenStgitem_LinkClicked);
 			// 
 			// lnkItemFirst
 			// 
@@ -1302,7 +1302,7 @@ namespace ima
 			this.lnkItemFirst.TabIndex = 129;
 			this.lnkItemFirst.TabStop = true;
 			this.lnkItemFirst.Text = StringTable.Get(3313596);
-			this.lnkItemFirst.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkItemFirst_LinkClicked);
+			this.lnkItemFirst.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelLinkedPartners_LinkClicked);
 			// 
 			// cbxItem
 			// 
@@ -1316,7 +1316,7 @@ namespace ima
 			this.cbxItem.Name = StringTable.Get(2050682);
 			this.cbxItem.Size = new System.Drawing.Size(422, 23);
 			this.cbxItem.TabIndex = 0;
-			this.cbxItem.SelectedValueChanged += new System.EventHandler(this.cbxItem_SelectedValueChanged);
+			this.cbxItem.SelectedValueChanged += new System.EventHandler(this.cbxItemInStockLines_SelectionChanged);
 			// 
 			// btnItemView
 			// 
@@ -1338,7 +1338,7 @@ namespace ima
 			this.btnItemView.TabIndex = 128;
 			this.btnItemView.TabStop = false;
 			this.btnItemView.UseVisualStyleBackColor = false;
-			this.btnItemView.Click += new System.EventHandler(this.btnItemView_Click);
+			this.btnItemView.Click += new System.EventHandler(this.btEL_Click);
 			// 
 			// btnItemAdd
 			// 
@@ -1360,7 +1360,7 @@ namespace ima
 			this.btnItemAdd.TabIndex = 127;
 			this.btnItemAdd.TabStop = false;
 			this.btnItemAdd.UseVisualStyleBackColor = false;
-			this.btnItemAdd.Click += new System.EventHandler(this.btnItemAdd_Click);
+			this.btnItemAdd.Click += new System.EventHandler(this.btASSNEW_Click);
 			// 
 			// lblItem
 			// 
@@ -1475,7 +1475,7 @@ namespace ima
 			this.cbxPartner.Name = StringTable.Get(193833);
 			this.cbxPartner.Size = new System.Drawing.Size(422, 23);
 			this.cbxPartner.TabIndex = 0;
-			this.cbxPartner.SelectedValueChanged += new System.EventHandler(this.cbxPartner_SelectedValueChanged);
+			this.cbxPartner.SelectedValueChanged += new System.EventHandler(this.c34b8ad92a552839b711225f8fd4556aa);
 			// 
 			// lblPartner
 			// 
@@ -1594,7 +1594,7 @@ namespace ima
 			this.cbxType.Size = new System.Drawing.Size(136, 23);
 			this.cbxType.TabIndex = 0;
 			this.cbxType.TranslateIt = false;
-			this.cbxType.SelectedIndexChanged += new System.EventHandler(this.cbxType_SelectedIndexChanged);
+			this.cbxType.SelectedIndexChanged += new System.EventHandler(this.chbxIsStockLine_CheckedChanged);
 			// 
 			// lblType
 			// 
@@ -1620,7 +1620,7 @@ namespace ima
 			this.Text = StringTable.Get(3313964);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgPurchaseLineEdit_FormClosing);
 			this.Load += new System.EventHandler(this.ima_dlgPurchaseLineEdit_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ima_dlgReceipt_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.c5f9fbf2ecb5a48a0a0b4fa3e7b289b2c);
 			this.Controls.SetChildIndex(this.pPanel1, 0);
 			this.Controls.SetChildIndex(this.tsMain, 0);
 			this.Controls.SetChildIndex(this.pnlMain, 0);
@@ -1661,8 +1661,8 @@ namespace ima
 		private pComponents.pPanel pnlMain;
 		private pComponents.pPanel pnlWork;
 		private pComponents.pToolButton btnSpendPlaceAdd;
-		private pComponents.pMultiColumnCombo cbxWorkNumber;
-		private pComponents.pMultiColumnCombo cbxSpendPlace;
+		public pComponents.pMultiColumnCombo cbxWorkNumber;
+		public pComponents.pMultiColumnCombo cbxSpendPlace;
 		private pComponents.pLabel lblSpendPlace;
 		private pComponents.pToolButton btnWorkNumberAdd;
 		private pComponents.pLabel lblWorkNumber;
@@ -1747,5 +1747,390 @@ namespace ima
 		private pComponents.pRadioButton rbTypeFirst;
 		private pComponents.pComboBox cbxType;
 		private pComponents.pLabel lblType;
+
+		// The controls that the other pieces use and that InitializeComponent does not build.
+		private System.Windows.Forms.FlowLayoutPanel flpCodeControls;
+		private pComponents.pTextBox txtInvPayedVat;
+		private pComponents.pTextBox txtSpendCondition;
+		private pComponents.pTextBox ceInvNumber;
+		private pComponents.pTextBox txtCurrNumTotalHUF;
+		private pComponents.pTextBox txtOldWH;
+		private pComponents.pTextBox txtWithHUFVat;
+		private pComponents.pTextBox txtOldWHHUF;
+		private pComponents.pTextBox txtReductWH;
+		private pComponents.pTextBox txtINVAfa;
+		private pComponents.pTextBox txtSumTotalHUFAfterReductAndCurr;
+		private pComponents.pTextBox txtAtvaltas;
+		private pComponents.pTextBox c03fe369c5930095eac16268995921084;
+		private pComponents.pTextBox txtItemNo;
+		private pComponents.pTextBox txtUnitpriceForSimpleLines_LCCY;
+		private pComponents.pTextBox txtProduct;
+		private pComponents.pTextBox txtCurrencyRate;
+		private pComponents.pTextBox txtCurrency;
+		private pComponents.pTextBox txtReleasePrice;
+		private pComponents.pTextBox txtVATamount;
+		private pComponents.pTextBox txtUnitPrice;
+		private pComponents.pTextBox txtEntryPrice;
+		private pComponents.pTextBox txtUnitPriceVAT;
+		private pComponents.pTextBox txtUnitPriceVAT_LCY;
+		private pComponents.pTextBox txtEntryValueLCY;
+		private pComponents.pTextBox txtEntryValue;
+		private pComponents.pTextBox txtCountSupply;
+		private pComponents.pTextBox c44998fc689ef33d0866537f3ff857b10;
+		private pComponents.pCheckBox cbInvWorkConservated;
+		private pComponents.pCheckBox cbSFBA;
+		private pComponents.pCheckBox cbShipTo;
+		private pComponents.pCheckBox cbConversion;
+		private pComponents.pCheckBox ceCirkalayOnNumber;
+		private pComponents.pCheckBox chRoundOffThousands;
+		private pComponents.pCheckBox cbxDecimalsUsage;
+		private pComponents.pCheckBox c1bb834bad8c04a669a095d20d0bb75eb;
+		private pComponents.pCheckBox cbxAllotment;
+		private pComponents.pCheckBox cbxIsCredit;
+		private pComponents.pCheckBox cbxAmortization;
+		private pComponents.pCheckBox cbxIsNoIssueTrade;
+		private pComponents.pRadioButton rbtIsIssueTrade;
+		private pComponents.pMultiColumnCombo cbxCurrConvAlgorithm;
+		private pComponents.pMultiColumnCombo cbxStorage;
+		private pComponents.pMultiColumnCombo cbxShipToAddress;
+		private pComponents.pMultiColumnCombo cbxJO;
+		private pComponents.pMultiColumnCombo cbxTermOfPayment;
+		private pComponents.pMultiColumnCombo cbxOrderPos;
+		private pComponents.pMultiColumnCombo cbxCostLimitGrp;
+		private pComponents.pMultiColumnCombo cbxCurrency;
+		private pComponents.pMultiColumnCombo cbxCostObject;
+		private pComponents.pMultiColumnCombo cbxCreditComparisonDate;
+		private pComponents.pMultiColumnCombo c0cce813f96f2977ab97fccaeadf78e79;
+		private pComponents.pMultiColumnCombo ca7beb7e6966fbf175a794bf6f95512e4;
+		private pComponents.pMultiColumnCombo cbdb1b5141b99fd47d967e9d07c07c50c;
+		private pComponents.pMultiColumnCombo ce86fdf712edfb9ee20a9286e5d8d1c34;
+		private pComponents.pMultiColumnCombo cc9751dc064882b4327f869c790f6321e;
+		private pComponents.pMultiColumnCombo cd7ab7fcda3958ed1553df9b02a659a02;
+		private pComponents.pMultiColumnCombo cf4e71d386d6be02acdaf986df569f5f9;
+		private pComponents.pMultiColumnCombo cbxOperationGroup;
+		private pComponents.pMultiColumnCombo cbxRevenue;
+		private pComponents.pMultiColumnCombo cbxObjectCustom;
+		private pComponents.pMultiColumnCombo cmbDeliveryLetter;
+		private pComponents.pMultiColumnCombo cmbUnit;
+		private pComponents.pComboBox cbxDocType;
+		private pComponents.pComboBox cmbInvoice_TS;
+		private pComponents.pComboBox cmbDocType;
+		private pComponents.pComboBox cmbAnaly1;
+		private pComponents.pComboBox cmbSupply;
+		private pComponents.pComboBox cmbAnaly3;
+		private pComponents.pComboBox cmbAnalytics5;
+		private pComponents.pComboBox cmbVAT;
+		private pComponents.pComboBox cmb_ClassificationPL;
+		private pComponents.pSpecialDateTimePicker dtmExpensePaymDate;
+		private pComponents.pSpecialDateTimePicker dtmMoneyAccPaymDate;
+		private pComponents.pSpecialDateTimePicker dtmDataFilledVN;
+		private pComponents.pSpecialDateTimePicker dtmDataFilledMB;
+		private pComponents.pNumericUpDown numSz;
+		private pComponents.pNumericUpDown numSzNumb;
+		private pComponents.pNumericUpDown numDocNo;
+		private pComponents.pNumericUpDown numDocNum1;
+		private pComponents.pPanel panUnit;
+		private pComponents.pPanel pFirstPanel;
+		private pComponents.pPanel pIncMat;
+		private pComponents.pPanel pCurrency;
+		private pComponents.pPanel panCount;
+		private pComponents.pPanel c6fb996faf7a06b2aa448230d69428fd7;
+		private pComponents.pLabel Label30;
+		private pComponents.pLabel Label35;
+		private pComponents.pToolButton ccc490ced1bbdcab2a2f3046f83d40c16;
+		private pComponents.pToolButton c9cdf058a87e16eaeff6f6176ace79be7;
+		private pComponents.pToolButton c0e2eb347865bb9f2a18c11a4a45ccfa3;
+		private pComponents.pToolButton ceb7765f257539ae54404d639a2290852;
+		private System.Windows.Forms.ToolStripButton tsBtnUseInMU;
+
+		/// <summary>
+		/// Creates the controls that the code uses and that InitializeComponent does not build, in a plain
+		/// flow layout at the bottom of the form.
+		/// </summary>
+		private void InitializeCodeControls()
+		{
+			this.flpCodeControls = new System.Windows.Forms.FlowLayoutPanel();
+			this.flpCodeControls.Name = "flpCodeControls";
+			this.flpCodeControls.AutoScroll = true;
+			this.flpCodeControls.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.flpCodeControls.Height = 120;
+			this.txtInvPayedVat = new pComponents.pTextBox();
+			this.txtInvPayedVat.Name = "txtInvPayedVat";
+			this.flpCodeControls.Controls.Add(this.txtInvPayedVat);
+			this.txtSpendCondition = new pComponents.pTextBox();
+			this.txtSpendCondition.Name = "txtSpendCondition";
+			this.flpCodeControls.Controls.Add(this.txtSpendCondition);
+			this.ceInvNumber = new pComponents.pTextBox();
+			this.ceInvNumber.Name = "ceInvNumber";
+			this.flpCodeControls.Controls.Add(this.ceInvNumber);
+			this.txtCurrNumTotalHUF = new pComponents.pTextBox();
+			this.txtCurrNumTotalHUF.Name = "txtCurrNumTotalHUF";
+			this.flpCodeControls.Controls.Add(this.txtCurrNumTotalHUF);
+			this.txtOldWH = new pComponents.pTextBox();
+			this.txtOldWH.Name = "txtOldWH";
+			this.flpCodeControls.Controls.Add(this.txtOldWH);
+			this.txtWithHUFVat = new pComponents.pTextBox();
+			this.txtWithHUFVat.Name = "txtWithHUFVat";
+			this.flpCodeControls.Controls.Add(this.txtWithHUFVat);
+			this.txtOldWHHUF = new pComponents.pTextBox();
+			this.txtOldWHHUF.Name = "txtOldWHHUF";
+			this.flpCodeControls.Controls.Add(this.txtOldWHHUF);
+			this.txtReductWH = new pComponents.pTextBox();
+			this.txtReductWH.Name = "txtReductWH";
+			this.flpCodeControls.Controls.Add(this.txtReductWH);
+			this.txtINVAfa = new pComponents.pTextBox();
+			this.txtINVAfa.Name = "txtINVAfa";
+			this.flpCodeControls.Controls.Add(this.txtINVAfa);
+			this.txtSumTotalHUFAfterReductAndCurr = new pComponents.pTextBox();
+			this.txtSumTotalHUFAfterReductAndCurr.Name = "txtSumTotalHUFAfterReductAndCurr";
+			this.flpCodeControls.Controls.Add(this.txtSumTotalHUFAfterReductAndCurr);
+			this.txtAtvaltas = new pComponents.pTextBox();
+			this.txtAtvaltas.Name = "txtAtvaltas";
+			this.flpCodeControls.Controls.Add(this.txtAtvaltas);
+			this.c03fe369c5930095eac16268995921084 = new pComponents.pTextBox();
+			this.c03fe369c5930095eac16268995921084.Name = "c03fe369c5930095eac16268995921084";
+			this.flpCodeControls.Controls.Add(this.c03fe369c5930095eac16268995921084);
+			this.txtItemNo = new pComponents.pTextBox();
+			this.txtItemNo.Name = "txtItemNo";
+			this.flpCodeControls.Controls.Add(this.txtItemNo);
+			this.txtUnitpriceForSimpleLines_LCCY = new pComponents.pTextBox();
+			this.txtUnitpriceForSimpleLines_LCCY.Name = "txtUnitpriceForSimpleLines_LCCY";
+			this.flpCodeControls.Controls.Add(this.txtUnitpriceForSimpleLines_LCCY);
+			this.txtProduct = new pComponents.pTextBox();
+			this.txtProduct.Name = "txtProduct";
+			this.flpCodeControls.Controls.Add(this.txtProduct);
+			this.txtCurrencyRate = new pComponents.pTextBox();
+			this.txtCurrencyRate.Name = "txtCurrencyRate";
+			this.flpCodeControls.Controls.Add(this.txtCurrencyRate);
+			this.txtCurrency = new pComponents.pTextBox();
+			this.txtCurrency.Name = "txtCurrency";
+			this.flpCodeControls.Controls.Add(this.txtCurrency);
+			this.txtReleasePrice = new pComponents.pTextBox();
+			this.txtReleasePrice.Name = "txtReleasePrice";
+			this.flpCodeControls.Controls.Add(this.txtReleasePrice);
+			this.txtVATamount = new pComponents.pTextBox();
+			this.txtVATamount.Name = "txtVATamount";
+			this.flpCodeControls.Controls.Add(this.txtVATamount);
+			this.txtUnitPrice = new pComponents.pTextBox();
+			this.txtUnitPrice.Name = "txtUnitPrice";
+			this.flpCodeControls.Controls.Add(this.txtUnitPrice);
+			this.txtEntryPrice = new pComponents.pTextBox();
+			this.txtEntryPrice.Name = "txtEntryPrice";
+			this.flpCodeControls.Controls.Add(this.txtEntryPrice);
+			this.txtUnitPriceVAT = new pComponents.pTextBox();
+			this.txtUnitPriceVAT.Name = "txtUnitPriceVAT";
+			this.flpCodeControls.Controls.Add(this.txtUnitPriceVAT);
+			this.txtUnitPriceVAT_LCY = new pComponents.pTextBox();
+			this.txtUnitPriceVAT_LCY.Name = "txtUnitPriceVAT_LCY";
+			this.flpCodeControls.Controls.Add(this.txtUnitPriceVAT_LCY);
+			this.txtEntryValueLCY = new pComponents.pTextBox();
+			this.txtEntryValueLCY.Name = "txtEntryValueLCY";
+			this.flpCodeControls.Controls.Add(this.txtEntryValueLCY);
+			this.txtEntryValue = new pComponents.pTextBox();
+			this.txtEntryValue.Name = "txtEntryValue";
+			this.flpCodeControls.Controls.Add(this.txtEntryValue);
+			this.txtCountSupply = new pComponents.pTextBox();
+			this.txtCountSupply.Name = "txtCountSupply";
+			this.flpCodeControls.Controls.Add(this.txtCountSupply);
+			this.c44998fc689ef33d0866537f3ff857b10 = new pComponents.pTextBox();
+			this.c44998fc689ef33d0866537f3ff857b10.Name = "c44998fc689ef33d0866537f3ff857b10";
+			this.flpCodeControls.Controls.Add(this.c44998fc689ef33d0866537f3ff857b10);
+			this.cbInvWorkConservated = new pComponents.pCheckBox();
+			this.cbInvWorkConservated.Name = "cbInvWorkConservated";
+			this.flpCodeControls.Controls.Add(this.cbInvWorkConservated);
+			this.cbSFBA = new pComponents.pCheckBox();
+			this.cbSFBA.Name = "cbSFBA";
+			this.flpCodeControls.Controls.Add(this.cbSFBA);
+			this.cbShipTo = new pComponents.pCheckBox();
+			this.cbShipTo.Name = "cbShipTo";
+			this.flpCodeControls.Controls.Add(this.cbShipTo);
+			this.cbConversion = new pComponents.pCheckBox();
+			this.cbConversion.Name = "cbConversion";
+			this.flpCodeControls.Controls.Add(this.cbConversion);
+			this.ceCirkalayOnNumber = new pComponents.pCheckBox();
+			this.ceCirkalayOnNumber.Name = "ceCirkalayOnNumber";
+			this.flpCodeControls.Controls.Add(this.ceCirkalayOnNumber);
+			this.chRoundOffThousands = new pComponents.pCheckBox();
+			this.chRoundOffThousands.Name = "chRoundOffThousands";
+			this.flpCodeControls.Controls.Add(this.chRoundOffThousands);
+			this.cbxDecimalsUsage = new pComponents.pCheckBox();
+			this.cbxDecimalsUsage.Name = "cbxDecimalsUsage";
+			this.flpCodeControls.Controls.Add(this.cbxDecimalsUsage);
+			this.c1bb834bad8c04a669a095d20d0bb75eb = new pComponents.pCheckBox();
+			this.c1bb834bad8c04a669a095d20d0bb75eb.Name = "c1bb834bad8c04a669a095d20d0bb75eb";
+			this.flpCodeControls.Controls.Add(this.c1bb834bad8c04a669a095d20d0bb75eb);
+			this.cbxAllotment = new pComponents.pCheckBox();
+			this.cbxAllotment.Name = "cbxAllotment";
+			this.flpCodeControls.Controls.Add(this.cbxAllotment);
+			this.cbxIsCredit = new pComponents.pCheckBox();
+			this.cbxIsCredit.Name = "cbxIsCredit";
+			this.flpCodeControls.Controls.Add(this.cbxIsCredit);
+			this.cbxAmortization = new pComponents.pCheckBox();
+			this.cbxAmortization.Name = "cbxAmortization";
+			this.flpCodeControls.Controls.Add(this.cbxAmortization);
+			this.cbxIsNoIssueTrade = new pComponents.pCheckBox();
+			this.cbxIsNoIssueTrade.Name = "cbxIsNoIssueTrade";
+			this.flpCodeControls.Controls.Add(this.cbxIsNoIssueTrade);
+			this.rbtIsIssueTrade = new pComponents.pRadioButton();
+			this.rbtIsIssueTrade.Name = "rbtIsIssueTrade";
+			this.flpCodeControls.Controls.Add(this.rbtIsIssueTrade);
+			this.cbxCurrConvAlgorithm = new pComponents.pMultiColumnCombo();
+			this.cbxCurrConvAlgorithm.Name = "cbxCurrConvAlgorithm";
+			this.flpCodeControls.Controls.Add(this.cbxCurrConvAlgorithm);
+			this.cbxStorage = new pComponents.pMultiColumnCombo();
+			this.cbxStorage.Name = "cbxStorage";
+			this.flpCodeControls.Controls.Add(this.cbxStorage);
+			this.cbxShipToAddress = new pComponents.pMultiColumnCombo();
+			this.cbxShipToAddress.Name = "cbxShipToAddress";
+			this.flpCodeControls.Controls.Add(this.cbxShipToAddress);
+			this.cbxJO = new pComponents.pMultiColumnCombo();
+			this.cbxJO.Name = "cbxJO";
+			this.flpCodeControls.Controls.Add(this.cbxJO);
+			this.cbxTermOfPayment = new pComponents.pMultiColumnCombo();
+			this.cbxTermOfPayment.Name = "cbxTermOfPayment";
+			this.flpCodeControls.Controls.Add(this.cbxTermOfPayment);
+			this.cbxOrderPos = new pComponents.pMultiColumnCombo();
+			this.cbxOrderPos.Name = "cbxOrderPos";
+			this.flpCodeControls.Controls.Add(this.cbxOrderPos);
+			this.cbxCostLimitGrp = new pComponents.pMultiColumnCombo();
+			this.cbxCostLimitGrp.Name = "cbxCostLimitGrp";
+			this.flpCodeControls.Controls.Add(this.cbxCostLimitGrp);
+			this.cbxCurrency = new pComponents.pMultiColumnCombo();
+			this.cbxCurrency.Name = "cbxCurrency";
+			this.flpCodeControls.Controls.Add(this.cbxCurrency);
+			this.cbxCostObject = new pComponents.pMultiColumnCombo();
+			this.cbxCostObject.Name = "cbxCostObject";
+			this.flpCodeControls.Controls.Add(this.cbxCostObject);
+			this.cbxCreditComparisonDate = new pComponents.pMultiColumnCombo();
+			this.cbxCreditComparisonDate.Name = "cbxCreditComparisonDate";
+			this.flpCodeControls.Controls.Add(this.cbxCreditComparisonDate);
+			this.c0cce813f96f2977ab97fccaeadf78e79 = new pComponents.pMultiColumnCombo();
+			this.c0cce813f96f2977ab97fccaeadf78e79.Name = "c0cce813f96f2977ab97fccaeadf78e79";
+			this.flpCodeControls.Controls.Add(this.c0cce813f96f2977ab97fccaeadf78e79);
+			this.ca7beb7e6966fbf175a794bf6f95512e4 = new pComponents.pMultiColumnCombo();
+			this.ca7beb7e6966fbf175a794bf6f95512e4.Name = "ca7beb7e6966fbf175a794bf6f95512e4";
+			this.flpCodeControls.Controls.Add(this.ca7beb7e6966fbf175a794bf6f95512e4);
+			this.cbdb1b5141b99fd47d967e9d07c07c50c = new pComponents.pMultiColumnCombo();
+			this.cbdb1b5141b99fd47d967e9d07c07c50c.Name = "cbdb1b5141b99fd47d967e9d07c07c50c";
+			this.flpCodeControls.Controls.Add(this.cbdb1b5141b99fd47d967e9d07c07c50c);
+			this.ce86fdf712edfb9ee20a9286e5d8d1c34 = new pComponents.pMultiColumnCombo();
+			this.ce86fdf712edfb9ee20a9286e5d8d1c34.Name = "ce86fdf712edfb9ee20a9286e5d8d1c34";
+			this.flpCodeControls.Controls.Add(this.ce86fdf712edfb9ee20a9286e5d8d1c34);
+			this.cc9751dc064882b4327f869c790f6321e = new pComponents.pMultiColumnCombo();
+			this.cc9751dc064882b4327f869c790f6321e.Name = "cc9751dc064882b4327f869c790f6321e";
+			this.flpCodeControls.Controls.Add(this.cc9751dc064882b4327f869c790f6321e);
+			this.cd7ab7fcda3958ed1553df9b02a659a02 = new pComponents.pMultiColumnCombo();
+			this.cd7ab7fcda3958ed1553df9b02a659a02.Name = "cd7ab7fcda3958ed1553df9b02a659a02";
+			this.flpCodeControls.Controls.Add(this.cd7ab7fcda3958ed1553df9b02a659a02);
+			this.cf4e71d386d6be02acdaf986df569f5f9 = new pComponents.pMultiColumnCombo();
+			this.cf4e71d386d6be02acdaf986df569f5f9.Name = "cf4e71d386d6be02acdaf986df569f5f9";
+			this.flpCodeControls.Controls.Add(this.cf4e71d386d6be02acdaf986df569f5f9);
+			this.cbxOperationGroup = new pComponents.pMultiColumnCombo();
+			this.cbxOperationGroup.Name = "cbxOperationGroup";
+			this.flpCodeControls.Controls.Add(this.cbxOperationGroup);
+			this.cbxRevenue = new pComponents.pMultiColumnCombo();
+			this.cbxRevenue.Name = "cbxRevenue";
+			this.flpCodeControls.Controls.Add(this.cbxRevenue);
+			this.cbxObjectCustom = new pComponents.pMultiColumnCombo();
+			this.cbxObjectCustom.Name = "cbxObjectCustom";
+			this.flpCodeControls.Controls.Add(this.cbxObjectCustom);
+			this.cmbDeliveryLetter = new pComponents.pMultiColumnCombo();
+			this.cmbDeliveryLetter.Name = "cmbDeliveryLetter";
+			this.flpCodeControls.Controls.Add(this.cmbDeliveryLetter);
+			this.cmbUnit = new pComponents.pMultiColumnCombo();
+			this.cmbUnit.Name = "cmbUnit";
+			this.flpCodeControls.Controls.Add(this.cmbUnit);
+			this.cbxDocType = new pComponents.pComboBox();
+			this.cbxDocType.Name = "cbxDocType";
+			this.flpCodeControls.Controls.Add(this.cbxDocType);
+			this.cmbInvoice_TS = new pComponents.pComboBox();
+			this.cmbInvoice_TS.Name = "cmbInvoice_TS";
+			this.flpCodeControls.Controls.Add(this.cmbInvoice_TS);
+			this.cmbDocType = new pComponents.pComboBox();
+			this.cmbDocType.Name = "cmbDocType";
+			this.flpCodeControls.Controls.Add(this.cmbDocType);
+			this.cmbAnaly1 = new pComponents.pComboBox();
+			this.cmbAnaly1.Name = "cmbAnaly1";
+			this.flpCodeControls.Controls.Add(this.cmbAnaly1);
+			this.cmbSupply = new pComponents.pComboBox();
+			this.cmbSupply.Name = "cmbSupply";
+			this.flpCodeControls.Controls.Add(this.cmbSupply);
+			this.cmbAnaly3 = new pComponents.pComboBox();
+			this.cmbAnaly3.Name = "cmbAnaly3";
+			this.flpCodeControls.Controls.Add(this.cmbAnaly3);
+			this.cmbAnalytics5 = new pComponents.pComboBox();
+			this.cmbAnalytics5.Name = "cmbAnalytics5";
+			this.flpCodeControls.Controls.Add(this.cmbAnalytics5);
+			this.cmbVAT = new pComponents.pComboBox();
+			this.cmbVAT.Name = "cmbVAT";
+			this.flpCodeControls.Controls.Add(this.cmbVAT);
+			this.cmb_ClassificationPL = new pComponents.pComboBox();
+			this.cmb_ClassificationPL.Name = "cmb_ClassificationPL";
+			this.flpCodeControls.Controls.Add(this.cmb_ClassificationPL);
+			this.dtmExpensePaymDate = new pComponents.pSpecialDateTimePicker();
+			this.dtmExpensePaymDate.Name = "dtmExpensePaymDate";
+			this.flpCodeControls.Controls.Add(this.dtmExpensePaymDate);
+			this.dtmMoneyAccPaymDate = new pComponents.pSpecialDateTimePicker();
+			this.dtmMoneyAccPaymDate.Name = "dtmMoneyAccPaymDate";
+			this.flpCodeControls.Controls.Add(this.dtmMoneyAccPaymDate);
+			this.dtmDataFilledVN = new pComponents.pSpecialDateTimePicker();
+			this.dtmDataFilledVN.Name = "dtmDataFilledVN";
+			this.flpCodeControls.Controls.Add(this.dtmDataFilledVN);
+			this.dtmDataFilledMB = new pComponents.pSpecialDateTimePicker();
+			this.dtmDataFilledMB.Name = "dtmDataFilledMB";
+			this.flpCodeControls.Controls.Add(this.dtmDataFilledMB);
+			this.numSz = new pComponents.pNumericUpDown();
+			this.numSz.Name = "numSz";
+			this.flpCodeControls.Controls.Add(this.numSz);
+			this.numSzNumb = new pComponents.pNumericUpDown();
+			this.numSzNumb.Name = "numSzNumb";
+			this.flpCodeControls.Controls.Add(this.numSzNumb);
+			this.numDocNo = new pComponents.pNumericUpDown();
+			this.numDocNo.Name = "numDocNo";
+			this.flpCodeControls.Controls.Add(this.numDocNo);
+			this.numDocNum1 = new pComponents.pNumericUpDown();
+			this.numDocNum1.Name = "numDocNum1";
+			this.flpCodeControls.Controls.Add(this.numDocNum1);
+			this.panUnit = new pComponents.pPanel();
+			this.panUnit.Name = "panUnit";
+			this.flpCodeControls.Controls.Add(this.panUnit);
+			this.pFirstPanel = new pComponents.pPanel();
+			this.pFirstPanel.Name = "pFirstPanel";
+			this.flpCodeControls.Controls.Add(this.pFirstPanel);
+			this.pIncMat = new pComponents.pPanel();
+			this.pIncMat.Name = "pIncMat";
+			this.flpCodeControls.Controls.Add(this.pIncMat);
+			this.pCurrency = new pComponents.pPanel();
+			this.pCurrency.Name = "pCurrency";
+			this.flpCodeControls.Controls.Add(this.pCurrency);
+			this.panCount = new pComponents.pPanel();
+			this.panCount.Name = "panCount";
+			this.flpCodeControls.Controls.Add(this.panCount);
+			this.c6fb996faf7a06b2aa448230d69428fd7 = new pComponents.pPanel();
+			this.c6fb996faf7a06b2aa448230d69428fd7.Name = "c6fb996faf7a06b2aa448230d69428fd7";
+			this.flpCodeControls.Controls.Add(this.c6fb996faf7a06b2aa448230d69428fd7);
+			this.Label30 = new pComponents.pLabel();
+			this.Label30.Name = "Label30";
+			this.flpCodeControls.Controls.Add(this.Label30);
+			this.Label35 = new pComponents.pLabel();
+			this.Label35.Name = "Label35";
+			this.flpCodeControls.Controls.Add(this.Label35);
+			this.ccc490ced1bbdcab2a2f3046f83d40c16 = new pComponents.pToolButton();
+			this.ccc490ced1bbdcab2a2f3046f83d40c16.Name = "ccc490ced1bbdcab2a2f3046f83d40c16";
+			this.flpCodeControls.Controls.Add(this.ccc490ced1bbdcab2a2f3046f83d40c16);
+			this.c9cdf058a87e16eaeff6f6176ace79be7 = new pComponents.pToolButton();
+			this.c9cdf058a87e16eaeff6f6176ace79be7.Name = "c9cdf058a87e16eaeff6f6176ace79be7";
+			this.flpCodeControls.Controls.Add(this.c9cdf058a87e16eaeff6f6176ace79be7);
+			this.c0e2eb347865bb9f2a18c11a4a45ccfa3 = new pComponents.pToolButton();
+			this.c0e2eb347865bb9f2a18c11a4a45ccfa3.Name = "c0e2eb347865bb9f2a18c11a4a45ccfa3";
+			this.flpCodeControls.Controls.Add(this.c0e2eb347865bb9f2a18c11a4a45ccfa3);
+			this.ceb7765f257539ae54404d639a2290852 = new pComponents.pToolButton();
+			this.ceb7765f257539ae54404d639a2290852.Name = "ceb7765f257539ae54404d639a2290852";
+			this.flpCodeControls.Controls.Add(this.ceb7765f257539ae54404d639a2290852);
+			this.tsBtnUseInMU = new System.Windows.Forms.ToolStripButton();
+			this.tsBtnUseInMU.Name = "tsBtnUseInMU";
+			this.Controls.Add(this.flpCodeControls);
+		}
+
 	}
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using pComponents;
 using Utils;
 using System.Data.Common;
+using Utils.Definitions;
 
 namespace ima
 {
@@ -20,6 +21,26 @@ namespace ima
         public int addressID = -1;
 
         private System.ComponentModel.IContainer components = null;
+
+        // The contacts of a quotation (QuotationContacts): an employee of the quotation's address or a job area.
+        private const string modNameQuotationContact = "Quotations";
+        private const string sNain = "QuotationContacts";
+        private const string sProtSidAO = "ID";
+        private const string sConContactID = "ContactID";
+        private const string sConJobArea = "JobArea";
+        private const string sForQuaiId = " AND QuotationID = ";
+        private const string sSQLGetPaymentsMethods = "SELECT * FROM QuotationContacts WHERE ID = ";
+        private const string sSQLUpdateContact = "UPDATE QuotationContacts SET ContactID = @ContactID, JobArea = @JobArea WHERE ID = ";
+        private const string sSQLInsertContact = "INSERT INTO QuotationContacts (QuotationID, ContactID, JobArea) VALUES (@QuotationID, @ContactID, @JobArea)";
+        /// <summary>The address's employees ({0}: the name expression, {1}: the address): the key and the name.</summary>
+        private const string sSQLGetEmployees = "SELECT v2.Empl_ID AS ID, {0} FROM Employee v2 WHERE v2.Empl_AddressID = {1}";
+        private const string sCompanyName = "ID";
+        private const string sUserHasNotEnMess = "[You have no right to add a contact to a quotation!]";
+        private const string sNameEmpty = "[Select an employee or enter a job area!]";
+        private const string sCantAddEmployeeErrorMessage = "[The employee could not be added!]";
+        private const string sDditFemlangazo = "dlgQuotationContact.Setup: ";
+        private const string sNondnaqForDbCom = "dlgQuotationContact.btnOK_Click: ";
+        private const string sSmeADajasFare = "dlgQuotationContact.GetContact: ";
 
         public dlgQuotationContact()
         {

@@ -90,6 +90,28 @@ namespace ima {
 
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>The dialog's texts, rights page and the columns its combos show.</summary>
+        private static class R
+        {
+            public const string _add = "Add";
+            public const string _modify = "Modify";
+            /// <summary>The rights page of the quotations.</summary>
+            public const string Quotations = "Quotations";
+            public const string DontHavEnoughRights = "[You have no right to add a quotation demand!]";
+            public const string MissingInformation = "[Fill in the customer and the address!]";
+            public const string SelSales = "[Select the salesman!]";
+            public const string lines = "[Add at least one line!]";
+            /// <summary>The partner lists (Functions.GetPartnerListWithNumber): key and name.</summary>
+            public const string CxPartner = "prt_PartnerID";
+            public const string t_num = "prt_Name";
+            /// <summary>The employees (gc.EmployeeComboSQL): key and name.</summary>
+            public const string CxEmployees = "Empl_ID";
+            public const string c_Int_Id = "Empl_Name";
+            /// <summary>A partner's addresses (Contact.PartnerAddressDataSet): key and the address as text.</summary>
+            public const string CxName = "ID";
+            public const string t_city = "fulladdressWithIdentification";
+        }
+
         public dlgQuotationDemand() {
             InitializeComponent();
             this.pDBGridViewSpecial_Ima21.Language = Utils.pLanguageClass.lngMain;

@@ -37,6 +37,34 @@ namespace ima
 		public pComponents.pCheckBox chbShowInvoiced;
 
 		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>The column names, the operations' list query and the texts of the dialog.</summary>
+		private static class langStrs
+		{
+			/// <summary>A partner's key (the partner list's id, also its shown value).</summary>
+			public const string cDelavec = "prt_PartnerID";
+			public const string cPartner = "Description";
+			public const string cKraj_razhoda = "ID";
+			public const string operMain_description = "operMain_description";
+			public const string cDocNum = "DocNum";
+			public const string cEnterData = "[Enter the period!]";
+			public const string cFillError = "[The report data could not be read!]";
+		}
+
+		/// <summary>The spend places, read once (ID, Description).</summary>
+		private static class SpendPlaceCache
+		{
+			private static Utils.Definitions.TDataSetStruct spendPlaces;
+			public static Utils.Definitions.TDataSetStruct SpendPlaces
+			{
+				get
+				{
+					if (spendPlaces.dataSet == null)
+						spendPlaces = DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Description FROM spend_places WHERE DELETED = 0 ORDER BY Description");
+					return spendPlaces;
+				}
+			}
+		}
 		public dlgRepCheckAcc()
 		{
 			InitializeComponent();

@@ -9,6 +9,7 @@ using System.IO.Ports;
 using DatabaseUtils;
 using Utils.Definitions;
 using System.Collections.Specialized;
+using GV;
 
 namespace ima
 {
@@ -25,6 +26,29 @@ namespace ima
         private pComponents.pCheckBox chbAllPersons;
         private pComponents.pDBGridViewSpecial_Ima2 pDBGridViewSpecial_Ima2;
         private System.ComponentModel.IContainer components = null;
+
+        /// <summary>The dialog's queries, column names and texts.</summary>
+        private static class CConst
+        {
+            /// <summary>The employees the report can be run for: ID, LAST_NAME (the name shown), PREVIEW_IN_POPUP (the photo).</summary>
+            public const string sqlEmployeesHierarchyItems = "SELECT Empl_ID AS ID, CONCAT(IFNULL(Empl_NameLast1, ''), ' ', IFNULL(Empl_NameFirst, '')) AS LAST_NAME, " +
+                "NULL AS PREVIEW_IN_POPUP FROM Employee ORDER BY LAST_NAME";
+            /// <summary>
+            /// The documents (passports, driving licences) of the selected employees: {0} further data, {1} and {2} the
+            /// person and document-type conditions, {3} the employees' ids, {4} today (a document valid to before it is
+            /// expired), {5} the employee's name.
+            /// </summary>
+            public const string sqlEmployeesByPassportType = "SELECT EMPL.Empl_ID, {5}, EP.PASSPORT_TYPE, EP.PASSPORT_NUMBER, EP.VALID_FROM, EP.VALID_TO, " +
+                "(EP.VALID_TO < {4}) AS EXPIRED{0} FROM Employee EMPL INNER JOIN EmplPassport EP ON EP.EMPL_ID = EMPL.Empl_ID " +
+                "WHERE EMPL.Empl_ID IN ({3}) {1} {2} ORDER BY EMPL.Empl_ID, EP.PASSPORT_TYPE";
+            public const string ID = "ID";
+            public const string LAST_NAME = "LAST_NAME";
+            public const string PREVIEW_IN_POPUP = "PREVIEW_IN_POPUP";
+            public const string repEmplNames = "EmplNames";
+            public const string msgErrorLoadData = "dlgRepEmplByDrivingLicence.SetupGrid: ";
+            public const string msgError = "dlgRepEmplByDrivingLicence.PrepareDataSet: ";
+            public const string msgErrorServer = "[The data could not be read from the server!]";
+        }
 
         public dlgRepEmplByDrivingLicence()
         {
@@ -85,7 +109,7 @@ namespace ima
             // Unchecked limits the query to driving licences. Checked leaves the condition empty,
             // so every document type is returned.
             if (!chbAllPassportTypes.Checked)
-                sPlace = "   EP.PASSPORT_TYPE = " + ((int)gv.PASSPORT_TYPE.P_DRIVING_LICENCE).ToString();
+                sPlace = "   AND EP.PASSPORT_TYPE = " + ((int)gv.PASSPORT_TYPE.P_DRIVING_LICENCE).ToString();
 
             // Unchecked keeps only rows with EP.P_ID > 0. The leading AND means the query template
             // must already hold a condition before this placeholder.

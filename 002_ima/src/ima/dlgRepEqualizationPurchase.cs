@@ -16,6 +16,22 @@ namespace ima
   {
     private IContainer components = null;
 
+    /// <summary>
+    /// The spend places the user may book to (ID, DisplayedValue: number and name): a user bound to
+    /// one spend place gets only that one.
+    /// </summary>
+    private static class SpendPlaceData
+    {
+      public static Utils.Definitions.TDataSetStruct WritePermissionSpendPlaces
+      {
+        get
+        {
+          return DatabaseUtils.DBUtils.GetDataSet("SELECT ID, CONCAT(IFNULL(SPENDLOCATION_NO, ''), ' ', IFNULL(Description, '')) AS DisplayedValue FROM spend_places WHERE DELETED = 0" +
+            (GV.gv.UserData.SpendPlaceID != -1 ? " AND ID = " + GV.gv.UserData.SpendPlaceID : "") + " ORDER BY SPENDLOCATION_NO");
+        }
+      }
+    }
+
     private pMultiColumnCombo cbSpendPlace;
 
     public dlgRepEqualizationPurchase()

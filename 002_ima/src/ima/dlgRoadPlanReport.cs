@@ -8,7 +8,7 @@ using Utils.Definitions;
 
 namespace ima
 {
-	public class dlgRoadPlanReport : Repository.dlgRepPreview
+	public partial class dlgRoadPlanReport : Repository.dlgRepPreview
 	{
 		private pComponents.pPanel pPanel2;
 		private pComponents.pLabel lblSmenaMeetingFilter;

@@ -174,7 +174,7 @@ namespace ima
                             DBUtils.Commit();
                             // The dialog's data is reloaded only after a successful commit, so it
                             // shows the newly inserted lines.
-                            this.c230b386f29c3d0b6447b5156655ac330(-1);
+                            this.RefreshLines(-1);
                         }
                     }
                 }

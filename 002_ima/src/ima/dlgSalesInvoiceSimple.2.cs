@@ -103,7 +103,7 @@ namespace ima
             SysEnums.SetSEComboValue(cbxInvoiceCategory, dr[Invoice.DBC_InvoiceCategory]);
             txtDescription.Text = dr[Invoice.DBC_Description].ToString();
             if (dr[Invoice.DBC_ExchangeRate] != DBNull.Value)
-                nmExchangeRate.Value = Convert.ToDouble(dr[Invoice.DBC_ExchangeRate]);
+                nmExchangeRate.Value = Convert.ToDecimal(dr[Invoice.DBC_ExchangeRate]);
             // The saved addresses are selected only after the address combos have been refilled
             // for the contact; selecting them earlier would pick from the old lists.
             if (dr[Invoice.DBC_HiddenInvoiceAddress] != DBNull.Value)

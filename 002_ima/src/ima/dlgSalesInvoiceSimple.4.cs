@@ -191,7 +191,11 @@ namespace ima
             if (SettingsFromDB.Sett_UseWorknumberInInvoiceHeaders == true)
                 dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ext_WorkNumberID", Functions.ComboSelValue(cbxWorkNumber)));
 
-            dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ext_SpendPersonId", Functions.ComboSelValue(tbSpendPerson)));
+            dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ext_SpentByPersonCode", Functions.ComboSelValue(tbSpendPerson)));
+            // The printing mode and the referenced invoice's date are named by the update and given
+            // by no control: they are written empty.
+            dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ext_InvoicePrintingMode", -1));
+            dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamDate("ext_RefInvoiceDate", -1));
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamString("ext_InvoiceHeader", tbTextFrom.Text));
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ext_InvoiceHeader_ID", Functions.ComboSelValue(cbxPayTerms)));
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamBool("IsProjectContract", chbIsContractorDocument.Checked));
@@ -233,7 +237,7 @@ namespace ima
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamString("ext_bylegalbase", tbByLegalBase.Text));
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamString("ext_bydisposalnumber", tbDisposalNumber.Text));
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamString("ext_bydisposaldate", tbDisposalDate.Text));
-            dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamString("ext_CorrespondentCode", cbxCorrespondent.SelectedValue.ToString()));
+            dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamString("ext_CorrespondentCode", Convert.ToString(cbxCorrespondent.SelectedValue)));
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamString("ext_CustomText", tbCustomText.Text));
             dbcmdToUpd.Parameters.Add(DBUtils.GetDBParamDouble("ext_months", tbCountMonths.Text));
 

@@ -253,7 +253,7 @@ namespace ima
 						c328b2a9910ed04a97f014dd63354287a = "";
 
 						cbxVendorNo_Leave(null, null);
-                        partnerchangeEventHandler(null, null);
+                        pMultiColumnCombo1_Validated(null, null);
 					}
 				}
 				else if (setupResult == -2)
@@ -395,7 +395,7 @@ namespace ima
 						c328b2a9910ed04a97f014dd63354287a = "";
 
 						cbxVendorNo_Leave(null, null);
-						partnerchangeEventHandler(null, null);
+						pMultiColumnCombo1_Validated(null, null);
 					}
 				}
 				else if (setupResult == -2)

@@ -176,16 +176,16 @@ from adr_kontakty zlk where rec_id = " + dlg.first_selected_id));
                                 // of 30.
                                 Decimal basis = Functions.MakeDecimalForInvoices(cc111 * cc333, na_jed_cenu);
                                 // Foreign-currency amounts are the home amounts times
-                                // uurateCurrDecimal(), and they are always rounded with the flag
+                                // GetCurFactor(), and they are always rounded with the flag
                                 // set to true.
-                                Decimal basis_mcc = Functions.MakeDecimalForInvoices(basis * uurateCurrDecimal(), true);
+                                Decimal basis_mcc = Functions.MakeDecimalForInvoices(basis * GetCurFactor(), true);
                                 // VAT is basis × rate / 100. For example, 30 at 21 % gives 6.3,
                                 // and the gross amount below becomes 36.3.
                                 Decimal dphprice = Functions.MakeDecimalForInvoices((basis * vatRate / 100), na_jed_cenu);
                                 // The foreign VAT is computed from the unrounded basis × rate ×
                                 // exchange rate, not from the rounded foreign basis. Its total can
                                 // therefore differ slightly from basis_mcc × rate / 100.
-                                Decimal dphprice_mcc = Functions.MakeDecimalForInvoices((basis * vatRate / 100 * uurateCurrDecimal()), true);
+                                Decimal dphprice_mcc = Functions.MakeDecimalForInvoices((basis * vatRate / 100 * GetCurFactor()), true);
 
                                 
                                 int cc_basic = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis", basis));

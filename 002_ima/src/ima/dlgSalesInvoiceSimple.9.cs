@@ -378,7 +378,7 @@ namespace ima
             }
             if (e.Control && e.Control && e.KeyCode == Keys.F)
             {
-                FindItem(null, null);
+                btnSearchItem_Click(null, null);
             }
             if (e.Control && e.Control && e.KeyCode == Keys.M)
             {

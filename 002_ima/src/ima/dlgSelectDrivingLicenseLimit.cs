@@ -36,11 +36,11 @@ namespace ima
 
                 // The combo is filled before any record is read, so the stored value can be
                 // selected in it.
-                Functions.FillMultiColumnCombo(mccLimit, CBLS.DrivingLicenseLimit.TableName, CBLS.DrivingLicenseLimit.Value, CBLS.DrivingLicenseLimit.ID, false, false);
+                Functions.FillMultiColumnCombo(mccLimit, CBLS.DrivingLicenseLimit.LimitID, CBLS.DrivingLicenseLimit.Value, CBLS.DrivingLicenseLimit.SelectLimits, false, false);
 
                 if (recID != -1)
                 {
-                    TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet(CBLS.DrivingLicenseLimit.TableName + CBLS.DrivingLicenseLimit.ID + @" = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
+                    TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + CBLS.DrivingLicenseLimit.TableName + " WHERE " + CBLS.DrivingLicenseLimit.ID + @" = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
                     // A non-zero result from the query aborts setup with -1, the same code
                     // returned when an exception is caught.
                     if (dataSet.BasePackage.Result != 0) return -1;
@@ -108,7 +108,7 @@ namespace ima
 
                 // A new record's key is read back only after the insert has run inside the same
                 // transaction, so recID holds the saved row before the commit.
-                if (recID == -1) recID = DBUtils.ReturnPK(CBLS.DrivingLicenseLimit.PKV, CBLS.DrivingLicenseLimit.TableName);
+                if (recID == -1) recID = DBUtils.ReturnPK(CBLS.DrivingLicenseLimit.TableName, CBLS.DrivingLicenseLimit.PKV);
 
                 TBaseStruct ret = DBUtils.Commit();
                 // Cleared only once the commit has been reached; if the insert or commit throws,
@@ -140,7 +140,7 @@ namespace ima
                     {
                         // The list is reloaded before the selection is set, so the limit just
                         // created is present when it is selected.
-                        Functions.FillMultiColumnCombo(mccLimit, CBLS.DrivingLicenseLimit.TableName, CBLS.DrivingLicenseLimit.Value, CBLS.DrivingLicenseLimit.ID, false, false);
+                        Functions.FillMultiColumnCombo(mccLimit, CBLS.DrivingLicenseLimit.LimitID, CBLS.DrivingLicenseLimit.Value, CBLS.DrivingLicenseLimit.SelectLimits, false, false);
                         Functions.SetComboValue(mccLimit, dlg.recID);
                     }
                 }

@@ -21,6 +21,8 @@ namespace ima
         public int projectID = -1;
         SysEnums.seProjectType type = SysEnums.seProjectType.pt_proj;
         bool isSetting = false;
+        // The tag of this dialog's commit in the log.
+        private const string COMMIT = "COMMIT";
 
         public dlgSelectProjectActivities()
         {
@@ -50,11 +52,9 @@ namespace ima
                 recID = id;
 
                 // fill cbActivityType
-                Functions.FillCombo(cbActivityType,
-                    kz.tbMASTER_ACTIVITY.TableName,
-                    kz.colMASTER_ACTIVITY_NAME,
-                    "and tbMASTER_ACTIVITY.cPROJECT_TYPE=" + SysEnums.seProjectTypeType_getDBvalue(type) + "\n" +
-                    " order by COLUMN1, tbMASTER_ACTIVITY.ID ", false, true);
+                Functions.FillCombo(cbActivityType, "id", kz.colMASTER_ACTIVITY_NAME,
+                    "SELECT tbMASTER_ACTIVITY.id, tbMASTER_ACTIVITY.name FROM " + kz.tbMASTER_ACTIVITY.TableName + " tbMASTER_ACTIVITY WHERE tbMASTER_ACTIVITY.type=" + SysEnums.seProjectTypeType_getDBvalue(type) + "\n" +
+                    " order by tbMASTER_ACTIVITY.name, tbMASTER_ACTIVITY.ID ", false, true);
                 if (recID == -1)
                 {   // new	(do not load any data, there are default values in form)						
                 }
@@ -201,11 +201,9 @@ namespace ima
                     if (dlgSystemActivity.DialogResult == DialogResult.OK)
                     {
                         // Reload activity types
-                        Functions.FillCombo(cbActivityType,
-                            kz.tbMASTER_ACTIVITY.TableName,
-                            kz.colMASTER_ACTIVITY_NAME,
-                            "and tbMASTER_ACTIVITY.cPROJECT_TYPE=" + SysEnums.seProjectTypeType_getDBvalue(type) + "\n" +
-                            " order by COLUMN1, tbMASTER_ACTIVITY.ID ", false, true);
+                        Functions.FillCombo(cbActivityType, "id", kz.colMASTER_ACTIVITY_NAME,
+                    "SELECT tbMASTER_ACTIVITY.id, tbMASTER_ACTIVITY.name FROM " + kz.tbMASTER_ACTIVITY.TableName + " tbMASTER_ACTIVITY WHERE tbMASTER_ACTIVITY.type=" + SysEnums.seProjectTypeType_getDBvalue(type) + "\n" +
+                    " order by tbMASTER_ACTIVITY.name, tbMASTER_ACTIVITY.ID ", false, true);
 
                         // The list is refilled before selecting, so a type just created in the
                         // child dialog exists in the combo when its recID is set.

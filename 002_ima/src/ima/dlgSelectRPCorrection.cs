@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
+using Utils.Definitions;
 using pCommon;
 using pComponents;
 using ImaRemoteObjects;
@@ -18,7 +19,7 @@ namespace ima
     /// Dialog that picks the responsible area for a correction; recID -1 means a new record is
     /// inserted on accept, otherwise that record is updated.
     /// </summary>
-    public class dlgSelectRPCorrection : Repository.dlgBase
+    public partial class dlgSelectRPCorrection : Repository.dlgBase
     {
         private pLabel pLabel1;
         private pComboBox cbResponsibleArea;

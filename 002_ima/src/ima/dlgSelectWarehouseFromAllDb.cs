@@ -14,7 +14,7 @@ using Utils.Definitions;
 
 namespace ima
 {
-    public class dlgSelectWarehouseFromAllDb : Repository.dlgBase
+    public partial class dlgSelectWarehouseFromAllDb : Repository.dlgBase
     {
         private pMultiColumnCombo cmbWarehouse;
         private Dictionary<string, string> getConnections = null;

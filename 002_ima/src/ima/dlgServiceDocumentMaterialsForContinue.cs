@@ -432,7 +432,7 @@ namespace ima
         private void Search()
         {
             int item_id = -1, uom_id = -1;
-            TDataSetStruct ds = clsItemSearch.FindItemsByCode(
+            TDataSetStruct ds = ItemSearch.SearchItems(
                  txtItemSeacrh.Text.Trim(),
                 SysEnums.seDeliveryLetterType.dlt_in, "", true);
 

@@ -430,12 +430,12 @@ namespace ima
       if (recID != -1)
       {
         dmnd = DBUtils.CommandUpdate ();
-        dmnd.CommandText = "UPDATE " + IMASys.SDOCTIMECTable + " SET " + recID.ToString ();
+        dmnd.CommandText = "UPDATE " + IMASys.SDOCTIMECTable + " SET " + IMASys.SDOCTIME_UpdateSet + " WHERE " + IMASys.SDOCTIME_ID + " = " + recID.ToString ();
       }
       else
       {
         dmnd = DBUtils.CommandInsert ();
-        dmnd.CommandText = "INSERT INTO " + IMASys.SDOCTIMECTable + " (";
+        dmnd.CommandText = "INSERT INTO " + IMASys.SDOCTIMECTable + " (" + IMASys.SDOCTIME_InsertColumns;
         // The parent document id is bound only on insert; an update leaves the link unchanged.
         dmnd.Parameters.Add (DBUtils.GetDBParamInt32BiggerThan0 (IMASys.SDOCTIME_SERVDOC_ID, docID));
       }

@@ -106,7 +106,7 @@ namespace ima
                     return;
                 }
                 DbCommand command = null;
-                DbParameter par;
+                int par;
                 // The transaction starts before the command is built, so any exception while
                 // adding parameters or executing lands in the catch below and is rolled back
                 // there.

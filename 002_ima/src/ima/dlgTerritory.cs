@@ -19,6 +19,18 @@ namespace ima
 		private pTextBox edName;
 		public int     recID  = -1;
         public int     copyID = -1;
+		// The territories' table (territory, as frmTerritory lists it), its SQL, right and texts.
+		private const string strMyTable = "territory";
+		private const string strF_ID = "territory_id";
+		private const string strF_name = "territory_code";
+		private const string strParam = "territory_code";
+		private const string strInsertTerr = "INSERT INTO territory (territory_code) VALUES (@territory_code)";
+		private const string BufWord4 = "UPDATE territory SET territory_code = @territory_code WHERE territory_id = ";
+		private const string BufWord1 = "frmTerritory";
+		private const string BufWord47 = "Нямате права за тази операция!";
+		private const string BufWord3 = "Моля, въведете име!";
+		private const string BufWord2 = "dlgTerritory.Setup: ";
+		private const string BufWord5 = "dlgTerritory.Save: ";
 		private System.ComponentModel.IContainer components = null;
         
 		public dlgTerritory()
@@ -66,7 +78,7 @@ namespace ima
 				{
 					//we are editing an existing record
 					dssMain = new TDataSetStruct();
-					dssMain = DatabaseUtils.DBUtils.GetDataSet(strMyTable + " where ID = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
+					dssMain = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + strMyTable + " where " + strF_ID + " = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
 					//
 					if (dssMain.BasePackage.Result != 0) return -1;
 					//

@@ -123,7 +123,7 @@ namespace ima
                 int Result = oCommand.ExecuteNonQuery();
                 // The new key is read before Commit, while the insert's transaction is still open,
                 // so recID holds the id of the row just written.
-                if (recID == -1) recID = DBUtils.ReturnPK(Constant.ID, Constant.CommandNameInsert); //se devuelve el id
+                if (recID == -1) recID = DBUtils.ReturnPK(Constant.CommandNameInsert, Constant.ID); //se devuelve el id
                 Definitions.TBaseStruct SB = DBUtils.Commit();
                 // This is reached only when the insert or update and the commit did not throw.
                 DelRecOnExit = false;

@@ -10,7 +10,7 @@ using Utils.Definitions;
 
 namespace ima
 {
-    public class dlgVehPenalties : Repository.dlgBase
+    public partial class dlgVehPenalties : Repository.dlgBase
     {
         private pTextBox pTBText;
         private pLabel pLabel5;

@@ -25,6 +25,12 @@ namespace ima
         public int copyID = -1;
         public int vehicleID = -1;
 
+        // The table whose right the dialog checks, and its texts.
+        private const string gdcTable5 = "tblvehserviceworkhour";
+        private const string agctTranslation1 = "You have no right to add vehicle data.";
+        private const string agctTranslation2 = "Please fill in the work hours.";
+        private const string agctTranslation3 = "dlgVehServiceWorkHour.Save: ";
+
         private System.ComponentModel.IContainer components = null;
 
         public dlgVehServiceWorkHour()
@@ -59,7 +65,7 @@ namespace ima
                 {
                     // An existing record is expected, so Rows[0] throws when the key is not found
                     // and the catch returns -1.
-                    Definitions.TDataSetStruct ds = DBUtils.GetDataSet("select "+GlobalDefinitions.cContractDescPrice+","+GlobalDefinitions.cContractOnlyImportant+","+GlobalDefinitions.cContractShowIfNoRec+" from tblvehserviceworkhour where " + GlobalDefinitions.cContractWHID + "=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    Definitions.TDataSetStruct ds = DBUtils.GetDataSet("select "+GlobalDefinitions.cContractDescPrice+","+GlobalDefinitions.cContractOnlyImportant+","+GlobalDefinitions.cCommonActive+" from tblvehserviceworkhour where " + GlobalDefinitions.cContractWHID + "=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (ds.BasePackage.Result != 0)
                         return -1;
                     DataRow dr = ds.dataSet.Tables[0].Rows[0];
@@ -87,8 +93,8 @@ namespace ima
             dsmpTextBox1.Text = dr[GlobalDefinitions.cContractDescPrice].ToString();
             // A flag counts as set only when its text equals GV.gv.TrueText exactly; any other
             // value, including DBNull, clears the box.
-            dsmpCheckBox1.Checked = dr[GlobalDefinitions.cContractOnlyImportant].ToString() == GV.gv.TrueText;
-            dsmpCheckBox2.Checked = dr[GlobalDefinitions.cContractShowIfNoRec].ToString() == GV.gv.TrueText;
+            dsmpCheckBox1.Checked = dr[GlobalDefinitions.cCommonActive].ToString() == GV.gv.TrueText;
+            dsmpCheckBox2.Checked = dr[GlobalDefinitions.cContractOnlyImportant].ToString() == GV.gv.TrueText;
         }
 
         private void dsmEventBtnOK(object sender, EventArgs e)
@@ -127,7 +133,7 @@ namespace ima
                 // The new key is read inside the same transaction, before Commit, so it belongs to
                 // this insert.
                 if (recID == -1)
-                    recID = DBUtils.ReturnPK("tblvehicle_servicedesc", "ser_vehserdesc_id");
+                    recID = DBUtils.ReturnPK(GlobalDefinitions.cContractTableName, GlobalDefinitions.cContractWHID);
 
                 DBUtils.Commit();
                 // Cleared only after a successful commit; after a rollback it keeps its earlier

@@ -193,7 +193,7 @@ namespace ima
         // then holds the new id for the caller; the usage and fuel dialogs hand their recID back
         // the same way.
         if (recID == -1)
-          recID = DBUtils.ReturnPK(GV.gv.VehTypeTableSQL, GV.gv.VehTypeTableSQLIDField);
+          recID = DBUtils.ReturnPK("vehicletypes", GV.gv.VehTypeTableSQLIDField);
 
         TBaseStruct Base = DBUtils.Commit();
 

@@ -388,6 +388,116 @@ namespace ima
             }
         }
 
+        /// <summary>The cash journal lines' columns that the list reads (CASHLINE).</summary>
+        private static class ITEM
+        {
+            public const string ID = "CL_ID";
+            public const string TRANSNUMBER = "CL_TRANSNUMBER";
+            public const string COST_TYPE_BASE_ID = "CL_COSTTYPEBASE_ID";
+            public const string PASSIVE = "CL_PASSIVE";
+            public const string VPERIOD = "CL_VPERIOD";
+        }
+
+        /// <summary>
+        /// The list's SQL: the lines of a cash desk in a period ({0}: the desk, {1}/{2}: the first and last day), and the
+        /// statements that end with the line's ID: a line deleted outright, the closing lines booked on a line, and the
+        /// line's booking undone.
+        /// </summary>
+        private static class SQL
+        {
+            public static class SQLCashJournalLine
+            {
+                public const string SELECT = "SELECT CASHLINE.* FROM CASHLINE WHERE CL_CASHHEADER = {0} AND CL_POSTDATE BETWEEN {1} AND {2} ORDER BY CL_POSTDATE, CL_ID";
+                public const string DELETE_DIRECT = "DELETE FROM CASHLINE WHERE CL_ID = ";
+                public const string DELETE_PRIOR_CLOSE = "DELETE FROM CASHLINE WHERE CL_PASSIVE = 1 AND CL_COSTTYPEBASE_ID = ";
+                public const string DELETE_BOOKED_OPEN = "UPDATE CASHLINE SET CL_TRANSNUMBER = NULL WHERE CL_ID = ";
+            }
+        }
+
+        /// <summary>Reloads the lines of the chosen cash desk and period and selects the line given (-1: none).</summary>
+        private void SetData(int id)
+        {
+            RetrieveRecords(null, null);
+            if (id != -1) c10477cdb3a5534b376dd469833a22afb.Locate(ITEM.ID, id);
+        }
+
+        /// <summary>
+        /// Loads the lines of the chosen cash desk in the period and shows its balances. A failed query is logged and keeps
+        /// the list shown.
+        /// </summary>
+        private void RetrieveRecords(object sender, EventArgs e)
+        {
+            int cashID = Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6);
+            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(SQL.SQLCashJournalLine.SELECT, cashID, c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value));
+            if (ds.BasePackage.Result != 0)
+            {
+                FileUtils.WriteInLogIMA("frmCashJournalLineHistory.RetrieveRecords: " + ds.BasePackage.LogMessage);
+                return;
+            }
+            GridFunctions.GetGridProperties(c10477cdb3a5534b376dd469833a22afb, this.Name);
+            c10477cdb3a5534b376dd469833a22afb.Setup(ds.dataSet, ITEM.ID, GV.gv.UserData.HeadersMultiline);
+            setBalanceNumbers(FinFunc.GetCashJLAmounts(cashID, c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value, false));
+        }
+
+        /// <summary>Shows the balances found for the filter and the lines they rest on.</summary>
+        private void setFilterValues(FinFunc.JournalBalanceAmounts amounts)
+        {
+            RetrieveRecords(null, null);
+            setBalanceNumbers(amounts);
+        }
+
+        /// <summary>Fills the account filter with the general ledger accounts.</summary>
+        private void refreshAccounts()
+        {
+            Functions.FillMultiColumnCombo(cfb6b8dc730e59daeb770e47730914d6f, "ID", "AccountCode,Accountdesc",
+                "SELECT ID, Code AS AccountCode, FullName AS Accountdesc FROM GLAccounts ORDER BY Code", true, false);
+        }
+
+        /// <summary>Fills the cash desks and prepares the print's data of the lines shown.</summary>
+        private void cbxCompaniesSetup(object sender, EventArgs e)
+        {
+            Functions.FillMultiColumnCombo(c7708e3797076985f571fcdd691ee38e6, "companyID", "companyname,commercialname",
+                "SELECT id AS companyID, Description AS companyname, Description AS commercialname, CurrencyID FROM CASH WHERE isdeleted = 0 ORDER BY Description", false, false);
+            PreparePrintData();
+        }
+
+        /// <summary>The bank account chosen in the filter, -1 when none.</summary>
+        private int GetCB()
+        {
+            int id = Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115);
+            return id > 0 ? id : -1;
+        }
+
+        /// <summary>The currency of the chosen cash desk, in which a new line is entered.</summary>
+        private int GetCaseTypeCode()
+        {
+            return FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c7708e3797076985f571fcdd691ee38e6, "CurrencyID", "companyID"), -1);
+        }
+
+        /// <summary>F6: the line's edit, as the button given (the modify button) does.</summary>
+        private void customPrintButton(object sender, EventArgs e)
+        {
+            dgvCashJournalLines_ToolClick(sender, e);
+        }
+
+        /// <summary>F7: a new line.</summary>
+        private void F7Button_Click(object sender, EventArgs e)
+        {
+            dgvCashJournalLines_ToolClick(null, e);
+        }
+
+        /// <summary>F9: the selected line corrected or deleted.</summary>
+        private void F9Button_Click(object sender, EventArgs e)
+        {
+            toolStripButton5_Click(null, e);
+        }
+
+        /// <summary>F11: the cash journal printed.</summary>
+        private void F11Button_Click(object sender, EventArgs e)
+        {
+            btnPrintJLClick(null, e);
+        }
+
         // The handlers below are wired by InitializeComponent (frmCashJournalLineHistory.Designer.cs);
         // no file of this part holds what they do, so their bodies are empty, bar those that repeat a job of this form.
         private void btnRefresh_Click(object sender, EventArgs e)
@@ -408,6 +518,11 @@ namespace ima
         private void timer1_Tick(object sender, EventArgs e) { }
         private void frmCashJournalLineHistory_Activated(object sender, EventArgs e) { }
         private void frmCashJournalLineHistory_FormClosing(object sender, FormClosingEventArgs e) { }
-        private void frmCashJournalLineHistory_Load(object sender, EventArgs e) { }
+        private void frmCashJournalLineHistory_Load(object sender, EventArgs e)
+        {
+            cbxCompaniesSetup(null, null);
+            refreshAccounts();
+            RetrieveRecords(null, null);
+        }
     } 
 }

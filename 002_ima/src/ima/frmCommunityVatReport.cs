@@ -18,6 +18,16 @@ namespace ima
     /// </summary>
     public class frmCommunityVatReport : Repository.frmChildBase
     {
+        /// <summary>The export file's address texts: the company's country and its region (state).</summary>
+        private static class pTranslateClass
+        {
+            public static class lngCaptions
+            {
+                public static string Text_Country { get { return GV.gv.Company.Country; } }
+                public static string Text_District { get { return GV.gv.Company.State; } }
+            }
+        }
+
         /// <summary>
         /// A termék eladások lekérdezett adatai
         /// </summary>

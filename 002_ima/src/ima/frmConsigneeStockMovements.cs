@@ -34,6 +34,22 @@ namespace ima {
 	/// </summary>
 	public class frmConsigneeStockMovements : frmChildBase {
 
+		/// <summary>The two lists' texts: log prefixes, the unit's separator and the column names they read.</summary>
+		private static class lang_ConsigneeStockMovements {
+			public const string lang_frmConsigneeStockMovements_grdError = "frmConsigneeStockMovements, user stocks: ";
+			public const string lang_frmConsigneeStockMovements_grdMoveError = "frmConsigneeStockMovements, stock movements: ";
+			public const string Main_MU_Name = " ";
+			public const string lang_frmConsigneeStockMovements_B_Contigut = "B_Contigut";
+			public const string lang_frmConsigneeStockMovements_B_N_contigut = "B_N_contigut";
+			public const string lang_frmConsigneeStockMovements_B_NoImatges = "B_NoImatges";
+		}
+
+		/// <summary>The lists' quantity columns.</summary>
+		private static class TDbFields {
+			public const string FInStock = "FInStock";
+			public const string FSalIdep_Voutrans = "FSalIdep_Voutrans";
+		}
+
 		private System.ComponentModel.IContainer components = null;
 		private pToolStrip tbsMain;
 		private ToolStripButton btnRefresh;

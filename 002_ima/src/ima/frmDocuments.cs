@@ -13,6 +13,57 @@ namespace ima
 {
     public partial class frmDocuments : Repository.frmChildBase
     {
+        /// <summary>The folder tree's table.</summary>
+        private static class Global
+        {
+            public const string cTableDocTree = "doctree";
+        }
+
+        /// <summary>The folder tree's SQL: its folders (doctree) and the files filed in them (documents_uploaded).</summary>
+        private static class Uroot
+        {
+            public static class ResSQLStrings
+            {
+                public static string doctree_get_recs()
+                {
+                    return "SELECT doctree_id, doctree_parentid, doctree_name, is_authenticated, is_archived, archived_years, doctree_locked FROM doctree ORDER BY doctree_parentid, doctree_name";
+                }
+
+                /// <summary>Deletes the folders of the comma-separated id list.</summary>
+                public static string doctree_delete_recs(string idList)
+                {
+                    return "DELETE FROM doctree WHERE doctree_id IN (" + idList + ")";
+                }
+
+                /// <summary>How many folders (cnt) meet the condition on their parent (doctree_parentid).</summary>
+                public static string doctree_has_folders(string parentCondition)
+                {
+                    return "SELECT COUNT(*) AS cnt FROM doctree WHERE " + parentCondition;
+                }
+
+                /// <summary>How many files (cnt) meet the condition on their folder, read as doctree_parentid.</summary>
+                public static string doctree_has_files(string parentCondition)
+                {
+                    return "SELECT COUNT(*) AS cnt FROM (SELECT uploaded_file_tag_id AS doctree_parentid FROM documents_uploaded) f WHERE " + parentCondition;
+                }
+
+                /// <summary>Moves a folder ({1}) under another ({0}).</summary>
+                public static string doctree_update_record_parent_id()
+                {
+                    return "UPDATE doctree SET doctree_parentid = {0} WHERE doctree_id = {1}";
+                }
+            }
+        }
+
+        /// <summary>Sorts the folders by name.</summary>
+        private class NodeSorter : System.Collections.IComparer
+        {
+            public int Compare(object x, object y)
+            {
+                return string.Compare(((TreeNode)x).Text, ((TreeNode)y).Text, StringComparison.CurrentCulture);
+            }
+        }
+
         #region Attributes
 
         private TDataSetStruct allDoctreeData;

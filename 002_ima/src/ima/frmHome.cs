@@ -375,6 +375,98 @@ namespace ima
             }
         }
 
+        /// <summary>
+        /// The queries of the notices: the employees linked to a user ({0}: the user's, or the linked employee's, ID),
+        /// the cars ({0}: a further condition starting with "and"), the cars sent to repair ({0}: the condition) and a
+        /// car's insurance of a kind ({0}: the car, {1}: the kind's name).
+        /// </summary>
+        private static class FormulasForDBMSSQL
+        {
+            public const string selectLinkedEmployeeToUser = "SELECT e.*, e.employeesID AS Linked_To_Employee FROM employees e WHERE e.LinkedUserID = {0}";
+            public const string selectCarWhereSearchCondition = "SELECT * FROM cars WHERE 1 = 1 {0}";
+            public const string selectRepairs_CarByWhereSearchCondition = "SELECT r.*, c.MarkType FROM car_repairs r LEFT JOIN cars c ON c.id_deposit_cards_owns = r.id_car WHERE {0}";
+            public const string selectAssurance_Car = "SELECT * FROM car_assurance WHERE id_car = {0} AND AssuranceType = '{1}' ORDER BY DateStart DESC";
+        }
+
+        /// <summary>The users' table, after the main database's name, as the user record is locked.</summary>
+        private static class DBStruct
+        {
+            public const string UserDBName = ".users";
+        }
+
+        /// <summary>
+        /// The notices of the validity of the vehicles' registrations (RZ) that end within the inspection alert's days:
+        /// of the employees' own cars, of the association's cars and of the associations themselves; the employees' IDs
+        /// (comma-separated) limit them, an empty list does not.
+        /// </summary>
+        private List<string> FromEmployeeCar(string ascnIDList)
+        {
+            return RegistrationNotices("SELECT MarkType AS Name, ValidTo FROM employee_cars WHERE ValidTo > 0" + (ascnIDList != "" ? " AND id_employee IN(" + ascnIDList + ")" : ""),
+                "Soukromé vozidlo zaměstnance {0} má končící platnost RZ ({1})");
+        }
+
+        private List<string> FromAssociationCar(string ascnIDList)
+        {
+            return RegistrationNotices("SELECT MarkType AS Name, ValidTo FROM association_cars WHERE ValidTo > 0" + (ascnIDList != "" ? " AND id_employee IN(" + ascnIDList + ")" : ""),
+                "Vozidlo sdružení {0} má končící platnost RZ ({1})");
+        }
+
+        private List<string> FromAssociation(string ascnIDList)
+        {
+            return RegistrationNotices("SELECT Name, ValidTo FROM associations WHERE ValidTo > 0" + (ascnIDList != "" ? " AND id_employee IN(" + ascnIDList + ")" : ""),
+                "Sdružení {0} má končící platnost RZ ({1})");
+        }
+
+        private List<string> RegistrationNotices(string sql, string text)
+        {
+            List<string> ret = new List<string>();
+            if (SettingsFromDB.AlertVehTechnicalInspection == 0) return ret;
+            TDataSetStruct ds = DBUtils.GetDataSet(sql);
+            if (ds.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("AnnouncementCheckRZ: " + ds.BasePackage.LogMessage); return ret; }
+            foreach (DataRow row in ds.dataSet.Tables[0].Rows)
+            {
+                DateTime validTo = gf.IntToDate(Convert.ToInt32(row["ValidTo"]));
+                if (GV.gv.ServerDate.date.Date.AddDays(SettingsFromDB.AlertVehTechnicalInspection) >= validTo)
+                    ret.Add(string.Format(pLanguageClass.lngMain.TranslateOneValue(text), row["Name"], validTo.ToShortDateString()));
+            }
+            return ret;
+        }
+
+        /// <summary>The employees whose birthday is today, one notice each.</summary>
+        private List<string> FillBirthday()
+        {
+            List<string> ret = new List<string>();
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT FirstName, LastName FROM employees WHERE BirthDate > 0 AND MOD(BirthDate, 10000) = " + (GV.gv.ServerDate.date.Month * 100 + GV.gv.ServerDate.date.Day) + " ORDER BY LastName, FirstName");
+            if (ds.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("ERROR:  frmHomePage load birthdays:" + ds.BasePackage.LogMessage); return ret; }
+            foreach (DataRow row in ds.dataSet.Tables[0].Rows)
+                ret.Add(pLanguageClass.lngMain.TranslateOneValue("Narozeniny") + ", " + (row["FirstName"] + " " + row["LastName"]).Trim());
+            return ret;
+        }
+
+        /// <summary>The open orders' services due by distance.</summary>
+        private List<string> FillExpServices()
+        {
+            return GetExpActiveOrders("");
+        }
+
+        /// <summary>The open orders' services due by working hours.</summary>
+        private List<string> FillService()
+        {
+            return GetExpActiveOrders_WH("");
+        }
+
+        /// <summary>The open orders' services due by time.</summary>
+        private List<string> FillExpActiveOrders_Time()
+        {
+            return GetExpActiveOrders_Time("");
+        }
+
+        /// <summary>After the messages are reloaded, the read button follows the selected message.</summary>
+        private void c7ba2ca326af7cc320e32e686728c2e84()
+        {
+            UpdateReadButton();
+        }
+
         // The handlers below are wired by InitializeComponent (frmHome.5.cs);
         // no file of this part holds what they do, so their bodies are empty.
         private void tsbLabelSheet_Click(object sender, EventArgs e) { }

@@ -1047,7 +1047,7 @@ namespace ima
                     tChildForm = new ima.Workflow.frmWorkTimes();
                     break;
                 case "frmWorkTimesNitInWTList":
-                    tChildForm = new frmWorkTimesNitInWTList();
+                    tChildForm = new ima.Workflow.frmWorkTimesNitInWTList();
                     break;
                 case "frmInvoiceImportOther":
                     tChildForm = new frmInvoiceImportOther();

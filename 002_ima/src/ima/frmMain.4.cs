@@ -48,7 +48,7 @@ namespace ima
                 slblUserName.Text = GV.gv.UserData.Name;
                 pbMain.Visible = false;
                 ShowNextTip();
-                cbd55593ec70e8ba33a431cc0b61fc741.Visible = true;
+                localMenuPanelTop.Visible = true;
                 // Translation runs after the controls are rebuilt, because the new buttons and
                 // tree nodes exist only from this point.
                 pLanguageClass.lngMain.TranslateOneToolStrip(tsMain);

@@ -54,10 +54,10 @@ namespace ima
             // The record is reopened when the count was reset to zero after being closed, or when
             // the flag field is set. Both flags are cleared first, so the reset happens only once
             // per trigger.
-            if ((GV.gv.SecondsPassed == 0 && GV.gv.LoginrecordClosed == true) || c94d0413d227025131051b5b232efd0da == true)
+            if ((GV.gv.SecondsPassed == 0 && GV.gv.LoginrecordClosed == true) || SuspensionOccurred == true)
             {
                 GV.gv.LoginrecordClosed = false;
-                c94d0413d227025131051b5b232efd0da = false;
+                SuspensionOccurred = false;
                 rUsersLogins.ResetLoginrecord(cf0d844771f239d08831c1e0708f52b4a, true);
                 GV.gv.SecondsPassed = 0;
             }

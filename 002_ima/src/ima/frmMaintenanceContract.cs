@@ -138,7 +138,7 @@ namespace ima
                 {
                     TBaseStruct basePackage = DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("tsbDelete_Click Error:" + ex.Message);
-                    gf.pMessage(GV.strTranDeleteError,
+                    gf.pMessage(GV.gv.strTranDeleteError,
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
@@ -233,7 +233,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult xxx = gf.pMessage(GV.strTranError,
+                DialogResult xxx = gf.pMessage(GV.gv.strTranError,
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("tsbNew_Click Error:" + ex.Message);
             }
@@ -295,7 +295,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                DialogResult xxx = gf.pMessage(GV.strTranError,
+                DialogResult xxx = gf.pMessage(GV.gv.strTranError,
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("tsbCopyHeader_Click Error:" + ex.Message);
             }
@@ -436,7 +436,7 @@ namespace ima
                 // message or log entry. Any other failure is shown to the user and logged.
                 if (ex.Message != Text_Strings.strEmpSetString)
                 {
-                    DialogResult xxres = gf.pMessage(GV.strTranError,
+                    DialogResult xxres = gf.pMessage(GV.gv.strTranError,
                        MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FileUtils.WriteInLogIMA("CopyQuote Error:" + ex.Message);
                 }

@@ -20,6 +20,11 @@ namespace ima
     /// </summary>
     public class frmOrderStockSalesImport : Repository.frmChildBase
     {
+        /// <summary>The row header's mark of an order line that is imported already: a red cross.</summary>
+        private static class TxtProduct
+        {
+            public static readonly int[,] IcNo = TInternalImages.Draw(unchecked((int)0xFFD32F2F), (x, y) => Math.Abs(x - y) <= 1 || Math.Abs(x + y - 11) <= 1);
+        }
         private pComponents.pPanel pPanel1;
         private pComponents.pPanel pPanel2;
         private pComponents.pPanel pPanel3;

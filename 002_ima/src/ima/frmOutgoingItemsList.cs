@@ -11,6 +11,11 @@ using Utils.Definitions;
 namespace ima {
  public class frmOutgoingItemsList : Repository.frmChildBase {
 
+  /// <summary>The warehouse combo's first entry: all warehouses (translated).</summary>
+  private static class fUser {
+   public const string ALL = "All";
+  }
+
   private pComponents.pToolStrip toolStrip1;
   private ToolStripButton rfrsh_btn;
   private pComponents.pPanel pPanel1;

@@ -488,7 +488,54 @@ namespace ima
         private void tbMaterialsTemplate_Click(System.Object sender, System.EventArgs e) { }
         private void tbLog_Click(System.Object sender, System.EventArgs e) { }
         private void myTimer_Tick(System.Object sender, System.EventArgs e) { }
-        private void frmTickets_Load(System.Object sender, System.EventArgs e) { }
+        private void frmTickets_Load(System.Object sender, System.EventArgs e) {
+          RefreshAll(null, null);
+        }
+
+        /// <summary>
+        /// Reloads the tickets of this form's kind (Tick_Type 1 for the form of that name, as EditTicket gives new ones)
+        /// and selects the ticket given (-1: none). A failed query is logged and keeps the list shown.
+        /// </summary>
+        private void c64c0affa5f70dc24945bc59ba5fbb691(int ticketID) {
+          TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244708) + " WHERE Tick_Type = " + (this.Name == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5642075) ? 1 : 0) + " ORDER BY ID DESC");
+          if (ds.BasePackage.Result != 0) {
+            FileUtils.WriteInLogIMA("frmTickets, tickets: " + ds.BasePackage.LogMessage);
+            return;
+          }
+          GridFunctions.GetGridProperties(this.c17a15178d418e4a531535328cfaa3f2c, this.Name);
+          this.c17a15178d418e4a531535328cfaa3f2c.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+          if (ticketID != -1)
+            this.c17a15178d418e4a531535328cfaa3f2c.Locate("ID", ticketID);
+        }
+
+        /// <summary>
+        /// Reloads the service documents of the selected ticket and selects the document given (-1: none). A failed
+        /// query is logged and keeps the list shown.
+        /// </summary>
+        private void c769d5eda89e935e4f74e1a3e503637f7(int serviceDocID) {
+          TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723) + " WHERE TicketID = " + this.c17a15178d418e4a531535328cfaa3f2c.CurrentID + " ORDER BY ID DESC");
+          if (ds.BasePackage.Result != 0) {
+            FileUtils.WriteInLogIMA("frmTickets, service documents: " + ds.BasePackage.LogMessage);
+            return;
+          }
+          GridFunctions.GetGridProperties(this.cdda39cb4fc8055f69553a5c7a38639f0, this.Name);
+          this.cdda39cb4fc8055f69553a5c7a38639f0.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+          if (serviceDocID != -1)
+            this.cdda39cb4fc8055f69553a5c7a38639f0.Locate("ID", serviceDocID);
+        }
+
+        /// <summary>The tickets' status, set as their service document is rejected (0), accepted (2) or started (3).</summary>
+        private static class c20b8d90d1d025940351108fed019e06b {
+          /// <summary>Sets the ticket's status in the caller's transaction.</summary>
+          public static void ca4dcb5b2701a88abccb76a84fcd83df6(int ticketID, int status) {
+            DbCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244708) + " SET " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1247697) + " = @status WHERE ID = @ID";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@status", status));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", ticketID));
+            cmd.Transaction = DBUtils.dbTransaction;
+            cmd.ExecuteNonQuery();
+          }
+        }
       }
 
 }

@@ -213,7 +213,7 @@ namespace ima
                 report.SetParameterValue(GV.gv.commandString("{63B2F9D8-A04E-4C71-8D5A-F1E7C3B977D1}"), SettingsFromDB.Sett_DisplayPostingDateOnSalesInvoice);
                 report.SetParameterValue(GV.gv.commandString("{E8A5C13F-27D9-4B64-A91E-B3C6D0F288E2}"), SettingsFromDB.Sett_CustomerN0AsDeliveryLetterNoOnSalesInvoice);
                 report.SetParameterValue(GV.gv.commandString("{0F4D6B2A-E93C-4A58-B7F1-D2E8A5C199F3}"), SettingsFromDB.Sett_DisplayUnpaidAmounOnSalesInvoice);
-                report.SetParameterValue(GV.gv.commandString("{A7C3E85D-4B16-4F9A-92D0-E6B1F4A3AA04}"), ReportDefaults.InvoiceReportOption);
+                report.SetParameterValue(GV.gv.commandString("{A7C3E85D-4B16-4F9A-92D0-E6B1F4A3AA04}"), SalesInvoiceOptions.ExtraParameter);
                 report.SetParameterValue(GV.gv.commandString("{4B9E2D71-C6A8-4E35-8F03-A5D7C2E1BB15}"), SettingsFromDB.Sett_HideLCYAmountFromInvoiceTotal);
                 report.SetParameterValue(GV.gv.commandString("{D5F1A93C-8E27-4B6D-A4C9-F0B3E6D2CC26}"), SettingsFromDB.Sett_InvoiceSecondLanguage);
                 report.SetParameterValue(GV.gv.commandString("{72A8D6E1-3F5B-4C90-B1E7-C4D9A2F8DD37}"), SettingsFromDB.Sett_SalesInvoiceDisplayVatList);

@@ -1333,6 +1333,16 @@ namespace pComponents
                 dlg.Filter = "CSV|*.csv";
                 if (dlg.ShowDialog(this) != DialogResult.OK)
                     return;
+                ExportfromCode(dlg.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Writes the same export into the given file, without asking for one.
+        /// </summary>
+        public void ExportfromCode(string fileName)
+        {
+            {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 ArrayList values = new ArrayList();
                 foreach (DataGridViewColumn Column in this.Columns)
@@ -1345,7 +1355,7 @@ namespace pComponents
                         if (Column.Visible) values.Add(Convert.ToString(Row.Cells[Column.Index].Value));
                     sb.AppendLine(string.Join(";", values.ToArray()));
                 }
-                System.IO.File.WriteAllText(dlg.FileName, sb.ToString());
+                System.IO.File.WriteAllText(fileName, sb.ToString());
             }
         }
         public void SetFilter(string filterString, bool isFiltered)

@@ -762,5 +762,11 @@ namespace pComponents
         {
             components = new System.ComponentModel.Container();
         }
-	}
+	
+        /// <summary>A text translated (TranslateOneValue).</summary>
+        public string Translate(string Value)
+        {
+            return TranslateOneValue(Value);
+        }
+    }
 }

@@ -448,5 +448,38 @@ namespace pComponents
         }
 
 
+    
+        /// <summary>The object table and code columns of a cash or bank combo.</summary>
+        public const string cObjectTable = "ObjectTable", cColumnCodigo = "Codigo";
+
+        /// <summary>
+        /// Binds a copy of the data set's first table, with an empty row and an "all" row (key -1)
+        /// on top when asked for; nothing is chosen afterwards.
+        /// </summary>
+        public void FillMultiColumnCombo(string IDField, string NAMEField, System.Data.DataSet dsMain, bool AddALLItem, bool AddEmptyRecord)
+        {
+            DataSource = null;
+            Items.Clear();
+            if (dsMain == null) return;
+            System.Data.DataSet copyDS = dsMain.Copy();
+            if (AddEmptyRecord)
+            {
+                System.Data.DataRow newRow = copyDS.Tables[0].NewRow();
+                newRow[NAMEField] = System.DBNull.Value;
+                newRow[IDField] = System.DBNull.Value;
+                copyDS.Tables[0].Rows.InsertAt(newRow, 0);
+            }
+            if (AddALLItem)
+            {
+                System.Data.DataRow newRow = copyDS.Tables[0].NewRow();
+                newRow[NAMEField] = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Összes");
+                newRow[IDField] = -1;
+                copyDS.Tables[0].Rows.InsertAt(newRow, 0);
+            }
+            DataSource = copyDS.Tables[0];
+            DisplayMember = NAMEField;
+            ValueMember = IDField;
+            SelectedIndex = -1;
+        }
     }
 }

@@ -101,6 +101,9 @@ namespace pComponents
             cal.Location = PointToScreen(new Point(0, Height));
             cal.Show(this);
         }
+    
+        /// <summary>The picker's text box (its edt), as the purchase invoice dialog names it.</summary>
+        public TextBox tb { get { return edt; } }
     }
 
     /// <summary>

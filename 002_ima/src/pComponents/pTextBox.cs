@@ -187,5 +187,8 @@ namespace pComponents
             if (FormatValueOnExit && FType == TEditType.etFloat && Value is double) Value = Value;
             base.OnLeave(e);
         }
+    
+        /// <summary>Kept for the designer (a label's GDI+ text rendering); a text box draws its text itself.</summary>
+        [Browsable(false)] public bool UseCompatibleTextRendering { get; set; }
     }
 }

@@ -71,5 +71,14 @@ namespace pComponents
 
         }
         #endregion
+    
+        /// <summary>The border colour of a flat button.</summary>
+        [Category("_Special")] public Color BorderColor { get { return FlatAppearance.BorderColor; } set { FlatAppearance.BorderColor = value; } }
+        /// <summary>Whether a toggle button is checked, and whether it is held down.</summary>
+        [Category("_Special")] public bool Checked { get; set; }
+        [Category("_Special")] public bool Down { get; set; }
+        /// <summary>The form a menu button opens, and the right that its user needs.</summary>
+        [Category("_Special")] public string FormNameToStart { get; set; } = "";
+        [Category("_Special")] public string RightName { get; set; } = "";
     }
 }

@@ -210,5 +210,8 @@ namespace pComponents
             }
         }
 
+    
+        /// <summary>The chosen item's value (the SelectedValue).</summary>
+        [Browsable(false)] public object Value { get { return SelectedValue; } set { SelectedValue = value; } }
     }
 }

@@ -3,7 +3,7 @@ namespace Utils.Definitions
     /// <summary>
     /// A query's outcome and, when BasePackage.Result is 0, the rows it read.
     /// </summary>
-    public struct TDataSetStruct
+    public partial struct TDataSetStruct
     {
         public TBaseStruct BasePackage;
         public System.Data.DataSet dataSet;

@@ -516,5 +516,13 @@ namespace ima.HR
             String Filter = String.Format(Template, Alias, Prefix, FromDate, ToDate);
             return Filter;
         }
+    
+        /// <summary>An employee's birth date (yyyymmdd); -1 when it is not known.</summary>
+        public static int GetBirthDate(int emplID)
+        {
+            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT BirthDate FROM employees WHERE ID = " + emplID);
+            if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return -1;
+            return FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][0], -1);
+        }
     }
 }

@@ -46,10 +46,10 @@ namespace ima.HotelEvents
                 dtpDate.Focus();
                 return false;
             }
-            if (c7bb3630e8ace395eeeca96504c24b9b9.Text == "")
+            if (txtSecondDocNumber.Text == "")
             {
                 gf.pMessage(560107, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                c7bb3630e8ace395eeeca96504c24b9b9.Focus();
+                txtSecondDocNumber.Focus();
                 return false;
             }
             // A combo value of 0 or less counts as no selection for location and cost place.
@@ -59,10 +59,10 @@ namespace ima.HotelEvents
                 cbxContr_Location.Focus();
                 return false;
             }
-            if (Functions.ComboSelValue(c5ab18f398f3d1e0dd32531f65fb131df) <= 0)
+            if (Functions.ComboSelValue(cbxPartner) <= 0)
             {
                 gf.pMessage(560109, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                c5ab18f398f3d1e0dd32531f65fb131df.Focus();
+                cbxPartner.Focus();
                 return false;
             }
             if (dtpDateBegin.Value == -1)
@@ -83,31 +83,31 @@ namespace ima.HotelEvents
                 dtpDateEnd.Focus();
                 return false;
             }
-            if (caf3f36d42d8c884f280334ac8ce9ca90.Value == -1)
+            if (dtpTimeEnd.Value == -1)
             {
                 gf.pMessage(560113, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                caf3f36d42d8c884f280334ac8ce9ca90.Focus();
+                dtpTimeEnd.Focus();
                 return false;
             }
 
             // The flag is reset on every save so that a decision from an earlier attempt is never
             // reused.
-            cbf6dd3558e76cb428d71ee7a34c263ff = false;
+            dataChanged = false;
             // The customer stored when the dialog loaded is compared with the current combo
             // selection. Customer data is copied into the event only when the selection differs.
-            if (c0d4c6942bdffb86ab06cb65e885eaa70 != Functions.ComboSelValue(c810275ec3499914a1dd8611cc3630248)) //Ändrats zákaznický údaje
+            if (contractID != Functions.ComboSelValue(cbxContract)) //Ändrats zákaznický údaje
             {
                 // A stored value of -1 means the event had no customer before. A first selection
                 // is then copied without asking; replacing an existing customer needs the user's
                 // confirmation.
-                if (c0d4c6942bdffb86ab06cb65e885eaa70 != -1)
+                if (contractID != -1)
                 {
                     if (gf.pMessage(251152, MessageBoxButtons.YesNo,
                         MessageBoxIcon.Question) == DialogResult.No) //Aktualizovat zákaznický údaje ?
                         return false;
 
-                    cbf6dd3558e76cb428d71ee7a34c263ff = true;
-                } else cbf6dd3558e76cb428d71ee7a34c263ff = true;
+                    dataChanged = true;
+                } else dataChanged = true;
             }
 
             try
@@ -118,7 +118,7 @@ namespace ima.HotelEvents
                 // The per-diem stored on load is compared with the text box, where unparsable text
                 // counts as 0. For example, a stored 150 and typed text of 180 triggers the
                 // question about updating the linked staff time rows.
-                if (cd121ee9b683678bc5c8f721ef5689608 != FinFunc.GetObjValDecimal(cfff6b4a0e7c714000eb62376c90cee1e.Text, 0)) //Ändrar dagarvode
+                if (priceNet != FinFunc.GetObjValDecimal(txtPriceNet.Text, 0)) //Ändrar dagarvode
                 {
                     if (gf.pMessage(560427, MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.Yes)
@@ -126,7 +126,7 @@ namespace ima.HotelEvents
                         MySqlCommand com1 = DBUtils.CommandUpdate();
                         com1.CommandText = string.Format(@"update HHE_PERSTIM set PerDiem = @NewValue
                                                             where  HHE_ID  = {0}", recID);
-                        com1.Parameters.Add(DBUtils.GetDBParamDecimal("NewValue", cfff6b4a0e7c714000eb62376c90cee1e.Text));
+                        com1.Parameters.Add(DBUtils.GetDBParamDecimal("NewValue", txtPriceNet.Text));
                         // Every command is bound to the shared transaction so that a rollback also
                         // undoes the per-diem, number and customer updates.
                         com1.Transaction = DBUtils.dbTransaction;
@@ -192,7 +192,7 @@ namespace ima.HotelEvents
                     com.ExecuteNonQuery();
                 }
 
-                if (cbf6dd3558e76cb428d71ee7a34c263ff)
+                if (dataChanged)
                     update_custdata();
 
                 MySqlCommand com3 = DBUtils.CommandUpdate();
@@ -228,35 +228,35 @@ namespace ima.HotelEvents
                 com3.Parameters.Clear();
                 // All event fields are written in one statement on every save, including values
                 // that did not change.
-                MySqlParameter aa1 = com3.Parameters.Add(DBUtils.GetDBParamBool("OnlyUpdateExpense", cbc41d93c43119f1a35092798358c4fb5.Checked));
+                MySqlParameter aa1 = com3.Parameters.Add(DBUtils.GetDBParamBool("OnlyUpdateExpense", chkNoCreator.Checked));
                 MySqlParameter aa6 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Con_Modified_User_ID", GV.gv.UserData.ID));
-                MySqlParameter aa7 = com3.Parameters.Add(DBUtils.GetDBParamString("HHE_Phone", c2e245368af2cd1cff0ec8eb6ce54b20b.Text));
+                MySqlParameter aa7 = com3.Parameters.Add(DBUtils.GetDBParamString("HHE_Phone", txtManagerName.Text));
                 MySqlParameter aa8 = com3.Parameters.Add(DBUtils.GetDBParamDate("DispatchDate", dtpDispatchBegin_Date.Value));
                 MySqlParameter aa9 = com3.Parameters.Add(DBUtils.GetDBParamDate("DispatchTime", dtpDispatchBegin_Time.Value));
                 MySqlParameter aa10 = com3.Parameters.Add(DBUtils.GetDBParamDate("ReturnDate", dtpRetunrEnd_Date.Value));
-                MySqlParameter aa11 = com3.Parameters.Add(DBUtils.GetDBParamDate("ReturnTime", cfac40a60efd1fb78813b8fec7d485529.Value));
-                MySqlParameter aa12 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Con_Address_FormDefKy", Functions.ComboSelValue(c810275ec3499914a1dd8611cc3630248)));
-                MySqlParameter aa13 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Transport_FormDef_Asp2000_Ky", Functions.ComboSelValue(c999e77ae8b3e1c9c06b18cf78c08507d)));
-                MySqlParameter aa14 = com3.Parameters.Add(DBUtils.GetDBParamDecimal("UnitPrice", cb81f09ee61de5602f221e75e9baa226e.Text));
+                MySqlParameter aa11 = com3.Parameters.Add(DBUtils.GetDBParamDate("ReturnTime", dtpReturnEnd_Time.Value));
+                MySqlParameter aa12 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Con_Address_FormDefKy", Functions.ComboSelValue(cbxContract)));
+                MySqlParameter aa13 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Transport_FormDef_Asp2000_Ky", Functions.ComboSelValue(cbxContact)));
+                MySqlParameter aa14 = com3.Parameters.Add(DBUtils.GetDBParamDecimal("UnitPrice", txtPriceGross.Text));
                 MySqlParameter aa15 = com3.Parameters.Add(DBUtils.GetDBParamDate("dateOfExpense", dtpDate.Value));
-                MySqlParameter aa16 = com3.Parameters.Add(DBUtils.GetDBParamString("HHE_Notis", c7bb3630e8ace395eeeca96504c24b9b9.Text));
-                MySqlParameter aa17 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("VAT_CostPlace_FormDef_Asp2000_Ky", Functions.ComboSelValue(cd4f8bc44af739e0d297c491cb3b8063b)));
-                MySqlParameter aa18 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Cost_CostPlace_FormDef_Asp2000_Ky", Functions.ComboSelValue(c5ab18f398f3d1e0dd32531f65fb131df)));
+                MySqlParameter aa16 = com3.Parameters.Add(DBUtils.GetDBParamString("HHE_Notis", txtSecondDocNumber.Text));
+                MySqlParameter aa17 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("VAT_CostPlace_FormDef_Asp2000_Ky", Functions.ComboSelValue(cbxManager)));
+                MySqlParameter aa18 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Cost_CostPlace_FormDef_Asp2000_Ky", Functions.ComboSelValue(cbxPartner)));
                 MySqlParameter aa19 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("HHE_VAT", Functions.ComboSelValue(cbxVatKeys)));
                 // The cost-place VAT is stored as the list index of the selection rather than as a
                 // key value.
-                MySqlParameter aa20 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("CostPlaceVAT", cfe1b0e7aca3903e80c2fd2bfb4ac8473.SelectedIndex));
+                MySqlParameter aa20 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("CostPlaceVAT", cbxLocation.SelectedIndex));
                 MySqlParameter aa21 = com3.Parameters.Add(DBUtils.GetDBParamDate("HHE_DateBegin", dtpDateBegin.Value));
                 MySqlParameter aa22 = com3.Parameters.Add(DBUtils.GetDBParamDate("HHE_TimeBegin", dtpTimeBegin.Value));
                 MySqlParameter aa23 = com3.Parameters.Add(DBUtils.GetDBParamDate("HHE_DateEnd", dtpDateEnd.Value));
-                MySqlParameter aa24 = com3.Parameters.Add(DBUtils.GetDBParamDate("HHE_TimeEnd", caf3f36d42d8c884f280334ac8ce9ca90.Value));
+                MySqlParameter aa24 = com3.Parameters.Add(DBUtils.GetDBParamDate("HHE_TimeEnd", dtpTimeEnd.Value));
                 MySqlParameter aa25 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("HHE_Contr_Location", Functions.ComboSelValue(cbxContr_Location)));
                 MySqlParameter aa26 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("PersResponsible_FormDefKy", Functions.ComboSelValue(cbxResponsable)));
-                MySqlParameter aa27 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("PersUnit_FormDefKy", Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7)));
-                MySqlParameter aa28 = com3.Parameters.Add(DBUtils.GetDBParamDecimal("UnitPriceVera",caa5cbd7705d5693a81694aef237b4e91.Text));
+                MySqlParameter aa27 = com3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("PersUnit_FormDefKy", Functions.ComboSelValue(cbxCurrency)));
+                MySqlParameter aa28 = com3.Parameters.Add(DBUtils.GetDBParamDecimal("UnitPriceVera",txtVariance.Text));
                 // The typed per-diem is saved here in every case. Only the update of the linked
                 // staff time rows depends on the user's answer above.
-                MySqlParameter aa29 = com3.Parameters.Add(DBUtils.GetDBParamDecimal("AlternatePriceByPerson", cfff6b4a0e7c714000eb62376c90cee1e.Text));
+                MySqlParameter aa29 = com3.Parameters.Add(DBUtils.GetDBParamDecimal("AlternatePriceByPerson", txtPriceNet.Text));
                 MySqlParameter aa30 = com3.Parameters.Add(DBUtils.GetDBParamString("LSKostnPlats", c48871ea5d3081dfb4b7818ff17f064f4.Text));
                 com3.Transaction = DBUtils.dbTransaction;
                 int nChar = com3.ExecuteNonQuery();
@@ -310,13 +310,13 @@ namespace ima.HotelEvents
                                  where HHE_ID      = " + recID;
                 // A value of -1 means no customer is selected, and the copied customer fields are
                 // then blanked. Every other value is looked up in the main database.
-                if (Functions.ComboSelValue(c810275ec3499914a1dd8611cc3630248) != -1)
+                if (Functions.ComboSelValue(cbxContract) != -1)
                 {
                     // Only a customer whose company and customer rows are both active is found.
                     // The code reads the first row of the result directly.
                     TDataSetStruct ds = DBUtils.GetDataSet(string.Format(@"select Description, Description2, Ref_customer, VatNr 
                         from {0}.Company B join {0}.Customer J on J.Customer_Ky = B.Comp_Ky where J.Customer_Ky = {1}  
-                        and ifnull(B.Active,false) = 1 and ifnull(J.Active,false) = 1 ", gv.IMA_MainDBName, Functions.ComboSelValue(c810275ec3499914a1dd8611cc3630248)));
+                        and ifnull(B.Active,false) = 1 and ifnull(J.Active,false) = 1 ", gv.IMA_MainDBName, Functions.ComboSelValue(cbxContract)));
 
                     MySqlParameter dd1 = com2.Parameters.Add(DBUtils.GetDBParamString("Name_Customer", ds.dataSet.Tables[0].Rows[0]["Description"]));
                     MySqlParameter dd2 = com2.Parameters.Add(DBUtils.GetDBParamString("Contact_Customer", ds.dataSet.Tables[0].Rows[0]["Description2"]));

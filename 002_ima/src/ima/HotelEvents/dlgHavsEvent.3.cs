@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using ima;
 using Utils;
+using Utils.Definitions;
 using DatabaseUtils;
 using Repository;
 using pComponents;
@@ -23,15 +24,15 @@ namespace ima.HotelEvents
         {
             // The labels are blanked first so a failed query leaves them empty rather than showing
             // the previous event's totals.
-            lbTotalKitchenAmount.Text = "";
-            lbTotalWaiterAmount.Text = "";
-            lbTotalAmountAmount.Text = "";
-            lbTotalKitchenCost.Text = "";
-            lbTotalWaiterCost.Text = "";
-            lbTotalAmountCost.Text = "";
-            lbSPTotalKitchenAmount.Text = "";
-            lbSPTotalWaiterAmount.Text = "";
-            lbSPTotalAmountAmount.Text = "";
+            lblSummary1_2.Text = "";
+            lblSummary1_3.Text = "";
+            lblSummary1_4.Text = "";
+            lblSummary2_2.Text = "";
+            lblSummary2_3.Text = "";
+            lblSummary2_4.Text = "";
+            lblSummary3_2.Text = "";
+            lblSummary3_3.Text = "";
+            lblSummary3_4.Text = "";
   
             // Left joins keep postings whose item has no stock row or group; GroupInSP is then
             // null, and such rows are summed into the non-capacity block.
@@ -42,21 +43,21 @@ namespace ima.HotelEvents
 
                 // A status value below 1, including no selection, shows whole numbers in the grid
                 // and in the totals below.
-                if (Functions.ComboSelValue(cbxStatus) < 1)
+                if (Functions.ComboSelValue(cbxCurrency) < 1)
                 {    
-                    GridView1.UseLocalDecimalPlaces = true;
-                    GridView1.DecimalPlaces = 0;                
+                    dgvPositions.UseLocalDecimalPlaces = true;
+                    dgvPositions.DecimalPlaces = 0;                
   
                 } else
-                    GridView1.UseLocalDecimalPlaces = false;
+                    dgvPositions.UseLocalDecimalPlaces = false;
 
-                GridView1.Setup(dsStruct.dataSet, "Posttings.RecID", GV.gv.UserData.HeadersMultiline); 
+                dgvPositions.Setup(dsStruct.dataSet, "Posttings.RecID", GV.gv.UserData.HeadersMultiline); 
   
   
                 // Relocating only after Setup matters, since Setup rebuilds the rows that Locate
                 // searches.
                 if (currentID != -1)
-                    GridView1.Locate("Posttings.RecID", currentID);
+                    dgvPositions.Locate("Posttings.RecID", currentID);
 
                 decimal lbTotalKitchenAmount3 = 0;
                 decimal lbTotalWaiterAmount3 = 0;
@@ -85,27 +86,27 @@ namespace ima.HotelEvents
                 }
 
                 int decPl = 2;
-                if (Functions.ComboSelValue(cbxStatus) < 1)
+                if (Functions.ComboSelValue(cbxCurrency) < 1)
                     decPl = 0;
 
                 // The first column of each block is always shown with no decimals, whatever the
                 // status.
-                lbTotalKitchenAmount.Text= Functions.MakeDouble(lbTotalKitchenAmount3, 0); ;
-                lbTotalWaiterAmount.Text = Functions.MakeDouble(lbTotalWaiterAmount3, decPl); 
-                lbTotalAmountAmount.Text = Functions.MakeDouble(lbTotalAmountAmount3, decPl);
+                lblSummary1_2.Text= Functions.MakeDouble(lbTotalKitchenAmount3, 0); ;
+                lblSummary1_3.Text = Functions.MakeDouble(lbTotalWaiterAmount3, decPl); 
+                lblSummary1_4.Text = Functions.MakeDouble(lbTotalAmountAmount3, decPl);
 
 
-                lbSPTotalKitchenAmount.Text = Functions.MakeDouble(lbSPTotalKitchenAmount3, 0);
-                lbSPTotalWaiterAmount.Text = Functions.MakeDouble(lbSPTotalWaiterAmount3, decPl);
-                // The value read from edtDiscountPercent is subtracted as a plain amount, not
+                lblSummary3_2.Text = Functions.MakeDouble(lbSPTotalKitchenAmount3, 0);
+                lblSummary3_3.Text = Functions.MakeDouble(lbSPTotalWaiterAmount3, decPl);
+                // The value read from txtVariance is subtracted as a plain amount, not
                 // applied as a percentage, and text that cannot be read counts as zero. For
                 // example, 1000 less 50 shows 950.
-                lbSPTotalAmountAmount.Text = Functions.MakeDouble(lbSPTotalAmountAmount3 - FinFunc.GetObjValDecimal( edtDiscountPercent.Text, (decimal) 0), decPl);
+                lblSummary3_4.Text = Functions.MakeDouble(lbSPTotalAmountAmount3 - FinFunc.GetObjValDecimal( txtVariance.Text, (decimal) 0), decPl);
 
                 // The cost labels repeat the non-capacity sums, before the discount is taken off.
-                lbTotalKitchenCost.Text = Functions.MakeDouble(lbSPTotalKitchenAmount3,0);
-                lbTotalWaiterCost.Text =   Functions.MakeDouble(lbSPTotalWaiterAmount3,decPl); ;
-                lbTotalAmountCost.Text = Functions.MakeDouble(lbSPTotalAmountAmount3, decPl);
+                lblSummary2_2.Text = Functions.MakeDouble(lbSPTotalKitchenAmount3,0);
+                lblSummary2_3.Text =   Functions.MakeDouble(lbSPTotalWaiterAmount3,decPl); ;
+                lblSummary2_4.Text = Functions.MakeDouble(lbSPTotalAmountAmount3, decPl);
 
             } else
             {
@@ -114,10 +115,10 @@ namespace ima.HotelEvents
 
             // A status of 2 or more, which the offer step sets, blocks insert, delete and offer
             // creation but still allows editing.
-            cntInsert.Enabled = GV.gv.pageRight.canInsert && status < 2;
-            cntEdit.Enabled = (GV.gv.pageRight.canEdit) && (GridView1.Rows.Count > 0);
-            cntDelete.Enabled = (GV.gv.pageRight.canDelete) && (GridView1.Rows.Count > 0) && status < 2;
-            cntRtnToOffer.Enabled = (GV.gv.pageRight.canInsert) && (status < 2) && (GridView1.Rows.Count > 0);
+            tsbNew.Enabled = GV.gv.pageRight.canInsert && eventStatus < 2;
+            tsbEdit.Enabled = (GV.gv.pageRight.canEdit) && (dgvPositions.Rows.Count > 0);
+            tsbDelete.Enabled = (GV.gv.pageRight.canDelete) && (dgvPositions.Rows.Count > 0) && eventStatus < 2;
+            tsbPrint.Enabled = (GV.gv.pageRight.canInsert) && (eventStatus < 2) && (dgvPositions.Rows.Count > 0);
         }
   
         /// <summary>
@@ -141,14 +142,14 @@ namespace ima.HotelEvents
 
 
                 int currID = -1;
-                if (sender == cntEdit)
+                if (sender == tsbEdit)
                 {
                     // A posting that another user has locked is left alone; the early return still
                     // runs the finally block.
-                    if (Locking.IsRecordLocked("Posttings", GridView1.CurrentID))
+                    if (Locking.IsRecordLocked("Posttings", dgvPositions.CurrentID))
                         return;
-                    Locking.LockRecord("Posttings", GridView1.CurrentID);
-                    currID = GridView1.CurrentID;
+                    Locking.LockRecord("Posttings", dgvPositions.CurrentID);
+                    currID = dgvPositions.CurrentID;
                 }
                 else
                 {
@@ -174,14 +175,14 @@ namespace ima.HotelEvents
 
                 // A nonzero result means the job dialog could not be prepared, and it is then not
                 // shown.
-                int setUpJob = f.Setup(currID, recID, Functions.ComboSelValue(cbxContr_Location), cbxContract_Type.SelectedIndex, Functions.ComboSelValue(cbxStatus));
+                int setUpJob = f.Setup(currID, recID, Functions.ComboSelValue(cbxContr_Location), cbxLocation.SelectedIndex, Functions.ComboSelValue(cbxCurrency));
                 
-                f.pPanel6.Enabled = status < 2;
-                f.pPanel8.Enabled = status < 2;
+                f.pPanel6.Enabled = eventStatus < 2;
+                f.pPanel8.Enabled = eventStatus < 2;
   
                 if (setUpJob == 0)
                 {
-                    f.discount_percent = FinFunc.GetObjValDecimal(tbCustomer.Text, (decimal)0);
+                    f.discount_percent = FinFunc.GetObjValDecimal(txtVariance.Text, (decimal)0);
                     DialogResult dr = f.ShowDialog();
                     // Reloads whatever the dialog result is, and selects the job the dialog
                     // reports.
@@ -201,7 +202,7 @@ namespace ima.HotelEvents
             {
                 // The unlock uses the current row at this moment, and only releases a lock owned
                 // by this user.
-                bool recUnlocked = Locking.UnlockOwnRecord("Posttings", GridView1.CurrentID);
+                bool recUnlocked = Locking.UnlockOwnRecord("Posttings", dgvPositions.CurrentID);
                  
                 SyncGrid = true;
                 f.Dispose(); 
@@ -241,7 +242,7 @@ namespace ima.HotelEvents
 
             // The location key is the number-series text joined to the cost centre of the selected
             // location, and the same key is used for the insert below.
-            TDataSetStruct qryLocal = DBUtils.GetDataSet(string.Format("select RecID from havs_event where Contr_Location = '{0}'", MySqlHelper.EscapeString(tbNoSeries.tb.Text + Functions.GetOneColFromCombo(cbxContr_Location, "ContrCostLocations", "CCostCenter"))));
+            TDataSetStruct qryLocal = DBUtils.GetDataSet(string.Format("select RecID from havs_event where Contr_Location = '{0}'", MySqlHelper.EscapeString(ucDocNumber.tb.Text + Functions.GetOneColFromCombo(cbxContr_Location, "ContrCostLocations", "CCostCenter"))));
 
             try
             {
@@ -253,10 +254,10 @@ namespace ima.HotelEvents
                     MySqlCommand commandInsertHavs = null; 
                     commandInsertHavs = DBUtils.CommandInsert();
                     commandInsertHavs.CommandText = "insert into Havs_Event (Contr_Location, no_ ) VALUES (@Contr_Location, @no_ ) ";
-                    MySqlParameter parHContr_Location = commandInsertHavs.Parameters.Add(DBUtils.GetDBParamString("@Contr_Location", tbNoSeries.tb.Text + Functions.GetOneColFromCombo(cbxContr_Location, "ContrCostLocations", "CCostCenter")));
+                    MySqlParameter parHContr_Location = commandInsertHavs.Parameters.Add(DBUtils.GetDBParamString("@Contr_Location", ucDocNumber.tb.Text + Functions.GetOneColFromCombo(cbxContr_Location, "ContrCostLocations", "CCostCenter")));
                     // At most the first 10 characters of the description go into no_, after the
                     // date text.
-                    string descriptionPart = edtDescription.Text.Length > 10 ? edtDescription.Text.Substring(0, 10) : edtDescription.Text;
+                    string descriptionPart = txtInfo.Text.Length > 10 ? txtInfo.Text.Substring(0, 10) : txtInfo.Text;
                     commandInsertHavs.Parameters.Add(DBUtils.GetDBParamString("@no_", gf.IntToDateS(dtpDate.Value) + descriptionPart));
 
                     commandInsertHavs.Transaction = DBUtils.dbTransaction;
@@ -285,7 +286,7 @@ namespace ima.HotelEvents
                 GV.gv.GlobalImaFormMessage( "HEvents");
                 // Status 2 is set only after the commit; after a rollback the dialog stays as it
                 // was.
-                status = 2;
+                eventStatus = 2;
                 Refresh_Date();
             }
             catch (Exception e)
@@ -302,7 +303,7 @@ namespace ima.HotelEvents
             {
                 // The posting is marked as deleted with the user and date, not removed from the
                 // table.
-                DBUtils.SetRecordAsDeleted("Posttings", "Posttings.RecID", "deleted_date", "deleted_userid", gv.UserData.ID.ToString(), GridView1.CurrentID);
+                DBUtils.SetRecordAsDeleted("Posttings", "Posttings.RecID", "deleted_date", "deleted_userid", gv.UserData.ID.ToString(), dgvPositions.CurrentID);
                 _Refresh(-1);
             }
         }

@@ -224,7 +224,7 @@ namespace ima.HotelEvents
 
                         // The extra total line is written only when the text box holds some text.
                         // Whitespace still counts as text.
-                        if (cb81f09ee61de5602f221e75e9baa226e.Text != "")
+                        if (txtPriceGross.Text != "")
                         {
                             dbCmd = DBUtils.CommandInsert();
                             dbCmd.CommandText = "INSERT INTO SalesLines (" +
@@ -278,7 +278,7 @@ namespace ima.HotelEvents
 
                             // If the text cannot be read as a number, this defaults to 1, so the
                             // extra line is then billed at 1.
-                            decimal unitPrice = FinFunc.GetObjValDecimal(this.cb81f09ee61de5602f221e75e9baa226e.Text, 1);
+                            decimal unitPrice = FinFunc.GetObjValDecimal(this.txtPriceGross.Text, 1);
 
                             dbCmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@salesID", myNewKey));
                             dbCmd.Parameters.Add(DBUtils.GetDBParamString("@description", "Own Expence Sale"));

@@ -17,25 +17,25 @@ namespace ima.HotelEvents
         void pComboBox_currency_SelectedIndexChanged(object sender, EventArgs e)
         {
             // An empty currency selection falls back to the main currency for display.
-            if (c054c755676f0ec5a8be23d80cffc8cd7.Text == "") c68cdd1e524ab63dbe84885bd373c6133.Text = GV.gv.MainCurrency;
-            else c68cdd1e524ab63dbe84885bd373c6133.Text = c054c755676f0ec5a8be23d80cffc8cd7.Text;
+            if (cbxCurrency.Text == "") lblPriceNetCurrency.Text = GV.gv.MainCurrency;
+            else lblPriceNetCurrency.Text = cbxCurrency.Text;
             // While this flag is set the handler only mirrors the currency text and skips the rate
             // recalculation and the database write.
-            if (c0f3b1923e17a85d5599a080ecc2b63b5) return;
+            if (isLoading) return;
 
 
-            decimal ertRemaining = FinFunc.GetObjValDecimal(caa5cbd7705d5693a81694aef237b4e91.Text, 1, false);
+            decimal ertRemaining = FinFunc.GetObjValDecimal(txtVariance.Text, 1, false);
             // The old rate field is read before it is overwritten below; the stored value is old
             // rate divided by new rate, e.g. 300 / 1 = 300, or 1.5 / 2 = 0.75.
-            decimal erfRate = Currency.GetHotelEventExchangeRate(Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
+            decimal erfRate = Currency.GetHotelEventExchangeRate(Functions.ComboSelValue(cbxCurrency));
             // A rate of exactly 1 is shown as an empty field rather than "1.0000".
-            if (erfRate != 1) caa5cbd7705d5693a81694aef237b4e91.Text = Functions.MakeDouble(erfRate, 4); else caa5cbd7705d5693a81694aef237b4e91.Text = "";
+            if (erfRate != 1) txtVariance.Text = Functions.MakeDouble(erfRate, 4); else txtVariance.Text = "";
 
             try
             {
                 TTransactionStruct ts = DBUtils.BeginTransaction();
 
-                if (UpdateForms(false))
+                if (SaveRecord(false))
                 {
 
                     // erfRate is used as a divisor here, so a rate of zero would throw and end in
@@ -63,7 +63,7 @@ namespace ima.HotelEvents
                     // the commit.
                     DBUtils.Commit();
 
-                    UpdateDGVFunct(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                    _Refresh(dgvPositions.CurrentID);
 
                 }
                 else
@@ -89,11 +89,11 @@ namespace ima.HotelEvents
             GetContact();
             // fogadóra mentett deviza
 
-            if (c0f3b1923e17a85d5599a080ecc2b63b5) return;
+            if (isLoading) return;
             TDataSetStruct ds = DBUtils.GetDataSet(String.Format(
             @"SELECT hotev_exchange2 from hotelevent where id ={0}"
 
-            , Functions.ComboSelValue(c5ab18f398f3d1e0dd32531f65fb131df)));
+            , Functions.ComboSelValue(cbxPartner)));
 
             // The query selects hotev_exchange2 but the row is read as "hotev_exchange"; a failed
             // read is swallowed and the field keeps its old text.
@@ -101,7 +101,7 @@ namespace ima.HotelEvents
             {
                 try
                 {
-                    cfff6b4a0e7c714000eb62376c90cee1e.Text = Functions.MakeDouble((ds.dataSet.Tables[0].Rows[0]["hotev_exchange"]));
+                    txtPriceNet.Text = Functions.MakeDouble((ds.dataSet.Tables[0].Rows[0]["hotev_exchange"]));
                 }
                 catch { }
             }
@@ -118,12 +118,12 @@ namespace ima.HotelEvents
             // prefix in their display name.
             String sql = String.Format(@"SELECT DISTINCT id ,concat(if(_deleted=0, ' ','{0}'),name,' - ',id) as name,extid, if(_deleted=0,0,1) as d, responsible_for,defaultexchrate  
 FROM entity WHERE (id NOT IN (SELECT id FROM EMPLOYEE))    and(id={1} or ((responsible_for&pow(2,6)=0))) ORDER BY name",
-                Functions.EmployeeNameSQL("e", "name", "e.id"), Functions.ComboSelValue(c5ab18f398f3d1e0dd32531f65fb131df));
+                Functions.EmployeeNameSQL("e", "name", "e.id"), Functions.ComboSelValue(cbxPartner));
 
             TDataSetStruct ds = DBUtils.GetDataSet(sql);
             // On failure the contact combo is left as it was and only the log records the error.
             if (ds.BasePackage.Result == 0)
-                Functions.FillMultiColumnCombo(c999e77ae8b3e1c9c06b18cf78c08507d, "ID", "name", ds.dataSet, false, true);
+                Functions.FillMultiColumnCombo(cbxContact, "ID", "name", ds.dataSet, false, true);
             else
                 FileUtils.WriteInLogIMA("LoadHotelEventCustomerLeadPerson Error:\n" + ds.BasePackage.LogMessage);
         }
@@ -131,26 +131,26 @@ FROM entity WHERE (id NOT IN (SELECT id FROM EMPLOYEE))    and(id={1} or ((respo
         // funkció
         void pMultiColumnCombo_functionp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cbf6dd3558e76cb428d71ee7a34c263ff = false;
+            dataChanged = false;
             dlgHotelEventTemplateTextEdit dlgTextEdit;
             // -1 means no function was loaded yet, so the template is saved without asking;
             // changing an existing function needs the user's confirmation, and refusing leaves the
             // dialog unopened.
-            if (c0d4c6942bdffb86ab06cb65e885eaa70 != Functions.ComboSelValue(c810275ec3499914a1dd8611cc3630248))
+            if (contractID != Functions.ComboSelValue(cbxContract))
             {
-                if (c0d4c6942bdffb86ab06cb65e885eaa70 == -1)
+                if (contractID == -1)
                 {
-                    cbf6dd3558e76cb428d71ee7a34c263ff = true;
+                    dataChanged = true;
                 }
                 else
                 {
                     DialogResult dr = gf.pMessage(Resources.Message.HotelEvent_NeedReload, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Yes) cbf6dd3558e76cb428d71ee7a34c263ff = true;
+                    if (dr == DialogResult.Yes) dataChanged = true;
                     else return;
                 }
             }
 
-            if (cbf6dd3558e76cb428d71ee7a34c263ff)
+            if (dataChanged)
             {
 
                 // The contact template is saved in its own transaction before the template editor
@@ -167,14 +167,14 @@ FROM entity WHERE (id NOT IN (SELECT id FROM EMPLOYEE))    and(id={1} or ((respo
             dlgTextEdit.Dispose();
         }
 
-        // tsbFunctDeleteCheck_Click
+        // cntDelete_Click
         private void OnTsbFunctDeleteCheck_Click(object sender, EventArgs e)
         {
             int currID;
 
 
             // With an empty grid there is no current row to delete, so nothing is asked.
-            if (c10477cdb3a5534b376dd469833a22afb.Rows.Count == 0) return;
+            if (dgvPositions.Rows.Count == 0) return;
             if (gf.pMessage(Resources.Message.ConfirmDeleteCheck, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
 
@@ -185,19 +185,19 @@ FROM entity WHERE (id NOT IN (SELECT id FROM EMPLOYEE))    and(id={1} or ((respo
 
                 // The function row is only marked deleted, and so is its linked session row, in
                 // the same transaction.
-                DBUtils.RunOneSQLwException("UPDATE hotelevent_function_session SET _deleted=1, _mts=CURRENT_TIMESTAMP() WHERE id=" + c10477cdb3a5534b376dd469833a22afb.CurrentID, false);
+                DBUtils.RunOneSQLwException("UPDATE hotelevent_function_session SET _deleted=1, _mts=CURRENT_TIMESTAMP() WHERE id=" + dgvPositions.CurrentID, false);
 
                 //létrehozási session
                 currID = DBUtils.ReturnPK("SELECT session_id FROM hotelevent_function_session WHERE id=?P0", "session_id");
 
 
                 // Only the first format argument is used; the second one has no placeholder.
-                DBUtils.RunOneSQLwException(String.Format("UPDATE session SET _deleted=1, _mts=CURRENT_TIMESTAMP() WHERE id ={0}", currID, c10477cdb3a5534b376dd469833a22afb.CurrentID), false);
+                DBUtils.RunOneSQLwException(String.Format("UPDATE session SET _deleted=1, _mts=CURRENT_TIMESTAMP() WHERE id ={0}", currID, dgvPositions.CurrentID), false);
 
                 TBaseStruct b = DBUtils.Commit();
 
                 // The grid is refreshed with the session id, not the function row id.
-                UpdateDGVFunct(currID);
+                _Refresh(currID);
 
             }
             catch (Exception ex)
@@ -221,37 +221,37 @@ FROM entity WHERE (id NOT IN (SELECT id FROM EMPLOYEE))    and(id={1} or ((respo
             // follow the same permissions.
             if (e.KeyCode == Keys.F5)
             {
-                if (cbbd99512215102eaa4b262839900fec5.Enabled)
-                    UniButtons_Clicked(null, null);
+                if (tsbNew.Enabled)
+                    cntInsert_Click(null, null);
             }
 
             if (e.KeyCode == Keys.F6)
             {
-                if (c02762bc347c943986fd973c4092036c0.Enabled)
-                    UniButtons_Clicked(c02762bc347c943986fd973c4092036c0, null);
+                if (tsbEdit.Enabled)
+                    cntInsert_Click(tsbEdit, null);
             }
             if (e.KeyCode == Keys.F7)
             {
-                if (cc91c151eca7a44782e6830cbdccb1e2c.Enabled)
-                    tsbFunctDeleteCheck_Click(null, null);
+                if (tsbDelete.Enabled)
+                    cntDelete_Click(null, null);
             }
 
             if (e.KeyCode == Keys.F2)
             {
-                if (cb0047c9ebc268bd64806b24eceda40c5.Enabled)
+                if (tsbRefresh.Enabled)
                     tsbFunctRefresh_Click(null, null);
             }
 
             if (e.KeyCode == Keys.F8)
             {
-                if (c9e37a7eedad193ee1d85544c434050c5.Enabled)
+                if (tsbPrint.Enabled)
                     OnTsbFunctDeleteCheck_Click(null, null);
             }
 
             // Ctrl+F2 also meets the plain F2 check above, so it refreshes as well as toggling the
             // panel.
             if (ModifierKeys == Keys.Control && e.KeyCode == Keys.F2)
-                caa13422f3aa49ab830882969aaff9c06.Collapsed = !caa13422f3aa49ab830882969aaff9c06.Collapsed;
+                cpDetails.Collapsed = !cpDetails.Collapsed;
 
         }
 
@@ -263,7 +263,7 @@ FROM entity WHERE (id NOT IN (SELECT id FROM EMPLOYEE))    and(id={1} or ((respo
         // tsbFunctRefresh_Click
         private void tsbFunctRefresh_Click(object sender, EventArgs e)
         {
-            UpdateDGVFunct(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+            _Refresh(dgvPositions.CurrentID);
         }
 
         private void pButtonOpenContract_Click(object sender, EventArgs e)
@@ -286,26 +286,26 @@ FROM entity WHERE (id NOT IN (SELECT id FROM EMPLOYEE))    and(id={1} or ((respo
                         // The other combo's selection is saved before both combos are refilled,
                         // because refilling clears it.
                         int lval = -1;
-                        if (sender == c5ab18f398f3d1e0dd32531f65fb131df)
-                            lval = Functions.ComboSelValue(c5ab18f398f3d1e0dd32531f65fb131df);
+                        if (sender == cbxPartner)
+                            lval = Functions.ComboSelValue(cbxPartner);
                         else
-                            lval = Functions.ComboSelValue(cd4f8bc44af739e0d297c491cb3b8063b);
+                            lval = Functions.ComboSelValue(cbxManager);
 
                         // Both partner combos share the same data set; the new partner goes into
                         // the combo that opened the dialog.
-                        Functions.FillMultiColumnCombo(c5ab18f398f3d1e0dd32531f65fb131df, "cimnevEXT", "id", ds.dataSet, false, true);
-                        Functions.FillMultiColumnCombo(cd4f8bc44af739e0d297c491cb3b8063b, "cimnevEXT", "id", ds.dataSet, false, true);
+                        Functions.FillMultiColumnCombo(cbxPartner, "cimnevEXT", "id", ds.dataSet, false, true);
+                        Functions.FillMultiColumnCombo(cbxManager, "cimnevEXT", "id", ds.dataSet, false, true);
 
-                        if (sender == cd4f8bc44af739e0d297c491cb3b8063b)
+                        if (sender == cbxManager)
                         {
-                            Functions.SetComboValue(cd4f8bc44af739e0d297c491cb3b8063b, dlgPartner.recID);
-                            Functions.SetComboValue(c5ab18f398f3d1e0dd32531f65fb131df, lval);
+                            Functions.SetComboValue(cbxManager, dlgPartner.recID);
+                            Functions.SetComboValue(cbxPartner, lval);
                         }
                         else
                         {
-                            Functions.SetComboValue(c5ab18f398f3d1e0dd32531f65fb131df, dlgPartner.recID);
+                            Functions.SetComboValue(cbxPartner, dlgPartner.recID);
 
-                            Functions.SetComboValue(cd4f8bc44af739e0d297c491cb3b8063b, lval);
+                            Functions.SetComboValue(cbxManager, lval);
                         }
                     }
                 }
@@ -380,8 +380,8 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
             // Header clicks give index -1 and are ignored.
             if (e.RowIndex > -1 && e.ColumnIndex > -1)
             {
-                if (c02762bc347c943986fd973c4092036c0.Enabled)
-                    UniButtons_Clicked(c02762bc347c943986fd973c4092036c0, null);
+                if (tsbEdit.Enabled)
+                    cntInsert_Click(tsbEdit, null);
             }
         }
 
@@ -431,7 +431,7 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
         {
             // Remaining amount is first field minus second, blank values count as 0, e.g. 1000 -
             // 400 = 600.
-            c03f7d6654860d72df5dc34033991ae9a.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(ceed18a817c085762039bf6051f6787d1.Text, 0, false) - FinFunc.GetObjValDecimal(cb81f09ee61de5602f221e75e9baa226e.Text, 0, false));
+            lblSummary3_6.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(txtPriceGross.Text, 0, false) - FinFunc.GetObjValDecimal(txtPriceGross.Text, 0, false));
         }
 
 
@@ -463,7 +463,7 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
                 DialogResult dr = gf.pMessage(Resources.Message.ErrorProcess, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 FileUtils.WriteInLogIMA("Hotel rendezvény beírása alatt hiba lépett fel:\n" + ex.Message);
             }
-            finally { Locking.UnlockOwnRecord("hotevent", c10477cdb3a5534b376dd469833a22afb.CurrentID); SyncGrid = true; dlgEmployee.Dispose(); }
+            finally { Locking.UnlockOwnRecord("hotevent", dgvPositions.CurrentID); SyncGrid = true; dlgEmployee.Dispose(); }
         }
         /// <summary>
         /// Törlés
@@ -480,7 +480,7 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
                 return;
             }
             // The form is saved first, and deletion stops if the save fails.
-            if (!UpdateForms(true)) return;
+            if (!SaveRecord(true)) return;
             DBUtils.RunOneSQLwException("update hotelevent set _deleted=1 where id=" + recID, true);
 
             DialogResult = DialogResult.OK;
@@ -495,10 +495,10 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
             TDataSetStruct ds;
 
             // Ignored while the flag is set, as in the other change handlers.
-            if (c0f3b1923e17a85d5599a080ecc2b63b5) return;
+            if (isLoading) return;
 
             //üres multicomboknál ne csináljon semmit
-            cbc41d93c43119f1a35092798358c4fb5.Checked = Functions.GetOneColFromCombo(cbxContr_Location, "id_bracket", "id") == "1";
+            chkNoCreator.Checked = Functions.GetOneColFromCombo(cbxContr_Location, "id_bracket", "id") == "1";
 
             // A location without a pay type, or an empty combo, leaves the booking unchanged.
             if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbxContr_Location, "paytype", "id"), -1) == -1)
@@ -522,9 +522,9 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
             {
                 // The pay type value is used directly as the combo index, so its order must match
                 // the cases below (0 cash, 1 card, 2 transfer).
-                cfe1b0e7aca3903e80c2fd2bfb4ac8473.SelectedIndex = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbxContr_Location, "paytype", "id"), -1);
+                cbxLocation.SelectedIndex = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbxContr_Location, "paytype", "id"), -1);
 
-                bool b_demands = UpdateForms(true);
+                bool b_demands = SaveRecord(true);
 
                 MySql.Data.MySqlClient.MySqlCommand IQcommand = DBUtils.CommandUpdate();
                 IQcommand.CommandText = @"UPDATE hotelevent SET contr_location=?contr_location where id=?id";
@@ -547,7 +547,7 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
                 if (b)
                 {
                     String sqlreg1 = "";
-                    switch (cfe1b0e7aca3903e80c2fd2bfb4ac8473.SelectedIndex)
+                    switch (cbxLocation.SelectedIndex)
                     {
                         case 0:
                             sqlreg1 = "CASH"; break;
@@ -557,7 +557,7 @@ ON LA.ADDRBOOK_ID = ADDR.ADDRBOOK_ID WHERE  LA.deleted=0  ORDER BY ADDR.HOTAREA"
                             sqlreg1 = "Bank transfer"; break;
                     }
                     String sqlreg2 = "Foreign currency";
-                    if (Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0) sqlreg2 = "Foreign currency " + Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7).ToString();
+                    if (Functions.ComboSelValue(cbxCurrency) > 0) sqlreg2 = "Foreign currency " + Functions.ComboSelValue(cbxCurrency).ToString();
 
                     String insertSql = string.Format(@"update session set regsheetname='{0}', name='{1}' where _deleted=0 and id in (select session_id from hotelevent_function_session where hotelevent_id={2})", sqlreg1, sqlreg2, recID);
 

@@ -4,51 +4,51 @@ namespace ima.HotelEvents
   {
     private void btnMoveDown_Click(object sender, System.EventArgs e)
     {
-      if (c10477cdb3a5534b376dd469833a22afb.SelectedRows[0].Index
-           == c10477cdb3a5534b376dd469833a22afb.Rows.Count - 1)
+      if (dgvPositions.SelectedRows[0].Index
+           == dgvPositions.Rows.Count - 1)
         return;
 
       DatabaseUtils.DBUtils.RunOneSQLwException(
         string.Format(A.Get_Value(1517256),
-        FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb
+        FinFunc.GetObjValInt(dgvPositions
            .MyCurrentRow.Cells[A.Get_Value(1517426)].Value, -1),
-        FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb
-           .Rows[c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Index + 1]
+        FinFunc.GetObjValInt(dgvPositions
+           .Rows[dgvPositions.MyCurrentRow.Index + 1]
            .Cells[A.Get_Value(1383870)].Value, -1), this.recID),
       true);
 
       DatabaseUtils.DBUtils.RunOneSQLwException(
         string.Format(A.Get_Value(1517445),
-        FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb
+        FinFunc.GetObjValInt(dgvPositions
           .MyCurrentRow.Cells[A.Get_Value(1517426)].Value, -1) + 1,
-        c10477cdb3a5534b376dd469833a22afb.CurrentID), true);
+        dgvPositions.CurrentID), true);
 
-      this.RefreshGrid(
-            c10477cdb3a5534b376dd469833a22afb.CurrentID);
+      this._Refresh(
+            dgvPositions.CurrentID);
     }
 
     private void btnMoveUp_Click(object sender, System.EventArgs e)
     {
-      if (c10477cdb3a5534b376dd469833a22afb.SelectedRows[0].Index == 0)
+      if (dgvPositions.SelectedRows[0].Index == 0)
         return;
 
       DatabaseUtils.DBUtils.RunOneSQLwException(
         string.Format(A.Get_Value(1517256),
-        FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.Get_Value(1517426)].Value, -1),
-        FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.Rows[c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Index - 1].Cells[A.Get_Value(1383870)].Value, -1),
+        FinFunc.GetObjValInt(dgvPositions.MyCurrentRow.Cells[A.Get_Value(1517426)].Value, -1),
+        FinFunc.GetObjValInt(dgvPositions.Rows[dgvPositions.MyCurrentRow.Index - 1].Cells[A.Get_Value(1383870)].Value, -1),
         recID), true);
 
       DatabaseUtils.DBUtils.RunOneSQLwException(
         string.Format(A.Get_Value(1517445),
-        FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.Get_Value(1517426)].Value, -1) - 1,
-        c10477cdb3a5534b376dd469833a22afb.CurrentID), true);
+        FinFunc.GetObjValInt(dgvPositions.MyCurrentRow.Cells[A.Get_Value(1517426)].Value, -1) - 1,
+        dgvPositions.CurrentID), true);
 
-      this.RefreshGrid(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+      this._Refresh(dgvPositions.CurrentID);
     }
 
     private void btnAddContact_Click(object sender, System.EventArgs e)
     {
-      if (Functions.ComboSelValue(c5ab18f398f3d1e0dd32531f65fb131df) < 1) return;
+      if (Functions.ComboSelValue(cbxPartner) < 1) return;
 
       var frm = new dlgContactPersonSimple();
 
@@ -58,7 +58,7 @@ namespace ima.HotelEvents
 
         if (frm.Setup(-1) == 0)
         {
-          frm.partner_id = Functions.ComboSelValue(c5ab18f398f3d1e0dd32531f65fb131df);
+          frm.partner_id = Functions.ComboSelValue(cbxPartner);
 
           var dlgRes = frm.ShowDialog();
 
@@ -67,7 +67,7 @@ namespace ima.HotelEvents
           {
             this.GetContact();
 
-            Functions.SetComboValue(c999e77ae8b3e1c9c06b18cf78c08507d, frm.recID);
+            Functions.SetComboValue(cbxContact, frm.recID);
           }
         }
         else
@@ -84,7 +84,7 @@ namespace ima.HotelEvents
       finally
       {
         bool unl = Locking.UnlockOwnRecord(A.Get_Value(191053),
-                   c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                   dgvPositions.CurrentID);
 
         this.SyncGrid = true;
 
@@ -116,7 +116,7 @@ namespace ima.HotelEvents
     {
       dlgHotelEventOwnObservation frm = new dlgHotelEventOwnObservation();
 
-      frm.tbOwnObs.Text = ca5b81f0c851ae745df1d609837922b92.Text;
+      frm.tbOwnObs.Text = txtInfo.Text;
 
       var dlgRes = frm.ShowDialog();
 
@@ -140,7 +140,7 @@ namespace ima.HotelEvents
           global::Utils.Definitions.TBaseStruct base_str
                  = DatabaseUtils.DBUtils.Commit();
 
-          ca5b81f0c851ae745df1d609837922b92.Text = frm.tbOwnObs.Text;
+          txtInfo.Text = frm.tbOwnObs.Text;
         }
         catch (System.Exception ex)
         {
@@ -160,53 +160,53 @@ namespace ima.HotelEvents
 
     private void dtpDispatchBegin_Date_Enter(object sender, System.EventArgs e)
     {
-      this.ce6d1ae231b87d9643c52c55c63c0ca47 = dtpDispatchBegin_Date.Value.ToString();
+      this.infoText = dtpDispatchBegin_Date.Value.ToString();
     }
 
     private void dtpDispatchBegin_Date_Leave(object sender, System.EventArgs e)
     {
-      if (ce6d1ae231b87d9643c52c55c63c0ca47 != dtpDispatchBegin_Date.Value.ToString())
+      if (infoText != dtpDispatchBegin_Date.Value.ToString())
         dtpDateBegin.Value = dtpDispatchBegin_Date.Value;
     }
 
     private void dtpRetunrEnd_Date_Enter(object sender, System.EventArgs e)
     {
-      this.ce6d1ae231b87d9643c52c55c63c0ca47 = dtpRetunrEnd_Date.Value.ToString();
+      this.infoText = dtpRetunrEnd_Date.Value.ToString();
     }
 
     private void dtpRetunrEnd_Date_Leave(object sender, System.EventArgs e)
     {
-      if (ce6d1ae231b87d9643c52c55c63c0ca47 != dtpRetunrEnd_Date.Value.ToString())
+      if (infoText != dtpRetunrEnd_Date.Value.ToString())
         dtpDateEnd.Value = dtpRetunrEnd_Date.Value;
     }
 
     private void dtpDispatchBegin_Time_Enter(object sender, System.EventArgs e)
     {
-      this.ce6d1ae231b87d9643c52c55c63c0ca47 = dtpDispatchBegin_Time.Value.ToString();
+      this.infoText = dtpDispatchBegin_Time.Value.ToString();
     }
 
     private void dtpDispatchBegin_Time_Leave(object sender, System.EventArgs e)
     {
-      if (ce6d1ae231b87d9643c52c55c63c0ca47 != dtpDispatchBegin_Time.Value.ToString())
+      if (infoText != dtpDispatchBegin_Time.Value.ToString())
         dtpTimeBegin.Value = dtpDispatchBegin_Time.Value;
     }
 
     private void ReturnEndTime_Enter(object sender, System.EventArgs e)
     {
-      this.ce6d1ae231b87d9643c52c55c63c0ca47 = cfac40a60efd1fb78813b8fec7d485529.Value.ToString();
+      this.infoText = dtpReturnEnd_Time.Value.ToString();
     }
 
     private void ReturnEndTime_Leave(object sender, System.EventArgs e)
     {
-      if (ce6d1ae231b87d9643c52c55c63c0ca47 != cfac40a60efd1fb78813b8fec7d485529.Value.ToString())
-        caf3f36d42d8c884f280334ac8ce9ca90.Value = cfac40a60efd1fb78813b8fec7d485529.Value;
+      if (infoText != dtpReturnEnd_Time.Value.ToString())
+        dtpTimeEnd.Value = dtpReturnEnd_Time.Value;
     }
 
     protected override void Dispose(bool disposing)
     {
-      if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+      if (disposing && (components != null))
       {
-        c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+        components.Dispose();
       }
 
       base.Dispose(disposing);

@@ -266,7 +266,7 @@ where a.Havs_Show_In_DispoTool <> 2 and Havs_ID = " + recID);
                 // Runs after LoadRecord because the buttons depend on eventStatus, which
                 // LoadRecord sets; a new record keeps status 0.
                 EnableButtons();
-                LoadPositions(-1);
+                _Refresh(-1);
 
                 // Set back only on the success path; during loading it stays true so handlers can
                 // tell programmatic changes from user edits.
@@ -381,6 +381,147 @@ where a.Havs_Show_In_DispoTool <> 2 and Havs_ID = " + recID);
         private void lblSecondDocNumber_Click(object sender, EventArgs e)
         {
             bool b = txtSecondDocNumber.Focus();
+        }
+
+        /// <summary>1 once the event is deleted: the dialog is then read-only.</summary>
+        private int c16aaf4d6ae641d5717d1a1bf30a22ffc = 0;
+
+        private void dlgHavsEvent_Load(object sender, EventArgs e)
+        {
+            SetTitle(recID, -1);
+        }
+
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            _Refresh(dgvPositions.CurrentID);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            SaveRecord(true);
+        }
+
+        // The booking steps: booked (1), optioned (2, the header and new positions are locked),
+        // confirmed (3); unconfirming takes an optioned event back to booked.
+        private void btnBook_Click(object sender, EventArgs e)
+        {
+            SetEventStatus(1);
+        }
+
+        private void btnOption_Click(object sender, EventArgs e)
+        {
+            SetEventStatus(2);
+        }
+
+        private void btnConfirmed_Click(object sender, EventArgs e)
+        {
+            SetEventStatus(3);
+        }
+
+        private void btnUnconfirm_Click(object sender, EventArgs e)
+        {
+            SetEventStatus(1);
+        }
+
+        /// <summary>Stores the event's status (Havs_Hotel_Account_ID, which LoadRecord reads) and shows its buttons.</summary>
+        private void SetEventStatus(int newStatus)
+        {
+            MySqlCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE apphavsreqht SET Havs_Hotel_Account_ID = @status, Havs_Date_Modified = NOW(), Havs_Modified_Employee_ID = @user WHERE Havs_ID = @id";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@status", newStatus));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@user", GV.gv.UserData.ID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@id", recID));
+            try
+            {
+                DBUtils.BeginTransaction();
+                cmd.Transaction = DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+                DBUtils.Commit();
+                eventStatus = newStatus;
+                EnableButtons();
+            }
+            catch (Exception ex)
+            {
+                DBUtils.Rollback();
+                FileUtils.WriteInLogIMA("dlgHavsEvent.SetEventStatus: " + ex.Message);
+            }
+        }
+
+        /// <summary>Before a position or offer is made the event must be complete and saved; false when it is not.</summary>
+        private bool CheckHavsControls(bool save)
+        {
+            return !save || SaveRecord(true);
+        }
+
+        /// <summary>Shows the event's state after its postings were turned into an offer.</summary>
+        private void Refresh_Date()
+        {
+            EnableButtons();
+            _Refresh(dgvPositions.CurrentID);
+        }
+
+        /// <summary>Saves the event as it stands, inside the caller's transaction, before its template text is edited.</summary>
+        private void SaveActualContactTemplate()
+        {
+            SaveRecord(false);
+        }
+
+        /// <summary>A deleted event can no longer be changed.</summary>
+        private void ApplyReadOnlyProperties()
+        {
+            bool editable = c16aaf4d6ae641d5717d1a1bf30a22ffc != 1;
+            pnlHeader.Enabled = editable;
+            tsPositions.Enabled = editable;
+            btnSave.Enabled = editable;
+            btnOK.Enabled = editable;
+        }
+
+        // The designer wires these; no piece holds what they do.
+        private void cbxCaseResponsele_SelectedValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cbxWorkType_SelectedValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void pDBGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void pLabel5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pLabel32_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pLabel33_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>The messages of the event's functions and sessions.</summary>
+        private static class Resources
+        {
+            public static class Message
+            {
+                public const string HotelEvent_NeedReload = "A rendezvény adatai megváltoztak. Elmenti és betölti a sablont?";
+                public const string ConfirmDeleteCheck = "Biztosan törli a kijelölt sort?";
+                public const string Error = "Hiba történt.";
+                public const string ErrorProcess = "Hiba a feldolgozás során.";
+                public const string HotelEvent_DeleteDenided = "A rendezvény nem törölhető.";
+                public const string HotelEvent_EventRemove = "A rendezvény munkamenetei felülíródnak. Folytatja?";
+            }
+        }
+
+        /// <summary>The table of the event's save (HHE_FORMDEF) and its queries.</summary>
+        private static class view_HHE_FormDefKeys
+        {
+            public const string TableName = "HHE_FORMDEF";
+            public const string keyName = "HHE_ID";
+            public const string HHE_DocumentNr = "HHE_DocumentNr";
+            public const string SelectAll = "SELECT * FROM HHE_FORMDEF WHERE HHE_ID = ";
         }
         #endregion
     }

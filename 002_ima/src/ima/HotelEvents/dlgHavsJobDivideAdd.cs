@@ -45,7 +45,7 @@ namespace ima.HotelEvents
                 quant = quantity;
 			   
 			    TDataSetStruct PartnerList = Functions.GetPartnerListWithNumber(false, true, true);
-			    Functions.FillMultiColumnCombo(cmbPartner, "", pLabel3.Text, PartnerList.dataSet, false, true);
+			    Functions.FillMultiColumnCombo(cmbPartner, "prt_PartnerID", "prt_Name", PartnerList.dataSet, false, true);
 			
 			    // recID of -1 means a new assignment; any other value loads that row, and an id
 			    // with no row throws on Rows[0] and makes Setup return -1.
@@ -71,8 +71,8 @@ namespace ima.HotelEvents
 
 		private void RefreshData(DataRow dr)
 		{
-			Functions.SetComboValue(cmbPartner, dr[TableName.wkAccount + ".partner_id"]);
-			edDivideQuant.Text = Functions.MakeDouble(dr[TableName.wkAccount + ".quant"]);
+			Functions.SetComboValue(cmbPartner, dr["partner_id"]);
+			edDivideQuant.Text = Functions.MakeDouble(dr["quant"]);
 		}
 
 		private void btnOK_Click(object sender, System.EventArgs e)

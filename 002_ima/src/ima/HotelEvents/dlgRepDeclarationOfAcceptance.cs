@@ -125,9 +125,9 @@ namespace ima.HotelEvents
                 ft.Preview = reppreview;
 
                 ft.Load(Functions.ReportPath() + "Voucher.frx");
-                // The report reads from two sources, the shared module data under "DataSet" and
+                // The report reads from two sources, the active company's data under "DataSet" and
                 // this query under "tDataSet". The names must match those used inside Voucher.frx.
-                ft.RegisterData(dtbDataModule.dataSet, "DataSet");
+                ft.RegisterData(CompanyData.Current.dataSet, "DataSet");
                 ft.RegisterData(tDataSetStruct.dataSet, "tDataSet");
 
                 if (rbtnDeclaration.Checked)

@@ -210,7 +210,7 @@ namespace ima.HotelEvents
                     rep.Load(Functions.ReportPath() + "hoteleventoffer\\HotelEventOfferRooming.frx");
                 else
                     rep.Load(Functions.ReportPath() + "hoteleventoffer\\HotelEventOfferFormular.frx");
-                rep.RegisterData(Globals.globalSettings.dataSet, "globalSettings");
+                rep.RegisterData(CompanyData.Current.dataSet, "globalSettings");
                 rep.RegisterData(dss.dataSet, "hoteleventoffer");
                 rep.RegisterData(dssR.dataSet, "hoteleventofferrooming");
                 rep.RegisterData(dssRooming.dataSet, "roomtotals");

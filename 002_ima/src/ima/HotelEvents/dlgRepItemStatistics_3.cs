@@ -51,7 +51,7 @@ namespace ima.HotelEvents
 				FastReport.Report Rep = new FastReport.Report();
 				Rep.Preview = reppreview;
 				Rep.Load(Functions.ReportPath() + "rItemStatistics_3.frx");
-				Rep.RegisterData(GlobalFunctions.GlobalFunctions.ModuleList.dataSet, "ModuleList");
+				Rep.RegisterData(CompanyData.Current.dataSet, "ModuleList");
 				Rep.RegisterData(dssIF.dataSet, "Main");
 				// PkType carries the unit label shown in the report, so it must match the radio
 				// choice.

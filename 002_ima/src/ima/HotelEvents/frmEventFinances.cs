@@ -12,6 +12,7 @@ namespace ima.HotelEvents
     using System.Windows.Forms;
     using Utils;
     using Utils.Definitions;
+    using ima.Properties;
 
     /// <summary>
     /// Report window for event bills in a date range. The grid is rebuilt from the database on

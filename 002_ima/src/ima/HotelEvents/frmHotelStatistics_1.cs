@@ -5,11 +5,12 @@ using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
+using global::HotelEvents;
 
 
 namespace ima.HotelEvents
 {
-    public class frmHotelStatistics_1 : Repository.frmChildBase
+    public partial class frmHotelStatistics_1 : Repository.frmChildBase
     {
         private TDataSetStruct ds;
         private decimal sumWithVat = 0;
@@ -48,8 +49,8 @@ namespace ima.HotelEvents
             dtpEnd.Value = GV.gv.EntryAmountReportEndDate;
             // A stored date of -1 means none is set, so the range falls back to January 1 of the
             // server's current year through the server's current date.
-            if (dtpBegin.Value == -1) dtpBegin.Value = gf.DateToInt(new DateTime(ClientServerCommon.FastSharedObjects.gv.ServerDate.date.Year, 1, 1));
-            if (dtpEnd.Value == -1) dtpEnd.Value = ClientServerCommon.FastSharedObjects.gv.ServerDate.date_int;
+            if (dtpBegin.Value == -1) dtpBegin.Value = gf.DateToInt(new DateTime(GV.gv.ServerDate.date.Year, 1, 1));
+            if (dtpEnd.Value == -1) dtpEnd.Value = GV.gv.ServerDate.date_int;
            
             Read_();
         }
@@ -126,7 +127,7 @@ namespace ima.HotelEvents
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            dlgRepItemStatistics_1 dlg = new dlgRepItemStatistics_1();
+            ItemStatisticsReport dlg = new ItemStatisticsReport();
             dlg.Setup();
             // The dialog receives a copy, so its changes never reach the data bound to the grid.
             dlg.retLines = ds.dataSet.Copy();

@@ -12,6 +12,7 @@ using System.Drawing.Imaging;
 using FastReport;
 using DatabaseUtils;
 using Repository;
+using global::HotelEvents;
 
 namespace ima.HotelEvents
 {
@@ -131,7 +132,7 @@ namespace ima.HotelEvents
                     {
                         // The row filter is a DataTable expression, so single quotes in the
                         // country name are doubled to keep the literal intact.
-                        DataRow[] vRowsStr = fStatData.dataSet.Tables[0].Select(string.Format("Date=\'{0}\' AND Town=\'{1}\'", vAllCntRow["Stát"].ToString().Replace("\'", "\'\'"), dtCnt));
+                        DataRow[] vRowsStr = fStatData.dataSet.Tables[0].Select(string.Format("Date=\'{1}\' AND Town=\'{0}\'", vAllCntRow["Stát"].ToString().Replace("\'", "\'\'"), dtCnt));
                         decimal vTotalCnt = 0;
                         foreach (DataRow vRow in vRowsStr)
                         {

@@ -208,9 +208,45 @@ namespace ima.NavDataExport
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// The date the invoice export starts from, kept in the settings row (co_navxmldata).
+		/// </summary>
+		private static class Manager
+		{
+			public static class Export
+			{
+				/// <summary>The export date of the year read last ("" while none is set).</summary>
+				public static string dateStr = "";
+			}
+
+			/// <summary>
+			/// Reads the export date kept for the year (the settings row's, when it falls in the
+			/// year or before it).
+			/// </summary>
+			public static void ThisYearGet(int year)
+			{
+				Export.dateStr = "";
+				TDataSetStruct ds = DBUtils.GetDataSet("SELECT exportDate FROM co_navxmldata WHERE exportDate > 0 AND exportDate <= @lastDay",
+					new MySqlParameter[] { DBUtils.GetDBParamInt32("@lastDay", year * 10000 + 1231) });
+				if (ds.BasePackage.Result == 0 && ds.dataSet.Tables[0].Rows.Count > 0)
+					Export.dateStr = gf.IntToDate(FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0]["exportDate"], -1)).ToString("yyyy.MM.dd");
+			}
+
+			/// <summary>
+			/// Sets the export date to the server's day (synchronisation starts from it) and reads
+			/// it back.
+			/// </summary>
+			public static void FinanceArchive(bool setDate, bool fromToday, int date)
+			{
+				int exportDate = date > 0 ? date : GV.gv.ServerDate.date_int;
+				DBUtils.RunOneSQL("UPDATE co_navxmldata SET exportDate = " + exportDate, true, true);
+				ThisYearGet(gf.IntToDate(exportDate).Year);
+			}
+		}
+
 		public void Setup()
 		{
-			TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM [co_navxmldata]");
+			TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM co_navxmldata");
 
 			if (ds.dataSet.Tables[0].Rows.Count > 0)
 			{
@@ -247,12 +283,12 @@ namespace ima.NavDataExport
 
 				if (rowId == -1)
 				{
-					cmd.CommandText = @"Insert into [co_navxmldata](owner, ownerPassword, navUsername, navPassword)
+					cmd.CommandText = @"Insert into co_navxmldata(owner, ownerPassword, navUsername, navPassword)
 				  			values (@owner, @ownerPassword, @navUsername, @navPassword)";
 				}
 				else
 				{
-					cmd.CommandText = @"Update [co_navxmldata]
+					cmd.CommandText = @"Update co_navxmldata
                      			 set owner=@owner, ownerPassword=@ownerPassword, navUsername=@navUsername, navPassword=@navPassword";
 				}
 

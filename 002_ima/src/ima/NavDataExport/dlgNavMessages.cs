@@ -45,6 +45,87 @@ namespace ima.NavDataExport
         /// </summary>
         int fPID = -1;
 
+        // The version of the application database the closures are read for ("" until it is set).
+        private static class AppVersion
+        {
+            public static string CurrentAppDBVersion = "";
+        }
+
+        private enum Errors { OK = 0 }
+
+        // The translation keys of the messages' texts.
+        private static class Transl
+        {
+            public const string MESSAGE_TS = "MESSAGE_TS.";
+            public const string NONE = "NONE";
+        }
+
+        /// <summary>
+        /// The customs closure export and its records. The customs service is outside this
+        /// program: no service is connected, so an export run answers that and changes nothing.
+        /// </summary>
+        private static class Globals
+        {
+            /// <summary>The dashboard host whose widgets show the closures; none in this program.</summary>
+            public static IDataManager DataManager = null;
+
+            public interface IDataManager
+            {
+                void RefreshWidgets();
+            }
+
+            public static void SetCurrentAppDBVersion(int year)
+            {
+                AppVersion.CurrentAppDBVersion = year.ToString();
+            }
+
+            /// <summary>
+            /// Writes the closures' replies (the given ids) into a CSV file in the temp folder and
+            /// opens it when asked.
+            /// </summary>
+            public static void BasicExportRecords(List<string> closureIDs, bool open)
+            {
+                if (closureIDs.Count == 0)
+                    return;
+                TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM NAV2_TESTATA_CHIUSURE_DOGANALE WHERE TSD_OUTNUM IN (" + string.Join(",", closureIDs.ConvertAll(x => FinFunc.GetObjValInt(x, -1).ToString()).ToArray()) + ")");
+                if (ds.BasePackage.Result != 0)
+                {
+                    FileUtils.WriteInLogIMA("BasicExportRecords: " + ds.BasePackage.LogMessage);
+                    return;
+                }
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "NavMessages.csv");
+                System.Text.StringBuilder sb = new System.Text.StringBuilder();
+                DataTable table = ds.dataSet.Tables[0];
+                List<string> cells = new List<string>();
+                foreach (DataColumn col in table.Columns)
+                    cells.Add(col.ColumnName);
+                sb.AppendLine(string.Join(";", cells.ToArray()));
+                foreach (DataRow row in table.Rows)
+                {
+                    cells.Clear();
+                    foreach (DataColumn col in table.Columns)
+                        cells.Add(row[col].ToString());
+                    sb.AppendLine(string.Join(";", cells.ToArray()));
+                }
+                System.IO.File.WriteAllText(file, sb.ToString());
+                if (open)
+                    System.Diagnostics.Process.Start(file);
+            }
+
+            /// <summary>
+            /// Sends the closures to the customs service: none is connected, so it answers with an
+            /// error and sends nothing.
+            /// </summary>
+            public static TBaseStruct ChiusuraDoganaleExport(List<int> closureIDs, bool resend, bool test, bool withReplies, bool silent)
+            {
+                TBaseStruct result = new TBaseStruct();
+                result.Result = -1;
+                result.UserMessage = "No customs service is connected.";
+                result.LogMessage = "ChiusuraDoganaleExport: no customs service is connected.";
+                return result;
+            }
+        }
+
         // Constructor
         public dlgNavMessages() : base()
         {

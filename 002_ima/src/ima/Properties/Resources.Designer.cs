@@ -1634,5 +1634,633 @@ namespace ima.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        internal static string AdminLocationLog {
+            get {
+                return ResourceManager.GetString("AdminLocationLog", resourceCulture);
+            }
+        }
+        
+        internal static string AdminPostCodeLog {
+            get {
+                return ResourceManager.GetString("AdminPostCodeLog", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1 {
+            get {
+                object obj = ResourceManager.GetObject("_1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1IH {
+            get {
+                object obj = ResourceManager.GetObject("_1IH", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap _1RF1 {
+            get {
+                object obj = ResourceManager.GetObject("_1RF1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string c12007048f802f544d68cfeefa99619e2 {
+            get {
+                return ResourceManager.GetString("c12007048f802f544d68cfeefa99619e2", resourceCulture);
+            }
+        }
+        
+        internal static string c23fafae2472cd336eb0dcf9a4c1b875e {
+            get {
+                return ResourceManager.GetString("c23fafae2472cd336eb0dcf9a4c1b875e", resourceCulture);
+            }
+        }
+        
+        internal static string c5033c12863b42acc42ebf1028ebe687d {
+            get {
+                return ResourceManager.GetString("c5033c12863b42acc42ebf1028ebe687d", resourceCulture);
+            }
+        }
+        
+        internal static string c5678df2f7e9a90fbd41b17de98017230 {
+            get {
+                return ResourceManager.GetString("c5678df2f7e9a90fbd41b17de98017230", resourceCulture);
+            }
+        }
+        
+        internal static string c7243e93003b7043c7dfc1be92ee638fd {
+            get {
+                return ResourceManager.GetString("c7243e93003b7043c7dfc1be92ee638fd", resourceCulture);
+            }
+        }
+        
+        internal static string c75f787aff8fad56f80bdd30c28a275d1 {
+            get {
+                return ResourceManager.GetString("c75f787aff8fad56f80bdd30c28a275d1", resourceCulture);
+            }
+        }
+        
+        internal static string c76d130c6c0840c7cc41af9ab0ed9d2b1 {
+            get {
+                return ResourceManager.GetString("c76d130c6c0840c7cc41af9ab0ed9d2b1", resourceCulture);
+            }
+        }
+        
+        internal static string ca30c92cb78d46144c64ed6e3aecdb1af {
+            get {
+                return ResourceManager.GetString("ca30c92cb78d46144c64ed6e3aecdb1af", resourceCulture);
+            }
+        }
+        
+        internal static string cb4d3b560d75e31964a9cf510cacb1e81 {
+            get {
+                return ResourceManager.GetString("cb4d3b560d75e31964a9cf510cacb1e81", resourceCulture);
+            }
+        }
+        
+        internal static string cb632c3eb8642c9fd67fc89f4b4f19d55 {
+            get {
+                return ResourceManager.GetString("cb632c3eb8642c9fd67fc89f4b4f19d55", resourceCulture);
+            }
+        }
+        
+        internal static string cb6b1ed2c103c367e3e31d05c151de722 {
+            get {
+                return ResourceManager.GetString("cb6b1ed2c103c367e3e31d05c151de722", resourceCulture);
+            }
+        }
+        
+        internal static string cef74ffa01891f6096ac2e4653a0548f3 {
+            get {
+                return ResourceManager.GetString("cef74ffa01891f6096ac2e4653a0548f3", resourceCulture);
+            }
+        }
+        
+        internal static string cef895851f646d33f01e29833cc98a86c {
+            get {
+                return ResourceManager.GetString("cef895851f646d33f01e29833cc98a86c", resourceCulture);
+            }
+        }
+        
+        internal static string cf25368091dc83456088c45c89029493c {
+            get {
+                return ResourceManager.GetString("cf25368091dc83456088c45c89029493c", resourceCulture);
+            }
+        }
+        
+        internal static string d5174fc02d1191cbd4406d3ae85b2784d {
+            get {
+                return ResourceManager.GetString("d5174fc02d1191cbd4406d3ae85b2784d", resourceCulture);
+            }
+        }
+        
+        internal static string dlgGenericLookup_2 {
+            get {
+                return ResourceManager.GetString("dlgGenericLookup_2", resourceCulture);
+            }
+        }
+        
+        internal static string dlgGenericLookup_3 {
+            get {
+                return ResourceManager.GetString("dlgGenericLookup_3", resourceCulture);
+            }
+        }
+        
+        internal static string dlgGenericLookup_4 {
+            get {
+                return ResourceManager.GetString("dlgGenericLookup_4", resourceCulture);
+            }
+        }
+        
+        internal static string dlgLocation_17 {
+            get {
+                return ResourceManager.GetString("dlgLocation_17", resourceCulture);
+            }
+        }
+        
+        internal static string dlgLocation_6 {
+            get {
+                return ResourceManager.GetString("dlgLocation_6", resourceCulture);
+            }
+        }
+        
+        internal static string dlgPostCode_20 {
+            get {
+                return ResourceManager.GetString("dlgPostCode_20", resourceCulture);
+            }
+        }
+        
+        internal static string dlgPostCode_6 {
+            get {
+                return ResourceManager.GetString("dlgPostCode_6", resourceCulture);
+            }
+        }
+        
+        internal static System.Drawing.Bitmap excla {
+            get {
+                object obj = ResourceManager.GetObject("excla", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap green {
+            get {
+                object obj = ResourceManager.GetObject("green", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap invoice {
+            get {
+                object obj = ResourceManager.GetObject("invoice", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap key {
+            get {
+                object obj = ResourceManager.GetObject("key", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap kniha_item {
+            get {
+                object obj = ResourceManager.GetObject("kniha_item", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap n02 {
+            get {
+                object obj = ResourceManager.GetObject("n02", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap norm {
+            get {
+                object obj = ResourceManager.GetObject("norm", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap operaresult1 {
+            get {
+                object obj = ResourceManager.GetObject("operaresult1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap order {
+            get {
+                object obj = ResourceManager.GetObject("order", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ox2 {
+            get {
+                object obj = ResourceManager.GetObject("ox2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap red {
+            get {
+                object obj = ResourceManager.GetObject("red", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap row_delete {
+            get {
+                object obj = ResourceManager.GetObject("row_delete", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap sklad {
+            get {
+                object obj = ResourceManager.GetObject("sklad", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap smile_fresh_icon {
+            get {
+                object obj = ResourceManager.GetObject("smile_fresh_icon", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static string x_AmountGross {
+            get {
+                return ResourceManager.GetString("x_AmountGross", resourceCulture);
+            }
+        }
+        
+        internal static string x_AmountGross_Base {
+            get {
+                return ResourceManager.GetString("x_AmountGross_Base", resourceCulture);
+            }
+        }
+        
+        internal static string x_BuyPriceOrig {
+            get {
+                return ResourceManager.GetString("x_BuyPriceOrig", resourceCulture);
+            }
+        }
+        
+        internal static string x_DocHeadID {
+            get {
+                return ResourceManager.GetString("x_DocHeadID", resourceCulture);
+            }
+        }
+        
+        internal static string x_EditCatchError {
+            get {
+                return ResourceManager.GetString("x_EditCatchError", resourceCulture);
+            }
+        }
+        
+        internal static string x_EditSavingProblem {
+            get {
+                return ResourceManager.GetString("x_EditSavingProblem", resourceCulture);
+            }
+        }
+        
+        internal static string x_EditUnknownError {
+            get {
+                return ResourceManager.GetString("x_EditUnknownError", resourceCulture);
+            }
+        }
+        
+        internal static string x_ExchangePricePerUnit {
+            get {
+                return ResourceManager.GetString("x_ExchangePricePerUnit", resourceCulture);
+            }
+        }
+        
+        internal static string x_ID {
+            get {
+                return ResourceManager.GetString("x_ID", resourceCulture);
+            }
+        }
+        
+        internal static string x_IncommingTaxValue {
+            get {
+                return ResourceManager.GetString("x_IncommingTaxValue", resourceCulture);
+            }
+        }
+        
+        internal static string x_ItemID {
+            get {
+                return ResourceManager.GetString("x_ItemID", resourceCulture);
+            }
+        }
+        
+        internal static string x_Item_GrossPrice {
+            get {
+                return ResourceManager.GetString("x_Item_GrossPrice", resourceCulture);
+            }
+        }
+        
+        internal static string x_Item_Name {
+            get {
+                return ResourceManager.GetString("x_Item_Name", resourceCulture);
+            }
+        }
+        
+        internal static string x_Item_Type {
+            get {
+                return ResourceManager.GetString("x_Item_Type", resourceCulture);
+            }
+        }
+        
+        internal static string x_Item_UnitOfMeasureID {
+            get {
+                return ResourceManager.GetString("x_Item_UnitOfMeasureID", resourceCulture);
+            }
+        }
+        
+        internal static string x_Item_VAT {
+            get {
+                return ResourceManager.GetString("x_Item_VAT", resourceCulture);
+            }
+        }
+        
+        internal static string x_NotSelectable {
+            get {
+                return ResourceManager.GetString("x_NotSelectable", resourceCulture);
+            }
+        }
+        
+        internal static string x_OrderStockSalesLinesMnya_id {
+            get {
+                return ResourceManager.GetString("x_OrderStockSalesLinesMnya_id", resourceCulture);
+            }
+        }
+        
+        internal static string x_OrderStockSalesLines_Insert {
+            get {
+                return ResourceManager.GetString("x_OrderStockSalesLines_Insert", resourceCulture);
+            }
+        }
+        
+        internal static string x_OrderStockSalesLines_Select {
+            get {
+                return ResourceManager.GetString("x_OrderStockSalesLines_Select", resourceCulture);
+            }
+        }
+        
+        internal static string x_OrderStockSalesLines_SelectOneItem {
+            get {
+                return ResourceManager.GetString("x_OrderStockSalesLines_SelectOneItem", resourceCulture);
+            }
+        }
+        
+        internal static string x_OrderStockSalesLines_Table {
+            get {
+                return ResourceManager.GetString("x_OrderStockSalesLines_Table", resourceCulture);
+            }
+        }
+        
+        internal static string x_OrderStockSalesLines_Update {
+            get {
+                return ResourceManager.GetString("x_OrderStockSalesLines_Update", resourceCulture);
+            }
+        }
+        
+        internal static string x_OrderStockSalesLines_UpdateCustomPrice {
+            get {
+                return ResourceManager.GetString("x_OrderStockSalesLines_UpdateCustomPrice", resourceCulture);
+            }
+        }
+        
+        internal static string x_Par_ItemID {
+            get {
+                return ResourceManager.GetString("x_Par_ItemID", resourceCulture);
+            }
+        }
+        
+        internal static string x_Par_Remarks {
+            get {
+                return ResourceManager.GetString("x_Par_Remarks", resourceCulture);
+            }
+        }
+        
+        internal static string x_Par_SpendItemID {
+            get {
+                return ResourceManager.GetString("x_Par_SpendItemID", resourceCulture);
+            }
+        }
+        
+        internal static string x_Par_SpendPlaceID {
+            get {
+                return ResourceManager.GetString("x_Par_SpendPlaceID", resourceCulture);
+            }
+        }
+        
+        internal static string x_Par_SpendTypeID {
+            get {
+                return ResourceManager.GetString("x_Par_SpendTypeID", resourceCulture);
+            }
+        }
+        
+        internal static string x_Par_UnitOfMeasureID {
+            get {
+                return ResourceManager.GetString("x_Par_UnitOfMeasureID", resourceCulture);
+            }
+        }
+        
+        internal static string x_Par_VATKeyID {
+            get {
+                return ResourceManager.GetString("x_Par_VATKeyID", resourceCulture);
+            }
+        }
+        
+        internal static string x_PriceGross {
+            get {
+                return ResourceManager.GetString("x_PriceGross", resourceCulture);
+            }
+        }
+        
+        internal static string x_PricePerUnit {
+            get {
+                return ResourceManager.GetString("x_PricePerUnit", resourceCulture);
+            }
+        }
+        
+        internal static string x_Qty {
+            get {
+                return ResourceManager.GetString("x_Qty", resourceCulture);
+            }
+        }
+        
+        internal static string x_Quantity {
+            get {
+                return ResourceManager.GetString("x_Quantity", resourceCulture);
+            }
+        }
+        
+        internal static string x_QuantityInItemUnit {
+            get {
+                return ResourceManager.GetString("x_QuantityInItemUnit", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItemID {
+            get {
+                return ResourceManager.GetString("x_SpendItemID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_Code {
+            get {
+                return ResourceManager.GetString("x_SpendItem_Code", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_ID {
+            get {
+                return ResourceManager.GetString("x_SpendItem_ID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_Name {
+            get {
+                return ResourceManager.GetString("x_SpendItem_Name", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_Price {
+            get {
+                return ResourceManager.GetString("x_SpendItem_Price", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_SelectOne {
+            get {
+                return ResourceManager.GetString("x_SpendItem_SelectOne", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_SpendPlaceID {
+            get {
+                return ResourceManager.GetString("x_SpendItem_SpendPlaceID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_SpendTypeID {
+            get {
+                return ResourceManager.GetString("x_SpendItem_SpendTypeID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_Status {
+            get {
+                return ResourceManager.GetString("x_SpendItem_Status", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItem_VATKeyID {
+            get {
+                return ResourceManager.GetString("x_SpendItem_VATKeyID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendItems_Select {
+            get {
+                return ResourceManager.GetString("x_SpendItems_Select", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendPlaceID {
+            get {
+                return ResourceManager.GetString("x_SpendPlaceID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendTypeID {
+            get {
+                return ResourceManager.GetString("x_SpendTypeID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendTypeKeyID {
+            get {
+                return ResourceManager.GetString("x_SpendTypeKeyID", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendTypeName {
+            get {
+                return ResourceManager.GetString("x_SpendTypeName", resourceCulture);
+            }
+        }
+        
+        internal static string x_SpendType_Select {
+            get {
+                return ResourceManager.GetString("x_SpendType_Select", resourceCulture);
+            }
+        }
+        
+        internal static string x_Spend_Remarks {
+            get {
+                return ResourceManager.GetString("x_Spend_Remarks", resourceCulture);
+            }
+        }
+        
+        internal static string x_UnitOfMeasureAdd {
+            get {
+                return ResourceManager.GetString("x_UnitOfMeasureAdd", resourceCulture);
+            }
+        }
+        
+        internal static string x_UnitOfMeasureFactor {
+            get {
+                return ResourceManager.GetString("x_UnitOfMeasureFactor", resourceCulture);
+            }
+        }
+        
+        internal static string x_UnitOfMeasureID {
+            get {
+                return ResourceManager.GetString("x_UnitOfMeasureID", resourceCulture);
+            }
+        }
+        
+        internal static string x_UnitOfMeasureKeyID {
+            get {
+                return ResourceManager.GetString("x_UnitOfMeasureKeyID", resourceCulture);
+            }
+        }
+        
+        internal static string x_UseClearingVAT {
+            get {
+                return ResourceManager.GetString("x_UseClearingVAT", resourceCulture);
+            }
+        }
+        
+        internal static string x_VATID {
+            get {
+                return ResourceManager.GetString("x_VATID", resourceCulture);
+            }
+        }
+        
+        internal static string x_VATIncluded {
+            get {
+                return ResourceManager.GetString("x_VATIncluded", resourceCulture);
+            }
+        }
+        
+        internal static string x_VATKeyID {
+            get {
+                return ResourceManager.GetString("x_VATKeyID", resourceCulture);
+            }
+        }
     }
 }

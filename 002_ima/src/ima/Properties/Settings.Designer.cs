@@ -12,5 +12,31 @@ namespace ima.Properties {
                 return defaultInstance;
             }
         }
+
+        // The rights pages of the location and post code lists, and the resource key of their
+        // grid menu's images (the designer's settings; no settings file ships: their defaults).
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("MgtLocation")]
+        public string MgtLocation {
+            get {
+                return ((string)(this["MgtLocation"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("MgtPostCode")]
+        public string MgtPostCode {
+            get {
+                return ((string)(this["MgtPostCode"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("imlGridMenu.ImageStream")]
+        public string dlgGenericLookup_1 {
+            get {
+                return ((string)(this["dlgGenericLookup_1"]));
+            }
+        }
     }
 }

@@ -458,5 +458,67 @@ namespace ima.Workflow
       Functions.FillCombo(this.cmdEmployee, DBNames.T_M_employee, DBNames.F_employee_name, gc.EmployeeComboSQL(-1, this.chckEmployees.Checked), true, false);
     } // private void chckEmployees_CheckedChanged(object sender, EventArgs e)
     #endregion
+
+    // The tables, columns and column titles of the list's SQL.
+    private static class DBNames
+    {
+      public const string T_service_doc = "service_doc", T_ServiceDocUsedItem = "service_doc_used_item", T_item = "item", T_activity = "activity",
+        T_partner = "partner", T_user = "user", T_M_employee = "m_employee", T_wh_receiptitem = "wh_receiptitem";
+      public const string F_sdoc_id = "sdoc_id", F_sdoc_partner_id = "sdoc_partner_id", F_sdoc_partnerName = "sdoc_partnerName",
+        F_sdoc_partnerSurname = "sdoc_partnerSurname", F_sdoc_partnerTitle = "sdoc_partnerTitle";
+      public const string F_dwi_doc_id = "dwi_doc_id", F_dwi_itemid = "dwi_itemid", F_dwi_source_wrt_id = "dwi_source_wrt_id", F_dwi_stock = "dwi_stock";
+      public const string F_item_id = "item_id", F_item_deleted = "item_deleted", F_item_name = "item_name", F_wrt_id = "wrt_id", F_wsat_doc_id = "wsat_doc_id",
+        F_user_id = "user_id", F_user_shortWithId = "user_shortWithId", F_partner_id = "partner_id", F_partner_name = "partner_name", F_VAT2 = "partner_vat",
+        F_employee_name = "employee_name";
+      public const string F_street = "street", F_city = "city", F_usedItemName = "usedItemName";
+      public const string FC_final_price = "final_price", FC_pLog = "pLog", FC_usProf = "usProf", FC_st = "st";
+    }
+
+    // The service document types whose used items the list sums.
+    private static class pData
+    {
+      public enum TSDocType { sdtService = 0, sdtLog = 1 }
+    }
+
+    private static class DataProvider
+    {
+      public static class DBNames
+      {
+        public const string T_VW_report = "vw_report";
+      }
+    }
+
+    // The log and message texts of the list.
+    private static class C
+    {
+      public const string _LoadDataStockWorkflowUsedItems = "frmServiceDocUsedItemsProfit.LoadData: ";
+      public const string _ErrorInPrintList = "frmServiceDocUsedItemsProfit.PrintList: ";
+      public const string _ErrorInPrintListText = "The list could not be printed.";
+    }
+
+    // The Change button switches the used item of the current row (active/inactive): 0 when it is
+    // switched, -1 when the row is not found.
+    private static class ActiveFunc
+    {
+      private static int SwitchActive(int usedItemID)
+      {
+        MySqlCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
+        cmd.CommandText = "UPDATE " + DBNames.T_ServiceDocUsedItem + " SET dwi_isActive = 1 - IFNULL(dwi_isActive, 0) WHERE dwi_id = @dwi_id";
+        cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@dwi_id", usedItemID));
+        try
+        {
+          return cmd.ExecuteNonQuery() > 0 ? 0 : -1;
+        }
+        catch (Exception ex)
+        {
+          FileUtils.WriteInLogIMA("ActiveFunc: " + ex.Message);
+          return -1;
+        }
+      }
+
+      public static int CashUseExistUsedItems(int usedItemID) { return SwitchActive(usedItemID); }
+      public static int CashUseExistServiceActivites(int usedItemID) { return SwitchActive(usedItemID); }
+      public static int CashUseExistSDocLogos(int usedItemID) { return SwitchActive(usedItemID); }
+    }
   }
 }

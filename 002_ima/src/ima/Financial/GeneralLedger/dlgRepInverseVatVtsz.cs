@@ -151,6 +151,15 @@ namespace ima.Financial.GeneralLedger
 			return value.Replace ( "\\", "\\\\" ).Replace ( "'", "''" );
 		}
 
+		// The customs tariff (VTSZ) numbers the report can be filtered by.
+		private static class CommonDS
+		{
+			public static TDataSetStruct VatNumbers
+			{
+				get { return DatabaseUtils.DBUtils.GetDataSet ( "SELECT id_vat, vat_number, vat_num FROM vtsz_numbers ORDER BY vat_number" ); }
+			}
+		}
+
 		/// <summary>
 		/// Builds the filter fragments and runs the query. It then applies the VAT rate filter on
 		/// the client side by deleting rows from the returned table. The caller must check

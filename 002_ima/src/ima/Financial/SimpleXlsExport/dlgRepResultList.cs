@@ -23,6 +23,18 @@ namespace ima.Financial.SimpleXlsExport
             InitializeComponent();
         }
 
+        // The simple export's list of output reports (their template files).
+        private static class P_Zne_SimpleVyvozXls
+        {
+            public static class zne
+            {
+                public static string[] getZoznamVystupnychReportov()
+                {
+                    return new string[] { "Financial/SimpleXlsExport/rResultList.frx" };
+                }
+            }
+        }
+
         /// <summary>
         /// Must be called before previewing, otherwise no data set is registered.
         /// </summary>

@@ -30,12 +30,39 @@ namespace ima.SalesAndPurchase.ErrorCorrection
           this.InitializeComponent();
         }
 
+        private static class ProdFunc
+        {
+          /// <summary>
+          /// Reactivates the production lot of an invoice header (in the open transaction), with
+          /// the header's production date; false when the update fails.
+          /// </summary>
+          public static bool ProductActivate(DataRow header, int productionLotID, object productionDate)
+          {
+            try
+            {
+              MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandUpdate();
+              cmd.CommandText = "UPDATE TIMAPRODUCTION SET ACTIVE = 1, PRODUCTIONDATE = @PRODUCTIONDATE WHERE PP_ID = @PP_ID AND PH_ID = @PH_ID";
+              cmd.Parameters.Add(DBUtils.GetDBParamDateTime("@PRODUCTIONDATE", productionDate));
+              cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PP_ID", productionLotID));
+              cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PH_ID", header["PH_ID"]));
+              cmd.Transaction = DBUtils.dbTransaction;
+              cmd.ExecuteNonQuery();
+              return true;
+            }
+            catch (Exception ex)
+            {
+              FileUtils.WriteInLogIMA("ProductActivate: " + ex.Message);
+              return false;
+            }
+          }
+        }
+
         private void btnProdActivate_Click(object sender, EventArgs e)
         {
           // Selected before the updates below, so it holds only the header if it was still
           // inactive; an already active invoice yields no rows and no production lots are
           // activated.
-          TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM TIMAPURCHASEHEADER WHERE NVL(ACTIVE,0) =0 AND PH_ID=" + PH_ID);           
+          TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM TIMAPURCHASEHEADER WHERE IFNULL(ACTIVE,0) =0 AND PH_ID=" + PH_ID);           
           TTransactionStruct ts = DBUtils.BeginTransaction();
           DBUtils.RunOneSQLwException("UPDATE TIMAPURCHASEHEADER SET ACTIVE=1 WHERE PH_ID=" + PH_ID, false);
           DBUtils.RunOneSQLwException("UPDATE TIMAPURCHASEROW SET ACTIVE=1 WHERE PH_ID=" + PH_ID, false);

@@ -263,6 +263,74 @@ namespace ima.StockForms.Pricing
             }
         }
 
+        // The dialog's texts by number (hidden texts): decode nothing and give the number itself.
+        private static string GetText(int number)
+        {
+            return A.Strings.Get(number);
+        }
+
+        /// <summary>
+        /// The prices of an item for a partner group, one ItemPartnerGr row for each price type
+        /// (typeID 13 group price, 14 sales price, 15 purchase price, 16 price type). A save
+        /// replaces the row of its type, in the open transaction; an empty price removes it.
+        /// </summary>
+        private static class PriceFunctions
+        {
+            private static void DeleteRow(int itemID, int partnergrID, int typeID)
+            {
+                MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandDelete();
+                cmd.CommandText = "DELETE FROM ItemPartnerGr WHERE itemID = @itemID AND partnergrID = @partnergrID AND typeID = @typeID";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@itemID", itemID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@partnergrID", partnergrID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@typeID", typeID));
+                cmd.Transaction = DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+            }
+
+            private static void InsertRow(int itemID, int partnergrID, int typeID, object price, bool isNettoNettoVAT, int intVal)
+            {
+                MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandInsert();
+                cmd.CommandText = "INSERT INTO ItemPartnerGr (itemID, partnergrID, typeID, Price, isNettoNettoVAT, IntVal) VALUES (@itemID, @partnergrID, @typeID, @Price, @isNettoNettoVAT, @IntVal)";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@itemID", itemID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@partnergrID", partnergrID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@typeID", typeID));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Price", price));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool("@isNettoNettoVAT", isNettoNettoVAT));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@IntVal", intVal));
+                cmd.Transaction = DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+            }
+
+            /// <summary>
+            /// Saves the partner group's price of the given type (13 or 14) for the item.
+            /// </summary>
+            public static void SavePrices(int partnergrID, int partnerID, int currencyID, int itemID, string price, int typeID)
+            {
+                DeleteRow(itemID, partnergrID, typeID);
+                if (price.Trim() != "")
+                    InsertRow(itemID, partnergrID, typeID, FinFunc.GetObjValDecimal(price, 0.0M), false, 0);
+            }
+
+            /// <summary>
+            /// Saves the purchase price (type 15) with its no-VAT (netto-netto) flag.
+            /// </summary>
+            public static void SavePriceBuy(int itemID, int partnergrID, string price, bool isNettoNettoVAT, int currencyID)
+            {
+                DeleteRow(itemID, partnergrID, 15);
+                if (price.Trim() != "")
+                    InsertRow(itemID, partnergrID, 15, FinFunc.GetObjValDecimal(price, 0.0M), isNettoNettoVAT, 0);
+            }
+
+            /// <summary>
+            /// Saves how the price is given (type 16): 0 netto, 1 brutto, 2 with break-up.
+            /// </summary>
+            public static void savePriceType(int itemID, int partnergrID, int priceType)
+            {
+                DeleteRow(itemID, partnergrID, 16);
+                InsertRow(itemID, partnergrID, 16, DBNull.Value, false, priceType);
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -12,9 +12,88 @@ namespace ima.Financial.Bank.BankImport
 {
 	public partial class frmBankImportBankCard : frmChildBase
 	{
+		// The messages of the matching and payment posting.
+		private static class Resources
+		{
+			public const string MustSelectJournalTemplate = "Selectaţi un şablon de jurnal!";
+			public const string CantAddToEqualization = "Şablonul de jurnal ales nu poate fi folosit la compensare!";
+			public const string NoProportionalBankLog = "Nu s-a putut crea registrul de bancă!";
+			public const string NoDocsFromBP = "Nu există documente deschise pentru partener!";
+			public const string UnexpectedError = "Eroare neaşteptată!";
+		}
+
+		/// <summary>
+		/// Reloads the import lines of the central account (as the refresh button does).
+		/// </summary>
+		private void RunUpdate_BankImportsCompensar2()
+		{
+			mydataset_ev();
+		}
+
+		/// <summary>
+		/// Reloads the bank log's posted lines and puts the grid back on the given row.
+		/// </summary>
+		private void RunLoadFiltered(int currentID)
+		{
+			TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM dbdocline WHERE BankLogID = @BankLogID",
+				new MySqlParameter[] { DBUtils.GetDBParamInt32("@BankLogID", this.cb7f18a7ea1402b33d8a10f892d879981) });
+			if (ds.BasePackage.Result != 0)
+				return;
+			grid2.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+			if (currentID != -1)
+				grid2.Locate("ID", currentID);
+		}
+
+		// The bank log and document line queries of the payment posting.
+		private static class Queries
+		{
+			/// <summary>
+			/// The bank log (journal) of the template's bank account for the import: a new one
+			/// made for it; -1 when it cannot be saved.
+			/// </summary>
+			public static int SelectBankLogIDFromBankIDAndCurrency(int templateID, int currencyID, string fileName, int bankImportID)
+			{
+				try
+				{
+					MySqlCommand cmd = DBUtils.CommandInsert();
+					cmd.CommandText = "INSERT INTO banklog (TemplateID, CurrencyID, FileName, BankImportID, UserID) VALUES (@TemplateID, @CurrencyID, @FileName, @BankImportID, @UserID)";
+					cmd.Parameters.Add(DBUtils.GetDBParamInt32("@TemplateID", templateID));
+					cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CurrencyID", currencyID));
+					cmd.Parameters.Add(DBUtils.GetDBParamString("@FileName", fileName));
+					cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@BankImportID", bankImportID));
+					cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+					cmd.ExecuteNonQuery();
+					return DBUtils.ReturnPK("banklog", "ID");
+				}
+				catch (System.Exception ex)
+				{
+					FileUtils.WriteInLogIMA("SelectBankLogIDFromBankIDAndCurrency: " + ex.Message);
+					return -1;
+				}
+			}
+
+			/// <summary>
+			/// Writes the amount applied and the exchange amount of a point-of-sale document onto
+			/// the new journal line (in the open transaction), with the value date; false when the
+			/// line is not found.
+			/// </summary>
+			public static bool UpdateDocLine(int docHeaderID, int documentID, decimal amountToApply, decimal exchangeAmount, int valueDate, int docLineID)
+			{
+				MySqlCommand cmd = DBUtils.CommandUpdate();
+				cmd.CommandText = "UPDATE dbdocline SET DocumentID = @DocumentID, IsPosLine = 1, AmountDocCurrency = @AmountDocCurrency, TotalCurrency = @TotalCurrency, ValueDate = @ValueDate WHERE ID = @ID";
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32("@DocumentID", documentID));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@AmountDocCurrency", amountToApply));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@TotalCurrency", exchangeAmount));
+				cmd.Parameters.Add(DBUtils.GetDBParamDate("@ValueDate", valueDate));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", docLineID));
+				cmd.Transaction = DBUtils.dbTransaction;
+				return cmd.ExecuteNonQuery() > 0;
+			}
+		}
+
 		private void btnManualMatching_Click(object sender, EventArgs e)
 		{
-			bool flag = Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697) <= 0;
+			bool flag = Functions.ComboSelValue(this.pAuto) <= 0;
 			if(flag)
 			{
 				gf.pMessage(Resources.MustSelectJournalTemplate, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -23,7 +102,7 @@ namespace ima.Financial.Bank.BankImport
 			{
 				// Templates whose Type column holds a value other than -1 cannot be used for
 				// equalization postings.
-				flag = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "Type", "OldCode"), -1) != -1;
+				flag = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.pAuto, "Type", "OldCode"), -1) != -1;
 				if(flag)
 				{
 					gf.pMessage(Resources.CantAddToEqualization, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -39,7 +118,7 @@ namespace ima.Financial.Bank.BankImport
 					dlgBankImportManualMatching = new dlgBankImportManualMatching();
 					// Setup returns a negative value when the selected documents give nothing to
 					// match against the current import amount.
-					flag = dlgBankImportManualMatching.Setup(text, text2, FinFunc.GetObjValDecimal(this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["Amount"].Value, 0m, false), 0m) < 0;
+					flag = dlgBankImportManualMatching.Setup(text, text2, FinFunc.GetObjValDecimal(this.grid.MyCurrentRow.Cells["Amount"].Value, 0m, false), 0m) < 0;
 					if(flag)
 					{
 						gf.pMessage(Resources.NoDocsFromBP, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -53,14 +132,14 @@ namespace ima.Financial.Bank.BankImport
 							// The template is checked again after the dialog closes because the
 							// posting below reads it once more for the bank log and the status
 							// parameter.
-							flag = Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697) < 1;
+							flag = Functions.ComboSelValue(this.pAuto) < 1;
 							if(flag)
 							{
 								gf.pMessage(Resources.MustSelectJournalTemplate, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 							}
 							else
 							{
-								flag = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "Type", "OldCode"), -1) != -1;
+								flag = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.pAuto, "Type", "OldCode"), -1) != -1;
 								if(flag)
 								{
 									gf.pMessage(Resources.CantAddToEqualization, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -74,7 +153,7 @@ namespace ima.Financial.Bank.BankImport
 									flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
 									if(flag)
 									{
-										this.cb7f18a7ea1402b33d8a10f892d879981 = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697), -1, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
+										this.cb7f18a7ea1402b33d8a10f892d879981 = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.pAuto), -1, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
 										flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
 										if(flag)
 										{
@@ -115,7 +194,7 @@ namespace ima.Financial.Bank.BankImport
 												// document number read above. It is re-read for
 												// every matched row, so all rows share the same
 												// date.
-												int num2 = FinFunc.GetObjValInt(this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["ValueDate"].Value, 0);
+												int num2 = FinFunc.GetObjValInt(this.grid.MyCurrentRow.Cells["ValueDate"].Value, 0);
 												bool flag2 = num2 < 100;
 												if(flag2)
 												{
@@ -134,11 +213,11 @@ namespace ima.Financial.Bank.BankImport
 													mySqlCommand.CommandText = "dbdocline";
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankLogID", this.cb7f18a7ea1402b33d8a10f892d879981));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportID", this.c5dc05eee1806eee8e8325942977353b3));
-													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportLineID", this.c4084a547c8da1769b9ee2768abf3e00b.CurrentID));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportLineID", this.grid.CurrentID));
 													mySqlCommand.Transaction = DBUtils.dbTransaction;
 													mySqlCommand.ExecuteNonQuery();
 													int num3 = DBUtils.ReturnPK("dbdocline", "ID");
-													DBUtils.RunOneSQLwException("UPDATE dbdocline SET LinkedDocLineID = " + this.c4084a547c8da1769b9ee2768abf3e00b.CurrentID + " WHERE ID = " + this.c4084a547c8da1769b9ee2768abf3e00b.CurrentID, false);
+													DBUtils.RunOneSQLwException("UPDATE dbdocline SET LinkedDocLineID = " + this.grid.CurrentID + " WHERE ID = " + this.grid.CurrentID, false);
 													bool flag3;
 													// Only point-of-sale documents, meaning a valid
 													// DocumentID with IsPosDocument = 1, get their
@@ -201,7 +280,7 @@ namespace ima.Financial.Bank.BankImport
 													}
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("StatusID", FinFunc.GetBankLogStatusNextValue(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("BankExpenseID", objValInt4));
-													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportsStatusID", Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697)));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportsStatusID", Functions.ComboSelValue(this.pAuto)));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamDate("ValueDate", num2));
 													// Transaction type 7 marks a line matched to a
 													// document and 8 marks one without a document.
@@ -269,12 +348,12 @@ namespace ima.Financial.Bank.BankImport
 									// The grids are refreshed only when the import grid still has
 									// a current cell. The refresh is skipped after an early
 									// return.
-									int rowIndex = this.c4084a547c8da1769b9ee2768abf3e00b.CurrentCell.RowIndex;
+									int rowIndex = this.grid.CurrentCell.RowIndex;
 									bool flag11 = rowIndex > -1;
 									if(flag11)
 									{
 										this.RunUpdate_BankImportsCompensar2();
-										this.RunLoadFiltered(this.c10477cdb3a5534b376dd469833a22afb.CurrentID);
+										this.RunLoadFiltered(this.grid2.CurrentID);
 									}
 								}
 							}
@@ -312,7 +391,7 @@ namespace ima.Financial.Bank.BankImport
 		{
 			DocumentIDs = "";
 			PosDocumentIDs = "";
-			foreach(DataGridViewRow dataGridViewRow in this.c10477cdb3a5534b376dd469833a22afb.Rows)
+			foreach(DataGridViewRow dataGridViewRow in this.grid2.Rows)
 			{
 				bool selected = dataGridViewRow.Selected;
 				if(selected)
@@ -349,14 +428,14 @@ namespace ima.Financial.Bank.BankImport
 
 		private void btnPayment_Click(object sender, EventArgs e)
 		{
-			bool flag = Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697) < 1;
+			bool flag = Functions.ComboSelValue(this.pAuto) < 1;
 			if(flag)
 			{
 				gf.pMessage(Resources.MustSelectJournalTemplate, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 			}
 			else
 			{
-				flag = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "Type", "OldCode"), -1) != -1;
+				flag = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.pAuto, "Type", "OldCode"), -1) != -1;
 				if(flag)
 				{
 					gf.pMessage(Resources.CantAddToEqualization, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -366,7 +445,7 @@ namespace ima.Financial.Bank.BankImport
 					flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
 					if(flag)
 					{
-						this.cb7f18a7ea1402b33d8a10f892d879981 = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697), -1, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
+						this.cb7f18a7ea1402b33d8a10f892d879981 = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.pAuto), -1, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
 						flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
 						if(flag)
 						{
@@ -384,16 +463,16 @@ namespace ima.Financial.Bank.BankImport
 						// -1 opens the dialog for a new journal line rather than an existing one.
 						int num = -1;
 						dlgBankJournalLineEditOtherCurrency.BankImportID = this.c5dc05eee1806eee8e8325942977353b3;
-						dlgBankJournalLineEditOtherCurrency.BankImportLineID = this.c4084a547c8da1769b9ee2768abf3e00b.CurrentID;
-						int num2 = dlgBankJournalLineEditOtherCurrency.Setup(num, this.cb7f18a7ea1402b33d8a10f892d879981, Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697), -1, this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["ValueDate"].Value, Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "BankAccount", "OldCode"), Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "BankExpenseID", "OldCode"), "");
+						dlgBankJournalLineEditOtherCurrency.BankImportLineID = this.grid.CurrentID;
+						int num2 = dlgBankJournalLineEditOtherCurrency.Setup(num, this.cb7f18a7ea1402b33d8a10f892d879981, Functions.ComboSelValue(this.pAuto), -1, this.grid.MyCurrentRow.Cells["ValueDate"].Value, Functions.GetOneColFromCombo(this.pAuto, "BankAccount", "OldCode"), Functions.GetOneColFromCombo(this.pAuto, "BankExpenseID", "OldCode"), "");
 						// Debit and local-currency debit both start from the import amount, and
 						// the credits start from AmountCredit. The user may change them in the
 						// dialog.
-						dlgBankJournalLineEditOtherCurrency.tbDebit.Text = Functions.MakeDouble(this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["Amount"].Value);
-						dlgBankJournalLineEditOtherCurrency.tbCredit.Text = Functions.MakeDouble(this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["AmountCredit"].Value);
-						dlgBankJournalLineEditOtherCurrency.tbDebit_LCY.Text = Functions.MakeDouble(this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["Amount"].Value);
-						dlgBankJournalLineEditOtherCurrency.tbCredit_LCY.Text = Functions.MakeDouble(this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["AmountCredit"].Value);
-						dlgBankJournalLineEditOtherCurrency.tbStatement.Text = this.c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["Statement"].Value.ToString();
+						dlgBankJournalLineEditOtherCurrency.tbDebit.Text = Functions.MakeDouble(this.grid.MyCurrentRow.Cells["Amount"].Value);
+						dlgBankJournalLineEditOtherCurrency.tbCredit.Text = Functions.MakeDouble(this.grid.MyCurrentRow.Cells["AmountCredit"].Value);
+						dlgBankJournalLineEditOtherCurrency.tbDebit_LCY.Text = Functions.MakeDouble(this.grid.MyCurrentRow.Cells["Amount"].Value);
+						dlgBankJournalLineEditOtherCurrency.tbCredit_LCY.Text = Functions.MakeDouble(this.grid.MyCurrentRow.Cells["AmountCredit"].Value);
+						dlgBankJournalLineEditOtherCurrency.tbStatement.Text = this.grid.MyCurrentRow.Cells["Statement"].Value.ToString();
 						// A non-zero Setup result means the dialog could not be prepared, so it is
 						// never shown.
 						bool flag2 = num2 != 0;
@@ -409,14 +488,14 @@ namespace ima.Financial.Bank.BankImport
 							{
 								// This runs outside any transaction, after the dialog has already
 								// saved its line.
-								DBUtils.RunOneSQLwException("UPDATE dbdocline SET LinkedDocLineID = " + this.c4084a547c8da1769b9ee2768abf3e00b.CurrentID + " WHERE ID = " + this.c4084a547c8da1769b9ee2768abf3e00b.CurrentID, false);
-								int currentRow = this.c4084a547c8da1769b9ee2768abf3e00b.CurrentCell.RowIndex;
+								DBUtils.RunOneSQLwException("UPDATE dbdocline SET LinkedDocLineID = " + this.grid.CurrentID + " WHERE ID = " + this.grid.CurrentID, false);
+								int currentRow = this.grid.CurrentCell.RowIndex;
 								bool flag4 = currentRow > -1;
 								if(flag4)
 								{
 									// The posted import line is removed from the grid locally and
 									// not reloaded.
-									this.c4084a547c8da1769b9ee2768abf3e00b.Rows.RemoveAt(currentRow);
+									this.grid.Rows.RemoveAt(currentRow);
 								}
 							}
 						}
@@ -430,7 +509,7 @@ namespace ima.Financial.Bank.BankImport
 					{
 						// The record lock is released even when setup or posting fails. It uses
 						// the current document grid ID, not the import line ID.
-						Locking.UnlockOwnRecord("dbdocline", this.c10477cdb3a5534b376dd469833a22afb.CurrentID);
+						Locking.UnlockOwnRecord("dbdocline", this.grid2.CurrentID);
 						this.SyncGrid = true;
 						dlgBankJournalLineEditOtherCurrency.Dispose();
 					}

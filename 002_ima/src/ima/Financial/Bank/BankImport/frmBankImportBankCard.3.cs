@@ -11,6 +11,98 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportBankCard : frmChildBase
     {
+        // The pairing of the card file's records with the bank's records: the bank combo, the
+        // file and bank record grids, the search box, the bank book (-1 until it is looked up),
+        // and the user and period it is kept for.
+        private pComponents.pMultiColumnCombo pCbGridBank;
+        private pComponents.pDBGridViewSpecial_Ima2 pGrid_Files;
+        private pComponents.pDBGridViewSpecial_Ima2 pGrid_Zar;
+        private pComponents.pTextBox pEdFind;
+        private int currentGrBaID = -1;
+        private int currentUser { get { return GV.gv.UserData.ID; } }
+        private int currentPer = 0;
+
+        /// <summary>
+        /// Reloads the bank's records (those of the bank book) into the bank grid.
+        /// </summary>
+        private void populate_cBankCard()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM grid_bank_account WHERE grama_id = @grama_id",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@grama_id", currentGrBaID) });
+            if (ds.BasePackage.Result == 0)
+                pGrid_Zar.Setup(ds.dataSet, "grba_id", GV.gv.UserData.HeadersMultiline);
+        }
+
+        /// <summary>
+        /// Reloads the card file's records into the file grid and puts it back on the given row.
+        /// </summary>
+        private void populate_cFile(int currentID)
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM gridbankaccountdocumentation WHERE grbadoc_grba_id = @grba_id",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@grba_id", currentGrBaID) });
+            if (ds.BasePackage.Result != 0)
+                return;
+            pGrid_Files.Setup(ds.dataSet, "grbadoc_id", GV.gv.UserData.HeadersMultiline);
+            if (currentID != -1)
+                pGrid_Files.Locate("grbadoc_id", currentID);
+        }
+
+        /// <summary>
+        /// Links the card document of the paired bank record to the new record (in the open
+        /// transaction).
+        /// </summary>
+        private void updateCardDocument(int gridBankAccountID, int documentID, int newRecordID)
+        {
+            MySqlCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE gridbankaccountdocumentation SET grbadoc_grba_id = @new WHERE grbadoc_grba_id = @old";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@new", newRecordID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@old", gridBankAccountID));
+            cmd.Transaction = DBUtils.dbTransaction;
+            cmd.ExecuteNonQuery();
+        }
+
+        private static class BankCardFunctions
+        {
+            /// <summary>
+            /// The bank book of the bank for the user and period: a new one made for it; -1 when
+            /// it cannot be saved.
+            /// </summary>
+            public static int GetGridBankAccountID(int bankID, int bookID, int userID, int period)
+            {
+                try
+                {
+                    MySqlCommand cmd = DBUtils.CommandInsert();
+                    cmd.CommandText = "INSERT INTO grid_bank_account (grba_gb_id, grba_user_id, grba_per) VALUES (@gb_id, @user_id, @per)";
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@gb_id", bankID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@user_id", userID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@per", period));
+                    cmd.ExecuteNonQuery();
+                    return DBUtils.ReturnPK("grid_bank_account", "grba_id");
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("GetGridBankAccountID: " + ex.Message);
+                    return -1;
+                }
+            }
+
+            /// <summary>
+            /// Adds the card document of a corrected record (in the open transaction).
+            /// </summary>
+            public static bool InsertBankCardDocument(int documentID, int gridBankAccountID, decimal amount, decimal amountCurrency, int type, int newRecordID)
+            {
+                MySqlCommand cmd = DBUtils.CommandInsert();
+                cmd.CommandText = "INSERT INTO gridbankaccountdocumentation (grbadoc_grba_id, grbadoc_amount, grbadoc_amount_currency, grbadoc_type, grbadoc_new_grba_id) VALUES (@grba_id, @amount, @amount_currency, @type, @new_id)";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@grba_id", gridBankAccountID));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@amount", amount));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@amount_currency", amountCurrency));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@type", type));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@new_id", newRecordID));
+                cmd.Transaction = DBUtils.dbTransaction;
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
         /// <summary>
         /// konverzia
         /// </summary>

@@ -17,6 +17,70 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportBankCard : Repository.frmChildBase
     {
+        private System.ComponentModel.IContainer components = null;
+
+        // What the imports and matchings share: the file read, the central account the lines go
+        // to, and the bank log (journal) they are posted in, -1 until one is taken.
+        private string c46e3d72faa11df9b77571cc5ea3c7675 = "";
+        private int c5dc05eee1806eee8e8325942977353b3 = -1;
+        private int cb7f18a7ea1402b33d8a10f892d879981 = -1;
+
+        public frmBankImportBankCard()
+        {
+            InitializeComponent();
+
+            grid.Language = pLanguageClass.lngMain;
+            grid2.Language = pLanguageClass.lngMain;
+            pLanguageClass.lngMain.TranslateOneToolStripNew(toolBar1);
+        }
+
+        private void frmBankImportBankCard_Load(object sender, EventArgs e)
+        {
+            mydataset_ev();
+        }
+
+        private void mnuLoad_Click(object sender, EventArgs e)
+        {
+            openCsvReh();
+        }
+
+        private void mnuRefresh_Click(object sender, EventArgs e)
+        {
+            mydataset_ev();
+        }
+
+        /// <summary>
+        /// Passes the current transaction into the accounting register (the payment posting).
+        /// </summary>
+        private void mnuImport_Click(object sender, EventArgs e)
+        {
+            btnPayment_Click(sender, e);
+        }
+
+        private void frmBankImportBankCard_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2)
+                mnuRefresh_Click(null, null);
+        }
+
+        // The load type and user/department choices, the file format text and the show timer: no
+        // piece holds what they do (the form's own members tell nothing of it).
+        private void mnuFilters_Click(object sender, EventArgs e) { }
+        private void mnuShowHideLines_Click(object sender, EventArgs e) { }
+        private void eDescription_TextChanged(object sender, EventArgs e) { }
+        private void tmrShow_Tick(object sender, EventArgs e) { }
+
+        private static class ProgramFunctions
+        {
+            /// <summary>
+            /// The central account the card statement lines go to when none is taken yet.
+            /// </summary>
+            public static int KontUowCentral()
+            {
+                return BankFunc.CheckBkImport();
+            }
+        }
+
 
         private void openCsvReh()
         {
@@ -326,7 +390,7 @@ namespace ima.Financial.Bank.BankImport
                 if (File.Exists(tempFile)) File.Delete(tempFile);
                 File.Copy(theDialogc.FileName, tempFile);
 
-                DataSet dsSource = ReadExcelFile(tempFile);
+                DataSet dsSource = read(tempFile);
                 if (dsSource == null)
                 {
                     DialogResult DRez = gf.pMessage(
@@ -507,7 +571,7 @@ namespace ima.Financial.Bank.BankImport
                     MessageBoxIcon.Warning, "");
             }
 
-            c4084a547c8da1769b9ee2768abf3e00b.Setup(w.dataSet, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110785));
+            grid.Setup(w.dataSet, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110785));
         }
 
     }

@@ -14,6 +14,19 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportBankCard : frmChildBase
     {
+        // The card statement imports of the linked (Tuuni) format: the file read and the user the
+        // rows are imported for.
+        private string csvFileName = "";
+        private int mUserId = -1;
+
+        /// <summary>
+        /// After an import the grid shows the imported rows (as the refresh button does).
+        /// </summary>
+        private void LoadImportedRows()
+        {
+            mydataset_ev();
+        }
+
         private void btImportType1_Click()
         {
             string[] strArray;

@@ -11,6 +11,56 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : frmChildBase
     {
+        /// <summary>
+        /// Reloads the imported lines of the current import job into the import lines grid.
+        /// </summary>
+        private void c9b7664ee6081cd00ff7be0256468d254()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM bankimportline WHERE BankImportID = @BankImportID ORDER BY LineNum",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@BankImportID", cb7f18a7ea1402b33d8a10f892d879981) });
+            if (ds.BasePackage.Result == 0)
+                c4084a547c8da1769b9ee2768abf3e00b.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+        }
+
+        /// <summary>
+        /// Puts the documents grid back on the document it stood on.
+        /// </summary>
+        private void ccd6e4890d85853cba9c6e7880f9039fd(int documentID)
+        {
+            if (documentID != -1)
+                c10477cdb3a5534b376dd469833a22afb.Locate("ID", documentID);
+        }
+
+        private static class FinUtils
+        {
+            /// <summary>
+            /// The import job the matched lines go to (made as dbImportBankJournals makes one).
+            /// </summary>
+            public static int SeekPartnerProfileNumber(int bankAccountID, int statementDate, string fileName, int bankID)
+            {
+                return dbImportBankJournals.CreateBankImportJob(bankAccountID, statementDate, fileName, bankID);
+            }
+
+            /// <summary>
+            /// Links a matched import line (in the open transaction) to the bill or invoice it
+            /// pays, with the amounts used and the statement date; false when the line is not
+            /// found.
+            /// </summary>
+            public static bool c2883dcf9057799626a1b05b06258a8b1(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int lineID)
+            {
+                MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandUpdate();
+                cmd.CommandText = "UPDATE bankimportline SET EntryID = @EntryID, TaskID = @TaskID, Debit_LCY = @Debit_LCY, Credit_LCY = @Credit_LCY, OperationDate = @OperationDate WHERE ID = @ID";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", invoiceID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TaskID", billID));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Debit_LCY", debit));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Credit_LCY", credit));
+                cmd.Parameters.Add(DBUtils.GetDBParamDate("@OperationDate", statementDate));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", lineID));
+                cmd.Transaction = DBUtils.dbTransaction;
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
         #region Handlers
 
         private void c393df3b182704fe6759435509746e128(object sender, EventArgs e)

@@ -9,6 +9,60 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase 
     {
+        // The import jobs (bankimport) and their lines (bankimportline).
+        private static class dbImportBankJournals
+        {
+            /// <summary>
+            /// Makes the import job of a statement of the bank account: its id, -1 when it cannot
+            /// be saved.
+            /// </summary>
+            public static int CreateBankImportJob(int bankAccountID, int statementDate, string fileName, int bankID)
+            {
+                try
+                {
+                    MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandInsert();
+                    cmd.CommandText = "INSERT INTO bankimport (BankAccountID, StatementDate, FileName, BankID, UserID) VALUES (@BankAccountID, @StatementDate, @FileName, @BankID, @UserID)";
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@BankAccountID", bankAccountID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@StatementDate", statementDate));
+                    cmd.Parameters.Add(DBUtils.GetDBParamString("@FileName", fileName));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@BankID", bankID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+                    cmd.ExecuteNonQuery();
+                    return DBUtils.ReturnPK("bankimport", "ID");
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("CreateBankImportJob: " + ex.Message);
+                    return -1;
+                }
+            }
+
+            /// <summary>
+            /// Links an import line (in the open transaction) to the entry or task whose invoice
+            /// it pays, with the amounts paid; false when the line is not found.
+            /// </summary>
+            public static bool BankImportIDtoInvoice(int taskID, int entryID, decimal debit, decimal credit, int bankAccountID, int lineID)
+            {
+                MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandUpdate();
+                cmd.CommandText = "UPDATE bankimportline SET EntryID = @EntryID, TaskID = @TaskID, Debit_LCY = @Debit_LCY, Credit_LCY = @Credit_LCY, BankAccountID = @BankAccountID WHERE ID = @ID";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", entryID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TaskID", taskID));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Debit_LCY", debit));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Credit_LCY", credit));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@BankAccountID", bankAccountID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", lineID));
+                cmd.Transaction = DBUtils.dbTransaction;
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
+        // The messages of these imports by number (hidden texts): decode nothing and give the
+        // number itself.
+        private static class Literales
+        {
+            public static string getString(int number) { return A.Strings.Get(number); }
+        }
+
 
         #region control messages
 
@@ -120,7 +174,7 @@ namespace ima.Financial.Bank.BankImport
             dlgBankImportAutoMatching dbi = new dlgBankImportAutoMatching();
             // A null dataset means loading failed and leaves silently. An empty one is reported to
             // the user.
-            System.Data.DataSet ds = c40934a7269ba49722f3475fc9b77674a();
+            System.Data.DataSet ds = GetMatchedBankRows();
             if (ds == null) return;
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -311,7 +365,7 @@ namespace ima.Financial.Bank.BankImport
                         int res = cmdUpd.ExecuteNonQuery();
                         // Matching bookkeeping runs inside the open transaction, after the line is
                         // fully written, and only for lines tied to an entry or a task.
-                        if (wEntryID != -1 || wTaskID != -1) c38dcc14e0cd7fc97537c364a76d7fa32(wEntryID, wTaskID, iLastInserted);
+                        if (wEntryID != -1 || wTaskID != -1) linkTwoDocsDirectMatch(wEntryID, wTaskID, iLastInserted);
                     }
                     // Everything from the first insert up to this commit is one transaction. An
                     // exception anywhere in the loop lands in the catch, which rolls back all

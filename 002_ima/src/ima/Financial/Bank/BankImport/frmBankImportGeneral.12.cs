@@ -12,6 +12,22 @@ namespace ima.Financial.Bank.BankImport
 {
   public partial class frmBankImportGeneral : Repository.frmChildBase
   {
+    // The account file import's insert and the characters its amounts are cleaned of (the line's
+    // commas are turned into colons before it is split, so a colon is the decimal mark).
+    private static class SysSentences
+    {
+      public const string DeimportTable = "INSERT INTO deimport (date, bank, nu, ref, sts, ccy, cy_import, cy_cash) " +
+        "VALUES (@id, @b, @Nu, @ref, @sts, @_CCYCode, @cy_import_sign, @cy_cash)";
+    }
+
+    private static class SysNumbers
+    {
+      public const string NumberGroupSeparator = ".";
+      public const string NumberCosOnly = ":";
+      public const string NumberEr = "'";
+      public const string NumberComa = " ";
+    }
+
     private DataSet GetMatchedBankRows()
     {
       // Both grids must hold rows, otherwise there is nothing to pair and null is returned.

@@ -14,6 +14,26 @@ namespace ima.Financial.Bank.BankImport
 
 	public partial class frmBankImportGeneral : Repository.frmChildBase
 	{
+        // The bank statement imports into banky_import: the file last read and the bank account
+        // the lines go to (-1 until the user's is taken).
+        private string file_name = "";
+        private int ba_kod = -1;
+
+        private static class CurrentUserSettings
+        {
+            /// <summary>
+            /// The bank account the user's imports go to: the first bank account; -1 when there is
+            /// none.
+            /// </summary>
+            public static int User_BankAccountID
+            {
+                get
+                {
+                    return BankFunc.CheckBkImport();
+                }
+            }
+        }
+
 		#region interni
 
         /// <summary>
@@ -209,7 +229,7 @@ namespace ima.Financial.Bank.BankImport
 			{
 				DialogResult _messegeBox = gf.pMessage("iIMA0005", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
-			pDBGridViewSpecial.Setup(_tmpDataSetStruct.dataSet, "certainDocuments");
+			dgvMain.Setup(_tmpDataSetStruct.dataSet, "certainDocuments");
 		}
 
 

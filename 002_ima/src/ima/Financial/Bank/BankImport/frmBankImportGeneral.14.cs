@@ -15,6 +15,53 @@ namespace ima.Financial.Bank.BankImport
     public partial class frmBankImportGeneral : frmChildBase
     {
         /// <summary>
+        /// After an import the import lines grid is reloaded.
+        /// </summary>
+        void load_grid_bankImport()
+        {
+            c9b7664ee6081cd00ff7be0256468d254();
+        }
+
+        // The columns of the statement rows matched against the finance records.
+        private static class general
+        {
+            public const string pSelect = "Select";
+            public const string pmatch = "Match";
+            public const string pOurReference = "Ourreference";
+            public const string remarks = "Remarks";
+            public const string lngPosibleder = "Posibleder";
+            public const string lngPosibleder_Amount = "Posibleder_Amount";
+            public const string lngPosibleder_Amount_Outst = "Posibleder_Amount_Outst";
+            public const string lngPosibleder_ReferenceNumber = "Posibleder_ReferenceNumber";
+            public const string lngPosibleder_DocRefMatchCount = "Posibleder_DocRefMatchCount";
+            public const string lngVO_Amount = "VO_Amount";
+            public const string lngVO_Description = "VO_Description";
+            public const string lngFINAgenda_IDAgenda = "FINAgenda_IDAgenda";
+            public const string lngFINAgenda_Description = "FINAgenda_Description";
+            public const string lngAD_Names = "AD_Names";
+            public const string lngFC_IDPosibleder = "FC_IDPosibleder";
+            public const string lngFC_IDVO = "Repnum";
+        }
+
+        private static class Fin
+        {
+            public const string lngFINAgenda_IDAgenda = general.lngFINAgenda_IDAgenda;
+            public const string firststep_DataNotFoundBankImportOptions = "Nebyly nalezeny žádné záznamy k párování.";
+        }
+
+        private static class SelectFunctions
+        {
+            /// <summary>
+            /// The bank account the statement is imported for: the first bank account; -1 when
+            /// there is none.
+            /// </summary>
+            public static int psel_BankAccountAgendaGeneral()
+            {
+                return BankFunc.CheckBkImport();
+            }
+        }
+
+        /// <summary>
         /// Reads a semicolon-separated statement file into a string-only table and inserts its rows
         /// into the bank table for the chosen account in one transaction. Field 0 of each line is
         /// never read; fields 1 to 6 map in order to VariableSymbol, TransactionDate, Amount, Note,

@@ -13,6 +13,134 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The cash accounting of imported checks: the bank combo, the file and the import
+        // (-1 until it is saved), its post type and date, the report and screen grids, and the
+        // split container of the two.
+        private pMultiColumnCombo cboBank;
+        private int fileID = -1;
+        private string sFilePath = "";
+        private int postType = 0;
+        private pSpecialDateTimePicker dtpFilter;
+        private pDBGridViewSpecial_Ima2 gReport;
+        private pDBGridViewSpecial_Ima2 gBankImportScreen;
+        private SplitContainer sc3;
+
+        /// <summary>
+        /// The report's rows for the account matching dialog: a copy of the report grid's rows
+        /// with the select column in front.
+        /// </summary>
+        private DataSet getBankImportReport()
+        {
+            if (gReport.Rows.Count == 0)
+                return null;
+            DataTable table = ((gReport.DataSource as BindingSource).DataSource as DataTable).Copy();
+            table.Columns.Add("colSelect", typeof(bool)).SetOrdinal(0);
+            foreach (DataRow row in table.Rows)
+                row["colSelect"] = false;
+            DataSet ds = new DataSet();
+            ds.Tables.Add(table);
+            return ds;
+        }
+
+        /// <summary>
+        /// Shows the checks of the saved import in the screen grid.
+        /// </summary>
+        private void SetgBankImportScreenValues()
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + Consts.Imp_BankImportChecks + " WHERE " + Consts.Imp_FieldID_ImportFiles + " = @fileID",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@fileID", fileID) });
+            if (ds.BasePackage.Result == 0)
+                gBankImportScreen.Setup(ds.dataSet, Consts.Imp_FieldIDold, GV.gv.UserData.HeadersMultiline);
+        }
+
+        /// <summary>
+        /// Reloads the report grid (the checks of the bank) and puts it back on the given row.
+        /// </summary>
+        private void SearchgReport(int currentID)
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + Consts.Imp_BankImportChecks + " WHERE " + Consts.FieldID_Bank + " = @bankID",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@bankID", Functions.ComboSelValue(cboBank)) });
+            if (ds.BasePackage.Result != 0)
+                return;
+            gReport.Setup(ds.dataSet, Consts.Imp_FieldIDold, GV.gv.UserData.HeadersMultiline);
+            if (currentID != -1)
+                gReport.Locate(Consts.Imp_FieldIDold, currentID);
+        }
+
+        /// <summary>
+        /// Links the saved check (in the open transaction) to the client or contract it was
+        /// matched with.
+        /// </summary>
+        private void LinkImportedCheck(int clientID, int contractID, int checkID)
+        {
+            MySqlCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE " + Consts.Imp_BankImportChecks + " SET " + Consts.Imp_FieldIDClient + " = @client, " + Consts.Fin_FieldIDContract + " = @contract WHERE " + Consts.Imp_FieldIDold + " = @id";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@client", clientID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@contract", contractID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@id", checkID));
+            cmd.Transaction = DBUtils.dbTransaction;
+            cmd.ExecuteNonQuery();
+        }
+
+        // The messages, tables and columns of the cash accounting of imported checks.
+        private static class ConstsGlobal
+        {
+            public const string Client = "Client";
+            public const string BankAccountsTable = "BankAccounts";
+            public const string BanksTable = "banks";
+            public const string BankTypeImaClient = "1";
+            public const string FieldID_DocumentEntry = "ID_DocumentEntry";
+            public const string ImaClientAccountError = "Счет клиента не найден.";
+            public const string EmptyBankImportList = "Нет данных для импорта.";
+            public const string FailedToCreateBankImportAccountMatching = "Не удалось создать сопоставление счетов.";
+            public const string OperationFailed = "Операция не выполнена.";
+            public static string GetActiveBank() { return "Выберите банк."; }
+        }
+
+        private static class BankImportService
+        {
+            /// <summary>
+            /// Saves the imported file of the bank: its id, -1 when it cannot be saved.
+            /// </summary>
+            public static int SaveImportFormFile(int bankID, int date, string filePath, int postType)
+            {
+                try
+                {
+                    MySqlCommand cmd = DBUtils.CommandInsert();
+                    cmd.CommandText = "INSERT INTO bank_import_files (BankID, FileDate, FilePath, PostType, UserID) VALUES (@BankID, @FileDate, @FilePath, @PostType, @UserID)";
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@BankID", bankID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@FileDate", date));
+                    cmd.Parameters.Add(DBUtils.GetDBParamString("@FilePath", filePath));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PostType", postType));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+                    cmd.ExecuteNonQuery();
+                    return DBUtils.ReturnPK("bank_import_files", "ID");
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("SaveImportFormFile: " + ex.Message);
+                    return -1;
+                }
+            }
+
+            /// <summary>
+            /// Posts (in the open transaction) the accepted amount of a check to the contract or
+            /// client: the check gets its posted amounts and post type; false when it is not found.
+            /// </summary>
+            public static bool PostBankImportReport(int contractID, int clientID, decimal debit, decimal credit, int postType, int checkID)
+            {
+                MySqlCommand cmd = DBUtils.CommandUpdate();
+                cmd.CommandText = "UPDATE " + Consts.Imp_BankImportChecks + " SET " + Consts.Imp_FieldImaValueDebit + " = @debit, " + Consts.Imp_FieldImaValueCredit + " = @credit, " +
+                    Consts.Imp_FieldPostType + " = @postType WHERE " + Consts.Imp_FieldIDold + " = @id";
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@debit", debit));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@credit", credit));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@postType", postType));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@id", checkID));
+                cmd.Transaction = DBUtils.dbTransaction;
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
         #region Cash Accounting
 
         private void btnAcceptBankImport_Click(object sender, EventArgs e)
@@ -138,7 +266,7 @@ namespace ima.Financial.Bank.BankImport
                                 + ") SELECT " + Consts.Imp_FieldID_ImportFiles + ", " + Consts.Imp_FieldID_ImportChecks + ", " + Consts.Imp_FieldStatus
                                 + ", " + Consts.FieldID_User + " FROM " + Consts.Imp_BankImportChecks + " WHERE " + Consts.Imp_FieldIDold
                                 + " = " + Convert.ToInt32(row.Cells[Consts.FieldID].Value);
-                            DBUtils.RunOneSQLwException(sqlHistory);
+                            DBUtils.RunOneSQLwException(sqlHistory, false);
                             // Posting needs a linked client or contract and the row's post-accept
                             // flag set to 1. Rows with a link but without the flag are still
                             // linked further down.

@@ -15,6 +15,78 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The statement posting into L_Bank_Trans: the statement grid and the names of its
+        // columns, the download currency type and the accounting date, and the logical value
+        // (the statement set) the entries go to, -1 until one is made.
+        private pComponents.pDBGridViewSpecial_Ima2 grdL_Bank_Trans;
+        private pComponents.pMultiColumnCombo cmbHUF_CUR_Import;
+        private pComponents.pSpecialDateTimePicker dpkAccountingDate;
+        private int LogicalValueIDforCurrency = -1;
+        private string CurrencyCode1 = "";
+        private int iBankAccountID = -1;
+        private const string kivonat = "kivonat", kivonat2 = "kivonat2", betelo = "betelo", tartozik = "tartozik", iAnalyitic = "iAnalyitic",
+            ampt_deviza_vasarl = "ampt_deviza_vasarl", ampt_deviza_eladas = "ampt_deviza_eladas";
+
+        /// <summary>
+        /// Inserts the line of a statement entry (in the open transaction) with the entry's
+        /// credit amount and the date given.
+        /// </summary>
+        private bool insert_L_Bank_Trans_Lines(DataRow transRow, Int32 iDateNumeric)
+        {
+            MySql.Data.MySqlClient.MySqlCommand MyCommand = DBUtils.CommandInsert();
+            MyCommand.CommandText = "Insert into L_Bank_Trans_Lines(L_Bank_Trans_LID1, L_Bank_Trans_Lines_Date, L_Bank_Trans_Lines_Val, L_Bank_Trans_Lines_CreatedByUserID) " +
+                "values(@LID1, @LDate, @LVal, @LUserID)";
+            MyCommand.Parameters.Add(DBUtils.GetDBParamInt32("@LID1", FinFunc.GetObjValInt(transRow["L_Bank_TransID"], -1)));
+            MyCommand.Parameters.Add(DBUtils.GetDBParamDate("@LDate", iDateNumeric));
+            MyCommand.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@LVal", FinFunc.GetObjValDecimal(transRow[MyConstLib.LBankTrans2_Bel], 0)));
+            MyCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LUserID", GV.gv.UserData.ID));
+            MyCommand.Transaction = DBUtils.dbTransaction;
+            MyCommand.ExecuteNonQuery();
+            return true;
+        }
+
+        /// <summary>
+        /// Repaints the statement grid after the posting, so each row shows its new state.
+        /// </summary>
+        private void getcellcolor()
+        {
+            grdL_Bank_Trans.Invalidate();
+        }
+
+        private static class MyConstLib
+        {
+            public const string ERROR_MSG = "Hiba történt a banki tételek rögzítésekor!";
+            public const string LBankTrans2_Bel = "L_Bank_Trans_ValCredit";
+        }
+
+        private static class FinSimple
+        {
+            /// <summary>
+            /// Makes the logical value (the statement set) of an imported statement file: its id,
+            /// -1 when it cannot be saved.
+            /// </summary>
+            public static int GetLogicalValueIDForImportFile(int currencyTypeID, int accountingDate, string currencyCode, int bankAccountID)
+            {
+                try
+                {
+                    MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandInsert();
+                    cmd.CommandText = "INSERT INTO L_Bank_LogicalValue (LogicalValueCurrencyTypeID, LogicalValueDate, LogicalValueCurrencyCode, LogicalValueBankAccountID) " +
+                        "VALUES (@type, @date, @code, @account)";
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@type", currencyTypeID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@date", accountingDate));
+                    cmd.Parameters.Add(DBUtils.GetDBParamString("@code", currencyCode));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@account", bankAccountID));
+                    cmd.ExecuteNonQuery();
+                    return DBUtils.ReturnPK("L_Bank_LogicalValue", "LogicalValueID");
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("GetLogicalValueIDForImportFile: " + ex.Message);
+                    return -1;
+                }
+            }
+        }
+
         /// <summary>
         /// Books every reconciled grid row into the bank ledger selected for the chosen currency,
         /// then marks the statement rows as processed.

@@ -18,6 +18,41 @@ namespace ima.Financial.Bank.BankImport
     public partial class frmBankImportGeneral : frmChildBase
     {
         /// <summary>
+        /// Marks the bank account's imported transaction (in the open transaction) as booked by
+        /// the general transaction.
+        /// </summary>
+        private void UpdateBankAccountTransactionLink(int bankAccountID, int linkID, int transactionID)
+        {
+            MySqlCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE Bank_AccountTransaction SET TransactionGeneralID = @TransactionGeneralID, LinkID = @LinkID WHERE BankAccountID = @BankAccountID AND TransactionGeneralID IS NULL";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@TransactionGeneralID", transactionID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LinkID", linkID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@BankAccountID", bankAccountID));
+            cmd.Transaction = DBUtils.dbTransaction;
+            cmd.ExecuteNonQuery();
+        }
+
+        // The columns of the imported bank transactions and of the bank accounts they are matched
+        // with (a column's name is its member's name).
+        private static class Bank_TransactionDataTable
+        {
+            public enum Columns
+            {
+                ID, BankAccountID, Amount, Description, DescriptionShort, AccountNo, ReferenceNo, Value1, Value2, CurrencyCode,
+                TransactionDate, BankTransactionCheck, BankTransactionMatchType, BankTransactionReferenceNo, BankTransactionAccountNo,
+                GridViewRowIndex, GridViewIdentifier, RowFromDatabase
+            }
+        }
+
+        private static class Bank_AccountDataTable
+        {
+            public enum Columns
+            {
+                AccountNo, AccountBranchName, AccountOwner, OwnerName, BankID, BankBranchName, BankName, BIC, BankAccountNo
+            }
+        }
+
+        /// <summary>
         /// Books one imported bank line as a general ledger entry with no link to an open item.
         /// Every command runs inside DBUtils.dbTransaction. A false return means that transaction
         /// has already been rolled back and a warning has been shown.

@@ -11,6 +11,109 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : frmChildBase
     {
+        // The matching of imported bank rows with the invoice headers: the bank combo, the
+        // imported rows and the invoice rows grids, the client/supplier code of the bank (-1 until
+        // it is looked up), which side (client or supplier) the bank checks, the menu the code is
+        // asked for, and the automatic matches the user refused.
+        private pComponents.pMultiColumnCombo cmbBanks;
+        private pComponents.pDBGridViewSpecial_Ima2 grdImportRows;
+        private pComponents.pDBGridViewSpecial_Ima2 grdInvoiceRows;
+        private int cB_Id_SupplierClients = -1;
+        private int BankCheckClientSupplier = 0;
+        private int FinancesMenu = 0;
+        private TDataSetStruct dsDeniedAutoMatch;
+        private readonly TextsByKey lb = new TextsByKey();
+
+        // The messages of the matching by key (hidden texts): decode nothing and give the key
+        // itself.
+        private class TextsByKey
+        {
+            public string this[string key] { get { return A.Strings.Get(key); } }
+        }
+
+        /// <summary>
+        /// Marks the asset sale of the invoice header paid by the new bank row (in the open
+        /// transaction).
+        /// </summary>
+        private void Asset_Sales_Paid(int headerID, int saleID, int bankRowID)
+        {
+            MySqlCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE asset_sales SET Paid = 1, PaidBankRowID = @bankRowID WHERE Id_IquestsHeaders = @headerID AND (@saleID = -1 OR ID = @saleID)";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@bankRowID", bankRowID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@headerID", headerID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@saleID", saleID));
+            cmd.Transaction = DBUtils.dbTransaction;
+            cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Reloads the invoice rows of the bank's client/supplier code.
+        /// </summary>
+        private void LoadSuppliers()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet(DBBankImportGeneral.SELECT_InvoiceRows,
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@code", cB_Id_SupplierClients) });
+            if (ds.BasePackage.Result == 0)
+                grdInvoiceRows.Setup(ds.dataSet, "Id_IquestsHeaders", GV.gv.UserData.HeadersMultiline);
+        }
+
+        /// <summary>
+        /// Reloads the imported rows of the bank and puts the grid on the given row.
+        /// </summary>
+        private void LoadImportRecords(int currentID)
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet(DBBankImportGeneral.SELECT_ImportRows,
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@bank", Functions.ComboSelValue(cmbBanks)) });
+            if (ds.BasePackage.Result != 0)
+                return;
+            grdImportRows.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+            if (currentID != -1)
+                grdImportRows.Locate("ID", currentID);
+        }
+
+        // The tables, queries and parameter names of the matching (a parameter's name is its
+        // column's).
+        private static class DBBankImportGeneral
+        {
+            public const string getBankTablesImport = "ID";
+            public const string getIduniqueBankImport = "bank_movements";
+            public const string SELECT_VATStatus_TransactionSize = "SELECT VATStatus_TransactionSize FROM suppliers_clients WHERE ID = ";
+            public const string SELECT_InvoiceRows = "SELECT * FROM iquests_headers WHERE Id_SupplierClients = @code";
+            public const string SELECT_ImportRows = "SELECT * FROM bank_import_rows WHERE Id_Banks = @bank";
+            public const string getVATStatus_TransactionSize_InsertBankImport = "@Id_SupplierClients";
+            public const string getNumber_InsertBankImport = "@ClientSupplier";
+            public const string Id_IquestsHeaders_InsertBankImport = "@Id_ImportRow";
+            public const string INSERT_BankImport = "INSERT INTO bank_movements (Id_SupplierClients, ClientSupplier, Id_ImportRow) VALUES (@Id_SupplierClients, @ClientSupplier, @Id_ImportRow)";
+            public const string Transfer_Records_InsertBankImport = "UPDATE bank_import_rows SET Transfered = 1 WHERE ID = ";
+            public const string getBank_ReceiptsPendingVAT_InsertBankImport = "SELECT Id_HeadersPendingVAT FROM iquests_headers WHERE Id_IquestsHeaders = {0}";
+            public const string SQL_InsertBankImport = "SELECT * FROM iquests_invoices WHERE Id_IquestsHeaders IN ({0})";
+            public const string UPDATE_InsertBankImport = "UPDATE bank_movements SET TransferedByIquests = @TransferedByIquests, Iqcod = @Iqcod, Id_Suppliers2 = @Id_Suppliers2, " +
+                "Id_Banks = @Id_Banks, Assignment = @Assignment, TransType = @TransType, DocDescription = @DocDescription, Descricao = @Descricao, Bank_Credit = @Bank_Credit, " +
+                "ValueAllocated = @ValueAllocated, allocated = @allocated, Id_Iquests = @Id_Iquests, LockedBy = @LockedBy, Bank_Debit = @Bank_Debit, Bank_Balance = @Bank_Balance, " +
+                "Bank_InstantBalance = @Bank_InstantBalance WHERE ID = ";
+            public const string UPDATE_GroupedBankImport = "UPDATE bank_movements SET TransferedByIquests = @TransferedByIquests, Iqcod = @Iqcod, Id_Suppliers2 = @Id_Suppliers2, " +
+                "Id_Banks = @Id_Banks, Assignment = @Assignment, TransType = @TransType, DocDescription = @DocDescription, Descricao = @Descricao, Bank_Credit = @Bank_Credit, " +
+                "ValueAllocated = @ValueAllocated, allocated = @allocated, Id_Iquests = @Id_Iquests, LockedBy = @LockedBy, Bank_Debit = @Bank_Debit WHERE ID = ";
+            public const string TransferedByIquests_UPDATE_InsertBankImport = "@TransferedByIquests";
+            public const string Iqcod_UPDATE_InsertBankImport = "@Iqcod";
+            public const string Id_Suppliers2_UPDATE_InsertBankImport = "@Id_Suppliers2";
+            public const string Id_Banks_UPDATE_InsertBankImport = "@Id_Banks";
+            public const string Assignment_UPDATE_InsertBankImport = "@Assignment";
+            public const string TransType_UPDATE_InsertBankImport = "@TransType";
+            public const string DocDescription_UPDATE_InsertBankImport = "@DocDescription";
+            public const string pref_DocDescription_InsertBankImport = "Fornecedor ";
+            public const string Descricao_UPDATE_InsertBankImport = "@Descricao";
+            public const string suff_UPDATE_InsertBankImport = " (banco)";
+            public const string Bank_Credit_UPDATE_InsertBankImport = "@Bank_Credit";
+            public const string ValueAllocated_UPDATE_InsertBankImport = "@ValueAllocated";
+            public const string allocated_UPDATE_InsertBankImport = "@allocated";
+            public const string Id_Iquests_UPDATE_InsertBankImport = "@Id_Iquests";
+            public const string LockedBy_UPDATE_InsertBankImport = "@LockedBy";
+            public const string Bank_Debit_UPDATE_InsertBankImport = "@Bank_Debit";
+            public const string Bank_Balance_UPDATE_InsertBankImport = "@Bank_Balance";
+            public const string Bank_InstantBalance_UPDATE_InsertBankImport = "@Bank_InstantBalance";
+        }
+
         /// <summary>
         /// Builds candidate pairs of imported bank lines and open invoices, lets the user confirm
         /// them in a dialog, then writes each confirmed pair as a bank movement and reloads the

@@ -126,7 +126,7 @@ namespace ima.Financial.Bank.BankImport
             this.btnUpdate.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
             this.btnUpdate.Size = new System.Drawing.Size(142, 20);
             this.btnUpdate.Text = "Actualizar Datos";
-            this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
+            this.btnUpdate.Click += new System.EventHandler(this.toolStripButtonUpdateData_Click);
             this.btnCopy.Image = global::ima.Properties.Resources.Copy_Progress_Green;
             this.btnCopy.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnCopy.Name = "btnCopy";
@@ -260,7 +260,7 @@ namespace ima.Financial.Bank.BankImport
             this.dgvMain.StandardTab = true;
             this.dgvMain.TabIndex = 7;
             this.dgvMain.WrapTitle = false;
-            this.dgvMain.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.dgvMain_pOnPropChangeClick);
+            this.dgvMain.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.editImplementsToolStripMenuItem_Click);
             this.pcoParameters.ColorArrow = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(192)))));
             this.pcoParameters.ColorInnerLine = System.Drawing.Color.FromArgb(((int)(((byte)(238)))), ((int)(((byte)(243)))), ((int)(((byte)(250)))));
             this.pcoParameters.ColorOuterLine = System.Drawing.Color.FromArgb(((int)(((byte)(196)))), ((int)(((byte)(209)))), ((int)(((byte)(222)))));
@@ -271,7 +271,7 @@ namespace ima.Financial.Bank.BankImport
             this.pcoParameters.Controls.Add(this.pcbDateToBank);
             this.pcoParameters.Controls.Add(this.lblDateToBank);
             this.pcoParameters.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pcoParameters.FullHeight = 104;
+            this.pcoParameters.FullHeight = 160;
             this.pcoParameters.FullWidth = 200;
             this.pcoParameters.Int1 = 0;
             this.pcoParameters.Int2 = 0;
@@ -282,7 +282,7 @@ namespace ima.Financial.Bank.BankImport
             this.pcoParameters.MainGradientStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(238)))), ((int)(((byte)(255)))));
             this.pcoParameters.Name = "pcoParameters";
             this.pcoParameters.SepparatorLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(196)))), ((int)(((byte)(209)))), ((int)(((byte)(222)))));
-            this.pcoParameters.Size = new System.Drawing.Size(507, 104);
+            this.pcoParameters.Size = new System.Drawing.Size(507, 160);
             this.pcoParameters.Str1 = null;
             this.pcoParameters.Str2 = null;
             this.pcoParameters.Str3 = null;
@@ -653,7 +653,59 @@ namespace ima.Financial.Bank.BankImport
             this.pcbDateFeriado.TabIndex = 1;
             this.pcbDateFeriado.UseShortTimeFormat = false;
             this.pcbDateFeriado.Value = -1;
-            this.tmrExecute.Tick += new System.EventHandler(this.tmrExecute_Tick);
+            // The filters that RefreshData reads (declared in frmBankImportGeneral.cs), in one row
+            // below the bank and the dates: template, transaction id and record id ranges, file
+            // name, and which date the date range filters by.
+            this.comboBoxTipusValaszt = new pComponents.pComboBox();
+            this.tbTranzAzonMin = new pComponents.pTextBox();
+            this.tbTranzAzonMax = new pComponents.pTextBox();
+            this.tbRogzIdMin = new pComponents.pTextBox();
+            this.tbRogzIdMax = new pComponents.pTextBox();
+            this.tbFajlName = new pComponents.pTextBox();
+            this.cbDateRogzitett = new pComponents.pCheckBox();
+            this.cbToRogzitett = new pComponents.pCheckBox();
+            this.label21 = new pComponents.pLabel();
+            this.comboBoxTipusValaszt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxTipusValaszt.Items.AddRange(new object[] { "", "Magyar Bank.CSV", "RaiffeisenELBank.txt", "RaiffeisenELBank.csv", "Summary.csv" });
+            this.comboBoxTipusValaszt.Location = new System.Drawing.Point(15, 110);
+            this.comboBoxTipusValaszt.Name = "comboBoxTipusValaszt";
+            this.comboBoxTipusValaszt.Size = new System.Drawing.Size(140, 22);
+            this.tbTranzAzonMin.Location = new System.Drawing.Point(160, 110);
+            this.tbTranzAzonMin.Name = "tbTranzAzonMin";
+            this.tbTranzAzonMin.Size = new System.Drawing.Size(50, 22);
+            this.tbTranzAzonMax.Location = new System.Drawing.Point(212, 110);
+            this.tbTranzAzonMax.Name = "tbTranzAzonMax";
+            this.tbTranzAzonMax.Size = new System.Drawing.Size(50, 22);
+            this.tbRogzIdMin.Location = new System.Drawing.Point(267, 110);
+            this.tbRogzIdMin.Name = "tbRogzIdMin";
+            this.tbRogzIdMin.Size = new System.Drawing.Size(50, 22);
+            this.tbRogzIdMax.Location = new System.Drawing.Point(319, 110);
+            this.tbRogzIdMax.Name = "tbRogzIdMax";
+            this.tbRogzIdMax.Size = new System.Drawing.Size(50, 22);
+            this.tbFajlName.Location = new System.Drawing.Point(374, 110);
+            this.tbFajlName.Name = "tbFajlName";
+            this.tbFajlName.Size = new System.Drawing.Size(125, 22);
+            this.cbDateRogzitett.Location = new System.Drawing.Point(15, 135);
+            this.cbDateRogzitett.Name = "cbDateRogzitett";
+            this.cbDateRogzitett.Size = new System.Drawing.Size(110, 20);
+            this.cbDateRogzitett.Text = "Rögzítés dátuma";
+            this.cbToRogzitett.Location = new System.Drawing.Point(132, 135);
+            this.cbToRogzitett.Name = "cbToRogzitett";
+            this.cbToRogzitett.Size = new System.Drawing.Size(110, 20);
+            this.cbToRogzitett.Text = "Tranzakció dátuma";
+            this.label21.Location = new System.Drawing.Point(251, 135);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(248, 17);
+            this.pcoParameters.Controls.Add(this.comboBoxTipusValaszt);
+            this.pcoParameters.Controls.Add(this.tbTranzAzonMin);
+            this.pcoParameters.Controls.Add(this.tbTranzAzonMax);
+            this.pcoParameters.Controls.Add(this.tbRogzIdMin);
+            this.pcoParameters.Controls.Add(this.tbRogzIdMax);
+            this.pcoParameters.Controls.Add(this.tbFajlName);
+            this.pcoParameters.Controls.Add(this.cbDateRogzitett);
+            this.pcoParameters.Controls.Add(this.cbToRogzitett);
+            this.pcoParameters.Controls.Add(this.label21);
+            this.tmrExecute.Tick += new System.EventHandler(this.timer1_Tick);
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1198, 675);
@@ -663,7 +715,7 @@ namespace ima.Financial.Bank.BankImport
             this.Text = "Importación de Movimientos de Bancos";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBankImportGeneral_FormClosing);
             this.Load += new System.EventHandler(this.frmBankImportGeneral_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmBankImportGeneral_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmBankImportGeneral_KeyUp);
             this.Resize += new System.EventHandler(this.frmBankImportGeneral_Resize);
             this.tlbMain.ResumeLayout(false);
             this.tlbMain.PerformLayout();
@@ -686,5 +738,51 @@ namespace ima.Financial.Bank.BankImport
             this.PerformLayout();
         }
         #endregion
+
+        private pComponents.pToolStrip tlbMain;
+        private System.Windows.Forms.ToolStripButton btnRefresh;
+        private System.Windows.Forms.ToolStripButton btnUpdate;
+        private System.Windows.Forms.ToolStripButton btnCopy;
+        private System.Windows.Forms.ToolStripButton btnNewColumn;
+        private System.Windows.Forms.ToolStripButton btnNewTable;
+        private System.Windows.Forms.ToolStripDropDownButton btnConfig;
+        private System.Windows.Forms.ToolStripMenuItem btnConfigListOfValues;
+        private System.Windows.Forms.ToolStripMenuItem erpConfigColumn;
+        private System.Windows.Forms.ToolStripMenuItem erpDebugTable;
+        private System.Windows.Forms.ToolStripMenuItem erpDebugColumn;
+        private pComponents.pPanel pnlMain;
+        private pComponents.pPanel pnlMainBack;
+        private pComponents.pSplitContainer MainSplitContainer;
+        private pComponents.pPanel pnlGridMain;
+        private pComponents.pPanel pnlGridBack;
+        private pComponents.pDBGridViewSpecial_Ima2 dgvMain;
+        private pComponents.pCollapsePanel pcoParameters;
+        private pComponents.pLabel lbl1;
+        private pComponents.pMultiColumnCombo CBBank;
+        private pComponents.pSpecialDateTimePicker pcbDateFrom;
+        private pComponents.pLabel lblDateFrom;
+        private pComponents.pSpecialDateTimePicker pcbDateToBank;
+        private pComponents.pLabel lblDateToBank;
+        private pComponents.pPanel pnlDataBack;
+        private pComponents.pPanel dgvImport;
+        private pComponents.pDBGridViewSpecial_Ima2 dgvData;
+        private pComponents.pCollapsePanel pcoCommand;
+        private pComponents.pCheckBox pchb1;
+        private pComponents.pCheckBox pchb2;
+        private pComponents.pTextBox pedMinus;
+        private pComponents.pLabel lblMinusSign;
+        private pComponents.pTextBox pedPlus;
+        private pComponents.pTextBox pedDays;
+        private pComponents.pTextBox pedFeriados;
+        private pComponents.pTextBox pedMonths;
+        private pComponents.pLabel lbl10;
+        private pComponents.pLabel lbl8;
+        private pComponents.pLabel lbl4;
+        private pComponents.pSpecialDateTimePicker pcbDateTo;
+        private pComponents.pComboBox cbDateToRelative;
+        private pComponents.pLabel lbl2;
+        private pComponents.pSpecialDateTimePicker pcbDateFeriado;
+        private pComponents.pTimer tmrExecute;
+
     }
 }

@@ -22,6 +22,42 @@ namespace ima.Financial.Bank.BankImport
 {
 	public partial class frmBankImportGeneral : Repository.frmChildBase
 	{
+		// The payment order imports into bank_prikaz: the file last read, the bank the lines go to
+		// (-1 until the default bank is taken) and the file label and date range they reset.
+		private string sSeleceteFile = "";
+		private int iBankID = -1;
+		private pComponents.pLabel lblFileName;
+		private pComponents.pSpecialDateTimePicker dtpDatumOdSpec;
+		private pComponents.pSpecialDateTimePicker dtpDatumDoSpec;
+
+		/// <summary>
+		/// Shows the imported payment orders of the bank in the lines grid.
+		/// </summary>
+		private void fZobrazData()
+		{
+			TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM bank_prikaz WHERE bank_id = @bank_id ORDER BY datum",
+				new MySqlParameter[] { DBUtils.GetDBParamInt32("@bank_id", iBankID) });
+			if (ds.BasePackage.Result == 0)
+				dgvData.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+		}
+
+		private static class BankListLogic
+		{
+			public static class BankTransactionImport
+			{
+				/// <summary>
+				/// The default bank: the first bank that is not deleted; -1 when there is none.
+				/// </summary>
+				public static int GetDefaultBankID()
+				{
+					TDataSetStruct ds = DBUtils.GetDataSet("SELECT MIN(BANKID) FROM BANK WHERE DELETED = 0");
+					if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
+						return -1;
+					return FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][0], -1);
+				}
+			}
+		}
+
 		private void btnSpecImport()
 		{
 			OpenFileDialog ofdOpenFile = new OpenFileDialog();

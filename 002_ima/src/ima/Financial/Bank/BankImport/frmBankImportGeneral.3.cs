@@ -8,6 +8,36 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The bank balance imports: the file last read and the bank cash desk the lines go to (-1
+        // until it is looked up).
+        private string sPath = "";
+        private int nID_BankCashDesk = -1;
+
+        // The texts, the insert and its parameter names of the bank balance imports.
+        private static class StaticClass
+        {
+            public static class Common
+            {
+                public const string Msg_bankAccountNotFound = "Банковата сметка не е намерена.";
+                public const string Lng_Import = "Импорт";
+            }
+
+            public static class Bank
+            {
+                public const string ДокументДата = "ДокументДата";
+                public const string КоментарБанк = "КоментарБанк";
+                public const string СуммаПриход = "СуммаПриход";
+                public const string СуммаРазход = "СуммаРазход";
+                public const string CreateBankBalans = "INSERT INTO bank_balans (ДокументНомер, ИД_Каса, ИД_ДоговорВ, ДокументДата, КоментарБанк, СуммаПриход, СуммаРазход) " +
+                    "VALUES (@ДокументНомер, @ИД_Каса, @ИД_ДоговорВ, @ДокументДата, @КоментарБанк, @СуммаПриход, @СуммаРазход)";
+            }
+
+            public static class Report
+            {
+                public const string МММмязПЕРIODSTOreport = "Период на отчета";
+            }
+        }
+
         /*sorter*/
         private void loadCSVData()
         {
@@ -178,7 +208,7 @@ namespace ima.Financial.Bank.BankImport
                     return;
                 }
                 // The view is refreshed only after a successful commit.
-                RefreshData();
+                RefreshData(-1);
                 pLabel1.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue(StaticClass.Report.МММмязПЕРIODSTOreport);
                 // -1 clears both period pickers, and the label above is reset to match.
                 pSpecialDateTimePicker1.Value = -1;
@@ -330,7 +360,7 @@ namespace ima.Financial.Bank.BankImport
                     DialogResult dlgResult = global::Utils.gf.pMessage("При вносе в базу данных возникла ошибка.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                RefreshData();
+                RefreshData(-1);
                 pLabel1.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue(StaticClass.Report.МММмязПЕРIODSTOreport);
                 pSpecialDateTimePicker1.Value = -1;
                 pSpecialDateTimePicker2.Value = -1;

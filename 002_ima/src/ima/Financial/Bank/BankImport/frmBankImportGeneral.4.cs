@@ -11,6 +11,25 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The turnover imports into bank_import: the file last read, the bank the lines go to (-1
+        // until the first bank is taken) and the label and date range they reset.
+        private string sFile = "";
+        private int iIDBank = -1;
+        private pComponents.pLabel pLabel2;
+        private pComponents.pSpecialDateTimePicker pdtpFrom;
+        private pComponents.pSpecialDateTimePicker pdtpTo;
+
+        /// <summary>
+        /// After an import the lines grid shows the bank's imported turnovers.
+        /// </summary>
+        private void setButtonsToFilled()
+        {
+            Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM bank_import WHERE fBank = @fBank ORDER BY datum",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@fBank", iIDBank) });
+            if (ds.BasePackage.Result == 0)
+                dgvData.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+        }
+
         /// <summary>
         /// Imports the first worksheet of a chosen Excel file into bank_import for the current
         /// bank.

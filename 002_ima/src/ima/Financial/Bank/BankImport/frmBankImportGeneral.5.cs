@@ -14,6 +14,17 @@ namespace ima.Financial.Bank.BankImport
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
         /// <summary>
+        /// After an import the lines grid shows the company's imported statement lines.
+        /// </summary>
+        private void ADD_Grid_DataSourceStatement()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM ImaSStatementInfo WHERE IMAiCompanies_ID = @IMAiCompanies_ID",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@IMAiCompanies_ID", c5dc05eee1806eee8e8325942977353b3) });
+            if (ds.BasePackage.Result == 0)
+                dgvData.Setup(ds.dataSet, "Vs1", GV.gv.UserData.HeadersMultiline);
+        }
+
+        /// <summary>
         /// Imports a statement whose semicolon-separated fields are laid out in one way; import0
         /// reads a second layout with other field positions. The transaction, amount parsing and
         /// insert are the same in both.

@@ -16,6 +16,35 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The bank movement imports into BankMovements: the file last read, the bank account the
+        // movements go to (-1 until the first one is taken) and the end of the date range they
+        // reset.
+        private string _ExportFileName = "";
+        private int mBankImportAccountID = -1;
+        private pComponents.pSpecialDateTimePicker pSpecialDateTimePicker3;
+
+        /// <summary>
+        /// After an import the lines grid shows the bank account's movements.
+        /// </summary>
+        private void RefreshBankMovements()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM BankMovements WHERE BankImportAccountId = @BankImportAccountId ORDER BY BankDate",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@BankImportAccountId", mBankImportAccountID) });
+            if (ds.BasePackage.Result == 0)
+                dgvData.Setup(ds.dataSet, "BankDate", GV.gv.UserData.HeadersMultiline);
+        }
+
+        private static class BankImportAccounts
+        {
+            /// <summary>
+            /// The bank account that imported movements go to: the first one; -1 when there is none.
+            /// </summary>
+            public static int GetBankImportAccountID()
+            {
+                return BankFunc.CheckBkImport();
+            }
+        }
+
         /// <summary>
         /// Imports a semicolon-separated text export. Each line's fields are copied into an
         /// in-memory table first, and the rows are inserted in a second pass.

@@ -16,6 +16,72 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The treasury statement imports into econt_treasury: the file last read, the account the
+        // lines go to (-1 until the one for simple bank imports is taken) and the label and date
+        // range they reset.
+        private string fileName = "";
+        private int econtAccountID = -1;
+        private pComponents.pLabel pLabel4;
+        private pComponents.pSpecialDateTimePicker dtpDate;
+        private pComponents.pSpecialDateTimePicker dtpDate2;
+
+        /// <summary>
+        /// After an import the lines grid shows the account's treasury lines.
+        /// </summary>
+        private void Refresh_Data_Afterwards()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM econt_treasury WHERE AccID = @AccID ORDER BY DocumentNo",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@AccID", econtAccountID) });
+            if (ds.BasePackage.Result == 0)
+                dgvData.Setup(ds.dataSet, "DocumentNo", GV.gv.UserData.HeadersMultiline);
+        }
+
+        // The treasury imports' header mark, separators, inserts and their parameter names.
+        private static class CCm
+        {
+            public const string Header_Json = "Nr";
+            public const string Semikolon = ";";
+            public const string Comma = ",";
+            public const string EAMMann = "EAM";
+            public const string Currency_EUR = "EUR";
+            public const string AccountNo = "@AccountNo";
+            public const string AccID = "@AccID";
+            public const string DocumentNo = "@DocumentNo";
+            public const string Empf_Auftraggebername = "@Empf_Auftraggebername";
+            public const string Buchungstext = "@Buchungstext";
+            public const string Val = "@Val";
+            public const string Credit = "@Credit";
+            public const string Debit = "@Debit";
+            public const string UpDat_Econt_Treasury = "INSERT INTO econt_treasury (AccountNo, AccID, DocumentNo, Empf_Auftraggebername, Buchungstext, Credit, Debit) " +
+                "VALUES (@AccountNo, @AccID, @DocumentNo, @Empf_Auftraggebername, @Buchungstext, @Credit, @Debit)";
+            public const string UpDat_DenizBusiness = "INSERT INTO econt_treasury (AccountNo, AccID, DocumentNo, Empf_Auftraggebername, Buchungstext, Val, Credit, Debit) " +
+                "VALUES (@AccountNo, @AccID, @DocumentNo, @Empf_Auftraggebername, @Buchungstext, @Val, @Credit, @Debit)";
+        }
+
+        // The filter label's text.
+        private static class IIm
+        {
+            public const string Description_Filter = "Filter";
+        }
+
+        // The messages of these imports by number (hidden texts): decode nothing and give the
+        // number itself.
+        private static class IMAMessages
+        {
+            public static string Message(int number) { return A.Strings.Get(number); }
+        }
+
+        private static class Finance
+        {
+            /// <summary>
+            /// The account simple bank imports go to: the first bank account; -1 when there is none.
+            /// </summary>
+            public static int GetAccIDforSimpleBankImports()
+            {
+                return BankFunc.CheckBkImport();
+            }
+        }
+
         void cConnectionEconTreasury()
         {
             DataSet ds = new DataSet();

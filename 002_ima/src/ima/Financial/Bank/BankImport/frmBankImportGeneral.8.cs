@@ -14,6 +14,28 @@ namespace ima.Financial.Bank.BankImport
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
         /// <summary>
+        /// After an import the lines grid shows the imported payments of the bank.
+        /// </summary>
+        private void gridViewFill1()
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM BKIMPORT WHERE BKIVCID = @BKIVCID ORDER BY BKIBKDATE",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@BKIVCID", c5dc05eee1806eee8e8325942977353b3) });
+            if (ds.BasePackage.Result == 0)
+                dgvData.Setup(ds.dataSet, "BKIPAYMENTNO", GV.gv.UserData.HeadersMultiline);
+        }
+
+        private static class TranslationConstants
+        {
+            public const string IMPORTAVIMAS = "Importavimas...";
+            public const string IMPORT_INVENTORY = "Importuoti mokėjimai";
+        }
+
+        private static class ErrorsText
+        {
+            public const string ERR_ON_OPENING = "Importuojant įvyko klaida";
+        }
+
+        /// <summary>
         /// Reads a semicolon-separated bank file into an all-string table, then inserts every row
         /// with a parsable sum into BKIMPORT within one transaction. A failure rolls back every row
         /// of the file.

@@ -13,6 +13,63 @@ using Utils.Definitions;
 
 namespace ima.Financial.Bank.BankImport {
     public partial class frmBankImportGeneral : frmChildBase {
+        /// <summary>
+        /// After an import the lines grid shows the bank account's imported movements.
+        /// </summary>
+        private void AssignVariablesToLabelsAndDateEdit()
+        {
+            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + ml._TabBankAccountImport + " WHERE " + ml._OpeningBalanceId + " = @" + ml._OpeningBalanceId,
+                new MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@" + ml._OpeningBalanceId, c5dc05eee1806eee8e8325942977353b3) });
+            if (ds.BasePackage.Result == 0)
+                dgvData.Setup(ds.dataSet, ml._ID, GV.gv.UserData.HeadersMultiline);
+        }
+
+        // The sheet's columns, the texts, the bank account table and the insert (whose parameters
+        // are named as the columns) of the bank statement sheet import.
+        private static class ml
+        {
+            public static readonly string _FileBankExcel = System.IO.Path.DirectorySeparatorChar + "BankExcel";
+            public const string _ProviderExcel12 = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=";
+            public static readonly string _ExtensionsExcel12 = System.IO.Path.DirectorySeparatorChar + "BankExcel.xlsx;Extended Properties=\"Excel 12.0 Xml;HDR=YES\"";
+            public const string _Select = "SELECT * FROM [Sheet1$]";
+            public const string _Tipo = "Tipo";
+            public const string _ImportoText = "Importo";
+            public const string _DataECausale = "DataECausale";
+            public const string _CausaleXML = "Causale";
+            public const string _Banca = "Banca";
+            public const string _Studio = "Studio";
+            public const string _ID = "ID";
+            public const string _Descrizione = "Descrizione";
+            public const string _Rif0 = "Rif";
+            public const string _ImportoInEuroIN = "ImportoInEuroIN";
+            public const string _ImportoInEuroOUT = "ImportoInEuroOUT";
+            public const string _Data = "Data";
+            public const string _Entrate = "Entrate";
+            public const string _Uscite = "Uscite";
+            public const string _LynxID = "Lynx";
+            public const string _CurrencyFICC_UE = "€";
+            public const string _CurrencyFICC_EN = "EUR";
+            public const string _Whitespace = " ";
+            public const string _Code = "Code";
+            public const string _Abscissa = "Abscissa";
+            public const string _OpeningBalanceId = "OpeningBalanceId";
+            public const string _Description = "Description";
+            public const string _Nome = "Nome";
+            public const string _CustomerSupplierName = "CustomerSupplierName";
+            public const string _IDBankAccount = "ID";
+            public const string _TabBankAccount = "bank_account";
+            public const string _TabBankAccountImport = "bank_account_import";
+            public const string _InsertBankAccountImport = "INSERT INTO bank_account_import (Abscissa, OpeningBalanceId, Data, Description, Nome, CustomerSupplierName, Studio, ID, Uscite, Entrate) " +
+                "VALUES (@Abscissa, @OpeningBalanceId, @Data, @Description, @Nome, @CustomerSupplierName, @Studio, @ID, @Uscite, @Entrate)";
+            public const string _SearchBankAccountOpeningBalance = "SELECT Code FROM bank_account WHERE Description = '{0}'";
+            public const string _ErrorWhileSearchingLynxStudio = "Errore nella ricerca di Lynx e Studio: ";
+            public const string _ErrorMaxNumber = "Nessun conto bancario trovato";
+            public const string _WaitToImport = "Importazione in corso...";
+            public const string _ErrorDuringBankIport = "Errore durante l'importazione: ";
+            public const string _ImportFinished = "Importazione non riuscita";
+            public const string _XFromYToZ = "Saldo iniziale:";
+        }
+
 
         private void btnSearch_Click() {
             OpenFileDialog od = new OpenFileDialog();

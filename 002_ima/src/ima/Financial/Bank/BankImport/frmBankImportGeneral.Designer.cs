@@ -13,6 +13,30 @@ namespace ima.Financial.Bank.BankImport
 {
 	public partial class frmBankImportGeneral : Repository.frmChildBase
 	{
+		// The statement imports into fin_bank_import_tran: the file last read, the bank account the
+		// lines go to (-1 until one is chosen) and the file label and date range they reset.
+		private string m_filename = "";
+		private int m_BankId = -1;
+		private pLabel m_lblfilename;
+		private pSpecialDateTimePicker m_dtFirst;
+		private pSpecialDateTimePicker m_dtLast;
+
+		// The hidden texts of these imports (a number turns into a text): decode nothing and give
+		// the number itself.
+		private static string D(int number) { return A.Strings.Get(number); }
+		private static string R(int number) { return A.Strings.Get(number); }
+
+		/// <summary>
+		/// Shows the imported statement lines of the bank account in the lines grid.
+		/// </summary>
+		private void execute_search()
+		{
+			Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(
+				"SELECT * FROM fin_bank_import_tran WHERE bank_account_id = @bank_account_id ORDER BY bank_transaction_date",
+				new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@bank_account_id", m_BankId) });
+			if (ds.BasePackage.Result == 0)
+				dgvData.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+		}
 
 		private void human2dbxls()
 		{

@@ -14,6 +14,62 @@ namespace ima.Financial.Bank.BankImport
     using Microsoft.VisualBasic;
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The title matching of exported rows: the cash/bank combo, the export file the matched
+        // rows go to (-1 until it is saved), its date, file name and user.
+        private pComponents.pMultiColumnCombo comboCajaBanco;
+        private int globalRows2ExportID = -1;
+        private pComponents.pSpecialDateTimePicker txtDate;
+        private string importFileName = "";
+        private int importUserID { get { return GV.gv.UserData.ID; } }
+
+        /// <summary>
+        /// The rows offered for matching: those of the imported lines that match a document.
+        /// </summary>
+        private DataSet GetArrayListInfo()
+        {
+            return GetMatchedBankRows();
+        }
+
+        /// <summary>
+        /// Saves the export file the matched rows go to: its id, -1 when it cannot be saved.
+        /// </summary>
+        private int AddIMAExports2Files(int cashBankID, int date, string fileName, int userID)
+        {
+            try
+            {
+                MySqlCommand cmd = DBUtils.CommandInsert();
+                cmd.CommandText = "INSERT INTO imaexportsfiles2 (CashBankID, ExportDate, FileName, UserID) VALUES (@CashBankID, @ExportDate, @FileName, @UserID)";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CashBankID", cashBankID));
+                cmd.Parameters.Add(DBUtils.GetDBParamDate("@ExportDate", date));
+                cmd.Parameters.Add(DBUtils.GetDBParamString("@FileName", fileName));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", userID));
+                cmd.ExecuteNonQuery();
+                return DBUtils.ReturnPK("imaexportsfiles2", "ID");
+            }
+            catch (Exception ex)
+            {
+                FileUtils.WriteInLogIMA(this.Name + " -> " + ex.Message);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// After the matching the headers are reloaded on the current one.
+        /// </summary>
+        private void assignPrevNext()
+        {
+            RefreshData(dgvMain.CurrentID);
+        }
+
+        /// <summary>
+        /// Puts the lines grid back on the line it stood on.
+        /// </summary>
+        private void startAssign(int lineID)
+        {
+            if (lineID != -1)
+                dgvData.Locate("ID", lineID);
+        }
+
 
         private void btnGo_Click(object sender, EventArgs e)
         {
@@ -190,11 +246,11 @@ namespace ima.Financial.Bank.BankImport
                         TBaseStruct vResult = DBUtils.Commit();
                         // The grid is reloaded only when it has a current row; startAssign reloads
                         // from the current ID of the second grid.
-                        var selRow = pDBGridViewSpecial.CurrentCell.RowIndex;
+                        var selRow = dgvMain.CurrentCell.RowIndex;
                         if (selRow > -1)
                         {
                             assignPrevNext();
-                            startAssign(pDBGridViewSpecial1.CurrentID);
+                            startAssign(dgvData.CurrentID);
                         }
                     }
                     catch (Exception ex)
@@ -224,14 +280,14 @@ namespace ima.Financial.Bank.BankImport
         {
             // Grid layout edits are keyed by the form name, the same key used when the layout is
             // saved on close.
-            GridFunctions.EditGridProperties(pDBGridViewSpecial, this.Name);
+            GridFunctions.EditGridProperties(dgvMain, this.Name);
         }
 
         private void frmBankImportGeneral_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The layout is saved on every close, so edits made through the menu persist across
             // sessions.
-            GridFunctions.SaveGridProperties(pDBGridViewSpecial, this.Name);
+            GridFunctions.SaveGridProperties(dgvMain, this.Name);
         }
     }
 }

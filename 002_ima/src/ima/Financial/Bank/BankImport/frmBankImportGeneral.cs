@@ -11,7 +11,6 @@ namespace ima.Financial.Bank.BankImport
 	{
 		TDataSetStruct DataSetChild;
 
-		private pToolStrip toolStrip1;
 		private ToolStripButton toolStripButtonExit;
 
 		private pPanel panel1;
@@ -21,15 +20,11 @@ namespace ima.Financial.Bank.BankImport
 
 		private pLabel label20;
 		private pComboBox comboBoxTipusValaszt;
-		private pSpecialDateTimePicker dtpRogzDateV;
-		private pSpecialDateTimePicker dtpRogzDateT;
 		private pLabel label4;
 		private pCollapsePanel panCollapsePanelTetel;
 		private pPanel panCollapsePanel1;
 		private pPanel panelBase1;
 		private pCollapsePanel panCollapsePanelFej;
-		private pDBGridViewSpecial_Ima2 dataGridTetelek;
-		private pDBGridViewSpecial_Ima2 dataGridFejek;
 		private pLabel label6;
 		private pLabel label5;
 		private pTextBox tbRogzIdMax;
@@ -40,14 +35,12 @@ namespace ima.Financial.Bank.BankImport
 		private pLabel label1;
 		private pCheckBox cbDateRogzitett;
 		private pCheckBox cbToRogzitett;
-		private pTimer timer1;
 		private ToolStripButton toolStripButtonClose;
 		private pLabel label21;
 		private pSpecialDateTimePicker dtpTranzDateV;
 		private pLabel label7;
 		private pSpecialDateTimePicker dtpTranzDateT;
 		private pLabel label2;
-		private pMultiColumnCombo cBankAccount;
 		private ToolStripButton toolStripButtonUpdateData;
 		private ToolStripButton toolStripButtonClearData;
 		private pSplitContainer splitContainer1;
@@ -57,6 +50,23 @@ namespace ima.Financial.Bank.BankImport
 		private ToolStripMenuItem raiffeisenELBankToolStripMenuItem1;
 		private ToolStripButton toolStripButtonPrintKksAllInOneGrid;
 		private ToolStripMenuItem summaryToolStripMenuItem;
+
+		// What the statement imports of the other pieces share: the file read, the bank (or company)
+		// the lines go to, -1 until one is taken, the statement grid and its lines grid, the bank
+		// account combo, the import job (-1 until one is made), and the label and date range an
+		// import resets (under the names each version gives them).
+		private string c46e3d72faa11df9b77571cc5ea3c7675 = "";
+		private int c5dc05eee1806eee8e8325942977353b3 = -1;
+		private pDBGridViewSpecial_Ima2 c4084a547c8da1769b9ee2768abf3e00b;
+		private pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb;
+		private pMultiColumnCombo c1eec52df3c699eb4d2c7723eff3d0697;
+		private int cb7f18a7ea1402b33d8a10f892d879981 = -1;
+		private pLabel c6a802f3ebaff2d120254dca9798226b5;
+		private pSpecialDateTimePicker c80a000fd413e71e36a764f8adedcbdbd;
+		private pSpecialDateTimePicker c5f4bdeaa07d3e99d81eb27f1913f65d0;
+		private pLabel pLabel1;
+		private pSpecialDateTimePicker pSpecialDateTimePicker1;
+		private pSpecialDateTimePicker pSpecialDateTimePicker2;
 
 		private int prevRecNo = -1;
 		string prevTranDate = "";
@@ -68,10 +78,10 @@ namespace ima.Financial.Bank.BankImport
 		{
 			InitializeComponent();
 
-			dataGridTetelek.Language = pLanguageClass.lngMain;
-			dataGridFejek.Language = pLanguageClass.lngMain;
+			dgvData.Language = pLanguageClass.lngMain;
+			dgvMain.Language = pLanguageClass.lngMain;
 
-			pLanguageClass.lngMain.TranslateOneToolStripNew(toolStrip1);
+			pLanguageClass.lngMain.TranslateOneToolStripNew(tlbMain);
 		}
 
 		private void RefreshData(int refreshID)
@@ -81,26 +91,26 @@ namespace ima.Financial.Bank.BankImport
 			string sCondDateTran = "";
 
 			//dátum szerinti_keresés
-			if(dtpRogzDateT.Value > -1 && dtpRogzDateV.Value > -1)
+			if(pcbDateFrom.Value > -1 && pcbDateToBank.Value > -1)
 			{
 				// The picker values are put into the SQL unquoted, so they must already be in a
 				// form MySQL can compare with the date columns.
-				sCondDateTran = string.Format(" and tranDate >= {0} and tranDate <= {1}	", dtpRogzDateT.Value, dtpRogzDateV.Value);
-				sCondDateRogz = string.Format(" and rogzDate >= {0} and rogzDate <= {1}	", dtpRogzDateT.Value, dtpRogzDateV.Value);
+				sCondDateTran = string.Format(" and tranDate >= {0} and tranDate <= {1}	", pcbDateFrom.Value, pcbDateToBank.Value);
+				sCondDateRogz = string.Format(" and rogzDate >= {0} and rogzDate <= {1}	", pcbDateFrom.Value, pcbDateToBank.Value);
 			}
 			else
 			{
-				if(dtpRogzDateT.Value > -1)
+				if(pcbDateFrom.Value > -1)
 				{
-					sCondDateTran = string.Format(" and tranDate >=  {0}	", dtpRogzDateT.Value);
-					sCondDateRogz = string.Format(" and rogzDate >=  {0}	", dtpRogzDateT.Value);
+					sCondDateTran = string.Format(" and tranDate >=  {0}	", pcbDateFrom.Value);
+					sCondDateRogz = string.Format(" and rogzDate >=  {0}	", pcbDateFrom.Value);
 				}
 				else
 				{
-					if(dtpRogzDateV.Value > -1)
+					if(pcbDateToBank.Value > -1)
 					{
-						sCondDateTran = string.Format(" and trandate <= {0}	", dtpRogzDateV.Value);
-						sCondDateRogz = string.Format(" and rogzDate <= {0}	", dtpRogzDateV.Value);
+						sCondDateTran = string.Format(" and trandate <= {0}	", pcbDateToBank.Value);
+						sCondDateRogz = string.Format(" and rogzDate <= {0}	", pcbDateToBank.Value);
 					}
 				}
 			}
@@ -298,11 +308,11 @@ namespace ima.Financial.Bank.BankImport
 			DataSetChild = DBUtils.GetDataSet(string.Format(sqlCommandNew,
 				sCondDateTran, sCondTemplateTran, sCondTranzIdTran, sCondRogzIdTran, sCondFileNameTran));
 
-			dataGridFejek.Setup(dataSetHeaders.dataSet, "fHeaders", GV.gv.UserData.HeadersMultiline);
+			dgvMain.Setup(dataSetHeaders.dataSet, "fHeaders", GV.gv.UserData.HeadersMultiline);
 
 			// -1 means nothing to reselect after reloading the grid.
 			if(refreshID != -1)
-				dataGridFejek.Locate("fHeaders", refreshID);
+				dgvMain.Locate("fHeaders", refreshID);
 
 		}
 
@@ -313,7 +323,7 @@ namespace ima.Financial.Bank.BankImport
 		/// </summary>
 		private void dataGridFejek_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			RefreshData(dataGridFejek.CurrentID);
+			RefreshData(dgvMain.CurrentID);
 		}
 
 		/// <summary>
@@ -322,7 +332,7 @@ namespace ima.Financial.Bank.BankImport
 		private void timer1_HeaderChanged(object sender, System.EventArgs e)
 		{
 			label21.Text = "";
-			timer1.Enabled = true;
+			tmrExecute.Enabled = true;
 		}
 
 		private void frmBankImportGeneral_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -340,11 +350,11 @@ namespace ima.Financial.Bank.BankImport
 		private void timer1_Tick(object sender, System.EventArgs e)
 		{
 			// The timer is stopped first so the fill runs once per start.
-			timer1.Enabled = false;
-			dtpRogzDateT.Focus();
+			tmrExecute.Enabled = false;
+			pcbDateFrom.Focus();
 			// Only bank accounts with a pragId are offered in the picker.
 			string whereCommand = " pragId is not null ";
-			Functions.FillMultiColumnCombo(cBankAccount, "select id, accountNumber from bankaccount", "bankaccount", whereCommand, false, false);
+			Functions.FillMultiColumnCombo(CBBank, "select id, accountNumber from bankaccount", "bankaccount", whereCommand, false, false);
 		}
 
 		private void toolStripButtonProcessData_Click(object sender, System.EventArgs e)
@@ -453,5 +463,125 @@ namespace ima.Financial.Bank.BankImport
                 }
 			}
 		}
+
+		private void frmBankImportGeneral_Load(object sender, System.EventArgs e)
+		{
+			// The bank account combo is filled by the timer, as after a header change.
+			tmrExecute.Enabled = true;
+			RefreshData(-1);
+		}
+
+		private void btnRefresh_Click(object sender, System.EventArgs e)
+		{
+			RefreshData(dgvMain.CurrentID);
+		}
+
+		/// <summary>
+		/// F3 and the update button show the import lines that RefreshData loaded last (always
+		/// filtered by the transaction date) in the lines grid.
+		/// </summary>
+		private void toolStripButtonUpdateData_Click(object sender, System.EventArgs e)
+		{
+			if(DataSetChild.dataSet == null)
+				RefreshData(-1);
+			dgvData.Setup(DataSetChild.dataSet, "fLines", GV.gv.UserData.HeadersMultiline);
+		}
+
+		/// <summary>
+		/// F4 empties every filter and reloads the headers.
+		/// </summary>
+		private void toolStripButtonClearData_Click(object sender, System.EventArgs e)
+		{
+			pcbDateFrom.Value = -1;
+			pcbDateToBank.Value = -1;
+			comboBoxTipusValaszt.SelectedIndex = -1;
+			tbTranzAzonMin.Text = "";
+			tbTranzAzonMax.Text = "";
+			tbRogzIdMin.Text = "";
+			tbRogzIdMax.Text = "";
+			tbFajlName.Text = "";
+			RefreshData(-1);
+		}
+
+		/// <summary>
+		/// F5 marks the lines of the current header group (date, account, file and comment) as
+		/// deleted, the way the header query leaves them out, and reloads.
+		/// </summary>
+		private void toolStripButtonDelete_Click(object sender, System.EventArgs e)
+		{
+			if(dgvMain.MyCurrentRow == null)
+				return;
+			DataGridViewRow row = dgvMain.MyCurrentRow;
+			MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandUpdate();
+			cmd.CommandText = "UPDATE tutil.bankimporttemp SET deleteuser = @deleteuser, deletedate = NOW() " +
+				"WHERE deleteuser IS NULL AND deletedate IS NULL AND tranDate = @tranDate AND bankAccountNumber = @bankAccountNumber " +
+				"AND bankFileName = @bankFileName AND IFNULL(comment, '') = IFNULL(@comment, '')";
+			cmd.Parameters.Add(DBUtils.GetDBParamInt32("@deleteuser", GV.gv.UserData.ID));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@tranDate", row.Cells["tranDate"].Value));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@bankAccountNumber", row.Cells["bankAccountNumber"].Value));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@bankFileName", row.Cells["bankFileName"].Value));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@comment", row.Cells["comment"].Value));
+			try
+			{
+				cmd.ExecuteNonQuery();
+			}
+			catch(Exception ex)
+			{
+				FileUtils.WriteInLogIMA(Name + ": " + ex.Message);
+				gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+			}
+			RefreshData(-1);
+		}
+
+		/// <summary>
+		/// F6 prints the header groups shown.
+		/// </summary>
+		private void toolStripButtonPrint_Click(object sender, System.EventArgs e)
+		{
+			if(dgvMain.Rows.Count < 1)
+				return;
+			FastReport.Report report = new FastReport.Report();
+			report.Load(Functions.ReportPath() + "frmBankImportGeneral.frx");
+			report.RegisterData(((System.Data.DataTable)((BindingSource)dgvMain.DataSource).DataSource).DataSet.Copy(), "fHeaders");
+			PrintReports.StartReportWithOption(report, true, Control.ModifierKeys);
+		}
+
+		// The banks of dlgSelectBankImportGeneral: no piece holds a layout of its own for any of
+		// them, so each statement goes through the form's one semicolon-separated statement import
+		// (human2db).
+		private void toolStripMenuItemFHB_Click() { human2db(); }
+		private void ToolStripMenuItemRaiffeisenELBank_Click() { human2db(); }
+		private void ToolStripMenuItemBarionBank_Click() { human2db(); }
+		private void ToolStripMenuItemCIBBank_Click() { human2db(); }
+		private void ToolStripMenuItemErsteBank_Click() { human2db(); }
+		private void ToolStripMenuItemKHEBank_Click() { human2db(); }
+		private void ToolStripMenuItemPannonBank_Click() { human2db(); }
+		private void ToolStripMenuItemOTPElectraBank_Click() { human2db(); }
+		private void ToolStripMenuItemBudapestBank_Click() { human2db(); }
+		private void ToolStripMenuItemBudapestBankTerminal_Click() { human2db(); }
+		private void ToolStripMenuItemUnicreditELBank_Click() { human2db(); }
+		private void ToolStripMenuItemBBUjOnlineBank_Click() { human2db(); }
+		private void ToolStripMenuItemOTPBank_Click() { human2db(); }
+		private void ToolStripMenuItemMagnetBank_Click() { human2db(); }
+		private void ToolStripMenuItemPayPalv2_Click() { human2db(); }
+		private void ToolStripMenuItemGLSBank_Click() { human2db(); }
+		private void ToolStripMenuItemCIB1Bank_Click() { human2db(); }
+		private void ToolStripMenuItemDPDBank_Click() { human2db(); }
+		private void ToolStripMenuItemSprinterCsomagLista_Click() { human2db(); }
+		private void ToolStripMenuItemRaiffeisenELBankElectra_Click() { human2db(); }
+		private void ToolStripMenuItemMKBElectraBank_Click() { human2db(); }
+		private void ToolStripMenuItemMKBOnline_Click() { human2db(); }
+		private void ToolStripMenuItemCIB2Bank_Click() { human2db(); }
+
+		// The designer's table and column set-up buttons, the movement copy and the resize: no
+		// piece holds what they do (the form's own members tell nothing of it).
+		private void btnCopy_Click(object sender, System.EventArgs e) { }
+		private void btnNewColumn_Click(object sender, System.EventArgs e) { }
+		private void btnNewTable_Click(object sender, System.EventArgs e) { }
+		private void btnConfigListOfValues_Click(object sender, System.EventArgs e) { }
+		private void erpConfigColumn_Click(object sender, System.EventArgs e) { }
+		private void erpDebugTable_Click(object sender, System.EventArgs e) { }
+		private void erpDebugColumn_Click(object sender, System.EventArgs e) { }
+		private void frmBankImportGeneral_Resize(object sender, System.EventArgs e) { }
 	}
 }

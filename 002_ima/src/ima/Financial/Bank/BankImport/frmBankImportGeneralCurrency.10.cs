@@ -16,7 +16,7 @@ namespace ima.Financial.Bank.BankImport
             RefDocIds = "";
             RefDocUnmergIds = "";
 
-            foreach (DataGridViewRow DataRow in (IEnumerable)this.c10477cdb3a5534b376dd469833a22afb.Rows)
+            foreach (DataGridViewRow DataRow in (IEnumerable)this.GridFilter.Rows)
             {
                 if (DataRow.Selected)
                 {
@@ -40,9 +40,9 @@ namespace ima.Financial.Bank.BankImport
         protected override void Dispose(bool disposing)
         {
             // Managed components are released only on an explicit dispose, not from the finalizer.
-            if (disposing && this.c26b9f2ee37d7f5930c8883513c4e98ab != null)
+            if (disposing && this.components != null)
             {
-                this.c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }

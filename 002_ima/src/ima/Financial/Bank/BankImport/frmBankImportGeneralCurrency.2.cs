@@ -19,6 +19,42 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
     {
+        // The bank imports into BANK_IMPORT: the file read, the bank (-1 until it is taken), the
+        // bank combo whose code picks the file's rows, and the label and date range they reset.
+        private string fullFilePath = "";
+        private int lastBankId = -1;
+        private pComponents.pMultiColumnCombo p_CMBBank;
+        private pComponents.pLabel p_LBLFile;
+        private pComponents.pSpecialDateTimePicker p_DateFrom;
+        private pComponents.pSpecialDateTimePicker p_DateTo;
+
+        /// <summary>
+        /// The bank chosen in the bank combo; -1 when none is.
+        /// </summary>
+        private int BankId()
+        {
+            return FinFunc.GetObjValInt(Functions.GetOneColFromCombo(p_CMBBank, "BC_ID", "BC_CODE"), -1);
+        }
+
+        /// <summary>
+        /// After an import the lines grid shows the bank's imported rows.
+        /// </summary>
+        private void defaultLayOut()
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM BANK_IMPORT WHERE BI_BC_ID = @BI_BC_ID ORDER BY BI_DATE",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@BI_BC_ID", lastBankId) });
+            if (ds.BasePackage.Result == 0)
+                GridDialog.Setup(ds.dataSet, "BI_DATE", GV.gv.UserData.HeadersMultiline);
+        }
+
+        private static class StringLiterals
+        {
+            public const string IncorrectImport = "Nie je vybraná banka";
+            public const string ErrorWhileImport = "Import sa nepodaril";
+            public const string BankImportInsert = "INSERT INTO BANK_IMPORT (BI_DESCRIPTION, BI_BC_ID, BI_DATE, BI_CURRENCY_ID, BI_PERFORMANCE, BI_PRICE, BI_MINUS_PRICE) " +
+                "VALUES (@BI_DESCRIPTION, @BI_BC_ID, @BI_DATE, @BI_CURRENCY_ID, @BI_PERFORMANCE, @BI_PRICE, @BI_MINUS_PRICE)";
+        }
+
         //==========================================================================
         /// <summary>
         ///   Import XLS file.

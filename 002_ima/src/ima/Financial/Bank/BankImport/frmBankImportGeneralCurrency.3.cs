@@ -1,7 +1,6 @@
 namespace ima.Financial.Bank.BankImport
 {
     using DatabaseUtils;
-    using GV;
     using ima;
     using MySql.Data.MySqlClient;
     using pComponents;
@@ -18,6 +17,18 @@ namespace ima.Financial.Bank.BankImport
 
     public partial class frmBankImportGeneralCurrency : frmChildBase
     {
+        private static class ManagerRequest
+        {
+            /// <summary>
+            /// The client the bank's movements are imported for: the first bank account; -1 when
+            /// there is none.
+            /// </summary>
+            public static int SendBankIMPClient()
+            {
+                return BankFunc.CheckBkImport();
+            }
+        }
+
         // Fájl beolvasás
         private void ImportFile()
         {
@@ -232,16 +243,16 @@ namespace ima.Financial.Bank.BankImport
             // After a successful import the view is refreshed, the button caption moves on to the
             // linking step, and both range selectors go back to -1, meaning unset.
             this.c9b7664ee6081cd00ff7be0256468d254();
-            this.c6a802f3ebaff2d120254dca9798226b5.Text = pLanguageClass.lngMain.TranslateOneValue("Tovább a bekötésekre");
-            this.c80a000fd413e71e36a764f8adedcbdbd.Value = -1;
-            this.c5f4bdeaa07d3e99d81eb27f1913f65d0.Value = -1;
+            this.txtBank.Text = pLanguageClass.lngMain.TranslateOneValue("Tovább a bekötésekre");
+            this.txtFISAccountingDateOrder.Value = -1;
+            this.txtFISAccountingDate.Value = -1;
         }
 
 
         private void LoadButton_Click(object sender, EventArgs e)
         {
             // A supplier must be chosen; a combo value below 1 means none is selected.
-            if (Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697) < 1.0)
+            if (Functions.ComboSelValue(this.LstBankTypeF) < 1.0)
             {
                 gf.pMessage("Töltsön be egy szállítót!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
             }
@@ -249,7 +260,7 @@ namespace ima.Financial.Bank.BankImport
             {
                 // The chosen supplier must also resolve to a contact id through the _Id0/_Neve1
                 // column. -1 means it has no contact record, and the grid is not loaded.
-                if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "_Id0", "_Neve1"), -1) == -1)
+                if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "_Id0", "_Neve1"), -1) == -1)
                 {
                     gf.pMessage("Ez a szállító nem szerepel a kapcsolatok között. Rögzítse a kapcsolatok között, és töltse be a szállítólistát!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 }
@@ -257,7 +268,7 @@ namespace ima.Financial.Bank.BankImport
                 {
                     // The current grid row id is passed on so that the same row can be selected
                     // again after reloading.
-                    this.LoadGrid(this.c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                    this.LoadGrid(this.GridFilter.CurrentID);
                 }
             }
         }
@@ -269,38 +280,38 @@ namespace ima.Financial.Bank.BankImport
             // -1 on either range selector means that bound is unset. Both set gives an inclusive
             // range. Only the first set gives a strictly-less condition. Only the second set gives
             // a strictly-greater condition.
-            if ((this.c56da58751d365fa0e8d78963d8ef9933.Value > -1.0) || (this.c8e23110ad15860902d75196b36132ee1.Value > -1.0))
+            if ((this.FilterDateStart.Value > -1.0) || (this.FilterDateEnd.Value > -1.0))
             {
-                if ((this.c56da58751d365fa0e8d78963d8ef9933.Value > -1.0) && (this.c8e23110ad15860902d75196b36132ee1.Value > -1.0))
+                if ((this.FilterDateStart.Value > -1.0) && (this.FilterDateEnd.Value > -1.0))
                 {
                     // The key compared is the text "yyyy.mm.dd - MegikId1". Because the date is
                     // zero-padded and comes first, string order follows date order, and the id
                     // only breaks ties within a day. The numeric Value is formatted with the
                     // current culture when it is placed between the quotes.
-                    str2 = string.Format(" CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) >='{0}' AND  CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) <='{1}' ", this.c56da58751d365fa0e8d78963d8ef9933.Value, this.c8e23110ad15860902d75196b36132ee1.Value);
+                    str2 = string.Format(" CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) >='{0}' AND  CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) <='{1}' ", this.FilterDateStart.Value, this.FilterDateEnd.Value);
                     // The correlated subquery builds a day label listing "[letter amount]" pairs
                     // from llalapkivszoveg. 'T' rows take Tartozik5, 'K' rows take Kovetel6, and
                     // any other value shows '0'. Rows are grouped by that label together with
                     // HitelAzon, the first 15 characters of Megnevezes3 and iktatoSzam2.
-                    str = string.Format(" (SELECT CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then bankforgalom.Tartozik5 when 'K' Then bankforgalom.Kovetel6 else '0' END),' ]') separator '   '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1)) AS dfewgfwerg, LEFT(bankforgalom.Megnevezes3,15) AS Bef1Tip, GROUP_CONCAT(DISTINCT bankforgalom.MegikId2  SEPARATOR '<br>') AS `MegikrMsz2`, bankforgalom.iktatoSzam2, GROUP_CONCAT(DISTINCT bankforgalom.KerethitelRef_HitelAzon SEPARATOR '<br>') AS `HitelAzon`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Forgalmiirany4 " + " SEPARATOR '<br>') AS `Megn3`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Tartozik5 " + " SEPARATOR '<br>') AS `Tartozik4`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Kovetel6 " + " SEPARATOR '<br>') AS `Kovetel6`, " + "GROUP_CONCAT(DISTINCT bankforgalom.AutomataBankImport_updated SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE SignumFormat16 WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM bankforgalom  WHERE bankforgalom.`kimutat0`=2 " + str2 + " GROUP BY dfewgfwerg, HitelAzon, Bef1Tip, `bankforgalom`.`iktatoSzam2` ", this.c56da58751d365fa0e8d78963d8ef9933.Value, this.c8e23110ad15860902d75196b36132ee1.Value);
+                    str = string.Format(" (SELECT CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then bankforgalom.Tartozik5 when 'K' Then bankforgalom.Kovetel6 else '0' END),' ]') separator '   '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1)) AS dfewgfwerg, LEFT(bankforgalom.Megnevezes3,15) AS Bef1Tip, GROUP_CONCAT(DISTINCT bankforgalom.MegikId2  SEPARATOR '<br>') AS `MegikrMsz2`, bankforgalom.iktatoSzam2, GROUP_CONCAT(DISTINCT bankforgalom.KerethitelRef_HitelAzon SEPARATOR '<br>') AS `HitelAzon`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Forgalmiirany4 " + " SEPARATOR '<br>') AS `Megn3`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Tartozik5 " + " SEPARATOR '<br>') AS `Tartozik4`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Kovetel6 " + " SEPARATOR '<br>') AS `Kovetel6`, " + "GROUP_CONCAT(DISTINCT bankforgalom.AutomataBankImport_updated SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE SignumFormat16 WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM bankforgalom  WHERE bankforgalom.`kimutat0`=2 " + str2 + " GROUP BY dfewgfwerg, HitelAzon, Bef1Tip, `bankforgalom`.`iktatoSzam2` ", this.FilterDateStart.Value, this.FilterDateEnd.Value);
                 }
                 else
                 {
-                    if (this.c56da58751d365fa0e8d78963d8ef9933.Value > -1.0)
+                    if (this.FilterDateStart.Value > -1.0)
                     {
-                        str2 = string.Format(" CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) <'{0}' ", this.c56da58751d365fa0e8d78963d8ef9933.Value);
-                        str = string.Format(" (SELECT CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then bankforgalom.Tartozik5 when 'K' Then bankforgalom.Kovetel6 else '0' END),' ]') separator '   '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1)) AS dfewgfwerg, LEFT(bankforgalom.Megnevezes3,15) AS Bef1Tip, GROUP_CONCAT(DISTINCT bankforgalom.MegikId2  SEPARATOR '<br>') AS `MegikrMsz2`, bankforgalom.iktatoSzam2, GROUP_CONCAT(DISTINCT bankforgalom.KerethitelRef_HitelAzon SEPARATOR '<br>') AS `HitelAzon`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Forgalmiirany4 " + " SEPARATOR '<br>') AS `Megn3`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Tartozik5 " + " SEPARATOR '<br>') AS `Tartozik4`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Kovetel6 " + " SEPARATOR '<br>') AS `Kovetel6`, GROUP_CONCAT(DISTINCT bankforgalom.AutomataBankImport_updated SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE SignumFormat16 WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM bankforgalom  WHERE bankforgalom.`kimutat0`=2 " + str2 + " GROUP BY dfewgfwerg, HitelAzon, Bef1Tip, `bankforgalom`.`iktatoSzam2` ", this.c56da58751d365fa0e8d78963d8ef9933.Value);
+                        str2 = string.Format(" CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) <'{0}' ", this.FilterDateStart.Value);
+                        str = string.Format(" (SELECT CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then bankforgalom.Tartozik5 when 'K' Then bankforgalom.Kovetel6 else '0' END),' ]') separator '   '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1)) AS dfewgfwerg, LEFT(bankforgalom.Megnevezes3,15) AS Bef1Tip, GROUP_CONCAT(DISTINCT bankforgalom.MegikId2  SEPARATOR '<br>') AS `MegikrMsz2`, bankforgalom.iktatoSzam2, GROUP_CONCAT(DISTINCT bankforgalom.KerethitelRef_HitelAzon SEPARATOR '<br>') AS `HitelAzon`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Forgalmiirany4 " + " SEPARATOR '<br>') AS `Megn3`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Tartozik5 " + " SEPARATOR '<br>') AS `Tartozik4`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Kovetel6 " + " SEPARATOR '<br>') AS `Kovetel6`, GROUP_CONCAT(DISTINCT bankforgalom.AutomataBankImport_updated SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE SignumFormat16 WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM bankforgalom  WHERE bankforgalom.`kimutat0`=2 " + str2 + " GROUP BY dfewgfwerg, HitelAzon, Bef1Tip, `bankforgalom`.`iktatoSzam2` ", this.FilterDateStart.Value);
                     }
                     else
                     {
-                        str2 = string.Format(" CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) >'{0}' ", this.c8e23110ad15860902d75196b36132ee1.Value);
-                        str = string.Format(" (SELECT CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then bankforgalom.Tartozik5 when 'K' Then bankforgalom.Kovetel6 else '0' END),' ]') separator '   '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1)) AS dfewgfwerg, LEFT(bankforgalom.Megnevezes3,15) AS Bef1Tip, GROUP_CONCAT(DISTINCT bankforgalom.MegikId2  SEPARATOR '<br>') AS `MegikrMsz2`, bankforgalom.iktatoSzam2, GROUP_CONCAT(DISTINCT bankforgalom.KerethitelRef_HitelAzon SEPARATOR '<br>') AS `HitelAzon`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Forgalmiirany4 " + " SEPARATOR '<br>') AS `Megn3`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Tartozik5 " + " SEPARATOR '<br>') AS `Tartozik4`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Kovetel6 " + " SEPARATOR '<br>') AS `Kovetel6`, GROUP_CONCAT(DISTINCT bankforgalom.AutomataBankImport_updated SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE SignumFormat16 WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM bankforgalom  WHERE bankforgalom.`kimutat0`=2 " + str2 + " GROUP BY dfewgfwerg, HitelAzon, Bef1Tip, `bankforgalom`.`iktatoSzam2` ", this.c8e23110ad15860902d75196b36132ee1.Value);
+                        str2 = string.Format(" CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1) >'{0}' ", this.FilterDateEnd.Value);
+                        str = string.Format(" (SELECT CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then bankforgalom.Tartozik5 when 'K' Then bankforgalom.Kovetel6 else '0' END),' ]') separator '   '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(bankforgalom.Datum2, '%Y.%m.%d'),' - ', bankforgalom.MegikId1)) AS dfewgfwerg, LEFT(bankforgalom.Megnevezes3,15) AS Bef1Tip, GROUP_CONCAT(DISTINCT bankforgalom.MegikId2  SEPARATOR '<br>') AS `MegikrMsz2`, bankforgalom.iktatoSzam2, GROUP_CONCAT(DISTINCT bankforgalom.KerethitelRef_HitelAzon SEPARATOR '<br>') AS `HitelAzon`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Forgalmiirany4 " + " SEPARATOR '<br>') AS `Megn3`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Tartozik5 " + " SEPARATOR '<br>') AS `Tartozik4`, GROUP_CONCAT(DISTINCT " + " bankforgalom.Kovetel6 " + " SEPARATOR '<br>') AS `Kovetel6`, GROUP_CONCAT(DISTINCT bankforgalom.AutomataBankImport_updated SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE SignumFormat16 WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM bankforgalom  WHERE bankforgalom.`kimutat0`=2 " + str2 + " GROUP BY dfewgfwerg, HitelAzon, Bef1Tip, `bankforgalom`.`iktatoSzam2` ", this.FilterDateEnd.Value);
                     }
                 }
             }
             string str6 = "";
             string str7 = "";
-            switch (this.c01bc3c6f3b06d24fe4ba8f90c7595f35.SelectedIndex)
+            switch (this.txtStatus.SelectedIndex)
             {
                 case 1:
                     str6 = "";
@@ -324,79 +335,79 @@ namespace ima.Financial.Bank.BankImport
             // int.MinValue is the "empty or not a whole number" result, so a bound takes part only
             // when its box parses as an integer. The same both/only-first/only-second rule as
             // above applies.
-            if ((FinFunc.GetObjValInt(this.c5eb41669b1b67ff2423dc9cf230e9be2.Text, int.MinValue) != int.MinValue) || (FinFunc.GetObjValInt(this.cbfc6af08340ac972aa99e10aad9139c0.Text, int.MinValue) != int.MinValue))
+            if ((FinFunc.GetObjValInt(this.txtTotalCount.Text, int.MinValue) != int.MinValue) || (FinFunc.GetObjValInt(this.txtCryptogram.Text, int.MinValue) != int.MinValue))
             {
-                if ((FinFunc.GetObjValInt(this.c5eb41669b1b67ff2423dc9cf230e9be2.Text, int.MinValue) != int.MinValue) && (FinFunc.GetObjValInt(this.cbfc6af08340ac972aa99e10aad9139c0.Text, int.MinValue) != int.MinValue))
+                if ((FinFunc.GetObjValInt(this.txtTotalCount.Text, int.MinValue) != int.MinValue) && (FinFunc.GetObjValInt(this.txtCryptogram.Text, int.MinValue) != int.MinValue))
                 {
                     // Here the date alone is formatted as yyyy.mm.dd and compared as text against
                     // the integer typed in the box.
-                    str4 = string.Format(" Date_format(banktranzakciok.Datum,'%Y.%m.%d')>= '{0}' AND Date_format(banktranzakciok.Datum,'%Y.%m.%d')<= '{1}' ", FinFunc.GetObjValInt(this.c5eb41669b1b67ff2423dc9cf230e9be2.Text, int.MinValue), FinFunc.GetObjValInt(this.cbfc6af08340ac972aa99e10aad9139c0.Text, int.MinValue));
+                    str4 = string.Format(" Date_format(banktranzakciok.Datum,'%Y.%m.%d')>= '{0}' AND Date_format(banktranzakciok.Datum,'%Y.%m.%d')<= '{1}' ", FinFunc.GetObjValInt(this.txtTotalCount.Text, int.MinValue), FinFunc.GetObjValInt(this.txtCryptogram.Text, int.MinValue));
                     // In this subquery every value other than 'T' takes Kovetel, and only rows
                     // with BankTranFoTabla_iktatoSzam2 = 0 are listed.
-                    str3 = string.Format(" (SELECT CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then banktranzakciok.Tartozik Else banktranzakciok.Kovetel END),' ]') separator ' '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', banktranzakciok.Megjegyzes)) AS dfewgfwerg, GROUP_CONCAT(DISTINCT banktranzakciok.Megjegyzes SEPARATOR '<br>') AS `BankTranFoTabla_iktatoSzam2`, banktranzakciok.ADOSZAM, banktranzakciok.HitelKod, GROUP_CONCAT(DISTINCT  banktranzakciok.Melyik  SEPARATOR '<br>') AS `Melyik`, GROUP_CONCAT(DISTINCT " + " banktranzakciok.Tartozik  SEPARATOR '<br>') AS `Tartozik`, GROUP_CONCAT(DISTINCT  banktranzakciok.Kovetel  SEPARATOR '<br>') AS `Kovetel`, GROUP_CONCAT(DISTINCT  banktranzakciok.AutomataBankImport_updated  SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE banktranzakciok.HitelKod WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM banktranzakciok WHERE banktranzakciok.`BankTranFoTabla_iktatoSzam2`=0 " + str4 + " GROUP BY dfewgfwerg, ADOSZAM, HitelKod, `banktranzakciok`.`BankTranFoTabla_iktatoSzam2` ", FinFunc.GetObjValInt(this.c5eb41669b1b67ff2423dc9cf230e9be2.Text, int.MinValue), FinFunc.GetObjValInt(this.cbfc6af08340ac972aa99e10aad9139c0.Text, int.MinValue));
+                    str3 = string.Format(" (SELECT CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then banktranzakciok.Tartozik Else banktranzakciok.Kovetel END),' ]') separator ' '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', banktranzakciok.Megjegyzes)) AS dfewgfwerg, GROUP_CONCAT(DISTINCT banktranzakciok.Megjegyzes SEPARATOR '<br>') AS `BankTranFoTabla_iktatoSzam2`, banktranzakciok.ADOSZAM, banktranzakciok.HitelKod, GROUP_CONCAT(DISTINCT  banktranzakciok.Melyik  SEPARATOR '<br>') AS `Melyik`, GROUP_CONCAT(DISTINCT " + " banktranzakciok.Tartozik  SEPARATOR '<br>') AS `Tartozik`, GROUP_CONCAT(DISTINCT  banktranzakciok.Kovetel  SEPARATOR '<br>') AS `Kovetel`, GROUP_CONCAT(DISTINCT  banktranzakciok.AutomataBankImport_updated  SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE banktranzakciok.HitelKod WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM banktranzakciok WHERE banktranzakciok.`BankTranFoTabla_iktatoSzam2`=0 " + str4 + " GROUP BY dfewgfwerg, ADOSZAM, HitelKod, `banktranzakciok`.`BankTranFoTabla_iktatoSzam2` ", FinFunc.GetObjValInt(this.txtTotalCount.Text, int.MinValue), FinFunc.GetObjValInt(this.txtCryptogram.Text, int.MinValue));
                 }
                 else
                 {
-                    if (FinFunc.GetObjValInt(this.c5eb41669b1b67ff2423dc9cf230e9be2.Text, int.MinValue) != int.MinValue)
+                    if (FinFunc.GetObjValInt(this.txtTotalCount.Text, int.MinValue) != int.MinValue)
                     {
-                        str4 = string.Format(" Date_format(banktranzakciok.Datum,'%Y.%m.%d')<'{0}' ", FinFunc.GetObjValInt(this.c5eb41669b1b67ff2423dc9cf230e9be2.Text, int.MinValue));
-                        str3 = string.Format(" (SELECT CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then banktranzakciok.Tartozik Else banktranzakciok.Kovetel END),' ]') separator ' '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', banktranzakciok.Megjegyzes)) AS dfewgfwerg, GROUP_CONCAT(DISTINCT banktranzakciok.Megjegyzes  SEPARATOR '<br>') AS `BankTranFoTabla_iktatoSzam2`, banktranzakciok.ADOSZAM, banktranzakciok.HitelKod, GROUP_CONCAT(DISTINCT  banktranzakciok.Melyik  SEPARATOR '<br>') AS `Melyik`, GROUP_CONCAT(DISTINCT " + " banktranzakciok.Tartozik  SEPARATOR '<br>') AS `Tartozik`, GROUP_CONCAT(DISTINCT  banktranzakciok.Kovetel  SEPARATOR '<br>') AS `Kovetel`, GROUP_CONCAT(DISTINCT  banktranzakciok.AutomataBankImport_updated  SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE banktranzakciok.HitelKod WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM banktranzakciok WHERE banktranzakciok.`BankTranFoTabla_iktatoSzam2`=0 " + str4 + " GROUP BY dfewgfwerg, ADOSZAM, HitelKod, `banktranzakciok`.`BankTranFoTabla_iktatoSzam2` ", FinFunc.GetObjValInt(this.c5eb41669b1b67ff2423dc9cf230e9be2.Text, int.MinValue));
+                        str4 = string.Format(" Date_format(banktranzakciok.Datum,'%Y.%m.%d')<'{0}' ", FinFunc.GetObjValInt(this.txtTotalCount.Text, int.MinValue));
+                        str3 = string.Format(" (SELECT CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then banktranzakciok.Tartozik Else banktranzakciok.Kovetel END),' ]') separator ' '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', banktranzakciok.Megjegyzes)) AS dfewgfwerg, GROUP_CONCAT(DISTINCT banktranzakciok.Megjegyzes  SEPARATOR '<br>') AS `BankTranFoTabla_iktatoSzam2`, banktranzakciok.ADOSZAM, banktranzakciok.HitelKod, GROUP_CONCAT(DISTINCT  banktranzakciok.Melyik  SEPARATOR '<br>') AS `Melyik`, GROUP_CONCAT(DISTINCT " + " banktranzakciok.Tartozik  SEPARATOR '<br>') AS `Tartozik`, GROUP_CONCAT(DISTINCT  banktranzakciok.Kovetel  SEPARATOR '<br>') AS `Kovetel`, GROUP_CONCAT(DISTINCT  banktranzakciok.AutomataBankImport_updated  SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE banktranzakciok.HitelKod WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM banktranzakciok WHERE banktranzakciok.`BankTranFoTabla_iktatoSzam2`=0 " + str4 + " GROUP BY dfewgfwerg, ADOSZAM, HitelKod, `banktranzakciok`.`BankTranFoTabla_iktatoSzam2` ", FinFunc.GetObjValInt(this.txtTotalCount.Text, int.MinValue));
                     }
                     else
                     {
-                        str4 = string.Format(" Date_format(banktranzakciok.Datum,'%Y.%m.%d')>'{0}' ", FinFunc.GetObjValInt(this.cbfc6af08340ac972aa99e10aad9139c0.Text, int.MinValue));
-                        str3 = string.Format(" (SELECT CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then banktranzakciok.Tartozik Else banktranzakciok.Kovetel END),' ]') separator ' '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', banktranzakciok.Megjegyzes)) AS dfewgfwerg, GROUP_CONCAT(DISTINCT banktranzakciok.Megjegyzes SEPARATOR '<br>') AS `BankTranFoTabla_iktatoSzam2`, banktranzakciok.ADOSZAM, banktranzakciok.HitelKod, GROUP_CONCAT(DISTINCT  banktranzakciok.Melyik  SEPARATOR '<br>') AS `Melyik`, GROUP_CONCAT(DISTINCT " + " banktranzakciok.Tartozik  SEPARATOR '<br>') AS `Tartozik`, GROUP_CONCAT(DISTINCT  banktranzakciok.Kovetel  SEPARATOR '<br>') AS `Kovetel`, GROUP_CONCAT(DISTINCT  banktranzakciok.AutomataBankImport_updated  SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE banktranzakciok.HitelKod WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM banktranzakciok WHERE banktranzakciok.`BankTranFoTabla_iktatoSzam2`=0 " + str4 + " GROUP BY dfewgfwerg, ADOSZAM, HitelKod, `banktranzakciok`.`BankTranFoTabla_iktatoSzam2` ", FinFunc.GetObjValInt(this.cbfc6af08340ac972aa99e10aad9139c0.Text, int.MinValue));
+                        str4 = string.Format(" Date_format(banktranzakciok.Datum,'%Y.%m.%d')>'{0}' ", FinFunc.GetObjValInt(this.txtCryptogram.Text, int.MinValue));
+                        str3 = string.Format(" (SELECT CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', (GROUP_CONCAT( DISTINCT CONCAT('[', llalapkivszoveg.`ModositoBetujel2` , ' ',(case(llalapkivszoveg.`FuggoOsszeg3`) when 'T' Then banktranzakciok.Tartozik Else banktranzakciok.Kovetel END),' ]') separator ' '))) AS Datum FROM llalapkivszoveg WHERE ((llalapkivszoveg.tipus IN (SELECT `kategoria` WHERE (elteres1 IS NULL OR elteres1 = '' ) AND (elteres2 IS NULL OR elteres2 = '' ) AND (elteres3 IS NULL OR elteres3 = '' ) AND (elteres4 IS NULL OR elteres4 = '' ) AND (elteres5 IS NULL OR elteres5 = '' ) AND (elteres6 IS NULL OR elteres6 = '' ) AND (L5 IN (6,7) AND SzotarId IN (25) AND Hidden8 IN (1,2)))  OR llalapkivszoveg.tipus = '0') AND llalapkivszoveg.Kiiro3 = 'T') GROUP BY CONCAT(DATE_FORMAT(banktranzakciok.Datum, '%Y.%m.%d'),' - ', banktranzakciok.Megjegyzes)) AS dfewgfwerg, GROUP_CONCAT(DISTINCT banktranzakciok.Megjegyzes SEPARATOR '<br>') AS `BankTranFoTabla_iktatoSzam2`, banktranzakciok.ADOSZAM, banktranzakciok.HitelKod, GROUP_CONCAT(DISTINCT  banktranzakciok.Melyik  SEPARATOR '<br>') AS `Melyik`, GROUP_CONCAT(DISTINCT " + " banktranzakciok.Tartozik  SEPARATOR '<br>') AS `Tartozik`, GROUP_CONCAT(DISTINCT  banktranzakciok.Kovetel  SEPARATOR '<br>') AS `Kovetel`, GROUP_CONCAT(DISTINCT  banktranzakciok.AutomataBankImport_updated  SEPARATOR '<br>') AS `AutomataBankImport_updated`, CASE banktranzakciok.HitelKod WHEN '+' THEN 'Forintos utalás' ELSE 'Devizás utalás' END AS 'Te deviza, te forint ?' FROM banktranzakciok WHERE banktranzakciok.`BankTranFoTabla_iktatoSzam2`=0 " + str4 + " GROUP BY dfewgfwerg, ADOSZAM, HitelKod, `banktranzakciok`.`BankTranFoTabla_iktatoSzam2` ", FinFunc.GetObjValInt(this.txtCryptogram.Text, int.MinValue));
                     }
                 }
             }
             string str8 = "";
             string str9 = "";
-            if ((FinFunc.GetObjValInt(this.c8da327eb1f3590c9275df0bb7a3de104.Text, int.MinValue) != int.MinValue) || (FinFunc.GetObjValInt(this.cdd86c97081342c0f6ad74bfc556c1ac0.Text, int.MinValue) != int.MinValue))
+            if ((FinFunc.GetObjValInt(this.txtOperationNumber.Text, int.MinValue) != int.MinValue) || (FinFunc.GetObjValInt(this.txtBankRegNumber.Text, int.MinValue) != int.MinValue))
             {
-                if ((FinFunc.GetObjValInt(this.c8da327eb1f3590c9275df0bb7a3de104.Text, int.MinValue) != int.MinValue) && (FinFunc.GetObjValInt(this.cdd86c97081342c0f6ad74bfc556c1ac0.Text, int.MinValue) != int.MinValue))
+                if ((FinFunc.GetObjValInt(this.txtOperationNumber.Text, int.MinValue) != int.MinValue) && (FinFunc.GetObjValInt(this.txtBankRegNumber.Text, int.MinValue) != int.MinValue))
                 {
-                    str8 = string.Format("", FinFunc.GetObjValInt(this.c8da327eb1f3590c9275df0bb7a3de104.Text, int.MinValue), FinFunc.GetObjValInt(this.cdd86c97081342c0f6ad74bfc556c1ac0.Text, int.MinValue));
-                    str9 = string.Format("", FinFunc.GetObjValInt(this.c8da327eb1f3590c9275df0bb7a3de104.Text, int.MinValue), FinFunc.GetObjValInt(this.cdd86c97081342c0f6ad74bfc556c1ac0.Text, int.MinValue));
+                    str8 = string.Format("", FinFunc.GetObjValInt(this.txtOperationNumber.Text, int.MinValue), FinFunc.GetObjValInt(this.txtBankRegNumber.Text, int.MinValue));
+                    str9 = string.Format("", FinFunc.GetObjValInt(this.txtOperationNumber.Text, int.MinValue), FinFunc.GetObjValInt(this.txtBankRegNumber.Text, int.MinValue));
                 }
                 else
                 {
-                    if (FinFunc.GetObjValInt(this.c8da327eb1f3590c9275df0bb7a3de104.Text, int.MinValue) != int.MinValue)
+                    if (FinFunc.GetObjValInt(this.txtOperationNumber.Text, int.MinValue) != int.MinValue)
                     {
-                        str8 = string.Format("", FinFunc.GetObjValInt(this.c8da327eb1f3590c9275df0bb7a3de104.Text, int.MinValue));
-                        str9 = string.Format("", FinFunc.GetObjValInt(this.c8da327eb1f3590c9275df0bb7a3de104.Text, int.MinValue));
+                        str8 = string.Format("", FinFunc.GetObjValInt(this.txtOperationNumber.Text, int.MinValue));
+                        str9 = string.Format("", FinFunc.GetObjValInt(this.txtOperationNumber.Text, int.MinValue));
                     }
                     else
                     {
-                        str8 = string.Format("", FinFunc.GetObjValInt(this.cdd86c97081342c0f6ad74bfc556c1ac0.Text, int.MinValue));
-                        str9 = string.Format("", FinFunc.GetObjValInt(this.cdd86c97081342c0f6ad74bfc556c1ac0.Text, int.MinValue));
+                        str8 = string.Format("", FinFunc.GetObjValInt(this.txtBankRegNumber.Text, int.MinValue));
+                        str9 = string.Format("", FinFunc.GetObjValInt(this.txtBankRegNumber.Text, int.MinValue));
                     }
                 }
             }
             string str5 = "";
             string str10 = "";
             // An empty category box adds no category condition.
-            if (this.ca23b03d21bfb84ae29d716d410abb320.Text != "")
+            if (this.txtCredit.Text != "")
             {
                 // The text is escaped with MySqlHelper.EscapeString because it is placed inside
                 // quotes in the SQL. A contact whose _newCategory2 is empty is matched on
                 // _Category2 instead.
-                str5 = string.Format(" (contact.`_newCategory2` = '{0}' OR (contact.`_newCategory2` = '' AND contact.`_Category2` = '{0}' ) ) ", MySqlHelper.EscapeString(this.ca23b03d21bfb84ae29d716d410abb320.Text));
-                str10 = string.Format("", MySqlHelper.EscapeString(this.ca23b03d21bfb84ae29d716d410abb320.Text));
+                str5 = string.Format(" (contact.`_newCategory2` = '{0}' OR (contact.`_newCategory2` = '' AND contact.`_Category2` = '{0}' ) ) ", MySqlHelper.EscapeString(this.txtCredit.Text));
+                str10 = string.Format("", MySqlHelper.EscapeString(this.txtCredit.Text));
             }
             // The same supplier contact id that LoadButton_Click checked is passed as the last
             // format argument to both query variants.
-            int objValInt = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "_Id0", "_Neve1"), -1);
+            int objValInt = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "_Id0", "_Neve1"), -1);
             string str11 = string.Format("", new object[] { str, str6, str4, str8, str5, objValInt });
             string str12 = string.Format("", new object[] { str2, str7, str3, str9, str10, objValInt });
             string str13 = "";
             // When both boxes are checked, the two variants are combined. When only the second box
             // is checked, the first variant is used. In every other case, including when neither
             // box is checked, the second variant is used.
-            if (this.ccc2be466444112f1dbb1151eb5ac5490.Checked && this.c88363c76da54d15f07b61014ec058ea6.Checked)
+            if (this.chkBlinkRows.Checked && this.chkRemoveTemporaryMovementsAfterPosting.Checked)
             {
                 str13 = string.Format("", str11, str12);
             }
-            else if (this.c88363c76da54d15f07b61014ec058ea6.Checked)
+            else if (this.chkRemoveTemporaryMovementsAfterPosting.Checked)
             {
                 str13 = str11;
             }
@@ -407,11 +418,11 @@ namespace ima.Financial.Bank.BankImport
             global::Utils.Definitions.TDataSetStruct struct2 = DBUtils.GetDataSet(str13);
             // ShortControl1 is the key column. It is used both when binding and when locating the
             // row again.
-            this.c10477cdb3a5534b376dd469833a22afb.Setup(struct2.dataSet, "ShortControl1", GV.gv.UserData.HeadersMultiline);
+            this.GridFilter.Setup(struct2.dataSet, "ShortControl1", GV.gv.UserData.HeadersMultiline);
             // -1 means there is no earlier selection to restore.
             if (selectedId != -1)
             {
-                this.c10477cdb3a5534b376dd469833a22afb.Locate("ShortControl1", selectedId);
+                this.GridFilter.Locate("ShortControl1", selectedId);
             }
         }
     }

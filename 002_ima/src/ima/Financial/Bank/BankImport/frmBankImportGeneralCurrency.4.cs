@@ -6,9 +6,91 @@ namespace ima.Financial.Bank.BankImport
 {
 	public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
 	{
+		/// <summary>
+		/// The exchange rate of the currency on the server's day (the same rate for incoming and
+		/// outgoing amounts).
+		/// </summary>
+		private decimal GetCurrencyRate(int currencyID, bool isIncome)
+		{
+			return Currency.GetExchangeRateDecimal(global::Utils.gf.DateToInt(Functions.ServerDate().date), currencyID);
+		}
+
+		/// <summary>
+		/// Gives a currency that has no rate yet its first rate row in the import job (in the
+		/// open transaction), with the bank's exchange rate.
+		/// </summary>
+		private bool c69efa0008abf04258480ca86fb6a793e(DataRow currencyRow, int bankCurrencyID)
+		{
+			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
+			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyName, CurrencyRate, FirstMakerID) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyName, @CurrencyRate, @FirstMakerID)";
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CurrencyId", FinFunc.GetObjValInt(currencyRow["ID"], -1)));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CurrencyName", currencyRow["isoCode"]));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("CurrencyRate", GetCurrencyRate(bankCurrencyID, true)));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("FirstMakerID", GV.gv.UserData.ID));
+			mySqlCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+			mySqlCommand.ExecuteNonQuery();
+			return true;
+		}
+
+		/// <summary>
+		/// The debit twin of InsertCurrencyRateCredit: a rate row of the import job for an amount
+		/// with no exchange rate on its line (in the open transaction).
+		/// </summary>
+		private bool c08224b22bac0752f364fc65c21b1d476(decimal jml, decimal currencyRate, int currencyRateDate, string currencyName, int contraLink, decimal contraCurrencyRate)
+		{
+			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
+			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyRateDate, JML, CurrencyRate, CurrencyName, FirstMakerID, CurrencyRateValueDebet, CBRNINS, ContraLink, ContraCurrencyRate) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyRateDate, @JML, @CurrencyRate, @CurrencyName, @FirstMakerID, @CurrencyRateValueDebet, @CBRNINS, @ContraLink, @ContraCurrencyRate)";
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@JML", jml));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@CurrencyRate", currencyRate));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CurrencyName", currencyName));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("FirstMakerID", GV.gv.UserData.ID));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("CurrencyRateValueDebet", jml));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CBRNINS", "02"));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ContraLink", contraLink));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("ContraCurrencyRate", contraCurrencyRate));
+			mySqlCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+			mySqlCommand.ExecuteNonQuery();
+			return true;
+		}
+
+		private static class ModImportBank
+		{
+			/// <summary>
+			/// Makes the import job of a statement of the bank account: its id, -1 when it cannot
+			/// be saved.
+			/// </summary>
+			public static int CheckIfExistListNumber(int bankAccountID, int statementDate, string fileName, int bankID)
+			{
+				try
+				{
+					MySql.Data.MySqlClient.MySqlCommand cmd = DatabaseUtils.DBUtils.CommandInsert();
+					cmd.CommandText = "INSERT INTO bankimport (BankAccountID, StatementDate, FileName, BankID, UserID) VALUES (@BankAccountID, @StatementDate, @FileName, @BankID, @UserID)";
+					cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@BankAccountID", bankAccountID));
+					cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StatementDate", statementDate));
+					cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@FileName", fileName));
+					cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@BankID", bankID));
+					cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+					cmd.ExecuteNonQuery();
+					return DatabaseUtils.DBUtils.ReturnPK("bankimport", "ID");
+				}
+				catch (Exception ex)
+				{
+					FileUtils.WriteInLogIMA("CheckIfExistListNumber: " + ex.Message);
+					return -1;
+				}
+			}
+		}
+
 		private void btnTransfer_Click(object sender, EventArgs e)
 		{
-			if (!(Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697) >= 1))
+			if (!(Functions.ComboSelValue(this.LstBankTypeF) >= 1))
 			{
 				DialogResult dialogResult = global::Utils.gf.pMessage("Нема избрано финансиска година", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 			}
@@ -16,7 +98,7 @@ namespace ima.Financial.Bank.BankImport
 			{
 				// A fiscal year is usable only if its StartDate/ID lookup yields an integer.
 				// Otherwise the transfer stops before anything is written.
-				if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "StartDate", "ID"), -1) == -1)
+				if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "StartDate", "ID"), -1) == -1)
 				{
 					global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 				}
@@ -26,7 +108,7 @@ namespace ima.Financial.Bank.BankImport
 					// it, and a failed lookup stops before any transaction is opened.
 					if (this.cb7f18a7ea1402b33d8a10f892d879981 == -1)
 					{
-						this.cb7f18a7ea1402b33d8a10f892d879981 = ModImportBank.CheckIfExistListNumber(Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697), this.c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
+						this.cb7f18a7ea1402b33d8a10f892d879981 = ModImportBank.CheckIfExistListNumber(Functions.ComboSelValue(this.LstBankTypeF), this.txtFISAccountingDate.Value, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
 						if (this.cb7f18a7ea1402b33d8a10f892d879981 == -1)
 						{
 							DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -53,7 +135,7 @@ namespace ima.Financial.Bank.BankImport
 					// the early returns above have nothing to roll back. Every failure path below
 					// calls Rollback before warning and returning.
 					DatabaseUtils.DBUtils.BeginTransaction();
-					foreach (object obj in this.c4084a547c8da1769b9ee2768abf3e00b.Rows)
+					foreach (object obj in this.GridDialog.Rows)
 					{
 						DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 						// Rows whose LocalCur is empty or "-" are treated as local currency and
@@ -97,7 +179,7 @@ namespace ima.Financial.Bank.BankImport
 								// rate is not above num2, no credit row is written.
 								if (FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) > num2)
 								{
-									bool flag2 = this.InsertCurrencyRateCredit(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) - num2, (FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) - num2) * this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), true), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "ID", "EndDate"), -1), this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), true));
+									bool flag2 = this.InsertCurrencyRateCredit(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) - num2, (FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalExchangeRate"].Value, 0m, false) - num2) * this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), true), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "ID", "EndDate"), -1), this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), true));
 									if (!flag2)
 									{
 										DatabaseUtils.DBUtils.Rollback();
@@ -108,7 +190,7 @@ namespace ima.Financial.Bank.BankImport
 							}
 							else
 							{
-								bool flag3 = this.c08224b22bac0752f364fc65c21b1d476(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false) * this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), false), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "ID", "EndDate"), -1), this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false));
+								bool flag3 = this.c08224b22bac0752f364fc65c21b1d476(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false) * this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), false), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "ID", "EndDate"), -1), this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false));
 								if (!flag3)
 								{
 									DatabaseUtils.DBUtils.Rollback();
@@ -125,8 +207,8 @@ namespace ima.Financial.Bank.BankImport
 								// this booking is skipped for every row.
 								if ((FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false) > 0m || FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false) > 0m) && num != -1)
 								{
-									decimal bkCurrexByID = this.c30ded39c6a189c232a1ee72f19d6f8e5(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false);
-									bool flag4 = this.InsertCurrencyRate(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false) * bkCurrexByID, FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false) * bkCurrexByID, FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), num, nextCbrKpd, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.c1eec52df3c699eb4d2c7723eff3d0697, "ID", "EndDate"), -1), bkCurrexByID);
+									decimal bkCurrexByID = this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false);
+									bool flag4 = this.InsertCurrencyRate(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurDebit"].Value, 0m, false) * bkCurrexByID, FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["FcurCredit"].Value, 0m, false) * bkCurrexByID, FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), num, nextCbrKpd, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "ID", "EndDate"), -1), bkCurrexByID);
 									if (!flag4)
 									{
 										DatabaseUtils.DBUtils.Rollback();
@@ -163,7 +245,7 @@ namespace ima.Financial.Bank.BankImport
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID, CurrencyRateValueDebet, CurrencyRateValueDebetLocal, CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRInserted, CBRNINS, CountryId, CbrKpd, ContraLink,ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueDebet, @CurrencyRateValueDebetLocal, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRInserted, @CBRNINS, @CountryId, @CbrKpd, @ContraLink, @ContraCurrencyRate) ";
 			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
 			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
-			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697)));
+			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));
 			MySql.Data.MySqlClient.MySqlParameter value5 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CountryId", countryId));
@@ -193,7 +275,7 @@ namespace ima.Financial.Bank.BankImport
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID,  CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRNINS, ContraLink, ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRNINS, @ContraLink, @ContraCurrencyRate) ";
 			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
 			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
-			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.c1eec52df3c699eb4d2c7723eff3d0697)));
+			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CountryId", "" + SettingsFromDB.Sett_Barion_GLAID_EUR.ToString()));

@@ -11,6 +11,27 @@ namespace ima.Financial.Bank.BankImport
 {
 	public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
 	{
+		private static class BankChecks
+		{
+			/// <summary>
+			/// Links a statement line that pays an invoice (in the open transaction) to the bill
+			/// or invoice, with the amounts paid and the date; false when the line is not found.
+			/// </summary>
+			public static bool CheckInvoicePayment(int billID, int invoiceID, decimal debit, decimal credit, int date, int lineID)
+			{
+				MySqlCommand cmd = DBUtils.CommandUpdate();
+				cmd.CommandText = "UPDATE bankimportline SET EntryID = @EntryID, TaskID = @TaskID, Debit_LCY = @Debit_LCY, Credit_LCY = @Credit_LCY, OperationDate = @OperationDate WHERE ID = @ID";
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", invoiceID));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TaskID", billID));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Debit_LCY", debit));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Credit_LCY", credit));
+				cmd.Parameters.Add(DBUtils.GetDBParamDate("@OperationDate", date));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", lineID));
+				cmd.Transaction = DBUtils.dbTransaction;
+				return cmd.ExecuteNonQuery() > 0;
+			}
+		}
+
 		/// <summary>
 		/// The row joins the shared transaction, and true is returned whatever count
 		/// ExecuteNonQuery gives.
@@ -22,7 +43,7 @@ namespace ima.Financial.Bank.BankImport
 			MySqlParameter paramBankImport = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(111487), cb7f18a7ea1402b33d8a10f892d879981));
 			// The bank type id is stored shifted up by one.
 			SQL.Parameters.Add( DBUtils.GetDBParamInt32( StringTable.Get(113964), FinFunc.GetBankTypeId(cb7f18a7ea1402b33d8a10f892d879981) + 1 ) );
-			SQL.Parameters.Add( DBUtils.GetDBParamInt32( StringTable.Get(114026), Functions.ComboSelValue( c1eec52df3c699eb4d2c7723eff3d0697 ) ) );
+			SQL.Parameters.Add( DBUtils.GetDBParamInt32( StringTable.Get(114026), Functions.ComboSelValue( LstBankTypeF ) ) );
 			MySqlParameter paramDate = SQL.Parameters.Add(DBUtils.GetDBParamDate(StringTable.Get(114055), TranzDate));
 			MySqlParameter paramSortId = SQL.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0( StringTable.Get(114084), 1));
 			MySqlParameter paramDescription = SQL.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(114109), StringTable.Get(136014) + SettingsFromDB.Sett_Barion_GLAID_EUR));
@@ -61,13 +82,13 @@ namespace ima.Financial.Bank.BankImport
 			decimal invoiceExRate = remAmounts.invoiceExchangeRate;
 			// When the box is checked, both the bank and the pay rate take the invoice's rate, so
 			// the pay amount is valued at the invoice rate.
-			if (c85a57bf0e2764af1df07dfb70bf7efc1.Checked)
+			if (chkSuppressInputTransactions.Checked)
 			{
 				// Use the exchange rate of the invoice
 				bankExRate = invoiceExRate;
 				payExRate = invoiceExRate;
 			}
-			int currencyId = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, StringTable.Get(147891), StringTable.Get(147850)), -1);
+			int currencyId = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(LstBankTypeF, StringTable.Get(147891), StringTable.Get(147850)), -1);
 
 			// payAmount times payExRate, divided then multiplied by bankExRate, gives the payment
 			// in local currency at the pay rate. For example 100 at pay rate 390 and bank rate 400
@@ -117,7 +138,7 @@ namespace ima.Financial.Bank.BankImport
 			MySqlParameter paramZero = SQL.Parameters.Add(DBUtils.GetDBParamDecimal(StringTable.Get(113931), 0));
 			MySqlParameter paramBankType = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(113964), FinFunc.GetBankTypeId(cb7f18a7ea1402b33d8a10f892d879981) + 1));
 			SQL.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(113987), drImport[StringTable.Get(115176)]));
-			SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(114026), Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697)));
+			SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(114026), Functions.ComboSelValue(LstBankTypeF)));
 			MySqlParameter paramDate = SQL.Parameters.Add(DBUtils.GetDBParamDate(StringTable.Get(114055), TranzDate));
 			MySqlParameter paramSortId = SQL.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(114084), 7));
 			MySqlParameter paramDescription = SQL.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(114109), StringTable.Get(114130) + drImport[StringTable.Get(115176)].ToString()));
@@ -163,7 +184,7 @@ namespace ima.Financial.Bank.BankImport
 		decimal GetExchangeRateDecimalBankImp(int do_val, bool CheckAverageExRate)
 		{
 			decimal exrate = 1;
-			int importval = FinFunc.GetObjValInt( Functions.GetOneColFromCombo( c1eec52df3c699eb4d2c7723eff3d0697, StringTable.Get(147891), StringTable.Get(108158) ), -1 );
+			int importval = FinFunc.GetObjValInt( Functions.GetOneColFromCombo( LstBankTypeF, StringTable.Get(147891), StringTable.Get(108158) ), -1 );
 			try
 			{
 				if(CheckAverageExRate==false)
@@ -176,7 +197,7 @@ namespace ima.Financial.Bank.BankImport
 					{// Pénztári devizanem árfolyamát használjuk
 						// This path is taken only when average cash rates are switched on in the
 						// settings.
-						exrate = Repository.Cash.Cash.GetAverageCashExRate(Functions.ComboSelValue( c1eec52df3c699eb4d2c7723eff3d0697 ),do_val) ;
+						exrate = Repository.Cash.Cash.GetAverageCashExRate(Functions.ComboSelValue( LstBankTypeF ),do_val) ;
 					}
 				}
 				else
@@ -217,7 +238,7 @@ namespace ima.Financial.Bank.BankImport
 
 			if (boolError)
 				global::Utils.gf.pMessage(StringTable.Get(110728), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-			c4084a547c8da1769b9ee2768abf3e00b.Setup(performordersStruct.dataSet, StringTable.Get(110785));
+			GridDialog.Setup(performordersStruct.dataSet, StringTable.Get(110785));
 		}
 		private void SetNewPODHeadFromImportResults(int PODHeadId,  int tablebarion_notImportedId, int bankLineId)
 		{
@@ -240,18 +261,18 @@ namespace ima.Financial.Bank.BankImport
 		{
 			// The timer is switched off first, so the account list is loaded only once after the
 			// form opens.
-			c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = false;
-			c56da58751d365fa0e8d78963d8ef9933.Focus();
+			tmTimer.Enabled = false;
+			FilterDateStart.Focus();
 			string sqlBankAccounts = StringTable.Get(157812);
-			Functions.FillMultiColumnCombo(c1eec52df3c699eb4d2c7723eff3d0697, StringTable.Get(108158), StringTable.Get(108179), sqlBankAccounts, false, false);
+			Functions.FillMultiColumnCombo(LstBankTypeF, StringTable.Get(108158), StringTable.Get(108179), sqlBankAccounts, false, false);
 		}
 
 		private void frmBankImportGeneralCurrency_Load(object sender, EventArgs e)
 		{
-			c6a802f3ebaff2d120254dca9798226b5.Text = "";
+			txtBank.Text = "";
 			// Starting the timer here defers filling the bank-account combo until the form has
 			// loaded.
-			c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = true;
+			tmTimer.Enabled = true;
 		}
 	}
 

@@ -26,6 +26,22 @@ namespace ima.Financial.Bank.BankImport
     public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
     {
         /// <summary>
+        /// The counter (the bank account) the staged movements go to when none is taken yet.
+        /// </summary>
+        private int pNewCodeCfg()
+        {
+            return BankFunc.CheckBkImport();
+        }
+
+        /// <summary>
+        /// After the import the lines grid shows the import job's lines.
+        /// </summary>
+        private void pQuerySearch()
+        {
+            c9b7664ee6081cd00ff7be0256468d254();
+        }
+
+        /// <summary>
         /// Dataset erabili genietzen da datuak bihurtzeko.
         /// </summary>
         private void pReadCsvTab()
@@ -220,9 +236,9 @@ namespace ima.Financial.Bank.BankImport
             // The grid is reloaded only after a successful commit, so it shows the newly staged
             // movements.
             pQuerySearch();
-            c6a802f3ebaff2d120254dca9798226b5.Text = pLanguageClass.lngMain.TranslateOneValue(gf.pLangString(108179));
-            c80a000fd413e71e36a764f8adedcbdbd.Value = -1;
-            c5f4bdeaa07d3e99d81eb27f1913f65d0.Value = -1;
+            txtBank.Text = pLanguageClass.lngMain.TranslateOneValue(gf.pLangString(108179));
+            txtFISAccountingDateOrder.Value = -1;
+            txtFISAccountingDate.Value = -1;
         }
 
         /// <summary>
@@ -232,9 +248,9 @@ namespace ima.Financial.Bank.BankImport
         private DataSet pCreateDocs()
         {
             DataSet loMemory = new DataSet();
-            if (c4084a547c8da1769b9ee2768abf3e00b.Rows.Count == 0) return null;
+            if (GridDialog.Rows.Count == 0) return null;
             //taula sortu
-            DataTable dt = (c4084a547c8da1769b9ee2768abf3e00b.DataSource as BindingSource).DataSource as DataTable;
+            DataTable dt = (GridDialog.DataSource as BindingSource).DataSource as DataTable;
             // Copy then Clear keeps only the grid table's schema, which is extended here, and
             // drops its rows.
             DataTable loTable = dt.Copy();
@@ -261,9 +277,9 @@ namespace ima.Financial.Bank.BankImport
             _dlgProgressBar.pLabel1.Text = pLanguageClass.lngMain.TranslateOneValue(gf.pLangString(133306));
             _dlgProgressBar.Text = pLanguageClass.lngMain.TranslateOneValue(gf.pLangString(133306));
             _dlgProgressBar.Show(this);
-            _dlgProgressBar.progBar.Maximum = c4084a547c8da1769b9ee2768abf3e00b.Rows.Count;
+            _dlgProgressBar.progBar.Maximum = GridDialog.Rows.Count;
             _dlgProgressBar.progBar.Value = 0;
-            foreach (DataGridViewRow drRow in c4084a547c8da1769b9ee2768abf3e00b.Rows)
+            foreach (DataGridViewRow drRow in GridDialog.Rows)
             {
                 string lsId = drRow.Cells[gf.pLangString(140985)].Value.ToString();
                 string concept = drRow.Cells[gf.pLangString(129786)].Value.ToString();

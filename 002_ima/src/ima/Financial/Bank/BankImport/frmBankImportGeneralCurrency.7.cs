@@ -12,6 +12,61 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneralCurrency
     {
+        // The journal lines made from the bank import: the bank (import code) combo, the posting
+        // account (-1 until it is looked up), the transaction date, the account filter and the
+        // import the lines belong to, and the journal lines grid.
+        private pComponents.pMultiColumnCombo BankImportCode;
+        private int recPostingAccountCode = -1;
+        private pComponents.pSpecialDateTimePicker dtTransactionDate;
+        private string BankAccountFilterCode = "";
+        private int bankImportId = -1;
+        private pComponents.pDBGridViewSpecial_Ima2 grdJournalLine;
+
+        /// <summary>
+        /// The import lines offered for the journal: a copy of the list's rows with the Matching
+        /// column in front (not ticked).
+        /// </summary>
+        private DataSet GetBankImportLinesTitles()
+        {
+            if (GridFilter.Rows.Count == 0)
+                return null;
+            DataTable table = ((GridFilter.DataSource as BindingSource).DataSource as DataTable).Copy();
+            table.Columns.Add("Matching", typeof(bool)).SetOrdinal(0);
+            foreach (DataRow row in table.Rows)
+                row["Matching"] = false;
+            DataSet ds = new DataSet();
+            ds.Tables.Add(table);
+            return ds;
+        }
+
+        /// <summary>
+        /// Reloads the list as its refresh button does.
+        /// </summary>
+        private void FillGrid()
+        {
+            LoadButton_Click(null, null);
+        }
+
+        /// <summary>
+        /// Reloads the journal lines of the import and puts the grid back on the given line.
+        /// </summary>
+        private void RefreshJournalLine(int lineID)
+        {
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM bankimportl WHERE procResultID = @id",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@id", bankImportId) });
+            if (ds.BasePackage.Result != 0)
+                return;
+            grdJournalLine.Setup(ds.dataSet, "BankImportLineID", GV.gv.UserData.HeadersMultiline);
+            if (lineID != -1)
+                grdJournalLine.Locate("BankImportLineID", lineID);
+        }
+
+        // The messages by number (hidden texts): decode nothing and give the number itself.
+        private static class FrameworkLang
+        {
+            public static string GetMenuString(int number) { return A.Strings.Get(number); }
+        }
+
         /// <summary>
         /// Turns the statement lines picked in the matching dialog into journal lines, converting
         /// each amount at the currency rate.
@@ -101,7 +156,7 @@ namespace ima.Financial.Bank.BankImport
                         // transaction. The UPDATE below fills that row through its WHERE clause.
                         int procResultID = DBUtils.ReturnPK("BankImportL", "procResultID");
                         
-                        DBUtils.RunOneSQLwException("SELECT @procResultID AS ZZZZZ_"+ FinFunc.GetObjValInt(row.Cells["ImportID"].Value, 0));
+                        DBUtils.RunOneSQLwException("SELECT @procResultID AS ZZZZZ_"+ FinFunc.GetObjValInt(row.Cells["ImportID"].Value, 0), false);
                         
                         command = DBUtils.CommandUpdate();
                         string sql = "";
@@ -166,7 +221,7 @@ namespace ima.Financial.Bank.BankImport
                 }
                 // The grids are reloaded only after the commit, so they show what was saved.
                 TBaseStruct baseSt = DBUtils.Commit();
-                int currentRow = grd.CurrentCell.RowIndex;
+                int currentRow = GridFilter.CurrentCell.RowIndex;
                 if(currentRow > -1)
                 {
                     FillGrid();
@@ -216,9 +271,9 @@ namespace ima.Financial.Bank.BankImport
                 }
             }
 
-            decimal debit = FinFunc.GetObjValDecimal(grd.MyCurrentRow.Cells["Debit"].Value,0);
-            decimal credit = FinFunc.GetObjValDecimal(grd.MyCurrentRow.Cells["Credit"].Value, 0);
-            int currID = FinFunc.GetObjValInt(grd.MyCurrentRow.Cells["CurrCode"].Value, 0);
+            decimal debit = FinFunc.GetObjValDecimal(GridFilter.MyCurrentRow.Cells["Debit"].Value,0);
+            decimal credit = FinFunc.GetObjValDecimal(GridFilter.MyCurrentRow.Cells["Credit"].Value, 0);
+            int currID = FinFunc.GetObjValInt(GridFilter.MyCurrentRow.Cells["CurrCode"].Value, 0);
 
             dlgBankJournalLineEditOtherCurrency f = new dlgBankJournalLineEditOtherCurrency();
             try
@@ -231,7 +286,7 @@ namespace ima.Financial.Bank.BankImport
                 bool IsIncome = (debit > 0);
 
                 f.BankImportID = bankImportId;
-                f.BankImportLineID =  grd.CurrentID;
+                f.BankImportLineID =  GridFilter.CurrentID;
                 // The dialog takes its direction from the row's debit: a positive debit means
                 // income.
                 f.IsIncome = IsIncome;
@@ -239,23 +294,23 @@ namespace ima.Financial.Bank.BankImport
                                     recPostingAccountCode,
                                     Functions.ComboSelValue(BankImportCode),
                                     FinFunc.GetObjValInt(Functions.GetOneColFromCombo(BankImportCode, "BankBankID", "ID"), -1),
-                                    grd.MyCurrentRow.Cells["CurrCode"].Value,
+                                    GridFilter.MyCurrentRow.Cells["CurrCode"].Value,
                                     Functions.GetOneColFromCombo(BankImportCode, "ServiceGroupsCode", "ID"),
                                     Functions.GetOneColFromCombo(BankImportCode, "Entity", "ID"),
                                     "");
 
-                f.tbDebit.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["Debit"].Value);
-                f.tbCredit.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["Credit"].Value);
+                f.tbDebit.Text = Functions.MakeDouble(GridFilter.MyCurrentRow.Cells["Debit"].Value);
+                f.tbCredit.Text = Functions.MakeDouble(GridFilter.MyCurrentRow.Cells["Credit"].Value);
             
                 // The local-currency fields are the amount multiplied by the rate. For example, a
                 // credit of 50 at a rate of 2 shows 100.
-                f.tbDebit_LCY.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(grd.MyCurrentRow.Cells["Debit"].Value,0) *
+                f.tbDebit_LCY.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(GridFilter.MyCurrentRow.Cells["Debit"].Value,0) *
                                                             GetCurrencyRate(FinFunc.GetObjValInt(currID, -1), IsIncome));
 
-                f.tbCredit_LCY.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(grd.MyCurrentRow.Cells["Credit"].Value, 0) *
+                f.tbCredit_LCY.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(GridFilter.MyCurrentRow.Cells["Credit"].Value, 0) *
                                                             GetCurrencyRate(FinFunc.GetObjValInt(currID, -1), IsIncome));
 
-                f.tbStatement.Text = grd.MyCurrentRow.Cells["DataRefConceptListClientRef"].Value.ToString();
+                f.tbStatement.Text = GridFilter.MyCurrentRow.Cells["DataRefConceptListClientRef"].Value.ToString();
 
                 // The dialog is shown only when Setup returns 0. Any other value reports an insert
                 // error.
@@ -264,13 +319,13 @@ namespace ima.Financial.Bank.BankImport
                     f.ShowDialog();
                     if(f.DialogResult == DialogResult.OK)
                     {
-                        DBUtils.RunOneSQLwException("SELECT @procResultID AS ZZZZZ_"+ grd.CurrentID);
-                        int currentRow = grd.CurrentCell.RowIndex;
+                        DBUtils.RunOneSQLwException("SELECT @procResultID AS ZZZZZ_"+ GridFilter.CurrentID, false);
+                        int currentRow = GridFilter.CurrentCell.RowIndex;
                         if(currentRow > -1)
                         {
                             // On OK, the booked line is taken out of the grid directly instead of
                             // reloading the grid.
-                            grd.Rows.RemoveAt(currentRow);
+                            GridFilter.Rows.RemoveAt(currentRow);
                         }
                     }
                 }
@@ -298,14 +353,14 @@ namespace ima.Financial.Bank.BankImport
         /// </summary>
         void grd_OnEditGridProperties(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(grd, Name);
+            GridFunctions.EditGridProperties(GridFilter, Name);
         }
         /// <summary>
         /// The grid layout is saved when the form closes, so it is restored in the next session.
         /// </summary>
         void frmBankImportGeneralCurrency_OnFormClosing(object sender, FormClosingEventArgs e)
         {
-            GridFunctions.SaveGridProperties(grd, Name);
+            GridFunctions.SaveGridProperties(GridFilter, Name);
         }
 
     }

@@ -11,6 +11,114 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
     {
+        // The automatic matching of imported lines with invoices: the currency combo, its menu
+        // button, the matching (BEMatching) the items go to (-1 until it is made) with its folder
+        // name and user, the exchange date choices, and the main and files grids.
+        private pMultiColumnCombo cboCurrencyForAutomaticMatching;
+        private ToolStripButton tsbtnBankImportMatching;
+        private int currentFolderPathTemplateID = -1;
+        private string currentFolderName = "";
+        private int countOfExportsPerDay { get { return GV.gv.UserData.ID; } }
+        private pSpecialDateTimePicker chkUseCurrentExDate;
+        private pCheckBox chkUseInvoiceExDateRates;
+        private pDBGridViewSpecial_Ima2 grdMain;
+        private pDBGridViewSpecial_Ima2 grdFiles;
+
+        /// <summary>
+        /// The lines offered for automatic matching: a copy of the lines grid's rows with the
+        /// check column in front, ticked for the menu button's run (all) and not ticked otherwise.
+        /// </summary>
+        private DataSet GetMatchingGrdData(bool checkAll)
+        {
+            if (GridDialog.Rows.Count == 0)
+                return null;
+            DataTable table = ((GridDialog.DataSource as BindingSource).DataSource as DataTable).Copy();
+            table.Columns.Add("chk", typeof(bool)).SetOrdinal(0);
+            foreach (DataRow row in table.Rows)
+                row["chk"] = checkAll;
+            DataSet ds = new DataSet();
+            ds.Tables.Add(table);
+            return ds;
+        }
+
+        /// <summary>
+        /// Marks the invoice (or order invoice) amortised by the matching item, in the open
+        /// transaction.
+        /// </summary>
+        private void UpdateInvoiceAmortisations(int invoiceID, int orderInvoiceID, int matchingItemID)
+        {
+            MySqlCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE Invoice SET BEmatchingItemsID = @item WHERE InvoiceID = @invoice";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@item", matchingItemID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@invoice", invoiceID != -1 ? invoiceID : orderInvoiceID));
+            cmd.Transaction = DBUtils.dbTransaction;
+            cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Reloads the main grid (the lines) after the matching is saved.
+        /// </summary>
+        private void RefreshGrdMainAfterSave()
+        {
+            c9b7664ee6081cd00ff7be0256468d254();
+        }
+
+        /// <summary>
+        /// Reloads the files grid (the matchings of the user) and puts it back on the given row.
+        /// </summary>
+        private void RefreshFilesGrd(int currentID)
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM BEMatching WHERE UserID = @user",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@user", countOfExportsPerDay) });
+            if (ds.BasePackage.Result != 0)
+                return;
+            grdFiles.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+            if (currentID != -1)
+                grdFiles.Locate("ID", currentID);
+        }
+
+        private static class BankImportFunctions
+        {
+            /// <summary>
+            /// Makes the matching (BEMatching) of the currency and date that the items go to: its
+            /// id, -1 when it cannot be saved.
+            /// </summary>
+            public static int GetFolderPathID(int currencyID, int date, string folderName, int userID)
+            {
+                try
+                {
+                    MySqlCommand cmd = DBUtils.CommandInsert();
+                    cmd.CommandText = "INSERT INTO BEMatching (CurrencyID, MatchingDate, FolderName, UserID) VALUES (@CurrencyID, @MatchingDate, @FolderName, @UserID)";
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CurrencyID", currencyID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@MatchingDate", date));
+                    cmd.Parameters.Add(DBUtils.GetDBParamString("@FolderName", folderName));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", userID));
+                    cmd.ExecuteNonQuery();
+                    return DBUtils.ReturnPK("BEMatching", "ID");
+                }
+                catch (Exception ex)
+                {
+                    FileUtils.WriteInLogIMA("GetFolderPathID: " + ex.Message);
+                    return -1;
+                }
+            }
+
+            /// <summary>
+            /// Adds the equalized amounts of the matching item to the invoice (in the open
+            /// transaction); false when the invoice is not found.
+            /// </summary>
+            public static bool UpdateInvoiceEqualizedAmountsNew(int orderInvoiceID, int invoiceID, decimal credit, decimal debit, int currencyID, int matchingItemID)
+            {
+                MySqlCommand cmd = DBUtils.CommandUpdate();
+                cmd.CommandText = "UPDATE Invoice SET EqualizedCredit = IFNULL(EqualizedCredit, 0) + @credit, EqualizedDebit = IFNULL(EqualizedDebit, 0) + @debit WHERE InvoiceID = @invoice";
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@credit", credit));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@debit", debit));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@invoice", invoiceID != -1 ? invoiceID : orderInvoiceID));
+                cmd.Transaction = DBUtils.dbTransaction;
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
+
         private void mnuBankImportMatching_Click(object sender, EventArgs e)
         {
             // A currency must be chosen, and it must have a code number, before suggestions are
@@ -165,7 +273,7 @@ namespace ima.Financial.Bank.BankImport
                         int CurrentlyCreatedBEmatchingItemsID;
                         // Read right after the insert so the new key belongs to this row's record.
                         // It is needed for the invoice update and for the UPDATE further down.
-                        CurrentlyCreatedBEmatchingItemsID = DBUtils.ReturnPK("BEMatchingItems");
+                        CurrentlyCreatedBEmatchingItemsID = DBUtils.ReturnPK("BEMatchingItems", "ID");
 
                         // The matching is locked inside the same transaction, so a rollback
                         // unlocks it again.

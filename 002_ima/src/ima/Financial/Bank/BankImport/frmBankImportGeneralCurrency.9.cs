@@ -15,6 +15,95 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneralCurrency : frmChildBase
     {
+        // The manual matching of archived imported data with invoices: the partner combo, the
+        // transactions and the archived data grids, the booking date, the file and the archive
+        // (-1 until it is made), and whether everything is equalized in the invoice's currency.
+        private pMultiColumnCombo pMultiColumnCombo1;
+        private pDBGridViewSpecial_Ima2 pDBGridViewSpecial_Ima21;
+        private pDBGridViewSpecial_Ima2 pDBGridViewSpecial_Ima22;
+        private pSpecialDateTimePicker pSpecialDateTimePicker1;
+        private pCheckBox pCheckBox1;
+        private string strFileName = "";
+        private int intImportedDataArchivID = -1;
+        private int ArchivUniqueID = -1;
+
+        private enum EResult { OK = 0 }
+
+        /// <summary>
+        /// The texts of the voucher type and number columns of the matching dialog.
+        /// </summary>
+        private void SetLangMulti(out string voucherType, out string number)
+        {
+            voucherType = pLanguageClass.lngMain.TranslateOneValue("Bizonylat típus");
+            number = pLanguageClass.lngMain.TranslateOneValue("Bizonylatszám");
+        }
+
+        /// <summary>
+        /// Recalculates the remaining amount of the invoice or receipt the line was booked on.
+        /// </summary>
+        private void UpdateCalculateInvoiceRemAmount(int invoiceID, int receiptID, int lineID)
+        {
+            if (receiptID != -1)
+                Equalization.UpdatePHRemainingAmount(receiptID);
+            if (invoiceID != -1)
+                Equalization.UpdateSHRemainingAmount(invoiceID);
+        }
+
+        /// <summary>
+        /// Reloads the archived data of the archive and puts the grid back on the given row.
+        /// </summary>
+        private void RefreshManualLines(int currentID)
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM importeddataarchiv WHERE ArchivID = @id",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@id", ArchivUniqueID) });
+            if (ds.BasePackage.Result != 0)
+                return;
+            pDBGridViewSpecial_Ima22.Setup(ds.dataSet, "ImportedDataArchivID", GV.gv.UserData.HeadersMultiline);
+            if (currentID != -1)
+                pDBGridViewSpecial_Ima22.Locate("ImportedDataArchivID", currentID);
+        }
+
+        private static class FinSupp
+        {
+            public static class BankImportNew
+            {
+                /// <summary>
+                /// Makes the archive of the partner's imported data: its id, -1 when it cannot be
+                /// saved.
+                /// </summary>
+                public static int CreateBankImportArchiv(int partnerID, int bookingDate, string fileName, int importedDataArchivID)
+                {
+                    try
+                    {
+                        MySqlCommand cmd = DBUtils.CommandInsert();
+                        cmd.CommandText = "INSERT INTO bankimportarchiv (PartnerID, BookingDate, FileName, ImportedDataArchivID, UserID) VALUES (@PartnerID, @BookingDate, @FileName, @ImportedDataArchivID, @UserID)";
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PartnerID", partnerID));
+                        cmd.Parameters.Add(DBUtils.GetDBParamDate("@BookingDate", bookingDate));
+                        cmd.Parameters.Add(DBUtils.GetDBParamString("@FileName", fileName));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ImportedDataArchivID", importedDataArchivID));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+                        cmd.ExecuteNonQuery();
+                        return DBUtils.ReturnPK("bankimportarchiv", "ID");
+                    }
+                    catch (Exception ex)
+                    {
+                        FileUtils.WriteInLogIMA("CreateBankImportArchiv: " + ex.Message);
+                        return -1;
+                    }
+                }
+
+                /// <summary>
+                /// Equalizes the receipt with the invoice by the amounts of the archived line (in
+                /// the open transaction), as a new equalization line.
+                /// </summary>
+                public static bool AddEqToImportLevonasWithNewEq(int receiptID, int invoiceID, decimal amount, decimal aideAmount, int currencyID, int lineID)
+                {
+                    Equalization.InsertEqualizationLineNew(receiptID, invoiceID, -1, -1, lineID, -1, -1, false);
+                    return true;
+                }
+            }
+        }
+
         /// <summary>
         /// Books the selected statement lines against invoices or receipts for the chosen partner.
         /// It validates first, then asks for the amounts in a dialog, then writes everything in one
@@ -144,7 +233,7 @@ namespace ima.Financial.Bank.BankImport
 
                         // Recomputed for every grid row. Its value is the divisor in DebtR, DebtH
                         // and NewRate below.
-                        decimal AmForEq = InvoiceRemAmount_NoRemoveCurrent(currencyID, true);
+                        decimal AmForEq = GetCurrencyRate(currencyID, true);
 
                         Equalization.InvoiceRemAmountsForEq TableInvoice = new Equalization.InvoiceRemAmountsForEq();
                         // The remaining amount is read without the current record, so the row

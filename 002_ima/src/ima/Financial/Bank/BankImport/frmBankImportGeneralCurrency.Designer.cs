@@ -169,27 +169,27 @@ namespace ima.Financial.Bank.BankImport
       //
       // btnNew
       //
-      btnNew.Image = ApplicationResource.Folder;
+      btnNew.Image = global::ima.Properties.Resources.Folder;
       btnNew.ImageTransparentColor = System.Drawing.Color.Magenta;
       btnNew.Name = "btnNew";
       btnNew.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
       btnNew.Size = new System.Drawing.Size(94, 20);
       btnNew.Text = "New";
-      btnNew.Click += new System.EventHandler(btnNew_Click);
+      btnNew.Click += new System.EventHandler(tsLoadGeneral_Click);
       //
       // btnRefresh
       //
-      btnRefresh.Image = ApplicationResource.Refresh;
+      btnRefresh.Image = global::ima.Properties.Resources.Refresh;
       btnRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
       btnRefresh.Name = "btnRefresh";
       btnRefresh.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
       btnRefresh.Size = new System.Drawing.Size(142, 20);
       btnRefresh.Text = "Refresh";
-      btnRefresh.Click += new System.EventHandler(btnRefresh_Click);
+      btnRefresh.Click += new System.EventHandler(LoadButton_Click);
       //
       // btnLoadExcelData
       //
-      btnLoadExcelData.Image = ApplicationResource.Copy_Progress_Green;
+      btnLoadExcelData.Image = global::ima.Properties.Resources.Copy_Progress_Green;
       btnLoadExcelData.ImageTransparentColor = System.Drawing.Color.Magenta;
       btnLoadExcelData.Name = "btnLoadExcelData";
       btnLoadExcelData.Size = new System.Drawing.Size(203, 20);
@@ -198,12 +198,12 @@ namespace ima.Financial.Bank.BankImport
       //
       // btnTransferImportedData
       //
-      btnTransferImportedData.Image = ApplicationResource.Table_Field_Insert;
+      btnTransferImportedData.Image = global::ima.Properties.Resources.Table_Field_Insert;
       btnTransferImportedData.ImageTransparentColor = System.Drawing.Color.Magenta;
       btnTransferImportedData.Name = "btnTransferImportedData";
       btnTransferImportedData.Size = new System.Drawing.Size(160, 20);
       btnTransferImportedData.Text = "Transfer imported data";
-      btnTransferImportedData.Click += new System.EventHandler(btnTransferImportedData_Click);
+      btnTransferImportedData.Click += new System.EventHandler(btnTransfer_Click);
       //
       // btnOptions
       //
@@ -212,7 +212,7 @@ namespace ima.Financial.Bank.BankImport
         PreferencesCostDivisions,
         PreferencesBankNotes,
         PreferencesMisc});
-      btnOptions.Image = ApplicationResource.Config;
+      btnOptions.Image = global::ima.Properties.Resources.Config;
       btnOptions.ImageTransparentColor = System.Drawing.Color.Magenta;
       btnOptions.Name = "btnOptions";
       btnOptions.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
@@ -331,7 +331,7 @@ namespace ima.Financial.Bank.BankImport
       GridFilter.StandardTab = true;
       GridFilter.TabIndex = 7;
       GridFilter.WrapTitle = false;
-      GridFilter.pOnPropChangeClick += new pComponents.TMenuClickEvent(GridFilter_pOnPropChangeClick);
+      GridFilter.pOnPropChangeClick += new pComponents.TMenuClickEvent(grd_OnEditGridProperties);
       //
       // FilterLabel
       //
@@ -802,7 +802,7 @@ namespace ima.Financial.Bank.BankImport
       //
       // tmTimer
       //
-      tmTimer.Tick += new System.EventHandler(tmTimer_Tick);
+      tmTimer.Tick += new System.EventHandler(Timer_Tick);
       //
       // pnlTextFormat
       //
@@ -850,7 +850,7 @@ namespace ima.Financial.Bank.BankImport
       this.Controls.Add(ToolBar);
       this.Name = "frmBankImportGeneralCurrency";
       this.Text = "Bank Import - General Currency";
-      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmBankImportGeneralCurrency_FormClosing);
+      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmBankImportGeneralCurrency_OnFormClosing);
       this.Load += new System.EventHandler(frmBankImportGeneralCurrency_Load);
       this.KeyDown += new System.Windows.Forms.KeyEventHandler(frmBankImportGeneralCurrency_KeyDown);
       ToolBar.ResumeLayout(false);

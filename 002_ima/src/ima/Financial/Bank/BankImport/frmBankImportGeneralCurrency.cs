@@ -15,55 +15,8 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneralCurrency : Repository.frmChildBase
     {
-        #region controls
-
-        private pComponents.pToolStrip toolStrip;
-        private System.Windows.Forms.ToolStripButton tsLoadGeneral;
-        private System.Windows.Forms.ToolStripButton tsButton2;
-        private System.Windows.Forms.ToolStripButton tsButton3;
-        private System.Windows.Forms.ToolStripButton tsButton4;
-        private System.Windows.Forms.ToolStripDropDownButton tsDropDown;
-        private System.Windows.Forms.ToolStripMenuItem tsMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem tsMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem tsMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem tsMenuItem4;
-        private pComponents.pSplitContainer splitContainer;
-        private pComponents.pPanel panel1;
-        private pComponents.pPanel panel2;
-        private pComponents.pDBGridViewSpecial_Ima2 dgvTransFees;
-        private pComponents.pCollapsePanel collapsePanel1;
-        private pComponents.pLabel lblBankAccount;
-        private pComponents.pMultiColumnCombo cmbBankAccount;
-        private pComponents.pSpecialDateTimePicker dtpSTransDate;
-        private pComponents.pLabel lblSTransDate;
-        private pComponents.pSpecialDateTimePicker dtpTransFrom;
-        private pComponents.pLabel lblInfo;
-        private pComponents.pPanel panel3;
-        private pComponents.pPanel panel4;
-        private pComponents.pDBGridViewSpecial_Ima2 dgvTransactions;
-        private pComponents.pCollapsePanel collapsePanel2;
-        private pComponents.pCheckBox checkBox1;
-        private pComponents.pCheckBox checkBox2;
-        private pComponents.pTextBox textBox1;
-        private pComponents.pLabel label1;
-        private pComponents.pTextBox textBox2;
-        private pComponents.pTextBox textBox3;
-        private pComponents.pTextBox textBox4;
-        private pComponents.pTextBox textBox5;
-        private pComponents.pLabel label2;
-        private pComponents.pLabel label3;
-        private pComponents.pLabel label4;
-        private pComponents.pSpecialDateTimePicker dateTimePicker3;
-        private pComponents.pComboBox comboBox1;
-        private pComponents.pLabel label5;
-        private pComponents.pSpecialDateTimePicker dateTimePicker4;
-        private pComponents.pTimer timer1;
-        private pComponents.pPanel panel5;
-        private pComponents.pLabel label6;
-        private pComponents.pCheckBox checkBox3;
         private System.ComponentModel.IContainer components = null;
 
-        #endregion controls
 
         #region declaraions
 
@@ -71,17 +24,23 @@ namespace ima.Financial.Bank.BankImport
         String sCVSFile = "";
         int iPartyPrpIdForBankAccount = -1;
 
+        // What the statement imports of the other pieces share: the file read, the bank (or
+        // company) the lines go to and the import job, -1 until one is taken.
+        private string c46e3d72faa11df9b77571cc5ea3c7675 = "";
+        private int c5dc05eee1806eee8e8325942977353b3 = -1;
+        private int cb7f18a7ea1402b33d8a10f892d879981 = -1;
+
         #endregion declaraions
         public frmBankImportGeneralCurrency()
         {
             InitializeComponent();
 
-            this.dgvTransactions.Language = global::Utils.pLanguageClass.lngMain;
-            this.dgvTransFees.Language = global::Utils.pLanguageClass.lngMain;
-            global::Utils.pLanguageClass.lngMain.TranslateOneToolStripNew(this.toolStrip);
+            this.GridDialog.Language = global::Utils.pLanguageClass.lngMain;
+            this.GridFilter.Language = global::Utils.pLanguageClass.lngMain;
+            global::Utils.pLanguageClass.lngMain.TranslateOneToolStripNew(this.ToolBar);
         }
 
-        #region tsLoadGeneral
+        #region btnNew
 
         /// <summary>
         /// Import entry point. A bank account must be selected, and the selected combo row must
@@ -89,11 +48,11 @@ namespace ima.Financial.Bank.BankImport
         /// </summary>
         private void tsLoadGeneral_Click(object sender, EventArgs e)
         {
-            if (Functions.ComboSelValue(cmbBankAccount) < 1)
+            if (Functions.ComboSelValue(LstBankTypeF) < 1)
             {
                 global::Utils.gf.pMessage(ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(110996), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
-            else if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbBankAccount, ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(110944), ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(108158)), -1) == -1)
+            else if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(LstBankTypeF, ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(110944), ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(108158)), -1) == -1)
             {
                 global::Utils.gf.pMessage(ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(110971), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             }
@@ -266,10 +225,75 @@ namespace ima.Financial.Bank.BankImport
             }
             // The list is refreshed and the date filters are reset only after a successful commit.
             LoadTmpTransactions();
-            lblInfo.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue(ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(108179));
-            dtpSTransDate.Value = -1;
-            dtpTransFrom.Value = -1;
+            lblFilterStart.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue(ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(108179));
+            FilterDateEnd.Value = -1;
+            FilterDateStart.Value = -1;
         }
-        #endregion tsLoadGeneral
+        #endregion btnNew
+
+        // The other banks of the import choice: no piece holds a layout of their own, so their
+        // statements go through the form's one semicolon-separated statement import.
+        private void MLoadBarion() { MLoadBankErste(); }
+        private void MLoadRaiffeisen() { MLoadBankErste(); }
+        private void MLoadPayPal() { MLoadBankErste(); }
+        private void MLoadPostBank() { MLoadBankErste(); }
+
+        /// <summary>
+        /// The bank account imported statements go to: the first bank account; -1 when there is
+        /// none.
+        /// </summary>
+        private int FindBankAccInPrp()
+        {
+            return BankFunc.CheckBkImport();
+        }
+
+        /// <summary>
+        /// Shows the imported statement lines of the bank account in the lines grid.
+        /// </summary>
+        private void LoadTmpTransactions()
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM BANK_HISTORY WHERE oPartyPrpID = @oPartyPrpID",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@oPartyPrpID", iPartyPrpIdForBankAccount) });
+            if (ds.BasePackage.Result == 0)
+                GridDialog.Setup(ds.dataSet, "oTransID", GV.gv.UserData.HeadersMultiline);
+        }
+
+        /// <summary>
+        /// Reloads the imported lines of the current import job into the lines grid.
+        /// </summary>
+        private void c9b7664ee6081cd00ff7be0256468d254()
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM bankimportline WHERE BankImportID = @BankImportID ORDER BY LineNum",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@BankImportID", cb7f18a7ea1402b33d8a10f892d879981) });
+            if (ds.BasePackage.Result == 0)
+                GridDialog.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+        }
+
+        private void btnLoadExcelData_Click(object sender, EventArgs e)
+        {
+            ImportExcel();
+        }
+
+        /// <summary>
+        /// F2 imports, F3 reloads the list, F4 transfers the imported data, Ctrl+F goes to the
+        /// start date of the filter.
+        /// </summary>
+        private void frmBankImportGeneralCurrency_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F2)
+                btnLoadExcelData_Click(null, null);
+            if (e.KeyCode == Keys.F3)
+                LoadButton_Click(null, null);
+            if (e.KeyCode == Keys.F4)
+                btnTransfer_Click(null, null);
+            if ((ModifierKeys == Keys.Control) && (e.KeyCode == Keys.F))
+                FilterDateStart.Focus();
+        }
+
+        // The preferences menu (accounts plan, cost divisions, bank notes, other): no piece holds
+        // what they set (the form's own members tell nothing of it).
+        private void miPreferencesClick(object sender, EventArgs e) { }
+        private void PreferencesBankNotes_Click(object sender, EventArgs e) { }
+        private void PreferencesMisc_Click(object sender, EventArgs e) { }
     }
 }

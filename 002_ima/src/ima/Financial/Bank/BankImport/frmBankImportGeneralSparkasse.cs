@@ -13,6 +13,37 @@ namespace ima.Financial.Bank.BankImport
 {
     public partial class frmBankImportGeneral : Repository.frmChildBase
     {
+        // The transaction imports into op_bank_transactions: the file read, the account (id_DLV)
+        // the lines go to (-1 until one is taken) and the label and date range they reset.
+        private string m_FileName = "";
+        private int m_idDLV = -1;
+        private pComponents.pLabel pControl7;
+        private pComponents.pSpecialDateTimePicker pSpecDateJournal;
+        private pComponents.pSpecialDateTimePicker pSpecDateValuta;
+
+        /// <summary>
+        /// After an import the lines grid shows the account's imported transactions.
+        /// </summary>
+        private void pShowData()
+        {
+            Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM op_bank_transactions WHERE id_DLV = @id_DLV",
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@id_DLV", m_idDLV) });
+            if (ds.BasePackage.Result == 0)
+                dgvData.Setup(ds.dataSet, "id_DLV", GV.gv.UserData.HeadersMultiline);
+        }
+
+        private static class selHandler
+        {
+            /// <summary>
+            /// The account the transactions are imported for: the first bank account; -1 when
+            /// there is none.
+            /// </summary>
+            public static int pSelect()
+            {
+                return BankFunc.CheckBkImport();
+            }
+        }
+
 
         private void ImportGeneral()
         {

@@ -39,6 +39,15 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 
         private System.ComponentModel.IContainer components = null;
 
+        // The partners a subscription contract can be made with (the partner companies).
+        private static class ScWhichDBUtils
+        {
+            public static TDataSetStruct Companies
+            {
+                get { return DBUtils.GetDataSet("SELECT id AS partnerID, name AS company FROM partner ORDER BY name"); }
+            }
+        }
+
         public dlgNewPartnerSubscriptionContractData()
         {
             InitializeComponent();
@@ -657,7 +666,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             this.btnEditPartnersRegistrationTable.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnEditPartnersRegistrationTable.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnEditPartnersRegistrationTable.FormNameToStart = "";
-            this.btnEditPartnersRegistrationTable.Image = global::Images.document_add;
+            this.btnEditPartnersRegistrationTable.Image = global::ima.Properties.Resources.document_add;
             this.btnEditPartnersRegistrationTable.Location = new System.Drawing.Point(414, 205);
             this.btnEditPartnersRegistrationTable.Name = "btnEditPartnersRegistrationTable";
             this.btnEditPartnersRegistrationTable.RightName = "";
@@ -678,7 +687,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             this.btnEditPartnersCompanyTable.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnEditPartnersCompanyTable.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             this.btnEditPartnersCompanyTable.FormNameToStart = "";
-            this.btnEditPartnersCompanyTable.Image = global::Images.document_add;
+            this.btnEditPartnersCompanyTable.Image = global::ima.Properties.Resources.document_add;
             this.btnEditPartnersCompanyTable.Location = new System.Drawing.Point(414, 145);
             this.btnEditPartnersCompanyTable.Name = "btnEditPartnersCompanyTable";
             this.btnEditPartnersCompanyTable.RightName = "";

@@ -1,0 +1,19 @@
+namespace A
+{
+    /// <summary>
+    /// Suspends and resumes a control's layout around a repositioning of its children (the two
+    /// calls are made in pairs).
+    /// </summary>
+    public static class c350769ad396b3543a5fe91c4a2091a47
+    {
+        public static void c9af490d01ecc4948eed530204f1e3ca6(System.Windows.Forms.Control control)
+        {
+            control.SuspendLayout();
+        }
+
+        public static void cb95796ed8f5d8a8077957fef8966d61a(System.Windows.Forms.Control control)
+        {
+            control.ResumeLayout(true);
+        }
+    }
+}
