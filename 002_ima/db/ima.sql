@@ -32,7 +32,7 @@ CREATE TABLE IF NOT EXISTS currency_denom (currency_denom INT AUTO_INCREMENT PRI
 CREATE TABLE IF NOT EXISTS cashin (C_CASH_ID INT AUTO_INCREMENT PRIMARY KEY, C_CASH_NAME VARCHAR(100), Exchange_Rate_ID_F INT, Cur_ID_F INT, C_CASH_DATE8 INT);
 CREATE TABLE IF NOT EXISTS CFDenomination (CFD_ID INT AUTO_INCREMENT PRIMARY KEY, CFD_NumberStr VARCHAR(30), Employee_ID_F INT, CFD_Date INT, CFD_InsertDateTime INT, Cashin_ID_F INT, CFD_DenomTotal DECIMAL(18,2), CFD_OpenBalance DECIMAL(18,2), CFD_OpenCredit DECIMAL(18,2), CFD_OpenDebit DECIMAL(18,2), CFD_Balance DECIMAL(18,2), CFD_Credit DECIMAL(18,2), CFD_Debit DECIMAL(18,2), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT, CFD_LastDate INT);
 CREATE TABLE IF NOT EXISTS appliences_template (ID INT AUTO_INCREMENT PRIMARY KEY, Template VARCHAR(100), code INT, Language INT);
-CREATE TABLE IF NOT EXISTS appliences (ID INT AUTO_INCREMENT PRIMARY KEY, Template INT, CreateTime DATETIME, Updater VARCHAR(50), UpdateTime VARCHAR(30), Title VARCHAR(100), NumberInTemplate INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS appliences (ID INT AUTO_INCREMENT PRIMARY KEY, Template INT, Creator INT, CreateTime DATETIME, Updater VARCHAR(50), UpdateTime VARCHAR(30), Title VARCHAR(100), NumberInTemplate INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS AccountingInterval (ID INT AUTO_INCREMENT PRIMARY KEY, DateBegin INT, DateEnd INT, Closed TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS AccountingIntervalVAT (ID INT AUTO_INCREMENT PRIMARY KEY, DateBegin INT, DateEnd INT, Closed TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS AdditionalWork (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
@@ -344,7 +344,7 @@ CREATE TABLE IF NOT EXISTS fixedglamergedetail (fixedglamergedetail INT AUTO_INC
 CREATE TABLE IF NOT EXISTS purchaseheader_journal (ID INT AUTO_INCREMENT PRIMARY KEY, PHID INT);
 CREATE TABLE IF NOT EXISTS purchaseheader_journalline (ID INT AUTO_INCREMENT PRIMARY KEY, PH_JournalID INT, ObjRowID INT, Number VARCHAR(30), Currency VARCHAR(10), JLType INT, BalPartment INT, Dept INT, Project INT, PartmentItem INT, VATRate DECIMAL(18,2), pjl_sjl_ID INT, TransactionSpecification VARCHAR(100), FAItemID INT, Amount DECIMAL(18,2), VATAmount DECIMAL(18,2), AmountInVAT DECIMAL(18,2), Amount_LCY DECIMAL(18,2), VATAmount_LCY DECIMAL(18,2), AmountInVAT_LCY DECIMAL(18,2), CurrencyRate DECIMAL(18,6));
 CREATE TABLE IF NOT EXISTS eqjournal (ID INT AUTO_INCREMENT PRIMARY KEY, pjl_sjl_ID INT, EQDate INT, Amount DECIMAL(18,2), AmountInVAT DECIMAL(18,2), VATAmount DECIMAL(18,2), Amount_LCY DECIMAL(18,2), AmountInVAT_LCY DECIMAL(18,2), VATAmount_LCY DECIMAL(18,2), BJLID INT, CLID INT, CheckJLID INT, Dept INT, JLType INT, Project INT, PartmentItem INT);
-CREATE TABLE IF NOT EXISTS W_MeasureUnits (UnitOfMeasure INT AUTO_INCREMENT PRIMARY KEY, UM_Desc VARCHAR(50), GroupID INT, CountryID INT, PackageGroupID INT, Type INT, SortBy INT);
+CREATE TABLE IF NOT EXISTS W_MeasureUnits (UnitOfMeasure INT AUTO_INCREMENT PRIMARY KEY, UM_Desc VARCHAR(50), GroupID INT, CountryID INT, PackageGroupID INT, Type INT, SortBy INT, Multiplier DECIMAL(18,6));
 CREATE TABLE IF NOT EXISTS M_UnitGroup (ID INT AUTO_INCREMENT PRIMARY KEY, GroupCode VARCHAR(20));
 CREATE TABLE IF NOT EXISTS M_CountryBaseUnit (ID INT AUTO_INCREMENT PRIMARY KEY);
 CREATE TABLE IF NOT EXISTS tblCompany_list (ID INT AUTO_INCREMENT PRIMARY KEY, Use_Tax TINYINT(1) DEFAULT 0, DB_name VARCHAR(255), Active TINYINT(1) DEFAULT 0, CatalogName VARCHAR(100), CreateUsrId INT);
@@ -535,6 +535,19 @@ CREATE TABLE IF NOT EXISTS InvFinHeader (InvFinHeaderID INT AUTO_INCREMENT PRIMA
 CREATE TABLE IF NOT EXISTS StmHeader (StmHeaderID INT AUTO_INCREMENT PRIMARY KEY, VersionM INT DEFAULT 0, PrcRegID INT);
 CREATE TABLE IF NOT EXISTS CashFinHeader (CashFinHeaderID INT AUTO_INCREMENT PRIMARY KEY, PrcRegID INT);
 CREATE TABLE IF NOT EXISTS PrcReg (RegID INT AUTO_INCREMENT PRIMARY KEY, PrcIsClosed TINYINT(1) DEFAULT 0);
+-- dlgCompetency: an employee's competencies (mysystemsusers: who entered it), their types and the companies that employ.
+CREATE TABLE IF NOT EXISTS competency (ID INT AUTO_INCREMENT PRIMARY KEY, mysystemsusers INT, Employment INT, competencyname VARCHAR(100), instituteid INT, employerid INT, CompetencyType INT, competencysubtype VARCHAR(100), EnteredDate INT);
+CREATE TABLE IF NOT EXISTS competencytype (competencyid INT AUTO_INCREMENT PRIMARY KEY, competencytitle VARCHAR(100), competencysubtitle VARCHAR(100), competencyinstitute VARCHAR(100));
+CREATE TABLE IF NOT EXISTS company (ID INT AUTO_INCREMENT PRIMARY KEY, companynr VARCHAR(30), companyname VARCHAR(255), isemployer TINYINT(1) DEFAULT 0, archived TINYINT(1) DEFAULT 0);
+-- Issue 23, wave 2: the quantity a delivery, sales or purchase line takes of an article from a warehouse (StockFunctions.EditStock;
+-- -1 where a line is not given) and the short texts of the document types (DocFunctions.GetDocShortText; doc_kind DOC_PURCHASE ...).
+CREATE TABLE IF NOT EXISTS stock_line_use (id INT AUTO_INCREMENT PRIMARY KEY, dll_id INT, sales_line_id INT, po_line_id INT, article_id INT, warehouse_id INT, partner_stock TINYINT(1) DEFAULT 0, qty DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS document_types (id INT AUTO_INCREMENT PRIMARY KEY, doc_kind VARCHAR(30), doc_type INT, short_text VARCHAR(30));
+-- dlgCity: a city's post codes and districts.
+CREATE TABLE IF NOT EXISTS tblPostCodes (post_id INT AUTO_INCREMENT PRIMARY KEY, post_city_id INT, post_code VARCHAR(20), post_name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS tblDistrict (Dist_id INT AUTO_INCREMENT PRIMARY KEY, Dist_city_id INT, Dist_code VARCHAR(20));
+-- dlgDrivingLicense: an employee's driving licences (dateFrom, dateTo yyyymmdd).
+CREATE TABLE IF NOT EXISTS emplDrivingLicence (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, dateFrom INT, dateTo INT, driveLicNum VARCHAR(30), driveLicEmitent VARCHAR(100));
 -- (end of issue 23)
 
 -- Foundation (issue 22): what Equalization, CashUtils, Utility, PrintReports, frmMain and frmMaintenanceContract read and write.
@@ -631,7 +644,50 @@ CREATE TABLE IF NOT EXISTS ci_lookup (id INT AUTO_INCREMENT PRIMARY KEY, thismod
 CREATE TABLE IF NOT EXISTS vehicletypes (ID INT AUTO_INCREMENT PRIMARY KEY, BrandID INT, Name VARCHAR(100), StartKMsGuarantee INT, VehUsageTypeID INT, FuelTypeID INT, Size INT, CCs DECIMAL(18,2), MaxFloorLoad INT);
 CREATE TABLE IF NOT EXISTS vehicleusagetypes (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS vehiclefueltypes (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- vehServiceDistance: a vehicle's services due at a distance (dlgVehServiceDistance, ServiceDate yyyymmdd, Distance km).
+CREATE TABLE IF NOT EXISTS vehServiceDistance (ID INT AUTO_INCREMENT PRIMARY KEY, VehicleID INT, ServiceDate INT, Distance INT, ServiceType VARCHAR(100), Partner VARCHAR(100), Driver VARCHAR(100));
+-- TCVehiclesAxisWeight: a vehicle's axes and their weights (dlgVehAxis, dlgVehAxisWeight).
+CREATE TABLE IF NOT EXISTS TCVehiclesAxisWeight (RecID INT AUTO_INCREMENT PRIMARY KEY, VehID INT, Weight DOUBLE);
+-- ftbl_taxperiods: the company's tax periods (dlgTEAOR adds one, dlgCompanyInfo lists the newest, PeriodFrom and PeriodTo yyyymmdd).
+CREATE TABLE IF NOT EXISTS ftbl_taxperiods (Recid INT AUTO_INCREMENT PRIMARY KEY, PeriodFrom INT, PeriodTo INT);
+-- veh_penalties: a vehicle's penalties (dlgVehPenalties, Defs, PE_DATE yyyymmdd, PE_EMPLOYEE: the driver, an Employee).
+CREATE TABLE IF NOT EXISTS veh_penalties (ID INT AUTO_INCREMENT PRIMARY KEY, PE_COMPANYID INT, PE_VEHICLEID INT, PE_PAPERNR VARCHAR(50), PE_DATE INT, PE_AMOUNT DOUBLE, PE_EMPLOYEE INT);
+-- responsibleareas: the responsible areas (zones) of the road plans, rp_responsible_area_correction: an area corrected for a route of a plan by a user (dlgSelectRPCorrection).
+CREATE TABLE IF NOT EXISTS responsibleareas (ID INT AUTO_INCREMENT PRIMARY KEY, Area VARCHAR(100));
+CREATE TABLE IF NOT EXISTS rp_responsible_area_correction (ID INT AUTO_INCREMENT PRIMARY KEY, USER_ID INT, ROUTE_ID INT, PLAN_ID INT, ZONE_ID INT);
+-- inspections: a partner's inspections (dlgSelectInspectionList lists those not invoiced, dlgSalesInvoiceSimple invoices them, inspection_date yyyymmdd).
+CREATE TABLE IF NOT EXISTS inspections (id_inspections INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, inspection_no VARCHAR(50), inspection_date INT, posted INT, is_invoiced TINYINT(1) DEFAULT 0, invoice_id INT);
+-- wh_groups/wh_group_names: the warehouse groups of dlgSelectMultipleWarehouse's tree (parent_group_id -1: a top group) and their names by language (items.group_warehouse_id names an item's group)
+CREATE TABLE IF NOT EXISTS wh_groups (ID INT AUTO_INCREMENT PRIMARY KEY, parent_group_id INT DEFAULT -1, name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS wh_group_names (group_id INT, language_id INT, name VARCHAR(100));
 -- (end of issue 26)
+-- Dialogs dlgT-dlgZ (issue 26, helper a26b): the tables their jobs read and write.
+-- WorkRel2Dayoffs: an employment period's (WR_ID) leave and sick-leave days of one year (dlgWorkRelDayoff), one row a period and year.
+CREATE TABLE IF NOT EXISTS WorkRel2Dayoffs (WRDID INT AUTO_INCREMENT PRIMARY KEY, WR_ID INT, ModifyingUser INT, WRD_Year INT, WRD_PaidLeaveOff INT, WRD_PaidLeave INT, WRD_LeaveIni INT, WRD_SickLeaveOff INT, WRD_SickLeave INT, WRD_LeaveEnd INT);
+-- vehtax: a vehicle's taxes (dlgVehTax, from dlgVehicle's tax grid, erStatus 2 as the dialog inserts it, taxDate yyyymmdd).
+CREATE TABLE IF NOT EXISTS vehtax (ID INT AUTO_INCREMENT PRIMARY KEY, erStatus INT, vehicleID INT, description VARCHAR(255), taxDate INT, amount DOUBLE);
+-- hosszszj: the tours' service numbers (s. z. j., dlgTourSZJNo), TOUR_TOUR_SZJ_NO: the same as dlgTourService's number combo lists them.
+-- TOUR_TOUR_SERVICE: a tour's services (dlgTourService, TOUR_SID: the tour, HOTEL_IMA_ID: the hotel, ALVAS and SZALL: its two flags as True/False,
+-- TOUR_TOUR_SERVICE_ID: the service, DELETED: deleted from the tour's list by who entered it), TOUR_TOUR_SZJNO_SERVICE_VIEW: the same with its number, once for each language (LANGID).
+CREATE TABLE IF NOT EXISTS hosszszj (ID INT AUTO_INCREMENT PRIMARY KEY, no VARCHAR(50), name VARCHAR(255), VATKeyID INT, userID_mod INT, date_mod DATETIME);
+CREATE OR REPLACE VIEW TOUR_TOUR_SZJ_NO AS SELECT ID, no AS SZJ_NO, name FROM hosszszj;
+CREATE TABLE IF NOT EXISTS TOUR_TOUR_SERVICE (ID INT AUTO_INCREMENT PRIMARY KEY, TOUR_SID INT, USER_ID INT, TOUR_TOUR_SZJ_NO_ID INT, HOTEL_IMA_ID INT, ALVAS VARCHAR(10), SZALL VARCHAR(10), TOUR_TOUR_SERVICE_ID INT, PCS DECIMAL(18,4), PRICE DECIMAL(18,4), DELETED TINYINT(1) DEFAULT 0);
+CREATE OR REPLACE VIEW TOUR_TOUR_SZJNO_SERVICE_VIEW AS SELECT s.*, z.no AS SZJ_NO, l.LanguageID AS LANGID FROM TOUR_TOUR_SERVICE s LEFT JOIN hosszszj z ON z.ID = s.TOUR_TOUR_SZJ_NO_ID CROSS JOIN imalanguages l;
+-- tVendorContractContact.ContactID/Position: a contract contact as dlgVendorContractContact writes it (an employee of the billing address, or only a
+-- position), Employee.Empl_AddressID: the address an employee is a contact person of (the contact combo lists them).
+ALTER TABLE tVendorContractContact ADD COLUMN IF NOT EXISTS ContactID INT, ADD COLUMN IF NOT EXISTS Position VARCHAR(100);
+ALTER TABLE Employee ADD COLUMN IF NOT EXISTS Empl_AddressID INT;
+-- ctour: a tour's catalogue record (dlgTour, dates yyyymmdd, poznamka: the note as RTF, the _id columns: the chosen people, region, district and
+-- master data items), its combos' lists cpersonmovement, cPerson, cUser and cokres (KRAJ: the region).
+CREATE TABLE IF NOT EXISTS ctour (ID INT AUTO_INCREMENT PRIMARY KEY, spadaaxc INT, meno VARCHAR(255), popis VARCHAR(255), poznamka TEXT, hodnota1 DECIMAL(18,4), hodnota2 DECIMAL(18,4), hodnota3 DECIMAL(18,4), hodnota4 DECIMAL(18,4), datumod INT, datumdo INT, schvalil_druhe INT, odsek_pripustil INT, osoba INT, cnvfs_kraj_id INT, cnvfs_okres_id INT, cnkniha_oblast_id INT, ckgu_podoblast_id INT, cnkniha_kodrpub_id INT, ckniha_kformavlastnictva_id INT, cnkniha_stavevidencie_id INT, cprogram_usek_id INT, d_routed TINYINT(1) DEFAULT 0, d_routek TINYINT(1) DEFAULT 0, datum_pridania_naz TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS cpersonmovement (cPersonMovementID INT AUTO_INCREMENT PRIMARY KEY, fullname VARCHAR(100));
+CREATE TABLE IF NOT EXISTS cPerson (cPersonID INT AUTO_INCREMENT PRIMARY KEY, fullname VARCHAR(100));
+CREATE TABLE IF NOT EXISTS cUser (cPersonID INT AUTO_INCREMENT PRIMARY KEY, FullName VARCHAR(100));
+CREATE TABLE IF NOT EXISTS cokres (ID INT AUTO_INCREMENT PRIMARY KEY, NAZOV VARCHAR(100), KRAJ INT);
+-- (end of issue 26, dlgT-dlgZ)
+-- Dialogs dlgU-dlgZ (issue 26, helper w26b): Jarmu, the vehicle that dlgVehicle opens (Setup inserts an empty row for a new one; Name: the field that takes the focus).
+CREATE TABLE IF NOT EXISTS Jarmu (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- (end of issue 26, w26b)
 -- Dialogs dlgE-dlgO, frm and uc files, other folders (issues 24, 27, 29).
 -- History: the changes of a record (dlgHistory: by TableName and RecordID, Type: the event code, Column1Value/Column2Value: the old and new
 -- value). The user who made each is read from the main database's companion <main>_PDF (users: ID_users, User), which ima.sql does not make.
@@ -647,7 +703,7 @@ CREATE TABLE IF NOT EXISTS const_admiquestion (id INT AUTO_INCREMENT PRIMARY KEY
 CREATE TABLE IF NOT EXISTS t_PayrollCalculateds (fID INT AUTO_INCREMENT PRIMARY KEY, fEmployerID INT, fWorkingRelationID INT, fYear INT, fMonth INT, fEmployeeID INT, fBaseSalaryForTimetablePeriod DECIMAL(18,2), fDateFrom INT, fDateUntil INT, fCreatedEnterprise INT, SysConstThisEnterprise TINYINT(1) DEFAULT 1, fSalaryToTransfer DECIMAL(18,2), fRealEmployerID INT, fClosed TINYINT(1) DEFAULT 0);
 -- Hotel locations' rooms (dlgHotelLocationRoom; dlgHotelEventsLocation lists them with their floor, room type, common room and
 -- characteristics: the room's own code and name win over its common room's).
-CREATE TABLE IF NOT EXISTS table_hotellocation_room (HotelLocation_Room_ID INT AUTO_INCREMENT PRIMARY KEY, FK_HotelLocation_ID INT, HotelLocation_Room_Code_TEMP VARCHAR(50), HotelLocation_Room_Name_TEMP VARCHAR(100), HotelLocation_Room_ID_TEMP VARCHAR(30), HotelLocation_Room_ID1_TEMP VARCHAR(30), HotelLocation_Room_ID2_TEMP VARCHAR(30), HotelLocation_Company VARCHAR(100), HotelLocation_Room_Area DECIMAL(18,2), HotelLocation_Room_Floor INT, FK_RoomTypeCode INT, FK_CommonRoomID INT);
+CREATE TABLE IF NOT EXISTS table_hotellocation_room (HotelLocation_Room_ID INT AUTO_INCREMENT PRIMARY KEY, FK_HotelLocation_ID INT, HotelLocation_Room_Code_TEMP VARCHAR(50), HotelLocation_Room_Name_TEMP VARCHAR(100), HotelLocation_Room_ID_TEMP VARCHAR(30), HotelLocation_Room_ID1_TEMP VARCHAR(30), HotelLocation_Room_ID2_TEMP VARCHAR(30), HotelLocation_Company VARCHAR(100), HotelLocation_Room_Area DECIMAL(18,2), HotelLocation_Room_Floor INT, FK_RoomTypeCode INT, FK_CommonRoomID INT, HotelLocation_Room_Hidden TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS table_room_type (RoomTypeID INT AUTO_INCREMENT PRIMARY KEY, RoomTypeCode VARCHAR(30), RoomTypeName VARCHAR(100));
 CREATE TABLE IF NOT EXISTS table_common_room (CommonRoomID INT AUTO_INCREMENT PRIMARY KEY, CommonRoomCode VARCHAR(30), CommonRoomName VARCHAR(100));
 CREATE TABLE IF NOT EXISTS table_hotellocation_room_floor (FloorID INT AUTO_INCREMENT PRIMARY KEY, FK_HotelLocationID INT, HotelLocation_RoomFloorPlanLevel INT, FloorPlanCode VARCHAR(30), FloorPlanName VARCHAR(100));
@@ -658,6 +714,11 @@ CREATE TABLE IF NOT EXISTS wkAccount (id INT AUTO_INCREMENT PRIMARY KEY, partner
 CREATE TABLE IF NOT EXISTS hotelevent_extra_expense (id INT AUTO_INCREMENT PRIMARY KEY, hotev_id INT, date_int INT, description VARCHAR(255), amount DECIMAL(18,2), _deleted TINYINT(1) DEFAULT 0);
 -- itempostinggroups_sales: the sales posting groups that dlgHotelEventsSelectItemAccGroup offers (A.XDataTable.CashierKEYsIPGSales).
 CREATE TABLE IF NOT EXISTS itempostinggroups_sales (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- hotel_event_job: a hotel event's jobs (dlgHAVSJob; hevj_hev_id: the event, hevj_item_number: 1, 2, ... within it; dates yyyymmdd,
+-- times as the time pickers keep them), hotel_event_job_item: a job's items (hej_service: the service shown; gross = units x days x
+-- quantity, net = gross less the discount %, both computed by the dialog).
+CREATE TABLE IF NOT EXISTS hotel_event_job (hevj_pk_id INT AUTO_INCREMENT PRIMARY KEY, hevj_hev_id INT, hevj_item_number INT, hevj_hotel_equipment_room_id INT, hevj_item_description VARCHAR(255), hevj_location VARCHAR(255), hevj_comment_for_technician TEXT, hevj_int_note TEXT, hevj_is_synchronized TINYINT(1) DEFAULT 0, hevj_discount_percent DECIMAL(18,2), hevj_start_of_setup_date INT, hevj_start_of_setup_time INT, hevj_handover_date INT, hevj_handover_time INT, hevj_start_of_event_date INT, hevj_start_of_event_time INT, hevj_start_of_dismantling_date INT, hevj_start_of_dismantling_time INT);
+CREATE TABLE IF NOT EXISTS hotel_event_job_item (hej_pk_id INT AUTO_INCREMENT PRIMARY KEY, hej_hevj_id INT, hej_service VARCHAR(255), hej_price_unit DECIMAL(18,4), hej_number_of_unit DECIMAL(18,4), hej_quantity DECIMAL(18,4), hej_hein_discount_percent DECIMAL(18,2), heji_number_of_day DECIMAL(18,2), hej_service_description VARCHAR(255), hej_humi_remark VARCHAR(255));
 -- (end of issue 28, part b)
 -- dlgGLAccount: an account's lists (Category, SubAccountTypes, SubAccounts, the user groups and main accounts by class), Editable (-1: its user
 -- group may be changed), the imported rows marked for a check (t_src_util_mulalapterm), the balance types of the 387-389 accounts (T_BalTipusok)
@@ -695,6 +756,55 @@ CREATE TABLE IF NOT EXISTS Polozky (Cislo INT AUTO_INCREMENT PRIMARY KEY, Pohyb 
 CREATE TABLE IF NOT EXISTS ProduktyCNTR (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), ProduktID INT, NullCount INT);
 -- EmplPassport: an employee's identity documents (PASSPORT_TYPE 1 passport, 2 identity card, 3 driving licence) that dlgRepEmplByDrivingLicence reports.
 CREATE TABLE IF NOT EXISTS EmplPassport (ID INT AUTO_INCREMENT PRIMARY KEY, EMPL_ID INT, P_ID INT, PASSPORT_TYPE INT, PASSPORT_NUMBER VARCHAR(30), VALID_FROM INT, VALID_TO INT);
+-- settlement_titles, settlement_entries: the settlement titles and the cash documents booked to them (se_type cash_in, cash_out) that
+-- dlgRepAmountsWithSettlementTitle sums per title and currency.
+CREATE TABLE IF NOT EXISTS settlement_titles (code VARCHAR(20) PRIMARY KEY, title VARCHAR(100));
+CREATE TABLE IF NOT EXISTS settlement_entries (se_id INT AUTO_INCREMENT PRIMARY KEY, se_type VARCHAR(20), se_date INT, se_title_code VARCHAR(20), se_currency VARCHAR(10), se_amount DECIMAL(18,2));
+-- match_accounting: a partner's sales (S) and purchase (P) documents with the part of them that is matched (equalized), as dlgRepMatchAccounting reports them.
+CREATE TABLE IF NOT EXISTS match_accounting (ID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, DocType VARCHAR(1), DocNumber VARCHAR(30), DocDate INT, Amount DECIMAL(18,2), EqualizedAmount DECIMAL(18,2) DEFAULT 0, InvoiceID INT);
+-- a00, aa00, cis3101, tl: the documents, their lines per account (debit, credit, work number), the accounts and the accounts' payments
+-- that dlgRepGLAAmounts sums.
+CREATE TABLE IF NOT EXISTS a00 (uid INT AUTO_INCREMENT PRIMARY KEY, docnum VARCHAR(30), emp1 INT, spend_place INT, a01_id INT);
+CREATE TABLE IF NOT EXISTS aa00 (ID INT AUTO_INCREMENT PRIMARY KEY, uid INT, bl_id INT, wna_id INT, debit DECIMAL(18,2), credit DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS cis3101 (bl_id INT AUTO_INCREMENT PRIMARY KEY, c00_code VARCHAR(20), c00_name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tl (tl_id INT AUTO_INCREMENT PRIMARY KEY, pir_1 VARCHAR(20), acsic VARCHAR(30), tl_date INT, paydate DATE, amountinv DECIMAL(18,2), amountinvcr DECIMAL(18,2), amountorigdb DECIMAL(18,2), amountorigcr DECIMAL(18,2));
+-- project: what dlgProject shows and saves of a project or event (its number, name, coefficients, custom type, text file, milestone,
+-- recurrence, details text, colour and super project), and the lists it offers (customfield by project type, textfile, milestone).
+ALTER TABLE project ADD COLUMN IF NOT EXISTS InsertedBy INT, ADD COLUMN IF NOT EXISTS CoefMultiply INT, ADD COLUMN IF NOT EXISTS CoefDivide INT, ADD COLUMN IF NOT EXISTS CustomField1 INT, ADD COLUMN IF NOT EXISTS Textfile INT, ADD COLUMN IF NOT EXISTS Milestone INT, ADD COLUMN IF NOT EXISTS Recur TINYINT(1) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS Details_text TEXT, ADD COLUMN IF NOT EXISTS RGB_color DECIMAL(18,4), ADD COLUMN IF NOT EXISTS Parent INT;
+CREATE TABLE IF NOT EXISTS customfield (CustomField1 INT AUTO_INCREMENT PRIMARY KEY, Type INT, FieldNum INT DEFAULT 0, Text VARCHAR(100));
+CREATE TABLE IF NOT EXISTS textfile (TextFile INT AUTO_INCREMENT PRIMARY KEY, Type INT, Text VARCHAR(100));
+CREATE TABLE IF NOT EXISTS milestone (Milestone INT AUTO_INCREMENT PRIMARY KEY, Text VARCHAR(100));
+-- PartnerBankAccount: the bank accounts of a partner or an employee (SWIFT, number, IBAN, bank of bank_master_data, currency)
+-- that dlgPartnerBank saves and dlgPartnerBankList lists, and the purchase invoice's bank-account combo reads.
+CREATE TABLE IF NOT EXISTS PartnerBankAccount (PartnerBankAccountID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, EmployeeID INT, SwiftID VARCHAR(30), PartnerBankAccountNumber VARCHAR(50), PartnerBankAccountIban VARCHAR(50), BankID INT, CurrencyID INT);
+-- strain_roadmaps, strain_roadmaps_lines, parking: a strain route (its name, road map type of RoadPlanGroup, computed distance,
+-- archived flag), its cargo lines and its stops in order (pkey 0, 1, 2 ... per route) as dlgRoadPlan_SimpleStrain reads and saves them.
+CREATE TABLE IF NOT EXISTS strain_roadmaps (pkey INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(255), roadmaps_type_id INT, calc_distance DECIMAL(18,3), arc_sign TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS strain_roadmaps_lines (id INT AUTO_INCREMENT PRIMARY KEY, roadmap_id INT, content_id VARCHAR(50), content_name VARCHAR(255), weight INT, package_type VARCHAR(50), package_type_name VARCHAR(100), package_weight DECIMAL(18,3), package_count DECIMAL(18,3));
+CREATE TABLE IF NOT EXISTS parking (id INT AUTO_INCREMENT PRIMARY KEY, roadmap_id INT, pkey INT, intind VARCHAR(20), isparking TINYINT(1) DEFAULT 0, adr VARCHAR(255), partner_type VARCHAR(20), latitude DECIMAL(12,8), longitude DECIMAL(12,8), begin_date INT, end_date INT, begin_time INT, end_time INT, partner_id INT, partner_name VARCHAR(255));
+-- skupine, strainroutes_simple, stationdata, strainroutes_simple_correction: the groups, the simple strain routes between two stations,
+-- the stations and the routes' corrections (percent naprehanje, correction and event dates, soft-deleted with the user) that
+-- dlgRoadPlan_SimpleStrain lists (Datum and Datum_zgoditve hold the dates as the list shows them).
+CREATE TABLE IF NOT EXISTS skupine (id INT AUTO_INCREMENT PRIMARY KEY, skupina VARCHAR(100), arhiv TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS strainroutes_simple (sifra INT AUTO_INCREMENT PRIMARY KEY, strainstartpoint VARCHAR(20), strainendpoint VARCHAR(20));
+CREATE TABLE IF NOT EXISTS stationdata (id INT AUTO_INCREMENT PRIMARY KEY, station_short VARCHAR(20), latitude DECIMAL(12,8), longitude DECIMAL(12,8));
+CREATE TABLE IF NOT EXISTS strainroutes_simple_correction (id INT AUTO_INCREMENT PRIMARY KEY, strainroute INT, skupina INT, datumpopravka INT, datumZgoditve INT, Datum VARCHAR(50), Datum_zgoditve VARCHAR(50), naprehanje DOUBLE, deleted TINYINT(1) DEFAULT 0, deleted_user_id INT);
+-- rdr_plan_route, rdr_plan_routepoint, rdr_plan_routestep: a route (name, total km, road plan group, who made it), its points in
+-- order (address, via point, leg distance and time, address id) and the map's steps, as dlgRoadPlan_Route reads and saves them.
+CREATE TABLE IF NOT EXISTS rdr_plan_route (id INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), TotalKm DECIMAL(18,3), routegroup_id INT, InsertUserID INT);
+CREATE TABLE IF NOT EXISTS rdr_plan_routepoint (id INT AUTO_INCREMENT PRIMARY KEY, routeid INT, Name VARCHAR(255), `order` INT, isViaPoint TINYINT(1) DEFAULT 0, distanceStr VARCHAR(50), timeStr VARCHAR(50), distance DECIMAL(18,3), time DECIMAL(18,3), addressid INT, partnerkey VARCHAR(50));
+CREATE TABLE IF NOT EXISTS rdr_plan_routestep (id INT AUTO_INCREMENT PRIMARY KEY, routeid INT, directionsPlain TEXT, directions TEXT, no INT, distanceStr VARCHAR(50), timeStr VARCHAR(50), distance DECIMAL(18,3), time DECIMAL(18,3));
+-- Plan: a road plan of dlgRoadPlan_Plan (its route's start and end, total distance and duration, stamped STS2),
+-- and the responsible-area corrections' period, distance and soft delete that its corrections tab lists.
+CREATE TABLE IF NOT EXISTS Plan (ID INT AUTO_INCREMENT PRIMARY KEY, StartDate INT, StartTime INT, EndDate INT, EndTime INT, TotalDistance DECIMAL(18,3), TotalDuration DECIMAL(18,3), STS2 DATETIME);
+ALTER TABLE rp_responsible_area_correction ADD COLUMN IF NOT EXISTS PZ_DATUM_OD INT, ADD COLUMN IF NOT EXISTS PZ_DATUM_DO INT, ADD COLUMN IF NOT EXISTS DateFrom VARCHAR(50), ADD COLUMN IF NOT EXISTS DateTo VARCHAR(50), ADD COLUMN IF NOT EXISTS DRIVING_KM DOUBLE DEFAULT 0, ADD COLUMN IF NOT EXISTS DELETED TINYINT(1) DEFAULT 0;
+-- road_plans, road_plans_waypoints, road_plans_waypoints_partners, planning_marks: a road plan of dlgRoadPlan_Simple (name,
+-- driver, vehicle, warehouse, means of transport, its period, prices, the route's distance and time), its stops in order,
+-- the partners of its stops and its time marks.
+CREATE TABLE IF NOT EXISTS road_plans (ID INT AUTO_INCREMENT PRIMARY KEY, Nazwa VARCHAR(255), ID_Kierowcy INT, ID_Pojazdu INT, IDMagazynu INT, ID_Srodka_transportu INT, Data_poczatek INT, Data_koniec INT, Termin_od DATE, Termin_do DATE, Cena_netto DECIMAL(18,2), Cena_brutto DECIMAL(18,2), calc_distance DECIMAL(18,3), calc_time DECIMAL(18,3), from_first TINYINT(1) DEFAULT 1);
+CREATE TABLE IF NOT EXISTS road_plans_waypoints (ID INT AUTO_INCREMENT PRIMARY KEY, ID_plan_LP INT, Opis VARCHAR(255), Nr_wojew INT, AdresEdytowalny TINYINT(1) DEFAULT 0, Typ VARCHAR(50), Adres VARCHAR(255), Waga DECIMAL(18,3), Obj DECIMAL(18,3), Termin_od DATE, Termin_do DATE, ID_skrzynki INT, ID_transport_kursu_skrzynki INT, ID_adres_placowki INT);
+CREATE TABLE IF NOT EXISTS road_plans_waypoints_partners (ID INT AUTO_INCREMENT PRIMARY KEY, ID_Plan_LP INT, Opis VARCHAR(255), Partner VARCHAR(255), Nr_wojew INT, Typ VARCHAR(50), Adres VARCHAR(255), Waga DECIMAL(18,3), Obj DECIMAL(18,3));
+CREATE TABLE IF NOT EXISTS planning_marks (id INT AUTO_INCREMENT PRIMARY KEY, plan_id INT, time_save INT, time_end INT, hr_count DOUBLE DEFAULT 0, WorkingType INT, CategoryID INT, deleted TINYINT(1) DEFAULT 0, deleted_user_id INT);
 -- (end of issue 25)
 -- item_nosynchro: an item kept out of the hub's synchronisation for one partner or (PartnerID -1) all, with its maximal purchase price and
 -- VAT key (vatkeys) and whether the hub manages it (dlgItemNoSynchro, from the item's fixed prices).
@@ -717,4 +827,252 @@ CREATE TABLE IF NOT EXISTS TIMAPRODUCTION (ID INT AUTO_INCREMENT PRIMARY KEY, PH
 CREATE TABLE IF NOT EXISTS co_navxmldata (id INT AUTO_INCREMENT PRIMARY KEY, owner VARCHAR(255), ownerPassword VARCHAR(255), navUsername VARCHAR(255), navPassword VARCHAR(255), exportDate INT);
 -- vtsz_numbers: the customs tariff numbers the reverse charge VAT report filters by (dlgRepInverseVatVtsz).
 CREATE TABLE IF NOT EXISTS vtsz_numbers (id_vat INT AUTO_INCREMENT PRIMARY KEY, vat_number VARCHAR(30), vat_num VARCHAR(100));
+-- The subscription interval lines (dlgNewPartnerSubscriptionIntervalLine): a contract's intervals and their item lines as the
+-- dialog inserts and updates them, the line it loads (intervallines) and the contract's current price list lines it offers.
+CREATE TABLE IF NOT EXISTS tblPartnerSubscriptionInterval (PartnerSubscriptionIntervalID INT AUTO_INCREMENT PRIMARY KEY, PartnerSubscriptionID INT, IntervalStart DATETIME, IntervalEnd DATETIME);
+CREATE TABLE IF NOT EXISTS tblPartnerSubscriptionIntervalItem (PartnerSubscriptionIntervalItemID INT AUTO_INCREMENT PRIMARY KEY, PartnerSubscriptionIntervalID INT, NoItemInvoice TINYINT(1) DEFAULT 0, StartDate DATETIME, EndDate DATETIME, DocType VARCHAR(20), CompanyEquipmentPriceListID INT, PartnerEquipmentPriceListID INT, DocText VARCHAR(255), VatKey INT, AmountSumNet DECIMAL(18,4), AmountSumGross DECIMAL(18,4), InterestCostSumNet DECIMAL(18,4), InterestCostSumGross DECIMAL(18,4), SetupPriceSumNet DECIMAL(18,4), SetupPriceSumGross DECIMAL(18,4), RentSumNet DECIMAL(18,4), RentSumGross DECIMAL(18,4), MonthlyChargeSumNet DECIMAL(18,4), MonthlyChargeSumGross DECIMAL(18,4), AdminFeeSumNet DECIMAL(18,4), AdminFeeSumGross DECIMAL(18,4), CostCentreNr INT, WorkNumber INT, SpendPlaceNr INT, Netto DECIMAL(18,4), VatSum DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS intervallines (intervalLineID INT AUTO_INCREMENT PRIMARY KEY, DocType VARCHAR(20), priceListLineID INT, vatCode INT, unit VARCHAR(20), description VARCHAR(255), vatKey INT, exchangerate DECIMAL(18,6), employeeID INT, unitPriceCurrency DECIMAL(18,4), amountIncurrency DECIMAL(18,4), unitPriceCostCurrency DECIMAL(18,4), unitPrice DECIMAL(18,4), allocatedamount DECIMAL(18,4), amount DECIMAL(18,4), amountVat DECIMAL(18,4), amountVatLCY DECIMAL(18,4), hoursDone DECIMAL(18,4), amountTotal DECIMAL(18,4), amountTotalLCY DECIMAL(18,4), workNumber INT, spendingPlaceID INT, additionalText VARCHAR(255), fromdate INT, todate INT, site VARCHAR(50), noRemind TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS pricelistline (pricelistlineid INT AUTO_INCREMENT PRIMARY KEY, pricelist INT, ArticleID INT, Status CHAR(1), narvarokund INT, languageID INT);
+CREATE TABLE IF NOT EXISTS customerprices (id INT AUTO_INCREMENT PRIMARY KEY, pricelistlineId INT, pricestatus CHAR(1), CustomerID INT, enddate DATETIME, CustomerPriceType CHAR(1));
+CREATE TABLE IF NOT EXISTS customerprices2 (id INT AUTO_INCREMENT PRIMARY KEY, CustomerID INT);
+CREATE TABLE IF NOT EXISTS customers2 (CustomerId INT PRIMARY KEY, avdnr INT, showname VARCHAR(255), PrisGrupp2 INT);
+CREATE TABLE IF NOT EXISTS customers2_avd (id INT AUTO_INCREMENT PRIMARY KEY, customerID INT, avdnr INT, Namn VARCHAR(255));
+CREATE TABLE IF NOT EXISTS customers (customerId INT PRIMARY KEY, countryID INT);
+CREATE TABLE IF NOT EXISTS country (countryID INT AUTO_INCREMENT PRIMARY KEY, CountryCode VARCHAR(10));
+ALTER TABLE language ADD COLUMN IF NOT EXISTS languageid INT, ADD COLUMN IF NOT EXISTS languageCode VARCHAR(10);
+CREATE TABLE IF NOT EXISTS pricelist1 (pricelist INT PRIMARY KEY, description VARCHAR(255));
+CREATE TABLE IF NOT EXISTS languagesite (id INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(10), idlanguage INT);
+CREATE TABLE IF NOT EXISTS languages (languageID INT PRIMARY KEY, nameCode VARCHAR(50));
+CREATE TABLE IF NOT EXISTS languagetranslation (id INT AUTO_INCREMENT PRIMARY KEY, nameCode VARCHAR(50), LanguageID INT);
+ALTER TABLE articles ADD COLUMN IF NOT EXISTS ArticleID INT, ADD COLUMN IF NOT EXISTS BasePriceCurrency DECIMAL(18,4), ADD COLUMN IF NOT EXISTS BasePrice DECIMAL(18,4);
+CREATE TABLE IF NOT EXISTS prisgrupper (Nummer INT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS kunderpriser (id INT AUTO_INCREMENT PRIMARY KEY, pringivet DATETIME, pricelist INT);
+CREATE TABLE IF NOT EXISTS dptsales_recurrent_settings_v2 (formnr INT PRIMARY KEY, description VARCHAR(255));
+CREATE TABLE IF NOT EXISTS finishedJobs (finishedJobID INT AUTO_INCREMENT PRIMARY KEY, priceListLineID INT, customerID INT);
+CREATE TABLE IF NOT EXISTS listspecialinterval (id INT AUTO_INCREMENT PRIMARY KEY, priceListLineID INT, CustomerPriceID INT);
+-- suppliers_clients: the client/supplier record a bank's payments are matched under (ima.c.DBCash.GetBankCode, frmBankImportGeneral).
+CREATE TABLE IF NOT EXISTS suppliers_clients (ID INT AUTO_INCREMENT PRIMARY KEY, Id_Banks INT, ClientSupplier INT DEFAULT 0, VATStatus_TransactionSize INT DEFAULT 0);
+-- receipts_pending_vat: the receipts of cash-basis invoices paid by a bank movement (ima.c.DBCash.Bank_ReceiptPayment_Pending).
+CREATE TABLE IF NOT EXISTS receipts_pending_vat (ID INT AUTO_INCREMENT PRIMARY KEY, Id_Receipt INT, Id_IquestsHeaders INT, Amount DECIMAL(18,2), Kind INT, ReceiptDate INT, Id_BankMovement INT);
+-- The subscription invoicing run (dlgSubscriptionInvoiceProcessIntervals): the interval run, its plan, the billable subscriptions
+-- of the run with their supplier, the sails and their intervals, the invoices and item lines it writes, and its log.
+CREATE TABLE IF NOT EXISTS partner_subscription_intervals_running (psir_id INT AUTO_INCREMENT PRIMARY KEY, psir_state INT DEFAULT 0, psir_process_from INT, psir_process_to INT, psir_process_end INT, psir_process_method INT, psir_pspl_id INT, psir_csu_id INT, psir_inv_id INT, csir_comment VARCHAR(255));
+CREATE TABLE IF NOT EXISTS partner_subscription_intervals_plan (pspl_id INT AUTO_INCREMENT PRIMARY KEY, pspl_date_accounting INT, pspl_taxday_from TINYINT(1) DEFAULT 0, payterm_days_formula VARCHAR(50));
+CREATE TABLE IF NOT EXISTS partner_subscriptions (pcsi_id INT AUTO_INCREMENT PRIMARY KEY, csu_id INT, pcsi_csa_id INT, pcsi_csu_id INT, pcsi_process TINYINT(1) DEFAULT 0, pcsi_warning VARCHAR(255), total_price DECIMAL(18,2), total_price_vat DECIMAL(18,2), pvat DECIMAL(18,2), eval_id INT, inv_cusbill_id INT, idsdlv INT, payterm_days_formula VARCHAR(50), pspl_inv_state_id INT, pspl_currency_id INT, pspl_sumsupply TINYINT(1) DEFAULT 0, inv_overenisouhlasu VARCHAR(255), cus_ico VARCHAR(50));
+CREATE TABLE IF NOT EXISTS supply (supply_ID INT AUTO_INCREMENT PRIMARY KEY, supply_name VARCHAR(255), supply_short VARCHAR(50), supply_phone VARCHAR(50), supply_phone2 VARCHAR(50), supply_mobil VARCHAR(50), supply_email VARCHAR(255), supply_www VARCHAR(255), supply_logo BLOB, supply_desc VARCHAR(255), supply_vatpayer TINYINT(1) DEFAULT 0, supply_inv_footer INT);
+CREATE TABLE IF NOT EXISTS partner_subscriptions_sails (csa_id INT AUTO_INCREMENT PRIMARY KEY, csu_id INT, csa_desc VARCHAR(255), csa_period_from INT, csa_period_to INT);
+CREATE TABLE IF NOT EXISTS partner_subscriptions_sails_intervals (csi_id INT AUTO_INCREMENT PRIMARY KEY, csi_csa_id INT, csi_refersh_from INT, csi_refersh_month INT);
+CREATE TABLE IF NOT EXISTS invoice (inv_id INT AUTO_INCREMENT PRIMARY KEY, inv_exportable TINYINT(1) DEFAULT 0, inv_ord_number VARCHAR(50), inv_cus_id INT, inv_footer_id INT, inv_footer TEXT, inv_psir_id INT, inv_cusbill_id INT, inv_cusbill_addr VARCHAR(500), inv_cusbill_addr_id INT, inv_cusdlv_addr VARCHAR(500), inv_cusdlv_id INT, inv_italic TINYINT(1) DEFAULT 0, inv_date DATETIME, inv_cusdlv_cus_id INT, inv_duedate INT, inv_state_id INT, inv_parent_id INT, inv_rounding DECIMAL(18,2), inv_type INT, inv_total DECIMAL(18,2), inv_totalc DECIMAL(18,2), inv_price DECIMAL(18,2), inv_pricec DECIMAL(18,2), inv_pricereal DECIMAL(18,2), inv_pricerealc DECIMAL(18,2), inv_totalvat DECIMAL(18,2), inv_totalvatc DECIMAL(18,2), inv_desc TEXT, inv_duedate_comment VARCHAR(255), inv_due_auto_change DATETIME, inv_cus_ico VARCHAR(50), inv_date_accounting INT, inv_acc_time INT, inv_state INT DEFAULT 0, inv_create_uid INT, inv_update_uid INT, inv_def_currency INT, inv_day_taxable DATETIME, inv_period_diff INT);
+CREATE TABLE IF NOT EXISTS productinstock (procprice_id INT AUTO_INCREMENT PRIMARY KEY, procprice_inv_id INT, procinv_pri_id INT, procprice_mesn VARCHAR(20), procprice_desc VARCHAR(500), procprice_product2sales INT, procprice_ammoutn DECIMAL(18,4), procprice_netprice DECIMAL(18,4), procprice_netpricevat DECIMAL(18,4), procprice_vatper DECIMAL(18,2), procprice_vat DECIMAL(18,4), procprice_special DECIMAL(18,4), procprice_coeff DECIMAL(18,4), procprice_exchrate DECIMAL(18,6), procprice_finalprice DECIMAL(18,4), procprice_finalpricevat DECIMAL(18,4), procprice_type INT, protax_id INT, procprice_changed INT, procprice_vatchange INT, procprice_usrprc DECIMAL(18,4), procprice_usrvat DECIMAL(18,4), procprice_customauto INT, procprice_rounding INT, procprice_norounding INT, set_proexch_id INT, procprice_nolaw TINYINT(1) DEFAULT 0, procprice_copy_id INT);
+CREATE TABLE IF NOT EXISTS partner_subscription_invoice_log (psil_id INT AUTO_INCREMENT PRIMARY KEY, psil_row_id INT, psil_log_message TEXT, psil_user_message TEXT, psil_user_id INT, psil_time DATETIME);
+CREATE TABLE IF NOT EXISTS eu (eu_id INT AUTO_INCREMENT PRIMARY KEY, eu_shortname VARCHAR(10), eu_mainacc TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS eurate (eurate_id INT AUTO_INCREMENT PRIMARY KEY, eu_id INT, eurate_accounting_time INT, eurate_rate DECIMAL(18,6));
+CREATE TABLE IF NOT EXISTS enum_payterms (payterm_id INT AUTO_INCREMENT PRIMARY KEY, payterm_days_formula VARCHAR(50));
+CREATE TABLE IF NOT EXISTS periods (period_id INT AUTO_INCREMENT PRIMARY KEY, period_open INT, period_type INT);
+-- TICKETS, TICKETS_MESSAGES, PCOLABORADORES: a support ticket, its messages (dlgSupportTicketMessage) and the contacts' last interaction.
+CREATE TABLE IF NOT EXISTS TICKETS (RecID INT AUTO_INCREMENT PRIMARY KEY, ASSUNTO VARCHAR(255), ULTIMORESPONSAVEL INT);
+CREATE TABLE IF NOT EXISTS TICKETS_MESSAGES (RecID INT AUTO_INCREMENT PRIMARY KEY, TICKETID INT, COLABORADOR INT, CONTACTO INT, MEDIA INT, ASSUNTO VARCHAR(255), DESCRICAO TEXT, TEMPOEXECUCAO DECIMAL(18,2), RESOLUCAO TEXT);
+CREATE TABLE IF NOT EXISTS PCOLABORADORES (CODIGO INT AUTO_INCREMENT PRIMARY KEY, NOME VARCHAR(100), ULTIMAINTERACAO DATETIME);
+-- The invoicing of a subscription contract's periods (dlgPartnerSubscriptionInvoiceData, SubscriptionInvoiceFunctions, SalesInvoicePosting,
+-- Trigers): the periods, their lines' intervals, the sales invoices written and their lines.
+ALTER TABLE partner_subscription_invoice_contract ADD COLUMN IF NOT EXISTS psi_partner INT, ADD COLUMN IF NOT EXISTS psi_payment_frequency INT;
+CREATE TABLE IF NOT EXISTS partner_subscription_invoice_line (psl_id INT AUTO_INCREMENT PRIMARY KEY, psl_contract INT, psl_date INT, psl_visible TINYINT(1) DEFAULT 1, psl_delivery_address INT, psl_invoicing_address INT, psl_release_header INT, psl_observation TEXT, psl_remarks TEXT);
+CREATE TABLE IF NOT EXISTS partner_subscription_invoice_line_interval (psii_id INT AUTO_INCREMENT PRIMARY KEY, psii_release_row INT);
+CREATE TABLE IF NOT EXISTS sales_invoice (si_id INT AUTO_INCREMENT PRIMARY KEY, si_user INT, si_constr_user INT, si_partner INT, si_object INT, si_company INT, si_location INT, si_processor_id INT, si_constr_phase INT, si_project INT, si_document VARCHAR(50), si_amount DECIMAL(18,2), si_vat_amount DECIMAL(18,2), si_posted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS sales_invoice_line (sir_id INT AUTO_INCREMENT PRIMARY KEY, sir_header INT, sir_bank INT, sir_description VARCHAR(500), sir_remark TEXT, sir_no_period_remark TINYINT(1) DEFAULT 0, sir_unit INT, sir_quantity DECIMAL(18,4), sir_price DECIMAL(18,4), sir_priceInSCur DECIMAL(18,4), sir_discount DECIMAL(18,4), sir_amount DECIMAL(18,2), sir_amount_icur DECIMAL(18,2), sir_amount_scur DECIMAL(18,2), sir_amount_gcur DECIMAL(18,2), sir_vat_rate DECIMAL(18,2), sir_vat_amount DECIMAL(18,2), sir_company INT, sir_booking_dim3 INT, sir_booking_dim1 INT, sir_booking_dim2 INT, sir_vat_icur DECIMAL(18,2), sir_vat_scur DECIMAL(18,2), sir_booking_wp INT, sir_booking_rp INT, sir_wp_prj INT, sir_article INT, remarks INT, psii_id INT);
+-- The fixed prices of an item (dlgItemFixedPrices) and of an item for one partner (dlgItemPartnerFixedPrices): the items kept out
+-- of the hub's synchronisation (item_nosynchro, written by dlgItemNoSynchro) with their price, VAT and final price; the partner's
+-- list deletes through ITM_PartnerFixedPrices.
+ALTER TABLE item_nosynchro ADD COLUMN IF NOT EXISTS ValDateField INT, ADD COLUMN IF NOT EXISTS WhType VARCHAR(50);
+CREATE OR REPLACE VIEW xvi_item_fixed_prices AS SELECT n.ID AS xvi_item_fixed_prices, n.ItemID, n.PartnerID, n.Price AS ResultingPrice, v.vatpros AS ResultingVAT, ROUND(n.Price * (1 + IFNULL(v.vatpros, 0) / 100), 4) AS FinalPrice FROM item_nosynchro n LEFT JOIN vatkeys v ON v.id = n.VatRateID;
+CREATE OR REPLACE VIEW vItemPartnerFixedPrices AS SELECT ID AS vItemPartnerFixedPrices, ItemID, PartnerID, ValDateField, WhType, Price FROM item_nosynchro;
+CREATE OR REPLACE VIEW ITM_PartnerFixedPrices AS SELECT ID AS vItemPartnerFixedPrices, ItemID, PartnerID, ValDateField, WhType, Price FROM item_nosynchro;
+-- NAV2_*: the invoice reporting's closures (TSD_OUTNUM: the exported record), the answers of the authority to them and the names of
+-- the answer codes, as dlgNavMessages lists them.
+CREATE TABLE IF NOT EXISTS NAV2_TESTATA_CHIUSURE_DOGANALE (TestataChiusure INT AUTO_INCREMENT PRIMARY KEY, TSD_OUTNUM INT, TSD_KEY INT);
+CREATE TABLE IF NOT EXISTS NAV2_TESTATA2_CHIUSURE_DOGANALE (Dettaglio INT AUTO_INCREMENT PRIMARY KEY, TSD_KEY INT, TSD_NUMPROT VARCHAR(50), TSD_MSGTEXT VARCHAR(500), TSD_ERRORCODE_H VARCHAR(20), TSD_ERRORCODE1 VARCHAR(20), TSD_ERRORCODE2 VARCHAR(20), TSD_ATTIVO_DAL INT, TSD_ATTIVO_AL INT, TSD_DTA_RICEZIONE1 INT, TSD_DTA_RICEZIONE2 INT, TSD_ERRORE_PROVVEDIMENTO_REGOLAMENTARE VARCHAR(255), TSD_PROVVEDIMENTO_REGOLAMENTARE VARCHAR(255), TSD_DESCRIZIONE_PROVVEDIMENTO_REGOLAMENTARE VARCHAR(500));
+CREATE TABLE IF NOT EXISTS NAV2_TESTATA_ERROR (TBE_ID INT AUTO_INCREMENT PRIMARY KEY, TBE_CODICE VARCHAR(20), TBE_NOME VARCHAR(255));
+-- vatkeys: the key's code and text that the VAT key combos show (GV.gv.dsVatKeys), the work numbers and spending places that the
+-- lines' combos offer (GV.gv.dsWorkNumbers, GV.gv.Sites) are the views worknumbers and spendplaces of the shared block below.
+ALTER TABLE vatkeys ADD COLUMN IF NOT EXISTS VatKey INT, ADD COLUMN IF NOT EXISTS descr VARCHAR(100);
 -- (end of issue 28, part a)
+-- items: the items as the item list (ucItems, gf.ims) reads them, BuyPrice and the list price (Price) that dlgItemListWithPrices calculates
+-- from it, the price category (Category: a price list of a lower one keeps the item, PriceListFunctions) and the warehouse group an inventory
+-- filters by (group_warehouse_id). UserItemPriceVisibility: the item groups whose prices a user sees.
+CREATE TABLE IF NOT EXISTS items (ID INT AUTO_INCREMENT PRIMARY KEY, ParentID INT, Code VARCHAR(50), Name VARCHAR(255), ItemType INT, GroupID INT, StockItem TINYINT(1) DEFAULT 0, Price DECIMAL(18,4), BuyPrice DECIMAL(18,4), Category INT, group_warehouse_id INT, showforfilter TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDUSER INT);
+CREATE TABLE IF NOT EXISTS pricelists (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Category INT);
+CREATE TABLE IF NOT EXISTS pricelistitems (ID INT AUTO_INCREMENT PRIMARY KEY, PriceListID INT, ItemID INT, Price DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS UserItemPriceVisibility (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, ItemGroupID INT);
+
+-- Shared holders (issue 22's shared helpers: gv, gf, Functions, FinFunc, Consts, Constants, namespace A and Repository):
+-- the tables their queries read and write that no other block holds, and the columns they add to others' tables.
+-- hotel_event: an event's day, name, kind (I internal, E event, G group, S standalone), status and amounts (frmEventFinances).
+ALTER TABLE hotel_event ADD COLUMN IF NOT EXISTS hotev_date INT, ADD COLUMN IF NOT EXISTS hotev_name VARCHAR(255), ADD COLUMN IF NOT EXISTS hotev_kind CHAR(1), ADD COLUMN IF NOT EXISTS hotev_status VARCHAR(50), ADD COLUMN IF NOT EXISTS hotev_invoiced DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_payed DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_advance_count DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_advance_sum DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_progress DECIMAL(18,2);
+-- CASHLINE.CL_BALANCE: a cash line's running balance (FinFunc.MakeBalancesFromTransaction); partners.invoice_copy_num (Resource.partnerInsert);
+-- csttenants.WorkEmplID (the work warehouses' catalogs); delivery_letter_line: what a document line books on a delivery letter.
+ALTER TABLE CASHLINE ADD COLUMN IF NOT EXISTS CL_BALANCE DECIMAL(18,2);
+ALTER TABLE partners ADD COLUMN IF NOT EXISTS invoice_copy_num INT;
+ALTER TABLE csttenants ADD COLUMN IF NOT EXISTS WorkEmplID INT;
+ALTER TABLE delivery_letter_line ADD COLUMN IF NOT EXISTS DeliveryLetter_ID INT, ADD COLUMN IF NOT EXISTS ItemID INT, ADD COLUMN IF NOT EXISTS SourceLineID INT, ADD COLUMN IF NOT EXISTS WarehouseID INT, ADD COLUMN IF NOT EXISTS OperationType INT, ADD COLUMN IF NOT EXISTS Sign INT, ADD COLUMN IF NOT EXISTS ParentLineID INT, ADD COLUMN IF NOT EXISTS Quantity DECIMAL(18,4), ADD COLUMN IF NOT EXISTS Price DECIMAL(18,4), ADD COLUMN IF NOT EXISTS Notes VARCHAR(255);
+CREATE TABLE IF NOT EXISTS delivery_letter (DeliveryLetter_ID INT AUTO_INCREMENT PRIMARY KEY, Doc_ID INT, TotalAmount DECIMAL(18,2));
+-- spendplaces, worknumbers: the spend places and work numbers under the names the holders' lists give them.
+CREATE OR REPLACE VIEW spendplaces AS SELECT ID, ID AS PlaceID, SPENDLOCATION_NO AS Code, Description, Description AS descr FROM spend_places WHERE DELETED = 0;
+CREATE OR REPLACE VIEW worknumbers AS SELECT id AS ID, id AS WorkNumber, text AS Descr FROM work_number WHERE DELETED = 0;
+-- employees: the people of the HR lists (name_1 first name, name_2 last name, BirthDate yyyymmdd); their work records, personnel actions,
+-- days without payroll and closed payroll months; the payroll lock, titles, benefits, period values and year parameters.
+CREATE TABLE IF NOT EXISTS employees (id INT AUTO_INCREMENT PRIMARY KEY, name_1 VARCHAR(100), name_2 VARCHAR(100), BirthDate INT, Position VARCHAR(100));
+CREATE TABLE IF NOT EXISTS workrecords (ID INT AUTO_INCREMENT PRIMARY KEY, EmployeeID INT, RecordType INT, StartDate INT, EndDate INT);
+CREATE TABLE IF NOT EXISTS personnelactions (ID INT AUTO_INCREMENT PRIMARY KEY, EmployeeID INT, ActionType INT, StartDate INT, EndDate INT);
+CREATE TABLE IF NOT EXISTS nopayrolldays (ID INT AUTO_INCREMENT PRIMARY KEY, EmployeeID INT, DayDate INT);
+CREATE TABLE IF NOT EXISTS payroll_closedmonths (ID INT AUTO_INCREMENT PRIMARY KEY, EmployeeID INT, PayYear INT, PayMonth INT);
+CREATE TABLE IF NOT EXISTS payroll (id INT AUTO_INCREMENT PRIMARY KEY, Locked TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS payrolltitles (ID INT AUTO_INCREMENT PRIMARY KEY, code VARCHAR(20));
+CREATE TABLE IF NOT EXISTS payrollbenefits (id_PayrollBenefits INT AUTO_INCREMENT PRIMARY KEY, id_Definition INT, name VARCHAR(100), amount DECIMAL(18,2), kind INT, Tax1 INT);
+CREATE TABLE IF NOT EXISTS payrollbenefitdefinitions (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS payroll_period_values (ID INT AUTO_INCREMENT PRIMARY KEY, PeriodFrom INT, AmountFamilyIncomeMax DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS daltavo_hr_business_parameters_defaults (ID INT AUTO_INCREMENT PRIMARY KEY, Year INT, PaymentDay INT);
+CREATE TABLE IF NOT EXISTS schools (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+-- The contracts' addresses, deadlines, partner and own contacts (EmployeeID: employees.id, Main: the main contact) and e-mail settings.
+CREATE TABLE IF NOT EXISTS contract_addresses (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Address VARCHAR(255));
+CREATE TABLE IF NOT EXISTS contract_deadlines (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Description VARCHAR(255), DeadlineDate INT);
+CREATE TABLE IF NOT EXISTS contract_partnercontacts (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, EmployeeID INT, StartDate INT, EndDate INT, Main TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS contract_owncontacts (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, EmployeeID INT, StartDate INT, EndDate INT, Main TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS contract_email (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, MailServerPort INT, MailServerPassword VARCHAR(255), MailServerTypeID INT, Base_ExchangeRate1_ID INT, Base_Unit_ID2 INT, Amortization_ExchangeRate1_ID INT);
+-- Lists: the places, shelves, suppliers, warranty types, VAT codes, payment terms and payment types of the pickers; the accounting
+-- definitions and templates (Kind D deliveries, S sales); the CRM plans and points of sale; the regions of a country.
+CREATE TABLE IF NOT EXISTS places (wtID INT AUTO_INCREMENT PRIMARY KEY, namewtSK VARCHAR(100));
+CREATE TABLE IF NOT EXISTS shelves (shID INT AUTO_INCREMENT PRIMARY KEY, nameShSK VARCHAR(100));
+CREATE TABLE IF NOT EXISTS suppliers (snID INT AUTO_INCREMENT PRIMARY KEY, namesnSKMCC VARCHAR(100));
+CREATE TABLE IF NOT EXISTS warrantytypes (wtID INT AUTO_INCREMENT PRIMARY KEY, namewtSK VARCHAR(100));
+CREATE TABLE IF NOT EXISTS vatcodes (VatCode VARCHAR(20) PRIMARY KEY, descr VARCHAR(100));
+CREATE TABLE IF NOT EXISTS paymentterms (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(20), Descr VARCHAR(100), codeQuotePaymentTrmsId INT);
+CREATE TABLE IF NOT EXISTS a_payp_prediction_payment_type (id INT AUTO_INCREMENT PRIMARY KEY, ppt_code VARCHAR(20), ppt_name VARCHAR(100), ppt_b_valid TINYINT(1) DEFAULT 1);
+CREATE TABLE IF NOT EXISTS accounting_definitions (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS accountingtemplates (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Kind CHAR(1));
+CREATE TABLE IF NOT EXISTS crm_plans (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS pos_places (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS regions (id INT AUTO_INCREMENT PRIMARY KEY, country_id INT, name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS addresses (idaddresses INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, PostCode VARCHAR(20), City VARCHAR(100), Street VARCHAR(255), deleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS partner_addresses (addr_id INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, is_main TINYINT(1) DEFAULT 0, country VARCHAR(100), region VARCHAR(100), district VARCHAR(100), zip VARCHAR(20), address VARCHAR(255));
+CREATE TABLE IF NOT EXISTS user_analysis (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, SYN_CD VARCHAR(20), DESCRIPTION VARCHAR(100));
+CREATE TABLE IF NOT EXISTS acl_permissions (id INT AUTO_INCREMENT PRIMARY KEY, resourcecategoryid INT, resourceparentid INT, userid INT);
+CREATE TABLE IF NOT EXISTS invoiceacklog (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, InvoiceID INT, Acknowledged TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS work_warehouses (Work_Warehouse_ID INT PRIMARY KEY, Work_WarehouseName VARCHAR(100), Work_EmplID INT, IMAWorkServerInstanceName VARCHAR(64));
+-- The items' groups (itemgroups, DBOrder: their order; itemBoxName: the group's box for the quotation lines), texts per language,
+-- tags, extra field values, the groups a user hides, the bill of material, the behaviour settings (behset: relItemGrp names an
+-- item's group item), the stock per warehouse, the serial numbers in stock, the consigned stock, the back orders of delivery lines.
+CREATE TABLE IF NOT EXISTS itemgroups (ID INT AUTO_INCREMENT PRIMARY KEY, ParentID INT, Name VARCHAR(100), DBOrder INT, itemBoxName VARCHAR(100), DELETED TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS itemgroups_lang (ID INT AUTO_INCREMENT PRIMARY KEY, GroupID INT, LanguageID INT, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS items_lang (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, LanguageID INT, Name VARCHAR(255));
+CREATE TABLE IF NOT EXISTS itemtags (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, TagID INT);
+CREATE TABLE IF NOT EXISTS extraItemField (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, UserID INT, FieldID INT, Value VARCHAR(255), Saved TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS UserHiddenGroupIDs (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, GroupID INT);
+CREATE TABLE IF NOT EXISTS participants (par_id INT AUTO_INCREMENT PRIMARY KEY, par_guid INT);
+CREATE TABLE IF NOT EXISTS bom (ID INT AUTO_INCREMENT PRIMARY KEY, ParentItemID INT, ItemID INT, Quantity DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS behset (ID INT AUTO_INCREMENT PRIMARY KEY, relType INT, relID INT, name VARCHAR(50), iData INT);
+CREATE TABLE IF NOT EXISTS warehousebalance (ID INT AUTO_INCREMENT PRIMARY KEY, WarehouseID INT, ItemID INT, Quantity DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS stockserials (ID INT AUTO_INCREMENT PRIMARY KEY, WarehouseID INT, ItemID INT, SerialNumber VARCHAR(50), OutDeliveryLineID INT, PersonalUse TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS consigneestock (ID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, ItemID INT, WarehouseID INT, DocDate INT, Quantity DECIMAL(18,4), Returned DECIMAL(18,4) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS bo_lc (ID INT AUTO_INCREMENT PRIMARY KEY, DeliveryLineID INT UNIQUE, WarehouseID INT, BoQuantity DECIMAL(18,4), ItemID INT, OrderLineID INT);
+CREATE TABLE IF NOT EXISTS article_order (ID INT AUTO_INCREMENT PRIMARY KEY, accountability_document_id INT, article_id INT, unit_of_measure_id INT, article_count DECIMAL(18,4), partner_article VARCHAR(50), partnet_article_name VARCHAR(255), quantity DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS article_partner (ID INT AUTO_INCREMENT PRIMARY KEY, article_id INT, partner_id INT, partner_article VARCHAR(50), partner_article_name VARCHAR(255));
+-- The item templates' units (UnitOfMeasures with their texts per language, the template's units and extra units).
+CREATE TABLE IF NOT EXISTS UnitOfMeasures (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(50), ShortName VARCHAR(20));
+CREATE TABLE IF NOT EXISTS UnitOfMeasures_Lang (ID INT AUTO_INCREMENT PRIMARY KEY, UnitOfMeasure_ID INT, Language_ID INT, ShortName VARCHAR(20));
+CREATE TABLE IF NOT EXISTS ItemTemplateUnitOfMeasure (ID INT AUTO_INCREMENT PRIMARY KEY, ItemTemplateID INT, UnitOfMeasureID INT, IsSelling TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS ItemTemplateExtraUnitOfMeasure (ID INT AUTO_INCREMENT PRIMARY KEY, ItemTemplateID INT, UnitOfMeasureID INT);
+-- Finance: the invoice footers (ifo_b_valid: offered), the spend places of invoice lines (InvoiceKind S sales,
+-- P purchase), the balance invoices' items, the core invoices and their lines, the fixed asset stock details of invoices,
+-- the sales invoices, the bank journal lines (tJournalLines as dlgBankJournalLineEditOtherCurrency inserts them, st_bank_journal_line
+-- under st_bank_journal), the bank imports' running numbers (bankimports), checks and their history, bank transactions, card
+-- numbers, exchange rate rows and matching items, the statement links of equalizations, the mixed journals' payments (apaytrans,
+-- arptrans) and the global master data's hierarchy.
+CREATE TABLE IF NOT EXISTS invoicefooter (id_ifo_invoicefooter INT AUTO_INCREMENT PRIMARY KEY, ifo_title VARCHAR(100), ifo_text TEXT, ifo_b_valid TINYINT(1) DEFAULT 1);
+CREATE TABLE IF NOT EXISTS invoicelines_spendplaces (ID INT AUTO_INCREMENT PRIMARY KEY, SpendPlaceID INT, InvoiceKind CHAR(1), PartnerID INT, DocDate INT, AmountNet DECIMAL(18,2), AmountVAT DECIMAL(18,2), AmountGross DECIMAL(18,2), Accounted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS balanceinvoiceitems (ID INT AUTO_INCREMENT PRIMARY KEY, BalanceInvoiceItemID INT, ItemOrder INT);
+CREATE TABLE IF NOT EXISTS core_inv_docs (CID_ID INT AUTO_INCREMENT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS core_inv_lines (CIL_ID INT AUTO_INCREMENT PRIMARY KEY, CIL_CID_ID INT);
+CREATE TABLE IF NOT EXISTS finfastockdet (fts_id INT AUTO_INCREMENT PRIMARY KEY, fts_frodid INT);
+CREATE TABLE IF NOT EXISTS SalesInvoice (ID INT AUTO_INCREMENT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS SalesInvoiceLines (ID INT AUTO_INCREMENT PRIMARY KEY, InvoiceID INT);
+CREATE TABLE IF NOT EXISTS tJournalLines (ID INT AUTO_INCREMENT PRIMARY KEY, BJ_Date INT, BankExtractID INT, FunctionID INT, BankImportID INT, BankImportLineID INT, SpendPlaceID INT);
+CREATE TABLE IF NOT EXISTS st_bank_journal_line (ID INT AUTO_INCREMENT PRIMARY KEY, JournalID INT, Debit DECIMAL(18,2), Credit DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS bankimports (ID INT AUTO_INCREMENT PRIMARY KEY, BankLogID INT, StatusID INT, LineNum INT, LineOrder INT, Iqcod INT, Id_SupplierClients INT, plioofObjectTypeID INT, ExportID INT, AccountingYearID INT, PostingAccountCode INT, GenerateID INT, ArchivUniqueID INT);
+CREATE TABLE IF NOT EXISTS bankimportchecks (ID INT AUTO_INCREMENT PRIMARY KEY, ImportFileID INT, ImportCheckID INT, PostType INT, Status INT, PaymentPerCent DECIMAL(18,2), ImaPaymentPerCent DECIMAL(18,2), OrderNumber INT, Description VARCHAR(255), DocTypeID INT, DocText VARCHAR(255), ImaValueDebit DECIMAL(18,2), ImaValueCredit DECIMAL(18,2), CurrencyCode VARCHAR(3), ClientID INT, OrgValueDebit DECIMAL(18,2), OrgValueCredit DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS bankimportchecks_history LIKE bankimportchecks;
+CREATE TABLE IF NOT EXISTS L_Bank_Trans (ID INT AUTO_INCREMENT PRIMARY KEY, L_Bank_Trans_LogicalValueID INT, L_Bank_Trans_Number INT);
+CREATE TABLE IF NOT EXISTS grid_bank_account (grba_id INT AUTO_INCREMENT PRIMARY KEY, grba_gb_id INT, grba_card_number INT);
+CREATE TABLE IF NOT EXISTS dec_currate (ID INT AUTO_INCREMENT PRIMARY KEY, LinkID INT, RowCount INT);
+CREATE TABLE IF NOT EXISTS BEmatchingItems (ID INT AUTO_INCREMENT PRIMARY KEY, TemplateID INT, BEmatchingItemsIndex INT);
+CREATE TABLE IF NOT EXISTS bank_statement_links (ID INT AUTO_INCREMENT PRIMARY KEY, BillID INT, InvoiceID INT, Debit DECIMAL(18,2), Credit DECIMAL(18,2), StatementDate INT, DetailID INT, UserID INT);
+CREATE TABLE IF NOT EXISTS apaytrans (ID INT AUTO_INCREMENT PRIMARY KEY, MixJLId INT);
+CREATE TABLE IF NOT EXISTS arptrans (ID INT AUTO_INCREMENT PRIMARY KEY, PHId INT, CashLineId INT, MixJLId INT);
+CREATE TABLE IF NOT EXISTS m_globalmasterdata_hierarchy (PKID INT PRIMARY KEY, Hierarchy VARCHAR(255));
+-- The fixed assets (AcquisitionValue), their accessories and amortizations (AmortDate yyyymmdd, AmortYear, Amount accounting, TaxAmount tax, Rate %).
+CREATE TABLE IF NOT EXISTS FixedAssets (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), AcquisitionValue DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS FA_Accessories (ID INT AUTO_INCREMENT PRIMARY KEY, FixedAssetID INT, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS fa_amortization (ID INT AUTO_INCREMENT PRIMARY KEY, FixedAssetID INT, AmortDate INT, AmortYear INT, Amount DECIMAL(18,2), TaxAmount DECIMAL(18,2), Rate DECIMAL(18,4));
+-- The firms an equalization is made for (vw00401).
+CREATE OR REPLACE VIEW vw00401 AS SELECT ID AS IDFirm, Name AS FirmName, CAST('' AS CHAR(100)) AS PlaceName, CAST('' AS CHAR(20)) AS PostCode, CAST('' AS CHAR(255)) AS Address, CAST('' AS CHAR(30)) AS DIC, CAST('' AS CHAR(30)) AS IC, CAST('' AS CHAR(30)) AS IC_DPH FROM companies;
+-- (end of the shared holders)
+-- Dialogs dlgE-dlgO (issue 24, wave 2): the open invoices report (dlgOpenInvoicesReport: inv_Type 0 to receive, 1 to pay; inv_Project
+-- the invoice's project).
+ALTER TABLE invoices ADD COLUMN IF NOT EXISTS inv_Type INT DEFAULT 0, ADD COLUMN IF NOT EXISTS inv_Project VARCHAR(100);
+-- The issue of a service ticket to the service (dlgIssueTicket): the tickets (STI_STATUS 1: transferred to the service), the
+-- installation (SST_TYPE 0, estimate) and repair (1, real) lines that a transfer document (bon_transfer_issue) takes, linked by BTI_ID.
+CREATE TABLE IF NOT EXISTS service_ticket (STI_ID INT AUTO_INCREMENT PRIMARY KEY, STI_NR VARCHAR(30), STI_DESC1 VARCHAR(255), STI_DESC2 VARCHAR(255), MDL_ID INT, SER_ID INT, BRA_ID INT, STI_USE_BON INT DEFAULT 0, STI_STATUS INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS install_tm (TMT_ID INT AUTO_INCREMENT PRIMARY KEY, TMT_DESC VARCHAR(255), SST_TYPE INT DEFAULT 0, BTI_ID INT);
+CREATE TABLE IF NOT EXISTS bon_transfer_issue (BTI_ID INT AUTO_INCREMENT PRIMARY KEY, BTI_NR VARCHAR(30), BTI_NSY_ID INT, BTI_DATE_INT INT, BTI_TIME_INT INT, BTI_DATEINS INT, USR_ID INT, BTI_DESC1 VARCHAR(255), BTI_DESC2 VARCHAR(255), BTI_REASON TEXT, STI_ID INT, BTI_INSTALL_TM_ID INT, BTI_REPAIRS_TM_ID INT, MDL_ID INT, SER_ID INT, BRA_ID INT, BTI_USE_BON TINYINT(1) DEFAULT 0, BTI_STATUS INT DEFAULT 0, BTI_STATUS_OLD INT DEFAULT 0);
+-- item_serial_number_histories: the purchase or sales lines an item's serial number came or went on (dlgEditSerialNr).
+CREATE TABLE IF NOT EXISTS item_serial_number_histories (id INT AUTO_INCREMENT PRIMARY KEY, item_serial_number_ID INT, vehicle_type_DLL_ID INT, pl_id INT, sl_id INT);
+-- m_globalmasterdata: the global master data's values of a type (dlgGlobalMasterData: Data as text, a number or an amount, with its unit);
+-- IDKey and FullName give the key and full path that its hierarchy row (m_globalmasterdata_hierarchy) takes. Their texts per language:
+-- m_globalmasterdatatypelang (LanguageFunctions.SaveInSecondLanguage) and m_globalmasterdatalang (the hierarchy of a multilingual text).
+CREATE TABLE IF NOT EXISTS m_globalmasterdata (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, MasterDataTypeID INT, Data VARCHAR(255), m_unitofmeasureID INT, IDKey INT AS (ID) VIRTUAL, FullName VARCHAR(255) AS (Data) VIRTUAL);
+CREATE TABLE IF NOT EXISTS m_globalmasterdatatypelang (ID INT AUTO_INCREMENT PRIMARY KEY, MasterDataID INT, LanguageID INT, MasterDataName VARCHAR(255));
+CREATE TABLE IF NOT EXISTS m_globalmasterdatalang (ID INT AUTO_INCREMENT PRIMARY KEY, MasterDataID INT, LanguageID INT, MasterDataName VARCHAR(255), IDKey INT AS (MasterDataID) VIRTUAL, FullName VARCHAR(255) AS (MasterDataName) VIRTUAL);
+-- (end of issue 24, wave 2)
+-- Subfolders of src/ima and other folders (issues 28 and 29, wave 2): the lines of the mixed journal templates
+-- (dtbMixJournalTLines under mixjltemp by MTemplateID; accounts, cost group and place, VAT keys and lines) and the cost groups.
+CREATE TABLE IF NOT EXISTS dtbMixJournalTLines (ID INT AUTO_INCREMENT PRIMARY KEY, MTemplateID INT, DrAccNo INT, CrAccNo INT, Text VARCHAR(255), CostPlGroup INT, CostPlPlace INT, VATDRKey INT, VATCRKey INT, VATDRLine INT, VATCRLine INT);
+CREATE TABLE IF NOT EXISTS dtbPlCostgroup (Code INT AUTO_INCREMENT PRIMARY KEY, Description VARCHAR(100));
+-- The subscription invoices' contract choice (dlgSelectContractSalesInvoice): the sales invoice heads (SaleHead: Sh_ItemGroupID the
+-- customer, Sh_ContractID, SH_Comment), the customers' subscription contracts and the contracts' addresses (rowaddress; the ra_is*
+-- flags 1 = yes; AddressFormatted and AddressType are filled by the dialog for its grid).
+CREATE TABLE IF NOT EXISTS SaleHead (Sh_ID INT AUTO_INCREMENT PRIMARY KEY, Sh_ItemGroupID INT, Sh_ContractID INT, SH_Comment TEXT);
+CREATE TABLE IF NOT EXISTS CuScContracts (CuScContracts_ID INT AUTO_INCREMENT PRIMARY KEY, CuScContracts_ContractNo VARCHAR(50), CuScContracts_CustomerID INT);
+CREATE TABLE IF NOT EXISTS rowaddress (ra_id INT AUTO_INCREMENT PRIMARY KEY, ra_companyorperson INT, ra_customer_id INT, ra_Address VARCHAR(255), ra_PoBox VARCHAR(30), ra_Building VARCHAR(50), ra_Floor VARCHAR(20), ra_Stairs VARCHAR(20), ra_Door VARCHAR(20), ra_Staircase VARCHAR(20), ra_City VARCHAR(100), ra_Country VARCHAR(100), ra_PostCode VARCHAR(20), ra_State VARCHAR(100), ra_Street VARCHAR(150), ra_StreetNumber VARCHAR(20), ra_Identification VARCHAR(100), ra_Email VARCHAR(100), ra_isdefaultAddress INT DEFAULT 0, ra_isNfeAddress INT DEFAULT 0, ra_isForDeliveryPoint INT DEFAULT 0, ra_isScheduleRetention INT DEFAULT 0, ra_isAddressAll INT DEFAULT 0, AddressFormatted VARCHAR(500), AddressType VARCHAR(255));
+-- The accounts that AccType lists for the account combos (AccountType 1: general ledger, 2: bank with its BankType, 6) and the
+-- VAT lines of a year (vatline: RNOLine and Description as the template lines show them, acno and aname as the VAT dialogs do).
+CREATE TABLE IF NOT EXISTS Account (ID INT AUTO_INCREMENT PRIMARY KEY, AccNo VARCHAR(20), Description VARCHAR(255), AccountType INT, BankType INT);
+CREATE TABLE IF NOT EXISTS vatline (id INT AUTO_INCREMENT PRIMARY KEY, year INT, RNOLine INT, Description VARCHAR(255), acno VARCHAR(20), aname VARCHAR(255));
+-- (end of issues 28 and 29, wave 2)
+-- frm and uc files (issue 27, wave 2): the outgoing items grouped by item (frmOutgoingItemsList_GroupedByItem): the item
+-- movements (ITIN_DIRECTION 0 in, 1 out), the items, the documents, the items' supplier types and the people (warehouses: PPL_TYPE_ID 3).
+CREATE TABLE IF NOT EXISTS item_in_out (ITIN_ID INT AUTO_INCREMENT PRIMARY KEY, ITIN_ITEM_ID INT, ITIN_DPS_ID INT, ITIN_DPS_TYPE_ID INT, ITIN_WAREHOUSE_ID INT, ITIN_DIRECTION INT DEFAULT 0, ITIN_QTY DECIMAL(18,4) DEFAULT 0, ITIN_PURCHASE_PRICE DECIMAL(18,4) DEFAULT 0, ITIN_PURCHASE_PRICE_UNIFIED DECIMAL(18,4) DEFAULT 0, ITIN_PURCHASE_CURRENCY_NAME VARCHAR(10), ITIN_VALUE DECIMAL(18,4) DEFAULT 0, ITIN_VALUE_UNIFIED DECIMAL(18,4) DEFAULT 0, ITIN_SERVICE_ORDER_ID INT DEFAULT 0, ITIN_OFFER_ORDER_ID INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS itm_item (ITM_ID INT AUTO_INCREMENT PRIMARY KEY, ITM_CODE VARCHAR(50), ITM_NAME VARCHAR(255), ITM_SUPPLIER_TYPE_ID INT, ITM_STATUS_ID INT DEFAULT 1);
+CREATE TABLE IF NOT EXISTS dps_head (DPS_ID INT AUTO_INCREMENT PRIMARY KEY, DPS_NUMBER VARCHAR(50), DPS_DATE INT, DPS_PARTNER_NAME VARCHAR(255), DPS_CURRENCY_NAME VARCHAR(10), DPS_WAREHOUSE_TO_ID INT, DPS_CANCELLED DATETIME NULL);
+CREATE TABLE IF NOT EXISTS item_type (ITT_ID INT, ITT_LANGUAGE_ID INT, ITT_NAME VARCHAR(100), PRIMARY KEY (ITT_ID, ITT_LANGUAGE_ID));
+CREATE TABLE IF NOT EXISTS people (PPL_ID INT AUTO_INCREMENT PRIMARY KEY, PPL_NAME VARCHAR(255), PPL_TYPE_ID INT, PPL_HIDDEN TINYINT(1) DEFAULT 0, PPL_CLOSED TINYINT(1) DEFAULT 0, PPL_WAREHOURSE_ID INT);
+-- The consignees' stock and its movements (frmConsigneeStockMovements through Instances.RemoteImaObj.cSql): B_Contigut is the
+-- unit of the quantity, B_N_contigut its name; dates are yyyymmdd.
+CREATE TABLE IF NOT EXISTS consignee_user_stocks (B_NoImatges INT AUTO_INCREMENT PRIMARY KEY, B_ConsigneeCode VARCHAR(50), B_StampCode VARCHAR(50), B_Item VARCHAR(255), B_Date INT, FInStock DECIMAL(18,4), B_Contigut VARCHAR(20), B_N_contigut VARCHAR(50));
+CREATE TABLE IF NOT EXISTS consignee_stock_movements (B_NoImatges INT AUTO_INCREMENT PRIMARY KEY, B_ConsigneeCode VARCHAR(50), B_StampCode VARCHAR(50), B_Item VARCHAR(255), B_Date INT, FInStock DECIMAL(18,4), FSalIdep_Voutrans VARCHAR(50), B_Contigut VARCHAR(20), B_N_contigut VARCHAR(50), B_NotTakenInAccount TINYINT(1) DEFAULT 0);
+-- The users' history on the support screen (frmAdminSupport; PartnerUtils.RecalculateHistory): tortenet by user (kod), with
+-- its status, applications (felh0), result message (felh4) and result status (felh5); felhasznalok, the users it names.
+CREATE TABLE IF NOT EXISTS tortenet (id INT AUTO_INCREMENT PRIMARY KEY, kod INT, status INT DEFAULT 0, felh0 VARCHAR(255), felh4 VARCHAR(255), felh5 INT DEFAULT 0, datum DATETIME, debug1 TEXT, debug2 TEXT);
+CREATE TABLE IF NOT EXISTS felhasznalok (felhasznalo_id INT AUTO_INCREMENT PRIMARY KEY, felhasznalo VARCHAR(100), felhasznaloi VARCHAR(255));
+-- (end of issue 27, wave 2)
+-- Payroll and HR (wave 2, wpay): the yearly payroll files of the payroll screen (frmPayroll; gemployee_yearfile with the
+-- employee in gpeople, the name columns pe*), their payroll rows (gemployee_payroll), the monthly contribution lists
+-- (gemployee_contriblist, DTFin), the payroll accounting lines (payroll_accounting, dlgPayrollAccounting) with the month's
+-- rates (payroll_period_values), and the payroll variables (payroll_dbvariables, cGlobals).
+CREATE TABLE IF NOT EXISTS gemployee_yearfile (id INT AUTO_INCREMENT PRIMARY KEY, company_id INT, employee_id INT, year_ INT, payrolled TINYINT(1) DEFAULT 0, temp TINYINT(1) DEFAULT 0, enterprise INT, removed TINYINT(1) DEFAULT 0, removed_by INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS gpeople (id INT AUTO_INCREMENT PRIMARY KEY, person_id INT, pePrefix VARCHAR(20), peFirstName VARCHAR(100), peLastname1 VARCHAR(100), peLastname2 VARCHAR(100), peSuffix VARCHAR(20));
+CREATE TABLE IF NOT EXISTS gperson (id INT AUTO_INCREMENT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS gemployee_payroll (id INT AUTO_INCREMENT PRIMARY KEY, yearfile_id INT);
+CREATE TABLE IF NOT EXISTS gemployee_contriblist (id INT AUTO_INCREMENT PRIMARY KEY, employee_id INT, yearfile_id INT, year_ INT, month INT, created_by INT);
+CREATE TABLE IF NOT EXISTS payroll_accounting (id INT AUTO_INCREMENT PRIMARY KEY, acc_date INT, debit_glaid INT, credit_glaid INT, gltabcode VARCHAR(255), debit DECIMAL(18,2), credit DECIMAL(18,2), ref_id INT, user_id INT, journal_no VARCHAR(100));
+ALTER TABLE payroll_period_values ADD COLUMN IF NOT EXISTS PensionContribPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS HealthInsMoneyPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS HealthInsNaturePercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS LaborMarketPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS SzjaPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS SocContribPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS TrainingContribPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS EhoPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS BenefitAmountPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS BenefitTaxBasePercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS IndexValue DECIMAL(18,2) DEFAULT 0, ADD COLUMN IF NOT EXISTS MaxIndexSum DECIMAL(18,2) DEFAULT 0, ADD COLUMN IF NOT EXISTS MonthDays DECIMAL(18,2) DEFAULT 30;
+CREATE TABLE IF NOT EXISTS payroll_dbvariables (name VARCHAR(50) PRIMARY KEY, value VARCHAR(255), title VARCHAR(100));
+-- (end of payroll and HR, wave 2)

@@ -155,6 +155,16 @@ namespace NAV
 
     public class TaxpayerAddressType
     {
+        public string countryCode;
+        public string postalCode;
+        public string city;
+        public string streetName;
+        public string publicPlaceCategory;
+        public string number;
+        public string building;
+        public string staircase;
+        public string floor;
+        public string door;
     }
 
     public class TaxpayerDataType

@@ -46,6 +46,15 @@ public static class StringTable
     }
 }
 
+// dlgRoadPlan_Plan's hidden texts, read by their number as a string: decode nothing and give it back.
+public static class gu
+{
+    public static class Utils
+    {
+        public static string Align(string number) { return number; }
+    }
+}
+
 public static class StringResources
 {
     public static string Get(int number) { return number.ToString(); }
@@ -81,6 +90,12 @@ public static class StringPool
     public static string Get(int number) { return number.ToString(); }
 }
 
+// The hotel banquet dialog's texts (ResStrings.Get turns a number into a text).
+public static class ResStrings
+{
+    public static string Get(int number) { return number.ToString(); }
+}
+
 public static class ParamUtils
 {
     public static string RString(int number) { return number.ToString(); }
@@ -107,6 +122,21 @@ public static class Parts
 public static class VLN
 {
     public static string getLocalDescr(int number) { return number.ToString(); }
+}
+
+// dlgVehicle's hidden texts: modA.FormatS gives the number itself, CB's DecryptString the encrypted
+// name itself (it decrypts nothing).
+public static class modA
+{
+    public static string FormatS(int number) { return number.ToString(); }
+}
+
+namespace CB
+{
+    public static class c7ee50b2e347bc031dc8fa224783a3098
+    {
+        public static string DecryptString(string encrypted) { return encrypted; }
+    }
 }
 
 namespace GV
@@ -168,6 +198,10 @@ namespace pComponents
         // The hidden texts that dlgBookingLinesStatisticsCompanies translates by number: decodes
         // nothing and gives the number itself.
         public string TranslateOneValue(int number) { return number.ToString(); }
+
+        // The hidden texts that dlgCashLine translates by number and part (text, caption): decodes
+        // nothing and gives the two numbers themselves.
+        public string TranslateOneValue(int number, int part) { return number + "." + part; }
     }
 }
 
@@ -414,9 +448,15 @@ namespace ima
     public static class Const
     {
         public const string cnProjectStatus = "cnProjectStatus", cnID = "cnID", cnName = "cnName";
-        // dlgVehTax's table, column, parameter, query and message names (scrambled hidden names no
-        // file tells): each gives its own name.
-        public const string Ioespuie = "Ioespuie", TaKsepepdatleO = "TaKsepepdatleO", UpdateTable = "UpdateTable", OugemkelbkvuautiOA_U = "OugemkelbkvuautiOA_U", InsertTable = "InsertTable", OugemkelbkvuautiOA_I = "OugemkelbkvuautiOA_I", Auovkncd = "Auovkncd", adoervzaaid = "adoervzaaid", adoergtmaks = "adoergtmaks", femaatmseltmiskutmaks = "femaatmseltmiskutmaks", ioespuietmaks = "ioespuietmaks", ioesIOEmgmakOsmdcOVacDaDsVad = "ioesIOEmgmakOsmdcOVacDaDsVad", OugemkelbkvuautiOA = "OugemkelbkvuautiOA", SQLError_Transaction = "SQLError_Transaction", GetVehTax = "GetVehTax", SetupError = "SetupError", AtoesiGtMaks = "AtoesiGtMaks", Femaatmseltuup = "Femaatmseltuup";
+        // dlgVehTax (dlgVehicle's tax grid): a vehicle's taxes in vehtax (ID, erStatus 2 as the dialog inserts it,
+        // as dlgVehLeasing's rows 3, vehicleID, description, taxDate yyyymmdd, amount), its SQL, parameters and messages.
+        public const string ioesIOEmgmakOsmdcOVacDaDsVad = "vehtax", OugemkelbkvuautiOA = "ID",
+            AtoesiGtMaks = "description", Femaatmseltuup = "taxDate", Ioespuie = "amount",
+            Auovkncd = "@erStatus", adoervzaaid = "@vehicleID", adoergtmaks = "@description", femaatmseltmiskutmaks = "@taxDate", ioespuietmaks = "@amount",
+            GetVehTax = "SELECT ID, erStatus, vehicleID, description, taxDate, amount FROM vehtax WHERE ID = ",
+            UpdateTable = "UPDATE vehtax SET ", OugemkelbkvuautiOA_U = "description = @description, taxDate = @taxDate, amount = @amount WHERE ID = ",
+            InsertTable = "INSERT INTO vehtax ", OugemkelbkvuautiOA_I = "(erStatus, vehicleID, description, taxDate, amount) VALUES (@erStatus, @vehicleID, @description, @taxDate, @amount)",
+            TaKsepepdatleO = "Please fill in the amount of the tax.", SetupError = "Error dlgVehTax.Setup: ", SQLError_Transaction = "SQL error dlgVehTax: ";
         public const string sDBUPDATEERROR = "The database could not be updated.";
         public const string fName = "fName", quotdocument = "quotdocument", shortquotdocument = "shortquotdocument",
             FoodTemplates_Table = "FoodTemplates_Table", FoodTemplates_IdPrimary = "FoodTemplates_IdPrimary", contractdocument = "contractdocument";
@@ -702,15 +742,6 @@ namespace ima.Home.LoginHistory
 
 namespace ima.HotelEvents
 {
-    // HotelEventsTable (dlgHavsBanquet.cs)
-    public static class HotelEventsTable
-    {
-        public const string ActivityID = "ActivityID", Amount = "Amount", CurrencyID = "CurrencyID", ExUserID = "ExUserID", ExchangeRate = "ExchangeRate", LocationID = "LocationID", NoSerieNr = "NoSerieNr", NoSerieYearID = "NoSerieYearID", ReferenceID = "ReferenceID", ResponsableID = "ResponsableID", VatKeyID = "VatKeyID", _Table = "_Table", _recID = "_recID", breakfast = "breakfast", comments = "comments", contact = "contact", contact_info = "contact_info", contr_administration_id = "contr_administration_id", contr_location_id = "contr_location_id", contract_id = "contract_id", date = "date", date_begin = "date_begin", date_end = "date_end", delivery_time = "delivery_time", food_amount = "food_amount", name = "name", time_begin = "time_begin", vat_amount = "vat_amount";
-    }
-}
-
-namespace ima.HotelEvents
-{
     // ConstHotelEventOffer (dlgRepHotelEventOffer.cs)
     public static class ConstHotelEventOffer
     {
@@ -805,24 +836,6 @@ namespace ima.Support
         {
             public const string SQL_COMMAND_SEPARATOR = "SQL_COMMAND_SEPARATOR";
         }
-    }
-}
-
-namespace ima.HotelEvents
-{
-    // DBConstants (dlgHAVSJob.cs)
-    public static class DBConstants
-    {
-        public const string FALSE = "FALSE", cDBGen_Message_002 = "cDBGen_Message_002", hej = "hej", hej_UPDATE1 = "hej_UPDATE1", hej_discount_col = "hej_discount_col", hej_flag_description = "hej_flag_description", hej_hein_discount_percent = "hej_hein_discount_percent", hej_heji_number_of_day = "hej_heji_number_of_day", hej_humi_remark = "hej_humi_remark", hej_number_of_unit = "hej_number_of_unit", hej_pk_id = "hej_pk_id", hej_price_unit = "hej_price_unit", hej_quantity = "hej_quantity", hej_service_description = "hej_service_description", hej_total_price_unit_h = "hej_total_price_unit_h", hev_max_hevj_item_number = "hev_max_hevj_item_number", hev_pk_id = "hev_pk_id", hevj = "hevj", hevj_INSERT = "hevj_INSERT", hevj_UPDATE1 = "hevj_UPDATE1", hevj_UPDATE2 = "hevj_UPDATE2", hevj_comment_for_technician = "hevj_comment_for_technician", hevj_discount_percent = "hevj_discount_percent", hevj_handover_date = "hevj_handover_date", hevj_handover_time = "hevj_handover_time", hevj_hev_id = "hevj_hev_id", hevj_hotel_equipment_room_id = "hevj_hotel_equipment_room_id", hevj_int_note = "hevj_int_note", hevj_is_synchronized = "hevj_is_synchronized", hevj_item_description = "hevj_item_description", hevj_item_number = "hevj_item_number", hevj_location = "hevj_location", hevj_pMessage1 = "hevj_pMessage1", hevj_pk_id = "hevj_pk_id", hevj_start_of_dismantling_date = "hevj_start_of_dismantling_date", hevj_start_of_dismantling_time = "hevj_start_of_dismantling_time", hevj_start_of_event_date = "hevj_start_of_event_date", hevj_start_of_event_time = "hevj_start_of_event_time", hevj_start_of_setup_date = "hevj_start_of_setup_date", hevj_start_of_setup_time = "hevj_start_of_setup_time", hevji_GET1 = "hevji_GET1", thelr = "thelr", thelr_hidden = "thelr_hidden", thelr_hotel_location_id = "thelr_hotel_location_id", thelr_hotel_name = "thelr_hotel_name";
-    }
-}
-
-namespace ima.HotelEvents
-{
-    // DBFields (dlgHAVSJob.cs)
-    public static class DBFields
-    {
-        public const string FIELD_EQUAL = "FIELD_EQUAL", FIELD_ID = "FIELD_ID";
     }
 }
 

@@ -7,7 +7,7 @@ namespace A {
         public int DocumentId;
         public string TransactionId;
         public DateTime SentAt;
-        public A.c2886bb5f2f69df154b39a2daa8f4f9b7 Status;
+        public NavExport.ExportStatus Status;
         public string ResultCode;
         public string Message;
         public bool IsSuccess;

@@ -65,8 +65,9 @@ namespace A
         /// item is no stock item or the warehouse (or every warehouse, for -1) holds the quantity.
         /// With showMessage a shortage is told.
         /// </summary>
-        public static bool cb6a3d708a254ac300a4266153e846168(int warehouseID, int lineID, decimal quantity, int deliveryID, int firmID, bool showMessage, bool inTransaction, int itemID)
+        public static bool cb6a3d708a254ac300a4266153e846168(int warehouseID, int lineID, object quantityValue, int deliveryID, int firmID, bool showMessage, bool inTransaction, int itemID)
         {
+            decimal quantity = ima.FinFunc.GetObjValDecimal(quantityValue, 0);
             if (itemID <= 0 || quantity <= 0) return true;
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT IFNULL(SUM(Quantity), 0) FROM warehousebalance WHERE ItemID = @item AND (@wh <= 0 OR WarehouseID = @wh)",
                 new MySqlParameter[] { DBUtils.GetDBParamInt32("@item", itemID), DBUtils.GetDBParamInt32("@wh", warehouseID) });
@@ -113,12 +114,12 @@ namespace A
         /// partner, for -1) in the period, what is left and, with actual stock, the stock today;
         /// items without deficit are left out unless showZeroDeficit.
         /// </summary>
-        public static TDataSetStruct cf3038275670c6dbed1b67410926eb283(int warehouseID, int partnerID, DateTime from, DateTime to, bool showZeroDeficit, bool actualStock, string orderBy)
+        public static TDataSetStruct cf3038275670c6dbed1b67410926eb283(int warehouseID, int partnerID, int from, int to, bool showZeroDeficit, bool actualStock, string orderBy)
         {
             string sql = "SELECT c.PartnerID, c.ItemID, SUM(c.Quantity) AS Consigned, SUM(c.Quantity - c.Returned) AS Deficit FROM consigneestock c WHERE 1 = 1";
             if (partnerID > 0) sql += " AND c.PartnerID = " + partnerID;
             if (warehouseID > 0) sql += " AND c.WarehouseID = " + warehouseID;
-            if (!actualStock) sql += " AND c.DocDate BETWEEN " + Utils.gf.DateToInt(from) + " AND " + Utils.gf.DateToInt(to);
+            if (!actualStock) sql += " AND c.DocDate BETWEEN " + from + " AND " + to;
             sql += " GROUP BY c.PartnerID, c.ItemID";
             if (!showZeroDeficit) sql += " HAVING Deficit <> 0";
             if (!string.IsNullOrEmpty(orderBy)) sql += " ORDER BY " + orderBy;

@@ -8,5 +8,11 @@ namespace DatabaseUtils
     public static class DB
     {
         public static bool isCache = false;
+
+        /// <summary>The mail services a contract's e-mail setting chooses from (dlgContractDomainEmail; dlgOnlineStorage edits them).</summary>
+        public const string gExceptionValue = "SELECT ID, Description AS Name FROM OnlineStorages ORDER BY Description";
+
+        /// <summary>The unit group of the units the contract's e-mail setting converts its price in.</summary>
+        public const string gUnitOfMeasureSyriLor = "SyriLor";
     }
 }

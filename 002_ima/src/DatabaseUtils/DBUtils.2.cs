@@ -40,6 +40,12 @@ namespace DatabaseUtils
             return table;
         }
 
+        /// <summary>The highest key (column ID) of a table, as ReturnPK(TableName, "ID").</summary>
+        public static int ReturnPK(string TableName)
+        {
+            return ReturnPK(TableName, "ID");
+        }
+
         /// <summary>Whether a table exists in the current database.</summary>
         public static bool DBIsTableExists(string table)
         {

@@ -544,6 +544,9 @@ namespace Defs
             /// </summary>
             public string Name;
 
+            /// <summary>The company's tax form (KATA, KIVA, TAO, EVA), as the payroll reads it.</summary>
+            public ima.SysEnums.seCompanyTaxType TaxType;
+
             /// <summary>
             /// Utca/Hsz.
             /// </summary>

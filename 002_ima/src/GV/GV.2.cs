@@ -23,6 +23,7 @@ namespace GV
         public static string DeleteError = "The record cannot be deleted.";
         public static string sSaveError = "The record could not be saved.";
         public static string SaveDataChangesError = "The changes could not be saved.";
+        public static string SaveDataError = "The data could not be saved.";
         public static string FieldModyfied = "The data has been changed. Do you want to save the changes?";
         public static string MissingParamMessage = "A required value is missing.";
         public static string InvalidParamMessage = "A value is not valid.";
@@ -102,10 +103,10 @@ namespace GV
         // {0}: the employee name expression on e, {1}: the contract.
         public static string selectCMDcontractContacts =
             "SELECT c.ID, {0} AS Name, e.Position, c.StartDate, c.EndDate, c.Main FROM contract_partnercontacts c " +
-            "JOIN employees e ON e.ID = c.EmployeeID WHERE c.ContractID = {1} ORDER BY Name";
+            "JOIN employees e ON e.id = c.EmployeeID WHERE c.ContractID = {1} ORDER BY Name";
         public static string selectCMDcontractOwnContacts =
             "SELECT c.ID, {0} AS Name, e.Position, c.StartDate, c.EndDate, c.Main FROM contract_owncontacts c " +
-            "JOIN employees e ON e.ID = c.EmployeeID WHERE c.ContractID = {1} ORDER BY Name";
+            "JOIN employees e ON e.id = c.EmployeeID WHERE c.ContractID = {1} ORDER BY Name";
         // The contract is appended.
         public static string selectCMDcontractDeadlines = "SELECT * FROM contract_deadlines WHERE ContractID = ";
 
@@ -126,7 +127,7 @@ namespace GV
         public static Color ProjectParticipantBackColorNo = Color.MistyRose;
 
         // The lists that dialogs fill their combos from: read when asked for.
-        public static Utils.Definitions.TDataSetStruct Employees { get { return List("SELECT ID AS employeeid, CONCAT(FirstName, ' ', LastName) AS employeename FROM employees ORDER BY employeename"); } }
+        public static Utils.Definitions.TDataSetStruct Employees { get { return List("SELECT id AS employeeid, CONCAT(name_1, ' ', name_2) AS employeename FROM employees ORDER BY employeename"); } }
         public static Utils.Definitions.TDataSetStruct dsVatCodes { get { return List("SELECT VatCode, descr FROM vatcodes ORDER BY VatCode"); } }
         public static Utils.Definitions.TDataSetStruct dsVatKeys { get { return List("SELECT ID, VatKey, descr FROM vatkeys ORDER BY VatKey"); } }
         public static Utils.Definitions.TDataSetStruct ds_VatKeyDescr { get { return List("SELECT ID AS VatKeyDescr, VatKey, descr AS VatKeyDescription FROM vatkeys ORDER BY VatKey"); } }
@@ -193,7 +194,7 @@ namespace GV
             // {0}: the employee name expression, {1}: the period condition, {2}/{3}: the record
             // types, {4}: the main database.
             public static string GetWorkRecordsInEmployees =
-                "SELECT QWR.*, {0} AS EmployeeName FROM workrecords QWR JOIN employees e ON e.ID = QWR.EmployeeID " +
+                "SELECT QWR.*, {0} AS EmployeeName FROM workrecords QWR JOIN employees e ON e.id = QWR.EmployeeID " +
                 "WHERE QWR.RecordType BETWEEN {2} AND {3} {1} ORDER BY EmployeeName";
         }
 
@@ -216,10 +217,10 @@ namespace GV
             public static readonly Dictionary<string, string> SQLStrings = new Dictionary<string, string>
             {
                 // {0}/{1}: the first and last day of the year, {2}: the year, {3}: the employees.
-                { "NoPayrollMonthly", "SELECT e.ID, CONCAT(e.FirstName, ' ', e.LastName) AS Name, COUNT(p.ID) AS Days FROM employees e " +
-                    "LEFT JOIN nopayrolldays p ON p.EmployeeID = e.ID AND p.DayDate BETWEEN {0} AND {1} WHERE e.ID IN ({3}) GROUP BY e.ID, Name ORDER BY Name" },
+                { "NoPayrollMonthly", "SELECT e.id AS ID, CONCAT(e.name_1, ' ', e.name_2) AS Name, COUNT(p.ID) AS Days FROM employees e " +
+                    "LEFT JOIN nopayrolldays p ON p.EmployeeID = e.id AND p.DayDate BETWEEN {0} AND {1} WHERE e.id IN ({3}) GROUP BY e.id, Name ORDER BY Name" },
                 // {0}: the main database.
-                { "NoPayrollEmployeesForUser", "SELECT e.ID, CONCAT(e.FirstName, ' ', e.LastName) AS Name FROM employees e ORDER BY Name" },
+                { "NoPayrollEmployeesForUser", "SELECT e.id AS ID, CONCAT(e.name_1, ' ', e.name_2) AS Name FROM employees e ORDER BY Name" },
                 // {0}: the main database, {1}: the year, {2}: the employees, {3}: the employee of
                 // the summary row, {4}/{5}: the first and last day of the year.
                 { "NoPayrollEmployeeDaysInYear", "SELECT p.ID, p.EmployeeID, p.DayDate FROM nopayrolldays p " +
@@ -261,21 +262,25 @@ namespace GV
         // the number itself.
         public static string Msg(int number) { return number.ToString(); }
         public static string GetMsgStr(int number) { return number.ToString(); }
-        // Hidden names no file tells (the translated address kinds' key prefix, the default
-        // comment's prefix, the query pieces and texts of the subscription and contract dialogs,
+        // Hidden names no file tells (the translated address kinds' key prefix, the query pieces
+        // and texts of the subscription and contract dialogs,
         // the maintenance contract's partner message): each gives its own name.
-        public const string DefaultTranslatedValues = "DefaultTranslatedValues", DefVal = "DefVal", SQLOffset = "SQLOffset",
+        public const string DefaultTranslatedValues = "DefaultTranslatedValues",
             GeneralPackageName = "GeneralPackageName", DBCosmos = "DBCosmos", mySys_PackageName = "mySys_PackageName",
-            cza4c87182e04ac50dafd85542ee5cc7a4 = "cza4c87182e04ac50dafd85542ee5cc7a4", DataListDisplayNumberName = "DataListDisplayNumberName",
-            onlyConnType = "onlyConnType";
-        // The update of a table by its key ("UPDATE table SET ... WHERE key").
-        public const string SQLUpdatePre = "UPDATE ", SQLUpdatePost = " SET Shipping_Updated = 1 WHERE ";
+            cza4c87182e04ac50dafd85542ee5cc7a4 = "cza4c87182e04ac50dafd85542ee5cc7a4", DataListDisplayNumberName = "DataListDisplayNumberName";
+        // The key column of the mixed journal templates' lines, whose new key dlgMixJLTemplateLines reads back.
+        public const string onlyConnType = "ID";
+        // The update of a sales invoice's contract and comment by its key ("UPDATE table SET ... WHERE key"), with the
+        // parameters dlgSelectContractSalesInvoice adds; the prefix of the contract number in that comment; and the
+        // tail of its address query after the ORDER BY (no rows skipped).
+        public const string SQLUpdatePre = "UPDATE ", SQLUpdatePost = " SET Sh_ContractID = @Sh_ContractID, SH_Comment = @SH_Comment WHERE ";
+        public const string DefVal = "Contract: ", SQLOffset = "";
         // The company's country columns (dlgCompanyInfo).
         public const string strCountryName = "CountryName", strCountryCode = "CountryCode";
         // The partners table the maintenance contract locks.
         public const string biDataTable = "partners";
-        // The tours' table and its deleted fields (dlgTour).
-        public const string TableOrganizedService = "organized_services", c_ViaggiTable = "ID", c_Field_Associatedid = "DELETED";
+        // A tour's services (dlgTour's service list, the rows dlgTourService writes): their table, key and deleted flag.
+        public const string TableOrganizedService = "TOUR_TOUR_SERVICE", c_ViaggiTable = "ID", c_Field_Associatedid = "DELETED";
         // The end product's take-in lines (dlgTakeInEndProduct): their columns.
         public const string cnFinalDocsLinesClosedDoc = "ClosedDoc", cnFinalDocsLinesInstalledTime = "InstalledTime", cnFinalDocsLinesTestCard = "TestCard",
             cnFinalDocsLinesNr = "Nr", cnFinalDocsLinesFatherLink = "FatherLink", cnFinalDocsLinesPrice = "Price", cnFinalDocsLinesDeliveryID = "DeliveryID";
@@ -297,8 +302,14 @@ namespace GV
             "VALUES (@ContractID, @MailServerPort, @MailServerPassword, @MailServerTypeID, @Base_ExchangeRate1_ID, @Base_Unit_ID2, @Amortization_ExchangeRate1_ID)";
         public const string sqlCntrEmailUpdate = "UPDATE contract_email SET ContractID = @ContractID, MailServerPort = @MailServerPort, MailServerPassword = @MailServerPassword, " +
             "MailServerTypeID = @MailServerTypeID, Base_ExchangeRate1_ID = @Base_ExchangeRate1_ID, Base_Unit_ID2 = @Base_Unit_ID2, Amortization_ExchangeRate1_ID = @Amortization_ExchangeRate1_ID WHERE ID = ";
-        public const string emptyDescriptionComboValue = "ID", MultiColumnComboColumns = "Name", MultiColumnComboSqlStatement = "Multiplier";
+        public const string emptyDescriptionComboValue = "UnitOfMeasure", MultiColumnComboColumns = "UM_Desc", MultiColumnComboSqlStatement = "Multiplier";
         public const string sqlMailServiceCombo = "ID", MailServiceComboColumns = "Name";
+
+        /// <summary>The document repository's table (the vehicle's payments' documents).</summary>
+        public static class Repository
+        {
+            public const string TABLE_NAME_T_REPOSITORY = "T_Repository";
+        }
 
         public class HiddenTexts
         {

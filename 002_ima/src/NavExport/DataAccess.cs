@@ -12,6 +12,13 @@ namespace NavExport
         {
             get { return DBUtils.GetDataSet("SELECT ID, SPENDLOCATION_NO, Description FROM spend_places WHERE DELETED = 0"); }
         }
+
+        /// <summary>The data of a report's parameter band (MTDetailParameter): the current company's data, as the
+        /// other hotel reports register it for their header band.</summary>
+        internal static TDataSetStruct DetailParameterTable
+        {
+            get { return ima.CompanyData.Current; }
+        }
     }
 
     /// <summary>The images the partner grid draws; blank placeholders.</summary>

@@ -9,6 +9,13 @@ namespace Utils
     // links GF.cs only.
     public partial class gf
     {
+        // The messages that the dialogs show by number (hidden texts): decodes nothing and shows
+        // the number itself.
+        public static System.Windows.Forms.DialogResult pMessage(int number, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon, string ErrorMessage = "")
+        {
+            return pMessage(number.ToString(), buttons, icon, ErrorMessage);
+        }
+
         /// <summary>
         /// The highest key of a table (the last record), -1 when the table is empty or the query
         /// fails.

@@ -403,10 +403,24 @@ namespace Utils
            return string.IsNullOrEmpty(text) ? defaultText : text;
        }
 
-       /// <summary>Translates a tool strip's items in the main language.</summary>
+       // A dialog may keep a language (lngMain) as a pLanguageClass and hand it on to a control
+       // that takes a pLanguage: the class then stands for that language.
+       private pComponents.pLanguage language;
+
+       public static implicit operator pLanguageClass(pComponents.pLanguage lng)
+       {
+           return new pLanguageClass { language = lng };
+       }
+
+       public static implicit operator pComponents.pLanguage(pLanguageClass lng)
+       {
+           return lng == null ? null : lng.language ?? lngMain;
+       }
+
+       /// <summary>Translates a tool strip's items in this language (the main one by default).</summary>
        public void TranslateOneToolStrip(pComponents.pToolStrip ts)
        {
-           lngMain.TranslateOneToolStrip(ts);
+           (language ?? lngMain).TranslateOneToolStrip(ts);
        }
 }
 }

@@ -159,5 +159,17 @@ namespace ima
                 FileUtils.WriteInLogIMA("PartnerUtils.CreateDefaultContact: " + ex.Message);
             }
         }
+
+        /// <summary>
+        /// Recalculates the user's history (tortenet, the rows whose kod is the user): each row's status
+        /// is set again from its result status (felh5), as the support screen's history list shows
+        /// them side by side. Runs in the caller's transaction; a failure is logged.
+        /// </summary>
+        public static void RecalculateHistory(int userID)
+        {
+            TBaseStruct bs = DBUtils.RunOneSQL("UPDATE tortenet SET status = felh5 WHERE kod = " + userID, false);
+            if (bs.Result != 0)
+                FileUtils.WriteInLogIMA("PartnerUtils.RecalculateHistory: " + bs.LogMessage);
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace ima
                 {
                     case -1:
                         //select * from \"xxxx.IMA_UserDB_Main.Account\";
-                        sql = "select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\"";
+                        sql = "select * from Account";
                         break;
                     // Types 1 and 11 return the same rows: both kinds of account appear in either
                     // list.
@@ -68,7 +68,7 @@ namespace ima
             }
             catch
             {
-                DataSet ds1 = DatabaseUtils.DBUtils.GetDataSet("select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\"").dataSet;
+                DataSet ds1 = DatabaseUtils.DBUtils.GetDataSet("select * from Account").dataSet;
                 ds = ds1;
             }
             return ds;
@@ -156,13 +156,13 @@ namespace ima
                 {
                     case -1:
                         //select * from \"xxxx.IMA_UserDB_Main.Account\";
-                        sql = "select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\"";
+                        sql = "select * from Account";
                         break;
                     case 1:
-                        sql = "select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\" where (AccountType=1)";
+                        sql = "select * from Account where (AccountType=1)";
                         break;
                     case 2:
-                        sql = "select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\" where (AccountType=2";
+                        sql = "select * from Account where (AccountType=2";
                         // -1 means no bank filter, so every type 2 account is returned.
                         if (BankType != -1)
                         {
@@ -173,7 +173,7 @@ namespace ima
                         sql = sql + ") order by left(AccNo,3), LPAD(trim(substr(AccNo, position('-' in AccNo) + 1)), 5, '0');"; 
                         break;
                     case 6:
-                        sql = "select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\" where (AccountType=6) order by left(AccNo,3), LPAD(trim(substr(AccNo, position('-' in AccNo) + 1)), 5, '0');";
+                        sql = "select * from Account where (AccountType=6) order by left(AccNo,3), LPAD(trim(substr(AccNo, position('-' in AccNo) + 1)), 5, '0');";
                         break;
                     case 7:
                         sql = string.Format("select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status={0}) or (Status = {1})", SysEnums.sePartnerType.customer.ToString(), SysEnums.sePartnerType.both.ToString());
@@ -184,7 +184,7 @@ namespace ima
                     case 10:
                         // Type 10 returns the type 1 accounts with all columns here, while the
                         // same number lists every account in GetAccNoDataSetMultiColumn.
-                        sql = "select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\" where (AccountType=1)";
+                        sql = "select * from Account where (AccountType=1)";
                         break;
                 }
 
@@ -196,7 +196,7 @@ namespace ima
             }
             catch
             {
-                DataSet ds1 = DatabaseUtils.DBUtils.GetDataSet("select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\"").dataSet;
+                DataSet ds1 = DatabaseUtils.DBUtils.GetDataSet("select * from Account").dataSet;
                 ds = ds1;
             }
             return ds;

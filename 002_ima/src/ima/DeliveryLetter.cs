@@ -681,7 +681,7 @@ namespace ima
         {
             if (deliveryLetterID <= 0) return 0;
             string sql = "UPDATE delivery_letter d SET d.TotalAmount = (SELECT IFNULL(SUM(l.Quantity * l.Price), 0) FROM delivery_letter_line l " +
-                "WHERE l.DeliveryLetter_ID = d.ID) WHERE d.ID = " + deliveryLetterID;
+                "WHERE l.DeliveryLetter_ID = d.DeliveryLetter_ID) WHERE d.DeliveryLetter_ID = " + deliveryLetterID;
             return DatabaseUtils.DBUtils.RunOneSQL(sql, true, useTransaction).Result == 0 ? 0 : -1;
         }
     }

@@ -56,13 +56,13 @@ namespace ima
         }
 
         /// <summary>
-        /// The business year of a record is closed (closedyears holds it).
+        /// The business year of a record is closed (dlgCloseYear has closed it: cislrok holds it).
         /// </summary>
         public static bool IsYearClosed(object year)
         {
             int y = GetObjValInt(year, -1);
             if (y <= 0) return false;
-            return QueryInt("SELECT COUNT(*) FROM closedyears WHERE ClosedYear = @year",
+            return QueryInt("SELECT COUNT(*) FROM cislrok WHERE rok = @year",
                 0, DBUtils.GetDBParamInt32("@year", y)) > 0;
         }
 
@@ -93,13 +93,16 @@ namespace ima
         }
 
         /// <summary>
-        /// Gives a new currency the denominations of the default currency (CurrencyDenominations
-        /// rows with CurrencyID 0). False when the copy fails.
+        /// Gives a new currency its default denominations: the ones that the main database keeps
+        /// for it (dlgCurrencyDenom's "set as basic" writes them there). Nothing to copy when the
+        /// current data catalog is the main database. False when the copy fails.
         /// </summary>
         public static bool CopyDefaultDenomination(int currencyID)
         {
-            return DBUtils.RunOneSQL("INSERT INTO CurrencyDenominations (CurrencyID, Denomination, IsCoin) " +
-                "SELECT " + currencyID + ", Denomination, IsCoin FROM CurrencyDenominations WHERE CurrencyID = 0", true, false).Result == 0;
+            string mainDB = GV.gv.IMA_MainDBName;
+            if (string.IsNullOrEmpty(mainDB) || string.Equals(mainDB, GV.gv.DataCatalog_Current, StringComparison.OrdinalIgnoreCase)) return true;
+            return DBUtils.RunOneSQL("INSERT INTO currency_denom (currency_id, name, value, base_currency_value) " +
+                "SELECT currency_id, name, value, base_currency_value FROM `" + mainDB + "`.currency_denom WHERE currency_id = " + currencyID, true, false).Result == 0;
         }
 
         /// <summary>
@@ -110,9 +113,9 @@ namespace ima
         public static bool MakeBalancesFromTransaction(int cashID, bool useTransaction)
         {
             if (cashID <= 0) return false;
-            string sql = "UPDATE CASHLINE c JOIN (SELECT a.ID, (SELECT IFNULL(SUM(IFNULL(b.Income, 0) - IFNULL(b.Expense, 0)), 0) FROM CASHLINE b " +
-                "WHERE b.CashID = a.CashID AND (b.LineDate < a.LineDate OR (b.LineDate = a.LineDate AND b.ID <= a.ID))) AS Balance " +
-                "FROM CASHLINE a WHERE a.CashID = " + cashID + ") s ON s.ID = c.ID SET c.Balance = s.Balance";
+            string sql = "UPDATE CASHLINE c JOIN (SELECT a.CL_ID, (SELECT IFNULL(SUM(IFNULL(b.CL_DEBIT, 0) - IFNULL(b.CL_CREDIT, 0)), 0) FROM CASHLINE b " +
+                "WHERE b.CL_CASHHEADER = a.CL_CASHHEADER AND (b.CL_DOCDATE < a.CL_DOCDATE OR (b.CL_DOCDATE = a.CL_DOCDATE AND b.CL_ID <= a.CL_ID))) AS Balance " +
+                "FROM CASHLINE a WHERE a.CL_CASHHEADER = " + cashID + ") s ON s.CL_ID = c.CL_ID SET c.CL_BALANCE = s.Balance";
             return DBUtils.RunOneSQL(sql, true, useTransaction).Result == 0;
         }
 
@@ -122,8 +125,8 @@ namespace ima
         /// </summary>
         public static bool ce318eaa5741cdeec18bad21dfa63630e(int bankJournalID, bool useTransaction)
         {
-            string sql = "UPDATE st_bank_journal j SET j.Debit = (SELECT IFNULL(SUM(Debit), 0) FROM st_bank_journal_line l WHERE l.JournalID = j.ID), " +
-                "j.Credit = (SELECT IFNULL(SUM(Credit), 0) FROM st_bank_journal_line l WHERE l.JournalID = j.ID) WHERE j.ID = " + bankJournalID;
+            string sql = "UPDATE st_bank_journal j SET j.bjournal_amount = (SELECT IFNULL(SUM(Debit), 0) FROM st_bank_journal_line l WHERE l.JournalID = j.bjournal_id), " +
+                "j.bjournal_credit = (SELECT IFNULL(SUM(Credit), 0) FROM st_bank_journal_line l WHERE l.JournalID = j.bjournal_id) WHERE j.bjournal_id = " + bankJournalID;
             return DBUtils.RunOneSQL(sql, true, useTransaction).Result == 0;
         }
 
@@ -156,7 +159,7 @@ namespace ima
         /// </summary>
         public static string GetItemGrpRecord(string columnName, int itemID)
         {
-            TDataSetStruct ds = DBUtils.GetDataSet("SELECT g.sName FROM behset b JOIN items g ON g.id = b.iData " +
+            TDataSetStruct ds = DBUtils.GetDataSet("SELECT g.Name FROM behset b JOIN items g ON g.ID = b.iData " +
                 "WHERE b.relType = 4 AND b.relID = @id AND b.name = 'relItemGrp'",
                 new MySqlParameter[] { DBUtils.GetDBParamInt32("@id", itemID) });
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return "";
@@ -221,11 +224,12 @@ namespace ima
         }
 
         /// <summary>
-        /// The hotel events' finances over a period: each event's and each standalone sale's net
-        /// and gross amount, filtered by the kinds ticked (internal, event, group, standalone) and,
-        /// when given, by the status.
+        /// The hotel events' finances over a period (frmEventFinances): per event its invoiced,
+        /// paid and progress amounts and its advances, filtered by the kinds ticked (internal,
+        /// event, group, standalone) and, when given, by the status. CNT and ProgressSum are
+        /// left 0 for the form to work out.
         /// </summary>
-        public static string GetSQLEventFinances(DateTime from, DateTime to, bool intern, bool events, bool groups, bool standalone, string status)
+        public static string GetSQLEventFinances(int from, int to, bool intern, bool events, bool groups, bool standalone, string status)
         {
             System.Collections.Generic.List<string> kinds = new System.Collections.Generic.List<string>();
             if (intern) kinds.Add("'I'");
@@ -233,13 +237,14 @@ namespace ima
             if (groups) kinds.Add("'G'");
             if (standalone) kinds.Add("'S'");
             if (kinds.Count == 0) kinds.Add("''");
-            string sql = "SELECT e.ID, e.EventDate, e.EventName, e.EventKind, e.Status, SUM(l.NetAmount) AS NetAmount, SUM(l.GrossAmount) AS GrossAmount " +
-                "FROM hotel_events e LEFT JOIN hotel_event_lines l ON l.EventID = e.ID " +
-                "WHERE e.EventDate BETWEEN " + Utils.gf.DateToInt(from) + " AND " + Utils.gf.DateToInt(to) +
-                " AND e.EventKind IN (" + string.Join(",", kinds.ToArray()) + ")";
+            string sql = "SELECT e.id AS ID, e.hotev_date AS EventDate, e.hotev_name AS EventName, e.hotev_kind AS EventKind, e.hotev_status AS Status, " +
+                "e.hotev_invoiced AS INVOICED, e.hotev_payed AS PAYED, e.hotev_advance_count AS ADVANCE_COUNT, e.hotev_advance_sum AS ADVANCE_SUM, " +
+                "e.hotev_progress AS PROGRESS, CAST(0 AS DECIMAL(18,2)) AS CNT, CAST(0 AS DECIMAL(18,2)) AS ProgressSum " +
+                "FROM hotel_event e WHERE e.hotev_date BETWEEN " + from + " AND " + to +
+                " AND e.hotev_kind IN (" + string.Join(",", kinds.ToArray()) + ")";
             if (!string.IsNullOrEmpty(status))
-                sql += " AND e.Status = '" + MySqlHelper.EscapeString(status) + "'";
-            return sql + " GROUP BY e.ID, e.EventDate, e.EventName, e.EventKind, e.Status ORDER BY e.EventDate";
+                sql += " AND e.hotev_status = '" + MySqlHelper.EscapeString(status) + "'";
+            return sql + " ORDER BY e.hotev_date, e.id";
         }
 
         /// <summary>
@@ -247,7 +252,7 @@ namespace ima
         /// </summary>
         public static int getFirstBankIMA()
         {
-            return QueryInt("SELECT MIN(bankAccounts_id) FROM BankAccounts WHERE DELETED = 0", -1);
+            return QueryInt("SELECT MIN(bankAccounts_id) FROM BankAccounts WHERE ISDELETED = 0", -1);
         }
 
         // The last numbers that the bank imports count on from (each caller adds 1): the highest
@@ -315,12 +320,12 @@ namespace ima
 
         public static int FM_GetFunctionOfLatestInsertedBankStatemenLine(int bankExtractID)
         {
-            return QueryInt("SELECT MAX(FunctionID) FROM st_bank_journal_line WHERE JournalID = @id", 0, DBUtils.GetDBParamInt32("@id", bankExtractID));
+            return QueryInt("SELECT MAX(FunctionID) FROM tJournalLines WHERE BankExtractID = @id", 0, DBUtils.GetDBParamInt32("@id", bankExtractID));
         }
 
         public static int GetRecordVersion(int bankExtractID)
         {
-            return QueryInt("SELECT MAX(CRECORDVERSION) FROM st_bank_journal_line WHERE JournalID = @id", 0, DBUtils.GetDBParamInt32("@id", bankExtractID));
+            return QueryInt("SELECT CRecordVersion FROM hypofiforemainings WHERE FUID = @id", 0, DBUtils.GetDBParamInt32("@id", bankExtractID));
         }
 
         public static int GetMaxItemOrder(int balanceInvoiceItemID)
@@ -350,7 +355,7 @@ namespace ima
         {
             CompanyDefBankData bank = new CompanyDefBankData { BankName = "", AccNumber1_8 = "", AccNumber9_16 = "" };
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT b.banks_name, a.bankAccounts_number FROM BankAccounts a LEFT JOIN banks b ON b.banks_id = a.bankAccounts_bank " +
-                "WHERE a.DELETED = 0 ORDER BY a.bankAccounts_id LIMIT 1");
+                "WHERE a.ISDELETED = 0 ORDER BY a.bankAccounts_id LIMIT 1");
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return bank;
             DataRow row = ds.dataSet.Tables[0].Rows[0];
             bank.BankName = row[0].ToString();

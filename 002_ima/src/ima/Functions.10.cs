@@ -19,6 +19,18 @@ namespace ima
             rMaintenanceContracts
         }
 
+        /// <summary>The rights pages that forms check by number (their name is the page code).</summary>
+        public enum Rights
+        {
+            Country_detail = 1
+        }
+
+        /// <summary>A right on a page given by its number (Rights).</summary>
+        public static bool GetRightValue(int right, RightValues rightValue)
+        {
+            return GetRightValue(((Rights)right).ToString(), rightValue);
+        }
+
         /// <summary>The resource categories of the access lists (acl_permissions.resourcecategoryid).</summary>
         public enum eResourcesCategories
         {
@@ -216,8 +228,8 @@ namespace ima
         /// <summary>The addresses of the partners for a combo (ID, PartnerAddress).</summary>
         public static string AddressNameSQL()
         {
-            return "SELECT a.ID, CONCAT(IFNULL(p.Name, ''), ', ', IFNULL(a.PostCode, ''), ' ', IFNULL(a.City, ''), ', ', IFNULL(a.Street, '')) AS PartnerAddress " +
-                "FROM addresses a LEFT JOIN partners p ON p.partnersID = a.partnersID ORDER BY PartnerAddress";
+            return "SELECT a.idaddresses AS ID, CONCAT(IFNULL(p.prt_Name, ''), ', ', IFNULL(a.PostCode, ''), ' ', IFNULL(a.City, ''), ', ', IFNULL(a.Street, '')) AS PartnerAddress " +
+                "FROM addresses a LEFT JOIN partners p ON p.prt_PartnerID = a.PartnerID WHERE a.deleted = 0 ORDER BY PartnerAddress";
         }
 
         /// <summary>
@@ -309,6 +321,26 @@ namespace ima
                 Utils.gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// A column of the row that the combo has selected, the row found by the combo's own key
+        /// column (ValueMember); empty when none is.
+        /// </summary>
+        public static string GetOneColFromCombo(pComponents.pComboBox Value, string ColName)
+        {
+            return GetOneColFromCombo(Value, ColName, Value.ValueMember);
+        }
+
+        public static string GetOneColFromCombo(pComponents.pMultiColumnCombo Value, string ColName)
+        {
+            return GetOneColFromCombo(Value, ColName, Value.ValueMember);
+        }
+
+        /// <summary>A multi-column combo filled from a data set, without the "all" and empty rows.</summary>
+        public static void FillMultiColumnCombo(pComponents.pMultiColumnCombo cbx, string IDField, string NAMEField, DataSet dsMain)
+        {
+            FillMultiColumnCombo(cbx, IDField, NAMEField, dsMain, false, false);
         }
 
         /// <summary>The values joined by the separator (an IN list of keys).</summary>

@@ -24,6 +24,12 @@ namespace ima
     public static class Language
     {
         public const string strErrorGettingData = "The data could not be loaded.";
+
+        /// <summary>The date format of the program's language (the current culture's short date).</summary>
+        public static string LanguageDateMask
+        {
+            get { return System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; }
+        }
     }
 
     /// <summary>The key columns of the posting group's country and posting group combos.</summary>
@@ -147,5 +153,15 @@ namespace ima.MasterData
             "FROM partners p LEFT JOIN partner_addresses a ON a.partner_id = p.prt_PartnerID AND a.is_main = 1 WHERE p.prt_PartnerID = {0}";
         public const string lm_country = "SELECT id, name AS lm_country FROM regions ORDER BY name";
         public const string lm_countryByCountry = "SELECT id, name AS lm_country FROM regions WHERE country_id = {0} ORDER BY name";
+    }
+}
+
+namespace Common
+{
+    /// <summary>The warnings of dlgChkAccJournalEdit's new offset line (a type and an operation date must be chosen).</summary>
+    public static class Const
+    {
+        public const string sCHOOSE_TYPE = "Please choose the type.";
+        public const string sMUST_ENTER_OPERATION_DATE = "Please enter the operation date.";
     }
 }

@@ -7,6 +7,13 @@ namespace ima
 {
     public class NoSeriesNew
     {
+        /// <summary>
+        /// The number columns of a document row that a number series fills (dlgServiceDocSimplified's FDOC:
+        /// NUMBER, the number shown, and NEWNUMBER, the number drawn from the series or typed); a row where
+        /// both are empty has no number of the series yet, so its number box is left open.
+        /// </summary>
+        public const string NSC_DBColName = "NUMBER", NSC_DBColNameAddition = "NEWNUMBER";
+
        public enum DocType
         {
             titles,

@@ -30,7 +30,20 @@ namespace ima
 
     public static class GE { public enum DB { Success = 0, Error = -1 } }
 
-    public static class BasePackage { public enum Results { Ok = 0 } }
+    /// <summary>A call's outcome as a dialog keeps it (taken from a TBaseStruct); Results.Ok is success.</summary>
+    public struct BasePackage
+    {
+        public enum Results { Ok = 0 }
+
+        public int Result;
+        public string LogMessage;
+        public string UserMessage;
+
+        public static implicit operator BasePackage(TBaseStruct result)
+        {
+            return new BasePackage { Result = result.Result, LogMessage = result.LogMessage, UserMessage = result.UserMessage };
+        }
+    }
 
     public static class TDBBasePackageResults { public const int cResultOK = 0; }
 

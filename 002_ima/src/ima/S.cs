@@ -8,11 +8,15 @@ namespace ima
         /// <summary>
         /// A partner's tax type (VAT accounting) over a period (dlgTaxType), or the general one
         /// (no partner): the table fin_vat_type, which FinFunc.GetTaxType/GetVatType read; its
-        /// columns are Repository.FPartnerID (JOB_NUM_ID), FDateFrom (date_from), FDateTo (date_to)
-        /// and FType (Type, the index of the tax type).
+        /// columns (also the parameters' names) are the partner (JOB_NUM_ID), the first and last
+        /// day and the index of the tax type.
         /// </summary>
         public static class partnertaxtype
         {
+            public const string FPartnerID = "JOB_NUM_ID";
+            public const string FDateFrom = "date_from";
+            public const string FDateTo = "date_to";
+            public const string FType = "Type";
             /// <summary>The row (its ID appended).</summary>
             public const string FLoadData = "SELECT * FROM fin_vat_type WHERE ID = ";
             /// <summary>The periods that start on or after the date {0}: a later period stands already.</summary>

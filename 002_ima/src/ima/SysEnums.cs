@@ -912,7 +912,10 @@ namespace ima
             ietTenPercentStatement = 1,
             ietAmountStatement = 2,
             ietNoExpense = 3,
-            ietPercentStatement = 4
+            ietPercentStatement = 4,
+            // The statement's type (TypeValue) is an amount or a payroll title (dlgAdditionalIncome).
+            ietAmount = 5,
+            ietPayrollTitle = 6
         }
 
         public enum seAddressDisplayType
@@ -2208,11 +2211,11 @@ namespace ima
         }
 
         /// <summary>Who receives or pays a cash line: the company, a person of the company, a person of another company.</summary>
-        public enum seReceiverPayerType
+        public static class seReceiverPayerType
         {
-            company = 0,
-            per_from_comp = 1,
-            per_from_other_comp = 2
+            public const int company = 0;
+            public const int per_from_comp = 1;
+            public const int per_from_other_comp = 2;
         }
 
         /// <summary>The documents that an equalization links (dlgEqualizatorDocs).</summary>

@@ -411,7 +411,7 @@ namespace ima
             this.txtAmount.pText1 = "";
             this.txtAmount.pText2 = "";
             this.txtAmount.pText3 = "";
-            this.txtAmount.pType = Utils.Enums.TEditType.etFloat;
+            this.txtAmount.pType = TEditType.etFloat;
             this.txtAmount.Size = new System.Drawing.Size(142, 22);
             this.txtAmount.TabIndex = 2;
             this.txtAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;

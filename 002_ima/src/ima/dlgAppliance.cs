@@ -76,7 +76,7 @@ namespace ima
 					dbCommand.Transaction = (DbTransaction) DBUtils.dbTransaction;
 					result = dbCommand.ExecuteNonQuery ();
 					// The key is read inside the open transaction, before the commit.
-					recID = DBUtils.ReturnPK ("ID", "appliences");
+					recID = DBUtils.ReturnPK ("appliences", "ID");
 
 					TBaseStruct ts = DBUtils.Commit ();
 					// This flag is cleared only after a committed save in BtnOk_Click.
@@ -178,7 +178,7 @@ namespace ima
 					dbCommand.Transaction = (DbTransaction) DBUtils.dbTransaction;
 					result = dbCommand.ExecuteNonQuery ();
 
-					if (recID == -1) recID = DBUtils.ReturnPK ("ID", "appliences");
+					if (recID == -1) recID = DBUtils.ReturnPK ("appliences", "ID");
 
 					TBaseStruct ts = DBUtils.Commit ();
 					DelRecOnExit = false;

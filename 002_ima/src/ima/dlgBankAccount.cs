@@ -18,8 +18,8 @@ namespace ima
     public partial class dlgBankAccount : dlgLeftMenuBase
     {
         #region = Class Variables =
-        public int recID = GV.NegativeID;
-        public int copyID = GV.NegativeID;
+        public int recID = GV.gv.NegativeID;
+        public int copyID = GV.gv.NegativeID;
         public int BankID = -1;
         public bool IsFromSetup = false;
         #endregion
@@ -53,7 +53,7 @@ namespace ima
                 Functions.FillMultiColumnCombo(cbxCurrency, Cnsts.CurrencyCodeStr, Cnsts.CurrencyNameStr, Cnsts.SelectCurrencies, false, true);
                 Functions.FillMultiColumnCombo(cbxSpendPlace, Cnsts.SpendPlaceIDStr, Cnsts.NameLang1Str, Tables.SpendPlace.dataSet.Copy(), false, true);
                 //Validate if New or Edit
-                if (recID == GV.NegativeID)
+                if (recID == GV.gv.NegativeID)
                 {
 
                     cmd = DatabaseUtils.DBUtils.dbDataAdapter.InsertCommand = DatabaseUtils.DBUtils.dbConnection.CreateCommand();
@@ -71,8 +71,8 @@ namespace ima
                 {
                     //Get BankAccount Information
                     strResult = DBUtils.GetDataSet(Cnsts.SelectBankAccount + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
-                    if (strResult.BasePackage.Result != GV.ResultOk)
-                        return GV.ResultError;
+                    if (strResult.BasePackage.Result != GV.gv.ResultOk)
+                        return GV.gv.ResultError;
                     row = strResult.dataSet.Tables[0].Rows[0];
                     FillGeneralInformation(row);
                 }
@@ -103,12 +103,12 @@ namespace ima
                     cbxCurrency.Enabled = false;
                 }
 
-                return GV.ResultOk;
+                return GV.gv.ResultOk;
             }
             catch (Exception ex)
             {
                 FileUtils.WriteInLogIMA("ERROR dlgBankAccount.Setup: " + ex.Message);
-                return GV.ResultError;
+                return GV.gv.ResultError;
             }
             finally
             {
@@ -164,7 +164,7 @@ namespace ima
                 TTransactionStruct transBegin = DBUtils.BeginTransaction();
                 cmd.Transaction = DBUtils.dbTransaction;
                 int returnValue = cmd.ExecuteNonQuery();
-                if (recID == GV.NegativeID)
+                if (recID == GV.gv.NegativeID)
                     recID = DBUtils.ReturnPK(Cnsts.BankAccountTableStr, Cnsts.BankAccountIDStr);
                 //In case BlockUpdateFromLab is True, Execute SP
                 if (chkBlockUpdateFromLab.Checked)
@@ -245,8 +245,8 @@ namespace ima
             {
                 //Do not use the variable DetailSyncro on my grid in this case            
                 SyncGrid = false;
-                int setupResult = dlg.Setup(GV.NegativeID);
-                if (setupResult == GV.ResultOk)
+                int setupResult = dlg.Setup(GV.gv.NegativeID);
+                if (setupResult == GV.gv.ResultOk)
                 {
                     DialogResult dlgResult = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
@@ -256,7 +256,7 @@ namespace ima
 
                     }
                 }
-                else if (setupResult == GV.ResultError)
+                else if (setupResult == GV.gv.ResultError)
                     Functions.ShowInsertError();
             }
             catch (Exception ex)
@@ -278,7 +278,7 @@ namespace ima
             dlgSpendPlace dlg = new dlgSpendPlace();
             try
             {                
-                if (dlg.Setup(GV.NegativeID) == GV.ResultOk)
+                if (dlg.Setup(GV.gv.NegativeID) == GV.gv.ResultOk)
                 {                    
                     dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)

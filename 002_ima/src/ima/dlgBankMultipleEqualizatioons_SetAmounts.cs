@@ -871,8 +871,8 @@ namespace ima
             gridRow.Cells["pCol_BAExtractFUID"].Value = FinFunc.GetObjValInt(dr["pCol_BAExtractFUID"], -1);
             // The entry cells must hold a pTextBoxCellValue even when empty, because Randomize and
             // btnOK_Click cast the cell value to that type and read its Text.
-            global::Utils.Functions.AddTextColumnValue(gridRow.Cells["pCol_DebitVal"], "", TEditType.etFloat, false, 50);
-            global::Utils.Functions.AddTextColumnValue(gridRow.Cells["pCol_CreditVal"], "", TEditType.etFloat, false, 50);
+            Functions.AddTextColumnValue(gridRow.Cells["pCol_DebitVal"], "", TEditType.etFloat, false, 50);
+            Functions.AddTextColumnValue(gridRow.Cells["pCol_CreditVal"], "", TEditType.etFloat, false, 50);
             gridRow.Cells["pCol_RemainingAmount"].Value = dr["pCol_RemainingAmount"].ToString();
             grdLines.Focus();
             bool @do = grdLines.Focus();
@@ -936,9 +936,9 @@ namespace ima
                     // Only non-zero open amounts are written, so a row keeps an empty cell on the
                     // side it does not belong to.
                     if (FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0) != 0)
-                        global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0.0m), TEditType.etFloat, false, 50);
+                        Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0.0m), TEditType.etFloat, false, 50);
                     if (FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0) != 0)
-                        global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0.0m), TEditType.etFloat, false, 50);
+                        Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0.0m), TEditType.etFloat, false, 50);
                 }
                 Randomize();
             }
@@ -961,12 +961,12 @@ namespace ima
                             decimal PHRemainingAmount = FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualCredit"].Value, 0.0m);
                             if (PHRemainingAmount <= RemainingAmount)
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], PHRemainingAmount, TEditType.etFloat, false, 50);
+                                Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], PHRemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = RemainingAmount - PHRemainingAmount;
                             }
                             else
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], RemainingAmount, TEditType.etFloat, false, 50);
+                                Functions.AddTextColumnValue(dr.Cells["pCol_CreditVal"], RemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = 0;
                                 break;
                             }
@@ -990,12 +990,12 @@ namespace ima
                             decimal SalesRemainingAmount = FinFunc.GetObjValDecimal(dr.Cells["pCol_C_EqualDebit"].Value, 0.0m);
                             if (SalesRemainingAmount <= RemainingAmount)
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], SalesRemainingAmount, TEditType.etFloat, false, 50);
+                                Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], SalesRemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = RemainingAmount - SalesRemainingAmount;
                             }
                             else
                             {
-                                global::Utils.Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], RemainingAmount, TEditType.etFloat, false, 50);
+                                Functions.AddTextColumnValue(dr.Cells["pCol_DebitVal"], RemainingAmount, TEditType.etFloat, false, 50);
                                 RemainingAmount = 0;
                                 break;
                             }

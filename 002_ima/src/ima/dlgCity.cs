@@ -65,7 +65,7 @@ namespace ima
 					System.Windows.Forms.DialogResult iResult = gf.pMessage("Nemáte oprávnění k této operaci.",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Warning,"");
 					return -3;
 				}
-				Functions.FillMultiColumnCombo(New_cboCountry, "tblCountry", "country_id ||' - '||country_name AS name", "order by country_id", false, true);
+				Functions.FillMultiColumnCombo(New_cboCountry, "country_id", "name", "SELECT country_id, CONCAT(country_id, ' - ', country_name) AS name FROM tblCountry ORDER BY country_id", false, true);
 				// Region list is a fixed inline union; 0 is the blank entry and 1 to 3 are the
 				// stored cty_region values.
 				Functions.FillCombo(New_cboStateRegion, "StateRegion_ID", "StateRegion_Text", "SELECT 0 AS StateRegion_ID, '- - - - -' AS StateRegion_Text UNION ALL SELECT 1, '"+"Evropská Federace"+"' UNION ALL SELECT 2, '"+"Unie"+"' UNION ALL SELECT 3, '"+"Spolková stav"+"'", false, true);
@@ -209,7 +209,7 @@ namespace ima
                     System.Windows.Forms.DialogResult r = Dlg.ShowDialog();
                     if (Dlg.DialogResult == System.Windows.Forms.DialogResult.OK)
                     {
-                        Functions.FillMultiColumnCombo(New_cboCountry, "tblCountry", "country_id ||' - '||country_name AS name", "order by country_id", false, true);
+                        Functions.FillMultiColumnCombo(New_cboCountry, "country_id", "name", "SELECT country_id, CONCAT(country_id, ' - ', country_name) AS name FROM tblCountry ORDER BY country_id", false, true);
                         New_cboCountry.SelectedValue = Dlg.recID;
                     }
                 }

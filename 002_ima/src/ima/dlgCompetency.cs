@@ -26,9 +26,9 @@ namespace ima
                 recID = id;
                 // The -1 row with an empty name is the "nothing chosen" entry. ORDER BY value puts
                 // it first.
-                Functions.FillCombo(cbIMAInstitute, GV.GeneralPackageName, "Select...", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT ID AS value, Description AS nameItem from institute ORDER BY value;", false, true);
-                Functions.FillMultiColumnCombo(cbIMACompetencyType, GV.mySys_PackageName, "Type", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT competencyid AS value, CONCAT (IFNULL(competencytitle,''), IFNULL (CONCAT(' - ', competencysubtitle),''), IFNULL (CONCAT(' (', competencyinstitute,')'),'') ) AS nameItem from " + GV.DBCosmos + ".competencytype  ORDER BY value;", false, true);
-                Functions.FillMultiColumnCombo(cbIMAEmployment, GV.GeneralPackageName, "Employer", "SELECT -1 AS ID, '' AS Employer UNION SELECT ID, CONCAT(companynr, ' - ', companyname) AS Employer FROM " + GV.gv.IMA_MainDBName + ".company  WHERE isemployer = 1 AND archived = 0  ORDER BY archived, Employer", false, true);
+                Functions.FillCombo(cbIMAInstitute, "value", "nameItem", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT ID AS value, Description AS nameItem from institute ORDER BY value;", false, true);
+                Functions.FillMultiColumnCombo(cbIMACompetencyType, "value", "nameItem", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT competencyid AS value, CONCAT (IFNULL(competencytitle,''), IFNULL (CONCAT(' - ', competencysubtitle),''), IFNULL (CONCAT(' (', competencyinstitute,')'),'') ) AS nameItem from competencytype  ORDER BY value;", false, true);
+                Functions.FillMultiColumnCombo(cbIMAEmployment, "ID", "Employer", "SELECT -1 AS ID, '' AS Employer UNION SELECT ID, CONCAT(companynr, ' - ', companyname) AS Employer FROM " + GV.gv.IMA_MainDBName + ".company  WHERE isemployer = 1 AND archived = 0  ORDER BY archived, Employer", false, true);
                 // recID -1 means a new record. A placeholder row is inserted at once so the upload
                 // control below has a real id to attach documents to.
                 if (recID == -1)
@@ -93,7 +93,7 @@ namespace ima
 
             DbCommand cmd = null;
             cmd = DatabaseUtils.DBUtils.CommandUpdate();
-            cmd.CommandText = "UPDATE competency SET Employment = @employment, competencyname = @competencyname, instituteid = @instituteid, employerid = @EmployerID, CompetencyType = @compid, competencysubtype = @competencysubtype, EnteredDate = @EnteredDate  WHERE " + GV.mySys_PackageName + ".competency.ID = " + recID;
+            cmd.CommandText = "UPDATE competency SET Employment = @employment, competencyname = @competencyname, instituteid = @instituteid, employerid = @EmployerID, CompetencyType = @compid, competencysubtype = @competencysubtype, EnteredDate = @EnteredDate  WHERE competency.ID = " + recID;
             // The same employer value is checked above, so this parameter always gets an id of at
             // least 1.
             int ComboSelVal = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@employment", Functions.ComboSelValue(cbIMAEmployment)));
@@ -133,7 +133,7 @@ namespace ima
                     {
                         // The list is reloaded first so the new institute's id exists in it before
                         // it is selected.
-                        Functions.FillCombo(cbIMAInstitute, GV.GeneralPackageName, "Select...", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT ID AS value, Description AS nameItem from institute ORDER BY value;", false, true);
+                        Functions.FillCombo(cbIMAInstitute, "value", "nameItem", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT ID AS value, Description AS nameItem from institute ORDER BY value;", false, true);
                         Functions.SetComboValue(cbIMAInstitute, dlg.recID);
                     }
                 }
@@ -171,7 +171,7 @@ namespace ima
                     {
                         // The list is reloaded so the newly added competency type can be selected
                         // by its id.
-                        Functions.FillMultiColumnCombo(cbIMACompetencyType, GV.mySys_PackageName, "Type", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT competencyid AS value, CONCAT (IFNULL(competencytitle,''), IFNULL (CONCAT(' - ', competencysubtitle),''), IFNULL (CONCAT(' (', competencyinstitute,')'),'') ) AS nameItem from " + GV.DBCosmos + ".competencytype  ORDER BY value;", false, true);
+                        Functions.FillMultiColumnCombo(cbIMACompetencyType, "value", "nameItem", "SELECT -1 AS value, '' AS nameItem UNION ALL  SELECT competencyid AS value, CONCAT (IFNULL(competencytitle,''), IFNULL (CONCAT(' - ', competencysubtitle),''), IFNULL (CONCAT(' (', competencyinstitute,')'),'') ) AS nameItem from competencytype  ORDER BY value;", false, true);
                         Functions.SetComboValue(cbIMACompetencyType, dlg.recID);
                     }
                 }

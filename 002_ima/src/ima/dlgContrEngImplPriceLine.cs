@@ -21,6 +21,14 @@ namespace ima
         /// 1 - PriceLine
         /// 2 - Services
         public string priceType = "";
+        /// <summary>The dialog's messages: [1] a required field is empty, [9] no right to add a line.</summary>
+        static readonly string[] mStringsMessage = { "", "Заполните обязательное поле.", "", "", "", "", "", "", "", "Нет прав на добавление строки." };
+
+        /// <summary>The data the unit combo lists: the units of measure of every group.</summary>
+        static class IMA_SC
+        {
+            public static DataSet pDB { get { return Functions.GetUnitOfMeasureDS(-1).dataSet; } }
+        }
 
         public dlgContrEngImplPriceLine()
         {

@@ -83,8 +83,8 @@ namespace ima
                 Functions.FillMultiColumnCombo
                     (
                         cbxMailService,
-                        GV.sqlMailServiceCombo,
-                        GV.MailServiceComboColumns,
+                        GV.gv.sqlMailServiceCombo,
+                        GV.gv.MailServiceComboColumns,
                         DB.gExceptionValue,
                         false,
                         true
@@ -93,8 +93,8 @@ namespace ima
                 Functions.FillMultiColumnCombo
                     (
                         cbxUnitIdEurConversion,
-                        GV.emptyDescriptionComboValue,
-                        GV.MultiColumnComboColumns,
+                        GV.gv.emptyDescriptionComboValue,
+                        GV.gv.MultiColumnComboColumns,
                         Functions.GetUnitOfMeasureDSbyGroup(DB.gUnitOfMeasureSyriLor).dataSet,
                         false,
                         false
@@ -110,7 +110,7 @@ namespace ima
                     ds = new TDataSetStruct();
                     // Reads the record with the lock timeout; a non-zero result aborts setup and
                     // returns -1.
-                    ds = DBUtils.GetDataSet(GV.sqlCntrEmail + this.recID, DBUtils.CustomCommandTimeOut_Lock);
+                    ds = DBUtils.GetDataSet(GV.gv.sqlCntrEmail + this.recID, DBUtils.CustomCommandTimeOut_Lock);
                     if (ds.BasePackage.Result != 0) return -1;
                     // Assumes the query returns at least one row for an existing recID.
                     row = ds.dataSet.Tables[0].Rows[0];
@@ -152,7 +152,7 @@ namespace ima
 
             //Contrato | porta servidor correio
             if (Functions.CheckDuplicateRecords
-                (GV.sqlMailConfigDupl, GV.sqlMailConfigDupl1, GV.CntrEmail.MailServerPort
+                (GV.gv.sqlMailConfigDupl, GV.gv.sqlMailConfigDupl1, GV.CntrEmail.MailServerPort
                         , this.cbxMailServerPort.Text, false, this.recID 
                         , " AND " + GV.CntrEmail.ContractID + "=" + this.contractID ) )
             {
@@ -165,19 +165,19 @@ namespace ima
             if (this.recID != -1)
             {
                 com = DBUtils.CommandUpdate();
-                com.CommandText = GV.sqlCntrEmailUpdate + this.recID;
+                com.CommandText = GV.gv.sqlCntrEmailUpdate + this.recID;
             }
             else
             {
                 // Insert
                 com = DBUtils.CommandInsert();
-                com.CommandText = GV.sqlCntrEmailInsert;
+                com.CommandText = GV.gv.sqlCntrEmailInsert;
             }
             // An empty or unparsable rate becomes 0, so the converted rate saved below is then 0
             // as well.
             decimal extchRateManual = FinFunc.GetObjValDecimal(this.cbxExtchRateManual.Text, 0, false);
             decimal extchRateCompanyCurr = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo
-                (this.cbxUnitIdEurConversion, GV.MultiColumnComboSqlStatement, GV.emptyDescriptionComboValue), 1, false);
+                (this.cbxUnitIdEurConversion, GV.gv.MultiColumnComboSqlStatement, GV.gv.emptyDescriptionComboValue), 1, false);
             // The stored rate is the typed rate times the second column of the chosen unit row;
             // with no unit selected that factor defaults to 1. Example: typed 2.5 with a unit
             // factor of 0.8 stores 2.0, while the typed 2.5 itself is saved separately in
@@ -200,7 +200,7 @@ namespace ima
                 int i = com.ExecuteNonQuery();
                 // On insert the new key is read back inside the same transaction, before the
                 // commit, so recID names the saved row for the caller.
-                if (this.recID == -1) this.recID = DBUtils.ReturnPK(GV.sqlMailConfigDupl, GV.sqlMailConfigDupl1);
+                if (this.recID == -1) this.recID = DBUtils.ReturnPK(GV.gv.sqlMailConfigDupl, GV.gv.sqlMailConfigDupl1);
                 TBaseStruct bs = DBUtils.Commit();
                 // Cleared only after a successful commit; if the save throws, the record keeps its
                 // delete-on-exit setting.
@@ -250,8 +250,8 @@ namespace ima
                     Functions.FillMultiColumnCombo
                                     (
                                         cbxMailService,
-                                        GV.sqlMailServiceCombo,
-                                        GV.MailServiceComboColumns,
+                                        GV.gv.sqlMailServiceCombo,
+                                        GV.gv.MailServiceComboColumns,
                                         DB.gExceptionValue,
                                         false,
                                         true

@@ -466,5 +466,16 @@ namespace ima
         }
 
         #endregion
+
+        /// <summary>
+        /// The delivery letters of a kind whose number starts with the searched text (all with an empty text), newest
+        /// first: ID, Number, Date, Type. The purchase invoice adds the chosen one as a line. The firm and the open-only
+        /// filter stand in no column of the letters (DLH) and narrow nothing.
+        /// </summary>
+        public static Utils.Definitions.TDataSetStruct FillDataSetStruct(string searchText, SysEnums.seDeliveryLetterType type, string firmID, bool onlyOpen)
+        {
+            return DBUtils.GetDataSet("SELECT IDDLH AS ID, IDDLH AS Number, DAT AS Date, TYP AS Type FROM DLH WHERE DELETED = 0 AND TYP = @type AND CAST(IDDLH AS CHAR) LIKE @search ORDER BY DAT DESC, IDDLH DESC",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamString("@type", type.ToString()), DBUtils.GetDBParamString("@search", searchText + "%") });
+        }
     }
 }

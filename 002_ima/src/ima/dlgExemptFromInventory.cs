@@ -9,6 +9,21 @@ namespace ima
 {
     public partial class dlgExemptFromInventory : Repository.dlgBase
     {
+        /// <summary>
+        /// The two lists' columns (the partners as Functions.GetPartnerListWithNumber gives them, the warehouses as
+        /// dlgSelectWarehouse picks them), the warehouse filter that leaves out the IDs listed ({0}) and the empty list it
+        /// then holds, for which no filter is applied.
+        /// </summary>
+        private static class ac
+        {
+            public const string cPartnerID = "prt_PartnerID";
+            public const string cPartnerName = "prt_Name";
+            public const string cWHID = "ID";
+            public const string cWHName = "Name";
+            public const string SQLExclIDs = " AND w.ID NOT IN ({0})";
+            public const string cInReceiptQueryForRetailBundle = "()";
+        }
+
         public string currentWHIDs = "";
 
         public string excludedPartnerIDs = "";

@@ -278,7 +278,7 @@ namespace ima
                         // itself.
                         if (Functions.CheckDuplicateRecords("m_globalmasterdata",
                                                           "ID", "Data", edData1.Text,
-                                                          false, recID, " WHERE m_globalmasterdataTypeID=" + masterDataTypeID.ToString()))
+                                                          false, recID, " AND MasterDataTypeID=" + masterDataTypeID.ToString()))
                         {
                             edData1.Focus();
                             return;
@@ -296,7 +296,7 @@ namespace ima
                         }
                         if (Functions.CheckDuplicateRecords("m_globalmasterdata",
                                                           "ID", "Data", edData2.Text,
-                                                          false, recID, " WHERE m_globalmasterdataTypeID=" + masterDataTypeID.ToString()))
+                                                          false, recID, " AND MasterDataTypeID=" + masterDataTypeID.ToString()))
                         {
                             bool a2 =edData2.Focus();
                             return;

@@ -13,6 +13,64 @@ namespace ima
     /// </summary>
     public partial class dlgIssueTicket : Repository.dlgBase
     {
+        /// <summary>The dialog's queries, by number (SQLs names them).</summary>
+        private enum SQLs
+        {
+            ima_dlgIssueTicket_LoadData, ima_dlgIssueTicket_InsertBTI, ima_dlgIssueTicket_InsertBTI2, ima_dlgIssueTicket_ReadBTI,
+            ima_dlgIssueTicket_Employee1, ima_dlgIssueTicket_Employee2, ima_dlgIssueTicket_LINK_INSTALL
+        }
+
+        /// <summary>
+        /// The dialog's SQL: the installation (SST_TYPE 0, estimate) and repair (1, real) lines not yet linked to a transfer
+        /// document; the ticket's data that a new transfer document takes (the ticket's ID is appended); the document's
+        /// insert, its reading (its ID is appended), its number and its status (1: issued to the service); and the link
+        /// of a repair line ({1}) to the document ({0}).
+        /// </summary>
+        private static class sqlMgr
+        {
+            public static string SQL(int number)
+            {
+                switch ((SQLs)number)
+                {
+                    case SQLs.ima_dlgIssueTicket_LoadData:
+                        return "SELECT TMT_ID, TMT_DESC, SST_TYPE, CAST(NULL AS CHAR(50)) AS STI_DESC FROM install_tm WHERE BTI_ID IS NULL ORDER BY TMT_ID";
+                    case SQLs.ima_dlgIssueTicket_InsertBTI:
+                        return "SELECT STI_NR AS BTI_NR, STI_DESC1 AS BTI_DESC1, STI_DESC2 AS BTI_DESC2, MDL_ID, SER_ID, BRA_ID, STI_USE_BON AS BTI_USE_BON, 0 AS BTI_STATUS, STI_STATUS AS BTI_STATUS_OLD FROM service_ticket WHERE STI_ID = ";
+                    case SQLs.ima_dlgIssueTicket_InsertBTI2:
+                        return "INSERT INTO bon_transfer_issue (BTI_NR, BTI_DATE_INT, BTI_TIME_INT, BTI_DATEINS, USR_ID, BTI_DESC1, BTI_DESC2, BTI_REASON, STI_ID, BTI_INSTALL_TM_ID, BTI_REPAIRS_TM_ID, MDL_ID, SER_ID, BRA_ID, BTI_USE_BON, BTI_STATUS, BTI_STATUS_OLD) " +
+                            "VALUES (@BTI_NR, @BTI_DATE_INT, @BTI_TIME_INT, @BTI_DATEINS, @USR_ID, @BTI_DESC1, @BTI_DESC2, @BTI_REASON, @STI_ID, @BTI_INSTALL_TM_ID, @BTI_REPAIRS_TM_ID, @MDL_ID, @SER_ID, @BRA_ID, @BTI_USE_BON, @BTI_STATUS, @BTI_STATUS_OLD)";
+                    case SQLs.ima_dlgIssueTicket_ReadBTI:
+                        return "SELECT * FROM bon_transfer_issue WHERE BTI_ID = ";
+                    case SQLs.ima_dlgIssueTicket_Employee1:
+                        return "UPDATE bon_transfer_issue SET BTI_NR = @BTI_NR, BTI_NSY_ID = @BTI_NSY_ID WHERE BTI_ID = @BTI_ID";
+                    case SQLs.ima_dlgIssueTicket_Employee2:
+                        return "UPDATE bon_transfer_issue SET BTI_STATUS = 1 WHERE BTI_ID = @BTI_ID";
+                    default:
+                        return "UPDATE install_tm SET BTI_ID = {0} WHERE TMT_ID = {1}";
+                }
+            }
+        }
+
+        /// <summary>The service tickets' status (ChangeStatus: 1, transferred to the service).</summary>
+        private static class ima2DB
+        {
+            public static class Stock
+            {
+                public static class DeShippingStock
+                {
+                    public static void ChangeStatus(int ticketID, int status)
+                    {
+                        System.Data.Common.DbCommand cmd = DBUtils.CommandUpdate();
+                        cmd.CommandText = "UPDATE service_ticket SET STI_STATUS = @STI_STATUS WHERE STI_ID = @STI_ID";
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32("@STI_STATUS", status));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32("@STI_ID", ticketID));
+                        cmd.Transaction = DBUtils.dbTransaction;
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+        }
+
         //current ticket
         private int xTicketID = -1;
         public int recID = -1;
@@ -133,7 +191,7 @@ namespace ima
 
                     // recID is public so the caller can read the new document's key after the
                     // dialog closes with OK.
-                    recID = DBUtils.ReturnPK("TABLE_NAME", "PK_FIELD");
+                    recID = DBUtils.ReturnPK("bon_transfer_issue", "BTI_ID");
 
                     rezSet = DBUtils.GetDataSet(sqlMgr.SQL((int)SQLs.ima_dlgIssueTicket_ReadBTI) + recID);
 

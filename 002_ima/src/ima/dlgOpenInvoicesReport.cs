@@ -152,7 +152,7 @@ namespace ima
                     FastReport.Report report = new FastReport.Report();
                     // Renders into the preview control inherited from dlgRepPreview.
                     report.Preview = reppreview;
-                    report.Load(Utils.Functions.ReportPath() + QF.QueryPath + "vOpenInvoices.frx");
+                    report.Load(Functions.ReportPath() + QF.QueryPath + "vOpenInvoices.frx");
                     
                     report.RegisterData(DataSetOpenInvoices.dataSet);
 

@@ -360,6 +360,32 @@ namespace ima
         {
         }
 
+        /// <summary>
+        /// Shows the order's number (docnum, the number the list frmOrderStockSales shows) in the number series box,
+        /// where an existing order keeps it. A failed read leaves the box empty and is written to the log.
+        /// </summary>
+        private void FillField()
+        {
+            TDataSetStruct order = DBUtils.GetDataSet("SELECT docnum FROM t_order_stocksales WHERE idt_order_stocksales = @idt_order_stocksales",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@idt_order_stocksales", recID) });
+            if (order.BasePackage.Result != 0 || order.dataSet.Tables[0].Rows.Count == 0)
+            {
+                FileUtils.WriteInLogIMA("dlgOrderStockSales.FillField " + order.BasePackage.LogMessage);
+                return;
+            }
+            cNoSeries.DisplayExistingNumber(order.dataSet.Tables[0].Rows[0]["docnum"].ToString(), false);
+        }
+
+        /// <summary>
+        /// Selects the company chosen at login (GV.gv.OwnCompanyID) in the company combo; with none chosen (-1) the
+        /// combo stays empty.
+        /// </summary>
+        private void SetDefaultOurCompany()
+        {
+            if (GV.gv.OwnCompanyID != -1)
+                Functions.SetComboValue(cbxOurCompany, GV.gv.OwnCompanyID);
+        }
+
         private DataSet GetdsPaymentMethod()
         {
             return DBUtils.GetDataSet(A.Get(2639628)).dataSet;

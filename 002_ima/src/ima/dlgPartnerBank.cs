@@ -53,8 +53,8 @@ namespace ima
                
         // Both combos must be filled before SetControls, or the stored BankID and CurrencyID would
         // have no item to select.
-        Functions.FillMultiColumnCombo(cbxBank, "BankID", "Name", "Name, SwiftID", false, true);         
-        Functions.FillMultiColumnCombo(cbxCurrency, "CurrencyID", "Name", "Name, CurrencyID", false, true);         
+        Functions.FillMultiColumnCombo(cbxBank, "BankID", "Name", "SELECT id AS BankID, ce_banka_naziv AS Name, ce_banka_sifra AS SwiftID FROM bank_master_data WHERE DELETED = 0", false, true);         
+        Functions.FillMultiColumnCombo(cbxCurrency, "CurrencyID", "Name", "SELECT id AS CurrencyID, name AS Name, sign FROM currency WHERE DELETED = 0", false, true);         
 
         if (recID == -1)
         {
@@ -135,9 +135,11 @@ namespace ima
       // matches an entry of "ABCDEFGH". The current record is excluded so saving it unchanged does
       // not warn.
       string zq = @"
-        SELECT PartnerBankAccountID, SwiftId
+        SELECT PartnerBankAccountID, SwiftId, SwiftId AS Swift,
+        CONCAT_WS(' ', e.Empl_NameFirst, e.Empl_NameLast1) AS EmployeeName
         FROM
         PartnerBankAccount
+        LEFT JOIN Employee e ON e.Empl_ID = PartnerBankAccount.EmployeeID
         WHERE 
         REPLACE(
           REPLACE(
@@ -273,7 +275,7 @@ namespace ima
           {          
             // The list is reloaded before the new currency is selected, because the new id is not
             // in the old list.
-            Functions.FillMultiColumnCombo(cbxCurrency, "CurrencyID", "Name", "Name, CurrencyID", false, true);         
+            Functions.FillMultiColumnCombo(cbxCurrency, "CurrencyID", "Name", "SELECT id AS CurrencyID, name AS Name, sign FROM currency WHERE DELETED = 0", false, true);         
             cbxCurrency.SelectedValue = d.recID;
           }
         }
@@ -310,7 +312,7 @@ namespace ima
           if (dlgBank.DialogResult == DialogResult.OK)
           {          
             // Reload first so the bank just created exists in the list when it is selected.
-            Functions.FillMultiColumnCombo(cbxBank, "BankID", "Swift", "Name, SwiftID", false, true);         
+            Functions.FillMultiColumnCombo(cbxBank, "BankID", "Name", "SELECT id AS BankID, ce_banka_naziv AS Name, ce_banka_sifra AS SwiftID FROM bank_master_data WHERE DELETED = 0", false, true);         
             Functions.SetComboValue(cbxBank, dlgBank.recID);
           }
         }

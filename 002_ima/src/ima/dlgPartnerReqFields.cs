@@ -34,12 +34,19 @@ namespace ima
     {
       InitializeComponent();
     }
+    /// <summary>
+    /// The customer posting groups (the ones dlgCustomerPostingGroup adds) and the vendor posting groups
+    /// (dlgVendorPostingGroup's) the two combos offer; the calls named a table account_group that no code writes.
+    /// </summary>
+    public const string SQLCustomerPostingGroups = "SELECT rowID AS ID, Code AS Name FROM tblCustomerPostingGroup WHERE DELETED = 0 ORDER BY Code";
+    public const string SQLVendorPostingGroups = "SELECT ID, Name FROM ima_VendorPostingGroups WHERE DELETED = 0 ORDER BY Name";
+
     public void Setup(bool isCustomer, bool isVendor)
     {
       // Both combos are filled from the same account_group table, so one list serves customer and
       // vendor groups alike.
-      Functions.FillCombo(cbxCPG, "account_group", "description", "acc_group_id", false, true);
-      Functions.FillCombo(cbxVPG, "account_group", "description", "acc_group_id", false, true);
+      Functions.FillCombo(cbxCPG, "ID", "Name", SQLCustomerPostingGroups, false, true);
+      Functions.FillCombo(cbxVPG, "ID", "Name", SQLVendorPostingGroups, false, true);
       cbxVPG.Visible = isVendor;
       pLabel134.Visible = isVendor;
       // btnInsertCPG sits beside cbxVPG and its Click runs btnInsertVPG_Click, so it is shown
@@ -74,7 +81,7 @@ namespace ima
           {
             // The combo is refilled before selecting so that the new recID is in its list; without
             // the refill the selection would not take.
-            Functions.FillCombo(cbxCPG, "account_group", "description", "acc_group_id", false, true);
+            Functions.FillCombo(cbxCPG, "ID", "Name", SQLCustomerPostingGroups, false, true);
             cbxCPG.SelectedValue = dlgCustomerPostingGroup.recID;
           }
         }
@@ -105,7 +112,7 @@ namespace ima
         {
           if (dlgVendorPostingGroup.ShowDialog() == DialogResult.OK)
           {
-            Functions.FillCombo(cbxVPG, "account_group", "description", "acc_group_id", false, true);
+            Functions.FillCombo(cbxVPG, "ID", "Name", SQLVendorPostingGroups, false, true);
             cbxVPG.SelectedValue = dlgVendorPostingGroup.recID;
           }
         }

@@ -114,7 +114,7 @@ namespace ima
                         dlgPurchaseInvDifferentAmount dlg = new dlgPurchaseInvDifferentAmount();
                         // The dialog receives the number and date joined as "number/date" to
                         // identify the document.
-                        dlg.Setup(recID, sumNetto, Convert.ToInt32(cbNdsChange.Value), Convert.ToInt32(cbVatReason.Value), isStornofromAnotherInvoice, InvNumber.tb.Text + "/" + InvDate.tb.Text);
+                        dlg.Setup(recID, sumNetto, FinFunc.GetObjValDouble(txtAmountNoVATCurr.Text, 0), sumNetto * FinFunc.GetObjValDouble(txtCurrRate.Text, 1), FinFunc.GetObjValDouble(txtAmountNoVATBGN.Text, 0), InvNumber.tb.Text + "/" + InvDate.tb.Text);
                         if (Functions.ComboSelValue(cbCurr) > 0)
                             dlg.lblCurrency.Text = cbCurr.Text;
                         else

@@ -132,9 +132,10 @@ namespace ima
                 {
                     // Cost price adjustment for this line. The -1 arguments leave the other
                     // sources unset, and the line total is the starting amount.
-                    dlgEIEEqualization form = new dlgEIEEqualization();
-                    form.Setup(-1,dataGridView1.CurrentID,-1,-1, Functions.ComboSelValue(comboMember));
-                    form.initialAmount = FinFunc.GetObjValDecimal(dataGridView1.MyCurrentRow.Cells["total_sales_amount"].Value, 0, false);
+                    // The purchase line is the PL source; the limit has to be set before Setup.
+                    dlgEIESelectrecord form = new dlgEIESelectrecord();
+                    form.InitalAmount = FinFunc.GetObjValDecimal(dataGridView1.MyCurrentRow.Cells["total_sales_amount"].Value, 0, false);
+                    form.Setup(-1, -1, dataGridView1.CurrentID, -1, -1, Functions.ComboSelValue(comboMember));
                     form.ShowDialog();
                     form.Dispose();
                  }

@@ -46,6 +46,13 @@ namespace ima
         private pSpecialDateTimePicker mtxtDeliveryDate;
         private pComboBox ce7f23c7ddd66f93e549ceff4a7008281;
         private pComboBox cbxDocTypeClass;
+        private DocSeriesCombo ucDocSeries;
+
+        /// <summary>The document series a custom document is moved to (its id, -1: none chosen).</summary>
+        private class DocSeriesCombo : pComboBox
+        {
+            public int CurrentID { get { return Functions.ComboSelValue(this); } }
+        }
         private pComboBox cbAddrDelAddress;
         private pSpecialDateTimePicker cb3690421d2c531b5adc687b7fe286409;
         private pDBGridViewSpecial_Ima2 caee7bcb01d54f4f962cc5e3bc04a32f4;
@@ -685,6 +692,7 @@ namespace ima
             this.lblCurrencyA = new pLabel();
             this.comboBoxVendorLocation = new pMultiColumnCombo();
             this.comboBoxRegion = new UserControls.ucNoSeries();
+            this.ucDocSeries = new DocSeriesCombo();
             this.cmbWorkNumber = new pComboBox();
             this.chkVAT = new pCheckBox();
             this.chkPricesWithTaxBeforeDiscount = new pCheckBox();
@@ -845,6 +853,7 @@ namespace ima
             this.flpControls.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flpControls.Name = "flpControls";
             this.flpControls.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.ucDocSeries,
             this.pnUpper,
             this.pnHead,
             this.pnClient,

@@ -340,6 +340,9 @@ namespace ima
             { }
         }
 
+        /// <summary>The colour of a purchase invoice whose balance is settled.</summary>
+        private static readonly Color AlivedOrder = Color.FromArgb(198, 239, 206);
+
         /// <summary>
         /// Colours a purchase-invoice row by balance: 0 uses AlivedOrder, a balance different from
         /// SourceSumma uses Lavender, and an equal one uses a light blue.
@@ -354,7 +357,7 @@ namespace ima
                 if (row1.Cells["FMTable"].Value.ToString() == "Doc_PurchaseInvoice")
                 {
                     if (Convert.ToDouble(row1.Cells["AlivedSumOnBalance"].Value) == 0d)
-                        DGV.SpecialBackColor = Utils.Definitions.AlivedOrder;
+                        DGV.SpecialBackColor = AlivedOrder;
                     else
                         if (row1.Cells["AlivedSumOnBalance"].Value.ToString() != row1.Cells["SourceSumma"].Value.ToString())
                             DGV.SpecialBackColor = Color.Lavender;

@@ -12,6 +12,8 @@ public partial class dlgQualification : Repository.dlgBase {
 	/// -1 means no record yet. Setup replaces it with the inserted or loaded ID.
 	/// </summary>
 	public int recID=-1;
+	/// <summary>The master-data type code of the users, whom the concessioner combo lists.</summary>
+	private const string TABLE_USER = "USER";
 	public int copyID=-1;
 	public int emplID=-1;
 
@@ -43,7 +45,7 @@ public partial class dlgQualification : Repository.dlgBase {
      
     Functions.FillCombo(cInstitute,"qualification_type","NM_QUALIF_TYPE","ID_QUALIF_TYPE", false, true);
     Functions.FillMultiColumnCombo(multiColumnCombo1,"name","description","detail", false, true);  
-    cConcessionerCombo1.Setup(Definitions.TABLE_USER, false, true);
+    cConcessionerCombo1.Setup(TABLE_USER, false, true);
 
     // An ID of -1 means a new entry. A blank row is inserted first so the record has a real ID
     // that the attached files can refer to before the user saves.

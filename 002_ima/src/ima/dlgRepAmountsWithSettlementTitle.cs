@@ -18,6 +18,26 @@ namespace ima
 	    private pComponents.pLabel EndDateLabel;
 	    private System.ComponentModel.IContainer components = null;
 
+		/// <summary>The report's queries and its report file.</summary>
+		private static class iniFile
+		{
+			/// <summary>The settlement titles the amounts can be picked by (code, title).</summary>
+			public const string c_REP_SettlementsForLiquidity = "SELECT code, title FROM settlement_titles ORDER BY code";
+			/// <summary>The currencies ({0}: the user's language, which the list does not depend on).</summary>
+			public const string c_REP_Currencies = "SELECT sign AS cur_code_alf, name AS cur_name FROM currency WHERE DELETED = 0 AND {0} = {0} ORDER BY sign";
+			public const string c_REP_AmountsWithSettlementTitle = "AmountsWithSettlementTitle.frx";
+			/// <summary>A cash document's kind (cash_in, cash_out); its id is appended.</summary>
+			public const string c_REP_InfoSE = "SELECT se_type FROM settlement_entries WHERE se_id = ";
+			/// <summary>
+			/// The amounts per settlement title and currency up to a date: {0} the titles' codes, {1} the currencies
+			/// (each list quoted inside), {2} the language, {3} the date.
+			/// </summary>
+			public const string c_REP_RLAmountsToSettlementTitle = "SELECT e.se_id, e.se_type, e.se_date, e.se_title_code AS code, t.title, e.se_currency AS cur_code_alf, " +
+				"IF(e.se_type = 'cash_in', e.se_amount, 0) AS cash_in, IF(e.se_type = 'cash_in', 0, e.se_amount) AS cash_out " +
+				"FROM settlement_entries e LEFT JOIN settlement_titles t ON t.code = e.se_title_code " +
+				"WHERE e.se_title_code IN ('{0}') AND e.se_currency IN ('{1}') AND {2} = {2} AND e.se_date <= {3} ORDER BY e.se_title_code, e.se_date";
+		}
+
 	    public dlgRepAmountsWithSettlementTitle()
 		{
 			InitializeComponent();
@@ -169,7 +189,7 @@ namespace ima
 					if (sValues == "")
 						sValues = dgCurRow.Cells["cur_code_alf"].Value.ToString().Replace("'", "''");
 					else
-						sValues = sValues + ",'" + dgCurRow.Cells["cur_code_alf"].Value.ToString().Replace("'", "''");
+						sValues = sValues + "','" + dgCurRow.Cells["cur_code_alf"].Value.ToString().Replace("'", "''");
 
 			}
 			return sValues;
@@ -184,7 +204,7 @@ namespace ima
 					if (sValues == "")
 						sValues = dgCurRow.Cells["code"].Value.ToString().Replace("'", "''");
 					else
-						sValues = sValues + ",'" + dgCurRow.Cells["code"].Value.ToString().Replace("'", "''");
+						sValues = sValues + "','" + dgCurRow.Cells["code"].Value.ToString().Replace("'", "''");
 
 			}
 			return sValues;

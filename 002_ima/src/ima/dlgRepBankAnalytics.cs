@@ -615,7 +615,7 @@ namespace ima
             this.dtpBegin.Size = new System.Drawing.Size(102, 26);
             this.dtpBegin.TabIndex = 0;
             this.dtpBegin.UseShortTimeFormat = false;
-            this.dtpBegin.Value = ((long)(-1));
+            this.dtpBegin.Value = -1;
             // 
             // dtpEnd
             // 
@@ -626,7 +626,7 @@ namespace ima
             this.dtpEnd.Size = new System.Drawing.Size(102, 28);
             this.dtpEnd.TabIndex = 1;
             this.dtpEnd.UseShortTimeFormat = false;
-            this.dtpEnd.Value = ((long)(-1));
+            this.dtpEnd.Value = -1;
             // 
             // lblFrom
             // 

@@ -66,7 +66,7 @@ namespace ima
             // Отбор по групам для выбоки
             TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet(CConst.sqlEmployeesHierarchyItems);
 
-            if (dataSetStruct.BasePackage.Result == GV.SUCCESSFULL)
+            if (dataSetStruct.BasePackage.Result == GV.gv.SUCCESSFULL)
             {
                 pDBGridViewSpecial_Ima2.Setup(dataSetStruct.dataSet, CConst.ID, GV.gv.UserData.HeadersMultiline);
                 pDBGridViewSpecial_Ima2.Columns[CConst.LAST_NAME].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -141,7 +141,7 @@ namespace ima
                 dlgLoadDataMsg.Refresh();
                 TDataSetStruct dataSetStruct = PrepareDataSet();
 
-                if (dataSetStruct.BasePackage.Result != GV.SUCCESSFULL)
+                if (dataSetStruct.BasePackage.Result != GV.gv.SUCCESSFULL)
                 {
                     FileUtils.WriteInLogIMA(CConst.msgError + dataSetStruct.BasePackage.LogMessage);
                     DialogResult dlgResult = gf.pMessage(CConst.msgErrorServer, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");

@@ -65,7 +65,7 @@ public class dlgRepFAValueChange : dlgRepPreview {
                 // Checked rbValueChange asks for one change over the whole range, otherwise one
                 // result per closed period. The two pickers' values are passed as they stand, so
                 // dates typed in by hand override the chosen period.
-                TDataSetStruct lRep = FixedAssets.GetFixedAssetValueEachFiscalPeriodReport4All(rbValueChange.Checked, dtpBegin.Value,dtpEnd.Value,fa_id_list);
+                TDataSetStruct lRep = FixedAssets.GetFixedAssetValueEachFiscalPeriodReport4All(rbValueChange.Checked, gf.IntToDate(dtpBegin.Value), gf.IntToDate(dtpEnd.Value), fa_id_list);
                 // A non-zero Result means the query failed. The log message is written, the user
                 // is warned and nothing is shown, and the finally block still disposes the loading
                 // dialog.

@@ -49,6 +49,43 @@ namespace ima
         private pCheckBox chbClosedRecords;
         private System.ComponentModel.IContainer components = null;
 
+        // The tables the report reads (a00 the documents, aa00 their lines with the debit and credit per account,
+        // cis3101 the accounts, tl the payments of the accounts) and their columns.
+        private const string table_a00 = "a00";
+        private const string table_aa00 = "aa00";
+        private const string table_cis3101 = "cis3101";
+        private const string table_tl = "tl";
+        private const string col_a00_docnum = "docnum";
+        private const string col_a00_emp1 = "emp1";
+        private const string col_a00_spend_place = "spend_place";
+        private const string col_a00_uid = "uid";
+        private const string col_a01_id = "a01_id";
+        private const string col_aa00_credit = "credit";
+        private const string col_aa00_debit = "debit";
+        private const string col_aa00_uid = "uid";
+        private const string col_aa00_wna_id = "wna_id";
+        private const string col_bl_code = "c00_code";
+        private const string col_bl_id = "bl_id";
+        private const string col_c00_code = "c00_code";
+        private const string col_c00_name = "c00_name";
+        private const string col_gla = "gla";
+        private const string col_recordcount = "recordcount";
+        private const string col_tl_acsic = "acsic";
+        private const string col_tl_amountinv = "amountinv";
+        private const string col_tl_amountinvcr = "amountinvcr";
+        private const string col_tl_amountorigcr = "amountorigcr";
+        private const string col_tl_amountorigdb = "amountorigdb";
+        private const string col_tl_id = "tl_id";
+        private const string col_tl_paydate = "paydate";
+        private const string col_tl_pir_1 = "pir_1";
+        private const string col_tl_tl_date = "tl_date";
+
+        /// <summary>What a query's Result is when it succeeded.</summary>
+        private static class SQLQueryResult
+        {
+            public const int sqlOK = 0;
+        }
+
 		public dlgRepGLAAmounts()
 		{
 			// This call is required by the Windows Form Designer.

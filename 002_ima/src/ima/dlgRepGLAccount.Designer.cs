@@ -18,6 +18,33 @@ namespace ima
         private pComponents.pButton btnShow;
         private pComponents.pCheckBox chkRedNegBalances;
 
+        /// <summary>The general ledger accounts' list of the report and its column names.</summary>
+        private static class SQLUtils
+        {
+            /// <summary>The account number shown (and indented by its depth).</summary>
+            public const string FieldConstID = "Field";
+            /// <summary>The account's key, which the filter selects by.</summary>
+            public const string FieldConstIDA = "ID";
+            /// <summary>One indent step of an account under another.</summary>
+            public const string Repeated_Spaces_35 = "   ";
+            /// <summary>
+            /// The accounts ({0}: the main database) with their full number, name and depth (FCountSplit: the
+            /// number of its dot-separated parts less one).
+            /// </summary>
+            public const string TSQLSelectGL = "SELECT g.ID, g.Field, g.Name, CAST(g.Field AS CHAR(100)) AS FFullCodeDescr, " +
+                "CAST(IFNULL(g.Name, '') AS CHAR(255)) AS FFullDescr, LENGTH(g.Field) - LENGTH(REPLACE(g.Field, '.', '')) AS FCountSplit " +
+                "FROM {0}.T_GLA g WHERE g.DELETED = 0 ORDER BY g.Field";
+        }
+
+        /// <summary>The report's messages.</summary>
+        private static class GLOBALCONSTS
+        {
+            public static class TLanguageCommon
+            {
+                public const string TF_FailedGetData = "[The data could not be read!]";
+            }
+        }
+
         public dlgRepGLAccount()
         {
             InitializeComponent();

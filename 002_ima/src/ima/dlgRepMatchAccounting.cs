@@ -24,6 +24,27 @@ namespace ima
         public pComponents.pCheckBox chbDocsWithNoInvoice;
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>The data of the report.</summary>
+        private static class FastReportService
+        {
+            /// <summary>
+            /// The documents of a partner (every partner with -1) between two dates with what of them is matched
+            /// (equalized): sales and/or purchase invoices, only the open ones unless showEqualized, and the
+            /// documents without an invoice when docsWithNoInvoice.
+            /// </summary>
+            public static Utils.Definitions.TDataSetStruct GetRepMatchAccountingByPartner(int partnerID, int dateFrom, int dateTo, bool showEqualized, bool sales, bool purchase, bool docsWithNoInvoice)
+            {
+                string kinds = (sales ? "'S'" : "") + (sales && purchase ? "," : "") + (purchase ? "'P'" : "");
+                if (kinds == "") kinds = "''";
+                string sql = "SELECT m.PartnerID, p.prt_Name AS PartnerName, m.DocType, m.DocNumber, m.DocDate, m.Amount, m.EqualizedAmount, m.Amount - m.EqualizedAmount AS OpenAmount, m.InvoiceID " +
+                    "FROM match_accounting m LEFT JOIN partners p ON p.prt_PartnerID = m.PartnerID " +
+                    "WHERE m.DocDate BETWEEN " + dateFrom + " AND " + dateTo + " AND (m.DocType IN (" + kinds + ")" + (docsWithNoInvoice ? " OR m.InvoiceID IS NULL" : "") + ")";
+                if (partnerID > 0) sql += " AND m.PartnerID = " + partnerID;
+                if (!showEqualized) sql += " AND m.Amount <> m.EqualizedAmount";
+                return DatabaseUtils.DBUtils.GetDataSet(sql + " ORDER BY PartnerName, m.DocDate");
+            }
+        }
+
         public dlgRepMatchAccounting()
         {
             InitializeComponent();
@@ -43,7 +64,7 @@ namespace ima
             if (dtpEnd.Value == -1)
                 dtpEnd.Value = GV.gv.ServerDate.date_int;
 
-            Functions.FillCombo(cbxPartner, "Информация не найдена", "Вся свеллка", Functions.GetPartnerList(true, true).dataSet, true, false);
+            Functions.FillCombo(cbxPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, true, false);
             // Index 0 is the first row FillCombo adds, so the dialog opens with that entry
             // selected.
             cbxPartner.SelectedIndex = 0;

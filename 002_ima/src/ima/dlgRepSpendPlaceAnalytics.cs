@@ -46,7 +46,7 @@ namespace ima
 
             global::ima.Functions.FillMultiColumnCombo(cbxSpendPlace, "tuj_trsp_id", "tuj_trsp_string_name",
                 CachedData.TransportSpendPlaces.dataSet.Copy(), true, false);            
-            global::ima.Functions.FillCombo(cbxPartner, "name", "partner_id", "Партнер", true, false);
+            global::ima.Functions.FillCombo(cbxPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, true, false);
         }
 
         private void btnShow_Click(object sender, System.EventArgs e)
@@ -80,7 +80,7 @@ namespace ima
                 GV.gv.EntryAmountReportEndDate = dtpEnd.Value;
 
                 // строим dataset, отобранный по признакам
-                reportData = Repository.RepositoryData.GetSpendPlaceAnalytics(dtpBegin.Value, dtpEnd.Value
+                reportData = Repository.RepositoryData.GetSpendPlaceAnalytics(Utils.gf.IntToDate(dtpBegin.Value), Utils.gf.IntToDate(dtpEnd.Value)
                     , Functions.ComboSelValue(cbxPartner), Functions.ComboSelValue(cbxSpendPlace), cbxAccounted.SelectedIndex, cbxInvoiceType.SelectedIndex);
                 // A nonzero Result means the query failed; the error is logged with its message,
                 // the user sees only a generic warning, and no report is built.
@@ -134,6 +134,22 @@ namespace ima
             base.Dispose(disposing);
         }
         private System.ComponentModel.IContainer components = null;
+
+        /// <summary>The spend places the report can be narrowed to (tuj_trsp_id, tuj_trsp_string_name), read once.</summary>
+        private static class CachedData
+        {
+            private static Utils.Definitions.TDataSetStruct spendPlaces;
+            public static Utils.Definitions.TDataSetStruct TransportSpendPlaces
+            {
+                get
+                {
+                    if (spendPlaces.dataSet == null)
+                        spendPlaces = DatabaseUtils.DBUtils.GetDataSet("SELECT ID AS tuj_trsp_id, CONCAT(IFNULL(SPENDLOCATION_NO, ''), ' ', IFNULL(Description, '')) AS tuj_trsp_string_name " +
+                            "FROM spend_places WHERE DELETED = 0 ORDER BY SPENDLOCATION_NO");
+                    return spendPlaces;
+                }
+            }
+        }
         #region << дизайнер >>
         private void InitializeComponent()
         {

@@ -22,6 +22,12 @@ namespace ima
 
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>The fixed entries of the stock filter's lists (M999999999_ID: "all warehouses").</summary>
+        private enum StaticOptions
+        {
+            M999999999_ID = 999999999
+        }
+
 		public dlgRepStockList()
 		{
             InitializeComponent();

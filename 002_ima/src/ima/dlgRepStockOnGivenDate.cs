@@ -12,6 +12,16 @@ namespace ima
 
     public partial class dlgRepStockOnGivenDate : Repository.dlgRepPreview
     {
+        /// <summary>The stock places' numbers as the report shows them.</summary>
+        private static class PString
+        {
+            /// <summary>The number left-padded with the fill character to six places (12 with "0": "000012").</summary>
+            public static string HashingString(string fill, int number)
+            {
+                return number.ToString().PadLeft(6, fill[0]);
+            }
+        }
+
         public dlgRepStockOnGivenDate()
         {
             InitializeComponent();

@@ -21,6 +21,33 @@ namespace ima
         public int Year = -1;
 
         /// <summary>
+        /// Prepares the VAT register's data for the form of a year: each table gets the period it covers
+        /// (PeriodFrom, PeriodTo) and the form's year.
+        /// </summary>
+        private static class gLib
+        {
+            public static void VATRepData2010(DataSet data, int dateFrom, int dateTo) { AddPeriod(data, dateFrom, dateTo, 2010); }
+            public static void VATRepData2011(DataSet data, int dateFrom, int dateTo) { AddPeriod(data, dateFrom, dateTo, 2011); }
+            public static void VATRepData2012(DataSet data, int dateFrom, int dateTo) { AddPeriod(data, dateFrom, dateTo, 2012); }
+
+            static void AddPeriod(DataSet data, int dateFrom, int dateTo, int formYear)
+            {
+                foreach (DataTable table in data.Tables)
+                {
+                    if (!table.Columns.Contains("PeriodFrom")) table.Columns.Add("PeriodFrom", typeof(int));
+                    if (!table.Columns.Contains("PeriodTo")) table.Columns.Add("PeriodTo", typeof(int));
+                    if (!table.Columns.Contains("FormYear")) table.Columns.Add("FormYear", typeof(int));
+                    foreach (DataRow row in table.Rows)
+                    {
+                        row["PeriodFrom"] = dateFrom;
+                        row["PeriodTo"] = dateTo;
+                        row["FormYear"] = formYear;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Loads the rows for SQL, lets the year-specific routine prepare them for DBegin..DEnd,
         /// then previews repRegSaleInvoice.frx, or opens the designer when Ctrl is held and the
         /// password dialog returns OK.

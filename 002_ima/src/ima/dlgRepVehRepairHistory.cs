@@ -30,6 +30,36 @@ namespace ima
 
         private IContainer components = null;
 
+        /// <summary>The tables the report reads, by their index in tItems.</summary>
+        private static class tb
+        {
+            public class TableItem
+            {
+                public readonly string tName;
+                public TableItem(string name) { tName = name; }
+            }
+
+            public const int iSubject = 0, iSubject_Type = 1, iVehicle = 2, iVehicle_Type = 3, iVehicle_History = 4;
+
+            public static readonly TableItem[] tItems =
+            {
+                new TableItem("subjekt"),
+                new TableItem("subjekt_type"),
+                new TableItem("vehicle"),
+                new TableItem("vehicle_type"),
+                new TableItem("vehicle_history")
+            };
+        }
+
+        /// <summary>The report's messages.</summary>
+        private static class Resources
+        {
+            public static class Messages
+            {
+                public const string errSearch = "[The search failed!]";
+            }
+        }
+
         public Utils.Definitions.TDataSetStruct GetDataSet()
         {
             Utils.Definitions.TDataSetStruct result = new Utils.Definitions.TDataSetStruct();

@@ -34,13 +34,13 @@ namespace ima
 
                 int res = -1;
 
-                if (sender == this.tbImport_Correction)
+                if (sender == this.pToolButtonP13)
                 {
                     // If another user holds the row lock, nothing opens. The finally block still
                     // calls UnlockOwnRecord, which only releases a lock this user holds.
-                    if (Locking.IsRecordLocked(tabName, GRD.CurrentID)) return;
-                    Locking.LockRecord(tabName, GRD.CurrentID);
-                    res = GRD.CurrentID;
+                    if (Locking.IsRecordLocked(tabName, gData.CurrentID)) return;
+                    Locking.LockRecord(tabName, gData.CurrentID);
+                    res = gData.CurrentID;
                 }
 
                 // Setup must return 0 before the dialog is shown. Any other value reports an
@@ -57,12 +57,12 @@ namespace ima
             }
             catch (Exception ex)
             {
-                gf.pMessage(GV.MsgSetupDialog, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                gf.pMessage(GV.gv.MsgSetupDialog, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 FileUtils.WriteInLogIMA("EditRecords>>>" + ex.Message);
             }
             finally
             {
-                Locking.UnlockOwnRecord(tabName, GRD.CurrentID);
+                Locking.UnlockOwnRecord(tabName, gData.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -74,7 +74,7 @@ namespace ima
                 DialogResult.Yes)
             {
                 DBUtils.SetRecordAsDeleted(A.Dlg_RP, A.RP, A.ID, A.Dlg_RP_ID_Field, GV.gv.UserData.ID.ToString(),
-                    GRD.CurrentID);
+                    gData.CurrentID);
                 // Reloading with -1 skips Locate, since the deleted row no longer exists.
                 GetRecords(-1);
             }
@@ -117,12 +117,12 @@ namespace ima
                     dRow[ConstantsA.inDrivingKm] = (double)((d2) / 100) + 1;
                 }
 
-                GridFunctions.GetGridProperties(GRD, this.Name);
+                GridFunctions.GetGridProperties(gData, this.Name);
 
-                GRD.Setup(pkg.dataSet, A.RP, GV.gv.UserData.HeadersMultiline);
-                GRD.UseLocalDecimalPlaces = true;
-                GRD.DecimalPlaces = 2;
-                if (recID != -1) GRD.Locate(A.RP, recID);
+                gData.Setup(pkg.dataSet, A.RP, GV.gv.UserData.HeadersMultiline);
+                gData.UseLocalDecimalPlaces = true;
+                gData.DecimalPlaces = 2;
+                if (recID != -1) gData.Locate(A.RP, recID);
             }
             else
             {
@@ -131,17 +131,17 @@ namespace ima
 
             // Import and edit stay enabled only while rows exist, so the double-click path never
             // runs on an empty grid.
-            tbImport_Correction.Enabled = tbEdit.Enabled = GRD.Rows.Count > 0;
+            pToolButtonP13.Enabled = pToolButtonP15.Enabled = gData.Rows.Count > 0;
         }
 
         private void GRD_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1) EditRecords(tbImport_Correction, null);
+            if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1) EditRecords(pToolButtonP13, null);
         }
 
         private void tbSetup_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(GRD, this.Name);
+            GridFunctions.EditGridProperties(gData, this.Name);
         }
 
         private void txtDate_ValueChanged(object sender, EventArgs e)

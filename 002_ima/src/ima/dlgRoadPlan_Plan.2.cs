@@ -33,9 +33,9 @@ namespace ima
                     return -3;
                 }
 
-                Functions.FillCombo(ca7beb7e6966fbf175a794bf6f95512e4, gu.Utils.Align("1581714"), gu.Utils.Align("1580572"), gu.Utils.Align("3547087"), false, true);
-                Functions.FillCombo(c838867bc9d11fa3ac40878356634753e, gu.Utils.Align("3937288"), gu.Utils.Align("3937309"), gu.Utils.Align("3937334"), false, true);
-                Functions.FillCombo(ce8fa7df492a8f0dbf76d47e490f5f159, gu.Utils.Align("3937496"), gu.Utils.Align("3937517"), gu.Utils.Align("4845330"), false, true);
+                Functions.FillCombo(cbRoadPlanList, gu.Utils.Align("1581714"), gu.Utils.Align("1580572"), gu.Utils.Align("3547087"), false, true);
+                Functions.FillCombo(cbTypePA, gu.Utils.Align("3937288"), gu.Utils.Align("3937309"), gu.Utils.Align("3937334"), false, true);
+                Functions.FillCombo(cbPARefuel, gu.Utils.Align("3937496"), gu.Utils.Align("3937517"), gu.Utils.Align("4845330"), false, true);
                 // An id of -1 means a new plan: an empty row is inserted and committed at once, so
                 // the later save is always an update of an existing key.
                 if (recID == -1)
@@ -43,7 +43,7 @@ namespace ima
 					// The employee list for a new record is built with no current employee, while
 					// the edit branch passes the stored employee so that value can still be
 					// selected.
-					Functions.FillCombo(ca688fc3fbd9edeb8e6cdee2e0a534483, gu.Utils.Align("2590"), gu.Utils.Align("2605"), gc.EmployeeComboSQL(null, false), false, true);
+					Functions.FillCombo(cbKarPA, gu.Utils.Align("2590"), gu.Utils.Align("2605"), gc.EmployeeComboSQL(null, false), false, true);
                     // Marking the record as new makes LoadFields skip the totals and detail grids;
                     // for a new record LoadFields is never called here anyway.
                     cb2c5f905d17b63bbae8e2efb115b4c13 = true;
@@ -72,7 +72,7 @@ namespace ima
                     if (ts.BasePackage.Result != 0) { return -1; }
                     DataRow r = ts.dataSet.Tables[0].Rows[0];
 
-                    Functions.FillCombo(ca688fc3fbd9edeb8e6cdee2e0a534483, gu.Utils.Align("2590"), gu.Utils.Align("2605"), gc.EmployeeComboSQL(r[gu.Utils.Align("3938112")], false), false, true);
+                    Functions.FillCombo(cbKarPA, gu.Utils.Align("2590"), gu.Utils.Align("2605"), gc.EmployeeComboSQL(r[gu.Utils.Align("3938112")], false), false, true);
 
                     LoadFields(r);
                 }
@@ -94,31 +94,31 @@ namespace ima
 
         private void LoadFields(DataRow r)
         {
-		   c7bb3630e8ace395eeeca96504c24b9b9.Text = r[gu.Utils.Align("3938178")].ToString();
+		   tbNameVehiclePA.Text = r[gu.Utils.Align("3938178")].ToString();
 
-           Functions.SetComboValue(c838867bc9d11fa3ac40878356634753e, r[gu.Utils.Align("3938193")]);
-           Functions.SetComboValue(ca688fc3fbd9edeb8e6cdee2e0a534483, r[gu.Utils.Align("3938112")]);
-           Functions.SetComboValue(ca7beb7e6966fbf175a794bf6f95512e4, r[gu.Utils.Align("3938214")]);
-		   Functions.SetComboValue(ce8fa7df492a8f0dbf76d47e490f5f159, r[gu.Utils.Align("3938239")]);
+           Functions.SetComboValue(cbTypePA, r[gu.Utils.Align("3938193")]);
+           Functions.SetComboValue(cbKarPA, r[gu.Utils.Align("3938112")]);
+           Functions.SetComboValue(cbRoadPlanList, r[gu.Utils.Align("3938214")]);
+		   Functions.SetComboValue(cbPARefuel, r[gu.Utils.Align("3938239")]);
 
             // Each nullable column is copied only when present, so a null leaves the control at
             // its designer default instead of throwing in Convert.
-            if (r[gu.Utils.Align("3938260")] != DBNull.Value) c544dd5b92559c68dda50cdde0d5a3f0e.Value = Convert.ToInt32(r[gu.Utils.Align("3938260")]);
+            if (r[gu.Utils.Align("3938260")] != DBNull.Value) cbToVzitCasPB.Value = Convert.ToInt32(r[gu.Utils.Align("3938260")]);
 
             if (r[gu.Utils.Align("3938281")] != DBNull.Value)
             {
                 // The stored value is kept in a field as well as the control, so the value as
                 // loaded stays available after the user edits the control.
                 c8fe441ac664578f9500a8e61e1205059 = Convert.ToInt32(r[gu.Utils.Align("3938281")]);
-                c17a8fedbef6576e38882c3af03322860.Value = Convert.ToInt32(r[gu.Utils.Align("3938281")]);
+                cbFromVzitCasPB.Value = Convert.ToInt32(r[gu.Utils.Align("3938281")]);
             }
 
-            if (r[gu.Utils.Align("3926683")] != DBNull.Value) cdfc1e7883078186fe03f485eedecfe6b.Value = Convert.ToInt32(r[gu.Utils.Align("3926683")]);
+            if (r[gu.Utils.Align("3926683")] != DBNull.Value) cbToPrebVzitCasPA.Value = Convert.ToInt32(r[gu.Utils.Align("3926683")]);
 
             if (r[gu.Utils.Align("3926704")] != DBNull.Value)
             {
                 cd9476970e327d6c360ef3df0baf0b5d0 = Convert.ToInt32(r[gu.Utils.Align("3926704")]);
-                c6f3e4c223d8c47f1c3ef0f69dff7784d.Value = Convert.ToInt32(r[gu.Utils.Align("3926704")]);
+                cbToVzitCasPA.Value = Convert.ToInt32(r[gu.Utils.Align("3926704")]);
             }
 
             if (!cb2c5f905d17b63bbae8e2efb115b4c13)
@@ -126,23 +126,23 @@ namespace ima
                 
                 // This flag is set only when an existing record is loaded; _UpdateGrid passes its
                 // negation, so a new record gets true there and a loaded one false.
-                c8e9025c9ad7e33f8dfbc4fdae58a7e1a = true;
-                if (r[gu.Utils.Align("3938298")] != DBNull.Value) c8d9df35e5627617e8e0ee7ee2105bec1 = Convert.ToDouble(r[gu.Utils.Align("3938298")]);
-                if (r[gu.Utils.Align("3938331")] != DBNull.Value) c13954c0a76dabc8ad2ccd91f746208c0 = Convert.ToDouble(r[gu.Utils.Align("3938331")]);
+                isLoadingRoute = true;
+                if (r[gu.Utils.Align("3938298")] != DBNull.Value) totalDistance = Convert.ToDouble(r[gu.Utils.Align("3938298")]);
+                if (r[gu.Utils.Align("3938331")] != DBNull.Value) totalDuration = Convert.ToDouble(r[gu.Utils.Align("3938331")]);
 
                 // The totals are shown from the fields, which keep their previous values when the
                 // columns are null.
-                c05a7ab696600d0750a4ffcbae4a091ee.Text = Functions.MakeDouble(c8d9df35e5627617e8e0ee7ee2105bec1) + gu.Utils.Align("3936883");
-                cbb59b5107b7aa128908dd2c7b1b8269e.Text = MakeTimeSpanFromSeconds(c13954c0a76dabc8ad2ccd91f746208c0);
+                pLabel20.Text = Functions.MakeDouble(totalDistance) + gu.Utils.Align("3936883");
+                pLabel17.Text = MakeTimeSpanFromSeconds(totalDuration);
                  
                 Utils.Definitions.TDataSetStruct d = DatabaseUtils.DBUtils.GetDataSet(gu.Utils.Align("3938356") + recID + gu.Utils.Align("3938481"));
-                c7a628190889b44c09fecd8d11a2d3a46();
+                Clean();
                 // Rows are cleared before refilling so that a repeated load does not duplicate the
                 // monthly rows.
-                c1e93ff13627c45ae5d627c31e4843c76.Rows.Clear();
+                dtSteps.Rows.Clear();
                 foreach (DataRow r2 in d.dataSet.Tables[0].Rows)
                 {
-                    DataRow rr = c1e93ff13627c45ae5d627c31e4843c76.NewRow();
+                    DataRow rr = dtSteps.NewRow();
                     rr[gu.Utils.Align("3936965")] = r2[gu.Utils.Align("3938536")];
                     rr[gu.Utils.Align("3936990")] = r2[gu.Utils.Align("3938577")];
                     rr[gu.Utils.Align("3937031")] = r2[gu.Utils.Align("3938626")];
@@ -150,14 +150,14 @@ namespace ima
                     rr[gu.Utils.Align("3926930")] = r2[gu.Utils.Align("3938692")];
                     rr[gu.Utils.Align("3937050")] = r2[gu.Utils.Align("3938723")];
                     rr[gu.Utils.Align("3937075")] = r2[gu.Utils.Align("3938756")];
-                    c1e93ff13627c45ae5d627c31e4843c76.Rows.Add(rr);
+                    dtSteps.Rows.Add(rr);
                 }
                 // The table is added to its DataSet only once; adding the same DataTable to a
                 // second DataSet would throw.
-                if (ca2c7f10bc27696526984fefd1acb4273 == null)
+                if (dsSteps == null)
                 {
-                    ca2c7f10bc27696526984fefd1acb4273 = new System.Data.DataSet();
-                    ca2c7f10bc27696526984fefd1acb4273.Tables.Add(c1e93ff13627c45ae5d627c31e4843c76);
+                    dsSteps = new System.Data.DataSet();
+                    dsSteps.Tables.Add(dtSteps);
                 }
                 
                 _UpdateGrid(gu.Utils.Align("4500012"));
@@ -172,13 +172,13 @@ namespace ima
         {
             Utils.Definitions.TDataSetStruct d = DatabaseUtils.DBUtils.GetDataSet(gu.Utils.Align("3938781") + recID + gu.Utils.Align("3939175"));
 
-            c5e96d032c7d0d250f1ef62f50e3b7672();
+            RefreshTripInformation();
 
-            c7b6cf5e060fa3c466976c7ad914f085b.Rows.Clear();
+            dtWaypoints.Rows.Clear();
 
             foreach (DataRow r in d.dataSet.Tables[0].Rows)
             {
-                DataRow rr = c7b6cf5e060fa3c466976c7ad914f085b.NewRow();
+                DataRow rr = dtWaypoints.NewRow();
 
                 rr[gu.Utils.Align("167343")] = r[gu.Utils.Align("3922076")];
                 rr[gu.Utils.Align("3936890")] = r[gu.Utils.Align("3922113")];
@@ -193,31 +193,31 @@ namespace ima
                 rr[gu.Utils.Align("3690902")] = r[gu.Utils.Align("3690902")];
                 rr[gu.Utils.Align("3138")] = r[gu.Utils.Align("3138")];
 
-                c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(rr);
+                dtWaypoints.Rows.Add(rr);
             }
             // The DataSet is created on the first call only and then reused, because the table is
             // refilled in place rather than replaced.
-            if (c9f29ed1701f10f3a4fe00b36c89f366e == null)
+            if (dsWaypoints == null)
             {
-                c9f29ed1701f10f3a4fe00b36c89f366e = new System.Data.DataSet();
-                c9f29ed1701f10f3a4fe00b36c89f366e.Tables.Add(c7b6cf5e060fa3c466976c7ad914f085b);
+                dsWaypoints = new System.Data.DataSet();
+                dsWaypoints.Tables.Add(dtWaypoints);
             }
 
-            cea33966bb2785f3b7a97f3dc980435f9();
-            c9c8b3c444533c4260e77b0eb06822e56(pReturnValueName, !c8e9025c9ad7e33f8dfbc4fdae58a7e1a);
-            c12c72d009447f98944e9c8047cef7098();
-            c923345479ca5156d4b6b44d9b17089dc(pReturnValueName);
+            AssignGroups();
+            CalculateArrivalTimes(pReturnValueName, !isLoadingRoute);
+            RefreshWaypointGrid();
+            SaveRequestGeneral(pReturnValueName);
 
-			c10477cdb3a5534b376dd469833a22afb.InitialOrdering(gu.Utils.Align("3937236"), pCommon.TOrderType.asc);
-			c10477cdb3a5534b376dd469833a22afb.Setup(c9f29ed1701f10f3a4fe00b36c89f366e, "");
-			c10477cdb3a5534b376dd469833a22afb.Columns[gu.Utils.Align("3937236")].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+			pFilterGridCP1.InitialOrdering(gu.Utils.Align("3937236"), pCommon.TOrderType.asc);
+			pFilterGridCP1.Setup(dsWaypoints, "");
+			pFilterGridCP1.Columns[gu.Utils.Align("3937236")].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
 			
 			// The button depending on the grid is enabled only while at least one row is shown.
-			cd23c6d28bb947a94af83ceb46e729374.Enabled = (c10477cdb3a5534b376dd469833a22afb.Rows.Count > 0);
+			pButtonP1.Enabled = (pFilterGridCP1.Rows.Count > 0);
 
             // Calling the handler with null arguments brings dependent controls in line with the
             // refreshed grid.
-            c8de0d0f44327681af4a12482d579078e(null, null);
+            pFilterGridP1_SelectionChanged(null, null);
         }
 
         private void btnSave_Click(object sender, System.EventArgs e)
@@ -226,34 +226,34 @@ namespace ima
             Utils.Definitions.TBaseStruct b;
             System.Data.Common.DbCommand command = null;
 
-            if (c7bb3630e8ace395eeeca96504c24b9b9.Text.Trim() == "")
+            if (tbNameVehiclePA.Text.Trim() == "")
             {
                 DialogResult r2 = Utils.gf.pMessage(gu.Utils.Align("3939240"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
-                c7bb3630e8ace395eeeca96504c24b9b9.Focus();
+                tbNameVehiclePA.Focus();
                 return;
             }
 
 		    // The duplicate name check passes recID so the record being edited is not counted
 		    // against itself.
-		    if (Functions.CheckDuplicateRecords(gu.Utils.Align("3937976"), gu.Utils.Align("3935539"), gu.Utils.Align("3938178"), c7bb3630e8ace395eeeca96504c24b9b9.Text, false, recID, gu.Utils.Align("3939315")))
+		    if (Functions.CheckDuplicateRecords(gu.Utils.Align("3937976"), gu.Utils.Align("3935539"), gu.Utils.Align("3938178"), tbNameVehiclePA.Text, false, recID, gu.Utils.Align("3939315")))
             {
-                c7bb3630e8ace395eeeca96504c24b9b9.Focus();
+                tbNameVehiclePA.Focus();
                 return;
             }
 
             // Values below 1 mean no employee was chosen; the later parameter helper also requires
             // a value above 0.
-            if (Functions.ComboSelValue(ca688fc3fbd9edeb8e6cdee2e0a534483) < 1)
+            if (Functions.ComboSelValue(cbKarPA) < 1)
             {
                 DialogResult r = Utils.gf.pMessage(gu.Utils.Align("3939362"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
-                ca688fc3fbd9edeb8e6cdee2e0a534483.Focus();
+                cbKarPA.Focus();
                 return;
             }
 
-			if (Functions.ComboSelValue(ca7beb7e6966fbf175a794bf6f95512e4) < 1)
+			if (Functions.ComboSelValue(cbRoadPlanList) < 1)
 			{
 				DialogResult r = Utils.gf.pMessage(gu.Utils.Align("3939413"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
-				ca7beb7e6966fbf175a794bf6f95512e4.Focus();
+				cbRoadPlanList.Focus();
 				return;
 			}
 
@@ -261,19 +261,19 @@ namespace ima
                     command = DatabaseUtils.DBUtils.CommandUpdate();
                     command.CommandText = gu.Utils.Align("3939466") + recID.ToString();
 
-                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(gu.Utils.Align("3941128"), c7bb3630e8ace395eeeca96504c24b9b9.Text));
-                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941145"), Functions.ComboSelValue(ca688fc3fbd9edeb8e6cdee2e0a534483)));
-                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941174"), Functions.ComboSelValue(ca7beb7e6966fbf175a794bf6f95512e4)));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(gu.Utils.Align("3941128"), tbNameVehiclePA.Text));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941145"), Functions.ComboSelValue(cbKarPA)));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941174"), Functions.ComboSelValue(cbRoadPlanList)));
                     // These two combos are not validated above, so a missing selection here relies
                     // on how the BiggerThan0 helper treats values of 0 or less.
-                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941201"), Functions.ComboSelValue(c838867bc9d11fa3ac40878356634753e)));
-                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941224"), Functions.ComboSelValue(ce8fa7df492a8f0dbf76d47e490f5f159)));
-					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(gu.Utils.Align("3941247"), c544dd5b92559c68dda50cdde0d5a3f0e.Value));
-					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(gu.Utils.Align("3941270"), c17a8fedbef6576e38882c3af03322860.Value));
-					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(gu.Utils.Align("3941289"), cdfc1e7883078186fe03f485eedecfe6b.Value));
-					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(gu.Utils.Align("3941312"), c6f3e4c223d8c47f1c3ef0f69dff7784d.Value));
-					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(gu.Utils.Align("3941331"), c8d9df35e5627617e8e0ee7ee2105bec1));
-					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(gu.Utils.Align("3941366"), c13954c0a76dabc8ad2ccd91f746208c0));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941201"), Functions.ComboSelValue(cbTypePA)));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(gu.Utils.Align("3941224"), Functions.ComboSelValue(cbPARefuel)));
+					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(gu.Utils.Align("3941247"), cbToVzitCasPB.Value));
+					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(gu.Utils.Align("3941270"), cbFromVzitCasPB.Value));
+					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(gu.Utils.Align("3941289"), cbToPrebVzitCasPA.Value));
+					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(gu.Utils.Align("3941312"), cbToVzitCasPA.Value));
+					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(gu.Utils.Align("3941331"), totalDistance));
+					command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(gu.Utils.Align("3941366"), totalDuration));
 
 					try
 					{
@@ -285,9 +285,9 @@ namespace ima
 
 						int recUpdated = command.ExecuteNonQuery();
 
-						c923345479ca5156d4b6b44d9b17089dc();
+						SaveRequestGeneral();
  
-						c263f616694e593fafc1b10d94c4524eb();
+						SaveBeginEndViapoint();
 
 				        b = DatabaseUtils.DBUtils.Commit();
 

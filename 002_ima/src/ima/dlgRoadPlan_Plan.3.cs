@@ -20,9 +20,9 @@ namespace ima
 			var xs = DBUtils.RunOneSQL("delete from Plan_Trip(NoLog) where PlanID=" + recID, true, false);
 			// The delete has already run at this point, so a null trip table leaves the plan with
 			// no trips at all.
-			if (c1e93ff13627c45ae5d627c31e4843c76 == null) return;
+			if (dtSteps == null) return;
 			DbCommand xc = null;
-			foreach (DataRow xr in c1e93ff13627c45ae5d627c31e4843c76.Rows)
+			foreach (DataRow xr in dtSteps.Rows)
 			{
 				xc = DBUtils.CommandInsert();
 				xc.CommandText = "insert into Plan_Trip (NoLog) (PlanID, StartCity, StartAdd, StartContactID,";
@@ -48,10 +48,10 @@ namespace ima
 			// Same delete-then-insert rewrite as for trips; a null waypoint table leaves the plan
 			// with no waypoints.
 			var xs = DBUtils.RunOneSQL("delete from Plan_Waypoint(NoLog) where PlanID=" + recID, true, false);
-			if (c7b6cf5e060fa3c466976c7ad914f085b == null) return;
+			if (dtWaypoints == null) return;
 			DbCommand xc = null;
 			int i = 0;
-			foreach (DataRow xr in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+			foreach (DataRow xr in dtWaypoints.Rows)
 			{
 				xc = DBUtils.CommandInsert();
 				xc.CommandText = "insert into Plan_Waypoint (NoLog) (PlanID, LatLng, isMarker, MarkerText, MarkerColor, MarkerIcon, MarkerScale,";
@@ -87,13 +87,13 @@ namespace ima
 			// Only rows of this plan whose WaypointColor equals the offset are deleted, but the
 			// loop below inserts every row from that offset onward, whatever its colour.
 			var xs = DBUtils.RunOneSQL("delete from Plan_Waypoint(NoLog) where PlanID=" + recID + " and WaypointColor=" + x, true, false);
-			if (c7b6cf5e060fa3c466976c7ad914f085b == null) return;
+			if (dtWaypoints == null) return;
 			DbCommand xc = null;
 			// The offset also serves as the first row index, so with "C" the rows from index 2 to
 			// the end are inserted.
-			for (int i = x; i < c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count; i++)
+			for (int i = x; i < dtWaypoints.Rows.Count; i++)
 			{
-				DataRow xr = c7b6cf5e060fa3c466976c7ad914f085b.Rows[i];
+				DataRow xr = dtWaypoints.Rows[i];
 				xc = DBUtils.CommandInsert();
 				xc.CommandText = "insert into Plan_Waypoint (NoLog) (PlanID, LatLng, isMarker, MarkerText, MarkerColor, MarkerIcon, MarkerScale,";
 				xc.CommandText += "MarkerFrom, MarkerUntil, PartnerID, WaypointColor, WaypointMass)";
@@ -144,15 +144,15 @@ namespace ima
 			{
 				int i = DBUtils.DeleteRecord("Plan", "ID", recID, false, false, true);
 			}
-			GridFunctions.SaveGridProperties(c10477cdb3a5534b376dd469833a22afb, Name);
-			GridFunctions.SaveGridProperties(cc657155785abbd851f5c7c21f4f9b3e0, Name);
+			GridFunctions.SaveGridProperties(pFilterGridCP1, Name);
+			GridFunctions.SaveGridProperties(gData, Name);
 		}
 		private void addLocation_Click(object sender, EventArgs e)
 		{
 			if (ContinueGenerateWaypointList() == false) return;
 			// Sets the flag that makes GenerateWaypointList place markers again once the address
 			// dialog closes.
-			c5d835f2a0aff323529efb2a9e93537cc = true;
+			markersToSave = true;
 			var x = new dlgSelectAddressFromPartner();
 			// Rows are added through the AddClicked event while the dialog is still open; the map
 			// is refreshed only after the dialog is disposed.
@@ -168,21 +168,21 @@ namespace ima
 			clearPreviouslyPlannedTrips();
 			for (int i = 0; i < xContacts.Count; i++)
 			{
-				DataRow xr = c7b6cf5e060fa3c466976c7ad914f085b.NewRow();
+				DataRow xr = dtWaypoints.NewRow();
 				xr["LatLng"] = xContacts[i];
 				xr["isMarker"] = false;
 				// A contact ID of -1 is stored as an empty WaypointMass, which the save methods
 				// later read back as -1.
 				xr["WaypointMass"] = (contactIDs[i] != -1 ? contactIDs[i].ToString() : "");
 				xr["MarkerText"] = shortName(contactIDs[i]);
-				c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(xr);
+				dtWaypoints.Rows.Add(xr);
 			} 
 			// The waypoint table is put into a new DataSet only the first time, because
 			// GenerateWaypointList does nothing while that DataSet is null.
-			if (c9f29ed1701f10f3a4fe00b36c89f366e == null)
+			if (dsWaypoints == null)
 			{
-				c9f29ed1701f10f3a4fe00b36c89f366e = new DataSet();
-				c9f29ed1701f10f3a4fe00b36c89f366e.Tables.Add(c7b6cf5e060fa3c466976c7ad914f085b);
+				dsWaypoints = new DataSet();
+				dsWaypoints.Tables.Add(dtWaypoints);
 			}
 			createPlannedTrips();
 		}
@@ -202,15 +202,15 @@ namespace ima
 		private void delLocation_Click(object sender, EventArgs e)
 		{
 			if (ContinueGenerateWaypointList() == false) return;
-			c5d835f2a0aff323529efb2a9e93537cc = true;
+			markersToSave = true;
 			string xLatLng = "";
-			foreach (DataGridViewRow r in c10477cdb3a5534b376dd469833a22afb.SelectedRows)
+			foreach (DataGridViewRow r in pFilterGridCP1.SelectedRows)
 				xLatLng += "'" + r.Cells["LatLng"].Value.ToString() + "',";
 			// The selected LatLng values become a quoted, comma-separated list for the DataTable
 			// filter, for example 'a','b'. With nothing selected the list is empty and Select is
 			// given "LatLng IN ()".
 			xLatLng = xLatLng.TrimEnd(',');
-			DataRow[] xRows = c7b6cf5e060fa3c466976c7ad914f085b.Select("LatLng IN (" + xLatLng + ")");
+			DataRow[] xRows = dtWaypoints.Select("LatLng IN (" + xLatLng + ")");
 			// Delete only marks the rows as deleted; they stay in the Rows collection until
 			// changes are accepted.
 			foreach (DataRow r2 in xRows) r2.Delete();
@@ -219,36 +219,36 @@ namespace ima
 		}
 		private void GenerateWaypointList(object sender, EventArgs e)
 		{
-			if (c9f29ed1701f10f3a4fe00b36c89f366e == null) return;
+			if (dsWaypoints == null) return;
 			// Routing needs a start and an end, so fewer than two rows leaves the map as it is.
-			if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count < 2) return;
+			if (dtWaypoints.Rows.Count < 2) return;
 			// The old routing is removed before markers and the new route are sent to the map
 			// script.
 			DeleteRouting();
-			if (c5d835f2a0aff323529efb2a9e93537cc == true)
+			if (markersToSave == true)
 			{
-				foreach (System.Data.DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+				foreach (System.Data.DataRow r in dtWaypoints.Rows)
 				{
-					var xResult = ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("addMarker", new object[] { r["LatLng"].ToString(), r["WaypointMass"].ToString() });
+					var xResult = gm.webBrowser1.Document.InvokeScript("addMarker", new object[] { r["LatLng"].ToString(), r["WaypointMass"].ToString() });
 				}
 				createPlannedTrips();
 			}
 
-			var x2 = ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("getCenter");
-			if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 2)
+			var x2 = gm.webBrowser1.Document.InvokeScript("getCenter");
+			if (dtWaypoints.Rows.Count == 2)
 			{
 				// With exactly two rows the route goes straight from the first row to the second.
-				var x4 = ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["LatLng"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[1]["LatLng"] });
+				var x4 = gm.webBrowser1.Document.InvokeScript("calcRoute", new object[] { dtWaypoints.Rows[0]["LatLng"], dtWaypoints.Rows[1]["LatLng"] });
 			}
 			else
 			{
 				// With more rows, the first and last rows are the route's ends and every row
 				// between them is passed as a waypoint in table order.
-				for (int i = 1; i < c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1; i++)
+				for (int i = 1; i < dtWaypoints.Rows.Count - 1; i++)
 				{
-					var x3 = ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("addWaypoint", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[i]["LatLng"] });
+					var x3 = gm.webBrowser1.Document.InvokeScript("addWaypoint", new object[] { dtWaypoints.Rows[i]["LatLng"] });
 				}
-				var x4 = ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["LatLng"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1]["LatLng"] });
+				var x4 = gm.webBrowser1.Document.InvokeScript("calcRoute", new object[] { dtWaypoints.Rows[0]["LatLng"], dtWaypoints.Rows[dtWaypoints.Rows.Count - 1]["LatLng"] });
 			}
 		}
 		private void btnPlan_Click(object sender, EventArgs e)
@@ -269,8 +269,8 @@ namespace ima
 					{
 						// The combo is refilled before selecting, so the newly created group's ID
 						// is already among its values.
-						Functions.FillCombo(c838867bc9d11fa3ac40878356634753e, "Plan_Group", "Name", "", false, true);
-						c838867bc9d11fa3ac40878356634753e.SelectedValue = x.recID;
+						Functions.FillCombo(cbTypePA, "Plan_Group", "Name", "", false, true);
+						cbTypePA.SelectedValue = x.recID;
 					}
 				}
 				else

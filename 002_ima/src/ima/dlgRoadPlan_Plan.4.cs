@@ -165,7 +165,7 @@ namespace ima
             // 
             this.pPanel1.Location = new System.Drawing.Point(0, 544);
             this.pPanel1.Size = new System.Drawing.Size(1036, 36);
-            this.btnOK.Click += new System.EventHandler(this.btnOtKlik);
+            this.btnOK.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // pPanel3
             // 
@@ -331,7 +331,7 @@ namespace ima
             this.pFilterGridCP1.Size = new System.Drawing.Size(807, 74);
             this.pFilterGridCP1.TabIndex = 93;
             this.pFilterGridCP1.WrapTitle = false;
-            this.pFilterGridCP1.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.OnPropertyChangeClick);
+            this.pFilterGridCP1.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.btnGridProperties_Click);
             this.pFilterGridCP1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pFilterGridP1_CellDoubleClick);
             this.pFilterGridCP1.SelectionChanged += new System.EventHandler(this.pFilterGridP1_SelectionChanged);
             // 
@@ -377,7 +377,7 @@ namespace ima
             this.pButtonP11.Text = "Nový";
             this.pButtonP11.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.pButtonP11.UseVisualStyleBackColor = true;
-            this.pButtonP11.Click += new System.EventHandler(this.pButtonP11_Click);
+            this.pButtonP11.Click += new System.EventHandler(this.addLocation_Click);
             // 
             // pButtonP9
             // 
@@ -402,7 +402,7 @@ namespace ima
             this.pButtonP9.Text = "Kontrola";
             this.pButtonP9.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.pButtonP9.UseVisualStyleBackColor = true;
-            this.pButtonP9.Click += new System.EventHandler(this.pButtonP9_Click);
+            this.pButtonP9.Click += new System.EventHandler(this.GenerateWaypointList);
             // 
             // pButtonP1
             // 
@@ -453,7 +453,7 @@ namespace ima
             this.pButton2.Text = "Zrušiť";
             this.pButton2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.pButton2.UseVisualStyleBackColor = true;
-            this.pButton2.Click += new System.EventHandler(this.pButton2_Click);
+            this.pButton2.Click += new System.EventHandler(this.delLocation_Click);
             // 
             // pButtonP2
             // 
@@ -618,8 +618,8 @@ namespace ima
             this.gData.TabIndex = 93;
             this.gData.TabStop = false;
             this.gData.WrapTitle = false;
-            this.gData.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.gData_OnPropertyChangeClick);
-            this.gData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gData_CellDoubleClick);
+            this.gData.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.tbSetup_Click);
+            this.gData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.GRD_CellDoubleClick);
             // 
             // pLeftHeaderPanel1
             // 
@@ -659,7 +659,7 @@ namespace ima
             this.pToolButtonP15.Text = "Zrušiť";
             this.pToolButtonP15.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.pToolButtonP15.UseVisualStyleBackColor = true;
-            this.pToolButtonP15.Click += new System.EventHandler(this.btToDel_Click);
+            this.pToolButtonP15.Click += new System.EventHandler(this.DeleteRecords);
             // 
             // pToolButtonP13
             // 
@@ -684,7 +684,7 @@ namespace ima
             this.pToolButtonP13.Text = "Upraviť";
             this.pToolButtonP13.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.pToolButtonP13.UseVisualStyleBackColor = true;
-            this.pToolButtonP13.Click += new System.EventHandler(this.btToEdit_Click);
+            this.pToolButtonP13.Click += new System.EventHandler(this.EditRecords);
             // 
             // pToolButton3
             // 
@@ -708,7 +708,7 @@ namespace ima
             this.pToolButton3.Text = "Nový";
             this.pToolButton3.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.pToolButton3.UseVisualStyleBackColor = true;
-            this.pToolButton3.Click += new System.EventHandler(this.btToEdit_Click);
+            this.pToolButton3.Click += new System.EventHandler(this.EditRecords);
             // 
             // pLabel8
             // 
@@ -738,12 +738,12 @@ namespace ima
             this.pLabel1.pText3 = "";
             this.pLabel1.Size = new System.Drawing.Size(147, 15);
             this.pLabel1.TabIndex = 10;
-            this.pLabel1.Tag = "";
+            this.pLabel1.Tag = "0";
             this.pLabel1.Text = "Mapa";
             this.pLabel1.UseCompatibleTextRendering = true;
-            this.pLabel1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pLabel1_MouseClick);
-            this.pLabel1.MouseEnter += new System.EventHandler(this.pLabel1_MouseEnter);
-            this.pLabel1.MouseLeave += new System.EventHandler(this.pLabel1_MouseLeave);
+            this.pLabel1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblNavigation_MouseUp);
+            this.pLabel1.MouseEnter += new System.EventHandler(this.lblNavigation_MouseEnter);
+            this.pLabel1.MouseLeave += new System.EventHandler(this.lblNavigation_MouseLeave);
             // 
             // pLabel2
             // 
@@ -757,12 +757,12 @@ namespace ima
             this.pLabel2.pText3 = "";
             this.pLabel2.Size = new System.Drawing.Size(147, 15);
             this.pLabel2.TabIndex = 10;
-            this.pLabel2.Tag = "";
+            this.pLabel2.Tag = "1";
             this.pLabel2.Text = "Moduly";
             this.pLabel2.UseCompatibleTextRendering = true;
-            this.pLabel2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pLabel1_MouseClick);
-            this.pLabel2.MouseEnter += new System.EventHandler(this.pLabel1_MouseEnter);
-            this.pLabel2.MouseLeave += new System.EventHandler(this.pLabel1_MouseLeave);
+            this.pLabel2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblNavigation_MouseUp);
+            this.pLabel2.MouseEnter += new System.EventHandler(this.lblNavigation_MouseEnter);
+            this.pLabel2.MouseLeave += new System.EventHandler(this.lblNavigation_MouseLeave);
             // 
             // pButton5
             // 
@@ -1171,8 +1171,8 @@ namespace ima
             this.Name = "dlgRoadPlan_Plan";
             this.SaveSettings = true;
             this.Text = "Plánovanie ciest";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgPlanovanieJazd2_FormClosing);
-            this.Load += new System.EventHandler(this.dlgPlanovanieJazd2_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgRoadPlan_Plan_FormClosing);
+            this.Load += new System.EventHandler(this.dlgRoadPlan_Plan_Load);
             this.pnlLeftMenu.ResumeLayout(false);
             this.pnlLeftMenu.PerformLayout();
             this.pnlTop.ResumeLayout(false);

@@ -16,6 +16,7 @@ using System.IO.Compression;
 using System.Globalization;
 using System.Collections.Generic;
 using ima.ucGoogleMap;
+using htmlUtil = ima.dlgRoadPlan_Route.htmlUtil;
 namespace ima
 {
     public partial class dlgRoadPlan_Plan : Repository.dlgLeftMenuBase
@@ -74,58 +75,58 @@ namespace ima
         DataSet dsSteps = null;
         DataTable dtSteps = null;
 
-        private pTabControl tabMain;
-        private TabPage tabPagePlan;
-        private pLabel lblNavigationPlan;
-        private pLabel lblNavigationSecond;
-        private TabPage tabPageSecond;
-        private pToolButton toolButton1;
-        private pComboBox cmbCountry;
-        private pLabel lblTotalDistance;
-        private pLabel label1;
-        private pLabel label2;
-        private pLabel label3;
-        private pTextBox txtLocation;
-        private pCollapsePanel collapsePanel;
-        private pDBGridViewSpecial_Ima2 gridWaypoints;
-        private pToolButton toolButton2;
-        private pToolButton toolButton3;
-        private pToolButton toolButton4;
-        private pToolButton toolButton5;
-        private pSplitter splitter;
-        private ucGoogleMap.ucGoogleMap googleMap;
-        private pLabel label4;
-        private pPanel panel1;
-        private pPanel panel2;
-        private pDBGridViewSpecial_Ima2 gridSteps;
-        private pPanel panel3;
-        private pToolButton toolButton6;
-        private pToolButton toolButton7;
-        private pToolButton toolButton8;
-        private pComboBox comboBox1;
-        private pComboBox comboBox2;
-        private pLabel label5;
-        private pLabel label6;
-        private pSpecialDateTimePicker dtpEndDate;
-        private pSpecialDateTimePicker dtpStartDate;
-        private pLabel label7;
-        private pLabel label8;
-        private pLabel label9;
-        private pComboBox comboBox3;
-        private pLabel lblTotalTime;
-        private pLabel label10;
-        private pPanel panel4;
-        private pPanel panel5;
-        private pToolButton toolButton9;
-        private pFlowLayoutPanel flowLayoutPanel1;
-        private pToolButton toolButton10;
-        private pToolButton toolButton11;
-        private pFlowLayoutPanel flowLayoutPanel2;
-        private pToolButton toolButton12;
-        private pToolButton toolButton13;
-        private pToolButton toolButton14;
-        private pSpecialDateTimePicker dtpStartTime;
-        private pSpecialDateTimePicker dtpEndTime;
+        private pTabControl tab;
+        private TabPage tpP2;
+        private pLabel pLabel1;
+        private pLabel pLabel2;
+        private TabPage tpData;
+        private pToolButton pButtonP11;
+        private pComboBox cbRoadPlanList;
+        private pLabel pLabel20;
+        private pLabel pLabel8;
+        private pLabel pLabel16;
+        private pLabel pLabel4;
+        private pTextBox tbNameVehiclePA;
+        private pCollapsePanel pCollapsePanel1;
+        private pDBGridViewSpecial_Ima2 pFilterGridCP1;
+        private pToolButton pButtonP9;
+        private pToolButton pButtonP1;
+        private pToolButton pButton2;
+        private pToolButton pButtonP2;
+        private pSplitter pSplitter1;
+        private ucGoogleMap.ucGoogleMap gm;
+        private pLabel pLabel3;
+        private pPanel pPanelCP1;
+        private pPanel pPanel12;
+        private pDBGridViewSpecial_Ima2 gData;
+        private pPanel pLeftPanel4;
+        private pToolButton pButton1;
+        private pToolButton pButtonP4;
+        private pToolButton pToolButtonP15;
+        private pComboBox cbTypePA;
+        private pComboBox cbKarPA;
+        private pLabel pLabel6;
+        private pLabel pLabel7;
+        private pSpecialDateTimePicker cbToVzitCasPA;
+        private pSpecialDateTimePicker cbToPrebVzitCasPA;
+        private pLabel pLabel9;
+        private pLabel pLabel11;
+        private pLabel pLabel13;
+        private pComboBox cbPARefuel;
+        private pLabel pLabel17;
+        private pLabel pLabel15;
+        private pPanel gPanel;
+        private pPanel pLeftHeaderPanel1;
+        private pToolButton pToolButtonP13;
+        private pFlowLayoutPanel pPanel5;
+        private pToolButton pToolButton3;
+        private pToolButton pButton5;
+        private pFlowLayoutPanel pFlowLayoutPanelP21;
+        private pToolButton pBaseLeftBT1;
+        private pToolButton pBaseLeftBT7;
+        private pToolButton pBaseLeftBT5;
+        private pSpecialDateTimePicker cbToVzitCasPB;
+        private pSpecialDateTimePicker cbFromVzitCasPB;
         private System.ComponentModel.IContainer components = null;
 
         #endregion
@@ -134,9 +135,9 @@ namespace ima
 
         public dlgRoadPlan_Plan()
         {
-            this.c765c9ab8d925982d6ca34c8a51079b70();
-            this.gridWaypoints.Language = pLanguageClass.lngMain;
-            this.gridSteps.Language = pLanguageClass.lngMain;
+            this.InitializeComponent();
+            this.pFilterGridCP1.Language = pLanguageClass.lngMain;
+            this.gData.Language = pLanguageClass.lngMain;
         }
 
         #endregion
@@ -180,24 +181,24 @@ namespace ima
                 (sender as pLabel).Font = new Font((sender as pLabel).Font, FontStyle.Bold);
                 (sender as pLabel).ForeColor = GV.gv.DlgLeftNavigationPressed;
                 // Tag holds the index of the tab page the label shows.
-                this.tabMain.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                this.tab.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 
         private void dlgRoadPlan_Plan_Load(object sender, EventArgs e)
         {
-            this.tabMain.HideTabs = true;
+            this.tab.HideTabs = true;
             // Starts on the plan tab. The navigation labels keep the tab index in Tag.
-            this.lblNavigation_MouseUp(this.lblNavigationPlan, null);
-            this.txtLocation.Focus();
-            this.googleMap.lblLoading.Visible = true;
-            this.googleMap.Setup(A.c7632754272c385bb97aacbabad4c635e.mapsHtmlPage);
+            this.lblNavigation_MouseUp(this.pLabel1, null);
+            this.tbNameVehiclePA.Focus();
+            this.gm.lblLoading.Visible = true;
+            this.gm.Setup(A.c7632754272c385bb97aacbabad4c635e.mapsHtmlPage);
             // Handlers are attached after Setup. Map events only reach this dialog from here on.
-            this.googleMap.AfterDataReceived += new ucGoogleMap.ucGoogleMap.AfterDataReceivedEventHandler(this.googleMap_AfterDataReceived);
+            this.gm.AfterDataReceived += new ucGoogleMap.ucGoogleMap.AfterDataReceivedEventHandler(this.googleMap_AfterDataReceived);
 
-            this.googleMap.AddressFindResultReceived += new ucGoogleMap.ucGoogleMap.AddressFindResultReceivedEventHandler(googleMap_AddressFindResultReceived);
+            this.gm.AddressFindResultReceived += new ucGoogleMap.ucGoogleMap.AddressFindResultReceivedEventHandler(googleMap_AddressFindResultReceived);
 
-            this.googleMap.MapReadyEvent += new ucGoogleMap.ucGoogleMap.MapReadyEventHandler(googleMap_MapReady);
+            this.gm.MapReadyEvent += new ucGoogleMap.ucGoogleMap.MapReadyEventHandler(googleMap_MapReady);
         }
 
         /// <summary>
@@ -206,7 +207,7 @@ namespace ima
         /// </summary>
         private void googleMap_MapReady()
         {
-            this.googleMap.lblLoading.Visible = false;
+            this.gm.lblLoading.Visible = false;
             if (!this.isGenerateRequest)
             {
                 generatePressed = false;
@@ -215,7 +216,7 @@ namespace ima
             {
                 generatePressed = true;
             }
-            this.c8f64fc040c2bb0483a1331e4276091da(null, null);
+            this.GenerateWaypointList(null, null);
         }
 
         /// <summary>
@@ -224,8 +225,8 @@ namespace ima
         /// </summary>
         private void googleMap_AfterDataReceived()
         {
-            this.c7a628190889b44c09fecd8d11a2d3a46();
-            this.c5e96d032c7d0d250f1ef62f50e3b7672();
+            this.Clean();
+            this.RefreshTripInformation();
 
             if (!generatePressed)
             {
@@ -244,11 +245,11 @@ namespace ima
                 else if (!this.ContinueGenerateWaypointList())
                 {
                     allAddressesFound = true;
-                    this.c8f64fc040c2bb0483a1331e4276091da(null, null);
+                    this.GenerateWaypointList(null, null);
                     return;
                 }
-                this.lblTotalDistance.Text = Functions.MakeDouble(totalDistance) + GV.gv.DistanceUnit;
-                this.lblTotalTime.Text = MakeTimeSpanFromSeconds(totalDuration);
+                this.pLabel20.Text = Functions.MakeDouble(totalDistance) + GV.gv.DistanceUnit;
+                this.pLabel17.Text = MakeTimeSpanFromSeconds(totalDuration);
             }
             // Clear and (re)fill the waypoint and step datatables
             this.dtSteps.Rows.Clear();
@@ -261,9 +262,9 @@ namespace ima
             // Each leg adds one waypoint row for its start address, holding the distance and time
             // of that leg. The last leg also adds a row for its end address, with zero distance
             // and time. Two legs give three address rows plus any via points.
-            for (int i = 0; i < this.googleMap.legs.Count; i++)
+            for (int i = 0; i < this.gm.legs.Count; i++)
             {
-                Leg leg = this.googleMap.legs[i];
+                Leg leg = this.gm.legs[i];
                 totalDistance += leg.Distance;
                 totalDuration += leg.Time;
 
@@ -276,7 +277,7 @@ namespace ima
                 dr["Time"] = leg.Time;
                 this.dtWaypoints.Rows.Add(dr);
 
-                for (int j = 0; j < this.googleMap.legs[i].Steps.Count; j++)
+                for (int j = 0; j < this.gm.legs[i].Steps.Count; j++)
                 {
 
                     Step step = leg.Steps[j];
@@ -311,7 +312,7 @@ namespace ima
                         endMarkerLocations.Insert(this.dtWaypoints.Rows.IndexOf(dr) + 1, "");
                     }
                 // Add the last leg's data
-                if (i == this.googleMap.legs.Count - 1)
+                if (i == this.gm.legs.Count - 1)
                 {
                     dr = this.dtWaypoints.NewRow();
                     dr["Location"] = leg.EndAddress;
@@ -327,8 +328,8 @@ namespace ima
             // Leg distances are summed in meters and shown in kilometres, so 12345 m shows as
             // 12.345.
             totalDistance = totalDistance / 1000;
-            this.lblTotalDistance.Text = Functions.MakeDouble(totalDistance) + GV.gv.DistanceUnit;
-            this.lblTotalTime.Text = MakeTimeSpanFromSeconds(totalDuration);
+            this.pLabel20.Text = Functions.MakeDouble(totalDistance) + GV.gv.DistanceUnit;
+            this.pLabel17.Text = MakeTimeSpanFromSeconds(totalDuration);
 
             // The datasets are built once and keep the same table objects. Later calls only refill
             // the rows, so the grid binds to the same source.
@@ -342,7 +343,7 @@ namespace ima
                 dsWaypoints = new DataSet();
                 dsWaypoints.Tables.Add(dtWaypoints);
             }
-            this.ce3ebbf1566673fc0bc9629134144ad0f();
+            this.RefreshDirections();
             this.RefreshWaypointGrid();
 
             // Both saves run in one transaction. If either throws, both are rolled back, an insert
@@ -350,8 +351,8 @@ namespace ima
             try
             {
                 TTransactionStruct ts = DBUtils.BeginTransaction();
-                this.c263f616694e593fafc1b10d94c4524eb();
-                this.c923345479ca5156d4b6b44d9b17089dc();
+                this.SaveBeginEndViapoint();
+                this.SaveRequestGeneral();
                 TBaseStruct bs = DBUtils.Commit();
             }
             catch (Exception e)
@@ -390,7 +391,7 @@ namespace ima
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     dra[0]["Location"] = f.pTextBox1.Text;
-                    this.c8f64fc040c2bb0483a1331e4276091da(null, null);
+                    this.GenerateWaypointList(null, null);
                 }
             }
             this.RefreshWaypointGrid();
@@ -398,7 +399,7 @@ namespace ima
 
         private void btnGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(this.gridWaypoints, this.Name);
+            GridFunctions.EditGridProperties(this.pFilterGridCP1, this.Name);
         }
 
         private void RefreshWaypointGrid()
@@ -408,14 +409,14 @@ namespace ima
             // pickers are left alone while a route is loading, so a loaded end date is not
             // overwritten.
             this.CalculateArrivalTimes("Group", !this.isLoadingRoute);
-            this.gridWaypoints.InitialOrdering("Group", TOrderType.asc);
-            GridFunctions.GetGridProperties(this.gridWaypoints, this.Name);
-            this.gridWaypoints.Setup(this.dsWaypoints, "");
-            this.gridWaypoints.Columns["Group"].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
+            this.pFilterGridCP1.InitialOrdering("Group", TOrderType.asc);
+            GridFunctions.GetGridProperties(this.pFilterGridCP1, this.Name);
+            this.pFilterGridCP1.Setup(this.dsWaypoints, "");
+            this.pFilterGridCP1.Columns["Group"].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
 
             // The button tied to the waypoint grid is usable only when the grid has rows.
-            this.toolButton3.Enabled = this.gridWaypoints.Rows.Count > 0;
-            this.c8de0d0f44327681af4a12482d579078e(null, null);
+            this.pButtonP1.Enabled = this.pFilterGridCP1.Rows.Count > 0;
+            this.pFilterGridP1_SelectionChanged(null, null);
         }
 
         private void AssignGroups()
@@ -427,8 +428,8 @@ namespace ima
             // letter of their own.
             char group = 'A';
             DateTime dt = DateTime.MinValue;
-            if (this.dtpStartDate.Value > 0 && this.dtpStartTime.Value > 0)
-                dt = gf.DateTimeIntToDateTime(this.dtpStartDate.Value, this.dtpStartTime.Value);
+            if (this.cbToPrebVzitCasPA.Value > 0 && this.cbToVzitCasPB.Value > 0)
+                dt = gf.DateTimeIntToDateTime(this.cbToPrebVzitCasPA.Value, this.cbToVzitCasPB.Value);
             foreach (DataRow dr in dtWaypoints.Rows)
             {
                 dr["Group"] = group.ToString();
@@ -453,8 +454,8 @@ namespace ima
             DateTime dt = DateTime.MinValue;
             // Times are only filled in when both start date and start time are set (above zero).
             // Otherwise dt stays at MinValue and no row is touched.
-            if (this.dtpStartDate.Value > 0 && this.dtpStartTime.Value > 0)
-                dt = gf.DateTimeIntToDateTime(this.dtpStartDate.Value, this.dtpStartTime.Value);
+            if (this.cbToPrebVzitCasPA.Value > 0 && this.cbToVzitCasPB.Value > 0)
+                dt = gf.DateTimeIntToDateTime(this.cbToPrebVzitCasPA.Value, this.cbToVzitCasPB.Value);
             int drci = -1;
             foreach (DataRow dr in dtWaypoints.Rows)
             {
@@ -484,8 +485,8 @@ namespace ima
                         // when the caller asks for it.
                         if (drci == dtWaypoints.Rows.Count - 1 && updateEndDate)
                         {
-                            this.dtpEndDate.Value = gf.DateToInt(dt.AddSeconds(cd));
-                            this.dtpEndTime.Value = gf.TimeToInt(dt.AddSeconds(cd));
+                            this.cbToVzitCasPA.Value = gf.DateToInt(dt.AddSeconds(cd));
+                            this.cbFromVzitCasPB.Value = gf.TimeToInt(dt.AddSeconds(cd));
                         }
 
                         dt = dt.AddSeconds(cd);
@@ -497,5 +498,294 @@ namespace ima
         }
 
         #endregion
-    }
+    
+        #region Members the other pieces use
+
+        // Set while Setup loads the plan, and when the plan is new (Setup(-1)); the end time and
+        // date as the plan was loaded.
+        private bool c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+        private bool cb2c5f905d17b63bbae8e2efb115b4c13 = false;
+        private int c8fe441ac664578f9500a8e61e1205059 = 0;
+        private int cd9476970e327d6c360ef3df0baf0b5d0 = 0;
+        // The plan's route was changed by hand after it was generated.
+        bool modifyPlanCrono = false;
+
+        // The corrections tab's period (its pickers are not on this screen, so they stay empty)
+        // and whether it was changed.
+        private pSpecialDateTimePicker txtDateFrom = new pSpecialDateTimePicker();
+        private pSpecialDateTimePicker txtDateTo = new pSpecialDateTimePicker();
+        private int year_CurrentRecord = 0;
+        private int year_RecordEdited = 0;
+        private bool valuesChanged = false;
+
+        /// <summary>
+        /// Empties the route's steps (the planned trips between the stops), making their table on
+        /// first use.
+        /// </summary>
+        private void Clean()
+        {
+            if (this.dtSteps == null)
+            {
+                this.dtSteps = new DataTable();
+                this.dtSteps.Columns.Add("HtmlStrippedInstruction", typeof(string));
+                this.dtSteps.Columns.Add("HtmlInstruction", typeof(string));
+                this.dtSteps.Columns.Add("Step", typeof(int));
+                this.dtSteps.Columns.Add("DistanceStr", typeof(string));
+                this.dtSteps.Columns.Add("TimeStr", typeof(string));
+                this.dtSteps.Columns.Add("Distance", typeof(double));
+                this.dtSteps.Columns.Add("Time", typeof(double));
+                this.dtSteps.Columns.Add("StartCity", typeof(string));
+                this.dtSteps.Columns.Add("StartAdd", typeof(string));
+                this.dtSteps.Columns.Add("StartContactID", typeof(int));
+                this.dtSteps.Columns.Add("StopCity", typeof(string));
+                this.dtSteps.Columns.Add("StopAdd", typeof(string));
+                this.dtSteps.Columns.Add("StopContactID", typeof(int));
+                this.dtSteps.Columns.Add("PostponedUntil", typeof(bool));
+            }
+            this.dtSteps.Rows.Clear();
+            if (this.dsSteps == null)
+            {
+                this.dsSteps = new DataSet();
+                this.dsSteps.Tables.Add(this.dtSteps);
+            }
+        }
+
+        /// <summary>
+        /// Shows the route's total distance and time, making the table of its stops and the marker
+        /// lists on first use.
+        /// </summary>
+        private void RefreshTripInformation()
+        {
+            if (this.dtWaypoints == null)
+            {
+                this.dtWaypoints = new DataTable();
+                this.dtWaypoints.Columns.Add("Group", typeof(string));
+                this.dtWaypoints.Columns.Add("Location", typeof(string));
+                this.dtWaypoints.Columns.Add("IsVP", typeof(bool));
+                this.dtWaypoints.Columns.Add("DistanceStr", typeof(string));
+                this.dtWaypoints.Columns.Add("TimeStr", typeof(string));
+                this.dtWaypoints.Columns.Add("Distance", typeof(double));
+                this.dtWaypoints.Columns.Add("Time", typeof(double));
+                this.dtWaypoints.Columns.Add("Latitude", typeof(double));
+                this.dtWaypoints.Columns.Add("Longitude", typeof(double));
+                this.dtWaypoints.Columns.Add("ArrivalDate", typeof(int));
+                this.dtWaypoints.Columns.Add("ArrivalTime", typeof(int));
+                this.dtWaypoints.Columns.Add("DepartureDate", typeof(int));
+                this.dtWaypoints.Columns.Add("DepartureTime", typeof(int));
+                this.dtWaypoints.Columns.Add("LatLng", typeof(string));
+                this.dtWaypoints.Columns.Add("isMarker", typeof(bool));
+                this.dtWaypoints.Columns.Add("MarkerText", typeof(string));
+                this.dtWaypoints.Columns.Add("MarkerColor", typeof(string));
+                this.dtWaypoints.Columns.Add("MarkerIcon", typeof(decimal));
+                this.dtWaypoints.Columns.Add("MarkerScale", typeof(decimal));
+                this.dtWaypoints.Columns.Add("MarkerFrom", typeof(DateTime));
+                this.dtWaypoints.Columns.Add("MarkerUntil", typeof(DateTime));
+                this.dtWaypoints.Columns.Add("PartnerID", typeof(int));
+                this.dtWaypoints.Columns.Add("WaypointColor", typeof(int));
+                this.dtWaypoints.Columns.Add("WaypointMass", typeof(string));
+            }
+            if (this.endMarkerAddresses == null) this.endMarkerAddresses = new List<string>();
+            if (this.endMarkerLocations == null) this.endMarkerLocations = new List<string>();
+
+            this.pLabel20.Text = Functions.MakeDouble(totalDistance) + GV.gv.DistanceUnit;
+            this.pLabel17.Text = MakeTimeSpanFromSeconds(totalDuration);
+        }
+
+        /// <summary>The route's steps are shown in the second tab's grid.</summary>
+        private void RefreshDirections()
+        {
+            if (this.dsSteps == null) return;
+            this.gData.Setup(this.dsSteps, "");
+        }
+
+        /// <summary>
+        /// Asks whether the plan's route, changed by hand since it was generated, may be generated
+        /// again; without such a change it may.
+        /// </summary>
+        public bool ContinueGenerateWaypointList()
+        {
+            if (!modifyPlanCrono) return true;
+            if (gf.pMessage(GV.gv.FieldModyfied, "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
+                return false;
+            modifyPlanCrono = false;
+            return true;
+        }
+
+        /// <summary>Empties the planned trips before the stops change.</summary>
+        private void clearPreviouslyPlannedTrips()
+        {
+            this.RefreshTripInformation();
+            this.Clean();
+        }
+
+        /// <summary>
+        /// The planned trips are the legs between consecutive stops: each from one stop (its
+        /// address and partner) to the next.
+        /// </summary>
+        private void createPlannedTrips()
+        {
+            this.Clean();
+            if (this.dtWaypoints == null) return;
+            DataRow previous = null;
+            int step = 1;
+            foreach (DataRow r in this.dtWaypoints.Rows)
+            {
+                if (r.RowState == DataRowState.Deleted) continue;
+                if (previous != null)
+                {
+                    DataRow trip = this.dtSteps.NewRow();
+                    trip["Step"] = step++;
+                    trip["StartAdd"] = previous["LatLng"];
+                    trip["StartContactID"] = previous["WaypointMass"].ToString() == "" ? (object)DBNull.Value : Convert.ToInt32(previous["WaypointMass"]);
+                    trip["StopAdd"] = r["LatLng"];
+                    trip["StopContactID"] = r["WaypointMass"].ToString() == "" ? (object)DBNull.Value : Convert.ToInt32(r["WaypointMass"]);
+                    trip["PostponedUntil"] = false;
+                    trip["HtmlStrippedInstruction"] = previous["LatLng"] + " - " + r["LatLng"];
+                    this.dtSteps.Rows.Add(trip);
+                }
+                previous = r;
+            }
+            this.RefreshWaypointGrid();
+        }
+
+        /// <summary>Removes the route drawn on the map before a new one is asked for.</summary>
+        private void DeleteRouting()
+        {
+            this.gm.webBrowser1.Document.InvokeScript("cleanUp");
+        }
+
+        /// <summary>Saves the route's start and end (the plan's dates and times) with the plan.</summary>
+        private void SaveBeginEndViapoint()
+        {
+            System.Data.Common.DbCommand dbc = DBUtils.CommandUpdate();
+            dbc.CommandText = "UPDATE Plan SET StartDate = @StartDate, StartTime = @StartTime, EndDate = @EndDate, EndTime = @EndTime WHERE ID = @ID";
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@StartDate", this.cbToPrebVzitCasPA.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@StartTime", this.cbToVzitCasPB.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@EndDate", this.cbToVzitCasPA.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@EndTime", this.cbFromVzitCasPB.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
+            dbc.Transaction = DBUtils.dbTransaction;
+            dbc.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Saves the route's total distance (km) and time (seconds) with the plan; name is the
+        /// summary's name the caller passes on.
+        /// </summary>
+        private void SaveRequestGeneral(string name = "")
+        {
+            System.Data.Common.DbCommand dbc = DBUtils.CommandUpdate();
+            dbc.CommandText = "UPDATE Plan SET TotalDistance = @TotalDistance, TotalDuration = @TotalDuration WHERE ID = @ID";
+            dbc.Parameters.Add(DBUtils.GetDBParamDecimal("@TotalDistance", totalDistance));
+            dbc.Parameters.Add(DBUtils.GetDBParamDecimal("@TotalDuration", totalDuration));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
+            dbc.Transaction = DBUtils.dbTransaction;
+            dbc.ExecuteNonQuery();
+        }
+
+        /// <summary>Edits the address of the chosen stop; the route is generated again.</summary>
+        private void pButtonP1_Click(object sender, EventArgs e)
+        {
+            if (this.pFilterGridCP1.CurrentRow == null || this.dtWaypoints == null) return;
+            if (!this.ContinueGenerateWaypointList()) return;
+            string latLng = this.pFilterGridCP1.CurrentRow.Cells["LatLng"].Value.ToString();
+            DataRow[] rows = this.dtWaypoints.Select("LatLng = '" + latLng.Replace("'", "''") + "'");
+            if (rows.Length == 0) return;
+            dlgCorrectAddress f = new dlgCorrectAddress();
+            f.pTextBox1.Text = latLng;
+            if (f.ShowDialog() == DialogResult.OK)
+            {
+                rows[0]["LatLng"] = f.pTextBox1.Text;
+                this.markersToSave = true;
+                this.createPlannedTrips();
+                this.GenerateWaypointList(null, null);
+            }
+            f.Dispose();
+        }
+
+        private void pFilterGridP1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex > -1) this.pButtonP1_Click(this.pButtonP1, null);
+        }
+
+        /// <summary>The stop's edit and remove buttons can be used while a stop is chosen.</summary>
+        private void pFilterGridP1_SelectionChanged(object sender, EventArgs e)
+        {
+            bool chosen = this.pFilterGridCP1.Rows.Count > 0;
+            this.pButtonP1.Enabled = chosen;
+            this.pButton2.Enabled = chosen;
+        }
+
+        /// <summary>Moves the chosen stop one place up (pButtonP2) or down (pButton1) in the route.</summary>
+        private void pButton7_Click(object sender, EventArgs e) { this.MoveWaypoint(-1); }
+
+        private void pButton8_Click(object sender, EventArgs e) { this.MoveWaypoint(1); }
+
+        private void MoveWaypoint(int by)
+        {
+            if (this.pFilterGridCP1.CurrentRow == null || this.dtWaypoints == null) return;
+            if (!this.ContinueGenerateWaypointList()) return;
+            DataRow[] rows = this.dtWaypoints.Select("LatLng = '" + this.pFilterGridCP1.CurrentRow.Cells["LatLng"].Value.ToString().Replace("'", "''") + "'");
+            if (rows.Length == 0) return;
+            int i = this.dtWaypoints.Rows.IndexOf(rows[0]);
+            if (i + by < 0 || i + by >= this.dtWaypoints.Rows.Count) return;
+            DataRow moved = this.dtWaypoints.NewRow();
+            moved.ItemArray = rows[0].ItemArray;
+            this.dtWaypoints.Rows.Remove(rows[0]);
+            this.dtWaypoints.Rows.InsertAt(moved, i + by);
+            this.markersToSave = true;
+            this.createPlannedTrips();
+            this.GenerateWaypointList(null, null);
+        }
+
+        /// <summary>
+        /// The filter and search buttons show only the stops whose address holds the plan's name
+        /// text; clearing the filter shows all stops again.
+        /// </summary>
+        private void pButton9_Click(object sender, EventArgs e)
+        {
+            if (this.dtWaypoints == null) return;
+            this.dtWaypoints.DefaultView.RowFilter = this.tbNameVehiclePA.Text.Trim() == "" ? "" :
+                "LatLng LIKE '%" + this.tbNameVehiclePA.Text.Trim().Replace("'", "''").Replace("%", "[%]").Replace("*", "[*]") + "%'";
+        }
+
+        private void pButton5_Click(object sender, EventArgs e) { this.pButton9_Click(sender, e); }
+
+        private void pBaseLeftBT5_Click(object sender, EventArgs e) { this.pButton9_Click(sender, e); }
+
+        private void pBaseLeftBT7_Click(object sender, EventArgs e) { this.pButton9_Click(sender, e); }
+
+        private void btClearFilter_Click(object sender, EventArgs e)
+        {
+            if (this.dtWaypoints != null) this.dtWaypoints.DefaultView.RowFilter = "";
+        }
+
+        /// <summary>The map shows its loading text until it is ready.</summary>
+        private void gm_Load(object sender, EventArgs e)
+        {
+            this.gm.lblLoading.Visible = true;
+        }
+
+        /// <summary>The second tab shows the plan's corrections.</summary>
+        private void tab_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.tab.SelectedTab == this.tpData)
+                this.GetRecords(-1);
+        }
+
+        /// <summary>After the start (or end) date or time is left, the stops' arrival times are counted again.</summary>
+        private void cbToPrebVzitCasPA_Leave(object sender, EventArgs e)
+        {
+            this.CalculateArrivalTimes("Group", true);
+            this.RefreshWaypointGrid();
+        }
+
+        private void cbToVzitCasPA_Leave(object sender, EventArgs e)
+        {
+            this.CalculateArrivalTimes("Group", false);
+            this.RefreshWaypointGrid();
+        }
+
+        #endregion
+}
 }

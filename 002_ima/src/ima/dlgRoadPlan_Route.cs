@@ -75,6 +75,35 @@ namespace ima
         private pToolButton btnEditRoute_EditPointUp;
         private pToolButton btnEditRoute_EditPointDown;
         private IContainer components = null;
+
+        // What Setup and the add dialogs return, the rights page of the routes and the dialog's messages.
+        private const int RESULT_ALL_OK = 0;
+        private const int RESULT_ERROR = -1;
+        private const int RESULT_NO_RIGHTS = -3;
+        private const string EditRight = "RoadPlanRoute";
+        /// <summary>
+        /// The route types the type combo offers: the road plan groups, which its "new" button adds
+        /// through dlgRoadPlanGroup (the call named a table routetype that no code writes).
+        /// </summary>
+        public const string SQLRouteTypes = "SELECT ID, Name FROM RoadPlanGroup ORDER BY Name";
+        private const string GlobalErrorInAddEditWindowTTMCode = "[The record could not be added or edited!]";
+
+        private static class FormSecurity
+        {
+            public const string IsNoRightsForCurrentRoleTTMCode = "[Your role has no right to this form!]";
+        }
+
+        /// <summary>Plain text of the map service's directions.</summary>
+        internal static class htmlUtil
+        {
+            static readonly System.Text.RegularExpressions.Regex tags = new System.Text.RegularExpressions.Regex("<.*?>", System.Text.RegularExpressions.RegexOptions.Compiled);
+
+            /// <summary>The text without its HTML tags ("Turn <b>left</b>" gives "Turn left").</summary>
+            public static string StripTagsRegexCompiled(string html)
+            {
+                return html == null ? "" : tags.Replace(html, "");
+            }
+        }
         #endregion
 
         public dlgRoadPlan_Route()
@@ -365,7 +394,7 @@ namespace ima
                     return RESULT_NO_RIGHTS;
                 }
 
-                Functions.FillCombo(cbRouteType, "routetype", "id", "name", false, true);
+                Functions.FillCombo(cbRouteType, "ID", "Name", SQLRouteTypes, false, true);
                 
                 if (recID == -1)
                 {
@@ -1001,7 +1030,7 @@ namespace ima
                     DialogResult dres = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillCombo(cbRouteType, "routetype", "id", "name", false, true);
+                        Functions.FillCombo(cbRouteType, "ID", "Name", SQLRouteTypes, false, true);
                         cbRouteType.SelectedValue = dlg.recID;
                     }
                 }

@@ -15,16 +15,16 @@ namespace ima
     {
         private void NumberWaypoints()
         {
-            if (c7b6cf5e060fa3c466976c7ad914f085b == null)
+            if (dt_requests == null)
                 return;
             // Letters go past Z into other characters after 26 rows, because the char is simply
             // incremented.
             char letter = 'A';
             // This start time is computed but never used for lettering.
             DateTime dtWaypointStart = DateTime.MinValue;
-            if (cdfc1e7883078186fe03f485eedecfe6b.Value > 0 && c544dd5b92559c68dda50cdde0d5a3f0e.Value > 0)
-                dtWaypointStart = gf.DateTimeIntToDateTime(cdfc1e7883078186fe03f485eedecfe6b.Value, c544dd5b92559c68dda50cdde0d5a3f0e.Value);
-            foreach (DataRow row in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+            if (dtpStartDate.Value > 0 && dtpStartTime.Value > 0)
+                dtWaypointStart = gf.DateTimeIntToDateTime(dtpStartDate.Value, dtpStartTime.Value);
+            foreach (DataRow row in dt_requests.Rows)
             {
                 row[Str.ce420cde8c95f58202e4e593abf2d1938(3937236)] = letter.ToString();
                 letter++;
@@ -33,20 +33,20 @@ namespace ima
 
         private void RecalculateWaypointTimes(bool fromFirst, bool updateStart)
         {
-            if (c7b6cf5e060fa3c466976c7ad914f085b == null)
+            if (dt_requests == null)
                 return;
             DateTime dtWaypointStart = DateTime.MinValue;
-            if (cdfc1e7883078186fe03f485eedecfe6b.Value > 0 && c544dd5b92559c68dda50cdde0d5a3f0e.Value > 0)
-                dtWaypointStart = gf.DateTimeIntToDateTime(cdfc1e7883078186fe03f485eedecfe6b.Value, c544dd5b92559c68dda50cdde0d5a3f0e.Value);
+            if (dtpStartDate.Value > 0 && dtpStartTime.Value > 0)
+                dtWaypointStart = gf.DateTimeIntToDateTime(dtpStartDate.Value, dtpStartTime.Value);
             int rowIndex = -1;
             // The anchor row is the first row when recalculating forward, otherwise the last row;
             // its stored start date and time replace the header start before any row is shifted.
-            int anchorIndex = fromFirst ? 0 : c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1;
+            int anchorIndex = fromFirst ? 0 : dt_requests.Rows.Count - 1;
 
             // Rows are always walked in table order, so each row starts where the previous one
             // ended. With the anchor as the last row, earlier rows keep using the header start and
             // only the last row restarts from its own stored time.
-            foreach (DataRow row in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+            foreach (DataRow row in dt_requests.Rows)
             {
                 ++rowIndex;
                 // A missing or non-numeric start date or time on the anchor row is ignored, and
@@ -76,10 +76,10 @@ namespace ima
                         row[Str.ce420cde8c95f58202e4e593abf2d1938(3922443)] = gf.TimeToInt(dtWaypointStart.AddSeconds(durationSeconds));
                         // Only the last row's end becomes the header end, and only when
                         // updateStart is set.
-                        if (rowIndex == c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1 && updateStart)
+                        if (rowIndex == dt_requests.Rows.Count - 1 && updateStart)
                         {
-                            c6f3e4c223d8c47f1c3ef0f69dff7784d.Value = gf.DateToInt(dtWaypointStart.AddSeconds(durationSeconds));
-                            c17a8fedbef6576e38882c3af03322860.Value = gf.TimeToInt(dtWaypointStart.AddSeconds(durationSeconds));
+                            dtpEndDate.Value = gf.DateToInt(dtWaypointStart.AddSeconds(durationSeconds));
+                            dtpEndTime.Value = gf.TimeToInt(dtWaypointStart.AddSeconds(durationSeconds));
                         }
                         // The clock moves on only after every field of this row has been written.
                         // A row whose duration fails to convert is skipped without moving the
@@ -111,15 +111,15 @@ namespace ima
                     gf.pMessage(Str.ce420cde8c95f58202e4e593abf2d1938(977), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return -3;
                 }
-                Functions.FillCombo(this.ca7beb7e6966fbf175a794bf6f95512e4, Str.ce420cde8c95f58202e4e593abf2d1938(1581714), Str.ce420cde8c95f58202e4e593abf2d1938(1580572), Str.ce420cde8c95f58202e4e593abf2d1938(3547087), false, true);
-                Functions.FillCombo(c838867bc9d11fa3ac40878356634753e, Str.ce420cde8c95f58202e4e593abf2d1938(3937288), Str.ce420cde8c95f58202e4e593abf2d1938(3937309), Str.ce420cde8c95f58202e4e593abf2d1938(3937334), false, true);
-                Functions.FillCombo(this.ce8fa7df492a8f0dbf76d47e490f5f159, Str.ce420cde8c95f58202e4e593abf2d1938(3937496), Str.ce420cde8c95f58202e4e593abf2d1938(3937517), Str.ce420cde8c95f58202e4e593abf2d1938(3937542), false, true);
+                Functions.FillCombo(this.cmbVehicle, Str.ce420cde8c95f58202e4e593abf2d1938(1581714), Str.ce420cde8c95f58202e4e593abf2d1938(1580572), Str.ce420cde8c95f58202e4e593abf2d1938(3547087), false, true);
+                Functions.FillCombo(cmbType, Str.ce420cde8c95f58202e4e593abf2d1938(3937288), Str.ce420cde8c95f58202e4e593abf2d1938(3937309), Str.ce420cde8c95f58202e4e593abf2d1938(3937334), false, true);
+                Functions.FillCombo(this.cmbRoute, Str.ce420cde8c95f58202e4e593abf2d1938(3937496), Str.ce420cde8c95f58202e4e593abf2d1938(3937517), Str.ce420cde8c95f58202e4e593abf2d1938(3937542), false, true);
                 // An id of -1 means a new plan. A record is inserted at once inside a transaction,
                 // so that its key exists before anything else is saved.
                 if (recID == -1)
                 {
                     cb2c5f905d17b63bbae8e2efb115b4c13 = true;
-                    Functions.FillCombo(this.ca688fc3fbd9edeb8e6cdee2e0a534483, Str.ce420cde8c95f58202e4e593abf2d1938(2590), Str.ce420cde8c95f58202e4e593abf2d1938(2605), gc.EmployeeComboSQL(null, false), false, true);
+                    Functions.FillCombo(this.cmbDriver, Str.ce420cde8c95f58202e4e593abf2d1938(2590), Str.ce420cde8c95f58202e4e593abf2d1938(2605), gc.EmployeeComboSQL(null, false), false, true);
                     DbCommand dbCommand = DBUtils.CommandInsert();
                     dbCommand.CommandText = Str.ce420cde8c95f58202e4e593abf2d1938(3937752);
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(Str.ce420cde8c95f58202e4e593abf2d1938(3937924), gv.UserData.ID));
@@ -144,7 +144,7 @@ namespace ima
                     DataRow oDataRow = dataSet.dataSet.Tables[0].Rows[0];
                     // The employee combo is filled using the record's stored employee, so that
                     // this employee can be listed even if the default query would leave them out.
-                    Functions.FillCombo(this.ca688fc3fbd9edeb8e6cdee2e0a534483, Str.ce420cde8c95f58202e4e593abf2d1938(2590), Str.ce420cde8c95f58202e4e593abf2d1938(2605), gc.EmployeeComboSQL(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938112)], false), false, true);
+                    Functions.FillCombo(this.cmbDriver, Str.ce420cde8c95f58202e4e593abf2d1938(2590), Str.ce420cde8c95f58202e4e593abf2d1938(2605), gc.EmployeeComboSQL(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938112)], false), false, true);
                     LoadData(oDataRow);
                 }
                 c0f3b1923e17a85d5599a080ecc2b63b5 = false;
@@ -162,28 +162,28 @@ namespace ima
 
         private void LoadData(DataRow oDataRow)
         {
-            this.c7bb3630e8ace395eeeca96504c24b9b9.Text = oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938178)].ToString();
-            Functions.SetComboValue(this.c838867bc9d11fa3ac40878356634753e, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938193)]);
-            Functions.SetComboValue(this.ca688fc3fbd9edeb8e6cdee2e0a534483, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938112)]);
-            Functions.SetComboValue(this.ca7beb7e6966fbf175a794bf6f95512e4, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938214)]);
-            Functions.SetComboValue(this.ce8fa7df492a8f0dbf76d47e490f5f159, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938239)]);
+            this.txtName.Text = oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938178)].ToString();
+            Functions.SetComboValue(this.cmbType, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938193)]);
+            Functions.SetComboValue(this.cmbDriver, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938112)]);
+            Functions.SetComboValue(this.cmbVehicle, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938214)]);
+            Functions.SetComboValue(this.cmbRoute, oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938239)]);
             // Null columns leave the controls at their current values instead of setting them to
             // zero.
             if (oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938260)] != DBNull.Value)
-                this.c544dd5b92559c68dda50cdde0d5a3f0e.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938260)]);
+                this.dtpStartTime.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938260)]);
             if (oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938281)] != DBNull.Value)
             {
                 // The stored time integers are also kept in fields, apart from the editable
                 // controls.
                 this.c8fe441ac664578f9500a8e61e1205059 = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938281)]);
-                this.c17a8fedbef6576e38882c3af03322860.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938281)]);
+                this.dtpEndTime.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938281)]);
             }
             if (oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3926683)] != DBNull.Value)
-                this.cdfc1e7883078186fe03f485eedecfe6b.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3926683)]);
+                this.dtpStartDate.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3926683)]);
             if (oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3926704)] != DBNull.Value)
             {
                 this.cd9476970e327d6c360ef3df0baf0b5d0 = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3926704)]);
-                this.c6f3e4c223d8c47f1c3ef0f69dff7784d.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3926704)]);
+                this.dtpEndDate.Value = Convert.ToInt32(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3926704)]);
             }
             // Totals and both grids load only when the new-record flag is not set. In the shown
             // code, Setup sets that flag only for new records, and it never reaches this method
@@ -192,21 +192,21 @@ namespace ima
             {
                 // This flag is set before LoadWaypoints, which then passes updateStart as false,
                 // so loading never overwrites the stored header end with a recalculated one.
-                this.c8e9025c9ad7e33f8dfbc4fdae58a7e1a = true;
+                this.flag_loadedtem = true;
                 if (oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938298)] != DBNull.Value)
-                    this.c8d9df35e5627617e8e0ee7ee2105bec1 = Convert.ToDouble(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938298)]);
+                    this.total_km = Convert.ToDouble(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938298)]);
                 if (oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938331)] != DBNull.Value)
-                    this.c13954c0a76dabc8ad2ccd91f746208c0 = Convert.ToDouble(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938331)]);
-                this.c05a7ab696600d0750a4ffcbae4a091ee.Text = Functions.MakeDouble(this.c8d9df35e5627617e8e0ee7ee2105bec1) + Str.ce420cde8c95f58202e4e593abf2d1938(3936883);
-                this.cbb59b5107b7aa128908dd2c7b1b8269e.Text = MakeTimeSpanFromSeconds(this.c13954c0a76dabc8ad2ccd91f746208c0);
+                    this.total_time = Convert.ToDouble(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938331)]);
+                this.lblInfoValue1.Text = Functions.MakeDouble(this.total_km) + Str.ce420cde8c95f58202e4e593abf2d1938(3936883);
+                this.lblInfoValue2.Text = MakeTimeSpanFromSeconds(this.total_time);
                 Utils.Definitions.TDataSetStruct dataSet = DBUtils.GetDataSet(Str.ce420cde8c95f58202e4e593abf2d1938(3938356) + this.recID + Str.ce420cde8c95f58202e4e593abf2d1938(3938481));
-                this.c7a628190889b44c09fecd8d11a2d3a46();
+                this.Clean();
                 // Rows are cleared and then refilled from the query, so a repeated load replaces
                 // the grid contents instead of adding to them.
-                this.c1e93ff13627c45ae5d627c31e4843c76.Rows.Clear();
+                this.dt_directions.Rows.Clear();
                 foreach (DataRow row1 in dataSet.dataSet.Tables[0].Rows)
                 {
-                    DataRow row2 = this.c1e93ff13627c45ae5d627c31e4843c76.NewRow();
+                    DataRow row2 = this.dt_directions.NewRow();
                     row2[Str.ce420cde8c95f58202e4e593abf2d1938(3936965)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3938536)];
                     row2[Str.ce420cde8c95f58202e4e593abf2d1938(3936990)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3938577)];
                     row2[Str.ce420cde8c95f58202e4e593abf2d1938(3937031)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3938626)];
@@ -214,14 +214,14 @@ namespace ima
                     row2[Str.ce420cde8c95f58202e4e593abf2d1938(3926930)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3938692)];
                     row2[Str.ce420cde8c95f58202e4e593abf2d1938(3937050)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3938723)];
                     row2[Str.ce420cde8c95f58202e4e593abf2d1938(3937075)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3938756)];
-                    this.c1e93ff13627c45ae5d627c31e4843c76.Rows.Add(row2);
+                    this.dt_directions.Rows.Add(row2);
                 }
                 // The DataSet is created only once. A table can belong to just one DataSet, so
                 // adding it again would throw.
-                if (this.ca2c7f10bc27696526984fefd1acb4273 == null)
+                if (this.ds_directions == null)
                 {
-                    this.ca2c7f10bc27696526984fefd1acb4273 = new DataSet();
-                    this.ca2c7f10bc27696526984fefd1acb4273.Tables.Add(this.c1e93ff13627c45ae5d627c31e4843c76);
+                    this.ds_directions = new DataSet();
+                    this.ds_directions.Tables.Add(this.dt_directions);
                 }
                 this.LoadWaypoints(true);
             }
@@ -234,11 +234,11 @@ namespace ima
         private void LoadWaypoints(bool fromFirst)
         {
             Utils.Definitions.TDataSetStruct dataSet = DBUtils.GetDataSet(Str.ce420cde8c95f58202e4e593abf2d1938(3938781) + this.recID + Str.ce420cde8c95f58202e4e593abf2d1938(3939175));
-            this.c5e96d032c7d0d250f1ef62f50e3b7672();
-            this.c7b6cf5e060fa3c466976c7ad914f085b.Rows.Clear();
+            this.RefreshTripInformation();
+            this.dt_requests.Rows.Clear();
             foreach (DataRow row1 in dataSet.dataSet.Tables[0].Rows)
             {
-                DataRow row2 = this.c7b6cf5e060fa3c466976c7ad914f085b.NewRow();
+                DataRow row2 = this.dt_requests.NewRow();
                 row2[Str.ce420cde8c95f58202e4e593abf2d1938(167343)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3922076)];
                 row2[Str.ce420cde8c95f58202e4e593abf2d1938(3936890)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3922113)];
                 row2[Str.ce420cde8c95f58202e4e593abf2d1938(3926721)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3922160)];
@@ -251,56 +251,56 @@ namespace ima
                 row2[Str.ce420cde8c95f58202e4e593abf2d1938(3922443)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3922443)];
                 row2[Str.ce420cde8c95f58202e4e593abf2d1938(3690902)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3690902)];
                 row2[Str.ce420cde8c95f58202e4e593abf2d1938(3138)] = row1[Str.ce420cde8c95f58202e4e593abf2d1938(3138)];
-                this.c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(row2);
+                this.dt_requests.Rows.Add(row2);
             }
-            if (this.c9f29ed1701f10f3a4fe00b36c89f366e == null)
+            if (this.ds == null)
             {
-                this.c9f29ed1701f10f3a4fe00b36c89f366e = new DataSet();
-                this.c9f29ed1701f10f3a4fe00b36c89f366e.Tables.Add(this.c7b6cf5e060fa3c466976c7ad914f085b);
+                this.ds = new DataSet();
+                this.ds.Tables.Add(this.dt_requests);
             }
             // Lettering and recalculation run after all rows are added, so the letters follow the
             // load order.
             this.NumberWaypoints();
-            this.RecalculateWaypointTimes(fromFirst, !this.c8e9025c9ad7e33f8dfbc4fdae58a7e1a);
-            this.c12c72d009447f98944e9c8047cef7098();
+            this.RecalculateWaypointTimes(fromFirst, !this.flag_loadedtem);
+            this.RefreshWaypointGrid();
             // With no rows, the first-stop panel keeps its earlier data, and its fields below
             // still show that data.
-            if (this.c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count > 0)
-                this.cb1de191dc18e5470d1fb8a3e8eb3e95f.SetData(this.c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]);
-            this.c5e71a926a8580baf2bcaf6656746718d.Text = this.cb1de191dc18e5470d1fb8a3e8eb3e95f.Address;
+            if (this.dt_requests.Rows.Count > 0)
+                this.firstWaypoint.SetData(this.dt_requests.Rows[0]);
+            this.lblLeftValue1.Text = this.firstWaypoint.Address;
             // Date conversion failures leave the previous texts in place.
             try
             {
-                this.c960cc40377b3e1d99a04573c109207ab.Text = gf.IntToDateS(this.cb1de191dc18e5470d1fb8a3e8eb3e95f.BeginDate);
-                this.cdee001f459bb79db826c9f6aa295ff03.Text = gf.IntToDateS(this.cb1de191dc18e5470d1fb8a3e8eb3e95f.EndDate);
-                DateTime dateTime1 = gf.DateTimeIntToDateTime(this.cb1de191dc18e5470d1fb8a3e8eb3e95f.BeginDate, this.cb1de191dc18e5470d1fb8a3e8eb3e95f.BeginTime);
-                DateTime dateTime2 = gf.DateTimeIntToDateTime(this.cb1de191dc18e5470d1fb8a3e8eb3e95f.EndDate, this.cb1de191dc18e5470d1fb8a3e8eb3e95f.EndTime);
-                this.ced9973e65556096309bac9388b8c03c2.Text = dateTime1.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
-                this.c0092caa0a879af33d2cb89bed4b63679.Text = dateTime2.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
+                this.lblLeftValue3.Text = gf.IntToDateS(this.firstWaypoint.BeginDate);
+                this.lblLeftValue5.Text = gf.IntToDateS(this.firstWaypoint.EndDate);
+                DateTime dateTime1 = gf.DateTimeIntToDateTime(this.firstWaypoint.BeginDate, this.firstWaypoint.BeginTime);
+                DateTime dateTime2 = gf.DateTimeIntToDateTime(this.firstWaypoint.EndDate, this.firstWaypoint.EndTime);
+                this.lblLeftValue4.Text = dateTime1.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
+                this.lblLeftValue6.Text = dateTime2.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
             }
             catch
             {
             }
-            this.cd2fdec67ff88b1f0e50a31f077a274b0.Text = this.cb1de191dc18e5470d1fb8a3e8eb3e95f.PartnerName;
+            this.lblLeftValue2.Text = this.firstWaypoint.PartnerName;
             // Without stops, the last-stop panel and the final call are skipped.
-            if (this.c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count < 1)
+            if (this.dt_requests.Rows.Count < 1)
                 return;
-            this.cea6d7a42f0d1a871fe4dc6154b2e3f26.SetData(this.c7b6cf5e060fa3c466976c7ad914f085b.Rows[this.c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1]);
-            this.c8b89119abf47cedc1166d810122bff58.Text = this.cea6d7a42f0d1a871fe4dc6154b2e3f26.Address;
+            this.lastWaypoint.SetData(this.dt_requests.Rows[this.dt_requests.Rows.Count - 1]);
+            this.lblRightValue1.Text = this.lastWaypoint.Address;
             try
             {
-                this.cfe18a6e42c0eb9cc8eeaf863103513bd.Text = gf.IntToDateS(this.cea6d7a42f0d1a871fe4dc6154b2e3f26.BeginDate);
-                this.ca526d1af6ae6033833d7e0a4e161bb74.Text = gf.IntToDateS(this.cea6d7a42f0d1a871fe4dc6154b2e3f26.EndDate);
-                DateTime dateTime1 = gf.DateTimeIntToDateTime(this.cea6d7a42f0d1a871fe4dc6154b2e3f26.BeginDate, this.cea6d7a42f0d1a871fe4dc6154b2e3f26.BeginTime);
-                DateTime dateTime2 = gf.DateTimeIntToDateTime(this.cea6d7a42f0d1a871fe4dc6154b2e3f26.EndDate, this.cea6d7a42f0d1a871fe4dc6154b2e3f26.EndTime);
-                this.c065c9d75567d1fd219ed12ac07368fcc.Text = dateTime1.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
-                this.c020b67b9ad0b6f92a2b913fc5f06b6c5.Text = dateTime2.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
+                this.lblRightValue3.Text = gf.IntToDateS(this.lastWaypoint.BeginDate);
+                this.lblRightValue5.Text = gf.IntToDateS(this.lastWaypoint.EndDate);
+                DateTime dateTime1 = gf.DateTimeIntToDateTime(this.lastWaypoint.BeginDate, this.lastWaypoint.BeginTime);
+                DateTime dateTime2 = gf.DateTimeIntToDateTime(this.lastWaypoint.EndDate, this.lastWaypoint.EndTime);
+                this.lblRightValue4.Text = dateTime1.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
+                this.lblRightValue6.Text = dateTime2.ToString(Str.ce420cde8c95f58202e4e593abf2d1938(3937219));
             }
             catch
             {
             }
-            this.cf4290492aa629c86aab4fe278244e93c.Text = this.cea6d7a42f0d1a871fe4dc6154b2e3f26.PartnerName;
-            this.c923345479ca5156d4b6b44d9b17089dc(fromFirst);
+            this.lblRightValue2.Text = this.lastWaypoint.PartnerName;
+            this.SaveRequestGeneral(fromFirst);
         }
     }
 }

@@ -45,10 +45,10 @@ namespace ima
                 return;
             }
 
-            if (Functions.ComboSelValue(cmbVan) < 1)
+            if (Functions.ComboSelValue(cmbVehicle) < 1)
             {
                 gf.pMessage("Pojazd jest obowiązkowy, dane nie zostaną zapisane!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                cmbVan.Focus();
+                cmbVehicle.Focus();
                 return;
             }
 
@@ -73,13 +73,13 @@ namespace ima
 
             dbc.Parameters.Add(DBUtils.GetDBParamString(DBUtils.tabRoadPlans + ".Nazwa", txtName.Text));
             dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.tabRoadPlans + ".ID_Kierowcy", Functions.ComboSelValue(cmbDriver)));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.tabRoadPlans + ".ID_Pojazdu", Functions.ComboSelValue(cmbVan)));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.tabRoadPlans + ".ID_Pojazdu", Functions.ComboSelValue(cmbVehicle)));
             dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.tabRoadPlans + ".IDMagazynu", Functions.ComboSelValue(cmbWarehouse)));
             dbc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.tabRoadPlans + ".ID_Srodka_transportu", Functions.ComboSelValue(cmbTransport)));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32(DBUtils.tabRoadPlans + ".Data_poczatek", dtpingTimeFrom.Value));
-            dbc.Parameters.Add(DBUtils.GetDBParamInt32(DBUtils.tabRoadPlans + ".Data_koniec", dtpingTimeTo.Value));
-            dbc.Parameters.Add(DBUtils.GetDBParamDate(DBUtils.tabRoadPlans + ".Termin_od", dtpPlanDateFrom.Value));
-            dbc.Parameters.Add(DBUtils.GetDBParamDate(DBUtils.tabRoadPlans + ".Termin_do", dtpPlanDateTo.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32(DBUtils.tabRoadPlans + ".Data_poczatek", dtpStartTime.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32(DBUtils.tabRoadPlans + ".Data_koniec", dtpEndTime.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamDate(DBUtils.tabRoadPlans + ".Termin_od", dtpStartDate.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamDate(DBUtils.tabRoadPlans + ".Termin_do", dtpEndDate.Value));
             dbc.Parameters.Add(DBUtils.GetDBParamDecimal(DBUtils.tabRoadPlans + ".Cena_netto", this.newPriceNetto));
             dbc.Parameters.Add(DBUtils.GetDBParamDecimal(DBUtils.tabRoadPlans + ".Cena_brutto", this.newPriceGross));
 
@@ -296,7 +296,7 @@ namespace ima
             if (this.DelRecOnExit)
                 DatabaseUtils.DBUtils.DeleteRecord(DBUtils.tabRoadPlans, "id", this.recID, false, false, true);
             // Grid layout is saved on every close, whether or not the plan was saved.
-            GridFunctions.SaveGridProperties(dgvPaths, this.Name);
+            GridFunctions.SaveGridProperties(grdPlans, this.Name);
         }
 
         private void btnSelectPartner_Click(object sender, EventArgs e)

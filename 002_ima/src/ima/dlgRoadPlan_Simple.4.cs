@@ -19,7 +19,7 @@ namespace ima
             if(appended)
             {
                 if (waypointsTB.Rows.Count == 0) waypointsTB.Rows.Add(dr);
-                else if(originPoint.ID == -1 || destinationPoint.ID != -1)
+                else if(firstWaypoint.ID == -1 || lastWaypoint.ID != -1)
                 {
                     // Delete() on a row in Added state removes it at once; on a row loaded as
                     // Unchanged it only marks it Deleted, so it stays in Rows and index 0 would
@@ -32,7 +32,7 @@ namespace ima
             else
             {
                 if (waypointsTB.Rows.Count == 0) waypointsTB.Rows.Add(dr);
-                else if (destinationPoint.ID == -1 || originPoint.ID != -1)
+                else if (lastWaypoint.ID == -1 || firstWaypoint.ID != -1)
                 {
                     // Same replacement rule for the end: the last row is removed before the new
                     // one is added after it.
@@ -102,7 +102,7 @@ namespace ima
         }
 
         /// <summary>
-        /// Rebuilds both tables from the database for the route selected in cbRoute, then redraws
+        /// Rebuilds both tables from the database for the route selected in cmbRoute, then redraws
         /// and recalculates the map route. Skipped while a plan is loading, when
         /// ContinueGenerateWaypointList refuses, or when the combo has no selection (-1).
         /// </summary>
@@ -111,7 +111,7 @@ namespace ima
             if (loadingPlan) return;
             if (!ContinueGenerateWaypointList()) return;
 
-            int comboValue = Functions.ComboSelValue(cbRoute);
+            int comboValue = Functions.ComboSelValue(cmbRoute);
 
             if (comboValue == -1) return;
 
@@ -224,7 +224,7 @@ namespace ima
             {
                 foreach (System.Data.DataRow dr in waypointsTB.Rows)
                 {
-                    mapViewer.webBrowser1.Document.InvokeScript("addMarker", new object[] {
+                    ucMap.webBrowser1.Document.InvokeScript("addMarker", new object[] {
                         dr["dirección"].ToString(),
                         dr["direccion"].ToString()
                     });
@@ -235,11 +235,11 @@ namespace ima
 
             // Clears the previous markers and route before drawing the new one, so stops are not
             // duplicated on repeated calls.
-            mapViewer.webBrowser1.Document.InvokeScript("cleanUp");
+            ucMap.webBrowser1.Document.InvokeScript("cleanUp");
 
             if (waypointsTB.Rows.Count == 2)
             {
-                mapViewer.webBrowser1.Document.InvokeScript("calculate", new object[] {
+                ucMap.webBrowser1.Document.InvokeScript("calculate", new object[] {
                     waypointsTB.Rows[0]["dirección"],
                     waypointsTB.Rows[1]["dirección"]
                 });
@@ -248,11 +248,11 @@ namespace ima
             {
                 for (int i = 1; i < waypointsTB.Rows.Count - 1; i++)
                 {
-                    mapViewer.webBrowser1.Document.InvokeScript("addMarkerAndRoute", new object[] {
+                    ucMap.webBrowser1.Document.InvokeScript("addMarkerAndRoute", new object[] {
                         waypointsTB.Rows[i]["dirección"]
                     });
                 }
-                mapViewer.webBrowser1.Document.InvokeScript("calculate", new object[] {
+                ucMap.webBrowser1.Document.InvokeScript("calculate", new object[] {
                     waypointsTB.Rows[0]["dirección"],
                     waypointsTB.Rows[waypointsTB.Rows.Count - 1]["dirección"]
                 });
@@ -278,8 +278,8 @@ namespace ima
                     {
                         // Reloads the group combo so the newly saved record is listed before it is
                         // selected by its recID.
-                        Functions.FillCombo(cbGroup, "ID", "DESCRIPCION", "gruposHojaRuta", false, true);
-                        cbGroup.SelectedValue = groupDG.recID;
+                        Functions.FillCombo(cmbType, "ID", "DESCRIPCION", "gruposHojaRuta", false, true);
+                        cmbType.SelectedValue = groupDG.recID;
                     }
                 }
                 else if (ret == -1) Functions.ShowInsertError();
@@ -384,8 +384,8 @@ namespace ima
                     {
                         // The employee combo query is built around the new recID, so the record
                         // just added is included in the list before it is selected.
-                        Functions.FillCombo(cbCarrier, "ID", "NOMBRE", gc.EmployeeComboSQL(employeeDG.recID, false), false, true);
-                        Functions.SetComboValue(cbCarrier, employeeDG.recID);
+                        Functions.FillCombo(cmbDriver, "ID", "NOMBRE", gc.EmployeeComboSQL(employeeDG.recID, false), false, true);
+                        Functions.SetComboValue(cmbDriver, employeeDG.recID);
                     }
                 }
                 else if (ret == -1) Functions.ShowInsertError();
@@ -417,9 +417,9 @@ namespace ima
 
                     if (vehicleDG.DialogResult == System.Windows.Forms.DialogResult.OK)
                     {
-                        Functions.FillCombo(cbVehicle, "ID", "MATRICULA", "camion1", false, true);
+                        Functions.FillCombo(cmbVehicle, "ID", "MATRICULA", "camion1", false, true);
 
-                        Functions.SetComboValue(cbVehicle, vehicleDG.recID);
+                        Functions.SetComboValue(cmbVehicle, vehicleDG.recID);
                     }
                 }
                 else if (ret == -1) Functions.ShowInsertError();

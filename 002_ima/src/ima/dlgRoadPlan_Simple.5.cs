@@ -82,13 +82,13 @@ namespace ima
                 // -1 tells the correction dialog to create a new mark. Only the edit button passes
                 // the current grid row's ID.
                 int currentID = -1;
-                if (sender == btnEditMark)
+                if (sender == btnEdit)
                 {
                     // If another user holds the lock, the method returns here, but the finally
                     // block still runs.
-                    if (Locking.IsRecordLocked(TableName, grdMarks.CurrentID)) return;
-                    Locking.LockRecord(TableName, grdMarks.CurrentID);
-                    currentID = grdMarks.CurrentID;
+                    if (Locking.IsRecordLocked(TableName, grdPlans.CurrentID)) return;
+                    Locking.LockRecord(TableName, grdPlans.CurrentID);
+                    currentID = grdPlans.CurrentID;
                 }
 
                 if (frm.Setup(currentID) == 0)
@@ -111,7 +111,7 @@ namespace ima
             {
                 // Releases the lock on the current row's ID. This runs for adding as well as
                 // editing.
-                bool success = Locking.UnlockOwnRecord(TableName, grdMarks.CurrentID);
+                bool success = Locking.UnlockOwnRecord(TableName, grdPlans.CurrentID);
                 this.SyncGrid = true;
 
                 frm.Dispose();
@@ -125,7 +125,7 @@ namespace ima
             {
                 // The mark is flagged as deleted together with the current user's ID rather than
                 // removed. The grid query filters on that flag.
-                res = DatabaseUtils.DBUtils.SetRecordAsDeleted("roadplanning", "planning_marks", "id", "deleted", GV.gv.UserData.ID.ToString(), grdMarks.CurrentID);
+                res = DatabaseUtils.DBUtils.SetRecordAsDeleted("roadplanning", "planning_marks", "id", "deleted", GV.gv.UserData.ID.ToString(), grdPlans.CurrentID);
 
                 // -1 reloads the grid without moving to a particular row.
                 FillGridMarks(-1);
@@ -137,7 +137,7 @@ namespace ima
         /// </summary>
         private void FillGridMarks(int RecID)
         {
-            Definitions.TDataSetStruct QR;
+            global::Utils.Definitions.TDataSetStruct QR;
             DateTime date;
             double hours;
 
@@ -172,14 +172,14 @@ namespace ima
                 }
 
                 //prepare grid
-                GridFunctions.GetGridProperties(grdMarks, this.Name);
-                grdMarks.Setup(QR.dataSet, "planning_marks", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdPlans, this.Name);
+                grdPlans.Setup(QR.dataSet, "planning_marks", GV.gv.UserData.HeadersMultiline);
 
-                grdMarks.UseLocalDecimalPlaces = true;
-                grdMarks.DecimalPlaces = 2;
+                grdPlans.UseLocalDecimalPlaces = true;
+                grdPlans.DecimalPlaces = 2;
 
                 //location to desired row
-                if (RecID != -1) grdMarks.Locate("planning_marks", RecID);
+                if (RecID != -1) grdPlans.Locate("planning_marks", RecID);
             }
             else
             {
@@ -188,7 +188,7 @@ namespace ima
 
             // Edit and delete need a selected mark, so both are enabled only while the grid has
             // rows.
-            this.btnEditMark.Enabled = this.btnDeleteMark.Enabled = grdMarks.Rows.Count > 0;
+            this.btnEdit.Enabled = this.btnDelete.Enabled = grdPlans.Rows.Count > 0;
         }
         private void grdMarks_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -196,21 +196,21 @@ namespace ima
             // ignored.
             if (!GV.gv.pageRight.canEdit || e.ColumnIndex <= -1 || e.RowIndex <= -1) return;
 
-            btnEditTimeCounts_Click(btnEditMark, null);
+            btnEditTimeCounts_Click(btnEdit, null);
         }
 
         private void btnSetup_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(grdMarks, this.Name);
+            GridFunctions.EditGridProperties(grdPlans, this.Name);
         }
         private void cMenuRoadPlan_Opening_1(object sender, EventArgs e)
         {
-            cMnuChangeStart.Enabled = cronoStart.ID != -1 ? true : false;
+            mnuLeftEdit.Enabled = firstWaypoint.ID != -1 ? true : false;
         }
 
         private void cMenuRoadPlan_Opening_2(object sender, EventArgs e)
         {
-            cMnuChangeEnd.Enabled = cronoEnd.ID != -1 ? true : false;
+            mnuRightEdit.Enabled = lastWaypoint.ID != -1 ? true : false;
         }
 
         private void otherPlanChanges(object sender, EventArgs e)

@@ -204,7 +204,7 @@ namespace ima
             // 
             // btnOK
             // 
-            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnOK.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // pPanel3
             // 
@@ -212,7 +212,7 @@ namespace ima
             // 
             // imlGridMenu
             // 
-            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("")));
+            this.imlGridMenu.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imlGridMenu.ImageStream")));
             this.imlGridMenu.Images.SetKeyName(0, "");
             this.imlGridMenu.Images.SetKeyName(1, "");
             this.imlGridMenu.Images.SetKeyName(2, "");
@@ -317,12 +317,12 @@ namespace ima
             this.lblMenuPlans.pText3 = "";
             this.lblMenuPlans.Size = new System.Drawing.Size(147, 15);
             this.lblMenuPlans.TabIndex = 116;
-            this.lblMenuPlans.Tag = "";
+            this.lblMenuPlans.Tag = "1";
             this.lblMenuPlans.Text = "";
             this.lblMenuPlans.UseCompatibleTextRendering = true;
-            this.lblMenuPlans.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblMenu_MouseClick);
-            this.lblMenuPlans.MouseEnter += new System.EventHandler(this.lblMenu_MouseEnter);
-            this.lblMenuPlans.MouseLeave += new System.EventHandler(this.lblMenu_MouseLeave);
+            this.lblMenuPlans.MouseClick += new System.Windows.Forms.MouseEventHandler(this.LeftNavigationControl_MouseDown);
+            this.lblMenuPlans.MouseEnter += new System.EventHandler(this.LeftNavigationControl_MouseOver);
+            this.lblMenuPlans.MouseLeave += new System.EventHandler(this.LeftNavigationControl_MouseLeave);
             // 
             // lblMenuMap
             // 
@@ -336,12 +336,12 @@ namespace ima
             this.lblMenuMap.pText3 = "";
             this.lblMenuMap.Size = new System.Drawing.Size(147, 15);
             this.lblMenuMap.TabIndex = 115;
-            this.lblMenuMap.Tag = "";
+            this.lblMenuMap.Tag = "0";
             this.lblMenuMap.Text = "";
             this.lblMenuMap.UseCompatibleTextRendering = true;
-            this.lblMenuMap.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblMenu_MouseClick);
-            this.lblMenuMap.MouseEnter += new System.EventHandler(this.lblMenu_MouseEnter);
-            this.lblMenuMap.MouseLeave += new System.EventHandler(this.lblMenu_MouseLeave);
+            this.lblMenuMap.MouseClick += new System.Windows.Forms.MouseEventHandler(this.LeftNavigationControl_MouseDown);
+            this.lblMenuMap.MouseEnter += new System.EventHandler(this.LeftNavigationControl_MouseOver);
+            this.lblMenuMap.MouseLeave += new System.EventHandler(this.LeftNavigationControl_MouseLeave);
             // 
             // dtpEndDate
             // 
@@ -353,7 +353,7 @@ namespace ima
             this.dtpEndDate.TabIndex = 7;
             this.dtpEndDate.UseShortTimeFormat = false;
             this.dtpEndDate.Value = -1;
-            this.dtpEndDate.Leave += new System.EventHandler(this.dtpEnd_Leave);
+            this.dtpEndDate.Leave += new System.EventHandler(this.MarkModified);
             // 
             // btnNew
             // 
@@ -467,7 +467,7 @@ namespace ima
             this.dtpStartTime.TabIndex = 6;
             this.dtpStartTime.UseShortTimeFormat = false;
             this.dtpStartTime.Value = -1;
-            this.dtpStartTime.Leave += new System.EventHandler(this.dtpStart_Leave);
+            this.dtpStartTime.Leave += new System.EventHandler(this.MarkModified);
             // 
             // dtpStartDate
             // 
@@ -479,7 +479,7 @@ namespace ima
             this.dtpStartDate.TabIndex = 5;
             this.dtpStartDate.UseShortTimeFormat = false;
             this.dtpStartDate.Value = -1;
-            this.dtpStartDate.Leave += new System.EventHandler(this.dtpStart_Leave);
+            this.dtpStartDate.Leave += new System.EventHandler(this.MarkModified);
             // 
             // lblRoute
             // 
@@ -555,7 +555,7 @@ namespace ima
             this.btnAddVehicle.TabStop = false;
             this.btnAddVehicle.Tag = "";
             this.btnAddVehicle.UseVisualStyleBackColor = true;
-            this.btnAddVehicle.Click += new System.EventHandler(this.btnAddVehicle_Click);
+            this.btnAddVehicle.Click += new System.EventHandler(this.addCarToolStripMenuItem_Click);
             // 
             // btnAddDriver
             // 
@@ -578,7 +578,7 @@ namespace ima
             this.btnAddDriver.TabStop = false;
             this.btnAddDriver.Tag = "";
             this.btnAddDriver.UseVisualStyleBackColor = true;
-            this.btnAddDriver.Click += new System.EventHandler(this.btnAddDriver_Click);
+            this.btnAddDriver.Click += new System.EventHandler(this.addCarrierToolStripMenuItem_Click);
             // 
             // btnAddType
             // 
@@ -601,7 +601,7 @@ namespace ima
             this.btnAddType.TabStop = false;
             this.btnAddType.Tag = "";
             this.btnAddType.UseVisualStyleBackColor = true;
-            this.btnAddType.Click += new System.EventHandler(this.btnAddType_Click);
+            this.btnAddType.Click += new System.EventHandler(this.addGroupToolStripMenuItem_Click);
             // 
             // lblStart
             // 
@@ -796,21 +796,21 @@ namespace ima
             this.mnuRightSelect,
             this.mnuRightAdd,
             this.mnuRightEdit});
-            this.ddbRight.Image = ((System.Drawing.Image)(resources.GetObject("")));
+            this.ddbRight.Image = ((System.Drawing.Image)(resources.GetObject("ddbRight.Image")));
             this.ddbRight.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ddbRight.Name = "";
             this.ddbRight.ShowDropDownArrow = false;
             this.ddbRight.Size = new System.Drawing.Size(19, 20);
-            this.ddbRight.DropDownOpened += new System.EventHandler(this.ddbRight_DropDownOpened);
+            this.ddbRight.DropDownOpened += new System.EventHandler(this.cMenuRoadPlan_Opening_2);
             // 
             // mnuRightSelect
             // 
-            this.mnuRightSelect.Image = ((System.Drawing.Image)(resources.GetObject("")));
+            this.mnuRightSelect.Image = ((System.Drawing.Image)(resources.GetObject("mnuRightSelect.Image")));
             this.mnuRightSelect.Name = "";
             this.mnuRightSelect.Size = new System.Drawing.Size(141, 22);
             this.mnuRightSelect.Tag = "";
             this.mnuRightSelect.Text = "";
-            this.mnuRightSelect.Click += new System.EventHandler(this.mnuSelect_Click);
+            this.mnuRightSelect.Click += new System.EventHandler(this.btnSelectPartner_Click);
             // 
             // mnuRightAdd
             // 
@@ -819,7 +819,7 @@ namespace ima
             this.mnuRightAdd.Size = new System.Drawing.Size(141, 22);
             this.mnuRightAdd.Tag = "";
             this.mnuRightAdd.Text = "";
-            this.mnuRightAdd.Click += new System.EventHandler(this.mnuAdd_Click);
+            this.mnuRightAdd.Click += new System.EventHandler(this.addNewPointToWaypointsTB);
             // 
             // mnuRightEdit
             // 
@@ -828,7 +828,7 @@ namespace ima
             this.mnuRightEdit.Size = new System.Drawing.Size(141, 22);
             this.mnuRightEdit.Tag = "";
             this.mnuRightEdit.Text = "";
-            this.mnuRightEdit.Click += new System.EventHandler(this.mnuEdit_Click);
+            this.mnuRightEdit.Click += new System.EventHandler(this.modifyAddressToolStripMenuItem_Click);
             // 
             // lblRightCaption1
             // 
@@ -1054,21 +1054,21 @@ namespace ima
             this.mnuLeftSelect,
             this.mnuLeftAdd,
             this.mnuLeftEdit});
-            this.ddbLeft.Image = ((System.Drawing.Image)(resources.GetObject("")));
+            this.ddbLeft.Image = ((System.Drawing.Image)(resources.GetObject("ddbLeft.Image")));
             this.ddbLeft.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ddbLeft.Name = "";
             this.ddbLeft.ShowDropDownArrow = false;
             this.ddbLeft.Size = new System.Drawing.Size(19, 20);
-            this.ddbLeft.DropDownOpened += new System.EventHandler(this.ddbLeft_DropDownOpened);
+            this.ddbLeft.DropDownOpened += new System.EventHandler(this.cMenuRoadPlan_Opening_1);
             // 
             // mnuLeftSelect
             // 
-            this.mnuLeftSelect.Image = ((System.Drawing.Image)(resources.GetObject("")));
+            this.mnuLeftSelect.Image = ((System.Drawing.Image)(resources.GetObject("mnuLeftSelect.Image")));
             this.mnuLeftSelect.Name = "";
             this.mnuLeftSelect.Size = new System.Drawing.Size(141, 22);
             this.mnuLeftSelect.Tag = "";
             this.mnuLeftSelect.Text = "";
-            this.mnuLeftSelect.Click += new System.EventHandler(this.mnuSelect_Click);
+            this.mnuLeftSelect.Click += new System.EventHandler(this.btnSelectPartner_Click);
             // 
             // mnuLeftAdd
             // 
@@ -1077,7 +1077,7 @@ namespace ima
             this.mnuLeftAdd.Size = new System.Drawing.Size(141, 22);
             this.mnuLeftAdd.Tag = "";
             this.mnuLeftAdd.Text = "";
-            this.mnuLeftAdd.Click += new System.EventHandler(this.mnuAdd_Click);
+            this.mnuLeftAdd.Click += new System.EventHandler(this.addNewPointToWaypointsTB);
             // 
             // mnuLeftEdit
             // 
@@ -1086,7 +1086,7 @@ namespace ima
             this.mnuLeftEdit.Size = new System.Drawing.Size(141, 22);
             this.mnuLeftEdit.Tag = "";
             this.mnuLeftEdit.Text = "";
-            this.mnuLeftEdit.Click += new System.EventHandler(this.mnuEdit_Click);
+            this.mnuLeftEdit.Click += new System.EventHandler(this.modifyAddressToolStripMenuItem_Click);
             // 
             // lblLeftCaption1
             // 
@@ -1316,7 +1316,7 @@ namespace ima
             this.grdPlans.DisplayBlobRectangle = true;
             this.grdPlans.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdPlans.GridSettings = this.grsWhiteWhite;
-            this.grdPlans.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("")));
+            this.grdPlans.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("grdPlans.HiddenFields")));
             this.grdPlans.Language = null;
             this.grdPlans.Location = new System.Drawing.Point(0, 1);
             this.grdPlans.MenuImageList = null;
@@ -1335,8 +1335,8 @@ namespace ima
             this.grdPlans.TabIndex = 93;
             this.grdPlans.TabStop = false;
             this.grdPlans.WrapTitle = false;
-            this.grdPlans.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.grdPlans_pOnPropChangeClick);
-            this.grdPlans.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdPlans_CellDoubleClick);
+            this.grdPlans.pOnPropChangeClick += new pComponents.TMenuClickEvent(this.btnSetup_Click);
+            this.grdPlans.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdMarks_CellDoubleClick);
             // 
             // pnlGridButtons
             // 
@@ -1376,7 +1376,7 @@ namespace ima
             this.btnDelete.Text = "";
             this.btnDelete.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnDelete.UseVisualStyleBackColor = true;
-            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.btnDelete.Click += new System.EventHandler(this.btnDeleteTimeCounts_Click);
             // 
             // btnEdit
             // 
@@ -1401,7 +1401,7 @@ namespace ima
             this.btnEdit.Text = "";
             this.btnEdit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnEdit.UseVisualStyleBackColor = true;
-            this.btnEdit.Click += new System.EventHandler(this.btnAddEdit_Click);
+            this.btnEdit.Click += new System.EventHandler(this.btnEditTimeCounts_Click);
             // 
             // btnAdd
             // 
@@ -1425,7 +1425,7 @@ namespace ima
             this.btnAdd.Text = "";
             this.btnAdd.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnAdd.UseVisualStyleBackColor = true;
-            this.btnAdd.Click += new System.EventHandler(this.btnAddEdit_Click);
+            this.btnAdd.Click += new System.EventHandler(this.btnEditTimeCounts_Click);
             // 
             // lblPlansTitle
             // 
@@ -1468,7 +1468,7 @@ namespace ima
             this.dtpEndTime.TabIndex = 8;
             this.dtpEndTime.UseShortTimeFormat = false;
             this.dtpEndTime.Value = -1;
-            this.dtpEndTime.Leave += new System.EventHandler(this.dtpEnd_Leave);
+            this.dtpEndTime.Leave += new System.EventHandler(this.MarkModified);
             // 
             // dlgRoadPlan_Simple
             // 
@@ -1480,8 +1480,8 @@ namespace ima
             this.Name = "";
             this.SaveSettings = true;
             this.Text = "";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgRoadPlan_Simple_FormClosing);
-            this.Load += new System.EventHandler(this.dlgRoadPlan_Simple_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSpecification_FormClosing);
+            this.Load += new System.EventHandler(this.dlgRoadPlan_Simple_Activated);
             this.pnlLeftMenu.ResumeLayout(false);
             this.pnlLeftMenu.PerformLayout();
             this.pnlTop.ResumeLayout(false);

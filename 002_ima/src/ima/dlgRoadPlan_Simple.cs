@@ -14,6 +14,7 @@ using pComponents;
 using Newtonsoft.Json;
 
 using Repository;
+using htmlUtil = ima.dlgRoadPlan_Route.htmlUtil;
 
 namespace ima
 {
@@ -28,83 +29,83 @@ namespace ima
         WaypointData firstWaypoint = null;
         WaypointData lastWaypoint = null;
 
-        private pComponents.Basic.pFlowLayoutPanel pFlowLayoutPanel1;
-        private pComponents.pLabel pLabel1;
-        private pComponents.pLabel label_totalkm;
-        private pComponents.pLabel pLabel2;
-        private pComponents.pLabel label_totaltime;
-        private pComponents.pLabel pLabel3;
-        private pComponents.pLabel label_navigation;
-        private pComponents.pSpecialDateTimePicker pSpecialDateTimePicker1;
-        private pComponents.pToolButton pToolButton1;
-        private pComponents.pLabel pLabel4;
-        private pComponents.pLabel pLabel5;
-        private pComponents.pLabel pLabel6;
-        private pComponents.pComboBox pComboBox1;
-        private pComponents.pTextBox pTextBox1;
-        private pComponents.pSpecialDateTimePicker pSpecialDateTimePicker2;
-        private pComponents.pSpecialDateTimePicker pSpecialDateTimePicker3;
-        private pComponents.pLabel pLabel7;
-        private pComponents.pComboBox pComboBox2;
-        private pComponents.pLabel pLabel8;
-        private pComponents.pLabel pLabel9;
-        private pComponents.pToolButton pToolButton2;
-        private pComponents.pToolButton pToolButton3;
-        private pComponents.pToolButton pToolButton4;
-        private pComponents.pLabel pLabel10;
-        private pComponents.pComboBox pComboBox3;
-        private pComponents.pComboBox pComboBox4;
-        private pComponents.pTabControl pTabControl1;
-        private System.Windows.Forms.TabPage tabPage1;
-        private ima.ucGoogleMap.ucGoogleMap ucGoogleMap1;
-        private pComponents.pSplitter pSplitter1;
-        private pComponents.pCollapsePanel pCollapsePanel1;
-        private System.Windows.Forms.TabPage tabPage2;
-        private pComponents.pPanel pPanel1;
-        private pComponents.pPanel pPanel2;
-        private pComponents.pDBGridViewSpecial_Ima2 pDBGridViewSpecial_Ima2_RoadPlan_Divided;
-        private pComponents.pPanel pPanel3;
-        private pComponents.pToolButton pToolButton5;
-        private pComponents.pToolButton pToolButton6;
-        private pComponents.pToolButton pToolButton7;
-        private pComponents.pLabel pLabel11;
-        private pComponents.Basic.pFlowLayoutPanel pFlowLayoutPanel2;
-        private pComponents.pGroupBox pGroupBox1;
-        private pComponents.pLabel pLabel12;
-        private pComponents.pLabel label_firsttown;
-        private pComponents.pLabel pLabel13;
-        private pComponents.pLabel label_firstpartnername;
-        private pComponents.pLabel pLabel14;
-        private pComponents.pLabel pLabel15;
-        private pComponents.pLabel label_firstbegindate;
-        private pComponents.pLabel label_firstbegintime;
-        private pComponents.pLabel label_lastbegintime;
-        private pComponents.pLabel label_lastbegindate;
-        private pComponents.pToolStrip pToolStrip1;
-        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
-        private pComponents.pToolStrip pToolStrip2;
-        private pComponents.pGroupBox pGroupBox2;
-        private pComponents.Basic.pFlowLayoutPanel pFlowLayoutPanel3;
-        private pComponents.pToolStrip pToolStrip3;
-        private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
-        private pComponents.pLabel pLabel16;
-        private pComponents.pLabel label_lasttown;
-        private pComponents.pLabel pLabel17;
-        private pComponents.pLabel label_lastpartnername;
-        private pComponents.pLabel pLabel18;
-        private pComponents.pLabel label_firstbegindate2;
-        private pComponents.pLabel label_firstbegintime2;
-        private pComponents.pLabel pLabel19;
-        private pComponents.pLabel label_lastbegindate2;
-        private pComponents.pLabel label_lastbegintime2;
-        private pComponents.pTableLayoutPanel pTableLayoutPanel1;
-        private pComponents.pSpecialDateTimePicker pSpecialDateTimePicker4;
+        private pComponents.Basic.pFlowLayoutPanel flpInfo;
+        private pComponents.pLabel lblInfoTitle1;
+        private pComponents.pLabel lblInfoValue1;
+        private pComponents.pLabel lblInfoTitle2;
+        private pComponents.pLabel lblInfoValue2;
+        private pComponents.pLabel lblMenuPlans;
+        private pComponents.pLabel lblMenuMap;
+        private pComponents.pSpecialDateTimePicker dtpEndDate;
+        private pComponents.pToolButton btnNew;
+        private pComponents.pLabel lblDriver;
+        private pComponents.pLabel lblVehicle;
+        private pComponents.pLabel lblName;
+        private pComponents.pComboBox cmbDriver;
+        private pComponents.pTextBox txtName;
+        private pComponents.pSpecialDateTimePicker dtpStartTime;
+        private pComponents.pSpecialDateTimePicker dtpStartDate;
+        private pComponents.pLabel lblRoute;
+        private pComponents.pComboBox cmbVehicle;
+        private pComponents.pLabel lblType;
+        private pComponents.pLabel lblEnd;
+        private pComponents.pToolButton btnAddVehicle;
+        private pComponents.pToolButton btnAddDriver;
+        private pComponents.pToolButton btnAddType;
+        private pComponents.pLabel lblStart;
+        private pComponents.pComboBox cmbRoute;
+        private pComponents.pComboBox cmbType;
+        private pComponents.pTabControl tabMain;
+        private System.Windows.Forms.TabPage tabPageMap;
+        private ima.ucGoogleMap.ucGoogleMap ucMap;
+        private pComponents.pSplitter splMap;
+        private pComponents.pCollapsePanel cpnlSummary;
+        private System.Windows.Forms.TabPage tabPagePlans;
+        private pComponents.pPanel pnlPlans;
+        private pComponents.pPanel pnlGrid;
+        private pComponents.pDBGridViewSpecial_Ima2 grdPlans;
+        private pComponents.pPanel pnlGridButtons;
+        private pComponents.pToolButton btnDelete;
+        private pComponents.pToolButton btnEdit;
+        private pComponents.pToolButton btnAdd;
+        private pComponents.pLabel lblPlansTitle;
+        private pComponents.Basic.pFlowLayoutPanel flpLeft;
+        private pComponents.pGroupBox grpLeft;
+        private pComponents.pLabel lblLeftCaption1;
+        private pComponents.pLabel lblLeftValue1;
+        private pComponents.pLabel lblLeftCaption2;
+        private pComponents.pLabel lblLeftValue2;
+        private pComponents.pLabel lblLeftCaption3;
+        private pComponents.pLabel lblLeftCaption4;
+        private pComponents.pLabel lblLeftValue3;
+        private pComponents.pLabel lblLeftValue4;
+        private pComponents.pLabel lblLeftValue6;
+        private pComponents.pLabel lblLeftValue5;
+        private pComponents.pToolStrip tsLeft;
+        private System.Windows.Forms.ToolStripDropDownButton ddbLeft;
+        private System.Windows.Forms.ToolStripMenuItem mnuLeftSelect;
+        private System.Windows.Forms.ToolStripMenuItem mnuLeftAdd;
+        private System.Windows.Forms.ToolStripMenuItem mnuLeftEdit;
+        private pComponents.pToolStrip tsExtra;
+        private pComponents.pGroupBox grpRight;
+        private pComponents.Basic.pFlowLayoutPanel flpRight;
+        private pComponents.pToolStrip tsRight;
+        private System.Windows.Forms.ToolStripDropDownButton ddbRight;
+        private System.Windows.Forms.ToolStripMenuItem mnuRightSelect;
+        private System.Windows.Forms.ToolStripMenuItem mnuRightAdd;
+        private System.Windows.Forms.ToolStripMenuItem mnuRightEdit;
+        private pComponents.pLabel lblRightCaption1;
+        private pComponents.pLabel lblRightValue1;
+        private pComponents.pLabel lblRightCaption2;
+        private pComponents.pLabel lblRightValue2;
+        private pComponents.pLabel lblRightCaption3;
+        private pComponents.pLabel lblRightValue3;
+        private pComponents.pLabel lblRightValue4;
+        private pComponents.pLabel lblRightCaption4;
+        private pComponents.pLabel lblRightValue5;
+        private pComponents.pLabel lblRightValue6;
+        private pComponents.pTableLayoutPanel tlpSummary;
+        private pComponents.pSpecialDateTimePicker dtpEndTime;
 
         public int recID = -1;
         public int copyID = -1;
@@ -122,13 +123,59 @@ namespace ima
         int selectedRequestIndex = -1;
         int selectedDirectionIndex = -1;
 
+        // Set while Setup loads the plan, and when the plan is new (Setup(-1)); the end date and time
+        // as the plan was loaded.
+        private bool c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+        private bool cb2c5f905d17b63bbae8e2efb115b4c13 = false;
+        private int c8fe441ac664578f9500a8e61e1205059 = 0;
+        private int cd9476970e327d6c360ef3df0baf0b5d0 = 0;
+
+        // The waypoint lists of the route: the points and destinations read for a route (waypointsTB,
+        // destinationListTB), the addresses chosen from partners (tabWayPointsSelected) and their
+        // partners (tabWayPointPartners), and the plan's time marks (marks).
+        System.Data.DataTable waypointsTB = null;
+        System.Data.DataTable destinationListTB = null;
+        System.Data.DataTable tabWayPointsSelected = null;
+        System.Data.DataTable tabWayPointPartners = null;
+        System.Data.DataTable marks = null;
+        System.Data.DataSet waypointsDataSet = null;
+        System.Data.DataSet destinationListDataSet = null;
+        System.Data.DataSet newDataSet = null;
+        List<string> waypoints = null;
+        List<string> waypointsStreets = null;
+        List<int> marksCat = null;
+        List<int> marksWork = null;
+        bool appended = false;
+        bool searchNewAddresses = false;
+        bool sorted = false;
+        bool routeCalculated = false;
+        bool loadingPlan = false;
+        bool modifyingAddress = false;
+        bool modifyPlanCrono = false;
+        bool saveNeeded = false;
+        bool selectedSrcWayPoints = false;
+        bool isFormClosingBecauseSelectedPartnerdAdd = false;
+        decimal newPriceNetto = 0;
+        decimal newPriceGross = 0;
+        decimal saveDestination = 0;
+        decimal saveHour = 0;
+
+        // Fields of the plan that this screen does not show: they stay empty (no warehouse, no means
+        // of transport, no hour counters, no search tab).
+        private NumericUpDown HourDestination = new NumericUpDown();
+        private NumericUpDown HourCount = new NumericUpDown();
+        private pComponents.pComboBox cmbWarehouse = new pComponents.pComboBox();
+        private pComponents.pComboBox cmbTransport = new pComponents.pComboBox();
+        private pComponents.pTabControl tabControlOptions = new pComponents.pTabControl();
+        private TabPage tabSearchOptions = new TabPage();
+
         public dlgRoadPlan_Simple()
         {
             InitializeComponent();
 
             // Set language for the grid
 
-            pDBGridViewSpecial_Ima2_RoadPlan_Divided.Language = global::Utils.pLanguageClass.lngMain;
+            grdPlans.Language = global::Utils.pLanguageClass.lngMain;
 
             firstWaypoint = new WaypointData();
             lastWaypoint = new WaypointData();
@@ -171,39 +218,39 @@ namespace ima
                 (sender as pLabel).ForeColor = GV.gv.DlgLeftNavigationPressed;
                 // The label's Tag holds the index of the tab page to show. It must be convertible
                 // to an int.
-                this.pTabControl1.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                this.tabMain.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 
         private void dlgRoadPlan_Simple_Activated(object sender, EventArgs e)
         {
-            this.toolStripMenuItem1.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("EditPOIprofiles");
-            this.toolStripMenuItem4.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("EditPOIprofiles");
-            this.toolStripMenuItem2.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("navsms.tny_segment");
-            this.toolStripMenuItem5.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("navsms.tny_segment");
-            this.toolStripMenuItem3.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Stranìrova");
-            this.toolStripMenuItem6.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Stranìrova");
-            this.pTabControl1.HideTabs = true;
+            this.mnuLeftSelect.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("EditPOIprofiles");
+            this.mnuRightSelect.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("EditPOIprofiles");
+            this.mnuLeftAdd.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("navsms.tny_segment");
+            this.mnuRightAdd.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("navsms.tny_segment");
+            this.mnuLeftEdit.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Stranìrova");
+            this.mnuRightEdit.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue("Stranìrova");
+            this.tabMain.HideTabs = true;
 
             // Selecting the navigation label on activation makes its tab the starting page,
             // because the tab headers are hidden.
-            LeftNavigationControl_MouseDown(label_navigation, null);
-            this.pTextBox1.Focus();
+            LeftNavigationControl_MouseDown(lblMenuMap, null);
+            this.txtName.Focus();
 
-            this.ucGoogleMap1.lblLoading.Visible = true;
+            this.ucMap.lblLoading.Visible = true;
             // The event handlers are added on every activation. If the form is activated again,
             // each handler is attached once more and then runs several times.
-            this.ucGoogleMap1.Setup(Program.mapsHtmlPage);
-            this.ucGoogleMap1.AfterDataReceived += new ucGoogleMap.ucGoogleMap.AfterDataReceivedEventHandler(ucGoogleMap1_AfterDataReceived);
-            this.ucGoogleMap1.AddressFindResultReceived += new ucGoogleMap.ucGoogleMap.AddressFindResultReceivedEventHandler(ucGoogleMap1_AddressFindResultReceived);
-            this.ucGoogleMap1.MapReadyEvent += new ucGoogleMap.ucGoogleMap.MapReadyEventHandler(ucGoogleMap1_MapReadyEvent);
+            this.ucMap.Setup(Properties.Resources.mapsHtmlPage);
+            this.ucMap.AfterDataReceived += new ucGoogleMap.ucGoogleMap.AfterDataReceivedEventHandler(ucGoogleMap1_AfterDataReceived);
+            this.ucMap.AddressFindResultReceived += new ucGoogleMap.ucGoogleMap.AddressFindResultReceivedEventHandler(ucGoogleMap1_AddressFindResultReceived);
+            this.ucMap.MapReadyEvent += new ucGoogleMap.ucGoogleMap.MapReadyEventHandler(ucGoogleMap1_MapReadyEvent);
 
             return;
         }
 
         void ucGoogleMap1_MapReadyEvent()
         {
-            ucGoogleMap1.lblLoading.Visible = false;
+            ucMap.lblLoading.Visible = false;
 
             // Whether a template was loaded decides if the first waypoint change is treated as a
             // request change or as generation.
@@ -255,8 +302,8 @@ namespace ima
                     return;
                 }
 
-                label_totalkm.Text = Functions.MakeDouble(total_km) + " km";
-                label_totaltime.Text = MakeTimeSpanFromSeconds(total_time);
+                lblInfoValue1.Text = Functions.MakeDouble(total_km) + " km";
+                lblInfoValue2.Text = MakeTimeSpanFromSeconds(total_time);
             }
 
             // The request and direction tables are rebuilt from scratch on every answer. Rows
@@ -270,9 +317,9 @@ namespace ima
             // For example, two legs of 3 and 4 steps give orders 1 to 7.
             int i_order = 1;
 
-            for (int i = 0; i < ucGoogleMap1.legs.Count; i++)
+            for (int i = 0; i < ucMap.legs.Count; i++)
             {
-                ucGoogleMap.Leg l = ucGoogleMap1.legs[i];
+                ucGoogleMap.Leg l = ucMap.legs[i];
                 total_km += l.Distance;
                 total_time += l.Time;
 
@@ -285,7 +332,7 @@ namespace ima
                 newrow_common["Time"]       = l.Time;
                 dt_requests.Rows.Add(newrow_common);
 
-                for (int j = 0; j < ucGoogleMap1.legs[i].Steps.Count; j++)
+                for (int j = 0; j < ucMap.legs[i].Steps.Count; j++)
                 {
                     ima.ucGoogleMap.Step s = l.Steps[j];
 
@@ -326,7 +373,7 @@ namespace ima
                 // Each leg contributes only its start address. The end address of the last leg is
                 // added once as the final stop, with zero distance and time. So n legs give n+1
                 // stop rows plus any via points.
-                if (i == ucGoogleMap1.legs.Count - 1)
+                if (i == ucMap.legs.Count - 1)
                 {
                     newrow_common = dt_requests.NewRow();
                     newrow_common["HtmlShort"]      = l.EndAddress;
@@ -343,8 +390,8 @@ namespace ima
             // loop. For example, legs of 12500 and 7500 m show as 20 km. The time stays in seconds
             // for MakeTimeSpanFromSeconds.
             total_km = total_km / (double)1000;
-            label_totalkm.Text = Functions.MakeDouble(total_km) + " km";
-            label_totaltime.Text = MakeTimeSpanFromSeconds(total_time);
+            lblInfoValue1.Text = Functions.MakeDouble(total_km) + " km";
+            lblInfoValue2.Text = MakeTimeSpanFromSeconds(total_time);
 
             // The tables are attached to their data sets only on the first pass. Later passes
             // reuse the same table objects, which were cleared above.
@@ -432,46 +479,326 @@ namespace ima
             }
 
             firstWaypoint.SetData(dt_requests.Rows[0]);
-            label_firsttown.Text = firstWaypoint.Address;
+            lblLeftValue1.Text = firstWaypoint.Address;
 
             try
             {
-                label_firstbegindate.Text = global::Utils.gf.IntToDateS(firstWaypoint.BeginDate);
+                lblLeftValue3.Text = global::Utils.gf.IntToDateS(firstWaypoint.BeginDate);
                 // The "last" labels in this group show the end date and time of the first stop,
                 // not of the last stop.
-                label_lastbegindate.Text = global::Utils.gf.IntToDateS(firstWaypoint.EndDate);
+                lblLeftValue5.Text = global::Utils.gf.IntToDateS(firstWaypoint.EndDate);
                 DateTime dtbegin = global::Utils.gf.DateTimeIntToDateTime(firstWaypoint.BeginDate, firstWaypoint.BeginTime);
                 DateTime dtend = global::Utils.gf.DateTimeIntToDateTime(firstWaypoint.EndDate, firstWaypoint.EndTime);
-                label_firstbegintime.Text = dtbegin.ToString("HH:mm");
-                label_lastbegintime.Text = dtend.ToString("HH:mm");
+                lblLeftValue4.Text = dtbegin.ToString("HH:mm");
+                lblLeftValue6.Text = dtend.ToString("HH:mm");
             }
             catch
             {
             }
 
-            label_firstpartnername.Text = firstWaypoint.PartnerName;
+            lblLeftValue2.Text = firstWaypoint.PartnerName;
 
             // With only one stop, the last-stop labels keep their previous values.
             if (dt_requests.Rows.Count == 1)
                 return;
 
             lastWaypoint.SetData(dt_requests.Rows[dt_requests.Rows.Count - 1]);
-            label_lasttown.Text = lastWaypoint.Address;
+            lblRightValue1.Text = lastWaypoint.Address;
 
             try
             {
-                label_firstbegindate2.Text = global::Utils.gf.IntToDateS(lastWaypoint.BeginDate);
-                label_lastbegindate2.Text = global::Utils.gf.IntToDateS(lastWaypoint.EndDate);
+                lblRightValue3.Text = global::Utils.gf.IntToDateS(lastWaypoint.BeginDate);
+                lblRightValue5.Text = global::Utils.gf.IntToDateS(lastWaypoint.EndDate);
                 DateTime dtbegin = global::Utils.gf.DateTimeIntToDateTime(lastWaypoint.BeginDate, lastWaypoint.BeginTime);
                 DateTime dtend = global::Utils.gf.DateTimeIntToDateTime(lastWaypoint.EndDate, lastWaypoint.EndTime);
-                label_firstbegintime2.Text = dtbegin.ToString("HH:mm");
-                label_lastbegintime2.Text = dtend.ToString("HH:mm");
+                lblRightValue4.Text = dtbegin.ToString("HH:mm");
+                lblRightValue6.Text = dtend.ToString("HH:mm");
             }
             catch
             {
             }
 
-            label_lastpartnername.Text = lastWaypoint.PartnerName;
+            lblRightValue2.Text = lastWaypoint.PartnerName;
         }
+    
+        /// <summary>
+        /// Empties the route's directions (the map's steps), making their table on first use.
+        /// </summary>
+        private void Clean()
+        {
+            if (dt_directions == null)
+            {
+                dt_directions = new System.Data.DataTable();
+                dt_directions.Columns.Add("HTML_Short", typeof(string));
+                dt_directions.Columns.Add("HTML_Full", typeof(string));
+                dt_directions.Columns.Add("Order", typeof(int));
+                dt_directions.Columns.Add("DistStr", typeof(string));
+                dt_directions.Columns.Add("TimeStr", typeof(string));
+                dt_directions.Columns.Add("Dist", typeof(double));
+                dt_directions.Columns.Add("Time", typeof(double));
+            }
+            dt_directions.Rows.Clear();
+            selectedDirectionIndex = -1;
+        }
+
+        /// <summary>
+        /// Shows the route's total distance and time, making the table of its stops and the address
+        /// lists on first use.
+        /// </summary>
+        private void RefreshTripInformation()
+        {
+            if (dt_requests == null)
+            {
+                dt_requests = new System.Data.DataTable();
+                dt_requests.Columns.Add("HtmlShort", typeof(string));
+                dt_requests.Columns.Add("isViapoint", typeof(bool));
+                dt_requests.Columns.Add("DistStr", typeof(string));
+                dt_requests.Columns.Add("TimeStr", typeof(string));
+                dt_requests.Columns.Add("Dist", typeof(double));
+                dt_requests.Columns.Add("Time", typeof(double));
+                dt_requests.Columns.Add("Latitude", typeof(double));
+                dt_requests.Columns.Add("Longitude", typeof(double));
+            }
+            if (origin_list == null) origin_list = new List<string>();
+            if (destination_list == null) destination_list = new List<string>();
+
+            lblInfoValue1.Text = Functions.MakeDouble(total_km) + " km";
+            lblInfoValue2.Text = MakeTimeSpanFromSeconds(total_time);
+        }
+
+        /// <summary>The first step of the new directions becomes the selected one.</summary>
+        private void RefreshDirections()
+        {
+            selectedDirectionIndex = (dt_directions != null && dt_directions.Rows.Count > 0) ? 0 : -1;
+        }
+
+        /// <summary>Shows the route's stops again (start and end in the summary).</summary>
+        private void RefreshWaypointList()
+        {
+            selectedRequestIndex = (dt_requests != null && dt_requests.Rows.Count > 0) ? 0 : -1;
+            RefreshWaypoints();
+        }
+
+        /// <summary>
+        /// The summary's menus and the generate button can be used only while the route is not being
+        /// generated; withInfo also shows the distance and time panel.
+        /// </summary>
+        private void ControlGenerateWithInfo(bool withInfo, bool enabled)
+        {
+            ddbLeft.Enabled = enabled;
+            ddbRight.Enabled = enabled;
+            btnNew.Enabled = enabled;
+            if (withInfo)
+                flpInfo.Visible = true;
+        }
+
+        /// <summary>The summary's start and end groups carry the captions of the plan's start and end.</summary>
+        private void SetRoadProfile()
+        {
+            grpLeft.Text = lblStart.Text;
+            grpRight.Text = lblEnd.Text;
+        }
+
+        /// <summary>Recalculates the stops' times from the plan's start date and time.</summary>
+        private void RecalcHours()
+        {
+            RecalculateWaypointTimes(true, true);
+        }
+
+        /// <summary>
+        /// Sends the route's stops to the map, which calculates the route and answers through
+        /// AfterDataReceived: the first and last stop are origin and destination, the others
+        /// markers on the route.
+        /// </summary>
+        private void pDBGridViewSpecial_Ima2_RoadPlan_Divided_WaypointsChanged(object sender, EventArgs e)
+        {
+            if (dt_requests == null || dt_requests.Rows.Count < 2) return;
+
+            ucMap.webBrowser1.Document.InvokeScript("cleanUp");
+            for (int i = 1; i < dt_requests.Rows.Count - 1; i++)
+            {
+                ucMap.webBrowser1.Document.InvokeScript("addMarkerAndRoute", new object[] { dt_requests.Rows[i]["HtmlShort"] });
+            }
+            ucMap.webBrowser1.Document.InvokeScript("calculate", new object[] {
+                dt_requests.Rows[0]["HtmlShort"],
+                dt_requests.Rows[dt_requests.Rows.Count - 1]["HtmlShort"]
+            });
+        }
+
+        /// <summary>The stops chosen from partners become the route's stops, which the map calculates.</summary>
+        private void btnCalculate_Click(object sender, EventArgs e)
+        {
+            if (tabWayPointsSelected == null) return;
+            RefreshTripInformation();
+            dt_requests.Rows.Clear();
+            foreach (DataRow row in tabWayPointsSelected.Rows)
+            {
+                DataRow r = dt_requests.NewRow();
+                r["HtmlShort"] = row["Adres"].ToString() != "" ? row["Adres"] : row["Opis"];
+                r["isViapoint"] = false;
+                dt_requests.Rows.Add(r);
+            }
+            RefreshWaypoints();
+            pDBGridViewSpecial_Ima2_RoadPlan_Divided_WaypointsChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Makes the table of addresses chosen from partners on first use; a new choice keeps only the
+        /// start (its first row) and replaces the stops after it.
+        /// </summary>
+        private void ClearTabWayPointsSelectedNew_To()
+        {
+            if (tabWayPointsSelected == null)
+            {
+                tabWayPointsSelected = new DataTable();
+                tabWayPointsSelected.Columns.Add("Opis", typeof(string));
+                tabWayPointsSelected.Columns.Add("AdresEdytowalny", typeof(bool));
+                tabWayPointsSelected.Columns.Add("Typ", typeof(string));
+                tabWayPointsSelected.Columns.Add("Adres", typeof(string));
+                tabWayPointsSelected.Columns.Add("Waga", typeof(decimal));
+                tabWayPointsSelected.Columns.Add("Obj", typeof(decimal));
+                tabWayPointsSelected.Columns.Add("Termin_od", typeof(DateTime));
+                tabWayPointsSelected.Columns.Add("Termin_do", typeof(DateTime));
+                tabWayPointsSelected.Columns.Add("ID_skrzynki", typeof(int));
+                tabWayPointsSelected.Columns.Add("ID_transport_kursu_skrzynki", typeof(int));
+                tabWayPointsSelected.Columns.Add("ID_adres_placowki", typeof(string));
+                tabWayPointsSelected.Columns.Add("GPS", typeof(string));
+            }
+            while (tabWayPointsSelected.Rows.Count > 1)
+                tabWayPointsSelected.Rows.RemoveAt(tabWayPointsSelected.Rows.Count - 1);
+        }
+
+        /// <summary>Adds a chosen address; companySeat marks the partners' seats ("siedziby firm").</summary>
+        private void AddRowTabWayPointsSelected(DataRow newRow, bool companySeat)
+        {
+            newRow["Typ"] = companySeat ? "siedziba" : "partner";
+            if (newRow["Adres"] == DBNull.Value) newRow["Adres"] = newRow["Opis"];
+            tabWayPointsSelected.Rows.Add(newRow);
+        }
+
+        /// <summary>The route's points (waypointsTB) become the stops that the summary and the map show.</summary>
+        private void drawTable()
+        {
+            if (waypointsTB == null) return;
+            RefreshTripInformation();
+            dt_requests.Rows.Clear();
+            foreach (DataRow row in waypointsTB.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted) continue;
+                DataRow r = dt_requests.NewRow();
+                r["HtmlShort"] = row["dirección"];
+                r["isViapoint"] = false;
+                if (row["latitud"] != DBNull.Value) r["Latitude"] = row["latitud"];
+                if (row["longitud"] != DBNull.Value) r["Longitude"] = row["longitud"];
+                dt_requests.Rows.Add(r);
+            }
+            sorted = true;
+            RefreshWaypoints();
+        }
+
+        /// <summary>
+        /// The points of the ordered route that no door point stands for (its destinations, by the
+        /// outdoor point's ID) are added to the route's points as not fixed.
+        /// </summary>
+        private void loadNotRelatedAddresses(global::Utils.Definitions.TDataSetStruct pointsOrdered)
+        {
+            if (pointsOrdered.BasePackage.Result != 0 || destinationListTB == null) return;
+            foreach (DataRow ordered in pointsOrdered.dataSet.Tables[0].Rows)
+            {
+                if (ordered["outdooropointID"] == DBNull.Value) continue;
+                foreach (DataRow dest in destinationListTB.Select("ID = " + Convert.ToInt32(ordered["outdooropointID"])))
+                {
+                    DataRow r = waypointsTB.NewRow();
+                    r["dirección"] = dest["direccion"];
+                    r["fixedLocation"] = false;
+                    r["establecimientoID"] = dest["establecimientoID"];
+                    r["NOMBRE"] = dest["NOMBRE"];
+                    r["latitud"] = dest["latitud"];
+                    r["longitud"] = dest["longitud"];
+                    r["OUTDOORSPOINTID"] = dest["ID"];
+                    waypointsTB.Rows.Add(r);
+                }
+            }
+        }
+
+        /// <summary>After the start (start true) or the end was changed, the route's stops are shown again.</summary>
+        private void refreshEdgePoint(bool start)
+        {
+            drawTable();
+            if (start) firstWaypoint.ClearData(); else lastWaypoint.ClearData();
+            RefreshWaypoints();
+        }
+
+        /// <summary>Makes the destination list (of the search tab) on first use, with id the one to show.</summary>
+        private void refreshDestinations(int id)
+        {
+            initDestinationListTB();
+            if (destinationListDataSet == null)
+            {
+                destinationListDataSet = new System.Data.DataSet();
+                destinationListDataSet.Tables.Add(destinationListTB);
+            }
+        }
+
+        /// <summary>Saves the route's start and end (the plan's dates and times) with the plan.</summary>
+        private void SaveBeginEndViapoint()
+        {
+            System.Data.Common.DbCommand dbc = DBUtils.CommandUpdate();
+            dbc.CommandText = "UPDATE " + DBUtils.tabRoadPlans + " SET Data_poczatek = @Data_poczatek, Data_koniec = @Data_koniec, Termin_od = @Termin_od, Termin_do = @Termin_do WHERE ID = @ID";
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@Data_poczatek", dtpStartTime.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@Data_koniec", dtpEndTime.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamDate("@Termin_od", dtpStartDate.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamDate("@Termin_do", dtpEndDate.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
+            dbc.Transaction = DBUtils.dbTransaction;
+            dbc.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Saves the route's total distance (km) and time (seconds) with the plan. fromFirst tells
+        /// whether the stops' times were counted from the first stop or back from the last.
+        /// </summary>
+        private void SaveRequestGeneral(bool fromFirst = true)
+        {
+            System.Data.Common.DbCommand dbc = DBUtils.CommandUpdate();
+            dbc.CommandText = "UPDATE " + DBUtils.tabRoadPlans + " SET calc_distance = @calc_distance, calc_time = @calc_time, from_first = @from_first WHERE ID = @ID";
+            dbc.Parameters.Add(DBUtils.GetDBParamDecimal("@calc_distance", total_km));
+            dbc.Parameters.Add(DBUtils.GetDBParamDecimal("@calc_time", total_time));
+            dbc.Parameters.Add(DBUtils.GetDBParamBool("@from_first", fromFirst));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
+            dbc.Transaction = DBUtils.dbTransaction;
+            dbc.ExecuteNonQuery();
+        }
+
+        /// <summary>A new route: the stops, directions and totals are emptied.</summary>
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            if (!ContinueGenerateWaypointList()) return;
+            Clean();
+            RefreshTripInformation();
+            dt_requests.Rows.Clear();
+            total_km = 0;
+            total_time = 0;
+            firstWaypoint.ClearData();
+            lastWaypoint.ClearData();
+            RefreshTripInformation();
+            RefreshWaypoints();
+        }
+
+        /// <summary>The plans tab shows the plan's time marks.</summary>
+        private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabMain.SelectedTab == tabPagePlans)
+                FillGridMarks(-1);
+        }
+}
+}
+
+namespace Data.Language
+{
+    /// <summary>The messages of the road plan's add buttons (a vehicle, a driver, a group).</summary>
+    internal static class g
+    {
+        public const string errormsg1 = "Se ha producido un error al guardar los datos.";
     }
 }

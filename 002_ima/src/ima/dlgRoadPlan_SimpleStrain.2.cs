@@ -66,9 +66,9 @@ namespace ima
             // saved in either case.
             if (DelRecOnExit)
             {
-                int rows_affected = DBUtils.DeleteRecord("road_plan", "ID", recID, false, false, true);
+                int rows_affected = DBUtils.DeleteRecord("strain_roadmaps", "pkey", recID, false, false, true);
             }
-            GridFunctions.SaveGridProperties(cc657155785abbd851f5c7c21f4f9b3e0, this.Name);
+            GridFunctions.SaveGridProperties(gridInterSubstations, this.Name);
         }
 
         #endregion
@@ -191,22 +191,22 @@ namespace ima
             if(c5d835f2a0aff323529efb2a9e93537cc)
             {
                 foreach (DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
-                    ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("AddMarker", new object[] { r["Address"].ToString(), r["CustomerAddress"].ToString() });
+                    ucGoogleMap1.webBrowser1.Document.InvokeScript("AddMarker", new object[] { r["Address"].ToString(), r["CustomerAddress"].ToString() });
                 RefreshMap();
             }
 
-            object rasp = ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("Trip");
+            object rasp = ucGoogleMap1.webBrowser1.Document.InvokeScript("Trip");
 
             // With exactly two rows the route goes directly from the first to the second.
-            if(c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 2) ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["Address"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[1]["Address"] });
+            if(c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 2) ucGoogleMap1.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["Address"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[1]["Address"] });
             else
             {
                 // Only the rows between the first and the last become waypoints. For example, with
                 // 4 rows, rows 1 and 2 are waypoints, and rows 0 and 3 are the ends passed to
                 // calcRoute.
                 for(int i = 1; i < c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1; i++)
-                    ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("CalcWaypoint", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[i]["Address"] });
-                ca537b067584ceb3bb973f5cde547bbce.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["Address"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1]["Address"] });
+                    ucGoogleMap1.webBrowser1.Document.InvokeScript("CalcWaypoint", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[i]["Address"] });
+                ucGoogleMap1.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["Address"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1]["Address"] });
 
             }
         }
@@ -233,9 +233,8 @@ namespace ima
                     {
                         // The combo is refilled before selection so that a newly created group is
                         // already in its list.
-                        Functions.FillCombo(c838867bc9d11fa3ac40878356634753e, "road_plan_group",
-                                         "id", "name", false, true);
-                        c838867bc9d11fa3ac40878356634753e.SelectedValue = frm.recID;
+                        Functions.FillCombo(pComboBox1, "ID", "Name", SQLRoadmapTypes, false, true);
+                        pComboBox1.SelectedValue = frm.recID;
                     }
                 }
                 else
@@ -263,7 +262,7 @@ namespace ima
         void tcMainInfo_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Data is reloaded only when the tab that was switched to is this one.
-            if (c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == c0eda137460dffb5cd767cf47e2ba7827)
+            if (pTabControl1.SelectedTab == pTabPage2)
                 refreshDataOnScreen(-1);
         }
 

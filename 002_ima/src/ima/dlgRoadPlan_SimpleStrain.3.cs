@@ -48,14 +48,14 @@ namespace ima
                 int recordID = -1;
                 // Only the edit sender opens an existing record; any other sender keeps -1 and
                 // adds a new correction.
-                if (sender == ca06f080d93b6fbaf5ec5aef4f0d2bee0)
+                if (sender == btnRemoveInter)
                 {
                     // When another user holds the lock, the method returns before locking, and the
                     // finally block still calls UnlockOwnRecord.
-                    if (Locking.IsRecordLocked(table, cc657155785abbd851f5c7c21f4f9b3e0.CurrentID) == true)
+                    if (Locking.IsRecordLocked(table, gridInterSubstations.CurrentID) == true)
                         return;
-                    Locking.LockRecord(table, cc657155785abbd851f5c7c21f4f9b3e0.CurrentID);
-                    recordID = cc657155785abbd851f5c7c21f4f9b3e0.CurrentID;
+                    Locking.LockRecord(table, gridInterSubstations.CurrentID);
+                    recordID = gridInterSubstations.CurrentID;
                 }
 
                 // A non-zero return from Setup means the dialog could not be prepared, so it is
@@ -81,7 +81,7 @@ namespace ima
             {
                 // Runs on every exit path, including the locked-record early return and
                 // exceptions.
-                Locking.UnlockOwnRecord(table, cc657155785abbd851f5c7c21f4f9b3e0.CurrentID);
+                Locking.UnlockOwnRecord(table, gridInterSubstations.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -94,8 +94,7 @@ namespace ima
 
 			// Soft delete: the row stays in place, stamped with the current user's ID, and fill
 			// filters it out through deleted_user_id IS NULL.
-			int result = DBUtils.SetRecordAsDeleted("skupine", "strainroutes_simple_correction", "strainroute", "id", 
-                GV.gv.UserData.ID.ToString(), cc657155785abbd851f5c7c21f4f9b3e0.CurrentID);
+			int result = DeleteCorrection(gridInterSubstations.CurrentID, GV.gv.UserData.ID);
 
             // Passing -1 reloads the grid without relocating a row.
             fill(-1);
@@ -105,12 +104,12 @@ namespace ima
 		{
 			// Only non-archived groups and undeleted corrections for this route are loaded,
 			// ordered by correction date and then group.
-			Utils.Definitions.TDataSetStruct Result = DBUtils.GetDataSet(@"SELECT *,  stp.station_short as spoint_short, stp.id as stpid, stp.latitude as spoint_latitude, stp.longitude as spoint_longitude,
+			Utils.Definitions.TDataSetStruct Result = DBUtils.GetDataSet(@"SELECT strainroutes_simple_correction.*, skupine.skupina AS group_name, stp.station_short as spoint_short, stp.id as stpid, stp.latitude as spoint_latitude, stp.longitude as spoint_longitude,
 	enp.station_short as epoint_short, enp.id as enpid, enp.latitude as epoint_latitude, enp.longitude as epoint_longitude
 FROM `skupine`, `strainroutes_simple_correction`, `strainroutes_simple` AS routes, `stationdata` AS stp, `stationdata` AS enp
-	WHERE (strainroutes_simple_correction.strainroute in (" + GV.gv.IMA_MainDBName + ".strainroutes_simple.sifra))" +
+	WHERE (strainroutes_simple_correction.strainroute in (routes.sifra))" +
     " AND strainroutes_simple_correction.skupina = skupine.id" +
-    " AND strainroutes_simple.strainstartpoint = stp.station_short AND strainroutes_simple.strainendpoint = enp.station_short" +
+    " AND routes.strainstartpoint = stp.station_short AND routes.strainendpoint = enp.station_short" +
     " AND skupine.arhiv=0 AND strainroutes_simple_correction.deleted_user_id IS NULL AND routes.sifra=" + this.recID +
     @" ORDER BY strainroutes_simple_correction.datumpopravka, skupine.skupina");
 
@@ -137,19 +136,19 @@ FROM `skupine`, `strainroutes_simple_correction`, `strainroutes_simple` AS route
                 }
 
                 // Saved grid properties are applied before Setup binds the new data set.
-                GridFunctions.GetGridProperties(cc657155785abbd851f5c7c21f4f9b3e0, this.Name);
-                cc657155785abbd851f5c7c21f4f9b3e0.Setup(Result.dataSet, "strainroutes_simple_correction", GV.gv.UserData.HeadersMultiline);
-                cc657155785abbd851f5c7c21f4f9b3e0.UseLocalDecimalPlaces = true;
-                cc657155785abbd851f5c7c21f4f9b3e0.DecimalPlaces = 2;
+                GridFunctions.GetGridProperties(gridInterSubstations, this.Name);
+                gridInterSubstations.Setup(Result.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+                gridInterSubstations.UseLocalDecimalPlaces = true;
+                gridInterSubstations.DecimalPlaces = 2;
                 if (recID != -1)
-                    cc657155785abbd851f5c7c21f4f9b3e0.Locate("strainroutes_simple_correction", recID);
+                    gridInterSubstations.Locate("id", recID);
 			}
 			else
 			{
 				FileUtils.WriteInLogIMA("Get DataSet Error: " + Result.BasePackage.LogMessage);
 			}
             // Delete and edit are enabled only when the grid has at least one row.
-            c3c83defe2bbf3370b1cd3f35515efcd4.Enabled = ca06f080d93b6fbaf5ec5aef4f0d2bee0.Enabled = cc657155785abbd851f5c7c21f4f9b3e0.Rows.Count > 0;
+            btnCancelEditInterGrid.Enabled = btnRemoveInter.Enabled = gridInterSubstations.Rows.Count > 0;
 		}
 
 //#################################################################
@@ -157,28 +156,28 @@ FROM `skupine`, `strainroutes_simple_correction`, `strainroutes_simple` AS route
 		{
             // Header clicks (index -1) and users without edit rights are ignored.
             if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-                _button(ca06f080d93b6fbaf5ec5aef4f0d2bee0, null);
+                _button(btnRemoveInter, null);
 		}
 
         private void but_editGrid_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(cc657155785abbd851f5c7c21f4f9b3e0, this.Name);
+            GridFunctions.EditGridProperties(gridInterSubstations, this.Name);
         }
         private void PrevRecordToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The copy item is enabled only when a neighbouring route exists, meaning its ID is
             // not -1.
-            c9392cd99c90afe90f6358ea5b114205c.Enabled = cb1de191dc18e5470d1fb8a3e8eb3e95f.ID != -1;
+            editToolStripMenuItem.Enabled = cb1de191dc18e5470d1fb8a3e8eb3e95f.ID != -1;
         }
         private void NextRecordToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            c880426b4862e6b800f4ce9c33ee8c9b4.Enabled = cea6d7a42f0d1a871fe4dc6154b2e3f26.ID != -1;
+            copyToolStripMenuItem.Enabled = cea6d7a42f0d1a871fe4dc6154b2e3f26.ID != -1;
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null)
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+            if (disposing && components != null)
+                components.Dispose();
             base.Dispose(disposing);
         }
     }

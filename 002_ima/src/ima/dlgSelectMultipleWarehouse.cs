@@ -113,13 +113,13 @@ namespace ima
 
                 // When no node is selected, the first root node is selected here as a side effect.
                 // When the tree is empty this returns -1, which matches no special case, so the
-                // filter becomes "group_warehouse_id == -1".
+                // filter becomes "group_warehouse_id = -1".
                 int selectedId = getTreeSelectedID();
-                string filterItem = $"group_warehouse_id == {selectedId}";
+                string filterItem = $"group_warehouse_id = {selectedId}";
 
                 // The synthetic top nodes use negative IDs: -2 ("all_wh") applies no item filter,
                 // while -3 and -4 swap in fixed criteria. Any other node filters items by its
-                // group_warehouse_id, for example node 7 gives "group_warehouse_id == 7".
+                // group_warehouse_id, for example node 7 gives "group_warehouse_id = 7".
                 if (selectedId == -2)
                     filterItem = "";
 

@@ -39,9 +39,9 @@ namespace ima
                 // instead of showing an error.
                 TDataSetStruct ds = DBUtils.GetDataSet(S.partnertaxtype.FLoadData + RecID.ToString());
                 // A missing column value falls back to -1, which the pickers treat as empty.
-                pSpecialDateTimePicker1.Value = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][Repository.FDateFrom], -1);
-                pSpecialDateTimePicker2.Value = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][Repository.FDateTo], -1);
-                pComboBox1.SelectedIndex = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][Repository.FType], -1);
+                pSpecialDateTimePicker1.Value = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][S.partnertaxtype.FDateFrom], -1);
+                pSpecialDateTimePicker2.Value = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][S.partnertaxtype.FDateTo], -1);
+                pComboBox1.SelectedIndex = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][S.partnertaxtype.FType], -1);
             }
             catch
             {
@@ -121,10 +121,10 @@ namespace ima
 
                     // PartnerID is -1 for a general entry; the parameter helper receives it
                     // unchanged.
-                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Repository.FPartnerID, PartnerID));
-                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(Repository.FDateFrom, pSpecialDateTimePicker1.Value));
-                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(Repository.FDateTo, pSpecialDateTimePicker2.Value));
-                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(Repository.FType, pComboBox1.SelectedIndex));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(S.partnertaxtype.FPartnerID, PartnerID));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(S.partnertaxtype.FDateFrom, pSpecialDateTimePicker1.Value));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(S.partnertaxtype.FDateTo, pSpecialDateTimePicker2.Value));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(S.partnertaxtype.FType, pComboBox1.SelectedIndex));
 
                     dbCommand.Transaction = DBUtils.dbTransaction;
                     int x = dbCommand.ExecuteNonQuery();
@@ -133,9 +133,9 @@ namespace ima
                 {
                     DbCommand dbCommand = DBUtils.CommandUpdate();
                     dbCommand.CommandText = S.partnertaxtype.FUpdate + RecID.ToString();
-                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(Repository.FDateFrom, pSpecialDateTimePicker1.Value));
-                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(Repository.FDateTo, pSpecialDateTimePicker2.Value));
-                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(Repository.FType, pComboBox1.SelectedIndex));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(S.partnertaxtype.FDateFrom, pSpecialDateTimePicker1.Value));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate(S.partnertaxtype.FDateTo, pSpecialDateTimePicker2.Value));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(S.partnertaxtype.FType, pComboBox1.SelectedIndex));
                     dbCommand.Transaction = DBUtils.dbTransaction;
                     int x = dbCommand.ExecuteNonQuery();
                 }

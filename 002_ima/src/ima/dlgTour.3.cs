@@ -19,7 +19,7 @@ namespace ima
 
         private void bnext_Click(object sender, EventArgs e)
         {
-            string tablename = GV.TableOrganizedService; ;
+            string tablename = GV.gv.TableOrganizedService; ;
             dlgTourService wnd = new dlgTourService();
 
             try
@@ -74,12 +74,12 @@ namespace ima
         private void bdelete_Click(object sender, EventArgs e)
         {
             //lock
-            if (Locking.IsRecordLocked(GV.TableOrganizedService, dbTours.CurrentID))
+            if (Locking.IsRecordLocked(GV.gv.TableOrganizedService, dbTours.CurrentID))
                 return;
             
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
-                int retVal = DBUtils.SetRecordAsDeleted(GV.TableOrganizedService, GV.c_ViaggiTable, GV.c_Field_Associatedid, c_Value_Tour, GV.gv.UserData.ID.ToString(), dbTours.CurrentID);
+                int retVal = DBUtils.SetRecordAsDeleted(GV.gv.TableOrganizedService, GV.gv.c_ViaggiTable, GV.gv.c_Field_Associatedid, c_Value_Tour, GV.gv.UserData.ID.ToString(), dbTours.CurrentID);
                 // -1 is passed because the deleted row can no longer be selected.
                 RefreshData(-1);
             }

@@ -80,10 +80,10 @@ namespace ima
 		private TabPage tabPage3;
 		private pPanel panel2;
 		private pPanel panel3;
-		private pDBGridViewSpecial_Ima2 pDBGridViewSpecial_Ima2;
+		private pDBGridViewSpecial_Ima2 dbTours;
 		private pPanel panel4;
 		private pToolButton toolButton2;
-		private pToolButton toolButton3;
+		private pToolButton bmodify;
 		private pToolButton toolButton4;
 		private pToolButton toolButton5;
 		private pLabel label18;
@@ -114,7 +114,7 @@ namespace ima
 		{
 			InitializeComponent();
 			
-			pDBGridViewSpecial_Ima2.Language = pLanguageClass.lngMain;
+			dbTours.Language = pLanguageClass.lngMain;
 		}
 		
 		void DlgTourLoad(object sender, EventArgs e)
@@ -154,19 +154,19 @@ namespace ima
 			
 				#region Filling combo
 			
-				m_oblast.Setup(pData.CKNIHA_OBLAST, false);
-				m_podoblast.Setup(pData.CKGU_PODOBLAST, false);
-				m_druh.Setup(pData.CKNIHA_KDRUHPUB, false);
-				m_vlastnictvo.Setup(pData.CKNIHA_KFORMAVLASTNICTVA, false);
-				m_stav.Setup(pData.CKNIHA_STAVEVIDENCIE, false);
-				m_usek.Setup(pData.CPROGRAM_USEK, false);
+				m_oblast.Setup(pData.CKNIHA_OBLAST, false, false);
+				m_podoblast.Setup(pData.CKGU_PODOBLAST, false, false);
+				m_druh.Setup(pData.CKNIHA_KDRUHPUB, false, false);
+				m_vlastnictvo.Setup(pData.CKNIHA_KFORMAVLASTNICTVA, false, false);
+				m_stav.Setup(pData.CKNIHA_STAVEVIDENCIE, false, false);
+				m_usek.Setup(pData.CPROGRAM_USEK, false, false);
 			
-				Functions.FillMultiColumnCombo(cbx_Kraj, "cpersonmovement", "cPersonMovementID", "fullname", false);
-				Functions.FillMultiColumnCombo(cbx_vypracoval, "cPerson", "cPersonID", "fullname", false);
+				Functions.FillMultiColumnCombo(cbx_Kraj, "cPersonMovementID", "fullname", "SELECT cPersonMovementID, fullname FROM cpersonmovement", false);
+				Functions.FillMultiColumnCombo(cbx_vypracoval, "cPersonID", "fullname", "SELECT cPersonID, fullname FROM cPerson", false);
 			
-				Functions.FillCombo(cbx_spadaAXC, "cUser", "cPersonID", "FullName", false);
-				Functions.FillCombo(cbx_schvalil_druhe, "cUser", "cPersonID", "FullName", false);
-				Functions.FillCombo(cbx_pripustil, "cUser", "cPersonID", "FullName", false);
+				Functions.FillCombo(cbx_spadaAXC, "cPersonID", "FullName", "SELECT cPersonID, FullName FROM cUser", false);
+				Functions.FillCombo(cbx_schvalil_druhe, "cPersonID", "FullName", "SELECT cPersonID, FullName FROM cUser", false);
+				Functions.FillCombo(cbx_pripustil, "cPersonID", "FullName", "SELECT cPersonID, FullName FROM cUser", false);
 				
 				// Must run after cbx_Kraj is filled, because the district filter reads its
 				// selection. At this point nothing is selected yet, so all districts are listed.
@@ -239,9 +239,9 @@ namespace ima
 		{
 			// NAPLNIM OKRESY PODLA KRAJA
 			if (Functions.ComboSelValue(cbx_Kraj) == -1)
-				Functions.FillCombo(cbx_okres, "cokres", "ID", "NAZOV", false, true);
+				Functions.FillCombo(cbx_okres, "ID", "NAZOV", "SELECT ID, NAZOV FROM cokres", false, true);
 			else
-				Functions.FillCombo(cbx_okres, "cokres", "ID", string.Format("KRAJ={0}", Functions.ComboSelValue(cbx_Kraj)), false, true);
+				Functions.FillCombo(cbx_okres, "ID", "NAZOV", string.Format("SELECT ID, NAZOV FROM cokres WHERE KRAJ={0}", Functions.ComboSelValue(cbx_Kraj)), false, true);
 		}
 		#endregion
 		
@@ -298,6 +298,122 @@ namespace ima
 			checkBox2.Checked = gf.GetBoolVal(row["d_routek"]);
 			
 			checkBox3.Checked = gf.GetBoolVal(row["datum_pridania_naz"]);
+		}
+		#endregion
+
+		#region Ulozenie a menu
+		/// <summary>The lists the record's combos are filled from (their master data codes) and the record's table.</summary>
+		private static class pData
+		{
+			public const string CKNIHA_OBLAST = "CKNIHA_OBLAST", CKGU_PODOBLAST = "CKGU_PODOBLAST", CKNIHA_KDRUHPUB = "CKNIHA_KDRUHPUB",
+				CKNIHA_KFORMAVLASTNICTVA = "CKNIHA_KFORMAVLASTNICTVA", CKNIHA_STAVEVIDENCIE = "CKNIHA_STAVEVIDENCIE", CPROGRAM_USEK = "CPROGRAM_USEK";
+			public const string cTour = "ctour";
+		}
+
+		/// <summary>The column of a service row that holds who entered it: a user deletes only his own services.</summary>
+		private const string c_Value_Tour = "USER_ID";
+
+		/// <summary>
+		/// A label of the left menu: shown as pressed, and its page (the label's Tag) is opened.
+		/// </summary>
+		private void odsek_vypracoval_Click(object sender, EventArgs e)
+		{
+			pLabel label = (pLabel)sender;
+			SetAllbtnLabelsUp();
+			label.Font = new System.Drawing.Font(label.Font, System.Drawing.FontStyle.Bold);
+			label.ForeColor = GV.gv.DlgLeftNavigationPressed;
+			tabControl1.SelectedIndex = Convert.ToInt32(label.Tag);
+		}
+
+		/// <summary>The services' page reloads its list each time it is opened.</summary>
+		private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (tabControl1.SelectedTab == tabPage3)
+				RefreshData(dbTours.CurrentID);
+		}
+
+		/// <summary>The districts follow the chosen region.</summary>
+		private void cbx_Kraj_SelectedValueChanged(object sender, EventArgs e)
+		{
+			naplnOkresy();
+		}
+
+		/// <summary>
+		/// The tour's services (TOUR_TOUR_SERVICE, with their number, in the user's language) that are not deleted;
+		/// locateID is the row to select (-1: none).
+		/// </summary>
+		private void RefreshData(int locateID)
+		{
+			TDataSetStruct ds = DBUtils.GetDataSet(string.Format("SELECT * FROM TOUR_TOUR_SZJNO_SERVICE_VIEW WHERE LANGID = {0} AND TOUR_SID = {1} AND DELETED = 0 ORDER BY ID",
+				GV.gv.UserData.LanguageID, recID));
+			if (ds.BasePackage.Result == 0)
+			{
+				GridFunctions.GetGridProperties(dbTours, this.Name);
+				dbTours.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+				if (locateID != -1) dbTours.Locate("ID", locateID);
+			}
+			else
+				FileUtils.WriteInLogIMA("dlgTour.RefreshData: " + ds.BasePackage.LogMessage);
+			bmodify.Enabled = toolButton4.Enabled = dbTours.Rows.Count > 0;
+		}
+
+		/// <summary>Writes the record's fields (the columns ShowData reads) into its row.</summary>
+		private void btnOK_Click(object sender, EventArgs e)
+		{
+			DbCommand command = DBUtils.CommandUpdate();
+			command.CommandText = "UPDATE ctour SET meno = @meno, popis = @popis, poznamka = @poznamka, hodnota1 = @hodnota1, hodnota2 = @hodnota2, " +
+				"hodnota3 = @hodnota3, hodnota4 = @hodnota4, datumod = @datumod, datumdo = @datumdo, spadaaxc = @spadaaxc, schvalil_druhe = @schvalil_druhe, " +
+				"odsek_pripustil = @odsek_pripustil, osoba = @osoba, cnvfs_kraj_id = @cnvfs_kraj_id, cnvfs_okres_id = @cnvfs_okres_id, " +
+				"cnkniha_oblast_id = @cnkniha_oblast_id, ckgu_podoblast_id = @ckgu_podoblast_id, cnkniha_kodrpub_id = @cnkniha_kodrpub_id, " +
+				"ckniha_kformavlastnictva_id = @ckniha_kformavlastnictva_id, cnkniha_stavevidencie_id = @cnkniha_stavevidencie_id, " +
+				"cprogram_usek_id = @cprogram_usek_id, d_routed = @d_routed, d_routek = @d_routek, datum_pridania_naz = @datum_pridania_naz WHERE ID = " + recID.ToString();
+			command.Parameters.Add(DBUtils.GetDBParamString("@meno", txtMeno.Text));
+			command.Parameters.Add(DBUtils.GetDBParamString("@popis", txtPopis.Text));
+			command.Parameters.Add(DBUtils.GetDBParamString("@poznamka", rePoznamka.Rtf));
+			command.Parameters.Add(DBUtils.GetDBParamDecimal("@hodnota1", numUpDown1.Value));
+			command.Parameters.Add(DBUtils.GetDBParamDecimal("@hodnota2", numUpDown2.Value));
+			command.Parameters.Add(DBUtils.GetDBParamDecimal("@hodnota3", numUpDown3.Value));
+			command.Parameters.Add(DBUtils.GetDBParamDecimal("@hodnota4", numUpDown4.Value));
+			command.Parameters.Add(DBUtils.GetDBParamDate("@datumod", dateFrom.Value));
+			command.Parameters.Add(DBUtils.GetDBParamDate("@datumdo", dateTo.Value));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@spadaaxc", Functions.ComboSelValue(cbx_spadaAXC)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@schvalil_druhe", Functions.ComboSelValue(cbx_schvalil_druhe)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@odsek_pripustil", Functions.ComboSelValue(cbx_pripustil)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@osoba", Functions.ComboSelValue(cbx_vypracoval)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cnvfs_kraj_id", Functions.ComboSelValue(cbx_Kraj)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cnvfs_okres_id", Functions.ComboSelValue(cbx_okres)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cnkniha_oblast_id", Functions.ComboSelValue(m_oblast.cbx)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ckgu_podoblast_id", Functions.ComboSelValue(m_podoblast.cbx)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cnkniha_kodrpub_id", Functions.ComboSelValue(m_druh.cbx)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ckniha_kformavlastnictva_id", Functions.ComboSelValue(m_vlastnictvo.cbx)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cnkniha_stavevidencie_id", Functions.ComboSelValue(m_stav.cbx)));
+			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cprogram_usek_id", Functions.ComboSelValue(m_usek.cbx)));
+			command.Parameters.Add(DBUtils.GetDBParamBool("@d_routed", checkBox1.Checked));
+			command.Parameters.Add(DBUtils.GetDBParamBool("@d_routek", checkBox2.Checked));
+			command.Parameters.Add(DBUtils.GetDBParamBool("@datum_pridania_naz", checkBox3.Checked));
+			try
+			{
+				DBUtils.BeginTransaction();
+				command.Transaction = DBUtils.dbTransaction;
+				command.ExecuteNonQuery();
+				DBUtils.Commit();
+				DelRecOnExit = false;
+			}
+			catch (Exception ex)
+			{
+				DBUtils.Rollback();
+				FileUtils.WriteInLogIMA("dlgTour.btnOK_Click: " + ex.Message);
+				return;
+			}
+			DialogResult = DialogResult.OK;
+		}
+
+		/// <summary>A new record that was not saved (Setup inserted it) is deleted again.</summary>
+		private void dlgTour_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			GridFunctions.SaveGridProperties(dbTours, this.Name);
+			if (DelRecOnExit)
+				DBUtils.DeleteRecord(pData.cTour, "ID", recID, false, false, true);
 		}
 		#endregion
 	}

@@ -159,8 +159,8 @@ namespace ima
             try
             {
                 recID = id;
-                Functions.FillMultiColumnCombo(p_cbx_Guide, "tour_partner", "Name", "ID", false, true);
-                Functions.FillCombo(cb_Partners, "tour_tourversion", "Name", EN.Active + " = 1", false, true);
+                Functions.FillMultiColumnCombo(p_cbx_Guide, "ID", "Name", "SELECT ID, Name FROM tour_partner", false, true);
+                Functions.FillCombo(cb_Partners, "ID", "Name", "SELECT ID, Name FROM tour_tourversion WHERE " + EN.Active + " = 1", false, true);
                 p_cbx_PayCond.Setup(EN._PayControl, false, true);
                 p_cbx_DocUser.Setup(EN.users, false, true);
                 p_cbx_Status.Setup(EN._BookState, false, true);
@@ -346,7 +346,7 @@ namespace ima
                     var dr = f.ShowDialog();
                     // The combo is refilled after the dialog closes so that a newly created or
                     // renamed entry is listed, and then f.recID is selected.
-                    Functions.FillMultiColumnCombo(p_cbx_Guide, "tour_partner", "Name", "ID", false, true);
+                    Functions.FillMultiColumnCombo(p_cbx_Guide, "ID", "Name", "SELECT ID, Name FROM tour_partner", false, true);
                     Functions.SetComboValue(p_cbx_Guide, f.recID);
                 }
                 else
@@ -392,7 +392,7 @@ namespace ima
                 {
                     // Show
                     var dr = f.ShowDialog();
-                    Functions.FillCombo(cb_Partners, "tour_tourversion", "Name", EN.Active + " = 1", false, true);
+                    Functions.FillCombo(cb_Partners, "ID", "Name", "SELECT ID, Name FROM tour_tourversion WHERE " + EN.Active + " = 1", false, true);
                     Functions.SetComboValue(cb_Partners, f.recID);
                 }
                 else if (result == -2)
@@ -1878,5 +1878,22 @@ ORDER BY  tour_booking_amounts.ForeignKey",
             this.ResumeLayout(false);
         }
         #endregion
+
+        /// <summary>
+        /// The booking's names: the columns of tour_booking (which its labels also show), the tour versions' active flag,
+        /// the lock name of a tour version, the master data lists of its combos, its translation keys and messages.
+        /// </summary>
+        private static class EN
+        {
+            public const string ID = "ID", WhoCreated = "WhoCreated", Tour = "Tour", Guide = "Guide", Partner = "Partner",
+                GIFT_AMT = "GIFT_AMT", PartnerVatID = "PartnerVatID", RepeatingDiffCnt = "RepeatingDiffCnt", RepeatingTheSameCnt = "RepeatingTheSameCnt",
+                Date_Of_Order = "Date_Of_Order", GIFT_ASSESSED = "GIFT_ASSESSED", Date_From = "Date_From", Date_To = "Date_To",
+                PayControl = "PayControl", OwnerID = "OwnerID", Status = "Status", Note = "Note", Amount = "Amount",
+                DateBeg = "DateBeg", DateEnd = "DateEnd";
+            public const string Active = "Active", _tourversion = "tour_tourversion";
+            public const string _PayControl = "PayControl", users = "users", _BookState = "BookState";
+            public const string K46054 = "K46054", K_AddANC = "K_AddANC";
+            public const string Error_Title = "Error", Error_WrongValue = "Wrong value.";
+        }
     }
 }

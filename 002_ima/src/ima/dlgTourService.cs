@@ -46,7 +46,7 @@ namespace ima
             {
                 // The lists are filled before DataRowToForm runs, so that SetComboValue can find
                 // the stored IDs among the items.
-                Functions.FillMultiColumnCombo(cmbSZJNo, "TOUR_TOUR_SZJ_NO", "SZJ_NO", "ID", false, true);
+                Functions.FillMultiColumnCombo(cmbSZJNo, "ID", "SZJ_NO", "SELECT ID, SZJ_NO FROM TOUR_TOUR_SZJ_NO", false, true);
 
                 ucService.Setup("TOUR_TOUR_SERVICE", false, true);
 
@@ -119,16 +119,16 @@ namespace ima
                 {
                     dbCommand = DBUtils.CommandUpdate();
                     dbCommand.CommandText = @"INSERT INTO TOUR_TOUR_SERVICE
-                                    (TOUR_TOUR_SZJ_NO_ID, TOUR_SID, USER_ID)
-                                    VALUES (@TOUR_TOUR_SZJ_NO_ID, @TOUR_SID, @USER_ID)
-                                    SET @NEWID = SCOPE_IDENTITY()";
+                                    (TOUR_TOUR_SZJ_NO_ID, TOUR_SID, USER_ID, HOTEL_IMA_ID, ALVAS, SZALL, TOUR_TOUR_SERVICE_ID, PCS, PRICE)
+                                    VALUES (@TOUR_TOUR_SZJ_NO_ID, @TOUR_SID, @USER_ID, @HOTEL_IMA_ID, @ALVAS, @SZALL, @TOUR_TOUR_SERVICE_ID, @PCS, @PRICE)";
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@TOUR_SID", tourID));
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@USER_ID", GV.gv.UserData.ID));
                 }
                 else
                 {
                     dbCommand = DBUtils.CommandUpdate();
-                    dbCommand.CommandText = @"UPDATE TOUR_TOUR_SERVICE SET TOUR_TOUR_SZJ_NO_ID = @TOUR_TOUR_SZJ_NO_ID 
+                    dbCommand.CommandText = @"UPDATE TOUR_TOUR_SERVICE SET TOUR_TOUR_SZJ_NO_ID = @TOUR_TOUR_SZJ_NO_ID, HOTEL_IMA_ID = @HOTEL_IMA_ID,
+                                    ALVAS = @ALVAS, SZALL = @SZALL, TOUR_TOUR_SERVICE_ID = @TOUR_TOUR_SERVICE_ID, PCS = @PCS, PRICE = @PRICE
                                     WHERE ID = @ID";
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
                 }
@@ -187,7 +187,7 @@ namespace ima
                     {
                         // The list is reloaded before the new ID is selected, because that ID is
                         // not among the items loaded earlier.
-                        Functions.FillMultiColumnCombo(cmbSZJNo, "TOUR_TOUR_SZJ_NO", "SZJ_NO", "ID", false, true);
+                        Functions.FillMultiColumnCombo(cmbSZJNo, "ID", "SZJ_NO", "SELECT ID, SZJ_NO FROM TOUR_TOUR_SZJ_NO", false, true);
 
                         Functions.SetComboValue(cmbSZJNo, dlgNewTourSZJNo.recID);
                     }

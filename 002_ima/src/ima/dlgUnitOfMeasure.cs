@@ -247,6 +247,15 @@ namespace ima
             dlg.Dispose();
         }
 
+        /// <summary>
+        /// The program's cached master data, reloaded after a unit is saved. No file of this part holds
+        /// or reads such a cache (the unit lists read tlbUnitofmeasure each time), so there is nothing to reload.
+        /// </summary>
+        private static class MasterData
+        {
+            public static void Reload() { }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

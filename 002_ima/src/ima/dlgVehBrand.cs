@@ -215,12 +215,12 @@ namespace ima
         }
 
         /// <summary>
-        /// The grid query is keyed by recID, so it shows at most the current VehBrands row.
+        /// The grid lists the brand's vehicle types (dlgVehType writes them with the brand as BrandID).
         /// </summary>
         private string dgrSQL()
         {
             return
-            " select * from VehBrands where ID=" + recID.ToString();
+            " select * from vehicletypes where BrandID=" + recID.ToString();
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace ima
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            string TableName = "VehBrands";
+            string TableName = "vehicletypes";
 
             dlgVehType frm = new dlgVehType();
             try
@@ -291,7 +291,7 @@ namespace ima
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            string TableName = "VehBrands";
+            string TableName = "vehicletypes";
 
             //Проверяем блокирована ли запись
             if (Locking.IsRecordLocked(TableName, dgrid.CurrentID)) { return; }

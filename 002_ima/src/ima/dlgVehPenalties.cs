@@ -74,12 +74,12 @@ namespace ima
 
                     // In edit mode the stored employee is passed to the combo query so that the
                     // saved value can still be listed and selected by FormSetup.
-                    Functions.FillCombo(pCOMEmployee, "Employee", "BrugerID",
+                    Functions.FillCombo(pCOMEmployee, "Empl_ID", "Empl_Name",
                         gc.EmployeeComboSQL(dr[Defs.PE_EMPLOYEE], false), false, true);
                     FormSetup(dr);
                 }
                 else
-                    Functions.FillCombo(pCOMEmployee, "Employee", "BrugerID",
+                    Functions.FillCombo(pCOMEmployee, "Empl_ID", "Empl_Name",
                         gc.EmployeeComboSQL(null, false), false, true);
 
                 return 0;

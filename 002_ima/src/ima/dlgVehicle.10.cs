@@ -46,7 +46,7 @@ namespace ima
                     if (dlg.DialogResult == DialogResult.OK) {
                         // The list is reloaded and the row returned by the dialog is selected,
                         // which can be the newly inserted one.
-                        RefreshServicePayments(dlg.recID);
+                        VehicleLoadServiceWorkHoursPayment(dlg.recID);
                     }
                 }
                 else Functions.ShowInsertError();
@@ -81,7 +81,7 @@ namespace ima
                 // DeleteRecord.
                 int cres = DatabaseUtils.DBUtils.DeleteRecord(GV.Vehicle.TABLE_NAME_T_VEHSERVPAYMENTS, GV.Vehicle.VW_VEHSERVPAYMENTS,
                     c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID, false, true, true);
-                RefreshServicePayments(-1);
+                VehicleLoadServiceWorkHoursPayment(-1);
             }
         }
 
@@ -157,7 +157,7 @@ namespace ima
                 var Reqsres = DatabaseUtils.DBUtils.Commit();
                 // The grid is refreshed only after the commit. If any insert fails, the catch
                 // rolls back all earlier inserts.
-                set_grid_cRequService(c0601dca54e4b21312dd217783e4cbc14.CurrentID);
+                VehicleLoadServiceWorkHours(c0601dca54e4b21312dd217783e4cbc14.CurrentID);
             }
             catch (Exception ex)
             {
@@ -175,12 +175,12 @@ namespace ima
             // Read-only viewer. The documents are keyed by the foreign ID stored in the selected
             // payment row, not by the payment's own ID.
             dlg.Setup(
-                GV.Repository.TABLE_NAME_T_REPOSITORY,
+                GV.gv.Repository.TABLE_NAME_T_REPOSITORY,
                 Convert.ToInt32(c0f7a476ecc055a0064bb4d2022fc9ea3.MyCurrentRow.Cells[
                     global::Repository.SystemConstants.RepositoryConstants._vForeignID_COLUMN_NAME].Value.ToString()));
             var cresult = dlg.ShowDialog();
             dlg.Dispose();
-            set_grid_activeReqServ(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
+            VehicleLoadServiceWorkHoursPayment(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
         }
 
         private void PrintPurchaseInvoice_Click(object sender, EventArgs e)

@@ -383,8 +383,8 @@ namespace ima
                     {
                         // Two refreshes follow OK. The second receives the ID captured before the
                         // dialog opened, which is -1 for an add.
-                        c2c1fc2959e5b8f535794646d912f5620(dlgEdit.recID);
-                        c978ca5206aa5011a39e349a4b4648de7(dataSetLocationID);
+                        RefreshVehicle(dlgEdit.recID);
+                        refreshGrid_Assurance(dataSetLocationID);
                     }
                 }
                 else
@@ -539,8 +539,8 @@ namespace ima
         /// </summary>
         private void SetLayoutMenuImg()
         {
-            if (pDialogs.GV.gv.UserData.LeftMenuDialogImage != string.Empty && System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + modA.FormatS(31841) + pDialogs.GV.gv.UserData.LeftMenuDialogImage))
-                imgLeftMenu.ImageLocation = System.Windows.Forms.Application.StartupPath + modA.FormatS(31841) + pDialogs.GV.gv.UserData.LeftMenuDialogImage;
+            if (GV.gv.UserData.LeftMenuDialogImage != string.Empty && System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + modA.FormatS(31841) + GV.gv.UserData.LeftMenuDialogImage))
+                imgLeftMenu.ImageLocation = System.Windows.Forms.Application.StartupPath + modA.FormatS(31841) + GV.gv.UserData.LeftMenuDialogImage;
             else
                 imgLeftMenu.Image = Repository.ResourcesUser.dlgback;
         }
@@ -556,9 +556,9 @@ namespace ima
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -142,7 +142,7 @@ namespace ima
 
             // The flag stays true while the combos and record values are filled, and the finally
             // block always resets it.
-            cccd66f41f34ed34688b4fa77bde65d24 = true;
+            loading = true;
             try
             {
                 Functions.FillCombo(cd385c2cdea9d6a0991858b1aeb8f2c88, "Jarmu ALLANDO", "$V$KEY_value$V$$H$Name$H$$V$", "", false, true);
@@ -163,7 +163,7 @@ namespace ima
                 Functions.FillMultiColumnCombo(c03c4073d4f55f31b1ae312d3889001c0, "$V$JarmuID IN (SELECT ID FROM Jarmu) ORDER BY Name$V$", "$V$Name, TR_Code$V$", "$V$Name$V$", false, false);
                 Functions.FillCombo(c51c4da2caa4597d7e24d328264bd80ab, "$V$JarmuID IN (SELECT ID FROM Jarmu) ORDER BY Name$V$", "$V$Name$V$", Functions.GetPartnerList(true, true).dataSet, false, true);
                 Functions.FillCombo(ce06ab4f52d7395c8e2a19c56d3ebf121, "$V$JarmuID IN (SELECT ID FROM Jarmu) ORDER BY Name$V$", "$V$Name$V$", Functions.GetPartnerList(true, true).dataSet, false, true);
-                c4b7405538144e655aa75415f09a85fe2();
+                SetLayoutMenuImg();
 
                 // recID -1 means a new vehicle: an empty Jarmu row is inserted and committed
                 // first, so that the load and attachment setup below always work on a real primary
@@ -173,7 +173,7 @@ namespace ima
                     DbCommand cmd = null;
                     DBUtils.dbDataAdapter.InsertCommand = DBUtils.dbConnection.CreateCommand();
                     cmd = DBUtils.dbDataAdapter.InsertCommand;
-                    cmd.CommandText = "";
+                    cmd.CommandText = "INSERT INTO Jarmu () VALUES ()";
                     DBUtils.BeginTransaction();
                     cmd.Transaction = (DbTransaction)DBUtils.dbTransaction;
                     int numRowsEffected = cmd.ExecuteNonQuery();
@@ -190,7 +190,7 @@ namespace ima
                 Utils.Definitions.TDataSetStruct ds = new Utils.Definitions.TDataSetStruct();
                 // The loaded record id is appended to the query text, so recID must hold a real
                 // key by now, either the caller's id or the one just created.
-                ds = DBUtils.GetDataSet("" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                ds = DBUtils.GetDataSet("SELECT * FROM Jarmu WHERE ID = " + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                 // Any non-zero result from the load ends Setup with -1 before any control is
                 // filled from the row.
                 if (ds.BasePackage.Result != 0)
@@ -208,12 +208,12 @@ namespace ima
                 else
                     c7fb50861f242c112d476f2ef945bea59.SelectedTab = c02e470f1c269a5b18be5efda6398c1da;
 
-                c641a2d8cdb17bff11d5cf90bb4905b07(-1);
-                c58cad28277f7ffe30a79c435fed9465f(-1);
-                c01c7263a4918a504f7930b908e7fb48f(-1);
-                c978ca5206aa5011a39e349a4b4648de7(-1);
-                c1ffbd89aafe13861cefb93f8849292e0(-1);
-                c39baa574100de4cdb6156187106fa4cc(-1);
+                LoadTires(-1);
+                LoadPenalties(-1);
+                LoadTaxes(-1);
+                refreshGrid_Assurance(-1);
+                refreshGrid_Inspection(-1);
+                RefreshFuelCards(-1);
 
                 // The file and photo panels are bound to the Jarmu table and the final recID,
                 // which is why they are set up last.
@@ -231,7 +231,7 @@ namespace ima
             {
                 // The flag is cleared on every exit from the try block, success or failure; the
                 // permission check returns earlier and never sets it.
-                cccd66f41f34ed34688b4fa77bde65d24 = false;
+                loading = false;
             }
         }
     }

@@ -131,9 +131,9 @@ namespace ima
 						{
 							// The icon is centred in the cell. For example, a 40-pixel-wide cell
 							// and a 16-pixel icon give an offset of 20 - 8 = 12.
-							int ix = Convert.ToInt32(e.CellBounds.Width / 2f - Resources.Document_Web_short.Width / 2f);
-							int iy = Convert.ToInt32(e.CellBounds.Height / 2f - Resources.Document_Web_short.Height / 2f);
-							e.Graphics.DrawImage(Resources.Document_Web_short, e.CellBounds.X + ix, e.CellBounds.Y + iy, Resources.Document_Web_short.Width, Resources.Document_Web_short.Height);
+							int ix = Convert.ToInt32(e.CellBounds.Width / 2f - Properties.Resources.Document_Web_short.Width / 2f);
+							int iy = Convert.ToInt32(e.CellBounds.Height / 2f - Properties.Resources.Document_Web_short.Height / 2f);
+							e.Graphics.DrawImage(Properties.Resources.Document_Web_short, e.CellBounds.X + ix, e.CellBounds.Y + iy, Properties.Resources.Document_Web_short.Width, Properties.Resources.Document_Web_short.Height);
 							// Handled stops the default painting, so the cell shows only the icon
 							// and not its value.
 							e.Handled = true;
@@ -600,9 +600,9 @@ namespace ima
 						{
 							// The icon is centred. For example, a 20-pixel-high row and a 16-pixel
 							// icon give an offset of 10 - 8 = 2.
-							int ix = Convert.ToInt32(e.CellBounds.Width / 2f - Resources.Document_Web_short.Width / 2f);
-							int iy = Convert.ToInt32(e.CellBounds.Height / 2f - Resources.Document_Web_short.Height / 2f);
-							e.Graphics.DrawImage(Resources.Document_Web_short, e.CellBounds.X + ix, e.CellBounds.Y + iy, Resources.Document_Web_short.Width, Resources.Document_Web_short.Height);
+							int ix = Convert.ToInt32(e.CellBounds.Width / 2f - Properties.Resources.Document_Web_short.Width / 2f);
+							int iy = Convert.ToInt32(e.CellBounds.Height / 2f - Properties.Resources.Document_Web_short.Height / 2f);
+							e.Graphics.DrawImage(Properties.Resources.Document_Web_short, e.CellBounds.X + ix, e.CellBounds.Y + iy, Properties.Resources.Document_Web_short.Width, Properties.Resources.Document_Web_short.Height);
 							e.Handled = true;
 						}
 					}

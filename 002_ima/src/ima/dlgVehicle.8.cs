@@ -307,7 +307,7 @@ namespace ima
 
                         dlg1.Dispose();
 
-                        VehicleDocument_Refresh(cd646871589152a5096f12879fd40a17d.CurrentID);
+                        vehServicePayment_Refresh(cd646871589152a5096f12879fd40a17d.CurrentID);
                     }
                 }
                 else
@@ -414,10 +414,10 @@ namespace ima
 
                     // Centring example: a 60-pixel cell with a 16-pixel icon gives an offset of 30
                     // - 8 = 22.
-                    int wid = Convert.ToInt32(e.CellBounds.Width / 2f - Utils.AppResources.Document_Web_short.Width / 2f);
-                    int hgt = Convert.ToInt32(e.CellBounds.Height / 2f - Utils.AppResources.Document_Web_short.Height / 2f);
+                    int wid = Convert.ToInt32(e.CellBounds.Width / 2f - Properties.Resources.Document_Web_short.Width / 2f);
+                    int hgt = Convert.ToInt32(e.CellBounds.Height / 2f - Properties.Resources.Document_Web_short.Height / 2f);
 
-                    e.Graphics.DrawImage(Utils.AppResources.Document_Web_short, e.CellBounds.X + wid, e.CellBounds.Y + hgt, Utils.AppResources.Document_Web_short.Width, Utils.AppResources.Document_Web_short.Height);
+                    e.Graphics.DrawImage(Properties.Resources.Document_Web_short, e.CellBounds.X + wid, e.CellBounds.Y + hgt, Properties.Resources.Document_Web_short.Width, Properties.Resources.Document_Web_short.Height);
                     e.Handled = true;
                 }
                 catch
@@ -495,7 +495,7 @@ namespace ima
 
             dlg1.Dispose();
 
-            VehicleDocument_Refresh(cd646871589152a5096f12879fd40a17d.CurrentID);
+            vehServicePayment_Refresh(cd646871589152a5096f12879fd40a17d.CurrentID);
         }
 
         private void miDocumentCP_Click(object sender, EventArgs e)

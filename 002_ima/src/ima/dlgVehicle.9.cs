@@ -39,7 +39,7 @@ namespace ima
           dlg.ShowDialog();
           if (dlg.DialogResult == DialogResult.OK)
           {
-            VehicleLoadService(dlg.recID);
+            vehRequiredService_Refresh(dlg.recID);
           }
         }
         else
@@ -75,7 +75,7 @@ namespace ima
       if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
       {
         int iRet = DBUtils.DeleteRecord("TableVehService", "VehServiceID", c9cce32bdd6a55ad4c973bd876350e889.CurrentID);
-        VehicleLoadService(-1);
+        vehRequiredService_Refresh(-1);
       }
     }
 
@@ -162,7 +162,7 @@ namespace ima
             dlg.Setup("TableVehServicePayment", Convert.ToInt32(cfe631fb9678d50669e8eef34fb4ae76a.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
-            VehicleLoadPayments(cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
+            VehicleLoadServicePayment(cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
           }
         }
         else
@@ -320,7 +320,7 @@ namespace ima
 
         TBaseStruct commit = DBUtils.Commit();
         // Reloads the service grid and keeps the row that was current before the insert selected.
-        VehicleLoadService(c9cce32bdd6a55ad4c973bd876350e889.CurrentID);
+        vehRequiredService_Refresh(c9cce32bdd6a55ad4c973bd876350e889.CurrentID);
       }
       catch (Exception ex)
       {
@@ -345,7 +345,7 @@ namespace ima
       dlg.Setup("TableVehServicePayment", Convert.ToInt32(cfe631fb9678d50669e8eef34fb4ae76a.MyCurrentRow.Cells["XFilesGUID"].Value.ToString()));
       DialogResult dr = dlg.ShowDialog();
       dlg.Dispose();
-      VehicleLoadPayments(cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
+      VehicleLoadServicePayment(cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
     }
 
     /// <summary>
@@ -527,12 +527,12 @@ namespace ima
             dlg.Setup("TableVehServicePayment", Convert.ToInt32(c0f7a476ecc055a0064bb4d2022fc9ea3.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
-            VehicleLoadPayments(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
+            VehicleLoadServicePayment(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
           }
         }
         else
         {
-          mnuVehicleServiceWorkHourPayment_Click(cbadd513e6712e34114a00996499ed238, null);
+          AddEditServicePayment_Click(cbadd513e6712e34114a00996499ed238, null);
         }
       }
     }

@@ -17,14 +17,14 @@ namespace ima
             if (gf.pMessage(gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 int res = DatabaseUtils.DBUtils.SetRecordAsDeleted(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4885212), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3691664), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4947606), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4947633), gv.UserData.ID.ToString(), cf383f8766b614a7458a8c9dcc5966660.CurrentID);
-                cda5b0e78d88b42d5075f709016670b56(-1);
+                RefreshFuelCards(-1);
             }
         }
 
         private void MainGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex <= -1 || e.RowIndex <= -1) { return; }
-            c422ea9b1d3ebbb4c5c5dd86f9dd559c6(c9740c9114d0708f279bed5023cf5b88b, null);
+            AddEditFuelCard_Click(c9740c9114d0708f279bed5023cf5b88b, null);
         }
 
         private void MainGridProperties_Click(object sender, EventArgs e)

@@ -94,10 +94,10 @@ namespace ima {
 		private void dlgVendorContract_Load(object sender, EventArgs e) {
 			this.Text = tcMain.SelectedTab.Text;
 			//
-			miNewPartner.Text = pLanguageClass.lngMain.TranslateOneValue(GV.NewMessage);
-			miOpenPartner.Text = pLanguageClass.lngMain.TranslateOneValue(GV.OpenMessage);
-			miNewContact.Text = pLanguageClass.lngMain.TranslateOneValue(GV.NewMessage);
-			miOpenContact.Text = pLanguageClass.lngMain.TranslateOneValue(GV.OpenMessage);
+			miNewPartner.Text = pLanguageClass.lngMain.TranslateOneValue(GV.gv.NewMessage);
+			miOpenPartner.Text = pLanguageClass.lngMain.TranslateOneValue(GV.gv.OpenMessage);
+			miNewContact.Text = pLanguageClass.lngMain.TranslateOneValue(GV.gv.NewMessage);
+			miOpenContact.Text = pLanguageClass.lngMain.TranslateOneValue(GV.gv.OpenMessage);
 			SetTitle(recID, copyID);
 			tbNo.Focus();
 			// Marks the Subject label as pressed and shows its tab before the tab strip is hidden,
@@ -1004,7 +1004,7 @@ namespace ima {
 			miNewPartner.Image = (Image)resources.GetObject("miNewPartner.Image");
 			miNewPartner.Name = "miNewPartner";
 			miNewPartner.Size = new Size(98, 22);
-			miNewPartner.Text = GV.NewMessage;
+			miNewPartner.Text = GV.gv.NewMessage;
 			miNewPartner.Click += new EventHandler(miNewPartner_Click);
 			//
 			// miOpenPartner
@@ -1012,7 +1012,7 @@ namespace ima {
 			miOpenPartner.Image = (Image)resources.GetObject("miOpenPartner.Image");
 			miOpenPartner.Name = "miOpenPartner";
 			miOpenPartner.Size = new Size(98, 22);
-			miOpenPartner.Text = GV.OpenMessage;
+			miOpenPartner.Text = GV.gv.OpenMessage;
 			miOpenPartner.Click += new EventHandler(miOpenPartner_Click);
 			//
 			// tpAddresse
@@ -1285,7 +1285,7 @@ namespace ima {
 			btnOpen.Size = new Size(85, 28);
 			btnOpen.TabIndex = 1;
 			btnOpen.TabStop = false;
-			btnOpen.Text = GV.OpenMessage;
+			btnOpen.Text = GV.gv.OpenMessage;
 			btnOpen.TextImageRelation = TextImageRelation.ImageBeforeText;
 			btnOpen.UseVisualStyleBackColor = true;
 			btnOpen.Click += new EventHandler(btnNew_Click);
@@ -1309,7 +1309,7 @@ namespace ima {
 			btnNew.Size = new Size(75, 28);
 			btnNew.TabIndex = 0;
 			btnNew.TabStop = false;
-			btnNew.Text = GV.NewMessage;
+			btnNew.Text = GV.gv.NewMessage;
 			btnNew.TextImageRelation = TextImageRelation.ImageBeforeText;
 			btnNew.UseVisualStyleBackColor = true;
 			btnNew.Click += new EventHandler(btnNew_Click);
@@ -1387,7 +1387,7 @@ namespace ima {
 			miNewContact.Image = (Image)resources.GetObject("miNewContact.Image");
 			miNewContact.Name = "miNewContact";
 			miNewContact.Size = new Size(98, 22);
-			miNewContact.Text = GV.NewMessage;
+			miNewContact.Text = GV.gv.NewMessage;
 			miNewContact.Click += new EventHandler(miNewContact_Click);
 			//
 			// miOpenContact
@@ -1395,7 +1395,7 @@ namespace ima {
 			miOpenContact.Image = (Image)resources.GetObject("miOpenContact.Image");
 			miOpenContact.Name = "miOpenContact";
 			miOpenContact.Size = new Size(98, 22);
-			miOpenContact.Text = GV.OpenMessage;
+			miOpenContact.Text = GV.gv.OpenMessage;
 			miOpenContact.Click += new EventHandler(miOpenContact_Click);
 			//
 			// cbxContact
@@ -1586,6 +1586,15 @@ namespace ima {
 			this.ResumeLayout(false);
 		}
 		#endregion
+
+		/// <summary>The lock and table name of the contract's contacts (the rows dlgVendorContractContact edits).</summary>
+		private static class lt
+		{
+			public static class lv
+			{
+				public const string ContractContact = "tVendorContractContact";
+			}
+		}
 
 	}
 

@@ -112,7 +112,7 @@ namespace ima
             // The duplicate check looks for another row with the same contact inside this
             // quotation only; recID is passed so that an edited record is not counted against
             // itself.
-            if (Functions.CheckDuplicateRecords(S.dbTable.VendorContractContact, S.VendorContractContact.ID, S.VendorContractContact.ContactID, Functions.ComboSelValue(cmbContact), recID, S.VendorContractContact.QuotationID + quotationID.ToString()))
+            if (Functions.CheckDuplicateRecords(S.dbTable.VendorContractContact, S.VendorContractContact.ID, S.VendorContractContact.ContactID, Functions.ComboSelValue(cmbContact), recID, " AND " + S.VendorContractContact.QuotationID + " = " + quotationID.ToString()))
             {
                 bool res = cmbContact.Focus();
                 return;

@@ -57,7 +57,7 @@ namespace ima
             {
                 this.recID = id;
 
-                bool permited = GV.Functions.GetRightValue((int)GV.Functions.Rights.Country_detail, GV.Functions.RightValues.CanInsert);
+                bool permited = Functions.GetRightValue((int)Functions.Rights.Country_detail, Functions.RightValues.CanInsert);
                 if (!permited)
                 { gf.pMessage("Access Denied", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return -3; }
 
@@ -68,8 +68,8 @@ namespace ima
                 if (rr.BasePackage.Result == 0)
                 {
                     
-                    GV.Functions.FillMultiColumnCombo(mccPostingGroup, ima.SqlReformText.AllVendorPostingGroups, "ID", rr.dataSet, false, true);
-                    GV.Functions.FillMultiColumnCombo(mccPayablesAccount, ima.SqlReformText.AllVendorPostingGroups, "ID", rr.dataSet, false, true);                    
+                    Functions.FillMultiColumnCombo(mccPostingGroup, ima.SqlReformText.AllVendorPostingGroups, "ID", rr.dataSet, false, true);
+                    Functions.FillMultiColumnCombo(mccPayablesAccount, ima.SqlReformText.AllVendorPostingGroups, "ID", rr.dataSet, false, true);                    
                 }
 
                 // recID of -1 means a new record, so there is nothing to load.
@@ -217,7 +217,7 @@ namespace ima
                 if (ppanel.Controls[i] is pMultiColumnCombo)
                 {
                     object val = (ppanel.Controls[i] as pMultiColumnCombo).SelectedValue;
-                    GV.Functions.FillMultiColumnCombo((ppanel.Controls[i] as pMultiColumnCombo),ima.SqlReformText.AllCountries, "ID", ms, false, true);
+                    Functions.FillMultiColumnCombo((ppanel.Controls[i] as pMultiColumnCombo),ima.SqlReformText.AllCountries, "ID", ms, false, true);
                     try
                     {
                         if (val != null)
@@ -234,7 +234,7 @@ namespace ima
                 if (ppanel.Controls[i] is pMultiColumnCombo)
                 {
                     object val = (ppanel.Controls[i] as pMultiColumnCombo).SelectedValue;
-                    GV.Functions.FillMultiColumnCombo((ppanel.Controls[i] as pMultiColumnCombo), ima.SqlReformText.AllCountries, "ID", ms, false, true);
+                    Functions.FillMultiColumnCombo((ppanel.Controls[i] as pMultiColumnCombo), ima.SqlReformText.AllCountries, "ID", ms, false, true);
                     try
                     {
                         if (val != null)

@@ -188,7 +188,7 @@ namespace ima
         void dlgWareHouseFormClosing(object sender, FormClosingEventArgs e)
         {
             // Removes the placeholder row created in Setup when OK never committed.
-            if (DelRecOnExit) DBUtils.DeleteRecord(A._122_5, A._971_5, recID, false, false);
+            if (DelRecOnExit) DBUtils.DeleteRecord(A._122_5, A._971_5, recID, false, false, true);
             GridFunctions.SaveGridProperties(dbgEmployees, this.Name);
         }
 
@@ -445,7 +445,7 @@ namespace ima
 
             if (Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int nRes = DBUtils.DeleteRecord(A.x_840_1, A._5457_2, dbgEmployees.CurrentID, false, false);
+                int nRes = DBUtils.DeleteRecord(A.x_840_1, A._5457_2, dbgEmployees.CurrentID, false, false, true);
                 ShowEmployeeWarehouses(-1);
             }
         }

@@ -11,6 +11,9 @@ namespace ima
 {
     public partial class dlgWorkRelChange : dlgBase
     {
+        // The change being edited; -1 for a new one, then the key of the saved row.
+        public int recID = -1;
+
         /*==============================================================================================================================*/
         public int Setup(int RecID, seWorkRelChangeTypes TypeOf, int EWRID, int EmplID, int wrStartDate)
         {

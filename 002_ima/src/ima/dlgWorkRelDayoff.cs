@@ -194,15 +194,14 @@ namespace ima
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p10", WRID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p11", GV.gv.UserData.ID));
             }
-            // The @p number, not the box name, decides which column a box is written to. Check the
-            // SQL text above before moving a box to another parameter.
+            // Each box goes to the column that RefreshFields reads it back from.
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p1", tbYear.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p2", tbWRD_PaidLeaveOff.Text));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p3", tbWRD_LeaveIni.Text));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p4", tbWRD_PaidLeave.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p3", tbWRD_PaidLeave.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p4", tbWRD_LeaveIni.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p5", tbWRD_SickLeave.Text));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p6", tbWRD_LeaveEnd.Text));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p7", tbWRD_SickLeaveOff.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p6", tbWRD_SickLeaveOff.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@p7", tbWRD_LeaveEnd.Text));
 
             try
             {

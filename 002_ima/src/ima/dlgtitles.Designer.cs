@@ -2,7 +2,6 @@ namespace ima
 {
     partial class dlgTitles
     {
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         private pComponents.pLabel plbTitleName;
         private pComponents.pTextBox tbName;
         private pComponents.pComboBox cbDefCountry;
@@ -84,6 +83,7 @@ namespace ima
         private pComponents.pLabel pLabel19;
         private pComponents.pCheckBox cbPublished;
 
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -20,6 +20,82 @@ namespace ima
         /// then optionally settles cash-register advances. It reports the imported count, and
         /// always rolls back in finally, so only work committed before that point stays.
         /// </summary>
+        /// <summary>
+        /// Whether an invoice of the file is to be imported: not one whose identifier (lower-cased, trimmed) this import
+        /// has taken already, nor one stored before (dataSetNapoputNazvi). The import's own list is made here when the
+        /// import starts (it is emptied then).
+        /// </summary>
+        private bool CheckImmInvoice(string identifier)
+        {
+            string column = Functions.Global.Msg(2482013);
+            if (dsTableNapoputNazvi == null)
+            {
+                dsTableNapoputNazvi = new DataSet();
+                dsTableNapoputNazvi.Tables.Add().Columns.Add(column, typeof(string));
+            }
+            string key = (identifier ?? "").ToLower().Trim();
+            if (key == "") return false;
+            foreach (DataRow row in dsTableNapoputNazvi.Tables[0].Rows)
+                if (row[column].ToString() == key) return false;
+            if (dataSetNapoputNazvi != null && dataSetNapoputNazvi.Tables.Count > 0 && dataSetNapoputNazvi.Tables[0].Columns.Contains(column))
+                foreach (DataRow row in dataSetNapoputNazvi.Tables[0].Rows)
+                    if (row[column].ToString().ToLower().Trim() == key) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// The record of this import (invoiceimportbatch: who, when, for which company) that every row it inserts is tagged
+        /// with, made in the import's transaction; -1 when that fails (logged).
+        /// </summary>
+        private int CashDeskCreate()
+        {
+            try
+            {
+                DbCommand cmd = DBUtils.CommandInsert();
+                cmd.CommandText = "INSERT INTO invoiceimportbatch (UserID, ImportDate, CompanyID, FileName) VALUES (@user, NOW(), @company, @file)";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@user", GV.gv.UserData.ID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@company", Functions.ComboSelValue(cbMyCompany)));
+                cmd.Parameters.Add(DBUtils.GetDBParamString("@file", Path.GetFileName(tbMylName.Text)));
+                cmd.Transaction = DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+                return DBUtils.ReturnPK("invoiceimportbatch", "ID");
+            }
+            catch (Exception ex)
+            {
+                FileUtils.WriteInLogIMA("frmInvoiceImport.CashDeskCreate: " + ex.Message);
+                return -1;
+            }
+        }
+
+        /// <summary>After an import the file box takes the focus again for the next file; with clearFile it is emptied.</summary>
+        private void RefreshImportState(bool clearFile)
+        {
+            if (clearFile) tbMylName.Text = "";
+            tbMylName.Focus();
+        }
+
+        /// <summary>The codes that new payment methods and currencies made by an import get: their key, in the import's transaction.</summary>
+        private static class CodeUtils
+        {
+            public static void UpdatePMCodeButRow()
+            {
+                SetCodes(Functions.Global.Msg(2145919), Functions.Global.Msg(1486614));
+            }
+
+            public static void UpdateCurrencyCodeJustRow()
+            {
+                SetCodes(Functions.Global.Msg(1246242), Functions.Global.Msg(1246277));
+            }
+
+            static void SetCodes(string table, string keyColumn)
+            {
+                DbCommand cmd = DBUtils.CommandUpdate();
+                cmd.CommandText = "UPDATE " + table + " SET Code = " + keyColumn + " WHERE Code IS NULL OR Code = ''";
+                cmd.Transaction = DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             // A missing file ends the handler silently, with no message and no database work.

@@ -57,6 +57,13 @@ namespace ima
 			}
 		}
 
+		/// <summary>Reads the chosen file's invoices (with their lines when withItems) as the file reader of the import does.</summary>
+		private void f_ImportFile(bool withItems)
+		{
+			cbImportFileName.Text = _txtFilePath.Text;
+			ReadFileData(withItems);
+		}
+
 		private void f_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();

@@ -12,6 +12,60 @@ namespace ima
 
     public partial class frmInvoiceImport : frmChildBase
     {
+        /// <summary>The invoices, their lines and their signers read from the file: new, empty tables with the columns read.</summary>
+        private void CleanDataSets()
+        {
+            this.dsResult = NewDataSet("id", "invNumber", "status", "invDate", "inn", "date", "totalWithTax", "rate", "total_amount", "total_notax", "vatSum", "total_diffcost", "total_packvat", "total_difftax", "actnumber", "invComment", "salecondition", "identifier", "basis_process", "supply_date", "sign_date", "verify", "sign_2_date", "sign_2_enddate", "sign_2_name", "sign_2_id", "sign_2_pos", "verify_authority", "verify_personpos", "verify_confirm", "verify_issue", "verify_doc", "name", "type", "tax_mode", "kpp", "fsrarid", "region", "buyer_name", "buyer_inn", "buyer_kpp", "buyer_fsrarid", "checkingaccount", "bankname", "bankik", "bankaccount", "bankcity", "bankplace", "bankna", "rs", "email", "undcorrectionnum", "is_correction", "set_number", "seriesidnumb");
+            this.dtDownloadedInvoiceContent = NewDataSet("id", "invoiceId", "cwf_nomenclature_code", "operationName", "operation", "count", "litres", "volume", "cost", "fullbottlecost", "amount", "vat", "fullvat", "cost_with_vat", "fullcost_with_vat", "bottlingDate", "expiryDate", "packCount", "productType", "directoryCode");
+            this.dsPersons = NewDataSet("fio", "personId", "sign_2_date", "sign_2_enddate", "sign_2_name", "sign_2_id", "sign_2_pos", "verify_authority", "verify_personpos", "verify_confirm", "verify_issue", "verify_doc");
+        }
+
+        private static DataSet NewDataSet(params string[] columns)
+        {
+            DataSet ds = new DataSet();
+            DataTable table = ds.Tables.Add();
+            foreach (string column in columns) table.Columns.Add(column, typeof(object));
+            return ds;
+        }
+
+        /// <summary>Whether an invoice of this number is stored already (wmSPInvoices, read into dtDownloaded).</summary>
+        private bool checkNumDateDownloaded(string invNumber)
+        {
+            foreach (DataRow row in this.dtDownloaded.Tables[0].Rows)
+                if (row["invNumber"].ToString().Trim() == invNumber) return true;
+            return false;
+        }
+
+        // The file's values as the other version's readers (f_ValueTo*, frmInvoiceImport.3.cs) read them.
+        private object getDateFromXML(XPathNavigator node)
+        {
+            return f_ValueToDate(node);
+        }
+
+        private int getIntFromXML(XPathNavigator node, int defaultValue = 0)
+        {
+            return f_ValueToInt(node, defaultValue);
+        }
+
+        private double getObjValDoubleFromXML(XPathNavigator node, double defaultValue)
+        {
+            return f_ValueToDouble(node, defaultValue);
+        }
+
+        private object getBoolFromXML(XPathNavigator node, bool defaultValue)
+        {
+            return f_ValueToBoolean(node, defaultValue);
+        }
+
+        /// <summary>A date written as text (yyyy-MM-dd or dd.MM.yyyy) as an int date; DBNull when it is empty or no date.</summary>
+        private object getDateFromString(string value)
+        {
+            DateTime date;
+            if (DateTime.TryParseExact((value ?? "").Trim(), new[] { "yyyy-MM-dd", "dd.MM.yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+                return gf.DateToInt(date);
+            return DBNull.Value;
+        }
+
         private void ReadFileData(bool WithItems)
         {
             dlgProgressBar bar = new dlgProgressBar();

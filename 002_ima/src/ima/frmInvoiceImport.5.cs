@@ -146,6 +146,12 @@ namespace ima
             ce309a6cffc3d38046759d20d1b0a7982(null, null);
         }
 
+        /// <summary>A double click shows the details of the selected invoice.</summary>
+        private void ce309a6cffc3d38046759d20d1b0a7982(object sender, EventArgs e)
+        {
+            getFullDetails(sender, null);
+        }
+
         private void getFullDetails(object sender, DataGridViewCellEventArgs e)
         {
             // A CurrentID of -1 means no master row is selected, and in that case the details grid

@@ -17,7 +17,22 @@ namespace ima
     public partial class frmOutgoingItemsList_GroupedByItem : Repository.frmChildBase
     {
 
-        private Definitions.TDataSetStruct data;
+        /// <summary>
+        /// The tables of the list: the item movements (ITIN_, ITIN_DIRECTION 0 in, 1 out), the items
+        /// (ITM_), the documents (DPS_), the items' supplier types (ITT_) and the people (PPL_, the
+        /// warehouses with PPL_TYPE_ID 3), and the document type of a stock movement delivery note.
+        /// </summary>
+        private static class Definitions
+        {
+            public const string DB_TABLE_ITEM_IN_OUT = "item_in_out";
+            public const string DB_TABLE_ITEM = "itm_item";
+            public const string DB_TABLE_DPS_HEAD = "dps_head";
+            public const string DB_TABLE_ITEM_TYPE = "item_type";
+            public const string DB_TABLE_PEOPLE = "people";
+            public const int DB_DPS_TYPE_I_OUTGOING_STOCK_MOVEMENT_DELIVERY_NOTE = 11;
+        }
+
+        private global::Utils.Definitions.TDataSetStruct data;
         private string fWarehouses = "";
         public frmOutgoingItemsList_GroupedByItem()
         {
@@ -244,7 +259,7 @@ ORDER BY ITM_CODE";
 
             try
             {
-                Definitions.TDataSetStruct _setStruct = DBUtils.GetDataSet(sSQL);
+                global::Utils.Definitions.TDataSetStruct _setStruct = DBUtils.GetDataSet(sSQL);
 
                 cbxWarehouse.DataSource = null;
                 cbxWarehouse.Items.Clear();

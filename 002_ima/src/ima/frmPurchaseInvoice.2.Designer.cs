@@ -91,6 +91,7 @@ namespace ima
             this.lblDescription.Click += new System.EventHandler(this.lblDescription_LinkClicked);
             this.GridLista.CellPainting += new DataGridViewCellPaintingEventHandler(this.GridLista_CellPainting);
             this.GridLista.pBeforeCellPainting += new TBeforeCellPaintingEvent(this.GridLista_CellFormatting);
+            this.Load += new System.EventHandler(this.frmPurchaseInvoice_Load);
             this.pFilter.Dock = DockStyle.Top;
             this.pFilter.Height = 30;
             this.pnlButtons.Dock = DockStyle.Top;

@@ -18,6 +18,87 @@ namespace ima
 	{
 		// Set by frmMain.StartChildForm for the menu entries that open this screen.
 		public bool isForHistoryList, isForStock, isFromDeliveryLetter, IsForAll;
+
+		/// <summary>Set when an invoice made from a proforma is opened right away: that dialog deletes its new record when cancelled.</summary>
+		private bool DelRecord;
+		/// <summary>Whether the last invoice dialog was closed with OK.</summary>
+		private bool OpenAfterClose;
+
+		/// <summary>The invoice dialog's Setup results.</summary>
+		private enum tUpdateResult
+		{
+			eOK = 0,
+			eError = -1,
+			eWarning = -2
+		}
+
+		/// <summary>The list's columns (tblInvoice_SupplierPH) and its message for an invoice already taken over.</summary>
+		private static class clsPH
+		{
+			public const string ph_taken = "Račun je već preuzet i ne može se brisati.";
+			public const string ph_storno = "ph_storno";
+			public const string ph_code = "ph_code";
+			public const string ph_typeid = "ph_typeid";
+			public const string ph_calcAmount = "ph_calcAmount";
+			public const string ph_amount = "ph_amount";
+		}
+
+		/// <summary>The marks drawn in the attachment and notes columns: a document and a tick.</summary>
+		private static class images
+		{
+			public static readonly Image Document_Web_short = Mark(unchecked((int)0xFF1976D2), (x, y) => x > 1 && x < 10 && y > 0 && y < 11);
+			public static readonly Image ok = Mark(unchecked((int)0xFF388E3C), (x, y) => x < 5 ? Math.Abs(y - (x + 5)) <= 1 : Math.Abs(y - (14 - x)) <= 1);
+
+			static Image Mark(int argb, Func<int, int, bool> inside)
+			{
+				Bitmap bmp = new Bitmap(12, 12);
+				for (int x = 0; x < 12; x++)
+					for (int y = 0; y < 12; y++)
+						if (inside(x, y)) bmp.SetPixel(x, y, Color.FromArgb(argb));
+				return bmp;
+			}
+		}
+
+		/// <summary>
+		/// The purchase invoices of the list's kind (stock or not, all for the all-invoices entry) and the search text in their
+		/// number or supplier: each with its counts of attachments, revaluations and equalizations.
+		/// </summary>
+		private string GetSQLsentence()
+		{
+			string sql = "SELECT * FROM tblInvoice_SupplierPH WHERE 1 = 1";
+			if (!IsForAll) sql += isForStock ? " AND ph_forstock = 1" : " AND IFNULL(ph_forstock, 0) = 0";
+			if (txtSearch.Text.Trim() != "")
+				sql += " AND (ph_number LIKE '%" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtSearch.Text.Trim()) + "%' OR ph_supplier LIKE '%" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtSearch.Text.Trim()) + "%')";
+			return sql + " ORDER BY ph_id DESC";
+		}
+
+		/// <summary>The selected invoice alone, for its document reports.</summary>
+		private string GetSQLsentence_ByPHid()
+		{
+			return "SELECT * FROM tblInvoice_SupplierPH WHERE ph_id = " + GridLista.CurrentID;
+		}
+
+		/// <summary>The list is loaded as the form opens.</summary>
+		private void frmPurchaseInvoice_Load(object sender, EventArgs e)
+		{
+			gLoadData(-1);
+		}
+
+		/// <summary>Reloads the list and selects the invoice given (-1: none). A failed query is logged and keeps the list shown.</summary>
+		private void gLoadData(int id)
+		{
+			TDataSetStruct ds = DBUtils.GetDataSet(GetSQLsentence());
+			if (ds.BasePackage.Result != 0)
+			{
+				FileUtils.WriteInLogIMA("frmPurchaseInvoice.gLoadData: " + ds.BasePackage.LogMessage);
+				return;
+			}
+			foreach (DataRow dr in ds.dataSet.Tables[0].Rows)
+				dr["ph_type"] = pLanguageClass.lngMain.TranslateOneValue(dr["ph_type"].ToString());
+			GridFunctions.GetGridProperties(GridLista, this.Name);
+			GridLista.Setup(ds.dataSet, "ph_id", GV.gv.UserData.HeadersMultiline);
+			if (id != -1) GridLista.Locate("ph_id", id);
+		}
 		/// <summary>
 		/// Deletes the selected invoice. Only rows in claim or takenin status get past the first
 		/// check, and takenin rows with stock lines also stop here. A closed, non-reversed turnover

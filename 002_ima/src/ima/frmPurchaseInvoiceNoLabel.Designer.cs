@@ -31,6 +31,33 @@ namespace ima
         private pComponents.pComboBox cmbFilterColumn;
         private pComponents.pButton btnClearFilter;
         private pComponents.pButton btnFilterSettings;
+        // The list: the purchase invoices that bear no label yet (tblInvoice_SupplierPH), locked and keyed by ph_id.
+        private const string lockTableName = "tblInvoice_SupplierPH";
+        private const string keyFieldName = "ph_id";
+        private const string sqlSelectList = "SELECT ph_id, ph_number, ph_supplier, ph_date, ph_amount, ph_iscomplete AS IsComplete FROM tblInvoice_SupplierPH WHERE IFNULL(ph_label, '') = '' ORDER BY ph_id DESC";
+        private const string sqlReportData = sqlSelectList;
+        private const string reportFileName = @"\repPurchaseInvoicesNoLabel.frx";
+        private const string reportDataName = "ListaDS";
+        // Messages and log prefixes.
+        private const string msgSetupWarning = "The data the invoice needs are missing.";
+        private const string msgEditError = "The invoice could not be edited.";
+        private const string msgPrintError = "The list could not be printed.";
+        private const string logLoadError = "frmPurchaseInvoiceNoLabel, load: ";
+        private const string logEditError = "frmPurchaseInvoiceNoLabel, edit: ";
+        private const string logPrintError = "frmPurchaseInvoiceNoLabel, print: ";
+        // The resources and the fonts of the screen.
+        private const string resourceKeyGridMenuImages = "imlGridMenu.ImageStream";
+        private const string resourceKeyHiddenFields = "grdPurchaseInvoices.HiddenFields";
+        private const string gridMenuImageKey0 = "image0", gridMenuImageKey1 = "image1", gridMenuImageKey2 = "image2", gridMenuImageKey3 = "image3", gridMenuImageKey4 = "image4";
+        private const string fontNameHeader = "Tahoma";
+        private const string fontNameDefault = "Microsoft Sans Serif";
+        // The captions (translated by the tool strip's translation).
+        private const string textForm = "Purchase invoices without label";
+        private const string textToolStrip = "tsMain";
+        private const string textAdd = "Add", textEdit = "Edit", textDelete = "Delete", textRefresh = "Refresh", textPrint = "Print";
+        private const string textShortcutF7 = "F7", textShortcutF8 = "F8", textSearch = "Search", textSearchShortcutDisplay = "Ctrl+F";
+        private const string titleFilter = "Filter", textFilterValue = "Value", textFilterColumn = "Column", textClearFilter = "Clear", textFilterSettings = "Settings";
+
         private System.ComponentModel.IContainer components = null;
 
         public frmPurchaseInvoiceNoLabel()

@@ -17,6 +17,44 @@ namespace ima
 		// Set by frmMain.StartChildForm for the menu entries that open this screen.
 		public Defs.LocalDef.InvoiceType invType;
 		public bool isForHistoryList;
+		/// <summary>The invoices' table, as their records are locked.</summary>
+		private readonly string dbTable = "invoices";
+
+		/// <summary>The page rights of the kinds of sales invoices (the rights' page codes).</summary>
+		private static class GP
+		{
+			public const string int_frmSalesInvoice_Items_Advance = "SalesInvoiceAdvance";
+			public const string int_frmSalesInvoice_Items_Manual = "SalesInvoiceManual";
+			public const string int_frmSalesInvoice_Items_Normal = "SalesInvoiceNormal";
+			public const string int_frmSalesInvoice_Items_Simple = "SalesInvoiceSimple";
+		}
+
+		/// <summary>The queries of the invoice dialogs: the exchange rate sources, and an invoice by its ID (appended).</summary>
+		private static class CM
+		{
+			public const string sqlSelectChanger = "SELECT * FROM currencychanger ORDER BY ID";
+			public const string sqlSelectInvoice = "SELECT * FROM invoices WHERE invoice_id = ";
+		}
+
+		/// <summary>
+		/// Loads the invoices that FillDataSet's query gives and selects the invoice given (-1: none); the totals follow
+		/// the rows. A failed query is logged and keeps the list shown.
+		/// </summary>
+		private void FillDetails(int id)
+		{
+			TDataSetStruct ds = DBUtils.GetDataSet(FillDataSet());
+			if (ds.BasePackage.Result != 0)
+			{
+				FileUtils.WriteInLogIMA("frmSalesInvoice.FillDetails: " + ds.BasePackage.LogMessage);
+				return;
+			}
+			GridFunctions.GetGridProperties(gridControl1, this.Name);
+			gridControl1.Setup(ds.dataSet, "invoice_id", GV.gv.UserData.HeadersMultiline);
+			GridFunctions.PopulateFilterCombo(gridControl1, cmb_FilColumn);
+			if (id != -1)
+				gridControl1.Locate("invoice_id", id);
+			SetAllNumbers();
+		}
 		#region GridFunctions
 		/// <summary>
 		/// Recomputes the footer totals from the rows currently in the grid. Call it again after
@@ -104,10 +142,10 @@ namespace ima
 				switch (this.invResultYesNo.SelectedIndex)
 				{
 					case 1:
-						SqlString1 = SqlString1 + " AND invoices.is_sent='" + GV.cYES + "'";
+						SqlString1 = SqlString1 + " AND invoices.is_sent='" + GV.gv.cYES + "'";
 						break;
 					case 2:
-						SqlString1 = SqlString1 + " AND invoices.is_sent='" + GV.cNO + "'";
+						SqlString1 = SqlString1 + " AND invoices.is_sent='" + GV.gv.cNO + "'";
 						break;
 				}
 				// Indices 3 and 4 test whether a summary invoice id is present, not the notice
@@ -115,10 +153,10 @@ namespace ima
 				switch (this.invNkoUvedomlenieYesNo.SelectedIndex)
 				{
 					case 1:
-						SqlString1 = SqlString1 + " AND invoices.need_notice='" + GV.cYES + "'";
+						SqlString1 = SqlString1 + " AND invoices.need_notice='" + GV.gv.cYES + "'";
 						break;
 					case 2:
-						SqlString1 = SqlString1 + " AND invoices.need_notice='" + GV.cNO + "'";
+						SqlString1 = SqlString1 + " AND invoices.need_notice='" + GV.gv.cNO + "'";
 						break;
 					case 3:
 						SqlString1 = SqlString1 + " AND CHAR_LENGTH(invoices.summary_invoice_id) > 0 ";

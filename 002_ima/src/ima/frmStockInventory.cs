@@ -110,6 +110,59 @@ namespace ima {
 			action_field_enable();
 		}
 
+		/// <summary>Editing an inventory needs the right and an inventory in the list.</summary>
+		private void action_field_enable(){
+			tlbtnEdit.Enabled = GV.gv.pageRight.canEdit && grdMain.Rows.Count > 0;
+		}
+
+		/// <summary>The counted rows are hidden after the inventories are reloaded or generated, until they are shown again.</summary>
+		private void HideGridWhite(){
+			grdCollected.Visible = false;
+		}
+
+		/// <summary>
+		/// Shows the rows counted for the selected inventory (stockinventoryitems) and selects the row given (-1: none). A
+		/// failed query is logged and keeps the list hidden.
+		/// </summary>
+		private void Display_Disp_rows(int id){
+			TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM stockinventoryitems WHERE StockInventoryID = " + grdMain.CurrentID + " ORDER BY ID");
+			if (ds.BasePackage.Result != 0) {
+				FileUtils.WriteInLogIMA("frmStockInventory.Display_Disp_rows: " + ds.BasePackage.LogMessage);
+				return;
+			}
+			GridFunctions.GetGridProperties(grdCollected, this.Name);
+			grdCollected.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+			if (id != -1) grdCollected.Locate("ID", id);
+			grdCollected.Visible = true;
+		}
+
+		/// <summary>
+		/// The stock of each item in each of the warehouses given (comma-separated), from the stock movements, for a new
+		/// inventory: the stock held for the partners and warehouses to leave out is not counted, items without stock only
+		/// in the warehouses that take them; the rows are narrowed by the item filter (a row filter, empty: none).
+		/// </summary>
+		private DataTable rsRGetMovement2(string warehouseIDs, string removeWithPartnerIDs, string removeWithWHIDs, string zeroQuantityWHIDs, string itemFilter){
+			TDataSetStruct ds = DBUtils.GetDataSet(
+				"SELECT m.WarehouseID, m.ItemID, i.Name AS ItemName, m.PartnerID, SUM(m.Quantity) AS Quantity, " +
+				"CASE WHEN SUM(m.Quantity) = 0 THEN 0 ELSE SUM(m.Quantity * m.UnitPrice) / SUM(m.Quantity) END AS UnitPrice, i.group_warehouse_id " +
+				"FROM stockmovements m LEFT JOIN items i ON i.ID = m.ItemID " +
+				"WHERE FIND_IN_SET(m.WarehouseID, @warehouses) AND NOT FIND_IN_SET(IFNULL(m.PartnerID, -1), @partners) AND NOT FIND_IN_SET(m.WarehouseID, @removedWarehouses) " +
+				"GROUP BY m.WarehouseID, m.ItemID, i.Name, m.PartnerID, i.group_warehouse_id " +
+				"HAVING SUM(m.Quantity) <> 0 OR FIND_IN_SET(m.WarehouseID, @zeroWarehouses) ORDER BY m.WarehouseID, i.Name",
+				new MySql.Data.MySqlClient.MySqlParameter[] {
+					DBUtils.GetDBParamString("@warehouses", warehouseIDs ?? ""), DBUtils.GetDBParamString("@partners", removeWithPartnerIDs ?? ""),
+					DBUtils.GetDBParamString("@removedWarehouses", removeWithWHIDs ?? ""), DBUtils.GetDBParamString("@zeroWarehouses", zeroQuantityWHIDs ?? "") });
+			if (ds.BasePackage.Result != 0) {
+				FileUtils.WriteInLogIMA("frmStockInventory.rsRGetMovement2: " + ds.BasePackage.LogMessage);
+				return new DataTable();
+			}
+			DataTable movement = ds.dataSet.Tables[0];
+			if (string.IsNullOrEmpty(itemFilter)) return movement;
+			DataTable filtered = movement.Clone();
+			foreach (DataRow row in movement.Select(itemFilter)) filtered.ImportRow(row);
+			return filtered;
+		}
+
 		private void insertToolStripMenuItem_Click(object sender, EventArgs e){
 			dlgStockInventory frm = new dlgStockInventory();
 			try {

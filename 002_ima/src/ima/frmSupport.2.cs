@@ -352,5 +352,59 @@ namespace ima
 			lblsett1_use_own_email_server.Text = displaySubcontractNum(SettingsFromDB.sett1_use_own_email_server);
 			lblsettmain_billcity_apikey.Text = SettingsFromDB.settmain_billcity_apikey;
 		}
+
+		/// <summary>
+		/// The texts of the settings labels (keys of the program's translation, shown translated) and
+		/// the translation itself.
+		/// </summary>
+		private static class lng
+		{
+			public const string cYes = "Yes";
+			public const string cNo = "No";
+			public const string cInvoiceDate = "Invoice date";
+			public const string cDeliverydate = "Delivery date";
+			public const string cHigher = "Higher";
+			public const string cEquals = "Equals";
+			public const string cDouble = "Double";
+			public const string cSegmentVeh = "Segment / vehicle";
+			public const string cOrderServiceQty = "Order / service quantity";
+			/// <summary>Shown in place of a stored password.</summary>
+			public const string cCharWritten = "********";
+
+			public static string TranslateOneValue(string text)
+			{
+				return Utils.pLanguageClass.lngMain.TranslateOneValue(text);
+			}
+		}
+
+		/// <summary>A yes/no setting as its label shows it: the translated Yes or No.</summary>
+		private string displaySubcontractNum(bool value)
+		{
+			return value ? lng.TranslateOneValue(lng.cYes) : lng.TranslateOneValue(lng.cNo);
+		}
+
+		/// <summary>
+		/// The document number restart setting's part of the screen. No file of this part holds that
+		/// setting or its labels, so there is nothing to fill.
+		/// </summary>
+		private void loadqDocDenominatorRestart()
+		{
+		}
+
+		/// <summary>
+		/// The default export formats' part of the screen. No file of this part holds those settings or
+		/// their labels, so there is nothing to fill.
+		/// </summary>
+		private void loaddefaultexportformats()
+		{
+		}
+
+		/// <summary>
+		/// The Outlook e-mail profiles' part of the screen. No file of this part holds those settings or
+		/// their labels, so there is nothing to fill.
+		/// </summary>
+		private void loadOutlookEmailProfiles()
+		{
+		}
     }
 }

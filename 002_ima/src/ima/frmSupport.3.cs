@@ -210,6 +210,26 @@ namespace ima{
 			TableStyle_TaxTypes();
 		}
 
+		/// <summary>The codes of the VAT kinds' display (VatType.VatShowType) and of the tax kinds (TaxType.TaxKind).</summary>
+		private static class ImaConstGeneralSetting{
+			public enum ShowTypes{ Normal = 0, Hidden = 1 }
+			public enum TaxKind{ Base = 0, Discount = 1, InWithTax = 2, ManyTax = 3 }
+		}
+
+		/// <summary>Loads the screen's lists: the exchange rates, the VAT and tax kinds and the image sizes.</summary>
+		private void TableStyle_Support(){
+			TableStyle_Currency_CBR();
+			TableStyle_VatTypes();
+			TableStyle_TaxTypes();
+			TableStyle_UploadedImageSizes();
+		}
+
+		/// <summary>Shows the settings and the lists when the screen opens.</summary>
+		private void frmSupport_Load(object sender,System.EventArgs e){
+			LoadGridFromDb();
+			TableStyle_Support();
+		}
+
 		protected override void Dispose( bool disposing ){
 
 			// Only managed disposal releases this field, and base.Dispose always runs last.

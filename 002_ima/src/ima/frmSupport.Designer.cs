@@ -836,6 +836,7 @@ namespace ima
 			this.c57ac560d7ca30a8057cff25b108d908f.Click += new System.EventHandler(this.pToolStripButton_TaxTypes_Rates_Click);
 			this.pToolStripButton_TaxTypes_Rates.Click += new System.EventHandler(this.pToolStripButton_TaxTypes_Rates_Click);
 			this.pToolStripButton_UploadedImageSizes.Click += new System.EventHandler(this.pToolStripButton_UploadedImageSizes_Click);
+			this.Load += new System.EventHandler(this.frmSupport_Load);
 			this.c2906a01d24e4451e20848fb1828e82fa.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_VatTypes_DoubleClick);
 			this.cbba140231c17777b13427c6f557172b9.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_TaxTypes_DoubleClick);
 			this.ClientSize = new System.Drawing.Size(1000, 700);

@@ -520,7 +520,7 @@ namespace ima.HR
         /// <summary>An employee's birth date (yyyymmdd); -1 when it is not known.</summary>
         public static int GetBirthDate(int emplID)
         {
-            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT BirthDate FROM employees WHERE ID = " + emplID);
+            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT BirthDate FROM employees WHERE id = " + emplID);
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return -1;
             return FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][0], -1);
         }

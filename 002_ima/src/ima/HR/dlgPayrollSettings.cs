@@ -13,6 +13,79 @@ namespace ima.HR
 {
     public partial class dlgPayrollSettings : Repository.dlgLeftMenuBase, IMessageFilter
     {
+        #region Members
+        private const int WM_MOUSEWHEEL = 522;
+        private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab = null;
+        // The pages that the left menu's labels select (their Tag is the page index).
+        private pTabControl c78c85fcb76181fa9f917b1e4818ff035;
+        // The scrolling panel of the settings page whose fields tabPage2_Resize lays out.
+        private pPanel cb1b667045d2a3aa70554eb935657c518;
+        // The control placed under the laid-out fields.
+        private Control cacf5740b2b7d48a135962fd047870df0;
+        // The row selected on the calling form (SetcFormRowSelectedIndex).
+        private int c9f4ea0d25fc0fb85a2a2aefff6bb0c19 = -1;
+        // Cleared while the GL account dialog adds an account, set again once the accounts are reloaded.
+        private bool SyncGrid = true;
+        // The GL accounts the settings choose from (LoadGLAccounts).
+        private Utils.Definitions.TDataSetStruct GLAccounts;
+        #endregion
+
+        /// <summary>
+        /// Opens the dialog on the given page of the left menu.
+        /// </summary>
+        public void InitForm(int page)
+        {
+            if (c78c85fcb76181fa9f917b1e4818ff035 != null && page >= 0 && page < c78c85fcb76181fa9f917b1e4818ff035.TabCount)
+                c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex = page;
+        }
+
+        /// <summary>
+        /// Ends the edit of the focused control, so that its value is taken before another dialog opens.
+        /// </summary>
+        private void CheckPendingChanges()
+        {
+            this.Validate();
+        }
+
+        /// <summary>
+        /// Reloads the GL accounts (GLAccounts table) the settings choose from.
+        /// </summary>
+        private void LoadGLAccounts()
+        {
+            GLAccounts = DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Code, FullName FROM GLAccounts ORDER BY Code");
+            if (GLAccounts.BasePackage.Result != 0)
+                FileUtils.WriteInLogIMA("dlgPayrollSettings.LoadGLAccounts: " + GLAccounts.BasePackage.LogMessage);
+            SyncGrid = true;
+        }
+
+        private void SuspendDrawing()
+        {
+            this.SuspendLayout();
+        }
+
+        private void ResumeDrawing()
+        {
+            this.ResumeLayout(true);
+            this.Refresh();
+        }
+
+        /// <summary>
+        /// Holds the layout back while the dialog is resized and lays it out once at the end.
+        /// </summary>
+        private static class ResizeUpdatedScreenEnabler
+        {
+            public static void Begin(Form form)
+            {
+                form.SuspendLayout();
+            }
+
+            public static void Update(Form form)
+            {
+                form.ResumeLayout(true);
+                form.Refresh();
+            }
+        }
+
         #region  Event: tabButton-en
 
         private void t_label_MouseEnter(object sender, System.EventArgs e)
@@ -176,7 +249,7 @@ namespace ima.HR
         }
         public bool PreFilterMessage(ref Message m)
         {
-            if (m.Msg == cecec2c2a9cd57967e74e1fb5d4bdbb59)
+            if (m.Msg == WM_MOUSEWHEEL)
             {
                 // get the control which is under the current cursor position
                 Control ctrl = Control.FromChildHandle(m.HWnd);
@@ -192,7 +265,7 @@ namespace ima.HR
                         // set the handle of m to the handle of our container panel:
                         m.HWnd = cb1b667045d2a3aa70554eb935657c518.Handle;
                         // scroll panel:
-                        cb1b667045d2a3aa70554eb935657c518.HandleMouseWheel(m);
+                        cb1b667045d2a3aa70554eb935657c518.c4e3b8f140b8551e276a8290f2b3aad16(m);
                         // Returning true consumes the message, so the child control under the
                         // cursor does not also react to the wheel.
                         return true;

@@ -229,7 +229,7 @@ namespace ima.HR
 
                 // In this grid the payroll id column is "enterprise", and Locate uses that same
                 // key.
-                grdPayrolls.Setup(dsc.dataSet, "enterprise", Utils.GV.gv.UserData.HeadersMultiline);
+                grdPayrolls.Setup(dsc.dataSet, "enterprise", GV.gv.UserData.HeadersMultiline);
                 if (rYear_RecordID != -1)
                     grdPayrolls.Locate("enterprise", rYear_RecordID);
             }
@@ -515,7 +515,7 @@ namespace ima.HR
                     dlg1.btnOK.Visible = false;
                     dlg1.btnCancel.Text = gf.tr("Zatvoriť");
                     dlg1.btnCancel.Visible = true;
-                    dlg1.btnCancel.Image = DataResource.check2;
+                    dlg1.btnCancel.Image = Properties.Resources.check2;
 
                     DataRow[] rws = dt1.Select("create_m");
                     if (rws.Length > 0)
@@ -784,7 +784,7 @@ namespace ima.HR
             // 
             // btnNewPayroll
             // 
-            this.btnNewPayroll.Image = DataResource.document_add;
+            this.btnNewPayroll.Image = Properties.Resources.document_add;
             this.btnNewPayroll.ImageTransparentColor = Color.Magenta;
             this.btnNewPayroll.Name = "btnNewPayroll";
             this.btnNewPayroll.Padding = new Padding(20, 0, 0, 0);
@@ -794,7 +794,7 @@ namespace ima.HR
             // 
             // btnNewPartialPayroll
             // 
-            this.btnNewPartialPayroll.Image = DataResource.document_add;
+            this.btnNewPartialPayroll.Image = Properties.Resources.document_add;
             this.btnNewPartialPayroll.ImageTransparentColor = Color.Magenta;
             this.btnNewPartialPayroll.Name = "btnNewPartialPayroll";
             this.btnNewPartialPayroll.Padding = new Padding(20, 0, 0, 0);
@@ -804,7 +804,7 @@ namespace ima.HR
             // 
             // btnEditPayroll
             // 
-            this.btnEditPayroll.Image = DataResource.Edit_new;
+            this.btnEditPayroll.Image = Properties.Resources.Edit_new;
             this.btnEditPayroll.ImageTransparentColor = Color.Magenta;
             this.btnEditPayroll.Name = "btnEditPayroll";
             this.btnEditPayroll.Padding = new Padding(20, 0, 0, 0);
@@ -814,7 +814,7 @@ namespace ima.HR
             // 
             // btnDeletePayroll
             // 
-            this.btnDeletePayroll.Image = DataResource.document_delete;
+            this.btnDeletePayroll.Image = Properties.Resources.document_delete;
             this.btnDeletePayroll.ImageTransparentColor = Color.Magenta;
             this.btnDeletePayroll.Name = "btnDeletePayroll";
             this.btnDeletePayroll.Padding = new Padding(20, 0, 0, 0);
@@ -829,7 +829,7 @@ namespace ima.HR
             // 
             // btnRefreshPayrolls
             // 
-            this.btnRefreshPayrolls.Image = DataResource.Refresh;
+            this.btnRefreshPayrolls.Image = Properties.Resources.Refresh;
             this.btnRefreshPayrolls.ImageTransparentColor = Color.Magenta;
             this.btnRefreshPayrolls.Name = "btnRefreshPayrolls";
             this.btnRefreshPayrolls.Padding = new Padding(20, 0, 0, 0);
@@ -839,7 +839,7 @@ namespace ima.HR
             // 
             // btnCancelPayroll
             // 
-            this.btnCancelPayroll.Image = DataResource.Undo;
+            this.btnCancelPayroll.Image = Properties.Resources.Undo;
             this.btnCancelPayroll.ImageTransparentColor = Color.Magenta;
             this.btnCancelPayroll.Name = "btnCancelPayroll";
             this.btnCancelPayroll.Padding = new Padding(20, 0, 0, 0);
@@ -1102,7 +1102,7 @@ namespace ima.HR
             // 
             // btnEditEmployee
             // 
-            this.btnEditEmployee.Image = DataResource.Edit_new;
+            this.btnEditEmployee.Image = Properties.Resources.Edit_new;
             this.btnEditEmployee.ImageTransparentColor = Color.Magenta;
             this.btnEditEmployee.Name = "btnEditEmployee";
             this.btnEditEmployee.Padding = new Padding(20, 0, 0, 0);
@@ -1113,7 +1113,7 @@ namespace ima.HR
             // 
             // btnEditWorkRelation
             // 
-            this.btnEditWorkRelation.Image = DataResource.Edit_new;
+            this.btnEditWorkRelation.Image = Properties.Resources.Edit_new;
             this.btnEditWorkRelation.ImageTransparentColor = Color.Magenta;
             this.btnEditWorkRelation.Name = "btnEditWorkRelation";
             this.btnEditWorkRelation.Padding = new Padding(20, 0, 0, 0);
@@ -1123,7 +1123,7 @@ namespace ima.HR
             // 
             // btnDelete
             // 
-            this.btnDelete.Image = DataResource.document_delete;
+            this.btnDelete.Image = Properties.Resources.document_delete;
             this.btnDelete.ImageTransparentColor = Color.Magenta;
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Padding = new Padding(20, 0, 0, 0);
@@ -1140,7 +1140,7 @@ namespace ima.HR
             // btnCreateLists
             // 
             this.btnCreateLists.CheckOnClick = true;
-            this.btnCreateLists.Image = DataResource.Edit_Text_Document_Add;
+            this.btnCreateLists.Image = Properties.Resources.Edit_Text_Document_Add;
             this.btnCreateLists.ImageTransparentColor = Color.Magenta;
             this.btnCreateLists.Name = "btnCreateLists";
             this.btnCreateLists.Size = new Size(91, 20);
@@ -1149,7 +1149,7 @@ namespace ima.HR
             // 
             // btnRefresh
             // 
-            this.btnRefresh.Image = DataResource.Refresh;
+            this.btnRefresh.Image = Properties.Resources.Refresh;
             this.btnRefresh.ImageTransparentColor = Color.Magenta;
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Padding = new Padding(20, 0, 0, 0);
@@ -1165,7 +1165,7 @@ namespace ima.HR
             // btnPayrollAccounting
             // 
             this.btnPayrollAccounting.CheckOnClick = true;
-            this.btnPayrollAccounting.Image = DataResource.Table_Entry_Move_Up;
+            this.btnPayrollAccounting.Image = Properties.Resources.Table_Entry_Move_Up;
             this.btnPayrollAccounting.ImageTransparentColor = Color.Magenta;
             this.btnPayrollAccounting.Name = "btnPayrollAccounting";
             this.btnPayrollAccounting.Size = new Size(125, 20);

@@ -145,7 +145,7 @@ namespace ima.HotelEvents
                 }
                 else
                 {
-                    TDataSetStruct dts = DBUtils.GetDataSet(DBConstants.hevj_pk_id + recID);
+                    TDataSetStruct dts = DBUtils.GetDataSet("SELECT * FROM " + DBConstants.hevj + " WHERE " + DBConstants.hevj_pk_id + DBFields.FIELD_EQUAL + recID);
                     // A failed read aborts Setup before any control is filled.
                     if (dts.BasePackage.Result != 0) return -1;
                     DataRow dr = dts.dataSet.Tables[0].Rows[0];

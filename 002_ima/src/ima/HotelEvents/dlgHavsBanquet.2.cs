@@ -14,15 +14,15 @@ namespace ima.HotelEvents
     {
         private void EditTemplateText_Click(object sender, EventArgs e)
         {
-            this.cbf6dd3558e76cb428d71ee7a34c263ff = false;
+            this.changed = false;
             // The saved template id differs from the one picked in the combo. A value of -1 means
             // no template was saved yet, so the new one is applied without asking. Otherwise the
             // user must confirm replacing it, and answering No cancels the edit.
-            if (this.c0d4c6942bdffb86ab06cb65e885eaa70 != Functions.ComboSelValue(this.c810275ec3499914a1dd8611cc3630248))
+            if (this.recIDContract != Functions.ComboSelValue(this.pMultiColumnCombo1))
             {
-                if (this.c0d4c6942bdffb86ab06cb65e885eaa70 == -1)
+                if (this.recIDContract == -1)
                 {
-                    this.cbf6dd3558e76cb428d71ee7a34c263ff = true;
+                    this.changed = true;
                 }
                 else
                 {
@@ -30,15 +30,15 @@ namespace ima.HotelEvents
                     {
                         return;
                     }
-                    this.cbf6dd3558e76cb428d71ee7a34c263ff = true;
+                    this.changed = true;
                 }
             }
-            if (this.cbf6dd3558e76cb428d71ee7a34c263ff)
+            if (this.changed)
             {
                 // Applying the template runs inside one transaction and is committed before the
                 // text editor opens, so the editor loads the newly applied template.
                 DatabaseUtils.DBUtils.BeginTransaction();
-                this.c3ddffeee8715235716f1505bf353d783();
+                this.SaveActualContactTemplate();
                 DatabaseUtils.DBUtils.Commit();
             }
             dlgHotelEventTemplateTextEdit edit = new dlgHotelEventTemplateTextEdit();
@@ -50,17 +50,17 @@ namespace ima.HotelEvents
         private void SelectItemGroups_Click(object sender, EventArgs e)
         {
             dlgHAVSSelectItemGroups groups = new dlgHAVSSelectItemGroups {
-                discount_percent = FinFunc.GetObjValDecimal(this.cfff6b4a0e7c714000eb62376c90cee1e.Text, 0M, false)
+                discount_percent = FinFunc.GetObjValDecimal(this.pTextBox4.Text, 0M, false)
             };
             // The event length in days is taken from the begin and end date and time pickers.
             // Anything under one day is treated as one day, and partial days round up, so 30 hours
             // gives 1.25 and is passed on as 2.
-            double days = gf.DateDifferenceInHours(this.dtpDateBegin.Value, this.dtpTimeBegin.Value, this.dtpDateEnd.Value, this.caf3f36d42d8c884f280334ac8ce9ca90.Value) / 24.0;
+            double days = gf.DateDifferenceInHours(this.dtpDateBegin.Value, this.dtpTimeBegin.Value, this.dtpDateEnd.Value, this.dtpTimeEnd.Value) / 24.0;
             if (days < 1.0)
             {
                 days = 1.0;
             }
-            groups.Setup(this.cf58e7376b27a4bdf0e4eaef40896dd2c, this.cfe1b0e7aca3903e80c2fd2bfb4ac8473.SelectedIndex, Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7), (int) Math.Ceiling(days));
+            groups.Setup(this.whDocID, this.cbxStatus.SelectedIndex, Functions.ComboSelValue(this.cbxCurrency), (int) Math.Ceiling(days));
             DialogResult result = groups.ShowDialog();
             groups.Dispose();
             // Items are reloaded whatever the group dialog returned, because it may already have
@@ -72,7 +72,7 @@ namespace ima.HotelEvents
         {
             // Deletes the record for the grid's current row by its id column, then reloads the
             // items.
-            int deleted = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1412673), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390684), this.c07df75b5ce23b41865afe72199fbc133.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390684)].Value, true, false, true);
+            int deleted = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1412673), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390684), this.pDBGridViewSimple1.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390684)].Value, true, false, true);
             this.GetItems();
         }
 
@@ -132,25 +132,25 @@ namespace ima.HotelEvents
                         // previous value and gets it back. The one that did raise it is set to the
                         // newly created partner.
                         int otherPartnerId = -1;
-                        if (sender == this.c5ab18f398f3d1e0dd32531f65fb131df)
+                        if (sender == this.dlgHavsTransactionID)
                         {
-                            otherPartnerId = Functions.ComboSelValue(this.c5ab18f398f3d1e0dd32531f65fb131df);
+                            otherPartnerId = Functions.ComboSelValue(this.dlgHavsTransactionID);
                         }
                         else
                         {
-                            otherPartnerId = Functions.ComboSelValue(this.cd4f8bc44af739e0d297c491cb3b8063b);
+                            otherPartnerId = Functions.ComboSelValue(this.dlgHavsAccRecordsID);
                         }
-                        Functions.FillMultiColumnCombo(this.c5ab18f398f3d1e0dd32531f65fb131df, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), partners.dataSet, false, true);
-                        Functions.FillMultiColumnCombo(this.cd4f8bc44af739e0d297c491cb3b8063b, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), partners.dataSet, false, true);
-                        if (sender == this.cd4f8bc44af739e0d297c491cb3b8063b)
+                        Functions.FillMultiColumnCombo(this.dlgHavsTransactionID, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), partners.dataSet, false, true);
+                        Functions.FillMultiColumnCombo(this.dlgHavsAccRecordsID, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3138), partners.dataSet, false, true);
+                        if (sender == this.dlgHavsAccRecordsID)
                         {
-                            Functions.SetComboValue(this.cd4f8bc44af739e0d297c491cb3b8063b, simple.recID);
-                            Functions.SetComboValue(this.c5ab18f398f3d1e0dd32531f65fb131df, otherPartnerId);
+                            Functions.SetComboValue(this.dlgHavsAccRecordsID, simple.recID);
+                            Functions.SetComboValue(this.dlgHavsTransactionID, otherPartnerId);
                         }
                         else
                         {
-                            Functions.SetComboValue(this.c5ab18f398f3d1e0dd32531f65fb131df, simple.recID);
-                            Functions.SetComboValue(this.cd4f8bc44af739e0d297c491cb3b8063b, otherPartnerId);
+                            Functions.SetComboValue(this.dlgHavsTransactionID, simple.recID);
+                            Functions.SetComboValue(this.dlgHavsAccRecordsID, otherPartnerId);
                         }
                     }
                 }
@@ -180,36 +180,36 @@ namespace ima.HotelEvents
             decimal columnTotal = 0M;
             decimal grossTotal = 0M;
             decimal netTotal = 0M;
-            foreach (DataGridViewRow row in this.c07df75b5ce23b41865afe72199fbc133.Rows)
+            foreach (DataGridViewRow row in this.pDBGridViewSimple1.Rows)
             {
                 columnTotal += FinFunc.GetObjValDecimal(((pTextBoxCellValue) row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390718)].Value).Text, 0M, false);
                 grossTotal += FinFunc.GetObjValDecimal(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390361)].Value, 0M, false);
                 netTotal += FinFunc.GetObjValDecimal(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390453)].Value, 0M, false);
             }
-            this.c1f8889a286217fcea1d5e151edebba7b.Text = Functions.MakeDouble(columnTotal);
-            this.c4fe9783959141b80c7a3824b4e6f25b8.Text = Functions.MakeDouble(grossTotal);
-            this.c43f8f99423c810b43d32afb0c79c7661.Text = Functions.MakeDouble(netTotal);
+            this.pLabel22.Text = Functions.MakeDouble(columnTotal);
+            this.pLabel24.Text = Functions.MakeDouble(grossTotal);
+            this.pLabel26.Text = Functions.MakeDouble(netTotal);
         }
 
         private void ItemsGrid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             // Saves the cell text before editing starts in the four columns that drive the row
             // amounts, so that CellEndEdit can tell whether the value actually changed.
-            if (e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390384)].Index)
+            if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390384)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
-            else if (e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390474)].Index)
+            else if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390474)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
-            else if (e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390411)].Index)
+            else if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390411)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
-            else if (e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390432)].Index)
+            else if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390432)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
         }
 
@@ -219,11 +219,11 @@ namespace ima.HotelEvents
             // throw.
             if ((e.RowIndex != -1) && (e.ColumnIndex != -1))
             {
-                DataGridViewRow row = this.c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex];
+                DataGridViewRow row = this.pDBGridViewSimple1.Rows[e.RowIndex];
                 // A row is recomputed only when one of the four input columns was edited and its
                 // text differs from the value saved when editing began. Totals are refreshed after
                 // any edit.
-                if (((e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390384)].Index) || (e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390411)].Index) || (e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390474)].Index) || (e.ColumnIndex == this.c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390432)].Index)) && ((row.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != this.cc31d40e248886ccd4c857107f0b99b0e))
+                if (((e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390384)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390411)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390474)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390432)].Index)) && ((row.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != this.cc31d40e248886ccd4c857107f0b99b0e))
                 {
                     this.RecalculateRow(row, true);
                 }
@@ -309,23 +309,23 @@ namespace ima.HotelEvents
             {
                 DialogResult result = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1413309), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
             }
-            else if (this.ce24f19d8ef302284e3d37adfca74ecc0())
+            else if (this.SaveRecord())
             {
                 DatabaseUtils.DBUtils.RunOneSQLwException(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1397652) + this.recID, true);
                 // The dialog returns OK after the delete. The flag set next is assigned before the
                 // closing call runs.
                 base.DialogResult = DialogResult.OK;
                 this.c16aaf4d6ae641d5717d1a1bf30a22ffc = 1;
-                this.c0d32f869ed7a39abd25ecb64078fa511();
+                this.ApplyReadOnlyProperties();
             }
         }
 
         protected override void Dispose(bool disposing)
         {
             // Disposes the held component before the base form releases its own resources.
-            if (disposing && (this.c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (this.components != null))
             {
-                this.c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }

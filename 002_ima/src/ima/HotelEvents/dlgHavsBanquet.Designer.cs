@@ -156,10 +156,10 @@ namespace ima.HotelEvents
                     return -1;
 
                 DataRow row = data.dataSet.Tables[0].Rows[0];
-                FillFields(row);
+                SetFormData(row);
                 SetControlsState();
                 GetItems();
-                CalculateTotals();
+                UpdateTotals();
                 loading = false;
                 return 0;
             }

@@ -180,7 +180,7 @@ namespace ima.HotelEvents
                 // never uses up a second number.
                 if (gf.IsNullOrDBNull(rows.dataSet.Tables[0].Rows[0][HotelEventsTable.NoSerieNr]))
                 {
-                    NoSeriesNew.StructNoSeries NoSeriesStruct = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.hotelevent, gf.IntToDate(dtpDate.Value).Year);
+                    NoSeriesNew.StructNoSeries NoSeriesStruct = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.hotelevent, gf.IntToDate(dtpDate.Value).Year, false);
                     MySql.Data.MySqlClient.MySqlCommand command = DBUtils.CommandUpdate();
                     // Manual series skip the confirmation and the number write, but the guest
                     // group rows are still deleted below.
@@ -195,7 +195,7 @@ namespace ima.HotelEvents
                         // The series is read again after the user answers, because another user
                         // may have taken the number while the question was open. If the two
                         // numbers differ, everything is rolled back and the user must start over.
-                        NoSeriesNew.StructNoSeries NoSeriesStruct1 = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.hotelevent, gf.IntToDate(dtpDate.Value).Year);
+                        NoSeriesNew.StructNoSeries NoSeriesStruct1 = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.hotelevent, gf.IntToDate(dtpDate.Value).Year, false);
                         if (NoSeriesStruct1.NextNr != NoSeriesStruct.NextNr)
                         {
                             DialogResult result = gf.pMessage("Det har skapats ett nytt nummer under tiden för denna sida har varit öppen, avbryt och börja om", MessageBoxButtons.OK, MessageBoxIcon.Warning);

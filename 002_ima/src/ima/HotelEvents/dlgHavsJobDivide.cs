@@ -46,6 +46,7 @@ namespace ima.HotelEvents
                 FileUtils.WriteInLogIMA("dlgHavsJobDivide.RefreshData: " + ds.BasePackage.LogMessage);
                 return;
             }
+            GridFunctions.GetGridProperties(grdDivide, Name);
             grdDivide.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
             if (selectID != -1) grdDivide.Locate("id", selectID);
             tsbNew.Enabled = GV.gv.pageRight.canInsert;
@@ -134,6 +135,7 @@ namespace ima.HotelEvents
             this.grdDivide.AllowUserToAddRows = false;
             this.grdDivide.AllowUserToDeleteRows = false;
             this.grdDivide.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdDivide.GridSettings = this.grs;
             this.grdDivide.Name = "grdDivide";
             this.grdDivide.ReadOnly = true;
             this.grdDivide.TabIndex = 0;

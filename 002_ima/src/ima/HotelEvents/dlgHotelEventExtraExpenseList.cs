@@ -31,6 +31,7 @@ namespace ima.HotelEvents
                 FileUtils.WriteInLogIMA("dlgHotelEventExtraExpenseList.Setup: " + ds.BasePackage.LogMessage);
                 return;
             }
+            GridFunctions.GetGridProperties(grdExpenses, Name);
             grdExpenses.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
         }
 
@@ -51,6 +52,7 @@ namespace ima.HotelEvents
             this.grdExpenses.AllowUserToAddRows = false;
             this.grdExpenses.AllowUserToDeleteRows = false;
             this.grdExpenses.Dock = DockStyle.Fill;
+            this.grdExpenses.GridSettings = this.grs;
             this.grdExpenses.Name = "grdExpenses";
             this.grdExpenses.ReadOnly = true;
             // 

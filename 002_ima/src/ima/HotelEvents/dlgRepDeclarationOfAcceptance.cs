@@ -94,7 +94,7 @@ namespace ima.HotelEvents
                             "left join passenger p on p.pass_pk_id = hm.st_id_hoteleventdelivered\r\n" +
                             "left join employee e on e.employee_pk_id = hm.st_id_carrier\r\n" +
                             "left join telephone tele on tele.tel_pk_id = p.tel_pk_id\r\n" +
-                            "where hotelevent_id ={0};", hotevID.ToString(), Functions.EmployeeNameSQL("e"));
+                            "where hotelevent_id ={0};", hotevID.ToString(), Functions.EmployeeNameSQL("e", ""));
 
                 TDataSetStruct tDataSetStruct = DBUtils.GetDataSet(sql);
 

@@ -31,6 +31,7 @@ namespace ima.HotelEvents
         private pCheckBox chbRepPrint;
         private pCheckBox chbRepEmail;
         private pCheckBox checkIncludeSummary;
+        private pButton btnEmail1;
         private IContainer components = null;
 
         public dlgRepHotelEventOffer()
@@ -527,6 +528,7 @@ namespace ima.HotelEvents
             DataGridViewCellStyle defaultCellStyle = new DataGridViewCellStyle();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(dlgRepHotelEventOffer));
             this.btnReprint = new pButton();
+            this.btnEmail1 = new pButton();
             this.lblSource = new pLabel();
             this.radioFormular = new pRadioButton();
             this.radioGridSource = new pRadioButton();
@@ -604,6 +606,8 @@ namespace ima.HotelEvents
             // 
             this.btnEmail1.Location = new Point(-59, 4);
             this.btnEmail1.Visible = false;
+            this.btnEmail1.Name = "btnEmail1";
+            this.pPanel3.Controls.Add(this.btnEmail1);
             // 
             // chbShowPrintedAtFromRepository
             // 

@@ -16,11 +16,11 @@ namespace ima.Support
             int docId = -1;
             int altDocId = -1;
             Definitions.TDataSetStruct data;
-            if (caa1aa17dec50783ad683f36ca7cf2675.Checked)
+            if (radioButtonSystemReportOption2.Checked)
             {
                 // Text that GetObjValInt cannot read falls back to -1. The query then runs with -1
                 // and is caught by the empty-result check below.
-                altDocId = FinFunc.GetObjValInt(c1816fd79803509b6d82dbab69f16ba93.Text, -1);
+                altDocId = FinFunc.GetObjValInt(textBoxSystemReportSearch.Text, -1);
                 data = DatabaseUtils.DBUtils.GetDataSet(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2982250) + altDocId);
                 // If no row comes back, the grids are left untouched. Whatever was loaded before
                 // stays on screen.
@@ -41,7 +41,7 @@ namespace ima.Support
             {
                 // This branch mirrors the one above for the other document kind, with its own
                 // query, flag column and messages.
-                docId = FinFunc.GetObjValInt(c1816fd79803509b6d82dbab69f16ba93.Text, -1);
+                docId = FinFunc.GetObjValInt(textBoxSystemReportSearch.Text, -1);
                 data = DatabaseUtils.DBUtils.GetDataSet(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2982564) + docId);
                 if (data.dataSet.Tables[0].Rows.Count == 0)
                 {
@@ -70,22 +70,22 @@ namespace ima.Support
             if (altDocId == -1)
             {
                 Definitions.TDataSetStruct data = cffa29f42259e392048a844340066d65c(docId);
-                c94b66cd79ce032083b70f93bad9c27f0.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
+                dgvSystemReportStepTimes.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
             }
             else
             {
                 Definitions.TDataSetStruct data = c6854fe54563889d041fb1ab5576d503c(altDocId);
-                c94b66cd79ce032083b70f93bad9c27f0.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
+                dgvSystemReportStepTimes.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
             }
             if (altDocId == -1)
             {
                 Definitions.TDataSetStruct data = c13929c06cc9a396d6af9259225995dd8(docId);
-                c3b4e4eb3fb532206ef4eb5c95a3d7629.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
+                dgvSystemReportStepProblems.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
             }
             else
             {
                 Definitions.TDataSetStruct data = cb7674f9a1e8404e5dd770a47952f9b30(altDocId);
-                c3b4e4eb3fb532206ef4eb5c95a3d7629.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
+                dgvSystemReportStepProblems.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(180693));
             }
         }
 
@@ -94,28 +94,28 @@ namespace ima.Support
             // From here on, the loaders pass both ids to a single helper, which makes the choice
             // itself.
             Definitions.TDataSetStruct data = c4784423e1f734b5659dd78724cbe6be9(docId, altDocId);
-            c08d36aaf7a0956d0c471e1290393f042.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(610264), true);
+            dgvSystemReportStepFiles.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(610264), true);
         }
 
         private void LoadEntriesGrid(int docId, int altDocId)
         {
             Definitions.TDataSetStruct data = c87488a5e28b4530729bacc39c40591f3(docId, altDocId);
-            c430af7b9486217e2f4af93e837893ce3.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1016556), true);
+            dgvSystemReportProblemFiles.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1016556), true);
         }
 
         private void LoadValuesGrid(int docId, int altDocId)
         {
             Definitions.TDataSetStruct data = c0134e107486462b65bae83cea2aedf45(docId, altDocId);
-            ca960e423321e6dac275e129458b73e7d.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(187054), GV.gv.UserData.HeadersMultiline);
+            dgvSystemReportTestEnvironment.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(187054), GV.gv.UserData.HeadersMultiline);
             // This must run after Setup, because the column only exists once the grid is bound. If
             // the named column is absent, the indexer throws.
-            ca960e423321e6dac275e129458b73e7d.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(310703)].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvSystemReportTestEnvironment.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(310703)].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 
         private void LoadRelatedGrid(int docId, int altDocId)
         {
             Definitions.TDataSetStruct data = c181b57fb4ab855386ba95652f2df2528(docId, altDocId);
-            c8123b811cd9f05642bbda2121745178e.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(607209), true);
+            dgvSystemReportTraceFiles.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(607209), true);
         }
 
         /// <summary>
@@ -126,10 +126,10 @@ namespace ima.Support
         {
             int docId = -1;
             int altDocId = -1;
-            if (caa1aa17dec50783ad683f36ca7cf2675.Checked)
-                altDocId = FinFunc.GetObjValInt(c1816fd79803509b6d82dbab69f16ba93.Text, -1);
+            if (radioButtonSystemReportOption2.Checked)
+                altDocId = FinFunc.GetObjValInt(textBoxSystemReportSearch.Text, -1);
             else
-                docId = FinFunc.GetObjValInt(c1816fd79803509b6d82dbab69f16ba93.Text, -1);
+                docId = FinFunc.GetObjValInt(textBoxSystemReportSearch.Text, -1);
             // With no readable number, nothing happens: no dialog, no message.
             if (docId != -1 || altDocId != -1)
             {
@@ -219,7 +219,7 @@ namespace ima.Support
         {
             int offsetX;
             int offsetY;
-            if (c968a7b121e4767395b7cc6eca125dd43.Checked)
+            if (radioButtonSystemReportOption1.Checked)
             {
                 try
                 {
@@ -227,7 +227,7 @@ namespace ima.Support
                     // this targets row headers of data rows only.
                     if (e.ColumnIndex == -1 & e.RowIndex > -1)
                     {
-                        if (c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(472649)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
+                        if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(472649)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
                         {
                             // Icons are drawn one after another into the same row header. The last
                             // argument differs per icon, and calls that share a value are mutually
@@ -236,23 +236,23 @@ namespace ima.Support
                         }
                         // A zero value gets one icon. A non-zero value gets one of two icons,
                         // depending on whether it matches the compared column as text.
-                        if (Convert.ToDouble(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value) == 0d)
+                        if (Convert.ToDouble(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value) == 0d)
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 40);
                         else
                         {
-                            if (c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value.ToString() != c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529278)].Value.ToString())
+                            if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value.ToString() != dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529278)].Value.ToString())
                                 gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cd65e772f871367e107165e432450fb20, e, 40);
                             else
                                 gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
                         }
                     }
-                    if (e.ColumnIndex == c94b66cd79ce032083b70f93bad9c27f0.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
+                    if (e.ColumnIndex == dgvSystemReportStepTimes.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
                     {
                         // Each cell check has its own try, so a value that cannot be converted
                         // skips only that icon. The outer try covers the row-header work.
                         try
                         {
-                            if (Convert.ToInt32(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
+                            if (Convert.ToInt32(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
                             {
                                 // The image is centred in the cell. For example, a width of 100
                                 // and an image 16 wide give (100/2 - 16/2) = 42.
@@ -268,11 +268,11 @@ namespace ima.Support
                         {
                         }
                     }
-                    if (e.ColumnIndex == c94b66cd79ce032083b70f93bad9c27f0.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Index && e.RowIndex > -1)
+                    if (e.ColumnIndex == dgvSystemReportStepTimes.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Index && e.RowIndex > -1)
                     {
                         try
                         {
-                            if (Convert.ToInt32(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Value) > 0)
+                            if (Convert.ToInt32(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Value) > 0)
                             {
                                 offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - global::ima.Properties.Resources.Document_Web_short.Width / 2.0);
                                 offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - global::ima.Properties.Resources.Document_Web_short.Height / 2.0);
@@ -300,43 +300,43 @@ namespace ima.Support
                     {
                         // This branch adds more icons than the other one. It draws at positions
                         // 60, 80 and 100 as well as 25 and 40.
-                        if (c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(463171)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
+                        if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(463171)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
                         {
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cd539f8620042b6eee55923fff5ea50c7, e, 25);
                         }
-                        if (Convert.ToDouble(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value) == 0d)
+                        if (Convert.ToDouble(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value) == 0d)
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 40);
                         else
                         {
-                            if (c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value.ToString() != c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095842)].Value.ToString())
+                            if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value.ToString() != dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095842)].Value.ToString())
                                 gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cd65e772f871367e107165e432450fb20, e, 40);
                             else
                                 gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
                         }
-                        if (FinFunc.GetObjValInt(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095879)].Value, 0) > 0)
+                        if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095879)].Value, 0) > 0)
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c095193198a20446efb1c8537e3c6727d, e, 60);
                         // Only one image is drawn at position 80: the first column with a value
                         // above zero wins, checked in this order. An empty or unreadable value
                         // counts as 0.
-                        if (FinFunc.GetObjValInt(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095894)].Value, 0) > 0)
+                        if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095894)].Value, 0) > 0)
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c539fe96b6ac6b97340c2dc0309ffa027, e, 80);
                         else
                         {
-                            if (FinFunc.GetObjValInt(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095909)].Value, 0) > 0)
+                            if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095909)].Value, 0) > 0)
                                 gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.ccbd33435644aabc2749b07a8a66aab77, e, 80);
-                            else if (FinFunc.GetObjValInt(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095922)].Value, 0) > 0)
+                            else if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095922)].Value, 0) > 0)
                                 gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cfd6b806bc384894788a5edec201bd205, e, 80);
                         }
-                        if (c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(246069)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
+                        if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(246069)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
                         {
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c8dcd666c7159f7fdc178a830793921cc, e, 100);
                         }
                     }
-                    if (e.ColumnIndex == c94b66cd79ce032083b70f93bad9c27f0.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
+                    if (e.ColumnIndex == dgvSystemReportStepTimes.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
                     {
                         try
                         {
-                            if (Convert.ToInt32(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
+                            if (Convert.ToInt32(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
                             {
                                 offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - global::ima.Properties.Resources.Document_Web_short.Width / 2.0);
                                 offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - global::ima.Properties.Resources.Document_Web_short.Height / 2.0);
@@ -351,11 +351,11 @@ namespace ima.Support
                         {
                         }
                     }
-                    if (e.ColumnIndex == c94b66cd79ce032083b70f93bad9c27f0.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Index && e.RowIndex > -1)
+                    if (e.ColumnIndex == dgvSystemReportStepTimes.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Index && e.RowIndex > -1)
                     {
                         try
                         {
-                            if (Convert.ToInt32(c94b66cd79ce032083b70f93bad9c27f0.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Value) > 0)
+                            if (Convert.ToInt32(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985042)].Value) > 0)
                             {
                                 offsetX = (int)System.Math.Round((double)e.CellBounds.Width / 2.0 - global::ima.Properties.Resources.Document_Web_short.Width / 2.0);
                                 offsetY = (int)System.Math.Round((double)e.CellBounds.Height / 2.0 - global::ima.Properties.Resources.Document_Web_short.Height / 2.0);
@@ -379,14 +379,14 @@ namespace ima.Support
             // The query text is formatted with the main database name, so the log is read from
             // that database whatever the current connection points at.
             Definitions.TDataSetStruct data = DatabaseUtils.DBUtils.GetDataSet(string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985083), GV.gv.IMA_MainDBName));
-            c93945d0a886d58f3b9543a4a2562b50b.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985945), false);
+            dgvSystemReportLog.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985945), false);
             // Widths are set after Setup, when the columns exist. The last column fills the
             // remaining space.
-            c93945d0a886d58f3b9543a4a2562b50b.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985958)].Width = 150;
-            c93945d0a886d58f3b9543a4a2562b50b.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1313636)].Width = 200;
-            c93945d0a886d58f3b9543a4a2562b50b.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(604830)].Width = 150;
-            c93945d0a886d58f3b9543a4a2562b50b.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(202215)].Width = 150;
-            c93945d0a886d58f3b9543a4a2562b50b.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985973)].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            dgvSystemReportLog.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985958)].Width = 150;
+            dgvSystemReportLog.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1313636)].Width = 200;
+            dgvSystemReportLog.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(604830)].Width = 150;
+            dgvSystemReportLog.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(202215)].Width = 150;
+            dgvSystemReportLog.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2985973)].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }
     }
 }

@@ -799,6 +799,11 @@ namespace ima.UserControls
             ResumeLayout(false);
         }
 
+        private void chkOption_CheckedChanged(object sender, EventArgs e)
+        {
+            // The option box has no text and no file of this part tells what it switches.
+        }
+
         /// <summary>
         /// pDay is 1-based, 1..7 with Monday first. It picks the column X from fDayColumnsX and
         /// builds the control name. pWidth lets a single header be 34 px instead of 35.
@@ -894,15 +899,16 @@ namespace ima.UserControls
             pDayTextBox.TabIndex = pTextTabIndex;
             pDayTextBox.Tag = xTag;
             pDayTextBox.TextAlign = HorizontalAlignment.Center;
-            // Every one of the 42 boxes shares the same six handlers. A handler has to identify
+            // Every one of the 42 boxes shares the same seven handlers. A handler has to identify
             // the cell from sender, for example by its Tag or Name, and not assume a particular
             // box.
-            pDayTextBox.TextChanged += new EventHandler(txtDay_TextChanged);
-            pDayTextBox.Enter += new EventHandler(txtDay_Enter);
-            pDayTextBox.KeyDown += new KeyEventHandler(txtDay_KeyDown);
-            pDayTextBox.KeyPress += new KeyPressEventHandler(txtDay_KeyPress);
-            pDayTextBox.KeyUp += new KeyEventHandler(txtDay_KeyUp);
-            pDayTextBox.Leave += new EventHandler(txtDay_Leave);
+            pDayTextBox.TextChanged += new EventHandler(textBox_TextChanged);
+            pDayTextBox.Enter += new EventHandler(PresenceTypeTxt_Enter);
+            pDayTextBox.KeyDown += new KeyEventHandler(PresenceTypeTxt_KeyDown);
+            pDayTextBox.KeyPress += new KeyPressEventHandler(PresenceTypeTxt_KeyPress);
+            pDayTextBox.KeyUp += new KeyEventHandler(PresenceTypeTxt_KeyUp);
+            pDayTextBox.Leave += new EventHandler(PresenceTypeTxt_Leave);
+            pDayTextBox.Validating += new System.ComponentModel.CancelEventHandler(PresenceTypeTxt_Validating);
         }
 
     }

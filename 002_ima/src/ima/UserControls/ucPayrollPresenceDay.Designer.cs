@@ -378,6 +378,16 @@ namespace ima.UserControls {
         private bool _DataExists = false;
         public int dtFrom = -1;
         public int dtUntil = -1;
+        // The active presence types (GetPresenceTypes), which Enter checks codes against.
+        private DataSet PresenceTypes = null;
+        // The presence types the owner gives (GetPresenceTypes), which Leave checks codes against.
+        private DataSet Types = null;
+        // Cleared while a day box's Leave handling runs, so that it does not run again from inside itself.
+        private bool fInitCompleted = true;
+        // The text of a day box when it was last left (PresenceTypeTxt_Validating).
+        private string PreviousCode = "";
+        // The feast days of the month (GetFeastdays), hidden while the owner takes a picture of its panel.
+        public DataGridView dgvFeastdays = new DataGridView();
 
         [Description("")]
         [Category("_Special")]

@@ -29,11 +29,11 @@ namespace ima.UserControls
         // Save to DB
         public bool SaveData(bool OpenTransaction, bool ShowProgress)
         {
-            DateTime SelectedMonth = new DateTime(fYearCurrent, fMonthCurrent, 1);
+            DateTime SelectedMonth = new DateTime(_Year, _Month, 1);
             // When the control is disabled, or while change events are ignored, nothing is written
             // and the save still counts as a success.
             if (!this.Enabled) return true;
-            if (fIgnoreChangeEvent) return true;
+            if (!IsSettingOneDay) return true;
             #region Show dlgProgress
             dlgProgressBar d = new dlgProgressBar();
             // The progress maximum is the total number of panel controls, so Progress is bumped
@@ -68,7 +68,7 @@ namespace ima.UserControls
                             System.Data.Common.DbCommand cmd = DBUtils.CommandInsert();
 #region khfg5iuhjdfiiugh
                             cmd.CommandText = "INSERT INTO employeepresences (EmployeeID,Date,WDID,PresenceTypeID) VALUES (?EmployeeID,?Date,?WDID,?PresenceTypeID)";
-                            cmd.Parameters.Add(DBUtils.GetDBParamInt32("EmployeeID", fEmployeeID));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32("EmployeeID", _EmployeeID));
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32("Date", ctrl.pDate));
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("WDID", GV.gv.UserData.ID));
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("PresenceTypeID",ctrl.pPresenceTypeID));
@@ -187,7 +187,7 @@ namespace ima.UserControls
 
         private void PresenceTypeTxt_Leave(object sender, EventArgs e)
         {
-            // fInitCompleted guards against re-entry. SitucoesCampos, Focus and SelectNextControl
+            // fInitCompleted guards against re-entry. SetOneDay, Focus and SelectNextControl
             // can raise Leave again, and the finally block always restores the flag.
             if (fInitCompleted == false) return;
             fInitCompleted = false;
@@ -197,8 +197,8 @@ namespace ima.UserControls
                 // updates that row rather than inserting a new one.
                 if ((sender as pPresenceTextBox).Text == "")
                 {
-                    SitucoesCampos((sender as pPresenceTextBox), "", -1, (sender as pPresenceTextBox).pEmplPresID, false, false);
-                    if (DayChanged != null) DayChanged(this);
+                    SetOneDay((sender as pPresenceTextBox), "", -1, (sender as pPresenceTextBox).pEmplPresID, false, false);
+                    if (DaysChanged != null) DaysChanged(this);
                     this.SelectNextControl(sender as pPresenceTextBox, true, true, true, true);
                     return;
                 }
@@ -211,12 +211,12 @@ namespace ima.UserControls
                     DialogResult result = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
                     {
-                        SitucoesCampos((sender as pPresenceTextBox), dlg.grd.MyCurrentRow.Cells["PresenceCode"].Value.ToString(), dlg.grd.CurrentID, (sender as pPresenceTextBox).pEmplPresID, true, false);
+                        SetOneDay((sender as pPresenceTextBox), dlg.grd.MyCurrentRow.Cells["PresenceCode"].Value.ToString(), dlg.grd.CurrentID, (sender as pPresenceTextBox).pEmplPresID, true, false);
                         this.SelectNextControl(sender as pPresenceTextBox, true, true, true, true);
                     }
                     else
                     {
-                        SitucoesCampos((sender as pPresenceTextBox), "", -1, (sender as pPresenceTextBox).pEmplPresID, false, false);
+                        SetOneDay((sender as pPresenceTextBox), "", -1, (sender as pPresenceTextBox).pEmplPresID, false, false);
                     }
                     return;
                 }
@@ -228,8 +228,8 @@ namespace ima.UserControls
                 // than one, the box is left as it is.
                 if (rows.Length == 1)
                 {
-                    SitucoesCampos((sender as pPresenceTextBox), rows[0]["PresenceCode"].ToString(), Convert.ToInt32(rows[0]["PresenceTypeID"]), (sender as pPresenceTextBox).pEmplPresID, rows[0]["IsVacation"].ToString() == "1", false);
-                    if (DayChanged != null) DayChanged(this);
+                    SetOneDay((sender as pPresenceTextBox), rows[0]["PresenceCode"].ToString(), Convert.ToInt32(rows[0]["PresenceTypeID"]), (sender as pPresenceTextBox).pEmplPresID, rows[0]["IsVacation"].ToString() == "1", false);
+                    if (DaysChanged != null) DaysChanged(this);
                     this.SelectNextControl(sender as pPresenceTextBox, true, true, true, true);
                     return;
                 }
@@ -237,8 +237,8 @@ namespace ima.UserControls
                 // re-enter it.
                 if (rows.Length == 0)
                 {
-                    SitucoesCampos((sender as pPresenceTextBox), "", -1, (sender as pPresenceTextBox).pEmplPresID, false, false);
-                    if (DayChanged != null) DayChanged(this);
+                    SetOneDay((sender as pPresenceTextBox), "", -1, (sender as pPresenceTextBox).pEmplPresID, false, false);
+                    if (DaysChanged != null) DaysChanged(this);
                     (sender as pPresenceTextBox).Focus();
                     return;
                 }
@@ -269,15 +269,15 @@ namespace ima.UserControls
                 DataRow[] rows = this.PresenceTypes.Tables[0].Select(String.Format("PresenceCode='{0}'", (sender as pPresenceTextBox).Text.Replace("'", "''")));
                 if (rows.Length == 1)
                 {
-                    SitucoesCampos((sender as pPresenceTextBox), rows[0]["PresenceCode"].ToString(), Convert.ToInt32(rows[0]["PresenceTypeID"]), (sender as pPresenceTextBox).pEmplPresID, rows[0]["IsVacation"].ToString() == "1", false);
-                    if (DayChanged != null) DayChanged(this);
+                    SetOneDay((sender as pPresenceTextBox), rows[0]["PresenceCode"].ToString(), Convert.ToInt32(rows[0]["PresenceTypeID"]), (sender as pPresenceTextBox).pEmplPresID, rows[0]["IsVacation"].ToString() == "1", false);
+                    if (DaysChanged != null) DaysChanged(this);
                     return;
                 }
                 if (rows.Length == 0)
                 {
                     // Unlike Leave, this path also resets the row id to -1.
-                    SitucoesCampos((sender as pPresenceTextBox), "", -1, -1, false, false);
-                    if (DayChanged != null) DayChanged(this);
+                    SetOneDay((sender as pPresenceTextBox), "", -1, -1, false, false);
+                    if (DaysChanged != null) DaysChanged(this);
                     (sender as pPresenceTextBox).Focus();
                     return;
                 }

@@ -213,7 +213,7 @@ namespace ima.Financial.Settings
 				DelRecOnExit=false;
 
 				if (recID == -1)
-					recID = DBUtils.ReturnPK("dtbMixJournalTLines",GV.onlyConnType);
+					recID = DBUtils.ReturnPK("dtbMixJournalTLines",GV.gv.onlyConnType);
 
 
 				TBaseStruct bStrTran=  DBUtils.Commit();

@@ -130,6 +130,7 @@ namespace ima.Home.SupportTickets
             ms.Parameters.Add(DBUtils.GetDBParamString("@Assunto", txtAssunto.Text));
             ms.Parameters.Add(DBUtils.GetDBParamString("@Descricao", txtText.Text));
             ms.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Media", cmbMessageMedia.SelectedValue));
+            ms.Parameters.Add(DBUtils.GetDBParamString("@Resolucao", txtText.Text));
 
 
 
@@ -147,7 +148,7 @@ namespace ima.Home.SupportTickets
                 {
                     // The new key is read only for a new message, after the insert has run inside
                     // the transaction.
-                    recID = DBUtils.ReturnPK("TICKETS_MESSAGES", "");
+                    recID = DBUtils.ReturnPK("TICKETS_MESSAGES", "RecID");
                 }
 
                 DialogResult = DialogResult.OK;
@@ -167,7 +168,7 @@ namespace ima.Home.SupportTickets
                 if (txtText.Text != "")
                 {
                     ms = DBUtils.CommandUpdate();
-                    ms.CommandText = "Update TICKETS_MESSAGES Set RESOLUCAO = @Resolution WHERE RecID=" + ticketid;
+                    ms.CommandText = "Update TICKETS_MESSAGES Set RESOLUCAO = @Resolution WHERE RecID=" + recID;
                     ms.Parameters.Add(DBUtils.GetDBParamString("@Resolution", txtText.Text));
                     ms.Transaction = DBUtils.dbTransaction;
                     int Result2 = ms.ExecuteNonQuery();
@@ -178,7 +179,7 @@ namespace ima.Home.SupportTickets
                 if (txtTempo.Text != "")
                 {
                     ms = DBUtils.CommandUpdate();
-                    ms.CommandText = "Update TICKETS_MESSAGES Set TEMPOEXECUCAO = @Tempo WHERE RecID=" + ticketid;
+                    ms.CommandText = "Update TICKETS_MESSAGES Set TEMPOEXECUCAO = @Tempo WHERE RecID=" + recID;
                     ms.Parameters.Add(DBUtils.GetDBParamString("@Tempo", txtTempo.Text));
                     ms.Transaction = DBUtils.dbTransaction;
                     ms.ExecuteNonQuery();
@@ -187,7 +188,7 @@ namespace ima.Home.SupportTickets
                 
                 // Runs only when a channel above zero is selected.
                 if (Functions.ComboSelValue(cmbMessageMedia) > 0)
-                    DBUtils.RunOneSQLwException("UPDATE TICKETS_MESSAGES SET MEDIA =" + Functions.ComboSelValue(cmbMessageMedia) + " WHERE RecID=" + ticketid, false);
+                    DBUtils.RunOneSQLwException("UPDATE TICKETS_MESSAGES SET MEDIA =" + Functions.ComboSelValue(cmbMessageMedia) + " WHERE RecID=" + recID, false);
 
                 // Commit happens only after all inserts and updates succeed. Any exception before
                 // here goes to the catch, which rolls back the whole save.

@@ -13,6 +13,19 @@ namespace ima.MasterData.CompanySpecific
 {
     public partial class dlgPartnerSimple : Repository.dlgBase
     {
+        // The payment data version's controls: the payment method and pay terms combos, the
+        // customer and vendor posting group and the country combos, the VAT number and tax
+        // mapping grids with their edit and new buttons.
+        private pComponents.pComboBox c99ece3434ea45b92a7239508ded664f0;
+        private pComponents.pComboBox cdc400a571335e9011a57c0b6fa5a0783;
+        private pComponents.pMultiColumnCombo c1d78fca1922fda889daf1eab99fba576;
+        private pComponents.pMultiColumnCombo c75a77ef569d0a76b79bc960b0eaa6413;
+        private pComponents.pMultiColumnCombo ceb64af5a6f9c7c90ec19845322f53a2c;
+        private pComponents.pDBGridViewSpecial_Ima2 c2906a01d24e4451e20848fb1828e82fa;
+        private pComponents.pDBGridViewSpecial_Ima2 cbba140231c17777b13427c6f557172b9;
+        private ToolStripButton c38b237ea3433b6df4f6cde93129ac48d;
+        private ToolStripButton c57ac560d7ca30a8057cff25b108d908f;
+
         private void LoadPartnerVat()
         {
             // Loads every VAT row for this partner. On failure the grid keeps its earlier contents
@@ -331,7 +344,7 @@ namespace ima.MasterData.CompanySpecific
             }
             // DelRecOnExit is cleared only after a successful save, so a failed save still lets
             // FormClosing delete the partner on cancel.
-            bool saved = ce24f19d8ef302284e3d37adfca74ecc0();
+            bool saved = SaveData();
             if (!saved) return;
             DelRecOnExit = false;
             DialogResult = DialogResult.OK;

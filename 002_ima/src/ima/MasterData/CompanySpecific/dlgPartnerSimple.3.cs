@@ -7,12 +7,67 @@ using MySql.Data.MySqlClient;
 using Repository;
 using DatabaseUtils;
 using Utils;
+using sePartnerType = ima.SysEnums.sePartnerType;
+using seSpecialItems = ima.SysEnums.seSpecialItems;
 
 
 namespace ima.MasterData.CompanySpecific
 {
 	public partial class dlgPartnerSimple : dlgBase
 	{
+		// The controls of the partner card version that SaveData writes: name, contact, flags,
+		// price groups, object group, symbol, tax numbers, the main address and its combos.
+		private pComponents.pTextBox tbPartner_NAME;
+		private pComponents.pTextBox tbCONTACT_FIRST;
+		private pComponents.pTextBox tbCONTACT_LAST;
+		private pComponents.pTextBox tbCONTACTPHONE;
+		private pComponents.pTextBox tbEMAIL;
+		private pComponents.pTextBox tbWEB;
+		private pComponents.pTextBox tbVAT_NR;
+		private pComponents.pTextBox tbTAX_NR;
+		private pComponents.pTextBox tbIDENT_CISLO;
+		private pComponents.pTextBox tbDIC;
+		private pComponents.pTextBox tbADRESS;
+		private pComponents.pTextBox tbSPEC1;
+		private pComponents.pTextBox tbSTREET;
+		private pComponents.pTextBox tbTOWN;
+		private pComponents.pTextBox tbZIP_CODE;
+		private pComponents.pCheckBox chkIS_ACTIVE;
+		private pComponents.pCheckBox chkIS_CUSTOMER;
+		private pComponents.pCheckBox chkTAX_PAYER;
+		private pComponents.pComboBox cbCUSTOMERPRICEGROUP;
+		private pComponents.pComboBox cbVENDORPRICEGROUP;
+		private pComponents.pComboBox cbxOBJECTGROUP;
+		private pComponents.pComboBox cbSYMBOL;
+		private pComponents.pComboBox cbCOUNTRYCODE;
+		private pComponents.pComboBox cbxCurrency;
+		private pComponents.pComboBox cbxPayment;
+		private pComponents.pComboBox cbxAddressGroup;
+
+		// The partner's table and key, the name it was opened with, and whether it was opened
+		// from the navigator (whose partners need no price group).
+		private const string tableName = "part_partner";
+		private const string primaryColumnName = "id";
+		private string oldPartnerName = "";
+		private bool chkIS_NAVIGATOR = false;
+
+		// The partner's terms are its e-mail address (SaveData checks them as one).
+		private string cUSTOMERTERMS { get { return cbEmail.Text; } }
+
+		/// <summary>
+		/// Sends the user to the e-mail address (the terms) to fill it in.
+		/// </summary>
+		private void dlbtnCUSTOMERTERMS_Click(object sender, EventArgs e)
+		{
+			cbEmail.Focus();
+		}
+
+		// The results of the partner dialog's Setup.
+		private static class usd
+		{
+			public enum RES { OK = 0 }
+		}
+
 		#region private methods
 		
 		/// <summary>

@@ -4,27 +4,85 @@ using System.Data;
 using DatabaseUtils;
 using ImaCommonSettings;
 using Repository;
+using Utils;
+using Utils.Definitions;
 
 namespace ima.MasterData.CompanySpecific
 {
 	public partial class dlgPartnerSimple : dlgBase
 	{
+		// The address combos of the post code and city dialogs (AddAddress_Click, AddCity_Click),
+		// the button that gates the extra VAT data shortcut, and the values the handlers below
+		// keep between calls.
+		private pComponents.pComboBox mccPartner_PostCode;
+		private pComponents.pComboBox cbxPayFilter;
+		private pComponents.pComboBox cbxPartner_PayTerm;
+		private pComponents.pToolButton btUpdateAddress;
+		private bool FillIsReady = false;
+		private string Email = "";
+		private string ModifiedPartnerName = "";
+
+		// The partner's table and key, as History reads them.
+		private static class tpPartner
+		{
+			public const string SetupTable = tableName;
+			public const string PrimaryKey = primaryColumnName;
+		}
+
+		/// <summary>
+		/// A partner name must be filled in and stand on no other partner.
+		/// </summary>
+		private bool CheckPartnerName()
+		{
+			if (cbName2.Text.Trim() == "") return false;
+			TDataSetStruct ds = DBUtils.GetDataSet("SELECT id FROM part_partner WHERE comp_name = @name AND id <> @id",
+				new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamString("@name", cbName2.Text.Trim()), DBUtils.GetDBParamInt32("@id", recID) });
+			return ds.BasePackage.Result == 0 && ds.dataSet.Tables[0].Rows.Count == 0;
+		}
+
+		/// <summary>
+		/// A VAT number may be left empty; a filled one must stand on no other partner.
+		/// </summary>
+		private bool CheckVatRegHun()
+		{
+			if (txt_vatid.Text.Trim() == "") return true;
+			TDataSetStruct ds = DBUtils.GetDataSet("SELECT id FROM part_partner WHERE vatid = @vatid AND id <> @id",
+				new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamString("@vatid", txt_vatid.Text.Trim()), DBUtils.GetDBParamInt32("@id", recID) });
+			return ds.BasePackage.Result == 0 && ds.dataSet.Tables[0].Rows.Count == 0;
+		}
+
+		/// <summary>
+		/// Lists the cities of the selected post code.
+		/// </summary>
+		private void Fill_mccPartner_City()
+		{
+			Functions.FillCombo(cbxPayFilter, "id", "name", "SELECT id, name FROM lm_zip WHERE zip_code = (SELECT zip_code FROM lm_zip WHERE id = " + Functions.ComboSelValue(mccPartner_PostCode).ToString() + ") ORDER BY name", false, true);
+		}
+
+		/// <summary>
+		/// Reloads the main address after its city was changed.
+		/// </summary>
+		private void UpdateInternalAddress_Click(object sender, EventArgs e)
+		{
+			FillPartnerAddress();
+		}
+
 		#region Form initialization
 		private void dlgPartnerSimple_Load(object sender, System.EventArgs e)
 		{
 			{
 				// The first column name added to each combo is its displayed column; the GLA
 				// column is appended after it only when the user has not hidden it.
-				mccCountry.columnNames.Clear();
-				mccCountry.columnNames.Add("Irány");
+				cbxBusinessLand.columnNames.Clear();
+				cbxBusinessLand.columnNames.Add("Irány");
 
-				mccPartner_City.columnNames.Clear();
-				int iIndexP = mccPartner_City.columnNames.Add("Település");
+				cbxBusinessCity.columnNames.Clear();
+				int iIndexP = cbxBusinessCity.columnNames.Add("Település");
 
 				if (!GV.gv.UserData.User_HideGLA)
 				{
-					mccCountry.columnNames.Add("GLA");
-					mccPartner_City.columnNames.Add("GLA");
+					cbxBusinessLand.columnNames.Add("GLA");
+					cbxBusinessCity.columnNames.Add("GLA");
 				}
 
 				// A new record passes -1 instead of recID to the title.
@@ -33,13 +91,13 @@ namespace ima.MasterData.CompanySpecific
 				// FillIsReady is raised only for this one call, so the partner type handler runs
 				// its setup path once while loading and the flag is reset straight after.
 				FillIsReady = true;
-				cbxPartner_Type_SelectedIndexChanged(null, null);
+				dlgPartnerSimple_pridaneUdalosti(null, null);
 				FillIsReady = false;
 
 				if (disableManualAddress)
-					tbPartner_Add.Enabled = false;
+					btnCopyAdrFirma.Enabled = false;
 
-				tbPartner_Name.Focus();
+				cbName2.Focus();
 			}
 
 		}
@@ -84,7 +142,7 @@ namespace ima.MasterData.CompanySpecific
 			catch (Exception ex)
 			{
 				DialogResult dl2 = gf.pMessage("Adatbázis hiba!", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-				global::Utils.FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
+				FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
 			}
 			finally
 			{
@@ -122,7 +180,7 @@ namespace ima.MasterData.CompanySpecific
 			catch (Exception ex)
 			{
 				DialogResult dl2 = gf.pMessage("Adatbázis hiba!", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-				global::Utils.FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
+				FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
 			}
 			finally
 			{
@@ -160,7 +218,7 @@ namespace ima.MasterData.CompanySpecific
 			catch (Exception ex)
 			{
 				DialogResult dl2 = gf.pMessage("Adatbázis hiba!", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-				global::Utils.FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
+				FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
 			}
 			finally
 			{
@@ -190,7 +248,7 @@ namespace ima.MasterData.CompanySpecific
 			catch (Exception ex)
 			{
 				gf.pMessage("Adatbázis hiba!", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-				global::Utils.FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
+				FileUtils.WriteInLogIMA("dlgClient.DeleteDataClick() - OnButtonClick - Exc:" + ex.Message);
 			}
 			finally
 			{
@@ -210,7 +268,7 @@ namespace ima.MasterData.CompanySpecific
 		{
 			// ModifiedPartnerName holds the text saved when the field was left; the check runs
 			// only when the name has changed since, and a failed check cancels the dialog.
-			if ((ModifiedPartnerName != tbPartner_Name.Text))
+			if ((ModifiedPartnerName != cbName2.Text))
 			{
 				if (!CheckPartnerName())
 				{
@@ -221,19 +279,19 @@ namespace ima.MasterData.CompanySpecific
 
 		private void tbPartner_Name_Leave(object sender, System.EventArgs e)
 		{
-			ModifiedPartnerName = tbPartner_Name.Text;
+			ModifiedPartnerName = cbName2.Text;
 		}
 
-		private void maskTB_VatRegHun_Leave(object sender, System.EventArgs e)
+		private void txt_vatid_Leave(object sender, System.EventArgs e)
 		{
 			// The VAT field shares ModifiedPartnerName with the name field, so leaving it changes
 			// what the name comparison on leave sees.
-			ModifiedPartnerName = maskTB_VatRegHun.Text;
+			ModifiedPartnerName = txt_vatid.Text;
 		}
 
-		private void maskTB_VatRegHun_Validating(object sender, System.EventArgs e)
+		private void txt_vatid_Validating(object sender, System.EventArgs e)
 		{
-			if ((ModifiedPartnerName != maskTB_VatRegHun.Text))
+			if ((ModifiedPartnerName != txt_vatid.Text))
 			{
 				if (!CheckVatRegHun())
 				{
@@ -252,7 +310,7 @@ namespace ima.MasterData.CompanySpecific
 			// btUpdateAddress but opens the extra VAT data dialog.
 			if ((ModifierKeys == Keys.Control) && (e.KeyCode == Keys.B))
 			{
-				if (btAddBank.Enabled)
+				if (btnAdd_BankVendor.Enabled)
 					AddPartnerBank_Click(null, null);
 			}
 
@@ -264,7 +322,7 @@ namespace ima.MasterData.CompanySpecific
 
 			if (e.KeyCode == System.Windows.Forms.Keys.F10)
 			{
-				maskTB_VatRegHun.Focus();
+				txt_vatid.Focus();
 			}
 		}
 
@@ -275,7 +333,7 @@ namespace ima.MasterData.CompanySpecific
 			dlgCheckPartnerPKAPI f = new dlgCheckPartnerPKAPI();
 			f.isNew = this.IsNew;
 			f.PartnerID = this.recID;
-			f.tbVatRegHun.Text = maskTB_VatRegHun.Text;
+			f.tbVatRegHun.Text = txt_vatid.Text;
 			DialogResult dr = f.ShowDialog();
 
 			if (f.DialogResult == DialogResult.OK)
@@ -292,14 +350,14 @@ namespace ima.MasterData.CompanySpecific
 					// expected.
 					DataRow Dr = dset.dataSet.Tables[0].Rows[0];
 
-					FillForm(Dr);
+					FillRest(Dr);
 
 					// IsFromSetup is cleared before the change handlers run, so they act as user
 					// changes instead of initial setup.
 					IsFromSetup = false;
-					Partner_Ext1_Partner_Type_ComboChanged();
-					Partner_Ext1_Country_ComboChanged();
-					Partner_Ext1_City_TextChanged();
+					dlgPartnerSimple_pridaneUdalosti(null, null);
+					cbxCountry_SelectedIndexChanged(null, null);
+					cbxZIP_SelectedIndexChanged(null, null);
 				}
 			}
 			f.Dispose();
@@ -309,7 +367,7 @@ namespace ima.MasterData.CompanySpecific
 		{
 			NAV.QueryTaxpayerResponse Response = null;
 			TBaseStruct bs;
-			bs = NAVApiHelpers.APIComms_QueryTaxpayer(maskTB_VatRegHun.Text, out Response);
+			bs = NavExport.NavExporter.QueryTaxpayer(txt_vatid.Text, out Response);
 
 			if (bs.Result != 0)
 				gf.pMessage(bs.UserMessage);
@@ -345,6 +403,106 @@ namespace ima.MasterData.CompanySpecific
 			else
 				gf.pMessage(bs.UserMessage);
 		}
+
+		#region Designer events
+
+		// The handlers below are wired by the Designer; no piece holds what they do beyond what
+		// their name and control tell. Where neither tells more, they stay empty.
+
+		private void WriteValue_Enter(object sender, EventArgs e) { }
+
+		private void WriteValue_Leave(object sender, EventArgs e) { }
+
+		private void cbEmail_Enter(object sender, EventArgs e) { }
+
+		private void cbEmail_Leave(object sender, EventArgs e) { }
+
+		private void btnCopyAdrFirma_Click(object sender, EventArgs e) { }
+
+		private void btnCopyAdrFinal_Click(object sender, EventArgs e) { }
+
+		private void btnSelZipDispatch_Click(object sender, EventArgs e) { }
+
+		private void btnSelZipBusiness_Click(object sender, EventArgs e) { }
+
+		private void btnSelLand_Click(object sender, EventArgs e) { }
+
+		private void cbxBusinessLand_SelectedValueChanged(object sender, EventArgs e) { }
+
+		private void cbBusinessPhone_SelectedValueChanged(object sender, EventArgs e) { }
+
+		private void btnFirstSearch_Click(object sender, EventArgs e) { }
+
+		private void btnSecondSearch_Click(object sender, EventArgs e) { }
+
+		private void btnDocPrefix_Clear_Click(object sender, EventArgs e) { }
+
+		// The notes grid (gvDIspDefault): nothing fills it.
+		private void btnAddDispBank_Click(object sender, EventArgs e) { }
+
+		private void tabPage1_Enter(object sender, EventArgs e) { }
+
+		/// <summary>
+		/// New and edit of the bank accounts open the partner's bank list; the grid is reloaded after.
+		/// </summary>
+		private void btnPartner_Add_Click(object sender, EventArgs e)
+		{
+			AddPartnerBank_Click(sender, e);
+			FillpartnerBank();
+		}
+
+		private void gvPartner_Refresh_Click(object sender, EventArgs e)
+		{
+			FillpartnerBank();
+		}
+
+		/// <summary>
+		/// Loads the partner's logo from a picture file.
+		/// </summary>
+		private void btnChangePic_Click(object sender, EventArgs e)
+		{
+			using (OpenFileDialog dlg = new OpenFileDialog())
+			{
+				dlg.Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif";
+				if (dlg.ShowDialog() == DialogResult.OK)
+					imgPhotoLogo.Image = System.Drawing.Image.FromFile(dlg.FileName);
+			}
+		}
+
+		private void btnClearPicture_Click(object sender, EventArgs e)
+		{
+			imgPhotoLogo.Image = null;
+		}
+
+		/// <summary>
+		/// Clears the partner type flags and the document prefixes.
+		/// </summary>
+		private void btnPT_Clear_Click(object sender, EventArgs e)
+		{
+			cbPT_CustomerFlg.Checked = false;
+			cbPT_SupplierFlg.Checked = false;
+			cbPT_DocPrefix.Text = "";
+			cbPT_ProformaPrefix.Text = "";
+		}
+
+		/// <summary>
+		/// Copies the business address into the dispatch address.
+		/// </summary>
+		private void btnDispCopy_Click(object sender, EventArgs e)
+		{
+			cbxDispCity.SelectedValue = cbxBusinessCity.SelectedValue;
+			cbDispStreet.Text = cbBusinessStreet.Text;
+			cbDispPhone.Text = cbBusinessPhone.Text;
+			cbDispFax.Text = cbBusinessFax.Text;
+			cbDispFax2.Text = cbBusinessFax2.Text;
+		}
+
+		private void dlgPartnerSimple_KeyDown(object sender, KeyEventArgs e)
+		{
+			ctrl_KeyUp(sender, e);
+		}
+
+		#endregion
 
 		protected override void Dispose(bool disposing)
 		{

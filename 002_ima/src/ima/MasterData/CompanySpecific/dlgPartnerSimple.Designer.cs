@@ -183,7 +183,7 @@ namespace ima.MasterData.CompanySpecific
             this.cbxPartner_Type.Size = new System.Drawing.Size(173, 23);
             this.cbxPartner_Type.TabIndex = 1;
             this.cbxPartner_Type.TranslateIt = false;
-            this.cbxPartner_Type.SelectedIndexChanged += new System.EventHandler(this.cbxPartner_Type_SelectedIndexChanged);
+            this.cbxPartner_Type.SelectedIndexChanged += new System.EventHandler(this.dlgPartnerSimple_pridaneUdalosti);
             // 
             // cbEmail
             // 
@@ -1618,6 +1618,7 @@ namespace ima.MasterData.CompanySpecific
 
         private pComponents.pMaskedTextBox cbBusinessZip;
         private pComponents.pLabel txtWebSite;
+        private pComponents.pLabel txtFax;
         private pComponents.pTextBox cbEmail;
         private pComponents.pLabel txtEmail;
         private pComponents.pLabel txtName2;

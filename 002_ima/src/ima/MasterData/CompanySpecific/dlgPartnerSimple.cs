@@ -85,7 +85,6 @@ namespace ima.MasterData.CompanySpecific
         private pComponents.pButton button2;
         private pComponents.pTextBox txtPhone;
         private pComponents.pLabel lbl_Phone;
-        private pComponents.pTextBox txtFax;
         private pComponents.pLabel lbl_Fax;
         private pComponents.pCheckBox chk_buyer;
         private pComponents.pPanel panel_Partner;
@@ -107,6 +106,35 @@ namespace ima.MasterData.CompanySpecific
         String Code = "";
 
         System.ComponentModel.IContainer components = null;
+
+        // The rights of the partner list apply to this dialog.
+        private const string FormName = "frmPartner";
+
+        // The project the program runs in: no setting names a partner project, so it runs in none.
+        private static class ProjectInfo
+        {
+            public static bool IsInPartnerProject() { return false; }
+        }
+
+        /// <summary>
+        /// Loads the partner's contacts into the contact grid.
+        /// </summary>
+        private void FillPartnerContact()
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM part_contact WHERE partner_id = " + recID.ToString());
+            if (ds.BasePackage.Result == 0)
+                dgvContact.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+        }
+
+        /// <summary>
+        /// Loads the partner's bank accounts into the bank account grid.
+        /// </summary>
+        private void FillpartnerBank()
+        {
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM part_bank WHERE partner_id = " + recID.ToString());
+            if (ds.BasePackage.Result == 0)
+                gvBankVendor.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+        }
 
         public dlgPartnerSimple()
         {
@@ -262,7 +290,7 @@ namespace ima.MasterData.CompanySpecific
             txt_regno.Text = Dr["regno"].ToString();
             chk_use.Checked = global::Utils.gf.GetCheckboxBoolStatus(Dr["in_use"]);
             txtPhone.Text = Dr["phone"].ToString();
-            txtFax.Text = Dr["fax"].ToString();
+            cbDispFax.Text = Dr["fax"].ToString();
             // Keeps the loaded name and code for later comparison.
             Name = Dr["comp_name"].ToString();
             chk_buyer.Checked = (bool)Dr["buyer_is_customer"];

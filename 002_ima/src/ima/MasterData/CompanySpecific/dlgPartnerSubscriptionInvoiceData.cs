@@ -526,9 +526,9 @@ namespace ima.MasterData.CompanySpecific
 
                         long tik1 = DateTime.Now.Ticks;
                         byte[] cty = BitConverter.GetBytes(tik1);
-                        string cdoc = DocCodes.NewDocumentCode();
+                        string cdoc = ima.SalesAndPurchase.SubscriptionInvoice.InvoiceOrderNumber.GetNewNumber();
 
-                        cdoc += DocCodes.GetCheckDigit(cdoc);
+                        cdoc += ima.SalesAndPurchase.SubscriptionInvoice.InvoiceOrderNumber.GetControlSuffix(cdoc);
 
                         //for invoice footer
                         string FooterText = "";

@@ -48,7 +48,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                 Sh_ContractID = FinFunc.GetObjValInt(dstAbo.dataSet.Tables[0].Rows[0]["Sh_ContractID"], -1);
                 Sh_ItemGroup = FinFunc.GetObjValInt(dstAbo.dataSet.Tables[0].Rows[0]["Sh_ItemGroupID"], -1);
                 Sh_ID = SH_ID;
-                Functions.FillCombo(cmbContracts, "CuScContracts", "CuScContracts_ContractNo", "CuScContracts_CustomerID=" + Sh_ItemGroup, false, true);
+                Functions.FillCombo(cmbContracts, "CuScContracts_ID", "CuScContracts_ContractNo", "SELECT CuScContracts_ID, CuScContracts_ContractNo FROM CuScContracts WHERE CuScContracts_CustomerID=" + Sh_ItemGroup, false, true);
                 // Preselects the stored contract only when one exists; otherwise the combo keeps
                 // its default entry.
                 if (Sh_ContractID != -1) Functions.SetComboValue(cmbContracts, Sh_ContractID);
@@ -56,7 +56,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             }
             catch (Exception ex)
             {
-                DialogResult dr = gf.pMessage(GV.SQL_Err, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
+                DialogResult dr = gf.pMessage(GV.gv.SQL_Err, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
                 FileUtils.WriteInLogIMA("Err SetupgrdItems_View: " + ex.Message);
                 return -1;
             }
@@ -70,7 +70,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             // Sh_ContractID fills ra_companyorperson and Sh_ItemGroup fills ra_customer_id, so the
             // grid shows the addresses of the contract loaded in Setup, not of the contract picked
             // in the combo; changing the selection reruns the same query.
-            string SqlShow = String.Format("SELECT * from rowaddress where (ra_companyorperson = '{0}' AND ra_customer_id = '{1}') ORDER BY ra_companyorperson DESC, ra_address  DESC, ra_pobox DESC, ra_building DESC, ra_floor DESC, ra_stairs DESC, ra_door DESC " + GV.SQLOffset, Sh_ContractID, Sh_ItemGroup);
+            string SqlShow = String.Format("SELECT * from rowaddress where (ra_companyorperson = '{0}' AND ra_customer_id = '{1}') ORDER BY ra_companyorperson DESC, ra_address  DESC, ra_pobox DESC, ra_building DESC, ra_floor DESC, ra_stairs DESC, ra_door DESC " + GV.gv.SQLOffset, Sh_ContractID, Sh_ItemGroup);
             TDataSetStruct dstShow = DBUtils.GetDataSet(SqlShow);
             if (dstShow.BasePackage.Result == 0)
             {
@@ -94,7 +94,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                     // the NFE, delivery-point, retention and all-address tagging below.
                     if (dr["ra_isdefaultAddress"].ToString() == gf.SQLTrue)
                     {
-                        dr["AddressType"] = pLanguageClass.lngMain.TranslateOneValue(GV.DefaultTranslatedValues + "03");
+                        dr["AddressType"] = pLanguageClass.lngMain.TranslateOneValue(GV.gv.DefaultTranslatedValues + "03");
                         if (dr["ra_Email"].ToString() != "")
                         {
                             dr["AddressType"] = dr["AddressType"].ToString() + Environment.NewLine + dr["ra_Email"].ToString();
@@ -102,10 +102,10 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                         continue;
                     }
                     string addressType = "";
-                    if (dr["ra_isNfeAddress"].ToString() == gf.SQLTrue) addressType = pLanguageClass.lngMain.TranslateOneValue(GV.DefaultTranslatedValues + "05");
-                    else if (dr["ra_isForDeliveryPoint"].ToString() == gf.SQLTrue) addressType = pLanguageClass.lngMain.TranslateOneValue(GV.DefaultTranslatedValues + "06");
-                    else if (dr["ra_isScheduleRetention"].ToString() == gf.SQLTrue) addressType = pLanguageClass.lngMain.TranslateOneValue(GV.DefaultTranslatedValues + "07");
-                    else addressType = pLanguageClass.lngMain.TranslateOneValue(GV.DefaultTranslatedValues + "08");
+                    if (dr["ra_isNfeAddress"].ToString() == gf.SQLTrue) addressType = pLanguageClass.lngMain.TranslateOneValue(GV.gv.DefaultTranslatedValues + "05");
+                    else if (dr["ra_isForDeliveryPoint"].ToString() == gf.SQLTrue) addressType = pLanguageClass.lngMain.TranslateOneValue(GV.gv.DefaultTranslatedValues + "06");
+                    else if (dr["ra_isScheduleRetention"].ToString() == gf.SQLTrue) addressType = pLanguageClass.lngMain.TranslateOneValue(GV.gv.DefaultTranslatedValues + "07");
+                    else addressType = pLanguageClass.lngMain.TranslateOneValue(GV.gv.DefaultTranslatedValues + "08");
                     if (dr["ra_Email"].ToString() != "") addressType = addressType + Environment.NewLine + dr["ra_Email"].ToString();
                     if (addressType != "")
                     {
@@ -140,7 +140,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             try
             {
                 MySqlCommand cmdUpdHeadShipping = DBUtils.CommandUpdate();
-                cmdUpdHeadShipping.CommandText = GV.SQLUpdatePre + "SaleHead" + GV.SQLUpdatePost + "Sh_ID=" + Sh_ID;
+                cmdUpdHeadShipping.CommandText = GV.gv.SQLUpdatePre + "SaleHead" + GV.gv.SQLUpdatePost + "Sh_ID=" + Sh_ID;
                 cmdUpdHeadShipping.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Sh_ContractID", Functions.ComboSelValue(cmbContracts)));
                 string stComment = "";
                 // With no contract chosen (value 0 or less) the stored comment is cleared to an
@@ -151,9 +151,9 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                     if (SettingsFromDB.Sett_InsertContractNoInSibscrInvoiceComment)
                     {
                         TDataSetStruct dstContr = DBUtils.GetDataSet("SELECT * FROM CuScContracts WHERE CuScContracts_ID=" + Functions.ComboSelValue(cmbContracts));
-                        // GV.DefVal is a prefix placed in front of the contract number; the
+                        // GV.gv.DefVal is a prefix placed in front of the contract number; the
                         // comment is only built this way when the setting is on.
-                        stComment = GV.DefVal + dstContr.dataSet.Tables[0].Rows[0]["CuScContracts_ContractNo"].ToString();
+                        stComment = GV.gv.DefVal + dstContr.dataSet.Tables[0].Rows[0]["CuScContracts_ContractNo"].ToString();
                     }
                     // The address uses Sh_ContractID as read in Setup, not the combo selection, so
                     // a newly picked contract still gets the address text of the stored one.
@@ -184,7 +184,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
             catch (Exception ex)
             {
                 DBUtils.Rollback();
-                gf.pMessage(GV.SysErr, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
+                gf.pMessage(GV.gv.SysErr, MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
                 FileUtils.WriteInLogIMA("Err btnOK_Click: " + ex.Message);
             }
         }

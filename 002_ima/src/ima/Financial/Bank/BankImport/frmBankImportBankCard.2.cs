@@ -179,7 +179,7 @@ namespace ima.Financial.Bank.BankImport
 											catch
 											{
 											}
-											IEnumerator enumerator = dlgBankImportManualMatching.grdLines.Rows.GetEnumerator();
+											IEnumerator enumerator = ((IEnumerable)dlgBankImportManualMatching.grdLines.Rows).GetEnumerator();
 											while(enumerator.MoveNext())
 											{
 												DataGridViewRow dataGridViewRow = (DataGridViewRow)enumerator.Current;

@@ -218,7 +218,7 @@ namespace ima.Financial.Bank.BankImport
                 _ExportFileName = opendialog1.FileName;
                 // The import helper returns the sheet as a DataSet, and only Tables[0] is used
                 // below.
-                excelDataSet = ima.Utils.XMLtoDataTable.ImportExcelXML(opendialog1.FileName, true, true);
+                excelDataSet = global::Utils.XMLtoDataTable.ImportExcelXML(opendialog1.FileName, true, true);
             }
             else return;
 

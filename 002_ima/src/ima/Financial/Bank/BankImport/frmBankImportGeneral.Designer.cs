@@ -137,7 +137,7 @@ namespace ima.Financial.Bank.BankImport
 					DatabaseUtils.DBUtils.BeginTransaction();
 
 					if (m_BankId == -1)
-						m_BankId = BankUtils.GetSelectedId();
+						m_BankId = Functions.ComboSelValue(CBBank);
 					
 					if (m_BankId == -1)
 					{
@@ -316,7 +316,7 @@ namespace ima.Financial.Bank.BankImport
 					DatabaseUtils.DBUtils.BeginTransaction();
 
 					if (m_BankId == -1)
-						m_BankId = BankUtils.GetSelectedId();
+						m_BankId = Functions.ComboSelValue(CBBank);
 
 					if (m_BankId == -1)
 					{

@@ -6,11 +6,113 @@ using pComponents;
 using Repository;
 using Utils;
 using Utils.Definitions;
+using InvoiceAmounts = Defs.LocalDef.InvoiceAmounts;
+using InvoiceLineModifiedData = Defs.LocalDef.InvoiceLineModifiedData;
 
 namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 {
     public partial class dlgNewPartnerSubscriptionIntervalLine : dlgBase
     {
+        // The fields of the line that the form shows in no box of its own (the quantity, the
+        // unit net and VAT amounts in local currency, the document text, the partner's price list
+        // line, the cost centre, the no-item-invoice flag) and the shortcut buttons F2-F4 act on.
+        private pTextBox c77f117344dfa4b14ac53796b9fb323a5 = new pTextBox();
+        private pTextBox cda0117f9a56cb4c174dbaa8f38cb4ccf = new pTextBox();
+        private pTextBox c5fd715dc4c21b699b74233efdb0c7e6e = new pTextBox();
+        private pTextBox c03fe369c5930095eac16268995921084 = new pTextBox();
+        private pMultiColumnCombo c05eea4e3ffeb39d5dbbcc45dc989a9e7 = new pMultiColumnCombo();
+        private pMultiColumnCombo cd7ab7fcda3958ed1553df9b02a659a02 = new pMultiColumnCombo();
+        private pCheckBox c36e6d1aab55e4fe8bb74d64330776afc = new pCheckBox();
+        private pToolButton ccc490ced1bbdcab2a2f3046f83d40c16 = new pToolButton();
+        private pToolButton c9cdf058a87e16eaeff6f6176ace79be7 = new pToolButton();
+        private pToolButton c0e2eb347865bb9f2a18c11a4a45ccfa3 = new pToolButton();
+
+        // The text an amount box had when it was entered (the Leave handlers compare with it),
+        // and the code of the line that its future intervals share.
+        private string c328b2a9910ed04a97f014dd63354287a = "";
+        private string c134c3354c21533691a0ba27411ab77af = "";
+
+        // The columns of the VAT key list: the key's code and the row's ID (code 20 is the EU key).
+        private static class CurrentCompany
+        {
+            public class MetaField
+            {
+                public string Field;
+                public MetaField(string field) { Field = field; }
+            }
+
+            public static class MetaTables
+            {
+                public static class VATKeys
+                {
+                    public static readonly MetaField Def_VATcode = new MetaField("VatKey");
+                    public static readonly MetaField EuVatKey = new MetaField("ID");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the dialog's values into one stored line (in the open transaction).
+        /// </summary>
+        private void UpdateOneLine(int lineID)
+        {
+            MySql.Data.MySqlClient.MySqlCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
+            cmd.CommandText = "UPDATE tblPartnerSubscriptionIntervalItem SET NoItemInvoice = @NoItemInvoice, StartDate = @StartDate, EndDate = @EndDate, " +
+                "DocType = @DocType, CompanyEquipmentPriceListID = @CompanyEquipmentPriceListID, PartnerEquipmentPriceListID = @PartnerEquipmentPriceListID, " +
+                "DocText = @DocText, VatKey = @VatKey, AmountSumNet = @AmountSumNet, AmountSumGross = @AmountSumGross, InterestCostSumNet = @InterestCostSumNet, " +
+                "InterestCostSumGross = @InterestCostSumGross, SetupPriceSumNet = @SetupPriceSumNet, SetupPriceSumGross = @SetupPriceSumGross, " +
+                "RentSumNet = @RentSumNet, RentSumGross = @RentSumGross, MonthlyChargeSumNet = @MonthlyChargeSumNet, MonthlyChargeSumGross = @MonthlyChargeSumGross, " +
+                "AdminFeeSumNet = @AdminFeeSumNet, CostCentreNr = @CostCentreNr, WorkNumber = @WorkNumber, SpendPlaceNr = @SpendPlaceNr, Netto = @Netto " +
+                "WHERE PartnerSubscriptionIntervalItemID = @ID";
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", c36e6d1aab55e4fe8bb74d64330776afc.Checked));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", dtpIntervalStart.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", dtpIntervalEnd.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocType", Functions.ComboSelValueStr(cbxDocType)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CompanyEquipmentPriceListID", cbxPriceListLine.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PartnerEquipmentPriceListID", c05eea4e3ffeb39d5dbbcc45dc989a9e7.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocText", c03fe369c5930095eac16268995921084.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@VatKey", cbxVatKeys.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumNet", c77f117344dfa4b14ac53796b9fb323a5.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumGross", txtPriceNetEur.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumNet", cda0117f9a56cb4c174dbaa8f38cb4ccf.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumGross", txtPriceGrossEur.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumNet", txtPriceGrossHuf.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumGross", Math.Round(FinFunc.GetObjValDecimal(txtNetEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumNet", Math.Round(FinFunc.GetObjValDecimal(txtNetHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumGross", Math.Round(FinFunc.GetObjValDecimal(c5fd715dc4c21b699b74233efdb0c7e6e.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtVatHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumGross", Math.Round(FinFunc.GetObjValDecimal(txtGrossEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdminFeeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtGrossHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CostCentreNr", cd7ab7fcda3958ed1553df9b02a659a02.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@WorkNumber", cbxWorkNumber.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@SpendPlaceNr", cbxSpendPlace.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Netto", txtVatNumber.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@ID", lineID));
+            cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+            cmd.ExecuteNonQuery();
+        }
+
+        // The Designer's handlers that no piece holds more of than their name: the shortcut
+        // buttons' item, department and unit views, the partner and interval template buttons,
+        // and the local-currency net boxes (their values follow from the EUR amounts).
+        private void btnZoomIntoItem_Click(object sender, EventArgs e) { }
+
+        private void btnZoomIntoFileDepartment_Click(object sender, EventArgs e) { }
+
+        private void cbtm_UNIT_EDIT_Click(object sender, EventArgs e) { }
+
+        private void btnNewPartner_Click(object sender, EventArgs e) { }
+
+        private void btnNewIntervalTemplate_Click(object sender, EventArgs e) { }
+
+        private void cbxIntervalTemplate_SelectedValueChanged(object sender, EventArgs e) { }
+
+        private void cbxDocType_SelectedValueChanged(object sender, EventArgs e) { }
+
+        private void txtNetHuf_Leave(object sender, EventArgs e) { }
+
+        private void txtNetChf_Leave(object sender, EventArgs e) { }
+
         #region DownloadData
         private void DownloadData(object sender, EventArgs e)
         {
@@ -22,12 +124,12 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             }
             
             // -1 means nothing is selected, so no item data is loaded.
-            int TempInt = Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34);
+            int TempInt = Functions.ComboSelValue(cbxPriceListLine);
 
             if (TempInt == -1)
                 return;
             
-            c03fe369c5930095eac16268995921084.Text = Functions.GetOneColFromCombo(ce86fdf712edfb9ee20a9286e5d8d1c34, "VatKeyGroup");
+            c03fe369c5930095eac16268995921084.Text = Functions.GetOneColFromCombo(cbxPriceListLine, "VatKeyGroup");
             string strVatKeyGroup = "";
             TDataSetStruct ds =
                 DatabaseUtils.DBUtils.GetDataSet(Functions._ssql_059 + TempInt);
@@ -46,8 +148,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 // differs from the stored previous value.
                 if ((FinFunc.GetObjValDecimal(ds.dataSet.Tables[0].Rows[0]["unit_cost_gross"], -1) != -1) && (!IsCurrency))
                 {
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(ds.dataSet.Tables[0].Rows[0]["unit_cost_gross"], -1));
-                    txtUnitCostNet_Leave(ce67df9c1a63d75a71b146a2519bb5c4e, null);
+                    txtPriceNetEur.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(ds.dataSet.Tables[0].Rows[0]["unit_cost_gross"], -1));
+                    txtUnitCostNet_Leave(txtPriceNetEur, null);
                 }
                 // The item's cost centre is used only when both columns are non-null; otherwise
                 // the user's CccCode is the source. The text is later split on '-' to find the
@@ -69,9 +171,9 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             int iVatKeyId = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0]["file_vatkeys"], -1); 
             Functions.SetComboValue(cbxVatKeys, iVatKeyId);
             
-            c671b986e6028b594a55843724ad9141e.Text = Functions.MakeDouble(
+            txtVatNumber.Text = Functions.MakeDouble(
                 Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyRate"), 
-                c2bfd55ad12f04715335cf7dd755abe60);
+                DecPlaces);
             
             int ifodepartment = -1;
             try
@@ -111,7 +213,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                         // The combo is refilled from a copy of the cached spend-place data, so a
                         // place just added in the dialog can be selected by its new recID.
                         Functions.FillMultiColumnCombo(cbxSpendPlace, Functions._ssql_168, Functions._ssql_169,
-                                                       dfms.cs_spendplace.dataSet.Copy(), false, true);
+                                                       GV.gv.Sites.dataSet.Copy(), false, true);
                         Functions.SetComboValue(cbxSpendPlace, dlg.recID);
                     }
                 }
@@ -135,19 +237,19 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
         /// </summary>
         private void Recalc()
         {
-            cda0117f9a56cb4c174dbaa8f38cb4ccf.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(ce67df9c1a63d75a71b146a2519bb5c4e.Text, true, ExchangeRate), c25b303cc39002af769700705df3b695a);
+            cda0117f9a56cb4c174dbaa8f38cb4ccf.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtPriceNetEur.Text, true, ExchangeRate), DecPlacesHigh);
             
-            c5b115a55eae20220546546bbe33a76da.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(c744359e97fdcdae05f55a45346d05648.Text, true, ExchangeRate), c25b303cc39002af769700705df3b695a);
+            txtPriceGrossHuf.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtPriceGrossEur.Text, true, ExchangeRate), DecPlacesHigh);
             
-            c060feae08f15540ff8dfabefa4b7f9cb.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(c8679755fe9b73a74797640d964dc889c.Text, true, ExchangeRate), c7abd849460d63faf6f46e49d423eddc9);
+            txtNetHuf.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(txtNetEur.Text, true, ExchangeRate), NumberOfDecimals);
             
-            c97d3c0cf0a9455548b17a11f6c42adab.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(c5fd715dc4c21b699b74233efdb0c7e6e.Text, true, ExchangeRate), c7abd849460d63faf6f46e49d423eddc9);
+            txtVatHuf.Text = Functions.MakeDouble(Functions.MakeDecimalForInvoices(c5fd715dc4c21b699b74233efdb0c7e6e.Text, true, ExchangeRate), NumberOfDecimals);
             
             // Both operands have already been converted, so they are summed with a rate of 1.00 to
             // avoid applying the exchange rate twice.
-            cadd5aeb51a7a389370df23f0b527a7fa.Text = Functions.MakeDouble(
-                Functions.MakeDecimalForInvoices(c060feae08f15540ff8dfabefa4b7f9cb.Text, true, new decimal(1.00)) + Functions.MakeDecimalForInvoices(c97d3c0cf0a9455548b17a11f6c42adab.Text, true, new decimal(1.00)),
-                c7abd849460d63faf6f46e49d423eddc9);
+            txtGrossHuf.Text = Functions.MakeDouble(
+                Functions.MakeDecimalForInvoices(txtNetHuf.Text, true, new decimal(1.00)) + Functions.MakeDecimalForInvoices(txtVatHuf.Text, true, new decimal(1.00)),
+                NumberOfDecimals);
         }
         #endregion Recalc
 
@@ -167,12 +269,12 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 InvoiceAmounts acs_Amounts = Functions.RecalcInvoiceAmounts(
                     InvoiceLineModifiedData.amount_net,
                     c77f117344dfa4b14ac53796b9fb323a5.Text,
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                    c744359e97fdcdae05f55a45346d05648.Text,
-                    c671b986e6028b594a55843724ad9141e.Text,
-                    c8679755fe9b73a74797640d964dc889c.Text,
+                    txtPriceNetEur.Text,
+                    txtPriceGrossEur.Text,
+                    txtVatNumber.Text,
+                    txtNetEur.Text,
                     c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                    txtGrossEur.Text,
                     Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyGroup") == "AAM",
                     IsCurrency);
                 
@@ -180,15 +282,15 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 // text. Only the returned figures overwrite the fields, and each is rounded with
                 // its own precision setting.
                 if (acs_Amounts.UnitCost_Net != -1)
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Net, DecPlacesHigh);
                 if (acs_Amounts.UnitCost_Gross != -1)
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Gross, DecPlacesHigh);
                 if (acs_Amounts.Amount_Net != -1)
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(acs_Amounts.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(acs_Amounts.Amount_Net, NumberOfDecimals);
                 if (acs_Amounts.Amount_VAT != -1)
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(acs_Amounts.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(acs_Amounts.Amount_VAT, NumberOfDecimals);
                 if (acs_Amounts.Amount_Gross != -1)
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(acs_Amounts.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9); 
+                    txtGrossEur.Text = Functions.MakeDouble(acs_Amounts.Amount_Gross, NumberOfDecimals); 
                 // Recalc must run after the boxes are updated, because it reads their new text to
                 // fill the converted values.
                 Recalc();
@@ -204,7 +306,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 return;
             }
 
-            c671b986e6028b594a55843724ad9141e.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyRate"), c2bfd55ad12f04715335cf7dd755abe60);
+            txtVatNumber.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyRate"), DecPlaces);
             // After a VAT key change the rate box is refreshed first, and the totals are then
             // rebuilt with net as the basis.
             cbxVatKeys_Leave(true);
@@ -220,18 +322,18 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             }
             
             // The unit net price is used as the basis here whatever value bNetAsBasis has.
-            ats = Functions.RecalcInvoiceAmounts(InvoiceLineModifiedData.unitcost_net, c77f117344dfa4b14ac53796b9fb323a5.Text, ce67df9c1a63d75a71b146a2519bb5c4e.Text, c744359e97fdcdae05f55a45346d05648.Text, c671b986e6028b594a55843724ad9141e.Text, c8679755fe9b73a74797640d964dc889c.Text, c5fd715dc4c21b699b74233efdb0c7e6e.Text, c1e1816ec2021f1eba7c710c9f0da345e.Text, (Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyGroup") == "AAM"), IsCurrency);
+            ats = Functions.RecalcInvoiceAmounts(InvoiceLineModifiedData.unitcost_net, c77f117344dfa4b14ac53796b9fb323a5.Text, txtPriceNetEur.Text, txtPriceGrossEur.Text, txtVatNumber.Text, txtNetEur.Text, c5fd715dc4c21b699b74233efdb0c7e6e.Text, txtGrossEur.Text, (Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyGroup") == "AAM"), IsCurrency);
 
             if (ats.UnitCost_Net != -1)
-                ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(ats.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                txtPriceNetEur.Text = Functions.MakeDouble(ats.UnitCost_Net, DecPlacesHigh);
             if (ats.UnitCost_Gross != -1)
-                c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(ats.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                txtPriceGrossEur.Text = Functions.MakeDouble(ats.UnitCost_Gross, DecPlacesHigh);
             if (ats.Amount_Net != -1)
-                c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(ats.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                txtNetEur.Text = Functions.MakeDouble(ats.Amount_Net, NumberOfDecimals);
             if (ats.Amount_VAT != -1)
-                c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(ats.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(ats.Amount_VAT, NumberOfDecimals);
             if (ats.Amount_Gross != -1)
-                c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(ats.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                txtGrossEur.Text = Functions.MakeDouble(ats.Amount_Gross, NumberOfDecimals);
 
             Recalc();
         }
@@ -251,25 +353,25 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 InvoiceAmounts acs_Amounts = Functions.RecalcInvoiceAmounts( 
                     InvoiceLineModifiedData.amount_vat,
                     c77f117344dfa4b14ac53796b9fb323a5.Text,
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                    c744359e97fdcdae05f55a45346d05648.Text,
-                    c671b986e6028b594a55843724ad9141e.Text,
-                    c8679755fe9b73a74797640d964dc889c.Text,
+                    txtPriceNetEur.Text,
+                    txtPriceGrossEur.Text,
+                    txtVatNumber.Text,
+                    txtNetEur.Text,
                     c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                    txtGrossEur.Text,
                     (Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyGroup") == "AAM"),
                     IsCurrency);
                 
                 if (acs_Amounts.UnitCost_Net != -1)
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Net, DecPlacesHigh);
                 if (acs_Amounts.UnitCost_Gross != -1)
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Gross, DecPlacesHigh);
                 if (acs_Amounts.Amount_Net != -1)
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(acs_Amounts.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(acs_Amounts.Amount_Net, NumberOfDecimals);
                 if (acs_Amounts.Amount_VAT != -1)
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(acs_Amounts.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(acs_Amounts.Amount_VAT, NumberOfDecimals);
                 if (acs_Amounts.Amount_Gross != -1)
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(acs_Amounts.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                    txtGrossEur.Text = Functions.MakeDouble(acs_Amounts.Amount_Gross, NumberOfDecimals);
 
                 Recalc();
             }
@@ -291,25 +393,25 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 InvoiceAmounts acs_Amounts = Functions.RecalcInvoiceAmounts(
                     InvoiceLineModifiedData.amount_gross,
                     c77f117344dfa4b14ac53796b9fb323a5.Text,
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                    c744359e97fdcdae05f55a45346d05648.Text,
-                    c671b986e6028b594a55843724ad9141e.Text,
-                    c8679755fe9b73a74797640d964dc889c.Text,
+                    txtPriceNetEur.Text,
+                    txtPriceGrossEur.Text,
+                    txtVatNumber.Text,
+                    txtNetEur.Text,
                     c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                    txtGrossEur.Text,
                     (Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyGroup") == "AAM"),
                     IsCurrency );
                 
                 if (acs_Amounts.UnitCost_Net != -1)
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Net, DecPlacesHigh);
                 if (acs_Amounts.UnitCost_Gross != -1)
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(acs_Amounts.UnitCost_Gross, DecPlacesHigh);
                 if (acs_Amounts.Amount_Net != -1)
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(acs_Amounts.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(acs_Amounts.Amount_Net, NumberOfDecimals);
                 if (acs_Amounts.Amount_VAT != -1)
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(acs_Amounts.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(acs_Amounts.Amount_VAT, NumberOfDecimals);
                 if (acs_Amounts.Amount_Gross != -1)
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(acs_Amounts.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                    txtGrossEur.Text = Functions.MakeDouble(acs_Amounts.Amount_Gross, NumberOfDecimals);
 
                 Recalc();
             }
@@ -366,25 +468,25 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 ats = Functions.RecalcInvoiceAmounts(
                     InvoiceLineModifiedData.unitcost_gross,
                     c77f117344dfa4b14ac53796b9fb323a5.Text,
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                    c744359e97fdcdae05f55a45346d05648.Text,
-                    c671b986e6028b594a55843724ad9141e.Text,
-                    c8679755fe9b73a74797640d964dc889c.Text,
+                    txtPriceNetEur.Text,
+                    txtPriceGrossEur.Text,
+                    txtVatNumber.Text,
+                    txtNetEur.Text,
                     c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                    txtGrossEur.Text,
                     (Functions.GetOneColFromCombo(cbxVatKeys, "VatKeyGroup") == "AAM"),
                     IsCurrency);
                 
                 if (ats.UnitCost_Net != -1)
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(ats.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(ats.UnitCost_Net, DecPlacesHigh);
                 if (ats.UnitCost_Gross != -1)
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(ats.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(ats.UnitCost_Gross, DecPlacesHigh);
                 if (ats.Amount_Net != -1)
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(ats.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(ats.Amount_Net, NumberOfDecimals);
                 if (ats.Amount_VAT != -1)
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(ats.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(ats.Amount_VAT, NumberOfDecimals);
                 if (ats.Amount_Gross != -1)
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(ats.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                    txtGrossEur.Text = Functions.MakeDouble(ats.Amount_Gross, NumberOfDecimals);
 
                 Recalc();
             }
@@ -405,7 +507,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 btnZoomIntoFileDepartment_Click(null, null);
             if ((e.KeyCode == Keys.F4) && (c0e2eb347865bb9f2a18c11a4a45ccfa3.Enabled))
                 cbtm_UNIT_EDIT_Click(null, null);
-            if ((e.KeyCode == Keys.F5) && (ceb7765f257539ae54404d639a2290852.Enabled))
+            if ((e.KeyCode == Keys.F5) && (btnNewSpendPlace.Enabled))
                 SpendPlaceAdd_Click(null, null);
         }
 
@@ -420,7 +522,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             // an existing line. The dialog closes with OK only if the save succeeded.
             if (recID == -1)
             {
-                if (InsertRecords())
+                if (SaveData())
                     DialogResult = DialogResult.OK;
             }
             else
@@ -440,7 +542,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
            
             // If either of these values is set, only the current interval can be changed. The
             // broader modes are disabled and the current one is pre-selected.
-            if (c63857865562e117f6cfe1f783ddff5a3.Value != -1 || cf54faf0fa0662d0b4cf71d732ad2b5c9.Value != -1)
+            if (dtpIntervalStart.Value != -1 || dtpIntervalEnd.Value != -1)
             {
                 tempVar.rbAllIntervals.Enabled = false;
                 tempVar.rbCurrentAndAllFutureIntervals.Enabled = false;

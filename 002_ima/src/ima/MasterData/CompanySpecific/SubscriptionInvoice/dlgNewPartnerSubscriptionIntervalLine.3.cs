@@ -30,32 +30,32 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             "@AmountSumNet, @AmountSumGross, @InterestCostSumNet, @InterestCostSumGross, @SetupPriceSumNet, @SetupPriceSumGross, @RentSumNet, @RentSumGross, " +
             "@MonthlyChargeSumNet, @MonthlyChargeSumGross, @AdminFeeSumNet, @AdminFeeSumGross, @CostCentreNr, @WorkNumber, @SpendPlaceNr, @Netto, @VatSum)" + PartnerSubscriptionIntervalID;
             MySqlParameter pNoItemInvoice = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", c36e6d1aab55e4fe8bb74d64330776afc.Checked));
-            MySqlParameter pStartDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", c63857865562e117f6cfe1f783ddff5a3.Value));
-            MySqlParameter pEndDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", cf54faf0fa0662d0b4cf71d732ad2b5c9.Value));
+            MySqlParameter pStartDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", dtpIntervalStart.Value));
+            MySqlParameter pEndDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", dtpIntervalEnd.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocType", Functions.ComboSelValueStr(cbxDocType)));
-            MySqlParameter pCompanySubscribeInstrumentID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CompanyEquipmentPriceListID", ce86fdf712edfb9ee20a9286e5d8d1c34.SelectedValue));
+            MySqlParameter pCompanySubscribeInstrumentID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CompanyEquipmentPriceListID", cbxPriceListLine.SelectedValue));
             MySqlParameter pPartnerSubscribeInstrumentID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PartnerEquipmentPriceListID", c05eea4e3ffeb39d5dbbcc45dc989a9e7.SelectedValue));
             MySqlParameter pDescription = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocText", c03fe369c5930095eac16268995921084.Text));
-            MySqlParameter pComment = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@ConclusionComment", cfcffe9b45b7a2d8f71db6e7124066a9a.Text));
+            MySqlParameter pComment = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@ConclusionComment", txbComment.Text));
             MySqlParameter pVatKeys = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@VatKey", cbxVatKeys.SelectedValue));
             MySqlParameter pAmountSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumNet", c77f117344dfa4b14ac53796b9fb323a5.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CostCentreNr", cd7ab7fcda3958ed1553df9b02a659a02.SelectedValue));
-            MySqlParameter pAmountSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumGross", ce67df9c1a63d75a71b146a2519bb5c4e.Text));
+            MySqlParameter pAmountSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumGross", txtPriceNetEur.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumNet", cda0117f9a56cb4c174dbaa8f38cb4ccf.Text));
-            MySqlParameter pInterestCostSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumGross", c744359e97fdcdae05f55a45346d05648.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumNet", c5b115a55eae20220546546bbe33a76da.Text));
-            // Rounding uses the digit count in c7abd849460d63faf6f46e49d423eddc9 with
+            MySqlParameter pInterestCostSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumGross", txtPriceGrossEur.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumNet", txtPriceGrossHuf.Text));
+            // Rounding uses the digit count in NumberOfDecimals with
             // AwayFromZero. With 2 digits, 1.005 becomes 1.01, where the default banker's rounding
             // would give 1.00. Text that cannot be parsed becomes 0 before rounding.
-            MySqlParameter pSetupPriceSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumGross", Math.Round(FinFunc.GetObjValDecimal(c8679755fe9b73a74797640d964dc889c.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pRentSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumNet", Math.Round(FinFunc.GetObjValDecimal(c060feae08f15540ff8dfabefa4b7f9cb.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pRentSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumGross", Math.Round(FinFunc.GetObjValDecimal(c5fd715dc4c21b699b74233efdb0c7e6e.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pMonthlyChargeSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumNet", Math.Round(FinFunc.GetObjValDecimal(c97d3c0cf0a9455548b17a11f6c42adab.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pMonthlyChargeSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumGross", Math.Round(FinFunc.GetObjValDecimal(c1e1816ec2021f1eba7c710c9f0da345e.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pAdminFeeSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdminFeeSumNet", Math.Round(FinFunc.GetObjValDecimal(cadd5aeb51a7a389370df23f0b527a7fa.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
+            MySqlParameter pSetupPriceSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumGross", Math.Round(FinFunc.GetObjValDecimal(txtNetEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pRentSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumNet", Math.Round(FinFunc.GetObjValDecimal(txtNetHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pRentSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumGross", Math.Round(FinFunc.GetObjValDecimal(c5fd715dc4c21b699b74233efdb0c7e6e.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pMonthlyChargeSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtVatHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pMonthlyChargeSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumGross", Math.Round(FinFunc.GetObjValDecimal(txtGrossEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pAdminFeeSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdminFeeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtGrossHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@WorkNumber", cbxWorkNumber.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@SpendPlaceNr", cbxSpendPlace.SelectedValue));
-            MySqlParameter pNetto1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Netto", c671b986e6028b594a55843724ad9141e.Text));
+            MySqlParameter pNetto1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Netto", txtVatNumber.Text));
             // The command must join the open transaction, so that a rollback in SaveData also
             // removes this row.
             cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
@@ -81,29 +81,30 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             "@MonthlyChargeSumNet, @MonthlyChargeSumGross, @AdminFeeSumNet, @AdminFeeSumGross, @CostCentreNr, @WorkNumber, @SpendPlaceNr, @Netto, @VatSum)";
             MySqlParameter pGuidID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@GuidID", GuidID));
             MySqlParameter pIntervalID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PartnerSubscriptionIntervalID", PartnerSubscriptionIntervalID));
-            MySqlParameter pStartDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", c63857865562e117f6cfe1f783ddff5a3.Value));
-            MySqlParameter pEndDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", cf54faf0fa0662d0b4cf71d732ad2b5c9.Value));
+            MySqlParameter pStartDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", dtpIntervalStart.Value));
+            MySqlParameter pEndDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", dtpIntervalEnd.Value));
             MySqlParameter pDocType = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocType", Functions.ComboSelValueStr(cbxDocType)));
-            MySqlParameter pCompanySubscribeInstrumentID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CompanyEquipmentPriceListID", ce86fdf712edfb9ee20a9286e5d8d1c34.SelectedValue));
+            MySqlParameter pCompanySubscribeInstrumentID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CompanyEquipmentPriceListID", cbxPriceListLine.SelectedValue));
             MySqlParameter pPartnerSubscribeInstrumentID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PartnerEquipmentPriceListID", c05eea4e3ffeb39d5dbbcc45dc989a9e7.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocText", c03fe369c5930095eac16268995921084.Text));
-            MySqlParameter pComment = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@ConclusionComment", cfcffe9b45b7a2d8f71db6e7124066a9a.Text));
+            MySqlParameter pComment = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@ConclusionComment", txbComment.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@VatKey", cbxVatKeys.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumNet", c77f117344dfa4b14ac53796b9fb323a5.Text));
             MySqlParameter pCostCentreNr = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CostCentreNr", cd7ab7fcda3958ed1553df9b02a659a02.SelectedValue));
-            MySqlParameter pAmountSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumGross", ce67df9c1a63d75a71b146a2519bb5c4e.Text));
+            MySqlParameter pAmountSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AmountSumGross", txtPriceNetEur.Text));
             MySqlParameter pInterestCostSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumNet", cda0117f9a56cb4c174dbaa8f38cb4ccf.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumGross", c744359e97fdcdae05f55a45346d05648.Text));
-            MySqlParameter pSetupPriceSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumNet", c5b115a55eae20220546546bbe33a76da.Text));
-            MySqlParameter pSetupPriceSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumGross", Math.Round(FinFunc.GetObjValDecimal(c8679755fe9b73a74797640d964dc889c.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pRentSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumNet", Math.Round(FinFunc.GetObjValDecimal(c060feae08f15540ff8dfabefa4b7f9cb.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pRentSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumGross", Math.Round(FinFunc.GetObjValDecimal(c5fd715dc4c21b699b74233efdb0c7e6e.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumNet", Math.Round(FinFunc.GetObjValDecimal(c97d3c0cf0a9455548b17a11f6c42adab.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            MySqlParameter pMonthlyChargeSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumGross", Math.Round(FinFunc.GetObjValDecimal(c1e1816ec2021f1eba7c710c9f0da345e.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdminFeeSumNet", Math.Round(FinFunc.GetObjValDecimal(cadd5aeb51a7a389370df23f0b527a7fa.Text, 0, false), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InterestCostSumGross", txtPriceGrossEur.Text));
+            MySqlParameter pSetupPriceSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumNet", txtPriceGrossHuf.Text));
+            MySqlParameter pSetupPriceSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@SetupPriceSumGross", Math.Round(FinFunc.GetObjValDecimal(txtNetEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pRentSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumNet", Math.Round(FinFunc.GetObjValDecimal(txtNetHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pRentSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@RentSumGross", Math.Round(FinFunc.GetObjValDecimal(c5fd715dc4c21b699b74233efdb0c7e6e.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtVatHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            MySqlParameter pMonthlyChargeSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumGross", Math.Round(FinFunc.GetObjValDecimal(txtGrossEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdminFeeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtGrossHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
             MySqlParameter pWorkNumber = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@WorkNumber", cbxWorkNumber.SelectedValue));
             MySqlParameter pSpendPlaceNr = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@SpendPlaceNr", cbxSpendPlace.SelectedValue));
-            MySqlParameter pNetto1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Netto", c671b986e6028b594a55843724ad9141e.Text));
+            MySqlParameter pNetto1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Netto", txtVatNumber.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@VatSum", c5fd715dc4c21b699b74233efdb0c7e6e.Text));
 
             // Joining the shared transaction makes all rows of one save commit or roll back
             // together.
@@ -164,7 +165,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             DlgInsertMode = new dlgSelectPartnerSubscriptionIntrevalItemInsertMode();
             // -1 marks an empty date field. If either date is set, only the current interval is
             // allowed, and the other two modes are disabled before the dialog is shown.
-            if (c63857865562e117f6cfe1f783ddff5a3.Value != -1 || cf54faf0fa0662d0b4cf71d732ad2b5c9.Value != -1)// kdyz je jedna z datumovych mezi vyplnena, vklada se jen do aktualniho intervalu
+            if (dtpIntervalStart.Value != -1 || dtpIntervalEnd.Value != -1)// kdyz je jedna z datumovych mezi vyplnena, vklada se jen do aktualniho intervalu
             {
                 DlgInsertMode.rbAllIntervals.Enabled = false;
                 DlgInsertMode.rbCurrentAndAllFutureIntervals.Enabled = false;
@@ -190,7 +191,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                     if (DlgInsertMode.rbAllIntervals.Checked)//vlozi vsechny polozky pro vsechny intervaly
                     {
                         // Targets every interval of the subscription, the current one included.
-                        gdsListIntervals = DatabaseUtils.DBUtils.GetDataSet("SELECT PartnerSubscriptionIntervalID FROM tblPartnerSubscriptionInterval WHERE PartnerSubscriptionID = " + c641121edb2a3d68e88b861ab60c98fc7);
+                        gdsListIntervals = DatabaseUtils.DBUtils.GetDataSet("SELECT PartnerSubscriptionIntervalID FROM tblPartnerSubscriptionInterval WHERE PartnerSubscriptionID = " + _ContractID);
                         foreach (DataRow Row in gdsListIntervals.dataSet.Tables[0].Rows)
                         {
                             // A row whose ID cannot be read as an integer is passed on as -1.
@@ -204,7 +205,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                         // IntervalStart, not the ID.
                         gdsListIntervals = DatabaseUtils.DBUtils.GetDataSet(String.Format("SELECT PartnerSubscriptionIntervalID FROM tblPartnerSubscriptionInterval" +
                                 " WHERE PartnerSubscriptionID = {0} AND IntervalStart >= (SELECT IntervalStart FROM tblPartnerSubscriptionInterval" +        //aktualni a vsechny dalsi
-                                " WHERE PartnerSubscriptionIntervalID = {1})", c641121edb2a3d68e88b861ab60c98fc7, IntervalID));
+                                " WHERE PartnerSubscriptionIntervalID = {1})", _ContractID, IntervalID));
                         foreach (DataRow Row in gdsListIntervals.dataSet.Tables[0].Rows)
                         {
                             InsertDocLineInterval(FinFunc.GetObjValInt(Row["PartnerSubscriptionIntervalID"], -1), GuidID);
@@ -239,8 +240,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
         {
             if (IsFromSetup)
                 return;
-            c671b986e6028b594a55843724ad9141e.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(cbxVatKeys, "MultyPriceLike", "0"), c2bfd55ad12f04715335cf7dd755abe60);
-            c8e0be9875b6851c6427d76f246d9f2c9(true);
+            txtVatNumber.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(cbxVatKeys, "MultyPriceLike", "0"), DecPlaces);
+            cbxVatKeys_Leave(true);
         }
         /// <summary>
         /// Keeps the text the box had on entry, so that the Leave handlers can tell whether the
@@ -256,7 +257,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             // triggers no recalculation, and unparsable text counts as 0 on both sides.
             if (FinFunc.GetObjValDecimal((sender as pTextBox).Text, 0) != FinFunc.GetObjValDecimal(c328b2a9910ed04a97f014dd63354287a, 0))
             {
-                c8e0be9875b6851c6427d76f246d9f2c9(false);
+                cbxVatKeys_Leave(false);
             }
         }
 
@@ -268,7 +269,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
         {
             if (FinFunc.GetObjValDecimal((sender as pTextBox).Text, 0) != FinFunc.GetObjValDecimal(c328b2a9910ed04a97f014dd63354287a, 0))
             {
-                c8e0be9875b6851c6427d76f246d9f2c9(true);
+                cbxVatKeys_Leave(true);
             }
         }
     }

@@ -22,44 +22,44 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 
                 // The EU flag is true only when the selected VAT key's column value is exactly 20.
                 // If no row matches, the flag is false and the line is calculated as non-EU.
-                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field ,CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == 20;
+                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field ,CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == "20";
                 // Every amount box is passed in as raw text, not only the edited one. The first
                 // argument tells the calculator which value the user changed, so the others are
                 // derived from it.
                 Defs.LocalDef.InvoiceAmounts hIA = Repository.Invoice.Calculate.CalcInvoiceLineValues(Defs.LocalDef.InvoiceLineModifiedData.unitcost_gross,
                                                                                                         c77f117344dfa4b14ac53796b9fb323a5.Text,
-                                                                                                        ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                                                                                                        c744359e97fdcdae05f55a45346d05648.Text,
-                                                                                                        c671b986e6028b594a55843724ad9141e.Text,
-                                                                                                        c8679755fe9b73a74797640d964dc889c.Text, 
+                                                                                                        txtPriceNetEur.Text,
+                                                                                                        txtPriceGrossEur.Text,
+                                                                                                        txtVatNumber.Text,
+                                                                                                        txtNetEur.Text, 
                                                                                                         c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                                                                                                        c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                                                                                                        txtGrossEur.Text,
                                                                                                         hEuVatKey, IsCurrency);
 
 
                 // == set back the calculated read-only boxes
                 if (hIA.UnitCost_Net != new decimal(-1, -1, -1, true, 0))
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(hIA.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(hIA.UnitCost_Net, DecPlacesHigh);
 
                 // new decimal(-1, -1, -1, true, 0) is decimal.MinValue. A result equal to it is
                 // treated as "not produced", and the box keeps whatever the user typed.
                 if (hIA.UnitCost_Gross != new decimal(-1, -1, -1, true, 0))
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(hIA.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(hIA.UnitCost_Gross, DecPlacesHigh);
 
                 // Line amounts are formatted with a different precision field than unit costs, so
                 // totals and unit prices can show a different number of decimals.
                 if (hIA.Amount_Net != new decimal(-1, -1, -1, true, 0))
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(hIA.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(hIA.Amount_Net, NumberOfDecimals);
 
                 if (hIA.Amount_VAT != new decimal(-1, -1, -1, true, 0))
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, NumberOfDecimals);
 
                 if (hIA.Amount_Gross != new decimal(-1, -1, -1, true, 0))
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(hIA.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                    txtGrossEur.Text = Functions.MakeDouble(hIA.Amount_Gross, NumberOfDecimals);
 
                 // This runs only after every box has been rewritten, so the currency amounts are
                 // built from the rounded values the user sees, not from the raw calculator output.
-                UpdateCurrencyAmounts();
+                Recalc();
             }
         }
 
@@ -76,38 +76,38 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 
                 // The EU VAT key is read on every recalculation, so switching the VAT key takes
                 // effect the next time a box is left or entered.
-                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field ,CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == 20;
+                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field ,CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == "20";
                 Defs.LocalDef.InvoiceAmounts hIA = Repository.Invoice.Calculate.CalcInvoiceLineValues(Defs.LocalDef.InvoiceLineModifiedData.amount_net,
                                                                                                         c77f117344dfa4b14ac53796b9fb323a5.Text,
-                                                                                                        ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                                                                                                        c744359e97fdcdae05f55a45346d05648.Text,
-                                                                                                        c671b986e6028b594a55843724ad9141e.Text,
-                                                                                                        c8679755fe9b73a74797640d964dc889c.Text,
+                                                                                                        txtPriceNetEur.Text,
+                                                                                                        txtPriceGrossEur.Text,
+                                                                                                        txtVatNumber.Text,
+                                                                                                        txtNetEur.Text,
                                                                                                         c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                                                                                                        c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                                                                                                        txtGrossEur.Text,
                                                                                                         hEuVatKey, IsCurrency);
 
 
                 // == set back the calculated read-only boxes
                 if (hIA.UnitCost_Net != new decimal(-1, -1, -1, true, 0))
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(hIA.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(hIA.UnitCost_Net, DecPlacesHigh);
 
                 // Each box is written back only when the calculator produced a value for it. The
                 // order of these writes does not matter, because the calculator has already
                 // finished.
                 if (hIA.UnitCost_Gross != new decimal(-1, -1, -1, true, 0))
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(hIA.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(hIA.UnitCost_Gross, DecPlacesHigh);
 
                 if (hIA.Amount_Net != new decimal(-1, -1, -1, true, 0))
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(hIA.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(hIA.Amount_Net, NumberOfDecimals);
 
                 if (hIA.Amount_VAT != new decimal(-1, -1, -1, true, 0))
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, NumberOfDecimals);
 
                 if (hIA.Amount_Gross != new decimal(-1, -1, -1, true, 0))
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(hIA.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                    txtGrossEur.Text = Functions.MakeDouble(hIA.Amount_Gross, NumberOfDecimals);
 
-                UpdateCurrencyAmounts();
+                Recalc();
             }
         }
 
@@ -125,37 +125,37 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             {
                 // The EU flag comes from the VAT key combo, not from the edited VAT amount, so a
                 // hand-typed VAT amount is still checked against the key's rule.
-                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field, CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == 20;
+                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field, CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == "20";
                 Defs.LocalDef.InvoiceAmounts hIA = Repository.Invoice.Calculate.CalcInvoiceLineValues(Defs.LocalDef.InvoiceLineModifiedData.amount_vat,
                                                                                                         c77f117344dfa4b14ac53796b9fb323a5.Text,
-                                                                                                        ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                                                                                                        c744359e97fdcdae05f55a45346d05648.Text,
-                                                                                                        c671b986e6028b594a55843724ad9141e.Text,
-                                                                                                        c8679755fe9b73a74797640d964dc889c.Text,
+                                                                                                        txtPriceNetEur.Text,
+                                                                                                        txtPriceGrossEur.Text,
+                                                                                                        txtVatNumber.Text,
+                                                                                                        txtNetEur.Text,
                                                                                                         c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                                                                                                        c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                                                                                                        txtGrossEur.Text,
                                                                                                         hEuVatKey, IsCurrency);
 
 
                 // == set back the calculated read-only boxes
                 if (hIA.UnitCost_Net != new decimal(-1, -1, -1, true, 0))
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(hIA.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(hIA.UnitCost_Net, DecPlacesHigh);
 
                 // The VAT amount box is also written back, so a typed VAT amount can be replaced
                 // by its rounded form after the calculation.
                 if (hIA.UnitCost_Gross != new decimal(-1, -1, -1, true, 0))
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(hIA.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(hIA.UnitCost_Gross, DecPlacesHigh);
 
                 if (hIA.Amount_Net != new decimal(-1, -1, -1, true, 0))
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(hIA.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(hIA.Amount_Net, NumberOfDecimals);
 
                 if (hIA.Amount_VAT != new decimal(-1, -1, -1, true, 0))
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, NumberOfDecimals);
 
                 if (hIA.Amount_Gross != new decimal(-1, -1, -1, true, 0))
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(hIA.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                    txtGrossEur.Text = Functions.MakeDouble(hIA.Amount_Gross, NumberOfDecimals);
 
-                UpdateCurrencyAmounts();
+                Recalc();
             }
         }
 
@@ -172,37 +172,37 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             // from recalculating when nothing has changed.
             if (FinFunc.GetObjValDecimal((sender as pComponents.pTextBox).Text, 0) != FinFunc.GetObjValDecimal(c328b2a9910ed04a97f014dd63354287a, 0))
             {
-                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field,CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == 20;
+                bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field,CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == "20";
                 Defs.LocalDef.InvoiceAmounts hIA = Repository.Invoice.Calculate.CalcInvoiceLineValues(Defs.LocalDef.InvoiceLineModifiedData.amount_gross,
                                                                                                         c77f117344dfa4b14ac53796b9fb323a5.Text,
-                                                                                                        ce67df9c1a63d75a71b146a2519bb5c4e.Text,
-                                                                                                        c744359e97fdcdae05f55a45346d05648.Text,
-                                                                                                        c671b986e6028b594a55843724ad9141e.Text,
-                                                                                                        c8679755fe9b73a74797640d964dc889c.Text,
+                                                                                                        txtPriceNetEur.Text,
+                                                                                                        txtPriceGrossEur.Text,
+                                                                                                        txtVatNumber.Text,
+                                                                                                        txtNetEur.Text,
                                                                                                         c5fd715dc4c21b699b74233efdb0c7e6e.Text,
-                                                                                                        c1e1816ec2021f1eba7c710c9f0da345e.Text,
+                                                                                                        txtGrossEur.Text,
                                                                                                         hEuVatKey, IsCurrency);
 
 
                 // == set back the calculated read-only boxes
                 if (hIA.UnitCost_Net != new decimal(-1, -1, -1, true, 0))
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(hIA.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+                    txtPriceNetEur.Text = Functions.MakeDouble(hIA.UnitCost_Net, DecPlacesHigh);
 
                 if (hIA.UnitCost_Gross != new decimal(-1, -1, -1, true, 0))
-                    c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(hIA.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+                    txtPriceGrossEur.Text = Functions.MakeDouble(hIA.UnitCost_Gross, DecPlacesHigh);
 
                 if (hIA.Amount_Net != new decimal(-1, -1, -1, true, 0))
-                    c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(hIA.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
+                    txtNetEur.Text = Functions.MakeDouble(hIA.Amount_Net, NumberOfDecimals);
 
                 if (hIA.Amount_VAT != new decimal(-1, -1, -1, true, 0))
-                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
+                    c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(hIA.Amount_VAT, NumberOfDecimals);
 
                 if (hIA.Amount_Gross != new decimal(-1, -1, -1, true, 0))
-                    c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(hIA.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+                    txtGrossEur.Text = Functions.MakeDouble(hIA.Amount_Gross, NumberOfDecimals);
 
                 // Currency amounts are refreshed last, as in the other handlers, so they always
                 // follow the final gross amount.
-                UpdateCurrencyAmounts();
+                Recalc();
             }
         }
 
@@ -210,9 +210,9 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
         {
             // The extra component is disposed only on an explicit dispose and only when it exists.
             // The base dialog is then disposed in both cases.
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -254,7 +254,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			btnNewSpendPlace.TabIndex = 168;
 			btnNewSpendPlace.TabStop = false;
 			btnNewSpendPlace.UseVisualStyleBackColor = false;
-			btnNewSpendPlace.Click += new System.EventHandler(btnNewSpendPlace_Click);
+			btnNewSpendPlace.Click += new System.EventHandler(SpendPlaceAdd_Click);
 			// 
 			// cbxWorkNumber
 			// 
@@ -315,7 +315,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			btnNewWorkNumber.TabIndex = 165;
 			btnNewWorkNumber.TabStop = false;
 			btnNewWorkNumber.UseVisualStyleBackColor = false;
-			btnNewWorkNumber.Click += new System.EventHandler(btnNewWorkNumber_Click);
+			btnNewWorkNumber.Click += new System.EventHandler(btnWorkNumber_Click);
 			// 
 			// lblWorkNumber
 			// 
@@ -496,8 +496,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtNetEur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			txtNetEur.UseLocalDecimalPlaces = true;
 			txtNetEur.Value = null;
-			txtNetEur.Enter += new System.EventHandler(amount_Enter);
-			txtNetEur.Leave += new System.EventHandler(txtNetEur_Leave);
+			txtNetEur.Enter += new System.EventHandler(AmountTextBox_Enter);
+			txtNetEur.Leave += new System.EventHandler(RecalcAmounts);
 			// 
 			// lblNetEur
 			// 
@@ -535,7 +535,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtNetHuf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			txtNetHuf.UseLocalDecimalPlaces = true;
 			txtNetHuf.Value = null;
-			txtNetHuf.Enter += new System.EventHandler(amount_Enter);
+			txtNetHuf.Enter += new System.EventHandler(AmountTextBox_Enter);
 			txtNetHuf.Leave += new System.EventHandler(txtNetHuf_Leave);
 			// 
 			// lblNetHuf
@@ -574,7 +574,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtNetChf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			txtNetChf.UseLocalDecimalPlaces = true;
 			txtNetChf.Value = null;
-			txtNetChf.Enter += new System.EventHandler(amount_Enter);
+			txtNetChf.Enter += new System.EventHandler(AmountTextBox_Enter);
 			txtNetChf.Leave += new System.EventHandler(txtNetChf_Leave);
 			// 
 			// lblNetChf
@@ -660,8 +660,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtPriceNetEur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			txtPriceNetEur.UseLocalDecimalPlaces = true;
 			txtPriceNetEur.Value = null;
-			txtPriceNetEur.Enter += new System.EventHandler(amount_Enter);
-			txtPriceNetEur.Leave += new System.EventHandler(txtPriceNetEur_Leave);
+			txtPriceNetEur.Enter += new System.EventHandler(AmountTextBox_Enter);
+			txtPriceNetEur.Leave += new System.EventHandler(txtUnitCostNet_Leave);
 			// 
 			// lblPriceNetEur
 			// 
@@ -711,8 +711,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtPriceGrossEur.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			txtPriceGrossEur.UseLocalDecimalPlaces = true;
 			txtPriceGrossEur.Value = null;
-			txtPriceGrossEur.Enter += new System.EventHandler(amount_Enter);
-			txtPriceGrossEur.Leave += new System.EventHandler(txtPriceGrossEur_Leave);
+			txtPriceGrossEur.Enter += new System.EventHandler(AmountTextBox_Enter);
+			txtPriceGrossEur.Leave += new System.EventHandler(txtUnitCostGross_Leave);
 			// 
 			// lblPriceGrossEur
 			// 
@@ -848,8 +848,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			txtVatNumber.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			txtVatNumber.UseLocalDecimalPlaces = true;
 			txtVatNumber.Value = null;
-			txtVatNumber.Enter += new System.EventHandler(txtVatNumber_Enter);
-			txtVatNumber.Leave += new System.EventHandler(txtVatNumber_Leave);
+			txtVatNumber.Enter += new System.EventHandler(AmountTextBox_Enter);
+			txtVatNumber.Leave += new System.EventHandler(AmountTextBox2_Leave);
 			// 
 			// lblVatNumber
 			// 
@@ -1165,7 +1165,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			dtpIntervalEnd.Size = new System.Drawing.Size(134, 22);
 			dtpIntervalEnd.TabIndex = 2;
 			dtpIntervalEnd.UseShortTimeFormat = false;
-			dtpIntervalEnd.Value = ((long)(-1));
+			dtpIntervalEnd.Value = -1;
 			// 
 			// dtpIntervalStart
 			// 
@@ -1176,7 +1176,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			dtpIntervalStart.Size = new System.Drawing.Size(134, 22);
 			dtpIntervalStart.TabIndex = 1;
 			dtpIntervalStart.UseShortTimeFormat = false;
-			dtpIntervalStart.Value = ((long)(-1));
+			dtpIntervalStart.Value = -1;
 			// 
 			// lblIntervalEnd
 			// 
@@ -1314,7 +1314,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 			Name = "dlgNewPartnerSubscriptionIntervalLine";
 			Text = "Új Partner Szerződés Interval Sor";
 			FormClosing += new System.Windows.Forms.FormClosingEventHandler(dlgNewPartnerSubscriptionIntervalLine_FormClosing);
-			Load += new System.EventHandler(dlgNewPartnerSubscriptionIntervalLine_Load);
+			Load += new System.EventHandler(dlgNewPartnerSubscriptionIntervalLine_Shown);
 			KeyDown += new System.Windows.Forms.KeyEventHandler(dlgNewPartnerSubscriptionIntervalLine_KeyDown);
 			Controls.SetChildIndex(pnlMain, 0);
 			Controls.SetChildIndex(pPanel1, 0);

@@ -12,75 +12,76 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
     public partial class dlgNewPartnerSubscriptionIntervalLine : Repository.dlgBase
     {
         private global::Utils.Definitions.TDataSetStruct _dsCurrency;
-        private pPanel pnlButtons;
-        private pPanel panZeile6;
-        private pToolButton tbInsertNewSpot;
+        // The controls below that the form's InitializeComponent does not place are made here, so
+        // that the values Setup loads and the line's amounts pass through them.
+        private pPanel panZeile6 = new pPanel();
+        private pToolButton tbInsertNewSpot = new pToolButton();
         public pMultiColumnCombo cbxSpendPlace;
-        private pLabel pLabel39;
-        private pToolButton tbInsertNewSource;
-        private pLabel plblSource;
-        private pPanel panMoneyValues;
-        private pTextBox txbNett;
-        private pLabel plblLocalValue_NetCost;
-        private pTextBox txbHoursDone;
-        private pLabel plblLocalValue_Netto;
-        private pTextBox txbGrossLCY;
-        private pLabel plblLocalValue_VATTotal;
-        private pPanel panCurrency;
-        private pTextBox txbNetto;
-        private pLabel plblCurrencyNett;
-        private pTextBox txbVAT;
-        private pLabel plblCurrencyVAT;
-        private pTextBox txbGross;
-        private pLabel plblCurrencyGrossCost;
-        private pPanel panZeile7;
-        private pTableLayoutPanel panCurrencies;
-        private pPanel panZeile5;
-        private pTextBox txbCurrencyNetCost;
-        private pLabel plblCurrencyNetCost;
-        private pPanel panMoneyCosts;
-        private pTextBox txbCurrencyNett;
-        private pLabel plblCurrencyGross;
-        private pPanel panOldVersion;
-        private pLabel plblValCurrency;
-        private pTextBox txbUnitPrice;
-        private pPanel panVATLine;
-        private pLabel plblAmountInvoiceCurrency;
-        private pTextBox txbAmountInvoiceCurrency;
-        private pTextBox txbExchangeRate;
-        private pLabel plblExchangeRate;
-        private pLabel plblEmployee;
-        private pMultiColumnCombo cbxEmployee;
-        private pPanel panEmployee;
-        private pMultiColumnCombo cbxProduction;
-        private pLabel plblProduction;
+        private pLabel pLabel39 = new pLabel();
+        private pToolButton tbInsertNewSource = new pToolButton();
+        private pLabel plblSource = new pLabel();
+        private pPanel panMoneyValues = new pPanel();
+        private pTextBox txbNett = new pTextBox();
+        private pLabel plblLocalValue_NetCost = new pLabel();
+        private pTextBox txbHoursDone = new pTextBox();
+        private pLabel plblLocalValue_Netto = new pLabel();
+        private pTextBox txbGrossLCY = new pTextBox();
+        private pLabel plblLocalValue_VATTotal = new pLabel();
+        private pPanel panCurrency = new pPanel();
+        private pTextBox txbNetto = new pTextBox();
+        private pLabel plblCurrencyNett = new pLabel();
+        private pTextBox txbVAT = new pTextBox();
+        private pLabel plblCurrencyVAT = new pLabel();
+        private pTextBox txbGross = new pTextBox();
+        private pLabel plblCurrencyGrossCost = new pLabel();
+        private pPanel panZeile7 = new pPanel();
+        private pTableLayoutPanel panCurrencies = new pTableLayoutPanel();
+        private pPanel panZeile5 = new pPanel();
+        private pTextBox txbCurrencyNetCost = new pTextBox();
+        private pLabel plblCurrencyNetCost = new pLabel();
+        private pPanel panMoneyCosts = new pPanel();
+        private pTextBox txbCurrencyNett = new pTextBox();
+        private pLabel plblCurrencyGross = new pLabel();
+        private pPanel panOldVersion = new pPanel();
+        private pLabel plblValCurrency = new pLabel();
+        private pTextBox txbUnitPrice = new pTextBox();
+        private pPanel panVATLine = new pPanel();
+        private pLabel plblAmountInvoiceCurrency = new pLabel();
+        private pTextBox txbAmountInvoiceCurrency = new pTextBox();
+        private pTextBox txbExchangeRate = new pTextBox();
+        private pLabel plblExchangeRate = new pLabel();
+        private pLabel plblEmployee = new pLabel();
+        private pMultiColumnCombo cbxEmployee = new pMultiColumnCombo();
+        private pPanel panEmployee = new pPanel();
+        private pMultiColumnCombo cbxProduction = new pMultiColumnCombo();
+        private pLabel plblProduction = new pLabel();
         public pMultiColumnCombo cbxVatKeys;
-        private pLabel plblVatKeys;
-        private pLabel plblComment;
-        private pTextBox txbComment;
-        private pPanel panComment;
-        private pTextBox txbArticle;
-        private pLabel plblArticle;
-        private pTextBox txbUnit;
-        private pLabel plblUnit;
-        private pPanel panArticle;
-        private pMultiColumnCombo cbxVatCode;
-        private pLabel plblVatCode;
-        private pToolButton tbInsertNewVatCode;
-        private pPanel panDates;
-        private pSpecialDateTimePicker txbDemandedDateTo;
-        private pSpecialDateTimePicker txbDemandedDateFrom;
-        private pLabel plblDateFrom;
-        private pLabel plblDateTo;
-        private pMultiColumnCombo cbxPriceListLine;
-        private pLabel plblPriceListLine;
-        private pToolButton tbInsertNewPriceListLine;
-        private pPanel panPriceListLine;
+        private pLabel plblVatKeys = new pLabel();
+        private pLabel plblComment = new pLabel();
+        private pTextBox txbComment = new pTextBox();
+        private pPanel panComment = new pPanel();
+        private pTextBox txbArticle = new pTextBox();
+        private pLabel plblArticle = new pLabel();
+        private pTextBox txbUnit = new pTextBox();
+        private pLabel plblUnit = new pLabel();
+        private pPanel panArticle = new pPanel();
+        private pMultiColumnCombo cbxVatCode = new pMultiColumnCombo();
+        private pLabel plblVatCode = new pLabel();
+        private pToolButton tbInsertNewVatCode = new pToolButton();
+        private pPanel panDates = new pPanel();
+        private pSpecialDateTimePicker txbDemandedDateTo = new pSpecialDateTimePicker();
+        private pSpecialDateTimePicker txbDemandedDateFrom = new pSpecialDateTimePicker();
+        private pLabel plblDateFrom = new pLabel();
+        private pLabel plblDateTo = new pLabel();
+        private pMultiColumnCombo cbxPriceListLine = new pMultiColumnCombo();
+        private pLabel plblPriceListLine = new pLabel();
+        private pToolButton tbInsertNewPriceListLine = new pToolButton();
+        private pPanel panPriceListLine = new pPanel();
         public pComboBox cbxDocType;
-        private pLabel plblDocType;
+        private pLabel plblDocType = new pLabel();
         public pMultiColumnCombo cbxWorkNumber;
-        private pCheckBox chkNoRemind;
-        private pPanel pnlWorkNumberGr;
+        private pCheckBox chkNoRemind = new pCheckBox();
+        private pPanel pnlWorkNumberGr = new pPanel();
         public int recID = -1;
         public int copyID = -1;
         public int IntervalID = -1;
@@ -123,10 +124,10 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             // The dialog height is a fixed base of 110 plus the height of each visible panel. Any
             // visibility change has to happen before this loop, or the form is sized wrongly.
             int TotalSize = 110;
-            for (int i = 0; i < pnlButtons.Controls.Count; i++)
+            for (int i = 0; i < pnlMain.Controls.Count; i++)
             {
-                if (pnlButtons.Controls[i].Visible == true)
-                    TotalSize += pnlButtons.Controls[i].Height;
+                if (pnlMain.Controls[i].Visible == true)
+                    TotalSize += pnlMain.Controls[i].Height;
             }
 
             Height = TotalSize;
