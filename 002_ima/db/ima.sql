@@ -107,7 +107,7 @@ CREATE TABLE IF NOT EXISTS printed_documents (printed_documents_id INT AUTO_INCR
 CREATE TABLE IF NOT EXISTS printed_documents_fields_def (col_name VARCHAR(64), visible_name VARCHAR(100), group_name VARCHAR(50));
 CREATE TABLE IF NOT EXISTS contacts_types_def (code VARCHAR(50) PRIMARY KEY, templates_count INT DEFAULT 1);
 CREATE TABLE IF NOT EXISTS SampleCategory (ID INT AUTO_INCREMENT PRIMARY KEY, Leader INT, Description VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
--- projectstatus: the dialog names id and name by hidden strings (Const.cnID, cnName).
+-- projectstatus: the project statuses of dlgProjectStatus (Const.cnProjectStatus, cnID, cnName).
 CREATE TABLE IF NOT EXISTS projectstatus (id INT AUTO_INCREMENT PRIMARY KEY, userid INT, projecttype INT, name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS T_PROJEKT (f_intid INT AUTO_INCREMENT PRIMARY KEY, F_OPERATOR INT, F_ZAKAZKA VARCHAR(100), F_TYP INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS PublicDomain (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
@@ -154,7 +154,7 @@ CREATE TABLE IF NOT EXISTS user (ID INT AUTO_INCREMENT PRIMARY KEY, Login VARCHA
 CREATE TABLE IF NOT EXISTS vatkeys (id INT AUTO_INCREMENT PRIMARY KEY, caption VARCHAR(50), altcaption VARCHAR(50), vatpros DECIMAL(18,2), GetOnlyFromKey TINYINT(1) DEFAULT 0, VAT_NOT_Baza TINYINT(1) DEFAULT 0, VATIsExportOnly TINYINT(1) DEFAULT 0, IsVATInkDeductive TINYINT(1) DEFAULT 0, TaxInVAT TINYINT(1) DEFAULT 0, TaxXchgRate DECIMAL(18,6), UseZeroInIncomeStat TINYINT(1) DEFAULT 0, State INT, SalesAccID INT, PurchAccID INT, VATAccID INT, VATAccIDIncome INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS VehBrands (ID INT AUTO_INCREMENT PRIMARY KEY, VehicleRegistrationNumber VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS vehicles (ID INT AUTO_INCREMENT PRIMARY KEY, veh_code VARCHAR(30), veh_wheel_number INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
-CREATE TABLE IF NOT EXISTS ima_VendorPostingGroups (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), ItemGroup VARCHAR(50), PayablesAcct VARCHAR(20), `Default` TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS ima_VendorPostingGroups (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), ItemGroup INT, PayablesAcct INT, `Default` TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS warehouse (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 
 -- Child forms frmMain names in subfolders (issue 14): the tables their lists and edit dialogs read and write.
@@ -548,6 +548,10 @@ CREATE TABLE IF NOT EXISTS tblPostCodes (post_id INT AUTO_INCREMENT PRIMARY KEY,
 CREATE TABLE IF NOT EXISTS tblDistrict (Dist_id INT AUTO_INCREMENT PRIMARY KEY, Dist_city_id INT, Dist_code VARCHAR(20));
 -- dlgDrivingLicense: an employee's driving licences (dateFrom, dateTo yyyymmdd).
 CREATE TABLE IF NOT EXISTS emplDrivingLicence (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, dateFrom INT, dateTo INT, driveLicNum VARCHAR(30), driveLicEmitent VARCHAR(100));
+-- dlgAppliance: the fields of an appliance template (Mandatory, NewControlOnChange: S yes; Code: their order, Numbering: their tab order).
+CREATE TABLE IF NOT EXISTS appliences_template_field (ID INT AUTO_INCREMENT PRIMARY KEY, Template INT, language INT, Code INT, FieldName VARCHAR(100), IDControl INT, Mandatory VARCHAR(1), GroupControlSelectorID INT, NewControlOnChange VARCHAR(1), Numbering INT);
+-- dlgApplianceTemplateNew: the tree groups a template can be filed under (ObjectNm: the group's name).
+CREATE TABLE IF NOT EXISTS TreeStructure (tsgId INT AUTO_INCREMENT PRIMARY KEY, ObjectNm VARCHAR(100));
 -- (end of issue 23)
 
 -- Foundation (issue 22): what Equalization, CashUtils, Utility, PrintReports, frmMain and frmMaintenanceContract read and write.
@@ -602,6 +606,21 @@ CREATE TABLE IF NOT EXISTS gen_salesheaderitems (SalesHeaderItem_ID INT AUTO_INC
 CREATE TABLE IF NOT EXISTS gen_salesheaderitemsdel (SalesHeaderItem_ID INT PRIMARY KEY, SalesHeader_ID INT, ItemID INT, Description VARCHAR(255), Quantity DECIMAL(18,4) DEFAULT 0, UnitPrice DECIMAL(18,4) DEFAULT 0, VATRate DECIMAL(18,2) DEFAULT 0, Amount DECIMAL(18,2) DEFAULT 0, VATAmount DECIMAL(18,2) DEFAULT 0, AmountInclVAT DECIMAL(18,2) DEFAULT 0, AppliedByDepSpendType INT, ext_WorkNumberID INT);
 -- prepare_salesheader: uploaded rows prepared for an invoice (ext_PrepareID: the upload's id, then the invoice's).
 CREATE TABLE IF NOT EXISTS prepare_salesheader (ID INT AUTO_INCREMENT PRIMARY KEY, ext_PrepareID INT);
+-- dlgSupport (issue 26): the settings its Save writes: server_settings (the server's, in the main catalog, row id 1) and
+-- system_settings (every row), the auto-print and shipment-accounting flags, the log of a changed invoice pay mode/copy count.
+CREATE TABLE IF NOT EXISTS server_settings (id INT AUTO_INCREMENT PRIMARY KEY, server_name VARCHAR(255), active TINYINT(1) DEFAULT 0, chbAutoMemorySetting TINYINT(1) DEFAULT 0, CheckNewVersionMinutes INT, InitialCatalog VARCHAR(255), chbKeyboardButton TINYINT(1) DEFAULT 0, KeyboardProgram VARCHAR(255), chbKeyPadButton TINYINT(1) DEFAULT 0, ApplicationLog TINYINT(1) DEFAULT 0, DataSource VARCHAR(255), DataSource_Ima VARCHAR(255), MaxEmailSendPerDay INT, DirectoryEmailTemplates VARCHAR(255), DirectoryEmailPDFInvoices VARCHAR(255), chbEcrMachine TINYINT(1) DEFAULT 0, ComPortEcrTimeOut INT, RemoteServerEcr TINYINT(1) DEFAULT 0, chbKeysActive INT, ChboxServerTranslateActive TINYINT(1) DEFAULT 0, KeyPadProgram VARCHAR(255), chbxComPortEcrOpenPosWhenFree TINYINT(1) DEFAULT 0, chbxSilentNoPrint TINYINT(1) DEFAULT 0, chbPrintWorkDate TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS system_settings (id INT AUTO_INCREMENT PRIMARY KEY, Sett_InvDefCurrencyName TEXT, Sett_PriceQuantRoundToPrint INT, Sett_QuantityNrRound INT, Sett_SimpleRepTemplate TEXT, Sett_InvRepTemplate TEXT, chbUseProdDepAttrib INT, ProductDepTemplate1 TEXT, IntervalSeconds INT, chbIncIDinvoiceRows TINYINT(1) DEFAULT 0, chbValueInDocCurrency TINYINT(1) DEFAULT 0, chbAfisTotalValueInCurrency TINYINT(1) DEFAULT 0, chbAfisTotalValueInLei TINYINT(1) DEFAULT 0, chbArieServirePret TINYINT(1) DEFAULT 0, chbPretUnitarBezVAT TINYINT(1) DEFAULT 0, chbPretUnitarCuVAT TINYINT(1) DEFAULT 0, chbNoPrintPaymentInDoc TINYINT(1) DEFAULT 0, chbPrintCatalogNr TINYINT(1) DEFAULT 0, Coeficient_RON_Euro TEXT, NomenclatureLineSeparator TEXT, TimerShowNowInTitleBar TINYINT(1) DEFAULT 0, PrintInvoiceDocForEachInvoice TINYINT(1) DEFAULT 0, InvoiceInitialNumber TEXT, AutomatedBarcodeByCategory TEXT, InvoiceCopyNr TEXT, OpenSetInvoiceProductFilter TINYINT(1) DEFAULT 0, OpenSetInvoiceProductGroup TEXT, chbDoubleXtimesPrintInvoice TINYINT(1) DEFAULT 0, chbEmployeeInOutTime TINYINT(1) DEFAULT 0, EncodePwd INT, InvRepPayMode TEXT, ManualArtAlgorithm TEXT, chbFirstEditManualProduct TINYINT(1) DEFAULT 0, chbPreventSaleHighBefore30 TINYINT(1) DEFAULT 0, chbDontPlayMusic TINYINT(1) DEFAULT 0, chbPriceListModeNomPriceVAT TINYINT(1) DEFAULT 0, BarcodeReadCharInterval TEXT, chbHiddenPriceNoValuePrice TINYINT(1) DEFAULT 0, chbWorkBulgarianLayout TINYINT(1) DEFAULT 0, UnitMeasurePresetCode TEXT, ProductVatRateCode TEXT, SettPurchasePriceVATinclude TINYINT(1) DEFAULT 0, chbETransactionCreateTableIMA TINYINT(1) DEFAULT 0, ETrans_PartnerIdX TEXT, ETrans_CashierX TEXT, ETrans_SupplierX TEXT, Sett_EqTitleId_GDRP INT, MaxRowsOnTheInvoicePaper INT, MinRowsOnTheInvoicePaper INT, chbIncludeExpiredAttribInInvInitialValue TINYINT(1) DEFAULT 0, chbChoosePrCurrentPosition TINYINT(1) DEFAULT 0, chbPrintPriceWithVAT TINYINT(1) DEFAULT 0, chbWorkSecondaryScreen TINYINT(1) DEFAULT 0, Sett_TranslatedInvoiceCopyNr TEXT, chbPrintVatCode TINYINT(1) DEFAULT 0, chbPrintCommonUnitMeasureForFiscalBon TINYINT(1) DEFAULT 0, FiscalMachineCanPrintUnderTotalIfAmountNegative TINYINT(1) DEFAULT 0, chbExportInvoices TINYINT(1) DEFAULT 0, TranslateConnectionString TEXT, PasswordChars TEXT, TransactionDate TEXT, Sett_Mode INT, chbxRepCurRangeInvClosed TINYINT(1) DEFAULT 0, ChbxRepCurDaysInvIncorrect TINYINT(1) DEFAULT 0, chbxRowsCDCO_NoClosePeriod TINYINT(1) DEFAULT 0, ChbxRowsInvSimple_InvertedValForNegativeProd TINYINT(1) DEFAULT 0, syst_seller_inv TINYINT(1) DEFAULT 0, syst_seller_giveback TINYINT(1) DEFAULT 0, syst_seller_paid TINYINT(1) DEFAULT 0, Sett_ExportBarcodeTxt TINYINT(1) DEFAULT 0, chbInvoiceHaveShipping TINYINT(1) DEFAULT 0, LockCashierRoleOnBonSale TINYINT(1) DEFAULT 0, OpenCloseCashierWhenPrintZReport TINYINT(1) DEFAULT 0, DontUseOneDayForZreport TINYINT(1) DEFAULT 0, Sett_Flag01 TINYINT(1) DEFAULT 0, Sett_Flag02 TINYINT(1) DEFAULT 0, Sett_Flag03 TINYINT(1) DEFAULT 0, Sett_Flag04 TINYINT(1) DEFAULT 0, Sett_Flag05 TINYINT(1) DEFAULT 0, Sett_Flag06 TINYINT(1) DEFAULT 0, Sett_Flag07 TINYINT(1) DEFAULT 0, Sett_Flag08 TINYINT(1) DEFAULT 0, Sett_Flag09 TINYINT(1) DEFAULT 0, Sett_Flag10 TINYINT(1) DEFAULT 0, Sett_Flag11 TINYINT(1) DEFAULT 0, Sett_Flag12 TINYINT(1) DEFAULT 0, Sett_Flag13 TINYINT(1) DEFAULT 0, Sett_Flag14 TINYINT(1) DEFAULT 0, Sett_Flag15 TINYINT(1) DEFAULT 0, Sett_Flag16 TINYINT(1) DEFAULT 0, Sett_Flag17 TINYINT(1) DEFAULT 0, Sett_Flag18 TINYINT(1) DEFAULT 0, Sett_Flag19 TINYINT(1) DEFAULT 0, Sett_Flag20 TINYINT(1) DEFAULT 0, Sett_Flag21 TINYINT(1) DEFAULT 0, Sett_Flag22 TINYINT(1) DEFAULT 0, Sett_Flag23 TINYINT(1) DEFAULT 0, Sett_Flag24 TINYINT(1) DEFAULT 0, Sett_Flag25 TINYINT(1) DEFAULT 0, Sett_Flag26 TINYINT(1) DEFAULT 0, Sett_Flag27 TINYINT(1) DEFAULT 0, Sett_Flag28 TINYINT(1) DEFAULT 0, Sett_Flag29 TINYINT(1) DEFAULT 0, Sett_Flag30 TINYINT(1) DEFAULT 0, Sett_Flag31 TINYINT(1) DEFAULT 0, Sett_ExportBarcodeTxt_DelimitatorString TEXT, OpenSetShipmentAccountingFilter TEXT, Sett_ExportBarcodeTxt_Folder TEXT, Sett_ExportBarcodeTxt_Filename_Base TEXT, Sales_VAT_Report_SplitPrint_MaxRows TEXT, ComPortEcrDelayAfterOpenPort TEXT, DelegateDate INT, DirectoryEmailXML TEXT, Sett_Text01 TEXT, Sett_Text02 TEXT, Sett_Text03 TEXT, Sett_Text04 TEXT, Sett_Text05 TEXT, Sett_Text06 TEXT, Sett_Text07 TEXT, Sett_Text08 TEXT, Sett_Text09 TEXT, Sett_EqTitleId_Invoice TEXT, Sett_EqTitleId_Giveback TEXT, Sett_EqTitleId_Determinari INT, Sett_EqTitleId_NP INT, Sett_EqTitleId_OrdInc INT, Sett_EqTitleId_OrdDep INT, Sett_EqTitleId_OrdDepInterne INT, Sett_EqTitleId_VarCost INT, Sett_EqTitleId_Achizitie INT, Sett_EqTitleId_Offer INT, Sett_EqTitleId_OfferDoc INT, Sett_EqTitleId_WPIn INT, Sett_EqTitleId_WPOut INT, Sett_EqTitleId_WPCoretii INT, Sett_EqTitleId_WPInventory INT, Sett_EqTitleId_DepartIn INT, Sett_EqTitleId_DepartOut INT, Sett_Value01 INT, Sett_Value02 INT, Sett_Value03 INT, Sett_Value04 INT, Sett_Value05 INT, Sett_Value06 INT, Sett_Value07 INT, Sett_Value08 INT, Sett_Value09 INT, Sett_Value10 INT, Sett_Value11 INT, Sett_Value12 INT, ComPortEcr INT, ServerEcrPort INT, Sett_Number01 INT, Sett_EqTitleId_Proforma TEXT, Sett_EqTitleId_Delivery TEXT, Sett_EqTitleId_Purchase TEXT, Sett_EqTitleId_OrderDoc TEXT, Sett_EqTitleId_CashFlowInwardDoc TEXT, Sett_EqTitleId_CashFlowOutwardDoc TEXT, ColorWarningInvoiceNotClosebleInactivePeriod TEXT);
+CREATE TABLE IF NOT EXISTS shipment_accounting_settings_table (id INT AUTO_INCREMENT PRIMARY KEY, active TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS system_autoprint_document_table (id INT AUTO_INCREMENT PRIMARY KEY, eqtitleid INT, active TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS system_sample_procedures (id INT AUTO_INCREMENT PRIMARY KEY, A VARCHAR(100), B VARCHAR(100), C VARCHAR(100), D VARCHAR(100), ID_USER INT, date_time DATETIME);
+CREATE TABLE IF NOT EXISTS database_new_to_exported_without_files (id INT AUTO_INCREMENT PRIMARY KEY, DateTimeFile DATETIME, ExportType INT DEFAULT 0);
+-- titles: the equalization titles that Functions.GetTitlesList offers (dlgSupport's cash in/out and rounding titles).
+CREATE TABLE IF NOT EXISTS titles (tit_titleID INT AUTO_INCREMENT PRIMARY KEY, tit_nameLS VARCHAR(100), tit_Deleted TINYINT(1) DEFAULT 0, tit_MinUserCategory INT DEFAULT 0);
+-- dlgServiceDocSimplified (issue 26): FDOC, a service document (NUMBER: its number, NEWNUMBER: the number proposed to it, DATE/TIME...: yyyymmdd/hhmm,
+-- PARTNER, WP: its workplace address, DISPONENT: its contact), FDOCEMPLOYEE: the employees on it, FDOCITEM: its items (which lock its date).
+CREATE TABLE IF NOT EXISTS FDOC (FD_ID INT AUTO_INCREMENT PRIMARY KEY, CREATEDATE DATETIME, CREATEUID INT, DOCTYPE VARCHAR(5), NUMBER VARCHAR(50), NEWNUMBER VARCHAR(50), DATE INT, DATEPLANNED INT, TIME INT, TIMECOMPLETED INT, ADDRESS TEXT, ADDRESS_1 TEXT, TEXT_CONTENT TEXT, PARTNER INT, WP INT, DISPONENT INT);
+CREATE TABLE IF NOT EXISTS FDOCEMPLOYEE (FDE_ID INT AUTO_INCREMENT PRIMARY KEY, FD_ID INT, EMPLOYEE INT, ISTECHNICIAN TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS FDOCITEM (FDI_ID INT AUTO_INCREMENT PRIMARY KEY, FD_ID INT, EMPLOYEE INT);
 -- doc_info_fix: a document locked while it is finalized (locked_by: the user's id).
 CREATE TABLE IF NOT EXISTS doc_info_fix (doc_no INT PRIMARY KEY, locked_at DATETIME, locked_by INT);
 -- intervals: pay terms (CodeNumber) and their date formula (InterValue, as Formulas reads it: e.g. 30d, 1m).
@@ -780,7 +799,7 @@ CREATE TABLE IF NOT EXISTS PartnerBankAccount (PartnerBankAccountID INT AUTO_INC
 -- strain_roadmaps, strain_roadmaps_lines, parking: a strain route (its name, road map type of RoadPlanGroup, computed distance,
 -- archived flag), its cargo lines and its stops in order (pkey 0, 1, 2 ... per route) as dlgRoadPlan_SimpleStrain reads and saves them.
 CREATE TABLE IF NOT EXISTS strain_roadmaps (pkey INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(255), roadmaps_type_id INT, calc_distance DECIMAL(18,3), arc_sign TINYINT(1) DEFAULT 0);
-CREATE TABLE IF NOT EXISTS strain_roadmaps_lines (id INT AUTO_INCREMENT PRIMARY KEY, roadmap_id INT, content_id VARCHAR(50), content_name VARCHAR(255), weight INT, package_type VARCHAR(50), package_type_name VARCHAR(100), package_weight DECIMAL(18,3), package_count DECIMAL(18,3));
+CREATE TABLE IF NOT EXISTS strain_roadmaps_lines (pkey INT AUTO_INCREMENT PRIMARY KEY, roadmap_id INT, content_id VARCHAR(50), content_name VARCHAR(255), weight INT, package_type VARCHAR(50), package_type_name VARCHAR(100), package_weight DECIMAL(18,3), package_count DECIMAL(18,3));
 CREATE TABLE IF NOT EXISTS parking (id INT AUTO_INCREMENT PRIMARY KEY, roadmap_id INT, pkey INT, intind VARCHAR(20), isparking TINYINT(1) DEFAULT 0, adr VARCHAR(255), partner_type VARCHAR(20), latitude DECIMAL(12,8), longitude DECIMAL(12,8), begin_date INT, end_date INT, begin_time INT, end_time INT, partner_id INT, partner_name VARCHAR(255));
 -- skupine, strainroutes_simple, stationdata, strainroutes_simple_correction: the groups, the simple strain routes between two stations,
 -- the stations and the routes' corrections (percent naprehanje, correction and event dates, soft-deleted with the user) that
@@ -1031,6 +1050,9 @@ CREATE TABLE IF NOT EXISTS item_serial_number_histories (id INT AUTO_INCREMENT P
 CREATE TABLE IF NOT EXISTS m_globalmasterdata (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, MasterDataTypeID INT, Data VARCHAR(255), m_unitofmeasureID INT, IDKey INT AS (ID) VIRTUAL, FullName VARCHAR(255) AS (Data) VIRTUAL);
 CREATE TABLE IF NOT EXISTS m_globalmasterdatatypelang (ID INT AUTO_INCREMENT PRIMARY KEY, MasterDataID INT, LanguageID INT, MasterDataName VARCHAR(255));
 CREATE TABLE IF NOT EXISTS m_globalmasterdatalang (ID INT AUTO_INCREMENT PRIMARY KEY, MasterDataID INT, LanguageID INT, MasterDataName VARCHAR(255), IDKey INT AS (MasterDataID) VIRTUAL, FullName VARCHAR(255) AS (MasterDataName) VIRTUAL);
+-- journal: a mixed journal line's document number, cost group, VAT keys and VAT lines of both sides, account template line,
+-- depreciation and demarcation flags, user and VAT flag (dlgMixedJournalLineEdit).
+ALTER TABLE journal ADD COLUMN IF NOT EXISTS mj_docnumber VARCHAR(30), ADD COLUMN IF NOT EXISTS mj_dim1 INT, ADD COLUMN IF NOT EXISTS mj_vatkey_op INT, ADD COLUMN IF NOT EXISTS mj_vatkey_ap INT, ADD COLUMN IF NOT EXISTS mj_vatline_op INT, ADD COLUMN IF NOT EXISTS mj_vatline_ap INT, ADD COLUMN IF NOT EXISTS mj_template INT, ADD COLUMN IF NOT EXISTS mj_depreciate TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS mj_demarcation TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS mj_user INT, ADD COLUMN IF NOT EXISTS mj_hasvat TINYINT(1) DEFAULT 0;
 -- (end of issue 24, wave 2)
 -- Subfolders of src/ima and other folders (issues 28 and 29, wave 2): the lines of the mixed journal templates
 -- (dtbMixJournalTLines under mixjltemp by MTemplateID; accounts, cost group and place, VAT keys and lines) and the cost groups.
@@ -1046,6 +1068,21 @@ CREATE TABLE IF NOT EXISTS rowaddress (ra_id INT AUTO_INCREMENT PRIMARY KEY, ra_
 -- VAT lines of a year (vatline: RNOLine and Description as the template lines show them, acno and aname as the VAT dialogs do).
 CREATE TABLE IF NOT EXISTS Account (ID INT AUTO_INCREMENT PRIMARY KEY, AccNo VARCHAR(20), Description VARCHAR(255), AccountType INT, BankType INT);
 CREATE TABLE IF NOT EXISTS vatline (id INT AUTO_INCREMENT PRIMARY KEY, year INT, RNOLine INT, Description VARCHAR(255), acno VARCHAR(20), aname VARCHAR(255));
+-- The hotel events' dates, names, kinds (E event, G group, S standalone), states and payments, which the event finances
+-- (FinFunc's event query) and the item statistics (dlgRepItemStatistics_2, yyyymmdd dates) read.
+ALTER TABLE hotel_event ADD COLUMN IF NOT EXISTS hotev_date INT, ADD COLUMN IF NOT EXISTS hotev_name VARCHAR(255), ADD COLUMN IF NOT EXISTS hotev_kind CHAR(1), ADD COLUMN IF NOT EXISTS hotev_status VARCHAR(30), ADD COLUMN IF NOT EXISTS hotev_invoiced TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS hotev_payed TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS hotev_advance_count INT DEFAULT 0, ADD COLUMN IF NOT EXISTS hotev_advance_sum DECIMAL(18,2) DEFAULT 0, ADD COLUMN IF NOT EXISTS hotev_progress INT DEFAULT 0;
+-- The CRM tasks (dlgCrmRequestsTasks: ta45c0d46ds, FT72C1 category, FT72C2 assigned by, FT72C3 description, FT72C4 invoice address,
+-- FT72C5 date yyyymmdd, FT72C6 type, FT72C7 status, FT72C8 assigned to, SYSOPR the writer), a new single task's repetition row,
+-- the tasks' history rows (taskgr, as the dialog lists them), the CRM partners and their addresses (Is*: 1 = that kind).
+CREATE TABLE IF NOT EXISTS ta45c0d46ds (ID INT AUTO_INCREMENT PRIMARY KEY, FT72C1 INT, FT72C2 INT, FT72C3 TEXT, FT72C4 INT, FT72C5 INT, FT72C6 INT, FT72C7 INT, FT72C8 INT, CRMPARTNER_ID INT, SYSOPR INT);
+CREATE TABLE IF NOT EXISTS crm_repeatTasks (ID INT AUTO_INCREMENT PRIMARY KEY, TaskID INT, FT72C5 INT, CRMPARTNER_ID INT, FT72C2 INT, FT72C6 INT, FT72C7 INT, FT72C8 INT);
+CREATE TABLE IF NOT EXISTS taskgr (ID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, `Prideľujúci:` VARCHAR(100), FT72C5 INT, `Typ aktivity:` VARCHAR(100), `Prideliť:` VARCHAR(100), KeyReceipt VARCHAR(50), Result TEXT, Results TEXT);
+CREATE TABLE IF NOT EXISTS crm_partner (ID INT AUTO_INCREMENT PRIMARY KEY, CUSTOMER_NO VARCHAR(30), SURNAME VARCHAR(150), ADDRESS VARCHAR(255));
+CREATE TABLE IF NOT EXISTS crm_partner_address (ID INT AUTO_INCREMENT PRIMARY KEY, CRMPARTNER_ID INT, NAME VARCHAR(150), CZATTR1 VARCHAR(255), IsSeat INT DEFAULT 0, IsInvoice INT DEFAULT 0, IsDelivery INT DEFAULT 0, IsCorrespondence INT DEFAULT 0, IsBranch INT DEFAULT 0);
+-- The CRM tasks' statuses, types and categories (KEY1/TYPE_KEY/CATEGORY_KEY the value, LANG1/TYPE_LANG/CATEGORY_LANG the text).
+CREATE TABLE IF NOT EXISTS CREATE_TASK (KEY1 INT PRIMARY KEY, LANG1 VARCHAR(100));
+CREATE TABLE IF NOT EXISTS TASK_TYPE (TYPE_KEY INT PRIMARY KEY, TYPE_LANG VARCHAR(100));
+CREATE TABLE IF NOT EXISTS TASK_CATEGORY (CATEGORY_KEY INT PRIMARY KEY, CATEGORY_LANG VARCHAR(100));
 -- (end of issues 28 and 29, wave 2)
 -- frm and uc files (issue 27, wave 2): the outgoing items grouped by item (frmOutgoingItemsList_GroupedByItem): the item
 -- movements (ITIN_DIRECTION 0 in, 1 out), the items, the documents, the items' supplier types and the people (warehouses: PPL_TYPE_ID 3).
@@ -1062,6 +1099,19 @@ CREATE TABLE IF NOT EXISTS consignee_stock_movements (B_NoImatges INT AUTO_INCRE
 -- its status, applications (felh0), result message (felh4) and result status (felh5); felhasznalok, the users it names.
 CREATE TABLE IF NOT EXISTS tortenet (id INT AUTO_INCREMENT PRIMARY KEY, kod INT, status INT DEFAULT 0, felh0 VARCHAR(255), felh4 VARCHAR(255), felh5 INT DEFAULT 0, datum DATETIME, debug1 TEXT, debug2 TEXT);
 CREATE TABLE IF NOT EXISTS felhasznalok (felhasznalo_id INT AUTO_INCREMENT PRIMARY KEY, felhasznalo VARCHAR(100), felhasznaloi VARCHAR(255));
+-- The parts of a split document amount as frmAmountSplit lists and deletes them (TblAmountsSplit, which dlgAddSplittedAmount writes):
+-- pl_id/bjl_id/mixjl_id the document, Suma the amount, Klientas the spend place and Aprasymas the budget item it is booked to.
+CREATE OR REPLACE VIEW vdoklausdetsplit AS SELECT s.RecID AS id, s.PLID AS pl_id, s.RelBJLID AS bjl_id, s.MixJLID AS mixjl_id, s.Amount AS Suma, sp.Description AS Klientas, b.BJName AS Aprasymas FROM TblAmountsSplit s LEFT JOIN spend_places sp ON sp.ID = s.SpendPlaceID LEFT JOIN BudgetItems b ON b.ID = s.BJLID;
+CREATE TABLE IF NOT EXISTS mixjl (idmixjl INT AUTO_INCREMENT PRIMARY KEY, dk DECIMAL(18,2), dk_valiuta DECIMAL(18,2));
+CREATE OR REPLACE VIEW pavsuperdetsplit AS SELECT RecID AS id, PLID AS pl_id, RelBJLID AS bjl_id, MixJLID AS mixjl_id, Amount AS Suma FROM TblAmountsSplit;
+-- The bank journal history (frmBankJournalHistory): the bank journals of an account (bankjournal, with the lines that the
+-- .3/.4 pieces post), their lines (fm_bank_jl, by journal_id; bank_cash_old the account), the lines' ledger rows, the
+-- reconciliation of a journal (bankstatement) and the partners marked as test data.
+CREATE TABLE IF NOT EXISTS bankjournal (bj_id INT AUTO_INCREMENT PRIMARY KEY, bank_id INT, bj_date INT, bj_number VARCHAR(50), HUF_BalanceDebit DECIMAL(18,2) DEFAULT 0, HUF_BalanceCredit DECIMAL(18,2) DEFAULT 0, HUF_ClosingDebit DECIMAL(18,2) DEFAULT 0, HUF_ClosingCredit DECIMAL(18,2) DEFAULT 0, NativeModuleName VARCHAR(50), company_id INT, user_id INT, user_datetime DATETIME, movmagic VARCHAR(100), related INT, bj_moov_type INT, amount_diff DECIMAL(18,2), credit_side_eur DECIMAL(18,2), credit_side_curr DECIMAL(18,2), debit_side_eur DECIMAL(18,2), debit_side_curr DECIMAL(18,2), clgs_id INT, currency_id INT, competency_date DATETIME, country_id INT, invoice_info VARCHAR(255));
+CREATE TABLE IF NOT EXISTS fm_bank_jl (id INT AUTO_INCREMENT PRIMARY KEY, journal_id INT, bank_cash_old INT, mdate DATE, reg_partner_id INT, bank_msg VARCHAR(255), amount_debit DECIMAL(18,2) DEFAULT 0, amount_credit DECIMAL(18,2) DEFAULT 0, gla_no VARCHAR(50), is_gla2 TINYINT(1) DEFAULT 0, user_id_own INT, closed DATETIME NULL, closed_user_id INT, partner_bank_account VARCHAR(50));
+CREATE TABLE IF NOT EXISTS fm_bank_jl_gla (id INT AUTO_INCREMENT PRIMARY KEY, bank_jl_id INT);
+CREATE TABLE IF NOT EXISTS bankstatement (id INT AUTO_INCREMENT PRIMARY KEY, bank_movs_id INT, RECONCILED TINYINT(1) DEFAULT 0);
+ALTER TABLE partners ADD COLUMN IF NOT EXISTS prt_TestData TINYINT(1) DEFAULT 0;
 -- (end of issue 27, wave 2)
 -- Payroll and HR (wave 2, wpay): the yearly payroll files of the payroll screen (frmPayroll; gemployee_yearfile with the
 -- employee in gpeople, the name columns pe*), their payroll rows (gemployee_payroll), the monthly contribution lists
@@ -1075,4 +1125,78 @@ CREATE TABLE IF NOT EXISTS gemployee_contriblist (id INT AUTO_INCREMENT PRIMARY 
 CREATE TABLE IF NOT EXISTS payroll_accounting (id INT AUTO_INCREMENT PRIMARY KEY, acc_date INT, debit_glaid INT, credit_glaid INT, gltabcode VARCHAR(255), debit DECIMAL(18,2), credit DECIMAL(18,2), ref_id INT, user_id INT, journal_no VARCHAR(100));
 ALTER TABLE payroll_period_values ADD COLUMN IF NOT EXISTS PensionContribPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS HealthInsMoneyPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS HealthInsNaturePercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS LaborMarketPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS SzjaPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS SocContribPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS TrainingContribPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS EhoPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS BenefitAmountPercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS BenefitTaxBasePercent DECIMAL(18,4) DEFAULT 0, ADD COLUMN IF NOT EXISTS IndexValue DECIMAL(18,2) DEFAULT 0, ADD COLUMN IF NOT EXISTS MaxIndexSum DECIMAL(18,2) DEFAULT 0, ADD COLUMN IF NOT EXISTS MonthDays DECIMAL(18,2) DEFAULT 30;
 CREATE TABLE IF NOT EXISTS payroll_dbvariables (name VARCHAR(50) PRIMARY KEY, value VARCHAR(255), title VARCHAR(100));
+-- The additional incomes of a payroll (dlgAdditionalIncome: tbAdditionalIncome) with the lists it chooses from (statements,
+-- payroll titles, calculation patterns) and the year's limits (tbAdditionalIncomeLimits: its other limits the dialog reads under
+-- Bulgarian names, some ending in a space, which MySQL takes as no column name; a year with a limits row fails to load).
+CREATE TABLE IF NOT EXISTS tbAdditionalIncome (ID INT AUTO_INCREMENT PRIMARY KEY, UpdateUser INT, UpdateDate DATETIME, PayrollID INT, PostAsLEGEND TINYINT(1) DEFAULT 0, PostAsLEGEND9 TINYINT(1) DEFAULT 0, PostAsOLDSCHOOL TINYINT(1) DEFAULT 0, PostAsPOSSIBLE TINYINT(1) DEFAULT 0, PostAsOBSHESTV TINYINT(1) DEFAULT 0, PostAsOTSTUPKA TINYINT(1) DEFAULT 0, PostAsHOGM TINYINT(1) DEFAULT 0, PostAsHOGM2 TINYINT(1) DEFAULT 0, PostAsTAX TINYINT(1) DEFAULT 0, PostAsDBO TINYINT(1) DEFAULT 0, TitleSource INT, TitleID INT, CalcFromPayrollTypeID INT, NumPercent DECIMAL(18,2), Value DECIMAL(18,2), pValue DECIMAL(18,2), NumExpr DECIMAL(18,2), DaysInMonth DECIMAL(18,2), ChangeCalculations TINYINT(1) DEFAULT 0, pProcent DECIMAL(18,2), UseMonthDaysAsBaseToo TINYINT(1) DEFAULT 0, ShouldConvertToCustomDay TINYINT(1) DEFAULT 0, pprocentindex DECIMAL(18,2), AdditionalIncomePatternLineValue DECIMAL(18,2), pSumaHourlyMGB DECIMAL(18,2), NotCalcAdditionalIncome TINYINT(1) DEFAULT 0, defMetod TINYINT(1) DEFAULT 0, pPostoqnna1 VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tbIncomeExpenseStatement (StatementType INT PRIMARY KEY, StatementTitle VARCHAR(100), StatementValue INT, TypeValue INT);
+CREATE TABLE IF NOT EXISTS tbPayrollTitles (pTitleID INT AUTO_INCREMENT PRIMARY KEY, pTitleName VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tbSalaryCalculationPattern (PatternID INT AUTO_INCREMENT PRIMARY KEY, PatternTitle VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tbAdditionalIncomeLimits (id INT AUTO_INCREMENT PRIMARY KEY, pYear INT, LimitHOGM DECIMAL(18,2), LimitOLDSCHOOL DECIMAL(18,2), CHRDfactor INT);
 -- (end of payroll and HR, wave 2)
+-- Holder constants (wholders): the tables and columns that the filled holders of HiddenStrings.cs name.
+-- hotel_event's template texts and the merge tags they hold (dlgHotelEventTemplateTextEdit), and its hotel partner (dlgSelectEventsForInvoiceing).
+ALTER TABLE hotel_event ADD COLUMN IF NOT EXISTS hotev_title_es TEXT, ADD COLUMN IF NOT EXISTS hotev_detail_es TEXT, ADD COLUMN IF NOT EXISTS hotev_title_uk TEXT, ADD COLUMN IF NOT EXISTS hotev_detail_uk TEXT, ADD COLUMN IF NOT EXISTS hotev_partner_id INT;
+CREATE TABLE IF NOT EXISTS hotel_event_merge_tags (id INT AUTO_INCREMENT PRIMARY KEY, merge_tag VARCHAR(100));
+-- ItemPGDefinitions: the definitions that dlgItemPostingGroup's combos offer (Program.DefNChars).
+CREATE TABLE IF NOT EXISTS ItemPGDefinitions (id INT AUTO_INCREMENT PRIMARY KEY, des VARCHAR(100));
+-- quotation_deadline: a quotation's deadlines (dlgQuotationDeadLine; deadline_date yyyymmdd).
+CREATE TABLE IF NOT EXISTS quotation_deadline (id INT AUTO_INCREMENT PRIMARY KEY, quotation_id INT, name VARCHAR(100), deadline_date INT);
+-- pricelistline: a price list line's defaults for a subscription line (Functions._ssql_059).
+ALTER TABLE pricelistline ADD COLUMN IF NOT EXISTS unit_id INT, ADD COLUMN IF NOT EXISTS spend_place INT, ADD COLUMN IF NOT EXISTS unit_cost_gross DECIMAL(18,4), ADD COLUMN IF NOT EXISTS ccc_code VARCHAR(30), ADD COLUMN IF NOT EXISTS cost_centre VARCHAR(30), ADD COLUMN IF NOT EXISTS file_vatkeys INT;
+-- activity_scope: the employees' activity scopes (dlgActivityScope, frmActivityScope; Consts).
+CREATE TABLE IF NOT EXISTS activity_scope (ID INT AUTO_INCREMENT PRIMARY KEY, Scope VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+-- partner_contacts: a partner's contacts (DelDate yyyymmdd once deleted); contract_partner_contact: the partner contacts of a
+-- contract with their validity (yyyymmdd) (dlgContractPartnerContact; Const.cContacts, csTableContractsPartnersAddresses).
+CREATE TABLE IF NOT EXISTS partner_contacts (ID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, FullName VARCHAR(200), DelDate INT);
+CREATE TABLE IF NOT EXISTS contract_partner_contact (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, ContactID INT, ValidFrom INT, ValidTo INT);
+-- contract_domain_ftp: a contract's FTP domains (dlgContractDomainFtp; Psw encrypted, UnitOfMeas: the size times the unit's ratio).
+CREATE TABLE IF NOT EXISTS contract_domain_ftp (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Host VARCHAR(255), Psw VARCHAR(255), SortID DECIMAL(18,4), UnitOfMeas DECIMAL(18,4), UnitOfMeasID INT, OnlineStorageID INT);
+-- Task: a CRM task (dlgCrmTask; DTStart, DTEnd yyyymmdd; IDTaskStatus, IDImportance: SysEnums names), its change log
+-- (TaskChange: a field's old value) and its steps (TaskTransition: a user's step, its status).
+CREATE TABLE IF NOT EXISTS Task (IDTask INT AUTO_INCREMENT PRIMARY KEY, Summary VARCHAR(255), Notes TEXT, DTStart INT, DTEnd INT, IDTaskStatus VARCHAR(30), IDImportance VARCHAR(30), Progress INT DEFAULT 0, IDProject INT, DailyMark TINYINT(1) DEFAULT 0, CreatedBy INT, ChangeBy INT);
+CREATE TABLE IF NOT EXISTS TaskChange (ID INT AUTO_INCREMENT PRIMARY KEY, IDTask INT, FieldName VARCHAR(50), FieldOldValue INT, FieldOldValueStr VARCHAR(255), FieldOldValueText TEXT, CreatedBy INT);
+CREATE TABLE IF NOT EXISTS TaskTransition (ID INT AUTO_INCREMENT PRIMARY KEY, IDTask INT, IDUser INT, IDTaskStatus VARCHAR(30), UserFlag TINYINT(1) DEFAULT 0);
+-- food_templates: the hotel quotation templates (dlgHotelQuotTemplate; fott_type: the document type, RTF documents);
+-- food_template_codes: the placeholder codes a document type offers, in their order.
+CREATE TABLE IF NOT EXISTS food_templates (fott_id INT AUTO_INCREMENT PRIMARY KEY, fott_userid INT, fott_name VARCHAR(100), fott_type VARCHAR(50), fott_quotdocument MEDIUMTEXT, fott_shortquotdocument MEDIUMTEXT, fott_document MEDIUMTEXT, fott_shortdocument MEDIUMTEXT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS food_template_codes (orderfield INT AUTO_INCREMENT PRIMARY KEY, fottc_type VARCHAR(50), cCode VARCHAR(100));
+-- core_contract: a subscription contract's interval (0 monthly, 1 quarterly, 2 half-yearly, 3 yearly) and start date
+-- (yyyymmdd), from which dlgAddIntervals adds its lines (contract_id: partner_subscription_invoice_contract.psi_id).
+CREATE TABLE IF NOT EXISTS core_contract (contract_id INT PRIMARY KEY, interval_id INT, start_date INT);
+-- he_employees: the hotel events' contact employees (dlgEmployeeSimple; emp_code: a new one gets the next number); he_master_contacts: who made one.
+CREATE TABLE IF NOT EXISTS he_employees (emp_id INT AUTO_INCREMENT PRIMARY KEY, emp_name VARCHAR(100), emp_email VARCHAR(100), emp_code VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS he_master_contacts (ID INT AUTO_INCREMENT PRIMARY KEY, ContactID INT, MasterID INT, UserID INT);
+-- The login history per user (frmLoginHistoryPerUsers, main database): the data catalogs and the users' login columns.
+CREATE TABLE IF NOT EXISTS datacatalog (DataCatalogID INT AUTO_INCREMENT PRIMARY KEY, DataCatalogName VARCHAR(100), OwnComapny_Name VARCHAR(255), OwnCompanyDBName VARCHAR(64));
+ALTER TABLE user ADD COLUMN IF NOT EXISTS User_UserId INT, ADD COLUMN IF NOT EXISTS User_Name VARCHAR(100), ADD COLUMN IF NOT EXISTS User_SurName VARCHAR(100), ADD COLUMN IF NOT EXISTS User_NameLogin VARCHAR(100);
+-- The holiday summary (frmHolidaySummary): the holiday kinds, the hours of a kind an employee is allowed in a year, the hours
+-- taken on a day (date_int yyyymmdd) and the employments (wr_begin, wr_end yyyymmdd, 0: open) of the employees.
+CREATE TABLE IF NOT EXISTS holiday_types (oi_holiday_id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), idoccupationtype INT);
+CREATE TABLE IF NOT EXISTS holiday_allowances (id INT AUTO_INCREMENT PRIMARY KEY, employee_id INT, oi_holiday_id INT, year INT, number_of_hours INT);
+CREATE TABLE IF NOT EXISTS holidays_taken (id INT AUTO_INCREMENT PRIMARY KEY, employee_id INT, oi_holiday_id INT, date_int INT, hours INT);
+CREATE TABLE IF NOT EXISTS holiday_work_relations (id INT AUTO_INCREMENT PRIMARY KEY, employee_id INT, wr_begin INT, wr_end INT);
+-- The support screen's WOD jobs (frmSupportInternal; TAG): the queued jobs and the jobs of the WOD ini file.
+CREATE TABLE IF NOT EXISTS wods (id INT AUTO_INCREMENT PRIMARY KEY, queue INT, remark VARCHAR(255), last_run DATETIME, last_output TEXT, output TEXT);
+CREATE TABLE IF NOT EXISTS wods_ini (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), executable VARCHAR(255), working_directory VARCHAR(255), parameters VARCHAR(255), last_run DATETIME, output TEXT);
+-- The employee import (frmEmployeeImport; Data): the employees, their details, relatives (TypRel: the kind of relation) and jobs,
+-- and the code lists of the TDFP codes and of the kinds of relation (dates as the file gives them, Povolenie, DatumZac yyyymmdd).
+CREATE TABLE IF NOT EXISTS zamestnanci_zamestnanci (Id INT AUTO_INCREMENT PRIMARY KEY, Kod VARCHAR(30), DochodokDo VARCHAR(30), Povolenie INT, SZCOId INT, Meno VARCHAR(100), RodneCislo VARCHAR(20), Priezvisko VARCHAR(100), Od VARCHAR(30), Titul VARCHAR(30), Ulica VARCHAR(100), Do VARCHAR(30), Pohlavie VARCHAR(10), PSC VARCHAR(10), Obec VARCHAR(100), Dochodok VARCHAR(30), DochodokOd VARCHAR(30), StatnaPismAm VARCHAR(30));
+CREATE TABLE IF NOT EXISTS zamestnanci_detail (Id INT AUTO_INCREMENT PRIMARY KEY, ZamId INT, TDFPId INT, PrislusnostId INT, PLZ VARCHAR(30), ZDP VARCHAR(30), PRVZ VARCHAR(30), IA VARCHAR(30), Rezervacie VARCHAR(30), IstaPrislusnost VARCHAR(30), MenaZam VARCHAR(30));
+CREATE TABLE IF NOT EXISTS zamestnanci_historia (Id INT AUTO_INCREMENT PRIMARY KEY, ZamId INT, DatumZac INT, Funkcia VARCHAR(100));
+CREATE TABLE IF NOT EXISTS zamestnanci_rodina (Id INT AUTO_INCREMENT PRIMARY KEY, TypRel INT, ZamId INT, Povolenie INT, Kod VARCHAR(30), Meno VARCHAR(100), RodneCislo VARCHAR(20), Priezvisko VARCHAR(100), Od VARCHAR(30), Titul VARCHAR(30), DochodokDo VARCHAR(30), Poznamka VARCHAR(255));
+CREATE TABLE IF NOT EXISTS zamestnanci_tdfp (Id INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30));
+CREATE TABLE IF NOT EXISTS zamestnanci_typrel (Id INT AUTO_INCREMENT PRIMARY KEY, Kod VARCHAR(30));
+-- A hotel event's offers (their print count and file name) and their prints (dlgRepHotelEventOffer; FormsSQL): the PDF in file,
+-- or stored apart under idfile.
+CREATE TABLE IF NOT EXISTS hoteleventoffer (id INT AUTO_INCREMENT PRIMARY KEY, printnumber INT DEFAULT 0, fileoffer VARCHAR(100));
+CREATE TABLE IF NOT EXISTS hoteleventofferprint (id INT AUTO_INCREMENT PRIMARY KEY, idhoteleventoffer INT, printnumber INT, file LONGBLOB, idfile INT, insertUserID INT, dateinsert DATETIME DEFAULT CURRENT_TIMESTAMP);
+-- purchase_signers: the persons who sign a purchase invoice (dlgPurchaseSignerSelect; PL_PhId: the invoice, PL_SelfSigned: the user signs).
+CREATE TABLE IF NOT EXISTS purchase_signers (PL_LINKEDP INT AUTO_INCREMENT PRIMARY KEY, PL_PhId INT, PL_PsId INT, PL_Who INT, PL_SelfSigned TINYINT(1) DEFAULT 0, UNIQUE KEY (PL_PhId, PL_PsId));
+-- NO_SERIES_YEARS: a yearly series' first number, prefix, digit count and two-digit year (dlgNoSeriesYear; D).
+ALTER TABLE NO_SERIES_YEARS ADD COLUMN IF NOT EXISTS NSY_FirstNo INT, ADD COLUMN IF NOT EXISTS NSY_Prefix VARCHAR(20), ADD COLUMN IF NOT EXISTS NSY_NrOfDigits INT, ADD COLUMN IF NOT EXISTS NSY_ShowYearAsTwoDigits TINYINT(1) DEFAULT 0;
+-- employee_qualification: an employee's qualifications (dlgRepEmplByQualif; dates yyyymmdd, date_end 0 while valid).
+CREATE TABLE IF NOT EXISTS employee_qualification (id INT AUTO_INCREMENT PRIMARY KEY, employee_id INT, qualification_id INT, date_begin INT, date_end INT DEFAULT 0);
+-- tax_industry_payments: the industry tax payments (dlgRepTaxIndustry; pay_date yyyymmdd, sign: the pay sign).
+CREATE TABLE IF NOT EXISTS tax_industry_payments (gpasocont INT AUTO_INCREMENT PRIMARY KEY, pay_date INT, concept VARCHAR(255), amount DECIMAL(18,2), sign VARCHAR(20));
+-- (end of holder constants)

@@ -149,27 +149,31 @@ namespace GV
         // The hidden SQL texts of dlgSelectWarehouses (a key turns into a query text): the same.
         public static string TextBills(string key) { return key; }
 
-        // The column names and queries that frmLoginHistoryPerUsers reads: each gives its own name.
-        public const string c_DataCatalog = "c_DataCatalog", c_DataCatalog_ID = "c_DataCatalog_ID", c_LogLogin_HourCost = "c_LogLogin_HourCost",
-            c_LogLogin_WorkedTime = "c_LogLogin_WorkedTime", c_LogLogin_WorkedTimeInMinutes = "c_LogLogin_WorkedTimeInMinutes", c_SumaReward = "c_SumaReward",
-            c_User_NameLogin = "c_User_NameLogin", c_User_UserID = "c_User_UserID", c_sqlSelect_DataCatalogs = "c_sqlSelect_DataCatalogs", c_sqlSelect_Users = "c_sqlSelect_Users";
+        // frmLoginHistoryPerUsers: its catalog and user combos (each query's {0}: the main database; the form passes
+        // the first column of each pair as the combo's key and the second as its text) and the columns of its
+        // login list (loglogins' worked minutes and hour cost, the worked time and the wage it computes).
+        public const string c_DataCatalog = "DataCatalogID", c_DataCatalog_ID = "DataCatalogName", c_LogLogin_HourCost = "LogLogin_HourCost",
+            c_LogLogin_WorkedTime = "LogLogin_WorkedTime", c_LogLogin_WorkedTimeInMinutes = "LogLogin_WorkedTimeInMinutes", c_SumaReward = "SumaMzda",
+            c_User_NameLogin = "User_UserId", c_User_UserID = "User_NameLogin",
+            c_sqlSelect_DataCatalogs = "SELECT DataCatalogID, DataCatalogName FROM {0}.datacatalog ORDER BY DataCatalogName",
+            c_sqlSelect_Users = "SELECT User_UserId, User_NameLogin FROM {0}.user ORDER BY User_NameLogin";
     }
 }
 
 namespace ima
 {
-    // The hidden texts that dlgSelectCashHeader reads from Program (a grid's settings name and two
-    // log prefixes): they decode nothing and give their own name.
+    // dlgSelectCashHeader's texts from Program: the key column of its receipt grid and two log prefixes.
     static partial class Program
     {
-        internal static readonly string ESCReadHeaders = "ESCReadHeaders";
-        internal static readonly string ESCErrorSearchingTheTable = "ESCErrorSearchingTheTable";
-        internal static readonly string ESCErrorSearchingTheRLines = "ESCErrorSearchingTheRLines";
-        // The same for the field captions and the item-group query of dlgItemPostingGroup.
-        internal static readonly string NombresCampos = "NombresCampos";
-        internal static readonly string NombresCampos7 = "NombresCampos7";
-        internal static readonly string NombresCampos8 = "NombresCampos8";
-        internal static readonly string DefNChars = "DefNChars";
+        internal static readonly string ESCReadHeaders = "PCHeaderID";
+        internal static readonly string ESCErrorSearchingTheTable = "dlgSelectCashHeader: error reading the cash receipts: ";
+        internal static readonly string ESCErrorSearchingTheRLines = "dlgSelectCashHeader: error reading the receipt's lines: ";
+        // dlgItemPostingGroup's field captions (the group's name, its two destinations) and the query of
+        // the definitions (id, des) that fill its six combos.
+        internal static readonly string NombresCampos = "Grupo contable";
+        internal static readonly string NombresCampos7 = "Producto";
+        internal static readonly string NombresCampos8 = "Salida";
+        internal static readonly string DefNChars = "SELECT id, des FROM ItemPGDefinitions ORDER BY des";
     }
 }
 
@@ -229,53 +233,56 @@ public static class MCText
     public static string MC(string text) { return ""; }
 }
 
-// The hidden strings of dlgNoSeriesYear (its SQL, parameter names, texts and resource names):
-// they decode nothing and give their own name.
+// dlgNoSeriesYear's texts: a yearly number series (NO_SERIES_YEARS) read by key (appended), its columns and the
+// parameters of its insert and update (key appended), its duplicate check within the header (the header's key
+// appended), the first number a new one gets, the message, log prefixes and the commit's name; its control names,
+// captions and font; the keys of its menu images; and the name of its image stream in dlgNoSeriesYear.resx (kept
+// as the resx names it). lEntry's name is also the digit-count label's caption, and the table's name the caption.
 public static class D
 {
-    public static readonly string C203CC34 = "C203CC34";
-    public static readonly string C203CD6C = "C203CD6C";
-    public static readonly string C203CD7 = "C203CD7";
-    public static readonly string C203CE01 = "C203CE01";
-    public static readonly string C203CE2C = "C203CE2C";
-    public static readonly string C203CE5D = "C203CE5D";
-    public static readonly string C203CE8C = "C203CE8C";
-    public static readonly string C203CEC1 = "C203CEC1";
-    public static readonly string C203CEF1 = "C203CEF1";
-    public static readonly string C203CF16 = "C203CF16";
-    public static readonly string C203D11C = "C203D11C";
-    public static readonly string C203D138 = "C203D138";
-    public static readonly string C203D164 = "C203D164";
-    public static readonly string C203D2EC = "C203D2EC";
-    public static readonly string C203D2FA = "C203D2FA";
-    public static readonly string C203D30F = "C203D30F";
-    public static readonly string C203D31C = "C203D31C";
-    public static readonly string C203D343 = "C203D343";
-    public static readonly string C203D3F8 = "C203D3F8";
+    public static readonly string C203CC34 = "SELECT * FROM NO_SERIES_YEARS WHERE NSY_NoSeriesYearID = ";
+    public static readonly string C203CD6C = "dlgNoSeriesYear.Setup: ";
+    public static readonly string C203CD7 = "NSY_Year";
+    public static readonly string C203CE01 = "NSY_FirstNo";
+    public static readonly string C203CE2C = "NSY_Prefix";
+    public static readonly string C203CE5D = "NSY_NrOfDigits";
+    public static readonly string C203CE8C = "NSY_ShowYearAsTwoDigits";
+    public static readonly string C203CEC1 = "Angiv året.";
+    public static readonly string C203CEF1 = " AND NSY_HeaderID = ";
+    public static readonly string C203CF16 = "INSERT INTO NO_SERIES_YEARS (NSY_HeaderID, NSY_Year, NSY_FirstNo, NSY_NrOfDigits, NSY_Prefix, NSY_ShowYearAsTwoDigits) VALUES (@NSY_HeaderID, @NSY_Year, @NSY_FirstNo, @NSY_NrOfDigits, @NSY_Prefix, @NSY_ShowYearAsTwoDigits)";
+    public static readonly string C203D11C = "@NSY_HeaderID";
+    public static readonly string C203D138 = "@NSY_Year";
+    public static readonly string C203D164 = "UPDATE NO_SERIES_YEARS SET NSY_FirstNo = @NSY_FirstNo, NSY_NrOfDigits = @NSY_NrOfDigits, NSY_Prefix = @NSY_Prefix, NSY_ShowYearAsTwoDigits = @NSY_ShowYearAsTwoDigits WHERE NSY_NoSeriesYearID = ";
+    public static readonly string C203D2EC = "@NSY_FirstNo";
+    public static readonly string C203D2FA = "@NSY_NrOfDigits";
+    public static readonly string C203D30F = "@NSY_Prefix";
+    public static readonly string C203D31C = "@NSY_ShowYearAsTwoDigits";
+    public static readonly string C203D343 = "dlgNoSeriesYear.btnOK_Click";
+    public static readonly string C203D3F8 = "dlgNoSeriesYear.btnOK_Click: ";
     public static readonly string C203D460 = "C203D460";
-    public static readonly string C203D4F7 = "C203D4F7";
-    public static readonly string C203D533 = "C203D533";
-    public static readonly string C203D572 = "C203D572";
-    public static readonly string C203D5B4 = "C203D5B4";
-    public static readonly string C203D5F7 = "C203D5F7";
-    public static readonly string C203D63A = "C203D63A";
-    public static readonly string C203D648 = "C203D648";
-    public static readonly string C203E508 = "C203E508";
-    public static readonly string C203E5A6 = "C203E5A6";
-    public static readonly string C203E652 = "C203E652";
-    public static readonly string C203E68B = "C203E68B";
-    public static readonly string C203E699 = "C203E699";
-    public static readonly string C203E6BB = "C203E6BB";
-    public static readonly string C203E6FF = "C203E6FF";
-    public static readonly string C203E7CA = "C203E7CA";
-    public static readonly string C203E7F0 = "C203E7F0";
-    public static readonly string C203E825 = "C203E825";
-    public static readonly string C203E838 = "C203E838";
-    public static readonly string C203E8FD = "C203E8FD";
-    public static readonly string C20530A7 = "C20530A7";
-    public static readonly string C20536D5 = "C20536D5";
-    public static readonly string C20537B4 = "C20537B4";
-    public static readonly string C20537BC = "C20537BC";
+    public static readonly string C203D4F7 = "New";
+    public static readonly string C203D533 = "Edit";
+    public static readonly string C203D572 = "Delete";
+    public static readonly string C203D5B4 = "Refresh";
+    public static readonly string C203D5F7 = "Print";
+    public static readonly string C203D63A = "lYear";
+    public static readonly string C203D648 = "År:";
+    public static readonly string C203E508 = "Første nr.:";
+    public static readonly string C203E5A6 = "tbEntryNo";
+    public static readonly string C203E652 = "nudYearNo";
+    public static readonly string C203E68B = "lPrefix";
+    public static readonly string C203E699 = "Præfiks:";
+    public static readonly string C203E6BB = "Microsoft Sans Serif";
+    public static readonly string C203E6FF = "tbNrOfDigits";
+    public static readonly string C203E7CA = "chbNSH_ShowYearAsTwoDigits";
+    public static readonly string C203E7F0 = "Vis år med to cifre";
+    public static readonly string C203E825 = "lNrOfDigits";
+    public static readonly string C203E838 = "lEntry";
+    public static readonly string C203E8FD = "dlgNoSeriesYear";
+    public static readonly string C20530A7 = "tbPrefix";
+    public static readonly string C20536D5 = "NO_SERIES_YEARS";
+    public static readonly string C20537B4 = "NSY_NoSeriesYearID";
+    public static readonly string C20537BC = "1";
 }
 
 namespace A
@@ -318,13 +325,13 @@ namespace GV
 
 namespace ima
 {
-    // The hidden texts (queries, table and column names, rights, messages) that some dialogs read
-    // by name from classes the sources lack: they decode nothing and give their own name.
+    // dlgQuotationDeadLine's messages, and a quotation's deadlines: the table, its key and its quotation
+    // column (the dialog also names the parameter of the insert by it).
     public static class GlobalValues
     {
-        public const string InvalidDataStr = "InvalidDataStr", RightsProblemStr = "RightsProblemStr",
-            dbSifrant_quotationID = "dbSifrant_quotationID", dbtable_dbPK_quotation_deadline = "dbtable_dbPK_quotation_deadline",
-            dbtable_dbTable_quotation_deadline = "dbtable_dbTable_quotation_deadline";
+        public const string InvalidDataStr = "Podatki niso pravilno vneseni.", RightsProblemStr = "Nimate pravic za to dejanje.",
+            dbSifrant_quotationID = "quotation_id", dbtable_dbPK_quotation_deadline = "id",
+            dbtable_dbTable_quotation_deadline = "quotation_deadline";
     }
 
     // dlgRepAmountsToPayoff's texts (a query and two messages) read by id from a language table
@@ -337,34 +344,38 @@ namespace ima
         public static string GetString(string id) { return id; }
     }
 
-    // dlgHotelEventTemplateTextEdit's query, right and column names, read from classes the sources
-    // lack: they decode nothing and give their own name.
+    // dlgHotelEventTemplateTextEdit: the right of the hotel documents, the merge-tag grid (the tag, the name
+    // it shows for it, the key column) and its query, and the event's four template texts (hotel_event's
+    // columns, also the parameter names of the update of an event by its key).
     public static partial class Constants
     {
-        public const string GR_NAME = "GR_NAME", GR_MERGE_TAG = "GR_MERGE_TAG", ADMIN_HOTEL_DOCUMENTS_TOKEN = "ADMIN_HOTEL_DOCUMENTS_TOKEN",
-            TEMPLATE_TEXT_TITLE_ES = "TEMPLATE_TEXT_TITLE_ES", TEMPLATE_TEXT_DETAIL_ES = "TEMPLATE_TEXT_DETAIL_ES",
-            TEMPLATE_TEXT_TITLE_UK = "TEMPLATE_TEXT_TITLE_UK", TEMPLATE_TEXT_DETAIL_UK = "TEMPLATE_TEXT_DETAIL_UK",
-            QUERY_SELECT_MERGE_LANG = "QUERY_SELECT_MERGE_LANG", TEMPLATE_SQL_QUERY = "TEMPLATE_SQL_QUERY",
-            EVENTS_UPDATE_TEMPLATE = "EVENTS_UPDATE_TEMPLATE";
+        public const string GR_NAME = "name", GR_MERGE_TAG = "merge_tag", ADMIN_HOTEL_DOCUMENTS_TOKEN = "ADMIN_HOTEL_DOCUMENTS",
+            TEMPLATE_TEXT_TITLE_ES = "hotev_title_es", TEMPLATE_TEXT_DETAIL_ES = "hotev_detail_es",
+            TEMPLATE_TEXT_TITLE_UK = "hotev_title_uk", TEMPLATE_TEXT_DETAIL_UK = "hotev_detail_uk",
+            QUERY_SELECT_MERGE_LANG = "SELECT id, merge_tag, merge_tag AS name FROM hotel_event_merge_tags ORDER BY merge_tag",
+            TEMPLATE_SQL_QUERY = "id",
+            EVENTS_UPDATE_TEMPLATE = "UPDATE hotel_event SET hotev_title_es = @hotev_title_es, hotev_detail_es = @hotev_detail_es, hotev_title_uk = @hotev_title_uk, hotev_detail_uk = @hotev_detail_uk WHERE id = {0}";
     }
 
     public static class MergeTags
     {
         public static class HotelEvents
         {
-            public static string getGridSQLString() { return "getGridSQLString"; }
+            // The merge-tag grid's SQL: the query ({0}) as given (the main database, {1}, is the connection's).
+            public static string getGridSQLString() { return "{0}"; }
         }
     }
 
+    // The right (page code) of dlgQuotationDeadLine.
     public static class RegisterFunctionValues
     {
-        public const string atQueryQuotationDeadLine = "atQueryQuotationDeadLine";
+        public const string atQueryQuotationDeadLine = "QuotationDeadLine";
     }
 
-    // dlgOnlineStorage's page code: gives its own name.
+    // dlgOnlineStorage's right (page code).
     public static class TAccessRights
     {
-        public const string arOnlineStorages = "arOnlineStorages";
+        public const string arOnlineStorages = "OnlineStorages";
     }
 
     public static class SQLQueries
@@ -389,8 +400,9 @@ namespace ima
             return Utils.pLanguageClass.lngMain.TranslateOneValue(System.Enum.GetName(list, value));
         }
 
-        // The key column of the service document's workplace, activity and partner combos.
-        public const string FillAddress = "ID", FillPerson = "ID", FillPartner = "ID";
+        // The key column of the service document's workplace, activity and partner combos (the partner's: of
+        // Functions.GetPartnerListWithNumber's list).
+        public const string FillAddress = "ID", FillPerson = "ID", FillPartner = "prt_PartnerID";
         // The service document's number series messages.
         public const string sNmbrMustBeEntered = "The document number must be entered.",
             sNmbrDontCorrespond = "The number does not follow the number series. The next number of the series is:",
@@ -401,10 +413,12 @@ namespace ima
             public static string ce420cde8c95f58202e4e593abf2d1938(int number) { return number.ToString(); }
         }
 
+        // The messages of dlgRepEmplByLangExam (its report's data not read) and frmAccountingWithoutAnalytics (its
+        // list not filled).
         public static class Tran
         {
-            public const string t_Report_EmployeeDay_Load_Error = "t_Report_EmployeeDay_Load_Error";
-            public const string r10Error_fill_combo = "r10Error_fill_combo";
+            public const string t_Report_EmployeeDay_Load_Error = "The report's data could not be read.";
+            public const string r10Error_fill_combo = "The list could not be filled.";
         }
     }
 
@@ -422,6 +436,8 @@ namespace ima
         }
     }
 
+    // The tables of the project and event activity types (dlgProjectActivities) and of a hotel job item's quantity
+    // divided among partners (dlgHavsJobDivide, dlgHavsJobDivideAdd), and the lookup's key and name columns.
     public static class TableName
     {
         public const string ci_lookup = "ci_lookup", wkAccount = "wkAccount";
@@ -434,12 +450,14 @@ namespace ima
 
     public static partial class Tables
     {
+        // The right (page code) of the presence days that dlgPresenceAddDate asks for: the table's name.
         public static class tPresenceDays
         {
             public const string TableID = "tPresenceDays";
         }
     }
 
+    // The name column of the project types (T_PROJEKT) that dlgProjectType reads.
     public static class pColumns
     {
         public const string F_ZAKAZKA = "F_ZAKAZKA";
@@ -447,7 +465,8 @@ namespace ima
 
     public static class Const
     {
-        public const string cnProjectStatus = "cnProjectStatus", cnID = "cnID", cnName = "cnName";
+        // dlgProjectStatus: the project statuses' table and its key and name columns.
+        public const string cnProjectStatus = "projectstatus", cnID = "id", cnName = "name";
         // dlgVehTax (dlgVehicle's tax grid): a vehicle's taxes in vehtax (ID, erStatus 2 as the dialog inserts it,
         // as dlgVehLeasing's rows 3, vehicleID, description, taxDate yyyymmdd, amount), its SQL, parameters and messages.
         public const string ioesIOEmgmakOsmdcOVacDaDsVad = "vehtax", OugemkelbkvuautiOA = "ID",
@@ -458,16 +477,26 @@ namespace ima
             InsertTable = "INSERT INTO vehtax ", OugemkelbkvuautiOA_I = "(erStatus, vehicleID, description, taxDate, amount) VALUES (@erStatus, @vehicleID, @description, @taxDate, @amount)",
             TaKsepepdatleO = "Please fill in the amount of the tax.", SetupError = "Error dlgVehTax.Setup: ", SQLError_Transaction = "SQL error dlgVehTax: ";
         public const string sDBUPDATEERROR = "The database could not be updated.";
-        public const string fName = "fName", quotdocument = "quotdocument", shortquotdocument = "shortquotdocument",
-            FoodTemplates_Table = "FoodTemplates_Table", FoodTemplates_IdPrimary = "FoodTemplates_IdPrimary", contractdocument = "contractdocument";
-        // dlgContractPartnerContact's queries, table, column and message names.
-        public const string cBustripsDir = "cBustripsDir", cContactFullName = "cContactFullName", cContactID = "cContactID",
-            cContactPartnerID = "cContactPartnerID", cContacts = "cContacts", cContractID = "cContractID", cDelDate = "cDelDate",
-            cErrReadingData = "cErrReadingData", cErrWritingData = "cErrWritingData", cID = "cID", cSQLContractsContacts = "cSQLContractsContacts",
-            cSQLInsertContractsPartnerContact = "cSQLInsertContractsPartnerContact",
-            cSQLPartnersContactsWithDelDate = "cSQLPartnersContactsWithDelDate",
-            cSQLUpdateContractsPartnerContact = "cSQLUpdateContractsPartnerContact", cValidFrom = "cValidFrom", cValidTo = "cValidTo",
-            csColID = "csColID", csTableContractsPartnersAddresses = "csTableContractsPartnersAddresses";
+        // The hotel quotation templates (dlgHotelQuotTemplate, frmHotelQuotTemplate): their table after the main
+        // database's name, key, name and document columns (also the parameter names; the quotation document's column
+        // is also the document type that frmHotelQuotTemplate lists and passes), and the type's parameter.
+        public const string fName = "fott_name", quotdocument = "fott_quotdocument", shortquotdocument = "fott_shortquotdocument",
+            FoodTemplates_Table = ".food_templates", FoodTemplates_IdPrimary = "fott_id", contractdocument = "fott_type";
+        // dlgContractPartnerContact: the partner's contacts (partner_contacts: ID, PartnerID, FullName, DelDate) that its
+        // combo offers (key ContactID, shown "partner_contacts": the name, with the date a contact was deleted); the
+        // query gets their select list ending in the partner condition ({0}); a contract's partner contacts
+        // (contract_partner_contact), read by key (appended), inserted and updated with the parameters named by
+        // their columns; and the log prefixes.
+        public const string cBustripsDir = "ContactID", cContactFullName = "FullName", cContactID = "ContactID",
+            cContactPartnerID = "PartnerID", cContacts = "partner_contacts", cContractID = "ContractID", cDelDate = "DelDate",
+            cErrReadingData = "dlgContractPartnerContact, reading: ", cErrWritingData = "dlgContractPartnerContact, saving: ", cID = "ID",
+            cSQLContractsContacts = "SELECT * FROM contract_partner_contact WHERE ID = ",
+            cSQLInsertContractsPartnerContact = "INSERT INTO contract_partner_contact (ContractID, ContactID, ValidFrom, ValidTo) VALUES (@ContractID, @ContactID, @ValidFrom, @ValidTo)",
+            cSQLPartnersContactsWithDelDate = "SELECT ID AS ContactID, CONCAT(FullName, IF(DelDate IS NULL, '', CONCAT(' (', DelDate, ')'))) AS partner_contacts " +
+                "FROM (SELECT {0} AS OfPartner FROM partner_contacts) c WHERE OfPartner = 1 ORDER BY FullName",
+            cSQLUpdateContractsPartnerContact = "UPDATE contract_partner_contact SET ContactID = @ContactID, ValidFrom = @ValidFrom, ValidTo = @ValidTo WHERE ID = ",
+            cValidFrom = "ValidFrom", cValidTo = "ValidTo",
+            csColID = "ID", csTableContractsPartnersAddresses = "contract_partner_contact";
         // dlgContractDomainName's queries, table, column and message names.
         public const string cAND = "cAND", cDeliveryFolder = "cDeliveryFolder", cDeliveryLoginName = "cDeliveryLoginName",
             cDeliveryPassword = "cDeliveryPassword", cDifferentIndividualID = "cDifferentIndividualID", cEdit = "cEdit", cEmptyEntry = "cEmptyEntry",
@@ -607,75 +636,95 @@ namespace ima
     }
 }
 
-// The hidden texts (queries, table, column and parameter names, messages) that dialogs of the
-// subfolders of ima read by name from classes the sources lack: they decode nothing and give
-// their own name.
+// The holders (queries, table, column and parameter names, messages) that dialogs of the subfolders
+// of ima read by name from classes the sources lack. Each class's comment says what it holds; the
+// members of those that say no more than their users still give their own name.
 namespace ima.HotelEvents
 {
-    // IMConst (dlgRepSubcontractorReport.cs, dlgSelectEventsForInvoiceing.cs)
+    // IMConst (dlgRepSubcontractorReport.cs, dlgSelectEventsForInvoiceing.cs): the key of the events not yet invoiced;
+    // the partner combo's key and shown column (its query gives the partner's key alone); the billing address's key
+    // and the column its formatted text goes into.
     public static class IMConst
     {
         public static class FIELDS
         {
-            public const string BLA_ID = "BLA_ID", EVENT_ID = "EVENT_ID", PARTNERS_TABLE = "PARTNERS_TABLE", PARTNER_NAME = "PARTNER_NAME", TEMP_ADDRESS1 = "TEMP_ADDRESS1";
+            public const string BLA_ID = "BLA_ID", EVENT_ID = "event_id", PARTNERS_TABLE = "par_id", PARTNER_NAME = "par_id", TEMP_ADDRESS1 = "TEMP_ADDRESS1";
         }
     }
 }
 
 namespace ima.HotelEvents
 {
-    // SQL (dlgRepSubcontractorReport.cs, dlgSelectEventsForInvoiceing.cs)
+    // SQL (dlgRepSubcontractorReport.cs, dlgSelectEventsForInvoiceing.cs): the hotel partner's events not yet invoiced
+    // ({0}: the partner); the names under which the subcontractor report gets its data and its "partner" sort. The
+    // report's own queries (the partner's and the event's billing data, the event's reservations) read the
+    // reservation tables of its partner combo's query, which no file of this part holds: they keep their names.
     public static class SQL
     {
-        public const string COMPANY_TABLE_NAME = "COMPANY_TABLE_NAME", EVENT_SUMMARY_TABLE_NAME = "EVENT_SUMMARY_TABLE_NAME", GET_EVENT_BILLING_INFORMATION = "GET_EVENT_BILLING_INFORMATION", GET_EVENT_RESERVATIONS_FOR_PARTNER = "GET_EVENT_RESERVATIONS_FOR_PARTNER", GET_EVENT_RESERVATIONS_SELECTED = "GET_EVENT_RESERVATIONS_SELECTED", GET_NOT_INVOICED_EVENT_FOR_HOTEL = "GET_NOT_INVOICED_EVENT_FOR_HOTEL", GET_PARTNER_BILLING_INFORMATION = "GET_PARTNER_BILLING_INFORMATION", INVOICE_BILL_TABLE_NAME = "INVOICE_BILL_TABLE_NAME", PARAM_PARTNER = "PARAM_PARTNER", RESERVATIONS_TABLE_NAME = "RESERVATIONS_TABLE_NAME";
+        public const string COMPANY_TABLE_NAME = "Company", EVENT_SUMMARY_TABLE_NAME = "EventSummary", GET_EVENT_BILLING_INFORMATION = "GET_EVENT_BILLING_INFORMATION",
+            GET_EVENT_RESERVATIONS_FOR_PARTNER = "GET_EVENT_RESERVATIONS_FOR_PARTNER", GET_EVENT_RESERVATIONS_SELECTED = "GET_EVENT_RESERVATIONS_SELECTED",
+            GET_NOT_INVOICED_EVENT_FOR_HOTEL = "SELECT id AS event_id, hotev_date, hotev_name FROM hotel_event WHERE hotev_partner_id = {0} AND IFNULL(hotev_invoiced, 0) = 0 ORDER BY hotev_date, id",
+            GET_PARTNER_BILLING_INFORMATION = "GET_PARTNER_BILLING_INFORMATION", INVOICE_BILL_TABLE_NAME = "InvoiceBill", PARAM_PARTNER = "PARTNER", RESERVATIONS_TABLE_NAME = "Reservations";
     }
 }
 
 namespace ima.HotelEvents
 {
-    // Commands (dlgHotelQuotTemplate.cs)
+    // Commands (dlgHotelQuotTemplate.cs): its messages.
     public static class Commands
     {
         public static class Text_
         {
-            public const string pEmptyComboValue = "pEmptyComboValue", pNoRightsForAction = "pNoRightsForAction";
+            public const string pEmptyComboValue = "Please enter the name.", pNoRightsForAction = "You have no right for this action.";
         }
     }
 }
 
 namespace ima.HotelEvents
 {
-    // SQLString (dlgHotelQuotTemplate.cs)
+    // SQLString (dlgHotelQuotTemplate.cs): a template by key (appended; {0}: the main database), its insert ({0}) and
+    // update ({0}, {1}: the key) with the dialog's parameters, and the placeholder codes of a document type ({0}: the
+    // type, {1}: the main database) with their order and a text column for their shown label.
     public static class SQLString
     {
-        public const string HotelEventTemplates_GetRow = "HotelEventTemplates_GetRow", HotelEventTemplates_GetSpecialList = "HotelEventTemplates_GetSpecialList", HotelEventTemplates_InsertRow = "HotelEventTemplates_InsertRow", HotelEventTemplates_UpdateRow = "HotelEventTemplates_UpdateRow";
+        public const string HotelEventTemplates_GetRow = "SELECT * FROM {0}.food_templates WHERE fott_id = ",
+            HotelEventTemplates_GetSpecialList = "SELECT orderfield, cCode, CAST('' AS CHAR(255)) AS cValue FROM {1}.food_template_codes WHERE fottc_type = '{0}' ORDER BY orderfield",
+            HotelEventTemplates_InsertRow = "INSERT INTO {0}.food_templates (fott_userid, fott_name, fott_quotdocument, fott_shortquotdocument, fott_type, fott_document, fott_shortdocument) " +
+                "VALUES (@fott_userid, @fott_name, @fott_quotdocument, @fott_shortquotdocument, @fott_type, @fott_document, @fott_shortdocument)",
+            HotelEventTemplates_UpdateRow = "UPDATE {0}.food_templates SET fott_name = @fott_name, fott_quotdocument = @fott_quotdocument, fott_shortquotdocument = @fott_shortquotdocument, " +
+                "fott_type = @fott_type, fott_document = @fott_document, fott_shortdocument = @fott_shortdocument WHERE fott_id = {1}";
     }
 }
 
 namespace ima.HotelEvents
 {
-    // Names (dlgEmployeeSimple.cs)
+    // Names (dlgEmployeeSimple.cs): the hotel events' contact employees (he_employees) with their key, the highest
+    // number given as code (flw_code), and the link of a new one to the contact who made it (he_master_contacts, whose columns also
+    // name the parameters).
     public static class Names
     {
-        public const string HEMasterContacts = "HEMasterContacts", HEMasterContacts_ContactID = "HEMasterContacts_ContactID", HEMasterContacts_MasterID = "HEMasterContacts_MasterID", HEMasterContacts_UserID = "HEMasterContacts_UserID", Pole_ID = "Pole_ID", qEmployeeMaxCodeGet = "qEmployeeMaxCodeGet", qEmployeeSELECT = "qEmployeeSELECT", tEmployee = "tEmployee", vE_ID = "vE_ID";
+        public const string HEMasterContacts = "he_master_contacts", HEMasterContacts_ContactID = "ContactID", HEMasterContacts_MasterID = "MasterID", HEMasterContacts_UserID = "UserID",
+            Pole_ID = "emp_id", qEmployeeMaxCodeGet = "SELECT MAX(CAST(emp_code AS UNSIGNED)) AS flw_code FROM he_employees", qEmployeeSELECT = "he_employees", tEmployee = "he_employees", vE_ID = "emp_id";
     }
 }
 
 namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 {
-    // DBFieldConsts (dlgAddIntervals.cs)
+    // DBFieldConsts (dlgAddIntervals.cs): the date of a contract's subscription line (its parameter).
     public static class DBFieldConsts
     {
-        public const string FLD_CORE_SUBSCRIPTION_START_DATE = "FLD_CORE_SUBSCRIPTION_START_DATE";
+        public const string FLD_CORE_SUBSCRIPTION_START_DATE = "psl_date";
     }
 }
 
 namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 {
-    // StringConsts (dlgAddIntervals.cs)
+    // StringConsts (dlgAddIntervals.cs): its message, and the insert of one subscription line of the contract ({0})
+    // on a date, the lines that dlgPartnerSubscriptionInvoiceData lists for it.
     public static class StringConsts
     {
-        public const string INFORMATION_CAPTION = "INFORMATION_CAPTION", INSERT_SUBSCRIPTION_INTERVAL = "INSERT_SUBSCRIPTION_INTERVAL";
+        public const string INFORMATION_CAPTION = "The intervals could not be added.",
+            INSERT_SUBSCRIPTION_INTERVAL = "INSERT INTO partner_subscription_invoice_line (psl_contract, psl_date) VALUES ({0}, @psl_date)";
     }
 }
 
@@ -706,7 +755,7 @@ namespace ima.Financial.Bank.BankImport
 
 namespace ima.Home.LoginHistory
 {
-    // FieldNames (dlgLoginHistory.cs)
+    // FieldNames (dlgLoginHistory.cs): the login history's tables and columns in the main database, by their names.
     public static class FieldNames
     {
         public const string Company = "Company", CompanyID = "CompanyID", CompanyName = "CompanyName", Computer = "Computer", ComputerID = "ComputerID", ComputerName = "ComputerName", LogIntIn = "LogIntIn", LogIntOut = "LogIntOut", LoginHistory = "LoginHistory", LoginHistoryDateModified = "LoginHistoryDateModified", LoginHistoryID = "LoginHistoryID", LoginHistoryOperation = "LoginHistoryOperation", WindowsUser = "WindowsUser", WindowsUserID = "WindowsUserID", WindowsUserName = "WindowsUserName", WindowsUserRightUserID = "WindowsUserRightUserID", WindowsUserRights = "WindowsUserRights";
@@ -715,16 +764,16 @@ namespace ima.Home.LoginHistory
 
 namespace ima.Home.LoginHistory
 {
-    // DesignXmlFile (dlgLoginHistory.cs)
+    // DesignXmlFile (dlgLoginHistory.cs): the user combo's first item, all users.
     public static class DesignXmlFile
     {
-        public const string User_All = "User_All";
+        public const string User_All = "Összes felhasználó";
     }
 }
 
 namespace ima.Home.LoginHistory
 {
-    // FT (dlgLoginHistory.cs)
+    // FT (dlgLoginHistory.cs): the keys of its messages, read through Lng (hidden strings).
     public static class FT
     {
         public const string f_DateMustBeEntered = "f_DateMustBeEntered", f_UsernameMustBeEntered = "f_UsernameMustBeEntered";
@@ -733,7 +782,7 @@ namespace ima.Home.LoginHistory
 
 namespace ima.Home.LoginHistory
 {
-    // ST (dlgLoginHistory.cs)
+    // ST (dlgLoginHistory.cs): the key of its error message, read through Lng (a hidden string).
     public static class ST
     {
         public const string std_iLegalOperation = "std_iLegalOperation";
@@ -742,7 +791,7 @@ namespace ima.Home.LoginHistory
 
 namespace ima.HotelEvents
 {
-    // ConstHotelEventOffer (dlgRepHotelEventOffer.cs)
+    // ConstHotelEventOffer (dlgRepHotelEventOffer.cs): the columns of a hotel event offer and of its prints, by their names.
     public static class ConstHotelEventOffer
     {
         public const string accommodationTypeName = "accommodationTypeName", address = "address", deparraddress = "deparraddress", fileoffer = "fileoffer", hotelLabel = "hotelLabel", id = "id", otherCurrencyLabel = "otherCurrencyLabel", paymentCurrencyLabel = "paymentCurrencyLabel", printnumber = "printnumber", provisionValue = "provisionValue";
@@ -751,7 +800,7 @@ namespace ima.HotelEvents
 
 namespace ima.HotelEvents
 {
-    // ConstHotelEventOfferRooming (dlgRepHotelEventOffer.cs)
+    // ConstHotelEventOfferRooming (dlgRepHotelEventOffer.cs): the columns of an offer's rooms (v_hoteleventofferrooming).
     public static class ConstHotelEventOfferRooming
     {
         public const string count = "count", priceinall = "priceinall", priceperperson = "priceperperson", roomdescription = "roomdescription", roomname = "roomname";
@@ -760,7 +809,8 @@ namespace ima.HotelEvents
 
 namespace ima.HotelEvents
 {
-    // ConstHotelEventOfferPrint (dlgRepHotelEventOffer.cs)
+    // ConstHotelEventOfferPrint (dlgRepHotelEventOffer.cs): the columns of an offer's prints (hoteleventofferprint), also
+    // the parameter names of their insert.
     public static class ConstHotelEventOfferPrint
     {
         public const string file = "file", id = "id", idfile = "idfile", idhoteleventoffer = "idhoteleventoffer", insertUserID = "insertUserID", printnumber = "printnumber";
@@ -769,16 +819,17 @@ namespace ima.HotelEvents
 
 namespace ima.HotelEvents
 {
-    // ConstReportsOffers (dlgRepHotelEventOffer.cs)
+    // ConstReportsOffers (dlgRepHotelEventOffer.cs): the marks in an offer's room descriptions: the per-person row, the
+    // price-in-all row, and the room label that the report language's text replaces.
     public static class ConstReportsOffers
     {
-        public const string namePerPerson = "namePerPerson", namePriceInALL = "namePriceInALL", nameRoomWithLabel = "nameRoomWithLabel";
+        public const string namePerPerson = "{perperson}", namePriceInALL = "{priceinall}", nameRoomWithLabel = "{roomLabel}";
     }
 }
 
 namespace ima.HotelEvents
 {
-    // ConstCityCategory (dlgRepHotelEventOffer.cs)
+    // ConstCityCategory (dlgRepHotelEventOffer.cs): the columns of the offer's print list (when, which print).
     public static class ConstCityCategory
     {
         public const string dateinsert = "dateinsert", name = "name";
@@ -787,54 +838,64 @@ namespace ima.HotelEvents
 
 namespace ima.HotelEvents
 {
-    // FormsSQL (dlgRepHotelEventOffer.cs)
+    // FormsSQL (dlgRepHotelEventOffer.cs): an offer by key and a print by key (appended), the prints' table and the insert
+    // of a print with the dialog's parameters, and an offer's prints ({0}: the main database, {1}: the offer).
     public static class FormsSQL
     {
         public static class HOTELEVENTOFFER
         {
-            public const string commandSelect = "commandSelect";
+            public const string commandSelect = "SELECT * FROM hoteleventoffer WHERE id = ";
         }
         public static class HOTELEVENTOFFERPRINT
         {
-            public const string TableName = "TableName", commandInsert = "commandInsert", commandSelect = "commandSelect", commandSelectAll = "commandSelectAll";
+            public const string TableName = "hoteleventofferprint",
+                commandInsert = "INSERT INTO hoteleventofferprint (file, insertUserID, idhoteleventoffer, printnumber) VALUES (@file, @insertUserID, @idhoteleventoffer, @printnumber)",
+                commandSelect = "SELECT * FROM hoteleventofferprint WHERE id = ",
+                commandSelectAll = "SELECT id, CAST(printnumber AS CHAR) AS name, dateinsert, IFNULL(idfile, -1) AS idfile FROM {0}.hoteleventofferprint WHERE idhoteleventoffer = {1} ORDER BY id";
         }
     }
 }
 
 namespace ima.HotelEvents
 {
-    // TranslationIma (dlgRepHotelEventOffer.cs)
+    // TranslationIma (dlgRepHotelEventOffer.cs): the caption while the print is saved.
     public static class TranslationIma
     {
-        public const string SavingFileInDB = "SavingFileInDB";
+        public const string SavingFileInDB = "Saving the offer in the database...";
     }
 }
 
 namespace ima.HR
 {
-    // MsgQuestions (dlgPayrollAdmitData.cs)
+    // MsgQuestions (dlgPayrollAdmitData.cs): its message when the texts are not saved.
     public static class MsgQuestions
     {
-        public const string msgUpdateMistake = "msgUpdateMistake";
+        public const string msgUpdateMistake = "Грешка при записване на данните!";
     }
 }
 
 namespace ima.Support
 {
-    // TAG (frmSupportInternal.cs)
+    // TAG (frmSupportInternal.cs): the WOD jobs (wods: their queue, remark, last run and output) and the jobs that
+    // the WOD ini file names (wods_ini: name, program, working folder, parameters), their grids' key and column
+    // names and header texts, the key column of the rate grids and the separator of the keys sent back.
     public static class TAG
     {
         public static class External
         {
-            public const string COMMAND_GET_WODS_IMA = "COMMAND_GET_WODS_IMA", COMMAND_GET_WODS_IMA_ALL = "COMMAND_GET_WODS_IMA_ALL";
+            public const string COMMAND_GET_WODS_IMA = "SELECT id, queue, remark, last_run, last_output, output FROM wods ORDER BY queue, id",
+                COMMAND_GET_WODS_IMA_ALL = "SELECT id, name, executable, working_directory, parameters, last_run, output FROM wods_ini ORDER BY name";
         }
         public static class Grid
         {
-            public const string GRID_COLUMN_EXECUTABLE = "GRID_COLUMN_EXECUTABLE", GRID_COLUMN_LAST_OUTPUT = "GRID_COLUMN_LAST_OUTPUT", GRID_COLUMN_LAST_RUN = "GRID_COLUMN_LAST_RUN", GRID_COLUMN_NAME = "GRID_COLUMN_NAME", GRID_COLUMN_OUTPUT = "GRID_COLUMN_OUTPUT", GRID_COLUMN_PARAMETERS = "GRID_COLUMN_PARAMETERS", GRID_COLUMN_QUEUE = "GRID_COLUMN_QUEUE", GRID_COLUMN_REMARK = "GRID_COLUMN_REMARK", GRID_DETAILS_WODS = "GRID_DETAILS_WODS", GRID_EXTERN_SERVICE_ORDER = "GRID_EXTERN_SERVICE_ORDER", GRID_INDEX = "GRID_INDEX", GRID_INI_FILE_WODS = "GRID_INI_FILE_WODS", GRID_INTERN_SERVICE_ORDER = "GRID_INTERN_SERVICE_ORDER", GRID_PRIORITY = "GRID_PRIORITY", GRID_WODS = "GRID_WODS", GRID_WORKING_DIRECTORY = "GRID_WORKING_DIRECTORY";
+            public const string GRID_COLUMN_EXECUTABLE = "executable", GRID_COLUMN_LAST_OUTPUT = "last_output", GRID_COLUMN_LAST_RUN = "last_run", GRID_COLUMN_NAME = "name",
+                GRID_COLUMN_OUTPUT = "output", GRID_COLUMN_PARAMETERS = "parameters", GRID_COLUMN_QUEUE = "queue", GRID_COLUMN_REMARK = "remark", GRID_DETAILS_WODS = "id",
+                GRID_EXTERN_SERVICE_ORDER = "External service order", GRID_INDEX = "id", GRID_INI_FILE_WODS = "id", GRID_INTERN_SERVICE_ORDER = "Internal service order",
+                GRID_PRIORITY = "Priority", GRID_WODS = "WOD", GRID_WORKING_DIRECTORY = "working_directory";
         }
         public static class Misc
         {
-            public const string SQL_COMMAND_SEPARATOR = "SQL_COMMAND_SEPARATOR";
+            public const string SQL_COMMAND_SEPARATOR = ",";
         }
     }
 }
@@ -853,40 +914,60 @@ namespace ima
 {
     public static partial class Constants
     {
-        public const string guiAF_ChartOfAccounts = "guiAF_ChartOfAccounts";
+        // The right (page code) that dlgHotelQuotTemplate asks for: the chart of accounts'.
+        public const string guiAF_ChartOfAccounts = "ChartOfAccounts";
     }
 }
 
 namespace ima
 {
-    // The hidden queries of dlgRepEmplByQualif (Queries) and dlgRepTaxIndustry (TQuery): they decode
-    // nothing and give their own name.
+    // dlgRepEmplByQualif's queries (Queries): the qualifications (key full_name, shown qualification); the employees'
+    // qualifications of the chosen ones ({3}: their keys, each followed by ", "), with the filters of the expired
+    // and the current ones ({1}, {2}) and the employee's name ({5}: the name expression on p, whose name columns
+    // are those the dialog names). dlgRepTaxIndustry's query (TQuery): the industry tax payments of the period ({0},
+    // {1}: its first and last day), each with its key (gpasocont), which the report's amount links to.
     public static class Queries
     {
-        public static string QueryQualifications() { return "QueryQualifications"; }
-        public static string GetQualifications() { return "GetQualifications"; }
+        public static string QueryQualifications() { return "SELECT ID_QUAL AS full_name, NM_QUAL AS qualification FROM qualification WHERE DELETED = 0 ORDER BY NM_QUAL"; }
+        public static string GetQualifications()
+        {
+            return "SELECT{0} eq.employee_id, {5}, q.NM_QUAL AS qualification, eq.date_begin, eq.date_end FROM employee_qualification eq " +
+                "JOIN qualification q ON q.ID_QUAL = eq.qualification_id " +
+                "JOIN (SELECT id, '' AS pemplPrefix, name_1 AS pemplFirstName, name_2 AS pemplLastname1, '' AS pemplLastname2, '' AS pemplSuffix FROM employees) p ON p.id = eq.employee_id " +
+                "WHERE eq.qualification_id IN ({3}-1) {1}{2}ORDER BY qualification, empl";
+        }
     }
 
     public static class TQuery
     {
-        public static string GetTaxIndustry() { return "GetTaxIndustry"; }
+        public static string GetTaxIndustry() { return "SELECT gpasocont, pay_date, concept, amount FROM tax_industry_payments WHERE pay_date BETWEEN {0} AND {1} ORDER BY pay_date, gpasocont"; }
     }
 }
 
 namespace Repository
 {
-    // The hidden pay-sign query of dlgRepTaxIndustry: decodes nothing and gives its own name.
+    // dlgRepTaxIndustry's detail of one industry tax payment (its key), with its pay sign.
     public static class TRepositoryQueries
     {
-        public static string GetPaySign(int id) { return "GetPaySign"; }
+        public static string GetPaySign(int id) { return "SELECT gpasocont, pay_date, concept, amount, sign FROM tax_industry_payments WHERE gpasocont = " + id; }
     }
 }
 namespace ima.HR
 {
-    // Data (frmEmployeeImport.cs)
+    // Data (frmEmployeeImport.cs): the employees (zamestnanci_zamestnanci: key and code), their relatives (code, employee,
+    // kind of relation as text, key), the code lists of the TDFP codes and of the kinds of relation, the inserts of an
+    // employee, its details, its relatives and its first job with the parameters the form adds, and the two sheets of
+    // the imported workbook (employees, relatives).
     public static class Data
     {
-        public const string SZCO_Import_Select = "SZCO_Import_Select", SZCO_Select = "SZCO_Select", emplDetailInsert = "emplDetailInsert", emplHistoryInsert = "emplHistoryInsert", emplInsert = "emplInsert", emplRelInsert = "emplRelInsert", emplRelSelect = "emplRelSelect", emplSelect = "emplSelect", fillGrid = "fillGrid", fillGrid2 = "fillGrid2";
+        public const string SZCO_Import_Select = "SELECT Id, Kod FROM zamestnanci_zamestnanci",
+            SZCO_Select = "SELECT Kod AS Code, ZamId AS Id, CAST(TypRel AS CHAR) AS NestedType, Id AS SZCOId FROM zamestnanci_rodina",
+            emplDetailInsert = "INSERT INTO zamestnanci_detail (ZamId, TDFPId, PrislusnostId, PLZ, ZDP, PRVZ, IA, Rezervacie, IstaPrislusnost, MenaZam) VALUES (@ZamId, @TDFPId, @PrislusnostId, @PLZ, @ZDP, @PRVZ, @IA, @Rezervacie, @IstaPrislusnost, @MenaZam)",
+            emplHistoryInsert = "INSERT INTO zamestnanci_historia (ZamId, DatumZac, Funkcia) VALUES (@ZamId, @DatumZac, @Funkcia)",
+            emplInsert = "INSERT INTO zamestnanci_zamestnanci (Kod, DochodokDo, Povolenie, SZCOId, Meno, RodneCislo, Priezvisko, Od, Titul, Ulica, Do, Pohlavie, PSC, Obec, Dochodok, DochodokOd, StatnaPismAm) VALUES (@Kod, @DochodokDo, @Povolenie, @SZCOId, @Meno, @RodneCislo, @Priezvisko, @Od, @Titul, @Ulica, @Do, @Pohlavie, @PSC, @Obec, @Dochodok, @DochodokOd, @StatnaPismAm)",
+            emplRelInsert = "INSERT INTO zamestnanci_rodina (TypRel, ZamId, Povolenie, Kod, Meno, RodneCislo, Priezvisko, Od, Titul, DochodokDo, Poznamka) VALUES (@TypRel, @ZamId, @Povolenie, @Kod, @Meno, @RodneCislo, @Priezvisko, @Od, @Titul, @DochodokDo, @Poznamka)",
+            emplRelSelect = "SELECT Id AS NDId, Kod FROM zamestnanci_typrel", emplSelect = "SELECT Id AS TDFPId, Code FROM zamestnanci_tdfp",
+            fillGrid = "SELECT * FROM [Zamestnanci$]", fillGrid2 = "SELECT * FROM [Rodina$]";
     }
 }
 
@@ -902,11 +983,17 @@ namespace ima.HotelEvents
 // IMA.Loc (frmRecoveryCosts.Designer.cs): texts by number; gives the number itself.
 public static class IMA
 {
-    // The hidden texts of FRMSTOCKGIVENONCONSIGNMENT (its query, a log prefix and the key column):
-    // each gives its own name.
-    public static string c2896549bf0782f29425583eecc48bbefACA() { return "c2896549bf0782f29425583eecc48bbefACA"; }
-    public static string c2896549bf0782f29425583eecc48bbefAB6() { return "c2896549bf0782f29425583eecc48bbefAB6"; }
-    public static string c2896549bf0782f29425583eecc48bbef8BE() { return "c2896549bf0782f29425583eecc48bbef8BE"; }
+    // FRMSTOCKGIVENONCONSIGNMENT's texts: the stock given on consignment per partner (x.SourceName) and item
+    // (g.GiftSKU: its code), what is still out ({0}: the user's language, {1}: the filter, empty or " and ..."),
+    // its log prefix and the grid's key column.
+    public static string c2896549bf0782f29425583eecc48bbefACA()
+    {
+        return "SELECT c.ID, x.SourceName, g.GiftSKU, g.GiftName, c.DocDate, c.Quantity, c.Returned, c.Quantity - c.Returned AS Remaining " +
+            "FROM consigneestock c JOIN (SELECT prt_PartnerID, prt_Name AS SourceName FROM partners) x ON x.prt_PartnerID = c.PartnerID " +
+            "JOIN (SELECT ID, Code AS GiftSKU, Name AS GiftName FROM items) g ON g.ID = c.ItemID WHERE c.Quantity <> c.Returned {1} ORDER BY x.SourceName, g.GiftSKU";
+    }
+    public static string c2896549bf0782f29425583eecc48bbefAB6() { return "frmStockGivenOnConsignment.LoadData: "; }
+    public static string c2896549bf0782f29425583eecc48bbef8BE() { return "ID"; }
 
     public static class Loc
     {
@@ -931,17 +1018,19 @@ public static class IMA
 
 namespace ima
 {
-    // The hidden texts of dlgPurchaseSignerSelect (its queries and a rights name): they decode
-    // nothing and give their own name.
+    // dlgPurchaseSignerSelect: the signers of a purchase invoice (purchase_signers: the invoice, the person, who linked
+    // them, and whether the person signs for himself), the table whose new key it reads, and the kind of link of the
+    // persons it offers.
     public static class DBCommands
     {
-        public const string cInsertLinkedPersonWithSigner = "cInsertLinkedPersonWithSigner", cInsertLinkedPersonWithSignerAndNote = "cInsertLinkedPersonWithSignerAndNote",
-            cLastInsertID = "cLastInsertID";
+        public const string cInsertLinkedPersonWithSigner = "INSERT INTO purchase_signers (PL_PhId, PL_PsId, PL_Who) VALUES (@phIDPlPhId, @phIDPlpsId, @phIDUdtuWho)",
+            cInsertLinkedPersonWithSignerAndNote = "INSERT INTO purchase_signers (PL_PhId, PL_PsId, PL_Who, PL_SelfSigned) VALUES (@phIDPlPhId, @phIDPlpsId, @phIDUdtuWho, 1)",
+            cLastInsertID = "purchase_signers";
     }
 
     public static class DBConstants
     {
-        public const string cPHOTOGRAPHERwork = "cPHOTOGRAPHERwork";
+        public const string cPHOTOGRAPHERwork = "1";
     }
 }
 
@@ -984,14 +1073,16 @@ namespace ima
 
 namespace ima
 {
-    // Consts (HR/frmActivityScope.cs, HR/dlgActivityScope.cs): the activity scopes' query, table,
-    // column and message names, read from a class the sources lack: they give their own name.
+    // Consts (HR/frmActivityScope.cs, HR/dlgActivityScope.cs): the activity scopes (activity_scope: ID, Scope),
+    // their list query, the messages and log prefixes, and the deleted flag and user parameter with which
+    // frmActivityScope marks one deleted (DBUtils.SetRecordAsDeleted).
     public static partial class Consts
     {
-        public const string cspFetchActivityScopes = "cspFetchActivityScopes", cID = "cID", cScope = "cScope",
-            cTableActivityScope = "cTableActivityScope", cErrorRefreshData = "cErrorRefreshData", cErrorInDialog = "cErrorInDialog",
-            cErrorInActivityScopeDialog = "cErrorInActivityScopeDialog", cspDeleteData = "cspDeleteData",
-            cDeleteActivityScopeParam = "cDeleteActivityScopeParam";
+        public const string cspFetchActivityScopes = "SELECT ID, Scope FROM activity_scope WHERE DELETED = 0 ORDER BY Scope", cID = "ID", cScope = "Scope",
+            cTableActivityScope = "activity_scope", cErrorRefreshData = "frmActivityScope, reading the activity scopes: ",
+            cErrorInDialog = "The activity scope could not be opened.",
+            cErrorInActivityScopeDialog = "dlgActivityScope: ", cspDeleteData = "DELETED",
+            cDeleteActivityScopeParam = "?UserID";
     }
 }
 
@@ -1017,41 +1108,45 @@ public static class Texts
 
 namespace ima
 {
-    // The hidden queries, column, parameter, rights and message names of dlgCrmTask (SQL, property,
-    // MessageText), read from classes the sources lack: they give their own name.
+    // dlgCrmTask (SQL, property, MessageText): a CRM task (Task) read by key (appended), inserted empty for its
+    // author and updated by a non-owner (status, progress; key appended); its columns, the parameters named by
+    // them (and those of its change log, TaskChange); its steps (TaskTransition: key, status, the label of a
+    // step without one) listed with their users ({0}: the main database, {1}: the task); the rights module and
+    // the message.
     public static class SQL
     {
-        public const string CN_TASK_TRANSITION_LIST = "CN_TASK_TRANSITION_LIST", COLUMN_TTL_TASKPLANNED = "COLUMN_TTL_TASKPLANNED", FIELD_TTL_IDTASKSTATUS = "FIELD_TTL_IDTASKSTATUS",
-            FIELD_T_CREATEDBY = "FIELD_T_CREATEDBY", FIELD_T_DAILYMARK = "FIELD_T_DAILYMARK", FIELD_T_DTEND = "FIELD_T_DTEND", FIELD_T_DTSTART = "FIELD_T_DTSTART",
-            FIELD_T_IDIMPORTANCE = "FIELD_T_IDIMPORTANCE", FIELD_T_IDTASKSTATUS = "FIELD_T_IDTASKSTATUS", FIELD_T_NOTES = "FIELD_T_NOTES", FIELD_T_PROGRESS = "FIELD_T_PROGRESS",
-            FIELD_T_SUMMARY = "FIELD_T_SUMMARY", GET_OBJECT_TASK = "GET_OBJECT_TASK", GET_OBJECT_TASK_TRANSITION_LIST = "GET_OBJECT_TASK_TRANSITION_LIST",
-            INSERT_OBJECT_TASK = "INSERT_OBJECT_TASK", PARAM_TC_FIELDNAME = "PARAM_TC_FIELDNAME", PARAM_TC_OLDVALUE = "PARAM_TC_OLDVALUE", PARAM_TC_OLDVALUESTR = "PARAM_TC_OLDVALUESTR",
-            PARAM_TC_OLDVALUETEXT = "PARAM_TC_OLDVALUETEXT", PARAM_T_CHANGEDBY = "PARAM_T_CHANGEDBY", PARAM_T_CREATEDBY = "PARAM_T_CREATEDBY", PARAM_T_DAILYMARK = "PARAM_T_DAILYMARK",
-            PARAM_T_DTEND = "PARAM_T_DTEND", PARAM_T_DTSTART = "PARAM_T_DTSTART", PARAM_T_IDIMPORTANCE = "PARAM_T_IDIMPORTANCE", PARAM_T_NOTES = "PARAM_T_NOTES",
-            PARAM_T_PROGRESS = "PARAM_T_PROGRESS", PARAM_T_PROJECTID = "PARAM_T_PROJECTID", PARAM_T_SUMMARY = "PARAM_T_SUMMARY", PARAM_T_TASKSTATUSID = "PARAM_T_TASKSTATUSID",
-            UPDATE_OBJECT_TASK = "UPDATE_OBJECT_TASK";
+        public const string CN_TASK_TRANSITION_LIST = "ID", COLUMN_TTL_TASKPLANNED = "ts_planned", FIELD_TTL_IDTASKSTATUS = "IDTaskStatus",
+            FIELD_T_CREATEDBY = "CreatedBy", FIELD_T_DAILYMARK = "DailyMark", FIELD_T_DTEND = "DTEnd", FIELD_T_DTSTART = "DTStart",
+            FIELD_T_IDIMPORTANCE = "IDImportance", FIELD_T_IDTASKSTATUS = "IDTaskStatus", FIELD_T_NOTES = "Notes", FIELD_T_PROGRESS = "Progress",
+            FIELD_T_SUMMARY = "Summary", GET_OBJECT_TASK = "SELECT * FROM Task WHERE IDTask = ",
+            GET_OBJECT_TASK_TRANSITION_LIST = "SELECT t.ID, u.Username AS UserName, t.IDTaskStatus FROM TaskTransition t LEFT JOIN users u ON u.ID = t.IDUser WHERE t.IDTask = {1} ORDER BY t.ID",
+            INSERT_OBJECT_TASK = "INSERT INTO Task (CreatedBy) VALUES (@CreatedBy)", PARAM_TC_FIELDNAME = "FieldName", PARAM_TC_OLDVALUE = "FieldOldValue", PARAM_TC_OLDVALUESTR = "FieldOldValueStr",
+            PARAM_TC_OLDVALUETEXT = "FieldOldValueText", PARAM_T_CHANGEDBY = "ChangeBy", PARAM_T_CREATEDBY = "CreatedBy", PARAM_T_DAILYMARK = "DailyMark",
+            PARAM_T_DTEND = "DTEnd", PARAM_T_DTSTART = "DTStart", PARAM_T_IDIMPORTANCE = "IDImportance", PARAM_T_NOTES = "Notes",
+            PARAM_T_PROGRESS = "Progress", PARAM_T_PROJECTID = "IDProject", PARAM_T_SUMMARY = "Summary", PARAM_T_TASKSTATUSID = "IDTaskStatus",
+            UPDATE_OBJECT_TASK = "UPDATE Task SET IDTaskStatus = @IDTaskStatus, Progress = @Progress WHERE IDTask = ";
     }
 
     public static class property
     {
-        public const string modCRMTask = "modCRMTask";
+        public const string modCRMTask = "CRMTask";
     }
 
     public static class MessageText
     {
-        public const string ERR_EDITDIALOG = "ERR_EDITDIALOG";
+        public const string ERR_EDITDIALOG = "Krok úkolu nelze otevřít.";
             public const string ERR_INDICATE_BANK = "Select the bank.";
 }
 }
 
 namespace Repository
 {
-    // The hidden table name of dlgCrmTask's task repository: gives its own name.
+    // The table of dlgCrmTask's task steps (TaskTransition), which it locks and deletes from.
     public static class RepositoryHelper
     {
         public static class TaskRepository
         {
-            public const string TableName = "TaskRepository.TableName";
+            public const string TableName = "TaskTransition";
         }
     }
 }
@@ -1081,11 +1176,10 @@ namespace Utils.My.Resources
 
 namespace GlobalVariablesDLL
 {
-    // The caption text of frmCrmMessages' tool strips, from a class the sources lack: gives its own
-    // name.
+    // The caption of frmCrmMessages' tool strips.
     public static class dLanguageBase
     {
-        public const string LangEnv = "LangEnv";
+        public const string LangEnv = "Messages";
     }
 }
 
@@ -1102,9 +1196,9 @@ public static class LofennoRiables
 
 namespace ima
 {
-    // The hidden queries, column and table names of dlgContractOwnContact (Env.ValueSQL turns a key
-    // into a query; ImaSetup.Variables and .Schema name the keys, columns and table): they decode
-    // nothing and give their own name.
+    // dlgContractOwnContact's texts: Env.ValueSQL turns a key (ImaSetup.Variables.CONTRACTOWNCONTACT) into its
+    // query, a hidden string: it decodes nothing and gives the key itself, so the dialog's query fails. The other
+    // Variables are the columns of a contract's own contacts and the names of their parameters.
     public static class Env
     {
         public static string ValueSQL(string key) { return key; }
@@ -1126,14 +1220,27 @@ namespace ima
 
 namespace ima
 {
-    // The SQL texts, column names and log texts of frmHolidaySummary, read from a resource class
-    // the sources lack: each gives its own name (its queries fail), name the column "name" in
-    // every language.
+    // frmHolidaySummary's texts: the employees whose employment (w, its columns wr_begin and wr_end) spans the year,
+    // with the hours of the chosen holiday kinds allowed for the year and taken until today and in all the year
+    // ({0}: the year, {1}: the employment filter, {2}: the kinds' keys, {3}, {4}: the year's first and last day;
+    // rest_past and rest_fut the form computes); the holiday kinds ({0}: the main database); one employee's
+    // allowance per kind ({0}: the main database, {1}: the year, {2}: the kinds, {3}: the employee); the caption of
+    // the allowance dialog (the employee, the employment's begin and end); the log prefixes; the kinds' name column
+    // in every language.
     public static class Resource
     {
-        public const string strholidaysummary = "strholidaysummary", pracconddluhodob = "pracconddluhodob", pracconddoposhodob = "pracconddoposhodob",
-            sproblemwtableinsummary = "sproblemwtableinsummary", strSelectFrombranch_list = "strSelectFrombranch_list",
-            sproblemwtablelabourtyp = "sproblemwtablelabourtyp", strholidayedit = "strholidayedit", strholidayinfo = "strholidayinfo";
+        public const string strholidaysummary = "SELECT e.id AS employee_id, CONCAT(IFNULL(e.name_1, ''), ' ', IFNULL(e.name_2, '')) AS name, w.wr_begin AS datum_od, w.wr_end AS datum_do, " +
+                "(SELECT IFNULL(SUM(a.number_of_hours), 0) FROM holiday_allowances a WHERE a.employee_id = e.id AND a.year = {0} AND a.oi_holiday_id IN ({2})) AS rest_year, " +
+                "(SELECT IFNULL(SUM(t.hours), 0) FROM holidays_taken t WHERE t.employee_id = e.id AND t.oi_holiday_id IN ({2}) AND t.date_int BETWEEN {3} AND LEAST({4}, CURDATE() + 0)) AS holiday_this_year, " +
+                "(SELECT IFNULL(SUM(t.hours), 0) FROM holidays_taken t WHERE t.employee_id = e.id AND t.oi_holiday_id IN ({2}) AND t.date_int BETWEEN {3} AND {4}) AS holiday_this_year_future, " +
+                "0 AS rest_past, 0 AS rest_fut FROM employees e JOIN holiday_work_relations w ON w.employee_id = e.id WHERE {1} ORDER BY name",
+            pracconddluhodob = "wr", pracconddoposhodob = "w",
+            sproblemwtableinsummary = "frmHolidaySummary: chyba při načítání přehledu dovolených: ",
+            strSelectFrombranch_list = "SELECT oi_holiday_id, name FROM {0}.holiday_types ORDER BY oi_holiday_id",
+            sproblemwtablelabourtyp = "frmHolidaySummary: chyba při načítání druhů dovolené: ",
+            strholidayedit = "SELECT h.oi_holiday_id, h.name, IFNULL(a.number_of_hours, 0) AS number_of_hours, h.idoccupationtype FROM {0}.holiday_types h " +
+                "LEFT JOIN holiday_allowances a ON a.oi_holiday_id = h.oi_holiday_id AND a.employee_id = {3} AND a.year = {1} WHERE h.oi_holiday_id IN ({2}) ORDER BY h.oi_holiday_id",
+            strholidayinfo = "{0}, pracovní poměr {1} – {2}";
         public static readonly string[] name = { "name", "name", "name" };
             // dlgPartnerSimple's and dlgTour's texts: the partners counted against a demo licence's
         // limit, the partner by its key (appended), and the messages.
@@ -1146,18 +1253,18 @@ namespace ima
 
     public partial class frmHolidaySummary
     {
-        // frmHolidaySummary's own constant, from a class the sources lack: gives its own name.
+        // The key of frmHolidaySummary's default list item, which is no holiday kind (kinds start at 1).
         private static class C
         {
-            public const string DefaultItemID = "DefaultItemID";
+            public const string DefaultItemID = "0";
         }
     }
 }
 
 namespace ima
 {
-    // The contact-person table and key column of dlgContactPerson, read from Constants (no file
-    // holds them): each gives its own name.
+    // The contact-person table and key column of dlgContactPerson (its SQL names the key column
+    // ContactPersonID), read from Constants: by their names.
     public static partial class Constants
     {
         public static class Tables { public const string Contacts_ContactPerson = "Contacts_ContactPerson"; }
@@ -1167,17 +1274,23 @@ namespace ima
 
 namespace ima
 {
-    // The hidden queries, table, column and message names of dlgContractDomainFtp (Sys), read from
-    // a class the sources lack: they give their own name.
+    // dlgContractDomainFtp (Sys): a contract's FTP domains (contract_domain_ftp) read by key (appended), inserted and
+    // updated with the parameters named by their columns, their duplicate check within the contract (its key
+    // appended); the online storages' combo (OnlineStorages: key, shown column, query; the table is also the
+    // caption and the lock's table); the storage units (their group, shown column and ratio); the messages.
     public static class Sys
     {
-        public const string cmbSequenceDom = "cmbSequenceDom", cmbSqlINSSequenceDom = "cmbSqlINSSequenceDom",
-            cmbSqlUPDATESequenceDom = "cmbSqlUPDATESequenceDom", filterCBO = "filterCBO", filterUMCbo = "filterUMCbo", fnContractID = "fnContractID",
-            fnHost = "fnHost", fnName = "fnName", fnOnlineStorageDomain = "fnOnlineStorageDomain", fnOnlineStorageID = "fnOnlineStorageID",
-            fnRatio = "fnRatio", fnSortID = "fnSortID", fnUnitOfMeas = "fnUnitOfMeas", fnUnitOfMeasID = "fnUnitOfMeasID", fnsPsw = "fnsPsw",
-            grpUMStorage = "grpUMStorage", guiDlsInsertError = "guiDlsInsertError", msgErrBarcode = "msgErrBarcode", ownerCBO = "ownerCBO",
-            setFilterCBO = "setFilterCBO", tbOnlineStorage = "tbOnlineStorage", tbOnlineStorageDomain = "tbOnlineStorageDomain",
-            whereContractID = "whereContractID";
+        public const string cmbSequenceDom = "SELECT * FROM contract_domain_ftp WHERE ID = ",
+            cmbSqlINSSequenceDom = "INSERT INTO contract_domain_ftp (ContractID, Name, Host, Psw, SortID, UnitOfMeas, UnitOfMeasID, OnlineStorageID) " +
+                "VALUES (@ContractID, @Name, @Host, @Psw, @SortID, @UnitOfMeas, @UnitOfMeasID, @OnlineStorageID)",
+            cmbSqlUPDATESequenceDom = "UPDATE contract_domain_ftp SET ContractID = @ContractID, Name = @Name, Host = @Host, Psw = @Psw, SortID = @SortID, " +
+                "UnitOfMeas = @UnitOfMeas, UnitOfMeasID = @UnitOfMeasID, OnlineStorageID = @OnlineStorageID WHERE ID = ",
+            filterCBO = "Description", filterUMCbo = "UM_Desc", fnContractID = "ContractID",
+            fnHost = "Host", fnName = "Name", fnOnlineStorageDomain = "ID", fnOnlineStorageID = "OnlineStorageID",
+            fnRatio = "Multiplier", fnSortID = "SortID", fnUnitOfMeas = "UnitOfMeas", fnUnitOfMeasID = "UnitOfMeasID", fnsPsw = "Psw",
+            grpUMStorage = "STORAGE", guiDlsInsertError = "The online storage could not be opened.", msgErrBarcode = "Please enter the name.", ownerCBO = "ID",
+            setFilterCBO = "SELECT ID, Description FROM OnlineStorages ORDER BY Description", tbOnlineStorage = "OnlineStorages", tbOnlineStorageDomain = "contract_domain_ftp",
+            whereContractID = " AND ContractID = ";
     }
 }
 

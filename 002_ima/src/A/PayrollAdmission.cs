@@ -75,7 +75,7 @@ namespace A
             int birth = birthDate;
             // A birth date of -1 means none was supplied, so it is read from the employee record.
             if (birth == -1)
-                birth = HR.Employee.GetBirthDate(employeeId);
+                birth = ima.HR.Employee.GetBirthDate(employeeId);
 
             DateTime birthDay = gf.IntToDate(birth);
             DateTime reference = gf.IntToDate(referenceDate);

@@ -44,6 +44,8 @@ namespace GV
         public static string TransErrorMsg = "Hiba a tétel javításakor!";
         public static string MulitSelErrMsg = "Csak egy tételt válasszon ki!";
         public static string E5ErrorMsg = "Hiba a kassza kezeléskor!";
+        // The support settings' question before the purchase prices are made VAT-inclusive (dlgSupport), in its Romanian.
+        public static string mMes00362 = "Preturile de achizitie cu TVA inclus se rescriu pentru toate produsele. Sunteti sigur?";
         public static string OpenClosCashMsg = "Biztosan nyitja, illetve zárja a kassza tételt?";
         public static string NYZOErrorMsg = "Hiba a kassza tétel nyitásakor, illetve zárásakor!";
         // Log prefixes.

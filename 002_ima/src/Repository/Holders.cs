@@ -38,14 +38,14 @@ namespace Repository
     public static class BAL
     {
         /// <summary>
-        /// Makes sure a master record has its name row in the user's language (table_lang), before
-        /// its translations are edited; true when the row was added.
+        /// Makes sure a master record has its name row in the user's language, before
+        /// its translations are edited (table_Lang: tableID, LanguageID, DataName); true when the row was added.
         /// </summary>
         public static bool ExecuteSQLAddLangRecord(string table, int recID, string name)
         {
             MySqlCommand cmd = DBUtils.CommandInsert();
-            cmd.CommandText = "INSERT INTO " + table + "_lang (RecID, LanguageID, Name) SELECT @id, @lang, @name FROM DUAL " +
-                "WHERE NOT EXISTS (SELECT 1 FROM " + table + "_lang WHERE RecID = @id AND LanguageID = @lang)";
+            cmd.CommandText = "INSERT INTO " + table + "_Lang (" + table + "ID, LanguageID, DataName) SELECT @id, @lang, @name FROM DUAL " +
+                "WHERE NOT EXISTS (SELECT 1 FROM " + table + "_Lang WHERE " + table + "ID = @id AND LanguageID = @lang)";
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@id", recID));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@lang", GV.gv.UserData.LanguageID));
             cmd.Parameters.Add(DBUtils.GetDBParamString("@name", name));

@@ -53,10 +53,20 @@ namespace ima
             return "SELECT * FROM road_plans WHERE DELETED = 0" + (planID > 0 ? " AND ID = " + planID : "") + " ORDER BY ID";
         }
 
-        // The subscription line dialog's hidden names and texts (numbered keys no file tells): they
-        // decode nothing and give their own name.
-        public const string _ssql_059 = "_ssql_059", _ssql_086 = "_ssql_086", _ssql_168 = "_ssql_168", _ssql_169 = "_ssql_169",
-            _ssql_208 = "_ssql_208", _ssql_209 = "_ssql_209", _ssql_210 = "_ssql_210";
+        // The subscription line dialog's queries and texts: a price list line's defaults (its key appended),
+        // the spend places' key and shown columns, the message and log prefixes of a failed spend place and
+        // of a failed save, and the interval items to update with the current one: the items of the same
+        // price list line in this and the later intervals of its subscription ({0}: the item, {1}: a
+        // document type, "" for all).
+        public const string _ssql_059 = "SELECT unit_id, spend_place, unit_cost_gross, ccc_code, cost_centre, file_vatkeys FROM pricelistline WHERE pricelistlineid = ",
+            _ssql_086 = "The spend place could not be added.", _ssql_168 = "PlaceID", _ssql_169 = "descr",
+            _ssql_208 = "dlgNewPartnerSubscriptionIntervalLine, spend place: ",
+            _ssql_209 = "SELECT f.PartnerSubscriptionIntervalItemID AS file_subscrinterv_sn FROM tblPartnerSubscriptionIntervalItem c " +
+                "JOIN tblPartnerSubscriptionInterval ci ON ci.PartnerSubscriptionIntervalID = c.PartnerSubscriptionIntervalID " +
+                "JOIN tblPartnerSubscriptionInterval fi ON fi.PartnerSubscriptionID = ci.PartnerSubscriptionID AND fi.IntervalStart >= ci.IntervalStart " +
+                "JOIN tblPartnerSubscriptionIntervalItem f ON f.PartnerSubscriptionIntervalID = fi.PartnerSubscriptionIntervalID AND f.CompanyEquipmentPriceListID = c.CompanyEquipmentPriceListID " +
+                "WHERE c.PartnerSubscriptionIntervalItemID = {0} AND ('{1}' = '' OR f.DocType = '{1}')",
+            _ssql_210 = "dlgNewPartnerSubscriptionIntervalLine, saving the intervals: ";
 
         /// <summary>
         /// The values of a column of every row, comma separated (for an IN list); "" without rows.

@@ -46,7 +46,7 @@ namespace ima
 
         private void GetItemTemplateUnitOfMeasure()
         {
-            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(GV.sqlItemTemplateUnitSellingMeasure, GV.gv.UserData.LanguageID, ItemTUMID));
+            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(GV.gv.sqlItemTemplateUnitSellingMeasure, GV.gv.UserData.LanguageID, ItemTUMID));
             lblItemUM.Text = ds.dataSet.Tables[0].Rows[0]["ItemUnitOfMeasureShortName"].ToString();
             ItemTUMIsSelling = ds.dataSet.Tables[0].Rows[0]["IsSelling"].ToString() == GV.gv.TrueText;
             ItemTUMUnitOfMeasureID = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0]["UnitOfMeasureID"], -1);
@@ -122,7 +122,7 @@ namespace ima
             {
                 // recID is passed so that, when editing, the row being edited is not counted as
                 // its own duplicate; for a new row it is -1.
-                TDataSetStruct ds2 = DBUtils.GetDataSet(string.Format(GV.sqlCheckDuplicateMeasure4ArtTemplate, itemTID, Functions.ComboSelValue(ucUnitOfMeasure), recID));
+                TDataSetStruct ds2 = DBUtils.GetDataSet(string.Format(GV.gv.sqlCheckDuplicateMeasure4ArtTemplate, itemTID, Functions.ComboSelValue(ucUnitOfMeasure), recID));
                 if (ds2.dataSet.Tables[0].Rows[0][0].ToString() != GV.gv.CountZero)
                 {
                     DialogResult dr = gf.pMessage(GF.gfFIWunitOfmMustBeSpecific, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -133,7 +133,7 @@ namespace ima
             else
             {
                 TDataSetStruct ds = DBUtils.GetDataSet(
-                    string.Format(GV.sqlCheckDuplicateUOMeasure4ArtTemplate
+                    string.Format(GV.gv.sqlCheckDuplicateUOMeasure4ArtTemplate
                                 , itemTID
                                 , Functions.GetOneColFromCombo(ucUnitOfMeasure, "UnitOfMeasureID", "Name")
                                 , recID));

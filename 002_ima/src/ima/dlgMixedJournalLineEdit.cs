@@ -716,5 +716,81 @@ namespace ima
         {
 
         }
+
+        /// <summary>
+        /// The dialog's table, columns, queries and texts. A line of the mixed journal is a row of journal (Journal_category 3,
+        /// the lines frmMixedJournalLine lists): its date, debit account (ID_accounting) and credit account
+        /// (ID_accounting_linked), text, document number, currency, rate, amount in the currency (debit_currency) and in
+        /// the local currency (debit), work number, spending place, cost group (mj_dim1), VAT keys and VAT lines of both
+        /// sides, the account template line it was taken from, the depreciation and demarcation flags and the user; a line
+        /// with a balance posting (ID_accounting_bal) counts as posted. The template lines (dtbMixJournalTLines under
+        /// mixjltemp) give the text and the two accounts as "D-id" and "C-id".
+        /// </summary>
+        private static class aLanguage
+        {
+            // The combos' columns and lists.
+            public const string aFinishingJobNumber = "ID", aClientName = "Descr", aClientsNO_Name = "SELECT ID, Descr FROM worknumbers ORDER BY ID";
+            public const string aCurrencies = "id", aMixedJournalLineRes_200 = "sign";
+            public const string aMixedJournalLineRes_201 = "Code", aMixedJournalLineRes_202 = "Description",
+                aMixedJournalLineRes_203 = "SELECT Code, Description FROM dtbPlCostgroup ORDER BY Code";
+            public const string aWarehouseName = "ID", aWarehouseAdress = "Description";
+            public const string aMixedJournalLineRes_204 = "TemplateLineID", aMixedJournalLineRes_159 = "TemplateName",
+                aMixedJournalLineRes_150 = "DebitAccount", aMixedJournalLineRes_151 = "CreditAccount";
+            public const string aMixedJournalLineRes_91 = "SELECT l.ID AS TemplateLineID, t.Name AS TemplateName, CONCAT('D-', l.DrAccNo) AS DebitAccount, " +
+                "CONCAT('C-', l.CrAccNo) AS CreditAccount FROM dtbMixJournalTLines l JOIN mixjltemp t ON t.MixJLTempID = l.MTemplateID WHERE t.DELETED = 0 ORDER BY t.Name, l.ID";
+            public const string aAcctNo = "ID", aAcctNo_Name = "AccNo", aAcctType = "AccountType", aMixedJournalLineRes_214 = "AccountType";
+            // The account type whose lines need a spending place and a work number.
+            public const string aMixedJournalLineRes_215 = "2";
+            public const string aVATKey_ID = "id", aVATKey_Text = "caption";
+            public const string aMixedJournalLineRes_206 = "id", aMixedJournalLineRes_207 = "Description";
+            // The VAT key flags that may not stand on both sides (_210, _211), as a flag reads when set (_212, _213).
+            public const string aMixedJournalLineRes_210 = "GetOnlyFromKey", aMixedJournalLineRes_211 = "VAT_NOT_Baza",
+                aMixedJournalLineRes_212 = "True", aMixedJournalLineRes_213 = "True";
+
+            // The line's table, key, columns and queries.
+            public const string aMixedJournalLineRes_47 = "journal", aMixedJournalLineRes_57 = "ID";
+            public const string aMixedJournalLineRes_97 = "SELECT * FROM journal WHERE Journal_category = 3 AND ID = ";
+            public const string aMixedJournalLineRes_34 = "mj_hasvat", aMixedJournalLineRes_41 = "accounting_date", aMixedJournalLineRes_24 = "ID_accounting",
+                aMixedJournalLineRes_37 = "ID_accounting_linked", aMixedJournalLineRes_35 = "description", aMixedJournalLineRes_38 = "debit_currency",
+                aMixedJournalLineRes_39 = "debit", aMixedJournalLineRes_127 = "exchange_rate", aMixedJournalLineRes_128 = "ID_spend_place",
+                aMixedJournalLineRes_129 = "ID_work_number", aMixedJournalLineRes_130 = "mj_dim1", aMixedJournalLineRes_131 = "ID_currency",
+                aMixedJournalLineRes_132 = "mj_vatkey_ap", aMixedJournalLineRes_133 = "mj_vatkey_op", aFAOpDimensionID = "mj_vatline_op",
+                aFAApDimensionID = "mj_vatline_ap", aMixedJournalLineRes_42 = "mj_docnumber", aMixedJournalLineRes_134 = "ID_accounting_bal",
+                aMixedJournalLineRes_32 = "ID_extra_line", aMixedJournalLineRes_208 = "cashflow_vat", aMixedJournalLineRes_135 = "mj_template",
+                aMixedJournalLineRes_136 = "mj_depreciate";
+            public const string aSLID = "@ID_sales_lines", aPLID = "@ID_purchase_lines", aMixedJournalLineRes_140 = "@mj_demarcation",
+                aMixedJournalLineRes_148 = "@mj_depreciate", aMixedJournalLineRes_21 = "@ID_fa", aMixedJournalLineRes_220 = "@mj_template",
+                aMixedJournalLineRes_221 = "@accounting_date", aMixedJournalLineRes_222 = "@ID_accounting", aMixedJournalLineRes_223 = "@ID_accounting_linked",
+                aMixedJournalLineRes_224 = "@description", aMixedJournalLineRes_225 = "@mj_docnumber", aMixedJournalLineRes_226 = "@ID_currency",
+                aMixedJournalLineRes_227 = "@exchange_rate", aMixedJournalLineRes_228 = "@debit_currency", aMixedJournalLineRes_229 = "@debit",
+                aMixedJournalLineRes_230 = "@ID_work_number", aMixedJournalLineRes_231 = "@ID_spend_place", aMixedJournalLineRes_232 = "@mj_dim1",
+                aMixedJournalLineRes_233 = "@mj_vatkey_op", aMixedJournalLineRes_234 = "@mj_vatkey_ap", aMixedJournalLineRes_235 = "@mj_vatline_op",
+                aMixedJournalLineRes_236 = "@mj_vatline_ap", aMixedJournalLineRes_92 = "@mj_user", aMixedJournalLineRes_145 = "@work_number",
+                aMixedJournalLineRes_146 = "@spend_place";
+            const string Values = "mj_depreciate = @mj_depreciate, ID_fa = @ID_fa, mj_template = @mj_template, accounting_date = @accounting_date, " +
+                "ID_accounting = @ID_accounting, ID_accounting_linked = @ID_accounting_linked, description = @description, mj_docnumber = @mj_docnumber, " +
+                "ID_currency = @ID_currency, exchange_rate = @exchange_rate, debit_currency = @debit_currency, debit = @debit, ID_work_number = @ID_work_number, " +
+                "ID_spend_place = @ID_spend_place, mj_dim1 = @mj_dim1, mj_vatkey_op = @mj_vatkey_op, mj_vatkey_ap = @mj_vatkey_ap, mj_vatline_op = @mj_vatline_op, " +
+                "mj_vatline_ap = @mj_vatline_ap, mj_user = @mj_user";
+            public const string aMixedJournalLineRes_216 = "UPDATE journal SET " + Values + " WHERE ID = ";
+            public const string aMixedJournalLineRes_217 = "INSERT INTO journal SET Journal_category = 3, ID_sales_lines = @ID_sales_lines, " +
+                "ID_purchase_lines = @ID_purchase_lines, mj_demarcation = @mj_demarcation, " + Values;
+            // A posted line: only its work number and spending place change, on it and on the lines that hang on it.
+            public const string aMixedJournalLineRes_141 = "UPDATE journal SET ID_work_number = @ID_work_number, ID_spend_place = @ID_spend_place WHERE ID = ";
+            public const string aMixedJournalLineRes_142 = "UPDATE journal SET ID_work_number = @work_number, ID_spend_place = @spend_place WHERE ID_extra_line = ";
+
+            // Messages and log texts.
+            public const string aMixedJournalLineRes_3 = "Please enter the document number.",
+                aMixedJournalLineRes_25 = "Please choose the work number.",
+                aMixedJournalLineRes_43 = "Please choose the place of spending.",
+                aMixedJournalLineRes_36 = "The journal line could not be saved.",
+                aMixedJournalLineRes_56 = "An unexpected error occurred.",
+                aSameAccount2 = "The two VAT keys may not both be taken from the key only.",
+                aSameAccount3 = "The two VAT keys may not both be outside the VAT base.";
+            public const string aMixedJournalLineRes_99 = ".Setup: ", aMixedJournalLineRes_205 = ".Setup: ",
+                aMixedJournalLineRes_71 = "dlgMixedJournalLineEdit.OKClick: ", aMixedJournalLineRes_64 = "dlgMixedJournalLineEdit.pLabel2_Click: ",
+                aMixedJournalLineRes_238 = "dlgMixedJournalLineEdit.pButton1_Click: ", aMixedJournalLineRes_170 = "dlgMixedJournalLineEdit.pToolButton11_Click: ",
+                aMixedJournalLineRes_237 = "dlgMixedJournalLineEdit.tsb1_ItemClicked: ";
+        }
     }
 }

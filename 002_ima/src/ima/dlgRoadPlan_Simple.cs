@@ -572,6 +572,12 @@ namespace ima
             selectedDirectionIndex = (dt_directions != null && dt_directions.Rows.Count > 0) ? 0 : -1;
         }
 
+        /// <summary>After the stops were loaded, they are shown again (start and end in the summary).</summary>
+        private void RefreshWaypointGrid()
+        {
+            RefreshWaypointList();
+        }
+
         /// <summary>Shows the route's stops again (start and end in the summary).</summary>
         private void RefreshWaypointList()
         {

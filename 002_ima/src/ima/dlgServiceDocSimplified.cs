@@ -95,7 +95,7 @@ namespace ima
                 {
                     DBUtils.dbDataAdapter.InsertCommand = DBUtils.dbConnection.CreateCommand();
                     DbCommand insCmd = DBUtils.dbDataAdapter.InsertCommand;
-                    insCmd.CommandText = "insert into FDOC (CREATEDATE, CREATEUID, DOCTYPE) values (getdate(), @CREATEUID, 'SD')";
+                    insCmd.CommandText = "insert into FDOC (CREATEDATE, CREATEUID, DOCTYPE) values (NOW(), @CREATEUID, 'SD')";
                     insCmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CREATEUID", GV.gv.UserData.ID));
                     TTransactionStruct transaction = DBUtils.BeginTransaction();
                     insCmd.Transaction = DBUtils.dbTransaction;

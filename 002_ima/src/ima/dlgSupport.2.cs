@@ -6,6 +6,7 @@ using pComponents;
 using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
+using GV;
 
 namespace ima
 {
@@ -27,7 +28,7 @@ namespace ima
             // shows the stored value but stays disabled.
             chkSettUseEInvoice.Enabled = GV.gv.UserData.isSupport;
 
-            SelectedPageIndex = tabpageindex;
+            lastOpenedPanelIndex = tabpageindex;
             #region nov format settings
             // This combo gets its value much later, through SetComboValue on
             // Sett_PaytermForSubscriptionInvoice. Its data source has to be set here first so that
@@ -436,6 +437,7 @@ namespace ima
             cbSett_salesOrderType.SelectedIndex = SettingsFromDB.Sett_SalesOrderType;
             chkSettUseOwnEmailServer.Checked = SettingsFromDB.sett1_use_own_email_server;
             tbBillCityAPIKey.Text = SettingsFromDB.settmain_billcity_apikey;
+            InvRepPayModeAndCopyNrOnLoad = FinFunc.GetObjValInt(this.cbxInvRepPayMode.SelectedIndex + 1, 1) + ";" + FinFunc.GetObjValInt(this.text_Sett_InvoiceCopyNr_Translated.Text, 1);
             #endregion
         }
     }

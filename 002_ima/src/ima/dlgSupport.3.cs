@@ -5,6 +5,7 @@ using Microsoft.Win32;
 using DatabaseUtils;
 using MySql.Data.MySqlClient;
 using ima.Properties;
+using GV;
 
 
 namespace ima
@@ -28,7 +29,7 @@ namespace ima
                 MySqlCommand cmd = DBUtils.CommandUpdate();
 
                 // upadate tabela server_settings al DB general
-                cmd.CommandText = "UPDATE " + GV.gv.IMA_MainDBName + "server_settings ";
+                cmd.CommandText = "UPDATE " + GV.gv.IMA_MainDBName + ".server_settings ";
                 cmd.CommandText += "SET server_name = ?_server_name, ";
                 cmd.CommandText += " active = ?_active, ";
                 cmd.CommandText += " chbAutoMemorySetting = ?_chbAutoMemorySetting, ";
@@ -513,7 +514,7 @@ namespace ima
 
                 // The bulk price correction is offered only when the VAT-inclusive purchase price
                 // option is turned on and chbPurchasePriceBillType_Yes is false.
-                if (cbxSettPurchasePriceVATinclude.Checked && chbPurchasePriceBillType_Yes == false)
+                if (cbxSettPurchasePriceVATinclude.Checked && chbPurchasePriceBillType_Yes.Checked == false)
                 {
                     // After confirmation, every provider_prodprice row whose purchaseValueInclVAT
                     // differs from notavailable is overwritten with notavailable.

@@ -1146,11 +1146,5 @@ this.ResumeLayout(false);
 
 }
 
-		private pComponents.pPanel pPanel2;
-		private pComponents.pLabel pLabel25;
-		private pComponents.pPanel pPanel5;
-		private pComponents.pLabel pLabel22;
-		private pComponents.pLabel pWEndDate;
-		private pComponents.pLabel pLabel21;
 	}
 }

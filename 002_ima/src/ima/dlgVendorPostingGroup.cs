@@ -75,7 +75,7 @@ namespace ima
                 // recID of -1 means a new record, so there is nothing to load.
                 if (this.recID != -1)
                 {
-                    Definitions.TDataSetStruct rs = DBUtils.GetDataSet("SELECT top(1) * FROM ima_VendorPostingGroups where ID = " + this.recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    Definitions.TDataSetStruct rs = DBUtils.GetDataSet("SELECT * FROM ima_VendorPostingGroups where ID = " + this.recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (rs.BasePackage.Result != 0)
                         return -1;
    
@@ -131,22 +131,22 @@ namespace ima
 
             DbCommand command = null;
 
-            // recID of -1 means a new record: insert through the stored procedure, otherwise
+            // recID of -1 means a new record: insert it, otherwise
             // update the row with this ID.
             if (this.recID != -1)
             {
                 command = DBUtils.CommandUpdate();  
                 command.CommandText = "update ima_VendorPostingGroups set  " +
-                        "[Default]=@Default," +
-                        "[Name]=@Name," +
-                        "[ItemGroup]=@ItemGroup," +
-                        "[PayablesAcct]=@PayablesAcct" +
+                        "`Default`=@Default," +
+                        "Name=@Name," +
+                        "ItemGroup=@ItemGroup," +
+                        "PayablesAcct=@PayablesAcct" +
                         " where ID = " + this.recID.ToString();
             }
             else
             {
                 command = DBUtils.CommandInsert();
-                command.CommandText = "ima_VendorPostingGroups_I";
+                command.CommandText = "INSERT INTO ima_VendorPostingGroups (`Default`, Name, ItemGroup, PayablesAcct) VALUES (@Default, @Name, @ItemGroup, @PayablesAcct)";
             }
 
 
@@ -171,13 +171,13 @@ namespace ima
                 // For a new record recID is still -1 here, so the key is read back inside the same
                 // transaction before it is used for the default update below.
                 if (this.recID == -1)   //new rec
-                    this.recID = DBUtils.ReturnPK("ImaPostingGroups", "ID");
+                    this.recID = DBUtils.ReturnPK("ima_VendorPostingGroups", "ID");
 
                 if (chkDefault.Checked)
                 {
                     // Clearing Default on every other row keeps at most one default group; it runs
                     // in the same transaction, so a failure rolls back the save as well.
-                    DBUtils.RunOneSQLwException("update ima_VendorPostingGroups set [Default]=0 where ID <> " + this.recID, false);
+                    DBUtils.RunOneSQLwException("update ima_VendorPostingGroups set `Default`=0 where ID <> " + this.recID, false);
 
                     // The global default is set before Commit; if Commit then throws, the catch
                     // rolls back but this value stays changed.

@@ -139,7 +139,7 @@ namespace ima
             // the grids as they are.
             if (dlg.DialogResult == DialogResult.OK)
             {
-                c0148e79f29db63874a1d0edadd648813(null, null);
+                RefreshAll_Click(null, null);
             }
             dlg.Dispose();
         }
@@ -187,17 +187,17 @@ namespace ima
             if (e.KeyCode == Keys.F4)
                 if (btnDetail.Enabled) BankExtract_Click(btnDetail, null);
             if (e.KeyCode == Keys.F5)
-                if (tsbNewDocument.Enabled) c60746c27e08d129ddcb7ad3a38c7fc1c(null, null);
+                if (tsbNewDocument.Enabled) tsbNewDocument_Click(null, null);
             if (e.KeyCode == Keys.F6)
                 if (tsbEdit.Enabled) EditLine_Click(null, null);
             if (e.KeyCode == Keys.F7)
-                if (tsbDeleteSingle.Enabled) ce8e2a682087f1604e9c7af1ead8f3e7e(null, null);
+                if (tsbDeleteSingle.Enabled) tsbDeleteSingle_Click(null, null);
             if (e.KeyCode == Keys.F9)
-                if (tsbPublish.Enabled) c12feebc550da06615162681626e418b8(null, null);
+                if (tsbPublish.Enabled) tsbPublish_Click(null, null);
             if (e.KeyCode == Keys.F10)
                 if (tsbPdfPreview.Enabled) btnMultipleEqualizations_Click(null, null);
             if (e.KeyCode == Keys.F11)
-                if (tsbDeleteAll.Enabled) ccdfdbf9763f0b1d6b0564232dcce33ce(null, null);
+                if (tsbDeleteAll.Enabled) tsbDeleteAll_Click(null, null);
         }
         #endregion
 
@@ -279,6 +279,116 @@ namespace ima
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
         }
+
+        #region Lists
+        /// <summary>The bank journal lines' table (fm_bank_jl) and the names of the columns the line list reads.</summary>
+        private static class Tables_fm_jl
+        {
+            public const string TableName = "fm_bank_jl";
+            public const string Column_UID = "id";
+            public const string Column_is_gla2 = "is_gla2";
+            public const string Column_user_id_own = "user_id_own";
+            public const string Column_closed = "closed";
+            public const string Column_ClosedUserName = "ClosedUserName";
+            public const string Column_gla_no = "gla_no";
+            public const string Column_NativeModuleName = "NativeModuleName";
+            public const string Column_currency = "currency";
+        }
+
+        /// <summary>The bank accounts' columns that the account combo holds (it is keyed by bank_id).</summary>
+        private static class Tables_fm_bank
+        {
+            public const string Column_currency = "bank_id";
+            public const string Column_UID = "uid";
+            public const string Column_bank_name = "bank_name";
+        }
+
+        /// <summary>The line list's filter conditions: no partner marked as test data; a partner whose name holds the text.</summary>
+        private static class ima246_fm_bank_jl
+        {
+            public const string All_NotTestDataPartnerWhereCondition = "AND (fm_bank_jl.reg_partner_id IS NULL OR fm_bank_jl.reg_partner_id NOT IN (SELECT prt_PartnerID FROM partners WHERE prt_TestData = 1)) ";
+            public const string Partner_SearchText_AddCondition = "AND fm_bank_jl.reg_partner_id IN (SELECT prt_PartnerID FROM partners WHERE prt_Name LIKE '%{0}%') ";
+        }
+
+        /// <summary>
+        /// The line list of a bank journal: {0} the journal, {1}-{6} the filter conditions, {7} the second ledger
+        /// flag column, {8} the main database (the users), {9} the partner's bank account column.
+        /// </summary>
+        private static class ima246_fm_bank_JLs
+        {
+            public const string ima_AdditionalBankAccField = "fm_bank_jl.partner_bank_account AS PartnerBankAccount,";
+            public const string rowsOnHeader_list = "SELECT {7}{9}";
+            public const string rowsOnHeader_list_Colums = " fm_bank_jl.id, fm_bank_jl.mdate, fm_bank_jl.bank_msg, fm_bank_jl.amount_debit, fm_bank_jl.amount_credit," +
+                " fm_bank_jl.gla_no, fm_bank_jl.bank_cash_old, fm_bank_jl.user_id_own, fm_bank_jl.closed, IFNULL(cu.Username, '') AS ClosedUserName," +
+                " ou.Username AS user_nick, p.prt_Name AS PartnerName, '' AS MBook" +
+                " FROM fm_bank_jl LEFT JOIN {8}.users ou ON ou.ID = fm_bank_jl.user_id_own LEFT JOIN {8}.users cu ON cu.ID = fm_bank_jl.closed_user_id" +
+                " LEFT JOIN partners p ON p.prt_PartnerID = fm_bank_jl.reg_partner_id";
+            public const string rowsOnHeader_list_where = " WHERE fm_bank_jl.journal_id = {0} {1} {2} {3} {4} {5} {6} ORDER BY fm_bank_jl.mdate, fm_bank_jl.id";
+        }
+
+        /// <summary>
+        /// Loads the bank journals (bankjournal) of the account chosen in the combo, newest first, and puts the
+        /// cursor on CurrJournalID (-1: the grid's first row).
+        /// </summary>
+        private void c9e9c02ea73d36668d67eb1105660a4d5(int CurrJournalID)
+        {
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT bj.bj_id, bj.bj_date, bj.bj_number, bj.HUF_BalanceDebit, bj.HUF_BalanceCredit," +
+                " bj.HUF_ClosingDebit, bj.HUF_ClosingCredit, bj.NativeModuleName," +
+                " (SELECT COUNT(*) > 0 FROM fm_bank_jl_gla g JOIN fm_bank_jl l ON l.id = g.bank_jl_id WHERE l.journal_id = bj.bj_id) AS Has_GLA" +
+                " FROM bankjournal bj WHERE bj.bank_id = @bank_id ORDER BY bj.bj_date DESC, bj.bj_id DESC",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@bank_id", Functions.ComboSelValue(cmbCurrency)) });
+            if (ds.BasePackage.Result != 0)
+            {
+                FileUtils.WriteInLogIMA("frmBankJournalHistory, bank journals: " + ds.BasePackage.LogMessage);
+                return;
+            }
+            GridFunctions.GetGridProperties(grdJournals, this.Name);
+            grdJournals.Setup(ds.dataSet, "bj_id", GV.gv.UserData.HeadersMultiline);
+            if (CurrJournalID != -1)
+                grdJournals.Locate("bj_id", CurrJournalID);
+        }
+
+        /// <summary>After a reload or a change of row: the account's totals and the buttons that act on a line.</summary>
+        private void cfd3dcd7fcafb719a8eb2db8158ae0314()
+        {
+            RefreshAmounts();
+            tsbEdit.Enabled = GV.gv.pageRight.canEdit && grdDetail.Rows.Count > 0;
+            tsbDeleteSingle.Enabled = GV.gv.pageRight.canDelete && grdDetail.Rows.Count > 0;
+        }
+
+        /// <summary>The account's lines that stand in no bank journal yet.</summary>
+        private int Get_UnBankedCount()
+        {
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT COUNT(*) FROM fm_bank_jl WHERE bank_cash_old = @bank_id AND IFNULL(journal_id, 0) = 0",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@bank_id", Functions.ComboSelValue(cmbCurrency)) });
+            if (ds.BasePackage.Result != 0)
+            {
+                FileUtils.WriteInLogIMA("frmBankJournalHistory, unbanked lines: " + ds.BasePackage.LogMessage);
+                return 0;
+            }
+            return FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][0], 0);
+        }
+
+        /// <summary>Whether the bank journal's lines bring more in than they take out.</summary>
+        private bool isIncome_BankCash(int journalID)
+        {
+            Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT IFNULL(SUM(amount_credit), 0) - IFNULL(SUM(amount_debit), 0) FROM fm_bank_jl WHERE journal_id = @journal_id",
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@journal_id", journalID) });
+            return ds.BasePackage.Result == 0 && FinFunc.GetObjValDecimal(ds.dataSet.Tables[0].Rows[0][0], 0, false) > 0;
+        }
+
+        /// <summary>The end of the list's period (yyyymmdd), up to which lines are taken to accounting.</summary>
+        private string DateToLst()
+        {
+            return dtpTo.Value.ToString();
+        }
+
+        /// <summary>Logs a line that could not be taken to accounting, with the reason.</summary>
+        private void LogAccClosed(string recRef, string message)
+        {
+            FileUtils.WriteInLogIMA(this.Name + ", line " + recRef + " not taken to accounting: " + message);
+        }
+        #endregion
 
         protected override void Dispose(bool disposing)
         {

@@ -26,7 +26,7 @@ namespace ima.CRM
 	/// ValidateInput. A new task can be written once or as a series of repeated rows. The list and
 	/// current_index fields let the Back and Next buttons step through several task IDs.
 	/// </summary>
-	public class dlgCrmRequestsTasks : Repository.dlgBase
+	public partial class dlgCrmRequestsTasks : Repository.dlgBase
 	{
 		pLabel 	   pLabel7;
 		public pMultiColumnCombo cbxInvoiceAddress;
@@ -104,15 +104,15 @@ namespace ima.CRM
                 pLabel271.Visible = !GV.gv.OPERATOR;
                 cbx.Visible = !GV.gv.OPERATOR;
                 
-                Functions.FillCombo(cbx, "CREATE_TASK", "KEY1", "LANG1", false, true);
+                Functions.FillCombo(cbx, "KEY1", "LANG1", "SELECT KEY1, LANG1 FROM CREATE_TASK", false, true);
                 // Status starts at -2 for a new task. In edit mode UpdateRow overwrites it with
                 // the stored status.
                 Functions.SetComboValue(cbx, -2);
-				Functions.FillCombo(cbxTaskType, "TASK_TYPE", "TYPE_KEY", "TYPE_LANG", false, true);
-				Functions.FillCombo(cbxCategory, "TASK_CATEGORY", "CATEGORY_KEY", "CATEGORY_LANG", false, true);
+				Functions.FillCombo(cbxTaskType, "TYPE_KEY", "TYPE_LANG", "SELECT TYPE_KEY, TYPE_LANG FROM TASK_TYPE", false, true);
+				Functions.FillCombo(cbxCategory, "CATEGORY_KEY", "CATEGORY_LANG", "SELECT CATEGORY_KEY, CATEGORY_LANG FROM TASK_CATEGORY", false, true);
 				
-				Functions.FillMultiColumnCombo(cbxAssignedBy, "SurnameLC", "SurnameFirstnameKEY", gc.EmployeeComboSQL(null,false), false, true);
-				Functions.FillMultiColumnCombo(cbxAssignedTo, "SurnameLC", "SurnameFirstnameKEY", gc.EmployeeComboSQL(null,false), false, true);
+				Functions.FillMultiColumnCombo(cbxAssignedBy, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null,false), false, true);
+				Functions.FillMultiColumnCombo(cbxAssignedTo, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null,false), false, true);
 
 				// Dates are held as integers throughout this dialog and converted with
 				// gf.IntToDate and gf.DateToInt wherever date arithmetic is needed.

@@ -53,13 +53,13 @@ namespace ima.HR
                     readOnlyWrapperTemplateLine.Enabled = false;
 
                 // "statement type" combo
-                Functions.FillCombo(cbStatement, "StatementType", "pTitleName", string.Format(@"SELECT StatementType, StatementTitle, StatementValue FROM {0}..tbIncomeExpenseStatement ORDER BY CAST(StatementType as varchar)", GV.gv.IMA_MainDBName), false, true);
+                Functions.FillCombo(cbStatement, "StatementType", "StatementTitle", string.Format(@"SELECT StatementType, StatementTitle, StatementValue, TypeValue FROM {0}.tbIncomeExpenseStatement ORDER BY CAST(StatementType AS CHAR)", GV.gv.IMA_MainDBName), false, true);
 
                 //library
                 Functions.FillCombo(cbPayrollTitle, "iPayrollTitleID", "pTitleName", string.Format(@"SELECT pTitleID as iPayrollTitleID, pTitleName FROM tbPayrollTitles ORDER BY pTitleName", 0, cGlobals.GetPayrollTitleFilter(-1, -1, ""), GV.gv.IMA_MainDBName), false, true);
 
                 // getting the templates and the types
-                Functions.FillCombo(cbTitle, "PatternID", "PatternTitle", string.Format("SELECT PatternID, PatternTitle FROM {0}..tbSalaryCalculationPattern(NOLOCK) ORDER BY PatternID", GV.gv.IMA_MainDBName), false, true);
+                Functions.FillCombo(cbTitle, "PatternID", "PatternTitle", string.Format("SELECT PatternID, PatternTitle FROM {0}.tbSalaryCalculationPattern ORDER BY PatternID", GV.gv.IMA_MainDBName), false, true);
 
                 // recID -1 means a new entry. Any other value loads that row.
                 if (recID != -1)
@@ -171,7 +171,7 @@ namespace ima.HR
             lblJON.Text = "";
             lblCOCO.Text = "";
 
-            var ds = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM {0}..tbAdditionalIncomeLimits WHERE pYear = {1}", GV.gv.IMA_MainDBName, payrollYear));
+            var ds = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM {0}.tbAdditionalIncomeLimits WHERE pYear = {1}", GV.gv.IMA_MainDBName, payrollYear));
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("dlgAdditionalIncome.AfterLoadDialogData error: " + ds.BasePackage.LogMessage);
@@ -324,7 +324,7 @@ pprocentindex,
 AdditionalIncomePatternLineValue,
 pSumaHourlyMGB,
 NotCalcAdditionalIncome)
-VALUES (@UpdateUser, GETDATE(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOLDSCHOOL, @PostAsPOSSIBLE, @PostAsOBSHESTV, @PostAsOTSTUPKA, @PostAsHOGM, @PostAsHOGM2, @PostAsTAX, @PostAsDBO, @TitleSource, @TitleID, @CalcFromPayrollTypeID, @NumPercent, @Value, @pValue, @NumExpr, @DaysInMonth, @ChangeCalculations, @pProcent, @UseMonthDaysAsBaseToo, @ShouldConvertToCustomDay, @pprocentindex, @AdditionalIncomePatternLineValue, @pSumaHourlyMGB, @NotCalcAdditionalIncome)");
+VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOLDSCHOOL, @PostAsPOSSIBLE, @PostAsOBSHESTV, @PostAsOTSTUPKA, @PostAsHOGM, @PostAsHOGM2, @PostAsTAX, @PostAsDBO, @TitleSource, @TitleID, @CalcFromPayrollTypeID, @NumPercent, @Value, @pValue, @NumExpr, @DaysInMonth, @ChangeCalculations, @pProcent, @UseMonthDaysAsBaseToo, @ShouldConvertToCustomDay, @pprocentindex, @AdditionalIncomePatternLineValue, @pSumaHourlyMGB, @NotCalcAdditionalIncome)");
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@UpdateUser", GV.gv.UserData.ID));
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@PayrollID", payrollID));
             }

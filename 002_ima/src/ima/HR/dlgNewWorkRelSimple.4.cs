@@ -128,7 +128,7 @@ namespace ima.HR
         #region PreFilterMessage
         public bool PreFilterMessage(ref Message m)
         {
-            if (m.Msg == cecec2c2a9cd57967e74e1fb5d4bdbb59)
+            if (m.Msg == WM_MOUSEWHEEL)
             {
                 Control ctrl = Control.FromChildHandle(m.HWnd);
                 if (ctrl == null) return false;

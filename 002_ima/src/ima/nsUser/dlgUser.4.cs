@@ -13,7 +13,7 @@ namespace ima.nsUser
     {
 
         #region Events
-        private void OnSomething_MouseDown(object sender, MouseEventArgs e)
+        private void lblMenu_MouseClick(object sender, MouseEventArgs e)
         {
             // A label already in the pressed colour is the active page; clicking it again does
             // nothing.
@@ -24,11 +24,11 @@ namespace ima.nsUser
                 (sender as pLabel).Font = new Font((sender as pLabel).Font, FontStyle.Bold);
                 (sender as pLabel).ForeColor = GV.gv.DlgLeftNavigationPressed;
                 // The label's Tag holds the tab index it selects.
-                c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                tabUser.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 
-        private void OnSomething_MouseEnter(object sender, EventArgs e)
+        private void lblMenu_MouseEnter(object sender, EventArgs e)
         {
             // The hover look is applied only to labels that are not pressed, so the pressed colour
             // is kept.
@@ -39,7 +39,7 @@ namespace ima.nsUser
             }
         }
 
-        private void OnSomething_MouseLeave(object sender, EventArgs e)
+        private void lblMenu_MouseLeave(object sender, EventArgs e)
         {
             if ((sender as pLabel).ForeColor != GV.gv.DlgLeftNavigationPressed)
             {
@@ -47,32 +47,32 @@ namespace ima.nsUser
             }
         }
 
-        private void OnAppsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvAssignments_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Header clicks (row -1) and other columns are ignored.
-            if (e.RowIndex > -1 && c975ce1a599c40ea02131f4bd43eef980.Columns[e.ColumnIndex].Name == "AppsColumn")
+            if (e.RowIndex > -1 && dgvAssignments.Columns[e.ColumnIndex].Name == "AppsColumn")
             {
-                DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)c975ce1a599c40ea02131f4bd43eef980.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)dgvAssignments.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 // The value is toggled by hand on a single click, so the cell must already hold a
                 // bool; a null value would throw.
                 chk.Value = !(bool)chk.Value;
                 // The grid is repositioned to the clicked row's ID after the toggle.
-                c975ce1a599c40ea02131f4bd43eef980.Locate("ID", (int)c975ce1a599c40ea02131f4bd43eef980.Rows[e.RowIndex].Cells["ID"].Value);
+                dgvAssignments.Locate("ID", (int)dgvAssignments.Rows[e.RowIndex].Cells["ID"].Value);
             }
         }
         
-        private void OnTabControl_SelectedIndexChanged(object sender, EventArgs e)
+        private void tabUser_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Both grids on this page are reloaded whenever the page is shown, so they reflect the
             // current data.
-            if (c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == cc50806cd0ff2ee6b6875bac4e50ee561)
+            if (tabUser.SelectedTab == tabLists)
             {
                 loadUserLoginIPs(-1);
                 loadUserLogin(-1);
             }
         }
 
-        private pComponents.pPictureBox AddImageToFlowPanel(object ImaKepID)
+        private pComponents.pPictureBox CreatePictureBox(object ImaKepID)
         {
             pPictureBox pb = new pPictureBox();
 
@@ -90,52 +90,52 @@ namespace ima.nsUser
         private void SelectImageProfilKep(object sender, EventArgs e)
         {
             // The marker is cleared from every thumbnail so only the clicked one shows it.
-            foreach (Control c in ce11c8f468ac72772abf4b26a782fb62c.Controls)
+            foreach (Control c in flpFlow.Controls)
             {
                 (c as pPictureBox).Controls.Clear();
             }
 
-            (sender as PictureBox).Controls.Add(c2005441bc2cb7374d36364eeac311ce4);
-            c2005441bc2cb7374d36364eeac311ce4.BackColor = Color.Transparent;
+            (sender as PictureBox).Controls.Add(Checked);
+            Checked.BackColor = Color.Transparent;
             // The marker's Tag holds the ID of the selected picture.
-            c2005441bc2cb7374d36364eeac311ce4.Tag = (sender as PictureBox).Tag;
+            Checked.Tag = (sender as PictureBox).Tag;
 
             // The side menu previews the chosen picture.
             imgLeftMenu.Image = (sender as PictureBox).Image;
         }
 
-        private void OnCheckChanged(object sender, EventArgs e)
+        private void chkAccountOption_CheckedChanged(object sender, EventArgs e)
         {
             // While checked, the target field mirrors the source and is locked. Unchecking keeps
             // the copied text but allows editing.
-            if (c07c9567ef3f7491d9cacc41329b60831.Checked)
+            if (chkAccountOption.Checked)
             {
-                c236291842e2a874c582f38d018fdfe8e.Text = cef2d18fe898397685a2d58975bb277bf.Text;
-                c236291842e2a874c582f38d018fdfe8e.Enabled = false;
+                txtAccountField2.Text = txtAccountField1.Text;
+                txtAccountField2.Enabled = false;
             }
             else
-                c236291842e2a874c582f38d018fdfe8e.Enabled = true;
+                txtAccountField2.Enabled = true;
         }
 
-        private void OnSourceText_TextChanged(object sender, EventArgs e)
+        private void txtAccountField1_TextChanged(object sender, EventArgs e)
         {
             // The target is only kept in sync while the box is checked.
-            if (c07c9567ef3f7491d9cacc41329b60831.Checked)
-                c236291842e2a874c582f38d018fdfe8e.Text = cef2d18fe898397685a2d58975bb277bf.Text;
+            if (chkAccountOption.Checked)
+                txtAccountField2.Text = txtAccountField1.Text;
         }
 
         private void dlgUser_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The layout of both grids is saved on close, under this form's name.
-            GridFunctions.SaveGridProperties(caf37a7b84033fb366ae5231ddfd3c15c, this.Name);
-            GridFunctions.SaveGridProperties(ca3ab9dc274a18c586a490631aeab7ccf, this.Name);
+            GridFunctions.SaveGridProperties(dgvList1, this.Name);
+            GridFunctions.SaveGridProperties(dgvList2, this.Name);
         }
         #endregion
 
         #region Functions
 
         #region Login IP
-        private void OnEditLoginIP_Click(object sender, EventArgs e)
+        private void btnList2AddEdit_Click(object sender, EventArgs e)
         {
             string dbName = GV.gv.IMA_MainDBName + GV.gv.dlgUserTableName;
 
@@ -154,17 +154,17 @@ namespace ima.nsUser
 
                 // Sor felülírás kezelése
                 // csak, ha módosítás történt!
-                if (sender == ccaf002518e93c789bb9b15754d594b8e)
+                if (sender == btnList2Edit)
                 {
                     // Editing an existing row needs the record lock. If another session holds it,
                     // the method returns without opening the dialog, and the finally block still
                     // runs.
-                    if (Locking.IsRecordLocked(dbName, ca3ab9dc274a18c586a490631aeab7ccf.CurrentID))
+                    if (Locking.IsRecordLocked(dbName, dgvList2.CurrentID))
                         return;
                     else
-                        Locking.LockRecord(dbName, ca3ab9dc274a18c586a490631aeab7ccf.CurrentID);
+                        Locking.LockRecord(dbName, dgvList2.CurrentID);
 
-                    selectedRecID = ca3ab9dc274a18c586a490631aeab7ccf.CurrentID;
+                    selectedRecID = dgvList2.CurrentID;
                 }
 
                 // Setup returning anything but 0 is treated as a failure to create or load the
@@ -192,7 +192,7 @@ namespace ima.nsUser
             {
                 // This runs on every exit path, including insert mode and the locked-record
                 // return. "Own" implies only this session's lock on the current row is released.
-                Locking.UnlockOwnRecord(dbName, ca3ab9dc274a18c586a490631aeab7ccf.CurrentID);
+                Locking.UnlockOwnRecord(dbName, dgvList2.CurrentID);
 
                 SyncGrid = true;
 
@@ -202,7 +202,7 @@ namespace ima.nsUser
             }
         }
 
-        private void OnDeleteLoginIP_Click(object sender, EventArgs e)
+        private void btnList2Delete_Click(object sender, EventArgs e)
         {
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question, "") == DialogResult.Yes)
@@ -213,7 +213,7 @@ namespace ima.nsUser
                     GV.gv.dlgUserIPTableName,
                     GV.gv.dlgUserIPField,
                     GV.gv.UserData.ID.ToString(),
-                    ca3ab9dc274a18c586a490631aeab7ccf.CurrentID);
+                    dgvList2.CurrentID);
                 // After a delete, the grid reloads with no row preselected; -1 skips the Locate
                 // call.
                 loadUserLoginIPs(-1);
@@ -237,16 +237,16 @@ namespace ima.nsUser
 
             if (res.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(ca3ab9dc274a18c586a490631aeab7ccf, this.Name);
-                ca3ab9dc274a18c586a490631aeab7ccf.Setup(res.dataSet, GV.gv.dlgUserIPTableName, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(dgvList2, this.Name);
+                dgvList2.Setup(res.dataSet, GV.gv.dlgUserIPTableName, GV.gv.UserData.HeadersMultiline);
 
                 // local decimal places
-                ca3ab9dc274a18c586a490631aeab7ccf.UseLocalDecimalPlaces = true;
-                ca3ab9dc274a18c586a490631aeab7ccf.DecimalPlaces = 2;
+                dgvList2.UseLocalDecimalPlaces = true;
+                dgvList2.DecimalPlaces = 2;
 
                 // A row is located only when an ID was supplied, which is after a successful edit.
                 if (pSelectRow != -1)
-                    ca3ab9dc274a18c586a490631aeab7ccf.Locate(GV.gv.dlgUserIPTableName, pSelectRow);
+                    dgvList2.Locate(GV.gv.dlgUserIPTableName, pSelectRow);
             }
             else
             {
@@ -255,26 +255,26 @@ namespace ima.nsUser
 
             // Delete and edit are enabled only when the grid has rows, so CurrentID refers to a
             // real record. This also runs after a failed load.
-            c86844269d0fa2028409fc17d8739914e.Enabled = ccaf002518e93c789bb9b15754d594b8e.Enabled = ca3ab9dc274a18c586a490631aeab7ccf.Rows.Count > 0;
+            btnList2Delete.Enabled = btnList2Edit.Enabled = dgvList2.Rows.Count > 0;
         }
 
-        private void OnLoginIPGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvList2_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // Double-clicks on headers (index -1) are ignored. Editing requires the page right
             // canEdit.
             if (GV.gv.pageRight.canEdit && (e.ColumnIndex > -1 && e.RowIndex > -1))
-                OnEditLoginIP_Click(ccaf002518e93c789bb9b15754d594b8e, null);
+                btnList2AddEdit_Click(btnList2Edit, null);
         }
 
-        private void OnLoginIPGrid_GridPropertiesChanged(object sender, EventArgs e)
+        private void dgvList2_pOnPropChangeClick(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(ca3ab9dc274a18c586a490631aeab7ccf, this.Name);
+            GridFunctions.EditGridProperties(dgvList2, this.Name);
         }
         #endregion //Login IP
 
         #region online users
 
-        private void OnEditLoginInterval_Click(object sender, EventArgs e)
+        private void btnList1AddEdit_Click(object sender, EventArgs e)
         {
             string dbName = GV.gv.IMA_MainDBName + GV.gv.dlgUserLoginTableName;
 
@@ -289,16 +289,16 @@ namespace ima.nsUser
 
                 // Sor felülírás kezelése
                 // csak, ha módosítás történt!
-                if (sender == c46474faff6f0d5df31ea68125d5ba1b4)
+                if (sender == btnList1Edit)
                 {
                     // The same lock-then-edit rule as for login IPs, but the lock is taken against
                     // the login table name.
-                    if (Locking.IsRecordLocked(dbName, caf37a7b84033fb366ae5231ddfd3c15c.CurrentID))
+                    if (Locking.IsRecordLocked(dbName, dgvList1.CurrentID))
                         return;
                     else
-                        Locking.LockRecord(dbName, caf37a7b84033fb366ae5231ddfd3c15c.CurrentID);
+                        Locking.LockRecord(dbName, dgvList1.CurrentID);
 
-                    selectedRecID = caf37a7b84033fb366ae5231ddfd3c15c.CurrentID;
+                    selectedRecID = dgvList1.CurrentID;
                 }
 
                 if (editGrid.Setup(selectedRecID) == 0)
@@ -321,7 +321,7 @@ namespace ima.nsUser
             finally
             {
                 // This unlock runs on every exit path, like the IP edit's finally block.
-                Locking.UnlockOwnRecord(dbName, caf37a7b84033fb366ae5231ddfd3c15c.CurrentID);
+                Locking.UnlockOwnRecord(dbName, dgvList1.CurrentID);
 
                 SyncGrid = true;
 
@@ -329,7 +329,7 @@ namespace ima.nsUser
             }
         }
 
-        private void OnDeleteLoginInterval_Click(object sender, EventArgs e)
+        private void btnList1Delete_Click(object sender, EventArgs e)
         {
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question, "") == DialogResult.Yes)
@@ -340,7 +340,7 @@ namespace ima.nsUser
                     GV.gv.dlgUserLoginTableName,
                     GV.gv.dlgUserLoginField,
                     GV.gv.UserData.ID.ToString(),
-                    caf37a7b84033fb366ae5231ddfd3c15c.CurrentID);
+                    dgvList1.CurrentID);
                 // Reloads with no preselected row after the delete.
                 loadUserLogin(-1);
 
@@ -366,15 +366,15 @@ namespace ima.nsUser
                     {
                         dr["Logged"] = pLanguageClass.lngMain.TranslateOneValue(dr["Logged"].ToString());
                     }
-                    GridFunctions.GetGridProperties(caf37a7b84033fb366ae5231ddfd3c15c, this.Name);
-                    caf37a7b84033fb366ae5231ddfd3c15c.Setup(res.dataSet, GV.gv.dlgUserLoginTableName, GV.gv.UserData.HeadersMultiline);
+                    GridFunctions.GetGridProperties(dgvList1, this.Name);
+                    dgvList1.Setup(res.dataSet, GV.gv.dlgUserLoginTableName, GV.gv.UserData.HeadersMultiline);
 
                     // local decimal places
-                    caf37a7b84033fb366ae5231ddfd3c15c.UseLocalDecimalPlaces = true;
-                    caf37a7b84033fb366ae5231ddfd3c15c.DecimalPlaces = 2;
+                    dgvList1.UseLocalDecimalPlaces = true;
+                    dgvList1.DecimalPlaces = 2;
 
                     if (pSelectRow != -1)
-                        caf37a7b84033fb366ae5231ddfd3c15c.Locate(GV.gv.dlgUserLoginTableName, pSelectRow);
+                        dgvList1.Locate(GV.gv.dlgUserLoginTableName, pSelectRow);
                 }
                 else
                 {
@@ -382,19 +382,19 @@ namespace ima.nsUser
                 }
 
                 // This enables the buttons only when rows exist; it also runs when loading fails.
-                c0e3f4a758fae0a56e3a5fe5c678bc7d8.Enabled = c46474faff6f0d5df31ea68125d5ba1b4.Enabled = caf37a7b84033fb366ae5231ddfd3c15c.Rows.Count > 0;
+                btnList1Delete.Enabled = btnList1Edit.Enabled = dgvList1.Rows.Count > 0;
             
 
         }
 
-        private void OnLoginGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvList1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (GV.gv.pageRight.canEdit && (e.ColumnIndex > -1 && e.RowIndex > -1))
-                OnEditLoginInterval_Click(c46474faff6f0d5df31ea68125d5ba1b4, null);
+                btnList1AddEdit_Click(btnList1Edit, null);
         }
-        private void OnLoginGrid_GridPropertiesChanged(object sender, EventArgs e)
+        private void dgvList1_pOnPropChangeClick(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(caf37a7b84033fb366ae5231ddfd3c15c, this.Name);
+            GridFunctions.EditGridProperties(dgvList1, this.Name);
         }
         #endregion  // online users
 
@@ -408,9 +408,9 @@ namespace ima.nsUser
         protected override void Dispose(bool disposing)
         {
             // Only this extra field is disposed here; the base class handles the rest.
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);

@@ -141,8 +141,8 @@ namespace ima.Financial.Settings
 		private void pFillVATKey()
 		{
 			TDataSetStruct ds= FinFunc.GetVATKeys();
-			Functions.FillMultiColumnCombo(MCCVATCRKey,"KeyNO","Name",ds.dataSet.Copy(),false,true);
-			Functions.FillMultiColumnCombo(MCCVATDRKey,"KeyNO","Name",ds.dataSet.Copy(),false,true);
+			Functions.FillMultiColumnCombo(MCCVATCRKey,"id","caption",ds.dataSet.Copy(),false,true);
+			Functions.FillMultiColumnCombo(MCCVATDRKey,"id","caption",ds.dataSet.Copy(),false,true);
 
 		}
 
