@@ -1200,3 +1200,27 @@ CREATE TABLE IF NOT EXISTS employee_qualification (id INT AUTO_INCREMENT PRIMARY
 -- tax_industry_payments: the industry tax payments (dlgRepTaxIndustry; pay_date yyyymmdd, sign: the pay sign).
 CREATE TABLE IF NOT EXISTS tax_industry_payments (gpasocont INT AUTO_INCREMENT PRIMARY KEY, pay_date INT, concept VARCHAR(255), amount DECIMAL(18,2), sign VARCHAR(20));
 -- (end of holder constants)
+-- dlgEmployee (issue 24): the categories of an employee's driving licences that its licence page lists (dlgEmplDrivingLicenseCategory's table, by licence).
+CREATE TABLE IF NOT EXISTS EmplDrivingLicenceLimit (DLCategoryID INT AUTO_INCREMENT PRIMARY KEY, DrivingLicenceID INT);
+-- dlgEmployee (issue 24, wemp2): the employee's lists that dlgEmployee_Shown reloads on its pages (dates yyyymmdd), and the work relations that EditWorkRel_Click lists (dlgNewWorkRelSimple's table).
+CREATE TABLE IF NOT EXISTS EmplLocation (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, LocationID INT, DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplLocationCity (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, City VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplLocationGroup (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplLocationOffice (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplDepartment (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplDepartmentManager (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, ManagerID INT, DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplDepartmentCity (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, City VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplGroup (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplTeam (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplWorkPosition (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplWorkType (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplContract (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, ContractNo VARCHAR(50), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplWorkAgreement (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplLeaveBalanceCorr (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, LeaveYear INT, Days DECIMAL(6,2), Note VARCHAR(255));
+CREATE TABLE IF NOT EXISTS EmplSubstitutionPosition (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplJobBandHistory (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, JobBand VARCHAR(50), DateFrom INT, DateTo INT);
+CREATE TABLE IF NOT EXISTS EmplBonus (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, BonusDate INT, Amount DECIMAL(18,2), Note VARCHAR(255));
+CREATE TABLE IF NOT EXISTS EmplWages (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, PayrollYear INT, PayrollMonth INT, Gross DECIMAL(18,2), Net DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS empl_workrelation (ID INT AUTO_INCREMENT PRIMARY KEY, EmplID INT, Sequence INT);
+-- cycle group (dlgPartnerSimple, wcycle): the partner's category that its save writes (PartnerUtils.InsertUpdPartnerToCategory; CategoryID: the partner group).
+CREATE TABLE IF NOT EXISTS PartnerToCategory (PartnerID INT PRIMARY KEY, CategoryID INT);

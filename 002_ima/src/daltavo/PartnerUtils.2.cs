@@ -161,6 +161,31 @@ namespace ima
         }
 
         /// <summary>
+        /// Puts the partner into its category (PartnerToCategory): the partner group it has in
+        /// partners, or none; a partner that has a row gets its category updated. Runs in the
+        /// caller's transaction (dlgPartnerSimple's save). Returns the rows written, or -1 when it
+        /// cannot be written.
+        /// </summary>
+        public static int InsertUpdPartnerToCategory(int partnerID)
+        {
+            try
+            {
+                DbCommand cmd = DBUtils.CommandInsert();
+                cmd.CommandText = "INSERT INTO PartnerToCategory (PartnerID, CategoryID) " +
+                                  "VALUES (@PartnerID, (SELECT prt_PartnerGroupID FROM partners WHERE prt_PartnerID = @PartnerID)) " +
+                                  "ON DUPLICATE KEY UPDATE CategoryID = VALUES(CategoryID)";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PartnerID", partnerID));
+                cmd.Transaction = DBUtils.dbTransaction;
+                return cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                FileUtils.WriteInLogIMA("PartnerUtils.InsertUpdPartnerToCategory: " + ex.Message);
+                return -1;
+            }
+        }
+
+        /// <summary>
         /// Recalculates the user's history (tortenet, the rows whose kod is the user): each row's status
         /// is set again from its result status (felh5), as the support screen's history list shows
         /// them side by side. Runs in the caller's transaction; a failure is logged.

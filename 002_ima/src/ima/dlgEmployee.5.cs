@@ -68,7 +68,7 @@ namespace ima
                 // Any exception shows a generic error box, and only the message text is logged.
                 // The user never sees the details.
                 DialogResult dialRes;
-                dialRes = gf.pMessage(GeneralRecords.getIMAErrorMsg(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                dialRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 FileUtils.WriteInLogIMA("Exception showEmployeeIdNrGrid_Click() message: " + ex.Message);
             }
@@ -177,7 +177,7 @@ namespace ima
             catch (Exception ex)
             {
                 DialogResult dialRes;
-                dialRes = gf.pMessage(GeneralRecords.getIMAErrorMsg(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                dialRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 FileUtils.WriteInLogIMA("Exception showKidsGrid_Click() message: " + ex.Message);
             }
@@ -283,7 +283,7 @@ namespace ima
             catch (Exception ex)
             {
                 DialogResult dialRes;
-                dialRes = gf.pMessage(GeneralRecords.getIMAErrorMsg(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                dialRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 FileUtils.WriteInLogIMA("Exception showSpouseGrid_Click() message: " + ex.Message);
             }
@@ -380,7 +380,7 @@ namespace ima
             catch (Exception ex)
             {
                 DialogResult dialRes;
-                dialRes = gf.pMessage(GeneralRecords.getIMAErrorMsg(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                dialRes = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 FileUtils.WriteInLogIMA("Exception showEmployeeProfCoursesGrid_Click() message: " + ex.Message);
             }
@@ -454,7 +454,7 @@ namespace ima
                     dlgUploadedDocs.Setup("EmpProfTrainCourse", c115c82e83c97af91cdf098d82958a36a.CurrentID);
                     dlgUploadedDocs.ShowDialog();
                     dlgUploadedDocs.Dispose();
-                    showEmployeeForeignCertGrid(c115c82e83c97af91cdf098d82958a36a.CurrentID);
+                    showEmployeeProfCoursesGrid(c115c82e83c97af91cdf098d82958a36a.CurrentID);
 
                 }
                 else
@@ -507,7 +507,7 @@ namespace ima
             }
             catch (Exception ex)
             {
-                gf.pMessage(GeneralRecords.getIMAErrorMsg(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // The logged method name differs from this handler's name, so search the log by
                 // that text.
                 FileUtils.WriteInLogIMA("Exception _gridDBGridViewTemplate_DoubleClick() message: " + ex.Message);

@@ -12,9 +12,9 @@ namespace ima
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -71,7 +71,7 @@ namespace ima
             string whereOld = "";
 
             if (!CurrentQualifications.Checked)
-                whereCurrent = "AND date_end>{4} ";
+                whereCurrent = "AND date_end>" + GV.gv.ServerDate.date_int + " ";
 
             if (!OldQualifications.Checked)
                 whereOld = "AND date_end=0 ";

@@ -193,7 +193,7 @@ namespace ima.HotelEvents
             // Duplicate names are checked only among templates of the same fott_type. DocType is
             // escaped because it is concatenated into the SQL text, and null counts as an empty
             // type.
-            if (Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + Const.FoodTemplates_Table, Const.FoodTemplates_IdPrimary, Const.fName, elmeno.Text, recID, "AND fott_type = '" + MySqlHelper.EscapeString(DocType ?? "") + "'"))
+            if (Functions.CheckDuplicateRecords(GV.gv.IMA_MainDBName + Const.FoodTemplates_Table, Const.FoodTemplates_IdPrimary, Const.fName, elmeno.Text, recID, " AND fott_type = '" + MySqlHelper.EscapeString(DocType ?? "") + "'"))
             { elmeno.Focus(); return; }
 
             // Turn the translated labels back into placeholder codes. This reverses the pairs used
