@@ -210,5 +210,14 @@ namespace Utils
         public static System.Collections.ArrayList cf319517baa7a7e1f5e8f74355937890c = new System.Collections.ArrayList();
     }
 
-
+    /// <summary>The e-mail check as a text's own method (the user dialog's save); emptyIsValid lets an empty address pass.</summary>
+    public static class EmailExtensions
+    {
+        public static bool IsValidEmail(this string address, bool emptyIsValid)
+        {
+            if (string.IsNullOrWhiteSpace(address))
+                return emptyIsValid;
+            return EmailUtils.IsValidEmailAddress(address.Trim());
+        }
+    }
 }

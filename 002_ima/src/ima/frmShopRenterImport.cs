@@ -1365,5 +1365,46 @@ namespace ima
             }
             base.Dispose(disposing);
         }
+
+        /// <summary>
+        /// The lists the import reads more than once: the customer price groups (its price-group
+        /// combo), the VAT keys (matched by rate for each line) and the web-shop order states, which
+        /// are read again once the import has added a new state.
+        /// </summary>
+        private static class CachedData
+        {
+            private static TDataSetStruct priceGroups, vatRates, orderStates;
+
+            public static TDataSetStruct PriceGroups
+            {
+                get
+                {
+                    if (priceGroups.dataSet == null)
+                        priceGroups = DBUtils.GetDataSet("SELECT ID, Code, Name FROM customer_price_groups ORDER BY Code");
+                    return priceGroups;
+                }
+            }
+
+            public static TDataSetStruct VatRates
+            {
+                get
+                {
+                    if (vatRates.dataSet == null)
+                        vatRates = DBUtils.GetDataSet("SELECT id, caption, vatpros FROM vatkeys ORDER BY vatpros");
+                    return vatRates;
+                }
+            }
+
+            public static void RefreshOrderStates()
+            {
+                orderStates = DBUtils.GetDataSet("SELECT ID, Name FROM shop_order_states ORDER BY Name");
+            }
+        }
+
+        /// <summary>The mark drawn in the grid's first column for an order that is already imported: a green tick.</summary>
+        private static class ImageCatalog
+        {
+            public static readonly int[,] CheckMark = TInternalImages.ar_apply16;
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace ima
 
         protected override int EditRecord(int id)
         {
-            dlgUser dlg = new dlgUser();
+            nsUser.dlgUser dlg = new nsUser.dlgUser();
             return ShowEditDialog(dlg, dlg.Setup(id, false), () => dlg.recID);
         }
     }

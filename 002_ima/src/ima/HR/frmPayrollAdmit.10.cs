@@ -6,6 +6,7 @@ using pComponents;
 using Repository;
 using Utils;
 using Utils.Definitions;
+using static ima.SysEnums;
 
 namespace ima.HR
 {

@@ -71,7 +71,7 @@ namespace ima.HR
             this.fillTableRow(Strings.Get(1825743), GV.gv.Company.Name, -1, 0, false);
             // This filtered list is reused at line 615 for the member slots. The page count on
             // line 62 and the slots written there must therefore come from the same list.
-            List<SalaryAdmitStruct.SalaryAdmStruct> members = this.mAdmitSalary.SalaryInfo.FamilyDiscount.Members.FindAll(this.isFamilyMember);
+            List<SalaryAdmitStruct.SalaryAdmStruct> members = this.mAdmitSalary.SalaryInfo.FamilyDiscount.Members.FindAll(IsSupportedPerson2);
             if ((members != null) && (members.Count > 0))
             {
                 // Each page holds three members, so the page count is (n-1)/3+1. For example, 7
@@ -788,7 +788,7 @@ namespace ima.HR
                             break;
                     }
                     // The partner fields are written only when a matching member exists.
-                    SalaryAdmitStruct.SalaryAdmStruct partner = this.mAdmitSalary.SalaryInfo.FamilyDiscount.Members.Find(this.isPartner);
+                    SalaryAdmitStruct.SalaryAdmStruct partner = this.mAdmitSalary.SalaryInfo.FamilyDiscount.Members.Find(IsSpouse2);
                     if (partner != null)
                     {
                         this.fillTableRow(Strings.Get(1828014), partner.Name, -1, 0, false);

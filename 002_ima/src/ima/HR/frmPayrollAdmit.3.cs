@@ -65,7 +65,7 @@ namespace ima.HR
         AddCell(StringTable.Get(1825743), GV.gv.Company.Name, -1, 0, false);
 
       List<CompanyReportData.FamilyMember> discountMembers =
-        curCompanyData.Details.FamilyDiscount.Members.FindAll(IsDiscountedFamilyMember);
+        curCompanyData.Details.FamilyDiscount.Members.FindAll(IsSupportedPerson3);
       if(discountMembers != null && discountMembers.Count > 0)
       {
         // This is a ceiling of Count/3 for a positive count. 1–3 members give 1, 4 give 2, and 7
@@ -730,7 +730,7 @@ namespace ima.HR
             case SysEnums.seFamilyDiscountStatement.fdatsNoFamDisc:
               break;
           }
-          CompanyReportData.FamilyMember partner = curCompanyData.Details.FamilyDiscount.Members.Find(IsDiscountPartner);
+          CompanyReportData.FamilyMember partner = curCompanyData.Details.FamilyDiscount.Members.Find(IsSpouse3);
           if(partner != null)
           {
             AddCell(StringTable.Get(1828014), partner.IdNumber, -1, 0, false);

@@ -8,6 +8,7 @@ using DatabaseUtils;
 using Repository;
 using Utils;
 using Utils.Definitions;
+using static ima.SysEnums;
 
 namespace ima.HR
 {
@@ -270,9 +271,9 @@ namespace ima.HR
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null)
+            if (disposing && components != null)
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

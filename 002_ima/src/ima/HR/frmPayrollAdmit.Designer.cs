@@ -3,6 +3,54 @@ namespace ima.HR
     public partial class frmPayrollAdmit : Repository.frmChildBase
     {
         private System.ComponentModel.IContainer components = null;
+        private pComponents.pToolStrip ptlsMenu;
+        private System.Windows.Forms.ToolStripButton ptlbRefresh;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1Label;
+        private System.Windows.Forms.ToolStripButton ptlbCopy;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton ptlbShowParse;
+        private pComponents.pPanel mainPanel;
+        private pComponents.pPanel topLeftPanel;
+        private pComponents.pPanel pnlBottom;
+        private pComponents.pTabControl tabPagesInformations;
+        private System.Windows.Forms.TabPage tabCompany;
+        private pComponents.pDBGridViewSpecial_Ima2 grdCompanies;
+        private pComponents.pToolStrip poGridMenuCompanyCol;
+        private System.Windows.Forms.ToolStripButton toolStripSelectAll;
+        private System.Windows.Forms.ToolStripButton toolStripResetSelected;
+        private System.Windows.Forms.TabPage tabCOLLABORATORS;
+        private pComponents.pDBGridViewSpecial_Ima2 grdemployee;
+        private pComponents.pToolStrip poGridMenuEmployeeCol;
+        private System.Windows.Forms.ToolStripButton toolStripBtn_printManyDocs;
+        private System.Windows.Forms.ToolStripButton toolStripBtn_Update;
+        private System.Windows.Forms.TabPage tabWORKER;
+        private pComponents.pDBGridViewSpecial_Ima2 grdworkercontract;
+        private pComponents.pToolStrip poGridMenuWorker;
+        private System.Windows.Forms.ToolStripButton toolStripSelectAllFilter;
+        private System.Windows.Forms.ToolStripButton tbtopReset;
+        private System.Windows.Forms.TabPage tabMILITARY;
+        private pComponents.pDBGridViewSpecial_Ima2 grdmilitaryroulement;
+        private pComponents.pToolStrip poGridMenuMilitary;
+        private System.Windows.Forms.ToolStripButton toolStripSelectAllMilitaryParam;
+        private System.Windows.Forms.ToolStripButton toolResetSelection;
+        private pComponents.pPanel panel2;
+        private pComponents.pCollapsePanel collapsePanel1;
+        private pComponents.pToolButton btn_Declaring;
+        private pComponents.pToolButton btn_Working;
+        private pComponents.pTextBox pTemplate;
+        private pComponents.pTextBox pOuputDir;
+        private pComponents.pLabel lblOutput;
+        private pComponents.pNumericUpDown nudTop;
+        private pComponents.pLabel lblupScans;
+        private pComponents.pComboBox cbDayOfMonth;
+        private pComponents.pLabel lblPayEnd;
+        private pComponents.pLabel lblPayStart;
+        private pComponents.pLabel lblCRF;
+        private pComponents.pLabel lblTemplate;
+        private pComponents.pSpecialDateTimePicker dtmPayEnd;
+        private pComponents.pSpecialDateTimePicker dtmPayStart;
+        private pComponents.pTimer pRefreshTimer;
+        private System.Windows.Forms.OpenFileDialog selectTemplateFile;
 
         private void InitializeComponent()
         {

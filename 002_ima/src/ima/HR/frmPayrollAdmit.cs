@@ -52,9 +52,9 @@ namespace ima.HR
             if (declaration.ToDate < periodTo.Value && declaration.ToDate != -1) setRecord("'Period to:,", declaration.ToDate, -1, 0, false); else setRecord("'Period to:,", periodTo.Value, -1, 0, false);
             setRecord("'Company ID:,", GV.gv.Company.FinancialCode.Replace("HU-", ""), -1, 0, false);
             setRecord("'Company Name:,", GV.gv.Company.Name, -1, 0, false);
-            // Only members passing IsDeclaredMember are listed. The same list drives both the page
+            // Only members passing IsSupportedPerson are listed. The same list drives both the page
             // count here and the dependent rows in the main sheet branch.
-            var SourcesList = declaration.Sheets.FamilyDiscount.Members.FindAll(IsDeclaredMember);
+            var SourcesList = declaration.Sheets.FamilyDiscount.Members.FindAll(IsSupportedPerson);
             if (SourcesList != null && SourcesList.Count > 0)
             {
                 // Three dependents fit on one page, rounded up. For example, 7 members give
@@ -308,7 +308,7 @@ namespace ima.HR
                     }
                     // The partner is searched in all Members, not only the declared ones. The
                     // partner lines are skipped when no match is found.
-                    var partner = declaration.Sheets.FamilyDiscount.Members.Find(IsSplitPartner);
+                    var partner = declaration.Sheets.FamilyDiscount.Members.Find(IsSpouse);
                     if (partner != null)
                     {
                         setRecord("'Partner name,", partner.Name, -1, 0, false);

@@ -24,18 +24,18 @@ namespace ima.nsUser
 			c3b4e6f31706050fa3bd6662ea46f3021.Checked = Utils.gf.GetBoolVal(aRow["PrintFullCheckInSelfCostPrint"]);
 			// Tag holds the stored value so the loop below can match it against each picture box's
 			// tag.
-			c2005441bc2cb7374d36364eeac311ce4.Tag = aRow["CanSelectAllToRemove"];
+			Checked.Tag = aRow["CanSelectAllToRemove"];
 			#region imglost
 			// Every child is assumed to be a pPictureBox with a non-null Tag; any other control or
 			// a missing tag makes Tag.ToString() throw NullReferenceException.
-			foreach (System.Windows.Forms.Control uControl in ce11c8f468ac72772abf4b26a782fb62c.Controls)
+			foreach (System.Windows.Forms.Control uControl in flHasRights.Controls)
 			{
-				if ((uControl as pComponents.pPictureBox).Tag.ToString() == c2005441bc2cb7374d36364eeac311ce4.Tag.ToString())
+				if ((uControl as pComponents.pPictureBox).Tag.ToString() == Checked.Tag.ToString())
 				{
 					// Adding the marker control to the matching box moves it out of its previous
 					// parent. When no box matches, the marker and the left image stay as they
 					// were.
-					uControl.Controls.Add(c2005441bc2cb7374d36364eeac311ce4);
+					uControl.Controls.Add(Checked);
 					// The image file is looked up under StartupPath\Svg\LeftArrow by the box's
 					// tag. An empty tag or a missing file falls back to the built-in dlgback
 					// resource.
@@ -127,6 +127,11 @@ namespace ima.nsUser
 			c7f6a2567177dcb0cf294285ee4d132a2.Checked = Utils.gf.GetBoolVal(aRow[NavExport.StringTable.GetString(5273502)]);
 			#endregion
 
+		}
+
+		// The shutdown button's flag: no other control of this screen depends on it.
+		private void ccbShutdown_CheckedChanged(object sender, EventArgs e)
+		{
 		}
 	}
 }

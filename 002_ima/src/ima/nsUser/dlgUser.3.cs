@@ -10,7 +10,7 @@ namespace ima.nsUser
 {
     public partial class dlgUser : Repository.dlgLeftMenuBase
     {
-        private void buSave_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             if (edName.Text.Trim() == "")
             {
@@ -184,7 +184,7 @@ namespace ima.nsUser
             cmd.Parameters.Add(DBUtils.GetDBParamBool("?MustReset", cbMustReset.Checked));
             cmd.Parameters.Add(DBUtils.GetDBParamBool("?CollapsePanels", cbCollapsePanels.Checked));
             cmd.Parameters.Add(DBUtils.GetDBParamBool("?WindowLineVisible", cbWindowLineVisible.Checked));
-            cmd.Parameters.Add(DBUtils.GetDBParamString("?LeftMenuDialogImage", imageRadioButtonLeftMenuDilaogImages.Tag )); 
+            cmd.Parameters.Add(DBUtils.GetDBParamString("?LeftMenuDialogImage", Checked.Tag )); 
 
             if (cc_ScreenSaverMinutes.Text.Trim() != "")
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ScreenSaverMinutes", cc_ScreenSaverMinutes.Text));
@@ -234,7 +234,7 @@ namespace ima.nsUser
                     GV.gv.UserData.CollapsePanels = cbCollapsePanels.Checked;
                     GV.gv.UserData.HeadersMultiline = cbHeadersMultiline.Checked;
                     GV.gv.UserData.WindowLineVisible = cbWindowLineVisible.Checked;
-                    GV.gv.UserData.LeftMenuDialogImage = imageRadioButtonLeftMenuDilaogImages.Tag.ToString();
+                    GV.gv.UserData.LeftMenuDialogImage = Checked.Tag.ToString();
                     GV.gv.UserData.UseItemGroups = cbUseItemGroups.Checked;
                     GV.gv.UserData.ClearItemSearchTextBox = cbClearItemSearchTextBox.Checked;
                     GV.gv.UserData.CloseFilterPanelAfterRefresh = cbCloseFilterPanelAfterRefresh.Checked;

@@ -191,6 +191,7 @@ namespace ima.nsUser
         public dlgUser()
         {
             InitializeComponent();
+            InitializeUserRightsComponent();
 
             // This checkbox is built in code, not by the designer. It is always checked and
             // disabled, and its DBNull tag marks it as carrying no database value.
@@ -315,7 +316,7 @@ namespace ima.nsUser
                 {
                     // Only the first row is used; any further rows are ignored.
                     DataRow row = userData.dataSet.Tables[0].Rows[0];
-                    LoadUserData(row);
+                    DisplayRowData(row);
                     // -1 loads the modules without selecting a specific row.
                     LoadLicensedModules(-1);
                     // Only an existing user can have this label enabled, and only for support
