@@ -46,6 +46,18 @@ public static class StringTable
     }
 }
 
+// frmPayrollAdmit's hidden texts (its ADMIT.TXT export): decode nothing and give the number back.
+public static class ProtectedStrings
+{
+    public static string Get(int number) { return number.ToString(); }
+}
+
+// frmPayrollAdmit's hidden texts (its personnel export): decode nothing and give the number back.
+public static class StringFunctions
+{
+    public static string GetResourceStr(int number) { return number.ToString(); }
+}
+
 // dlgRoadPlan_Plan's hidden texts, read by their number as a string: decode nothing and give it back.
 public static class gu
 {

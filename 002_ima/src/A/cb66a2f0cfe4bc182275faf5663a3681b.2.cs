@@ -8,7 +8,6 @@ namespace A
 {
     partial class cb66a2f0cfe4bc182275faf5663a3681b
     {
-        internal static ca3ff1b488695a5876a578248e78e635a c856ef8dcd0b2102b26b479aa10255538;
         static string ca5d13c73ef823f3729564fe11be92f8e(int relNom, int relDay, int typeRel, int tabelType)
         {
             ima.dlgWorkRelDayoff dlgWorkRelDayoff = new ima.dlgWorkRelDayoff();

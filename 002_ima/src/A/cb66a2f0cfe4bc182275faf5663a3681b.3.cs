@@ -5,7 +5,6 @@ namespace A
 
   internal partial class cb66a2f0cfe4bc182275faf5663a3681b
   {
-        internal static ca3ff1b488695a5876a578248e78e635a c856ef8dcd0b2102b26b479aa10255538;
     /// <summary>
     /// Loads the monthly records for one object and month. The table is assigned even when it is
     /// empty, and the return value tells whether any row came back.

@@ -83,10 +83,10 @@ namespace ima
         {
             string sWhere = "";
             if (currencyID > 0)
-                sWhere = " and src.ItemID in (select ic.ItemID from ItemCurrency as ic where ic.CurrencyID = " + currencyID.ToString() + " and (ic.ItemID = ci.CodeID)) ";
+                sWhere = " and src.ItemID in (select ic.ItemID from ItemCurrency as ic where ic.CurrencyID = " + currencyID.ToString() + " and (ic.ItemID = src.ItemID)) ";
 
             TDataSetStruct df = DBUtils.GetDataSet(
-                String.Format("select Price, PricingRule from ItemPartnerPrices as src where src.ItemID = {0} and src.PartnerID = {1} {2} ",
+                String.Format("select Price, PricingRule, Value, fixedPriceSale, FixedPriceSaleEmpty from ItemPartnerPrices as src where src.ItemID = {0} and src.PartnerID = {1} {2} ",
                 itemID, partnerID, sWhere));
 
             if (df.BasePackage.Result != 0)
@@ -233,7 +233,7 @@ namespace ima
                 return;
             }
 
-            daltavo.StockForms.dlgItemPartnerFixedPrices f = new StockForms.dlgItemPartnerFixedPrices();
+            StockForms.dlgItemPartnerFixedPrices f = new StockForms.dlgItemPartnerFixedPrices();
             try
             {
                 if (f.Setup(Functions.ComboSelValue(cbItems), Functions.ComboSelValue(cbPartner)) == 0)
@@ -244,10 +244,10 @@ namespace ima
                     {
                         string sWhere = "";
                         if (currencyID > 0)
-                            sWhere = " and src.ItemID in (select ic.ItemID from ItemCurrency as ic where ic.CurrencyID = " + currencyID.ToString() + " and (ic.ItemID = ci.CodeID)) ";
+                            sWhere = " and src.ItemID in (select ic.ItemID from ItemCurrency as ic where ic.CurrencyID = " + currencyID.ToString() + " and (ic.ItemID = src.ItemID)) ";
 
                         TDataSetStruct df = DBUtils.GetDataSet(
-                            String.Format("select Price, PricingRule, FixedPriceSaleEmpty from ItemPartnerPrices as src where src.ItemID = {0} and src.PartnerID = {1} {2} ",
+                            String.Format("select Price, PricingRule, fixedPriceSale, FixedPriceSaleEmpty from ItemPartnerPrices as src where src.ItemID = {0} and src.PartnerID = {1} {2} ",
                             Functions.ComboSelValue(cbItems), partnerID, sWhere));
 
                         foreach(DataRow dr in df.dataSet.Tables[0].Rows)
@@ -576,7 +576,7 @@ namespace ima
             btnItemMore.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             btnItemMore.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(93)))), ((int)(((byte)(65)))), ((int)(((byte)(160)))));
             btnItemMore.FormNameToStart = "";
-            btnItemMore.Image = Modules.Icons.document_view;
+            btnItemMore.Image = global::ima.Properties.Resources.document_view;
             btnItemMore.Location = new System.Drawing.Point(424, 78);
             btnItemMore.Name = "btnItemMore";
             btnItemMore.RightName = "";
@@ -750,5 +750,12 @@ namespace ima
         private pButton btnPrices;
         private pMultiColumnCombo cbPartner;
 
+        // The dialog's messages.
+        private static class strings
+        {
+            public const string getSupplier = "Select the supplier.";
+            public const string getItem = "Select the item.";
+            public const string cErrorSavingForm = "The prices could not be saved.";
+        }
     }
 }

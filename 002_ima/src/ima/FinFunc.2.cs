@@ -95,7 +95,7 @@ namespace ima
         /// force on date (yyyymmdd) for the partner, or the company's own when partnerId is -1; -1
         /// when none is in force or the lookup fails.
         /// </summary>
-        public static int GetTaxType(long date, int partnerId)
+        public static int GetTaxType(long date, int partnerId = -1)
         {
             Utils.Definitions.TDataSetStruct ds = VatRuleInForce(date, partnerId);
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return -1;

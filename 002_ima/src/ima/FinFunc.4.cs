@@ -342,7 +342,7 @@ namespace ima
         // The columns of the partner item price functions (dlgItemPartnerPrice).
         public const string fnAPPARTNERITEMPRICES_PRICINGRULE = "PRICINGRULE";
         public const string fnAPPARTNERITEMPRICES_VALUE = "VALUE";
-        public const string fnAPPARTNERITEMPRICES_FIXEDPRICESAILEEMPTY = "FIXEDPRICESAILEEMPTY";
+        public const string fnAPPARTNERITEMPRICES_FIXEDPRICESAILEEMPTY = "FixedPriceSaleEmpty";
         public const string fnMDEDITEM_PRICE = "PRICE";
         public const string fn__TEDARIKCI_CURRENCYID = "CURRENCYID";
 

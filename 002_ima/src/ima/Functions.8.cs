@@ -307,5 +307,22 @@ namespace ima
         {
             return string.Join(",", table.Rows.Cast<DataRow>().Select(r => r[column].ToString()));
         }
+
+        /// <summary>
+        /// The table sorted by the sort columns, keeping only the first row of each value of the
+        /// distinct column.
+        /// </summary>
+        public static DataTable SortDistinctDataTableValues(DataTable table, string distinctColumn, params string[] sortColumns)
+        {
+            DataView view = new DataView(table);
+            view.Sort = string.Join(", ", sortColumns);
+            DataTable sorted = view.ToTable();
+            DataTable result = sorted.Clone();
+            HashSet<string> seen = new HashSet<string>();
+            foreach (DataRow row in sorted.Rows)
+                if (seen.Add(row[distinctColumn].ToString()))
+                    result.ImportRow(row);
+            return result;
+        }
     }
 }

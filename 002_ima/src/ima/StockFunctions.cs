@@ -13,6 +13,28 @@ namespace ima
     public static partial class StockFunctions
     {
         /// <summary>
+        /// Recalculates the prices of the item's units (ItemPrices): each unit's price is the item's price times
+        /// the unit's exchange ratio. Runs in the caller's open transaction, if any; false when it failed.
+        /// </summary>
+        public static bool RecalcItemPrices(int itemID)
+        {
+            try
+            {
+                DbCommand cmd = DBUtils.CommandUpdate();
+                cmd.CommandText = "UPDATE ItemPrices p JOIN items i ON i.ID = p.Item_ID SET p.Price = IFNULL(i.Price, 0) * p.Default_Exch_Ratio WHERE p.Item_ID = @itemID";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@itemID", itemID));
+                if (DBUtils.TransactionIsActive) cmd.Transaction = DBUtils.dbTransaction;
+                cmd.ExecuteNonQuery();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FileUtils.WriteInLogIMA("StockFunctions.RecalcItemPrices: " + ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Records the quantity that one line (a delivery line dllID or a sales line slID; -1 where
         /// not given) takes of an article from a warehouse (stock_line_use): the line's earlier
         /// row is replaced. With openTransaction the step runs in a transaction of its own,

@@ -753,7 +753,10 @@ namespace ima
             /// <summary>
             /// Munkavégzésre irányuló egyéb jogviszony
             /// </summary>
-            MandateWorkRelation = 5
+            MandateWorkRelation = 5,
+
+            /// <summary>No status could be read.</summary>
+            Unknown = -1
         }
 
         /// <summary>

@@ -115,13 +115,13 @@ namespace ima
                 // queried with sint1=-1.
                 if (c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue == null || c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue == DBNull.Value) ide = -1; else ide = Convert.ToInt32(c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue);
 
-                Functions.FillCombo(c7e21c48a11a730340ec6c14780d7e816, "Administration", "iEntityID, sDescr",
-                    " WHERE sint1=" + ide.ToString() + " ORDER BY sDescr", false, true);
+                Functions.FillCombo(c7e21c48a11a730340ec6c14780d7e816, "iEntityID", "sDescr",
+                    "SELECT iEntityID, sDescr FROM Administration WHERE sint1=" + ide.ToString() + " ORDER BY sDescr", false, true);
 
                 // Cities come from FuncObj joined to FuncObjCharacts, filtered on the
                 // characteristic's sint1 and not on a FuncObj column.
-                Functions.FillCombo(c8872fc9876cdad762a99de9e69aad252, "FuncObj", "iEntityID, sName",
-                    " INNER JOIN FuncObjCharacts ON FuncObj.iEntityID=FuncObjCharacts.iFuncObj " +
+                Functions.FillCombo(c8872fc9876cdad762a99de9e69aad252, "iEntityID", "sName",
+                    "SELECT FuncObj.iEntityID, FuncObj.sName FROM FuncObj INNER JOIN FuncObjCharacts ON FuncObj.iEntityID=FuncObjCharacts.iFuncObj " +
                     " WHERE FuncObjCharacts.sint1=" + ide.ToString() + " ORDER BY sName", false, true);
             }
         #endregion
@@ -140,42 +140,42 @@ namespace ima
 
             DbCommand commandUpdate = null;
             commandUpdate = DBUtils.CommandUpdate();
-            commandUpdate.CommandText = "Address " +
+            commandUpdate.CommandText = "UPDATE Address " +
                     "SET  " +
-                    "    [sPartnerName] = @PartnerName " +
-                    "    , [iCountry] = @Country " +
-                    "    , [iCounty] = @County " +
-                    "    , [iCity] = @City " +
-                    "    , [iBank] = @Bank " +
-                    "    , [sStreet] = @Street " +
-                    "    , [sStreetNo] = @StreetNo " +
-                    "    , [sPostOfficeBox] = @PostOfficeBox " +
-                    "    , [sAddrZone] = @Zone " +
-                    "    , [sPhone] = @Phone " +
-                    "    , [sFax] = @Fax " +
-                    "    , [sEMail] = @Mail " +
-                    "    , [sWebPage] = @Webpage " +
-                    "    , [bUnderTaxSystem] = @UnderTaxSystem " +
-                    "    , [iPartner] = @idPartner " +
-                    "    , [sOrmoObsh] = @OrmoObsh " +
-                    "    , [sOrmoObek] = @OrmoObek " +
-                    "    , [sIBAN] = @IBANID " +
-                    "    , [sBankAccount] = @BankAccount " +
-                    "    , [sCurrency] = @BankCurrency " +
-                    "    , [iEmpl] = @idEmpl " +
-                    "    , [iBankType] = @idBankType " +
-                    "    , [sMOL] = @MOL " +
-                    "    , [sBULSTAT] = @BULSTAT " +
-                    "    , [rMinCreditLimit] = @MinCredit " +
-                    "    , [rMaxCreditLimit] = @MaxCredit " +
-                    "    , [iPayDelay] = @Delay " +
-                    "    , [sEGN] = @EGN " +
-                    "    , [sIdent] = @Ident " +
-                    "    , [bIsCompany]=@IsCompany " +
-                    "    , [bCosED]=@CosED " +
-                    "    , [iDAEURegion] = @DAEURegion " +
-                    "    , [sEMailPersonal] = @EMailPersonal " +
-                    "    , [sEMailPersonal2] = @EMailPersonal2 " +
+                    "    sPartnerName = @PartnerName " +
+                    "    , iCountry = @Country " +
+                    "    , iCounty = @County " +
+                    "    , iCity = @City " +
+                    "    , iBank = @Bank " +
+                    "    , sStreet = @Street " +
+                    "    , sStreetNo = @StreetNo " +
+                    "    , sPostOfficeBox = @PostOfficeBox " +
+                    "    , sAddrZone = @Zone " +
+                    "    , sPhone = @Phone " +
+                    "    , sFax = @Fax " +
+                    "    , sEMail = @Mail " +
+                    "    , sWebPage = @Webpage " +
+                    "    , bUnderTaxSystem = @UnderTaxSystem " +
+                    "    , iPartner = @idPartner " +
+                    "    , sOrmoObsh = @OrmoObsh " +
+                    "    , sOrmoObek = @OrmoObek " +
+                    "    , sIBAN = @IBANID " +
+                    "    , sBankAccount = @BankAccount " +
+                    "    , sCurrency = @BankCurrency " +
+                    "    , iEmpl = @idEmpl " +
+                    "    , iBankType = @idBankType " +
+                    "    , sMOL = @MOL " +
+                    "    , sBULSTAT = @BULSTAT " +
+                    "    , rMinCreditLimit = @MinCredit " +
+                    "    , rMaxCreditLimit = @MaxCredit " +
+                    "    , iPayDelay = @Delay " +
+                    "    , sEGN = @EGN " +
+                    "    , sIdent = @Ident " +
+                    "    , bIsCompany=@IsCompany " +
+                    "    , bCosED=@CosED " +
+                    "    , iDAEURegion = @DAEURegion " +
+                    "    , sEMailPersonal = @EMailPersonal " +
+                    "    , sEMailPersonal2 = @EMailPersonal2 " +
                     "WHERE iEntityID=" + recID.ToString();
 
             commandUpdate.Parameters.Add(DBUtils.GetDBParamString("PartnerName", c2957eb74009ce2cda46f0480803ad3de.Text));

@@ -85,7 +85,7 @@ namespace ima
 
                 // The label's Tag holds the page index as text or a number; a Tag that is not
                 // numeric makes Convert.ToInt32 throw.
-                c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                tcAddress.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 
@@ -93,32 +93,32 @@ namespace ima
         {
             // -1 asks for a new phone rather than an existing one; the e-mail and messenger
             // handlers below follow the same convention.
-            c0140865890de6542a42e4809720fa47c.GetPhone(-1);
+            ucPhone1.GetPhone(-1);
         }
 
         private void pNewItem5_Click(object sender, EventArgs e)
         {
-            c067308577d53eb5c305148dfc89cbd4e.GetEmail(-1);
+            ucEmail1.GetEmail(-1);
         }
 
         private void pNewItemMessenger_Click(object sender, EventArgs e)
         {
-            c2cc7275b275a5fe4c3ade8ca1c4a8f73.GetMessengerAddress(-1);
+            ucMessengerAddress1.GetMessengerAddress(-1);
         }
 
         private void dlgAddress_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Grid layouts are saved before the record may be deleted below, so they are kept even
             // when the address is discarded.
-            c067308577d53eb5c305148dfc89cbd4e.SaveGridState();
-            c2cc7275b275a5fe4c3ade8ca1c4a8f73.SaveGridState();
-            c0140865890de6542a42e4809720fa47c.SaveGridState();
+            ucEmail1.SaveGridState();
+            ucMessengerAddress1.SaveGridState();
+            ucPhone1.SaveGridState();
 
             // When DelRecOnExit is set, the address row is removed on close, so a record that was
-            // never confirmed does not remain in common_addresses.
+            // never confirmed does not remain in the address table.
             if (DelRecOnExit)
             {
-                int a = DBUtils.DeleteRecord("common_addresses", "ID", recID, false, false, true);
+                int a = DBUtils.DeleteRecord(conima_partners_address, conAddressid, recID, false, false, true);
             }
         }
 
@@ -278,25 +278,25 @@ namespace ima
             // TryParse sets the output to 0 when it fails, so an empty or invalid field opens the
             // picker at 0, 0.
             double latitude = 0.00, longitude = 0.00;
-            double.TryParse(ce283232edbf23d10c007d3ee62dda75f.Text, out latitude);
-            bool ret = double.TryParse(c20b2168292eb58c37598291c5587f9bf.Text, out longitude);
+            double.TryParse(tbGpsLat.Text, out latitude);
+            bool ret = double.TryParse(tbGpsLon.Text, out longitude);
 
             gpsDegree.Setup(latitude, longitude);
             if (gpsDegree.ShowDialog() == DialogResult.OK)
             {
-                ce283232edbf23d10c007d3ee62dda75f.Value = gpsDegree.latitude;
-                c20b2168292eb58c37598291c5587f9bf.Value = gpsDegree.longitude;                
+                tbGpsLat.Value = gpsDegree.latitude;
+                tbGpsLon.Value = gpsDegree.longitude;                
             }
         }
 
         void ClearImage()
         {
-            c3ab98439a9529ff363230861ce04f51b.Image = null;
+            pbArea1.Image = null;
         }
 
         void SetDefaultImage()
         {
-            c3ab98439a9529ff363230861ce04f51b.Image = ce52f886b555406e3ede1c8dc64dc8d9f.defaultPicture.Image;
+            pbArea1.Image = ucUF_Photos.defaultPicture.Image;
         }
 
         private void cmbCountryCode_Leave(object sender, EventArgs e)
@@ -452,9 +452,9 @@ namespace ima
         {
             // This extra component is released only on explicit disposal, and only if it was
             // created, before the base form cleans up.
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -231,15 +231,15 @@ namespace ima
                 string CurrencyCompany = SetupToolstripCurrencyCompany();
                 SetupToolstripMenuCurrencyResults();
                 toolStripCurrency.Visible = false;
-                Functions.FillCombo(cmbTransactionType_No, "ID", "Name", "select ID, No + '. ' + Description as Name, No as Code from " + GV.gv.IMA_MainDBName + ".dbo.pSpendingCodes(nolock)");
+                Functions.FillCombo(cmbTransactionType_No, "ID", "Name", "select ID, concat(No, '. ', Description) as Name, No as Code from " + GV.gv.IMA_MainDBName + ".pSpendingCodes");
 
                 // This repeats the assignment above, so the flag is still true while the combos
                 // below are filled.
                 this.hasOpened = true;
-                Functions.FillMultiColumnCombo(cbGEM, "GlobalGEM.GEMCode", "GlobalGEM.GEMName", "select IMA_Admin.dbo.pDimValue.Code as GEMCode, IMA_Admin.dbo.pDimValue.Name as GEMName from IMA_Admin.dbo.pDimValue (nolock) where (IMA_Admin.dbo.pDimValue.DimensionID=1) for xml path('table'), root('NewDataSet') ", false, true);
+                Functions.FillMultiColumnCombo(cbGEM, "GEMCode", "GEMName", "select pDimValue.Code as GEMCode, pDimValue.Name as GEMName from pDimValue where (pDimValue.DimensionID=1)", false, true);
                 Functions.FillMultiColumnCombo(cbSegments, "Code", "Name", TData.tbSegments.dataSet.Copy(), false, true);
                 Functions.FillMultiColumnCombo(cbUMS, "Code", "Name", TData.tbUMS.dataSet.Copy(), false, true);
-                Functions.FillMultiColumnCombo(cbDimensions, "Code", "Name", string.Format("select gm.No as Code, gm.Name as Name from pGeneralMaster gm (nolock) where MasterID={0} and LanguageID={1}", SysEnums.seTitleType.bank.ToString(), GV.gv.UserData.LanguageID), false, true);
+                Functions.FillMultiColumnCombo(cbDimensions, "Code", "Name", string.Format("select gm.No as Code, gm.Name as Name from pGeneralMaster gm where MasterID='{0}' and LanguageID={1}", SysEnums.seTitleType.bank.ToString(), GV.gv.UserData.LanguageID), false, true);
 
                 if (recID == -1)
                 {
@@ -279,14 +279,14 @@ namespace ima
                     DelRecOnExit = true;
 
                     cmbTransactionType_No.SelectedIndex = 0;
-                    Functions.FillMultiColumnCombo(cbEmployee, "pEmployees.No", "pEmployees.Name", gc.EmployeeComboSQL(null), false, true);
+                    Functions.FillMultiColumnCombo(cbEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null), false, true);
                     Functions.SetComboValue(cbSegments, GV.gv.UserData.SpendPlaceID);
                 }
                 else
                 {
                     // The join has no conditions linking pCompanies or gCurrency, so it returns
                     // one row for each pair of their rows. Only the first row is read below.
-                    ds = DBUtils.GetDataSet("select j.*,p.CompanyName,gc.CurrencyCode from tJournalLines j(nolock),pCompanies p(nolock),gCurrency gc(nolock) where j.ID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    ds = DBUtils.GetDataSet("select j.*,p.CompanyName,gc.CurrencyCode from tJournalLines j,pCompanies p,gCurrency gc where j.ID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     // A failed query is logged and Setup returns -1 before any control data is
                     // filled. The finally block still resets hasOpened.
                     if (ds.BasePackage.Result != 0)
@@ -299,7 +299,7 @@ namespace ima
                     dr = ds.dataSet.Tables[0].Rows[0];
                     // Passing EntryUserResp lets the employee list be built around the user stored
                     // on the line, while a new line passes null.
-                    Functions.FillMultiColumnCombo(cbEmployee, "pEmployees.No", "pEmployees.Name", gc.EmployeeComboSQL(dr["EntryUserResp"]), false, true);
+                    Functions.FillMultiColumnCombo(cbEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(dr["EntryUserResp"]), false, true);
                     SetControlData(dr);
                 }
 

@@ -199,7 +199,7 @@ namespace ima
 
                 if (recID == -1)
                 {
-                    Functions.FillCombo(ccTitleType, "ID", "FullName_CMND", gc.EmployeeComboSQL(null, false), false, true);
+                    Functions.FillCombo(ccTitleType, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null, false), false, true);
 
                     ccbEnumCashType.SelectedValue = CashType.ToString();
                     DBUtils.dbDataAdapter.InsertCommand = DBUtils.dbConnection.CreateCommand();
@@ -257,7 +257,7 @@ namespace ima
                     // calls Rollback and returns -1.
                     DataRow dr = editDS.dataSet.Tables[0].Rows[0];
 
-                    Functions.FillCombo(ccTitleType, "ID", "FullName_CMND", gc.EmployeeComboSQL(dr["Employee_id"], false), false, true);
+                    Functions.FillCombo(ccTitleType, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(dr["Employee_id"], false), false, true);
 
                     setControlsFromDB(dr);
 

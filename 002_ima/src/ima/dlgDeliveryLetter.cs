@@ -127,9 +127,7 @@ namespace ima
         private pComponents.pLabel lblPriceTxt;
         private pComponents.pLabel lblPrice;
         private pComponents.pPanel pPanelButtons;
-        private pComponents.pButton btnOK;
         private ima.UserControls.ucNoSeries ucNoSeriesControl1;
-        private pComponents.pButton btnCancel;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton toolButtonMoveUp;
         private System.Windows.Forms.ToolStripButton toolButtonMoveDown;
@@ -313,7 +311,7 @@ namespace ima
             {
                 // The two flags ask for partners suited to incoming or outgoing notes.
                 // dlt_out_material counts as outgoing here too.
-                Functions.FillMultiColumnCombo(multiColumnComboPartner, "NAZPAR1", "IDPAR", Functions.GetPartnerListWithNumber(InOutType == SysEnums.seDeliveryLetterType.dlt_in, (InOutType == SysEnums.seDeliveryLetterType.dlt_out || InOutType == SysEnums.seDeliveryLetterType.dlt_out_material), true).dataSet, false, true);
+                Functions.FillMultiColumnCombo(multiColumnComboPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(InOutType == SysEnums.seDeliveryLetterType.dlt_in, (InOutType == SysEnums.seDeliveryLetterType.dlt_out || InOutType == SysEnums.seDeliveryLetterType.dlt_out_material), true).dataSet, false, true);
                 Functions.FillCombo(cmbPayCond, "IDPCO", "NAMPCO", "SELECT IDPCO,NAMPCO FROM PCO", false, true);
                 Functions.FillCombo(cmbTypeForIn, "IDTFI", "NAMTFI", "SELECT IDTFI,NAMTFI FROM TFI", false, true);
 
@@ -438,12 +436,12 @@ namespace ima
             // UFirmyVyznamy entries of type ufc_zamsklad for their user id. DISTINCT keeps a
             // warehouse from appearing twice when it has several matching entries.
             if (GV.gv.UserData.isSupport || InOutType != SysEnums.seDeliveryLetterType.dlt_in)
-                Functions.FillMultiColumnCombo(multiColumnComboWarehouse, "NAMWAR", "IDWAR", String.Format
+                Functions.FillMultiColumnCombo(multiColumnComboWarehouse, "IDWAR", "NAMWAR", String.Format
                     (
                     @"SELECT IDWAR,NAMWAR,NOTINUSE FROM WAR WHERE NOTINUSE=0{0}", warehouseCondition
                     ), false, true, new string[] { "NOTINUSE" });
             else
-                Functions.FillMultiColumnCombo(multiColumnComboWarehouse, "NAMWAR", "IDWAR", String.Format
+                Functions.FillMultiColumnCombo(multiColumnComboWarehouse, "IDWAR", "NAMWAR", String.Format
                     (
                     @"SELECT distinct IDWAR,NAMWAR,NOTINUSE FROM WAR
                      INNER JOIN UFirmyVyznamy on UFirmyVyznamy.Cislo = WAR.IDWAR and TypUFC = 'ufc_zamsklad' and UFirmyVyznamy.Povolit = {0}
@@ -451,7 +449,7 @@ namespace ima
                     ), false, true, new string[] { "NOTINUSE" });
 
             // The target warehouse list is never restricted by user permission.
-            Functions.FillMultiColumnCombo(multiColumnComboWarehouseTarget, "NAMWAR", "IDWAR", String.Format
+            Functions.FillMultiColumnCombo(multiColumnComboWarehouseTarget, "IDWAR", "NAMWAR", String.Format
                 (
                 @"SELECT IDWAR,NAMWAR,NOTINUSE FROM WAR WHERE NOTINUSE=0{0}", warehouseTargetCondition
                 ), false, true, new string[] { "NOTINUSE" });

@@ -175,16 +175,16 @@ namespace ima
         {
             if (DelRecOnExit)
             {
-                int res = DBUtils.DeleteRecord("[dbo].[TEmpl_Kid]", "UNID", recID, false, false, true);
+                int res = DBUtils.DeleteRecord("tEmplsFam", "ID", recID, false, false, true);
             }
         }
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            if (tabControl.SelectedTab == tabWebKids)
+            if (tabMain.SelectedTab == tabGrid1)
             {
                 Refresh_EmplWeb(-1);
             }
-            if (tabControl.SelectedTab == tabWebKidsSupport)
+            if (tabMain.SelectedTab == tabGrid2)
             {
                 Refresh_EmplWebKidSupport(-1);
             }
@@ -198,11 +198,11 @@ namespace ima
             {
                 SyncGrid = false;
                 int recordID = -1;
-                if (sender == EmployeeKidW_Edit)
+                if (sender == btnGrid1Edit)
                 {
-                    if (Locking.IsRecordLocked(titel, EmployeeKidW.CurrentID)) return;
-                    Locking.LockRecord(titel, EmployeeKidW.CurrentID);
-                    recordID = EmployeeKidW.CurrentID;
+                    if (Locking.IsRecordLocked(titel, grdGrid1.CurrentID)) return;
+                    Locking.LockRecord(titel, grdGrid1.CurrentID);
+                    recordID = grdGrid1.CurrentID;
                 }
 
                 if (detailDlg.Setup(recordID, recID) == 0)
@@ -224,7 +224,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(titel, EmployeeKidW.CurrentID);
+                Locking.UnlockOwnRecord(titel, grdGrid1.CurrentID);
                 SyncGrid = true;
                 detailDlg.Dispose();
             }
@@ -235,38 +235,38 @@ namespace ima
             DialogResult res = gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (res == DialogResult.Yes)
             {
-                int rv = DBUtils.SetRecordAsDeleted("TEmpl_Kid", "Kid_ID", "Computer_Name", "Modification_Date", GV.gv.UserData.ID.ToString(), EmployeeKidW.CurrentID);
+                int rv = DBUtils.SetRecordAsDeleted("TEmpl_Kid", "Kid_ID", "Computer_Name", "Modification_Date", GV.gv.UserData.ID.ToString(), grdGrid1.CurrentID);
                 Refresh_EmplWeb(-1);
             }
         }
 
         void Refresh_EmplWeb(int pUNID)
         {
-            if (!EmployeeKidW.Visible) return;
+            if (!grdGrid1.Visible) return;
             TDataSetStruct dsEmployeeSupport = DBUtils.GetDataSet(string.Format("select k.UNID as [Kid_ID],k.emplID,k.[labIndex],k.[key],k.[Hungarian_Name],k.[English_Name],k.[Date_Of_Birth],k.[Student_Card], k.[Tax_Id],k.[Trade_Security_Id],k.[login_name],k.[login_date] FROM [{0}].[dbo].[TEmpl_Kid] k WHERE k.[deleted]=0 and k.emplID = " + recID.ToString(), GV.gv.IMA_MainDBName));
             if (dsEmployeeSupport.BasePackage.Result == 0)
             {
-                EmployeeKidW.Setup(dsEmployeeSupport.dataSet, "Kid_ID", GV.gv.UserData.HeadersMultiline);
-                EmployeeKidW.Columns["Hungarian_Name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdGrid1.Setup(dsEmployeeSupport.dataSet, "Kid_ID", GV.gv.UserData.HeadersMultiline);
+                grdGrid1.Columns["Hungarian_Name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (pUNID != -1)
-                    EmployeeKidW.Locate("Kid_ID", pUNID);
+                    grdGrid1.Locate("Kid_ID", pUNID);
             }
             else
             {
                 FileUtils.WriteInLogIMA("Hiba=" + dsEmployeeSupport.BasePackage.LogMessage);
             }
-            EmployeeKidW_Delete.Enabled = EmployeeKidW_Edit.Enabled = EmployeeKidW.Rows.Count > 0;
+            btnGrid1Delete.Enabled = btnGrid1Edit.Enabled = grdGrid1.Rows.Count > 0;
         }
 
         void EmployeeKidW_CurrentChanged(object sender, EventArgs e)
         {
-            Refresh_EmplWeb(EmployeeKidW.CurrentID);
+            Refresh_EmplWeb(grdGrid1.CurrentID);
         }
 
         private void EmployeeKidW_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
-                EmployeeKidW_Add_Click(EmployeeKidW_Edit, null);
+                EmployeeKidW_Add_Click(btnGrid1Edit, null);
         }
 
         private void EmployeeKidSupportW_Add_Click(object sender, EventArgs e)
@@ -277,11 +277,11 @@ namespace ima
             {
                 SyncGrid = false;
                 int recordID = -1;
-                if (sender == EmployeeKidSupportW_Edit)
+                if (sender == btnGrid2Edit)
                 {
-                    if (Locking.IsRecordLocked(titel, EmployeeRightW.CurrentID)) return;
-                    Locking.LockRecord(titel, EmployeeRightW.CurrentID);
-                    recordID = EmployeeRightW.CurrentID;
+                    if (Locking.IsRecordLocked(titel, grdGrid2.CurrentID)) return;
+                    Locking.LockRecord(titel, grdGrid2.CurrentID);
+                    recordID = grdGrid2.CurrentID;
                 }
 
                 if (detailDlg.Setup(recordID, recID) == 0)
@@ -302,7 +302,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(titel, EmployeeRightW.CurrentID);
+                Locking.UnlockOwnRecord(titel, grdGrid2.CurrentID);
                 SyncGrid = true;
                 detailDlg.Dispose();
             }
@@ -313,37 +313,37 @@ namespace ima
             DialogResult res = gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (res == DialogResult.Yes)
             {
-                int rv = DBUtils.SetRecordAsDeleted("TEmpl_Kid_Support", "Support_ID", "Computer_Name", "Modification_Date", GV.gv.UserData.ID.ToString(), EmployeeRightW.CurrentID);
+                int rv = DBUtils.SetRecordAsDeleted("TEmpl_Kid_Support", "Support_ID", "Computer_Name", "Modification_Date", GV.gv.UserData.ID.ToString(), grdGrid2.CurrentID);
                 Refresh_EmplWebKidSupport(-1);
             }
         }
         void Refresh_EmplWebKidSupport(int pUNID)
         {
-            if (!EmployeeRightW.Visible) return;
+            if (!grdGrid2.Visible) return;
             TDataSetStruct dsEmployeeSupport = DBUtils.GetDataSet(string.Format("SELECT ks.UNID as [Support_ID],ks.[right] AS [Right],ks.[right],ks.[year_academic] AS [Academic_year1],ks.[right_acdmic_level] AS [Right_academic_level],ks.right_percent AS [Right_percent],ks.right_name AS [Right_person1],ks.right_name_OTHER AS [Right_person2],ks.right_name_OTHER_OTHER AS [Right_person3],a.right_title AS [Title_of_right],ks.Remark_other AS [Remark_other] FROM [{0}].[dbo].[TEmpl_Kid_Support] ks LEFT OUTER JOIN [{0}].[dbo].[TEmpl_Kid_Right] a ON a.right_title = ks.[right] WHERE ks.[deleted]=0 and ks.kidID = " + recID.ToString(), GV.gv.IMA_MainDBName));
             if (dsEmployeeSupport.BasePackage.Result == 0)
             {
-                EmployeeRightW.Setup(dsEmployeeSupport.dataSet, "Support_ID", GV.gv.UserData.HeadersMultiline);
-                EmployeeRightW.Columns["Title_of_right"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdGrid2.Setup(dsEmployeeSupport.dataSet, "Support_ID", GV.gv.UserData.HeadersMultiline);
+                grdGrid2.Columns["Title_of_right"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (pUNID != -1)
-                    EmployeeRightW.Locate("Support_ID", pUNID);
+                    grdGrid2.Locate("Support_ID", pUNID);
             }
             else
             {
                 FileUtils.WriteInLogIMA("Hiba=" + dsEmployeeSupport.BasePackage.LogMessage);
             }
-            EmployeeKidSupportW_Delete.Enabled = EmployeeKidSupportW_Edit.Enabled = EmployeeRightW.Rows.Count > 0;
+            btnGrid2Delete.Enabled = btnGrid2Edit.Enabled = grdGrid2.Rows.Count > 0;
         }
 
         void EmployeeKidSupportW_CurrentChanged(object sender, EventArgs e)
         {
-            Refresh_EmplWebKidSupport(EmployeeRightW.CurrentID);
+            Refresh_EmplWebKidSupport(grdGrid2.CurrentID);
         }
 
         private void EmployeeKidRightW_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
-                EmployeeKidSupportW_Add_Click(EmployeeKidSupportW_Edit, null);
+                EmployeeKidSupportW_Add_Click(btnGrid2Edit, null);
         }
     }
 }

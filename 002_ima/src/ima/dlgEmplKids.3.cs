@@ -108,9 +108,9 @@ namespace ima
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null)
+            if (disposing && components != null)
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

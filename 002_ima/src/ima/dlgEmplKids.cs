@@ -12,13 +12,11 @@ namespace ima
         private pComponents.pTextBox txtHomePhone;
         private pComponents.pTextBox txtFathersName;
         private pComponents.pTextBox txtFirstName;
-        private pComponents.pTextBox txtLastName;
         private pComponents.pLabel label8;
         private pComponents.pLabel label9;
         private pComponents.pLabel label10;
         private pComponents.pLabel label11;
         private pComponents.pLabel label12;
-        private pComponents.pSpecialDateTimePicker dtBirthDate;
         private pComponents.pLabel label13;
         private pComponents.pLabel label14;
         private pComponents.pTextBox txtHomeAddress;
@@ -28,26 +26,21 @@ namespace ima
         private pComponents.pTextBox txtCurrentSettlement;
         private pComponents.pLabel label17;
         private pComponents.pLabel label16;
-        private pComponents.pMaskedTextBox msInsIDNo;
         private pComponents.pLabel label18;
         private ucUploadedFiles ucFiles;
         private pComponents.pTextBox txtHomeAddressNo;
         private pComponents.pLabel label48;
         private pComponents.pLabel label49;
-        private pComponents.pTabControl tabControl;
         private System.Windows.Forms.TabPage TabGeneral;
-        private System.Windows.Forms.TabPage tabPage1;
         private pComponents.pPanel pzPanel108;
         private pComponents.pLabel pzLabel25;
         private pComponents.pPanel pzPanel104;
         private pComponents.pPanel pzPanelText;
-        private pComponents.pDBGridViewSpecial_Ima2 grdKidsSocStatus;
         private pComponents.pPanel pzPanelMenu;
         private pComponents.pToolButton btnNew11;
         private pComponents.pToolButton btnDel11;
         private pComponents.pToolButton btnEdit11;
         private pComponents.pToolButton btnFind11;
-        private System.Windows.Forms.TabPage TabEducation;
         private pComponents.pPanel pzPanel109;
         private pComponents.pPanel pzPanel110;
         private pComponents.pPanel pzPanel111;
@@ -56,10 +49,7 @@ namespace ima
         private pComponents.pToolButton btnEdit12;
         private pComponents.pToolButton btnFind12;
         private pComponents.pLabel pzLabel1;
-        private pComponents.pDBGridViewSpecial_Ima2 grdEducation;
-        private System.Windows.Forms.TabPage tabPage2;
         private pComponents.pPanel pzPanel107;
-        private pComponents.pToolButton btnEduTmp_new;
         private pComponents.pTextBox txtEduTmp_Description;
         private pComponents.pTextBox txtEduTmp_SelectedAtAdress;
         private pComponents.pLabel label29;
@@ -68,23 +58,17 @@ namespace ima
         private pComponents.pTextBox txtEduTmp_Remarks;
         private pComponents.pTextBox txtEduTmp_Grade;
         private pComponents.pTextBox txtEduTmp_ClassParallel;
-        private pComponents.pComboBox cmbEduTmp_SelectedHours;
         private pComponents.pTextBox txtEduTmp_tblSchools;
         private pComponents.pLabel label23;
         private pComponents.pLabel label26;
-        private pComponents.pToolButton btnFind_EduTmp_tblSchools;
         private pComponents.pTextBox txtEduTmp_BaseSchoolAdress;
-        private pComponents.pMultiColumnCombo cmbEduTmp_BaseSchool;
         private pComponents.pLabel label28;
         private pComponents.pLabel label31;
-        private pComponents.pComboBox cmbEduTmp_EduSpeciality;
         private pComponents.pLabel label32;
         private pComponents.pTextBox txtEduTmp_PersonNo;
         private pComponents.pLabel label33;
         private pComponents.pLabel label34;
-        private pComponents.pComboBox cmbEduTmp_EduDirection;
         private pComponents.pLabel label27;
-        private pComponents.pComboBox cmbEduTmp_EduLevel;
         private pComponents.pLabel label35;
         private pComponents.pLabel label36;
         private pComponents.pLabel label37;
@@ -113,8 +97,9 @@ namespace ima
         public dlgEmplKids()
         {
             InitializeComponent();
-            grdKidsSocStatus.Language = Utils.pLanguageClass.lngMain;
-            grdEducation.Language = Utils.pLanguageClass.lngMain;
+            InitializeRelativeComponent();
+            grdGrid1.Language = Utils.pLanguageClass.lngMain;
+            grdGrid2.Language = Utils.pLanguageClass.lngMain;
         }
         #endregion
 
@@ -137,8 +122,8 @@ namespace ima
                     pzPanel106.Visible = false;
                     pzPanel105.Visible = true;
                     this.Text = "Spouse";
-                    tabControl.TabPages.Remove(tabPage1);
-                    tabControl.TabPages.Remove(TabEducation);
+                    tabMain.TabPages.Remove(tabGrid1);
+                    tabMain.TabPages.Remove(tabGrid2);
                 }
                 else if (relativeType == SysEnums.seEmplRelativeType.ert_SupportedPerson)
                 {
@@ -147,12 +132,12 @@ namespace ima
                 }
                 // The school list is bound to a copy of the shared tblSchools data set, so the
                 // combo cannot change the global table.
-                Functions.FillMultiColumnCombo(cmbEduTmp_BaseSchool, "ddd", " ", GV.gv.tblSchools.dataSet.Copy(), false, true);
-                // Needs cmbEduTmp_BaseSchool filled first, since the level list is narrowed by the
+                Functions.FillMultiColumnCombo(mccDetail13, "ddd", " ", GV.gv.tblSchools.dataSet.Copy(), false, true);
+                // Needs mccDetail13 filled first, since the level list is narrowed by the
                 // selected school.
                 FillEduTmpCombos();
                 
-                Functions.FillCombo(cmbEduTmp_SelectedHours, "SelectedHours", "SelectedHours", "SELECT classificationId as Ident, ClaVal1 as SelectedHours FROM ufnRPTProperty_Select(" + GV.gv.IMA_MainDBName + ".dbo.const_GovClasification_TYPE_SelectionHours_ID, 0)", false, true);
+                Functions.FillCombo(cboDetail5, "SelectedHours", "SelectedHours", "SELECT classificationId as Ident, ClaVal1 as SelectedHours FROM ufnRPTProperty_Select(" + GV.gv.IMA_MainDBName + ".dbo.const_GovClasification_TYPE_SelectionHours_ID, 0)", false, true);
 
                 recID = id;
                 // recID of -1 means a new relative: a placeholder row holding only the employee,
@@ -172,7 +157,7 @@ namespace ima
                     // ReturnPK is read inside the same transaction as the insert, before Commit,
                     // so the new key is taken while the row is still this session's own; reading
                     // it after Commit could pick up another session's row.
-                    recID = DatabaseUtils.DBUtils.ReturnPK("dbo.tEmplsFam", "ID");
+                    recID = DatabaseUtils.DBUtils.ReturnPK("tEmplsFam", "ID");
                     DatabaseUtils.DBUtils.Commit();
                     // A blank tEmplsFam row already exists from here on; DelRecOnExit marks it so
                     // it can be removed if the dialog closes without saving.
@@ -181,7 +166,7 @@ namespace ima
                 else
                 {   
                     Utils.Definitions.TDataSetStruct dataPackage = new Utils.Definitions.TDataSetStruct();
-                    dataPackage = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM dbo.tEmplsFam WITH(NOLOCK) WHERE ID = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
+                    dataPackage = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM tEmplsFam WHERE ID = " + recID.ToString(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
                     // A failed read returns -1 without resetting avoidEvent, so events stay
                     // suppressed on this instance.
                     if (dataPackage.BasePackage.Result != 0)
@@ -197,7 +182,7 @@ namespace ima
                 // speciality, and those lists are only filled by the level change handler.
                 avoidEvent = false;
                 EduTmp_LoadData();
-                ucFiles.Setup("dbo.tEmplsFam", recID, true, false, false, -1, false);
+                ucFiles.Setup("tEmplsFam", recID, true, false, false, -1, false);
 
                 return 0;
             }
@@ -213,7 +198,7 @@ namespace ima
         #region Help Functions
         private void SetDataRowEMP(DataRow drRow)
         {
-            txtLastName.Text = drRow["LastName"].ToString();
+            txtSurname.Text = drRow["LastName"].ToString();
             txtFirstName.Text = drRow["FirstName"].ToString();
             txtFathersName.Text = drRow["FatherName"].ToString();
             txtHomePhone.Text = drRow["HomePhone"].ToString();
@@ -221,12 +206,12 @@ namespace ima
             // BirthDate is stored as an integer and written to the picker as is; a NULL leaves the
             // designer default.
             if (drRow["BirthDate"] != DBNull.Value)
-                dtBirthDate.Value = Convert.ToInt32(drRow["BirthDate"]);
+                dtpBirthDate.Value = Convert.ToInt32(drRow["BirthDate"]);
             txtHomeAddress.Text = drRow["HomeAddress"].ToString();
             txtBirthPlace.Text = drRow["BirthPlace"].ToString();
             cbMarriedWomen.Checked = Utils.gf.GetObjValBool(drRow["MarriedWomenYN"]);
             txtCurrentSettlement.Text = drRow["HomePlace"].ToString();
-            msInsIDNo.Text = drRow["InsIDNo"].ToString();
+            mtbInsuranceNumber.Text = drRow["InsIDNo"].ToString();
             if (drRow["HomeAddressNoTx"] != DBNull.Value)
                 txtHomeAddressNo.Text = Functions.MakeDouble(drRow["HomeAddressNoTx"], 0);
             if (drRow["VisibleDateFrom"] != DBNull.Value)
@@ -239,7 +224,7 @@ namespace ima
             SetTitle(recID, copyID);
             GenerateLoginName(-1);
             GenerateDisplayName(-1);
-            txtLastName.Focus();
+            txtSurname.Focus();
         }
 
         #region Edu_Tab
@@ -247,10 +232,10 @@ namespace ima
         {
             // With no school selected (-1) the levels are the classifications with ClaRID 2 or 3;
             // with a school, only those of that school's OrgType.
-            if (Functions.ComboSelValue(cmbEduTmp_BaseSchool) == -1)
-                Functions.FillCombo(cmbEduTmp_EduLevel, "EduLevel", "ClaRID", "SELECT ClaID, ClaRID FROM dbo.tClasificationView (NOLOCK) WHERE ClaRID =2 OR ClaRID =3", false, true);
+            if (Functions.ComboSelValue(mccDetail13) == -1)
+                Functions.FillCombo(cboDetail1, "ClaID", "ClaRID", "SELECT ClaID, ClaRID FROM tClasificationView WHERE ClaRID =2 OR ClaRID =3", false, true);
             else
-                Functions.FillCombo(cmbEduTmp_EduLevel, "EduLevel", "ClaRID", string.Format("SELECT cla.ClaID, ClaRID FROM dbo.tClasificationView cla WITH(NOLOCK) INNER JOIN dbo.tSchools sch WITH(NOLOCK) ON sch.OrgType=cla.OrgType WHERE (cla.ClaRID =2 OR cla.ClaRID =3) AND sch.ID = {0}", Functions.ComboSelValue(cmbEduTmp_BaseSchool)), false, true);
+                Functions.FillCombo(cboDetail1, "ClaID", "ClaRID", string.Format("SELECT cla.ClaID, ClaRID FROM tClasificationView cla INNER JOIN tSchools sch ON sch.OrgType=cla.OrgType WHERE (cla.ClaRID =2 OR cla.ClaRID =3) AND sch.ID = {0}", Functions.ComboSelValue(mccDetail13)), false, true);
         }
 
         private void cmbEduTmp_EduLevel_SelectedIndexChanged(object sender, EventArgs e)
@@ -260,12 +245,12 @@ namespace ima
                 int eduLevelID;
                 // SelectedValue can be null or DBNull while the list is empty or cleared; -1 then
                 // fills direction and speciality with no rows, as no level has that ID.
-                if (cmbEduTmp_EduLevel.SelectedValue == null || cmbEduTmp_EduLevel.SelectedValue == DBNull.Value)
+                if (cboDetail1.SelectedValue == null || cboDetail1.SelectedValue == DBNull.Value)
                     eduLevelID = -1;
                 else
-                    eduLevelID = Convert.ToInt32(cmbEduTmp_EduLevel.SelectedValue);
-                Functions.FillCombo(cmbEduTmp_EduDirection, "DirectionName", "DirectionID", "SELECT DirectionID, DirectionName FROM dbo.tEduDirections WITH(NOLOCK) WHERE EduLevelID = " + eduLevelID.ToString() + " ORDER BY DirectionName", false, true);
-                Functions.FillCombo(cmbEduTmp_EduSpeciality, "SpecialityName", "SpecialityID", "SELECT SpecialityID, SpecialityName FROM dbo.tEduSpecialities WITH(NOLOCK) WHERE EduLevelID = " + eduLevelID.ToString() + " ORDER BY SpecialityName", false, true);
+                    eduLevelID = Convert.ToInt32(cboDetail1.SelectedValue);
+                Functions.FillCombo(cboDetail2, "DirectionID", "DirectionName", "SELECT DirectionID, DirectionName FROM tEduDirections WHERE EduLevelID = " + eduLevelID.ToString() + " ORDER BY DirectionName", false, true);
+                Functions.FillCombo(cboDetail3, "SpecialityID", "SpecialityName", "SELECT SpecialityID, SpecialityName FROM tEduSpecialities WHERE EduLevelID = " + eduLevelID.ToString() + " ORDER BY SpecialityName", false, true);
             }
         }
 
@@ -273,20 +258,20 @@ namespace ima
         {
             // Only one education record is shown per relative: the one with the highest ID, so the
             // newest if several exist.
-            Utils.Definitions.TDataSetStruct dataPackage = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT TOP 1 * FROM dbo.tEmplsFamEduTmp WITH(NOLOCK) WHERE EmplFamID = {0} ORDER BY ID DESC", recID));
+            Utils.Definitions.TDataSetStruct dataPackage = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM tEmplsFamEduTmp WHERE EmplFamID = {0} ORDER BY ID DESC LIMIT 1", recID));
             if (dataPackage.BasePackage.Result == 0 && dataPackage.dataSet.Tables[0].Rows.Count > 0)
             {
                 DataRow drRow = dataPackage.dataSet.Tables[0].Rows[0];
                 // tmpLocID keeps the ID of the loaded record, or -1 when there is none, so a later
                 // save can tell update from insert.
                 tmpLocID = FinFunc.GetObjValInt(drRow["ID"], -1);
-                Functions.SetComboValue(cmbEduTmp_BaseSchool, drRow["ddd"]);
+                Functions.SetComboValue(mccDetail13, drRow["ddd"]);
                 if (drRow["EduLevelID"] != DBNull.Value)
-                    cmbEduTmp_EduLevel.SelectedValue = (int)drRow["EduLevelID"];
+                    cboDetail1.SelectedValue = (int)drRow["EduLevelID"];
                 if (drRow["EduDirectionID"] != DBNull.Value)
-                    cmbEduTmp_EduDirection.SelectedValue = (int)drRow["EduDirectionID"];
+                    cboDetail2.SelectedValue = (int)drRow["EduDirectionID"];
                 if (drRow["EduSpecialityID"] != DBNull.Value)
-                    cmbEduTmp_EduSpeciality.SelectedValue = (int)drRow["EduSpecialityID"];
+                    cboDetail3.SelectedValue = (int)drRow["EduSpecialityID"];
                 txtEduTmp_SelectedAtAdress.Text = drRow["SelectedAtAdress"].ToString();
                 txtEduTmp_PersonNo.Text = drRow["PersonNo"].ToString();
                 txtEduTmp_Description.Text = drRow["Description"].ToString();
@@ -295,7 +280,7 @@ namespace ima
                 txtEduTmp_BaseSchoolAdress.Text = drRow["BaseSchoolAdress"].ToString();
                 // Hours are matched by text, as the combo's value member is SelectedHours and not
                 // the classification ID.
-                Functions.SetComboValueString(cmbEduTmp_SelectedHours, drRow["SelectedHours"].ToString());
+                Functions.SetComboValueString(cboDetail5, drRow["SelectedHours"].ToString());
                 txtEduTmp_Remarks.Text = drRow["Remarks"].ToString();
                 txtEduTmp_tblSchools.Text = drRow["School"].ToString();
                 txtEduTmp_Grade.Text = drRow["Grade"].ToString();

@@ -26,10 +26,10 @@ namespace ima
         {
             c0f3b1923e17a85d5599a080ecc2b63b5 = true;
 
-            c78c85fcb76181fa9f917b1e4818ff035.HideTabs = true;
+            tabItem.HideTabs = true;
             this.recID = id;
             // The dialog works in new-record mode only when the id passed in is -1.
-            c0bf826b362eb6167ecf9bf308771a463 = this.recID == -1;
+            isNew = this.recID == -1;
             templateID = TemplateID;
 
             cb0afdf07bdbc5d7c92b6db6bcd4745b4 = UseGroups;
@@ -182,7 +182,7 @@ namespace ima
 
                 CheckStatusIdtDependings();
 
-                cdf08238b3326052e7fbe40bac5139d81.Setup(SettingsFromDB.BarcodeType, recID, NamesOfTables.ITEMS.TABLE_NAME);
+                ucBarCodeItem.Setup(SettingsFromDB.BarcodeType, recID, NamesOfTables.ITEMS.TABLE_NAME);
 
                 c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = true;
 
@@ -226,7 +226,7 @@ namespace ima
 
             dsStruct = default(TDataSetStruct);
             dsStruct = DatabaseUtils.DBUtils.GetDataSet(GET_HISTORY_NEW_SELECT_QUERY(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
-            c040068e7172be5d23d8055ca1d6dc427 = dsStruct.dataSet;
+            dsHistroyChanged = dsStruct.dataSet;
         }
 
         private void CheckRightsForActualRecords()
@@ -255,7 +255,7 @@ namespace ima
                     i++;
                 }
 
-                ca3332a410c8ab4391f166e30e65af293.Enabled = ca3332a410c8ab4391f166e30e65af293.Enabled && !cac7bc91b93502c914929208f4dbc42dc;
+                ucFields.Enabled = ucFields.Enabled && !cac7bc91b93502c914929208f4dbc42dc;
             }
 
             // This combo is disabled when the item is locked or the other flag is set, whatever

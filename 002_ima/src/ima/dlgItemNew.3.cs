@@ -36,7 +36,7 @@ namespace ima
                                            oneRow[A.c_FieldName_Numeric_Value].ToString() == A.c_DataSet_True_Value,
                                            FinFunc.GetObjValInt(oneRow[A.c_FieldName_Technology_ID], -1),
                                            oneRow[A.c_FieldName_Visibility].ToString() == A.c_DataSet_True_Value);
-                    newTemplateField.Parent = ca3332a410c8ab4391f166e30e65af293;
+                    newTemplateField.Parent = ucFields;
                     // With Top docking, each field added later is placed above the earlier ones,
                     // so the query's row order decides the layout. TabIndex only sets keyboard
                     // order.
@@ -321,7 +321,7 @@ namespace ima
                 GetExtraUnitOfMeasures(-1);
             }
 
-            SetUnitOfMeasureButtons();
+            UpdateExtraPriceButtons();
         }
 
         public void GetExtraUnitOfMeasures(int LocateID)
@@ -353,7 +353,7 @@ namespace ima
                 FileUtils.WriteInLogIMA(A.c_MsgGetConnection + ds.BasePackage.LogMessage);
             }
 
-            SetUnitOfMeasureButtons();
+            UpdateExtraPriceButtons();
         }
 
         private void ExtraUnitOfMeasuresEdit_Click(object sender, EventArgs e)
@@ -419,17 +419,17 @@ namespace ima
         {
             // This relies on the extra-units tab sitting at index 6. Reordering the tabs changes
             // which page triggers this reload.
-            if (c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex == 6)
+            if (tabItem.SelectedIndex == 6)
             {
                 GetExtraUnitOfMeasures(c6f6c0a80c17512d8a9ee05cbaf93eb7b.CurrentID);
             }
 
             // Tools and the other list reload with their current selection kept. Operations always
             // reload with no row located.
-            if (c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == c2d5191f34248d4494d123df71d804199)
+            if (tabItem.SelectedTab == c2d5191f34248d4494d123df71d804199)
             {
                 GetItemTool(c562af13c4d3ae1169d60df1d1bc2ca3f.CurrentID);
-                GetItemTurn(c52949306991072f8600a145771d22e23.CurrentID);
+                tabDocTypeGrPricing_GetData(c52949306991072f8600a145771d22e23.CurrentID);
                 GetItemOperation(-1);
             }
         }

@@ -76,11 +76,11 @@ namespace ima
         string getExtraFieldsValues()
         {
             string ItemTemplateValues = "";
-            for (int i = 0; i < ca3332a410c8ab4391f166e30e65af293.Controls.Count; i++)
+            for (int i = 0; i < ucFields.Controls.Count; i++)
             {
                 // Every child control must be a ucItemTemplateField, or the cast yields null and
                 // the call throws. Values are appended in control order after the text box.
-                ItemTemplateValues += (ca3332a410c8ab4391f166e30e65af293.Controls[i] as ucItemTemplateField).ReturnValue();
+                ItemTemplateValues += (ucFields.Controls[i] as ucItemTemplateField).ReturnValue();
             }
             if (ItemTemplateValues == "")
                 ItemTemplateValues = "";
@@ -175,8 +175,8 @@ namespace ima
             // Loading order: the sub-controls are set up for this item first, then each tab's data
             // is fetched with no row to locate.
             c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = false;
-            c5f25d13d035574b892bd17e2a4f94098.Setup("Item", recID, true, false, false, -1, false);
-            ce52f886b555406e3ede1c8dc64dc8d9f.Setup("Item", recID, true);
+            ucFiles.Setup("Item", recID, true, false, false, -1, false);
+            ucPhotos.Setup("Item", recID, true);
             GetPartnerLinkData(-1);
             GetPartnerCatalogData();
             tabExtraPriceLinks_GetData(-1);
@@ -316,9 +316,9 @@ namespace ima
         {
             // Disposing the container also disposes the components registered with it before the
             // base form is disposed.
-            if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+            if (disposing && (components != null))
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -7,7 +7,7 @@ namespace ima
         static class A
         {
             public const string c_TableName_ItemPartnerLink = "ItemPartnerLink", c_TableName_ItemMaterial = "ItemMaterial",
-                c_TableName_ItemUOMExchangeRatio = "ItemUOMExchangeRatio";
+                c_TableName_ItemUOMExchangeRatio = "ItemPrices";
             public const string c_FieldName_ID = "ID", c_FieldName_Name = "Name", c_FieldName_Item_ID = "Item_ID",
                 c_FieldName_Text_Value = "Text_Value", c_FieldName_Numeric_Value = "Numeric_Value", c_FieldName_Technology_ID = "Technology_ID",
                 c_FieldName_Visibility = "Visibility", c_FieldName_Sort_Order = "Sort_Order", c_FieldName_Partner_Link_ID = "Partner_Link_ID",
@@ -37,14 +37,15 @@ namespace ima
                 "WHERE m.Item_ID = {0} AND m.Delete_Date IS NULL";
             // The item's base unit (the first unit of measure).
             public const string c_SelectIDFromUnitOfMeasures = "SELECT ID FROM UnitOfMeasures ORDER BY ID LIMIT 1";
-            // The item is appended: gives it its base unit's exchange ratio row when it has none.
+            // The item is appended: gives it its base unit's exchange ratio row (ItemPrices: the item's units with their
+            // ratio and price, which StockFunctions.RecalcItemPrices keeps) when it has none.
             public const string c_AlterTableDummyInsert =
-                "INSERT INTO ItemUOMExchangeRatio (Item_ID, Unit_Of_Measure_ID, Default_Exch_Ratio, Min_Quantity_Manual_Input) " +
-                "SELECT i.ID, (SELECT MIN(ID) FROM UnitOfMeasures), 1, 0 FROM items i WHERE NOT EXISTS (SELECT 1 FROM ItemUOMExchangeRatio r WHERE r.Item_ID = i.ID) AND i.ID = ";
+                "INSERT INTO ItemPrices (Item_ID, Unit_Of_Measure_ID, Default_Exch_Ratio, Min_Quantity_Manual_Input) " +
+                "SELECT i.ID, (SELECT MIN(ID) FROM UnitOfMeasures), 1, 0 FROM items i WHERE NOT EXISTS (SELECT 1 FROM ItemPrices r WHERE r.Item_ID = i.ID) AND i.ID = ";
             // {0}: the user's language, {1}: the item.
             public const string c_SelectXFromExtraUMForItemByID =
                 "SELECT r.ID AS UOM_Exch_Ratio_ID, r.Default_Exch_Ratio, r.Min_Quantity_Manual_Input, IFNULL(l.Symbol, u.Symbol) AS Symbol, '' AS Data " +
-                "FROM ItemUOMExchangeRatio r JOIN UnitOfMeasures u ON u.ID = r.Unit_Of_Measure_ID " +
+                "FROM ItemPrices r JOIN UnitOfMeasures u ON u.ID = r.Unit_Of_Measure_ID " +
                 "LEFT JOIN UnitOfMeasures_Lang l ON l.UnitOfMeasure_ID = u.ID AND l.Language_ID = {0} WHERE r.Item_ID = {1}";
             // {0}: the item.
             public const string c_SelectXFromItemsOperationByItemID =

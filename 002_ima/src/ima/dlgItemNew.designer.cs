@@ -168,7 +168,7 @@ namespace ima {
 
                 History.JoinData joinData = new History.JoinData(jc);
 
-                if(newRecord == false)
+                if(isNew == false)
                 {
                     bool s = History.UpdateHistory(/*gf.GetLangValue(1244680)*/"Itemcategory", /*gf.GetLangValue(1249825)*/"Item", recID, dsHistoryOrig, DataSetSelectRecord(), joinData);
                     History.UpdateItemTemplateHistory(myUCItemTemplateFields, GetFieldDictionary(), recID);

@@ -291,6 +291,15 @@ namespace ima
             return 0;
         }
 
+        /// <summary>
+        /// Opens the booking of a bank journal line's cost (dlgBankJournalLineEditOtherCurrency: the line bjlID, its
+        /// remaining amount, date and text) to a vehicle, as Setup does for a purchase line. Returns 0.
+        /// </summary>
+        public int Setup_BJL(int bjlID, double amount, int date, string bjlText)
+        {
+            return Setup(bjlID, amount, date, bjlText);
+        }
+
         /// <summary>The vehicles the cost can be booked to.</summary>
         private void RefreshVehicles()
         {

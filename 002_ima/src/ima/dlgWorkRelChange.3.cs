@@ -69,7 +69,7 @@ namespace ima {
                             cbBanType.Focus();
                             return;
                         }
-                        SysEnums.sePayrollBanType banType = GetBanType();
+                        SysEnums.sePayrollBanType banType = GetPayrollBanType();
                         // GetObjValDecimal gives the fallback 0 when the text is empty or will not
                         // parse, so text that is not a number is rejected the same way as zero.
                         if (banType == SysEnums.sePayrollBanType.pbtt_amount && FinFunc.GetObjValDecimal(tbBanAmount.Text, 0) == 0) {
@@ -265,7 +265,7 @@ namespace ima {
                 // Second pass: build the SQL for the change type. recID of -1 means a new row, and
                 // isInsert remembers that even after recID is set from the inserted key further
                 // down.
-                MySql.Data.MySqlClient.MySqlCommand myCommand = null;
+                System.Data.Common.DbCommand myCommand = null;
 
                 bool isInsert = false;
                 // The command factory chosen here must match the SQL text set below, INSERT for a

@@ -68,7 +68,7 @@ namespace ima
                 MyApp.FillGroup_pr_benefit_values(cf8b0e223e83fe60108ff7035f65d71bb, PR_Version, c4843952c96e73cfcdb5fb0ae807a9829.Value, c9f6d3f9265571f52b309e78cee79c3c2);
                 // Call this directly so controls that depend on the benefit type match the newly
                 // filled group.
-                cbBenefitType_SelectedIndexChanged();
+                cmbDiscountType_SelectedIndexChanged();
                 c0f3b1923e17a85d5599a080ecc2b63b5 = false;
             }
         }
@@ -111,7 +111,7 @@ namespace ima
                 c41aea3a4967c3a5c27c89a0383b9c33c.SelectedValue = 1;
                 // Run the closure-type handler after setting the type by code, because a
                 // programmatic SelectedValue change is routed through it here explicitly.
-                cbClosureType_SelectedIndexChanged(null, null);
+                cmbFamilyDiscStatementType_SelectedValueChanged(null, null);
                 ceeef46f9bbfd615017788a26ed5b5d21.Checked = true;
                 c2a5727751473ef16851d2fdae04226fe.Text = Functions.MakeDouble(MyApp.WorkingCompany.PayrollClosureAll);
                 c9f1abbf47847dc1a28c5e0a950c63d91.Enabled = ca232da1322cd4fe1c0c54304a0dbaafe.Enabled = false;
@@ -123,7 +123,7 @@ namespace ima
                 c0969a6aac9c3006d26e00908ced5b649.Enabled = true;
                 // Rerun the closure-type handler so the controls it governs return to the current
                 // type's state after unlocking.
-                cbClosureType_SelectedIndexChanged(null, null);
+                cmbFamilyDiscStatementType_SelectedValueChanged(null, null);
             }
         }
 

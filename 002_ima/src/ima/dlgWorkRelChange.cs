@@ -190,7 +190,7 @@ namespace ima
             // Existing records are loaded into the controls first, so the date read next is the
             // stored one and not wrStartDate.
             if (recID != -1) {
-                new_ (dr);
+                fillForm (dr);
 
                 // The condition is empty, so the check looks only at the employee and the year and
                 // month of the loaded date.

@@ -59,7 +59,7 @@ namespace ima
 						System.Windows.Forms.Application.DoEvents();
 					}
 					DBUtils.Commit();
-					DialogResult iRes = gf.pMessage(GV.GetMsgStr(6385));
+					DialogResult iRes = gf.pMessage(GV.gv.GetMsgStr(6385));
 				}
 				else
 					gf.pMessage(ds_struct.BasePackage.LogMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -111,7 +111,7 @@ namespace ima
 						System.Windows.Forms.Application.DoEvents();
 					}
 					TBaseStruct BasePackage_1 = DBUtils.Commit();
-					DialogResult iRes = gf.pMessage(GV.GetMsgStr(6385));
+					DialogResult iRes = gf.pMessage(GV.gv.GetMsgStr(6385));
 				}
 				else
 					gf.pMessage(ds_struct.BasePackage.LogMessage, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -209,7 +209,7 @@ namespace ima
 					pProgressBar_ParticipantsGUID.Value += 1;
 				}
 				TBaseStruct BasePackage_c = DBUtils.Commit();
-				MessageBox.Show(GV.GetMsgStr(6385));
+				MessageBox.Show(GV.gv.GetMsgStr(6385));
 			}
 			catch
 			{
@@ -250,7 +250,7 @@ namespace ima
 					System.Windows.Forms.Application.DoEvents();
 				}
 				TBaseStruct BasePackage_c = DBUtils.Commit();
-				System.Windows.Forms.DialogResult iRes = MessageBox.Show(GV.GetMsgStr(6385));
+				System.Windows.Forms.DialogResult iRes = MessageBox.Show(GV.gv.GetMsgStr(6385));
 			}
 			catch
 			{
@@ -274,7 +274,7 @@ namespace ima
 					DBUtils.RunOneSQLwException(string.Format("update pcards set pin_to_date = '{0}' where tra_guid = {1} and id is null", gf.DateToInt(gf.IntToDate(FinFunc.GetObjValInt(dr["pin_to_date"], -1)).AddDays(1)), FinFunc.GetObjValInt(dr["tra_guid"], -1)), false);
 				}
 				TBaseStruct BasePackage_c = DBUtils.Commit();
-				System.Windows.Forms.DialogResult iRes = MessageBox.Show(GV.GetMsgStr(6385));
+				System.Windows.Forms.DialogResult iRes = MessageBox.Show(GV.gv.GetMsgStr(6385));
 			}
 			catch (System.Exception ex)
 			{
@@ -294,7 +294,7 @@ namespace ima
 				if (Response_Mssql.BasePackage.Result != 0)
 				{
 					FileUtils.WriteInLogIMA("DBUtils.ConnectToMsqlDataBase: " + Response_Mssql.BasePackage.LogMessage);
-					MessageBox.Show(GV.GetMsgStr(6336));
+					MessageBox.Show(GV.gv.GetMsgStr(6336));
 					return;
 				}
 				pDBGridViewSpecial_1.Setup(Response_Mssql.dataSet, "ses_id");
@@ -332,7 +332,7 @@ namespace ima
 					}
 				}
 				TBaseStruct trans_struct_1 = DBUtils.Commit();
-				System.Windows.Forms.DialogResult iRes = MessageBox.Show(GV.GetMsgStr(6385));
+				System.Windows.Forms.DialogResult iRes = MessageBox.Show(GV.gv.GetMsgStr(6385));
 			}
 			catch (System.Exception err)
 			{

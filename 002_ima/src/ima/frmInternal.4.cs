@@ -200,9 +200,9 @@ namespace ima
                                 // The folder name is the decrypted MenuText with invalid path
                                 // characters stripped, so two texts that differ only in stripped
                                 // characters share one folder.
-                                if (!Directory.Exists(@"D:\TopTypeData\" + Functions.RemoveInvalidFilePathCharacters(EncryptDecrypt.Decrypt(d["MenuText"].ToString(), GV.gv.EncodePwd), "")))
+                                if (!Directory.Exists(@"D:\TopTypeData\" + Functions.RemoveInvalidFilePathCharacters(EncodeDecode.DecryptNew(d["MenuText"].ToString(), GV.gv.EncodePwd), "")))
                                 {
-                                    Directory.CreateDirectory(@"D:\TopTypeData\" + Functions.RemoveInvalidFilePathCharacters(EncryptDecrypt.Decrypt(d["MenuText"].ToString(), GV.gv.EncodePwd), ""));
+                                    Directory.CreateDirectory(@"D:\TopTypeData\" + Functions.RemoveInvalidFilePathCharacters(EncodeDecode.DecryptNew(d["MenuText"].ToString(), GV.gv.EncodePwd), ""));
                                 }
                                 // The grid is reloaded with this record's data before each export,
                                 // since ExportfromCode writes whatever the grid holds at that
@@ -211,8 +211,8 @@ namespace ima
                                 // The file name joins the cleaned menu text and MenuIDPK, so
                                 // records under the same MenuText get distinct PDF names as long
                                 // as their keys differ.
-                                String Final = Functions.RemoveInvalidFilePathCharacters(EncryptDecrypt.Decrypt(d["MenuText"].ToString(), GV.gv.EncodePwd), "") + "-" + Functions.RemoveInvalidFilePathCharacters(d["MenuIDPK"].ToString(), "");
-                                c8ee5a8713c9a7d499c7702a975ef8ca0.ExportfromCode(@"D:\TopTypeData\" + Functions.RemoveInvalidFilePathCharacters(EncryptDecrypt.Decrypt(d["MenuText"].ToString(), GV.gv.EncodePwd), "") + @"\" + Final + ".pdf");
+                                String Final = Functions.RemoveInvalidFilePathCharacters(EncodeDecode.DecryptNew(d["MenuText"].ToString(), GV.gv.EncodePwd), "") + "-" + Functions.RemoveInvalidFilePathCharacters(d["MenuIDPK"].ToString(), "");
+                                c8ee5a8713c9a7d499c7702a975ef8ca0.ExportfromCode(@"D:\TopTypeData\" + Functions.RemoveInvalidFilePathCharacters(EncodeDecode.DecryptNew(d["MenuText"].ToString(), GV.gv.EncodePwd), "") + @"\" + Final + ".pdf");
                             }
                         }
                         catch (Exception ex)

@@ -1241,6 +1241,15 @@ namespace pComponents
             WrapTitle = MultilineTitle;
             this.Setup(ds, OrderColumnIndex, Order);
         }
+        /// <summary>
+        /// The same for one table of a data set (a copy of it is bound); a missing (null) table throws.
+        /// </summary>
+        public void Setup(System.Data.DataTable table, int OrderColumnIndex, TOrderType Order, TRecordCheckMode CheckMode, bool MultilineTitle)
+        {
+            System.Data.DataSet ds = new System.Data.DataSet();
+            ds.Tables.Add(table.Copy());
+            this.Setup(ds, OrderColumnIndex, Order, CheckMode, MultilineTitle);
+        }
         public void Locate(string FieldName, object FieldValue)
         {
             try

@@ -524,5 +524,61 @@ namespace ima.HR
             if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0) return -1;
             return FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][0], -1);
         }
+
+        /// <summary>
+        /// The employee's family members at date (yyyymmdd), from his relatives (empRelative; a
+        /// relative type is stored as seEmplRelativeType + 1, as dlgEmployee's grids read it): those
+        /// not deleted and born by then. spouse is the spouse among them (null when none),
+        /// marriageDate his marriage date (-1 when none is known), year the date's year and count
+        /// the number of members, as text.
+        /// </summary>
+        public static List<FamilyData.Member> GetFamilyMembers(int emplID, int date, out string year, out string count, out int marriageDate, out FamilyData.Member spouse)
+        {
+            List<FamilyData.Member> members = new List<FamilyData.Member>();
+            spouse = null;
+            marriageDate = -1;
+            year = (date / 10000).ToString();
+            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(string.Format(
+                "SELECT * FROM empRelative WHERE EmployeeID = {0} AND deleted IS NULL AND (birthdate IS NULL OR birthdate <= {1}) ORDER BY ID", emplID, date));
+            if (ds.BasePackage.Result != 0)
+                FileUtils.WriteInLogIMA("Employee.GetFamilyMembers: " + ds.BasePackage.LogMessage);
+            else
+                foreach (DataRow row in ds.dataSet.Tables[0].Rows)
+                {
+                    FamilyData.Member member = new FamilyData.Member(row);
+                    members.Add(member);
+                    if (member.RelativeType == seEmplRelativeType.ert_Spouse && spouse == null)
+                    {
+                        spouse = member;
+                        marriageDate = member.MarriageDate;
+                    }
+                }
+            count = members.Count.ToString();
+            return members;
+        }
+
+        /// <summary>
+        /// The employee's relatives at date (yyyymmdd) as the family discount check reads them
+        /// (relationtype: the stored relative type, 1 for a supported child), with his first name
+        /// (title: none is kept), the marriage date of his spouse (-1 when none is known) and, in
+        /// employee, the spouse's name (empty when he has none).
+        /// </summary>
+        public static List<SP_NM_003_employeedependentchild> GetDependentChildren(int emplID, int date, out string title, out string firstName,
+            out int familyTypeDate, out SP_NM_003_employeedependentchild employee)
+        {
+            string year, count;
+            FamilyData.Member spouse;
+            List<FamilyData.Member> members = GetFamilyMembers(emplID, date, out year, out count, out familyTypeDate, out spouse);
+            employee = new SP_NM_003_employeedependentchild { employee_id = emplID, nameOfpartner = spouse == null ? "" : (spouse.FirstName + " " + spouse.LastName).Trim() };
+            List<SP_NM_003_employeedependentchild> children = new List<SP_NM_003_employeedependentchild>();
+            foreach (FamilyData.Member m in members)
+                children.Add(new SP_NM_003_employeedependentchild { id = m.ID, employee_id = emplID, name = (m.FirstName + " " + m.LastName).Trim(),
+                    relationtype = (int)m.RelativeType + 1, birthdate = m.BirthDate, nameOfpartner = employee.nameOfpartner });
+            title = "";
+            firstName = "";
+            TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT name_1 FROM employees WHERE id = " + emplID);
+            if (ds.BasePackage.Result == 0 && ds.dataSet.Tables[0].Rows.Count > 0) firstName = ds.dataSet.Tables[0].Rows[0]["name_1"].ToString();
+            return children;
+        }
     }
 }

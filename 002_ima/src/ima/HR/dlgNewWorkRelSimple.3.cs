@@ -324,10 +324,11 @@ namespace ima.HR
                 }
             }
             // This is reached only when the close was not cancelled: the user answered Yes, or
-            // nothing had changed. The record recID is then deleted from EmplWorkRelData.
+            // nothing had changed. The record recID that Setup inserted is then deleted from
+            // empl_workrelation.
             if (DelRecOnExit)
             {
-                int res = DBUtils.DeleteRecord("EmplWorkRelDataBase", "EmplWorkRelData", recID, false, false, true);
+                int res = DBUtils.DeleteRecord("empl_workrelation", "ID", recID, false, false, true);
             }
 
             // Grid layout is saved only on a close that goes through. Every cancelled path returns

@@ -12,8 +12,8 @@ namespace ima.HR
         #region EmployeeStatus_Changed
         private void EmployeeStatus_Changed(Object sender, EventArgs e)
         {
-            SysEnums.seEmployeeStatusType statusType = (SysEnums.seEmployeeStatusType)FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cab232ab9b7730eaa999db8f00e0a39f7, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1632090), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1677672)), 2);
-            string code = Functions.GetOneColFromCombo(c437cb67b3000facaafe4c8a9c1479d61, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2217260), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2217237));
+            SysEnums.seEmployeeStatusType statusType = (SysEnums.seEmployeeStatusType)FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbEmployee_WorkRelation, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1632090), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1677672)), 2);
+            string code = Functions.GetOneColFromCombo(cbxJobCategory, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2217260), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2217237));
             SysEnums.seCompanyTaxType taxType = A.cb66a2f0cfe4bc182275faf5663a3681b.c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c8702c8b8c522fe2805e2daccf9f6fa08;
 
             //codes for which the additional options are not offered
@@ -48,17 +48,17 @@ namespace ima.HR
             {
                 // When options are not allowed, the selection is reset to its first entry and the
                 // check box is cleared before both are disabled, so no hidden value is kept.
-                c9d63eca9aba19391bda6633d469e3ec5.Visible = false;
-                c3b575b7c2e62cadbcb8598c9ef9b8baf.SelectedIndex = 0;
-                c8826d1399b24c1e780549c907232d50a.Checked = false;
-                c8826d1399b24c1e780549c907232d50a.Enabled = false;
-                c3b575b7c2e62cadbcb8598c9ef9b8baf.Enabled = false;
+                plEnterpreneur.Visible = false;
+                cbVentureBase.SelectedIndex = 0;
+                chbPartallyPaysTax.Checked = false;
+                chbPartallyPaysTax.Enabled = false;
+                cbVentureBase.Enabled = false;
             }
             else
             {
-                c8826d1399b24c1e780549c907232d50a.Enabled = true;
-                c3b575b7c2e62cadbcb8598c9ef9b8baf.Enabled = true;
-                c9d63eca9aba19391bda6633d469e3ec5.Visible = statusType == SysEnums.seEmployeeStatusType.JointVenture || statusType == SysEnums.seEmployeeStatusType.Entrepreneur;
+                chbPartallyPaysTax.Enabled = true;
+                cbVentureBase.Enabled = true;
+                plEnterpreneur.Visible = statusType == SysEnums.seEmployeeStatusType.JointVenture || statusType == SysEnums.seEmployeeStatusType.Entrepreneur;
             }
 
             //codes for which the check box is hidden for a joint venture
@@ -85,11 +85,11 @@ namespace ima.HR
             bool showCheck = statusType != SysEnums.seEmployeeStatusType.JointVenture || Array.IndexOf(jointVentureCodes, code) < 0;
             if (!showCheck)
             {
-                cee4e4bcc0598b7d3485d7924bfcd459a.Checked = false;
-                cee4e4bcc0598b7d3485d7924bfcd459a.Visible = false;
+                chbPaysTax.Checked = false;
+                chbPaysTax.Visible = false;
             }
             else
-                cee4e4bcc0598b7d3485d7924bfcd459a.Visible = true;
+                chbPaysTax.Visible = true;
 
             // The panel visibility is changed only under this tax type. Under any other tax type
             // it keeps its previous state.
@@ -138,7 +138,7 @@ namespace ima.HR
                 if (
                        object.ReferenceEquals(ctrl.Parent, cc459e636c4172a05049b0c06ac2d15c5)
                     || object.ReferenceEquals(ctrl.Parent, c6beac08dcfa17a165741a5353f02ca02)
-                    || object.ReferenceEquals(ctrl.Parent, c9d63eca9aba19391bda6633d469e3ec5)
+                    || object.ReferenceEquals(ctrl.Parent, plEnterpreneur)
                     || object.ReferenceEquals(ctrl.Parent, cad117c03098f0c05ad97ef09bbc7d908)
                     || object.ReferenceEquals(ctrl.Parent, ca8fa653ab8196a6d17b46b4d9b5f3b90)
 
@@ -207,7 +207,7 @@ namespace ima.HR
             c6beac08dcfa17a165741a5353f02ca02.BringToFront();
             // These panels can overlap others after the moves, so they are brought to the front to
             // remain clickable.
-            c9d63eca9aba19391bda6633d469e3ec5.BringToFront();
+            plEnterpreneur.BringToFront();
             ca8fa653ab8196a6d17b46b4d9b5f3b90.BringToFront();
         }
         #endregion
@@ -390,7 +390,7 @@ namespace ima.HR
             if (!IsDataLoadFinished)
                 return;
             IsDataLoadFinished = false;
-            SysEnums.sePayrollBanType BanType = c86b5ad46b646789cf01d9d8f1c30cd7b();
+            SysEnums.sePayrollBanType BanType = GetPayrollBanType();
             // When the check box is checked, the enabled state of the percent and amount fields is
             // left as it was.
             switch (cca4911a5a4191a22d2cb498558a7cd06.Checked)
@@ -463,8 +463,8 @@ namespace ima.HR
         protected override void Dispose(bool disposing)
         {
             // This component is disposed only on an explicit dispose, not from the finalizer path.
-            if (disposing && c26b9f2ee37d7f5930c8883513c4e98ab != null)
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+            if (disposing && components != null)
+                components.Dispose();
             base.Dispose(disposing);
         }
         #endregion Dispose

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using DatabaseUtils;
+using MySql.Data.MySqlClient;
 using pComponents;
 using Utils;
 using Utils.Definitions;
@@ -31,7 +32,17 @@ namespace ima.HR
             collapsePanel1.Controls.Add(nudYear);
             collapsePanel1.Controls.Add(nudLastDays);
             collapsePanel1.Controls.Add(nudHoliDays);
-            grdemployee.CellDoubleClick += new DataGridViewCellEventHandler(_dgvP_CellDoubleClick);
+            // The employee grid's own selection buttons.
+            tsbSelectAll.Image = global::ima.Properties.Resources.check;
+            tsbSelectAll.Name = "tsbSelectAll";
+            tsbSelectAll.Text = "Tout sélectionner";
+            tsbSelectAll.Click += new EventHandler(_tsbSelectAll_Click);
+            tsbUnSelect.Image = global::ima.Properties.Resources.Uncheck;
+            tsbUnSelect.Name = "tsbUnSelect";
+            tsbUnSelect.Text = "Rétablir la sélection";
+            tsbUnSelect.Click += new EventHandler(tsbUnSelect_Click);
+            poGridMenuEmployeeCol.Items.Add(tsbSelectAll);
+            poGridMenuEmployeeCol.Items.Add(tsbUnSelect);
         }
 
         #region The pieces' controls
@@ -54,6 +65,8 @@ namespace ima.HR
         private pDBGridViewSpecial_Ima2 cd6a4056707063b58cca82b7dd56c3d57 { get { return grdmilitaryroulement; } }
         private pNumericUpDown c6bc350dae65c4b61939383403e2c9926 { get { return nudYear; } }
 
+        private ToolStripButton tsbSelectAll = new ToolStripButton();
+        private ToolStripButton tsbUnSelect = new ToolStripButton();
         /// <summary>The year of the declaration (DoSEK, GetFile).</summary>
         private pNumericUpDown nudYear = new pNumericUpDown();
         /// <summary>Days of the last period and holidays (CreateKRTaxFile).</summary>
@@ -85,7 +98,7 @@ namespace ima.HR
         private List<StaffInOut> c66c74e3899150c9b593136c4d5207dca = new List<StaffInOut>();
         private AdmitPeriod c856ef8dcd0b2102b26b479aa10255538 = new AdmitPeriod();
         private AdmitPeriod admitPeriod { get { return c856ef8dcd0b2102b26b479aa10255538; } }
-        private cAdatszolgaltatasHeader_ cAdatszolgaltatasHeader = new cAdatszolgaltatasHeader_();
+        private AdatszolgaltatasHeader cAdatszolgaltatasHeader = new AdatszolgaltatasHeader();
         /// <summary>The rows the last loader read (getPerson, GetIndStaffData).</summary>
         private DataTable mPersons;
         private DataTable mStaff;
@@ -183,7 +196,7 @@ namespace ima.HR
                     File.Copy(file, Path.Combine(pOuputDir.Text, Path.GetFileName(file)), true);
                 count++;
             }
-            gf.pMessage(count.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            gf.pMessage(count + " déclaration(s) créée(s).", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void toolStripBtn_Update_Click(object sender, EventArgs e)
@@ -198,7 +211,7 @@ namespace ima.HR
 
         private void grdemployee_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            ToggleMark(grdemployee, "Select", e.RowIndex);
+            _dgvP_CellDoubleClick(sender, e);
         }
 
         private void grdworkercontract_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -373,10 +386,9 @@ namespace ima.HR
                     employeeId = FinFunc.GetObjValInt(row.Cells["EmployeeID"].Value, -1);
                     break;
                 }
-            MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandGeneral();
-            cmd.CommandText = "SELECT PostCode, Locality, Street, PublicDomain, HouseNo, Building, Staircase, FloorNo, DoorNo FROM payroll_admit_employee WHERE EmployeeID = @id";
-            cmd.Parameters.AddWithValue("@id", employeeId);
-            return DBUtils.GetDataSet(cmd);
+            return DBUtils.GetDataSet(
+                "SELECT PostCode, Locality, Street, PublicDomain, HouseNo, Building, Staircase, FloorNo, DoorNo FROM payroll_admit_employee WHERE EmployeeID = @id",
+                new MySqlParameter[] { new MySqlParameter("@id", employeeId) });
         }
 
         /// <summary>The staff details of the 1041 declaration (payroll_admit_staff), kept for StaffDetailsRow.</summary>
@@ -489,6 +501,73 @@ namespace ima.HR
                     sum += value;
             }
             return sum;
+        }
+
+        #endregion
+
+        #region Year versions and holders of the exports
+
+        /// <summary>The declaration file of a row for the year's layout (DoSEK): the declaration of the row's report.</summary>
+        private string DoSEK2016(DataGridViewRow row) { return exportPayrollNAV(row, FinFunc.GetObjValInt(row.Cells["InnerReportID"].Value, -1)); }
+        private string DoSEK2017(DataGridViewRow row) { return exportPayrollNAV(row, FinFunc.GetObjValInt(row.Cells["InnerReportID"].Value, -1)); }
+        private string DoSEK2018(DataGridViewRow row) { return exportPayrollNAV(row, FinFunc.GetObjValInt(row.Cells["InnerReportID"].Value, -1)); }
+        private string DoSEK2019(DataGridViewRow row) { return exportPayrollNAV(row, FinFunc.GetObjValInt(row.Cells["InnerReportID"].Value, -1)); }
+
+        /// <summary>The admission file for the year's layout (GetFile): the 2012 layout of ADMIT.TXT.</summary>
+        private string span_2017() { return AdmitFile2012(); }
+        private string span_2018() { return AdmitFile2012(); }
+        private string span_2019() { return AdmitFile2012(); }
+
+        /// <summary>The columns of a deposit row in the admission grid (filmPayrollAdmit_Deposit), by name.</summary>
+        private enum DepositCols
+        {
+            DEPOSIT_INFO,
+            PatientID,
+            DepositPatVer,
+            Admit,
+            EmpCount2,
+            Amount,
+            DepositPay,
+            DepositPayType
+        }
+
+        /// <summary>The code of a simplified work relation in the admission file: the relation type's number.</summary>
+        private static string WorkRelTypeEquivalency(SysEnums.seSimpleWorkRelType type)
+        {
+            return ((int)type).ToString();
+        }
+
+        /// <summary>The admission list of the period (payroll_admit): {0}/{1} the period, {2} the employee name expression, {3} the main database.</summary>
+        private static class sInit
+        {
+            public const string RowEmployeesAcmited =
+                "SELECT P.*, {2}, FALSE AS `Select` FROM {3}.payroll_admit P " +
+                "WHERE (P.DateFrom = -1 OR P.DateFrom <= {1}) AND (P.DateTo = -1 OR P.DateTo >= {0}) ORDER BY P.GB1";
+        }
+
+        /// <summary>The NAP export's queries and messages.</summary>
+        private static class Global
+        {
+            public static readonly Dictionary<string, string> cJavaModSP = new Dictionary<string, string>
+            {
+                // {0}: the person, {1}: the order number: the skills record of that person.
+                { "sp_skills_info_for_admit", "SELECT * FROM payroll_admit_person WHERE id = {0} AND _order = {1}" },
+                // {0}: the main database, {1}: the person: the person's addresses.
+                { "sp_managerial_get_address", "SELECT * FROM {0}.payroll_admit_person_address WHERE person_id = {1}" },
+            };
+            public const string msg47 = "Няма въведени данни";
+            public const string msg48 = "Данни за лицето";
+            public const string msg49 = "Грешка при експорта на данните за НАП.";
+        }
+
+
+        /// <summary>The payroll companies (CreateMemFileForCustomer reads the company type of the first).</summary>
+        private static class Globals
+        {
+            public static TDataSetStruct Companies
+            {
+                get { return DBUtils.GetDataSet("SELECT * FROM companyinfo ORDER BY company_id"); }
+            }
         }
 
         #endregion

@@ -36,6 +36,10 @@ namespace Utils
                 using (MemoryStream input = new MemoryStream(pdf))
                 using (PdfDocument document = PdfReader.Open(input, PdfDocumentOpenMode.Modify))
                 {
+                    // Where the platform has no font of that name (Mono on Linux), the fonts that
+                    // come with PDFsharp are used.
+                    if (PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver == null)
+                        PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
                     XFont font = new XFont("Arial", 10);
                     for (int i = 0; i < document.PageCount; i++)
                     {
