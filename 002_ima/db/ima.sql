@@ -60,8 +60,10 @@ CREATE TABLE IF NOT EXISTS ima_balance_result_manual_amount (br_id INT PRIMARY K
 CREATE TABLE IF NOT EXISTS feor (Feor_ID INT AUTO_INCREMENT PRIMARY KEY, Feor_Code VARCHAR(10), Feor_Name VARCHAR(255), Feor_IsIntellectual TINYINT(1) NOT NULL DEFAULT 0);
 CREATE TABLE IF NOT EXISTS tbl_Feast (Feast_ID INT AUTO_INCREMENT PRIMARY KEY, Feast_Name VARCHAR(100), Feast_Week INT, Feast_NrOfDays INT, Feast_NrOfDaysBefore INT, Feast_Christian TINYINT(1) DEFAULT 0, Feast_NoMoreEditingThisData TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS item_serial_number (id INT AUTO_INCREMENT PRIMARY KEY, vehicle_type_DLL_ID INT, pl_id INT, sl_id INT, item_id INT, serial_number VARCHAR(50), factory_number VARCHAR(50));
--- materialassets: columns after the dialog's SysTables names (guess).
-CREATE TABLE IF NOT EXISTS materialassets (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Name VARCHAR(100), InventoryNo VARCHAR(30), PurchaseDate INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+-- materialassets: the fixed assets that dlgFixedAssets inserts on opening and saves (ParentCode: the purchase invoice line it
+-- comes from; DateFrom/DateTo: in use from/to; the Acc* columns: account numbers; dates as yyyymmdd).
+CREATE TABLE IF NOT EXISTS materialassets (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Name VARCHAR(100), InventoryNo VARCHAR(30), PurchaseDate INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT, ParentCode INT, Comment VARCHAR(255), DocumentNo VARCHAR(50), Description VARCHAR(255), Quantity INT, SerialNo VARCHAR(50), PartnerCode INT, FAGroup INT, Type VARCHAR(30), FixedAssetType1 VARCHAR(20), FixedAssetType2 VARCHAR(20), AccCapitalAcq VARCHAR(20), AccDeprAcc VARCHAR(20), AccumDeprAcc VARCHAR(20), MaintnAcc VARCHAR(20), AccImpairAcc VARCHAR(20), DateFrom INT, DateTo INT, DeprStartDate INT, DeprEndDate INT, WarrantyDate INT, PurchaseAmount DECIMAL(18,2), PurchaseAmountLCY DECIMAL(18,2), AmountInVAT DECIMAL(18,2), AmountInVATLCY DECIMAL(18,2), PriceLCY DECIMAL(18,2), InsurPayFrom DECIMAL(18,2), PriceCorrYear DECIMAL(18,2), ExpectedWorkingTime DECIMAL(18,2), BalPriceLCY DECIMAL(18,2), YesNo DECIMAL(18,2), BalAccumDepr DECIMAL(18,2), PurchaseWorkHour DECIMAL(18,2), Depreciate TINYINT(1) DEFAULT 0, UserID INT, SetupPlace VARCHAR(100), PurchaseWorkHourUnit VARCHAR(20), ResponsCentre VARCHAR(20));
+ALTER TABLE materialassets ADD COLUMN IF NOT EXISTS ParentCode INT, ADD COLUMN IF NOT EXISTS Comment VARCHAR(255), ADD COLUMN IF NOT EXISTS DocumentNo VARCHAR(50), ADD COLUMN IF NOT EXISTS Description VARCHAR(255), ADD COLUMN IF NOT EXISTS Quantity INT, ADD COLUMN IF NOT EXISTS SerialNo VARCHAR(50), ADD COLUMN IF NOT EXISTS PartnerCode INT, ADD COLUMN IF NOT EXISTS FAGroup INT, ADD COLUMN IF NOT EXISTS Type VARCHAR(30), ADD COLUMN IF NOT EXISTS FixedAssetType1 VARCHAR(20), ADD COLUMN IF NOT EXISTS FixedAssetType2 VARCHAR(20), ADD COLUMN IF NOT EXISTS AccCapitalAcq VARCHAR(20), ADD COLUMN IF NOT EXISTS AccDeprAcc VARCHAR(20), ADD COLUMN IF NOT EXISTS AccumDeprAcc VARCHAR(20), ADD COLUMN IF NOT EXISTS MaintnAcc VARCHAR(20), ADD COLUMN IF NOT EXISTS AccImpairAcc VARCHAR(20), ADD COLUMN IF NOT EXISTS DateFrom INT, ADD COLUMN IF NOT EXISTS DateTo INT, ADD COLUMN IF NOT EXISTS DeprStartDate INT, ADD COLUMN IF NOT EXISTS DeprEndDate INT, ADD COLUMN IF NOT EXISTS WarrantyDate INT, ADD COLUMN IF NOT EXISTS PurchaseAmount DECIMAL(18,2), ADD COLUMN IF NOT EXISTS PurchaseAmountLCY DECIMAL(18,2), ADD COLUMN IF NOT EXISTS AmountInVAT DECIMAL(18,2), ADD COLUMN IF NOT EXISTS AmountInVATLCY DECIMAL(18,2), ADD COLUMN IF NOT EXISTS PriceLCY DECIMAL(18,2), ADD COLUMN IF NOT EXISTS InsurPayFrom DECIMAL(18,2), ADD COLUMN IF NOT EXISTS PriceCorrYear DECIMAL(18,2), ADD COLUMN IF NOT EXISTS ExpectedWorkingTime DECIMAL(18,2), ADD COLUMN IF NOT EXISTS BalPriceLCY DECIMAL(18,2), ADD COLUMN IF NOT EXISTS YesNo DECIMAL(18,2), ADD COLUMN IF NOT EXISTS BalAccumDepr DECIMAL(18,2), ADD COLUMN IF NOT EXISTS PurchaseWorkHour DECIMAL(18,2), ADD COLUMN IF NOT EXISTS Depreciate TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS UserID INT, ADD COLUMN IF NOT EXISTS SetupPlace VARCHAR(100), ADD COLUMN IF NOT EXISTS PurchaseWorkHourUnit VARCHAR(20), ADD COLUMN IF NOT EXISTS ResponsCentre VARCHAR(20);
 -- FAScrapHeader: the head of FAScrapDet (HEADERID), after dlgFixedAssetScrap's fields (guess).
 CREATE TABLE IF NOT EXISTS FAScrapHeader (ID INT AUTO_INCREMENT PRIMARY KEY, ScrapDate INT, ExtractNo VARCHAR(30), Act VARCHAR(100), Reason VARCHAR(255), UserID INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS FrigMedType (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
@@ -1248,6 +1250,24 @@ CREATE TABLE IF NOT EXISTS WAR (IDWAR INT AUTO_INCREMENT PRIMARY KEY, NAMWAR VAR
 CREATE TABLE IF NOT EXISTS PCO (IDPCO INT AUTO_INCREMENT PRIMARY KEY, NAMPCO VARCHAR(100));
 CREATE TABLE IF NOT EXISTS TFI (IDTFI INT AUTO_INCREMENT PRIMARY KEY, NAMTFI VARCHAR(100));
 CREATE TABLE IF NOT EXISTS UFirmyVyznamy (ID INT AUTO_INCREMENT PRIMARY KEY, TypUFC VARCHAR(50), Cislo INT, Povolit INT);
+-- area p5 (dlgFinishWorkOneServiceDoc): a service document's end of work (who, the state, the reason), its states (nesetrena: the code list its state combo shows), the closing of its ticket, its tasks, its customer's e-mail addresses, and its delivery letters (deliveryLetter: the letters, DLH, of a service document).
+CREATE TABLE IF NOT EXISTS serviceDocHeader (ID INT AUTO_INCREMENT PRIMARY KEY, customerID INT, finishWorkEmployeeID INT, finishWorkState INT, finishWorkReason VARCHAR(255));
+CREATE TABLE IF NOT EXISTS nesetrena (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS serviceDocTask (ID INT AUTO_INCREMENT PRIMARY KEY, serviceDocID INT);
+ALTER TABLE Table_Ticket ADD COLUMN IF NOT EXISTS Closed TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CloseTypeEmail INT;
+ALTER TABLE Customer ADD COLUMN IF NOT EXISTS ID INT, ADD COLUMN IF NOT EXISTS email VARCHAR(100), ADD COLUMN IF NOT EXISTS email2 VARCHAR(100);
+ALTER TABLE DLH ADD COLUMN IF NOT EXISTS SERVICEDOCID INT;
+CREATE OR REPLACE VIEW deliveryLetter AS SELECT IDDLH AS ID, DELETED AS removed, SERVICEDOCID AS serviceDocID FROM DLH;
+-- area p5 (dlgTakeInEndProduct): the take-in's header (ewe_docmainendproduct: its warehouse, date yyyymmdd, kind and number), its line's linked lines (their stock link), the warehouse's stock rows (inbalanceamount: what the take-in booked), and the stock transactions and flows it stores (StockFunctions).
+CREATE TABLE IF NOT EXISTS ewe_docmainendproduct (ifa_ID INT AUTO_INCREMENT PRIMARY KEY, iff_WarehouseID INT, ifa_Date INT, ifb_DeliverLetterType VARCHAR(30), ifb_DocNum VARCHAR(50), ifb_DocType VARCHAR(50));
+CREATE TABLE IF NOT EXISTS doc_finaldocslinkedlines (ID INT AUTO_INCREMENT PRIMARY KEY, FinalDocLineID INT, StockLink INT, Qty DECIMAL(18,4), IsValid TINYINT(1) DEFAULT 1);
+CREATE TABLE IF NOT EXISTS warehousestock (_id INT AUTO_INCREMENT PRIMARY KEY, productid INT, warehouseid INT, revision INT, inbalanceamount DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS stocktransaction (ID INT AUTO_INCREMENT PRIMARY KEY, WarehouseID INT, ProductID INT, Amount DECIMAL(18,4), UnitID INT, LinkID INT, DateOut INT, DateIn INT, FlowID INT, Date INT, UndefinedState TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS warehousestockflow (ID INT AUTO_INCREMENT PRIMARY KEY, StockTransactionID INT, LinkID INT, WarehouseID INT, FlowType INT, Direction INT, RowID INT, Amount DECIMAL(18,4), Ref1 VARCHAR(100), Ref2 VARCHAR(100), Ref3 VARCHAR(100), Ref4 VARCHAR(100), ParentFlowID INT, SourceFlowID INT, SourceRowID INT, SourceID INT, UnitID INT, LotNumber VARCHAR(50), BinID INT, Date INT, UserID INT, UndefinedState TINYINT(1) DEFAULT 0);
+-- area p5 (dlgSalesInvoiceStockQuick, its holders in dlgSalesInvoiceStockQuick.A.cs): the quick sales invoice's item groups (dates yyyymmdd), the items it finds by code, name or bar code, and the work numbers' internal controls it marks as assigned.
+CREATE TABLE IF NOT EXISTS SalesInvoiceItemGroup (ID INT AUTO_INCREMENT PRIMARY KEY, CompanyID INT, SalesInvoiceID INT, SystemUserID INT, InsertTime DATETIME, PartnerID INT, InvoiceDate INT, InvoiceNumber VARCHAR(50), ProductID INT, ProductName VARCHAR(255), ProductCustomsCode VARCHAR(50), UnitMeasurementID INT, UMMultiplier DECIMAL(18,4), Quantity DECIMAL(18,4), VAT DECIMAL(18,2), VATAmount DECIMAL(18,2), VatIsInEU TINYINT(1) DEFAULT 0, UnitPrice DECIMAL(18,4), UnitPriceInVAT DECIMAL(18,4), UnitPriceD DECIMAL(18,4), UnitPriceDInVAT DECIMAL(18,4), UnitCost DECIMAL(18,4), UnitCostInVAT DECIMAL(18,4), Amount DECIMAL(18,2), AmountInVAT DECIMAL(18,2), LocalCurrencyAmount DECIMAL(18,2), LocalCurrencyAmountInVAT DECIMAL(18,2), DiscountPercent DECIMAL(18,2), DiscountAmount DECIMAL(18,2), DiscountAmountInVAT DECIMAL(18,2), WorkNumberInternalControlID INT);
+CREATE TABLE IF NOT EXISTS prvv_items (ID INT AUTO_INCREMENT PRIMARY KEY, ProductCode VARCHAR(50), Name VARCHAR(255), Barcode VARCHAR(50), UMMultiplier DECIMAL(18,4) DEFAULT 1, UnitMeasurementID INT, UnitMeasurementSeID INT, VAT DECIMAL(18,2), Active TINYINT(1) DEFAULT 1);
+CREATE TABLE IF NOT EXISTS WorkNumberInternalControl (ID INT AUTO_INCREMENT PRIMARY KEY, IsAssigned TINYINT(1) DEFAULT 0);
 -- area p6 (dlgAddress): the address row that dlgAddress inserts on opening (its type flags, bMain: the main address) and saves
 -- on OK (Address, key iEntityID; iPartner/iEmpl/iBankType: its owner; iCard*/iEmpl*: the status flags its label shows), the
 -- address groups and their states (bankstate), the SAP warehouse aliases, the address's zones, and the county and city lists
@@ -1363,3 +1383,133 @@ CREATE TABLE IF NOT EXISTS PersTimeSheet (RecID INT AUTO_INCREMENT PRIMARY KEY, 
 ALTER TABLE payrollbenefits ADD COLUMN IF NOT EXISTS ValidFrom INT DEFAULT 0, ADD COLUMN IF NOT EXISTS ValidTo INT DEFAULT 0;
 ALTER TABLE payrollbenefitdefinitions ADD COLUMN IF NOT EXISTS id_Type INT;
 ALTER TABLE salaries ADD COLUMN IF NOT EXISTS worked TINYINT(1) DEFAULT 1;
+-- area p7 (dlgItemNew, dlgItemPartnerPrice): the item's status code (itmStatusIDT: 'c002' lets its units be changed for all items), its
+-- partner links (gra_ItemPartnerLink as dlgItemPartnerLink writes it; ItemPartnerLink: the item dialog's view of it), raw materials,
+-- units with their exchange ratio and price (ItemPrices), template fields (TechCodelist), operations and tools, the prices per
+-- partner (ItemPartnerPrices, PricingRule 9 sale, 4 reference, 11 fixed, 12 rule), the currencies of items, the price history and
+-- the change log (hist_ima: ChangeType I new, U changed). UnitOfMeasures' symbols.
+ALTER TABLE items ADD COLUMN IF NOT EXISTS itmStatusIDT VARCHAR(10), ADD COLUMN IF NOT EXISTS ItemTemplateID INT;
+ALTER TABLE UnitOfMeasures ADD COLUMN IF NOT EXISTS Symbol VARCHAR(20);
+ALTER TABLE UnitOfMeasures_Lang ADD COLUMN IF NOT EXISTS Symbol VARCHAR(20);
+CREATE TABLE IF NOT EXISTS gra_ItemPartnerLink (iptL_ID INT AUTO_INCREMENT PRIMARY KEY, ipt_ID INT, itm_ID INT, vat_ID INT, iptL_Code VARCHAR(50), iptL_Name VARCHAR(255), ipt_Code VARCHAR(50), Partner_Link_ID INT, Delete_Date INT, Deleting_User_ID INT);
+CREATE OR REPLACE VIEW ItemPartnerLink AS SELECT iptL_ID AS ID, itm_ID AS Item_ID, iptL_Code AS Code, iptL_Name AS Name, ipt_Code AS Partner_Code, Partner_Link_ID, Delete_Date, Deleting_User_ID FROM gra_ItemPartnerLink;
+CREATE TABLE IF NOT EXISTS ItemMaterial (Item_Material_ID INT AUTO_INCREMENT PRIMARY KEY, Item_ID INT, Material_Item_ID INT, Quantity DECIMAL(18,4), Delete_Date INT, Deleting_User_ID INT);
+CREATE TABLE IF NOT EXISTS ItemPrices (ID INT AUTO_INCREMENT PRIMARY KEY, Item_ID INT, Unit_Of_Measure_ID INT, Default_Exch_Ratio DECIMAL(18,4) DEFAULT 1, Min_Quantity_Manual_Input DECIMAL(18,4) DEFAULT 0, Price DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS TechCodelist (ID INT AUTO_INCREMENT PRIMARY KEY, Item_Template_ID INT, Name VARCHAR(100), Item_ID INT, Text_Value TINYINT(1) DEFAULT 0, Numeric_Value TINYINT(1) DEFAULT 0, Technology_ID INT, Visibility TINYINT(1) DEFAULT 1, Sort_Order INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS TechCodelist_Lang (ID INT AUTO_INCREMENT PRIMARY KEY, TechCodelist_ID INT, Language_ID INT, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS Processes (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS ItemOperation (ID INT AUTO_INCREMENT PRIMARY KEY, Item_ID INT, Process_ID INT, Operation_Time DECIMAL(18,4), Sort_Order INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS ItemTool (ID INT AUTO_INCREMENT PRIMARY KEY, Item_ID INT, Tool_Item_ID INT, Tool_Type_ID INT);
+CREATE TABLE IF NOT EXISTS ItemPartnerPrices (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, PartnerID INT, PricingRule INT, Price DECIMAL(18,4), Value INT, fixedPriceSale DECIMAL(18,4), FixedPriceSaleEmpty TINYINT(1) DEFAULT 0, CurrencyID INT);
+CREATE TABLE IF NOT EXISTS ItemCurrency (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, CurrencyID INT);
+CREATE TABLE IF NOT EXISTS pricehistory (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, PartnerID INT, PartnerGroupID INT, CurrencyID INT, PriceType INT, Price DECIMAL(18,4), PriceChange TINYINT(1) DEFAULT 0, ChangeDate DATETIME, UserID INT);
+CREATE TABLE IF NOT EXISTS hist_ima (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, UserID INT, ChangeDate DATETIME, ChangeType CHAR(1));
+-- area p3 (HR/dlgNewWorkRelSimple, dlgEmplKids, dlgEmplProfCourse): the work relation's start date and code book type (its start date field saves them), the lists of its combos (ValidFromYear/ValidToYear: the years a row is offered in, empty for open), its payroll titles (TitleType: SysEnums.sePayrollTitleType, BanType: sePayrollBanType, BenefitTaxType: sePayrollBenefitTaxType, TableName: the table a benefit comes from) and its minimum wage.
+ALTER TABLE empl_workrelation ADD COLUMN IF NOT EXISTS DateStart INT, ADD COLUMN IF NOT EXISTS CodeBookTypeID INT;
+CREATE TABLE IF NOT EXISTS empl_job_department (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS empl_workrel_codebook (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), ValidFromYear INT, ValidToYear INT);
+CREATE TABLE IF NOT EXISTS cfm_pointcode (PointCodeID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS cfm_jobassessmenttype (AssessmentTypeID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS cfm_contributionpercent (ContributionPercentID INT AUTO_INCREMENT PRIMARY KEY, Percent DECIMAL(9,4));
+CREATE TABLE IF NOT EXISTS cfm_formula (RecID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Description VARCHAR(255), Category INT, FormulaType INT, ValidFromYear INT, ValidToYear INT);
+CREATE TABLE IF NOT EXISTS cfm_minwage (ID INT AUTO_INCREMENT PRIMARY KEY, ValidFromYear INT, MinWage DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS payroll_titles (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), TitleType INT, BanType INT DEFAULT 0, BenefitTaxType INT DEFAULT 0, TableName VARCHAR(100), ValidFromYear INT, ValidToYear INT);
+-- area p3: the day-off entries' deleted flag (the work relation dialog's day-off list deletes by it).
+ALTER TABLE WorkRel2Dayoffs ADD COLUMN IF NOT EXISTS DELETED TINYINT(1) DEFAULT 0;
+-- area p3: an employee's relatives (dlgEmplKids; AddEmplID: the employee, Sys_ObjType: SysEnums.seEmplRelativeType, dates yyyymmdd), the education record of a child and its lists (tClasificationView: the education levels, ClaRID 2 and 3, by school type OrgType).
+CREATE TABLE IF NOT EXISTS tEmplsFam (ID INT AUTO_INCREMENT PRIMARY KEY, AddEmplID INT, AddUserID INT, ModUserID INT, Sys_ObjType INT, LastName VARCHAR(100), FirstName VARCHAR(100), FatherName VARCHAR(100), HomePhone VARCHAR(50), MobilePhone VARCHAR(50), BirthDate INT, HomeAddress VARCHAR(255), BirthPlace VARCHAR(100), MarriedWomenYN TINYINT(1) DEFAULT 0, HomePlace VARCHAR(100), InsIDNo VARCHAR(50), HomeAddressNoTx DECIMAL(9,0), VisibleDateFrom INT, KinId INT, aproxAge INT, Larval TINYINT(1), Student TINYINT(1), Disability TINYINT(1), School VARCHAR(100), UploadedDocId INT, deleted TINYINT(1));
+CREATE TABLE IF NOT EXISTS tEmplsFamEduTmp (ID INT AUTO_INCREMENT PRIMARY KEY, EmplFamID INT, ddd INT, EduLevelID INT, EduDirectionID INT, EduSpecialityID INT, SelectedAtAdress VARCHAR(255), PersonNo VARCHAR(50), Description VARCHAR(255), Benefits VARCHAR(255), ClassParallel VARCHAR(50), BaseSchoolAdress VARCHAR(255), SelectedHours VARCHAR(50), Remarks VARCHAR(255), School VARCHAR(100), Grade VARCHAR(50), AdditionalInfo VARCHAR(255));
+CREATE TABLE IF NOT EXISTS tClasificationView (ClaID INT AUTO_INCREMENT PRIMARY KEY, ClaRID INT, OrgType INT);
+CREATE TABLE IF NOT EXISTS tSchools (ID INT AUTO_INCREMENT PRIMARY KEY, OrgType INT);
+CREATE TABLE IF NOT EXISTS tEduDirections (DirectionID INT AUTO_INCREMENT PRIMARY KEY, DirectionName VARCHAR(100), EduLevelID INT);
+CREATE TABLE IF NOT EXISTS tEduSpecialities (SpecialityID INT AUTO_INCREMENT PRIMARY KEY, SpecialityName VARCHAR(100), EduLevelID INT);
+-- area p3: the relatives as dlgEmployee's grids and the payroll's family (Employee.GetFamilyMembers) read them: dlgEmplKids' rows, EmpRelativeType 1 a supported person, 2 a spouse.
+CREATE OR REPLACE VIEW empRelative AS SELECT ID, ID AS empRelative, AddEmplID AS EmployeeID, FirstName AS firstname, LastName AS lastname, KinId, BirthDate AS birthdate, aproxAge, Larval, Student, Disability, School, InsIDNo AS PIN, UploadedDocId, deleted, Sys_ObjType + 1 AS EmpRelativeType, CAST(NULL AS SIGNED) AS MarriageDate FROM tEmplsFam;
+-- area p3: an employee's professional courses (dlgEmplProfCourse; PersNum: the employee, dates yyyymmdd) and the draft row its Setup inserts.
+CREATE TABLE IF NOT EXISTS EmplProfCourses (ID INT AUTO_INCREMENT PRIMARY KEY, PersNum INT, AddUserID INT, ProfCourseTypeID INT, DateFrom INT, DateTo INT, Note VARCHAR(255), ProfCourseCategoryID INT, Certificate VARCHAR(100));
+CREATE TABLE IF NOT EXISTS DictEduCourseCategories (ID INT AUTO_INCREMENT PRIMARY KEY, Category VARCHAR(100));
+CREATE TABLE IF NOT EXISTS DictEduCourseTypes (ProfCourseTypeID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE PROCEDURE IF NOT EXISTS AddNewEmplProfCourse(IN par_UserID INT, IN par_PersNum INT) INSERT INTO EmplProfCourses (PersNum, AddUserID) VALUES (par_PersNum, par_UserID);
+-- area p9: the delivery line dialog (dlgDeliveryLineEdit): its lines (tblDeliveryLines, dates yyyymmdd), the items it offers (tblItems), the
+-- accounting departments and managers (tblDepts, tblMngs), the items' ledger account per warehouse, and the rows a line's change touches.
+CREATE TABLE IF NOT EXISTS tblDeliveryLines (fldPK INT AUTO_INCREMENT PRIMARY KEY, fldDLHID INT, fldCreatedWhen DATETIME, fldItemID INT, fldCount DECIMAL(18,4), fldBaseCount DECIMAL(18,4), fldUnitOfMeasureID INT, fldUnitPrice DECIMAL(18,4), fldPriceSumCurr DECIMAL(18,4), fldVatKeyID INT, fldVatIsIncludedInUnitPrice TINYINT(1) DEFAULT 0, fldDeliveryDate INT, fldPaymentDate INT, fldSpendPlaceID INT, fldIsRepayment TINYINT(1) DEFAULT 0, fldPaymentPartnerID INT, fldItemIsOldSaleable TINYINT(1) DEFAULT 0, fldAccountingDeptID INT, fldAccountingMngID INT, fldAttendanceID INT, fldUsePurchaselPriceOnStock TINYINT(1) DEFAULT 0, fldVisibleInKioskMode TINYINT(1) DEFAULT 0, fldCostAdequacy INT, fldInventoryValueLC DECIMAL(18,4), fldInventoryValueCurr DECIMAL(18,4), fldQuantityDiscount INT, fldServiceItemID INT);
+CREATE TABLE IF NOT EXISTS tblItems (fldID INT AUTO_INCREMENT PRIMARY KEY, fldName VARCHAR(255), fldType INT DEFAULT 0, fldServiceType INT DEFAULT 0, fldGroupID INT, fldDefaultUnitOfMeasureID INT, fldPurchaseVatKeyID INT, TradingVat INT, fldAccountConfirmID INT, fldDaysOfPaymentForTrading INT, fldManualSalesPrice DECIMAL(18,4), fldChartOfAccountID INT, fldDeleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS tblItemWarehouseAccounts (fldID INT AUTO_INCREMENT PRIMARY KEY, fldItemID INT, fldWarehouseID INT, fldAccountID INT);
+CREATE TABLE IF NOT EXISTS tblDepts (fldID INT AUTO_INCREMENT PRIMARY KEY, fldName VARCHAR(100), fldDeleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS tblMngs (fldID INT AUTO_INCREMENT PRIMARY KEY, mngName VARCHAR(100), fldDeptID INT, fldDeleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS tblAccounting (fldID INT AUTO_INCREMENT PRIMARY KEY, fldDeliveryLineID INT, fldLinkedPartnerID INT);
+CREATE TABLE IF NOT EXISTS tblDeliveryLineSerials (fldID INT AUTO_INCREMENT PRIMARY KEY, fldDeliveryLineID INT, fldSerial VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tblMovementConnections (fldID INT AUTO_INCREMENT PRIMARY KEY, fldInDeliveryLineID INT, fldOutDeliveryLineID INT, fldChanged DATETIME);
+CREATE TABLE IF NOT EXISTS tblPowerplantDate (fldID INT AUTO_INCREMENT PRIMARY KEY, fldDeliveryLineID INT, fldChanged DATETIME);
+CREATE TABLE IF NOT EXISTS tblProductionConnections (fldID INT AUTO_INCREMENT PRIMARY KEY, fldDeliveryLineID INT, fldChanged DATETIME);
+-- area p4 (dlgCashLine): the cash document (Cash_Type: SysEnums.seCashType's name, Sno: its number within its type, dates
+-- yyyymmdd; isActive 0 once dropped), its lines (column_delete, column_copy_row: the grid's delete and copy cells), the
+-- workers (PARENT_ID > 0: a person, isOff 1: gone) and their details (olget_info: what the lines' work numbers show;
+-- EMP_ALL_ID: a line's Indic), the projects, the accounts and the departments of its combos.
+CREATE TABLE IF NOT EXISTS table_cash (Id INT AUTO_INCREMENT PRIMARY KEY, Cash_Type VARCHAR(20), User_ID INT, Sno INT, isActive TINYINT(1) DEFAULT 1, Date_ INT, DueDate INT, Employee_id INT, Title_id INT, Partner_id INT, Acc_id INT, Project_id INT, Department_id INT, Total_amount DECIMAL(18,2), Note VARCHAR(255), Description VARCHAR(255));
+CREATE TABLE IF NOT EXISTS table_cashlines (ID_Line INT AUTO_INCREMENT PRIMARY KEY, Cash_ID INT, sno INT, Indic INT, Description VARCHAR(255), Amount DECIMAL(18,2), column_delete VARCHAR(1), column_copy_row VARCHAR(1));
+CREATE TABLE IF NOT EXISTS table_employee (id INT AUTO_INCREMENT PRIMARY KEY, name_employee VARCHAR(255), PARENT_ID INT, isOff TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS table_emp_all_details (ID INT AUTO_INCREMENT PRIMARY KEY, EMP_ALL_ID INT, olget_info VARCHAR(255), isActive TINYINT(1) DEFAULT 1);
+CREATE TABLE IF NOT EXISTS table_projects (ID_Proyect INT AUTO_INCREMENT PRIMARY KEY, Proyect_No VARCHAR(50));
+CREATE TABLE IF NOT EXISTS table_accounts (Acc_id INT AUTO_INCREMENT PRIMARY KEY, Acc_no VARCHAR(30));
+CREATE TABLE IF NOT EXISTS table_departments (Department_id INT AUTO_INCREMENT PRIMARY KEY, Department_name VARCHAR(100));
+-- area p6 (dlgFixedAssets): the fixed asset types (the asset's FixedAssetType1/2), the work hour units, the responsibility
+-- centres (Dimensions) and an asset's resource charges.
+CREATE TABLE IF NOT EXISTS FixedAssetTypes (Code VARCHAR(20) PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS WorkHourUnits (Code VARCHAR(20) PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS Dimensions (DimensionCode VARCHAR(20) PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS FAResourceCharges (ID INT AUTO_INCREMENT PRIMARY KEY, FixedAssetID INT, ResourceName VARCHAR(100), Amount DECIMAL(18,2));
+-- area p3 (dlgEmplEducation): an employee's education records (EmployeeID: Employee.Empl_ID, ProgramID: a master data entry of Curricula_Programs, SchoolID: the school's partner, dates yyyymmdd, TimeInterval: the duration's unit) and the forms of study (by school; none: every school).
+CREATE TABLE IF NOT EXISTS Curricula_Files (ID INT AUTO_INCREMENT PRIMARY KEY, EmployeeID INT, UserID INT, ProgramID INT, SchoolID INT, FormOfStudyID INT, DateFrom INT, DateTo INT, Duration INT, TimeInterval VARCHAR(20));
+CREATE TABLE IF NOT EXISTS Curricula_FormsOfStudy (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), SchoolID INT);
+-- area p2 (HR/dlgPayroll): a payroll's closing totals (t_PayrollCalculateds), the work relation a payroll is made for, its general data (rPayroll),
+-- additional times (Type 0) and business trips (Type 1) with their kinds (FRecID: the payroll; dates yyyymmdd).
+ALTER TABLE t_PayrollCalculateds ADD COLUMN IF NOT EXISTS fTotalGross DECIMAL(18,2), ADD COLUMN IF NOT EXISTS fTotalNet DECIMAL(18,2), ADD COLUMN IF NOT EXISTS fTotalContributions DECIMAL(18,2), ADD COLUMN IF NOT EXISTS fTotalTax DECIMAL(18,2);
+CREATE TABLE IF NOT EXISTS t_PayrollWorkRelations (ID INT AUTO_INCREMENT PRIMARY KEY, fWorkingRelationID INT, fYear INT, fMonth INT, fPayrollID INT);
+CREATE TABLE IF NOT EXISTS rPayroll (RecID INT AUTO_INCREMENT PRIMARY KEY, InProgress DECIMAL(18,2), TransferedLastMonth DECIMAL(18,2), bDeleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS mServicesOtherworkType (RecID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS rPayrollAdditionalTimers (RecID INT AUTO_INCREMENT PRIMARY KEY, FRecID INT, Type INT, AdditionalIncomeType INT, AdditionalTimer DECIMAL(18,2), HourlyRate DECIMAL(18,2), Notes VARCHAR(255), bDeleted TINYINT(1) DEFAULT 0, DateOfDeletion INT);
+CREATE TABLE IF NOT EXISTS rPayrollDelegations (RecID INT AUTO_INCREMENT PRIMARY KEY, FRecID INT, Type INT, ColaborationWithName VARCHAR(100), PlaceOfColaboration VARCHAR(100), FromDate INT, ToDate INT, NumberOfHoursSinceFromDate DECIMAL(18,2), TotalNumberOfHours DECIMAL(18,2), Notes VARCHAR(255), NumberOfHours DECIMAL(18,2), NumberOfHoursForPreparation DECIMAL(18,2), bDeleted TINYINT(1) DEFAULT 0, Excluded TINYINT(1) DEFAULT 0);
+-- area p9: the order's stock sales lines (dlgOrderStockSalesLineEdit; idt_order_stocksales: the order), the spend types and cost items its
+-- combos offer (spend_items per language), the units' addend of the quantity conversion (quantity * Multiplier + Addition).
+CREATE TABLE IF NOT EXISTS t_order_stocksales_details (idt_order_stocksales_details INT AUTO_INCREMENT PRIMARY KEY, idt_order_stocksales INT, ItemID INT, Quantity DECIMAL(18,4), QuantityInItemUnit DECIMAL(18,4), UnitOfMeasureID INT, PriceGross DECIMAL(18,4), ExchangePricePerUnit DECIMAL(18,4), VATKeyID INT, IncommingTaxValue DECIMAL(18,4), VATIncluded INT DEFAULT 0, SpendTypeID INT, SpendPlaceID INT, SpendItemID INT, Remarks VARCHAR(255), AmountGross DECIMAL(18,4), AmountGross_Base DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS spend_types (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS spend_items (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Name VARCHAR(100), Status INT DEFAULT 1, Price DECIMAL(18,4), SpendTypeID INT, SpendPlaceID INT, VATKeyID INT, LanguageID INT);
+ALTER TABLE W_MeasureUnits ADD COLUMN IF NOT EXISTS Addition DECIMAL(18,6) DEFAULT 0;
+-- area p9: a service document's material lines (dlgServiceDocumentMaterial: sDocumentsLine), the items, units and stock they read.
+CREATE TABLE IF NOT EXISTS sDocumentsLine (ID INT AUTO_INCREMENT PRIMARY KEY, ID_sDocs INT, ID_LineType INT, cLineNo VARCHAR(20), ID_cItems INT, ID_Units INT, ID_cWarehouses INT, cName VARCHAR(255), cUserData VARCHAR(255), Quantity DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS cItems (ID INT AUTO_INCREMENT PRIMARY KEY, cName VARCHAR(255), ID_Units INT, Deleted TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS cUnits (ID INT AUTO_INCREMENT PRIMARY KEY, cCode VARCHAR(20), ID_cDimentions INT, ValueMath DECIMAL(18,6));
+CREATE TABLE IF NOT EXISTS cDimentions (ID INT AUTO_INCREMENT PRIMARY KEY, cName VARCHAR(50), AllowApp3User TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS cStock (ID INT AUTO_INCREMENT PRIMARY KEY, ID_cItems INT, ID_cWarehouses INT, Quantity DECIMAL(18,4));
+-- the title dialog (dlgTitles): the title's own columns, its master title, stock, price group, labels, licences, sales pages and files
+ALTER TABLE f_Title ADD COLUMN IF NOT EXISTS f_Title_TitleType VARCHAR(50), ADD COLUMN IF NOT EXISTS f_Title_PostingType VARCHAR(50), ADD COLUMN IF NOT EXISTS f_Title_MasterTitleId INT, ADD COLUMN IF NOT EXISTS f_Title_ItemStockId INT, ADD COLUMN IF NOT EXISTS f_Title_VatCode VARCHAR(20), ADD COLUMN IF NOT EXISTS f_Title_VatCodeDigital VARCHAR(20), ADD COLUMN IF NOT EXISTS f_Title_SalesNetValue DECIMAL(18,2), ADD COLUMN IF NOT EXISTS f_LanguageItem_LanguageId INT;
+CREATE TABLE IF NOT EXISTS f_MasterTitle (f_MasterTitle_Id INT AUTO_INCREMENT PRIMARY KEY, f_MasterTitle_Title VARCHAR(255), f_MasterTitle_Isbn VARCHAR(30), f_MasterTitle_SalesDiscountSalesPriceGroupId INT);
+CREATE TABLE IF NOT EXISTS f_ItemStock (f_ItemStock_Id INT AUTO_INCREMENT PRIMARY KEY, f_ItemStock_Quantity DECIMAL(18,3));
+CREATE TABLE IF NOT EXISTS f_SalesDiscountSalesPriceGroup (f_SalesDiscountSalesPriceGroup_Id INT AUTO_INCREMENT PRIMARY KEY, f_SalesDiscountSalesPriceGroup_Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS f_TitleLabel (f_TitleLabel_Id INT AUTO_INCREMENT PRIMARY KEY, f_TitleLabel_TitleId INT, f_TitleLabel_Name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS f_License (f_License_Id INT AUTO_INCREMENT PRIMARY KEY, f_License_Title VARCHAR(255));
+CREATE TABLE IF NOT EXISTS f_MasterTitleSalesPage (f_MasterTitleSalesPage_Id INT AUTO_INCREMENT PRIMARY KEY, f_MasterTitleId INT, f_MasterTitleSalesPage_Url VARCHAR(255));
+CREATE TABLE IF NOT EXISTS f_Epub (f_Epub_Id INT AUTO_INCREMENT PRIMARY KEY, f_Epub_TitleId INT, f_Epub_Name VARCHAR(255), f_Epub_Description VARCHAR(255), ePubFormat VARCHAR(20));
+-- area p7 (dlgItemTemplateNew, ucItemTemplate, dlgItemTemplateField, dlgItemTemplate): the item templates (I3_ItemTemplate: UserRecID the user
+-- who made it, Sys50_DataLanguageTypeKeyID its language, I3_ItemTemplateGroup_x its group in tblTreeStructureGroup, IsVoid: deleted, NetWeight
+-- and BaseNetWeight: the weight of its base unit), their descriptions per language (I3_ItemTemplateLanguageLanguage, as
+-- dlgGlobalmasterDataTypeLang and clsLanguageText keep them), the log of deleted templates, the extra units' quantities, and the Word XML
+-- templates' fields (FieldTypeID: the type's index) with their names per language and the templates' documents.
+CREATE TABLE IF NOT EXISTS I3_ItemTemplate (RecID INT AUTO_INCREMENT PRIMARY KEY, UserRecID INT, Sys50_DataLanguageTypeKeyID INT DEFAULT 1, StandardDescription VARCHAR(255), Sys32_PartUnitOfMeasure_x INT, Sys32_ServiceUnitOfMeasure_x INT, Sys16_CurrencyType_x INT, HourPrice DECIMAL(18,4), Sys32_SuggestExtraUnitOfMeasure_x INT, OnlyUseHoursInService TINYINT(1) DEFAULT 0, Refrigerant TINYINT(1) DEFAULT 0, UseItemTypeRecID TINYINT(1) DEFAULT 0, DeleteState INT DEFAULT 0, ItemID INT, TextItemNumberAsReference TINYINT(1) DEFAULT 0, I3_ItemTemplateGroup_x INT, IsVoid TINYINT(1) DEFAULT 0, NetWeight DECIMAL(18,4), BaseNetWeight DECIMAL(18,4));
+CREATE TABLE IF NOT EXISTS I3_ItemTemplateLanguageLanguage (ID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplateLanguage INT, FieldID INT, LangID INT, Caption VARCHAR(255));
+CREATE TABLE IF NOT EXISTS itemtemplatedeletelog (ID INT AUTO_INCREMENT PRIMARY KEY, TemplateID INT, UserID INT, DeleteDate DATETIME, Remark VARCHAR(255));
+ALTER TABLE ItemTemplateExtraUnitOfMeasure ADD COLUMN IF NOT EXISTS Quantity DECIMAL(18,4);
+CREATE TABLE IF NOT EXISTS WordXmlTemplate (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), Document LONGTEXT);
+CREATE TABLE IF NOT EXISTS WordXmlTemplateField (ID INT AUTO_INCREMENT PRIMARY KEY, TemplateID INT, FieldTypeID INT, ContinueTextOnNewLine TINYINT(1) DEFAULT 0, IsMandatory TINYINT(1) DEFAULT 0, QuantIsString TINYINT(1) DEFAULT 0, ROptionalOnBoth TINYINT(1) DEFAULT 0, DynamicText TINYINT(1) DEFAULT 0, GlobalMasterDataId INT, FieldOrder INT, ContinueTextOnNewLineParentFieldId INT);
+CREATE TABLE IF NOT EXISTS WordXmlTemplateFieldLanguage (ID INT AUTO_INCREMENT PRIMARY KEY, WordXmlTemplateField INT, FieldID INT, LangID INT, Caption VARCHAR(255));
+-- area p10 (dlgQuotation): the quotation's record (offert: .2's save, DBData.k* the columns Setup reads; dates yyyymmdd), its note (faktnotes),
+-- its items (quotation_item: the partner's contacts, .4) and its price lines (quotationpriceline: dlgQuotationPriceLine; lineType 0 service, 1 material).
+CREATE TABLE IF NOT EXISTS offert (ID INT AUTO_INCREMENT PRIMARY KEY, placeissue INT, placeclient INT, projectID INT, Subject VARCHAR(255), recipient VARCHAR(255), supplier VARCHAR(255), SunzFrom VARCHAR(255), SunzTo VARCHAR(255), dateoffert INT, delivery INT, userID INT, body LONGTEXT, bodysec LONGTEXT, validityBody LONGTEXT, printHeader LONGTEXT, printFooter LONGTEXT, printPages TINYINT(1) DEFAULT 0, printClient TINYINT(1) DEFAULT 0, Quotation_Number VARCHAR(30), NoSeries_Number VARCHAR(30), Quotation_Head VARCHAR(255), Quotation_ExtNr VARCHAR(50), BezugFremd VARCHAR(255), Quotation_Addition VARCHAR(255), MANr INT, Quotation_Payment LONGTEXT, Quotation_Text LONGTEXT, Guarentee LONGTEXT, PaymentCondition LONGTEXT, Quotation_SupplyCondition LONGTEXT, InsertBy VARCHAR(50), InsertDate DATETIME, Till INT, `Date` INT, AddresseeID INT, AddresseeDeliveryLocation INT, AddresseeLocationID INT, MailPrice TINYINT(1) DEFAULT 0, Tender TINYINT(1) DEFAULT 0, EMail TINYINT(1) DEFAULT 0, CustomerQuotation TINYINT(1) DEFAULT 0, PrintSingle TINYINT(1) DEFAULT 0, CustomerBinding TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS faktnotes (ID INT AUTO_INCREMENT PRIMARY KEY, ofertid INT, StateOffert INT);
+CREATE TABLE IF NOT EXISTS quotation_item (ID INT AUTO_INCREMENT PRIMARY KEY, QUOTATION_ID INT, PARTNER_ID INT, CONTACT_ID INT, CONTACT_ADDRESS VARCHAR(255));
+CREATE TABLE IF NOT EXISTS quotationpriceline (id INT AUTO_INCREMENT PRIMARY KEY, quotationID INT, lineType INT, pfaceID INT, descript VARCHAR(255), fixPrice_val DECIMAL(18,4), unitOfMeasID INT, feeQty DECIMAL(18,4), margin_val DECIMAL(18,4), itemID INT, costdescript VARCHAR(255), PO_LABEL INT, VALUE_STRING VARCHAR(255));
+-- area p9: the budget transfers and budget kinds that an item's financial data (poc_prev, dlgSetItemFinData) picks, and its history rows.
+CREATE TABLE IF NOT EXISTS EO1001_BUD_PREVODY (IDPREVODU INT AUTO_INCREMENT PRIMARY KEY, POPIS_PREVODU VARCHAR(100));
+CREATE TABLE IF NOT EXISTS zf_rozp_druhy (id INT AUTO_INCREMENT PRIMARY KEY, nazev VARCHAR(100));
+CREATE TABLE IF NOT EXISTS historie_poc_prev (id INT AUTO_INCREMENT PRIMARY KEY, id_pokl INT, `FROM` INT, `TO` INT, druh_rozpoctu INT);

@@ -23,6 +23,7 @@ namespace ima.Tests
             var dlg = new dlgWorkRelChange();
             // The caller passes its default type; the stored row decides.
             Assert.Equal(0, dlg.Setup(1, SysEnums.seWorkRelChangeTypes.wrctBaseSalary, 3, 7, 20240101));
+            dlg.Show();
             Assert.Equal("tpRepairHourlyRate", Page(dlg));
             Assert.Equal(20240301, Picker(dlg, "c4843952c96e73cfcdb5fb0ae807a9829").Value);
             Assert.Equal(Functions.MakeDouble(1500.5m), Text(dlg, "m_txtRepHourlyRate"));

@@ -92,5 +92,11 @@ namespace DatabaseUtils
                 "WHERE v.Direction = '" + direction + "' AND v.ItemKind = '" + kind + "' AND v.IsCommunity = 1 " +
                 "AND v.DocDate BETWEEN {0:yyyyMMdd} AND {1:yyyyMMdd} GROUP BY v.PartnerVATNumber, v.PartnerName ORDER BY v.PartnerName";
         }
+
+        // The provider's result codes of a data set read (BasePackage.Result): none when the read succeeded.
+        public enum ProviderError
+        {
+            none = 0
+        }
     }
 }

@@ -279,6 +279,8 @@ namespace GV
         public const string DefVal = "Contract: ", SQLOffset = "";
         // The company's country columns (dlgCompanyInfo).
         public const string strCountryName = "CountryName", strCountryCode = "CountryCode";
+        // The quotation's delivery schedule rows (dlgQuotation): the payment condition's label number and its text.
+        public const string PO_LABEL = "PO_LABEL", VALUE_STRING = "VALUE_STRING";
         // The partners table the maintenance contract locks.
         public const string biDataTable = "partners";
         // A tour's services (dlgTour's service list, the rows dlgTourService writes): their table, key and deleted flag.

@@ -120,5 +120,22 @@ namespace Utils
             public const string qins_extraItemField_dupl =
                 "INSERT INTO extraItemField (ItemID, UserID, FieldID, Value, Saved) SELECT {0}, {1}, FieldID, Value, 1 FROM extraItemField WHERE ItemID = {2}";
         }
+
+        /// <summary>
+        /// The text of a numbered message from a JSON message file beside the program ({"number": "text", ...});
+        /// the number itself when the file or the number is missing.
+        /// </summary>
+        public static string pMessageJSON(string fileName, int number)
+        {
+            string path = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, fileName);
+            if (System.IO.File.Exists(path))
+            {
+                Newtonsoft.Json.Linq.JObject messages = Newtonsoft.Json.Linq.JObject.Parse(System.IO.File.ReadAllText(path));
+                Newtonsoft.Json.Linq.JToken text;
+                if (messages.TryGetValue(number.ToString(), out text))
+                    return text.ToString();
+            }
+            return number.ToString();
+        }
     }
 }

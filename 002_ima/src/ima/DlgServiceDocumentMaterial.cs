@@ -36,6 +36,9 @@ namespace ima
         public pComponents.pTextBox tbLineNo;
         private pComponents.pLabel pLabel16;
 
+        /// <summary>The service document's states that the line reads: a finished document (4) is only shown.</summary>
+        enum sDocStatus { st_Finished = 4 }
+
         bool isLoading = false;
         int LineType = 0;
         int docStatus = 0;
@@ -796,7 +799,7 @@ namespace ima
             // No match shows a message and leaves the selection unchanged. One match is selected
             // directly. Several matches open a single-select picker, and cancelling it keeps the
             // current item.
-            TDataSetStruct dss = ItemsData.FindValue(tbItemSearch.Text.Trim(), seDeliveryLetterType.dlt_in, "", true);
+            TDataSetStruct dss = sellItems.FindSellItems(tbItemSearch.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_in, "", true);
             if (dss.dataSet.Tables[0].Rows.Count == 0)
             {
                 DialogResult dr = gf.pMessage("Ne postoji ni jedna stavka koja ispunjava nastale uslove pretrage!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

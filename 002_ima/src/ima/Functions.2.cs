@@ -283,6 +283,15 @@ namespace ima
             FillCombo(cbx, IDField, NAMEField, sql, false);
         }
 
+        /// <summary>
+        /// Fills the combo with the rows of a code list table: its ID column as the value and NAMEField as the text
+        /// (dlgFinishWorkOneServiceDoc's states).
+        /// </summary>
+        public static void FillCombo(pComponents.pComboBox cbx, string TableName, string NAMEField, bool AddALLItem, bool AddEmptyRecord)
+        {
+            FillCombo(cbx, "ID", NAMEField, "SELECT ID, " + NAMEField + " FROM " + TableName + " ORDER BY ID", AddALLItem, AddEmptyRecord);
+        }
+
          /// <summary>
          /// Same as FillCombo for a DataSet, but for the multi-column combo. It works on a copy,
          /// and "all" ends up above the empty row.
@@ -398,6 +407,12 @@ namespace ima
             cbx.DisplayMember = NAMEField;
             cbx.ValueMember = IDField;
             cbx.SelectedIndex = -1;
+        }
+
+        /// <summary>The same with one column whose values are translated.</summary>
+        public static void FillMultiColumnCombo(pComponents.pMultiColumnCombo cbx, string IDField, string NAMEField, string sql, bool AddALLItem, bool AddEmptyRecord, string translateField)
+        {
+            FillMultiColumnCombo(cbx, IDField, NAMEField, sql, AddALLItem, AddEmptyRecord, new string[] { translateField });
         }
 
         public static void FillMultiColumnCombo(pComponents.pMultiColumnCombo cbx, string IDField, string NAMEField, string sql, bool AddALLItem)

@@ -7,6 +7,11 @@ namespace ima {
   /// (every item may come in).
   /// </summary>
   public static class ItemsData {
+    /// <summary>The condition on cItems of the items a service document's material line may take: those not deleted.</summary>
+    public static string GetItemsFilter() {
+      return "IFNULL(cItems.Deleted, 0) = 0";
+    }
+
     public static Utils.Definitions.TDataSetStruct GetItemsDS(SysEnums.seDeliveryLetterType type, int partnerID, int warehouseID, int groupID, int itemID) {
       return DatabaseUtils.DBUtils.GetDataSet(
         "SELECT id, name AS item_name FROM item WHERE DELETED = 0 AND (@group = -1 OR itemgroupid = @group) AND (@item = -1 OR id = @item) ORDER BY name",

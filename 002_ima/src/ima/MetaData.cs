@@ -10,5 +10,7 @@ namespace ima
         public const string sqlEmplEmailZeroPrincipal = "UPDATE tbEmplEmail SET active1 = 0 WHERE emaEmpl = ";
         public const string sqlEmplEmailUpdate = "UPDATE tbEmplEmail SET emaEmail = @emaEmail, active1 = @para WHERE ID = ";
         public const string sqlEmplEmailInsert = "INSERT INTO tbEmplEmail (emaEmpl, emaEmail, active1) VALUES (@emaEmpl, @emaEmail, @para)";
+        // The machine combo's columns that dlgTakeInEndProduct reads: the stock record of the chosen row (ColIDIdx) found by its key (ColRecIdx).
+        public const string ColIDIdx = "RecordID", ColRecIdx = "ID";
     }
 }

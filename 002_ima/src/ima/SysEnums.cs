@@ -952,6 +952,14 @@ namespace ima
             nomatch = 2
         }
 
+        /// <summary>The outcome of a payroll calculation (PayrollUtils.CalculatePayroll).</summary>
+        public enum seCalcErrors
+        {
+            None = 0,
+            CalculationError = 1,
+            CancelCalculation = 2
+        }
+
         public enum seCompanyTaxType
         {
             /// <summary>
@@ -983,6 +991,12 @@ namespace ima
         {
             qpl_service = 0,
             qpl_material = 1
+        }
+
+        // The result of a dialog's Setup (dlgQuotation compares it with the sub-dialogs' Setup): 0 when it could be opened.
+        public enum ErrorCodes
+        {
+            ecNoError = 0
         }
 
         // classban enumok végje *************************************************************************************************

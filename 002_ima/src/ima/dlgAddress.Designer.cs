@@ -301,14 +301,6 @@ namespace ima
 			this.tcAddress.Controls.Add(this.tabPagePhoto);
 			this.tcAddress.Controls.Add(this.tabPageWebGallery);
 			this.tcAddress.Controls.Add(this.tabPageAdditional);
-			this.tcAddress.Controls.Add(this.tabPageBasic);
-			this.tcAddress.Controls.Add(this.tabPagePhone);
-			this.tcAddress.Controls.Add(this.tabPageMail);
-			this.tcAddress.Controls.Add(this.tabPageOther);
-			this.tcAddress.Controls.Add(this.tabPageDocument);
-			this.tcAddress.Controls.Add(this.tabPagePhoto);
-			this.tcAddress.Controls.Add(this.tabPageWebGallery);
-			this.tcAddress.Controls.Add(this.tabPageAdditional);
 			this.tcAddress.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tcAddress.Name = "tcAddress";
 			// 
@@ -779,6 +771,7 @@ namespace ima
 			this.nudGpsZoom.Location = new System.Drawing.Point(150, 55);
 			this.nudGpsZoom.Size = new System.Drawing.Size(200, 20);
 			this.nudGpsZoom.Maximum = new decimal(new int[] { 21, 0, 0, 0 });
+			this.nudGpsZoom.Minimum = new decimal(new int[] { 1, 0, 0, -2147483648 });
 			this.nudGpsZoom.Name = "nudGpsZoom";
 			// 
 			// pLabel28

@@ -98,10 +98,10 @@ namespace ima
         private void DoSetupControls()
         {
             Functions.FillCombo(cbTemplate, "ATypeID", "ATName1", "select ATypeID, ATName1 from AccountType order by ATypeID", false, true);
-            Functions.FillMultiColumnCombo(cbAccount, "AccNo", "AccNo,Description", AccType.GetAccNoDataSetMultiColumn(-1), false, true);
-            Functions.FillMultiColumnCombo(cbPartner, "prt_PartnerID", "prt_Name,prn_Number", Functions.GetPartnerListWithNumber(false, true, false).dataSet, false, true);
-            Functions.FillMultiColumnCombo(cbcd8201878120dc8049c3150c2f9e429, "ID", "Code,Description", SpendPlace.recordsDataSet, false, true);
-            Functions.FillMultiColumnCombo(cfb6b8dc730e59daeb770e47730914d6f, "ID", "WorkNumber,Descr", "select ID, WorkNumber, Descr from worknumbers order by WorkNumber", false, true);
+            Functions.FillMultiColumnCombo(cbAccount, "AccNo", "Description", AccType.GetAccNoDataSetMultiColumn(-1), false, true);
+            Functions.FillMultiColumnCombo(cbPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(false, true, false).dataSet, false, true);
+            Functions.FillMultiColumnCombo(cbcd8201878120dc8049c3150c2f9e429, "ID", "Description", SpendPlace.recordsDataSet, false, true);
+            Functions.FillMultiColumnCombo(cfb6b8dc730e59daeb770e47730914d6f, "ID", "Descr", "select ID, WorkNumber, Descr from worknumbers order by WorkNumber", false, true);
         }
 
         /// <summary>Shows an existing line's values (the row Setup read from tJournalLines).</summary>

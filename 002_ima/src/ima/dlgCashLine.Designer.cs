@@ -11,6 +11,7 @@ namespace ima
 	public partial class dlgCashLine
 	{
 		private pComponents.pDBGridViewSpecial_Ima2 expGrid1;
+		private pComponents.pLabel lblDescriptionCaption;
 		private pComponents.pLabel lblCbBranchCaption;
 		private pComponents.pComboBox cbBranch;
 		private pComponents.pLabel lblCbCashIDCaption;
@@ -113,7 +114,7 @@ namespace ima
 			this.ccbWorker = new pComponents.pComboBox();
 			this.lblTitleTypeCaption = new pComponents.pLabel();
 			this.ccTitleType = new pComponents.pComboBox();
-			this.lblPartnerNameCaption = new pComponents.pLabel();
+			this.lblPartnerCaption = new pComponents.pLabel();
 			this.ccbPartner = new pComponents.pComboBox();
 			this.cmdPartnerBalance = new pComponents.pButton();
 			this.cmdPartnerInfo = new pComponents.pButton();
@@ -131,7 +132,7 @@ namespace ima
 			this.ccbCostCenter = new pComponents.pMultiColumnCombo();
 			this.lblNoteCaption = new pComponents.pLabel();
 			this.tbNote = new pComponents.pTextBox();
-			this.lblPartnerCaption = new pComponents.pLabel();
+			this.lblDescriptionCaption = new pComponents.pLabel();
 			this.tbDescription = new pComponents.pTextBox();
 			this.tbReference = new pComponents.pTextBox();
 			this.lblNumberIcCaption = new pComponents.pLabel();
@@ -298,7 +299,7 @@ namespace ima
 			this.gbMainInfo.Controls.Add(this.ccbWorker);
 			this.gbMainInfo.Controls.Add(this.lblTitleTypeCaption);
 			this.gbMainInfo.Controls.Add(this.ccTitleType);
-			this.gbMainInfo.Controls.Add(this.lblPartnerNameCaption);
+			this.gbMainInfo.Controls.Add(this.lblPartnerCaption);
 			this.gbMainInfo.Controls.Add(this.ccbPartner);
 			this.gbMainInfo.Controls.Add(this.cmdPartnerBalance);
 			this.gbMainInfo.Controls.Add(this.cmdPartnerInfo);
@@ -316,7 +317,7 @@ namespace ima
 			this.gbMainInfo.Controls.Add(this.ccbCostCenter);
 			this.gbMainInfo.Controls.Add(this.lblNoteCaption);
 			this.gbMainInfo.Controls.Add(this.tbNote);
-			this.gbMainInfo.Controls.Add(this.lblPartnerCaption);
+			this.gbMainInfo.Controls.Add(this.lblDescriptionCaption);
 			this.gbMainInfo.Controls.Add(this.tbDescription);
 			this.gbMainInfo.Controls.Add(this.tbReference);
 			this.gbMainInfo.Controls.Add(this.lblNumberIcCaption);
@@ -498,12 +499,12 @@ namespace ima
 			this.ccTitleType.Name = "ccTitleType";
 			this.ccTitleType.Size = new System.Drawing.Size(190, 21);
 			// 
-			// lblPartnerNameCaption
+			// lblPartnerCaption
 			// 
-			this.lblPartnerNameCaption.Location = new System.Drawing.Point(8, 63);
-			this.lblPartnerNameCaption.Name = "lblPartnerNameCaption";
-			this.lblPartnerNameCaption.Size = new System.Drawing.Size(124, 20);
-			this.lblPartnerNameCaption.Text = "Partner";
+			this.lblPartnerCaption.Location = new System.Drawing.Point(8, 63);
+			this.lblPartnerCaption.Name = "lblPartnerCaption";
+			this.lblPartnerCaption.Size = new System.Drawing.Size(124, 20);
+			this.lblPartnerCaption.Text = "Partner";
 			// 
 			// ccbPartner
 			// 
@@ -616,12 +617,12 @@ namespace ima
 			this.tbNote.Name = "tbNote";
 			this.tbNote.Size = new System.Drawing.Size(190, 20);
 			// 
-			// lblPartnerCaption
+			// lblDescriptionCaption
 			// 
-			this.lblPartnerCaption.Location = new System.Drawing.Point(338, 141);
-			this.lblPartnerCaption.Name = "lblPartnerCaption";
-			this.lblPartnerCaption.Size = new System.Drawing.Size(124, 20);
-			this.lblPartnerCaption.Text = "Leírás";
+			this.lblDescriptionCaption.Location = new System.Drawing.Point(338, 141);
+			this.lblDescriptionCaption.Name = "lblDescriptionCaption";
+			this.lblDescriptionCaption.Size = new System.Drawing.Size(124, 20);
+			this.lblDescriptionCaption.Text = "Leírás";
 			// 
 			// tbDescription
 			// 

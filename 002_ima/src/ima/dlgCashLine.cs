@@ -189,7 +189,7 @@ namespace ima
                 // The cached account and department lists are copied so that changes made through
                 // the combos do not reach the shared cache.
                 Functions.FillCombo(ccbAcc, "Acc_id", "Acc_no", CachedLists.AccNumbers.dataSet.Copy(), false, true);
-                Functions.FillCombo(ccbPartner, "ID", "partner_Name", Functions.GetPartnerList(true, true).dataSet, false, true);
+                Functions.FillCombo(ccbPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, false, true);
 
                 Functions.FillMultiColumnCombo(ccbProject, "ID_Proyect", "Proyect_No", projectsDS.dataSet, false, true);
                 Functions.FillMultiColumnCombo(ccbDepartment, "Department_id", "Department_name", CachedLists.Departments.dataSet.Copy(), false, true);
@@ -218,7 +218,7 @@ namespace ima
                     int a = cmd.ExecuteNonQuery();
                     // Takes the highest Id in table_cash as the new record's key. That holds only
                     // if no other session inserts a row between the INSERT and this query.
-                    recID = DBUtils.ReturnPK("SELECT Id FROM table_cash ORDER BY Id DESC LIMIT 1", "id");
+                    recID = DBUtils.ReturnPK("table_cash", "Id");
 
                     run_packagesAfter_new_cashline(false);
 

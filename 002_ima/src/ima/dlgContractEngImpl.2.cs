@@ -431,7 +431,7 @@ namespace ima
                     if (dlgSelectPartnerAddress.DialogResult == DialogResult.OK)
                     {
                         // The list is refreshed and positioned on the address the dialog returned.
-                        FillAddress(dlgSelectPartnerAddress.recID);
+                        UpdateAddresses(dlgSelectPartnerAddress.recID);
                     }
                 }
                 else

@@ -25,15 +25,15 @@ namespace ima
             if (tcMain.SelectedTab == tpAdresseAddress)
             {
                 // Passing -1 refreshes the related list for the tab just opened.
-                cbAddressChanged(-1);
+                UpdateAddresses(-1);
             }
             if (tcMain.SelectedTab == tpPartnerContacts)
             {
-                cbPartnerContactChanged(-1);
+                UpdatePerson(-1);
             }
             if (tcMain.SelectedTab == tpOwnContacts)
             {
-                cbContactChanged(-1);
+                UpdatePartners(-1);
             }
             if (tcMain.SelectedTab == tpSubject)
             {
@@ -43,7 +43,7 @@ namespace ima
                 c0eda47bd24ac17cb060a20837fba4dcf.Focus();
             if (tcMain.SelectedTab == tpDeadLine)
             {
-                cbDateChanged(-1);
+                UpdateDeadlines(-1);
                 c102a8caacf2b45cb5bb1ec711c39e47c.Focus();
             }
             if (tcMain.SelectedTab == tpServices)

@@ -193,9 +193,9 @@ using System.Data;
 			tcMain.HideTabs = true;
 			// Passing -1 loads the contact and address grids with no record, leaving them empty
 			// until one is chosen.
-			FillGridContactersPartner(-1);
-			FillGridContactesUs(-1);
-			FillGridAddresses(-1);
+			UpdatePerson(-1);
+			UpdatePartners(-1);
+			UpdateAddresses(-1);
 			tcSpecialistTabs.HideTabs = true;
        }
        
@@ -310,7 +310,7 @@ using System.Data;
         {
 			// The dialog closes with OK only when Save succeeds; on failure it stays open so the
 			// user can correct the input.
-			if(Save())
+			if(SaveData())
 			{
 				DialogResult = System.Windows.Forms.DialogResult.OK;
 			}

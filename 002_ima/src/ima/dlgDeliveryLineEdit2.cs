@@ -110,13 +110,13 @@ namespace ima
                     // A new line is inserted right away so that recID is real. The serial, stock
                     // link and invoice link dialogs opened from the toolbar can then attach to it
                     // before the user presses OK.
-                    comm.CommandText = "INSERT INTO tblDeliveryLines (fldDLHID, fldCreatedWhen) VALUES (@add_fldDLHID, getdate()); SELECT @@IDENTITY;";
+                    comm.CommandText = "INSERT INTO tblDeliveryLines (fldDLHID, fldCreatedWhen) VALUES (@add_fldDLHID, NOW()); SELECT @@IDENTITY;";
                     int p1 = comm.Parameters.Add(DBUtils.GetDBParamInt32("@add_fldDLHID", this.DLHID));
 
                     TTransactionStruct Tst = DBUtils.BeginTransaction();
                     comm.Transaction = DBUtils.dbTransaction;
                     comm.ExecuteNonQuery();
-                    recID = DBUtils.ReturnPK("tblDeliveryLines", "@add_fldPK");
+                    recID = DBUtils.ReturnPK("tblDeliveryLines", "fldPK");
                     TBaseStruct Tbst = DBUtils.Commit();
                    
                     // This flag is cleared only in btnOK_Click after saveData succeeds.
@@ -425,11 +425,11 @@ namespace ima
                 if (IsHistory && (DLHType == SysEnums.seDeliveryLetterType.dlt_out ||
                     DLHType == SysEnums.seDeliveryLetterType.dlt_out_material))
                 {
-                    DBUtils.RunOneSQLwException(string.Format("UPDATE tblMovementConnections SET fldChanged = getdate() WHERE fldInDeliveryLineID = {0} OR fldOutDeliveryLineID = {0}",
+                    DBUtils.RunOneSQLwException(string.Format("UPDATE tblMovementConnections SET fldChanged = NOW() WHERE fldInDeliveryLineID = {0} OR fldOutDeliveryLineID = {0}",
                         recID, Convert.ToInt32(chkItemIsOldSaleable.Checked)), false);
-                    DBUtils.RunOneSQLwException(string.Format("UPDATE tblPowerplantDate SET fldChanged = getdate() WHERE fldDeliveryLineID = {0}",
+                    DBUtils.RunOneSQLwException(string.Format("UPDATE tblPowerplantDate SET fldChanged = NOW() WHERE fldDeliveryLineID = {0}",
                         recID, Convert.ToInt32(chkItemIsOldSaleable.Checked)), false);
-                    DBUtils.RunOneSQLwException(string.Format("UPDATE tblProductionConnections SET fldChanged = getdate() WHERE fldDeliveryLineID = {0}",
+                    DBUtils.RunOneSQLwException(string.Format("UPDATE tblProductionConnections SET fldChanged = NOW() WHERE fldDeliveryLineID = {0}",
                         recID, Convert.ToInt32(chkItemIsOldSaleable.Checked)), false);
                     if (Functions.ComboSelValue(cbxAccountingDept) > 0)
                         if (AccountingDeptID != Functions.ComboSelValue(cbxAccountingDept))
@@ -459,7 +459,7 @@ namespace ima
                         ", fldAccountingDeptID = @upd_fldAccountingDeptID" +
                         ", fldAccountingMngID = @upd_fldAccountingMngID" +                        
                         ", fldAttendanceID = @upd_fldAttendanceID" +
-                        ", fldCreatedWhen = getdate()" +
+                        ", fldCreatedWhen = NOW()" +
                         ", fldUsePurchaselPriceOnStock = @upd_fldUsePurchaselPriceOnStock" +
                         ", fldVisibleInKioskMode = @upd_fldVisibleInKioskMode" +                        
                         ", fldCostAdequacy = @upd_fldCostAdequacy" +
@@ -544,7 +544,7 @@ namespace ima
                     // holds for items with fldType 2 on letters that are not dlt_in.
                     if (toolBtnInOutTablStockLinkHistory.Enabled && toolBtnInOutTablStockLinkHistory.Visible)
                     {
-                        StockFunctions.UpdateDeliveryLineStock(recID, -1, countItem, FinFunc.GetObjValInt(cbxItem.SelectedValue, -1), WarehouseID, chkVatMode.Checked, false, -1);
+                        StockFunctions.EditStock(recID, -1, (double)countItem, FinFunc.GetObjValInt(cbxItem.SelectedValue, -1), WarehouseID, chkVatMode.Checked, false, -1);
                     }
                     comm.Transaction = DBUtils.dbTransaction;
                     int i = comm.ExecuteNonQuery();
@@ -727,7 +727,7 @@ namespace ima
                     countItem = countItem * ItemPrice + ItemPriceDivider;
                     if (toolBtnInOutTablStockLinkHistory.Enabled && toolBtnInOutTablStockLinkHistory.Visible)
                     {
-                        StockFunctions.UpdateDeliveryLineStock(recID, -1, countItem, FinFunc.GetObjValInt(cbxItem.SelectedValue, -1), WarehouseID, chkVatMode.Checked, false, -1);
+                        StockFunctions.EditStock(recID, -1, (double)countItem, FinFunc.GetObjValInt(cbxItem.SelectedValue, -1), WarehouseID, chkVatMode.Checked, false, -1);
                     }
                 }
         }
@@ -836,7 +836,7 @@ namespace ima
             // is not overwritten.
             if (inits)
                 return;
-            if (PriceSettings.RecalcPriceOnUnitChange)
+            if (AppSettings.RecalculatePriceOnUnitChange)
             {
                 if (DLHType == SysEnums.seDeliveryLetterType.dlt_out ||
                     DLHType == SysEnums.seDeliveryLetterType.dlt_out_material)
@@ -889,17 +889,17 @@ namespace ima
 
         void btnNewPartnerItemAccount_Click(object sender, EventArgs e)
         {
-            int id = QuickAdd.AddDepPanel();
+            int id = A.QuickAddDialogs.AddDepPanel();
             if (id != -1)
             {
-                Functions.FillMultiColumnCombo(cbxDepPanel, "mngName", "fldID", DataCache.dsDepts.dataSet.Copy(), false, false);
+                Functions.FillMultiColumnCombo(cbxDepPanel, "mngName", "fldID", DataCache.dsMngs.dataSet.Copy(), false, false);
                 Functions.SetComboValue(cbxDepPanel, id);
             }
         }
 
         void btnAddSpendPlace_Click(object sender, EventArgs e)
         {
-            int id = QuickAdd.AddSpendPlace();
+            int id = A.QuickAddDialogs.AddSpendPlace();
             if (id != -1)
             {
                 Functions.FillMultiColumnCombo(cbxSpendPlace, "fldName", "fldCode", DataCache.dsSpendPlace.dataSet.Copy(), false, true);

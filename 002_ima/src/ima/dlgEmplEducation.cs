@@ -14,7 +14,7 @@ using pComponents;
 
 namespace ima
 {
-    public class dlgEmplEducation : Repository.dlgLeftMenuBase
+    public partial class dlgEmplEducation : Repository.dlgLeftMenuBase
     {
         #region Deklarace promennych
 
@@ -418,9 +418,9 @@ namespace ima
             dlg = new dlgPartner();
             try
             {
-                if (!DatabaseUtils.Locking.IsRecordLocked("EET_Partners", currentidValue))
+                if (!Locking.IsRecordLocked("EET_Partners", currentidValue))
                 {
-                    bool locked = DatabaseUtils.Locking.LockRecord("EET_Partners",currentidValue);
+                    bool locked = Locking.LockRecord("EET_Partners",currentidValue);
                     i = dlg.Setup(currentidValue);
                     if (i == 0)
                     {
@@ -443,7 +443,7 @@ namespace ima
             {
                 // The unlock runs on every path out of the try block, including when the record
                 // was already locked and the dialog was never opened.
-                DatabaseUtils.Locking.UnlockOwnRecord("EET_Partners", currentidValue);
+                Locking.UnlockOwnRecord("EET_Partners", currentidValue);
                 SyncGrid = true;
                 dlg.Dispose();
             }

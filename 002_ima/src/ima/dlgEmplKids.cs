@@ -132,7 +132,7 @@ namespace ima
                 }
                 // The school list is bound to a copy of the shared tblSchools data set, so the
                 // combo cannot change the global table.
-                Functions.FillMultiColumnCombo(mccDetail13, "ddd", " ", GV.gv.tblSchools.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(mccDetail13, "ddd", "Name", GV.gv.tblSchools.dataSet.Copy(), false, true);
                 // Needs mccDetail13 filled first, since the level list is narrowed by the
                 // selected school.
                 FillEduTmpCombos();

@@ -80,7 +80,7 @@ namespace ima
                 if (recID == -1) // insert
                 {
                     System.Data.Common.DbCommand cmd = DBUtils.CommandInsert();
-                    cmd.CommandText = "EXECUTE AddNewEmplProfCourse @UserID, @PersNum";
+                    cmd.CommandText = "CALL AddNewEmplProfCourse(@UserID, @PersNum)";
 
                     int p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("UserID", GV.gv.UserData.ID));
                     int p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("PersNum", emplID));

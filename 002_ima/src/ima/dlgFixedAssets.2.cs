@@ -21,7 +21,7 @@ namespace ima
             // Edit is offered only for an existing record; id -1 means a new asset whose row is
             // inserted further down.
             bEdit.Enabled = (id != -1);
-            pPagesControl.HideTabs = true;
+            tcMain.HideTabs = true;
             
             recID = id;
             PLID = plid;
@@ -54,8 +54,8 @@ namespace ima
 
                 // Each combo gets its own copy of the data set, so binding one control never
                 // shares rows with another.
-                Functions.FillCombo(cbxPartner, SysTables.PK, SysTables.Name, pList.dataSet.Copy(), false, true);
-                Functions.FillCombo(cbxFixedAssetGroup, SysTables.PK, SysTables.Name, pList.dataSet.Copy(), false, true);
+                Functions.FillCombo(cbxPartner, SysTables.PK, SysTables.PartnerName, pList.dataSet.Copy(), false, true);
+                Functions.FillCombo(cbxFixedAssetGroup, SysTables.PK, SysTables.PartnerName, pList.dataSet.Copy(), false, true);
                 Functions.FillMultiColumnCombo(cbxFixedAsset1, SysTables.Code, SysTables.Name, fixedAssTypeDataSet.dataSet.Copy(), false, true);
                 Functions.FillMultiColumnCombo(cbxFixedAsset2, SysTables.Code, SysTables.Name, fixedAssTypeDataSet.dataSet.Copy(), false, true);
                 FillAccountCombos();
@@ -64,8 +64,8 @@ namespace ima
                 Functions.FillMultiColumnCombo(cbxAccImpairAcc, SysTables.AccNoHTML, SysTables.Name, CommonData.Accounts.dataSet.Copy(), false, true);
                 SysEnums.Fill_FixedAssetType(cbxType, false, true);
 
-                Functions.FillMultiColumnCombo(cbxResponsCentre, SysTables.tblDimensions, 
-                    SysTables.DimensionCode, SysTables.Name, false, true);
+                Functions.FillMultiColumnCombo(cbxResponsCentre, SysTables.DimensionCode, SysTables.Name,
+                    "SELECT * FROM " + SysTables.tblDimensions, false, true);
 
                 Functions.FillMultiColumnCombo(cbxPurachaseWorkHourUnit, SysTables.Code, SysTables.Name,
                     CommonData.WorkHourUnits.dataSet.Copy(), false, false);
@@ -159,7 +159,7 @@ namespace ima
                 // change.
                 change = false;
 
-                imDocAtt.Setup(DBUtils.TN_FA_Attachments, recID, true, false, false, -1, false);
+                ucUploadedFiles1.Setup(DBUtils.TN_FA_Attachments, recID, true, false, false, -1, false);
 
                 // Price and purchase amount can be edited only once an asset type is chosen; index
                 // 0 is counted as no choice. This runs after LoadFixedAsset and so overrides what

@@ -386,7 +386,7 @@ namespace ima
                 if (iPartner == 0)
                 {
                     f.ShowDialog();
-                    Functions.FillCombo(cbxList, "Name", "ID", Functions.GetPartnerList(true, true).dataSet, false, true);
+                    Functions.FillCombo(cbxList, SysTables.PK, SysTables.PartnerName, Functions.GetPartnerList(true, true).dataSet, false, true);
                     // After the list is reloaded, the newly created partner is selected.
                     cbxList.SelectedValue = f.recID;
                 }

@@ -221,9 +221,9 @@ namespace ima
                     // Only the first row is read. An empty table throws here, and the exception is
                     // logged by the catch below. Fields set before the throw keep their new
                     // values.
-                    tbAccAmort.Text = global::Utils.Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cAmount]);
+                    tbAccAmort.Text = Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cAmount]);
                     lastAccAmortAmount = Convert.ToDouble(uData.dataSet.Tables[0].Rows[0][Consts.cAmount]);
-                    tbTaxAmort.Text = global::Utils.Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cTaxAmount]);
+                    tbTaxAmort.Text = Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cTaxAmount]);
                     lastTaxAmortAmount = Convert.ToDouble(uData.dataSet.Tables[0].Rows[0][Consts.cTaxAmount]);
                     dRate = FinFunc.GetObjValDouble(uData.dataSet.Tables[0].Rows[0][Consts.cRate], 0.0);
                 }
@@ -235,15 +235,15 @@ namespace ima
                     FileUtils.WriteInLogIMA(Consts.cFAAmortYearTable + " result:" + uData.BasePackage.LogMessage);
                 else
                 {
-                    tbAccAmortThisYear.Text = global::Utils.Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cAmount]);
-                    tbTaxAmortThisYear.Text = global::Utils.Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cTaxAmount]);
+                    tbAccAmortThisYear.Text = Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cAmount]);
+                    tbTaxAmortThisYear.Text = Functions.MakeDouble(uData.dataSet.Tables[0].Rows[0][Consts.cTaxAmount]);
                 }
 
                 // Residual value = purchase price minus accumulated depreciation minus dRate, e.g.
                 // 1000 - 300 - 50 = 650. If the accumulated read failed, this is the price minus
                 // zero.
-                tbRestValue.Text = global::Utils.Functions.MakeDouble(dPrice - lastAccAmortAmount - dRate);
-                tbRestValue2.Text = global::Utils.Functions.MakeDouble(dPrice - lastTaxAmortAmount - dRate);
+                tbRestValue.Text = Functions.MakeDouble(dPrice - lastAccAmortAmount - dRate);
+                tbRestValue2.Text = Functions.MakeDouble(dPrice - lastTaxAmortAmount - dRate);
 
                 // The expected end date is only computed when a depreciation amount was passed in
                 // and a use start date is set. -1 in the date picker means no date.

@@ -65,9 +65,9 @@ namespace ima
                 Functions.FillCombo(cda16ea862eee06ac08d78abcac7d661f, "shID", "nameShSK", GV.gv.DSShelves.dataSet.Copy(), false, true);
                 Functions.FillCombo(c5d017016b13c5bfc1c89e004b4c659c6, "shID", "nameShSK", GV.gv.DSShelves.dataSet.Copy(), false, true);
                 Functions.FillMultiColumnCombo(cbdb1b5141b99fd47d967e9d07c07c50c, "cuID", "NAMEcuSKMCC", GV.gv.DSCurrencies.dataSet.Copy(), false, true);
-                Functions.FillCombo(ccb063d4db279729ca2f9340ec6171a63, "snID", "namesnSK", "", false, true);
+                Functions.FillCombo(ccb063d4db279729ca2f9340ec6171a63, "snID", "namesnSK", SuppliersQuery, false, true);
                 Functions.FillMultiColumnCombo(cd7ab7fcda3958ed1553df9b02a659a02, "snID", "namesnSKMCC", GV.gv.DSSuppliersNew.dataSet.Copy(), false, true);
-                Functions.FillMultiColumnCombo(cc816fbda9b4448bc4120b1d95ad47115, "snID", "namesnSK", "");
+                Functions.FillMultiColumnCombo(cc816fbda9b4448bc4120b1d95ad47115, "snID", "namesnSK", SuppliersQuery);
 
                 DataRow row;
 
@@ -165,7 +165,7 @@ namespace ima
 
                 // fill combos table sources
                 var resData = DatabaseUtils.DBUtils.GetDataSet(
-                    string.Format("", GV.gv.UserData.LanguageID, recID.ToString()),
+                    string.Format(ItemRowQuery, GV.gv.UserData.LanguageID, recID.ToString()),
                     DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
                 // A non-zero result aborts setup with -1. The history datasets are already loaded
                 // by this point.
@@ -204,12 +204,12 @@ namespace ima
 
         private string GET_HISTORY_ORIGINAL_SELECT_QUERY()
         {
-            return string.Format("", GV.gv.UserData.LanguageID, recID.ToString());
+            return string.Format(ItemRowQuery, GV.gv.UserData.LanguageID, recID.ToString());
         }
 
         private string GET_HISTORY_NEW_SELECT_QUERY()
         {
-            return string.Format("", GV.gv.UserData.LanguageID, recID.ToString());
+            return string.Format(ItemRowQuery, GV.gv.UserData.LanguageID, recID.ToString());
         }
 
         /// <summary>

@@ -159,11 +159,23 @@ namespace ima
         }
 
         /// <summary>
+        /// The suppliers (snID, namesnSK) of the supplier and linked-name combos.
+        /// </summary>
+        private const string SuppliersQuery = "SELECT snID, namesnSKMCC AS namesnSK FROM suppliers ORDER BY namesnSKMCC";
+
+        /// <summary>
+        /// The item's row with its name in the user's language ({0}), by its ID ({1}): what Setup shows and what the
+        /// item's history compares before and after a save.
+        /// </summary>
+        private const string ItemRowQuery =
+            "SELECT i.*, IFNULL(l.Name, i.Name) AS LangName FROM items i LEFT JOIN items_lang l ON l.ItemID = i.ID AND l.LanguageID = {0} WHERE i.ID = {1}";
+
+        /// <summary>
         /// The item's row as its history compares it (before and after a save).
         /// </summary>
         private string DataSetSelectRecord()
         {
-            return string.Format("SELECT * FROM items WHERE ID = {0}", recID);
+            return string.Format(ItemRowQuery, GV.gv.UserData.LanguageID, recID);
         }
 
         /// <summary>
@@ -205,7 +217,7 @@ namespace ima
         /// </summary>
         private void PrepareCombosTableSources(DataRow row)
         {
-            c8e0c29b6500b69e773babf00cb3785f5.Text = row["Name"].ToString();
+            c8e0c29b6500b69e773babf00cb3785f5.Text = row["LangName"].ToString();
             if (row.Table.Columns.Contains("GroupID"))
             {
                 selectedGroupID = FinFunc.GetObjValInt(row["GroupID"], -1);
@@ -225,22 +237,24 @@ namespace ima
         }
 
         /// <summary>
-        /// The item's prices per partner (ItemPartnerPrices, as dlgItemPartnerPrice writes them), the row
-        /// LocateID is selected.
+        /// The item's prices, one row per partner (ItemPartnerPrices, as dlgItemPartnerPrice writes them; its
+        /// key is the partner, which the edit button hands to dlgItemPartnerPrice), the partner LocateID is selected.
         /// </summary>
         private void RefreshPartnerPricing(int LocateID)
         {
             TDataSetStruct ds = DBUtils.GetDataSet(string.Format(
-                "SELECT p.ID, p.PartnerID, pa.name AS PartnerName, p.Price, p.PricingRule, p.CurrencyID, IFNULL(c.abbr, '') AS CurrencyCode " +
-                "FROM ItemPartnerPrices p LEFT JOIN partners pa ON pa.id = p.PartnerID LEFT JOIN currencies c ON c.id = p.CurrencyID " +
-                "WHERE p.ItemID = {0} ORDER BY pa.name", recID));
+                "SELECT p.PartnerID, pa.prt_Name AS PartnerName, MAX(CASE WHEN p.PricingRule = 9 THEN p.Price END) AS SalePrice, " +
+                "MAX(CASE WHEN p.PricingRule = 4 THEN p.Price END) AS ReferencePrice, MAX(CASE WHEN p.PricingRule = 11 THEN p.fixedPriceSale END) AS FixedPriceSale, " +
+                "MAX(p.CurrencyID) AS CurrencyID, IFNULL(MAX(c.abbr), '') AS CurrencyCode " +
+                "FROM ItemPartnerPrices p LEFT JOIN partners pa ON pa.prt_PartnerID = p.PartnerID LEFT JOIN currencies c ON c.id = p.CurrencyID " +
+                "WHERE p.ItemID = {0} GROUP BY p.PartnerID, pa.prt_Name ORDER BY pa.prt_Name", recID));
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA(A.c_MsgGetConnection + ds.BasePackage.LogMessage);
                 return;
             }
-            c562af13c4d3ae1169d60df1d1bc2ca3f.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
-            if (LocateID != -1) c562af13c4d3ae1169d60df1d1bc2ca3f.Locate("ID", LocateID);
+            c562af13c4d3ae1169d60df1d1bc2ca3f.Setup(ds.dataSet, "PartnerID", GV.gv.UserData.HeadersMultiline);
+            if (LocateID != -1) c562af13c4d3ae1169d60df1d1bc2ca3f.Locate("PartnerID", LocateID);
             c560fe32d0ef20a151bc3c2a13968878e.Enabled = GV.gv.pageRight.canInsert;
             c6c71b987d8e0b6b26596bb8feba918df.Enabled = GV.gv.pageRight.canEdit && c562af13c4d3ae1169d60df1d1bc2ca3f.Rows.Count > 0;
         }

@@ -28,6 +28,14 @@ namespace ima
         public int copyID = -1;
         public int itemTID = -1;
 
+        /// <summary>The pack unit's short name (a template holds at most one pack of each size).</summary>
+        public const string PackShortName = "pack";
+
+        private static class DefaultValues
+        {
+            public const string dvUOShortNamePack = PackShortName;
+        }
+
         int ItemTUMID = -1;
         Boolean ItemTUMIsSelling;
         int ItemTUMUnitOfMeasureID = -1;
@@ -157,19 +165,17 @@ namespace ima
                 }
             }
             DbCommand cmd = null;
-            // The update keeps its ItemTemplateID parameter unbound here; only the insert branch
-            // adds @ItemTemplateID.
             if (recID != -1)
             {
                 cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = "UPDATE ItemTemplateExtraUnitOfMeasure SET ItemTemplateID=@ItemTemplateID, UnitOfMeasureID=@UnitOfMeasureID, Quantity=@Quantity WHERE ItemTemplateExtraUnitOfMeasureID=" + recID.ToString();
+                cmd.CommandText = "UPDATE ItemTemplateExtraUnitOfMeasure SET ItemTemplateID=@ItemTemplateID, UnitOfMeasureID=@UnitOfMeasureID, Quantity=@Quantity WHERE ID=" + recID.ToString();
             }
             else
             {
                 cmd = DBUtils.CommandInsert();
                 cmd.CommandText = "INSERT INTO ItemTemplateExtraUnitOfMeasure (ItemTemplateID, UnitOfMeasureID, Quantity) Values (@ItemTemplateID, @UnitOfMeasureID, @Quantity)";
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ItemTemplateID", itemTID));
             }
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ItemTemplateID", itemTID));
             int IndexUnitOfMeasureID = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UnitOfMeasureID", Functions.ComboSelValue(ucUnitOfMeasure)));
             int IndexQuantity = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Quantity", tbQuantity.Text));
 
@@ -180,7 +186,7 @@ namespace ima
                 int res = cmd.ExecuteNonQuery();
                 // Reads the new key inside the same transaction, right after the insert, so recID
                 // refers to the row just written.
-                if (recID == -1) recID = DBUtils.ReturnPK("Item", "ItemTemplateExtraUnitOfMeasure");
+                if (recID == -1) recID = DBUtils.ReturnPK("ItemTemplateExtraUnitOfMeasure", "ID");
                 if (!DelRecOnExit)
                 {
                     // The base net weight is recalculated inside the transaction so a failure

@@ -22,7 +22,7 @@ namespace ima
     /// the language dialog and the save step always have a real recID. That row is deleted on close
     /// unless OK commits it.
     /// </summary>
-    public class dlgItemTemplateField : dlgBase
+    public partial class dlgItemTemplateField : dlgBase
     {
         public int recID = -1;
         public int copyID = -1;
@@ -154,7 +154,7 @@ namespace ima
         {
             // The current text is saved under the language key first, so the language dialog opens
             // with the name as typed.
-            Robe.setTextValue(Sql_WordXmlTemplateField.LangKey, recID, tbName.Text);
+            clsLanguageText.SaveText(Sql_WordXmlTemplateField.LangKey, recID, tbName.Text);
 
             dlgGlobalmasterDataTypeLang dlg
                 = new dlgGlobalmasterDataTypeLang();
@@ -236,7 +236,7 @@ namespace ima
                 TTransactionStruct tranSt = DBUtils.BeginTransaction();
 
                 // 2.1. Update Tbl_Dicti_Language (not commit the tran)
-                bool lang_ok = Robe.setTextValue(Sql_WordXmlTemplateField.LangKey, recID, tbName.Text);
+                bool lang_ok = clsLanguageText.SaveText(Sql_WordXmlTemplateField.LangKey, recID, tbName.Text);
 
                 DbCommand oCmd = DBUtils.CommandUpdate();
                 // Order and continue parent are written only on the first save of a new row. Later

@@ -172,7 +172,7 @@ namespace ima
                     // A new template gets a placeholder row first so that fields and extra units
                     // can be attached to a real RecID while the dialog is still open.
                     DbCommand command = DBUtils.CommandInsert();
-                    command.CommandText = "INSERT INTO I3_ItemTemplate() VALUES(NULL, @UserRecID)";
+                    command.CommandText = "INSERT INTO I3_ItemTemplate (RecID, UserRecID) VALUES(NULL, @UserRecID)";
 
                     command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@UserRecID", GV.gv.UserData.ID));
 

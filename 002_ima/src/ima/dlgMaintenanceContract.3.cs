@@ -49,7 +49,7 @@ namespace ima
 					// Any failure is shown to the user and its message is logged. It does not
 					// propagate out of the click handler.
 					gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
-					FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1983903) + ex.Message);
+					FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1983903) + ex.Message);
 				}
 				finally
 				{
@@ -99,7 +99,7 @@ namespace ima
 			bool flag = dataSet.BasePackage.Result != 0;
 			if (flag)
 			{
-				FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986114) + dataSet.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986114) + dataSet.BasePackage.LogMessage);
 			}
 			else
 			{
@@ -204,8 +204,8 @@ namespace ima
 				GridFunctions.GetGridProperties(this.grdAddresses, this.Name);
 				this.grdAddresses.Setup(dataSet.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1983996), gv.UserData.HeadersMultiline);
 				this.grdAddresses.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1329610)].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-				bool flag2 = locateID != -1;
-				if (flag2)
+				bool flagLocate = locateID != -1;
+				if (flagLocate)
 				{
 					this.grdAddresses.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1983996), locateID);
 				}
@@ -225,7 +225,7 @@ namespace ima
 			bool flag = dataSet.BasePackage.Result != 0;
 			if (flag)
 			{
-				FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986793) + dataSet.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986793) + dataSet.BasePackage.LogMessage);
 			}
 			else
 			{
@@ -250,8 +250,8 @@ namespace ima
 				}
 				GridFunctions.GetGridProperties(this.cfe03e83231ecd2f039f3663af593e9c9, this.Name);
 				this.cfe03e83231ecd2f039f3663af593e9c9.Setup(dataSet.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986780), gv.UserData.HeadersMultiline);
-				bool flag2 = locateID != -1;
-				if (flag2)
+				bool flagLocate = locateID != -1;
+				if (flagLocate)
 				{
 					this.cfe03e83231ecd2f039f3663af593e9c9.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986780), locateID);
 				}
@@ -316,7 +316,7 @@ namespace ima
 				catch (Exception ex)
 				{
 					gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
-					FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986929) + ex.Message);
+					FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1986929) + ex.Message);
 				}
 				finally
 				{
@@ -356,7 +356,7 @@ namespace ima
 			bool flag = dataSet.BasePackage.Result != 0;
 			if (flag)
 			{
-				FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1987605) + dataSet.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1987605) + dataSet.BasePackage.LogMessage);
 			}
 			else
 			{
@@ -379,8 +379,8 @@ namespace ima
 				}
 				GridFunctions.GetGridProperties(this.cf7b4d28236a082e64827524afbcaed4d, this.Name);
 				this.cf7b4d28236a082e64827524afbcaed4d.Setup(dataSet.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1987592), gv.UserData.HeadersMultiline);
-				bool flag2 = locateID != -1;
-				if (flag2)
+				bool flagLocate = locateID != -1;
+				if (flagLocate)
 				{
 					this.cf7b4d28236a082e64827524afbcaed4d.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1987592), locateID);
 				}
@@ -437,7 +437,7 @@ namespace ima
 				catch (Exception ex)
 				{
 					DialogResult dialogResult = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
-					FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1987725) + ex.Message);
+					FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1987725) + ex.Message);
 				}
 				finally
 				{
@@ -487,7 +487,7 @@ namespace ima
 			bool flag = dataSet.BasePackage.Result != 0;
 			if (flag)
 			{
-				FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1988041) + dataSet.BasePackage.LogMessage);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1988041) + dataSet.BasePackage.LogMessage);
 			}
 			else
 			{
@@ -549,7 +549,7 @@ namespace ima
 			catch (Exception ex)
 			{
 				DialogResult dialogResult = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(29220), MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
-				FileUtils.FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1988151) + ex.Message);
+				FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1988151) + ex.Message);
 			}
 			finally
 			{

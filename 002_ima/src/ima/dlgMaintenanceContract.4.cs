@@ -24,7 +24,7 @@ namespace ima
                 DBUtils.DeleteRecord(biDataTable, biID, c857435ebf57ca4a7de2de4a6fa597eaa.CurrentID, false, true, true);
                 // Reloads the grid after deletion so the removed row disappears; the same call
                 // with -1 serves the refresh button.
-                cce13f7d080345e6fd501663eaab5ebd4(-1);
+                LoadDeadlines(-1);
             }
         }
 
@@ -33,7 +33,7 @@ namespace ima
             // Header cells report index -1; only double-clicks on a data cell open the record.
             if (e.ColumnIndex > -1 &&
                 e.RowIndex > -1)
-                c36a842da0c26c6d2840e0c0deaca3fb5(c950d512af75025235e80b5f2b22f8a56, null);
+                EditDeadline_Click(c950d512af75025235e80b5f2b22f8a56, null);
         }
 
         private void GridProperties_Click(object sender, EventArgs e)
@@ -43,7 +43,7 @@ namespace ima
 
         private void Refresh_Click(object sender, EventArgs e)
         {
-            cce13f7d080345e6fd501663eaab5ebd4(-1);
+            LoadDeadlines(-1);
         }
 
         private void TabMain_SelectedIndexChanged(object sender, EventArgs e)
@@ -64,13 +64,13 @@ namespace ima
             }
 
             if (tcMain.SelectedTab == tpAdresseAddress)
-                c989fba543bce038fccf749c9b71031fa(-1);
+                LoadAddresses(-1);
 
             if (tcMain.SelectedTab == tpPartnerContacts)
-                c3a6884f4bea8a5b63d925ce4a9adb6e4(-1);
+                LoadPartnerContacts(-1);
 
             if (tcMain.SelectedTab == tpOwnContacts)
-                cc804bb1e513c4bed16008cfb1a86bfe6(-1);
+                LoadOwnContacts(-1);
 
             if (tcMain.SelectedTab == tpSubject)
                 c9633e9d6b9c2aff420bee68cf5237f31.Focus();
@@ -80,7 +80,7 @@ namespace ima
 
             if (tcMain.SelectedTab == tpDeadLine)
             {
-                cce13f7d080345e6fd501663eaab5ebd4(-1);
+                LoadDeadlines(-1);
                 c102a8caacf2b45cb5bb1ec711c39e47c.Focus();
             }
 
@@ -129,10 +129,10 @@ namespace ima
                 // which sets the dialog up for a new partner.
                 if (sender == c49be40bf1dd4385c4018a2922d02a615)
                 {
-                    if (Locking.IsRecordLocked(GV.biDataTable, partnerID))
+                    if (Locking.IsRecordLocked(GV.gv.biDataTable, partnerID))
                         return;
 
-                    Locking.LockRecord(GV.biDataTable, partnerID);
+                    Locking.LockRecord(GV.gv.biDataTable, partnerID);
                     editID = partnerID;
                 }
 
@@ -145,12 +145,12 @@ namespace ima
                     // a newly created or renamed partner appears, and the combo then selects the
                     // dialog's record ID.
                     Functions.FillMultiColumnCombo(cc816fbda9b4448bc4120b1d95ad47115, "Id",
-                        GV.DataListDisplayNumberName, Functions.GetPartnerListWithNumber(true, false, false).dataSet, false, true);
+                        GV.gv.DataListDisplayNumberName, Functions.GetPartnerListWithNumber(true, false, false).dataSet, false, true);
                     Functions.SetComboValue(cc816fbda9b4448bc4120b1d95ad47115, partnerDialog.recID);
                 }
                 else if (resultPartner == -2)
                 {
-                    DialogResult dres = gf.pMessage(GV.cza4c87182e04ac50dafd85542ee5cc7a4, MessageBoxButtons.OK,
+                    DialogResult dres = gf.pMessage(GV.gv.cza4c87182e04ac50dafd85542ee5cc7a4, MessageBoxButtons.OK,
                         MessageBoxIcon.Warning, "");
                 }
                 else
@@ -158,15 +158,15 @@ namespace ima
             }
             catch (Exception ex)
             {
-                gf.pMessage(GV.ExceptionMessage, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-                FileUtils.WriteInLogIMA(GV.ExecutionError + ex.Message);
+                gf.pMessage(GV.gv.ExceptionMessage, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                FileUtils.WriteInLogIMA(GV.gv.ExecutionError + ex.Message);
             }
             finally
             {
                 // Runs on every exit, including the early return for a locked partner and the
                 // create path where nothing was locked; it releases only this user's own lock on
                 // the partner ID read before the try.
-                Locking.UnlockOwnRecord(GV.biDataTable, partnerID);
+                Locking.UnlockOwnRecord(GV.gv.biDataTable, partnerID);
                 SyncGrid = true;
                 partnerDialog.Dispose();
             }

@@ -208,9 +208,9 @@ namespace ima
             this.tcMain.HideTabs = true;
 
             // The grids are loaded with -1, presumably an empty placeholder, regardless of recID.
-            RefreshGridAddresses(-1);
-            RefreshGridPartnerContacts(-1);
-            RefreshGridOwnContacts(-1);
+            LoadAddresses(-1);
+            LoadPartnerContacts(-1);
+            LoadOwnContacts(-1);
             this.tcSupervision.HideTabs = true;
 
         }
@@ -342,7 +342,7 @@ namespace ima
         /// </summary>
         private void bOKClicked(object sender, System.EventArgs e)
         {
-            if (SaveData()) DialogResult = DialogResult.OK;
+            if (btnPrintEmailAndSave_Click()) DialogResult = DialogResult.OK;
 
         }
 

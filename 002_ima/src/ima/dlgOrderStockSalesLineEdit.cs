@@ -374,7 +374,7 @@ namespace ima
 
         private void btnNewSpendPlace_Click(object sender, EventArgs e)
         {
-            int newPlace = NewRecordDialogs.NewSpendPlace();
+            int newPlace = A.QuickAddDialogs.AddSpendPlace();
             if (newPlace != -1)
             {
                 Functions.FillMultiColumnCombo(cbxSpendPlace, Message.MultiString.SpendPlace, Message.MultiString.CodePlusNameNCD, DMSDataSets.SpendPlaces.dataSet.Copy(), false, true);
@@ -455,7 +455,7 @@ namespace ima
         {
             // The item list depends on recID, so it is refilled after a new item is created or
             // picked.
-            Functions.FillMultiColumnCombo(cbxItemID, Resources.x_ID, Resources.x_Item_Name, Stock.GetStockItemsDS(SysEnums.seDeliveryLetterType.dlt_in, -1, recID, -1, -1).dataSet, false, false);
+            Functions.FillMultiColumnCombo(cbxItemID, Resources.x_ID, Resources.x_Item_Name, StockFunctions.GetItemsDSForSelect(SysEnums.seDeliveryLetterType.dlt_in, -1, recID, -1, -1).dataSet, false, false);
         }
 
         private void FillUnitOfMeasureCombo()

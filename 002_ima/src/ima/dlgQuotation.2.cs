@@ -24,13 +24,13 @@ namespace ima
             // is shown. On other tabs these two checks are skipped.
             if (txtComments.Text.Trim() == "" && tcMain.SelectedTab == tpBasicData) 
             {
-                DialogResult dr = gf.pMessage(lng.lng.TranslateOneValue(1245), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dr = gf.pMessage(GV.gv.lng.TranslateOneValue(1245), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
             if (Functions.ComboSelValue(placeclient) < 1 && tcMain.SelectedTab == tpBasicData) 
             {
-                DialogResult dr = gf.pMessage(lng.lng.TranslateOneValue((int)pEnums.MessageBoxID.ComboBoxEmpty), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult dr = gf.pMessage(GV.gv.lng.TranslateOneValue((int)pEnums.MessageBoxID.ComboBoxEmpty), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
             // A missing body, offer price or validity text does not stop the save. Only the first
@@ -38,19 +38,19 @@ namespace ima
             // set. The checks run in the order body, price text, validity.
             if (recBody.SelectedText.Trim() == "")
             {
-                requiredMessage = lng.lng.TranslateOneValue((int)pEnums.MessageBoxID.EmptyBody);
+                requiredMessage = GV.gv.lng.TranslateOneValue((int)pEnums.MessageBoxID.EmptyBody);
                 requiredtab = tpSubject;
                 canSendEmail = true;
             }
             else if (recBodySec.SelectedText.Trim() == "")
             {
-                requiredMessage = lng.lng.TranslateOneValue((int)pEnums.MessageBoxID.EmptyOfferPrice);
+                requiredMessage = GV.gv.lng.TranslateOneValue((int)pEnums.MessageBoxID.EmptyOfferPrice);
                 requiredtab = tpPriceResponse;
                 canSendEmail = true;
             }
             else if (dtValidity.Value == -1)
             {
-                requiredMessage = lng.lng.TranslateOneValue((int)pEnums.MessageBoxID.EmptyValidity);
+                requiredMessage = GV.gv.lng.TranslateOneValue((int)pEnums.MessageBoxID.EmptyValidity);
                 requiredtab = tpValidity;
                 canSendEmail = true;
             }
@@ -203,15 +203,15 @@ namespace ima
                         // Column 26 goes in front of the street. If column 26 is empty, txtAddress
                         // keeps its earlier text, and the steps below build on that text.
                         if(Drow[26].ToString() !="")
-                            txtAddress.Text = Drow[26].ToString() + pCommon.DEF_STREET_SEPARATOR + Drow["Ulica"].ToString();
+                            txtAddress.Text = Drow[26].ToString() + DEF_STREET_SEPARATOR + Drow["Ulica"].ToString();
 
                         // Column 0 is prepended last, so with separator S the result is "c0 S c26
                         // S Ulica S c25".
                         if(Drow[0].ToString() != "")
-                            txtAddress.Text = Drow[0].ToString() + pCommon.DEF_STREET_SEPARATOR + txtAddress.Text;
+                            txtAddress.Text = Drow[0].ToString() + DEF_STREET_SEPARATOR + txtAddress.Text;
 
                         if(Drow[25].ToString() != "")
-                            txtAddress.Text = txtAddress.Text + pCommon.DEF_STREET_SEPARATOR + Drow[25].ToString();
+                            txtAddress.Text = txtAddress.Text + DEF_STREET_SEPARATOR + Drow[25].ToString();
                     }
                 }
                 catch

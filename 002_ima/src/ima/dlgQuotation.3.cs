@@ -8,6 +8,7 @@ using FastReport;
 using pComponents;
 
 using Utils;
+using Utils.Definitions;
 
 namespace ima
 {
@@ -173,72 +174,6 @@ namespace ima
             TxtPriceTotal.Text = Functions.MakeDouble(
                                       FinFunc.GetObjValDouble(TDataSet.dataSet.Tables[0].Rows[0]["SumPriceClient"], 0.0) +
                                       FinFunc.GetObjValDouble(TDataSet.dataSet.Tables[0].Rows[0]["SumPriceObject"], 0.0)) + " " + GV.gv.MainCurrency;
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            string TableLocked = "Quotations";
-            dlgQuotationPriceLine dlg = new dlgQuotationPriceLine();
-            // This flag stays true for the whole edit, including the modal dialog, and is cleared
-            // only in the finally block.
-            EditingPriceLine = true;
-            try
-            {
-                // Grid syncing is suspended while the line dialog is open, and the finally block
-                // turns it back on whatever the outcome.
-                SyncGrid = false;
-
-                int _LockedID = -1;
-
-                // Only the edit path, where the sender is btnRemovePriceLine, locks a record. If
-                // the row is already locked, the method returns at once, and the finally block
-                // still runs.
-                if (sender == btnRemovePriceLine)
-                {
-                    if (Locking.IsRecordLocked(TableLocked, GridPriceLines.CurrentID))
-                        return;
-
-                    Locking.LockRecord(TableLocked, GridPriceLines.CurrentID);
-
-                    _LockedID = GridPriceLines.CurrentID;
-                }
-
-                // Lines added from this tab are always of service type (qpl_service). The material
-                // tab below uses the same dialog with qpl_material.
-                if (dlg.Setup(_LockedID, this.recID, SysEnums.seQuotationPriceLineType.qpl_service, Functions.ComboSelValue(cboProject), txtDate.Value) == (int)SysEnums.ErrorCodes.ecNoError)
-                {
-                    if (dlg.ShowDialog() == DialogResult.OK)
-                    {
-                        if (dlg.DialogResult == DialogResult.OK)
-                        {
-                            // The grid is refilled and repositioned on the row the dialog saved.
-                            // Totals are then recomputed, because the line's prices may have
-                            // changed.
-                            FillGridPriceLines(dlg.recID);
-                            FillTextBoxPriceLinesTotals();
-                        }
-                    }
-                }
-                else
-                    Functions.ShowInsertError();
-            }
-            catch (Exception ex)
-            {
-                DialogResult result = gf.pMessage("Se ha generado un error al intentar crear un Producto", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
-
-                FileUtils.WriteInLogIMA("FillGrid(Pisa) fails: " + ex.Message);
-            }
-            finally
-            {
-                // This unlock runs on every exit, including a plain add and the early return on an
-                // already-locked row. It uses the current ID after the grid has been refilled,
-                // which may be a different row from the one locked above. Only the caller's own
-                // lock is released.
-                Locking.UnlockOwnRecord(TableLocked, GridPriceLines.CurrentID);
-                SyncGrid = true;
-                dlg.Dispose();
-                EditingPriceLine = false;
-            }
         }
 
         private void btnRemove_Click(object sender, EventArgs e)

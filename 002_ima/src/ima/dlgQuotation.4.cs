@@ -44,7 +44,7 @@ namespace ima
           QuotationContact.ShowDialog();
           if (QuotationContact.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-            c3efb08c2101ad247e653d3ca180d61c9(QuotationContact.recID);
+            Nav_dgvMain(QuotationContact.recID);
             }
           }
         else
@@ -82,7 +82,7 @@ namespace ima
 
       int j = DatabaseUtils.DBUtils.DeleteRecord("quotation_item", "QUOTATION_ID", cb412eb8068499893cf9f04a94275c8e8.CurrentID, false, true, true);
 
-      c3efb08c2101ad247e653d3ca180d61c9(-1);
+      Nav_dgvMain(-1);
       }
     private void dgvMain_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
       {
@@ -101,7 +101,7 @@ namespace ima
 
     private void dlgQuotation_ClearInputsClick(object sender, EventArgs e)
       {
-      c3efb08c2101ad247e653d3ca180d61c9(-1);
+      Nav_dgvMain(-1);
       }
 
     /// <summary>
@@ -284,7 +284,7 @@ namespace ima
     private void uiPartnerCombo_SelectedValueChanged(object sender, EventArgs e)
       {
       ClearQuotationItem();
-      c3efb08c2101ad247e653d3ca180d61c9(-1);
+      Nav_dgvMain(-1);
       cbb2c8d0280f8484ee59854082725bdce.Enabled = Functions.ComboSelValue(c008ae4dbecf9f97d34ce9a610a5eb938) != -1;   
       }
 
@@ -392,7 +392,7 @@ namespace ima
       if (tcMain.SelectedTab == tpAddresse)
         {
         c19e1fc2616a18040e91af4e6287c2b78.Focus();
-        c3efb08c2101ad247e653d3ca180d61c9(-1);
+        Nav_dgvMain(-1);
         }
 
       if (tcMain.SelectedTab == tpPayment)

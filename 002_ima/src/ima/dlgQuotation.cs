@@ -203,37 +203,6 @@ namespace ima
         #region Internal
 
         /// <summary>
-        /// Lists that depend on the record are reloaded whenever their tab is shown, with -1 passed
-        /// to each loader; the dialog title follows the tab caption.
-        /// </summary>
-        private void tcMain_SelectedIndexChanged(Object sender, EventArgs e)
-        {
-            this.Text = tcMain.SelectedTab.Text;
-            SetTitle(recID, copyID);
-            tb_Nr.Focus();
-            // Tab headers stay hidden, so tabs are switched only through code.
-            this.tcMain.HideTabs = true;
-
-            if (tcMain.SelectedTab == this.tpLines)
-                LoadLines(-1);
-
-            if (tcMain.SelectedTab == this.tpPriceResponse)
-            {
-                GetAdressDataOfDeliveryDate(-1);
-                GetEmailAdressesToIDData(-1);
-                GetReplyToData();
-            }
-
-            if (tcMain.SelectedTab == this.tpExecDeadline)
-                GetAdressDataOfExecDeadline(-1);
-
-            if (tcMain.SelectedTab == this.tpSubject)
-                GetAdressDataOfSubject(-1);
-
-            this.tcDetails.HideTabs = true;
-        }
-
-        /// <summary>
         /// Moves focus to the main field of the selected tab; the layout is suspended so the focus
         /// moves do not cause intermediate redraws.
         /// </summary>
@@ -314,8 +283,8 @@ namespace ima
                 mcData = Functions.GetPartnerListWithNumber(true, true, false);
                 // Each combo gets its own copy of the partner list, so binding one does not share
                 // the same tables with the other.
-                Functions.FillMultiColumnCombo(cb_Searchterm1, Utils.Definitions.KeyName, Utils.Definitions.DisplayValue, mcData.dataSet.Copy(), false, true);
-                Functions.FillMultiColumnCombo(cb_AddresseeIDNr, Utils.Definitions.KeyName, Utils.Definitions.DisplayValue, mcData.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cb_Searchterm1, "prt_PartnerID", "prt_Name", mcData.dataSet.Copy(), false, true);
+                Functions.FillMultiColumnCombo(cb_AddresseeIDNr, "prt_PartnerID", "prt_Name", mcData.dataSet.Copy(), false, true);
 
                 // Defaults the delivery location to the company locality; for an existing record
                 // FillBasicData overwrites it.
@@ -326,7 +295,7 @@ namespace ima
                 if (this.recID == -1)
                 {
                     // Mitarbeiter-Combo fuellen
-                    Functions.FillCombo(cb_EmployeeNumber, Utils.Definitions.KeyName, Utils.Definitions.DisplayValue, gc.EmployeeComboSQL(null, false), false, true);
+                    Functions.FillCombo(cb_EmployeeNumber, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null, false), false, true);
                 }
                 else
                 {
@@ -343,7 +312,7 @@ namespace ima
                     dr = data.dataSet.Tables[0].Rows[0];
                     // The current employee number of the record is passed so the employee combo
                     // can still hold it, while a new quotation passes null.
-                    Functions.FillCombo(cb_EmployeeNumber, Utils.Definitions.KeyName, Utils.Definitions.DisplayValue, gc.EmployeeComboSQL(dr[DBData.kMANr], false), false, true);
+                    Functions.FillCombo(cb_EmployeeNumber, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(dr[DBData.kMANr], false), false, true);
                     FillBasicData(dr);
 
                     LoadSubData(-1);
@@ -421,16 +390,16 @@ namespace ima
             // setting the value above happens while isFromSetup is true.
             cb_AddresseeIDNr_SelectedIndexChanged(null, null);
 
-            ch_MailPrice.Checked = gf.CheckValue(dr[DBData.MailPrice]);
-            ch_Tender.Checked = gf.CheckValue(dr[DBData.Tender]);
-            cb_EMail.Checked = gf.CheckValue(dr[DBData.EMail]);
-            cb_CustomerQuotation.Checked = gf.CheckValue(dr[DBData.CustomerQuotation]);
-            cb_PrintSingle.Checked = gf.CheckValue(dr[DBData.PrintSingle]);
-            cb_CustomerBinding.Checked = gf.CheckValue(dr[DBData.CustomerBinding]);
+            ch_MailPrice.Checked = gf.GetBoolValue(dr[DBData.MailPrice]);
+            ch_Tender.Checked = gf.GetBoolValue(dr[DBData.Tender]);
+            cb_EMail.Checked = gf.GetBoolValue(dr[DBData.EMail]);
+            cb_CustomerQuotation.Checked = gf.GetBoolValue(dr[DBData.CustomerQuotation]);
+            cb_PrintSingle.Checked = gf.GetBoolValue(dr[DBData.PrintSingle]);
+            cb_CustomerBinding.Checked = gf.GetBoolValue(dr[DBData.CustomerBinding]);
 
             // Keeps the stored customer-binding state apart from the checkbox, so later changes to
             // the box can be compared with the loaded value.
-            isCustomerBinding = gf.CheckValue(dr[DBData.CustomerBinding]);
+            isCustomerBinding = gf.GetBoolValue(dr[DBData.CustomerBinding]);
         }
 
 
@@ -440,7 +409,7 @@ namespace ima
         /// </summary>
         private void dlgQuotation_FormClosing(object sender, EventArgs e)
         {
-            if (CheckRequiredFields())
+            if (endSavePreSave())
             {
                 this.DialogResult = DialogResult.OK;
             }

@@ -132,7 +132,7 @@ namespace ima
             // Each line's sign comes from its doc type: any type other than the translated
             // "Standardno" is subtracted. A storno line of net 100 and a standard line of net 250
             // give a net total of 150.
-            foreach (DataGridViewRow row in c10477cdb3a5534b376dd469833a22afb.Rows)
+            foreach (DataGridViewRow row in grd.Rows)
             {
                 int multiplyByNegativOne = 1;
                 // The compare uses the translated label, so a doc type cell left untranslated or
@@ -203,24 +203,24 @@ namespace ima
         {
             // Double-clicking an empty grid does nothing. A row with no item opens the item list
             // instead of the editor.
-            if (c10477cdb3a5534b376dd469833a22afb.RowCount == 0) return;
-            if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["ItemID"].Value == DBNull.Value) { AddItemFromList(true); return; }
+            if (grd.RowCount == 0) return;
+            if (grd.MyCurrentRow.Cells["ItemID"].Value == DBNull.Value) { AddItemFromList(true); return; }
             dlgSalesLineEditQuick dlg = new dlgSalesLineEditQuick();
-            dlg.tbAmount.Text = Functions.MakeDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["LineAmount_Net"].Value);
-            dlg.tbAmountInVAT.Text = Functions.MakeDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["LineAmount_Gross"].Value);
+            dlg.tbAmount.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["LineAmount_Net"].Value);
+            dlg.tbAmountInVAT.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["LineAmount_Gross"].Value);
             
-            dlg.tbQuant.Text = Functions.MakeDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["Quantity"].Value);
-            dlg.tbUnitCost.Text = Functions.MakeDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["LineAmount_UnitPrice"].Value);
-            dlg.tbUnitCostInVAT.Text = Functions.MakeDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["LineAmount_UnitPriceInVAT"].Value);
-            dlg.tbVATAmount.Text = Functions.MakeDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["LineAmount_Taxx"].Value);
-            dlg.lblUM.Text = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["LineAmount_UnitMeasure"].Value.ToString();
-            dlg.VatPercent = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["VATGroupCode"].Value, 0, false);
-            dlg.vatiseu = gf.IsColumnPresent(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["VATISEU"].Value);
-            dlg.recID = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+            dlg.tbQuant.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["Quantity"].Value);
+            dlg.tbUnitCost.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["LineAmount_UnitPrice"].Value);
+            dlg.tbUnitCostInVAT.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["LineAmount_UnitPriceInVAT"].Value);
+            dlg.tbVATAmount.Text = Functions.MakeDouble(grd.MyCurrentRow.Cells["LineAmount_Taxx"].Value);
+            dlg.lblUM.Text = grd.MyCurrentRow.Cells["LineAmount_UnitMeasure"].Value.ToString();
+            dlg.VatPercent = FinFunc.GetObjValDecimal(grd.MyCurrentRow.Cells["VATGroupCode"].Value, 0, false);
+            dlg.vatiseu = gf.IsColumnPresent(grd.MyCurrentRow.Cells["VATISEU"].Value);
+            dlg.recID = grd.CurrentID;
             // A missing multiplier defaults to 1, while the VAT percent defaults to 0.
-            dlg.UM_Multiplier = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["UM_Multiplier"].Value, 1, false);
+            dlg.UM_Multiplier = FinFunc.GetObjValDecimal(grd.MyCurrentRow.Cells["UM_Multiplier"].Value, 1, false);
             Functions.FillMultiColumnCombo(dlg.cbxWorkNumber, "WorkNumber", SysEnums.sCompName_WorkNumberComboSep_CompName, dsWorkNumber, false, true);
-            Functions.SetComboValue(dlg.cbxWorkNumber, c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["WorkNumberID"].Value);
+            Functions.SetComboValue(dlg.cbxWorkNumber, grd.MyCurrentRow.Cells["WorkNumberID"].Value);
             
             // Unit and amount entry are locked when this flag is set. The work number can still be
             // changed.
@@ -242,7 +242,7 @@ namespace ima
             {
                 // Column 0 shows one icon for header rows marked "IH" and another for all other
                 // rows. Header cells (row -1) are skipped.
-                if (c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells["IsHeader"].Value.ToString() != "IH")
+                if (grd.Rows[e.RowIndex].Cells["IsHeader"].Value.ToString() != "IH")
                     gf.DrawUserImage(16, 16, Properties.Resources._1RF1, e, 4);
                 else
                     gf.DrawUserImage(16, 16, Properties.Resources._1IH, e, 4);
@@ -253,8 +253,8 @@ namespace ima
             {
                 // Column 1 shows the plain-invoice icon only for rows with no IsHeader value whose
                 // doc type is the translated invoice. Every other row gets the other icon.
-                if (!gf.IsColumnPresent(c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells["IsHeader"].Value) &&
-                    c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells["LineAmount_DocType"].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
+                if (!gf.IsColumnPresent(grd.Rows[e.RowIndex].Cells["IsHeader"].Value) &&
+                    grd.Rows[e.RowIndex].Cells["LineAmount_DocType"].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
                     gf.DrawUserImage(16, 16, Properties.Resources.n02, e, 4);
                 else
                     gf.DrawUserImage(16, 16, Properties.Resources.ox2, e, 4);

@@ -24,13 +24,13 @@ namespace ima
 
             // The row is read from MyCurrentRow here but from Rows[e.RowIndex] for the document
             // type; both are taken to be the clicked row.
-            if(e.ColumnIndex == c10477cdb3a5534b376dd469833a22afb.Columns[SK(2349615)].Index)
+            if(e.ColumnIndex == grd.Columns[SK(2349615)].Index)
             {
                 //dolne serie
-                if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(1246497)].Value.ToString() != SK(10099)) return; //StockItemID
+                if (grd.MyCurrentRow.Cells[SK(1246497)].Value.ToString() != SK(10099)) return; //StockItemID
                 // A zero or unreadable quantity gives 0, so the dialog is not opened and a warning
                 // is shown instead.
-                if (FinFunc.GetObjValDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(267737)].Value, 0) == 0) //Quantity
+                if (FinFunc.GetObjValDouble(grd.MyCurrentRow.Cells[SK(267737)].Value, 0) == 0) //Quantity
                 {
                     DialogResult dr22 = gf.pMessage(SK(2354570), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -44,16 +44,16 @@ namespace ima
                     dlgDeliveryLineSerials_History dlgDLSH = new dlgDeliveryLineSerials_History();
 
                     //pokud fakturovaný doklad jsem facka
-                    if (c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells[SK(415635)].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
+                    if (grd.Rows[e.RowIndex].Cells[SK(415635)].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
                     {
                         // The document type cell is compared with the translated name of the
                         // invoice type, so an invoice shows outgoing serials and anything else
                         // shows incoming ones.
-                        dlgDLSH.Setup(-1, -1, c10477cdb3a5534b376dd469833a22afb.CurrentID, seDeliveryLetterType.dlt_out);
+                        dlgDLSH.Setup(-1, -1, grd.CurrentID, seDeliveryLetterType.dlt_out);
                     }
                     else
                     {
-                        dlgDLSH.Setup(-1, -1, c10477cdb3a5534b376dd469833a22afb.CurrentID, seDeliveryLetterType.dlt_in);
+                        dlgDLSH.Setup(-1, -1, grd.CurrentID, seDeliveryLetterType.dlt_in);
                     }
 
                     DialogResult he = dlgDLSH.ShowDialog();
@@ -65,7 +65,7 @@ namespace ima
                 else
                 {
                     //pokud fakturovaný doklad jsem facka
-                    if (c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells[SK(415635)].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
+                    if (grd.Rows[e.RowIndex].Cells[SK(415635)].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
                     {
                         #region isInvoice
                         dlgDeliveryLineSerials_Out dlg = new dlgDeliveryLineSerials_Out();
@@ -73,11 +73,11 @@ namespace ima
                         // The stock item ID is converted with Convert.ToInt32, so an empty or
                         // non-numeric cell throws here, unlike the cells read through FinFunc with
                         // a -1 default.
-                        dlg.Setup(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(415656)].Value.ToString(),
-                            FinFunc.GetObjValDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(267737)].Value, 0),
+                        dlg.Setup(grd.MyCurrentRow.Cells[SK(415656)].Value.ToString(),
+                            FinFunc.GetObjValDouble(grd.MyCurrentRow.Cells[SK(267737)].Value, 0),
                             -1,
-                            Convert.ToInt32(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(1174246)].Value.ToString()),
-                            FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(2346563)].Value, -1), WarehouseID, -1);
+                            Convert.ToInt32(grd.MyCurrentRow.Cells[SK(1174246)].Value.ToString()),
+                            FinFunc.GetObjValInt(grd.MyCurrentRow.Cells[SK(2346563)].Value, -1), WarehouseID, -1);
                         dlg.InOutType = seDeliveryLetterType.dlt_out;
                         dlg.ShowDialog();
                         dlg.Dispose();
@@ -96,11 +96,11 @@ namespace ima
                             dlg.btnDelete.Enabled = false;
                         }
 
-                        dlg.Setup(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(415656)].Value.ToString(),
-                            FinFunc.GetObjValDouble(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(267737)].Value, 0),
+                        dlg.Setup(grd.MyCurrentRow.Cells[SK(415656)].Value.ToString(),
+                            FinFunc.GetObjValDouble(grd.MyCurrentRow.Cells[SK(267737)].Value, 0),
                             -1,
-                            FinFunc.GetObjValInt(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(2346563)].Value, -1),
-                            -1, c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                            FinFunc.GetObjValInt(grd.MyCurrentRow.Cells[SK(2346563)].Value, -1),
+                            -1, grd.CurrentID);
                         dlg.ShowDialog();
                         dlg.Dispose();
                         #endregion isTend
@@ -110,12 +110,12 @@ namespace ima
 
             // The stock-link column is only acted on for rows that have a stock item and are
             // invoice documents.
-            if(e.ColumnIndex == c10477cdb3a5534b376dd469833a22afb.Columns[SK(2349590)].Index)
+            if(e.ColumnIndex == grd.Columns[SK(2349590)].Index)
             {
                 //horní sklady - vybrat konkrétní položku
-                if (!gf.EmptyStr(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[SK(1246497)].Value) //je skladová položka
-                    && c10477cdb3a5534b376dd469833a22afb.Rows[e.RowIndex].Cells[SK(415635)].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
-                    gridVatLink(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow);
+                if (!gf.EmptyStr(grd.MyCurrentRow.Cells[SK(1246497)].Value) //je skladová položka
+                    && grd.Rows[e.RowIndex].Cells[SK(415635)].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(SysEnums.seInvoiecDocType.invoice.ToString()))
+                    gridVatLink(grd.MyCurrentRow);
             }
 
 

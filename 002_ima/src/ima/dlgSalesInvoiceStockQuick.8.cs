@@ -108,7 +108,7 @@ namespace ima
     }
     private void btnDelete(object sender, System.EventArgs e)
     {
-        DataGridViewRow curDR = c10477cdb3a5534b376dd469833a22afb.MyCurrentRow;
+        DataGridViewRow curDR = grd.MyCurrentRow;
         {
           if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
         }
@@ -125,9 +125,9 @@ namespace ima
             {
                 // This delete goes through the throwing variant, so a failure here skips the
                 // result check below and lands in the catch, which rolls back and only logs.
-                DBUtils.RunOneSQLwException("Delete from t_StockMovement where id = "+c10477cdb3a5534b376dd469833a22afb.CurrentID, false);
+                DBUtils.RunOneSQLwException("Delete from t_StockMovement where id = "+grd.CurrentID, false);
             }
-            res = DBUtils.RunOneSQL("Delete from t_SalesLine where id = " + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+            res = DBUtils.RunOneSQL("Delete from t_SalesLine where id = " + grd.CurrentID, false, false);
             if (res.Result == 0) //nincs hiba, refresh kell.
             {
                 res = DBUtils.Commit();
@@ -187,14 +187,14 @@ namespace ima
             // argument; the button handler always passes false.
             if (forCurrentLine)
             {
-                LineID = c10477cdb3a5534b376dd469833a22afb.CurrentID;
+                LineID = grd.CurrentID;
             }
             dlg.IsForStock = c6156487451e6dea8f666adaf16aed09f;
             dlg.PostingDate = cea1172378a7050b2bc02a5da8f9b1591.Value;
             dlg.IsCurrency = false;
             dlg.ExchangeRate = 1;
             Functions.FillMultiColumnCombo(dlg.cbxWorkNumber, "cps_work_Number", "number", CachedLists.WorkNumbers.dataSet.Copy(), false, true);
-            Functions.SetComboValue(dlg.cbxWorkNumber, c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["workNumber"].Value);
+            Functions.SetComboValue(dlg.cbxWorkNumber, grd.MyCurrentRow.Cells["workNumber"].Value);
             if (dlg.Setup(LineID, recID) == 0)
             {
                 DialogResult dlgRes = dlg.ShowDialog();
@@ -217,7 +217,7 @@ namespace ima
         {
             // Releases this user's lock on t_SalesHeader under the grid's current id whether the
             // dialog succeeded, failed or threw.
-            Locking.UnlockOwnRecord("t_SalesHeader", c10477cdb3a5534b376dd469833a22afb.CurrentID);
+            Locking.UnlockOwnRecord("t_SalesHeader", grd.CurrentID);
             SyncGrid = true;
             dlg.Dispose();
         }
@@ -346,7 +346,7 @@ namespace ima
     }
     private void btnGridProperties_Click(object sender, EventArgs e)
     {
-        GridFunctions.EditGridProperties(c10477cdb3a5534b376dd469833a22afb, this.Name);
+        GridFunctions.EditGridProperties(grd, this.Name);
     }
     private void btnNavMessages_Click(object sender, EventArgs e)
     {
@@ -407,9 +407,9 @@ namespace ima
     {
         if( disposing )
         {
-            if (c26b9f2ee37d7f5930c8883513c4e98ab != null) 
+            if (components != null) 
             {
-                c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+                components.Dispose();
             }
         }
         base.Dispose( disposing );

@@ -120,6 +120,15 @@ namespace ima
         public bool DisplayDialogAfterNewLineInsert = false;
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// The decoder of the dialog's hidden texts (column names and messages by number): a stand-in that decodes
+        /// nothing and gives the number itself as text.
+        /// </summary>
+        private static string SK(int number)
+        {
+            return number.ToString();
+        }
+
         public dlgSalesInvoiceStockQuick()
         {
             InitializeComponent();

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Utils;
 using FastReport;
-using Data = DatabaseUtils.DBUtils;
+using DBUtils = DatabaseUtils.DBUtils;
 using ImaCommonSettings;
 using PDataSetStruct = Utils.Definitions.TDataSetStruct;
 
@@ -44,10 +44,10 @@ namespace ima
                 RecID = recID;
                 // Each list gets a leading row with id 0 and empty text, so a missing value can be
                 // shown as blank. Sorting by column 2 puts the empty text first.
-                Functions.FillCombo(cbFrom, "IDPREVODU", "POPIS_PREVODU", "select 0, '' as cs union all select b.IDPREVODU, b.POPIS_PREVODU from EO1001_BUD_PREVODY b order by 2", false, true);
-                Functions.FillCombo(cbTo, "IDPREVODU", "POPIS_PREVODU", "select 0, '' as cs union all select b.IDPREVODU, b.POPIS_PREVODU from EO1001_BUD_PREVODY b order by 2", false, true);
-                Functions.FillCombo(cbType, "id", "nazev", "select 0, '' as cs union all select b.id, b.nazev from zf_rozp_druhy b order by 2", false, true);
-                PDataSetStruct dsInputs = Data.GetDataSet(string.Format("select * from poc_prev where id = {0}", recID.ToString()), Data.CustomCommandTimeOut_Lock);
+                Functions.FillCombo(cbFrom, "IDPREVODU", "POPIS_PREVODU", "select 0 as IDPREVODU, '' as POPIS_PREVODU union all select b.IDPREVODU, b.POPIS_PREVODU from EO1001_BUD_PREVODY b order by 2", false, true);
+                Functions.FillCombo(cbTo, "IDPREVODU", "POPIS_PREVODU", "select 0 as IDPREVODU, '' as POPIS_PREVODU union all select b.IDPREVODU, b.POPIS_PREVODU from EO1001_BUD_PREVODY b order by 2", false, true);
+                Functions.FillCombo(cbType, "id", "nazev", "select 0 as id, '' as nazev union all select b.id, b.nazev from zf_rozp_druhy b order by 2", false, true);
+                PDataSetStruct dsInputs = DBUtils.GetDataSet(string.Format("select * from poc_prev where id = {0}", recID.ToString()), DBUtils.CustomCommandTimeOut_Lock);
                 if (dsInputs.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("SetItemFinData - Chyba pri ziskani dat: " + dsInputs.BasePackage.LogMessage);
@@ -77,26 +77,26 @@ namespace ima
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            System.Data.Common.DbCommand cmd = Data.CommandUpdate();
-            cmd.CommandText = string.Format("update poc_prev set FROM = @FROM, TO = @TO, druh_rozpoctu = @druh where id = {0}", RecID);
-            int p1 = cmd.Parameters.Add(Data.GetDBParamInt32BiggerThan0("@FROM",Functions.ComboSelValue(cbFrom)));
-            int p2 = cmd.Parameters.Add(Data.GetDBParamInt32BiggerThan0("@TO", Functions.ComboSelValue(cbTo)));
-            int p3 = cmd.Parameters.Add(Data.GetDBParamInt32BiggerThan0("@druh", Functions.ComboSelValue(cbType)));
+            System.Data.Common.DbCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = string.Format("update poc_prev set `FROM` = @FROM, `TO` = @TO, druh_rozpoctu = @druh where id = {0}", RecID);
+            int p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@FROM",Functions.ComboSelValue(cbFrom)));
+            int p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TO", Functions.ComboSelValue(cbTo)));
+            int p3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@druh", Functions.ComboSelValue(cbType)));
 
             try
             {
-                Definitions.TTransactionStruct ts = Data.BeginTransaction();
+                Definitions.TTransactionStruct ts = DBUtils.BeginTransaction();
                 // The command must be enlisted in the transaction opened just above. Otherwise the
                 // update would not be undone by Rollback.
-                cmd.Transaction = (System.Data.Common.DbTransaction)Data.dbTransaction;
+                cmd.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;
 
                 int ret = cmd.ExecuteNonQuery();
-                cmd.CommandText = "delete historie_poc_prev where id_pokl = " + RecID.ToString();
+                cmd.CommandText = "delete from historie_poc_prev where id_pokl = " + RecID.ToString();
                 cmd.Parameters.Clear();
-                p1 = cmd.Parameters.Add(Data.GetDBParamInt32BiggerThan0("@druh", Functions.ComboSelValue(cbType)));
-                p2 = cmd.Parameters.Add(Data.GetDBParamInt32BiggerThan0("@FROM", Functions.ComboSelValue(cbFrom)));
-                p3 = cmd.Parameters.Add(Data.GetDBParamInt32BiggerThan0("@TO", Functions.ComboSelValue(cbTo)));
-                cmd.Transaction = (System.Data.Common.DbTransaction)Data.dbTransaction;
+                p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@druh", Functions.ComboSelValue(cbType)));
+                p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@FROM", Functions.ComboSelValue(cbFrom)));
+                p3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TO", Functions.ComboSelValue(cbTo)));
+                cmd.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;
 
                 int ret2 = cmd.ExecuteNonQuery();
 
@@ -117,17 +117,17 @@ namespace ima
                 // open.
                 if (!ok)
                 {
-                    Definitions.TBaseStruct be = Data.Rollback();
+                    Definitions.TBaseStruct be = DBUtils.Rollback();
                     DialogResult _res = global::Utils.gf.pMessage("Chyba v ukládání historie", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                     return;
                 }
-                Definitions.TBaseStruct bs = Data.Commit();
+                Definitions.TBaseStruct bs = DBUtils.Commit();
                 // This flag is cleared only after a successful commit.
                 DelRecOnExit = false;
             }
             catch (Exception ex)
             {
-                global::Utils.Definitions.TBaseStruct ts = Data.Rollback();
+                global::Utils.Definitions.TBaseStruct ts = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Chyba při ukládání dat v dlgSetItemFinData : " + ex.Message);
             }
 
@@ -141,7 +141,7 @@ namespace ima
             PDataSetStruct dsData;
             dsData = new PDataSetStruct();
 
-            dsData = Data.GetDataSet(MasterSelect(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
+            dsData = DBUtils.GetDataSet(MasterSelect(), DatabaseUtils.DBUtils.CustomCommandTimeOut_Lock);
             this.dsHistoryOrig = dsData.dataSet;
         }
 

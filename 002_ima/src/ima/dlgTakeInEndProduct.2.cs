@@ -30,8 +30,8 @@ namespace ima {
             #region Add product
             // Appends a blank grid row. The cells below fill the last row, which is the one just
             // appended.
-            int index = c07df75b5ce23b41865afe72199fbc133.Rows.Add();
-            row = c07df75b5ce23b41865afe72199fbc133.Rows[(c07df75b5ce23b41865afe72199fbc133.Rows.Count - 1)];
+            int index = pDBGridViewSimple1.Rows.Add();
+            row = pDBGridViewSimple1.Rows[(pDBGridViewSimple1.Rows.Count - 1)];
 
             #region Fill fields
             row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669572)].Value = nrowid;
@@ -134,10 +134,10 @@ namespace ima {
             // text differs from the compared value. recID is passed so the record being edited is
             // not counted against itself. On a duplicate, nothing is written and focus returns to
             // the box.
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled && c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Trim() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(41054)) {
+            if (ucNoSeries1.tb.Enabled && ucNoSeries1.tb.Text.Trim() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(41054)) {
                 if (Functions.CheckDuplicateRecords(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862004), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2666100), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1859793)
-                    , c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, recID, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(649319))) {
-                    c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                    , ucNoSeries1.tb.Text, recID, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(649319))) {
+                    ucNoSeries1.tb.Focus();
                     return false;
                 }
             }
@@ -153,19 +153,19 @@ namespace ima {
             // only when the box is enabled, so the parameter list matches the fragment that was
             // chosen.
             string temp = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3422559);
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled == true) temp = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502252);
+            if (ucNoSeries1.tb.Enabled == true) temp = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502252);
 
             // recID is formatted into the command text. The user-edited values go in as
             // parameters.
             commUpdate.CommandText = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502287), recID.ToString(), temp);
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled == true)
-                commUpdate.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3050418), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+            if (ucNoSeries1.tb.Enabled == true)
+                commUpdate.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3050418), ucNoSeries1.tb.Text));
 
             // The current user id and the selected combo value both pass through the same helper.
             commUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2665865), GV.gv.UserData.ID));
             // Takes its value from the date control.
-            commUpdate.Parameters.Add(DBUtils.GetDBParamDate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2665836), c276e4215df7f19059d93beebd874751a.Value));
-            commUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2666005), Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)));
+            commUpdate.Parameters.Add(DBUtils.GetDBParamDate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2665836), dtDate.Value));
+            commUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2666005), Functions.ComboSelValue(cbWareHouse)));
             commUpdate.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502751), c01de8df329d4e7d50de4c7d7f5437f1a.Text));
 
             DbCommand comm2 = DBUtils.CommandUpdate();
@@ -211,7 +211,7 @@ namespace ima {
         /// translated text.
         /// </summary>
         private void SaveDataToLines() {
-            foreach (DataGridViewRow row in c07df75b5ce23b41865afe72199fbc133.Rows) {
+            foreach (DataGridViewRow row in pDBGridViewSimple1.Rows) {
                 if (!(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502116)].Value.ToString() == pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3497943)))) {
                     DbCommand commUpdate = DBUtils.CommandUpdate();
                     // The row id passes through Convert.ToInt32 before formatting, so only integer
@@ -233,12 +233,12 @@ namespace ima {
         private void dgvEndProductLineCellContentClick(object sender, DataGridViewCellEventArgs e) {
             // RowIndex is -1 for header clicks, which have no line behind them.
             if (e.RowIndex == -1) return;
-            DataGridViewRow row = c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex];
+            DataGridViewRow row = pDBGridViewSimple1.Rows[e.RowIndex];
 
             #region Edit - delivery letter input
             // Clicks on the serials column. When the product fails the lookup test, the click is
             // ignored, matching the disabled image.
-            if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2349615)].Index) {
+            if (e.ColumnIndex == pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2349615)].Index) {
                 if (Functions.GetOneColFromMultiColumnComboGridColumn((pMulticolumnComboCellValue)row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669614)].Value, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246497), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249825)) != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099)) return;
 
                 // When this flag is set, only the history window opens, and no serials are entered
@@ -246,26 +246,26 @@ namespace ima {
                 if (c7cfdb51f9b06f677da3a7b0afbade0b4) {
                     #region Opening History Window
                     dlgDeliveryLineSerials_History frmDLSerials = new dlgDeliveryLineSerials_History();
-                    frmDLSerials.Setup(Convert.ToInt32(c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669572)].Value.ToString()), -1, -1, SysEnums.seDeliveryLetterType.dlt_tiep);
+                    frmDLSerials.Setup(Convert.ToInt32(pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669572)].Value.ToString()), -1, -1, SysEnums.seDeliveryLetterType.dlt_tiep);
                     DialogResult dr = frmDLSerials.ShowDialog();
                     frmDLSerials.Dispose();
                     #endregion
                 } else if (row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502152)].Tag.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502188)) {
                     // -1 means nothing is selected in the combo. The outgoing dialog needs that
                     // value, so the user is warned and sent to the combo first.
-                    if (Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed) == -1) {
+                    if (Functions.ComboSelValue(cbWareHouse) == -1) {
                         DialogResult drMessage = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2362147), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        c5056395f5b7ade3b608fdea5a31215ed.Focus(); return;
+                        cbWareHouse.Focus(); return;
                     }
 
                     dlgDeliveryLineSerials_Out frmDLSerials = new dlgDeliveryLineSerials_Out();
                     frmDLSerials.IsForPersonalUse = false;
                     // The details text, the quantity (0 if it does not parse), the row id, the
                     // product id and the combo value are handed to the dialog.
-                    frmDLSerials.Setup((c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3432150)].Value as pTextBoxCellValue).Text.ToString(),
-                          FinFunc.GetObjValDouble((c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3359567)].Value as pTextBoxCellValue).Text, 0d),
-                          Convert.ToInt32(c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669572)].Value.ToString()), -1,
-                          Convert.ToInt32((row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669614)].Value as pMulticolumnComboCellValue).SelectedValue), Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), -1);
+                    frmDLSerials.Setup((pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3432150)].Value as pTextBoxCellValue).Text.ToString(),
+                          FinFunc.GetObjValDouble((pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3359567)].Value as pTextBoxCellValue).Text, 0d),
+                          Convert.ToInt32(pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669572)].Value.ToString()), -1,
+                          Convert.ToInt32((row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669614)].Value as pMulticolumnComboCellValue).SelectedValue), Functions.ComboSelValue(cbWareHouse), -1);
                     frmDLSerials.InOutType = SysEnums.seDeliveryLetterType.dlt_tiep;
                     DialogResult dr = frmDLSerials.ShowDialog();
                     frmDLSerials.Dispose();
@@ -277,10 +277,10 @@ namespace ima {
                     if (c7cfdb51f9b06f677da3a7b0afbade0b4) {
                         frmDLSerials.btnNew.Enabled = false; frmDLSerials.btnEdit.Enabled = false; frmDLSerials.btnDelete.Enabled = false;
                     }
-                    frmDLSerials.Setup((c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3432150)].Value as pTextBoxCellValue).Text.ToString(),
-                        FinFunc.GetObjValDouble((c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3359567)].Value as pTextBoxCellValue).Text, 0d),
-                        Convert.ToInt32(c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669572)].Value.ToString()),
-                        FinFunc.GetObjValInt((c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669614)].Value as pMulticolumnComboCellValue).SelectedValue, -1), -1, -1);
+                    frmDLSerials.Setup((pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3432150)].Value as pTextBoxCellValue).Text.ToString(),
+                        FinFunc.GetObjValDouble((pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3359567)].Value as pTextBoxCellValue).Text, 0d),
+                        Convert.ToInt32(pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669572)].Value.ToString()),
+                        FinFunc.GetObjValInt((pDBGridViewSimple1.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669614)].Value as pMulticolumnComboCellValue).SelectedValue, -1), -1, -1);
                     DialogResult dr = frmDLSerials.ShowDialog();
                     frmDLSerials.Dispose();
                     #endregion
@@ -290,12 +290,12 @@ namespace ima {
             }
             #endregion
             #region Edit
-            if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2349590)].Index) {
+            if (e.ColumnIndex == pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2349590)].Index) {
                 // The edit action runs only when the lookup returns this other fixed value, so
                 // rows failing both tests do nothing on either button.
                 if (Functions.GetOneColFromMultiColumnComboGridColumn((pMulticolumnComboCellValue)row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2669614)].Value, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246497), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249825)) == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(455716))
                 {
-                    cc3729138374cd6c50a3c38cce61ed6ce(row);
+                    OpenStockLink(row);
                 }
             }
             #endregion

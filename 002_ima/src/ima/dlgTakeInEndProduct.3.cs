@@ -30,7 +30,7 @@ namespace ima
 
                 // On a closed document only the stock link, entry date and price are written. An
                 // open line gets the full column set.
-                bool bClosedDoc = gf.GetBoolVal(row[GV.cnFinalDocsLinesClosedDoc]);
+                bool bClosedDoc = gf.GetBoolVal(row[GV.gv.cnFinalDocsLinesClosedDoc]);
                 if (!bClosedDoc)
                     cmd.CommandText =
                         "UPDATE doc_finaldocslines " +
@@ -60,29 +60,29 @@ namespace ima
 
                 // -1 marks an entry date that has not been set. In that case today is used, so
                 // DateIn and DateOut always get a real date.
-                if (c433f9209573c91c86bc55da7ddd945ac.Value == -1)
-                    c433f9209573c91c86bc55da7ddd945ac.Value = gf.DateToInt(DateTime.Now);
+                if (pDateTimePicker2.Value == -1)
+                    pDateTimePicker2.Value = gf.DateToInt(DateTime.Now);
 
                 // DateOut is DateIn plus the installed-time day count; for example, DateIn plus 3
                 // days gives a date three days later. This line uses the count already held in the
                 // field, before the next line reloads it from the stored row.
-                c4c6a4db94d70735e61ec48d75c452ced.Value = gf.DateToInt( gf.IntToDate(c433f9209573c91c86bc55da7ddd945ac.Value).AddDays( cab0474c3c609658ecec7bd7b97902f18 ) );
+                pDateTimePicker1.Value = gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( cab0474c3c609658ecec7bd7b97902f18 ) );
 
-                cab0474c3c609658ecec7bd7b97902f18 = FinFunc.GetObjValInt(row[GV.cnFinalDocsLinesInstalledTime], 0);
+                cab0474c3c609658ecec7bd7b97902f18 = FinFunc.GetObjValInt(row[GV.gv.cnFinalDocsLinesInstalledTime], 0);
 
-                int arg1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateIn", c433f9209573c91c86bc55da7ddd945ac.Value));
+                int arg1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateIn", pDateTimePicker2.Value));
                 // Same DateIn plus days derivation as above, here using the count just reloaded
                 // from the row.
-                int arg2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateOut", gf.DateToInt( gf.IntToDate(c433f9209573c91c86bc55da7ddd945ac.Value).AddDays( cab0474c3c609658ecec7bd7b97902f18 ) )) );
-                int idxTestCard = cmd.Parameters.Add(DBUtils.GetDBParamString("?TestCard", row[GV.cnFinalDocsLinesTestCard].ToString()));
+                int arg2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateOut", gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( cab0474c3c609658ecec7bd7b97902f18 ) )) );
+                int idxTestCard = cmd.Parameters.Add(DBUtils.GetDBParamString("?TestCard", row[GV.gv.cnFinalDocsLinesTestCard].ToString()));
 
                 // These values come from the stored row, so the line keeps its current number,
                 // parent link and price.
-                int arg3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?Nr", row[GV.cnFinalDocsLinesNr]));
-                int idx2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?FatherLink", row[GV.cnFinalDocsLinesFatherLink]));
-                int arg4 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?Price", row[GV.cnFinalDocsLinesPrice]));
+                int arg3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?Nr", row[GV.gv.cnFinalDocsLinesNr]));
+                int idx2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?FatherLink", row[GV.gv.cnFinalDocsLinesFatherLink]));
+                int arg4 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?Price", row[GV.gv.cnFinalDocsLinesPrice]));
 
-                Functions.SetComboValue(c7d8bbc3d45bf94443c48b2201b351184, row[GV.cnFinalDocsLinesDeliveryID]);
+                Functions.SetComboValue(pEdNumMal, row[GV.gv.cnFinalDocsLinesDeliveryID]);
 
                 // Joins the caller's open transaction, so this update is undone together with the
                 // rest on rollback.
@@ -132,18 +132,18 @@ namespace ima
             ca354ac6a830175f56d7bca9796651039 = FinFunc.GetObjValInt(row["FinalDocLineID"], -1);
             c392a65ec966177ef730cca1b88f0b3d1.Text = row["?TestCard"].ToString();
             c7001461e947c1d926e3ce94881248a89.Text = row["Description"].ToString();
-            c54d9460f3e6454b66603b42dccaaa6cd.Text = Functions.MakeDouble(row["Qty"]);
+            pTextBox8.Text = Functions.MakeDouble(row["Qty"]);
             // Quantity can be edited only while the document is open. The next control is enabled
             // only when the stored value equals GV.gv.TrueText.
-            c54d9460f3e6454b66603b42dccaaa6cd.Enabled = !gf.GetBoolVal(row[GV.cnFinalDocsLinesClosedDoc]);
-            cfabd39c0b2d58aa4af43ba144c8f5dd4.Enabled = row[GV.cnFinalDocsLinesClosedDoc].ToString() == GV.gv.TrueText;
+            pTextBox8.Enabled = !gf.GetBoolVal(row[GV.gv.cnFinalDocsLinesClosedDoc]);
+            cfabd39c0b2d58aa4af43ba144c8f5dd4.Enabled = row[GV.gv.cnFinalDocsLinesClosedDoc].ToString() == GV.gv.TrueText;
             c19458e36ab956575a5c0166f5ddc1684.Text = row["RefExternal"].ToString();
             // The ratio defaults to 1, so without a stored ratio QtyFather equals Qty.
             cdabe4ee8f4962200cdb6727fb210d217 = FinFunc.GetObjValDecimal(row["QtyRatio"], new decimal(1), false);
-            cab0474c3c609658ecec7bd7b97902f18 = FinFunc.GetObjValInt(row[GV.cnFinalDocsLinesInstalledTime], 0);
-            c433f9209573c91c86bc55da7ddd945ac.Value = FinFunc.GetObjValInt(row["?DateIn"], -1);
-            c4c6a4db94d70735e61ec48d75c452ced.Value = FinFunc.GetObjValInt(row["?DateOut"], -1);
-            Functions.SetComboValue(c7d8bbc3d45bf94443c48b2201b351184, row["DeliveryID"]);
+            cab0474c3c609658ecec7bd7b97902f18 = FinFunc.GetObjValInt(row[GV.gv.cnFinalDocsLinesInstalledTime], 0);
+            pDateTimePicker2.Value = FinFunc.GetObjValInt(row["?DateIn"], -1);
+            pDateTimePicker1.Value = FinFunc.GetObjValInt(row["?DateOut"], -1);
+            Functions.SetComboValue(pEdNumMal, row["DeliveryID"]);
             cc37536119fa5201fa1e9ae8a64581048.Checked = row["Confirmed"].ToString() == GV.gv.TrueText;
             ccb1eff9fc0af66bc611dcca35ebf2a35.Text = Functions.MakeDouble(row["Value"]);
             cb1e06322b0e2bbbccf0e4d0e2ce75e88 = gf.GetBoolVal(row["Invoiced"]);
@@ -176,7 +176,7 @@ namespace ima
                 return;
             }
 
-            if (Functions.GetOneColFromMultiColumnComboGridColumn(row.Cells["?ArtStockID"].Value as pMulticolumnComboCellValue, GV.cnFinalDocsLinesClosedDoc, "ID") == "1")
+            if (Functions.GetOneColFromMultiColumnComboGridColumn(row.Cells["?ArtStockID"].Value as pMulticolumnComboCellValue, GV.gv.cnFinalDocsLinesClosedDoc, "ID") == "1")
                 return;
 
             int stockId = FinFunc.GetObjValInt((row.Cells["?ArtStockID"].Value as pMulticolumnComboCellValue).SelectedValue, -1);
@@ -197,18 +197,18 @@ namespace ima
                 return;
 
             dlgDeliveryLineStockLink dlgLink = new dlgDeliveryLineStockLink();
-            dlgLink.Setup(lineId, -1, -1, true, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed));
+            dlgLink.Setup(lineId, -1, -1, true, Functions.ComboSelValue(cbWareHouse));
             dlgLink.ShowDialog();
             dlgLink.Dispose();
         }
 
         private void dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["Qty"].Index)
+            if (e.ColumnIndex == pDBGridViewSimple1.Columns["Qty"].Index)
             {
                 // Keeps the quantity text from before the edit, so that end-of-edit refreshes the
                 // grid only when the text actually changed.
-                cc31d40e248886ccd4c857107f0b99b0e = (c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                cc31d40e248886ccd4c857107f0b99b0e = (pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
         }
 
@@ -217,9 +217,9 @@ namespace ima
             if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
 
-            DataGridViewRow row = c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex];
+            DataGridViewRow row = pDBGridViewSimple1.Rows[e.RowIndex];
 
-            if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["Qty"].Index)
+            if (e.ColumnIndex == pDBGridViewSimple1.Columns["Qty"].Index)
             {
                 if ((row.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e)
                 {
@@ -241,19 +241,19 @@ namespace ima
         {
             // double.MinValue stands for unparseable text, so leaving the field with text that is
             // still unparseable writes nothing.
-            caf743e9f27f4c874c933281e6acdbb8e = FinFunc.GetObjValDouble(c54d9460f3e6454b66603b42dccaaa6cd.Text, double.MinValue);
+            caf743e9f27f4c874c933281e6acdbb8e = FinFunc.GetObjValDouble(pTextBox8.Text, double.MinValue);
         }
 
         private void cQty_Leave(object sender, EventArgs e)
         {
             // If the quantity did not change, no database write happens.
-            if (caf743e9f27f4c874c933281e6acdbb8e == FinFunc.GetObjValDouble(c54d9460f3e6454b66603b42dccaaa6cd.Text, double.MinValue))
+            if (caf743e9f27f4c874c933281e6acdbb8e == FinFunc.GetObjValDouble(pTextBox8.Text, double.MinValue))
                 return;
 
             try
             {
                 // The linked quantity falls back to 1 when the text cannot be parsed.
-                double linkQty = FinFunc.GetObjValDouble(c54d9460f3e6454b66603b42dccaaa6cd.Text, 1d);
+                double linkQty = FinFunc.GetObjValDouble(pTextBox8.Text, 1d);
 
                 DBUtils.BeginTransaction();
 
@@ -262,10 +262,10 @@ namespace ima
                     "UPDATE doc_finaldocslines " +
                     "SET Qty = ?Qty, QtyFather = ?QtyFather " +
                     "WHERE ID = " + recID;
-                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?Qty", c54d9460f3e6454b66603b42dccaaa6cd.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?Qty", pTextBox8.Text));
                 // QtyFather is Qty times the ratio; for example, 4 × 2.5 gives 10. Unparseable
                 // text gives 0.
-                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?QtyFather", FinFunc.GetObjValDecimal(c54d9460f3e6454b66603b42dccaaa6cd.Text, new decimal(0), false) * cdabe4ee8f4962200cdb6727fb210d217));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?QtyFather", FinFunc.GetObjValDecimal(pTextBox8.Text, new decimal(0), false) * cdabe4ee8f4962200cdb6727fb210d217));
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();
 
@@ -324,13 +324,13 @@ namespace ima
 
                     DBUtils.Commit();
 
-                    c07df75b5ce23b41865afe72199fbc133.Rows.Clear();
+                    pDBGridViewSimple1.Rows.Clear();
                     LoadLineData();
                     RecalcTotals();
 
                     // Recomputed after the reload, so DateOut matches the reloaded entry date and
                     // day count.
-                    c4c6a4db94d70735e61ec48d75c452ced.Value = gf.DateToInt(gf.IntToDate(c433f9209573c91c86bc55da7ddd945ac.Value).AddDays(cab0474c3c609658ecec7bd7b97902f18));
+                    pDateTimePicker1.Value = gf.DateToInt(gf.IntToDate(pDateTimePicker2.Value).AddDays(cab0474c3c609658ecec7bd7b97902f18));
                     c3a3e8ae832244e2c736395f259d8b4fa = dlgLoad.ItemID;
                 }
                 finally
@@ -343,8 +343,8 @@ namespace ima
             dlgLoad.Dispose();
 
             // Returns focus to the quantity field only when it is enabled and visible.
-            if (c54d9460f3e6454b66603b42dccaaa6cd.CanFocus)
-                c54d9460f3e6454b66603b42dccaaa6cd.Focus();
+            if (pTextBox8.CanFocus)
+                pTextBox8.Focus();
 
             UpdateButtons();
         }
@@ -361,7 +361,7 @@ namespace ima
                 dlgSerials.btnDelete.Enabled = false;
             }
 
-            dlgSerials.Setup(c392a65ec966177ef730cca1b88f0b3d1.Text, FinFunc.GetObjValDouble(c54d9460f3e6454b66603b42dccaaa6cd.Text, 0d), ca354ac6a830175f56d7bca9796651039, c3a3e8ae832244e2c736395f259d8b4fa, -1, -1);
+            dlgSerials.Setup(c392a65ec966177ef730cca1b88f0b3d1.Text, FinFunc.GetObjValDouble(pTextBox8.Text, 0d), ca354ac6a830175f56d7bca9796651039, c3a3e8ae832244e2c736395f259d8b4fa, -1, -1);
             dlgSerials.ShowDialog();
             dlgSerials.Dispose();
 

@@ -13,12 +13,12 @@ namespace ima
         private void btnOK_Click(object sender, EventArgs e)
         {
             
-            if (FinFunc.GetObjValDecimal(c54d9460f3e6454b66603b42dccaaa6cd.Text, 0, false) == 0)
+            if (FinFunc.GetObjValDecimal(pTextBox8.Text, 0, false) == 0)
             {
 
                 DialogResult qresult = gf.pMessage(gf.GetLanguageStr(978040),
                                        MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                c54d9460f3e6454b66603b42dccaaa6cd.Focus();
+                pTextBox8.Focus();
 
             }
 
@@ -30,7 +30,7 @@ namespace ima
                 TDataSetStruct workAreaDS = DatabaseUtils.DBUtils.GetDataSet(String.Format(@"select * from prodresource prs
 	                                                                             where prs.Code = '{0}'
 	                                                                             and prs.Manufacturer_ID = {1}",
-                                                                                       Convert.ToString((object)Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)).Replace("'", "''"),
+                                                                                       Convert.ToString((object)Functions.ComboSelValue(cbWareHouse)).Replace("'", "''"),
                                                                                        GV.gv.UserData.ID.ToString()));
                 // When the user is not support staff, the chosen work area must be a production
                 // resource of the logged-in user. Otherwise the booking stops before any lock or
@@ -76,7 +76,7 @@ namespace ima
                     // date in 2024 draws the next number from that year's series, even if the
                     // booking is made in January of the next year.
                     NoSeriesNew.StructNoSeries strNoSeri = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.takeinendproduct, 
-                                                                                 gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year,
+                                                                                 gf.IntToDate(dtDate.Value).Year,
                                                                                  false);
                     DbCommand msqlCommandH = DatabaseUtils.DBUtils.CommandUpdate();
                     // A manual series takes the number typed by the user. An automatic series
@@ -92,7 +92,7 @@ namespace ima
                         // and the offered number is no longer free. The method then returns so the
                         // same number is not written to two documents.
                         NoSeriesNew.StructNoSeries strNoSeri2 = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.takeinendproduct, 
-                                                                                       gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year,
+                                                                                       gf.IntToDate(dtDate.Value).Year,
                                                                                        false);
                         if (strNoSeri2.NextNr != strNoSeri.NextNr)
                         {
@@ -119,16 +119,16 @@ namespace ima
                         // With a manual series an empty number stops the booking before anything
                         // is written for it. The same text box value is later stored as
                         // LostProduct_DocNr on every journal row.
-                        if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Length == 0)
+                        if (ucNoSeries1.tb.Text.Length == 0)
                         {
                             gf.pMessage(gf.GetLanguageStr(263457),
                                                       MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                            c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                            ucNoSeries1.tb.Focus();
                             return;
                         }
 
                         msqlCommandH.CommandText = @"update felclass set Felclass_BokareferensSE = @number2 where Felclass_ID = " + recID;
-                        msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@number2", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+                        msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@number2", ucNoSeries1.tb.Text));
 
                         msqlCommandH.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                         msqlCommandH.ExecuteNonQuery();
@@ -432,15 +432,15 @@ namespace ima
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@user1", GV.gv.UserData.ID));
                 // The same date control supplies both dates: as a date and time for
                 // LostProduct_Date, and as a date only for LostProduct_RegDate.
-                msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDateTime("@date1", c276e4215df7f19059d93beebd874751a.Value));
-                msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@docnr", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+                msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDateTime("@date1", dtDate.Value));
+                msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@docnr", ucNoSeries1.tb.Text));
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@item1", fromItemID));
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@item2", toItemID));
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@qtyOut", qtyOut));
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@qtyIn", qtyIn));
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@regQtyOut", regQtyOut));
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@regQtyIn", regQtyIn));
-                msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@date2", c276e4215df7f19059d93beebd874751a.Value));
+                msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@date2", dtDate.Value));
                 msqlCommandH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@wipid", wipId));
                 // The booking type goes through the BiggerThan0 helper, so it must be positive.
                 // The callers pass 10 and 11.

@@ -27,7 +27,7 @@ namespace  ima
 				
 				// The stock transaction must exist first because its id is the first argument of
 				// the warehouse stock-flow insert below.
-				int stockTransactionId = StockFunctions.InsertStockTransaction(Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed),Convert.ToInt32(row[2669614]),row[2669635],row[3359671],-1,row[3313149],row[3313088],-1,c276e4215df7f19059d93beebd874751a.Value,row[3359770].ToString() == pMultiLanguage.Undefined);
+				int stockTransactionId = StockFunctions.InsertStockTransaction(Functions.ComboSelValue(cbWareHouse),Convert.ToInt32(row[2669614]),row[2669635],row[3359671],-1,row[3313149],row[3313088],-1,dtDate.Value,row[3359770].ToString() == pMultiLanguage.Undefined);
 				if(stockTransactionId == -1)
 				{
 					DatabaseUtils.DBUtils.Rollback();
@@ -35,7 +35,7 @@ namespace  ima
 					return false;
 				}
 
-				int stockFlowId = StockFunctions.InsertWarehouseStockFlow(stockTransactionId, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), -1, 9, 0, Convert.ToInt32(row[2669572]), FinFunc.GetObjValDecimal(row[2669585], 0), row[3432231], row[3359652], row[3432260], row[3432289], -1, -1, Convert.ToInt32(row[2669572]), -1, FinFunc.GetObjValInt(row[1862047],-1),row[3523711], -1, c276e4215df7f19059d93beebd874751a.Value, -1, row[3359770].ToString() == pMultiLanguage.Undefined);
+				int stockFlowId = StockFunctions.InsertWarehouseStockFlow(stockTransactionId, Functions.ComboSelValue(cbWareHouse), -1, 9, 0, Convert.ToInt32(row[2669572]), FinFunc.GetObjValDecimal(row[2669585], 0), row[3432231], row[3359652], row[3432260], row[3432289], -1, -1, Convert.ToInt32(row[2669572]), -1, FinFunc.GetObjValInt(row[1862047],-1),row[3523711], -1, dtDate.Value, -1, row[3359770].ToString() == pMultiLanguage.Undefined);
 				if(stockFlowId == -1)
 				{
 					DatabaseUtils.DBUtils.Rollback();
@@ -93,9 +93,9 @@ namespace  ima
 			
 			// Type 8 is used for both paths; the link id is always -1 here.
 			if (row[1246497].ToString() == pMultiLanguage.Undefined)
-				flowsInserted = InsertStockFlowsForRow(row, -1, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), 8);
+				flowsInserted = InsertStockFlowsForRow(row, -1, Functions.ComboSelValue(cbWareHouse), 8);
 			else
-				flowsInserted = TakeInFromStock(row, -1, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), 8);
+				flowsInserted = TakeInFromStock(row, -1, Functions.ComboSelValue(cbWareHouse), 8);
 			
 			if (!flowsInserted)
 			{
@@ -158,7 +158,7 @@ namespace  ima
 			if (FinFunc.GetObjValDecimal(stockData.dataSet.Tables[0].Rows[0]["inbalanceamount"], -1) != takeInAmount) // Jos kanta ja AVAILABLEAMOUNT (INBALANCEAMOUNT) ovat eri, kysytään linkitys
 			{
 				stockLinkDialog = new dlgDeliveryLineStockLink();
-				stockLinkDialog.Setup(rowId, -1, -1, false, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed));
+				stockLinkDialog.Setup(rowId, -1, -1, false, Functions.ComboSelValue(cbWareHouse));
 
 				stockLinkDialog.ShowDialog();
 				// Cancelling the dialog returns false after the stock transaction update has
@@ -193,7 +193,7 @@ namespace  ima
 			if (hasOpenRows) // Jos ollaan oltu löydetty vielä tuleva tai jo siirretty valmtuote-rivi, jonka määrästä ei ole riittävästi varastoon menneinä, Dialogi
 			{
 				stockLinkDialog = new dlgDeliveryLineStockLink();
-				stockLinkDialog.Setup(rowId, -1, -1, false, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed));
+				stockLinkDialog.Setup(rowId, -1, -1, false, Functions.ComboSelValue(cbWareHouse));
 
 				DialogResult dialogResult = stockLinkDialog.ShowDialog();
 
@@ -237,7 +237,7 @@ namespace  ima
 						                                       FinFunc.GetObjValInt(otherRow[1862047], -1),
 						                                       otherRow[3523711],
 						                                       FinFunc.GetObjValInt(otherRow[2376891],-1),
-						                                       c276e4215df7f19059d93beebd874751a.Value,
+						                                       dtDate.Value,
 						                                       -1,
 						                                       false);
 			}
@@ -281,7 +281,7 @@ namespace  ima
 							                                       FinFunc.GetObjValInt(dataRow[1862047], -1),
 							                                       dataRow[3523711],
 							                                       FinFunc.GetObjValInt(dataRow[2376891],-1),
-							                                       c276e4215df7f19059d93beebd874751a.Value,
+							                                       dtDate.Value,
 							                                       -1,
 							                                       false);
 					
@@ -309,17 +309,17 @@ namespace  ima
 		void StartDate_Enter(object sender, EventArgs e)
 		{
 			// Stores the value on entry so that leaving the field saves only when it has changed.
-			c4c89cafe8ec6b1207f24873de272bbf5=c433f9209573c91c86bc55da7ddd945ac.Value;
+			c4c89cafe8ec6b1207f24873de272bbf5=pDateTimePicker2.Value;
 		}
 		
 		void StartDate_Leave(object sender, EventArgs e)
 		{
-			if(c4c89cafe8ec6b1207f24873de272bbf5!=c433f9209573c91c86bc55da7ddd945ac.Value)
+			if(c4c89cafe8ec6b1207f24873de272bbf5!=pDateTimePicker2.Value)
 			{
 				// When the start date changes, the end date is moved to start plus the fixed day
 				// offset; for example start plus 3 days gives an end 3 days later. It is then
 				// saved together with the other fields.
-				c4c6a4db94d70735e61ec48d75c452ced.Value=gf.DateToInt(gf.IntToDate(c433f9209573c91c86bc55da7ddd945ac.Value).AddDays(cab0474c3c609658ecec7bd7b97902f18));
+				pDateTimePicker1.Value=gf.DateToInt(gf.IntToDate(pDateTimePicker2.Value).AddDays(cab0474c3c609658ecec7bd7b97902f18));
 				bool saved=UpdateRow();
 			}
 		}
@@ -335,10 +335,10 @@ namespace  ima
 				// the order they are added.
 				command.CommandText="UPDATE valmtuote SET 1246659=?,1246667=?,1246675=?,1328350=?,1328358=? WHERE valmtuote._id="+this.recID;
 				                                                                      
-				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("3313088",c433f9209573c91c86bc55da7ddd945ac.Value));
-				int endDateIndex=command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("3313149",c4c6a4db94d70735e61ec48d75c452ced.Value));
-				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("3505275",Functions.ComboSelValue(c7d8bbc3d45bf94443c48b2201b351184)));
-				int recordIndex=command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("3432231",FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c7d8bbc3d45bf94443c48b2201b351184,MetaData.ColIDIdx,MetaData.ColRecIdx),-1)));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("3313088",pDateTimePicker2.Value));
+				int endDateIndex=command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("3313149",pDateTimePicker1.Value));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("3505275",Functions.ComboSelValue(pEdNumMal)));
+				int recordIndex=command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("3432231",FinFunc.GetObjValInt(Functions.GetOneColFromCombo(pEdNumMal,MetaData.ColIDIdx,MetaData.ColRecIdx),-1)));
 				
 				// The command has to join the transaction opened above, or the commit would not
 				// cover it.
@@ -360,12 +360,12 @@ namespace  ima
 
 		void EndDate_Enter(object sender, EventArgs e)
 		{
-			c4c89cafe8ec6b1207f24873de272bbf5=c4c6a4db94d70735e61ec48d75c452ced.Value;
+			c4c89cafe8ec6b1207f24873de272bbf5=pDateTimePicker1.Value;
 		}
 		
 		void EndDate_Leave(object sender, EventArgs e)
 		{
-			if(c4c89cafe8ec6b1207f24873de272bbf5!=c4c6a4db94d70735e61ec48d75c452ced.Value)
+			if(c4c89cafe8ec6b1207f24873de272bbf5!=pDateTimePicker1.Value)
 			{
 				bool saved=UpdateRow();
 			}
@@ -373,12 +373,12 @@ namespace  ima
 		
 		void Machine_Enter(object sender, EventArgs e)
 		{
-			c4c89cafe8ec6b1207f24873de272bbf5=Functions.ComboSelValue(c7d8bbc3d45bf94443c48b2201b351184);
+			c4c89cafe8ec6b1207f24873de272bbf5=Functions.ComboSelValue(pEdNumMal);
 		}
 
 		void Machine_Leave(object sender, EventArgs e)
 		{
-			if(c4c89cafe8ec6b1207f24873de272bbf5!=Functions.ComboSelValue(c7d8bbc3d45bf94443c48b2201b351184))
+			if(c4c89cafe8ec6b1207f24873de272bbf5!=Functions.ComboSelValue(pEdNumMal))
 			{
 				bool saved=UpdateRow();
 			}
@@ -386,7 +386,7 @@ namespace  ima
 		
 		void Date_Enter(object sender, EventArgs e)
 		{
-			c976d8606074ca3822870183c0eb745bc = c276e4215df7f19059d93beebd874751a.Value.ToString();
+			c976d8606074ca3822870183c0eb745bc = dtDate.Value.ToString();
 		}
 		
 		
@@ -394,8 +394,8 @@ namespace  ima
 		{
 			// A new number is drawn for the date's year only when the date changed and the number
 			// box is disabled; a box that is enabled keeps the number typed in by hand.
-			if(c976d8606074ca3822870183c0eb745bc != c276e4215df7f19059d93beebd874751a.Value.ToString() && !c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
-				c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+			if(c976d8606074ca3822870183c0eb745bc != dtDate.Value.ToString() && !ucNoSeries1.tb.Enabled)
+				ucNoSeries1.NewNumber(gf.IntToDate(dtDate.Value).Year, -2);
 		}
 	}
 }

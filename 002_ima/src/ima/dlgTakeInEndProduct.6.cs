@@ -43,7 +43,7 @@ SELECT
 AllAmount,CONCAT(PackingWeight,' ',Marks) as CountEndMark
 FROM endproductspartphone
 where ParentID = {0} and ParentCount={1}",
-          Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), c3a3e8ae832244e2c736395f259d8b4fa));
+          Functions.ComboSelValue(cbWareHouse), c3a3e8ae832244e2c736395f259d8b4fa));
 
       if (ret.BasePackage.Result == 0)
       {
@@ -134,8 +134,8 @@ update endproductsphone set CountRecUse=null where ID={0}", recID), false);
 
     protected override void Dispose(bool disposing)
     {
-      if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
-        c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+      if (disposing && (components != null))
+        components.Dispose();
       base.Dispose(disposing);
     }
   }

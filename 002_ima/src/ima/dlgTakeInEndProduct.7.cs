@@ -170,7 +170,7 @@ this.pPanel1.Controls.SetChildIndex(this.btnDelete, 0);
 // 
 // btnOK
 // 
-this.btnOK.Click += new System.EventHandler(this.OKClick);
+this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 // 
 // pPanel3
 // 
@@ -258,9 +258,9 @@ this.pDBGridViewSimple1.TabIndex = 1;
 this.pDBGridViewSimple1.TitleGradientEnd = System.Drawing.Color.CornflowerBlue;
 this.pDBGridViewSimple1.TitleGradientStart = System.Drawing.Color.LightBlue;
 this.pDBGridViewSimple1.WrapTitle = false;
-this.pDBGridViewSimple1.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.pDBGridViewSimple1_CellBeginEdit);
-this.pDBGridViewSimple1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pDBGridViewSimple1_CellClick);
-this.pDBGridViewSimple1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.pDBGridViewSimple1_CellEndEdit);
+this.pDBGridViewSimple1.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv_CellBeginEdit);
+this.pDBGridViewSimple1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvEndProductLineCellContentClick);
+this.pDBGridViewSimple1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellEndEdit);
 // 
 // cmSerialDef
 // 
@@ -565,8 +565,8 @@ this.pEdNumMal.Location = new System.Drawing.Point(243, 147);
 this.pEdNumMal.Name = "pEdNumMal";
 this.pEdNumMal.Size = new System.Drawing.Size(183, 23);
 this.pEdNumMal.TabIndex = 121;
-this.pEdNumMal.Enter += new System.EventHandler(this.pEdNumMal_Enter);
-this.pEdNumMal.Leave += new System.EventHandler(this.pEdNumMal_Leave);
+this.pEdNumMal.Enter += new System.EventHandler(this.Machine_Enter);
+this.pEdNumMal.Leave += new System.EventHandler(this.Machine_Leave);
 // 
 // pLabel15
 // 
@@ -594,8 +594,8 @@ this.pDateTimePicker1.Size = new System.Drawing.Size(129, 22);
 this.pDateTimePicker1.TabIndex = 118;
 this.pDateTimePicker1.UseShortTimeFormat = false;
 this.pDateTimePicker1.Value = -1;
-this.pDateTimePicker1.Enter += new System.EventHandler(this.pDateTimePicker1_Enter);
-this.pDateTimePicker1.Leave += new System.EventHandler(this.pDateTimePicker1_Leave);
+this.pDateTimePicker1.Enter += new System.EventHandler(this.EndDate_Enter);
+this.pDateTimePicker1.Leave += new System.EventHandler(this.EndDate_Leave);
 // 
 // pDateTimePicker2
 // 
@@ -607,8 +607,8 @@ this.pDateTimePicker2.Size = new System.Drawing.Size(129, 22);
 this.pDateTimePicker2.TabIndex = 117;
 this.pDateTimePicker2.UseShortTimeFormat = false;
 this.pDateTimePicker2.Value = -1;
-this.pDateTimePicker2.Enter += new System.EventHandler(this.pDateTimePicker2_Enter);
-this.pDateTimePicker2.Leave += new System.EventHandler(this.pDateTimePicker2_Leave);
+this.pDateTimePicker2.Enter += new System.EventHandler(this.StartDate_Enter);
+this.pDateTimePicker2.Leave += new System.EventHandler(this.StartDate_Leave);
 // 
 // pWStartDate
 // 
@@ -752,8 +752,8 @@ this.pTextBox8.Size = new System.Drawing.Size(130, 22);
 this.pTextBox8.TabIndex = 106;
 this.pTextBox8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 this.pTextBox8.Value = null;
-this.pTextBox8.Enter += new System.EventHandler(this.pTextBox8_Enter);
-this.pTextBox8.Leave += new System.EventHandler(this.pTextBox8_Leave);
+this.pTextBox8.Enter += new System.EventHandler(this.cQty_Enter);
+this.pTextBox8.Leave += new System.EventHandler(this.cQty_Leave);
 // 
 // pTextBox10
 // 
@@ -1126,8 +1126,9 @@ this.MaximizeBox = true;
 this.Name = "dlgTakeInEndProduct";
 this.SaveSettings = true;
 this.Text = "dlgTakeInEndProcuct";
-this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgTakeInEndProcuct_FormClosing);
+this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgTakeInEndProduct_FormClosing);
 this.Load += new System.EventHandler(this.dlgTakeInEndProcuct_Load);
+this.InitializeHeaderControls();
 this.Controls.SetChildIndex(this.pPanel2, 0);
 this.Controls.SetChildIndex(this.pPanel1, 0);
 this.pPanel1.ResumeLayout(false);

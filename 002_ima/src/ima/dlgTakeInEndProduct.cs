@@ -39,8 +39,6 @@ namespace ima
         private pComponents.pTextBox pTextBox2;
         private pComponents.pPanel panelNumber;
         private pComponents.pLabel label8;
-        private pComponents.pPanel pPanel1;
-        private pComponents.pButton btnCancel;
         private pComponents.pLabel pLabel46;
         private pComponents.pLabel label4;
         private pComponents.pSpecialDateTimePicker dtPrice;
@@ -64,7 +62,6 @@ namespace ima
         private pComponents.pCheckBox cbCopyLines;
         private pComponents.pLabel lbIncludingTax;
         private pComponents.pTextBox pTextBox3;
-        private pComponents.pButton pButton1;
         private pComponents.pLabel pLabel1;
         private pComponents.pLabel lbMessage;
         private pComponents.pTextBox txtDepartment;

@@ -38,6 +38,9 @@ namespace ima
         public static string CantLoadDll = "Can't load dll";
         public static string IMAOfficeEmail = "imaoffice@daldevio.hu";
 
+        // The quotation's record (dlgQuotation's Setup appends its ID; {0}: the user's language, not used by the query).
+        public static string GetQuotationBasicSQL = "SELECT * FROM offert WHERE ID = ";
+
         /// <summary>
         /// The ID comes from GetObjValInt, and -1 means no record was given. The includeInactives
         /// test runs after the ID test, so it takes precedence over a given ID.

@@ -70,12 +70,12 @@ namespace ima
             #region Tree Structure
 
             String TreeParameter;
-            TreeParameter = "tbTreeStructureGroup.ID=" + GroupID.ToString();
+            TreeParameter = " AND tbTreeStructureGroup.ID=" + GroupID.ToString();
 
             // The group ID carries two sentinel values: -2 means no group restriction and -3 means
             // only templates with no group. Any other value filters on that group's ID.
             if (GroupID == -2) TreeParameter = ""; // NONE
-            if (GroupID == -3) TreeParameter = "tbTreeStructureGroupType.ID IS NULL";
+            if (GroupID == -3) TreeParameter = " AND tbTreeStructureGroupType.ID IS NULL";
             // With template groups switched off for the user, the tree selection is ignored and
             // all templates are listed.
             if (!GV.gv.UserData.UseItemTemplateGroups) TreeParameter = "";
@@ -388,10 +388,10 @@ namespace ima
             if (!checkbox_GetAll.Checked)
             {
                 int groupID = ucTreeStructureGroup1.currentID();
-                TreeParameter = "tbTreeStructureGroup.ID=" + groupID.ToString();
+                TreeParameter = " AND tbTreeStructureGroup.ID=" + groupID.ToString();
 
                 if (groupID == -2) TreeParameter = ""; // NONE
-                if (groupID == -3) TreeParameter = "tbTreeStructureGroupType.ID IS NULL";
+                if (groupID == -3) TreeParameter = " AND tbTreeStructureGroupType.ID IS NULL";
             }
             else
             {

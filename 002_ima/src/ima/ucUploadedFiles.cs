@@ -118,6 +118,11 @@ namespace ima {
             enterEvent = true;
         }
 
+        /// <summary>Applies the user's rights to the list's buttons and menu once Setup has loaded it.</summary>
+        public void InitializeControls() {
+            disableControls();
+        }
+
         public void disableControls() {
             deleteToolStripMenuItem.Enabled = Functions.GetRightValue("5318412", Functions.RightValues.CanDelete);
 

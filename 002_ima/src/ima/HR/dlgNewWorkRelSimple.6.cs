@@ -167,15 +167,15 @@ namespace ima.HR
         {
             public static class VentureFinancialTableBase
             {
-                /// <summary>The minimum wage the training tax text names (payroll_labor_laws' latest year).</summary>
+                /// <summary>The minimum wage the training tax text names (cfm_minwage's latest row).</summary>
                 public static decimal CFM_MIN_WAGE
                 {
                     get
                     {
-                        TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT min_wage FROM payroll_labor_laws WHERE inactive = 0 ORDER BY labor_year DESC LIMIT 1");
+                        TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT MinWage FROM cfm_minwage ORDER BY ValidFromYear DESC, ID DESC LIMIT 1");
                         if (ds.BasePackage.Result != 0 || ds.dataSet.Tables[0].Rows.Count == 0)
                             return 0;
-                        return FinFunc.GetObjValDecimal(ds.dataSet.Tables[0].Rows[0]["min_wage"], 0, false);
+                        return FinFunc.GetObjValDecimal(ds.dataSet.Tables[0].Rows[0]["MinWage"], 0, false);
                     }
                 }
 

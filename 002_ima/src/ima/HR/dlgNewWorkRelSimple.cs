@@ -296,9 +296,8 @@ namespace ima.HR
                     // and the LAST_INSERT_ID read both take place on the same connection.
                     cmd.Transaction = DBUtils.dbTransaction;
                     int nInserted = cmd.ExecuteNonQuery();
-                    // LAST_INSERT_ID is per connection, so it must be read before the commit and
-                    // before any other insert on this connection, or recID picks up the wrong key.
-                    recID = DBUtils.ReturnPK("SELECT LAST_INSERT_ID() FROM empl_workrelation", "LAST_INSERT_ID()");
+                    // The key is read before the commit, inside the transaction of the insert.
+                    recID = DBUtils.ReturnPK("empl_workrelation", "ID");
                     TBaseStruct tretTable = DBUtils.Commit();
                     #endregion INSERT INTO empl_workrelation
 

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
 using ima.UserControls;
+using GV;
 
 namespace ima.HR {
 	/// <summary>

@@ -12,7 +12,7 @@ namespace ima.HR
         {
             // Concatenates the parsed number, a localized message text and the main currency code;
             // the number uses default double-to-string formatting, so no fixed decimal places.
-            return Functions.MakeDouble(val) + GV.Msg(96732) + GV.gv.MainCurrency;
+            return Functions.MakeDouble(val) + GV.gv.Msg(96732) + GV.gv.MainCurrency;
         }
       
         private void mnuPost_Click(object sender, EventArgs e)
@@ -42,9 +42,9 @@ namespace ima.HR
 
       protected override void Dispose(bool disposing)
       {
-        if (disposing && (c26b9f2ee37d7f5930c8883513c4e98ab != null))
+        if (disposing && (components != null))
         {
-          c26b9f2ee37d7f5930c8883513c4e98ab.Dispose();
+          components.Dispose();
         }
         base.Dispose(disposing);
       }

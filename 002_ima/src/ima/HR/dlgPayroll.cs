@@ -208,7 +208,7 @@ namespace ima.HR
             lblPayrollAccount.Text = payrollAccount;
             ShowCalculation(-1);
 
-            var insert = DBUtils.CommandInsert();
+            System.Data.Common.DbCommand insert = DBUtils.CommandInsert();
 
             var dsWorkRelChanges = DBUtils.GetDataSet(string.Format(@"
                   SELECT *
