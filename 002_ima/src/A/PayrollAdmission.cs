@@ -179,6 +179,19 @@ namespace A
                    StringTable.Get(3037684);
         }
 
+        /// <summary>
+        /// Checks the employee's data before the payroll: the three ids that the employee's row
+        /// names must all be set. Gives "" when they are, the text of the fault otherwise.
+        /// </summary>
+        internal static string ValidateEmployeeData(int firstId, int secondId, int thirdId, int employeeId)
+        {
+            if (employeeId <= 0)
+                return "The employee is not saved.";
+            if (firstId <= 0 || secondId <= 0 || thirdId <= 0)
+                return "The employee's data is incomplete.";
+            return "";
+        }
+
         internal static string FormatEmployeeMessage(string text, string employeeName)
         {
             return gf.tr(text) + StringTable.Get(2397948) + gf.tr(StringTable.Get(191053)) +

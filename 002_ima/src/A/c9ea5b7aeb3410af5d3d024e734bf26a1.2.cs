@@ -55,6 +55,46 @@ dialog.Dispose();
 }
 }
 
+// Books one line of the asset's booking (the twin of ima.Utility's InsertCapitalJLForInvoices, with the line's
+// spend place and work number given): the amounts on the debit or the credit side (the other side is DBNull), in the
+// document's currency and in local currency, on account with balAccount as its counter account and linkedAccount the
+// account it belongs to, inside the shared transaction. Returns false when the account is missing or the insert fails.
+private static bool c94629a2e6a022083b16eba18f8954fea(System.Data.DataRow row, object account, object balAccount, object debit, object credit, object debitLCY, object creditLCY, Defs.LocalDef.BookLineType lineType, object linkedAccount, int bookDate, bool extraLine, int vatJournalID, bool cashFlowVat, object spendPlace, object workNumber) {
+if (ima.FinFunc.GetObjValInt(account, -1) <= 0) {
+ima.FileUtils.WriteInLogIMA("c94629a2e6a022083b16eba18f8954fea: no account for the booking line");
+return false;
+}
+try {
+var command = DatabaseUtils.DBUtils.CommandInsert();
+command.CommandText = "INSERT INTO journal (accounting_date, payment_date, ID_accounting, ID_accounting_bal, ID_accounting_linked, debit, credit, " +
+                      "debit_currency, credit_currency, Journal_category, line_type, ID_spend_place, ID_work_number, ID_vat_journal, cashflow_vat) VALUES " +
+                      "(@accounting_date, @payment_date, @ID_accounting, @ID_accounting_bal, @ID_accounting_linked, @debit, @credit, @debit_currency, " +
+                      "@credit_currency, @Journal_category, @line_type, @ID_spend_place, @ID_work_number, @ID_vat_journal, @cashflow_vat)";
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@accounting_date", bookDate));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@payment_date", bookDate));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@ID_accounting", account));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@ID_accounting_bal", balAccount));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@ID_accounting_linked", linkedAccount));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@debit", ima.FinFunc.GetObjValDecimal(debitLCY, 0)));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@credit", ima.FinFunc.GetObjValDecimal(creditLCY, 0)));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@debit_currency", ima.FinFunc.GetObjValDecimal(debit, 0)));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@credit_currency", ima.FinFunc.GetObjValDecimal(credit, 0)));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@Journal_category", ima.Utility.JournalCategoryInvoicePosting));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@line_type", (int)lineType));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@ID_spend_place", spendPlace));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@ID_work_number", workNumber));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@ID_vat_journal", vatJournalID));
+command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@cashflow_vat", cashFlowVat));
+command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+command.ExecuteNonQuery();
+return true;
+}
+catch (System.Exception ex) {
+ima.FileUtils.WriteInLogIMA("c94629a2e6a022083b16eba18f8954fea: " + ex.Message);
+return false;
+}
+}
+
 private static bool cde83e7f4768ad41be74aa3347dad561e(int recordId, object refId1, object refId2, object date, object refId3, object refId4, string text1, object refId5, object amount1, decimal amount2, decimal amount3, object refId6, object refId7, string text2) {
 try {
 var command = DatabaseUtils.DBUtils.CommandInsert();

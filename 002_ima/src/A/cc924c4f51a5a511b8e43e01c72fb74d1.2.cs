@@ -113,7 +113,7 @@ namespace A
                 // netChange keeps its default value, with both fields zero.
                 if (dr["Category"].ToString() == "x_0007")
                 {
-                    netChange = c6ea27538e6fcfa0d40b2e6d8241251fc(dataSet);
+                    netChange = GetNetChange(dataSet);
                     if (netChange.c2f66c5386d0dfcb54581dd5db188b477 != 0)
                         dr["ProjNr"] = netChange.c2f66c5386d0dfcb54581dd5db188b477;
                 }

@@ -98,7 +98,7 @@ namespace A
                     // stand at that moment, so it sees whatever the direct and administration
                     // total rows were already given earlier in this same pass. Rows placed after
                     // this one in the table are not yet filled.
-                    marginSums = c6ea27538e6fcfa0d40b2e6d8241251fc(dataSet);
+                    marginSums = GetNetChange(dataSet);
                     if (marginSums.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
                         row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = marginSums.c2f66c5386d0dfcb54581dd5db188b477;
                 }
@@ -248,11 +248,11 @@ namespace A
                             // default of 0, leaves the row's existing value in place.
                             if (ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0) != 0)
                                 row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(
-                                    ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0));
+                                    (double)ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0));
 
                             if (ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0) != 0)
                                 row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(
-                                    ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0));
+                                    (double)ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0));
                         }
                     }
                 }

@@ -106,7 +106,7 @@ namespace A
                     // sumLPKM is only filled when the "Selbstkosten" row is reached. The
                     // "Material+" and "Material-" rows therefore depend on coming after it in the
                     // table. If they come earlier, they read the zeroed default fields.
-                    sumLPKM = c6ea27538e6fcfa0d40b2e6d8241251fc(dataSet);
+                    sumLPKM = GetNetChange(dataSet);
                     if (sumLPKM.c2f66c5386d0dfcb54581dd5db188b477 != 0)
                         row["IST_StM"] = sumLPKM.c2f66c5386d0dfcb54581dd5db188b477;
                 }
@@ -278,9 +278,9 @@ namespace A
                     {
                         // Zero counts as "no value" here, so zero is never written into the row.
                         if (ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false) != 0)
-                            row["Plan_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false), false);
+                            row["Plan_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false), false);
                         if (ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false) != 0)
-                            row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false), false);
+                            row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false), false);
                     }
                 }             
                 

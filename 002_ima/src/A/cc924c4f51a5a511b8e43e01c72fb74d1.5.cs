@@ -57,7 +57,7 @@ namespace A {
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1828632)) {
                     // The subtotal is fetched again each time a row with this code is met. Only
                     // the second amount column is replaced here.
-                    otherTotals = c6ea27538e6fcfa0d40b2e6d8241251fc(dataSet);
+                    otherTotals = GetNetChange(dataSet);
                     if(otherTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = otherTotals.c2f66c5386d0dfcb54581dd5db188b477;
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500956)) {
@@ -148,8 +148,8 @@ namespace A {
                     if(summaryData.BasePackage.Result == 0) {
                         // A result of 0, including a null cell read through the 0m default, counts
                         // as no value and leaves the cell unchanged.
-                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false), false);
-                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false), false);
+                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false), false);
+                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false), false);
                     }
                 }
             }

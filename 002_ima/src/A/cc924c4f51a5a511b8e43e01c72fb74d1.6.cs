@@ -96,7 +96,7 @@ namespace A
                 // holds a fresh, unset instance.
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1828632))
                 {
-                    resultTotals = c6ea27538e6fcfa0d40b2e6d8241251fc(dataSet);
+                    resultTotals = GetNetChange(dataSet);
                     if (resultTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0)
                         row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = resultTotals.c2f66c5386d0dfcb54581dd5db188b477;
                 }
@@ -241,11 +241,11 @@ namespace A
                         // existing amount instead of overwriting it with zero.
                         if (ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0, false) != 0)
                         {
-                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0, false),false);
+                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0, false),false);
                         }
                         if (ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0, false) != 0)
                         {
-                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)],0,false),false);
+                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)],0,false),false);
                         }
                     }
                 }
@@ -397,6 +397,28 @@ namespace A
         /// This picks the rules for the statement year. From 2015 on, the year is passed through to
         /// the handler; earlier handlers do not take it.
         /// </summary>
+        // The key figures of 2011, 2013, 2016 and 2017: no file holds rules of their own for these
+        // years, so each is calculated by the rules of the year before.
+        public static DataSet cbde6394408a5aa335444849090373200(DataSet dataSet, int companyId, int periodId)
+        {
+            return ca5946f01b9cd8fff0a736bb26c4fe543(dataSet, companyId, periodId);
+        }
+
+        public static DataSet cd24c4d0ca5d28ff296b92284381ce490(DataSet dataSet, int companyId, int periodId)
+        {
+            return c92b4dec350ed8918e73bf5ec37e2be21(dataSet, companyId, periodId);
+        }
+
+        public static DataSet c0fcd9300cb5c060ff8f8bb7679afdd97(DataSet dataSet, int companyId, int periodId, int year)
+        {
+            return cbb41e81f43ef539fc4e272a3c8413c68(dataSet, companyId, periodId, year);
+        }
+
+        public static DataSet c344c431c2329831bffb1b6fecdcf9f30(DataSet dataSet, int companyId, int periodId, int year)
+        {
+            return c0fcd9300cb5c060ff8f8bb7679afdd97(dataSet, companyId, periodId, year);
+        }
+
         public static DataSet c9e6c7094da23e536e8f797f9520d2cba(DataSet dataSet, int companyId, int periodId , int year)
         {
             switch (year)

@@ -210,6 +210,38 @@ namespace Journal
             return amounts;
         }
         /// <summary>
+        /// Makes a new fixed asset (tFA) from the journal line (its document number, amount and date)
+        /// and links the line to it (tBook.RecordId), inside the shared transaction. Returns the new
+        /// asset's id, or -1 when nothing was written.
+        /// </summary>
+        private static int sumDataNewFA(DataRow row)
+        {
+            try
+            {
+                DbCommand command = DatabaseUtils.DBUtils.CommandInsert();
+                command.CommandText = @"insert into tFA (Name, Amount, DateIn, RecordId) values (@Name, @Amount, @DateIn, @RecordId); SELECT LAST_INSERT_ID();";
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Name", row["DocumentNo"].ToString()));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Amount", row["Debit"]));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@DateIn", FinFunc.GetObjValInt(row["DateIn"], -1)));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@RecordId", row["Id"]));
+                command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+                int faId = Convert.ToInt32(command.ExecuteScalar());
+
+                DbCommand link = DatabaseUtils.DBUtils.CommandInsert();
+                link.CommandText = @"update tBook set RecordId=@RecordId where id=@Id";
+                link.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@Id", row["Id"]));
+                link.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@RecordId", faId));
+                link.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+                link.ExecuteNonQuery();
+                return faId;
+            }
+            catch (Exception e)
+            {
+                FileUtils.WriteInLogIMA("dlgAuxOpenJL.sumDataNewFA - Error: " + e.Message);
+                return -1;
+            }
+        }
+        /// <summary>
         /// Acts only on lines whose account code starts with "FA". Every other line returns without
         /// any dialog.
         /// </summary>

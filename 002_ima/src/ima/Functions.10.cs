@@ -381,5 +381,15 @@ namespace ima
                 return 0;
             return rows.CopyToDataTable().Select(filter).Length;
         }
+
+        /// <summary>
+        /// The values as an SQL list of quoted texts ('a', 'b'), for an IN (...) filter and for messages.
+        /// </summary>
+        public static string ArrayToList(string[] values)
+        {
+            if (values == null || values.Length == 0)
+                return "''";
+            return String.Join(", ", values.Select(v => "'" + (v ?? "").Replace("'", "''") + "'"));
+        }
     }
 }

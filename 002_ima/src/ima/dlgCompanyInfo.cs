@@ -182,8 +182,8 @@ namespace ima
 			// Fill the lookup lists before loading the company row, because Fill_company selects
 			// the stored values in these combos and a value cannot be selected in an empty list.
 			Functions.FillMultiColumnCombo(cmbBillingCountry, 
-			                               GV.strCountryName, 
-			                               GV.strCountryCode, 
+			                               GV.gv.strCountryName, 
+			                               GV.gv.strCountryCode, 
 			                               SE.Enums.sel_BillingCountry + GV.gv.IMA_MainDBName + SE.Enums.ORT_Billing_Country);
 
 			Functions.FillCombo(cmbPriceType,

@@ -256,7 +256,7 @@ namespace ima
 
                 // The partner list must be loaded before FillDataFields, because SetComboValue can
                 // only select a PartnerID that is already among the combo's items.
-                Functions.FillMultiColumnCombo(this.cbPartner, "Organisation1", "PartnerName", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
+                Functions.FillMultiColumnCombo(this.cbPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
                 // The number series is set up for the maintenance contract document type before
                 // DisplayExistingNumber is called on it in FillDataFields.
                 ucNoSeries1.Setup(NoSeriesNew.DocType.maintenancecontract);

@@ -58,10 +58,10 @@ namespace ima
                     cea1172378a7050b2bc02a5da8f9b1591.Focus();
                     return false;
                 }
-                if (c276e4215df7f19059d93beebd874751a.Value == -1)
+                if (dDoc.Value == -1)
                 {
                     gf.pMessage(ssLib.C_050_322_ErrorDueDateNotSet, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-                    c276e4215df7f19059d93beebd874751a.Focus();
+                    dDoc.Focus();
                     return false;
                 }
             }
@@ -80,7 +80,7 @@ namespace ima
             // DocumentShortNumber goes into the SET list only while its box is enabled. The
             // matching parameter is added under the same condition further down, so both checks
             // must stay in step.
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled) ShortMessageAdd = @" ,DocumentShortNumber = @DocumentShortNumber";
+            if (ucNoSeries.tb.Enabled) ShortMessageAdd = @" ,DocumentShortNumber = @DocumentShortNumber";
             // The record id is formatted straight into the SQL text. Every other value is passed
             // as a parameter.
             cmd.CommandText = string.Format(
@@ -99,7 +99,7 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("DocBankID", CompanyBankID));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("WarehouseID", WarehouseID));
             cmd.Parameters.Add(DBUtils.GetDBParamString("CorrectedNo", c374c98e176c77cc2bb8fa11123a58413));
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled) cmd.Parameters.Add(DBUtils.GetDBParamString("DocumentShortNumber", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+            if (ucNoSeries.tb.Enabled) cmd.Parameters.Add(DBUtils.GetDBParamString("DocumentShortNumber", ucNoSeries.tb.Text));
             // For internet sales there is no partner. BuyerCode_Partner gets -1, the buyer name
             // comes from the free text box and BuyerPDV is null.
             if (!c53fa60a51111fd659cb2f10379210593.Checked)
@@ -119,9 +119,9 @@ namespace ima
             // The control checked as the due date fills DocumentDate, and the control checked as
             // the document date fills TaxDate. Moving these needs both the checks and the
             // parameters changed together.
-            cmd.Parameters.Add(DBUtils.GetDBParamDate("DocumentDate", c276e4215df7f19059d93beebd874751a.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("DocumentDate", dDoc.Value));
             cmd.Parameters.Add(DBUtils.GetDBParamDate("TaxDate", cea1172378a7050b2bc02a5da8f9b1591.Value));
-            cmd.Parameters.Add(DBUtils.GetDBParamDate("DueDate", c7e3002d078529ab8c10d5421f9893a5b.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("DueDate", dDue.Value));
             cmd.Parameters.Add(DBUtils.GetDBParamDate("DeliveryDate", cb3690421d2c531b5adc687b7fe286409.Value));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("SalesDeptID", ce7f23c7ddd66f93e549ceff4a7008281.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("InvoiceTypeID", c1075e656c89b11bd5cb3dc379a0094b8.SelectedValue));

@@ -29,7 +29,7 @@ namespace ima
             c7fb2974c23115e87a49ee26d637ba5a6.Text = Functions.MakeDouble(0, 4);
             c3758a5abe751281ddcded3341391f1f1.Text = Functions.MakeDouble(0, 4);
 
-            c3f9f4d78c13404a0f27706a7598f1ca6.Setup(NoSeriesNew.DocType.salesinvoice);
+            ucNoSeries.Setup(NoSeriesNew.DocType.salesinvoice);
 
             // When the checkbox is off, the default partner is preselected and its display name
             // copied; when on, both entry fields are emptied and the free text box replaces the
@@ -57,9 +57,9 @@ namespace ima
 
 
             dbCommand.Parameters.Add(DBUtils.GetDBParamString("@c_CustomerPartner",((SysEnums.sePurchaseInvoice_Status) SysEnums.sePurchaseInvoice_Status.claim).ToString()));
-            int p1 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_DateEntered", c276e4215df7f19059d93beebd874751a.Value));
+            int p1 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_DateEntered", dDoc.Value));
             int p2 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_DateUpdated", cea1172378a7050b2bc02a5da8f9b1591.Value));
-            dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_Date", c7e3002d078529ab8c10d5421f9893a5b.Value));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_Date", dDue.Value));
             dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@c_UserLocked", GV.gv.UserData.ID));
 
             // BeginTransaction sets DBUtils.dbTransaction, which the command must take before it
@@ -89,7 +89,7 @@ namespace ima
             bool m = c230b386f29c3d0b6447b5156655ac330(-1, false);
             // A new document number is drawn for the server's current year, not the local clock's
             // year.
-            c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(GV.gv.ServerDate.date.Year, -2);
+            ucNoSeries.NewNumber(GV.gv.ServerDate.date.Year, -2);
             bool x = c77f117344dfa4b14ac53796b9fb323a5.Focus();
 
             cccd66f41f34ed34688b4fa77bde65d24 = false;
@@ -130,7 +130,7 @@ namespace ima
                     int p1 = dbCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@c_DateTimeUpdated", dateUpdated));
                     // Every line carries the document number currently shown in the number series
                     // control.
-                    int p2 = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@c_No", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+                    int p2 = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@c_No", ucNoSeries.tb.Text));
                     int p3 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@c_Description", itemId));
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@c_RemarkDelivery", locationId));
                     int p4 = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@c_RemarkStock", quantity));
@@ -143,7 +143,7 @@ namespace ima
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@c_BOMCost", line[Strings.id]));
                     int p9 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@c_Discount", line[Strings.dis]));
                     int p10 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_Tax", taxValue));
-                    int p11 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_TaxType", c7e3002d078529ab8c10d5421f9893a5b.Value));
+                    int p11 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@c_TaxType", dDue.Value));
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@c_VatPerc", (int)bookLineType));
 
                     dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@c_ItemID", line[Strings.id]));
@@ -328,7 +328,7 @@ namespace ima
             foreach (DataRow row in ds.dataSet.Tables[0].Rows)
                 A.cceb42d2ceca911e9477d001f0a27768b.c19276a83ec757e3b1b1d582fccf08e85(Convert.ToInt32(row["itemid"]), sign,
                     warehouseId, status, 1, -1, FinFunc.GetObjValDecimal(row["c_Deliver"], 0), line["fal"], line["cost"],
-                        line[Strings.bomcost], -1, deliveryLineId, FinFunc.GetObjValInt(row["c_LINENO"], -1), FinFunc.GetObjValInt(row["c_Description"], -1), -1, "", FinFunc.GetObjValInt(row["c_col1"], -1), c7e3002d078529ab8c10d5421f9893a5b.Value, Functions.ComboSelValue(cbxPartner), false);
+                        line[Strings.bomcost], -1, deliveryLineId, FinFunc.GetObjValInt(row["c_LINENO"], -1), FinFunc.GetObjValInt(row["c_Description"], -1), -1, "", FinFunc.GetObjValInt(row["c_col1"], -1), dDue.Value, Functions.ComboSelValue(cbxPartner), false);
 
             return true;
         }

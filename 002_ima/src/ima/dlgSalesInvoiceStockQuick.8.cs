@@ -226,9 +226,9 @@ namespace ima
     {
         // One picker drives three others, so changing it overwrites any date set there separately,
         // including the posting date used for stock lines.
-        cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
-        cea1172378a7050b2bc02a5da8f9b1591.Value = c276e4215df7f19059d93beebd874751a.Value;
-        c7e3002d078529ab8c10d5421f9893a5b.Value = c276e4215df7f19059d93beebd874751a.Value;
+        cb3690421d2c531b5adc687b7fe286409.Value = dDoc.Value;
+        cea1172378a7050b2bc02a5da8f9b1591.Value = dDoc.Value;
+        dDue.Value = dDoc.Value;
     }
     private void RefreshPartner(object sender, EventArgs e)
     {

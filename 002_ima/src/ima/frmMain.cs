@@ -327,7 +327,7 @@ namespace ima
 
             // Any single quote in the database name is doubled because the name is placed inside a
             // SQL string literal. A null name is sent as an empty literal.
-            DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("EXEC dbo.VersionGet '{0}'", (GV.gv.IMA_MainDBName ?? "").Replace("'", "''")), true);
+            DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("CALL VersionGet('{0}')", (GV.gv.IMA_MainDBName ?? "").Replace("'", "''")), true);
 
             if (AppState.IsSteadyState)
                 Text = "ima 3 - " + GV.gv.Company.Name + Functions.FormatVersion(GV.gv.ExeVersion, true);
