@@ -1535,3 +1535,5 @@ CREATE TABLE IF NOT EXISTS ftbl_cash_desk (recid INT AUTO_INCREMENT PRIMARY KEY,
 CREATE TABLE IF NOT EXISTS ftbl_daily_balance_header (recid INT AUTO_INCREMENT PRIMARY KEY, REPORT_NUMBER VARCHAR(50), cash_desk_id INT, IS_ANNULLED TINYINT(1) DEFAULT 0);
 -- frmMain's load: the version of the main database it names
 CREATE PROCEDURE IF NOT EXISTS VersionGet(IN par_DBName VARCHAR(100)) SELECT MAX(VersionID) AS VersionID FROM version;
+-- frmMain's main menu buttons: the top menu items' icon text and image
+ALTER TABLE systemform_menuitems ADD COLUMN IF NOT EXISTS IMI_IconPath VARCHAR(100), ADD COLUMN IF NOT EXISTS IMI_Image BLOB;

@@ -34,5 +34,20 @@ namespace ima.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void BehindTheLicenceFrmMainOpensWithTheUserAndTheCompany()
+        {
+            Assert.True(LogIn("tester", "geheim", out int messages));
+            GV.gv.SelectedCompanyName = "Testfirma";
+            GV.gv.Company = Functions.GetCompanyInfo();
+            MenuFunctions.GetMenuDataSet_New();
+            using (var main = new frmMain())
+            {
+                Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.Show(); return 0; });
+                Assert.Contains("Testfirma GmbH", main.Text);
+                Assert.Equal("Stammdaten", main.Controls.Find("pnlMainButtons", true).Single().Controls.OfType<ucMainMenuButton>().Single().lbl.Text);
+            }
+        }
     }
 }

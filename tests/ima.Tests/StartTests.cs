@@ -22,7 +22,8 @@ namespace ima.Tests
             Sql("INSERT INTO companies VALUES (1, 'Testfirma'), (2, 'Zweitfirma')");
             Sql(string.Format("INSERT INTO csttenants (ID, CompanyID, DBName, Deleted) VALUES (1, 1, '{0}', 0), (2, 2, 'zweit', 0), (3, 2, 'alt', 1)", schema));
             Sql("INSERT INTO cstusertenants (TenantID, ce_UserID, Deleted) VALUES (1, 7, 0), (2, 7, 1), (3, 7, 0), (2, 8, 0)");
-            Sql("INSERT INTO systemform_menuitems VALUES (1, 0, '', 1, 'S', 'Stammdaten', 1), (2, 1, 'frmCountry', 1, 'S1', 'Länder', 1)");
+            Sql("INSERT INTO systemform_menuitems (IMI_ID, IMI_PARENTID, IMI_FORMNAME, IMI_ITEMIDX, IMI_MENUCODE, IMI_MENUTITLE, IMI_SUBSYSTEMID, IMI_IconPath, IMI_Image) " +
+                "VALUES (1, 0, '', 1, 'S', 'Stammdaten', 1, 'Stammdaten', 0x89504e470d0a1a0a0000000d4948445200000001000000010802000000907753de0000000c49444154789c63f8ffff3f0005fe02fe0def46b80000000049454e44ae426082), (2, 1, 'frmCountry', 1, 'S1', 'Länder', 1, NULL, NULL)");
             Sql("INSERT INTO systemform_rights VALUES (1, 5, 1, NULL), (2, 5, 2, NULL)");
             Sql(string.Format("INSERT INTO companyinfo (ci_datefrom, ComName) VALUES (20000101, '{0}')", EncodeDecode.EncryptNew("Testfirma GmbH", GV.gv.EncodePwd)));
             GV.gv.BuildMenuFromSubSystemID = "";

@@ -49,7 +49,8 @@ namespace ima
 
 
                 TDataSetStruct TB = DatabaseUtils.DBUtils.GetDataSet(
-                    String.Format("SELECT I.IMI_FORMNAME, I.IMI_ITEMIDX, I.IMI_MENUCODE, I.IMI_MENUTITLE, I.IMI_ID, I.IMI_PARENTID, R.IMR_FORMID " +
+                    String.Format("SELECT I.IMI_FORMNAME, I.IMI_ITEMIDX, I.IMI_MENUCODE, I.IMI_MENUTITLE, I.IMI_ID, I.IMI_PARENTID, R.IMR_FORMID, " +
+                                        "NULLIF(I.IMI_PARENTID, 0) AS IMI_ParentMenuCode, I.IMI_IconPath, I.IMI_Image " +
                                         "FROM {0}.systemform_menuitems I LEFT OUTER JOIN {0}.systemform_rights R ON " +
                                         " (I.IMI_ID=R.IMR_MENUID AND R.IMR_GROUPID={1} )" +
                                         " Where {2} {3} (R.IMR_FORMID IS not NULL) " +

@@ -138,7 +138,7 @@ namespace ima
             {
                 // The currency name is read from the first row of the lookup; a missing row throws
                 // to the caller.
-                TDataSetStruct ds0 = DBUtils.GetDataSet(Defs.SqlKeyHeader + CurrencyID.ToString());
+                TDataSetStruct ds0 = DBUtils.GetDataSet(Defs.LocalDef.SqlKeyHeader + CurrencyID.ToString());
                 pGroupBox4.Text = pLanguageClass.lngMain.TranslateOneValue("MAIN_LEDGER_AMOUNT") + " <" + ds0.dataSet.Tables[0].Rows[0]["name"].ToString() + "> ";
                 to_currency_1_.Text = " <" + ds0.dataSet.Tables[0].Rows[0]["name"].ToString() + ">";
                 pLabel17.Text = currency.Text = pLabel10.Text
@@ -159,7 +159,7 @@ namespace ima
             }
             else
             {
-                TDataSetStruct ds0 = DBUtils.GetDataSet(Defs.SqlKeyHeader + CurrencyID.ToString());
+                TDataSetStruct ds0 = DBUtils.GetDataSet(Defs.LocalDef.SqlKeyHeader + CurrencyID.ToString());
                 pGroupBox1.Text = pLanguageClass.lngMain.TranslateOneValue("PAYMENT_ORDER_GROUP") + " <" + ds0.dataSet.Tables[0].Rows[0]["name"].ToString() + "> ";
             }
         }
@@ -197,21 +197,21 @@ namespace ima
                     // For a new line a database row is inserted right away, inside its own
                     // committed transaction, so the line has a primary key before the user edits
                     // anything; the key is read back from the view into recID.
-                    string comm1 = Defs.command_InsertReturnID + "checkaccj_line(IsFromInvoiceOverPay,DocDate,checkAccHeader_ID)" +
+                    string comm1 = Defs.LocalDef.command_InsertReturnID + "checkaccj_line(IsFromInvoiceOverPay,DocDate,checkAccHeader_ID)" +
                                " VALUES (" + DBUtils.DBSymb + "IsFromInvoiceOverPay," + DBUtils.DBSymb + "DocDate," + DBUtils.DBSymb + "checkAccHeader_ID)";
 
 
                     IDbCommand cmd = DBUtils.CommandInsert();
                     cmd.CommandText = comm1;
-                    cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.SqlParameter + "IsFromInvoiceOverPay", CheckJL_isFromInvoiceOverPay));                     
-                    int par_date = cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.SqlParameter+"DocDate", tDocDate.Value));
-                    int par_checkAccID = cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.SqlParameter + "checkAccHeader_ID", CheckAccID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter + "IsFromInvoiceOverPay", CheckJL_isFromInvoiceOverPay));                     
+                    int par_date = cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter+"DocDate", tDocDate.Value));
+                    int par_checkAccID = cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter + "checkAccHeader_ID", CheckAccID));
                     DBUtils.BeginTransaction();
                     cmd.Transaction = DBUtils.dbTransaction;
                     int result = cmd.ExecuteNonQuery();
                     // ReturnPK is called before Commit, while the insert's transaction is still
                     // open, so the returned key is read inside the same transaction as the insert.
-                    recID = DBUtils.ReturnPK(Defs.vw_checkaccj_line, Defs.pk_id_field);
+                    recID = DBUtils.ReturnPK(Defs.LocalDef.vw_checkaccj_line, Defs.LocalDef.pk_id_field);
                     TBaseStruct ds = DBUtils.Commit();
                     // A user tied to one spend place gets it preset and locked; a SpendPlaceID of
                     // -1 leaves the combo free to choose.
@@ -229,7 +229,7 @@ namespace ima
                 {
                     TDataSetStruct dataSet = new TDataSetStruct();
                     // get data
-                    dataSet = DBUtils.GetDataSet(Defs.vw_checkaccj_line + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    dataSet = DBUtils.GetDataSet(Defs.LocalDef.vw_checkaccj_line + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (dataSet.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA(this.Name + " - Dl.cs - Setup() - Error - " + dataSet.BasePackage.LogMessage);

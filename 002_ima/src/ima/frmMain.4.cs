@@ -342,13 +342,13 @@ namespace ima
             {
                 // An item without children is skipped unless its IMI_IconPath is "G.png", so empty
                 // groups do not become buttons.
-                if (!MenuFunctions.ItemHasChildren(Convert.ToInt32(r["IMI_MenuCode"])) && !(r["IMI_IconPath"].ToString() == "G.png"))
+                if (!MenuFunctions.ItemHasChildren(Convert.ToInt32(r["IMI_ID"])) && !(r["IMI_IconPath"].ToString() == "G.png"))
                     continue;
                 ucMainMenuButton btn = new ucMainMenuButton();
                 btn.lbl.Text = pLanguageClass.lngMain.TranslateOneValue(r["IMI_IconPath"].ToString());
                 // IMI_Image is cast to byte[] directly, so a DBNull in that column throws here.
                 btn.img.Image = ImageFunctions.GetImageFromByteArray((byte[])r["IMI_Image"]);
-                btn.Tag = r["IMI_MenuCode"].ToString();
+                btn.Tag = r["IMI_ID"].ToString();
                 btn.Dock = DockStyle.Top;
                 btn.Height = 30;
                 // The label and image take the whole button surface, so each of them needs the
