@@ -79,8 +79,19 @@ namespace ima
         private void btnDelRow_Click(object sender, EventArgs e)
         {
             if (dbg.CurrentRow == null) return;
-            TBaseStruct res = DBUtils.RunOneSQL("DELETE FROM " + DBSalesInvoiceItemGroup.groupTableName + " WHERE " + DBSalesInvoiceItemGroup.fiID + " = " + dbg.CurrentID, true);
-            if (res.Result == 0) ReadItems(-1, true);
+            System.Data.Common.DbCommand cmd = DBUtils.CommandUpdate();
+            cmd.CommandText = "DELETE FROM " + DBSalesInvoiceItemGroup.groupTableName + " WHERE " + DBSalesInvoiceItemGroup.fiID + " = @id";
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@id", dbg.CurrentID));
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                FileUtils.WriteInLogIMA("dlgSalesInvoiceStockQuick.btnDelRow_Click " + ex.Message);
+                return;
+            }
+            ReadItems(-1, true);
         }
 
         /// <summary>
