@@ -42,7 +42,7 @@ CREATE TABLE IF NOT EXISTS CrossSectorClassification (ID INT AUTO_INCREMENT PRIM
 CREATE TABLE IF NOT EXISTS ExitMode (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS documents_uploaded (xdoc_upl_id INT AUTO_INCREMENT PRIMARY KEY, uploaded_file_table_name VARCHAR(64), uploaded_file_id INT, uploaded_file_name VARCHAR(255), uploaded_file_size INT, uploaded_file_size_original INT, uploaded_file_stateman_user_id INT, is_archived TINYINT(1) DEFAULT 0, uploaded_file_modify_date DATETIME);
 CREATE TABLE IF NOT EXISTS finAccountingVAT (ID INT AUTO_INCREMENT PRIMARY KEY, DocumentType INT, Class VARCHAR(20), DocumentNumber VARCHAR(30), DocumentID INT, Date DATE, VatPeriod VARCHAR(7), Creator VARCHAR(50), TaxCode VARCHAR(10), IsValid TINYINT(1) DEFAULT 1, TaxBase DECIMAL(18,2), Tax DECIMAL(18,2));
-CREATE TABLE IF NOT EXISTS checkaccj_line (ID INT AUTO_INCREMENT PRIMARY KEY, DocDate INT, checkAccHeader_ID INT, IsFromInvoiceOverPay INT);
+CREATE TABLE IF NOT EXISTS checkaccj_line (ID INT AUTO_INCREMENT PRIMARY KEY, DocDate INT, checkAccHeader_ID INT, IsFromInvoiceOverPay INT, AccType INT, GlaPart VARCHAR(30), PartnerID INT, SpendPlaceID INT, WorkNumberID INT, InvoiceNo VARCHAR(50), Description VARCHAR(255), Debit DECIMAL(18,2), Credit DECIMAL(18,2), Debit_LCY DECIMAL(18,2), Credit_LCY DECIMAL(18,2), Rate DECIMAL(18,6), ExchRateDiffDebit DECIMAL(18,2), ExchRateDiffCredit DECIMAL(18,2), SH_ID INT, PH_ID INT, OverpayedSHID INT, OverpayedPHID INT, VatType INT);
 CREATE TABLE IF NOT EXISTS tbServiceDoc (ServiceDocID INT AUTO_INCREMENT PRIMARY KEY, DocDate INT, OrderNumber VARCHAR(30), SPZName VARCHAR(30), Driver VARCHAR(100), Executor INT, Notes TEXT, DateEnd DATETIME, DriverCounteragent VARCHAR(100), WorkCenter INT, Machine INT, KilometerStart INT, KilometerEnd INT, OilLevelAdd DECIMAL(18,2), OilLevelPast DECIMAL(18,2), OilLevelPresent DECIMAL(18,2), OilLevelLast DECIMAL(18,2), AddBrakeFluid DECIMAL(18,2), PerformedWorks TEXT, Claim TINYINT(1), BrakeFluidStatus TINYINT(1), TirePressure TINYINT(1), SpareWheelPresence TINYINT(1), CoolantLevel TINYINT(1), EngineOilLevel TINYINT(1), BrakeFluidLevel TINYINT(1), EngineOilCondition TINYINT(1), SteeringOil TINYINT(1), GearBoxOil TINYINT(1), DifferentialOil TINYINT(1), LoweringBrakeValveLever TINYINT(1), FifthWheelOil TINYINT(1), IntConstantSlipGearOil TINYINT(1), ExtConstantSlipGearOil TINYINT(1), CabinHydraulicOil TINYINT(1), CabinShakeAbsorberOil TINYINT(1), PumpConProOil TINYINT(1), SlideGearOil TINYINT(1), FinalDriveOil TINYINT(1), FuelOil TINYINT(1), ProvidedPlan TINYINT(1), ServiceInstructionsText TEXT, ProviderProject VARCHAR(100), ProviderNumber VARCHAR(100), toPerson VARCHAR(30), Warehouse INT, OilLevelPlus VARCHAR(30), Comment TEXT, PreveningNumber VARCHAR(30), QualityN VARCHAR(30), QualityNote TEXT, IDSTKQual INT, SPZNameQual INT, Supervisor INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS tbServiceItems (IDitem INT AUTO_INCREMENT PRIMARY KEY, id INT, ServiceDocID INT, IDitemDatabase INT, WarehouseID INT, WarehouseDocument VARCHAR(100), Quantity INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS usersdocs (id INT AUTO_INCREMENT PRIMARY KEY, doc_id INT, startTime DATETIME, realStartTime DATETIME);
@@ -1537,3 +1537,104 @@ CREATE TABLE IF NOT EXISTS ftbl_daily_balance_header (recid INT AUTO_INCREMENT P
 CREATE PROCEDURE IF NOT EXISTS VersionGet(IN par_DBName VARCHAR(100)) SELECT MAX(VersionID) AS VersionID FROM version;
 -- frmMain's main menu buttons: the top menu items' icon text and image
 ALTER TABLE systemform_menuitems ADD COLUMN IF NOT EXISTS IMI_IconPath VARCHAR(100), ADD COLUMN IF NOT EXISTS IMI_Image BLOB;
+-- area l3 (issue 30, child forms that open): frmCrmMessages' messages, their answers and attachments (users: IMAUserID the writer,
+-- IMAUserMasterID the one it is for, core_user: the users by their login name), frmManageGLAPlan's planning calendar (Year, mben: its month),
+-- frmHighwayStickers' areas, prices and stickers, frmProjectTimeLine's projects and customers (Art: 0 project, 1 event, dates yyyymmdd),
+-- frmAccountingWithoutAnalytics' warehouse accounts and their documents, the hotel events (apphavsreqht, as dlgHavsEvent reads them,
+-- dates yyyymmdd) of frmHavsStaistics1, the event sheets (esemeny_lap) of ucHotelTimeLineWeek's weekly view.
+CREATE TABLE IF NOT EXISTS crm_messages (ID INT AUTO_INCREMENT PRIMARY KEY, MessageSubject VARCHAR(255), MessageRes TEXT, IMAUserID INT, IMAUserMaster VARCHAR(100), IMAUserMasterID INT, IMAUserTaskID INT, CompletedStep TINYINT(1) DEFAULT 0, IsRead TINYINT(1) DEFAULT 0, CaseFlagState TINYINT(1) DEFAULT 0, CreatedWhen DATETIME);
+CREATE TABLE IF NOT EXISTS crm_messages_details (ID INT AUTO_INCREMENT PRIMARY KEY, OwnerID INT, MessageSubject VARCHAR(255), Recipient VARCHAR(255), Message TEXT, CreatedWhen DATETIME, CreatedWhom INT);
+CREATE TABLE IF NOT EXISTS crm_messages_details_forms (ID INT AUTO_INCREMENT PRIMARY KEY, OwnerID INT, AttachmentName VARCHAR(255), ContactAttachmentOrigName VARCHAR(255), Recipient VARCHAR(255), FileType VARCHAR(50), AttachmentLocalFilePath VARCHAR(255), AttachmentRelatedFiles TEXT, ProtocolingResult VARCHAR(255));
+CREATE OR REPLACE VIEW core_user AS SELECT ID, Login AS Name FROM users;
+CREATE TABLE IF NOT EXISTS PCalendar (ID INT AUTO_INCREMENT PRIMARY KEY, Year INT, mben INT);
+CREATE TABLE IF NOT EXISTS tbl79_highway_area (idName INT AUTO_INCREMENT PRIMARY KEY, areaName VARCHAR(100), sortId INT);
+CREATE TABLE IF NOT EXISTS tbl79_highway_price (idName INT AUTO_INCREMENT PRIMARY KEY, area INT, areaName VARCHAR(100), bikeLetter VARCHAR(10), Sticker BLOB);
+CREATE TABLE IF NOT EXISTS tbl0_data (id INT AUTO_INCREMENT PRIMARY KEY, d12 VARCHAR(50), d20 DOUBLE, d63 VARCHAR(50), state VARCHAR(20), area INT, areaName VARCHAR(100), bikeLetter VARCHAR(10));
+CREATE TABLE IF NOT EXISTS tbl1_types (id INT AUTO_INCREMENT PRIMARY KEY, d1 INT);
+CREATE TABLE IF NOT EXISTS V_Projekt (Personalnr INT AUTO_INCREMENT PRIMARY KEY, Name1 VARCHAR(150), Datum_von INT, Datum_bis INT, Art INT, Firmennr_Kunde INT, Werksnummer VARCHAR(50));
+CREATE TABLE IF NOT EXISTS Firmen (RID_Firmen INT AUTO_INCREMENT PRIMARY KEY, Firmenname VARCHAR(150));
+CREATE TABLE IF NOT EXISTS skladscheta (iddzs INT AUTO_INCREMENT PRIMARY KEY, txt VARCHAR(100));
+CREATE TABLE IF NOT EXISTS skladdocs (iddocs INT AUTO_INCREMENT PRIMARY KEY, iddzs INT, docdate INT, docnumber VARCHAR(50), txt VARCHAR(255), amount DECIMAL(18,2), idanalytics INT);
+CREATE TABLE IF NOT EXISTS apphavsreqht (Havs_ID INT AUTO_INCREMENT PRIMARY KEY, Havs_Show_In_DispoTool INT DEFAULT 0, Havs_Doc_Number VARCHAR(50), Havs_2nd_Doc_Number VARCHAR(50), Havs_Hotel_Account_ID INT, Havs_Date_of_Order INT, Havs_Contractor_Account_ID INT, Havs_2ndConractor_Account_ID INT, Havs_Contr_ContactID INT, Havs_Contr_ContactID_2nd INT, Havs_Contr_LocationID INT, Havs_Contr_LocationID2 INT, Havs_Partner_1_ID INT, Havs_Manager_1_ID INT, Havs_Manager_2_ID INT, Havs_Manager_3_ID INT, Havs_Long_Description TEXT, Havs_Short_Description VARCHAR(255), Havs_Datetime_EventBegin INT, Havs_Datetime_Event_End INT, Havs_Date_Goods_Present INT, Havs_Date_Checkin_Rooms INT, Havs_Conference_Start_Date INT, Havs_Rondtime INT, Havs_Date_Checkout_Rooms INT, Havs_Conference_End_Date INT, Havs_VatKeyID INT, Havs_PriceNetto DECIMAL(18,2), Havs_PriceBrutto DECIMAL(18,2), Havs_Variance_of_change DECIMAL(18,2), Havs_CancelDays INT, Havs_CancelBeforeDate INT, Havs_InternalInfo TEXT, Havs_ExternalInfo TEXT, Havs_Date_Created DATETIME, Havs_CreatedBy_ID INT, Havs_Date_Modified DATETIME, Havs_Modified_Employee_ID INT, Havs_Location_ID INT, Havs_Conference VARCHAR(100));
+CREATE TABLE IF NOT EXISTS esemeny_lap (Sorsz INT AUTO_INCREMENT PRIMARY KEY, cim_cim VARCHAR(255), SuggestDate INT, CompleteDeadline INT, Allapot INT, INVALID TINYINT(1) DEFAULT 0);
+-- area o3 (dlgNewPartnerSubscriptionContractData, dlgPartnerOverview): a partner's subscription contracts (dateFrom yyyymmdd; type 0 monthly,
+-- 1 quarterly, 2 half-yearly, 3 yearly), their months and first invoice months, the partner's contract numbers (contractDefinition) and contacts.
+CREATE TABLE IF NOT EXISTS trn_partner (recID INT AUTO_INCREMENT PRIMARY KEY, contractDefinition VARCHAR(255));
+CREATE TABLE IF NOT EXISTS trn_crm_contact (recID INT AUTO_INCREMENT PRIMARY KEY, first_name VARCHAR(100), last_name VARCHAR(100), department VARCHAR(100), cont_pos3 VARCHAR(100));
+CREATE TABLE IF NOT EXISTS trn_partner_subscriptioncontract (recID INT AUTO_INCREMENT PRIMARY KEY, number VARCHAR(50), partnerID INT, partnerCompanyID INT, contactPersonID INT, dateFrom INT, type INT, duration INT, recalculatePartnerDefinition TINYINT(1) DEFAULT 0, sysUser INT, sysDate DATETIME);
+CREATE TABLE IF NOT EXISTS trn_partner_subscriptioncontract_invoicefirstmonth (recID INT AUTO_INCREMENT PRIMARY KEY, contractID INT, invoiceDate INT, changeProfile INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS trn_partner_address (recID INT AUTO_INCREMENT PRIMARY KEY, partnerID INT, month INT);
+CREATE TABLE IF NOT EXISTS trn_partner_subscriptioncontract_time (recID INT AUTO_INCREMENT PRIMARY KEY, contractID INT, month INT, `checked` TINYINT(1) DEFAULT 0, address VARCHAR(500), addressUse VARCHAR(255), building VARCHAR(50), city VARCHAR(100), country VARCHAR(100), door VARCHAR(20), floor VARCHAR(20), postCode VARCHAR(20), staircase VARCHAR(20), state VARCHAR(100), street VARCHAR(255), streetNum VARCHAR(20), streetNumSuffix VARCHAR(20), flatID VARCHAR(50), poBox VARCHAR(50), manualAdress VARCHAR(500), poBoxUse TINYINT(1) DEFAULT 0, poBoxDesc VARCHAR(255), mainAddress TINYINT(1) DEFAULT 0, invoiceAddress TINYINT(1) DEFAULT 0, deliveryAddress TINYINT(1) DEFAULT 0, correspondence TINYINT(1) DEFAULT 0);
+-- Area l2 (issue 30, wave 4): what the child forms frmWorkNumberStatistics, frmInvoiceStatisticsBalance, frmBankImportGeneral,
+-- frmStockOrder, frmHotelStatistics_1 and frmTechSupport read when they open.
+-- frmWorkNumberStatistics: the work numbers and the jobs scanned on them; the models stand in the shift database t_shifts
+-- (modelc: the models with their code, models: those with numbers), which the form's SQL names.
+CREATE TABLE IF NOT EXISTS t_works_numbers (id INT AUTO_INCREMENT PRIMARY KEY, n VARCHAR(50), id_model INT, date_start INT, data_bound TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS t_jobs (id_job INT AUTO_INCREMENT PRIMARY KEY, job_name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS t_scanner_job_in_shift (id INT AUTO_INCREMENT PRIMARY KEY, id_work_number INT, id_job INT);
+CREATE TABLE IF NOT EXISTS t_cables_numbers (id INT AUTO_INCREMENT PRIMARY KEY, no_order TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS t_works_numbers_cables (id_work_number INT, id_cable_number INT);
+CREATE DATABASE IF NOT EXISTS t_shifts;
+CREATE TABLE IF NOT EXISTS t_shifts.modelc (id_model INT PRIMARY KEY, C_CODE VARCHAR(50), constructioni VARCHAR(100));
+CREATE TABLE IF NOT EXISTS t_shifts.models (id INT PRIMARY KEY);
+-- frmInvoiceStatisticsBalance: the partners and their fiscal receipts (Date: yyyymmdd; DocTypeDescription: the report type's total text).
+CREATE TABLE IF NOT EXISTS Subjects (PartnerID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), NameMK VARCHAR(255));
+CREATE TABLE IF NOT EXISTS FiscalReceipts (ID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, `Date` INT, DocTypeDescription VARCHAR(100), TotalPrice DECIMAL(18,2), TotalPriceVat DECIMAL(18,2), TotalRabatValue DECIMAL(18,2));
+-- frmBankImportGeneral: the imported bank statement lines in the utility database tutil (dates yyyymmdd; deleteuser/deletedate: deleted),
+-- and the bank accounts its picker offers (those with a pragId).
+CREATE DATABASE IF NOT EXISTS tutil;
+CREATE TABLE IF NOT EXISTS tutil.bankimporttemp (id INT AUTO_INCREMENT PRIMARY KEY, tranDate INT, bankAccountNumber VARCHAR(50), tranzIdGlobal VARCHAR(50), rogzId INT, rogzDate INT, bankFileName VARCHAR(255), comment VARCHAR(255), originalDescription VARCHAR(255), deleteuser INT, deletedate INT);
+CREATE TABLE IF NOT EXISTS bankaccount (id INT AUTO_INCREMENT PRIMARY KEY, accountNumber VARCHAR(50), pragId INT);
+-- frmStockOrder: the stock orders (as its copy inserts them), their categories and the approving employees.
+CREATE TABLE IF NOT EXISTS m3stockorders (ID INT AUTO_INCREMENT PRIMARY KEY, NSY_ID INT, `NO` VARCHAR(50), F_YEAR INT, CATEGORY_ID INT, `DESCRIPTION` VARCHAR(255), APPROVED_EMPLOYEE_ID INT, `NOTE` TEXT, `WAREHOUSE` VARCHAR(100), `SUPPLIER` VARCHAR(255), DELIVERY_TERMS VARCHAR(255), PAYMENT_TERMS VARCHAR(255), DATE_CREATED DATE, DATE_UPDATED DATETIME, LOCKED TINYINT(1) DEFAULT 0, UPDATED_BY INT, REVISION INT, `REFERENCE` VARCHAR(100), CREATED_BY INT, EMPLOYEE_ID INT);
+CREATE TABLE IF NOT EXISTS categories (id INT AUTO_INCREMENT PRIMARY KEY, code VARCHAR(50), description VARCHAR(255));
+CREATE TABLE IF NOT EXISTS t01_employees (id INT AUTO_INCREMENT PRIMARY KEY, first_name VARCHAR(100), last_name VARCHAR(100));
+-- frmHotelStatistics_1: the expense lines of the hotel events (eventID: apphavsreqht.Havs_ID; vat_proc: the VAT class 0-3), as dlgHavsEvent reads them.
+CREATE TABLE IF NOT EXISTS Hotel_Event_T (ID INT AUTO_INCREMENT PRIMARY KEY, eventID INT, IPGSaleID INT, itemID INT, description VARCHAR(255), qty DECIMAL(18,4), price DECIMAL(18,4), vat_proc INT, vat_percent DECIMAL(18,2), discount DECIMAL(18,2));
+-- frmTechSupport: the uploaded image sizes grid shows SettingsFromDB.UploadedImageSizes, which is read from imatitles, by type and image.
+ALTER TABLE imatitles ADD COLUMN IF NOT EXISTS ImaType VARCHAR(100), ADD COLUMN IF NOT EXISTS Image VARCHAR(255);
+-- Area r2 (issue 30, wave 4): what the child forms of area r2 read when they open.
+-- frmDllInvLink: the link types of the imported invoices (ProDllHead.LinkID), which its link type filter offers.
+CREATE TABLE IF NOT EXISTS ProDllInvLink (LinkID INT AUTO_INCREMENT PRIMARY KEY, `Description` VARCHAR(255));
+-- Area r1 (issue 30, wave 4): what the child forms of area r1 read when they open.
+-- frmServiceDocUsedItemsProfit: the items its used-item filter offers (item_deleted: deleted).
+ALTER TABLE item ADD COLUMN IF NOT EXISTS item_id INT, ADD COLUMN IF NOT EXISTS item_number VARCHAR(50), ADD COLUMN IF NOT EXISTS item_name VARCHAR(255), ADD COLUMN IF NOT EXISTS item_deleted TINYINT(1) DEFAULT 0;
+-- frmInternal: the customers its two customer pickers offer.
+ALTER TABLE Customer ADD COLUMN IF NOT EXISTS CustomerID INT, ADD COLUMN IF NOT EXISTS CustomerName VARCHAR(100);
+-- Area l1 (issue 30, wave 4): what the child forms of area l1 read when they open.
+-- frmInvoiceAnalytics: the invoice types its type filter offers (DEF_INVOICE_TYPE.TableIndex).
+CREATE TABLE IF NOT EXISTS base_tipodocu (TIPODOCUIDTIPODOCU INT AUTO_INCREMENT PRIMARY KEY, TIPODOCUDESCRIZIONE VARCHAR(100));
+-- Area o1 (wave 4): the check account journal line (dlgChkAccJournalEdit; its own columns are in checkaccj_line above).
+-- cache_ekq: the account types a line is booked on (group_num: their group; the line offers groups 08 and 04).
+CREATE TABLE IF NOT EXISTS cache_ekq (ID INT PRIMARY KEY, Name VARCHAR(100), group_num VARCHAR(2));
+-- ChkAccEqualization: the settlements of a line (ID: the line), cleared before the line settles its invoice again.
+CREATE TABLE IF NOT EXISTS ChkAccEqualization (ID INT);
+CREATE OR REPLACE VIEW vw_checkaccj_line AS SELECT * FROM checkaccj_line;
+-- dlgOverpayTransition: the check accounts of a currency (AccCurrencies: which account keeps which currency) and the partner's
+-- outgoing and incoming invoices (SH_ID/PH_ID: the partner) with what is still to be paid on them.
+CREATE TABLE IF NOT EXISTS AccBndAccounts (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), CurrName VARCHAR(10), AccountNumberToShow VARCHAR(50), Note VARCHAR(255));
+CREATE TABLE IF NOT EXISTS AccCurrencies (ID INT AUTO_INCREMENT PRIMARY KEY, BndAcc INT, Currency INT);
+CREATE TABLE IF NOT EXISTS OutInvoice (ID INT AUTO_INCREMENT PRIMARY KEY, SH_ID INT, CurrencyID INT, sOrderNumber VARCHAR(50), RemainingAmount DECIMAL(18,2), lCenaMJ VARCHAR(10), dExchangeRate DECIMAL(18,6), dCreateDate INT, dDueDate INT, QuickInfo VARCHAR(255), lVATType INT);
+CREATE TABLE IF NOT EXISTS InInvoice (ID INT AUTO_INCREMENT PRIMARY KEY, PH_ID INT, CurrencyID INT, sOrderNumber VARCHAR(50), RemainingAmount DECIMAL(18,2), lCenaMJ VARCHAR(10), dExchangeRate DECIMAL(18,6), dCreateDate INT, dDueDate INT, QuickInfo VARCHAR(255), lVATType INT);
+-- Area r1 (issue 30, wave 4): frmGlaSummaryMonnthlyReport: a period's debit (monD) and credit (monC) turnover of each general ledger account (GLENTRY, dates yyyymmdd),
+-- optionally from and to an account code (NULL: all), ordered by the account code; the report calls it once a month.
+CREATE PROCEDURE IF NOT EXISTS sp_glaGeneralLedgerSummary(IN par_DateFrom INT, IN par_DateTo INT, IN par_GlAccFrom VARCHAR(20), IN par_GlAccTo VARCHAR(20)) SELECT g.Code AS cGlAccCode, g.FullName AS cGlAccName, IFNULL((SELECT SUM(e.AMOUNTDEBIT) FROM GLENTRY e WHERE e.ACCOUNTIDDEBIT = g.ID AND e.DATEINPUTED BETWEEN par_DateFrom AND par_DateTo), 0) AS monD, IFNULL((SELECT SUM(e.AMOUNTCREDIT) FROM GLENTRY e WHERE e.ACCOUNTIDCREDIT = g.ID AND e.DATEINPUTED BETWEEN par_DateFrom AND par_DateTo), 0) AS monC FROM GLAccounts g WHERE (par_GlAccFrom IS NULL OR g.Code >= par_GlAccFrom) AND (par_GlAccTo IS NULL OR g.Code <= par_GlAccTo) ORDER BY g.Code;
+-- area o3 (dlgPartnerSubscriptionInvoiceData): the partner's subscription contracts as its grids read them (x: the deleted mark that its
+-- delete sets, psi_deleted_by the user), their periods' invoicing data, the partner's subscription remarks, the contracts' intervals, and
+-- the periods with their contract's payment frequency (psl_period is filled by the dialog).
+ALTER TABLE partner_subscription_invoice_contract ADD COLUMN IF NOT EXISTS psi_title VARCHAR(100), ADD COLUMN IF NOT EXISTS psi_remarks TEXT, ADD COLUMN IF NOT EXISTS psi_month_locked TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS psi_payment_by_advance TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS psi_spend_place INT, ADD COLUMN IF NOT EXISTS psi_work_number INT, ADD COLUMN IF NOT EXISTS psi_our_responsible VARCHAR(100), ADD COLUMN IF NOT EXISTS x TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS psi_deleted_by INT;
+ALTER TABLE partner_subscription_invoice_line ADD COLUMN IF NOT EXISTS psl_year INT, ADD COLUMN IF NOT EXISTS psl_month TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS psl_release_date VARCHAR(20) DEFAULT '0', ADD COLUMN IF NOT EXISTS psl_payment_code INT, ADD COLUMN IF NOT EXISTS psl_dd INT, ADD COLUMN IF NOT EXISTS psl_currency INT, ADD COLUMN IF NOT EXISTS psl_exchange_rate DECIMAL(18,6), ADD COLUMN IF NOT EXISTS psl_exchange_rate_invoicing DECIMAL(18,6), ADD COLUMN IF NOT EXISTS psl_exchange_rate_group DECIMAL(18,6), ADD COLUMN IF NOT EXISTS psl_confirmed_by VARCHAR(100), ADD COLUMN IF NOT EXISTS psl_phase INT;
+CREATE TABLE IF NOT EXISTS partner_subscription_invoice (ID INT AUTO_INCREMENT PRIMARY KEY, psi_partner INT, psi_remarks TEXT, psi_hide_data_befor INT);
+CREATE TABLE IF NOT EXISTS partner_subscription_invoice_interval (psii_id INT AUTO_INCREMENT PRIMARY KEY, psii_contract INT, psii_year_from INT, psii_month_from INT, psii_state_name VARCHAR(100));
+CREATE OR REPLACE VIEW v_partner_subscription_invoice_line AS SELECT l.*, c.psi_payment_frequency, CAST('' AS CHAR(60)) AS psl_period FROM partner_subscription_invoice_line l LEFT JOIN partner_subscription_invoice_contract c ON c.psi_id = l.psl_contract;
+-- Area r1 (issue 30, wave 4): frmAcknowledgment (frmFinalDoc): the purchase invoices to acknowledge (Ordered: yyyymmdd, AckDone: acknowledged) and the users' signatures
+-- on them (Driver: the user, Tra_ID: the invoice, Vat: the chosen VAT type, DueDate: yyyymmdd).
+CREATE TABLE IF NOT EXISTS ack_invoices (ID INT AUTO_INCREMENT PRIMARY KEY, CustName VARCHAR(255), Ordered INT, Cost DECIMAL(18,2), Currency VARCHAR(10), AckDone TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS ack_invoice_signs (ID INT AUTO_INCREMENT PRIMARY KEY, Tra_ID INT, Driver INT, Vat INT, Comment VARCHAR(255), DueDate INT);
+-- Area r1 (issue 30, wave 4): frmTours: its list (TOURS) is the tours that its edit dialog dlgTour writes (ctour); DELETED, DELETED_USER: deleted from the list, and by whom.
+ALTER TABLE ctour ADD COLUMN IF NOT EXISTS DELETED TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS DELETED_USER INT;
+CREATE OR REPLACE VIEW TOURS AS SELECT * FROM ctour;
+-- Area r1 (issue 30, wave 4): FrmCompanyPhones: the company's phone numbers (PhoneContacts: the key column bears the table's name; held by an employee or an address,
+-- ParentID: the number it was added to) and the employees' names that its list shows (Functions.EmployeeNameSQL).
+CREATE TABLE IF NOT EXISTS companyphones (companyphones INT AUTO_INCREMENT PRIMARY KEY, PhoneNumber VARCHAR(50), EmployeeID INT, AddressID INT, ParentID INT, ChangeBy INT, ChangeAt DATETIME);
+ALTER TABLE employees ADD COLUMN IF NOT EXISTS employeesID INT, ADD COLUMN IF NOT EXISTS emplPrefix VARCHAR(20), ADD COLUMN IF NOT EXISTS emplFirstName VARCHAR(100), ADD COLUMN IF NOT EXISTS emplLastname1 VARCHAR(100), ADD COLUMN IF NOT EXISTS emplLastname2 VARCHAR(100), ADD COLUMN IF NOT EXISTS emplSuffix VARCHAR(20);

@@ -14,7 +14,7 @@ namespace ima.Tests
         protected ChildFormsSchema()
         {
             foreach (string statement in ImaSql.Split(';'))
-                if (statement.Contains("CREATE TABLE")) Sql(statement);
+                if (statement.Contains("CREATE TABLE") || statement.Contains("CREATE DATABASE")) Sql(statement);
         }
 
         /// <summary>Shows form (its Load reads the list) and returns the column's values in the grid's order.</summary>

@@ -50,7 +50,7 @@ namespace ima.Tests
             GV.gv.LicenseInfo_1.MySqlUserName = Env("IMA_DB_USER");
             GV.gv.LicenseInfo_1.MySqlPassword = Env("IMA_DB_PASSWORD");
             Connect("");
-            Sql("CREATE DATABASE " + schema);
+            Sql("CREATE DATABASE " + schema + " CHARACTER SET utf8mb4");
             GV.gv.DataCatalog_Current = GV.gv.IMA_MainDBName = schema;
             Connect(schema);
             foreach (string table in tables)

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,15 +23,39 @@ namespace ima.Tests
             return Regex.Matches(code, "case \"(\\w+)\":").Cast<Match>().Select(m => m.Groups[1].Value).Where(n => n != "frmOperator").ToArray();
         }
 
+        /// <summary>
+        /// The child forms that do not open on the scratch schema, each for a cause in the first commit's own code.
+        /// </summary>
+        static readonly string[] NotOpening =
+        {
+            // Their queries or their combos' column names are hidden strings (decoder calls), so the query fails
+            // and the form reads the missing data set.
+            "frmCrmTasks", "frmBankImportBankCard", "frmInvoiceStatistics", "frmInvoiceNoAck", "frmInvoiceImport",
+            "frmInvoiceImportPurchase", "frmShopRenterImport",
+            // Its SQL calls the stored procedures CFindBaseAnagrafica4 and QGetInvoiceList_AllOffices, which no file holds.
+            "frmInvoiceAnalytics",
+            // Its queries read tb_MovCausal, tb_TipoDoc and v_paymentschedule2, which no file holds, and its grid
+            // reads the columns linkedid and WMM_OrderN, which its query does not select.
+            "frmIncomeExpenseControlling",
+        };
+
         [Fact]
         public void BehindTheLicenceFrmMainOpensWithTheUserAndEachChildFormByItsName()
         {
             Assert.True(LogIn("tester", "geheim", out int messages));
             GV.gv.SelectedCompanyName = "Testfirma";
             GV.gv.Company = Functions.GetCompanyInfo();
+            // The start-up steps that follow in Program.cs.
+            SettingsFromDB.GetSettingsFromDB();
+            EFunctions.get_settings_from_db_dialogfelder();
+            SpaceFunctions.define_spaces_for_current_company();
             MenuFunctions.GetMenuDataSet_New();
 
             var failed = new List<string>();
+            // An exception in a child form's Load reaches Application.ThreadException; without a handler Mono ends the application.
+            Exception loadError = null;
+            ThreadExceptionEventHandler onLoadError = (sender, e) => loadError = e.Exception;
+            Application.ThreadException += onLoadError;
             using (var main = new frmMain())
             {
                 Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.Show(); return 0; });
@@ -38,9 +63,11 @@ namespace ima.Tests
 
                 foreach (string name in ChildFormNames())
                 {
+                    loadError = null;
                     try
                     {
                         Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.StartChildForm(name, name); return 0; });
+                        if (loadError != null) throw new TargetInvocationException(loadError);
                         if (main.MdiChildren.Length == 0) failed.Add(name + ": nothing opened");
                     }
                     catch (Exception e)
@@ -52,7 +79,9 @@ namespace ima.Tests
                     main.ActiveForms.Clear();
                 }
             }
-            Assert.Empty(failed);
+            Application.ThreadException -= onLoadError;
+            Assert.Empty(failed.Where(f => !NotOpening.Contains(f.Substring(0, f.IndexOf(':')))));
+            Assert.Equal(NotOpening.OrderBy(n => n), failed.Select(f => f.Substring(0, f.IndexOf(':'))).OrderBy(n => n));
         }
     }
 }

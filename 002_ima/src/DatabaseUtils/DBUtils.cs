@@ -436,9 +436,10 @@ namespace DatabaseUtils
             {
                 dbConnection = new MySqlConnection();
                 // Connection Timeout is in seconds; the default 150 applies only to opening, while
-                // query timeouts come from CustomCommandTimeOut.
+                // query timeouts come from CustomCommandTimeOut. CharSet: texts and column names
+                // (e.g. Czech or Hungarian aliases) come back as written, whatever the server's default.
                 dbConnection.ConnectionString = string.Format(
-                    "Server={0};Port={1};Database={2};Uid={3};Pwd={4};Connection Timeout={5}", 
+                    "Server={0};Port={1};Database={2};Uid={3};Pwd={4};Connection Timeout={5};CharSet=utf8mb4", 
                     ServerName, port, Catalog, user_name, password, ConnectionTimeOut);
 
                 dbConnection.Open();

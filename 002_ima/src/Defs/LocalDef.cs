@@ -14,7 +14,7 @@ namespace Defs
         // The cheque account journal line's queries (dlgChkAccJournalEdit reads them as Defs.X, Defs
         // being the namespace of LocalDef): the currency's name by its key (appended), the start of
         // an insert, MySQL's parameter marker, the line's view and its key.
-        public const string SqlKeyHeader = "SELECT name FROM currencies WHERE ID = ";
+        public const string SqlKeyHeader = "SELECT abbr AS name FROM currencies WHERE id = ";
         public const string command_InsertReturnID = "INSERT INTO ";
         public const string SqlParameter = "@";
         public const string vw_checkaccj_line = "vw_checkaccj_line", pk_id_field = "ID";

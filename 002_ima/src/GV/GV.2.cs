@@ -396,10 +396,22 @@ namespace GV
         public static Utils.Definitions.TDataSetStruct CurrData = ima.TCache.Empty(), ds_placeofspend_with_default = ima.TCache.Empty();
     }
 
-    /// <summary>The order import's item classes and taxes; read by columns no query names: empty lists until refreshed.</summary>
+    /// <summary>
+    /// The order import's item classes and taxes: no file holds their query, so they are empty lists with the
+    /// columns the import reads (the class combo's value and text, the tax code's rate and type).
+    /// </summary>
     public static class DsMd
     {
-        public static Utils.Definitions.TDataSetStruct dsItemClass = ima.TCache.Empty(), dsTax = ima.TCache.Empty(), dsPayTypes = ima.TCache.Empty();
+        public static Utils.Definitions.TDataSetStruct dsItemClass = List(typeof(int), "Enter detail item code", typeof(string), "Detail item code"),
+            dsTax = List(typeof(string), "taxCode", typeof(decimal), "taxRate", typeof(int), "taxType"), dsPayTypes = ima.TCache.Empty();
+
+        static Utils.Definitions.TDataSetStruct List(params object[] typesAndNames)
+        {
+            var list = ima.TCache.Empty();
+            for (int i = 0; i < typesAndNames.Length; i += 2)
+                list.dataSet.Tables[0].Columns.Add((string)typesAndNames[i + 1], (System.Type)typesAndNames[i]);
+            return list;
+        }
 
         /// <summary>Reads the payment types again.</summary>
         public static void RefreshPayTypes()

@@ -84,7 +84,7 @@ namespace Utils
             get
             {
                 return DBUtils.GetDataSet("SELECT a.bankAccounts_id AS nickname, CONCAT(IFNULL(b.banks_name, ''), ' ', a.bankAccounts_number) AS description " +
-                    "FROM BankAccounts a LEFT JOIN banks b ON b.banks_id = a.bankAccounts_bank WHERE a.DELETED = 0 ORDER BY description");
+                    "FROM BankAccounts a LEFT JOIN banks b ON b.banks_id = a.bankAccounts_bank WHERE IFNULL(a.ISDELETED, 0) = 0 ORDER BY description");
             }
         }
     }

@@ -4,6 +4,7 @@ using DatabaseUtils;
 using Defs;
 using Utils;
 using Repository;
+using static ima.SysEnums;
 
 namespace ima
 {

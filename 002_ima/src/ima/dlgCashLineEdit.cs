@@ -4,10 +4,6 @@ namespace ima
 	public partial class dlgCashLineEdit : Repository.dlgBase
 	{
 
-		private pComponents.pButton btnOK;
-
-		private pComponents.pButton btnCancel;
-
 		private pComponents.pPanel pnlBottom;
 
 		private pComponents.pToolButton btnEquivalent;
@@ -237,6 +233,7 @@ namespace ima
 		public dlgCashLineEdit() : base()
 		{
 			InitializeComponent();
+			InitializeComponent_1();
 		}
 
 		/// <summary>

@@ -12,7 +12,6 @@ namespace ima
     public partial class dlgChkAccJournalEdit : Repository.dlgBase
     {
         #region Fields
-        private pComponents.pPanel pPanel1;
         private pComponents.pPanel pPanel39;
         private pComponents.pLabel to_currency_;
         private pComponents.pLabel to_credit_lcy_1_;
@@ -32,7 +31,6 @@ namespace ima
         private pComponents.pLabel pLabel3;
         private pComponents.pMultiColumnCombo mcbSpendPlace;
         private pComponents.pLabel pLabel155;
-        private pComponents.pPanel pPanel3;
         private pComponents.pTextBox pTextBox1;
         private pComponents.pLabel pLabel4;
         private pComponents.pTextBox pTextBox2;
@@ -118,6 +116,7 @@ namespace ima
         public dlgChkAccJournalEdit()
         {
             InitializeComponent();
+            InitializeLineLayout();
         }
 
         /// <summary>
@@ -229,7 +228,7 @@ namespace ima
                 {
                     TDataSetStruct dataSet = new TDataSetStruct();
                     // get data
-                    dataSet = DBUtils.GetDataSet(Defs.LocalDef.vw_checkaccj_line + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    dataSet = DBUtils.GetDataSet("SELECT * FROM " + Defs.LocalDef.vw_checkaccj_line + " WHERE " + Defs.LocalDef.pk_id_field + " = " + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     if (dataSet.BasePackage.Result != 0)
                     {
                         FileUtils.WriteInLogIMA(this.Name + " - Dl.cs - Setup() - Error - " + dataSet.BasePackage.LogMessage);

@@ -72,7 +72,7 @@ namespace ima
             if (currencyID == -1)
                 SQLWhatToShow = @"select * from AccBndAccounts";
 
-            Functions.FillMultiColumnCombo(cbxBankAccount, "Name2;ID;Note", "Name;CurrName;AccountNumberToShow", string.Format("{0}", SQLWhatToShow), false, false);
+            Functions.FillMultiColumnCombo(cbxBankAccount, "ID", "Name", string.Format("{0}", SQLWhatToShow), false, false);
             // An empty account list makes index 0 throw. The exception is swallowed and no account
             // stays selected.
             try
@@ -106,19 +106,19 @@ namespace ima
             if (SH_ID != -1)
                 SQLComm = String.Format(@"
  SELECT OutInvoice.ID, Partners.ShortName as u3, sOrderNumber as u4, cast(round(RemainingAmount,2) as decimal(20,2)) as u5,
- lCenaMJ as u16, dExchangeRate as u17, cast('' as nvarchar(255)) as u19, cast('' as nvarchar(255)) as u26,
+ lCenaMJ as u16, dExchangeRate as u17, cast('' as char(255)) as u19, cast('' as char(255)) as u26,
  dCreateDate as u12, dDueDate as u13, QuickInfo as u14, lVATType as u31
  FROM OutInvoice
- INNER JOIN (SELECT ShortName, ID FROM Partners WHERE Valid = 1) AS [Partners] ON OutInvoice.SH_ID = Partners.ID
+ INNER JOIN (SELECT prt_Name AS ShortName, prt_PartnerID AS ID FROM partners WHERE prt_Deleted = 0) AS Partners ON OutInvoice.SH_ID = Partners.ID
  WHERE OutInvoice.SH_ID = {0} {1} and OutInvoice.ID <> {2} and RemainingAmount <> 0
 ", Partner_ID, SQLCondition, SH_ID);
             else
                 SQLComm = String.Format(@"
  SELECT InInvoice.ID, Partners.ShortName as u3, sOrderNumber as u4, cast(round(RemainingAmount,2) as decimal(20,2)) as u5,
- lCenaMJ as u16, dExchangeRate as u17, cast('' as nvarchar(255)) as u19, cast('' as nvarchar(255)) as u26,
+ lCenaMJ as u16, dExchangeRate as u17, cast('' as char(255)) as u19, cast('' as char(255)) as u26,
  dCreateDate as u12, dDueDate as u13, QuickInfo as u14, lVATType as u31
  FROM InInvoice
- INNER JOIN (SELECT ShortName, ID FROM Partners WHERE Valid = 1) AS [Partners] ON InInvoice.PH_ID = Partners.ID
+ INNER JOIN (SELECT prt_Name AS ShortName, prt_PartnerID AS ID FROM partners WHERE prt_Deleted = 0) AS Partners ON InInvoice.PH_ID = Partners.ID
  WHERE InInvoice.PH_ID = {0} {1} and InInvoice.ID <> {2} and RemainingAmount <> 0
 ", Partner_ID, SQLCondition2, PH_ID);
 
@@ -146,7 +146,7 @@ namespace ima
                         iRow["u26"] = Functions.MakeDoubleForGrid(Convert.ToDouble(iRow["u5"])) + " - " + iRow["u16"].ToString();
                 }
             }
-            dbg.Setup(ds.dataSet, "u2;u35", GV.gv.UserData.HeadersMultiline);
+            dbg.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
             dbg.Columns["u19"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
             dbg.Columns["u26"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.TopRight;
         }

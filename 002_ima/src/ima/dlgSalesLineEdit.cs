@@ -143,6 +143,7 @@ namespace ima {
         /// </summary>
         public dlgSalesLineEdit() {
             InitializeComponent();
+            InitializeComponent_1();
             global::Utils.pLanguageClass.lngMain.TranslateOneToolStrip(toolStrip1);
         }
 

@@ -23,7 +23,7 @@ namespace ima
             public const string cnstSQLSelectAcknowledge = "SELECT t.ID, t.CustName, t.Ordered, t.Cost, t.Currency, '' AS SumCost FROM ack_invoices t " +
                 "WHERE t.AckDone = 0 AND NOT EXISTS (SELECT 1 FROM ack_invoice_signs s WHERE s.Tra_ID = t.ID AND s.Driver = {0}) ORDER BY t.Ordered";
             private const string SignedList = "SELECT t.ID, t.CustName, t.Ordered, t.Cost, t.Currency, '' AS SumCost, " +
-                "GROUP_CONCAT(CONCAT(IFNULL(u.Name, ''), ': ', IFNULL(s.Comment, '')) SEPARATOR '<BR>') AS Payables " +
+                "GROUP_CONCAT(CONCAT(IFNULL(u.Username, ''), ': ', IFNULL(s.Comment, '')) SEPARATOR '<BR>') AS Payables " +
                 "FROM ack_invoices t JOIN ack_invoice_signs s ON s.Tra_ID = t.ID LEFT JOIN {DB}.users u ON u.ID = s.Driver " +
                 "WHERE t.AckDone = 0 GROUP BY t.ID, t.CustName, t.Ordered, t.Cost, t.Currency ORDER BY t.Ordered";
             public static readonly string cnstSQLSelectAckResult1 = SignedList.Replace("{DB}", "{1}");

@@ -61,7 +61,7 @@ namespace ima
 			// owner or master match remains.
 			if (!cbOnlyBoundMessages.Checked)
 			{
-				SQL1 = "crm_messages.CaseFlagState";
+				SQL1 = "OR crm_messages.CaseFlagState";
 				SQL2 = "OR crm_messages.CaseFlagState";
 			}
 

@@ -99,7 +99,7 @@ namespace ima
 			gridISMP.Language = pLanguageClass.lngMain;
 			pLanguageClass.lngMain.TranslateOneToolStrip(toolStrip);
 
-			Functions.FillCombo(cbxLinkType, "Codebooks/Data/ProDllInvLink", "LinkID", "Description", true, false);
+			Functions.FillCombo(cbxLinkType, "LinkID", "Description", "SELECT LinkID, Description FROM ProDllInvLink ORDER BY LinkID", true, false);
 			cbxLinkType.SelectedIndex = 0;
 			cbxInvoiceState.SelectedIndex = 0;
 

@@ -1061,8 +1061,8 @@ namespace ima
 
             DataSet ds = Functions.GetPartnerListWithNumber(true, true, false).dataSet;
 
-            Functions.FillMultiColumnCombo(mccPartner, "Partner", "partName", ds.Copy(), true, false);
-            Functions.FillMultiColumnCombo(mccTechPartner, "Partner", "partName", ds.Copy(), true, false);
+            Functions.FillMultiColumnCombo(mccPartner, "prt_PartnerID", "prt_Name", ds.Copy(), true, false);
+            Functions.FillMultiColumnCombo(mccTechPartner, "prt_PartnerID", "prt_Name", ds.Copy(), true, false);
 
             LoadData(-1);
 

@@ -73,7 +73,7 @@ namespace ima
         private void frmInternal_Load(object sender, EventArgs e)
         {
             Functions.FillCombo(c7384bc55931712e5cafc98c8e1bbe966, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
-            Functions.FillMultiColumnCombo(cc920b5b4a05be9d84191f71634b1a66e, "CustomerID", "Customer", "select CustomerID, CustomerName from Customer", false, false);
+            Functions.FillMultiColumnCombo(cc920b5b4a05be9d84191f71634b1a66e, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
         }
 
         private void btnMessage_Click(object sender, EventArgs e)

@@ -138,6 +138,10 @@ namespace ima {
             dbViewSummary = new pComponents.pDBGridViewSpecial_Ima2();
             tbSource = new pComponents.pTextBox();
             teFileName = new pComponents.pTextBox();
+            cmbCompanyBankAccounts = new pComponents.pComboBox();
+            cmbCompanyBankAccounts_Lang2 = new pComponents.pComboBox();
+            dgvDocuments = new pComponents.pDBGridViewSpecial_Ima2();
+            dgvProperties = new pComponents.pDBGridViewSpecial_Ima2();
             flpImportOther = new System.Windows.Forms.FlowLayoutPanel();
             
             pnlTop.SuspendLayout();
@@ -853,6 +857,16 @@ namespace ima {
             flpImportOther.Controls.Add(tbSource);
             teFileName.Name = "teFileName";
             flpImportOther.Controls.Add(teFileName);
+            cmbCompanyBankAccounts.Name = "cmbCompanyBankAccounts";
+            flpImportOther.Controls.Add(cmbCompanyBankAccounts);
+            cmbCompanyBankAccounts_Lang2.Name = "cmbCompanyBankAccounts_Lang2";
+            flpImportOther.Controls.Add(cmbCompanyBankAccounts_Lang2);
+            dgvDocuments.Name = "dgvDocuments";
+            dgvDocuments.Size = new System.Drawing.Size(500, 150);
+            flpImportOther.Controls.Add(dgvDocuments);
+            dgvProperties.Name = "dgvProperties";
+            dgvProperties.Size = new System.Drawing.Size(500, 150);
+            flpImportOther.Controls.Add(dgvProperties);
             flpImportOther.AutoSize = true;
             flpImportOther.Dock = System.Windows.Forms.DockStyle.Top;
             flpImportOther.Name = "flpImportOther";

@@ -116,6 +116,10 @@ namespace ima
             this.dgv_OLXRow_BusinessVolumeCalculatorModels_ListView = new pComponents.pDBGridViewSpecial_Ima2();
             this.dv_OLXRow_BusinessVolumeCalculatorModels = new pComponents.pDBGridViewSpecial_Ima2();
             this.gvDataList = new pComponents.pDBGridViewSpecial_Ima2();
+            this.cboLookAndFeel = new pComponents.pComboBox();
+            this.cboLookAndFeel2 = new pComponents.pComboBox();
+            this.gridImport = new pComponents.pDBGridViewSpecial_Ima2();
+            this.gridResult = new pComponents.pDBGridViewSpecial_Ima2();
             this.flpImportPurchase = new System.Windows.Forms.FlowLayoutPanel();
             this.cp1 = new pComponents.pPanel();
             this.ccl_RecalculateOrder = new pComponents.pCheckBox();
@@ -826,6 +830,16 @@ namespace ima
             this.gvDataList.Name = "gvDataList";
             this.gvDataList.Size = new System.Drawing.Size(500, 150);
             this.flpImportPurchase.Controls.Add(this.gvDataList);
+            this.cboLookAndFeel.Name = "cboLookAndFeel";
+            this.flpImportPurchase.Controls.Add(this.cboLookAndFeel);
+            this.cboLookAndFeel2.Name = "cboLookAndFeel2";
+            this.flpImportPurchase.Controls.Add(this.cboLookAndFeel2);
+            this.gridImport.Name = "gridImport";
+            this.gridImport.Size = new System.Drawing.Size(500, 150);
+            this.flpImportPurchase.Controls.Add(this.gridImport);
+            this.gridResult.Name = "gridResult";
+            this.gridResult.Size = new System.Drawing.Size(500, 150);
+            this.flpImportPurchase.Controls.Add(this.gridResult);
             this.flpImportPurchase.AutoSize = true;
             this.flpImportPurchase.Dock = System.Windows.Forms.DockStyle.Top;
             this.flpImportPurchase.Name = "flpImportPurchase";

@@ -304,7 +304,7 @@ namespace ima
             fInvoiceDateToX.Value = GV.gv.ServerDate.date.Year * 10000 + 1200 + 31;
             // The partner list is loaded with a leading entry, and selecting index 0 picks it, so
             // no partner filter applies until the user chooses one.
-            Functions.FillCombo(fInvoicePartnerIDX, "PartnerName", "PartnerID", Functions.GetPartnerList(true, true).dataSet, true, false);
+            Functions.FillCombo(fInvoicePartnerIDX, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, true, false);
             fInvoicePartnerIDX.SelectedIndex = 0;
         }
 

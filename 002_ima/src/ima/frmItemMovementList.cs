@@ -240,7 +240,7 @@ namespace ima
 
 			pSpecialDateTimePicker1.Focus();
 
-			Functions.FillCombo(cbxPartner, "kmenZbozi.SN", "ID", Functions.GetPartnerList(true, true).dataSet, true, false);
+			Functions.FillCombo(cbxPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(true, true).dataSet, true, false);
 			fillComboWH();
 
 			// A single warehouse choice is selected automatically, so users with rights to one

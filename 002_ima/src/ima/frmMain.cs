@@ -369,6 +369,8 @@ namespace ima
             tsChngLogInALogOutChng.Visible = GV.gv.license_is_API;
             tsWindowsClose.Visible = !GV.gv.license_is_API;
 
+            UpdateServerDateTime();
+
             // The export setup runs near the end of loading, after the company and server date in
             // GV.gv are available.
             SetupNAVExport();

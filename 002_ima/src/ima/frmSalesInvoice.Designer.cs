@@ -152,6 +152,10 @@ namespace ima
             this.cmb_FilIssuedto.Name = "cmb_FilIssuedto";
             this.invResultYesNo.Name = "invResultYesNo";
             this.invNkoUvedomlenieYesNo.Name = "invNkoUvedomlenieYesNo";
+            // The items the filter switches of frmSalesInvoice.cs read: all, yes, no (and for the
+            // notice: with and without a summary invoice).
+            this.invResultYesNo.Items.AddRange(new object[] { "Всички", "Да", "Не" });
+            this.invNkoUvedomlenieYesNo.Items.AddRange(new object[] { "Всички", "Да", "Не", "С обобщена фактура", "Без обобщена фактура" });
             this.ceNoFinalInvs.Name = "ceNoFinalInvs";
             this.ceNoFinalInvs.CheckedChanged += new System.EventHandler(this.ceNoFinalInvs_CheckedChanged);
             this.ceDynVat.Name = "ceDynVat";
@@ -165,6 +169,7 @@ namespace ima
             this.btn_Fields.Click += new System.EventHandler(this.btn_Fields_Click);
             this.gpSendOptions.Name = "gpSendOptions";
             this.invSendCustYesNo.Name = "invSendCustYesNo";
+            this.invSendCustYesNo.Items.AddRange(new object[] { "Всички", "Да", "Не" });
             this.cbExportResult.Name = "cbExportResult";
             this.btnEdit.Name = "btnEdit";
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);

@@ -253,7 +253,7 @@ namespace ima
             gpMain.Collapsed = GV.gv.UserData.CollapsePanels;
             pnlDetailLines.Collapsed = GV.gv.UserData.CollapsePanels;
 			lblPeriod.Text = pLanguageClass.lngMain.TranslateOneValue(lblPeriod.Text);
-			Functions.FillCombo(cmb_FilIssuedto, "partner", "partner_name", Functions.GetPartnerList(false, true).dataSet, true, false);
+			Functions.FillCombo(cmb_FilIssuedto, "prt_PartnerID", "prt_Name", Functions.GetPartnerList(false, true).dataSet, true, false);
 			this.btnNewFromCash.Text = pLanguageClass.lngMain.TranslateOneValue(this.btnNewFromCash.Text);
 			this.labelControl20.Text = pLanguageClass.lngMain.TranslateOneValue(this.labelControl20.Text);
 			this.labelControl21.Text = pLanguageClass.lngMain.TranslateOneValue(this.labelControl21.Text);

@@ -196,7 +196,8 @@ namespace ima
             this.toolStripButton11,
             this.toolStripSeparator4,
             this.toolStripDropDownButton1,
-            this.toolStripButton12});
+            this.toolStripButton12,
+            this.toolStripButton13});
             this.pToolStrip3.Name = "pToolStrip3";
             // 
             // toolStripButton7
@@ -300,9 +301,10 @@ namespace ima
             // 
             // pMenuStrip1
             // 
+            // Menu items only: Mono's menu merge into the main window's menu casts every item of
+            // the child's menu to ToolStripMenuItem, so the button stands in pToolStrip3.
             this.pMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem3,
-            this.toolStripButton13});
+            this.toolStripMenuItem3});
             this.pMenuStrip1.Name = "pMenuStrip1";
             // 
             // toolStripMenuItem3

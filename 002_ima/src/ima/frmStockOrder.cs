@@ -676,7 +676,7 @@ namespace ima
 
             mnuPrintList.Text = pLanguageClass.lngMain.TranslateOneValue(mnuPrintList.Text);
 
-            Functions.FillMultiColumnCombo(cmbCategory, "id", "code", "description", true, false);			
+            Functions.FillMultiColumnCombo(cmbCategory, "id", "code", "SELECT id, code, description FROM categories ORDER BY code", true, false);			
 
             FillDataGrid(-1);
         }

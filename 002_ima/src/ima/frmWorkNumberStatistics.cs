@@ -53,7 +53,7 @@ namespace ima
             // the LEFT JOIN with "IS NULL" selects. These models are only those that have scanned
             // jobs on work numbers.
             Utils.Definitions.TDataSetStruct dataGrid = DatabaseUtils.DBUtils.GetDataSet(@"
-SELECT MODC.C_CODE AS [ModelCode],MODC.constructioni AS [ModelPhysicode],wn.n AS 'Work Number',job_name AS [Job] FROM 
+SELECT MODC.C_CODE AS `ModelCode`,MODC.constructioni AS `ModelPhysicode`,wn.n AS 'Work Number',job_name AS `Job` FROM 
 t_scanner_job_in_shift sc
 INNER JOIN t_works_numbers wn ON wn.id = sc.id_work_number 
 INNER JOIN t_jobs job ON job.id_job = sc.id_job         

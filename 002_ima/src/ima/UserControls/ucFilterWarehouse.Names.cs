@@ -4,7 +4,7 @@ namespace ima.UserControls
     {
         /// <summary>
         /// The warehouse list (table warehouse) as ID and Description, the columns that the
-        /// WarehousesAll list of the other users gives too.
+        /// list of the other users (user_warehouses) gives too.
         /// </summary>
         static class TWarehouseStruct
         {

@@ -42,13 +42,13 @@ namespace ima.UserControls
 
         private void FillCbx()
         {
-            // Support staff see every warehouse; other users get only the rows WarehousesAll
-            // returns for their user ID. btnNew_Click builds the same two queries, so change both
+            // Support staff see every warehouse; other users get only the warehouses that
+            // user_warehouses gives their user ID. btnNew_Click builds the same two queries, so change both
             // together.
             if (GV.gv.UserData.isSupport)
                 Functions.FillMultiColumnCombo(cbx, TWarehouseStruct.db_ID, TWarehouseStruct.db_Description, string.Format("SELECT {0} FROM {1} ORDER BY {2}", TWarehouseStruct.Fields, TWarehouseStruct.tableName, TWarehouseStruct.db_Description), true, false);
             else
-                Functions.FillMultiColumnCombo(cbx, TWarehouseStruct.db_ID, TWarehouseStruct.db_Description, string.Format("SELECT * FROM WarehousesAll({0}) ORDER BY Description;", GV.gv.UserData.ID), true, false);
+                Functions.FillMultiColumnCombo(cbx, TWarehouseStruct.db_ID, TWarehouseStruct.db_Description, string.Format("SELECT w.ID, w.Name AS Description FROM warehouse w INNER JOIN user_warehouses uw ON uw.warehouse_id = w.ID AND uw.user_id = {0} ORDER BY Description;", GV.gv.UserData.ID), true, false);
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace ima.UserControls
             if (GV.gv.UserData.isSupport)
                 sql = string.Format("SELECT {0} FROM {1} ORDER BY {2}", TWarehouseStruct.Fields, TWarehouseStruct.tableName, TWarehouseStruct.db_Description);
             else
-                sql = string.Format("SELECT * FROM WarehousesAll({0}) ORDER BY Description;", GV.gv.UserData.ID);
+                sql = string.Format("SELECT w.ID, w.Name AS Description FROM warehouse w INNER JOIN user_warehouses uw ON uw.warehouse_id = w.ID AND uw.user_id = {0} ORDER BY Description;", GV.gv.UserData.ID);
             ds = DBUtils.GetDataSet(sql);
 
             d.grd.Setup(ds.dataSet, TWarehouseStruct.db_ID, GV.gv.UserData.HeadersMultiline);

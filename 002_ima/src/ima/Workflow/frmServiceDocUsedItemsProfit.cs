@@ -33,14 +33,14 @@ namespace ima.Workflow
       Definitions.TDataSetStruct dsPartners = Functions.GetPartnerListWithNumber(true, true, false);
       DataSet dsPartner = dsPartners.dataSet;
       // Each combo gets its own copy of the partner data so that the two bindings do not share one
-      // DataSet.
-      Functions.FillMultiColumnCombo(this.cmdPartner, DBNames.T_partner, DBNames.F_partner_name, dsPartner.Copy(), true, false);
-      Functions.FillMultiColumnCombo(this.cmdUsedItemPartner, DBNames.T_partner, DBNames.F_partner_name, dsPartner.Copy(), true, false);
+      // DataSet. The combos show the list's own columns (prt_PartnerID, prt_Name).
+      Functions.FillMultiColumnCombo(this.cmdPartner, "prt_PartnerID", "prt_Name", dsPartner.Copy(), true, false);
+      Functions.FillMultiColumnCombo(this.cmdUsedItemPartner, "prt_PartnerID", "prt_Name", dsPartner.Copy(), true, false);
 
       int iEmployee = Functions.GetLinkedEmployeeToUser();
       // The linked employee is passed so the list can contain it, and then it is preselected; a
       // value of 0 or less means no linked employee and nothing is selected.
-      Functions.FillCombo(this.cmdEmployee, DBNames.T_M_employee, DBNames.F_employee_name, gc.EmployeeComboSQL(iEmployee, this.chckEmployees.Checked), true, false);
+      Functions.FillCombo(this.cmdEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(iEmployee, this.chckEmployees.Checked), true, false);
       if (iEmployee > 0)
         Functions.SetComboValue(this.cmdEmployee, iEmployee);
 
@@ -52,7 +52,7 @@ namespace ima.Workflow
       // applies.
       this.chckRegAct.Visible = GV.gv.Company.Name.Contains("Example") && GV.gv.UserData.User_CanSeeServiceDocProfitForOtherUsers;
 
-      Functions.FillMultiColumnCombo(this.cmdgebiAccUsedItem, DBNames.T_item, DBNames.F_item_name, "SELECT item_id, item_number, item_name FROM item WHERE item_deleted = 0 ORDER BY item_number", true, false);
+      Functions.FillMultiColumnCombo(this.cmdgebiAccUsedItem, DBNames.F_item_id, DBNames.F_item_name, "SELECT item_id, item_number, item_name FROM item WHERE item_deleted = 0 ORDER BY item_number", true, false);
 
       // Initial load with no row to reselect.
       this.LoadData(-1);
@@ -455,7 +455,7 @@ namespace ima.Workflow
     /// </summary>
     private void chckEmployees_CheckedChanged(object sender, EventArgs e)
     {
-      Functions.FillCombo(this.cmdEmployee, DBNames.T_M_employee, DBNames.F_employee_name, gc.EmployeeComboSQL(-1, this.chckEmployees.Checked), true, false);
+      Functions.FillCombo(this.cmdEmployee, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(-1, this.chckEmployees.Checked), true, false);
     } // private void chckEmployees_CheckedChanged(object sender, EventArgs e)
     #endregion
 

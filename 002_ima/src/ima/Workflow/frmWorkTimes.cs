@@ -26,8 +26,8 @@ namespace ima.Workflow
             lblHeader2.Text = "";
             // The employee list depends on chkShowAll; chkShowAllChanged reloads it with the same
             // arguments when the box is toggled.
-            Functions.FillMultiColumnCombo(cboWorkPlaces, "ID_Zam", "Priezvisko2"       , gc.EmployeeComboSQL(-1,chkShowAll.Checked), false, false);
-            Functions.FillMultiColumnCombo(cboPartner, "ID_StrediskoManuf", "Nazev" , Functions.GetPartnerListWithNumber(true, true, false).dataSet, true, false);
+            Functions.FillMultiColumnCombo(cboWorkPlaces, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(-1,chkShowAll.Checked), false, false);
+            Functions.FillMultiColumnCombo(cboPartner, "prt_PartnerID", "prt_Name", Functions.GetPartnerListWithNumber(true, true, false).dataSet, true, false);
 
             // The year and month default to the server date, not the local clock. Month - 1 turns
             // the 1-based month into the combo's 0-based index.
@@ -432,7 +432,7 @@ AND ID_ServDochWork={0} AND ID_ServDochWork NOT IN (SELECT ID_ServDochWork FROM 
 
         private void chkShowAllChanged(object sender, EventArgs e)
         {
-            Functions.FillMultiColumnCombo(cboWorkPlaces, "ID_Zam", "Priezvisko2", gc.EmployeeComboSQL(-1, chkShowAll.Checked), false, false);
+            Functions.FillMultiColumnCombo(cboWorkPlaces, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(-1, chkShowAll.Checked), false, false);
         }
     }
 }

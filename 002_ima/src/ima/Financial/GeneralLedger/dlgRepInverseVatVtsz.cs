@@ -1285,7 +1285,7 @@ namespace ima.Financial.GeneralLedger
 			this.mccVatNumber.Anchor = ( ( System.Windows.Forms.AnchorStyles ) ( ( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) | System.Windows.Forms.AnchorStyles.Right ) ) );
 			this.mccVatNumber.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Append;
 			this.mccVatNumber.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-			this.mccVatNumber.columnNames = ( ( System.Collections.Specialized.StringCollection ) ( resources.GetObject ( "" ) ) );
+			this.mccVatNumber.columnNames = ( ( System.Collections.Specialized.StringCollection ) ( resources.GetObject ( "mccVatNumber.columnNames" ) ) );
 			this.mccVatNumber.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
 			this.mccVatNumber.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.mccVatNumber.FormattingEnabled = true;

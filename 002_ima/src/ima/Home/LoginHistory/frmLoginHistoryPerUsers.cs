@@ -470,8 +470,10 @@ namespace ima.Home.LoginHistory
             OwnCompany = $" AND l.DataCatalogID = {GV.gv.DataCatalogID_Current} AND l.DataCatalogID in (Select dc.DataCatalogID from {GV.gv.IMA_MainDBName}.datacatalog dc where dc.OwnCompanyDBName = '{GV.gv.OwnComapny_DbName}') ";
 
 
+         // The list names the columns the grid sizes (user, catalog, company name) and the worked time that
+         // the loop below fills in.
          string sql = $@"
-            SELECT l.LogLoginID , u.User_Name, u.User_SurName, l.LogLogin_Login, l.LogLogin_DateTime, l.`LogLogin_DateTime_Logout`, l.LogLogin_WorkedTimeInMinutes, ifnull(l.LogLogin_HourCost, 0) as LogLogin_HourCost, (ifnull(l.LogLogin_HourCost, 0) * l.LogLogin_WorkedTimeInMinutes / 60) as SumaMzda,  l.LogLogin_ClosedProperly, l.LogLogin_CloseMessage, l.LogLogin_PC, l.LogLogin_IP,l.`LogLogin_LoginUtcDif`, dc.OwnComapny_Name
+            SELECT l.LogLoginID , u.User_Name AS `Uživatel`, u.User_SurName, dc.DataCatalogName AS Katalog, l.LogLogin_Login, l.LogLogin_DateTime, l.`LogLogin_DateTime_Logout`, l.LogLogin_WorkedTimeInMinutes, '' AS LogLogin_WorkedTime, ifnull(l.LogLogin_HourCost, 0) as LogLogin_HourCost, (ifnull(l.LogLogin_HourCost, 0) * l.LogLogin_WorkedTimeInMinutes / 60) as SumaMzda,  l.LogLogin_ClosedProperly, l.LogLogin_CloseMessage, l.LogLogin_PC, l.LogLogin_IP,l.`LogLogin_LoginUtcDif`, dc.OwnComapny_Name AS `Název společnosti`
             FROM {GV.gv.IMA_MainDBName}.loglogins l join {GV.gv.IMA_MainDBName}.user u on l.User_UserId = u.User_UserId JOIN {GV.gv.IMA_MainDBName}.datacatalog dc ON dc.DataCatalogID = l.DataCatalogId
             WHERE l.LogLogin_DateTime >= {Functions.DateIntToSqlString(edBegin.Value, 0)} AND l.LogLogin_DateTime < {Functions.DateIntToSqlString(gf.DateToInt(gf.IntToDate(edEnd.Value).AddDays(1)), 0)}
             {UserWhere}

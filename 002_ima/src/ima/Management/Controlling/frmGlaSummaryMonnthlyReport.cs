@@ -60,10 +60,9 @@ namespace ima.Management.Controlling
 
 		private TDataSetStruct GetSumaryData(int beginDate, int endDate)
 		{
+			// The procedure returns the accounts ordered by cGlAccCode.
 			string q = string.Format
-			    ("exec sp_glaGeneralLedgerSummary {0}, {1}, NULL, NULL", beginDate, endDate);
-			// The order clause is appended after the stored procedure call and its parameters.
-			q += " order by cGlAccCode";
+			    ("CALL sp_glaGeneralLedgerSummary({0}, {1}, NULL, NULL)", beginDate, endDate);
 			TDataSetStruct ret = DatabaseUtils.DBUtils.GetDataSet(q);
 			return ret;
 		}

@@ -160,7 +160,7 @@ namespace ima.MasterData.CompanySpecific
                     // checked above, reach this point.
                     DBUtils.RunOneSQLwException("delete from partner_subscription_invoice_line where psl_contract = " + grdContracts.CurrentID, false);
 
-                    TDataSetStruct ds = DBUtils.GetDataSet("select psi_remarks from partner_subscription_invoice where psi_partner = " + PartnerID);
+                    TDataSetStruct ds = DBUtils.GetDataSet("select ID, psi_remarks from partner_subscription_invoice where psi_partner = " + PartnerID);
                     // This assumes the partner has a partner_subscription_invoice row. With none,
                     // Rows[0] throws, and no handler is in place here.
                     string remark = ds.dataSet.Tables[0].Rows[0]["psi_remarks"].ToString();

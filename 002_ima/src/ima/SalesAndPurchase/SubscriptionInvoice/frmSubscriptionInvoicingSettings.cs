@@ -8,8 +8,8 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
     {
         private const string cDateTypeValueMember = "[DATE_TYPE_VALUE_MEMBER]";
         private const string cDateTypeDisplayMember = "[DATE_TYPE_DISPLAY_MEMBER]";
-        private const string cPartnerValueMember = "[PARTNER_VALUE_MEMBER]";
-        private const string cPartnerDisplayMember = "[PARTNER_DISPLAY_MEMBER]";
+        private const string cPartnerValueMember = "prt_PartnerID";
+        private const string cPartnerDisplayMember = "prt_Name";
         private const string cSqlFilterDateRange = "[SQL_FILTER_DATE_RANGE {0} {1}]";
         private const string cSqlFilterDateFrom = "[SQL_FILTER_DATE_FROM {0}]";
         private const string cSqlFilterDateTo = "[SQL_FILTER_DATE_TO {0}]";

@@ -20,11 +20,11 @@ namespace ima.Workflow.ServiceDocs
             MyGrid.Language = Utils.pLanguageClass.lngMain;
             Utils.pLanguageClass.lngMain.TranslateOneToolStripNew(tsMain);
             
-            Functions.FillCombo(cmbPlace, "SELECT RefCode, Description FROM ServiceDocPlaces WHERE refType = 2590 AND isDeleted = 0", "Description", gc.EmployeeComboSQL(null, false), true, false);
+            Functions.FillCombo(cmbPlace, "Empl_ID", "Empl_Name", gc.EmployeeComboSQL(null, false), true, false);
 
             DataSet ds = Functions.GetPartnerListWithNumber(true, true, false).dataSet;
-            Functions.FillMultiColumnCombo(cmbCompany, "Name", "View1", ds.Copy(), true, false);
-            Functions.FillMultiColumnCombo(cmbPartner, "Name", "View1", ds.Copy(), true, false);
+            Functions.FillMultiColumnCombo(cmbCompany, "prt_PartnerID", "prt_Name", ds.Copy(), true, false);
+            Functions.FillMultiColumnCombo(cmbPartner, "prt_PartnerID", "prt_Name", ds.Copy(), true, false);
         }
         void Locate(int pID)
         {

@@ -354,7 +354,7 @@ namespace ima.Financial.Bank.BankImport
 			pcbDateFrom.Focus();
 			// Only bank accounts with a pragId are offered in the picker.
 			string whereCommand = " pragId is not null ";
-			Functions.FillMultiColumnCombo(CBBank, "select id, accountNumber from bankaccount", "bankaccount", whereCommand, false, false);
+			Functions.FillMultiColumnCombo(CBBank, "id", "accountNumber", "select id, accountNumber from bankaccount where" + whereCommand, false, false);
 		}
 
 		private void toolStripButtonProcessData_Click(object sender, System.EventArgs e)

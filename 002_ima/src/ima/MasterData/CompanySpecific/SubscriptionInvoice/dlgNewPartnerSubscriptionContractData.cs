@@ -121,7 +121,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             rbNextInvoices.Checked = !gf.GetBoolVal(dr["recalculatePartnerDefinition"]);
             chbRecalculatePartnerDefinition.Checked = gf.GetBoolVal(dr["recalculatePartnerDefinition"]);
             Functions.SetComboValue(ddlPartnerCompany, dr["partnerCompanyID"]);
-            Functions.SetComboValue(ddlContactPerson, dr["contactPerson"]);
+            Functions.SetComboValue(ddlContactPerson, dr["contactPersonID"]);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -154,8 +154,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             if (recID == -1)
             {
                 cmd = DBUtils.CommandInsert();
-                cmd.CommandText = "INSERT INTO trn_partner_subscriptioncontract (partnerCompanyID, contactPersonID, sysUser, partnerID, dateFrom, type, duration) VALUES "
-                                + "(@partnerCompanyID, @contactPersonID, @sysUser, @partnerID, @dateFrom, @type, @duration)";
+                cmd.CommandText = "INSERT INTO trn_partner_subscriptioncontract (number, recalculatePartnerDefinition, partnerCompanyID, contactPersonID, sysUser, partnerID, dateFrom, type, duration) VALUES "
+                                + "(@number, @recalculatePartnerDefinition, @partnerCompanyID, @contactPersonID, @sysUser, @partnerID, @dateFrom, @type, @duration)";
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@partnerCompanyID", Functions.ComboSelValue(this.ddlPartnerCompany)));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@contactPersonID", Functions.ComboSelValue(this.ddlContactPerson)));
                 MySqlParameter SYSUSER_ID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@sysUser", GV.gv.UserData.ID));
@@ -168,11 +168,16 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             {
                 cmd = DBUtils.CommandUpdate();
                 cmd.CommandText = "UPDATE trn_partner_subscriptioncontract SET "
+                                + "number = @number, "
+                                + "recalculatePartnerDefinition = @recalculatePartnerDefinition, "
                                 + "partnerCompanyID = @partnerCompanyID, "
                                 + "contactPersonID = @contactPersonID, "
                                 + "sysDate = " + DBUtils.CommandSysDate + ", "
                                 + "sysUser = @sysUser "
                                 + " WHERE recID = " + recID;
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@partnerCompanyID", Functions.ComboSelValue(this.ddlPartnerCompany)));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@contactPersonID", Functions.ComboSelValue(this.ddlContactPerson)));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@sysUser", GV.gv.UserData.ID));
             }
             // These two parameters are added for both the insert and the update statements.
             MySqlParameter RECALCULATE_PARTNER_DEF = cmd.Parameters.Add(DBUtils.GetDBParamBool("@recalculatePartnerDefinition", chbRecalculatePartnerDefinition.Checked));
