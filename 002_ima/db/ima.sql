@@ -88,6 +88,8 @@ CREATE TABLE IF NOT EXISTS cadlingua (cad_linguaid INT AUTO_INCREMENT PRIMARY KE
 CREATE TABLE IF NOT EXISTS intraconet_license_card_type (lct_id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 -- MgtLocation: the dialog's table name is a resource no file holds (guess).
 CREATE TABLE IF NOT EXISTS MgtLocation (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), IMANumber VARCHAR(30), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+-- MgtPostCode (dlgPostCode): the dialog reads the table's name and its code column from one resource.
+CREATE TABLE IF NOT EXISTS MgtPostCode (ID INT AUTO_INCREMENT PRIMARY KEY, MgtPostCode VARCHAR(10), CityID INT);
 CREATE TABLE IF NOT EXISTS ManagementLabels (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS stock_in (id INT AUTO_INCREMENT PRIMARY KEY, code VARCHAR(30), partner_ID INT, user_ID INT, type INT, op_bal TINYINT(1) DEFAULT 0, inv_number VARCHAR(30), inv_date INT, exchange_rate DECIMAL(18,6), currency_ID INT, payment_method INT, source_type INT, doc_type INT, doc_ID INT, coll_code VARCHAR(30));
 CREATE TABLE IF NOT EXISTS NotDeprecatedStock (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
@@ -974,7 +976,7 @@ CREATE TABLE IF NOT EXISTS crm_plans (ID INT AUTO_INCREMENT PRIMARY KEY, Name VA
 CREATE TABLE IF NOT EXISTS pos_places (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS regions (id INT AUTO_INCREMENT PRIMARY KEY, country_id INT, name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS addresses (idaddresses INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, PostCode VARCHAR(20), City VARCHAR(100), Street VARCHAR(255), deleted TINYINT(1) DEFAULT 0);
-CREATE TABLE IF NOT EXISTS partner_addresses (addr_id INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, is_main TINYINT(1) DEFAULT 0, country VARCHAR(100), region VARCHAR(100), district VARCHAR(100), zip VARCHAR(20), address VARCHAR(255));
+CREATE TABLE IF NOT EXISTS partner_addresses (addr_id INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, is_main TINYINT(1) DEFAULT 0, country INT, region INT, district INT, zip INT, address VARCHAR(255), abbreviation VARCHAR(30), streetnumber VARCHAR(20), email VARCHAR(100), website VARCHAR(100), vat_id VARCHAR(30), taxsys VARCHAR(100), phone VARCHAR(50), fax VARCHAR(50), companytxt VARCHAR(255), note VARCHAR(255));
 CREATE TABLE IF NOT EXISTS user_analysis (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, SYN_CD VARCHAR(20), DESCRIPTION VARCHAR(100));
 CREATE TABLE IF NOT EXISTS acl_permissions (id INT AUTO_INCREMENT PRIMARY KEY, resourcecategoryid INT, resourceparentid INT, userid INT);
 CREATE TABLE IF NOT EXISTS invoiceacklog (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, InvoiceID INT, Acknowledged TINYINT(1) DEFAULT 0);
@@ -1638,3 +1640,17 @@ CREATE OR REPLACE VIEW TOURS AS SELECT * FROM ctour;
 -- ParentID: the number it was added to) and the employees' names that its list shows (Functions.EmployeeNameSQL).
 CREATE TABLE IF NOT EXISTS companyphones (companyphones INT AUTO_INCREMENT PRIMARY KEY, PhoneNumber VARCHAR(50), EmployeeID INT, AddressID INT, ParentID INT, ChangeBy INT, ChangeAt DATETIME);
 ALTER TABLE employees ADD COLUMN IF NOT EXISTS employeesID INT, ADD COLUMN IF NOT EXISTS emplPrefix VARCHAR(20), ADD COLUMN IF NOT EXISTS emplFirstName VARCHAR(100), ADD COLUMN IF NOT EXISTS emplLastname1 VARCHAR(100), ADD COLUMN IF NOT EXISTS emplLastname2 VARCHAR(100), ADD COLUMN IF NOT EXISTS emplSuffix VARCHAR(20);
+-- namespace A (c4fe9c6a6...): the item lookup by a typed code also matches the item's barcode.
+ALTER TABLE items ADD COLUMN IF NOT EXISTS Barcode VARCHAR(50);
+-- dlgPartnerSimple (the invoice dialogs' new/edit partner): the lookup lists its Setup fills its combos from (LookupTables:
+-- languages, currencies, price values, late payment types, countries with their key and the default one),
+-- the partner record that History and the name and VAT number checks read (part_partner), and the partner's fields that
+-- FillRest reads from Resource.GetPartner's row (partners: partner_type_id the type's name, lang_id and curr_id the
+-- language's and currency's mc_name, country the price value's code, taxsys_id the late payment type's mc_name).
+CREATE TABLE IF NOT EXISTS lm_language (id INT AUTO_INCREMENT PRIMARY KEY, mc_name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS lm_currency (id INT AUTO_INCREMENT PRIMARY KEY, mc_name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS lm_pricevalue (id INT AUTO_INCREMENT PRIMARY KEY, code VARCHAR(20), name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS lm_paymenttype (id INT AUTO_INCREMENT PRIMARY KEY, mc_name VARCHAR(100));
+CREATE TABLE IF NOT EXISTS lm_country (id INT AUTO_INCREMENT PRIMARY KEY, country INT, name VARCHAR(100), is_default TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS part_partner (id INT AUTO_INCREMENT PRIMARY KEY, comp_name VARCHAR(255), vatid VARCHAR(30));
+ALTER TABLE partners ADD COLUMN IF NOT EXISTS partner_type_id VARCHAR(30), ADD COLUMN IF NOT EXISTS comp_name VARCHAR(255), ADD COLUMN IF NOT EXISTS comp_code VARCHAR(30), ADD COLUMN IF NOT EXISTS lang_id VARCHAR(100), ADD COLUMN IF NOT EXISTS curr_id VARCHAR(100), ADD COLUMN IF NOT EXISTS country VARCHAR(20), ADD COLUMN IF NOT EXISTS taxsys_id VARCHAR(100), ADD COLUMN IF NOT EXISTS vatid VARCHAR(30), ADD COLUMN IF NOT EXISTS regno VARCHAR(30), ADD COLUMN IF NOT EXISTS in_use TINYINT(1) DEFAULT 1, ADD COLUMN IF NOT EXISTS phone VARCHAR(50), ADD COLUMN IF NOT EXISTS fax VARCHAR(50), ADD COLUMN IF NOT EXISTS buyer_is_customer TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS is_using_E_invoice TINYINT(1) DEFAULT 0;

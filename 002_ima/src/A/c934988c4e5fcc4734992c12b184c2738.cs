@@ -23,7 +23,7 @@ namespace A
         /// <summary>The payment code a new invoice starts with: none chosen.</summary>
         public static int c4b235835e4b14218b49bd27c193ebf37 = -1;
 
-        public static string c4cfb02e136848e50278f164ab460c4f2 = "The invoice has an advance line: the partner's addresses and payment data are reset.";
+        public static string c4cfb02e136848e50278f164ab460c4f2 = "The invoice has an advance line: its partner cannot be changed.";
     }
 
     /// <summary>The place and CRM plan lists of the purchase dialogs.</summary>

@@ -13,9 +13,9 @@ namespace A
         /// <summary>The payroll's year and month (SeekStaffTaxParams).</summary>
         internal int c19d9e2484497c4a6bab924c57f7f6a4f;
         internal int c27c1405bad025e8eea82fe0e996f92f3;
-        /// <summary>The year of the production calendar (SeekProductionCalendarRow).</summary>
+        /// <summary>The employee id of the work relation being figured (its presence and birth date are read by it).</summary>
         internal int c7a267730f08d29d9e3cdfd5d7ed133a8;
-        /// <summary>The production calendar's months of that year.</summary>
+        /// <summary>The production calendar's months (SeekProductionCalendarRow).</summary>
         internal DataTable c3664d983608e3d6c01533e60f853a931;
         /// <summary>The period's own start and end (yyyymmdd); -1: the month's first and last day.</summary>
         internal int cce9d7a744aee0e2f170b8b1803c69799 = -1;
@@ -122,7 +122,7 @@ namespace A
         /// <summary>A payroll's base figures of the period.</summary>
         internal class PeriodFigures
         {
-            /// <summary>The minimum wage of the period, the base of a benefit's limit.</summary>
+            /// <summary>A count from the family-discount change row; a benefit's limit is it times the benefit's factor.</summary>
             internal decimal c70f1b55714ca0cd85405f3f7263278f4;
         }
 

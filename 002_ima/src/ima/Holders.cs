@@ -149,8 +149,8 @@ namespace ima.MasterData
     public static class MasterDataSql
     {
         public const string partnerInsert = "INSERT INTO partners (prt_Name, invoice_copy_num) VALUES (@name, @invoice_copy_num)";
-        public const string sqlGetPartner = "SELECT p.*, a.addr_id AS addr_addr_id, a.country, a.region, a.district, a.zip, a.address AS addr_address " +
-            "FROM partners p LEFT JOIN partner_addresses a ON a.partner_id = p.prt_PartnerID AND a.is_main = 1 WHERE p.prt_PartnerID = {0}";
+        public const string sqlGetPartner = "SELECT a.addr_id AS addr_addr_id, a.country, a.region, a.district, a.zip, a.address AS addr_address, a.abbreviation, a.streetnumber, " +
+            "a.email, a.website, a.vat_id, a.taxsys, a.phone AS addr_phone, a.fax AS addr_fax, a.companytxt, a.note FROM partner_addresses a WHERE a.partner_id = {0} AND a.is_main = 1";
         public const string lm_country = "SELECT id, name AS lm_country FROM regions ORDER BY name";
         public const string lm_countryByCountry = "SELECT id, name AS lm_country FROM regions WHERE country_id = {0} ORDER BY name";
     }

@@ -139,6 +139,7 @@ namespace ima
                     cf721db5772171744a81aaf6ef8c46f38 = FinFunc.GetObjValInt(frmEq.grd.MyCurrentRow.Cells["IsNetAmountHigherThanCapitalVatAccounted"].Value, 0);
 
                     Functions.SetComboValue(cbcd8201878120dc8049c3150c2f9e429, frmEq.grd.MyCurrentRow.Cells["currID"].Value);
+                    cc54d959dde738dc3e9a9ede5aaf67ec9 = FinFunc.GetObjValInt(frmEq.grd.MyCurrentRow.Cells["currID"].Value, -1);
 
                     // The document type is moved from 8 to 7 when the selection is an invoice, and
                     // from 7 to 8 when it is an advance. The flag is raised around each change so

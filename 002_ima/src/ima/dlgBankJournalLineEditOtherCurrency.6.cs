@@ -51,7 +51,7 @@ namespace ima
         private int c684188a141f0029682dc4d718ad0d169 = -1;
         /// <summary>1 when the settled document's net amount is higher than its accounted capital VAT.</summary>
         private int cf721db5772171744a81aaf6ef8c46f38 = 0;
-        /// <summary>The settled document's currency, -1 for none.</summary>
+        /// <summary>The settled document's currency (currID of the settlement list, .3), -1 for none.</summary>
         private int cc54d959dde738dc3e9a9ede5aaf67ec9 = -1;
         /// <summary>The text of an amount or of the date as it was on entering the field.</summary>
         private string ccdcf1bf9a1373f5d09e0c792d2cfc326 = "";

@@ -30,12 +30,18 @@ namespace ima
         // The cost centre (the spend place of the siblings under the same name; _C: the header's project).
         private pComponents.pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429 { get { return ccbCostCenter; } }
 
-        /// <summary>The rate text as it was before the user changed it (_C restores it when the lines can't follow).</summary>
+        /// <summary>The rate text as it was on entering the rate box (_C restores it when the lines can't follow).</summary>
         private string c328b2a9910ed04a97f014dd63354287a = "";
         /// <summary>Whether the print is a copy (_C passes it to the cash report).</summary>
         private bool c7cfdb51f9b06f677da3a7b0afbade0b4 = false;
-        /// <summary>The company whose exchange rates _C lists.</summary>
-        private int cf5fea3033a206887b7ddf6edf2c8c4e8 = -1;
+        /// <summary>The company whose exchange rates _C lists: the company chosen at login.</summary>
+        private int cf5fea3033a206887b7ddf6edf2c8c4e8 { get { return GV.gv.OwnCompanyID; } }
+
+        /// <summary>Remembers the rate text on entering the rate box, as the siblings' Enter handlers remember a value under the same name.</summary>
+        private void tb_nrCash_Enter(object sender, EventArgs e)
+        {
+            c328b2a9910ed04a97f014dd63354287a = cbaa52f1d09cf265608227ec83c50317f.Text;
+        }
 
         #endregion
 

@@ -1045,6 +1045,7 @@ namespace ima
 			this.cbaa52f1d09cf265608227ec83c50317f.Name = "cbaa52f1d09cf265608227ec83c50317f";
 			this.cbaa52f1d09cf265608227ec83c50317f.Size = new System.Drawing.Size(190, 20);
 			this.cbaa52f1d09cf265608227ec83c50317f.Validating += new System.ComponentModel.CancelEventHandler(this.tb_nrCash_Validating);
+			this.cbaa52f1d09cf265608227ec83c50317f.Enter += new System.EventHandler(this.tb_nrCash_Enter);
 			// 
 			// lblDocTypeCaption
 			// 

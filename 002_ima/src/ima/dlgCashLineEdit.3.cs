@@ -19,12 +19,15 @@ namespace ima
 
         // The Designer's container (Dispose in .2).
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab { get { return components; } }
-        // The line's other currency, -1 for none: UpdateOtherCurrencyLabels shows it, the rate list opens on it.
-        private int c0362ef7a774a53b9917161a7f58679ff { get { return _otherCurrencyID; } }
-        // The cash's own currency: when the other currency is the same, the two rates are kept equal (.2).
-        private int cc54d959dde738dc3e9a9ede5aaf67ec9 { get { return _currencyID; } }
-        // The other currency's code, which UpdateOtherCurrencyLabels puts on its labels (the rate list's title).
-        private string c0d3453a21d11b6e4accc64f8ef51750d { get { return lblOtherCurrency1.Text; } }
+        // The cash's own currency, as the twin dlgBankJournalLineEditOtherCurrency's bank currency: the rate list opens
+        // on it, a foreign one keeps the amount unrounded (.2), and when the other currency is the same the two rates
+        // are kept equal.
+        private int c0362ef7a774a53b9917161a7f58679ff { get { return _currencyID; } }
+        // The line's other currency (the settled line's, -1 for none), as the twin's settled document's currency: .2
+        // puts its rate into the other rate box.
+        private int cc54d959dde738dc3e9a9ede5aaf67ec9 { get { return _otherCurrencyID; } }
+        // The cash currency's code, which UpdateCashCurrencyLabels puts on lblCashCurrency (the rate list's title).
+        private string c0d3453a21d11b6e4accc64f8ef51750d { get { return lblCashCurrency.Text; } }
         // The partner Setup was given: the settlement list and the income/expense list open for it.
         private int c8335c62b7567c6abfba8747eb67029f2 { get { return _partnerID; } }
         // The document type Setup was given (chteq: the equivalent is entered, the amount computed).

@@ -393,7 +393,7 @@ namespace ima
         private pComponents.pCheckBox ce73610c4ba6cfd5871f6b33246b77a1c;
         private pComponents.pSpecialDateTimePicker dtpBirthDate;
         private pComponents.pSpecialDateTimePicker dtpAdmissionDate;
-        private pComponents.pSpecialDateTimePicker c4d3affa8d536dd0f114a64988ddaf45a;
+        private pComponents.pSpecialDateTimePicker c4d3affa8d536dd0f114a64988ddaf45a { get { return dtpBirthDate; } }
         private pComponents.pDlgSubPageLeftMenuItem btnMenuGeneral;
         private pComponents.pDlgSubPageLeftMenuItem btnMenuTabPage;
         private pComponents.pDlgSubPageLeftMenuItem btnMenuLicCategory;
@@ -883,7 +883,6 @@ namespace ima
             this.ce73610c4ba6cfd5871f6b33246b77a1c = new pComponents.pCheckBox();
             this.dtpBirthDate = new pComponents.pSpecialDateTimePicker();
             this.dtpAdmissionDate = new pComponents.pSpecialDateTimePicker();
-            this.c4d3affa8d536dd0f114a64988ddaf45a = new pComponents.pSpecialDateTimePicker();
             this.btnMenuGeneral = new pComponents.pDlgSubPageLeftMenuItem();
             this.btnMenuTabPage = new pComponents.pDlgSubPageLeftMenuItem();
             this.btnMenuLicCategory = new pComponents.pDlgSubPageLeftMenuItem();

@@ -244,11 +244,8 @@ namespace ima
         /// <summary>A negative line (a credit note) may book a negative amount.</summary>
         private bool c1fe295330513483186dc2edf9595a424 = false;
 
-        /// <summary>The vehicle the expense is booked to: the selected one.</summary>
-        private int c306fd1765740e7ced24b0ebc8952e3e2
-        {
-            get { return c4a319eedaa8bde8df4043dbfca272a51.CurrentID; }
-        }
+        /// <summary>The mileage in km the expense is booked at (none: -1).</summary>
+        private int c306fd1765740e7ced24b0ebc8952e3e2 = -1;
 
         /// <summary>The tab page that decides what the amount is booked as: the selected one.</summary>
         private TabPage c331a2bc11d467bc55e46f608ab6e2bb9

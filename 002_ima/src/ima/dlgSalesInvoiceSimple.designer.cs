@@ -1197,6 +1197,9 @@ namespace ima
             this.cc816fbda9b4448bc4120b1d95ad47115.Name = "cc816fbda9b4448bc4120b1d95ad47115";
             this.cc816fbda9b4448bc4120b1d95ad47115.Size = new System.Drawing.Size(190, 22);
             this.cc816fbda9b4448bc4120b1d95ad47115.TabIndex = 150;
+            this.cc816fbda9b4448bc4120b1d95ad47115.Leave += new System.EventHandler(this.cbxVendorNo_Leave);
+            this.cc816fbda9b4448bc4120b1d95ad47115.Validated += new System.EventHandler(this.pMultiColumnCombo1_Validated);
+            this.cc816fbda9b4448bc4120b1d95ad47115.SelectedIndexChanged += new System.EventHandler(this.cbxPartner_SelectedIndexChanged);
             this.cbxSpendPlace.Location = new System.Drawing.Point(612, 974);
             this.cbxSpendPlace.Name = "cbxSpendPlace";
             this.cbxSpendPlace.Size = new System.Drawing.Size(190, 22);
@@ -1213,7 +1216,6 @@ namespace ima
             this.cbxVendorNo.Name = "cbxVendorNo";
             this.cbxVendorNo.Size = new System.Drawing.Size(190, 22);
             this.cbxVendorNo.TabIndex = 154;
-            this.cbxVendorNo.Leave += new System.EventHandler(this.cbxVendorNo_Leave);
             this.cbxWarehouse.Location = new System.Drawing.Point(612, 1000);
             this.cbxWarehouse.Name = "cbxWarehouse";
             this.cbxWarehouse.Size = new System.Drawing.Size(190, 22);
@@ -1338,7 +1340,6 @@ namespace ima
             this.cbxPartner.Name = "cbxPartner";
             this.cbxPartner.Size = new System.Drawing.Size(190, 22);
             this.cbxPartner.TabIndex = 185;
-            this.cbxPartner.SelectedIndexChanged += new System.EventHandler(this.cbxPartner_SelectedIndexChanged);
             this.c1075e656c89b11bd5cb3dc379a0094b8.Location = new System.Drawing.Point(412, 1208);
             this.c1075e656c89b11bd5cb3dc379a0094b8.Name = "c1075e656c89b11bd5cb3dc379a0094b8";
             this.c1075e656c89b11bd5cb3dc379a0094b8.Size = new System.Drawing.Size(190, 22);

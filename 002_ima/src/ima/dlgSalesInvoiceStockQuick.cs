@@ -369,7 +369,7 @@ namespace ima
                 DatabaseUtils.DBUtils.dbDataAdapter.InsertCommand = DatabaseUtils.DBUtils.dbConnection.CreateCommand();
                 System.Data.Common.DbCommand dbc = DatabaseUtils.DBUtils.dbDataAdapter.InsertCommand;
                 // Inserts the header right away so the new invoice has an ID for the barcode and
-                // the items. The due date parameter @r is never added to the command.
+                // the items.
                 dbc.CommandText = string.Format("INSERT INTO m_cashdesk_invoices" +
                     " (iStatus,dDocDate,dTaxDate,dDueDate,dIssueDate,iCreatedBy) " +
                     " VALUES (@a,@p,@q,@r,@s,@t); SELECT LAST_INSERT_ID();");
@@ -377,18 +377,17 @@ namespace ima
                 int par1i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@a", SysEnums.sePurchaseInvoice_Status.claim.ToString()));
                 int par2i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@p", dtDocumentDate.Value));
                 int par3i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@q", dtDateDUZP.Value));
+                int par4i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@r", dtDateMaturity.Value));
                 int par5i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@s", dtDateOfIssuance.Value));
 
                 int par6i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@t", GV.gv.UserData.ID));
 
 
-                // Insert and commit use the shared connection and its transaction. ReturnPK asks
-                // for the key from t_cashdesk_invoices while the insert goes into
-                // m_cashdesk_invoices.
+                // Insert and commit use the shared connection and its transaction.
                 Utils.Definitions.TTransactionStruct tranStruct = DatabaseUtils.DBUtils.BeginTransaction();
                 dbc.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                 int eb = dbc.ExecuteNonQuery();
-                recID = DatabaseUtils.DBUtils.ReturnPK("t_cashdesk_invoices", "ID");
+                recID = DatabaseUtils.DBUtils.ReturnPK("m_cashdesk_invoices", "ID");
                 Utils.Definitions.TBaseStruct baseStruct = DatabaseUtils.DBUtils.Commit();
 
                 tbxCashdeskStock.Text = CompanyBankName;

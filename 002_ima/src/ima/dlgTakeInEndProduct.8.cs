@@ -30,7 +30,7 @@ namespace ima
         private int ca354ac6a830175f56d7bca9796651039 = -1;
         // the revision of the stock rows (valmtuote.revision) the take-in books
         private int cb81db0f33647e3e6bdd85a977bfec519 = 0;
-        // the lists of the grid's combo cells: the products, and the delivery letters
+        // the lists of the grid's combo cells: the delivery letters, and the products
         private TDataSetStruct cf1c27890963dac3ac8bcf862ff4ed779;
         private TDataSetStruct cd81158b0164774faa2c0a1bd5161c4c5;
         // the quantity ratio of the line to its father line

@@ -70,10 +70,8 @@ namespace ima
                 FileUtils.WriteInLogIMA("ERROR: " + ds.BasePackage.LogMessage);
             }
 
-            // The edit and delete items follow the row count of a grid other than the one filled
-            // above.
-            c617ec943e51e6d9fccabe4de08c68ad1.Enabled = cc11004b74c4143f07c276d2e5b6f679f.Rows.Count > 0;
-            c13f7d95bc3d2e3898fffcf8d81c94499.Enabled = cc11004b74c4143f07c276d2e5b6f679f.Rows.Count > 0;
+            c617ec943e51e6d9fccabe4de08c68ad1.Enabled = cdcdb05eaea67247c984714334a8f5c7a.Rows.Count > 0;
+            c13f7d95bc3d2e3898fffcf8d81c94499.Enabled = cdcdb05eaea67247c984714334a8f5c7a.Rows.Count > 0;
         }
 
         /// <summary>

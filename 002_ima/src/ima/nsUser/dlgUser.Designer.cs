@@ -10,7 +10,7 @@ namespace ima.nsUser
     {
         private System.Windows.Forms.TabPage tabUserRights;
         private pComponents.pCheckBox c03418d87baaf68820ace2137a37ee980;
-        private pComponents.pCheckBox c07c9567ef3f7491d9cacc41329b60831;
+        private pComponents.pCheckBox c07c9567ef3f7491d9cacc41329b60831 { get { return chkAccountOption; } }
         private pComponents.pCheckBox c088fb28010cf438b00173d4ccc640dbe;
         private pComponents.pTextBox c0916d2b66218fe847b54280eee1de91e;
         private pComponents.pCheckBox c09994fe3275475498b7eb5ed26752891;
@@ -21,7 +21,7 @@ namespace ima.nsUser
         private pComponents.pTextBox c1b65c616dbace19c8540a99c5521aa61;
         private pComponents.pCheckBox c1e5dae8534bf5636682f3897001af318;
         private pComponents.pCheckBox c1fea3aeca1d9b45262117a2ed7af059d;
-        private pComponents.pTextBox c236291842e2a874c582f38d018fdfe8e;
+        private pComponents.pTextBox c236291842e2a874c582f38d018fdfe8e { get { return txtAccountField2; } }
         private pComponents.pCheckBox c29ddd41ed8e324850e839f18f1dc227c;
         private pComponents.pCheckBox c3297d66c468cbb18dc2324ce205a6eef;
         private pComponents.pCheckBox c339128b5e5bb48f68b438fe230a38604;
@@ -144,7 +144,7 @@ namespace ima.nsUser
         private pComponents.pCheckBox ce_user_can_modify_folders;
         private pComponents.pCheckBox ce_user_canuse_auth;
         private pComponents.pCheckBox cef047c6bb086afa32c2a50002644773f;
-        private pComponents.pTextBox cef2d18fe898397685a2d58975bb277bf;
+        private pComponents.pTextBox cef2d18fe898397685a2d58975bb277bf { get { return txtAccountField1; } }
         private pComponents.pCheckBox cf2f8a884864eb8c24d71bdc9059058ee;
         private pComponents.pCheckBox cf86a9d9d7c1f6c5637861307cf7badc3;
         private pComponents.pCheckBox cfc27c7d07857a4e6394ac454e2defd5f;
@@ -311,7 +311,6 @@ namespace ima.nsUser
             this.pSpecialUserRights = new pComponents.pPanel();
             this.cbSpecialRight9 = new pComponents.pCheckBox();
             this.c03418d87baaf68820ace2137a37ee980 = new pComponents.pCheckBox();
-            this.c07c9567ef3f7491d9cacc41329b60831 = new pComponents.pCheckBox();
             this.c088fb28010cf438b00173d4ccc640dbe = new pComponents.pCheckBox();
             this.c0916d2b66218fe847b54280eee1de91e = new pComponents.pTextBox();
             this.c09994fe3275475498b7eb5ed26752891 = new pComponents.pCheckBox();
@@ -322,7 +321,6 @@ namespace ima.nsUser
             this.c1b65c616dbace19c8540a99c5521aa61 = new pComponents.pTextBox();
             this.c1e5dae8534bf5636682f3897001af318 = new pComponents.pCheckBox();
             this.c1fea3aeca1d9b45262117a2ed7af059d = new pComponents.pCheckBox();
-            this.c236291842e2a874c582f38d018fdfe8e = new pComponents.pTextBox();
             this.c29ddd41ed8e324850e839f18f1dc227c = new pComponents.pCheckBox();
             this.c3297d66c468cbb18dc2324ce205a6eef = new pComponents.pCheckBox();
             this.c339128b5e5bb48f68b438fe230a38604 = new pComponents.pCheckBox();
@@ -445,7 +443,6 @@ namespace ima.nsUser
             this.ce_user_can_modify_folders = new pComponents.pCheckBox();
             this.ce_user_canuse_auth = new pComponents.pCheckBox();
             this.cef047c6bb086afa32c2a50002644773f = new pComponents.pCheckBox();
-            this.cef2d18fe898397685a2d58975bb277bf = new pComponents.pTextBox();
             this.cf2f8a884864eb8c24d71bdc9059058ee = new pComponents.pCheckBox();
             this.cf86a9d9d7c1f6c5637861307cf7badc3 = new pComponents.pCheckBox();
             this.cfc27c7d07857a4e6394ac454e2defd5f = new pComponents.pCheckBox();
@@ -1136,10 +1133,6 @@ namespace ima.nsUser
             this.c03418d87baaf68820ace2137a37ee980.Size = new System.Drawing.Size(250, 22);
             this.c03418d87baaf68820ace2137a37ee980.Text = "GroupByHours";
             this.tabPreferences.Controls.Add(this.c03418d87baaf68820ace2137a37ee980);
-            this.c07c9567ef3f7491d9cacc41329b60831.Name = "c07c9567ef3f7491d9cacc41329b60831";
-            this.c07c9567ef3f7491d9cacc41329b60831.Location = new System.Drawing.Point(268, 242);
-            this.c07c9567ef3f7491d9cacc41329b60831.Size = new System.Drawing.Size(250, 22);
-            this.tabPreferences.Controls.Add(this.c07c9567ef3f7491d9cacc41329b60831);
             this.c088fb28010cf438b00173d4ccc640dbe.Name = "c088fb28010cf438b00173d4ccc640dbe";
             this.c088fb28010cf438b00173d4ccc640dbe.Location = new System.Drawing.Point(268, 268);
             this.c088fb28010cf438b00173d4ccc640dbe.Size = new System.Drawing.Size(250, 22);
@@ -1186,10 +1179,6 @@ namespace ima.nsUser
             this.c1fea3aeca1d9b45262117a2ed7af059d.Size = new System.Drawing.Size(250, 22);
             this.c1fea3aeca1d9b45262117a2ed7af059d.Text = "DocCashNoEdit";
             this.tabPreferences.Controls.Add(this.c1fea3aeca1d9b45262117a2ed7af059d);
-            this.c236291842e2a874c582f38d018fdfe8e.Name = "c236291842e2a874c582f38d018fdfe8e";
-            this.c236291842e2a874c582f38d018fdfe8e.Location = new System.Drawing.Point(268, 528);
-            this.c236291842e2a874c582f38d018fdfe8e.Size = new System.Drawing.Size(250, 22);
-            this.tabPreferences.Controls.Add(this.c236291842e2a874c582f38d018fdfe8e);
             this.c29ddd41ed8e324850e839f18f1dc227c.Name = "c29ddd41ed8e324850e839f18f1dc227c";
             this.c29ddd41ed8e324850e839f18f1dc227c.Location = new System.Drawing.Point(268, 554);
             this.c29ddd41ed8e324850e839f18f1dc227c.Size = new System.Drawing.Size(250, 22);
@@ -1778,10 +1767,6 @@ namespace ima.nsUser
             this.cef047c6bb086afa32c2a50002644773f.Location = new System.Drawing.Point(1568, 580);
             this.cef047c6bb086afa32c2a50002644773f.Size = new System.Drawing.Size(250, 22);
             this.tabPreferences.Controls.Add(this.cef047c6bb086afa32c2a50002644773f);
-            this.cef2d18fe898397685a2d58975bb277bf.Name = "cef2d18fe898397685a2d58975bb277bf";
-            this.cef2d18fe898397685a2d58975bb277bf.Location = new System.Drawing.Point(1568, 606);
-            this.cef2d18fe898397685a2d58975bb277bf.Size = new System.Drawing.Size(250, 22);
-            this.tabPreferences.Controls.Add(this.cef2d18fe898397685a2d58975bb277bf);
             this.cf2f8a884864eb8c24d71bdc9059058ee.Name = "cf2f8a884864eb8c24d71bdc9059058ee";
             this.cf2f8a884864eb8c24d71bdc9059058ee.Location = new System.Drawing.Point(1828, 8);
             this.cf2f8a884864eb8c24d71bdc9059058ee.Size = new System.Drawing.Size(250, 22);

@@ -16,7 +16,7 @@ namespace ima.MasterData.CompanySpecific
         // The payment data version's controls: the payment method and pay terms combos, the
         // customer and vendor posting group and the country combos, the VAT number and tax
         // mapping grids with their edit and new buttons.
-        private pComponents.pComboBox c99ece3434ea45b92a7239508ded664f0;
+        private pComponents.pComboBox c99ece3434ea45b92a7239508ded664f0 { get { return cbxPaymentModel; } }
         private pComponents.pComboBox cdc400a571335e9011a57c0b6fa5a0783;
         private pComponents.pMultiColumnCombo c1d78fca1922fda889daf1eab99fba576;
         private pComponents.pMultiColumnCombo c75a77ef569d0a76b79bc960b0eaa6413;

@@ -121,9 +121,9 @@ namespace ima.MasterData.CompanySpecific
         /// </summary>
         private void FillPartnerContact()
         {
-            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM part_contact WHERE partner_id = " + recID.ToString());
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM partner_contacts WHERE PartnerID = " + recID.ToString() + " AND IFNULL(DelDate, 0) = 0");
             if (ds.BasePackage.Result == 0)
-                dgvContact.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+                dgvContact.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
         }
 
         /// <summary>
@@ -131,14 +131,15 @@ namespace ima.MasterData.CompanySpecific
         /// </summary>
         private void FillpartnerBank()
         {
-            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM part_bank WHERE partner_id = " + recID.ToString());
+            global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM PartnerBankAccount WHERE PartnerID = " + recID.ToString());
             if (ds.BasePackage.Result == 0)
-                gvBankVendor.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+                gvBankVendor.Setup(ds.dataSet, "PartnerBankAccountID", GV.gv.UserData.HeadersMultiline);
         }
 
         public dlgPartnerSimple()
         {
             InitializeComponent();
+            InitializePartnerComponent();
             dgvContact.Language = global::Utils.pLanguageClass.lngMain;
             dgvAddress.Language = global::Utils.pLanguageClass.lngMain;
 

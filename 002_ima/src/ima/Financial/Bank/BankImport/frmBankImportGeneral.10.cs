@@ -42,22 +42,13 @@ namespace ima.Financial.Bank.BankImport
             }
 
             /// <summary>
-            /// Links a matched import line (in the open transaction) to the bill or invoice it
-            /// pays, with the amounts used and the statement date; false when the line is not
-            /// found.
+            /// Links the bill or invoice that a matched detail row (the DETAILS row just inserted,
+            /// in the open transaction) pays, with the amounts used and the statement date; the
+            /// same method as A.cf7ca0c5d…'s of this hash.
             /// </summary>
-            public static bool c2883dcf9057799626a1b05b06258a8b1(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int lineID)
+            public static bool c2883dcf9057799626a1b05b06258a8b1(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int detailID)
             {
-                MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = "UPDATE bankimportline SET EntryID = @EntryID, TaskID = @TaskID, Debit_LCY = @Debit_LCY, Credit_LCY = @Credit_LCY, OperationDate = @OperationDate WHERE ID = @ID";
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", invoiceID));
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TaskID", billID));
-                cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Debit_LCY", debit));
-                cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Credit_LCY", credit));
-                cmd.Parameters.Add(DBUtils.GetDBParamDate("@OperationDate", statementDate));
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ID", lineID));
-                cmd.Transaction = DBUtils.dbTransaction;
-                return cmd.ExecuteNonQuery() > 0;
+                return A.cf7ca0c5d2eb21a202c285d2297068462.c2883dcf9057799626a1b05b06258a8b1(billID, invoiceID, debit, credit, statementDate, detailID);
             }
         }
 

@@ -16,7 +16,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
         // The fields of the line that the form shows in no box of its own (the quantity, the
         // unit net and VAT amounts in local currency, the document text, the partner's price list
         // line, the cost centre, the no-item-invoice flag) and the shortcut buttons F2-F4 act on.
-        private pTextBox c77f117344dfa4b14ac53796b9fb323a5 = new pTextBox();
+        // The quantity is one: the form's line values carry the captions of its unit prices.
+        private pTextBox c77f117344dfa4b14ac53796b9fb323a5 = new pTextBox { Text = "1" };
         private pTextBox cda0117f9a56cb4c174dbaa8f38cb4ccf = new pTextBox();
         private pTextBox c5fd715dc4c21b699b74233efdb0c7e6e = new pTextBox();
         private pTextBox c03fe369c5930095eac16268995921084 = new pTextBox();
