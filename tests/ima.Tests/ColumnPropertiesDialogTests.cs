@@ -11,27 +11,28 @@ namespace ima.Tests
     /// </summary>
     public class ColumnPropertiesDialogTests : DialogTest
     {
+        public ColumnPropertiesDialogTests() : base("dtcolumn") { }
+
         [Fact]
         public void AColumnsWidthVisibilityAndPlaceAreSavedToTheGridSettings()
         {
-            var t = new DataTable();
-            foreach (string c in new[] { "FormName", "GridName", "ColumnName", "DbName" }) t.Columns.Add(c);
-            foreach (string c in new[] { "Alignment", "ColWidth", "CreateOrder" }) t.Columns.Add(c, typeof(int));
-            t.Columns.Add("Visible", typeof(bool));
-            t.Rows.Add("frmItems", "grd", "Price", "Price", 0, 80, 1, true);
-            t.Rows.Add("frmItems", "grd", "Name", "Name", 0, 100, 0, true);
-            t.Rows.Add("frmOther", "grd", "Name", "Name", 0, 100, 0, true);
-            GV.gv.dsGridSettings.dataSet = new DataSet();
-            GV.gv.dsGridSettings.dataSet.Tables.Add(t);
+            Sql("INSERT INTO dtcolumn (FORM_NAME, GRID_NAME, COLUMN_NAME, DTCOLUMNALIGNMENT, DTCOLUMNWIDTH, DTCOLUMNINDEX, DTCOLUMNDBNAME, DTCOLUMNVISIBLE) VALUES "
+                + "('frmItems', 'grd', 'Price', 0, 80, 1, 'Price', 1), ('frmItems', 'grd', 'Name', 0, 100, 0, 'Name', 1), ('frmOther', 'grd', 'Name', 0, 100, 0, 'Name', 1)");
+            GV.gv.dsGridSettings = GridFunctions.GetGridSettingsFromDB();
+            DataTable t = GV.gv.dsGridSettings.dataSet.Tables[0];
 
-            var dlg = new dlgColumnProperties { FormName = "frmItems", GridName = "grd" };
+            var dlg = new dlgColumnProperties { FormName = "frmItems", GridName = "grd", RollBackOnClosed = true };
             dlg.Show();
             Assert.Equal(new[] { "Name", "Price" }, ((ListBox)dlg.Controls.Find("pListBox1", true).Single()).Items.Cast<TColumnSettings>().Select(c => c.DbName));
             ((NumericUpDown)dlg.Controls.Find("nudWidth", true).Single()).Value = 150;
             ((Button)dlg.Controls.Find("btnMoveDown", true).Single()).PerformClick();
             Assert.Equal(0, Ok(dlg, "chkVisible", false));
-            Assert.Equal(new[] { "Price|80|0|True", "Name|150|1|False", "Name|100|0|True" },
-                t.Rows.Cast<DataRow>().Select(r => r["DbName"] + "|" + r["ColWidth"] + "|" + r["CreateOrder"] + "|" + r["Visible"]));
+            Assert.Equal(new[] { "Price|80|0|1", "Name|150|1|0", "Name|100|0|1" },
+                t.Rows.Cast<DataRow>().Select(r => r["DTCOLUMNDBNAME"] + "|" + r["DTCOLUMNWIDTH"] + "|" + r["DTCOLUMNINDEX"] + "|" + r["DTCOLUMNVISIBLE"]));
+            var grid = new pComponents.pDBGridViewSpecial_Ima2 { Name = "grd" };
+            GridFunctions.GetGridProperties_AccessedFromGrid(grid, "frmItems");
+            Assert.Equal(new[] { "Price|80|0|True", "Name|150|1|False" },
+                grid.FColumnProperties.Cast<Utils.Definitions.TColumnProperties>().OrderBy(c => c.ColumnIndex).Select(c => c.DBName + "|" + c.ColumnWidth + "|" + c.ColumnIndex + "|" + c.ColumnVisible));
         }
     }
 }

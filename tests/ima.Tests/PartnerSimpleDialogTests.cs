@@ -14,7 +14,7 @@ namespace ima.Tests
     public class PartnerSimpleDialogTests : DialogTest
     {
         public PartnerSimpleDialogTests() : base("partners", "partner_addresses", "partner_contacts", "PartnerBankAccount", "part_partner",
-            "lm_language", "lm_currency", "lm_pricevalue", "lm_paymenttype", "lm_country", "regions")
+            "lm_language", "lm_currency", "lm_pricevalue", "lm_paymenttype", "lm_country", "regions", "tblCustomerPostingGroup", "ima_VendorPostingGroups")
         {
             Sql(Regex.Match(ImaSql, "ALTER TABLE partners ADD COLUMN IF NOT EXISTS partner_type_id [^;]*").Value);
         }
@@ -22,7 +22,7 @@ namespace ima.Tests
         [Fact]
         public void AStoredPartnerIsShownWithItsContacts()
         {
-            Sql("INSERT INTO partners (prt_Name, partner_type_id, comp_name, vatid, buyer_is_customer) VALUES ('Kovács', 'both', 'Kovács Kft.', '12345678-2-42', 1)");
+            Sql("INSERT INTO partners (prt_Name, partner_type_id, comp_name, vatid, buyer_is_customer) VALUES ('Kovács', 'customer', 'Kovács Kft.', '12345678-2-42', 1)");
             Sql("INSERT INTO partner_addresses (partner_id, is_main, address, streetnumber) VALUES (1, 1, 'Kossuth utca', '12/B')");
             Sql("INSERT INTO partner_contacts (PartnerID, FullName) VALUES (1, 'Kovács Péter'), (2, 'Szabó Anna')");
 

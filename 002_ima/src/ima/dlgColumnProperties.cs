@@ -335,11 +335,11 @@ namespace ima
 
         /// <summary>
         /// Fills the list from the shared settings rows for this form and grid, sorted by
-        /// CreateOrder, so list position is the saved column order.
+        /// DTCOLUMNINDEX, so list position is the saved column order.
         /// </summary>
         private void loadgChild()
         {
-            DataRow[] drW = GV.gv.dsGridSettings.dataSet.Tables[0].Select("FormName='" + FormName + "' AND GridName='" + GridName + "'", "CreateOrder");
+            DataRow[] drW = GV.gv.dsGridSettings.dataSet.Tables[0].Select("FORM_NAME='" + FormName + "' AND GRID_NAME='" + GridName + "'", "DTCOLUMNINDEX");
 
             pListBox1.DisplayMember = "ColumnName";
             pListBox1.ValueMember = "DbName";
@@ -347,13 +347,13 @@ namespace ima
             foreach (DataRow dr in drW)
             {
                 TColumnSettings cs = new TColumnSettings();
-                cs.ColumnName = pLanguageClass.lngMain.ReturnLngOneValue(dr["DbName"].ToString());
-                cs.DbName = dr["DbName"].ToString();
-                cs.Alignment = FinFunc.GetObjValInt(dr["Alignment"], 0);
+                cs.ColumnName = pLanguageClass.lngMain.ReturnLngOneValue(dr["DTCOLUMNDBNAME"].ToString());
+                cs.DbName = dr["DTCOLUMNDBNAME"].ToString();
+                cs.Alignment = FinFunc.GetObjValInt(dr["DTCOLUMNALIGNMENT"], 0);
                 // A missing or empty width falls back to 100 and a missing alignment to 0, which
                 // is Left in cbAlighnment.
-                cs.ColWidth = FinFunc.GetObjValInt(dr["ColWidth"], 100);
-                cs.Visible = gf.GetBoolVal(dr["Visible"]);
+                cs.ColWidth = FinFunc.GetObjValInt(dr["DTCOLUMNWIDTH"], 100);
+                cs.Visible = gf.GetBoolVal(dr["DTCOLUMNVISIBLE"]);
                 pListBox1.Items.Add(cs);
             }
 
@@ -372,8 +372,8 @@ namespace ima
 
         /// <summary>
         /// Writes every listed column back to the shared table, updating the row that matches
-        /// FormName, GridName and DbName or adding one, and stores the list index as CreateOrder.
-        /// Example: the third item in the list gets CreateOrder 2.
+        /// FORM_NAME, GRID_NAME and DTCOLUMNDBNAME or adding one, and stores the list index as DTCOLUMNINDEX.
+        /// Example: the third item in the list gets DTCOLUMNINDEX 2.
         /// </summary>
         private void saveRecord(bool bCloseForm=true)
         {
@@ -383,36 +383,36 @@ namespace ima
                 {
 
                     DataRow[] drs = GV.gv.dsGridSettings.dataSet.Tables[0].Select(
-                        "FormName='" + FormName + "' AND GridName='" + GridName + "' AND DbName='" + ((TColumnSettings)pListBox1.Items[i]).DbName + "'"
+                        "FORM_NAME='" + FormName + "' AND GRID_NAME='" + GridName + "' AND DTCOLUMNDBNAME='" + ((TColumnSettings)pListBox1.Items[i]).DbName + "'"
                         );
 
                     if (drs.Length > 0)   //update
                     {
                         
-                        drs[0]["Visible"] = true;
-                        drs[0]["Alignment"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).Alignment,0);
-                        drs[0]["ColWidth"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).ColWidth,100);
+                        drs[0]["DTCOLUMNVISIBLE"] = true;
+                        drs[0]["DTCOLUMNALIGNMENT"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).Alignment,0);
+                        drs[0]["DTCOLUMNWIDTH"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).ColWidth,100);
                         // The list position becomes the new order, so moves made with the arrow
                         // buttons are kept.
-                        drs[0]["CreateOrder"] = i;
-                        drs[0]["DbName"] = ((TColumnSettings)pListBox1.Items[i]).DbName;
-                        drs[0]["Visible"]  = ((TColumnSettings)pListBox1.Items[i]).Visible;
+                        drs[0]["DTCOLUMNINDEX"] = i;
+                        drs[0]["DTCOLUMNDBNAME"] = ((TColumnSettings)pListBox1.Items[i]).DbName;
+                        drs[0]["DTCOLUMNVISIBLE"]  = ((TColumnSettings)pListBox1.Items[i]).Visible;
                         
                     }
                     else   //insert
                     {
                         DataRow dr = GV.gv.dsGridSettings.dataSet.Tables[0].NewRow();
                         
-                        dr["FormName"] = FormName;
-                        dr["GridName"] = GridName;
-                        dr["ColumnName"] = ((TColumnSettings)pListBox1.Items[i]).DbName;
+                        dr["FORM_NAME"] = FormName;
+                        dr["GRID_NAME"] = GridName;
+                        dr["COLUMN_NAME"] = ((TColumnSettings)pListBox1.Items[i]).DbName;
                         
-                        dr["Alignment"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).Alignment,0);
-                        dr["ColWidth"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).ColWidth,100);
+                        dr["DTCOLUMNALIGNMENT"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).Alignment,0);
+                        dr["DTCOLUMNWIDTH"] = FinFunc.GetObjValInt(((TColumnSettings)pListBox1.Items[i]).ColWidth,100);
                         
-                        dr["CreateOrder"] = i;
-                        dr["DbName"] = ((TColumnSettings)pListBox1.Items[i]).DbName;
-                        dr["Visible"] = ((TColumnSettings)pListBox1.Items[i]).Visible;
+                        dr["DTCOLUMNINDEX"] = i;
+                        dr["DTCOLUMNDBNAME"] = ((TColumnSettings)pListBox1.Items[i]).DbName;
+                        dr["DTCOLUMNVISIBLE"] = ((TColumnSettings)pListBox1.Items[i]).Visible;
                         GV.gv.dsGridSettings.dataSet.Tables[0].Rows.Add(dr);
                     }
 
