@@ -200,8 +200,8 @@ namespace ima.MasterData.CompanySpecific
                 Functions.FillMultiColumnCombo(cmbx_Country, "country", "name", LookupTables.LookupTables.dsCountry.dataSet.Copy(), false, true);
                 // The customer and vendor groups, whose defaults GV.gv.CPG_Default and VPG_Default hold (dlgCustomerPostingGroup,
                 // dlgVendorPostingGroup), each with the empty first entry the partner type resets to.
-                Functions.FillCombo(cbCUSTOMERPRICEGROUP, "rowID", "Code", "SELECT rowID, Code FROM tblCustomerPostingGroup WHERE DELETED = 0", false, true);
-                Functions.FillCombo(cbVENDORPRICEGROUP, "ID", "Name", "SELECT ID, Name FROM ima_VendorPostingGroups WHERE DELETED = 0", false, true);
+                Functions.FillCombo(cbCUSTOMERPRICEGROUP, "ID", "Name", dlgPartnerReqFields.SQLCustomerPostingGroups, false, true);
+                Functions.FillCombo(cbVENDORPRICEGROUP, "ID", "Name", dlgPartnerReqFields.SQLVendorPostingGroups, false, true);
 
                 // The region list must exist before the stored region is set later in
                 // FillPartnerAddress. No country is selected at this point, so the unfiltered
