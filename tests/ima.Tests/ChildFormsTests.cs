@@ -17,10 +17,11 @@ namespace ima.Tests
                 if (statement.Contains("CREATE TABLE") || statement.Contains("CREATE DATABASE")) Sql(statement);
         }
 
-        /// <summary>Shows form (its Load reads the list) and returns the column's values in the grid's order.</summary>
+        /// <summary>Shows and paints form (its Load reads the list) and returns the column's values in the grid's order.</summary>
         internal static object[] Shown(Form form, string column, out pDBGridViewSpecial_Ima2 grid)
         {
             form.Show();
+            Dialogs.Paint(form);
             grid = (pDBGridViewSpecial_Ima2)form.Controls.Find("grData", true).Single();
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToArray();
         }

@@ -26,6 +26,7 @@ namespace ima.Tests
         protected static int Ok(Repository.dlgBase dlg, params object[] nameValue)
         {
             dlg.Show();
+            Dialogs.Paint(dlg);
             for (int i = 0; i < nameValue.Length; i += 2)
             {
                 Control c = dlg.Controls.Find((string)nameValue[i], true).Single();
@@ -51,9 +52,17 @@ namespace ima.Tests
 
         void IDisposable.Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
-            GV.gv.UserData.isSupport = false;
-            Dispose();
+            // Every form a test has shown is painted before it goes, so that a form that can't paint fails its test.
+            try
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray()) Dialogs.Paint(f);
+            }
+            finally
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+                GV.gv.UserData.isSupport = false;
+                Dispose();
+            }
         }
     }
 }

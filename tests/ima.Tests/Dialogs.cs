@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ima.Tests
@@ -27,6 +28,24 @@ namespace ima.Tests
                 shown = count;
                 return result;
             }
+        }
+
+        /// <summary>
+        /// Paints the form and its controls as Windows Forms does when it is shown; an error in painting, which
+        /// reaches Application.ThreadException (without a handler Mono ends the program), is thrown here.
+        /// </summary>
+        public static void Paint(Form form)
+        {
+            Exception error = null;
+            System.Threading.ThreadExceptionEventHandler caught = (sender, e) => error = error ?? e.Exception;
+            Application.ThreadException += caught;
+            try
+            {
+                form.Refresh();
+                Application.DoEvents();
+            }
+            finally { Application.ThreadException -= caught; }
+            if (error != null) throw new TargetInvocationException(form.GetType().Name + " does not paint", error);
         }
     }
 }

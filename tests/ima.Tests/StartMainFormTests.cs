@@ -69,6 +69,7 @@ namespace ima.Tests
                         Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.StartChildForm(name, name); return 0; });
                         if (loadError != null) throw new TargetInvocationException(loadError);
                         if (main.MdiChildren.Length == 0) failed.Add(name + ": nothing opened");
+                        foreach (Form child in main.MdiChildren) Dialogs.Paint(child); // as the form is painted once it shows
                     }
                     catch (Exception e)
                     {

@@ -352,23 +352,27 @@ namespace ima
         public static TDataSetStruct GetCompanies()
         {
             string sql = "";
+            // The columns that openSplash and dlgSelectCompany read: the catalog's id, database and company name,
+            // and its flags from maincompany (as frmMain's GetGeneralInfoAboutBase reads them).
+            string catalog = "te.ID AS ID, te.ID AS DataCatalog_ID, te.DBName AS DbName, te.DBName AS cDataCatalogFile, com.Name AS Name, com.Name AS C_NAZWA, mc.IsCompanyForCopy, mc.IsOwnCompany, mc.IsTestCompany";
+            string flags = "LEFT JOIN {0}.maincompany mc ON mc.NoPerson=0 AND mc.DataCatalog=te.DBName AND mc.DBName=?mainDb";
 		
             if ( GV.gv.UserData.isSupport)
             {
                 // Support users see every tenant that is not deleted; everyone else sees only
                 // tenants linked to them in cstusertenants.
-                sql = string.Format("SELECT te.ID as CompanyID,CONCAT(com.Name, ', ', te.DBName) as CompanyName FROM {0}.csttenants te left join {0}.companies com on te.CompanyID=com.ID WHERE te.Deleted=0", GV.gv.IMA_MainDBName);
+                sql = string.Format("SELECT te.ID as CompanyID,CONCAT(com.Name, ', ', te.DBName) as CompanyName, " + catalog + " FROM {0}.csttenants te left join {0}.companies com on te.CompanyID=com.ID " + flags + " WHERE te.Deleted=0", GV.gv.IMA_MainDBName);
             }
             else
             {
-                sql = string.Format("SELECT te.ID as CompanyID, CONCAT(com.Name, ', ', te.DBName) as CompanyName "+
+                sql = string.Format("SELECT te.ID as CompanyID, CONCAT(com.Name, ', ', te.DBName) as CompanyName, " + catalog + " "+
                     "FROM {0}.csttenants te "+
                     "LEFT JOIN {0}.companies com ON te.CompanyID=com.ID  "+
-				    "LEFT JOIN {0}.cstusertenants ut ON te.ID=ut.TenantID "+
+				    "LEFT JOIN {0}.cstusertenants ut ON te.ID=ut.TenantID " + flags + " "+
 				    "WHERE ut.ce_UserID=" + GV.gv.UserData.ID + " AND te.Deleted=0 AND ut.Deleted=0", GV.gv.IMA_MainDBName);
             }
 
-            TDataSetStruct dsCompanies = DBUtils.GetDataSet(sql);
+            TDataSetStruct dsCompanies = DBUtils.GetDataSet(sql, new MySqlParameter[] { DBUtils.GetDBParameter("?mainDb", MySqlDbType.VarChar, GV.gv.IMA_MainDBName) });
             return dsCompanies;
         }
 
