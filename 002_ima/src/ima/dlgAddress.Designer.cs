@@ -948,6 +948,7 @@ namespace ima
 			// 
 			this.dbgAddressZone.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dbgAddressZone.Name = "dbgAddressZone";
+			this.dbgAddressZone.GridSettings = this.grs;
 			// 
 			// pZoneButtons
 			// 
@@ -1226,6 +1227,7 @@ namespace ima
 			// 
 			this.cafc5249c88fd88632f3e9e15c940e0ed.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.cafc5249c88fd88632f3e9e15c940e0ed.Name = "cafc5249c88fd88632f3e9e15c940e0ed";
+			this.cafc5249c88fd88632f3e9e15c940e0ed.GridSettings = this.grs;
 			// 
 			// ccc490ced1bbdcab2a2f3046f83d40c16
 			// 

@@ -373,6 +373,7 @@ namespace ima
 			this.pPanel2.Name = "pPanel2";
 			this.pPanel3.Name = "pPanel3";
 			this.grdItems.Name = "grdItems";
+			this.grdItems.GridSettings = this.grs;
 			this.pPanel4.Name = "pPanel4";
 			this.pToolButton1.Name = "pToolButton1";
 			this.pToolButton1.Text = "pToolButton1";
@@ -447,6 +448,7 @@ namespace ima
 			this.pPanel14.Name = "pPanel14";
 			this.pPanel15.Name = "pPanel15";
 			this.grdData.Name = "grdData";
+			this.grdData.GridSettings = this.grs;
 			this.pPanel16.Name = "pPanel16";
 			this.pToolButton13.Name = "pToolButton13";
 			this.pToolButton13.Text = "pToolButton13";
@@ -459,6 +461,7 @@ namespace ima
 			this.pPanel17.Name = "pPanel17";
 			this.pPanel18.Name = "pPanel18";
 			this.grdPayments.Name = "grdPayments";
+			this.grdPayments.GridSettings = this.grs;
 			this.pPanel19.Name = "pPanel19";
 			this.pToolButton17.Name = "pToolButton17";
 			this.pToolButton17.Text = "pToolButton17";
@@ -469,6 +472,7 @@ namespace ima
 			this.pToolButton20.Name = "pToolButton20";
 			this.pToolButton20.Text = "pToolButton20";
 			this.grdAddresses.Name = "grdAddresses";
+			this.grdAddresses.GridSettings = this.grs;
 			this.tbContractNumberContract.Name = "tbContractNumberContract";
 			this.pLabel15.Name = "pLabel15";
 			this.pLabel15.Text = "pLabel15";
@@ -497,6 +501,7 @@ namespace ima
 			this.pSplitter2.Name = "pSplitter2";
 			this.pPanel26.Name = "pPanel26";
 			this.grdServiceDates.Name = "grdServiceDates";
+			this.grdServiceDates.GridSettings = this.grs;
 			this.pPanel27.Name = "pPanel27";
 			this.pToolButton21.Name = "pToolButton21";
 			this.pToolButton21.Text = "pToolButton21";
@@ -541,6 +546,7 @@ namespace ima
 			this.pPanel31.Name = "pPanel31";
 			this.pPanel32.Name = "pPanel32";
 			this.grdTransport.Name = "grdTransport";
+			this.grdTransport.GridSettings = this.grs;
 			this.pPanel33.Name = "pPanel33";
 			this.pToolButton25.Name = "pToolButton25";
 			this.pToolButton25.Text = "pToolButton25";
@@ -557,6 +563,7 @@ namespace ima
 			this.pPanel36.Name = "pPanel36";
 			this.pPanel37.Name = "pPanel37";
 			this.grdMeetings.Name = "grdMeetings";
+			this.grdMeetings.GridSettings = this.grs;
 			this.pPanel38.Name = "pPanel38";
 			this.pToolButton29.Name = "pToolButton29";
 			this.pToolButton29.Text = "pToolButton29";
@@ -573,6 +580,7 @@ namespace ima
 			this.pPanel41.Name = "pPanel41";
 			this.pPanel42.Name = "pPanel42";
 			this.grdStatusChanges.Name = "grdStatusChanges";
+			this.grdStatusChanges.GridSettings = this.grs;
 			this.pPanel43.Name = "pPanel43";
 			this.pToolButton33.Name = "pToolButton33";
 			this.pToolButton33.Text = "pToolButton33";
@@ -589,6 +597,7 @@ namespace ima
 			this.pPanel46.Name = "pPanel46";
 			this.pPanel47.Name = "pPanel47";
 			this.grdContractItemsSoldBonus.Name = "grdContractItemsSoldBonus";
+			this.grdContractItemsSoldBonus.GridSettings = this.grs;
 			this.pPanel48.Name = "pPanel48";
 			this.pToolButton37.Name = "pToolButton37";
 			this.pToolButton37.Text = "pToolButton37";
@@ -606,6 +615,7 @@ namespace ima
 			this.pPanel51.Name = "pPanel51";
 			this.pPanel52.Name = "pPanel52";
 			this.grdContractItemsBonus.Name = "grdContractItemsBonus";
+			this.grdContractItemsBonus.GridSettings = this.grs;
 			this.pPanel53.Name = "pPanel53";
 			this.pToolButton41.Name = "pToolButton41";
 			this.pToolButton41.Text = "pToolButton41";

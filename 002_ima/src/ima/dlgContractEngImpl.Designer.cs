@@ -353,6 +353,7 @@ namespace ima
             // grdRequiredOperations
             // 
             this.grdRequiredOperations.Name = "grdRequiredOperations";
+            this.grdRequiredOperations.GridSettings = this.grs;
             this.grdRequiredOperations.Location = new System.Drawing.Point(8, 134);
             this.grdRequiredOperations.Size = new System.Drawing.Size(400, 160);
             this.tpSubject.Controls.Add(this.grdRequiredOperations);
@@ -546,6 +547,7 @@ namespace ima
             // grdWorkItems
             // 
             this.grdWorkItems.Name = "grdWorkItems";
+            this.grdWorkItems.GridSettings = this.grs;
             this.grdWorkItems.Location = new System.Drawing.Point(8, 134);
             this.grdWorkItems.Size = new System.Drawing.Size(400, 160);
             this.tpServices.Controls.Add(this.grdWorkItems);
@@ -695,6 +697,7 @@ namespace ima
             // grdAddresses
             // 
             this.grdAddresses.Name = "grdAddresses";
+            this.grdAddresses.GridSettings = this.grs;
             this.grdAddresses.Location = new System.Drawing.Point(8, 288);
             this.grdAddresses.Size = new System.Drawing.Size(400, 160);
             this.tpAdresseAddress.Controls.Add(this.grdAddresses);
@@ -769,6 +772,7 @@ namespace ima
             // grdPartnerContacts
             // 
             this.grdPartnerContacts.Name = "grdPartnerContacts";
+            this.grdPartnerContacts.GridSettings = this.grs;
             this.grdPartnerContacts.Location = new System.Drawing.Point(428, 8);
             this.grdPartnerContacts.Size = new System.Drawing.Size(400, 160);
             this.tpPartnerContacts.Controls.Add(this.grdPartnerContacts);
@@ -830,6 +834,7 @@ namespace ima
             // grdOwnContacts
             // 
             this.grdOwnContacts.Name = "grdOwnContacts";
+            this.grdOwnContacts.GridSettings = this.grs;
             this.grdOwnContacts.Location = new System.Drawing.Point(8, 260);
             this.grdOwnContacts.Size = new System.Drawing.Size(400, 160);
             this.tpOwnContacts.Controls.Add(this.grdOwnContacts);
@@ -941,6 +946,7 @@ namespace ima
             // grdDeadlines
             // 
             this.grdDeadlines.Name = "grdDeadlines";
+            this.grdDeadlines.GridSettings = this.grs;
             this.grdDeadlines.Location = new System.Drawing.Point(428, 8);
             this.grdDeadlines.Size = new System.Drawing.Size(400, 160);
             this.tpDeadLine.Controls.Add(this.grdDeadlines);
@@ -1270,6 +1276,7 @@ namespace ima
             // gridView1
             // 
             this.gridView1.Name = "gridView1";
+            this.gridView1.GridSettings = this.grs;
             this.gridView1.Location = new System.Drawing.Point(8, 8);
             this.gridView1.Size = new System.Drawing.Size(400, 160);
             this.tpComponents.Controls.Add(this.gridView1);
@@ -1319,6 +1326,7 @@ namespace ima
             // ggItemComponents
             // 
             this.ggItemComponents.Name = "ggItemComponents";
+            this.ggItemComponents.GridSettings = this.grs;
             this.ggItemComponents.Location = new System.Drawing.Point(8, 314);
             this.ggItemComponents.Size = new System.Drawing.Size(400, 160);
             this.tpComponents.Controls.Add(this.ggItemComponents);
@@ -1326,6 +1334,7 @@ namespace ima
             // gridView2
             // 
             this.gridView2.Name = "gridView2";
+            this.gridView2.GridSettings = this.grs;
             this.gridView2.Location = new System.Drawing.Point(8, 8);
             this.gridView2.Size = new System.Drawing.Size(400, 160);
             this.tpPaperwork.Controls.Add(this.gridView2);
@@ -1375,6 +1384,7 @@ namespace ima
             // ggItemPaper1
             // 
             this.ggItemPaper1.Name = "ggItemPaper1";
+            this.ggItemPaper1.GridSettings = this.grs;
             this.ggItemPaper1.Location = new System.Drawing.Point(8, 314);
             this.ggItemPaper1.Size = new System.Drawing.Size(400, 160);
             this.tpPaperwork.Controls.Add(this.ggItemPaper1);
@@ -1382,6 +1392,7 @@ namespace ima
             // ggItemPaper2
             // 
             this.ggItemPaper2.Name = "ggItemPaper2";
+            this.ggItemPaper2.GridSettings = this.grs;
             this.ggItemPaper2.Location = new System.Drawing.Point(428, 8);
             this.ggItemPaper2.Size = new System.Drawing.Size(400, 160);
             this.tpPaperwork.Controls.Add(this.ggItemPaper2);

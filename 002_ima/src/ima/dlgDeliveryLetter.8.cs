@@ -850,6 +850,7 @@ namespace ima
             // 
             this.dataGridViewItems.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewItems.Name = "dataGridViewItems";
+            this.dataGridViewItems.GridSettings = this.grs;
             // 
             // toolStrip1
             // 

@@ -849,6 +849,7 @@ namespace ima
             //
             this.c4bdf660ff2053b2df3fe8ab78fb03d7b.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c4bdf660ff2053b2df3fe8ab78fb03d7b.Name = "c4bdf660ff2053b2df3fe8ab78fb03d7b";
+            this.c4bdf660ff2053b2df3fe8ab78fb03d7b.GridSettings = this.grs;
             this.c4bdf660ff2053b2df3fe8ab78fb03d7b.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.PartnerLinkGrid_CellDoubleClick);
             //
             // tabPageRawMaterials
@@ -879,6 +880,7 @@ namespace ima
             //
             this.c2128121f62cb2c54cd61845da6e56584.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c2128121f62cb2c54cd61845da6e56584.Name = "c2128121f62cb2c54cd61845da6e56584";
+            this.c2128121f62cb2c54cd61845da6e56584.GridSettings = this.grs;
             //
             // tabPageIndividualPrices
             //
@@ -914,6 +916,7 @@ namespace ima
             //
             this.c562af13c4d3ae1169d60df1d1bc2ca3f.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c562af13c4d3ae1169d60df1d1bc2ca3f.Name = "c562af13c4d3ae1169d60df1d1bc2ca3f";
+            this.c562af13c4d3ae1169d60df1d1bc2ca3f.GridSettings = this.grs;
             //
             // tabPageExtraUnits
             //
@@ -940,6 +943,7 @@ namespace ima
             //
             this.c6f6c0a80c17512d8a9ee05cbaf93eb7b.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c6f6c0a80c17512d8a9ee05cbaf93eb7b.Name = "c6f6c0a80c17512d8a9ee05cbaf93eb7b";
+            this.c6f6c0a80c17512d8a9ee05cbaf93eb7b.GridSettings = this.grs;
             //
             // c2d5191f34248d4494d123df71d804199
             //
@@ -954,6 +958,7 @@ namespace ima
             this.c10477cdb3a5534b376dd469833a22afb.Dock = System.Windows.Forms.DockStyle.Top;
             this.c10477cdb3a5534b376dd469833a22afb.Size = new System.Drawing.Size(500, 180);
             this.c10477cdb3a5534b376dd469833a22afb.Name = "c10477cdb3a5534b376dd469833a22afb";
+            this.c10477cdb3a5534b376dd469833a22afb.GridSettings = this.grs;
             //
             // toolPartnerPricingGr
             //
@@ -976,6 +981,7 @@ namespace ima
             //
             this.c52949306991072f8600a145771d22e23.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c52949306991072f8600a145771d22e23.Name = "c52949306991072f8600a145771d22e23";
+            this.c52949306991072f8600a145771d22e23.GridSettings = this.grs;
             //
             // tabPageDetails
             //
@@ -1005,12 +1011,14 @@ namespace ima
             this.UQuarantineP.Dock = System.Windows.Forms.DockStyle.Top;
             this.UQuarantineP.Size = new System.Drawing.Size(500, 120);
             this.UQuarantineP.Name = "UQuarantineP";
+            this.UQuarantineP.GridSettings = this.grs;
             //
             // UContaminantsP
             //
             this.UContaminantsP.Dock = System.Windows.Forms.DockStyle.Top;
             this.UContaminantsP.Size = new System.Drawing.Size(500, 120);
             this.UContaminantsP.Name = "UContaminantsP";
+            this.UContaminantsP.GridSettings = this.grs;
             //
             // toolTestSize
             //
@@ -1022,6 +1030,7 @@ namespace ima
             this.UFormulaP.Dock = System.Windows.Forms.DockStyle.Top;
             this.UFormulaP.Size = new System.Drawing.Size(500, 120);
             this.UFormulaP.Name = "UFormulaP";
+            this.UFormulaP.GridSettings = this.grs;
             //
             // toolFormulation
             //
@@ -1033,6 +1042,7 @@ namespace ima
             this.dgvPhaseOutP.Dock = System.Windows.Forms.DockStyle.Top;
             this.dgvPhaseOutP.Size = new System.Drawing.Size(500, 120);
             this.dgvPhaseOutP.Name = "dgvPhaseOutP";
+            this.dgvPhaseOutP.GridSettings = this.grs;
             //
             // toolBarIndividualPrice
             //
@@ -1044,6 +1054,7 @@ namespace ima
             this.dgvStoragePlacesQuantyP.Dock = System.Windows.Forms.DockStyle.Top;
             this.dgvStoragePlacesQuantyP.Size = new System.Drawing.Size(500, 120);
             this.dgvStoragePlacesQuantyP.Name = "dgvStoragePlacesQuantyP";
+            this.dgvStoragePlacesQuantyP.GridSettings = this.grs;
             //
             // toolBarNew
             //
@@ -1055,6 +1066,7 @@ namespace ima
             this.dgvIndividualPricesP.Dock = System.Windows.Forms.DockStyle.Top;
             this.dgvIndividualPricesP.Size = new System.Drawing.Size(500, 120);
             this.dgvIndividualPricesP.Name = "dgvIndividualPricesP";
+            this.dgvIndividualPricesP.GridSettings = this.grs;
             //
             // btnStandardInfo
             //

@@ -199,6 +199,7 @@ namespace ima
             this.dgBanks.AllowUserToDeleteRows = false;
             this.dgBanks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgBanks.Name = "dgBanks";
+            this.dgBanks.GridSettings = this.grs;
             this.dgBanks.ReadOnly = true;
             this.dgBanks.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgBanks.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgBanks_CellDoubleClick);

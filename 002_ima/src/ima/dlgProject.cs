@@ -621,6 +621,7 @@ namespace ima
             this.pnlDatesGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlDates.Controls.Add(this.pnlDatesGrid);
             this.dbgDates.Name = "dbgDates";
+            this.dbgDates.GridSettings = this.grs;
             this.dbgDates.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlDatesGrid.Controls.Add(this.dbgDates);
             this.pnlDatesTop.Name = "pnlDatesTop";
@@ -668,6 +669,7 @@ namespace ima
             this.pnlAssignedGridInner.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlAssignedGrid.Controls.Add(this.pnlAssignedGridInner);
             this.dbgAssigned.Name = "dbgAssigned";
+            this.dbgAssigned.GridSettings = this.grs;
             this.dbgAssigned.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlAssignedGridInner.Controls.Add(this.dbgAssigned);
             this.pnlAssignedButtons.Name = "pnlAssignedButtons";
@@ -737,6 +739,7 @@ namespace ima
             this.pnlEventDetailsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlEventDetails.Controls.Add(this.pnlEventDetailsGrid);
             this.dbgDatesEvent.Name = "dbgDatesEvent";
+            this.dbgDatesEvent.GridSettings = this.grs;
             this.dbgDatesEvent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlEventDetailsGrid.Controls.Add(this.dbgDatesEvent);
             this.pnlEventDetailsTop.Name = "pnlEventDetailsTop";
@@ -765,6 +768,7 @@ namespace ima
             this.pnlIntervalsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlIntervals.Controls.Add(this.pnlIntervalsGrid);
             this.dbgrAddInterval.Name = "dbgrAddInterval";
+            this.dbgrAddInterval.GridSettings = this.grs;
             this.dbgrAddInterval.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlIntervalsGrid.Controls.Add(this.dbgrAddInterval);
             this.splIntervals.Name = "splIntervals";
@@ -774,6 +778,7 @@ namespace ima
             this.pnlIntervalsBottom.Height = 120;
             this.pnlIntervals.Controls.Add(this.pnlIntervalsBottom);
             this.dbgIntervalDetails.Name = "dbgIntervalDetails";
+            this.dbgIntervalDetails.GridSettings = this.grs;
             this.dbgIntervalDetails.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlIntervalsBottom.Controls.Add(this.dbgIntervalDetails);
             this.tabIntervals_label.Name = "tabIntervals_label";

@@ -497,6 +497,7 @@ namespace ima
             this.SuspendLayout();
             // the vehicles: the amount is booked to the selected one
             this.c4a319eedaa8bde8df4043dbfca272a51.Name = "c4a319eedaa8bde8df4043dbfca272a51";
+            this.c4a319eedaa8bde8df4043dbfca272a51.GridSettings = this.grs;
             this.c4a319eedaa8bde8df4043dbfca272a51.Dock = System.Windows.Forms.DockStyle.Top;
             this.c4a319eedaa8bde8df4043dbfca272a51.Height = 150;
             this.c4a319eedaa8bde8df4043dbfca272a51.SelectionChanged += new System.EventHandler(this.c4a319eedaa8bde8df4043dbfca272a51_SelectionChanged);
@@ -545,6 +546,7 @@ namespace ima
             this.tbpTires.Text = Strings.stTabPageTires.Substring(3);
             this.tbcExpenses.Controls.Add(this.tbpTires);
             this.c9cce32bdd6a55ad4c973bd876350e889.Name = "c9cce32bdd6a55ad4c973bd876350e889";
+            this.c9cce32bdd6a55ad4c973bd876350e889.GridSettings = this.grs;
             this.c9cce32bdd6a55ad4c973bd876350e889.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c9cce32bdd6a55ad4c973bd876350e889.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pDBGridViewSpecial_Ima21_CellDoubleClick);
             this.tbpExpenses.Controls.Add(this.c9cce32bdd6a55ad4c973bd876350e889);
@@ -561,6 +563,7 @@ namespace ima
             this.c4b12166f5de734529b8a94fb0fc1ce04.Click += new System.EventHandler(this.pToolButtonDelete4_Click);
             this.tbpExpenses.Controls.Add(this.c4b12166f5de734529b8a94fb0fc1ce04);
             this.c82e135275b0027af95500d1d4f124315.Name = "c82e135275b0027af95500d1d4f124315";
+            this.c82e135275b0027af95500d1d4f124315.GridSettings = this.grs;
             this.c82e135275b0027af95500d1d4f124315.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c82e135275b0027af95500d1d4f124315.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdExpService_CellDoubleClick);
             this.tbpServices.Controls.Add(this.c82e135275b0027af95500d1d4f124315);
@@ -577,6 +580,7 @@ namespace ima
             this.c88760a4278af00f064a755c8d9e32a75.Click += new System.EventHandler(this.ExpenseServiceDelete);
             this.tbpServices.Controls.Add(this.c88760a4278af00f064a755c8d9e32a75);
             this.c0601dca54e4b21312dd217783e4cbc14.Name = "c0601dca54e4b21312dd217783e4cbc14";
+            this.c0601dca54e4b21312dd217783e4cbc14.GridSettings = this.grs;
             this.c0601dca54e4b21312dd217783e4cbc14.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c0601dca54e4b21312dd217783e4cbc14.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pDBGridViewSpecial_Ima22_CellDoubleClick);
             this.tbpOutCar.Controls.Add(this.c0601dca54e4b21312dd217783e4cbc14);
@@ -593,6 +597,7 @@ namespace ima
             this.c45115844e919ddc37e718a998cd570c7.Click += new System.EventHandler(this.pToolButtonDelete3_Click);
             this.tbpOutCar.Controls.Add(this.c45115844e919ddc37e718a998cd570c7);
             this.cf1572b5ac89b1f057362225b41107fc1.Name = "cf1572b5ac89b1f057362225b41107fc1";
+            this.cf1572b5ac89b1f057362225b41107fc1.GridSettings = this.grs;
             this.cf1572b5ac89b1f057362225b41107fc1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbpAssuranceEx.Controls.Add(this.cf1572b5ac89b1f057362225b41107fc1);
             this.cce0ffc1b79fe64aabfc9bb5214b78e84.Name = "cce0ffc1b79fe64aabfc9bb5214b78e84";
@@ -602,6 +607,7 @@ namespace ima
             this.cce0ffc1b79fe64aabfc9bb5214b78e84.Click += new System.EventHandler(this.pToolButton4_Click);
             this.tbpAssuranceEx.Controls.Add(this.cce0ffc1b79fe64aabfc9bb5214b78e84);
             this.c5251bd71d287010b6f64491031d0e556.Name = "c5251bd71d287010b6f64491031d0e556";
+            this.c5251bd71d287010b6f64491031d0e556.GridSettings = this.grs;
             this.c5251bd71d287010b6f64491031d0e556.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbpAssuranceEx.Controls.Add(this.c5251bd71d287010b6f64491031d0e556);
             this.c2b480fc89ea8a792768450361413fad8.Name = "c2b480fc89ea8a792768450361413fad8";
@@ -615,6 +621,7 @@ namespace ima
             this.cd01d69f35a7c73c7906c4d4757f1538f.Enabled = false;
             this.tbpAssuranceEx.Controls.Add(this.cd01d69f35a7c73c7906c4d4757f1538f);
             this.c6c94ae12de2f1d03005dce0a75d96e33.Name = "c6c94ae12de2f1d03005dce0a75d96e33";
+            this.c6c94ae12de2f1d03005dce0a75d96e33.GridSettings = this.grs;
             this.c6c94ae12de2f1d03005dce0a75d96e33.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbpInspectionsEx.Controls.Add(this.c6c94ae12de2f1d03005dce0a75d96e33);
             this.ca26e9ab21ced6a19f4d98fa3c8ced580.Name = "ca26e9ab21ced6a19f4d98fa3c8ced580";
@@ -630,6 +637,7 @@ namespace ima
             this.c19c5ffb01fd395d61d290cbf9805b4d1.Click += new System.EventHandler(this.AssuranceDelete);
             this.tbpInspectionsEx.Controls.Add(this.c19c5ffb01fd395d61d290cbf9805b4d1);
             this.cd3648c95de149fc68f1beca81c53c48a.Name = "cd3648c95de149fc68f1beca81c53c48a";
+            this.cd3648c95de149fc68f1beca81c53c48a.GridSettings = this.grs;
             this.cd3648c95de149fc68f1beca81c53c48a.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cd3648c95de149fc68f1beca81c53c48a.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdPackage_CellDoubleClick);
             this.tbpServiceEx.Controls.Add(this.cd3648c95de149fc68f1beca81c53c48a);

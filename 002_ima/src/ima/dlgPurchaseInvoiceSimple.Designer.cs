@@ -1239,6 +1239,7 @@ namespace ima
             this.lbReason.Name = "lbReason";
             this.mtbReason.Name = "mtbReason";
             this.dgridInvDeliveryNotes.Name = "dgridInvDeliveryNotes";
+            this.dgridInvDeliveryNotes.GridSettings = this.grs;
             this.dgridInvDeliveryNotes.Size = new System.Drawing.Size(860, 200);
             this.pnNoSeries.Name = "pnNoSeries";
             this.pnLineNoSeries.Name = "pnLineNoSeries";
@@ -1249,6 +1250,7 @@ namespace ima
             this.panel4.Name = "panel4";
             this.pnInvoiceDNote.Name = "pnInvoiceDNote";
             this.dgridInfo.Name = "dgridInfo";
+            this.dgridInfo.GridSettings = this.grs;
             this.dgridInfo.Size = new System.Drawing.Size(860, 200);
             this.ckHasDN.Name = "ckHasDN";
             this.pnGridAndInfo.Name = "pnGridAndInfo";
@@ -1296,12 +1298,14 @@ namespace ima
             this.comboHeaderType.Name = "comboHeaderType";
             this.cmbSupplier.Name = "cmbSupplier";
             this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.GridSettings = this.grs;
             this.dataGridView1.Size = new System.Drawing.Size(860, 200);
             this.cmbxSpendPlace.Name = "cmbxSpendPlace";
             this.cmbxWorkNumber.Name = "cmbxWorkNumber";
             this.textInvoiceDiscount.Name = "textInvoiceDiscount";
             this.textTotalAmount.Name = "textTotalAmount";
             this.c10477cdb3a5534b376dd469833a22afb.Name = "c10477cdb3a5534b376dd469833a22afb";
+            this.c10477cdb3a5534b376dd469833a22afb.GridSettings = this.grs;
             this.c10477cdb3a5534b376dd469833a22afb.Size = new System.Drawing.Size(860, 200);
             this.c5056395f5b7ade3b608fdea5a31215ed.Name = "c5056395f5b7ade3b608fdea5a31215ed";
             this.c47329b231562c804db2a19124349addb.Name = "c47329b231562c804db2a19124349addb";
@@ -1341,6 +1345,7 @@ namespace ima
             this.cbAddrDelAddress.Name = "cbAddrDelAddress";
             this.cb3690421d2c531b5adc687b7fe286409.Name = "cb3690421d2c531b5adc687b7fe286409";
             this.caee7bcb01d54f4f962cc5e3bc04a32f4.Name = "caee7bcb01d54f4f962cc5e3bc04a32f4";
+            this.caee7bcb01d54f4f962cc5e3bc04a32f4.GridSettings = this.grs;
             this.caee7bcb01d54f4f962cc5e3bc04a32f4.Size = new System.Drawing.Size(860, 200);
             this.c335f81ab5574450201a4d745aae7b52b.Name = "c335f81ab5574450201a4d745aae7b52b";
             this.txtVAT100Amount.Name = "txtVAT100Amount";

@@ -544,6 +544,7 @@ namespace ima
       this.dgvSales.DefaultCellStyle = dataGridViewCellStyle2;
       this.dgvSales.DisplayBlobRectangle = true;
       this.dgvSales.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.dgvSales.GridSettings = pComponents.pDBGridViewSpecial_Ima2.enGridSettings.Rows_PreSelected;
       this.dgvSales.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("ca9a157489c5c1a5f0067f26ee7eeffac.HiddenFields")));
       this.dgvSales.HideFieldsSetAsHidden = true;
       this.dgvSales.Language = null;
@@ -653,6 +654,7 @@ namespace ima
       this.dgvComponents.DefaultCellStyle = dataGridViewCellStyle4;
       this.dgvComponents.DisplayBlobRectangle = true;
       this.dgvComponents.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.dgvComponents.GridSettings = pComponents.pDBGridViewSpecial_Ima2.enGridSettings.Rows_PreSelected;
       this.dgvComponents.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("c6a6000f3c45dac8c60165d9d0562c4d6.HiddenFields")));
       this.dgvComponents.HideFieldsSetAsHidden = true;
       this.dgvComponents.Language = null;
@@ -735,6 +737,7 @@ namespace ima
       this.dgvContractions.DefaultCellStyle = dataGridViewCellStyle6;
       this.dgvContractions.DisplayBlobRectangle = true;
       this.dgvContractions.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.dgvContractions.GridSettings = pComponents.pDBGridViewSpecial_Ima2.enGridSettings.Rows_PreSelected;
       this.dgvContractions.HiddenFields = ((System.Collections.Specialized.StringCollection)(resources.GetObject("cc60fcf3432e4e33da2882d5f2161db58.HiddenFields")));
       this.dgvContractions.HideFieldsSetAsHidden = true;
       this.dgvContractions.Language = null;

@@ -55,6 +55,7 @@ namespace ima
             this.grd.Dock = DockStyle.Fill;
             this.grd.MultiSelect = false;
             this.grd.Name = "grd";
+            this.grd.GridSettings = this.grs;
             this.grd.ReadOnly = true;
             this.grd.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.grd.TabIndex = 1;

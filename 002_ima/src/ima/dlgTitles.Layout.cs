@@ -136,6 +136,7 @@ namespace ima
             this.pCheckBox1.Location = new System.Drawing.Point(8, 196);
             this.pCheckBox1.Size = new System.Drawing.Size(220, 22);
             this.grdSalesPages.Name = "grdSalesPages";
+            this.grdSalesPages.GridSettings = this.grs;
             this.grdSalesPages.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlSalesPages.Name = "pnlSalesPages";
             this.pnlSalesPages.Dock = System.Windows.Forms.DockStyle.Top;
@@ -238,6 +239,7 @@ namespace ima
             this.tabLabels.UseVisualStyleBackColor = true;
             this.tabLabels.Text = "Labels";
             this.grdLabels.Name = "grdLabels";
+            this.grdLabels.GridSettings = this.grs;
             this.grdLabels.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlLabels.Name = "pnlLabels";
             this.pnlLabels.Dock = System.Windows.Forms.DockStyle.Top;
@@ -329,6 +331,7 @@ namespace ima
             this.tsbFile4.Text = "tsbFile4";
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.grdFiles.Name = "grdFiles";
+            this.grdFiles.GridSettings = this.grs;
             this.grdFiles.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblFiles.Name = "lblFiles";
             this.lblFiles.Location = new System.Drawing.Point(8, 14);

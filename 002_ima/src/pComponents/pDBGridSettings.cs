@@ -47,6 +47,8 @@ namespace pComponents {
       }
         #endregion
 
+        public static implicit operator pDBGridSettings(pDBGridViewSpecial_Ima2.enGridSettings settings) { return new pDBGridSettings(); }
+
       #region Properties
         
         [Description("Specifies the Background Color"), Category("_Special")]

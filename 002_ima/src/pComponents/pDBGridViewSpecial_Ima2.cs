@@ -22,6 +22,9 @@ namespace pComponents
             base.OnCellFormatting(e);
         }
 
+        /// <summary>A look that a designer gives the grid by name; it converts to a pDBGridSettings.</summary>
+        public enum enGridSettings { Rows_PreSelected }
+
         /// <summary>The designer's initialization calls, callable on the grid itself.</summary>
         public void BeginInit() { ((System.ComponentModel.ISupportInitialize)this).BeginInit(); }
         public void EndInit() { ((System.ComponentModel.ISupportInitialize)this).EndInit(); }

@@ -89,6 +89,7 @@ namespace ima.SalesAndPurchase
             this.grd.Dock = DockStyle.Fill;
             this.grd.MultiSelect = true;
             this.grd.Name = "grd";
+            this.grd.GridSettings = this.grs;
             this.grd.ReadOnly = true;
             this.grd.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.grd.TabIndex = 1;

@@ -407,6 +407,7 @@ namespace ima.MasterData.CompanySpecific
             this.dgvContact.Location = new System.Drawing.Point(6, 876);
             this.dgvContact.Size = new System.Drawing.Size(418, 120);
             this.dgvContact.Name = "dgvContact";
+            this.dgvContact.GridSettings = this.grs;
             this.dgvContact.TabIndex = 63;
             // toolStrip_Address with dgvAddress below it
             this.toolStrip_Address.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
@@ -435,6 +436,7 @@ namespace ima.MasterData.CompanySpecific
             this.dgvAddress.Location = new System.Drawing.Point(6, 1029);
             this.dgvAddress.Size = new System.Drawing.Size(418, 120);
             this.dgvAddress.Name = "dgvAddress";
+            this.dgvAddress.GridSettings = this.grs;
             this.dgvAddress.TabIndex = 64;
             // the VAT numbers and the tax mapping (their edit buttons stand on toolStrip_Main)
             this.c2906a01d24e4451e20848fb1828e82fa.AllowUserToAddRows = false;
@@ -445,6 +447,7 @@ namespace ima.MasterData.CompanySpecific
             this.c2906a01d24e4451e20848fb1828e82fa.Location = new System.Drawing.Point(6, 1155);
             this.c2906a01d24e4451e20848fb1828e82fa.Size = new System.Drawing.Size(418, 120);
             this.c2906a01d24e4451e20848fb1828e82fa.Name = "c2906a01d24e4451e20848fb1828e82fa";
+            this.c2906a01d24e4451e20848fb1828e82fa.GridSettings = this.grs;
             this.c2906a01d24e4451e20848fb1828e82fa.TabIndex = 65;
             this.cbba140231c17777b13427c6f557172b9.AllowUserToAddRows = false;
             this.cbba140231c17777b13427c6f557172b9.AllowUserToDeleteRows = false;
@@ -454,6 +457,7 @@ namespace ima.MasterData.CompanySpecific
             this.cbba140231c17777b13427c6f557172b9.Location = new System.Drawing.Point(6, 1281);
             this.cbba140231c17777b13427c6f557172b9.Size = new System.Drawing.Size(418, 120);
             this.cbba140231c17777b13427c6f557172b9.Name = "cbba140231c17777b13427c6f557172b9";
+            this.cbba140231c17777b13427c6f557172b9.GridSettings = this.grs;
             this.cbba140231c17777b13427c6f557172b9.TabIndex = 66;
             // panel_Partner
             this.panel_Partner.AutoScroll = true;

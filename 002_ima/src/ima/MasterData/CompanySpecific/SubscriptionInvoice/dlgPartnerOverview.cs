@@ -121,6 +121,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             this.grd.AllowUserToDeleteRows = false;
             this.grd.Dock = DockStyle.Fill;
             this.grd.Name = "grd";
+            this.grd.GridSettings = this.grs;
             this.grd.ReadOnly = true;
             this.grd.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.grd.TabIndex = 0;
