@@ -349,6 +349,7 @@ namespace ima
             this.pCollapsePanel3.Name = "pCollapsePanel3";
             this.grdPartner_Contact.Location = new System.Drawing.Point(612, 194);
             this.grdPartner_Contact.Name = "grdPartner_Contact";
+            this.grdPartner_Contact.GridSettings = this.grs;
             this.pPanel7.Location = new System.Drawing.Point(12, 220);
             this.pPanel7.Name = "pPanel7";
             this.pPanel8.Location = new System.Drawing.Point(212, 220);
@@ -475,6 +476,7 @@ namespace ima
             this.pLabel29.Name = "pLabel29";
             this.grdPartnerForeignContacts.Location = new System.Drawing.Point(412, 610);
             this.grdPartnerForeignContacts.Name = "grdPartnerForeignContacts";
+            this.grdPartnerForeignContacts.GridSettings = this.grs;
             this.pToolStrip1.Location = new System.Drawing.Point(612, 610);
             this.pToolStrip1.Name = "pToolStrip1";
             this.pLabel30.Location = new System.Drawing.Point(12, 636);
@@ -489,6 +491,7 @@ namespace ima
             this.pPanel14.Name = "pPanel14";
             this.grdDocumentType.Location = new System.Drawing.Point(212, 662);
             this.grdDocumentType.Name = "grdDocumentType";
+            this.grdDocumentType.GridSettings = this.grs;
             this.toolStripMain.Location = new System.Drawing.Point(412, 662);
             this.toolStripMain.Name = "toolStripMain";
             this.pLabel33.Location = new System.Drawing.Point(612, 662);
@@ -497,16 +500,19 @@ namespace ima
             this.pTableLayoutPanel4.Name = "pTableLayoutPanel4";
             this.grdDiscountGroup.Location = new System.Drawing.Point(212, 688);
             this.grdDiscountGroup.Name = "grdDiscountGroup";
+            this.grdDiscountGroup.GridSettings = this.grs;
             this.toolStripDiscountGroup.Location = new System.Drawing.Point(412, 688);
             this.toolStripDiscountGroup.Name = "toolStripDiscountGroup";
             this.toolStripPermitsForWork.Location = new System.Drawing.Point(612, 688);
             this.toolStripPermitsForWork.Name = "toolStripPermitsForWork";
             this.grdPartnerPermitsForWork.Location = new System.Drawing.Point(12, 714);
             this.grdPartnerPermitsForWork.Name = "grdPartnerPermitsForWork";
+            this.grdPartnerPermitsForWork.GridSettings = this.grs;
             this.pLabel34.Location = new System.Drawing.Point(212, 714);
             this.pLabel34.Name = "pLabel34";
             this.grdPartnerAccountID.Location = new System.Drawing.Point(412, 714);
             this.grdPartnerAccountID.Name = "grdPartnerAccountID";
+            this.grdPartnerAccountID.GridSettings = this.grs;
             this.toolStripPartnerAccountID.Location = new System.Drawing.Point(612, 714);
             this.toolStripPartnerAccountID.Name = "toolStripPartnerAccountID";
             this.ucPartnerContacts1.Location = new System.Drawing.Point(12, 740);
@@ -515,6 +521,7 @@ namespace ima
             this.pPanel15.Name = "pPanel15";
             this.grdPartner_Administrator.Location = new System.Drawing.Point(412, 740);
             this.grdPartner_Administrator.Name = "grdPartner_Administrator";
+            this.grdPartner_Administrator.GridSettings = this.grs;
             this.toolStripPartner_Administrator.Location = new System.Drawing.Point(612, 740);
             this.toolStripPartner_Administrator.Name = "toolStripPartner_Administrator";
             this.pCheckBox6.Location = new System.Drawing.Point(12, 766);
@@ -581,6 +588,7 @@ namespace ima
             this.pLabel48.Name = "pLabel48";
             this.grdPartnerVacation.Location = new System.Drawing.Point(612, 948);
             this.grdPartnerVacation.Name = "grdPartnerVacation";
+            this.grdPartnerVacation.GridSettings = this.grs;
             this.toolStripPartnerVacation.Location = new System.Drawing.Point(12, 974);
             this.toolStripPartnerVacation.Name = "toolStripPartnerVacation";
             this.pLabel49.Location = new System.Drawing.Point(212, 974);
@@ -611,6 +619,7 @@ namespace ima
             this.pPanel17.Name = "pPanel17";
             this.grdPartnerInd.Location = new System.Drawing.Point(412, 1052);
             this.grdPartnerInd.Name = "grdPartnerInd";
+            this.grdPartnerInd.GridSettings = this.grs;
             this.pPanel18.Location = new System.Drawing.Point(612, 1052);
             this.pPanel18.Name = "pPanel18";
             this.pLabel52.Location = new System.Drawing.Point(12, 1078);
@@ -619,6 +628,7 @@ namespace ima
             this.pPanel19.Name = "pPanel19";
             this.grdPartnerDogovorInd.Location = new System.Drawing.Point(412, 1078);
             this.grdPartnerDogovorInd.Name = "grdPartnerDogovorInd";
+            this.grdPartnerDogovorInd.GridSettings = this.grs;
             this.pPanel20.Location = new System.Drawing.Point(612, 1078);
             this.pPanel20.Name = "pPanel20";
             this.tsDogovorInd.Location = new System.Drawing.Point(12, 1104);
@@ -653,6 +663,7 @@ namespace ima
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.pDBGridViewSpecial_Ima23.Location = new System.Drawing.Point(612, 1182);
             this.pDBGridViewSpecial_Ima23.Name = "pDBGridViewSpecial_Ima23";
+            this.pDBGridViewSpecial_Ima23.GridSettings = this.grs;
             this.checkBox2.Location = new System.Drawing.Point(12, 1208);
             this.checkBox2.Name = "checkBox2";
             this.Edit1.Location = new System.Drawing.Point(212, 1208);
