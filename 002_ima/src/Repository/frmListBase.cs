@@ -341,6 +341,7 @@ namespace Repository
             cellStyle.WrapMode = DataGridViewTriState.False;
             this.grData.DefaultCellStyle = cellStyle;
             this.grData.Dock = DockStyle.Fill;
+            this.grData.GridSettings = this.grs;
             this.grData.MultiSelect = false;
             this.grData.Name = "grData";
             this.grData.OrderingColumnDiffColor = true;

@@ -1328,6 +1328,7 @@ namespace ima
             this.flpCashJL.Name = "flpCashJL";
             this.c10477cdb3a5534b376dd469833a22afb.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c10477cdb3a5534b376dd469833a22afb.Name = "c10477cdb3a5534b376dd469833a22afb";
+            this.c10477cdb3a5534b376dd469833a22afb.GridSettings = grsWhite;
             this.c10477cdb3a5534b376dd469833a22afb.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvCashJournalLines_CellPainting);
             this.c10477cdb3a5534b376dd469833a22afb.pBeforeCellPainting += new TBeforeCellPaintingEvent(this.dgvCashJournalLines_CellFormatting_1);
             this.c02762bc347c943986fd973c4092036c0.Click += new System.EventHandler(this.dgvCashJournalLines_ToolClick);

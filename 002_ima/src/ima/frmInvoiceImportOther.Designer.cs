@@ -849,9 +849,11 @@ namespace ima {
             flpImportOther.Controls.Add(chIsPayed);
             gridKapcsoltimpkimenet.Name = "gridKapcsoltimpkimenet";
             gridKapcsoltimpkimenet.Size = new System.Drawing.Size(500, 150);
+            gridKapcsoltimpkimenet.GridSettings = grsWhiteWhite;
             flpImportOther.Controls.Add(gridKapcsoltimpkimenet);
             dbViewSummary.Name = "dbViewSummary";
             dbViewSummary.Size = new System.Drawing.Size(500, 150);
+            dbViewSummary.GridSettings = grsWhiteWhite;
             flpImportOther.Controls.Add(dbViewSummary);
             tbSource.Name = "tbSource";
             flpImportOther.Controls.Add(tbSource);
@@ -863,9 +865,11 @@ namespace ima {
             flpImportOther.Controls.Add(cmbCompanyBankAccounts_Lang2);
             dgvDocuments.Name = "dgvDocuments";
             dgvDocuments.Size = new System.Drawing.Size(500, 150);
+            dgvDocuments.GridSettings = grsWhiteWhite;
             flpImportOther.Controls.Add(dgvDocuments);
             dgvProperties.Name = "dgvProperties";
             dgvProperties.Size = new System.Drawing.Size(500, 150);
+            dgvProperties.GridSettings = grsWhiteWhite;
             flpImportOther.Controls.Add(dgvProperties);
             flpImportOther.AutoSize = true;
             flpImportOther.Dock = System.Windows.Forms.DockStyle.Top;

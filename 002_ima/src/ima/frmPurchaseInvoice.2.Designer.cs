@@ -97,6 +97,7 @@ namespace ima
             this.pnlButtons.Dock = DockStyle.Top;
             this.pnlButtons.Height = 32;
             this.GridLista.Dock = DockStyle.Fill;
+            this.GridLista.GridSettings = this.grs;
             this.Controls.Add(this.GridLista);
             this.Controls.Add(this.pFilter);
             this.Controls.Add(this.pnlButtons);

@@ -146,6 +146,7 @@ namespace ima
             this.gridControl1.Name = "gridControl1";
             this.pnlDetailLines.Name = "pnlDetailLines";
             this.gridControl2.Name = "gridControl2";
+            this.gridControl2.GridSettings = this.grs;
             this.lblPeriod.Name = "lblPeriod";
             this.dtpDateFrom.Name = "dtpDateFrom";
             this.dtpDateTo.Name = "dtpDateTo";
@@ -193,6 +194,7 @@ namespace ima
             this.pnlDetailLines.Height = 200;
             this.ucFilter.Dock = DockStyle.Top;
             this.gridControl1.Dock = DockStyle.Fill;
+            this.gridControl1.GridSettings = this.grs;
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.pnlDetailLines);
             this.Controls.Add(this.gpSendOptions);

@@ -68,10 +68,12 @@ namespace ima
             // grdMain
             // 
             this.grdMain.Name = "grdMain";
+            this.grdMain.GridSettings = this.grsWhite;
             // 
             // grdWarehouse
             // 
             this.grdWarehouse.Name = "grdWarehouse";
+            this.grdWarehouse.GridSettings = this.grsWhite;
             // 
             // pTimer1
             // 
@@ -114,6 +116,7 @@ namespace ima
             // grdCollected
             // 
             this.grdCollected.Name = "grdCollected";
+            this.grdCollected.GridSettings = this.grsWhite;
             // 
             // pToolStrip2
             // 

@@ -641,12 +641,16 @@ namespace ima
 			this.flpSupport.AutoScroll = true;
 			this.flpSupport.Dock = DockStyle.Fill;
 			this.c105acdca3ad99462837d4830fe1f6623.Size = new System.Drawing.Size(500, 150);
+			this.c105acdca3ad99462837d4830fe1f6623.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.c105acdca3ad99462837d4830fe1f6623);
 			this.c2906a01d24e4451e20848fb1828e82fa.Size = new System.Drawing.Size(500, 150);
+			this.c2906a01d24e4451e20848fb1828e82fa.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.c2906a01d24e4451e20848fb1828e82fa);
 			this.c96f0314cc33c21a44137601f6e0a081e.Size = new System.Drawing.Size(500, 150);
+			this.c96f0314cc33c21a44137601f6e0a081e.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.c96f0314cc33c21a44137601f6e0a081e);
 			this.cbba140231c17777b13427c6f557172b9.Size = new System.Drawing.Size(500, 150);
+			this.cbba140231c17777b13427c6f557172b9.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.cbba140231c17777b13427c6f557172b9);
 			this.flpSupport.Controls.Add(this.lblAlertVehFix);
 			this.flpSupport.Controls.Add(this.lblAlertVehInsurance);

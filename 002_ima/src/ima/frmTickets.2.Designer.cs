@@ -1494,11 +1494,13 @@ namespace ima {
             // 
             this.c17a15178d418e4a531535328cfaa3f2c.Dock = System.Windows.Forms.DockStyle.Fill;
             this.c17a15178d418e4a531535328cfaa3f2c.Name = "c17a15178d418e4a531535328cfaa3f2c";
+            this.c17a15178d418e4a531535328cfaa3f2c.GridSettings = grs;
             // 
             // cdda39cb4fc8055f69553a5c7a38639f0
             // 
             this.cdda39cb4fc8055f69553a5c7a38639f0.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cdda39cb4fc8055f69553a5c7a38639f0.Name = "cdda39cb4fc8055f69553a5c7a38639f0";
+            this.cdda39cb4fc8055f69553a5c7a38639f0.GridSettings = grs;
             this.c17a15178d418e4a531535328cfaa3f2c.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridTickets_CellDoubleClick);
             this.c17a15178d418e4a531535328cfaa3f2c.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.gridTickets_CellPainting);
             this.c17a15178d418e4a531535328cfaa3f2c.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridTickets_RowEnter);

@@ -22,6 +22,7 @@ namespace ima
         private ToolStripButton btnEdit;
         private ToolStripButton btnRefresh;
         private pDBGridViewSpecial_Ima2 grd;
+        private pDBGridSettings grs;
 
         public ucUnitOfMeasure()
         {
@@ -29,6 +30,7 @@ namespace ima
             splitter = new Splitter();
             tsMain = new pToolStrip();
             grd = new pDBGridViewSpecial_Ima2();
+            grs = new pDBGridSettings();
             btnNew = new ToolStripButton(pLanguageClass.lngMain.TranslateOneValue("New"), Properties.Resources.document_add, Edit_Click);
             btnEdit = new ToolStripButton(pLanguageClass.lngMain.TranslateOneValue("Edit"), Properties.Resources.Edit_new, Edit_Click);
             btnRefresh = new ToolStripButton(pLanguageClass.lngMain.TranslateOneValue("Refresh"), Properties.Resources.Refresh, delegate { GetUM(grd.CurrentID, ucGroups.currentID()); });
@@ -37,6 +39,7 @@ namespace ima
             ucGroups.Width = 220;
             splitter.Dock = DockStyle.Left;
             grd.Dock = DockStyle.Fill;
+            grd.GridSettings = grs;
             grd.Language = pLanguageClass.lngMain;
             grd.CellDoubleClick += delegate (object s, DataGridViewCellEventArgs e) { if (e.RowIndex > -1 && btnEdit.Enabled) Edit_Click(btnEdit, null); };
             ucGroups.pSelectedGroupChanged += delegate (int groupID) { GetUM(-1, groupID); };
