@@ -1658,3 +1658,8 @@ ALTER TABLE partners ADD COLUMN IF NOT EXISTS partner_type_id VARCHAR(30), ADD C
 -- SymbolGen: the bill's stored and generated number) and the payment partners whose name it shows.
 CREATE TABLE IF NOT EXISTS cpCommon_Payment_StatusLog (ID INT AUTO_INCREMENT PRIMARY KEY, PaymentID INT, Symbol VARCHAR(50), IDStr VARCHAR(50), SymbolGen VARCHAR(50), Status INT DEFAULT 0, Date INT, UserID INT, PartnerID INT);
 CREATE TABLE IF NOT EXISTS cpCommon_Payment_Partners (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255));
+-- frmIncomeExpenseControlling: the business types and document types its filter combos offer, and the payment schedule whose
+-- instalments it sums per document (PAS_ExpDate, the limits TAM_PM_Lim/TAM_CL_Lim: yyyymmdd; TAM_CK_FlowType 0 incomes, 1 expenses).
+CREATE TABLE IF NOT EXISTS tb_MovCausal (MCD_Code INT PRIMARY KEY, MCD_DescCausale VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tb_TipoDoc (tdo_codetipodoc INT PRIMARY KEY, tdo_description VARCHAR(100));
+CREATE TABLE IF NOT EXISTS v_paymentschedule2 (ID INT AUTO_INCREMENT PRIMARY KEY, Numeration_Year INT, Numeration_Type VARCHAR(10), Numeration_Number INT, sto_typedoc VARCHAR(10), sto_linkeddoc VARCHAR(50), StoLinkedId INT, par_idpar INT, MCD_Code INT, tdo_codetipodoc INT, Amount DECIMAL(18,2), AmountOC DECIMAL(18,2), Paid DECIMAL(18,2), PAS_ExpDate INT, TAM_CK_FlowType INT, TAM_CK_Pass INT, TAM_PM_Lim INT, TAM_CL_Lim INT);

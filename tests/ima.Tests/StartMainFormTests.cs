@@ -29,13 +29,14 @@ namespace ima.Tests
         static readonly string[] NotOpening =
         {
             // Their queries or their combos' column names are hidden strings (decoder calls), so the query fails
-            // and the form reads the missing data set.
-            "frmCrmTasks", "frmBankImportBankCard", "frmInvoiceStatistics", "frmInvoiceNoAck", "frmInvoiceImport",
-            "frmInvoiceImportPurchase", "frmShopRenterImport",
-            // Its SQL calls the stored procedures CFindBaseAnagrafica4 and QGetInvoiceList_AllOffices, which no file holds.
+            // and the form reads the missing data set (frmBankImportGeneralCurrency on its timer's first tick).
+            "frmCrmTasks", "frmBankImportBankCard", "frmInvoiceStatistics", "frmInvoiceNoAck",
+            "frmInvoiceImportPurchase", "frmShopRenterImport", "frmBankImportGeneralCurrency",
+            // Its project combo's query is a subquery over another schema's tables (main_anag, vews_baseanagrafica), with
+            // the call of the stored procedure CFindBaseAnagrafica4, which no file holds, passed as its key column.
             "frmInvoiceAnalytics",
-            // Its queries read tb_MovCausal, tb_TipoDoc and v_paymentschedule2, which no file holds, and its grid
-            // reads the columns linkedid and WMM_OrderN, which its query does not select.
+            // Its partner combo reads the columns PAR_IDPAR and PAR_description, which the partner list
+            // (Functions.GetPartnerList) does not have, and its grid reads linkedid and WMM_OrderN, which its query does not select.
             "frmIncomeExpenseControlling",
         };
 
@@ -66,7 +67,8 @@ namespace ima.Tests
                     loadError = null;
                     try
                     {
-                        Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.StartChildForm(name, name); return 0; });
+                        // the timers a form starts as it opens tick once, as when it shows
+                        Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.StartChildForm(name, name); Thread.Sleep(120); Application.DoEvents(); return 0; });
                         if (loadError != null) throw new TargetInvocationException(loadError);
                         if (main.MdiChildren.Length == 0) failed.Add(name + ": nothing opened");
                         foreach (Form child in main.MdiChildren) Dialogs.Paint(child); // as the form is painted once it shows

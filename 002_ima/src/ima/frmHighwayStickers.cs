@@ -591,6 +591,7 @@ namespace ima
       dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
       this.grd4.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle7;
       this.grd4.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+      this.grd4.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn { Name = @"Sticker", DataPropertyName = @"Sticker" });
       dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
       dataGridViewCellStyle8.BackColor = System.Drawing.Color.White;
       dataGridViewCellStyle8.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(0));

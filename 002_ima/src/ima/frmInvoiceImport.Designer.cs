@@ -89,6 +89,9 @@ namespace ima {
 			this.dbgInvoicesPartners = new pComponents.pDBGridViewSpecial_Ima2();
 			this.c07df75b5ce23b41865afe72199fbc133 = new pComponents.pDBGridViewSpecial_Ima2();
 			this.c2cf30b85623ce06d3a29da29a9638428 = new pComponents.pDBGridViewSpecial_Ima2();
+			this.cboSource = new pComponents.pComboBox();
+			this.grdInvoices = new pComponents.pDBGridViewSpecial_Ima2();
+			this.grdInvoiceLines = new pComponents.pDBGridViewSpecial_Ima2();
 			this.flpImport = new System.Windows.Forms.FlowLayoutPanel();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.pOpcionesPanel = new pComponents.pPanel();
@@ -736,6 +739,16 @@ namespace ima {
 			this.c2cf30b85623ce06d3a29da29a9638428.Size = new System.Drawing.Size(500, 150);
 			this.c2cf30b85623ce06d3a29da29a9638428.GridSettings = grsWhiteWhite;
 			this.flpImport.Controls.Add(this.c2cf30b85623ce06d3a29da29a9638428);
+			this.cboSource.Name = "cboSource";
+			this.flpImport.Controls.Add(this.cboSource);
+			this.grdInvoices.Name = "grdInvoices";
+			this.grdInvoices.Size = new System.Drawing.Size(500, 150);
+			this.grdInvoices.GridSettings = grsWhiteWhite;
+			this.flpImport.Controls.Add(this.grdInvoices);
+			this.grdInvoiceLines.Name = "grdInvoiceLines";
+			this.grdInvoiceLines.Size = new System.Drawing.Size(500, 150);
+			this.grdInvoiceLines.GridSettings = grsWhiteWhite;
+			this.flpImport.Controls.Add(this.grdInvoiceLines);
 			this.flpImport.AutoSize = true;
 			this.flpImport.Dock = System.Windows.Forms.DockStyle.Top;
 			this.flpImport.Name = "flpImport";
