@@ -36,17 +36,41 @@ namespace ima.Tests
         }
 
         [Fact]
-        public void BehindTheLicenceFrmMainOpensWithTheUserAndTheCompany()
+        public void BehindTheLicenceFrmMainOpensOnTheUsersDataCatalogOrOnTheOneTheyPickOfTwo()
         {
             Assert.True(LogIn("tester", "geheim", out int messages));
-            GV.gv.SelectedCompanyName = "Testfirma";
-            GV.gv.Company = Functions.GetCompanyInfo();
-            MenuFunctions.GetMenuDataSet_New();
-            using (var main = new frmMain())
+            TakeDataCatalog(0); // the only one: taken without asking
+            Assert.Equal(new object[] { schema, 1, "Testfirma" }, new object[] { GV.gv.DataCatalog_Current, GV.gv.DataCatalogID_Current, GV.gv.SelectedCompanyName });
+
+            // A second catalog of the user's: a database with ima.sql's schema and a company of its own, a test company.
+            string second = schema + "_2";
+            Sql("CREATE DATABASE " + second + " CHARACTER SET utf8mb4");
+            try
             {
-                Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.Show(); return 0; });
-                Assert.Contains("Testfirma GmbH", main.Text);
-                Assert.Equal("Stammdaten", main.Controls.Find("pnlMainButtons", true).Single().Controls.OfType<ucMainMenuButton>().Single().lbl.Text);
+                Sql("USE " + second);
+                foreach (string statement in ImaSql.Split(';'))
+                    if (statement.Trim() != "") Sql(statement);
+                Sql(string.Format("INSERT INTO companyinfo (ci_datefrom, ComName) VALUES (20000101, '{0}')", Utils.EncodeDecode.EncryptNew("Zweitfirma AG", GV.gv.EncodePwd)));
+                Sql("USE " + schema);
+                Sql(string.Format("INSERT INTO csttenants (ID, CompanyID, DBName) VALUES (4, 2, '{0}')", second));
+                Sql("INSERT INTO cstusertenants (TenantID, ce_UserID) VALUES (4, 7)");
+                Sql(string.Format("INSERT INTO maincompany (DataCatalog, DBName, IsTestCompany) VALUES ('{0}', '{1}', 1)", second, schema));
+                TakeDataCatalog(1); // dlgSelectCompany, its second row
+                GV.gv.Company = Functions.GetCompanyInfo();
+                MenuFunctions.GetMenuDataSet_New();
+                using (var main = new frmMain())
+                {
+                    Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.Show(); return 0; });
+                    Assert.Contains("Zweitfirma AG", main.Text);
+                    Assert.Equal(System.Drawing.Color.MistyRose, main.Controls.Find("tsMain", true).OfType<pComponents.pToolStrip>().Single().GradientBegin);
+                    Assert.Equal("Stammdaten", main.Controls.Find("pnlMainButtons", true).Single().Controls.OfType<ucMainMenuButton>().Single().lbl.Text);
+                }
+            }
+            finally
+            {
+                Sql("DROP DATABASE " + second);
+                GV.gv.IsTestCompany = false;
+                GV.gv.DataCatalogID_Current = -1;
             }
         }
     }

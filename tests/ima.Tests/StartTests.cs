@@ -1,5 +1,8 @@
+using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DatabaseUtils;
 using Utils;
 using Xunit;
 
@@ -39,6 +42,43 @@ namespace ima.Tests
                 dlg.Controls.Find("edtPassword", true).Single().Text = password;
                 return Dialogs.Answer(DialogResult.OK, out messages, () => { dlg.btnOK.PerformClick(); return dlg.canLogin; });
             }
+        }
+
+        /// <summary>
+        /// What Program.openSplash does after the login with the data catalogs that GetCompanies gives: it notes the own
+        /// company; one catalog it takes, of more dlgSelectCompany's OK takes the one in the given row; then it connects to it.
+        /// </summary>
+        protected static void TakeDataCatalog(int row)
+        {
+            Utils.Definitions.TDataSetStruct dscomp = Functions.GetCompanies();
+            foreach (DataRow dr in dscomp.dataSet.Tables[0].Rows)
+                if (gf.GetBoolValue(dr["IsOwnCompany"]))
+                {
+                    GV.gv.OwnCompanyID = Convert.ToInt32(dr["ID"]);
+                    GV.gv.OwnComapny_DbName = dr["DbName"].ToString();
+                    break;
+                }
+            if (dscomp.dataSet.Tables[0].Rows.Count > 1)
+                using (var dlg = new dlgSelectCompany())
+                {
+                    dlg.Setup(dscomp);
+                    dlg.Show();
+                    var grid = dlg.Controls.Find("grdCompanies", true).OfType<DataGridView>().Single();
+                    grid.CurrentCell = grid.Rows[row].Cells["C_NAZWA"];
+                    dlg.btnOK.PerformClick();
+                }
+            else
+            {
+                DataRow dr = dscomp.dataSet.Tables[0].Rows[0];
+                GV.gv.DataCatalog_Current = dr["DbName"].ToString();
+                GV.gv.DataCatalogID_Current = Convert.ToInt32(dr["ID"]);
+                GV.gv.SelectedCompanyName = dr["Name"].ToString();
+                GV.gv.IsCompanyForCopy = gf.GetBoolValue(dr["IsCompanyForCopy"]);
+                GV.gv.IsOwnCompany = gf.GetBoolValue(dr["IsOwnCompany"]);
+            }
+            DBUtils.DisconnectFromDataBase();
+            Assert.Equal(0, DBUtils.ConnectToDataBase_1(GV.gv.DataCatalog_Current, GV.gv.IMA_ClientMainDBServerName, GV.gv.LicenseInfo_1.MySqlUserName,
+                GV.gv.LicenseInfo_1.MySqlPassword, GV.gv.LicenseInfo_1.Port, 150).Result);
         }
     }
 
