@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DatabaseUtils;
 using Utils;
@@ -116,6 +117,21 @@ namespace ima.Tests
                 .Select(r => r["IMI_FORMNAME"]).Where(f => f.ToString() != "").ToArray());
 
             SettingsFromDB.GetSettingsFromDB();
+        }
+
+        [Fact]
+        public void ADMINLogsInWithThePasswordOfTheMainDatabaseAsTheSupportAndAdminAndAWrongPasswordIsRefused()
+        {
+            Sql(string.Format("UPDATE stammdaten SET M638 = '{0}' WHERE StammMenuID = 3315", EncodeDecode.EncryptNew("admin26", GV.gv.EncodePwd)));
+            GV.gv.admpass = (string)typeof(frmMain).Assembly.GetType("ima.Program").GetMethod("getCurrentPassWord", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
+            Assert.False(LogIn("ADMIN", "admin25", out int messages));
+            Assert.Equal(1, messages);
+
+            Assert.True(LogIn("admin", "admin26", out messages));
+            Assert.Equal(0, messages);
+            Assert.Equal(-1, GV.gv.UserData.ID);
+            Assert.True(GV.gv.UserData.isAdmin && GV.gv.UserData.isSupport);
         }
     }
 }
