@@ -1,5 +1,9 @@
+using System;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DatabaseUtils;
 using Utils;
 using Xunit;
 
@@ -40,6 +44,43 @@ namespace ima.Tests
                 return Dialogs.Answer(DialogResult.OK, out messages, () => { dlg.btnOK.PerformClick(); return dlg.canLogin; });
             }
         }
+
+        /// <summary>
+        /// What Program.openSplash does after the login with the data catalogs that GetCompanies gives: it notes the own
+        /// company; one catalog it takes, of more dlgSelectCompany's OK takes the one in the given row; then it connects to it.
+        /// </summary>
+        protected static void TakeDataCatalog(int row)
+        {
+            Utils.Definitions.TDataSetStruct dscomp = Functions.GetCompanies();
+            foreach (DataRow dr in dscomp.dataSet.Tables[0].Rows)
+                if (gf.GetBoolValue(dr["IsOwnCompany"]))
+                {
+                    GV.gv.OwnCompanyID = Convert.ToInt32(dr["ID"]);
+                    GV.gv.OwnComapny_DbName = dr["DbName"].ToString();
+                    break;
+                }
+            if (dscomp.dataSet.Tables[0].Rows.Count > 1)
+                using (var dlg = new dlgSelectCompany())
+                {
+                    dlg.Setup(dscomp);
+                    dlg.Show();
+                    var grid = dlg.Controls.Find("grdCompanies", true).OfType<DataGridView>().Single();
+                    grid.CurrentCell = grid.Rows[row].Cells["C_NAZWA"];
+                    dlg.btnOK.PerformClick();
+                }
+            else
+            {
+                DataRow dr = dscomp.dataSet.Tables[0].Rows[0];
+                GV.gv.DataCatalog_Current = dr["DbName"].ToString();
+                GV.gv.DataCatalogID_Current = Convert.ToInt32(dr["ID"]);
+                GV.gv.SelectedCompanyName = dr["Name"].ToString();
+                GV.gv.IsCompanyForCopy = gf.GetBoolValue(dr["IsCompanyForCopy"]);
+                GV.gv.IsOwnCompany = gf.GetBoolValue(dr["IsOwnCompany"]);
+            }
+            DBUtils.DisconnectFromDataBase();
+            Assert.Equal(0, DBUtils.ConnectToDataBase_1(GV.gv.DataCatalog_Current, GV.gv.IMA_ClientMainDBServerName, GV.gv.LicenseInfo_1.MySqlUserName,
+                GV.gv.LicenseInfo_1.MySqlPassword, GV.gv.LicenseInfo_1.Port, 150).Result);
+        }
     }
 
     /// <summary>The start-up steps behind the licence (Program.openSplash): the login and what follows it.</summary>
@@ -76,6 +117,21 @@ namespace ima.Tests
                 .Select(r => r["IMI_FORMNAME"]).Where(f => f.ToString() != "").ToArray());
 
             SettingsFromDB.GetSettingsFromDB();
+        }
+
+        [Fact]
+        public void ADMINLogsInWithThePasswordOfTheMainDatabaseAsTheSupportAndAdminAndAWrongPasswordIsRefused()
+        {
+            Sql(string.Format("UPDATE stammdaten SET M638 = '{0}' WHERE StammMenuID = 3315", EncodeDecode.EncryptNew("admin26", GV.gv.EncodePwd)));
+            GV.gv.admpass = (string)typeof(frmMain).Assembly.GetType("ima.Program").GetMethod("getCurrentPassWord", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
+            Assert.False(LogIn("ADMIN", "admin25", out int messages));
+            Assert.Equal(1, messages);
+
+            Assert.True(LogIn("admin", "admin26", out messages));
+            Assert.Equal(0, messages);
+            Assert.Equal(-1, GV.gv.UserData.ID);
+            Assert.True(GV.gv.UserData.isAdmin && GV.gv.UserData.isSupport);
         }
     }
 }
