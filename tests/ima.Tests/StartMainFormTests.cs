@@ -44,7 +44,7 @@ namespace ima.Tests
         public void BehindTheLicenceFrmMainOpensWithTheUserAndEachChildFormByItsName()
         {
             Assert.True(LogIn("tester", "geheim", out int messages));
-            GV.gv.SelectedCompanyName = "Testfirma";
+            TakeDataCatalog(0);
             GV.gv.Company = Functions.GetCompanyInfo();
             // The start-up steps that follow in Program.cs.
             SettingsFromDB.GetSettingsFromDB();
