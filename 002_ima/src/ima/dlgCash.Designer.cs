@@ -331,6 +331,7 @@ namespace ima
             // grdExpenseAccounting
             // 
             this.grdExpenseAccounting.Dock = DockStyle.Fill;
+            this.grdExpenseAccounting.GridSettings = this.grs;
             this.grdExpenseAccounting.Name = "grdExpenseAccounting";
             // 
             // txtNote
@@ -385,6 +386,7 @@ namespace ima
             // grdMainContacts
             // 
             this.grdMainContacts.Dock = DockStyle.Fill;
+            this.grdMainContacts.GridSettings = this.grs;
             this.grdMainContacts.Name = "grdMainContacts";
             // 
             // pContentTopOthers
@@ -478,6 +480,7 @@ namespace ima
             // dgrCashKHO
             // 
             this.dgrCashKHO.Dock = DockStyle.Fill;
+            this.dgrCashKHO.GridSettings = this.grs;
             this.dgrCashKHO.Name = "dgrCashKHO";
             // 
             // cbTECD

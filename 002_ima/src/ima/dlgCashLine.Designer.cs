@@ -414,11 +414,13 @@ namespace ima
 			// dbGrid
 			// 
 			this.dbGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.dbGrid.GridSettings = this.grs;
 			this.dbGrid.Name = "dbGrid";
 			// 
 			// expGrid1
 			// 
 			this.expGrid1.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.expGrid1.GridSettings = this.grs;
 			this.expGrid1.Name = "expGrid1";
 			// 
 			// lblSnoCaption

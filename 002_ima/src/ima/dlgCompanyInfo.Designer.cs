@@ -573,6 +573,7 @@ namespace ima
 			// dgvContacts
 			// 
 			this.dgvContacts.Name = "dgvContacts";
+			this.dgvContacts.GridSettings = this.grs;
 			this.dgvContacts.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvContacts.ReadOnly = true;
 			// 
@@ -644,6 +645,7 @@ namespace ima
 			// dgvBankAccounts
 			// 
 			this.dgvBankAccounts.Name = "dgvBankAccounts";
+			this.dgvBankAccounts.GridSettings = this.grs;
 			this.dgvBankAccounts.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvBankAccounts.ReadOnly = true;
 			// 
@@ -701,12 +703,14 @@ namespace ima
 			// dgvDocumentsCategories
 			// 
 			this.dgvDocumentsCategories.Name = "dgvDocumentsCategories";
+			this.dgvDocumentsCategories.GridSettings = this.grs;
 			this.dgvDocumentsCategories.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvDocumentsCategories.ReadOnly = true;
 			// 
 			// dgvManagers
 			// 
 			this.dgvManagers.Name = "dgvManagers";
+			this.dgvManagers.GridSettings = this.grs;
 			this.dgvManagers.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvManagers.ReadOnly = true;
 			// 
@@ -975,6 +979,7 @@ namespace ima
 			// dgvCreditCards
 			// 
 			this.dgvCreditCards.Name = "dgvCreditCards";
+			this.dgvCreditCards.GridSettings = this.grs;
 			this.dgvCreditCards.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvCreditCards.ReadOnly = true;
 			// 
@@ -1185,6 +1190,7 @@ namespace ima
 			// dgvWorks
 			// 
 			this.dgvWorks.Name = "dgvWorks";
+			this.dgvWorks.GridSettings = this.grs;
 			this.dgvWorks.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvWorks.ReadOnly = true;
 			// 
@@ -1228,6 +1234,7 @@ namespace ima
 			// dgvAdscriptions
 			// 
 			this.dgvAdscriptions.Name = "dgvAdscriptions";
+			this.dgvAdscriptions.GridSettings = this.grs;
 			this.dgvAdscriptions.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvAdscriptions.ReadOnly = true;
 			// 
@@ -1435,12 +1442,14 @@ namespace ima
 			// gvTaxPeriod
 			// 
 			this.gvTaxPeriod.Name = "gvTaxPeriod";
+			this.gvTaxPeriod.GridSettings = this.grs;
 			this.gvTaxPeriod.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gvTaxPeriod.ReadOnly = true;
 			// 
 			// gvCompany
 			// 
 			this.gvCompany.Name = "gvCompany";
+			this.gvCompany.GridSettings = this.grs;
 			this.gvCompany.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gvCompany.ReadOnly = true;
 			this.gvCompany.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvCompany_CellDoubleClick);
@@ -1448,6 +1457,7 @@ namespace ima
 			// gvOwnerBankAccounts
 			// 
 			this.gvOwnerBankAccounts.Name = "gvOwnerBankAccounts";
+			this.gvOwnerBankAccounts.GridSettings = this.grs;
 			this.gvOwnerBankAccounts.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gvOwnerBankAccounts.ReadOnly = true;
 			this.gvOwnerBankAccounts.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvOwnerBankAccounts_CellDoubleClick);
@@ -1455,6 +1465,7 @@ namespace ima
 			// gvDailyBalHeader
 			// 
 			this.gvDailyBalHeader.Name = "gvDailyBalHeader";
+			this.gvDailyBalHeader.GridSettings = this.grs;
 			this.gvDailyBalHeader.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gvDailyBalHeader.ReadOnly = true;
 			this.gvDailyBalHeader.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvDailyBalHeader_CellDoubleClick);
@@ -1462,6 +1473,7 @@ namespace ima
 			// gvOwnerDesks
 			// 
 			this.gvOwnerDesks.Name = "gvOwnerDesks";
+			this.gvOwnerDesks.GridSettings = this.grs;
 			this.gvOwnerDesks.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gvOwnerDesks.ReadOnly = true;
 			this.gvOwnerDesks.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvOwnerDesks_CellDoubleClick);
@@ -1469,6 +1481,7 @@ namespace ima
 			// gvDailyBalDetails
 			// 
 			this.gvDailyBalDetails.Name = "gvDailyBalDetails";
+			this.gvDailyBalDetails.GridSettings = this.grs;
 			this.gvDailyBalDetails.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gvDailyBalDetails.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.gvDailyBalDetails.Size = new System.Drawing.Size(540, 120);

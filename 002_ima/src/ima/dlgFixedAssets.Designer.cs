@@ -865,6 +865,7 @@ namespace ima
 			// dgvLines_ima2
 			// 
 			this.dgvLines_ima2.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.dgvLines_ima2.GridSettings = this.grs;
 			this.dgvLines_ima2.Name = "dgvLines_ima2";
 			// 
 			// pPanel4
@@ -916,6 +917,7 @@ namespace ima
 			// 
 			this.dgvAccLines.Location = new System.Drawing.Point(4, 40);
 			this.dgvAccLines.Size = new System.Drawing.Size(740, 250);
+			this.dgvAccLines.GridSettings = this.grs;
 			this.dgvAccLines.Name = "dgvAccLines";
 			// 
 			// pLabel44
@@ -1167,6 +1169,7 @@ namespace ima
 			// 
 			this.dgvTaxLines.Location = new System.Drawing.Point(4, 40);
 			this.dgvTaxLines.Size = new System.Drawing.Size(740, 250);
+			this.dgvTaxLines.GridSettings = this.grs;
 			this.dgvTaxLines.Name = "dgvTaxLines";
 			// 
 			// pLabel48
@@ -1608,24 +1611,28 @@ namespace ima
 			// 
 			this.dgvAccMonth.Location = new System.Drawing.Point(4, 300);
 			this.dgvAccMonth.Size = new System.Drawing.Size(740, 250);
+			this.dgvAccMonth.GridSettings = this.grs;
 			this.dgvAccMonth.Name = "dgvAccMonth";
 			// 
 			// dgvBodyCount
 			// 
 			this.dgvBodyCount.Location = new System.Drawing.Point(4, 300);
 			this.dgvBodyCount.Size = new System.Drawing.Size(740, 250);
+			this.dgvBodyCount.GridSettings = this.grs;
 			this.dgvBodyCount.Name = "dgvBodyCount";
 			// 
 			// dgvMaterialAsset
 			// 
 			this.dgvMaterialAsset.Location = new System.Drawing.Point(4, 300);
 			this.dgvMaterialAsset.Size = new System.Drawing.Size(740, 250);
+			this.dgvMaterialAsset.GridSettings = this.grs;
 			this.dgvMaterialAsset.Name = "dgvMaterialAsset";
 			// 
 			// dgvResourceCharges
 			// 
 			this.dgvResourceCharges.Location = new System.Drawing.Point(4, 560);
 			this.dgvResourceCharges.Size = new System.Drawing.Size(740, 250);
+			this.dgvResourceCharges.GridSettings = this.grs;
 			this.dgvResourceCharges.Name = "dgvResourceCharges";
 			// 
 			// dtpDateTo

@@ -44,6 +44,7 @@ namespace ima
 			this.grdLinesNew.AllowUserToAddRows = false;
 			this.grdLinesNew.AllowUserToDeleteRows = false;
 			this.grdLinesNew.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.grdLinesNew.GridSettings = this.grs;
 			this.grdLinesNew.Name = "grdLinesNew";
 			this.grdLinesNew.ReadOnly = true;
 			this.grdLinesNew.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

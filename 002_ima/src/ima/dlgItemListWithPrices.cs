@@ -85,6 +85,7 @@ namespace ima
             this.SuspendLayout();
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.grdItems.Dock = DockStyle.Fill;
+            this.grdItems.GridSettings = this.grs;
             this.grdItems.Name = "grdItems";
             this.grdItems.ReadOnly = true;
             this.ClientSize = new System.Drawing.Size(640, 420);

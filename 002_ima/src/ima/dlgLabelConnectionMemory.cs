@@ -145,6 +145,7 @@ namespace ima
             this.grd.AllowUserToAddRows = false;
             this.grd.AllowUserToDeleteRows = false;
             this.grd.Dock = DockStyle.Fill;
+            this.grd.GridSettings = this.grs;
             this.grd.Name = "grd";
             this.grd.ReadOnly = true;
             this.grd.TabIndex = 0;

@@ -370,6 +370,7 @@ namespace ima
             // grdPartnerContacts
             // 
             this.grdPartnerContacts.Name = "grdPartnerContacts";
+            this.grdPartnerContacts.GridSettings = this.grs;
             this.grdPartnerContacts.Location = new System.Drawing.Point(8, 134);
             this.grdPartnerContacts.Size = new System.Drawing.Size(400, 160);
             this.tpPartnerContacts.Controls.Add(this.grdPartnerContacts);
@@ -568,6 +569,7 @@ namespace ima
             // grdEquipment
             // 
             this.grdEquipment.Name = "grdEquipment";
+            this.grdEquipment.GridSettings = this.grs;
             this.grdEquipment.Location = new System.Drawing.Point(8, 134);
             this.grdEquipment.Size = new System.Drawing.Size(400, 160);
             this.tpEquipment.Controls.Add(this.grdEquipment);
@@ -717,6 +719,7 @@ namespace ima
             // grdAddresses
             // 
             this.grdAddresses.Name = "grdAddresses";
+            this.grdAddresses.GridSettings = this.grs;
             this.grdAddresses.Location = new System.Drawing.Point(428, 8);
             this.grdAddresses.Size = new System.Drawing.Size(400, 160);
             this.tpAdresseAddress.Controls.Add(this.grdAddresses);
@@ -791,6 +794,7 @@ namespace ima
             // grdServices
             // 
             this.grdServices.Name = "grdServices";
+            this.grdServices.GridSettings = this.grs;
             this.grdServices.Location = new System.Drawing.Point(428, 8);
             this.grdServices.Size = new System.Drawing.Size(400, 160);
             this.tpServices.Controls.Add(this.grdServices);
@@ -847,6 +851,7 @@ namespace ima
             // grdJurisdiction
             // 
             this.grdJurisdiction.Name = "grdJurisdiction";
+            this.grdJurisdiction.GridSettings = this.grs;
             this.grdJurisdiction.Location = new System.Drawing.Point(8, 260);
             this.grdJurisdiction.Size = new System.Drawing.Size(400, 160);
             this.tpJurisdiction.Controls.Add(this.grdJurisdiction);
@@ -952,6 +957,7 @@ namespace ima
             // grdOwnContacts
             // 
             this.grdOwnContacts.Name = "grdOwnContacts";
+            this.grdOwnContacts.GridSettings = this.grs;
             this.grdOwnContacts.Location = new System.Drawing.Point(428, 8);
             this.grdOwnContacts.Size = new System.Drawing.Size(400, 160);
             this.tpOwnContacts.Controls.Add(this.grdOwnContacts);
@@ -1316,6 +1322,7 @@ namespace ima
             // grdSubject
             // 
             this.grdSubject.Name = "grdSubject";
+            this.grdSubject.GridSettings = this.grs;
             this.grdSubject.Location = new System.Drawing.Point(8, 8);
             this.grdSubject.Size = new System.Drawing.Size(400, 160);
             this.tpPrintSubject.Controls.Add(this.grdSubject);
@@ -1357,6 +1364,7 @@ namespace ima
             // grdIssues
             // 
             this.grdIssues.Name = "grdIssues";
+            this.grdIssues.GridSettings = this.grs;
             this.grdIssues.Location = new System.Drawing.Point(8, 8);
             this.grdIssues.Size = new System.Drawing.Size(400, 160);
             this.tpEng.Controls.Add(this.grdIssues);
@@ -1398,6 +1406,7 @@ namespace ima
             // grdSoftware
             // 
             this.grdSoftware.Name = "grdSoftware";
+            this.grdSoftware.GridSettings = this.grs;
             this.grdSoftware.Location = new System.Drawing.Point(428, 8);
             this.grdSoftware.Size = new System.Drawing.Size(400, 160);
             this.tpEquipment.Controls.Add(this.grdSoftware);
@@ -1405,6 +1414,7 @@ namespace ima
             // grdHardware
             // 
             this.grdHardware.Name = "grdHardware";
+            this.grdHardware.GridSettings = this.grs;
             this.grdHardware.Location = new System.Drawing.Point(428, 174);
             this.grdHardware.Size = new System.Drawing.Size(400, 160);
             this.tpEquipment.Controls.Add(this.grdHardware);
@@ -1412,6 +1422,7 @@ namespace ima
             // grdCalc
             // 
             this.grdCalc.Name = "grdCalc";
+            this.grdCalc.GridSettings = this.grs;
             this.grdCalc.Location = new System.Drawing.Point(8, 316);
             this.grdCalc.Size = new System.Drawing.Size(400, 160);
             this.tpInvoicing.Controls.Add(this.grdCalc);
@@ -1665,6 +1676,7 @@ namespace ima
             // c857435ebf57ca4a7de2de4a6fa597eaa
             // 
             this.c857435ebf57ca4a7de2de4a6fa597eaa.Name = "c857435ebf57ca4a7de2de4a6fa597eaa";
+            this.c857435ebf57ca4a7de2de4a6fa597eaa.GridSettings = this.grs;
             this.c857435ebf57ca4a7de2de4a6fa597eaa.Location = new System.Drawing.Point(8, 174);
             this.c857435ebf57ca4a7de2de4a6fa597eaa.Size = new System.Drawing.Size(400, 160);
             this.tpDeadLine.Controls.Add(this.c857435ebf57ca4a7de2de4a6fa597eaa);

@@ -107,6 +107,7 @@ namespace ima
             // 
             // grs
             // 
+            this.grs.GridSettings = this.grsWhite;
             this.grs.Name = "grs";
             // 
             // pnlSummary

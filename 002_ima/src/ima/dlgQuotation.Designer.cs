@@ -402,6 +402,7 @@ namespace ima
             // dgGrid1
             // 
             this.dgGrid1.Name = "dgGrid1";
+            this.dgGrid1.GridSettings = this.grs;
             this.dgGrid1.Location = new System.Drawing.Point(8, 386);
             this.dgGrid1.Size = new System.Drawing.Size(400, 160);
             this.tpBasicData.Controls.Add(this.dgGrid1);
@@ -666,6 +667,7 @@ namespace ima
             // dgGrid2
             // 
             this.dgGrid2.Name = "dgGrid2";
+            this.dgGrid2.GridSettings = this.grs;
             this.dgGrid2.Location = new System.Drawing.Point(848, 8);
             this.dgGrid2.Size = new System.Drawing.Size(400, 160);
             this.tpBasicData.Controls.Add(this.dgGrid2);
@@ -722,6 +724,7 @@ namespace ima
             // dgGrid3
             // 
             this.dgGrid3.Name = "dgGrid3";
+            this.dgGrid3.GridSettings = this.grs;
             this.dgGrid3.Location = new System.Drawing.Point(1268, 8);
             this.dgGrid3.Size = new System.Drawing.Size(400, 160);
             this.tpBasicData.Controls.Add(this.dgGrid3);
@@ -946,6 +949,7 @@ namespace ima
             // dgGrid4
             // 
             this.dgGrid4.Name = "dgGrid4";
+            this.dgGrid4.GridSettings = this.grs;
             this.dgGrid4.Location = new System.Drawing.Point(2528, 8);
             this.dgGrid4.Size = new System.Drawing.Size(400, 160);
             this.tpBasicData.Controls.Add(this.dgGrid4);
@@ -1119,6 +1123,7 @@ namespace ima
             // dgGrid5
             // 
             this.dgGrid5.Name = "dgGrid5";
+            this.dgGrid5.GridSettings = this.grs;
             this.dgGrid5.Location = new System.Drawing.Point(3788, 8);
             this.dgGrid5.Size = new System.Drawing.Size(400, 160);
             this.tpBasicData.Controls.Add(this.dgGrid5);
@@ -1252,6 +1257,7 @@ namespace ima
             // dgGrid6
             // 
             this.dgGrid6.Name = "dgGrid6";
+            this.dgGrid6.GridSettings = this.grs;
             this.dgGrid6.Location = new System.Drawing.Point(4628, 8);
             this.dgGrid6.Size = new System.Drawing.Size(400, 160);
             this.tpBasicData.Controls.Add(this.dgGrid6);
@@ -1337,6 +1343,7 @@ namespace ima
             // datagrid
             // 
             this.datagrid.Name = "datagrid";
+            this.datagrid.GridSettings = this.grs;
             this.datagrid.Location = new System.Drawing.Point(8, 8);
             this.datagrid.Size = new System.Drawing.Size(400, 160);
             this.tpLines.Controls.Add(this.datagrid);
@@ -1394,6 +1401,7 @@ namespace ima
             // datagridSub
             // 
             this.datagridSub.Name = "datagridSub";
+            this.datagridSub.GridSettings = this.grs;
             this.datagridSub.Location = new System.Drawing.Point(8, 342);
             this.datagridSub.Size = new System.Drawing.Size(400, 160);
             this.tpLines.Controls.Add(this.datagridSub);
@@ -1401,6 +1409,7 @@ namespace ima
             // datagridSec
             // 
             this.datagridSec.Name = "datagridSec";
+            this.datagridSec.GridSettings = this.grs;
             this.datagridSec.Location = new System.Drawing.Point(428, 8);
             this.datagridSec.Size = new System.Drawing.Size(400, 160);
             this.tpLines.Controls.Add(this.datagridSec);
@@ -1409,6 +1418,7 @@ namespace ima
             // datagridThr
             // 
             this.datagridThr.Name = "datagridThr";
+            this.datagridThr.GridSettings = this.grs;
             this.datagridThr.Location = new System.Drawing.Point(428, 174);
             this.datagridThr.Size = new System.Drawing.Size(400, 160);
             this.tpLines.Controls.Add(this.datagridThr);
@@ -1416,6 +1426,7 @@ namespace ima
             // datagridPrice
             // 
             this.datagridPrice.Name = "datagridPrice";
+            this.datagridPrice.GridSettings = this.grs;
             this.datagridPrice.Location = new System.Drawing.Point(8, 174);
             this.datagridPrice.Size = new System.Drawing.Size(400, 160);
             this.tpPriceResponse.Controls.Add(this.datagridPrice);
@@ -1584,6 +1595,7 @@ namespace ima
             // GridPriceLines
             // 
             this.GridPriceLines.Name = "GridPriceLines";
+            this.GridPriceLines.GridSettings = this.grs;
             this.GridPriceLines.Location = new System.Drawing.Point(8, 8);
             this.GridPriceLines.Size = new System.Drawing.Size(400, 160);
             this.PriceLines.Controls.Add(this.GridPriceLines);
@@ -1673,6 +1685,7 @@ namespace ima
             // GridDelivSchedule
             // 
             this.GridDelivSchedule.Name = "GridDelivSchedule";
+            this.GridDelivSchedule.GridSettings = this.grs;
             this.GridDelivSchedule.Location = new System.Drawing.Point(8, 8);
             this.GridDelivSchedule.Size = new System.Drawing.Size(400, 160);
             this.DelivSchedule.Controls.Add(this.GridDelivSchedule);
@@ -1721,6 +1734,7 @@ namespace ima
             // gridDeadlines
             // 
             this.gridDeadlines.Name = "gridDeadlines";
+            this.gridDeadlines.GridSettings = this.grs;
             this.gridDeadlines.Location = new System.Drawing.Point(8, 174);
             this.gridDeadlines.Size = new System.Drawing.Size(400, 160);
             this.tpExecDeadline.Controls.Add(this.gridDeadlines);
@@ -1769,6 +1783,7 @@ namespace ima
             // GridQuotationToTeam
             // 
             this.GridQuotationToTeam.Name = "GridQuotationToTeam";
+            this.GridQuotationToTeam.GridSettings = this.grs;
             this.GridQuotationToTeam.Location = new System.Drawing.Point(428, 8);
             this.GridQuotationToTeam.Size = new System.Drawing.Size(400, 160);
             this.tpAddresse.Controls.Add(this.GridQuotationToTeam);
@@ -1790,6 +1805,7 @@ namespace ima
             // cb412eb8068499893cf9f04a94275c8e8
             // 
             this.cb412eb8068499893cf9f04a94275c8e8.Name = "cb412eb8068499893cf9f04a94275c8e8";
+            this.cb412eb8068499893cf9f04a94275c8e8.GridSettings = this.grs;
             this.cb412eb8068499893cf9f04a94275c8e8.Location = new System.Drawing.Point(8, 174);
             this.cb412eb8068499893cf9f04a94275c8e8.Size = new System.Drawing.Size(400, 160);
             this.tpSubject.Controls.Add(this.cb412eb8068499893cf9f04a94275c8e8);
@@ -1798,6 +1814,7 @@ namespace ima
             // c41c035b3555add6311b3757429aebde1
             // 
             this.c41c035b3555add6311b3757429aebde1.Name = "c41c035b3555add6311b3757429aebde1";
+            this.c41c035b3555add6311b3757429aebde1.GridSettings = this.grs;
             this.c41c035b3555add6311b3757429aebde1.Location = new System.Drawing.Point(8, 340);
             this.c41c035b3555add6311b3757429aebde1.Size = new System.Drawing.Size(400, 160);
             this.tpSubject.Controls.Add(this.c41c035b3555add6311b3757429aebde1);

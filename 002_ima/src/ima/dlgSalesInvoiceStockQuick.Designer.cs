@@ -185,6 +185,7 @@ namespace ima
             this.pnlGrid.Name = "pnlGrid";
             this.pnlGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dbg.Name = "dbg";
+            this.dbg.GridSettings = this.grs;
             this.dbg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlGoods.Name = "pnlGoods";
             this.pnlGoods.Dock = System.Windows.Forms.DockStyle.Left;

@@ -80,6 +80,7 @@ namespace ima
             this.grd.AllowUserToDeleteRows = false;
             this.grd.Dock = DockStyle.Fill;
             this.grd.MultiSelect = true;
+            this.grd.GridSettings = this.grs;
             this.grd.Name = "grd";
             this.grd.ReadOnly = true;
             this.grd.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

@@ -659,6 +659,7 @@ namespace ima
 			// 
 			this.dbTours.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dbTours.Location = new System.Drawing.Point(0, 0);
+			this.dbTours.GridSettings = this.grs;
 			this.dbTours.Name = "dbTours";
 			this.dbTours.Size = new System.Drawing.Size(592, 352);
 			this.dbTours.AllowUserToAddRows = false;

@@ -122,6 +122,7 @@ namespace ima
             this.grd.AllowUserToDeleteRows = false;
             this.grd.Dock = DockStyle.Fill;
             this.grd.MultiSelect = false;
+            this.grd.GridSettings = this.grs;
             this.grd.Name = "grd";
             this.grd.ReadOnly = true;
             this.grd.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

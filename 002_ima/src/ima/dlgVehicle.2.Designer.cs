@@ -738,15 +738,19 @@ namespace ima
             this.pnlGeneral.Controls.Add(this.c7fb50861f242c112d476f2ef945bea59);
             this.c7fb50861f242c112d476f2ef945bea59.TabPages.Add(this.cfb9cb5efec2d95587a36f7a12d39951d);
             this.c7fb50861f242c112d476f2ef945bea59.TabPages.Add(this.c02e470f1c269a5b18be5efda6398c1da);
+            this.c82e135275b0027af95500d1d4f124315.GridSettings = this.grs;
             this.c82e135275b0027af95500d1d4f124315.Location = new Point(260, 470);
             this.c82e135275b0027af95500d1d4f124315.Size = new Size(300, 80);
             this.pnlGeneral.Controls.Add(this.c82e135275b0027af95500d1d4f124315);
+            this.c6c94ae12de2f1d03005dce0a75d96e33.GridSettings = this.grs;
             this.c6c94ae12de2f1d03005dce0a75d96e33.Location = new Point(260, 556);
             this.c6c94ae12de2f1d03005dce0a75d96e33.Size = new Size(300, 80);
             this.pnlGeneral.Controls.Add(this.c6c94ae12de2f1d03005dce0a75d96e33);
+            this.cc11004b74c4143f07c276d2e5b6f679f.GridSettings = this.grs;
             this.cc11004b74c4143f07c276d2e5b6f679f.Location = new Point(260, 642);
             this.cc11004b74c4143f07c276d2e5b6f679f.Size = new Size(300, 80);
             this.pnlGeneral.Controls.Add(this.cc11004b74c4143f07c276d2e5b6f679f);
+            this.c2fa66fbf070f37488e1c69aef0dec579.GridSettings = this.grs;
             this.c2fa66fbf070f37488e1c69aef0dec579.Location = new Point(260, 728);
             this.c2fa66fbf070f37488e1c69aef0dec579.Size = new Size(300, 80);
             this.pnlGeneral.Controls.Add(this.c2fa66fbf070f37488e1c69aef0dec579);
@@ -758,6 +762,7 @@ namespace ima
             this.pnlGeneral.Controls.Add(this.ce52f886b555406e3ede1c8dc64dc8d9f);
             // tpTires
             this.tpTires.Text = "Tires";
+            this.c2c5f75e98167aab23ae6a2e0863543e9.GridSettings = this.grs;
             this.c2c5f75e98167aab23ae6a2e0863543e9.Dock = DockStyle.Fill;
             this.c2c5f75e98167aab23ae6a2e0863543e9.CellDoubleClick += new DataGridViewCellEventHandler(this.TiresGrid_CellDoubleClick);
             this.c2c5f75e98167aab23ae6a2e0863543e9.CellPainting += new DataGridViewCellPaintingEventHandler(this.TiresGrid_CellPainting);
@@ -787,6 +792,7 @@ namespace ima
             this.tpTires.Controls.Add(this.pnlTires);
             // tpPenalties
             this.tpPenalties.Text = "Penalties";
+            this.c64088e62aa846115b0c597abfe8307fc.GridSettings = this.grs;
             this.c64088e62aa846115b0c597abfe8307fc.Dock = DockStyle.Fill;
             this.c64088e62aa846115b0c597abfe8307fc.CellDoubleClick += new DataGridViewCellEventHandler(this.PenaltiesGrid_CellDoubleClick);
             this.c64088e62aa846115b0c597abfe8307fc.CellPainting += new DataGridViewCellPaintingEventHandler(this.PenaltiesGrid_CellPainting);
@@ -816,6 +822,7 @@ namespace ima
             this.tpPenalties.Controls.Add(this.pnlPenalties);
             // tpTaxes
             this.tpTaxes.Text = "Taxes";
+            this.c770483ad9fb37b770d73bd26b243cd9a.GridSettings = this.grs;
             this.c770483ad9fb37b770d73bd26b243cd9a.Dock = DockStyle.Fill;
             this.c770483ad9fb37b770d73bd26b243cd9a.CellDoubleClick += new DataGridViewCellEventHandler(this.TaxesGrid_CellDoubleClick);
             this.c770483ad9fb37b770d73bd26b243cd9a.CellPainting += new DataGridViewCellPaintingEventHandler(this.grdUsageFreq_CellPainting);
@@ -845,6 +852,7 @@ namespace ima
             this.tpTaxes.Controls.Add(this.pnlTaxes);
             // tpInspections
             this.tpInspections.Text = "Inspections";
+            this.c7b4407b9ba9ab378f2ab01c59d501a20.GridSettings = this.grs;
             this.c7b4407b9ba9ab378f2ab01c59d501a20.Dock = DockStyle.Fill;
             this.c7b4407b9ba9ab378f2ab01c59d501a20.CellDoubleClick += new DataGridViewCellEventHandler(this.gridInspection_CellDoubleClick);
             this.tpInspections.Controls.Add(this.c7b4407b9ba9ab378f2ab01c59d501a20);
@@ -873,6 +881,7 @@ namespace ima
             this.tpInspections.Controls.Add(this.pnlInspections);
             // tpInsurances
             this.tpInsurances.Text = "Insurances";
+            this.cf1572b5ac89b1f057362225b41107fc1.GridSettings = this.grs;
             this.cf1572b5ac89b1f057362225b41107fc1.Dock = DockStyle.Fill;
             this.cf1572b5ac89b1f057362225b41107fc1.CellDoubleClick += new DataGridViewCellEventHandler(this.gridAssurance_CellDoubleClick);
             this.cf1572b5ac89b1f057362225b41107fc1.RowEnter += new DataGridViewCellEventHandler(this.gridAssurance_RowEnter);
@@ -902,6 +911,7 @@ namespace ima
             this.tpInsurances.Controls.Add(this.pnlInsurances);
             // tpInsurancePayments
             this.tpInsurancePayments.Text = "Insurance payments";
+            this.c099f13b5506b4ac84e39e471cd9fe0a5.GridSettings = this.grs;
             this.c099f13b5506b4ac84e39e471cd9fe0a5.Dock = DockStyle.Fill;
             this.c099f13b5506b4ac84e39e471cd9fe0a5.CellDoubleClick += new DataGridViewCellEventHandler(this.gridPayments_CellDoubleClick);
             this.c099f13b5506b4ac84e39e471cd9fe0a5.CellPainting += new DataGridViewCellPaintingEventHandler(this.gridPayments_CellPainting);
@@ -931,6 +941,7 @@ namespace ima
             this.tpInsurancePayments.Controls.Add(this.pnlInsurancePayments);
             // tpServicePayments
             this.tpServicePayments.Text = "Service payments";
+            this.c5230e0f38a55009db60e8497c1bf9303.GridSettings = this.grs;
             this.c5230e0f38a55009db60e8497c1bf9303.Dock = DockStyle.Fill;
             this.c5230e0f38a55009db60e8497c1bf9303.CellPainting += new DataGridViewCellPaintingEventHandler(this.gridService_CellPainting);
             this.tpServicePayments.Controls.Add(this.c5230e0f38a55009db60e8497c1bf9303);
@@ -959,6 +970,7 @@ namespace ima
             this.tpServicePayments.Controls.Add(this.pnlServicePayments);
             // tpConsumption
             this.tpConsumption.Text = "Consumption";
+            this.cdcdb05eaea67247c984714334a8f5c7a.GridSettings = this.grs;
             this.cdcdb05eaea67247c984714334a8f5c7a.Dock = DockStyle.Fill;
             this.tpConsumption.Controls.Add(this.cdcdb05eaea67247c984714334a8f5c7a);
             this.c154ab0ac4d8cd36a42a977c9b1b00eb3.Dock = DockStyle.Top;
@@ -974,6 +986,7 @@ namespace ima
             this.tpConsumption.Controls.Add(this.c154ab0ac4d8cd36a42a977c9b1b00eb3);
             // tpServicesByDistance
             this.tpServicesByDistance.Text = "Services by distance";
+            this.cd3648c95de149fc68f1beca81c53c48a.GridSettings = this.grs;
             this.cd3648c95de149fc68f1beca81c53c48a.Dock = DockStyle.Fill;
             this.cd3648c95de149fc68f1beca81c53c48a.CellDoubleClick += new DataGridViewCellEventHandler(this.gvServices_CellDoubleClick);
             this.cd3648c95de149fc68f1beca81c53c48a.RowEnter += new DataGridViewCellEventHandler(this.gvServices_SelectionChanged);
@@ -994,6 +1007,7 @@ namespace ima
             this.tpServicesByDistance.Controls.Add(this.ca07bb24ed184fb387173f0e2e158fd61);
             // tpServiceInvoices
             this.tpServiceInvoices.Text = "Service invoices";
+            this.cd646871589152a5096f12879fd40a17d.GridSettings = this.grs;
             this.cd646871589152a5096f12879fd40a17d.Dock = DockStyle.Fill;
             this.cd646871589152a5096f12879fd40a17d.CellContentClick += new DataGridViewCellEventHandler(this.gvDocuments_CellContentClick);
             this.cd646871589152a5096f12879fd40a17d.CellPainting += new DataGridViewCellPaintingEventHandler(this.gvDocuments_CellPainting);
@@ -1020,6 +1034,7 @@ namespace ima
             this.tpServiceInvoices.Controls.Add(this.c4f0340535aba03c1c4839fe9617f44b7);
             // tpServices
             this.tpServices.Text = "Services";
+            this.c9cce32bdd6a55ad4c973bd876350e889.GridSettings = this.grs;
             this.c9cce32bdd6a55ad4c973bd876350e889.Dock = DockStyle.Fill;
             this.c9cce32bdd6a55ad4c973bd876350e889.CellDoubleClick += new DataGridViewCellEventHandler(this.pDBGridViewSpecial_ima2_Spotreba_CellDoubleClick);
             this.c9cce32bdd6a55ad4c973bd876350e889.RowEnter += new DataGridViewCellEventHandler(this.pDBGridViewSpecial_ima2_Service_RowEnter);
@@ -1040,6 +1055,7 @@ namespace ima
             this.tpServices.Controls.Add(this.cb19ee4549d31447d9f31b07e59e164b0);
             // tpServicePaymentsByService
             this.tpServicePaymentsByService.Text = "Service payments by service";
+            this.cfe631fb9678d50669e8eef34fb4ae76a.GridSettings = this.grs;
             this.cfe631fb9678d50669e8eef34fb4ae76a.Dock = DockStyle.Fill;
             this.cfe631fb9678d50669e8eef34fb4ae76a.CellClick += new DataGridViewCellEventHandler(this.pDBGridViewSpecial_ima2_ServicePayment_CellClick);
             this.cfe631fb9678d50669e8eef34fb4ae76a.CellPainting += new DataGridViewCellPaintingEventHandler(this.pDBGridViewSpecial_ima2_ServicePayment_CellPainting);
@@ -1066,6 +1082,7 @@ namespace ima
             this.tpServicePaymentsByService.Controls.Add(this.c2064e079bd87ce365b136e3cd3c55bb6);
             // tpWorkHours
             this.tpWorkHours.Text = "Work hours";
+            this.c0601dca54e4b21312dd217783e4cbc14.GridSettings = this.grs;
             this.c0601dca54e4b21312dd217783e4cbc14.Dock = DockStyle.Fill;
             this.c0601dca54e4b21312dd217783e4cbc14.CellDoubleClick += new DataGridViewCellEventHandler(this.pDBGridViewSpecial_ima2_Spotreba_time_CellDoubleClick);
             this.c0601dca54e4b21312dd217783e4cbc14.RowEnter += new DataGridViewCellEventHandler(this.pDBGridViewSpecial_ima2_ServiceWorkHourPayment_RowEnter);
@@ -1086,6 +1103,7 @@ namespace ima
             this.tpWorkHours.Controls.Add(this.c5eb136f639eeb91f715d04f06facfbf5);
             // tpWorkHourPayments
             this.tpWorkHourPayments.Text = "Work hour payments";
+            this.c0f7a476ecc055a0064bb4d2022fc9ea3.GridSettings = this.grs;
             this.c0f7a476ecc055a0064bb4d2022fc9ea3.Dock = DockStyle.Fill;
             this.c0f7a476ecc055a0064bb4d2022fc9ea3.CellClick += new DataGridViewCellEventHandler(this.pDBGridViewSpecial_ima2_ServiceWorkHourPayment_Time_CellClick);
             this.c0f7a476ecc055a0064bb4d2022fc9ea3.CellPainting += new DataGridViewCellPaintingEventHandler(this.ServicePaymentsGrid_CellPainting);
@@ -1125,6 +1143,7 @@ namespace ima
             this.tpWorkHourPayments.Controls.Add(this.pnlWorkHourPayments);
             // tpHighwayTaxes
             this.tpHighwayTaxes.Text = "Highway taxes";
+            this.c86a3d6570584f7c7b03dcfc79c592d4e.GridSettings = this.grs;
             this.c86a3d6570584f7c7b03dcfc79c592d4e.Dock = DockStyle.Fill;
             this.c86a3d6570584f7c7b03dcfc79c592d4e.CellDoubleClick += new DataGridViewCellEventHandler(this.HighwayTaxGrid_CellDoubleClick);
             this.tpHighwayTaxes.Controls.Add(this.c86a3d6570584f7c7b03dcfc79c592d4e);
@@ -1153,6 +1172,7 @@ namespace ima
             this.tpHighwayTaxes.Controls.Add(this.pnlHighwayTaxes);
             // tpDrivers
             this.tpDrivers.Text = "Drivers";
+            this.c69e7cee79a8b2eff0dde2e73727b6f76.GridSettings = this.grs;
             this.c69e7cee79a8b2eff0dde2e73727b6f76.Dock = DockStyle.Fill;
             this.c69e7cee79a8b2eff0dde2e73727b6f76.CellDoubleClick += new DataGridViewCellEventHandler(this.EmployeesGrid_CellDoubleClick);
             this.tpDrivers.Controls.Add(this.c69e7cee79a8b2eff0dde2e73727b6f76);
@@ -1181,6 +1201,7 @@ namespace ima
             this.tpDrivers.Controls.Add(this.pnlDrivers);
             // tpFuelCards
             this.tpFuelCards.Text = "Fuel cards";
+            this.cf383f8766b614a7458a8c9dcc5966660.GridSettings = this.grs;
             this.cf383f8766b614a7458a8c9dcc5966660.Dock = DockStyle.Fill;
             this.cf383f8766b614a7458a8c9dcc5966660.CellDoubleClick += new DataGridViewCellEventHandler(this.MainGrid_CellDoubleClick);
             this.tpFuelCards.Controls.Add(this.cf383f8766b614a7458a8c9dcc5966660);
@@ -1209,6 +1230,7 @@ namespace ima
             this.tpFuelCards.Controls.Add(this.pnlFuelCards);
             // tpLeasing
             this.tpLeasing.Text = "Leasing";
+            this.ceb69d8d997241f63f6a4bd897320306a.GridSettings = this.grs;
             this.ceb69d8d997241f63f6a4bd897320306a.Dock = DockStyle.Fill;
             this.ceb69d8d997241f63f6a4bd897320306a.CellDoubleClick += new DataGridViewCellEventHandler(this.grdLeasing_CellDoubleClick);
             this.ceb69d8d997241f63f6a4bd897320306a.CellPainting += new DataGridViewCellPaintingEventHandler(this.grdLeasing_CellPainting);
@@ -1238,6 +1260,7 @@ namespace ima
             this.tpLeasing.Controls.Add(this.pnlLeasing);
             // tpLoans
             this.tpLoans.Text = "Loans";
+            this.cdab79d6c5e94cbf208a5ed83fadb9629.GridSettings = this.grs;
             this.cdab79d6c5e94cbf208a5ed83fadb9629.Dock = DockStyle.Fill;
             this.cdab79d6c5e94cbf208a5ed83fadb9629.CellDoubleClick += new DataGridViewCellEventHandler(this.grdLoans_CellDoubleClick);
             this.cdab79d6c5e94cbf208a5ed83fadb9629.RowEnter += new DataGridViewCellEventHandler(this.grdLoans_RowEnter);
@@ -1265,6 +1288,7 @@ namespace ima
             this.tpLoans.Controls.Add(this.pnlLoans);
             // tpLoanPayments
             this.tpLoanPayments.Text = "Loan payments";
+            this.ca8e02c8aaf79da59e2c855d891b82ab9.GridSettings = this.grs;
             this.ca8e02c8aaf79da59e2c855d891b82ab9.Dock = DockStyle.Fill;
             this.ca8e02c8aaf79da59e2c855d891b82ab9.CellPainting += new DataGridViewCellPaintingEventHandler(this.grdVehicle_CellPainting);
             this.tpLoanPayments.Controls.Add(this.ca8e02c8aaf79da59e2c855d891b82ab9);

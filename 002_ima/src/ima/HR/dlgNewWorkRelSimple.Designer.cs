@@ -1542,6 +1542,7 @@ namespace ima.HR
             // 
             this.dgvCreditPoints.Location = new System.Drawing.Point(6, 6);
             this.dgvCreditPoints.Size = new System.Drawing.Size(560, 160);
+            this.dgvCreditPoints.GridSettings = this.grs;
             this.dgvCreditPoints.Name = "dgvCreditPoints";
             // 
             // pnlCreditPoints
@@ -2624,6 +2625,7 @@ namespace ima.HR
             // 
             this.c7fcad425914dd9f02757753c38282d6c.Location = new System.Drawing.Point(6, 6);
             this.c7fcad425914dd9f02757753c38282d6c.Size = new System.Drawing.Size(560, 160);
+            this.c7fcad425914dd9f02757753c38282d6c.GridSettings = this.grs;
             this.c7fcad425914dd9f02757753c38282d6c.Name = "c7fcad425914dd9f02757753c38282d6c";
             this.c7fcad425914dd9f02757753c38282d6c.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DatagridView1_CellDoubleClick);
             // 
@@ -2631,6 +2633,7 @@ namespace ima.HR
             // 
             this.dgEmplWorkRel.Location = new System.Drawing.Point(6, 6);
             this.dgEmplWorkRel.Size = new System.Drawing.Size(560, 160);
+            this.dgEmplWorkRel.GridSettings = this.grs;
             this.dgEmplWorkRel.Name = "dgEmplWorkRel";
             // 
             // cmsDayoff

@@ -427,11 +427,13 @@ namespace ima.HR
             this.pnlCalcComment.Controls.Add(this.lblInformation2);
             // dgvSource
             this.dgvSource.Name = "dgvSource";
+            this.dgvSource.GridSettings = this.grs;
             this.dgvSource.Dock = System.Windows.Forms.DockStyle.Right;
             this.dgvSource.Width = 260;
             this.tabPage2.Controls.Add(this.dgvSource);
             // dgvCalc
             this.dgvCalc.Name = "dgvCalc";
+            this.dgvCalc.GridSettings = this.grs;
             this.dgvCalc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPage2.Controls.Add(this.dgvCalc);
             // reppreview
@@ -502,6 +504,7 @@ namespace ima.HR
             this.pnlpnlTopAAA.Controls.Add(this.pnlpnlTopAAAC);
             // dgvCountSummaries
             this.dgvCountSummaries.Name = "dgvCountSummaries";
+            this.dgvCountSummaries.GridSettings = this.grs;
             this.dgvCountSummaries.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCountSummaries.pBeforeCellPainting += new pComponents.TBeforeCellPaintingEvent(this.ucPayrollPresenceSummary_CustomRowPaint);
             this.pnlpnlTopAAAC.Controls.Add(this.dgvCountSummaries);
@@ -548,6 +551,7 @@ namespace ima.HR
             this.pnlAdditionalTimerButtons.Controls.Add(this.btnDeleteAdditionalTimer);
             // ucPayrollAdditionalTimers
             this.ucPayrollAdditionalTimers.Name = "ucPayrollAdditionalTimers";
+            this.ucPayrollAdditionalTimers.GridSettings = this.grs;
             this.ucPayrollAdditionalTimers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPayrollAdditionalTimers.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.ucPayrollAdditionalTimers_CellDoubleClick);
             this.tabAdditionalIncomes.Controls.Add(this.ucPayrollAdditionalTimers);
@@ -579,6 +583,7 @@ namespace ima.HR
             this.pnlDelegationButtons.Controls.Add(this.btnDeleteDelegation);
             // ucPayrollDelegations
             this.ucPayrollDelegations.Name = "ucPayrollDelegations";
+            this.ucPayrollDelegations.GridSettings = this.grs;
             this.ucPayrollDelegations.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucPayrollDelegations.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.ucPayrollDelegations_CellDoubleClick);
             this.tabDelegations.Controls.Add(this.ucPayrollDelegations);

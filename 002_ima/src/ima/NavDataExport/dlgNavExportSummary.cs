@@ -35,6 +35,7 @@ namespace ima.NavDataExport
             // grdList
             //
             this.grdList.Dock = DockStyle.Fill;
+            this.grdList.GridSettings = this.grs;
             this.grdList.Name = "grdList";
             this.grdList.ReadOnly = true;
             //

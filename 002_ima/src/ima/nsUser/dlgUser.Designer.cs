@@ -550,6 +550,7 @@ namespace ima.nsUser
             this.pLabel7.Size = new System.Drawing.Size(190, 22);
             this.tabConsumTypes.Controls.Add(this.pLabel7);
             this.dgvLicensedModules.Name = "dgvLicensedModules";
+            this.dgvLicensedModules.GridSettings = this.grs;
             this.dgvLicensedModules.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabConsumTypes.Controls.Add(this.dgvLicensedModules);
             this.pLabel9.Name = "pLabel9";
@@ -651,6 +652,7 @@ namespace ima.nsUser
             this.pLeftSalaryRights.Size = new System.Drawing.Size(400, 320);
             this.pSalaryRights.Controls.Add(this.pLeftSalaryRights);
             this.dgvSalaryRights.Name = "dgvSalaryRights";
+            this.dgvSalaryRights.GridSettings = this.grs;
             this.dgvSalaryRights.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pLeftSalaryRights.Controls.Add(this.dgvSalaryRights);
             this.pRightSalaryRights.Name = "pRightSalaryRights";
@@ -678,6 +680,7 @@ namespace ima.nsUser
             this.pLeftRecodingRights.Size = new System.Drawing.Size(400, 320);
             this.pRecodingRights.Controls.Add(this.pLeftRecodingRights);
             this.dgvRecodingRights.Name = "dgvRecodingRights";
+            this.dgvRecodingRights.GridSettings = this.grs;
             this.dgvRecodingRights.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pLeftRecodingRights.Controls.Add(this.dgvRecodingRights);
             this.pRightRecodingRights.Name = "pRightRecodingRights";

@@ -90,6 +90,7 @@ namespace ima.Financial.Bank.BankImport
             this.grd.AllowUserToDeleteRows = false;
             this.grd.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grd.MultiSelect = false;
+            this.grd.GridSettings = this.grs;
             this.grd.Name = "grd";
             this.grd.ReadOnly = true;
             this.grd.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
