@@ -22,9 +22,8 @@ namespace ima.Tests
                 Assert.Equal(-1, dlg.Setup(-1));
                 Assert.Equal(4, dlg.cbxPartner_Type.Items.Count); // the empty item, customer, vendor, both
                 Assert.Empty(Rows("SELECT * FROM partners"));
-                // The list shows the dialog only once Setup gives 0; its layout is painted here.
+                // The list shows the dialog only once Setup gives 0; shown here, its layout is painted as the test ends (DialogTest).
                 dlg.Show();
-                Dialogs.Paint(dlg);
             }
             finally { GV.gv.isWithoutLicense = false; }
         }
