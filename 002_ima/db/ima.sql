@@ -198,8 +198,12 @@ CREATE PROCEDURE IF NOT EXISTS GetUsersData_LogIn(IN par_UserName VARCHAR(100), 
 -- GetUsersData_LogInADMIN: ADMIN's row (dlgLogin.loginADMIN, after the password of stammdaten row 3315), the columns that
 -- Functions.GetUserData reads of it for the admin; the rest of the admin's session is set by GetUserData itself.
 CREATE PROCEDURE IF NOT EXISTS GetUsersData_LogInADMIN() SELECT NULL AS sLanguage, NULL AS sLanguageReps, NULL AS isDefaultTranslation, 1 AS LanguageID;
-CREATE TABLE IF NOT EXISTS rightitems (id INT AUTO_INCREMENT PRIMARY KEY, ri_pagecode VARCHAR(20), ri_canview TINYINT(1) DEFAULT 0, ri_caninsert TINYINT(1) DEFAULT 0, ri_canedit TINYINT(1) DEFAULT 0, ri_candelete TINYINT(1) DEFAULT 0);
-CREATE TABLE IF NOT EXISTS userrights (rg_id INT, ri_id INT, owner VARCHAR(64), r INT DEFAULT 0, m INT DEFAULT 0, w INT DEFAULT 0);
+-- rightitems: a page's rights, held once in ri_* (read by SetPageRight and IsSubButtonActiveFromRights). Functions.GetRightValue
+-- reads the same values under the names PageCode and RightCan<right>, generated columns.
+CREATE TABLE IF NOT EXISTS rightitems (id INT AUTO_INCREMENT PRIMARY KEY, ri_pagecode VARCHAR(20), ri_canview TINYINT(1) DEFAULT 0, ri_caninsert TINYINT(1) DEFAULT 0, ri_canedit TINYINT(1) DEFAULT 0, ri_candelete TINYINT(1) DEFAULT 0, PageCode VARCHAR(20) AS (ri_pagecode), RightCanView TINYINT(1) AS (ri_canview), RightCanInsert TINYINT(1) AS (ri_caninsert), RightCanEdit TINYINT(1) AS (ri_canedit), RightCanDelete TINYINT(1) AS (ri_candelete));
+-- userrights: the rows of a right group (rg_id) for the main database (owner). dlgSelectCompany's OK clears AddProp, AddRegister
+-- and DeleteProp on a copy catalog, as Program clears r, m and w.
+CREATE TABLE IF NOT EXISTS userrights (rg_id INT, ri_id INT, owner VARCHAR(64), r INT DEFAULT 0, m INT DEFAULT 0, w INT DEFAULT 0, AddProp INT DEFAULT 0, AddRegister INT DEFAULT 0, DeleteProp INT DEFAULT 0);
 CREATE TABLE IF NOT EXISTS system_user_rights (UserID INT, AccessID VARCHAR(64), Status VARCHAR(1), CanView TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS system_user_dayaccess (RoleID INT, Status INT, DayInWeek VARCHAR(10), AccessFrom INT, AccessTo INT);
 CREATE TABLE IF NOT EXISTS system_user_ip (RoleID INT, Status INT, IP VARCHAR(45));

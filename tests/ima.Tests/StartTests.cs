@@ -21,7 +21,7 @@ namespace ima.Tests
                 if (statement.Trim() != "") Sql(statement);
             Sql(string.Format("INSERT INTO users (ID, Login, Password, FirstName, RightGroupID, LanguageID) VALUES (7, 'tester', '{0}', 'Test', 5, 1)",
                 EncodeDecode.EncryptNew("geheim", GV.gv.EncodePwd)));
-            Sql("INSERT INTO rightitems VALUES (1, '100', 1, 1, 0, 0), (2, '200', 1, 1, 1, 1)");
+            Sql("INSERT INTO rightitems (id, ri_pagecode, ri_canview, ri_caninsert, ri_canedit, ri_candelete) VALUES (1, '100', 1, 1, 0, 0), (2, '200', 1, 1, 1, 1)");
             Sql(string.Format("INSERT INTO userrights (rg_id, ri_id, owner) VALUES (5, 1, '{0}'), (6, 2, '{0}'), (5, 2, 'other')", schema));
             Sql("INSERT INTO companies VALUES (1, 'Testfirma'), (2, 'Zweitfirma')");
             Sql(string.Format("INSERT INTO csttenants (ID, CompanyID, DBName, Deleted) VALUES (1, 1, '{0}', 0), (2, 2, 'zweit', 0), (3, 2, 'alt', 1)", schema));

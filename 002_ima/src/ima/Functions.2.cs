@@ -18,10 +18,9 @@ namespace ima
 
             try
             {
-                // A user counts as having the right only when the Compute result is non-zero. Any
-                // exception, for example when no row matches the page code or the value cannot be
-                // converted, is treated as no right.
-                return Convert.ToInt32(GV.gv.dtUserRights.Compute("Right" + rightValue + " <> 0", "PageCode = '" + PageCode + "'")) != 0;
+                // MAX over the rows of the page grants the right if any row allows it. No matching
+                // row gives DBNull, whose conversion throws, so it is treated as no right.
+                return Convert.ToInt32(GV.gv.dtUserRights.Compute("MAX(Right" + rightValue + ")", "PageCode = '" + PageCode + "'")) != 0;
             }
             catch
             {
