@@ -1661,6 +1661,71 @@ ALTER TABLE partners ADD COLUMN IF NOT EXISTS partner_type_id VARCHAR(30), ADD C
 -- SymbolGen: the bill's stored and generated number) and the payment partners whose name it shows.
 CREATE TABLE IF NOT EXISTS cpCommon_Payment_StatusLog (ID INT AUTO_INCREMENT PRIMARY KEY, PaymentID INT, Symbol VARCHAR(50), IDStr VARCHAR(50), SymbolGen VARCHAR(50), Status INT DEFAULT 0, Date INT, UserID INT, PartnerID INT);
 CREATE TABLE IF NOT EXISTS cpCommon_Payment_Partners (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255));
+-- Issue 44, part 1: the tables and views that these child forms read as they open, and their lists' edits and deletes.
+-- frmInvoiceTempl (types 1-3): a kind's templates are the invoice templates that dlgInvoiceTempl stores with that kind's flag
+-- (type2-type4), read with their archive, which nothing here writes.
+CREATE OR REPLACE VIEW storno_templates AS SELECT * FROM invoice_templates WHERE type2 = 1;
+CREATE OR REPLACE VIEW self_templates AS SELECT * FROM invoice_templates WHERE type3 = 1;
+CREATE OR REPLACE VIEW adv_invoice_templates AS SELECT * FROM invoice_templates WHERE type4 = 1;
+CREATE TABLE IF NOT EXISTS a_storno_templates LIKE invoice_templates;
+CREATE TABLE IF NOT EXISTS a_self_templates LIKE invoice_templates;
+CREATE TABLE IF NOT EXISTS a_adv_invoice_templates LIKE invoice_templates;
+-- frmPTGSZLAH (EvidenceStructures): the locations of the statistical report, one row a line of a location (ValidFrom/ValidTo: yyyymmdd, 0 or NULL: open).
+CREATE TABLE IF NOT EXISTS ptgszlah_location (ID INT AUTO_INCREMENT PRIMARY KEY, IDLocation INT, LocationName VARCHAR(255), PosCount INT, FDimProd DECIMAL(18,2), FlagA INT, FlagB INT, FlagC INT, ValidFrom INT, ValidTo INT);
+-- frmDailyLastServiceDoc: the day's service documents as dlgServiceDocument writes them (dc_id: the document its edit opens,
+-- dc_partner_id: the partner it was done for, dc_payment_type_id: the employee its employee filter picks, the supervisor).
+CREATE OR REPLACE VIEW v_doc_card_detail_grid AS SELECT s.*, s.ServiceDocID AS dc_id, s.DocDate AS dc_doc_date_int, s.Executor AS dc_partner_id, s.Supervisor AS dc_payment_type_id FROM tbServiceDoc s;
+-- frmRoadPlanning (Functions.sqlLoadMenu): a road plan's deleted mark and the user its delete matches (DBUtils.SetRecordAsDeleted);
+-- frmRoadPlanCorrection: the plans of the planning drivers (pl_*: type, deleted, planner, plan date and assignment dates yyyymmdd,
+-- RUT_*: the assignment dates as it shows them) and the drivers (driver_code: the planner).
+ALTER TABLE road_plans ADD COLUMN IF NOT EXISTS DELETED TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS DELETEDUSER INT, ADD COLUMN IF NOT EXISTS pl_plan_type INT, ADD COLUMN IF NOT EXISTS pl_deleted TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS pl_planner INT, ADD COLUMN IF NOT EXISTS pl_plan_date INT, ADD COLUMN IF NOT EXISTS PL_ASSIGNED_DATE INT, ADD COLUMN IF NOT EXISTS PL_UNASSIGNED_DATE INT, ADD COLUMN IF NOT EXISTS RUT_PLANED_DATE VARCHAR(50), ADD COLUMN IF NOT EXISTS RUT_PLANA_DATE VARCHAR(50), ADD COLUMN IF NOT EXISTS PL_PERSON_LIMIT DOUBLE;
+CREATE TABLE IF NOT EXISTS drivers (driver_code INT PRIMARY KEY, driver_deleted TINYINT(1) DEFAULT 0);
+-- frmPurchaseInvoice, frmPurchaseInvoiceNoLabel: the purchase invoices' list (ph_type: the status's name; ph_storno, ph_code,
+-- ph_proforma, fphConsignment: DA/NE; ph_notes, fph_json, fph_imgnum and the *count columns: counts of notes, attachments, revaluations, equalizations).
+CREATE TABLE IF NOT EXISTS tblInvoice_SupplierPH (ph_id INT AUTO_INCREMENT PRIMARY KEY, ph_number VARCHAR(50), ph_supplier VARCHAR(255), ph_date INT, ph_amount DECIMAL(18,2), ph_calcAmount DECIMAL(18,2), ph_iscomplete TINYINT(1) DEFAULT 0, ph_label VARCHAR(50), ph_forstock TINYINT(1) DEFAULT 0, ph_type VARCHAR(50), ph_typeid INT, ph_storno VARCHAR(2), ph_code VARCHAR(2), ph_proforma VARCHAR(2), fphConsignment VARCHAR(2), ph_custid INT, ph_exchange VARCHAR(10), ph_exchangerate DECIMAL(18,6), ph_currencyid INT, ph_eunumber VARCHAR(30), ph_vatregid INT, ph_notes INT, fph_json INT, fph_imgnum INT, ph_revalcount INT, ph_equalcount INT, ph_eqdochist INT);
+-- frmTourSZJNo: its list (tourSJNo) is the service numbers that dlgTourSZJNo writes (hosszszj), but those deleted; its delete
+-- marks them through tourSZJNo (isDeleted, and recorddate: the user that DBUtils.SetRecordAsDeleted matches).
+ALTER TABLE hosszszj ADD COLUMN IF NOT EXISTS isDeleted TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS recorddate INT;
+CREATE OR REPLACE VIEW tourSJNo AS SELECT ID AS tourSJNo, no, name, VATKeyID, userID_mod, date_mod FROM hosszszj WHERE isDeleted = 0;
+CREATE OR REPLACE VIEW tourSZJNo AS SELECT ID AS tourSJNo, isDeleted, recorddate FROM hosszszj;
+-- frmCashDocOrder: the cash register documents (CH_Date yyyymmdd, CH_IOType D in, G out, ch_mp: the invoice), their order numbers
+-- (cdo_NoSeries_ID1: the number series, cdo_iszatvoren: reversed), customers and suppliers, the invoices, and the journal and
+-- line rows that its initialization numbers.
+CREATE TABLE IF NOT EXISTS tcashregister (CH_ID INT AUTO_INCREMENT PRIMARY KEY, CH_DocNr VARCHAR(50), CH_Date INT, CH_IOType VARCHAR(1), CH_PartnerCustomerID INT, CH_PartnerSupplierID INT, ch_mp INT, ch_doctype INT, CH_createdWhen DATETIME);
+CREATE TABLE IF NOT EXISTS tcashregisterdocorder (ch_id INT PRIMARY KEY, cdo_ordernr VARCHAR(50), cdo_NoSeries_ID1 INT, cdo_iszatvoren TINYINT(1) DEFAULT 0, cdo_BrojDeviznogObracuna VARCHAR(50), cdo_createdWhen DATETIME);
+CREATE TABLE IF NOT EXISTS tcashregisterjp (ID INT AUTO_INCREMENT PRIMARY KEY, ch_id INT, CJP_BrojDeviznogObracuna VARCHAR(50));
+CREATE TABLE IF NOT EXISTS tcashregisterln (ID INT AUTO_INCREMENT PRIMARY KEY, ch_id INT, cln_certificatenr VARCHAR(50), cln_islog TINYINT(1) DEFAULT 0);
+ALTER TABLE Customer ADD COLUMN IF NOT EXISTS partner_id INT, ADD COLUMN IF NOT EXISTS partner_name VARCHAR(255);
+CREATE TABLE IF NOT EXISTS supplier (partner_id INT AUTO_INCREMENT PRIMARY KEY, partner_name VARCHAR(255));
+CREATE TABLE IF NOT EXISTS tqinvoicehead (inv_id INT AUTO_INCREMENT PRIMARY KEY);
+CREATE TABLE IF NOT EXISTS tInvoice (INV_ID INT AUTO_INCREMENT PRIMARY KEY, INV_OfficialDocByPM VARCHAR(50));
+-- frmItemTestMasterData: the item tests (Title, as dlgItemTestMasterData writes them; isDeleted, and TimeStampD: the user its delete matches) and their units.
+CREATE TABLE IF NOT EXISTS tblTestMasterData (ID INT AUTO_INCREMENT PRIMARY KEY, Title VARCHAR(100), UnitID INT, SampleNumber INT, laboratoryId INT, UserChange INT, ChangeDate DATE, isDeleted TINYINT(1) DEFAULT 0, TimeStampD INT);
+CREATE TABLE IF NOT EXISTS tblProductUnits (ID INT AUTO_INCREMENT PRIMARY KEY, UnitCode VARCHAR(20));
+-- frmPartnerDataRequests: the partners' data requests (Data/DataTo: from, and the day after the last), the partners and the request languages.
+CREATE TABLE IF NOT EXISTS tb_PartnersDataRequests (ID INT AUTO_INCREMENT PRIMARY KEY, ID_Partner INT, ID_Custodian INT, ID_Language INT, Data DATE, DataTo DATE, DateInsert DATETIME, DateDeleted DATETIME, DateArchived DATETIME);
+CREATE TABLE IF NOT EXISTS tb_Partners (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), Code VARCHAR(50));
+CREATE TABLE IF NOT EXISTS tb_SelectLanguage (ID_Language INT AUTO_INCREMENT PRIMARY KEY, LanguageName VARCHAR(100), ID_AppForm INT);
+-- frmLoginHistoryPerPartner: the sessions per partner (user_id: the user, ima_user: the partner), the users by name (login: users,
+-- HIDDEN: stopped), the partners' names, the user types and the branches.
+CREATE TABLE IF NOT EXISTS LOGIN_HISTORY_PER_PARTNER (id INT AUTO_INCREMENT PRIMARY KEY, user_id INT, ima_user INT, host_name VARCHAR(100), user_host_name VARCHAR(100), login_count INT, date_created DATETIME, date_modified DATETIME, DURATION_MINUTES DECIMAL(18,2), USERTYPE_ID INT, branch_id INT, DCATALOG_ID INT, DATA_IS_ACTUAL TINYINT(1) DEFAULT 0);
+CREATE OR REPLACE VIEW login AS SELECT ID AS id, Username AS name, fStopped AS HIDDEN FROM users;
+CREATE OR REPLACE VIEW vw_partner_brief AS SELECT id, name FROM partner;
+CREATE TABLE IF NOT EXISTS userinsystemtype (id INT AUTO_INCREMENT PRIMARY KEY, NAME VARCHAR(100));
+CREATE TABLE IF NOT EXISTS branch_codes (id INT AUTO_INCREMENT PRIMARY KEY, BRANCH_CODE VARCHAR(20));
+-- frmVendorContracts: its list (optc_data_vendor12) is the vendor contracts that dlgVendorContract writes, in their order, but those deleted;
+-- its delete marks them through optc_vendor_contract (person: deleted, removed: the user that DBUtils.SetRecordAsDeleted matches).
+ALTER TABLE tVendorContract ADD COLUMN IF NOT EXISTS person TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS removed INT;
+CREATE OR REPLACE VIEW optc_data_vendor12 AS SELECT c.*, c.VendorContractID AS actual_values_id, c.VendorContractID AS ordering FROM tVendorContract c WHERE c.person = 0;
+CREATE OR REPLACE VIEW optc_vendor_contract AS SELECT VendorContractID AS ID, person, removed FROM tVendorContract;
+-- frmRevenuePercentageBreakdown: the revenue by centre (sign: 1 or -1; dates yyyymmdd), the centres and the operations they belong to.
+CREATE TABLE IF NOT EXISTS money_all (ID INT AUTO_INCREMENT PRIMARY KEY, idcenter INT, amount DECIMAL(18,2), sign INT, date_from INT, acc_day INT, date_main INT, sale_dt INT);
+CREATE TABLE IF NOT EXISTS centers (idcenter INT AUTO_INCREMENT PRIMARY KEY, centername VARCHAR(255));
+CREATE TABLE IF NOT EXISTS centers_in_operations (ID INT AUTO_INCREMENT PRIMARY KEY, idcenter INT, nameoperation VARCHAR(255));
+-- frmDocumentFolderSettings: its list (doc_folder) is the document folders that dlgDocumentFolderSettings writes, by name (caption), but those
+-- deleted; its delete marks them (doc_folder: deleted, doc_obd_DocumentFolder: the user that DBUtils.SetRecordAsDeleted matches).
+ALTER TABLE obd_DocumentFolder ADD COLUMN IF NOT EXISTS doc_folder TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS doc_obd_DocumentFolder INT;
+CREATE OR REPLACE VIEW doc_folder AS SELECT f.*, f.obd_DocumentFolderName AS caption FROM obd_DocumentFolder f WHERE f.doc_folder = 0;
 -- frmIncomeExpenseControlling: the business types and document types its filter combos offer, and the payment schedule whose
 -- instalments it sums per document (PAS_ExpDate, the limits TAM_PM_Lim/TAM_CL_Lim: yyyymmdd; TAM_CK_FlowType 0 incomes, 1 expenses).
 CREATE TABLE IF NOT EXISTS tb_MovCausal (MCD_Code INT PRIMARY KEY, MCD_DescCausale VARCHAR(100));

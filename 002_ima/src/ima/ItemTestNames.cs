@@ -1,11 +1,11 @@
 namespace ima
 {
-    /// <summary>The table of the item tests (dlgItemTestMasterData) and its columns.</summary>
+    /// <summary>The table of the item tests (dlgItemTestMasterData; frmItemTestMasterData lists it) and its columns.</summary>
     public static class DBItemTestMasterDataName
     {
-        public const string _ThisTable = "ItemTestMasterData";
+        public const string _ThisTable = "tblTestMasterData";
         public const string ID = "ID";
-        public const string Name = "Name";
+        public const string Name = "Title";
         public const string SampleNumber = "SampleNumber";
         public const string laboratoryId = "laboratoryId";
         public const string UserChange = "UserChange";
