@@ -101,7 +101,7 @@ CREATE TABLE IF NOT EXISTS t_order_stocksales (idt_order_stocksales INT AUTO_INC
 -- stand in no SQL of the code (hidden or missing). Tables of lists whose dialog does not compile yet
 -- (partners … warehouse below) hold the list's columns only.
 CREATE TABLE IF NOT EXISTS payterms (payTermsID INT AUTO_INCREMENT PRIMARY KEY, payTermsName VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
--- presence: as Presence.cs writes it. dlgPresenceManagement reads `Presence` with other columns (PreDate, PreType …), left out.
+-- presence: as Presence.cs writes it. dlgPresenceManagement reads `Presence` under other names (issue 44, below).
 CREATE TABLE IF NOT EXISTS presence (id INT AUTO_INCREMENT PRIMARY KEY, id_employee INT, date INT, id_type INT, user_id INT);
 CREATE TABLE IF NOT EXISTS Work_Calendar (al_Date DATE PRIMARY KEY, IsWeekEnd TINYINT(1) DEFAULT 0);
 -- presencetypes: the dialog's SQL and columns are hidden strings, the list's columns only.
@@ -1666,3 +1666,37 @@ CREATE TABLE IF NOT EXISTS cpCommon_Payment_Partners (ID INT AUTO_INCREMENT PRIM
 CREATE TABLE IF NOT EXISTS tb_MovCausal (MCD_Code INT PRIMARY KEY, MCD_DescCausale VARCHAR(100));
 CREATE TABLE IF NOT EXISTS tb_TipoDoc (tdo_codetipodoc INT PRIMARY KEY, tdo_description VARCHAR(100));
 CREATE TABLE IF NOT EXISTS v_paymentschedule2 (ID INT AUTO_INCREMENT PRIMARY KEY, Numeration_Year INT, Numeration_Type VARCHAR(10), Numeration_Number INT, sto_typedoc VARCHAR(10), sto_linkeddoc VARCHAR(50), StoLinkedId INT, par_idpar INT, MCD_Code INT, tdo_codetipodoc INT, Amount DECIMAL(18,2), AmountOC DECIMAL(18,2), Paid DECIMAL(18,2), PAS_ExpDate INT, TAM_CK_FlowType INT, TAM_CK_Pass INT, TAM_PM_Lim INT, TAM_CL_Lim INT);
+-- Issue 44 (part 2): the views, columns and procedures that child forms read as they open.
+-- tblDeliveriesOrder: the items to order as dlgItemsToOrder writes them (dtime_plan..3: planned dates, dtime: the date it was done, yyyymmdd).
+-- vwItemsToOrder: frmItemsToOrder's list of them (hID: the row the dialog edits, TTKDotCode: OI active until done, then OK, `Iki pagrindo`:
+-- its text, Kodas: the item's number), the barcode, document type and service document (_x003c_ID_x003e_k__BackingField) no file keeps.
+CREATE TABLE IF NOT EXISTS tblDeliveriesOrder (id INT AUTO_INCREMENT PRIMARY KEY, user_id INT, item_id INT, unit_id INT, description VARCHAR(255), cnt DOUBLE, dtime_plan INT, dtime_plan2 INT, dtime_plan3 INT, dtime INT, check_dtime_plan TINYINT(1) DEFAULT 0, check_reason TINYINT(1) DEFAULT 0, check_danno_sverh_baseline TINYINT(1) DEFAULT 0);
+CREATE OR REPLACE VIEW vwItemsToOrder AS SELECT d.id AS hID, d.id AS tmID, IF(d.dtime IS NULL, 'OI', 'OK') AS TTKDotCode, d.description AS `Iki pagrindo`, i.item_number AS Kodas, CAST(NULL AS CHAR(50)) AS tmsBarcode, CAST(NULL AS SIGNED) AS btDocumentType, CAST(NULL AS SIGNED) AS `_x003c_ID_x003e_k__BackingField`, d.cnt, d.dtime_plan, d.dtime FROM tblDeliveriesOrder d LEFT JOIN item i ON i.id = d.item_id;
+-- vw_cmr_projactivity, vw_cmr_projeventactivity: frmProjectActivities' lists of the activity types of projects and of events (ci_lookup).
+CREATE OR REPLACE VIEW vw_cmr_projactivity AS SELECT id AS IDRecord, type AS IDProjType, name AS Name FROM ci_lookup WHERE type = 0;
+CREATE OR REPLACE VIEW vw_cmr_projeventactivity AS SELECT id AS IDRecord, type AS IDProjType, name AS Name FROM ci_lookup WHERE type = 1;
+-- View_SalesInvoices: frmSalesInvoiceNoLabel's list of the sales invoices that dlgSalesInvoiceSimple writes (isEuro: the currency, none for
+-- the home one), the flags fROne, fRTwo and ElectronicFormat that no column keeps. Lnk: the links of documents that its query reads (a transport
+-- document, leftObjectType SellTransp or BuyTransp, on the left slot, the invoice on the right one).
+CREATE OR REPLACE VIEW View_SalesInvoices AS SELECT SalesHeader_ID AS id, InvoiceType AS DocType, InvoiceNumber AS DocNumber, DocDate, PartnerID, Description, Currency AS isEuro, CAST(NULL AS CHAR(5)) AS fROne, CAST(NULL AS CHAR(5)) AS fRTwo, CAST(NULL AS CHAR(5)) AS ElectronicFormat FROM gen_salesheader;
+CREATE TABLE IF NOT EXISTS Lnk (ID INT AUTO_INCREMENT PRIMARY KEY, leftSlot INT, leftObjectType VARCHAR(30), rightSlot INT);
+-- view_onlinestorage: frmOnlineStorage's list of the storages that dlgOnlineStorage writes.
+CREATE OR REPLACE VIEW view_onlinestorage AS SELECT * FROM OnlineStorages;
+-- is_main_supplier: the contract type of frmContract's contracts (SysEnums.seContractType).
+ALTER TABLE Contracts ADD COLUMN IF NOT EXISTS is_main_supplier INT;
+-- Presence as dlgPresenceManagement reads it: the days that Presence.cs writes under its names (PreDate, PreDateTC: the day, PreType: its
+-- presence type), PrePerformesColor: the day's colour (ARGB), which no code writes.
+ALTER TABLE presence ADD COLUMN IF NOT EXISTS EmployeesID INT AS (id_employee) VIRTUAL, ADD COLUMN IF NOT EXISTS PreDate INT AS (date) VIRTUAL, ADD COLUMN IF NOT EXISTS PreDateTC INT AS (date) VIRTUAL, ADD COLUMN IF NOT EXISTS PreType INT AS (id_type) VIRTUAL, ADD COLUMN IF NOT EXISTS PrePerformesColor INT;
+-- vehiclenextservicedue: frmVehicleServiceDue's list of the vehicles' services (vehServiceDistance) due within the given distance (km).
+CREATE PROCEDURE IF NOT EXISTS vehiclenextservicedue(IN par_Distance INT) SELECT s.VehicleID AS Idunits, v.veh_code, s.ServiceDate, s.Distance, s.ServiceType, s.Partner, s.Driver FROM vehServiceDistance s LEFT JOIN vehicles v ON v.ID = s.VehicleID WHERE s.Distance <= par_Distance ORDER BY s.Distance;
+-- RoadPlanGroup: frmRoadPlanGroup's list of the road plan groups (the table RoadPlanGroup, which dlgRoadPlanGroup writes).
+CREATE PROCEDURE IF NOT EXISTS RoadPlanGroup() SELECT ID AS ID_RoadPlanGroup, Name FROM RoadPlanGroup ORDER BY Name;
+-- spGetOneDataSet: frmRoadPlanSimple's list of the road plans (road_plans, which dlgRoadPlan_Simple writes).
+CREATE PROCEDURE IF NOT EXISTS spGetOneDataSet() SELECT ID AS pr_RoadPlan_Id, road_plans.* FROM road_plans;
+-- Tbl_StockQuotationAsks: frmStockQuotationAsk's requests for quotation, under the names of its holder C (key, ID_VAT and intVATNumber:
+-- the request's number series and number, AttachedFiles: its files), Qry_StockQuotation_Ask: its list of them.
+CREATE TABLE IF NOT EXISTS Tbl_StockQuotationAsks (ID_KeyField_StockQuotation_Asks INT AUTO_INCREMENT PRIMARY KEY, ID_VAT INT, intVATNumber VARCHAR(30), AttachedFiles VARCHAR(255));
+CREATE PROCEDURE IF NOT EXISTS Qry_StockQuotation_Ask() SELECT * FROM Tbl_StockQuotationAsks ORDER BY ID_KeyField_StockQuotation_Asks;
+-- stocktest: the stock tests that dlgStockTests writes (Date: yyyymmdd), GetFullGridTestSQL: frmStockTest's list of them (Test: its key).
+CREATE TABLE IF NOT EXISTS stocktest (id INT AUTO_INCREMENT PRIMARY KEY, UserID INT, StockID INT, Date INT);
+CREATE PROCEDURE IF NOT EXISTS GetFullGridTestSQL() SELECT id AS Test, id AS ID, StockID, Date, UserID FROM stocktest ORDER BY Date DESC;

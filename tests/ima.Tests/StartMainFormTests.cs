@@ -40,6 +40,22 @@ namespace ima.Tests
             "frmIncomeExpenseControlling",
         };
 
+        /// <summary>
+        /// The child forms that open but, as they do, make MariaDB answer that a table, column or procedure doesn't exist
+        /// (ima logs it), each for a cause in the first commit's own code.
+        /// </summary>
+        static readonly string[] ReadingMissingNames =
+        {
+            // Their list's query is a hidden string (GV.gv.commandString, A.D), whose key is run as a procedure's name.
+            "frmWorkTimesNitInWTList", "frmStockInventory",
+            // Its list reads a table of another database by name (ima.road_plans_routes).
+            "frmRoadPlanRoute",
+            // It asks Functions.EmployeeNameSQL for the names with its alias, column and prefix in another order than it takes them.
+            "frmActivateOneEmployee",
+            // Its statistics' WHERE names the query's own select alias (notorder), which MySQL does not allow.
+            "frmWorkNumberStatistics",
+        };
+
         [Fact]
         public void BehindTheLicenceFrmMainOpensWithTheUserAndEachChildFormByItsName()
         {
@@ -53,6 +69,9 @@ namespace ima.Tests
             MenuFunctions.GetMenuDataSet_New();
 
             var failed = new List<string>();
+            var missing = new List<string>();
+            // ima's log of the day (FileUtils.WriteInLogIMA), where the forms write what their queries answered
+            string log = Functions.GetUserDataPath(true) + GV.gv.IMA_MainDBName + @"\\" + DateTime.Now.ToString("yyyyMMdd") + "IMALOG.txt";
             // An exception in a child form's Load reaches Application.ThreadException; without a handler Mono ends the application.
             Exception loadError = null;
             ThreadExceptionEventHandler onLoadError = (sender, e) => loadError = e.Exception;
@@ -65,6 +84,7 @@ namespace ima.Tests
                 foreach (string name in ChildFormNames())
                 {
                     loadError = null;
+                    int logged = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
                     try
                     {
                         // the timers a form starts as it opens tick once, as when it shows
@@ -77,6 +97,8 @@ namespace ima.Tests
                     {
                         failed.Add(name + ": " + (e.InnerException ?? e).Message);
                     }
+                    if (File.Exists(log) && !NotOpening.Contains(name))
+                        missing.AddRange(File.ReadAllLines(log).Skip(logged).Where(l => Regex.IsMatch(l, "doesn't exist|does not exist|Unknown column")).Select(l => name + ": " + l));
                     foreach (Form child in main.MdiChildren)
                         child.Dispose();
                     main.ActiveForms.Clear();
@@ -85,6 +107,9 @@ namespace ima.Tests
             Application.ThreadException -= onLoadError;
             Assert.Empty(failed.Where(f => !NotOpening.Contains(f.Substring(0, f.IndexOf(':')))));
             Assert.Equal(NotOpening.OrderBy(n => n), failed.Select(f => f.Substring(0, f.IndexOf(':'))).OrderBy(n => n));
+            string[] unexpected = missing.Where(m => !ReadingMissingNames.Contains(m.Substring(0, m.IndexOf(':')))).ToArray();
+            Assert.True(unexpected.Length == 0, string.Join(Environment.NewLine, unexpected));
+            Assert.Equal(ReadingMissingNames.OrderBy(n => n), missing.Select(m => m.Substring(0, m.IndexOf(':'))).Distinct().OrderBy(n => n));
         }
     }
 }
