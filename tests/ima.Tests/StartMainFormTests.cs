@@ -15,7 +15,7 @@ namespace ima.Tests
     public class StartMainFormTests : StartSchema
     {
         /// <summary>The names StartChildForm (frmMain.3.cs) opens a child form by.</summary>
-        static string[] ChildFormNames([CallerFilePath] string here = "")
+        internal static string[] ChildFormNames([CallerFilePath] string here = "")
         {
             string code = File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "../../002_ima/src/ima/frmMain.3.cs"));
             int start = code.IndexOf("public void StartChildForm(");
@@ -26,7 +26,7 @@ namespace ima.Tests
         /// <summary>
         /// The child forms that do not open on the scratch schema, each for a cause in the first commit's own code.
         /// </summary>
-        static readonly string[] NotOpening =
+        internal static readonly string[] NotOpening =
         {
             // Their queries or their combos' column names are hidden strings (decoder calls), so the query fails
             // and the form reads the missing data set (frmBankImportGeneralCurrency on its timer's first tick).
