@@ -15,15 +15,21 @@ namespace ima.Tests
         /// <summary>The lists whose new button does not open its dialog, each for a cause in the first commit's own code.</summary>
         static readonly string[] NotOpening =
         {
-            "frmQualification", "frmInternal", "frmPartner", "frmTitles", "frmCash", "frmGeneralJournalLine", "frmUsers",
-            "frmMTOpenJL", "frmVATKeys", "frmVehicle", "frmItemTemplate", "frmChargeAsk", "frmPresenceType", "frmDeliveryInLetter",
-            "frmDeliveryOutLetter", "frmTransferOutLetter", "frmFuelCard", "frmTourOperators", "frmPartnerType_Foreign",
-            "frmPartnerType_Houses", "frmTourSZJNo", "frmTourBookings", "frmDeliveryLetterPersOut", "frmQuotationDemand",
-            "frmExpectedIncomeExpense", "frmAddServiceDocs", "frmVendorContracts", "frmDenomProc", "frmCollective",
-            "frmDLInTransfer", "frmSalesInvoiceStockQuick", "frmAppliance", "frmDemandForPayment", "frmFixedAssetScrap",
-            "frmWorkTimes", "frmFillInServiceDocs", "frmDeliveryOutMaterial", "frmHavsEvent", "frmHavsEventPend",
-            "frmHavsEventLocation", "frmSubscriptionInvoicing", "frmOrderStockSales", "frmSupportTickets", "frmFixedAsset", "frmBank",
-            "frmLicenseCardType", "frmCity", "frmVehBrand", "frmRoadPlanRoute",
+            // finance, master data, HR (1 of 2)
+            "frmQualification", "frmInternal", "frmTitles", "frmCash", "frmGeneralJournalLine", "frmUsers", "frmMTOpenJL", "frmVATKeys",
+            "frmVehicle", "frmItemTemplate", "frmLicenseCardType", "frmCity",
+            // finance, master data, HR (2 of 2)
+            "frmChargeAsk", "frmPresenceType", "frmFuelCard", "frmExpectedIncomeExpense", "frmCollective", "frmDemandForPayment",
+            "frmFixedAssetScrap", "frmWorkTimes", "frmFixedAsset", "frmBank", "frmVehBrand",
+            // stock, sales, services, tourism (1 of 2)
+            "frmDeliveryInLetter", "frmDeliveryOutLetter", "frmTransferOutLetter", "frmDeliveryLetterPersOut", "frmDLInTransfer",
+            "frmDeliveryOutMaterial", "frmTourSZJNo", "frmTourBookings", "frmQuotationDemand", "frmAddServiceDocs", "frmFillInServiceDocs",
+            "frmVendorContracts", "frmRoadPlanRoute",
+            // stock, sales, hotel, support (2 of 2)
+            "frmDenomProc", "frmSalesInvoiceStockQuick", "frmAppliance", "frmHavsEvent", "frmHavsEventPend", "frmHavsEventLocation",
+            "frmSubscriptionInvoicing", "frmOrderStockSales", "frmSupportTickets",
+            // the partner dialog (dlgPartner, README)
+            "frmPartner", "frmTourOperators", "frmPartnerType_Foreign", "frmPartnerType_Houses",
         };
 
         [Fact]
