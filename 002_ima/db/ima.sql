@@ -1506,6 +1506,16 @@ CREATE TABLE IF NOT EXISTS f_Epub (f_Epub_Id INT AUTO_INCREMENT PRIMARY KEY, f_E
 -- dlgGlobalmasterDataTypeLang and clsLanguageText keep them), the log of deleted templates, the extra units' quantities, and the Word XML
 -- templates' fields (FieldTypeID: the type's index) with their names per language and the templates' documents.
 CREATE TABLE IF NOT EXISTS I3_ItemTemplate (RecID INT AUTO_INCREMENT PRIMARY KEY, UserRecID INT, Sys50_DataLanguageTypeKeyID INT DEFAULT 1, StandardDescription VARCHAR(255), Sys32_PartUnitOfMeasure_x INT, Sys32_ServiceUnitOfMeasure_x INT, Sys16_CurrencyType_x INT, HourPrice DECIMAL(18,4), Sys32_SuggestExtraUnitOfMeasure_x INT, OnlyUseHoursInService TINYINT(1) DEFAULT 0, Refrigerant TINYINT(1) DEFAULT 0, UseItemTypeRecID TINYINT(1) DEFAULT 0, DeleteState INT DEFAULT 0, ItemID INT, TextItemNumberAsReference TINYINT(1) DEFAULT 0, I3_ItemTemplateGroup_x INT, IsVoid TINYINT(1) DEFAULT 0, NetWeight DECIMAL(18,4), BaseNetWeight DECIMAL(18,4));
+-- the template groups that dlgItemTemplateNew names (RecID, ItemTemplateGroupText): the groups of tblTreeStructureGroup.
+CREATE OR REPLACE VIEW I3_ItemTemplateGroup AS SELECT ID AS RecID, Name AS ItemTemplateGroupText FROM tblTreeStructureGroup;
+-- dlgItemTemplateNew's suggested extra unit reads the units (Functions.GetUnitOfMeasureDS) keyed by RecID.
+ALTER TABLE W_MeasureUnits ADD COLUMN IF NOT EXISTS RecID INT AS (UnitOfMeasure) VIRTUAL;
+-- dlgItemTemplateNew's field grid: a template's fields, their equipment types, the
+-- variable types' names per data language, and the data languages (Sys50_LanguageID_FK: the user's language).
+CREATE TABLE IF NOT EXISTS I3_ItemTemplateField_x (RecID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplate_x INT, ItemNumberAsReference VARCHAR(255), Sys30_VariableType_x INT, SortOrderKeyID INT, TextItemDescription VARCHAR(255));
+CREATE TABLE IF NOT EXISTS I3_ItemTemplateEquipmentType (RecID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplate_x INT, EquipmentType_x INT);
+CREATE TABLE IF NOT EXISTS Sys30_VariableType_x (RecId INT AUTO_INCREMENT PRIMARY KEY, Sys50_DataLanguageTypeKeyID INT, Sys30_VariableTypesNameLang VARCHAR(100));
+CREATE TABLE IF NOT EXISTS Sys50_DataLanguageType (RecID INT AUTO_INCREMENT PRIMARY KEY, Sys50_LanguageID_FK INT);
 CREATE TABLE IF NOT EXISTS I3_ItemTemplateLanguageLanguage (ID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplateLanguage INT, FieldID INT, LangID INT, Caption VARCHAR(255));
 CREATE TABLE IF NOT EXISTS itemtemplatedeletelog (ID INT AUTO_INCREMENT PRIMARY KEY, TemplateID INT, UserID INT, DeleteDate DATETIME, Remark VARCHAR(255));
 ALTER TABLE ItemTemplateExtraUnitOfMeasure ADD COLUMN IF NOT EXISTS Quantity DECIMAL(18,4);

@@ -16,8 +16,17 @@ namespace ima.Tests
         static readonly string[] NotOpening =
         {
             // finance, master data, HR (1 of 2)
-            "frmQualification", "frmInternal", "frmTitles", "frmCash", "frmGeneralJournalLine", "frmUsers", "frmMTOpenJL", "frmVATKeys",
-            "frmVehicle", "frmItemTemplate", "frmLicenseCardType", "frmCity",
+            // Their dialogs hand a combo filler a name where it takes the SQL (dlgQualification "detail", dlgTitles the file name
+            // "f_MasterTitle_Select.txt") or column names it can't find ("id;acno;aname" of dlgVATKeys, "$V$Name$V$" of dlgVehicle).
+            "frmQualification", "frmTitles", "frmVATKeys", "frmVehicle",
+            // Its insert button imports from another database's tables (ima_core_js_fs_common.js_uom_conversion …).
+            "frmInternal",
+            // dlgCash's combo queries are hidden strings; dlgUser's user query is empty; dlgOpenJLEdit's work number
+            // query is SQL Server's ([Date], [Description]).
+            "frmCash", "frmUsers", "frmMTOpenJL",
+            // Their dialogs write the new record's row in Setup and hand SetTitle its new key, so the title says Edit
+            // (dlgProject and dlgWareHouse hand it -1 for a new record).
+            "frmItemTemplate", "frmLicenseCardType", "frmCity",
             // finance, master data, HR (2 of 2)
             "frmChargeAsk", "frmPresenceType", "frmFuelCard", "frmExpectedIncomeExpense", "frmCollective", "frmDemandForPayment",
             "frmFixedAssetScrap", "frmWorkTimes", "frmFixedAsset", "frmBank", "frmVehBrand",

@@ -390,10 +390,11 @@ namespace GV
             Amortization_ExchangeRate1_ID = "Amortization_ExchangeRate1_ID";
     }
 
-    /// <summary>The currencies and the spend places (with the default one) of the mixed journal line; read by hidden column keys: empty lists.</summary>
+    /// <summary>The currencies (id, sign) and the spend places (ID, Description) of the mixed journal line, read when asked for.</summary>
     public static class cd
     {
-        public static Utils.Definitions.TDataSetStruct CurrData = ima.TCache.Empty(), ds_placeofspend_with_default = ima.TCache.Empty();
+        public static Utils.Definitions.TDataSetStruct CurrData { get { return DatabaseUtils.DBUtils.GetDataSet("SELECT id, sign FROM currency WHERE DELETED = 0 ORDER BY sign"); } }
+        public static Utils.Definitions.TDataSetStruct ds_placeofspend_with_default { get { return DatabaseUtils.DBUtils.GetDataSet("SELECT ID, Description FROM spend_places WHERE DELETED = 0 ORDER BY Description"); } }
     }
 
     /// <summary>

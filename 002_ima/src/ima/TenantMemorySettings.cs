@@ -5,7 +5,7 @@ namespace ima {
   /// </summary>
   public static class TenantMemorySettings {
     public static Utils.Definitions.TDataSetStruct Currency {
-      get { return DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM tblPHCurrency WHERE IsDeleted = 0 ORDER BY Code"); }
+      get { return DatabaseUtils.DBUtils.GetDataSet("SELECT id AS ID, sign AS Code FROM currency WHERE DELETED = 0 ORDER BY sign"); }
     }
 
     public static Utils.Definitions.TDataSetStruct Creditor {
