@@ -1753,6 +1753,9 @@ CREATE TABLE IF NOT EXISTS Lnk (ID INT AUTO_INCREMENT PRIMARY KEY, leftSlot INT,
 CREATE OR REPLACE VIEW view_onlinestorage AS SELECT * FROM OnlineStorages;
 -- is_main_supplier: the contract type of frmContract's contracts (SysEnums.seContractType).
 ALTER TABLE Contracts ADD COLUMN IF NOT EXISTS is_main_supplier INT;
+-- BankTypeID: the bank (banks_id) an address belongs to, as dlgAddress keeps it; ucAddress lists dlgBank's addresses by it
+-- and hides the flags NotForSales, NotForPurchase, NotForContacts (1: the address is not used there) but for a partner's addresses.
+ALTER TABLE addresses ADD COLUMN IF NOT EXISTS BankTypeID INT, ADD COLUMN IF NOT EXISTS NotForSales TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS NotForPurchase TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS NotForContacts TINYINT(1) DEFAULT 0;
 -- Presence as dlgPresenceManagement reads it: the days that Presence.cs writes under its names (PreDate, PreDateTC: the day, PreType: its
 -- presence type), PrePerformesColor: the day's colour (ARGB), which no code writes.
 ALTER TABLE presence ADD COLUMN IF NOT EXISTS EmployeesID INT AS (id_employee) VIRTUAL, ADD COLUMN IF NOT EXISTS PreDate INT AS (date) VIRTUAL, ADD COLUMN IF NOT EXISTS PreDateTC INT AS (date) VIRTUAL, ADD COLUMN IF NOT EXISTS PreType INT AS (id_type) VIRTUAL, ADD COLUMN IF NOT EXISTS PrePerformesColor INT;

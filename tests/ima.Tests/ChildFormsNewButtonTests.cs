@@ -19,8 +19,19 @@ namespace ima.Tests
             "frmQualification", "frmInternal", "frmTitles", "frmCash", "frmGeneralJournalLine", "frmUsers", "frmMTOpenJL", "frmVATKeys",
             "frmVehicle", "frmItemTemplate", "frmLicenseCardType", "frmCity",
             // finance, master data, HR (2 of 2)
-            "frmChargeAsk", "frmPresenceType", "frmFuelCard", "frmExpectedIncomeExpense", "frmCollective", "frmDemandForPayment",
-            "frmFixedAssetScrap", "frmWorkTimes", "frmFixedAsset", "frmBank", "frmVehBrand",
+            // dlgChargeAsk's partner combo reads Num and Barcode, which the partner list (GetPartnerListWithNumber) does not give,
+            // and its new request's insert is SQL Server syntax (declare @…, GETUTCDATE(), NEWID(), TOP 1).
+            "frmChargeAsk",
+            // Their dialog's combo queries and column names or its insert are hidden strings.
+            "frmPresenceType", "frmFuelCard", "frmFixedAssetScrap",
+            // dlgExpectedIncomeExpense's chart combo reads the columns "" and number, which the partner list (GetPartnerList) does not give.
+            "frmExpectedIncomeExpense",
+            // Their button works on the employee chosen first: frmHolidaySummary's on the allowances of the employee row entered (on the
+            // list just opened it reads the allowance grid's missing current row), frmWorkTimes' asks for one in its combo.
+            "frmCollective", "frmWorkTimes",
+            // Their dialog inserts the new row in Setup and then titles itself by its key (SetTitle(recID, copyID) in Load): Edit;
+            // dlgFixedAssets, cancelled, deletes that row from a table whose name is a hidden string (DATA LOCK ON NODE).
+            "frmVehBrand", "frmBank", "frmFixedAsset",
             // stock, sales, services, tourism (1 of 2)
             "frmDeliveryInLetter", "frmDeliveryOutLetter", "frmTransferOutLetter", "frmDeliveryLetterPersOut", "frmDLInTransfer",
             "frmDeliveryOutMaterial", "frmTourSZJNo", "frmTourBookings", "frmQuotationDemand", "frmAddServiceDocs", "frmFillInServiceDocs",
@@ -42,6 +53,8 @@ namespace ima.Tests
             GV.gv.Company = Functions.GetCompanyInfo();
             SettingsFromDB.GetSettingsFromDB();
             MenuFunctions.GetMenuDataSet_New();
+            // The number series that dlgSelectExpSalesInvTarget (frmDemandForPayment) draws its demand's number from.
+            Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_NRDIGITS) VALUES (" + (int)NoSeriesNew.DocType.demandforpayment + ", 4)");
 
             var failed = new List<string>();
             Exception error = null;
