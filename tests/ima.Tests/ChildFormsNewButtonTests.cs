@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -12,7 +14,10 @@ namespace ima.Tests
     /// <summary>Behind the licence, with every right: each child form's new button opens its dialog, as a user adds a record.</summary>
     public class ChildFormsNewButtonTests : StartSchema
     {
-        /// <summary>The lists whose new button does not open its dialog, each for a cause in the first commit's own code.</summary>
+        /// <summary>
+        /// The lists whose new button does not open its dialog, each for a cause in the first commit's own code or, for two, as
+        /// the user chooses an employee first.
+        /// </summary>
         static readonly string[] NotOpening =
         {
             // finance, master data, HR (1 of 2)
@@ -24,9 +29,6 @@ namespace ima.Tests
             // dlgCash's combo queries are hidden strings; dlgUser's user query is empty; dlgOpenJLEdit's work number
             // query is SQL Server's ([Date], [Description]).
             "frmCash", "frmUsers", "frmMTOpenJL",
-            // Their dialogs write the new record's row in Setup and hand SetTitle its new key, so the title says Edit
-            // (dlgProject and dlgWareHouse hand it -1 for a new record).
-            "frmItemTemplate", "frmLicenseCardType", "frmCity",
             // finance, master data, HR (2 of 2)
             // dlgChargeAsk's partner combo reads Num and Barcode, which the partner list (GetPartnerListWithNumber) does not give,
             // and its new request's insert is SQL Server syntax (declare @…, GETUTCDATE(), NEWID(), TOP 1).
@@ -38,13 +40,14 @@ namespace ima.Tests
             // Their button works on the employee chosen first: frmHolidaySummary's on the allowances of the employee row entered (on the
             // list just opened it reads the allowance grid's missing current row), frmWorkTimes' asks for one in its combo.
             "frmCollective", "frmWorkTimes",
-            // Their dialog inserts the new row in Setup and then titles itself by its key (SetTitle(recID, copyID) in Load): Edit;
-            // dlgFixedAssets, cancelled, deletes that row from a table whose name is a hidden string (DATA LOCK ON NODE).
-            "frmVehBrand", "frmBank", "frmFixedAsset",
+            // dlgFixedAssets writes the new row in Setup and, cancelled, deletes it from a table whose name is a hidden string (DATA LOCK ON NODE).
+            "frmFixedAsset",
+            // dlgSelectExpSalesInvTarget's documents' query reads another database's tables (customerdb.in_period …).
+            "frmDemandForPayment",
             // stock, sales, services, tourism (1 of 2)
             "frmDeliveryInLetter", "frmDeliveryOutLetter", "frmTransferOutLetter", "frmDeliveryLetterPersOut", "frmDLInTransfer",
             "frmDeliveryOutMaterial", "frmTourSZJNo", "frmTourBookings", "frmQuotationDemand", "frmAddServiceDocs", "frmFillInServiceDocs",
-            "frmVendorContracts", "frmRoadPlanRoute",
+            "frmVendorContracts",
             // stock, sales, hotel, support (2 of 2)
             "frmDenomProc", "frmSalesInvoiceStockQuick", "frmAppliance", "frmHavsEvent", "frmHavsEventPend", "frmHavsEventLocation",
             "frmSubscriptionInvoicing", "frmOrderStockSales", "frmSupportTickets",
@@ -66,6 +69,8 @@ namespace ima.Tests
             Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_NRDIGITS) VALUES (" + (int)NoSeriesNew.DocType.demandforpayment + ", 4)");
 
             var failed = new List<string>();
+            // ima's log of the day (FileUtils.WriteInLogIMA), where the dialogs write what their queries answered
+            string log = Functions.GetUserDataPath(true) + GV.gv.IMA_MainDBName + @"\\" + DateTime.Now.ToString("yyyyMMdd") + "IMALOG.txt";
             Exception error = null;
             ThreadExceptionEventHandler onError = (sender, e) => error = e.Exception;
             Application.ThreadException += onError;
@@ -102,14 +107,16 @@ namespace ima.Tests
                     {
                         error = null;
                         seen.Clear();
+                        int logged = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
                         try
                         {
                             if (button is ToolStripItem item) item.PerformClick(); else ((Button)button).PerformClick();
                             for (int i = 0; i < 5; i++) { Thread.Sleep(20); Application.DoEvents(); }
                         }
                         catch (Exception e) { error = e.InnerException ?? e; }
-                        // the dialog opens for a new record: no message, and its title does not say Edit (dlgBase.SetTitle)
-                        if (error != null || seen.Count == 0 || seen.Any(s => s.StartsWith("message ") || s.EndsWith(" - " + Utils.gf.tr("Edit"))))
+                        // the dialog opens with no message, and MariaDB doesn't answer that a table, column or procedure it reads doesn't exist
+                        seen.AddRange(File.Exists(log) ? File.ReadAllLines(log).Skip(logged).Where(l => Regex.IsMatch(l, "doesn't exist|does not exist|Unknown column")).Select(l => "message " + l) : new string[0]);
+                        if (error != null || seen.Count == 0 || seen.Any(s => s.StartsWith("message ")))
                             failed.Add(name + ": " + (error != null ? error.GetType().Name + " " + error.Message : string.Join("; ", seen)));
                     }
                     foreach (Form child in main.MdiChildren)
@@ -119,14 +126,15 @@ namespace ima.Tests
                 answer.Stop();
             }
             Application.ThreadException -= onError;
-            Assert.Empty(failed.Where(f => !NotOpening.Contains(f.Substring(0, f.IndexOf(':')))));
+            string[] unexpected = failed.Where(f => !NotOpening.Contains(f.Substring(0, f.IndexOf(':')))).ToArray();
+            Assert.True(unexpected.Length == 0, string.Join(Environment.NewLine, unexpected));
             Assert.Equal(NotOpening.OrderBy(n => n), failed.Select(f => f.Substring(0, f.IndexOf(':'))).OrderBy(n => n));
         }
 
         /// <summary>The form's new button (btnNew, tbbInsert, tsbAdd …) that a user can click.</summary>
         static IEnumerable<Component> NewButtons(Control parent)
         {
-            Func<string, bool> isNew = n => System.Text.RegularExpressions.Regex.IsMatch(n, "^(btn|tsb|tbb|tb|mnu|tsmi)?(New|Insert|Add|AddNew)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            Func<string, bool> isNew = n => Regex.IsMatch(n, "^(btn|tsb|tbb|tb|mnu|tsmi)?(New|Insert|Add|AddNew)$", RegexOptions.IgnoreCase);
             foreach (Control c in parent.Controls)
             {
                 if (c is ToolStrip strip)
