@@ -21,10 +21,9 @@ namespace ima.Tests
             // finance, master data, HR (2 of 2)
             "frmChargeAsk", "frmPresenceType", "frmFuelCard", "frmExpectedIncomeExpense", "frmCollective", "frmDemandForPayment",
             "frmFixedAssetScrap", "frmWorkTimes", "frmFixedAsset", "frmBank", "frmVehBrand",
-            // stock, sales, services, tourism (1 of 2)
-            "frmDeliveryInLetter", "frmDeliveryOutLetter", "frmTransferOutLetter", "frmDeliveryLetterPersOut", "frmDLInTransfer",
-            "frmDeliveryOutMaterial", "frmTourSZJNo", "frmTourBookings", "frmQuotationDemand", "frmAddServiceDocs", "frmFillInServiceDocs",
-            "frmVendorContracts", "frmRoadPlanRoute",
+            // stock, sales, services, tourism (1 of 2): dlgRepQuotationDemand inserts with SQL Server's getdate(); dlgVendorContract's
+            // partner combo reads the addresses through Contact.AddressDataSet, whose query is over another schema's partners (partnersID, Name)
+            "frmQuotationDemand", "frmVendorContracts",
             // stock, sales, hotel, support (2 of 2)
             "frmDenomProc", "frmSalesInvoiceStockQuick", "frmAppliance", "frmHavsEvent", "frmHavsEventPend", "frmHavsEventLocation",
             "frmSubscriptionInvoicing", "frmOrderStockSales", "frmSupportTickets",
@@ -42,6 +41,9 @@ namespace ima.Tests
             GV.gv.Company = Functions.GetCompanyInfo();
             SettingsFromDB.GetSettingsFromDB();
             MenuFunctions.GetMenuDataSet_New();
+            // the number series that a new service document and delivery letter take their number from (NoSeriesNew.DocType: servicedoc,
+            // transferdeliveryletter, takeindeliveryletter, takeoutdeliveryletter, consigneedlh, takeoutmaterialdeliveryletter)
+            Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_POSTFIX, DNS_PREFIX, DNS_DIVIDER, DNS_NRDIGITS) VALUES (4, 'S', 1, '/', 4), (8, 'T', 1, '/', 4), (9, 'P', 1, '/', 4), (10, 'V', 1, '/', 4), (17, 'K', 1, '/', 4), (21, 'M', 1, '/', 4)");
 
             var failed = new List<string>();
             Exception error = null;

@@ -80,8 +80,9 @@ namespace Repository
         }
 
         /// <summary>
-        /// Adds to the title whether the dialog makes a new record (recID -1), a copy of record
-        /// copyID, or edits record recID.
+        /// Adds to the title whether the dialog makes a new record (recID -1, or the row its Setup
+        /// inserted for it, which DelRecOnExit removes unless saved), a copy of record copyID, or
+        /// edits record recID.
         /// </summary>
         public void SetTitle(int recID, int copyID)
         {
@@ -91,7 +92,7 @@ namespace Repository
             string mode;
             if (copyID != -1)
                 mode = "Copy";
-            else if (recID == -1)
+            else if (recID == -1 || DelRecOnExit)
                 mode = "New";
             else
                 mode = "Edit";

@@ -133,11 +133,12 @@ namespace ima
         }
 
         /// <summary>
-        /// Every VAT key (vatkeys), for the VAT key combos; each caller picks its own columns.
+        /// Every VAT key (vatkeys), for the VAT key combos; each caller picks its own columns, the id and caption also as
+        /// Key and Value (dlgTourSZJNo).
         /// </summary>
         public static Utils.Definitions.TDataSetStruct GetVATKeys()
         {
-            return DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM vatkeys");
+            return DatabaseUtils.DBUtils.GetDataSet("SELECT *, id AS `Key`, caption AS `Value` FROM vatkeys");
         }
 
         /// <summary>
