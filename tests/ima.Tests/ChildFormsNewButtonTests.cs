@@ -45,9 +45,9 @@ namespace ima.Tests
             // dlgSelectExpSalesInvTarget's documents' query reads another database's tables (customerdb.in_period …).
             "frmDemandForPayment",
             // stock, sales, services, tourism (1 of 2)
-            "frmDeliveryInLetter", "frmDeliveryOutLetter", "frmTransferOutLetter", "frmDeliveryLetterPersOut", "frmDLInTransfer",
-            "frmDeliveryOutMaterial", "frmTourSZJNo", "frmTourBookings", "frmQuotationDemand", "frmAddServiceDocs", "frmFillInServiceDocs",
-            "frmVendorContracts",
+            // dlgRepQuotationDemand inserts with SQL Server's getdate(); dlgVendorContract's partner combo reads the addresses
+            // through Contact.AddressDataSet, whose query is over another schema's partners (partnersID, Name).
+            "frmQuotationDemand", "frmVendorContracts",
             // stock, sales, hotel, support (2 of 2)
             "frmDenomProc", "frmSalesInvoiceStockQuick", "frmAppliance", "frmHavsEvent", "frmHavsEventPend", "frmHavsEventLocation",
             "frmSubscriptionInvoicing", "frmOrderStockSales", "frmSupportTickets",
@@ -67,6 +67,9 @@ namespace ima.Tests
             MenuFunctions.GetMenuDataSet_New();
             // The number series that dlgSelectExpSalesInvTarget (frmDemandForPayment) draws its demand's number from.
             Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_NRDIGITS) VALUES (" + (int)NoSeriesNew.DocType.demandforpayment + ", 4)");
+            // the number series that a new service document and delivery letter take their number from (NoSeriesNew.DocType: servicedoc,
+            // transferdeliveryletter, takeindeliveryletter, takeoutdeliveryletter, consigneedlh, takeoutmaterialdeliveryletter)
+            Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_POSTFIX, DNS_PREFIX, DNS_DIVIDER, DNS_NRDIGITS) VALUES (4, 'S', 1, '/', 4), (8, 'T', 1, '/', 4), (9, 'P', 1, '/', 4), (10, 'V', 1, '/', 4), (17, 'K', 1, '/', 4), (21, 'M', 1, '/', 4)");
 
             var failed = new List<string>();
             // ima's log of the day (FileUtils.WriteInLogIMA), where the dialogs write what their queries answered
