@@ -26,7 +26,8 @@ namespace ima
 		private void dlgAppliance_Load (object sender, EventArgs e)
 		{
 			// Dato que cada registro es único, debemos enviarle un título diferente a cada dialogo
-			SetTitle (recID, -1);
+			// (the record that Setup inserted for a new appliance is still new: DelRecOnExit)
+			SetTitle (DelRecOnExit ? -1 : recID, -1);
 			tFdatetime.Focus ();
 		}
 

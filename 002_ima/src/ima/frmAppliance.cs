@@ -32,6 +32,8 @@ namespace ima
         protected override void OnLoad(EventArgs e)
         {
             Functions.FillCombo(cbTemplate, "ID", "Template", "SELECT ID, Template FROM appliences_template", false, false);
+            // The list opens on the first template, so that Insert makes its appliance from a chosen one.
+            if (cbTemplate.Items.Count > 0) cbTemplate.SelectedIndex = 0;
             cbTemplate.SelectedIndexChanged += new EventHandler(cbTemplate_SelectedIndexChanged);
             base.OnLoad(e);
         }

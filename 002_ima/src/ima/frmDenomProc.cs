@@ -34,6 +34,8 @@ namespace ima
         protected override void OnLoad(EventArgs e)
         {
             Functions.FillCombo(cbCash, "C_CASH_ID", "C_CASH_NAME", "SELECT C_CASH_ID, C_CASH_NAME FROM cashin", false, false);
+            // The list opens on the first cash desk, so that Insert counts a chosen one.
+            if (cbCash.Items.Count > 0) cbCash.SelectedIndex = 0;
             cbCash.SelectedIndexChanged += new EventHandler(cbCash_SelectedIndexChanged);
             base.OnLoad(e);
         }
