@@ -1,4 +1,5 @@
 using System.Data;
+using DatabaseUtils;
 
 namespace ima
 {
@@ -18,8 +19,12 @@ namespace ima
         protected override int EditRecord(int id)
         {
             dlgSalesInvoiceStockQuick dlg = new dlgSalesInvoiceStockQuick();
-            // As frmSalesInvoice opens it: the customers, then lists and defaults this list does not narrow.
-            return ShowEditDialog(dlg, dlg.Setup(id, Functions.GetPartnerList(false, true).dataSet, new DataSet(), new DataSet(), new DataSet(),
+            // The customers, then the lists of its combos under the names its Load reads: the company's bank accounts (the
+            // invoice's more info), the payment methods and the currencies; no defaults.
+            return ShowEditDialog(dlg, dlg.Setup(id, Functions.GetPartnerList(false, true).dataSet,
+                DBUtils.GetDataSet("SELECT ID AS p_moreinfo, CONCAT_WS(' ', BankName, AccountNumber) AS sDescript FROM tblCompanyBankAccounts").dataSet,
+                DBUtils.GetDataSet("SELECT recID AS p_paymethod, Name AS ID FROM PaymentMethod WHERE DELETED = 0 ORDER BY Name").dataSet,
+                DBUtils.GetDataSet("SELECT id AS p_currency, sign AS sCode FROM currency WHERE DELETED = 0 ORDER BY sign").dataSet,
                 -1, -1, -1, -1, new DataSet()), () => dlg.recID);
         }
     }
