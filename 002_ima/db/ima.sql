@@ -976,7 +976,7 @@ CREATE TABLE IF NOT EXISTS suppliers (snID INT AUTO_INCREMENT PRIMARY KEY, names
 CREATE TABLE IF NOT EXISTS warrantytypes (wtID INT AUTO_INCREMENT PRIMARY KEY, namewtSK VARCHAR(100));
 CREATE TABLE IF NOT EXISTS vatcodes (VatCode VARCHAR(20) PRIMARY KEY, descr VARCHAR(100));
 CREATE TABLE IF NOT EXISTS paymentterms (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(20), Descr VARCHAR(100), codeQuotePaymentTrmsId INT);
-CREATE TABLE IF NOT EXISTS a_payp_prediction_payment_type (id INT AUTO_INCREMENT PRIMARY KEY, ppt_code VARCHAR(20), ppt_name VARCHAR(100), ppt_b_valid TINYINT(1) DEFAULT 1);
+CREATE TABLE IF NOT EXISTS a_payp_prediction_payment_type (id_ppt_payment_type INT AUTO_INCREMENT PRIMARY KEY, ppt_code VARCHAR(20), ppt_name VARCHAR(100), ppt_b_valid TINYINT(1) DEFAULT 1);
 CREATE TABLE IF NOT EXISTS accounting_definitions (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS accountingtemplates (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Kind CHAR(1));
 CREATE TABLE IF NOT EXISTS crm_plans (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0);
@@ -1769,3 +1769,21 @@ CREATE PROCEDURE IF NOT EXISTS Qry_StockQuotation_Ask() SELECT * FROM Tbl_StockQ
 -- stocktest: the stock tests that dlgStockTests writes (Date: yyyymmdd), GetFullGridTestSQL: frmStockTest's list of them (Test: its key).
 CREATE TABLE IF NOT EXISTS stocktest (id INT AUTO_INCREMENT PRIMARY KEY, UserID INT, StockID INT, Date INT);
 CREATE PROCEDURE IF NOT EXISTS GetFullGridTestSQL() SELECT id AS Test, id AS ID, StockID, Date, UserID FROM stocktest ORDER BY Date DESC;
+-- entity: the contacts that dlgHavsEvent's contact combo lists (responsible_for: role bits, bit 6 set for a customer's own contact, listed
+-- only with that customer; _deleted: marked deleted; defaultexchrate: the contact's default exchange rate).
+CREATE TABLE IF NOT EXISTS entity (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), extid VARCHAR(50), _deleted TINYINT(1) DEFAULT 0, responsible_for INT DEFAULT 0, defaultexchrate DECIMAL(18,6));
+-- OFF_EMPLOYEE: the employees of the partners, which dlgSuppportTickets' subject combo lists for the ticket's partner.
+CREATE TABLE IF NOT EXISTS OFF_EMPLOYEE (ID INT AUTO_INCREMENT PRIMARY KEY, Partner_ID INT, Employee_ID INT);
+-- dlgHotelEventsLocation (frmHavsEventLocation): the venue's columns that it writes and reads (FK_User_ID: who made it, LogoColor: its hue,
+-- Value1, Value2, OptionFlag), its main address (table_bankaccounts_hotel, FK_HotelMainAddress = 1), its combos' countries and cities, as
+-- dlgCountry, dlgCity and dlgPostCode write them (countries, tblCity, MgtPostCode: CountryCode, CityCode and PostCodeID are their keys), the
+-- city parts (table_citypart) and the counties of a city (table_county).
+ALTER TABLE table_hotellocation ADD COLUMN IF NOT EXISTS FK_User_ID INT, ADD COLUMN IF NOT EXISTS LogoColor DOUBLE, ADD COLUMN IF NOT EXISTS Value1 DECIMAL(18,2), ADD COLUMN IF NOT EXISTS Value2 DECIMAL(18,2), ADD COLUMN IF NOT EXISTS OptionFlag TINYINT(1) DEFAULT 0;
+CREATE TABLE IF NOT EXISTS table_bankaccounts_hotel (BankAccountsHotelID INT AUTO_INCREMENT PRIMARY KEY, FK_HotelLocation_ID INT, FK_HotelMainAddress TINYINT(1) DEFAULT 0, CountryCode INT, FK_CityPartCode VARCHAR(30), FK_City_ID INT, FK_County_ID INT, FK_PostCode_ID INT, HouseNum_TEMP VARCHAR(20), CityName_TEMP VARCHAR(100), Street_TEMP VARCHAR(100), Fax_TEMP VARCHAR(50), Email_TEMP VARCHAR(100), WebPage_TEMP VARCHAR(100), TaxNumber_TEMP VARCHAR(50), CONumber_TEMP VARCHAR(50), EANNumber_TEMP VARCHAR(50), Note_TEMP VARCHAR(255));
+CREATE OR REPLACE VIEW table_country AS SELECT ID AS CountryCode, SVName AS CountryName FROM countries WHERE DELETED = 0;
+CREATE OR REPLACE VIEW table_city AS SELECT cty_id AS CityCode, cty_name AS CityName, cty_country_id AS FK_Country_ID FROM tblCity WHERE DELETED = 0;
+CREATE TABLE IF NOT EXISTS table_citypart (CityPartCode VARCHAR(30) PRIMARY KEY);
+CREATE OR REPLACE VIEW table_postcode AS SELECT p.ID AS PostCodeID, p.MgtPostCode AS PostCode, c.cty_name AS CityName, p.CityID AS FK_City_ID FROM MgtPostCode p LEFT JOIN tblCity c ON c.cty_id = p.CityID;
+CREATE TABLE IF NOT EXISTS table_county (CountyID INT AUTO_INCREMENT PRIMARY KEY, CountyCode VARCHAR(30), CountyName VARCHAR(100), FK_City_ID INT);
+-- a_trm_terms: the payment terms that dlgSubscriptionInvoicing's combo lists (trm_term: the term, its order).
+CREATE TABLE IF NOT EXISTS a_trm_terms (id_trm_term INT AUTO_INCREMENT PRIMARY KEY, trm_name VARCHAR(100), trm_term INT);
