@@ -25,9 +25,10 @@ namespace ima.Tests
             "frmDeliveryInLetter", "frmDeliveryOutLetter", "frmTransferOutLetter", "frmDeliveryLetterPersOut", "frmDLInTransfer",
             "frmDeliveryOutMaterial", "frmTourSZJNo", "frmTourBookings", "frmQuotationDemand", "frmAddServiceDocs", "frmFillInServiceDocs",
             "frmVendorContracts", "frmRoadPlanRoute",
-            // stock, sales, hotel, support (2 of 2)
-            "frmDenomProc", "frmSalesInvoiceStockQuick", "frmAppliance", "frmHavsEvent", "frmHavsEventPend", "frmHavsEventLocation",
-            "frmSubscriptionInvoicing", "frmOrderStockSales", "frmSupportTickets",
+            // stock, sales, hotel, support (2 of 2): dlgHavsEvent's and dlgSuppportTickets' partner combos read columns
+            // (Partner_Descr_Code, számfej) that GetPartnerListWithNumber's query doesn't give; dlgOrderStockSales' payment
+            // methods and agent combo are hidden strings
+            "frmHavsEvent", "frmHavsEventPend", "frmOrderStockSales", "frmSupportTickets",
             // the partner dialog (dlgPartner, README)
             "frmPartner", "frmTourOperators", "frmPartnerType_Foreign", "frmPartnerType_Houses",
         };
@@ -42,6 +43,11 @@ namespace ima.Tests
             GV.gv.Company = Functions.GetCompanyInfo();
             SettingsFromDB.GetSettingsFromDB();
             MenuFunctions.GetMenuDataSet_New();
+            // what a user makes first: a cash desk with its number series of cash counts (frmDenomProc), the number series of
+            // sales invoices (frmSalesInvoiceStockQuick), an appliance template (frmAppliance)
+            Sql("INSERT INTO cashin (C_CASH_ID, C_CASH_NAME) VALUES (1, 'Kasse')");
+            Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_POSTFIX, DNS_NRDIGITS, DNS_CSH_ID) VALUES (16, 'D', 4, 1), (12, 'R', 4, NULL)");
+            Sql("INSERT INTO appliences_template (Template, code) VALUES ('Waschmaschine', 1)");
 
             var failed = new List<string>();
             Exception error = null;
