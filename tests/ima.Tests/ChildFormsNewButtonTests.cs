@@ -49,8 +49,9 @@ namespace ima.Tests
             // through Contact.AddressDataSet, whose query is over another schema's partners (partnersID, Name).
             "frmQuotationDemand", "frmVendorContracts",
             // stock, sales, hotel, support (2 of 2)
-            "frmDenomProc", "frmSalesInvoiceStockQuick", "frmAppliance", "frmHavsEvent", "frmHavsEventPend", "frmHavsEventLocation",
-            "frmSubscriptionInvoicing", "frmOrderStockSales", "frmSupportTickets",
+            // dlgHavsEvent's and dlgSuppportTickets' partner combos read columns (Partner_Descr_Code, számfej) that
+            // GetPartnerListWithNumber's query doesn't give; dlgOrderStockSales' payment methods and agent combo are hidden strings.
+            "frmHavsEvent", "frmHavsEventPend", "frmOrderStockSales", "frmSupportTickets",
             // the partner dialog (dlgPartner, README)
             "frmPartner", "frmTourOperators", "frmPartnerType_Foreign", "frmPartnerType_Houses",
         };
@@ -65,11 +66,15 @@ namespace ima.Tests
             GV.gv.Company = Functions.GetCompanyInfo();
             SettingsFromDB.GetSettingsFromDB();
             MenuFunctions.GetMenuDataSet_New();
-            // The number series that dlgSelectExpSalesInvTarget (frmDemandForPayment) draws its demand's number from.
+            // What a user makes first: the number series that a new demand for payment, service document and delivery letter take
+            // their number from (NoSeriesNew.DocType: demandforpayment, servicedoc, transferdeliveryletter, takeindeliveryletter,
+            // takeoutdeliveryletter, consigneedlh, takeoutmaterialdeliveryletter), a cash desk with its number series of cash counts
+            // (frmDenomProc), the number series of sales invoices (frmSalesInvoiceStockQuick), an appliance template (frmAppliance).
             Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_NRDIGITS) VALUES (" + (int)NoSeriesNew.DocType.demandforpayment + ", 4)");
-            // the number series that a new service document and delivery letter take their number from (NoSeriesNew.DocType: servicedoc,
-            // transferdeliveryletter, takeindeliveryletter, takeoutdeliveryletter, consigneedlh, takeoutmaterialdeliveryletter)
             Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_POSTFIX, DNS_PREFIX, DNS_DIVIDER, DNS_NRDIGITS) VALUES (4, 'S', 1, '/', 4), (8, 'T', 1, '/', 4), (9, 'P', 1, '/', 4), (10, 'V', 1, '/', 4), (17, 'K', 1, '/', 4), (21, 'M', 1, '/', 4)");
+            Sql("INSERT INTO cashin (C_CASH_ID, C_CASH_NAME) VALUES (1, 'Kasse')");
+            Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_POSTFIX, DNS_NRDIGITS, DNS_CSH_ID) VALUES (16, 'D', 4, 1), (12, 'R', 4, NULL)");
+            Sql("INSERT INTO appliences_template (Template, code) VALUES ('Waschmaschine', 1)");
 
             var failed = new List<string>();
             // ima's log of the day (FileUtils.WriteInLogIMA), where the dialogs write what their queries answered
