@@ -15,8 +15,8 @@ namespace ima.Tests
     public class ChildFormsNewButtonTests : StartSchema
     {
         /// <summary>
-        /// The lists whose new button does not open its dialog, each for a cause in the first commit's own code or, for two, as
-        /// the user chooses an employee first.
+        /// The lists whose new button does not open its dialog, or opens it with a message or a table or column that MariaDB
+        /// doesn't have, each for a cause in the first commit's own code or, for two, as the user chooses an employee first.
         /// </summary>
         static readonly string[] NotOpening =
         {
@@ -48,9 +48,13 @@ namespace ima.Tests
             // dlgRepQuotationDemand inserts with SQL Server's getdate(); dlgVendorContract's partner combo reads the addresses
             // through Contact.AddressDataSet, whose query is over another schema's partners (partnersID, Name).
             "frmQuotationDemand", "frmVendorContracts",
+            // dlgTourBooking's guide combo asks tour_booking for a column cPartner and reads others that its query doesn't select.
+            "frmTourBookings",
             // stock, sales, hotel, support (2 of 2)
             // dlgHavsEvent's and dlgSuppportTickets' partner combos read columns (Partner_Descr_Code, számfej) that
-            // GetPartnerListWithNumber's query doesn't give; dlgOrderStockSales' payment methods and agent combo are hidden strings.
+            // GetPartnerListWithNumber's query doesn't give; dlgOrderStockSales' payment methods and agent combo are hidden strings;
+            // dlgSalesInvoiceStockQuick reads the partner's invoice address through Contact.GetAddressDataSet, as dlgVendorContract.
+            "frmSalesInvoiceStockQuick",
             "frmHavsEvent", "frmHavsEventPend", "frmOrderStockSales", "frmSupportTickets",
             // the partner dialog (dlgPartner, README)
             "frmPartner", "frmTourOperators", "frmPartnerType_Foreign", "frmPartnerType_Houses",
