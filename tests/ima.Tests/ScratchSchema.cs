@@ -87,13 +87,15 @@ namespace ima.Tests
             // idle pooled connections of earlier tests fill MariaDB's connection limit.
             MySql.Data.MySqlClient.MySqlConnection.ClearAllPools();
             // What the tests, or the jobs they drive (the login among them), set of the user and their rights, the day, the grid
-            // settings, the last report period and the default posting group goes back to the program's start values.
+            // settings, the last report period, the default posting group and the account types read once goes back to the
+            // program's start values.
             GV.gv.UserData = default;
             GV.gv.ServerDate = default;
             GV.gv.pageRight = default;
             GV.gv.dtUserRights = new System.Data.DataTable();
             GV.gv.dsGridSettings = GV.gv.dsWindowSize = default;
             GV.gv.EntryAmountReportStartDate = GV.gv.EntryAmountReportEndDate = GV.gv.CPG_Default = -1;
+            typeof(BasicData_DM.BasicData_DM).GetField("accountTypes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, default(TDataSetStruct));
         }
     }
 }
