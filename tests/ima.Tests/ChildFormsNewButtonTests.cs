@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -63,8 +62,7 @@ namespace ima.Tests
         [Fact]
         public void BehindTheLicenceEachListsNewButtonOpensItsDialog()
         {
-            Sql(string.Format("UPDATE stammdaten SET M638 = '{0}' WHERE StammMenuID = 3315", Utils.EncodeDecode.EncryptNew("admin26", GV.gv.EncodePwd)));
-            GV.gv.admpass = (string)typeof(frmMain).Assembly.GetType("ima.Program").GetMethod("getCurrentPassWord", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            KeepAdminPassword("admin26");
             Assert.True(LogIn("ADMIN", "admin26", out int messages));
             TakeDataCatalog(0);
             GV.gv.Company = Functions.GetCompanyInfo();
@@ -81,8 +79,6 @@ namespace ima.Tests
             Sql("INSERT INTO appliences_template (Template, code) VALUES ('Waschmaschine', 1)");
 
             var failed = new List<string>();
-            // ima's log of the day (FileUtils.WriteInLogIMA), where the dialogs write what their queries answered
-            string log = Functions.GetUserDataPath(true) + GV.gv.IMA_MainDBName + @"\\" + DateTime.Now.ToString("yyyyMMdd") + "IMALOG.txt";
             Exception error = null;
             ThreadExceptionEventHandler onError = (sender, e) => error = e.Exception;
             Application.ThreadException += onError;
@@ -119,7 +115,7 @@ namespace ima.Tests
                     {
                         error = null;
                         seen.Clear();
-                        int logged = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+                        int logged = LogLines();
                         try
                         {
                             if (button is ToolStripItem item) item.PerformClick(); else ((Button)button).PerformClick();
@@ -127,7 +123,7 @@ namespace ima.Tests
                         }
                         catch (Exception e) { error = e.InnerException ?? e; }
                         // the dialog opens with no message, and MariaDB doesn't answer that a table, column or procedure it reads doesn't exist
-                        seen.AddRange(File.Exists(log) ? File.ReadAllLines(log).Skip(logged).Where(l => Regex.IsMatch(l, "doesn't exist|does not exist|Unknown column")).Select(l => "message " + l) : new string[0]);
+                        seen.AddRange(MissingNamesLogged(logged).Select(l => "message " + l));
                         if (error != null || seen.Count == 0 || seen.Any(s => s.StartsWith("message ")))
                             failed.Add(name + ": " + (error != null ? error.GetType().Name + " " + error.Message : string.Join("; ", seen)));
                     }

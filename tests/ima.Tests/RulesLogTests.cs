@@ -19,8 +19,7 @@ namespace ima.Tests
             FileUtils.WriteInLogIMA("Chyba pri aktualizácii", ex);
             FileUtils.WriteInLogIMA(new Button { Name = "btnSave" }, "Save", ex);
 
-            string log = Functions.GetUserDataPath(true) + GV.gv.IMA_MainDBName + @"\\" + DateTime.Now.ToString("yyyyMMdd") + "IMALOG.txt";
-            string[] lines = File.ReadAllLines(log);
+            string[] lines = File.ReadAllLines(ScratchSchema.ImaLog);
             Assert.EndsWith("--->Chyba pri aktualizácii->outer->middle", lines[lines.Length - 2]);
             Assert.EndsWith("--->btnSave->Save->outer->middle->inner", lines[lines.Length - 1]);
         }

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using DatabaseUtils;
 using Utils.Definitions;
@@ -69,6 +71,17 @@ namespace ima.Tests
             TBaseStruct r = DBUtils.RunOneSQL(sql, false);
             Assert.True(r.Result == 0, r.LogMessage);
         }
+
+        /// <summary>ima's log of the day (FileUtils.WriteInLogIMA), where the program writes what its queries answered.</summary>
+        internal static string ImaLog => Functions.GetUserDataPath(true) + GV.gv.IMA_MainDBName + @"\\" + DateTime.Now.ToString("yyyyMMdd") + "IMALOG.txt";
+
+        /// <summary>How many lines ima's log holds now.</summary>
+        protected static int LogLines() => File.Exists(ImaLog) ? File.ReadAllLines(ImaLog).Length : 0;
+
+        /// <summary>The lines logged after the first <paramref name="logged"/> in which MariaDB answers that a table, column or procedure doesn't exist.</summary>
+        protected static IEnumerable<string> MissingNamesLogged(int logged) => File.Exists(ImaLog)
+            ? File.ReadAllLines(ImaLog).Skip(logged).Where(l => System.Text.RegularExpressions.Regex.IsMatch(l, "doesn't exist|does not exist|Unknown column"))
+            : Enumerable.Empty<string>();
 
         protected static System.Data.DataRowCollection Rows(string sql)
         {

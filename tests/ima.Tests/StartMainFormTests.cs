@@ -70,8 +70,6 @@ namespace ima.Tests
 
             var failed = new List<string>();
             var missing = new List<string>();
-            // ima's log of the day (FileUtils.WriteInLogIMA), where the forms write what their queries answered
-            string log = Functions.GetUserDataPath(true) + GV.gv.IMA_MainDBName + @"\\" + DateTime.Now.ToString("yyyyMMdd") + "IMALOG.txt";
             // An exception in a child form's Load reaches Application.ThreadException; without a handler Mono ends the application.
             Exception loadError = null;
             ThreadExceptionEventHandler onLoadError = (sender, e) => loadError = e.Exception;
@@ -84,7 +82,7 @@ namespace ima.Tests
                 foreach (string name in ChildFormNames())
                 {
                     loadError = null;
-                    int logged = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+                    int logged = LogLines();
                     try
                     {
                         // the timers a form starts as it opens tick once, as when it shows
@@ -97,8 +95,8 @@ namespace ima.Tests
                     {
                         failed.Add(name + ": " + (e.InnerException ?? e).Message);
                     }
-                    if (File.Exists(log) && !NotOpening.Contains(name))
-                        missing.AddRange(File.ReadAllLines(log).Skip(logged).Where(l => Regex.IsMatch(l, "doesn't exist|does not exist|Unknown column")).Select(l => name + ": " + l));
+                    if (!NotOpening.Contains(name))
+                        missing.AddRange(MissingNamesLogged(logged).Select(l => name + ": " + l));
                     foreach (Form child in main.MdiChildren)
                         child.Dispose();
                     main.ActiveForms.Clear();

@@ -33,6 +33,13 @@ namespace ima.Tests
             GV.gv.BuildMenuFromSubSystemID = "";
         }
 
+        /// <summary>ADMIN's password, kept (encrypted) in stammdaten row 3315, as Program reads it at the start (getCurrentPassWord).</summary>
+        protected static void KeepAdminPassword(string password)
+        {
+            Sql(string.Format("UPDATE stammdaten SET M638 = '{0}' WHERE StammMenuID = 3315", EncodeDecode.EncryptNew(password, GV.gv.EncodePwd)));
+            GV.gv.admpass = (string)typeof(frmMain).Assembly.GetType("ima.Program").GetMethod("getCurrentPassWord", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        }
+
         /// <summary>dlgLogin's OK with the given name and password; the messages it shows are answered.</summary>
         protected static bool LogIn(string name, string password, out int messages)
         {
@@ -122,8 +129,7 @@ namespace ima.Tests
         [Fact]
         public void ADMINLogsInWithThePasswordOfTheMainDatabaseAsTheSupportAndAdminAndAWrongPasswordIsRefused()
         {
-            Sql(string.Format("UPDATE stammdaten SET M638 = '{0}' WHERE StammMenuID = 3315", EncodeDecode.EncryptNew("admin26", GV.gv.EncodePwd)));
-            GV.gv.admpass = (string)typeof(frmMain).Assembly.GetType("ima.Program").GetMethod("getCurrentPassWord", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            KeepAdminPassword("admin26");
 
             Assert.False(LogIn("ADMIN", "admin25", out int messages));
             Assert.Equal(1, messages);
