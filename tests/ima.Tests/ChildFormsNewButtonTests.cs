@@ -15,7 +15,7 @@ namespace ima.Tests
     {
         /// <summary>
         /// The lists whose new button does not open its dialog, or opens it with a message or a table or column that MariaDB
-        /// doesn't have, each for a cause in the first commit's own code or, for two, as the user chooses an employee first.
+        /// doesn't have, each for a cause in the first commit's own code.
         /// </summary>
         static readonly string[] NotOpening =
         {
@@ -36,9 +36,6 @@ namespace ima.Tests
             "frmPresenceType", "frmFuelCard", "frmFixedAssetScrap",
             // dlgExpectedIncomeExpense's chart combo reads the columns "" and number, which the partner list (GetPartnerList) does not give.
             "frmExpectedIncomeExpense",
-            // Their button works on the employee chosen first: frmHolidaySummary's on the allowances of the employee row entered (on the
-            // list just opened it reads the allowance grid's missing current row), frmWorkTimes' asks for one in its combo.
-            "frmCollective", "frmWorkTimes",
             // dlgFixedAssets writes the new row in Setup and, cancelled, deletes it from a table whose name is a hidden string (DATA LOCK ON NODE).
             "frmFixedAsset",
             // dlgSelectExpSalesInvTarget's documents' query reads another database's tables (customerdb.in_period …).
@@ -77,6 +74,13 @@ namespace ima.Tests
             Sql("INSERT INTO cashin (C_CASH_ID, C_CASH_NAME) VALUES (1, 'Kasse')");
             Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_POSTFIX, DNS_NRDIGITS, DNS_CSH_ID) VALUES (16, 'D', 4, 1), (12, 'R', 4, NULL)");
             Sql("INSERT INTO appliences_template (Template, code) VALUES ('Waschmaschine', 1)");
+            // An employee (Employee, and employees with a work relation and a holiday kind for frmHolidaySummary), whom the user
+            // chooses before the button: frmWorkTimes' new work time is the employee's picked in its combo, frmCollective's
+            // (frmHolidaySummary's) allowance edit the employee row entered.
+            Sql("INSERT INTO Employee (Empl_ID, Empl_NameFirst, Empl_NameLast1, Empl_Type) VALUES (1, 'Eva', 'Berg', 2)");
+            Sql("INSERT INTO employees (id, name_1, name_2) VALUES (1, 'Eva', 'Berg')");
+            Sql("INSERT INTO holiday_work_relations (employee_id, wr_begin, wr_end) VALUES (1, 20200101, 0)");
+            Sql("INSERT INTO holiday_types (oi_holiday_id, name) VALUES (1, 'Urlaub')");
 
             var failed = new List<string>();
             Exception error = null;
@@ -110,6 +114,13 @@ namespace ima.Tests
                 {
                     main.StartChildForm(name, name);
                     Application.DoEvents();
+                    foreach (ComboBox employee in main.MdiChildren.SelectMany(f => f.Controls.Find("cboWorkPlaces", true)).OfType<ComboBox>())
+                        employee.SelectedValue = 1;
+                    foreach (DataGridView employees in main.MdiChildren.SelectMany(f => f.Controls.Find("grdZamestnanci", true)).OfType<DataGridView>())
+                    {
+                        employees.CurrentCell = null;
+                        employees.CurrentCell = employees.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    }
                     Component button = main.MdiChildren.SelectMany(NewButtons).FirstOrDefault();
                     if (button != null)
                     {
