@@ -1,7 +1,7 @@
 namespace ima
 {
     /// <summary>
-    /// List of the employees; dlgEmployee edits one.
+    /// List of the employees; dlgEmployeeSimple edits one.
     /// </summary>
     public class frmEmployee : Repository.frmListBase
     {
@@ -9,8 +9,9 @@ namespace ima
         {
             Name = "frmEmployee";
             Text = "Employees";
-            TableName = "tblEmployee";
-            ListSQL = "SELECT ID, EmployeeNumber, EmployeeCode, ReferenceNumber FROM tblEmployee WHERE NOT Deleted ORDER BY EmployeeNumber";
+            TableName = "he_employees";
+            KeyField = "emp_id";
+            ListSQL = "SELECT emp_id, emp_code, emp_name, emp_email FROM he_employees WHERE NOT DELETED ORDER BY emp_code";
         }
 
         protected override int EditRecord(int id)
