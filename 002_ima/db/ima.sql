@@ -122,8 +122,10 @@ CREATE TABLE IF NOT EXISTS stock (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT,
 CREATE TABLE IF NOT EXISTS stockmovement (ID INT AUTO_INCREMENT PRIMARY KEY, StockID INT, DLLID INT, subtype INT, date INT);
 CREATE TABLE IF NOT EXISTS StornoReason (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS subqualif (sud_subqualifid INT AUTO_INCREMENT PRIMARY KEY, sud_descricao VARCHAR(100), ins_datahora DATETIME, ins_usuarioid INT, upd_datahora DATETIME, apAlterRowName VARCHAR(100), apDeletedFlag TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
--- SupSgAnu: the dialog reads and writes through procedures no file holds (OpenSgAnu, UpdSgAnu, InsSgAnu), name is its key.
+-- SupSgAnu: the dialog reads and writes through procedures (OpenSgAnu, UpdSgAnu, InsSgAnu), name is its key. InsSgAnu: dlgSupAnu's new
+-- code, under its parameters' names; OpenSgAnu and UpdSgAnu are called with the id after their name, SQL Server's way, which MySQL can't run.
 CREATE TABLE IF NOT EXISTS SupSgAnu (name INT AUTO_INCREMENT PRIMARY KEY, code VARCHAR(20), description VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE PROCEDURE IF NOT EXISTS InsSgAnu(IN code VARCHAR(20), IN description VARCHAR(255)) INSERT INTO SupSgAnu (code, description) VALUES (code, description);
 CREATE TABLE IF NOT EXISTS teaor (Teaor_ID INT AUTO_INCREMENT PRIMARY KEY, Teaor_Code VARCHAR(10), Teaor_Name VARCHAR(255));
 CREATE TABLE IF NOT EXISTS _TaxIndustry (TaxIndustryID INT AUTO_INCREMENT PRIMARY KEY, InsertDate DATETIME, EmployeeID INT, TaxIndustryName VARCHAR(100), TaxIndustryValue DECIMAL(18,2), TaxIndustryDescription VARCHAR(255), IsTaxDeductPercent TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 -- TaxList: the dialog's SQL is hidden, OwnerID_Insert after its comment (guess).
@@ -164,10 +166,14 @@ CREATE TABLE IF NOT EXISTS warehouse (ID INT AUTO_INCREMENT PRIMARY KEY, Name VA
 -- Child forms frmMain names in subfolders (issue 14): the tables their lists and edit dialogs read and write.
 -- DELETED/DELETEDDATE: set by the lists' Delete (DBUtils.SetRecordAsDeleted). Tables of lists whose dialog does
 -- not compile yet (company_vehicle … a_isinah_invoice_subscription_header) hold the list's columns only.
--- CRM_Sts, CRM_Src: the dialogs read and write through procedures no file holds (CRM_STS_GetRecord … CRM_SRC_Update).
+-- CRM_Sts, CRM_Src: the dialogs read and write through procedures (CRM_STS_GetRecord … CRM_SRC_Update). CRM_STS_Insert and CRM_SRC_Insert:
+-- dlgCrmStatus' and dlgCrmSource's new row, under their parameters' names; the others are called with the id after their name, SQL
+-- Server's way, which MySQL can't run.
 CREATE TABLE IF NOT EXISTS crm_case_type (ID INT AUTO_INCREMENT PRIMARY KEY, NAME VARCHAR(100), TSCR DATETIME, ID_UZIVATEL_POSL_ZMENA INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS CRM_Sts (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), IsClosed TINYINT(1) DEFAULT 0, User_id INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS CRM_Src (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), User_id INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE PROCEDURE IF NOT EXISTS CRM_STS_Insert(IN User_id INT, IN Name VARCHAR(100), IN IsClosed TINYINT(1)) INSERT INTO CRM_Sts (User_id, Name, IsClosed) VALUES (User_id, Name, IsClosed);
+CREATE PROCEDURE IF NOT EXISTS CRM_SRC_Insert(IN User_id INT, IN Name VARCHAR(100)) INSERT INTO CRM_Src (User_id, Name) VALUES (User_id, Name);
 CREATE TABLE IF NOT EXISTS login_history_type (pk_id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS at_transportation_mode (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS mixjltemp (MixJLTempID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
