@@ -131,6 +131,8 @@ namespace ima
                 //Insert
                 _dbCommand = DatabaseUtils.DBUtils.CommandInsert();
                 _dbCommand.CommandText = "InsSgAnu";
+                // The procedure takes the code and description below by name.
+                _dbCommand.CommandType = CommandType.StoredProcedure;
             }
 
             // Insert and update take the same two parameters. Only the command text differs, and

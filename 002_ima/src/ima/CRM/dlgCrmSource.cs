@@ -119,6 +119,8 @@ namespace ima.CRM
             {
                 sc = DatabaseUtils.DBUtils.CommandInsert();
                 sc.CommandText = "CRM_SRC_Insert";
+                // The procedure takes the parameters below by name.
+                sc.CommandType = System.Data.CommandType.StoredProcedure;
 
                 // The user id is sent only on insert; an update passes just the id in the command
                 // text and the name.

@@ -130,6 +130,8 @@ namespace ima.CRM
             {
                 sc = DatabaseUtils.DBUtils.CommandInsert();
                 sc.CommandText = "CRM_STS_Insert";
+                // The procedure takes the parameters below by name.
+                sc.CommandType = System.Data.CommandType.StoredProcedure;
 
                 sc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("User_id", GV.gv.UserData.ID));
             }
