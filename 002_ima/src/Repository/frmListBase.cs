@@ -93,6 +93,8 @@ namespace Repository
                     return -1;
                 }
                 dlg.ShowDialog();
+                // After OK the list is read again also when the dialog gives no saved ID, as the first commit's lists do.
+                if (dlg.DialogResult == DialogResult.OK && savedID() == -1) GetData(-1);
                 return dlg.DialogResult == DialogResult.OK ? savedID() : -1;
             }
         }
