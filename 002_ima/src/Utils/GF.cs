@@ -916,6 +916,11 @@ namespace Utils
         public static bool LOG(object Val) { return GetBoolVal(Val); }
         public static bool GetObjValBool(object Val) { return GetBoolVal(Val); }
         public static bool GetBoolValue(object Val) { return GetBoolVal(Val); }
+        /// <summary>
+        /// A value read from the database as a flag: a text gives true unless it is empty, "0" or "False" (so a
+        /// language's abbreviation, as getGLALanguages reads it, gives true); any other value as GetBoolVal.
+        /// </summary>
+        public static bool GetDBBool(object Val) { return Val is string ? (string)Val != "" && (string)Val != "0" && !((string)Val).Equals("False", StringComparison.OrdinalIgnoreCase) : GetBoolVal(Val); }
         public static bool FlagToBool(object Val) { return GetBoolVal(Val); }
         public static bool ObjIsYes(object Val) { return GetBoolVal(Val); }
         public static bool IsColumnPresent(object Val) { return GetBoolVal(Val); }

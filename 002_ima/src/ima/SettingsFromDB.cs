@@ -1209,15 +1209,15 @@ namespace ima {
 
         /// <summary>
         /// All three flags are computed from LanguageAbbrev of the first returned row with
-        /// gf.GetBoolVal, so they always end up equal. With no matching language row, Rows[0] throws
+        /// gf.GetDBBool, so they always end up equal. With no matching language row, Rows[0] throws
         /// and the exception is not caught here.
         /// </summary>
         public static void getGLALanguages() {
             Definitions.TDataSetStruct DataSetStruct = DatabaseUtils.DBUtils.GetDataSet(@"select LanguageID, LanguageAbbrev from " + GV.gv.IMA_MainDBName + ".imalanguages" +
                                 " where LanguageAbbrev = 'HU' OR LanguageAbbrev = 'DE' OR LanguageAbbrev = 'EN'");
-            GlaHU = gf.GetBoolVal(DataSetStruct.dataSet.Tables[0].Rows[0]["LanguageAbbrev"]);
-            GlaDE = gf.GetBoolVal(DataSetStruct.dataSet.Tables[0].Rows[0]["LanguageAbbrev"]);
-            GlaEN = gf.GetBoolVal(DataSetStruct.dataSet.Tables[0].Rows[0]["LanguageAbbrev"]);
+            GlaHU = gf.GetDBBool(DataSetStruct.dataSet.Tables[0].Rows[0]["LanguageAbbrev"]);
+            GlaDE = gf.GetDBBool(DataSetStruct.dataSet.Tables[0].Rows[0]["LanguageAbbrev"]);
+            GlaEN = gf.GetDBBool(DataSetStruct.dataSet.Tables[0].Rows[0]["LanguageAbbrev"]);
         }
         #endregion
     
