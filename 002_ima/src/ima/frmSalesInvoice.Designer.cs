@@ -175,6 +175,7 @@ namespace ima
             this.btnEdit.Name = "btnEdit";
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             this.btnNewFromCash.Name = "btnNewFromCash";
+            this.btnNewFromCash.Click += delegate (object sender, System.EventArgs e) { this.ShowFormSalesInvoice(sender, -1); };
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             this.btnAccountant.Name = "btnAccountant";
