@@ -163,7 +163,7 @@ CREATE TABLE IF NOT EXISTS warehouse (ID INT AUTO_INCREMENT PRIMARY KEY, Name VA
 
 -- Child forms frmMain names in subfolders (issue 14): the tables their lists and edit dialogs read and write.
 -- DELETED/DELETEDDATE: set by the lists' Delete (DBUtils.SetRecordAsDeleted). Tables of lists whose dialog does
--- not compile yet (company_vehicle … a_isinah_invoice_subscription_header) hold the list's columns only.
+-- not compile yet (payroll_titles_codes … a_isinah_invoice_subscription_header) hold the list's columns only.
 -- CRM_Sts, CRM_Src: the dialogs read and write through procedures no file holds (CRM_STS_GetRecord … CRM_SRC_Update).
 CREATE TABLE IF NOT EXISTS crm_case_type (ID INT AUTO_INCREMENT PRIMARY KEY, NAME VARCHAR(100), TSCR DATETIME, ID_UZIVATEL_POSL_ZMENA INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS CRM_Sts (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), IsClosed TINYINT(1) DEFAULT 0, User_id INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
@@ -174,7 +174,11 @@ CREATE TABLE IF NOT EXISTS mixjltemp (MixJLTempID INT AUTO_INCREMENT PRIMARY KEY
 -- hotel_currency: dlgHotelDefaultExchangeRate reads a row through a procedure no file holds (get_hotel_currency).
 CREATE TABLE IF NOT EXISTS hotel_currency (id INT AUTO_INCREMENT PRIMARY KEY, currency_code VARCHAR(10), rate DECIMAL(18,6));
 CREATE TABLE IF NOT EXISTS InspectionList (ID INT AUTO_INCREMENT PRIMARY KEY, Deleted TINYINT(1) DEFAULT 0, DELETEDDATE INT, Employee_ID INT, Date_Begin INT, Date_End INT, Date_Add DATETIME, Date_Accept DATETIME NULL, Date_Return DATETIME NULL);
-CREATE TABLE IF NOT EXISTS company_vehicle (pk_vh_id INT AUTO_INCREMENT PRIMARY KEY, vh_code VARCHAR(30), vh_plate VARCHAR(20), vh_description VARCHAR(255), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+-- company_vehicle: dlgCompanyVehicle's vehicles, with their category (fk_vhctp_id) and brand (fk_vehbr_brand), which it lists from
+-- company_vehicle_type and company_vehicle_brand (row_status 1: in use; fk_vehctp_id: the category of the brand).
+CREATE TABLE IF NOT EXISTS company_vehicle (pk_vh_id INT AUTO_INCREMENT PRIMARY KEY, vh_code VARCHAR(30), vh_plate VARCHAR(20), vh_description VARCHAR(255), fk_vhctp_id INT, fk_vehbr_brand INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
+CREATE TABLE IF NOT EXISTS company_vehicle_type (pk_vhctp_id INT AUTO_INCREMENT PRIMARY KEY, vhctp_description VARCHAR(100), vhctp_row_status INT DEFAULT 1);
+CREATE TABLE IF NOT EXISTS company_vehicle_brand (pk_vehbr_id INT AUTO_INCREMENT PRIMARY KEY, fk_vehctp_id INT, vehbr_description VARCHAR(100), vehbr_row_status INT DEFAULT 1);
 CREATE TABLE IF NOT EXISTS payroll_titles_codes (id INT AUTO_INCREMENT PRIMARY KEY, payroll_type INT, code VARCHAR(30), name VARCHAR(100), inactive TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS OFF_ADM_SUPPORT_TICKETS (ID INT AUTO_INCREMENT PRIMARY KEY, Title VARCHAR(255), Category DECIMAL(18,2), Name VARCHAR(100), Phone VARCHAR(50), SolvedDate INT, Approved TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS table_hotellocation (HotelLocationID INT AUTO_INCREMENT PRIMARY KEY, EventLocation_Code VARCHAR(30), Name VARCHAR(100), ContactPerson VARCHAR(100), Phone VARCHAR(50), LocationType INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
@@ -1604,8 +1608,8 @@ CREATE TABLE IF NOT EXISTS FiscalReceipts (ID INT AUTO_INCREMENT PRIMARY KEY, Pa
 CREATE DATABASE IF NOT EXISTS tutil;
 CREATE TABLE IF NOT EXISTS tutil.bankimporttemp (id INT AUTO_INCREMENT PRIMARY KEY, tranDate INT, bankAccountNumber VARCHAR(50), tranzIdGlobal VARCHAR(50), rogzId INT, rogzDate INT, bankFileName VARCHAR(255), comment VARCHAR(255), originalDescription VARCHAR(255), deleteuser INT, deletedate INT);
 CREATE TABLE IF NOT EXISTS bankaccount (id INT AUTO_INCREMENT PRIMARY KEY, accountNumber VARCHAR(50), pragId INT);
--- frmStockOrder: the stock orders (as its copy inserts them), their categories and the approving employees.
-CREATE TABLE IF NOT EXISTS m3stockorders (ID INT AUTO_INCREMENT PRIMARY KEY, NSY_ID INT, `NO` VARCHAR(50), F_YEAR INT, CATEGORY_ID INT, `DESCRIPTION` VARCHAR(255), APPROVED_EMPLOYEE_ID INT, `NOTE` TEXT, `WAREHOUSE` VARCHAR(100), `SUPPLIER` VARCHAR(255), DELIVERY_TERMS VARCHAR(255), PAYMENT_TERMS VARCHAR(255), DATE_CREATED DATE, DATE_UPDATED DATETIME, LOCKED TINYINT(1) DEFAULT 0, UPDATED_BY INT, REVISION INT, `REFERENCE` VARCHAR(100), CREATED_BY INT, EMPLOYEE_ID INT);
+-- frmStockOrder: the stock orders (as its new button and its copy insert them), their categories and the approving employees.
+CREATE TABLE IF NOT EXISTS m3stockorders (ID INT AUTO_INCREMENT PRIMARY KEY, NSY_ID INT, `NO` VARCHAR(50), `STATUS` VARCHAR(20), F_YEAR INT, CATEGORY_ID INT, `DESCRIPTION` VARCHAR(255), APPROVED_EMPLOYEE_ID INT, `NOTE` TEXT, `WAREHOUSE` VARCHAR(100), `SUPPLIER` VARCHAR(255), DELIVERY_TERMS VARCHAR(255), PAYMENT_TERMS VARCHAR(255), DATE_CREATED DATE, DATE_UPDATED DATETIME, LOCKED TINYINT(1) DEFAULT 0, UPDATED_BY INT, REVISION INT, `REFERENCE` VARCHAR(100), CREATED_BY INT, EMPLOYEE_ID INT);
 CREATE TABLE IF NOT EXISTS categories (id INT AUTO_INCREMENT PRIMARY KEY, code VARCHAR(50), description VARCHAR(255));
 CREATE TABLE IF NOT EXISTS t01_employees (id INT AUTO_INCREMENT PRIMARY KEY, first_name VARCHAR(100), last_name VARCHAR(100));
 -- frmHotelStatistics_1: the expense lines of the hotel events (eventID: apphavsreqht.Havs_ID; vat_proc: the VAT class 0-3), as dlgHavsEvent reads them.
