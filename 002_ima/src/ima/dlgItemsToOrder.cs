@@ -163,7 +163,7 @@ namespace ima
                 Int32 iResult = cmd.ExecuteNonQuery();
                 // The new id is read with MAX(id) inside the same transaction, before the commit;
                 // it is the row just inserted only if no other insert lands in between.
-                if (recID == -1) recID = DBUtils.ReturnPK("SELECT MAX(id) FROM tblDeliveriesOrder", "tblDeliveriesOrder");
+                if (recID == -1) recID = DBUtils.ReturnPK("tblDeliveriesOrder", "id");
                 TBaseStruct RC = DBUtils.Commit();
                 // After a successful commit the dialog no longer removes the record when it
                 // closes.
