@@ -653,13 +653,13 @@ namespace ima {
                     SettMain_ShowCopyPrevOnSalesInv = (dataRow["ShowCopyPrevOnSalesInv"]).ToString() == GV.gv.TrueText;
                     SettMain_ShowPrintedAt = dataRow["ShowPrintedAt"].ToString() == GV.gv.TrueText;
                     SettMain_DueDateCalcFrom = FinFunc.GetObjValInt(dataRow["DueDateCalcFrom"], 0);
-                    SettMain_NewDocAfterFinalize = gf.GetBoolVal(dataRow["NewDocAfterFinalize"]);
-                    SettMain_ShowItemPartnNoOnsalesInvoice = gf.GetBoolVal(dataRow["ShowItemPartnNoOnsalesInvoice"]);
-                    SettMain_BankContinuesInsert = gf.GetBoolVal(dataRow["BankContinuesInsert"]);
+                    SettMain_NewDocAfterFinalize = gf.GetDBBool(dataRow["NewDocAfterFinalize"]);
+                    SettMain_ShowItemPartnNoOnsalesInvoice = gf.GetDBBool(dataRow["ShowItemPartnNoOnsalesInvoice"]);
+                    SettMain_BankContinuesInsert = gf.GetDBBool(dataRow["BankContinuesInsert"]);
                     // Defaults to five minutes when NULL.
                     SettMain_UsageInactivityMinutes = FinFunc.GetObjValInt(dataRow["UsageInactivityMinutes"], 5);
-                    SettMain_SaveUsageStatistics = gf.GetBoolVal(dataRow["SaveUsageStatistics"]);
-                    SettMain_UsePartnerCheck = gf.GetBoolVal(dataRow["UsePartnerCheck"]);
+                    SettMain_SaveUsageStatistics = gf.GetDBBool(dataRow["SaveUsageStatistics"]);
+                    SettMain_UsePartnerCheck = gf.GetDBBool(dataRow["UsePartnerCheck"]);
 
                     settmain_billcity_apikey = dataRow["billcity_apikey"].ToString();
 
@@ -814,7 +814,7 @@ namespace ima {
                     Sett_MinStockPriceRecalcInterval = FinFunc.GetObjValInt(dataRow["sett_minstockpricerecalcinterval"], 0);
                     Sett_MaxStockPriceRecalcInterval = FinFunc.GetObjValInt(dataRow["sett_maxstockpricerecalcinterval"], 0);
                     Sett_DiscountApplyType = FinFunc.GetObjValInt(dataRow["sett_discountapplytype"], 0);
-                    Sett_DiscountCanGoUnderBuyingPrice = gf.GetBoolVal(dataRow["SETT_DISCOUNTCANGOUNDERBUYINGPRICE"]);
+                    Sett_DiscountCanGoUnderBuyingPrice = gf.GetDBBool(dataRow["SETT_DISCOUNTCANGOUNDERBUYINGPRICE"]);
                     Sett_PriceMarginApplyType = FinFunc.GetObjValInt(dataRow["SETT_PRICEMARGINAPPLYTYPE"], 0);
 
                     Cash_OverpayGLAID_Sales = FinFunc.GetObjValInt(dataRow["Cash_OverpayGLAID_Sales"], -1);
@@ -864,11 +864,11 @@ namespace ima {
                     Sett_ServiceDocEmail_Subject = dataRow["Sett_ServiceDocEmail_Subject"].ToString();
                     Sett_ServiceDocEmail_Body = dataRow["Sett_ServiceDocEmail_Body"].ToString();
                     Sett_ServiceDocEmail_PortNo = FinFunc.GetObjValInt(dataRow["Sett_ServiceDocEmail_PortNo"], -1);
-                    Sett_UseSpendPlaceInInvoiceHeaders = gf.GetBoolVal(dataRow["Sett_UseSpendPlaceInInvoiceHeaders"]);
-                    Sett_CheckCashReceiptDate = gf.GetBoolVal(dataRow["Sett_CheckCashReceiptDate"]);
+                    Sett_UseSpendPlaceInInvoiceHeaders = gf.GetDBBool(dataRow["Sett_UseSpendPlaceInInvoiceHeaders"]);
+                    Sett_CheckCashReceiptDate = gf.GetDBBool(dataRow["Sett_CheckCashReceiptDate"]);
                     Sett_AccountingStartDate = FinFunc.GetObjValInt(dataRow["Sett_AccountingStartDate"], -1);
                     Sett_InvoiceModifAmount = FinFunc.GetObjValInt(dataRow["Sett_InvoiceModifAmount"], 0);
-                    Sett_InvoicesWithDecimals = gf.GetBoolVal(dataRow["Sett_InvoicesWithDecimals"]);
+                    Sett_InvoicesWithDecimals = gf.GetDBBool(dataRow["Sett_InvoicesWithDecimals"]);
                     // Defaults to two invoice copies when NULL, matching the field initializer.
                     Sett_InvoiceCopyNr = FinFunc.GetObjValInt(dataRow["Sett_InvoiceCopyNr"], 2);
 
@@ -877,12 +877,12 @@ namespace ima {
                     Sett_YearStartDay = FinFunc.GetObjValInt(dataRow["sett_YearStartDay"], 1);
                     Sett_YearStartMonth = FinFunc.GetObjValInt(dataRow["sett_YearStartMonth"], 1);
 
-                    Sett_UseCashBankAverageExRate = gf.GetBoolVal(dataRow["Sett_UseCashBankAverageExRate"]);
+                    Sett_UseCashBankAverageExRate = gf.GetDBBool(dataRow["Sett_UseCashBankAverageExRate"]);
 
                     Sett_KataText = dataRow["Sett_KataText"].ToString();
                     Sett_KivaText = dataRow["Sett_KivaText"].ToString();
                     Sett_Evatext = dataRow["Sett_EVAText"].ToString();
-                    Sett_DeleteEditOnlyeLastBank = gf.GetBoolVal(dataRow["Sett_DeleteEditOnlyeLastBank"]);
+                    Sett_DeleteEditOnlyeLastBank = gf.GetDBBool(dataRow["Sett_DeleteEditOnlyeLastBank"]);
 
                     Sett_OwnProductChanges_GLAID = FinFunc.GetObjValInt(dataRow["Sett_OwnProductChanges_GLAID"], -1);
                     Sett_OwnProductChanges_GLAID_Name = dataRow["Sett_OwnProductChanges_GLAID_Name"].ToString();
@@ -897,15 +897,15 @@ namespace ima {
                     Sett_Barion_GLAID_EUR = FinFunc.GetObjValInt(dataRow["Sett_Barion_GLAID_EUR"], -1);
                     Sett_Barion_GLAID_EUR_Name = dataRow["Sett_Barion_GLAID_EUR_Name"].ToString();
                     Sett_BarionImportSepparatorString = dataRow["Sett_BarionImportSepparatorString"].ToString();
-                    Sett_OverpayOnInvoiceGLA = gf.GetBoolVal(dataRow["Sett_OverpayOnInvoiceGLA"]);
+                    Sett_OverpayOnInvoiceGLA = gf.GetDBBool(dataRow["Sett_OverpayOnInvoiceGLA"]);
 
                     Sett_PurchaseLineSplit_GlaID = FinFunc.GetObjValInt(dataRow["Sett_PurchaseLineSplit_GlaID"], -1);
                     Sett_PurchaseLineSplit_GlaID_Name = dataRow["Sett_PurchaseLineSplit_GlaID_Name"].ToString();
 
-                    Sett_InsertInvoiceRoundingLine = gf.GetBoolVal(dataRow["Sett_InsertInvoiceRoundingLine"]);
-                    Sett_VatCodeMustOnSalesInvoice = gf.GetBoolVal(dataRow["Sett_VatCodeMustOnSalesInvoice"]);
-                    Sett_UsedecimalsAtInvoiceRecording = gf.GetBoolVal(dataRow["Sett_UsedecimalsAtInvoiceRecording"]);
-                    Sett_DisplayItemGroupGroupingItems = gf.GetBoolVal(dataRow["Sett_DisplayItemGroupGroupingItems"]);
+                    Sett_InsertInvoiceRoundingLine = gf.GetDBBool(dataRow["Sett_InsertInvoiceRoundingLine"]);
+                    Sett_VatCodeMustOnSalesInvoice = gf.GetDBBool(dataRow["Sett_VatCodeMustOnSalesInvoice"]);
+                    Sett_UsedecimalsAtInvoiceRecording = gf.GetDBBool(dataRow["Sett_UsedecimalsAtInvoiceRecording"]);
+                    Sett_DisplayItemGroupGroupingItems = gf.GetDBBool(dataRow["Sett_DisplayItemGroupGroupingItems"]);
 
                     //payroll
                     Sett_Payroll_SocContrib_CreditGLAID = FinFunc.GetObjValInt(dataRow["Sett_Payroll_SocContrib_CreditGLAID"], -1);
@@ -998,75 +998,75 @@ namespace ima {
 
                     // The fallback of 1 matches the initializer.
                     Sett_Payroll_AdmitOption_ExtraTraining = FinFunc.GetObjValInt(dataRow["Sett_Payroll_AdmitOption_ExtraTraining"], 1);
-                    Sett_Payroll_AdmitOption_SmallCompany = gf.GetBoolVal(dataRow["Sett_Payroll_AdmitOption_SmallCompany"]);
-                    Sett_Payroll_AdmitOption_NonProfit = gf.GetBoolVal(dataRow["Sett_Payroll_AdmitOption_NonProfit"]);
-                    Sett_RepairHourlyRateByQuals = gf.GetBoolVal(dataRow["Sett_RepairHourlyRateByQuals"]);
+                    Sett_Payroll_AdmitOption_SmallCompany = gf.GetDBBool(dataRow["Sett_Payroll_AdmitOption_SmallCompany"]);
+                    Sett_Payroll_AdmitOption_NonProfit = gf.GetDBBool(dataRow["Sett_Payroll_AdmitOption_NonProfit"]);
+                    Sett_RepairHourlyRateByQuals = gf.GetDBBool(dataRow["Sett_RepairHourlyRateByQuals"]);
                     //payroll
 
                     Sett_DefaultVatKeyHotelEvents = FinFunc.GetObjValInt(dataRow["Sett_DefaultVatKeyHotelEvents"], -1);
                     Sett_DefaultVatKeyHotelEvents_Code = dataRow["Sett_DefaultVatKeyHotelEvents_Code"].ToString();
 
-                    Sett_PutBankImportEqualizationOnOldestInvoice = gf.GetBoolVal(dataRow["Sett_PutBankImportEqualizationOnOldestInvoice"]);
+                    Sett_PutBankImportEqualizationOnOldestInvoice = gf.GetDBBool(dataRow["Sett_PutBankImportEqualizationOnOldestInvoice"]);
 
-                    Sett_InsertContractNoInSibscrInvoiceComment = gf.GetBoolVal(dataRow["Sett_InsertContractNoInSibscrInvoiceComment"]);
+                    Sett_InsertContractNoInSibscrInvoiceComment = gf.GetDBBool(dataRow["Sett_InsertContractNoInSibscrInvoiceComment"]);
 
                     Sett_PaytermForSubscriptionInvoice = FinFunc.GetObjValInt(dataRow["Sett_PaytermForSubscriptionInvoice"], -1);
                     Sett_PaytermForSubscriptionInvoice_Code = dataRow["Sett_PaytermForSubscriptionInvoice_Code"].ToString();
 
                     Sett_InvoiceImportWnSpecialChar = dataRow["Sett_InvoiceImportWnSpecialChar"].ToString();
 
-                    Sett_MonthnamesOnPartnerSubscrInvoiceLines = gf.GetBoolVal(dataRow["Sett_MonthnamesOnPartnerSubscrInvoiceLines"]);
+                    Sett_MonthnamesOnPartnerSubscrInvoiceLines = gf.GetDBBool(dataRow["Sett_MonthnamesOnPartnerSubscrInvoiceLines"]);
 
-                    Sett_ContractisRequiredAtSalesInvoice = gf.GetBoolVal(dataRow["Sett_ContractisRequiredAtSalesInvoice"]);
+                    Sett_ContractisRequiredAtSalesInvoice = gf.GetDBBool(dataRow["Sett_ContractisRequiredAtSalesInvoice"]);
 
-                    Sett_ItemLocationCodeDisplayedOnReport = gf.GetBoolVal(dataRow["Sett_ItemLocationCodeDisplayedOnReport"]);
+                    Sett_ItemLocationCodeDisplayedOnReport = gf.GetDBBool(dataRow["Sett_ItemLocationCodeDisplayedOnReport"]);
 
                     Sett_InvoiceDisplayMonthNumber = FinFunc.GetObjValInt(dataRow["Sett_InvoiceDisplayMonthNumber"], -1);
-                    Sett_DisplayItemLocationCodeOnDeliveryLetter = gf.GetBoolVal(dataRow["Sett_DisplayItemLocationCodeOnDeliveryLetter"]);
+                    Sett_DisplayItemLocationCodeOnDeliveryLetter = gf.GetDBBool(dataRow["Sett_DisplayItemLocationCodeOnDeliveryLetter"]);
 
-                    Sett_UseWorknumberInInvoiceHeaders = gf.GetBoolVal(dataRow["Sett_UseWorknumberInInvoiceHeaders"]);
-                    Sett_WorkNumberMandatory = gf.GetBoolVal(dataRow["Sett_WorkNumberMandatory"]);
+                    Sett_UseWorknumberInInvoiceHeaders = gf.GetDBBool(dataRow["Sett_UseWorknumberInInvoiceHeaders"]);
+                    Sett_WorkNumberMandatory = gf.GetDBBool(dataRow["Sett_WorkNumberMandatory"]);
 
-                    Sett_SubscriptionInvoicesAutoAccunt = gf.GetBoolVal(dataRow["Sett_SubscriptionInvoicesAutoAccunt"]);
+                    Sett_SubscriptionInvoicesAutoAccunt = gf.GetDBBool(dataRow["Sett_SubscriptionInvoicesAutoAccunt"]);
 
-                    Sett_DisplaySalesInvoiceFooter = gf.GetBoolVal(dataRow["Sett_DisplaySalesInvoiceFooter"]);
-                    Sett_Dll_Oss_14char = gf.GetBoolVal(dataRow["Sett_Dll_Oss_14char"]);
-                    Sett_OneReceiptOnPage = gf.GetBoolVal(dataRow["Sett_OneReceiptOnPage"]);
-                    Sett_PartnerIDOnsalesInvoice = gf.GetBoolVal(dataRow["Sett_PartnerIDOnsalesInvoice"]);
-                    Sett_VatDateOnsalesInvoice = gf.GetBoolVal(dataRow["Sett_VatDateOnsalesInvoice"]);
-                    Sett_CustomerN0AsDeliveryLetterNoOnSalesInvoice = gf.GetBoolVal(dataRow["Sett_CustomerN0AsDeliveryLetterNoOnSalesInvoice"]);
-                    Sett_UseDateSpecificTitlePrice = gf.GetBoolVal(dataRow["Sett_UseDateSpecificTitlePrice"]);
-                    Sett_DisplayVatGroupingOnSalesInvoice = gf.GetBoolVal(dataRow["Sett_DisplayVatGroupingOnSalesInvoice"]);
-                    Sett_DisplayUnpaidAmounOnSalesInvoice = gf.GetBoolVal(dataRow["Sett_DisplayUnpaidAmounOnSalesInvoice"]);
-                    Sett_HideLCYAmountFromInvoiceTotal = gf.GetBoolVal(dataRow["Sett_HideLCYAmountFromInvoiceTotal"]);
-                    Sett_RememberSalesInvoiceDates = gf.GetBoolVal(dataRow["Sett_RememberSalesInvoiceDates"]);
-                    Sett_DisplayAddressInPartnerFind = gf.GetBoolVal(dataRow["Sett_DisplayAddressInPartnerFind"]);
-                    Sett_DisplayPostingDateOnSalesInvoice = gf.GetBoolVal(dataRow["Sett_DisplayPostingDateOnSalesInvoice"]);
-                    Sett_TransferDeliveryLetterMustBeSigned = gf.GetBoolVal(dataRow["Sett_TransferDeliveryLetterMustBeSigned"]);
-                    Sett_AccountEndProductTakeIn = gf.GetBoolVal(dataRow["Sett_AccountEndProductTakeIn"]);
+                    Sett_DisplaySalesInvoiceFooter = gf.GetDBBool(dataRow["Sett_DisplaySalesInvoiceFooter"]);
+                    Sett_Dll_Oss_14char = gf.GetDBBool(dataRow["Sett_Dll_Oss_14char"]);
+                    Sett_OneReceiptOnPage = gf.GetDBBool(dataRow["Sett_OneReceiptOnPage"]);
+                    Sett_PartnerIDOnsalesInvoice = gf.GetDBBool(dataRow["Sett_PartnerIDOnsalesInvoice"]);
+                    Sett_VatDateOnsalesInvoice = gf.GetDBBool(dataRow["Sett_VatDateOnsalesInvoice"]);
+                    Sett_CustomerN0AsDeliveryLetterNoOnSalesInvoice = gf.GetDBBool(dataRow["Sett_CustomerN0AsDeliveryLetterNoOnSalesInvoice"]);
+                    Sett_UseDateSpecificTitlePrice = gf.GetDBBool(dataRow["Sett_UseDateSpecificTitlePrice"]);
+                    Sett_DisplayVatGroupingOnSalesInvoice = gf.GetDBBool(dataRow["Sett_DisplayVatGroupingOnSalesInvoice"]);
+                    Sett_DisplayUnpaidAmounOnSalesInvoice = gf.GetDBBool(dataRow["Sett_DisplayUnpaidAmounOnSalesInvoice"]);
+                    Sett_HideLCYAmountFromInvoiceTotal = gf.GetDBBool(dataRow["Sett_HideLCYAmountFromInvoiceTotal"]);
+                    Sett_RememberSalesInvoiceDates = gf.GetDBBool(dataRow["Sett_RememberSalesInvoiceDates"]);
+                    Sett_DisplayAddressInPartnerFind = gf.GetDBBool(dataRow["Sett_DisplayAddressInPartnerFind"]);
+                    Sett_DisplayPostingDateOnSalesInvoice = gf.GetDBBool(dataRow["Sett_DisplayPostingDateOnSalesInvoice"]);
+                    Sett_TransferDeliveryLetterMustBeSigned = gf.GetDBBool(dataRow["Sett_TransferDeliveryLetterMustBeSigned"]);
+                    Sett_AccountEndProductTakeIn = gf.GetDBBool(dataRow["Sett_AccountEndProductTakeIn"]);
                     Sett_InvoiceSecondLanguage = dataRow["Sett_InvoiceSecondLanguage"].ToString();
-                    Sett_SalesInvoiceDisplayVatList = gf.GetBoolVal(dataRow["Sett_SalesInvoiceDisplayVatList"]);
-                    Sett_salesInvoiceDisplayIdentification = gf.GetBoolVal(dataRow["Sett_salesInvoiceDisplayIdentification"]);
-                    Sett_availablestockforallwarehouses = gf.GetBoolVal(dataRow["Sett_availablestockforallwarehouses"]);
-                    Sett_displayweightondeliveryletter = gf.GetBoolVal(dataRow["Sett_displayweightondeliveryletter"]);
-                    Sett_displayworknumberoneq = gf.GetBoolVal(dataRow["Sett_displayworknumberoneq"]);
-                    Sett_shownetonoss = gf.GetBoolVal(dataRow["Sett_shownetonoss"]);
-                    Sett_trasferosscomment = gf.GetBoolVal(dataRow["Sett_trasferosscomment"]);
-                    Sett_salesInvoiceCustomerBankBigger = gf.GetBoolVal(dataRow["Sett_salesInvoiceCustomerBankBigger"]);
-                    Sett_displayordernronsalesinvoice = gf.GetBoolVal(dataRow["Sett_displayordernronsalesinvoice"]);
-                    Sett_displayexchangerateonsalesinvoce = gf.GetBoolVal(dataRow["Sett_displayexchangerateonsalesinvoce"]);
+                    Sett_SalesInvoiceDisplayVatList = gf.GetDBBool(dataRow["Sett_SalesInvoiceDisplayVatList"]);
+                    Sett_salesInvoiceDisplayIdentification = gf.GetDBBool(dataRow["Sett_salesInvoiceDisplayIdentification"]);
+                    Sett_availablestockforallwarehouses = gf.GetDBBool(dataRow["Sett_availablestockforallwarehouses"]);
+                    Sett_displayweightondeliveryletter = gf.GetDBBool(dataRow["Sett_displayweightondeliveryletter"]);
+                    Sett_displayworknumberoneq = gf.GetDBBool(dataRow["Sett_displayworknumberoneq"]);
+                    Sett_shownetonoss = gf.GetDBBool(dataRow["Sett_shownetonoss"]);
+                    Sett_trasferosscomment = gf.GetDBBool(dataRow["Sett_trasferosscomment"]);
+                    Sett_salesInvoiceCustomerBankBigger = gf.GetDBBool(dataRow["Sett_salesInvoiceCustomerBankBigger"]);
+                    Sett_displayordernronsalesinvoice = gf.GetDBBool(dataRow["Sett_displayordernronsalesinvoice"]);
+                    Sett_displayexchangerateonsalesinvoce = gf.GetDBBool(dataRow["Sett_displayexchangerateonsalesinvoce"]);
                     // Falls back to 2, which matches the initializer, rather than to -1.
                     Sett_displaypricesondeliveryletter = FinFunc.GetObjValInt(dataRow["Sett_displaypricesondeliveryletter"], 2);
-                    Sett_ParterVatStrongerThenItemPurchaseVat = gf.GetBoolVal(dataRow["Sett_ParterVatStrongerThenItemPurchaseVat"]);
-                    Sett_DisplayPartnerPhoneOnSlaesInvAndDeliveryLetter = gf.GetBoolVal(dataRow["Sett_DisplayPartnerPhoneOnSlaesInvAndDeliveryLetter"]);
-                    Sett_ModifyUnitcostAndVatForStockPH = gf.GetBoolVal(dataRow["Sett_ModifyUnitcostAndVatForStockPH"]);
-                    Sett_Use12FontForSLDescription = gf.GetBoolVal(dataRow["Sett_Use12FontForSLDescription"]);
-                    sett_checkquantonworkdoc = gf.GetBoolVal(dataRow["Sett_checkquantonworkdoc"]);
+                    Sett_ParterVatStrongerThenItemPurchaseVat = gf.GetDBBool(dataRow["Sett_ParterVatStrongerThenItemPurchaseVat"]);
+                    Sett_DisplayPartnerPhoneOnSlaesInvAndDeliveryLetter = gf.GetDBBool(dataRow["Sett_DisplayPartnerPhoneOnSlaesInvAndDeliveryLetter"]);
+                    Sett_ModifyUnitcostAndVatForStockPH = gf.GetDBBool(dataRow["Sett_ModifyUnitcostAndVatForStockPH"]);
+                    Sett_Use12FontForSLDescription = gf.GetDBBool(dataRow["Sett_Use12FontForSLDescription"]);
+                    sett_checkquantonworkdoc = gf.GetDBBool(dataRow["Sett_checkquantonworkdoc"]);
 
-                    sett_use_e_invoice = gf.GetBoolVal(dataRow["Sett_use_e_invoice"]);
-                    sett_use_authentication = gf.GetBoolVal(dataRow["Sett_use_authentication"]);
-                    sett_use_file_archive = gf.GetBoolVal(dataRow["Sett_use_file_archive"]);
-                    sett_e_invoice_all_partners = gf.GetBoolVal(dataRow["Sett_e_invoice_all_partners"]);
+                    sett_use_e_invoice = gf.GetDBBool(dataRow["Sett_use_e_invoice"]);
+                    sett_use_authentication = gf.GetDBBool(dataRow["Sett_use_authentication"]);
+                    sett_use_file_archive = gf.GetDBBool(dataRow["Sett_use_file_archive"]);
+                    sett_e_invoice_all_partners = gf.GetDBBool(dataRow["Sett_e_invoice_all_partners"]);
                     sett_invoice_newline_char = dataRow["Sett_invoice_newline_char"].ToString();
 
                     sett_e_invoice_email_from_address = dataRow["Sett_e_invoice_email_from_address"].ToString();
@@ -1081,20 +1081,20 @@ namespace ima {
                     sett_e_invoice_email_max_per_minute = FinFunc.GetObjValInt(dataRow["Sett_e_invoice_email_max_per_minute"], -1);
                     sett_e_invoice_email_subject = dataRow["Sett_e_invoice_email_subject"].ToString();
                     sett_e_invoice_email_template = dataRow["Sett_e_invoice_email_template"].ToString();
-                    sett_e_invoice_email_sending = gf.GetBoolVal(dataRow["Sett_e_invoice_email_sending"]);
-                    sett_e_invoice_email_server_tls = gf.GetBoolVal(dataRow["Sett_e_invoice_email_server_tls"]);
-                    sett_point_dateseparator_grid_export = gf.GetBoolVal(dataRow["Sett_point_dateseparator_grid_export"]);
-                    sett_use_executive_when_authenticating_documents = gf.GetBoolVal(dataRow["Sett_use_executive_when_authenticating_documents"]);
-                    sett_hide_employer_taxes_on_payroll = gf.GetBoolVal(dataRow["sett_hide_employer_taxes_on_payroll"]);
-                    sett_detailedslesinvoicegrid = gf.GetBoolVal(dataRow["sett_detailedslesinvoicegrid"]);
-                    sett_displaylinesonsalesinvoiceform = gf.GetBoolVal(dataRow["sett_displaylinesonsalesinvoiceform"]);
-                    sett_bankjournal_partnersearch_text = gf.GetBoolVal(dataRow["sett_bankjournal_partnersearch_text"]);
-                    sett_check_purchaser_aprooval_onstart = gf.GetBoolVal(dataRow["sett_check_purchaser_aprooval_onstart"]);
-                    sett_copy_item_extra_data = gf.GetBoolVal(dataRow["sett_copy_item_extra_data"]);
+                    sett_e_invoice_email_sending = gf.GetDBBool(dataRow["Sett_e_invoice_email_sending"]);
+                    sett_e_invoice_email_server_tls = gf.GetDBBool(dataRow["Sett_e_invoice_email_server_tls"]);
+                    sett_point_dateseparator_grid_export = gf.GetDBBool(dataRow["Sett_point_dateseparator_grid_export"]);
+                    sett_use_executive_when_authenticating_documents = gf.GetDBBool(dataRow["Sett_use_executive_when_authenticating_documents"]);
+                    sett_hide_employer_taxes_on_payroll = gf.GetDBBool(dataRow["sett_hide_employer_taxes_on_payroll"]);
+                    sett_detailedslesinvoicegrid = gf.GetDBBool(dataRow["sett_detailedslesinvoicegrid"]);
+                    sett_displaylinesonsalesinvoiceform = gf.GetDBBool(dataRow["sett_displaylinesonsalesinvoiceform"]);
+                    sett_bankjournal_partnersearch_text = gf.GetDBBool(dataRow["sett_bankjournal_partnersearch_text"]);
+                    sett_check_purchaser_aprooval_onstart = gf.GetDBBool(dataRow["sett_check_purchaser_aprooval_onstart"]);
+                    sett_copy_item_extra_data = gf.GetDBBool(dataRow["sett_copy_item_extra_data"]);
                     Sett_SalesOrderType = FinFunc.GetObjValInt(dataRow["Sett_SalesOrderType"], 0);
 
                     //sett1
-                    sett1_use_own_email_server = gf.GetBoolVal(dataRow2["sett1_use_own_email_server"]);
+                    sett1_use_own_email_server = gf.GetDBBool(dataRow2["sett1_use_own_email_server"]);
                     sett1_billcity_companyid = dataRow2["sett1_billcity_companyid"].ToString();
                 } else {
                     FileUtils.WriteInLogIMA("SettingsFromDB GetSomethingFromDDBEmailsBeforDbcalls:" + DataSetStruct.BasePackage.LogMessage);
