@@ -32,8 +32,8 @@ namespace ima.Tests
         public void TheSettingIsStoredWithItsRateConvertedByTheUnit()
         {
             var dlg = Open();
-            Assert.Equal(0, Ok(dlg, "cbxMailServerPort", "587", "txtPassword", "secret", "cbxExtchRateManual", "3"));
-            Assert.Equal(new[] { "7|587|2|3|3|6" },
+            Assert.Equal(0, Ok(dlg, "cbxMailServerPort", "587", "txtPassword", "secret", "cbxExtchRateManual", "2.5"));
+            Assert.Equal(new[] { "7|587|2|2.500000|3|5.000000" },
                 Table("SELECT ContractID, MailServerPort, MailServerTypeID, Base_ExchangeRate1_ID, Base_Unit_ID2, Amortization_ExchangeRate1_ID FROM contract_email"));
             Assert.NotEqual("secret", Table("SELECT MailServerPassword FROM contract_email").Single());
         }
