@@ -16,7 +16,7 @@ namespace ima.Tests
             Assert.Equal(-1, new dlgFtpSettingsEdit().Setup(3));
             var dlg = new dlgFtpSettingsEdit();
             Assert.Equal(0, dlg.Setup(-1));
-            Assert.Equal(1, Ok(dlg, "txtFtpSettingsName", new string('x', 101), "txtFtpSettingsServerAddress", "ftp.local"));
+            Assert.Equal(1, Ok(dlg, "txtFtpSettingsName", new string('x', 256), "txtFtpSettingsServerAddress", "ftp.local"));
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Assert.Empty(Rows("SELECT * FROM ftp_settings"));
         }
