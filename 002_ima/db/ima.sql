@@ -1528,6 +1528,8 @@ CREATE TABLE IF NOT EXISTS I3_ItemTemplateEquipmentType (RecID INT AUTO_INCREMEN
 CREATE TABLE IF NOT EXISTS Sys30_VariableType_x (RecId INT AUTO_INCREMENT PRIMARY KEY, Sys50_DataLanguageTypeKeyID INT, Sys30_VariableTypesNameLang VARCHAR(100));
 CREATE TABLE IF NOT EXISTS Sys50_DataLanguageType (RecID INT AUTO_INCREMENT PRIMARY KEY, Sys50_LanguageID_FK INT);
 CREATE TABLE IF NOT EXISTS I3_ItemTemplateLanguageLanguage (ID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplateLanguage INT, FieldID INT, LangID INT, Caption VARCHAR(255));
+-- a template's description in a language (StandardDescription, which dlgItemTemplateNew, its duplicate check and its sync read) is its caption in it.
+CREATE TRIGGER IF NOT EXISTS I3_ItemTemplateLanguageLanguage_Insert AFTER INSERT ON I3_ItemTemplateLanguageLanguage FOR EACH ROW UPDATE I3_ItemTemplate SET StandardDescription = NEW.Caption WHERE RecID = NEW.FieldID AND Sys50_DataLanguageTypeKeyID = NEW.LangID;
 CREATE TABLE IF NOT EXISTS itemtemplatedeletelog (ID INT AUTO_INCREMENT PRIMARY KEY, TemplateID INT, UserID INT, DeleteDate DATETIME, Remark VARCHAR(255));
 ALTER TABLE ItemTemplateExtraUnitOfMeasure ADD COLUMN IF NOT EXISTS Quantity DECIMAL(18,4);
 CREATE TABLE IF NOT EXISTS WordXmlTemplate (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), Document LONGTEXT);
