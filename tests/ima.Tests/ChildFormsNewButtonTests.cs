@@ -60,7 +60,7 @@ namespace ima.Tests
                 int logged = Click(button);
                 // the dialog opens with no message, and MariaDB doesn't answer that a table, column or procedure it reads doesn't exist
                 seen.AddRange(MissingNamesLogged(logged).Select(l => "message " + l));
-                if (error != null || seen.Count == 0 || seen.Any(s => s.StartsWith("message ")))
+                if (error != null || seen.Count == 0 || seen.Any(s => s.StartsWith("message ") || s.StartsWith("question ")))
                     failed.Add(name + ": " + (error != null ? error.GetType().Name + " " + error.Message : string.Join("; ", seen)));
             });
             string[] unexpected = failed.Where(f => !NotOpening.Contains(f.Substring(0, f.IndexOf(':')))).ToArray();

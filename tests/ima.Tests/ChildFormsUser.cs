@@ -15,7 +15,7 @@ namespace ima.Tests
     /// </summary>
     public abstract class ChildFormsUser : StartSchema
     {
-        /// <summary>The modal forms that answered the last click: a message box as "message " and its text, a dialog as its type and title.</summary>
+        /// <summary>The modal forms that answered the last click: a message box as "message " (a question: "question ") and its text, a dialog as its type and title.</summary>
         protected readonly List<string> seen = new List<string>();
         /// <summary>What reached Application.ThreadException during the last click, or what the click threw.</summary>
         protected Exception error;
@@ -55,40 +55,35 @@ namespace ima.Tests
             Application.ThreadException += onError;
             // The modal forms that answer a click: a message box (Mono's MessageBoxForm) is answered with OK, a dialog is handed to
             // firstAnswer the first time and else cancelled. Each is answered from the message loop, so that a message it shows as
-            // it closes is answered too; a dialog that refuses to close goes after its fifth answer.
+            // it closes is answered too; a dialog that refuses to close goes after its fifth answer. A dialog is not answered while
+            // a message box is open above it (a question that its OK asks): the message is answered first, as a user does.
             var pending = new HashSet<Form>();
             var answered = new Dictionary<Form, int>();
             var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            Func<Form, FieldInfo> message = f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Func<bool> messageOpen = () => Application.OpenForms.Cast<Form>().Any(f => f.Modal && message(f) != null);
             answer.Tick += delegate
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.DialogResult == DialogResult.None && pending.Add(f)).ToArray())
                     dialog.BeginInvoke((MethodInvoker)delegate
                     {
                         pending.Remove(dialog);
+                        FieldInfo text = message(dialog);
+                        if (text == null && messageOpen()) return;
                         answered[dialog] = answered.TryGetValue(dialog, out int times) ? times + 1 : 1;
                         if (times == 5) { dialog.Dispose(); return; }
-                        FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        if (times == 0) seen.Add(text != null ? "message " + text.GetValue(dialog) : dialog.GetType().Name + " " + dialog.Text);
+                        if (times == 0) seen.Add(text == null ? dialog.GetType().Name + " " + dialog.Text : (Question(dialog) ? "question " : "message ") + text.GetValue(dialog));
                         if (times == 0 && text == null && firstAnswer(dialog)) return;
                         dialog.DialogResult = text != null ? DialogResult.OK : DialogResult.Cancel;
                     });
             };
-            using (var main = new frmMain())
+            using (main = new frmMain())
             {
                 Dialogs.Answer(DialogResult.Cancel, out messages, () => { main.Show(); return 0; });
                 answer.Start();
                 foreach (string name in names)
                 {
-                    main.StartChildForm(name, name);
-                    Application.DoEvents();
-                    foreach (ComboBox employee in main.MdiChildren.SelectMany(f => f.Controls.Find("cboWorkPlaces", true)).OfType<ComboBox>())
-                        employee.SelectedValue = 1;
-                    foreach (DataGridView employees in main.MdiChildren.SelectMany(f => f.Controls.Find("grdZamestnanci", true)).OfType<DataGridView>())
-                    {
-                        employees.CurrentCell = null;
-                        employees.CurrentCell = employees.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                    }
-                    Form list = main.MdiChildren.FirstOrDefault(f => Buttons(f, NewNames).Any());
+                    Form list = Open(name);
                     if (list != null)
                         job(name, list, Buttons(list, NewNames).First());
                     foreach (Form child in main.MdiChildren)
@@ -98,6 +93,30 @@ namespace ima.Tests
                 answer.Stop();
             }
             Application.ThreadException -= onError;
+        }
+
+        frmMain main;
+
+        /// <summary>Opens the named child form in frmMain, chooses the employee and returns the form that has a new button, if one has.</summary>
+        protected Form Open(string name)
+        {
+            main.StartChildForm(name, name);
+            Application.DoEvents();
+            foreach (ComboBox employee in main.MdiChildren.SelectMany(f => f.Controls.Find("cboWorkPlaces", true)).OfType<ComboBox>())
+                employee.SelectedValue = 1;
+            foreach (DataGridView employees in main.MdiChildren.SelectMany(f => f.Controls.Find("grdZamestnanci", true)).OfType<DataGridView>())
+            {
+                employees.CurrentCell = null;
+                employees.CurrentCell = employees.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            }
+            return main.MdiChildren.FirstOrDefault(f => Buttons(f, NewNames).Any());
+        }
+
+        /// <summary>Whether the message box asks a question (Yes and No), which a user answers, rather than telling of a fault.</summary>
+        static bool Question(Form box)
+        {
+            object buttons = box.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box);
+            return buttons is MessageBoxButtons b && (b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel);
         }
 
         /// <summary>The names of a form's new button: btnNew, tbbInsert, tsbAdd …</summary>
