@@ -48,6 +48,8 @@ CREATE TABLE IF NOT EXISTS tbServiceItems (IDitem INT AUTO_INCREMENT PRIMARY KEY
 CREATE TABLE IF NOT EXISTS usersdocs (id INT AUTO_INCREMENT PRIMARY KEY, doc_id INT, startTime DATETIME, realStartTime DATETIME);
 CREATE TABLE IF NOT EXISTS portfolio_payment_header (ppha_id INT AUTO_INCREMENT PRIMARY KEY, ppha_partner_id INT, ppha_doc LONGTEXT, ppha_doc2 LONGTEXT, ppha_user_id INT, ppha_date_int INT, ppha_document_num VARCHAR(30), ppha_report_pdf LONGBLOB, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS portfolio_payment (ppp_id INT AUTO_INCREMENT PRIMARY KEY, ppp_ppha_id INT, ppp_ei_id INT, ppp_amountsempty DECIMAL(18,2), ppp_amount_kitchen DECIMAL(18,2));
+-- partners_emails: the partner's e-mail addresses that dlgSelectExpSalesInvTarget's report reads.
+CREATE TABLE IF NOT EXISTS partners_emails (id INT AUTO_INCREMENT PRIMARY KEY, partner_id INT, email VARCHAR(255), username VARCHAR(100), pwd VARCHAR(255));
 CREATE TABLE IF NOT EXISTS fa (id INT AUTO_INCREMENT PRIMARY KEY, reg_nr_sub_db VARCHAR(30), dt_acq_db INT, book_amt_acc_eur DECIMAL(18,2), tax_amt_book_eur DECIMAL(18,2), book_val_eur DECIMAL(18,2), last_amort_d INT, last_change_who INT, exit_d INT);
 CREATE TABLE IF NOT EXISTS Transactions (Transactions INT AUTO_INCREMENT PRIMARY KEY, id_cash INT, id_document INT, Operation VARCHAR(100), Currency VARCHAR(10));
 CREATE TABLE IF NOT EXISTS accounting (ID INT AUTO_INCREMENT PRIMARY KEY, account VARCHAR(20), title VARCHAR(100));

@@ -71,12 +71,6 @@ namespace ima.Tests
             "frmDenomProc",
             // dlgSelectPhoneNumberType has no OK to click (its btnOK is hidden; its select buttons take an owner chosen first).
             "frmCompanyPhones",
-            // Causes in what was written for this project:
-            // dlgItemTemplateNew writes the description through clsLanguageText into I3_ItemTemplateLanguageLanguage and reads
-            // it again from I3_ItemTemplate.StandardDescription, which stays empty; dlgGLAccount saves the account and closes the
-            // open lists (MDITabForms), but under Mono Close() does not close a list disabled under the dialog, so its FormClosing,
-            // which takes its name off frmMain.ActiveForms, does not run, and frmMain, taking it for open, does not open it again.
-            "frmItemTemplate", "frmGLAccount",
         };
 
         /// <summary>

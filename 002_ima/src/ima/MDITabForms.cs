@@ -9,8 +9,17 @@ namespace ima {
     public static readonly TabManager tabManager = new TabManager();
 
     public sealed class TabManager {
-      /// <summary>Closes every child form of each open MDI window.</summary>
+      /// <summary>
+      /// Closes every child form of each open MDI window. Called from a dialog, it closes them once the dialog has closed,
+      /// as Mono closes no form while another one is modal.
+      /// </summary>
       public void CloseAllPages3234() {
+        foreach (Form dialog in Application.OpenForms) {
+          if (!dialog.Modal) continue;
+          Form main = dialog.Owner ?? Application.OpenForms[0];
+          dialog.FormClosed += delegate { main.BeginInvoke((MethodInvoker)CloseAllPages3234); };
+          return;
+        }
         foreach (Form main in new System.Collections.ArrayList(Application.OpenForms)) {
           if (!main.IsMdiContainer) continue;
           foreach (Form child in main.MdiChildren) {
