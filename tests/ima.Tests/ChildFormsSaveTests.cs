@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -296,7 +295,7 @@ namespace ima.Tests
         /// <summary>What answered the last click: the dialogs and messages, what it threw, and what ima logged after the first <paramref name="logged"/> lines but the SQL it ran.</summary>
         string Answered(int logged)
         {
-            IEnumerable<string> log = (File.Exists(ImaLog) ? File.ReadAllLines(ImaLog).Skip(logged) : Enumerable.Empty<string>())
+            IEnumerable<string> log = LoggedSince(logged)
                 .Where(l => Regex.IsMatch(l, "^\\d+/\\d+/\\d+ [\\d:]+--->") && !Regex.IsMatch(l, "--->\\s*((?i:select|insert|update|delete|call|show|set|start|commit|rollback)\\b.*)?$"))
                 .Select(l => "log " + l.Substring(l.IndexOf("--->") + 4)).Select(l => l.Length > 200 ? l.Substring(0, 200) : l);
             return "[" + Regex.Replace(string.Join("; ", seen.Concat(error != null ? new[] { error.GetType().Name + " " + error.Message } : new string[0]).Concat(log)), "\\s+", " ") + "]";

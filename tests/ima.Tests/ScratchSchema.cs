@@ -78,10 +78,12 @@ namespace ima.Tests
         /// <summary>How many lines ima's log holds now.</summary>
         protected static int LogLines() => File.Exists(ImaLog) ? File.ReadAllLines(ImaLog).Length : 0;
 
+        /// <summary>The lines logged after the first <paramref name="logged"/>.</summary>
+        protected static IEnumerable<string> LoggedSince(int logged) => File.Exists(ImaLog) ? File.ReadAllLines(ImaLog).Skip(logged) : Enumerable.Empty<string>();
+
         /// <summary>The lines logged after the first <paramref name="logged"/> in which MariaDB answers that a table, column or procedure doesn't exist.</summary>
-        protected static IEnumerable<string> MissingNamesLogged(int logged) => File.Exists(ImaLog)
-            ? File.ReadAllLines(ImaLog).Skip(logged).Where(l => System.Text.RegularExpressions.Regex.IsMatch(l, "doesn't exist|does not exist|Unknown column"))
-            : Enumerable.Empty<string>();
+        protected static IEnumerable<string> MissingNamesLogged(int logged) =>
+            LoggedSince(logged).Where(l => System.Text.RegularExpressions.Regex.IsMatch(l, "doesn't exist|does not exist|Unknown column"));
 
         protected static System.Data.DataRowCollection Rows(string sql)
         {
