@@ -124,10 +124,10 @@ namespace TordeRia.UtilClasses
                         if (SetDefAddress)
                         {
                             cbx.SelectedValue = defAddrID;
-                            // Index 0 is either the placeholder or the first address. In either
-                            // case it moves to the second entry, and a one-item list throws, which
-                            // the empty catch swallows and leaves the selection as set.
-                            if (cbx.SelectedIndex <= 0)
+                            // Only when no entry matched does it move to the second entry, and a
+                            // one-item list throws, which the empty catch swallows and leaves the
+                            // selection as set.
+                            if (cbx.SelectedIndex < 0)
                                 try
                                 {
                                     cbx.SelectedIndex = 1;
