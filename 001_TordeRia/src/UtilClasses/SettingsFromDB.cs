@@ -513,11 +513,9 @@ namespace TordeRia.UtilClasses
                     SettingsFromDB.Sett_MinStockPriceRecalcInterval = FinFunc.GetObjValInt(dataRow["Sett_MinStockPriceRecalcInterval"], 0);
                     SettingsFromDB.Sett_MaxStockPriceRecalcInterval = FinFunc.GetObjValInt(dataRow["Sett_MaxStockPriceRecalcInterval"], 0);
                     SettingsFromDB.Sett_DiscountApplyType = FinFunc.GetObjValInt(dataRow["Sett_DiscountApplyType"], 0);
-                    // Unlike the string comparisons used for the other flags, Convert.ToBoolean
-                    // throws when this column is NULL. The catch below then skips every assignment
-                    // after this line and the whole image-size load. Those values stay as they
-                    // were, and only a log line is written.
-                    SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice = Convert.ToBoolean(dataRow["Sett_DiscountCanGoUnderBuyingPrice"]);
+                    // Unlike the string comparisons used for the other flags, this one goes through
+                    // Convert.ToBoolean, and a NULL column reads as false.
+                    SettingsFromDB.Sett_DiscountCanGoUnderBuyingPrice = dataRow["Sett_DiscountCanGoUnderBuyingPrice"] != DBNull.Value && Convert.ToBoolean(dataRow["Sett_DiscountCanGoUnderBuyingPrice"]);
                     SettingsFromDB.Sett_PriceMarginApplyType = FinFunc.GetObjValInt(dataRow["Sett_PriceMarginApplyType"],0);
 
                     SettingsFromDB.Cash_OverpayGLAID_Sales = FinFunc.GetObjValInt(dataRow["CashOverPayGLAID_Sales"], -1);
