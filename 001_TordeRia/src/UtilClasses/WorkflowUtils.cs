@@ -92,10 +92,13 @@ namespace TordeRia.UtilClasses
             try
             {
                 // One header is created for each distinct warehouse. A null SDocL_WHID is also one
-                // of the distinct values, and the equality filter below then matches no lines for
-                // it.
+                // of the distinct values; it is skipped, since the equality filter below cannot
+                // match it.
+                int lastDlhID = 0;
                 foreach (DataRow drWHID in ds.dataSet.Tables[0].Rows)
                 {
+                    if (drWHID["SDocL_WHID"] == DBNull.Value)
+                        continue;
                     dlgProgress.progBar.Value = 0;
                     Utils.Definitions.TDataSetStruct ds2 = DatabaseUtils.DBUtils.GetDataSet(string.Format(@"select SDocL_ID, SDocL_ItemID, SDocL_Quantity, SDocL_QuantitySI, SDocL_UMID, 
                         SDocL_Desc, sd.SDoc_AnnouncingPartnerID, tick.Tick_InvoicePayerPartnerID, Tick_InvoicePayerPartnerAddressID,
@@ -154,6 +157,7 @@ namespace TordeRia.UtilClasses
                         // insert, so it must run on the same connection before any other insert
                         // into this table.
                         int dlhID = DatabaseUtils.DBUtils.ReturnPK("DeliveryLetter_Header", "DLH_ID");
+                        lastDlhID = dlhID;
                         //Insertálom a szállítólevél sorokat
                         dlgProgress.progBar.Maximum = ds2.dataSet.Tables[0].Rows.Count;
                         dlgProgress.progBar.Value = 0;
@@ -214,8 +218,8 @@ namespace TordeRia.UtilClasses
                     }
                 }
                 // When there are several warehouses, only the ID of the last inserted header is
-                // returned. The lookup also runs if no header was inserted at all.
-                return DatabaseUtils.DBUtils.ReturnPK("DeliveryLetter_Header", "DLH_ID");
+                // returned. If no header was inserted at all, 0 is returned.
+                return lastDlhID;
             }
             catch (Exception ex)
             {
