@@ -85,6 +85,10 @@ namespace TordeRia
                 GlobalFunctions.pMessage("Error inserting / editing data!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 FileUtils.WriteInLogIMA("frmAddServiceDocs.btnNewEmpl_Click: " + ex.Message);
             }
+            finally
+            {
+                SyncGrid = true;
+            }
         }
 
         private void btnDeleteEmpl_Click(object sender, EventArgs e)
@@ -503,6 +507,8 @@ namespace TordeRia
                     cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SDocL_QuantitySI", quant));
                     cmd.Parameters.Add(DBUtils.GetDBParamString("@SDocL_Desc", rw["Item_Name"].ToString()));
 
+                    try
+                    {
                     DBUtils.BeginTransaction();
                     cmd.Transaction = DBUtils.dbTransaction;
                     cmd.ExecuteNonQuery();
@@ -522,6 +528,13 @@ namespace TordeRia
                     
                     DBUtils.Commit();
                     return retVal;
+                    }
+                    catch (Exception ex)
+                    {
+                        DBUtils.Rollback();
+                        FileUtils.WriteInLogIMA("frmAddServiceDocs.InsertNewLine: " + ex.Message);
+                        return -1;
+                    }
                 }
             }
 
