@@ -180,7 +180,6 @@ namespace A
                 cmd.CommandText = "EDIT_BookingLine";
                 // bookLineId defaults to -1 when the caller does not pass one.
                 int _pBookLineId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pBookLineId", bookLineId));
-                int _pUser_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pUser", row["UserId_"].ToString()));
                 int _pComments_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pComments", row["CommentsId"]));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pUser", GV.gv.UserData.ID));
                 int _pDate_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDateTime("pDate", date));
@@ -206,7 +205,7 @@ namespace A
                 int _pBookLineType = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("pBookLineType", (int)bookLineType));
                 int _pInClosedTurnoverId = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pInClosedTurnoverId", row["InClosedTurnoverId"]));
                 int _pSigned = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pSigned", signed));
-                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDescription", row["Note"]));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pNote", row["Note"]));
                 int _pInClosedRoundingPeriod = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("pInClosedRoundingPeriod", inClosedRoundingPeriod));
                 int _pRemoveFromThis = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("pRemoveFromThis", removeFromThis));
                 int _pProjectId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pProjectId", projectId));
