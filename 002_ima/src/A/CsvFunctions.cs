@@ -35,6 +35,7 @@ namespace A
             bool IsCommaBegin = false;
             bool IsCommaEnd = false;
             string Buffer = "";
+            bool IsQuotePair = false;
             nextIndex = startIndex;
 
             for (int i = startIndex; i < text.Length; i++)
@@ -46,8 +47,9 @@ namespace A
                     if (IsCommaEnd)
                     {
                         if (i > 0)
-                            if (text[i - 1] == quote && Buffer != "")//при затворен запетаен низ, ако два апострофа са последователни, да не се прекъсва реда. напр. »Капиталови запаси/«««Общ резерв«
+                            if (text[i - 1] == quote && IsQuotePair)//при затворен запетаен низ, ако два апострофа са последователни, да не се прекъсва реда. напр. »Капиталови запаси/«««Общ резерв«
                             {
+                                IsQuotePair = false;
                                 continue;
                             }
 
@@ -57,6 +59,7 @@ namespace A
                                 if (text[i + 1] == quote)
                                 {
                                     Buffer += text[i];
+                                    IsQuotePair = true;
                                     continue;
                                 }
                             }
@@ -89,8 +92,10 @@ namespace A
                     else
                     if (!IsCommaEnd && !IsCommaBegin)
                     {
-                        // A separator with no open column only opens one, so a leading separator
-                        // does not add an empty field.
+                        // A separator with no open column opens one; at the start of a row it also
+                        // adds the empty leading field.
+                        if (TargetList.Count == 0)
+                            TargetList.Add(Buffer);
                         IsCommaBegin = true;//отворихме колона
                     }
                 }
