@@ -222,7 +222,7 @@ namespace A
                 }
                 else if (((employeeType == sePayrollTaxAccountEmployeeType.ptaet_SelfEmployed) && (rowKind == StringTable.Get(1832535)))
                     || ((employeeType == sePayrollTaxAccountEmployeeType.ptaet_ClosedSalary) && ((rowKind == StringTable.Get(1758806)) || (rowKind == StringTable.Get(1758907)) || (rowKind == StringTable.Get(1758968)) || (rowKind == "")))
-                    || ((employeeType == sePayrollTaxAccountEmployeeType.ptaet_SimpleWorkRel) && (rowKind == StringTable.Get(4590976)))
+                    || ((employeeType == sePayrollTaxAccountEmployeeType.ptaet_SimpleWorkRel) && ((rowKind == StringTable.Get(4590976)) || (rowKind == StringTable.Get(1758806)) || (rowKind == StringTable.Get(1758968)) || (rowKind == "")))
                     || (employeeType == sePayrollTaxAccountEmployeeType.ptaet_Both))
                 {
                     switch (taxType)
