@@ -67,7 +67,7 @@ namespace A
                         RemoteUtils.CompressFile(fiDest, pd_FilNam_DB);
 
                         // Both sizes are stored: the original length and the compressed length.
-                        SaveDocData(Path.GetFileName(filePath), pd_FilNam_DB, fiDest.Length, fiDestDB.Length, ph_RecID, true);
+                        if (SaveDocData(Path.GetFileName(filePath), pd_FilNam_DB, fiDest.Length, fiDestDB.Length, ph_RecID, true) == -1) throw new System.ArgumentException(StringTable.Get(1460735));
                         #endregion file
                     }
                 }
@@ -325,19 +325,19 @@ namespace A
                     drnew[StringTable.Get(415967)] = p02 * (diff / pleftu);
                     // Caps each share at the original amount, so a share never exceeds its source
                     // value. Each pair below follows the same rule.
-                    if (ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415967)], decimal.MinValue, false) > p02) drnew[StringTable.Get(415967)] = p02;
+                    if (p02 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415967)], decimal.MaxValue, false) < p02 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415967)], decimal.MinValue, false) > p02) drnew[StringTable.Get(415967)] = p02;
                     drnew[StringTable.Get(415986)] = p03 * (diff / pleftu);
-                    if (ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415986)], decimal.MinValue, false) > p03) drnew[StringTable.Get(415986)] = p03;
+                    if (p03 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415986)], decimal.MaxValue, false) < p03 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415986)], decimal.MinValue, false) > p03) drnew[StringTable.Get(415986)] = p03;
                     drnew[StringTable.Get(416011)] = p04 * (diff / pleftu);
-                    if (ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416011)], decimal.MinValue, false) > p04) drnew[StringTable.Get(416011)] = p04;
+                    if (p04 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416011)], decimal.MaxValue, false) < p04 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416011)], decimal.MinValue, false) > p04) drnew[StringTable.Get(416011)] = p04;
                     // This group divides by the payment amount instead of the remaining value,
                     // using sum_div. A zero payment amount likewise ends in false.
                     drnew[StringTable.Get(416040)] = p10 * (sum_div / fipayto_amo_);
-                    if (ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416040)], decimal.MinValue, false) > p10) drnew[StringTable.Get(416040)] = p10;
+                    if (p10 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416040)], decimal.MaxValue, false) < p10 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416040)], decimal.MinValue, false) > p10) drnew[StringTable.Get(416040)] = p10;
                     drnew[StringTable.Get(416067)] = p11 * (sum_div / fipayto_amo_);
-                    if (ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416067)], decimal.MinValue, false) > p11) drnew[StringTable.Get(416067)] = p11;
+                    if (p11 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416067)], decimal.MaxValue, false) < p11 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416067)], decimal.MinValue, false) > p11) drnew[StringTable.Get(416067)] = p11;
                     drnew[StringTable.Get(416100)] = p12 * (sum_div / fipayto_amo_);
-                    if (ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416100)], decimal.MinValue, false) > p12) drnew[StringTable.Get(416100)] = p12;
+                    if (p12 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416100)], decimal.MaxValue, false) < p12 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416100)], decimal.MinValue, false) > p12) drnew[StringTable.Get(416100)] = p12;
                 }
                 // No insert command is built when every line was skipped. The method still returns
                 // true.
