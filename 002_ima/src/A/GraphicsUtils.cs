@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -142,21 +143,30 @@ namespace A
 
         public static void FloodFill(Bitmap bitmap, int x, int y, Color targetColor, Color fillColor)
         {
-            // Stops at the bitmap's edges and at any pixel that isn't exactly the target color, so
-            // filling stops at its border.
-            bool inside = x >= 0 && y >= 0 && x < bitmap.Width && y < bitmap.Height
-                && bitmap.GetPixel(x, y) == targetColor;
-            if (!inside)
+            if (targetColor.ToArgb() == fillColor.ToArgb())
                 return;
+            Stack<Point> pending = new Stack<Point>();
+            pending.Push(new Point(x, y));
+            while (pending.Count > 0)
+            {
+                Point p = pending.Pop();
+                x = p.X;
+                y = p.Y;
+                // Stops at the bitmap's edges and at any pixel that isn't exactly the target color, so
+                // filling stops at its border.
+                bool inside = x >= 0 && y >= 0 && x < bitmap.Width && y < bitmap.Height
+                    && bitmap.GetPixel(x, y).ToArgb() == targetColor.ToArgb();
+                if (!inside)
+                    continue;
 
-            // The pixel is recolored before recursing, so it no longer matches the target and is
-            // never visited twice; if fill and target colors are equal, the recursion never ends.
-            // Each filled pixel adds one level of recursion.
-            bitmap.SetPixel(x, y, fillColor);
-            FloodFill(bitmap, x - 1, y, targetColor, fillColor);
-            FloodFill(bitmap, x + 1, y, targetColor, fillColor);
-            FloodFill(bitmap, x, y - 1, targetColor, fillColor);
-            FloodFill(bitmap, x, y + 1, targetColor, fillColor);
+                // The pixel is recolored before its neighbours are queued, so it no longer matches
+                // the target and is never filled twice.
+                bitmap.SetPixel(x, y, fillColor);
+                pending.Push(new Point(x - 1, y));
+                pending.Push(new Point(x + 1, y));
+                pending.Push(new Point(x, y - 1));
+                pending.Push(new Point(x, y + 1));
+            }
         }
 
         public static Bitmap CaptureControl(Control control, bool includeChildren)
