@@ -134,6 +134,7 @@ namespace A
                     try
                     {
                         stream.Write(auth, 0, auth.Length);
+                        stream.Close();
                         bool errored = false;
                         HttpWebResponse response;
                         try
@@ -161,6 +162,8 @@ namespace A
                         {
                             responseBytes.Add((byte)nextByte);
                         }
+                        associatedStream.Close();
+                        response.Close();
 
                         
 
@@ -208,6 +211,8 @@ namespace A
                     {
                         responseBytes.Add((byte)nextByte);
                     }
+                    associatedStream.Close();
+                    response.Close();
 
                     if (errored == false)
                         return responseBytes.ToArray();
