@@ -388,9 +388,9 @@ namespace A
                             }
                             else
                             {
-                                // The social base is assigned, not added, so with several dividend
-                                // items only the last one's base is kept.
-                                DividendSocialTaxBase = item.SocialBase;
+                                // The social base is added, so with several dividend items each
+                                // one's base is kept.
+                                DividendSocialTaxBase += item.SocialBase;
                                 DividendSocialTax = DividendSocialTaxBase * SocialTaxRate / new decimal(100);
                             }
                         }
@@ -949,7 +949,7 @@ namespace A
                         IncomeTax = Rounding(TaxBase * IncomeTaxRate / new decimal(100));
                         AllowanceUsed = FamilyAllowance;
                         SpouseAllowanceUsed = SpouseAllowance;
-                        ChildAllowanceUsed = ChildAllowance - SpouseAllowance;
+                        ChildAllowanceUsed = ChildAllowance;
                     }
                     else
                     {
@@ -1106,7 +1106,9 @@ namespace A
                                     discountLimit = GuaranteedMinimumWage * 1.5m;
                                 // Worked example of the cap: a minimum wage of 1000 gives 1500,
                                 // and with rates summing to 20 the cap is 300.
-                                discountLimit = discountLimit * (CashHealthRate + NaturalHealthRate + PensionRate) * 0.01m;
+                                if (Data.Employee.VentureContributionBase == ima.SysEnums.seVentureContributionBase.JointVentureContribBase_MinSalary
+                                    || Data.Employee.VentureContributionBase == ima.SysEnums.seVentureContributionBase.JointVentureContribBase_MinSalaryGuaranteed)
+                                    discountLimit = discountLimit * (CashHealthRate + NaturalHealthRate + PensionRate) * 0.01m;
                                 if (discountLimit < discount)
                                     discount = discountLimit;
                             }
@@ -1419,19 +1421,21 @@ namespace A
                         // Done is read here before any deduction in this pass has been processed,
                         // so this list reflects the state the deductions arrived in.
                         List<Deduction> others = Data.Deductions.FindAll(delegate(Deduction d)
-                        {return !d.Done;} );
+                        {return !d.Done && !d.IsPrimary;} );
                         primary.Sort(Compare5684);
         
                         // The deduction ceiling is 33% of NetWage, or 50% when there is more than
                         // one primary deduction. It is then lowered so that at least MinimumNet
                         // stays with the employee. For example, a net of 1000 with a minimum net
                         // of 800 gives a limit of 200 instead of 330. If NetWage is already below
-                        // MinimumNet, limit comes out negative.
+                        // MinimumNet, limit is zero.
                         decimal limit = NetWage*new decimal(0.33);
                         if (primary.Count > 1)
                             limit = NetWage * new decimal(0.5);
                         if (MinimumNet > NetWage - limit)
                             limit = NetWage - MinimumNet;
+                        if (limit < new decimal(0))
+                            limit = new decimal(0);
         
                         foreach (Deduction deduction in primary)
                         {
@@ -1442,10 +1446,10 @@ namespace A
                                 value = (NetWage * (deduction.Percent / new decimal(100)));
                                 // A percentage deduction that would exceed the limit takes nothing
                                 // at all rather than a partial amount. It still ends the loop, and
-                                // its linked deductions are processed with its previous Deducted
-                                // value.
+                                // its linked deductions are processed with a Deducted of zero.
                                 if (DeductionTotal + value > limit)
                                 {
+                                    deduction.Deducted = new decimal(0);
                                     stop = true;
                                 }
                                 else
@@ -1516,13 +1520,15 @@ namespace A
                             if (stop)
                                 break;
                         }
-                        // The others list is built before the primary loop runs, so a deduction
-                        // marked Done during that loop is still in it and is charged again here.
+                        // The others list holds no primary deduction, and a linked one marked Done
+                        // during the primary loop is skipped, so none is charged twice.
                         // Each one takes its MonthlyAmount, or the whole Remaining when less is
                         // left; for example, 40 remaining against a monthly amount of 100 deducts
                         // 40. These amounts are not checked against limit.
                         foreach (Deduction deduction in others)
                         {
+                            if (deduction.Done)
+                                continue;
                             if (deduction.Remaining < deduction.MonthlyAmount)
                                 deduction.Deducted = deduction.Remaining;
                             else
