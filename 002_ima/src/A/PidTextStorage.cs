@@ -35,12 +35,12 @@ namespace A
                 if (ds.dataSet.Tables[0].Rows.Count == 0)
                 {
 
-                    sql = String.Format(@"insert into Pid (groupname,PidID,LanguageID) values ('{0}',?ZPidIDUK, ?ZLanguageID)", escapedGroupName);
+                    sql = String.Format(@"insert into Pid (groupname,PidID,LanguageID,htmltext) values ('{0}',?ZPidIDUK, ?ZLanguageID, ?ZHTMLText)", escapedGroupName);
                     cmd = DBUtils.CommandInsert();
 
                     // The insert and update branches each build a different command, but both get
                     // their text parameter from the same line below.
-                    int i = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ZPidIDUK" + groupName, pidId));
+                    int i = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ZPidIDUK", pidId));
                     int i1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ZLanguageID", GV.gv.UserData.LanguageID));
                 }
                 else
