@@ -208,7 +208,7 @@ namespace A
 
 		// Rows are matched by comparing nasteptypedoc with the server date as an integer, limited
 		// to typedocums 94.
-		TDataSetStruct TDSR=DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT concat(Rate,' ',tDateMMMyyyy) as RT from doci{0} WHERE nasteptypedoc = {1} and typedocums = 94", docTableId, GV.gv.ServerDate.date_int));
+		TDataSetStruct TDSR=DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT concat(Rate,' ',tDateMMMyyyy) as RT, curr_text as TCurrName from doci{0} WHERE nasteptypedoc = {1} and typedocums = 94", docTableId, GV.gv.ServerDate.date_int));
 		if(TDSR.BasePackage.Result==0){
 			// The placeholder is replaced only when exactly one row matches. With zero or several
 			// matches, it stays in the template.
