@@ -60,12 +60,13 @@ namespace A
       }
       /// <summary>
       /// The whole file is read into memory at once; a file over int.MaxValue bytes makes the
-      /// conversion throw. The stream is never closed here.
+      /// conversion throw. The stream is closed before returning.
       /// </summary>
       public static bool SendFileToPrinter(string printerName, string fileName)
       {
-         FileStream fileStream = new FileStream(fileName, FileMode.Open);
-         BinaryReader binaryReader = new BinaryReader((Stream) fileStream);
+         using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+         using (BinaryReader binaryReader = new BinaryReader((Stream) fileStream))
+         {
          byte[] numArray = new byte[fileStream.Length];
          bool flag = false;
          IntPtr bytes = new IntPtr(0);
@@ -77,10 +78,11 @@ namespace A
          // Memory is freed only when sending returns; an exception in between leaks it.
          Marshal.FreeCoTaskMem(bytes);
          return flag;
+         }
       }
       /// <summary>
       /// Converts to ANSI, one byte per character when the code page is single-byte, so the length
-      /// in characters is the byte count. The result is always true whatever the printer did.
+      /// in characters is the byte count. The result is true only if the write succeeded.
       /// </summary>
       public static bool SendStringToPrinter(string printerName, string text)
       {
@@ -88,7 +90,7 @@ namespace A
          IntPtr bytes = Marshal.StringToCoTaskMemAnsi(text);
          bool flag = RawPrinterHelper.SendBytesToPrinter(printerName, bytes, length);
          Marshal.FreeCoTaskMem(bytes);
-         return true;
+         return flag;
       }
       /// <summary>
       /// Sequential layout so the fields marshal in order as the document info structure; a null
