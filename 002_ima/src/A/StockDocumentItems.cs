@@ -659,6 +659,7 @@ namespace A {
             }
             DbCommand command = null;
             DatabaseUtils.DBUtils.BeginTransaction();
+            try {
             command = DatabaseUtils.DBUtils.CommandInsert();
             command.Transaction = ((DbTransaction)(DatabaseUtils.DBUtils.dbTransaction));
             string sourceQuery = StringTable.Get(4666376) + docTypeId.ToString();
@@ -715,11 +716,17 @@ namespace A {
             }
             DatabaseUtils.DBUtils.Commit();
             return newId;
+            }
+            catch {
+                DatabaseUtils.DBUtils.Rollback();
+                throw;
+            }
         }
 
         public static int CopySystemCode(int systemCodeId) {
             DbCommand command = null;
             DatabaseUtils.DBUtils.BeginTransaction();
+            try {
             command = DatabaseUtils.DBUtils.CommandInsert();
             command.Transaction = ((DbTransaction)(DatabaseUtils.DBUtils.dbTransaction));
             string sourceQuery = StringTable.Get(4679093) + systemCodeId.ToString();
@@ -760,6 +767,11 @@ namespace A {
             command.ExecuteNonQuery();
             DatabaseUtils.DBUtils.Commit();
             return newId;
+            }
+            catch {
+                DatabaseUtils.DBUtils.Rollback();
+                throw;
+            }
         }
 
         private static string BuildSaveSettingsQuery(int saveSettingId, int docTypeId) {
