@@ -66,9 +66,9 @@ namespace A
                     MySqlConnection connection1 = new MySqlConnection(str);
                     connection1.Open();
                     MySqlCommand command1 = connection1.CreateCommand();
-                    // The fourth argument is the literal 0, so @p_uaSignificant is added but never
-                    // referenced, and the significant flag does not reach the procedure.
-                    command1.CommandText = "" + "CALL `" + GV.gv.IMA_MainDBName + "`.`update_login_hist_tab` (" + "@p_tabNum" + ",@p_userActivityPeriodIdNew,@p_userActivityIdNew,0);";
+                    // The fourth argument is @p_uaSignificant, so the significant flag reaches the
+                    // procedure.
+                    command1.CommandText = "" + "CALL `" + GV.gv.IMA_MainDBName + "`.`update_login_hist_tab` (" + "@p_tabNum" + ",@p_userActivityPeriodIdNew,@p_userActivityIdNew,@p_uaSignificant);";
                     MySqlParameter parameter1 = command1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@p_tabNum", GV.gv.UserData.ID));
                     command1.Parameters.Add(DBUtils.GetDBParamString("@p_userActivityPeriodIdNew", GV.gv.DataCatalogID_Current));
                     command1.Parameters.Add(DBUtils.GetDBParamString("@p_userActivityIdNew", activityId));
