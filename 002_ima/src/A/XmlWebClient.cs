@@ -33,12 +33,14 @@ namespace A
             CredentialCache credentials = new CredentialCache();
             credentials.Add(uri, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3727747), new NetworkCredential(this.userName, this.password));
             request.Credentials = (ICredentials) credentials;
-            WebResponse response = request.GetResponse();
-            DataSet dataSet = new DataSet();
-            // The schema is inferred from the response, so table and column names come from the
-            // XML itself and may differ between calls.
-            dataSet.ReadXml(response.GetResponseStream(), XmlReadMode.InferSchema);
-            return dataSet;
+            using (WebResponse response = request.GetResponse())
+            {
+               DataSet dataSet = new DataSet();
+               // The schema is inferred from the response, so table and column names come from the
+               // XML itself and may differ between calls.
+               dataSet.ReadXml(response.GetResponseStream(), XmlReadMode.InferSchema);
+               return dataSet;
+            }
          }
          catch
          {
