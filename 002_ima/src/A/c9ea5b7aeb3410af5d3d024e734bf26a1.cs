@@ -25,6 +25,7 @@ namespace A {
 
             // create transaction (Rollback needed in error case)
             DatabaseUtils.DBUtils.BeginTransaction();
+            try {
 
             // The same command object is reused for the header insert and for every line insert
             // below. Its parameters and CommandText are therefore reset between uses.
@@ -35,6 +36,7 @@ namespace A {
             Utils.Definitions.TDataSetStruct sourceData = DatabaseUtils.DBUtils.GetDataSet(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5407776) + sourceInvoiceId.ToString());
             if (sourceData.BasePackage.Result != 0) {
                 ima.FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5407857) + sourceData.BasePackage.LogMessage);
+                DatabaseUtils.DBUtils.Rollback();
                 return -1;
             }
             // This assumes the query returns at least one row. An empty result throws here instead
@@ -55,8 +57,10 @@ namespace A {
                 warehouseDialog.ShowDialog();
                 if (warehouseDialog.DialogResult == System.Windows.Forms.DialogResult.OK)
                     warehouseId = ima.Functions.ComboSelValue(warehouseDialog.cbxWareHouse);
-                else
+                else {
+                    DatabaseUtils.DBUtils.Rollback();
                     return -2;
+                }
             }
             cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5407922);
             // The amounts at 111–116 are passed with this sign. It is -1 for every document type
@@ -247,12 +251,14 @@ namespace A {
                     if (ima.Equalization.InsertEqualizationLineNew(-1, sourceInvoiceId, -1, newInvoiceId, -1, -1, -1, false) == -1) {
                         Utils.gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(187499), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, "");
                         DatabaseUtils.DBUtils.Rollback();
+                        return -1;
                     }
                     // A false result from the recalculation also shows the error and calls
                     // Rollback.
                     if (!ima.Equalization.UpdateSHRemainingAmount(sourceInvoiceId)) {
                         Utils.gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(187499), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, "");
                         DatabaseUtils.DBUtils.Rollback();
+                        return -1;
                     }
                 }
                 // The original invoice is marked inside the same transaction, just before Commit,
@@ -263,6 +269,11 @@ namespace A {
                 DatabaseUtils.DBUtils.Commit();
                 return newInvoiceId;
 
+            }
+            }
+            catch {
+                DatabaseUtils.DBUtils.Rollback();
+                throw;
             }
         }
     }
