@@ -47,6 +47,8 @@ namespace A
 
                 foreach (DataRow linha in tbProdutoByCatalogo)
                 {
+                    instanciouRPProduto = false;
+
                     produtoId = c4194a8dedc9f0872b40f337c7aeb9b72(
                         empresaId,
                         ima.FinFunc.GetObjValInt(linha[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1215693)], -1),
