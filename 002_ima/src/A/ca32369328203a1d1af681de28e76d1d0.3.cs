@@ -20,7 +20,7 @@ namespace A
 			{
 				// Rows[0] throws when no row has sourceId. The catch below turns that into a -1
 				// result.
-				DataRow dataRow = DBUtils.GetDataSet("SELECT CatalogID,UserID,CreateDate,Month1,Month2,Interest,InterestDeviationAmount,Month1UnitPrice,Month2UnitPrice,Month3UnitPrice,Month4UnitPrice,Month5UnitPrice,Month6UnitPrice,Month7UnitPrice,Month8UnitPrice,Month9UnitPrice,Month10UnitPrice,Month11UnitPrice,Month12UnitPrice,InterestAmount FROM FINANCE_Catalog_Ex WHERE ID=" + sourceId).dataSet.Tables[0].Rows[0];
+				DataRow dataRow = DBUtils.GetDataSet("SELECT CatalogID,UserID,CreateDate,Month1,Month2,Interest,InterestDeviationAmount,Month1UnitPrice,Month2UnitPrice,Month3UnitPrice,Month4UnitPrice,Month5UnitPrice,Month6UnitPrice,Month7UnitPrice,Month8UnitPrice,Month9UnitPrice,Month10UnitPrice,Month11UnitPrice,Month12UnitPrice,InterestAmount,Name,InterestDeviationYear,Note,InterestDeviationMonth,InterestDeviationDay,InterestDeviationAmountValue,Deleted,InflationInterest FROM FINANCE_Catalog_Ex WHERE ID=" + sourceId).dataSet.Tables[0].Rows[0];
 				int val = ca32369328203a1d1af681de28e76d1d0.c0cdd93ba85b0684d5608d8a36cf22c38(global::ima.FinFunc.GetObjValInt(dataRow["CatalogID"], -1), catalogId, dataRow["Name"].ToString());
 				int val2 = ca32369328203a1d1af681de28e76d1d0.c511eec496f7be448d302f4e19e915402(global::ima.FinFunc.GetObjValInt(dataRow["UserID"], -1), catalogId, dataRow["CreateDate"].ToString());
 				int val3 = ca32369328203a1d1af681de28e76d1d0.ce4e0e99e0a0f6994f1111815307b7035(tableName, dataRow["Month2"].ToString());
@@ -47,30 +47,34 @@ namespace A
 					cmd = DBUtils.CommandUpdate();
 					cmd.CommandText = string.Format("UPDATE {0} SET CatalogID=@CatalogID,UserID=@UserID,CreateDate=@CreateDate,Month1=@Month1,Month2=@Month2,Interest=@Interest,InterestDeviationAmount=@InterestDeviationAmount,Month1UnitPrice=@Month1UnitPrice,Month2UnitPrice=@Month2UnitPrice,Month3UnitPrice=@Month3UnitPrice,Month4UnitPrice=@Month4UnitPrice,Month5UnitPrice=@Month5UnitPrice,Month6UnitPrice=@Month6UnitPrice,Month7UnitPrice=@Month7UnitPrice,Month8UnitPrice=@Month8UnitPrice,Month9UnitPrice=@Month9UnitPrice,Month10UnitPrice=@Month10UnitPrice,Month11UnitPrice=@Month11UnitPrice,Month12UnitPrice=@Month12UnitPrice,InterestDeviationYear=@InterestDeviationYear,InterestDeviationMonth=@InterestDeviationMonth,InterestDeviationDay=@InterestDeviationDay,InterestDeviationAmountValue=@InterestDeviationAmountValue,InterestAmount=@InterestAmount,Note=@Note,Deleted = @Deleted,InflationInterest=@InflationInterest WHERE CatalogID={1}", tableName, targetId);
 				}
-				int item = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CatalogID", GV.gv.UserData.ID));
-				int item2 = cmd.Parameters.Add(DBUtils.GetDBParamDateTime("@Created", dataRow["CreateDate"]));
+				int item = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID", val));
+				int item2 = cmd.Parameters.Add(DBUtils.GetDBParamDateTime("@CreateDate", dataRow["CreateDate"]));
 				int item3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Month1", dataRow["Month1"]));
 				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@UserID", val2));
 				cmd.Parameters.Add(DBUtils.GetDBParamBool("@InflationInterest", dataRow["InflationInterest"]));
 				int item5 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CatalogID", val));
 				int item6 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Interest", val4));
-				int item7 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Month3", val3));
-				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@InterestDeviationYear", val5));
+				int item7 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Month2", val3));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@InterestAmount", val5));
 				cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@InterestDeviationAmount", dataRow["InterestDeviationAmount"]));
 				int item8 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@InterestDeviationMonth", dataRow["InterestDeviationMonth"]));
 				int item9 = cmd.Parameters.Add(DBUtils.GetDBParamString("@InterestDeviationDay", dataRow["InterestDeviationDay"]));
 				int item10 = cmd.Parameters.Add(DBUtils.GetDBParamBool("@InterestDeviationAmountValue", dataRow["InterestDeviationAmountValue"]));
 				int item12 = cmd.Parameters.Add(DBUtils.GetDBParamBool("@Deleted", dataRow["Deleted"]));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32("@InterestDeviationYear", dataRow["InterestDeviationYear"]));
+				cmd.Parameters.Add(DBUtils.GetDBParamString("@Note", dataRow["Note"]));
+				for (int month = 1; month <= 12; month++)
+					cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Month" + month + "UnitPrice", dataRow["Month" + month + "UnitPrice"]));
 				// The command joins the open transaction, so it commits or rolls back together
 				// with the rest of the copy.
 				cmd.Transaction = DBUtils.dbTransaction;
 				int num = cmd.ExecuteNonQuery();
 				int num2 = targetId;
-				// With no target id given, the key is read back from the tableName + "_Ex" table.
+				// With no target id given, the key is read back from the tableName table.
 				flag = (num2 == -1);
 				if (flag)
 				{
-					num2 = DBUtils.ReturnPK(tableName + "_Ex", "ID");
+					num2 = DBUtils.ReturnPK(tableName, "ID");
 				}
 				result = num2;
 			}
@@ -247,7 +251,7 @@ namespace A
 			{
 				// Existing translations of the target are deleted first, so a repeated copy does
 				// not leave duplicate rows.
-				DBUtils.RunOneSQLwException(string.Format("delete FROM {0}_Lang where {0}ID={1}", tableName, targetId), false);
+				DBUtils.RunOneSQLwException(string.Format("delete FROM {0}_Lang where CatalogID={1}", tableName, targetId), false);
 				// One insert runs per source translation row, inside the same transaction as the
 				// delete.
 				foreach (object obj in DBUtils.GetDataSet(string.Format("\r\n                SELECT * FROM FINANCE_TitleRow_Lang where TitleRowID={0}", sourceId)).dataSet.Tables[0].Rows)
@@ -258,7 +262,7 @@ namespace A
 					dbCommand.CommandText = string.Format("\r\n                    insert into {0}_Lang(CatalogID,LanguageID,Name,Created) values(@CatalogID,@LanguageID,@Name,@Created)\r\n                ", tableName);
 					int item2 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CatalogID", targetId));
 					int item3 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LanguageID", item));
-					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Name", dataRow["Name"]));
+					dbCommand.Parameters.Add(DBUtils.GetDBParamString("@Name", dataRow["Name"]));
 					int item4 = dbCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@Created", dataRow["Created"]));
 					dbCommand.Transaction = DBUtils.dbTransaction;
 					dbCommand.ExecuteNonQuery();
