@@ -313,7 +313,7 @@ namespace A
                     // The new row's key is read back from the row that has no iID yet and then
                     // written into iID.
                     int iRet = DatabaseUtils.DBUtils.ReturnPK(string.Format("SELECT * FROM {0} WHERE iID IS NULL", sTableName), "iID");
-                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("UPDATE {0} SET iID = {1}", sTableName, iRet), false);
+                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("UPDATE {0} SET iID = {1} WHERE iID IS NULL", sTableName, iRet), false);
                     return iRet;
                 }
             }
