@@ -25,9 +25,10 @@ namespace A
             // set after a successful read lets the early return above fire later.
             c19d9e2484497c4a6bab924c57f7f6a4f = year;
             c27c1405bad025e8eea82fe0e996f92f3 = month;
+            c9dba19c4293553ab99d1792c3924fd2b = -1;
             // If the table holds several rows for one year, only the one with the highest id is
             // used.
-            Utils.Definitions.TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT tax_year, tax, min_income_1kv, min_income_2kv, min_income_3kv, tax_base_val_max_3kv, alimony_min, alimony_max, alimony_proc, alimony_proc_1kv, education_max, education_max_triad, nd_neoblag_1ch, nd_neoblag_2ch FROM {0}.staff_tax_params WHERE tax_year = {1} ORDER BY id_staff_tax_params DESC LIMIT 1", GV.gv.IMA_MainDBName, c19d9e2484497c4a6bab924c57f7f6a4f));
+            Utils.Definitions.TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM {0}.staff_tax_params WHERE tax_year = {1} ORDER BY id_staff_tax_params DESC LIMIT 1", GV.gv.IMA_MainDBName, c19d9e2484497c4a6bab924c57f7f6a4f));
             if (dataSetStruct.BasePackage.Result != 0)
             {
                 // The user is warned and the failure is logged before the exception goes to the
