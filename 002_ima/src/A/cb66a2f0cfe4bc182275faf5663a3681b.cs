@@ -581,9 +581,12 @@ namespace A
             {
                 payroll.c2320aed40a0e460e6edc1162b52298e4.cc6cfeeafcf1728ed5854ac229de58b89 = false;
             }
-            // At this point the result is replaced by the one the final step returns, so any
-            // warnings added to the earlier result do not appear in the returned object.
+            // At this point the result is replaced by the one the final step returns, and the
+            // warnings added to the earlier result are copied into it.
+            var collectedWarnings = result.c7000c9ec96bfa7a26fc3366926445a42;
             result = cd9219b0d5bdb56e9fd769a972375f4cb();
+            foreach (string collectedWarning in collectedWarnings)
+                result.c7000c9ec96bfa7a26fc3366926445a42.Add(collectedWarning);
             // The result is marked when any benefit matches the predicate.
             if (payroll.c400c63db991a54f2dbb94630e2d25684.Find(c8e0f00267c216c50c9e45983abd54ba0) != null)
             {
