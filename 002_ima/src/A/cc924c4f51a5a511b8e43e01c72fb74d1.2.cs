@@ -44,9 +44,9 @@ namespace A
             // sees that row's result if it comes later in the table.
             foreach (DataRow dr in dataSet.Tables[0].Rows)
             {
-                // Any category containing "x_" anywhere is renamed to x_0000 before the category
+                // Any category containing "x_0000" anywhere is renamed to x_0000 before the category
                 // checks below compare it.
-                if (dr["Category"].ToString().Contains("x_"))
+                if (dr["Category"].ToString().Contains("x_0000"))
                     dr["Category"] = "x_0000";
 
                 // If the cell is DBNull or cannot be converted to double, the sentinel is set and
@@ -122,7 +122,7 @@ namespace A
                 // earlier in the table, it sees zero and writes zero.
                 if (dr["Category"].ToString() == "x_0005")
                 {
-                    if (netChange.c59ea3ae9139d9b9fd5467ef601f29f88 >= 0)
+                    if (netChange.c2f66c5386d0dfcb54581dd5db188b477 >= 0)
                     {
                         dr["ProjNr"] = netChange.c2f66c5386d0dfcb54581dd5db188b477;
                     }
