@@ -114,7 +114,7 @@ namespace A
 
                 if (row["SpaltNr"].ToString() == "Material+")
                 {
-                    if (sumLPKM.c59ea3ae9139d9b9fd5467ef601f29f88 >= 0)
+                    if (sumLPKM.c2f66c5386d0dfcb54581dd5db188b477 >= 0)
                     {
                         row["IST_StM"] = sumLPKM.c2f66c5386d0dfcb54581dd5db188b477;
                     }
@@ -260,21 +260,21 @@ namespace A
 
                 if (row["SpaltNr"].ToString() == "Abteilung")
                 {
-                    string tQry = "Select Abteilung, Abteilung2 from tblastkst where " +
+                    string tQry = "Select Abteilung as Plan_StM, Abteilung2 as IST_StM from tblastkst where " +
                         "LohnbauNr={0} " +
                         "and SpaltenNr={1} " +
                         "and tblastkst.Datenbank = '{2}'";
                         
 
                     TDataSetStruct setStruct = DBUtils.GetDataSet(string.Format(tQry,
-                        costCenterNr,
                         lohnbauNr,
                         spaltenNr,
-                        GV.gv.IMA_MainDBName));
+                        GV.gv.IMA_MainDBName,
+                        costCenterNr));
 
                     // A non-zero Result skips the row, so the cells keep their values from earlier
                     // in the loop.
-                    if (setStruct.BasePackage.Result == 0)
+                    if (setStruct.BasePackage.Result == 0 && setStruct.dataSet.Tables.Count > 0 && setStruct.dataSet.Tables[0].Rows.Count > 0)
                     {
                         // Zero counts as "no value" here, so zero is never written into the row.
                         if (ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false) != 0)
