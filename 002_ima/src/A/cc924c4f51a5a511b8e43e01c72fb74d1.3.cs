@@ -107,9 +107,9 @@ namespace A
                 {
                     // Relies on marginSums from an earlier row in this loop. If no row of the type
                     // that computes it came first, marginSums is still default, both fields are 0,
-                    // and 0 >= 0 writes 0 into the second column. The test reads the first field
-                    // while the assignment copies the second.
-                    if (marginSums.c59ea3ae9139d9b9fd5467ef601f29f88 >= 0.0)
+                    // and 0 >= 0 writes 0 into the second column. The test reads the second field,
+                    // the one the assignment copies.
+                    if (marginSums.c2f66c5386d0dfcb54581dd5db188b477 >= 0.0)
                     {
                         row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = marginSums.c2f66c5386d0dfcb54581dd5db188b477;
                     }

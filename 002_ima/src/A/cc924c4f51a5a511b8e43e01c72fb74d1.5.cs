@@ -61,7 +61,7 @@ namespace A {
                     if(otherTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = otherTotals.c2f66c5386d0dfcb54581dd5db188b477;
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500956)) {
-                    if(otherTotals.c59ea3ae9139d9b9fd5467ef601f29f88 >= 0) {
+                    if(otherTotals.c2f66c5386d0dfcb54581dd5db188b477 >= 0) {
                         row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = otherTotals.c2f66c5386d0dfcb54581dd5db188b477;
                     }
                 }

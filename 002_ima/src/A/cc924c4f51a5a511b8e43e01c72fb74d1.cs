@@ -98,16 +98,16 @@ namespace A
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1828632)))
 				{
 					// Only the second part of the difference is written on this row; the first
-					// part is used below only as a sign test.
+					// part is not used below.
 					difference = cc924c4f51a5a511b8e43e01c72fb74d1.GetRowDifference(reportData);
 					if (difference.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
 						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = difference.c2f66c5386d0dfcb54581dd5db188b477;
 				}
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((4500956)))
 				{
-					// The test is on the first part of the difference but the value written is the
-					// second part. Zero counts as non-negative here.
-					if (difference.c59ea3ae9139d9b9fd5467ef601f29f88 >= 0.0)
+					// The test is on the second part of the difference, the same part that is
+					// written. Zero counts as non-negative here.
+					if (difference.c2f66c5386d0dfcb54581dd5db188b477 >= 0.0)
 					{
 						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = difference.c2f66c5386d0dfcb54581dd5db188b477;
 					}
