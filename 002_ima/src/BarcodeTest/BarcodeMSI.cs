@@ -7,16 +7,16 @@ namespace BarcodeTest
     }
 
     private static string[] strEncodingTable = {
-                  "000",
-                  "001",
-                  "010",
-                  "011",
-                  "100",
-                  "101",
-                  "110",
-                  "111",
-                  "1000",
-                  "1001"};
+                  "100100100100",
+                  "100100100110",
+                  "100100110100",
+                  "100100110110",
+                  "100110100100",
+                  "100110100110",
+                  "100110110100",
+                  "100110110110",
+                  "110100100100",
+                  "110100100110"};
 
     private int SumDigits(int intNumber)
     {
@@ -37,11 +37,11 @@ namespace BarcodeTest
       int intOddDigitSum = 0;
       int intEvenDigitSum = 0;
 
-      // Digits at odd indices are joined into one number to be doubled; digits at even indices are
-      // summed.
+      // Digits at odd positions counted from the right are joined into one number to be doubled;
+      // the other digits are summed.
       for (int i = 0; i < strValue.Length; i++)
       {
-        if (i % 2 != 0)
+        if ((strValue.Length - i) % 2 != 0)
           intEvenDigitSum = intEvenDigitSum * 10 + (int)char.GetNumericValue(strValue[i]);
         else
           intOddDigitSum += (int)char.GetNumericValue(strValue[i]);
