@@ -46,13 +46,13 @@ namespace BarcodeTest
 
             string parityCode;
             // The two-digit add-on takes its parity from the value mod 4, e.g. 34 gives 2 and so
-            // "OE".
+            // "EO".
             switch (val % 4)
             {
-                case 0: parityCode = "EE"; break;
-                case 1: parityCode = "EO"; break;
-                case 2: parityCode = "OE"; break;
-                case 3: parityCode = "OO"; break;
+                case 0: parityCode = "OO"; break;
+                case 1: parityCode = "OE"; break;
+                case 2: parityCode = "EO"; break;
+                case 3: parityCode = "EE"; break;
                 default: parityCode = ""; break;
             }
             
@@ -62,8 +62,8 @@ namespace BarcodeTest
             for (int i = 0; i <= 1; i++)
             {
                 if (parityCode[i] == 'E')
-                    for (int j = 0; j <= 3; j++)
-                        result += rightCodes[charToDigit(code0[i])][3 - j];
+                    for (int j = 0; j <= 6; j++)
+                        result += rightCodes[charToDigit(code0[i])][6 - j];
                 else
                     result += leftOddCodes[charToDigit(code0[i])];
 
