@@ -50,16 +50,16 @@ namespace BarcodeTest
             for (int i = 0; i <= 5; i++)
             {
                 string bits = leftOddCodes[charToDigit(textToEncode[i])];
-                // Only the first and last digits are drawn reversed; all others use the tables as
+                // Every digit uses the tables as
                 // they stand.
-                result += (i == 0) ? reverseBits(bits) : bits;
+                result += bits;
             } 
-            result += "010101";
+            result += "01010";
             
             for (int j = 6; j <= 11; j++)
             {
                 string bits = rightCodes[charToDigit(textToEncode[j])];
-                result += (j == 11) ? reverseBits(bits) : bits;
+                result += bits;
             }
             result += "101";
             return result;
