@@ -20,8 +20,8 @@ namespace BarcodeTest
                 if (parityPatterns[last, i] == "BBBAAA")
                     result += leftOddCodes[charToDigit(textToEncode[i])];
                 else
-                    for (int j = 0; j <= 3; j++)
-                        result += rightCodes[charToDigit(textToEncode[i])][3 - j];
+                    for (int j = 0; j <= 6; j++)
+                        result += rightCodes[charToDigit(textToEncode[i])][6 - j];
             }
             
             result += "010101";
