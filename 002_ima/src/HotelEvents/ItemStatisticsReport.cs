@@ -65,7 +65,7 @@ namespace HotelEvents {
                 report.RegisterData(DataAccess.DetailParameterTable.dataSet, "MTDetailParameter");
                 report.RegisterData(retLines, "retLines");
 
-                if (rbGroupByItem.Checked) report.SetParameterValue("GroupCriterium", "Store hotelid");
+                if (rbGroupByHotel.Checked) report.SetParameterValue("GroupCriterium", "Store hotelid");
                 else report.SetParameterValue("GroupCriterium", "Sort by item_id");
 
                 loadMsg.Close();
