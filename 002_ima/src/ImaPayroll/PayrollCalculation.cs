@@ -31,6 +31,7 @@ namespace ImaPayroll
             ima.dlgProgressBar progressBar = new ima.dlgProgressBar();
             progressBar.Setup(grid.SelectedRows.Count, 0, StringTable.Get(4594343));
             progressBar.Show();
+            bool dryRunOpen = false;
             try
             {
                 foreach (DataGridViewRow Dr in grid.SelectedRows)
@@ -110,14 +111,17 @@ namespace ImaPayroll
 
                     // Everything from the payroll-row insert down to the rollback runs inside this
                     // transaction, so the dry run never leaves a payroll row behind. The
-                    // transaction is rolled back only on the path where no payroll already exists.
+                    // transaction is rolled back on both paths.
                     DatabaseUtils.DBUtils.BeginTransaction();
+                    dryRunOpen = true;
                     Utils.Definitions.TDataSetStruct existingPayroll = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.Get(4595223), year, month, EmployeeID));
                     // A payroll that already exists for this year and month is reported, and
                     // nothing is inserted for that employee.
                     if (existingPayroll.dataSet.Tables[0].Rows.Count > 0)
                     {
                         JustForPresence.Rows.Add(EmployeeID, FullName, Utils.gf.tr(StringTable.Get(4595493)));
+                        DatabaseUtils.DBUtils.Rollback();
+                        dryRunOpen = false;
                     }
                     else
                     {
@@ -155,11 +159,14 @@ namespace ImaPayroll
                         // CalculatePayroll wrote. Only the collected messages in JustForPresence
                         // survive the test run.
                         DatabaseUtils.DBUtils.Rollback();
+                        dryRunOpen = false;
                     }
                 }
             }
             catch (Exception ex)
             {
+                if (dryRunOpen)
+                    DatabaseUtils.DBUtils.Rollback();
                 ima.FileUtils.WriteInLogIMA(StringTable.Get(4596126) + ex.Message);
                 progressBar.Hide();
                 JustForPresence.Rows.Add(-1, "", Utils.gf.tr(StringTable.Get(4596181)));
