@@ -38,8 +38,7 @@ namespace Journal
             {
                 DbCommand command = DatabaseUtils.DBUtils.CommandUpdate();
                 // The row is matched only by @ID, so the update touches at most one tBook line.
-                // The VAT columns and DocumentNo are set from parameters that this method does not
-                // add.
+                // The VAT columns and DocumentNo are set from the row's own values.
                 command.CommandText = @"update tBook set GlId = @GlId, AcCode = @AcCode, UserId = @UserId, DateIn = @DateIn,
                                                                 FiscalNo = @FiscalNo, CliId = @CliId, CurrencyId = @CurrencyId, Debit = @Debit,
                                                                 Credit = @Credit, Debit_LCY = @Debit_LCY, Credit_LCY = @Credit_LCY,
@@ -83,6 +82,15 @@ namespace Journal
                 
                 int creditLcyIndex = command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamDecimal("@Credit_LCY", creditLcy));
+
+                command.Parameters.Add(
+                            DatabaseUtils.DBUtils.GetDBParamDecimal("@Debit_VAT_LCY", row["Debit_VAT_LCY"]));
+
+                command.Parameters.Add(
+                            DatabaseUtils.DBUtils.GetDBParamDecimal("@Credit_VAT_LCY", row["Credit_VAT_LCY"]));
+
+                command.Parameters.Add(
+                            DatabaseUtils.DBUtils.GetDBParamString("@DocumentNo", row["DocumentNo"].ToString()));
 
                 int documentTypeIndex = command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@DocumentType", row["DocumentType"]));
@@ -191,7 +199,7 @@ namespace Journal
             try
             {
                 // headerId is an int, so concatenating it into the SQL text cannot add other SQL.
-                Utils.Definitions.TDataSetStruct data = DatabaseUtils.DBUtils.GetDataSet("Select Amount, AmountInVAT_LCY from vAssSJ where InvoiceHeaderId = " + headerId);
+                Utils.Definitions.TDataSetStruct data = DatabaseUtils.DBUtils.GetDataSet("Select AmountInVAT, AmountInVAT_LCY from vAssSJ where InvoiceHeaderId = " + headerId);
                 // A failed query is only logged. Execution continues, and the row access below
                 // then throws into the catch, which leaves both amounts at 0.
                 if (data.BasePackage.Result != 0)
@@ -251,11 +259,7 @@ namespace Journal
             {
                 dlgSelectFA selectDialog = new dlgSelectFA();
                 selectDialog.lblName.Text = row["DocumentNo"].ToString();
-                // When DateIn does not hold a valid date, the amount label shows Debit instead.
-                if (!Utils.gf.IsGivenDateValid(row["DateIn"]))
-                    selectDialog.lblAmount.Text = Functions.MakeDouble(row["Debit"]);
-                else
-                    selectDialog.lblAmount.Text = Functions.MakeDouble(row["DateIn"]);
+                selectDialog.lblAmount.Text = Functions.MakeDouble(row["Debit"]);
 
                 DialogResult selectResult = selectDialog.ShowDialog();
 
