@@ -510,7 +510,10 @@ namespace NavExport
             }
 
             bool gotResult = true;
-            string _navSupplierBankAccountNumber = GetBankAccountFormatted(GetValidPlainText(dataRow[StringTable.Get(3711648)], null, -1, true), out gotResult);
+            // An empty bank account is left out of the invoice rather than checked.
+            string _navSupplierBankAccountNumber = GetValidPlainText(dataRow[StringTable.Get(3711648)], null, -1, true);
+            if (_navSupplierBankAccountNumber != null)
+                _navSupplierBankAccountNumber = GetBankAccountFormatted(_navSupplierBankAccountNumber, out gotResult);
 
             if (!gotResult)
             {
@@ -1042,6 +1045,9 @@ namespace NavExport
             catch (Exception err)
             {
                 FileUtils.WriteInLogIMA(StringTable.Get(3714014) + err.Message);
+                result.Result = 1;
+                result.LogMessage = err.Message;
+                result.UserMessage = err.Message;
                 if (P_flOwnTransaction)
                     DatabaseUtils.DBUtils.Rollback();
             }
