@@ -191,6 +191,7 @@ namespace ProdDocNS
                     int CatalogItemID = FinFunc.GetObjValInt(MyRow[StringTable.Get(1215693)], -1);
                     string ELEMENT2 = MyRow[StringTable.Get(1212384)].ToString();
 
+                    IsNew = false;
                     ELEMENT_ID = FindElementID(DOC_ID, CatalogItemID, LinkType.Primary);
                     if (ELEMENT_ID == -1)
                         ELEMENT_ID = FindElementIDByCatalog(DOC_ID, CatalogItemID, LinkType.Primary);
