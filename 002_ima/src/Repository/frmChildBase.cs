@@ -315,7 +315,10 @@ namespace Repository
             // Hide/show statusbar insert/edit/delete
             ima.Functions.SetPageRight(this.FormCode);
 
-            this.SetRightStatusLabes();
+            if (this.MdiParent is frmMain)
+            {
+                this.SetRightStatusLabes();
+            }
 
             // With statistics off, the timer is never started, so no usage is recorded for this
             // activation.
