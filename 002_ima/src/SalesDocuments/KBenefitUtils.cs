@@ -96,9 +96,12 @@ namespace SalesDocuments
                             fKB = benefits.dataSet.Tables[0].Rows[0]["KB"].ToString();
                         }
                         DbCommand dltCommand = DatabaseUtils.DBUtils.CommandInsert();
-                        dltCommand.CommandText = string.Format("insert into DeliveryLetter (head_footer, created_at, date_int, type, code, is_for_sale, id_partner, id_customer, id_order, KB) values (@head_footer, @created_at, @date_int, @type, @code, @is_for_sale, @id_partner, @id_customer, @id_order, @KB)", new object[0]);
+                        dltCommand.CommandText = string.Format("insert into DeliveryLetter (head_footer, created_at, date_int, type, code, is_for_sale, id_partner, id_customer, id_order, KB, id_in) values (@head_footer, @created_at, @date_int, @type, @code, @is_for_sale, @id_partner, @id_customer, @id_order, @KB, @id_in)", new object[0]);
                         dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("head_footer", ""));
                         dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("created_at", GV.gv.ServerDate.date_int));
+                        dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("date_int", GV.gv.ServerDate.date_int));
+                        dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("id_order", -1));
+                        dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("id_in", partnerId));
                         dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("type", ima.SysEnums.seDeliveryLetterType.dlt_out.ToString()));
                         dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("is_for_sale", false));
                         dltCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("code", row["code"]));
