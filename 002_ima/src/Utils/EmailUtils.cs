@@ -75,7 +75,7 @@ namespace Utils
                 }
                 if (useTLS)
                 {
-                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls;
+                    System.Net.ServicePointManager.SecurityProtocol |= System.Net.SecurityProtocolType.Tls12;
                     smtpClient.EnableSsl = true;
                 }
                 
