@@ -177,7 +177,7 @@ namespace Utils
             FileStream fsIn = new FileStream(fileIn,
                                 FileMode.Open, FileAccess.Read);
             FileStream fsOut = new FileStream(fileOut,
-                                FileMode.OpenOrCreate, FileAccess.Write);
+                                FileMode.Create, FileAccess.Write);
 
             // Then we will create a CryptoStream to do the encryption.
 
@@ -303,7 +303,7 @@ namespace Utils
             FileStream fsIn = new FileStream(fileIn,
                 FileMode.Open, FileAccess.Read);
             FileStream fsOut = new FileStream(fileOut,
-                FileMode.OpenOrCreate, FileAccess.Write);
+                FileMode.Create, FileAccess.Write);
 
             // Then we will create a CryptoStream to do the decryption
             PasswordDeriveBytes pdb = new
