@@ -201,37 +201,35 @@ namespace Utils
        /// </summary>
        public static pLanguageClass.structLng ReadLanguageFromRegistry(string RegistryRoot, string RegistryKey)
        {
-           // GetValue needs the full path, so RegistryRoot must be a hive name ending in a
-           // backslash, e.g. "HKEY_CURRENT_USER\" plus "Software\App" gives
-           // "HKEY_CURRENT_USER\Software\App\LNG". The subkeys, however, are opened by the exact
-           // string "HKEY_LOCAL_MACHINE", so that value should be passed with no trailing
-           // backslash.
-           string strVal = RegistryRoot;
+           // RegistryRoot names the hive: "HKEY_LOCAL_MACHINE", with or without a trailing
+           // backslash, selects the local machine and anything else the current user. The values
+           // are read from the opened LNG key.
+           string hiveRoot = (RegistryRoot == @"HKEY_LOCAL_MACHINE\") ? @"HKEY_LOCAL_MACHINE" : RegistryRoot;
            Microsoft.Win32.RegistryKey r = null;
            Microsoft.Win32.RegistryKey rr = null;
            structLng res = new structLng();
            try
            {
-               if (RegistryRoot == @"HKEY_LOCAL_MACHINE")
+               if (hiveRoot == @"HKEY_LOCAL_MACHINE")
                    r = Registry.LocalMachine.CreateSubKey(RegistryKey);
                else r = Registry.CurrentUser.CreateSubKey(RegistryKey);
 
                // Creating LNG first ensures the key exists before its values are read and written.
                rr = r.CreateSubKey("LNG");
-               res.lngProgram = (string)Registry.GetValue(strVal + RegistryKey + @"\LNG", "PRG", "");
+               res.lngProgram = (string)rr.GetValue("PRG", "");
 
                if (res.lngProgram == "")
                {
                    res.lngProgram = "None";
-                   WriteLanguageMainToRegistry(RegistryRoot, RegistryKey, res.lngProgram);
+                   WriteLanguageMainToRegistry(hiveRoot, RegistryKey, res.lngProgram);
 
                }
-               res.lngReports = (string)Registry.GetValue(strVal + RegistryKey + @"\LNG", "REP", "");
+               res.lngReports = (string)rr.GetValue("REP", "");
 
                if (res.lngReports == "")
                {
                    res.lngReports = "None";
-                   WriteLanguageRepsToRegistry(RegistryRoot, RegistryKey, res.lngReports);
+                   WriteLanguageRepsToRegistry(hiveRoot, RegistryKey, res.lngReports);
 
                }
                return res;

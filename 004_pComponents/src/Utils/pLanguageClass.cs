@@ -238,14 +238,15 @@ namespace Utils
 
         public static structLng ReadLanguageFromRegistry(string RegistryRoot, string RegistryKey)
         {
-            string RegistryR = RegistryRoot;
+            // RegistryR is the hive name without a trailing backslash.
+            string RegistryR = RegistryRoot.TrimEnd('\\');
             Microsoft.Win32.RegistryKey oRegistryKey = null;
             Microsoft.Win32.RegistryKey oRegistryKeyLang = null;
             structLng tLanguage = new structLng();
             try
             {
                 //We have to create the key because sometimes it does not exist.
-                if (RegistryRoot == "HKEY_LOCAL_MACHINE")
+                if (RegistryR == "HKEY_LOCAL_MACHINE")
                 {
                     oRegistryKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(RegistryKey);
                 }
@@ -255,24 +256,23 @@ namespace Utils
                 }
                 oRegistryKeyLang = oRegistryKey.CreateSubKey("DefaultLanguage");
 
-                // RegistryR is used as the leading part of the full path that Registry.GetValue
-                // reads. The key was created above, so a missing value yields the "" default. A
-                // value of a non-string type throws on the cast and lands in the catch.
-                tLanguage.lngProgram = (string)Microsoft.Win32.Registry.GetValue(RegistryR + RegistryKey + "\\DefaultLanguage", "language", "");
+                // The values are read from the key opened above, so a missing value yields the ""
+                // default. A value of a non-string type throws on the cast and lands in the catch.
+                tLanguage.lngProgram = (string)oRegistryKeyLang.GetValue("language", "");
                 // An empty value is replaced with "ENG" and written back, so the next read finds
                 // it.
                 if (tLanguage.lngProgram == "")
                 {
                     tLanguage.lngProgram = "ENG";
-                    WriteLanguageMainToRegistry(RegistryRoot, RegistryKey, tLanguage.lngProgram);
+                    WriteLanguageMainToRegistry(RegistryR, RegistryKey, tLanguage.lngProgram);
                 }
-                tLanguage.lngReports = (string)Microsoft.Win32.Registry.GetValue(RegistryR + RegistryKey + "\\DefaultLanguage", "languageReps", "");
+                tLanguage.lngReports = (string)oRegistryKeyLang.GetValue("languageReps", "");
                 if (tLanguage.lngReports == "")
                 {
                     tLanguage.lngReports = "ENG";
                     // WriteLanguageRepsToRegistry has no catch. If it throws here, the catch below
                     // returns "ENG" for both languages.
-                    WriteLanguageRepsToRegistry(RegistryRoot, RegistryKey, tLanguage.lngReports);
+                    WriteLanguageRepsToRegistry(RegistryR, RegistryKey, tLanguage.lngReports);
                 }
                 return tLanguage;
             }
