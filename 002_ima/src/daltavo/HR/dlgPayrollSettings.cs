@@ -253,6 +253,8 @@ namespace daltavo.HR
                 // Commit happens before the settings are reloaded, so the reload reads the saved
                 // values.
                 Utils.Definitions.TBaseStruct outs = DatabaseUtils.DBUtils.Commit(A.DBCommitTXT());
+                if (outs.Result != 0)
+                    throw new Exception(outs.LogMessage);
 
                 // This refreshes the static SettingsFromDB fields, so the combos and flags show
                 // the new values the next time the controls are filled.
