@@ -151,7 +151,7 @@ namespace daltavo.HR
 			SetValue(Key.MV20_ucde1, Key.eTypePersonPartnerCode, 1, 0, false);
 			if (FAdmitData.StartDay > nudStartDay.Value)
 			{
-				SetValue(Key.MV20_UJK_c6417, FAdmitData.StartDay, -1, 0, false);
+				SetValue(Key.MV20_UJK_c6417, FAdmitData.StartDay, 1, 0, false);
 			}
 			else
 			{
@@ -182,7 +182,7 @@ namespace daltavo.HR
 			{
 				if (FAdmitData.StartDay > nudStartDay.Value)
 				{
-					SetValue(Key.MV20_UJK_c647f, FAdmitData.StartDay, -1, 0, false);
+					SetValue(Key.MV20_UJK_c647f, FAdmitData.StartDay, 1, 0, false);
 				}
 				else
 				{
