@@ -92,6 +92,11 @@ namespace daltavo.HR
                 okNum++;
                 var dataAddress = DBUtils.GetDataSet(String.Format(MySQLCommands.GetAddressPersonBillNew_PayrollAdmit, FinFunc.GetObjValInt(cells[Cols.company_id].Value, -1), FinFunc.GetObjValInt(cells["person_id"].Value, -1)));
                 var addressRow = CheckCompanyPersonAddress(FinFunc.GetObjValInt(cells["person_id"].Value, -1));
+                if (addressRow == null)
+                {
+                    gf.pMessage("Σφάλμα κατά τη δημιουργία του αρχείου.");
+                    return "";
+                }
                 DataRow addInfRow = null;
                 DataRow dataAddressRow = null;
 
@@ -157,14 +162,13 @@ namespace daltavo.HR
                     addElement("Taxkod_ergazomenou", addressRow["postcode"], okNum, 0, false);
                     addElement("Aitia_aneu", addressRow["value"], okNum, 0, false);
                     addElement("Org1", addressRow["address_name"], okNum, 0, false);
-                    // Warning tags for AMKA, birth date and start date are numbered by warnNum,
-                    // but the name tags are numbered by okNum, so for the second accepted employee
-                    // who is also the first warning, these carry 1 and 2 respectively.
+                    // Warning tags for AMKA, birth date, start date and the name tags are all
+                    // numbered by warnNum.
                     addElement("WarnAmka", cells[Cols.amka].Value, warnNum, 0, false);
                     addElement("WarnDateBirth", cells[ColumnNames.DateBirth].Value, warnNum, 0, false);
                     addElement("WarnDateStart", cells[ColumnNames.DateStart].Value, warnNum, 0, false);
-                    addElement("WarnLastName", cells[ColumnNames.LastName].Value, okNum, 0, false);
-                    addElement("WarnFirstName", cells[ColumnNames.FirstName].Value, okNum, 0, false);
+                    addElement("WarnLastName", cells[ColumnNames.LastName].Value, warnNum, 0, false);
+                    addElement("WarnFirstName", cells[ColumnNames.FirstName].Value, warnNum, 0, false);
 
                     string[][] partnerTags = new string[][]
                     {
