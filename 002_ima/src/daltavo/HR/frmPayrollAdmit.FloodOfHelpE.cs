@@ -67,7 +67,7 @@ namespace daltavo.HR
 				EmployeesList_AddString("INSURED_FIRSTNAME", cells["INSURED_FIRSTNAME"].Value);
 				EmployeesList_AddString("INSURED_EXTRA_FIRSTNAME", cells["INSURED_EXTRA_FIRSTNAME"].Value);
 				EmployeesList_AddString("INSURED_BIRTH_NAME", cells["INSURED_BIRTH_NAME"].Value);
-				EmployeesList_AddString("INSURED_EXTRA_BIRTH_NAME", cells["INSURED_SURNAME"].Value);
+				EmployeesList_AddString("INSURED_EXTRA_BIRTH_NAME", cells["INSURED_EXTRA_BIRTH_NAME"].Value);
 
 				EmployeesList_AddString("INSURED_PLACE_OF_BIRTH", cells["BORN_CITIES_NAME"].Value);
 				EmployeesList_AddString("INSURED_COUNTRY_OF_BIRTH", cells["BORN_COUNTRIES_NAME"].Value);
@@ -113,15 +113,15 @@ namespace daltavo.HR
 				{
 					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_CITIES_CODE", GV.gv.Company.Postcode.Replace("-", ""),
 						-1, 0, false);
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_CITIES_NAME", GV.gv.Company.Locality, -1, 0, false);
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_LOCALITY", GV.gv.Company.Street, -1, 0, false);
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_STREET", GV.gv.Company.PublicDomain, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_LOCALITY", GV.gv.Company.Locality, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_STREET", GV.gv.Company.Street, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_PUBLIC_DOMAIN", GV.gv.Company.PublicDomain, -1, 0, false);
 
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_PUBLIC_DOMAIN", GV.gv.Company.HouseNo, -1, 0, false);
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_HOUSENUMBER", GV.gv.Company.Building, -1, 0, false);
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_BUILDING", GV.gv.Company.Staircase, -1, 0, false);
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_STAIRCASE", GV.gv.Company.FloorNo, -1, 0, false);
-					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_FLOOR_NUMBER", GV.gv.Company.DoorNo, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_HOUSENUMBER", GV.gv.Company.HouseNo, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_BUILDING", GV.gv.Company.Building, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_STAIRCASE", GV.gv.Company.Staircase, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_FLOOR_NUMBER", GV.gv.Company.FloorNo, -1, 0, false);
+					EmployeesList_AddString("INSURED_PERMANENT_ADDRESS_DOOR_NUMBER", GV.gv.Company.DoorNo, -1, 0, false);
 				}
 
 				// The start date written is the later of the calendar start and cellFrom.Value.
@@ -145,7 +145,7 @@ namespace daltavo.HR
 				string hungarian = "X";
 				EmployeesList_AddString("INSURED_SURNAME", cells["EMPLOYER_COMPANYNAME"].Value, -1, 0, false);
 				EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_FINAN_CODE", pa, 1, 0, false);
-				EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_DATE", employeeToSave.SalaryCalc.PAPersonalData.INSURED_CURRENT_EMPLOYER_START, 1, 0, false);
+				if (employeeToSave.SalaryCalc.PAPersonalData != null) EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_DATE", employeeToSave.SalaryCalc.PAPersonalData.INSURED_CURRENT_EMPLOYER_START, 1, 0, false);
 				EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_EMPLOYER_NAME", hungarian, 1, 0, false);
 				if (employeeToSave.frmOriginalCalendarStart <= cellFrom.Value) EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_TAX_NUM",
 					cellFrom.Value, 1, 0, false);
@@ -154,7 +154,7 @@ namespace daltavo.HR
 					cellTo.Value, 1, 0, false); else EmployeesList_AddString("INSURED_LAST_EMPLOYER_END_DATE",
 					employeeToSave.frmOriginalCalendarEnd, 1, 0, false);
 				EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_FINAN_CODE", pa, 1, 0, false);
-				EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_DATE", employeeToSave.SalaryCalc.PAPersonalData.INSURED_CURRENT_EMPLOYER_START, 1, 0, false);
+				if (employeeToSave.SalaryCalc.PAPersonalData != null) EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_DATE", employeeToSave.SalaryCalc.PAPersonalData.INSURED_CURRENT_EMPLOYER_START, 1, 0, false);
 				EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_EMPLOYER_NAME", hungarian, 1, 0, false);
 
 				EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_CITIES_NAME", employeeToSave.SalaryCalc.CurrentEmployerCity.INSURED_CURRENT_EMPLOYER_CITIES_NAME, 1, 0, false);
@@ -181,8 +181,8 @@ namespace daltavo.HR
 						cellTo.Value, 1, 0, false); else EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_DATE",
 						employeeToSave.frmOriginalCalendarEnd, 1, 0, false);
 					EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_FINAN_CODE", pa, 1, 0, false);
-					EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_EMPLOYER_NAME", employeeToSave.SalaryCalc.PAPersonalData.INSURED_CURRENT_EMPLOYER_START, 1, 0, false);
-					EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_TAX_NUM", hungarian, 1, 0, false);
+					if (employeeToSave.SalaryCalc.PAPersonalData != null) EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_DATE", employeeToSave.SalaryCalc.PAPersonalData.INSURED_CURRENT_EMPLOYER_START, 1, 0, false);
+					EmployeesList_AddString("INSURED_LAST_EMPLOYER_UNEMPLOYING_EMPLOYER_NAME", hungarian, 1, 0, false);
 
 					int i = 0;
 
@@ -214,9 +214,9 @@ namespace daltavo.HR
 						// skipped items do not move the month forward.
 						int fillInOutMonth = i / 13 + 1;
 
-						EmployeesList_AddString(fillInOut[i][0], item.frmSS_EMPLOER_UNEMP_REASON, fillInOutMonth, 0, false);
-						EmployeesList_AddString(fillInOut[i][1], item.frmSS_EMPLOER_UNEMP_INSURED_START, fillInOutMonth, 0, false);
-						EmployeesList_AddString(fillInOut[i][2], item.frmSS_EMPLOER_UNEMP_INSURED_END, fillInOutMonth, 0, false);
+						EmployeesList_AddString(fillInOut[i][0], item.frmSS_EMPLOER_UNEMP_INSURED_START, fillInOutMonth, 0, false);
+						EmployeesList_AddString(fillInOut[i][1], item.frmSS_EMPLOER_UNEMP_INSURED_END, fillInOutMonth, 0, false);
+						EmployeesList_AddString(fillInOut[i][2], item.frmSS_EMPLOER_UNEMP_REASON, fillInOutMonth, 0, false);
 						i++;
 					}
 				}
