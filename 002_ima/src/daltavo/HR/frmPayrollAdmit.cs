@@ -123,10 +123,10 @@ namespace daltavo.HR
       AddValue("14", _row["DefDTPType"].Value, -1, 0, false); //14
 
       AddValue("33", retVal, 1, 0, false); //33
-      AddValue("119", CowerPage.companyAttr.rAccountAttr.Iban, 1, 0, false);
+      AddValue("119", CowerPage.companyAttr.rAccountAttr != null ? (object)CowerPage.companyAttr.rAccountAttr.Iban : "", 1, 0, false);
       AddValue("120", "0", 1, 0, false);
       if (CowerPage.periodFrom > nmbr.Value)
-        AddValue("121", CowerPage.periodFrom, -1, 0, false);
+        AddValue("121", CowerPage.periodFrom, 1, 0, false);
       else
         AddValue("121", nmbr.Value, 1, 0, false);
       if (CowerPage.periodTo < nmbrOutRegime.Value && CowerPage.periodTo != -1)
@@ -134,7 +134,7 @@ namespace daltavo.HR
       else
         AddValue("122", nmbrOutRegime.Value, 1, 0, false);
       AddValue("33", retVal, 1, 0, false); //33
-      AddValue("119", CowerPage.companyAttr.rAccountAttr.Iban, 1, 0, false);
+      AddValue("119", CowerPage.companyAttr.rAccountAttr != null ? (object)CowerPage.companyAttr.rAccountAttr.Iban : "", 1, 0, false);
       AddValue("120", "0", 1, 0, false);
 
       AddValue("123", CowerPage.companyAttr.rActivity.Code, 1, 0, false);
@@ -151,7 +151,7 @@ namespace daltavo.HR
       if (CowerPage.companyAttr.listUndersigned.Count > 0)
       {
         if (CowerPage.periodFrom > nmbr.Value)
-          AddValue("133", CowerPage.periodFrom, -1, 0, false);
+          AddValue("133", CowerPage.periodFrom, 1, 0, false);
         else
           AddValue("133", nmbr.Value, 1, 0, false);
         if (CowerPage.periodTo < nmbrOutRegime.Value && CowerPage.periodTo != -1)
@@ -159,7 +159,7 @@ namespace daltavo.HR
         else
           AddValue("134", nmbrOutRegime.Value, 1, 0, false);
         AddValue("135", retVal, 1, 0, false);
-        AddValue("136", CowerPage.companyAttr.rAccountAttr.Iban, 1, 0, false);
+        AddValue("136", CowerPage.companyAttr.rAccountAttr != null ? (object)CowerPage.companyAttr.rAccountAttr.Iban : "", 1, 0, false);
         AddValue("137", "0", 1, 0, false);
 
         int j = 0;
@@ -191,6 +191,8 @@ namespace daltavo.HR
 
 
           // Thirteen signatories go on each target row: j 0 to 12 gives 1, j 13 gives 2.
+          if (j >= crs.Length)
+            break;
           int quatient = j / 13 + 1; //the updated row in the texts list for this row index
           AddValue(crs[j][0], item.RepresentName, quatient, 0, false);
           AddValue(crs[j][1], item.RepresentBulstat, quatient, 0, false);
