@@ -84,7 +84,7 @@ namespace daltavo.Support
         {
             // The Arena columns are constant placeholders of '0' so the grid always has those
             // columns.
-            string _SQL = string.Format( @" select d.container_id as ContainerID, 
+            string _SQL = string.Format( @" select d.id as ID, d.container_id as ContainerID, 
                                                                                 d.tomato_id as TomatoID, 
                                                                                 d.drv_code as DriverCode, 
                                                                                 d.drv_name as DriverName, 
@@ -422,7 +422,7 @@ namespace daltavo.Support
             if (rdbBlocks.Checked == true)
             {
                 _BlockFisaID = FinFunc.GetObjValInt(tbxStop.Text, -1);
-                var _BlockQuery = DBUtils.GetDataSet("SELECT ID FROM be_down_executions WHERE block_fisa_id=" + _BlockFisaID);
+                var _BlockQuery = DBUtils.GetDataSet("SELECT ID, confirmed FROM be_down_executions WHERE block_fisa_id=" + _BlockFisaID);
                 // With no execution row for the id, nothing is searched and the grids keep their
                 // earlier content.
                 if (_BlockQuery.dataSet.Tables[0].Rows.Count == 0)
@@ -441,7 +441,7 @@ namespace daltavo.Support
             else
             {
                 _BlockID = FinFunc.GetObjValInt(tbxStop.Text, -1);
-                var _BlockQuery = DBUtils.GetDataSet("SELECT ID FROM be_down_executions WHERE block_id=" + _BlockID);
+                var _BlockQuery = DBUtils.GetDataSet("SELECT ID, confirmed FROM be_down_executions WHERE block_id=" + _BlockID);
                 if (_BlockQuery.dataSet.Tables[0].Rows.Count == 0)
                 {
                     DialogResult _DialogResult = gf.pMessage("Fisa executiei de download nu exista in baza de date!" , MessageBoxButtons.OK, MessageBoxIcon.Warning);
