@@ -195,9 +195,12 @@ namespace ima.UserControls
                             point.Color = RGBHSL.ModifyBrightness(c, 1.5);
                             point.BackSecondaryColor = c;
                             point.BorderColor = c;
-                            // This wraps on Palette.Length even under CustomPalette, so Palette
-                            // must not be null or empty whenever a series has points.
-                            i_ = (i_ + 1) % Palette.Length;
+                            // Under CustomPalette the index is not read, so wrapping on
+                            // Points.Count only keeps it in range.
+                            if (CustomPalette)
+                                i_ = (i_ + 1) % s.Points.Count;
+                            else
+                                i_ = (i_ + 1) % Palette.Length;
                         }
                     }
 
