@@ -68,7 +68,7 @@ namespace ima
             catch { }
             if (contact != -1)
             {
-                // The freight-type lookup reads the group combo set two lines up, so that combo
+                // The freight-type lookup reads the contact combo set above, so that combo
                 // must be filled before this call.
                 GetFreightType();
             }
@@ -159,12 +159,12 @@ namespace ima
         {
             try
             {
-                // The query filters on contactid using the value of the group combo, not the
-                // contact combo. If the combo is empty, the cast throws; if no row is found,
+                // The query filters on contactid using the value of the contact combo.
+                // If the combo is empty, the cast throws; if no row is found,
                 // Rows[0] throws. Either way the catch below clears the price text.
                 TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(
                                         "SELECT * FROM daltavo_freighttype WHERE contactid = " 
-                                        + (int)c766e4d2245d2b5aafd7026c732c24e9f.SelectedValue);
+                                        + (int)cc816fbda9b4448bc4120b1d95ad47115.SelectedValue);
                 c6fcdf9e6636b56f0c34007990092f32c = ds.dataSet.Tables[0].Rows[0]["oliePris"].ToString();
             }
             catch
