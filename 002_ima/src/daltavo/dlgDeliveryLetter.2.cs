@@ -51,7 +51,7 @@ namespace daltavo
 			// request and always takes the retry path.
 			if (FinFunc.GetObjValDecimal(dsCheck.dataSet.Tables[0].Rows[0]["Quantity"], -1) != quantity)
             {
-                TBaseStruct BasePackage_ROLLBACK = DU.RunOneSQL("ROLLBACK" + detailID, true, false);
+                TBaseStruct BasePackage_ROLLBACK = DU.Rollback();
                 // The batch check is run again after the rollback. The user is asked to link stock
                 // only if this second check also fails.
                 if (Global.DocSoDuConTrongLo(detailID, -1, quantity, letterGD, AreaID, IsForPersonalUse, false, -1) == false)
@@ -71,7 +71,7 @@ namespace daltavo
 			TimeLog.WriteTime("Đã truyền: Line"); 
 			// The filter keeps only lines with stock left and a positive out quantity, so zero
 			// lines never cause a shortage.
-			TDataSetStruct quantityLetters = DU.GetDataSet(string.Format("Select BarcodeNumber, QuantityOut, DeliveryLetterCode from dbo.ufn_DeliveryLine_ViewList(0, -1, -1, {0}, 0, 0, 0, 0, '1900-01-01', '2100-01-01', '', 0, '', '%%', -1) where InStock > 0 and QuantityOut > 0", AreaID, letterGD, Convert.ToInt32(IsForPersonalUse), detailID));
+			TDataSetStruct quantityLetters = DU.GetDataSet(string.Format("Select BarcodeNumber, InStock, QuantityOut, DeliveryLetterCode from dbo.ufn_DeliveryLine_ViewList(0, -1, -1, {3}, 0, 0, 0, 0, '1900-01-01', '2100-01-01', '', 0, '', '%%', -1) where InStock > 0 and QuantityOut > 0", AreaID, letterGD, Convert.ToInt32(IsForPersonalUse), detailID));
 			bool needMoreQuantity = false;
 			// One short line is enough. After a single rollback the loop stops, and the batch
 			// check below runs once for the whole letter.
@@ -82,7 +82,7 @@ namespace daltavo
                     //yêu cầu thêm số lượng
                     needMoreQuantity = true;
 
-                    TBaseStruct BasePackage_ROLLBACK = DU.RunOneSQL("ROLLBACK" + detailID, true, false);
+                    TBaseStruct BasePackage_ROLLBACK = DU.Rollback();
 
                     break;
                 }
@@ -104,7 +104,7 @@ namespace daltavo
             }
 
             TimeLog.WriteTime("Đã truyền: Details"); 
-			TDataSetStruct dsDetails = DU.GetDataSet(@"Select BarcodeNumber, CoNextAccountID, PrintTemName, DeliveryLetterDetailID, QuantityOut, DebitAccountID, PrintFileName, DefaultDecisionCode, DefaultDecisionYear from dbo.ufn_DeliveryLine_ViewList(0, -1, -1, " + detailID + ", 0, 0, 0, 0, '1/1/1900', '1/1/2100', '', 1, '', '%%', -1)");
+			TDataSetStruct dsDetails = DU.GetDataSet(@"Select BarcodeNumber, CoNextAccountID, PrintTemName, DeliveryLetterDetailID, QuantityOut, DebitAccountID, PrintFileName, DefaultDecisionCode, DefaultDecisionYear, FlagID, ToFactoryID, StockAccountID, ExpandAs, ExpandInfo, ExpandText, ExpandDate, Confirmed from dbo.ufn_DeliveryLine_ViewList(0, -1, -1, " + detailID + ", 0, 0, 0, 0, '1/1/1900', '1/1/2100', '', 1, '', '%%', -1)");
 			TimeLog.WriteTime("Đã truyền: Line"); 
 
 			if(dsDetails.BasePackage.Result != 0)
@@ -141,14 +141,16 @@ namespace daltavo
 				}
 				// Transfer and tpp take the Expand fields from each delivery line. Every other
 				// type copies them from the letter row.
+				int savedID;
 				if (InOutType == SysEnums.seDeliveryLetterType.dlt_transfer || InOutType == SysEnums.seDeliveryLetterType.dlt_tpp)
 				{
-					Global.DeliveryLetterDetailSaveNotPack(Convert.ToInt32(line["DeliveryLetterDetailID"]), UserID, AreaID, ToAreaID, 1, detailID, FinFunc.GetObjValDecimal(line["QuantityOut"], 0), line["ExpandAs"], line["ExpandInfo"], line["ExpandText"], line["ExpandDate"], -1, -1, FinFunc.GetObjValInt(line["FlagID"], -1), FinFunc.GetObjValInt(line["ToFactoryID"], -1), Functions.ComboSelValue(cboDeliveryType), memNote.Text, FinFunc.GetObjValInt(line["StockAccountID"], -1), dtInDate.Value, ii, false); //AccountID for this place, or transfer 
+					savedID = Global.DeliveryLetterDetailSaveNotPack(Convert.ToInt32(line["DeliveryLetterDetailID"]), UserID, AreaID, ToAreaID, 1, detailID, FinFunc.GetObjValDecimal(line["QuantityOut"], 0), line["ExpandAs"], line["ExpandInfo"], line["ExpandText"], line["ExpandDate"], -1, -1, FinFunc.GetObjValInt(line["FlagID"], -1), FinFunc.GetObjValInt(line["ToFactoryID"], -1), Functions.ComboSelValue(cboDeliveryType), memNote.Text, FinFunc.GetObjValInt(line["StockAccountID"], -1), dtInDate.Value, ii, false); //AccountID for this place, or transfer 
 				}
 				else
 				{
-					Global.DeliveryLetterDetailSaveNotPack(Convert.ToInt32(line["DeliveryLetterDetailID"]), UserID, AreaID, ToAreaID, 1, detailID, FinFunc.GetObjValDecimal(line["QuantityOut"], 0), dr["ExpandAs"], dr["ExpandInfo"], dr["ExpandText"], dr["ExpandDate"], -1, -1, FinFunc.GetObjValInt(line["FlagID"], -1), FinFunc.GetObjValInt(line["ToFactoryID"], -1), Functions.ComboSelValue(cboDeliveryType), memNote.Text, FinFunc.GetObjValInt(line["StockAccountID"], -1), dtInDate.Value, ii, false); //AccountID for this place, or transfer 
+					savedID = Global.DeliveryLetterDetailSaveNotPack(Convert.ToInt32(line["DeliveryLetterDetailID"]), UserID, AreaID, ToAreaID, 1, detailID, FinFunc.GetObjValDecimal(line["QuantityOut"], 0), dr["ExpandAs"], dr["ExpandInfo"], dr["ExpandText"], dr["ExpandDate"], -1, -1, FinFunc.GetObjValInt(line["FlagID"], -1), FinFunc.GetObjValInt(line["ToFactoryID"], -1), Functions.ComboSelValue(cboDeliveryType), memNote.Text, FinFunc.GetObjValInt(line["StockAccountID"], -1), dtInDate.Value, ii, false); //AccountID for this place, or transfer 
 				}
+				if (savedID == -1) return false;
 				TimeLog.WriteTime("Đã truyền: Lưu xong"); 
 				// Transfer and tpp need a finance record and a matching ledger line. The finance
 				// ID returned is used as the key of that second line.
@@ -206,7 +208,7 @@ namespace daltavo
 		private bool SaveForOutSimple(DataRow dr, int UserID, int AreaID, int ToAreaID)
 		{
 			TimeLog.WriteTime("Đã truyền: Details"); 
-			TDataSetStruct dsDetails = DU.GetDataSet("Select DeliveryLetterDetailID, BarcodeNumber, CoNextAccountID, PrintTemName, 	PrintFileName, DefaultDecisionCode, DefaultDecisionYear from dbo.ufn_DeliveryLine_ViewList(0, -1, -1, " + dr["DeliveryLetterDetailID"].ToString() + ", 0, 0, 0, 0, '1/1/1900', '1/1/2100', '', 1, '', '%%', -1)");
+			TDataSetStruct dsDetails = DU.GetDataSet("Select DeliveryLetterDetailID, BarcodeNumber, CoNextAccountID, PrintTemName, 	PrintFileName, DefaultDecisionCode, DefaultDecisionYear, QuantityOut, FlagID, ToFactoryID, StockAccountID from dbo.ufn_DeliveryLine_ViewList(0, -1, -1, " + dr["DeliveryLetterDetailID"].ToString() + ", 0, 0, 0, 0, '1/1/1900', '1/1/2100', '', 1, '', '%%', -1)");
 			if(dsDetails.BasePackage.Result != 0)
 			{
 				FileUtils.WriteInLoobsaVel("Đã truyền: Details Error " + dsDetails.BasePackage.LogMessage); 
@@ -216,7 +218,7 @@ namespace daltavo
 			int deliveryLetterDetailID;
 			foreach (DataRow line in dsDetails.dataSet.Tables[0].Rows)
 			{
-				deliveryLetterDetailID = Global.DeliveryLetterDetailSaveNotPack(Convert.ToInt32(line["DeliveryLetterDetailID"]), UserID, AreaID, ToAreaID, 1, Convert.ToInt32(dr["DeliveryLetterDetailID"]), 1, dr["ExpandAs"], dr["ExpandInfo"], dr["ExpandText"], dr["ExpandDate"], -1, -1, FinFunc.GetObjValInt(line["FlagID"], -1), FinFunc.GetObjValInt(line["ToFactoryID"], -1), Functions.ComboSelValue(cboDeliveryType), memNote.Text, FinFunc.GetObjValInt(line["StockAccountID"], -1), dtInDate.Value, Functions.ComboSelValue(cboOwnerFactory), false); //AccountID for this place, or transfer 
+				deliveryLetterDetailID = Global.DeliveryLetterDetailSaveNotPack(Convert.ToInt32(line["DeliveryLetterDetailID"]), UserID, AreaID, ToAreaID, 1, Convert.ToInt32(dr["DeliveryLetterDetailID"]), FinFunc.GetObjValDecimal(line["QuantityOut"], 0), dr["ExpandAs"], dr["ExpandInfo"], dr["ExpandText"], dr["ExpandDate"], -1, -1, FinFunc.GetObjValInt(line["FlagID"], -1), FinFunc.GetObjValInt(line["ToFactoryID"], -1), Functions.ComboSelValue(cboDeliveryType), memNote.Text, FinFunc.GetObjValInt(line["StockAccountID"], -1), dtInDate.Value, Functions.ComboSelValue(cboOwnerFactory), false); //AccountID for this place, or transfer 
 				// The save stops at the first line that fails.
 				if (deliveryLetterDetailID == -1) return false;
 				TimeLog.WriteTime("Đã truyền: Lưu xong"); 
