@@ -36,9 +36,9 @@ namespace ima
 			// The partner list is usable only for an issue; the unconfirmed option has no handler,
 			// so this stays correct only because checking it unchecks rbOut, whose event fires.
 			cbxPartner.Enabled = rbOut.Checked;
-			// Clearing on transfer keeps a partner picked for an issue from being read back when
-			// it no longer applies.
-			if (rbTransfer.Checked)
+			// Clearing for any option other than an issue keeps a partner picked for an issue from
+			// being read back when it no longer applies.
+			if (!rbOut.Checked)
 				cbxPartner.SelectedIndex = -1;
 		}
 		//---------------------------------------------------------------------------
