@@ -36,9 +36,10 @@ namespace ima
 
             // Za filterot po odbrano se prave filterot po vehicleid. 
             string filtrv = "";
-            // The selected vehicle IDs from the grid are appended straight after this condition.
-            // With IDs 3 and 7 selected, the tail becomes "...)3,7" followed by the newline.
-            filtrv = "AND ((ISNULL(V.Signatured, 0) > 0 OR V.ID <> ISNULL((SELECT VehicleID FROM PREVOZ_MESTOTrans t WHERE t.VehicleID > 0 AND t.Id > 0 AND t.Date_Stop <= V.DateTo AND t.XPRIMA_PG<>@XPRIMA_PG GROUP BY VehicleID ORDER BY VehicleID DESC LIMIT 1), 0)) AND t.XPRIMA_PG<>@XPRIMA_PG)" + getFilterString() + p1.NL;
+            // The selected vehicle IDs from the grid are added after this condition as an IN list.
+            // With IDs 3 and 7 selected, the tail becomes "... AND V.ID IN (3,7)" followed by the newline.
+            string filterIds = getFilterString();
+            filtrv = "AND ((ISNULL(V.Signatured, 0) > 0 OR V.ID <> ISNULL((SELECT VehicleID FROM PREVOZ_MESTOTrans t WHERE t.VehicleID > 0 AND t.Id > 0 AND t.Date_Stop <= V.DateTo AND t.XPRIMA_PG<>@XPRIMA_PG GROUP BY VehicleID ORDER BY VehicleID DESC LIMIT 1), 0)) AND t.XPRIMA_PG<>@XPRIMA_PG)" + (filterIds == "" ? "" : " AND V.ID IN (" + filterIds + ")") + p1.NL;
             if (filtrv == "OR (V.ID IN (0)))")
                 filtrv = "";
 
@@ -46,7 +47,7 @@ namespace ima
 
             // This is the inner per-part query. Each vehicle is joined to its transport records
             // (T), and through their XPRIMA_PG to the parts (T1), labour (T2) and fuel (T3) lines.
-            // Rows are grouped by the three SIFR_PART values. The vehicle's validity range must
+            // Rows are grouped by vehicle and the three SIFR_PART values. The vehicle's validity range must
             // overlap @DateFrom to @DateTo. VkupnoCena adds the three sums with every missing side
             // counted as 0. For example, parts 2×50, labour 1×30 and no fuel give 100 + 30 + 0 =
             // 130.
@@ -104,7 +105,7 @@ namespace ima
                 "AND (V.DateFrom <= @DateTo AND V.DateTo >= @DateFrom)" + p1.NL +
                 "AND ((t.Date_Stop >= V.DateFrom AND t.Date_Stop <= V.DateTo) OR (t.Date_Stop>=@DateFrom AND t.Date_Stop<=@DateTo))" +
                 "{0}" + p1.NL +
-                "GROUP BY T1.SIFR_PART," + p1.NL +
+                "GROUP BY V.ID, T1.SIFR_PART," + p1.NL +
                 "T2.SIFR_PART," + p1.NL +
                 "T3.SIFR_PART" + p1.NL +
                 "order by v.id, F5.Name";
@@ -140,10 +141,10 @@ namespace ima
                 "GetKM(abs(max(MaintanceLastKm2) - max(MaintanceLastKm1))) ListaLastKmRazlika, " + p1.NL +
 				"IFNULL(STATION,'0') STATION, " + p1.NL +
 				"IFNULL(SUM(CASE WHEN Vkupno>0 THEN Vkupno  ELSE (IFNULL(VkupnoDelovi,0.0) + IFNULL(VkupnoRabota,0.0) + IFNULL(VkupnoGorivo,0.0))  END),0.0) Vkupno , " + p1.NL +
-                "IFNULL(EXISTS(SELECT VehicleID FROM PREVOZ_MESTOTrans WHERE VehicleId = VehicleID AND Id > 0 AND Date_Stop >= @DateFrom and Date_Stop <= @DateTo),0) PorakaOdFatfond, " + p1.NL +
-                "IFNULL((SELECT VehicleID FROM PREVOZ_MESTOTrans WHERE VehicleId = VehicleID AND Id > 0 AND Date_Stop >= @DateFrom and Date_Stop <= @DateTo),0) VoziloOdFatfond " + p1.NL +
+                "IFNULL(EXISTS(SELECT VehicleID FROM PREVOZ_MESTOTrans WHERE PREVOZ_MESTOTrans.VehicleId = b.VehicleID AND Id > 0 AND Date_Stop >= @DateFrom and Date_Stop <= @DateTo),0) PorakaOdFatfond, " + p1.NL +
+                "IFNULL((SELECT VehicleID FROM PREVOZ_MESTOTrans WHERE PREVOZ_MESTOTrans.VehicleId = b.VehicleID AND Id > 0 AND Date_Stop >= @DateFrom and Date_Stop <= @DateTo LIMIT 1),0) VoziloOdFatfond " + p1.NL +
                 "FROM (" + f1sql + ") b" + p1.NL +
-                "GROUP BY VehicleName, " + p1.NL +
+                "GROUP BY b.VehicleID, VehicleName, " + p1.NL +
                 "EngineName, " + p1.NL +
                 "ChassisNo, " + p1.NL +
                 "GearboxName, " + p1.NL +
