@@ -40,6 +40,8 @@ namespace ima
         public dlgRepWorkNumberAnalytics()
         {
             InitializeComponent();
+            cbxInvoiceType.SelectedIndex = 0;
+            cbxAccounted.SelectedIndex = 0;
         }
 
         #endregion
