@@ -143,7 +143,9 @@ namespace ima
 
 		private void gridServiceDocLines_RowEnter(object sender, DataGridViewCellEventArgs e)
 		{
-			LoadServiceListLines(gridDL.CurrentID);
+			if (inLocat)
+				return;
+			BeginInvoke(new MethodInvoker(delegate { LoadServiceListLines(gridDL.CurrentID); }));
 		}
 
 		private void btnRefrshDL_Click(object sender, EventArgs e)
@@ -232,7 +234,7 @@ namespace ima
 
 							cmd.CommandText = "UPDATE sl_lines SET DLL_ID = ?DLL_ID, SL_ID = ?SL_ID WHERE SLL_ID = ?SLL_ID";
 							cmd.Parameters.Clear();
-							cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?SLL_ID", gridDL.CurrentID));
+							cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?SLL_ID", row.Cells["SLL_ID"].Value));
 							cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?DLL_ID", DLLID));
 							cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?SL_ID", SLID));
 							cmd.Transaction = (DbTransaction)DatabaseUtils.DBUtils.dbTransaction;
