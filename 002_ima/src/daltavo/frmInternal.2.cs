@@ -36,7 +36,7 @@ namespace daltavo
                     {
                         //===== verifica se o produto existe ==================
                         //procura o produto com o nome
-                        DataRow[] pRows = pDSitems.dataSet.Tables[0].Select(string.Format("itemspartnumber = '{0}'", pRow.Cells["dgvcPartNumber"].Value.ToString()));
+                        DataRow[] pRows = pDSitems.dataSet.Tables[0].Select(string.Format("itemspartnumber = '{0}'", pRow.Cells["dgvcFamily"].Value.ToString() + "-" + pRow.Cells["dgvcPartNumber"].Value.ToString()));
                         // The family is looked up by its description, so the new or updated item
                         // gets the first family whose description equals the grid's family text
                         // exactly.
@@ -247,9 +247,10 @@ namespace daltavo
                             AddFamilyIfNotExists_AddOrUpdateItemRecord(pRowItem["itemsid"], pRow, false);
                         }
 
-                        TBaseStruct pAux = DBUtils.Commit();
                     }
                 }
+
+                TBaseStruct pAux = DBUtils.Commit();
             }
             catch(Exception msg)
             {
