@@ -74,7 +74,7 @@ namespace daltavo
                 int FkComment = DBUtils.ReturnPK("commentstable", "FkComment");
 
 
-                DataRow[] drfkComment = c67a1d0497b3ac2fdf84e7de5f61c8f7b.Tables[0].Select(string.Format("FKOrderTable={0}", drCurrent[FieldHelper.Internal.FkOrderTable].ToString()));
+                DataRow[] drfkComment = c67a1d0497b3ac2fdf84e7de5f61c8f7b.Tables[0].Select(string.Format("tx='{0}'", drCurrent[FieldHelper.Internal.FkOrderTable].ToString().Trim().ToLower().Replace("'", "''")));
                 // -1 marks that no cached type row was found for this order. It triggers the
                 // insert below.
                 int fkType = -1;
@@ -132,7 +132,7 @@ namespace daltavo
                         int rRRR3 = (int)cmd.ExecuteNonQuery();
                         fkComment3 = DBUtils.ReturnPK("commentstable", "fkComment");
                         DataRow drw3 = c7ed92e53543431d71fc4d1e22a6d9e97.Tables[0].NewRow();
-                        drw3["commentstable"] = drCurrent[FieldHelper.Internal.Comment].ToString().ToLower().Trim();
+                        drw3["tx"] = drCurrent[FieldHelper.Internal.Comment].ToString().ToLower().Trim();
                         drw3["fkComment"] = fkComment3;
                         c7ed92e53543431d71fc4d1e22a6d9e97.Tables[0].Rows.Add(drw3);
                     }
@@ -140,8 +140,9 @@ namespace daltavo
 
 
                 cmd = DBUtils.CommandUpdate();
-                cmd.CommandText = "update ordertable set fkType=" + FkComment;
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fkOrderTable", fkType));
+                cmd.CommandText = "update ordertable set fkType=@fkType, fkComment=@fkComment where fkOrderTable=@fkOrderTable";
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fkOrderTable", vAutoKeyLastInserted));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fkType", fkType));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fkComment", fkComment3));
 
                 cmd.Transaction = DBUtils.dbTransaction;
