@@ -22,7 +22,7 @@ namespace daltavo
         {
             // The first matching row is read later through dataTypes[0], so an empty match throws
             // IndexOutOfRangeException before anything is inserted.
-            DataRow[] dataTypes = var_DataSetOrder.Tables[0].Select(String.Format(Application.Settings.MySQLAnReKey + "Where CRSWC_PK =-1 AND CRSWC_Name=N'{0}' LIMIT 0,1", var_Order["CRSWC_Name"].ToString()));
+            DataRow[] dataTypes = DBUtils.GetDataSet(String.Format(Application.Settings.MySQLAnReKey + "Where CRSWC_PK =-1 AND CRSWC_Name=N'{0}' LIMIT 0,1", var_Order["CRSWC_Name"].ToString())).dataSet.Tables[0].Select();
 
             MySqlCommand c = new MySqlCommand();
             c = DBUtils.CommandInsert();
