@@ -39,9 +39,9 @@ namespace daltavo
                 con1.Open();
 
                 OleDbDataAdapter da1 = new OleDbDataAdapter("SELECT * FROM [Sheet1$]", con1);
-                // Fill appends to an existing table, so importing a second file adds to the
-                // earlier rows. The Columns.Add calls that follow then throw, because those column
-                // names already exist.
+                // Fill appends to an existing table, so the data set is reset first and each
+                // import starts from an empty table before the columns below are added.
+                dsClasses.Reset();
                 da1.Fill(dsClasses);
                 DataColumn ParentCol = dsClasses.Tables[0].Columns.Add("ParentClass", typeof(string));
                 DataColumn LevelCol = dsClasses.Tables[0].Columns.Add("LevelCol", typeof(string));
@@ -131,6 +131,7 @@ namespace daltavo
                 // same rows as dsClasses but without the class padding and codes added above. This
                 // works only because the columns read here differ from the ones written above.
                 da1 = new OleDbDataAdapter("SELECT * FROM [Sheet1$]", con1);
+                dsDepartments.Reset();
                 da1.Fill(dsDepartments);
                 con1.Close();
 
