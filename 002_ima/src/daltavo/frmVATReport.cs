@@ -60,12 +60,10 @@ namespace daltavo
 			int is_A1RetailSales = l_1.Add("167"); //A1. Retail Sales
 			int is_b1GoodsCapital = l_1.Add("168"); //B1. Capital Goods
 
-			// l_1_st also ends up with 36 entries. Its index 0 is an extra "Retail Sales" entry,
-			// so from there on each caption sits one index after the l_1 key that carries the same
-			// caption comment. For example, "132" is at l_1 index 0, while its caption is at
-			// l_1_st index 1.
+			// l_1_st also ends up with 36 entries. Each caption sits at the same index as the l_1
+			// key that carries the same caption comment. For example, "132" is at l_1 index 0,
+			// and its caption is at l_1_st index 0.
 			l_1_st.Clear();
-			l_1_st.Add("Retail Sales"); //Retail Sales
 			int is_RetailVATSales_st = l_1_st.Add("Retail Sales"); //Retail Sales
 			int is_A1Supplier_st = l_1_st.Add("A1. Zero Rated (domestic)"); //A1. Zero Rated (domestic)
 			int is_ExportBarter_st = l_1_st.Add("B2. Export and Barter"); //B2. Export and Barter
@@ -103,6 +101,7 @@ namespace daltavo
 			// index. Look captions up by index, not by text.
 			int is_BaseCurrency1_st = l_1_st.Add("BASE CURRENCY"); //BASE CURRENCY
 			int is_A1RetailSales_st = l_1_st.Add("A1. Retail Sales"); //A1. Retail Sales
+			int is_b1GoodsCapital_st = l_1_st.Add("B1. Capital Goods"); //B1. Capital Goods
 
 
 			// l_2 holds 36 keys, taken in runs with gaps: "182"-"183", "190"-"195", "199"-"201"
