@@ -75,6 +75,7 @@ namespace ima
         private void btnEdit_Click(object sender, EventArgs e)
         {
             dlgAddress AddrDlg = new dlgAddress();
+            int lockedID = grd.CurrentID;
 
             AddrDlg.disableManualAddress = disableManualAddress;
 
@@ -215,7 +216,7 @@ namespace ima
                 // The finally block runs on every exit, including the early returns when the
                 // record is already locked or a type dialog is cancelled, so the unlock is
                 // attempted on each of those paths as well as after the edit dialog closes.
-                Locking.UnlockOwnRecord(Str.Get(167343), grd.CurrentID);
+                Locking.UnlockOwnRecord(Str.Get(167343), lockedID);
                 AddrDlg.Dispose();
             }
 
