@@ -136,12 +136,19 @@ namespace ima
         }
 
         // returns true if a node with the target node's name is found below the dragged node
+        // (an unnamed target is checked by walking its parents instead)
         private bool CheckForAncestorDrop(TreeNode targetNode)
         {
             if (targetNode == null)
                 return false;
             else
             {
+                if (string.IsNullOrEmpty(targetNode.Name))
+                {
+                    for (TreeNode parent = targetNode.Parent; parent != null; parent = parent.Parent)
+                        if (parent == mSourceNode) return true;
+                    return false;
+                }
                 TreeNode[] aryNodes = mSourceNode.Nodes.Find(targetNode.Name, true);
                 return aryNodes.Length > 0;
             }
