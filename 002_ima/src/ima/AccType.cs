@@ -53,10 +53,10 @@ namespace ima
                         // The partner-type enum names are written into the statement as text, so
                         // the Status column is compared against those names, and partners marked
                         // as both show up in customer and vendor lists alike.
-                        sql = string.Format("select KontNr,KontName as AccName from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status={0}) or (Status = {1})", SysEnums.sePartnerType.customer.ToString(), SysEnums.sePartnerType.both.ToString());
+                        sql = string.Format("select KontNr,KontName as AccName from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status='{0}') or (Status = '{1}')", SysEnums.sePartnerType.customer.ToString(), SysEnums.sePartnerType.both.ToString());
                         break;
                     case 8: 
-                        sql = string.Format("select KontNr,KontName as AccName from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status={0}) or (Status = {1})", SysEnums.sePartnerType.vendor.ToString(), SysEnums.sePartnerType.both.ToString());
+                        sql = string.Format("select KontNr,KontName as AccName from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status='{0}') or (Status = '{1}')", SysEnums.sePartnerType.vendor.ToString(), SysEnums.sePartnerType.both.ToString());
                         break;     
                     case 10:
                         sql = "select AccNo,AccName from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Account\"";
@@ -176,10 +176,10 @@ namespace ima
                         sql = "select * from Account where (AccountType=6) order by left(AccNo,3), LPAD(trim(substr(AccNo, position('-' in AccNo) + 1)), 5, '0');";
                         break;
                     case 7:
-                        sql = string.Format("select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status={0}) or (Status = {1})", SysEnums.sePartnerType.customer.ToString(), SysEnums.sePartnerType.both.ToString());
+                        sql = string.Format("select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status='{0}') or (Status = '{1}')", SysEnums.sePartnerType.customer.ToString(), SysEnums.sePartnerType.both.ToString());
                         break;
                     case 8:
-                        sql = string.Format("select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status={0}) or (Status = {1})", SysEnums.sePartnerType.vendor.ToString(), SysEnums.sePartnerType.both.ToString());
+                        sql = string.Format("select * from \"" + GV.gv.IMA_MainDBName + ".IMA_UserDB_Main.Kunden\" where (Status='{0}') or (Status = '{1}')", SysEnums.sePartnerType.vendor.ToString(), SysEnums.sePartnerType.both.ToString());
                         break;     
                     case 10:
                         // Type 10 returns the type 1 accounts with all columns here, while the
