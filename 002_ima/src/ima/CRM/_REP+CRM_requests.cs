@@ -53,7 +53,7 @@ namespace ima.CRM
 			//
 			Utils.Definitions.TDataSetStruct dsRes = DatabaseUtils.DBUtils.GetDataSet(query);
 			//
-			if (dsRes.BasePackage.Result == 0)
+			if (dsRes.BasePackage.Result == 0 && dsRes.dataSet.Tables[0].Rows.Count > 0)
 			{
 				//
 				// U datasetu obelezi neke vrednosti koje su enum
