@@ -150,8 +150,9 @@ namespace ima.CRM
                     return;
                 }
                 FileUtils.WriteInLogIMA("Exception dlgBankovniSpojeni.cs: " + ex.Message);
+                return;
             }
-            // Any other failure is only logged, and the dialog still closes with OK.
+            // Reached only after a successful commit; any other failure is logged and the dialog stays open.
             DialogResult = DialogResult.OK;
         }
 
