@@ -449,8 +449,8 @@ namespace ima.CRM
                         {
                             // The ? placeholders are positional, so parameters must be added in
                             // exactly the order this statement lists its columns.
-                            command.CommandText = string.Concat("UPDATE ta45c0d46ds SET FT72C1=?, FT72C2=?, FT72C6=?, FT72C7=?, FT72C3=?, " +
-                                                                    "FT72C5=?, CRMPARTNER_ID=?, FT72C8=? WHERE ID=", recID);
+                            command.CommandText = string.Concat("UPDATE ta45c0d46ds SET FT72C1=?, FT72C5=?, CRMPARTNER_ID=?, FT72C2=?, FT72C6=?, FT72C7=?, " +
+                                                                    "FT72C4=?, FT72C8=?, FT72C3=? WHERE ID=", recID);
                             //naplnim parametre
                             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(FilterDefinition._CR_CRMCategory, cbxCategory.SelectedValue));
                             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(current_tab.CrmRequestsTasks.FIELD_DATE_BEGIN, dtpBegin.Value));
@@ -560,6 +560,7 @@ namespace ima.CRM
                                             case 4: command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(current_tab.CrmRequestsTasks.FIELD_DATE_BEGIN, gf.DateToInt(gf.IntToDate(dtpEndRepeatIn.Value).AddMonths(i * 3)))); break;
                                             case 5: command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(current_tab.CrmRequestsTasks.FIELD_DATE_BEGIN, gf.DateToInt(gf.IntToDate(dtpEndRepeatIn.Value).AddMonths(i * 6)))); break;
                                             case 6: command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(current_tab.CrmRequestsTasks.FIELD_DATE_BEGIN, gf.DateToInt(gf.IntToDate(dtpEndRepeatIn.Value).AddYears(i)))); break; //roky
+                                            default: command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate(current_tab.CrmRequestsTasks.FIELD_DATE_BEGIN, dtpEndRepeatIn.Value)); break;
                                         }
                                         command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(current_tab.CrmRequestsTasks.FIELD_CRMPARTNER_ID, PartnerID));
                                         command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(current_tab.CrmRequestsTasks.FIELD_ASSIGNED_BY, cbxAssignedBy.SelectedValue));
