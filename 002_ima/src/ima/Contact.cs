@@ -158,7 +158,7 @@ namespace ima
                             // index 0, the second row is selected instead. Setting index 1 throws
                             // when the list has only one row, and that is swallowed so the combo
                             // keeps its current state.
-                            if (cbx.SelectedIndex <= 0)
+                            if (cbx.SelectedIndex < 0 || (AddEmptyRecord == true && cbx.SelectedIndex == 0))
                             {
                                 try
                                 {
@@ -233,10 +233,10 @@ namespace ima
             retAddress.Staircase = "";
             retAddress.Floor = "";
             retAddress.Door = "";
-            // Only the first row is read, and with a LEFT JOIN that row need not be the one linked
+            // Only the first row is read, and the INNER JOIN keeps only the address linked
             // to IMAvars. Identification and ManualAddress stay null here, so
             // FormatAddressWithIdentification would throw a NullReferenceException on this result.
-            Utils.Definitions.TDataSetStruct AddrDs = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM addresses a LEFT JOIN IMAvars im ON im.AdrID=a.idaddresses ");
+            Utils.Definitions.TDataSetStruct AddrDs = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM addresses a INNER JOIN IMAvars im ON im.AdrID=a.idaddresses ");
             if (AddrDs.BasePackage.Result == 0)
             {
                 if (AddrDs.dataSet.Tables[0].Rows.Count > 0)
