@@ -67,6 +67,7 @@ namespace Ima.DataAccess
                 bool cmpDesignation = false;
                 foreach (DataRow row in rows)
                 {
+                    cmpDesignation = false;
                     tempInt = FindMemoStavka(registrationObjectID, ima.FinFunc.GetObjValInt(row[ImportConstants.CATALOG_MEMOSTAVKATYPEID], -1), Catalogs.catPartner);
                     if(tempInt == -1)
                         tempInt = FindMemoStavkaInCatalogs(registrationObjectID, ima.FinFunc.GetObjValInt(row[ImportConstants.CATALOG_MEMOSTAVKATYPEID], -1), Catalogs.catPartner);
@@ -216,6 +217,7 @@ namespace Ima.DataAccess
                 bool cmpDesignation = false;
                 foreach (DataRow row in rows)
                 {
+                    cmpDesignation = false;
                     tempInt = FindMemoStavka(registrationObjectID, ima.FinFunc.GetObjValInt(row[ImportConstants.CATALOG_MEMOSTAVKATYPEID], -1), Catalogs.catLocation);
                     if(tempInt == -1)
                         tempInt = FindMemoStavkaInCatalogs(registrationObjectID, ima.FinFunc.GetObjValInt(row[ImportConstants.CATALOG_MEMOSTAVKATYPEID], -1), Catalogs.catLocation);
