@@ -429,7 +429,7 @@ namespace ima
                 dbCommandOut.Parameters.Add(DBUtils.GetDBParamBool(legacyApplication.GetString(3050433), false));
                 dbCommandOut.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(legacyApplication.GetString(2666005), WarehouseID));
                 dbCommandOut.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(legacyApplication.GetString(2665807), dlgSO.cbxPartner.SelectedValue));
-                dbCommandOut.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(legacyApplication.GetString(2665945), dlgSO.cbxPartner.Text));
+                dbCommandOut.Parameters.Add(DBUtils.GetDBParamString(legacyApplication.GetString(2665945), dlgSO.cbxPartner.Text));
                 dbCommandOut.Transaction = DBUtils.dbTransaction;
                 dbCommandOut.ExecuteNonQuery();
                 int DLO_ID = DBUtils.ReturnPK(legacyApplication.GetString(1862004), legacyApplication.GetString(2666100));
