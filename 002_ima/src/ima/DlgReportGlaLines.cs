@@ -219,6 +219,9 @@ FROM
 				return ds;
 			}
 
+			ds.dataSet.Tables[0].Columns.Add("paramttr", typeof(string));
+			ds.dataSet.Tables[0].Columns.Add("paramtba", typeof(string));
+
 			// Delete only marks loaded rows, so the collection does not change while this loop
 			// walks it. That is why continue is enough after each Delete.
 			foreach (DataRow dr in ds.dataSet.Tables[0].Rows)
@@ -383,8 +386,8 @@ FROM
 				ExportDataList = new List<ExportData>();
 				ExportDataList.Add(new ExportData());
 				ExportDataList[0].DataTableName = "t";
-				ExportDataList[0].ColumnNames.Add("prtnam");
-				ExportDataList[0].ColumnNames.Add("ptname");
+				ExportDataList[0].ColumnNames.Add("ptnamGroup");
+				ExportDataList[0].ColumnNames.Add("ptnam");
 				ExportDataList[0].ColumnNames.Add("glacode");
 				ExportDataList[0].ColumnNames.Add("glanam");
 				ExportDataList[0].ColumnNames.Add("worknr");
