@@ -712,9 +712,9 @@ namespace ima
             {
                 TBaseStruct ret = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Catch unhandled exception: " + ex.Message);
+                return;
             }
-            // The dialog closes with OK even when the catch above rolled back and only logged the
-            // error, so callers cannot tell a failed save from a successful one.
+            // The dialog closes with OK only when the save above succeeded.
             this.DialogResult = DialogResult.OK;
         }
 
