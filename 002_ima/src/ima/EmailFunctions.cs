@@ -207,7 +207,7 @@ namespace ima {
 						Microsoft.Office.Interop.Outlook.OlAttachmentType.olByValue,
 						1, reportName);
 
-				((Outlook._MailItem)oMailItem).Display(oMailItem);
+				((Outlook._MailItem)oMailItem).Display(false);
 				oMailItem.HTMLBody = oMailItem.HTMLBody != null ? oMailItem.HTMLBody : "";
 				System.IO.File.Delete(tempFile);
 			} catch (Exception exc) {
