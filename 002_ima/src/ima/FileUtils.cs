@@ -120,6 +120,7 @@ namespace ima
         public static int SaveFileToDB(string OriginalFileNameAndPath, string tableName, int recID, int upload_type, dlgProgressBar_2Bars frmprogress, 
             bool openTransaction, bool authenticate = false, bool archive = false, int archiveYears = -1)
         {
+            bool innerTransactionOpen = false;
             try
             {
                 if (openTransaction)
@@ -230,6 +231,7 @@ namespace ima
                 // at the top is committed separately only when openTransaction is true. Both
                 // Commit calls must stay paired with their Begin calls.
                 global::Utils.Definitions.TTransactionStruct TransRes = DatabaseUtils.DBUtils.BeginTransaction();
+                innerTransactionOpen = true;
                 cmdInsertMD.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                 int nres = cmdInsertMD.ExecuteNonQuery();
 
@@ -240,6 +242,7 @@ namespace ima
                 int id = DatabaseUtils.DBUtils.ReturnPK("ima_filelinks__1", "ima_file_id");
 
                 global::Utils.Definitions.TBaseStruct Cres = DatabaseUtils.DBUtils.Commit();
+                innerTransactionOpen = false;
                 if (openTransaction)
                 {
                     global::Utils.Definitions.TBaseStruct Cres2 = DatabaseUtils.DBUtils.Commit();
@@ -252,6 +255,8 @@ namespace ima
             }
             catch (Exception exc)
             {
+                if (innerTransactionOpen)
+                    DatabaseUtils.DBUtils.Rollback();
                 if (openTransaction)
                 {
                     global::Utils.Definitions.TBaseStruct Rres = DatabaseUtils.DBUtils.Rollback();
@@ -271,6 +276,7 @@ namespace ima
         /// </summary>
         public static int SaveImageToDB(string OriginalFileNameAndPath, string tableName, int recID, dlgProgressBar_2Bars frmprogress, bool openTransaction)
         {
+            bool innerTransactionOpen = false;
             try
             {
                 if (openTransaction)
@@ -337,6 +343,7 @@ namespace ima
                 // Inner transaction paired with the Commit below. The outer Commit happens only
                 // when this method opened it.
                 global::Utils.Definitions.TTransactionStruct TransRes = DatabaseUtils.DBUtils.BeginTransaction();
+                innerTransactionOpen = true;
                 cmdInsertMD.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                 int nres = cmdInsertMD.ExecuteNonQuery();
 
@@ -346,6 +353,7 @@ namespace ima
                 int id = DatabaseUtils.DBUtils.ReturnPK("ima_filelinks__1", "ima_file_id");
 
                 global::Utils.Definitions.TBaseStruct Cres = DatabaseUtils.DBUtils.Commit();
+                innerTransactionOpen = false;
 
                 if (openTransaction)
                 {
@@ -359,6 +367,8 @@ namespace ima
             }
             catch (Exception exc)
             {
+                if (innerTransactionOpen)
+                    DatabaseUtils.DBUtils.Rollback();
                 if (openTransaction)
                     DatabaseUtils.DBUtils.Rollback();
 
@@ -441,10 +451,12 @@ namespace ima
                 string conString = string.Format("DATA SOURCE={0};USER ID={1};PASSWORD={2};Database={3};port={4};PERSIST SECURITY INFO=True",
                     DBserver, GV.gv.LicenseInfo_1.MySqlUserName, GV.gv.LicenseInfo_1.MySqlPassword, databasename, DBport);
                 string mySQLCommand = "select ima_fs_content from ima_filestorage_1 where ima_fs_id=" + FinFunc.GetObjValInt(drRow["ima_filestorage_1_id"], -1);
-                MySqlConnection conn = new MySqlConnection(conString);
+                using (MySqlConnection conn = new MySqlConnection(conString))
+                {
                 conn.Open();
                 MySqlCommand comm = new MySqlCommand(mySQLCommand, conn);
-                MySqlDataReader dr = comm.ExecuteReader();
+                using (MySqlDataReader dr = comm.ExecuteReader())
+                {
 
                 while (dr.Read())
                 {
@@ -478,6 +490,8 @@ namespace ima
 
                 // No row on the other catalog gives "".
                 return "";
+                }
+                }
             }
             catch (Exception exc)
             {
@@ -546,10 +560,12 @@ namespace ima
                 string conString = string.Format("DATA SOURCE={0};USER ID={1};PASSWORD={2};Database={3};port={4};PERSIST SECURITY INFO=True",
                     DBserver, GV.gv.LicenseInfo_1.MySqlUserName, GV.gv.LicenseInfo_1.MySqlPassword, databasename, DBport);
                 string mySQLCommand = "select ima_fs_content from ima_filestorage_1 where ima_fs_id=" + FinFunc.GetObjValInt(drRow["ima_filestorage_1_id"], -1);
-                MySqlConnection conn = new MySqlConnection(conString);
+                using (MySqlConnection conn = new MySqlConnection(conString))
+                {
                 conn.Open();
                 MySqlCommand comm = new MySqlCommand(mySQLCommand, conn);
-                MySqlDataReader dr = comm.ExecuteReader();
+                using (MySqlDataReader dr = comm.ExecuteReader())
+                {
 
                 while (dr.Read())
                 {
@@ -579,6 +595,8 @@ namespace ima
                 }
 
                 return "";
+                }
+                }
             }
             catch (Exception exc)
             {
@@ -613,7 +631,7 @@ namespace ima
                 {
                     DBserver = GV.gv.IMA_ClientMainDBServerName;
                     DBport = GV.gv.db_portno;
-                    databasename = GV.gv.DataCatalog_Current + "." + "ima_filestorage_1";
+                    databasename = GV.gv.DataCatalog_Current;
                 }
                 else
                 {
@@ -625,7 +643,8 @@ namespace ima
                 string conString = string.Format("DATA SOURCE={0};USER ID={1};PASSWORD={2};Database={3};port={4};PERSIST SECURITY INFO=True",
                     DBserver, GV.gv.LicenseInfo_1.MySqlUserName, GV.gv.LicenseInfo_1.MySqlPassword, databasename, DBport);
 
-                MySqlConnection conn = new MySqlConnection(conString);
+                using (MySqlConnection conn = new MySqlConnection(conString))
+                {
                 conn.Open();
 
 
@@ -639,6 +658,7 @@ namespace ima
                 comm.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                 int nres = comm.ExecuteNonQuery();
                 global::Utils.Definitions.TBaseStruct Cres = DatabaseUtils.DBUtils.Commit();
+                }
 
                 return true;
             }
@@ -708,7 +728,7 @@ namespace ima
                     {
                         DBserver = GV.gv.IMA_ClientMainDBServerName;
                         DBport = GV.gv.db_portno;
-                        databasename = GV.gv.DataCatalog_Current + "." + "ima_filestorage_1";
+                        databasename = GV.gv.DataCatalog_Current;
                     }
                     else
                     {
@@ -720,7 +740,8 @@ namespace ima
                     string conString = string.Format("DATA SOURCE={0};USER ID={1};PASSWORD={2};Database={3};port={4};PERSIST SECURITY INFO=True",
                         DBserver, GV.gv.LicenseInfo_1.MySqlUserName, GV.gv.LicenseInfo_1.MySqlPassword, databasename, DBport);
 
-                    MySqlConnection conn = new MySqlConnection(conString);
+                    using (MySqlConnection conn = new MySqlConnection(conString))
+                    {
                     conn.Open();
 
                     string mySQLCommand = "delete from ima_filestorage_1 where ima_fs_id=" + drRow["ima_filestorage_1_id"];
@@ -729,6 +750,7 @@ namespace ima
                     comm.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                     int nres = comm.ExecuteNonQuery();
                     global::Utils.Definitions.TBaseStruct Cres = DatabaseUtils.DBUtils.Commit();
+                    }
                 }
 
 
