@@ -128,10 +128,10 @@ namespace ima.Financial.Bank.BankImport
                 totalCredit = totalCredit + valTemp_Credit;
             }
 
-            // Only the absolute net amounts are compared, so the sign is ignored. For example,
-            // bank debit 100 and credit 0 gives 100, and matched debit 0 and credit 100 also gives
-            // 100, so the dialog is accepted. Any mismatch only warns and leaves the dialog open.
-            if ( Math.Abs( totalDebit - totalCredit ) != Math.Abs( paramBankAmount_Debit - paramBankAmount_Credit ) )
+            // The signed net amounts are compared. For example, bank debit 100 and credit 0 gives
+            // 100, while matched debit 0 and credit 100 gives -100, so the dialog warns. Any
+            // mismatch only warns and leaves the dialog open.
+            if ( ( totalDebit - totalCredit ) != ( paramBankAmount_Debit - paramBankAmount_Credit ) )
             {
                 DialogResult dresult = gf.pMessage( lngGeneral.Queries.BankImport30,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning, "" );
@@ -202,8 +202,16 @@ namespace ima.Financial.Bank.BankImport
                             // must be attached to it before it is executed.
                             global::Utils.Definitions.TTransactionStruct transStruct = DBUtils.BeginTransaction();
                             commandInsert.Transaction = DBUtils.dbTransaction;
-                            int idata = commandInsert.ExecuteNonQuery();
-                            global::Utils.Definitions.TBaseStruct baseStruct = DBUtils.Commit();
+                            try
+                            {
+                                int idata = commandInsert.ExecuteNonQuery();
+                                global::Utils.Definitions.TBaseStruct baseStruct = DBUtils.Commit();
+                            }
+                            catch
+                            {
+                                DBUtils.Rollback();
+                                throw;
+                            }
                         }
                     }
 
