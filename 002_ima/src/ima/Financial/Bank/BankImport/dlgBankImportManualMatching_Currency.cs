@@ -164,11 +164,11 @@ namespace ima.Financial.Bank.BankImport
         totalDebit = totalDebit + rowDebit;
         totalCredit = totalCredit + rowCredit;
       }
-      // The save rule compares magnitudes only: |entered debit - entered credit| must equal |bank
-      // debit - bank credit|, so the sign of the net is not checked. Only the bank amounts are
+      // The save rule compares signed nets: entered debit - entered credit must equal bank
+      // debit - bank credit, so the sign of the net is checked too. Only the bank amounts are
       // rounded to 2 places; the entered totals are compared as typed. Example: bank debit 100.004
       // and credit 0 give 100.00, so an entered debit of 100 passes.
-      if (Math.Abs(totalDebit-totalCredit) != Math.Abs(Math.Round(selectedBankAmount_Debit,2)-Math.Round(selectedBankAmount_Credit,2)))
+      if ((totalDebit-totalCredit) != (Math.Round(selectedBankAmount_Debit,2)-Math.Round(selectedBankAmount_Credit,2)))
       {
         gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(96110), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
         return;
