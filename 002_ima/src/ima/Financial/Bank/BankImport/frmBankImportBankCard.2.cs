@@ -258,7 +258,7 @@ namespace ima.Financial.Bank.BankImport
 													}
 													mySqlCommand = DBUtils.CommandUpdate();
 													string text4 = "";
-													text4 = "UPDATE bankimports SET StatusID = SetIsManyToManyImport(StatusID,1), ForcedBalance = IFNULL(ForcedBalance, 0) + @Difference, AmountSettled = IFNULL(AmountSettled, 0) + @Difference2, StatusID = @StatusID, ValueDate = @ValueDate, TotalAccounted = TotalAccounted + @TotalAccounted, SettledBPartnerID = @SettledBPartnerID, BPartnerID = @BPartnerID, SettledBPartnerCode = @SettledBPartnerCode, AmountCXC = @AmountCXC, ExchangeCXC = @ExchangeCXC, StatusTransactionNo = IF(@ExchangeCXC<>0, @ExchangeCXC, StatusTransactionNo), DocLinesCount = DocLinesCount + 1, BankExpenseID = @BankExpenseID, StatusDate = @StatusDate WHERE ID = " + num3;
+													text4 = "UPDATE bankimports SET StatusID = SetIsManyToManyImport(StatusID,1), ForcedBalance = IFNULL(ForcedBalance, 0) + @Difference, AmountSettled = IFNULL(AmountSettled, 0) + @Difference2, StatusID = @StatusID, ValueDate = @ValueDate, TotalAccounted = TotalAccounted + @TotalAccounted, SettledBPartnerID = @SettledBPartnerID, BPartnerID = @BPartnerID, SettledBPartnerCode = @SettledBPartnerCode, AmountCXC = @AmountCXC, ExchangeCXC = @ExchangeCXC, StatusTransactionNo = IF(@ExchangeCXC<>0, @ExchangeCXC, StatusTransactionNo), DocLinesCount = DocLinesCount + 1, BankExpenseID = @BankExpenseID, StatusDate = @StatusDate WHERE ID = " + this.grid.CurrentID;
 													mySqlCommand.CommandText = text4;
 													// The surplus of what is applied over what the
 													// document still has open goes to ForcedBalance and
@@ -282,6 +282,8 @@ namespace ima.Financial.Bank.BankImport
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("BankExpenseID", objValInt4));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportsStatusID", Functions.ComboSelValue(this.pAuto)));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamDate("ValueDate", num2));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamDate("StatusDate", num2));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("BPartnerID", objValInt4));
 													// Transaction type 7 marks a line matched to a
 													// document and 8 marks one without a document.
 													bool flag10 = objValInt != -1;
@@ -300,7 +302,7 @@ namespace ima.Financial.Bank.BankImport
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("AmountSettled", objValDecimal3));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("ExchangeCXC", objValDecimal4));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamString("SettledBPartnerCode", value));
-													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("SettledBPartnerID", objValInt));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("SettledBPartnerID", objValInt4));
 													// Support logins write a NULL MachineID so their
 													// postings are not attributed to a user ID.
 													bool supportLogin = GV.gv.UserData.isSupport;
