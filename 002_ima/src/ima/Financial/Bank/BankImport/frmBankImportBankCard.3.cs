@@ -303,7 +303,7 @@ namespace ima.Financial.Bank.BankImport
                 DBUtils.BeginTransaction();
 
                 // najdi si aktualne cislo dokladu
-                TDataSetStruct s = DBUtils.GetDataSet(@"select * from grid_bank_account where grbaID = " + currentGrBaID);
+                TDataSetStruct s = DBUtils.GetDataSet(@"select * from grid_bank_account where grba_id = " + currentGrBaID);
 
                 // The book's grba_issuer_number is the fallback card number. If the book row is
                 // missing or unreadable it stays 0.
@@ -467,7 +467,7 @@ namespace ima.Financial.Bank.BankImport
                                 updateCommand.Parameters.Add(DBUtils.GetDBParamInt32("@grba_user_id", GV.gv.UserData.ID));
 
                             updateCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@grba_balance", HomeSum));
-                            MySqlParameter pinsertDebitHome = updateCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@grba_debit_home", bk));
+                            MySqlParameter pinsertDebitHome = updateCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@grba_debit_home", bd));
                             MySqlParameter pinsertCreditHome = updateCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@grba_credit_home", bk));
 
                             updateCommand.Transaction = DBUtils.dbTransaction;
