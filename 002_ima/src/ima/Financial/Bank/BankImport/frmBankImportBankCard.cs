@@ -152,8 +152,8 @@ namespace ima.Financial.Bank.BankImport
                     DialogResult DRez = gf.pMessage(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE9F\uEA49\uD9BA\uE194\uA0D9\u63E2\uC28C\u9522\uFCD1\uCC8D\uDFA8\uF475\u49F9\uC396\uE02E\uA26C\u9BA5\u66E7\uCB58\u47D2\uD5F8\uE94D\uF05C\u5D83\uD145\uB289\u338E\u8B65\uB4D4\u5169\uBDA5\uB9E5\uC2D7"),
                 MessageBoxButtons.OK,
             MessageBoxIcon.Warning, "");
-                    // This return leaves the transaction begun above without a commit or a
-                    // rollback.
+                    // The transaction begun above is rolled back before this return.
+                    DBUtils.Rollback();
                     return;
                 }
 
@@ -308,6 +308,7 @@ namespace ima.Financial.Bank.BankImport
                     DialogResult DRez = gf.pMessage(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE9F\uEA49\uD9BA\uE194\uA0D9\u63E2\uC28C\u9522\uFCD1\uCC8D\uDFA8\uF475\u49F9\uC396\uE02E\uA26C\u9BA5\u66E7\uCB58\u47D2\uD5F8\uE94D\uF05C\u5D83\uD145\uB289\u338E\u8B65\uB4D4\u5169\uBDA5\uB9E5\uC2D7"),
                 MessageBoxButtons.OK,
             MessageBoxIcon.Warning, "");
+                    DBUtils.Rollback();
                     return;
                 }
 
@@ -471,6 +472,7 @@ namespace ima.Financial.Bank.BankImport
                         DialogResult DRez = gf.pMessage(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE9F\uEA49\uD9BA\uE194\uA0D9\u63E2\uC28C\u9522\uFCD1\uCC8D\uDFA8\uF475\u49F9\uC396\uE02E\uA26C\u9BA5\u66E7\uCB58\u47D2\uD5F8\uE94D\uF05C\u5D83\uD145\uB289\u338E\u8B65\uB4D4\u5169\uBDA5\uB9E5\uC2D7"),
                     MessageBoxButtons.OK,
                 MessageBoxIcon.Warning, "");
+                        DBUtils.Rollback();
                         return;
                     }
 
