@@ -93,6 +93,7 @@ namespace ima.Financial.Bank.BankImport
                 }
                 if (this.mUserId == -1)
                 {
+                    DBUtils.Rollback();
                     gf.pMessage("Anv\x00e4ndar-id saknas, aviserna kommer att scannas och posteras av schemalagd rutin via uppdraget \"Uppdatera bankaviser\"", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -212,6 +213,7 @@ namespace ima.Financial.Bank.BankImport
                 }
                 if (this.mUserId == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult result = gf.pMessage("Anv\x00e4ndar-id saknas, aviserna kommer att scannas och posteras av schemalagd rutin via uppdraget \"Uppdatera bankaviser\"", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
