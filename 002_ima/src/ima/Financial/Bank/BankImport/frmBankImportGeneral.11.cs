@@ -320,8 +320,8 @@ namespace ima.Financial.Bank.BankImport
                         // 0. The SQL applies ABS again, so the stored value is never negative.
                         if (Math.Abs(wDebitLCY - wCreditLCY) > Math.Abs(wDebit - wCredit))
                         {
-                            cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimal("@DiffAmount", Math.Abs(Math.Abs(wDebitLCY - wCreditLCY) - Math.Abs(wDebit - wCredit))));
-                            cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimal("@DiffAmount2", Math.Abs(Math.Abs(wDebitLCY - wCreditLCY) - Math.Abs(wDebit - wCredit))));
+                            cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimal("@DiffAmount", Math.Abs(wDebitLCY - wCreditLCY)));
+                            cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimal("@DiffAmount2", Math.Abs(wDebit - wCredit)));
                         }
                         else
                         {
@@ -330,9 +330,9 @@ namespace ima.Financial.Bank.BankImport
                         }
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@LineNum", FinFunc.CalcLineNum(cb7f18a7ea1402b33d8a10f892d879981) + 1));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamString("@Statement", dr.Cells["Statement"].Value.ToString()));
-                        cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", wOperationDate));
+                        cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", wEntryID));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@BankAccountID", Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697)));
-                        cmdUpd.Parameters.Add(DBUtils.GetDBParamDate("@OperationDate", wBankAccountID));
+                        cmdUpd.Parameters.Add(DBUtils.GetDBParamDate("@OperationDate", dr.Cells["OperationDate"].Value));
                         // Status 7 marks a line matched to an entry and 8 marks any other line.
                         // Status is decided by the entry ID alone, even when a task ID is also
                         // present.
@@ -347,8 +347,8 @@ namespace ima.Financial.Bank.BankImport
                         }
                         else cmdUpd.Parameters.Add(DBUtils.GetDBParamString("@DescrForAut", wStatement));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamString(Literales.getString(114147), wStatement + Literales.getString(116906)));
-                        cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Debit", wDebitLCY));
-                        cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Credit", wCreditLCY));
+                        cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Debit", wDebit));
+                        cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Credit", wCredit));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Debit_LCY", wDebitLCY));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero("@Credit_LCY", wCreditLCY));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SessID", wEntryID));
@@ -372,7 +372,7 @@ namespace ima.Financial.Bank.BankImport
                     // lines of this run.
                     Definitions.TBaseStruct bs1 = DBUtils.Commit();
                     // The grid is reloaded only when it has a current row.
-                    int iCurrRow = c4084a547c8da1769b9ee2768abf3e00b.CurrentCell.RowIndex;
+                    int iCurrRow = c4084a547c8da1769b9ee2768abf3e00b.CurrentCell != null ? c4084a547c8da1769b9ee2768abf3e00b.CurrentCell.RowIndex : -1;
                     if (iCurrRow > -1)
                     {
                         c9b7664ee6081cd00ff7be0256468d254();
