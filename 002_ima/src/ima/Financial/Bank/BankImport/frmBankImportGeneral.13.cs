@@ -110,6 +110,7 @@ namespace ima.Financial.Bank.BankImport
                 if (ba_kod == -1) ba_kod = CurrentUserSettings.User_BankAccountID;
                 if (ba_kod == -1)
                 {
+                    DatabaseUtils.DBUtils.Rollback();
                     gf.pMessage("iIMA0004", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
@@ -316,6 +317,7 @@ namespace ima.Financial.Bank.BankImport
 				if (ba_kod == -1) ba_kod = CurrentUserSettings.User_BankAccountID;
 				if (ba_kod == -1)
 				{
+					DatabaseUtils.DBUtils.Rollback();
 					DialogResult _messegeBox = gf.pMessage("iIMA0004", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}

@@ -142,6 +142,7 @@ namespace ima.Financial.Bank.BankImport
 
 					if (iBankID == -1)
 					{
+						DatabaseUtils.DBUtils.Rollback();
 						DialogResult d = gf.pMessage("Nepodařilo se zjistit výchozí banku", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 						return;
 					}
@@ -312,6 +313,7 @@ namespace ima.Financial.Bank.BankImport
 
     if (iBankID == -1)
     {
+     DatabaseUtils.DBUtils.Rollback();
      DialogResult d = gf.pMessage("Nepodařilo se zjistit výchozí banku", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
      return;
     }

@@ -125,6 +125,7 @@ namespace ima.Financial.Bank.BankImport
 
                     if (iIDBank == -1)
                     {
+                        DBUtils.Rollback();
                         DialogResult dres = Utils.gf.pMessage("Es muss zuerst ein Bankkonto in IMA erfasst werden", MessageBoxButtons.OK, MessageBoxIcon.Warning, ""); return; 
                     }
 
@@ -321,6 +322,7 @@ namespace ima.Financial.Bank.BankImport
 
                     if (iIDBank == -1)
                     {
+                        DBUtils.Rollback();
                         DialogResult dres = Utils.gf.pMessage("Es muss zuerst ein Bankkonto in IMA erfasst werden", MessageBoxButtons.OK, MessageBoxIcon.Warning, ""); return;
                     }
 
