@@ -157,6 +157,7 @@ namespace ima.Financial.Bank.BankImport
                 if (c5dc05eee1806eee8e8325942977353b3 == -1)
                 {
                     Utils.gf.pMessage("Není vybrán žádný bankovní účet, <br/>ze kterého bude import prováděn.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    DatabaseUtils.DBUtils.Rollback();
                     return;
                 }
                 dlgProgressBar frm = new dlgProgressBar();
@@ -172,11 +173,12 @@ namespace ima.Financial.Bank.BankImport
 
                 foreach (DataRow row in dt.Rows)
                 {
-                    // Rows where GetObjValDecimal returns the fallback -1 are not inserted. They
-                    // still advance the progress bar, so the bar always reaches dt.Rows.Count.
-                    decimal amount = FinFunc.GetObjValDecimal(row["Amount"], -1);
+                    // Rows where GetObjValDecimal returns the fallback decimal.MinValue are not
+                    // inserted. They still advance the progress bar, so the bar always reaches
+                    // dt.Rows.Count.
+                    decimal amount = FinFunc.GetObjValDecimal(row["Amount"], decimal.MinValue);
 
-                    if (amount != -1)
+                    if (amount != decimal.MinValue)
                     {
                         // One command is reused for every row, so the previous row's parameters
                         // must be removed before new ones are added.
