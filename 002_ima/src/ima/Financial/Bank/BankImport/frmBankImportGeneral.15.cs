@@ -265,7 +265,7 @@ namespace ima.Financial.Bank.BankImport
                                 + Consts.Imp_FieldID_ImportChecks + ", " + Consts.Imp_FieldStatus + ", " + Consts.FieldID_User
                                 + ") SELECT " + Consts.Imp_FieldID_ImportFiles + ", " + Consts.Imp_FieldID_ImportChecks + ", " + Consts.Imp_FieldStatus
                                 + ", " + Consts.FieldID_User + " FROM " + Consts.Imp_BankImportChecks + " WHERE " + Consts.Imp_FieldIDold
-                                + " = " + Convert.ToInt32(row.Cells[Consts.FieldID].Value);
+                                + " = " + pk;
                             DBUtils.RunOneSQLwException(sqlHistory, false);
                             // Posting needs a linked client or contract and the row's post-accept
                             // flag set to 1. Rows with a link but without the flag are still
@@ -373,7 +373,7 @@ namespace ima.Financial.Bank.BankImport
                             cmdU.Parameters.Add(DBUtils.GetDBParamString(Consts.Imp_FieldDescription, row.Cells["colDescription"].Value.ToString()));
                             cmdU.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Consts.FieldID_BankAccount, rowIDBankAccount));
                             cmdU.Parameters.Add(DBUtils.GetDBParamInt32(Consts.FieldID_Bank, Functions.ComboSelValue(cboBank)));
-                            cmdU.Parameters.Add(DBUtils.GetDBParamDate(Consts.FieldDate, rowPostType));
+                            cmdU.Parameters.Add(DBUtils.GetDBParamDate(Consts.FieldDate, dtpFilter.Value));
                             // Rows linked to a client get document type 7. All other rows get 8,
                             // including contract-only and unlinked ones.
                             if (rowIDClient != -1)
