@@ -22,6 +22,7 @@ namespace ima.Financial.Bank.BankImport
         private pComponents.pMultiColumnCombo cmbHUF_CUR_Import;
         private pComponents.pSpecialDateTimePicker dpkAccountingDate;
         private int LogicalValueIDforCurrency = -1;
+        private string LogicalValueKeyforCurrency = "";
         private string CurrencyCode1 = "";
         private int iBankAccountID = -1;
         private const string kivonat = "kivonat", kivonat2 = "kivonat2", betelo = "betelo", tartozik = "tartozik", iAnalyitic = "iAnalyitic",
@@ -105,8 +106,11 @@ namespace ima.Financial.Bank.BankImport
                 return;
             }
 
-            // The bank ledger ID is looked up once and cached on the form; later clicks reuse it
-            // even if the accounting date or currency selection changes.
+            // The bank ledger ID is cached on the form and looked up again when the accounting
+            // date or currency selection changes.
+            string logicalValueKey = Functions.ComboSelValue(cmbHUF_CUR_Import) + "/" + dpkAccountingDate.Value;
+            if (logicalValueKey != LogicalValueKeyforCurrency) LogicalValueIDforCurrency = -1;
+            LogicalValueKeyforCurrency = logicalValueKey;
             if (LogicalValueIDforCurrency == -1)
             {
                 LogicalValueIDforCurrency = FinSimple.GetLogicalValueIDForImportFile(Functions.ComboSelValue(cmbHUF_CUR_Import), dpkAccountingDate.Value, CurrencyCode1, iBankAccountID);
@@ -121,6 +125,7 @@ namespace ima.Financial.Bank.BankImport
             // The transaction starts only after all validation has passed, so early returns above
             // never leave an open transaction.
             DBUtils.BeginTransaction();
+            try {
             
             String GLAccountAnalyticsID = "";
             Int32 PartnerID = -1;
@@ -222,7 +227,7 @@ namespace ima.Financial.Bank.BankImport
                             }
                         }
                     }
-                    catch { }
+                    catch { throw; }
 
 
 
@@ -234,6 +239,7 @@ namespace ima.Financial.Bank.BankImport
 
             // Only one commit for the whole grid: every row is booked or, on the first failing
             // insert, none are.
+            } catch { DBUtils.Rollback(); gf.pMessage(MyConstLib.ERROR_MSG); return; }
             TBaseStruct bsAddNewProject = DBUtils.Commit();
             // Recolours the grid after the commit so processed rows show their new state.
             getcellcolor();
