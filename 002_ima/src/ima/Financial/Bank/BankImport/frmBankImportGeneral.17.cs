@@ -78,7 +78,7 @@ namespace ima.Financial.Bank.BankImport
             // The lookup runs only as a gate. The posting call below runs only when the query
             // succeeds, returns a row and the value is not NaN. In every other case the method
             // goes on to step 2 without it.
-            string sql = string.Format("select init.[fn_Sys_CalculateTotalAmountDecSigns](ID, {0}) from Cmp_Merchants where ID = {0}", bankAccountID);
+            string sql = string.Format("select init.[fn_Sys_CalculateTotalAmountDecSigns](ID, {0}) from Cmp_Merchants where ID = {1}", bankAccountID, merchantID);
             TDataSetStruct dsPackage = DatabaseUtils.DBUtils.GetDataSet(sql);
             if (dsPackage.BasePackage.Result == 0 && dsPackage.dataSet.Tables[0].Rows.Count > 0)
             {
@@ -103,7 +103,7 @@ namespace ima.Financial.Bank.BankImport
             string theSQL = "";
             // transactionID is concatenated as an int taken from ReturnPK. All other values go
             // through parameters.
-            theSQL = "update Fin_TransactionGeneral set TransactionDate = @TransactionDate, TransactionNumber = @TransactionNumber, UserInsertedID = @UserInsertedID, DefinitionID=@DefinitionID where ID =" + transactionID;
+            theSQL = "update Fin_TransactionGeneral set TransactionDate = @v_TransactionDate, TransactionNumber = @v_TransactionNumber, UserInsertedID = @v_UserInsertedID, DefinitionID=@v_DefinitionID where ID =" + transactionID;
             mySqlCommand.CommandText = theSQL;
             MySqlParameter parameterTransactionDate1 = mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal("v_TransactionDate", 0));
             MySqlParameter parameterTransactionNumber1 = mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal("v_TransactionNumber", 0));
