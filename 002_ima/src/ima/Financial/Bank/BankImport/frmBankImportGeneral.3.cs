@@ -55,28 +55,29 @@ namespace ima.Financial.Bank.BankImport
 
                 string sTempPath = Functions.AddTrailingBackSlash(Path.GetTempPath()) + "Sort.csv";
                 // The file is copied to a fixed name in the temp folder so the Jet text driver
-                // reads it from there. File.Copy without overwrite throws if Sort.csv is still
-                // there from an earlier run, before any row is read.
-                File.Copy(dlgFile.FileName, sTempPath);
+                // reads it from there. File.Copy overwrites a Sort.csv still there from an
+                // earlier run.
+                File.Copy(dlgFile.FileName, sTempPath, true);
                 // The Jet text driver treats the folder as the database and the file as a table.
                 // HDR=Yes makes the first line the column names, so dr["t43"] and the other names
                 // below must match that header.
-                OleDbConnection conCSV = new OleDbConnection(string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"text;HDR=Yes;FMT=Delimited\"", sTempPath));
+                OleDbConnection conCSV = new OleDbConnection(string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"text;HDR=Yes;FMT=Delimited\"", Path.GetDirectoryName(sTempPath)));
+                try
+                {
                 conCSV.Open();
                 DataTable sheets = conCSV.GetSchema(DatabaseUtils.DBUtils.TABLES);
                 if (sheets.Rows.Count > 0)
                 {
-                    // Only the first table the schema returns is read.
-                    OleDbDataAdapter cmdCSV = new OleDbDataAdapter(string.Format("SELECT * FROM [{0}]", sheets.Rows[0][DatabaseUtils.DBUtils.TABLE_NAME].ToString()), conCSV);
+                    // The copied file is read as the table of its folder.
+                    OleDbDataAdapter cmdCSV = new OleDbDataAdapter(string.Format("SELECT * FROM [{0}]", Path.GetFileName(sTempPath)), conCSV);
                     DataSet dsResult = new DataSet();
                     int iRes = cmdCSV.Fill(dsResult);
                     int nNumberPC;
                     // The statement number is read once, from the first cell of the first data
                     // row, and every saved line gets it. Leading spaces are trimmed, the first
                     // space-separated token is kept and "N" is removed, so " N57 ..." gives 57.
-                    // Anything that does not parse gives -1. An empty result set makes Rows[0]
-                    // throw here, outside the try below.
-                    nNumberPC = FinFunc.GetObjValInt(dsResult.Tables[0].Rows[0][0].ToString().TrimStart().Split(' ')[0].Replace("N", ""), -1);
+                    // Anything that does not parse gives -1. An empty result set gives -1 as well.
+                    nNumberPC = dsResult.Tables[0].Rows.Count > 0 ? FinFunc.GetObjValInt(dsResult.Tables[0].Rows[0][0].ToString().TrimStart().Split(' ')[0].Replace("N", ""), -1) : -1;
                     foreach (DataRow dr in dsResult.Tables[0].Rows)
                     {
                         decimal sum;
@@ -117,8 +118,12 @@ namespace ima.Financial.Bank.BankImport
                         }
                     }
                 }
+                }
+                finally
+                {
                 conCSV.Close();
                 File.Delete(sTempPath);
+                }
                 try
                 {
                     global::Utils.Definitions.TTransactionStruct tran;
@@ -129,6 +134,7 @@ namespace ima.Financial.Bank.BankImport
                         nID_BankCashDesk = Functions.GetBankCashDeskNumberByBankAccountNumber();
                     if (nID_BankCashDesk == -1)
                     {
+                        DatabaseUtils.DBUtils.Rollback();
                         global::Utils.gf.pMessage(StaticClass.Common.Msg_bankAccountNotFound, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
@@ -146,9 +152,9 @@ namespace ima.Financial.Bank.BankImport
                     {
                         decimal dTempSum;
                         // The amount was stored as text in dtReport, so it is parsed again here.
-                        // -1 marks "not a number", so a line of exactly -1 is skipped as well.
-                        dTempSum = FinFunc.GetObjValDecimal(dr["Сума документа"].ToString(), -1);
-                        if (dTempSum != -1)
+                        // 0 marks "not a number"; zero lines were already dropped when reading.
+                        dTempSum = FinFunc.GetObjValDecimal(dr["Сума документа"].ToString(), 0);
+                        if (dTempSum != 0)
                         {
                             comm.Parameters.Clear();
                             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("ДокументНомер", ""));
@@ -231,12 +237,12 @@ namespace ima.Financial.Bank.BankImport
                 DataColumn dtКоментар = dtReport.Columns.Add("Коментар", typeof(string));
                 // This variant opens the chosen file in place, with no temp copy, so nothing is
                 // deleted after the read.
-                OleDbConnection conCSV = new OleDbConnection(string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"text;HDR=Yes;FMT=Delimited\"", dlgFile.FileName));
+                OleDbConnection conCSV = new OleDbConnection(string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"text;HDR=Yes;FMT=Delimited\"", Path.GetDirectoryName(dlgFile.FileName)));
                 conCSV.Open();
                 DataTable sheets = conCSV.GetSchema(DatabaseUtils.DBUtils.TABLES);
                 if (sheets.Rows.Count > 0)
                 {
-                    OleDbDataAdapter cmdCSV = new OleDbDataAdapter(string.Format("SELECT * FROM [{0}]", sheets.Rows[0][DatabaseUtils.DBUtils.TABLE_NAME].ToString()), conCSV);
+                    OleDbDataAdapter cmdCSV = new OleDbDataAdapter(string.Format("SELECT * FROM [{0}]", Path.GetFileName(dlgFile.FileName)), conCSV);
                     DataSet dsResult = new DataSet();
                     int iRes = cmdCSV.Fill(dsResult);
                     foreach (DataRow dr in dsResult.Tables[0].Rows)
@@ -289,6 +295,7 @@ namespace ima.Financial.Bank.BankImport
                         nID_BankCashDesk = Functions.GetBankCashDeskNumberByBankAccountNumber();
                     if (nID_BankCashDesk == -1)
                     {
+                        DatabaseUtils.DBUtils.Rollback();
                         global::Utils.gf.pMessage(StaticClass.Common.Msg_bankAccountNotFound, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
@@ -306,9 +313,9 @@ namespace ima.Financial.Bank.BankImport
                     {
                         decimal dTempSum;
                         // As in the other import, lines whose stored amount does not parse back,
-                        // or equals -1, are not inserted but still count on the progress bar.
-                        dTempSum = FinFunc.GetObjValDecimal(dr["Сума документа"].ToString(), -1);
-                        if (dTempSum != -1)
+                        // are not inserted but still count on the progress bar.
+                        dTempSum = FinFunc.GetObjValDecimal(dr["Сума документа"].ToString(), 0);
+                        if (dTempSum != 0)
                         {
                             comm.Parameters.Clear();
                             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("ДокументНомер", dr["Документ дата"].ToString()));

@@ -143,10 +143,9 @@ namespace ima.Financial.Bank.BankImport
 
                     foreach (DataRow dr1 in dt.Rows)
                     {
-                        decimal dAUMSATZ = FinFunc.GetObjValDecimal(dr1["AUMSATZ"].ToString(), -1);
-                        // -1 is the parse-failure sentinel, so an amount of exactly -1 is skipped
-                        // like an unparseable one.
-                        if (dAUMSATZ != -1)
+                        decimal dAUMSATZ = FinFunc.GetObjValDecimal(dr1["AUMSATZ"].ToString(), 0);
+                        // 0 marks "not a number"; zero lines were already dropped when reading.
+                        if (dAUMSATZ != 0)
                         {                            
                             // One command is reused for every row, so its parameters are cleared
                             // before each row's set is added.
@@ -340,9 +339,9 @@ namespace ima.Financial.Bank.BankImport
                     {
                         // Both separators are stripped before parsing, so "1.234,56" becomes
                         // 123456: the digits stay and the decimal point is lost. An amount that
-                        // fails to parse gives -1, and the row is skipped.
-                        decimal dAUMSATZ = FinFunc.GetObjValDecimal(dr1["AUMSATZ"].ToString().Replace(".", "").Replace(",", ""), -1);
-                        if (dAUMSATZ != -1)
+                        // fails to parse gives decimal.MinValue, and the row is skipped.
+                        decimal dAUMSATZ = FinFunc.GetObjValDecimal(dr1["AUMSATZ"].ToString().Replace(".", "").Replace(",", ""), decimal.MinValue);
+                        if (dAUMSATZ != decimal.MinValue)
                         {
                             // Same separator stripping as the amount. This balance only feeds
                             // parameters that the INSERT text does not name.
