@@ -110,7 +110,7 @@ namespace ima.Financial.Bank.BankImport
               // -1 means no company has been chosen, so the default company is used. If that is
               // also -1, the import stops.
               if (this.c5dc05eee1806eee8e8325942977353b3 == -1) this.c5dc05eee1806eee8e8325942977353b3 = ima.dcEvidenceFirem.DefaultSelectValue();
-              if (this.c5dc05eee1806eee8e8325942977353b3 == -1) { gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
+              if (this.c5dc05eee1806eee8e8325942977353b3 == -1) { DBUtils.Rollback(); gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
 
               dlgProgressBar dlg = new dlgProgressBar();
               dlg.pLabel1.Text = pLanguageClass.lngMain.TranslateOneValue("Zal'int,Import výpisu banky...");
@@ -136,10 +136,11 @@ namespace ima.Financial.Bank.BankImport
                   string valDataOpera = dr["I"].ToString().Replace(".",(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                   valDataOpera = valDataOpera.Replace(" Kč", "");
                   valDataOpera = valDataOpera.Replace(" ", "");
-                  // -1 is returned when the text cannot be parsed. Such rows are not inserted.
-                  decimal valDec = FinFunc.GetObjValDecimal(valDataOpera, -1, false);
+                  // decimal.MinValue is returned when the text cannot be parsed. Such rows are
+                  // not inserted.
+                  decimal valDec = FinFunc.GetObjValDecimal(valDataOpera, decimal.MinValue, false);
 
-                  if (valDec != -1)
+                  if (valDec != decimal.MinValue)
                   {
                       // One command is reused for every row, so its parameters are cleared and
                       // added again each time.
@@ -157,6 +158,8 @@ namespace ima.Financial.Bank.BankImport
                       // 250. A zero amount leaves both amount parameters null.
                       if (valDec > 0) cmd.Parameters.Add(DBUtils.GetDBParamDecimal("a863e92c8b4ee17f15c4abd69fa2fa901", valDec)); else cmd.Parameters.Add(DBUtils.GetDBParamDecimal("a863e92c8b4ee17f15c4abd69fa2fa901", DBNull.Value));
                       if (valDec < 0) cmd.Parameters.Add(DBUtils.GetDBParamDecimal("aa0c2639a33b67f88400950808ed1af42", -valDec)); else cmd.Parameters.Add(DBUtils.GetDBParamDecimal("aa0c2639a33b67f88400950808ed1af42", DBNull.Value));
+                      cmd.Parameters.Add(DBUtils.GetDBParamString("a13feafeb074ab4f1a96cc4ae78520a1a", DBNull.Value));
+                      cmd.Parameters.Add(DBUtils.GetDBParamString("a1919d5ae5fe905078b086e21c035b80c", DBNull.Value));
                       // Every insert is bound to the shared transaction, so the commit below keeps
                       // all of the rows or none of them.
                       cmd.Transaction = DBUtils.dbTransaction;
@@ -272,7 +275,7 @@ namespace ima.Financial.Bank.BankImport
                // The default company is looked up only when none is set. If it is still -1, the
                // import ends here.
                if (this.c5dc05eee1806eee8e8325942977353b3 == -1) this.c5dc05eee1806eee8e8325942977353b3 = ima.dcEvidenceFirem.DefaultSelectValue();
-               if (this.c5dc05eee1806eee8e8325942977353b3 == -1) { DialogResult DR=gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
+               if (this.c5dc05eee1806eee8e8325942977353b3 == -1) { DBUtils.Rollback(); DialogResult DR=gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
 
                dlgProgressBar dlg = new dlgProgressBar();
                dlg.pLabel1.Text = pLanguageClass.lngMain.TranslateOneValue("Zal'int,Import výpisu banky...");
@@ -296,11 +299,11 @@ namespace ima.Financial.Bank.BankImport
                    string valDataOpera = dr["I"].ToString().Replace(".",(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                    valDataOpera = valDataOpera.Replace(" Kč", "");
                    valDataOpera = valDataOpera.Replace(" ", "");
-                   decimal valDec = FinFunc.GetObjValDecimal(valDataOpera, -1, false);
+                   decimal valDec = FinFunc.GetObjValDecimal(valDataOpera, decimal.MinValue, false);
 
-                   // Rows whose amount does not parse, which the parser reports as -1, are skipped
-                   // but still advance the progress bar.
-                   if (valDec != -1)
+                   // Rows whose amount does not parse, which the parser reports as decimal.MinValue,
+                   // are skipped but still advance the progress bar.
+                   if (valDec != decimal.MinValue)
                    {
                        cmd.Parameters.Clear();
                        cmd.Parameters.Add(DBUtils.GetDBParamString("byC", dr["E"]));
@@ -317,6 +320,8 @@ namespace ima.Financial.Bank.BankImport
                        } else { 
                         MySqlParameter k1 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("aa0c2639a33b67f88400950808ed1af42", DBNull.Value)); 
                        }
+                       cmd.Parameters.Add(DBUtils.GetDBParamString("a13feafeb074ab4f1a96cc4ae78520a1a", DBNull.Value));
+                       cmd.Parameters.Add(DBUtils.GetDBParamString("a1919d5ae5fe905078b086e21c035b80c", DBNull.Value));
                        // The command must join the open transaction for the commit or rollback to
                        // cover this insert.
                        cmd.Transaction = DBUtils.dbTransaction;
