@@ -115,6 +115,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (mBankImportAccountID == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult result1 = gf.pMessage("Sprog kunne ikke indlæses", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -135,15 +136,15 @@ namespace ima.Financial.Bank.BankImport
                 + " @BankImportAccountId, current_ts(), current_ts(), @BankSerie)";
                 foreach (DataRow dr in tblCSV.Rows)
                 {
-                    // Commas become the current culture's decimal separator and then every dot is
-                    // dropped as a thousands separator. With "," as the separator, "1.234,50"
+                    // Every dot is dropped as a thousands separator and then commas become the
+                    // current culture's decimal separator. With "," as the separator, "1.234,50"
                     // becomes "1234,50" and "-75,00" becomes "-75,00".
-                    string MyBankAmount = dr["BankAmount"].ToString().Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)
-                        .Replace(".", "").Replace(".0", "");
-                    // -1 is the fallback for text that does not parse. Because of this, an amount
-                    // of exactly -1 is also skipped. Skipped rows still advance the progress bar.
-                    decimal BankAmount = FinFunc.GetObjValDecimal(MyBankAmount, -1, false);
-                    if (BankAmount != -1)
+                    string MyBankAmount = dr["BankAmount"].ToString().Replace(".", "").Replace(".0", "")
+                        .Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
+                    // decimal.MinValue is the fallback for text that does not parse; such rows are
+                    // skipped. Skipped rows still advance the progress bar.
+                    decimal BankAmount = FinFunc.GetObjValDecimal(MyBankAmount, decimal.MinValue, false);
+                    if (BankAmount != decimal.MinValue)
                     {
                         mySqlCommand1.Parameters.Clear();
                         mySqlCommand1.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("BankAccount", dr["BankAccount"]));
@@ -229,6 +230,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (mBankImportAccountID == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult result1 = gf.pMessage("Sprog kunne ikke indlæses", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -250,10 +252,10 @@ namespace ima.Financial.Bank.BankImport
                     // Only the comma is converted here. Dots are left in place, unlike the text
                     // and plain XML imports.
                     string MyBankAmount = dr["Beløb"].ToString().Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
-                    decimal BankAmount = FinFunc.GetObjValDecimal(MyBankAmount, -1, false);
+                    decimal BankAmount = FinFunc.GetObjValDecimal(MyBankAmount, decimal.MinValue, false);
                     string MyVoucherNumber = "";
                     MyVoucherNumber = dr["Bilag"].ToString();
-                    if (BankAmount != -1)
+                    if (BankAmount != decimal.MinValue)
                     {
                         mySqlCommand1.Parameters.Clear();
                         mySqlCommand1.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("BankAccount", dr["Konto"]));
@@ -340,6 +342,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (mBankImportAccountID == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult result1 = gf.pMessage("Sprog kunne ikke indlæses", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -360,14 +363,14 @@ namespace ima.Financial.Bank.BankImport
                     // Every dot is removed from the amount, so a value written with a dot as the
                     // decimal point loses its scale. "12.50" becomes "1250".
                     string MyBankAmount = dr["Amount"].ToString().Replace(".", "");
-                    decimal BankAmount = FinFunc.GetObjValDecimal(MyBankAmount, -1, false);
+                    decimal BankAmount = FinFunc.GetObjValDecimal(MyBankAmount, decimal.MinValue, false);
                     string MyBankText = "";
                     // Text1 and Text2 are joined when either one is non-empty. Otherwise the
                     // single Text field is used.
                     if (dr["Text1"].ToString() + dr["Text2"].ToString() != "")
                         MyBankText = dr["Text1"].ToString() + dr["Text2"].ToString();
                     else MyBankText = dr["Text"].ToString();
-                    if (BankAmount != -1)
+                    if (BankAmount != decimal.MinValue)
                     {
                         mySqlCommand1.Parameters.Clear();
                         mySqlCommand1.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("BankAccount", dr["Account"]));
