@@ -150,10 +150,11 @@ namespace ima.Financial.Bank.BankImport
                     econtAccountID = Finance.GetAccIDforSimpleBankImports();
                 }
 
-                // This return leaves the transaction opened above without commit or rollback, and
-                // the view is not refreshed.
+                // This return rolls back the transaction opened above, and the view is not
+                // refreshed.
                 if (econtAccountID == -1)
                 {
+                    DatabaseUtils.DBUtils.Rollback();
                     DialogResult eENm1 = gf.pMessage(IMAMessages.Message(108249), MessageBoxButtons.OK, MessageBoxIcon.Warning,"");
                     return;
                 }
@@ -177,11 +178,11 @@ namespace ima.Financial.Bank.BankImport
                     // decimal separator, so "12,50" parses as 12.50 whatever the machine locale
                     // is.
                     string wBetragKontoString = dr["BetragKonto"].ToString().Replace(CCm.Comma, NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
-                    decimal wBetragKonto = FinFunc.GetObjValDecimal(wBetragKontoString, -1, false);
+                    decimal wBetragKonto = FinFunc.GetObjValDecimal(wBetragKontoString, decimal.MinValue, false);
                     
-                    // -1 is the failure value passed to GetObjValDecimal, so a row whose amount is
-                    // exactly -1 is skipped the same way as a row that did not parse.
-                    if (wBetragKonto != -1)
+                    // decimal.MinValue is the failure value passed to GetObjValDecimal, so a row
+                    // whose amount did not parse is skipped.
+                    if (wBetragKonto != decimal.MinValue)
                     {
                         // One command is reused for all rows, so its parameters are cleared before
                         // each row to avoid duplicate names.
@@ -317,6 +318,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (econtAccountID == -1)
                 {
+                    DatabaseUtils.DBUtils.Rollback();
                     DialogResult eENm1 = gf.pMessage(IMAMessages.Message(108249), MessageBoxButtons.OK, MessageBoxIcon.Warning,"");
                     return;
                 }
@@ -338,13 +340,12 @@ namespace ima.Financial.Bank.BankImport
                 foreach (DataRow dr in dt.Rows)
                 {
                     string wBetragKontoString = dr["BetragKonto"].ToString().Replace(CCm.Comma, NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
-                    decimal wBetragKonto = FinFunc.GetObjValDecimal(wBetragKontoString, -1, false);
+                    decimal wBetragKonto = FinFunc.GetObjValDecimal(wBetragKontoString, decimal.MinValue, false);
                     // A row whose Buchungstext column equals CCm.Currency_EUR has its amount
-                    // negated here, so the sign flip happens before the -1 check and before
-                    // credit/debit are chosen; a parsed +1 on such a row becomes -1 and is skipped
-                    // as if unparsable.
-                    if (dr["Buchungstext"].ToString() == CCm.Currency_EUR) wBetragKonto = -(wBetragKonto);
-                    if (wBetragKonto != -1)
+                    // negated here unless it is the failure value decimal.MinValue, so the sign
+                    // flip happens before the failure check and before credit/debit are chosen.
+                    if (dr["Buchungstext"].ToString() == CCm.Currency_EUR && wBetragKonto != decimal.MinValue) wBetragKonto = -(wBetragKonto);
+                    if (wBetragKonto != decimal.MinValue)
                     {
                         mySQLCmd.Parameters.Clear();
                         MySqlParameter paraAccID = mySQLCmd.Parameters.Add(DBUtils.GetDBParamString(CCm.AccountNo, dr["Val"]));
