@@ -92,6 +92,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (c5dc05eee1806eee8e8325942977353b3 == -1)
                 {
+                    DBUtils.Rollback();
                     gf.pMessage(MessageText.ERR_INDICATE_BANK, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -240,6 +241,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (c5dc05eee1806eee8e8325942977353b3 == -1)
                 {
+                    DBUtils.Rollback();
                     gf.pMessage(MessageText.ERR_INDICATE_BANK, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
