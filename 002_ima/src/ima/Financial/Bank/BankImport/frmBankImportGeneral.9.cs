@@ -181,6 +181,7 @@ namespace ima.Financial.Bank.BankImport {
                     // and every movement is linked to it.
                     if (c5dc05eee1806eee8e8325942977353b3 == -1) c5dc05eee1806eee8e8325942977353b3 = gf.GetMaxNumber(ml._IDBankAccount, ml._TabBankAccount);
                     if (c5dc05eee1806eee8e8325942977353b3 == -1) {
+                        DatabaseUtils.DBUtils.Rollback();
                         DialogResult dr1 = gf.pMessage(ml._ErrorMaxNumber, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                         return;
                     }
@@ -208,8 +209,8 @@ namespace ima.Financial.Bank.BankImport {
                             myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(ml._CustomerSupplierName, dr[ml._Rif0]));
                             myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(ml._Studio, dr[ml._Studio]));
                             myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(ml._ID, dr[ml._ID]));
-                            myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(ml._Uscite, dr[ml._Entrate]));
-                            myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(ml._Entrate, dr[ml._Uscite]));
+                            myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(ml._Uscite, dr[ml._Uscite]));
+                            myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(ml._Entrate, dr[ml._Entrate]));
                             myCommandInsert.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                             myCommandInsert.ExecuteNonQuery();
                         }
