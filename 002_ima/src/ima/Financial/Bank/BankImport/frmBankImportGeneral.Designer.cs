@@ -141,6 +141,7 @@ namespace ima.Financial.Bank.BankImport
 					
 					if (m_BankId == -1)
 					{
+						DatabaseUtils.DBUtils.Rollback();
 						System.Windows.Forms.DialogResult U = Utils.gf.pMessage(R(108249), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 						return;
 					}
@@ -166,6 +167,8 @@ namespace ima.Financial.Bank.BankImport
 							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?bank_transaction_date", FinFunc.GetObjValInt(rr_Rows["TRANSACTION_DATE"].ToString(), 0)));
 							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_source_description2", rr_Rows["DESCRIPTION"].ToString()));
 							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_source_description1", rr_Rows["EMPTY_FIELD"]));
+							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_transaction_credit_ref", ""));
+							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_source_description3", ""));
 							if (adjrow > 0M)
 							{
 								MySql.Data.MySqlClient.MySqlParameter bank_amount_trans_c = cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("?bank_amount_trans_h", adjrow));
@@ -241,7 +244,7 @@ namespace ima.Financial.Bank.BankImport
 
 					string[] csvel = aux.Split(';');
 
-					decimal M = FinFunc.GetObjValDecimal(csvel[12], 0M);
+					decimal M = csvel.Length > 12 ? FinFunc.GetObjValDecimal(csvel[12], 0M) : 0M;
 
 					string TT1_ = "";
 					string TT2_ = "";
@@ -320,6 +323,7 @@ namespace ima.Financial.Bank.BankImport
 
 					if (m_BankId == -1)
 					{
+						DatabaseUtils.DBUtils.Rollback();
 						System.Windows.Forms.DialogResult U = Utils.gf.pMessage(R(108249), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");
 						return;
 					}
@@ -346,6 +350,7 @@ namespace ima.Financial.Bank.BankImport
 							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_transaction_credit_ref", rr_Rows["DESCRIPTION"].ToString().Replace("`", "").Replace("'", "")));
 							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_source_description2", rr_Rows["EMPTY_FIELD1"]));
 							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_source_description1", rr_Rows["REFERENCE_NUMBER"]));
+							cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?bank_source_description3", ""));
 							if (adjrow > 0M)
 							{
 								MySql.Data.MySqlClient.MySqlParameter bank_amount_trans_c = cmdimp.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("?bank_amount_trans_h", adjrow));
