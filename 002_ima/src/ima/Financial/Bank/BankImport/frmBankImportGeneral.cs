@@ -169,11 +169,9 @@ namespace ima.Financial.Bank.BankImport
 						  " and tranzIdGlobal >=  {0}	",
 						  FinFunc.GetObjValInt(tbTranzAzonMin.Text, Int32.MinValue));
 				}
-				else
+				else if(FinFunc.GetObjValInt(tbTranzAzonMax.Text, Int32.MinValue) != Int32.MinValue)
 				{
-					// Reached when the minimum is empty, even if the maximum is empty too; the
-					// condition then compares against Int32.MinValue, and that bound is in the SQL
-					// on every refresh.
+					// Reached when only the maximum is given.
 					sCondTranzId = string.Format(
 						  " and tranzIdGlobal <= {0}	",
 						  FinFunc.GetObjValInt(tbTranzAzonMax.Text, Int32.MinValue));
@@ -206,10 +204,10 @@ namespace ima.Financial.Bank.BankImport
 					sCondRogzId = string.Format(" and rogzId >= {0}	", FinFunc.GetObjValInt(tbRogzIdMin.Text, Int32.MinValue));
 					sCondRogzIdTran = string.Format(" and rogzId >= {0}	", FinFunc.GetObjValInt(tbRogzIdMin.Text, Int32.MinValue));
 				}
-				else
+				else if(FinFunc.GetObjValInt(tbRogzIdMax.Text, Int32.MinValue) != Int32.MinValue)
 				{
-					// As with the transaction id, an empty maximum here still yields a condition
-					// against Int32.MinValue.
+					// As with the transaction id, a condition is added here only when the maximum
+					// is given.
 					sCondRogzId = string.Format(" and rogzId <= {0}	", FinFunc.GetObjValInt(tbRogzIdMax.Text, Int32.MinValue));
 					sCondRogzIdTran = string.Format(" and rogzId <= {0}	", FinFunc.GetObjValInt(tbRogzIdMax.Text, Int32.MinValue));
 				}
