@@ -181,6 +181,8 @@ namespace ima.Financial.Bank.BankImport
                         }
                     }
                 }
+
+                connexcel.Close();
             }
            
             fullFilePath = dlg.FileName;
@@ -196,6 +198,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (lastBankId == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult rc1 = gf.pMessage(StringLiterals.IncorrectImport, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     
                     return;
@@ -216,12 +219,12 @@ namespace ima.Financial.Bank.BankImport
                 foreach (DataRow row in importTable.Rows)
                 {
                     // A comma is replaced by the current culture's decimal separator so "12,50"
-                    // parses under any culture. -1 is the default for unparseable text, so such
-                    // rows are skipped, and so is an amount of exactly -1.
+                    // parses under any culture. decimal.MinValue is the default for unparseable
+                    // text, so such rows are skipped.
                     decimal v_value = FinFunc.GetObjValDecimal(
-                            row[3].ToString().Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator), -1, false);
+                            row[3].ToString().Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator), decimal.MinValue, false);
 
-                    if (v_value != -1)
+                    if (v_value != decimal.MinValue)
                     {
                         cmd.Parameters.Clear();
 
@@ -229,7 +232,7 @@ namespace ima.Financial.Bank.BankImport
                         cmd.Parameters.Add(DBUtils.GetDBParamInt32("BI_BC_ID", lastBankId));
                         cmd.Parameters.Add(DBUtils.GetDBParamInt32("BI_DATE", row[0].ToString()));
 
-                        if (row[1].ToString() == "EUR")
+                        if (row[2].ToString() == "EUR")
                         {
                             cmd.Parameters.Add(DBUtils.GetDBParamString("BI_CURRENCY_ID", ""));
                         }
@@ -404,6 +407,7 @@ namespace ima.Financial.Bank.BankImport
 
                 if (lastBankId == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult rc1 = gf.pMessage(StringLiterals.IncorrectImport, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
@@ -423,12 +427,12 @@ namespace ima.Financial.Bank.BankImport
                 foreach (DataRow row in importTable.Rows)
                 {
                     decimal value = FinFunc.GetObjValDecimal(
-                            row[3].ToString().Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator), -1, false);
+                            row[3].ToString().Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator), decimal.MinValue, false);
 
-                    if (value != -1)
+                    if (value != decimal.MinValue)
                     {
-                        // The arrived amount is parsed the same way as the main amount, with the
-                        // same -1 default, but it does not decide whether the row is inserted.
+                        // The arrived amount is parsed the same way as the main amount, with a
+                        // -1 default, but it does not decide whether the row is inserted.
                         decimal arrivedValue = FinFunc.GetObjValDecimal(
                                 row[6].ToString().Replace(",", Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator), -1, false);
 
@@ -441,7 +445,7 @@ namespace ima.Financial.Bank.BankImport
                         // throws and rolls back the whole import.
                         cmd.Parameters.Add(DBUtils.GetDBParamInt32("BI_DATE", gf.DateToInt(Convert.ToDateTime(row[0].ToString()))));
 
-                        if (row[1].ToString() == "EUR")
+                        if (row[2].ToString() == "EUR")
                         {
                             cmd.Parameters.Add(DBUtils.GetDBParamString("BI_CURRENCY_ID", ""));
                         }
