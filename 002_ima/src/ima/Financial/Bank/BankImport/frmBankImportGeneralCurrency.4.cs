@@ -198,8 +198,8 @@ namespace ima.Financial.Bank.BankImport
 									return;
 								}
 							}
-							// Exceptions from this block are swallowed, so the row still falls
-							// through to being marked as transferred.
+							// An exception from this block rolls back the transfer and stops it
+							// before the row is marked as transferred.
 							try
 							{
 								// This runs only when the row has a foreign debit or credit above
@@ -219,6 +219,9 @@ namespace ima.Financial.Bank.BankImport
 							}
 							catch
 							{
+								DatabaseUtils.DBUtils.Rollback();
+								DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+								return;
 							}
 							// This runs for every row that was not skipped as local currency,
 							// whether or not any insert happened above it.
