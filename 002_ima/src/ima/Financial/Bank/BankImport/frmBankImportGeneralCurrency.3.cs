@@ -149,6 +149,7 @@ namespace ima.Financial.Bank.BankImport
                 }
                 if (this.c5dc05eee1806eee8e8325942977353b3 == -1)
                 {
+                    DBUtils.Rollback();
                     gf.pMessage("Nem sikerült csatlakozni a banki importálóhoz!\nIndítsa újra az NGM-et.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }

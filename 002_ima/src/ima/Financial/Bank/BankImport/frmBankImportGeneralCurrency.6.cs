@@ -164,6 +164,7 @@ namespace ima.Financial.Bank.BankImport
                 if (c5dc05eee1806eee8e8325942977353b3 == -1) { c5dc05eee1806eee8e8325942977353b3 = pNewCodeCfg(); }
                 if (c5dc05eee1806eee8e8325942977353b3 == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult loResultD = gf.pMessage(gf.pLangString(108249), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
