@@ -189,7 +189,7 @@ namespace ima.Financial.Bank.BankImport
                         command.Parameters.Add(DBUtils.GetDBParamString("DocumentNo", row.Cells["DataRefConceptListClientRef"].Value.ToString()));
 
                         command.Parameters.Add(DBUtils.GetDBParamInt32("PostingAccount", Functions.ComboSelValue(BankImportCode)));
-                        command.Parameters.Add(DBUtils.GetDBParamDate("PostingDate", currID));
+                        command.Parameters.Add(DBUtils.GetDBParamDate("PostingDate", dtTransactionDate.Value));
                         command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CurrencyAmount", 1));
 
                         command.Parameters.Add(DBUtils.GetDBParamString("Description", row.Cells["Description"].Value.ToString()));
