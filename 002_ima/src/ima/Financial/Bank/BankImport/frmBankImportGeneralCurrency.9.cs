@@ -226,6 +226,7 @@ namespace ima.Financial.Bank.BankImport
 
                     foreach (DataGridViewRow nrow in dlg.grdLines.Rows)
                     {
+                        exchangeRateEQ = exchangeRate;
                         #region Változók
                         int invoiceID = FinFunc.GetObjValInt(nrow.Cells["INVOICEID"].Value, -1);
                         int receiptID = FinFunc.GetObjValInt(nrow.Cells["ReceiptID"].Value, -1);
@@ -302,8 +303,7 @@ namespace ima.Financial.Bank.BankImport
                             TransCurrEqAideAmount1 = TransCurrEqAideAmountHUF;
                             TransCurrEqAmountByCalc = TransCurrEqAideAmountByCalc;
                             // After the amounts are converted here, the second stored rate is 1
-                            // for this row. exchangeRateEQ is declared outside the loop, so later
-                            // rows also start from this value.
+                            // for this row. exchangeRateEQ is reset at the start of every row.
                             exchangeRateEQ = 1;
                         }
                         else //Költségeknél, ahol marad HUF-os tétel
