@@ -141,7 +141,7 @@ namespace ima.Financial.Bank.BankImport
 
                         // Values go in by position, not by name. The nine arguments map in order
                         // onto the nine columns declared above.
-                        dtTmp.Rows.Add(VariableSymb, Date, SpecificSymb, Currency, NamePartner, PartnerNumber, Info, Incoming, Outgoing);
+                        dtTmp.Rows.Add(VariableSymb, Date, SpecificSymb, Currency, PartnerNumber, NamePartner, Info, Incoming, Outgoing);
                     }
                 }
             }
@@ -159,6 +159,7 @@ namespace ima.Financial.Bank.BankImport
                 if (iPartyPrpIdForBankAccount == -1)
                 {
                     DialogResult result33 = global::Utils.gf.pMessage(ima.repository.Global.pObjMan.pLanguage.TranslateOneValue(108249), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                    DatabaseUtils.DBUtils.Rollback();
                     return;
                 }
                 dlgProgressBar dlg = new dlgProgressBar();
