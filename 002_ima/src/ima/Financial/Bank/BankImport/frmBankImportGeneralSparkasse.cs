@@ -133,7 +133,7 @@ namespace ima.Financial.Bank.BankImport
                         {
                             // Debits drop the dot, which is treated as a thousands separator,
                             // before the dot-to-separator swap below. For example "1.234" becomes
-                            // "1234". Credits keep their dot and are read as a decimal fraction.
+                            // "1234". Credits drop the dot in the same way.
                             if (row[6] == "-") strBetrag = row[5].Replace(".", ""); 
                             else strBetrag = "";
                         }
@@ -144,7 +144,7 @@ namespace ima.Financial.Bank.BankImport
                             // The sign column decides whether the amount is a credit or a debit.
                             // Any other sign, or a missing column, leaves both empty, and the row
                             // is skipped at insert time.
-                            if (row[6] == "+") strBetrag2 = row[5];
+                            if (row[6] == "+") strBetrag2 = row[5].Replace(".", "");
                             else strBetrag2 = "";
                         }
                         catch
@@ -170,7 +170,7 @@ namespace ima.Financial.Bank.BankImport
 
 
                 // The transaction starts before the account check, so returning on a missing
-                // account leaves it open without a commit or rollback.
+                // account rolls it back first.
                 Utils.Definitions.TTransactionStruct s = DBUtils.BeginTransaction();
 
                 if (this.m_idDLV == -1)
@@ -179,6 +179,7 @@ namespace ima.Financial.Bank.BankImport
                 }
                 if (this.m_idDLV == -1)
                 {
+                    DBUtils.Rollback();
                     DialogResult dr = gf.pMessage("No account selected", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
                 }
