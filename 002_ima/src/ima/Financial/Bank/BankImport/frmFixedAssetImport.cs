@@ -208,7 +208,7 @@ namespace ima.Financial.Bank.BankImport
                                 // below.
                                 SysEnums.seFixedAssetType fFAType = SysEnums.seFixedAssetType.FA_fixedasset;
                                 if (lsType == null)
-                                    lst.Add(string.Format(gf.tr("Неправилно е указан тип за '{0}'. Възможните стойности за поле '{1}' са:") + "\n\t" + string.Join("\n\t", l1), dr.Table.Columns["Classification"].ColumnName));
+                                    lst.Add(string.Format(gf.tr("Неправилно е указан тип за '{0}'. Възможните стойности за поле '{1}' са:") + "\n\t" + string.Join("\n\t", l1), dr["Classification"].ToString(), dr.Table.Columns["Classification"].ColumnName));
                                 else
                                 {
                                     switch (lsType)
