@@ -18,7 +18,7 @@ namespace ima
         {
             using (ima.Financial.GeneralLedger.VAT.dlgAccountingWithoutVatLine dlg = new ima.Financial.GeneralLedger.VAT.dlgAccountingWithoutVatLine())
             {
-                // The dialog compares the year.month of each record with these bounds as text, so
+                // The dialog compares the date digits of each record with these bounds as text, so
                 // the year and the next one take in the twelve months of the year.
                 int year = FinFunc.BusinessYearBegin().Year;
                 dlg.Setup(year, year + 1);

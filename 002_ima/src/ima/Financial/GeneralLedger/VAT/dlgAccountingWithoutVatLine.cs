@@ -63,7 +63,7 @@ namespace ima.Financial.GeneralLedger.VAT
 
         private string GetSQLQuery(bool baseChargeOnly)
         {
-            // The period filter compares the record date, formatted as year.month text, against
+            // The period filter compares the record date, formatted as year, month and day digits, against
             // dBegin and dEnd inserted directly into the SQL, so both ends of the range are
             // inclusive.
             var sqlString = string.Format(@"
@@ -94,7 +94,7 @@ namespace ima.Financial.GeneralLedger.VAT
                         IF(
                             InvPurch.ID IS NULL, 
                             IFNULL(VTS.DIC, ''), 
-                            IFNULL(ContPurch.DIC, '')
+                            IFNULL(ContS.DIC, '')
                         )
                     ) AS DIC,
                     IFNULL(InvPurch.IN1, InvSales.OUT1) AS SPS,
@@ -125,8 +125,8 @@ namespace ima.Financial.GeneralLedger.VAT
                 left join pContAddress ContS ON ContS.ID = InvPurch.Contractor
                 left join pContAddress ContP ON ContP.ID = InvSales.Contractor1
                 WHERE
-                DATE_FORMAT(VTRecords.`Date`,'%Y.%m') >= '{0}'
-                AND DATE_FORMAT(VTRecords.`Date`,'%Y.%m') <= '{1}'
+                DATE_FORMAT(VTRecords.`Date`,'%Y%m%d') >= '{0}'
+                AND DATE_FORMAT(VTRecords.`Date`,'%Y%m%d') <= '{1}'
                 GROUP BY VTRecords.ID
                 ORDER BY VTRecords.Date, VTRecords.DocumentNumber
                 ", this.dBegin, this.dEnd
