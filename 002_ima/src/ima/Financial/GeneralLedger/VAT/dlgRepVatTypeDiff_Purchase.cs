@@ -71,7 +71,7 @@ FROM
 		SELECT
 			[value]
 		FROM
-			dbo.finGetPercentageFromTax(rVatTypeDiff_Purchase.tax_code, @date_start, @date_end)
+			dbo.finGetPercentageFromTax(rVatTypeDiff_Purchase.tax_code, rVatTypeDiff_Purchase.accounted_at, rVatTypeDiff_Purchase.accounted_at)
 	) lTaxes
 "));
 

@@ -61,7 +61,7 @@ FROM
 		SELECT
 			[value]
 		FROM
-			dbo.finGetPercentageFromTax(rVatTypeDiff_Purchase_expenses.tax_code, @date_start, @date_end)
+			dbo.finGetPercentageFromTax(rVatTypeDiff_Purchase_expenses.tax_code, rVatTypeDiff_Purchase_expenses.accounted_at, rVatTypeDiff_Purchase_expenses.accounted_at)
 	) lTaxes
 "));
 

@@ -28,7 +28,7 @@ namespace ima.Financial.GeneralLedger.VAT
 				frmLoadInfo.Refresh();
 
 				// DISTINCT removes duplicate rows; OUTER APPLY keeps rows with no percentage for
-				// the period, and ISNULL turns that case into 0.
+				// the accounting date, and ISNULL turns that case into 0.
 				TDataSetStruct ds = DBUtils.GetDataSet(string.Format(@"
 SELECT distinct
 	rVatTypeDiff_Sales.id_p_company,
@@ -62,7 +62,7 @@ FROM
 		SELECT
 			[value]
 		FROM
-			dbo.finGetPercentageFromTax(rVatTypeDiff_Sales.tax_code, @date_start, @date_end)
+			dbo.finGetPercentageFromTax(rVatTypeDiff_Sales.tax_code, rVatTypeDiff_Sales.accounted_at, rVatTypeDiff_Sales.accounted_at)
 	) lTaxes
 "));
 
