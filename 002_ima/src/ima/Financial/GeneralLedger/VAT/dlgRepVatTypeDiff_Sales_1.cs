@@ -63,7 +63,7 @@ FROM
 		SELECT
 			[value]
 		FROM
-			dbo.finGetPercentageFromTax(rVatTypeDiff_Sales_Transport.tax_code, @date_start, @date_end)
+			dbo.finGetPercentageFromTax(rVatTypeDiff_Sales_Transport.tax_code, rVatTypeDiff_Sales_Transport.accounted_at, rVatTypeDiff_Sales_Transport.accounted_at)
 	) lTaxes
 "));
 
