@@ -205,7 +205,7 @@ namespace ima.Financial.GeneralLedger
 		 
 			if ( mccVatNumber.SelectedIndex > 0 )
 			{ 
-				filterVatNumber = " AND vatLines.id_sec = " + Functions.ComboSelValue ( mccVatNumber );
+				filterVatNumber = " AND vatLines.id_vat = " + Functions.ComboSelValue ( mccVatNumber );
 			}
 		 
 			// The product code is matched as a prefix. The typed text is followed by %, so "12"
