@@ -297,6 +297,7 @@ namespace ima.Financial.GeneralLedger
                 // LoadData must run before the other loads and the report, since it fills
                 // MainDataSet and updates the progress bar inside the message dialog.
                 DataSet ds = LoadData(frmMsg.prb);
+                if (ds == null) return;
                 TDataSetStruct dsCounter = LoadDataCounter();
                 TDataSetStruct dsMain = LoadDataMain();
 
