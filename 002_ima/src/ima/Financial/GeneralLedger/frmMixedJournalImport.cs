@@ -43,9 +43,9 @@ namespace ima.Financial.GeneralLedger
         {
             if (GridsSaveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // File.Copy does not overwrite an existing file and throws if the chosen target
-                // exists. The sample name is resolved against the current working directory.
-                System.IO.File.Copy("Sample_JournalMix.xls", GridsSaveFileDialog.FileName);
+                // File.Copy overwrites the chosen target if it exists. The sample name is
+                // resolved against the current working directory.
+                System.IO.File.Copy("Sample_JournalMix.xls", GridsSaveFileDialog.FileName, true);
                 System.Diagnostics.Process.Start(GridsSaveFileDialog.FileName);
             }
         }
@@ -190,7 +190,7 @@ namespace ima.Financial.GeneralLedger
                     string sSQL = "";
 
                     cmd1 = DBUtils.CommandInsert();
-                    sSQL = "insert into ra_restamento(idlancamentos, data_doc, idestado, idmoedas, Descricao, Valor_orig, Valor_moeda, ) values ( @idlancamentos, @data_doc, @idestado, @idmoedas, @Descricao, @Valor_orig, @Valor_moeda,  @Id_Tipo_Documentos );";
+                    sSQL = "insert into ra_restamento(idlancamentos, data_doc, idestado, idmoedas, Descricao, Valor_orig, Valor_moeda, Id_Tipo_Documentos) values ( @idlancamentos, @data_doc, @idestado, @idmoedas, @Descricao, @Valor_orig, @Valor_moeda,  @Id_Tipo_Documentos );";
 
                     cmd1.CommandText = sSQL;
 
