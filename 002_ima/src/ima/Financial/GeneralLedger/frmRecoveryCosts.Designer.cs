@@ -96,7 +96,7 @@ namespace ima.Financial.GeneralLedger
                     valuePay = FinFunc.GetObjValDecimal(valueResult[0][ IMA.Loc._L(711090)], 0);
 
                 dr[ IMA.Loc._L(711123)] = valuePay;
-                dr[ IMA.Loc._L(711142)] = valuePay * bookValuePercentage;
+                dr[ IMA.Loc._L(711142)] = valuePay * bookValuePercentage / 100;
             }
 
 
