@@ -126,6 +126,7 @@ namespace ima.Financial.Settings
                     int p0 = cmdMixJLTemp.Parameters.Add(DBUtils.GetDBParamString("@Name",
                     eName.Text));
 
+                    int prevRecID = this.recID;
                     try
                     {
                         // The transaction must be assigned to the command before it executes, so
@@ -147,6 +148,7 @@ namespace ima.Financial.Settings
                         // Rollback runs before the duplicate check, so no transaction is left open
                         // whether the handler returns early or falls through.
                         DBUtils.Rollback();
+                        this.recID = prevRecID;
                         // ne report duplikat errorja ampak vrni v Editors
                         if (Functions.IsDuplicate(er.Message))
                         {
@@ -158,6 +160,7 @@ namespace ima.Financial.Settings
                         }
 
                         FileUtils.WriteInLogIMA("dlgMixJLTemplateHeader_OnButtonOK_Click(): ERROR = " + er.Message);
+                        return;
                     }
                     // Setting DialogResult closes the modal dialog with OK.
                     this.DialogResult = DialogResult.OK;
