@@ -197,7 +197,7 @@ namespace ima
                 {
                     taxLastDate = gf.DateToInt(gf.IntToDate(FinFunc.GetObjValInt(r["at_dateofuse"], -1)).AddDays(-1));
                 }
-                r["Acc_Balance"] = Depreciation.GetExpectedAmortDate(
+                r["Tax_Balance"] = Depreciation.GetExpectedAmortDate(
                     FinFunc.GetObjValDouble(r["at_yev2016"], 0),
                     FinFunc.GetObjValDouble(r["TaxDepSum"], 0),
                     FinFunc.GetObjValDouble(r["GoodForAmortThroughoutLifeTax"], 0),
