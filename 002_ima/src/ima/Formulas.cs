@@ -72,6 +72,7 @@ namespace ima
                         case QuarterSuffix:
                             DateAdditionFormula.month += 3 * amount;
                             break;
+                        case YearShortSuffix:
                         case "év":
                             DateAdditionFormula.years += amount;
                             break;
