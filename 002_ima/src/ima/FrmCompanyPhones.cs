@@ -293,8 +293,10 @@ namespace ima
                     dbQueryPhoneMove.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@newid", selectedEmplID));
                     dbQueryPhoneMove.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@moveparentid", dbGrid.CurrentID));
                     dbQueryPhoneMove.ExecuteNonQuery();
-                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@emplid", -1));
-                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@adrid", selectedEmplID));
+                    dbQueryPhone.Parameters.RemoveAt("@emplid");
+                    dbQueryPhone.Parameters.RemoveAt("@adrid");
+                    dbQueryPhone.Parameters.Insert(0, DBUtils.GetDBParamInt32BiggerThan0("@emplid", -1));
+                    dbQueryPhone.Parameters.Insert(1, DBUtils.GetDBParamInt32BiggerThan0("@adrid", selectedEmplID));
                     dbQueryPhone.ExecuteNonQuery();
                 }
 
@@ -313,8 +315,10 @@ namespace ima
                     dbQueryPhoneMove.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@moveparentid", dbGrid.CurrentID));
                     dbQueryPhoneMove.ExecuteNonQuery();
 
-                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@emplid", selectedEmplID));
-                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@adrid", -1));
+                    dbQueryPhone.Parameters.RemoveAt("@emplid");
+                    dbQueryPhone.Parameters.RemoveAt("@adrid");
+                    dbQueryPhone.Parameters.Insert(0, DBUtils.GetDBParamInt32BiggerThan0("@emplid", selectedEmplID));
+                    dbQueryPhone.Parameters.Insert(1, DBUtils.GetDBParamInt32BiggerThan0("@adrid", -1));
                     int result = dbQueryPhone.ExecuteNonQuery();
                 }
 
