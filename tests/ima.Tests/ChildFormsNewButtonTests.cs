@@ -20,6 +20,8 @@ namespace ima.Tests
             "frmQualification", "frmTitles", "frmVATKeys", "frmVehicle",
             // Its insert button imports from another database's tables (ima_core_js_fs_common.js_uom_conversion …).
             "frmInternal",
+            // Its import asks for a bank account first, and its bank account combo's query is a hidden string, so it stays empty.
+            "frmBankImportGeneralCurrency",
             // dlgCash's combo queries are hidden strings; dlgUser's user query is empty; dlgOpenJLEdit's work number
             // query is SQL Server's ([Date], [Description]).
             "frmCash", "frmUsers", "frmMTOpenJL",
@@ -28,7 +30,7 @@ namespace ima.Tests
             // and its new request's insert is SQL Server syntax (declare @…, GETUTCDATE(), NEWID(), TOP 1).
             "frmChargeAsk",
             // Their dialog's combo queries and column names or its insert are hidden strings.
-            "frmPresenceType", "frmFuelCard", "frmFixedAssetScrap",
+            "frmFuelCard", "frmFixedAssetScrap",
             // dlgExpectedIncomeExpense's chart combo reads the columns "" and number, which the partner list (GetPartnerList) does not give.
             "frmExpectedIncomeExpense",
             // dlgFixedAssets writes the new row in Setup and, cancelled, deletes it from a table whose name is a hidden string (DATA LOCK ON NODE).

@@ -41,10 +41,10 @@ namespace ima.Tests
             // their insert is a hidden string (dlgVehFuelCardType's A.Strings key, dlgVehicleInsuranceBonusClassifications',
             // dlgTaxList's StringTable numbers for the duplicate check's table and columns, Contract.InsertNewContract's of
             // frmMaintenanceContract and frmEngineeringImplementation), or their dialog's queries and columns are
-            // (dlgAddAvailableHoliday of frmCollective, dlgStockOrder's "Column '3138' does not belong to table"), or the list's
+            // (dlgAddAvailableHoliday of frmCollective, dlgPresenceType's duplicate check, dlgStockOrder's "Column '3138' does not belong to table"), or the list's
             // query is (frmFillInServiceDocs' for the support login);
             "frmFuelCardType", "frmInsuranceBonusClassifications", "frmTaxList", "frmMaintenanceContract", "frmEngineeringImplementation",
-            "frmCollective", "frmStockOrder", "frmFillInServiceDocs",
+            "frmCollective", "frmStockOrder", "frmFillInServiceDocs", "frmPresenceType",
             // dlgItemPostingGroup's insert names a column 278 (a hidden string's number) unquoted;
             "frmItemPostingGroup",
             // their duplicate check hands CheckDuplicateRecords, as the filter it appends after WHERE, a procedure's name

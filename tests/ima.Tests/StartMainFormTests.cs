@@ -29,9 +29,9 @@ namespace ima.Tests
         internal static readonly string[] NotOpening =
         {
             // Their queries or their combos' column names are hidden strings (decoder calls), so the query fails
-            // and the form reads the missing data set (frmBankImportGeneralCurrency on its timer's first tick).
+            // and the form reads the missing data set.
             "frmCrmTasks", "frmBankImportBankCard", "frmInvoiceStatistics", "frmInvoiceNoAck",
-            "frmInvoiceImportPurchase", "frmShopRenterImport", "frmBankImportGeneralCurrency",
+            "frmShopRenterImport",
             // Its project combo's query is a subquery over another schema's tables (main_anag, vews_baseanagrafica), with
             // the call of the stored procedure CFindBaseAnagrafica4, which no file holds, passed as its key column.
             "frmInvoiceAnalytics",

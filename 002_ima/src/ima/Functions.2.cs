@@ -94,7 +94,7 @@ namespace ima
 
                 // The empty DisplayText column gives the loop below a place to write the label
                 // text.
-                sql = string.Format("SELECT *, {0}, '' as DisplayText FROM s_globalmultidata WHERE GMDTID = {1} {2}", SelectFields, GMDTID, OrderBy);
+                sql = string.Format("SELECT *, {0}, '' as DisplayText FROM s_globalmultidata WHERE LanguageID = {3} and GMDTID = {1} {2}", SelectFields, GMDTID, OrderBy, GV.gv.UserData.LanguageID);
             }                        
 
 
@@ -339,7 +339,7 @@ namespace ima
         {
             global::Utils.Definitions.TDataSetStruct retVal = DatabaseUtils.DBUtils.GetDataSet(sql);
 
-            // A failed query is only logged. The code then goes on to use retVal.dataSet.
+            // A failed query is logged. Without a DataSet the combo is cleared and left unbound.
             if (retVal.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("ERROR FillMultiColumnCombobox: " + retVal.BasePackage.LogMessage);
@@ -347,6 +347,9 @@ namespace ima
 
             cbx.DataSource = null;
             cbx.Items.Clear();
+
+            if (retVal.dataSet == null)
+                return;
 
             if (AddALLItem)
             {
@@ -377,6 +380,9 @@ namespace ima
 
             cbx.DataSource = null;
             cbx.Items.Clear();
+
+            if (retVal.dataSet == null)
+                return;
 
             if (AddALLItem)
             {
