@@ -375,18 +375,22 @@ namespace ima
                 // Consumption is reloaded only when the remote PriceVersion is strictly greater
                 // than the local one; equal versions skip the delete and reload.
                 if (System.Convert.ToInt32(DataVersion.dataSet.Tables[0].Rows[0]["PriceVersion"]) > System.Convert.ToInt32(MyDataVersion.dataSet.Tables[0].Rows[0]["PriceVersion"]))
-                    GetFuelConsumptionFromCurrencyDB(DBUtils.dbTransaction, System.Convert.ToInt32(DataVersion.dataSet.Tables[0].Rows[0]["PriceVersion"]));
+                    if (!GetFuelConsumptionFromCurrencyDB(DBUtils.dbTransaction, System.Convert.ToInt32(DataVersion.dataSet.Tables[0].Rows[0]["PriceVersion"])))
+                        throw new ApplicationException("Fuel consumption import failed");
 
                 if (System.Convert.ToInt32(DataVersion.dataSet.Tables[0].Rows[0]["CarWearVersion"]) > System.Convert.ToInt32(MyDataVersion.dataSet.Tables[0].Rows[0]["CarWearVersion"]))
                 {
-                    // The result is not checked, so a failed wear import does not prevent the
-                    // commit.
+                    // A failed wear import throws, so the commit is skipped.
                     var ret3 = GetCarWearPriceFromCurrencyDB(DBUtils.dbTransaction, System.Convert.ToInt32(DataVersion.dataSet.Tables[0].Rows[0]["CarWearVersion"]));
+                    if (!ret3)
+                        throw new ApplicationException("Car wear price import failed");
                 }
 
                 // Fuel prices run on every refresh, since that import itself only appends dates
                 // newer than those already stored.
                 var ret2 = GetFuelTypePriceFromCurrencyDB(DBUtils.dbTransaction);
+                if (!ret2)
+                    throw new ApplicationException("Fuel price import failed");
 
                 DBUtils.Commit();
             }
@@ -490,7 +494,7 @@ namespace ima
             if (ResultColumnName != "")
                 ResultColumnName = " as "+ResultColumnName;
 
-            return string.Format(@"CAST(DATEDIFF(dd, {0}{1}, GETDATE()) / 365.25 AS int) as Age ", Alias, colName, ResultColumnName);           
+            return string.Format(@"CAST(DATEDIFF(dd, {0}{1}, GETDATE()) / 365.25 AS int){2} ", Alias, colName, ResultColumnName != "" ? ResultColumnName : " as Age");           
         }
         /// <summary>
         /// Yields the name followed by ", " and the Org_ column only when the name is non-empty.
