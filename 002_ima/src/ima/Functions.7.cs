@@ -64,9 +64,9 @@ namespace ima
         {
             string regexSearch = new string(Path.GetInvalidFileNameChars()) + new string(Path.GetInvalidPathChars());
             var r = new Regex(string.Format("[{0}]", Regex.Escape(regexSearch)));
-            // This variant cleans the base name first and appends the original extension at the
+            // This variant cleans the base name and appends the original extension at the
             // end, so "a:b?.pdf" with "_" gives "ab_.pdf".
-            string newfilename = r.Replace(Path.GetFileNameWithoutExtension(filename), replaceChar);
+            string newfilename = filename;
             newfilename = newfilename.Replace("\\", replaceChar);
             newfilename = newfilename.Replace("/", replaceChar);
             newfilename = newfilename.Replace("?", replaceChar);
@@ -76,6 +76,9 @@ namespace ima
             newfilename = newfilename.Replace("<", replaceChar);
             newfilename = newfilename.Replace(">", replaceChar);
             newfilename = newfilename.Replace("|", replaceChar);
+            newfilename = r.Replace(newfilename, replaceChar);
+            string ext = Path.GetExtension(newfilename);
+            newfilename = Path.GetFileNameWithoutExtension(newfilename);
             // заменяем на уязвимость - имена файлов, которые совпадают с именами системных объектов
             newfilename = newfilename.Replace("CON", "ima_actions_Reports_BaseReport_BaseReport_Class");
             newfilename = newfilename.Replace("PRN", "ima_Common_cyriVel_BLL_funcs_LogMessages");
@@ -90,9 +93,9 @@ namespace ima
             newfilename = newfilename.Replace("LPT1", "ima_GhostScript_GhostScript");
             newfilename = newfilename.Replace("LPT2", "ima_GhostScript_GhostScript");
             newfilename = newfilename.Replace("LPT3", "ima_Common_cyriVel_BLL_funcs_LogMessages");
-            // The extension comes from the raw input and is not passed through the device-name
+            // The extension is not passed through the device-name
             // replacements.
-            return newfilename + Path.GetExtension(filename);
+            return newfilename + ext;
         }
 
         static public string GetTicketPaymentType(object PaymentType)
@@ -305,6 +308,8 @@ namespace ima
             List<int> Ar = new List<int>();
             foreach (DataRow DR in list.Rows)
             {
+                if (DR.RowState == DataRowState.Deleted)
+                    continue;
                 // -1 is passed to FinFunc.GetObjValInt as the fallback for values that cannot be
                 // read as an int.
                 Ar.Add(FinFunc.GetObjValInt(DR[fieldname], -1));
