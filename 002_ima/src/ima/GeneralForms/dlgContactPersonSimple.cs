@@ -138,6 +138,8 @@ namespace ima.GeneralForms
         lCommand.Parameters.Add(DBUtils.GetDBParamString("surname", cSurname.Text));
         lCommand.Parameters.Add(DBUtils.GetDBParamString("telephone", cTelephone.Text));
 
+        int lOrigRecID = recID;
+
         try
         {
           TTransactionStruct lBegin = DBUtils.BeginTransaction();
@@ -209,6 +211,7 @@ namespace ima.GeneralForms
         catch (Exception ex)
         {
           TBaseStruct lBack = DBUtils.Rollback();
+          recID = lOrigRecID;
 
           FileUtils.WriteInLogIMA("gf -> UpdateTableTelFax -> Exception -> " + ex.Message);
         }
