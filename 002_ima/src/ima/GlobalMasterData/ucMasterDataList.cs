@@ -87,7 +87,8 @@ namespace ima.GlobalMasterData
 
             // Delete is enabled only while the grid has rows.
             cmdDelete.Enabled = grd.Rows.Count > 0;
-            cmdEdit.Enabled = cmdDelete.Enabled && grd.Rows.Count > 0;
+            cmdEdit.Enabled = cmdDelete.Enabled && (grd.MyCurrentRow == null ||
+                !gf.GetBoolVal(grd.MyCurrentRow.Cells["Type"].Value));
         }
 
         void grd_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -168,7 +169,8 @@ namespace ima.GlobalMasterData
         void grd_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on a data cell behaves like the Edit button.
-            if (e.ColumnIndex > -1 && e.RowIndex > -1) cmdInsert_Click(cmdEdit, null);
+            if (e.ColumnIndex > -1 && e.RowIndex > -1 && grd.MyCurrentRow != null &&
+                !gf.GetBoolVal(grd.MyCurrentRow.Cells["Type"].Value)) cmdInsert_Click(cmdEdit, null);
         }
 
         private void ucMasterDataList_Delete_Click(object sender, EventArgs e)
