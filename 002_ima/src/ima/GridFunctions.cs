@@ -247,7 +247,7 @@ namespace ima
         public static void PopulateFilterCombo(pComponents.pDBGridViewSpecial_Ima2 grd, pComponents.pComboBox cbx)
         {
             // The previous selection is restored by position, so if the visible column set changed
-            // it may point at a different column or past the end.
+            // it may point at a different column; a position past the end falls back to the first.
             int selectedIndex = cbx.SelectedIndex;
             cbx.Items.Clear();
             for (int i = 0; i < grd.Columns.Count; i++)
@@ -260,7 +260,7 @@ namespace ima
             }
             if (cbx.Items.Count > 0)
             {
-                if (selectedIndex != -1)
+                if (selectedIndex != -1 && selectedIndex < cbx.Items.Count)
                 {
                     cbx.SelectedIndex = selectedIndex;
                 }
