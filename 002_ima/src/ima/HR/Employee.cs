@@ -64,13 +64,13 @@ namespace ima.HR
 
         public static TDataSetStruct getCurrentWorkRelData(int emplID)
         {
-            return DatabaseUtils.DBUtils.GetDataSet(String.Format(@"SELECT * FROM work_relations WHERE (from_date IN (SELECT wr.from_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1) AND to_date IN (SELECT wr.to_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1)) ORDER BY empl_id, from_date LIMIT 1;",
+            return DatabaseUtils.DBUtils.GetDataSet(String.Format(@"SELECT * FROM work_relations WHERE empl_id = {0} AND (from_date = (SELECT wr.from_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1) AND to_date = (SELECT wr.to_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1)) ORDER BY empl_id, from_date LIMIT 1;",
                        emplID));
         }
 
         public static TDataSetStruct getLastWorkRelData(int emplID)
         {
-            return DatabaseUtils.DBUtils.GetDataSet(String.Format(@"SELECT * FROM work_relations WHERE (from_date = (SELECT wr.from_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1) AND to_date = (SELECT wr.to_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1)) ORDER BY empl_id, from_date LIMIT 1;",
+            return DatabaseUtils.DBUtils.GetDataSet(String.Format(@"SELECT * FROM work_relations WHERE empl_id = {0} AND (from_date = (SELECT wr.from_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1) AND to_date = (SELECT wr.to_date FROM work_relations wr WHERE wr.empl_id = {0} ORDER BY from_date DESC LIMIT 1)) ORDER BY empl_id, from_date LIMIT 1;",
                        emplID));
         }
 
@@ -89,7 +89,7 @@ namespace ima.HR
                 if (fg.ShowDialog() != DialogResult.OK)
                     return -1;
                 rd = fg.dtp.Value;
-                TBaseStruct bs = DatabaseUtils.DBUtils.RunOneSQL(@"UPDATE work_relations wr SET wr.resign_date = " + rd + @" WHERE wr.id = " + emplID, false);
+                TBaseStruct bs = DatabaseUtils.DBUtils.RunOneSQL(@"UPDATE work_relations wr SET wr.resign_date = " + rd + @" WHERE wr.id = " + FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0]["id"], -1), false);
             }
             return rd;
         }
