@@ -124,7 +124,7 @@ namespace ima.HR
 
             nedValue.Visible = lblPercent.Visible = lblPercentSign.Visible = statement == SysEnums.seAddIncomeExpenseStatement.ietPercentStatement;
 
-            edAmount.Text = Functions.MakeDouble(r["Procent"]);
+            edAmount.Text = Functions.MakeDouble(r["NumPercent"]);
             nedValue.Text = Functions.MakeInt(r["NumExpr"], "0");
             edDaysInMonth.Text = Functions.MakeInt(r["DaysInMonth"], "0");
             // An empty PatternYear column opens the manual page; otherwise the days-in-month page
@@ -393,11 +393,12 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
                 decimal hoursr = FinFunc.GetObjValDecimal((object)edDaysInMonth.Text, new decimal(0), false);
                 // The PatternYear column of the selected payroll title is divided by 100 to get
                 // the month-day figure used below.
-                decimal monthDays = Functions.GetOneDecimalColFromCombo(cbPayrollTitle, "PatternYear", "iPayrollTitleID") / new decimal(100);
+                decimal monthDays = Functions.GetOneDecimalColFromCombo(cbPayrollTitle, "PatternYear", "iPayrollTitleID");
                 // The sentinel compared here is decimal.MinValue. Only that exact value skips the
                 // formula and leaves the stored amount at 0.
                 if (monthDays != new decimal(-1, -1, -1, true, 0))
                 {
+                    monthDays = monthDays / new decimal(100);
                     // The day divisor scales chrdFactor by an eighth of the payroll's working-day
                     // length. With chrdFactor 1 and an 8-hour day, d is 1. With chrdFactor 2 and a
                     // 6-hour day, d is 2 / 8 * 6 = 1.5.
@@ -439,10 +440,12 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
             }
             catch(Exception exc)
             {
-                // On failure the transaction is rolled back and the error is logged. Execution
-                // then continues to the next line, so the dialog still closes with OK.
+                // On failure the transaction is rolled back, the error is logged and shown, and
+                // the dialog stays open.
                 var r = DatabaseUtils.DBUtils.Rollback();                
                 FileUtils.WriteInLogIMA("dlgAdditionalIncome R_O.OnInsert/onEdit error: " + exc.Message);
+                Functions.ShowInsertError();
+                return;
             }
             DialogResult = DialogResult.OK;
         }
@@ -496,7 +499,7 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
                             case (int)SysEnums.sePayrollTitleType.pttAdditionalIncome:
                                 Functions.FillCombo(cbPayrollTitle, "iPayrollTitleID", "pTitleName",
                                     string.Format(
-                                        "SELECT {0} as iPayrollTitleID, pTitleName FROM tbPayrollTitles ORDER BY pTitleName",
+                                        "SELECT pTitleID as iPayrollTitleID, pTitleName FROM tbPayrollTitles ORDER BY pTitleName",
                                         0, cGlobals.GetPayrollTitleFilter(-1, -1, ""), GV.gv.IMA_MainDBName), false, true);
                                 Functions.SetComboValue(
                                     cbPayrollTitle,
