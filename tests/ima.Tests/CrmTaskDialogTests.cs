@@ -7,7 +7,7 @@ namespace ima.Tests
 {
     /// <summary>
     /// A new CRM task of a partner (dlgCrmRequestsTasks) as it opens: the partner's number, name and address are shown,
-    /// and its status, type, category and employee lists are filled from their tables.
+    /// and its status, type, category and employee lists are filled from their tables; an edited task is saved into its own columns.
     /// </summary>
     public class CrmTaskDialogTests : DialogTest
     {
@@ -34,6 +34,21 @@ namespace ima.Tests
             Assert.Equal(new[] { "", "Open" }, Items("cbx"));
             Assert.Equal(new[] { "", "Sales" }, Items("cbxCategory"));
             Assert.Equal(new[] { "", "Eva Kral" }, Items("cbxAssignedTo"));
+        }
+
+        [Fact]
+        public void AnEditedTaskIsSavedIntoItsOwnColumns()
+        {
+            GV.gv.ServerDate.date_int = 20240315;
+            Sql("INSERT INTO Employee (Empl_ID, Empl_NameFirst, Empl_NameLast1, Empl_Type, IsDeleted) VALUES (7, 'Ivan', 'Zeman', 2, 0)");
+            Sql("INSERT INTO crm_partner_address (ID, CRMPARTNER_ID, NAME, CZATTR1, IsInvoice) VALUES (8, 3, 'Sklad', 'Dolna 2', 1)");
+            Sql("INSERT INTO ta45c0d46ds (ID, CRMPARTNER_ID, FT72C3) VALUES (9, 3, 'Call back')");
+            var dlg = new dlgCrmRequestsTasks();
+            Assert.Equal(0, dlg.Setup(-1, 3));
+            dlg.recID = 9;
+            // dtpBegin keeps the server date that Setup put in; its Text is what the required-field check reads.
+            Ok(dlg, "cbxCategory", 1, "cbxTaskType", 1, "cbx", 1, "cbxAssignedBy", 1, "cbxAssignedTo", 2, "cbxInvoiceAddress", 0, "txtMemo", "Call back", "dtpBegin", "15.03.2024");
+            Assert.Equal(new[] { "2|20240315|3|6|4|1|8|7|Call back" }, Table("SELECT FT72C1, FT72C5, CRMPARTNER_ID, FT72C2, FT72C6, FT72C7, FT72C4, FT72C8, FT72C3 FROM ta45c0d46ds"));
         }
     }
 }
