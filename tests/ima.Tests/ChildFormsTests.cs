@@ -71,5 +71,23 @@ namespace ima.Tests
                 Assert.Equal(new[] { "1/20240102/EUR=2", "1/20240103/EUR=1", "1/20240103/USD=1", "2/20240102/EUR=1" }, counted);
             }
         }
+
+        [Fact]
+        public void TheBankImportListShowsTheImportedStatementsWhenNoIdRangeIsGiven()
+        {
+            Sql("INSERT INTO tutil.bankimporttemp (tranDate, bankAccountNumber, tranzIdGlobal, rogzId, rogzDate, bankFileName) VALUES " +
+                "(20240102, '1234', '5', 7, 20240103, 'ChildFormsTests.csv')");
+            try
+            {
+                using (ima.Financial.Bank.BankImport.frmBankImportGeneral form = new ima.Financial.Bank.BankImport.frmBankImportGeneral())
+                {
+                    form.Show();
+                    Dialogs.Paint(form);
+                    pDBGridViewSpecial_Ima2 grid = (pDBGridViewSpecial_Ima2)form.Controls.Find("dgvMain", true).Single();
+                    Assert.Contains("ChildFormsTests.csv", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["bankFileName"].Value));
+                }
+            }
+            finally { Sql("DELETE FROM tutil.bankimporttemp WHERE bankFileName = 'ChildFormsTests.csv'"); }
+        }
     }
 }
