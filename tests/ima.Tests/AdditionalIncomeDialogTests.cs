@@ -40,6 +40,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void ASavedLineReopensWithItsAmount()
+        {
+            Sql("INSERT INTO tbAdditionalIncome (PayrollID, TitleID, NumPercent) VALUES (12, 3, 250.5)");
+            var dlg = new dlgAdditionalIncome();
+            Assert.Equal(0, typeof(dlgAdditionalIncome).GetMethod("Setup", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dlg, new object[] { 1, 12, 2020, new cPayroll() }));
+            Assert.Equal(Functions.MakeDouble(250.5), Field<pComponents.pTextBox>(dlg, "edAmount").Text);
+        }
+
+        [Fact]
         public void ALineWithoutAPayrollTitleIsRefused()
         {
             var dlg = Open();
