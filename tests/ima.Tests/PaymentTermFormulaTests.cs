@@ -12,6 +12,7 @@ namespace ima.Tests
         [InlineData("30n", 30, 0, 0)]
         [InlineData("2h/1NÉ/10n", 10, 5, 0)]
         [InlineData("1év/15n/15n", 30, 0, 1)]
+        [InlineData("1é/2h", 0, 2, 1)]
         [InlineData("2h/3x", 0, 0, 0)]
         [InlineData("", 0, 0, 0)]
         public void AFormulasPartsAddUpByUnitAndAnUnknownPartVoidsIt(string formula, int days, int months, int years)
