@@ -62,8 +62,7 @@ namespace BarcodeTest
             for (int i = 0; i <= 1; i++)
             {
                 if (parityCode[i] == 'E')
-                    for (int j = 0; j <= 6; j++)
-                        result += rightCodes[charToDigit(code0[i])][6 - j];
+                    result += reverseBits(rightCodes[charToDigit(code0[i])]);
                 else
                     result += leftOddCodes[charToDigit(code0[i])];
 

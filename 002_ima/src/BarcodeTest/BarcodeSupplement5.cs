@@ -18,8 +18,7 @@ namespace BarcodeTest
             for (int i = 0; i <= 4; i++)
             {
                 if (parityPatterns[charToDigit(parityCode), i + 1] == "BBBAAA")
-                    for (int j = 0; j <= 6; j++)
-                        result += rightCodes[charToDigit(code0[i])][6 - j];
+                    result += reverseBits(rightCodes[charToDigit(code0[i])]);
                 else
                     result += leftOddCodes[charToDigit(code0[i])];
                 if (i < 4)

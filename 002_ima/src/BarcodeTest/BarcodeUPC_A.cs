@@ -50,8 +50,7 @@ namespace BarcodeTest
             for (int i = 0; i <= 5; i++)
             {
                 string bits = leftOddCodes[charToDigit(textToEncode[i])];
-                // Every digit uses the tables as
-                // they stand.
+                // Every digit uses the tables as they stand.
                 result += bits;
             } 
             result += "01010";

@@ -69,8 +69,7 @@ namespace BarcodeTest
                 // "BBBAAA" positions use the right-hand code read backwards, giving the
                 // even-parity left pattern.
                 if (parityPatterns[last, i] == "BBBAAA")
-                    for (int j = 0; j <= 6; j++)
-                        result += rightCodes[charToDigit(textToEncode[i])][6 - j];
+                    result += reverseBits(rightCodes[charToDigit(textToEncode[i])]);
                 else
                     result += leftOddCodes[charToDigit(textToEncode[i])];
             }

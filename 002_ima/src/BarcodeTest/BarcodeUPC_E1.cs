@@ -20,8 +20,7 @@ namespace BarcodeTest
                 if (parityPatterns[last, i] == "BBBAAA")
                     result += leftOddCodes[charToDigit(textToEncode[i])];
                 else
-                    for (int j = 0; j <= 6; j++)
-                        result += rightCodes[charToDigit(textToEncode[i])][6 - j];
+                    result += reverseBits(rightCodes[charToDigit(textToEncode[i])]);
             }
             
             result += "010101";
