@@ -89,6 +89,17 @@ namespace A
         }
 
         /// <summary>
+        /// Caps a share at its source amount: from above when the source is positive, from below
+        /// when it is negative, so a share never exceeds its source in size.
+        /// </summary>
+        private static void CapAtSource(DataRow row, string column, decimal source)
+        {
+            if (source < 0 ? ima.FinFunc.GetObjValDecimal(row[column], decimal.MaxValue, false) < source
+                : ima.FinFunc.GetObjValDecimal(row[column], decimal.MinValue, false) > source)
+                row[column] = source;
+        }
+
+        /// <summary>
         /// Inserts one document row with the file at path as binary content and returns its new
         /// primary key, or -1 on any exception. The progress bar has three steps: read, insert and
         /// key lookup.
@@ -325,19 +336,19 @@ namespace A
                     drnew[StringTable.Get(415967)] = p02 * (diff / pleftu);
                     // Caps each share at the original amount, so a share never exceeds its source
                     // value. Each pair below follows the same rule.
-                    if (p02 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415967)], decimal.MaxValue, false) < p02 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415967)], decimal.MinValue, false) > p02) drnew[StringTable.Get(415967)] = p02;
+                    CapAtSource(drnew, StringTable.Get(415967), p02);
                     drnew[StringTable.Get(415986)] = p03 * (diff / pleftu);
-                    if (p03 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415986)], decimal.MaxValue, false) < p03 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(415986)], decimal.MinValue, false) > p03) drnew[StringTable.Get(415986)] = p03;
+                    CapAtSource(drnew, StringTable.Get(415986), p03);
                     drnew[StringTable.Get(416011)] = p04 * (diff / pleftu);
-                    if (p04 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416011)], decimal.MaxValue, false) < p04 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416011)], decimal.MinValue, false) > p04) drnew[StringTable.Get(416011)] = p04;
+                    CapAtSource(drnew, StringTable.Get(416011), p04);
                     // This group divides by the payment amount instead of the remaining value,
                     // using sum_div. A zero payment amount likewise ends in false.
                     drnew[StringTable.Get(416040)] = p10 * (sum_div / fipayto_amo_);
-                    if (p10 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416040)], decimal.MaxValue, false) < p10 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416040)], decimal.MinValue, false) > p10) drnew[StringTable.Get(416040)] = p10;
+                    CapAtSource(drnew, StringTable.Get(416040), p10);
                     drnew[StringTable.Get(416067)] = p11 * (sum_div / fipayto_amo_);
-                    if (p11 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416067)], decimal.MaxValue, false) < p11 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416067)], decimal.MinValue, false) > p11) drnew[StringTable.Get(416067)] = p11;
+                    CapAtSource(drnew, StringTable.Get(416067), p11);
                     drnew[StringTable.Get(416100)] = p12 * (sum_div / fipayto_amo_);
-                    if (p12 < 0 ? ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416100)], decimal.MaxValue, false) < p12 : ima.FinFunc.GetObjValDecimal(drnew[StringTable.Get(416100)], decimal.MinValue, false) > p12) drnew[StringTable.Get(416100)] = p12;
+                    CapAtSource(drnew, StringTable.Get(416100), p12);
                 }
                 // No insert command is built when every line was skipped. The method still returns
                 // true.
