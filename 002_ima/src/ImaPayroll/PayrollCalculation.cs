@@ -31,7 +31,6 @@ namespace ImaPayroll
             ima.dlgProgressBar progressBar = new ima.dlgProgressBar();
             progressBar.Setup(grid.SelectedRows.Count, 0, StringTable.Get(4594343));
             progressBar.Show();
-            bool dryRunOpen = false;
             try
             {
                 foreach (DataGridViewRow Dr in grid.SelectedRows)
@@ -113,7 +112,6 @@ namespace ImaPayroll
                     // transaction, so the dry run never leaves a payroll row behind. The
                     // transaction is rolled back on both paths.
                     DatabaseUtils.DBUtils.BeginTransaction();
-                    dryRunOpen = true;
                     Utils.Definitions.TDataSetStruct existingPayroll = DatabaseUtils.DBUtils.GetDataSet(string.Format(StringTable.Get(4595223), year, month, EmployeeID));
                     // A payroll that already exists for this year and month is reported, and
                     // nothing is inserted for that employee.
@@ -121,7 +119,6 @@ namespace ImaPayroll
                     {
                         JustForPresence.Rows.Add(EmployeeID, FullName, Utils.gf.tr(StringTable.Get(4595493)));
                         DatabaseUtils.DBUtils.Rollback();
-                        dryRunOpen = false;
                     }
                     else
                     {
@@ -159,13 +156,12 @@ namespace ImaPayroll
                         // CalculatePayroll wrote. Only the collected messages in JustForPresence
                         // survive the test run.
                         DatabaseUtils.DBUtils.Rollback();
-                        dryRunOpen = false;
                     }
                 }
             }
             catch (Exception ex)
             {
-                if (dryRunOpen)
+                if (DatabaseUtils.DBUtils.TransactionIsActive)
                     DatabaseUtils.DBUtils.Rollback();
                 ima.FileUtils.WriteInLogIMA(StringTable.Get(4596126) + ex.Message);
                 progressBar.Hide();

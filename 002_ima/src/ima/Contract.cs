@@ -17,7 +17,6 @@ namespace ima
       /// </summary>
       public static int InsertNewContract(NoSeriesNew.StructNoSeries sns, int dateofdoc, SysEnums.seContractType contractType)
       {
-         DbTransaction transaction = null;
          try
          {
             DbCommand dbCommand = DBUtils.CommandInsert();
@@ -40,8 +39,7 @@ namespace ima
             // The insert, the ID read-back and the series update share one transaction, so the
             // number is used only if the contract is saved.
             TTransactionStruct tTransactionStruct = DBUtils.BeginTransaction();
-            transaction = DBUtils.dbTransaction;
-            dbCommand.Transaction = transaction;
+            dbCommand.Transaction = DBUtils.dbTransaction;
             dbCommand.ExecuteNonQuery();
             int id = DBUtils.ReturnPK(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1981006), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1981023));
             // The series year is advanced only for a positive series ID, after the insert
@@ -51,13 +49,12 @@ namespace ima
                NoSeriesNew.UpdateOneNoSeriesYear(sns.NSY_ID, sns.NextNr);
             }
             TBaseStruct tBaseStruct = DBUtils.Commit();
-            transaction = null;
             return id;
          }
          catch (Exception err)
          {
             FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3732333) + err.Message);
-            if (transaction != null)
+            if (DBUtils.TransactionIsActive)
                DBUtils.Rollback();
             return -1;
          }
