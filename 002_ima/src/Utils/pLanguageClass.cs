@@ -204,7 +204,7 @@ namespace Utils
            // RegistryRoot names the hive: "HKEY_LOCAL_MACHINE", with or without a trailing
            // backslash, selects the local machine and anything else the current user. The values
            // are read from the opened LNG key.
-           string hiveRoot = (RegistryRoot == @"HKEY_LOCAL_MACHINE\") ? @"HKEY_LOCAL_MACHINE" : RegistryRoot;
+           string hiveRoot = RegistryRoot.TrimEnd('\\');
            Microsoft.Win32.RegistryKey r = null;
            Microsoft.Win32.RegistryKey rr = null;
            structLng res = new structLng();
