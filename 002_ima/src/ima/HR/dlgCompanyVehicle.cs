@@ -155,8 +155,9 @@ namespace ima.HR {
         int res = cmd.ExecuteNonQuery();
         // The new key is read inside the same transaction, before Commit, so recID points at the
         // inserted row afterwards.
-        if (recID == -1) recID = DBUtils.ReturnPK("company_vehicle", "pk_vh_id");
+        int newID = recID == -1 ? DBUtils.ReturnPK("company_vehicle", "pk_vh_id") : recID;
         global::Utils.Definitions.TBaseStruct baseResult = DBUtils.Commit();
+        recID = newID;
         // A committed save clears DelRecOnExit so the record is kept when the dialog closes.
         DelRecOnExit = false;
         return true;
