@@ -179,16 +179,16 @@ namespace ima.HR
                     insert into payroll(user_record_id,payroll_id,year,rtitle_type,amount,
                                         ppdd,ppdo,ddd,ddff,mgo,mgff,mgvn,payroll_ower,note)
                     values(@user_record_id,@payroll_id,@year,@rtitle_type,@amount,
-                           @amount,@ppdd,@ppdo,@ddd,@ddff,@mgo,@mgff,@mgvn,
+                           @ppdd,@ppdo,@ddd,@ddff,@mgo,@mgff,@mgvn,
                            @payroll_ower,@note)
                 ");
 
                 c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@user_record_id",GV.gv.UserData.ID));
                 c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@payroll_id", payrollID));
+                c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@year", payrollYear));
                 c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@rtitle_type", (int)SysEnums.sePayrollTitleType.pttDelegation));
             }
 
-            c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@amount", txtAmount.Value));
             c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@amount", txtAmount.Value));
 
             c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@note", txtNote.Text));
@@ -224,6 +224,9 @@ namespace ima.HR
                 var baa = DatabaseUtils.DBUtils.Rollback();
 
                 FileUtils.WriteInLogIMA("B_OK_Click - exception: ", ex);
+
+                DialogResult = DialogResult.None;
+                return;
             }
 
             DialogResult = DialogResult.OK;
