@@ -206,8 +206,8 @@ namespace ima.HR
                                 IsDataLoadFinished = false;
                                 Functions.FillMultiColumnCombo(cmbPayrollBenefits, "PayrollTitles",
                                 FormUtils.payroll_benefit_combo_field_tname, String.Format(Query.PayrollTitles + Query.BenefitTaxLevelType,
-                                (int)SysEnums.sePayrollTitleType.pttBenefit, FormUtils.GetAvailableYearCondition(global::Utils.gf.IntToDate(dtpStart.Value).Year, -1, ""),
-                                2), false, true);
+                                (int)SysEnums.sePayrollTitleType.pttBenefit, 2,
+                                FormUtils.GetAvailableYearCondition(global::Utils.gf.IntToDate(dtpStart.Value).Year, -1, "")), false, true);
                                 Functions.SetComboValue(cmbPayrollBenefits, dlgLevels.recID);
                                 // Picking or creating a benefit here also marks the relation as
                                 // having a payroll benefit.
@@ -476,6 +476,7 @@ namespace ima.HR
             }
             finally
             {
+                SyncGrid = true;
                 dlgChild.Dispose();
             }
         }
