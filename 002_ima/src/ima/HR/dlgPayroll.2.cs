@@ -153,9 +153,9 @@ namespace ima.HR {
 		//=============================================================================
 		private void RefreshAdditionalServices(int recID) {
 			// Type = 0 picks the additional timers for this payroll (FRecID), and soft-deleted
-			// rows are left out. SUM with no GROUP BY folds the result to a single row.
-			TDataSetStruct tds = DBUtils.GetDataSet(string.Format("SELECT rPayrollAdditionalTimers.RecID,typeOfAdditionalTimer.Name as 'Type',AdditionalTimer as 'NumberOfHours',HourlyRate,SUM(AdditionalTimer * HourlyRate) as 'MonetaryValue',rPayrollAdditionalTimers.Notes FROM {0}.rPayrollAdditionalTimers " +
-			"LEFT JOIN {0}.mServicesOtherworkType as typeOfAdditionalTimer on mServicesOtherworkType.RecID = rPayrollAdditionalTimers.AdditionalIncomeType where FRecID = {1} and Type = {2} " +
+			// rows are left out. Each timer is listed as its own row.
+			TDataSetStruct tds = DBUtils.GetDataSet(string.Format("SELECT rPayrollAdditionalTimers.RecID,typeOfAdditionalTimer.Name as 'Type',AdditionalTimer as 'NumberOfHours',HourlyRate,CAST(AdditionalTimer * HourlyRate AS CHAR) as 'MonetaryValue',rPayrollAdditionalTimers.Notes FROM {0}.rPayrollAdditionalTimers " +
+			"LEFT JOIN {0}.mServicesOtherworkType as typeOfAdditionalTimer on typeOfAdditionalTimer.RecID = rPayrollAdditionalTimers.AdditionalIncomeType where FRecID = {1} and Type = {2} " +
 			"and bDeleted = False",gv.IMA_MainDBName,RecID,0));
 			if ( tds.BasePackage.Result == 0 ) {
 
@@ -259,7 +259,7 @@ namespace ima.HR {
 			if ( tds.BasePackage.Result == 0 ) {
 				GridFunctions.GetGridProperties(ucPayrollDelegations,this.Name);
 				ucPayrollDelegations.Setup(tds.dataSet,"rPayrollAdditionalTimers",gv.UserData.HeadersMultiline);
-				ucPayrollDelegations.Columns["Type"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+				ucPayrollDelegations.Columns["Colaboration with"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 				if ( recID != -1 ) {
 					ucPayrollDelegations.Locate("rPayrollAdditionalTimers",recID);
 				}
