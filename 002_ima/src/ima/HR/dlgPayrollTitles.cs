@@ -369,6 +369,7 @@ namespace ima.HR
 						int pj_income_payment = cmd.Parameters.Add(DBUtils.GetDBParamBool("income_payment", chkIncomePayment.Checked));
 
                         // update or insert operation
+                        int prevRecID = recID;
                         try
                         {
                             DBUtils.BeginTransaction();
@@ -387,7 +388,11 @@ namespace ima.HR
                         {
                             DBUtils.Rollback();
 
+                            recID = prevRecID;
+
                             FileUtils.WriteInLogIMA("dlgPayrollTitles.btnOK_Click --> " + ex.Message);
+
+                            return;
                         }
 
                         // close the dialog
