@@ -65,9 +65,9 @@ namespace ima.HR
                 nameOrganizations += "'" + MySqlHelper.EscapeString(row.Cells["Организация"].Value.ToString()) + "',";
             nameOrganizations = nameOrganizations.TrimEnd(',');
             string working = "", here="";
-            if (!chbOnlyHere.Checked)
-                here = " AND person.per_orgid = 3";
-            if (!chbOnlyWorking.Checked)
+            if (chbOnlyHere.Checked)
+                here = " AND person.per_orgid = 1";
+            if (chbOnlyWorking.Checked)
                 working = @" AND per_isworking = 1";
             // @dt is set to the server date as an integer. The pi subquery uses it to pick the
             // sub-department from a rotation active on that date. A rotation with an end date of 0
