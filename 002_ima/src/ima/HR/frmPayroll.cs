@@ -128,11 +128,11 @@ namespace ima.HR
             btnDelete.Enabled = GV.gv.pageRight.canDelete && grdYearFiles.Rows.Count > 0;
             grdYearFiles.Focus();
 
-            // Runs while _locked is still true, so the guard in setupSub returns at once. The
-            // right grid is only filled by a later RowEnter or refresh.
+            // Runs after _locked is cleared, so setupSub fills the right grid for the current
+            // yearly file.
+            _locked = false;
             setupSub(-1);
             GridFunctions.PopulateFilterCombo(grdYearFiles, cbFilterColumn);
-            _locked = false;
         }
 
 
@@ -361,6 +361,8 @@ namespace ima.HR
         {
             // A value in this column means the payroll still has records. Only an empty one may be
             // deleted.
+            if (grdPayrolls.MyCurrentRow == null)
+                return;
             if (grdPayrolls.MyCurrentRow.Cells["a160d7e165e44154a30192807622eadec"].Value != DBNull.Value)
             {
                 DialogResult dlgResult = gf.pMessage("Podiel má existujúce záznamy!\nVymazanie prebehne iba v prípade, že daný podiel je prázdny.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -429,9 +431,9 @@ namespace ima.HR
             btnEditPayroll.Enabled =
             btnRefreshPayrolls.Enabled =
             btnNewPayroll.Enabled =
-            btnEditWorkRelation.Enabled =
             btnEditEmployee.Enabled =
                 b = grdYearFiles.SelectedRows.Count == 1;
+            btnEditWorkRelation.Enabled = b && GV.gv.pageRight.canEdit;
         }
 
         /// <summary>
