@@ -22,7 +22,7 @@ namespace ima.HR
             // Any earlier file for the same ID is removed so the returned path never points at
             // stale lines from a previous run. The file name carries the ID, so runs for different
             // IDs do not collide.
-            string fileName = Application.StartupPath + @"\$Networks2$\SalaryDepo?Act=Admit&ID=" + pPid + ".csv";
+            string fileName = Application.StartupPath + @"\$Networks2$\SalaryDepo_Act=Admit&ID=" + pPid + ".csv";
             if (File.Exists(fileName))
             {
                 File.Delete(fileName);
@@ -663,13 +663,12 @@ namespace ima.HR
                 this.fillTableAmount(Strings.Get(1829614), this.getDataValue(Strings.Get(1823765)), -1, 0);
                 this.fillTableAmount(Strings.Get(1829625), this.getDataValue(Strings.Get(1823796)), -1, 0);
 
-                // The supplement fields go to row 1. The one exception is line 560, which passes
-                // -1.
+                // The supplement fields go to row 1.
                 if (this.mAdmitSalary.Supplement.Enabled)
                 {
                     if (this.mAdmitSalary.FinishSalary > this.cdpFinishSalary.Value)
                     {
-                        this.fillTableRow(Strings.Get(1828995), this.mAdmitSalary.FinishSalary, -1, 0, false);
+                        this.fillTableRow(Strings.Get(1828995), this.mAdmitSalary.FinishSalary, 1, 0, false);
                     }
                     else
                     {
@@ -797,9 +796,9 @@ namespace ima.HR
                 }
             }
 
-            // deductionIndex is not reset between records, so the slots fill in sequence across
-            // all records. The key table holds 13 slots, and a 14th qualifying entry makes the
-            // indexing throw.
+            // deductionIndex restarts for each record, whose deductions go to its own row. The key
+            // table holds 13 slots, and a 14th qualifying entry of one record makes the indexing
+            // throw.
             int deductionIndex = 0;
             string[][] deductionKeys = new string[][]
             {
@@ -825,9 +824,10 @@ namespace ima.HR
                 salary = null;
                 mark = "";
                 this.getSalaryRowInfo(i, out fromDate, out toDate, out deductionRow, out salary, out mark);
-                // This loop reads the first record's deduction list on every outer pass, so each
-                // qualifying deduction is written once for every record, with row i+1.
-                foreach (SalaryAdmitStruct.DeductionItem deduction in this.mAdmitSalary.SalaryInfo.Deductions)
+                deductionIndex = 0;
+                // This loop reads the current record's deduction list, so each qualifying
+                // deduction is written with row i+1.
+                foreach (SalaryAdmitStruct.DeductionItem deduction in salary.SalaryInfo.Deductions)
                 {
                     // Only deductions with both a start and an end set (not -1) take a slot.
                     if ((deduction.Start != -1) && (deduction.End != -1))
