@@ -55,10 +55,10 @@ namespace ima.HR
         AddCell(StringTable.Get(1829647), GV.gv.Company.TaxID, -1, 0, false);
         String[]
           split = GV.gv.Company.PersonalEntrName.Split(' ');
-        // The first word is the first name. The rest are rejoined only when there are at least
-        // three words, so a two-word name writes no second part.
+        // The first word is the first name. The rest are rejoined when there are at least two
+        // words.
         AddCell(StringTable.Get(1829658), split[0], -1, 0, false);
-        if(split.Length > 2)
+        if(split.Length > 1)
           AddCell(StringTable.Get(1829669), String.Join(StringTable.Get(96732), split.Skip(1)), -1, 0, false);
       }
       else
@@ -68,11 +68,11 @@ namespace ima.HR
         curCompanyData.Details.FamilyDiscount.Members.FindAll(IsSupportedPerson3);
       if(discountMembers != null && discountMembers.Count > 0)
       {
-        // This is a ceiling of Count/3 for a positive count. 1–3 members give 1, 4 give 2, and 7
-        // give 3. The Count > 0 guard keeps the formula away from zero, where (0-1)/3+1 would
+        // This is a ceiling of Count/5 for a positive count. 1–5 members give 1, 6 give 2, and 11
+        // give 3. The Count > 0 guard keeps the formula away from zero, where (0-1)/5+1 would
         // still give 1.
-        AddCell(StringTable.Get(1825754), StringTable.Get(1828476) + ((discountMembers.Count - 1) / 3 + 1), -1, 0, false);
-        currentRowIndex += ((discountMembers.Count - 1) / 3 + 1);
+        AddCell(StringTable.Get(1825754), StringTable.Get(1828476) + ((discountMembers.Count - 1) / 5 + 1), -1, 0, false);
+        currentRowIndex += ((discountMembers.Count - 1) / 5 + 1);
       }
 
       AddCell(StringTable.Get(1823994), cells[StringTable.Get(191053)].Value + StringTable.Get(1824005), -1, 0, false);
@@ -657,8 +657,7 @@ namespace ima.HR
           foreach(CompanyReportData.FamilyMember member in discountMembers)
           {
             // Members are written five per page, each slot with its own key set. For example,
-            // memberIndex 7 goes to page 2, slot 2. The header page count divides by 3 instead, so
-            // the two counts can differ.
+            // memberIndex 7 goes to page 2, slot 2. The header page count divides by 5 as well.
             int memberPage = memberIndex / 5 + 1;
             if(memberIndex % 5 == 0)
             {
@@ -760,10 +759,10 @@ namespace ima.HR
       for(int companyIndex = 0; companyIndex < cCompNumbersNMemData.Count; companyIndex++)
       {
         GetCompanyEntry(companyIndex, out fromPeriod, out toPeriod, out page, out companyData, out fileKind);
-        // The entries always come from curCompanyData, and entryIndex is not reset per company.
-        // Each company repeats the same entries under the next keys, and entryKeys has only 13
-        // rows.
-        foreach(CompanyReportData.TaxFileEntry entry in curCompanyData.Details.TaxFileEntries)
+        // Each company's own entries go to its page, and entryIndex restarts for each company.
+        // entryKeys has only 13 rows.
+        entryIndex = 0;
+        foreach(CompanyReportData.TaxFileEntry entry in companyData.Details.TaxFileEntries)
         {
           // Entries with either month left at -1 are skipped and do not take up a key row.
           if(entry.FromMonth != -1 && entry.ToMonth != -1)
