@@ -156,7 +156,7 @@ namespace ima.HR
 
 			AddKRTaxRecord("928", taxPayerType, records: 1, index: 0);
 			AddKRTaxRecord("928", 
-				cAdatszolgaltatasHeader._Header._dFejlecAdatok.Value, records: 1, index: 0);
+				cAdatszolgaltatasHeader._Header._dFejlecAdatok, records: 1, index: 0);
 			AddKRTaxRecord("928", "1", records: 1, index: 0);
 
 			if (cAdatszolgaltatasHeader._iLastDays > nudLastDays.Value)
@@ -171,7 +171,7 @@ namespace ima.HR
 
 			AddKRTaxRecord("928", taxPayerType, records: 1, index: 0);
 			AddKRTaxRecord("928", 
-				cAdatszolgaltatasHeader._Header._dFejlecAdatok.Value, records: 1, index: 0);
+				cAdatszolgaltatasHeader._Header._dFejlecAdatok, records: 1, index: 0);
 			AddKRTaxRecord("928", "1", records: 1, index: 0);
 
 			AddKRTaxRecord("KEY05", cAdatszolgaltatasHeader._Header._oIncome.Amount, records: 1, index: 0);
@@ -198,7 +198,7 @@ namespace ima.HR
 					AddKRTaxRecord("KEY16", cAdatszolgaltatasHeader._iHoliDays, records: 1, index: 0);
 
 				AddKRTaxRecord("KEY17", taxPayerType, records: 1, index: 0);
-				AddKRTaxRecord("KEY18", cAdatszolgaltatasHeader._Header._dFejlecAdatok.Value, records: 1, index: 0);
+				AddKRTaxRecord("KEY18", cAdatszolgaltatasHeader._Header._dFejlecAdatok, records: 1, index: 0);
 				AddKRTaxRecord("KEY19", "1", records: 1, index: 0);
 
 				// index selects the tag key row and also drives the record number for each item.
