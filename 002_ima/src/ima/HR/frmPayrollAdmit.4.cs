@@ -215,7 +215,7 @@ namespace ima.HR
                 // The script first switches to the drive of the target path and then to its
                 // folder, so the Python tool runs in the export folder.
                 sw.WriteLine(Path.GetPathRoot(cd518753e32882801afa1c87d107991e6.Text).Replace(StringFunctions.GetResourceStr(792579), ""));
-                sw.WriteLine(StringFunctions.GetResourceStr(792582) + Path.GetDirectoryName(cd518753e32882801afa1c87d107991e6.Text));
+                sw.WriteLine(StringFunctions.GetResourceStr(792582) + cd518753e32882801afa1c87d107991e6.Text);
                 sw.WriteLine(StringFunctions.GetResourceStr(792589/*'py -3.6 '*/) + reseachArray + StringFunctions.GetResourceStr(117295/*' '*/));
                 sw.Close();
                 // The script is started without waiting for it, so the export finishes in the

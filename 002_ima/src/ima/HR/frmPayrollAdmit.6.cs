@@ -129,7 +129,7 @@ namespace ima.HR
             SW.WriteLine(Path.GetPathRoot(cd518753e32882801afa1c87d107991e6.Text).Replace("\\", ""));
             // The script then runs the report tool from the destination folder, so the bare file
             // name on the next line resolves there.
-            SW.WriteLine("cd \"" + Path.GetDirectoryName(cd518753e32882801afa1c87d107991e6.Text) + "\"");
+            SW.WriteLine("cd \"" + cd518753e32882801afa1c87d107991e6.Text + "\"");
             SW.WriteLine("Fr3.exe " + sFile + " /view");
             SW.Close();
 
