@@ -137,6 +137,11 @@ namespace ima.HR
                     AddStaticLine("NULL", cells["GC_FLD_ESDEATH"].Value, num, 0, false);
                     if (flag2)
                     {
+                        if (row == null)
+                        {
+                            gf.pMessage("Πρόβλημα κατά την εξαγωγή των Μ.Υ.Α. Παρακαλούμε προσπαθήστε να κλείσετε το λογισμικό πριν τη χρήση!");
+                            return "";
+                        }
                         AddStaticLine("ESNYMOK", "", num, 0, false);
                         AddStaticLine("ESEPWNYMO", cells["Anal_LastName"].Value, num, 0, false);
                         AddStaticLine("ESREF", cells["Reference"].Value, num, 0, false);
