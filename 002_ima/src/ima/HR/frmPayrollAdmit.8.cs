@@ -145,12 +145,11 @@ namespace ima.HR
 					addStringToArray("7", rsCurrentPerson["ins_comp_catnum"], iCnt, 0, false);
 					addStringToArray("7", rsCurrentPerson["okz_1_code"], iCnt, 0, false);
 					addStringToArray("7", rsCurrentPerson["pid_1"], iCnt, 0, false);
-					// From here these fields are numbered with the unknown-row counter, not the
-					// row counter. The first unknown row gets 1 even if it is the fifth filled
-					// row.
-					addStringToArray("7", rw["surname"].Value, iEmpty, 0, false);
-					addStringToArray("7", rw["_name"].Value, iEmpty, 0, false);
-					addStringToArray("7", rw["social_moneys"].Value, iEmpty, 0, false);
+					// These fields are numbered with the row counter, like the rest of the
+					// block.
+					addStringToArray("7", rw["surname"].Value, iCnt, 0, false);
+					addStringToArray("7", rw["_name"].Value, iCnt, 0, false);
+					addStringToArray("7", rw["social_moneys"].Value, iCnt, 0, false);
 					addStringToArray("7", rw["return_num"].Value, iCnt, 0, false);
 					addStringToArray("7", rw["kod_npoalt"].Value, iCnt, 0, false);
 
