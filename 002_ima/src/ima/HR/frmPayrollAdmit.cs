@@ -31,9 +31,7 @@ namespace ima.HR
             int rec = 0;
             csv = new List<string>();
             declaration.Load(FinFunc.GetObjValInt(dc["Evi"].Value, -1), FinFunc.GetObjValInt(dc["Ho"].Value, -1), FinFunc.GetObjValInt(dc["BranchID"].Value, -1));
-            // The flag stays "0" when there is no Representative sheet or it is inactive. Only the
-            // null check guards this; the main sheet branch below reads Representative without
-            // one.
+            // The flag stays "0" when there is no Representative sheet or it is inactive.
             string taxTableFlag = "0";
             if (declaration.Sheets.Representative != null)
             {
@@ -141,7 +139,8 @@ namespace ima.HR
                 setRecord("'Period from,", periodFrom.Value, 1, 0, false);
                 setRecord("'Period to,", periodTo.Value, 1, 0, false);
                 setRecord("'Tax table ID,", taxTableFlag, 1, 0, false);
-                setRecord("'Tax number,", declaration.Sheets.Representative.TaxNumber, 1, 0, false);
+                if (declaration.Sheets.Representative != null)
+                    setRecord("'Tax number,", declaration.Sheets.Representative.TaxNumber, 1, 0, false);
                 string paramVal = "'";
                 // Keeps the last six digits of FromDate. For example, 20240315 gives 240315.
                 int val = declaration.FromDate % 1000000;
@@ -200,7 +199,7 @@ namespace ima.HR
                 setRecord("'Cash health contribution,", declaration.CashHealthContribution, 1, 0, false);
                 // Only the label changes with the Representative state; the SocialTax value is the
                 // same either way.
-                if (declaration.Sheets.Representative.IsActive) setRecord("'Social tax (representative),", declaration.SocialTax, 1, 0, false); else setRecord("'Social tax,", declaration.SocialTax, 1, 0, false);
+                if (taxTableFlag == "1") setRecord("'Social tax (representative),", declaration.SocialTax, 1, 0, false); else setRecord("'Social tax,", declaration.SocialTax, 1, 0, false);
                 setRecord("'Tax due,", declaration.TaxDue, 1, 0, false);
                 // For the KIVA company tax type, the social contribution and vocational lines are
                 // left out.
@@ -276,19 +275,15 @@ namespace ima.HR
                             setRecord("'Dependent 3 month 11,", FF.Month11, num4, 0, false);
                             setRecord("'Dependent 3 month 12,", FF.Month12, num4, 0, false);
                         }
-                        // This sits inside the member loop, so the statement and split partner
-                        // lines are written again for every dependent, all on page 1.
-                        if (declaration.Sheets.FamilyDiscount.Statement != SysEnums.seFamilyDiscountStatement.fdatsNoFamDisc)
-                        {
-                            setRecord("'Family discount statement,", (int)declaration.Sheets.FamilyDiscount.Statement, 1, 0, false);
-                            if (declaration.Sheets.FamilyDiscount.Statement == SysEnums.seFamilyDiscountStatement.fdatsWithSplit)
-                            {
-                                setRecord("'Split partner name,", declaration.Sheets.FamilyDiscount.SplitPartnerName, 1, 0, false);
-                                setRecord("'Split partner tax ID,", declaration.Sheets.FamilyDiscount.SplitPartnerTaxId, 1, 0, false);
-                                setRecord("'Family discount amount,", declaration.FamilyDiscountAmount, 1, 0, false);
-                            }
-                        }
                         num3++;
+                    }
+                    // The statement and split partner lines are written once, on page 1.
+                    setRecord("'Family discount statement,", (int)declaration.Sheets.FamilyDiscount.Statement, 1, 0, false);
+                    if (declaration.Sheets.FamilyDiscount.Statement == SysEnums.seFamilyDiscountStatement.fdatsWithSplit)
+                    {
+                        setRecord("'Split partner name,", declaration.Sheets.FamilyDiscount.SplitPartnerName, 1, 0, false);
+                        setRecord("'Split partner tax ID,", declaration.Sheets.FamilyDiscount.SplitPartnerTaxId, 1, 0, false);
+                        setRecord("'Family discount amount,", declaration.FamilyDiscountAmount, 1, 0, false);
                     }
                 }
                 // The previous statement code is 1 without split and 2 with split. When there was
