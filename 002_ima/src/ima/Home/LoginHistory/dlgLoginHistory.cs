@@ -55,7 +55,7 @@ namespace ima.Home.LoginHistory
                 _working = true;
 
                 Functions.FillCombo(cmbComputerName, FieldNames.ComputerID, FieldNames.ComputerName,
-                    string.Format("select {0} from {1}.{2} order by {3}",
+                    string.Format("select {0}, {3} from {1}.{2} order by {3}",
                     FieldNames.ComputerID, GV.gv.IMA_MainDBName, FieldNames.Computer, FieldNames.ComputerName), false, true);
 
                 // The user list is limited to IDs linked to the logged-in user through the rights
@@ -168,7 +168,7 @@ namespace ima.Home.LoginHistory
 
                     // Only the insert adds the current user's ID. The update leaves the stored
                     // owner as it is.
-                    com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FieldNames.WindowsUserRightUserID, GV.gv.UserData.ID));
+                    com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("OC", GV.gv.UserData.ID));
                 }
                 else
                     com.CommandText = string.Format(
@@ -184,25 +184,26 @@ namespace ima.Home.LoginHistory
                         FieldNames.CompanyID,
                         FieldNames.LoginHistoryID);
 
-                MySqlParameter p1 = com.Parameters.Add(DBUtils.GetDBParamString(FieldNames.LogIntIn,
+                MySqlParameter p1 = com.Parameters.Add(DBUtils.GetDBParamString("W",
                     Functions.ComposeDateTimeForMySqlDB(dtpDateBegin.Value, dtpTimeBegin.Value)));
 
                 // When the end date is empty, the end time is ignored and NULL is stored. This
                 // lets an entry stay open-ended.
                 if (dtpDateEnd.Value != -1)
                 {
-                    MySqlParameter p2 = com.Parameters.Add(DBUtils.GetDBParamString(FieldNames.LogIntOut,
+                    MySqlParameter p2 = com.Parameters.Add(DBUtils.GetDBParamString("E",
                        Functions.ComposeDateTimeForMySqlDB(dtpDateEnd.Value, pTimePicker1.Value)));
                 }
                 else
                 {
-                    MySqlParameter p4 = com.Parameters.Add(DBUtils.GetDBParameter(FieldNames.LogIntOut, DbType.Object, DBNull.Value));
+                    MySqlParameter p4 = com.Parameters.Add(DBUtils.GetDBParameter("E", DbType.Object, DBNull.Value));
                 }
 
-                MySqlParameter p5 = com.Parameters.Add(DBUtils.GetDBParamString(FieldNames.LoginHistoryOperation, txtOperation.Text));
-                MySqlParameter p6 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FieldNames.ComputerID, Functions.ComboSelValue(cmbComputerName)));
-                MySqlParameter p7 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FieldNames.WindowsUserID, Functions.ComboSelValue(cmbWindowsUserName)));
-                MySqlParameter p8 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FieldNames.CompanyID, Functions.ComboSelValue(cmbCompany)));
+                MySqlParameter p5 = com.Parameters.Add(DBUtils.GetDBParamString("DM", txtOperation.Text));
+                MySqlParameter p9 = com.Parameters.Add(DBUtils.GetDBParameter("OD", DbType.DateTime, DateTime.Now));
+                MySqlParameter p6 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("C", Functions.ComboSelValue(cmbComputerName)));
+                MySqlParameter p7 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("WU", Functions.ComboSelValue(cmbWindowsUserName)));
+                MySqlParameter p8 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CM", Functions.ComboSelValue(cmbCompany)));
 
                 // The command must join the open transaction. Otherwise it would run outside the
                 // commit and rollback below.
@@ -249,7 +250,7 @@ namespace ima.Home.LoginHistory
                 if (dlg.ShowDialog() == DialogResult.OK || dlg.DataHasBeenChanged)
                 {
                     Functions.FillCombo(cmbComputerName, FieldNames.ComputerID, FieldNames.ComputerName,
-                        string.Format("select {0} from {1}.{2} order by {3}",
+                        string.Format("select {0}, {3} from {1}.{2} order by {3}",
                         FieldNames.ComputerID, GV.gv.IMA_MainDBName, FieldNames.Computer, FieldNames.ComputerName), false, true);
                     Functions.SetComboValue(cmbComputerName, dlg.recID);
                 }
