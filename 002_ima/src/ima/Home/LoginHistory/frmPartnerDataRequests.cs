@@ -79,15 +79,15 @@ namespace ima.Home.LoginHistory
 
 
             // DateTo shows the last included day, one before DataTo, so DataTo is treated as
-            // exclusive. DaysNum counts both ends: Data 2024-03-01 and DataTo 2024-03-11 gives
-            // DateDiff 10 + 1 = 11 days. With no DataTo, Now() is used, so the count keeps growing
-            // each day.
+            // exclusive. DaysNum counts the included days: Data 2024-03-01 and DataTo 2024-03-11 gives
+            // DateDiff 10 days. With no DataTo, Now() is used and today is counted, so the count keeps
+            // growing each day.
             string sSelect = @"SELECT A.ID
                                 , CONCAT(D.Name, ' (', D.Code, ')') Partner
                                 , CONCAT(E.Name, ' (', E.Code, ')') Custodian
                                 , A.Data DateFrom
                                 , IF(A.DataTo IS NULL, NULL, DATE_SUB(A.DataTo, INTERVAL 1 DAY)) DateTo
-                                , DateDiff(IF(A.DataTo IS NULL, Now(), A.DataTo), A.Data) + 1 DaysNum
+                                , IF(A.DataTo IS NULL, DateDiff(Now(), A.Data) + 1, DateDiff(A.DataTo, A.Data)) DaysNum
                                 , A.DateInsert
                                 , IF(A.DateDeleted IS NULL, '', A.DateDeleted) DateCanceled
                                 FROM {0}.tb_PartnersDataRequests A 
