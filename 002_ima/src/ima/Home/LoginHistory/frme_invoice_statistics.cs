@@ -87,7 +87,7 @@ namespace ima.Home.LoginHistory
 							JOIN cons_services cons_serv_einv (ON) = cons_serv_einv.pk
 							LEFT OUTER JOIN cons_locale cons_loc (ON) = cons_serv_einv.cons_locale_pk
 							LEFT OUTER JOIN violation (ON) = t_client_sent_to.pk and violation.violation_table = 'T_CLIENT_SENT_TO'
-							WHERE convert(sent_time, decimal(15)) >= {1} and convert(sent_time, decimal(15)) <= {2};
+							WHERE convert(date_format(sent_time, '%Y%m%d'), decimal(15)) >= {1} and convert(date_format(sent_time, '%Y%m%d'), decimal(15)) <= {2};
 
 						select SERIAL_NO as hidden_SERIAL_NO, PATH_PDF as hidden_PATH_PDF
 							FROM @tbl_public_client
@@ -98,7 +98,7 @@ namespace ima.Home.LoginHistory
 						from t_client_sent_to
 							JOIN @tbl_public_client (ON) = @tbl_public_client.pk
 							where t_client_sent_to.pk = :e_invoice_batch_pk
-							and convert(sent_time, decimal(15)) >= {1} and convert(sent_time, decimal(15)) <= {2}
+							and convert(date_format(sent_time, '%Y%m%d'), decimal(15)) >= {1} and convert(date_format(sent_time, '%Y%m%d'), decimal(15)) <= {2}
 							order by @table_person.pk asc;"
 					, GV.gv.IMA_MainDBName
 					, datTo.Value
