@@ -40,8 +40,11 @@ namespace ima.Home
             alert.lbl.Text = global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.StringDecoder.Decode(1300458));
             DialogResult result = alert.ShowDialog();
             alert.Dispose();
-            // The confirmation result is not checked; the copy proceeds whatever button was
-            // pressed.
+            // The copy proceeds only if the warning was not declined.
+            if (result == DialogResult.Cancel || result == DialogResult.No)
+            {
+                return;
+            }
             if (this.tbDB.Text.Trim() == "")
             {
                 DialogResult result2 = global::Utils.gf.pMessage(A.StringDecoder.Decode(1300622), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -67,13 +70,18 @@ namespace ima.Home
                     startInfo.UseShellExecute = false;
                     Process process = Process.Start(startInfo);
                     // The dump must finish before the file is read below; if the tool fails to
-                    // start, the error is only shown and execution continues, so reading the file
-                    // then throws and lands in the rollback path.
+                    // start or exits with an error, the error is shown and the copy stops here.
                     process.WaitForExit();
+                    if (process.ExitCode != 0)
+                    {
+                        DialogResult result3 = global::Utils.gf.pMessage(A.StringDecoder.Decode(1302355), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                        return;
+                    }
                 }
                 catch (Exception exception)
                 {
                     DialogResult result4 = MessageBox.Show(exception.Message.ToString());
+                    return;
                 }
                 // The bar's maximum is fixed at 1020 steps, not derived from the statement count;
                 // the handler stops at the maximum, so a longer script leaves the bar full and a
@@ -136,7 +144,14 @@ namespace ima.Home
                     global::Utils.Definitions.TBaseStruct struct6 = DatabaseUtils.DBUtils.Rollback();
                     // Dropping the new database undoes the partial copy; this call may itself
                     // throw if the database was never created.
-                    DatabaseUtils.DBUtils.RunOneSQLwException(A.StringDecoder.Decode(1302303) + text, true);
+                    try
+                    {
+                        DatabaseUtils.DBUtils.RunOneSQLwException(A.StringDecoder.Decode(1302303) + text, true);
+                    }
+                    catch (Exception exception3)
+                    {
+                        FileUtils.WriteInLogIMA(this.Name + A.StringDecoder.Decode(1302332) + exception3.Message);
+                    }
                     FileUtils.WriteInLogIMA(this.Name + A.StringDecoder.Decode(1302332) + exception2.Message);
                     DialogResult result6 = global::Utils.gf.pMessage(A.StringDecoder.Decode(1302355), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 }
