@@ -149,17 +149,15 @@ namespace ima.Home
             {
                 cmd.CommandText = "INSERT INTO  tbl_hp_support_ticket (    " +
                    "      date_insert,  createdBy,        date_update,  updatedBy " +
-                   "      ,rate,isERPSupport,partner_mail,partner_tel,contact_id,partner_id,tickettype_id) VALUES ( " +
-                   "    NOW(), @createdBy,NOW(), @updatedBy, @rate, @isERPSupport, @partner_mail, @partner_tel, @contact_id,@partner_id,@tickettype_id)";
+                   "      ,rate,isERPSupport,partner_mail,partner_tel,contact_id,partner_id,tickettype_id,notehead) VALUES ( " +
+                   "    NOW(), @createdBy,NOW(), @updatedBy, @rate, @isERPSupport, @partner_mail, @partner_tel, @contact_id,@partner_id,@tickettype_id,@notehead)";
                 TDataSetStruct employeeUser = DBUtils.GetDataSet("SELECT * FROM tb_employeeuser as t WHERE " +
                " t.history = 0");
                 TDataSetStruct employeePersonalUser = DBUtils.GetDataSet("SELECT * FROM tb_employeepersonaluser " +
                " where history = 0");
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@createdBy", GV.gv.UserData.ID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@updatedBy", GV.gv.UserData.ID));
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@updatedBy",GV.gv.UserData.ID));
 
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@isERPSupport", employeeUser.dataSet.Tables[0].Rows[0]["id_zamestnanci_user"]));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@tickettype_id", employeePersonalUser.dataSet.Tables[0].Rows[0]["id_user_type"]));
             }
             else
@@ -167,7 +165,7 @@ namespace ima.Home
                 cmd.CommandText = "UPDATE tbl_hp_support_ticket SET    " +
                     "    rate = @rate,     isERPSupport = @isERPSupport, " +
                     "  partner_mail = @partner_mail,   partner_tel = @partner_tel, " +
-                    "  contact_id = @contact_id ,  partner_id = @partner_id ,  tickettype_id=@tickettype_id" +
+                    "  contact_id = @contact_id ,  partner_id = @partner_id ,  notehead = @notehead" +
                     "  where id= " + recID;
             }
 
@@ -195,6 +193,9 @@ namespace ima.Home
                 {
                     recID = DBUtils.ReturnPK("tbl_hp_support_ticket", "id");
                 }
+                TBaseStruct bsCommit = DBUtils.Commit();
+                if (bsCommit.Result != 0)
+                    throw new Exception(bsCommit.LogMessage);
                 DialogResult = DialogResult.OK;
             }
             catch (Exception exp)
