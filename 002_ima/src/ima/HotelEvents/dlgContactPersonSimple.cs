@@ -147,6 +147,7 @@ namespace ima.HotelEvents
       MySqlParameter p1 = cmd.Parameters.Add(DBUtils.GetDBParamString("@cp_name", pTextBox1.Text));
       MySqlParameter p2 = cmd.Parameters.Add(DBUtils.GetDBParamString("@cp_surname", pTextBox3.Text));
       MySqlParameter p5 = cmd.Parameters.Add(DBUtils.GetDBParamString("@cpcom_mobil", pTextBox2.Text));
+      int origRecID = recID;
 
 
       try
@@ -175,6 +176,7 @@ namespace ima.HotelEvents
         // On failure the dialog stays open without DialogResult OK, so the user can retry or
         // cancel.
         TBaseStruct bs = DBUtils.Rollback();
+        recID = origRecID;
         FileUtils.WriteInLogIMA("WriteValues: " + ex.Message);
         return;
       }
