@@ -42,6 +42,7 @@ namespace ima.HotelEvents
 		{
 			// With recID at -1, an empty record is created. Otherwise the existing record is
 			// loaded into the fields. The method returns 0 on success and -1 on failure.
+			bool transactionOpen = false;
 			try
 			{
 				recID = id;
@@ -65,6 +66,7 @@ namespace ima.HotelEvents
 					// The employee insert and the contact link share one transaction, so both are
 					// committed together.
 					DBUtils.BeginTransaction();
+					transactionOpen = true;
 					cmd.Transaction = DBUtils.dbTransaction;
 					cmd.ExecuteNonQuery();
 						// ziskam ID na vlozeny record
@@ -82,6 +84,7 @@ namespace ima.HotelEvents
 
 					// commitnu transakci, nez si az tam vezmu hodnoty z komponent
 					DBUtils.Commit();
+					transactionOpen = false;
 
 					// From here on, closing the dialog without a successful OK deletes the
 					// reserved record in FormClosing.
@@ -110,6 +113,8 @@ namespace ima.HotelEvents
 			}
 			catch (Exception ex)
 			{
+				if (transactionOpen)
+					DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("blik - napln zaznamu, program error - " + ex.Message);
 				DialogResult dR = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation,"");
 				return -1;
