@@ -700,7 +700,11 @@ namespace ima.HotelEvents
                     {
                         TTransactionStruct ts = DBUtils.BeginTransaction();
 
-                        UpdateRecord(false);
+                        if (!UpdateRecord(false))
+                        {
+                            TBaseStruct tfr = DBUtils.Rollback();
+                            return;
+                        }
 
                         cmdUPD.Transaction = DBUtils.dbTransaction;
                         int resultUpd = cmdUPD.ExecuteNonQuery();
