@@ -223,7 +223,7 @@ namespace ima.HotelEvents
             if (gf.pMessage("Изтриване на елемент от списъка?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
                 // Deletes the row under the grid cursor, then reloads the grid.
-                DatabaseUtils.DBUtils.RunOneSQLwException("delete from hs_hour_items where id=" + this.pDBGridViewSpecial_Ima21.CurrentID, true);
+                DatabaseUtils.DBUtils.RunOneSQLwException("delete from rs_hour_reservation_items where id=" + this.pDBGridViewSpecial_Ima21.CurrentID, true);
                 LoadItemNo();
             }
         }
@@ -232,7 +232,7 @@ namespace ima.HotelEvents
         {
             // Only leaf nodes are items. Pressing the button on a group that has children does
             // nothing.
-            if (this.pTree1.SelectedNode.Nodes.Count > 0)
+            if (this.pTree1.SelectedNode == null || this.pTree1.SelectedNode.Nodes.Count > 0)
             {
                 return;
             }
