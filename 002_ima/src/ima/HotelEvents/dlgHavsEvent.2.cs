@@ -152,7 +152,10 @@ namespace ima.HotelEvents
                         if (gf.pMessage(pLanguageClass.lngMain.TranslateOneValue(591488) + Environment.NewLine + Environment.NewLine + ad1.NextNrStr,
                             MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question) == DialogResult.No)
+                        {
+                            if (UseTransaction) DBUtils.Rollback();
                             return false;
+                        }
 
                         // The series is read a second time after the user confirms. If the next
                         // number has moved in the meantime, another save has taken it, so this
@@ -161,6 +164,7 @@ namespace ima.HotelEvents
                         if (ad2.NextNr != ad1.NextNr)
                         {
                             gf.pMessage(561427, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            if (UseTransaction) DBUtils.Rollback();
                             return false;
                         }
 
@@ -308,6 +312,7 @@ namespace ima.HotelEvents
                                  ,Customer_Number_Asp2000_Ky = @Customer_Number_Asp2000_Ky
                                  ,Ref_customer     = @Ref_customer
                                  where HHE_ID      = " + recID;
+                com2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Customer_Number_Asp2000_Ky", Functions.ComboSelValue(cbxContract)));
                 // A value of -1 means no customer is selected, and the copied customer fields are
                 // then blanked. Every other value is looked up in the main database.
                 if (Functions.ComboSelValue(cbxContract) != -1)
