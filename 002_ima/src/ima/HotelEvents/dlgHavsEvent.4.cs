@@ -328,6 +328,10 @@ namespace ima.HotelEvents
                         Window_salesInvoice_Load(myNewKey);
                         DialogResult = DialogResult.OK;
                     }
+                    else
+                    {
+                        DBUtils.Rollback();
+                    }
                 }
                 else
                 {
