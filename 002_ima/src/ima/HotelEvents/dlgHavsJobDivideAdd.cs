@@ -134,13 +134,17 @@ namespace ima.HotelEvents
 
                     int ret = cmd.ExecuteNonQuery();
 
-                    // The new key is read inside the still-open transaction, before Commit, so
-                    // recID points at the row just inserted and a later OK on this dialog updates
-                    // it instead of inserting again.
+                    // The new key is read inside the still-open transaction, before Commit, and
+                    // stored in recID only once the commit succeeds, so a later OK on this dialog
+                    // updates the row just inserted instead of inserting again.
+                    int newID = recID;
                     if (recID == -1)
-                        recID = DBUtils.ReturnPK(TableName.wkAccount, "id");
+                        newID = DBUtils.ReturnPK(TableName.wkAccount, "id");
 
                     TBaseStruct s1 = DBUtils.Commit();
+                    if (s1.Result != 0)
+                        throw new Exception(s1.LogMessage);
+                    recID = newID;
 
                     // Clearing DelRecOnExit only after a successful commit tells the base dialog
                     // the saved record must be kept when the dialog closes.
