@@ -34,7 +34,7 @@ namespace ima.HotelEvents
 		/// </summary>
 		public void Setup()
 		{
-			TDataSetStruct dataSetStruct = DBUtils.GetDataSet("CALL get_hotel_currency ( " + currency_id);
+			TDataSetStruct dataSetStruct = DBUtils.GetDataSet("CALL get_hotel_currency ( " + currency_id + " )");
 			pLabel1.Text = dataSetStruct.dataSet.Tables[0].Rows[0]["currency_code"].ToString();
 			pTextBox1.Text = Functions.MakeDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["rate"]);
 		}
