@@ -31,5 +31,14 @@ namespace ima.Tests
             Assert.Equal(new[] { "1|Seehotel|5" }, Table("SELECT HotelLocationID, Name, FK_User_ID FROM table_hotellocation"));
             Assert.Equal(new[] { "1|True|2|Innstraße 1" }, Table("SELECT FK_HotelLocation_ID, FK_HotelMainAddress, FK_City_ID, Street_TEMP FROM table_bankaccounts_hotel"));
         }
+
+        [Fact]
+        public void TheMainAddressKeepsTheChosenCountry()
+        {
+            var dlg = new dlgHotelEventsLocation();
+            Assert.Equal(0, dlg.Setup(-1));
+            Assert.Equal(0, Ok(dlg, "tbName", "Seehotel", "cbCountry", 2, "cbCity", 1, "tbStreet_Name", "Innstraße 1"));
+            Assert.Equal(new[] { "2" }, Table("SELECT CountryCode FROM table_bankaccounts_hotel"));
+        }
     }
 }

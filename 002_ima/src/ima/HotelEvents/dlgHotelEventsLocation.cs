@@ -319,6 +319,7 @@ namespace ima.HotelEvents
                                   WebPage_TEMP = @p13,
                                   TaxNumber_TEMP = @p14,
                                   CONumber_TEMP = @p15,
+                                  CountryCode = @p16,
                                   FK_HotelMainAddress = 1";
         }
         else
@@ -340,6 +341,7 @@ namespace ima.HotelEvents
                                   WebPage_TEMP = @p13,
                                   TaxNumber_TEMP = @p14,
                                   CONumber_TEMP = @p15,
+                                  CountryCode = @p16,
                                   FK_HotelMainAddress = 1
                                   WHERE BankAccountsHotelID = " + MainAddressID.ToString();
         }
@@ -363,6 +365,7 @@ namespace ima.HotelEvents
         cmd.Parameters.Add(DBUtils.GetDBParamString("p13", tbWebPage.Text));
         cmd.Parameters.Add(DBUtils.GetDBParamString("p14", tbTaxNumber.Text));
         cmd.Parameters.Add(DBUtils.GetDBParamString("p15", tbCONumber.Text));
+        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("p16", Functions.ComboSelValue(cbCountry)));
 
         cmd.Transaction = DBUtils.dbTransaction;
         cmd.ExecuteNonQuery();
@@ -533,11 +536,11 @@ namespace ima.HotelEvents
 
     private void btnImportDocument_Click(object sender, EventArgs e)
     {
-      // Does nothing when no room is selected (-1).
-      if (grd_HotelLocation_SpaceList.CurrentID == -1)
+      // Does nothing when the venue has no ID (-1).
+      if (recID == -1)
         return;
       dlgUploadedDocs dlg = new dlgUploadedDocs();
-      dlg.Setup("table_hotellocation", grd_HotelLocation_SpaceList.CurrentID);
+      dlg.Setup("table_hotellocation", recID);
       dlg.ShowDialog();
       dlg.Dispose();
     }
