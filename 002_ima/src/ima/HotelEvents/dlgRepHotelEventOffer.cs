@@ -325,11 +325,17 @@ namespace ima.HotelEvents
                 if (ConstAddAdministration.BtnIsChecked)
                     command.Parameters.Add(DBUtils.GetDBParamBinary(ConstHotelEventOfferPrint.file, DBNull.Value));
                 else
-                    command.Parameters.Add(DBUtils.GetDBParamBinary(ConstHotelEventOfferPrint.file, SaveReportIntoDB()));
+                {
+                    byte[] pdfFile = SaveReportIntoDB();
+                    if (pdfFile == null)
+                        return;
+                    command.Parameters.Add(DBUtils.GetDBParamBinary(ConstHotelEventOfferPrint.file, pdfFile));
+                }
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(ConstHotelEventOfferPrint.insertUserID, GV.gv.UserData.ID));
                 MySqlParameter prm = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(ConstHotelEventOfferPrint.idhoteleventoffer, pHotEvID));
                 MySqlParameter prm4 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(ConstHotelEventOfferPrint.printnumber, FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0][ConstHotelEventOffer.printnumber], 0) + 1));
 
+                DBUtils.BeginTransaction();
                 command.Transaction = DBUtils.dbTransaction;
                 command.ExecuteNonQuery();
 
@@ -367,6 +373,7 @@ namespace ima.HotelEvents
                     {
                         FileUtils.WriteInLogIMA("Error in export to pdf: " + exception.Message);
                         Functions.ShowInsertError();
+                        DBUtils.Rollback();
                         return;
                     }
                 }
@@ -465,9 +472,12 @@ namespace ima.HotelEvents
                 System.Diagnostics.Process proc = new System.Diagnostics.Process();
                 proc.StartInfo.FileName = tempPathFile;
                 bool started = proc.Start();
-                proc.WaitForExit();
+                if (started)
+                {
+                    proc.WaitForExit();
 
-                File.Delete(tempPathFile);
+                    File.Delete(tempPathFile);
+                }
             }
 
             return true;
