@@ -494,7 +494,7 @@ namespace ima.HotelEvents
         private void tsbUnlock_Click(object sender, EventArgs e)
         {
             // Only deleted rows can be restored. For any other row this does nothing.
-            if (grdSpecial.MyCurrentRow.Cells["delDate"].Value.Equals(DBNull.Value)) return;
+            if (grdSpecial.MyCurrentRow == null || grdSpecial.MyCurrentRow.Cells["delDate"].Value.Equals(DBNull.Value)) return;
 
             // Clearing delDate and delUser reverses the soft delete done by tsbRemove_Click.
             DatabaseUtils.DBUtils.RunOneSQLwException("update atkOffice set delDate = null, delUser = null where recGuid = " + grdSpecial.CurrentID, true);
