@@ -82,12 +82,14 @@ namespace ima
         /// </summary>
         public static Boolean LockRecord(String TableName, int RecID) {
             TTransactionStruct TR;
+            MySqlTransaction Trans = null;
 
             if (RecID == -1)
                 return true;
 
             try {
                 TR = DatabaseUtils.DBUtils.BeginTransaction();
+                Trans = (MySqlTransaction)TR.Answer;
 
                 MySqlCommand CMD = DatabaseUtils.DBUtils.CommandInsert();
                 CMD.Transaction = (MySqlTransaction)DatabaseUtils.DBUtils.dbTransaction;
@@ -108,6 +110,7 @@ namespace ima
             }
             catch (Exception ex) {
                 FileUtils.WriteInLogIMA("Locking.LockRecord: " + ex.Message);
+                RollbackTransaction(Trans);
                 // Any failure, including a rejected insert, is logged and returned as false, so
                 // the caller knows the record was not locked.
                 return false;
@@ -120,12 +123,13 @@ namespace ima
         /// </summary>
         public static Boolean UnlockOwnRecord(String TableName, int RecID) {
             TBaseStruct RES;
+            MySqlTransaction Trans = null;
 
             if (RecID == -1)
                 return true;
 
             try {
-                DatabaseUtils.DBUtils.BeginTransaction();
+                Trans = (MySqlTransaction)DatabaseUtils.DBUtils.BeginTransaction().Answer;
 
                 System.Data.Common.DbCommand CMD = DatabaseUtils.DBUtils.CommandDelete();
                 CMD.Transaction = (MySqlTransaction)DatabaseUtils.DBUtils.dbTransaction;
@@ -141,6 +145,7 @@ namespace ima
             }
             catch (Exception ex) {
                 FileUtils.WriteInLogIMA("Locking.UnlockOwnRecord: " + ex.Message);
+                RollbackTransaction(Trans);
                 return false;
             }
         }
@@ -150,11 +155,14 @@ namespace ima
         /// IsRecordLocked calls it, after the user has confirmed the dialog.
         /// </summary>
         private static Boolean DeleteOwnLockToken(String TableName, int RecID) {
+            MySqlTransaction Trans = null;
+
             if (RecID == -1)
                 return true;
 
             try {
                 TTransactionStruct TR = DatabaseUtils.DBUtils.BeginTransaction();
+                Trans = (MySqlTransaction)TR.Answer;
 
                 System.Data.Common.DbCommand CMD = DatabaseUtils.DBUtils.CommandDelete();
                 CMD.Transaction = (MySqlTransaction)DatabaseUtils.DBUtils.dbTransaction;
@@ -169,8 +177,22 @@ namespace ima
             }
             catch (Exception ex) {
                 FileUtils.WriteInLogIMA("Locking.DeleteOwnLockToken: " + ex.Message);
+                RollbackTransaction(Trans);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Rolls back the transaction the caller began, through DBUtils so that the shared
+        /// transaction state is cleared too. Nothing is done when the begin itself failed.
+        /// </summary>
+        private static void RollbackTransaction(MySqlTransaction Trans) {
+            if (Trans == null)
+                return;
+
+            TBaseStruct RB = DatabaseUtils.DBUtils.Rollback();
+            if (RB.Result != 0)
+                FileUtils.WriteInLogIMA("Locking.RollbackTransaction: " + RB.LogMessage);
         }
 
         /// <summary>
