@@ -51,5 +51,13 @@ namespace ima.Tests
             Sql("INSERT INTO conContracts VALUES (8, 20, 1, 1, 1, NULL, 'Other', 'Kunde AG', NULL)");
             Assert.Contains("Text textOriHeadCustomer = Kunde AG\r\n", Preview(8));
         }
+
+        [Fact]
+        public void AContractWithoutAResponsibleIsShownWithoutItsHeader()
+        {
+            Sql("INSERT INTO regCompanies VALUES (1, 'Our Ltd')");
+            Sql("INSERT INTO conContracts VALUES (8, 20, NULL, NULL, NULL, NULL, 'Other', 'Kunde AG', NULL)");
+            Assert.Contains("Data Hlavicka (0 rows)", Preview(8));
+        }
     }
 }

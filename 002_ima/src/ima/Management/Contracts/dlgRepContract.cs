@@ -91,12 +91,14 @@ namespace ima.Management.Contracts
                 dr["name"] = Contact.FormatAddressWithSpaces(Contact.GetAddress(Convert.ToInt32(dr["regPersonsID"])), false, false);
             }
 
-            // Rows[0] is written before the Rows.Count check on line 91, so a recID with no
-            // matching contract throws here rather than reaching that check. The header query also
+            // Rows[0] is written only when the header query returned a row. The header query
             // needs regCompaniesId = 1 and a user matching responsibleID, or it returns no row.
-            HlavDS.dataSet.Tables[0].Rows[0]["ourPersons"] = Functions.GetAllNamesString(OurPersonsDS.dataSet.Tables[0], "name");
-            HlavDS.dataSet.Tables[0].Rows[0]["intResponsible"] = Functions.GetAllNamesString(IntRespDS.dataSet.Tables[0], "wname");
-            HlavDS.dataSet.Tables[0].Rows[0]["createdBy"] = Functions.GetAllNamesString(CreatedDS.dataSet.Tables[0], "wname");
+            if (HlavDS.dataSet.Tables[0].Rows.Count > 0)
+            {
+                HlavDS.dataSet.Tables[0].Rows[0]["ourPersons"] = Functions.GetAllNamesString(OurPersonsDS.dataSet.Tables[0], "name");
+                HlavDS.dataSet.Tables[0].Rows[0]["intResponsible"] = Functions.GetAllNamesString(IntRespDS.dataSet.Tables[0], "wname");
+                HlavDS.dataSet.Tables[0].Rows[0]["createdBy"] = Functions.GetAllNamesString(CreatedDS.dataSet.Tables[0], "wname");
+            }
 
             // ReportFileName takes the contract name with invalid path characters removed.
             if (HlavDS.dataSet.Tables[0].Rows.Count > 0)
@@ -129,11 +131,11 @@ namespace ima.Management.Contracts
 
             // alternativna hlavicka
             SQL =  "select uh.headerReportName from invUserDocHeader uh \n" +
-	            "left join conContracts cc on case cc.customerID " +
+	            "left join conContracts cc on case " +
 		        "when uh.companiesEnabled = 1 then cc.customerId = uh.companyID " +
 		        "else null " +
 	            "end \n" +
-	            "left join regInsPlaces ip on case ip.regInsPlacesId " +
+	            "left join regInsPlaces ip on case " +
 		        "when uh.deliveriesPlacesEnabled = 1 then ip.regInsPlacesId = uh.deliveriesPlacesID " +
 		        "else null " +
 		        "end \n" +
