@@ -94,6 +94,11 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             break;
         }
         TBaseStruct LBaseStruct = DBUtils.Commit();
+        if (LBaseStruct.Result != 0)
+        {
+          DialogResult LDlgResult = gf.pMessage(StringConsts.INFORMATION_CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, LBaseStruct.LogMessage);
+          return;
+        }
         // OK is set only after a successful commit, so the dialog stays open if inserting fails.
         DialogResult = DialogResult.OK;
       }
