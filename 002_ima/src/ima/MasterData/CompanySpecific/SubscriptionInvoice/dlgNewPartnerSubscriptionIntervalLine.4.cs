@@ -77,7 +77,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 // The EU VAT key is read on every recalculation, so switching the VAT key takes
                 // effect the next time a box is left or entered.
                 bool hEuVatKey = Functions.GetOneColFromCombo(cbxVatKeys, CurrentCompany.MetaTables.VATKeys.Def_VATcode.Field ,CurrentCompany.MetaTables.VATKeys.EuVatKey.Field) == "20";
-                Defs.LocalDef.InvoiceAmounts hIA = Repository.Invoice.Calculate.CalcInvoiceLineValues(Defs.LocalDef.InvoiceLineModifiedData.amount_net,
+                Defs.LocalDef.InvoiceAmounts hIA = Repository.Invoice.Calculate.CalcInvoiceLineValues(Defs.LocalDef.InvoiceLineModifiedData.unitcost_gross,
                                                                                                         c77f117344dfa4b14ac53796b9fb323a5.Text,
                                                                                                         txtPriceNetEur.Text,
                                                                                                         txtPriceGrossEur.Text,
