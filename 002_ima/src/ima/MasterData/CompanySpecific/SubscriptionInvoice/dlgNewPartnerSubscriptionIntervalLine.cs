@@ -291,7 +291,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
 
             Functions.SetComboValue(cbxWorkNumber, dr["workNumber"]);
             Functions.SetComboValue(cbxSpendPlace, dr["spendingPlaceID"]);
-            txbComment.Text = Functions.MakeDouble(dr["additionalText"]);
+            txbComment.Text = dr["additionalText"].ToString();
 
             // Keeps the unrounded stored amounts as decimals. Any totals built from these stay
             // exact even when the text boxes show rounded values.
@@ -321,8 +321,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             // has no finished job for this contract unless it has recurrent settings.
             _dsCurrency = DBUtils.GetDataSet( string.Format(
             @"SELECT PricelistLineID
-                , IF(dptcs.formnr IS NULL, description, dptcs.description) Description
-                , IF(LSIN.CustomerPriceID IS NULL, 0, 1) Subsription
+                , IF(dptcs.formnr IS NULL, a.Description, dptcs.description) Description
+                , IF(LSIN.priceListLineID IS NULL, 0, 1) Subsription
                 , VariableLines 
             FROM
             (
@@ -367,7 +367,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 listspecialinterval l 
                 JOIN customerprices2 p ON l.CustomerPriceID = p.id WHERE p.CustomerID = " + _ContractID + 
                 @"
-                LIMIT 1
+                GROUP BY l.priceListLineID
                 ) LSIN ON LSIN.priceListLineID = a.PricelistLineID
             WHERE fj.finishedJobID IS NULL OR dptcs.formnr IS NOT NULL", GV.gv.UserData.LanguageID));
 
