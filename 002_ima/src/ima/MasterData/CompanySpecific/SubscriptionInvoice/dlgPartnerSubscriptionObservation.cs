@@ -72,6 +72,10 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 cmd.ExecuteNonQuery();
 
                 TBaseStruct CommitInfo = DBUtils.Commit();
+                if (CommitInfo.Result != 0)
+                {
+                    throw new InvalidOperationException(CommitInfo.LogMessage);
+                }
                 // This is reached only after a successful commit. On any exception the dialog
                 // stays open.
                 this.DialogResult = DialogResult.OK;
