@@ -52,14 +52,14 @@ namespace ima.MasterData.CompanySpecific
                 ra.ManualAddress = r["MANUAL_ADDR"].ToString();
                 ra.Addr_GeoNo = r["ADDR_GEO_NO"].ToString();
 
-                // This replaces the SQL-computed PARTNER_NAME with the formatted address, so the
-                // combo shows address text under the PARTNER_NAME column.
-                r["PARTNER_NAME"] = Contact.FormatAddressWithSpaces(ra, false, false);
+                // This appends the formatted address to the SQL-computed PARTNER_NAME, so the
+                // combo shows name and address text under the PARTNER_NAME column.
+                r["PARTNER_NAME"] = r["PARTNER_NAME"].ToString() + " - " + Contact.FormatAddressWithSpaces(ra, false, false);
             }
 
             // Combo rows display PARTNER_NAME and carry ID as their value, which btnOK_Click reads
             // back.
-            Functions.FillMultiColumnCombo(cbxPartner, "PARTNER_NAME", "ID", ds.dataSet, false, false);
+            Functions.FillMultiColumnCombo(cbxPartner, "ID", "PARTNER_NAME", ds.dataSet, false, false);
         }
 
         /// <summary>
