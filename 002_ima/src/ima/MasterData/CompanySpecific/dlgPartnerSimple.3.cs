@@ -51,7 +51,7 @@ namespace ima.MasterData.CompanySpecific
 		private string oldPartnerName = "";
 		private bool chkIS_NAVIGATOR = false;
 
-		// The partner's terms are its e-mail address (SaveData checks them as one).
+		// The partner's terms are read from cbEmail (SaveData requires them for an active partner).
 		private string cUSTOMERTERMS { get { return cbEmail.Text; } }
 
 		/// <summary>
@@ -107,10 +107,10 @@ namespace ima.MasterData.CompanySpecific
 			}
 
 			//Validace emailové adresy
-			if(!Utils.EmailUtils.CheckEmailValid(cUSTOMERTERMS))
+			if(tbEMAIL.Text != "" && !Utils.EmailUtils.CheckEmailValid(tbEMAIL.Text))
 			{
 				gf.pMessage(GF.PrvniKod("f10c|beyq&Lgn|g}Ôexp|g'fs`mf|'q~sfstzesyy§Puyrz{vÎDkerdx{|ê]esoswdx_'pmgr°Mt^nr'zfobexp|g'fs`mf|ht.§^cc4üX'dv~peq}wgs|'vs'rspambes¡Felt¢"));
-				dlbtnCUSTOMERTERMS_Click(null, null);
+				tbEMAIL.Focus();
 				return false;
 			}
 
