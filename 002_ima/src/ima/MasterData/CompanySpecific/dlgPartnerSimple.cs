@@ -318,6 +318,7 @@ namespace ima.MasterData.CompanySpecific
                 // Region, district and city are set only when a value is stored. The int casts
                 // need an integer column type, or they throw.
                 if (dr["region"] != DBNull.Value) cmbx_Region.SelectedValue = (int)dr["region"];
+                cbxCountry_SelectedIndexChanged(cmbx_Country, EventArgs.Empty);
                 if (dr["district"] != DBNull.Value) cmbx_District.SelectedValue = (int)dr["district"];
                 if (dr["zip"] != DBNull.Value) cmbx_City.SelectedValue = (int)dr["zip"];
                 txt_address.Text = dr["addr_address"].ToString();
@@ -370,7 +371,7 @@ namespace ima.MasterData.CompanySpecific
                 // from the database.
                 int country_id = ((cmbx_Region.SelectedValue == null || cmbx_Region.SelectedValue == DBNull.Value) ? -1 : Convert.ToInt32(cmbx_Region.SelectedValue));
                 // The union adds a blank first entry with id 0, so the district can be left empty.
-                Functions.FillCombo(cmbx_District, "District", "id", "SELECT 0 mc_code, '' as mc_name, 0 as id Union SELECT lm_district.district_code as mc_code, lm_district.name as mc_name, lm_district.id as id FROM lm_zip, lm_district WHERE lm_zip.district_id = lm_district.id and lm_zip.id=" + country_id.ToString() + " ORDER BY mc_name ASC", false, true);
+                Functions.FillCombo(cmbx_District, "District", "id", "SELECT 0 mc_code, '' as mc_name, 0 as id Union SELECT lm_district.district_code as mc_code, lm_district.name as mc_name, lm_district.id as id FROM lm_zip, lm_district WHERE lm_zip.district_id = lm_district.id and lm_zip.region_id=" + country_id.ToString() + " ORDER BY mc_name ASC", false, true);
                 Functions.FillCombo(cmbx_City, "name", "id", "Select lm_zip.id, lm_zip.zip_code, lm_zip.name, lm_zip.region_id, lm_zip.district_id, lm_region.code, betukod, lm_region.name as nzs, lm_district.name as kend from lm_zip, lm_region, lm_district where lm_district.id = lm_zip.district_id and lm_region.id = lm_zip.region_id and lm_region.id=" + country_id.ToString() + " order by name", false, true);
             }
         }
