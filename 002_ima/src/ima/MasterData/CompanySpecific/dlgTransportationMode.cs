@@ -104,6 +104,7 @@ namespace ima.MasterData.CompanySpecific
             }
 
             MySqlParameter param = cmd.Parameters.Add(DBUtils.GetDBParamString("@Name", txtName.Text));
+            int origID = recID;
             try
             {
                 TTransactionStruct ts = DBUtils.BeginTransaction();
@@ -120,11 +121,13 @@ namespace ima.MasterData.CompanySpecific
             catch (Exception ex)
             {
                 DBUtils.Rollback();
+                recID = origID;
                 FileUtils.WriteInLogIMA("ERROR: dlgTransportationMode - btnOK_Click()\n" + ex.Message);
+                gf.pMessage("The record could not be saved.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                return;
             }
 
-            // Set after the catch as well, so the dialog closes with OK even when the save was
-            // rolled back.
+            // Reached only when the save was committed, so the dialog closes with OK.
             DialogResult = DialogResult.OK;
 
         }
