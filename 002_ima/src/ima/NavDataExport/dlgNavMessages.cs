@@ -516,7 +516,7 @@ namespace ima.NavDataExport
         {
             string SQLCommand =
                 "SELECT " +
-                "TSD.TSD_MSGTEXT, TSD.TSD_ERRORCODE_H, ERR.TBE_ID, ERR.TBE_NOME " +
+                "T.TSD_OUTNUM, TSD.TSD_MSGTEXT, TSD.TSD_ERRORCODE_H, ERR.TBE_ID, ERR.TBE_NOME " +
                 "FROM NAV2_TESTATA_CHIUSURE_DOGANALE T " +
                 "INNER JOIN NAV2_TESTATA2_CHIUSURE_DOGANALE TSD ON T.TSD_KEY = TSD.TSD_KEY " +
                 "LEFT JOIN NAV2_TESTATA_ERROR ERR ON TSD.TSD_ERRORCODE_H = ERR.TBE_CODICE " +
@@ -567,6 +567,8 @@ namespace ima.NavDataExport
 
             // The filter uses the first TBE_ID returned from the grid selection, together with
             // fPID, so the details match both the chosen error entry and this record.
+            List<string> tbeIds = Functions.GetFieldsToExport(grdList, "TBE_ID", true, "");
+            string tbeId = tbeIds.Count > 0 ? tbeIds[0] : "";
             String SQLQuery = "Select " +
                     "TSD_OUTNUM, TSD_NUMPROT, TSD_MSGTEXT, TSD_ERRORCODE_H, ERR.TBE_NOME, " +
                     "TSD_ERRORCODE1, TSD_ERRORCODE2, " +
@@ -575,7 +577,7 @@ namespace ima.NavDataExport
                     "FROM NAV2_TESTATA_CHIUSURE_DOGANALE T " +
                     "INNER JOIN NAV2_TESTATA2_CHIUSURE_DOGANALE TSD ON T.TSD_KEY = TSD.TSD_KEY " +
                     "LEFT JOIN NAV2_TESTATA_ERROR ERR ON TSD.TSD_ERRORCODE_H = ERR.TBE_CODICE " +
-                    "WHERE ERR.TBE_ID = " + Functions.GetFieldsToExport(grdList, "TBE_ID", true, "")[0] +
+                    "WHERE " + (tbeId == "" ? "ERR.TBE_ID IS NULL" : "ERR.TBE_ID = " + tbeId) +
                     " AND T.TSD_OUTNUM = " + fPID;
 
             // No else branch here: when the query fails, the detail grid is left unchanged and
