@@ -53,5 +53,17 @@ namespace ima.Tests
             Assert.Equal("K24 - 001", sns.NextNrStr);
             Assert.Equal("K24 - 002", NoSeriesNew.IncrementSNS(sns).NextNrStr);
         }
+
+        [Fact]
+        public void ASeriesWithoutYearsIsNumberedFromTheOneRowItGetsOnce()
+        {
+            Sql("INSERT INTO noseries (DNS_NUMTYPE, DNS_ISMANUAL, DNS_POSTFIX, DNS_PREFIX, DNS_SHOWY2, DNS_DIVIDER, DNS_NRDIGITS, DNS_NEXTNR, DNS_CSH_ID) VALUES "
+                + "(0, 0, 'T', 0, 0, '', 4, 0, NULL)");
+            var ns = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.titles, -2, true, -2);
+            Assert.Equal("T0001", ns.NextNrStr);
+            Assert.Equal(3, ns.NSY_ID);
+            Assert.Equal(3, NoSeriesNew.GetNextNr(NoSeriesNew.DocType.titles, -2, true, -2).NSY_ID);
+            Assert.Equal(new[] { "4|0|0" }, Table("SELECT DNS_ID, NSY_YEAR, NSY_NEXTNRINT FROM noseriesyear WHERE DNS_ID = 4"));
+        }
     }
 }

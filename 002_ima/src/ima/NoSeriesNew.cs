@@ -176,7 +176,7 @@ namespace ima
             if (CashID != -2) extCond = " and DNS_CSH_ID=" + CashID;
             Utils.Definitions.TDataSetStruct DataSetStruct = DatabaseUtils.DBUtils.GetDataSet(string.Format(@"
 SELECT * FROM noseries LEFT JOIN noseriesyear as NSY1 ON noseries.DNS_ID=NSY1.DNS_ID 
-and NSY_YEAR={1} WHERE DNS_NUMTYPE={0} {2} ", System.Convert.ToInt32(docType), Year, extCond));
+and NSY_YEAR={1} WHERE DNS_NUMTYPE={0} {2} ", System.Convert.ToInt32(docType), (Year == -2 ? 0 : Year), extCond));
             return DataSetStruct;
         }
 
