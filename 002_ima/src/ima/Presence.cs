@@ -120,13 +120,17 @@ namespace ima
         {
             try
             {
+                if (StartTransaction)
+                {
+                    TTransactionStruct t = DBUtils.BeginTransaction();
+                }
                 // The existing rows in the interval are deleted only after the user agrees, and
                 // answering No returns false with no change made.
                 if (EmployeeHasDaysAlready(emplID, dBegin, dEnd))
                 {
                     if (gf.pMessage("Има почасово присъствие между посочените дати. Трябва да се изтрие. Желаете ли да продължите?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
                         return false;
-                    DBUtils.RunOneSQLwException(String.Format("DELETE FROM `presence` WHERE `id_employee` = {0} AND date >= {1} AND date <= {2}", emplID, dBegin, dEnd), StartTransaction);
+                    DBUtils.RunOneSQLwException(String.Format("DELETE FROM `presence` WHERE `id_employee` = {0} AND date >= {1} AND date <= {2}", emplID, dBegin, dEnd), false);
                 }
                 TDataSetStruct batch = DBUtils.GetDataSet(String.Format(
                     "SELECT `day`,`month` " +
@@ -141,10 +145,6 @@ namespace ima
                     FileUtils.WriteInLogIMA("Error occured during getting data from database in AddWorkingDaysIfHaveNot. Log message: " + batch.BasePackage.LogMessage);
                 }
                 DateTime dtB = gf.IntToDate(dBegin);
-                if (StartTransaction)
-                {
-                    TTransactionStruct t = DBUtils.BeginTransaction();
-                }
                 // dEnd is inclusive; each remaining day gets one row stamped with the current
                 // user's ID.
                 while (dtB <= gf.IntToDate(dEnd))
@@ -169,7 +169,7 @@ namespace ima
                     com.CommandText = "INSERT INTO `presence`(" +
                         " `id_employee`, " +
                         " `date`, " +
-                        " `-id_person`, " +
+                        " `user_id`, " +
                         " `id_type`" +
                         ") VALUES (" +
                         " @employeeID, " +
@@ -229,9 +229,9 @@ namespace ima
                 PayrollSettings.Instance.PaymentDay = 12;
             }
             // The configured payment day in the month after the reference date; a day that does
-            // not exist in that month, such as 31 in a 30-day month, makes the DateTime
-            // constructor throw.
-            res = new DateTime(res.Year, res.Month, PayrollSettings.Instance.PaymentDay).AddMonths(1);
+            // not exist in that month, such as 31 in a 30-day month, becomes that month's last day.
+            DateTime next = new DateTime(res.Year, res.Month, 1).AddMonths(1);
+            res = new DateTime(next.Year, next.Month, Math.Min(PayrollSettings.Instance.PaymentDay, DateTime.DaysInMonth(next.Year, next.Month)));
             // Moves a date that falls on a Saturday, Sunday or feast day forward a day at a time;
             // for example, if the payment day lands on a Saturday followed by a Monday holiday,
             // the result is the Tuesday.
@@ -258,9 +258,9 @@ namespace ima
 
             string sYear = "";
             if (year != -1)
-                sYear = " AND feast_days.`year`=" + year;
+                sYear = year.ToString();
             else
-                sYear = " AND feast_days.`year`=" + GV.gv.ServerDate.date.Year;
+                sYear = GV.gv.ServerDate.date.Year.ToString();
             
 
             TDataSetStruct batch = DBUtils.GetDataSet(String.Format(
