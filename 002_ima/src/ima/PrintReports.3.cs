@@ -103,7 +103,7 @@ namespace ima
                     }
                 }
 
-                tsql = string.Format("SELECT RecycleFee.ID, RecycleFee.Percent, RecycleFee.Amount, RecycleFee.SuccessColor, RecycleFee.ErrorColor, RecycleFee.Info, RecycleFee.LanguageID FROM RecycleFee WHERE RecycleFee.LanguageID = {0} ORDER BY RecycleFee.ID DESC LIMIT 1", InvoiceID.ToString());
+                tsql = string.Format("SELECT RecycleFee.ID, RecycleFee.Percent, RecycleFee.Amount, RecycleFee.SuccessColor, RecycleFee.ErrorColor, RecycleFee.Info, RecycleFee.LanguageID FROM RecycleFee WHERE RecycleFee.LanguageID = {0} ORDER BY RecycleFee.ID DESC LIMIT 1", GV.gv.UserData.LanguageID);
                 TDataSetStruct RecycleFee = DBUtils.GetDataSet(tsql);
 
                 if (RecycleFee.BasePackage.Result != 0)
