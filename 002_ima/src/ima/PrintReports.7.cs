@@ -70,11 +70,11 @@ namespace ima
 
                 _loc = "";
                 if (SettingsFromDB.Sett_DisplayItemLocationCodeOnDeliveryLetter)
-                    _loc = @" | '" + cUtils.cMyLocCode + @"' ";
+                    _loc = @", '" + cUtils.cMyLocCode + @"' ";
 
                 // {1}, {2} and {4} are optional extra columns and stay empty unless their option
                 // is on. {3} is the delivery ID.
-                string query = "SELECT a.*, GetItemName(LanguageCode, 0) at_Name {1} {2} {4} " +
+                string query = "SELECT a.*, CONCAT(GetItemName(LanguageCode, 0) {4}) at_Name {1} {2} " +
                             "FROM V_DeliveryItemLines a WHERE At_ID = {3}";
                 strSQL = string.Format(query, GV.gv.UserData.LanguageID, _disp, _tppName, ID.ToString(), _loc);
                 dsStruct_ = DatabaseUtils.DBUtils.GetDataSet(strSQL);
@@ -256,12 +256,12 @@ namespace ima
                 }
 
                 _disp = "";
-                // The location code is appended to the item name with the SQL "|" operator,
-                // followed by a space, only when the setting is on.
-                if (SettingsFromDB.Sett_DisplayItemLocationCodeOnDeliveryLetter) _disp = @" | '" + cUtils.cMyLocCode + @"' "; //Termékhelykód megjelenítése + szünet
+                // The location code is appended to the item name through CONCAT, only when the
+                // setting is on.
+                if (SettingsFromDB.Sett_DisplayItemLocationCodeOnDeliveryLetter) _disp = @", '" + cUtils.cMyLocCode + @"' "; //Termékhelykód megjelenítése + szünet
 
                 // {2} holds the optional location column and {1} is the delivery ID.
-                strSQL = string.Format(@"SELECT a.*, GetItemName(LanguageCode, 0) at_Name {2} " +
+                strSQL = string.Format(@"SELECT a.*, CONCAT(GetItemName(LanguageCode, 0) {2}) at_Name " +
                             "FROM V_DeliveryItemLines a WHERE At_ID = {1}", GV.gv.UserData.LanguageID, ID.ToString(), _disp);
 
                 dsStruct_ = DatabaseUtils.DBUtils.GetDataSet(strSQL);
