@@ -594,8 +594,8 @@ namespace ima
         #region DownloadFileFromURL
         /// <summary>
         /// Uses dlgProgressBarTask, which BackupOneClientDB must create first. It spins on DoEvents
-        /// until the completion handler sets FlagFileUpload, so it returns true as soon as the
-        /// download finishes, even if the download itself failed.
+        /// until the completion handler sets FlagFileUpload, and returns false if the download
+        /// itself failed.
         /// </summary>
         private bool DownloadFileFromUrl(string savePath, string outputFile, string path)
         {
@@ -609,6 +609,7 @@ namespace ima
                 string url = DirectoryUrl + outputFile;
 
                 Uri URL = new Uri(url);
+                DownloadFailed = false;
                 wc.DownloadFileAsync(URL, savePath);
                 dlgProgressBarTask.Show();
                 // The flag is reset after DownloadFileAsync starts. A completion that fired before
@@ -618,6 +619,7 @@ namespace ima
                 {
                     Application.DoEvents();
                 }
+                if (DownloadFailed) return false;
             }
             catch (Exception Ex)
             {
@@ -631,6 +633,7 @@ namespace ima
         {
             // Set even when e.Error is not null, which ends the wait loop in DownloadFileFromUrl
             // in every case.
+            DownloadFailed = e.Cancelled || e.Error != null;
             FlagFileUpload = true;
             gf.pMessage("Dokončeno", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -781,13 +784,16 @@ namespace ima
                             string FileNameOnServer = Functions.AddTrailingBackSlash(SettingsFromDB.SettMain_ServerVirtualFolder) +
                                 Path.GetFileName(Path.ChangeExtension(TaskReturnUtils.UserMessage, ".zip"));
                             RemBaseStruct ret = remoteObject.MoveFile(TaskReturnUtils.UserMessage, FileNameOnServer);
+                            if (ret.Result != 0) throw new System.NullReferenceException(ret.LogMessage);
                             bool retOk = DownloadFileFromUrl(saveFileDlg.FileName, Path.GetFileName(FileNameOnServer), pLanguageClass.lngMain.TranslateOneValue("Stahování ZIP souboru"));
+                            if (!retOk) throw new System.NullReferenceException("Vytvoření zálohy nebylo úspěšné.");
                             DeleteFileOnServer(FileNameOnServer);
                         }
                         else
                         {
                             bool retOk = DownloadFile(saveFileDlg.FileName, TaskReturnUtils.UserMessage,
                                 pLanguageClass.lngMain.TranslateOneValue("Stahování ZIP souboru"));
+                            if (!retOk) throw new System.NullReferenceException("Vytvoření zálohy nebylo úspěšné.");
                             DeleteFileOnServer(TaskReturnUtils.UserMessage);
                             gf.pMessage("Dokončeno", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
@@ -954,5 +960,6 @@ namespace ima
 
 
         private static bool FlagFileUpload = false;
+        private static bool DownloadFailed = false;
     }
 }
