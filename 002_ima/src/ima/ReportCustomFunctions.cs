@@ -490,9 +490,9 @@ namespace ima
             {
                 double d_value = System.Convert.ToDouble(Value);
 
-                // Despite its name, this prints no decimals: "{0:n0}" rounds, so 10.6 with "EUR"
-                // gives "11 EUR".
-                return string.Format("{0:n0} {1}", Convert.ToDecimal(d_value), CurrencyName);
+                // Prints with the configured decimal places, so 10.6 with "EUR" and two decimal
+                // places gives "10.60 EUR".
+                return string.Format("{0:n" + pCommon.cv.DecimalPlaces.ToString() + "} {1}", Convert.ToDecimal(d_value), CurrencyName);
             }
             catch
             {
