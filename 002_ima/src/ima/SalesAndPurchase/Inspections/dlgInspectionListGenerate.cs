@@ -247,7 +247,7 @@ namespace ima.SalesAndPurchase.Inspections
             ds2 = DBUtils.GetDataSet(string.Format(@"SELECT A.*, C.[Course]
                 FROM [ContactAdress] AS C
                 INNER JOIN [ADRESA] AS A ON Address_ID =  A.[idADRESA] 
-                WHERE C.[Deleted] = 0 AND A.[Deleted] = 0 AND({0})", sql));
+                WHERE C.[Deleted] = 0 AND A.[Deleted] = 0 AND C.[Contact_ID] IN (SELECT X.Contact_ID FROM ({0}) AS X)", sql));
             if (0 != ds2.BasePackage.Result)
             {
                 DialogResult result = gf.pMessage(@"Chyba",
@@ -285,8 +285,14 @@ namespace ima.SalesAndPurchase.Inspections
                 // row below.
                 list_id = DBUtils.ReturnPK("InspectionList", "ID");
 
+                HashSet<string> savedContacts = new HashSet<string>();
                 foreach (DataRow row in ds.dataSet.Tables[0].Rows)
                 {
+                    if (!savedContacts.Add(row["Contact_ID"].ToString()))
+                    {
+                        pb.progBar.Value++;
+                        continue;
+                    }
                     Contact.ReturnedAddress address = new Contact.ReturnedAddress();
 
                     address.City = row["City"].ToString();
@@ -308,7 +314,7 @@ namespace ima.SalesAndPurchase.Inspections
                         VALUES (@par1, @par2, NULL, NULL, @par3, 1, NULL, NOW(), NULL, NULL)";
                     command.Parameters.Clear();
                     command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@par1", list_id));
-                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@par2", row["idContact"]));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@par2", row["Contact_ID"]));
                     command.Parameters.Add(DBUtils.GetDBParamString("@par3", Contact.FormatAddressWithSpaces(address, true, false)));
                     command.Transaction = DBUtils.dbTransaction;
                     command.ExecuteNonQuery();
@@ -317,7 +323,7 @@ namespace ima.SalesAndPurchase.Inspections
 
                     // Filters the already loaded address set in memory by contact id, without
                     // another database call.
-                    DataRow[] ccaRows = ds2.dataSet.Tables[0].Select(@"Contact_ID = " + row["idContact"].ToString());
+                    DataRow[] ccaRows = ds2.dataSet.Tables[0].Select(@"Contact_ID = " + row["Contact_ID"].ToString());
                     command.CommandText = @"INSERT INTO [InspectionListAddress] ([InspectionListRow_ID], [Address_ID], [Contact_ID], 
                                             [COnactAddress_ID], [Course]) 
                                             VALUES (@par1, @par2, @par3, @par4, @par5)";
