@@ -39,7 +39,7 @@ namespace ima.SalesAndPurchase.Inspections
                     return -1;
 
                 //Взима информация за ресурсите от табла inspection_lines
-                global::Utils.Definitions.TDataSetStruct f = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT distinct Measures.Id as MeasId, Resources.Id as Id, Resources.Name as ResourceName, Measures.Name as Description, Measures.Symbol as u, orders.LabelsOrder.Id as LabelId, ili.Pieces, pComponents.pBin2_GetStr(CorrectionPieces, iif(CorrectionPieces > 50, 38, 35), '') as CorrectionPieces FROM Resources left join Measures on Resources.Measure_Id = Measures.Id LEFT JOIN Invoice_Lines_Inspections ili ON " +
+                global::Utils.Definitions.TDataSetStruct f = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT distinct Measures.Id as MeasId, ili.Id as Id, Resources.Id as Re, Resources.Name as Resource, Resources.Name as ResourceName, Resources.FinKg as Quantity, Measures.Name as Description, Measures.Symbol as u, Measures.Symbol as MeasUnit, orders.LabelsOrder.Id as LabelId, ili.Pieces, pComponents.pBin2_GetStr(CorrectionPieces, iif(CorrectionPieces > 50, 38, 35), '') as CorrectionPieces FROM Resources left join Measures on Resources.Measure_Id = Measures.Id LEFT JOIN Invoice_Lines_Inspections ili ON " +
                     "Resources.Id = ili.Resource_Id LEFT JOIN orders.LabelsOrder ON ili.ord_id = orders.LabelsOrder.Id WHERE LInspection_Id IN ({0}) ", idList));
                 
                 // A failed query makes Setup return -1, and the grid keeps whatever rows it had
@@ -239,19 +239,17 @@ namespace ima.SalesAndPurchase.Inspections
                 {
                     // The chosen date is passed to the stored function together with the resource
                     // id, and RePak is then set from FinKg for the same id.
-                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("select fReceivedFromNotPakFrozenResource2({0}, '{1}')", FinFunc.GetObjValInt(dgvr.Cells["MeasUnit"].Value, -1), dtpBegin.Value), false);
-                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("Update Resources set RePak = FinKg Where Id = {0}", FinFunc.GetObjValInt(dgvr.Cells["MeasUnit"].Value, -1)), false);
+                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("select fReceivedFromNotPakFrozenResource2({0}, '{1}')", FinFunc.GetObjValInt(dgvr.Cells["Re"].Value, -1), dtpBegin.Value), false);
+                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("Update Resources set RePak = FinKg Where Id = {0}", FinFunc.GetObjValInt(dgvr.Cells["Re"].Value, -1)), false);
                 }
                 else
                 {
-                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("select fReceivedFromNotPakLive2({0})", FinFunc.GetObjValInt(dgvr.Cells["MeasUnit"].Value, -1)), false);
+                    DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("select fReceivedFromNotPakLive2({0})", FinFunc.GetObjValInt(dgvr.Cells["Re"].Value, -1)), false);
                 }
 
                 // The linked label order's inspection_id is cleared, so the order no longer points
                 // to an inspection. If LabelId is not a number, the id used is -1.
                 DatabaseUtils.DBUtils.RunOneSQLwException("Update orders.LabelsOrder set inspection_id = NULL where Id = " + FinFunc.GetObjValInt(dgvr.Cells["LabelId"].Value, -1), false );
-
-                global::Utils.Definitions.TBaseStruct bs = DatabaseUtils.DBUtils.Commit();
 
                 return true;
             }
