@@ -162,7 +162,7 @@ ORDER BY psir_process_from, psir_process_to",
             {
                 // read data
                 TDataSetStruct data_f = DBUtils.GetDataSet(@"
-SELECT psir_state, psir_process_from, psir_process_to, psir_process_method, psir_pspl_id, pspl_date_accounting, csir_comment,
+SELECT psir_state, psir_process_from, psir_process_to, psir_process_method, psir_pspl_id, pspl_date_accounting, csir_comment, psir_process_end, pspl_taxday_from,
 DATE_FORMAT(FROM_UNIXTIME((psir_process_from*(60*60*24)-(60*60*24))),'%d.%m.%Y') AS acdatefrom,
 DATE_FORMAT(FROM_UNIXTIME((psir_process_to*(60*60*24)-(60*60*24))),'%d.%m.%Y') AS acdateto,
 DATE_FORMAT(FROM_UNIXTIME((psir_process_end*(60*60*24)-(60*60*24))),'%d.%m.%Y') AS acenddate
@@ -263,7 +263,7 @@ WHERE period_open<>0 AND (period_type=0 OR period_type=2 OR period_type=4)" // t
                     try
                     {
                         // kontrola vstupnich dat
-                        if (gf.ObjToBool(ro.Cells["pcsi_process"].Value))
+                        if (!gf.ObjToBool(ro.Cells["pcsi_process"].Value))
                             continue;
 
                         // kontrola nulove ceny
@@ -330,15 +330,15 @@ VALUES(
 
                         // get invoice footer
                         String strInvoiceFooter = "";
-                        if (FinFunc.GetObjValInt(drIntervalRow["supply_inv_footer"], -1) > 0)
+                        if (FinFunc.GetObjValInt(ro.Cells["supply_inv_footer"].Value, -1) > 0)
                         {
-                            strInvoiceFooter = FinFunc.GetInvoiceFooter(FinFunc.GetObjValInt(drIntervalRow["supply_inv_footer"], -1));
+                            strInvoiceFooter = FinFunc.GetInvoiceFooter(FinFunc.GetObjValInt(ro.Cells["supply_inv_footer"].Value, -1));
                         }
 
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamBool("psj", gf.ObjToBool(ro.Cells["pspl_sumsupply"].Value)));
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamString("csu", strBase64));
-                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("csu_id", gridInvoice.CurrentID));
-                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("invn_footer", drIntervalRow["supply_inv_footer"])); // I want to save user footer at the time of creation
+                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("csu_id", ro.Cells["pcsi_csu_id"].Value));
+                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("invn_footer", ro.Cells["supply_inv_footer"].Value)); // I want to save user footer at the time of creation
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamString("footer", strInvoiceFooter));
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("psir_id", intPSIR_id));
 
@@ -349,7 +349,7 @@ VALUES(
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("cusdlv", ro.Cells["idsdlv"].Value));
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamString("cusdlv_addr", Contact.FormatAddress(raCusDlv, false)));
 
-                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamDate("datum", drIntervalRow["acenddate"]));
+                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamDate("datum", drIntervalRow["psir_process_end"]));
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("cusdlv_id", drIntervalRow["csir_comment"]));
 
                         int intDueDate = 0;
@@ -366,19 +366,19 @@ VALUES(
                         }
                         else
                         {
-                            intDueDate = Formulas.IntrepretDateAdditionFormula(drIntervalRow["payterm_days_formula"].ToString()).days;
+                            intDueDate = Formulas.IntrepretDateAdditionFormula(ro.Cells["payterm_days_formula"].Value.ToString()).days;
                         }
 
                         // DUE DATE CALCULATION
                         int intDueDateCalcFrom = -1;
 
                         // Setting value 0 counts the due date from the interval end date
-                        // (acenddate). Any other value counts it from psir_process_from. If the
+                        // (psir_process_end). Any other value counts it from psir_process_from. If the
                         // source is -1, the due date stays -1.
                         if (SettingsFromDB.SettMain_DueDateCalcFrom == 0)
                         {
-                            if (FinFunc.GetObjValInt(drIntervalRow["acenddate"], -1) != -1)
-                                intDueDateCalcFrom = gf.DateToInt(gf.IntToDate(FinFunc.GetObjValInt(drIntervalRow["acenddate"], -1)).AddDays(intDueDate));
+                            if (FinFunc.GetObjValInt(drIntervalRow["psir_process_end"], -1) != -1)
+                                intDueDateCalcFrom = gf.DateToInt(gf.IntToDate(FinFunc.GetObjValInt(drIntervalRow["psir_process_end"], -1)).AddDays(intDueDate));
                         }
                         else
                         {
@@ -454,10 +454,10 @@ VALUES(
 
                         DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamDate("day_taxable", intTaxableDate));
                         // Flag stored as period_year: set when the taxable day falls in a
-                        // different month or year than the invoice date (acenddate). For example,
+                        // different month or year than the invoice date (psir_process_end). For example,
                         // invoice 31.1 and taxable 1.2 gives true, while invoice 31.1 and taxable
                         // 5.1 gives false.
-                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("period_year", (gf.IntToDate(drIntervalRow["acenddate"]).Month != gf.IntToDate(intTaxableDate).Month || (gf.IntToDate(drIntervalRow["acenddate"]).Year != gf.IntToDate(intTaxableDate).Year))));
+                        DBUtils.CommandInsert().Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("period_year", (gf.IntToDate(drIntervalRow["psir_process_end"]).Month != gf.IntToDate(intTaxableDate).Month || (gf.IntToDate(drIntervalRow["psir_process_end"]).Year != gf.IntToDate(intTaxableDate).Year))));
 
                         DBUtils.CommandInsert().Transaction = DBUtils.dbTransaction;
                         int intRVA = DBUtils.CommandInsert().ExecuteNonQuery();
