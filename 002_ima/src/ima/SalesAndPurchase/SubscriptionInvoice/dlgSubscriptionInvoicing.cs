@@ -240,7 +240,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                     MySql.Data.MySqlClient.MySqlCommand oCmd = new MySql.Data.MySqlClient.MySqlCommand();
 
                     // Parameters are added only when RecID is -1. Otherwise oCmd keeps no command
-                    // text, and setting RecID from outside takes this path.
+                    // text and is not run below; setting RecID from outside takes this path.
                     if (RecID == -1)
                     {
                         oCmd = DBUtils.CommandInsert();
@@ -263,6 +263,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                     oCmd.Parameters.Add(DBUtils.GetDBParamBool("@b_payment_in_advance", rbPaymentInAdvance.Checked));
                     oCmd.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0("@date_invoice_from", dtpd_sir_date_invoiced.Value));
+                    oCmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@date_invoice_to", secondMonthDate));
                     oCmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@date_document_date", dtpDocDate.Value));
                     oCmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@date_posting_date", dtpPosting.Value));
                     oCmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@date_vat_fulfillment",
@@ -281,7 +282,7 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                         global::Utils.Definitions.TTransactionStruct T = DBUtils.BeginTransaction();
                         oCmd.Transaction = DBUtils.dbTransaction;
 
-                        int result = oCmd.ExecuteNonQuery();
+                        int result = RecID == -1 ? oCmd.ExecuteNonQuery() : 0;
 
                         // The key is read back inside the same transaction, right after the
                         // insert. That order matters, because the procedure below needs it as the
