@@ -27,5 +27,17 @@ namespace ima.Tests
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             Assert.Equal(2, dlg.grd.CurrentID);
         }
+
+        [Fact]
+        public void APercentSignTypedIsSearchedAsItself()
+        {
+            Sql("INSERT INTO Catalogue (LanguageID, Name, Visible) VALUES (2, '100% Cotton', 1), (2, '100 Cotton', 1)");
+            GV.gv.UserData.LanguageID = 2;
+            var dlg = new ima.SalesAndPurchase.dlgFindTitle();
+            dlg.Setup();
+            dlg.Show();
+            dlg.Controls.Find("commonTextBox1", true).Single().Text = "0%";
+            Assert.Equal(new object[] { "100% Cotton" }, dlg.grd.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value).ToArray());
+        }
     }
 }
