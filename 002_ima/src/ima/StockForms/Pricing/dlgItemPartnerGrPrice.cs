@@ -118,7 +118,7 @@ namespace ima.StockForms.Pricing
 
         private int GetDBData()
         {
-            TDataSetStruct dsStr = DBUtils.GetDataSet(String.Format("SELECT a.*, b.rowID FROM ItemPartnerGr a LEFT JOIN Itempartnergrprice b ON b.itemPartnerGrID=a.ID AND b.typeID=13 WHERE a.itemID={0} AND a.partnergrID={1}",
+            TDataSetStruct dsStr = DBUtils.GetDataSet(String.Format("SELECT b.* FROM ItemPartnerGr a INNER JOIN Itempartnergrprice b ON b.itemPartnerGrID=a.ID WHERE a.itemID={0} AND a.partnergrID={1}",
                                                                itemID,
                                                                partnergrID));
 
