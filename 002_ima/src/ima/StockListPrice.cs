@@ -349,12 +349,21 @@ namespace ima
                     whereCond += String.Format(" where it.itemgroupid = {0}", ItemGroupID);
             }
 
-            // The second format argument only adds startDate as a bare number after the filter
-            // text; callers pass -1 when onlyLastStock is set.
+            string dateCond = "";
+            if (!onlyLastStock)
+            {
+                if (whereCond.Contains(" where "))
+                    dateCond = String.Format(" and s.PartnerPayDate >= {0}", startDate);
+                else
+                    dateCond = String.Format(" where s.PartnerPayDate >= {0}", startDate);
+            }
+
+            // The second format argument limits rows by PartnerPayDate unless onlyLastStock is
+            // set.
             string sqlText = String.Format(@" select s.ID, s.MarginSetInItemCard, s.MarginSetInItemCat, s.FinalPriceIMAEndProduct, s.PartnerPayDate, s.lastcardiction from stock s
                                                   left join item it on it.id = s.ItemID
                                                 left join partner p on p.id = s.PartnerID
-                                                 {0} {1}", whereCond, startDate);
+                                                 {0} {1}", whereCond, dateCond);
 
 
             dlgProgressBar ProgressBar = new dlgProgressBar();
@@ -574,7 +583,7 @@ namespace ima
             // Reads exactly one stock row; an unknown StockID leaves the table empty and Rows[0]
             // throws, which returns false after a rollback.
             string sqlText = String.Format(@" select s.ID, s.MarginSetInItemCard, s.MarginSetInItemCat, s.FinalPriceIMAEndProduct, s.PartnerPayDate, s.lastcardiction from stock s
-                       {0} and s.id = {1}", whereCond, StockID);
+                       where 1=1 {0} and s.id = {1}", whereCond, StockID);
 
             try
             {
@@ -635,7 +644,10 @@ namespace ima
                     }
                     catch (Exception ex)
                     {
-
+                        if (StartTransaction)
+                        {
+                            TBaseStruct comRes = DBUtils.Rollback();
+                        }
                         FileUtils.WriteInLogIMA("StockListPrice.cs - RecalcOneEntrancePrice in calc. Exception: " + ex.Message);
                         return false;
                     }
