@@ -40,5 +40,12 @@ namespace ima.Tests
             Assert.Equal((0m, 0m), Price(-1, 7, 1));
             Assert.Equal((0m, 0m), Price(2, 7, 1));
         }
+
+        [Fact]
+        public void TheItemsNewestListPriceIsUsed()
+        {
+            Sql("INSERT INTO item_prc VALUES (3, 1, 20230101, 80, 0), (3, 1, 20240201, 100, 0)");
+            Assert.Equal((100m, 125m), Price(3, 9, 1));
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace ima
                     if (CurrencyID != -1) custom_where = "AND Item_prc_currency=" + CurrencyID;
 
                     //lekérdezés termék árairól (2)
-                    TDataSetStruct ItemPriceStruct_q2 = DBUtils.GetDataSet(string.Format("SELECT * FROM item_prc where item_prc_item={0} {1} order by Item_prc_modifydate asc", ItemID, custom_where));
+                    TDataSetStruct ItemPriceStruct_q2 = DBUtils.GetDataSet(string.Format("SELECT * FROM item_prc where item_prc_item={0} {1} order by Item_prc_modifydate desc", ItemID, custom_where));
                     if (ItemPriceStruct_q2.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("[BuildSalesPrice/02/] " + ItemPriceStruct_q2.BasePackage.LogMessage); return sales; }
 
                     // When no item price row exists, Rows[0] throws. The catch block then logs the
@@ -143,11 +143,11 @@ namespace ima
                         ItemFixedPrice, ItemPartnerFixedPrice,
                         ItemFixedPriceIsGross, ItemPartnerFixedPriceIsGross,
 
-                        percentPartner, percentItemPartnerGr, percentItemPartner, percentPartnerGr, percentItemGrPartnerGr,
+                        percentItemPartner, percentItem, percentItemGr, percentPartner, percentPartnerGr,
                         ItemPartnerPriceCanGoUnderAvgPrice, 
-                        percentItemGr,
+                        percentItemGrPartnerGr,
                         ItemPartnerGrFixedPrice, ItemPartnerGrFixedPriceIsGross,
-                        percentItem, 
+                        percentItemPartnerGr, 
                         ItemPartnerGrPriceCanGoUnderAvgPrice);
                 }
                 // This point is reached when there is no Oracle connection, in which case zero
