@@ -158,10 +158,11 @@ namespace ima.Stock_Pricing
             {
                 Definitions.TBaseStruct b = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgItemGrPartnerGrDiscount.btnOK_Click: " + ex.Message);
+                gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
-            // Set after the try/catch as well, so the dialog closes with OK even when the save was
-            // rolled back.
+            // Reached only after the save was committed, so the dialog closes with OK.
             DialogResult = DialogResult.OK;
         }
 
