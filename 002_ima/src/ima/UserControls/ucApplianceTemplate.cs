@@ -259,9 +259,10 @@ namespace ima.UserControls
             string modulename = "tbUArtAppliancesTemplates";
             dlgApplianceTemplateNew dlg = new dlgApplianceTemplateNew();
             
+            int recID = -1;
+
             try
             {
-                int recID = -1;
 
                 // Insert and Edit share this handler; only Edit locks and passes an existing ID,
                 // and Insert passes -1 so the dialog creates a new record.
@@ -296,8 +297,8 @@ namespace ima.UserControls
             finally
             {
                 // Runs on every exit path, including the early return for a locked record and the
-                // insert path, using whatever row is current once the dialog has closed.
-                bool UnlockResult = Locking.UnlockOwnRecord(modulename, grd.CurrentID);
+                // insert path, releasing the record that was locked for editing, if any.
+                bool UnlockResult = recID != -1 && Locking.UnlockOwnRecord(modulename, recID);
                 dlg.Dispose();
             }
         }
