@@ -104,7 +104,7 @@ namespace ima.UserControls
 
             string whereFilter_Szoba = "";
             string whereFilter_Ferohely = "";
-            if (!Mind.Checked) whereFilter_Ferohely = "1";
+            if (!Mind.Checked) whereFilter_Ferohely = "";
 
             // With none of the three state boxes checked, no state condition is built. Otherwise
             // the checked boxes are joined into an "allapot in (...)" list.
@@ -112,7 +112,7 @@ namespace ima.UserControls
                     (!AgyKixar.Checked && !AlapKixar.Checked) &&
                     !AgyKigvSzam.Checked
                 )
-                whereFilter_Szoba = "1";
+                whereFilter_Szoba = "";
             else
             {
                 if (AgyKigvSzam.Checked) whereFilter_Szoba += "2";
@@ -120,12 +120,12 @@ namespace ima.UserControls
                     if (whereFilter_Szoba == "")
                         whereFilter_Szoba += "3";
                     else
-                        whereFilter_Szoba += ", 4";
+                        whereFilter_Szoba += ", 3";
                 if (AlapKixar.Checked)
                     if (whereFilter_Szoba == "")
                         whereFilter_Szoba += "4";
                     else
-                        whereFilter_Szoba += ", 5";
+                        whereFilter_Szoba += ", 4";
                 whereFilter_Szoba = " and allapot in (" + whereFilter_Szoba + ")";
             }
 
@@ -144,7 +144,7 @@ select	szoba_kontingens_rendeles.Sorsz,
         szoba_kontingens_rendeles.Ferohely,
         szoba_kontingens_rendeles.Allapot
 from	szoba_kontingens_rendeles
-where	((szoba_kontingens_rendeles.Kezdes between {0} and {1}) OR (szoba_kontingens_rendeles.Veg between {0} and {1}) OR (${0}$ between Kezdes and Veg) OR (${1}$ between Kezdes and Veg))
+where	((szoba_kontingens_rendeles.Kezdes between {0} and {1}) OR (szoba_kontingens_rendeles.Veg between {0} and {1}) OR ({0} between Kezdes and Veg) OR ({1} between Kezdes and Veg))
 		and (ferohely>0 or Ferohely=-900)
         {2} {3} {4} {5}
 order by szoba_kontingens_rendeles.cim_cim",
@@ -160,7 +160,8 @@ select	szoba_rendeles.Sorsz,
         szoba_rendeles.veg as Veg,  
         szoba_rendeles.Ar, 
         1 as Ferohely,
-        szoba_rendeles.Allapot
+        szoba_rendeles.Allapot,
+        foglalasi_lap.cim_tel
 from szoba_rendeles
 		inner join foglalasi_lap on foglalasi_lap.Sorsz = szoba_rendeles.f_sorsz
 WHERE ((szoba_rendeles.kezdes between {0} and {1}) or	(szoba_rendeles.veg between {0} and {1})	or	({0} between szoba_rendeles.kezdes and szoba_rendeles.veg)	or	({1} between szoba_rendeles.kezdes and szoba_rendeles.veg))
@@ -185,11 +186,13 @@ order by foglalasi_lap.cim_cim",
 
                     if (rbRendeles.Checked)
                         S1 = S1 + Environment.NewLine + dr["cim_tel"].ToString();
-                    if (dr["Tart"].ToString() != "")
-                        S1 = S1 + Environment.NewLine + dr["Tart"].ToString();
+                    string tart = dr.Table.Columns.Contains("Tart") ? dr["Tart"].ToString() : "";
+                    if (tart != "")
+                        S1 = S1 + Environment.NewLine + tart;
                     // Tipus 1 and 2 append a translated suffix to the location line. Other values
                     // leave it unchanged.
-                    switch (FinFunc.GetObjValInt(dr["Tipus"], 0))
+                    int tipus = dr.Table.Columns.Contains("Tipus") ? FinFunc.GetObjValInt(dr["Tipus"], 0) : 0;
+                    switch (tipus)
                     {
                         case 1:
                             S2 = S2 + " - (" + pLanguageClass.lngMain.TranslateOneValue("kiskonyha") + ")";
@@ -206,7 +209,7 @@ order by foglalasi_lap.cim_cim",
                         S1,
                         Convert.ToDouble(dr["Ar"]),
                         Convert.ToInt32(dr["Allapot"]),
-                        FinFunc.GetObjValInt(dr["Tipus"], 0)
+                        tipus
                     );
                 }
             }
@@ -244,10 +247,10 @@ order by foglalasi_lap.cim_cim",
             global::Utils.Definitions.TDataSetStruct ds1 = DBUtils.GetDataSet(strSQL);
 
             int D = dtpBegin.Value;
-            // Exactly one entry is made per day. Days without an event get state -1 and an empty
+            // Exactly one entry is made per day when the query succeeds. Days without an event get state -1 and an empty
             // text, so every column gets a cell. When several events share a day, only the first
             // matching row is used.
-            while (D <= dtpEnd.Value)
+            while (ds1.BasePackage.Result == 0 && D <= dtpEnd.Value)
             {
                 DataRow[] r = ds1.dataSet.Tables[0].Select("SuggestDate=" + D);
                 if (r.Length > 0)
