@@ -19,5 +19,17 @@ namespace ima.Tests
             bar.Value = 85;
             Assert.Equal(1 / 3d, picker.Value, 3);
         }
+
+        [Fact]
+        public void ShownBeforeTheBarIsMovedTheHueIsTheBarsPosition()
+        {
+            var picker = new UserControls.ucHuePicker();
+            using (var form = new Form())
+            {
+                form.Controls.Add(picker);
+                form.Show();
+                Assert.Equal(125 / 255d, picker.Value, 2);
+            }
+        }
     }
 }

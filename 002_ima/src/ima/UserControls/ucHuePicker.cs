@@ -78,7 +78,7 @@ namespace ima.UserControls
         private void ucHuePicker_Load(object sender, EventArgs e)
         {
             // Setting the slider from code raises ValueChanged, which repaints the strip.
-            trackBar1_Scroll(null, null);
+            trackBar1_ValueChanged(null, null);
         }
 
         private void trackBar1_ValueChanged(object sender, System.EventArgs e)
