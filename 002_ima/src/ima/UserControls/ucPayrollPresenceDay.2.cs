@@ -137,8 +137,8 @@ namespace ima.UserControls
             // contains. It has to run before the controls are used.
             pEventHandlers.pAddMouseDownToControls(this);
 
-            // Each column is xWidth = 34 px, plus 1 px after some columns. Starting from 0, the
-            // sequence goes 0, 34, 68, 103, 137, 172, 206.
+            // Each control goes to its day's column in fDayColumnsX, as SetupDay and
+            // SetupWeekDayLabel place it.
             int xLabelPosX = 3, xTextPosX = 41;
             lblWeekDay6.pIsWeekend = true;
             lblWeekDay6.pTextAlignToCenter();
@@ -152,182 +152,182 @@ namespace ima.UserControls
             lblWeekDay7.pIsWeekend = true;
             lblWeekDay7.pTextAlignToCenter();
             lblWeekDay7.pResetColors(); lblWeekDay7.BackColor = lblWeekDay7.BackColor;
-            lblDay25.pIsWeekend = true;
+            lblDay25.pIsWeekend = false;
             lblDay25.pTextAlignToCenter();
             lblDay25.pResetColors(); lblDay25.BackColor = lblDay25.BackColor;
 
             xLabelPosX = 0;
-            lblWeekDay1.Location = new Point(xLabelPosX, lblWeekDay1.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay2.Location = new Point(xLabelPosX, lblWeekDay2.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay3.Location = new Point(xLabelPosX, lblWeekDay3.Location.Y); xLabelPosX += xWidth + 1;
-            lblWeekDay4.Location = new Point(xLabelPosX, lblWeekDay4.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay5.Location = new Point(xLabelPosX,lblWeekDay5.Location.Y); xLabelPosX += xWidth + 1;
+            lblWeekDay1.Location = new Point(fDayColumnsX[0], lblWeekDay1.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay2.Location = new Point(fDayColumnsX[1], lblWeekDay2.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay3.Location = new Point(fDayColumnsX[2], lblWeekDay3.Location.Y); xLabelPosX += xWidth + 1;
+            lblWeekDay4.Location = new Point(fDayColumnsX[3], lblWeekDay4.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay5.Location = new Point(fDayColumnsX[4],lblWeekDay5.Location.Y); xLabelPosX += xWidth + 1;
 
             xTextPosX = 0;
-            txtDay61.Location = new Point(xTextPosX, txtDay61.Location.Y); xTextPosX += xWidth;
-            txtDay62.Location = new Point(xTextPosX, txtDay62.Location.Y); xTextPosX += xWidth;
-            txtDay63.Location = new Point(xTextPosX, txtDay63.Location.Y); xTextPosX += xWidth;
-            txtDay64.Location = new Point(xTextPosX, txtDay64.Location.Y); xTextPosX += xWidth + 1;
-            txtDay66.Location = new Point(xTextPosX, txtDay66.Location.Y); xTextPosX += xWidth;
-            txtDay67.Location = new Point(xTextPosX, txtDay67.Location.Y); xTextPosX += xWidth;
-            txtDay65.Location = new Point(xTextPosX, txtDay65.Location.Y); xTextPosX += xWidth + 1;
+            txtDay61.Location = new Point(fDayColumnsX[0], txtDay61.Location.Y); xTextPosX += xWidth;
+            txtDay62.Location = new Point(fDayColumnsX[1], txtDay62.Location.Y); xTextPosX += xWidth;
+            txtDay63.Location = new Point(fDayColumnsX[2], txtDay63.Location.Y); xTextPosX += xWidth;
+            txtDay64.Location = new Point(fDayColumnsX[3], txtDay64.Location.Y); xTextPosX += xWidth + 1;
+            txtDay66.Location = new Point(fDayColumnsX[5], txtDay66.Location.Y); xTextPosX += xWidth;
+            txtDay67.Location = new Point(fDayColumnsX[6], txtDay67.Location.Y); xTextPosX += xWidth;
+            txtDay65.Location = new Point(fDayColumnsX[4], txtDay65.Location.Y); xTextPosX += xWidth + 1;
 
             xTextPosX = 0;
-            lblDay61.Location = new Point(xTextPosX, lblDay61.Location.Y); xTextPosX += xWidth;
-            lblDay62.Location = new Point(xTextPosX, lblDay62.Location.Y); xTextPosX += xWidth;
-            lblDay63.Location = new Point(xTextPosX, lblDay63.Location.Y); xTextPosX += xWidth;
-            lblDay67.Location = new Point(xTextPosX, lblDay67.Location.Y); xTextPosX += xWidth + 1;
-            lblDay66.Location = new Point(xTextPosX, lblDay66.Location.Y); xTextPosX += xWidth;
-            lblDay37.Location = new Point(xTextPosX, lblDay37.Location.Y); xTextPosX += xWidth;
-            lblDay44.Location = new Point(xTextPosX, lblDay44.Location.Y); xTextPosX += xWidth + 1;
-            lblDay64.Location = new Point(xTextPosX, lblDay64.Location.Y); xTextPosX += xWidth;
-            lblDay65.Location = new Point(xTextPosX, lblDay65.Location.Y); xTextPosX += xWidth;
+            lblDay61.Location = new Point(fDayColumnsX[0], lblDay61.Location.Y); xTextPosX += xWidth;
+            lblDay62.Location = new Point(fDayColumnsX[1], lblDay62.Location.Y); xTextPosX += xWidth;
+            lblDay63.Location = new Point(fDayColumnsX[2], lblDay63.Location.Y); xTextPosX += xWidth;
+            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y); xTextPosX += xWidth + 1;
+            lblDay66.Location = new Point(fDayColumnsX[5], lblDay66.Location.Y); xTextPosX += xWidth;
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xTextPosX += xWidth;
+            lblDay44.Location = new Point(fDayColumnsX[3], lblDay44.Location.Y); xTextPosX += xWidth + 1;
+            lblDay64.Location = new Point(fDayColumnsX[3], lblDay64.Location.Y); xTextPosX += xWidth;
+            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y); xTextPosX += xWidth;
 
             xTextPosX = 0;
-            txtDay11.Location = new Point(xTextPosX, txtDay11.Location.Y); xTextPosX += xWidth;
-            txtDay12.Location = new Point(xTextPosX, txtDay12.Location.Y); xTextPosX += xWidth;
-            txtDay13.Location = new Point(xTextPosX, txtDay13.Location.Y); xTextPosX += xWidth;
-            txtDay15.Location = new Point(xTextPosX, txtDay15.Location.Y); xTextPosX += xWidth + 1;
-            txtDay32.Location = new Point(xTextPosX, txtDay32.Location.Y); xTextPosX += xWidth;
-            txtDay35.Location = new Point(xTextPosX, txtDay35.Location.Y); xTextPosX += xWidth;
-            txtDay34.Location = new Point(xTextPosX, txtDay34.Location.Y); xTextPosX += xWidth + 1;
+            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y); xTextPosX += xWidth;
+            txtDay12.Location = new Point(fDayColumnsX[1], txtDay12.Location.Y); xTextPosX += xWidth;
+            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y); xTextPosX += xWidth;
+            txtDay15.Location = new Point(fDayColumnsX[4], txtDay15.Location.Y); xTextPosX += xWidth + 1;
+            txtDay32.Location = new Point(fDayColumnsX[1], txtDay32.Location.Y); xTextPosX += xWidth;
+            txtDay35.Location = new Point(fDayColumnsX[4], txtDay35.Location.Y); xTextPosX += xWidth;
+            txtDay34.Location = new Point(fDayColumnsX[3], txtDay34.Location.Y); xTextPosX += xWidth + 1;
 
             xTextPosX = 0;
-            lblDay21.Location = new Point(xTextPosX, lblDay21.Location.Y); xTextPosX += xWidth;
-            lblDay31.Location = new Point(xTextPosX, lblDay31.Location.Y); xTextPosX += xWidth;
-            lblDay32.Location = new Point(xTextPosX, lblDay32.Location.Y); xTextPosX += xWidth;
-            lblDay45.Location = new Point(xTextPosX, lblDay45.Location.Y); xTextPosX += xWidth + 1;
-            lblDay33.Location = new Point(xTextPosX, lblDay33.Location.Y); xTextPosX += xWidth;
-            lblDay24.Location = new Point(xTextPosX, lblDay24.Location.Y); xTextPosX += xWidth;
-            txtDay44.Location = new Point(xTextPosX, txtDay44.Location.Y); xTextPosX += xWidth + 1;
+            lblDay21.Location = new Point(fDayColumnsX[0], lblDay21.Location.Y); xTextPosX += xWidth;
+            lblDay31.Location = new Point(fDayColumnsX[0], lblDay31.Location.Y); xTextPosX += xWidth;
+            lblDay32.Location = new Point(fDayColumnsX[1], lblDay32.Location.Y); xTextPosX += xWidth;
+            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y); xTextPosX += xWidth + 1;
+            lblDay33.Location = new Point(fDayColumnsX[2], lblDay33.Location.Y); xTextPosX += xWidth;
+            lblDay24.Location = new Point(fDayColumnsX[3], lblDay24.Location.Y); xTextPosX += xWidth;
+            txtDay44.Location = new Point(fDayColumnsX[3], txtDay44.Location.Y); xTextPosX += xWidth + 1;
 
             xTextPosX = 0;
-            lblDay22.Location = new Point(xTextPosX, lblDay22.Location.Y); xTextPosX += xWidth;
-            lblDay23.Location = new Point(xTextPosX, lblDay23.Location.Y); xTextPosX += xWidth;
-            lblDay25.Location = new Point(xTextPosX, lblDay25.Location.Y); xTextPosX += xWidth;
-            txtDay45.Location = new Point(xTextPosX, txtDay45.Location.Y); xTextPosX += xWidth;
+            lblDay22.Location = new Point(fDayColumnsX[1], lblDay22.Location.Y); xTextPosX += xWidth;
+            lblDay23.Location = new Point(fDayColumnsX[2], lblDay23.Location.Y); xTextPosX += xWidth;
+            lblDay25.Location = new Point(fDayColumnsX[4], lblDay25.Location.Y); xTextPosX += xWidth;
+            txtDay45.Location = new Point(fDayColumnsX[4], txtDay45.Location.Y); xTextPosX += xWidth;
 
             xTextPosX = 0;
-            txtDay21.Location = new Point(xTextPosX, txtDay21.Location.Y); xTextPosX += xWidth;
-            txtDay22.Location = new Point(xTextPosX, txtDay22.Location.Y); xTextPosX += xWidth;
-            txtDay23.Location = new Point(xTextPosX, txtDay23.Location.Y); xTextPosX += xWidth;
-            txtDay24.Location = new Point(xTextPosX, txtDay24.Location.Y); xTextPosX += xWidth + 1;
-            txtDay62.Location = new Point(xTextPosX, txtDay62.Location.Y); xTextPosX += xWidth;
-            txtDay42.Location = new Point(xTextPosX, txtDay42.Location.Y); xTextPosX += xWidth;
-            txtDay43.Location = new Point(xTextPosX, txtDay43.Location.Y); xTextPosX += xWidth + 1;
+            txtDay21.Location = new Point(fDayColumnsX[0], txtDay21.Location.Y); xTextPosX += xWidth;
+            txtDay22.Location = new Point(fDayColumnsX[1], txtDay22.Location.Y); xTextPosX += xWidth;
+            txtDay23.Location = new Point(fDayColumnsX[2], txtDay23.Location.Y); xTextPosX += xWidth;
+            txtDay24.Location = new Point(fDayColumnsX[3], txtDay24.Location.Y); xTextPosX += xWidth + 1;
+            txtDay62.Location = new Point(fDayColumnsX[1], txtDay62.Location.Y); xTextPosX += xWidth;
+            txtDay42.Location = new Point(fDayColumnsX[1], txtDay42.Location.Y); xTextPosX += xWidth;
+            txtDay43.Location = new Point(fDayColumnsX[2], txtDay43.Location.Y); xTextPosX += xWidth + 1;
 
             xTextPosX = 0;
-            txtDay41.Location = new Point(xTextPosX, txtDay41.Location.Y); xTextPosX += xWidth;
-            txtDay63.Location = new Point(xTextPosX, txtDay63.Location.Y); xTextPosX += xWidth;
-            txtDay13.Location = new Point(xTextPosX, txtDay13.Location.Y); xTextPosX += xWidth;
-            txtDay51.Location = new Point(xTextPosX, txtDay51.Location.Y); xTextPosX += xWidth + 1;
-            txtDay52.Location = new Point(xTextPosX, txtDay52.Location.Y); xTextPosX += xWidth;
-            txtDay12.Location = new Point(xTextPosX, txtDay12.Location.Y); xTextPosX += xWidth;
-            txtDay11.Location = new Point(xTextPosX, txtDay11.Location.Y); xTextPosX += xWidth + 1;
+            txtDay41.Location = new Point(fDayColumnsX[0], txtDay41.Location.Y); xTextPosX += xWidth;
+            txtDay63.Location = new Point(fDayColumnsX[2], txtDay63.Location.Y); xTextPosX += xWidth;
+            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y); xTextPosX += xWidth;
+            txtDay51.Location = new Point(fDayColumnsX[0], txtDay51.Location.Y); xTextPosX += xWidth + 1;
+            txtDay52.Location = new Point(fDayColumnsX[1], txtDay52.Location.Y); xTextPosX += xWidth;
+            txtDay12.Location = new Point(fDayColumnsX[1], txtDay12.Location.Y); xTextPosX += xWidth;
+            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y); xTextPosX += xWidth + 1;
 
             xTextPosX = 0;
-            txtDay15.Location = new Point(xTextPosX, txtDay15.Location.Y); xTextPosX += xWidth;
-            txtDay13.Location = new Point(xTextPosX, txtDay13.Location.Y); xTextPosX += xWidth;
-            txtDay14.Location = new Point(xTextPosX, txtDay14.Location.Y); xTextPosX += xWidth;
-            txtDay17.Location = new Point(xTextPosX, txtDay17.Location.Y); xTextPosX += xWidth + 1;
-            txtDay16.Location = new Point(xTextPosX, txtDay16.Location.Y); xTextPosX += xWidth;
-            txtDay11.Location = new Point(xTextPosX, txtDay11.Location.Y); xTextPosX += xWidth;
-            txtDay56.Location = new Point(xTextPosX, txtDay56.Location.Y); xTextPosX += xWidth + 1;
+            txtDay15.Location = new Point(fDayColumnsX[4], txtDay15.Location.Y); xTextPosX += xWidth;
+            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y); xTextPosX += xWidth;
+            txtDay14.Location = new Point(fDayColumnsX[3], txtDay14.Location.Y); xTextPosX += xWidth;
+            txtDay17.Location = new Point(fDayColumnsX[6], txtDay17.Location.Y); xTextPosX += xWidth + 1;
+            txtDay16.Location = new Point(fDayColumnsX[5], txtDay16.Location.Y); xTextPosX += xWidth;
+            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y); xTextPosX += xWidth;
+            txtDay56.Location = new Point(fDayColumnsX[5], txtDay56.Location.Y); xTextPosX += xWidth + 1;
 
             xTextPosX = 0;
-            txtDay27.Location = new Point(xTextPosX, txtDay27.Location.Y); xTextPosX += xWidth;
-            txtDay26.Location = new Point(xTextPosX, txtDay26.Location.Y); xTextPosX += xWidth;
-            txtDay57.Location = new Point(xTextPosX, txtDay57.Location.Y); xTextPosX += xWidth;
-            txtDay47.Location = new Point(xTextPosX, txtDay47.Location.Y); xTextPosX += xWidth + 1;
-            lblDay37.Location = new Point(xTextPosX, lblDay37.Location.Y); xTextPosX += xWidth;
-            txtDay55.Location = new Point(xTextPosX, txtDay55.Location.Y); xTextPosX += xWidth;
-            txtDay56.Location = new Point(xTextPosX, txtDay56.Location.Y); xTextPosX += xWidth + 1;
+            txtDay27.Location = new Point(fDayColumnsX[6], txtDay27.Location.Y); xTextPosX += xWidth;
+            txtDay26.Location = new Point(fDayColumnsX[5], txtDay26.Location.Y); xTextPosX += xWidth;
+            txtDay57.Location = new Point(fDayColumnsX[6], txtDay57.Location.Y); xTextPosX += xWidth;
+            txtDay47.Location = new Point(fDayColumnsX[6], txtDay47.Location.Y); xTextPosX += xWidth + 1;
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xTextPosX += xWidth;
+            txtDay55.Location = new Point(fDayColumnsX[4], txtDay55.Location.Y); xTextPosX += xWidth;
+            txtDay56.Location = new Point(fDayColumnsX[5], txtDay56.Location.Y); xTextPosX += xWidth + 1;
             
             xTextPosX = 0; 
-            txtDay24.Location = new Point(xTextPosX, txtDay24.Location.Y); xTextPosX += xWidth;
-            txtDay36.Location = new Point(xTextPosX, txtDay36.Location.Y); xTextPosX += xWidth;
-            txtDay25.Location = new Point(xTextPosX, txtDay25.Location.Y); xTextPosX += xWidth;
-            txtDay41.Location = new Point(xTextPosX, txtDay41.Location.Y); xTextPosX += xWidth + 1;
-            txtDay45.Location = new Point(xTextPosX, txtDay45.Location.Y); xTextPosX += xWidth;
-            txtDay31.Location = new Point(xTextPosX, txtDay31.Location.Y); xTextPosX += xWidth;
-            txtDay37.Location = new Point(xTextPosX, txtDay37.Location.Y); xTextPosX += xWidth + 1;
+            txtDay24.Location = new Point(fDayColumnsX[3], txtDay24.Location.Y); xTextPosX += xWidth;
+            txtDay36.Location = new Point(fDayColumnsX[5], txtDay36.Location.Y); xTextPosX += xWidth;
+            txtDay25.Location = new Point(fDayColumnsX[4], txtDay25.Location.Y); xTextPosX += xWidth;
+            txtDay41.Location = new Point(fDayColumnsX[0], txtDay41.Location.Y); xTextPosX += xWidth + 1;
+            txtDay45.Location = new Point(fDayColumnsX[4], txtDay45.Location.Y); xTextPosX += xWidth;
+            txtDay31.Location = new Point(fDayColumnsX[0], txtDay31.Location.Y); xTextPosX += xWidth;
+            txtDay37.Location = new Point(fDayColumnsX[6], txtDay37.Location.Y); xTextPosX += xWidth + 1;
 
             xTextPosX = 0;
-            txtDay55.Location = new Point(xTextPosX, txtDay55.Location.Y); xTextPosX += xWidth;
-            txtDay53.Location = new Point(xTextPosX, txtDay53.Location.Y); xTextPosX += xWidth;
-            txtDay54.Location = new Point(xTextPosX, txtDay54.Location.Y); xTextPosX += xWidth;
-            txtDay42.Location = new Point(xTextPosX, txtDay42.Location.Y); xTextPosX += xWidth + 1;
-            txtDay64.Location = new Point(xTextPosX, txtDay64.Location.Y); xTextPosX += xWidth;
-            txtDay33.Location = new Point(xTextPosX, txtDay33.Location.Y); xTextPosX += xWidth;
-            txtDay34.Location = new Point(xTextPosX, txtDay34.Location.Y); xTextPosX += xWidth + 1;
+            txtDay55.Location = new Point(fDayColumnsX[4], txtDay55.Location.Y); xTextPosX += xWidth;
+            txtDay53.Location = new Point(fDayColumnsX[2], txtDay53.Location.Y); xTextPosX += xWidth;
+            txtDay54.Location = new Point(fDayColumnsX[3], txtDay54.Location.Y); xTextPosX += xWidth;
+            txtDay42.Location = new Point(fDayColumnsX[1], txtDay42.Location.Y); xTextPosX += xWidth + 1;
+            txtDay64.Location = new Point(fDayColumnsX[3], txtDay64.Location.Y); xTextPosX += xWidth;
+            txtDay33.Location = new Point(fDayColumnsX[2], txtDay33.Location.Y); xTextPosX += xWidth;
+            txtDay34.Location = new Point(fDayColumnsX[3], txtDay34.Location.Y); xTextPosX += xWidth + 1;
 
             xLabelPosX = 250;
-            lblDay56.Location = new Point(xLabelPosX, lblDay56.Location.Y); xLabelPosX += xWidth;
-            lblDay57.Location = new Point(xLabelPosX, lblDay57.Location.Y); xLabelPosX += xWidth;
-            lblDay55.Location = new Point(xLabelPosX, lblDay55.Location.Y); xLabelPosX += xWidth;
-            lblDay31.Location = new Point(xLabelPosX, lblDay31.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay15.Location = new Point(xLabelPosX, lblDay15.Location.Y); xLabelPosX += xWidth;
-            lblDay46.Location = new Point(xLabelPosX, lblDay46.Location.Y); xLabelPosX += xWidth;
+            lblDay56.Location = new Point(fDayColumnsX[5], lblDay56.Location.Y); xLabelPosX += xWidth;
+            lblDay57.Location = new Point(fDayColumnsX[6], lblDay57.Location.Y); xLabelPosX += xWidth;
+            lblDay55.Location = new Point(fDayColumnsX[4], lblDay55.Location.Y); xLabelPosX += xWidth;
+            lblDay31.Location = new Point(fDayColumnsX[0], lblDay31.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay15.Location = new Point(fDayColumnsX[4], lblDay15.Location.Y); xLabelPosX += xWidth;
+            lblDay46.Location = new Point(fDayColumnsX[5], lblDay46.Location.Y); xLabelPosX += xWidth;
 
             xLabelPosX = 250;
-            lblWeekDay7.Location = new Point(xLabelPosX, lblWeekDay7.Location.Y); xLabelPosX += xWidth;
-            lblDay26.Location = new Point(xLabelPosX, lblDay26.Location.Y); xLabelPosX += xWidth;
-            lblDay17.Location = new Point(xLabelPosX, lblDay17.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay16.Location = new Point(xLabelPosX, lblDay16.Location.Y); xLabelPosX += xWidth;
-            lblDay11.Location = new Point(xLabelPosX, lblDay11.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay7.Location = new Point(fDayColumnsX[6], lblWeekDay7.Location.Y); xLabelPosX += xWidth;
+            lblDay26.Location = new Point(fDayColumnsX[5], lblDay26.Location.Y); xLabelPosX += xWidth;
+            lblDay17.Location = new Point(fDayColumnsX[6], lblDay17.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay16.Location = new Point(fDayColumnsX[5], lblDay16.Location.Y); xLabelPosX += xWidth;
+            lblDay11.Location = new Point(fDayColumnsX[0], lblDay11.Location.Y); xLabelPosX += xWidth;
 
             xLabelPosX = 250;
-            lblWeekDay6.Location = new Point(xLabelPosX, lblWeekDay6.Location.Y); xLabelPosX += xWidth;
-            lblDay27.Location = new Point(xLabelPosX, lblDay27.Location.Y); xLabelPosX += xWidth;
-            lblDay44.Location = new Point(xLabelPosX, lblDay44.Location.Y); xLabelPosX += xWidth + 1;
+            lblWeekDay6.Location = new Point(fDayColumnsX[5], lblWeekDay6.Location.Y); xLabelPosX += xWidth;
+            lblDay27.Location = new Point(fDayColumnsX[6], lblDay27.Location.Y); xLabelPosX += xWidth;
+            lblDay44.Location = new Point(fDayColumnsX[3], lblDay44.Location.Y); xLabelPosX += xWidth + 1;
             
             xLabelPosX = 250;
-            lblDay37.Location = new Point(xLabelPosX, lblDay37.Location.Y); xLabelPosX += xWidth;
-            lblDay67.Location = new Point(xLabelPosX, lblDay67.Location.Y); xLabelPosX += xWidth;
-            lblDay65.Location = new Point(xLabelPosX, lblDay65.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xLabelPosX += xWidth;
+            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y); xLabelPosX += xWidth;
+            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y); xLabelPosX += xWidth + 1;
             
             xLabelPosX = 250;
-            lblDay67.Location = new Point(xLabelPosX, lblDay67.Location.Y); xLabelPosX += xWidth;
-            lblDay37.Location = new Point(xLabelPosX, lblDay37.Location.Y); xLabelPosX += xWidth;
-            lblDay27.Location = new Point(xLabelPosX, lblDay27.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay51.Location = new Point(xLabelPosX, lblDay51.Location.Y); xLabelPosX += xWidth;
-            lblDay51.Location = new Point(xLabelPosX, lblDay51.Location.Y); xLabelPosX += xWidth;
+            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y); xLabelPosX += xWidth;
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xLabelPosX += xWidth;
+            lblDay27.Location = new Point(fDayColumnsX[6], lblDay27.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y); xLabelPosX += xWidth;
+            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y); xLabelPosX += xWidth;
             
             xLabelPosX = 250;
-            lblDay17.Location = new Point(xLabelPosX, lblDay17.Location.Y); xLabelPosX += xWidth;
-            lblDay11.Location = new Point(xLabelPosX, lblDay11.Location.Y); xLabelPosX += xWidth;
-            lblDay21.Location = new Point(xLabelPosX, lblDay21.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay17.Location = new Point(fDayColumnsX[6], lblDay17.Location.Y); xLabelPosX += xWidth;
+            lblDay11.Location = new Point(fDayColumnsX[0], lblDay11.Location.Y); xLabelPosX += xWidth;
+            lblDay21.Location = new Point(fDayColumnsX[0], lblDay21.Location.Y); xLabelPosX += xWidth + 1;
             
             xLabelPosX = 250;
-            lblDay53.Location = new Point(xLabelPosX, lblDay53.Location.Y); xLabelPosX += xWidth;
-            lblDay52.Location = new Point(xLabelPosX, lblDay52.Location.Y); xLabelPosX += xWidth;
-            lblDay51.Location = new Point(xLabelPosX, lblDay51.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay53.Location = new Point(fDayColumnsX[2], lblDay53.Location.Y); xLabelPosX += xWidth;
+            lblDay52.Location = new Point(fDayColumnsX[1], lblDay52.Location.Y); xLabelPosX += xWidth;
+            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y); xLabelPosX += xWidth + 1;
 
             xLabelPosX = 250;
-            lblDay47.Location = new Point(xLabelPosX, lblDay47.Location.Y); xLabelPosX += xWidth;
-            lblDay36.Location = new Point(xLabelPosX, lblDay36.Location.Y); xLabelPosX += xWidth;
-            lblDay45.Location = new Point(xLabelPosX, lblDay45.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay45.Location = new Point(xLabelPosX, lblDay45.Location.Y); xLabelPosX += xWidth;
-            lblDay46.Location = new Point(xLabelPosX, lblDay46.Location.Y); xLabelPosX += xWidth;
+            lblDay47.Location = new Point(fDayColumnsX[6], lblDay47.Location.Y); xLabelPosX += xWidth;
+            lblDay36.Location = new Point(fDayColumnsX[5], lblDay36.Location.Y); xLabelPosX += xWidth;
+            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y); xLabelPosX += xWidth;
+            lblDay46.Location = new Point(fDayColumnsX[5], lblDay46.Location.Y); xLabelPosX += xWidth;
             
             xLabelPosX = 250;
-            lblDay35.Location = new Point(xLabelPosX, lblDay35.Location.Y); xLabelPosX += xWidth;
-            lblDay34.Location = new Point(xLabelPosX, lblDay34.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay1.Location = new Point(xLabelPosX, lblWeekDay1.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay35.Location = new Point(fDayColumnsX[4], lblDay35.Location.Y); xLabelPosX += xWidth;
+            lblDay34.Location = new Point(fDayColumnsX[3], lblDay34.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay1.Location = new Point(fDayColumnsX[0], lblWeekDay1.Location.Y); xLabelPosX += xWidth + 1;
 
             xLabelPosX = 250;
-            lblWeekDay2.Location = new Point(xLabelPosX, lblWeekDay2.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay3.Location = new Point(xLabelPosX, lblWeekDay3.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay4.Location = new Point(xLabelPosX, lblWeekDay4.Location.Y); xLabelPosX += xWidth + 1;
+            lblWeekDay2.Location = new Point(fDayColumnsX[1], lblWeekDay2.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay3.Location = new Point(fDayColumnsX[2], lblWeekDay3.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay4.Location = new Point(fDayColumnsX[3], lblWeekDay4.Location.Y); xLabelPosX += xWidth + 1;
             
             xLabelPosX = 250;
-            lblWeekDay5.Location = new Point(xLabelPosX, lblWeekDay5.Location.Y); xLabelPosX += xWidth;
-            lblDay65.Location = new Point(xLabelPosX, lblDay65.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay5.Location = new Point(fDayColumnsX[4], lblWeekDay5.Location.Y); xLabelPosX += xWidth;
+            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y); xLabelPosX += xWidth;
 
         }
 
         /// <summary>
-        /// This marks cells as weekend and resets their colors, then sets pIsHidden for the header
+        /// This sets the weekend flag of cells and resets their colors, then sets pIsHidden for the header
         /// and day labels. The labels are updated in place, so calling it again for another period
         /// is allowed.
         /// </summary>
@@ -344,27 +344,27 @@ namespace ima.UserControls
 
             lblDay67.pIsWeekend = true;
             lblDay67.pResetColors(); lblDay67.BackColor = lblDay67.BackColor;
-            txtDay65.pIsWeekend = true;
+            txtDay65.pIsWeekend = false;
             txtDay65.pResetColors(); txtDay65.BackColor = txtDay65.BackColor;
-            lblDay65.pIsWeekend = true;
+            lblDay65.pIsWeekend = false;
             lblDay65.pResetColors(); lblDay65.BackColor = lblDay65.BackColor;
 
-            lblDay63.pIsWeekend = true;
+            lblDay63.pIsWeekend = false;
             lblDay63.pResetColors(); lblDay63.BackColor = lblDay63.BackColor;
-            lblDay62.pIsWeekend = true;
+            lblDay62.pIsWeekend = false;
             lblDay62.pResetColors(); lblDay62.BackColor = lblDay62.BackColor;
 
-            lblDay61.pIsWeekend = true;
+            lblDay61.pIsWeekend = false;
             lblDay61.pResetColors(); lblDay61.BackColor = lblDay61.BackColor;
 
-            lblWeekDay4.pIsWeekend = true;
+            lblWeekDay4.pIsWeekend = false;
             lblWeekDay4.pResetColors(); lblWeekDay4.BackColor = lblWeekDay4.BackColor;
-            lblWeekDay5.pIsWeekend = true;
+            lblWeekDay5.pIsWeekend = false;
             lblWeekDay5.pResetColors(); lblWeekDay5.BackColor = lblWeekDay5.BackColor;
 
             lblDay37.pIsWeekend = true;
             lblDay37.pResetColors(); lblDay37.BackColor = lblDay37.BackColor;
-            lblDay11.pIsWeekend = true;
+            lblDay11.pIsWeekend = false;
             lblDay11.pResetColors(); lblDay11.BackColor = lblDay11.BackColor;
 
             lblWeekDay7.pIsWeekend = true;
@@ -394,55 +394,55 @@ namespace ima.UserControls
             lblDay27.pIsWeekend = true;
             lblDay27.pResetColors(); lblDay27.BackColor = lblDay27.BackColor;
 
-            lblDay51.pIsWeekend = true;
+            lblDay51.pIsWeekend = false;
             lblDay51.pResetColors(); lblDay51.BackColor = lblDay51.BackColor;
-            lblDay21.pIsWeekend = true;
+            lblDay21.pIsWeekend = false;
             lblDay21.pResetColors(); lblDay21.BackColor = lblDay21.BackColor;
-            lblDay21.pIsWeekend = true;
+            lblDay21.pIsWeekend = false;
             lblDay21.pResetColors(); lblDay21.BackColor = lblDay21.BackColor;
 
             lblDay17.pIsWeekend = true;
             lblDay17.pResetColors(); lblDay17.BackColor = lblDay17.BackColor;
-            lblDay11.pIsWeekend = true;
+            lblDay11.pIsWeekend = false;
             lblDay11.pResetColors(); lblDay11.BackColor = lblDay11.BackColor;
-            lblDay21.pIsWeekend = true;
+            lblDay21.pIsWeekend = false;
             lblDay21.pResetColors(); lblDay21.BackColor = lblDay21.BackColor;
 
-            lblDay53.pIsWeekend = true;
+            lblDay53.pIsWeekend = false;
             lblDay53.pResetColors(); lblDay53.BackColor = lblDay53.BackColor;
-            lblDay52.pIsWeekend = true;
+            lblDay52.pIsWeekend = false;
             lblDay52.pResetColors(); lblDay52.BackColor = lblDay52.BackColor;
-            lblDay51.pIsWeekend = true;
+            lblDay51.pIsWeekend = false;
             lblDay51.pResetColors(); lblDay51.BackColor = lblDay51.BackColor;
 
             lblDay47.pIsWeekend = true;
             lblDay47.pResetColors(); lblDay47.BackColor = lblDay47.BackColor;
             lblDay36.pIsWeekend = true;
             lblDay36.pResetColors(); lblDay36.BackColor = lblDay36.BackColor;
-            lblDay45.pIsWeekend = true;
+            lblDay45.pIsWeekend = false;
             lblDay45.pResetColors(); lblDay45.BackColor = lblDay45.BackColor;
-            lblDay45.pIsWeekend = true;
+            lblDay45.pIsWeekend = false;
             lblDay45.pResetColors(); lblDay45.BackColor = lblDay45.BackColor;
             lblDay46.pIsWeekend = true;
             lblDay46.pResetColors(); lblDay46.BackColor = lblDay46.BackColor;
 
-            lblDay35.pIsWeekend = true;
+            lblDay35.pIsWeekend = false;
             lblDay35.pResetColors(); lblDay35.BackColor = lblDay35.BackColor;
-            lblDay34.pIsWeekend = true;
+            lblDay34.pIsWeekend = false;
             lblDay34.pResetColors(); lblDay34.BackColor = lblDay34.BackColor;
-            lblWeekDay1.pIsWeekend = true;
+            lblWeekDay1.pIsWeekend = false;
             lblWeekDay1.pResetColors(); lblWeekDay1.BackColor = lblWeekDay1.BackColor;
 
-            lblWeekDay2.pIsWeekend = true;
+            lblWeekDay2.pIsWeekend = false;
             lblWeekDay2.pResetColors(); lblWeekDay2.BackColor = lblWeekDay2.BackColor;
-            lblWeekDay3.pIsWeekend = true;
+            lblWeekDay3.pIsWeekend = false;
             lblWeekDay3.pResetColors(); lblWeekDay3.BackColor = lblWeekDay3.BackColor;
-            lblWeekDay4.pIsWeekend = true;
+            lblWeekDay4.pIsWeekend = false;
             lblWeekDay4.pResetColors(); lblWeekDay4.BackColor = lblWeekDay4.BackColor;
 
-            lblWeekDay5.pIsWeekend = true;
+            lblWeekDay5.pIsWeekend = false;
             lblWeekDay5.pResetColors(); lblWeekDay5.BackColor = lblWeekDay5.BackColor;
-            lblDay65.pIsWeekend = true;
+            lblDay65.pIsWeekend = false;
             lblDay65.pResetColors(); lblDay65.BackColor = lblDay65.BackColor;
 
             // Both branches clear pIsHidden on the same set of labels, so the result does not
