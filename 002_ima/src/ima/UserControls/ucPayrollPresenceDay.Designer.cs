@@ -114,7 +114,7 @@ namespace ima.UserControls {
         }
 
         public void GetFeastdays() {
-            Utils.Definitions.TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT SUBSTR(LPAD(DT,8,0),1,4) AS YR,\r\n                                                    SUBSTR(LPAD(DT,8,0),3,2) AS MO,\r\n                                                    SUBSTR(LPAD(DT,8,0),5,2) AS DY,\r\n                                                    CAST(SUBSTR(LPAD(DT,8,0),5,2) AS UNSIGNED) AS PNO\r\n                                              FROM {0}.F_PARAM\r\n                                             WHERE YR = {1}\r\n                                               AND NP = 'F'", GV.gv.IMA_MainDBName, this._Year));
+            Utils.Definitions.TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT SUBSTR(LPAD(DT,8,0),1,4) AS YR,\r\n                                                    SUBSTR(LPAD(DT,8,0),5,2) AS MO,\r\n                                                    SUBSTR(LPAD(DT,8,0),7,2) AS DY,\r\n                                                    CAST(SUBSTR(LPAD(DT,8,0),7,2) AS UNSIGNED) AS PNO\r\n                                              FROM {0}.F_PARAM\r\n                                             WHERE YR = {1}\r\n                                               AND NP = 'F'", GV.gv.IMA_MainDBName, this._Year));
             if (dataSet.BasePackage.Result != 0) {
                 FileUtils.WriteInLogIMA("GetFeastday Error" + dataSet.BasePackage.LogMessage);
             }
