@@ -289,9 +289,9 @@ namespace ima.UserControls
                 rtbDoc.re.Select(index, oldStr.Length);
                 rtbDoc.re.ScrollToCaret();
                 rtbDoc.re.SelectedText = newStr;
-                // The search restarts from the beginning, because each replacement shifts the
-                // positions after it.
-                index = rtbDoc.re.Text.IndexOf(oldStr);
+                // The search continues after the inserted text, so the replacement itself is never
+                // matched again.
+                index = rtbDoc.re.Text.IndexOf(oldStr, rtbDoc.re.SelectionStart);
             }
         }
 
