@@ -41,6 +41,7 @@ namespace ima.UserControls {
             DateTime yrStart = new DateTime(intYear, 1, 1);
             DateTime yrEnd = yrStart.AddYears(1).AddDays(-1);
 
+            yearDays = yrEnd.DayOfYear;
             dates = DateCalculations.GetMonthlyInterval(yrStart, yrEnd);
             // GetMonthlyInterval returns start/end pairs; the odd entries are month ends, and the
             // last pair is skipped so no line sits on the right edge.
@@ -48,8 +49,6 @@ namespace ima.UserControls {
                 DateTime t = dates[i * 2 + 1];
                 addMonthLine(gf.DateToInt(t));
             }
-
-            yearDays = yrEnd.DayOfYear;
 
             if (data != null) {
                 currY = 0;
