@@ -30,7 +30,7 @@ namespace ima.Workflow.ServiceDocs
 			// The services button starts checked, so the list shows services unless products is
 			// chosen.
 			if(this.rbProducts.Checked) serviceOrProduct = "PRODUCTS";
-			sql = string.Format(@"SELECT * FROM master_servicedocs WHERE IsForServicesNotProducts = {0} AND ServiceDocCategory != 'CONTRACT'; ", serviceOrProduct);
+			sql = string.Format(@"SELECT * FROM master_servicedocs WHERE IsForServicesNotProducts = '{0}' AND ServiceDocCategory != 'CONTRACT'; ", serviceOrProduct);
 			
             Definitions.TDataSetStruct dsds = DatabaseUtils.DBUtils.GetDataSet(sql);
             // Only a zero result fills the grid; otherwise the grid keeps its rows and the message
