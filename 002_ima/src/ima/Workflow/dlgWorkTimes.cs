@@ -387,6 +387,7 @@ namespace ima.Workflow
             int iEndTime = dbc.Parameters.Add(DBUtils.GetDBParamInt32("@EndTime", pTimePicker2.Value));
             int iHoliday = dbc.Parameters.Add(DBUtils.GetDBParamBool("@Holiday", chkData5.Checked));
             int iEmployee_ID = dbc.Parameters.Add(DBUtils.GetDBParamInt32("@Employee_ID", cmbData9.SelectedValue));
+            int savedID = recID;
 
             try
             {
@@ -406,9 +407,10 @@ namespace ima.Workflow
                 TBaseStruct bsrroll = new TBaseStruct();
                 bsrroll = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("btnOk_Click " + E.Message);
+                recID = savedID;
+                return;
             }
-            // Set after both success and a caught failure, so the caller sees OK even when the
-            // write was rolled back.
+            // Set only after a committed write; a caught failure leaves the dialog open.
             DialogResult = DialogResult.OK;
         }
 
