@@ -384,12 +384,17 @@ namespace ima.Workflow
     /// </summary>
     private void c_Change(object sender, EventArgs e)
     {
-      if (FinFunc.GetObjValInt(this.gridServiceProfit.MyCurrentRow.Cells[DBNames.FC_st].Value, 0) == 0 && ActiveFunc.CashUseExistUsedItems(this.gridServiceProfit.CurrentID) == 0)
-        LoadData(this.gridServiceProfit.CurrentID);
+      if (FinFunc.GetObjValInt(this.gridServiceProfit.MyCurrentRow.Cells[DBNames.FC_st].Value, 0) == 0)
+      {
+        if (ActiveFunc.CashUseExistUsedItems(this.gridServiceProfit.CurrentID) == 0)
+          LoadData(this.gridServiceProfit.CurrentID);
+      }
 
-      else if (FinFunc.GetObjValInt(this.gridServiceProfit.MyCurrentRow.Cells[DBNames.FC_st].Value, 0) == 1
-          && ActiveFunc.CashUseExistServiceActivites(this.gridServiceProfit.CurrentID) == 0)
-        LoadData(this.gridServiceProfit.CurrentID);
+      else if (FinFunc.GetObjValInt(this.gridServiceProfit.MyCurrentRow.Cells[DBNames.FC_st].Value, 0) == 1)
+      {
+        if (ActiveFunc.CashUseExistServiceActivites(this.gridServiceProfit.CurrentID) == 0)
+          LoadData(this.gridServiceProfit.CurrentID);
+      }
 
       else if (ActiveFunc.CashUseExistSDocLogos(this.gridServiceProfit.CurrentID) == 0)
         LoadData(this.gridServiceProfit.CurrentID);
