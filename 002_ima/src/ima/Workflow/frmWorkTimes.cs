@@ -147,12 +147,12 @@ namespace ima.Workflow
             }
 
             dlgWorkTimes dlg = new dlgWorkTimes();
+            Int32 recID = -1;
             try
             {
                 // SyncGrid is off while the dialog is open and is turned back on in finally, even
                 // after an exception or an early return.
                 SyncGrid = false;
-                Int32 recID = -1;
                 if (sender == btnEdit)
                 {
                     recID = grdWorkTimes.CurrentID;
@@ -181,9 +181,9 @@ namespace ima.Workflow
             }
             finally
             {
-                // The unlock uses the grid's current ID at this moment. That ID can differ from
-                // recID after RefreshDataSet has moved the selection to the saved record.
-                bool unlOK = Locking.UnlockOwnRecord("tblServDochWork_Table", grdWorkTimes.CurrentID);
+                // The unlock uses recID, the record locked for editing, not the grid's current
+                // selection, which RefreshDataSet may have moved.
+                bool unlOK = Locking.UnlockOwnRecord("tblServDochWork_Table", recID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -196,7 +196,7 @@ namespace ima.Workflow
             // matching row.
             TDataSetStruct dataSetRes = DBUtils.GetDataSet(string.Format(@"SELECT tblServDochWork_Table.ID_ServDochWork, COUNT(*) AS pocet, tblServDochWork_Table.ID_ZAM, tblServDochWork_Table.DateTime1, tblServDochWork_Table.DateTime2, tblServDochWork_Table.DateTime3, tblServDochWork_Table.DateTime4, tblServDochWork_Table.Time1, tblServDochWork_Table.Time2, tblServDochWork_Table.Time3, tblServDochWork_Table.Time4
 FROM tblServDochWork_Table INNER JOIN tblServDoch_NewEvidenceOfWorkingHours nt ON (tblServDochWork_Table.ID_ServDochWork = nt.ID_ServDochWork)
-WHERE tblServDochWork_Table.DateTime1 >= {0} AND tblServDochWork_Table.DateTime3 < {1}
+WHERE tblServDochWork_Table.DateTime1 >= {0} AND tblServDochWork_Table.DateTime1 < {1}
 GROUP BY tblServDochWork_Table.ID_ServDochWork, tblServDochWork_Table.ID_ZAM, tblServDochWork_Table.DateTime1, tblServDochWork_Table.DateTime2, tblServDochWork_Table.DateTime3, tblServDochWork_Table.DateTime4, tblServDochWork_Table.Time1, tblServDochWork_Table.Time2, tblServDochWork_Table.Time3, tblServDochWork_Table.Time4
 HAVING pocet<2", FinFunc.GetObjValInt(edtYear.Value, 0) * 10000 + (cboMonth.SelectedIndex + 1) * 100 + 1, gf.DateToInt(new DateTime(FinFunc.GetObjValInt(edtYear.Value, 0), cboMonth.SelectedIndex + 1, 1).AddMonths(1))));
 
