@@ -22,28 +22,29 @@ namespace ima
             DbCommand command = DBUtils.CommandUpdate();
             command.Transaction = DBUtils.dbTransaction;
             if (PartnerID != -1)
-                command.CommandText = "UPDATE common_addresses SET PartnerID = " + PartnerID + " WHERE ID = " + recID;
+                command.CommandText = "UPDATE common_addresses SET PartnerID = " + PartnerID;
             if (EmployeeID != -1)
-                command.CommandText = "UPDATE common_addresses SET EmployeeID = " + EmployeeID + " WHERE ID = " + recID;
+                command.CommandText = "UPDATE common_addresses SET EmployeeID = " + EmployeeID;
             if (BankTypeID != -1)
-                command.CommandText = "UPDATE common_addresses SET BankTypeID = " + BankTypeID + " WHERE ID = " + recID;
+                command.CommandText = "UPDATE common_addresses SET BankTypeID = " + BankTypeID;
 
             switch (displayType)
             {
                 case SysEnums.seAddressDisplayType.adt_invoice:
-                    command.CommandText += " is_invoice_address = 1 WHERE ID = ";
+                    command.CommandText += ", is_invoice_address = 1";
                     break;
                 case SysEnums.seAddressDisplayType.adt_mail:
-                    command.CommandText += " is_mail_address = 1 WHERE ID = ";
+                    command.CommandText += ", is_mail_address = 1";
                     break;
                 case SysEnums.seAddressDisplayType.adt_payer:
-                    command.CommandText += " is_payer_address = 1 WHERE ID = ";
+                    command.CommandText += ", is_payer_address = 1";
                     break;
                 case SysEnums.seAddressDisplayType.adt_other:
-                    command.CommandText += " is_other_address = 1 WHERE ID = ";
+                    command.CommandText += ", is_other_address = 1";
                     break;
 
             }   // switch
+            command.CommandText += " WHERE ID = " + recID;
 
             // The command runs inside DBUtils.dbTransaction, so the update only takes effect when
             // that transaction is committed.
@@ -443,9 +444,21 @@ namespace ima
             }
         }
 
+        private bool fillingPhotos = false;
+
         private void grvPhotos_SelectionChanged(object sender, EventArgs e)
         {
-            fillGridPhotos(cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
+            if (fillingPhotos)
+                return;
+            fillingPhotos = true;
+            try
+            {
+                fillGridPhotos(cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
+            }
+            finally
+            {
+                fillingPhotos = false;
+            }
         }
 
         protected override void Dispose(bool disposing)
