@@ -309,10 +309,18 @@ namespace ima {
 					// The insert and the key lookup run inside one transaction so that ReturnPK
 					// reads the key of this insert and not one written by another connection.
 					TTransactionStruct transStruct = DBUtils.BeginTransaction();
-					cmdInsert.Transaction = DBUtils.dbTransaction;
-					int res = cmdInsert.ExecuteNonQuery();
+					try
+					{
+						cmdInsert.Transaction = DBUtils.dbTransaction;
+						int res = cmdInsert.ExecuteNonQuery();
 
-					recID = DBUtils.ReturnPK(conima_partners_address, conAddressid);
+						recID = DBUtils.ReturnPK(conima_partners_address, conAddressid);
+					}
+					catch
+					{
+						DBUtils.Rollback();
+						throw;
+					}
 
 					TBaseStruct baseStruct = DBUtils.Commit();
 					// The row exists only because the dialog was opened, so it is flagged for
