@@ -140,9 +140,11 @@ namespace ima
 			{
 				TBaseStruct baseResult = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("EXCEPTION:" + exception.Message);                
+				gf.pMessage(GV.gv.GlobalErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+				return;
 			}
-            // DialogResult is set to OK after the catch as well, so the dialog closes as OK even
-            // when the save was rolled back.
+            // DialogResult is set to OK only when the save was committed; a rolled back save
+            // returns from the catch and keeps the dialog open.
             this.DialogResult = DialogResult.OK;
             
 
