@@ -526,9 +526,19 @@ namespace ima
             if (dlgdd.DialogResult == DialogResult.OK)
             {
                 TTransactionStruct temptran = DBUtils.BeginTransaction();
-                FixedAssets.ProcessAccountingAmort(dlgdd.dtp.Value, FaID);
-                FixedAssets.ProcessTaxAmort(dlgdd.dtp.Value, FaID);
-                DBUtils.Commit();
+                try
+                {
+                    FixedAssets.ProcessAccountingAmort(dlgdd.dtp.Value, FaID);
+                    FixedAssets.ProcessTaxAmort(dlgdd.dtp.Value, FaID);
+                    DBUtils.Commit();
+                }
+                catch
+                {
+                    DBUtils.Rollback();
+                    gf.pMessage(PreSetText.cMess_Err_Depre, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    dlgdd.Dispose();
+                    return;
+                }
                 dlgDerecognition dlgder = new dlgDerecognition();
                 int dcid = dlgder.Setup(FaID);
                 // The derecognition date is fixed to the date picked in the first dialog.
