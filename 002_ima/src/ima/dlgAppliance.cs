@@ -194,6 +194,9 @@ namespace ima
 						return;
 					}
 					FileUtils.WriteInLogIMA ("ControlDeCostos :: SkObjetoSave - " + ex.Message);
+					DialogResult DRes = gf.pMessage ("Error en transacción.",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
 				}
 				DialogResult = DialogResult.OK;
 			}
