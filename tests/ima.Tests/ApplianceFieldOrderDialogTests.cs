@@ -31,5 +31,16 @@ namespace ima.Tests
             Assert.Equal(0, Ok(dlg));
             Assert.Equal(new[] { "power|1", "weight|2", "colour|3", "other|1" }, Table("SELECT field_key, field_order_index FROM epp_appliance_name_fields"));
         }
+
+        [Fact]
+        public void OkLeavesTheOrderOfAnotherTemplatesFieldWithTheSameKey()
+        {
+            Sql("INSERT INTO epp_appliance_name_fields (field_key, appliance_name_template_id, field_order_index) VALUES ('weight', 5, 2)");
+            var dlg = new dlgApplianceTemplateFieldOrder();
+            dlg.Setup(4, false);
+            dlg.Show();
+            Assert.Equal(0, Ok(dlg));
+            Assert.Equal(new[] { "other|1", "weight|2" }, Table("SELECT field_key, field_order_index FROM epp_appliance_name_fields WHERE appliance_name_template_id = 5 ORDER BY field_key"));
+        }
     }
 }

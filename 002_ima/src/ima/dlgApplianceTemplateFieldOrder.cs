@@ -78,12 +78,12 @@ namespace ima
             int idxSelected = lvFields.SelectedIndices[0];
             DataRow rowSelected = (DataRow)lvFields.Items[idxSelected].Tag;
             // Swap positions with the row above: the selected row takes the neighbour's index and
-            // the neighbour takes the old one. The values are list positions, so a 0-based number
+            // the neighbour takes the old one. The values are list positions, so a 1-based number
             // replaces the stored order until OK rewrites them.
-            rowSelected[indexColumn] = idxSelected - 1;
+            rowSelected[indexColumn] = idxSelected;
 
             DataRow rowPrior = (DataRow)lvFields.Items[idxSelected - 1].Tag;
-            rowPrior[indexColumn] = idxSelected;
+            rowPrior[indexColumn] = idxSelected + 1;
 
             // Sort reorders the items by the index values just written to the Tag rows, so after
             // it the moved row sits at idxSelected - 1.
@@ -103,10 +103,10 @@ namespace ima
             int idxSelected = lvFields.SelectedIndices[0];
             DataRow rowSelected = (DataRow)lvFields.Items[idxSelected].Tag;
             // Mirror of btnUp_Click: after the sort the moved row sits at idxSelected + 1.
-            rowSelected[indexColumn] = idxSelected + 1;
+            rowSelected[indexColumn] = idxSelected + 2;
 
             DataRow rowPrior = (DataRow)lvFields.Items[idxSelected + 1].Tag;
-            rowPrior[indexColumn]= idxSelected;
+            rowPrior[indexColumn]= idxSelected + 1;
 
             lvFields.Sort();
 
@@ -154,9 +154,9 @@ namespace ima
                 DataRow rowItem = lvFields.Items[itemPosition].Tag as DataRow;
 
                 string fieldKey = MySql.Data.MySqlClient.MySqlHelper.EscapeString(rowItem["field_key"].ToString());
-                // Each row is updated by field_key alone, so every row sharing that key receives
-                // the same index.
-                var result = DatabaseUtils.DBUtils.RunOneSQL($"UPDATE epp_appliance_name_fields SET {indexColumn} = {itemPosition + 1} WHERE field_key = '{fieldKey}'", false, true);
+                // Each row is updated by its own appliance_name_id, so only this template's row
+                // receives the index.
+                var result = DatabaseUtils.DBUtils.RunOneSQL($"UPDATE epp_appliance_name_fields SET {indexColumn} = {itemPosition + 1} WHERE appliance_name_id = {rowItem["appliance_name_id"]} AND field_key = '{fieldKey}'", false, true);
             }
             this.DialogResult = DialogResult.OK;
         }
