@@ -36,5 +36,15 @@ namespace ima.Tests
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Assert.Equal(new[] { "Kühlschrank", "" }, Table("SELECT CONCAT(IFNULL(ApplianceTemplateNm, '')) FROM ApplianceTemplate ORDER BY ApplianceTemplateID"));
         }
+
+        [Fact]
+        public void WithGroupsATemplateOpensUnderItsOwnGroup()
+        {
+            Sql("INSERT INTO TreeStructure (tsgId, ObjectNm) VALUES (3, 'Küche'), (4, 'Bad')");
+            Sql("INSERT INTO ApplianceTemplate (ApplianceTemplateNm, TreeStructureGroupID) VALUES ('Kühlschrank', 3)");
+            var dlg = new dlgApplianceTemplateNew();
+            Assert.Equal(0, dlg.Setup(1, true, 4));
+            Assert.Equal("Küche", Text(dlg, "cpGrpNm"));
+        }
     }
 }

@@ -147,7 +147,7 @@ namespace ima
 					recUsed = DBUtilsCommon.IsApplianceTemplateUsed(recID);
 					cbtnDown.Enabled = (!recUsed || GV.gv.UserData.isSupport);
 				}
-				TDataSetStruct dataSet2 = DBUtils.GetDataSet(string.Format("SELECT g.* FROM ApplianceTemplate g  WHERE ApplianceTemplateID = {0}  AND g.ApplianceTemplateID > 0  ORDER BY 1 ", recID.ToString(), GV.gv.UserData.LanguageID), DBUtils.CustomCommandTimeOut_Lock);
+				TDataSetStruct dataSet2 = DBUtils.GetDataSet(string.Format("SELECT g.*, t.tsgID, t.ObjectNm FROM ApplianceTemplate g  LEFT JOIN TreeStructure t ON t.tsgId = g.TreeStructureGroupID  WHERE g.ApplianceTemplateID = {0}  AND g.ApplianceTemplateID > 0  ORDER BY 1 ", recID.ToString(), GV.gv.UserData.LanguageID), DBUtils.CustomCommandTimeOut_Lock);
 				rightValue = dataSet2.BasePackage.Result == 0;
 				if (!rightValue)
 				{
