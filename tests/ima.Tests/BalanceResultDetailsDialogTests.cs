@@ -46,5 +46,12 @@ namespace ima.Tests
             Assert.Equal(new[] { "1A|Kasse|100.00", "502|Anders|-30.00" }, Shown(dlg, "2AC", "1B", "502"));
             Assert.EndsWith(" - Сума " + Functions.MakeDouble(70.0), Text(dlg, "lblBalanceResultName"));
         }
+
+        [Fact]
+        public void AnAccountWhosePathOnlyEndsAComparativePathIsKept()
+        {
+            var dlg = new dlgBalanceResultDetails();
+            Assert.Equal(new[] { "1A|Kasse|100.00", "1B|Bank|-50.00", "502|Anders|-30.00" }, Shown(dlg, "2AC", "1502", "502"));
+        }
     }
 }

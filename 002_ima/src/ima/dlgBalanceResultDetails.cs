@@ -81,16 +81,15 @@ namespace ima
 							|| (HeaderNetosCommPath == "2BC")
 							|| (HeaderNetosCommPath == "2CC"))
 						{
-							// Membership is tested by appending "," to both sides, so "12," does
-							// not match inside "112,". A path that is a suffix of another entry
-							// can still match.
-							if ((headerComaprativePath2 + ",").Contains(dr["COMM_PATH"].ToString() + ","))
+							// Membership is tested against the whole entries of the comma-separated
+							// list, so "12" does not match inside "112".
+							if (PathInList(headerComaprativePath2, dr["COMM_PATH"].ToString()))
 							{
 								dr.Delete();
 								continue;
 							}
 
-							if ((headerComaprativePath + ",").Contains(dr["COMM_PATH"].ToString() + ","))
+							if (PathInList(headerComaprativePath, dr["COMM_PATH"].ToString()))
 								dr["BalanceAmount"] = -FinFunc.GetObjValDecimal(dr["BalanceAmount"], 0);
 						};
 
@@ -101,13 +100,13 @@ namespace ima
 						{
 							// This is the mirror of the C branch: rows in the first comparative
 							// path are dropped, and rows in the second path are sign-flipped.
-							if ((headerComaprativePath + ",").Contains(dr["COMM_PATH"].ToString() + ","))
+							if (PathInList(headerComaprativePath, dr["COMM_PATH"].ToString()))
 							{
 								dr.Delete();
 								continue;
 							}
 
-							if ((headerComaprativePath2 + ",").Contains(dr["COMM_PATH"].ToString() + ","))
+							if (PathInList(headerComaprativePath2, dr["COMM_PATH"].ToString()))
 								dr["BalanceAmount"] = -FinFunc.GetObjValDecimal(dr["BalanceAmount"], 0);
 						}
 
@@ -131,6 +130,11 @@ namespace ima
                 this.lblBalanceResultName.Text = this.lblBalanceResultName.Text + " - " + pLanguageClass.lngMain.TranslateOneValue("Сума") + " " + Functions.MakeDouble( Math.Abs(sum));
 			}
             catch {}
+        }
+
+        private static bool PathInList(string list, string path)
+        {
+            return ("" + list).Split(',').Any(p => p.Trim() == path);
         }
 
         private TDataSetStruct GetData()
