@@ -120,6 +120,8 @@ namespace ima
                 cmd.ExecuteNonQuery();
                 
                 Definitions.TBaseStruct bs = DatabaseUtils.DBUtils.Commit();
+                if (bs.Result != 0)
+                    throw new Exception(bs.LogMessage);
                 // The dialog closes as OK only after the commit succeeds.
                 DialogResult = DialogResult.OK;
             }
