@@ -96,9 +96,10 @@ namespace ima
             if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             DataGridViewRow row = grdLines.Rows[e.RowIndex];
-            // Only edits to Debit or Credit copy into the LCY cell, so an LCY value typed by hand
-            // for a foreign-currency entry stays until its source cell is edited again, and is
-            // then overwritten by the same text.
+            // Only in local currency do edits to Debit or Credit copy into the LCY cell; for a
+            // foreign currency the LCY amounts are entered separately and stay as given.
+            if (CurrencyID != -1)
+                return;
             if (e.ColumnIndex == grdLines.Columns["Debit"].Index)
             {
                 Functions.AddTextColumnValue(row.Cells["Debit_LCY"], (row.Cells["Debit"].Value as pComponents.pTextBoxCellValue).Text, TEditType.etFloat, false, 50);
