@@ -143,8 +143,8 @@ namespace ima
                 // from matching.
                 foreach(DataGridViewRow r in grd.Rows)
                 {
-                    shID = Convert.ToInt32(r.Cells["des_SGIHeaderID"].Value);
-                    myPackingID = Convert.ToInt32(r.Cells["des_SGIPackingID"].Value);
+                    shID = FinFunc.GetObjValInt(r.Cells["des_SGIHeaderID"].Value, -1);
+                    myPackingID = FinFunc.GetObjValInt(r.Cells["des_SGIPackingID"].Value, -1);
                     if (shID.ToString() == SelectedHeaderID && shID != -1)
                     {
                         grd.Locate("des_SGIHeaderID", SelectedHeaderID);
@@ -191,7 +191,7 @@ namespace ima
             {
                 if (CurrencyID == -1)
                 {
-                    if (whereForPacking.Contains("where"))
+                    if (whereForPacking != "")
                     {
                         whereText += " and des_CurrencyID is null ";
                         whereForPacking += " and srp_CurrencyID is null ";
@@ -204,7 +204,7 @@ namespace ima
                 }
                 else
                 {
-                    if (whereForPacking.Contains("where"))
+                    if (whereForPacking != "")
                     {
                         whereText += " and des_CurrencyID = " + CurrencyID;
                         whereForPacking += " and srp_CurrencyID = " + CurrencyID;
@@ -438,8 +438,8 @@ namespace ima
                 }
             }
 
-            // The current culture's decimal separator is stripped from the amount expression.
-            amountFilter = amountFilter.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, "");
+            // The current culture's decimal separator is replaced with a point in the amount expression.
+            amountFilter = amountFilter.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".");
             if (amountFilter != "")
             {
                 if (val != "")
