@@ -269,11 +269,19 @@ namespace ima
                     // one belonging to this insert.
                     DBUtils.BeginTransaction();
                     cmd.Transaction = (DbTransaction)DBUtils.dbTransaction;
-                    cmd.ExecuteNonQuery();
-                    // recID now holds the new row's key. The code after this point treats the
-                    // dialog as editing that row.
-                    recID = DBUtils.ReturnPK("tJournalLines");
-                    DBUtils.Commit(this.Name + ".RepairBJLData");
+                    try
+                    {
+                        cmd.ExecuteNonQuery();
+                        // recID now holds the new row's key. The code after this point treats the
+                        // dialog as editing that row.
+                        recID = DBUtils.ReturnPK("tJournalLines");
+                        DBUtils.Commit(this.Name + ".RepairBJLData");
+                    }
+                    catch
+                    {
+                        DBUtils.Rollback();
+                        throw;
+                    }
                     // The row was already committed, so this flag marks it for deletion if the
                     // dialog is left without saving.
                     DelRecOnExit = true;
