@@ -130,6 +130,7 @@ namespace ima
                 int iPrefiks = command.Parameters.Add(DBUtils.GetDBParamString("@2", peNazivBanke.Text));
 
                 //--sve proslo ok, potvrdili smo i zatvaramo proozr
+                int prevRecID = recID;
                 try
                 {
                     TTransactionStruct pT = DBUtils.BeginTransaction();
@@ -142,10 +143,13 @@ namespace ima
                 }
                 catch (Exception pEx)
                 {
-                    // A failed save is rolled back and only logged. The dialog still closes with
-                    // OK below.
+                    // A failed save is rolled back, logged and reported, and the dialog stays open.
                     TBaseStruct pR = DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("dlgContact - SaveChanges : " + pEx.Message);
+                    recID = prevRecID;
+                    gf.pMessage("Greška prilikom snimanja podataka !",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                    return;
                 }
 
                 DialogResult = DialogResult.OK;
