@@ -97,10 +97,9 @@ namespace ima
                     chk = Convert.ToBoolean(grd.Rows[e.RowIndex].Cells[C.CmjPro_Imp].Value);
                     MatchType = (SysEnums.seBankImportMatchType)FinFunc.GetObjValInt(grd.Rows[e.RowIndex].Cells[C.CmjPro_MatchType].Value, 0);
 
-                    // A no-match row shows the ticked mark even when its tick is false, since
-                    // clicking cannot change it; partial rows show the partial mark only while
-                    // unticked.
-                    if (MatchType == SysEnums.seBankImportMatchType.nomatch || chk)
+                    // The ticked mark follows the tick column for every row; partial rows show
+                    // the partial mark only while unticked.
+                    if (chk)
                         gf.DrawUserImage(12, 12, ImaColors.picChecked, e, 25);
                     else if (MatchType == SysEnums.seBankImportMatchType.partial)
                         gf.DrawUserImage(12, 12, ImaColors.picPartial, e, 25);
