@@ -109,20 +109,20 @@ namespace ima
 			// default of 0.
 			if (rbAmount.Checked && (FinFunc.GetObjValDecimal(txtAmount.Text, decimal.MinValue, false) != decimal.MinValue))
 			{
-				sWhereAdd1 += " and BankMovements.Total_Document=" + FinFunc.GetObjValDecimal(txtAmount.Text, 0, false);
-				sWhereAdd2 += " and BankExtract.Extract_Recalc=" + FinFunc.GetObjValDecimal(txtAmount.Text, 0, false);
+				sWhereAdd1 += " and BankMovements.Total_Document=" + FinFunc.GetObjValDecimal(txtAmount.Text, 0, false).ToString(System.Globalization.CultureInfo.InvariantCulture);
+				sWhereAdd2 += " and BankExtract.Extract_Recalc=" + FinFunc.GetObjValDecimal(txtAmount.Text, 0, false).ToString(System.Globalization.CultureInfo.InvariantCulture);
 			}
 			if (rbAmountRange.Checked)
 			{
 				if (FinFunc.GetObjValDecimal(txtAmountFrom.Text, decimal.MinValue, false) != decimal.MinValue)
 				{
-					sWhereAdd1 += " and BankMovements.Total_Document>=" + FinFunc.GetObjValDecimal(txtAmountFrom.Text, 0, false);
-					sWhereAdd2 += " and BankExtract.Extract_Recalc>=" + FinFunc.GetObjValDecimal(txtAmountFrom.Text, 0, false);
+					sWhereAdd1 += " and BankMovements.Total_Document>=" + FinFunc.GetObjValDecimal(txtAmountFrom.Text, 0, false).ToString(System.Globalization.CultureInfo.InvariantCulture);
+					sWhereAdd2 += " and BankExtract.Extract_Recalc>=" + FinFunc.GetObjValDecimal(txtAmountFrom.Text, 0, false).ToString(System.Globalization.CultureInfo.InvariantCulture);
 				}
 				if (FinFunc.GetObjValDecimal(txtAmountTo.Text, decimal.MinValue, false) != decimal.MinValue)
 				{
-					sWhereAdd1 += " and BankMovements.Total_Document<=" + FinFunc.GetObjValDecimal(txtAmountTo.Text, 0, false);
-					sWhereAdd2 += " and BankExtract.Extract_Recalc<=" + FinFunc.GetObjValDecimal(txtAmountTo.Text, 0, false);
+					sWhereAdd1 += " and BankMovements.Total_Document<=" + FinFunc.GetObjValDecimal(txtAmountTo.Text, 0, false).ToString(System.Globalization.CultureInfo.InvariantCulture);
+					sWhereAdd2 += " and BankExtract.Extract_Recalc<=" + FinFunc.GetObjValDecimal(txtAmountTo.Text, 0, false).ToString(System.Globalization.CultureInfo.InvariantCulture);
 				}
 			}
 
