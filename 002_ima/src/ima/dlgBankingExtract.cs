@@ -429,13 +429,14 @@ namespace ima
 			{
 				DBUtils.Rollback ();
 				// On a duplicate key the dialog stays open with focus on the transaction ID. Any
-				// other error is logged and the dialog still closes with OK.
+				// other error is logged and the dialog stays open.
 				if (Functions.IsDuplicate(ex.Message))
 				{
 					tbTransactID.Focus ();
 					return;
 				}
 				FileUtils.WriteInLogIMA ("--" + ex.Message);
+				return;
 			}
 			DialogResult = DialogResult.OK;
 		}
