@@ -207,7 +207,7 @@ namespace ima
                                                         from mer_ObracunRez
                                                         where mer_ObracunRez.UpisantKljuc='{2}'
                                                         and mer_ObracunRez.Datum>={0} AND mer_ObracunRez.Datum <={1}
-                                                        and Otkazan=0 and DanJeOff is null
+                                                        and Otkazan=0
                                                         and DanJeOff=1
                                                         and KreirajObracun=1
                                                         and (max_id is null or max_id = 0)
