@@ -30,12 +30,13 @@ namespace ima
             }
 
             // The currency lock applies only when a currency is selected (a value above 0). It is
-            // triggered when this card with this currency already has at least one cash line.
+            // triggered when the selected currency differs from the card's stored one and the card
+            // already has at least one cash line.
             if (Functions.ComboSelValue(c6f55b6e1bc0835649da318cda6610fa6) > 0)
             {
                 // "top 1" is enough, because the check only needs to know whether any row exists.
                 TDataSetStruct ds = DBUtils.GetDataSet(string.Format("select top 1 fiyat from cashline where " +
-                "cashid = (select id from cash where currencyid = {0} and id = {1} and isdeleted <> 1 )",
+                "cashid = (select id from cash where currencyid <> {0} and id = {1} and isdeleted <> 1 )",
                 Functions.ComboSelValue(c6f55b6e1bc0835649da318cda6610fa6), recID));
 
                 if (ds.dataSet.Tables[0].Rows.Count > 0)
@@ -339,9 +340,9 @@ namespace ima
                 int retVal = 0;
 
                 // The line type of the grid's current row decides whether the new line opens as
-                // cash-in or cash-out. This assumes the grid has a current row. With no row, the
-                // exception goes to the catch below.
-                if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["linetype"].Value.ToString() == SysEnums.seCashType.cash_in.ToString())
+                // cash-in or cash-out. With no rows in the grid, the new line opens as cash-in.
+                if (c10477cdb3a5534b376dd469833a22afb.Rows.Count == 0 ||
+                    c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["linetype"].Value.ToString() == SysEnums.seCashType.cash_in.ToString())
                     retVal = dlg.Setup(c10477cdb3a5534b376dd469833a22afb.CurrentID, SysEnums.seCashType.cash_in, true);
                 else
                     retVal = dlg.Setup(c10477cdb3a5534b376dd469833a22afb.CurrentID, SysEnums.seCashType.cash_out, true);
