@@ -167,6 +167,7 @@ namespace ima
         /// <returns></returns>
         public int Setup(int id)
         {
+            bool transactionOpen = false;
             try
             {
                 // Raised for the whole load so that handlers can tell programmatic value changes
@@ -216,6 +217,7 @@ namespace ima
                     cmd.CommandText = StringTable.Get(1091485);
                     int x = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(StringTable.Get(1091598), txtAccountingRestriction.Text));
                     DatabaseUtils.DBUtils.BeginTransaction();
+                    transactionOpen = true;
                     cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 
                     // ReturnPK is read right after the insert and inside the same transaction, so
@@ -228,6 +230,7 @@ namespace ima
                     DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(StringTable.Get(1091627), recID), false);
                     DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(StringTable.Get(1091767), recID), false);
                     DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(StringTable.Get(1091907), recID), false);
+                    transactionOpen = false;
                     TBaseStruct stat = DatabaseUtils.DBUtils.Commit(this.Name + StringTable.Get(23803));
                     // Set only for a record created here. An existing record opened with an id
                     // never gets this flag from Setup.
@@ -258,6 +261,8 @@ namespace ima
             catch (Exception ex)
             {
                 FileUtils.WriteInLogIMA(StringTable.Get(1092495) + ex.Message);
+                if (transactionOpen)
+                    DatabaseUtils.DBUtils.Rollback();
                 return -1;
             }
             finally
