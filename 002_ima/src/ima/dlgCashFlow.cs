@@ -90,7 +90,7 @@ namespace ima
         (select CONCAT(client.vorname ,' ',client.name) from client WHERE bgr.pa1 = client.id ))
         ) AS pa1Name,
         (select CONCAT(client.vorname ,' ',client.name) from client WHERE bgr.pa4 = client.id ) AS pa4Name,
-        {2} AS LabelName,
+        {3} AS LabelName,
         IF(bgr.rebID=18, 
             (select factor FROM provInvest where provInvest.tktsaleID = bgr.tid and left(provInvest.paDate,4) = {5}),
             (select provision.AnzahlMonate from provision where provision.jrID = {5} and provision.tktsaleID = bgr.tid and provision.BudgetBereichID=bgr.rebID AND provision.ebzID = bgr.ebzID)
