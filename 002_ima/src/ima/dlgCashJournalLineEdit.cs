@@ -441,7 +441,8 @@ namespace ima
                 // The new account ID is compared with the one read in Setup. The two extra
                 // statements run only when they differ, and they take the line ID, the new ID and
                 // the old ID in that order.
-                int GLAccID = FinFunc.GetObjValInt(Functions.ComboSelValueStr(cmbGLA).Split('-')[1], -1);
+                string[] glaParts = Functions.ComboSelValueStr(cmbGLA).Split('-');
+                int GLAccID = (glaParts.Length > 1) ? FinFunc.GetObjValInt(glaParts[1], -1) : -1;
                 if (GLAccID != saldokod)//if not same
                 {
                     // These statements are run through DBUtils.RunOneSQLwException rather than
