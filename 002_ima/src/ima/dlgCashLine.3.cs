@@ -55,8 +55,9 @@ namespace ima
                     {
                         string s1 = row["cls_mos"].ToString();
                         // cls_mos must contain a '-'; without one this index throws and the outer
-                        // catch rolls everything back. A value equal to its own second part blocks
-                        // finalisation.
+                        // catch rolls everything back. A value whose first part equals its second
+                        // part blocks finalisation.
+                        s1 = s1.Split('-')[0];
                         string s2 = row["cls_mos"].ToString().Split('-')[1];
                         if (s1 == s2)
                         {
@@ -117,10 +118,10 @@ namespace ima
                     {
                         DbCommand cmdr = DatabaseUtils.DBUtils.CommandUpdate();
                         cmdr.CommandText = string.Format("UPDATE `Cash` SET `CashDenom`=?, `roundingTitle`=?, `roundingamount`=? WHERE ID=?");
-                        cmdr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", this.recID));
+                        cmdr.Parameters.Add(DBUtils.GetDBParamDecimal("?", amountforrounding));
                         int pcc = cmdr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", SettingsFromDB.CashRoundingTitleID));
                         cmdr.Parameters.Add(DBUtils.GetDBParamDecimal("?", amountforrounding));
-                        cmdr.Parameters.Add(DBUtils.GetDBParamDecimal("?", amountforrounding));
+                        cmdr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", this.recID));
                         cmdr.Transaction = DBUtils.dbTransaction;
                         int rra = cmdr.ExecuteNonQuery();
                         // Runs only after a rounding amount was stored.
@@ -156,7 +157,7 @@ namespace ima
                     // A false realFlag posts the line as a compensation and a true one posts it as
                     // a cash entry. If either helper returns false, the loop stops before the
                     // document is marked final.
-                    if ((bool)row["realFlag"] == false)
+                    if (gf.ObjToBool(row["realFlag"]) == false)
                     {
                         if (InsertKompenzacija(row) == false) return;
                     }
@@ -262,10 +263,10 @@ namespace ima
                 // A negative amount on a receipt moves both amounts into the _e columns as
                 // absolute values and uses the dline account. For example, debdin -50 and krededin
                 // 0 give debit_e 50, credit_e 0, and debit and credit NULL.
-                if (debit < 0 || credit < 0)
+                if ((debit < 0 && debit != Double.MinValue) || (credit < 0 && credit != Double.MinValue))
                 {
-                    debit_e = Math.Abs(debit);
-                    credit_e = Math.Abs(credit);
+                    debit_e = debit != Double.MinValue ? Math.Abs(debit) : Double.MinValue;
+                    credit_e = credit != Double.MinValue ? Math.Abs(credit) : Double.MinValue;
                     debit = Double.MinValue;
                     credit = Double.MinValue;
                     // The account is the digit "3" followed by the dline or cline value of the
@@ -294,10 +295,10 @@ namespace ima
                 // A payment is the mirror case. Its amounts start in the _e columns, and a
                 // negative one moves both to the plain columns with the cline account instead of
                 // dline.
-                if (debit_e < 0 || credit_e < 0)
+                if ((debit_e < 0 && debit_e != Double.MinValue) || (credit_e < 0 && credit_e != Double.MinValue))
                 {
-                    debit = Math.Abs(debit_e);
-                    credit = Math.Abs(credit_e);
+                    debit = debit_e != Double.MinValue ? Math.Abs(debit_e) : Double.MinValue;
+                    credit = credit_e != Double.MinValue ? Math.Abs(credit_e) : Double.MinValue;
                     debit_e = Double.MinValue;
                     credit_e = Double.MinValue;
                     cmd.Parameters.Add(DBUtils.GetDBParamString("?", "3" + DS.dataSet.Tables[0].Rows[0]["cline"].ToString()));
