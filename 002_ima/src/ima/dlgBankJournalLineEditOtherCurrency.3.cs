@@ -103,8 +103,8 @@ namespace ima
                     return;
                 }
 
-                // A transaction is opened here. The catch path rolls it back, but this method
-                // never commits it.
+                // A transaction is opened here. It is rolled back at the end of the normal path
+                // or in the catch path; this method never commits it.
                 DBUtils.BeginTransaction();
 
                 dlgBankJLEqualization frmEq = new dlgBankJLEqualization();
@@ -190,6 +190,7 @@ namespace ima
                 }
 
                 frmEq.Dispose();
+                DBUtils.Rollback();
             }
             catch (Exception ex)
             {

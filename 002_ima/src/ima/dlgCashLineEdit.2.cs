@@ -14,8 +14,8 @@ namespace ima
         {
             try
             {
-                // The transaction is begun here, but only the catch block rolls it back. Any code
-                // that follows must keep that pairing in mind.
+                // The transaction is begun here and rolled back at the end of the normal path or in
+                // the catch block. Any code that follows must keep that pairing in mind.
                 global::Utils.Definitions.TTransactionStruct TransS = DBUtils.BeginTransaction();
                 
                 dlgBankJLEqualization dlg = new dlgBankJLEqualization();
@@ -58,6 +58,7 @@ namespace ima
                     DisplayCash2CBS(false);
                 }
                 dlg.Dispose();
+                DBUtils.Rollback();
             }
             catch (Exception exc)
             {

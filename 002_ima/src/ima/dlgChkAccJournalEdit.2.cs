@@ -435,8 +435,8 @@ namespace ima
                     c6efe0bb3cedf8b84dfc787c613a6c050.Focus();
                     return;
                 }
-                // A transaction is opened before the offset dialog. Only the error path rolls it
-                // back here.
+                // A transaction is opened before the offset dialog. It is rolled back at the end
+                // of the normal path or in the error path.
                 TTransactionStruct ts = DBUtils.BeginTransaction();
                 dlgBankJLEqualization dlg = new dlgBankJLEqualization();
                 dlg.Setup(Convert.ToInt32(partID.Split('-')[1]), c4b4a5f66def61b2a73cbd032259d067a, Functions.ComboSelValue(cbxAccType), SH_ID
@@ -468,6 +468,7 @@ namespace ima
                     MakeCurrencyCalculationsNew(false);
                 }
                 dlg.Dispose();
+                DBUtils.Rollback();
             }
             catch (Exception exc)
             {
