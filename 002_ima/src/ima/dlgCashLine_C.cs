@@ -33,8 +33,6 @@ namespace ima
             cmdCommit.CommandText = "insert INTO fin_cash_header SET ";
             cmdCommit.Parameters.Add(DBUtils.GetDBParamDecimal ("CH_NR_COMENZI", r ["CH_NR_COMENZI"]));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamDecimal ("CH_STOC_FINAL", r ["CH_STOC_FINAL"]));
-            cmdCommit.Parameters.Add(DBUtils.GetDBParamDecimal ("CH_DEBIT", r ["CH_DEBIT"]));
-            cmdCommit.Parameters.Add(DBUtils.GetDBParamDecimal ("CH_CREDIT", r ["CH_CREDIT"]));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CH_PROJECT_ID", Functions.ComboSelValue (cbcd8201878120dc8049c3150c2f9e429)));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CH_DPT_ID", Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115)));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CH_DOCTYPE_ID",Functions.ComboSelValue(ca688fc3fbd9edeb8e6cdee2e0a534483)));
@@ -121,8 +119,6 @@ namespace ima
                 }
             }
 
-            // CH_DEBIT and CH_CREDIT were already added from the row above, so these parameters go
-            // onto the command a second time.
             if (d_primul != System.Double.MinValue) cmdCommit.Parameters.Add(DBUtils.GetDBParamDouble("CH_DEBIT", d_primul)); else cmdCommit.Parameters.Add(DBUtils.GetDBParamDouble("CH_DEBIT", System.DBNull.Value));
             if (r_primul != System.Double.MinValue) cmdCommit.Parameters.Add(DBUtils.GetDBParamDouble("CH_DEBIT_RON", r_primul)); else cmdCommit.Parameters.Add(DBUtils.GetDBParamDouble("CH_DEBIT_RON", System.DBNull.Value));
 
@@ -144,7 +140,7 @@ namespace ima
 
             // The header gets type 7 or 8 only when this checkbox is on and the row is not POS; in
             // every other case the type is 1.
-            if (!(cbe8376ebd0cf7cc54619fc421ef08c9f.Checked && (bool)r["POS"] == false))
+            if (!(cbe8376ebd0cf7cc54619fc421ef08c9f.Checked && gf.GetDBBool(r["POS"]) == false))
             {
                 cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_TYPE", 1));
                 // With POS filled in, the description comes from the document type's
@@ -156,18 +152,18 @@ namespace ima
                 }
                 else
                 {
-                    // This expects at least one row; an empty result throws from Rows[0].
-                    // r["d_DEBIT"] below is converted without a fallback, so DBNull there also
+                    // An empty result leaves the content as DBNull.
+                    // r["d_DEBIT"] below is converted without a fallback, so DBNull there
                     // throws.
                     TDataSetStruct data2 = DBUtils.GetDataSet("select POS from fin_cash_lines where CASH_DOCUMENT_ID is not null and CASH_DOCUMENT_ID !=0 and CASH_DOCUMENT_ID !=-1  and id = " + System.Convert.ToInt32(c7708e3797076985f571fcdd691ee38e6.SelectedValue));
 
                     if (System.Convert.ToDouble(r["d_DEBIT"]) > 0)
                     {
-                        if (data2.dataSet.Tables[0].Rows[0]["POS"] != System.DBNull.Value) cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", "POS Factura-" + data2.dataSet.Tables[0].Rows [0] ["POS"].ToString())); else cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", System.DBNull.Value));
+                        if (data2.dataSet.Tables[0].Rows.Count > 0 && data2.dataSet.Tables[0].Rows[0]["POS"] != System.DBNull.Value) cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", "POS Factura-" + data2.dataSet.Tables[0].Rows [0] ["POS"].ToString())); else cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", System.DBNull.Value));
                     }
                     else
                     {
-                        if (data2.dataSet.Tables[0].Rows[0]["POS"] != System.DBNull.Value) cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", "POS Factura-" + data2.dataSet.Tables[0].Rows [0] ["POS"].ToString())); else cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", System.DBNull.Value));
+                        if (data2.dataSet.Tables[0].Rows.Count > 0 && data2.dataSet.Tables[0].Rows[0]["POS"] != System.DBNull.Value) cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", "POS Factura-" + data2.dataSet.Tables[0].Rows [0] ["POS"].ToString())); else cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_EXPENSE_INCOME_CONTENT", System.DBNull.Value));
                     }
 
                 }
@@ -230,7 +226,7 @@ namespace ima
             TDataSetStruct data;
             // Returns null on a query error or when no document matches; callers check for null
             // before reading columns.
-            data = DBUtils.GetDataSet("select DOC.* from nom_cash_documents DOC where DOC.COMPANY_ID = " + GV.gv.UserData.LanguageID + " and DOC.CASH_DOCUMENT_ID = " + id);
+            data = DBUtils.GetDataSet("select DOC.* from nom_cash_documents DOC where DOC.COMPANY_ID = " + cf5fea3033a206887b7ddf6edf2c8c4e8 + " and DOC.CASH_DOCUMENT_ID = " + id);
 
             if (data.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("eroare in dtaGetDocumentType " + data.BasePackage.LogMessage); return null; }
 
