@@ -99,6 +99,7 @@ namespace ima
                 }
                 catch { }
 
+                TTransactionStruct str = DBUtils.BeginTransaction();
                 DbCommand DbComm = DBUtils.CommandInsert();
                 DbComm.Transaction = DBUtils.dbTransaction;
 
@@ -133,9 +134,9 @@ VALUES(NULL,NOW(),NOW(),0,?ID_User,?ID_Articles,?ID_PricesLists,?PCU_Base,?PCU_S
                 else
                 {
                     String abc = "";
-                    if (chkModifyAllPrices.Checked == false) abc = " AND ID_Articles=";
+                    if (chkModifyAllPrices.Checked == false) abc = " AND ID_Articles=" + PLID.ToString();
                     DbComm.CommandText = string.Format(@"INSERT INTO knairparties 
-SELECT NULL,TRUE,FALSE,{0},ID,ID_Articles 
+SELECT NULL,TRUE,FALSE,{0},ID_Articles,ID 
 FROM knstockbase 
 WHERE ID_Articles={1} {2}",
 lastID, ItemID, abc);
@@ -156,7 +157,7 @@ lastID, ItemID, abc);
                 else
                 {
                     string abc = "";
-                    if (chkModifyAllPrices.Checked == false) abc = " AND ID_Articles=";
+                    if (chkModifyAllPrices.Checked == false) abc = " AND ID_Articles=" + PLID.ToString();
 
                     DbComm.CommandText = string.Format(@"UPDATE knpriceslists SET AD=FALSE WHERE ID_Articles={0} {1}", ItemID, abc);
                 }
@@ -168,7 +169,6 @@ lastID, ItemID, abc);
                 i2 = DbComm.Parameters.Add(DBUtils.GetDBParamDecimal("PCU", newPUT));
 
 
-                TTransactionStruct str = DBUtils.BeginTransaction();
                 DbComm.Transaction = DBUtils.dbTransaction;
                 int i3 = DbComm.ExecuteNonQuery();
                 TBaseStruct strQuery = DBUtils.Commit();
@@ -191,13 +191,13 @@ lastID, ItemID, abc);
         }
 
         /// <summary>
-        /// The designer attaches this handler to cmbPriceList, so the unit price box follows the
-        /// Qte column of the selected price list.
+        /// The designer attaches this handler to cmbPriceList; the unit price box follows the
+        /// Qte column of the selected unit of measure.
         /// </summary>
         private void cmbUnitOfMeasure_SelectedValueChanged(object sender, EventArgs e)
         {
             try {
-                txtNewUnitPrice.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(cmbPriceList, "Qte", "Value"));
+                txtNewUnitPrice.Text = Functions.MakeDouble(Functions.GetOneColFromCombo(cmbUnitOfMeasure, "Qte", "Value"));
             }
             catch { }
         }
