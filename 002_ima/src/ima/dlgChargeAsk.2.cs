@@ -205,10 +205,7 @@ namespace ima
 					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount_VAT_LCY", invoiceAmounts.Amount_VAT_LCY));
 					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount_Gross", invoiceAmounts.Amount_Gross));
 					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount_Gross_LCY", invoiceAmounts.Amount_Gross_LCY));
-					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Rounding", invoiceAmounts.Amount_Gross));
-					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Rounding_LCY", invoiceAmounts.Amount_Gross_LCY));
-					// With the same parameter name added twice, which value the provider binds for
-					// @Rounding_LCY depends on how Connector/NET resolves duplicate names.
+					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Rounding", invoiceAmounts.Amount_Gross - invoiceAmounts.Amount_Net - invoiceAmounts.Amount_VAT));
 					dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Rounding_LCY", invoiceAmounts.Amount_Gross_LCY - invoiceAmounts.Amount_Net_LCY - invoiceAmounts.Amount_VAT_LCY));
 					dbCommand.Transaction = DBUtils.dbTransaction;
 					int affected = dbCommand.ExecuteNonQuery();
