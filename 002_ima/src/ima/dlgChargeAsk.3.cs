@@ -105,6 +105,10 @@ namespace ima
                 {
                     global::Utils.gf.pMessage("Select carrier", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     this.cc816fbda9b4448bc4120b1d95ad47115.Focus();
+                    if (bCanCommit)
+                    {
+                        DatabaseUtils.DBUtils.Rollback();
+                    }
                     return false;
                 }
                 // The transport type is required only when this flag is set.
@@ -112,6 +116,10 @@ namespace ima
                 {
                     global::Utils.gf.pMessage("Select Type of Transport", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     this.c054c755676f0ec5a8be23d80cffc8cd7.Focus();
+                    if (bCanCommit)
+                    {
+                        DatabaseUtils.DBUtils.Rollback();
+                    }
                     return false;
                 }
             }
