@@ -269,10 +269,11 @@ namespace ima {
                         // read leaves val at 0, so the rate becomes 0.
                         val = Functions.MakeDecimalForInvoices((dr.Cells["FixedFee"].Value as pTextBoxCellValue).Text, (Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) < 1), 1);
                     } catch { }
-                    // The fixed fee is divided by the row charge plus 1. With a fee of 50 and a
-                    // charge of 9, the rate is 50 / 10 = 5. The +1 keeps a zero charge from
-                    // causing a divide-by-zero.
-                    decimal rate = Functions.MakeDecimalForInvoices((val / (GetRowCharge(dr) + 1)), (Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) < 1), 1);
+                    // The fixed fee is divided by the row charge. With a fee of 50 and a
+                    // charge of 10, the rate is 50 / 10 = 5. A zero charge keeps the fee as
+                    // the rate, so it does not cause a divide-by-zero.
+                    var rowCharge = GetRowCharge(dr);
+                    decimal rate = Functions.MakeDecimalForInvoices((rowCharge != 0 ? val / rowCharge : val), (Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) < 1), 1);
                     Functions.AddTextColumnValue(dr.Cells["ChargeAccountNarr"], 1, TEditType.etFloat, false, 50);
                     Functions.AddTextColumnValue(dr.Cells["Rate"], rate, TEditType.etFloat, false, 50);
                     DoRunEdited(dr, true);
