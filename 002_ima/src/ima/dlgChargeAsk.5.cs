@@ -148,9 +148,8 @@ namespace ima
 			{
 			}
 
-			// This reads row 0 outside the try, so an employee object with no row throws here
-			// instead of falling back.
-			int iJibID = FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0]["EMO_VAT_ID"], -1);
+			// An employee object with no row falls back to -1 here.
+			int iJibID = ds.dataSet.Tables[0].Rows.Count > 0 ? FinFunc.GetObjValInt(ds.dataSet.Tables[0].Rows[0]["EMO_VAT_ID"], -1) : -1;
 			if (iJibID != -1)
 			{
 				string[] strColNames1 = { "colCODE", "colNAME" };
@@ -230,6 +229,7 @@ namespace ima
 						,INH_INV_ID 
 					FROM tInvoiceHeader 
 					WHERE INH_ID = " + recID);
+			bool bTransBegun = false;
 			if (!gf.IsNumericVarType(dsInvHeader.dataSet.Tables[0].Rows[0]["INH_CREDINVOICE"]))
 			{
 				// Numbering runs only when INH_CREDINVOICE is not numeric, so a header that
@@ -259,6 +259,8 @@ namespace ima
 					int iPrmINH_INV_NO = cmdUpdtHeader.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@INH_INVOICENUMBERPLAIN", NSStruct.NextNrStr));
 					int iPrmNSY_ID = cmdUpdtHeader.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@INH_NSY_ID", NSStruct.NSY_ID));
 					int iPrmINH_ID = cmdUpdtHeader.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@INH_ID", recID));
+					DatabaseUtils.DBUtils.BeginTransaction();
+					bTransBegun = true;
 					cmdUpdtHeader.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 					int iRetVal = cmdUpdtHeader.ExecuteNonQuery();
 					// The series counter is advanced only after the header row takes the number,
@@ -280,6 +282,8 @@ namespace ima
 					// With a manual series the header is detached from any series by nulling
 					// INH_NSY_ID; the number typed into ndNoSeries is the one that counts.
 					cmdUpdtHeader.CommandText = "Update tInvoiceHeader SET INH_NSY_ID = NULL WHERE INH_ID=" + recID;
+					DatabaseUtils.DBUtils.BeginTransaction();
+					bTransBegun = true;
 					cmdUpdtHeader.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 					int iRetVal = cmdUpdtHeader.ExecuteNonQuery();
 				}
@@ -289,9 +293,10 @@ namespace ima
 			cmdInsertAvato.CommandText = "Update tInvoiceHeader Set INH_AVATO_ID = @INH_AVATO_ID WHERE INH_ID=" + recID.ToString();
 			int iPrmAvatoID = cmdInsertAvato.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@INH_AVATO_ID", GV.gv.UserData.ID));
 
-			// A transaction is begun for the approving-user update, and the commit that follows it
-			// also covers the numbering update issued above.
-			TTransactionStruct TrStructAvato = DatabaseUtils.DBUtils.BeginTransaction();
+			// The approving-user update joins the transaction begun for the numbering update, or
+			// begins one if none was begun, and the commit that follows covers both.
+			TTransactionStruct TrStructAvato;
+			if (!bTransBegun) TrStructAvato = DatabaseUtils.DBUtils.BeginTransaction();
 			cmdInsertAvato.Transaction = DatabaseUtils.DBUtils.dbTransaction; ;
 			int iInsertRetVal = cmdInsertAvato.ExecuteNonQuery();
 
