@@ -54,7 +54,7 @@ namespace ima
         // primaryOrSecondary is passed through as pn_asEntryBalance, so the caller decides which
         // entry type the procedure creates.
         cmd.Parameters.Add(DBUtils.GetDBParamBool("pn_asEntryBalance", primaryOrSecondary));
-        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("pn_DepartmentID", inv[SC.FA.DepartmentID]));
+        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("pn_DepartmentID", Functions.ComboSelValue(c34294fcc17b6cc6d7680da5e7b5b2a6b)));
         var pn_fc_ID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("pn_Caller_fc_ID", inv[SC.FA.FC_ID]));
         var pc_FC_Number = cmd.Parameters.Add(
           DBUtils.GetDBParamString("pc_CallerFC_Number", inv[SC.FA.FA_Number]));
