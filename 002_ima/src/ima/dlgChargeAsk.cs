@@ -346,7 +346,7 @@ namespace ima
                     try { idPartner = Convert.ToInt32(dsLast.dataSet.Tables[0].Rows[0]["idPartner"]); }
                     catch
                     { }
-                    if (idPartner != -1) Functions.SetComboValue(cCallist, idPartner);
+                    if (idPartner != -1) Functions.SetComboValue(cpartner, idPartner);
 
                     // This replaces the shared adapter's InsertCommand with a fresh command.
                     // Anything that relied on the previous InsertCommand of DBUtils.dbDataAdapter
