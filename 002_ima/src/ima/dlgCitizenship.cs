@@ -139,6 +139,7 @@ namespace ima
 
           
 
+            int oldID = recID;
             try
             {
                 Definitions.TTransactionStruct ts = DBUtils.BeginTransaction();
@@ -153,7 +154,9 @@ namespace ima
             catch (Exception ex)
             {
                 DBUtils.Rollback();
+                recID = oldID;
                 FileUtils.WriteInLogIMA("Перечень разделов/подразделов транспорта obMainTree" + ex.Message);
+                return;
             }
             this.DialogResult = DialogResult.OK;
             
