@@ -50,6 +50,7 @@ namespace ima
         }
 		public int Setup(int id, int CountryID)
 		{
+			bool bInTransaction = false;
 			try
 			{
 				recID = id;
@@ -80,12 +81,14 @@ namespace ima
 					DBCommand.CommandText = "INSERT INTO tblCity (cty_name) VALUES (@cty_name)";
 					int iParameter1 = DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_name", ""));
 					Utils.Definitions.TTransactionStruct result1 = DatabaseUtils.DBUtils.BeginTransaction();
+					bInTransaction = true;
 					DBCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 					DBCommand.ExecuteNonQuery();
 					// The new key is read after ExecuteNonQuery and before Commit, inside the same
 					// transaction as the insert.
 					recID = DatabaseUtils.DBUtils.ReturnPK("tblCity","cty_id");
 					Utils.Definitions.TBaseStruct result2 = DatabaseUtils.DBUtils.Commit();
+					bInTransaction = false;
 					// Set only after the commit, so the placeholder row is removed on close unless
 					// OK clears this flag.
 					DelRecOnExit = true;
@@ -109,6 +112,8 @@ namespace ima
 			}
 			catch (System.Exception e)
 			{
+				if (bInTransaction)
+					DatabaseUtils.DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("Error dlgCity.Setup: " + e.Message);
 				return -1;
 			}
@@ -186,9 +191,10 @@ namespace ima
 			{
 				Utils.Definitions.TBaseStruct result2 = DatabaseUtils.DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("Error dlgCity.New_btnOK_Click: " + ex.Message);
+				return;
 			}
-            // The dialog returns OK even when the save failed and was rolled back; the error is
-            // only written to the log.
+            // Reached only when the save committed; a failed save is rolled back, logged and
+            // leaves the dialog open.
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }
         /// <summary>
