@@ -312,7 +312,9 @@ namespace ima
         private void dlgColumnProperties_Load(object sender, System.EventArgs e)
         {
             loadgChild();
-            // Assumes at least one settings row exists; with an empty list this assignment fails.
+            // Selects the first column only when at least one settings row exists.
+            if (pListBox1.Items.Count == 0)
+                return;
             pListBox1.SelectedIndex = 0;
             loadControlsForSelectedColumn();
         }//dlgColumnProperties_Load
