@@ -161,7 +161,7 @@ namespace ima
                 {
                     DBUtils.Rollback();
                     // A duplicate-key error from the database keeps the dialog open with focus on
-                    // the name; other errors are logged and still reach DialogResult.OK below.
+                    // the name; other errors are logged and also keep the dialog open.
                     if (Functions.IsDuplicate(ex.Message))
                     {
                         edtName.Focus();
@@ -169,6 +169,7 @@ namespace ima
                     }
 
                     FileUtils.WriteInLogIMA("Erro na gravação da diretoria.. " + ex.Message);
+                    return;
                 }
 
                 DialogResult = DialogResult.OK;
