@@ -528,7 +528,7 @@ FROM ftbl_daily_balance_header LEFT OUTER JOIN cash_desk_names ON ftbl_daily_bal
 
         private void btnDailyBalNew_Click(object sender, EventArgs e)
         {
-            string TableName = "ftbl_opertione_header";
+            string TableName = "ftbl_daily_balance_header";
 
             dlgDailyBalance dlg = new dlgDailyBalance();
             try
