@@ -314,9 +314,10 @@ namespace ima
 			txtReportAdditionalInfo.Text = oDataRow[SE.Enums.sel_com_ReportAdditionalInfo].ToString();
 			Functions.SetComboValue(cmbPayrollCompanyType, oDataRow[SE.Enums.payrollCompanyTypeIdPayrollCompanyType]);
 
-			// The stored id is used directly as a list index. Values of 0 or less, and a null
-			// (read as -1), leave the current selection.
-			if(FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1) > 0)
+			// The stored id is used directly as a list index. Values of 0 or less, values past the
+			// end of the list, and a null (read as -1), leave the current selection.
+			if(FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1) > 0
+				&& FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1) < cmbPaymentCurrency.Items.Count)
 				cmbPaymentCurrency.SelectedIndex = FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1);
 
 		}
