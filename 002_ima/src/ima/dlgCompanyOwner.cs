@@ -157,6 +157,7 @@ namespace ima
                     // as a float field (etFloat).
                     _dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@OwnerMOL", tbCompanyOwnerMOL.Text));
 
+                    int _origRecID = recID;
                     try
                     {
                         // The transaction has to be started before its object is assigned to the
@@ -184,8 +185,10 @@ namespace ima
                         global::Utils.Definitions.TBaseStruct basePackage = DBUtils.Rollback();
                         // A duplicate reported by the database is handled like the earlier
                         // duplicate check: focus goes back to the name and the dialog stays open.
+                        recID = _origRecID;
                         if (Functions.IsDuplicate(ex.Message)) { tbCompanyOwnerName.Focus(); return; }
                         FileUtils.WriteInLogIMA("Грешка в btnOK_Click(): " + ex.Message);
+                        return;
                     }
 
 
