@@ -107,6 +107,7 @@ namespace ima
 
 
                 dbCommand.Parameters.Add(DBUtils.GetDBParamString("CompanySiteName", this.txtCompanySiteName.Text));
+                int prevRecID = this.recID;
 
                 try
                 {
@@ -129,6 +130,7 @@ namespace ima
                 catch (Exception ex)
                 {
                     var baseError = DBUtils.Rollback();
+                    this.recID = prevRecID;
 
                     // A duplicate name keeps the dialog open with focus on the name so the user
                     // can change it; DialogResult is not set, so the form does not close.
@@ -138,11 +140,13 @@ namespace ima
                         return;
                     }
                     else
+                    {
                         FileUtils.WriteInLogIMA("Eroare la salvarea entitatii companie: " + ex.Message);
+                        return;
+                    }
                 }
 
-                // Reached after success and also after a non-duplicate failure, which is only
-                // logged, so OK does not by itself prove the row was saved.
+                // Reached only after a successful save.
                 this.DialogResult = DialogResult.OK;
             }
         }
