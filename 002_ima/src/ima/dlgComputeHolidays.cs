@@ -85,6 +85,7 @@ namespace ima
                 // end on the last employee; with no rows the loop is skipped and only the commit
                 // runs.
                 progressBar1.Maximum = dsetPersons.dataSet.Tables[0].Rows.Count;
+                progressBar1.Value = 0;
 
                 // Comenzar la transacción
                 Definitions.TTransactionStruct transaction = DBUtils.BeginTransaction();
