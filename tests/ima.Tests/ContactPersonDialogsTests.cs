@@ -51,5 +51,17 @@ namespace ima.Tests
             Assert.Equal(new[] { "1|Eva|Novak|0911" }, Table("SELECT id, name, surname, telephone FROM tbl_contact_persons"));
             Assert.Equal(new[] { "1|1|eva.novak@example.org" }, Table("SELECT * FROM tbl_emails"));
         }
+
+        [Fact]
+        public void ANewMainContactOfASiteLeavesTheOtherSitesContactsAlone()
+        {
+            Sql("CREATE TABLE Contacts_ContactPerson (ContactPersonID INT AUTO_INCREMENT PRIMARY KEY, InsertBy VARCHAR(50), InsertTime DATETIME, LName VARCHAR(50), FName VARCHAR(50), IsMain BOOL, SiteID INT, BankTypeID INT, BankAccID INT)");
+            Sql("INSERT INTO Contacts_ContactPerson (LName, FName, IsMain, SiteID) VALUES ('Horak', 'Jan', 1, 1), ('Novak', 'Eva', 1, 2)");
+            var dlg = new dlgContactPerson();
+            Assert.Equal(0, dlg.Setup(-1));
+            dlg.SiteID = 1;
+            Assert.Equal(0, Ok(dlg, "txtFName", "Petr", "txtLName", "Dvorak", "chkPerson", true));
+            Assert.Equal(new[] { "1|False|1", "2|True|2", "3|True|1" }, Table("SELECT ContactPersonID, IsMain, SiteID FROM Contacts_ContactPerson ORDER BY ContactPersonID"));
+        }
     }
 }

@@ -59,6 +59,7 @@ namespace ima
         // vrne 0 - uspesno, sicer neuspesno
         public int Setup(int id)
         {
+            bool bInTransaction = false;
             try
             {
                 recID = id;
@@ -80,11 +81,13 @@ namespace ima
                             dbCommand.Parameters.Add(DBUtils.GetDBParamString("@InsertBy", ""));
                             
                             TTransactionStruct tr = DBUtils.BeginTransaction();
+                            bInTransaction = true;
                             dbCommand.Transaction = DBUtils.dbTransaction;
                             dbCommand.ExecuteNonQuery();
                             recID = DBUtils.ReturnPK(Constants.Tables.Contacts_ContactPerson, Constants.ContactPersonColumns.ContactPersonID);
                            
                             TBaseStruct bs = DBUtils.Commit();
+                            bInTransaction = false;
                             // Marks the placeholder row for deletion on close. btnOK_Click clears
                             // this flag only after a successful commit.
                             DelRecOnExit = true;
@@ -130,6 +133,8 @@ namespace ima
             }
             catch (Exception e)
             {
+                if (bInTransaction)
+                    DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error:" + e.Message);
                 return -1;
             }
@@ -212,6 +217,7 @@ namespace ima
                     {
                         DBUtils.Rollback();
                         FileUtils.WriteInLogIMA("Error:" + ex.Message);
+                        return;
                     }
                     DialogResult = DialogResult.OK;
                 }
@@ -219,8 +225,8 @@ namespace ima
         }
         
        /// <summary>
-       /// Must run inside the transaction opened by btnOK_Click. It sets IsMain false on every
-       /// other person row and writes the owner ID into those rows. Each later test overwrites
+       /// Must run inside the transaction opened by btnOK_Click. It sets IsMain false on the
+       /// other person rows of the same owner. Each later test overwrites
        /// CommandText, so when several owner IDs are set, BankAccID takes precedence over
        /// BankTypeID, and BankTypeID over SiteID.
        /// </summary>
@@ -229,11 +235,11 @@ namespace ima
             DbCommand dc = DBUtils.CommandUpdate();
             dc.Transaction = DBUtils.dbTransaction;
             if (SiteID != -1)
-                dc.CommandText = "update " + Constants.Tables.Contacts_ContactPerson + " set IsMain = false,SiteID ="+ SiteID.ToString() +" where contactpersonID <> " + recID.ToString();
+                dc.CommandText = "update " + Constants.Tables.Contacts_ContactPerson + " set IsMain = false where SiteID ="+ SiteID.ToString() +" and contactpersonID <> " + recID.ToString();
             if (BankTypeID != -1)            
-                dc.CommandText = "update " + Constants.Tables.Contacts_ContactPerson + " set IsMain = false,BankTypeID ="+ BankTypeID.ToString() +" where contactpersonID <> " + recID.ToString();
+                dc.CommandText = "update " + Constants.Tables.Contacts_ContactPerson + " set IsMain = false where BankTypeID ="+ BankTypeID.ToString() +" and contactpersonID <> " + recID.ToString();
             if (BankAccID != -1)
-                dc.CommandText = "update " + Constants.Tables.Contacts_ContactPerson + " set IsMain = false,BankAccID ="+ BankAccID.ToString() +" where contactpersonID <> " + recID.ToString();
+                dc.CommandText = "update " + Constants.Tables.Contacts_ContactPerson + " set IsMain = false where BankAccID ="+ BankAccID.ToString() +" and contactpersonID <> " + recID.ToString();
             int i = dc.ExecuteNonQuery(); 
         } 
         
