@@ -201,6 +201,7 @@ namespace ima
                 // message is logged rather than shown.
                 TBaseStruct bsReturn = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Ошибка сохранения детали: " + ex.Message);
+                return;
             }
             DialogResult = DialogResult.OK;
         }
