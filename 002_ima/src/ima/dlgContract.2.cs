@@ -69,7 +69,7 @@ namespace ima {
             // Deletion is refused while the row is locked by an edit under the "FTP" name.
             if (Locking.IsRecordLocked("FTP", this.c229819629fd0e85f53ae7c0c16c83334.CurrentID)) return;
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes) {
-                DatabaseUtils.DBUtils.DeleteRecord("FTP", "tblHostingDomainFtp", this.c229819629fd0e85f53ae7c0c16c83334.CurrentID, false, true, true);
+                DatabaseUtils.DBUtils.DeleteRecord("FTP", "pid", this.c229819629fd0e85f53ae7c0c16c83334.CurrentID, false, true, true);
                 // -1 reloads the grid without selecting any row.
                 c61e8e841e9c3a7b0734813a0a6a3ec02(-1);
             }
