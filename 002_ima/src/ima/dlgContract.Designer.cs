@@ -233,6 +233,7 @@ namespace ima
 
 		public int Setup(int id, SysEnums.seContractType ContractType)
 		{
+			bool bInTransaction = false;
 			try
 			{
 				recID = id;
@@ -252,10 +253,12 @@ namespace ima
 					cmd.CommandText = "INSERT INTO pm.contract(user_id) VALUES(@user_id);";
 					cmd.Parameters.Add(DBUtils.GetDBParamInt32("user_id", GV.gv.UserData.ID));
 					DBUtils.BeginTransaction();
+					bInTransaction = true;
 					cmd.Transaction = (DbTransaction)DBUtils.dbTransaction;
 					cmd.ExecuteNonQuery();
 					recID = DBUtils.ReturnPK("pm.contract", "contract_id");
 					var basePackage = DBUtils.Commit();
+					bInTransaction = false;
 					DelRecOnExit = true;
 					#endregion
 				}
@@ -275,6 +278,8 @@ namespace ima
 			}
 			catch (Exception exc)
 			{
+				if (bInTransaction)
+					DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("dlgContract: SetUp : " + exc.Message);
 				return -1;
 			}
@@ -318,16 +323,16 @@ namespace ima
 			DbCommand command;
 			command = DBUtils.CommandUpdate();
 
-			command.CommandText = "UPDATE pm.contract SET contract_type=@contract_type, partner_id=@partner_id, items_from=@items_from, items_to=@items_to, operation_costs=@operation_costs, rtf=@rtf, terms_and_conditions=@terms_and_conditions, special_conditions=@special_conditions, custom_number=@custom_number, has_annex=@has_annex WHERE contract_id=" + recID.ToString();
+			command.CommandText = "UPDATE pm.contract SET contract_type=@contract_type, partner_id=@partner_id, items_from=@items_from, items_to=@items_to, operation_costs=@operation_costs, note=@note, terms_and_conditions=@terms_and_conditions, special_conditions=@special_conditions, custom_number=@custom_number, has_annex=@has_annex WHERE contract_id=" + recID.ToString();
 
 			command.Parameters.Add(DBUtils.GetDBParamInt32("contract_type", SysEnums.seContractType_getDBvalue(contractType)));
 			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("partner_id", Functions.ComboSelValue(cbPartners)));
 			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("items_from", dtpItemsValidFrom.Value));
 			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("items_to", dtpItemsValidTo.Value));
 			command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("operation_costs", nudCostsFrom.Value));
-			command.Parameters.Add(DBUtils.GetDBParamString("rtf", tbSpecialConditions.Rtf));
+			command.Parameters.Add(DBUtils.GetDBParamString("note", tbNote.Rtf));
 			command.Parameters.Add(DBUtils.GetDBParamString("terms_and_conditions", tbTermsAndConditions.Rtf));
-			command.Parameters.Add(DBUtils.GetDBParamString("special_conditions", tbNote.Rtf));
+			command.Parameters.Add(DBUtils.GetDBParamString("special_conditions", tbSpecialConditions.Rtf));
 			command.Parameters.Add(DBUtils.GetDBParamString("custom_number", tbContractNumberContract.Text));
 			command.Parameters.Add(DBUtils.GetDBParamBool("has_annex", cbHasAnnex.Checked));
 			try
@@ -346,6 +351,7 @@ namespace ima
 			{
 				var basePackage = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("dlgContract, UPDATE: " + exc.Message);
+				return;
 			}
 			DialogResult = DialogResult.OK;
 			#endregion
