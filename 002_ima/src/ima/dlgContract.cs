@@ -266,10 +266,9 @@ namespace ima
 		{
 			string strSQLgrdAddresses = string.Format(@"
 				SELECT 
-					filled
+					contractpartneraddress.*
 					, address_1 AS Address 
-					, id_num_option
-					, id_num
+					, '' AS Address_Full
 				FROM contractpartneraddress
 				WHERE contractpartneraddress.contractmain_id = {0}", recID);
 
