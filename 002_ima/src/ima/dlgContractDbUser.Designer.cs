@@ -130,7 +130,7 @@ namespace ima
             this.lblPassword.pText3 = "";
             this.lblPassword.Size = new global::System.Drawing.Size(160, 16);
             this.lblPassword.TabIndex = 120;
-            this.lblPassword.Text = "Логин";
+            this.lblPassword.Text = "Пароль";
             this.lblPassword.UseCompatibleTextRendering = true;
             // 
             // dlgContractDbUser
