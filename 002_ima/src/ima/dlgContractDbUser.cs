@@ -119,7 +119,8 @@ namespace ima
             {
                 Definitions.TBaseStruct base_struct = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("UPDATE Пользователи базы данных->" + ex.Message);
-
+                Utils.gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
 
             DialogResult = DialogResult.OK;//закрытие формы
