@@ -118,6 +118,7 @@ namespace ima
             }
             command.Parameters.Add(DBUtils.GetDBParamString("@description", tbDescription.Text));
             command.Parameters.Add(DBUtils.GetDBParamDate("@date", dtpDate.Value));
+            int prevRecID = recID;
             try
             {
                 DBUtils.BeginTransaction();
@@ -132,10 +133,13 @@ namespace ima
             }
             catch (Exception dde)
             {
-                // On failure the transaction is rolled back and logged, but no message is shown
-                // and the code below still closes the dialog with OK.
+                // On failure the transaction is rolled back and logged, the error is shown
+                // and the dialog stays open.
                 Utils.Definitions.TBaseStruct b = DBUtils.Rollback();
+                recID = prevRecID;
                 FileUtils.WriteInLogIMA("dlgContractDeadLine/btnOK_Click. Exception: " + dde.Message);
+                gf.pMessage(dde.Message, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
 
             DialogResult = System.Windows.Forms.DialogResult.OK;
