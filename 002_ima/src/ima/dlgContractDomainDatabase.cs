@@ -82,6 +82,7 @@ namespace ima
         /// </summary>
         public int Setup(int id, int ContractID)
         {
+            bool tranOpen = false;
             try
             {
                 this.recID = id;
@@ -107,6 +108,7 @@ namespace ima
 
 
                     TTransactionStruct ts = DBUtils.BeginTransaction();
+                    tranOpen = true;
                     command.Transaction = DBUtils.dbTransaction;
 
                     int rowseffected = command.ExecuteNonQuery();
@@ -117,6 +119,7 @@ namespace ima
                     this.recID = DBUtils.ReturnPK("ContractDomainDatabases", "ContractDomainDatabaseID");
 
                     TBaseStruct bStr = DBUtils.Commit();
+                    tranOpen = false;
 
                     // Marks the placeholder for removal; the closing handler deletes it unless OK
                     // has saved the record and cleared this flag.
@@ -139,6 +142,7 @@ namespace ima
             }
             catch (Exception ex)
             {
+                if (tranOpen) DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("ima.frmContracts(1077) - Setup Problem! " + ex.Message);
                 return -1;
             }
@@ -241,6 +245,7 @@ namespace ima
                 // On failure the transaction is rolled back and the error is written to the log.
                 TBaseStruct tFalse = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("ima.frmContracts(1178) - btnOK_Click - " + ex.Message);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
