@@ -193,6 +193,7 @@ namespace ima
             int p4 = com.Parameters.Add(DBUtils.GetDBParamDecimal(GV.CntrEmail.Amortization_ExchangeRate1_ID, extchRateManual));
             com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.CntrEmail.Base_Unit_ID2, Functions.ComboSelValue(cbxUnitIdEurConversion)));
             com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.CntrEmail.MailServerTypeID, Functions.ComboSelValue(cbxMailService)));
+            int prevRecID = this.recID;
             try
             {
                 TTransactionStruct ts = DBUtils.BeginTransaction();
@@ -210,9 +211,10 @@ namespace ima
             {
                 TBaseStruct bs = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Dlg Save: " + excp.Message);
+                this.recID = prevRecID;
+                return;
             }
-            // Reached after a rollback too, so the dialog always closes with OK once the checks
-            // above pass.
+            // Reached only when the save commits, so the dialog closes with OK only then.
             this.DialogResult = DialogResult.OK;
         }
 
