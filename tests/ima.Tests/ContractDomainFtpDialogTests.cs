@@ -28,5 +28,21 @@ namespace ima.Tests
             Assert.Equal("geheim", Text(dlg, "txtPsw"));
             Assert.Equal("Cloud A", Text(dlg, "cboOnlineStorage"));
         }
+
+        [Fact]
+        public void ADomainIsReopenedWithTheUnitItWasSavedWith()
+        {
+            GV.gv.UserData.LanguageID = 2;
+            Sql("INSERT INTO M_UnitGroup (ID, GroupCode) VALUES (1, 'STORAGE')");
+            Sql("INSERT INTO M_CountryBaseUnit (ID) VALUES (2)");
+            Sql("INSERT INTO W_MeasureUnits (UnitOfMeasure, UM_Desc, GroupID, CountryID, Multiplier) VALUES (1, 'MB', 1, 0, 1), (2, 'GB', 1, 2, 1024)");
+            var dlg = new dlgContractDomainFtp();
+            Assert.Equal(0, dlg.Setup(-1, 9));
+            Assert.Equal(0, Ok(dlg, "txtNazov", "Backup", "edtSortID", "2", "cbUM", 1));
+
+            dlg = new dlgContractDomainFtp();
+            Assert.Equal(0, dlg.Setup(1, 9));
+            Assert.Equal("GB", Text(dlg, "cbUM"));
+        }
     }
 }

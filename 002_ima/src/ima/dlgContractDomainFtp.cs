@@ -99,7 +99,7 @@ namespace ima
             txtPsw.Text = EncodeDecode.DecryptNew(dr["Psw"].ToString(), GV.gv.EncodePwd);
             if (dr["SortID"] != DBNull.Value) edtSortID.Value = Convert.ToDouble(dr["SortID"]);
             Functions.SetComboValue(cboOnlineStorage, dr["OnlineStorageID"]);
-            Functions.SetComboValue(cbUM, dr["UnitOfMeas"]);
+            Functions.SetComboValue(cbUM, dr[Sys.fnUnitOfMeasID]);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -159,8 +159,10 @@ namespace ima
                 // The new key is read inside the same transaction, right after the insert and
                 // before Commit. recID then holds the new row's key, so later saves from this
                 // dialog go down the update branch.
-                if (recID == -1) recID = DBUtils.ReturnPK(Sys.tbOnlineStorageDomain, Sys.fnOnlineStorageDomain);
+                int newID = recID;
+                if (recID == -1) newID = DBUtils.ReturnPK(Sys.tbOnlineStorageDomain, Sys.fnOnlineStorageDomain);
                 TBaseStruct stc = DBUtils.Commit();
+                recID = newID;
                 
                 // Cleared only after Commit returns without throwing.
                 DelRecOnExit = false;
@@ -169,6 +171,8 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("btnOK_Click : " + ex.Message);
+                DialogResult msg = gf.pMessage(Sys.guiDlsInsertError, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
 
             DialogResult = System.Windows.Forms.DialogResult.OK;
