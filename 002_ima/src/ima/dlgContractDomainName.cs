@@ -254,6 +254,7 @@ namespace ima
 
                 // The write, the key lookup and the commit share one transaction, so a failure
                 // rolls back all of them.
+                int oldRecID = recID;
                 try
                 {
                     // Daten in Datenbank schreiben
@@ -274,6 +275,9 @@ namespace ima
                 {
                     Definitions.TBaseStruct SC = DatabaseUtils.DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("Excpetion Main>dlgContractDomainName: Write ContractDomainName in database - " + exd.Message);
+                    recID = oldRecID;
+                    gf.pMessage(Const.cSysError, MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+                    return;
                 }
 
                 this.DialogResult = DialogResult.OK;
