@@ -111,6 +111,7 @@ namespace ima {
 			} catch(Exception ex) {
 				Utils.Definitions.TBaseStruct baseRes = DatabaseUtils.DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("dlg_telefon_0012"+ " "+ ex.Message);
+				return;
 			}
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 		} // btnOK_Click {}
