@@ -114,6 +114,7 @@ namespace ima
                 dbcommand.Parameters.Add(DBUtils.GetDBParamInt32(Const.cValidFrom, pspcTimeFrom.Value));
                 dbcommand.Parameters.Add(DBUtils.GetDBParamInt32(Const.cValidTo, pspcTimeTo.Value));
 
+                int prevRecID = recID;
                 try
                 {
                     TTransactionStruct trs = DBUtils.BeginTransaction();
@@ -133,16 +134,16 @@ namespace ima
                     // DelRecOnExit is cleared only after a successful commit; on the rollback path
                     // it keeps its earlier value.
                     DelRecOnExit = false;
+                    DialogResult = DialogResult.OK;
                 }
                 catch (Exception ex)
                 {
+                    recID = prevRecID;
                     TBaseStruct bs = DBUtils.Rollback();
                     FileUtils.WriteInLogIMA(Const.cErrWritingData + ex.Message);
                 }
-                // DialogResult is set to OK even when the save threw and was rolled back, so
-                // callers cannot tell success from failure by the result alone; the error is only
-                // in the log.
-                DialogResult = DialogResult.OK;
+                // DialogResult is set to OK only after a successful commit; when the save throws
+                // and is rolled back the dialog stays open and the error is written to the log.
             }
         }
 
