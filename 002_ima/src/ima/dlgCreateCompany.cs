@@ -98,7 +98,7 @@ namespace ima
                 DBUtils.Rollback();
 
                 // On a duplicate-key error the dialog stays open for another name; any other
-                // failure is only logged, and the dialog still closes with OK.
+                // failure is logged, and the dialog also stays open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     tbName.Focus();
@@ -106,6 +106,7 @@ namespace ima
                 }
                 else
                     FileUtils.WriteInLogIMA("Greska prilikom kreiranja kompanije: " + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
