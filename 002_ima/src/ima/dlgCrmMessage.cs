@@ -90,6 +90,8 @@ namespace ima
                     return -3;
                 }
 
+                SysEnums.Fill_MessageImportance(cboImportance, false, false);
+
                 if (recID == -1) //New record  - create it and goto Edit mode:
                 {
                     DbCommand cmdCommand = null;
@@ -133,7 +135,6 @@ namespace ima
                 }
 
                 
-                SysEnums.Fill_MessageImportance(cboImportance, false, false);
                 
 
                 return 0;
@@ -169,9 +170,10 @@ namespace ima
 
             txtCRMTaskTitle.Focus();
 
-            // This runs after Setup has called ReadData, so the stored importance of an existing
-            // message is overwritten with normal on every load.
-            Functions.SetComboValueString(cboImportance, SysEnums.seMessageImportance.mi_normal);
+            // Only a message created by Setup starts with normal importance; an existing message
+            // keeps the importance read by ReadData.
+            if (DelRecOnExit)
+                Functions.SetComboValueString(cboImportance, SysEnums.seMessageImportance.mi_normal);
             grid_read(-1);
             
             // Only the creator may change title, body, importance and recipients; others get the
@@ -228,9 +230,9 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(Translate.String.ce420cde8c95f58202e4e593abf2d1938(79397) + ex.Message);
+                return;
             }
-            // The dialog closes with OK even when the save failed and was rolled back; the error
-            // is only logged.
+            // The dialog closes with OK only after a committed save.
             DialogResult = DialogResult.OK;
         }
         
@@ -343,6 +345,7 @@ namespace ima
         private void grdUsers_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double click behaves exactly like the Edit button, including the lock check.
+            if (!bCurrentUserCreator) return;
             tbFile_Click(tbFileEdit, null);
         }
         
