@@ -117,6 +117,8 @@ namespace ima
             {
                 TBaseStruct bsw = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgMessage: btnOK_Click: Chyba: " + exc.Message); // zápis do logu
+                gf.pMessage("Chyba: " + exc.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             DialogResult = DialogResult.OK;
         }
