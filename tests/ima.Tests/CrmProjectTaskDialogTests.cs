@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ima.Tests
@@ -24,6 +25,17 @@ namespace ima.Tests
             Assert.Equal(0, Ok(dlg, "editSummary", "Angebot"));
             Assert.Equal(new[] { "Angebot|4|5" }, Table("SELECT Summary, IDProject, ChangeBy FROM Task"));
             Assert.Equal(new[] { "Notes", "Summary" }, Table("SELECT FieldName FROM TaskChange WHERE FieldName IN ('Summary', 'Notes') ORDER BY FieldName"));
+        }
+
+        [Fact]
+        public void AUserWithoutTheInsertRightOpensAnExistingTask()
+        {
+            Assert.Equal(0, new dlgCrmTask().Setup(-1, 4));
+            GV.gv.UserData.isSupport = false;
+            Assert.Equal(0, Dialogs.Answer(DialogResult.OK, out int shown, () => new dlgCrmTask().Setup(1, 4)));
+            Assert.Equal(0, shown);
+            Assert.Equal(-3, Dialogs.Answer(DialogResult.OK, out shown, () => new dlgCrmTask().Setup(-1, 4)));
+            Assert.Equal(1, shown);
         }
     }
 }

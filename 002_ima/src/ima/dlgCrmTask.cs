@@ -40,9 +40,9 @@ namespace ima
             {
                 projectID = ProjectID;
                 recID = id;
-                // Return codes are -3 when the user lacks the insert right, -1 when loading or
-                // inserting fails, and 0 on success.
-                if (!Functions.GetRightValue(PERMISSIONS_ARRAY[0], Functions.RightValues.CanInsert))
+                // Return codes are -3 when a new task is asked for and the user lacks the insert
+                // right, -1 when loading or inserting fails, and 0 on success.
+                if (recID == -1 && !Functions.GetRightValue(PERMISSIONS_ARRAY[0], Functions.RightValues.CanInsert))
                 {
                     DialogResult dlgres = gf.pMessage("Nemáte oprávnění k zadávání nového úkolu.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return -3;
@@ -164,8 +164,15 @@ namespace ima
             bool valres = _Validation();
             if (valres)
             {
-                _SaveData();
-                DialogResult = DialogResult.OK;
+                try
+                {
+                    _SaveData();
+                    DialogResult = DialogResult.OK;
+                }
+                catch (Exception)
+                {
+                    gf.pMessage(MessageText.ERR_EDITDIALOG, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
+                }
             }
         }
         
@@ -220,7 +227,9 @@ namespace ima
             }
             catch (Exception E)
             {
+                DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgContact.SaveData() : " + E.Message);
+                throw;
             }
         }
 
