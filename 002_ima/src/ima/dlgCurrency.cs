@@ -168,11 +168,12 @@ namespace ima
             }
             catch (System.Exception err)
             {
-                // Errors are shown, logged and rolled back here, and the method then goes on
-                // below.
+                // Errors are shown, logged and rolled back here, and the dialog then stays open.
                 Functions.ShowInsertError();
                 FileUtils.WriteInLogIMA(BufWord85 + err.Message);
                 TBaseStruct bsDB = DatabaseUtils.DBUtils.Rollback();
+                recID = -1;
+                return;
             }
             //
             this.DialogResult = DialogResult.OK;
