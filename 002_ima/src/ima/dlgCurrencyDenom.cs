@@ -125,11 +125,10 @@ namespace ima
                 if (gf.pMessage("Сигурни ли сте, че искате меню-то да се превърне в основно?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     Utils.Definitions.TTransactionStruct trs = DBUtils.BeginTransaction();
-                    // Clears this currency's existing denominations first. Without this, pressing
-                    // the button again would duplicate the copied set.
-                    DBUtils.RunOneSQLwException("DELETE cur_denom FROM currency_denom AS cur_denom" +
-                                             " LEFT JOIN currency AS cur ON cur.id = cur_denom.currency_id" +
-                                             " WHERE cur.id = " + CurrencyID, false);
+                    // Clears this currency's existing denominations in the main database first.
+                    // Without this, pressing the button again would duplicate the copied set.
+                    DBUtils.RunOneSQLwException("DELETE cur_denom FROM " + GV.gv.IMA_MainDBName + ".currency_denom AS cur_denom" +
+                                             " WHERE cur_denom.currency_id = " + CurrencyID, false);
 
                     // {0} is CurrencyID and {1} is the main database name. Rows are read from
                     // currency_denom in the current database and written to {1}.currency_denom.
