@@ -173,6 +173,7 @@ namespace ima
 
 
 
+			int savedID = recID;
 			//----- Transaction -----\\
 
 			try
@@ -194,10 +195,12 @@ namespace ima
 				TBaseStruct baseStruct = DatabaseUtils.DBUtils.Rollback();
 
 				FileUtils.WriteInLogIMA("Provider Insert/Edit Failed!" + ex.Message);
+				recID = savedID;
+				gf.pMessage("The denomination could not be saved.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
 			}
 
-			// Reached after a rollback too, so the dialog closes with OK even when the save
-			// failed.
+			// Reached only after a successful commit.
 			this.DialogResult = DialogResult.OK;
 
 
