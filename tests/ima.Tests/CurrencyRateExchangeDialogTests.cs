@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,6 +21,18 @@ namespace ima.Tests
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             Assert.Equal(1, dlg.recID);
             Assert.Equal(new[] { "1|3|20240315|2|100" }, Table("SELECT CurrencyRateExchangeID, CurrencyID, date_exchange, price, ResCurrencyName FROM Currency_Rate_Exchange"));
+        }
+
+        [Fact]
+        public void AStoredRateIsShownWithItsDateRateAndAmount()
+        {
+            Sql("INSERT INTO Currency_Rate_Exchange VALUES (1, 3, 20240315, 2, 100)");
+            var dlg = new dlgCurrencyRateExchange();
+            typeof(dlgCurrencyRateExchange).GetMethod("FillControls", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dlg, new object[] { Rows("SELECT * FROM Currency_Rate_Exchange")[0] });
+            Assert.Equal(20240315, Picker(dlg, "dtpDate").Value);
+            Assert.Equal(Functions.MakeDouble(2.0), Text(dlg, "txtRate"));
+            Assert.Equal(Functions.MakeDouble(100.0), Text(dlg, "txtAmount"));
         }
 
         [Fact]

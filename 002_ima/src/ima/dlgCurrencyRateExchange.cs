@@ -74,14 +74,14 @@ namespace ima
 		/// </summary>
 		private void FillControls(DataRow row)
 		{
-			if(row["Дата"] != DBNull.Value)
-				dtpDate.Value = (int)row["Дата"];
+			if(row["date_exchange"] != DBNull.Value)
+				dtpDate.Value = (int)row["date_exchange"];
 
 			if(row["price"] != DBNull.Value)
 				txtRate.Value = Functions.MakeDouble(Convert.ToDouble(row["price"]));
 
-			if (row["Сумма в суммах"] != DBNull.Value)
-				txtAmount.Value = Functions.MakeDouble(Convert.ToDouble(row["Сумма в суммах"]));
+			if (row["ResCurrencyName"] != DBNull.Value)
+				txtAmount.Value = Functions.MakeDouble(Convert.ToDouble(row["ResCurrencyName"]));
 		}
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
@@ -132,13 +132,14 @@ namespace ima
 				TBaseStruct bsiRet = DBUtils.Rollback();
 
 				// On a duplicate the dialog stays open on the date field after rollback; other
-				// errors are logged and the dialog still closes with OK.
+				// errors are logged and the dialog stays open.
 				if (Functions.IsDuplicate(exc.Message))
 				{
 					dtpDate.Focus();
 					return;
 				}
 				FileUtils.WriteInLogIMA("btnOK_Click: " + exc.Message);
+				return;
             }
 			DialogResult = DialogResult.OK;
 		}
