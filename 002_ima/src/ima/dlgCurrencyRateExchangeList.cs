@@ -96,12 +96,12 @@ namespace ima {
                 // the new data.
                 GridFunctions.GetGridProperties(grdRates, this.Name);
 
-                grdRates.Setup(ds.dataSet, "tmp.date", GV.gv.UserData.HeadersMultiline);
+                grdRates.Setup(ds.dataSet, "adm_currency_rate.currate_date_value_format", GV.gv.UserData.HeadersMultiline);
                 grdRates.Columns["adm_currency_rate.currate_value"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                 // -1 means there is no previous row to re-select after a reload.
                 if (pCurrentID != -1) {
-                    grdRates.Locate("tmp.date", pCurrentID);
+                    grdRates.Locate("adm_currency_rate.currate_date_value_format", pCurrentID);
                 }
 
                 FillChart();
