@@ -88,11 +88,11 @@ namespace ima
                 {
                     continue;
                 }
-                // A null quantity ends the whole loop with success, so any rows after it are never
-                // booked.
+                // A row with a null quantity is skipped, and the rows after it are still
+                // processed.
                 if (lcDRowin["quantity"] == DBNull.Value)
                 {
-                    return true;
+                    continue;
                 }
 
                 if (lcDRowin["art_no"] != DBNull.Value &&
