@@ -71,9 +71,10 @@ namespace ima {
                 }
                 System.Data.Common.DbCommand insertCommand = DatabaseUtils.DBUtils.CommandInsert();
                 insertCommand.CommandText = "INSERT INTO doc_movement_equipment (ID_DOCUMENT,ID_DOC,ID_TMOVE,ID_TECHNIC) " + "VALUES (?ID_DOCUMENT,?ID_DOC,?ID_TMOVE,?ID_TECHNIC) ";
-                Int32 equipmentParamIndex = insertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID_DOC_MOVEMENT_EQUIPMENT", Convert.ToInt32(detail["ID_DOC_MOVEMENT_EQUIPMENT"])));
-                insertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID_DOC", idTmove));
-                Int32 tmoveParamIndex = insertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID_TMOVE", Convert.ToInt32(row["ID_TECHNIC"])));
+                Int32 equipmentParamIndex = insertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID_DOCUMENT", idDocMovement));
+                insertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID_DOC", Convert.ToInt32(row["ID_TECHNIC"])));
+                Int32 tmoveParamIndex = insertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID_TMOVE", idTmove));
+                insertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID_TECHNIC", Convert.ToInt32(detail["ID_TECHNIC"])));
                 // The insert must join the shared open transaction so that a later rollback also
                 // removes this row.
                 insertCommand.Transaction = (System.Data.Common.DbTransaction)DatabaseUtils.DBUtils.dbTransaction;
