@@ -125,7 +125,7 @@ namespace ima
 					TTransactionStruct tras = DBUtils.BeginTransaction();
 					System.Data.Common.DbCommand Comm;
 					Comm = DBUtils.CommandInsert();
-					Comm.CommandText = "CALL DeliveryLetterDuplicate(" + recID;
+					Comm.CommandText = "CALL DeliveryLetterDuplicate(" + recID + ")";
 					Comm.Transaction = DBUtils.dbTransaction;
 					int rec;
 					rec = Comm.ExecuteNonQuery();
