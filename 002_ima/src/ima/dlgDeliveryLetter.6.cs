@@ -106,6 +106,7 @@ namespace ima
 				DBUtils.BeginTransaction();
                 string sql = "";
                 TBaseStruct response;
+                bool linesFailed = false;
 
                 if (InOutType == seDeliveryLetterType.dlt_in)
                 {
@@ -114,6 +115,7 @@ namespace ima
                     // Incoming letters and the outgoing, transfer and material types run the same
                     // statement, so any other letter type revokes only the header row below.
                     response = DBUtils.RunOneSQL(sql + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+                    linesFailed = response.Result != 0;
                 }
                 if (InOutType == seDeliveryLetterType.dlt_out ||
                     InOutType == seDeliveryLetterType.dlt_transfer ||
@@ -122,16 +124,16 @@ namespace ima
                     sql = "UPDATE doc_delivery_letters_lines SET isRevoked = 1 " +
                         "WHERE doc_delivery_letter_id = ";
                     response = DBUtils.RunOneSQL(sql + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+                    linesFailed = response.Result != 0;
                 }
 
-                // Only the result of this last statement is checked before commit; a failure in
-                // the line update is not checked here.
+                // Both the line update and this last statement are checked before commit.
                 response = DBUtils.RunOneSQL("UPDATE doc_delivery_letters SET " +
                     "isRevoked = 1 WHERE id = " + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
 
                 // A non-zero result rolls back both updates, so lines and header are revoked
                 // together or not at all.
-                if (response.Result != 0)
+                if (linesFailed || response.Result != 0)
                 {
                     FileUtils.WriteInLogIMA("Сторниране доставно писмо " + response.LogMessage);
                     DialogResult ares = gf.pMessage("Възникнала грешка при записа.",
