@@ -52,7 +52,7 @@ namespace ima
                 dc.CommandText = String.Format("INSERT dlhall " +
                                     "(dlh_date,dlh_type,smr_id,dlh_from,partner," +
                                     "dlh_recieved,dlh_flags) " +
-                                    "VALUES(@dlh_date,@dlh_type,@dlh_partner,@smr_id,@partner,0,0) ");
+                                    "VALUES(@dlh_date,@dlh_type,@smr_id,@dlh_partner,@partner,0,0) ");
 
                     // The header date comes from the server date held in GV, not from the local
                     // clock.
@@ -174,11 +174,12 @@ namespace ima
                                 "(dlhinvj_id,itm_serialno,itm_serialdate,itm_serialdateend) " +
                                 "SELECT @dlhinvj_id, itm_serialno,itm_serialdate,itm_serialdateend " +
                                 "FROM serial " +
-                                "WHERE serial.smr_id = @smr_id ";
+                                "WHERE serial.smr_id = @smr_id AND serial.art_id = @art_id ";
                             dc.Parameters.Add(DBUtils.GetDBParamInt32("@dlhinvj_id",
                                 DBUtils.ReturnPK("dlhinvj", "dlhinvj_id")));
                             dc.Parameters.Add(DBUtils.GetDBParamInt32("@smr_id",
-                                r["dlhinvj_id"]));
+                                r["smr_id"]));
+                            dc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@art_id", r["art_id"]));
 
                             dc.Transaction = DBUtils.dbTransaction;
                             int rows = dc.ExecuteNonQuery();
