@@ -81,7 +81,7 @@ namespace ima
 
             Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(@"
 SELECT * from " + GV.gv.IMA_MainDBName +
-@".users where username like upper(?username) and password = password(?password)", sqlParams);
+@".users where username = upper(?username) and password = password(?password)", sqlParams);
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("GV.gv.DBConnector: " + ds.BasePackage.LogMessage);
