@@ -214,12 +214,12 @@ namespace ima
 
         private void dlgDocumentsForLine_KeyDown(object sender, KeyEventArgs e)
         {
-            // btnSERDEL's Click is wired to btnAdd_Click and btnSERINS's to btnDel_Click, so each
+            // btnSERINS's Click is wired to btnAdd_Click and btnSERDEL's to btnDel_Click, so each
             // key checks the button that runs the same handler.
-            if ((e.KeyCode == Keys.F2) && (btnSERDEL.Enabled))
+            if ((e.KeyCode == Keys.F2) && (btnSERINS.Enabled))
                 btnAdd_Click(null, null);
 
-            if ((e.KeyCode == Keys.F3) && (btnSERINS.Enabled))
+            if ((e.KeyCode == Keys.F3) && (btnSERDEL.Enabled))
                 btnDel_Click(null, null);
         }
 
@@ -804,7 +804,7 @@ namespace ima
             this.btnSERINS.Text = "vlo&&zcaron;i&&&&t";
             this.btnSERINS.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSERINS.UseVisualStyleBackColor = false;
-            this.btnSERINS.Click += new System.EventHandler(this.btnDel_Click);
+            this.btnSERINS.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // btnSERDEL
             // 
@@ -827,7 +827,7 @@ namespace ima
             this.btnSERDEL.Text = "o&&dobrat";
             this.btnSERDEL.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSERDEL.UseVisualStyleBackColor = false;
-            this.btnSERDEL.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnSERDEL.Click += new System.EventHandler(this.btnDel_Click);
             // 
             // dlgDeliveryLineSerials_Out
             // 
