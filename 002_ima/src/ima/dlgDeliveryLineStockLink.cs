@@ -275,7 +275,7 @@ namespace ima
                                 " pari.pari_id = acc.pari_id AND " +
                                 " doces.doc_id = docDLL.doc_id AND " +
                                 " ((docDLL.sales_type = 'DOC_SALES' AND sl.sales_line_id = d2s.sales_line_id) or (docDLL.sales_type = 'DOC_PURCHASE' AND pl.po_line_id = d2p.po_line_id)) AND " +
-                                "  AND doces.doc_date <= docpl.doc_date AND" +
+                                "  doces.doc_date <= docpl.doc_date AND" +
                                 "  ((doces.oper_type like 'DOC_ORDER_CUSTOMER') or (sl.date_closed >= docpl.doc_date))  AND" +
                                 " box_doclan.language_id = {4} AND" +
                                 " as2.type = " + (int)global::Utils.Definitions.ToType.ot_doc + " AND" +
@@ -312,7 +312,7 @@ namespace ima
                                 " pari.pari_id = acc.pari_id AND " +
                                 " doces.doc_id = docDLL.doc_id AND " +
                                 " ((docDLL.sales_type = 'DOC_SALES' AND sl.sales_line_id = d2s.sales_line_id) or (docDLL.sales_type = 'DOC_PURCHASE' AND pl.po_line_id = d2p.po_line_id)) AND " +
-                                "  AND box_doclan.language_id = {4} AND" +
+                                "  box_doclan.language_id = {4} AND" +
                                 " as2.type = " + (int)global::Utils.Definitions.ToType.ot_doc + " AND" +
                                 " doces.doc_id = as2.doc_id AND" +
                                 " acc.acc_struct_id = as2.acc_struct_id  " +
