@@ -46,10 +46,15 @@ namespace ima
                     return;
                 }
                 // Apack is rewritten as text: Anteckningar divided by the queried Apack, rounded
-                // to 4 places, then spaces, then the note. A null Apack counts as 1 and a null
+                // to 4 places, then spaces, then the note. A null or zero Apack counts as 1 and a null
                 // note as 0. For example, a note of 12 and an Apack of 4 give "3       12".
                 foreach (DataRow r in dtStruct.dataSet.Tables[0].Rows)
-                    r["Apack"] = Functions.MakeDouble( FinFunc.GetObjValDecimal(r["Anteckningar"], 0, false) / FinFunc.GetObjValDecimal(r["Apack"], 1, false),4) + "       " + r["Anteckningar"].ToString();   
+                {
+                    decimal apack = FinFunc.GetObjValDecimal(r["Apack"], 1, false);
+                    if (apack == 0)
+                        apack = 1;
+                    r["Apack"] = Functions.MakeDouble( FinFunc.GetObjValDecimal(r["Anteckningar"], 0, false) / apack,4) + "       " + r["Anteckningar"].ToString();   
+                }
 
                 qGridLIBA.WrapTitle = GV.gv.UserData.HeadersMultiline;
                 // Grid columns exist only after Setup, so the width and style settings must come
