@@ -300,7 +300,7 @@ namespace ima
 
 					if (!ns.isManual)
 					{
-						if (gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("question|Do you want to save changes?") + Environment.NewLine + Environment.NewLine + ns.NextNrStr, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No) return false;
+						if (gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("question|Do you want to save changes?") + Environment.NewLine + Environment.NewLine + ns.NextNrStr, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No) { DatabaseUtils.DBUtils.Rollback(); return false; }
 
 						myCom.CommandText = @"update CFDenomination set CFD_NumberStr = @p4 where CFD_ID = @p6";
 
