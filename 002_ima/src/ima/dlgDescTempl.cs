@@ -137,6 +137,7 @@ namespace ima
 
             Command.Parameters.Add(DBUtils.GetDBParamBool("UseExcelTypePersonID", type == (int)DocTemplateTypeEnum.Excel));
 
+			int prevRecID = this.recID;
 			try
 			{
 				Command.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;
@@ -155,10 +156,12 @@ namespace ima
 			{
 				TBaseStruct commitResult = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("dlgDescTempl.btn_OK_Click: "+ex.Message);
+				this.recID = prevRecID;
+				this.DialogResult = System.Windows.Forms.DialogResult.None;
+				return;
 			}
 
-			// OK is set even after a rollback, so the dialog closes the same way whether or not
-			// the save went through.
+			// OK is set only after a successful commit; a rollback keeps the dialog open.
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
 
