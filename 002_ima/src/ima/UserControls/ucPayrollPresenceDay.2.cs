@@ -131,15 +131,10 @@ namespace ima.UserControls
         /// </summary>
         public void pInit()
         {
-            int xWidth = 34;
-
             // This attaches the shared mouse-down handling to this control and to the controls it
             // contains. It has to run before the controls are used.
             pEventHandlers.pAddMouseDownToControls(this);
 
-            // Each control goes to its day's column in fDayColumnsX, as SetupDay and
-            // SetupWeekDayLabel place it.
-            int xLabelPosX = 3, xTextPosX = 41;
             lblWeekDay6.pIsWeekend = true;
             lblWeekDay6.pTextAlignToCenter();
             // The call reads BackColor back and assigns it again, which runs the property setter
@@ -156,173 +151,152 @@ namespace ima.UserControls
             lblDay25.pTextAlignToCenter();
             lblDay25.pResetColors(); lblDay25.BackColor = lblDay25.BackColor;
 
-            xLabelPosX = 0;
-            lblWeekDay1.Location = new Point(fDayColumnsX[0], lblWeekDay1.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay2.Location = new Point(fDayColumnsX[1], lblWeekDay2.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay3.Location = new Point(fDayColumnsX[2], lblWeekDay3.Location.Y); xLabelPosX += xWidth + 1;
-            lblWeekDay4.Location = new Point(fDayColumnsX[3], lblWeekDay4.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay5.Location = new Point(fDayColumnsX[4],lblWeekDay5.Location.Y); xLabelPosX += xWidth + 1;
+            // Each control goes to its day's column in fDayColumnsX, as SetupDay and
+            // SetupWeekDayLabel place it.
+            lblWeekDay1.Location = new Point(fDayColumnsX[0], lblWeekDay1.Location.Y);
+            lblWeekDay2.Location = new Point(fDayColumnsX[1], lblWeekDay2.Location.Y);
+            lblWeekDay3.Location = new Point(fDayColumnsX[2], lblWeekDay3.Location.Y);
+            lblWeekDay4.Location = new Point(fDayColumnsX[3], lblWeekDay4.Location.Y);
+            lblWeekDay5.Location = new Point(fDayColumnsX[4],lblWeekDay5.Location.Y);
 
-            xTextPosX = 0;
-            txtDay61.Location = new Point(fDayColumnsX[0], txtDay61.Location.Y); xTextPosX += xWidth;
-            txtDay62.Location = new Point(fDayColumnsX[1], txtDay62.Location.Y); xTextPosX += xWidth;
-            txtDay63.Location = new Point(fDayColumnsX[2], txtDay63.Location.Y); xTextPosX += xWidth;
-            txtDay64.Location = new Point(fDayColumnsX[3], txtDay64.Location.Y); xTextPosX += xWidth + 1;
-            txtDay66.Location = new Point(fDayColumnsX[5], txtDay66.Location.Y); xTextPosX += xWidth;
-            txtDay67.Location = new Point(fDayColumnsX[6], txtDay67.Location.Y); xTextPosX += xWidth;
-            txtDay65.Location = new Point(fDayColumnsX[4], txtDay65.Location.Y); xTextPosX += xWidth + 1;
+            txtDay61.Location = new Point(fDayColumnsX[0], txtDay61.Location.Y);
+            txtDay62.Location = new Point(fDayColumnsX[1], txtDay62.Location.Y);
+            txtDay63.Location = new Point(fDayColumnsX[2], txtDay63.Location.Y);
+            txtDay64.Location = new Point(fDayColumnsX[3], txtDay64.Location.Y);
+            txtDay66.Location = new Point(fDayColumnsX[5], txtDay66.Location.Y);
+            txtDay67.Location = new Point(fDayColumnsX[6], txtDay67.Location.Y);
+            txtDay65.Location = new Point(fDayColumnsX[4], txtDay65.Location.Y);
 
-            xTextPosX = 0;
-            lblDay61.Location = new Point(fDayColumnsX[0], lblDay61.Location.Y); xTextPosX += xWidth;
-            lblDay62.Location = new Point(fDayColumnsX[1], lblDay62.Location.Y); xTextPosX += xWidth;
-            lblDay63.Location = new Point(fDayColumnsX[2], lblDay63.Location.Y); xTextPosX += xWidth;
-            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y); xTextPosX += xWidth + 1;
-            lblDay66.Location = new Point(fDayColumnsX[5], lblDay66.Location.Y); xTextPosX += xWidth;
-            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xTextPosX += xWidth;
-            lblDay44.Location = new Point(fDayColumnsX[3], lblDay44.Location.Y); xTextPosX += xWidth + 1;
-            lblDay64.Location = new Point(fDayColumnsX[3], lblDay64.Location.Y); xTextPosX += xWidth;
-            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y); xTextPosX += xWidth;
+            lblDay61.Location = new Point(fDayColumnsX[0], lblDay61.Location.Y);
+            lblDay62.Location = new Point(fDayColumnsX[1], lblDay62.Location.Y);
+            lblDay63.Location = new Point(fDayColumnsX[2], lblDay63.Location.Y);
+            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y);
+            lblDay66.Location = new Point(fDayColumnsX[5], lblDay66.Location.Y);
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y);
+            lblDay44.Location = new Point(fDayColumnsX[3], lblDay44.Location.Y);
+            lblDay64.Location = new Point(fDayColumnsX[3], lblDay64.Location.Y);
+            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y);
 
-            xTextPosX = 0;
-            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y); xTextPosX += xWidth;
-            txtDay12.Location = new Point(fDayColumnsX[1], txtDay12.Location.Y); xTextPosX += xWidth;
-            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y); xTextPosX += xWidth;
-            txtDay15.Location = new Point(fDayColumnsX[4], txtDay15.Location.Y); xTextPosX += xWidth + 1;
-            txtDay32.Location = new Point(fDayColumnsX[1], txtDay32.Location.Y); xTextPosX += xWidth;
-            txtDay35.Location = new Point(fDayColumnsX[4], txtDay35.Location.Y); xTextPosX += xWidth;
-            txtDay34.Location = new Point(fDayColumnsX[3], txtDay34.Location.Y); xTextPosX += xWidth + 1;
+            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y);
+            txtDay12.Location = new Point(fDayColumnsX[1], txtDay12.Location.Y);
+            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y);
+            txtDay15.Location = new Point(fDayColumnsX[4], txtDay15.Location.Y);
+            txtDay32.Location = new Point(fDayColumnsX[1], txtDay32.Location.Y);
+            txtDay35.Location = new Point(fDayColumnsX[4], txtDay35.Location.Y);
+            txtDay34.Location = new Point(fDayColumnsX[3], txtDay34.Location.Y);
 
-            xTextPosX = 0;
-            lblDay21.Location = new Point(fDayColumnsX[0], lblDay21.Location.Y); xTextPosX += xWidth;
-            lblDay31.Location = new Point(fDayColumnsX[0], lblDay31.Location.Y); xTextPosX += xWidth;
-            lblDay32.Location = new Point(fDayColumnsX[1], lblDay32.Location.Y); xTextPosX += xWidth;
-            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y); xTextPosX += xWidth + 1;
-            lblDay33.Location = new Point(fDayColumnsX[2], lblDay33.Location.Y); xTextPosX += xWidth;
-            lblDay24.Location = new Point(fDayColumnsX[3], lblDay24.Location.Y); xTextPosX += xWidth;
-            txtDay44.Location = new Point(fDayColumnsX[3], txtDay44.Location.Y); xTextPosX += xWidth + 1;
+            lblDay21.Location = new Point(fDayColumnsX[0], lblDay21.Location.Y);
+            lblDay31.Location = new Point(fDayColumnsX[0], lblDay31.Location.Y);
+            lblDay32.Location = new Point(fDayColumnsX[1], lblDay32.Location.Y);
+            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y);
+            lblDay33.Location = new Point(fDayColumnsX[2], lblDay33.Location.Y);
+            lblDay24.Location = new Point(fDayColumnsX[3], lblDay24.Location.Y);
+            txtDay44.Location = new Point(fDayColumnsX[3], txtDay44.Location.Y);
 
-            xTextPosX = 0;
-            lblDay22.Location = new Point(fDayColumnsX[1], lblDay22.Location.Y); xTextPosX += xWidth;
-            lblDay23.Location = new Point(fDayColumnsX[2], lblDay23.Location.Y); xTextPosX += xWidth;
-            lblDay25.Location = new Point(fDayColumnsX[4], lblDay25.Location.Y); xTextPosX += xWidth;
-            txtDay45.Location = new Point(fDayColumnsX[4], txtDay45.Location.Y); xTextPosX += xWidth;
+            lblDay22.Location = new Point(fDayColumnsX[1], lblDay22.Location.Y);
+            lblDay23.Location = new Point(fDayColumnsX[2], lblDay23.Location.Y);
+            lblDay25.Location = new Point(fDayColumnsX[4], lblDay25.Location.Y);
+            txtDay45.Location = new Point(fDayColumnsX[4], txtDay45.Location.Y);
 
-            xTextPosX = 0;
-            txtDay21.Location = new Point(fDayColumnsX[0], txtDay21.Location.Y); xTextPosX += xWidth;
-            txtDay22.Location = new Point(fDayColumnsX[1], txtDay22.Location.Y); xTextPosX += xWidth;
-            txtDay23.Location = new Point(fDayColumnsX[2], txtDay23.Location.Y); xTextPosX += xWidth;
-            txtDay24.Location = new Point(fDayColumnsX[3], txtDay24.Location.Y); xTextPosX += xWidth + 1;
-            txtDay62.Location = new Point(fDayColumnsX[1], txtDay62.Location.Y); xTextPosX += xWidth;
-            txtDay42.Location = new Point(fDayColumnsX[1], txtDay42.Location.Y); xTextPosX += xWidth;
-            txtDay43.Location = new Point(fDayColumnsX[2], txtDay43.Location.Y); xTextPosX += xWidth + 1;
+            txtDay21.Location = new Point(fDayColumnsX[0], txtDay21.Location.Y);
+            txtDay22.Location = new Point(fDayColumnsX[1], txtDay22.Location.Y);
+            txtDay23.Location = new Point(fDayColumnsX[2], txtDay23.Location.Y);
+            txtDay24.Location = new Point(fDayColumnsX[3], txtDay24.Location.Y);
+            txtDay62.Location = new Point(fDayColumnsX[1], txtDay62.Location.Y);
+            txtDay42.Location = new Point(fDayColumnsX[1], txtDay42.Location.Y);
+            txtDay43.Location = new Point(fDayColumnsX[2], txtDay43.Location.Y);
 
-            xTextPosX = 0;
-            txtDay41.Location = new Point(fDayColumnsX[0], txtDay41.Location.Y); xTextPosX += xWidth;
-            txtDay63.Location = new Point(fDayColumnsX[2], txtDay63.Location.Y); xTextPosX += xWidth;
-            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y); xTextPosX += xWidth;
-            txtDay51.Location = new Point(fDayColumnsX[0], txtDay51.Location.Y); xTextPosX += xWidth + 1;
-            txtDay52.Location = new Point(fDayColumnsX[1], txtDay52.Location.Y); xTextPosX += xWidth;
-            txtDay12.Location = new Point(fDayColumnsX[1], txtDay12.Location.Y); xTextPosX += xWidth;
-            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y); xTextPosX += xWidth + 1;
+            txtDay41.Location = new Point(fDayColumnsX[0], txtDay41.Location.Y);
+            txtDay63.Location = new Point(fDayColumnsX[2], txtDay63.Location.Y);
+            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y);
+            txtDay51.Location = new Point(fDayColumnsX[0], txtDay51.Location.Y);
+            txtDay52.Location = new Point(fDayColumnsX[1], txtDay52.Location.Y);
+            txtDay12.Location = new Point(fDayColumnsX[1], txtDay12.Location.Y);
+            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y);
 
-            xTextPosX = 0;
-            txtDay15.Location = new Point(fDayColumnsX[4], txtDay15.Location.Y); xTextPosX += xWidth;
-            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y); xTextPosX += xWidth;
-            txtDay14.Location = new Point(fDayColumnsX[3], txtDay14.Location.Y); xTextPosX += xWidth;
-            txtDay17.Location = new Point(fDayColumnsX[6], txtDay17.Location.Y); xTextPosX += xWidth + 1;
-            txtDay16.Location = new Point(fDayColumnsX[5], txtDay16.Location.Y); xTextPosX += xWidth;
-            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y); xTextPosX += xWidth;
-            txtDay56.Location = new Point(fDayColumnsX[5], txtDay56.Location.Y); xTextPosX += xWidth + 1;
+            txtDay15.Location = new Point(fDayColumnsX[4], txtDay15.Location.Y);
+            txtDay13.Location = new Point(fDayColumnsX[2], txtDay13.Location.Y);
+            txtDay14.Location = new Point(fDayColumnsX[3], txtDay14.Location.Y);
+            txtDay17.Location = new Point(fDayColumnsX[6], txtDay17.Location.Y);
+            txtDay16.Location = new Point(fDayColumnsX[5], txtDay16.Location.Y);
+            txtDay11.Location = new Point(fDayColumnsX[0], txtDay11.Location.Y);
+            txtDay56.Location = new Point(fDayColumnsX[5], txtDay56.Location.Y);
 
-            xTextPosX = 0;
-            txtDay27.Location = new Point(fDayColumnsX[6], txtDay27.Location.Y); xTextPosX += xWidth;
-            txtDay26.Location = new Point(fDayColumnsX[5], txtDay26.Location.Y); xTextPosX += xWidth;
-            txtDay57.Location = new Point(fDayColumnsX[6], txtDay57.Location.Y); xTextPosX += xWidth;
-            txtDay47.Location = new Point(fDayColumnsX[6], txtDay47.Location.Y); xTextPosX += xWidth + 1;
-            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xTextPosX += xWidth;
-            txtDay55.Location = new Point(fDayColumnsX[4], txtDay55.Location.Y); xTextPosX += xWidth;
-            txtDay56.Location = new Point(fDayColumnsX[5], txtDay56.Location.Y); xTextPosX += xWidth + 1;
+            txtDay27.Location = new Point(fDayColumnsX[6], txtDay27.Location.Y);
+            txtDay26.Location = new Point(fDayColumnsX[5], txtDay26.Location.Y);
+            txtDay57.Location = new Point(fDayColumnsX[6], txtDay57.Location.Y);
+            txtDay47.Location = new Point(fDayColumnsX[6], txtDay47.Location.Y);
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y);
+            txtDay55.Location = new Point(fDayColumnsX[4], txtDay55.Location.Y);
+            txtDay56.Location = new Point(fDayColumnsX[5], txtDay56.Location.Y);
             
-            xTextPosX = 0; 
-            txtDay24.Location = new Point(fDayColumnsX[3], txtDay24.Location.Y); xTextPosX += xWidth;
-            txtDay36.Location = new Point(fDayColumnsX[5], txtDay36.Location.Y); xTextPosX += xWidth;
-            txtDay25.Location = new Point(fDayColumnsX[4], txtDay25.Location.Y); xTextPosX += xWidth;
-            txtDay41.Location = new Point(fDayColumnsX[0], txtDay41.Location.Y); xTextPosX += xWidth + 1;
-            txtDay45.Location = new Point(fDayColumnsX[4], txtDay45.Location.Y); xTextPosX += xWidth;
-            txtDay31.Location = new Point(fDayColumnsX[0], txtDay31.Location.Y); xTextPosX += xWidth;
-            txtDay37.Location = new Point(fDayColumnsX[6], txtDay37.Location.Y); xTextPosX += xWidth + 1;
+            txtDay24.Location = new Point(fDayColumnsX[3], txtDay24.Location.Y);
+            txtDay36.Location = new Point(fDayColumnsX[5], txtDay36.Location.Y);
+            txtDay25.Location = new Point(fDayColumnsX[4], txtDay25.Location.Y);
+            txtDay41.Location = new Point(fDayColumnsX[0], txtDay41.Location.Y);
+            txtDay45.Location = new Point(fDayColumnsX[4], txtDay45.Location.Y);
+            txtDay31.Location = new Point(fDayColumnsX[0], txtDay31.Location.Y);
+            txtDay37.Location = new Point(fDayColumnsX[6], txtDay37.Location.Y);
 
-            xTextPosX = 0;
-            txtDay55.Location = new Point(fDayColumnsX[4], txtDay55.Location.Y); xTextPosX += xWidth;
-            txtDay53.Location = new Point(fDayColumnsX[2], txtDay53.Location.Y); xTextPosX += xWidth;
-            txtDay54.Location = new Point(fDayColumnsX[3], txtDay54.Location.Y); xTextPosX += xWidth;
-            txtDay42.Location = new Point(fDayColumnsX[1], txtDay42.Location.Y); xTextPosX += xWidth + 1;
-            txtDay64.Location = new Point(fDayColumnsX[3], txtDay64.Location.Y); xTextPosX += xWidth;
-            txtDay33.Location = new Point(fDayColumnsX[2], txtDay33.Location.Y); xTextPosX += xWidth;
-            txtDay34.Location = new Point(fDayColumnsX[3], txtDay34.Location.Y); xTextPosX += xWidth + 1;
+            txtDay55.Location = new Point(fDayColumnsX[4], txtDay55.Location.Y);
+            txtDay53.Location = new Point(fDayColumnsX[2], txtDay53.Location.Y);
+            txtDay54.Location = new Point(fDayColumnsX[3], txtDay54.Location.Y);
+            txtDay42.Location = new Point(fDayColumnsX[1], txtDay42.Location.Y);
+            txtDay64.Location = new Point(fDayColumnsX[3], txtDay64.Location.Y);
+            txtDay33.Location = new Point(fDayColumnsX[2], txtDay33.Location.Y);
+            txtDay34.Location = new Point(fDayColumnsX[3], txtDay34.Location.Y);
 
-            xLabelPosX = 250;
-            lblDay56.Location = new Point(fDayColumnsX[5], lblDay56.Location.Y); xLabelPosX += xWidth;
-            lblDay57.Location = new Point(fDayColumnsX[6], lblDay57.Location.Y); xLabelPosX += xWidth;
-            lblDay55.Location = new Point(fDayColumnsX[4], lblDay55.Location.Y); xLabelPosX += xWidth;
-            lblDay31.Location = new Point(fDayColumnsX[0], lblDay31.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay15.Location = new Point(fDayColumnsX[4], lblDay15.Location.Y); xLabelPosX += xWidth;
-            lblDay46.Location = new Point(fDayColumnsX[5], lblDay46.Location.Y); xLabelPosX += xWidth;
+            lblDay56.Location = new Point(fDayColumnsX[5], lblDay56.Location.Y);
+            lblDay57.Location = new Point(fDayColumnsX[6], lblDay57.Location.Y);
+            lblDay55.Location = new Point(fDayColumnsX[4], lblDay55.Location.Y);
+            lblDay31.Location = new Point(fDayColumnsX[0], lblDay31.Location.Y);
+            lblDay15.Location = new Point(fDayColumnsX[4], lblDay15.Location.Y);
+            lblDay46.Location = new Point(fDayColumnsX[5], lblDay46.Location.Y);
 
-            xLabelPosX = 250;
-            lblWeekDay7.Location = new Point(fDayColumnsX[6], lblWeekDay7.Location.Y); xLabelPosX += xWidth;
-            lblDay26.Location = new Point(fDayColumnsX[5], lblDay26.Location.Y); xLabelPosX += xWidth;
-            lblDay17.Location = new Point(fDayColumnsX[6], lblDay17.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay16.Location = new Point(fDayColumnsX[5], lblDay16.Location.Y); xLabelPosX += xWidth;
-            lblDay11.Location = new Point(fDayColumnsX[0], lblDay11.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay7.Location = new Point(fDayColumnsX[6], lblWeekDay7.Location.Y);
+            lblDay26.Location = new Point(fDayColumnsX[5], lblDay26.Location.Y);
+            lblDay17.Location = new Point(fDayColumnsX[6], lblDay17.Location.Y);
+            lblDay16.Location = new Point(fDayColumnsX[5], lblDay16.Location.Y);
+            lblDay11.Location = new Point(fDayColumnsX[0], lblDay11.Location.Y);
 
-            xLabelPosX = 250;
-            lblWeekDay6.Location = new Point(fDayColumnsX[5], lblWeekDay6.Location.Y); xLabelPosX += xWidth;
-            lblDay27.Location = new Point(fDayColumnsX[6], lblDay27.Location.Y); xLabelPosX += xWidth;
-            lblDay44.Location = new Point(fDayColumnsX[3], lblDay44.Location.Y); xLabelPosX += xWidth + 1;
+            lblWeekDay6.Location = new Point(fDayColumnsX[5], lblWeekDay6.Location.Y);
+            lblDay27.Location = new Point(fDayColumnsX[6], lblDay27.Location.Y);
+            lblDay44.Location = new Point(fDayColumnsX[3], lblDay44.Location.Y);
             
-            xLabelPosX = 250;
-            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xLabelPosX += xWidth;
-            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y); xLabelPosX += xWidth;
-            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y);
+            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y);
+            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y);
             
-            xLabelPosX = 250;
-            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y); xLabelPosX += xWidth;
-            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y); xLabelPosX += xWidth;
-            lblDay27.Location = new Point(fDayColumnsX[6], lblDay27.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y); xLabelPosX += xWidth;
-            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y); xLabelPosX += xWidth;
+            lblDay67.Location = new Point(fDayColumnsX[6], lblDay67.Location.Y);
+            lblDay37.Location = new Point(fDayColumnsX[6], lblDay37.Location.Y);
+            lblDay27.Location = new Point(fDayColumnsX[6], lblDay27.Location.Y);
+            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y);
+            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y);
             
-            xLabelPosX = 250;
-            lblDay17.Location = new Point(fDayColumnsX[6], lblDay17.Location.Y); xLabelPosX += xWidth;
-            lblDay11.Location = new Point(fDayColumnsX[0], lblDay11.Location.Y); xLabelPosX += xWidth;
-            lblDay21.Location = new Point(fDayColumnsX[0], lblDay21.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay17.Location = new Point(fDayColumnsX[6], lblDay17.Location.Y);
+            lblDay11.Location = new Point(fDayColumnsX[0], lblDay11.Location.Y);
+            lblDay21.Location = new Point(fDayColumnsX[0], lblDay21.Location.Y);
             
-            xLabelPosX = 250;
-            lblDay53.Location = new Point(fDayColumnsX[2], lblDay53.Location.Y); xLabelPosX += xWidth;
-            lblDay52.Location = new Point(fDayColumnsX[1], lblDay52.Location.Y); xLabelPosX += xWidth;
-            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay53.Location = new Point(fDayColumnsX[2], lblDay53.Location.Y);
+            lblDay52.Location = new Point(fDayColumnsX[1], lblDay52.Location.Y);
+            lblDay51.Location = new Point(fDayColumnsX[0], lblDay51.Location.Y);
 
-            xLabelPosX = 250;
-            lblDay47.Location = new Point(fDayColumnsX[6], lblDay47.Location.Y); xLabelPosX += xWidth;
-            lblDay36.Location = new Point(fDayColumnsX[5], lblDay36.Location.Y); xLabelPosX += xWidth;
-            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y); xLabelPosX += xWidth + 1;
-            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y); xLabelPosX += xWidth;
-            lblDay46.Location = new Point(fDayColumnsX[5], lblDay46.Location.Y); xLabelPosX += xWidth;
+            lblDay47.Location = new Point(fDayColumnsX[6], lblDay47.Location.Y);
+            lblDay36.Location = new Point(fDayColumnsX[5], lblDay36.Location.Y);
+            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y);
+            lblDay45.Location = new Point(fDayColumnsX[4], lblDay45.Location.Y);
+            lblDay46.Location = new Point(fDayColumnsX[5], lblDay46.Location.Y);
             
-            xLabelPosX = 250;
-            lblDay35.Location = new Point(fDayColumnsX[4], lblDay35.Location.Y); xLabelPosX += xWidth;
-            lblDay34.Location = new Point(fDayColumnsX[3], lblDay34.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay1.Location = new Point(fDayColumnsX[0], lblWeekDay1.Location.Y); xLabelPosX += xWidth + 1;
+            lblDay35.Location = new Point(fDayColumnsX[4], lblDay35.Location.Y);
+            lblDay34.Location = new Point(fDayColumnsX[3], lblDay34.Location.Y);
+            lblWeekDay1.Location = new Point(fDayColumnsX[0], lblWeekDay1.Location.Y);
 
-            xLabelPosX = 250;
-            lblWeekDay2.Location = new Point(fDayColumnsX[1], lblWeekDay2.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay3.Location = new Point(fDayColumnsX[2], lblWeekDay3.Location.Y); xLabelPosX += xWidth;
-            lblWeekDay4.Location = new Point(fDayColumnsX[3], lblWeekDay4.Location.Y); xLabelPosX += xWidth + 1;
+            lblWeekDay2.Location = new Point(fDayColumnsX[1], lblWeekDay2.Location.Y);
+            lblWeekDay3.Location = new Point(fDayColumnsX[2], lblWeekDay3.Location.Y);
+            lblWeekDay4.Location = new Point(fDayColumnsX[3], lblWeekDay4.Location.Y);
             
-            xLabelPosX = 250;
-            lblWeekDay5.Location = new Point(fDayColumnsX[4], lblWeekDay5.Location.Y); xLabelPosX += xWidth;
-            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y); xLabelPosX += xWidth;
+            lblWeekDay5.Location = new Point(fDayColumnsX[4], lblWeekDay5.Location.Y);
+            lblDay65.Location = new Point(fDayColumnsX[4], lblDay65.Location.Y);
 
         }
 
