@@ -151,8 +151,6 @@ namespace ima.Home
                    "      date_insert,  createdBy,        date_update,  updatedBy " +
                    "      ,rate,isERPSupport,partner_mail,partner_tel,contact_id,partner_id,tickettype_id,notehead) VALUES ( " +
                    "    NOW(), @createdBy,NOW(), @updatedBy, @rate, @isERPSupport, @partner_mail, @partner_tel, @contact_id,@partner_id,@tickettype_id,@notehead)";
-                TDataSetStruct employeeUser = DBUtils.GetDataSet("SELECT * FROM tb_employeeuser as t WHERE " +
-               " t.history = 0");
                 TDataSetStruct employeePersonalUser = DBUtils.GetDataSet("SELECT * FROM tb_employeepersonaluser " +
                " where history = 0");
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@createdBy", GV.gv.UserData.ID));
