@@ -98,11 +98,9 @@ namespace ima.Management.Contracts
                 HlavDS.dataSet.Tables[0].Rows[0]["ourPersons"] = Functions.GetAllNamesString(OurPersonsDS.dataSet.Tables[0], "name");
                 HlavDS.dataSet.Tables[0].Rows[0]["intResponsible"] = Functions.GetAllNamesString(IntRespDS.dataSet.Tables[0], "wname");
                 HlavDS.dataSet.Tables[0].Rows[0]["createdBy"] = Functions.GetAllNamesString(CreatedDS.dataSet.Tables[0], "wname");
-            }
-
-            // ReportFileName takes the contract name with invalid path characters removed.
-            if (HlavDS.dataSet.Tables[0].Rows.Count > 0)
+                // ReportFileName takes the contract name with invalid path characters removed.
                 ReportFileName = Functions.RemoveInvalidPathChars(HlavDS.dataSet.Tables[0].Rows[0]["contractName"].ToString());
+            }
 
             // predmet zmluvy / sluzby
             SQL = string.Format("select cs.*, ({0}) as wname, '' as customerIntervalName, '' as customerPriceString \n" +
