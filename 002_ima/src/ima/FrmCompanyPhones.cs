@@ -273,8 +273,6 @@ namespace ima
                 dbQueryPhone.Transaction = DBUtils.dbTransaction;
                 dbQueryPhone.CommandText = (@"INSERT INTO " + PhoneContacts.TblName + @"(EmployeeID, AddressID, ParentID, ChangeBy, ChangeAt) "
                     + @"VALUES (@emplid, @adrid, @parentid, @changeBy, Now())");
-                dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@emplid", emplId));
-                dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@adrid", adrId));
                 dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@parentid", dbGrid.CurrentID));
                 dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@changeBy", GV.gv.UserData.ID));
 
@@ -293,10 +291,8 @@ namespace ima
                     dbQueryPhoneMove.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@newid", selectedEmplID));
                     dbQueryPhoneMove.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@moveparentid", dbGrid.CurrentID));
                     dbQueryPhoneMove.ExecuteNonQuery();
-                    dbQueryPhone.Parameters.RemoveAt("@emplid");
-                    dbQueryPhone.Parameters.RemoveAt("@adrid");
-                    dbQueryPhone.Parameters.Insert(0, DBUtils.GetDBParamInt32BiggerThan0("@emplid", -1));
-                    dbQueryPhone.Parameters.Insert(1, DBUtils.GetDBParamInt32BiggerThan0("@adrid", selectedEmplID));
+                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@emplid", -1));
+                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@adrid", selectedEmplID));
                     dbQueryPhone.ExecuteNonQuery();
                 }
 
@@ -315,10 +311,8 @@ namespace ima
                     dbQueryPhoneMove.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@moveparentid", dbGrid.CurrentID));
                     dbQueryPhoneMove.ExecuteNonQuery();
 
-                    dbQueryPhone.Parameters.RemoveAt("@emplid");
-                    dbQueryPhone.Parameters.RemoveAt("@adrid");
-                    dbQueryPhone.Parameters.Insert(0, DBUtils.GetDBParamInt32BiggerThan0("@emplid", selectedEmplID));
-                    dbQueryPhone.Parameters.Insert(1, DBUtils.GetDBParamInt32BiggerThan0("@adrid", -1));
+                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@emplid", selectedEmplID));
+                    dbQueryPhone.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@adrid", -1));
                     int result = dbQueryPhone.ExecuteNonQuery();
                 }
 
