@@ -131,9 +131,9 @@ namespace ima.Financial.Bank.BankImport
                         string strBetrag = "";
                         try
                         {
-                            // Debits drop the dot, which is treated as a thousands separator,
-                            // before the dot-to-separator swap below. For example "1.234" becomes
-                            // "1234". Credits drop the dot in the same way.
+                            // Debits drop the dot, which is treated as a thousands separator.
+                            // For example "1.234" becomes "1234". Credits drop the dot in the
+                            // same way.
                             if (row[6] == "-") strBetrag = row[5].Replace(".", ""); 
                             else strBetrag = "";
                         }
@@ -207,12 +207,11 @@ namespace ima.Financial.Bank.BankImport
 
                 foreach (DataRow r in dtOriginal.Rows)
                 {
-                    // "Waehrung" holds the credit amount because of the positional add above. The
-                    // dot is swapped for the culture's decimal separator, so "12.50" reads as
-                    // 12,50 on a German system. Decimal.MinValue marks a value that is empty or
-                    // cannot be parsed.
-                    Decimal m_DecimalBetragPlus = FinFunc.GetObjValDecimal(r["Waehrung"].ToString().Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), Decimal.MinValue, false);
-                    Decimal m_DecimalBetrag = FinFunc.GetObjValDecimal(r[dcBETRag].ToString().Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator), Decimal.MinValue, false);
+                    // "Waehrung" holds the credit amount because of the positional add above. Both
+                    // amounts arrive here without dots, which were dropped as thousands
+                    // separators. Decimal.MinValue marks a value that is empty or cannot be parsed.
+                    Decimal m_DecimalBetragPlus = FinFunc.GetObjValDecimal(r["Waehrung"].ToString(), Decimal.MinValue, false);
+                    Decimal m_DecimalBetrag = FinFunc.GetObjValDecimal(r[dcBETRag].ToString(), Decimal.MinValue, false);
 
                     // A row is written only if at least one of the two amounts parsed. A header or
                     // blank line that gets past the check below therefore inserts nothing.
