@@ -64,8 +64,8 @@ namespace ima
         {
             string regexSearch = new string(Path.GetInvalidFileNameChars()) + new string(Path.GetInvalidPathChars());
             var r = new Regex(string.Format("[{0}]", Regex.Escape(regexSearch)));
-            // This variant cleans the base name and appends the original extension at the
-            // end, so "a:b?.pdf" with "_" gives "ab_.pdf".
+            // This variant cleans the whole name, then appends the cleaned extension after the
+            // device-name replacements, so "a:b?.pdf" with "_" gives "a_b_.pdf".
             string newfilename = filename;
             newfilename = newfilename.Replace("\\", replaceChar);
             newfilename = newfilename.Replace("/", replaceChar);

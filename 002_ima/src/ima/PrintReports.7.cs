@@ -72,8 +72,8 @@ namespace ima
                 if (SettingsFromDB.Sett_DisplayItemLocationCodeOnDeliveryLetter)
                     _loc = @", '" + cUtils.cMyLocCode + @"' ";
 
-                // {1}, {2} and {4} are optional extra columns and stay empty unless their option
-                // is on. {3} is the delivery ID.
+                // {1} and {2} are optional extra columns and {4} the optional location text joined
+                // to the item name; each stays empty unless its option is on. {3} is the delivery ID.
                 string query = "SELECT a.*, CONCAT(GetItemName(LanguageCode, 0) {4}) at_Name {1} {2} " +
                             "FROM V_DeliveryItemLines a WHERE At_ID = {3}";
                 strSQL = string.Format(query, GV.gv.UserData.LanguageID, _disp, _tppName, ID.ToString(), _loc);
@@ -260,7 +260,7 @@ namespace ima
                 // setting is on.
                 if (SettingsFromDB.Sett_DisplayItemLocationCodeOnDeliveryLetter) _disp = @", '" + cUtils.cMyLocCode + @"' "; //Termékhelykód megjelenítése + szünet
 
-                // {2} holds the optional location column and {1} is the delivery ID.
+                // {2} holds the optional location text joined to the item name and {1} is the delivery ID.
                 strSQL = string.Format(@"SELECT a.*, CONCAT(GetItemName(LanguageCode, 0) {2}) at_Name " +
                             "FROM V_DeliveryItemLines a WHERE At_ID = {1}", GV.gv.UserData.LanguageID, ID.ToString(), _disp);
 

@@ -85,8 +85,9 @@ namespace ima.HR
         /// </summary>
         private void setup(int year_NewRecordID)
         {
-            // Must be set before the grid is rebuilt and cleared only at the end. Otherwise
-            // grdYearFiles_RowEnter would call setupSub while the data is half-loaded.
+            // Must be set before the grid is rebuilt and cleared only once it is filled, just
+            // before setupSub. Otherwise grdYearFiles_RowEnter would call setupSub while the data
+            // is half-loaded.
             _locked = true;
 
             string strWhere = "";

@@ -142,8 +142,8 @@ namespace ima.Home
                 catch (Exception exception2)
                 {
                     global::Utils.Definitions.TBaseStruct struct6 = DatabaseUtils.DBUtils.Rollback();
-                    // Dropping the new database undoes the partial copy; this call may itself
-                    // throw if the database was never created.
+                    // Dropping the new database undoes the partial copy; a drop that fails, as when
+                    // the database was never created, is only logged.
                     try
                     {
                         DatabaseUtils.DBUtils.RunOneSQLwException(A.StringDecoder.Decode(1302303) + text, true);

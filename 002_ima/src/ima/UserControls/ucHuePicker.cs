@@ -77,7 +77,7 @@ namespace ima.UserControls
 
         private void ucHuePicker_Load(object sender, EventArgs e)
         {
-            // Setting the slider from code raises ValueChanged, which repaints the strip.
+            // The value is taken from the bar's starting position before it is first moved.
             trackBar1_ValueChanged(null, null);
         }
 
