@@ -77,8 +77,6 @@ namespace ima.GlobalMasterData
                 grd.Columns["Type"].Width = 150;
                 // -1 means no row to select, for example after a delete.
                 if (LocateID != -1) grd.Locate("ID", LocateID);
-                if ((grd.RowCount > 0) && (grd.MyCurrentRow != null)) cmdEdit.Enabled =
-                     !gf.GetBoolVal(grd.MyCurrentRow.Cells["Type"].Value);
             }
             else
             {
