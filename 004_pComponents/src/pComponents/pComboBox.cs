@@ -125,7 +125,7 @@ namespace pComponents
             }
         }
 
-        private static string EscapeLikeValue(string value)
+        internal static string EscapeLikeValue(string value)
         {
             StringBuilder sb = new StringBuilder(value.Length);
             foreach (char c in value)

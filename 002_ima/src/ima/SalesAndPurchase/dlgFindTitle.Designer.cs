@@ -24,20 +24,7 @@ namespace ima.SalesAndPurchase
 
         private void commonTextBox1_TextChanged(object sender, EventArgs e)
         {
-            grd.SetFilter(string.Format("Name LIKE '%{0}%'", EscapeLikeValue(commonTextBox1.Text ?? "").Replace("'", "''")), true);
-        }
-
-        private static string EscapeLikeValue(string value)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
+            grd.SetFilter(string.Format("Name LIKE '%{0}%'", pComponents.pComboBox.EscapeLikeValue(commonTextBox1.Text ?? "")), true);
         }
 
         private void dlgFindTitle_Load(object sender, EventArgs e)
