@@ -157,7 +157,6 @@ namespace ima
 				TBaseStruct commitResult = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("dlgDescTempl.btn_OK_Click: "+ex.Message);
 				this.recID = prevRecID;
-				this.DialogResult = System.Windows.Forms.DialogResult.None;
 				return;
 			}
 

@@ -224,8 +224,6 @@ namespace ima.HR
                 var baa = DatabaseUtils.DBUtils.Rollback();
 
                 FileUtils.WriteInLogIMA("B_OK_Click - exception: ", ex);
-
-                DialogResult = DialogResult.None;
                 return;
             }
 
