@@ -71,8 +71,6 @@ namespace daltavo
 
 
 
-                int FkComment = DBUtils.ReturnPK("commentstable", "FkComment");
-
 
                 DataRow[] drfkComment = c67a1d0497b3ac2fdf84e7de5f61c8f7b.Tables[0].Select(string.Format("tx='{0}'", drCurrent[FieldHelper.Internal.FkOrderTable].ToString().Trim().ToLower().Replace("'", "''")));
                 // -1 marks that no cached type row was found for this order. It triggers the
