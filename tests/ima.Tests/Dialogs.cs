@@ -11,8 +11,12 @@ namespace ima.Tests
     /// </summary>
     static class Dialogs
     {
+        [ThreadStatic] static bool answering;
+
+        /// <summary>Under an outer Answer (a test's own answer around Ok) the outer one answers alone: two timers would race for the same dialog.</summary>
         public static T Answer<T>(DialogResult answer, out int shown, Func<T> job)
         {
+            if (answering) { shown = 0; return job(); }
             int count = 0;
             using (var timer = new Timer { Interval = 100 })
             {
@@ -24,9 +28,14 @@ namespace ima.Tests
                     dialog.DialogResult = answer;
                 };
                 timer.Start();
-                T result = job();
-                shown = count;
-                return result;
+                answering = true;
+                try
+                {
+                    T result = job();
+                    shown = count;
+                    return result;
+                }
+                finally { answering = false; }
             }
         }
 

@@ -46,13 +46,11 @@ namespace ima.Tests
             var dlg = new dlgPartnerBank();
             dlg.Setup(-1, 40, -1);
             dlg.Show();
-            dlg.Controls.Find("tSWIFTID", true).Single().Text = "KOMB CZPP";
-            // OK is pressed here, not through Ok, whose own answer (OK) would race the answer given to the question.
-            Dialogs.Answer(DialogResult.No, out int shown, () => { dlg.btnOK.PerformClick(); return 0; });
+            Dialogs.Answer(DialogResult.No, out int shown, () => Ok(dlg, "tSWIFTID", "KOMB CZPP"));
             Assert.Equal(1, shown);
             Assert.Single(Rows("SELECT * FROM PartnerBankAccount"));
 
-            Dialogs.Answer(DialogResult.Yes, out shown, () => { dlg.btnOK.PerformClick(); return 0; });
+            Dialogs.Answer(DialogResult.Yes, out shown, () => Ok(dlg, "tSWIFTID", "KOMB CZPP"));
             Assert.Equal(2, Rows("SELECT * FROM PartnerBankAccount").Count);
         }
     }
