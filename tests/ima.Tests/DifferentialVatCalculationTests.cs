@@ -11,7 +11,8 @@ namespace ima.Tests
     /// </summary>
     public class DifferentialVatCalculationTests : DialogTest
     {
-        public DifferentialVatCalculationTests() : base("margins", "articlestaxes", "articlestaxesmonths", "doc", "docmtdetail", "articles", "costs")
+        public DifferentialVatCalculationTests() : base("margins", "articlestaxes", "articlestaxesmonths", "doc", "docmtdetail", "articles", "costs",
+            "articlestaxesincidence", "articlestaxesdeductionrules", "marginssummary")
         {
             Sql("INSERT INTO articlestaxes (id, sagtkcode) VALUES (1, 'RED'), (2, 'NOR')");
             Sql("INSERT INTO articlestaxesmonths VALUES (2, 20)");
@@ -36,6 +37,21 @@ namespace ima.Tests
             Calculate(out var dlg).PerformClick();
             Assert.Equal(Functions.MakeDouble(1000m) + " " + GV.gv.MainCurrency, Text(dlg, "lblAmount"));
             Assert.True(dlg.Controls.Find("btnCreateSettlement", true).Single().Enabled);
+        }
+
+        [Fact]
+        public void TheCalculatedAmountIsSettledForThePeriod()
+        {
+            Sql("INSERT INTO articlestaxesincidence VALUES (2, 11, 12, 13)");
+            Sql("INSERT INTO articlestaxesdeductionrules VALUES (2, 'D')");
+            Calculate(out var dlg).PerformClick();
+            var settle = (Button)dlg.Controls.Find("btnCreateSettlement", true).Single();
+            Dialogs.Answer(DialogResult.OK, out int shown, () => { settle.PerformClick(); return 0; });
+            Assert.Equal(0, shown);
+            Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            Assert.Equal(new[] { "1|20240101|20240630|2024|2" }, Table("SELECT * FROM marginssummary"));
+            Assert.Equal(new[] { "20240630|2|11|1|1000.00|1000.00|12|13" },
+                Table("SELECT timestamp, id_custo, id_documento, id_apuramento, debito, credito, id_iva, id_reg_iva FROM margins"));
         }
 
         [Fact]

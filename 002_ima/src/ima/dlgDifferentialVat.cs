@@ -52,6 +52,7 @@ public class dlgDifferentialVat : Repository.dlgBase
         /// </summary>
         private void cbPeriod_SelectedIndexChanged(object sender, System.EventArgs e)
         {
+            btnCreateSettlement.Enabled = false;
             int year = GV.gv.ServerDate.date.Year;
             // If numYear cannot be converted, the server year is used instead.
             try
@@ -264,6 +265,7 @@ public class dlgDifferentialVat : Repository.dlgBase
         cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("?timestampini", dtpDateFrom.Value));
         cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("?timestampend", dtpDateTo.Value));
         cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?_year", numYear.Value));
+        cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?articlestax", id));
 
         // The next number is the year's highest pkid plus one. A year with no summaries gives
         // null, which becomes 0, so the number is 1.
@@ -284,8 +286,9 @@ public class dlgDifferentialVat : Repository.dlgBase
         MySql.Data.MySqlClient.MySqlParameter paramTimestamp = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("?timestamp", dtpDateTo.Value));
         cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?id_custo", id));
         MySql.Data.MySqlClient.MySqlParameter paramDocument = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?id_documento", incidencia));
-        MySql.Data.MySqlClient.MySqlParameter paramPeriod = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?id_apuramento", "Período de " + dtpDateFrom.Value.ToString() + " até " + dtpDateTo.Value.ToString()));
-        MySql.Data.MySqlClient.MySqlParameter paramPeriodDescription = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?id_apuramento", "Período de " + dtpDateFrom.Value.ToString() + " até " + dtpDateTo.Value.ToString()));
+        cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("?deducao", System.DBNull.Value));
+        cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("?isento_iva", System.DBNull.Value));
+        cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?id_reg_deducao", System.DBNull.Value));
         // Debit and credit both take the amount shown on the label, with the currency suffix
         // removed.
         MySql.Data.MySqlClient.MySqlParameter paramDebit = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("?debito", lblAmount.Text.Replace(" " + GV.gv.MainCurrency, "")));
