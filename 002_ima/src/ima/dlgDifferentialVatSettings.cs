@@ -109,6 +109,8 @@ namespace ima
 			{
 				DbCommand cmdUpdateSub = DBUtils.CommandUpdate();
 				TTransactionStruct tBeginResult = DBUtils.BeginTransaction();
+				if (tBeginResult.Package.Result != 0)
+					throw new Exception(tBeginResult.Package.LogMessage);
 
 				String cmdString = "";
 				//----------
@@ -125,6 +127,8 @@ namespace ima
 				int iResult = cmdUpdateSub.ExecuteNonQuery();
 
 				TBaseStruct tCommitResult = DBUtils.Commit();
+				if (tCommitResult.Result != 0)
+					throw new Exception(tCommitResult.LogMessage);
 				
 				this.DialogResult = DialogResult.OK;
 
