@@ -48,7 +48,7 @@ namespace ima.Tests
 
             dlg = new dlgDifferentialVat_AddGLA();
             Assert.Equal(0, dlg.Setup(2, 1));
-            Assert.Equal(0, Ok(dlg, "pMultiColumnCombo_Account", 0));
+            Assert.Equal(0, Ok(dlg, "pMultiColumnCombo_Account", 1));
             Assert.Equal(new[] { "1|1|1", "2|1|4" }, Table("SELECT * FROM differential_vat"));
         }
     }

@@ -49,10 +49,10 @@ namespace ima
 			try
 			{//begin of try block...
 				recID = id;
-				// Accounts already on the list for this is_sale value are left out, so the same
-				// account cannot be added twice to one list. gTypeOf is an Int32, so formatting it
-				// into the SQL only ever inserts a number.
-				Functions.FillMultiColumnCombo(pMultiColumnCombo_Account, "id", "acc_no", string.Format("SELECT id, acc_display_name, acc_no FROM acc_attr LEFT JOIN accnonsys USING(id) WHERE fk_acc_type_id = 1 AND id NOT IN (select acc_id from differential_vat where is_sale = {0});", gTypeOf), false, false);
+				// Accounts already on the list for this is_sale value, other than the edited record's
+				// own, are left out, so the same account cannot be added twice to one list. gTypeOf
+				// and recID are Int32s, so formatting them into the SQL only ever inserts numbers.
+				Functions.FillMultiColumnCombo(pMultiColumnCombo_Account, "id", "acc_no", string.Format("SELECT id, acc_display_name, acc_no FROM acc_attr LEFT JOIN accnonsys USING(id) WHERE fk_acc_type_id = 1 AND id NOT IN (select acc_id from differential_vat where is_sale = {0} AND id <> {1});", gTypeOf, recID), false, false);
 				//----------
 				//Select a record if it's an update...
 				if (recID != -1)
