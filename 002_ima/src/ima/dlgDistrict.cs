@@ -136,6 +136,7 @@ namespace ima
             {
                 baseStruct = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(StringTable.Get(5225401) + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
