@@ -148,10 +148,11 @@ namespace ima
       {
         Def.TBaseStruct Retval = DBUtils.Rollback();
         FileUtils.WriteInLogIMA("dlgDlhInvoiceManualLink.pmbtSave_Click:" + EX.Message);
-
+        gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+        return;
       }
 
-      // The dialog closes with OK even when the save failed and was rolled back.
+      // The dialog closes with OK only after the save was committed.
       DialogResult = DialogResult.OK;
       return;
     }
