@@ -302,8 +302,9 @@ namespace ima
             //a03:Control de usuario que modifica carpetas.
             if (GV.gv.UserData.user_can_modify_folders == false)
             {
-                // Without the folder-modify right these three stay disabled whatever the settings
-                // say. The name box, parent combo and modify checkbox stay enabled.
+                // Without the folder-modify right these four stay disabled whatever the settings
+                // say. The name box and parent combo stay enabled.
+                chbCanModFolsAndDocs.Enabled = false;
                 chbCanContainDocsAndFiles.Enabled = false;
                 chbCanSeeHistory.Enabled = false;
                 tbFileArchiveLimit.Enabled = false;
