@@ -30,6 +30,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void AnEditedFolderKeepsItsPriority()
+        {
+            Sql("INSERT INTO obd_DocumentFolder (obd_DocumentFolderName, obd_PriorityFolderID) VALUES ('Verträge', 3)");
+            var dlg = new dlgDocumentFolderSettings();
+            Assert.Equal(0, dlg.Setup(1));
+            Assert.Equal(0, Ok(dlg, "cDocumentFolderName", "Verträge 2024"));
+            Assert.Equal(new[] { "1|Verträge 2024|3" }, Table("SELECT obd_DocumentFolderID, obd_DocumentFolderName, obd_PriorityFolderID FROM obd_DocumentFolder"));
+        }
+
+        [Fact]
         public void AFolderWithoutNameOrWithAnothersNameIsRefused()
         {
             Sql("INSERT INTO obd_DocumentFolder (obd_DocumentFolderName) VALUES ('Rechnungen')");

@@ -132,7 +132,7 @@ namespace ima
         private void FillFromRow(DataRow drData)
         {
             cDocumentFolderName.Text = drData["obd_DocumentFolderName"].ToString();
-            cTextDocumentFolderID.Text = drData["obd_DocumentFolderID"].ToString();
+            cTextDocumentFolderID.Text = drData["obd_PriorityFolderID"].ToString();
             cSharedDocFolder.Checked = gf.GetBoolVal(drData["obd_SharedDocFolder"]);
             cDefaultOfficeIntegrationDocFolder.Checked = gf.GetBoolVal(drData["obd_DefaultOfficeIntegrationDocFolder"]);
         }
@@ -186,7 +186,7 @@ namespace ima
             // Common actions
             dbCommand.Parameters.Add(DBUtils.GetDBParamString("@obd_DocumentFolderName", cDocumentFolderName.Text));
             // The priority is read from the integer-only, non-negative text box. On edit, that box
-            // was filled from the folder's ID column.
+            // was filled from the folder's priority column.
             int iPriorityFolderID = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@obd_PriorityFolderID", cTextDocumentFolderID.Text));
             dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@obd_SharedDocFolder", cSharedDocFolder.Checked));
             int iObd_DefaultOfficeIntegrationDocFolder = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@obd_DefaultOfficeIntegrationDocFolder", cDefaultOfficeIntegrationDocFolder.Checked));
@@ -225,6 +225,7 @@ namespace ima
                 }
 
                 FileUtils.WriteInLogIMA("dlgDocumentProperties - OKClick, error:" + exc.Message);
+                return;
             }
             DialogResult = DialogResult.OK;
         }
