@@ -406,7 +406,10 @@ namespace ima
                         return;
                     }
                     else
+                    {
                         FileUtils.WriteInLogIMA("'Insert Driving Category': " + ex.Message);
+                        return;
+                    }
                 }
                 
 
