@@ -204,7 +204,7 @@ namespace ima
             }
             else
             {
-                s += " AND ESITEM.EIESELECTIONID=" + this.CurrencyID;
+                s += " AND ESITEM.EIESELECTIONID=" + this.RecID;
             }
             // The partner filter applies only for an ID greater than 0, so -1 and 0 mean no
             // partner filter.
@@ -285,6 +285,8 @@ namespace ima
                         "DOCPLID = @DOCPLID," +
                         "DOCBJID = @DOCBJID," +
                         "DOCCASHID = @DOCCASHID," +
+                        "CHANGEDAMOUNTLC = @CHANGEDAMOUNTLC," +
+                        "RELEASED = @RELEASED," +
                         "USERID = @USERID";
                     cmd.Parameters.Add(
                                 DBUtils.GetDBParamInt32BiggerThan0("@DOCSLID",
@@ -311,11 +313,11 @@ namespace ima
                              "RELEASED=@RELEASED " +
                             " WHERE ID=" + this.RecID;
                 }
-                // These two parameters are added in both branches, so the INSERT text does not use
-                // them.
+                // These two parameters are added in both branches, and both the INSERT and the
+                // UPDATE text use them.
                 cmd.CommandText = sQuery;
                 cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@CHANGEDAMOUNTLC",this.teLimit.Text));
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@RELEASED", this.dg1.CurrentID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@RELEASED", Convert.ToInt32(this.pCheckBox5.Checked)));
                 // The transaction is started only after the command is built, so an error while
                 // building still reaches the rollback below.
                 DBUtils.BeginTransaction();
