@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Globalization;
 using System.Windows.Forms;
 using pComponents;
 using Repository;
@@ -33,13 +34,14 @@ namespace ima
         private void btnOK_Click(object sender, EventArgs e)
         {
             String s = "";
-            // An empty or whitespace-only entry takes the first branch, which targets record recID
-            // without using any typed text; any other entry is reduced by KeepNumericChars and
-            // spliced straight into the SQL text.
-            if (tbName.Text.Trim() == "")
+            // An empty or whitespace-only entry, or one with no readable number, takes the first branch,
+            // which targets record recID without using any typed text; any other entry is reduced by
+            // KeepNumericChars, parsed as a number and written into the SQL text in invariant form.
+            decimal price;
+            if (tbName.Text.Trim() == "" || !decimal.TryParse(KeepNumericChars(tbName.Text.Replace(H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c(";9q5z")), "")).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out price))
                 s = H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("t#v\u001ew\".\u007f25l k}u\u0004")) + GV.gv.IMA_MainDBName + H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("\u0005ju'p51&9\u0001rhz`!qbiq6")) + recID.ToString();
             else
-                s = H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("t#v\u001ew\".\u007f25l k}u\u0004")) + GV.gv.IMA_MainDBName + H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("\u0005ju'p51&9\u0015 lz`\"'ju")) + KeepNumericChars(tbName.Text.Replace(H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c(";9q5z")), "")) + H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("/q)y&;3&3/l")) + recID.ToString();
+                s = H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("t#v\u001ew\".\u007f25l k}u\u0004")) + GV.gv.IMA_MainDBName + H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("\u0005ju'p51&9\u0015 lz`\"'ju")) + price.ToString(CultureInfo.InvariantCulture) + H.xac9fe3b0f2865f22dec96bde0dd00b9d("" + H.x9ef44d1ba1acec0960cd7a69eaee662c("/q)y&;3&3/l")) + recID.ToString();
             // DialogResult is set only after RunOneSQL returns, so an exception there leaves the
             // dialog open.
             DBUtils.RunOneSQL(s, true, true);
