@@ -27,6 +27,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void ALineWithACurrencyIsUpdatedInPlace()
+        {
+            Sql("INSERT INTO tblJournalLines (Amount, ExchAmount, VATAmount, Currency, AmountCur, ExchAmountCur, VATamountCur) VALUES (100, 100, 20, 'USD', 110, 110, 22)");
+            var dlg = new dlgEditVatJournalLine();
+            Assert.True(Dialogs.Answer(DialogResult.OK, out int shown, () => dlg.Setup(2)));
+            Assert.Equal(0, Ok(dlg, "tbAmount", "150", "tbVATAmount", "30", "tbExchAmount", "140"));
+            Assert.Equal(new[] { "2|150.00|140.00|30.00" }, Table("SELECT RecID, Amount, ExchAmount, VATAmount FROM tblJournalLines WHERE Currency = 'USD'"));
+        }
+
+        [Fact]
         public void AnEmptyAmountIsRefused()
         {
             var dlg = new dlgEditVatJournalLine();

@@ -89,7 +89,7 @@ namespace ima
                 label_Currency.Text = (dr["Currency"] != System.DBNull.Value) ? dr["Currency"].ToString() : GV.gv.MainCurrency;
                 // When the panel stays hidden, the currency boxes are not filled and keep their
                 // empty designer state.
-                if (pPanel2.Visible)
+                if (dr["Currency"] != System.DBNull.Value)
                 {
                     tbExchAmountCurrency.Text = Functions.MakeDouble(dr["AmountCur"]);
                     tbExchAmountExchAmount.Text = Functions.MakeDouble(dr["ExchAmountCur"]);
