@@ -106,6 +106,7 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamBool(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1241067),chkDefault.Checked));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1241096), Functions.ComboSelValue(cmbCategory)));
 
+            int prevID = recID;
             try
             {
                 Definitions.TTransactionStruct tret =DBUtils.BeginTransaction();
@@ -129,11 +130,13 @@ namespace ima
             catch (Exception exc)
             {
                  Definitions.TBaseStruct rret = DBUtils.Rollback();
+                recID = prevID;
                 FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1241139) + exc.Message);
+                return;
             }
 
-            // Reached after a rollback too, so the caller gets OK whether or not the save
-            // succeeded; the failure shows only in the log.
+            // Reached only after a successful commit, so the caller gets OK only when the save
+            // succeeded.
             DialogResult = DialogResult.OK;
         }
 
