@@ -67,7 +67,7 @@ namespace ima
                     {
                         // Uses the lock timeout for the read; a non-zero Result is treated as not
                         // found and yields -1.
-                        Definitions.TDataSetStruct dataSet = DBUtils.GetDataSet("EB_ID = " + this.recID, DBUtils.CustomCommandTimeOut_Lock);
+                        Definitions.TDataSetStruct dataSet = DBUtils.GetDataSet("SELECT * FROM EMPLBANK WHERE EB_ID = " + this.recID, DBUtils.CustomCommandTimeOut_Lock);
                         flag = (dataSet.BasePackage.Result == 0);
                         if (flag)
                         {
@@ -156,13 +156,13 @@ namespace ima
                     }
                     catch (Exception ex)
                     {
-                        // Any failure in execute, key lookup or commit rolls back and is only
-                        // logged.
+                        // Any failure in execute, key lookup or commit rolls back, is logged and
+                        // keeps the dialog open.
                         Definitions.TBaseStruct dbStruct = DBUtils.Rollback();
                         FileUtils.WriteInLogIMA("dlgEmplBank.pButton1_Click: " + ex.Message);
+                        return;
                     }
-                    // Runs after both commit and rollback, so callers get OK even when nothing was
-                    // saved.
+                    // Runs only after a successful commit.
                     this.DialogResult = DialogResult.OK;
                 }
             }
