@@ -127,12 +127,13 @@ namespace ima {
 
 
 
+            int origRecID = recID;
             try {
                 command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                 int ret = command.ExecuteNonQuery();
 
                 if (recID == -1)
-                    recID = DatabaseUtils.DBUtils.ReturnPK("IM_ChildRightTitle_ID", "IM_ChildRightTitle");
+                    recID = DatabaseUtils.DBUtils.ReturnPK("IM_ChildRightTitle", "ID");
 
 
                 // Runs only when adding, since Setup clears updatelastItem for an existing record,
@@ -141,7 +142,7 @@ namespace ima {
                 if (updatelastItem) {
                     command = DatabaseUtils.DBUtils.CommandUpdate();
                     command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
-                    command.CommandText = "UPDATE IM_ChildRightTitle SET RecDateTo = @RecDateTo WHERE ID = @ID and RelativeID=@RelativeID";
+                    command.CommandText = "UPDATE IM_ChildRightTitle SET RecDateTo = @RecDateTo WHERE RelativeID=@RelativeID and ID < @ID ORDER BY ID DESC LIMIT 1";
                     // The previous entry's closing date is set to the day before the new start
                     // date; for a start of 20240301 this stores 20240229.
                     int pParamA = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@RecDateTo", global::Utils.gf.DateToInt(global::Utils.gf.IntToDate(datRecDateFrom.Value).AddDays(-1))));
@@ -158,10 +159,11 @@ namespace ima {
                 // error.
                 DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Chyba pri aktualizácii zariadenia - chyba a u3 : ", ex);
+                recID = origRecID;
+                return;
             }
 
-            // The dialog closes with OK even when the save failed and was rolled back, so callers
-            // can't tell the outcome from DialogResult.
+            // The dialog closes with OK only when the save succeeded.
             DialogResult = System.Windows.Forms.DialogResult.OK;
             return;
 
