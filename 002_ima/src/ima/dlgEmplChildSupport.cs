@@ -60,6 +60,7 @@ namespace ima
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@LegalGroundID", Functions.ComboSelValue(this.pCombo1)));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@ClaimNumber", this.pDate1.Value));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@Date_from", this.pDate2.Value));
+                int savedRecID = this.recID;
                 try
                 {
                     command.Transaction = (DbTransaction) DatabaseUtils.DBUtils.dbTransaction;
@@ -93,7 +94,9 @@ namespace ima
                     // Rolling back undoes the insert or update as well as any closing already done
                     // in this transaction.
                     DatabaseUtils.DBUtils.Rollback();
+                    this.recID = savedRecID;
                     FileUtils.WriteInLogIMA("Błąd zapisu.", exception);
+                    return;
                 }
                 this.DialogResult = DialogResult.OK;
             }
