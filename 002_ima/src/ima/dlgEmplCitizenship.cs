@@ -141,6 +141,7 @@ namespace ima
 
       PutData(ref com);
 
+      int oldRecID = recID;
       try
       {
         TTransactionStruct trans = DBUtils.BeginTransaction();
@@ -166,9 +167,11 @@ namespace ima
       {
         TBaseStruct resTrans = DBUtils.Rollback();
         FileUtils.WriteInLogIMA("EmplCititzenship: BtnOK: " + ex.Message);
+        recID = oldRecID;
+        Functions.ShowInsertError();
+        return;
       }
-      // The dialog closes with OK even when the save failed and was rolled back; the failure only
-      // reaches the log.
+      // The dialog closes with OK only when the save was committed.
       DialogResult = DialogResult.OK;
     }
 
