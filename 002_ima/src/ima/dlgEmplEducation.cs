@@ -133,8 +133,8 @@ namespace ima
                 Functions.FillMultiColumnCombo(cbxMedningSchool, CommonSQL.column_Partners_ID,
                             CommonSQL.column_Partners_Name, Functions.GetPartnerListWithNumber(true, true).dataSet, false, true);
                 SysEnums.Fill_TimeInterval(cbxDiscipline, false, true);
-                // Attachments are bound to recID as it stands here, which is before a placeholder
-                // row may be inserted below.
+                // Attachments are bound to recID as it stands here. If a placeholder row is
+                // inserted below, they are bound again to that row's key.
                 ufAttachments.Setup(CommonSQL.table_Curricula_Files, recID, true);
                 ucEducation.Setup(CommonSQL.table_Curricula_Programs, false, true);
                 IsFromSetup = false;
@@ -162,12 +162,21 @@ namespace ima
                         dbcommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(CommonSQL.parameterEmployeeID, emplID));
                         dbcommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(CommonSQL.parameterUserID, gv.UserData.ID));
                         DatabaseUtils.DBUtils.BeginTransaction();
-                        dbcommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
-                        int numberOfAffectedRows = dbcommand.ExecuteNonQuery();
-                        recID = DatabaseUtils.DBUtils.ReturnPK(CommonSQL.table_Curricula_Files,CommonSQL.column_Curricula_Files_ID);
+                        try
+                        {
+                            dbcommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
+                            int numberOfAffectedRows = dbcommand.ExecuteNonQuery();
+                            recID = DatabaseUtils.DBUtils.ReturnPK(CommonSQL.table_Curricula_Files,CommonSQL.column_Curricula_Files_ID);
+                        }
+                        catch
+                        {
+                            DatabaseUtils.DBUtils.Rollback();
+                            throw;
+                        }
                         TBaseStruct r = DatabaseUtils.DBUtils.Commit();
 
                         DelRecOnExit = true;
+                        ufAttachments.Setup(CommonSQL.table_Curricula_Files, recID, true);
                     }
                     else
                     {
@@ -309,6 +318,7 @@ namespace ima
                 {
                     TBaseStruct r = DatabaseUtils.DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("lblSave_MouseClick_(FIO)" + ex.Message);
+                    return;
                 }
             }
             else
@@ -337,10 +347,11 @@ namespace ima
                 {
                     TBaseStruct r = DatabaseUtils.DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("lblSave_MouseClick" + ex.Message);
+                    return;
                 }
             }
-            // The dialog result is OK even when the insert or update was rolled back. The error
-            // only goes to the log.
+            // The dialog result is OK only when the insert or update was committed. A rolled back
+            // save is logged and the dialog stays open.
             DialogResult = DialogResult.OK;
         }
         #endregion
