@@ -87,17 +87,6 @@ namespace ima
 
             DbCommand oCmd = null;
 
-            // Clears the main mark on all of this employee's addresses before the row below is
-            // written. This must come first: running it after the save would also clear the mark
-            // just set on this address.
-            if (pCheckBox_active.Checked)
-            {
-                oCmd = DBUtils.CommandUpdate();
-                oCmd.CommandText = MetaData.sqlEmplEmailZeroPrincipal + emplID.ToString();
-                oCmd.Transaction = (DbTransaction)DBUtils.dbTransaction;
-                oCmd.ExecuteNonQuery();
-            }
-
             // recID -1 means insert for emplID; any other value updates that row.
             if (recID != -1)
             {
@@ -117,6 +106,17 @@ namespace ima
             try
             {
                 DBUtils.BeginTransaction();
+
+                // Clears the main mark on all of this employee's addresses before the row below is
+                // written. This must come first: running it after the save would also clear the mark
+                // just set on this address.
+                if (pCheckBox_active.Checked)
+                {
+                    DbCommand oZeroCmd = DBUtils.CommandUpdate();
+                    oZeroCmd.CommandText = MetaData.sqlEmplEmailZeroPrincipal + emplID.ToString();
+                    oZeroCmd.Transaction = (DbTransaction)DBUtils.dbTransaction;
+                    oZeroCmd.ExecuteNonQuery();
+                }
 
                 oCmd.Transaction = (DbTransaction)DBUtils.dbTransaction;
                 int inResult = oCmd.ExecuteNonQuery();
@@ -143,6 +143,9 @@ namespace ima
                 }
 
                 FileUtils.WriteInLogIMA(Messages.msgWriteDatabase +  ex.Message); 
+                Utils.gf.pMessage(Messages.msgWriteDatabase + ex.Message, System.Windows.Forms.MessageBoxButtons.OK,
+                   System.Windows.Forms.MessageBoxIcon.Error, "");
+                return;
             }
             
             this.DialogResult = DialogResult.OK;
