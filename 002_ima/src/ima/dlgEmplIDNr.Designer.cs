@@ -122,6 +122,7 @@ namespace ima
             {
                 Utils.Definitions.TBaseStruct baseStruct = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Exception:dlgBaseEmplIDNr.btnOK_Click - " + ex.Message);
+                return;
             }
             DialogResult = DialogResult.OK;
         }
