@@ -193,9 +193,9 @@ namespace ima
             {
                 TBaseStruct trsComAll = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("btnOK.Click (CmdUpd.ExecuteNonQuery) " + ex.Message);
+                return;
             }
-            // Set even when the save threw and was rolled back, so the caller sees OK in both
-            // cases.
+            // Set only when the save committed, so the caller sees OK only on success.
             DialogResult = DialogResult.OK;
         }
 
