@@ -94,7 +94,16 @@ namespace ima
                 // below sets its Cur again.
                 commandSet.CommandText = "UPDATE EmplPhone SET Cur = 0 WHERE EMParent = " + emplID;
                 commandSet.Transaction = (DbTransaction)DBUtils.dbTransaction;
-                commandSet.ExecuteNonQuery();
+                try
+                {
+                    commandSet.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    DBUtils.Rollback();
+                    FileUtils.WriteInLogIMA("Ошибка записи EmplPhone: " + ex.Message);
+                    return;
+                }
             }
 
             if (recID != -1)
@@ -135,9 +144,10 @@ namespace ima
                     return;
                 }
 
-                // Other write errors are only logged; execution falls through, so the dialog still
-                // closes with OK after the rollback.
+                // Other write errors are logged, and after the rollback the dialog stays open
+                // without DialogResult set.
                 FileUtils.WriteInLogIMA("Ошибка записи EmplPhone: " + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
