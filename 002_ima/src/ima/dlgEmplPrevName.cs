@@ -112,6 +112,7 @@ namespace ima
             c.Parameters.Add(DBUtils.GetDBParamString("?name2", t4.Text));
             c.Parameters.Add(DBUtils.GetDBParamString("?name3", t5.Text));
             c.Parameters.Add(DBUtils.GetDBParamString("?name4", t6.Text));
+            int oldID = recID;
             try
             {
                 TTransactionStruct tr = DBUtils.BeginTransaction();
@@ -122,12 +123,14 @@ namespace ima
                 if (recID == -1)
                     recID = DBUtils.ReturnPK("emplpreviousname", "ID");
                 TBaseStruct r = DBUtils.Commit();
+                if (r.Result != 0) throw new Exception(r.LogMessage);
             }
             catch (Exception Ex)
             {
                 // On any failure the transaction is rolled back, only logged, and the dialog stays
                 // open with DialogResult unset, so the caller sees no save.
                 TBaseStruct r = DBUtils.Rollback();
+                recID = oldID;
                 FileUtils.WriteInLogIMA("Error saving emplpreviousname: " + Ex.Message);
                 return;
             }
