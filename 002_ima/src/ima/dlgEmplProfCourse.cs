@@ -57,6 +57,7 @@ namespace ima
         {
             // Returns 0 on success, -3 when the user lacks the insert right (the message is
             // already shown), and -1 on any load or database failure (logged only).
+            bool tranOpen = false;
             try
             {
                 recID = id;
@@ -86,6 +87,7 @@ namespace ima
                     int p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("PersNum", emplID));
 
                     DBUtils.BeginTransaction();
+                    tranOpen = true;
                     cmd.Transaction = DBUtils.dbTransaction;
                     cmd.ExecuteNonQuery();
 
@@ -94,6 +96,7 @@ namespace ima
                     recID = DBUtils.ReturnPK("EmplProfCourses", "ID");
 
                     DBUtils.Commit();
+                    tranOpen = false;
 
                     // Marks the draft for deletion in FormClosing. Only a successful save in
                     // btnOK_Click clears this flag.
@@ -122,6 +125,7 @@ namespace ima
             }
             catch (Exception ex)
             {
+                if (tranOpen) DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgEmplProfCourse.Setup: Chyba: " + ex.Message);
                 return -1;
             }
@@ -231,6 +235,8 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgEmplProfCourse.btnOK_Click: Error: " + ex.Message);
+                gf.pMessage("Chyba !!", MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
