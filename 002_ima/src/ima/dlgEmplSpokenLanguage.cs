@@ -164,9 +164,11 @@ namespace ima
             {
                 TBaseStruct bs = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Chyba. Argument dlgEmplCustomerType:19. Exception: " + ex.Message);
+                DialogResult dlgE = gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
-            // DialogResult is set to OK even when the save threw and was rolled back, so the
-            // caller cannot tell a failed save from a successful one by this result alone.
+            // DialogResult is set to OK only when the save completed; a save that threw and was
+            // rolled back leaves the dialog open.
             DialogResult = DialogResult.OK;
         }
         private void button1_Click(object sender, EventArgs e)
