@@ -343,7 +343,8 @@ namespace ima
             dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(SQLs.SQL("@EMPL"), emplID));
             int ind_USERREV = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(SQLs.SQL("@USERREV"), GV.gv.UserData.ID));
             int ind_CHANGED = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@CHANGED"), dtTo.Value));
-            int ind_TO = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@TO"), dtFrom.Value));
+            int ind_TO = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@TO"), dtTo.Value));
+            int ind_FROM = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@FROM"), dtFrom.Value));
             try
             {
                 TTransactionStruct dbTransactionRes = DBUtils.BeginTransaction();
@@ -361,6 +362,8 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(SQLs.SQL("Error: Trasaction=") + ee.Message);
+                DialogResult result = gf.pMessage(gf.tr(SQLs.SQL("ERROR32")), MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
             DialogResult = DialogResult.OK;
         }
