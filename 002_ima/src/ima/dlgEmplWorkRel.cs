@@ -171,7 +171,7 @@ namespace ima
         private void dlgEmplWorkRel_FormClosing(object sender, FormClosingEventArgs e)
         {
             //Offer family discount entry when none exists for the year
-            if (currDiscountID == -1 && !DelRecOnExit && sender == btnOK)
+            if (currDiscountID == -1 && !DelRecOnExit && DialogResult == DialogResult.OK)
             {
                 // The discounts page is shown first so the entry dialog opens over the right page.
                 // The year passed in is the current server year.
@@ -436,6 +436,8 @@ namespace ima
                         {
                             DBUtils.Rollback();
                             FileUtils.WriteInLogIMA("EmplWorkRel SAVE ERROR:", ex);
+                            DialogResult sure1 = gf.pMessage(GV.gv.InsertErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
+                            return;
                         }
                         //Result is ok
                         DialogResult = DialogResult.OK;
