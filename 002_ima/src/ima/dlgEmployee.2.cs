@@ -57,17 +57,6 @@ namespace ima
             return false;
          }
 
-         // The spouse field is required here, just like the code field.
-         if ( this.tbxSpouse.Text.Trim().Length == 0 )
-         {
-            Utils.gf.pMessage(_M(4193521, ""), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-
-            this.btnLeftMenu_Click(this.btnMenuGeneral, null);
-            this.tbxSpouse.Focus();
-
-            return false;
-         }
-
          // if updating record use Update command.
          dbCommand = null;
          // Parameters are added to dbCommand only after this branch, so it must hold a command by
