@@ -546,7 +546,7 @@ namespace ima
                 + " ON MstSchool_=MstSchool_.ID left outer JOIN test ON EmpSchoolYearGrade.EmpSchoolPreGradeID=test.ID left outer join sett on (test.sett=sett.id) LEFT OUTER JOIN SchSchYear  ON (sett.school=schschyear.ID) " 
                 + "LEFT OUTER JOIN school ON (SchSchYear.school=school.ID) left join kurikus on (test.Kurikus=kurikus.ID) left join razred on (test.Razred=razred.ID)"
                 + " LEFT OUTER join gimanzijapredmet on (EmpSchoolYearGrade.gimanzijaPredm=gimanzijaPredmet.id) left join settings on (settings.ID = test.settin_gs_) left outer join PraznoUMjestaju on (PraznoUMjestaju.ID = test.PraznoUMjestaju_PK) left outer join TipPraznoUMjestaju as tipprazno on (tipprazno.IDTipPrazna = test.Praznoum_tip) "
-                + "WHERE employee.ID =" + recID.ToString());
+                + "WHERE employee.ID =" + recID.ToString() + " and EmpSchoolYearGrade.deleted is NULL");
 
             if (t.BasePackage.Result != 0)
             {
