@@ -133,7 +133,7 @@ namespace ima
             {
                 return;
             }
-            Int32 n = DBUtils.SetRecordAsDeleted("tblEmployee_PreviousJob", "ID", "DeletedByID", "DateOfDeleting", GV.gv.UserData.ID.ToString(), this.gridPreviousJobs.CurrentID);
+            Int32 n = DBUtils.SetRecordAsDeleted("tblEmployee_PreviousJob", "Deleted", "DeletedByID", "DateOfDeleting", GV.gv.UserData.ID.ToString(), this.gridPreviousJobs.CurrentID);
             this.LoadPreviousJobs(-1);
         }
 
@@ -306,9 +306,8 @@ namespace ima
                     TDataSetStruct b = DBUtils.GetDataSet("SELECT * FROM tblEmployee ORDER BY ID DESC LIMIT 1");
                     // The next reference number is the one on the row with the highest ID plus
                     // one. If that row holds 57 the new employee gets 58, and a missing value
-                    // counts as 0, so it gives 1. An empty table makes Rows[0] throw, which the
-                    // catch below turns into a load-failure message and closes the form.
-                    Int32 c = FinFunc.GetObjValInt(b.dataSet.Tables[0].Rows[0]["ReferenceNumber"], 0) + 1;
+                    // counts as 0, so it gives 1. An empty table also counts as 0.
+                    Int32 c = (b.dataSet.Tables[0].Rows.Count > 0 ? FinFunc.GetObjValInt(b.dataSet.Tables[0].Rows[0]["ReferenceNumber"], 0) : 0) + 1;
                     DbCommand d = null;
                     DBUtils.dbDataAdapter.InsertCommand = DBUtils.dbConnection.CreateCommand();
                     d = DBUtils.dbDataAdapter.InsertCommand;
@@ -329,6 +328,7 @@ namespace ima
                     MySql.Data.MySqlClient.MySqlParameter f = e.Parameters.Add(DBUtils.GetDBParamInt32("ppcPersonType", fstr.EmployeePersonType));
                     MySql.Data.MySqlClient.MySqlParameter g = e.Parameters.Add(DBUtils.GetDBParamInt32("EmployeeID", this.recID));
                     e.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InsertedByID", GV.gv.UserData.ID));
+                    e.Parameters.Add(DBUtils.GetDBParamInt32("Deleted", 0));
                     e.Transaction = DBUtils.dbTransaction;
                     Int32 de = e.ExecuteNonQuery();
                     // The reference number is shown only after both inserts have run on the open
@@ -336,7 +336,7 @@ namespace ima
                     this.txtReferenceNumber.Text = c.ToString();
                     if (this.AddressID != -1)
                     {
-                        d.CommandText = "SELECT * FROM tblEmployee_Address WHERE EmployeeID = @EmployeeID AND Address_ID = @Address_ID";
+                        d.CommandText = "INSERT INTO tblEmployee_Address (EmployeeID, Address_ID) VALUES (@EmployeeID, @Address_ID)";
                         Int32 dj = d.Parameters.Add(DBUtils.GetDBParamInt32("EmployeeID", this.recID));
                         d.Parameters.Add(DBUtils.GetDBParamInt32("Address_ID", this.AddressID));
                         d.Transaction = DBUtils.dbTransaction;
@@ -357,7 +357,7 @@ namespace ima
                 else
                 {
                     TDataSetStruct g = DBUtils.GetDataSet("SELECT * FROM tblEmployee_ActualWorkPlace WHERE NOT Deleted AND EmployeeID = " + recID);
-                    this.pnlWorkPlaceWarning.Visible = FinFunc.GetObjValInt(g.dataSet.Tables[0].Rows[0]["ReferenceNumber"], -1) <= 0;
+                    this.pnlWorkPlaceWarning.Visible = g.dataSet.Tables[0].Rows.Count == 0 || FinFunc.GetObjValInt(g.dataSet.Tables[0].Rows[0]["ReferenceNumber"], -1) <= 0;
                     TDataSetStruct i = new TDataSetStruct();
                     i = DBUtils.GetDataSet("SELECT * FROM tblEmployee WHERE NOT Deleted AND ID = " + this.recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
                     // If the employee cannot be read, the failure is logged and the dialog is
