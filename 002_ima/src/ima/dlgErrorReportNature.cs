@@ -115,6 +115,7 @@ namespace ima
             }
 
             dbCommand.Parameters.Add(DBUtils.GetDBParamString("@Name", txtName.Text));
+            int prevRecID = recID;
 
             try
             {
@@ -131,8 +132,9 @@ namespace ima
             catch (Exception err)
             {
                 TBaseStruct bsRollback = DBUtils.Rollback();
+                recID = prevRecID;
                 // On a duplicate name the dialog stays open with focus on the name; any other
-                // error is logged and the dialog still closes with OK.
+                // error is logged and the dialog stays open.
                 if (Functions.IsDuplicate(err.Message))
                 {
                     txtName.Focus();
@@ -140,6 +142,7 @@ namespace ima
                 };
 
                 FileUtils.WriteInLogIMA("dlgErrorReportNature.btnOK_Click() -> " + err.Message);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
