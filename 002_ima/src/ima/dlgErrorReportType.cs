@@ -129,8 +129,8 @@ namespace ima
             catch (Exception err)
             {
                 TBaseStruct bsRollback = DBUtils.Rollback();
-                // Duplicate names keep the dialog open for correction; other errors are only
-                // logged and the dialog closes with OK.
+                // Duplicate names keep the dialog open for correction; other errors are
+                // logged and the dialog stays open.
                 if (Functions.IsDuplicate(err.Message))
                 {
                     txtName.Focus();
@@ -138,6 +138,7 @@ namespace ima
                 };
 
                 FileUtils.WriteInLogIMA("dlgErrorReportType.btnOK_Click() -> " + err.Message);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
