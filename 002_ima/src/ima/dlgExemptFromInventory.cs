@@ -125,21 +125,20 @@ namespace ima
         {
             excludedPartnerIDs = "";
             excludedWHIDs = "";
-            // Only rows selected at confirm time are returned, not every row in the grid. With
-            // MultiSelect off this is at most one ID per list.
-            foreach (DataGridViewRow row in gridPartners.SelectedRows)
+            // Every row listed in each grid at confirm time is returned.
+            foreach (DataGridViewRow row in gridPartners.Rows)
             {
                 excludedPartnerIDs = excludedPartnerIDs +
                     row.Cells[ac.cPartnerID].Value.ToString() + ",";
             }
 
-            foreach (DataGridViewRow row in gridWH.SelectedRows)
+            foreach (DataGridViewRow row in gridWH.Rows)
             {
                 excludedWHIDs = excludedWHIDs +
                     row.Cells[ac.cWHID].Value.ToString() + ",";
             }
 
-            // Drops the trailing comma, so rows 3 and 7 give "3,7" and no selection gives "".
+            // Drops the trailing comma, so rows 3 and 7 give "3,7" and an empty list gives "".
             excludedPartnerIDs = excludedPartnerIDs.TrimEnd(gc.CommaChar);
             excludedWHIDs = excludedWHIDs.TrimEnd(gc.CommaChar);
 
