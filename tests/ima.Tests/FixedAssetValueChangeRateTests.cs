@@ -36,6 +36,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void TheOldEndDateAndTheSavedRateFollowTheAccountingDepreciationNotTheTax()
+        {
+            Sql("UPDATE D2908 SET ODPISCELKEM = 2000");
+            var dlg = Open();
+            Assert.Equal(20300720, Picker(dlg, "dtpAccAmortDateOld").Value);
+            Assert.Equal(0, Ok(dlg));
+            Assert.Equal(new[] { "11000.00|10.73" }, Table("SELECT ADDED_VAL, CNA_KEY FROM FIA"));
+        }
+
+        [Fact]
         public void ATypedRateMovesTheEndDateAndIsSaved()
         {
             var dlg = Open();

@@ -96,7 +96,7 @@ namespace ima
             // pickers keep -1.
             if ((FAccKeyOld != 0) && (FCOUdate != -1))
             {
-                dtpAccAmortDateOld.Value = Depreciation.GetExpectedAmortDate(FAddedValue - AddedValue, FTaxAmOld, FRemAmOld, FFALastAmortDate, FAccKeyOld);
+                dtpAccAmortDateOld.Value = Depreciation.GetExpectedAmortDate(FAddedValue - AddedValue, FAccAmOld, FRemAmOld, FFALastAmortDate, FAccKeyOld);
                 dtpAccAmortDateNew.Value = dtpAccAmortDateOld.Value;
             }
             if ((FTaxKeyOld != 0) && (FCOUdate != -1))
@@ -135,7 +135,7 @@ namespace ima
             {
                 // Text that does not parse leaves the previous key and date unchanged.
                 FAccKeyNew = System.Convert.ToDouble(tbAccKeyNew.Text);
-                dtpAccAmortDateNew.Value = Depreciation.GetExpectedAmortDate(FAddedValue, FTaxAmOld, FRemAmOld, FFALastAmortDate, FAccKeyNew);
+                dtpAccAmortDateNew.Value = Depreciation.GetExpectedAmortDate(FAddedValue, FAccAmOld, FRemAmOld, FFALastAmortDate, FAccKeyNew);
             }
             catch 
             {
@@ -168,7 +168,7 @@ namespace ima
                 // From here on FRemAmOld holds the new residual value, and btnOK_Click saves it as
                 // REM_AM.
                 FRemAmOld = System.Convert.ToDouble(tbRemAmNew.Text);
-                dtpAccAmortDateNew.Value = Depreciation.GetExpectedAmortDate(FAddedValue, FTaxAmOld, FRemAmOld, FFALastAmortDate, FAccKeyNew);
+                dtpAccAmortDateNew.Value = Depreciation.GetExpectedAmortDate(FAddedValue, FAccAmOld, FRemAmOld, FFALastAmortDate, FAccKeyNew);
             }
             catch
             {
