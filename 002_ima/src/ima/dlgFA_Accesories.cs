@@ -117,6 +117,7 @@ namespace ima
             int prmCode = dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Code, tbItemCode.Text));
             int prmName = dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Name, tbName.Text));
             int prmPrice = dbCommand.Parameters.Add(DBUtils.GetDBParamDouble(TBAccesories_Customize_Price, tbAmount.Text));
+            int prevRecID = recID;
             try
             {
                 Definitions.TTransactionStruct response = DBUtils.BeginTransaction();
@@ -137,6 +138,8 @@ namespace ima
             {
                 Definitions.TBaseStruct responseBase = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(ERROR + ex.Message);
+                recID = prevRecID;
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
