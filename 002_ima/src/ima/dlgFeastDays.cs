@@ -176,6 +176,8 @@ namespace ima
             int p10 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("Feast_Christian", chkChristianFeast.Checked));
             int p11 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("Feast_NoMoreEditingThisData", chkNoMoreEditingThisData.Checked));
 
+            int savedRecID = recID;
+
             try
             {
                 DBUtils.BeginTransaction();
@@ -193,17 +195,23 @@ namespace ima
                     recID = DBUtils.ReturnPK("tbl_Feast", "Feast_ID");
                 }
 
-                DBUtils.Commit();
+                TBaseStruct commit = DBUtils.Commit();
+                if (commit.Result != 0) throw new Exception(commit.LogMessage);
             }
             catch (Exception ex)
             {
                 TBaseStruct trStruct = DBUtils.Rollback();
 
                 FileUtils.WriteInLogIMA("DlgFeast " + ex.Message);
+
+                recID = savedRecID;
+                gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult = DialogResult.None;
+                return;
             }
 
-            // The dialog closes with OK even after a rollback in the catch above. The caller
-            // cannot tell a failed save from a successful one by the dialog result alone.
+            // The dialog closes with OK only when the save was committed; after a rollback in
+            // the catch above it stays open.
             DialogResult = DialogResult.OK;
         }
 
