@@ -104,8 +104,6 @@ namespace ima
         string[] tmp = txtFilter.Text.Split(' ');
         string part1 = "";
         string part2 = "";
-        string part3 = "";
-        string part4 = "";
         for (int i = 0; i < tmp.Length; i++)
         {
           // Doubling single quotes keeps a typed apostrophe from closing the string literal in the
@@ -116,29 +114,22 @@ namespace ima
           if (i == 0)
           {
             part1 += string.Format(" Partner like '{0}%' ", word);
-            part2 += string.Format(" Adress like '%, {0}%' ", word);
-            part3 += string.Format(" Mobile Phone like '%-{0}%' ", word);
-            part4 += string.Format(" Phone Number like '%-{0}%' ", word);
+            part2 += string.Format(" Address like '%, {0}%' ", word);
           }
           else
           {
             part1 += string.Format(" and Partner like '{0}%' ", word);
-            part2 += string.Format(" and Adress like '%, {0}%' ", word);
-            part3 += string.Format(" and Mobile Phone like '%-{0}%'  ", word);
-            part4 += string.Format(" and Phone Number like '%-{0}%'  ", word);
+            part2 += string.Format(" and Address like '%, {0}%' ", word);
           }
 
         }
-        part1 += " or ";
-        part2 += " or ";
-        part3 += " or ";
-        part4 += " or ";
+        // Only the columns the query gives are filtered: the name, and the address when shown.
         if (SettingsFromDB.Sett_DisplayAddressInPartnerFind)
         {
-          grd.SetFilter(string.Format("({0}{1} {2}{3}) and Partneric <> 0 ", part1, part2, part3, part4), true);
+          grd.SetFilter(string.Format("({0} or {1}) and Partneric <> 0 ", part1, part2), true);
         }
         else
-          grd.SetFilter(string.Format("({0}{1} {2}) and Partneric <> 0 ", part1, part2, part3), true);
+          grd.SetFilter(string.Format("({0}) and Partneric <> 0 ", part1), true);
       }
     }
 
