@@ -167,9 +167,11 @@ namespace ima {
             catch (Exception e) {
                 TBaseStruct tr = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(StringTable.Get(974993) + e.Message);
+                gf.pMessage(StringTable.Get(29220), MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+                return;
             }
 
-            // Reached even after a logged failure, so the caller gets OK whether or not the update
+            // Reached only after a successful commit, so the caller gets OK only when the update
             // succeeded.
             DialogResult = DialogResult.OK;
         }
