@@ -145,7 +145,6 @@ namespace ima
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("PrevInvSynthetics", c40214eec6c10e9ee6139b9a97a9dfc1d.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("FALocation", c786b97020522ef483cb20791bf55d672.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ShortTermAssets", c20f8751adc3cabd2ee8e1e7a70c3250c.SelectedValue));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("FA_SetupPlace", c9c3017660a7c417bc290cf0ef236d649.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("AmountInUSD", c8216429bb036841617cee12391a13a4d.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("OriginalCost", c2976bf799a078f358c6c3f3fd9ac1c0b.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInEUR", c92234a79b0bc0880d23a1ee4b75a066d.Text));
@@ -175,10 +174,13 @@ namespace ima
                     // is shown only when the earlier conditions hold, because && short-circuits.
                     if ((accAmortPercent == 100 && c6dddc21127b21c40f3a8c7d719d6e980.Value == -1 || taxAmortPercent == 100 && c6b2d16ecb168e251aa8989eef7dd4988.Value == -1) && (FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 || FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0) && global::Utils.gf.pMessage("Chcete provést úpravu dle částky uvedené na PDA (MIInitialCost, TAInitialCost, TIInitialCost)?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        // Returns false without rolling back, so an open transaction stays open on
-                        // this path.
+                        // Returns false after rolling back any open transaction.
                         if (!c727e0d5365784233bef5155d5564253a())
+                        {
+                            if (c31a638683a1073405beae8c754184ed9)
+                                DatabaseUtils.DBUtils.Rollback();
                             return false;
+                        }
                         if (accAmortPercent == 100 && c6dddc21127b21c40f3a8c7d719d6e980.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 && !Depreciation.InsertAccAmortForLowValueFA(recID, dtpUseStartDate.Value, Functions.ComboSelValue(c12696b8e5d5bce4c22bfd27c711e58cf), Functions.ComboSelValue(cf1bae99e5e6b2028911bc489c9eafc5d), FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
                         {
                             if (c31a638683a1073405beae8c754184ed9)
