@@ -137,12 +137,12 @@ namespace ima
                 Utils.Definitions.TDataSetStruct tblDataInvestments = DBUtils.GetDataSet(" SELECT i.* FROM accamortinvest i INNER JOIN accmaterialasset m ON m.ID = i.AccMaterialAssetsID " +
                                                                              "WHERE m.FASID = " + recID.ToString());
                 // Takes the first investment row for this asset. If the join returns no rows,
-                // Rows[0] throws, and the catch logs the error, shows a warning and returns false.
-                DataRow drInvestments = tblDataInvestments.dataSet.Tables[0].Rows[0];
+                // there is nothing to add and the investment update is skipped.
+                DataRow drInvestments = tblDataInvestments.dataSet.Tables[0].Rows.Count > 0 ? tblDataInvestments.dataSet.Tables[0].Rows[0] : null;
                 // The investment row is rewritten only when it holds a non-zero amount in either
                 // column. Example: 1000 on screen plus an InvestAmort of 250 gives 1250, which
                 // goes to both the table and tbAmountInVAT.
-                if (Convert.ToDouble(drInvestments["InvestAmort"]) != 0 || Convert.ToDouble(drInvestments["InvestAmortLCY"]) != 0)
+                if (drInvestments != null && (Convert.ToDouble(drInvestments["InvestAmort"]) != 0 || Convert.ToDouble(drInvestments["InvestAmortLCY"]) != 0))
                 {
                     dbCorBalanceInVAT += FinFunc.GetObjValDouble(drInvestments["InvestAmort"], 0);
                     dbCorBalanceInVATLCY += FinFunc.GetObjValDouble(drInvestments["InvestAmortLCY"], 0);
@@ -173,6 +173,7 @@ namespace ima
                 int param_67 = command.Parameters.Add(DBUtils.GetDBParamInt32("GLAID", SettingsFromDB.FAConGLAID));
                 int param_68 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvUserID", GV.gv.UserData.ID));
                 int param_69 = command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCost", tbAmountInVATLCY.Text));
+                int param_70 = command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCostLCY", tbAmountInVATLCY.Text));
                 // The answer to the earlier Yes/No question is stored as IsMileage and also
                 // decides below whether previously booked depreciation is taken over.
                 int param_71 = command.Parameters.Add(DBUtils.GetDBParamBool("IsMileage", dr == DialogResult.Yes));
