@@ -203,7 +203,7 @@ namespace ima {
         {
             // Single quotes are doubled so the typed text cannot end the string literal in the row
             // filter.
-            grd.SetFilter(String.Format("(ItemID LIKE '%{0}%')", txFilter.Text.Replace("'", "''")), true);
+            grd.SetFilter(String.Format("(Description LIKE '%{0}%')", txFilter.Text.Replace("'", "''")), true);
         }
 
         private void dlgFoundItems_KeyPress(object sender, KeyPressEventArgs e)
