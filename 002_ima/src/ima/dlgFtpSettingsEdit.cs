@@ -68,9 +68,8 @@ namespace ima
         private void LoadForm()
         {
             TDataSetStruct Result = DBUtils.GetDataSet("select * from ftp_settings where ID = " + recID);
-            // A nonzero result leaves every field empty, as for a new record, but recID stays set,
-            // so OK will still issue an UPDATE for that ID.
-            if (Result.BasePackage.Result != 0) return;
+            // A nonzero result throws, so Setup returns -1 instead of leaving the fields empty.
+            if (Result.BasePackage.Result != 0) throw new Exception("Loading ftp_settings record " + recID + " failed");
 
             // Assumes the ID matches exactly one row; an empty table here throws, and Setup
             // catches it and returns -1.
@@ -115,11 +114,13 @@ namespace ima
             try
             {
                 TTransactionStruct ResultTransaction = DBUtils.BeginTransaction();
+                if (ResultTransaction.Package.Result != 0) throw new Exception("BeginTransaction failed");
                 // The command must be bound to the open transaction before executing; otherwise it
                 // runs outside it and the commit or rollback below would not cover it.
                 sqlFtpSettingsAdd.Transaction = DBUtils.dbTransaction;
                 Int32 retVal = sqlFtpSettingsAdd.ExecuteNonQuery();
                 TBaseStruct ResultCommit = DBUtils.Commit();
+                if (ResultCommit.Result != 0) throw new Exception("Commit failed");
                 // Cleared only after a successful commit; a failed save leaves the dialog open
                 // with DelRecOnExit unchanged.
                 DelRecOnExit = false;
