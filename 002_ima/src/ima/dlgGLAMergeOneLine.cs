@@ -54,9 +54,8 @@ namespace ima
             {
                 recID = id;
                 // Lists only enabled rows on active accounts whose ID is not already used in a
-                // pairing. Note that the {0} placeholder takes the main database name, not a row
-                // ID.
-                Functions.FillMultiColumnCombo(mccBRSSourceAccount, "glaAccount", "Account", String.Format("SELECT glaAccount_BRS.ID as ID, Account, glaAccount.ACTIVE AS ACTIVE FROM glaAccount INNER JOIN glaAccount_BRS ON glaAccount.Id = glaAccount_BRS.GLAAccount_ID WHERE glaAccount_BRS.Disabled = False and glaAccount.ACTIVE = True and glaAccount_BRS.ID NOT IN (SELECT glaAccount_BRS_ID from Pair_glaAccount_BRS where glaAccount_BRS_ID <> {0});", GV.gv.IMA_MainDBName), false, false);
+                // pairing. Note that the {0} placeholder takes the current record ID.
+                Functions.FillMultiColumnCombo(mccBRSSourceAccount, "glaAccount", "Account", String.Format("SELECT glaAccount_BRS.ID as ID, Account, glaAccount.ACTIVE AS ACTIVE FROM glaAccount INNER JOIN glaAccount_BRS ON glaAccount.Id = glaAccount_BRS.GLAAccount_ID WHERE glaAccount_BRS.Disabled = False and glaAccount.ACTIVE = True and glaAccount_BRS.ID NOT IN (SELECT glaAccount_BRS_ID from Pair_glaAccount_BRS where glaAccount_BRS_ID <> {0});", recID), false, false);
 
                 TDataSetStruct package;
                 if (recID == -1)
@@ -145,10 +144,10 @@ namespace ima
                 {
                     TBaseStruct baseStruct = DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("dlgGLAccount_BRS OK " + ex.Message);
+                    return;
                 }
 
-                // Runs even when the save failed and was rolled back, so the caller sees OK either
-                // way.
+                // Runs only when the save succeeded, so the caller sees OK only then.
                 this.DialogResult = DialogResult.OK;
 			}
 		}
