@@ -169,6 +169,8 @@ namespace ima
             if (fPlanTypeID != -1)
             {
                 DatabaseUtils.DBUtils.BeginTransaction();
+                try
+                {
                 s = double.MinValue;
                 j = double.MinValue;
                 foreach (DataGridViewRow dr in gridFund.Rows)
@@ -202,6 +204,12 @@ namespace ima
                     }
                 }
                 DatabaseUtils.DBUtils.Commit();
+                }
+                catch
+                {
+                    DatabaseUtils.DBUtils.Rollback();
+                    throw;
+                }
             }
         }
 
