@@ -150,14 +150,18 @@ namespace ima
                 DBUtils.Rollback();
 
                 // On a duplicate-key error the dialog stays open for the user to change the name.
-                // Any other error is only logged and the dialog still closes with OK.
+                // Any other error is logged and shown, and the dialog stays open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     edName.Focus();
                     return;
                 }
                 else
+                {
 		            FileUtils.WriteInLogIMA("Hiba:" + ex.Message);
+                    gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                    return;
+                }
             }
 
             DialogResult = DialogResult.OK;
