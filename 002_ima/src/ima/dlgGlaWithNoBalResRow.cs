@@ -65,6 +65,7 @@ namespace ima
 
 
             dlgGLAccount dlg = new dlgGLAccount();
+            var lockedId = grid.CurrentID;
             try
             {
                 // Returns early when another user holds the lock. The finally block still calls
@@ -93,9 +94,9 @@ namespace ima
             }
             finally
             {
-                // Reads CurrentID again, so the same row must still be current when the lock is
-                // released.
-                Locking.UnlockOwnRecord("glaAccount", grid.CurrentID);
+                // Uses the id read before the editor opened, so the edited account's lock is
+                // released even after the list reloads.
+                Locking.UnlockOwnRecord("glaAccount", lockedId);
                 dlg.Dispose();
             }
         }
