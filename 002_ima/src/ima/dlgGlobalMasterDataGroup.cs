@@ -175,9 +175,11 @@ namespace ima
 			{
 				DBUtils.Rollback();
 				FileUtils.WriteInLogIMA(StringTable.Get(1283489) + ex.Message);
+				gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+				return;
 			}
-			// The dialog closes with OK even when saving failed; in that case DelRecOnExit keeps
-			// its value.
+			// The dialog closes with OK only when saving succeeded; otherwise it stays open and
+			// DelRecOnExit keeps its value.
 			DialogResult = DialogResult.OK;
 		}
 
