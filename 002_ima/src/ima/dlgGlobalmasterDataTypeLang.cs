@@ -221,7 +221,7 @@ namespace ima
                 DbCommand insert = DBUtils.CommandInsert();
                 insert.CommandText = string.Format("insert into {0}Language (FieldID,LangID,Caption) values (:FieldID, :LangID, :Caption)", childID);
 
-                insert.Parameters.Add(DBUtils.GetDBParamInt32("Field" + childID, recID));
+                insert.Parameters.Add(DBUtils.GetDBParamInt32("FieldID", recID));
                 insert.Parameters.Add(DBUtils.GetDBParamInt32("LangID", Convert.ToInt32(dgr.Cells["Language"].Value)));
                 // pokud je pole caption v aktualnim jazyce (radku) vyplneno, davame jeho hodnotu, jinak vkladame hodnotu z defalutniho jazyka
                 if (((pComponents.pTextBoxCellValue)dgr.Cells["Caption"].Value).Text.ToString().Length != 0)
@@ -245,7 +245,7 @@ namespace ima
             {
                 // Returns false on any exception, and the caller rolls back.
                 DbCommand update = DBUtils.CommandInsert();
-                update.CommandText = string.Format("update Language set Caption=:Caption where LangID=" + Convert.ToInt32(dgr.Cells["LangID"].Value));
+                update.CommandText = string.Format("update {0}Language set Caption=:Caption where FieldID=" + recID + " and LangID=" + Convert.ToInt32(dgr.Cells["Language"].Value), childID);
 
                 if (((pComponents.pTextBoxCellValue)dgr.Cells["Caption"].Value).Text.ToString().Length != 0)
                     update.Parameters.Add(DBUtils.GetDBParamString("Caption", (pComponents.pTextBoxCellValue)dgr.Cells["Caption"].Value));
