@@ -125,23 +125,24 @@ namespace ima
                          "FROM LabelConnection " +
                          "LEFT JOIN PackList ON LabelConnection.PLID = PackList.PLID " +
                          "LEFT JOIN StoreHouse ON StoreHouse.SHID = PackList.SHID " +
-                         "LEFT JOIN Customer ON  Customer.CID = StoreHouse.CID ";
+                         "LEFT JOIN Customer ON  Customer.CID = StoreHouse.CID " +
+                         "WHERE 1=1 ";
             if (SHID != -1)
-                ret += " WHERE LabelConnection.SHID=" + SHID;
+                ret += " AND LabelConnection.SHID=" + SHID;
             if (SLID != -1)
-                ret += " WHERE LabelConnection.SLID=" + SLID;
+                ret += " AND LabelConnection.SLID=" + SLID;
             if (PHID != -1)
-                ret += " WHERE LabelConnection.PHID=" + PHID;
+                ret += " AND LabelConnection.PHID=" + PHID;
             if (PLID != -1)
-                ret += " WHERE LabelConnection.PLID=" + PLID;
+                ret += " AND LabelConnection.PLID=" + PLID;
             if (EIEID != -1)
-                ret += " WHERE LabelConnection.EIEID=" + EIEID;
+                ret += " AND LabelConnection.EIEID=" + EIEID;
             // The BJL and Cash filters also compare the companion PHID and SHID fields. Those must
             // be set together with BJLID or CashLID, otherwise the query compares against -1.
             if (BJLID != -1)
-                ret += string.Format(" WHERE LabelConnection.BJLID={0} AND LabelConnection.BJL_PHID={1} AND LabelConnection.BJL_SHID={2}", BJLID, BJL_PHID, BJL_SHID);
+                ret += string.Format(" AND LabelConnection.BJLID={0} AND LabelConnection.BJL_PHID={1} AND LabelConnection.BJL_SHID={2}", BJLID, BJL_PHID, BJL_SHID);
             if (CashLID != -1)
-                ret += string.Format(" WHERE LabelConnection.CashLID={0} AND LabelConnection.Cash_PHID={1} AND LabelConnection.Cash_SHID={2}", CashLID, Cash_PHID, Cash_SHID);
+                ret += string.Format(" AND LabelConnection.CashLID={0} AND LabelConnection.Cash_PHID={1} AND LabelConnection.Cash_SHID={2}", CashLID, Cash_PHID, Cash_SHID);
 
             return ret;
         }
@@ -229,13 +230,13 @@ namespace ima
                 DBUtils.BeginTransaction();
                 try
                 {
+                    TDataSetStruct tl = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM PackListPhotoReport WHERE ParentID=" + PHID);
+
                     // This runs inside the open transaction, so a rollback restores the deleted
                     // rows.
                     DBUtils.RunOneSQL("DELETE FROM PackListPhotoReport WHERE ParentID=" + PHID + ";", true, false);
 
-                    TDataSetStruct tl = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM PackListPhotoReport WHERE ParentID=" + PHID);
-
-                    TDataSetStruct tl2 = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM LabelConnection WHERE PLID=" + PHID);
+                    TDataSetStruct tl2 = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM LabelConnection WHERE PHID=" + PHID);
                     // One insert runs for every pairing of a photo row with a link row. For
                     // example, 3 photos and 2 links give 6 inserts. If either set is empty,
                     // nothing is inserted but the transaction still commits.
@@ -285,9 +286,9 @@ namespace ima
                 {
                     // This is the same sequence as the packing step, applied to the storage photo
                     // table and linked through SHID.
-                    DBUtils.RunOneSQL("DELETE FROM StoreHousePhotoReport WHERE ParentID=" + SHID + ";", true, false);
-
                     TDataSetStruct tl = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM StoreHousePhotoReport WHERE ParentID=" + SHID);
+
+                    DBUtils.RunOneSQL("DELETE FROM StoreHousePhotoReport WHERE ParentID=" + SHID + ";", true, false);
 
                     TDataSetStruct tl2 = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM LabelConnection WHERE SHID=" + SHID);
                     foreach (DataRow dr in tl.dataSet.Tables[0].Rows)
