@@ -154,6 +154,7 @@ namespace ima {
             case "DOS10":
             case "DOS11":
             case "DOX":
+            case "DOSX":
             case "WFC":
             case "IDO":
             case "ISG":
