@@ -38,5 +38,18 @@ namespace ima.Tests
             refresh.PerformClick();
             Assert.Equal(new[] { "Beta:Order B" }, Listed());
         }
+
+        [Fact]
+        public void TheDocumentsAreNarrowedByTheirNumber()
+        {
+            GV.gv.ServerDate.date = new System.DateTime(2026, 6, 15);
+            Sql("INSERT INTO partner (name) VALUES ('Alpha')");
+            Sql("INSERT INTO internaldata (id_partner, DateOfReceipt, number, name) VALUES (1, 20260110, 'ID-7', 'Contract A'), (1, 20260220, 'ID-8', 'Order B')");
+            var dlg = new dlgInternalData();
+            dlg.Show();
+            Field<Control>(dlg, "txtNumber").Text = "7";
+            Field<ToolStripButton>(dlg, "btnRefresh").PerformClick();
+            Assert.Equal(new[] { "Contract A" }, Field<DataGridView>(dlg, "vw").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["name"].Value).ToArray());
+        }
     }
 }

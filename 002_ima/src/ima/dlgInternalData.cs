@@ -50,6 +50,8 @@ namespace ima
             // The name text is escaped before it goes inside the quoted LIKE pattern. Any
             // non-empty text adds "%text%" and matches anywhere in the name.
             if (txtName.Text != "") wNameFilter = string.Format("and d.name like '%{0}%'", MySqlHelper.EscapeString(txtName.Text));
+            string wNumberFilter = "";
+            if (txtNumber.Text != "") wNumberFilter = string.Format("and d.number like '%{0}%'", MySqlHelper.EscapeString(txtNumber.Text));
             // Both date bounds are integers; a bound below zero is replaced by the row's own
             // DateOfReceipt, so that side of the range is left open. Zero dates show as empty
             // strings instead of failing the casts.
@@ -64,7 +66,7 @@ namespace ima
 		                                d.InformationPartnerWillSee
 	                                    from internaldata d
 	                                    left join partner p on p.id = d.id_partner
-	                                    where d.DateOfReceipt between if({0}<0, d.DateOfReceipt, {0}) and if({1}<0, d.DateOfReceipt, {1}) {2} {3};", dtpDateOfReceipt.Value, pSpecialDateTimePicker2.Value, wPartnerFilter, wNameFilter);
+	                                    where d.DateOfReceipt between if({0}<0, d.DateOfReceipt, {0}) and if({1}<0, d.DateOfReceipt, {1}) {2} {3} {4};", dtpDateOfReceipt.Value, pSpecialDateTimePicker2.Value, wPartnerFilter, wNameFilter, wNumberFilter);
 
             TDataSetStruct wds = DatabaseUtils.DBUtils.GetDataSet(wSQL);
             if (wds.BasePackage.Result == 0)
