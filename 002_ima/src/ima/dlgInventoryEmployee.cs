@@ -106,6 +106,7 @@ public class dlgInventoryEmployee : Repository.dlgBase
       int paramCheckIn = CommandOn.Parameters.Add( DBUtils.GetDBParamBool( "@Param_CheckIn", chkCheckIn.Checked ) );
       int paramCheck   = CommandOn.Parameters.Add( DBUtils.GetDBParamBool( "@Param_CheckOut", chkCheckOut.Checked ) );
 
+      int prevRecID = recID;
       try
       {
          TTransactionStruct ts1 = DBUtils.BeginTransaction();
@@ -117,6 +118,7 @@ public class dlgInventoryEmployee : Repository.dlgBase
          if ( recID == -1 ) recID = DBUtils.ReturnPK( "inventoryemployee", "InventoryEmployeeID" );
 
          TBaseStruct bs1 = DBUtils.Commit();
+         if ( bs1.Result != 0 ) throw new ApplicationException( bs1.LogMessage );
          // Reached only when the command and commit did not throw; a failure leaves DelRecOnExit
          // unchanged.
          DelRecOnExit = false;
@@ -125,10 +127,13 @@ public class dlgInventoryEmployee : Repository.dlgBase
       {
          TBaseStruct bs2 = DBUtils.Rollback();
          FileUtils.WriteInLogIMA( "dlgInventoryEmployee:btnOK_Click:" + e2.Message );
+         recID = prevRecID;
+         gf.pMessage( GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "" );
+         return;
       }
 
-      // Set even when the save failed and was rolled back, so the caller sees OK in both cases;
-      // the error appears only in the log.
+      // Set only when the save succeeded; a failed save is rolled back, logged, shown and leaves
+      // the dialog open.
       DialogResult = DialogResult.OK;
       }
 
