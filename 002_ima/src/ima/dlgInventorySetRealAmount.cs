@@ -72,7 +72,7 @@ namespace ima
 					DeliveryLetterFuncs.GetDeliveryLetters(SysEnums.seDeliveryLetterType.dlt_in, -1, -1, -1, -1).dataSet, false, false);
 				
 				Functions.FillMultiColumnCombo(cb_MatAltOption, "matoption", "Description",
-					string.Format("select Number description from ima_deliveryletter INNER JOIN ger_typesdl ON ima_deliveryletter.TypeID=ger_typesdl.TypeID where ima_deliveryletter.TypeID = 9 and ImaInventoryID = {0}", this.InventoryID), false, false);
+					string.Format("select Number matoption, Number description from ima_deliveryletter INNER JOIN ger_typesdl ON ima_deliveryletter.TypeID=ger_typesdl.TypeID where ima_deliveryletter.TypeID = 9 and ImaInventoryID = {0}", this.InventoryID), false, false);
 				try
 				{
 					// Picks the first variant; an empty list makes this throw, which is ignored so
@@ -136,7 +136,7 @@ namespace ima
 
 			cmdUpdate.Parameters.Add(DBUtils.GetDBParamDouble("@DocQty", this.tb_amount.Text));
 			cmdUpdate.Parameters.Add(DBUtils.GetDBParamDouble("@DocRealAmount", amount));
-			cmdUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Recordid", Functions.ComboSelValue(this.cb_mat_id)));
+			cmdUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Recordid", this.InventoryID));
 
 					
 
