@@ -110,6 +110,7 @@ namespace ima
             // not for editing
             lblRemAmount.Text = Functions.MakeDouble(dRemAmount);
             lblRemamount_LCY.Text = Functions.MakeDouble(dRemAmount_LCY);
+            ExchangeRateValueChanged();
 
             return 0;
         }
