@@ -42,5 +42,17 @@ namespace ima.Tests
             Assert.True(((CheckBox)dlg.Controls.Find("chkDefShift", true)[0]).Checked);
             Assert.Equal(new[] { "1|True|False|False|False|True|True" }, Table("SELECT id, type1, type2, type3, type4, defaultshift, defaultproduction FROM invoice_templates"));
         }
+
+        [Fact]
+        public void ANewProductionDefaultTakesTheFlagFromTheOtherTemplate()
+        {
+            var dlg = new dlgInvoiceTempl();
+            dlg.Setup(-1, 0);
+            Assert.Equal(0, Ok(dlg, "txtName", "Faktura", "chkDefProd", true));
+            dlg = new dlgInvoiceTempl();
+            dlg.Setup(-1, 0);
+            Assert.Equal(0, Ok(dlg, "txtName", "Dobropis", "chkDefProd", true));
+            Assert.Equal(new[] { "1|False", "2|True" }, Table("SELECT id, defaultproduction FROM invoice_templates ORDER BY id"));
+        }
     }
 }

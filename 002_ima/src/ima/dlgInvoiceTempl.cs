@@ -124,6 +124,7 @@ namespace ima
       cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("6", txtHeader.Text));
       cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("7", chkDefShift.Checked));
       cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("8", chkDefProd.Checked));
+      int oldID = recID;
       try
       {
         // The insert or update, the key read and the default-clearing update share one
@@ -135,13 +136,16 @@ namespace ima
         // default-clearing update below needs it.
         if (recID == -1) recID = DatabaseUtils.DBUtils.ReturnPK("invoice_templates", "id");
 
-        DatabaseUtils.DBUtils.RunOneSQL("UPDATE invoice_templates SET defaultproduction=0 WHERE id<>" + recID + " AND 1=" + Convert.ToInt32(chkDefShift.Checked), false, false);
+        DatabaseUtils.DBUtils.RunOneSQL("UPDATE invoice_templates SET defaultproduction=0 WHERE id<>" + recID + " AND 1=" + Convert.ToInt32(chkDefProd.Checked), false, false);
         DatabaseUtils.DBUtils.Commit();
       }
       catch (Exception ex)
       {
         global::Utils.Definitions.TBaseStruct bsresult = DatabaseUtils.DBUtils.Rollback();
         FileUtils.WriteInLogIMA("Chyba v [btnOK_Click]: " + ex.Message);
+        recID = oldID;
+        global::Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+        return;
       }
 
       this.DialogResult = DialogResult.OK;
