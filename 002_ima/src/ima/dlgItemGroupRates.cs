@@ -188,12 +188,13 @@ HOfferedPrice ) values (
 			{
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgItemGroupRates.SaveIgr " + e5.Message);
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+				return;
 			}
 
          
 
-			// The dialog closes with OK even when the save threw and was rolled back, so a caller
-			// cannot tell a failed save from a saved one by the result.
+			// The dialog closes with OK only after the save committed; a failed save keeps it open.
 			DialogResult = DialogResult.OK;
 
 		}
