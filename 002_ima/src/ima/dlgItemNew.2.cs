@@ -105,7 +105,7 @@ namespace ima
                     // the UPDATE after the insert, because the key is not known until the row
                     // exists. Empty or null date parameters are stored as NULL. A new item always
                     // starts with itmOutsideRent 1 and itmLoaned, itmInService and itmHistory 0.
-                    sqlCommand.CommandText = $@"INSERT INTO tItems2
+                    sqlCommand.CommandText = $@"INSERT INTO tItems
 	                (
 		                [itmID_patt], [itmID_pars], [templID], [itmName], 
                         [itmSerNum], [itmNotes], 
