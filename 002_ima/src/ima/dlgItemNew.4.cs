@@ -113,7 +113,7 @@ namespace ima
         {
             // Stores the selected unit's ConvertValue as text, using 0 when the column has no
             // value.
-            cd1bfa82d74baf32c2b65d98177b5b3a2 = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cda16ea862eee06ac08d78abcac7d661f, "ID", "ConvertValue"), 0, false).ToString();
+            cd1bfa82d74baf32c2b65d98177b5b3a2 = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cda16ea862eee06ac08d78abcac7d661f, "ConvertValue", "ID"), 0, false).ToString();
         }
 
         private void btnNewPartnerPricing_Click(object sender, EventArgs e)
