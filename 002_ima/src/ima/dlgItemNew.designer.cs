@@ -45,7 +45,7 @@ namespace ima {
             	if (gf.pMessage(/*gf.GetLangValue(4345567)*/"Unit of Measure has not been set for this product, do you want to continue anyway?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No) return;
             }
 
-            if (cheNontracknablePriceComponent.Checked == false && Functions.ComboSelValue(cmbMemberGroup) > 0)
+            if (cheNontracknablePriceComponent.Checked == false && Functions.ComboSelValue(cmbMemberGroup) < 1)
             {
                 DialogResult ff = gf.pMessage(/*gf.GetLangValue(4345676)*/"Menu Modifier Group cannot be blank.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "");
                 r = cmbMemberGroup.Focus();
@@ -119,6 +119,15 @@ namespace ima {
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620464)*/"@Menumodifier", Functions.ComboSelValue(cmbMenuMod)));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620497)*/"@CID", Functions.ComboSelValue(cmbCountries)));
                 int findIdx_Full7 = cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4338427)*/"@checktaxableall", txtCheckTaxable.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338263)*/"@itemtag", txtItemTagAll.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349823)*/"@HasTransientCost", txtHasTransientCost.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338660)*/"@nontrackablepricecomponentall", cheNontracknablePriceComponent.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350028)*/"@itemShortName", Functions.ComboSelValue(cmbShortNames)));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338508)*/"@correctTax", cheCorrectTax.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338582)*/"@noDiscount", cheNODiscount.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4350161)*/"@slideShow", cheSlideShow.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4350186)*/"@hideItemOption", cheHideItemOption.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350223)*/"@membergroup", Functions.ComboSelValue(cmbMemberGroup)));
                 cmd.Transaction = DBUtils.dbTransaction;
                 Int32 qq = cmd.ExecuteNonQuery();
                 #endregion
@@ -212,6 +221,8 @@ namespace ima {
             } catch (Exception ee) {
                 Definitions.TBaseStruct at = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(/*gf.GetLangValue(2621157)*/"dlgItemNew cheFinished_CheckedChanged error:" + ee.Message);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
 
 
