@@ -100,13 +100,23 @@ namespace ima
             // price, VAT rate and flag are saved together; without Commit the changes are not
             // kept.
             DatabaseUtils.DBUtils.BeginTransaction();
-            // partner_id of -1 means every partner; any other value marks the item for that one
-            // partner only.
-            if (partner_id == -1)
-                serviceClient.MarkItemNoSynchroPartners(item_id, this.edPriceMarkOut.Text, this.checkBox8.Checked, Functions.ComboSelValue(this.cbVatRate));
-            else
-                serviceClient.MarkItemNoSynchroPartner(item_id, partner_id, this.edPriceMarkOut.Text, this.checkBox8.Checked, Functions.ComboSelValue(this.cbVatRate));
-            DatabaseUtils.DBUtils.Commit();
+            try
+            {
+                // partner_id of -1 means every partner; any other value marks the item for that one
+                // partner only.
+                if (partner_id == -1)
+                    serviceClient.MarkItemNoSynchroPartners(item_id, this.edPriceMarkOut.Text, this.checkBox8.Checked, Functions.ComboSelValue(this.cbVatRate));
+                else
+                    serviceClient.MarkItemNoSynchroPartner(item_id, partner_id, this.edPriceMarkOut.Text, this.checkBox8.Checked, Functions.ComboSelValue(this.cbVatRate));
+                DatabaseUtils.DBUtils.Commit();
+            }
+            catch (Exception ex)
+            {
+                FileUtils.WriteInLogIMA("dlgItemNoSynchro: btnOK_Click - " + ex.Message);
+                DatabaseUtils.DBUtils.Rollback();
+                Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
+            }
             DialogResult = DialogResult.OK;
         }
 
