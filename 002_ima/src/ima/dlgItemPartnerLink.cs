@@ -76,7 +76,7 @@ namespace ima
                 Functions.FillCombo(cboVAT, "vat.VAT", "vat_Name", "vat_ID");
 
 				//Check if we have right to really add new record
-				if (!Functions.GetRightValue("gra_ItemPartnerLink", Functions.RightValues.CanInsert))
+				if (recID == -1 && !Functions.GetRightValue("gra_ItemPartnerLink", Functions.RightValues.CanInsert))
 				{
 					gf.pMessage ("Nemáte právo na vkládání nového záznamu", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 					return (int)TDialogResult.Insufficient_Rights;
@@ -219,10 +219,12 @@ namespace ima
                 TBaseStruct rollback = DBUtils.Rollback();
 
                 FileUtils.WriteInLogIMA("Transakce:" + ex.Message);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
 
-            // The dialog closes with OK even after a rollback; the failure is only written to the
-            // log, so the caller cannot tell it from a saved record.
+            // The dialog closes with OK only when no exception occurred; after a rollback it stays
+            // open, and the failure is written to the log and shown.
             DialogResult = DialogResult.OK;
         }
 		#endregion
