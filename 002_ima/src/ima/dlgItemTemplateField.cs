@@ -309,6 +309,9 @@ namespace ima
                 }
 
                 FileUtils.WriteInLogIMA("Error: Setup=> " + ex.Message);
+                gf.pMessage(
+                    Sql_General.RecDataWasNotSaved, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, "");
+                return;
             }
 
             DialogResult = DialogResult.OK;
