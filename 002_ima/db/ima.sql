@@ -1528,7 +1528,7 @@ CREATE OR REPLACE VIEW I3_ItemTemplateGroup AS SELECT ID AS RecID, Name AS ItemT
 ALTER TABLE W_MeasureUnits ADD COLUMN IF NOT EXISTS RecID INT AS (UnitOfMeasure) VIRTUAL;
 -- dlgItemTemplateNew's field grid: a template's fields, their equipment types, the
 -- variable types' names per data language, and the data languages (Sys50_LanguageID_FK: the user's language).
-CREATE TABLE IF NOT EXISTS I3_ItemTemplateField_x (RecID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplate_x INT, ItemNumberAsReference VARCHAR(255), Sys30_VariableType_x INT, SortOrderKeyID INT, TextItemDescription VARCHAR(255));
+CREATE TABLE IF NOT EXISTS I3_ItemTemplateField_x (RecID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplate_x INT, ItemNumberAsReference VARCHAR(255), Sys30_VariableType_x INT, SortOrderKeyID INT, TextItemDescription VARCHAR(255), Resets1 TINYINT(1) DEFAULT 0, Resets1Time INT);
 CREATE TABLE IF NOT EXISTS I3_ItemTemplateEquipmentType (RecID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplate_x INT, EquipmentType_x INT);
 CREATE TABLE IF NOT EXISTS Sys30_VariableType_x (RecId INT AUTO_INCREMENT PRIMARY KEY, Sys50_DataLanguageTypeKeyID INT, Sys30_VariableTypesNameLang VARCHAR(100));
 CREATE TABLE IF NOT EXISTS Sys50_DataLanguageType (RecID INT AUTO_INCREMENT PRIMARY KEY, Sys50_LanguageID_FK INT);

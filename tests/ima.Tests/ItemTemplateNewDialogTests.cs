@@ -31,5 +31,22 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(1, false, -1));
             Assert.Equal("4711", Text(dlg, "txtRefItemNumber"));
         }
+
+        [Fact]
+        public void ATemplateUsingOnlyTheStandardUnitKeepsItsExtraUnitsWhenOpened()
+        {
+            Sql("CREATE TABLE Sys32_UnitOfMeasure (RecID INT PRIMARY KEY, IsStandard TINYINT(1))");
+            Sql("CREATE TABLE I3_ItemTemplateExtraUnitOfMeasure (RecID INT AUTO_INCREMENT PRIMARY KEY, I3_ItemTemplate_x INT)");
+            Sql("INSERT INTO Sys32_UnitOfMeasure VALUES (1, 1)");
+            var dlg = new dlgItemTemplateNew();
+            dlg.Setup(-1, false, -1);
+            Assert.Equal(0, Ok(dlg, "TBStandardDescription", "Pump"));
+            Sql("UPDATE I3_ItemTemplate SET UseItemTypeRecID = 1");
+            Sql("INSERT INTO I3_ItemTemplateExtraUnitOfMeasure (I3_ItemTemplate_x) VALUES (1), (1)");
+
+            dlg = new dlgItemTemplateNew();
+            Assert.Equal(0, dlg.Setup(1, false, -1));
+            Assert.Equal(2, Rows("SELECT * FROM I3_ItemTemplateExtraUnitOfMeasure").Count);
+        }
     }
 }

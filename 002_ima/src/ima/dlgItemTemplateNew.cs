@@ -247,9 +247,12 @@ namespace ima
             Functions.SetComboValue(cbo2, dr["Sys32_ServiceUnitOfMeasure_x"]);
             Functions.SetComboValue(cboUnitOfMeasure, dr["Sys32_SuggestExtraUnitOfMeasure_x"]);
 
-            // Setting Checked here raises chkUseItemTypeRecID_CheckedChanged, so a template loaded
-            // with this flag on has its extra units deleted as soon as the dialog opens.
+            // The change handler is detached while loading, so the stored flag does not delete the
+            // extra units; only the combo lock is applied here.
+            chkUseItemTypeRecID.CheckedChanged -= chkUseItemTypeRecID_CheckedChanged;
             chkUseItemTypeRecID.Checked = dr["useItemTypeRecID"].ToString() == GV.gv.TrueText;
+            chkUseItemTypeRecID.CheckedChanged += chkUseItemTypeRecID_CheckedChanged;
+            cboUnitOfMeasure.Enabled = !chkUseItemTypeRecID.Checked;
 
             TBStandardDescription.Text = dr["StandardDescription"].ToString();
             // The description as loaded is kept so the sync after OK can be given both the old and
@@ -568,11 +571,16 @@ namespace ima
             DialogResult res = gf.pMessage(GV.gv.DeleteMessage, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, "");
             if (res != System.Windows.Forms.DialogResult.Yes) return;
 
-            // The field is marked as deleted together with the user and a time, rather than
-            // removed.
-            DBUtils.SetRecordAsDeleted("I3_ItemTemplateField_x", "RecId", "Resets1", "Resets1Time", GV.gv.UserData.ID.ToString(), ucGrid1.CurrentID);
-
             DBUtils.BeginTransaction();
+
+            // The field is marked as deleted rather than removed, inside the transaction:
+            // SetRecordAsDeleted would commit its update at once, out of the rollback's reach.
+            DbCommand command = DBUtils.CommandUpdate();
+            command.CommandText = "UPDATE I3_ItemTemplateField_x SET Resets1 = 1 WHERE Resets1Time = @UserID AND RecId = @RecId";
+            command.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("@RecId", ucGrid1.CurrentID));
+            command.Transaction = (DbTransaction)DBUtils.dbTransaction;
+            command.ExecuteNonQuery();
 
             // A failed sync rolls back and reports an expired session; the grid is refreshed only
             // after a commit.
