@@ -190,6 +190,7 @@ namespace ima
 
             // The parameters are built before the transaction starts, so nothing is open on the
             // database while they are prepared.
+            int prevID = recID;
             try
             {
                 // Transakcia
@@ -206,7 +207,8 @@ namespace ima
                     recID = DBUtils.ReturnPK(DBItemTestMasterDataName._ThisTable, DBItemTestMasterDataName.ID);
 
                 // Commit
-                DBUtils.Commit();
+                TBaseStruct commit = DBUtils.Commit();
+                if (commit.Result != 0) throw new ApplicationException(commit.LogMessage);
 
                 // Zrusit delete recordu pri onexit
                 DelRecOnExit = false;
@@ -216,8 +218,11 @@ namespace ima
                 // Rollback
                 DBUtils.Rollback();
 
-                // The commit error is only logged. The user sees no message here.
+                // The commit error is logged and shown, and the dialog stays open.
                 FileUtils.WriteInLogIMA($"dlgItemMasterData:Ok: Nastala chyba pri commit-e {ex.Message}");
+                recID = prevID;
+                Functions.ShowInsertError();
+                return;
             }
 
             DialogResult = DialogResult.OK;
