@@ -186,6 +186,10 @@ namespace ima
 						this.recID = DBUtils.ReturnPK("tblLabelConnection", "LBC_ID");
 					}
 					TBaseStruct tBaseStruct = DBUtils.Commit();
+					if (tBaseStruct.Result != 0)
+					{
+						throw new ApplicationException(tBaseStruct.LogMessage);
+					}
 					// This is cleared only after a successful commit. On failure the dialog stays
 					// open with DialogResult unchanged, so the user can retry.
 					this.DelRecOnExit = false;
@@ -194,8 +198,12 @@ namespace ima
 				catch (Exception ex)
 				{
 					// Any failure from the execute, key read or commit rolls back the whole save
-					// and is only logged.
+					// and is logged. A new link goes back to recID -1 so a retry inserts again.
 					TBaseStruct tBaseStruct2 = DBUtils.Rollback();
+					if (flag2)
+					{
+						this.recID = -1;
+					}
 					FileUtils.WriteInLogIMA("Операция не завершена. " + ex.Message);
 				}
 			}
