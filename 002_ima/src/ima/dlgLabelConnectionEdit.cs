@@ -133,9 +133,11 @@ namespace ima
                 command.ExecuteNonQuery();
 
                 TBaseStruct Result = DBUtils.Commit();
+                if (Result.Result != 0)
+                    throw new Exception("Commit failed");
 
-                // Runs only after Commit returns; on an exception the dialog stays open with no
-                // DialogResult.
+                // Runs only after Commit succeeds; on an exception or a failed commit the dialog
+                // stays open with no DialogResult.
                 DelRecOnExit = false;
                 DialogResult = DialogResult.OK;
             }
