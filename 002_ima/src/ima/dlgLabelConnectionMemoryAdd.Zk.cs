@@ -52,6 +52,7 @@ namespace ima{
 		/// the caller. Must run before the dialog is shown, because it loads the tree.
 		/// </summary>
 		public void Setup(ref DataSet ds){
+			if (ds == null) ds = new DataSet();
 			pds  = ds;
 			Setup();
 		}
@@ -232,8 +233,7 @@ namespace ima{
 				
 			}else{
 			
-				// Creates the table when the caller passed none, so pds may be replaced with a new
-				// DataSet here.
+				// Creates the table when the caller's DataSet has none; pds is the caller's DataSet.
 				SetupDataTable(ref pds);
 
                 DataRow noRow = pds.Tables[0].NewRow();
