@@ -26,6 +26,17 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void AnEditedNodeKeepsItsOwnNameRatherThanTheDefault()
+        {
+            Sql("INSERT INTO lab_tree (Name, ParentID, LeafID, IsActive) VALUES ('Stammkunden', -1, 7, 1)");
+            var dlg = new dlgLabelTree();
+            Assert.Equal(0, dlg.Setup(1, -1, 7, "Kunden"));
+            Assert.Equal("Stammkunden", Text(dlg, "pTxName"));
+            Assert.Equal(0, Ok(dlg));
+            Assert.Equal(new[] { "Stammkunden" }, Table("SELECT Name FROM lab_tree"));
+        }
+
+        [Fact]
         public void ANodeWithoutNameOrWithAnothersNameIsRefused()
         {
             Sql("INSERT INTO lab_tree (Name) VALUES ('Kunden')");

@@ -55,9 +55,12 @@ namespace ima
                     // catch block, which returns -1.
                     this.SetupTable(dataSet.dataSet.Tables[0].Rows[0]);
                 }
-                // The caller's default name always wins, replacing the name just loaded for an
-                // existing record.
-                this.pTxName.Text = defaultName;
+                // The caller's default name is used only for a new record; an existing record
+                // keeps the name just loaded.
+                if (this.recID == -1)
+                {
+                    this.pTxName.Text = defaultName;
+                }
 
                 return 0;
             }
@@ -133,13 +136,14 @@ namespace ima
             {
                 Utils.Definitions.TBaseStruct struct4 = DBUtils.Rollback();
                 // A duplicate name caught by the database keeps the dialog open. Any other failure
-                // is only logged, and the dialog still closes with OK.
+                // is logged, and the dialog also stays open.
                 if (Functions.IsDuplicate(exception.Message))
                 {
                     this.pTxName.Focus();
                     return;
                 }
                 FileUtils.WriteInLogIMA("UPDATE/INSERT lab_tree:" + exception.Message);
+                return;
             }
             base.DialogResult = DialogResult.OK;
         }
