@@ -112,8 +112,10 @@ namespace ima
             var cmd = DBUtils.CommandUpdate();
 
             // Only recID is built into the SQL text, as an int; both names travel as parameters.
-            // When recID is -1 the WHERE matches no row, so nothing is updated.
-            cmd.CommandText = "UPDATE " + GV.gv.IMA_MainDBName + ".language SET nName = @nName, nFullName = @nFullName WHERE id = " + recID.ToString();
+            // When recID is -1 a new row is inserted instead of updated.
+            cmd.CommandText = recID == -1
+                ? "INSERT INTO " + GV.gv.IMA_MainDBName + ".language (nName, nFullName) VALUES (@nName, @nFullName)"
+                : "UPDATE " + GV.gv.IMA_MainDBName + ".language SET nName = @nName, nFullName = @nFullName WHERE id = " + recID.ToString();
 
             cmd.Parameters.Add(DBUtils.GetDBParamString("nName", tbShortName.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString("nFullName", tbLongName.Text));
@@ -149,11 +151,12 @@ namespace ima
                     return;
                 }
                 FileUtils.WriteInLogIMA("Chyba v zápisu do tabulky Language:" + ex.Message);
+                return;
             }
             #endregion
 
-            // Any other failure has already been rolled back and logged, yet control still reaches
-            // this line and the dialog closes with OK.
+            // Any other failure has already been rolled back, logged and returned; only a
+            // successful save reaches this line and the dialog closes with OK.
             this.DialogResult = DialogResult.OK;
         }
 
