@@ -151,14 +151,16 @@ namespace ima
             {
                 TBaseStruct mBaseStruct = DBUtils.Rollback();
                 // A duplicate raised by the database, for example when another user saved the same
-                // name after the check above, keeps the dialog open. Other errors are only logged,
-                // and the dialog still closes with OK.
+                // name after the check above, keeps the dialog open. Other errors are logged and
+                // reported, and the dialog stays open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     txt__descricao.Focus();
                     return;
                 }
                 FileUtils.WriteInLogIMA("dlgLanguages.btOk_Click: " + ex.Message);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
             this.DialogResult = DialogResult.OK;
         }
