@@ -147,10 +147,10 @@ namespace ima
             {
                 Definitions.TBaseStruct BStruc = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error dlgLinkEmployeeToAddress.btnOK_Click" + ex.Message);
+                return;
             }
 
-            // Reached after a rollback as well, so OK alone does not prove that the link was
-            // saved.
+            // Reached only after a successful commit, so OK means that the link was saved.
             DialogResult = DialogResult.OK;
             
 
