@@ -176,7 +176,10 @@ namespace ima
 					return;
 				}
 				else
+				{
 					FileUtils.WriteInLogIMA(Properties.Resources.AdminLocationLog + exc.Message);
+					return;
+				}
 			}
 
 			this.DialogResult = DialogResult.OK;
