@@ -231,7 +231,16 @@ namespace ima
 
         private bool ValidateIPAdresses(DataTable pTableRows)
         {
-            var publicIp = getPublicIP();
+            string publicIp;
+            try
+            {
+                publicIp = getPublicIP();
+            }
+            catch (WebException ex)
+            {
+                FileUtils.WriteInLogIMA("dlgLogin/ValidateIPAdresses - " + ex.Message);
+                return false;
+            }
             
             foreach (DataRow pRow in pTableRows.Rows)
             {
