@@ -39,6 +39,7 @@ namespace ima
             if (tbReseller.Text.Trim() == "" && tcMain.SelectedTab == tpBasicData)
             {
                 DialogResult dr = gf.pMessage(Res.Strings.GetTerm(1245), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DBUtils.Rollback();
 
                 return false;
             }
