@@ -143,9 +143,10 @@ namespace ima
             {
                 TBaseStruct bs = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error dlgSubject::btnOK_Click" + ex.Message);
+                return;
             }
 
-            // Reached after a rollback too, so the caller sees OK whether or not the row was
+            // Reached only after a successful commit, so the caller sees OK only when the row was
             // saved.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
