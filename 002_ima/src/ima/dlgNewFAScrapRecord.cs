@@ -210,10 +210,11 @@ namespace ima
             {                
                 Utils.Definitions.TBaseStruct BS = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("# DlgNewFADocFld:btnOK_Click: * " + ex.Message); 
+                return;
             }
             
-            // Reached after both the commit and the rollback path, so the dialog closes with OK
-            // even when the write was rolled back and only logged.
+            // Reached only after the commit path; the rollback path returns above and the
+            // dialog stays open.
             DialogResult = DialogResult.OK;
 
         }
