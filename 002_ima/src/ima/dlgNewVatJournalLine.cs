@@ -205,12 +205,16 @@ namespace ima
 
         /// <summary>
         /// Loads VAT points for the current key row only. Type 1 and type 2 use different queries,
-        /// and any other type leaves the grid with its previous contents.
+        /// and any other type clears the grid.
         /// </summary>
         private void setupVatPoint()
         {
             if (dgKeys.RowCount == 0)
                 return;
+
+            int iSourceType = FinFunc.GetObjValInt(dgKeys.MyCurrentRow.Cells["SOURCE_TYPE"].Value, -1);
+            if (iSourceType != 1 && iSourceType != 2)
+                dgVatPoints.DataSource = null;
 
             if (FinFunc.GetObjValInt(dgKeys.MyCurrentRow.Cells["SOURCE_TYPE"].Value, -1) == 1)
                 show_LPG_INV_VatPoints();
