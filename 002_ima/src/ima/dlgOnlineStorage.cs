@@ -188,6 +188,7 @@ namespace ima
 				
 				//---
 				FileUtils.WriteInLogIMA("onlinestorage_dlg-buttonOK_Click: " + ex.Message);
+				return;
 			}
 			//---
 			DialogResult = DialogResult.OK;
