@@ -216,6 +216,7 @@ namespace ima
                             "Credit = @Credit," +
                             "Debit_LCY = @Debit_LCY," +
                             "ProjectID = @ProjectID," +
+                            "PartnerID = @PartnerID," +
                             "Credit_LCY = @Credit_LCY," +
                             "CreditorID = @CreditorID," +
                             "MUserID = @MUserID, MTime = GetDate() " +
@@ -228,12 +229,12 @@ namespace ima
                         sql = "insert into tblPHOpenJL(" +
                             "CompanyTaxOfficeID, PH_ExchangeRateReported," +
                             "[Date], GLAID, GLABalanceAID, CurrencyID, Debit, Credit," +
-                            "Debit_LCY, ProjectID, Credit_LCY, CreditorID, " +
+                            "Debit_LCY, ProjectID, Credit_LCY, CreditorID, PartnerID, " +
                             " MUserID, CrtdUserID, CrtdTime, MTime" +
                             ") values(" +
                             "@CompanyTaxOfficeID, @PH_ExchangeRateReported, @Date, @GLAID, @GLABalanceAID," +
                             " @CurrencyID, @Debit, @Credit," +
-                            " @Debit_LCY, @ProjectID, @Credit_LCY, @CreditorID," +
+                            " @Debit_LCY, @ProjectID, @Credit_LCY, @CreditorID, @PartnerID," +
                             "@MUserID, @MUserID, GetDate(), GetDate()" +
                             ")";
                     }
@@ -266,6 +267,9 @@ namespace ima
                     cmd.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0("CreditorID",
                         Functions.ComboSelValue(cbxSpendPlace)));
+                    cmd.Parameters.Add(
+                        DBUtils.GetDBParamInt32BiggerThan0("PartnerID",
+                        Functions.ComboSelValue(cbxPartner)));
                     cmd.Parameters.Add(
                         DBUtils.GetDBParamDecimal("Credit_LCY", tbCredit_LCY.Text));
 
