@@ -36,7 +36,7 @@ namespace ima
                 Functions.SetComboValue(cc816fbda9b4448bc4120b1d95ad47115, dr["companyID"]);
                 int companyID = Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115);
 
-                if (dr["customerID"] != DBNull.Value) c276e4215df7f19059d93beebd874751a.Value = (int)dr["customerID"];
+                if (dr["docDate"] != DBNull.Value) c276e4215df7f19059d93beebd874751a.Value = FinFunc.GetObjValInt(dr["docDate"], -1);
                 Functions.SetComboValue(c054c755676f0ec5a8be23d80cffc8cd7, dr["CCy"]);
                 c374c98e176c77cc2bb8fa11123a58413 = dr["comment"].ToString();
 
@@ -82,8 +82,8 @@ namespace ima
 
                 //Project
                 Functions.SetComboValue(cfb6b8dc730e59daeb770e47730914d6f, dr["projectID"]);
-                // A missing project title becomes -1.
-                cec344cbd2975d5b36ed87dae8d219c1a.Value = FinFunc.GetObjValInt(dr[Tab.TProjects.projectTitle], -1);
+                // A missing due date becomes -1.
+                cec344cbd2975d5b36ed87dae8d219c1a.Value = FinFunc.GetObjValInt(dr["orderDueDate"], -1);
                 
 
                 //Dimensions
@@ -172,7 +172,7 @@ namespace ima
                 if (c2aa22b59d1a900b98d38d21fa53daf9b.Text == "")//ако е празно съдържанието на полето, попълнете го
                     c2aa22b59d1a900b98d38d21fa53daf9b.Text = dr["sendParticFakturaInvoice"].ToString();
 
-                Functions.SetComboValue(c054c755676f0ec5a8be23d80cffc8cd7, dr["nameHTML"]);
+                cdd71343b03b6d538f159c451691a1865.Text = dr["nameHTML"].ToString();
                 cb10efe6b1ddafb5ddaeebc96a6b0aed1.Checked = gf.c02cfdcb761d12a7c69ffa4af56a69049(dr["invoiceTemplate"]);
             }
 
