@@ -97,7 +97,7 @@ namespace ima
                     MySqlParameter paramPriID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@pri_id", r["Pri_ID"]));
                     command.Parameters.Add(DBUtils.GetDBParamString("@ord_docnum", r["docnum"].ToString()));
 
-                    MySqlParameter paramDocID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@doc_id", r["docnum"]));
+                    MySqlParameter paramDocID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@doc_id", InternalDocID));
                     MySqlParameter paramDocNum = command.Parameters.Add(DBUtils.GetDBParamString("@doc_num", r["docnum"].ToString()));
                     MySqlParameter paramOrderID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ord_id", recID));
                     command.Parameters.Add(DBUtils.GetDBParamString("@ord_note", r["note"].ToString()));
@@ -114,8 +114,8 @@ namespace ima
                     if (cda4b36095d7bca7e3233aaf84ec832fe == true)
                         rate = (decimal)Currency.GetExchangeRate(GV.gv.ServerDate.date_int, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
 
-                    command.Parameters.Add(DBUtils.GetDBParamDecimal("@cur_id", rate));
-                    command.Parameters.Add(DBUtils.GetDBParamString("@currate_to_domestic", r["currency_name"].ToString()));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@cur_id", Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7)));
+                    command.Parameters.Add(DBUtils.GetDBParamDecimal("@currate_to_domestic", rate));
                     // A null currate_valid is read as -1.
                     MySqlParameter paramCurrencyRate = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@currate_valid", FinFunc.GetObjValInt(r["currate_valid"], -1)));
 
@@ -171,9 +171,9 @@ namespace ima
                             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@dle_id", fordelInertId));
                             MySqlParameter paramdleextid = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@dld_ext_id", row["idt_order_stocksales"]));
 
-                            MySqlParameter paramDlZmena = command.Parameters.Add(DBUtils.GetDBParamString("@dld_remain", row["idt_order_stocksales_details"]));
+                            MySqlParameter paramDlZmena = command.Parameters.Add(DBUtils.GetDBParamDecimal("@dld_remain", remain));
 
-                            MySqlParameter paramDlValue = command.Parameters.Add(DBUtils.GetDBParamDecimal("@dld_unit_price", row["dle_amount"]));
+                            MySqlParameter paramDlValue = command.Parameters.Add(DBUtils.GetDBParamDecimal("@dld_unit_price", row["unit_price"]));
                             MySqlParameter paramDlVatValue = command.Parameters.Add(DBUtils.GetDBParamDecimal("@dld_vat_value", row["vat_value"]));
                             MySqlParameter paramDlValueNoVat = command.Parameters.Add(DBUtils.GetDBParamDecimal("@dld_value_novat", row["value_novat"]));
 
