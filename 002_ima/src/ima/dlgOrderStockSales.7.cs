@@ -27,7 +27,7 @@ namespace ima
                     var stockID = Convert.ToInt32(DBUtils.GetDataSet("SELECT * FROM stock WHERE type=" + (int)SysEnums.seStockType.Anyag).dataSet.Tables[0].Rows[0]["id"]);
                     // Only lines owned by the logged-in user are booked, so other users' lines on
                     // the same order are left untouched.
-                    var ds = DBUtils.GetDataSet(string.Format(@"SELECT id,part_ID,qty,amount,note,price,currency_ID,price_lcy,VAT,source_type,locator,locator_ID,qty_brutto,stock,buy_cost FROM order_item WHERE order_ID={0} AND user_ID={1}", recID, GV.gv.UserData.ID));
+                    var ds = DBUtils.GetDataSet(string.Format(@"SELECT id,part_ID,qty,amount,note,price,currency_ID,price_lcy,VAT,source_type,locator,locator_ID,qty_brutto,stock,buy_cost,multi_factor,user_ID,bussines_type,doc_type,person_ID,payment_type FROM order_item WHERE order_ID={0} AND user_ID={1}", recID, GV.gv.UserData.ID));
                     if (ds.dataSet.Tables[0].Rows.Count > 0)
                     {
                         // Header fields come from the first order line only; the remaining lines
@@ -48,7 +48,6 @@ namespace ima
                         cmd.Parameters.Add(DBUtils.GetDBParamString("@inv_number", dataRow["note"].ToString()));
                         cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@currency_ID", dataRow["currency_ID"]));
                         cmd.Parameters.Add(DBUtils.GetDBParamString("@coll_code", dataRow["locator"].ToString()));
-                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@user_ID", dataRow["user_ID"]));
                         cmd.Parameters.Add(DBUtils.GetDBParamDate("@inv_date", GV.gv.ServerDate.date_int));
                         cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@user_ID", GV.gv.UserData.ID));
                         // Rate stays 1 unless the checkbox is on; then the server-date rate for
@@ -89,6 +88,7 @@ namespace ima
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@source_ID", row["id"]));
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@bruttosource_ID", row["id"]));
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@stock_in_ID", objectId));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@stock_ID", stockID));
                             if (FinFunc.GetObjValInt(row["VAT"], 0) == 1)
                                 cmd.Parameters.Add(DBUtils.GetDBParamString("@autotype", GV.cvsdd.sUnit + ""));
                             else cmd.Parameters.Add(DBUtils.GetDBParamString("@autotype", GV.cValues.cStandard + ""));
