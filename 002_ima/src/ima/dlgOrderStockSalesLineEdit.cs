@@ -284,11 +284,9 @@ namespace ima
                 decimal l_qty = 0;
                 try
                 {
-                    // Amount is the unit price divided by the base-unit quantity, then multiplied
-                    // by the entered quantity. Example: price 100, entered 2 in a unit with factor
-                    // 5 and add 0 gives 100 / 10 * 2 = 20. When the base quantity is 0, the
-                    // decimal division throws, the catch swallows it, and the amount stays 0.
-                    l_qty = FinFunc.GetObjValDecimal(cbxPriceGross.Text, 0, false) / quantity * FinFunc.GetObjValDecimal(cbxQuantity.Text, 0, false);
+                    // Amount is the unit price multiplied by the entered quantity. Example: price
+                    // 100, entered 2 gives 200.
+                    l_qty = FinFunc.GetObjValDecimal(cbxPriceGross.Text, 0, false) * FinFunc.GetObjValDecimal(cbxQuantity.Text, 0, false);
                 }
                 catch
                 {
@@ -297,9 +295,8 @@ namespace ima
                 try
                 {
                     // Same formula as the amount above, but multiplied by ExchangeRate first, so
-                    // the value is stored in the base currency. A zero base quantity leaves it at
-                    // 0 in the same way.
-                    l_price = FinFunc.GetObjValDecimal(cbxPriceGross.Text, 0, false) * ExchangeRate / quantity * FinFunc.GetObjValDecimal(cbxQuantity.Text, 0, false);
+                    // the value is stored in the base currency.
+                    l_price = FinFunc.GetObjValDecimal(cbxPriceGross.Text, 0, false) * ExchangeRate * FinFunc.GetObjValDecimal(cbxQuantity.Text, 0, false);
                 }
                 catch
                 {
