@@ -315,11 +315,11 @@ try
                         }
             }
 
-            // The question is asked only when DMPartner_Email is not empty, differs from the short
-            // name text, and the user has the partner history right. The short name text is then
+            // The question is asked only when DMPartner_Email is not empty, differs from the partner
+            // e-mail text, and the user has the partner history right. The partner e-mail text is then
             // written as the contacts' e-mail.
             if ((DMPartner_Email != "") &&
-                            (DMPartner_Email != txtShortName.Text) &&
+                            (DMPartner_Email != txtPartner_Email.Text) &&
                             UserRights.HasRight(_GlobalStrings._partner_history_right))
             {
                         // 2. UPDATE CONTACT: to ulozenie iba ak som zmenil EMAIL.
@@ -330,7 +330,7 @@ try
                             dbCommand = DBUtils.CommandUpdate();
                             dbCommand.CommandText = _GlobalStrings._UPDATE_CONTACTS_sqlcommand;
 
-                            dbCommand.Parameters.Add(DBUtils.GetDBParamString(_GlobalStrings._contacts_email, txtShortName.Text));
+                            dbCommand.Parameters.Add(DBUtils.GetDBParamString(_GlobalStrings._contacts_email, txtPartner_Email.Text));
                             dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_GlobalStrings._partnerid, recID));
 
                             dbCommand.Transaction = DBUtils.dbTransaction;
