@@ -460,7 +460,7 @@ namespace ima
                     DatabaseUtils.DBUtils.RunOneSQLwException("IF ((SELECT COUNT(*) FROM [dbo].[p_Stock_Partner_Contract] WHERE [dbo].[p_Stock_Partner_Contract].[Partner_ID] = " + recID.ToString() + ") <= 0  ) BEGIN DELETE FROM [dbo].[p_Stock_Partner_Copy] WHERE [Partner_ID] = " + recID.ToString() + "; END" , true);
 
                     // recID is an int, so joining it into the SQL text cannot break the statement.
-                    DatabaseUtils.DBUtils.RunOneSQLwException("IF ((SELECT COUNT(*) FROM [dbo].[p_Stock_Partner] WHERE [dbo].[p_Stock_Partner].[Partner_ID] = " + recID.ToString() + ") <= 0  ) AND (" + FSS.SQL_RecordCanBeDeleted("Partner_ID", recID.ToString()) + " = 1) BEGIN (SELECT [dbo].[F_DeleteFrom_PVD]('Partner_ID'," + recID.ToString() + "));DELETE FROM [dbo].[p_Stock_Partner_Company] WHERE [_Partner_ID] = " + recID.ToString() + "; END", true);
+                    DatabaseUtils.DBUtils.RunOneSQLwException("IF ((SELECT COUNT(*) FROM [dbo].[p_Stock_Partner] WHERE [dbo].[p_Stock_Partner].[Partner_ID] = " + recID.ToString() + ") <= 0  ) AND (" + FSS.SQL_RecordCanBeDeleted("Partner_ID", recID.ToString()) + " = 1) BEGIN (SELECT [dbo].[F_DeleteFrom_PVD]('Partner_ID'," + recID.ToString() + "));DELETE FROM [dbo].[p_Stock_Partner_Company] WHERE [Partner_ID] = " + recID.ToString() + "; END", true);
 
                     // The partner row itself is deleted without repeating the checks above.
                     int rec = DBUtils.DeleteRecord("Partner", "Partner_ID", recID, false, false, true);
