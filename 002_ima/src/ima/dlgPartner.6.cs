@@ -179,7 +179,7 @@ namespace ima
 				if (flag)
 				{
 					string text = this.c6ecfd392420b419f8cfe64bf46498dfb.MyCurrentRow.Cells["cfilename_with_path"].Value.ToString();
-					flag = !this.c0d6a84b6d73efa6376a35adfe5976bd4.Text.Trim().ToUpper().Contains("HTTP");
+					flag = !text.Trim().ToUpper().Contains("HTTP");
 					if (flag)
 					{
 						text = "http://" + text;
@@ -194,7 +194,7 @@ namespace ima
 				if (flag)
 				{
 					string text = this.c6ecfd392420b419f8cfe64bf46498dfb.MyCurrentRow.Cells["cmanual_address"].Value.ToString();
-					flag = !this.c0d6a84b6d73efa6376a35adfe5976bd4.Text.Trim().ToUpper().Contains("HTTP");
+					flag = !text.Trim().ToUpper().Contains("HTTP");
 					if (flag)
 					{
 						text = "http://" + text;
@@ -380,7 +380,7 @@ namespace ima
 		/// </summary>
 		private void LoadLinkedPartners(int locateID)
 		{
-			TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet("select * from tbl_partner_det_address where IS NULL(d_trash,0)=0 and id_partner = " + this.recID);
+			TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet("select * from tbl_partner_det_address where IFNULL(d_trash,0)=0 and id_partner = " + this.recID);
 			bool flag = dataSet.BasePackage.Result == 0;
 			if (flag)
 			{
