@@ -123,7 +123,7 @@ namespace ima
 			// The record is marked as deleted rather than removed, and the current user's ID is
 			// passed along with it. Both grids are then refreshed with -1.
 			DBUtils.SetRecordAsDeleted(Directory_partner_barcode.e78292a5881bc55d898e5f2e7514550da, "v_domain_operationattach", "selectmarked", "select",
-				GlobalVars.GlobalVars.gv.UserData.ID.ToString(), c17a15178d418e4a531535328cfaa3f2c.CurrentID);
+				GlobalVars.GlobalVars.gv.UserData.ID.ToString(), c5bf440500333e7f8e6adde267822d8a1.CurrentID);
 
 			Show_ProjectTask(-1);
 			Go_Grid_Task_Row(-1);
