@@ -132,6 +132,7 @@ public class dlgPartnerGroup : Repository.dlgBase
 
         com.Parameters.Add(DBUtils.GetDBParamString("pg_name", pName.Text));
 
+        int oldRecID = recID;
         try
         {
             TTransactionStruct retCom = DBUtils.BeginTransaction();
@@ -174,14 +175,16 @@ public class dlgPartnerGroup : Repository.dlgBase
         catch (Exception e1)
         {
             TBaseStruct retRoll = DBUtils.Rollback();
+            recID = oldRecID;
             // A duplicate-name failure keeps the dialog open for correction; any other failure is
-            // only logged and still closes with OK.
+            // logged and also keeps the dialog open.
             if (Functions.IsDuplicate(e1.Message))
             {
                 pName.Focus();
                 return;
             }
             FileUtils.WriteInLogIMA("ModPartnerGroup pSave button error: " + e1.Message);
+            return;
         }
         // END TRANSACTION
         DialogResult = DialogResult.OK;
