@@ -57,8 +57,8 @@ namespace ima
       pLabel702.Visible = isCustomer;
       btnInsertVPG.Visible = isCustomer;
 
-      // The tax-number label is shown exactly when isVendor is false.
-      pLabel701.Visible = !isVendor;
+      // The tax-number label is shown exactly when isVendor is true.
+      pLabel701.Visible = isVendor;
     }
     #endregion INIT
 
