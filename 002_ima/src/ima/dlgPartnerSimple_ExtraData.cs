@@ -104,8 +104,8 @@ namespace ima
         private void SetRecord(DataRow DR)
         {
             Functions.SetComboValue(cb_Partner_type, DR["Partner_type_id"]);
-            Functions.SetComboValueString(cb_Company, DR["COUNTRY_ID"]);
-            Functions.SetComboValue(cb_Country, DR["QI_General_id"]);
+            Functions.SetComboValueString(cb_Company, DR["COMPANY_NAME"]);
+            Functions.SetComboValue(cb_Country, DR["COUNTRY_ID"]);
 
             tbEmail_address.Text = DR["E_mail_address"].ToString();
             tb_dds_No.Text       = DR["dds_No"].ToString();
