@@ -179,9 +179,10 @@ namespace ima
 				{   
 					TBaseStruct tBaseStruct = DBUtils.Rollback();
 					FileUtils.WriteInLogIMA(@"    Error: "+E.Message);
+					return;
 				}
-				// Reached after a rollback too, so the caller gets OK whether or not the save
-				// succeeded.
+				// Reached only when the save succeeded, so the caller gets OK only for a saved
+				// record.
 				this.DialogResult = DialogResult.OK;
 				#endregion
 		}
