@@ -186,6 +186,7 @@ namespace ima
             comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(1271874), Functions.ComboSelValue(cb_ucMasterDataComboPhone_Currency.cbx)));
             comm.Parameters.Add(DBUtils.GetDBParamDate(StringTable.Get(1271903), dtp_Phone_ValidToLimitDate.Value));
             comm.Parameters.Add(DBUtils.GetDBParamBool(StringTable.Get(1271948), chbIsCompanyProperty.Checked));
+            int origRecID = recID;
             try
             {
                 DBUtils.BeginTransaction();
@@ -212,6 +213,9 @@ namespace ima
             {
                 TBaseStruct str1 = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(StringTable.Get(1272579) + exp.Message);
+                recID = origRecID;
+                gf.pMessage(StringTable.Get(29220), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
