@@ -144,6 +144,7 @@ namespace ima
 				Int32 cityIndex = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@CityID", DBNull.Value));
 			}
 
+			int savedID = recID;
 			try
 			{
 				TTransactionStruct start = DBUtils.BeginTransaction();
@@ -156,13 +157,16 @@ namespace ima
 					recID = DBUtils.ReturnPK(Properties.Resources.cb4d3b560d75e31964a9cf510cacb1e81, Properties.Queries.MgtPostCode);
 				}
 				TBaseStruct end = DBUtils.Commit();
+				if(end.Result != 0) throw new Exception(end.LogMessage);
 			}
 			catch(Exception exc)
 			{
 
 				DBUtils.Rollback();
+				recID = savedID;
 
 				FileUtils.WriteInLogIMA(Properties.Resources.AdminPostCodeLog + exc.Message);
+				return;
 			}
 
 			this.DialogResult = DialogResult.OK;
