@@ -127,10 +127,10 @@ namespace ima
 
             cmd = DBUtils.CommandUpdate();
             cmd.CommandText = "EXEC pPresenceDaysByDateID_Update @EmployeeNum=@pEmployeeNum, @Date=@pDate, @UpdatedUser=@pUpdatedUser, @ID=@pID";
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@pEmployeeNum", emplID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@pEmployeeNum", Functions.ComboSelValue(pEmployees)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@pDate", dtp.Value));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@pUpdatedUser", GV.gv.UserData.ID));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@pID", Functions.ComboSelValue(pEmployees)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@pID", recID));
             try
             {
                 // The update runs inside a transaction so that a failure is rolled back before the
