@@ -188,7 +188,7 @@ LEFT JOIN {GV.gv.IMA_MainDBName}.PayrollPresenceTimes pw
               and day(pw.Date1) = pr.Day
 LEFT JOIN {GV.gv.IMA_MainDBName}.PayrollPresenceTypes pt  on pt.Id=pr.PresenceTypeId 
 LEFT JOIN {GV.gv.IMA_MainDBName}.employee b on b.Id = pr.EmployeeId and date(now()) >= b.EntryDate  and date(now()) <= COALESCE(b.DateClose,DATE_ADD(NOW(), INTERVAL 10 YEAR))
-LEFT JOIN ima.PresenceEventType ep on ep.EmployeeId=pr.EmployeeId and year(Date1 ) = pr.Year and year(Date2) = pr.Year and pr.Month >= month(Date1) and pr.Month  <= month(Date2)
+LEFT JOIN ima.PresenceEventType ep on ep.EmployeeId=pr.EmployeeId and year(ep.Date1 ) = pr.Year and year(Date2) = pr.Year and pr.Month >= month(ep.Date1) and pr.Month  <= month(Date2)
 WHERE coalesce(pr.Deleted, 0)= 0 and pr.Year ={fYear} and pr.EmployeeId = {fEmplID} {hCondActive}
 GROUP BY pr.Id, pr.Year, pr.Month, pr.Day, pr.Date1, pr.PresenceTypeId, pt.Name, pt.Code,pr.Deleted 
 {hOnlyNotEmptyDaysStr}
@@ -212,7 +212,7 @@ set session group_concat_max_len = @@global.group_concat_max_len;");
                 NewRow = fPresenceTypes.dataSet.Tables[0].NewRow();
                 NewRow["PrcDescription"] = @"  " + pLanguageClass.lngMain.TranslateOneValue("Ulazak u radni odnos");
                 NewRow["Tag"] = -2;
-                NewRow["Id"] = "";
+                NewRow["Id"] = DBNull.Value;
                 NewRow["Name"] = $"{pLanguageClass.lngMain.TranslateOneValue("Ulazak u radni odnos")}";
                 fPresenceTypes.dataSet.Tables[0].Rows.Add(NewRow);
             }
