@@ -98,7 +98,6 @@ namespace ima
             // integer, the same form that btnOK_Click writes.
             chbNoColor.Checked = (Row[ParamUtils.RString(3284521)] == System.DBNull.Value);
             chbDoNotUseInGraph.Checked = gf.GetBoolVal(Row[ParamUtils.RString(3903561)]);
-            this.cbCountInAdvance.Checked = gf.GetBoolVal(Row[ParamUtils.RString(3622181)]);
             this.chbCountWithDayInterval.Checked = gf.GetBoolVal(Row[ParamUtils.RString(1633796)]);
             this.chbDoNotPaintBackground.Checked = gf.GetBoolVal(Row[ParamUtils.RString(3903596)]);
             
@@ -106,6 +105,7 @@ namespace ima
       		    pEditColor.BackColor = Color.FromArgb( System.Convert.ToInt32( Row[ParamUtils.RString(3284521)] ) );
         
             Functions.SetComboValue( cbCountAs , Row[ParamUtils.RString(3903619)] );
+            this.cbCountInAdvance.Checked = gf.GetBoolVal(Row[ParamUtils.RString(3622181)]);
 
             // A null time leaves the picker at its designer value of -1.
             if (Row[ParamUtils.RString(3903644)] != DBNull.Value)
@@ -207,6 +207,7 @@ namespace ima
              paramDoNotUseInGraph = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(ParamUtils.RString(3906118), Functions.ComboSelValue( cbCountAs )) );
              paramDoNotUseInGraph = cmd.Parameters.Add(DBUtils.GetDBParamBool(ParamUtils.RString(3906145), chbDoNotPaintBackground.Checked));
              paramDoNotUseInGraph = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(ParamUtils.RString(3906170), this.edtCountRatio.Text));
+             int savedRecID = recID;
             
              try
              {                
@@ -220,6 +221,7 @@ namespace ima
                       recID = DBUtils.ReturnPK( ParamUtils.RString(1631117) , ParamUtils.RString(1631174)  ); 
                       
                 TBaseStruct ret = DBUtils.Commit();
+                if (ret.Result != 0) throw new System.Exception(ret.LogMessage);
              }  
 
              catch(System.Exception ex)
@@ -228,6 +230,8 @@ namespace ima
                 // the message to the log.
                 TBaseStruct ret = DBUtils.Rollback(); 
                 FileUtils.WriteInLogIMA( ParamUtils.RString(3906197) + ex.Message );
+                recID = savedRecID;
+                return;
              }
              this.DialogResult = DialogResult.OK;
 	   }
