@@ -68,7 +68,7 @@ namespace ima
         /// </summary>
         private void UpdateList(DataGridViewRow dr)
         {
-            if (gf.EmptyVal(dr.Cells[chkVybrat.Name].Value))
+            if (gf.GetBoolVal(dr.Cells[chkVybrat.Name].Value))
             {
                 // Rows without a Tag never got their barcode list from AddRow, so they are
                 // skipped.
@@ -177,21 +177,26 @@ namespace ima
             if (!Loading)
             {
                 DataGridViewRow curRow = dgv.MyCurrentRow;
+                if (curRow == null) return;
                 // The row's Tag holds the source DataRow set by AddRow, which supplies LABELCNT
                 // and CurrPocet.
                 DataRow row = curRow.Tag as DataRow;
+                if (row == null) return;
                 List<string> CarCodes = null;
                 // The Cislo column holds Polozky.Cislo, and GetCaption matches it against
                 // Polozky.Cislo.
                 int iProduktID = Convert.ToInt32(row[Cislo.Name]);
 
 
-                // The count is parsed from the cell's text, so a non-integer entry throws here.
+                // The count is parsed from the cell's text; a non-integer or empty entry counts as zero.
+                int iPocet;
+                pTextBoxCellValue pocetVal = curRow.Cells[AktualnyPocet.Name].Value as pTextBoxCellValue;
+                if (pocetVal == null || !int.TryParse(Convert.ToString(pocetVal.Text), out iPocet)) iPocet = 0;
                 curRow.Cells[ColumnBarcodes.Name].Value = GetCaption(
                     iProduktID,
                     gf.EmptyVal(row["LABELCNT"]),
                     row["CurrPocet"].ToString(),
-                    Convert.ToInt32((curRow.Cells[AktualnyPocet.Name].Value as pTextBoxCellValue).Text),
+                    iPocet,
                     out CarCodes);
 
                 curRow.Cells[ColumnBarcodes.Name].Tag = CarCodes;
