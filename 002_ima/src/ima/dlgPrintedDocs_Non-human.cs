@@ -180,6 +180,7 @@ namespace ima
             cdU.Parameters.Add(DBUtils.GetDBParamString("doc_type", DocType));
 
             TTransactionStruct tr;
+            int prevID = recID;
 
             try
             {
@@ -197,10 +198,11 @@ namespace ima
             {
                 TBaseStruct bs = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Грешка при запис в базата: " + ex.Message);
+                recID = prevID;
+                return;
             }
 
-            // Reached even when the save failed and was rolled back; the error goes only to the
-            // log.
+            // Reached only when the save was committed.
             DialogResult = DialogResult.OK;
         }
 
