@@ -111,6 +111,8 @@ namespace ima
             {
 	            baseRes = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA(lngCaptions[4150758]+exc.Message);
+				gf.pMessage(lngCaptions[29220], MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
             }
 			DialogResult = DialogResult.OK;
 		}
@@ -211,13 +213,13 @@ namespace ima
 			// A new record (recID -1) or one with no child ids lists every project type of the
 			// current project type kind.
 			if (childIDs == "" || recID == -1)
-				SQLst = "select idProjectType, projectType from " + pTables.tbProjectType + " where " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714);
+				SQLst = "select idProjectType as " + pTables.idProject + ", projectType as " + pFields.name + " from " + pTables.tbProjectType + " where " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714);
 			else
 			{
 				// Only entries that parse as integers are kept, because the list is pasted
 				// straight into the SQL "in (...)" clause. For example, "3, x,7" becomes "3,7".
 				string safeIDs = string.Join(",", (childIDs ?? "").Split(',').Select(s => s.Trim()).Where(s => { int id; return int.TryParse(s, out id); }).ToArray());
-				SQLst = "select distinct tbProject.idProjectType, projectType from " + (pTables.tbProjectType + "," + pTables.tbProject) + " where " + (pTables.tbProject + "." + pFields.idProjectType + "=" + pTables.tbProjectType + "." + pFields.idProjectType) + " and " + pFields.idProject + " in (" + safeIDs + ")" + " and " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714);
+				SQLst = "select distinct tbProject.idProjectType as " + pTables.idProject + ", projectType as " + pFields.name + " from " + (pTables.tbProjectType + "," + pTables.tbProject) + " where " + (pTables.tbProject + "." + pFields.idProjectType + "=" + pTables.tbProjectType + "." + pFields.idProjectType) + " and " + pFields.idProject + " in (" + safeIDs + ")" + " and " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714);
 			}
 			
 			dsStruct = DBUtils.GetDataSet(SQLst);
