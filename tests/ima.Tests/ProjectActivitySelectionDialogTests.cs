@@ -44,5 +44,15 @@ namespace ima.Tests
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Assert.Empty(Rows("SELECT * FROM SYSTEM_ACTIVITIES"));
         }
+
+        [Fact]
+        public void ANewActivityTypeTypedInItsDialogIsStored()
+        {
+            var dlg = new dlgProjectActivities();
+            Assert.Equal(0, dlg.Setup(-1, SysEnums.seProjectType.pt_proj));
+            Assert.Equal(0, Ok(dlg, "txtName", "Painting"));
+            Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            Assert.Equal(new[] { "4|5|5|0|Painting" }, Table("SELECT id, thismodified, thischanged, type, name FROM ci_lookup WHERE id = 4"));
+        }
     }
 }

@@ -119,6 +119,8 @@ namespace ima
             }
     
             int name = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@name", this.txtName.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@op_User_id", GV.gv.UserData.ID));
+            int origRecID = this.recID;
 
             try
             {
@@ -141,15 +143,16 @@ namespace ima
             catch (Exception err)
             {
                  DatabaseUtils.DBUtils.Rollback();
+                 this.recID = origRecID;
                  // A unique-key violation from the database, caught after the earlier check, keeps
-                 // the dialog open. Any other failure is only logged and still falls through to
-                 // DialogResult.OK.
+                 // the dialog open. Any other failure is logged and also keeps the dialog open.
                  if (Functions.IsDuplicate(err.Message))
                  {
                      this.txtName.Focus();
                      return;
                  }
                  FileUtils.WriteInLogIMA("dlgProjectActivities.btnOK_Click->" + err.Message);
+                 return;
             }
             this.DialogResult = DialogResult.OK;
         }
