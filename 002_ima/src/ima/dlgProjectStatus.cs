@@ -108,6 +108,7 @@ namespace ima {
 
 			comm.Parameters.Add(DBUtils.GetDBParamString(Const.cnName, txtStatus.Text));
 
+			int origRecID = recID;
 			try {
 				DB.TTransactionStruct tran = DBUtils.BeginTransaction();
 				comm.Transaction = DBUtils.dbTransaction;
@@ -128,6 +129,7 @@ namespace ima {
 			}
 			catch (Exception exe) {
 				DB.TBaseStruct trBase = DBUtils.Rollback();
+				recID = origRecID;
 				// A duplicate-key error from the database keeps the dialog open after rollback so
 				// the name can be changed.
 				if (Functions.IsDuplicate(exe.Message)) {
@@ -135,6 +137,7 @@ namespace ima {
 					return;
 				}
 				FileUtils.WriteInLogIMA("Грешка: " + exe.Message);
+				return;
 			}
 			DialogResult = DialogResult.OK;
 		}
