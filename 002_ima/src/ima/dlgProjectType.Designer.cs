@@ -109,6 +109,7 @@ namespace ima
                 }
 
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@str1", edZAKAZKA.Text));
+                int origRecID = recID;
 				try
 				{
                     DatabaseUtils.DBUtils.BeginTransaction();
@@ -137,6 +138,7 @@ namespace ima
 				catch (Exception e1)
 				{
                     Definitions.TBaseStruct retBase2 = DatabaseUtils.DBUtils.Rollback();
+                    recID = origRecID;
 
                     if (Functions.IsDuplicate(e1.Message))
                     {
@@ -144,6 +146,7 @@ namespace ima
                         return;
                     }
                     FileUtils.WriteInLogIMA("Error dlgProjectType.btnOk_Click():" + e1.Message);
+                    return;
 				}
 				this.DialogResult = DialogResult.OK;
 			}
