@@ -400,8 +400,8 @@ namespace ima
             {
                 SyncGrid = false;
                 int id = -1;
-                // The lock is taken on one grid's current id while the id passed to the dialog
-                // comes from another grid, so both selections matter when editing.
+                // The lock is taken on the same grid's current id that is passed to the dialog,
+                // so the locked record is the one edited.
                 if (sender == ca26e9ab21ced6a19f4d98fa3c8ced580)
                 {
                     if (Locking.IsRecordLocked(formid, c6c94ae12de2f1d03005dce0a75d96e33.CurrentID))
@@ -409,7 +409,7 @@ namespace ima
                         return;
                     }
                     Locking.LockRecord(formid, c6c94ae12de2f1d03005dce0a75d96e33.CurrentID);
-                    id = cf1572b5ac89b1f057362225b41107fc1.CurrentID;
+                    id = c6c94ae12de2f1d03005dce0a75d96e33.CurrentID;
                 }
                 // The dialog is always opened for the casco assurance type.
                 if (dlg.Setup(id, c4a319eedaa8bde8df4043dbfca272a51.CurrentID, SysEnums.seAssuranceType.casco) == 0)
@@ -580,8 +580,8 @@ namespace ima
         /// <returns></returns>
         string ExpenseServiceQuery(bool extended)
         {
-            // The vehicle grid's current id is used in the filter on vehserviceid, so whichever
-            // row is current there decides what is listed.
+            // The vehicle grid's current id is used in the filter on the service's vehicleid, so
+            // whichever row is current there decides what is listed.
             int ec = c4a319eedaa8bde8df4043dbfca272a51.CurrentID;
 
             // The left join keeps service rows that have no matching partner; their partner name
@@ -598,7 +598,7 @@ namespace ima
                 " FROM `vehserviceexpenses` JOIN `vehservice` ON `vehserviceexpenses`.`vehserviceid`=`vehservice`.`vehserviceid`" +
                 " JOIN `vehicle` ON `vehservice`.`vehicleid`=`vehicle`.`vehicleid`" +
                 " LEFT JOIN `partner` ON `partner`.`partnerid`=`vehservice`.`serviceid`" +
-                " WHERE `vehserviceexpenses`.`vehserviceid`=" + ec;
+                " WHERE `vehservice`.`vehicleid`=" + ec;
             return query;
         }
 
