@@ -135,8 +135,11 @@ namespace ima
                 return true;
 
             }
-            catch
+            catch (Exception ex)
             {
+                global::Utils.Definitions.TBaseStruct tBasePkg = DatabaseUtils.DBUtils.Rollback();
+                FileUtils.WriteInLogIMA(ex.ToString());
+                global::Utils.gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return false;
             }
 
@@ -280,6 +283,7 @@ namespace ima
             {
                 int tfk_DLL_id_StockLine = A.cceb42d2ceca911e9477d001f0a27768b.c19276a83ec757e3b1b1d582fccf08e85(System.Convert.ToInt32(drLink[PubEnums.clStockLink.spARTICLE_LINE_ID]), lineID, m_FirmID, operationType, 1, -1, FinFunc.GetObjValDecimal(drLink[PubEnums.clStockLink.spQUANTITY], 0, false), drLine[PubEnums.clDeliveryLetterLine.spTASK], drLine[PubEnums.clDeliveryLetterLine.spNOTES], drLine[PubEnums.clDeliveryLetterLine.spREF],
                     drLine[PubEnums.clDeliveryLetterLine.spCODE_NUMBER], ArticleID, -1, FinFunc.GetObjValInt(drLink[PubEnums.clDeliveryLetterLine.spDELIVERY_ID], -1), FinFunc.GetObjValInt(drLink[PubEnums.clDeliveryLetterLine.spDELIVERY_LINE_ID], -1), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7), this.cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(drLink[PubEnums.clStockInvoiceLine.spSTOCK_INVOICE_LINE], -1), this.cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(this.c47329b231562c804db2a19124349addb), false);
+                if (tfk_DLL_id_StockLine == -1) return false;
             }
             return true;
         }
