@@ -43,7 +43,7 @@ namespace ima
                 // can find PSZLA payment heads that no longer have any line. The last statement
                 // deletes the documents derived from this invoice (60090), keeping base_line_id
                 // -1.
-                if (gf.pMessage("Unpost will delete all payments and f-vats!", MessageBoxButtons.OK, MessageBoxIcon.Question, "") == DialogResult.OK)
+                if (gf.pMessage("Unpost will delete all payments and f-vats!", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, "") == DialogResult.OK)
                     DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(@"
                         delete pm from PurchaseInvoicePayment_i pm inner join PaymentHead_i ph ON ph.RecID = pm.PaymentHead_Id where invoice_type_type='PUV' AND invoice_type_id = {0}
                         delete from PaymentHead_i where RecID not in (select PaymentHead_ID from PurchaseInvoicePayment_i) AND Type = 'PSZLA'
@@ -349,6 +349,12 @@ namespace ima
 
         private void c60746c27e08d129ddcb7ad3a38c7fc1c(object sender, EventArgs e)
         {
+            // With no lines there is no current row to split.
+            if (c10477cdb3a5534b376dd469833a22afb.Rows.Count == 0)
+            {
+                return;
+            }
+
             frmAmountSplit dlg = new frmAmountSplit();
             // The amount is 0 when the cell is empty.
             dlg.original_amount = FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["ORIGINAL_AMOUNT"].Value, 0);
