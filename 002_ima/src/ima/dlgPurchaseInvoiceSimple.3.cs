@@ -300,18 +300,18 @@ namespace ima
       string headerValuesToReset = "";
       DbCommand addressCmd;
 
-      // These address columns are cleared whenever a delivery place is in use. The selected
-      // address is then written to the lines and payments below.
+      // These address columns are cleared and the header address is set whenever a delivery
+      // place is in use. The selected address is also written to the lines and payments below.
       if (SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders)
-        headerValuesToReset = ",AddressDescription='',AddrDelBuildingNumber='',AddrDelFloor='',AddrDelApartment='',AddrDelEntrance=''";
+        headerValuesToReset = ",AddrDelAddress=@AddrDelAddress,AddressDescription='',AddrDelBuildingNumber='',AddrDelFloor='',AddrDelApartment='',AddrDelEntrance=''";
 
       Cmd.CommandText = string.Format(" UPDATE PurchaseInvoices SET Description=@Description,UseTable=@UseTable{1} WHERE recID={0}",
         recID.ToString(),//{0}
         headerValuesToReset //{1}
         );
       Cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Description", txtDescription.Text));
-      // This parameter has no placeholder in the header statement; the address value reaches the
-      // database only through the two later updates.
+      // This parameter fills the header address; the address value also reaches the lines and
+      // payments through the two later updates.
       if (SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders)
         Cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@AddrDelAddress", Functions.ComboSelValue(cbAddrDelAddress)));
       Cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@UseTable", chbUseTable.Checked));
