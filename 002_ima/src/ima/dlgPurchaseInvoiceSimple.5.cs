@@ -123,8 +123,15 @@ namespace ima
 
                     //Let's try Commit...
                     TBaseStruct psCom = DBUtils.Commit();
-                    // The dialog is marked OK only after Commit returns without throwing. An
-                    // exception skips this line and is only logged, so the dialog stays open.
+                    if (psCom.Result != 0)
+                    {
+                        FileUtils.WriteInLogIMA(StringPool.Get(5024742) +
+                                                psCom.LogMessage);
+                        return;
+                    }
+                    // The dialog is marked OK only after Commit returns without throwing and
+                    // reports success. A failed result or an exception skips this line and is only
+                    // logged, so the dialog stays open.
                     DialogResult = DialogResult.OK;
                 }
                 catch (Exception Err)
