@@ -131,10 +131,10 @@ namespace ima
 					";
 				int doc_no = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("docno", row[DBC.purchinvline.docno].ToString()));
 				int currency = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.CurrencyID, row[DBC.purchinvline.currencyid]));
-				int item_id = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("itemid", GV.gv.UserData.ID));
+				int item_id = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("itemid", row[DBC.purchinvline.itemid]));
 				int occuredDate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDateTime("occuredDate", now));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("description", c7fb6ce1feb9289fa270ec089bde4dc58.Text));
-				int totalamountinvat = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.TotalAmountInVAT, TotalAmountInVAT));
+				int totalamountinvat = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.TotalAmountInVAT, TotalAmountInVAT));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.ProductAmountInVAT_LCY, TotalAmountInVATLCY));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.TotalAmount, TotalAmount));
 				int vatbaseamountlcy = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.VATBaseAmount_LCY, TotalAmountLCY));
@@ -145,8 +145,8 @@ namespace ima
 				int vatrate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBConstDefs.VATRate, row[DBC.purchinvline.vatrate]));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("rowID", row[DBC.purchinvline.id]));
 				int accquantity = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.AccruedQuantity, row[DBC.purchinvline.accruedquantity]));
-				int quantity = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.Quantity, row[DBC.purchinvline.itemid]));
-				int exchangerate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.CurrencyExchangeRate, row[DBC.purchinvline.purchinvheaderid]));
+				int quantity = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.Quantity, row[DBC.purchinvline.quantity]));
+				int exchangerate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.CurrencyExchangeRate, FinFunc.GetObjValDouble(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1)));
 				int docdate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDate("", DocCurrencyID));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDate("", c7e3002d078529ab8c10d5421f9893a5b.Value));
 				int extdocno = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("extdocno", c7fb6ce1feb9289fa270ec089bde4dc58.Text));
@@ -257,6 +257,9 @@ namespace ima
 						TotalAmountInVAT,
 						TotalvatAmount,
 						TotalAmount,
+						VATBaseAmount,
+						UnitCost,
+						CurrencyFactor,
 						quantity,
 						currencyid,
 						CurrencyExchangeRate,
@@ -294,7 +297,7 @@ namespace ima
 						unitcostlcy = @unitcostlcy,
 						totalamountlcy = @totalamountlcy,
 						totalvatamountlcy = @totalvatamountlcy,
-						totamountinvatlcy = @totalvatamountlcy,
+						totalamountinvatlcy = @totalamountinvatlcy,
 						vatbaseamountlcy = @totalamountlcy,
 						currencyfactor = @CurrencyFactor
 					where id = @id";
@@ -306,6 +309,9 @@ namespace ima
 					// The same command object is reused for every line, so the previous line's
 					// parameters must be cleared first. Otherwise they would pile up.
 					HeaderRecordAdd.Parameters.Clear();
+					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("currencyid", Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7)));
+					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("currencyexchangerate", cb7dddce15bbe9a8fde7ad901a104872d.Text));
+					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("CurrencyFactor", dr["currencyfactor"]));
 					int ca = HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("totalamountlcy",
 						Functions.MyRound(FinFunc.GetObjValDouble(dr[DBC.purchinvline.vatbaseamount], 0) * ExchangeRate, false), pCommon.cv.DecimalPlaces));
 					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("totalamountinvatlcy",
@@ -328,11 +334,13 @@ namespace ima
 
 				bool bbb = c230b386f29c3d0b6447b5156655ac330(c10477cdb3a5534b376dd469833a22afb.CurrentID);
 			}
-			catch 
+			catch (Exception ex)
 			{
-				// Every failure is swallowed after rollback, with no message or log. The grid then
+				// After rollback, the failure is shown and logged. The grid then
 				// keeps its old values.
 				TBaseStruct baseStr =  DBUtils.Rollback(); 
+				gf.pMessage(dgsDefHeaders.ERROR_HEADER, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand, "");
+				FileUtils.WriteInLogIMA("HIBA: " + ex.Message);
 			}
 		}
 
