@@ -576,7 +576,7 @@ namespace ima
 		private void InitTextInvoiceDiscount(string discount)
 		{
 			textInvoiceDiscount.Text = Functions.MakeDouble(FinFunc.GetObjValDouble(discount, 0));
-			tmpDate = textExchangeRate.Text;
+			tmpDate = textInvoiceDiscount.Text;
 		}
 
 		/// <summary>

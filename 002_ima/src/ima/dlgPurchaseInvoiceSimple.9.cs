@@ -282,18 +282,18 @@ namespace ima
         private void textInvoiceDiscount_DoubleClick(object sender, EventArgs e)
         {
             // Keeps the current text, so leaving the box can tell whether it was changed.
-            tmpDate = textExchangeRate.Text;
+            tmpDate = textInvoiceDiscount.Text;
         }
 
         private void textInvoiceDiscount_Leave(object sender, EventArgs e)
         {
             // The value is written only when the text differs from the stored copy. If the box was
             // never double-clicked, the stored copy is null and any text counts as changed.
-            if (tmpDate != textExchangeRate.Text)
+            if (tmpDate != textInvoiceDiscount.Text)
             {
                 var dbparams = DBUtils.CommandUpdate();
-                dbparams.CommandText = "UPDATE account_moves set invoice_discount = " + recID;
-                dbparams.Parameters.Add(DBUtils.GetDBParamDouble("@invoice_discount", textExchangeRate.Text));
+                dbparams.CommandText = "UPDATE account_moves set invoice_discount = @invoice_discount WHERE account_move_id = " + recID;
+                dbparams.Parameters.Add(DBUtils.GetDBParamDouble("@invoice_discount", textInvoiceDiscount.Text));
 
                 DBUtils.BeginTransaction();
                 dbparams.Transaction = DBUtils.dbTransaction;
@@ -302,7 +302,7 @@ namespace ima
 
                 // After the commit, the box is reformatted and the totals are read back from the
                 // database.
-                InitTextInvoiceDiscount(textExchangeRate.Text);
+                InitTextInvoiceDiscount(textInvoiceDiscount.Text);
                 FillTotals();
             }
         }
