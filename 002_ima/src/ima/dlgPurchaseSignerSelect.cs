@@ -92,13 +92,17 @@ namespace ima {
                 }
                 catch(Exception ex) {
                     DBUtils.Rollback();
+                    recID = -1;
                     // On a duplicate link the dialog stays open so another person can be picked.
-                    // Other errors are only logged, and the dialog then closes with OK.
+                    // Other errors are logged, and the dialog also stays open.
                     if(Functions.IsDuplicate(ex.Message)) {
                         bool CancelFocusActive = cbPerson.Focus();
                         return;
                     }
-                    else FileUtils.WriteInLogIMA("Insert LINKED_PERSON:  " + ex.Message);
+                    else {
+                        FileUtils.WriteInLogIMA("Insert LINKED_PERSON:  " + ex.Message);
+                        return;
+                    }
                 }
                 DialogResult = DialogResult.OK;
             }
