@@ -150,7 +150,8 @@ public partial class dlgQualification : Repository.dlgBase {
                              " ID_QUAL_TYPE=@ID_QUAL_TYPE," +
                              " ID_QUAL_USER_ADD=@ID_QUAL_USER_ADD," +
                              " MEMO_QUAL=@MEMO_QUAL," +
-                             " DT_QUAL=@DT_QUAL" +
+                             " DT_QUAL=@DT_QUAL," +
+                             " ID_SUBQUAL=@ID_SUBQUAL" +
                              " WHERE ID_QUAL=" + recID;
 
      // Parameters for Edit
@@ -161,19 +162,23 @@ public partial class dlgQualification : Repository.dlgBase {
      cmdAdd.Parameters.Add(DBUtils.GetDBParamInt32("@ID_QUAL_USER_ADD", emplID));
      cmdAdd.Parameters.Add(DBUtils.GetDBParamString("@MEMO_QUAL",cPointName.Text));
      cmdAdd.Parameters.Add(DBUtils.GetDBParamDate("@DT_QUAL",cConcessionerCombo2.Value));     
+     cmdAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_SUBQUAL", Functions.ComboSelValue(multiColumnCombo1)));
     try {
      Utils.Definitions.TTransactionStruct transaction = DBUtils.BeginTransaction();
      cmdAdd.Transaction = (DbTransaction)DBUtils.dbTransaction;
      
      int retVal = cmdAdd.ExecuteNonQuery();
 
-      DBUtils.Commit();
+      Utils.Definitions.TBaseStruct commit = DBUtils.Commit();
+      if (commit.Result != RetInf.Type.Ok) throw new Exception(commit.LogMessage);
       // This is reached only after Commit succeeds, so a failed update still leaves the new blank
       // row marked for deletion on close.
       DelRecOnExit = false;
     } catch (Exception exc) {
      FileUtils.WriteInLogIMA("Salvar qualificao: " + exc.Message);
      Utils.Definitions.TBaseStruct transaction = DBUtils.Rollback();
+     gf.pMessage(GV.gv.ErrorMsg,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error, "");
+     return;
     } 
 
     DialogResult = DialogResult.OK;
