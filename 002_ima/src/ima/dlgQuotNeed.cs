@@ -116,7 +116,8 @@ namespace ima
 
                 int res = cmd.ExecuteNonQuery();
 
-                DBUtils.Commit(Name + " - BtnOKClick - UPDATE t_dQuotation");
+                global::Utils.Definitions.TBaseStruct commit = DBUtils.Commit(Name + " - BtnOKClick - UPDATE t_dQuotation");
+                if (commit.Result != 0) throw new Exception(commit.LogMessage);
 
                 // Cleared only after a successful commit, so a failed update leaves DelRecOnExit
                 // as it was when the dialog closes.
@@ -126,10 +127,11 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("DQ_NOE - BtnOKClick - " + ex.Message);
+                DialogResult = DialogResult.None;
+                return;
             }
 
-            // Set whether or not the update succeeded; a failure is only logged, so the caller
-            // sees OK either way.
+            // Set only when the update succeeded; a failure is logged and the dialog stays open.
             DialogResult = DialogResult.OK;
         }
 
