@@ -80,7 +80,7 @@ namespace ima
       if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") != System.Windows.Forms.DialogResult.Yes)
         return;
 
-      int j = DatabaseUtils.DBUtils.DeleteRecord("quotation_item", "QUOTATION_ID", cb412eb8068499893cf9f04a94275c8e8.CurrentID, false, true, true);
+      int j = DatabaseUtils.DBUtils.DeleteRecord("quotation_item", "ID", cb412eb8068499893cf9f04a94275c8e8.CurrentID, false, true, true);
 
       Nav_dgvMain(-1);
       }
@@ -466,7 +466,7 @@ namespace ima
         // a name such as O'Neil does not break the filter expression. The filter stays on the
         // shared default view until the next search or reload.
         dsAddressAddresse.Tables[0].DefaultView.RowFilter =
-          "Name" + " LIKE " + "'#" + c677dcf8aac9c4ef7a30fccdbc3e4028a.Text.Replace("'", "''") + "#'";
+          "Name" + " LIKE " + "'%" + c677dcf8aac9c4ef7a30fccdbc3e4028a.Text.Replace("'", "''") + "%'";
         Functions.FillMultiColumnCombo(c008ae4dbecf9f97d34ce9a610a5eb938, "NAME", "ID", dsAddressAddresse.Tables[0].DefaultView, false, true);
         try
           {
