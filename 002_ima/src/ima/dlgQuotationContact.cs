@@ -151,6 +151,7 @@ namespace ima
 
             #endregion
 
+            int prevRecID = recID;
             try
             {
                 TTransactionStruct Starter = DatabaseUtils.DBUtils.BeginTransaction();
@@ -169,11 +170,13 @@ namespace ima
             {
                 TBaseStruct ROLLBACK = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(sNondnaqForDbCom + ex.Message);
+                recID = prevRecID;
+                return;
             }
 
 
-            // The dialog closes with OK even when the save failed and was rolled back; the
-            // exception is only written to the log.
+            // The dialog closes with OK only when the save succeeded; a failed save is rolled
+            // back, logged, and the dialog stays open.
             DialogResult = DialogResult.OK;
             return;
         }
