@@ -137,9 +137,10 @@ namespace ima
 			{
 				Utils.Definitions.TBaseStruct dbResult = DatabaseUtils.DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("2 pr_QuotationDeadLine.cs :" + err.Message);
+				return;
 			}
-			// The dialog result is set to OK even after a rollback, so callers see OK whether or
-			// not the save succeeded.
+			// The dialog result is set to OK only when the save did not throw; after a rollback the
+			// dialog stays open.
 			DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
 		
