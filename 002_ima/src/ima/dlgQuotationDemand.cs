@@ -254,12 +254,14 @@ namespace ima {
             // one; saving from another tab skips them.
             if (txtName.Text.Trim() == "" && tcMain.SelectedTab == this.tpBasicData) {
                 DialogResult dlgRes = gf.pMessage(R.MissingInformation, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DatabaseUtils.DBUtils.Rollback();
                 return false;
             }
 
             // ComboSelValue below 1 counts as no salesperson chosen.
             if (Functions.ComboSelValue(this.cbxEmployeeID) < 1 && tcMain.SelectedTab == tpBasicData) {
                 DialogResult dlgRes = gf.pMessage(R.SelSales, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
+                DatabaseUtils.DBUtils.Rollback();
                 return false;
             }
             // An empty description only records the message and tab to report; it does not stop
