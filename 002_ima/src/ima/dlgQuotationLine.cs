@@ -156,10 +156,11 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Quotation_LINE: " + ex.Message);
+                return;
             }
 
-            // DialogResult is set to OK even when the catch block rolled back, so the caller sees
-            // OK whether or not the save succeeded.
+            // DialogResult is set to OK only when the save succeeded; the catch block returns
+            // before this line.
             this.DialogResult = DialogResult.OK;
         }
 
