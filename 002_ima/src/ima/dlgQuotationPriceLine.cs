@@ -91,7 +91,9 @@ namespace ima
         string b = "SELECT items.id," +
  "items.iData*1000000+IFNULL((SELECT behset.iData FROM behset WHERE relType=4 AND behset.relID=items.id AND name='relItemGrp'),0) as sortNum" +
                    " FROM items ORDER BY sortNum ASC";
-        foreach (DataRow dr in DatabaseUtils.DBUtils.GetDataSet(b).dataSet.Tables[0].Rows)
+        DataTable itemTable = DatabaseUtils.DBUtils.GetDataSet(b).dataSet.Tables[0];
+        if (!itemTable.Columns.Contains("itemGrp")) itemTable.Columns.Add("itemGrp", typeof(object));
+        foreach (DataRow dr in itemTable.Rows)
           dr["itemGrp"] = FinFunc.GetItemGrpRecord("itemBoxName", Convert.ToInt32(dr["id"]));
 
         Functions.FillMultiColumnCombo(cmbItem, "itemBoxName", "iName",
@@ -226,6 +228,7 @@ VALUES(?,?,?,?,?,?,?,?,?,?)";
       {
         TBaseStruct BS = DatabaseUtils.DBUtils.Rollback();
         FileUtils.WriteInLogIMA("dlgQuotationPriceLine cmd execute hiba: " + ex.Message);
+        return;
       }
 
       DialogResult = DialogResult.OK;
