@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Utils;
 using Utils.Definitions;
@@ -214,7 +215,7 @@ namespace ima
                 }
                 else
                 {
-                    cFilter = "AND banks.parent_id=" + Functions.ComboSelValue(cbxBank);
+                    cFilter = "AND bank_account.parent_id=" + Functions.ComboSelValue(cbxBank);
                 }
             }
 
@@ -243,41 +244,41 @@ namespace ima
             if ((tbCredit1.Text != "") || (tbCredit2.Text != ""))
             {
                 if ((tbCredit1.Text != "") && (tbCredit2.Text != ""))
-                    cFilterTurnover = string.Format("AND entry.credit BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbCredit1.Text, 0m, false), FinFunc.GetObjValDecimal(tbCredit2.Text, 0m, false));
+                    cFilterTurnover = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.credit BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbCredit1.Text, 0m, false), FinFunc.GetObjValDecimal(tbCredit2.Text, 0m, false));
                 else if (tbCredit1.Text != "")
-                    cFilterTurnover = string.Format("AND entry.credit = {0}", FinFunc.GetObjValDecimal(tbCredit1.Text, 0m, false));
+                    cFilterTurnover = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.credit = {0}", FinFunc.GetObjValDecimal(tbCredit1.Text, 0m, false));
                 else
-                    cFilterTurnover = string.Format("AND entry.credit = {0}", FinFunc.GetObjValDecimal(tbCredit2.Text, 0m, false));
+                    cFilterTurnover = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.credit = {0}", FinFunc.GetObjValDecimal(tbCredit2.Text, 0m, false));
             }
 
             if ((tbCreditLCY1.Text != "") || (tbCreditLCY2.Text != ""))
             {
                 if ((tbCreditLCY1.Text != "") && (tbCreditLCY2.Text != ""))
-                    cFilterTurnoverLccy = string.Format("AND entry.credit_lc BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbCreditLCY1.Text, 0m, false), FinFunc.GetObjValDecimal(tbCreditLCY2.Text, 0m, false));
+                    cFilterTurnoverLccy = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.credit_lc BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbCreditLCY1.Text, 0m, false), FinFunc.GetObjValDecimal(tbCreditLCY2.Text, 0m, false));
                 else if (tbCreditLCY1.Text != "")
-                    cFilterTurnoverLccy = string.Format("AND entry.credit_lc = {0}", FinFunc.GetObjValDecimal(tbCreditLCY1.Text, 0m, false));
+                    cFilterTurnoverLccy = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.credit_lc = {0}", FinFunc.GetObjValDecimal(tbCreditLCY1.Text, 0m, false));
                 else
-                    cFilterTurnoverLccy = string.Format("AND entry.credit_lc = {0}", FinFunc.GetObjValDecimal(tbCreditLCY2.Text, 0m, false));
+                    cFilterTurnoverLccy = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.credit_lc = {0}", FinFunc.GetObjValDecimal(tbCreditLCY2.Text, 0m, false));
             }
 
             if ((tbDebit1.Text != "") || (tbDebit2.Text != ""))
             {
                 if ((tbDebit1.Text != "") && (tbDebit2.Text != ""))
-                    cFilterTurnoverBc = string.Format("AND entry.debit BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbDebit1.Text, 0m, false), FinFunc.GetObjValDecimal(tbDebit2.Text, 0m, false));
+                    cFilterTurnoverBc = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.debit BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbDebit1.Text, 0m, false), FinFunc.GetObjValDecimal(tbDebit2.Text, 0m, false));
                 else if (tbDebit1.Text != "")
-                    cFilterTurnoverBc = string.Format("AND entry.debit = {0}", FinFunc.GetObjValDecimal(tbDebit1.Text, 0m, false));
+                    cFilterTurnoverBc = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.debit = {0}", FinFunc.GetObjValDecimal(tbDebit1.Text, 0m, false));
                 else
-                    cFilterTurnoverBc = string.Format("AND entry.debit = {0}", FinFunc.GetObjValDecimal(tbDebit2.Text, 0m, false));
+                    cFilterTurnoverBc = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.debit = {0}", FinFunc.GetObjValDecimal(tbDebit2.Text, 0m, false));
             }
 
             if ((tbDebitLCY1.Text != "") || (tbDebitLCY2.Text != ""))
             {
                 if ((tbDebitLCY1.Text != "") && (tbDebitLCY2.Text != ""))
-                    cFilterTurnoverBcLccy = string.Format("AND entry.debit_lc BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbDebitLCY1.Text, 0m, false), FinFunc.GetObjValDecimal(tbDebitLCY2.Text, 0m, false));
+                    cFilterTurnoverBcLccy = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.debit_lc BETWEEN {0} AND {1}", FinFunc.GetObjValDecimal(tbDebitLCY1.Text, 0m, false), FinFunc.GetObjValDecimal(tbDebitLCY2.Text, 0m, false));
                 else if (tbDebitLCY1.Text != "")
-                    cFilterTurnoverBcLccy = string.Format("AND entry.debit_lc = {0}", FinFunc.GetObjValDecimal(tbDebitLCY1.Text, 0m, false));
+                    cFilterTurnoverBcLccy = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.debit_lc = {0}", FinFunc.GetObjValDecimal(tbDebitLCY1.Text, 0m, false));
                 else
-                    cFilterTurnoverBcLccy = string.Format("AND entry.debit_lc = {0}", FinFunc.GetObjValDecimal(tbDebitLCY2.Text, 0m, false));
+                    cFilterTurnoverBcLccy = string.Format(CultureInfo.InvariantCulture, "AND director_account_book_entry.debit_lc = {0}", FinFunc.GetObjValDecimal(tbDebitLCY2.Text, 0m, false));
             }
 
             // Turnover, bank, description and partner/GLA fragments each start with "AND" or are
@@ -320,8 +321,8 @@ namespace ima
                     LEFT OUTER JOIN  general_ledger_account_entry ON account_environment.general_ledger_account_entry = general_ledger_account_entry.id
                     LEFT OUTER JOIN partner partner ON account_environment.partner = partner.code
                     LEFT OUTER JOIN director_account_book_entry_detail ON `director_account_book_entry_detail`.`parent`=`director_account_book_entry`.`id`
-            LEFT OUTER JOIN `director_account_book_entry` abe_orig ON (`director_account_book_entry`.`original_doc_id`=`abe_orig`.`doc_id`),
-                `bank_account`
+            LEFT OUTER JOIN `director_account_book_entry` abe_orig ON (`director_account_book_entry`.`original_doc_id`=`abe_orig`.`doc_id`)
+                LEFT OUTER JOIN `bank_account` ON `account_environment`.`bank_account`=`bank_account`.`id`
                 LEFT OUTER JOIN `bank_account_alias` ON bank_account.id=`bank_account_alias`.bank_account
                 LEFT OUTER JOIN `banks` ON `bank_account`.`parent_id`=`banks`.`id`
             WHERE  `account_environment`.`doc_type` In (10, 23, 25, 27, 36, 39, 43, 48, 66, 67)   AND
