@@ -24,9 +24,9 @@ namespace ima
         private void LoadTitles()
         {
             // {0:N0} puts the language id into the column name zcs2.ID<n>. N0 formatting adds
-            // group separators from 1000 upward, which would break that identifier. @JezikID is
-            // referenced here but never given a value in this method.
-            string cmdtext = string.Format("SELECT Title, Name AS [Title name] FROM zcs1 LEFT JOIN zcs2 ON(zcs2.ID{0:N0} = zcs1.ID10 AND zcs2.JezikID = @JezikID) GROUP BY Title, Name ORDER BY Title", GV.gv.UserData.LanguageID);
+            // group separators from 1000 upward, which would break that identifier. JezikID is
+            // compared with the same language id.
+            string cmdtext = string.Format("SELECT Title, Name AS [Title name] FROM zcs1 LEFT JOIN zcs2 ON(zcs2.ID{0:N0} = zcs1.ID10 AND zcs2.JezikID = {0}) GROUP BY Title, Name ORDER BY Title", GV.gv.UserData.LanguageID);
             Utils.Definitions.TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet(cmdtext);
             // Result 0 means success. On failure, the grid is left unset and the error is only
             // logged.
