@@ -162,9 +162,9 @@ namespace ima
 			if (!this.chbShowInvoiced.Checked)
 				qryShowInvoiced = @" and ci_settle = ""CLEARED"" ";
 
-			// Argument 0 is the document list from Order(), inserted without quotes. The dates are
+			// Argument 0 is the document list from Order(), passed as one quoted string. The dates are
 			// passed as their integer form.
-			string SQS = string.Format(@"CALL check_acc_income_documents_GetData( {0:s},{1:d},{2:d},'{3:s}','{4:s}','{5:s}', '{6:s}')",
+			string SQS = string.Format(@"CALL check_acc_income_documents_GetData( '{0:s}',{1:d},{2:d},'{3:s}','{4:s}','{5:s}', '{6:s}')",
 				Order( ),
 				this.dtpBegin.Value, 
 				this.dtpEnd.Value,
