@@ -115,7 +115,7 @@ namespace ima
         private void cargarFila(Utils.Definitions.TDataSetStruct recordSet, int Desde, int Hasta, ref DataTable oTable)
         {
             DataRow oRow = oTable.NewRow();
-            cargarFila_1(recordSet, ref oRow, new string[] { "FREE", "VISIT", "SALE 1", "SALE 2", "SALE 3" }, Desde, Hasta, "Total");
+            cargarFila_1(recordSet, ref oRow, new string[] { "FREE", "VISIT", "SALE 1", "SALE 2", "SALE 3", "C", "I", "N" }, Desde, Hasta, "Total");
 
             cargarFila_1(recordSet, ref oRow, new string[] { "FREE", "VISIT", "SALE 1", "SALE 2", "SALE 3" }, Desde, Hasta, "Printed");
 
