@@ -273,7 +273,9 @@ namespace ima
                     }
                     else
                     {
-                        r["ExtIDCheck"] = Functions.MakeDoubleForGrid(Convert.ToDouble(r["IDStr"]))
+                        double idStrValue;
+                        r["ExtIDCheck"] = (double.TryParse(r["IDStr"].ToString(), out idStrValue)
+                                ? Functions.MakeDoubleForGrid(idStrValue).ToString() : r["IDStr"].ToString())
                                 + " " + r["Symbol"].ToString();
                     }
                 }
@@ -285,7 +287,9 @@ namespace ima
                     }
                     else
                     {
-                        r["SymbolGenCheck"] = Functions.MakeDoubleForGrid(Convert.ToDouble(r["SymbolGen"]))
+                        double symbolGenValue;
+                        r["SymbolGenCheck"] = (double.TryParse(r["SymbolGen"].ToString(), out symbolGenValue)
+                                ? Functions.MakeDoubleForGrid(symbolGenValue).ToString() : r["SymbolGen"].ToString())
                                 + " " + r["Symbol"].ToString();
                     }
                 }
