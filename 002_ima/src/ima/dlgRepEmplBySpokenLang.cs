@@ -331,6 +331,7 @@ namespace ima
             // chbStatusBelow400
             // 
             this.chbStatusBelow400.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.chbStatusBelow400.Checked = true;
             this.chbStatusBelow400.ForeColor = System.Drawing.Color.Gainsboro;
             this.chbStatusBelow400.Location = new System.Drawing.Point(9, 101);
             this.chbStatusBelow400.Name = "chbStatusBelow400";
@@ -342,6 +343,7 @@ namespace ima
             // chbStatus400AndAbove
             // 
             this.chbStatus400AndAbove.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.chbStatus400AndAbove.Checked = true;
             this.chbStatus400AndAbove.ForeColor = System.Drawing.Color.Gainsboro;
             this.chbStatus400AndAbove.Location = new System.Drawing.Point(9, 71);
             this.chbStatus400AndAbove.Name = "chbStatus400AndAbove";
