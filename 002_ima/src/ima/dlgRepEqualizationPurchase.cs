@@ -128,7 +128,7 @@ namespace ima
         whereConditionSpendPlace = string.Format(" and i.SpendPlaceID = {0}", Functions.ComboSelValue(cbSpendPlace));
 
       string sSQL = @"SELECT pur.""ID"", pur.""DocNum"", pur.""Date"", par.""EIC"" as 'PartnerEIC', i.IncomingType, par.""Name"" as 'Name', 
-        pur.""Original"", par.""ZDDSNum"" as 'PartnerZDDSNum', rs.""System"", pur.""Sum"", pur.""DDSSum"",     
+        pur.""Original"", par.""ZDDSNum"" as 'PartnerZDDSNum', par.""ZDDSNum"" as 'ZDDSNum', rs.""System"", pur.""Sum"", pur.""DDSSum"",     
         pur.""TotalSum"" FROM tblpurchdocuments pur
         JOIN tblincomings i ON i.ID = pur.IncomingID
         JOIN tblpartners par ON par.ID = i.PartnerID
