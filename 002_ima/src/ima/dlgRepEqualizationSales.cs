@@ -107,12 +107,12 @@ namespace ima
                 if (Functions.GetOneColFromCombo(cbxStore,"StoreType", "ID") == "2"){
                     sStore = " AND StoreFromID = " + Functions.ComboSelValue(cbxStore).ToString();
                 }
-                else sStore = " AND StoreToID = ";
+                else sStore = " AND StoreToID = " + Functions.ComboSelValue(cbxStore).ToString();
             }
 
             string sSpendLocIDs = "";
             string sUsePDV = "";
-            if (!chbWithTotalPerDay.Checked) sUsePDV = " AND UsePDV<>0";
+            if (!chbUsePDV.Checked) sUsePDV = " AND UsePDV<>0";
 
             // rbSel is tested after rbOne, so when both apply the list of selected IDs replaces
             // the single ID.
@@ -121,7 +121,7 @@ namespace ima
             if (filterSpendPlace.rbSel.Checked && (filterSpendPlace.selectedIDs != "")) { sSpendLocIDs = String.Format(" AND SpendPlaceID IN({0})", filterSpendPlace.selectedIDs); }
 
             string PreparePrepareQry = String.Format(@"SELECT * FROM entry WHERE IsFiscal = 3 AND IsValid = 1 AND CreatedAt>={0} AND CreatedAt<={1}" +
-                                                " {2} {3}" +
+                                                " {3}" +
                                                 " AND ModificationDate>={4}" +
                                                 " AND ModificationDate<={5}  {6} {7} {8} ORDER BY CreatedAt;",
                                                 dtpBegin.Value, dtpEnd.Value, sValueColumn, sPartner, 
@@ -129,7 +129,7 @@ namespace ima
                                                  );
             if (GV.gv.UserData.SpendPlaceID != -1)
             {
-                PreparePrepareQry += String.Format(" AND SpendPlaceID = {0}", GV.gv.UserData.SpendPlaceID);
+                PreparePrepareQry = PreparePrepareQry.Replace(" ORDER BY CreatedAt;", String.Format(" AND SpendPlaceID = {0} ORDER BY CreatedAt;", GV.gv.UserData.SpendPlaceID));
             }
 
             TDataSetStruct DSData = DatabaseUtils.DBUtils.GetDataSet(PreparePrepareQry);
