@@ -266,7 +266,7 @@ namespace ima
 				prb.Update();
 				Application.DoEvents();
 
-				TSums x = GetSumsFromDataSet(r["BL_ID"].ToString());
+				TSums x = GetSumsFromDataSet(r["BL_CODE"].ToString());
 				if (x.records == 0)
 				{
 					// Delete only marks the row as Deleted and leaves it in Rows until
