@@ -43,7 +43,7 @@ namespace ima
                 " SELECT (SELECT IM.Name FROM TerritorialUnits IM WHERE IM.ID=DP.IMA) IMA_Name, " +
                 " (SELECT SH.Name FROM Subhosts SH WHERE SH.ID=DP.Subhost) Subhost_Name, " +
                 " (SELECT D.Name FROM Departments D WHERE D.ID=S.Department) Department_Name, " +
-                " S.ID, DocNum,P.Name PartnerName,P.EIK,P.VAT_No,DocDate,NDSDate,VAT,SumWithVAT,Currency,Comment, " +
+                " S.ID, S.CreatedUser, DocNum,P.Name PartnerName,P.EIK,P.VAT_No,DocDate,NDSDate,VAT,SumWithVAT,Currency,Comment, " +
                 " DeliveryLetterNumber1, DeliveryLetterDate1, DeliveryLetterNumber2, DeliveryLetterDate2 " +
                 " FROM Sales S JOIN Partner P ON S.Partner=P.ID JOIN DataPeriod DP ON DP.Value = CAST(CONCAT(DATE_FORMAT(S.DocDate, '%Y'), DATE_FORMAT(S.DocDate, '%m')) as unsigned) " +
                 " WHERE S.SaleType IN (SELECT ID FROM SalesTypes WHERE Type='R' AND TransTypeAccounting = 9) " +
@@ -54,6 +54,7 @@ namespace ima
             {
                 // Each row is rewritten in place before the dataset reaches the report, so the
                 // report binds to the translated and formatted columns.
+                ds.dataSet.Tables[0].Columns.Add("CreatedUserName");
                 foreach (DataRow dr in ds.dataSet.Tables[0].Rows)
                 {
                     dr["Currency"] = Utils.pLanguageClass.lngMain.TranslateOneValue(dr["Currency"].ToString());
