@@ -70,9 +70,6 @@ namespace ima
         /// </summary>
         public int Setup(int id, bool IsPreview, Keys ModifyKeys)
         {
-            UploadedFiles.Setup("DTQD_QuotationDemand", recID, true, false, false, -1, false);
-            UploadedPhotos.Setup("DTQD_QuotationDemand", recID);
-
             recID = id;
             this.IsPreview = IsPreview;
             this.ModifyKeys = ModifyKeys;
@@ -99,6 +96,9 @@ namespace ima
                 // Marks the freshly inserted row to be deleted on exit.
                 DelRecOnExit = true;
             }
+
+            UploadedFiles.Setup("DTQD_QuotationDemand", recID, true, false, false, -1, false);
+            UploadedPhotos.Setup("DTQD_QuotationDemand", recID);
 
             
             return 0;
@@ -438,7 +438,10 @@ namespace ima
                     DialogResult res1 = gDate.ShowDialog();
 
                     if (gDate.DialogResult != System.Windows.Forms.DialogResult.OK)
+                    {
+                        DBUtils.Rollback();
                         return false;
+                    }
 
                     // Manual series skip the confirmation. Automatic ones show the number that
                     // will be used, and the user may stop.
@@ -448,12 +451,16 @@ namespace ima
                         if (gf.pMessage(
                             pLanguageClass.lngMain.TranslateOneValue("Αν προχωρήσετε, θα λάβει αυτόματη αρίθμηση στην προσφορά ο αριθμός:") +
                             Environment.NewLine + Environment.NewLine + NextNrStruct.NextNrStr, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No)
+                        {
+                            DBUtils.Rollback();
                             return false;
+                        }
                     }
 
                     // Rows[0] throws when the query returned no row. The catch below then rolls
                     // back.
-                    DataRow drQDemand = dsDataExists.dataSet.Tables[0].Rows[0];
+                    DataRow drQDemand = DBUtils.GetDataSet("SELECT *, US_ID AS QD_US_ID, US_ID2 AS QD_US_ID2 FROM DTQD_QuotationDemand WHERE PK_QuotationDemand = ?id",
+                        new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("?id", recID) }).dataSet.Tables[0].Rows[0];
 
                     DbCommand com = DBUtils.CommandInsert();
                     com.CommandText = string.Format("INSERT INTO DTQO_Quotation "
@@ -491,7 +498,7 @@ namespace ima
 
                     com = DBUtils.CommandUpdate();
                     com.CommandText = "UPDATE DTQO_Quotation SET "
-                                    + "Q_OfferInternalNumber = '" + quoid + "' WHERE PK_Quotation = " + recID;
+                                    + "Q_OfferInternalNumber = '" + quoid + "' WHERE PK_Quotation = " + quoid;
 
                     com.Transaction = DBUtils.dbTransaction;
                     int Result2 = com.ExecuteNonQuery();
