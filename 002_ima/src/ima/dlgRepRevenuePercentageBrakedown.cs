@@ -31,13 +31,14 @@ namespace ima
 		private System.ComponentModel.IContainer components = null;
 
 		/// <summary>
-		/// Defaults the ordering to percent. The date type keeps no selection, so
-		/// GetRevenuePercentageReport leaves the amount expression empty until the user picks one.
+		/// Defaults the ordering to percent. The date type defaults to the first option, so
+		/// GetRevenuePercentageReport always has an amount expression.
 		/// </summary>
 		public dlgRepRevenuePercentageBrakedown()
 		{
 			InitializeComponent();
 
+            cbxDateType.SelectedIndex=0;
             cbxOrderBy.SelectedIndex=0;
 		}
 		
@@ -52,16 +53,16 @@ namespace ima
             switch (this.cbxDateType.SelectedIndex)
             {
                 case 0:
-                    str1 = "select sum(book_amount_receipt)";
+                    str1 = "sum(book_amount_receipt)";
                     break;
                 case 1:
-                    str1 = "SUM(if(meal_receipt IS NULL,book_amount_receipt,0)) as meal_amount,SUM(if(receipt_service_per_meal=1,book_amount_receipt,0)) as service_amount";
+                    str1 = "SUM(if(meal_receipt IS NULL,book_amount_receipt,0))+SUM(if(receipt_service_per_meal=1,book_amount_receipt,0))";
                     break;
                 case 2:
-                    str1 = "select sum(book_amount_receipt-book_vat_receipt)";
+                    str1 = "sum(book_amount_receipt-book_vat_receipt)";
                     break;
                 case 3:
-                    str1 = "SUM(if(meal_receipt IS NULL,(book_amount_receipt-book_vat_receipt),0)) as meal_amount_without_vat,SUM(if(receipt_service_per_meal=1,(book_amount_receipt-book_vat_receipt),0)) as service_amount_without_vat";
+                    str1 = "SUM(if(meal_receipt IS NULL,(book_amount_receipt-book_vat_receipt),0))+SUM(if(receipt_service_per_meal=1,(book_amount_receipt-book_vat_receipt),0))";
                     break;
             }
             string str2 = string.Empty;
@@ -75,9 +76,9 @@ namespace ima
                     break;
             }
             // Format placeholders: {0} begin date, {1} end date, {2} the amount expression, {3}
-            // the ORDER BY clause. The amount expression goes into receipt_active and the ORDER BY
-            // into the amount column, so changing the argument order changes the SQL that runs.
-            string Sql = string.Format("SELECT rc_name AS title,{0} as amount,(SELECT DATE_FORMAT(CURRENT_TIMESTAMP,'%m. %c. %Y. %H:%i:%s') ) AS print_date,'{0}. {1}' as title_date,(SELECT rc_name FROM `common_sided_partner` WHERE id_sided_partner = 1) as restaurant_name,'100' AS percent FROM `common_receipt` LEFT JOIN `common_function_category` ON receipt_fun_category = fun_category_id LEFT JOIN receipt_categories ON rc_id = receipt_category WHERE ('{0}' <= receipt_activ_date AND receipt_activ_date<= '{1}') AND deleted=0 AND receipt_active={2}  {3} GROUP BY rc_name {4}", this.dtpBegin.Value, this.dtpEnd.Value, str1, str2);
+            // the ORDER BY clause. The amount expression goes into the amount column and the ORDER BY
+            // after GROUP BY, so changing the argument order changes the SQL that runs.
+            string Sql = string.Format("SELECT rc_name AS title,{2} as amount,(SELECT DATE_FORMAT(CURRENT_TIMESTAMP,'%m. %c. %Y. %H:%i:%s') ) AS print_date,'{0}. {1}' as title_date,(SELECT rc_name FROM `common_sided_partner` WHERE id_sided_partner = 1) as restaurant_name,'100' AS percent FROM `common_receipt` LEFT JOIN `common_function_category` ON receipt_fun_category = fun_category_id LEFT JOIN receipt_categories ON rc_id = receipt_category WHERE ('{0}' <= receipt_activ_date AND receipt_activ_date<= '{1}') AND deleted=0 AND receipt_active=1 GROUP BY rc_name {3}", this.dtpBegin.Value, this.dtpEnd.Value, str1, str2);
             TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet(Sql);
             if (dataSet.BasePackage.Result == 0)
             {
@@ -86,10 +87,10 @@ namespace ima
                 Decimal num1 = 0M;
                 foreach (DataRow row in dataSet.dataSet.Tables[0].Rows)
                     num1 += FinFunc.GetObjValDecimal(row["amount"], 0M, false);
-                // If the total is zero, the division throws DivideByZeroException. That happens
+                // If the total is zero, every share is set to zero. That happens
                 // when there are no receipts in range or the amounts cancel out.
                 foreach (DataRow row in dataSet.dataSet.Tables[0].Rows)
-                    row["percent"] = FinFunc.GetObjValDecimal(row["amount"], 0M, false) / num1 * 100M;
+                    row["percent"] = num1 == 0M ? 0M : FinFunc.GetObjValDecimal(row["amount"], 0M, false) / num1 * 100M;
             }
             else
                 FileUtils.WriteInLogIMA("ERROR getCashierRevenueReport: " + dataSet.BasePackage.LogMessage);
