@@ -58,7 +58,7 @@ namespace ima
       // integers. The party filter is spliced in as a raw SQL fragment, so an empty string means
       // no filter.
       string strQuery = string.Format("call prepareData.getSalesInvoiceWithDeliveryLetters2(" + edtDateTo.Value.ToString() + ","
-        + edtDateFrom.Value.ToString() + ",{0},{1})", personLabel, "false");
+        + edtDateFrom.Value.ToString() + ",'{0}',{1})", personLabel, "false");
 
       TDataSetStruct ds2 = DBUtils.GetDataSet(strQuery);
       if (ds2.BasePackage.Result == 0)
