@@ -76,6 +76,7 @@ namespace ima
                     END AS total_quantity,
                     (SELECT SUM(fillable_machinery_quantity) FROM receipt_sheet_rows WHERE itm_id=items.itm_id) as fillable_machinery_quantity,
                     (SELECT SUM(quantity) FROM metrolog_report_rows WHERE metrolog_report_rows.itm_id=items.itm_id) as used_items,
+                    receipt_sheet_rows.rs_row_id AS receipt_row_id,
                     production_sheet_rows.inserted_date
                     FROM items LEFT JOIN categories ON items.sct_id=categories.sct_id
                     LEFT JOIN produce_sheet_rows ON items.itm_id=produce_sheet_rows.itm_id
@@ -85,7 +86,7 @@ namespace ima
                     LEFT JOIN partners prtn ON receipt_sheets.supplier=prtn.ptn_id
                     LEFT JOIN warehouses ON receipt_sheet_rows.wrh_id=warehouses.wrh_id
                     LEFT JOIN core_translations c{0} ON c{0}.translation_id = items.name_translation_id
-                    WHERE items.active=1{1}{2}{3} GROUP BY receipt_sheet_rows.rs_row_id
+                    WHERE items.active=1{1}{2}{3} GROUP BY items.itm_id, receipt_sheet_rows.rs_row_id
                     ORDER BY code", GV.gv.UserData.LanguageID, itemIDFromDB, stockTypeFromDB, partnerIDFromDB);
 
             TDataSetStruct dsStruct = DBUtils.GetDataSet(selectStr);
@@ -100,9 +101,11 @@ namespace ima
             // the text stays one literal; % and * in the text still act as wildcards.
             DataView dataview = new DataView(dsStruct.dataSet.Tables[0], string.Format(@"code LIKE '%{0}%'", ucRepStockFilter1.tbFilter.Text.Replace("'", "''")), "", DataViewRowState.CurrentRows);
             DataTable filteredsortedtable = dataview.ToTable();
+            filteredsortedtable.Columns.Add("barcode_number");
 
             foreach (DataRow dr in filteredsortedtable.Rows)
             {
+                if (dr["receipt_row_id"] == DBNull.Value) continue;
                 // Same label number rule as dlgRepItemBarcode, so a printed label and this list
                 // show the same number for a receipt row.
                 dr["barcode_number"] = gf.EAN13StringShortToLong("21", Convert.ToInt32(dr["receipt_row_id"]));
