@@ -57,7 +57,7 @@ namespace ima
       // listed, and rows come back ordered by category.
       var script = string.Format(
           "SELECT g.LOCAL{0} AS CATEGORY,c.LOCAL{0} AS SUBCATEGORY,uom.LOCAL{0} AS MEASUREUNITNAME,U.ID,U.NAME AS ITEMTITLE,W.NAME AS WAREHOUSENAME,W.ID AS WAREHOUSEID,w2.NAME as oldwarehousename,uom.SYMBOL AS MEASUREUNITSYMBOL,ROUND(wi.QUANT,uom.DIGITS) AS STOCKQUANT,wi.LASTMOVEMENT AS LASTMOVEMENT,wi.TOTALSALES as TOTALSALES,wi.TOTALPURCHASES as TOTALPURCHASES,wi.TOTALSTOCKADJUSTMENTS as TOTALSTOCKADJUSTMENTS,wi.TOTALINCOMINGTRANSFERS as TOTALINCOMINGTRANSFERS,wi.TOTALOUTGOINGTRANSFERS as TOTALOUTGOINGTRANSFERS,wi.TOTALPRODUCTION as TOTALPRODUCTION,wi.TOTALORDERSBALANCE as TOTALORDERSBALANCE,e.VALUE as PARAMFILLABLEQUANT,wi.item_description as DESCRIPTION,wi.item_code as CODE"
-          + " FROM warehouse_items wi" +
+          + ",uom.DIGITS AS MEASUREUNITDIGITS FROM warehouse_items wi" +
           " INNER JOIN ITEMS u on wi.item_id=u.id " +
           " INNER JOIN ITEM_GROUPS c ON u.category_id=c.id" +
           " INNER JOIN ITEM_GROUPS g ON c.parent_id=g.id" +
@@ -96,10 +96,11 @@ namespace ima
 
       string sPattern = Functions.RepDecPoints(GV.gv.UserData.ID);
 
+      table1.Columns.Add("ROUNDFMT");
+
       foreach (DataRow DRow in table1.Rows)
       {
-        // The ROUNDFMT column must already exist in the returned table, or this assignment throws.
-        DRow["ROUNDFMT"] = Utils.gf.FormatDecimalQuantityByPattern(sPattern, Convert.ToInt32(DRow["MEASUREUNITSYMBOL"]));
+        DRow["ROUNDFMT"] = Utils.gf.FormatDecimalQuantityByPattern(sPattern, Convert.ToInt32(DRow["MEASUREUNITDIGITS"]));
       }
 
       DataSet dataSet1 = new DataSet();
