@@ -77,7 +77,7 @@ private System.Data.DataSet dsDataExecute() {
   // never quoted text.
   sQuery = String.Format("EXEC [beh_Rep].[spStock_RPT-StockGroupedByItem_SELECT]  {0}," + "\r\n" +  
     "                      @Filter = '{1}'," + "\r\n" +  
-    "                      @ID_SYS_StockCard = '", 
+    "                      @ID_SYS_StockCard = ''", 
     GV.gv.UserData.LanguageID, 
     sFilter);
   dsMain = DBUtils.GetDataSet(sQuery);
@@ -85,7 +85,7 @@ private System.Data.DataSet dsDataExecute() {
     FileUtils.WriteInLogIMA("dlgRepStockGroupedByItems" + "\r\n" +   
       dsMain.BasePackage.LogMessage);
   }
-  TDataSetStruct dsTmp = DBUtils.GetDataSet(String.Format("EXEC [" + "Device" + "].[spStockCard_Transactions_RUN]  {0}", sFilter));
+  TDataSetStruct dsTmp = DBUtils.GetDataSet(String.Format("EXEC [" + "Device" + "].[spStockCard_Transactions_RUN]  '{0}'", sFilter));
   foreach(System.Data.DataRow drRow in dsTmp.dataSet.Tables[0].Rows) {
     // Quantities are rounded with the document quantity rule before the rows are matched below.
     drRow["Qty"] = Utils.FuncNum.Round("ROUND_DOCQTY", Convert.ToInt32(drRow["Qty"]));
