@@ -70,10 +70,11 @@ namespace ima
             var DS = DBUtils.GetDataSet(SQL);
             if (DS.BasePackage.Result == 0)
             {
+                DS.dataSet.Tables[0].Columns.Add("cena_s_dph", typeof(string));
                 foreach (DataRow Row in DS.dataSet.Tables[0].Rows)
                 {
-                    // AVG yields NULL for a group without priced items; those rows keep whatever
-                    // "cena_s_dph" the query gave.
+                    // AVG yields NULL for a group without priced items; those rows leave
+                    // "cena_s_dph" empty.
                     if (Row["newcena"] != DBNull.Value)
                     {
                         // Convert.ToInt32 rounds the averaged price to a whole number before
