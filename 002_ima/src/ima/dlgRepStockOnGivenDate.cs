@@ -75,19 +75,19 @@ namespace ima
 			{
                 if (cbxStatus.SelectedIndex == 1)
                 {
-                    param = " and (coalesce(n.item_login_person_nom_id,0) =0) ";
+                    param += " and (coalesce(n.item_login_person_nom_id,0) =0) ";
                 }
 
                 if (cbxStatus.SelectedIndex == 2)
                 {
-                    param = " and (n.stock_type_kind=2)";
+                    param += " and (n.stock_type_kind=2)";
                 }
             }
 
             string sql = string.Format(
 
 @"
-CALL prc_rep_stock_on_given_date({0},'{1}',null) ", 
+CALL prc_rep_stock_on_given_date({0},'{1}','{2}') ", 
 GV.gv.UserData.LanguageID, 
 param, dtp.Value.ToString());
 
@@ -114,9 +114,9 @@ param, dtp.Value.ToString());
             TDataSetStruct ds2 = DatabaseUtils.DBUtils.GetDataSet(string.Format(
 
         @"
-Call prc_rep_stock_on_given_date('{0}', '{1}')",
+Call prc_rep_stock_on_given_date({0}, '{1}', '{2}')",
 
-           param, dtp.Value.ToString()));
+           GV.gv.UserData.LanguageID, param, dtp.Value.ToString()));
 
             foreach (DataRow r in ds2.dataSet.Tables[0].Rows)
             {
@@ -135,8 +135,8 @@ Call prc_rep_stock_on_given_date('{0}', '{1}')",
                     string filter = "";
                     // Single quotes are doubled for the DataTable.Select filter syntax. A null
                     // barcode needs "is null", because "=" never matches DBNull.
-                    if (r["barcode"] != System.DBNull.Value) filter = String.Format("(pos_id={0}) and (barcode = '{1}')", r["pos_id"], r["barcode"].ToString().Replace("'", "''"));
-                    else filter = String.Format("(pos_id={0}) and (barcode is null)", r["pos_id"]);
+                    if (r["barcode"] != System.DBNull.Value) filter = String.Format("(pos_id='{0}') and (barcode = '{1}')", r["pos_id_bg"], r["barcode"].ToString().Replace("'", "''"));
+                    else filter = String.Format("(pos_id='{0}') and (barcode is null)", r["pos_id_bg"]);
                     DataRow[] rows = ds2.dataSet.Tables[0].Select(filter);
                     // With no match, description keeps the value returned by the procedure.
                     if (rows.Length > 0)
