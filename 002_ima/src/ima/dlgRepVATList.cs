@@ -196,7 +196,7 @@ namespace ima
                       Convert.ToInt32(seVatYear.Value),
                       vatAcc,
                       addKA));
-            if (ent.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.Strings.Get(449923) + ent.BasePackage.LogMessage); }
+            if (ent.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.Strings.Get(449923) + ent.BasePackage.LogMessage); return ent; }
 
             bool hasWarning = false;
             // Each row is translated and checked for the warning marker before the amount filters
@@ -287,11 +287,11 @@ namespace ima
                 GV.gv.EntryAmountReportYear = FinFunc.GetObjValInt(seVatYear.Value, -1);
 
                 TDataSetStruct datasource = GetEntryselect();
+                if (datasource.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.Strings.Get(768625) + datasource.BasePackage.LogMessage); gf.pMessage(A.Strings.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
+
                 // The copy is registered as a second data source, so the report can read the same
                 // rows under two names.
                 DataSet smallTable = datasource.dataSet.Copy();
-
-                if (datasource.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.Strings.Get(768625) + datasource.BasePackage.LogMessage); gf.pMessage(A.Strings.Get(38529), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
 
                 Report report = new Report();
                 report.Preview = reppreview;
