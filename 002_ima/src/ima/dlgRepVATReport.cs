@@ -89,7 +89,8 @@ namespace ima
                 FastReport.Report frep = new FastReport.Report();
                 frep.Preview = this.reppreview;
                 frep.Load(Functions.ReportPath() + "repRegSaleInvoice.frx");
-                // The report is bound to the ds field, not to the DataSet loaded above.
+                // The report is bound to the ds field, which holds the DataSet loaded above.
+                ds = DataSet.dataSet;
                 frep.RegisterData(ds, "repRegSaleInvoice");
                 frep.SetParameterValue("cbShowPrinted", chbShowPrintedAtFromRepository.Checked);
 
