@@ -146,7 +146,7 @@ namespace ima
                     // DP documents and the FA branch of the query go to prijurejeno with positive
                     // sign; all other document types are subtracted in uskutecneno. Both kinds are
                     // always added with positive sign into uprava.
-                    if (r["DocType"].ToString() == "DP" || r["DocTypeShort"].ToString() == "FA")
+                    if (r["DocTypeShort"].ToString() == "DP" || r["DocTypeShort"].ToString() == "FA")
                     {
                         DataRow[] rPrijUr = prijurejeno.Select(String.Format("c1='{0}' and c2='DPH na vstupu'", r["BankCode2"].ToString()));
                         DataRow[] rPrijUrPVat = prijurejeno.Select(String.Format("c1='{0}' and c2='DPH na vstupu nárokován'", r["BankCode2"].ToString()));
