@@ -245,7 +245,7 @@ namespace ima
       {
         // The loop walks backwards. Rows added with Rows.Add are still in the Added state, and
         // Delete removes them from the collection at once, which shifts the indices of later rows.
-        for (i = t.Rows.Count - 1; i > 0; i--)
+        for (i = t.Rows.Count - 1; i >= 0; i--)
         {
           dr = t.Rows[i];
           if (dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(129736)].ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(777043))
@@ -255,7 +255,7 @@ namespace ima
 
       if (!chbVatCompaniesExcl.Checked)
       {
-        for (i = t.Rows.Count - 1; i > 0; i--)
+        for (i = t.Rows.Count - 1; i >= 0; i--)
         {
           dr = t.Rows[i];
           if (dr[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(129736)].ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(777060))
@@ -338,7 +338,7 @@ namespace ima
             }
         }
 
-        for (i = t.Rows.Count - 1; i > 0; i--)
+        for (i = t.Rows.Count - 1; i >= 0; i--)
         {
           dr = t.Rows[i];
           if (dr.RowState != DataRowState.Deleted)
