@@ -834,6 +834,11 @@ namespace ima
             LoadPlans();
         }
 
+        private void chbSelectAll_CheckedChanged(object sender, EventArgs e)
+        {
+            LoadPlans();
+        }
+
         private void UnitContextMenuOpening(object sender, CancelEventArgs e)
         {
             //
@@ -1212,6 +1217,7 @@ namespace ima
             this.chbSelectAll.TabIndex = 0;
             this.chbSelectAll.Text = Resources.global_val_all;
             this.chbSelectAll.UseVisualStyleBackColor = true;
+            this.chbSelectAll.CheckedChanged += new System.EventHandler(this.chbSelectAll_CheckedChanged);
             // 
             // tableLayoutPanel1
             // 
