@@ -47,7 +47,7 @@ namespace ima
 
             string s_Offices = "";
 
-            s_Offices = "office_id IN(" + DB_GetOfficesFromGrid() + ") OR";
+            s_Offices = "office_id IN(" + DB_GetOfficesFromGrid() + ") AND";
 
 
             if (s_Offices == " OR") s_Offices = "";
