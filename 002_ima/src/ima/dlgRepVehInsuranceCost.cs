@@ -40,18 +40,18 @@ namespace ima
     public TDataSetStruct GetDataSet()
     {
       string c = "";
-      c = DateTime.Today.Year - 1 + GetSelectedVehicles() + " Year";
+      c = " AND T.Code IN (" + GetSelectedVehicles() + ")";
 
       c = c == "None" ? "" : c;
 
       string b0 = "";
       if (!chbShowDebitInvoices.Checked)
       {
-        b0 += " AND T.DEBIT > 0";
+        b0 += " AND O.CREDIT > 0";
       }
       if (!chbShowCreditInvoices.Checked)
       {
-        b0 += " AND T.CREDIT > 0";
+        b0 += " AND O.DEBIT > 0";
       }
       string b = string.Format(@"
         SELECT T.USER_NAME, T.VEH_NUMBER, T.PLATE, T.DESCRIPTION, T.RENAVAM, T.GROUP_DESCRIP, T.DATE_VALIDITY, O.DUE_DATE, 
@@ -65,10 +65,10 @@ namespace ima
       TDataSetStruct struc = DBUtils.GetDataSet(b);
       foreach (DataRow r in struc.dataSet.Tables[0].Rows)
       {
-        if (r["PaymentType"].ToString() == "C")
-          r["PaymentType"] = pLanguageClass.lngMain.TranslateOneValue("Cheque");
-        if (r["PaymentType"].ToString() == "I")
-          r["PaymentType"] = pLanguageClass.lngMain.TranslateOneValue("Interst");
+        if (r["PAYMENT_TYPE"].ToString() == "C")
+          r["PAYMENT_TYPE"] = pLanguageClass.lngMain.TranslateOneValue("Cheque");
+        if (r["PAYMENT_TYPE"].ToString() == "I")
+          r["PAYMENT_TYPE"] = pLanguageClass.lngMain.TranslateOneValue("Interst");
       }
 
       // A failed query is only logged here; the struct is still returned and the caller checks
