@@ -71,8 +71,8 @@ namespace ima
             if (vehIDs == "(select subje.subjekt_id from " + tb.tItems[tb.iSubject].tName + " subje " + " where subje.subjekt_id IN () ) ")
                 vehIDs = "";
 
-            sqlStr = "select * " + " from [DatabaseUtils]..get_vehicle_repair_history(0,{0}, "
-                + "(select getdate()) , null)";
+            sqlStr = "select h.* " + " from " + tb.tItems[tb.iSubject].tName + " s cross apply [DatabaseUtils]..get_vehicle_repair_history(0,s.subjekt_id, "
+                + "getdate() , null) h where s.subjekt_id IN {0}";
 
             sqlStr = string.Format(sqlStr, vehIDs);
 
@@ -91,14 +91,14 @@ namespace ima
             string sqlStr;
 
             string vehIDs = "";
-            vehIDs = "convert(nvarchar(20),(select subje.subjekt_id from " + tb.tItems[tb.iSubject].tName + " subje " + " where subje.subjekt_id IN (" + Functions.GetAllIDString(pDBGridViewSpecial_Ima1, "subjekt_id") + ") )) ";
+            vehIDs = "(select subje.subjekt_id from " + tb.tItems[tb.iSubject].tName + " subje " + " where subje.subjekt_id IN (" + Functions.GetAllIDString(pDBGridViewSpecial_Ima1, "subjekt_id") + ") ) ";
 
-            if (vehIDs == "convert(nvarchar(20),(select subje.subjekt_id from " + tb.tItems[tb.iSubject].tName + " subje " + " where subje.subjekt_id IN () )) ")
+            if (vehIDs == "(select subje.subjekt_id from " + tb.tItems[tb.iSubject].tName + " subje " + " where subje.subjekt_id IN () ) ")
                 vehIDs = "";
 
             sqlStr = "select " +
-                "*  from " +
-                    "[DatabaseUtils]..get_vehicle_repair_history(0,{0},null,null)";
+                "h.*  from " + tb.tItems[tb.iSubject].tName + " s cross apply " +
+                    "[DatabaseUtils]..get_vehicle_repair_history(0,convert(nvarchar(20),s.subjekt_id),null,null) h where s.subjekt_id IN {0}";
             sqlStr = string.Format(sqlStr, vehIDs);
 
             result = DatabaseUtils.DBUtils.GetDataSet(sqlStr);
