@@ -43,9 +43,7 @@ namespace ima
         {
             TDataSetStruct queryResults = new TDataSetStruct();
             string services = "";
-            services = "SELECT jb.Owner, jb.RegNum, Jb.Model, jp.Name AS Service, jp.kilometres AS Km, jp.days AS Period, jp.Description, jb.GT as Driver  FROM jobs_programscard jp WHERE jp.ID_vehicle IN (";
-            services += GetServices();
-            services += ")";
+            services = GetServices();
 
             string strProrammedServices, strRepairsMaintenance, strExtraordinary, sqlSentence;
 
@@ -72,7 +70,7 @@ namespace ima
             if (!chbShowReqDriver.Checked)
                 strExtraordinary = "";
 
-            sqlSentence = string.Format("{0} UNION {1} UNION {2}", strProrammedServices, strRepairsMaintenance, strExtraordinary);
+            sqlSentence = string.Join(" UNION ", Array.FindAll(new string[] { strProrammedServices, strRepairsMaintenance, strExtraordinary }, s => s != ""));
 
             sqlSentence = sqlSentence.Replace("()", "(-1)");
             if (sqlSentence.StartsWith("() UNION "))
@@ -109,7 +107,7 @@ namespace ima
             foreach (DataGridViewRow r in dgvServices.Rows)
             {
                 if (r.Selected)
-                    servicesId = servicesId + r.Cells["ID_Service"].Value.ToString() + ",";
+                    servicesId = servicesId + r.Cells["ID_vehicle"].Value.ToString() + ",";
             }
             // Only the trailing separator is removed, so "3,7," becomes "3,7". With no rows
             // selected the result is an empty string.
