@@ -60,7 +60,7 @@ namespace ima
 			string sqlPegais = A.g("[506.368.0-016-0010]");
 			TDataSetStruct tmldset = DatabaseUtils.DBUtils.GetDataSet(strSql);
 			TDataSetStruct peg_dset = DatabaseUtils.DBUtils.GetDataSet(sqlPegais);
-			if (tmldset.BasePackage.Result != 0) FileUtils.WriteInLogIMA(A.g("[2.17-0.88.3-005-0015]")+tmldset.BasePackage.LogMessage);
+			if (tmldset.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.g("[2.17-0.88.3-005-0015]")+tmldset.BasePackage.LogMessage); return tmldset; }
 			if (peg_dset.BasePackage.Result != 0) FileUtils.WriteInLogIMA(A.g("[2.17-0.88.3-005-0035]")+peg_dset.BasePackage.LogMessage);
 
 			string s1 = "";
