@@ -444,21 +444,9 @@ namespace ima
             }
         }
 
-        private bool fillingPhotos = false;
-
         private void grvPhotos_SelectionChanged(object sender, EventArgs e)
         {
-            if (fillingPhotos)
-                return;
-            fillingPhotos = true;
-            try
-            {
-                fillGridPhotos(cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
-            }
-            finally
-            {
-                fillingPhotos = false;
-            }
+            fillGridPhotos(cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
         }
 
         protected override void Dispose(bool disposing)

@@ -137,7 +137,6 @@ namespace ima
 
             Command.Parameters.Add(DBUtils.GetDBParamBool("UseExcelTypePersonID", type == (int)DocTemplateTypeEnum.Excel));
 
-			int prevRecID = this.recID;
 			try
 			{
 				Command.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;
@@ -156,7 +155,6 @@ namespace ima
 			{
 				TBaseStruct commitResult = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("dlgDescTempl.btn_OK_Click: "+ex.Message);
-				this.recID = prevRecID;
 				return;
 			}
 

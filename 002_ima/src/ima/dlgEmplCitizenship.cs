@@ -141,7 +141,6 @@ namespace ima
 
       PutData(ref com);
 
-      int oldRecID = recID;
       try
       {
         TTransactionStruct trans = DBUtils.BeginTransaction();
@@ -167,7 +166,6 @@ namespace ima
       {
         TBaseStruct resTrans = DBUtils.Rollback();
         FileUtils.WriteInLogIMA("EmplCititzenship: BtnOK: " + ex.Message);
-        recID = oldRecID;
         Functions.ShowInsertError();
         return;
       }

@@ -115,7 +115,6 @@ namespace ima
             }
 
             dbCommand.Parameters.Add(DBUtils.GetDBParamString("@Name", txtName.Text));
-            int prevRecID = recID;
 
             try
             {
@@ -132,7 +131,6 @@ namespace ima
             catch (Exception err)
             {
                 TBaseStruct bsRollback = DBUtils.Rollback();
-                recID = prevRecID;
                 // On a duplicate name the dialog stays open with focus on the name; any other
                 // error is logged and the dialog stays open.
                 if (Functions.IsDuplicate(err.Message))

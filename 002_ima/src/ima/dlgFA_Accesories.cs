@@ -117,7 +117,6 @@ namespace ima
             int prmCode = dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Code, tbItemCode.Text));
             int prmName = dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Name, tbName.Text));
             int prmPrice = dbCommand.Parameters.Add(DBUtils.GetDBParamDouble(TBAccesories_Customize_Price, tbAmount.Text));
-            int prevRecID = recID;
             try
             {
                 Definitions.TTransactionStruct response = DBUtils.BeginTransaction();
@@ -138,7 +137,6 @@ namespace ima
             {
                 Definitions.TBaseStruct responseBase = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(ERROR + ex.Message);
-                recID = prevRecID;
                 return;
             }
 

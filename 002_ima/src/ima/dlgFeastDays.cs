@@ -206,7 +206,6 @@ namespace ima
 
                 recID = savedRecID;
                 gf.pMessage(ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                DialogResult = DialogResult.None;
                 return;
             }
 

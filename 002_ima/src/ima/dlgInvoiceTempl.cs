@@ -124,7 +124,6 @@ namespace ima
       cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("6", txtHeader.Text));
       cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("7", chkDefShift.Checked));
       cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("8", chkDefProd.Checked));
-      int oldID = recID;
       try
       {
         // The insert or update, the key read and the default-clearing update share one
@@ -143,7 +142,6 @@ namespace ima
       {
         global::Utils.Definitions.TBaseStruct bsresult = DatabaseUtils.DBUtils.Rollback();
         FileUtils.WriteInLogIMA("Chyba v [btnOK_Click]: " + ex.Message);
-        recID = oldID;
         global::Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
         return;
       }

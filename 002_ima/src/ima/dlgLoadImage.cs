@@ -350,7 +350,6 @@ namespace ima
                 DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1310583) + erro.Message);
                 DialogResult dr = global::Utils.gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1310636), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.DialogResult = System.Windows.Forms.DialogResult.None;
                 return;
             }            
 

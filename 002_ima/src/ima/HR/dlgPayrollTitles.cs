@@ -369,7 +369,6 @@ namespace ima.HR
 						int pj_income_payment = cmd.Parameters.Add(DBUtils.GetDBParamBool("income_payment", chkIncomePayment.Checked));
 
                         // update or insert operation
-                        int prevRecID = recID;
                         try
                         {
                             DBUtils.BeginTransaction();
@@ -387,8 +386,6 @@ namespace ima.HR
                         catch (Exception ex)
                         {
                             DBUtils.Rollback();
-
-                            recID = prevRecID;
 
                             FileUtils.WriteInLogIMA("dlgPayrollTitles.btnOK_Click --> " + ex.Message);
 

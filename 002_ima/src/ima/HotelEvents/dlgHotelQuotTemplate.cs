@@ -236,7 +236,6 @@ namespace ima.HotelEvents
                 DBUtils.GetDBParamString("fott_shortdocument", ucpdeODTRTFVersion.rtbDoc.re.Rtf));
          
   
-            int oldID = recID;
             try
             {
                 TTransactionStruct bstruct = DBUtils.BeginTransaction();
@@ -259,7 +258,6 @@ namespace ima.HotelEvents
             {
                 TBaseStruct comstruct = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error Save: " + ex.Message);
-                recID = oldID;
                 return;
             }
             this.DialogResult = DialogResult.OK;

@@ -104,7 +104,6 @@ namespace ima.UserControls
 
             string whereFilter_Szoba = "";
             string whereFilter_Ferohely = "";
-            if (!Mind.Checked) whereFilter_Ferohely = "";
 
             // With none of the three state boxes checked, no state condition is built. Otherwise
             // the checked boxes are joined into an "allapot in (...)" list.

@@ -104,7 +104,6 @@ namespace ima.MasterData.CompanySpecific
             }
 
             MySqlParameter param = cmd.Parameters.Add(DBUtils.GetDBParamString("@Name", txtName.Text));
-            int origID = recID;
             try
             {
                 TTransactionStruct ts = DBUtils.BeginTransaction();
@@ -121,7 +120,6 @@ namespace ima.MasterData.CompanySpecific
             catch (Exception ex)
             {
                 DBUtils.Rollback();
-                recID = origID;
                 FileUtils.WriteInLogIMA("ERROR: dlgTransportationMode - btnOK_Click()\n" + ex.Message);
                 gf.pMessage("The record could not be saved.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return;
