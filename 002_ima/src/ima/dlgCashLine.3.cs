@@ -53,11 +53,10 @@ namespace ima
                     TDataSetStruct DSs = DatabaseUtils.DBUtils.GetDataSet("select cls_mos from `cash` where id='" + recID + "'");
                     foreach (DataRow row in DSs.dataSet.Tables[0].Rows)
                     {
-                        string s1 = row["cls_mos"].ToString();
+                        string s1 = row["cls_mos"].ToString().Split('-')[0];
                         // cls_mos must contain a '-'; without one this index throws and the outer
                         // catch rolls everything back. A value whose first part equals its second
                         // part blocks finalisation.
-                        s1 = s1.Split('-')[0];
                         string s2 = row["cls_mos"].ToString().Split('-')[1];
                         if (s1 == s2)
                         {

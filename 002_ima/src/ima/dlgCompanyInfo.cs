@@ -316,9 +316,9 @@ namespace ima
 
 			// The stored id is used directly as a list index. Values of 0 or less, values past the
 			// end of the list, and a null (read as -1), leave the current selection.
-			if(FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1) > 0
-				&& FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1) < cmbPaymentCurrency.Items.Count)
-				cmbPaymentCurrency.SelectedIndex = FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1);
+			int creditCardCompany = FinFunc.GetObjValInt(oDataRow["nIDCreditCardCompany"], -1);
+			if(creditCardCompany > 0 && creditCardCompany < cmbPaymentCurrency.Items.Count)
+				cmbPaymentCurrency.SelectedIndex = creditCardCompany;
 
 		}
 		#endregion

@@ -282,13 +282,14 @@ namespace ima.SalesAndPurchase.SubscriptionInvoice
                         global::Utils.Definitions.TTransactionStruct T = DBUtils.BeginTransaction();
                         oCmd.Transaction = DBUtils.dbTransaction;
 
-                        int result = RecID == -1 ? oCmd.ExecuteNonQuery() : 0;
-
                         // The key is read back inside the same transaction, right after the
                         // insert. That order matters, because the procedure below needs it as the
                         // header id.
                         if (RecID == -1)
+                        {
+                            int result = oCmd.ExecuteNonQuery();
                             RecID = DBUtils.ReturnPK("a_isinah_invoice_subscription_header", "id_header");
+                        }
 
                         // The stored procedure receives the same month bounds, frequency index and
                         // extra condition used in the preview query, plus the header key just read
