@@ -93,10 +93,6 @@ namespace ima
                 this.cea1172378a7050b2bc02a5da8f9b1591.Focus();
                 return false;
             }
-            if (bCanCommit)
-            {
-                DatabaseUtils.DBUtils.BeginTransaction();
-            }
             if (CheckDetail)
             {
                 // Index 0 counts as not chosen, as does -1, so the first entry cannot satisfy this
@@ -105,10 +101,6 @@ namespace ima
                 {
                     global::Utils.gf.pMessage("Select carrier", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     this.cc816fbda9b4448bc4120b1d95ad47115.Focus();
-                    if (bCanCommit)
-                    {
-                        DatabaseUtils.DBUtils.Rollback();
-                    }
                     return false;
                 }
                 // The transport type is required only when this flag is set.
@@ -116,12 +108,12 @@ namespace ima
                 {
                     global::Utils.gf.pMessage("Select Type of Transport", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     this.c054c755676f0ec5a8be23d80cffc8cd7.Focus();
-                    if (bCanCommit)
-                    {
-                        DatabaseUtils.DBUtils.Rollback();
-                    }
                     return false;
                 }
+            }
+            if (bCanCommit)
+            {
+                DatabaseUtils.DBUtils.BeginTransaction();
             }
             command = DatabaseUtils.DBUtils.CommandUpdate();
             billtoData = Contact.GetAddress(Functions.ComboSelValue(this.c697055cba67c8c4c0c46b78c36c43bb0));

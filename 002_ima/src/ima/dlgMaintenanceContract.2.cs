@@ -24,7 +24,6 @@ namespace ima
         /// </summary>
         private bool btnPrintEmailAndSave_Click()
         {
-            Definitions.TTransactionStruct TS = DBUtils.BeginTransaction();
             canSendEmail = false;
 
             // The subject and print footer editors are fully selected so that the SelectedText
@@ -39,10 +38,10 @@ namespace ima
             if (tbReseller.Text.Trim() == "" && tcMain.SelectedTab == tpBasicData)
             {
                 DialogResult dr = gf.pMessage(Res.Strings.GetTerm(1245), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-                DBUtils.Rollback();
 
                 return false;
             }
+            Definitions.TTransactionStruct TS = DBUtils.BeginTransaction();
 
             // An empty subject does not stop the save. It only records the message and tab to show
             // later and sets canSendEmail back to true.
