@@ -1561,9 +1561,10 @@ namespace DatabaseUtils
         }
         /// <summary>
         /// Soft delete filtered by user. UserID "-1" targets rows with no user (-1 or NULL) instead
-        /// of a given user.
+        /// of a given user. With OpenTransaction false the caller keeps control of commit and
+        /// rollback, as in SetRecordAsIsDeleted.
         /// </summary>
-        public static int SetRecordAsDeleted(string TableName, string KeyField, string DeletedField, string UserField, string UserID, object KeyValue)
+        public static int SetRecordAsDeleted(string TableName, string KeyField, string DeletedField, string UserField, string UserID, object KeyValue, bool OpenTransaction = true)
         {
             try
             {
@@ -1586,13 +1587,17 @@ namespace DatabaseUtils
                 
                 int rows = dbDataAdapter.UpdateCommand.ExecuteNonQuery();
 
-                Commit("Commit Delete : " + TableName);
+                if (OpenTransaction)
+                    Commit("Commit Delete : " + TableName);
 
                 return 0;
             }
             catch
             {
-                TBaseStruct rb = Rollback();
+                if (OpenTransaction)
+                {
+                    TBaseStruct rb = Rollback();
+                }
 
                 return -1;
             }

@@ -573,14 +573,9 @@ namespace ima
 
             DBUtils.BeginTransaction();
 
-            // The field is marked as deleted rather than removed, inside the transaction:
-            // SetRecordAsDeleted would commit its update at once, out of the rollback's reach.
-            DbCommand command = DBUtils.CommandUpdate();
-            command.CommandText = "UPDATE I3_ItemTemplateField_x SET Resets1 = 1 WHERE Resets1Time = @UserID AND RecId = @RecId";
-            command.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
-            command.Parameters.Add(DBUtils.GetDBParamInt32("@RecId", ucGrid1.CurrentID));
-            command.Transaction = (DbTransaction)DBUtils.dbTransaction;
-            command.ExecuteNonQuery();
+            // The field is marked as deleted together with the user, rather than removed, inside
+            // the transaction, so the rollback below restores it.
+            DBUtils.SetRecordAsDeleted("I3_ItemTemplateField_x", "RecId", "Resets1", "Resets1Time", GV.gv.UserData.ID.ToString(), ucGrid1.CurrentID, false);
 
             // A failed sync rolls back and reports an expired session; the grid is refreshed only
             // after a commit.
