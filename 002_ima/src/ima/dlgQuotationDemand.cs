@@ -246,7 +246,6 @@ namespace ima {
         /// dialog stays open.
         /// </summary>
         private bool SaveData() {
-            Utils.Definitions.TTransactionStruct ttStruct = DatabaseUtils.DBUtils.BeginTransaction();
             // Selecting all the rich text makes SelectedText hold the whole description, which the
             // emptiness test below reads.
             this.ucText.re.SelectAll();
@@ -254,14 +253,12 @@ namespace ima {
             // one; saving from another tab skips them.
             if (txtName.Text.Trim() == "" && tcMain.SelectedTab == this.tpBasicData) {
                 DialogResult dlgRes = gf.pMessage(R.MissingInformation, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-                DatabaseUtils.DBUtils.Rollback();
                 return false;
             }
 
             // ComboSelValue below 1 counts as no salesperson chosen.
             if (Functions.ComboSelValue(this.cbxEmployeeID) < 1 && tcMain.SelectedTab == tpBasicData) {
                 DialogResult dlgRes = gf.pMessage(R.SelSales, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-                DatabaseUtils.DBUtils.Rollback();
                 return false;
             }
             // An empty description only records the message and tab to report; it does not stop
@@ -290,6 +287,7 @@ namespace ima {
             cmd.Parameters.Add(DBUtils.GetDBParamDate("N10", this.dtp_DoneSince.Value));
             int N12 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("N11", Functions.ComboSelValue(this.cbxEmployeeID)));
             int N13 = cmd.Parameters.Add(DBUtils.GetDBParamString("N12", this.ucText.Rtf));
+            Utils.Definitions.TTransactionStruct ttStruct = DatabaseUtils.DBUtils.BeginTransaction();
             try {
                 //Save in db
                 cmd.Transaction = (System.Data.Common.DbTransaction)DatabaseUtils.DBUtils.dbTransaction;
