@@ -216,10 +216,10 @@ namespace ima
             if (iSourceType != 1 && iSourceType != 2)
                 dgVatPoints.DataSource = null;
 
-            if (FinFunc.GetObjValInt(dgKeys.MyCurrentRow.Cells["SOURCE_TYPE"].Value, -1) == 1)
+            if (iSourceType == 1)
                 show_LPG_INV_VatPoints();
 
-            if (FinFunc.GetObjValInt(dgKeys.MyCurrentRow.Cells["SOURCE_TYPE"].Value, -1) == 2)
+            if (iSourceType == 2)
                 show_LPG_INC_VatPoints();
         }
 

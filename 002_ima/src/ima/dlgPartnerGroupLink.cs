@@ -82,7 +82,7 @@ namespace ima
         private void FillFromDataRow(DataRow r)
         {
             Functions.SetComboValue(MCCGroup, r[Res.DN(1)]);  //PartnerGroupID
-            chbActive.Checked = r[Res.DN(5)] != DBNull.Value && Convert.ToBoolean(r[Res.DN(5)]);
+            chbActive.Checked = gf.GetBoolVal(r[Res.DN(5)]);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -123,12 +123,7 @@ namespace ima
 
                     //Let's try Commit...
                     TBaseStruct psCom = DBUtils.Commit();
-                    if (psCom.Result != 0)
-                    {
-                        FileUtils.WriteInLogIMA(StringPool.Get(5024742) +
-                                                psCom.LogMessage);
-                        return;
-                    }
+                    if (psCom.Result != 0) throw new Exception(psCom.LogMessage);
                     // The dialog is marked OK only after Commit returns without throwing and
                     // reports success. A failed result or an exception skips this line and is only
                     // logged, so the dialog stays open.

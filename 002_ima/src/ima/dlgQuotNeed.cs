@@ -127,7 +127,6 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("DQ_NOE - BtnOKClick - " + ex.Message);
-                DialogResult = DialogResult.None;
                 return;
             }
 

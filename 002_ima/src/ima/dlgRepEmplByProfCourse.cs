@@ -48,7 +48,7 @@ namespace ima
             string str = "";
             foreach (DataGridViewRow row in this.dgvEmployees.SelectedRows)
             {
-                str = str + "'" + row.Cells["emp_name"].Value.ToString().Replace("\\", "\\\\").Replace("'", "''") + "',";
+                str = str + DBUtils.gst(row.Cells["emp_name"].Value.ToString(), false) + ",";
             }
             str = str.TrimEnd(new char[] { ',' });
             string str2 = "";
