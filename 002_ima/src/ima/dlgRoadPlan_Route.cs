@@ -544,14 +544,16 @@ namespace ima
                 catch (Exception ex)
                 {
                     TBaseStruct err = DBUtils.Rollback();
-                    // A duplicate-key error keeps the dialog open. Other errors are logged, and
-                    // the dialog still closes with OK.
+                    // A duplicate-key error keeps the dialog open. Other errors are logged and
+                    // reported, and the dialog also stays open.
                     if (Functions.IsDuplicate(ex.Message))
                     {
                         tbName.Focus();
                         return;
                     }
                     FileUtils.WriteInLogIMA("Ошибка при редактировании: " + ex.Message);
+                    Functions.ShowInsertError();
+                    return;
                 }
 
                 DialogResult = DialogResult.OK;
@@ -603,7 +605,7 @@ namespace ima
             foreach (DataRow row in tbLegs.Rows)
             {
                 cmdInsert = DBUtils.CommandInsert();
-                cmdInsert.CommandText = "INSERT rdr_plan_routepoint (routeid, Name, `order`, isViaPoint, distanceStr, timeStr, distance, time, addressid) VALUES (@routeid, @Name, @order, @isViaPoint, @distanceStr, @timeStr, @distance, @time, @addressid)";
+                cmdInsert.CommandText = "INSERT rdr_plan_routepoint (routeid, Name, `order`, isViaPoint, distanceStr, timeStr, distance, time, addressid, partnerkey) VALUES (@routeid, @Name, @order, @isViaPoint, @distanceStr, @timeStr, @distance, @time, @addressid, @partnerkey)";
                 cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32("@routeid", recID));
                 cmdInsert.Parameters.Add(DBUtils.GetDBParamString("@Name", row["Name"]));
                 cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@order", n++));
@@ -617,6 +619,7 @@ namespace ima
                     cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@addressid", Convert.ToInt32(row["addressid"])));
                 else
                     cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@addressid", -1));
+                cmdInsert.Parameters.Add(DBUtils.GetDBParamString("@partnerkey", row["partnerkey"]));
                 
                 cmdInsert.Transaction = DBUtils.dbTransaction;
 
