@@ -166,9 +166,9 @@ namespace ima
                     }
 
                     hours = Convert.ToDouble(dr["hr_count"]);
-                    // The stored count is scaled down by 100 and one is added for display, so a
-                    // stored 250 shows as 3.5 with two decimal places.
-                    dr["hr_count"] = hours / 100d + 1d;
+                    // The stored count is scaled down by 100 for display, so a
+                    // stored 250 shows as 2.5 with two decimal places.
+                    dr["hr_count"] = hours / 100d;
                 }
 
                 //prepare grid
