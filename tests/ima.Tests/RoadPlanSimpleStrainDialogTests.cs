@@ -7,8 +7,8 @@ namespace ima.Tests
     /// <summary>
     /// A strain route (dlgRoadPlan_SimpleStrain) as its list (frmRoadPlanSimpleStrain) opens it: shown with its first
     /// and last stop, saved with its name and road map type and its stops and cargo lines written again in order; a
-    /// new route is inserted at once and removed when it is left unsaved; its corrections are listed with their
-    /// percentage as a factor and deleted by stamping the user.
+    /// new route is inserted at once, removed when it is left unsaved and opened again when saved without stops; its
+    /// corrections are listed with their percentage as a factor and deleted by stamping the user.
     /// </summary>
     public class RoadPlanSimpleStrainDialogTests : DialogTest
     {
@@ -52,6 +52,15 @@ namespace ima.Tests
             dlg.Show();
             dlg.Close();
             Assert.Equal(new[] { "7" }, Table("SELECT pkey FROM strain_roadmaps"));
+        }
+
+        [Fact]
+        public void ARouteSavedWithoutStopsOpensAgain()
+        {
+            var dlg = new dlgRoadPlan_SimpleStrain();
+            dlg.Setup(-1);
+            Assert.Equal(0, Ok(dlg, "pTextBox1", "Linie B"));
+            Assert.Equal(0, new dlgRoadPlan_SimpleStrain().Setup(dlg.recID));
         }
 
         [Fact]

@@ -83,8 +83,12 @@ namespace ima
       }
       ShowRoad(true, chDate);
       ClearPoints();
-      // The first stop row is taken without checking the row count, so at least one stop row is
-      // expected here.
+      // With no stop rows the stop fields are left untouched; otherwise the first stop row is
+      // shown.
+      if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 0)
+      {
+        return;
+      }
       cb1de191dc18e5470d1fb8a3e8eb3e95f.SetData(c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]);
       pLabel31.Text = cb1de191dc18e5470d1fb8a3e8eb3e95f.Address;
       try
