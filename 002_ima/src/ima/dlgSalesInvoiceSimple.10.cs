@@ -19,13 +19,13 @@ namespace ima
         }
         private void btnAddRevalBalances_Click(object sender, EventArgs e)
         {
-            // When a vendor_invoices row with this id already exists, the warning is shown and the
+            // When no vendor_invoices row with this id exists yet, the warning is shown and the
             // exchange-difference list is not opened. Any exception from this lookup is swallowed,
             // so the dialog still opens.
             TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM vendor_invoices WHERE id=" + recID);
             try
             {
-                if (ds.dataSet.Tables[0].Rows.Count > 0)
+                if (ds.dataSet.Tables[0].Rows.Count == 0)
                 {
                     global::Utils.gf.pMessage("In order to be able to add the exchange rate differences, you should first save the invoice. The exchange rate differences will then be posted to the general entries.", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
@@ -39,10 +39,11 @@ namespace ima
                 FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "OrderNo_", "VendorNo_"), -1), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115));
             System.Windows.Forms.DialogResult rslt = dlg.ShowDialog();
             dlg.Dispose();
-            // This runs whatever the list dialog returned. Rows[0] assumes the invoice has at
-            // least one line, and throws on an empty table.
+            // This runs whatever the list dialog returned. The first line is reread only when the
+            // invoice has at least one line.
             TDataSetStruct ds1 = ReadInvoiceFirstLine();
-            item_ItemNoLeave(ds1.dataSet.Tables[0].Rows[0]);
+            if (ds1.dataSet.Tables[0].Rows.Count > 0)
+                item_ItemNoLeave(ds1.dataSet.Tables[0].Rows[0]);
             // Balances are recalculated after the first line is reread, so the totals include any
             // differences added in the list.
             bool bool_ = CalculateAndShowInvoiceBalances(-1);
