@@ -211,10 +211,11 @@ public void btnInvoice_Click( object sender, System.EventArgs e ){
                     if ( br.Result == 0 ) {
                         if ( ! isSaveExecute ) {
                             // Outside save mode, printing comes before commit. If printing fails,
-                            // the method returns without committing or rolling back here, and the
-                            // lock is released.
+                            // the transaction is rolled back, the lock is released and the method
+                            // returns.
                             bool prres = PrintReports.PrintSalesInvoice( recID, false, isInvoiceAfterProforma, false,  isNewDoc, Control.ModifierKeys, false, true, false );
                             if ( ! prres ) {
+                                DBUtils.Rollback();
                                 DocLocking.UnLock();
                                 return;
                             }
