@@ -28,9 +28,9 @@ namespace ima
                     c328b2a9910ed04a97f014dd63354287a = Functions.ComboSelText(c01bc3c6f3b06d24fe4ba8f90c7595f35);
                     Utils.Definitions.TTransactionStruct ltTR;
                     ltTR = DatabaseUtils.DBUtils.BeginTransaction();
-                    // The DELETE's format string has only {0}, so it receives the selected account
-                    // value, not recID; the table_id filter therefore matches the combo value.
-                    DBUtils.RunOneSQLwException(String.Format("DELETE ac FROM account_card ac WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id = {0} AND ac.related_type=0", Functions.ComboSelValueStr(c01bc3c6f3b06d24fe4ba8f90c7595f35), recID), false);
+                    // The DELETE's table_id filter receives recID, so only this invoice's type-0
+                    // ledger rows are removed.
+                    DBUtils.RunOneSQLwException(String.Format("DELETE ac FROM account_card ac WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id = {1} AND ac.related_type=0", Functions.ComboSelValueStr(c01bc3c6f3b06d24fe4ba8f90c7595f35), recID), false);
                     // Rewrites the remaining type-0 ledger rows of this invoice to the newly
                     // selected cash account, inside the same transaction as the rebuild below.
                     DBUtils.RunOneSQLwException(String.Format("UPDATE account_card ac SET ac.account_id = {0} WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id = {1} AND ac.related_type=0", Functions.ComboSelValueStr(c01bc3c6f3b06d24fe4ba8f90c7595f35), recID), false);
@@ -136,10 +136,9 @@ namespace ima
                     lds = DatabaseUtils.DBUtils.GetDataSet("SELECT paym.default_head_office_id FROM payment_codes paym WHERE paym.is_present = '1'");
                     try
                     {
-                        // Reads column "head_office_id" although the query selects
-                        // default_head_office_id, so this lookup depends on the catch when the
-                        // column is absent.
-                        Functions.SetComboValue(c0e6b5afc911192a05f99bdf527d14216, FinFunc.GetObjValInt(lds.dataSet.Tables[0].Rows[0]["head_office_id"], -1));
+                        // Reads column "default_head_office_id" as selected by the query; the
+                        // catch covers the case of no returned row.
+                        Functions.SetComboValue(c0e6b5afc911192a05f99bdf527d14216, FinFunc.GetObjValInt(lds.dataSet.Tables[0].Rows[0]["default_head_office_id"], -1));
                     }
                     catch { }
                 }
@@ -217,8 +216,8 @@ namespace ima
                     if (order_no != -1)
                     {
                         // Only {0} and {1} are used by the first half of the condition; the
-                        // order_no placeholder receives the title name argument, not order_no.
-                        DBUtils.RunOneSQLwException(string.Format("UPDATE taxcodes_accounts_vat SET chart_id = 149 WHERE vat_type_id = {0} AND salesinvoice_doc_id = {1} AND taxcodes_accounts_vat.order_no ={2}",
+                        // order_no placeholder receives the order_no argument.
+                        DBUtils.RunOneSQLwException(string.Format("UPDATE taxcodes_accounts_vat SET chart_id = 149 WHERE vat_type_id = {0} AND salesinvoice_doc_id = {1} AND taxcodes_accounts_vat.order_no ={3}",
                             SettingsFromDB.OpeningSalesInvoiceTitleID, recID, SettingsFromDB.OpeningSalesInvoiceTitleName, order_no), false);
                     }
                     else
@@ -226,8 +225,8 @@ namespace ima
                         DBUtils.RunOneSQLwException(string.Format("UPDATE taxcodes_accounts_vat SET chart_id = 149 WHERE vat_type_id = {0} AND salesinvoice_doc_id = {1} AND taxcodes_accounts_vat.order_no !={2}",
                             SettingsFromDB.OpeningSalesInvoiceTitleID, recID, SettingsFromDB.OpeningSalesInvoiceTitleName), false);
                     }
-                    // This subquery string has no closing bracket.
-                    DBUtils.RunOneSQLwException("DELETE FROM account_card_items WHERE account_card_items.account_card_id IN (SELECT ac.id FROM account_card ac WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id =" + recID, false);
+                    // The subquery selects this invoice's ledger cards.
+                    DBUtils.RunOneSQLwException("DELETE FROM account_card_items WHERE account_card_items.account_card_id IN (SELECT ac.id FROM account_card ac WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id =" + recID + ")", false);
                     // Ledger items are removed first so NewEditRecord rebuilds them with the
                     // reassigned chart rows, all inside one transaction.
                     bool lb = NewEditRecord(c10477cdb3a5534b376dd469833a22afb.CurrentID);
@@ -248,9 +247,9 @@ namespace ima
             }
             try
             {
-                // This update runs whether the box was checked or cleared, so the print row is
-                // flagged as sent from mail in both cases.
-                DBUtils.RunOneSQLwException("UPDATE finfin_3.invoice_print ip SET ip.is_send_from_mail = 1 WHERE ip.table_id=" + recID, true);
+                // This update runs whether the box was checked or cleared, so the print row's
+                // sent-from-mail flag follows the checkbox state.
+                DBUtils.RunOneSQLwException("UPDATE finfin_3.invoice_print ip SET ip.is_send_from_mail = " + (c35baedaeb475649a2ed8ad22e44f7407.Checked ? "1" : "0") + " WHERE ip.table_id=" + recID, true);
                 UpdateFromDB();
             }
             catch (Exception ex)
