@@ -238,7 +238,7 @@ from adr_kontakty zlk where rec_id = " + dlg.first_selected_id));
                             // The key of the row just inserted is read back and written onto the
                             // link rows for this invoice and this delivery letter.
                             int currPLAIN_PID = DBUtils.ReturnPK("vysthlav_dod_listy_kzp", "rec_id");                       
-                            DBUtils.RunOneSQLwException(String.Format("UPDATE vysthlav_dod_listy_kzp SET vysthorg_po_zaku = {0} WHERE rec_id_vysthlav = @vysthlav AND rec_id_dl = @piitm", currPLAIN_PID, rws["rec_id"]), false);
+                            DBUtils.RunOneSQLwException(String.Format("UPDATE vysthlav_dod_listy_kzp SET vysthorg_po_zaku = {0} WHERE rec_id_vysthlav = {1} AND rec_id_dl = {2}", currPLAIN_PID, recID, rws["rec_id"]), false);
                             pbar.progBar.Value += 1;
                             pbar.Refresh();
                             // Pumping messages keeps the progress bar repainting during a long
