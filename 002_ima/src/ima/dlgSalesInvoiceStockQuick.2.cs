@@ -247,7 +247,17 @@ namespace ima
                     command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiUnitPriceInVAT, sps.gross));
                     int GrossInVAT = command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiUnitPriceDInVAT, sps.gross));
 
-                    command.Parameters.Add(DBUtils.GetDBParamInt32(DBSalesInvoiceItemGroup.fiCompanyID, recID));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32(DBSalesInvoiceItemGroup.fiSalesInvoiceID, recID));
+                    // The line's company, user, insert time, partner, date and number; no EU VAT, discount or customs code.
+                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiCompanyID, GV.gv.OwnCompanyID));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32(DBSalesInvoiceItemGroup.fiSystemUserID, GV.gv.UserData.ID));
+                    command.Parameters.Add(DBUtils.GetDBParamDateTime(DBSalesInvoiceItemGroup.fiInsertTime, DateTime.Now));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiPartnerID, Functions.ComboSelValue(cbxPartner)));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiInvoiceDate, dtpInvoiceDate.Value));
+                    command.Parameters.Add(DBUtils.GetDBParamString(DBSalesInvoiceItemGroup.fiInvoiceNumber, nsNoSeries.tb.Text));
+                    command.Parameters.Add(DBUtils.GetDBParamBool(DBSalesInvoiceItemGroup.fiVatIsInEU, false));
+                    command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiDiscountPercent, 0));
+                    command.Parameters.Add(DBUtils.GetDBParamString(DBSalesInvoiceItemGroup.fiProductCustomsCode, DBNull.Value));
 
                     int CoID = command.Parameters.Add(DBUtils.GetDBParamInt32(DBSalesInvoiceItemGroup.fiProductID, dr[DBItem.fiID]));
 
@@ -256,18 +266,16 @@ namespace ima
                     int VatDo = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiVAT, dr[DBItem.fiVAT]));
 
 
-                    int Vat = command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiVATAmount, dr[DBItem.fiVAT]));
+                    int Vat = command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiVATAmount,
+                        Functions.MakeDecimalForInvoices(sps.net * Quantity * FinFunc.GetObjValDecimal(dr[DBItem.fiVAT], 0) / 100, true, 1)));
 
 
                     int Quant = command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiQuantity, Quantity));
-                    int QNal = command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiLocalCurrencyAmount, Quantity * FinFunc.GetObjValDecimal(dr[DBItem.fiUMMultiplier], 1)));
 
 
                     int ItmName = command.Parameters.Add(DBUtils.GetDBParamString(DBSalesInvoiceItemGroup.fiProductName, dr[DBItem.fiProductCode].ToString()));
 
                     int UMMulti = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiUMMultiplier, dr[DBItem.fiUMMultiplier]));
-
-                    int VATRate = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiVAT, dr[DBItem.fiVAT]));
 
                     // Line amounts are the per-piece net price times the quantity, rounded by
                     // MakeDecimalForInvoices. For example, 2.50 × 4 = 10.00.
@@ -294,7 +302,7 @@ namespace ima
                     int AmountwoVAT_inkurs = command.Parameters.Add(DBUtils.GetDBParamDecimal(DBSalesInvoiceItemGroup.fiLocalCurrencyAmount,
                         Functions.MakeDecimalForInvoices(sps.gross * Quantity, true, 1)));
 
-                    int WNInternalID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiWorkNumberInternalControlID, WNID));
+                    int WNInternalID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBSalesInvoiceItemGroup.fiWorkNumberInternalControlID, WorkNumberInternalControlID));
 
                     // The insert, the key lookup and the work number update share one transaction,
                     // so they commit together.
@@ -329,11 +337,12 @@ namespace ima
         }
 
         /// <summary>
-        /// Runs the quick insert first. Line editing follows only when WorkNumberUsage is 2.
+        /// When clicked, runs the quick insert first. Line editing follows only when WorkNumberUsage is 2.
         /// </summary>
         private void BtnEdit_Click(object sender, EventArgs e)
         {
-            btnInsertInvoice_Click();
+            if (sender != null)
+                btnInsertInvoice_Click();
 
             if (WorkNumberUsage == 2)
             {
