@@ -211,6 +211,7 @@ namespace ima
 					tmpDbCommand.CommandText = "insert into stockmovementmaster(SMM_SalePurchase_Type,SMM_CounterPartID,SMM_WarehouseID) values(?SMM_SalePurchase_Type,?SMM_CounterPartID,?SMM_WarehouseID)";
 					int TMP_SMM_SalePurchase_Type = tmpDbCommand.Parameters.Add(DBUtils.GetDBParamString("SMM_SalePurchase_Type", txtCashSales.Text));
 					int TMP_SMM_CounterPartID = tmpDbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("SMM_CounterPartID", Functions.ComboSelValue(cbxCashPartner)));
+					int TMP_SMM_WarehouseID = tmpDbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("SMM_WarehouseID", WarehouseID));
 					tmpDbCommand.Transaction = DBUtils.dbTransaction;
 					int numAffected = tmpDbCommand.ExecuteNonQuery();
 					// Get returned PK
@@ -223,7 +224,7 @@ namespace ima
 					if (txtCashSalesRef.Text.Length > 0) {
 						tmpDbCommand.CommandText = "update salesinvoiceheader set SVH_SMN_Ref = ?SVH_SMN_Ref where SVH_ID = ?SVH_ID";
 						tmpDbCommand.Parameters.Clear();
-						int TMP_SVH_ID2 = tmpDbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("SVH_ID", newStockMovementID));
+						int TMP_SVH_ID2 = tmpDbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("SVH_ID", recID));
 						tmpDbCommand.Parameters.Add(DBUtils.GetDBParamString("SVH_SMN_Ref", txtCashSalesRef.Text));
 						tmpDbCommand.Transaction = DBUtils.dbTransaction;
 						numAffected = tmpDbCommand.ExecuteNonQuery();
@@ -233,8 +234,8 @@ namespace ima
 				// Save rounding line
 				if (tmpRoundingValue != 0) {
 					DbCommand tmpDbCommand = DBUtils.CommandInsert();
-					tmpDbCommand.CommandText = "insert into salesinvoiceline(SVL_SVH_ID,SVL_NT_Text,SVL_XE_Job_Qty,SVL_Quantity,SVL_UnitStockQuantity,SVL_UnitPrice,SVL_UnitPriceInclVAT,SVL_TrdLin_Type)" +
-						"VALUES(?SVL_SVH_ID,?SVL_NT_Text,?SVL_XE_Job_Qty,?SVL_Quantity,?SVL_UnitStockQuantity,?SVL_UnitPrice,?SVL_UnitPriceInclVAT,?SVL_TrdLin_Type);";
+					tmpDbCommand.CommandText = "insert into salesinvoiceline(SVL_SVH_ID,SVL_NT_Text,SVL_Quantity,SVL_UnitStockQuantity,SVL_UnitPrice,SVL_TrdLin_Type,SVL_SalesInvoice_Account)" +
+						"VALUES(?SVL_SVH_ID,?SVL_NT_Text,?SVL_Quantity,?SVL_UnitStockQuantity,?SVL_UnitPrice,?SVL_TrdLin_Type,?SVL_SalesInvoice_Account);";
 					int TMP_SVL_SVH_ID3 = tmpDbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("SVL_SVH_ID", recID));
 					tmpDbCommand.Parameters.Add(DBUtils.GetDBParamString("SVL_NT_Text", pLanguageClass.lngMain.TranslateOneValue("Rounding")));
 					int TMP_SVL_Quantity3 = tmpDbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("SVL_Quantity", 1));
@@ -559,7 +560,7 @@ namespace ima
 							gf.pMessage("Produkt mangler product to company tabellen. Ret fakturaen og forsøg igen.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 							return;
 						}
-						if ((priceLinesRow["SVL_PPR_ID"] != DBNull.Value) && (priceLinesRow["PPR_ProductID"] == DBNull.Value)) {
+						if ((priceLinesRow["SVL_PPR_ID"] != DBNull.Value) && (priceLinesRow["prin_PPR_ProductID"] == DBNull.Value)) {
 							gf.pMessage("Produktets id mangler i stamdata for Produkter. Ret fakturaen og forsøg igen.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 							return;
 						}
