@@ -86,9 +86,9 @@ namespace ima
             return false;
         } else 
         {                             
-            // The warehouse id is passed in the header argument's place and the header in the
-            // record argument's; the quantity defaults to 0 when MyQuantity is null.
-            int NewLine = StockFunctions.StockMovementLine(NewStockHeader, WarehouseID, -1, 0, 0, -1, FinFunc.GetObjValDecimal(DR["MyQuantity"], new decimal(0), false), DR["discountPercent"], DR["subTotalInHUF"], DR["subTotalInHUF"], DR["subTotalInHUF"], DR["subTotalInHUF"], -1, Convert.ToInt32(DR["stockID"]), -1, -1, -1, "",
+            // The header goes in the record argument's place and the warehouse id in the
+            // warehouse argument's; the quantity defaults to 0 when MyQuantity is null.
+            int NewLine = StockFunctions.StockMovementLine(-1, NewStockHeader, WarehouseID, 0, 0, -1, FinFunc.GetObjValDecimal(DR["MyQuantity"], new decimal(0), false), DR["discountPercent"], DR["subTotalInHUF"], DR["subTotalInHUF"], DR["subTotalInHUF"], DR["subTotalInHUF"], -1, Convert.ToInt32(DR["stockID"]), -1, -1, -1, "",
                 Convert.ToInt32(DR["stockID"]), cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(cbxPartner), false);
             if (NewLine == -1)
             {
@@ -384,10 +384,10 @@ namespace ima
         if (resComp.BasePackage.Result == 0)
         {
             Functions.FillMultiColumnCombo(cbxPartner, "View_CPS_Partner_Customer", "View_CPS_Partner_Customer_Columns", resComp.dataSet.Copy(), false, true);
-            // Selects the second entry; when the list has fewer rows the resulting exception is
-            // swallowed and the selection stays as it is.
-            try { cbxPartner.SelectedIndex = 1; }
-            catch { }
+            // Selects the found partner; when that fails the exception is logged and the
+            // selection stays as it is.
+            try { Functions.SetComboValue(cbxPartner, SearchedComboValue); }
+            catch (Exception xec) { FileUtils.WriteInLogIMA("Hibás keresés feltétel! : " + xec.Message); }
         }
         else FileUtils.WriteInLogIMA("Hibás keresés feltétel! : " + resComp.BasePackage.LogMessage);
     }
