@@ -79,6 +79,7 @@ namespace ima
       // Set during loading so SelectedValueChanged handlers ignore the programmatic combo changes;
       // reset in finally even when loading fails.
       frmOpen = true;
+      bool inTransaction = false;
       try
       {
         recID = id;
@@ -94,6 +95,7 @@ namespace ima
         if (recID == -1)
         {
             DBUtils.BeginTransaction();
+            inTransaction = true;
             DbCommand cmd = DBUtils.CommandInsert();
             cmd.CommandText = string.Format(StringTable.Get(2616873), SysEnums.seInvoiecDocType.discount.ToString());
 
@@ -105,6 +107,7 @@ namespace ima
 
             DBUtils.RunOneSQL(string.Format(StringTable.Get(2617059), recID, this.HeaderID), false, false);
             DBUtils.Commit();
+            inTransaction = false;
 
             // Marks the freshly inserted row for deletion if the dialog is left without a
             // successful save.
@@ -129,6 +132,10 @@ namespace ima
       {
             // Any failure during setup is logged and reported as -1 rather than thrown to the
             // caller.
+            if (inTransaction)
+            {
+                DBUtils.Rollback();
+            }
             FileUtils.WriteInLogIMA(StringTable.Get(2617654) + e.Message);
             return -1;
         }
