@@ -215,10 +215,11 @@ namespace ima
             }
             catch (Exception exc)
             {
-                // On failure the transaction is rolled back and only the exception message is
-                // logged. The dialog stays open because false is returned.
+                // On failure the transaction is rolled back, the exception message is logged and
+                // the insert error is shown. The dialog stays open because false is returned.
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3321628) + exc.Message);
+                Functions.ShowInsertError();
                 return false;
             }
         }
