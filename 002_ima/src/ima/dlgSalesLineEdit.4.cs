@@ -265,8 +265,8 @@ namespace ima
 
             string prefPriceListIDs = "";
 
-            // This selects from DELIVERYLINES by the selected item's ID, not by recID.
-            TDataSetStruct M_SelM010 = DBUtils.GetDataSet("SELECT * FROM DELIVERYLINES WHERE ID=" + itemID);
+            // This selects from DELIVERYLINES by the line's ID (recID).
+            TDataSetStruct M_SelM010 = DBUtils.GetDataSet("SELECT * FROM DELIVERYLINES WHERE ID=" + recID);
 
             // Every read of Rows[0] in this block fails on an empty result. The empty catch then
             // leaves whatever fields were set before the failure and leaves prefPriceListIDs
