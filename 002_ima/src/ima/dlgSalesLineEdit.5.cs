@@ -134,7 +134,7 @@ namespace ima
                 b = !IsForStock;
                 if (!b)
                 {
-                    b = !(Func.ComboSelText(cbxDocType) != pLang.lngMain.TranslateOneValue("Cancellation"));
+                    b = Func.ComboSelText(cbxDocType) != pLang.lngMain.TranslateOneValue("Cancellation");
                     if (!b)
                     {
                         Func.FillMultiColumnCombo(cbxDelivType, "clID", "clValue", DeliveryLetterData.GetDeliveryLetters(SysEnums.seDeliveryLetterType.dlt_in, -1, -1, recID, -1).dataSet, false, false);                        
@@ -429,7 +429,7 @@ namespace ima
         }
 
         /// <summary>
-        /// A changed net amount is passed to CalculateAmounts as the VAT amount being modified.
+        /// A changed net amount is passed to CalculateAmounts as the net amount being modified.
         /// </summary>
         private void tbxNetAmount_Leave(object sender, EventArgs e)
         {
@@ -446,9 +446,9 @@ namespace ima
             if (!b)
 
             {
-                // amount_vat is the modified-data flag used here. The other fields are derived
+                // amount_net is the modified-data flag used here. The other fields are derived
                 // from it.
-                Defs.LocalDef.InvoiceAmounts amounts = InvoiceCalc.CalculateAmounts(Defs.LocalDef.InvoiceLineModifiedData.amount_vat, tbxQuantity.Text,
+                Defs.LocalDef.InvoiceAmounts amounts = InvoiceCalc.CalculateAmounts(Defs.LocalDef.InvoiceLineModifiedData.amount_net, tbxQuantity.Text,
                     tbxPricePerUnit.Text, tbxGrossCost.Text, tbxVatPercent.Text,
                     tbxNetAmount.Text, tbxVatAmount.Text, tbxTotalAmount.Text,
                     Func.GetOneColFromCombo(cbxVatKeys, "clType", "clID") == "ctString", IsCurrency);
