@@ -114,7 +114,7 @@ namespace ima
             {
                 // Without date-specific prices, PriceEx is applied only when present and the line
                 // is not in a currency.
-                if (FinFunc.GetObjValDecimal(A.dataSet.Tables[0].Rows[0]["PriceEx"], -1) != -1 && IsCurrency==false)
+                if (A.dataSet.Tables[0].Rows.Count > 0 && FinFunc.GetObjValDecimal(A.dataSet.Tables[0].Rows[0]["PriceEx"], -1) != -1 && IsCurrency==false)
                 {
                     ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(A.dataSet.Tables[0].Rows[0]["PriceEx"], -1));
                     // Triggers the same follow-up as leaving the field by hand.
