@@ -387,6 +387,7 @@ namespace ima {
                 // DelRecOnExit marks the inserted row for removal if the dialog is abandoned.
                 if (recID == -1) {
                     DatabaseUtils.DBUtils.BeginTransaction();
+                    try {
                     System.Data.Common.DbCommand cmdInsert = DatabaseUtils.DBUtils.CommandInsert();
                     cmdInsert.CommandText = string.Format("INSERT_LINE_SQL", DocType);
                     cmdInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("HEADER_ID_PARAM", headerID));
@@ -396,6 +397,10 @@ namespace ima {
                     recID = DatabaseUtils.DBUtils.ReturnPK("LINES_TABLE", "KEY_COLUMN");
                     DatabaseUtils.DBUtils.RunOneSQL(string.Format("LINK_LINE_SQL", recID, headerID), false, false);
                     DatabaseUtils.DBUtils.Commit();
+                    } catch {
+                        DatabaseUtils.DBUtils.Rollback();
+                        throw;
+                    }
 
                     DelRecOnExit = true;
                     IsNew = true;
