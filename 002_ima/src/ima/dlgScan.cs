@@ -184,6 +184,12 @@ namespace ima
             System.IO.File.Delete(this.FileName_Phisical);
 
         bool saved = this.scanner.SaveAllPage2PDF(this.FileName_Phisical, true,1);
+        if (!saved)
+        {
+          global::Utils.gf.pMessage("Exceção fatal ao salvar o arquivo PDF ", MessageBoxButtons.OK, MessageBoxIcon.Hand, "");
+          FileUtils.WriteInLogIMA("Error: dlgScan.Save2PDF SaveAllPage2PDF returned false");
+          return;
+        }
 
         DialogResult = DialogResult.OK;
 
