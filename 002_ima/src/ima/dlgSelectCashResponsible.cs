@@ -61,7 +61,7 @@ namespace ima
                 Functions.FillCombo(cmbUserList, "ID", "Caption",
                     string.Format(@"SELECT U.ID, 
 	                UserOutside = CASE WHEN ISNULL(UO.UserID, '') = '' THEN '' ELSE ' (' + LTRIM(UO.UserID) + ')' END, 
-                    Caption = dbo.fncProgUser_GetFName(U.ID) + ' - ' + S.Caption + UserOutside
+                    Caption = dbo.fncProgUser_GetFName(U.ID) + ' - ' + S.Caption + CASE WHEN ISNULL(UO.UserID, '') = '' THEN '' ELSE ' (' + LTRIM(UO.UserID) + ')' END
                     FROM {0}.dbo.core_Cash CH
                     JOIN core_CashSubdiv CSD ON CSD.CashID = CH.ID
                     JOIN {2}.dbo.pmlProgUser U ON U.Subdiv = CSD.SubdivID 
@@ -117,10 +117,12 @@ namespace ima
             {
                 Definitions.TBaseStruct Res = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgSelectCashResponsible.btnOK_Click: " + ex.Message);
+                Functions.ShowInsertError();
+                return;
             }
 
-            // The dialog closes with OK even when the insert failed and was rolled back; the error
-            // goes only to the log.
+            // The dialog closes with OK only after the insert was committed; a failed insert is
+            // rolled back, logged and reported, and the dialog stays open.
             DialogResult = DialogResult.OK;
         }
 
