@@ -146,10 +146,12 @@ namespace ima
             {
                 DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(40316) + ex.Message);
+                Functions.ShowInsertError();
+                return;
             }
 
-            // Reached on both the commit and the rollback path. The outcome of the save is
-            // recorded only in the log.
+            // Reached only on the commit path. The rollback path reports the error, returns above
+            // and leaves the dialog open.
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
