@@ -97,9 +97,9 @@ namespace ima
             {
                 String currencyFilter = "";
                 String warehouseFilter = "";
-                // The invalid, EU and valid parts start out as active conditions, and a checked
-                // box blanks its part. This means a checked box widens the result instead of
-                // narrowing it.
+                // The invalid, EU and valid parts start out as active conditions. A checked
+                // show-invalid box blanks its part, while the valid and EU parts are blanked
+                // when their boxes are unchecked, so those boxes narrow the result.
                 String invalidFilter = C.ce420cde8c95f58202e4e593abf2d1938( 3323123 );
                 String euFilter = C.ce420cde8c95f58202e4e593abf2d1938( 3323166 );
                 String validFilter = C.ce420cde8c95f58202e4e593abf2d1938( 3323207 );
@@ -121,9 +121,9 @@ namespace ima
 
                 if( chkShowInvalid.Checked )
                     invalidFilter = "";
-                if( chkOnlyValid.Checked )
+                if( !chkOnlyValid.Checked )
                     validFilter = "";
-                if( chkEuLegalOnly.Checked )
+                if( !chkEuLegalOnly.Checked )
                     euFilter = "";
 
                 // The warehouse condition is added for any id except -1, so 0 or other negative
