@@ -205,10 +205,12 @@ namespace ima
             {
                 TBaseStruct res1 = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Vehicles.cs - $$$ - " + Ex.Message);
+                Functions.ShowInsertError();
+                return;
             }
 
-            // Reached even after a rollback in the catch, so the caller gets OK whether or not the
-            // save succeeded.
+            // Reached only when the save succeeded; after a rollback the catch reports the error,
+            // returns and the dialog stays open.
             DialogResult = DialogResult.OK;
         }
 
