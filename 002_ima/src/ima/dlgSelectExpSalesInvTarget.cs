@@ -75,12 +75,15 @@ namespace ima {
         // Automatic series: the user confirms the proposed number, then the header gets it and the
         // series counter moves on. Manual series: the number typed in nsDocNumber is stored as is.
         if (!ns.isManual) {
-          if (gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Promeni broj") + Environment.NewLine + Environment.NewLine + ns.NextNrStr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+          if (gf.pMessage(pLanguageClass.lngMain.TranslateOneValue("Promeni broj") + Environment.NewLine + Environment.NewLine + ns.NextNrStr, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) {
+            DatabaseUtils.DBUtils.Rollback();
             return;
+          }
 
           // proverka dali e sledniot za da ne se pregazi sluchajno
           NoSeriesNew.StructNoSeries tNoSeries = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.demandforpayment, GV.gv.ServerDate.date.Year, false, -2);
           if (tNoSeries.NextNr != ns.NextNr) {
+            DatabaseUtils.DBUtils.Rollback();
             DialogResult drr = gf.pMessage("Овој документ е веќе одобрен. Сметката не може да биде одобрена.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return;
           }
@@ -96,9 +99,10 @@ namespace ima {
           // transaction; it is not passed that transaction.
           bool ok = NoSeriesNew.UpdateOneNoSeriesYear(ns.NSY_ID, ns.NextNr);
         } else {
-          // An empty manual number stops the save with the transaction still open, as with the
+          // An empty manual number stops the save and rolls back the transaction, as with the
           // declined prompt.
           if (nsDocNumber.tb.Text.Length == 0) {
+            DatabaseUtils.DBUtils.Rollback();
             DialogResult drr = gf.pMessage("Внесете документен број.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             bool ok = nsDocNumber.tb.Focus();
             return;
@@ -191,7 +195,7 @@ namespace ima {
                       left outer join 
                       (select monstat_id, doc_date_int `date_int` from konsignacija_izlez
                         union all 
-                      select in_tbl.monstat_id, temp_out_period.doc_date_int from customerdb.in_period in_tbl inner join customerdb.temp_in_period on in_tbl.tin=temp_in_period.tin
+                      select in_tbl.monstat_id, temp_in_period.doc_date_int from customerdb.in_period in_tbl inner join customerdb.temp_in_period on in_tbl.tin=temp_in_period.tin
                         union all 
                       select monstat_id, monstat_date `date_int` from customerdb.tumed_period
                         ) docs 
@@ -242,8 +246,8 @@ namespace ima {
 
 
     /// <summary>
-    /// Placeholder {0} takes ServerDate.date_int, and the partner id argument is not used by the
-    /// query text.
+    /// Placeholder {0} takes the main database name; the partner chosen in the combo narrows the
+    /// rows (with none chosen, all are listed).
     /// </summary>
     private void CalculateGrid() {
       string str = string.Format(@"SELECT outp.id `outp_id`, committent_main_id, monstat_num, date_int, concat(partners_setup_doc_type.custom_txt1, ' ', partners.name) partner_name, partners_setup_doc_type.custom_bool1, partners.id partner_id, `doc_info`, `doc_info_date`, prno_prazni, prno_prazniksha
@@ -252,9 +256,9 @@ namespace ima {
                       left join partners on committent_main.partner_id = partners.id 
                       left join {0}.out_period outp on committent_main.outp_id = outp.id
                       inner join {0}.partners_setup_doc_type on partners.id=thismainpartner_id
-                      where coalesce(status_value, false) = 0 and {0}.partners_setup_doc_type.FKEY_finance_doc_setup_id in (5) and (1 = 1) " , GV.gv.ServerDate.date_int, Functions.ComboSelValue(cbxPartner));
+                      where coalesce(status_value, false) = 0 and {0}.partners_setup_doc_type.FKEY_finance_doc_setup_id in (5) and (@partner_id < 1 or partners.id = @partner_id) " , GV.gv.IMA_MainDBName);
 
-      TDataSetStruct tDS = DatabaseUtils.DBUtils.GetDataSet(str);
+      TDataSetStruct tDS = DatabaseUtils.DBUtils.GetDataSet(str, new MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@partner_id", Functions.ComboSelValue(cbxPartner)) });
       if (tDS.BasePackage.Result == 0) {
         foreach (DataRow row in tDS.dataSet.Tables[0].Rows) {
           // With the checkbox on, invoices whose date plus extra_days is still today or later are
@@ -342,9 +346,8 @@ namespace ima {
       }
       IMAReports.TForDPReplaceLabels(sre1, sre2, cbxUser.Text, NoAddressIfEqual, PartnerID);
 
-      // GetIDs joins the ei_id values of the selected rows with commas, for example "12,15,20";
-      // with no selection it is empty.
-      string stdq = string.Format("select * from partners where id=" + GetIDs());
+      // The partner is the one chosen in the combo (PartnerID).
+      string stdq = string.Format("select * from partners where id=" + PartnerID);
       TDataSetStruct tDS = DatabaseUtils.DBUtils.GetDataSet(stdq);
       stdq = "select email, username, pwd from partners_emails where partner_id=-1";
       TDataSetStruct tMAIL = DatabaseUtils.DBUtils.GetDataSet(stdq);
@@ -424,7 +427,7 @@ namespace ima {
 
               // The recipient is the first row only; an empty result throws here and ends up in
               // the e-mail catch.
-              TDataSetStruct tdsS = DatabaseUtils.DBUtils.GetDataSet(string.Format(@"select email_to as email from v_portfolio_payment_many where ppha_id ={0}", grd.CurrentID));
+              TDataSetStruct tdsS = DatabaseUtils.DBUtils.GetDataSet(string.Format(@"select email_to as email from v_portfolio_payment_many where ppha_id ={0}", headerID));
               mailItem.To = tdsS.dataSet.Tables[0].Rows[0]["email"].ToString();
 
               Outlook.Attachment oAttach = mailItem.Attachments.Add(f, Outlook.OlAttachmentType.olByValue, 1, f);
@@ -435,7 +438,7 @@ namespace ima {
               File.Delete(f);
 
               MySqlCommand tDbCmdUpdateH = DatabaseUtils.DBUtils.CommandUpdate();
-              tDbCmdUpdateH.CommandText = string.Format(@"update portfolio_payment_header set ppha_date_int=CAST(DATE_FORMAT(now(), '%Y%m%d') AS UNSIGNED), ppha_user_id=?ppha_user_id where ppha_id in({0})", GetIDs());
+              tDbCmdUpdateH.CommandText = string.Format(@"update portfolio_payment_header set ppha_date_int=CAST(DATE_FORMAT(now(), '%Y%m%d') AS UNSIGNED), ppha_user_id=?ppha_user_id where ppha_id in({0})", headerID);
               tDbCmdUpdateH.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?ppha_user_id", GV.gv.UserData.ID));
               TTransactionStruct tra1 = DatabaseUtils.DBUtils.BeginTransaction();
               tDbCmdUpdateH.Transaction = DatabaseUtils.DBUtils.dbTransaction;
