@@ -147,7 +147,8 @@ namespace ima
 					Functions.ComboSelValue(cbStore), and1, andtp);
 			}
 
-			// The first and third selects carry the same filter. UNION (not UNION ALL) collapses
+			// The first select adds the joined-side type and firm filters {3} {4} {5}, the third the
+			// cash log side ones {2} {6} {7}. UNION (not UNION ALL) collapses
 			// identical rows, so each open entry appears once. The middle select takes only the
 			// c.ID = 0 row, with the type conditions {2} {3}.
 			string sel = string.Format(@"
@@ -187,7 +188,7 @@ namespace ima
 								CL_COASSIGNMENT_TRANSACTION.fcashlog_id = c.id
 							),0
 						)) <> 0)
-					{0} {1}
+					{0} {1} {3} {4} {5}
 				union
 				Select FInvoiceType.Name as TYPEICON, 
 					   case 
@@ -254,7 +255,7 @@ namespace ima
 								CL_COASSIGNMENT_TRANSACTION.fcashlog_id = c.id
 							),0
 						)) <> 0)
-					{0} {1}", and, and1, andtp1, andtp, andFirm1, andStore1, andFirm, andStore);
+					{0} {1} {2} {6} {7}", and, and1, andtp1, andtp, andFirm1, andStore1, andFirm, andStore);
 
 			// Filter text is set before this point, because the query string is built from the
 			// control values at the moment of loading.
@@ -359,7 +360,7 @@ namespace ima
 								INV_COASSIGNMENT_TRANSACTION.INVOICE_ID = c.id
 							),0
 						)) <> 0)
-					{0} {1}
+					{0} {1} {3} {4} {5}
 				union
 				Select FInvoiceType.Name as TYPEICON, 
 				FInvoiceType.Name as CHEQUE,
@@ -418,7 +419,7 @@ namespace ima
 								INV_COASSIGNMENT_TRANSACTION.INVOICE_ID = c.id
 							),0
 						)) <> 0)
-					{0} {1}", and, and1, andtp1, andtp, andFirm1, andStore1, andFirm, andStore);
+					{0} {1} {2} {6} {7}", and, and1, andtp1, andtp, andFirm1, andStore1, andFirm, andStore);
 
 			var ds = DBUtils.GetDataSet(sel).dataSet;
 
