@@ -168,6 +168,8 @@ namespace ima
         {
             //get currently selected id's:
             string ids = Functions.GetSelectedIDString(warehouseGrid, "ID");
+            if (string.IsNullOrEmpty(ids))
+                return;
 
             //remember to sychronyze selected
 
