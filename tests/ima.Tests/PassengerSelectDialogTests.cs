@@ -26,6 +26,23 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void DeleteMarksTheChosenEmployeeDeleted()
+        {
+            Sql("INSERT INTO tblEmployee (EmployeeNumber) VALUES ('E1'), ('E2')");
+            GV.gv.pageRight = new Defs.LocalDef.TPageRight { canInsert = true, canEdit = true, canDelete = true };
+            var dlg = new dlgSelectPassengers();
+            Assert.Equal(0, dlg.Setup(-1, 7));
+            dlg.Show();
+            var bar = (ToolStrip)dlg.Controls.Find("toolStrip1", true).Single();
+            bar.Items["toolStripButton4"].PerformClick();
+            var grid = (DataGridView)dlg.Controls.Find("grdGrid", true).Single();
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["EmployeeNumber"].Value.Equals("E2")).Cells["EmployeeNumber"];
+            Dialogs.Answer(DialogResult.Yes, out int shown, () => { bar.Items["toolStripButton3"].PerformClick(); return 0; });
+            Assert.Equal(1, shown);
+            Assert.Equal(new[] { "E1|False", "E2|True" }, Table("SELECT EmployeeNumber, Deleted FROM tblEmployee ORDER BY ID"));
+        }
+
+        [Fact]
         public void WithoutAnEmployeeNothingIsLinked()
         {
             var dlg = new dlgSelectPassengers();

@@ -148,7 +148,7 @@ namespace ima
         {
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                DBUtils.SetRecordAsIsDeleted("tblCarList", "ID", grdGrid.CurrentID, true);
+                DBUtils.SetRecordAsDeleted("tblEmployee", "ID", grdGrid.CurrentID);
                 // After a delete the old row is gone, so the list reloads with nothing selected.
                 RefreshAndLocate(-1, true);
             }
@@ -293,6 +293,7 @@ namespace ima
             {
                 TBaseStruct bsresult = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("frmCarListAssemble.SaveData: " + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
