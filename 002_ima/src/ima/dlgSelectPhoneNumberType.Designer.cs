@@ -117,6 +117,8 @@ namespace ima
                 if (Functions.ComboSelValue(cbPartnerAddress) > 0)
                 {
                     pPanel12.Visible = true;
+                    pPanel15.Visible = false;
+                    pPanel16.Visible = false;
                     lastSelectedPartnerID = Functions.ComboSelValue(cbPartnerAddress);
                     d = Contact.AddressDataSet(lastSelectedPartnerID, -1, true, null);
                     isFromPartnerAddressSetup = true;
@@ -141,6 +143,7 @@ namespace ima
                 if (Functions.ComboSelValue(mltiCombPrtnAdd) > 0)
                 {
                     pPanel15.Visible = true;
+                    pPanel16.Visible = false;
                     lastSelectedPartnerAddressID = Functions.ComboSelValue(mltiCombPrtnAdd);
                     isFromPartnerContactSetup = true;
                     assignedTo = string.Format("SELECT m.ID,{0} FROM dbo.pEmployee m INNER JOIN dbo.pAddress p ON p.AssignToEmployeeID=m.ID WHERE p.ID={1}", Functions.EmployeeNameSQL("m", A.Name.pEmployee, "pName"), lastSelectedPartnerAddressID);
