@@ -136,8 +136,10 @@ namespace ima
             // helper's name says it takes values bigger than 0.
             sqlcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@" + kz.colPROJECTS, projectID));
 
+            int origRecID = recID;
             try
             {
+                DBUtils.BeginTransaction();
                 sqlcmd.Transaction = (DbTransaction)DBUtils.dbTransaction;
                 // The command joins the shared DBUtils transaction; nothing is saved until Commit
                 // below, and any exception rolls the whole transaction back.
@@ -149,6 +151,8 @@ namespace ima
                     recID = DBUtils.ReturnPK(kz.tbSYSTEM_ACTIVITIES.TableName, kz.tbSYSTEM_ACTIVITIES.tbSYSTEM_ACTIVITIES.ID);
                 }
                 Utils.Definitions.TBaseStruct cmres = DBUtils.Commit(this.Name + "/" + COMMIT);
+                if (0 != cmres.Result)
+                    throw new Exception(cmres.LogMessage);
 
                 // Save for use out of the function
                 DialogResult = DialogResult.OK;
@@ -157,7 +161,9 @@ namespace ima
             catch (Exception exc)
             {
                 Utils.Definitions.TBaseStruct rollres = DBUtils.Rollback();
+                recID = origRecID;
                 FileUtils.WriteInLogIMA(" ERROR " + exc.Message);
+                gf.pMessage(GV.gv.ErrorWriteData, MessageBoxButtons.OK, MessageBoxIcon.Stop, "");
             }                        
         }
 
