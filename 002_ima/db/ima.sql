@@ -1546,6 +1546,11 @@ CREATE TABLE IF NOT EXISTS offert (ID INT AUTO_INCREMENT PRIMARY KEY, placeissue
 CREATE TABLE IF NOT EXISTS faktnotes (ID INT AUTO_INCREMENT PRIMARY KEY, ofertid INT, StateOffert INT);
 CREATE TABLE IF NOT EXISTS quotation_item (ID INT AUTO_INCREMENT PRIMARY KEY, QUOTATION_ID INT, PARTNER_ID INT, CONTACT_ID INT, CONTACT_ADDRESS VARCHAR(255));
 CREATE TABLE IF NOT EXISTS quotationpriceline (id INT AUTO_INCREMENT PRIMARY KEY, quotationID INT, lineType INT, pfaceID INT, descript VARCHAR(255), fixPrice_val DECIMAL(18,4), unitOfMeasID INT, feeQty DECIMAL(18,4), margin_val DECIMAL(18,4), itemID INT, costdescript VARCHAR(255), PO_LABEL INT, VALUE_STRING VARCHAR(255));
+-- qb_title_template, qb_before_template, qb_after_template: the text templates that dlgQuotation copies through dlgSelectQuotDescTemplate
+-- (its subject, guarantee and response; DOC_TEXT: the RTF text).
+CREATE TABLE IF NOT EXISTS qb_title_template (id INT AUTO_INCREMENT PRIMARY KEY, TITLE VARCHAR(255), DOC_TEXT LONGTEXT, FMASTER INT);
+CREATE TABLE IF NOT EXISTS qb_before_template (id INT AUTO_INCREMENT PRIMARY KEY, `BEFORE` VARCHAR(255), DOC_TEXT LONGTEXT, FMASTER INT);
+CREATE TABLE IF NOT EXISTS qb_after_template (id INT AUTO_INCREMENT PRIMARY KEY, AFTER VARCHAR(255), DOC_TEXT LONGTEXT, FMASTER INT);
 -- area p9: the budget transfers and budget kinds that an item's financial data (poc_prev, dlgSetItemFinData) picks, and its history rows.
 CREATE TABLE IF NOT EXISTS EO1001_BUD_PREVODY (IDPREVODU INT AUTO_INCREMENT PRIMARY KEY, POPIS_PREVODU VARCHAR(100));
 CREATE TABLE IF NOT EXISTS zf_rozp_druhy (id INT AUTO_INCREMENT PRIMARY KEY, nazev VARCHAR(100));

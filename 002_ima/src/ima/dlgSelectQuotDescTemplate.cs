@@ -598,7 +598,7 @@ namespace ima {
       }
       // Whichever column is picked by type here is the one Refresh widens to Fill. A type outside
       // the three cases leaves both names empty.
-      return string.Format("select id,title,before,after, {0}, FMASTER from {1} order by id", grName, dbname);
+      return string.Format("select id, `{0}`, DOC_TEXT, FMASTER from {1} order by id", grName, dbname);
     }
     
     #endregion
