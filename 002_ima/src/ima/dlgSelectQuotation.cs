@@ -53,10 +53,11 @@ namespace ima
                 chbQuoSelected.Checked = false;
 
             DbCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
-            cmd.CommandText = "UPDATE one_quotation SET Selected=?Selected,ShipmentGroupID=?ShipmentGroupID WHERE ShipmentGroupID=" + id;
+            cmd.CommandText = "UPDATE one_quotation SET Selected=?Selected,ShipmentGroupID=?ShipmentGroupID WHERE ID=?ID";
 
             int paramSelected = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("?Selected", chbQuoSelected.Checked));
-            int paramQuoID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?ShipmentGroupID", Functions.ComboSelValue(cmbQuotations)));
+            int paramQuoID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?ID", Functions.ComboSelValue(cmbQuotations)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?ShipmentGroupID", id));
 
             try
             {
@@ -75,7 +76,7 @@ namespace ima
                 // message.
                 DatabaseUtils.DBUtils.Rollback();
 
-                FileUtils.WriteInLogIMA("UPDATE one_quotation SET Selected=?Selected,ShipmentGroupID=?ShipmentGroupID WHERE ShipmentGroupID=: " + ex.Message);
+                FileUtils.WriteInLogIMA("UPDATE one_quotation SET Selected=?Selected,ShipmentGroupID=?ShipmentGroupID WHERE ID=?ID: " + ex.Message);
 
                 DialogResult dRes = global::Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
             }
