@@ -149,13 +149,14 @@ namespace ima
                     TBaseStruct rs = DBUtils.Rollback();
 
                     // On a duplicate the dialog stays open for another choice; any other error is
-                    // only logged and the dialog still closes with OK.
+                    // logged and the dialog stays open without returning OK.
                     if (Functions.IsDuplicate(ex.Message))
                     {
                         bool succeded = cbResponsibleArea.Focus();
                         return;
                     }
                     FileUtils.WriteInLogIMA(A.ERROR + ex.Message);
+                    return;
                 }
 
                 DialogResult = DialogResult.OK;
