@@ -72,7 +72,8 @@ where ssc_worktype = 7 AND ssc_mainMelt = {0} and ssc_ID in (
 
             grd.Setup(dsStruct.dataSet, "item_Code_Serial", GV.gv.UserData.HeadersMultiline);
             
-            grd.Columns["stock_code"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            if (grd.Columns["stock_code"] != null)
+                grd.Columns["stock_code"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             grd.Columns["item_Code_Serial"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             
             // OK is enabled only when at least one row is shown.
