@@ -219,11 +219,19 @@ namespace ima
       if (!chkAllGroups.Checked)
       {
         groupID = ucGroups.currentID();
-        groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3604387) + groupID.ToString();
+        if (groupType == SysEnums.seTreeStructureGroupType.tsg_itemtemplate)
+          groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3604387) + groupID.ToString();
+        else
+          groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3606835) + groupID.ToString();
         if (groupID == -2)
           groupFilter = "";
         if (groupID == -3)
-          groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3604446);
+        {
+          if (groupType == SysEnums.seTreeStructureGroupType.tsg_itemtemplate)
+            groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3604446);
+          else
+            groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3606896);
+        }
       }
       else
       {
@@ -232,7 +240,10 @@ namespace ima
         ucGroups.GetGroups(-1);
         groupChangeEnabled = true;
       }
-      query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394069), (object) GV.gv.UserData.LanguageID, (object) groupFilter);
+      if (groupType == SysEnums.seTreeStructureGroupType.tsg_itemtemplate)
+        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394069), (object) GV.gv.UserData.LanguageID, (object) groupFilter);
+      else
+        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394654), (object) groupFilter);
       result = DatabaseUtils.DBUtils.GetDataSet(query);
       searchDataSet = result.dataSet;
     }
