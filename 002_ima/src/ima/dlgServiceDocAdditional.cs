@@ -376,7 +376,7 @@ namespace ima
                     }
 
 
-                    cmd.CommandText = @"UPDATE documents SET Doc_UnRegID = ?UK_UnReg_Nr, UK_ONIsNr_SerieNr = ?UK_ONIsNr_SerieNr WHERE Doc_ID = ?recID";
+                    cmd.CommandText = @"UPDATE documents SET Doc_SvD_Number = ?UK_UnReg_Nr, UK_ONIsNr_SerieNr = ?UK_ONIsNr_SerieNr WHERE Doc_ID = ?recID";
 					cmd.Parameters.Add(DBUtils.GetDBParamString("UK_UnReg_Nr", NS.NextNrStr));
 					cmd.Parameters.Add(DBUtils.GetDBParamInt32("UK_ONIsNr_SerieNr", NS.NSY_ID));
 					cmd.Parameters.Add(DBUtils.GetDBParamInt32("recID", recID));
@@ -449,6 +449,7 @@ namespace ima
                 //RolBack
                 TBaseStruct BaseStruct = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Грешка при добавяне на сервизен документ : " + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
