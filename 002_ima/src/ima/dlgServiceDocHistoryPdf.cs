@@ -10,6 +10,7 @@ namespace ima
         private System.Windows.Forms.ToolStripButton tsbOpenPdf;
         private pComponents.pDBGridViewSpecial_Ima2 dgvHistory;
         private System.ComponentModel.IContainer components = null;
+        private List<string> pendingPdfFiles = new List<string>();
 
         public dlgServiceDocHistoryPdf()
         {
@@ -57,13 +58,14 @@ namespace ima
 
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.FileName = fPath;
+                p.EnableRaisingEvents = true;
+                p.Exited += (s, a) => { try { System.IO.File.Delete(fPath); } catch (Exception exd) { FileUtils.WriteInLogIMA("dlgServiceDocHistoryPdf-->OpenPdf:" + exd.Message); } };
                 bool result = p.Start();
-                // Blocks until the viewer process exits so the temp file can be deleted afterward;
-                // if the file opens in an already running viewer, or Start returns false, the
-                // process may end early or have no handle, and the delete or wait can fail into
-                // the catch.
-                p.WaitForExit();
-                System.IO.File.Delete(fPath);
+                // The temp file is deleted when the viewer process exits; if the file opens in an
+                // already running viewer, Start returns false and the file is deleted when this
+                // dialog is disposed.
+                if (!result)
+                    pendingPdfFiles.Add(fPath);
             }
             catch (Exception ex)
             {
@@ -76,6 +78,15 @@ namespace ima
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                foreach (string f in pendingPdfFiles)
+                {
+                    try { System.IO.File.Delete(f); }
+                    catch (Exception ex) { FileUtils.WriteInLogIMA("dlgServiceDocHistoryPdf-->Dispose:" + ex.Message); }
+                }
+                pendingPdfFiles.Clear();
             }
             base.Dispose(disposing);
         }
