@@ -246,6 +246,8 @@ namespace ima
                     return;
                 }
             }
+            else if (sender == c844515c0c291e0120c12b20a45df1968)
+                return;
 
             // When the value is not -1, the row flagged as technician cannot be edited, and line
             // 248 also disables the technician checkbox in the dialog.
@@ -330,6 +332,10 @@ namespace ima
                     TBaseStruct dbResult = DBUtils.Rollback();
                     gf.pMessage(gf.RES_Error, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                     FileUtils.WriteInLogIMA(gf.RES_ErrorDataING + ex.Message);
+                }
+                finally
+                {
+                    SyncGrid = true;
                 }
             }
         }
