@@ -476,6 +476,13 @@ namespace ima
                     }
                     else
                     {
+                        flag = cd4d25e19050933c45e87b963f5755d56 != GV.gv.UserData.EmployeeID && c2e02637338fbedcac4c80e1eb94bf3a6 != GV.gv.UserData.ID && !GV.gv.UserData.isSupport;
+                        if (flag)
+                        {
+                            var denied = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3566762), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+                            foundItems.Dispose();
+                            return;
+                        }
                         foreach (DataGridViewRow row in foundItems.grd.Rows)
                         {
                             flag = row.Selected;
