@@ -144,7 +144,7 @@ namespace ima
             cmdExec.CommandText = string.Format(@"
             UPDATE tbServiceItems 
             SET WarehouseDocument = @Warehouse,Quantity = @Quantity
-            where id = {0}"
+            where ServiceDocID = {0}"
             , recID );
 
             cmdExec.Parameters.Add(DBUtils.GetDBParamString("@Warehouse", tbWarehouse.Text));
