@@ -249,6 +249,7 @@ namespace ima
             // stock_doc_content gets.
             cmndCont.Parameters.Add(DBUtils.GetDBParamDouble("qty", txtQty.Text));
 
+            int savedRecID = recID;
             try
             {
                 TTransactionStruct d = DatabaseUtils.DBUtils.BeginTransaction();
@@ -281,10 +282,13 @@ namespace ima
             {
                 TBaseStruct BP = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("pASS_doc.Save exc: " + exep.Message);
+                recID = savedRecID;
+                Functions.ShowInsertError();
+                return;
             }
 
-            // The dialog returns OK even when the catch block rolled back, so the caller cannot
-            // tell a failed save from a successful one by DialogResult alone.
+            // The dialog returns OK unless the catch block rolled back; that block returns early
+            // and keeps the dialog open.
             DialogResult = DialogResult.OK;
         }
 
