@@ -454,6 +454,7 @@ namespace ima
       dmnd.Parameters.Add (DBUtils.GetDBParamString (IMASys.SDOCTIME_REMARK, ptxt3.Text));
       dmnd.Parameters.Add (DBUtils.GetDBParamDecimal (IMASys.SDOCTIME_DURATION, ptxt2.Value));
 
+      int oldRecID = recID;
       try
       {
         TTransactionStruct ts = DBUtils.BeginTransaction ();
@@ -475,6 +476,8 @@ namespace ima
       {
         TBaseStruct bs = DBUtils.Rollback ();
         FileUtils.WriteInLogIMA (NumUtils.ExMessage (ex));
+        recID = oldRecID;
+        return;
       }
       DialogResult = DialogResult.OK;
     }
