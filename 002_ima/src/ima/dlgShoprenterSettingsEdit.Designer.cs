@@ -111,7 +111,7 @@ namespace ima
             this.pLabel3.pText3 = "";
             this.pLabel3.Size = new System.Drawing.Size(314, 15);
             this.pLabel3.TabIndex = 109;
-            this.pLabel3.Text = "Felhasználói név";
+            this.pLabel3.Text = "API_PWD";
             this.pLabel3.UseCompatibleTextRendering = true;
             // 
             // pApiPwd
@@ -147,7 +147,7 @@ namespace ima
             this.pLabel4.pText3 = "";
             this.pLabel4.Size = new System.Drawing.Size(314, 15);
             this.pLabel4.TabIndex = 111;
-            this.pLabel4.Text = "API_PWD";
+            this.pLabel4.Text = "API_URL";
             this.pLabel4.UseCompatibleTextRendering = true;
             // 
             // pApiUrl
@@ -183,7 +183,7 @@ namespace ima
             this.pLabel5.pText3 = "";
             this.pLabel5.Size = new System.Drawing.Size(314, 15);
             this.pLabel5.TabIndex = 113;
-            this.pLabel5.Text = "API_URL";
+            this.pLabel5.Text = "Felhasználói név";
             this.pLabel5.UseCompatibleTextRendering = true;
             // 
             // pApiLogin
