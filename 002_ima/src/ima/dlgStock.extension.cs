@@ -190,7 +190,7 @@ namespace ima
                 TTransactionStruct transaction = DBUtils.BeginTransaction();
                 DbCommand myCom = DBUtils.CommandUpdate();
 
-                myCom.CommandText = "UpdateInventData "+ recID;
+                myCom.CommandText = "UpdateInventData "+ recID + ", @isBlocked, @isSerial";
                 myCom.Parameters.Add(DBUtils.GetDBParamBool("@isBlocked", chBlocked.Checked));
                 myCom.Parameters.Add(DBUtils.GetDBParamBool("@isSerial", chSerial.Checked));
                 
