@@ -132,9 +132,10 @@ namespace ima
                 {
                     DatabaseUtils.DBUtils.Rollback();
                     FileUtils.WriteInLogIMA("SaveDataInfo: " + ex.Message);
+                    return;
                 }
-                // Set even when the save failed and was rolled back, so callers get OK in both
-                // cases and only the log shows the error.
+                // Not reached when the insert or update threw: that save is rolled back, logged
+                // and leaves the dialog open.
                 DialogResult = DialogResult.OK;
             }
         }
