@@ -343,6 +343,8 @@ namespace ima
                 {
                     pMessage(Deck(3461657));
                     tbSNDoc.tb.Focus();
+                    if (foreGroundLocking)
+                        DBUtils.Rollback();
                     return false;
                 }
             }
@@ -352,6 +354,8 @@ namespace ima
             {
                 pMessage(Deck(44285));
                 cboPartner.Focus();
+                if (foreGroundLocking)
+                    DBUtils.Rollback();
                 return false;
             }
 
