@@ -148,6 +148,8 @@ namespace ima
                 command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                 command.ExecuteNonQuery();
                 TBaseStruct bs = DatabaseUtils.DBUtils.Commit();
+                if (bs.Result != 0)
+                    throw new Exception(bs.LogMessage);
 
                 // DialogResult is set only after Commit returns, so the caller sees OK only when
                 // the save went through. On failure the dialog stays open and the user is told.
