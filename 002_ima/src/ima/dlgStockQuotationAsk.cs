@@ -102,7 +102,7 @@ namespace ima
             item_data = DBUtils.GetDataSet(FormLanguage.FormTextOne[3468722] + GV.gv.IMA_MainDBName + FormLanguage.FormTextOne[3468924] + GV.gv.IMA_MainDBName + FormLanguage.FormTextOne[3469045] + recID, DBUtils.CustomCommandTimeOut_Lock);
 
             if (item_data.BasePackage.Result != 0)
-                return;
+                throw new ApplicationException(item_data.BasePackage.LogMessage);
 
             DataRow item = item_data.dataSet.Tables[0].Rows[0];
             #endregion
@@ -212,6 +212,8 @@ namespace ima
 
             if (Functions.ComboSelValue(cmbxPurchaser) < 1)
             {
+                if (isOkOption)
+                    DBUtils.Rollback();
                 DialogResult tmpres = gf.pMessage(FormLanguage.FormTextOne[44285]);
                 cmbxPurchaser.Focus();
                 return false;
@@ -542,6 +544,8 @@ namespace ima
             {
                 SyncGrid = false;
                 int newOrderID = CreateOrder(recID);
+                if (newOrderID == -1)
+                    return;
                 bool lockRes = Locking.LockRecord(FormLanguage.FormTextOne[1861210], newOrderID);
                 int resSetup = frm.Setup(newOrderID);
                 if (resSetup == 0)
@@ -594,16 +598,24 @@ namespace ima
                 frmDate.dtp.Value = GV.gv.ServerDate.date_int;
                 DialogResult dateRes = frmDate.ShowDialog();
                 if (frmDate.DialogResult != DialogResult.OK)
+                {
+                    frmDate.Dispose();
+                    DBUtils.Rollback();
                     return -1;
+                }
 
                 NoSeriesNew.StructNoSeries nextNr = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.order, gf.IntToDate(frmDate.dtp.Value).Year, false, -2);
+                frmDate.Dispose();
                 // A series-generated number is shown for confirmation first. A manual series skips
                 // the prompt.
                 if (!nextNr.isManual)
                 {
                     if (gf.pMessage(global::Utils.pLanguageClass.lngMain.TranslateOneValue(FormLanguage.FormTextOne[66201]) + Environment.NewLine + Environment.NewLine + nextNr.NextNrStr,
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No)
+                    {
+                        DBUtils.Rollback();
                         return -1;
+                    }
                 }
 
                 cmd = DBUtils.CommandInsert();
