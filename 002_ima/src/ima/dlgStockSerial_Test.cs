@@ -139,9 +139,10 @@ namespace ima
                 global::Utils.Definitions.TBaseStruct TD = DatabaseUtils.DBUtils.Rollback();
 
                 FileUtils.WriteInLogIMA("Exception: " + E.Message);
+                return;
             }
 
-            // DialogResult is set to OK even after a rollback. DelRecOnExit is cleared only on
+            // DialogResult is set to OK only after a commit. DelRecOnExit is cleared only on
             // commit.
             this.DialogResult = DialogResult.OK;
         }
