@@ -74,6 +74,7 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("StockID", Functions.ComboSelValue(cboStock)));
             cmd.Parameters.Add(DBUtils.GetDBParamDate("Date", dtp1.Value));
 
+            int oldRecID = recID;
             try
             {
                 DBUtils.BeginTransaction();
@@ -95,9 +96,12 @@ namespace ima
             {
                 TBaseStruct bs = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("ERROR >>>  " + ex.Message);
+                recID = oldRecID;
+                Functions.ShowInsertError();
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
+                return;
             }
-            // Reached after both commit and rollback, so OK does not by itself mean the row was
-            // saved.
+            // Reached only after a successful commit, so OK means the row was saved.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
