@@ -128,6 +128,7 @@ namespace ima
             }
 
             command.Parameters.Add(DBUtils.GetDBParamString("@sud_descricao", txt__descricao.Text));
+            int prevRecID = recID;
             try
             {
                 TTransactionStruct lTransStruct = DBUtils.BeginTransaction();
@@ -145,14 +146,17 @@ namespace ima
             catch (Exception ex)
             {
                 TBaseStruct mBaseStruct = DBUtils.Rollback();
+                recID = prevRecID;
                 // A duplicate raised by the database keeps the dialog open for correction. Any
-                // other error is logged, and the dialog still returns OK.
+                // other error is logged and shown, and the dialog stays open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     txt__descricao.Focus();
                     return;
                 }
                 FileUtils.WriteInLogIMA("dlgSubQualif.btOk_Click: " + ex.Message);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             this.DialogResult = DialogResult.OK;
         }
