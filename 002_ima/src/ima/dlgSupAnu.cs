@@ -165,6 +165,7 @@ namespace ima
                 TBaseStruct Bs = DatabaseUtils.DBUtils.Rollback();
 
                 FileUtils.WriteInLogIMA("dlgSiglas.btnOk_Click :: btnOK_Click:" + ex.Message);
+                return;
             }
             #endregion Save Data
 
