@@ -141,6 +141,7 @@ namespace ima
                 cmd.Parameters.Add(DBUtils.GetDBParamString("DEF", EncodeDecode.EncryptNew(txtValue.Text + "~0",GV.gv.EncodePwd)));
 
 
+            int oldID = recID;
             try
             {
 
@@ -163,10 +164,11 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error:" + ex.Message);
-
+                recID = oldID;
+                return;
             };
 
-            // Reached after a rolled-back failure too, so the caller gets OK even when nothing was
+            // Reached only after a committed save, so the caller gets OK only when the data was
             // saved.
             DialogResult = DialogResult.OK;
 
