@@ -43,9 +43,8 @@ namespace  ima
 						return false;
 				}
 
-				// Links the transaction back to its flow. The row id is used as the _rowguid
-				// match, so this only hits when that id is stored as the guid.
-				DatabaseUtils.DBUtils.RunOneSQL(string.Format("update stocktransaction set _recIDWHStockFlow={0} where stocktransaction._rowguid='{1}'", stockFlowId, row[2669572].ToString()), true, false);
+				// Links the transaction back to its flow by the transaction's id.
+				DatabaseUtils.DBUtils.RunOneSQL(string.Format("update stocktransaction set _recIDWHStockFlow={0} where stocktransaction._id={1}", stockFlowId, stockTransactionId), true, false);
 			
 			return true;
 		}
@@ -261,15 +260,14 @@ namespace  ima
 
 				foreach (DataRow dataRow in rowData.dataSet.Tables[0].Rows)
 				{
-					// The amount passed is a fixed 1, not the row's product amount as in
-					// TakeInFromStock.
+					// The amount passed is the row's product amount, as in TakeInFromStock.
 					int stockFlowId = StockFunctions.InsertWarehouseStockFlow(System.Convert.ToInt32(dataRow["_id"]),
 							                                       linkId,
 							                                       warehouseId,
 							                                       flowType,
 							                                       1,
 					                                                               System.Convert.ToInt32(row[2669572]),
-					                                                               1,
+					                                                               FinFunc.GetObjValDecimal(dataRow["productamount"], 0),
 							                                       row[3432231],
 							                                       row[3359652],
 							                                       row[3432260],
@@ -292,7 +290,7 @@ namespace  ima
 					
 					// After the insert, the valmtuote row's _id is written back as the new flow's
 					// _recIDInTable so the flow can be found by that key.
-					DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("update warehousestockflow set _recIDInTable={0} where _id={1}", stockFlowId, System.Convert.ToInt32(dataRow["_id"])), false);
+					DatabaseUtils.DBUtils.RunOneSQLwException(string.Format("update warehousestockflow set _recIDInTable={0} where _id={1}", System.Convert.ToInt32(dataRow["_id"]), stockFlowId), false);
 				}
 
 				return true;
