@@ -25,10 +25,9 @@ where e.ID = {0}", recID));
         FileUtils.WriteInLogIMA(@"e#1" + ret.BasePackage.LogMessage);
         DialogResult r = gf.pMessage(Consts.STR_ERROR_GET_TABLE, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
       }
-      else
+      else if (ret.dataSet.Tables[0].Rows.Count > 0)
       {
-        // This assumes at least one row. An unknown recID throws here, because nothing catches the
-        // exception.
+        // An unknown recID returns no rows, and then nothing is loaded.
         DataRow dr = ret.dataSet.Tables[0].Rows[0];
         ccb1eff9fc0af66bc611dcca35ebf2a35.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(dr["date"], 0m, false));
       }
@@ -80,9 +79,8 @@ where ParentID = {0} and ParentCount={1}",
 
       TDataSetStruct retCountEndProd = DBUtils.GetDataSet(string.Format(@"
 SELECT * from endproductsphone
-WHERE ParentID={0}", nParentID));
-      // Any row with the same ParentID blocks the delete, including the current record itself when
-      // its ParentID equals its own parent's ID.
+WHERE ParentID={0} AND ID<>{1}", nParentID, recID));
+      // Any other row with the same ParentID blocks the delete.
       if (retCountEndProd.dataSet.Tables[0].Rows.Count > 0)
       {
         DialogResult result = gf.pMessage("Принять уже не получится, так как есть связанные готовые акты",
