@@ -144,6 +144,7 @@ namespace ima
                     }
 
                     FileUtils.WriteInLogIMA("dlgTaxIndustry::btnOK_Click(), hiba : " + ex.Message);
+                    return;
                 }
 
                 this.DialogResult = DialogResult.OK;
