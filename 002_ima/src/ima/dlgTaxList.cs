@@ -179,7 +179,7 @@ namespace ima
           catch (Exception ex)
           {                      
             // A duplicate-key error from the database returns to the name field without closing
-            // the dialog; any other error is only logged, and the code below still sets
+            // the dialog; any other error is logged and the dialog stays open without setting
             // DialogResult to OK.
             Utils.Definitions.TBaseStruct v2 = DBUtils.Rollback();
 
@@ -189,6 +189,7 @@ namespace ima
                 return;
             }          
             FileUtils.WriteInLogIMA(StringTable.Strings.Get(4182053) + ex.Message);//"Chyba pri ukladaní ic. záznamu: "
+            return;
 
           }
         
