@@ -41,7 +41,7 @@ namespace ima
 
 			if(isForNames)
 			{
-				sqlCommand = string.Format(@"SELECT upper(P.NAME_PART) NAME_PART , T.PERSON_NAME_TEMPLATE_PART_ID , P.ORDER_BY_KEY_INDEX FROM PERSON_NAME_TEMPLATE_PART T 
+				sqlCommand = string.Format(@"SELECT upper(P.NAME_PART) NAME_PART , T.PERSON_NAME_TEMPLATE_PART_ID , P.ORDER_BY_KEY_INDEX , T.ROWID FROM PERSON_NAME_TEMPLATE_PART T 
 				LEFT JOIN PERSON_NAME_PART_TYPE_LANGUAGE P ON T.PERSON_NAME_PART_TYPE_ID=P.PERSON_NAME_PART_TYPE_ID AND P.CULTURE_INFO='{0}'
 				WHERE T.PERSON_NAME_TEMPLATE_ID={1}",
 					languageID, TemplateID);
@@ -49,7 +49,7 @@ namespace ima
 			}
 			else
 			{
-				sqlCommand = string.Format(@"SELECT upper(P.NAME_PART) NAME_PART, T.ADDRESS_TEMPLATE_PART_ID, P.ORDER_BY_KEY_INDEX FROM ADDRESS_TEMPLATE_PART T 
+				sqlCommand = string.Format(@"SELECT upper(P.NAME_PART) NAME_PART, T.ADDRESS_TEMPLATE_PART_ID, P.ORDER_BY_KEY_INDEX, T.ROWID FROM ADDRESS_TEMPLATE_PART T 
 				LEFT JOIN ADDRESS_PART_TYPE_LANGUAGE P ON T.ADDRESS_PART_TYPE_ID=P.ADDRESS_PART_TYPE_ID AND P.CULTURE_INFO='{0}'
 				WHERE T.ADDRESS_TEMPLATE_ID={1}",
 					languageID, TemplateID);		
@@ -85,15 +85,16 @@ namespace ima
 		private void btnUp_Click(object sender, System.EventArgs e)
 		{
 			// Swaps the sort values of the selected row and the row above, then re-sorts. For
-			// example, with index 2 selected, the selected row gets 1 and the row above gets 2.
+			// example, with index 2 selected, the selected row takes the value of the row above
+			// and the row above takes the value of the selected row.
 			// Needs a selection and an index above 0, which ChangeUpDowns enforces by disabling
 			// the button.
 			int sIndex = lvFields.SelectedIndices[0];
 			DataRow DR1 = (DataRow)lvFields.Items[sIndex].Tag;
-			DR1[this.indexColumn] = sIndex-1;
-
 			DataRow DR2 = (DataRow)lvFields.Items[sIndex-1].Tag;
-			DR2[this.indexColumn] = sIndex;
+			object tmp = DR1[this.indexColumn];
+			DR1[this.indexColumn] = DR2[this.indexColumn];
+			DR2[this.indexColumn] = tmp;
 
 			// Selection is set again after Sort because the items have moved to new positions.
 			lvFields.Sort();
@@ -109,10 +110,10 @@ namespace ima
 			// Mirrors btnUp_Click. Needs a selection that is not on the last item.
 			int sIndex = lvFields.SelectedIndices[0];
 			DataRow DR1 = (DataRow)lvFields.Items[sIndex].Tag;
-			DR1[this.indexColumn] = sIndex+1;
-
 			DataRow DR2 = (DataRow)lvFields.Items[sIndex+1].Tag;
-			DR2[this.indexColumn] = sIndex;
+			object tmp = DR1[this.indexColumn];
+			DR1[this.indexColumn] = DR2[this.indexColumn];
+			DR2[this.indexColumn] = tmp;
 
 			lvFields.Sort();
 			lvFields.Items[sIndex+1].Selected = true;
