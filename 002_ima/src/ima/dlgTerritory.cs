@@ -155,8 +155,9 @@ namespace ima
 			{
 				TBaseStruct basePack = DatabaseUtils.DBUtils.Rollback();
 				FileUtils.WriteInLogIMA(BufWord5 + err.Message);
+				return;
 			}
-			// Reached after both commit and rollback.
+			// Reached only after a commit.
 			this.DialogResult = DialogResult.OK;
 		}
 
