@@ -157,6 +157,8 @@ namespace ima
             {
                 TBaseStruct trollback = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Klaida WriteLongTextIntArrayKTL " + ex.Message);
+                this.DialogResult = DialogResult.None;
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
