@@ -270,8 +270,8 @@ namespace ima
         /// </summary>
         void GetValuestoControls(DataRow dr)
         {
-                // A number is displayed only when the row is already tied to a number series.
-                if (dr["TI_NSY_ID"] != DBNull.Value)
+                // A number is displayed only when the row already has a stored number.
+                if (dr["TI_NUMBER"] != DBNull.Value)
                     ucNumber.DisplayExistingNumber(dr["TI_NUMBER"].ToString(),
                         dr["TI_NSY_ID"] == DBNull.Value);
 
@@ -325,9 +325,9 @@ namespace ima
                 cmbWorkplacePartner.Enabled = !chbApplicantSameAsWorkplace.Checked && masterTicketID == -1;
                 cmbWorkplaceAddress.Enabled = masterTicketID == -1;
                 chbApplicantSameAsWorkplace.Enabled = masterTicketID == -1;
-                // TI_TYPE is used directly as the item index of cmbType. A NULL value selects
+                // TI_TYPE plus one is used as the item index of cmbType. A NULL value selects
                 // index 0.
-                cmbType.SelectedIndex = FinFunc.GetObjValInt(dr["TI_TYPE"], 0);
+                cmbType.SelectedIndex = FinFunc.GetObjValInt(dr["TI_TYPE"], -1) + 1;
 
 
                 // TI_REPORTTYPE NULL (-1) hides the report page. 0 checks the repair option and 1
@@ -614,8 +614,8 @@ namespace ima
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("TI_DOCUMENT_PUBLIC", rePublicDocument.Rtf));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("TI_BROKENEQUIPMENT", tbBrokenEquipment.Text));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("TI_APPLICANT_SAME_AS_WORKPLACE", chbApplicantSameAsWorkplace.Checked));
-            // The cmbType index is saved as TI_TYPE; index 0 is the blank item.
-            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThanMinusOne("TI_TYPE", cmbType.SelectedIndex));
+            // The cmbType index less one is saved as TI_TYPE; index 0 is the blank item.
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThanMinusOne("TI_TYPE", cmbType.SelectedIndex - 1));
 
 
             try
