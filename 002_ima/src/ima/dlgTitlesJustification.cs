@@ -146,7 +146,7 @@ namespace ima
 					TBaseStruct st = DBUtils.Rollback();
 					
 					// A duplicate link is rolled back and keeps the dialog open with focus on the
-					// combo; any other failure is only logged and still closes the dialog with OK.
+					// combo; any other failure is logged, reported and also keeps the dialog open.
 					if ( Functions.IsDuplicate( ex.Message ) )
 					{
 						cbEmployee.Focus();
@@ -154,6 +154,9 @@ namespace ima
 					}
 
 					FileUtils.WriteInLogIMA( "dlgTitlesJustification.btnOK_Click(): " + ex.Message );
+
+					gf.pMessage( "MESSAGE$021", MessageBoxButtons.OK, MessageBoxIcon.Error, "" );
+					return ;
 				}
 
 				this.DialogResult = DialogResult.OK;
