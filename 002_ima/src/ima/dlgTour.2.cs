@@ -9,8 +9,8 @@ namespace ima {
     public partial class dlgTour : Repository.dlgLeftMenuBase {
         /// <summary>
         /// Validates the title, builds one positional update command from every editor and runs it
-        /// in a transaction; the dialog result is set to OK even when the save fails and is only
-        /// logged.
+        /// in a transaction; the dialog result is set to OK only when the save succeeds, and a
+        /// failure is logged.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e) {
             // A title of only whitespace counts as empty, so the record is never written without a
@@ -57,6 +57,7 @@ namespace ima {
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("", Functions.ComboSelValue(lkpCurrency.cbx)));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("", chbIsArchived.Checked));
 
+            int oldRecID = recID;
             try {
                 global::Utils.Definitions.TTransactionStruct transaction = DatabaseUtils.DBUtils.BeginTransaction();
                 // The command is bound to the shared transaction object from DBUtils, not to the
@@ -69,6 +70,8 @@ namespace ima {
                     recID = DatabaseUtils.DBUtils.ReturnPK("t_packagetour", "packagetourpartnerid");
                 }
                 global::Utils.Definitions.TBaseStruct result = DatabaseUtils.DBUtils.Commit();
+                if (result.Result != 0)
+                    throw new Exception(result.LogMessage);
                 // Once the save is committed the record must survive closing; without this the
                 // closing handler would delete the row just saved.
                 DelRecOnExit = false;
@@ -78,7 +81,9 @@ namespace ima {
                 // DelRecOnExit stays as it was, so a failed new record can still be removed on
                 // close.
                 global::Utils.Definitions.TBaseStruct result2 = DatabaseUtils.DBUtils.Rollback();
+                recID = oldRecID;
                 FileUtils.WriteInLogIMA("Description: " + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
@@ -290,11 +295,11 @@ namespace ima {
         /// </summary>
         private void btnAddHotelPartner_Click(object sender, EventArgs e) {
             dlgPartner dlgPartner = new dlgPartner();
-            int num = Functions.ComboSelValue(cbTourOperator);
+            int num = Functions.ComboSelValue(cbForeignPartner);
             try {
                 SyncGrid = false;
                 int dRecID = -1;
-                if (sender == btnEditTourOperator) {
+                if (sender == btnEditForeignPartner) {
                     if (Locking.IsRecordLocked("partner", num)) {
                         return;
                     }
@@ -340,11 +345,11 @@ namespace ima {
         /// </summary>
         private void btnAddLodgingPartner_Click(object sender, EventArgs e) {
             dlgPartner dlgPartner = new dlgPartner();
-            int num = Functions.ComboSelValue(cbTourOperator);
+            int num = Functions.ComboSelValue(cbLodgingPartner);
             try {
                 SyncGrid = false;
                 int dRecID = -1;
-                if (sender == btnEditTourOperator) {
+                if (sender == btnEditLodgingPartner) {
                     if (Locking.IsRecordLocked("partner", num)) {
                         return;
                     }
