@@ -95,6 +95,7 @@ namespace ima
 
 				int k1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@ChargeDate", pDate.Value));
 				int k2 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount", paratime.Text));
+				int oldRecID = recID;
 
 				try
 				{
@@ -111,6 +112,7 @@ namespace ima
 				catch(Exception ex)
 				{
 					DBUtils.Rollback();
+					recID = oldRecID;
 					// On a duplicate row the dialog stays open with focus on the date, since the
 					// date is the field the user is expected to change.
 					if(Functions.IsDuplicate(ex.Message))
@@ -119,9 +121,10 @@ namespace ima
 						return;
 					}
 					FileUtils.WriteInLogIMA("MonthAmountEdit:btnOK_Click:" + ex.Message);
+					return;
 				}
-				// Reached after a successful save and also after any error other than a duplicate,
-				// so the caller gets OK even when the save failed and was only logged.
+				// Reached only after a successful save, so the caller gets OK only when the row
+				// was stored.
 				DialogResult = DialogResult.OK; 
 			}
 		}
