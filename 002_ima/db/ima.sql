@@ -1808,7 +1808,8 @@ CREATE PROCEDURE IF NOT EXISTS GetFullGridTestSQL() SELECT id AS Test, id AS ID,
 -- dlgTourBooking (frmTourBookings' new and edit): tour_booking, the bookings it writes (a new one at once, under who made it; the dates
 -- yyyymmdd), tour_partner, its guide combo: the tours that dlgTour writes (ctour), which the combo selects after dlgTour; tour_tourversion,
 -- its partner combo: the partners, which it selects after dlgPartner (Active: not deleted).
-CREATE TABLE IF NOT EXISTS tour_booking (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), WhoCreated INT, Tour INT, Guide INT, Partner INT, GIFT_AMT DECIMAL(18,2), PartnerVatID INT, RepeatingDiffCnt INT, RepeatingTheSameCnt INT, Date_Of_Order INT, GIFT_ASSESSED INT, Date_From INT, Date_To INT, PayControl INT, OwnerID INT, Status INT, Note DECIMAL(18,2), Amount DECIMAL(18,2));
+CREATE TABLE IF NOT EXISTS tour_booking (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), WhoCreated INT, Tour INT, Guide INT, Partner INT, GIFT_AMT DECIMAL(18,2), PartnerVatID INT, RepeatingDiffCnt INT, RepeatingTheSameCnt INT, Date_Of_Order INT, GIFT_ASSESSED INT, Date_From INT, Date_To INT, PayControl INT, OwnerID INT, Status INT, Note DECIMAL(18,2), Amount DECIMAL(18,2), DateBeg INT, DateEnd INT);
+CREATE TABLE IF NOT EXISTS tour_type_tran (ID INT AUTO_INCREMENT PRIMARY KEY, IDLanguage INT, Tour INT, Name VARCHAR(255), Ordering INT);
 CREATE OR REPLACE VIEW tour_partner AS SELECT ID, meno AS Name FROM ctour WHERE DELETED = 0;
 CREATE OR REPLACE VIEW tour_tourversion AS SELECT prt_PartnerID AS ID, prt_Name AS Name, prt_Deleted = 0 AS Active FROM partners;
 -- DTQD_QuotationDemand: the quotation demands that dlgRepQuotationDemand writes (a new one at once, with when and by whom).

@@ -41,8 +41,6 @@ namespace ima.Tests
             // dlgRepQuotationDemand inserts with SQL Server's getdate(); dlgVendorContract's partner combo reads the addresses
             // through Contact.AddressDataSet, whose query is over another schema's partners (partnersID, Name).
             "frmQuotationDemand", "frmVendorContracts",
-            // dlgTourBooking's guide combo asks tour_booking for a column cPartner and reads others that its query doesn't select.
-            "frmTourBookings",
             // stock, sales, hotel, support (2 of 2)
             // dlgHavsEvent's and dlgSuppportTickets' partner combos read columns (Partner_Descr_Code, számfej) that
             // GetPartnerListWithNumber's query doesn't give; dlgOrderStockSales' payment methods and agent combo are hidden strings;

@@ -54,6 +54,9 @@ namespace ima.Tests
             // EXEC usp_sel_itr_passengers, frmWorkTimes' [DateTime1], dlgInspectionListGenerate's [Course], [Contact]), so
             // the saved row is not listed;
             "frmRoadPlanRoute", "frmPassengers", "frmWorkTimes", "frmInspectionsListGenerate",
+            // frmTourBookings' list query is empty (BookingsQuery), and dlgTourBooking's OK asks for a guide, whose combo lists the
+            // tours (ctour) that no list here writes;
+            "frmTourBookings",
             // the currencies that dlgCurrency offers come only from the exchange-rate server's SQL Server database, so it asks
             // that the currencies to add be chosen; dlgSubscriptionInvoicing's OK calls sel_invoice_subscriptions and
             // make_invoice_subscription with a condition about tables that no file names (isinad.id_header, isinad_2.id_item);

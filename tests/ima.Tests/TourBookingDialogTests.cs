@@ -44,5 +44,18 @@ namespace ima.Tests
             dlg.Close();
             Assert.Equal(new[] { dlg.recID + "|2|7" }, Table("SELECT ID, Guide, Partner FROM tour_booking"));
         }
+
+        [Fact]
+        public void AnOpenedBookingIsSavedAgainWithItsValues()
+        {
+            Sql("INSERT INTO ctour (ID, meno, DELETED) VALUES (2, 'Tatry', 0)");
+            Sql("INSERT INTO partners (prt_PartnerID, prt_Name, prt_Deleted) VALUES (7, 'Acme', 0)");
+            Sql("INSERT INTO tour_booking (ID, Guide, Partner, RepeatingDiffCnt, RepeatingTheSameCnt, GIFT_AMT, Date_From, Date_To) VALUES (9, 2, 7, 3, 4, 50, 20260701, 20260708)");
+            var dlg = new dlgTourBooking();
+            Assert.Equal(0, dlg.Setup(9));
+            Assert.Equal(0, Ok(dlg));
+            Assert.Equal(new[] { "2|7|3|4|50.00|20260701|20260708" },
+                Table("SELECT Guide, Partner, RepeatingDiffCnt, RepeatingTheSameCnt, GIFT_AMT, Date_From, Date_To FROM tour_booking"));
+        }
     }
 }

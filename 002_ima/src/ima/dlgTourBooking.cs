@@ -219,18 +219,18 @@ namespace ima
         /// </summary>
         private void LoadDataIntoGUI(DataRow R)
         {
-            Functions.SetComboValue(cb_Partners,    R[EN.Tour]);
+            Functions.SetComboValue(cb_Partners,    R[EN.Partner]);
             Functions.SetComboValue(p_cbx_Guide,    R[EN.Guide]);
-            if (R[EN.GIFT_AMT] != DBNull.Value) n_TourVersionID.Value = Convert.ToDecimal(R[EN.GIFT_AMT]);
-            if (R[EN.PartnerVatID] != DBNull.Value) n_PartnerID.Value = Convert.ToDecimal(R[EN.PartnerVatID]);
+            if (R[EN.RepeatingDiffCnt] != DBNull.Value) n_TourVersionID.Value = Convert.ToDecimal(R[EN.RepeatingDiffCnt]);
+            if (R[EN.RepeatingTheSameCnt] != DBNull.Value) n_PartnerID.Value = Convert.ToDecimal(R[EN.RepeatingTheSameCnt]);
             // The date pickers hold dates as integers, so the column is converted with ToInt32
             // rather than to DateTime.
-            if (R[EN.Date_Of_Order] != DBNull.Value) p_dt_DateOfOrder.Value = Convert.ToInt32(R[EN.Date_Of_Order]);
-            if (R[EN.GIFT_ASSESSED] != DBNull.Value) p_dt_GiftAssessed.Value = Convert.ToInt32(R[EN.GIFT_ASSESSED]);
+            if (R[EN.Date_From] != DBNull.Value) p_dt_DateOfOrder.Value = Convert.ToInt32(R[EN.Date_From]);
+            if (R[EN.Date_To] != DBNull.Value) p_dt_GiftAssessed.Value = Convert.ToInt32(R[EN.Date_To]);
             Functions.SetComboValue(p_cbx_PayCond.cbx, R[EN.PayControl]);
             Functions.SetComboValue(p_cbx_DocUser.cbx, R[EN.OwnerID]);
             Functions.SetComboValue(p_cbx_Status.cbx, R[EN.Status]);
-            if (R[EN.Note] != DBNull.Value) p_TotalAmt.Value = (Object)Convert.ToDouble(R[EN.Note]);
+            if (R[EN.GIFT_AMT] != DBNull.Value) p_TotalAmt.Value = (Object)Convert.ToDouble(R[EN.GIFT_AMT]);
             if (R[EN.Amount] != DBNull.Value) p_RecCnt.Value = (Object)Convert.ToDouble(R[EN.Amount]); else p_RecCnt.Text = "";
         }
 
@@ -293,6 +293,8 @@ namespace ima
                 // Chybova hlaska do logu
                 TBaseStruct st = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(@"In & Update adrFirma Error: " + ex.Message);
+                gf.pMessage(EN.Error_Title, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
             DialogResult = System.Windows.Forms.DialogResult.OK;
             #endregion
@@ -445,7 +447,7 @@ namespace ima
             if (skipFirstDataLodedEvent) return;
 
             // load dataset
-            TDataSetStruct dataSet = DBUtils.GetDataSet(@"SELECT cPartner FROM tour_booking 
+            TDataSetStruct dataSet = DBUtils.GetDataSet(@"SELECT * FROM tour_booking 
                                                                 WHERE ID=" + Functions.ComboSelValue(p_cbx_Guide));
             // Check
             if (dataSet.BasePackage.Result == 0)
@@ -513,7 +515,7 @@ namespace ima
         private void RefreshCardFilters(int CurrentID)
         {
             TDataSetStruct dataSet = DBUtils.GetDataSet(string.Format(@"SELECT 
-(SELECT Name FROM tour_type tt ORDER BY Name LIMIT 1) as Name, ID as pk, Ordering
+Name, ID as pk, Ordering
 FROM tour_type_tran WHERE IDLanguage={0} AND Tour ={1} AND Name !='' ORDER BY Ordering,Name",
   GV.gv.UserData.LanguageID, Functions.ComboSelValue(p_cbx_Guide)));
             // Check
