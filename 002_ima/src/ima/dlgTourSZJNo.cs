@@ -132,6 +132,7 @@ namespace ima
             // currently holds, including when nothing is selected.
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@VATKeyID", Functions.ComboSelValue(cbVATKey)));
 
+            int oldRecID = recID;
             try
             {
                 DatabaseUtils.DBUtils.BeginTransaction();
@@ -155,10 +156,13 @@ namespace ima
             }
             catch (Exception E)
             {
-                // The rollback is only logged and no message is shown, so control still reaches
-                // the DialogResult line and the dialog closes with OK even when nothing was saved.
+                // The rollback is logged and shown, and the dialog stays open so nothing unsaved
+                // is reported as OK.
                 DatabaseUtils.DBUtils.Rollback();
+                recID = oldRecID;
                 FileUtils.WriteInLogIMA("error dlgTourSZJNo.pButton2_Click: " + E.Message);
+                Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                return;
             }
 
             //////////// CLOSE DIALOG ///////////
