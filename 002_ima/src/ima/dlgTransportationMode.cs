@@ -124,6 +124,7 @@ namespace ima
 			{
 				TBaseStruct BasePackage2 = DBUtils.Rollback();
 				FileUtils.WriteInLogIMA("Chyba Sqlka při zápisu STORNO ODŮVODNĚNÍ: " + ex.Message);
+				return;
 			}
 			DialogResult = DialogResult.OK;
 		}
