@@ -170,6 +170,7 @@ namespace ima
                         return;
                     }
                 var bp = DatabaseUtils.DBUtils.Commit();
+                if (bp.Result != 0) throw new Exception(bp.LogMessage);
                 // Cleared only after a successful commit, so a saved new record survives the
                 // FormClosing delete.
                 DelRecOnExit = false;
@@ -178,9 +179,9 @@ namespace ima
             {
                 var bp = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Exception in [dlgTreeStructureGroup_OkBtnClick()] : Message " + ex.Message);
+                return;
             }
-            // OK is set even after an exception has been logged and rolled back, so the caller
-            // cannot tell a failed save from a good one.
+            // OK is set only after a successful save.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
