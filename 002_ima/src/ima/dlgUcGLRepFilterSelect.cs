@@ -30,10 +30,14 @@ namespace ima
 		
 		// filter
 		void txtRange_TextChanged(object sender, EventArgs e){ 
-			// Clearing both boxes removes the filter. Otherwise the text of both boxes is placed
+			// Clearing both boxes removes the filter. Otherwise the text of each non-empty box is placed
 			// into the filter expression as typed.
 			if (txtFrom.Text.Length == 0 && txtTo.Text.Length == 0)
 				grd.SetFilter("", false);
+			else if (txtTo.Text.Length == 0)
+				grd.SetFilter(String.Format("(bilag_nr>={0})", txtFrom.Text), true);
+			else if (txtFrom.Text.Length == 0)
+				grd.SetFilter(String.Format("(bilag_nr<={0})", txtTo.Text), true);
 			else
 				grd.SetFilter(String.Format("(bilag_nr>={0}) and (bilag_nr<={1})", txtFrom.Text, txtTo.Text), true);
 		}
