@@ -58,13 +58,13 @@ namespace ima
 			DataColumn ToCol = _drUnitOfMeasurementConversions.Columns.Add("To", typeof(string));
 			DataColumn FactorCol = _drUnitOfMeasurementConversions.Columns.Add("Factor", typeof(double));
 
-			// Factor is how many of this unit equal one of the category's first, base unit (1 km =
-			// 3280.84 ft, so foot has 3.280839895 in a km-based category). Each category's first
+			// Factor is how many of this unit equal one of the category's first, base unit (1 m =
+			// 3.28084 ft, so foot has 3.280839895 in a m-based category). Each category's first
 			// row has factor 1 and is the reference for the rest.
-			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "kilometar", "km", 1));
+			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "metar", "m", 1));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "foot", "ft", 3.280839895));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "avio milja", "avio mi", 0.00497097));
-			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "centimetar", "cm", 39.37007874));
+			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "centimetar", "cm", 100));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "svjetlosna godina", "ly", 1.06E-16));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "statutna milja", "mi", 0.000621371));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL LENGTH", "naučna milja", "nmi", 0.000539957));
@@ -102,7 +102,7 @@ namespace ima
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL FLOW", "kubni jard/minuta", "yd3/min", 0.078477037));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL FLOW", "kubni jard/sekunda", "yd3/s", 0.001307951));
 
-			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DENSITY", "kilogram/kubni metar", "kg/m3", 1));
+			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DENSITY", "gram/kubni metar", "g/m3", 1));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DENSITY", "unca/galon", "oz/gal", 0.000133526));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DENSITY", "funta/kubni foot", "lb/ft3", 6.24E-05));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DENSITY", "funta/kubni inch", "lb/in3", 3.61E-08));
@@ -179,9 +179,9 @@ namespace ima
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL MASS", "kratka tona", "sh tn", 1.1E-06));
 
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VISCOSITY", "kvadratni metar/sekunda", "m2/s", 1));
-			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VISCOSITY", "kvadratni inch/sekunda", "in2/s", 0.02322576));
-			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VISCOSITY", "kvadratni foot/sekunda", "ft2/s", 0.09290304));
-			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VISCOSITY", "stoks", "St", 1));
+			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VISCOSITY", "kvadratni inch/sekunda", "in2/s", 1550.0031));
+			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VISCOSITY", "kvadratni foot/sekunda", "ft2/s", 10.76391042));
+			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VISCOSITY", "stoks", "St", 10000));
 
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL FORCE", "njutn", "N", 1));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL FORCE", "gram-sila", "gf", 101.9716213));
@@ -224,7 +224,7 @@ namespace ima
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VOLUME", "žlica", "tbsp", 67.6280454));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL VOLUME", "ogrlježica", "tsp", 202.8841362));
 
-			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DRY VOLUME", "mililitar", "ml", 1));
+			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DRY VOLUME", "litar", "l", 1));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DRY VOLUME", "bačva (suha)", "bbl", 0.008648489));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DRY VOLUME", "bušel", "bu", 0.028377592));
 			_drUnitOfMeasurementConversions.Rows.Add(PhysicalLengthUnitOfMeasurement("PHYSICAL DRY VOLUME", "pek", "pk", 0.113510368));
@@ -469,7 +469,7 @@ namespace ima
 				double ddSrc = Convert.ToDouble(c_tbSrcValue.Text);
 				// Both sides are ratios to the category's base unit, so the value goes to the base
 				// unit by dividing by the source factor, then to the target by multiplying by the
-				// target factor; prefixes scale the same way. Example: 5 km (factor 1) to yards
+				// target factor; prefixes scale the same way. Example: 5 m (factor 1) to yards
 				// (factor 1.093613298), both prefixes 1: 5*1*1.093613298/(1*1) = 5.468 yd. A
 				// linear factor cannot express an offset, so temperature rows give a pure scale
 				// only.
