@@ -113,6 +113,7 @@ namespace ima
             }
 
             int p3 = cmd.Parameters.Add(DBUtils.GetDBParamString("?IP", txtIp.Text));
+            int prevID = recID;
 
             try
             {
@@ -132,6 +133,7 @@ namespace ima
             catch (Exception ex)
             {
                 TBaseStruct basePackage = DBUtils.Rollback();
+                recID = prevID;
 
                 // On a duplicate address the dialog stays open with focus on the address field, so
                 // the user can correct it without re-entering the dialog.
@@ -141,9 +143,10 @@ namespace ima
                     return;
                 }
 
-                // Any other failure is logged and rolled back, yet execution falls through and the
-                // dialog still returns OK.
+                // Any other failure is logged and rolled back, and the dialog stays open without
+                // returning OK.
                 FileUtils.WriteInLogIMA("dlgBlockDate->btnOK_Click->" + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
