@@ -119,6 +119,7 @@ namespace ima
             // The untrimmed text is saved, while the empty and duplicate checks use the trimmed
             // text.
             dbCommand.Parameters.Add(DBUtils.GetDBParamString("defineValue", txtDescription.Text));
+            int savedRecID = recID;
             try
             {
                 Definitions.TTransactionStruct bs = DBUtils.BeginTransaction();
@@ -142,9 +143,9 @@ namespace ima
             catch (Exception ex)
             {
                 DBUtils.Rollback();
+                recID = savedRecID;
                 // A duplicate-key error from the database keeps the dialog open with focus on the
-                // description; any other failure is logged and still falls through to
-                // DialogResult.OK.
+                // description; any other failure is logged and also keeps the dialog open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
 
@@ -154,6 +155,7 @@ namespace ima
 
 
                 FileUtils.WriteInLogIMA("<dlgUserPhoneTypeEdit.vb> Form btnNew: " + ex.Message);
+                return;
             }
             DialogResult = DialogResult.OK;
         }
