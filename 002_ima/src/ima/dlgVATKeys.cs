@@ -235,6 +235,7 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(@"VATAccID", Functions.ComboSelValue(cVatAccID)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(@"VATAccIDIncome", Functions.ComboSelValue(cVATAccIDIncome)));
 
+            int prevRecID = recID;
             try
             {
                 TTransactionStruct ttc = DBUtils.BeginTransaction();
@@ -249,6 +250,7 @@ namespace ima
                 
                 
                 TBaseStruct txx = DBUtils.Commit();
+                if (txx.Result != 0) throw new Exception(txx.LogMessage);
 
                 Ticker.ticker.TimerStatusSet();
                 
@@ -257,6 +259,8 @@ namespace ima
             {
                 TBaseStruct txxx = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA(@"Could not insert in table vatkeys :" + ex.Message);
+                recID = prevRecID;
+                return;
             }
 
             
