@@ -40,5 +40,13 @@ namespace ima.Tests
             Assert.Equal(0, Ok(1, 3, 20240201, 1));
             Assert.Equal(new[] { "1|3|20240201|1" }, Table("SELECT ID, JOB_NUM_ID, date_from, Type FROM fin_vat_type"));
         }
+
+        [Fact]
+        public void ATypeEditedInPlaceKeepsItsOwnStart()
+        {
+            Sql("INSERT INTO fin_vat_type (JOB_NUM_ID, date_from, Type) VALUES (3, 20240101, 0)");
+            Assert.Equal(0, Ok(1, 3, 20240101, 1));
+            Assert.Equal(new[] { "1|3|20240101|1" }, Table("SELECT ID, JOB_NUM_ID, date_from, Type FROM fin_vat_type"));
+        }
     }
 }

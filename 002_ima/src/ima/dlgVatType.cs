@@ -93,10 +93,10 @@ namespace ima
 
       String strSQL;
              
-      // Start dates must be unique across all of fin_vat_type, whatever the partner. On edit, a
-      // record that keeps its own start date also matches this query and is rejected.
-      strSQL = String.Format("SELECT * FROM fin_vat_type WHERE fin_vat_type.date_from = '{0}' " , tdDateFrom.Value );
-      pStructDataSet = DBUtils.GetDataSet(strSQL);
+      // Start dates must be unique across all of fin_vat_type, whatever the partner. On edit, the
+      // record itself is excluded, so it may keep its own start date.
+      strSQL = String.Format("SELECT * FROM fin_vat_type WHERE fin_vat_type.date_from = '{0}' AND fin_vat_type.ID <> ?ID " , tdDateFrom.Value );
+      pStructDataSet = DBUtils.GetDataSet(strSQL, new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("?ID", RecID) });
       if (pStructDataSet.dataSet.Tables[0].Rows.Count > 0)
       {
         gf.pMessage("Typ DPH pro daný datum je již zaveden. Zvolte jiný!", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -111,10 +111,14 @@ namespace ima
         // before it gets its end date set to '18991230'. Example: a new start of 20140101 gives a
         // cutoff of 20131231, so a row running 20130101 to 20141231 is matched. A global entry
         // touches every partner's rows. A partner entry touches only that partner's rows.
+        DBUtils.BeginTransaction();
+        DbCommand cmdOverlap = DBUtils.CommandUpdate();
+        cmdOverlap.Transaction = DBUtils.dbTransaction;
         if( mPartnerID == -1 )
-          bsResult = DBUtils.RunOneSQL( String.Format( @"UPDATE fin_vat_type SET fin_vat_type.date_to = '18991230' WHERE fin_vat_type.date_from <= '{0}' AND fin_vat_type.date_to >= '{1}'", tdDateFrom.Value, gf.DateToInt( gf.IntToDate( tdDateFrom.Value ).AddDays( -1 )) )  , false,false);
+          cmdOverlap.CommandText = String.Format( @"UPDATE fin_vat_type SET fin_vat_type.date_to = '18991230' WHERE fin_vat_type.date_from <= '{0}' AND fin_vat_type.date_to >= '{1}'", tdDateFrom.Value, gf.DateToInt( gf.IntToDate( tdDateFrom.Value ).AddDays( -1 )) );
         else
-          bsResult = DBUtils.RunOneSQL( String.Format( @"UPDATE fin_vat_type SET fin_vat_type.date_to = '18991230' WHERE fin_vat_type.date_from <= '{0}' AND fin_vat_type.date_to >= '{1}' AND job_num_ID='{2}'", tdDateFrom.Value, gf.DateToInt( gf.IntToDate( tdDateFrom.Value ).AddDays( -1 )), mPartnerID ) , false,false);
+          cmdOverlap.CommandText = String.Format( @"UPDATE fin_vat_type SET fin_vat_type.date_to = '18991230' WHERE fin_vat_type.date_from <= '{0}' AND fin_vat_type.date_to >= '{1}' AND job_num_ID='{2}'", tdDateFrom.Value, gf.DateToInt( gf.IntToDate( tdDateFrom.Value ).AddDays( -1 )), mPartnerID );
+        cmdOverlap.ExecuteNonQuery();
 
         if (RecID == -1)  // new record
         {
@@ -134,9 +138,7 @@ namespace ima
                                    "fin_vat_type.Type = ?p3 " +
                                    "WHERE fin_vat_type.ID = " + RecID.ToString();
         }
-        // The overlap UPDATE above runs before this transaction starts. A later rollback does not
-        // undo it.
-        DBUtils.BeginTransaction();
+        // The overlap UPDATE above runs inside this transaction, so a later rollback undoes it.
         cmdCommand.Parameters.Add(DBUtils.GetDBParamDate("?p1", tdDateFrom.Value));
         cmdCommand.Parameters.Add(DBUtils.GetDBParamDate("?p2", tdDateTo.Value));
         cmdCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("?p3", cbxType.SelectedIndex));
