@@ -188,14 +188,16 @@ namespace ima
             {
                 TBaseStruct Base1 = DBUtils.Rollback();
                 // On a duplicate key the dialog stays open with focus on the partner, and
-                // DialogResult is not set. Any other failure is only logged and the dialog still
-                // closes with OK.
+                // DialogResult is not set. Any other failure is logged, reported, and the dialog
+                // also stays open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     cmbPartner.Focus();
                     return;
                 }
                 FileUtils.WriteInLogIMA("[dlgVehAssurrance.OK()] | " + ex.Message);
+                DialogResult dRes = gf.pMessage("serror", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
