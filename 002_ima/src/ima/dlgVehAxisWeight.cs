@@ -115,6 +115,7 @@ namespace ima
             
 
             // executar o comando SQL
+            int prevRecID = recID;
             try
             {
                 DBUtils.BeginTransaction();
@@ -133,6 +134,7 @@ namespace ima
             catch (Exception ex)
             {
                 TBaseStruct ident_result = DBUtils.Rollback();
+                recID = prevRecID;
                 // Erro entrada duplicada
                 if (Functions.IsDuplicate(ex.Message))
                 {
@@ -140,9 +142,9 @@ namespace ima
                     return;
                 }
 
-                // Any other failure is logged after rollback, yet execution falls through and the
-                // dialog still closes with OK.
+                // Any other failure is logged after rollback and the dialog stays open.
                 FileUtils.WriteInLogIMA("dlgAxles.btnOK_Click. " + ex.Message);
+                return;
 
             }
             // fechar o dialogo com sucesso
