@@ -177,13 +177,15 @@ namespace ima
             {
                 DBUtils.Rollback();
                 // On a duplicate-key error the dialog stays open for correction. Any other error
-                // is logged and still falls through to DialogResult.OK.
+                // is logged and reported, and the dialog also stays open.
                 if (Functions.IsDuplicate(x.Message))
                 {
                     edVehBrand.Focus();
                     return;
                 }
                 FileUtils.WriteInLogIMA("dlgVehBrand.OKButtonClick:" + x.Message);
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             DialogResult = DialogResult.OK;
