@@ -306,6 +306,7 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("ERROR Saving Vehicle Color : " + ex.Message);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
