@@ -205,7 +205,7 @@ namespace ima
                 {
                     var bs = DBUtils.Rollback();
                     // On a duplicate-key error the dialog stays open with focus on the quantity
-                    // field. Other errors are logged, and the dialog still closes with OK.
+                    // field. Other errors are logged, and the dialog stays open.
                     if (Functions.IsDuplicate(ex.Message))
                     {
                         _pTextBox1.Focus();
@@ -214,6 +214,7 @@ namespace ima
                     else
                     {
                         FileUtils.WriteInLogIMA("IST_VCT_TransConsumption_Update->" + ex.Message);
+                        return;
                     }
                 }
                 this.DialogResult = DialogResult.OK;
