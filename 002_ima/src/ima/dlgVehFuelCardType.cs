@@ -147,9 +147,9 @@ namespace ima
                     return;
                 }
 
-                // Any other failure is only logged; execution falls through and still closes the
-                // dialog with OK, so callers cannot tell a failed save from a successful one.
+                // Any other failure is logged and the dialog stays open without returning OK.
                 FileUtils.WriteInLogIMA(A.Strings.Get("_2014-07-17_12-38-48[819]") + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
