@@ -712,6 +712,8 @@ CREATE TABLE IF NOT EXISTS wh_group_names (group_id INT, language_id INT, name V
 CREATE TABLE IF NOT EXISTS WorkRel2Dayoffs (WRDID INT AUTO_INCREMENT PRIMARY KEY, WR_ID INT, ModifyingUser INT, WRD_Year INT, WRD_PaidLeaveOff INT, WRD_PaidLeave INT, WRD_LeaveIni INT, WRD_SickLeaveOff INT, WRD_SickLeave INT, WRD_LeaveEnd INT);
 -- vehtax: a vehicle's taxes (dlgVehTax, from dlgVehicle's tax grid, erStatus 2 as the dialog inserts it, taxDate yyyymmdd).
 CREATE TABLE IF NOT EXISTS vehtax (ID INT AUTO_INCREMENT PRIMARY KEY, erStatus INT, vehicleID INT, description VARCHAR(255), taxDate INT, amount DOUBLE);
+-- vehicleheightpassage: the records dlgVehHighWayTax loads and saves (EntranceID: an _entrances row, EstDate and RejDate yyyymmdd, VehicleNum: the vehicle).
+CREATE TABLE IF NOT EXISTS vehicleheightpassage (RecID INT AUTO_INCREMENT PRIMARY KEY, EntranceID INT, EstDate INT, RejDate INT, VehicleNum INT, DateCreated DATETIME, DateLastUpdated DATETIME);
 -- hosszszj: the tours' service numbers (s. z. j., dlgTourSZJNo), TOUR_TOUR_SZJ_NO: the same as dlgTourService's number combo lists them.
 -- TOUR_TOUR_SERVICE: a tour's services (dlgTourService, TOUR_SID: the tour, HOTEL_IMA_ID: the hotel, ALVAS and SZALL: its two flags as True/False,
 -- TOUR_TOUR_SERVICE_ID: the service, DELETED: deleted from the tour's list by who entered it), TOUR_TOUR_SZJNO_SERVICE_VIEW: the same with its number, once for each language (LANGID).

@@ -37,7 +37,7 @@ namespace ima
               if( recID != -1 ) {
                   TDataSetStruct BTA = new TDataSetStruct();
 
-                  BTA = DBUtils.GetDataSet( "select * from headingmental where RecID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock );
+                  BTA = DBUtils.GetDataSet( "select * from vehicleheightpassage where RecID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock );
                   if( BTA.BasePackage.Result != 0 )
                       return -1;
 
@@ -95,6 +95,7 @@ namespace ima
           } catch( Exception ex ) {
               DBUtils.Rollback();
               FileUtils.WriteInLogIMA( "dlgVehHighWayTax btnOK: " + ex.Message );
+              return;
           }
 
           DialogResult = System.Windows.Forms.DialogResult.OK;
