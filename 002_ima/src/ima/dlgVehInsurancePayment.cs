@@ -114,12 +114,7 @@ namespace ima
             cmdDB.CommandText = @"INSERT INTO tVehInsurancePayments (InsuranceID,LoanID,Date,Value)
                                                 VALUES (@InsuranceID,@LoanID,@Date,@Value)";
 
-            // On insert, @LoanID is first added here with a fixed 4 or 0. A second @LoanID
-            // carrying loanID is added further down.
-            if(loanID!=-1)
-                cmdDB.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LoanID", 4));
-            else
-                cmdDB.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LoanID", 0));
+            // On insert, @LoanID carrying loanID is added further down.
         }
 
         // These parameters are added for updates too, even though the UPDATE statement uses only
@@ -154,9 +149,10 @@ namespace ima
             }
 
             FileUtils.WriteInLogIMA("dlgInsurancePayment.btnOK_Click: " + exc.Message);
+            return;
         }
 
-        // Non-duplicate errors are logged and the dialog still returns OK.
+        // Non-duplicate errors are logged and the dialog stays open; OK is returned only after a save.
         this.DialogResult = DialogResult.OK;
     }
 
