@@ -168,13 +168,14 @@ namespace ima
             {
                 TBaseStruct tbs = DBUtils.Rollback();
                 // A duplicate-key error keeps the dialog open with focus on the rent field; other
-                // errors are logged and the dialog still closes with OK.
+                // errors are logged and the dialog stays open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     this.tbRent.Focus();
                     return;
                 }
                 FileUtils.WriteInLogIMA("Bérelt jármű szerkesztése: " + ex.Message);
+                return;
             }
             this.DialogResult = DialogResult.OK;
         }
