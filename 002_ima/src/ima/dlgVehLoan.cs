@@ -149,13 +149,14 @@ namespace ima
             {
                 TBaseStruct bsRollback = DBUtils.Rollback();
                 // On a duplicate error the dialog stays open with focus on the partner. Any other
-                // error is logged only, and the dialog still closes with OK.
+                // error is logged, and the dialog also stays open.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     cmbPartner.Focus();
                     return;
                 }
                 FileUtils.WriteInLogIMA("dlgVehLoans: btnOK_Click " + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
@@ -217,7 +218,7 @@ namespace ima
                 GridFunctions.GetGridProperties(grd, Name);
                
                 // This key column is used to locate rows after a reload.
-                string keyColumn = "PK_tblJournal";
+                string keyColumn = "PK_tblVehLoanPayment";
 
                 grd.Setup(dsgrd.dataSet, keyColumn, GV.gv.UserData.HeadersMultiline);
 
@@ -253,7 +254,8 @@ namespace ima
                                 " INNER JOIN tblLogPeraJournalLog ON tblLogPeraJournal.PK_tblLogPeraJournal = tblLogPeraJournalLog.FK_tblLogPeraJournalLogJournal  " +
                                 " RIGHT JOIN tblVehLoanPayment ON tblVehLoanPayment.PK_tblVehLoanPayment = tblLogPeraJournalLog.FK_tblLogPeraJournalLogLink  " +
                                 " INNER JOIN tblVehLoan on tblVehLoan.PK_tblVehLoan = tblVehLoanPayment.FK_tblVehLoanPaymentLoan " +
-                                 " WHERE tblVehLoan.PK_tblVehLoan = " + recID.ToString();
+                                 " WHERE tblVehLoan.PK_tblVehLoan = " + recID.ToString() +
+                                 " GROUP BY tblVehLoanPayment.PK_tblVehLoanPayment";
             return strSQL;
         }
 
@@ -363,7 +365,7 @@ namespace ima
 
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
-                int deleteResult = DBUtils.DeleteRecord(lockTable, "PK_tblJournal", grd.CurrentID);
+                int deleteResult = DBUtils.DeleteRecord("tblVehLoanPayment", "PK_tblVehLoanPayment", grd.CurrentID);
                 // The grid is reloaded without a locate id, so the selection goes back to the
                 // first row.
                 grd_Init(-1);
