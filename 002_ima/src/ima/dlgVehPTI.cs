@@ -116,6 +116,7 @@ namespace ima
             int idp4 = oCommand.Parameters.Add(DBUtils.GetDBParamDouble("@f05", eValue.Text));
 
 
+            int prevRecID = recID;
             try
             {
                 Definitions.TTransactionStruct TS = DBUtils.BeginTransaction();
@@ -125,14 +126,16 @@ namespace ima
                 // so recID holds the id of the row just written.
                 if (recID == -1) recID = DBUtils.ReturnPK(Constant.CommandNameInsert, Constant.ID); //se devuelve el id
                 Definitions.TBaseStruct SB = DBUtils.Commit();
-                // This is reached only when the insert or update and the commit did not throw.
+                if (SB.Result != 0) throw new Exception(SB.LogMessage);
+                // This is reached only when the insert or update and the commit succeeded.
                 DelRecOnExit = false;
             }//try --- transaction
 
             catch (Exception ex)
             {//catch transaction
                 Definitions.TBaseStruct SB = DBUtils.Rollback();
-                FileUtils.WriteInLogIMA(AccessName + ":" + ex.Message);
+                recID = prevRecID;
+                FileUtils.WriteInLogIMA(AccessName + ":" + ex.Message); return;
             }//catch --- transaction
             DialogResult = DialogResult.OK;
         }//function btnOK_Click
