@@ -173,7 +173,7 @@ VALUES (?, ?, ?, ?, ?, ?)";
 
                     #region transaction version or conflict
                     // A duplicate conflict keeps the dialog open with focus on the amount so the
-                    // user can retry; other errors are logged and fall through.
+                    // user can retry; other errors are logged and the dialog stays open.
                     if (Functions.IsDuplicate(be.Message))
                     {
                         pTBText.Focus();
@@ -182,9 +182,10 @@ VALUES (?, ?, ?, ?, ?, ?)";
                     #endregion
 
                     FileUtils.WriteInLogIMA(@"dlgVehPenalty.cs btnOKClick : " + be.Message);
+                    return;
                 }
 
-                // Reached after any non-duplicate error as well as after success.
+                // Reached only after success.
                 DialogResult = DialogResult.OK;
             }
         }
