@@ -112,6 +112,7 @@ namespace ima
             int param_every_year = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@every_year", this.pCheckBox1.Checked));
             // The parameters are bound before the transaction opens, so an empty time value never
             // reaches this point; the check above must stay first.
+            int prevRecID = recID;
             try
             {
                 Definitions.TTransactionStruct transactionRes = DBUtils.BeginTransaction();
@@ -130,11 +131,12 @@ namespace ima
             catch (Exception ex)
             {
                 DBUtils.Rollback();
+                recID = prevRecID;
                 FileUtils.WriteInLogIMA("dlgDrawerRepair::btOK_Click - " + ex.Message);
+                return;
             }
 
-            // The dialog closes with OK even when the save failed and was rolled back, so callers
-            // cannot tell from the result whether the row was written.
+            // A failed insert or update returns above and keeps the dialog open.
             this.DialogResult = DialogResult.OK;
         }
     }
