@@ -251,7 +251,7 @@ namespace ima
 				TBaseStruct bstru = DBUtils.Rollback();
 
 				// On a duplicate-key error the dialog stays open with focus on the partner. Any
-				// other error is logged and the dialog still closes with OK.
+				// other error is logged and shown, and the dialog stays open.
 				if (Functions.IsDuplicate(ex.Message)) 
 				{
 					cbPartners.Focus();
@@ -259,6 +259,8 @@ namespace ima
 				}
 
 				FileUtils.WriteInLogIMA("dblgVehService.OK_Click - " + ex.Message);
+				gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 
 			this.DialogResult = DialogResult.OK;
