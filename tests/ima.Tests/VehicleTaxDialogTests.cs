@@ -6,7 +6,7 @@ namespace ima.Tests
     /// <summary>
     /// A vehicle's tax (dlgVehTax, as dlgVehicle's tax grid opens it): stored in vehtax for the vehicle (erStatus 2) with
     /// its description, date and amount, its new key read back, reopened and edited in place; without an amount
-    /// nothing is stored.
+    /// nothing is stored, and a save that fails leaves the dialog open.
     /// </summary>
     public class VehicleTaxDialogTests : DialogTest
     {
@@ -41,6 +41,16 @@ namespace ima.Tests
             Assert.Equal(1, Ok(dlg, "txtAmetikiri", "Road tax 2024"));
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Assert.Empty(Rows("SELECT * FROM vehtax"));
+        }
+
+        [Fact]
+        public void ASaveThatFailsLeavesTheDialogOpen()
+        {
+            Sql("DROP TABLE vehtax");
+            var dlg = new dlgVehTax();
+            dlg.Setup(-1, 7, -1);
+            Ok(dlg, "txtAmetikiri", "Road tax 2024", "txtAdoerVozila", "120.5");
+            Assert.Equal(DialogResult.None, dlg.DialogResult);
         }
     }
 }

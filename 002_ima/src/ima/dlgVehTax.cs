@@ -153,7 +153,7 @@ namespace ima
                 var RollbackResult = DBUtils.Rollback();
 
                 // On a duplicate the dialog stays open with focus on the amount; other errors are
-                // only logged and the dialog still closes with OK.
+                // logged and the dialog stays open as well.
                 if (Functions.IsDuplicate(ex.Message))
                 {
                     txtAdoerVozila.Focus();
@@ -161,6 +161,7 @@ namespace ima
                 }
 
                 FileUtils.WriteInLogIMA(Const.SQLError_Transaction + ex.Message);
+                return;
             }
 
             DialogResult = DialogResult.OK;
