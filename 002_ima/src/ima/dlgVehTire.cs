@@ -342,10 +342,10 @@ namespace ima
                     return;
                 }
                 FileUtils.WriteInLogIMA("Error in btnOK_Click:" + ex.Message);
+                return;
             }
 
-            // This is also reached after a logged non-duplicate failure, so the dialog closes with
-            // OK even though nothing was saved.
+            // This is reached only after a successful save, so the dialog closes with OK.
             DialogResult = DialogResult.OK;
         }
     }
