@@ -125,6 +125,7 @@ namespace ima
             int i_param = command.Parameters.Add(DBUtils.GetDBParamString("?name", etName.Text));
 
 
+            int savedRecID = recID;
             try
             {
                 TTransactionStruct transactionStruct = DBUtils.BeginTransaction();
@@ -144,6 +145,8 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgVehTraction btnOK_Click: " + e3.Message);
+                recID = savedRecID;
+                return;
             }
 
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
