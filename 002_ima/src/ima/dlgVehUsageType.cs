@@ -92,6 +92,7 @@ namespace ima
 				// The description goes in as a parameter, so quotes in user text do not break the
 				// statement.
 				int parameterIndex = dbCommand.Parameters.Add((object)DBUtils.GetDBParamString("pDESCRIPTION", txtName.Text));
+				int oldRecID = recID;
 				try
 				{
 					TTransactionStruct tTransactionStruct = DBUtils.BeginTransaction();
@@ -107,14 +108,17 @@ namespace ima
 				catch (Exception ex)
 				{
 					TBaseStruct tBaseStruct = DBUtils.Rollback();
+					recID = oldRecID;
 					// On a duplicate the dialog stays open for correction; other failures are
-					// logged and the dialog still closes with OK.
+					// logged and the dialog also stays open.
 					if (Functions.IsDuplicate(ex.Message))
 					{
 						txtName.Focus();
 						return;
 					}
 					FileUtils.WriteInLogIMA("dlgVehUsageType - Salvar Novo: " + ex.Message);
+					txtName.Focus();
+					return;
 				}
 				DialogResult = DialogResult.OK;
 			}
