@@ -498,6 +498,7 @@ namespace ima
         /// </summary>
         private void edValues_Leave(object sender, System.EventArgs e)
         {
+            edValues_Enter(sender, e);
             c38bec504a502cbfe93f428aae2c22e04 = FinFunc.GetObjValDouble(c55379219ab06ea7adeaaf34b6c3924b6.Value, Double.MinValue);
             c458756b3210b5a986e4ffd1e88b43cc4 = FinFunc.GetObjValDouble(c43ea3a628d1f02d67d135c6304821a0c.Value, Double.MinValue);
             c222a6f91c3d6cc53eb10ca0569444a32 = FinFunc.GetObjValDouble(c646d8d03c9d1c08ba70651ff06b9819a.Value, Double.MinValue);
@@ -522,11 +523,11 @@ namespace ima
 
         /// <summary>
         /// Result is the product of the three amounts, for example 2 × 3 × 4 = 24. It is skipped
-        /// only when all three are the Double.MinValue empty marker.
+        /// when any of the three is the Double.MinValue empty marker.
         /// </summary>
         private void ComputeVolume()
         {
-            if (!(Double.MinValue == c38bec504a502cbfe93f428aae2c22e04 && Double.MinValue == c458756b3210b5a986e4ffd1e88b43cc4 && Double.MinValue == c222a6f91c3d6cc53eb10ca0569444a32))
+            if (Double.MinValue != c38bec504a502cbfe93f428aae2c22e04 && Double.MinValue != c458756b3210b5a986e4ffd1e88b43cc4 && Double.MinValue != c222a6f91c3d6cc53eb10ca0569444a32)
             {
                 c1e983ffd09a5373cf872bcba0e8de074.Value = c222a6f91c3d6cc53eb10ca0569444a32 * c38bec504a502cbfe93f428aae2c22e04 * c458756b3210b5a986e4ffd1e88b43cc4;
             }
