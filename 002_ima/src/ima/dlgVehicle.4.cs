@@ -611,25 +611,39 @@ namespace ima
             return (int)(_InTonToKg * val);
         }
 
+        // Set while one converter writes into the other's text box.
+        private bool syncingWeightFields;
+
         /// <summary>
-        /// Both converters write into each other's text box, so each change re-triggers the other
-        /// handler; the cast to int in each direction decides whether the pair settles to a fixed
-        /// value. Input that is not an integer throws from Convert.ToInt32 here, outside any try.
+        /// Both converters write into each other's text box; syncingWeightFields stops the written
+        /// box from converting back. Input that is not an integer leaves the other weight untouched.
         /// </summary>
         private void kgToTon_txt_TextChanged(object sender, EventArgs e)
         {
+            if (syncingWeightFields) return;
+            int tons;
             // An emptied field leaves the other weight untouched rather than forcing it to zero.
-            if (kgToTon_txt.Text.Trim() != "")
+            if (kgToTon_txt.Text.Trim() != "" && int.TryParse(kgToTon_txt.Text, out tons))
+            {
+                syncingWeightFields = true;
                 max_axis_weight_txt.Text =
-                    InTonToKg(Convert.ToInt32(kgToTon_txt.Text)).ToString();
+                    InTonToKg(tons).ToString();
+                syncingWeightFields = false;
+            }
             RecalcAxis();
         }
 
         private void tonToKg_txt_TextChanged(object sender, EventArgs e)
         {
-            if (max_axis_weight_txt.Text.Trim() != "")
+            if (syncingWeightFields) return;
+            int kg;
+            if (max_axis_weight_txt.Text.Trim() != "" && int.TryParse(max_axis_weight_txt.Text, out kg))
+            {
+                syncingWeightFields = true;
                 kgToTon_txt.Text =
-                    InKgToTon(Convert.ToInt32(max_axis_weight_txt.Text)).ToString();
+                    InKgToTon(kg).ToString();
+                syncingWeightFields = false;
+            }
             RecalcAxis();
         }
 
