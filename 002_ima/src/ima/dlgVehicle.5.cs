@@ -385,9 +385,8 @@ namespace ima
             foreach(Keys c in mHashKeys.Keys)
                 st = st + c.ToString() + " ";
 
-            // The starter key dialog opens only when the held keys, joined in enumeration order,
-            // are exactly left Control followed by Z.
-            if(st==@"LControlKey Z ")
+            // The starter key dialog opens only when the held keys are exactly Control and Z.
+            if(mHashKeys.Count==2 && mHashKeys.ContainsKey(Keys.ControlKey) && mHashKeys.ContainsKey(Keys.Z))
             {
                 var dlg = new dlgStarterKey();
                 dlg.Setup(recID);
