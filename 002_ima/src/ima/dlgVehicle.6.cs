@@ -519,10 +519,10 @@ namespace ima
 					dlg.ShowDialog();
 					if (dlg.DialogResult == DialogResult.OK)
 					{
+						//refresh the combo grid
+						refreshGrid_Assurance(this.cf1572b5ac89b1f057362225b41107fc1.CurrentID);
 						//refresh the payments grid
 						refreshGrid_Payments(dlg.recID);
-						//refresh the combo grid
-						refreshGrid_Assurance(recID);
 					}
 				}
 				else
