@@ -209,7 +209,7 @@ namespace ima
 						loadGridPayment(df.recID);
 						// The policy grid is reloaded as well, since its computed paid time is
 						// taken from the payments.
-						loadGrid(currID);
+						loadGrid(dgridAss.CurrentID);
 					}
 				}
 				else Functions.ShowInsertError();
@@ -292,9 +292,9 @@ namespace ima
 				selColumnDay = ds.dataSet.Tables[0].Rows[0]["Registration"].ToString();
 			if (selColumnDay == ((int)SysEnums.seRegistration.Department).ToString())
 				sql = " and Department = 1";
-			// Rows come newest first by DateFrom, so each record's distance is measured against
+			// Rows come oldest first by DateFrom, so each record's distance is measured against
 			// the reading of the record handled just before it in this loop.
-			TDataSetStruct ds2 = DBUtils.GetDataSet(string.Format("select * from sVehicleConsumption where DriverID = {1}{0} order by DateFrom desc", sql, recID));
+			TDataSetStruct ds2 = DBUtils.GetDataSet(string.Format("select * from sVehicleConsumption where DriverID = {1}{0} order by DateFrom asc", sql, recID));
 			Int32 prevdistance = 0, distance = 0;
 			double conscum = 0, cons = 0, consavgtotal = 0;
 			int cntavg = 0;
