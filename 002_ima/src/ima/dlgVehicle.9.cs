@@ -340,8 +340,9 @@ namespace ima
       if (cfe631fb9678d50669e8eef34fb4ae76a.CurrentID == -1) return;
       dlgUploadedDocs dlg = new dlgUploadedDocs();
       dlg.CanChange = false;
-      // Uses the current row's GUID without an empty check, unlike the cell click handler; an
-      // empty value makes the conversion throw.
+      // Uses the current row's GUID and, like the cell click handler, does nothing when it is
+      // empty.
+      if (cfe631fb9678d50669e8eef34fb4ae76a.MyCurrentRow.Cells["XFilesGUID"].Value.ToString() == String.Empty) { dlg.Dispose(); return; }
       dlg.Setup("TableVehServicePayment", Convert.ToInt32(cfe631fb9678d50669e8eef34fb4ae76a.MyCurrentRow.Cells["XFilesGUID"].Value.ToString()));
       DialogResult dr = dlg.ShowDialog();
       dlg.Dispose();
@@ -491,10 +492,10 @@ namespace ima
       if (ds.BasePackage.Result == 0)
       {
         GridFunctions.GetGridProperties(c0f7a476ecc055a0064bb4d2022fc9ea3, this.Name);
-        // This grid's key column is VehServicePaymentID, so that name must be in the SELECT *
+        // This grid's key column is VehSerWorkHPayID, so that name must be in the SELECT *
         // result for Setup and Locate to find it.
-        c0f7a476ecc055a0064bb4d2022fc9ea3.Setup(ds.dataSet, "VehServicePaymentID", GV.gv.UserData.HeadersMultiline);
-        if (currentID != -1) c0f7a476ecc055a0064bb4d2022fc9ea3.Locate("VehServicePaymentID", currentID);
+        c0f7a476ecc055a0064bb4d2022fc9ea3.Setup(ds.dataSet, "VehSerWorkHPayID", GV.gv.UserData.HeadersMultiline);
+        if (currentID != -1) c0f7a476ecc055a0064bb4d2022fc9ea3.Locate("VehSerWorkHPayID", currentID);
       }
       else
       {
@@ -524,10 +525,10 @@ namespace ima
             if (c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID == -1) return;
             dlgUploadedDocs dlg = new dlgUploadedDocs();
             dlg.CanChange = false;
-            dlg.Setup("TableVehServicePayment", Convert.ToInt32(c0f7a476ecc055a0064bb4d2022fc9ea3.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
+            dlg.Setup("TableVehServiceWorkHoursPayment", Convert.ToInt32(c0f7a476ecc055a0064bb4d2022fc9ea3.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
-            VehicleLoadServicePayment(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
+            VehicleLoadServiceWorkHoursPayment(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
           }
         }
         else
