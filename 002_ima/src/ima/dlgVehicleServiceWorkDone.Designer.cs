@@ -109,7 +109,10 @@ namespace ima
                     tWorkDone.Focus();                    
                     return;
                 }else
+                {
                 FileUtils.WriteInLogIMA("dlgVehicleServiceWorkDone.btnSave_Click: "+ex.Message);                
+                return;
+                }
             }
 			
 			DialogResult=DialogResult.OK;
