@@ -105,6 +105,7 @@ namespace ima
         }
 
         cmdDB.Parameters.Add(DBUtils.GetDBParamString("@Description", pDescription.Text));
+        int prevRecID = recID;
 
         try
         {
@@ -124,6 +125,7 @@ namespace ima
         catch (Exception exc)
         {
             TBaseStruct baseResult = DBUtils.Rollback();
+            recID = prevRecID;
             // On a duplicate name the dialog stays open and DialogResult is left unset, so the
             // user can change the name.
             if (Functions.IsDuplicate(exc.Message))
@@ -133,9 +135,10 @@ namespace ima
             }
 
             FileUtils.WriteInLogIMA("dlgVehTrailerBreak.btnOK_Click: " + exc.Message);
+            return;
         }
 
-        // Failures other than duplicates are only logged, and the dialog still closes with OK.
+        // Failures other than duplicates are logged and the dialog stays open; only a successful save closes it with OK.
         this.DialogResult = DialogResult.OK;
     }
 
