@@ -182,7 +182,7 @@ namespace ima {
 		}
 		private bool Save() {
 			// The transaction is opened before the mandatory checks, so the early return on an
-			// empty number leaves it open.
+			// empty number rolls it back.
 			TTransactionStruct ts = DBUtils.BeginTransaction();
 			// Selecting all text makes SelectedText hold the whole description for the emptiness
 			// check below.
@@ -192,6 +192,7 @@ namespace ima {
 			// Check Mandatories
 			if (tbNo.Text.Trim() == "") {
 				gf.pMessage("sel2177", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				DBUtils.Rollback();
 				return false;
 			}
 			else if (ucDescription.SelectedText.Trim() == "") {
