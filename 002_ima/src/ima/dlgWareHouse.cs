@@ -198,8 +198,8 @@ namespace ima
 
         /// <summary>
         /// Validates and saves, and the dialog stays open on an empty name, a failed top-flag check
-        /// or a duplicate name. Any other save exception is only logged, and the dialog still
-        /// closes with OK.
+        /// or a duplicate name. Any other save exception is logged and shown, and the dialog also
+        /// stays open.
         /// </summary>
         void btnOKClick(object sender, EventArgs e)
         {
@@ -289,6 +289,8 @@ namespace ima
                     }
 
                     FileUtils.WriteInLogIMA(A._214_42 + e1.Message);
+                    DialogResult dlg3 = Utils.gf.pMessage(A.UnknownErrorText, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 this.DialogResult = DialogResult.OK;
