@@ -127,10 +127,11 @@ namespace ima
             {
                 TBaseStruct r = DatabaseUtils.DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Exception btnOK_Click of dlgNumericKeyboard: " + ex.Message);
+                return;
             }
 
-            // OK is set even when the catch branch rolled back, so callers cannot tell a failed
-            // save from a successful one by the result alone.
+            // A save that throws returns from the catch branch before this point, so the dialog
+            // does not close with OK after it.
             DialogResult = DialogResult.OK;
 
         }
