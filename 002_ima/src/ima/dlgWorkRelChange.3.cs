@@ -13,7 +13,7 @@ namespace ima {
         /// </summary>
         private void btnSaveedAssNewRequest_Click(object sender, EventArgs e) {
             // Deleting only goes ahead if the user answers Yes. DialogResult is set to OK
-            // afterwards whatever the answer, so the dialog closes either way.
+            // afterwards whatever the answer, unless the update fails, so the dialog closes.
             if (isDeleting) {
                 if (gf.pMessage(StrT.ACCBaseObj_TranslatedResources.GMSG_Q_Delete, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes) {
                     MySql.Data.MySqlClient.MySqlCommand myCommandDel;
@@ -35,6 +35,8 @@ namespace ima {
                     } catch (System.Exception ex) {
                         Utils.Definitions.TBaseStruct baseStruct = DBUtils.Rollback();
                         FileUtils.WriteInLogIMA(StrT.FileUtils_Transl.LogC_CannotSave + ex.Message);
+                        Functions.ShowCommitError();
+                        return;
                     }
                 }
                 DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -654,6 +656,9 @@ namespace ima {
                 } catch (System.Exception ex) {
                     Utils.Definitions.TBaseStruct baseStruct = DBUtils.Rollback();
                     FileUtils.WriteInLogIMA(StrT.FileUtils_Transl.LogC_CannotSave + ex.Message);
+                    if (isInsert) recID = -1;
+                    Functions.ShowCommitError();
+                    return;
                 }
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
