@@ -144,8 +144,10 @@ namespace ima
                         }
                         catch (Exception e)
                         {
+                            DBUtils.Rollback();
                             FileUtils.WriteInLogIMA("Error in Update Cat1BasePayChange:\n\r", e);
                             Functions.ShowCommitError();
+                            return false;
                         }//try-catch
                     }
                     else return false;
