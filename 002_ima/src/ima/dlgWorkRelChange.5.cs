@@ -55,8 +55,9 @@ namespace ima
                 whr = "tax_type=" + (int)btType;
 
                 // The placeholder order is {0}=6, {1}=the where clause, {2}=the version string,
-                // but the SQL text puts {1} after PRVersion and {2} after AND.
-                Functions.FillMultiColumnCombo(cadeaa2831854e829d6680d27cb6d9d1f, "RecID", "Caption", string.Format("SELECT [RecID], [CaptionEN] AS Caption FROM [list_payroll_benefits] WHERE [RecStatus]<> {0} AND [PRVersion] = {1} AND {2}", 6, whr, MyApp.GetFaliPRVersionString(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, "")), false, true);
+                // which is the year's validity condition (ValidFrom, ValidTo), so each stands as
+                // a condition of its own.
+                Functions.FillMultiColumnCombo(cadeaa2831854e829d6680d27cb6d9d1f, "RecID", "Caption", string.Format("SELECT [RecID], [CaptionEN] AS Caption FROM [list_payroll_benefits] WHERE [RecStatus]<> {0} AND {2} AND {1}", 6, whr, MyApp.GetFaliPRVersionString(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, "")), false, true);
                 // Clear the guard only after the fill, because filling the combo raises selection
                 // events.
                 c0f3b1923e17a85d5599a080ecc2b63b5 = false;
