@@ -131,9 +131,9 @@ namespace ima
                       c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = cbb52c31638288dccb1bb96058c7b0e9b;
                       Height = 246;
                       Width = 500;
-                      // The second placeholder of this expiry filter is filled with the literal 2,
-                      // not with a date.
-                      Functions.FillCombo(c64521d2c295ffc538e6be0dad3afae43, "SZJA_TYPES SZJA", "SZJA.ROW_ID = SZJA.ROW_ID", string.Format("SELECT SZJA.ROW_ID, CONCAT(C.EARNING_CODE,' ',EC.DESCRIPT) AS DESCRIPT FROM {0}.SZJA_TYPES SZJA LEFT JOIN EARNINGS_CODES EC ON EC.ROW_ID=SZJA.SZJA_EARNING LEFT JOIN CHIEF_EARNINGS_ALLOCATED C ON C.CED_ID=EC.CED_ID WHERE ( SZJA.EXPIRE_DATE <= {1} OR SZJA.EXPIRE_DATE = 0 )", GV.gv.IMA_MainDBName, 2), false, true );
+                      // The second placeholder of this expiry filter is filled with the work
+                      // relationship start date.
+                      Functions.FillCombo(c64521d2c295ffc538e6be0dad3afae43, "SZJA_TYPES SZJA", "SZJA.ROW_ID = SZJA.ROW_ID", string.Format("SELECT SZJA.ROW_ID, CONCAT(C.EARNING_CODE,' ',EC.DESCRIPT) AS DESCRIPT FROM {0}.SZJA_TYPES SZJA LEFT JOIN EARNINGS_CODES EC ON EC.ROW_ID=SZJA.SZJA_EARNING LEFT JOIN CHIEF_EARNINGS_ALLOCATED C ON C.CED_ID=EC.CED_ID WHERE ( SZJA.EXPIRE_DATE >= {1} OR SZJA.EXPIRE_DATE = 0 )", GV.gv.IMA_MainDBName, c9f6d3f9265571f52b309e78cee79c3c2), false, true );
                       break;
                   case seWorkRelChangeTypes.wrctFamilyDiscount:
                       c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c3c10ee190f5ad3d86fa0b4fac73dfc3f;
