@@ -97,10 +97,9 @@ namespace ima
 
             GridUnSigned.Focus();
 
-            // This recomputes from the row count alone. At load, frmOrderTransport_Load then
-            // disables the button for support users, but a later reload sets it from the row count
-            // again.
-            tsMenu_btnAck.Enabled = GridUnSigned.Rows.Count > 0;
+            // This recomputes from the row count, and keeps the button disabled for support users
+            // on every reload.
+            tsMenu_btnAck.Enabled = GridUnSigned.Rows.Count > 0 && !GV.gv.UserData.isSupport;
         }
 
         void LoadGridSigned(int ID)
@@ -136,7 +135,7 @@ namespace ima
                 if (ID != -1)
                     GridSigned.Locate("ID", ID);
 
-                tsMenuUP_btnUpload.Enabled = GridSigned.Rows.Count > 0;
+                tsMenuUP_btnUpload.Enabled = GridSigned.Rows.Count > 0 && !GV.gv.UserData.isSupport;
             }
             else
             {
