@@ -350,7 +350,7 @@ namespace ima
 
         private void Functions_RefreshDataStructure()
         {
-            TDataSetStruct dataSetStruct = DBUtils.GetDataSet("SELECT szin_id AS ID, szin_kod AS Context,szin_nev AS Color, megjegyzes AS Remark,rendelheto AS Orderable,gyartott AS Produced FROM " + GV.gv.IMA_MainDBName + ".szin ORDER BY szin_id", DBUtils.CustomCommandTimeOut_Lock);
+            TDataSetStruct dataSetStruct = DBUtils.GetDataSet("SELECT szin_id, szin_kod AS Context,szin_nev AS Color, megjegyzes AS Remark,rendelheto AS Orderable,gyartott AS Produced FROM " + GV.gv.IMA_MainDBName + ".szin ORDER BY szin_id", DBUtils.CustomCommandTimeOut_Lock);
 
             if (dataSetStruct.BasePackage.Result == 0)
             {
