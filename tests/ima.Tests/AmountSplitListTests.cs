@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using DatabaseUtils;
 using Xunit;
 
 namespace ima.Tests
@@ -51,6 +52,16 @@ namespace ima.Tests
             Assert.Equal(1, shown);
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             Assert.Equal(new[] { "250.00|500.00" }, Table("SELECT dk, dk_valiuta FROM mixjl WHERE idmixjl = 9"));
+        }
+
+        [Fact]
+        public void AMixedJournalLinesMatchingTotalLeavesNoTransactionOpen()
+        {
+            var dlg = Open(-1, 9, 250);
+            Assert.Equal(0, Ok(dlg));
+            Assert.Equal(DialogResult.OK, dlg.DialogResult);
+            // The next save's transaction can begin: none is left open on the shared connection.
+            Assert.Equal(0, DBUtils.BeginTransaction().Package.Result);
         }
     }
 }

@@ -247,6 +247,10 @@ namespace ima
                         return;
                     }
                 }
+                else
+                {
+                    TBaseStruct trStructCommit = DBUtils.Commit();
+                }
             }
             // Closes the modal dialog with OK only after every check above has passed.
             DialogResult = DialogResult.OK;
