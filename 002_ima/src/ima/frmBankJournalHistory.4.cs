@@ -49,11 +49,10 @@ namespace ima
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("credit_side_eur", creditSideEur));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("credit_side_curr", creditSideCurr));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("debit_side_eur", debitSideEur));
-                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("debit_side_curr", debitSideCurr));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("debit_side_curr", debitSideCurr));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("clgs_id", clgsId));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("currency_id", sourceRow["currency_id"]));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("company_id", sourceRow["company_id"]));
-                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("competency_date", sourceRow["competency_date"]));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("competency_date", sourceRow["competency_date"]));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("country_id", sourceRow["country_id"]));
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("invoice_info", sourceRow["invoice_info"]));
