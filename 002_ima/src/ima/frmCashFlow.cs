@@ -314,17 +314,16 @@ namespace ima
         }
 
         /// <summary>
-        /// Follows only the first child found at each level, so the result is a single chain rather
-        /// than every descendant.
+        /// Follows every child found at each level, so the result holds every descendant.
         /// </summary>
         private void RecursiveData(DataSet ds, int DataId)
         {
             DataRow[] rows = ds.Tables[0].Select("pParentId = " + DataId);
 
-            if (rows.Length > 0)
+            foreach (DataRow row in rows)
             {
-                dtLabelList.Rows.Add(rows[0]["id"]);
-                RecursiveData(ds, FinFunc.GetObjValInt(rows[0]["id"], -1));
+                dtLabelList.Rows.Add(row["id"]);
+                RecursiveData(ds, FinFunc.GetObjValInt(row["id"], -1));
             }
         }
 
