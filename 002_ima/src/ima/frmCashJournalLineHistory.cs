@@ -229,7 +229,7 @@ namespace ima
             // to the edit dialog.
             if (Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6) < 1) return;
 
-            if (c10477cdb3a5534b376dd469833a22afb.CurrentID < 0)
+            if (sender == c02762bc347c943986fd973c4092036c0 && c10477cdb3a5534b376dd469833a22afb.CurrentID < 0)
             {
                 DialogResult res = gf.pMessage(gv.StartSelectedErrMsg, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                 return;
@@ -351,10 +351,12 @@ namespace ima
                 try
                 {
                     DBUtils.BeginTransaction();
-                    // Both deletes run in one transaction; their Result values are not checked, so
-                    // only an exception triggers the rollback.
+                    // Both deletes run in one transaction; a non-zero Result or an exception
+                    // triggers the rollback.
                     TBaseStruct bs1 = DBUtils.RunOneSQL(SQL.SQLCashJournalLine.DELETE_PRIOR_CLOSE + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
                     TBaseStruct bs0 = DBUtils.RunOneSQL(SQL.SQLCashJournalLine.DELETE_BOOKED_OPEN + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
+                    if (bs1.Result != 0 || bs0.Result != 0)
+                        throw new Exception(bs1.LogMessage + " " + bs0.LogMessage);
 
                     DBUtils.Commit(this.Name + ".tbJournalRefreshCash_ToolClick()-");
                     // Reloading with -1 drops the selection, since the reset changes the opening
