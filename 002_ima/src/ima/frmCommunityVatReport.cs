@@ -617,11 +617,11 @@ namespace ima
                 // which switches to the drive of tbPath.
                 sw.WriteLine(System.IO.Path.GetPathRoot(tbPath.Text).Replace(@"\", ""));
                 // GetDirectoryName already includes the drive, so "C:\Adat\x.txt" produces
-                // "cd\C:\Adat".
-                sw.WriteLine(@"cd\" + System.IO.Path.GetDirectoryName(tbPath.Text));
+                // "cd "C:\Adat"".
+                sw.WriteLine("cd \"" + System.IO.Path.GetDirectoryName(tbPath.Text) + "\"");
                 // The converter is given ALAP.TXT and a name built from the full import path plus
                 // "_1.TXT", e.g. "...\ÁFA2INO.TXT_1.TXT".
-                sw.WriteLine(@"sbc pdfd2ino ALAP.TXT " + sCurrentFilename + "_1.TXT");
+                sw.WriteLine(@"sbc pdfd2ino ALAP.TXT """ + sCurrentFilename + "_1.TXT\"");
                 sw.Close();
 
                 // The batch is started without waiting, so this handler returns before the
@@ -632,9 +632,11 @@ namespace ima
 
         private void tsbExport_Click(object sender, EventArgs e)
         {
-            ima.Financial.GeneralLedger.VAT.dlgCommunityVatReportPrint frm = new ima.Financial.GeneralLedger.VAT.dlgCommunityVatReportPrint();
             // These are null until doSearch has succeeded for every query, so printing before
-            // Refresh throws NullReferenceException.
+            // then does nothing.
+            if (this.dsSzolgaltatasEladas == null || this.dsSzolgaltatasVetel == null || this.dsTermekEladas == null || this.dsTermekVetel == null)
+                return;
+            ima.Financial.GeneralLedger.VAT.dlgCommunityVatReportPrint frm = new ima.Financial.GeneralLedger.VAT.dlgCommunityVatReportPrint();
             frm.dsSzolgaltatasEladas = (DataSet)this.dsSzolgaltatasEladas.Copy();
             frm.dsSzolgaltatasVetel = (DataSet)this.dsSzolgaltatasVetel.Copy();
             frm.dsTermekEladas = (DataSet)this.dsTermekEladas.Copy();
