@@ -204,6 +204,8 @@ namespace ima
                 // The copy is committed before the dialog opens, so the new contract exists even
                 // if the dialog is cancelled.
                 recID = CopyContract(gridTableForm.CurrentID);
+                if (recID == -1)
+                    return;
                 // Locks the new copy while it is being edited.
                 Locking.LockRecord("contracts", recID);
                 int intRes = DRecord.Setup(recID, this.ContractType);
