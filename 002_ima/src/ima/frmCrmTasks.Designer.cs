@@ -319,6 +319,7 @@ namespace ima
     string lcTable="Tasks_And_Messages";
     
       dlgCrmTask dlg_crm_task = new dlgCrmTask();
+      int lock_id = odDBGridViewTasks.CurrentID;
       try
       {
         SyncGrid = false;
@@ -355,7 +356,7 @@ namespace ima
       }
       finally
       {
-      bool ret=Locking.UnlockOwnRecord(lcTable, odDBGridViewTasks.CurrentID);
+      bool ret=Locking.UnlockOwnRecord(lcTable, lock_id);
       
         SyncGrid = true;
         dlg_crm_task.Dispose();
@@ -364,7 +365,7 @@ namespace ima
 
     private void odDBGridViewTasks_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
-      if (e.ColumnIndex > -1 && e.RowIndex > -1)
+      if (e.ColumnIndex > -1 && e.RowIndex > -1 && ToolStripButton4.Enabled)
         ToolStripButton4_Click(ToolStripButton4, null);
     }
 
