@@ -185,6 +185,7 @@ namespace ima
         {
 
             dlgServiceDocument DLG = new dlgServiceDocument();
+            int PrevID = -1;
 
             try
             {
@@ -193,7 +194,7 @@ namespace ima
                 // back on even when an error is thrown.
                 SyncGrid = false;
 
-                int PrevID = -1;
+                PrevID = -1;
                 if (sender == tlEdit)
                 {
                     PrevID = pGrid.CurrentID;
@@ -233,10 +234,9 @@ namespace ima
             finally
             {
 
-                // Unlock runs for insert as well as edit, and uses the row that is current after
-                // the refresh. FillData may have moved the selection onto the saved record, which
-                // can differ from the row locked above.
-                Locking.UnlockOwnRecord(CONSTANTS.TABLE_DOC_CARD_DETAIL, pGrid.CurrentID);
+                // Unlock runs for insert as well as edit, and uses the row id taken before the
+                // dialog opened, so a later change of selection by FillData does not matter.
+                Locking.UnlockOwnRecord(CONSTANTS.TABLE_DOC_CARD_DETAIL, PrevID);
                 SyncGrid = true;
                 DLG.Dispose();
             }
