@@ -62,8 +62,8 @@ namespace ima
                 try
                 {
 
-                    // Grid syncing is switched off while the dialog is open, and nothing in this
-                    // method turns it back on afterwards.
+                    // Grid syncing is switched off while the dialog is open, and the finally block
+                    // turns it back on afterwards.
                     SyncGrid = false;
 
                     int result = frmSetup.Setup();
@@ -90,6 +90,7 @@ namespace ima
                 }
                 finally
                 {
+                    SyncGrid = true;
                     frmSetup.Dispose();
                 }
            
