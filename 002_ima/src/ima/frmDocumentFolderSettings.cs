@@ -130,13 +130,13 @@ namespace ima
 		private void tstPage_Click(object sender, System.EventArgs e)
 		{
 			dlgDocumentFolderSettings frm = new dlgDocumentFolderSettings();
+			int id = -1;
 
 			try
 			{
 				// SyncGrid is held false while the dialog is open and restored in finally, so an
 				// exception or early return still turns it back on.
 				SyncGrid = false;
-				int id = -1;
 
                 if (sender == putEdit)
                 {
@@ -173,9 +173,9 @@ namespace ima
 			finally
 			{
 				// Runs on every exit, including the early return for a record locked by someone
-				// else and the New path, so it unlocks gcGrid.CurrentID at that moment, which is
-				// the reloaded row after a save, not necessarily the id locked above.
-				Locking.UnlockOwnRecord(TableNames.DOCUMENT_FOLDER, gcGrid.CurrentID);
+				// else, and unlocks the id taken for editing above; the New path has nothing to unlock.
+				if (id != -1)
+					Locking.UnlockOwnRecord(TableNames.DOCUMENT_FOLDER, id);
 				SyncGrid = true;
 			    frm.Dispose();
 			}
