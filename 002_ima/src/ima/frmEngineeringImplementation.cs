@@ -126,12 +126,15 @@ namespace ima
                 return;
             string DeleteMessage = GV.gv.DeleteMessage;
             MessageBoxIcon IconMessage = MessageBoxIcon.Question;
-            // A non-null IsActive value changes only the question text and its icon. The Yes/No
-            // question is still shown, and answering Yes still deletes.
-            if (pDBGridViewSpecial_Ima2.MyCurrentRow.Cells["IsActive"].Value != DBNull.Value)
+            // An active contract is not deleted: the warning is shown with OK only and the
+            // method returns.
+            if (pDBGridViewSpecial_Ima2.MyCurrentRow.Cells["IsActive"].Value != DBNull.Value &&
+                Convert.ToBoolean(pDBGridViewSpecial_Ima2.MyCurrentRow.Cells["IsActive"].Value))
             {
                 DeleteMessage = "Não pode Eliminar, está Activo. Garanta que o no estato está como não Activo.";
                 IconMessage = MessageBoxIcon.Exclamation;
+                gf.pMessage(DeleteMessage, MessageBoxButtons.OK, IconMessage, "");
+                return;
             }
             if (
                     gf.pMessage(
@@ -456,12 +459,6 @@ namespace ima
                 dbInsertComm.CommandText = "INSERT INTO EngineeringImplementationInfo (ContractID,[ClosingDate]) " +
                "SELECT " + PK.ToString() + ",null from EngineeringImplementationInfo where ContractID = " + FromID.ToString();
                 int infoRows = dbInsertComm.ExecuteNonQuery();
-                dbInsertComm.Parameters.Clear();
-                // This repeats the EngineeringImplementationDesc copy above, so each description
-                // of the source ends up twice on the new contract.
-                dbInsertComm.CommandText = "INSERT INTO EngineeringImplementationDesc (ContractID,[Description])" +
-                    "SELECT " + PK.ToString() + ",[Description] from EngineeringImplementationDesc where ContractID = " + FromID.ToString();
-                dbInsertComm.ExecuteNonQuery();
                 dbInsertComm.Parameters.Clear();
                 dbInsertComm.CommandText = "INSERT INTO EngineeringImplementationPhases (ContractID,[Phase],[Description],[Value]) " +
                     "SELECT " + PK.ToString() + ",[Phase],[Description],[Value] from EngineeringImplementationPhases where ContractID = " + FromID.ToString();
