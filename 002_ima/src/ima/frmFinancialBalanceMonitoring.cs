@@ -175,9 +175,9 @@ namespace ima
 				drRow[lng.GetString(830902)] = sJLCashOpenAmount.openBalance;
 				drRow[lng.GetString(827995)] = sJLBankOpenAmount.openBalance + sJLCashOpenAmount.openBalance;
 				drRow[lng.GetString(170731)] = sJLBankOpenAmount.openBalance + sJLCashOpenAmount.openBalance;
-				// The running balance starts from the opening total, so the first day row builds
-				// on the 150 above.
-				dRunningBalanceRow = sJLBankOpenAmount.openBalance + sJLCashOpenAmount.openBalance;
+				// The running balance starts from zero, because each day row already adds the
+				// current bank and cash balances, which include the 150 above.
+				dRunningBalanceRow = 0;
 
 				// One row is added per calendar day even when no query returns anything for it.
 				for(int x = 0; x < lstDates.Count; x++)
@@ -233,8 +233,8 @@ namespace ima
 					drRow[lng.GetString(830902)] = sJLCashOpenAmount.openBalance;
 
 					// Updated after the row is written, so each row uses the balance as it stood
-					// before that day. With opening 150, a first day of +40 and -10 moves it to
-					// 180 for the next row.
+					// before that day. A first day of +40 and -10 moves it from 0 to 30 for the
+					// next row.
 					dRunningBalanceRow += dIncomes - dExpenses;
 				}
 
@@ -409,7 +409,7 @@ namespace ima
 			if (e.RowIndex == -1) return;
 			if (e.ColumnIndex == gridData.Columns[lng.GetString(259749)].Index)
 			{
-				dValue = Convert.ToDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259749)].Value);
+				dValue = Convert.IsDBNull(gridData.Rows[e.RowIndex].Cells[lng.GetString(259749)].Value) ? 0 : Convert.ToDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259749)].Value);
 				// Zero-amount cells open nothing, so the dialog appears only for days that have
 				// values.
 				if (dValue == 0) return;
@@ -424,7 +424,7 @@ namespace ima
 			}
 			if (e.ColumnIndex == gridData.Columns[lng.GetString(259762)].Index)
 			{
-				dValue = Convert.ToDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259762)].Value);
+				dValue = Convert.IsDBNull(gridData.Rows[e.RowIndex].Cells[lng.GetString(259762)].Value) ? 0 : Convert.ToDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259762)].Value);
 				if (dValue == 0) return;
 				iId = Convert.ToInt32(gridData.Rows[e.RowIndex].Cells[lng.GetString(830968)].Value);
 				
