@@ -99,6 +99,7 @@ namespace ima
             nupYear.Value = GV.gv.ServerDate.date.Year;
             FillChbList();
             setup(-1);
+            GetSumHoliday(-1);
         }
 
         private void tsbRefresh_Click(object sender, EventArgs e)
