@@ -81,10 +81,10 @@ namespace ima
                 }
                 else
                 {
-                    if (row["km_change_period"] == DBNull.Value)
+                    if (row["or_km_change_period"] == DBNull.Value)
                         continue;
                     int km = Convert.ToInt32(row["or_km"]);
-                    int period = Convert.ToInt32(row["km_change_period"]);
+                    int period = Convert.ToInt32(row["or_km_change_period"]);
                     // The period query selects rows where the change period is null or zero, so a
                     // zero period is common here and would cause a divide-by-zero without this
                     // skip.
