@@ -87,18 +87,18 @@ namespace ima
                     }
                     else
                     {
-                        // Convert.ToInt32 throws on an empty value, so for non-support users a row
-                        // with an empty 78523 falls into the catch above. Such a row keeps no
-                        // sender text and no unread flag.
-                        if (Convert.ToInt32(source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)]) == GV.gv.UserData.ID)
+                        // Convert.ToInt32 throws on an empty value, so for non-support users the
+                        // empty check on 78523 comes first. Such a row is a message from the
+                        // support side and is treated as coming from someone else.
+                        if (source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].ToString() != "" && Convert.ToInt32(source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)]) == GV.gv.UserData.ID)
                             row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(76606)] = source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82965)].ToString();
                         else
                             row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(76606)] = source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82965)].ToString() + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82998) + source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(75924)].ToString();
                         // This is the non-support counterpart: it checks 82798 for the user's own
                         // messages and 82942 for messages from anyone else.
                         row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82925)] =
-                            (!(bool)source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82798)] && Convert.ToInt32(source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)]) == GV.gv.UserData.ID)
-                            || (!(bool)source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82942)] && Convert.ToInt32(source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)]) != GV.gv.UserData.ID);
+                            (!(bool)source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82798)] && source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].ToString() != "" && Convert.ToInt32(source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)]) == GV.gv.UserData.ID)
+                            || (!(bool)source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82942)] && (source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].ToString() == "" || Convert.ToInt32(source[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)]) != GV.gv.UserData.ID));
                     }
                 }
                 catch
@@ -265,7 +265,7 @@ namespace ima
                 if (GV.gv.UserData.isSupport)
                     ToggleRead(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "", c73bc22032573040ea39a79c8eec7471e.CurrentID);
                 else
-                    ToggleRead(Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID, c73bc22032573040ea39a79c8eec7471e.CurrentID);
+                    ToggleRead(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() != "" && Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID, c73bc22032573040ea39a79c8eec7471e.CurrentID);
                 c7ba2ca326af7cc320e32e686728c2e84();
             }
         }
