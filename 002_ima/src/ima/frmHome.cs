@@ -48,10 +48,9 @@ namespace ima
                     // gives 28 or 29 Feb, while adding the month first then the day gives 1 or 2
                     // Mar.
                     nextRun = nextRun.AddDays(addition.days).AddMonths(addition.month).AddYears(addition.years);
-                    // The check uses equality, not >=, so a task is announced only on the exact
-                    // due day. If the home screen is not opened that day, nothing is shown for
-                    // that run.
-                    if (nextRun == GV.gv.ServerDate.date.Date)
+                    // The task is announced on its due day and on every later day until it runs
+                    // again.
+                    if (nextRun <= GV.gv.ServerDate.date.Date)
                     {
                         ret.Add(pLanguageClass.lngMain.TranslateOneValue("Upozornění na pravidelnou úlohu") + " " + taskRow["Name"].ToString());
                     }
@@ -126,12 +125,15 @@ namespace ima
 
         private void tmCounterFormShow_Tick(object sender, EventArgs e)
         {
+            System.Windows.Forms.Timer timer = sender as System.Windows.Forms.Timer;
+            if (timer != null) timer.Stop();
             dlgAccountedItemsCount frm = new dlgAccountedItemsCount();
 
             // ShowDialog blocks until the dialog is closed. The result is not used, and the form
             // is disposed explicitly because a modal form is not disposed when it closes.
             DialogResult result = frm.ShowDialog();
             frm.Dispose();
+            if (timer != null) timer.Start();
         }
 
 
