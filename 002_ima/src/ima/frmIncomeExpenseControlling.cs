@@ -558,7 +558,7 @@ namespace ima
             {
                 // Other cells are coloured first by whether par_idpar is "E", then by whether
                 // sto_typedoc is "E". This gives four tones.
-                if (dgr.Cells["par_idpar"].Value.ToString() == "E")
+                if (gridEMessages.Columns.Contains("par_idpar") && dgr.Cells["par_idpar"].Value.ToString() == "E")
                 {
                     if (dgr.Cells["sto_typedoc"].Value.ToString() == "E")
                     {
