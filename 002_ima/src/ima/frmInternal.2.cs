@@ -342,9 +342,10 @@ namespace ima
 
             TTransactionStruct BW = DatabaseUtils.DBUtils.BeginTransaction();
 
-            // The bar's Value is not reset here. A second click starts from the previous value and
-            // goes past the maximum of 300000, which throws.
+            // The bar's Value is reset here, so each click starts from 0 and stays within the
+            // maximum of 300000.
             progressBar2.Maximum = 300000;
+            progressBar2.Value = 0;
             for (int i = 0; i < 300000; i++)
             {
                 Command.CommandText = "INSERT INTO `GTW2`.T1 (V1, V2, V3, V4, V5, V6, V7, V8) VALUES ('20390', '0', '1497279748', '1', NULL, '203.0.113.31', '203.0.113.253', '');";
