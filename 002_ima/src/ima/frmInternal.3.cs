@@ -236,10 +236,9 @@ namespace ima
 					{
 						if (ds_struct_2.dataSet.Tables[0].Rows.Count == 2)
 						{
-							// The format string uses only placeholder {1}, so the id written here
-							// is the second row's tra_guid while the condition compares it against
-							// tra_id; placeholder {0} is ignored.
-							DBUtils.RunOneSQLwException(string.Format("delete transactions where tra_id = {1}", FinFunc.GetObjValInt(ds_struct_2.dataSet.Tables[0].Rows[0]["tra_guid"], -1), FinFunc.GetObjValInt(ds_struct_2.dataSet.Tables[0].Rows[1]["tra_guid"], -1)), false);
+							// The format string uses only placeholder {1}, so the second row's
+							// tra_guid selects the transaction to delete; placeholder {0} is ignored.
+							DBUtils.RunOneSQLwException(string.Format("delete transactions where tra_guid = {1}", FinFunc.GetObjValInt(ds_struct_2.dataSet.Tables[0].Rows[0]["tra_guid"], -1), FinFunc.GetObjValInt(ds_struct_2.dataSet.Tables[0].Rows[1]["tra_guid"], -1)), false);
 							DBUtils.RunOneSQLwException(string.Format("delete indicators_values where tra_guid = {0}", FinFunc.GetObjValInt(ds_struct_2.dataSet.Tables[0].Rows[1]["tra_guid"], -1)), false);
 							// Placeholder {1} (the main database name) is passed but never used;
 							// {2} limits the delete to cards of the current data catalog.
@@ -307,24 +306,23 @@ namespace ima
 				TTransactionStruct trans_struct = DBUtils.BeginTransaction();
 				foreach (DataRow drContainer in Response_Mssql.dataSet.Tables[0].Rows)
 				{
-					// The ses_id is appended straight after the table name with no where clause.
-					// Only rem_cnt is read from this result; every other insert value comes from
-					// the outer row.
-					TDataSetStruct Response_Mssql_ses = DBUtils.GetDataSetMsSql("select tra_guid_given, JP_ID, JP_No, MP_ID, MP_No, Session_No, [REJ_Cnt], [REM_Cnt], Dat_ID, Time_ID_From from sessions " + FinFunc.GetObjValInt(drContainer["ses_id"], -1), 5);
+					// The session row is selected by the ses_id of the outer row.
+					// Apart from ses_ext_id, every insert value is read from this result.
+					TDataSetStruct Response_Mssql_ses = DBUtils.GetDataSetMsSql("select tra_guid_given, JP_ID, JP_No, MP_ID, MP_No, Session_No, [REJ_Cnt], [REM_Cnt], Dat_ID, Time_ID_From from sessions where ses_id = " + FinFunc.GetObjValInt(drContainer["ses_id"], -1), 5);
 					if (Response_Mssql_ses.BasePackage.Result == 0)
 					{
 						com.Parameters.Clear();
-						// These columns are read from the outer result, which only selects ses_id,
-						// so this depends on the grid or the data set supplying the other columns.
-						MySqlParameter P_SES_EXT_ID = com.Parameters.AddWithValue("ses_ext_id", drContainer["ses_ext_id"]);
-						MySqlParameter P_SES_DATE = com.Parameters.AddWithValue("ses_date", drContainer["ses_date"]);
-						MySqlParameter P_SES_TIME = com.Parameters.AddWithValue("ses_time", drContainer["ses_time"]);
-						MySqlParameter P_SES_NO = com.Parameters.AddWithValue("ses_no", drContainer["ses_no"]);
-						MySqlParameter P_MP_ID = com.Parameters.AddWithValue("mp_id", drContainer["mp_id"]);
-						MySqlParameter P_MP_NO = com.Parameters.AddWithValue("mp_no", drContainer["mp_no"]);
-						MySqlParameter P_JP_ID = com.Parameters.AddWithValue("jp_id", drContainer["jp_id"]);
-						MySqlParameter P_JP_NO = com.Parameters.AddWithValue("jp_no", drContainer["jp_no"]);
-						MySqlParameter P_REJ_CNT = com.Parameters.AddWithValue("rej_cnt", drContainer["rej_cnt"]);
+						// The outer result only selects ses_id, so the other columns are read
+						// from the session row.
+						MySqlParameter P_SES_EXT_ID = com.Parameters.AddWithValue("ses_ext_id", drContainer["ses_id"]);
+						MySqlParameter P_SES_DATE = com.Parameters.AddWithValue("ses_date", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["Dat_ID"]);
+						MySqlParameter P_SES_TIME = com.Parameters.AddWithValue("ses_time", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["Time_ID_From"]);
+						MySqlParameter P_SES_NO = com.Parameters.AddWithValue("ses_no", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["Session_No"]);
+						MySqlParameter P_MP_ID = com.Parameters.AddWithValue("mp_id", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["MP_ID"]);
+						MySqlParameter P_MP_NO = com.Parameters.AddWithValue("mp_no", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["MP_No"]);
+						MySqlParameter P_JP_ID = com.Parameters.AddWithValue("jp_id", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["JP_ID"]);
+						MySqlParameter P_JP_NO = com.Parameters.AddWithValue("jp_no", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["JP_No"]);
+						MySqlParameter P_REJ_CNT = com.Parameters.AddWithValue("rej_cnt", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["REJ_Cnt"]);
 						MySqlParameter P_REM_CNT = com.Parameters.AddWithValue("rem_cnt", Response_Mssql_ses.dataSet.Tables[0].Rows[0]["rem_cnt"]);
 						int rows_affected = com.ExecuteNonQuery();
 						pProgressBar_1.Value += 1;
