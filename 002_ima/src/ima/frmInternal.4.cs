@@ -193,7 +193,7 @@ namespace ima
                     {
                         try
                         {
-                            global::Utils.Definitions.TDataSetStruct ds1 = DBUtils.GetDataSet(String.Format("select * from AMSSupport.MenuData where MenuID = '{0}' and MenuText = '{1}'", MySqlHelper.EscapeString(d["MenuID"].ToString()), MySqlHelper.EscapeString(d["MenuID"].ToString())));
+                            global::Utils.Definitions.TDataSetStruct ds1 = DBUtils.GetDataSet(String.Format("select * from AMSSupport.MenuData where MenuID = '{0}' and MenuText = '{1}'", MySqlHelper.EscapeString(d["MenuID"].ToString()), MySqlHelper.EscapeString(d["MenuText"].ToString())));
                             if (ds1.dataSet.Tables[0].Rows.Count > 0)
                             {
 
