@@ -12,8 +12,12 @@ namespace ima
 
     public partial class frmInternal : Repository.frmChildBase
     {
+        private bool blnMigrando = false;
+
         private void tsbMigra_Click(object sender, EventArgs e)
         {
+            if (blnMigrando) return;
+            blnMigrando = true;
             try
             {
                 Utils.Definitions.TDataSetStruct struDsApostilados = DatabaseUtils.DBUtils.GetDataSet(A.ce420cde8c95f58202e4e593abf2d1938(5606877));
@@ -237,6 +241,10 @@ namespace ima
                 // earlier Commit calls are not undone by this rollback.
                 Utils.Definitions.TBaseStruct Rl = DatabaseUtils.DBUtils.Rollback();
                 System.Windows.Forms.DialogResult dlgRtnMsgBox = gf.pMessage(exc.Message);
+            }
+            finally
+            {
+                blnMigrando = false;
             }
             pbarStatus.Value = 0;
         }
