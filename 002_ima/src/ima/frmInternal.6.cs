@@ -142,10 +142,9 @@ namespace ima
 								break;
 						}
 
-						// DateInsert is bound from the DateDoc cell, but the header SQL uses the
-						// ?DateDoc placeholder, so the two names have to line up for the date to
-						// reach the row.
-						MySqlParameter paraDateInsert = cmdInsert.Parameters.Add(DBUtils.GetDBParamString("DateInsert", row.Cells["DateDoc"].Value.ToString()));
+						// The DateDoc cell is bound under the name DateDoc, matching the ?DateDoc
+						// placeholder of the header SQL, so the date reaches the row.
+						MySqlParameter paraDateInsert = cmdInsert.Parameters.Add(DBUtils.GetDBParamString("DateDoc", row.Cells["DateDoc"].Value.ToString()));
 
 						cmdInsert.Transaction = DBUtils.dbTransaction;
 						cmdInsert.ExecuteNonQuery();
@@ -173,14 +172,15 @@ namespace ima
 						}
 						
 						// The value line always comes first for each document and carries only the
-						// book value from the Tr cell; the statement also names ?PcValue, which no
-						// parameter binds.
+						// book value from the Tr cell; the statement also names ?PcValue, which is
+						// bound as null.
 						cmdInsert.CommandText = @"insert into BizDocLine( DocId , BookValue , PcValue ) 
 													   values ( ?DocId , ?BookValue , ?PcValue)";
 						cmdInsert.Parameters.Clear();
 
 						MySqlParameter paraObj3 = cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("DocId", docid));
 						MySqlParameter paraCardVal1 = cmdInsert.Parameters.Add(DBUtils.GetDBParamDecimal("BookValue", row.Cells["Tr"].Value));
+						cmdInsert.Parameters.AddWithValue("PcValue", DBNull.Value);
 						cmdInsert.Transaction = DBUtils.dbTransaction;
 						int rows = cmdInsert.ExecuteNonQuery();
 
