@@ -168,8 +168,10 @@ namespace ima
                         command.CommandText = String.Format(instruction[i], value);
                         var rowsAffected = command.ExecuteNonQuery();
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
+                        return;
                     }
 
                     progressBar1.Value += 1;
