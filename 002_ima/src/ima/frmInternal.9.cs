@@ -107,7 +107,7 @@ namespace ima
                     var i_paids = -1;
                     i_paids = FinFunc.GetObjValInt(ds2.dataSet.Tables[0].Rows[0]["tbBillPays_id"], -1);
                     if (i_paids == -1) return;
-                    DBUtils.RunOneSQLwException(string.Format("UPDATE atbInvoices SET tbInv_PayMethod = {1}, tbInv_PayEnd = {2} WHERE tbInv_Number = '{0}'", MySql.Data.MySqlClient.MySqlHelper.EscapeString(ro.Cells["BILLCODE"].Value.ToString()), i_tbinv_id, i_paids), true);
+                    DBUtils.RunOneSQLwException(string.Format("UPDATE atbInvoices SET tbInv_PayMethod = {2}, tbInv_PayEnd = {2} WHERE tbInv_Number = '{0}'", MySql.Data.MySqlClient.MySqlHelper.EscapeString(ro.Cells["BILLCODE"].Value.ToString()), i_tbinv_id, i_paids), true);
                 }
                 catch
                 {
@@ -232,7 +232,10 @@ namespace ima
                 // The downloaded temporary file is either moved to the chosen name or deleted, so
                 // none is left behind.
                 if (fileDiag.ShowDialog() == DialogResult.OK)
-                    File.Move(t, fileDiag.FileName);
+                {
+                    File.Copy(t, fileDiag.FileName, true);
+                    File.Delete(t);
+                }
                 else File.Delete(t);
             }
             finally
@@ -246,7 +249,7 @@ namespace ima
             foreach (DataGridViewRow r in cc17dfb688612ea0f973019ff57912252.SelectedRows)
             {
                 var i_tbInv_id = FinFunc.GetObjValInt(r.Cells["tbInv_id"].Value, -1);
-                var b_receipt_two_pages = gf.isDocTypeTwoPages(r.Cells["InvType_COEFFICIENT"].Value);
+                var b_receipt_two_pages = gf.isDocTypeTwoPages(r.Cells["tbInvoicesType_COEFFICIENT"].Value);
                 // Printing stops at the first invoice whose print call returns false. Later
                 // selected rows are skipped.
                 if (!PrintReports.PrintSalesInvoice(i_tbInv_id, false, false, true, b_receipt_two_pages, ModifierKeys, false, false, false))
