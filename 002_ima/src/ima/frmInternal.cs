@@ -211,6 +211,7 @@ namespace ima
                 // The chosen folder is stored, because the package step later strips this prefix
                 // from every checked path.
                 cfda676fedcd43a9df61982e669b1b416 = folderDialog.SelectedPath;
+                c2070d57fe28ca81be41fec100f4e95a5.Items.Clear();
                 // The source folder is searched recursively, so files in subfolders are listed
                 // with their full paths. Files are kept only when the path contains one of the
                 // wanted fragments and none of the excluded ones.
@@ -223,9 +224,8 @@ namespace ima
                     file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574538)) || file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574547)) || file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4631795)) || file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4631804)) ||
                     file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574556))) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574569)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5538807)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574622)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574635)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574658)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574683)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574712)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574735)) && !file.Contains(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574758)))
                     {
-                        // Items are added already checked, and the list is not cleared here.
-                        // Choosing a second folder appends to the existing items, and a file found
-                        // twice is listed twice.
+                        // Items are added already checked. The list is cleared when a folder is
+                        // chosen, so only files from the current source folder are listed.
                         int index = c2070d57fe28ca81be41fec100f4e95a5.Items.Add(file, true);
 
                     }
@@ -282,20 +282,19 @@ namespace ima
                     DialogResult nothingCheckedAnswer = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574788), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                if (Directory.Exists(cfe142f7468f32603c1418795be926635.Text))
-                {
-                    // The output folder is deleted recursively before copying, so everything
-                    // already in it is lost, including files that are not part of this package.
-                    // Only the files checked in this run end up in the package.
-                    Directory.Delete(cfe142f7468f32603c1418795be926635.Text, true);
-                }
-                DirectoryInfo outputDirectory = Directory.CreateDirectory(cfe142f7468f32603c1418795be926635.Text);
-
                 SaveFileDialog dialog = new SaveFileDialog();
                 if (Directory.Exists(cfe142f7468f32603c1418795be926635.Text)) dialog.InitialDirectory = cfe142f7468f32603c1418795be926635.Text;
                 dialog.FileName = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574839);
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
+                    if (Directory.Exists(cfe142f7468f32603c1418795be926635.Text))
+                    {
+                        // The output folder is deleted recursively before copying, so everything
+                        // already in it is lost, including files that are not part of this package.
+                        // Only the files checked in this run end up in the package.
+                        Directory.Delete(cfe142f7468f32603c1418795be926635.Text, true);
+                    }
+                    DirectoryInfo outputDirectory = Directory.CreateDirectory(cfe142f7468f32603c1418795be926635.Text);
                     string xmlFileName = dialog.FileName;
                     if (File.Exists(xmlFileName)) File.Delete(xmlFileName);
                     // The count and the paths are taken from CheckedItems while the save dialog is
@@ -310,9 +309,8 @@ namespace ima
                         // leaves the part relative to that folder. For example, a source folder of
                         // length 10 and an item of length 25 leave a 15-character relative path.
                         // It starts with the separator and is appended directly to the output
-                        // folder text. This only holds while the list contains items gathered from
-                        // the current source folder. Items from an earlier folder would be cut at
-                        // the wrong position.
+                        // folder text. The list is cleared when a folder is chosen, so it holds
+                        // only items gathered from the current source folder.
                         relativePaths[index] = c2070d57fe28ca81be41fec100f4e95a5.CheckedItems[index].ToString().Remove(0, cfda676fedcd43a9df61982e669b1b416.Length);
                         // File.Copy does not create missing folders. The subfolder of each
                         // relative path is created first so that files from nested source folders
@@ -338,8 +336,9 @@ namespace ima
                 return;
 
             }
-            catch
+            catch (Exception ex)
             {
+                gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575367) + ex.Message);
             }
 
         }
