@@ -25,8 +25,9 @@ namespace ima
                 con.Open();
 
                 OleDbDataAdapter myDataAdapter = new OleDbDataAdapter("select * from [ab$]", con);
-                // Fill appends to any table already in dsIDQ, so a second import runs into the
-                // Columns.Add calls below with names that already exist.
+                // Fill appends to any table already in dsIDQ, so the data set is reset first and
+                // the Columns.Add calls below always start from a freshly read table.
+                dsIDQ.Reset();
                 int eje = myDataAdapter.Fill(dsIDQ);
 
                 DataColumn fmlLast2Letters = dsIDQ.Tables[0].Columns.Add("fmlLast2Letters", typeof(string));
@@ -165,6 +166,7 @@ namespace ima
                 dgvRunIDQ.Setup(dsIDQ, "", GV.gv.UserData.HeadersMultiline);
 
                 OleDbDataAdapter myDataAdapter2 = new OleDbDataAdapter("select * from [test$]", con);
+                dsIDQView.Reset();
                 int eje2 = myDataAdapter2.Fill(dsIDQView);
                 // Both sheets are read before the connection is closed; the remaining work uses
                 // only the in-memory tables.
