@@ -83,7 +83,7 @@ namespace ima
             try
             {
                 StreamReader input = new StreamReader(this.cbImportFileName.Text, Encoding.UTF8);
-                XPathNodeIterator invoices = new XPathDocument(input).CreateNavigator().Select("//invoice");
+                XPathNodeIterator invoices = new XPathDocument(input).CreateNavigator().Select("//invoice[not(parent::invoice)]");
                 int invoiceNum = 0;
                 int itemNum = 0;
                 bar.progBar.Maximum = invoices.Count;
