@@ -183,9 +183,11 @@ namespace ima
                     }
                     else
                     {
-                        // For a document already seen, dDevice_CalcUnitQty keeps the value from
-                        // the last header built, not this row's currency.
+                        // For a document already seen, dDevice_CalcUnitQty is taken again from
+                        // this row's currency, with a zero factor forced to 1.
                         iImportSorszam = FinFunc.GetObjValInt(dRowsVec[0]["SORSZAM"], -1);
+                        dDevice_CalcUnitQty = getCalcUnitQty(row["CURRCY_CODE"]);
+                        if (dDevice_CalcUnitQty == 0) dDevice_CalcUnitQty = 1;
                     }
 
                     // Item rows are numbered on their own counter, independent of the header
