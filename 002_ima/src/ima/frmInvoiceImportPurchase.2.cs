@@ -38,7 +38,7 @@ namespace ima
                     // An item is unique per partner identifier plus account number, with spaces
                     // stripped from the account so that spaced and unspaced spellings match the
                     // same item.
-                    foundRows = dNomenDB.Tables[0].Select(string.Format("partner_identifier='{0}' and account_number='{1}'", dr[ColIdentifier].ToString(), dr[ColAAccount].ToString().Replace(" ", "")));
+                    foundRows = Array.FindAll(dNomenDB.Tables[0].Select(string.Format("partner_identifier='{0}'", dr[ColIdentifier].ToString())), r => r["account_number_change"].ToString().Replace(" ", "") == dr[ColAAccount].ToString().Replace(" ", ""));
                     if (foundRows.Length == 0)
                     {
 
@@ -192,6 +192,7 @@ namespace ima
                         // For an existing item, the movement is linked to that item's i_number, or
                         // to -1 if the number is unreadable.
                         iNomen = FinFunc.GetObjValInt(foundRows[0]["i_number"], -1);
+                        dQuantityConversion = FinFunc.GetObjValDecimal(foundRows[0]["quantity_conversion"], 1, false);
                     }
 
 // Priadanie pohybov
@@ -226,9 +227,8 @@ namespace ima
 
 
                     drMove["movend_quantity"] = Math.Abs(dPrice);
-                    // dQuantityConversion is set only when a new item is added, so for a row that
-                    // matches an existing item this uses the factor left by the most recently
-                    // added item.
+                    // dQuantityConversion is the factor of the item this row belongs to. A matched
+                    // item without a stored factor uses 1.
                     drMove["movend_quantity_prepared"] = Math.Abs(dPrice) * dQuantityConversion;
                     drMove["movend_quantity_doc"] = dQuant;
                     drMove["movend_item"] = Math.Abs(GetDecimal(dr[ColdiICA].ToString().Replace(cNBSP, "")));
@@ -241,7 +241,7 @@ namespace ima
                     if (FinFunc.GetObjValDecimal(dr[ColWeightID], decimal.MinValue, false) == decimal.MinValue)
                     {
                         System.Data.DataRow[] foundRows2;
-                        foundRows2 = MyPartnerDB.dataSet.Tables[0].Select("weight_id=" + dr[ColWeightID].ToString() + "");
+                        foundRows2 = MyPartnerDB.dataSet.Tables[0].Select("weight_id='" + dr[ColWeightID].ToString().Replace("'", "''") + "'");
                         if (foundRows2.Length > 0)
                         {
                             dWeightID = FinFunc.GetObjValDecimal(foundRows2[0]["WeightAmount"], 0, false);
