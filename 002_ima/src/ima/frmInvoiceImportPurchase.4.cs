@@ -276,11 +276,10 @@ namespace ima
                         //Reload the partners
                         partnersDs = DBUtils.GetDataSet(C.SQL_SELECT_PARTNERS_RELOAD).dataSet;
                     }
-                    else
+                    else if (partnerRows.Length > 0)
                     {
-                        // Reached only when a partner was found, because a blank name with no
-                        // match also falls into this else branch and partnerRows would then be
-                        // empty.
+                        // Reached only when a partner was found; a blank name with no match
+                        // leaves partnerRows empty and skips this branch.
                         string existingKind = partnerRows[0][C.PARTNER_KIND_COLUMN].ToString();
                         string importKind = dr[C.PARTNER_KIND_COLUMN].ToString();
 
@@ -344,7 +343,7 @@ namespace ima
                         }
 
                         //City
-                        string cityFilter = string.Format(C.FILTER_CITY, dr[C.CITY_COLUMN].ToString().Trim().ToLower());
+                        string cityFilter = string.Format(C.FILTER_CITY, dr[C.CITY_COLUMN].ToString().Trim().ToLower().Replace(C.SINGLE_QUOTE, C.SINGLE_QUOTE_CONST));
                         DataRow[] cityRows = citiesDs.Tables[0].Select(cityFilter);
                         if (cityRows.Length > 0)
                         {
@@ -573,9 +572,9 @@ namespace ima
 
                         //Item
                         int itemId = -1;
-                        // The item and unit values are placed into their filters without the
-                        // trimming, lower-casing or quote escaping used for partners.
-                        DataRow[] itemRows = itemsDs.Tables[0].Select(string.Format(C.FILTER_ITEM, line[C.ITEM_COLUMN]));
+                        // The item value is trimmed, lower-cased and quote-escaped as for partners;
+                        // the unit value is placed into its filter as given.
+                        DataRow[] itemRows = itemsDs.Tables[0].Select(string.Format(C.FILTER_ITEM, line[C.ITEM_COLUMN].ToString().Trim().ToLower().Replace(C.SINGLE_QUOTE, C.SINGLE_QUOTE_CONST)));
                         if (itemRows.Length > 0)
                             itemId = Convert.ToInt32(itemRows[0][C.ITEM_ID_COLUMN]);
 
