@@ -120,13 +120,13 @@ namespace ima
 
                     String theKey = dr[StringTable.Get(133367)].ToString();
 
-                    // Replace strips every occurrence, not only the leading prefix or trailing
-                    // suffix, so a prefix that also appears among the digits is removed there too.
-                    if (txtEnd.Text.Trim() != "")
-                        theKey = theKey.Replace(txtEnd.Text, "");
+                    // Only the leading prefix and trailing suffix are stripped, so the same text
+                    // appearing among the digits is kept.
+                    if (txtEnd.Text.Trim() != "" && theKey.EndsWith(txtEnd.Text, StringComparison.Ordinal))
+                        theKey = theKey.Substring(0, theKey.Length - txtEnd.Text.Length);
 
-                    if (txtStart.Text.Trim() != "")
-                        theKey = theKey.Replace(txtStart.Text, "");
+                    if (txtStart.Text.Trim() != "" && theKey.StartsWith(txtStart.Text, StringComparison.Ordinal))
+                        theKey = theKey.Substring(txtStart.Text.Length);
 
                     try
                     {
