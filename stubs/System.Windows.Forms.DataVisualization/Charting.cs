@@ -225,6 +225,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public double[] YValues { get; set; } = new double[1];
         public string AxisLabel { get; set; } = "";
         public string LabelFormat { get; set; } = "";
+        public string Label { get; set; } = "";
         public string ToolTip { get; set; } = "";
         public Color Color { get; set; }
         public Color BackSecondaryColor { get; set; }

@@ -149,16 +149,16 @@ namespace ima
             switch (cmbIzvestajTip.SelectedIndex)
             {
                 case 0:
-                    docDescription = "Вкупно фактури";
+                    docDescription = "Фактури";
                     break;
                 case 1:
-                    docDescription = "Вкупно касови фискални сметки";
+                    docDescription = "Касови фискални сметки";
                     break;
                 case 2:
-                    docDescription = "Вкупно ручни налози образец 7";
+                    docDescription = "Ручни налози образец 7";
                     break;
                 case 3:
-                    docDescription = "Вкупно маложелно револирање";
+                    docDescription = "Маложелно револирање";
                     break;
             }
 
@@ -190,8 +190,8 @@ namespace ima
                 lblTotalPriceBeforeVAT.Text = Functions.MakeDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]) + " " + GV.gv.MainCurrency;
                 lblTotalPriceVAT.Text = Functions.MakeDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]) + " " + GV.gv.MainCurrency;
                 // This inner catch means a conversion failure here leaves the label blank instead
-                // of skipping the totals assignments below. Those assignments still throw on their
-                // own if the values are DBNull.
+                // of skipping the totals assignments below. Those assignments treat DBNull values
+                // as zero.
                 try
                 {
                     lblTotalPrice.Text = Functions.MakeDouble(Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]) - Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"])) + " " + GV.gv.MainCurrency;
@@ -199,8 +199,8 @@ namespace ima
                 catch
                 {
                 }
-                TotalInvoicesYear = Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
-                TotalRevertsYear = Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
+                TotalInvoicesYear = ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
+                TotalRevertsYear = ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
             }
             catch (Exception exc)
             {
@@ -216,8 +216,8 @@ namespace ima
 
             string docDescription = "";
 
-            // The texts here differ from those in RefreshResultsInvoice, so the two periods filter
-            // on different description values for the same combo index.
+            // The texts here match those in RefreshResultsInvoice, so both periods filter on the
+            // same description value for a combo index.
             switch (cmbIzvestajTip.SelectedIndex)
             {
                 case 0:
@@ -266,10 +266,10 @@ namespace ima
                 catch
                 {
                 }
-                // The same rule applies here: with no earlier documents the conversion throws and
-                // the totals fields are left unchanged.
-                TotalInvoicesOld = Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
-                TotalRevertsOld = Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
+                // The same rule applies here: with no earlier documents the totals fields are set
+                // to zero.
+                TotalInvoicesOld = ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
+                TotalRevertsOld = ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
             }
             catch (Exception exc)
             {
@@ -320,7 +320,7 @@ namespace ima
             {
                 // Each slice shows its share of the total as a percentage with two decimals. For
                 // example, 490 and 110 show as 81.67% and 18.33%.
-                point.LabelFormat = "#PERCENT1{N2}";
+                point.Label = "#PERCENT{P2}";
             }
             UserControls1.Chart1.Legends[0].IsDockedInsideChartArea = false;
             UserControls1.Chart1.ChartAreas[0].ShadowOffset = 0;
