@@ -618,6 +618,7 @@ namespace ima
       this.cbCategorie.Size = new System.Drawing.Size(209, 23);
       this.cbCategorie.TabIndex = 14;
       this.cbCategorie.TranslateIt = true;
+      this.cbCategorie.TextChanged += new System.EventHandler(this.cbCategorie_TextChanged);
       //
       // btnClearFilter
       //
