@@ -259,12 +259,11 @@ namespace ima
                     }
 
                     // Zero amounts are left numeric so the grid can hide them through ShowZeros =
-                    // false; non-zero values become text with four decimals followed by the sales
-                    // unit.
+                    // false; non-zero values are rounded to four decimals.
                     if (FinFunc.GetObjValDecimal(rx["invoiceAreaM2"], 0)!=0)
-                        rx["invoiceAreaM2"]   =Functions.MakeDouble(FinFunc.GetObjValDecimal(rx["invoiceAreaM2"], 0), 4) + " " + rx["invoiceSalesUnit"].ToString();
+                        rx["invoiceAreaM2"]   =Functions.MakeDouble(FinFunc.GetObjValDecimal(rx["invoiceAreaM2"], 0), 4);
                     if (FinFunc.GetObjValDecimal(rx["invoiceAmount"], 0)!=0)
-                        rx["invoiceAmount"]   =Functions.MakeDouble(FinFunc.GetObjValDecimal(rx["invoiceAmount"], 0), 4) + " " + rx["invoiceSalesUnit"].ToString();
+                        rx["invoiceAmount"]   =Functions.MakeDouble(FinFunc.GetObjValDecimal(rx["invoiceAmount"], 0), 4);
                 }
                 // Setup runs after the row loop so the grid is built from the already formatted
                 // values.
