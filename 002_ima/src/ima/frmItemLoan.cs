@@ -523,7 +523,8 @@ namespace ima
 				    " INNER JOIN data_title on (data_docs2nd.title_id = data_title.title_id)"+
 				    " WHERE data_doc.entry_date > 0 AND (data_doc.doc_type_id IN ({0})) AND data_doc.handover=0" +
 				    " ORDER BY data_doc.entry_date, data_doc.entry_time, data_title.code";
-			    str = string.Format(q2, ItemLoan (ds1.dataSet), dtpBegin.Value);
+			    string strIDs = ItemLoan (ds1.dataSet);
+			    str = string.Format(q2, strIDs == "" ? "NULL" : strIDs, dtpBegin.Value);
 		        Utils.Definitions.TDataSetStruct ds2 = DBUtils.GetDataSet(str);
 		        if (ds2.BasePackage.Result != 0)
 		        {
@@ -560,7 +561,7 @@ namespace ima
                     int _date = 0;
 
                     DataRow[] rrr = ds2.dataSet.Tables[0].Select(string.Format("document_code='{0}' AND name='{1}'", 
-                        dr["types"], dr["title"]));
+                        dr["types"].ToString().Replace("'", "''"), dr["title"].ToString().Replace("'", "''")));
                     // With no matching returns, the whole quantity is charged from the clamped
                     // start to the period end.
                     if (rrr.Length == 0)
@@ -575,7 +576,7 @@ namespace ima
                         days = Convert.ToInt32((gf.IntToDate(dtpEnd.Value) - gf.IntToDate(begin_date)).TotalDays + 1);
                         dr1["days"] = days;
 
-                        _price = FinFunc.GetObjValDecimal(dr["total_sum"], 0);
+                        _price = FinFunc.GetObjValDecimal(dr["price"], 0);
                         dr1["price"] = DocQty;
                         dr1["buy_price"] = _price;
                         // Charge is unit price × days × quantity, less the discount percent. For
@@ -604,7 +605,7 @@ namespace ima
                         days++;
                         dr1["days"] = days;
                         Qty = FinFunc.GetObjValDecimal(r["entry_qty"], 0);
-                        _price = FinFunc.GetObjValDecimal(r["total_sum"], 0);
+                        _price = FinFunc.GetObjValDecimal(dr["price"], 0);
                         dr1["price"] = DocQty;
                         dr1["buy_price"] = _price;
                         dr1["sum"] = _price * days * DocQty * (100 - FinFunc.GetObjValDecimal(txtPrc.Value, 0)) / 100;
@@ -636,7 +637,7 @@ namespace ima
                         days ++;
                         dr2["days"] = days;
 
-                        _price = FinFunc.GetObjValDecimal(dr["total_sum"], 0);
+                        _price = FinFunc.GetObjValDecimal(dr["price"], 0);
                         dr2["price"] = DocQty;
                         dr2["buy_price"] = _price;
                         dr2["sum"] = _price * days * DocQty * (100 - FinFunc.GetObjValDecimal(txtPrc.Value, 0)) / 100;
