@@ -106,7 +106,7 @@ namespace ima.Tests
         /// <summary>The grid of a list's rows where it is not the list's first: frmCollective's (frmHolidaySummary's) allowances, below its employees.</summary>
         static readonly Dictionary<string, string> ListGrid = new Dictionary<string, string> { ["frmCollective"] = "grdObdobi" };
 
-        /// <summary>What a user chooses on a list before its new button: frmItemsToOrder's receipts of every state (with none ticked, its filter shows none of them).</summary>
+        /// <summary>What a user chooses on a list before its new button: frmItemsToOrder's receipts of every state.</summary>
         static readonly Dictionary<string, string[]> TickedFirst = new Dictionary<string, string[]>
         {
             ["frmItemsToOrder"] = new[] { "rbAktyvus", "rbIvykdytus", "rbPasibaiges" },

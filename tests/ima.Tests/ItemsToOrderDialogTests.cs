@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ima.Tests
@@ -22,6 +24,20 @@ namespace ima.Tests
             dlg = new dlgItemsToOrder();
             Assert.Equal(0, dlg.Setup(8));
             Assert.Equal("Schrauben", Text(dlg, "tbDescription"));
+        }
+
+        [Fact]
+        public void TheListShowsTheItemsToOrderOfTheStateTicked()
+        {
+            Sql("ALTER TABLE item ADD COLUMN item_number VARCHAR(50)");
+            View("vwItemsToOrder");
+            Sql("INSERT INTO tblDeliveriesOrder (id, description, dtime) VALUES (7, 'Kabel', NULL), (8, 'Schrauben', 20240102)");
+            var list = new frmItemsToOrder();
+            list.Show();
+            ((CheckBox)list.Controls.Find("rbAktyvus", true).Single()).Checked = true;
+            list.RefreshGrid(-1);
+            var grid = (DataGridView)list.Controls.Find("grdTransactions", true).Single();
+            Assert.Equal(new object[] { "Kabel" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Iki pagrindo"].Value).ToArray());
         }
     }
 }

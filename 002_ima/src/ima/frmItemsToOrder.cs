@@ -47,23 +47,23 @@ namespace ima
         public void RefreshGrid(int RecIDToLocate)
         {
             string SQL = "";
-            if(!rbAktyvus.Checked)
+            if(rbAktyvus.Checked)
             {
                 if (SQL.Contains("WHERE") == false)  //if no condition implemented
                     SQL = "WHERE TTKDotCode in ('OI', 'XOS', 'RPO')";  //add condition
-                else SQL = " AND TTKDotCode in ('OI', 'XOS', 'RPO')";
+                else SQL += " OR TTKDotCode in ('OI', 'XOS', 'RPO')";
             }
-            if (!rbIvykdytus.Checked)
+            if (rbIvykdytus.Checked)
             {
                 if (SQL.Contains("WHERE") == false)  //if no condition implemented
                     SQL = "WHERE TTKDotCode in ('OK', 'XER', 'RPI')";  //add condition
-                else SQL = " AND TTKDotCode in ('OK', 'XER', 'RPI')";
+                else SQL += " OR TTKDotCode in ('OK', 'XER', 'RPI')";
             }
-            if (!rbPasibaiges.Checked)
+            if (rbPasibaiges.Checked)
             {
                 if (SQL.Contains("WHERE") == false)  //if no condition implemented
                     SQL = "WHERE TTKDotCode in ('XAP', 'RPX')";  //add condition
-                else SQL = " AND TTKDotCode in ('XAP', 'RPX')";
+                else SQL += " OR TTKDotCode in ('XAP', 'RPX')";
             }
 
             string selectSQL = string.Format("SELECT * FROM vwItemsToOrder {0} ORDER BY tmID DESC", SQL, GV.gv.IMA_MainDBName);
