@@ -74,7 +74,6 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("StockID", Functions.ComboSelValue(cboStock)));
             cmd.Parameters.Add(DBUtils.GetDBParamDate("Date", dtp1.Value));
 
-            int oldRecID = recID;
             try
             {
                 DBUtils.BeginTransaction();
@@ -96,12 +95,10 @@ namespace ima
             {
                 TBaseStruct bs = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("ERROR >>>  " + ex.Message);
-                recID = oldRecID;
                 Functions.ShowInsertError();
-                this.DialogResult = System.Windows.Forms.DialogResult.None;
                 return;
             }
-            // Reached only after a successful commit, so OK means the row was saved.
+            // Not reached when the insert or update threw; the commit's result is not checked.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 

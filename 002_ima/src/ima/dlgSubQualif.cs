@@ -128,7 +128,6 @@ namespace ima
             }
 
             command.Parameters.Add(DBUtils.GetDBParamString("@sud_descricao", txt__descricao.Text));
-            int prevRecID = recID;
             try
             {
                 TTransactionStruct lTransStruct = DBUtils.BeginTransaction();
@@ -146,7 +145,6 @@ namespace ima
             catch (Exception ex)
             {
                 TBaseStruct mBaseStruct = DBUtils.Rollback();
-                recID = prevRecID;
                 // A duplicate raised by the database keeps the dialog open for correction. Any
                 // other error is logged and shown, and the dialog stays open.
                 if (Functions.IsDuplicate(ex.Message))

@@ -141,7 +141,6 @@ namespace ima
                 cmd.Parameters.Add(DBUtils.GetDBParamString("DEF", EncodeDecode.EncryptNew(txtValue.Text + "~0",GV.gv.EncodePwd)));
 
 
-            int oldID = recID;
             try
             {
 
@@ -164,12 +163,10 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error:" + ex.Message);
-                recID = oldID;
                 return;
             };
 
-            // Reached only after a committed save, so the caller gets OK only when the data was
-            // saved.
+            // Not reached when the insert or update threw; the commit's result is not checked.
             DialogResult = DialogResult.OK;
 
         }

@@ -157,7 +157,6 @@ namespace ima
             {
                 TBaseStruct trollback = DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Klaida WriteLongTextIntArrayKTL " + ex.Message);
-                this.DialogResult = DialogResult.None;
                 return;
             }
 

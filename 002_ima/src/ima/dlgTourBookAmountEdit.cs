@@ -95,7 +95,6 @@ namespace ima
 
 				int k1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@ChargeDate", pDate.Value));
 				int k2 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount", paratime.Text));
-				int oldRecID = recID;
 
 				try
 				{
@@ -112,7 +111,6 @@ namespace ima
 				catch(Exception ex)
 				{
 					DBUtils.Rollback();
-					recID = oldRecID;
 					// On a duplicate row the dialog stays open with focus on the date, since the
 					// date is the field the user is expected to change.
 					if(Functions.IsDuplicate(ex.Message))
@@ -123,8 +121,7 @@ namespace ima
 					FileUtils.WriteInLogIMA("MonthAmountEdit:btnOK_Click:" + ex.Message);
 					return;
 				}
-				// Reached only after a successful save, so the caller gets OK only when the row
-				// was stored.
+				// Not reached when the insert or update threw; the commit's result is not checked.
 				DialogResult = DialogResult.OK; 
 			}
 		}

@@ -132,7 +132,6 @@ namespace ima
             // currently holds, including when nothing is selected.
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@VATKeyID", Functions.ComboSelValue(cbVATKey)));
 
-            int oldRecID = recID;
             try
             {
                 DatabaseUtils.DBUtils.BeginTransaction();
@@ -159,7 +158,6 @@ namespace ima
                 // The rollback is logged and shown, and the dialog stays open so nothing unsaved
                 // is reported as OK.
                 DatabaseUtils.DBUtils.Rollback();
-                recID = oldRecID;
                 FileUtils.WriteInLogIMA("error dlgTourSZJNo.pButton2_Click: " + E.Message);
                 Utils.gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
                 return;

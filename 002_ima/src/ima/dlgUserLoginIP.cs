@@ -113,7 +113,6 @@ namespace ima
             }
 
             int p3 = cmd.Parameters.Add(DBUtils.GetDBParamString("?IP", txtIp.Text));
-            int prevID = recID;
 
             try
             {
@@ -133,7 +132,6 @@ namespace ima
             catch (Exception ex)
             {
                 TBaseStruct basePackage = DBUtils.Rollback();
-                recID = prevID;
 
                 // On a duplicate address the dialog stays open with focus on the address field, so
                 // the user can correct it without re-entering the dialog.

@@ -128,7 +128,6 @@ namespace ima
 			c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("From_time", pTime1.Value));
 			c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("To_time", pTime2.Value));
 
-			int prevID = recID;
 			try
 			{
 				global::Utils.Definitions.TTransactionStruct ts =DatabaseUtils.DBUtils.BeginTransaction();
@@ -146,7 +145,6 @@ namespace ima
 			catch (Exception exc)
 			{
 				global::Utils.Definitions.TBaseStruct bs =DatabaseUtils.DBUtils.Rollback();
-				recID = prevID;
 				// On a duplicate the dialog stays open with focus on the note; any other failure
 				// is logged and the dialog stays open.
 				if (Functions.IsDuplicate(exc.Message))

@@ -119,7 +119,6 @@ namespace ima
             // The untrimmed text is saved, while the empty and duplicate checks use the trimmed
             // text.
             dbCommand.Parameters.Add(DBUtils.GetDBParamString("defineValue", txtDescription.Text));
-            int savedRecID = recID;
             try
             {
                 Definitions.TTransactionStruct bs = DBUtils.BeginTransaction();
@@ -143,7 +142,6 @@ namespace ima
             catch (Exception ex)
             {
                 DBUtils.Rollback();
-                recID = savedRecID;
                 // A duplicate-key error from the database keeps the dialog open with focus on the
                 // description; any other failure is logged and also keeps the dialog open.
                 if (Functions.IsDuplicate(ex.Message))

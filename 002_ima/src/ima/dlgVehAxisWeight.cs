@@ -115,7 +115,6 @@ namespace ima
             
 
             // executar o comando SQL
-            int prevRecID = recID;
             try
             {
                 DBUtils.BeginTransaction();
@@ -134,7 +133,6 @@ namespace ima
             catch (Exception ex)
             {
                 TBaseStruct ident_result = DBUtils.Rollback();
-                recID = prevRecID;
                 // Erro entrada duplicada
                 if (Functions.IsDuplicate(ex.Message))
                 {

@@ -112,7 +112,6 @@ namespace ima
             int param_every_year = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@every_year", this.pCheckBox1.Checked));
             // The parameters are bound before the transaction opens, so an empty time value never
             // reaches this point; the check above must stay first.
-            int prevRecID = recID;
             try
             {
                 Definitions.TTransactionStruct transactionRes = DBUtils.BeginTransaction();
@@ -131,7 +130,6 @@ namespace ima
             catch (Exception ex)
             {
                 DBUtils.Rollback();
-                recID = prevRecID;
                 FileUtils.WriteInLogIMA("dlgDrawerRepair::btOK_Click - " + ex.Message);
                 return;
             }

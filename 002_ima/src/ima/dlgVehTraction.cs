@@ -125,7 +125,6 @@ namespace ima
             int i_param = command.Parameters.Add(DBUtils.GetDBParamString("?name", etName.Text));
 
 
-            int savedRecID = recID;
             try
             {
                 TTransactionStruct transactionStruct = DBUtils.BeginTransaction();
@@ -145,7 +144,6 @@ namespace ima
             {
                 DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("dlgVehTraction btnOK_Click: " + e3.Message);
-                recID = savedRecID;
                 return;
             }
 

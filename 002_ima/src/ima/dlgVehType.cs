@@ -180,7 +180,6 @@ namespace ima
       int ko = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.gv.VehTypeStructFieldFuelTypeID, Functions.ComboSelValue(cmbFuelType)));
       int kog = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.VehTypeStructFieldSize, txtSize.Text));
       int t = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal(GV.gv.VehTypeStructFieldCCs, txtCCs.Text));
-      int prevID = recID;
 
       try
       {
@@ -205,7 +204,6 @@ namespace ima
       catch (Exception ex)
       {
         TBaseStruct Base = DBUtils.Rollback();
-        recID = prevID;
 
         // A duplicate-key error returns without setting DialogResult, so the dialog stays open on
         // the name field for another try.

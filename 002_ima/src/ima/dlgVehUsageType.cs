@@ -92,7 +92,6 @@ namespace ima
 				// The description goes in as a parameter, so quotes in user text do not break the
 				// statement.
 				int parameterIndex = dbCommand.Parameters.Add((object)DBUtils.GetDBParamString("pDESCRIPTION", txtName.Text));
-				int oldRecID = recID;
 				try
 				{
 					TTransactionStruct tTransactionStruct = DBUtils.BeginTransaction();
@@ -108,7 +107,6 @@ namespace ima
 				catch (Exception ex)
 				{
 					TBaseStruct tBaseStruct = DBUtils.Rollback();
-					recID = oldRecID;
 					// On a duplicate the dialog stays open for correction; other failures are
 					// logged and the dialog also stays open.
 					if (Functions.IsDuplicate(ex.Message))

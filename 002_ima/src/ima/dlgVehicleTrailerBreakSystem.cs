@@ -105,7 +105,6 @@ namespace ima
         }
 
         cmdDB.Parameters.Add(DBUtils.GetDBParamString("@Description", pDescription.Text));
-        int prevRecID = recID;
 
         try
         {
@@ -125,7 +124,6 @@ namespace ima
         catch (Exception exc)
         {
             TBaseStruct baseResult = DBUtils.Rollback();
-            recID = prevRecID;
             // On a duplicate name the dialog stays open and DialogResult is left unset, so the
             // user can change the name.
             if (Functions.IsDuplicate(exc.Message))
