@@ -409,7 +409,7 @@ namespace ima
 			if (e.RowIndex == -1) return;
 			if (e.ColumnIndex == gridData.Columns[lng.GetString(259749)].Index)
 			{
-				dValue = Convert.IsDBNull(gridData.Rows[e.RowIndex].Cells[lng.GetString(259749)].Value) ? 0 : Convert.ToDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259749)].Value);
+				dValue = FinFunc.GetObjValDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259749)].Value);
 				// Zero-amount cells open nothing, so the dialog appears only for days that have
 				// values.
 				if (dValue == 0) return;
@@ -424,7 +424,7 @@ namespace ima
 			}
 			if (e.ColumnIndex == gridData.Columns[lng.GetString(259762)].Index)
 			{
-				dValue = Convert.IsDBNull(gridData.Rows[e.RowIndex].Cells[lng.GetString(259762)].Value) ? 0 : Convert.ToDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259762)].Value);
+				dValue = FinFunc.GetObjValDouble(gridData.Rows[e.RowIndex].Cells[lng.GetString(259762)].Value);
 				if (dValue == 0) return;
 				iId = Convert.ToInt32(gridData.Rows[e.RowIndex].Cells[lng.GetString(830968)].Value);
 				

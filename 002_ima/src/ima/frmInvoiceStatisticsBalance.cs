@@ -199,8 +199,8 @@ namespace ima
                 catch
                 {
                 }
-                TotalInvoicesYear = ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
-                TotalRevertsYear = ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
+                TotalInvoicesYear = FinFunc.GetObjValDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
+                TotalRevertsYear = FinFunc.GetObjValDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
             }
             catch (Exception exc)
             {
@@ -268,8 +268,8 @@ namespace ima
                 }
                 // The same rule applies here: with no earlier documents the totals fields are set
                 // to zero.
-                TotalInvoicesOld = ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
-                TotalRevertsOld = ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"] == DBNull.Value ? 0 : Convert.ToDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
+                TotalInvoicesOld = FinFunc.GetObjValDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceBeforeVAT"]);
+                TotalRevertsOld = FinFunc.GetObjValDouble(ds.dataSet.Tables[0].Rows[0]["TotalPriceVAT"]);
             }
             catch (Exception exc)
             {
