@@ -351,6 +351,9 @@ namespace ima
 
         private void startDeleteClick(object sender, EventArgs e)
         {
+            if (tv.tvDraggable.SelectedNode == null)
+                return;
+
             // Top-level entries are edited through the tree dialog, child nodes through the label
             // chooser.
             if ((tv.tvDraggable.SelectedNode.Parent) == null)
@@ -471,6 +474,8 @@ namespace ima
                     else
                         return;
                 }
+                else
+                    return;
             }
 
             // This routine allows for recursion to be traped
