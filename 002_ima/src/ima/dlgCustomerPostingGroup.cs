@@ -331,6 +331,7 @@ namespace ima
                 int par3 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("fkidGeneralPostingGroup", (int)(cmbGeneralPostingGroup.SelectedValue)));
             }
 
+            int idBeforeSave = recID;
             try
             {
                 Definitions.TTransactionStruct ret;
@@ -361,9 +362,10 @@ namespace ima
             }
             catch (Exception x) {
                 Definitions.TBaseStruct p = DBUtils.Rollback();
+                recID = idBeforeSave;
 
                 // A duplicate code keeps the dialog open with focus on Code so the user can change
-                // it; any other error is logged and the dialog still closes with OK.
+                // it; any other error is logged and the dialog stays open.
                 if (Functions.IsDuplicate(x.Message))
                 {
                     txtCode.Focus();
@@ -371,6 +373,7 @@ namespace ima
                 }
 
                 FileUtils.WriteInLogIMA("dlgGeneralPostingGroup#btnOK_Click -" + x.Message);
+                return;
             }           
             DialogResult = DialogResult.OK;
         }
