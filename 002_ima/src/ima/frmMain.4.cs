@@ -69,7 +69,7 @@ namespace ima
         }
         private void tsmiCascade_Click(object sender, EventArgs e)
         {
-            RestartApp();
+            LayoutMdi(MdiLayout.Cascade);
         }
         private void tsmiTileHorizontal_Click(object sender, System.EventArgs e)
         {
