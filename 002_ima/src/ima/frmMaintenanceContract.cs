@@ -215,7 +215,7 @@ namespace ima
                     }
                     // The contract header is inserted before the edit dialog opens, so the dialog
                     // always works on an existing id.
-                    xxid = Contract.InsertNewContract(xxnr1, xxnewdlg.dtp.Value, SysEnums.seContractType.contr_maintc);
+                    xxid = Contract.InsertNewContract(xxnr1, xxnewdlg.dtp.Value, ContractType);
                 }
                 // Setup returns 0 on success. Any other value shows the generic insert error, and
                 // the dialog is not shown.
