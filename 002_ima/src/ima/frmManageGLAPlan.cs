@@ -467,8 +467,14 @@ namespace ima
         {
             pcSetup.Enabled = true;
             pnlProgress_BG.Visible = false;
-            // Only -1 suppresses the reload, so a non-zero result from the planning call still
-            // reaches the grid.
+            if (e.Error != null)
+            {
+                gf.pMessage(GV.gv.ErrorMsg, MessageBoxButtons.OK, MessageBoxIcon.Error, "");
+                FileUtils.WriteInLogIMA("frmManageGLAPlan#backgroundWorker1_RunWorkerCompleted - " + e.Error.Message);
+                return;
+            }
+            // Apart from an error, only -1 suppresses the reload, so a non-zero result from the
+            // planning call still reaches the grid.
             if (localRecord.BasePackage.Result != -1)
                 Reload();
         }
