@@ -224,8 +224,10 @@ namespace GV
                 // {0}: the main database.
                 { "NoPayrollEmployeesForUser", "SELECT e.id AS ID, CONCAT(e.name_1, ' ', e.name_2) AS Name FROM employees e ORDER BY Name" },
                 // {0}: the main database, {1}: the year, {2}: the employees, {3}: the employee of
-                // the summary row, {4}/{5}: the first and last day of the year.
-                { "NoPayrollEmployeeDaysInYear", "SELECT p.ID, p.EmployeeID, p.DayDate FROM nopayrolldays p " +
+                // the summary row, {4}/{5}: the first and last day of the year. Name and Cnt (one day a row) are the
+                // columns that frmNoPayrollSummary's detail grid lays out.
+                { "NoPayrollEmployeeDaysInYear", "SELECT p.ID, p.EmployeeID, CONCAT(e.name_1, ' ', e.name_2) AS Name, p.DayDate, 1 AS Cnt " +
+                    "FROM nopayrolldays p JOIN employees e ON e.id = p.EmployeeID " +
                     "WHERE p.EmployeeID = {3} AND p.DayDate BETWEEN {4} AND {5} ORDER BY p.DayDate" }
             };
         }

@@ -113,6 +113,7 @@ namespace ima
 	        // query is built from the ticked IDs.
 	        FillEmployees();
 	        SetTitle(-1);
+	        ReadDetailedData(-1);
         }
 
 	    private void FillEmployees()
