@@ -132,14 +132,13 @@ namespace ima
         private void cmdNew_Click(object sender, EventArgs e)
         {
             dlgOnlineStorage myform = new dlgOnlineStorage();
+            int _recID = -1;
 
             try
             {
                 // Grid syncing stays off while the dialog is open and is turned back on in
                 // finally.
                 SyncGrid = false;
-
-                int _recID = -1;
 
                 if (sender == cmdEdit)
                 {
@@ -176,7 +175,7 @@ namespace ima
             {
                 // Runs for inserts and for early returns too; it releases only this user's own
                 // lock, so a lock held elsewhere stays.
-                Locking.UnlockOwnRecord("OnlineStorage", grd.CurrentID);
+                Locking.UnlockOwnRecord("OnlineStorage", _recID);
                 SyncGrid = true;
                 myform.Dispose();
             }
