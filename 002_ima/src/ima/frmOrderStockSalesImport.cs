@@ -168,12 +168,17 @@ namespace ima
 
             pLabel1.Text = openFileDialog.FileName;
 
-            // The file is read and written back in place as Windows-1252, so the XmlReader below
-            // always parses the bytes in that code page, whatever encoding the file had on disk.
-            var sTxt = File.ReadAllText(openFileDialog.FileName, Encoding.GetEncoding(1252));
-            // This overwrites the user's chosen file. Another encoding or a byte order mark in the
-            // original does not survive this step.
-            File.WriteAllText(openFileDialog.FileName, sTxt, Encoding.GetEncoding(1252));
+            // The file is read and written back in place in the encoding given by its byte order
+            // mark, or as Windows-1252 when it has none.
+            string sTxt;
+            Encoding fileEncoding;
+            using (StreamReader fileReader = new StreamReader(openFileDialog.FileName, Encoding.GetEncoding(1252), true))
+            {
+                sTxt = fileReader.ReadToEnd();
+                fileEncoding = fileReader.CurrentEncoding;
+            }
+            // This overwrites the user's chosen file, keeping its encoding and byte order mark.
+            File.WriteAllText(openFileDialog.FileName, sTxt, fileEncoding);
 
             XmlReaderSettings xmlSettings = new XmlReaderSettings();
             // DTDs are ignored and nothing external is resolved, so parsing only ever touches the
@@ -181,16 +186,19 @@ namespace ima
             xmlSettings.DtdProcessing = DtdProcessing.Ignore;
             xmlSettings.XmlResolver = null;
 
-            // The first pass reads only the inline schema, so the column types come from the file.
-            // The second pass loads the data into those tables. Swapping the two passes would let
-            // Auto infer every column as a string.
+            // The first pass reads any inline schema with its data, so the column types come from
+            // the file. The second pass runs only when no inline schema was found, and lets Auto
+            // infer the tables. Swapping the two passes would let Auto infer every column as a string.
             using (XmlReader xmlReader = XmlReader.Create(openFileDialog.FileName, xmlSettings))
             {
                 dataSet.ReadXml(xmlReader, System.Data.XmlReadMode.ReadSchema);
             }
-            using (XmlReader xmlReader = XmlReader.Create(openFileDialog.FileName, xmlSettings))
+            if (dataSet.Tables.Count == 0)
             {
-                dataSet.ReadXml(xmlReader, System.Data.XmlReadMode.Auto);
+                using (XmlReader xmlReader = XmlReader.Create(openFileDialog.FileName, xmlSettings))
+                {
+                    dataSet.ReadXml(xmlReader, System.Data.XmlReadMode.Auto);
+                }
             }
 
             try
