@@ -72,9 +72,9 @@ namespace ima
                         where += " and (ITIN_WAREHOUSE_ID in (SELECT PPL_ID FROM " + Definitions.DB_TABLE_PEOPLE + " WHERE PPL_CLOSED = 0))";
                     }
                 }
-                // fWarehouses is empty until the dialog returns OK with a selection, which leaves
-                // "in ()" in the SQL.
-                if (Functions.ComboSelValue(cbxWarehouse) == -2)
+                // fWarehouses is empty until the dialog returns OK with a selection; no set filter
+                // is added while it is empty.
+                if (Functions.ComboSelValue(cbxWarehouse) == -2 && fWarehouses != "")
                 {
                     where += string.Format(" and (ITIN_WAREHOUSE_ID in ({0}))", fWarehouses);
                 }
@@ -117,7 +117,7 @@ namespace ima
                 stockWarehouse = string.Format(" and (ITIN_WAREHOUSE_ID = {0})", Functions.ComboSelValue(cbxWarehouse));
                 warehouseFilter = " and PPL_ID = " + Functions.ComboSelValue(cbxWarehouse);
             }
-            if (Functions.ComboSelValue(cbxWarehouse) == -2)
+            if (Functions.ComboSelValue(cbxWarehouse) == -2 && fWarehouses != "")
             {
                 stockWarehouse = string.Format(" and (ITIN_WAREHOUSE_ID in ({0}))", fWarehouses);
                 warehouseFilter = string.Format(" and (PPL_ID in ({0}))", fWarehouses);
@@ -332,8 +332,11 @@ ORDER BY ITM_CODE";
             DialogResult dr = dialog.ShowDialog();
             if (dialog.DialogResult == DialogResult.OK)
             {
+                bool allSeen = Functions.ComboSelValue(cbxWarehouse) == -2;
                 chbWHselect2.Checked = dialog.chbDisplayFoundWH.Checked;
                 chbWHselect1.Checked = dialog.chbShowClosedWH.Checked;
+                if (allSeen)
+                    cbxWarehouse.SelectedIndex = 1;
                 // Builds a comma-separated list of the selected WHS_IDs, e.g. "3,7,12", used
                 // directly inside SQL "in (...)" lists.
                 fWarehouses = "";
