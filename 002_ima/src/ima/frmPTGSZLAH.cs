@@ -152,7 +152,7 @@ namespace ima
 
 		void btnCreateXml_Click(object sender, EventArgs e)
 		{
-			// GetData always returns true, so the guard never stops the export.
+			// GetData returns false when the query fails, which stops the export.
 			if (!GetData(grdMain.CurrentID)) return;
 			string xml;
 			if (txtName.Text == "")
@@ -205,28 +205,28 @@ namespace ima
 			if (File.Exists(sXmlFile)) File.Delete(sXmlFile);
 			FileInfo fi = new FileInfo(sXmlFile);
 
-			StreamWriter sw = new StreamWriter(sXmlFile, false, Encoding.Default);
+			StreamWriter sw = new StreamWriter(sXmlFile, false, new UTF8Encoding(false));
 
 			sw.WriteLine(@"<?xml version=""1.0"" encoding=""utf-8""?><dataroot xmlns:od=""urn:schemas-microsoft-com:officedata"">");
 			sw.WriteLine(@"<stat_odes>CZ</stat_odes>");
 			sw.WriteLine(@"<typ_doc>SBR1M</typ_doc>");
-			sw.WriteLine(@"<c_ufo_odes>" + GV.gv.Company.FinancialCode);
-			sw.WriteLine(@"<c_pracufo_odes>" + GV.gv.Company.Name);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Postcode);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Locality);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Street);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.PublicDomain);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.HouseNo);
-			sw.WriteLine(@"<psc_odes> ");
-			sw.WriteLine(@"<psc_odes> ");
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Postcode);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Locality);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Street);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.PublicDomain);
-			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.HouseNo);
+			sw.WriteLine(@"<c_ufo_odes>" + GV.gv.Company.FinancialCode + @"</c_ufo_odes>");
+			sw.WriteLine(@"<c_pracufo_odes>" + GV.gv.Company.Name + @"</c_pracufo_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Postcode + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Locality + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Street + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.PublicDomain + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.HouseNo + @"</c_pop_odes>");
+			sw.WriteLine(@"<psc_odes> </psc_odes>");
+			sw.WriteLine(@"<psc_odes> </psc_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Postcode + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Locality + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.Street + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.PublicDomain + @"</c_pop_odes>");
+			sw.WriteLine(@"<c_pop_odes>" + GV.gv.Company.HouseNo + @"</c_pop_odes>");
 			// dteTo holds the period start, so it goes to datum_od, and dteFrom goes to datum_do.
-			sw.WriteLine(@"<datum_od>" + dteTo.Value.ToString());
-			sw.WriteLine(@"<datum_do>" + dteFrom.Value.ToString());
+			sw.WriteLine(@"<datum_od>" + dteTo.Value.ToString() + @"</datum_od>");
+			sw.WriteLine(@"<datum_do>" + dteFrom.Value.ToString() + @"</datum_do>");
 
 			int a = 1;
 			// There is one numbered group of header records per report row, starting at 1.
@@ -265,6 +265,7 @@ namespace ima
 				a++;
 			}
 
+			sw.WriteLine(@"</dataroot>");
 			sw.Close();
 
 			#endregion
@@ -298,6 +299,7 @@ namespace ima
 			{
 				// On failure the grid keeps its previous data.
 				FileUtils.WriteInLogIMA("GetData метод: error = " + ds.BasePackage.LogMessage);
+				return false;
 			}
 
 			return true;
