@@ -94,8 +94,11 @@ namespace ima
                 // The selected file is first copied to ISDO.csv beside it, replacing any earlier
                 // copy, and the copy is what gets read; the original is never opened for reading
                 // here.
-                if (System.IO.File.Exists(System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv")) System.IO.File.Delete(System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv");
-                System.IO.File.Copy(openFileDialog1.FileName, System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv");
+                if (!string.Equals(System.IO.Path.GetFullPath(openFileDialog1.FileName), System.IO.Path.GetFullPath(System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv"), StringComparison.OrdinalIgnoreCase))
+                {
+                    if (System.IO.File.Exists(System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv")) System.IO.File.Delete(System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv");
+                    System.IO.File.Copy(openFileDialog1.FileName, System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv");
+                }
                 // Read as code page 1250, so the file must be saved in that encoding for accented
                 // characters to survive.
                 string csv = System.IO.File.ReadAllText(System.IO.Path.GetDirectoryName(openFileDialog1.FileName) + @"\ISDO.csv", Encoding.GetEncoding(1250));
@@ -377,13 +380,12 @@ namespace ima
                     // now we're dealing with Streets
                     int StreetID = -1;
 
-                    // The street lookup matches on OPERATOR, while a new street is stored with the
-                    // POZNAMKA code, so the same row may miss its own street on a later import. No
-                    // street is created when TerID is -1.
+                    // The street is looked up and stored by the POZNAMKA code. No street is
+                    // created when TerID is -1.
                     if (dr.Cells["POZNAMKA"].Value.ToString() != "")
                     {
                         TDataSetStruct StreetDataSet = DBUtils.GetDataSet(string.Format("select * from street where lau_code='{0}'",
-                                            MySqlHelper.EscapeString(dr.Cells["OPERATOR"].Value.ToString())));
+                                            MySqlHelper.EscapeString(dr.Cells["POZNAMKA"].Value.ToString())));
                         if (StreetDataSet.dataSet.Tables[0].Rows.Count > 0)
                             StreetID = FinFunc.GetObjValInt(StreetDataSet.dataSet.Tables[0].Rows[0]["street_id"], -1);
 
