@@ -175,9 +175,9 @@ namespace ima
         private void btnPhone_Click(object sender, EventArgs e)
 		{
 			dlgPhone dlgPhone = new dlgPhone();
+			int lockID = -1;
 			try
 			{
-				int lockID = -1;
 				if (sender == this.btnPhoneEdit)
 				{
 					// Edit returns early if another user holds the lock. The finally block still
@@ -225,7 +225,7 @@ namespace ima
 			{
 				// This runs on every exit, including early returns and exceptions. The lock taken
 				// for an edit is therefore released once the dialog closes.
-				Locking.UnlockOwnRecord(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1271997), this.dgvMainGrid.CurrentID);
+				Locking.UnlockOwnRecord(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1271997), lockID);
 				dlgPhone.Dispose();
 			}
 		}
