@@ -125,6 +125,7 @@ namespace ima
         {
             String FormName = "frmProjectBills";
             dlgProjectActivities dialog = new dlgProjectActivities();
+            int lockedID = gridCamp.CurrentID;
             try
             {
                 // Grid syncing stays off while the dialog is open and is turned back on in the
@@ -161,8 +162,8 @@ namespace ima
             finally
             {
                 // Runs on every exit, including the early return for a locked record and the
-                // insert path, and releases the lock by the grid's current ID.
-                bool unlocked = Locking.UnlockOwnRecord(FormName, gridCamp.CurrentID);
+                // insert path, and releases the lock by the ID that was current when the click began.
+                bool unlocked = Locking.UnlockOwnRecord(FormName, lockedID);
                 SyncGrid = true;
                 dialog.Dispose();
             }
