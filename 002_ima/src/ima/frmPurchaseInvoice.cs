@@ -316,9 +316,8 @@ namespace ima
 			bool isProformaInvoice = false;
 			try
 			{
-				// fphConsignment may be DBNull or not a bool. In that case the cast throws and the
-				// invoice prints as non-proforma.
-				isProformaInvoice = (bool)GridLista.MyCurrentRow.Cells["fphConsignment"].Value;
+				// fphConsignment holds the text "DA"/"NE", as in the row header painting below.
+				isProformaInvoice = GridLista.MyCurrentRow.Cells["fphConsignment"].Value.ToString() == "DA";
 			}
 			catch
 			{
