@@ -90,11 +90,13 @@ namespace ima {
                     dd.Update();
                     Application.DoEvents();
                 }
-            } catch { 
+            } catch(Exception ex) { 
                 // An exception rolls back the open transaction and ends the loop, so the remaining
-                // invoices are not posted. The exception is not reported; only errors collected so
-                // far are shown.
-                DBUtils.Rollback(); }
+                // invoices are not posted. The exception is logged, and the error message is shown
+                // with the errors collected so far.
+                DBUtils.Rollback();
+                FileUtils.WriteInLogIMA("POSTINGToolStripMenuItem_Click: " + ex.Message);
+                errMsg += GV.gv.ErrorMsg + Environment.NewLine; }
             finally {
                 dd.Dispose();
                 if (errMsg != "") {
@@ -197,6 +199,7 @@ namespace ima {
                                                                 row.Cells["InvoiceType"].Value.ToString(),
                                                                 row.Cells["InvoiceYear"].Value.GetObjValInt(),
                                                                 row.Cells["CURR_ID"].Value.GetObjValInt());
+                            if (!r) throw new Exception("InsertCashHeaderLine failed: " + row.Cells["InvoiceNumber"].Value.ToString());
                         }
                     }
                     dlg2.progBar.Value += 1;
@@ -270,7 +273,6 @@ namespace ima {
                             // The local copy is deleted once it has been stored in the database,
                             // and only the stored copy remains.
                             File.Delete(target);
-                            DBUtils.RunOneSQLwException("update partners set BILLCITY_ID = " + bcid, true);
                             // When the save returns -1, the import stops at this invoice after the
                             // message. The remaining rows are not processed and the error list is
                             // not shown.
@@ -278,6 +280,7 @@ namespace ima {
                                 GF2.pMessage(LNG.constN.PImportError, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                                 return;
                             }
+                            DBUtils.RunOneSQLwException("update partners set BILLCITY_ID = " + bcid + " where PARTNER_ID = " + dr["PARTNER_ID"].GetObjValInt(), true);
                         }
                     } catch(Exception r) {
                         DataRow dj = errors.Rows.Add(dr["InvoiceNumber"].ToString(),
