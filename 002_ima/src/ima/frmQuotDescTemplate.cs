@@ -51,6 +51,7 @@ namespace ima
     
     private void toolStripButton_AddEditClick(object sender, EventArgs e) {
       dlgDescTempl dlg = new dlgDescTempl();
+      int lockedID = gridData.CurrentID;
       try {
         // Grid syncing is off while the dialog is open. The finally block turns it back on even if
         // Setup or ShowDialog throws.
@@ -81,8 +82,8 @@ namespace ima
         FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3227948) + ex.Message);
       } finally {
         // This runs on every exit, including the early return when the record is already locked
-        // and the add path. It passes whatever row is current at that moment.
-        Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3147894), gridData.CurrentID);
+        // and the add path. It passes the row that was current when the handler started.
+        Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3147894), lockedID);
         SyncGrid = true;
         dlg.Dispose();
       }
