@@ -130,7 +130,7 @@ namespace ima
 
             string s = string.Format(
                 @"select qo_id, qo_nr, qo_date, qo_cu_cod_ext, qo_contact, qo_offer, {0} as OfferMan, qo_location, 
-cs_nameSQL as Location, qo_option, qo_deliverytime, qo_FP_id, FP_Name as TermOfPayment, qo_message
+cs_nameSQL as Location, qo_option, qo_deliverytime, qo_FP_id, FP_Name as TermOfPayment, qo_message, quotation.customerAccepted
 from quotation left join Client_Supplier on qo_CS_ID = CS_ID
 left join {1}..last2employees on qo_em_id_offer = emp_id, FinancialPayment
 where (qo_date >= {2}{4}) and (qo_date <= {3}{5}) and qo_FP_ID = FP_ID {6}
@@ -284,16 +284,17 @@ order by qo_NR desc",
         /// </summary>
         private int CreateQuotation(NoSeriesNew.StructNoSeries quotNrStruct, int dateOfQuotation)
         {
+            bool bTransStarted = false;
             try
             {
                 string sTable = "quotation";
                 System.Data.Common.DbCommand cm = DBUtils.CommandInsert();
 
-				// The series number is written to qo_number. The NSY_ID parameter is added but the
+				// The series number is written to qo_nr. The NSY_ID parameter is added but the
 				// SQL text does not use it.
 				if (quotNrStruct.isManual == false)
 				{
-					cm.CommandText = @"set dateformat 'ymd' INSERT INTO quotation(qo_number, qo_cu_cod_ext, qo_cu_id_buyer, qo_et_id, 
+					cm.CommandText = @"set dateformat 'ymd' INSERT INTO quotation(qo_nr, qo_cu_cod_ext, qo_cu_id_buyer, qo_et_id, 
 qo_CU_ID, qo_CO_ID, qo_date, qo_offer, qo_tradReceipt, 
 qo_bankBranch, qo_pt_ID, qo_iv_id, qo_reciever, qo_cre_date, qo_pr_ID, qo_va_id, qo_us_id)
 VALUES (@qo_number, 'q1', -1, -1, 1, 1, @qo_date, -1, '', '', -13, 1, '', getdate(), 
@@ -311,6 +312,7 @@ VALUES (@qo_number, 'q1', -1, -1, 1, 1, @qo_date, -1, '', '', -13, 1, '', getdat
 				int tmpUsID = cm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("qo_us_id", GV.gv.UserData.ID));
 				int iDate = cm.Parameters.Add(DBUtils.GetDBParamInt32("qo_date", dateOfQuotation));
 				DBUtils.BeginTransaction();
+				bTransStarted = true;
 				cm.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;
 				cm.ExecuteNonQuery();
 				// The key is read inside the open transaction, before commit.
@@ -327,6 +329,8 @@ VALUES (@qo_number, 'q1', -1, -1, 1, 1, @qo_date, -1, '', '', -13, 1, '', getdat
             }
             catch (Exception E)
             {
+                if (bTransStarted)
+                    DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error executing frmQuotation/CreateQuotation : " + E.Message);
                 return -1;
             }
