@@ -192,6 +192,7 @@ namespace ima
         {
             string tableName = StringTable.Get(66022);
             dlgRepQuotationDemand dlg = new dlgRepQuotationDemand();
+            int lockedID = grid.CurrentID;
             try
             {
                 // Grid syncing is turned off while the dialog is open and always turned back on in
@@ -227,10 +228,10 @@ namespace ima
             }
             finally
             {
-                // Runs on every path, including the early return after a lock is detected. By then
-                // the current row may have changed after the reload. UnlockOwnRecord only releases
+                // Runs on every path, including the early return after a lock is detected. The id
+                // is the one captured before the reload. UnlockOwnRecord only releases
                 // a lock held by this user.
-                bool ret = Locking.UnlockOwnRecord(tableName, grid.CurrentID);
+                bool ret = Locking.UnlockOwnRecord(tableName, lockedID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
