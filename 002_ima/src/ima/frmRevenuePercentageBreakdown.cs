@@ -110,6 +110,7 @@ namespace ima
 
                 lbInformbuildTime.Text = Functions.MakeDouble(dcTmp) + ". Поставете мишката на първата колона! За информация натиснете правия бутон на мишката от тук" + GV.gv.MainCurrency;
 
+                dataSet.dataSet.Tables[0].Columns.Add("per", typeof(decimal));
                 foreach (DataRow row in dataSet.dataSet.Tables[0].Rows)
                 {
                     // Amounts of 300 and 100 give a total of 400, so the rows show 75 and 25. A
