@@ -116,13 +116,13 @@ namespace ima
 		{
 			string SPName = StoredProcedures.spRoadPlanGroup_S;
 			dlgRoadPlanGroup c = new dlgRoadPlanGroup();
+			int id_key = -1;
 			try
 			{
 				// Grid syncing stays off while the modal dialog is open and comes back on in
 				// finally.
 				SyncGrid = false;
 
-				int id_key = -1;
 				if (sender == tsbEdit) // zamkne edit zaznam ak nieje pristup
 				{
 					if (Locking.IsRecordLocked(SPName, dbgrdMain.CurrentID)) return;
@@ -152,7 +152,7 @@ namespace ima
 			{
 				// Runs on every path, including the early return for a locked record and the
 				// new-record case.
-				Locking.UnlockOwnRecord(SPName, dbgrdMain.CurrentID);
+				Locking.UnlockOwnRecord(SPName, id_key);
 				SyncGrid = true;
 				c.Dispose();
 			}
