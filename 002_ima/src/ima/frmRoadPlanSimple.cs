@@ -137,12 +137,12 @@ namespace ima
 		{
 			string text = "pr_RoadPlan";
 			dlgRoadPlan_Simple dlgRoadPlan_Simple = new dlgRoadPlan_Simple();
+			int num = -1;
 			try
 			{
 				// Grid syncing stays off while the dialog is open and is switched back on in
 				// finally on every path, including exceptions.
 				base.SyncGrid = false;
-				int num = -1;
 				// One handler serves New, Edit and the grid double-click. Edit is recognised only
 				// by the sender being pbEditRecord, and num stays -1 for a new record.
 				bool flag = sender == this.pbEditRecord;
@@ -185,7 +185,7 @@ namespace ima
 			}
 			finally
 			{
-                Locking.UnlockOwnRecord(text, this.gridOperator.CurrentID);
+                Locking.UnlockOwnRecord(text, num);
                 base.SyncGrid = true;
 				dlgRoadPlan_Simple.Dispose();
 			}
@@ -278,7 +278,7 @@ namespace ima
 			this.refreshToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F3;
 			this.refreshToolStripMenuItem.Size = new System.Drawing.Size(88, 20);
 			this.refreshToolStripMenuItem.Text = "Aktualizovat";
-			this.refreshToolStripMenuItem.Click += new System.EventHandler(this.repositoryToolStripMenuItem_Click);
+			this.refreshToolStripMenuItem.Click += new System.EventHandler(this.refreshData_Click);
 			this.pToolStrip1.GradientBegin = System.Drawing.Color.Gainsboro;
 			this.pToolStrip1.GradientDirection = pCommon.TGradientDirection.gdVerticalHalf;
 			this.pToolStrip1.GradientEnd = System.Drawing.Color.WhiteSmoke;
