@@ -148,11 +148,10 @@ namespace ima
       string tablestr = Texts.Strings.Get(3950997);
 
       dlgRoadPlan_SimpleStrain openForm = new dlgRoadPlan_SimpleStrain();
+      Int32 recID = -1;
       try
       {
         SyncGrid = false;
-
-        Int32 recID = -1;
 
         // Only editing takes a lock. Adding passes recID -1 to the dialog, so there is no existing
         // record to guard.
@@ -190,9 +189,8 @@ namespace ima
       }
       finally
       {
-        // CurrentID is read again here rather than taken from recID. The grid row must still be
-        // the one locked before the dialog opened, or a different record gets unlocked.
-        Locking.UnlockOwnRecord(tablestr, dgvData.CurrentID);
+        // The ID locked before the dialog opened is released, whichever row the grid shows now.
+        Locking.UnlockOwnRecord(tablestr, recID);
         SyncGrid = true;
         openForm.Dispose();
       }
