@@ -140,12 +140,12 @@ namespace ima
 			
 			string menuTable = Functions.MenuTableName;
 			dlgRoadPlan_Plan f = new dlgRoadPlan_Plan();
+			int EditID = -1;
 			// Any return inside this try still runs the finally block, so SyncGrid is always
 			// restored and the dialog always disposed.
 			try
 			{
 				SyncGrid = false;
-				int EditID = -1;
 				// A double-click passes tbtnEdit as sender, so it takes this edit path; any other
 				// sender opens the dialog for a new record with EditID -1.
 				if (sender == (object)tbtnEdit)
@@ -176,7 +176,7 @@ namespace ima
 			}
 			finally
 			{
-				bool br = Locking.UnlockOwnRecord(menuTable, grdList.CurrentID);
+				bool br = Locking.UnlockOwnRecord(menuTable, EditID);
 				SyncGrid = true;
 				f.Dispose();
 			}
@@ -368,7 +368,7 @@ namespace ima
 			this.tbtnEditGridProperties.ShortcutKeys = System.Windows.Forms.Keys.F3;
 			this.tbtnEditGridProperties.Size = new System.Drawing.Size(88, 20);
 			this.tbtnEditGridProperties.Text = "Upraviť stav";
-			this.tbtnEditGridProperties.Click += new System.EventHandler(this.frmRoadPlanning_OnForceFocus);
+			this.tbtnEditGridProperties.Click += new System.EventHandler(this.tbtnEditGridProperties_Click);
 			// 
 			// pPanel1
 			// 
