@@ -70,9 +70,8 @@ namespace ima
                         dlgSalesInvoiceCopy.dtpVATFulfillment.Value,
                         dlgSalesInvoiceCopy.dtpDue.Value);
 
-                    // Only results below -1 abort; -1 still falls through to the grid refresh
-                    // below.
-                    if (newRecordID < -1)
+                    // Any negative result aborts before the grid refresh below.
+                    if (newRecordID < 0)
                         return;
 
                     int newDocId = c10477cdb3a5534b376dd469833a22afb.CurrentID;
@@ -98,7 +97,7 @@ namespace ima
                             // the new record was selected, and passes -1 for all four dates with
                             // the trailing true flag.
                             newRecordID = InvoicesFunc.InvoiceCopy("DU", newDocId, "", false, this.invType, FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["amDiscount"].Value), FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["amRounding"].Value), -1, -1, -1, -1, true);
-                            // Unlike the first copy, any negative result stops here, including -1.
+                            // As with the first copy, any negative result stops here, including -1.
                             if (newRecordID < 0) return;
 
                             c97e555f4111fc8bc17403a3a8118420c(newRecordID);
