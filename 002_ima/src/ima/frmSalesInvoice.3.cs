@@ -164,7 +164,12 @@ namespace ima
                     }
                 }
             }
-            catch {  DatabaseUtils.DBUtils.Rollback(); }
+            catch (Exception ex)
+            {
+                DatabaseUtils.DBUtils.Rollback();
+                FileUtils.WriteInLogIMA("frmSalesInvoice.pButton1_Click: " + ex.Message);
+                error_log += GV.gv.ErrorMsg + Environment.NewLine;
+            }
             finally
             {
                 dlg.Dispose();
@@ -284,9 +289,10 @@ namespace ima
                         // default 0, so an empty cell also counts as paid.
                         if (FinFunc.GetObjValDecimal(dgRow.Cells["debt"].Value, 0m, false) != 0) // ja nav parāda, tas vairs nav jāmaksā
                         {
-                            // The result of the insert is not checked. Only an exception stops the
-                            // batch.
+                            // A failed insert throws, so the whole batch is rolled back.
                             bool pr = CashUtils.InsertCashHeaderLine(FinFunc.GetObjValInt(dgRow.Cells["dh_id"].Value, -1), -1, FinFunc.GetObjValInt(dgRow.Cells["p_sid"].Value, -1), ddd, FinFunc.GetObjValDecimal(dgRow.Cells["debt"].Value, 0m, false), FinFunc.GetObjValDecimal(dgRow.Cells["total_amount"].Value, 0m, false), FinFunc.GetObjValInt(dgRow.Cells["id"].Value, -1), dgRow.Cells["pers_name"].Value.ToString(), dgRow.Cells["pers_code"].Value, dgRow.Cells["warehouse"].Value.ToString(), FinFunc.GetObjValInt(dgRow.Cells["warehouse_id"].Value, -1), FinFunc.GetObjValInt(dgRow.Cells["amount_basic_itm"].Value, -1));
+                            if (!pr)
+                                throw new Exception("InsertCashHeaderLine failed, dh_id " + FinFunc.GetObjValInt(dgRow.Cells["dh_id"].Value, -1));
                         }
                     }
 
