@@ -34,7 +34,7 @@ namespace ima
         /// </summary>
         private void btnFlush_Click(object sender, EventArgs e)
         {
-            TDataSetStruct ds = DBUtils.GetDataSet("select id as Stav_Banska from b_sord where delete_flag=0");
+            TDataSetStruct ds = DBUtils.GetDataSet("select id, c_sord, invoice_no, c_firmy, customer_name from b_sord where delete_flag=0");
             // A nonzero result means the query failed, and its log message is shown.
             if (ds.BasePackage.Result != 0)
             {
@@ -99,11 +99,6 @@ namespace ima
 
                     int newFileID = FileUtils.SaveFileToDB(TargetFileName, FileTableName.sales, FinFunc.GetObjValInt(dr["c_sord"]), dlg: dlgProc);
 
-                    // The local copy is removed once its content is in the database.
-                    File.Delete(TargetFileName);
-
-                    DBUtils.RunOneSQLwException("UPDATE b_sord SET rf_file=" + newFileID, true);
-
                     // A result of -1 means the save failed. Returning here leaves the remaining
                     // invoices unprocessed.
                     if (newFileID == -1)
@@ -114,6 +109,11 @@ namespace ima
                             "");
                         return;
                     }
+
+                    // The local copy is removed once its content is in the database.
+                    File.Delete(TargetFileName);
+
+                    DBUtils.RunOneSQLwException("UPDATE b_sord SET rf_file=" + newFileID + " WHERE c_sord=" + FinFunc.GetObjValInt(dr["c_sord"]), true);
                 }
                 catch (Exception ex)
                 {
