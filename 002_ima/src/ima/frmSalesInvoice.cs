@@ -480,7 +480,8 @@ namespace ima
 						isFinal = (recStruct.dataSet.Tables[0].Rows[0]["is_final"].ToString() == GV.gv.TrueText);
                         isAutoEntryFinal = recStruct.dataSet.Tables[0].Rows[0]["incl_invoice_id"] != DBNull.Value;
                         isSimpleInvoice = recStruct.dataSet.Tables[0].Rows[0]["is_stock"].ToString() == GV.gv.TrueText;
-                        isManual = recStruct.dataSet.Tables[0].Rows[0]["fin_ident"].ToString() == GV.gv.TrueText;
+                        int finIdent = FinFunc.GetObjValInt(recStruct.dataSet.Tables[0].Rows[0]["fin_ident"], -1);
+                        isManual = finIdent >= (int)Defs.LocalDef.FinInvoiceType.fitServicesManual && finIdent <= (int)Defs.LocalDef.FinInvoiceType.fitMaterialManual;
                     }
                     if (recID == -1)
                     {
