@@ -85,11 +85,11 @@ namespace ima
                     //veszteseg
                     if (FinFunc.GetObjValDecimal(OpenData.dataSet.Tables[0].Rows[0]["REMAINING_AMOUNT"], 0, false) > 0)
                     {
-                        cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?GL_ACCOUNT_ID", SettingsFromDB.BankEqExchangeRateDiffDebit_GLAID));
+                        cmdInsert.Parameters[idxParam16] = DBUtils.GetDBParamInt32BiggerThan0("?GL_ACCOUNT_ID", SettingsFromDB.BankEqExchangeRateDiffDebit_GLAID);
                     }
                     else
                     {
-                        cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?GL_ACCOUNT_ID", SettingsFromDB.BankEqExchangeRateDiffCredit_GLAID));
+                        cmdInsert.Parameters[idxParam16] = DBUtils.GetDBParamInt32BiggerThan0("?GL_ACCOUNT_ID", SettingsFromDB.BankEqExchangeRateDiffCredit_GLAID);
                     }
 
 
@@ -246,8 +246,10 @@ namespace ima
             int Irecdate = dlg.dtp.Value;
 
             // The ID list comes from the selected grid rows; with no selection the list is empty
-            // and the IN clause is left with nothing inside it.
-            TDataSetStruct DS = DBUtils.GetDataSet(string.Format("SELECT ID,FK_HTML_DESC_PATH,PARENT_ID FROM SALES_HEAD where ID IN ({0})", GetListOfIDsInGrid()));
+            // and nothing is done.
+            string selectedIDs = GetListOfIDsInGrid();
+            if (selectedIDs == "") return;
+            TDataSetStruct DS = DBUtils.GetDataSet(string.Format("SELECT ID,FK_HTML_DESC_PATH,PARENT_ID FROM SALES_HEAD where ID IN ({0})", selectedIDs));
 
             dlgProgressBar pb = new dlgProgressBar();
             pb.Show(this);
