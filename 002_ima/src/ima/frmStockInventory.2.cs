@@ -37,8 +37,8 @@ namespace ima
         FileUtils.WriteInLogIMA(p.LogMessage + DataSet.BasePackage.LogMessage);
       }
 
-      string Prod_ID = (SC_ProdCode == "") ? "" : "SUR_ProdID<>" + SC_ProdCode + ".SC_Active <> 0";
-      string Sec_ID = (SEC_ID == "") ? "" : "SEC_ID<>" + SEC_ID + ".SC_Active <> 0";
+      string Prod_ID = (SC_ProdCode == "") ? "" : "SUR_ProdID<>" + SC_ProdCode;
+      string Sec_ID = (SEC_ID == "") ? "" : "SEC_ID<>" + SEC_ID;
 
       txt = string.Format(global::Utils.pConstants.cInventorySectorsSelect2,
                           SC_RefSID,
