@@ -888,6 +888,7 @@ namespace ima
             }
             catch (Exception error)
             {
+                DBUtils.Rollback();
                 FileUtils.WriteInLogIMA("Error on insert into database: " + error.Message);
                 return -1;
             }
@@ -946,7 +947,7 @@ namespace ima
             {
                 System.Data.Common.DbCommand command = null;
                 // The transaction opens before the date and number dialogs. Returning -1 from
-                // those dialogs leaves it open without a commit or rollback.
+                // those dialogs leaves none open: the date dialog (dlgBase) rolls it back as it closes.
                 DatabaseUtils.DBUtils.BeginTransaction();
                 command = DBUtils.CommandInsert();
                 command.Transaction = DBUtils.dbTransaction;
@@ -1001,7 +1002,7 @@ namespace ima
                 int ipar5 = command.Parameters.Add(DBUtils.GetDBParamString("@SUPPLIER", DR["SUPPLIER"]));
                 int ipar6 = command.Parameters.Add(DBUtils.GetDBParamString("@DELIVERY_TERMS", DR["DELIVERY_TERMS"]));
                 command.Parameters.Add(DBUtils.GetDBParamString("@PAYMENT_TERMS", DR["PAYMENT_TERMS"]));
-                int ipar7 = command.Parameters.Add(DBUtils.GetDBParamDate("@DATE_CREATED", DR["DATE_CREATED"]));
+                int ipar7 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@DATE_CREATED", DGOD.dtp.Value));
                 int ipar8 = command.Parameters.Add(DBUtils.GetDBParamDateTime("@DATE_UPDATED", DBNull.Value));
                 int ipar9 = command.Parameters.Add(DBUtils.GetDBParamBool("@LOCKED", DR["LOCKED"]));
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@UPDATED_BY", DR["UPDATED_BY"]));
