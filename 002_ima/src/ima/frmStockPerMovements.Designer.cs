@@ -305,7 +305,7 @@ namespace ima
                 return;            
             
             dlgUploadedDocs dlgUploadedDocs = new dlgUploadedDocs();
-            int lngFK_Stock = FinFunc.GetObjValInt(myDBGrid.MyCurrentRow.Cells["Stock ID"].Value, -1);
+            int lngFK_Stock = FinFunc.GetObjValInt(myDBGrid.MyCurrentRow.Cells[FieldsMC.StockPerMovements.f_ID].Value, -1);
 
 
             dlgUploadedDocs.Setup("RStockmovingitems", lngFK_Stock);
@@ -320,7 +320,7 @@ namespace ima
                 return;
 
             dlgUploadedImages dlgUploadedDocs = new dlgUploadedImages();
-            int lngFK_Stock = FinFunc.GetObjValInt(myDBGrid.MyCurrentRow.Cells["Stock ID"].Value, -1);
+            int lngFK_Stock = FinFunc.GetObjValInt(myDBGrid.MyCurrentRow.Cells[FieldsMC.StockPerMovements.f_ID].Value, -1);
 
 
             dlgUploadedDocs.Setup("RStockmovingitems", lngFK_Stock);
