@@ -289,6 +289,7 @@ namespace ima
     /// </summary>
     private int CreateRecord(NoSeriesNew.StructNoSeries NoSeries, int Date)
     {
+      bool TranOpen = false;
       try
       {
         DbCommand Comm = DBUtils.CommandInsert();
@@ -310,6 +311,7 @@ namespace ima
         // The transaction opens only after all parameters are built, so a parameter error leaves
         // nothing open.
         TTransactionStruct Tran = DBUtils.BeginTransaction();
+        TranOpen = true;
 
         Comm.Transaction = DBUtils.dbTransaction;
         int A = Comm.ExecuteNonQuery();
@@ -327,6 +329,8 @@ namespace ima
       }
       catch (Exception ex)
       {
+        if (TranOpen)
+          DBUtils.Rollback();
         FileUtils.WriteInLogIMA("\r\nError: " + ex.Message);
         return -1;
       }
@@ -466,7 +470,7 @@ namespace ima
         Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par10, Ro[C.Stk_Quot_Ask_Note1]));
         int Note2PA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par11, Ro[C.Stk_Quot_Ask_Note2]));
         int CliNotePA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par12, Ro[C.Stk_Quot_Ask_ClNote]));
-        int verticalPA = Comm.Parameters.Add(DBUtils.GetDBParamDate(C.Prm_par13, Ro["intVertical"]));
+        int verticalPA = Comm.Parameters.Add(DBUtils.GetDBParamDate(C.Prm_par13, (object)dlgy.dtp.Value));
         // The creation timestamp is not copied from the source. It is passed as null.
         int CreatedAt = Comm.Parameters.Add(DBUtils.GetDBParamDateTime(C.Prm_par14, DBNull.Value));
         int Distrib = Comm.Parameters.Add(DBUtils.GetDBParamBool(C.Prm_par15, Ro["bDeliverTrans"]));
