@@ -66,6 +66,7 @@ namespace ima {
                     dgvStock.Locate(global::A.StringTable.Get(2627827), currentId);
                 }
                 tsbEdit.Enabled = GV.gv.pageRight.canEdit;
+                tsbChangePrice.Enabled = (GV.gv.pageRight.canEdit && (dgvStock.RowCount > 0));
             }
             catch {
             }
