@@ -157,9 +157,9 @@ namespace ima
 
 			lblsett_ServiceDocEmail_Body.Text = SettingsFromDB.Sett_ServiceDocEmail_Body;
 			lblsett_ServiceDocEmail_FromAddress.Text = SettingsFromDB.Sett_ServiceDocEmail_FromAddress;
-			// The service document mail password is written to its label as stored, unlike the
-			// e-invoice password further down.
-			lblsett_ServiceDocEmail_Password.Text = SettingsFromDB.Sett_ServiceDocEmail_Password;
+			// The service document mail password is never shown, the same as the e-invoice
+			// password further down.
+			lblsett_ServiceDocEmail_Password.Text = (String.IsNullOrEmpty(SettingsFromDB.Sett_ServiceDocEmail_Password)) ? "" : lng.cCharWritten;
 			lblsett_ServiceDocEmail_SmtpServer.Text = SettingsFromDB.Sett_ServiceDocEmail_SmtpServer;
 			lblsett_ServiceDocEmail_Subject.Text = SettingsFromDB.Sett_ServiceDocEmail_Subject;
 			lblsett_ServiceDocEmail_Username.Text = SettingsFromDB.Sett_ServiceDocEmail_Username;
