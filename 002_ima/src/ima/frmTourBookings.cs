@@ -618,6 +618,7 @@ namespace ima
             this.dbgGrid.Size = new System.Drawing.Size(447, 384);
             this.dbgGrid.TabIndex = 6;
             this.dbgGrid.WrapTitle = false;
+            this.dbgGrid.pOnPropChangeClick += new TMenuClickEvent(this.dbgGrid_PropChangeClick);
             this.dbgGrid.CellClick += new DataGridViewCellEventHandler(this.dbgGrid_CellClick);
             this.dbgGrid.CellDoubleClick += new DataGridViewCellEventHandler(this.dbgGrid_CellDoubleClick);
             this.dbgGrid.RowEnter += new DataGridViewCellEventHandler(this.dbgGrid_RowEnter);
@@ -842,7 +843,7 @@ namespace ima
             this.dbgDetalhes.Size = new System.Drawing.Size(377, 356);
             this.dbgDetalhes.TabIndex = 8;
             this.dbgDetalhes.WrapTitle = false;
-            this.dbgDetalhes.pOnPropChangeClick += new TMenuClickEvent(this.dbgGrid_PropChangeClick);
+            this.dbgDetalhes.pOnPropChangeClick += new TMenuClickEvent(this.dbgDetalhes_PropChangeClick);
             this.dbgDetalhes.CellDoubleClick += new DataGridViewCellEventHandler(this.dbgDetalhes_CellDoubleClick);
             // 
             // pnlPassengers
