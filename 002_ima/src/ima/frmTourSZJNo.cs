@@ -564,6 +564,7 @@ namespace ima
 			this.Name = "frmTourSZJNo";
 			this.Text = "tourSZJNo";
 			this.Load += new System.EventHandler(this.frmTourSZJNo_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTourSZJNo_FormClosing);
 			this.tsMain.ResumeLayout(false);
 			this.tsMain.PerformLayout();
 			this.msHotKeys.ResumeLayout(false);
