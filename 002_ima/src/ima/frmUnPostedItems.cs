@@ -282,8 +282,8 @@ namespace ima
 				SyncGrid = false;
 
 				int ID = -1;
-                // IsForStock holds only when the cell text is exactly "TRUE".
-                bool IsForStock = gridMain.MyCurrentRow.Cells["IsForStock"].Value.ToString() == "TRUE";
+                // IsForStock holds when the cell holds true.
+                bool IsForStock = gf.GetBoolVal(gridMain.MyCurrentRow.Cells["IsForStock"].Value);
 
 				bool RetailWindow = false;
 				string RetailClient = "";
@@ -304,7 +304,7 @@ namespace ima
                 bool isRetrospective = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsRetrospective]);
 
 
-                dlg.IsForStock = gridMain.MyCurrentRow.Cells["IsForStock"].Value.ToString() == "TRUE";
+                dlg.IsForStock = gf.GetBoolVal(gridMain.MyCurrentRow.Cells["IsForStock"].Value);
 
 
                 int result = dlg.Setup(ID, isVatExempted, isProformaInvoice, isIntrastat, isRetrospective, RetailClient);
