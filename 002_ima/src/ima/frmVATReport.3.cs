@@ -31,7 +31,7 @@ namespace ima
             sw.WriteLine("VERSION:2.0|2.0");
             sw.WriteLine("SOFTONE:Ima|Ima");
             sw.WriteLine("SERIES:481-077|481-077");
-            sw.WriteLine(string.Format("AFM:{0}|{0}", GV.gv.Company.Name));
+            sw.WriteLine(string.Format("AFM:{0}|{0}", GV.gv.Company.FinancialCode.Replace("EL", "")));
 
             sw.WriteLine(string.Format("EPWNYMIA:{0}|{0}", GV.gv.Company.Name));
             sw.WriteLine(string.Format("PRN:{0}|{0}", ""));
@@ -65,15 +65,15 @@ namespace ima
             catch
             {
                 sw.WriteLine(string.Format("AFMPWL:{0}|{0}", ""));
-                sw.WriteLine(string.Format("EPWNYMIAPL:{0}|{0}", GV.gv.Company.Postcode.Replace(" ", "")));
-                sw.WriteLine(string.Format("TKPL:{0}|{0}", GV.gv.Company.Locality));
-                sw.WriteLine(string.Format("POLHPL:{0}|{0}", GV.gv.Company.Street));
-                sw.WriteLine(string.Format("ODOSPL:{0}|{0}", GV.gv.Company.PublicDomain));
-                sw.WriteLine(string.Format("ARITPL:{0}|{0}", GV.gv.Company.HouseNo));
-                sw.WriteLine(string.Format("DIEYPL:{0}|{0}", ""));
+                sw.WriteLine(string.Format("EPWNYMIAPL:{0}|{0}", GV.gv.Company.Name));
+                sw.WriteLine(string.Format("TKPL:{0}|{0}", GV.gv.Company.Postcode.Replace(" ", "")));
+                sw.WriteLine(string.Format("POLHPL:{0}|{0}", GV.gv.Company.Locality));
+                sw.WriteLine(string.Format("ODOSPL:{0}|{0}", GV.gv.Company.Street));
+                sw.WriteLine(string.Format("ARITPL:{0}|{0}", GV.gv.Company.PublicDomain));
+                sw.WriteLine(string.Format("DIEYPL:{0}|{0}", GV.gv.Company.HouseNo));
                 sw.WriteLine(string.Format("TOMEASPL:{0}|{0}", ""));
-                sw.WriteLine(string.Format("KODTACHDROMPL:{0}|{0}", GV.gv.Company.FloorNo));
-                sw.WriteLine(string.Format("OROPL:{0}|{0}", GV.gv.Company.DoorNo));
+                sw.WriteLine(string.Format("KODTACHDROMPL:{0}|{0}", ""));
+                sw.WriteLine(string.Format("OROPL:{0}|{0}", GV.gv.Company.FloorNo));
             }
             // Replace removes every "EL" in the code, not only a leading one. For example, "EL123"
             // becomes "123".
@@ -157,7 +157,7 @@ namespace ima
             sw.WriteLine("VERSION:2.0|2.0");
             sw.WriteLine("SOFTONE:Ima|Ima");
             sw.WriteLine("SERIES:481-077|481-077");
-            sw.WriteLine(string.Format("AFM:{0}|{0}", GV.gv.Company.Name));
+            sw.WriteLine(string.Format("AFM:{0}|{0}", GV.gv.Company.FinancialCode.Replace("EL", "")));
 
             sw.WriteLine(string.Format("EPWNYMIA:{0}|{0}", GV.gv.Company.Name));
             sw.WriteLine(string.Format("PRN:{0}|{0}", ""));
@@ -191,15 +191,15 @@ namespace ima
             catch
             {
                 sw.WriteLine(string.Format("AFMPWL:{0}|{0}", ""));
-                sw.WriteLine(string.Format("EPWNYMIAPL:{0}|{0}", GV.gv.Company.Postcode.Replace(" ", "")));
-                sw.WriteLine(string.Format("TKPL:{0}|{0}", GV.gv.Company.Locality));
-                sw.WriteLine(string.Format("POLHPL:{0}|{0}", GV.gv.Company.Street));
-                sw.WriteLine(string.Format("ODOSPL:{0}|{0}", GV.gv.Company.PublicDomain));
-                sw.WriteLine(string.Format("ARITPL:{0}|{0}", GV.gv.Company.HouseNo));
-                sw.WriteLine(string.Format("DIEYPL:{0}|{0}", ""));
+                sw.WriteLine(string.Format("EPWNYMIAPL:{0}|{0}", GV.gv.Company.Name));
+                sw.WriteLine(string.Format("TKPL:{0}|{0}", GV.gv.Company.Postcode.Replace(" ", "")));
+                sw.WriteLine(string.Format("POLHPL:{0}|{0}", GV.gv.Company.Locality));
+                sw.WriteLine(string.Format("ODOSPL:{0}|{0}", GV.gv.Company.Street));
+                sw.WriteLine(string.Format("ARITPL:{0}|{0}", GV.gv.Company.PublicDomain));
+                sw.WriteLine(string.Format("DIEYPL:{0}|{0}", GV.gv.Company.HouseNo));
                 sw.WriteLine(string.Format("TOMEASPL:{0}|{0}", ""));
-                sw.WriteLine(string.Format("KODTACHDROMPL:{0}|{0}", GV.gv.Company.FloorNo));
-                sw.WriteLine(string.Format("OROPL:{0}|{0}", GV.gv.Company.DoorNo));
+                sw.WriteLine(string.Format("KODTACHDROMPL:{0}|{0}", ""));
+                sw.WriteLine(string.Format("OROPL:{0}|{0}", GV.gv.Company.FloorNo));
             }
             // Replace removes every "EL" in the code, not only a leading one. For example, "EL123"
             // becomes "123".
