@@ -51,7 +51,7 @@ namespace ima
             try
             {
                 // Rows[0] throws when the data set has no table or no row. In that case the catch
-                // block writes the A12–A20 lines from the company record instead.
+                // block writes the A12–A20 lines empty instead.
                 DataRow dr = ds.dataSet.Tables[0].Rows[0];
 
                 myWriter.WriteLine(string.Format("A12.Ονοματεπώνυμο χειριστή	{0}", ""));
@@ -68,15 +68,15 @@ namespace ima
             catch
             {
                 myWriter.WriteLine(string.Format("A12.Ονοματεπώνυμο χειριστή	{0}", ""));
-                myWriter.WriteLine(string.Format("A13.ΑΦΜ χειριστή	{0}", GV.gv.Company.Postcode.Replace(" ", "")));
-                myWriter.WriteLine(string.Format("A14.Τηλέφωνο	{0}", GV.gv.Company.Locality));
-                myWriter.WriteLine(string.Format("A15.Τηλέφωνο	{0}", GV.gv.Company.Street));
-                myWriter.WriteLine(string.Format("A16.Email	{0}", GV.gv.Company.PublicDomain));
-                myWriter.WriteLine(string.Format("A17.Διεύθυνση	{0}", GV.gv.Company.HouseNo));
+                myWriter.WriteLine(string.Format("A13.ΑΦΜ χειριστή	{0}", ""));
+                myWriter.WriteLine(string.Format("A14.Τηλέφωνο	{0}", ""));
+                myWriter.WriteLine(string.Format("A15.Τηλέφωνο	{0}", ""));
+                myWriter.WriteLine(string.Format("A16.Email	{0}", ""));
+                myWriter.WriteLine(string.Format("A17.Διεύθυνση	{0}", ""));
                 myWriter.WriteLine(string.Format("A18.Σχόλια	{0}", ""));
                 myWriter.WriteLine(string.Format("A19.Ταχυδρομική διεύθυνση (αποστολής τέλους αρχείου)	{0}", ""));
-                myWriter.WriteLine(string.Format("{0}", GV.gv.Company.FloorNo));
-                myWriter.WriteLine(string.Format("Α20.ΤΚ	{0}", GV.gv.Company.DoorNo));
+                myWriter.WriteLine(string.Format("{0}", ""));
+                myWriter.WriteLine(string.Format("Α20.ΤΚ	{0}", ""));
             }
             // Dashes are stripped from the financial code, just as spaces are stripped from the
             // postcode and the operator VAT number.
@@ -89,7 +89,7 @@ namespace ima
             myWriter.WriteLine(string.Format("Α25.Αριθμός Λογαριασμού9-16	{0}", df.AccNumber9_16));
             myWriter.WriteLine(string.Format("Α26.Υπόχρεος (Πόλη)	{0}", GV.gv.Company.Locality));
 
-            myWriter.WriteLine(string.Format("Α27.Ημερομηνία συγκέντρωσης στοιχείων	{0:d/m/yyyy}", GV.gv.ServerDate.date_int));
+            myWriter.WriteLine(string.Format("Α27.Ημερομηνία συγκέντρωσης στοιχείων	{0:d/M/yyyy}", GV.gv.ServerDate.date));
 
             myWriter.WriteLine(string.Format("A29.Από	{0}", startDate.Value));
             myWriter.WriteLine(string.Format("A30.Μέχρι	{0}", endDate.Value));
@@ -169,7 +169,7 @@ namespace ima
             try
             {
                 // When the data set has no table or no row, this throws and the catch block fills
-                // A12–A20 from the company record.
+                // A12–A20 empty.
                 DataRow dr = ds.dataSet.Tables[0].Rows[0];
 
                 myWriter.WriteLine(string.Format("A12.Ονοματεπώνυμο χειριστή	{0}", ""));
@@ -186,15 +186,15 @@ namespace ima
             catch
             {
                 myWriter.WriteLine(string.Format("A12.Ονοματεπώνυμο χειριστή	{0}", ""));
-                myWriter.WriteLine(string.Format("A13.ΑΦΜ χειριστή	{0}", GV.gv.Company.Postcode.Replace(" ", "")));
-                myWriter.WriteLine(string.Format("A14.Τηλέφωνο	{0}", GV.gv.Company.Locality));
-                myWriter.WriteLine(string.Format("A15.Τηλέφωνο	{0}", GV.gv.Company.Street));
-                myWriter.WriteLine(string.Format("A16.Email	{0}", GV.gv.Company.PublicDomain));
-                myWriter.WriteLine(string.Format("A17.Διεύθυνση	{0}", GV.gv.Company.HouseNo));
+                myWriter.WriteLine(string.Format("A13.ΑΦΜ χειριστή	{0}", ""));
+                myWriter.WriteLine(string.Format("A14.Τηλέφωνο	{0}", ""));
+                myWriter.WriteLine(string.Format("A15.Τηλέφωνο	{0}", ""));
+                myWriter.WriteLine(string.Format("A16.Email	{0}", ""));
+                myWriter.WriteLine(string.Format("A17.Διεύθυνση	{0}", ""));
                 myWriter.WriteLine(string.Format("A18.Σχόλια	{0}", ""));
                 myWriter.WriteLine(string.Format("A19.Ταχυδρομική διεύθυνση (αποστολής τέλους αρχείου)	{0}", ""));
-                myWriter.WriteLine(string.Format("{0}", GV.gv.Company.FloorNo));
-                myWriter.WriteLine(string.Format("Α20.ΤΚ	{0}", GV.gv.Company.DoorNo));
+                myWriter.WriteLine(string.Format("{0}", ""));
+                myWriter.WriteLine(string.Format("Α20.ΤΚ	{0}", ""));
             }
             // Dashes are removed from the financial code before it is written.
             myWriter.WriteLine(string.Format("Α21.Κωδικός ΔΟΥ έδρας	{0}", GV.gv.Company.FinancialCode.Replace("-", "")));
@@ -206,7 +206,7 @@ namespace ima
             myWriter.WriteLine(string.Format("Α25.Αριθμός Λογαριασμού9-16	{0}", df.AccNumber9_16));
             myWriter.WriteLine(string.Format("Α26.Υπόχρεος (Πόλη)	{0}", GV.gv.Company.Locality));
 
-            myWriter.WriteLine(string.Format("Α27.Ημερομηνία συγκέντρωσης στοιχείων	{0:d/m/yyyy}", GV.gv.ServerDate.date_int));
+            myWriter.WriteLine(string.Format("Α27.Ημερομηνία συγκέντρωσης στοιχείων	{0:d/M/yyyy}", GV.gv.ServerDate.date));
 
             myWriter.WriteLine(string.Format("A29.Από	{0}", startDate.Value));
             myWriter.WriteLine(string.Format("A30.Μέχρι	{0}", endDate.Value));
