@@ -121,12 +121,14 @@ namespace ima
                     string sts2 = "SELECT * FROM (" +
                         "SELECT DATEPART(yyyy, InvDate) as Dt,DATEPART(mm, InvDate) as Mm, CNum As ClDbNum,CNum,Sum(0) AS VATA, Sum(0) AS ServPrice, Sum(0) AS Amount FROM StockStatus WHERE InvNum Like '{3}' AND (DATEPART(yyyy, InvDate)={0}) GROUP BY DATEPART(yyyy, InvDate),DATEPART(mm, InvDate), CNum UNION ALL " +
                         "SELECT DATEPART(yyyy, InvDate) as Dt,DATEPART(mm, InvDate) as Mm, CNum As ClDbNum,CNum,Sum(0) AS VATA, Sum(0) AS ServPrice, Sum(0) AS Amount FROM CashStatus WHERE InvNum Like '{3}' AND (DATEPART(yyyy, InvDate)={0})  GROUP BY DATEPART(yyyy, InvDate),DATEPART(mm, InvDate), CNum UNION ALL " +
-                        "SELECT YEAR(AccDate) AS Dt,MONTH(AccDate) as Mm, Invoc.CNum As ClDbNum,CNum, Sum(0) AS VATA, Sum(0) AS ServPrice, Sum(0) AS Amount FROM  Accs WHERE INVNum Like '{3}' AND (YEAR(AccDate)={0}) GROUP BY YEAR(AccDate) , MONTH(AccDate),CNum UNION ALL " +
-                        "SELECT YEAR(AccDate) AS Dt,MONTH(AccDate) as Mm, Invoc.CNum As ClDbNum,CNum, Sum(0) AS VATA, Sum(0) AS ServPrice, Sum(0) AS Amount FROM AccInc WHERE INVNum Like '{3}' AND (YEAR(AccDate)={0}) GROUP BY YEAR(AccDate) ,MONTH(AccDate), CNum) AS invoc WHERE d1kod Like '1801ASME' AND (SELECT CountryCodeCode FROM Clients AS cl WHERE invoc.ClDbNum= cl.Num AND cl.Num_data_source in ({2})) NOT LIKE 'HU'  AND (SELECT CountryCodeCode FROM Clients AS cl WHERE invoc.CNum= cl.Num AND cl.Num_data_source in ({2})) NOT LIKE ''";
+                        "SELECT YEAR(AccDate) AS Dt,MONTH(AccDate) as Mm, CNum As ClDbNum,CNum, Sum(0) AS VATA, Sum(0) AS ServPrice, Sum(0) AS Amount FROM  Accs WHERE INVNum Like '{3}' AND (YEAR(AccDate)={0}) GROUP BY YEAR(AccDate) , MONTH(AccDate),CNum UNION ALL " +
+                        "SELECT YEAR(AccDate) AS Dt,MONTH(AccDate) as Mm, CNum As ClDbNum,CNum, Sum(0) AS VATA, Sum(0) AS ServPrice, Sum(0) AS Amount FROM AccInc WHERE INVNum Like '{3}' AND (YEAR(AccDate)={0}) GROUP BY YEAR(AccDate) ,MONTH(AccDate), CNum) AS invoc WHERE d1kod Like '1801ASME' AND (SELECT CountryCodeCode FROM Clients AS cl WHERE invoc.ClDbNum= cl.Num AND cl.Num_data_source in ({2})) NOT LIKE 'HU'  AND (SELECT CountryCodeCode FROM Clients AS cl WHERE invoc.CNum= cl.Num AND cl.Num_data_source in ({2})) NOT LIKE ''";
 
-                    Utils.Definitions.TDataSetStruct ds1 = DBUtils.GetDataSet(string.Format(sts2, numPeriodFrom.Value, numPeriodTo.Value, GV.gv.IMA_MainDBName, invSql));
-                    // The first row of the detail query supplies the header values, so the query
-                    // must return at least one row or Rows[0] throws.
+                    Utils.Definitions.TDataSetStruct ds1 = DBUtils.GetDataSet(string.Format(sts2, numYear.Value, numPeriodTo.Value, GV.gv.IMA_MainDBName, invSql));
+                    // The first row of the detail query supplies the header values, so an invoice
+                    // for which the query returns no row is skipped.
+                    if (ds1.dataSet.Tables[0].Rows.Count == 0)
+                        continue;
                     System.Data.DataRow dataRow1 = ds1.dataSet.Tables[0].Rows[0];
 
                     string sts3 = "SELECT * FROM OssBookings WHERE InvNum Like '{2}' AND (MONTH(InvDate) Between {0} And {1}) AND CNum in (SELECT Num FROM Clients WHERE Num_data_source in ({3}))";
@@ -135,7 +137,7 @@ namespace ima
                     // months.
                     if (ds2.dataSet.Tables[0].Rows.Count > 0)
                     {
-                        string fn = Application.StartupPath + $"\\OSSBookings_{invForOssFilename}.txt";
+                        string fn = Application.StartupPath + $"\\OSSBookings_{invForOssFilename.Replace('/', '_').Replace('\\', '_')}.txt";
 
                         if (File.Exists(fn))
                             File.Delete(fn);
@@ -180,11 +182,11 @@ namespace ima
                             // Only the first 8 characters of the date are used. If the column is
                             // missing or shorter, the exception is swallowed and the period is
                             // written empty.
-                            InvDate = dataRow1["InvDate"].ToString().Substring(0, 8);
+                            InvDate = ds2.dataSet.Tables[0].Rows[0]["InvDate"].ToString().Substring(0, 8);
                         }
                         catch { }
                         sw1.WriteLine("PERIODE_FROM:" + InvDate);
-                        sw1.WriteLine("INVOICE_NUMBER:" + dataRow1["CNum"].ToString());
+                        sw1.WriteLine("INVOICE_NUMBER:" + invForOssFilename);
                         sw1.WriteLine("PERIODE_FROM_NUM:" + numPeriodFrom.Value.ToString());
                         sw1.WriteLine("PERIODE_TO_NUM:" + numPeriodTo.Value.ToString());
                         // int.MinValue marks a price that could not be read, and in that case the
@@ -330,7 +332,7 @@ namespace ima
                         sw1.WriteLine(fn);
                         sw1.Close();
 
-                        openTheFiles += dataRow1["ClaimNum"].ToString() + "'";
+                        openTheFiles += invForOssFilename + "'";
                         iCounter++;
 
                     }
