@@ -153,13 +153,13 @@ namespace ima
             string table = "VEHICLECOLOR";
 
             dlgVehColor pFrm = new dlgVehColor();
+            int edtID = -1;
 
             try
             {
                 // SyncGrid is cleared for the whole dialog and the finally block always restores
                 // it, even after an exception or the early return on a locked record.
                 SyncGrid = false;
-                int edtID = -1;
                 // Insert and Edit share this handler. The sender tells them apart, and only Edit,
                 // whose edtID is not -1, locks a row.
                 if (sender == tbbEdit)
@@ -167,7 +167,7 @@ namespace ima
                     edtID = grData.CurrentID;
                     // A record locked elsewhere stops the edit before this form takes its own
                     // lock. The finally block still runs and unlocks only this user's own lock on
-                    // CurrentID.
+                    // edtID.
                     if (Locking.IsRecordLocked(table, edtID)) return;
                     Locking.LockRecord(table, edtID);
                 } // if
@@ -192,7 +192,7 @@ namespace ima
             finally
             {
                 // uvolnime i po chybe!
-                Locking.UnlockOwnRecord(table, grData.CurrentID);
+                Locking.UnlockOwnRecord(table, edtID);
                 SyncGrid = true;
 
                 pFrm.Dispose();
@@ -230,7 +230,9 @@ namespace ima
                         r.Inflate(-2, -2);
                         r.Offset(1, 1);
 
+                        e.PaintBackground(e.CellBounds, true);
                         e.Graphics.FillRectangle(myBrush, r);
+                        e.Handled = true;
                     } // if
                 } // if
             } // try
