@@ -101,12 +101,12 @@ namespace ima
 			{
 			string recordName = TN.VehicleKind;
 			dlgVehicleKind dlgVehicleKind = new dlgVehicleKind();
+			int tempID = -1;
 			try
 				{
 				// Grid syncing stays off while the dialog is open and is switched back on in
 				// finally.
 				SyncGrid = false;
-				int tempID = -1;
 				// The Edit button and a grid double-click both arrive here with pbModificar as
 				// sender. Any other sender opens the dialog for a new record, with ID -1.
 				if (sender == pbModificar)  // Si modificamos uno existente, no queremos que la posicion del registro se actualice
@@ -137,9 +137,8 @@ namespace ima
 			finally
 				{
 				// This runs on every exit, including the early return when the record is locked
-				// and the insert path that took no lock. It uses whichever row is current at that
-				// moment.
-				Locking.UnlockOwnRecord(recordName, dgGrid.CurrentID); // Desbloqueamos el registro
+				// and the insert path that took no lock. It unlocks only the record locked above.
+				Locking.UnlockOwnRecord(recordName, tempID); // Desbloqueamos el registro
 				SyncGrid = true;
 				dlgVehicleKind.Dispose();
 				}
