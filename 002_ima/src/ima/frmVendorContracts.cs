@@ -174,13 +174,14 @@ namespace ima
             const string tableName = "optc_vendor_contract";
 
             dlgVendorContract dlgEditVC = new dlgVendorContract();
+            int recordID = -1;
 
             try
             {
                 // SyncGrid stays false for the whole dialog round trip and is set back to true
                 // only in the finally block, so every exit path restores it.
                 SyncGrid = false; // disable
-                int recordID = -1;
+                recordID = -1;
                 // Only the edit button takes a lock; insert keeps recordID at -1 and opens the
                 // dialog on a new record. A double click also comes through here, with tsbEdit
                 // passed as the sender.
@@ -218,10 +219,9 @@ namespace ima
             finally
             {
                 // Runs on every exit, including the early return when the record is already locked
-                // and the insert path where nothing was locked. It unlocks by the grid's current
-                // ID after FillData has moved the cursor to dlgEditVC.recID, so it matches the
-                // locked record only if the grid lands back on it.
-                Locking.UnlockOwnRecord(tableName, dgvVendorContracts.CurrentID);
+                // and the insert path where nothing was locked. It unlocks by the ID that was
+                // locked, wherever FillData has moved the grid cursor.
+                Locking.UnlockOwnRecord(tableName, recordID);
                 SyncGrid = true; // enable
                 dlgEditVC.Dispose();
             }
