@@ -62,8 +62,8 @@ LEFT JOIN t_shifts.models MODS ON MODS.id=wn.id_model
 WHERE MODS.id IS NULL 
 GROUP BY wn.id 
 ORDER BY MODC.C_CODE");
-            // ModelPhysicode is the column that GetCompleteSelectedModelCodesWithoutNumbers reads
-            // from each selected row.
+            // ModelPhysicode is the key column of the grid. GetCompleteSelectedModelCodesWithoutNumbers
+            // reads ModelCode from each selected row.
             grdShiftItems.Setup(dataGrid.dataSet, "ModelPhysicode", GV.gv.UserData.HeadersMultiline);
             grdShiftItems.Columns["ModelCode"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             grdShiftItems.Columns["Job"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
@@ -107,11 +107,19 @@ WHERE m.id is NULL AND mc.c_code IN  ('{0}') AND notorder <> 1 AND wn.date_start
                 FileUtils.WriteInLogIMA(Resources.WorkNumberStatistics_frmWorkNumberStatistics_RefreshData_Error_while_getting_data_from_database__ + scav.BasePackage.LogMessage);
                 return;
             }
-            // Only the first row of each result is read. The scav value is passed as pempty1 and
+            // The noamount values of each result are summed. The scav value is passed as pempty1 and
             // becomes the "Amounts total" slice. The sctj value is passed as pempty2 and becomes
             // the "Zeros total" slice.
-            FillChartData(Convert.ToDouble(scav.dataSet.Tables[0].Rows[0]["noamount"]), Convert.ToDouble(sctj.dataSet.Tables[0].Rows[0]["noamount"]));
+            FillChartData(SumNoAmount(scav.dataSet.Tables[0]), SumNoAmount(sctj.dataSet.Tables[0]));
 
+        }
+
+        private static double SumNoAmount(DataTable table)
+        {
+            double sum = 0;
+            foreach (DataRow row in table.Rows)
+                sum += Convert.ToDouble(row["noamount"]);
+            return sum;
         }
 
         /// <summary>
@@ -162,7 +170,7 @@ WHERE m.id is NULL AND mc.c_code IN  ('{0}') AND notorder <> 1 AND wn.date_start
         }
 
         /// <summary>
-        /// Builds the body of the IN list from the ModelPhysicode cell of each selected model row.
+        /// Builds the body of the IN list from the ModelCode cell of each selected model row.
         /// </summary>
         private string GetCompleteSelectedModelCodesWithoutNumbers()
         {
@@ -176,7 +184,7 @@ WHERE m.id is NULL AND mc.c_code IN  ('{0}') AND notorder <> 1 AND wn.date_start
                     // Backslashes and single quotes are doubled so each code stays inside its own
                     // quoted SQL literal. Codes are joined with ',' because the caller wraps the
                     // whole result in ('...').
-                    string code = r.Cells["ModelPhysicode"].Value.ToString().Replace(@"\", @"\\").Replace("'", "''");
+                    string code = r.Cells["ModelCode"].Value.ToString().Replace(@"\", @"\\").Replace("'", "''");
                     if (ret == "") ret = code;
                     else ret = ret + @"','" + code;
                 }
