@@ -1791,6 +1791,8 @@ ALTER TABLE Contracts ADD COLUMN IF NOT EXISTS is_main_supplier INT;
 -- BankTypeID: the bank (banks_id) an address belongs to, as dlgAddress keeps it; ucAddress lists dlgBank's addresses by it
 -- and hides the flags NotForSales, NotForPurchase, NotForContacts (1: the address is not used there) but for a partner's addresses.
 ALTER TABLE addresses ADD COLUMN IF NOT EXISTS BankTypeID INT, ADD COLUMN IF NOT EXISTS NotForSales TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS NotForPurchase TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS NotForContacts TINYINT(1) DEFAULT 0;
+-- ContactID: the contact person an address belongs to; ucAddress lists dlgContactPerson's addresses by it.
+ALTER TABLE addresses ADD COLUMN IF NOT EXISTS ContactID INT;
 -- Presence as dlgPresenceManagement reads it: the days that Presence.cs writes under its names (PreDate, PreDateTC: the day, PreType: its
 -- presence type), PrePerformesColor: the day's colour (ARGB), which no code writes.
 ALTER TABLE presence ADD COLUMN IF NOT EXISTS EmployeesID INT AS (id_employee) VIRTUAL, ADD COLUMN IF NOT EXISTS PreDate INT AS (date) VIRTUAL, ADD COLUMN IF NOT EXISTS PreDateTC INT AS (date) VIRTUAL, ADD COLUMN IF NOT EXISTS PreType INT AS (id_type) VIRTUAL, ADD COLUMN IF NOT EXISTS PrePerformesColor INT;

@@ -29,7 +29,7 @@ namespace ima
         public string ParentName = "";
         /// <summary>
         /// A value of -1 means "no filter"; each ID that is not -1 adds an AND condition, so with
-        /// all three at -1 every non-deleted address is listed.
+        /// all four at -1 every non-deleted address is listed.
         /// </summary>
         public int PartnerID = -1;
         public int EmployeeID = -1;
@@ -151,7 +151,10 @@ namespace ima
             if (BankTypeID != -1)
                 lcSQL += " and adr.BankTypeID = " + BankTypeID.ToString();
 
-            Definitions.TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet(lcSQL);
+            if (ContactID != -1)
+                lcSQL += " and adr.ContactID = ?ContactID";
+
+            Definitions.TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet(lcSQL, new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("ContactID", ContactID) });
 
             if (dataSetStruct.BasePackage.Result == 0)
             {
