@@ -432,31 +432,31 @@ namespace ima
                     switch (dataType)
                     {
                         case DATA_TYPE_STRING:
-                            txtString.Text = e["tb_ApplianceTemplateFieldData.DATA_TEXT"].ToString();
+                            txtString.Text = e["DATA_TEXT"].ToString();
                             break;
                         case DATA_TYPE_INTEGER:
-                            int gat = FinFunc.GetObjValInt(e["tb_ApplianceTemplateFieldData.DATA_TEXT"], int.MinValue);
+                            int gat = FinFunc.GetObjValInt(e["DATA_NUMBER"], int.MinValue);
                             // int.MinValue means nothing could be read, so the box is left empty
                             // instead of showing a number.
                             if (gat != int.MinValue)
                                 txtInteger.Text = gat.ToString();
                             break;
                         case DATA_TYPE_FLOAT:
-                            double gad = FinFunc.GetObjValDouble(e["tb_ApplianceTemplateFieldData.DATA_TEXT"], double.MinValue);
+                            double gad = FinFunc.GetObjValDouble(e["DATA_NUMBER"], double.MinValue);
                             if (gad != double.MinValue)
                                 txtFloat.Text = Functions.MakeDouble(gad);
                             break;
                         case DATA_TYPE_DATETIME:
                             // -1 is the picker's empty value, the same value the designer sets.
-                            int gas = FinFunc.GetObjValInt(e["tb_ApplianceTemplateFieldData.DATA_TEXT"], -1);
+                            int gas = FinFunc.GetObjValInt(e["DATA_NUMBER"], -1);
                             dpDateTime.Value = gas;
                             break;
                         case DATA_TYPE_MASTERDATA:
-                            int gtr = FinFunc.GetObjValInt(e["tb_ApplianceTemplateFieldData.DATA_TEXT"], -1);
+                            int gtr = FinFunc.GetObjValInt(e["DATA_NUMBER"], -1);
                             Functions.SetComboValue(pucMasterData.cbx, gtr);
                             break;
                         case DATA_TYPE_BOOL:
-                            int gty = FinFunc.GetObjValInt(e["tb_ApplianceTemplateFieldData.DATA_TEXT"], -1);
+                            int gty = FinFunc.GetObjValInt(e["DATA_NUMBER"], -1);
                             // Anything other than 1, including a missing value, leaves the box
                             // unchecked.
                             chkBool.Checked = gty == 1;
