@@ -246,7 +246,8 @@ namespace ima
                 DbCommand _com;
 
                 _com = DBUtils.CommandUpdate();
-                _com.CommandText = String.Format("update ItemTemplateField set UMID = @fUMID, StrData = @fStrData where ItemID = {0}", id);
+                _com.CommandText = String.Format("update ItemTemplateField set UMID = @fUMID, StrData = @fStrData where ItemID = {0} and TemplateFieldID = @fTemplateFieldID", id);
+                _com.Parameters.Add(DBUtils.GetDBParamInt32("@fTemplateFieldID", fTemplateFieldID));
 
                 if (!fHasUM)
                     _com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@fUMID", DBNull.Value));
@@ -340,7 +341,7 @@ namespace ima
                     break;
             }
 
-            strsql = String.Format("select {2}, UMID from ItemTemplateField where ItemID = {0} and TemplateFieldID = {1}", fItemID, fTemplateFieldID, strfield);
+            strsql = String.Format("select StrData, UMID from ItemTemplateField where ItemID = {0} and TemplateFieldID = {1}", fItemID, fTemplateFieldID, strfield);
 
             Utils.Definitions.TDataSetStruct dstruct = DBUtils.GetDataSet(strsql);
             if (dstruct.BasePackage.Result != 0)
