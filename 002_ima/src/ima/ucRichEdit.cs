@@ -36,9 +36,6 @@ namespace ima
             rtbDoc.ErrorCountNotify = maxspellingerrors;
             pLanguageClass.lngMain.TranslateOneToolStrip(tsTextFormat);
             isIniting = false;
-            // FindForm() returns null until the control has been added to a form, so when the
-            // control is built before being parented, Caller is null here.
-            spellingWorker.Caller = FindForm() as Repository.dlgBase;
         }
 
         #region Event Handlers
@@ -241,6 +238,7 @@ namespace ima
             fColorPick_ToolStrip.Color = System.Drawing.Color.Red;
             bColorPick_ToolStrip.Color = System.Drawing.Color.Yellow;
             isColorPickEnabled = true;
+            spellingWorker.Caller = FindForm() as Repository.dlgBase;
         }
 
         private void enableSpellingToolStripMenuItem_Click_1(object sender, EventArgs e)
