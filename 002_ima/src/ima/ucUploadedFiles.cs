@@ -297,9 +297,9 @@ namespace ima {
                 progBar.Step = 1;
 			
                 DbCommand command = DBUtils.CommandInsert();
-                command.CommandText = @" INSERT INTO documents_uploaded (uploaded_file_table_name, uploaded_file_id, uploaded_file_name, uploaded_file_size, uploaded_file_size_original, uploaded_file_stateman_user_id, is_archived, is_authenticated, 
+                command.CommandText = @" INSERT INTO documents_uploaded (uploaded_file_table_name, uploaded_file_id, uploaded_file_name, uploaded_file_size, uploaded_file_size_original, uploaded_file_stateman_user_id, is_archived, is_authenticated, uploaded_file_binary_stream, 
                                                                          uploaded_file_tag_id, uploaded_file_compressed, uploaded_file_modify_date) 
-                                         VALUES (@uploaded_file_table_name, @uploaded_file_id, @uploaded_file_name, @uploaded_file_size, @uploaded_file_size_original, @uploaded_file_stateman_user_id, @is_archived, @is_authenticated, 
+                                         VALUES (@uploaded_file_table_name, @uploaded_file_id, @uploaded_file_name, @uploaded_file_size, @uploaded_file_size_original, @uploaded_file_stateman_user_id, @is_archived, @is_authenticated, @uploaded_file_binary_stream, 
                                                 @uploaded_file_tag_id, @uploaded_file_compressed, GetDate())";
                 
                 command.Parameters.Add(DBUtils.GetDBParamString("@uploaded_file_table_name", tableName));
@@ -310,6 +310,8 @@ namespace ima {
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@uploaded_file_stateman_user_id", GV.gv.UserData.ID));
                 command.Parameters.Add(DBUtils.GetDBParamBool("@is_archived", ck_archived.Checked));
                 command.Parameters.Add(DBUtils.GetDBParamBool("@is_authenticated", ck_authenticated.Checked));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@uploaded_file_tag_id", -1));
+                command.Parameters.Add(DBUtils.GetDBParamBool("@uploaded_file_compressed", true));
                 byte[] fileBytes = File.ReadAllBytes(FileToSave);
                 if (ck_authenticated.Checked) DocAuthentication.Authenticate(fileName, ref fileBytes, "", true, "", "", "");
                 command.Parameters.Add(DBUtils.GetDBParamBinary("@uploaded_file_binary_stream", fileBytes));
