@@ -34,6 +34,7 @@ namespace pComponents
 			InitializeComponent();
 			this.SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
 			this.SetStyle(ControlStyles.AllPaintingInWmPaint , true);
+			this.SetStyle(ControlStyles.ResizeRedraw, true);
 		}
 
 		[DefaultValue(30)]
