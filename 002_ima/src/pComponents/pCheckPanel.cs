@@ -87,14 +87,14 @@ namespace pComponents
 				else if ((gradientDirection == pCommon.TGradientDirection.gdHorizontalHalf))
 				{
 					rect.X = rect2.Left;
-					// Horizontal half mode splits at Height/2 rather than Width/2; for an 18-high
-					// panel the first half is 9 pixels wide, and the second half runs from there
-					// to the right edge with the colors reversed.
-					rect.Width = Convert.ToInt32(decimal.Round(Convert.ToDecimal((int) (Height / 2))));
+					// Horizontal half mode splits at Width/2; the first half covers the left half
+					// of the panel, and the second half runs from there to the right edge with
+					// the colors reversed.
+					rect.Width = Convert.ToInt32(decimal.Round(Convert.ToDecimal((int) (Width / 2))));
 					rect.Y = rect2.Top;
 					rect.Height = rect2.Bottom - rect.Y;
 					CompUtils.GradientFillCanvas(e.Graphics, startColor, endColor, rect, gradientDirection);
-					rect.X = Convert.ToInt32((decimal) (rect2.Left + decimal.Round(Convert.ToDecimal((int) (Height / 2)))));
+					rect.X = Convert.ToInt32((decimal) (rect2.Left + decimal.Round(Convert.ToDecimal((int) (Width / 2)))));
 					rect.Width = rect2.Right - rect.X;
 					rect.Y = rect2.Top;
 					rect.Height = rect2.Bottom - rect.Y;
