@@ -579,8 +579,8 @@ namespace pComponents
                         e.Graphics.FillRectangle(new System.Drawing.SolidBrush(this.ColumnHeadersDefaultCellStyle.BackColor), gridRect);
                 }
                 // The row header of the current row gets a small 3x5 arrow drawn pixel by pixel.
-                // This reads FGridSettings without a null check.
-                if ((e.ColumnIndex == -1) & (this.CurrentRow != null))
+                // It is drawn only when GridSettings is assigned.
+                if ((e.ColumnIndex == -1) & (this.CurrentRow != null) & (this.FGridSettings != null))
                 {
                     if (e.RowIndex == CurrentRow.Index)
                     {
@@ -615,7 +615,7 @@ namespace pComponents
                     // multi-column sort shows 1, 2, 3 in click order.
                     if (OrderIndex != 2)
                     {
-                        if (OrderIndex == 0)
+                        if (OrderIndex == 0 && this.FGridSettings != null)
                         {
                             // The top of the box is taken from the cell height only, not from
                             // e.CellBounds.Y. This works because the header row starts at y = 0.
@@ -765,9 +765,9 @@ namespace pComponents
                         {
                             if (this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != System.DBNull.Value)
                             {
-                                // A direct cast to int, so a HA_ column with any other integer
-                                // type (for example Int64) throws here.
-                                CellText = Utils.gf.IntToTime((int)this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, false);
+                                // Converted to int, so a HA_ column of any integer type is
+                                // accepted.
+                                CellText = Utils.gf.IntToTime(Convert.ToInt32(this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value), false);
                                 FValue = System.Convert.ToString(TextRenderer.MeasureText(CellText, this.CurrentRowFont()).Width);
                             }
                             else
