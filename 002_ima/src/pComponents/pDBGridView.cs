@@ -447,12 +447,12 @@ namespace pComponents
         }
         #endregion
         /// <summary>
-        /// The base handler is never called, so the CellMouseClick event is not raised for
-        /// subscribers. The method only raises the flag, which a header click clears again.
+        /// Raises the flag, which a header click clears again, and the CellMouseClick event.
         /// </summary>
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             FisCellClick = true;
+            base.OnCellMouseClick(e);
         }
         protected override void OnKeyUp(KeyEventArgs e)
         {

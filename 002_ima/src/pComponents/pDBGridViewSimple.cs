@@ -174,6 +174,7 @@ namespace pComponents {
 
     protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e) {
       FisCellClick = true;
+      base.OnCellMouseClick(e);
     }
 
     protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e) {
