@@ -34,6 +34,13 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void ATextsBracketedSuffixFollowsItsTranslationOnce()
+        {
+            pLanguage lng = Language();
+            Assert.Equal("Név [ 3 z 5 ]", lng.TranslateOneValue("Name [ 3 z 5 ]"));
+        }
+
+        [Fact]
         public void AColumnTitleTakesTheUsersOwnWordingOrTheLanguagesText()
         {
             pLanguage lng = Language();

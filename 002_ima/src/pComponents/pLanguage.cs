@@ -428,7 +428,7 @@ namespace pComponents
                 tmp = tmp.Replace("[cur]", mainCurrency);
                 
 				if (sUDT != "")
-					tmp = tmp +  " [" + sUDT;
+					tmp = tmp +  " " + sUDT;
 				return tmp + rest;
 			}
 			catch
