@@ -328,7 +328,7 @@ namespace pComponents
                         {
                             if (this.FilterItemOnProperty(Items[e.Index], columnNames[columnIndex]) != null && this.FilterItemOnProperty(Items[e.Index], columnNames[columnIndex]) != DBNull.Value)
                             {
-                                Image image = GetImageFromByteArray((byte[])this.FilterItemOnProperty(Items[e.Index], columnNames[columnIndex]));
+                                using (Image image = GetImageFromByteArray((byte[])this.FilterItemOnProperty(Items[e.Index], columnNames[columnIndex])))
                                 // Drawn at natural size; anything larger than the cell is clipped
                                 // by the item bounds.
                                 e.Graphics.DrawImageUnscaled(image, bounds);

@@ -268,7 +268,7 @@ namespace pComponents
                                 if (FilterItemOnProperty(this.Items[e.Index], columnNames[i]) != null &&
                                     FilterItemOnProperty(this.Items[e.Index], columnNames[i]) != DBNull.Value)
                                 {
-                                    Image im = (Image)GetImageFromByteArray((byte[])FilterItemOnProperty(this.Items[e.Index], columnNames[i]));
+                                    using (Image im = (Image)GetImageFromByteArray((byte[])FilterItemOnProperty(this.Items[e.Index], columnNames[i])))
                                     e.Graphics.DrawImageUnscaled(im, r);
                                 }
                             }
