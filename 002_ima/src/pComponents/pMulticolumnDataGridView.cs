@@ -148,7 +148,7 @@ namespace pComponents
                 // two lines run before the null check.
                 comboControl.AutoCompleteSource = AutoCompleteSource.ListItems;
                 comboControl.AutoCompleteMode = AutoCompleteMode.Append;
-                if ((this.Value != null) && (comboControl != null))
+                if ((this.Value is pMulticolumnComboCellValue) && (comboControl != null))
                 {
                     // The combo is rebuilt from the cell value each time editing starts.
                     FillMultiColumnCombo(comboControl, this.Value as pMulticolumnComboCellValue);
@@ -166,7 +166,7 @@ namespace pComponents
         {
             // Requires the combo's DataSource to be a DataTable whose rows line up with
             // SelectedIndex.
-            if ((this.Value != null) && (comboControl.SelectedIndex != -1))
+            if ((this.Value is pMulticolumnComboCellValue) && (comboControl.SelectedIndex != -1))
             {
                 (this.Value as pMulticolumnComboCellValue).SelectedValue = comboControl.SelectedValue;
                 if ((comboControl.SelectedValue == DBNull.Value) || (comboControl.SelectedValue == null))
@@ -194,7 +194,7 @@ namespace pComponents
                 }
             }
             // No selection clears the displayed text but leaves SelectedValue as it was.
-            if ((this.Value != null) && (comboControl.SelectedIndex == -1))
+            if ((this.Value is pMulticolumnComboCellValue) && (comboControl.SelectedIndex == -1))
                 (this.Value as pMulticolumnComboCellValue).DisplayedText = "";
         }
 
