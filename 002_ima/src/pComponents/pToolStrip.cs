@@ -79,16 +79,15 @@ namespace pComponents
             else if (gDirection == TGradientDirection.gdHorizontalHalf)
             {
                 rBox.X = rFull.X;
-                // Height / 2 is integer division before the Decimal cast, so rounding never
-                // changes it; Height 25 gives a left box 12 wide. The split uses Height even in
-                // this horizontal mode.
-                rBox.Width = Convert.ToInt32(Decimal.Round((Decimal)(Height / 2)));
+                // Width / 2 is integer division before the Decimal cast, so rounding never
+                // changes it; Width 25 gives a left box 12 wide.
+                rBox.Width = Convert.ToInt32(Decimal.Round((Decimal)(Width / 2)));
                 rBox.Y = rFull.Y;
                 rBox.Height = rFull.Bottom - rBox.Y;
                 pvDrawingModuls.SetGradientRect(pe.Graphics, gBegin, gEnd, rBox, gDirection);
                 // Right box starts where the left one ends and takes the remaining width, with the
                 // colours swapped so both halves meet in gEnd.
-                rBox.X = Convert.ToInt32(rFull.Left + Decimal.Round((Decimal)(Height / 2)));
+                rBox.X = Convert.ToInt32(rFull.Left + Decimal.Round((Decimal)(Width / 2)));
                 rBox.Width = rFull.Right - rBox.X;
                 rBox.Y = rFull.Top;
                 rBox.Height = rFull.Bottom - rBox.Y;
