@@ -286,13 +286,31 @@ namespace pComponents
 		private System.ComponentModel.IContainer components = null;
 		override protected void Dispose( bool disposing )
 		{
-			// Only the designer container is disposed here. The fonts held by this control are not
-			// disposed in this method.
+			// The designer container and the cached brushes are disposed here. The fonts held by
+			// this control are not disposed in this method.
+			if( disposing )
+			{
+				foreach (SolidBrush b in brushCache.Values)
+					b.Dispose();
+				brushCache.Clear();
+			}
 			if( disposing && components != null )
 			{
 				components.Dispose();
 			}
 			base.Dispose( disposing );
+		}
+
+		private Hashtable brushCache = new Hashtable();
+		private SolidBrush GetBrush(Color c)
+		{
+			SolidBrush b = (SolidBrush)brushCache[c];
+			if (b == null)
+			{
+				b = new SolidBrush(c);
+				brushCache[c] = b;
+			}
+			return b;
 		}
 		private void InitializeComponent()
 		{
@@ -460,21 +478,21 @@ namespace pComponents
 			{
 				// Both strips are filled because the top row and the left column together form the
 				// title area.
-				pe.Graphics.FillRectangle(new SolidBrush(_TitleBackColor),new Rectangle(0,0,this.Width,TopCellSize.Y));
-				pe.Graphics.FillRectangle(new SolidBrush(_TitleBackColor),new Rectangle(0,0,LeftCellSize.X,this.Height));
+				pe.Graphics.FillRectangle(GetBrush(_TitleBackColor),new Rectangle(0,0,this.Width,TopCellSize.Y));
+				pe.Graphics.FillRectangle(GetBrush(_TitleBackColor),new Rectangle(0,0,LeftCellSize.X,this.Height));
 			}
 			if(_CalendarBackColor!=Color.Transparent)
 			{
-				pe.Graphics.FillRectangle(new SolidBrush(_CalendarBackColor),new Rectangle(LeftCellSize.X,TopCellSize.Y,this.Width,this.Height));
+				pe.Graphics.FillRectangle(GetBrush(_CalendarBackColor),new Rectangle(LeftCellSize.X,TopCellSize.Y,this.Width,this.Height));
 			}
 			//---Apply the contour color
-			Pen p=new Pen(new SolidBrush(_CellBorderColor));
+			Pen p=new Pen(_CellBorderColor);
 			//---Paint the year number
 			if(_DisplayYear)
 			{
 				// This uses the configured width and height, not the recomputed header size, so
 				// the year may be off-centre after a resize.
-				pe.Graphics.DrawString(_Year.ToString(),_YearFont,new SolidBrush(_YearFontColor),DisplayTopLeft(pe.Graphics,_Year.ToString(),_YearFont,new Rectangle(0,0,_LeftCellWidth,_TopCellHeight)));
+				pe.Graphics.DrawString(_Year.ToString(),_YearFont,GetBrush(_YearFontColor),DisplayTopLeft(pe.Graphics,_Year.ToString(),_YearFont,new Rectangle(0,0,_LeftCellWidth,_TopCellHeight)));
 			}
 			
 			//---Paint the Names of every month
@@ -483,7 +501,7 @@ namespace pComponents
 				for(int i=1;i<13;i++)
 				{
 					Point p1=DisplayTopLeft(pe.Graphics,MonthNames[i-1],_MonthFont, GetCellRectangle(0,i));
-					pe.Graphics.DrawString(MonthNames[i-1],_MonthFont,new SolidBrush(_MonthFontColor),p1.X,p1.Y);
+					pe.Graphics.DrawString(MonthNames[i-1],_MonthFont,GetBrush(_MonthFontColor),p1.X,p1.Y);
 				}
 			}
 			//---Paint the days title
@@ -496,11 +514,11 @@ namespace pComponents
 					// with the weekend columns.
 					if(((i-1)%7==5 )|| ((i-1)%7==6))
 					{
-						pe.Graphics.DrawString(DayNames[(i-1)%7],_DaysFont,new SolidBrush(_WeekEndDayTitleColor),p1.X-1,p1.Y);
+						pe.Graphics.DrawString(DayNames[(i-1)%7],_DaysFont,GetBrush(_WeekEndDayTitleColor),p1.X-1,p1.Y);
 					}
 					else
 					{
-						pe.Graphics.DrawString(DayNames[(i-1)%7],_DaysFont,new SolidBrush(_WeekDayTitleColor),p1.X-1,p1.Y);
+						pe.Graphics.DrawString(DayNames[(i-1)%7],_DaysFont,GetBrush(_WeekDayTitleColor),p1.X-1,p1.Y);
 					}
 				}
 			}
@@ -521,6 +539,7 @@ namespace pComponents
 					if(r1!=Color.Transparent && d!=-1)
 					{
 						r=GetTDate(new DateTime(_Year,curMonth,d));
+						c=r.AFontColor;
 					}
 					//---Returns The rectangle of 
 					Rectangle rc=GetCellRectangle(curWeek,curMonth);
@@ -530,22 +549,22 @@ namespace pComponents
 					if(((curWeek-1)%7==5 )|| ((curWeek-1)%7==6))
 					{
 						//---WeekEnd Day
-						if(r1==Color.Transparent) pe.Graphics.FillRectangle(new SolidBrush(_WeekEndBackColor),rc);
+						if(r1==Color.Transparent) pe.Graphics.FillRectangle(GetBrush(_WeekEndBackColor),rc);
 						else
 						{
 							if(d>=0)
 							{
-								pe.Graphics.FillRectangle(new SolidBrush(r1),rc);
+								pe.Graphics.FillRectangle(GetBrush(r1),rc);
 							}
-							else pe.Graphics.FillRectangle(new SolidBrush(_WeekEndBackColor),rc);
+							else pe.Graphics.FillRectangle(GetBrush(_WeekEndBackColor),rc);
 						}
 						//---If we have to write the day number on the cell
 						if(d>=0)
 						{
-							if(_DisplayDays) pe.Graphics.DrawString(d.ToString(),_DaysFont,new SolidBrush(_WeekEndForeColor),DisplayDayTopLeft(pe.Graphics,d.ToString(),_DaysFont,rc));
+							if(_DisplayDays) pe.Graphics.DrawString(d.ToString(),_DaysFont,GetBrush(r1!=Color.Transparent?c:_WeekEndForeColor),DisplayDayTopLeft(pe.Graphics,d.ToString(),_DaysFont,rc));
 
 							//---Write the Code of the date if any
-							if(r.Code!="") pe.Graphics.DrawString(r.Code,_CodeFont,new SolidBrush(_CodeFontColor),DisplayRayonBottom(pe.Graphics,r.Code,_CodeFont,rc));
+							if(r.Code!="") pe.Graphics.DrawString(r.Code,_CodeFont,GetBrush(_CodeFontColor),DisplayRayonBottom(pe.Graphics,r.Code,_CodeFont,rc));
 						}
 					}
 					else
@@ -554,18 +573,18 @@ namespace pComponents
 						if(d>=0)
 						{
 							//---If not occupied we prive a default color
-							if(r1==Color.Transparent) pe.Graphics.FillRectangle(new SolidBrush(_WeekDayBackColor),rc);
+							if(r1==Color.Transparent) pe.Graphics.FillRectangle(GetBrush(_WeekDayBackColor),rc);
 							else
 							{
-								pe.Graphics.FillRectangle(new SolidBrush(r.ABackcolor),rc);
+								pe.Graphics.FillRectangle(GetBrush(r.ABackcolor),rc);
 							}
 
 							if(_DisplayDays)
 							{
-								pe.Graphics.DrawString(d.ToString(),_DaysFont,new SolidBrush(c),DisplayDayTopLeft(pe.Graphics,d.ToString(),_DaysFont,rc));
+								pe.Graphics.DrawString(d.ToString(),_DaysFont,GetBrush(c),DisplayDayTopLeft(pe.Graphics,d.ToString(),_DaysFont,rc));
 							}
 							//---Write the Code of the date if any
-							if(r.Code!="") pe.Graphics.DrawString(r.Code,_CodeFont,new SolidBrush(_CodeFontColor),DisplayRayonBottom(pe.Graphics,r.Code,_CodeFont,rc));
+							if(r.Code!="") pe.Graphics.DrawString(r.Code,_CodeFont,GetBrush(_CodeFontColor),DisplayRayonBottom(pe.Graphics,r.Code,_CodeFont,rc));
 							
 						}
 						
@@ -577,12 +596,12 @@ namespace pComponents
 						//---if the date being painted is the selecteddate we highlighten it
 						if(new DateTime(_Year,curMonth,d)==SelectedDate)
 						{
-							pe.Graphics.FillRectangle(new SolidBrush(_SelectedDateBackColor),rc);
+							pe.Graphics.FillRectangle(GetBrush(_SelectedDateBackColor),rc);
 							if(d>=0)
 							{
-								if(_DisplayDays) pe.Graphics.DrawString(d.ToString(),_DaysFont,new SolidBrush(_SelectedDateFontColor),DisplayDayTopLeft(pe.Graphics,d.ToString(),_DaysFont,rc));
+								if(_DisplayDays) pe.Graphics.DrawString(d.ToString(),_DaysFont,GetBrush(_SelectedDateFontColor),DisplayDayTopLeft(pe.Graphics,d.ToString(),_DaysFont,rc));
 								//---Write the Code of the date if any
-								if(r.Code!="") pe.Graphics.DrawString(r.Code,_CodeFont,new SolidBrush(_CodeFontColor),DisplayRayonBottom(pe.Graphics,r.Code,_CodeFont,rc));
+								if(r.Code!="") pe.Graphics.DrawString(r.Code,_CodeFont,GetBrush(_CodeFontColor),DisplayRayonBottom(pe.Graphics,r.Code,_CodeFont,rc));
 							}
 						}
 					}
@@ -604,6 +623,7 @@ namespace pComponents
 			}
 			//---Draw the last line to have the contour of the table like a rectangle
 			pe.Graphics.DrawLine(p,new Point(LeftCellSize.X,this.Height-1),new Point(this.Width,this.Height-1));
+			p.Dispose();
 			this.ResumeLayout();
 
 		}
@@ -702,9 +722,9 @@ namespace pComponents
 			else
 			{
 				AP.Month = dt.Month;
-				// DayOfWeek counts Sunday as 0. For example, the 10th falling on a Wednesday (3)
-				// gives 10 + 3 - 1 = 12.
-				AP.Day = dt.Day + (int)dt.DayOfWeek - 1;
+				// The column is the month's first-day index plus the day minus 1. For example, the
+				// 10th in a month whose first-day index is 3 gives 10 + 3 - 1 = 12.
+				AP.Day = dt.Day + DateUtils.MyDayOfWeek(new DateTime(dt.Year,dt.Month,1)) - 1;
 
 			}
 			return AP;
