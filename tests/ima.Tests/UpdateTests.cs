@@ -58,6 +58,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void UpdateLinksEveryYearlyBenefitLimitToItsBenefit()
+        {
+            Sql("CREATE TABLE languages (prg VARCHAR(255), hu VARCHAR(255), eng VARCHAR(255))");
+
+            Assert.True(Update(out int messages));
+
+            Assert.Empty(Rows("SELECT seby_year FROM salary_employee_benefits_year WHERE seby_sebid IS NULL"));
+        }
+
+        [Fact]
         public void AFailingStepLeavesTheVersionAndTheRunningMark()
         {
             Assert.False(Update(out int messages)); // languages is missing

@@ -972,7 +972,7 @@ namespace VeltaRia.Upd1
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,150000,(select seb_id from salary_employee_benefits where seb_name='Melegétkezési támogatás'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,225000,(select seb_id from salary_employee_benefits where seb_name='Szálláshely támogatás'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,75000,(select seb_id from salary_employee_benefits where seb_name='Szabadidő támogatás'));");
-            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,5000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet\u00A0utalvány'));");
+            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,5000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet utalvány'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,12500,(select seb_id from salary_employee_benefits where seb_name='Melegétkezés üzemi étkezdében'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,27900,(select seb_id from salary_employee_benefits where seb_name='Iskolakezdési támogatás'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2012,232500,(select seb_id from salary_employee_benefits where seb_name='Iskolarendszerű képzés támogatása'));");
@@ -996,7 +996,7 @@ namespace VeltaRia.Upd1
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2013,150000,(select seb_id from salary_employee_benefits where seb_name='SZÉP vendéglátás alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2013,225000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szálláshely alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2013,75000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szabadidő alszámla'));");
-            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2013,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet\u00A0utalvány'));");
+            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2013,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet utalvány'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2013,12500,(select seb_id from salary_employee_benefits where seb_name='Munkahelyi étkeztetés'));");
 
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,5000000,(select seb_id from salary_employee_benefits where seb_name='Lakáscélú támogatás'));");
@@ -1012,7 +1012,7 @@ namespace VeltaRia.Upd1
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,150000,(select seb_id from salary_employee_benefits where seb_name='SZÉP vendéglátás alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,225000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szálláshely alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,75000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szabadidő alszámla'));");
-            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet\u00A0utalvány'));");
+            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet utalvány'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,12500,(select seb_id from salary_employee_benefits where seb_name='Munkahelyi étkeztetés'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,50000,(select seb_id from salary_employee_benefits where seb_name='Kulturális szolgáltatás'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2014,-1,(select seb_id from salary_employee_benefits where seb_name='Bölcsődei szolgáltatás'));");
@@ -1030,7 +1030,7 @@ namespace VeltaRia.Upd1
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,150000,(select seb_id from salary_employee_benefits where seb_name='SZÉP vendéglátás alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,225000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szálláshely alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,75000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szabadidő alszámla'));");
-            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet\u00A0utalvány'));");
+            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet utalvány'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,12500,(select seb_id from salary_employee_benefits where seb_name='Munkahelyi étkeztetés'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,50000,(select seb_id from salary_employee_benefits where seb_name='Kulturális szolgáltatás'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2015,-1,(select seb_id from salary_employee_benefits where seb_name='Bölcsődei szolgáltatás'));");
@@ -1048,7 +1048,7 @@ namespace VeltaRia.Upd1
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,150000,(select seb_id from salary_employee_benefits where seb_name='SZÉP vendéglátás alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,225000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szálláshely alszámla'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,75000,(select seb_id from salary_employee_benefits where seb_name='SZÉP szabadidő alszámla'));");
-            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet\u00A0utalvány'));");
+            sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,8000,(select seb_id from salary_employee_benefits where seb_name='Erzsébet utalvány'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,12500,(select seb_id from salary_employee_benefits where seb_name='Munkahelyi étkeztetés'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,50000,(select seb_id from salary_employee_benefits where seb_name='Kulturális szolgáltatás'));");
             sql_main.Add("insert into salary_employee_benefits_year  (seby_year, seby_value, seby_sebid) values (2016,-1,(select seb_id from salary_employee_benefits where seb_name='Bölcsődei szolgáltatás'));");
