@@ -84,5 +84,17 @@ namespace ima.Tests
             Assert.Equal(-1, r.Result);
             Assert.Contains("no_such_table", r.LogMessage);
         }
+
+        [Fact]
+        public void AFailingStatementInItsOwnTransactionRollsItBack()
+        {
+            Assert.ThrowsAny<Exception>(() => DBUtils.RunOneSQLwException("DELETE FROM no_such_table", true));
+
+            Assert.False(DBUtils.TransactionIsActive);
+            Assert.Equal(0, DBUtils.BeginTransaction().Package.Result);
+            Insert(1, "saved");
+            Assert.Equal(0, DBUtils.Commit().Result);
+            Assert.Equal(1, CommittedRows());
+        }
     }
 }

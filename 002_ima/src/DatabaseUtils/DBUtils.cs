@@ -1708,7 +1708,7 @@ namespace DatabaseUtils
 
         /// <summary>
         /// Same as RunOneSQL but exceptions reach the caller. When OpenTransaction is true and the
-        /// statement throws, the transaction is left open without a rollback.
+        /// statement throws, the transaction is rolled back before the exception goes on.
         /// </summary>
         public static void RunOneSQLwException(string sql, bool OpenTransaction)
         {
@@ -1719,7 +1719,16 @@ namespace DatabaseUtils
             DbCommand comando = dbConnection.CreateCommand();
             comando.CommandText = sql;
             comando.Transaction = dbTransaction;
-            comando.ExecuteNonQuery();
+            try
+            {
+                comando.ExecuteNonQuery();
+            }
+            catch
+            {
+                if (OpenTransaction)
+                    Rollback();
+                throw;
+            }
 
             comando = null;
 

@@ -855,8 +855,8 @@ namespace DatabaseUtils{
         public static DbParameter GetDBParamBinary(string ParameterName, byte[] Value)
         {
             object par = null;
-            par = Value;
-            return new SqlParameter(ParameterName, DbType.Binary)
+            par = (object)Value ?? DBNull.Value;
+            return new SqlParameter(ParameterName, SqlDbType.VarBinary)
             {
                 Value = par
             };
@@ -1275,7 +1275,16 @@ namespace DatabaseUtils{
             DbCommand dbc = dbConnection.CreateCommand();
             dbc.CommandText = sql;
             dbc.Transaction = dbTransaction;
-            dbc.ExecuteNonQuery();
+            try
+            {
+                dbc.ExecuteNonQuery();
+            }
+            catch
+            {
+                if (OpenTransaction)
+                    Rollback();
+                throw;
+            }
             dbc = null;
             if (OpenTransaction)
                 Commit("RunOneSQLwException: " + sql);
