@@ -240,7 +240,7 @@ namespace TordeRia.UtilClasses
             try
             {
                 // Set before the query, so it applies even when reading the settings fails.
-                CommonVars.DateFormatForDtp = "yymmdd";
+                CommonVars.DateFormatForDtp = "yyMMdd";
                 Definitions.TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet("select * from [" + GlobalValues.IMA_MainDBName + "].dbo._Settings");
                 if (dataSetStruct.BasePackage.Result == 0)
                 {

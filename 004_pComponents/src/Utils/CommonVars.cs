@@ -5,6 +5,6 @@ namespace Utils
         /// <summary>
         /// This is shared static state, so every reader of it sees a change.
         /// </summary>
-        public static string DateFormatForDtp = "yymmdd";
+        public static string DateFormatForDtp = "yyMMdd";
     }
 }
