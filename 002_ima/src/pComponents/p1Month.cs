@@ -506,6 +506,7 @@ namespace pComponents
             // visible.
             pnlDisplay.Width=pnlMain.ClientRectangle.Width-1;
             pnlDisplay.Refresh();
+            AlignChecks();
             stupidpanel.Refresh();
         }
        

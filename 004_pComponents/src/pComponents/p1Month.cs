@@ -519,6 +519,7 @@ namespace pComponents
     {
       pnlDisplay.Width = pnlMain.ClientRectangle.Width - 1;
       pnlDisplay.Refresh();
+      AlignChecks();
       pnlTitle.Refresh();
     }
 
