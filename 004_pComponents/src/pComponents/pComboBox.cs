@@ -83,14 +83,15 @@ namespace pComponents
             set
             {
                 FSearchValueResetInterval = value;
+                resetTimer.Interval = value;
             }
         }
 
         public pComboBox()
         {
             InitializeComponent();
-            // The interval is read once here, so later changes to SearchValueResetInterval do not
-            // reach the timer.
+            // The interval is read here and later changes to SearchValueResetInterval update the
+            // timer.
             resetTimer = new System.Timers.Timer(FSearchValueResetInterval);
             resetTimer.Enabled = false;
             resetTimer.AutoReset = false;
@@ -180,7 +181,7 @@ namespace pComponents
                         // The typed text is escaped so quotes and wildcard characters match
                         // literally, e.g. "50%" becomes "50[%]". The LIKE filter with % on both
                         // sides finds the text anywhere in the display value.
-                        DataRow[] dr = (DataSource as DataTable).Select(DisplayMember + " like '%" + EscapeLikeValue(searchStr) + "%'");
+                        DataRow[] dr = (DataSource as DataTable).Select("[" + DisplayMember.Replace("\\", "\\\\").Replace("]", "\\]") + "] like '%" + EscapeLikeValue(searchStr) + "%'");
                         if (dr.Length > 0)
                         {
                             // The first matching row is mapped back to a list index by its exact
