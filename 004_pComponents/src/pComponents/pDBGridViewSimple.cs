@@ -159,12 +159,13 @@ namespace pComponents
         }
 
         /// <summary>
-        /// Only sets the flag; base.OnCellMouseClick is not called, so CellMouseClick handlers
-        /// attached to this grid are not raised.
+        /// Sets the flag, then calls base.OnCellMouseClick so CellMouseClick handlers
+        /// attached to this grid are raised.
         /// </summary>
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             this.FisCellClick = true;
+            base.OnCellMouseClick(e);
         }
 
         /// <summary>
