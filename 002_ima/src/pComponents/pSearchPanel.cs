@@ -27,6 +27,8 @@ namespace pComponents
         public pSearchPanel()
         {
             this.InitializeComponent();
+            this.FillOperators();
+            this.ShowEditors();
         }
 
         /// <summary>
@@ -272,6 +274,10 @@ namespace pComponents
             if (this.CAlias != "")
             {
                 str = this.CAlias + ".";
+            }
+            if (this.pSpecialDateTime.Value == -1)
+            {
+                return "";
             }
             switch (this.cbx.SelectedIndex)
             {
@@ -554,8 +560,9 @@ namespace pComponents
         }
 
         /// <summary>
-        /// CKind starts as pNumber, the first enum member. The setter only refills operators and
-        /// switches editors when the value changes, so assigning pNumber first thing does neither.
+        /// CKind starts as pNumber, the first enum member, whose operators and editor the
+        /// constructor sets. The setter only refills operators and switches editors when the value
+        /// changes.
         /// </summary>
         [Category("_Special"), Description("Specifies the kind of the control")]
         public TKind Kind

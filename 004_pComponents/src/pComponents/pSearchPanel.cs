@@ -47,8 +47,8 @@ namespace pComponents
             }
             set
             {
-                // Setting the kind it already has does nothing. A new panel is already pNumber, so
-                // assigning pNumber does not fill FilterCombo or set editor visibility.
+                // Setting the kind it already has does nothing. A new panel is already pNumber, and
+                // its operator list and editor visibility are set in the constructor.
                 if (FKind != value)
                 {
                     FKind = value;
@@ -300,8 +300,8 @@ namespace pComponents
         }
 
         /// <summary>
-        /// An empty result means no condition: no operator is chosen (SelectedIndex -1), or the
-        /// number text does not parse.
+        /// An empty result means no condition: no operator is chosen (SelectedIndex -1), the
+        /// number text does not parse, or the date is empty.
         /// </summary>
         public string GetFilterString()
         {
@@ -400,6 +400,10 @@ namespace pComponents
             if (FAlias != "")
             {
                 s = FAlias + ".";
+            }
+            if (this.dtp.Value == -1)
+            {
+                return "";
             }
             switch (this.FilterCombo.SelectedIndex)
             {
@@ -502,6 +506,8 @@ namespace pComponents
         public pSearchPanel()
         {
             InitializeComponent();
+            SetFilterCombo();
+            SetVisibleControl();
         }
 
 
