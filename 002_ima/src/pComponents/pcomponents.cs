@@ -254,7 +254,10 @@ namespace pComponents {
 			// Here the base detach runs before the control's date is copied back, unlike the text
 			// cells, which copy first.
 			base.DetachEditingControl();
-			if (ctl != null) (this.Value as pSpecialDateTimePickerCellValue).DateInt = (int)ctl.Value;
+			if (ctl != null) {
+				if (this.Value == null) this.Value = new pSpecialDateTimePickerCellValue(ctl.Value);
+				else (this.Value as pSpecialDateTimePickerCellValue).DateInt = (int)ctl.Value;
+			}
 		}
 
 		protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context) {

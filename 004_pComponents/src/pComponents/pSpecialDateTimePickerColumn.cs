@@ -52,10 +52,13 @@ namespace pComponents
             base.DetachEditingControl();
             
             // Writes the edited number back into the existing value object instead of replacing
-            // Value.
+            // Value; a new value object is created only when the cell has none yet.
             if (ctl != null)
             {
-                ((pSpecialDateTimePickerCellValue)(this.Value)).DateInt = ctl.Value;
+                if (this.Value == null)
+                    this.Value = new pSpecialDateTimePickerCellValue(ctl.Value);
+                else
+                    ((pSpecialDateTimePickerCellValue)(this.Value)).DateInt = ctl.Value;
             }
         }
 
