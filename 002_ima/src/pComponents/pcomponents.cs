@@ -157,11 +157,12 @@ namespace pComponents {
 		}
 
 		/// <summary>
-		/// The edited text is written back into the existing pTextBoxCellValue before the base
-		/// detach; this assumes Value was converted to pTextBoxCellValue when editing began.
+		/// The edited text is written back into the pTextBoxCellValue before the base detach; a
+		/// cell without a Value gets a new one.
 		/// </summary>
 		public override void DetachEditingControl() {
 			if (ctl != null) {
+				if (this.Value == null) this.Value = new pTextBoxCellValue();
 				(this.Value as pTextBoxCellValue).Text = ctl.Text;
 			}
 			base.DetachEditingControl();
@@ -401,6 +402,7 @@ namespace pComponents {
 					}
 					catch { }
 				}
+				if (this.Value == null) this.Value = new pTextBoxCellValue();
 				(this.Value as pTextBoxCellValue).Text = ctl.Text;
 			}
 			base.DetachEditingControl();

@@ -89,6 +89,10 @@ namespace pComponents
 			        {
 			        }
 			    }
+				if (this.Value == null)
+				{
+				    this.Value = new pTextBoxCellValue();
+				}
 				((pTextBoxCellValue)(this.Value)).Text = ctl.Text;
 			}
 
