@@ -65,12 +65,27 @@ namespace pComponents
 		{
 			if( disposing )
 			{
+				foreach (SolidBrush b in brushCache.Values)
+					b.Dispose();
+				brushCache.Clear();
 				if (components != null) 
 				{
 					components.Dispose();
 				}
 			}
 			base.Dispose( disposing );
+		}
+
+		private Hashtable brushCache = new Hashtable();
+		private SolidBrush GetBrush(Color c)
+		{
+			SolidBrush b = (SolidBrush)brushCache[c];
+			if (b == null)
+			{
+				b = new SolidBrush(c);
+				brushCache[c] = b;
+			}
+			return b;
 		}
 
 		private void InitializeComponent()
@@ -454,27 +469,27 @@ namespace pComponents
 			// A Transparent colour skips the fill.
 			if(this.FBackColor != Color.Transparent)
 			{
-				pe.Graphics.FillRectangle(new SolidBrush(this.FBackColor), new Rectangle(0,0,this.Width, TopCellSize.Y));
-				pe.Graphics.FillRectangle(new SolidBrush(this.FBackColor), new Rectangle(0,0,LeftCellSize.X, this.Height));
+				pe.Graphics.FillRectangle(GetBrush(this.FBackColor), new Rectangle(0,0,this.Width, TopCellSize.Y));
+				pe.Graphics.FillRectangle(GetBrush(this.FBackColor), new Rectangle(0,0,LeftCellSize.X, this.Height));
 			}
 			if(this.FCalendarBackColor != Color.Transparent)
 			{
-				pe.Graphics.FillRectangle(new SolidBrush(this.FCalendarBackColor), new Rectangle(LeftCellSize.X, TopCellSize.Y, this.Width, this.Height));
+				pe.Graphics.FillRectangle(GetBrush(this.FCalendarBackColor), new Rectangle(LeftCellSize.X, TopCellSize.Y, this.Width, this.Height));
 			}
-			Pen Pen = new Pen(new SolidBrush(this.FCellBorderColor));
+			Pen Pen = new Pen(this.FCellBorderColor);
 			if(this.FDisplayYear)
 			{
 				// The year is centred in the requested corner size rather than in the adjusted
 				// LeftCellSize and TopCellSize, so it can sit off-centre in the actual corner
 				// cell.
-				pe.Graphics.DrawString(this.FYear.ToString(), this.FYearFont, new SolidBrush(this.FYearForeColor), CalculateMiddle(pe.Graphics, this.FYear.ToString(), this.FYearFont, new Rectangle(0,0,this.FLeftCellWidth,this.FTopCellHeight)));
+				pe.Graphics.DrawString(this.FYear.ToString(), this.FYearFont, GetBrush(this.FYearForeColor), CalculateMiddle(pe.Graphics, this.FYear.ToString(), this.FYearFont, new Rectangle(0,0,this.FLeftCellWidth,this.FTopCellHeight)));
 			}
 			if(this.FDisplayMonthNames)
 			{
 				for(i = 1;i<13; i++)
 				{
 					System.Drawing.Point p = CalculateMiddle(pe.Graphics, MonthNames[i - 1], this.FMonthFont, GetCellBounds(0 ,i));
-					pe.Graphics.DrawString(MonthNames[i - 1], this.FMonthFont, new SolidBrush(this.FMonthFontColor), p.X, p.Y);
+					pe.Graphics.DrawString(MonthNames[i - 1], this.FMonthFont, GetBrush(this.FMonthFontColor), p.X, p.Y);
 				}
 			}	
 			if(this.FDisplayDaysTitle)
@@ -484,11 +499,11 @@ namespace pComponents
 					System.Drawing.Point p = CalculateMiddle(pe.Graphics, DayNames[(i - 1) %7], this.FDaysFont, GetCellBounds(i ,0));
 					if((i - 1) % 7 == 5 || (i - 1) % 7 == 6)
 					{
-						pe.Graphics.DrawString(DayNames[(i - 1) % 7], this.FDaysFont, new SolidBrush(this.FWeekEndDayTitleColor), p.X - 1, p.Y);
+						pe.Graphics.DrawString(DayNames[(i - 1) % 7], this.FDaysFont, GetBrush(this.FWeekEndDayTitleColor), p.X - 1, p.Y);
 					}
 					else
 					{
-						pe.Graphics.DrawString(DayNames[(i - 1) % 7], this.FDaysFont, new SolidBrush(this.FWeekDayTitleColor), p.X - 1, p.Y);
+						pe.Graphics.DrawString(DayNames[(i - 1) % 7], this.FDaysFont, GetBrush(this.FWeekDayTitleColor), p.X - 1, p.Y);
 					}
 				}
 			}
@@ -510,6 +525,7 @@ namespace pComponents
                     if ((CurrColor != Color.Transparent) && (CurrDay != -1))
                     {
                         AppointmentData = GetDataForOneCell(new DateTime(this.FYear, j, CurrDay));
+                        FontColor = AppointmentData.FontColor;
                     }
 					System.Drawing.Rectangle r = this.GetCellBounds(k,j);
 					// Positions 5 and 6 of each seven-column week are the weekend columns. They
@@ -520,7 +536,7 @@ namespace pComponents
 					{
 						if(CurrColor == Color.Transparent)
 						{
-							pe.Graphics.FillRectangle(new SolidBrush(FWeekEndBackColor), r);
+							pe.Graphics.FillRectangle(GetBrush(FWeekEndBackColor), r);
 						}
                         else
                         {
@@ -528,19 +544,19 @@ namespace pComponents
                             // first entry for the day, while weekday cells take it from the entry
                             // GetDataForOneCell returns, the last one.
                             if(CurrDay >= 0)
-                                pe.Graphics.FillRectangle(new SolidBrush(CurrColor), r);
+                                pe.Graphics.FillRectangle(GetBrush(CurrColor), r);
                             else
-                            pe.Graphics.FillRectangle(new SolidBrush(FWeekEndBackColor), r);
+                            pe.Graphics.FillRectangle(GetBrush(FWeekEndBackColor), r);
                         }
 						if(CurrDay >= 0)
 						{
 							if(this.FDisplayDays)
 							{
-								pe.Graphics.DrawString(CurrDay.ToString(), this.FDaysFont, new SolidBrush(this.FWeekEndForeColor), CalculateTopRight(pe.Graphics, CurrDay.ToString(), this.FDaysFont, r));
+								pe.Graphics.DrawString(CurrDay.ToString(), this.FDaysFont, GetBrush(CurrColor != Color.Transparent ? FontColor : this.FWeekEndForeColor), CalculateTopRight(pe.Graphics, CurrDay.ToString(), this.FDaysFont, r));
 							}
                             if (AppointmentData.Code != "")
                             {
-                                pe.Graphics.DrawString(AppointmentData.Code, CodeFont, new SolidBrush(this.CodeForeColor), CalculateBottomLeft(pe.Graphics, AppointmentData.Code, CodeFont, r));
+                                pe.Graphics.DrawString(AppointmentData.Code, CodeFont, GetBrush(this.CodeForeColor), CalculateBottomLeft(pe.Graphics, AppointmentData.Code, CodeFont, r));
                             }
 
                         }
@@ -551,19 +567,19 @@ namespace pComponents
 						{
 							if(CurrColor == Color.Transparent)
 							{
-								pe.Graphics.FillRectangle(new SolidBrush(FWeekDayBackColor), r);
+								pe.Graphics.FillRectangle(GetBrush(FWeekDayBackColor), r);
 							}
                             else
                             {
-                                pe.Graphics.FillRectangle(new SolidBrush(AppointmentData.BackColor), r);
+                                pe.Graphics.FillRectangle(GetBrush(AppointmentData.BackColor), r);
                             }
                             if (this.FDisplayDays)
                             {
-                                pe.Graphics.DrawString(CurrDay.ToString(), this.FDaysFont, new SolidBrush(FontColor), CalculateTopRight(pe.Graphics, CurrDay.ToString(), this.FDaysFont, r));
+                                pe.Graphics.DrawString(CurrDay.ToString(), this.FDaysFont, GetBrush(FontColor), CalculateTopRight(pe.Graphics, CurrDay.ToString(), this.FDaysFont, r));
                             }
                             if (AppointmentData.Code != "")
                             {
-                                pe.Graphics.DrawString(AppointmentData.Code, CodeFont, new SolidBrush(this.CodeForeColor), CalculateBottomLeft(pe.Graphics, AppointmentData.Code, CodeFont, r));
+                                pe.Graphics.DrawString(AppointmentData.Code, CodeFont, GetBrush(this.CodeForeColor), CalculateBottomLeft(pe.Graphics, AppointmentData.Code, CodeFont, r));
                             }
                         }
 					}
@@ -577,16 +593,16 @@ namespace pComponents
 						{
 							if(d == this.SelectedDate)
 							{
-								pe.Graphics.FillRectangle(new SolidBrush(this.FSelectedDateBackColor), r);
+								pe.Graphics.FillRectangle(GetBrush(this.FSelectedDateBackColor), r);
 								if(CurrDay >= 0)
 								{
 									if(this.FDisplayDays)
 									{
-										pe.Graphics.DrawString(CurrDay.ToString(), this.FDaysFont, new SolidBrush(this.FSelectedDateForeColor), CalculateTopRight(pe.Graphics, CurrDay.ToString(), this.FDaysFont, r));
+										pe.Graphics.DrawString(CurrDay.ToString(), this.FDaysFont, GetBrush(this.FSelectedDateForeColor), CalculateTopRight(pe.Graphics, CurrDay.ToString(), this.FDaysFont, r));
 									}
                                     if (AppointmentData.Code != "")
                                     {
-                                        pe.Graphics.DrawString(AppointmentData.Code, CodeFont, new SolidBrush(this.CodeForeColor), CalculateBottomLeft(pe.Graphics, AppointmentData.Code, CodeFont, r));
+                                        pe.Graphics.DrawString(AppointmentData.Code, CodeFont, GetBrush(this.CodeForeColor), CalculateBottomLeft(pe.Graphics, AppointmentData.Code, CodeFont, r));
                                     }
                                 }
 
@@ -610,6 +626,7 @@ namespace pComponents
 			}
 			// The bottom edge is closed the same way, at Height - 1.
 			pe.Graphics.DrawLine(Pen, new System.Drawing.Point(LeftCellSize.X, this.Height - 1), new System.Drawing.Point(this.Width, this.Height - 1));
+			Pen.Dispose();
 			this.ResumeLayout();
 		}
         protected override void OnMouseUp(MouseEventArgs e)
@@ -697,8 +714,8 @@ namespace pComponents
             this.Invalidate();
         }
         /// <summary>
-        /// Returns -1 for both parts when the date is outside the shown year. Day adds the date's
-        /// own weekday, with Sunday as 0: a Wednesday the 10th gives 10 + 3 - 1 = 12.
+        /// Returns -1 for both parts when the date is outside the shown year. Day adds the column
+        /// that holds day 1 of the month, as IsCellADate uses it.
         /// </summary>
         public pCommon.DayMonth GetCellColRowFromMonthDay(System.DateTime dt)
         {
@@ -711,7 +728,7 @@ namespace pComponents
             else
             {
                 dm.Month = dt.Month;
-                dm.Day = dt.Day + (int)dt.DayOfWeek - 1;
+                dm.Day = dt.Day + pCommon.DateUtils.MyDayOfWeek(new DateTime(dt.Year, dt.Month, 1)) - 1;
             }
             return dm;
         }
