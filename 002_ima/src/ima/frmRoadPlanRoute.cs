@@ -109,12 +109,12 @@ namespace ima
         {
             string sTable = GV.gv.CountyTable;
             dlgRoadPlan_Route dialog = new dlgRoadPlan_Route();
+            int id = -1;
             try
             {
                 // Grid syncing stays off while the dialog is open and is always turned back on in
                 // finally.
                 SyncGrid = false;
-                int id = -1;
                 if (sender == this.btnEdit)
                 {
                     if (Locking.IsRecordLocked(sTable, dbgrd.CurrentID))
@@ -142,10 +142,10 @@ namespace ima
             }
             finally
             {
-                // Runs even on the early return for a locked record and on insert, so it is called
-                // with whatever row is current. It releases only this user's lock, leaving another
+                // Runs even on the early return for a locked record and on insert, with the ID that
+                // was locked (-1 when none was). It releases only this user's lock, leaving another
                 // user's lock in place.
-                bool lRes = Locking.UnlockOwnRecord(sTable, dbgrd.CurrentID);
+                bool lRes = Locking.UnlockOwnRecord(sTable, id);
                 SyncGrid = true;
                 dialog.Dispose();
             }
