@@ -314,34 +314,7 @@ namespace ima
         private bool LoadData()
         {
             string strsql = "";
-            string strfield = "";
-            switch (fDataType)
-            {
-                case 0:
-                    strfield = "StrData";
-                    break;
-                case 1:
-                    strfield = "IntData";
-                    break;
-                case 2:
-                    strfield = "FloatData";
-                    break;
-                case 3:
-                    strfield = "IntData";
-                    break;
-                case 4:
-                    strfield = "IntData";
-                    break;
-                case 5:
-                    strfield = "IntData";
-                    break;
-
-                default:
-                    strfield = "StrData";
-                    break;
-            }
-
-            strsql = String.Format("select StrData, UMID from ItemTemplateField where ItemID = {0} and TemplateFieldID = {1}", fItemID, fTemplateFieldID, strfield);
+            strsql = String.Format("select StrData, UMID from ItemTemplateField where ItemID = {0} and TemplateFieldID = {1}", fItemID, fTemplateFieldID);
 
             Utils.Definitions.TDataSetStruct dstruct = DBUtils.GetDataSet(strsql);
             if (dstruct.BasePackage.Result != 0)
