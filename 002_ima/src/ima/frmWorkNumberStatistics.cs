@@ -110,16 +110,8 @@ WHERE m.id is NULL AND mc.c_code IN  ('{0}') AND notorder <> 1 AND wn.date_start
             // The noamount values of each result are summed. The scav value is passed as pempty1 and
             // becomes the "Amounts total" slice. The sctj value is passed as pempty2 and becomes
             // the "Zeros total" slice.
-            FillChartData(SumNoAmount(scav.dataSet.Tables[0]), SumNoAmount(sctj.dataSet.Tables[0]));
+            FillChartData((double)Functions.SumOfDataTable(scav.dataSet.Tables[0], "noamount"), (double)Functions.SumOfDataTable(sctj.dataSet.Tables[0], "noamount"));
 
-        }
-
-        private static double SumNoAmount(DataTable table)
-        {
-            double sum = 0;
-            foreach (DataRow row in table.Rows)
-                sum += Convert.ToDouble(row["noamount"]);
-            return sum;
         }
 
         /// <summary>
