@@ -38,7 +38,10 @@ namespace ima.Tests
                     if (ok) dlg.BeginInvoke(new Action(dlg.btnOK.PerformClick)); else dlg.DialogResult = DialogResult.Cancel;
                 };
                 timer.Start();
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile.lblMiddle, new object[] { EventArgs.Empty });
+                // Mono's modal loop has once (in CI) ended before the timer's first tick, with the dialog neither seen nor
+                // answered and nothing stored; the double click is then made once more, as a user makes it again.
+                for (int click = 0; click < 2 && loaded == null; click++)
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile.lblMiddle, new object[] { EventArgs.Empty });
             }
             left = count;
             return loaded;
