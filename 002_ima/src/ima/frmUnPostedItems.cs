@@ -304,7 +304,7 @@ namespace ima
                 bool isRetrospective = gf.GetBoolVal(ds.dataSet.Tables[0].Rows[0][DatabaseUtils.Settings.IsRetrospective]);
 
 
-                dlg.IsForStock = gf.GetBoolVal(gridMain.MyCurrentRow.Cells["IsForStock"].Value);
+                dlg.IsForStock = IsForStock;
 
 
                 int result = dlg.Setup(ID, isVatExempted, isProformaInvoice, isIntrastat, isRetrospective, RetailClient);

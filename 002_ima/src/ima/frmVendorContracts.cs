@@ -181,7 +181,6 @@ namespace ima
                 // SyncGrid stays false for the whole dialog round trip and is set back to true
                 // only in the finally block, so every exit path restores it.
                 SyncGrid = false; // disable
-                recordID = -1;
                 // Only the edit button takes a lock; insert keeps recordID at -1 and opens the
                 // dialog on a new record. A double click also comes through here, with tsbEdit
                 // passed as the sender.
