@@ -1,8 +1,8 @@
 -- ima's database in its plainest working form (MySQL/MariaDB): the tables, columns and views that the
--- jobs' SQL reads and writes, and the rows that start-up needs. Blocks are grouped by the issue that
--- brought them in.
+-- jobs' SQL reads and writes, and the rows that start-up needs. Blocks are grouped by the part of the program
+-- that reads them.
 
--- Child forms frmA-frmE (issue 11): the tables their lists and edit dialogs read and write.
+-- Child forms frmA-frmE: the tables their lists and edit dialogs read and write.
 -- DELETED/DELETEDDATE: set by the lists' Delete (DBUtils.SetRecordAsDeleted).
 CREATE TABLE IF NOT EXISTS tAddressType (PLKey INT AUTO_INCREMENT PRIMARY KEY, PDescription VARCHAR(150), PExcludeFromFilters TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS bank_master_data (id INT AUTO_INCREMENT PRIMARY KEY, ce_banka_sifra VARCHAR(50), ce_banka_naziv VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
@@ -57,8 +57,8 @@ CREATE TABLE IF NOT EXISTS journal (ID INT AUTO_INCREMENT PRIMARY KEY, accountin
 CREATE TABLE IF NOT EXISTS ima_balance_result (ID INT AUTO_INCREMENT PRIMARY KEY, ind INT, name VARCHAR(255), mark TINYINT(1) DEFAULT 0, formula VARCHAR(255));
 CREATE TABLE IF NOT EXISTS ima_balance_result_manual_amount (br_id INT PRIMARY KEY, date INT, amount DECIMAL(18,2), user_id_c INT);
 
--- Child forms frmF-frmO (issue 12): the tables their lists and edit dialogs read and write.
--- Names and columns marked (guess) stand in no SQL of the code (hidden or missing): see the issue.
+-- Child forms frmF-frmO: the tables their lists and edit dialogs read and write.
+-- Names and columns marked (guess) stand in no SQL of the code (hidden or missing).
 CREATE TABLE IF NOT EXISTS feor (Feor_ID INT AUTO_INCREMENT PRIMARY KEY, Feor_Code VARCHAR(10), Feor_Name VARCHAR(255), Feor_IsIntellectual TINYINT(1) NOT NULL DEFAULT 0);
 CREATE TABLE IF NOT EXISTS tbl_Feast (Feast_ID INT AUTO_INCREMENT PRIMARY KEY, Feast_Name VARCHAR(100), Feast_Week INT, Feast_NrOfDays INT, Feast_NrOfDaysBefore INT, Feast_Christian TINYINT(1) DEFAULT 0, Feast_NoMoreEditingThisData TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS item_serial_number (id INT AUTO_INCREMENT PRIMARY KEY, vehicle_type_DLL_ID INT, pl_id INT, sl_id INT, item_id INT, serial_number VARCHAR(50), factory_number VARCHAR(50));
@@ -98,12 +98,12 @@ CREATE TABLE IF NOT EXISTS NotDeprecatedStock (ID INT AUTO_INCREMENT PRIMARY KEY
 CREATE TABLE IF NOT EXISTS tblPHOpenJL (ID INT AUTO_INCREMENT PRIMARY KEY, CompanyTaxOfficeID INT, PH_ExchangeRateReported DECIMAL(18,6), Date INT, GLAID INT, GLABalanceAID INT, CurrencyID INT, Debit DECIMAL(18,2), Credit DECIMAL(18,2), Debit_LCY DECIMAL(18,2), Credit_LCY DECIMAL(18,2), ProjectID INT, CreditorID INT, MUserID INT, CrtdUserID INT, CrtdTime DATETIME, MTime DATETIME, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS t_order_stocksales (idt_order_stocksales INT AUTO_INCREMENT PRIMARY KEY, docnum VARCHAR(30), ndh_id INT, prevzal INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 
--- Child forms frmP-frmY (issue 13): the tables their lists and edit dialogs read and write.
+-- Child forms frmP-frmY: the tables their lists and edit dialogs read and write.
 -- DELETED/DELETEDDATE: set by the lists' Delete (DBUtils.SetRecordAsDeleted). Names and columns marked (guess)
 -- stand in no SQL of the code (hidden or missing). Tables of lists whose dialog does not compile yet
 -- (partners … warehouse below) hold the list's columns only.
 CREATE TABLE IF NOT EXISTS payterms (payTermsID INT AUTO_INCREMENT PRIMARY KEY, payTermsName VARCHAR(100), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
--- presence: as Presence.cs writes it. dlgPresenceManagement reads `Presence` under other names (issue 44, below).
+-- presence: as Presence.cs writes it. dlgPresenceManagement reads `Presence` under other names (below).
 CREATE TABLE IF NOT EXISTS presence (id INT AUTO_INCREMENT PRIMARY KEY, id_employee INT, date INT, id_type INT, user_id INT);
 CREATE TABLE IF NOT EXISTS Work_Calendar (al_Date DATE PRIMARY KEY, IsWeekEnd TINYINT(1) DEFAULT 0);
 -- presencetypes: the dialog's SQL and columns are hidden strings, the list's columns only.
@@ -165,7 +165,7 @@ CREATE TABLE IF NOT EXISTS vehicles (ID INT AUTO_INCREMENT PRIMARY KEY, veh_code
 CREATE TABLE IF NOT EXISTS ima_VendorPostingGroups (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), ItemGroup INT, PayablesAcct INT, `Default` TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS warehouse (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(225), DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 
--- Child forms frmMain names in subfolders (issue 14): the tables their lists and edit dialogs read and write.
+-- Child forms frmMain names in subfolders: the tables their lists and edit dialogs read and write.
 -- DELETED/DELETEDDATE: set by the lists' Delete (DBUtils.SetRecordAsDeleted). Tables of lists whose dialog does
 -- not compile yet (payroll_titles_codes … a_isinah_invoice_subscription_header) hold the list's columns only.
 -- CRM_Sts, CRM_Src: the dialogs read and write through procedures (CRM_STS_GetRecord … CRM_SRC_Update). CRM_STS_Insert and CRM_SRC_Insert:
@@ -193,7 +193,7 @@ CREATE TABLE IF NOT EXISTS table_hotellocation (HotelLocationID INT AUTO_INCREME
 -- a_isinah_invoice_subscription_header: also who made the run and its payment term (id_id_who, id_trm_term), as dlgSubscriptionInvoicing inserts them.
 CREATE TABLE IF NOT EXISTS a_isinah_invoice_subscription_header (id_header INT AUTO_INCREMENT PRIMARY KEY, id_id_who INT, id_frequency INT, b_payment_in_advance TINYINT(1) DEFAULT 0, date_invoice_from INT, date_invoice_to INT, date_document_date INT, date_posting_date INT, date_vat_fulfillment INT, id_trm_term INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 
--- Program and frmMain (issue 14): what start-up reads and writes. The main database: the version (the
+-- Program and frmMain: what start-up reads and writes. The main database: the version (the
 -- program's GV.gv.ExeVersion, else the update opens), adminsystemeinstellungen (one row: no update
 -- running), stammdaten (row 3315 holds the ADMIN password, encrypted, none shipped), the users and the
 -- log-in procedure (Login in upper case, the password as EncodeDecode.EncryptNew stores it), their
@@ -244,7 +244,7 @@ CREATE TABLE IF NOT EXISTS st_bank_journal (bjournal_id INT AUTO_INCREMENT PRIMA
 ALTER TABLE CASH ADD COLUMN IF NOT EXISTS CA_ID INT, ADD COLUMN IF NOT EXISTS CA_CASHTYPE VARCHAR(20), ADD COLUMN IF NOT EXISTS CA_INVOICED TINYINT(1) DEFAULT 0;
 CREATE TABLE IF NOT EXISTS CASHLINE (CL_ID INT AUTO_INCREMENT PRIMARY KEY, CL_CASHHEADER INT, CL_GLA_ID INT, CL_DEBIT DECIMAL(18,2), CL_CREDIT DECIMAL(18,2), CL_EXCHRATE_REPORTED DECIMAL(18,6), CL_VOUCHERNO VARCHAR(100), CL_AGR_ID INT, CL_ER_ID INT, CL_EQ_ID INT, CL_INVOICENO VARCHAR(50), CL_AUTOREC TINYINT(1) DEFAULT 0, CL_DOCDATE INT, CL_CURRENCYID INT, CL_PARTNERID INT, CL_POSTDATE INT, CL_BALACCNO VARCHAR(30), CL_BALACCTYPE INT, CL_SIH_ID INT, CL_PHY_ID INT, CL_AMOUNT DECIMAL(18,2), CL_AMOUNTLOCY DECIMAL(18,2));
 
--- frm and uc files (issue 8): the tables of the vehicle colour and traction lists and their edit dialogs.
+-- frm and uc files: the tables of the vehicle colour and traction lists and their edit dialogs.
 CREATE TABLE IF NOT EXISTS ce_vehicle_color (recid INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Color INT, UpdateUserid INT, UpdateTime DATETIME, insertUserid INT, insertTime DATETIME, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS tbveh_traction (ID INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(255), created_by_userid INT, created_date DATETIME, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 
@@ -402,19 +402,19 @@ CREATE TABLE IF NOT EXISTS Common_City (Common_City_Int INT AUTO_INCREMENT PRIMA
 CREATE TABLE IF NOT EXISTS Common_MyTypes (Common_MyTypes_Int INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), isDeleted TINYINT(1) DEFAULT 0, Tipus INT);
 CREATE TABLE IF NOT EXISTS ComSSLanguage (ComSSLanguage_Int INT AUTO_INCREMENT PRIMARY KEY, ComSSLanguageName VARCHAR(50), ComSSLanguageVisible TINYINT(1), DataBaseName VARCHAR(64));
 CREATE TABLE IF NOT EXISTS HotelMessages (ID INT AUTO_INCREMENT PRIMARY KEY, DateOf INT, Text TEXT);
--- Session 3 job tests: the CRM answer dialog and the advanced filter template dialog
+-- The CRM answer dialog and the advanced filter template dialog
 CREATE TABLE IF NOT EXISTS t_Crm_MessageAnswer (pk_Crm_MessageAnswer_ID INT AUTO_INCREMENT PRIMARY KEY, fk_Crm_MessageAnswer_fk_Crm_Message INT, fk_Crm_MessageAnswer_fk_OwnerUsers INT, fMessage TEXT);
 CREATE TABLE IF NOT EXISTS user_query_templates (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), user INT, menu_code VARCHAR(50));
 CREATE TABLE IF NOT EXISTS eTransportationMode (ID INT AUTO_INCREMENT PRIMARY KEY, Reason VARCHAR(100), LastUserID INT);
--- Session 3 job tests: the invoice lines offered for a new demarcation and the consignee stock movements (views in the real database)
+-- The invoice lines offered for a new demarcation and the consignee stock movements (views in the real database)
 CREATE TABLE IF NOT EXISTS ara_getpattinginvoicelinedemarcationvalues (ID INT PRIMARY KEY, ItemName VARCHAR(100), shid INT, phid INT);
 CREATE TABLE IF NOT EXISTS vuconsigneestockmovements (id INT AUTO_INCREMENT PRIMARY KEY, languageid INT, itemid INT, ownerpartnerid INT, eventdt INT, insdatetime DATETIME, signum VARCHAR(1), consineevevtname VARCHAR(100), consineevevtnameBG VARCHAR(100), consineevevtnameEN VARCHAR(100), consineevevtnameDE VARCHAR(100), quantity DECIMAL(18,4), reason VARCHAR(100), movementdescript VARCHAR(200), ourowner VARCHAR(20), ourownername VARCHAR(100), doctypeid INT, doctypename VARCHAR(100));
--- Session 3 job tests: the time links (job divide) of a document line
+-- The time links (job divide) of a document line
 CREATE TABLE IF NOT EXISTS LabelConnection (LLID INT AUTO_INCREMENT PRIMARY KEY, TimeStart DATETIME, TimeEnd DATETIME, SLID INT, SHID INT, PLID INT, PHID INT, EIEID INT, BJLID INT, BJL_SHID INT, BJL_PHID INT, CashLID INT, Cash_SHID INT, Cash_PHID INT, CountsInStatistics TINYINT(1) DEFAULT 0, CREATED DATETIME, CURUSER INT, CHANGED DATETIME, CHBY INT);
 CREATE TABLE IF NOT EXISTS PackList (PLID INT AUTO_INCREMENT PRIMARY KEY, SHID INT);
 CREATE TABLE IF NOT EXISTS StoreHouse (SHID INT AUTO_INCREMENT PRIMARY KEY, CID INT);
 CREATE TABLE IF NOT EXISTS Customer (CID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
--- Session 3 job tests: the accounts behind a balance result line
+-- The accounts behind a balance result line
 CREATE TABLE IF NOT EXISTS gl_accounts (ID INT AUTO_INCREMENT PRIMARY KEY, Descr VARCHAR(255), BalanceAmount DECIMAL(16,2), COMM_PATH VARCHAR(50), DEBIT DECIMAL(16,2), CREDIT DECIMAL(16,2), REPORT_END_DATE VARCHAR(8), INTERNAL_CODE INT);
 CREATE TABLE IF NOT EXISTS gl_agg_bal_amounts (GLAIntCode INT, REPNUMIntCode INT, DATE_FROM VARCHAR(8), DATE_TO VARCHAR(8));
 CREATE TABLE IF NOT EXISTS cfg_rep_num_details (ID INT AUTO_INCREMENT PRIMARY KEY, INTERNAL_CODE INT);
@@ -422,12 +422,12 @@ CREATE TABLE IF NOT EXISTS payroll_salary_supplement_types (id INT AUTO_INCREMEN
 -- BANK and CBACCOUNT as dlgRepBankJL reads them
 CREATE TABLE IF NOT EXISTS BANK (BANKID INT AUTO_INCREMENT PRIMARY KEY, NAME VARCHAR(100), SPENDPLACEID INT, DELETED TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS CBACCOUNT (CBACCOUNTID INT AUTO_INCREMENT PRIMARY KEY, NAME VARCHAR(100), NUMBER VARCHAR(50), BANKID INT, SPENDPLACEID INT, CBACCOUNTTYPE INT DEFAULT 0, DELETED TINYINT(1) DEFAULT 0);
--- Session 3 job tests: the messages of a CRM task (dlgCRMTaskMessage)
+-- The messages of a CRM task (dlgCRMTaskMessage)
 CREATE TABLE IF NOT EXISTS CRMTasksagreeing (ID INT AUTO_INCREMENT PRIMARY KEY, taskID INT, userID INT, message TEXT);
--- Session 3 job tests: the document number series of NoSeriesNew (ucNoSeries), one row a series and one a series year
+-- The document number series of NoSeriesNew (ucNoSeries), one row a series and one a series year
 CREATE TABLE IF NOT EXISTS noseries (DNS_ID INT AUTO_INCREMENT PRIMARY KEY, DNS_NUMTYPE INT, DNS_ISMANUAL TINYINT(1) DEFAULT 0, DNS_POSTFIX VARCHAR(20), DNS_PREFIX TINYINT(1) DEFAULT 0, DNS_SHOWY2 TINYINT(1) DEFAULT 0, DNS_DIVIDER VARCHAR(5), DNS_NRDIGITS INT, DNS_NEXTNR INT DEFAULT 0, DNS_CSH_ID INT);
 CREATE TABLE IF NOT EXISTS noseriesyear (NSY_ID INT AUTO_INCREMENT PRIMARY KEY, DNS_ID INT, NSY_NEXTNRINT INT, NSY_YEAR INT);
--- Session 3 fault tests: the serial history of a delivery line (dlgDeliveryLineSerials_History), the signer's warehouses (dlgDeliveryLetterSign), the bank account balances (dlgrepBankAccountBalance)
+-- The serial history of a delivery line (dlgDeliveryLineSerials_History), the signer's warehouses (dlgDeliveryLetterSign), the bank account balances (dlgrepBankAccountBalance)
 CREATE TABLE IF NOT EXISTS delivery_letter_serial (DeliveryLetterLineSerial_ID INT AUTO_INCREMENT PRIMARY KEY, DeliveryLetter_ID INT, DeliveryLetterLine_ID INT, delivery_letter_line_id INT, delivery_letter_line_seq_id INT, Position_ID INT, StockActionLine_ID INT, StockStatus_ID INT, StockDescription_ID INT, ArticleSerialID INT, created_stamp INT);
 CREATE TABLE IF NOT EXISTS stock_action_line (stock_action_line_id INT AUTO_INCREMENT PRIMARY KEY, stock_action_id INT, created_stamp INT);
 CREATE TABLE IF NOT EXISTS stock_action (stock_action_id INT AUTO_INCREMENT PRIMARY KEY, date_action INT);
@@ -442,11 +442,11 @@ CREATE TABLE IF NOT EXISTS tFilters (ID INT AUTO_INCREMENT PRIMARY KEY, Name VAR
 CREATE TABLE IF NOT EXISTS gljournalbook (GLJOURNALBOOKID INT AUTO_INCREMENT PRIMARY KEY, parentid INT, IMANUMBER VARCHAR(30), NAME VARCHAR(100), gljbtypeid INT);
 CREATE TABLE IF NOT EXISTS GLENTRY (GLENTRYID INT AUTO_INCREMENT PRIMARY KEY, GLJOURNALBOOKID INT, DATEINPUTED INT, ENTRYTYPE INT, ENTRYID INT, AMOUNTDEBIT DECIMAL(18,2), AMOUNTCREDIT DECIMAL(18,2), ACCOUNTIDDEBIT INT, ACCOUNTIDCREDIT INT);
 CREATE TABLE IF NOT EXISTS kindentry (ENTRYID INT AUTO_INCREMENT PRIMARY KEY, NAME VARCHAR(100));
--- Session 3 job tests: a vendor contract and its contacts (dlgRepVendorContracts, dlgVendorContract), the list names they point to
+-- A vendor contract and its contacts (dlgRepVendorContracts, dlgVendorContract), the list names they point to
 CREATE TABLE IF NOT EXISTS tVendorContract (VendorContractID INT AUTO_INCREMENT PRIMARY KEY, UserCreatedID INT, BillingAddressID INT, DateAs INT, VendorContactID INT, VendorAddressID INT, VendorPartnerID INT, Number VARCHAR(50), Description VARCHAR(255));
 CREATE TABLE IF NOT EXISTS tVendorContractContact (VendorContractContactID INT AUTO_INCREMENT PRIMARY KEY, VendorContractID INT, NamePrefix VARCHAR(50), NameFirstName VARCHAR(100), NameLastname1 VARCHAR(100), NameLastname2 VARCHAR(100), NameSuffix VARCHAR(50), DepartmentListID INT, CategoryListID INT, JobDescriptionListID INT);
 CREATE TABLE IF NOT EXISTS tList (ListID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
--- Session 3 job tests: the contract report (Management/Contracts/dlgRepContract), its header, people, specification, invoices and lists
+-- The contract report (Management/Contracts/dlgRepContract), its header, people, specification, invoices and lists
 CREATE TABLE IF NOT EXISTS conContracts (recContractsId INT AUTO_INCREMENT PRIMARY KEY, customerID INT, responsibleID INT, internalResponsibleID INT, createUserID INT, stateID INT, contractName VARCHAR(255), headerCustomer VARCHAR(255), headerTemplate VARCHAR(255));
 CREATE TABLE IF NOT EXISTS regUsers (regUsersId INT AUTO_INCREMENT PRIMARY KEY, userName VARCHAR(100), namePrefix VARCHAR(50), nameFirstName VARCHAR(100), nameLastname1 VARCHAR(100), nameLastname2 VARCHAR(100), nameSuffix VARCHAR(50));
 CREATE TABLE IF NOT EXISTS regCompanies (regCompaniesId INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(255));
@@ -526,7 +526,7 @@ CREATE TABLE IF NOT EXISTS serialitem (serialitem_id INT AUTO_INCREMENT PRIMARY 
 CREATE OR REPLACE VIEW servicedocserials AS SELECT * FROM serialitem;
 CREATE TABLE IF NOT EXISTS TmpCommon (ID INT AUTO_INCREMENT PRIMARY KEY, TableName VARCHAR(100), RecID INT, FileName VARCHAR(255), JpgSize BIGINT, OcxSize BIGINT, ImageFile LONGBLOB, Image LONGBLOB, Compress TINYINT(1), UpdatedBy INT, DefaultImage TINYINT(1) NOT NULL DEFAULT 0, FileOrder INT, CompressedFile INT);
 
--- Dialogs dlgA-dlgD (issue 23): the tables their jobs read and write.
+-- Dialogs dlgA-dlgD: the tables their jobs read and write.
 -- BankAccounts: a bank's accounts (dlgBank's list, dlgBankAccount's fields, the currency is a currency id), GLAccounts.BankAccountID: the account a GL account books.
 CREATE TABLE IF NOT EXISTS BankAccounts (bankAccounts_id INT AUTO_INCREMENT PRIMARY KEY, bankAccounts_bank INT, bankAccounts_number VARCHAR(50), bankAccounts_reference VARCHAR(100), bankAccounts_gla_id INT, bankAccounts_currency INT, bankAccounts_spendplace INT, bankAccounts_blockupdatefromlab TINYINT(1) DEFAULT 0, ISDELETED TINYINT(1) DEFAULT 0);
 -- dlgCashReport: the cash registers, who may see them, their currency exchanges (currency_rate) and entries (currencies: also GV.DSCurrencies' cuID and NAMEcuSKMCC), currency_rate holds the columns the report reads from it.
@@ -566,7 +566,7 @@ CREATE TABLE IF NOT EXISTS PrcReg (RegID INT AUTO_INCREMENT PRIMARY KEY, PrcIsCl
 CREATE TABLE IF NOT EXISTS competency (ID INT AUTO_INCREMENT PRIMARY KEY, mysystemsusers INT, Employment INT, competencyname VARCHAR(255), instituteid INT, employerid INT, CompetencyType INT, competencysubtype VARCHAR(255), EnteredDate INT);
 CREATE TABLE IF NOT EXISTS competencytype (competencyid INT AUTO_INCREMENT PRIMARY KEY, competencytitle VARCHAR(100), competencysubtitle VARCHAR(100), competencyinstitute VARCHAR(100));
 CREATE TABLE IF NOT EXISTS company (ID INT AUTO_INCREMENT PRIMARY KEY, companynr VARCHAR(30), companyname VARCHAR(255), isemployer TINYINT(1) DEFAULT 0, archived TINYINT(1) DEFAULT 0);
--- Issue 23, wave 2: the quantity a delivery, sales or purchase line takes of an article from a warehouse (StockFunctions.EditStock;
+-- The quantity a delivery, sales or purchase line takes of an article from a warehouse (StockFunctions.EditStock;
 -- -1 where a line is not given) and the short texts of the document types (DocFunctions.GetDocShortText; doc_kind DOC_PURCHASE ...).
 CREATE TABLE IF NOT EXISTS stock_line_use (id INT AUTO_INCREMENT PRIMARY KEY, dll_id INT, sales_line_id INT, po_line_id INT, article_id INT, warehouse_id INT, partner_stock TINYINT(1) DEFAULT 0, qty DECIMAL(18,4));
 CREATE TABLE IF NOT EXISTS document_types (id INT AUTO_INCREMENT PRIMARY KEY, doc_kind VARCHAR(30), doc_type INT, short_text VARCHAR(30));
@@ -579,9 +579,8 @@ CREATE TABLE IF NOT EXISTS emplDrivingLicence (ID INT AUTO_INCREMENT PRIMARY KEY
 CREATE TABLE IF NOT EXISTS appliences_template_field (ID INT AUTO_INCREMENT PRIMARY KEY, Template INT, language INT, Code INT, FieldName VARCHAR(100), IDControl INT, Mandatory VARCHAR(1), GroupControlSelectorID INT, NewControlOnChange VARCHAR(1), Numbering INT);
 -- dlgApplianceTemplateNew: the tree groups a template can be filed under (ObjectNm: the group's name).
 CREATE TABLE IF NOT EXISTS TreeStructure (tsgId INT AUTO_INCREMENT PRIMARY KEY, ObjectNm VARCHAR(100));
--- (end of issue 23)
 
--- Foundation (issue 22): what Equalization, CashUtils, Utility, PrintReports, frmMain and frmMaintenanceContract read and write.
+-- Foundation: what Equalization, CashUtils, Utility, PrintReports, frmMain and frmMaintenanceContract read and write.
 -- invoiceheader: purchase and sales invoices as Equalization reads them (InvoiceExchangeRate: the invoice's rate, Date: yyyymmdd).
 ALTER TABLE invoiceheader ADD COLUMN IF NOT EXISTS CurrencyID INT, ADD COLUMN IF NOT EXISTS InvoiceExchangeRate DECIMAL(18,6), ADD COLUMN IF NOT EXISTS CurrencyExchangeRate DECIMAL(18,6), ADD COLUMN IF NOT EXISTS `Date` INT;
 -- bkkjournalline: bank journal lines that settle invoices, bkkjournalheaderid 1 = opening balance, 2 = normal bank transfer (Fixer.BKKJournalHeader).
@@ -624,7 +623,7 @@ CREATE TABLE IF NOT EXISTS tPartnersToCompany (ID INT AUTO_INCREMENT PRIMARY KEY
 -- pUserCompanyID(): the company of the data catalog (companyinfo), which a partner's company row gets.
 CREATE FUNCTION IF NOT EXISTS pUserCompanyID() RETURNS INT READS SQL DATA RETURN (SELECT MIN(company_id) FROM companyinfo);
 
--- Dialogs dlgS-dlgZ (issue 26): what dlgSalesInvoiceSimple and its helpers (Invoice, Inv, DocLocking, SalesInvoiceAmounts) read and write.
+-- Dialogs dlgS-dlgZ: what dlgSalesInvoiceSimple and its helpers (Invoice, Inv, DocLocking, SalesInvoiceAmounts) read and write.
 -- gen_salesheader: a sales invoice's header as the dialog's Save writes it, PartnerID: its customer (the last-price search), IsFinalized: set by
 -- DocLocking.ExecuteFinalizeAction, the other columns are Invoice.DBC_* (setupEditMode, dates yyyymmdd, flags as their text True/False).
 CREATE TABLE IF NOT EXISTS gen_salesheader (SalesHeader_ID INT AUTO_INCREMENT PRIMARY KEY, PartnerID INT, IsFinalized TINYINT(1) DEFAULT 0, IsImported TINYINT(1) DEFAULT 0, refcode VARCHAR(50), TypeOfVATFullfilment VARCHAR(10), Archive INT, ext_InvoiceHeader VARCHAR(255), ext_InvoiceHeader_ID INT, ext_InvoicePrintingMode INT, Address TEXT, HQ_Address TEXT, Recipient_Address TEXT, DeliveryAddress TEXT, ext_InvoiceAddress_ID INT, ext_RecipientAddress_ID INT, ext_BillAddress_ID INT, ext_DeliveryAddress_ID INT, ext_SpentByPersonCode INT, DocDate INT, ext_DateExpiration INT, ext_RelatedDate INT, ext_PaymentMeth_ID INT, ext_CorrespondentCode VARCHAR(50), ext_bylegalbase VARCHAR(255), ext_bydisposalnumber VARCHAR(100), ext_bydisposaldate VARCHAR(50), ext_SourceDocNo VARCHAR(50), ext_CustomText TEXT, ext_months DOUBLE, ext_LoginSalesPersonCode VARCHAR(50), ext_InvoiceAdditionalInfo TEXT, IsProjectContract TINYINT(1) DEFAULT 0, Worknumber INT, ext_PriceAndDiscount INT, ext_RefInvoiceHeader_ID INT, ext_RefInvoiceDate INT, ext_SpendPlaceID INT, ext_WorkNumberID INT, ext_HeaderContract INT, AgreementNumber VARCHAR(50), AmountVATExNoDiscount DECIMAL(18,2), AmountVATExWithDiscount DECIMAL(18,2), Attested TINYINT(1) DEFAULT 0, BeginningTransferDate TINYINT(1) DEFAULT 0, BudgetLabourAmt DECIMAL(18,2), BudgetTotAmt DECIMAL(18,2), ContactID INT, ContractAmount DECIMAL(18,2), CopiedFrom INT, Coworker INT, CreditComment VARCHAR(255), CreditRemarks VARCHAR(255), CreditedVAT TINYINT(1) DEFAULT 0, Currency INT, CustomerAccount VARCHAR(50), Databased TINYINT(1) DEFAULT 0, Description VARCHAR(255), DueAmt DECIMAL(18,2), ExchangeRate DECIMAL(18,6), HasInvoiceNumber TINYINT(1) DEFAULT 0, HiddenDelivery INT, HiddenFreight INT, HiddenInvoiceAddress INT, HiddenOfficeTransferCode VARCHAR(50), HiddenOfficeTransferDate INT, HiddenPayement INT, HiddenPayer INT, HiddenSender INT, HiddenYourRef INT, Invoice003 TINYINT(1) DEFAULT 0, InvoiceCategory VARCHAR(50), InvoiceDate INT, InvoiceDeliveryDate INT, InvoiceNumber VARCHAR(50), InvoiceType VARCHAR(30), IsAdvanceInvoice TINYINT(1) DEFAULT 0, IsOwnInvoiceID TINYINT(1) DEFAULT 0, NoVATReason VARCHAR(255), NonContractAmount DECIMAL(18,2), OtherRef VARCHAR(100), OurRef VARCHAR(100), OverrideCalcMode TINYINT(1) DEFAULT 0, PayTermsCode INT, PayTermsDate INT, RecID VARCHAR(50), RecType INT, ReminderDate INT, ReminderText VARCHAR(255), SalesTypeDBKey INT, SpendingOfficePlace VARCHAR(50), SrcInvoiceNo VARCHAR(50), StornoedInvoiceNo VARCHAR(50), UsedContractAmount DECIMAL(18,2), YourOrderNumber VARCHAR(100), YourRef VARCHAR(100), RedPriceBtn1 TINYINT(1) DEFAULT 0);
@@ -633,7 +632,7 @@ CREATE TABLE IF NOT EXISTS gen_salesheaderitems (SalesHeaderItem_ID INT AUTO_INC
 CREATE TABLE IF NOT EXISTS gen_salesheaderitemsdel (SalesHeaderItem_ID INT PRIMARY KEY, SalesHeader_ID INT, ItemID INT, Description VARCHAR(255), Quantity DECIMAL(18,4) DEFAULT 0, UnitPrice DECIMAL(18,4) DEFAULT 0, VATRate DECIMAL(18,2) DEFAULT 0, Amount DECIMAL(18,2) DEFAULT 0, VATAmount DECIMAL(18,2) DEFAULT 0, AmountInclVAT DECIMAL(18,2) DEFAULT 0, AppliedByDepSpendType INT, ext_WorkNumberID INT);
 -- prepare_salesheader: uploaded rows prepared for an invoice (ext_PrepareID: the upload's id, then the invoice's).
 CREATE TABLE IF NOT EXISTS prepare_salesheader (ID INT AUTO_INCREMENT PRIMARY KEY, ext_PrepareID INT);
--- dlgSupport (issue 26): the settings its Save writes: server_settings (the server's, in the main catalog, row id 1) and
+-- dlgSupport: the settings its Save writes: server_settings (the server's, in the main catalog, row id 1) and
 -- system_settings (every row), the auto-print and shipment-accounting flags, the log of a changed invoice pay mode/copy count.
 CREATE TABLE IF NOT EXISTS server_settings (id INT AUTO_INCREMENT PRIMARY KEY, server_name VARCHAR(255), active TINYINT(1) DEFAULT 0, chbAutoMemorySetting TINYINT(1) DEFAULT 0, CheckNewVersionMinutes INT, InitialCatalog VARCHAR(255), chbKeyboardButton TINYINT(1) DEFAULT 0, KeyboardProgram VARCHAR(255), chbKeyPadButton TINYINT(1) DEFAULT 0, ApplicationLog TINYINT(1) DEFAULT 0, DataSource VARCHAR(255), DataSource_Ima VARCHAR(255), MaxEmailSendPerDay INT, DirectoryEmailTemplates VARCHAR(255), DirectoryEmailPDFInvoices VARCHAR(255), chbEcrMachine TINYINT(1) DEFAULT 0, ComPortEcrTimeOut INT, RemoteServerEcr TINYINT(1) DEFAULT 0, chbKeysActive INT, ChboxServerTranslateActive TINYINT(1) DEFAULT 0, KeyPadProgram VARCHAR(255), chbxComPortEcrOpenPosWhenFree TINYINT(1) DEFAULT 0, chbxSilentNoPrint TINYINT(1) DEFAULT 0, chbPrintWorkDate TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS system_settings (id INT AUTO_INCREMENT PRIMARY KEY, Sett_InvDefCurrencyName TEXT, Sett_PriceQuantRoundToPrint INT, Sett_QuantityNrRound INT, Sett_SimpleRepTemplate TEXT, Sett_InvRepTemplate TEXT, chbUseProdDepAttrib INT, ProductDepTemplate1 TEXT, IntervalSeconds INT, chbIncIDinvoiceRows TINYINT(1) DEFAULT 0, chbValueInDocCurrency TINYINT(1) DEFAULT 0, chbAfisTotalValueInCurrency TINYINT(1) DEFAULT 0, chbAfisTotalValueInLei TINYINT(1) DEFAULT 0, chbArieServirePret TINYINT(1) DEFAULT 0, chbPretUnitarBezVAT TINYINT(1) DEFAULT 0, chbPretUnitarCuVAT TINYINT(1) DEFAULT 0, chbNoPrintPaymentInDoc TINYINT(1) DEFAULT 0, chbPrintCatalogNr TINYINT(1) DEFAULT 0, Coeficient_RON_Euro TEXT, NomenclatureLineSeparator TEXT, TimerShowNowInTitleBar TINYINT(1) DEFAULT 0, PrintInvoiceDocForEachInvoice TINYINT(1) DEFAULT 0, InvoiceInitialNumber TEXT, AutomatedBarcodeByCategory TEXT, InvoiceCopyNr TEXT, OpenSetInvoiceProductFilter TINYINT(1) DEFAULT 0, OpenSetInvoiceProductGroup TEXT, chbDoubleXtimesPrintInvoice TINYINT(1) DEFAULT 0, chbEmployeeInOutTime TINYINT(1) DEFAULT 0, EncodePwd INT, InvRepPayMode TEXT, ManualArtAlgorithm TEXT, chbFirstEditManualProduct TINYINT(1) DEFAULT 0, chbPreventSaleHighBefore30 TINYINT(1) DEFAULT 0, chbDontPlayMusic TINYINT(1) DEFAULT 0, chbPriceListModeNomPriceVAT TINYINT(1) DEFAULT 0, BarcodeReadCharInterval TEXT, chbHiddenPriceNoValuePrice TINYINT(1) DEFAULT 0, chbWorkBulgarianLayout TINYINT(1) DEFAULT 0, UnitMeasurePresetCode TEXT, ProductVatRateCode TEXT, SettPurchasePriceVATinclude TINYINT(1) DEFAULT 0, chbETransactionCreateTableIMA TINYINT(1) DEFAULT 0, ETrans_PartnerIdX TEXT, ETrans_CashierX TEXT, ETrans_SupplierX TEXT, Sett_EqTitleId_GDRP INT, MaxRowsOnTheInvoicePaper INT, MinRowsOnTheInvoicePaper INT, chbIncludeExpiredAttribInInvInitialValue TINYINT(1) DEFAULT 0, chbChoosePrCurrentPosition TINYINT(1) DEFAULT 0, chbPrintPriceWithVAT TINYINT(1) DEFAULT 0, chbWorkSecondaryScreen TINYINT(1) DEFAULT 0, Sett_TranslatedInvoiceCopyNr TEXT, chbPrintVatCode TINYINT(1) DEFAULT 0, chbPrintCommonUnitMeasureForFiscalBon TINYINT(1) DEFAULT 0, FiscalMachineCanPrintUnderTotalIfAmountNegative TINYINT(1) DEFAULT 0, chbExportInvoices TINYINT(1) DEFAULT 0, TranslateConnectionString TEXT, PasswordChars TEXT, TransactionDate TEXT, Sett_Mode INT, chbxRepCurRangeInvClosed TINYINT(1) DEFAULT 0, ChbxRepCurDaysInvIncorrect TINYINT(1) DEFAULT 0, chbxRowsCDCO_NoClosePeriod TINYINT(1) DEFAULT 0, ChbxRowsInvSimple_InvertedValForNegativeProd TINYINT(1) DEFAULT 0, syst_seller_inv TINYINT(1) DEFAULT 0, syst_seller_giveback TINYINT(1) DEFAULT 0, syst_seller_paid TINYINT(1) DEFAULT 0, Sett_ExportBarcodeTxt TINYINT(1) DEFAULT 0, chbInvoiceHaveShipping TINYINT(1) DEFAULT 0, LockCashierRoleOnBonSale TINYINT(1) DEFAULT 0, OpenCloseCashierWhenPrintZReport TINYINT(1) DEFAULT 0, DontUseOneDayForZreport TINYINT(1) DEFAULT 0, Sett_Flag01 TINYINT(1) DEFAULT 0, Sett_Flag02 TINYINT(1) DEFAULT 0, Sett_Flag03 TINYINT(1) DEFAULT 0, Sett_Flag04 TINYINT(1) DEFAULT 0, Sett_Flag05 TINYINT(1) DEFAULT 0, Sett_Flag06 TINYINT(1) DEFAULT 0, Sett_Flag07 TINYINT(1) DEFAULT 0, Sett_Flag08 TINYINT(1) DEFAULT 0, Sett_Flag09 TINYINT(1) DEFAULT 0, Sett_Flag10 TINYINT(1) DEFAULT 0, Sett_Flag11 TINYINT(1) DEFAULT 0, Sett_Flag12 TINYINT(1) DEFAULT 0, Sett_Flag13 TINYINT(1) DEFAULT 0, Sett_Flag14 TINYINT(1) DEFAULT 0, Sett_Flag15 TINYINT(1) DEFAULT 0, Sett_Flag16 TINYINT(1) DEFAULT 0, Sett_Flag17 TINYINT(1) DEFAULT 0, Sett_Flag18 TINYINT(1) DEFAULT 0, Sett_Flag19 TINYINT(1) DEFAULT 0, Sett_Flag20 TINYINT(1) DEFAULT 0, Sett_Flag21 TINYINT(1) DEFAULT 0, Sett_Flag22 TINYINT(1) DEFAULT 0, Sett_Flag23 TINYINT(1) DEFAULT 0, Sett_Flag24 TINYINT(1) DEFAULT 0, Sett_Flag25 TINYINT(1) DEFAULT 0, Sett_Flag26 TINYINT(1) DEFAULT 0, Sett_Flag27 TINYINT(1) DEFAULT 0, Sett_Flag28 TINYINT(1) DEFAULT 0, Sett_Flag29 TINYINT(1) DEFAULT 0, Sett_Flag30 TINYINT(1) DEFAULT 0, Sett_Flag31 TINYINT(1) DEFAULT 0, Sett_ExportBarcodeTxt_DelimitatorString TEXT, OpenSetShipmentAccountingFilter TEXT, Sett_ExportBarcodeTxt_Folder TEXT, Sett_ExportBarcodeTxt_Filename_Base TEXT, Sales_VAT_Report_SplitPrint_MaxRows TEXT, ComPortEcrDelayAfterOpenPort TEXT, DelegateDate INT, DirectoryEmailXML TEXT, Sett_Text01 TEXT, Sett_Text02 TEXT, Sett_Text03 TEXT, Sett_Text04 TEXT, Sett_Text05 TEXT, Sett_Text06 TEXT, Sett_Text07 TEXT, Sett_Text08 TEXT, Sett_Text09 TEXT, Sett_EqTitleId_Invoice TEXT, Sett_EqTitleId_Giveback TEXT, Sett_EqTitleId_Determinari INT, Sett_EqTitleId_NP INT, Sett_EqTitleId_OrdInc INT, Sett_EqTitleId_OrdDep INT, Sett_EqTitleId_OrdDepInterne INT, Sett_EqTitleId_VarCost INT, Sett_EqTitleId_Achizitie INT, Sett_EqTitleId_Offer INT, Sett_EqTitleId_OfferDoc INT, Sett_EqTitleId_WPIn INT, Sett_EqTitleId_WPOut INT, Sett_EqTitleId_WPCoretii INT, Sett_EqTitleId_WPInventory INT, Sett_EqTitleId_DepartIn INT, Sett_EqTitleId_DepartOut INT, Sett_Value01 INT, Sett_Value02 INT, Sett_Value03 INT, Sett_Value04 INT, Sett_Value05 INT, Sett_Value06 INT, Sett_Value07 INT, Sett_Value08 INT, Sett_Value09 INT, Sett_Value10 INT, Sett_Value11 INT, Sett_Value12 INT, ComPortEcr INT, ServerEcrPort INT, Sett_Number01 INT, Sett_EqTitleId_Proforma TEXT, Sett_EqTitleId_Delivery TEXT, Sett_EqTitleId_Purchase TEXT, Sett_EqTitleId_OrderDoc TEXT, Sett_EqTitleId_CashFlowInwardDoc TEXT, Sett_EqTitleId_CashFlowOutwardDoc TEXT, ColorWarningInvoiceNotClosebleInactivePeriod TEXT);
@@ -643,7 +642,7 @@ CREATE TABLE IF NOT EXISTS system_sample_procedures (id INT AUTO_INCREMENT PRIMA
 CREATE TABLE IF NOT EXISTS database_new_to_exported_without_files (id INT AUTO_INCREMENT PRIMARY KEY, DateTimeFile DATETIME, ExportType INT DEFAULT 0);
 -- titles: the equalization titles that Functions.GetTitlesList offers (dlgSupport's cash in/out and rounding titles).
 CREATE TABLE IF NOT EXISTS titles (tit_titleID INT AUTO_INCREMENT PRIMARY KEY, tit_nameLS VARCHAR(100), tit_Deleted TINYINT(1) DEFAULT 0, tit_MinUserCategory INT DEFAULT 0);
--- dlgServiceDocSimplified (issue 26): FDOC, a service document (NUMBER: its number, NEWNUMBER: the number proposed to it, DATE/TIME...: yyyymmdd/hhmm,
+-- dlgServiceDocSimplified: FDOC, a service document (NUMBER: its number, NEWNUMBER: the number proposed to it, DATE/TIME...: yyyymmdd/hhmm,
 -- PARTNER, WP: its workplace address, DISPONENT: its contact), FDOCEMPLOYEE: the employees on it, FDOCITEM: its items (which lock its date).
 CREATE TABLE IF NOT EXISTS FDOC (FD_ID INT AUTO_INCREMENT PRIMARY KEY, CREATEDATE DATETIME, CREATEUID INT, DOCTYPE VARCHAR(5), NUMBER VARCHAR(50), NEWNUMBER VARCHAR(50), DATE INT, DATEPLANNED INT, TIME INT, TIMECOMPLETED INT, ADDRESS TEXT, ADDRESS_1 TEXT, TEXT_CONTENT TEXT, PARTNER INT, WP INT, DISPONENT INT);
 CREATE TABLE IF NOT EXISTS FDOCEMPLOYEE (FDE_ID INT AUTO_INCREMENT PRIMARY KEY, FD_ID INT, EMPLOYEE INT, ISTECHNICIAN TINYINT(1) DEFAULT 0);
@@ -706,8 +705,7 @@ CREATE TABLE IF NOT EXISTS inspections (id_inspections INT AUTO_INCREMENT PRIMAR
 -- wh_groups/wh_group_names: the warehouse groups of dlgSelectMultipleWarehouse's tree (parent_group_id -1: a top group) and their names by language (items.group_warehouse_id names an item's group)
 CREATE TABLE IF NOT EXISTS wh_groups (ID INT AUTO_INCREMENT PRIMARY KEY, parent_group_id INT DEFAULT -1, name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS wh_group_names (group_id INT, language_id INT, name VARCHAR(100));
--- (end of issue 26)
--- Dialogs dlgT-dlgZ (issue 26, helper a26b): the tables their jobs read and write.
+-- Dialogs dlgT-dlgZ: the tables their jobs read and write.
 -- WorkRel2Dayoffs: an employment period's (WR_ID) leave and sick-leave days of one year (dlgWorkRelDayoff), one row a period and year.
 CREATE TABLE IF NOT EXISTS WorkRel2Dayoffs (WRDID INT AUTO_INCREMENT PRIMARY KEY, WR_ID INT, ModifyingUser INT, WRD_Year INT, WRD_PaidLeaveOff INT, WRD_PaidLeave INT, WRD_LeaveIni INT, WRD_SickLeaveOff INT, WRD_SickLeave INT, WRD_LeaveEnd INT);
 -- vehtax: a vehicle's taxes (dlgVehTax, from dlgVehicle's tax grid, erStatus 2 as the dialog inserts it, taxDate yyyymmdd).
@@ -732,18 +730,16 @@ CREATE TABLE IF NOT EXISTS cpersonmovement (cPersonMovementID INT AUTO_INCREMENT
 CREATE TABLE IF NOT EXISTS cPerson (cPersonID INT AUTO_INCREMENT PRIMARY KEY, fullname VARCHAR(100));
 CREATE TABLE IF NOT EXISTS cUser (cPersonID INT AUTO_INCREMENT PRIMARY KEY, FullName VARCHAR(100));
 CREATE TABLE IF NOT EXISTS cokres (ID INT AUTO_INCREMENT PRIMARY KEY, NAZOV VARCHAR(100), KRAJ INT);
--- (end of issue 26, dlgT-dlgZ)
--- Dialogs dlgU-dlgZ (issue 26, helper w26b): Jarmu, the vehicle that dlgVehicle opens (Setup inserts an empty row for a new one; Name: the field that takes the focus).
+-- Dialogs dlgU-dlgZ: Jarmu, the vehicle that dlgVehicle opens (Setup inserts an empty row for a new one; Name: the field that takes the focus).
 CREATE TABLE IF NOT EXISTS Jarmu (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
--- (end of issue 26, w26b)
--- Dialogs dlgE-dlgO, frm and uc files, other folders (issues 24, 27, 29).
+-- Dialogs dlgE-dlgO, frm and uc files, other folders.
 -- History: the changes of a record (dlgHistory: by TableName and RecordID, Type: the event code, Column1Value/Column2Value: the old and new
 -- value). The user who made each is read from the main database's companion <main>_PDF (users: ID_users, User), which ima.sql does not make.
 CREATE TABLE IF NOT EXISTS History (ID INT AUTO_INCREMENT PRIMARY KEY, TableName VARCHAR(64), RecordID INT, Date INT, DateEdit VARCHAR(20), Time INT, TimeEdit VARCHAR(20), User INT, Type VARCHAR(30), Column1Name VARCHAR(100), Column1Value VARCHAR(255), Column2Name VARCHAR(100), Column2Value VARCHAR(255), Column3Name VARCHAR(100), Column3Value VARCHAR(255), Column4Name VARCHAR(100), Column4Value VARCHAR(255), Column5Name VARCHAR(100), Column5Value VARCHAR(255));
 -- GrillPriceList, NoteTemplate: what a communication record's model and a contact's note name by ID (dlgHistory shows their name and text).
 CREATE TABLE IF NOT EXISTS GrillPriceList (ID_GrillPriceList INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS NoteTemplate (ID_NoteTemplate INT AUTO_INCREMENT PRIMARY KEY, Text VARCHAR(255));
--- Issue 28, part b (HR, nsUser, HotelEvents, CRM, Support, UserControls).
+-- Subfolders: HR, nsUser, HotelEvents, CRM, Support, UserControls.
 -- const_admiquestion: the two payroll declaration lines (dlgPayrollAdmitData; one row).
 CREATE TABLE IF NOT EXISTS const_admiquestion (id INT AUTO_INCREMENT PRIMARY KEY, desLine1 VARCHAR(255), desLine2 VARCHAR(255));
 -- t_PayrollCalculateds: an employee's monthly payrolls (dlgPayroll makes them; fClosed: 1 once the payroll is closed; dlgPayrollMonthSelect
@@ -767,7 +763,6 @@ CREATE TABLE IF NOT EXISTS itempostinggroups_sales (ID INT AUTO_INCREMENT PRIMAR
 -- quantity, net = gross less the discount %, both computed by the dialog).
 CREATE TABLE IF NOT EXISTS hotel_event_job (hevj_pk_id INT AUTO_INCREMENT PRIMARY KEY, hevj_hev_id INT, hevj_item_number INT, hevj_hotel_equipment_room_id INT, hevj_item_description VARCHAR(255), hevj_location VARCHAR(255), hevj_comment_for_technician TEXT, hevj_int_note TEXT, hevj_is_synchronized TINYINT(1) DEFAULT 0, hevj_discount_percent DECIMAL(18,2), hevj_start_of_setup_date INT, hevj_start_of_setup_time INT, hevj_handover_date INT, hevj_handover_time INT, hevj_start_of_event_date INT, hevj_start_of_event_time INT, hevj_start_of_dismantling_date INT, hevj_start_of_dismantling_time INT);
 CREATE TABLE IF NOT EXISTS hotel_event_job_item (hej_pk_id INT AUTO_INCREMENT PRIMARY KEY, hej_hevj_id INT, hej_service VARCHAR(255), hej_price_unit DECIMAL(18,4), hej_number_of_unit DECIMAL(18,4), hej_quantity DECIMAL(18,4), hej_hein_discount_percent DECIMAL(18,2), heji_number_of_day DECIMAL(18,2), hej_service_description VARCHAR(255), hej_humi_remark VARCHAR(255));
--- (end of issue 28, part b)
 -- dlgGLAccount: an account's lists (Category, SubAccountTypes, SubAccounts, the user groups and main accounts by class), Editable (-1: its user
 -- group may be changed), the imported rows marked for a check (t_src_util_mulalapterm), the balance types of the 387-389 accounts (T_BalTipusok)
 -- and what FinFunc.TransferGLA moves to a new sub-account: the journal lines (tb_JournalLines) and the accounts under it (tb_GLA, as dlgGLADelete
@@ -794,7 +789,7 @@ CREATE OR REPLACE VIEW view_xItemGroupRemarks AS SELECT ID AS view_xItemGroupRem
 CREATE OR REPLACE VIEW view_xItemGroupRate AS SELECT ID AS view_xItemGroupRate, GroupID, PartnerGroupID, PartPerCent, TurnLimitLeft FROM xItemGroupRate WHERE DateDel IS NULL;
 CREATE TABLE IF NOT EXISTS dl_lines (ID INT AUTO_INCREMENT PRIMARY KEY, DLH_ID INT, ItemID INT, LineType INT, Text VARCHAR(255), UnitID INT, Quantity DECIMAL(18,4), NetPrice DECIMAL(18,4), NetPriceOrig DECIMAL(18,4), Price DECIMAL(18,4), VatID INT, Discount DECIMAL(18,2), NetTotal DECIMAL(18,2), NetTotalOrig DECIMAL(18,2));
 CREATE TABLE IF NOT EXISTS alarmvalues (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, WarehouseID INT, GroupID INT, PartnerID INT, AlarmType INT, Value DECIMAL(18,2));
--- Dialogs dlgP-dlgR (issue 25): the tables their jobs read and write.
+-- Dialogs dlgP-dlgR: the tables their jobs read and write.
 -- AccountTypes: what a payment method is booked as (dlgPaymentMethod's account-type combo, BasicData_DM.tAccountTypes).
 CREATE TABLE IF NOT EXISTS AccountTypes (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 -- Pohyby, Polozky, ProduktyCNTR: a stock movement, its items and the products' retail codes whose labels dlgPrintBarcodes prints
@@ -853,7 +848,6 @@ CREATE TABLE IF NOT EXISTS road_plans (ID INT AUTO_INCREMENT PRIMARY KEY, Nazwa 
 CREATE TABLE IF NOT EXISTS road_plans_waypoints (ID INT AUTO_INCREMENT PRIMARY KEY, ID_plan_LP INT, Opis VARCHAR(255), Nr_wojew INT, AdresEdytowalny TINYINT(1) DEFAULT 0, Typ VARCHAR(50), Adres VARCHAR(255), Waga DECIMAL(18,3), Obj DECIMAL(18,3), Termin_od DATE, Termin_do DATE, ID_skrzynki INT, ID_transport_kursu_skrzynki INT, ID_adres_placowki INT);
 CREATE TABLE IF NOT EXISTS road_plans_waypoints_partners (ID INT AUTO_INCREMENT PRIMARY KEY, ID_Plan_LP INT, Opis VARCHAR(255), Partner VARCHAR(255), Nr_wojew INT, Typ VARCHAR(50), Adres VARCHAR(255), Waga DECIMAL(18,3), Obj DECIMAL(18,3));
 CREATE TABLE IF NOT EXISTS planning_marks (id INT AUTO_INCREMENT PRIMARY KEY, plan_id INT, time_save INT, time_end INT, hr_count DOUBLE DEFAULT 0, WorkingType INT, CategoryID INT, deleted TINYINT(1) DEFAULT 0, deleted_user_id INT);
--- (end of issue 25)
 -- item_nosynchro: an item kept out of the hub's synchronisation for one partner or (PartnerID -1) all, with its maximal purchase price and
 -- VAT key (vatkeys) and whether the hub manages it (dlgItemNoSynchro, from the item's fixed prices).
 CREATE TABLE IF NOT EXISTS item_nosynchro (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, PartnerID INT, Price DECIMAL(18,4), NotManagedInHub TINYINT(1) DEFAULT 0, VatRateID INT);
@@ -863,7 +857,7 @@ CREATE TABLE IF NOT EXISTS item_nosynchro (ID INT AUTO_INCREMENT PRIMARY KEY, It
 CREATE TABLE IF NOT EXISTS worknumber_invoice_lines (id INT AUTO_INCREMENT PRIMARY KEY, work_number VARCHAR(30), invoice_no VARCHAR(30), invoice_date INT, partner_type INT, partner_id INT, amount DECIMAL(18,2), state INT, transferred_manually TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS ref_book (id INT AUTO_INCREMENT PRIMARY KEY, ref_book_id INT, ref_book_element_id INT);
 CREATE TABLE IF NOT EXISTS ref_book_element (ref_book_element_id INT AUTO_INCREMENT PRIMARY KEY, element_name VARCHAR(100));
--- Issue 28, part a (Financial, MasterData/CompanySpecific, SalesAndPurchase, StockForms, Management, Workflow,
+-- Subfolders: Financial, MasterData/CompanySpecific, SalesAndPurchase, StockForms, Management, Workflow,
 -- GlobalMasterData, DataAccess, NavDataExport, Home).
 -- TIMAPURCHASE*, TIMATRANSACTIONS, TIMAPRODUCTION: the purchase invoice and its production lots as the technical
 -- corrections (dlgPurchaseInvoiceErrorCorrections) reactivate and remove them.
@@ -943,7 +937,6 @@ CREATE TABLE IF NOT EXISTS NAV2_TESTATA_ERROR (TBE_ID INT AUTO_INCREMENT PRIMARY
 -- vatkeys: the key's code and text that the VAT key combos show (GV.gv.dsVatKeys), the work numbers and spending places that the
 -- lines' combos offer (GV.gv.dsWorkNumbers, GV.gv.Sites) are the views worknumbers and spendplaces of the shared block below.
 ALTER TABLE vatkeys ADD COLUMN IF NOT EXISTS VatKey INT, ADD COLUMN IF NOT EXISTS descr VARCHAR(100);
--- (end of issue 28, part a)
 -- items: the items as the item list (ucItems, gf.ims) reads them, BuyPrice and the list price (Price) that dlgItemListWithPrices calculates
 -- from it, the price category (Category: a price list of a lower one keeps the item, PriceListFunctions) and the warehouse group an inventory
 -- filters by (group_warehouse_id). UserItemPriceVisibility: the item groups whose prices a user sees.
@@ -952,7 +945,7 @@ CREATE TABLE IF NOT EXISTS pricelists (ID INT AUTO_INCREMENT PRIMARY KEY, Name V
 CREATE TABLE IF NOT EXISTS pricelistitems (ID INT AUTO_INCREMENT PRIMARY KEY, PriceListID INT, ItemID INT, Price DECIMAL(18,4));
 CREATE TABLE IF NOT EXISTS UserItemPriceVisibility (ID INT AUTO_INCREMENT PRIMARY KEY, UserID INT, ItemGroupID INT);
 
--- Shared holders (issue 22's shared helpers: gv, gf, Functions, FinFunc, Consts, Constants, namespace A and Repository):
+-- Shared holders (gv, gf, Functions, FinFunc, Consts, Constants, namespace A and Repository):
 -- the tables their queries read and write that no other block holds, and the columns they add to others' tables.
 -- hotel_event: an event's day, name, kind (I internal, E event, G group, S standalone), status and amounts (frmEventFinances).
 ALTER TABLE hotel_event ADD COLUMN IF NOT EXISTS hotev_date INT, ADD COLUMN IF NOT EXISTS hotev_name VARCHAR(255), ADD COLUMN IF NOT EXISTS hotev_kind CHAR(1), ADD COLUMN IF NOT EXISTS hotev_status VARCHAR(50), ADD COLUMN IF NOT EXISTS hotev_invoiced DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_payed DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_advance_count DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_advance_sum DECIMAL(18,2), ADD COLUMN IF NOT EXISTS hotev_progress DECIMAL(18,2);
@@ -1063,7 +1056,7 @@ CREATE TABLE IF NOT EXISTS fa_amortization (ID INT AUTO_INCREMENT PRIMARY KEY, F
 -- The firms an equalization is made for (vw00401).
 CREATE OR REPLACE VIEW vw00401 AS SELECT ID AS IDFirm, Name AS FirmName, CAST('' AS CHAR(100)) AS PlaceName, CAST('' AS CHAR(20)) AS PostCode, CAST('' AS CHAR(255)) AS Address, CAST('' AS CHAR(30)) AS DIC, CAST('' AS CHAR(30)) AS IC, CAST('' AS CHAR(30)) AS IC_DPH FROM companies;
 -- (end of the shared holders)
--- Dialogs dlgE-dlgO (issue 24, wave 2): the open invoices report (dlgOpenInvoicesReport: inv_Type 0 to receive, 1 to pay; inv_Project
+-- Dialogs dlgE-dlgO: the open invoices report (dlgOpenInvoicesReport: inv_Type 0 to receive, 1 to pay; inv_Project
 -- the invoice's project).
 ALTER TABLE invoices ADD COLUMN IF NOT EXISTS inv_Type INT DEFAULT 0, ADD COLUMN IF NOT EXISTS inv_Project VARCHAR(100);
 -- The issue of a service ticket to the service (dlgIssueTicket): the tickets (STI_STATUS 1: transferred to the service), the
@@ -1082,8 +1075,7 @@ CREATE TABLE IF NOT EXISTS m_globalmasterdatalang (ID INT AUTO_INCREMENT PRIMARY
 -- journal: a mixed journal line's document number, cost group, VAT keys and VAT lines of both sides, account template line,
 -- depreciation and demarcation flags, user and VAT flag (dlgMixedJournalLineEdit).
 ALTER TABLE journal ADD COLUMN IF NOT EXISTS mj_docnumber VARCHAR(30), ADD COLUMN IF NOT EXISTS mj_dim1 INT, ADD COLUMN IF NOT EXISTS mj_vatkey_op INT, ADD COLUMN IF NOT EXISTS mj_vatkey_ap INT, ADD COLUMN IF NOT EXISTS mj_vatline_op INT, ADD COLUMN IF NOT EXISTS mj_vatline_ap INT, ADD COLUMN IF NOT EXISTS mj_template INT, ADD COLUMN IF NOT EXISTS mj_depreciate TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS mj_demarcation TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS mj_user INT, ADD COLUMN IF NOT EXISTS mj_hasvat TINYINT(1) DEFAULT 0;
--- (end of issue 24, wave 2)
--- Subfolders of src/ima and other folders (issues 28 and 29, wave 2): the lines of the mixed journal templates
+-- Subfolders of src/ima and other folders: the lines of the mixed journal templates
 -- (dtbMixJournalTLines under mixjltemp by MTemplateID; accounts, cost group and place, VAT keys and lines) and the cost groups.
 CREATE TABLE IF NOT EXISTS dtbMixJournalTLines (ID INT AUTO_INCREMENT PRIMARY KEY, MTemplateID INT, DrAccNo INT, CrAccNo INT, Text VARCHAR(255), CostPlGroup INT, CostPlPlace INT, VATDRKey INT, VATCRKey INT, VATDRLine INT, VATCRLine INT);
 CREATE TABLE IF NOT EXISTS dtbPlCostgroup (Code INT AUTO_INCREMENT PRIMARY KEY, Description VARCHAR(100));
@@ -1112,8 +1104,7 @@ CREATE TABLE IF NOT EXISTS crm_partner_address (ID INT AUTO_INCREMENT PRIMARY KE
 CREATE TABLE IF NOT EXISTS CREATE_TASK (KEY1 INT PRIMARY KEY, LANG1 VARCHAR(100));
 CREATE TABLE IF NOT EXISTS TASK_TYPE (TYPE_KEY INT PRIMARY KEY, TYPE_LANG VARCHAR(100));
 CREATE TABLE IF NOT EXISTS TASK_CATEGORY (CATEGORY_KEY INT PRIMARY KEY, CATEGORY_LANG VARCHAR(100));
--- (end of issues 28 and 29, wave 2)
--- frm and uc files (issue 27, wave 2): the outgoing items grouped by item (frmOutgoingItemsList_GroupedByItem): the item
+-- frm and uc files: the outgoing items grouped by item (frmOutgoingItemsList_GroupedByItem): the item
 -- movements (ITIN_DIRECTION 0 in, 1 out), the items, the documents, the items' supplier types and the people (warehouses: PPL_TYPE_ID 3).
 CREATE TABLE IF NOT EXISTS item_in_out (ITIN_ID INT AUTO_INCREMENT PRIMARY KEY, ITIN_ITEM_ID INT, ITIN_DPS_ID INT, ITIN_DPS_TYPE_ID INT, ITIN_WAREHOUSE_ID INT, ITIN_DIRECTION INT DEFAULT 0, ITIN_QTY DECIMAL(18,4) DEFAULT 0, ITIN_PURCHASE_PRICE DECIMAL(18,4) DEFAULT 0, ITIN_PURCHASE_PRICE_UNIFIED DECIMAL(18,4) DEFAULT 0, ITIN_PURCHASE_CURRENCY_NAME VARCHAR(10), ITIN_VALUE DECIMAL(18,4) DEFAULT 0, ITIN_VALUE_UNIFIED DECIMAL(18,4) DEFAULT 0, ITIN_SERVICE_ORDER_ID INT DEFAULT 0, ITIN_OFFER_ORDER_ID INT DEFAULT 0);
 CREATE TABLE IF NOT EXISTS itm_item (ITM_ID INT AUTO_INCREMENT PRIMARY KEY, ITM_CODE VARCHAR(50), ITM_NAME VARCHAR(255), ITM_SUPPLIER_TYPE_ID INT, ITM_STATUS_ID INT DEFAULT 1);
@@ -1141,8 +1132,7 @@ CREATE TABLE IF NOT EXISTS fm_bank_jl (id INT AUTO_INCREMENT PRIMARY KEY, journa
 CREATE TABLE IF NOT EXISTS fm_bank_jl_gla (id INT AUTO_INCREMENT PRIMARY KEY, bank_jl_id INT);
 CREATE TABLE IF NOT EXISTS bankstatement (id INT AUTO_INCREMENT PRIMARY KEY, bank_movs_id INT, RECONCILED TINYINT(1) DEFAULT 0);
 ALTER TABLE partners ADD COLUMN IF NOT EXISTS prt_TestData TINYINT(1) DEFAULT 0;
--- (end of issue 27, wave 2)
--- Payroll and HR (wave 2, wpay): the yearly payroll files of the payroll screen (frmPayroll; gemployee_yearfile with the
+-- Payroll and HR: the yearly payroll files of the payroll screen (frmPayroll; gemployee_yearfile with the
 -- employee in gpeople, the name columns pe*), their payroll rows (gemployee_payroll), the monthly contribution lists
 -- (gemployee_contriblist, DTFin), the payroll accounting lines (payroll_accounting, dlgPayrollAccounting) with the month's
 -- rates (payroll_period_values), and the payroll variables (payroll_dbvariables, cGlobals).
@@ -1162,7 +1152,6 @@ CREATE TABLE IF NOT EXISTS tbIncomeExpenseStatement (StatementType INT PRIMARY K
 CREATE TABLE IF NOT EXISTS tbPayrollTitles (pTitleID INT AUTO_INCREMENT PRIMARY KEY, pTitleName VARCHAR(100));
 CREATE TABLE IF NOT EXISTS tbSalaryCalculationPattern (PatternID INT AUTO_INCREMENT PRIMARY KEY, PatternTitle VARCHAR(100));
 CREATE TABLE IF NOT EXISTS tbAdditionalIncomeLimits (id INT AUTO_INCREMENT PRIMARY KEY, pYear INT, LimitHOGM DECIMAL(18,2), LimitOLDSCHOOL DECIMAL(18,2), CHRDfactor INT);
--- (end of payroll and HR, wave 2)
 -- Holder constants (wholders): the tables and columns that the filled holders of HiddenStrings.cs name.
 -- hotel_event's template texts and the merge tags they hold (dlgHotelEventTemplateTextEdit), and its hotel partner (dlgSelectEventsForInvoiceing).
 ALTER TABLE hotel_event ADD COLUMN IF NOT EXISTS hotev_title_es TEXT, ADD COLUMN IF NOT EXISTS hotev_detail_es TEXT, ADD COLUMN IF NOT EXISTS hotev_title_uk TEXT, ADD COLUMN IF NOT EXISTS hotev_detail_uk TEXT, ADD COLUMN IF NOT EXISTS hotev_partner_id INT;
@@ -1229,9 +1218,9 @@ CREATE TABLE IF NOT EXISTS employee_qualification (id INT AUTO_INCREMENT PRIMARY
 -- tax_industry_payments: the industry tax payments (dlgRepTaxIndustry; pay_date yyyymmdd, sign: the pay sign).
 CREATE TABLE IF NOT EXISTS tax_industry_payments (gpasocont INT AUTO_INCREMENT PRIMARY KEY, pay_date INT, concept VARCHAR(255), amount DECIMAL(18,2), sign VARCHAR(20));
 -- (end of holder constants)
--- dlgEmployee (issue 24): the categories of an employee's driving licences that its licence page lists (dlgEmplDrivingLicenseCategory's table, by licence).
+-- dlgEmployee: the categories of an employee's driving licences that its licence page lists (dlgEmplDrivingLicenseCategory's table, by licence).
 CREATE TABLE IF NOT EXISTS EmplDrivingLicenceLimit (DLCategoryID INT AUTO_INCREMENT PRIMARY KEY, DrivingLicenceID INT);
--- dlgEmployee (issue 24, wemp2): the employee's lists that dlgEmployee_Shown reloads on its pages (dates yyyymmdd), and the work relations that EditWorkRel_Click lists (dlgNewWorkRelSimple's table).
+-- dlgEmployee: the employee's lists that dlgEmployee_Shown reloads on its pages (dates yyyymmdd), and the work relations that EditWorkRel_Click lists (dlgNewWorkRelSimple's table).
 CREATE TABLE IF NOT EXISTS EmplLocation (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, LocationID INT, DateFrom INT, DateTo INT);
 CREATE TABLE IF NOT EXISTS EmplLocationCity (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, City VARCHAR(100), DateFrom INT, DateTo INT);
 CREATE TABLE IF NOT EXISTS EmplLocationGroup (ID INT AUTO_INCREMENT PRIMARY KEY, emplID INT, Name VARCHAR(100), DateFrom INT, DateTo INT);
@@ -1255,13 +1244,13 @@ CREATE TABLE IF NOT EXISTS empl_workrelation (ID INT AUTO_INCREMENT PRIMARY KEY,
 CREATE TABLE IF NOT EXISTS PartnerToCategory (PartnerID INT PRIMARY KEY, CategoryID INT);
 -- the user dialog (nsUser/dlgUser): which parts of a screen are shown, by key
 CREATE TABLE IF NOT EXISTS visibility_settings (Name VARCHAR(100) PRIMARY KEY, Visible TINYINT(1) DEFAULT 1);
--- area p8 (frmShopRenterImport, frmInternal, frmInvoiceImportOther, frmInvoiceImportPurchase): the web-shop import's customer price groups and order states.
+-- frmShopRenterImport, frmInternal, frmInvoiceImportOther, frmInvoiceImportPurchase: the web-shop import's customer price groups and order states.
 CREATE TABLE IF NOT EXISTS customer_price_groups (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS shop_order_states (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 -- the user dialog's save (nsUser/dlgUser.3: the user's login, password, rights and preferences; the company that version names)
 ALTER TABLE user ADD COLUMN IF NOT EXISTS Company_ID INT, ADD COLUMN IF NOT EXISTS User_Data_ID INT, ADD COLUMN IF NOT EXISTS loginname VARCHAR(255), ADD COLUMN IF NOT EXISTS name VARCHAR(255), ADD COLUMN IF NOT EXISTS active TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS recent_minutes INT, ADD COLUMN IF NOT EXISTS Timer TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS IDCardNo VARCHAR(255), ADD COLUMN IF NOT EXISTS MustReset TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS ItemListPriceVisible TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS ItemListPriceVisible_Group INT, ADD COLUMN IF NOT EXISTS NoItemListMenu TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CanSeePellRepState TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CanViewCashCustomer TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS UserGroup INT, ADD COLUMN IF NOT EXISTS User_CanModifyCRDocComment TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeCRDocsInSATDocs TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS ItemList_AutoSerach_MinChars INT, ADD COLUMN IF NOT EXISTS User_KillPacker TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeWarehouseTags TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_Language VARCHAR(255), ADD COLUMN IF NOT EXISTS User_LanguageReps VARCHAR(255), ADD COLUMN IF NOT EXISTS HeadersMultiline TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CollapsePanels TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS WindowLineVisible TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS LeftMenuDialogImage VARCHAR(255), ADD COLUMN IF NOT EXISTS Barionpos_TerminalID VARCHAR(255), ADD COLUMN IF NOT EXISTS Email VARCHAR(255), ADD COLUMN IF NOT EXISTS ScreenSaverMinutes INT, ADD COLUMN IF NOT EXISTS UseItemGroups TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeLoginHistory TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_ShowExpiredContractWarning TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanDeleteCompany TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeHomepageAdminPass TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS NotifyOnIDCardExpire INT, ADD COLUMN IF NOT EXISTS ImportedBy INT, ADD COLUMN IF NOT EXISTS User_CanModifyMainSettings TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanModifySupportSettings TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanReorderCashDocs TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeSpecialWorkflowDescription TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeEmptyStock TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_UseOutlookSpecificFunctions TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanReopenCloseJournal TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeServiceDocHoursForOtherUsers TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeServiceDocProfitForOtherUsers TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_InvoiceDisplayDefault INT, ADD COLUMN IF NOT EXISTS ShowItemListByDefault TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_HaveRightsForAllDB TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanEditSpecialRights TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS Is_SelfInvoicer TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanChangeGLAOnClosedInvoice TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanDeleteEqualization TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanPrintOnlyHotelReport_Goodstodeliver_subcontractorreport TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSeeAllInspectionLists TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanSetTestCopyCompany TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanCreateCompany TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_CanMergePartners TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_UseTitleCodeForSearch TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_HideGLA TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_ContinousSalesInvoiceLine TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_SalesInvoiceStartWithPartnerFind TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_SalesInvoiceIsMultilang TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS User_AttachmentOpenInClientFolder TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS IsAccountant TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS IsPayrollMaker TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS ShowDetailedSumInItemList TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CanSeeStockPrices TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CanSetItemListUnitCost TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS ClearItemSearchTextBox TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CloseFilterPanelAfterRefresh TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CanPutProceOnDeliveryLetterIn TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CanPutProceOnDeliveryLetterOut TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS user_displayitemgrouponfrmstock TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS user_caneditequipmentitemtemplate TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS user_canuse_auth TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS user_can_modify_folders TINYINT(1) DEFAULT 0;
 ALTER TABLE version ADD COLUMN IF NOT EXISTS Company_ID INT;
--- area p8 (frmInternal): the common catalog's code lists copied by its import (FinImport), and its stock-move save (stock moves, their lines and forwarding records; Grease 1: the grease forwarding).
+-- frmInternal: the common catalog's code lists copied by its import (FinImport), and its stock-move save (stock moves, their lines and forwarding records; Grease 1: the grease forwarding).
 CREATE TABLE IF NOT EXISTS uom_conversion (ID INT PRIMARY KEY, UNIT_TRANSFORM VARCHAR(255));
 CREATE TABLE IF NOT EXISTS books_category (ROW_ID INT PRIMARY KEY, DESCRIPTION VARCHAR(255));
 CREATE TABLE IF NOT EXISTS books_partner (ROW_ID INT PRIMARY KEY, DESCRIPTION VARCHAR(255));
@@ -1270,14 +1259,14 @@ CREATE TABLE IF NOT EXISTS books_department (ROW_ID INT PRIMARY KEY, ACTIVE TINY
 CREATE TABLE IF NOT EXISTS stock_moves (ID INT AUTO_INCREMENT PRIMARY KEY, idinternalmove INT, TypeMove INT, Sign INT, IDSD VARCHAR(50), PlusADS INT, cislozak VARCHAR(50), PopisOrder VARCHAR(255), idtypdokladu INT, popis VARCHAR(255));
 CREATE TABLE IF NOT EXISTS stock_move_lines (ID INT AUTO_INCREMENT PRIMARY KEY, idpol INT, mnozstvi DECIMAL(18,4));
 CREATE TABLE IF NOT EXISTS stock_forwarding (ID INT AUTO_INCREMENT PRIMARY KEY, idpol INT, cislomat VARCHAR(50), mnozstvi DECIMAL(18,4), mnozstvimj DECIMAL(18,4), idkoeficient INT, iddefreceipt INT, idrowp INT, IDpohyb INT, Grease TINYINT(1) DEFAULT 0);
--- area p5 (dlgDeliveryLetter): the letter's header columns that its load and save read and write, its seals (plombs), the warehouses (NOTINUSE: retired, '1'; text, as the combos translate it), payment conditions, kinds of incoming letter, and the warehouses a user may use (UFirmyVyznamy: TypUFC 'ufc_zamsklad', Cislo: the warehouse, Povolit: the user).
+-- dlgDeliveryLetter: the letter's header columns that its load and save read and write, its seals (plombs), the warehouses (NOTINUSE: retired, '1'; text, as the combos translate it), payment conditions, kinds of incoming letter, and the warehouses a user may use (UFirmyVyznamy: TypUFC 'ufc_zamsklad', Cislo: the warehouse, Povolit: the user).
 ALTER TABLE DLH ADD COLUMN IF NOT EXISTS IDPAR INT, ADD COLUMN IF NOT EXISTS IDCONTACT INT, ADD COLUMN IF NOT EXISTS IDPCO INT, ADD COLUMN IF NOT EXISTS IDTFI INT, ADD COLUMN IF NOT EXISTS NUMBER VARCHAR(50), ADD COLUMN IF NOT EXISTS LETTERNUMBER VARCHAR(50), ADD COLUMN IF NOT EXISTS OUTGOINGNUMBER VARCHAR(50), ADD COLUMN IF NOT EXISTS ORDERNUMBER VARCHAR(50), ADD COLUMN IF NOT EXISTS PLACE VARCHAR(100), ADD COLUMN IF NOT EXISTS NOTE VARCHAR(255), ADD COLUMN IF NOT EXISTS REMARKS VARCHAR(1000), ADD COLUMN IF NOT EXISTS PARTNERINFO VARCHAR(255), ADD COLUMN IF NOT EXISTS PRINTWITHPRICE TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS INONLY TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS OPTIONFLAG TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS CHANGEDBY INT, ADD COLUMN IF NOT EXISTS CHANGEDDATE INT;
 CREATE TABLE IF NOT EXISTS DLHPLOMB (ID INT AUTO_INCREMENT PRIMARY KEY, IDDLH INT, PLOMBUUID VARCHAR(50));
 CREATE TABLE IF NOT EXISTS WAR (IDWAR INT AUTO_INCREMENT PRIMARY KEY, NAMWAR VARCHAR(100), NOTINUSE VARCHAR(10) DEFAULT '0');
 CREATE TABLE IF NOT EXISTS PCO (IDPCO INT AUTO_INCREMENT PRIMARY KEY, NAMPCO VARCHAR(100));
 CREATE TABLE IF NOT EXISTS TFI (IDTFI INT AUTO_INCREMENT PRIMARY KEY, NAMTFI VARCHAR(100));
 CREATE TABLE IF NOT EXISTS UFirmyVyznamy (ID INT AUTO_INCREMENT PRIMARY KEY, TypUFC VARCHAR(50), Cislo INT, Povolit INT);
--- area p5 (dlgFinishWorkOneServiceDoc): a service document's end of work (who, the state, the reason), its states (nesetrena: the code list its state combo shows), the closing of its ticket, its tasks, its customer's e-mail addresses, and its delivery letters (deliveryLetter: the letters, DLH, of a service document).
+-- dlgFinishWorkOneServiceDoc: a service document's end of work (who, the state, the reason), its states (nesetrena: the code list its state combo shows), the closing of its ticket, its tasks, its customer's e-mail addresses, and its delivery letters (deliveryLetter: the letters, DLH, of a service document).
 CREATE TABLE IF NOT EXISTS serviceDocHeader (ID INT AUTO_INCREMENT PRIMARY KEY, customerID INT, finishWorkEmployeeID INT, finishWorkState INT, finishWorkReason VARCHAR(255));
 CREATE TABLE IF NOT EXISTS nesetrena (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS serviceDocTask (ID INT AUTO_INCREMENT PRIMARY KEY, serviceDocID INT);
@@ -1285,17 +1274,17 @@ ALTER TABLE Table_Ticket ADD COLUMN IF NOT EXISTS Closed TINYINT(1) DEFAULT 0, A
 ALTER TABLE Customer ADD COLUMN IF NOT EXISTS ID INT, ADD COLUMN IF NOT EXISTS email VARCHAR(100), ADD COLUMN IF NOT EXISTS email2 VARCHAR(100);
 ALTER TABLE DLH ADD COLUMN IF NOT EXISTS SERVICEDOCID INT;
 CREATE OR REPLACE VIEW deliveryLetter AS SELECT IDDLH AS ID, DELETED AS removed, SERVICEDOCID AS serviceDocID FROM DLH;
--- area p5 (dlgTakeInEndProduct): the take-in's header (ewe_docmainendproduct: its warehouse, date yyyymmdd, kind and number), its line's linked lines (their stock link), the warehouse's stock rows (inbalanceamount: what the take-in booked), and the stock transactions and flows it stores (StockFunctions).
+-- dlgTakeInEndProduct: the take-in's header (ewe_docmainendproduct: its warehouse, date yyyymmdd, kind and number), its line's linked lines (their stock link), the warehouse's stock rows (inbalanceamount: what the take-in booked), and the stock transactions and flows it stores (StockFunctions).
 CREATE TABLE IF NOT EXISTS ewe_docmainendproduct (ifa_ID INT AUTO_INCREMENT PRIMARY KEY, iff_WarehouseID INT, ifa_Date INT, ifb_DeliverLetterType VARCHAR(30), ifb_DocNum VARCHAR(50), ifb_DocType VARCHAR(50));
 CREATE TABLE IF NOT EXISTS doc_finaldocslinkedlines (ID INT AUTO_INCREMENT PRIMARY KEY, FinalDocLineID INT, StockLink INT, Qty DECIMAL(18,4), IsValid TINYINT(1) DEFAULT 1);
 CREATE TABLE IF NOT EXISTS warehousestock (_id INT AUTO_INCREMENT PRIMARY KEY, productid INT, warehouseid INT, revision INT, inbalanceamount DECIMAL(18,4));
 CREATE TABLE IF NOT EXISTS stocktransaction (ID INT AUTO_INCREMENT PRIMARY KEY, WarehouseID INT, ProductID INT, Amount DECIMAL(18,4), UnitID INT, LinkID INT, DateOut INT, DateIn INT, FlowID INT, Date INT, UndefinedState TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS warehousestockflow (ID INT AUTO_INCREMENT PRIMARY KEY, StockTransactionID INT, LinkID INT, WarehouseID INT, FlowType INT, Direction INT, RowID INT, Amount DECIMAL(18,4), Ref1 VARCHAR(100), Ref2 VARCHAR(100), Ref3 VARCHAR(100), Ref4 VARCHAR(100), ParentFlowID INT, SourceFlowID INT, SourceRowID INT, SourceID INT, UnitID INT, LotNumber VARCHAR(50), BinID INT, Date INT, UserID INT, UndefinedState TINYINT(1) DEFAULT 0);
--- area p5 (dlgSalesInvoiceStockQuick, its holders in dlgSalesInvoiceStockQuick.A.cs): the quick sales invoice's item groups (dates yyyymmdd), the items it finds by code, name or bar code, and the work numbers' internal controls it marks as assigned.
+-- dlgSalesInvoiceStockQuick, its holders in dlgSalesInvoiceStockQuick.A.cs: the quick sales invoice's item groups (dates yyyymmdd), the items it finds by code, name or bar code, and the work numbers' internal controls it marks as assigned.
 CREATE TABLE IF NOT EXISTS SalesInvoiceItemGroup (ID INT AUTO_INCREMENT PRIMARY KEY, CompanyID INT, SalesInvoiceID INT, SystemUserID INT, InsertTime DATETIME, PartnerID INT, InvoiceDate INT, InvoiceNumber VARCHAR(50), ProductID INT, ProductName VARCHAR(255), ProductCustomsCode VARCHAR(50), UnitMeasurementID INT, UMMultiplier DECIMAL(18,4), Quantity DECIMAL(18,4), VAT DECIMAL(18,2), VATAmount DECIMAL(18,2), VatIsInEU TINYINT(1) DEFAULT 0, UnitPrice DECIMAL(18,4), UnitPriceInVAT DECIMAL(18,4), UnitPriceD DECIMAL(18,4), UnitPriceDInVAT DECIMAL(18,4), UnitCost DECIMAL(18,4), UnitCostInVAT DECIMAL(18,4), Amount DECIMAL(18,2), AmountInVAT DECIMAL(18,2), LocalCurrencyAmount DECIMAL(18,2), LocalCurrencyAmountInVAT DECIMAL(18,2), DiscountPercent DECIMAL(18,2), DiscountAmount DECIMAL(18,2), DiscountAmountInVAT DECIMAL(18,2), WorkNumberInternalControlID INT);
 CREATE TABLE IF NOT EXISTS prvv_items (ID INT AUTO_INCREMENT PRIMARY KEY, ProductCode VARCHAR(50), Name VARCHAR(255), Barcode VARCHAR(50), UMMultiplier DECIMAL(18,4) DEFAULT 1, UnitMeasurementID INT, UnitMeasurementSeID INT, VAT DECIMAL(18,2), Active TINYINT(1) DEFAULT 1);
 CREATE TABLE IF NOT EXISTS WorkNumberInternalControl (ID INT AUTO_INCREMENT PRIMARY KEY, IsAssigned TINYINT(1) DEFAULT 0);
--- area p6 (dlgAddress): the address row that dlgAddress inserts on opening (its type flags, bMain: the main address) and saves
+-- dlgAddress: the address row that dlgAddress inserts on opening (its type flags, bMain: the main address) and saves
 -- on OK (Address, key iEntityID; iPartner/iEmpl/iBankType: its owner; iCard*/iEmpl*: the status flags its label shows), the
 -- address groups and their states (bankstate), the SAP warehouse aliases, the address's zones, and the county and city lists
 -- of a country (Administration, FuncObj with FuncObjCharacts; sint1: the country).
@@ -1307,7 +1296,7 @@ CREATE TABLE IF NOT EXISTS AddressZone (ID INT AUTO_INCREMENT PRIMARY KEY, Addre
 CREATE TABLE IF NOT EXISTS Administration (iEntityID INT AUTO_INCREMENT PRIMARY KEY, sDescr VARCHAR(100), sint1 INT);
 CREATE TABLE IF NOT EXISTS FuncObj (iEntityID INT AUTO_INCREMENT PRIMARY KEY, sName VARCHAR(100));
 CREATE TABLE IF NOT EXISTS FuncObjCharacts (ID INT AUTO_INCREMENT PRIMARY KEY, iFuncObj INT, sint1 INT);
--- area p8 (frmInvoiceImportOther): the other vouchers' import (ModSalesPurchase, ImpConst): the imported files, customers, vehicles with their models and variants, charge types,
+-- frmInvoiceImportOther: the other vouchers' import (ModSalesPurchase, ImpConst): the imported files, customers, vehicles with their models and variants, charge types,
 -- workers, VAT types, work numbers, projects, articles, voucher types, the vouchers with their notes and lines, and their journal entries.
 CREATE TABLE IF NOT EXISTS imp_imports (ID INT AUTO_INCREMENT PRIMARY KEY, FileName VARCHAR(255), ImportDate DATETIME, UserID INT, Finished TINYINT(1) DEFAULT 0, VoucherCount INT DEFAULT 0);
 CREATE TABLE IF NOT EXISTS imp_customers (ID INT AUTO_INCREMENT PRIMARY KEY, Number VARCHAR(50), Name VARCHAR(255), RegNr VARCHAR(30), LookupCode VARCHAR(255), Inactive TINYINT(1) DEFAULT 0, SalesmanID INT, CreatedBy INT, ImportID INT, InsertedBy VARCHAR(50));
@@ -1327,7 +1316,7 @@ CREATE TABLE IF NOT EXISTS imp_notes (ID INT AUTO_INCREMENT PRIMARY KEY, TableNa
 CREATE TABLE IF NOT EXISTS imp_voucher_lines (ID INT AUTO_INCREMENT PRIMARY KEY, ArticleID INT, ProjectID INT, ImportID INT, VoucherID INT, WorkNumberID INT, DebetCredit VARCHAR(10), ItemText TEXT, Quantity DECIMAL(18,4), UnitPrice DECIMAL(18,4), UnitPriceCur DECIMAL(18,4), VatAccountID INT, UnitOfUseID INT, TransTypeID INT, TaxationAmount DECIMAL(18,4), UnitCost DECIMAL(18,4), UnitCostCur DECIMAL(18,4), CostPrice DECIMAL(18,4), CostPriceCur DECIMAL(18,4), Amount DECIMAL(18,4), AmountCur DECIMAL(18,4));
 CREATE TABLE IF NOT EXISTS imp_journal_entries (ID INT AUTO_INCREMENT PRIMARY KEY, VoucherID INT, EntryDate DATE, CustomerID INT, Amount DECIMAL(18,4), AmountDc DECIMAL(18,4));
 
--- area p1 (frmPayrollAdmit): the payroll admission list, the data its export versions read, and the register of admissions made.
+-- frmPayrollAdmit: the payroll admission list, the data its export versions read, and the register of admissions made.
 CREATE TABLE IF NOT EXISTS payroll_admit (GB1 INT AUTO_INCREMENT PRIMARY KEY, EMPLOYEEID INT, INSPERJ_STATUS VARCHAR(2), DateFrom INT DEFAULT -1, DateTo INT DEFAULT -1, Evi INT, Ho INT, BranchID INT, InnerReportID INT, DeclarationNumber VARCHAR(50), PAYMent INT, PAYDay INT, Tol INT, Ig INT, StartDate INT, NetTotal DECIMAL(18,2), NetTotal1 DECIMAL(18,2), Levonasok DECIMAL(18,2), Munkaltatokoltsege DECIMAL(18,2), Kezi_leveon DECIMAL(18,2), EmployeeCount INT, ManualPayment DECIMAL(18,2), DEPOSIT_INFO VARCHAR(255), PatientID INT, DepositPatVer INT, Admit VARCHAR(50), EmpCount2 INT, Amount VARCHAR(50), DepositPay VARCHAR(50), DepositPayType VARCHAR(50));
 CREATE TABLE IF NOT EXISTS payroll_admit_employee (ID INT AUTO_INCREMENT PRIMARY KEY, EmployeeID INT, PostCode VARCHAR(20), Locality VARCHAR(100), Street VARCHAR(100), PublicDomain VARCHAR(50), HouseNo VARCHAR(20), Building VARCHAR(20), Staircase VARCHAR(20), FloorNo VARCHAR(20), DoorNo VARCHAR(20));
 CREATE TABLE IF NOT EXISTS payroll_admit_staff (ID INT AUTO_INCREMENT PRIMARY KEY, GC_FLD_DOCENTRYIMA INT, GC_FLD_SARA VARCHAR(100), GC_FLD_ONOM VARCHAR(100), ALT_FLD_AMKAIMA VARCHAR(30));
@@ -1356,7 +1345,7 @@ CREATE TABLE IF NOT EXISTS payroll_admit_register (Id INT AUTO_INCREMENT PRIMARY
 -- the charge request (dlgChargeAsk): its lines, and the VAT codes of the nomenclature classes
 CREATE TABLE IF NOT EXISTS IncomeLines (ID INT AUTO_INCREMENT PRIMARY KEY, inCode INT, Description VARCHAR(255), Quantity DECIMAL(18,3), Amount DECIMAL(18,2));
 CREATE TABLE IF NOT EXISTS nom_classes (Con INT PRIMARY KEY, RaznCode INT);
--- area p8 (frmInvoiceImportPurchase): the purchase invoices' import (its holder C): partners, their addresses, countries, cities, payment methods, VAT rates and types,
+-- frmInvoiceImportPurchase: the purchase invoices' import (its holder C): partners, their addresses, countries, cities, payment methods, VAT rates and types,
 -- items, units, the invoices with their notes and lines, the import's defaults, the layouts its combos offer, the items' agenda keys and the last-updated marks it sets.
 CREATE TABLE IF NOT EXISTS pi_partners (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), VatCode VARCHAR(30), RegCode VARCHAR(30), Code VARCHAR(30), Inactive TINYINT(1) DEFAULT 0, PartnerTypeID INT, PartnerKind VARCHAR(30), VatTypeID INT, CompanyID INT);
 CREATE TABLE IF NOT EXISTS pi_addresses (AddressID INT AUTO_INCREMENT PRIMARY KEY, CompanyID INT, PartnerID INT, Address VARCHAR(255), Address2 VARCHAR(255), CountryID INT, CityID INT);
@@ -1374,7 +1363,7 @@ CREATE TABLE IF NOT EXISTS pi_import_defaults (ID INT AUTO_INCREMENT PRIMARY KEY
 CREATE TABLE IF NOT EXISTS purchase_lookandfeel (TableName VARCHAR(64) PRIMARY KEY, Code VARCHAR(50));
 CREATE TABLE IF NOT EXISTS item_agenda (ItemID INT PRIMARY KEY, AgendaUID INT);
 CREATE TABLE IF NOT EXISTS lastupdatedtable (ID INT AUTO_INCREMENT PRIMARY KEY, `Value` VARCHAR(50));
--- area p4 (dlgBankJournalLineEditOtherCurrency): the bank journal line's responsible employee (Empl_ID), the spending codes
+-- dlgBankJournalLineEditOtherCurrency: the bank journal line's responsible employee (Empl_ID), the spending codes
 -- (its transaction types), the dimension values (DimensionID 1: GEM, 2: UMS), the general master's lists (MasterID: the title
 -- type's name, e.g. bank), the companies and currencies its edit reads, the types of account (AccType's numbers) and the
 -- batches (Currency2ID: the company's currency of the batch).
@@ -1386,7 +1375,7 @@ CREATE TABLE IF NOT EXISTS pCompanies (ID INT AUTO_INCREMENT PRIMARY KEY, Compan
 CREATE TABLE IF NOT EXISTS gCurrency (ID INT AUTO_INCREMENT PRIMARY KEY, CurrencyCode VARCHAR(3));
 CREATE TABLE IF NOT EXISTS AccountType (ATypeID INT PRIMARY KEY, ATName1 VARCHAR(100));
 CREATE TABLE IF NOT EXISTS fBatch (ID INT AUTO_INCREMENT PRIMARY KEY, Currency1 VARCHAR(3), Currency2 VARCHAR(3), BType VARCHAR(30), Currency1_LCY VARCHAR(3), Currency2_LCY VARCHAR(3), Currency2ID INT);
--- area p2 (dlgWorkRelChange): the changes of a work relation (earnings_with_duty_work_rel_changes: the row Setup loads, recid, change_type: seWorkRelChangeTypes,
+-- dlgWorkRelChange: the changes of a work relation (earnings_with_duty_work_rel_changes: the row Setup loads, recid, change_type: seWorkRelChangeTypes,
 -- dates yyyymmdd; workrelchangesinaccountingper: the row its save writes, idxWorkRelChange: the type), the work relations (from_date, to_date yyyymmdd, 0 when open),
 -- the code lists of its pages (ValidFrom, ValidTo yyyymmdd, 0 when open), the time sheets and payroll changes its base pay checks read, and the salary row its delete marks.
 CREATE TABLE IF NOT EXISTS work_relations (id INT AUTO_INCREMENT PRIMARY KEY, empl_id INT, from_date INT, to_date INT);
@@ -1410,7 +1399,7 @@ CREATE TABLE IF NOT EXISTS PersTimeSheet (RecID INT AUTO_INCREMENT PRIMARY KEY, 
 ALTER TABLE payrollbenefits ADD COLUMN IF NOT EXISTS ValidFrom INT DEFAULT 0, ADD COLUMN IF NOT EXISTS ValidTo INT DEFAULT 0;
 ALTER TABLE payrollbenefitdefinitions ADD COLUMN IF NOT EXISTS id_Type INT;
 ALTER TABLE salaries ADD COLUMN IF NOT EXISTS worked TINYINT(1) DEFAULT 1;
--- area p7 (dlgItemNew, dlgItemPartnerPrice): the item's status code (itmStatusIDT: 'c002' lets its units be changed for all items), its
+-- dlgItemNew, dlgItemPartnerPrice: the item's status code (itmStatusIDT: 'c002' lets its units be changed for all items), its
 -- partner links (gra_ItemPartnerLink as dlgItemPartnerLink writes it; ItemPartnerLink: the item dialog's view of it), raw materials,
 -- units with their exchange ratio and price (ItemPrices), template fields (TechCodelist), operations and tools, the prices per
 -- partner (ItemPartnerPrices, PricingRule 9 sale, 4 reference, 11 fixed, 12 rule), the currencies of items, the price history and
@@ -1431,7 +1420,7 @@ CREATE TABLE IF NOT EXISTS ItemPartnerPrices (ID INT AUTO_INCREMENT PRIMARY KEY,
 CREATE TABLE IF NOT EXISTS ItemCurrency (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, CurrencyID INT);
 CREATE TABLE IF NOT EXISTS pricehistory (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, PartnerID INT, PartnerGroupID INT, CurrencyID INT, PriceType INT, Price DECIMAL(18,4), PriceChange TINYINT(1) DEFAULT 0, ChangeDate DATETIME, UserID INT);
 CREATE TABLE IF NOT EXISTS hist_ima (ID INT AUTO_INCREMENT PRIMARY KEY, ItemID INT, UserID INT, ChangeDate DATETIME, ChangeType CHAR(1));
--- area p3 (HR/dlgNewWorkRelSimple, dlgEmplKids, dlgEmplProfCourse): the work relation's start date and code book type (its start date field saves them), the lists of its combos (ValidFromYear/ValidToYear: the years a row is offered in, empty for open), its payroll titles (TitleType: SysEnums.sePayrollTitleType, BanType: sePayrollBanType, BenefitTaxType: sePayrollBenefitTaxType, TableName: the table a benefit comes from) and its minimum wage.
+-- HR/dlgNewWorkRelSimple, dlgEmplKids, dlgEmplProfCourse: the work relation's start date and code book type (its start date field saves them), the lists of its combos (ValidFromYear/ValidToYear: the years a row is offered in, empty for open), its payroll titles (TitleType: SysEnums.sePayrollTitleType, BanType: sePayrollBanType, BenefitTaxType: sePayrollBenefitTaxType, TableName: the table a benefit comes from) and its minimum wage.
 ALTER TABLE empl_workrelation ADD COLUMN IF NOT EXISTS DateStart INT, ADD COLUMN IF NOT EXISTS CodeBookTypeID INT;
 CREATE TABLE IF NOT EXISTS empl_job_department (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS empl_workrel_codebook (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), ValidFromYear INT, ValidToYear INT);
@@ -1441,23 +1430,23 @@ CREATE TABLE IF NOT EXISTS cfm_contributionpercent (ContributionPercentID INT AU
 CREATE TABLE IF NOT EXISTS cfm_formula (RecID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Description VARCHAR(255), Category INT, FormulaType INT, ValidFromYear INT, ValidToYear INT);
 CREATE TABLE IF NOT EXISTS cfm_minwage (ID INT AUTO_INCREMENT PRIMARY KEY, ValidFromYear INT, MinWage DECIMAL(18,2));
 CREATE TABLE IF NOT EXISTS payroll_titles (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), TitleType INT, BanType INT DEFAULT 0, BenefitTaxType INT DEFAULT 0, TableName VARCHAR(100), ValidFromYear INT, ValidToYear INT);
--- area p3: the day-off entries' deleted flag (the work relation dialog's day-off list deletes by it).
+-- The day-off entries' deleted flag (the work relation dialog's day-off list deletes by it).
 ALTER TABLE WorkRel2Dayoffs ADD COLUMN IF NOT EXISTS DELETED TINYINT(1) DEFAULT 0;
--- area p3: an employee's relatives (dlgEmplKids; AddEmplID: the employee, Sys_ObjType: SysEnums.seEmplRelativeType, dates yyyymmdd), the education record of a child and its lists (tClasificationView: the education levels, ClaRID 2 and 3, by school type OrgType).
+-- An employee's relatives (dlgEmplKids; AddEmplID: the employee, Sys_ObjType: SysEnums.seEmplRelativeType, dates yyyymmdd), the education record of a child and its lists (tClasificationView: the education levels, ClaRID 2 and 3, by school type OrgType).
 CREATE TABLE IF NOT EXISTS tEmplsFam (ID INT AUTO_INCREMENT PRIMARY KEY, AddEmplID INT, AddUserID INT, ModUserID INT, Sys_ObjType INT, LastName VARCHAR(255), FirstName VARCHAR(255), FatherName VARCHAR(100), HomePhone VARCHAR(50), MobilePhone VARCHAR(50), BirthDate INT, HomeAddress VARCHAR(255), BirthPlace VARCHAR(255), MarriedWomenYN TINYINT(1) DEFAULT 0, HomePlace VARCHAR(100), InsIDNo VARCHAR(50), HomeAddressNoTx DECIMAL(9,0), VisibleDateFrom INT, KinId INT, aproxAge INT, Larval TINYINT(1), Student TINYINT(1), Disability TINYINT(1), School VARCHAR(100), UploadedDocId INT, deleted TINYINT(1));
 CREATE TABLE IF NOT EXISTS tEmplsFamEduTmp (ID INT AUTO_INCREMENT PRIMARY KEY, EmplFamID INT, ddd INT, EduLevelID INT, EduDirectionID INT, EduSpecialityID INT, SelectedAtAdress VARCHAR(255), PersonNo VARCHAR(50), Description VARCHAR(255), Benefits VARCHAR(255), ClassParallel VARCHAR(50), BaseSchoolAdress VARCHAR(255), SelectedHours VARCHAR(50), Remarks VARCHAR(255), School VARCHAR(100), Grade VARCHAR(50), AdditionalInfo VARCHAR(255));
 CREATE TABLE IF NOT EXISTS tClasificationView (ClaID INT AUTO_INCREMENT PRIMARY KEY, ClaRID INT, OrgType INT);
 CREATE TABLE IF NOT EXISTS tSchools (ID INT AUTO_INCREMENT PRIMARY KEY, OrgType INT);
 CREATE TABLE IF NOT EXISTS tEduDirections (DirectionID INT AUTO_INCREMENT PRIMARY KEY, DirectionName VARCHAR(100), EduLevelID INT);
 CREATE TABLE IF NOT EXISTS tEduSpecialities (SpecialityID INT AUTO_INCREMENT PRIMARY KEY, SpecialityName VARCHAR(100), EduLevelID INT);
--- area p3: the relatives as dlgEmployee's grids and the payroll's family (Employee.GetFamilyMembers) read them: dlgEmplKids' rows, EmpRelativeType 1 a supported person, 2 a spouse.
+-- The relatives as dlgEmployee's grids and the payroll's family (Employee.GetFamilyMembers) read them: dlgEmplKids' rows, EmpRelativeType 1 a supported person, 2 a spouse.
 CREATE OR REPLACE VIEW empRelative AS SELECT ID, ID AS empRelative, AddEmplID AS EmployeeID, FirstName AS firstname, LastName AS lastname, KinId, BirthDate AS birthdate, aproxAge, Larval, Student, Disability, School, InsIDNo AS PIN, UploadedDocId, deleted, Sys_ObjType + 1 AS EmpRelativeType, CAST(NULL AS SIGNED) AS MarriageDate FROM tEmplsFam;
--- area p3: an employee's professional courses (dlgEmplProfCourse; PersNum: the employee, dates yyyymmdd) and the draft row its Setup inserts.
+-- An employee's professional courses (dlgEmplProfCourse; PersNum: the employee, dates yyyymmdd) and the draft row its Setup inserts.
 CREATE TABLE IF NOT EXISTS EmplProfCourses (ID INT AUTO_INCREMENT PRIMARY KEY, PersNum INT, AddUserID INT, ProfCourseTypeID INT, DateFrom INT, DateTo INT, Note VARCHAR(255), ProfCourseCategoryID INT, Certificate VARCHAR(255));
 CREATE TABLE IF NOT EXISTS DictEduCourseCategories (ID INT AUTO_INCREMENT PRIMARY KEY, Category VARCHAR(100));
 CREATE TABLE IF NOT EXISTS DictEduCourseTypes (ProfCourseTypeID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE PROCEDURE IF NOT EXISTS AddNewEmplProfCourse(IN par_UserID INT, IN par_PersNum INT) INSERT INTO EmplProfCourses (PersNum, AddUserID) VALUES (par_PersNum, par_UserID);
--- area p9: the delivery line dialog (dlgDeliveryLineEdit): its lines (tblDeliveryLines, dates yyyymmdd), the items it offers (tblItems), the
+-- The delivery line dialog (dlgDeliveryLineEdit): its lines (tblDeliveryLines, dates yyyymmdd), the items it offers (tblItems), the
 -- accounting departments and managers (tblDepts, tblMngs), the items' ledger account per warehouse, and the rows a line's change touches.
 CREATE TABLE IF NOT EXISTS tblDeliveryLines (fldPK INT AUTO_INCREMENT PRIMARY KEY, fldDLHID INT, fldCreatedWhen DATETIME, fldItemID INT, fldCount DECIMAL(18,4), fldBaseCount DECIMAL(18,4), fldUnitOfMeasureID INT, fldUnitPrice DECIMAL(18,4), fldPriceSumCurr DECIMAL(18,4), fldVatKeyID INT, fldVatIsIncludedInUnitPrice TINYINT(1) DEFAULT 0, fldDeliveryDate INT, fldPaymentDate INT, fldSpendPlaceID INT, fldIsRepayment TINYINT(1) DEFAULT 0, fldPaymentPartnerID INT, fldItemIsOldSaleable TINYINT(1) DEFAULT 0, fldAccountingDeptID INT, fldAccountingMngID INT, fldAttendanceID INT, fldUsePurchaselPriceOnStock TINYINT(1) DEFAULT 0, fldVisibleInKioskMode TINYINT(1) DEFAULT 0, fldCostAdequacy INT, fldInventoryValueLC DECIMAL(18,4), fldInventoryValueCurr DECIMAL(18,4), fldQuantityDiscount INT, fldServiceItemID INT);
 CREATE TABLE IF NOT EXISTS tblItems (fldID INT AUTO_INCREMENT PRIMARY KEY, fldName VARCHAR(255), fldType INT DEFAULT 0, fldServiceType INT DEFAULT 0, fldGroupID INT, fldDefaultUnitOfMeasureID INT, fldPurchaseVatKeyID INT, TradingVat INT, fldAccountConfirmID INT, fldDaysOfPaymentForTrading INT, fldManualSalesPrice DECIMAL(18,4), fldChartOfAccountID INT, fldDeleted TINYINT(1) DEFAULT 0);
@@ -1469,7 +1458,7 @@ CREATE TABLE IF NOT EXISTS tblDeliveryLineSerials (fldID INT AUTO_INCREMENT PRIM
 CREATE TABLE IF NOT EXISTS tblMovementConnections (fldID INT AUTO_INCREMENT PRIMARY KEY, fldInDeliveryLineID INT, fldOutDeliveryLineID INT, fldChanged DATETIME);
 CREATE TABLE IF NOT EXISTS tblPowerplantDate (fldID INT AUTO_INCREMENT PRIMARY KEY, fldDeliveryLineID INT, fldChanged DATETIME);
 CREATE TABLE IF NOT EXISTS tblProductionConnections (fldID INT AUTO_INCREMENT PRIMARY KEY, fldDeliveryLineID INT, fldChanged DATETIME);
--- area p4 (dlgCashLine): the cash document (Cash_Type: SysEnums.seCashType's name, Sno: its number within its type, dates
+-- dlgCashLine: the cash document (Cash_Type: SysEnums.seCashType's name, Sno: its number within its type, dates
 -- yyyymmdd; isActive 0 once dropped), its lines (column_delete, column_copy_row: the grid's delete and copy cells), the
 -- workers (PARENT_ID > 0: a person, isOff 1: gone) and their details (olget_info: what the lines' work numbers show;
 -- EMP_ALL_ID: a line's Indic), the projects, the accounts and the departments of its combos.
@@ -1480,16 +1469,16 @@ CREATE TABLE IF NOT EXISTS table_emp_all_details (ID INT AUTO_INCREMENT PRIMARY 
 CREATE TABLE IF NOT EXISTS table_projects (ID_Proyect INT AUTO_INCREMENT PRIMARY KEY, Proyect_No VARCHAR(50));
 CREATE TABLE IF NOT EXISTS table_accounts (Acc_id INT AUTO_INCREMENT PRIMARY KEY, Acc_no VARCHAR(30));
 CREATE TABLE IF NOT EXISTS table_departments (Department_id INT AUTO_INCREMENT PRIMARY KEY, Department_name VARCHAR(100));
--- area p6 (dlgFixedAssets): the fixed asset types (the asset's FixedAssetType1/2), the work hour units, the responsibility
+-- dlgFixedAssets: the fixed asset types (the asset's FixedAssetType1/2), the work hour units, the responsibility
 -- centres (Dimensions) and an asset's resource charges.
 CREATE TABLE IF NOT EXISTS FixedAssetTypes (Code VARCHAR(20) PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS WorkHourUnits (Code VARCHAR(20) PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS Dimensions (DimensionCode VARCHAR(20) PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS FAResourceCharges (ID INT AUTO_INCREMENT PRIMARY KEY, FixedAssetID INT, ResourceName VARCHAR(100), Amount DECIMAL(18,2));
--- area p3 (dlgEmplEducation): an employee's education records (EmployeeID: Employee.Empl_ID, ProgramID: a master data entry of Curricula_Programs, SchoolID: the school's partner, dates yyyymmdd, TimeInterval: the duration's unit) and the forms of study (by school; none: every school).
+-- dlgEmplEducation: an employee's education records (EmployeeID: Employee.Empl_ID, ProgramID: a master data entry of Curricula_Programs, SchoolID: the school's partner, dates yyyymmdd, TimeInterval: the duration's unit) and the forms of study (by school; none: every school).
 CREATE TABLE IF NOT EXISTS Curricula_Files (ID INT AUTO_INCREMENT PRIMARY KEY, EmployeeID INT, UserID INT, ProgramID INT, SchoolID INT, FormOfStudyID INT, DateFrom INT, DateTo INT, Duration INT, TimeInterval VARCHAR(20));
 CREATE TABLE IF NOT EXISTS Curricula_FormsOfStudy (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), SchoolID INT);
--- area p2 (HR/dlgPayroll): a payroll's closing totals (t_PayrollCalculateds), the work relation a payroll is made for, its general data (rPayroll),
+-- HR/dlgPayroll: a payroll's closing totals (t_PayrollCalculateds), the work relation a payroll is made for, its general data (rPayroll),
 -- additional times (Type 0) and business trips (Type 1) with their kinds (FRecID: the payroll; dates yyyymmdd).
 ALTER TABLE t_PayrollCalculateds ADD COLUMN IF NOT EXISTS fTotalGross DECIMAL(18,2), ADD COLUMN IF NOT EXISTS fTotalNet DECIMAL(18,2), ADD COLUMN IF NOT EXISTS fTotalContributions DECIMAL(18,2), ADD COLUMN IF NOT EXISTS fTotalTax DECIMAL(18,2);
 CREATE TABLE IF NOT EXISTS t_PayrollWorkRelations (ID INT AUTO_INCREMENT PRIMARY KEY, fWorkingRelationID INT, fYear INT, fMonth INT, fPayrollID INT);
@@ -1497,13 +1486,13 @@ CREATE TABLE IF NOT EXISTS rPayroll (RecID INT AUTO_INCREMENT PRIMARY KEY, InPro
 CREATE TABLE IF NOT EXISTS mServicesOtherworkType (RecID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS rPayrollAdditionalTimers (RecID INT AUTO_INCREMENT PRIMARY KEY, FRecID INT, Type INT, AdditionalIncomeType INT, AdditionalTimer DECIMAL(18,2), HourlyRate DECIMAL(18,2), Notes VARCHAR(255), bDeleted TINYINT(1) DEFAULT 0, DateOfDeletion INT);
 CREATE TABLE IF NOT EXISTS rPayrollDelegations (RecID INT AUTO_INCREMENT PRIMARY KEY, FRecID INT, Type INT, ColaborationWithName VARCHAR(100), PlaceOfColaboration VARCHAR(100), FromDate INT, ToDate INT, NumberOfHoursSinceFromDate DECIMAL(18,2), TotalNumberOfHours DECIMAL(18,2), Notes VARCHAR(255), NumberOfHours DECIMAL(18,2), NumberOfHoursForPreparation DECIMAL(18,2), bDeleted TINYINT(1) DEFAULT 0, Excluded TINYINT(1) DEFAULT 0);
--- area p9: the order's stock sales lines (dlgOrderStockSalesLineEdit; idt_order_stocksales: the order), the spend types and cost items its
+-- The order's stock sales lines (dlgOrderStockSalesLineEdit; idt_order_stocksales: the order), the spend types and cost items its
 -- combos offer (spend_items per language), the units' addend of the quantity conversion (quantity * Multiplier + Addition).
 CREATE TABLE IF NOT EXISTS t_order_stocksales_details (idt_order_stocksales_details INT AUTO_INCREMENT PRIMARY KEY, idt_order_stocksales INT, ItemID INT, Quantity DECIMAL(18,4), QuantityInItemUnit DECIMAL(18,4), UnitOfMeasureID INT, PriceGross DECIMAL(18,4), ExchangePricePerUnit DECIMAL(18,4), VATKeyID INT, IncommingTaxValue DECIMAL(18,4), VATIncluded INT DEFAULT 0, SpendTypeID INT, SpendPlaceID INT, SpendItemID INT, Remarks VARCHAR(255), AmountGross DECIMAL(18,4), AmountGross_Base DECIMAL(18,4));
 CREATE TABLE IF NOT EXISTS spend_types (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100));
 CREATE TABLE IF NOT EXISTS spend_items (ID INT AUTO_INCREMENT PRIMARY KEY, Code VARCHAR(30), Name VARCHAR(100), Status INT DEFAULT 1, Price DECIMAL(18,4), SpendTypeID INT, SpendPlaceID INT, VATKeyID INT, LanguageID INT);
 ALTER TABLE W_MeasureUnits ADD COLUMN IF NOT EXISTS Addition DECIMAL(18,6) DEFAULT 0;
--- area p9: a service document's material lines (dlgServiceDocumentMaterial: sDocumentsLine), the items, units and stock they read.
+-- A service document's material lines (dlgServiceDocumentMaterial: sDocumentsLine), the items, units and stock they read.
 CREATE TABLE IF NOT EXISTS sDocumentsLine (ID INT AUTO_INCREMENT PRIMARY KEY, ID_sDocs INT, ID_LineType INT, cLineNo VARCHAR(20), ID_cItems INT, ID_Units INT, ID_cWarehouses INT, cName VARCHAR(255), cUserData VARCHAR(255), Quantity DECIMAL(18,4));
 CREATE TABLE IF NOT EXISTS cItems (ID INT AUTO_INCREMENT PRIMARY KEY, cName VARCHAR(255), ID_Units INT, Deleted TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS cUnits (ID INT AUTO_INCREMENT PRIMARY KEY, cCode VARCHAR(20), ID_cDimentions INT, ValueMath DECIMAL(18,6));
@@ -1518,7 +1507,7 @@ CREATE TABLE IF NOT EXISTS f_TitleLabel (f_TitleLabel_Id INT AUTO_INCREMENT PRIM
 CREATE TABLE IF NOT EXISTS f_License (f_License_Id INT AUTO_INCREMENT PRIMARY KEY, f_License_Title VARCHAR(255));
 CREATE TABLE IF NOT EXISTS f_MasterTitleSalesPage (f_MasterTitleSalesPage_Id INT AUTO_INCREMENT PRIMARY KEY, f_MasterTitleId INT, f_MasterTitleSalesPage_Url VARCHAR(255));
 CREATE TABLE IF NOT EXISTS f_Epub (f_Epub_Id INT AUTO_INCREMENT PRIMARY KEY, f_Epub_TitleId INT, f_Epub_Name VARCHAR(255), f_Epub_Description VARCHAR(255), ePubFormat VARCHAR(20));
--- area p7 (dlgItemTemplateNew, ucItemTemplate, dlgItemTemplateField, dlgItemTemplate): the item templates (I3_ItemTemplate: UserRecID the user
+-- dlgItemTemplateNew, ucItemTemplate, dlgItemTemplateField, dlgItemTemplate: the item templates (I3_ItemTemplate: UserRecID the user
 -- who made it, Sys50_DataLanguageTypeKeyID its language, I3_ItemTemplateGroup_x its group in tblTreeStructureGroup, IsVoid: deleted, NetWeight
 -- and BaseNetWeight: the weight of its base unit), their descriptions per language (I3_ItemTemplateLanguageLanguage, as
 -- dlgGlobalmasterDataTypeLang and clsLanguageText keep them), the log of deleted templates, the extra units' quantities, and the Word XML
@@ -1542,7 +1531,7 @@ ALTER TABLE ItemTemplateExtraUnitOfMeasure ADD COLUMN IF NOT EXISTS Quantity DEC
 CREATE TABLE IF NOT EXISTS WordXmlTemplate (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255), Document LONGTEXT);
 CREATE TABLE IF NOT EXISTS WordXmlTemplateField (ID INT AUTO_INCREMENT PRIMARY KEY, TemplateID INT, FieldTypeID INT, ContinueTextOnNewLine TINYINT(1) DEFAULT 0, IsMandatory TINYINT(1) DEFAULT 0, QuantIsString TINYINT(1) DEFAULT 0, ROptionalOnBoth TINYINT(1) DEFAULT 0, DynamicText TINYINT(1) DEFAULT 0, GlobalMasterDataId INT, FieldOrder INT, ContinueTextOnNewLineParentFieldId INT);
 CREATE TABLE IF NOT EXISTS WordXmlTemplateFieldLanguage (ID INT AUTO_INCREMENT PRIMARY KEY, WordXmlTemplateField INT, FieldID INT, LangID INT, Caption VARCHAR(255));
--- area p10 (dlgQuotation): the quotation's record (offert: .2's save, DBData.k* the columns Setup reads; dates yyyymmdd), its note (faktnotes),
+-- dlgQuotation: the quotation's record (offert: .2's save, DBData.k* the columns Setup reads; dates yyyymmdd), its note (faktnotes),
 -- its items (quotation_item: the partner's contacts, .4) and its price lines (quotationpriceline: dlgQuotationPriceLine; lineType 0 service, 1 material).
 CREATE TABLE IF NOT EXISTS offert (ID INT AUTO_INCREMENT PRIMARY KEY, placeissue INT, placeclient INT, projectID INT, Subject VARCHAR(255), recipient VARCHAR(255), supplier VARCHAR(255), SunzFrom VARCHAR(255), SunzTo VARCHAR(255), dateoffert INT, delivery INT, userID INT, body LONGTEXT, bodysec LONGTEXT, validityBody LONGTEXT, printHeader LONGTEXT, printFooter LONGTEXT, printPages TINYINT(1) DEFAULT 0, printClient TINYINT(1) DEFAULT 0, Quotation_Number VARCHAR(30), NoSeries_Number VARCHAR(30), Quotation_Head VARCHAR(255), Quotation_ExtNr VARCHAR(50), BezugFremd VARCHAR(255), Quotation_Addition VARCHAR(255), MANr INT, Quotation_Payment LONGTEXT, Quotation_Text LONGTEXT, Guarentee LONGTEXT, PaymentCondition LONGTEXT, Quotation_SupplyCondition LONGTEXT, InsertBy VARCHAR(50), InsertDate DATETIME, Till INT, `Date` INT, AddresseeID INT, AddresseeDeliveryLocation INT, AddresseeLocationID INT, MailPrice TINYINT(1) DEFAULT 0, Tender TINYINT(1) DEFAULT 0, EMail TINYINT(1) DEFAULT 0, CustomerQuotation TINYINT(1) DEFAULT 0, PrintSingle TINYINT(1) DEFAULT 0, CustomerBinding TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS faktnotes (ID INT AUTO_INCREMENT PRIMARY KEY, ofertid INT, StateOffert INT);
@@ -1553,18 +1542,18 @@ CREATE TABLE IF NOT EXISTS quotationpriceline (id INT AUTO_INCREMENT PRIMARY KEY
 CREATE TABLE IF NOT EXISTS qb_title_template (id INT AUTO_INCREMENT PRIMARY KEY, TITLE VARCHAR(255), DOC_TEXT LONGTEXT, FMASTER INT);
 CREATE TABLE IF NOT EXISTS qb_before_template (id INT AUTO_INCREMENT PRIMARY KEY, `BEFORE` VARCHAR(255), DOC_TEXT LONGTEXT, FMASTER INT);
 CREATE TABLE IF NOT EXISTS qb_after_template (id INT AUTO_INCREMENT PRIMARY KEY, AFTER VARCHAR(255), DOC_TEXT LONGTEXT, FMASTER INT);
--- area p9: the budget transfers and budget kinds that an item's financial data (poc_prev, dlgSetItemFinData) picks, and its history rows.
+-- The budget transfers and budget kinds that an item's financial data (poc_prev, dlgSetItemFinData) picks, and its history rows.
 CREATE TABLE IF NOT EXISTS EO1001_BUD_PREVODY (IDPREVODU INT AUTO_INCREMENT PRIMARY KEY, POPIS_PREVODU VARCHAR(100));
 CREATE TABLE IF NOT EXISTS zf_rozp_druhy (id INT AUTO_INCREMENT PRIMARY KEY, nazev VARCHAR(100));
 CREATE TABLE IF NOT EXISTS historie_poc_prev (id INT AUTO_INCREMENT PRIMARY KEY, id_pokl INT, `FROM` INT, `TO` INT, druh_rozpoctu INT);
--- area p10 (dlgMaintenanceContract): a maintenance contract as its Setup reads it (dates yyyymmdd, PartnerID: partners.prt_PartnerID, the texts RTF).
+-- dlgMaintenanceContract: a maintenance contract as its Setup reads it (dates yyyymmdd, PartnerID: partners.prt_PartnerID, the texts RTF).
 CREATE TABLE IF NOT EXISTS maintenancecontracts (ID INT AUTO_INCREMENT PRIMARY KEY, PeriodNumber VARCHAR(50), DateFrom INT, DateToDL INT, Name VARCHAR(255), Number VARCHAR(50), Number1 VARCHAR(50), Number2 VARCHAR(50), Number3 VARCHAR(50), NumAutoCreated TINYINT(1), NumAutoIncremented TINYINT(1), PartnerID INT, NumberManual TINYINT(1) DEFAULT 0, DescriptionShort LONGTEXT, DescriptionLong LONGTEXT, SupplierDescription LONGTEXT, RiskDescription LONGTEXT, RiskDefault LONGTEXT, PeriodicMaintenance LONGTEXT, RiskEffect LONGTEXT, RiskRecFinances LONGTEXT, RiskRecOrg LONGTEXT, RiskRecTechn LONGTEXT, PartialBilling TINYINT(1) DEFAULT 0, PartialTermination TINYINT(1) DEFAULT 0, ForeignContract TINYINT(1) DEFAULT 0, ContractAllowsBilling TINYINT(1) DEFAULT 0, AutoRenew TINYINT(1) DEFAULT 0);
 -- the quick sales invoice (dlgSalesInvoiceStockQuick): the header's columns that its load and save read and write, and the items' price
 ALTER TABLE m_cashdesk_invoices ADD COLUMN IF NOT EXISTS sInvoiceNo VARCHAR(50), ADD COLUMN IF NOT EXISTS iWarehouseID INT, ADD COLUMN IF NOT EXISTS confirmed TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS isDocket TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS DocketNuber VARCHAR(50), ADD COLUMN IF NOT EXISTS InvoiceBalance DECIMAL(18,2), ADD COLUMN IF NOT EXISTS iPartnerID INT, ADD COLUMN IF NOT EXISTS ShippingAddress VARCHAR(255), ADD COLUMN IF NOT EXISTS CashPartner VARCHAR(255), ADD COLUMN IF NOT EXISTS iCurrencyID INT, ADD COLUMN IF NOT EXISTS iPayMethodID INT, ADD COLUMN IF NOT EXISTS sMoreInfo VARCHAR(255), ADD COLUMN IF NOT EXISTS DebtAlarm DECIMAL(18,2), ADD COLUMN IF NOT EXISTS DebtLimit DECIMAL(18,2), ADD COLUMN IF NOT EXISTS CashdeskID INT, ADD COLUMN IF NOT EXISTS WorkNumberID INT, ADD COLUMN IF NOT EXISTS OrderNumber VARCHAR(50), ADD COLUMN IF NOT EXISTS iCreatedBy INT;
 ALTER TABLE prvv_items ADD COLUMN IF NOT EXISTS UnitPrice DECIMAL(18,4);
--- area p11 (Journal/JournalBookingHelper): the fixed assets that a journal line's new-asset choice makes (sumDataNewFA; RecordId: the book line)
+-- Journal/JournalBookingHelper: the fixed assets that a journal line's new-asset choice makes (sumDataNewFA; RecordId: the book line)
 CREATE TABLE IF NOT EXISTS tFA (Id INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), Amount DECIMAL(18,2), DateIn INT, RecordId INT);
--- area p13 (dlgCompanyInfo): the company row (tblCompanyInfo, its columns as SE.Enums names them) with its contacts and bank
+-- dlgCompanyInfo: the company row (tblCompanyInfo, its columns as SE.Enums names them) with its contacts and bank
 -- accounts and the payroll company types; the company list (ftbl_coinfo) and the system rows that its OK button writes; the
 -- company's bank accounts (dlgOwnerBankAccounts), cash desks (dlgCashDesks, cash_desk_names) and daily balance reports (dlgDailyBalance).
 CREATE TABLE IF NOT EXISTS tblCompanyInfo (ID INT AUTO_INCREMENT PRIMARY KEY, office VARCHAR(255), name VARCHAR(100), titles VARCHAR(100), firstname VARCHAR(100), surname VARCHAR(100), okres VARCHAR(100), clanostredni VARCHAR(100), bankaccount VARCHAR(100), accountnumber VARCHAR(100), minschedfrom INT, billingcountry VARCHAR(100), pricetype INT, credit DECIMAL(18,2), IDSpecRegister VARCHAR(100), mobil VARCHAR(50), numberreg VARCHAR(100), countreg VARCHAR(100), registrationcourt VARCHAR(100), registrationsection VARCHAR(100), employeesCost DECIMAL(18,2), email VARCHAR(100), CompanyIdentifier VARCHAR(100), WWW VARCHAR(100), plant VARCHAR(100), Birth_Number VARCHAR(50), Tel VARCHAR(50), logo LONGBLOB, ReportAdditionalInfo TEXT, IdPayrollCompanyType INT, nIDCreditCardCompany INT);
@@ -1581,7 +1570,7 @@ CREATE TABLE IF NOT EXISTS ftbl_daily_balance_header (recid INT AUTO_INCREMENT P
 CREATE PROCEDURE IF NOT EXISTS VersionGet(IN par_DBName VARCHAR(100)) SELECT MAX(VersionID) AS VersionID FROM version;
 -- frmMain's main menu buttons: the top menu items' icon text and image
 ALTER TABLE systemform_menuitems ADD COLUMN IF NOT EXISTS IMI_IconPath VARCHAR(100), ADD COLUMN IF NOT EXISTS IMI_Image BLOB;
--- area l3 (issue 30, child forms that open): frmCrmMessages' messages, their answers and attachments (users: IMAUserID the writer,
+-- Child forms that open: frmCrmMessages' messages, their answers and attachments (users: IMAUserID the writer,
 -- IMAUserMasterID the one it is for, core_user: the users by their login name), frmManageGLAPlan's planning calendar (Year, mben: its month),
 -- frmHighwayStickers' areas, prices and stickers, frmProjectTimeLine's projects and customers (Art: 0 project, 1 event, dates yyyymmdd),
 -- frmAccountingWithoutAnalytics' warehouse accounts and their documents, the hotel events (apphavsreqht, as dlgHavsEvent reads them,
@@ -1601,7 +1590,7 @@ CREATE TABLE IF NOT EXISTS skladscheta (iddzs INT AUTO_INCREMENT PRIMARY KEY, tx
 CREATE TABLE IF NOT EXISTS skladdocs (iddocs INT AUTO_INCREMENT PRIMARY KEY, iddzs INT, docdate INT, docnumber VARCHAR(50), txt VARCHAR(255), amount DECIMAL(18,2), idanalytics INT);
 CREATE TABLE IF NOT EXISTS apphavsreqht (Havs_ID INT AUTO_INCREMENT PRIMARY KEY, Havs_Show_In_DispoTool INT DEFAULT 0, Havs_Doc_Number VARCHAR(50), Havs_2nd_Doc_Number VARCHAR(50), Havs_Hotel_Account_ID INT, Havs_Date_of_Order INT, Havs_Contractor_Account_ID INT, Havs_2ndConractor_Account_ID INT, Havs_Contr_ContactID INT, Havs_Contr_ContactID_2nd INT, Havs_Contr_LocationID INT, Havs_Contr_LocationID2 INT, Havs_Partner_1_ID INT, Havs_Manager_1_ID INT, Havs_Manager_2_ID INT, Havs_Manager_3_ID INT, Havs_Long_Description TEXT, Havs_Short_Description VARCHAR(255), Havs_Datetime_EventBegin INT, Havs_Datetime_Event_End INT, Havs_Date_Goods_Present INT, Havs_Date_Checkin_Rooms INT, Havs_Conference_Start_Date INT, Havs_Rondtime INT, Havs_Date_Checkout_Rooms INT, Havs_Conference_End_Date INT, Havs_VatKeyID INT, Havs_PriceNetto DECIMAL(18,2), Havs_PriceBrutto DECIMAL(18,2), Havs_Variance_of_change DECIMAL(18,2), Havs_CancelDays INT, Havs_CancelBeforeDate INT, Havs_InternalInfo TEXT, Havs_ExternalInfo TEXT, Havs_Date_Created DATETIME, Havs_CreatedBy_ID INT, Havs_Date_Modified DATETIME, Havs_Modified_Employee_ID INT, Havs_Location_ID INT, Havs_Conference VARCHAR(100));
 CREATE TABLE IF NOT EXISTS esemeny_lap (Sorsz INT AUTO_INCREMENT PRIMARY KEY, cim_cim VARCHAR(255), SuggestDate INT, CompleteDeadline INT, Allapot INT, INVALID TINYINT(1) DEFAULT 0);
--- area o3 (dlgNewPartnerSubscriptionContractData, dlgPartnerOverview): a partner's subscription contracts (dateFrom yyyymmdd; type 0 monthly,
+-- dlgNewPartnerSubscriptionContractData, dlgPartnerOverview: a partner's subscription contracts (dateFrom yyyymmdd; type 0 monthly,
 -- 1 quarterly, 2 half-yearly, 3 yearly), their months and first invoice months, the partner's contract numbers (contractDefinition) and contacts.
 CREATE TABLE IF NOT EXISTS trn_partner (recID INT AUTO_INCREMENT PRIMARY KEY, contractDefinition VARCHAR(255));
 CREATE TABLE IF NOT EXISTS trn_crm_contact (recID INT AUTO_INCREMENT PRIMARY KEY, first_name VARCHAR(100), last_name VARCHAR(100), department VARCHAR(100), cont_pos3 VARCHAR(100));
@@ -1609,7 +1598,7 @@ CREATE TABLE IF NOT EXISTS trn_partner_subscriptioncontract (recID INT AUTO_INCR
 CREATE TABLE IF NOT EXISTS trn_partner_subscriptioncontract_invoicefirstmonth (recID INT AUTO_INCREMENT PRIMARY KEY, contractID INT, invoiceDate INT, changeProfile INT DEFAULT 0);
 CREATE TABLE IF NOT EXISTS trn_partner_address (recID INT AUTO_INCREMENT PRIMARY KEY, partnerID INT, month INT);
 CREATE TABLE IF NOT EXISTS trn_partner_subscriptioncontract_time (recID INT AUTO_INCREMENT PRIMARY KEY, contractID INT, month INT, `checked` TINYINT(1) DEFAULT 0, address VARCHAR(500), addressUse VARCHAR(255), building VARCHAR(50), city VARCHAR(100), country VARCHAR(100), door VARCHAR(20), floor VARCHAR(20), postCode VARCHAR(20), staircase VARCHAR(20), state VARCHAR(100), street VARCHAR(255), streetNum VARCHAR(20), streetNumSuffix VARCHAR(20), flatID VARCHAR(50), poBox VARCHAR(50), manualAdress VARCHAR(500), poBoxUse TINYINT(1) DEFAULT 0, poBoxDesc VARCHAR(255), mainAddress TINYINT(1) DEFAULT 0, invoiceAddress TINYINT(1) DEFAULT 0, deliveryAddress TINYINT(1) DEFAULT 0, correspondence TINYINT(1) DEFAULT 0);
--- Area l2 (issue 30, wave 4): what the child forms frmWorkNumberStatistics, frmInvoiceStatisticsBalance, frmBankImportGeneral,
+-- What the child forms frmWorkNumberStatistics, frmInvoiceStatisticsBalance, frmBankImportGeneral,
 -- frmStockOrder, frmHotelStatistics_1 and frmTechSupport read when they open.
 -- frmWorkNumberStatistics: the work numbers and the jobs scanned on them; the models stand in the shift database t_shifts
 -- (modelc: the models with their code, models: those with numbers), which the form's SQL names.
@@ -1637,18 +1626,18 @@ CREATE TABLE IF NOT EXISTS t01_employees (id INT AUTO_INCREMENT PRIMARY KEY, fir
 CREATE TABLE IF NOT EXISTS Hotel_Event_T (ID INT AUTO_INCREMENT PRIMARY KEY, eventID INT, IPGSaleID INT, itemID INT, description VARCHAR(255), qty DECIMAL(18,4), price DECIMAL(18,4), vat_proc INT, vat_percent DECIMAL(18,2), discount DECIMAL(18,2));
 -- frmTechSupport: the uploaded image sizes grid shows SettingsFromDB.UploadedImageSizes, which is read from imatitles, by type and image.
 ALTER TABLE imatitles ADD COLUMN IF NOT EXISTS ImaType VARCHAR(100), ADD COLUMN IF NOT EXISTS Image VARCHAR(255);
--- Area r2 (issue 30, wave 4): what the child forms of area r2 read when they open.
+-- What these child forms read when they open.
 -- frmDllInvLink: the link types of the imported invoices (ProDllHead.LinkID), which its link type filter offers.
 CREATE TABLE IF NOT EXISTS ProDllInvLink (LinkID INT AUTO_INCREMENT PRIMARY KEY, `Description` VARCHAR(255));
--- Area r1 (issue 30, wave 4): what the child forms of area r1 read when they open.
+-- What these child forms read when they open.
 -- frmServiceDocUsedItemsProfit: the items its used-item filter offers (item_deleted: deleted).
 ALTER TABLE item ADD COLUMN IF NOT EXISTS item_id INT, ADD COLUMN IF NOT EXISTS item_number VARCHAR(50), ADD COLUMN IF NOT EXISTS item_name VARCHAR(255), ADD COLUMN IF NOT EXISTS item_deleted TINYINT(1) DEFAULT 0;
 -- frmInternal: the customers its two customer pickers offer.
 ALTER TABLE Customer ADD COLUMN IF NOT EXISTS CustomerID INT, ADD COLUMN IF NOT EXISTS CustomerName VARCHAR(100);
--- Area l1 (issue 30, wave 4): what the child forms of area l1 read when they open.
+-- What these child forms read when they open.
 -- frmInvoiceAnalytics: the invoice types its type filter offers (DEF_INVOICE_TYPE.TableIndex).
 CREATE TABLE IF NOT EXISTS base_tipodocu (TIPODOCUIDTIPODOCU INT AUTO_INCREMENT PRIMARY KEY, TIPODOCUDESCRIZIONE VARCHAR(100));
--- Area o1 (wave 4): the check account journal line (dlgChkAccJournalEdit; its own columns are in checkaccj_line above).
+-- The check account journal line (dlgChkAccJournalEdit; its own columns are in checkaccj_line above).
 -- cache_ekq: the account types a line is booked on (group_num: their group; the line offers groups 08 and 04).
 CREATE TABLE IF NOT EXISTS cache_ekq (ID INT PRIMARY KEY, Name VARCHAR(100), group_num VARCHAR(2));
 -- ChkAccEqualization: the settlements of a line (ID: the line), cleared before the line settles its invoice again.
@@ -1660,10 +1649,10 @@ CREATE TABLE IF NOT EXISTS AccBndAccounts (ID INT AUTO_INCREMENT PRIMARY KEY, Na
 CREATE TABLE IF NOT EXISTS AccCurrencies (ID INT AUTO_INCREMENT PRIMARY KEY, BndAcc INT, Currency INT);
 CREATE TABLE IF NOT EXISTS OutInvoice (ID INT AUTO_INCREMENT PRIMARY KEY, SH_ID INT, CurrencyID INT, sOrderNumber VARCHAR(50), RemainingAmount DECIMAL(18,2), lCenaMJ VARCHAR(10), dExchangeRate DECIMAL(18,6), dCreateDate INT, dDueDate INT, QuickInfo VARCHAR(255), lVATType INT);
 CREATE TABLE IF NOT EXISTS InInvoice (ID INT AUTO_INCREMENT PRIMARY KEY, PH_ID INT, CurrencyID INT, sOrderNumber VARCHAR(50), RemainingAmount DECIMAL(18,2), lCenaMJ VARCHAR(10), dExchangeRate DECIMAL(18,6), dCreateDate INT, dDueDate INT, QuickInfo VARCHAR(255), lVATType INT);
--- Area r1 (issue 30, wave 4): frmGlaSummaryMonnthlyReport: a period's debit (monD) and credit (monC) turnover of each general ledger account (GLENTRY, dates yyyymmdd),
+-- FrmGlaSummaryMonnthlyReport: a period's debit (monD) and credit (monC) turnover of each general ledger account (GLENTRY, dates yyyymmdd),
 -- optionally from and to an account code (NULL: all), ordered by the account code; the report calls it once a month.
 CREATE PROCEDURE IF NOT EXISTS sp_glaGeneralLedgerSummary(IN par_DateFrom INT, IN par_DateTo INT, IN par_GlAccFrom VARCHAR(20), IN par_GlAccTo VARCHAR(20)) SELECT g.Code AS cGlAccCode, g.FullName AS cGlAccName, IFNULL((SELECT SUM(e.AMOUNTDEBIT) FROM GLENTRY e WHERE e.ACCOUNTIDDEBIT = g.ID AND e.DATEINPUTED BETWEEN par_DateFrom AND par_DateTo), 0) AS monD, IFNULL((SELECT SUM(e.AMOUNTCREDIT) FROM GLENTRY e WHERE e.ACCOUNTIDCREDIT = g.ID AND e.DATEINPUTED BETWEEN par_DateFrom AND par_DateTo), 0) AS monC FROM GLAccounts g WHERE (par_GlAccFrom IS NULL OR g.Code >= par_GlAccFrom) AND (par_GlAccTo IS NULL OR g.Code <= par_GlAccTo) ORDER BY g.Code;
--- area o3 (dlgPartnerSubscriptionInvoiceData): the partner's subscription contracts as its grids read them (x: the deleted mark that its
+-- dlgPartnerSubscriptionInvoiceData: the partner's subscription contracts as its grids read them (x: the deleted mark that its
 -- delete sets, psi_deleted_by the user), their periods' invoicing data, the partner's subscription remarks, the contracts' intervals, and
 -- the periods with their contract's payment frequency (psl_period is filled by the dialog).
 ALTER TABLE partner_subscription_invoice_contract ADD COLUMN IF NOT EXISTS psi_title VARCHAR(100), ADD COLUMN IF NOT EXISTS psi_remarks TEXT, ADD COLUMN IF NOT EXISTS psi_month_locked TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS psi_payment_by_advance TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS psi_spend_place INT, ADD COLUMN IF NOT EXISTS psi_work_number INT, ADD COLUMN IF NOT EXISTS psi_our_responsible VARCHAR(100), ADD COLUMN IF NOT EXISTS x TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS psi_deleted_by INT;
@@ -1671,14 +1660,14 @@ ALTER TABLE partner_subscription_invoice_line ADD COLUMN IF NOT EXISTS psl_year 
 CREATE TABLE IF NOT EXISTS partner_subscription_invoice (ID INT AUTO_INCREMENT PRIMARY KEY, psi_partner INT, psi_remarks TEXT, psi_hide_data_befor INT);
 CREATE TABLE IF NOT EXISTS partner_subscription_invoice_interval (psii_id INT AUTO_INCREMENT PRIMARY KEY, psii_contract INT, psii_year_from INT, psii_month_from INT, psii_state_name VARCHAR(100));
 CREATE OR REPLACE VIEW v_partner_subscription_invoice_line AS SELECT l.*, c.psi_payment_frequency, CAST('' AS CHAR(60)) AS psl_period FROM partner_subscription_invoice_line l LEFT JOIN partner_subscription_invoice_contract c ON c.psi_id = l.psl_contract;
--- Area r1 (issue 30, wave 4): frmAcknowledgment (frmFinalDoc): the purchase invoices to acknowledge (Ordered: yyyymmdd, AckDone: acknowledged) and the users' signatures
+-- FrmAcknowledgment (frmFinalDoc): the purchase invoices to acknowledge (Ordered: yyyymmdd, AckDone: acknowledged) and the users' signatures
 -- on them (Driver: the user, Tra_ID: the invoice, Vat: the chosen VAT type, DueDate: yyyymmdd).
 CREATE TABLE IF NOT EXISTS ack_invoices (ID INT AUTO_INCREMENT PRIMARY KEY, CustName VARCHAR(255), Ordered INT, Cost DECIMAL(18,2), Currency VARCHAR(10), AckDone TINYINT(1) DEFAULT 0);
 CREATE TABLE IF NOT EXISTS ack_invoice_signs (ID INT AUTO_INCREMENT PRIMARY KEY, Tra_ID INT, Driver INT, Vat INT, Comment VARCHAR(255), DueDate INT);
--- Area r1 (issue 30, wave 4): frmTours: its list (TOURS) is the tours that its edit dialog dlgTour writes (ctour); DELETED, DELETED_USER: deleted from the list, and by whom.
+-- FrmTours: its list (TOURS) is the tours that its edit dialog dlgTour writes (ctour); DELETED, DELETED_USER: deleted from the list, and by whom.
 ALTER TABLE ctour ADD COLUMN IF NOT EXISTS DELETED TINYINT(1) DEFAULT 0, ADD COLUMN IF NOT EXISTS DELETED_USER INT;
 CREATE OR REPLACE VIEW TOURS AS SELECT * FROM ctour;
--- Area r1 (issue 30, wave 4): FrmCompanyPhones: the company's phone numbers (PhoneContacts: the key column bears the table's name; held by an employee or an address,
+-- FrmCompanyPhones: the company's phone numbers (PhoneContacts: the key column bears the table's name; held by an employee or an address,
 -- ParentID: the number it was added to) and the employees' names that its list shows (Functions.EmployeeNameSQL).
 CREATE TABLE IF NOT EXISTS companyphones (companyphones INT AUTO_INCREMENT PRIMARY KEY, PhoneNumber VARCHAR(50), EmployeeID INT, AddressID INT, ParentID INT, ChangeBy INT, ChangeAt DATETIME);
 ALTER TABLE employees ADD COLUMN IF NOT EXISTS employeesID INT, ADD COLUMN IF NOT EXISTS emplPrefix VARCHAR(20), ADD COLUMN IF NOT EXISTS emplFirstName VARCHAR(100), ADD COLUMN IF NOT EXISTS emplLastname1 VARCHAR(100), ADD COLUMN IF NOT EXISTS emplLastname2 VARCHAR(100), ADD COLUMN IF NOT EXISTS emplSuffix VARCHAR(20);
@@ -1700,7 +1689,7 @@ ALTER TABLE partners ADD COLUMN IF NOT EXISTS partner_type_id VARCHAR(30), ADD C
 -- SymbolGen: the bill's stored and generated number) and the payment partners whose name it shows.
 CREATE TABLE IF NOT EXISTS cpCommon_Payment_StatusLog (ID INT AUTO_INCREMENT PRIMARY KEY, PaymentID INT, Symbol VARCHAR(50), IDStr VARCHAR(50), SymbolGen VARCHAR(50), Status INT DEFAULT 0, Date INT, UserID INT, PartnerID INT);
 CREATE TABLE IF NOT EXISTS cpCommon_Payment_Partners (ID INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(255));
--- Issue 44, part 1: the tables and views that these child forms read as they open, and their lists' edits and deletes.
+-- The tables and views that these child forms read as they open, and their lists' edits and deletes.
 -- frmInvoiceTempl (types 1-3): a kind's templates are the invoice templates that dlgInvoiceTempl stores with that kind's flag
 -- (type2-type4), read with their archive, which nothing here writes.
 CREATE OR REPLACE VIEW storno_templates AS SELECT * FROM invoice_templates WHERE type2 = 1;
@@ -1770,7 +1759,7 @@ CREATE OR REPLACE VIEW doc_folder AS SELECT f.*, f.obd_DocumentFolderName AS cap
 CREATE TABLE IF NOT EXISTS tb_MovCausal (MCD_Code INT PRIMARY KEY, MCD_DescCausale VARCHAR(100));
 CREATE TABLE IF NOT EXISTS tb_TipoDoc (tdo_codetipodoc INT PRIMARY KEY, tdo_description VARCHAR(100));
 CREATE TABLE IF NOT EXISTS v_paymentschedule2 (ID INT AUTO_INCREMENT PRIMARY KEY, Numeration_Year INT, Numeration_Type VARCHAR(10), Numeration_Number INT, sto_typedoc VARCHAR(10), sto_linkeddoc VARCHAR(50), StoLinkedId INT, par_idpar INT, MCD_Code INT, tdo_codetipodoc INT, Amount DECIMAL(18,2), AmountOC DECIMAL(18,2), Paid DECIMAL(18,2), PAS_ExpDate INT, TAM_CK_FlowType INT, TAM_CK_Pass INT, TAM_PM_Lim INT, TAM_CL_Lim INT);
--- Issue 44 (part 2): the views, columns and procedures that child forms read as they open.
+-- The views, columns and procedures that child forms read as they open.
 -- tblDeliveriesOrder: the items to order as dlgItemsToOrder writes them (dtime_plan..3: planned dates, dtime: the date it was done, yyyymmdd).
 -- vwItemsToOrder: frmItemsToOrder's list of them (hID: the row the dialog edits, TTKDotCode: OI active until done, then OK, `Iki pagrindo`:
 -- its text, Kodas: the item's number), the barcode, document type and service document (_x003c_ID_x003e_k__BackingField) no file keeps.
