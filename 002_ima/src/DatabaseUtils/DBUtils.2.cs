@@ -4,8 +4,8 @@ using Utils.Definitions;
 
 namespace DatabaseUtils
 {
-    // The names and helpers that dialogs read from DBUtils and no other piece holds (issue 22's
-    // shared holders): table names, SQL pieces of MySQL and a few queries.
+    // The names and helpers that dialogs read from DBUtils and no other piece holds:
+    // table names, SQL pieces of MySQL and a few queries.
     public partial class DBUtils
     {
         /// <summary>The result code of a successful call.</summary>

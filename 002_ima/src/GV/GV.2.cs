@@ -6,7 +6,7 @@ using System.Drawing;
 namespace GV
 {
     // The process-wide values, texts and lists that the dialogs and forms read from gv and no other
-    // piece holds (issue 22's shared holders).
+    // piece holds.
     public static partial class gv
     {
         // Messages (translated by gf.pMessage when a language is loaded).

@@ -6,8 +6,8 @@ using Utils.Definitions;
 
 namespace Repository
 {
-    // The holders of namespace Repository that the dialogs read and no other file holds (issue 22's
-    // shared holders): the hidden texts, the lists of the invoice and cash line dialogs, the
+    // The holders of namespace Repository that the dialogs read and no other file holds:
+    // the hidden texts, the lists of the invoice and cash line dialogs, the
     // invoice line calculation and a few names and images.
 
     /// <summary>

@@ -4,8 +4,7 @@ using DatabaseUtils;
 
 namespace Utils
 {
-    // The holders of namespace Utils that dialogs read and no other file holds (issue 22's shared
-    // holders).
+    // The holders of namespace Utils that dialogs read and no other file holds.
 
     /// <summary>The caption of dlgCurrency.</summary>
     public static class BufWords

@@ -7,8 +7,7 @@ using DatabaseUtils;
 
 namespace ima
 {
-    // The finance helpers that the dialogs and forms call and no other piece holds (issue 22's
-    // shared holders).
+    // The finance helpers that the dialogs and forms call and no other piece holds.
     partial class FinFunc
     {
         /// <summary>

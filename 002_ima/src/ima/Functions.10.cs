@@ -10,7 +10,7 @@ using Utils.Definitions;
 namespace ima
 {
     // The helpers, lists and names that the dialogs and forms call on Functions and no other piece
-    // holds (issue 22's shared holders).
+    // holds.
     public partial class Functions
     {
         /// <summary>The rights pages that forms check by name (GetRightValue takes the name).</summary>

@@ -5,8 +5,7 @@ using System.Text;
 
 namespace ima
 {
-    // The holders of namespace ima that dialogs read as ima.X and no other file holds (issue 22's
-    // shared holders).
+    // The holders of namespace ima that dialogs read as ima.X and no other file holds.
 
     /// <summary>The user the bank card import works for: the logged-in user.</summary>
     public static class BankUtils

@@ -72,8 +72,7 @@ namespace Utils.Definitions
 
 namespace ima
 {
-    // The names and values the dialogs read from Constants and no other piece holds (issue 22's
-    // shared holders).
+    // The names and values the dialogs read from Constants and no other piece holds.
     public static partial class Constants
     {
         /// <summary>A Setup's or a query's result: success.</summary>

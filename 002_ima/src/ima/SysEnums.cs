@@ -2218,8 +2218,7 @@ namespace ima
             SetCBXDataSource(al, cbx);
         }
 
-        // The lists and names that the dialogs read and no other part holds (issue 22's shared
-        // holders).
+        // The lists and names that the dialogs read and no other part holds.
 
         /// <summary>The owners of a delegation's attachments (dlgDelegation).</summary>
         public enum pcOwner
