@@ -155,7 +155,7 @@ namespace GV
 {
     public static partial class gv
     {
-        // The hidden strings of printreports.6.cs (a key turns into a text): decodes nothing and
+        // The hidden strings of PrintReports.CertificatesAndDeliveryInfo.cs (a key turns into a text): decodes nothing and
         // gives the key itself.
         public static string commandString(string key) { return key; }
         // The hidden SQL texts of dlgSelectWarehouses (a key turns into a query text): the same.
