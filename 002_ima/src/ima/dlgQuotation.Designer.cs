@@ -4,7 +4,7 @@ using pComponents;
 
 namespace ima
 {
-    // The quotation's layout: the controls that dlgQuotation.cs declares and .2, .3 and .4 use, which no InitializeComponent creates; placed plainly, one page of tcMain each.
+    // The quotation's layout: the controls that dlgQuotation.cs declares and .SaveAndLines.cs, .PagesAndGrids.cs and .ItemsAndPartners.cs use, which no InitializeComponent creates; placed plainly, one page of tcMain each.
     public partial class dlgQuotation
     {
         private TabPage PriceLines;

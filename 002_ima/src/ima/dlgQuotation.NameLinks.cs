@@ -5,10 +5,10 @@ using pComponents;
 namespace ima
 {
     /// <summary>
-    /// What the quotation's pieces call and no piece holds: the members that .3 and .4 name under other or hidden
-    /// names, joined to the controls that dlgQuotation.cs declares for the same place (.cs and .4 focus them on the
+    /// What the quotation's pieces call and no piece holds: the members that .PagesAndGrids.cs and .ItemsAndPartners.cs name under other or hidden
+    /// names, joined to the controls that dlgQuotation.cs declares for the same place (.cs and .ItemsAndPartners.cs focus them on the
     /// same pages), the lists' loaders and handlers that .cs calls, the price lines' query, and the numbers of the
-    /// texts .2 reads through the language.
+    /// texts .SaveAndLines.cs reads through the language.
     /// </summary>
     public partial class dlgQuotation
     {
@@ -16,10 +16,10 @@ namespace ima
 
         // The Designer's container (the same name in every class).
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab { get { return components; } }
-        // .3's page control and its left menu.
+        // .PagesAndGrids.cs's page control and its left menu.
         private pTabControl TabControlMain { get { return tcMain; } }
         private pPanel MenuPanel { get { return pnlLeftMenu; } }
-        // The number series and the number box that takes the focus when the series can't (.cs and .4 alike).
+        // The number series and the number box that takes the focus when the series can't (.cs and .ItemsAndPartners.cs alike).
         private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return ucNoSeries1; } }
         private pTextBox c7bb3630e8ace395eeeca96504c24b9b9 { get { return tb_Nr; } }
         // The subject partner, the addressee and its sub-address (focused on the subject and addressee pages).
@@ -37,16 +37,16 @@ namespace ima
 
         #endregion
 
-        // Whether the note of the quotation was already closed (.2's save closes it once).
+        // Whether the note of the quotation was already closed (.SaveAndLines.cs's save closes it once).
         private bool noteClosed = false;
-        // .3: a price line is being edited.
+        // .PagesAndGrids.cs: a price line is being edited.
         private bool EditingPriceLine = false;
-        // .3: the key column of the price lines' grids.
+        // .PagesAndGrids.cs: the key column of the price lines' grids.
         private const string SelectedTable = "id";
-        // .2: the separator between the parts of an address.
+        // .SaveAndLines.cs: the separator between the parts of an address.
         private const string DEF_STREET_SEPARATOR = ", ";
 
-        /// <summary>.3's price line lists, by their menu label's tag: {0} the line type, {1} the quotation.</summary>
+        /// <summary>.PagesAndGrids.cs's price line lists, by their menu label's tag: {0} the line type, {1} the quotation.</summary>
         private static class SQLIxdarexSelect
         {
             public static string getSelectQuery(string key)
@@ -55,7 +55,7 @@ namespace ima
             }
         }
 
-        /// <summary>The numbers of the texts and queries .2 reads through the language (GV.gv.lng).</summary>
+        /// <summary>The numbers of the texts and queries .SaveAndLines.cs reads through the language (GV.gv.lng).</summary>
         private static class pEnums
         {
             public enum MessageBoxID { ComboBoxEmpty = 1246, EmptyBody = 1247, EmptyOfferPrice = 1248, EmptyValidity = 1249 }
@@ -75,7 +75,7 @@ namespace ima
             Functions.FillMultiColumnCombo(cb_Subaddress, "NAME", "ID", dsAddressAddresse, false, true);
         }
 
-        // The delivery addressee chosen: the address button follows the sub-address, as .4's partner change sets it.
+        // The delivery addressee chosen: the address button follows the sub-address, as .ItemsAndPartners.cs's partner change sets it.
         private void cb_AddresseeIDNr_SelectedIndexChanged(object sender, EventArgs e)
         {
             cbb2c8d0280f8484ee59854082725bdce.Enabled = Functions.ComboSelValue(cb_Subaddress) != -1;
@@ -86,13 +86,13 @@ namespace ima
         {
         }
 
-        // The invoicing box (dlgContractEngImpl's cbInvoiceChanged), run by .4 on the price response page: no piece
+        // The invoicing box (dlgContractEngImpl's cbInvoiceChanged), run by .ItemsAndPartners.cs on the price response page: no piece
         // tells what it changes.
         private void c71019d0214705dd60c313b0f514394c7(object sender, EventArgs e)
         {
         }
 
-        // .2's second list, reloaded after the lines: no piece holds its query.
+        // .SaveAndLines.cs's second list, reloaded after the lines: no piece holds its query.
         private void refreshGrid1()
         {
         }
