@@ -52,7 +52,7 @@ namespace ima
             amountOnEnter = ((Control)sender).Text;
         }
 
-        /// <summary>The Designer's container is freed with the form (as .6 frees it under its hidden name).</summary>
+        /// <summary>The Designer's container is freed with the form (as .PricesAndTools.cs frees it under its hidden name).</summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
