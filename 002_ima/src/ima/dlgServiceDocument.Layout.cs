@@ -469,7 +469,7 @@ namespace ima
         }
 
         /// <summary>
-        /// The save tail of dlgServiceDocument.2.cs's btnOK_Click (its checks read that version's
+        /// The save tail of dlgServiceDocument.SaveChecks.cs's btnOK_Click (its checks read that version's
         /// controls): the record is kept on close only after a successful save.
         /// </summary>
         private void ok_Click(object sender, System.EventArgs e)
