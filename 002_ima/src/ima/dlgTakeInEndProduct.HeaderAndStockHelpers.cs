@@ -10,9 +10,9 @@ namespace ima
 {
     /// <summary>
     /// The rest of the end product's take-in (dlgTakeInEndProduct): the header controls that dlgTakeInEndProduct.cs
-    /// declares and the line controls the pieces name, created above the screen of .7's InitializeComponent; the
+    /// declares and the line controls the pieces name, created above the screen of .Layout.cs's InitializeComponent; the
     /// fields the pieces share; the load of the items grid and of the line, its totals, the stock links, the booking
-    /// of the work-in-progress lines, and the handlers .7 wires that no piece holds.
+    /// of the work-in-progress lines, and the handlers .Layout.cs wires that no piece holds.
     /// </summary>
     public partial class dlgTakeInEndProduct
     {
@@ -166,7 +166,7 @@ namespace ima
 
         /// <summary>
         /// Creates the document header controls that dlgTakeInEndProduct.cs declares and the line controls that the
-        /// pieces name (the screen of .7's InitializeComponent holds neither), in one panel above it.
+        /// pieces name (the screen of .Layout.cs's InitializeComponent holds neither), in one panel above it.
         /// </summary>
         private void InitializeHeaderControls()
         {
