@@ -4,7 +4,7 @@ namespace ima
 {
 	/// <summary>
 	/// The layout of dlgTour.cs's record (a tour's catalogue data), which no piece lays out: the pages are chosen from the
-	/// left menu (the tab headers are hidden); the third page lists the tour's services (dlgTour.3, dlgTourService), the
+	/// left menu (the tab headers are hidden); the third page lists the tour's services (dlgTour.Services, dlgTourService), the
 	/// fourth and fifth its files and photos.
 	/// </summary>
 	public partial class dlgTour
