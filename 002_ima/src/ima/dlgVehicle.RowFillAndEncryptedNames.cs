@@ -8,11 +8,11 @@ using DatabaseUtils;
 namespace ima
 {
     // What dlgVehicle's pieces call and no piece holds: the fill of the loaded vehicle row, the reload of
-    // the service payments grid, and the names that dlgVehicle.6 reads through the decoder CB (hidden).
+    // the service payments grid, and the names that dlgVehicle.InspectionsAndInsurance reads through the decoder CB (hidden).
     public partial class dlgVehicle
     {
         /// <summary>
-        /// The encrypted names that dlgVehicle.6 passes through CB's DecryptString (hidden: each gives its
+        /// The encrypted names that dlgVehicle.InspectionsAndInsurance passes through CB's DecryptString (hidden: each gives its
         /// own name).
         /// </summary>
         private static class GC
