@@ -7,7 +7,7 @@ namespace ima
 	public partial class dlgAddress : Repository.dlgLeftMenuBase
 	{
 		/// <summary>
-		/// The dialog's layout: the controls that dlgAddress.cs declares and those that .2 and .3 name,
+		/// The dialog's layout: the controls that dlgAddress.cs declares and those that .FillAndSave and .Handlers name,
 		/// on the pages of tcAddress (chosen by the labels of the left menu, their Tag is the page).
 		/// </summary>
 		private void InitializeComponent()

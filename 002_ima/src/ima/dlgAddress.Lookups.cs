@@ -10,7 +10,7 @@ namespace ima
     {
         #region Tables, columns and queries
 
-        // The address row (Address, key iEntityID), as btnOK_Click (.2) saves it and Setup inserts it.
+        // The address row (Address, key iEntityID), as btnOK_Click (.FillAndSave) saves it and Setup inserts it.
         private const string conima_partners_address = "Address";
         private const string conAddressid = "iEntityID";
         private const string conFrmt_dt = "SELECT * FROM ";
