@@ -16,18 +16,18 @@ namespace ima
     {
         #region hidden names joined to the members that hold them
 
-        // The account, document type and partner combos: .4 refills them with the same lists and keys as .5 does
+        // The account, document type and partner combos: .LoadAndFields refills them with the same lists and keys as .PartnerAccountMenu does
         // cbAccount, cbTemplate and cbPartner (AccType.GetAccNoDataSetMultiColumn of the type, "2-" + partner id).
         private pComponents.pMultiColumnCombo c2c0472702890ac77981037c34355f20a { get { return cbAccount; } }
         private pComponents.pComboBox cd98d311b6940b7cb3b30775a4ff71440 { get { return cbTemplate; } }
         private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115 { get { return cbPartner; } }
-        // The bank accounts: .4 refills them with the query and arguments Setup fills cbDimensions with.
+        // The bank accounts: .LoadAndFields refills them with the query and arguments Setup fills cbDimensions with.
         private pComponents.pMultiColumnCombo ce86fdf712edfb9ee20a9286e5d8d1c34 { get { return cbDimensions; } }
-        // The line's date: the save and the next line's Setup (.2) pass it where Setup takes BEDate into editDate.
+        // The line's date: the save and the next line's Setup (.Save) pass it where Setup takes BEDate into editDate.
         private pComponents.pSpecialDateTimePicker c6efe0bb3cedf8b84dfc787c613a6c050 { get { return editDate; } }
-        // .5's timer, which its load starts and dlgBase_Shown stops.
+        // .PartnerAccountMenu's timer, which its load starts and dlgBase_Shown stops.
         private pComponents.pTimer timer { get { return timer1; } }
-        // The next line's Setup (.2) passes these in Setup's order: the bank extract, the batch, the currency, the account
+        // The next line's Setup (.Save) passes these in Setup's order: the bank extract, the batch, the currency, the account
         // number, the GL code and the currency code.
         private int cc33b71b09bc1f96cdd4ea27b3a3a09cd { get { return bankExtractID; } }
         private int cc22a6c71fecd41cd005292d87701d014 { get { return batchNo; } }
@@ -51,7 +51,7 @@ namespace ima
         private int c684188a141f0029682dc4d718ad0d169 = -1;
         /// <summary>1 when the settled document's net amount is higher than its accounted capital VAT.</summary>
         private int cf721db5772171744a81aaf6ef8c46f38 = 0;
-        /// <summary>The settled document's currency (currID of the settlement list, .3), -1 for none.</summary>
+        /// <summary>The settled document's currency (currID of the settlement list, .DebitCredit), -1 for none.</summary>
         private int cc54d959dde738dc3e9a9ede5aaf67ec9 = -1;
         /// <summary>The text of an amount or of the date as it was on entering the field.</summary>
         private string ccdcf1bf9a1373f5d09e0c792d2cfc326 = "";
@@ -60,13 +60,13 @@ namespace ima
         /// <summary>Raised while the code moves the document type between invoice and advance.</summary>
         private bool c5fe20fc506ae71e9c912bddb1a47937a = false;
 
-        /// <summary>Recomputes the amounts from the settled document (.3's calcDebitCredit; .4 calls it when the type is a document).</summary>
+        /// <summary>Recomputes the amounts from the settled document (.DebitCredit's calcDebitCredit; .LoadAndFields calls it when the type is a document).</summary>
         private void c29581cce5c32a7e4c47f07676ea0300e(bool cBSilent)
         {
             calcDebitCredit(cBSilent);
         }
 
-        /// <summary>The partner combo's change, as .5 calls it after a partner is saved.</summary>
+        /// <summary>The partner combo's change, as .PartnerAccountMenu calls it after a partner is saved.</summary>
         private void c15457fae002bf061432232843e60ff76(object sender, EventArgs e)
         {
             cbPartner_SelectedIndexChanged(sender, e);
@@ -79,7 +79,7 @@ namespace ima
         }
 
         /// <summary>
-        /// The hidden texts the save (.2) reads by number, the numbers .4 passes to the decoder: decodes nothing
+        /// The hidden texts the save (.Save) reads by number, the numbers .LoadAndFields passes to the decoder: decodes nothing
         /// (HiddenStrings.cs gives the number itself).
         /// </summary>
         private static readonly HiddenTexts LANGDICT = new HiddenTexts();
