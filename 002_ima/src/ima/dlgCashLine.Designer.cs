@@ -4,9 +4,9 @@ namespace ima
 {
 	/// <summary>
 	/// The layout of the cash document that dlgCashLine.cs sets up and no piece lays out: its header (number, type, dates,
-	/// worker, title, partner, account, amount, project, department, note, colour), the cash register fields of .2, the
-	/// document fields of .3 and _C, the lines (dbGrid) and .2's connected payments (expGrid1), in a plain grid.
-	/// dlgCashLine.4's InitializeComponent builds another screen and stays out (repeat of this file).
+	/// worker, title, partner, account, amount, project, department, note, colour), the cash register fields of .Save, the
+	/// document fields of .Finalise and _C, the lines (dbGrid) and .Save's connected payments (expGrid1), in a plain grid.
+	/// dlgCashLine.OtherLayout's InitializeComponent builds another screen and stays out (repeat of this file).
 	/// </summary>
 	public partial class dlgCashLine
 	{

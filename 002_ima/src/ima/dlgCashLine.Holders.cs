@@ -10,8 +10,8 @@ namespace ima
 {
     /// <summary>
     /// What the pieces of the cash document call and no piece holds: the new record's number, its values shown and
-    /// saved (table_cash), the controls' state, the totals and checks of the lines, the table and text holders of .2,
-    /// and the members .3 and _C name under hidden names, joined where the cash document holds them under plain names.
+    /// saved (table_cash), the controls' state, the totals and checks of the lines, the table and text holders of .Save,
+    /// and the members .Finalise and _C name under hidden names, joined where the cash document holds them under plain names.
     /// </summary>
     public partial class dlgCashLine
     {
@@ -19,11 +19,11 @@ namespace ima
 
         // The document's date (the date picker of the siblings' documents under the same name).
         private pComponents.pSpecialDateTimePicker c276e4215df7f19059d93beebd874751a { get { return ceDate; } }
-        // The document's number series (.3 writes its text as the document number).
+        // The document's number series (.Finalise writes its text as the document number).
         private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return sno; } }
         // The lines' grid (_C reloads the dialog on its current line).
         private pComponents.pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb { get { return dbGrid; } }
-        // The document's total (.3 books its rounding).
+        // The document's total (.Finalise books its rounding).
         private pComponents.pTextBox c7fb2974c23115e87a49ee26d637ba5a6 { get { return tbTotalAmount; } }
         // The document's partner (_C: CH_PARTNER_ID).
         private pComponents.pComboBox c3f87e1cad8d9b5a2ca0979962a6b1951 { get { return ccbPartner; } }
@@ -45,9 +45,9 @@ namespace ima
 
         #endregion
 
-        /// <summary>The income journal of the document (.2), -1 for none.</summary>
+        /// <summary>The income journal of the document (.Save), -1 for none.</summary>
         private int FinJournalID_Income = -1;
-        /// <summary>True while the document is entered anew (.2 then leaves the rate and the number to the series).</summary>
+        /// <summary>True while the document is entered anew (.Save then leaves the rate and the number to the series).</summary>
         private bool isNewMode = false;
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace ima
             UpdateBorderColor();
         }
 
-        /// <summary>The income journal is chosen only for a receipt from another company's person (.2 books it then).</summary>
+        /// <summary>The income journal is chosen only for a receipt from another company's person (.Save books it then).</summary>
         private void setControlsState()
         {
             cbFinJournalID_Income.Enabled = (CashType == SysEnums.seCashType.cash_in && raOCompReceiverPayer.Checked);
@@ -225,7 +225,7 @@ namespace ima
         }
 
         /// <summary>
-        /// Keeps the numbers of the transfers booked before the rounding (.3 after it stores a rounding amount). No file of
+        /// Keeps the numbers of the transfers booked before the rounding (.Finalise after it stores a rounding amount). No file of
         /// this part holds where they are kept, so it keeps nothing.
         /// </summary>
         private void SavePrevVirmanNumbersForRoundingAmount(int fromNumber)
@@ -278,7 +278,7 @@ namespace ima
             }
         }
 
-        /// <summary>The tables and columns of .2's cash register document.</summary>
+        /// <summary>The tables and columns of .Save's cash register document.</summary>
         private static class TableData
         {
             public static class tn
@@ -298,7 +298,7 @@ namespace ima
             public const string T68FinJournalAccountCashNoLSkey = "FinJournalAccountCashNoLSkey";
         }
 
-        /// <summary>The messages of .2's cash register document.</summary>
+        /// <summary>The messages of .Save's cash register document.</summary>
         private static class LNGS
         {
             public const string Message_Date_not_present_Want_to_save = "Датата не е въведена. Да се запише ли?";
