@@ -5,8 +5,8 @@ namespace ima
     // The layout of the cash line (dlgCashLineEdit.cs): the controls that it declares and no InitializeComponent
     // created, on a panel beside the Designer's screen (pnlMain; each group holds the controls declared after it:
     // the amount, the other and the cash currency, the rates and the rounding), and the boxes of the settlement
-    // with a journal line that the handlers of .2 fill and read. The rate boxes, the equivalent button and the
-    // rounding list get the handlers that .2 holds for them; tbRateCash stays where InitializeComponent put it.
+    // with a journal line that the handlers of .RatesAndAmounts fill and read. The rate boxes, the equivalent button and the
+    // rounding list get the handlers that .RatesAndAmounts holds for them; tbRateCash stays where InitializeComponent put it.
     public partial class dlgCashLineEdit
     {
         private void InitializeComponent_1()

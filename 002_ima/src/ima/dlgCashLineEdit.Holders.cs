@@ -8,7 +8,7 @@ using Utils;
 namespace ima
 {
     /// <summary>
-    /// What the pieces of the cash line call and no piece holds: the members .2 names under hidden names, joined to
+    /// What the pieces of the cash line call and no piece holds: the members .RatesAndAmounts names under hidden names, joined to
     /// the members that Setup (dlgCashLineEdit.cs) holds under plain names, the settlement's boxes, the controls'
     /// first state, the stored line read back and its save (CASHLINE, as CashUtils writes the lines of a cash
     /// document), and the handlers the Designer wires.
@@ -17,13 +17,13 @@ namespace ima
     {
         #region hidden names joined to the members that hold them
 
-        // The Designer's container (Dispose in .2).
+        // The Designer's container (Dispose in .RatesAndAmounts).
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab { get { return components; } }
         // The cash's own currency, as the twin dlgBankJournalLineEditOtherCurrency's bank currency: the rate list opens
-        // on it, a foreign one keeps the amount unrounded (.2), and when the other currency is the same the two rates
+        // on it, a foreign one keeps the amount unrounded (.RatesAndAmounts), and when the other currency is the same the two rates
         // are kept equal.
         private int c0362ef7a774a53b9917161a7f58679ff { get { return _currencyID; } }
-        // The line's other currency (the settled line's, -1 for none), as the twin's settled document's currency: .2
+        // The line's other currency (the settled line's, -1 for none), as the twin's settled document's currency: .RatesAndAmounts
         // puts its rate into the other rate box.
         private int cc54d959dde738dc3e9a9ede5aaf67ec9 { get { return _otherCurrencyID; } }
         // The cash currency's code, which UpdateCashCurrencyLabels puts on lblCashCurrency (the rate list's title).
@@ -79,7 +79,7 @@ namespace ima
 
         /// <summary>
         /// The settled journal line's currency becomes the line's other currency (none for the main currency), and
-        /// its labels are shown again; .2 then sets the other rate.
+        /// its labels are shown again; .RatesAndAmounts then sets the other rate.
         /// </summary>
         private void c7727b216d0e32740bc353fa1831e3ab9()
         {
