@@ -10,10 +10,10 @@ using Utils.Definitions;
 namespace ima
 {
     /// <summary>
-    /// What the pieces of the check account journal line call and no piece holds: the members .2 names under hidden
-    /// names, joined to the members .cs and .3 hold under plain names; the lists its combos are filled from; the layout
-    /// of the controls .cs works on that .3's InitializeComponent does not create; the line's load and save and the
-    /// handlers .3 wires.
+    /// What the pieces of the check account journal line call and no piece holds: the members .CurrencyCalculations names under hidden
+    /// names, joined to the members .cs and .Layout hold under plain names; the lists its combos are filled from; the layout
+    /// of the controls .cs works on that .Layout's InitializeComponent does not create; the line's load and save and the
+    /// handlers .Layout wires.
     /// </summary>
     public partial class dlgChkAccJournalEdit
     {
@@ -21,19 +21,19 @@ namespace ima
 
         // The designer's container (the same hash is "components" in every class).
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab { get { return components; } }
-        // Raised while Setup fills the line: the recalculations of .2 leave the amounts alone meanwhile.
+        // Raised while Setup fills the line: the recalculations of .CurrencyCalculations leave the amounts alone meanwhile.
         private bool cccd66f41f34ed34688b4fa77bde65d24 { get { return InitializationCompleted; } }
         // The check account's currency (-1: the main currency), which hides the rate and gives the rate's currency.
         private int c4b4a5f66def61b2a73cbd032259d067a { get { return CurrencyID; } }
-        // The invoice whose overpayment the line carries over (dlgOverpayTransition sets them): .2 updates its remaining amount.
+        // The invoice whose overpayment the line carries over (dlgOverpayTransition sets them): .CurrencyCalculations updates its remaining amount.
         private int c1b92bab9f69800eb6964c2a889d14677 { get { return OverpayedSHID; } }
         private int c684188a141f0029682dc4d718ad0d169 { get { return OverpayedPHID; } }
         // The line's date, the partner and the spend place combo that Setup fills and presets.
         private pComponents.pSpecialDateTimePicker c6efe0bb3cedf8b84dfc787c613a6c050 { get { return tDocDate; } }
         private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115 { get { return mcbPartner; } }
         private pComponents.pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429 { get { return mcbSpendPlace; } }
-        // What is still open on the line's invoice, as FillInvoiceRemAmounts (.4) fills it and the SetupFor... methods copy
-        // it into the debit and credit boxes (.2's bNewChkAccEqLine copies these the same way), and the invoice's rate.
+        // What is still open on the line's invoice, as FillInvoiceRemAmounts (.InvoiceRemainders) fills it and the SetupFor... methods copy
+        // it into the debit and credit boxes (.CurrencyCalculations's bNewChkAccEqLine copies these the same way), and the invoice's rate.
         private pComponents.pLabel c4b0c9efdf77ad20205c173cbd236d512 { get { return to_debit_lcy_; } }
         private pComponents.pLabel cb2d26c69990799ab13b411039185ae38 { get { return to_credit_lcy_; } }
         private pComponents.pLabel cafbc9701d114a56eeb877420c0454cf4 { get { return to_debit_lcy_1_; } }
@@ -45,7 +45,7 @@ namespace ima
         private pComponents.pLabel c4cda29038d7e499b34d4c78131b33f65 { get { return lblRateCurrency; } }
 
         // What stays open on the invoice after this line (in the currency and in the main currency), the exchange rate
-        // difference on either side, the invoice search box, and the work number with its panel (.2 and the twin
+        // difference on either side, the invoice search box, and the work number with its panel (.CurrencyCalculations and the twin
         // dlgBankJournalLineEditOtherCurrency, whose Designer holds them under these names).
         private pComponents.pTextBox c2089c90b8776d61d8e369a0ede432f61;
         private pComponents.pTextBox cf6ef873993d1472b33cf728ca07ae602;
@@ -83,7 +83,7 @@ namespace ima
         }
 
         /// <summary>
-        /// The value columns (and, in rbc_q_code and rbc_short_name, the queries) .2 refills the combos with: the GL account or
+        /// The value columns (and, in rbc_q_code and rbc_short_name, the queries) .CurrencyCalculations refills the combos with: the GL account or
         /// partner, the partner, and the spend places and work numbers (both as ID and Code).
         /// </summary>
         private static class ColumnHeaders
@@ -99,14 +99,14 @@ namespace ima
             public const string rbc_acc_no = "AccName", rbc_partner = Partners.sql_gen_partner, q_code = "Code";
         }
 
-        /// <summary>The spend places as the program's common settings hold them (.2 refills the spend place combo from them).</summary>
+        /// <summary>The spend places as the program's common settings hold them (.CurrencyCalculations refills the spend place combo from them).</summary>
         private static class DB_CommonSettings
         {
             public static TDataSetStruct SpendPlaces { get { return DBUtils.GetDataSet(Spend_Places.sql_where_gen); } }
         }
 
         /// <summary>
-        /// The columns of dlgBankJLEqualization's invoice list that .2 reads from the chosen row, and the warning when no
+        /// The columns of dlgBankJLEqualization's invoice list that .CurrencyCalculations reads from the chosen row, and the warning when no
         /// GL account or partner is chosen.
         /// </summary>
         private static class MyCodes
@@ -128,7 +128,7 @@ namespace ima
         #region layout
 
         /// <summary>
-        /// The controls .cs works on that .3's InitializeComponent does not create. Those .3 creates under another name are
+        /// The controls .cs works on that .Layout's InitializeComponent does not create. Those .Layout creates under another name are
         /// joined to it: the date, the amount group (its designer name pGroupBox1), the rate group (pGroupBox4), and the
         /// currency labels Setup writes the check account's currency on (the rate's and the debit and credit amounts'). The others (partner, spend places, work number, what is open on
         /// the invoice and what stays open after the line, the rate difference, the invoice search) get a panel of their own
@@ -244,7 +244,7 @@ namespace ima
         #region the line's load and save
 
         /// <summary>
-        /// Hooks .2's double-click handlers to their controls: the LCY amounts recalculate, the rate's currency fetches the
+        /// Hooks .CurrencyCalculations's double-click handlers to their controls: the LCY amounts recalculate, the rate's currency fetches the
         /// day's rate, and the account type, spend place, partner and work number combos open the dialog that adds one.
         /// </summary>
         private void DoubleClickTextbox()
@@ -294,7 +294,7 @@ namespace ima
             MakeCurrencyCalculationsNew(true);
         }
 
-        /// <summary>The title, the work numbers (a stored line has filled them already) and what the Shown handler (.2) shows.</summary>
+        /// <summary>The title, the work numbers (a stored line has filled them already) and what the Shown handler (.CurrencyCalculations) shows.</summary>
         private void dlgAccJournalEdit_Load(object sender, EventArgs e)
         {
             SetTitle(recID, copyID);
@@ -305,7 +305,7 @@ namespace ima
 
         /// <summary>
         /// Stores the line: its account type, GL account or partner, partner, spend place, work number, date, invoice and
-        /// text, its amounts and rate, the rate difference and the invoices it settles; then settles the invoice (.2's
+        /// text, its amounts and rate, the rate difference and the invoices it settles; then settles the invoice (.CurrencyCalculations's
         /// DoEqualizationForCheckAccInvoice) in the same transaction.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
@@ -386,7 +386,7 @@ namespace ima
 
         #endregion
 
-        #region handlers .3 wires
+        #region handlers .Layout wires
 
         /// <summary>The GL accounts or the partners of the chosen account type (none chosen: the list stays).</summary>
         private void cbxAccType_SelectedValueChanged(object sender, EventArgs e)
@@ -433,7 +433,7 @@ namespace ima
             DoubleClick_AccType(sender, e);
         }
 
-        /// <summary>The invoice the line pays, chosen from the partner's open invoices (.2's bNewChkAccEqLine).</summary>
+        /// <summary>The invoice the line pays, chosen from the partner's open invoices (.CurrencyCalculations's bNewChkAccEqLine).</summary>
         private void btnSelectBank_Click(object sender, EventArgs e)
         {
             bNewChkAccEqLine_Click(sender, e);
