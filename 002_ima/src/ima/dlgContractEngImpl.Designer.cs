@@ -4,7 +4,7 @@ using pComponents;
 
 namespace ima
 {
-    // The contract's layout (engineering and implementation): the controls that dlgContractEngImpl.cs declares and .2, .3 and Funcs use, which no InitializeComponent creates; placed plainly, one page of tcMain each.
+    // The contract's layout (engineering and implementation): the controls that dlgContractEngImpl.cs declares and .SaveAndTabs, .PartnerAndFocus and Funcs use, which no InitializeComponent creates; placed plainly, one page of tcMain each.
     public partial class dlgContractEngImpl
     {
         private TabPage tpComponents;

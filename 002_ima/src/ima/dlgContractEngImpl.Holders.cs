@@ -3,7 +3,7 @@ using System;
 namespace ima
 {
     /// <summary>
-    /// What the contract's pieces call and no piece holds: the members that .3 and Funcs name under hidden names,
+    /// What the contract's pieces call and no piece holds: the members that .PartnerAndFocus and Funcs name under hidden names,
     /// joined to the controls that dlgContractEngImpl.cs declares for the same place, the table and key names of
     /// the contract's lists (Funcs), and the handlers that no piece holds.
     /// </summary>
@@ -13,10 +13,10 @@ namespace ima
 
         // The Designer's container (the same name in every class).
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab { get { return components; } }
-        // The number series and the number box that takes the focus when the series can't (.3's SetLastFocus).
+        // The number series and the number box that takes the focus when the series can't (.PartnerAndFocus's SetLastFocus).
         private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return ucNumberSeries; } }
         private pComponents.pTextBox c7bb3630e8ace395eeeca96504c24b9b9 { get { return txtNumber; } }
-        // The partner combo: .3 refills it with the partner list that Setup fills cmbContactPerson with; .2 saves it as fkPartner.
+        // The partner combo: .PartnerAndFocus refills it with the partner list that Setup fills cmbContactPerson with; .SaveAndTabs saves it as fkPartner.
         private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115 { get { return cmbContactPerson; } }
         private pComponents.pMultiColumnCombo cboPartner { get { return cmbContactPerson; } }
         // The guarantee text, focused on the guarantee page.
@@ -49,7 +49,7 @@ namespace ima
             public const string AT_DEADLINES = "ID";
         }
 
-        // The invoicing page's box (.3 runs it when the page is shown): no piece tells what it changes.
+        // The invoicing page's box (.PartnerAndFocus runs it when the page is shown): no piece tells what it changes.
         private void cbInvoiceChanged(object sender, EventArgs e)
         {
         }
