@@ -10,14 +10,14 @@ namespace ima
     /// The handlers that the Designer piece wires and the members that the other pieces use and
     /// none holds: the save of the relative (tEmplsFam, as Setup inserts and SetDataRowEMP reads it)
     /// with his education record (tEmplsFamEduTmp, as EduTmp_LoadData reads it), the grids' buttons
-    /// (the web version's handlers of .2) and the names generated on load.
+    /// (the web version's handlers of .WebKidGrids) and the names generated on load.
     /// </summary>
     public partial class dlgEmplKids
     {
         /// <summary>The support row of the web version's save (-1: a new one).</summary>
         private int kidSupport = -1;
 
-        // The postal code and country lists of .3: their key and shown columns.
+        // The postal code and country lists of .PostCodeAndCountry: their key and shown columns.
         private string sdrSubordination = "ID", suSubID = "Name";
         private string countries = "ID", CombID = "Name";
 
