@@ -7,7 +7,7 @@ namespace ima
 	public partial class dlgFixedAssets : Repository.dlgLeftMenuBase
 	{
 		/// <summary>
-		/// The dialog's layout: the controls dlgFixedAssets.cs declares and those .2 and .4 name, on the
+		/// The dialog's layout: the controls dlgFixedAssets.cs declares and those .Setup and .JournalAndAmounts name, on the
 		/// pages of tcMain (chosen by the labels of the left menu, their Tag is the page); the basic
 		/// data, accounting and tax sections are the collapse panels of the first page.
 		/// </summary>
