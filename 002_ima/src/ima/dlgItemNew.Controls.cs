@@ -1,4 +1,4 @@
-// The layout piece of the version that dlgItemNew.cs (constructor, left menu) and dlgItemNew.2-.4 make: no piece holds
+// The layout piece of the version that dlgItemNew.cs (constructor, left menu) and dlgItemNew.Setup, .LinkedGrids and .Pricing make: no piece holds
 // its InitializeComponent (the constructor calls CreateMyControls), so this one creates the controls those pieces use,
 // in the plainest layout: the pages in tabItem (its tabs hidden, as Setup sets), a label for each page in pnlLeftMenu
 // (its Tag is the page's index; the extra units' page is the seventh, as TabControl_SelectedIndexChanged reads it), and
