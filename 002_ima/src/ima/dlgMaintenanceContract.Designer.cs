@@ -4,7 +4,7 @@ using pComponents;
 
 namespace ima
 {
-    // The maintenance contract's layout: the controls that dlgMaintenanceContract.cs declares and .2, .3 and .4 use, which no InitializeComponent creates; placed plainly, one page of tcMain each.
+    // The maintenance contract's layout: the controls that dlgMaintenanceContract.cs declares and .SaveSubjectsAndIssues, .AddressesContactsDeadlines and .GridsAndPartner use, which no InitializeComponent creates; placed plainly, one page of tcMain each.
     public partial class dlgMaintenanceContract
     {
         private TabPage tpPrintSubject;

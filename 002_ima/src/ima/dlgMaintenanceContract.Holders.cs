@@ -3,7 +3,7 @@ using System;
 namespace ima
 {
     /// <summary>
-    /// What the maintenance contract's pieces call and no piece holds: the members that .2, .3 and .4 name under
+    /// What the maintenance contract's pieces call and no piece holds: the members that .SaveSubjectsAndIssues, .AddressesContactsDeadlines and .GridsAndPartner name under
     /// other or hidden names, joined to the controls that dlgMaintenanceContract.cs declares for the same place
     /// (the same hidden names stand for the same controls in dlgContractEngImpl), the deadlines' table and key,
     /// and the handlers that no piece holds.
@@ -14,18 +14,18 @@ namespace ima
 
         // The Designer's container (the same name in every class).
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab { get { return components; } }
-        // The page control and the left menu whose labels .2 switches the pages with.
+        // The page control and the left menu whose labels .SaveSubjectsAndIssues switches the pages with.
         private pComponents.pTabControl tcPages { get { return tcMain; } }
         private pComponents.pPanel pnlLeft { get { return pnlLeftMenu; } }
-        // The number series and the number box that takes the focus when the series can't (.4's FocusSelectedTab).
+        // The number series and the number box that takes the focus when the series can't (.GridsAndPartner's FocusSelectedTab).
         private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return ucNoSeries1; } }
         private pComponents.pTextBox c7bb3630e8ace395eeeca96504c24b9b9 { get { return tbCashinPeriodNumber; } }
-        // The partner combo: .4 refills it with the partner list that Setup fills cbPartner with.
+        // The partner combo: .GridsAndPartner refills it with the partner list that Setup fills cbPartner with.
         private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115 { get { return cbPartner; } }
         // The equipment grid and the periodic maintenance text, focused on their pages.
         private pComponents.pDBGridViewSpecial_Ima2 c62081e68bbf5a54f91186c115dd4f982 { get { return grdEquipment; } }
         private ucRichEdit c70b497606d311b6f0caf5edfcd3f4f13 { get { return rePeriodicMaintenance; } }
-        // The partner contacts and own contacts grids (.3 fills them) and their edit and delete buttons.
+        // The partner contacts and own contacts grids (.AddressesContactsDeadlines fills them) and their edit and delete buttons.
         private pComponents.pDBGridViewSpecial_Ima2 cfe03e83231ecd2f039f3663af593e9c9 { get { return grdPartnerContacts; } }
         private pComponents.pDBGridViewSpecial_Ima2 cf7b4d28236a082e64827524afbcaed4d { get { return grdOwnContacts; } }
         private pComponents.pToolButton cd6a680e1c280f70fd721fbbc30d874f8 { get { return btnPartnerContacts2; } }
@@ -36,11 +36,11 @@ namespace ima
 
         #endregion
 
-        // The deadlines' table and key (.4's delete): the ones .3 locks them in and sets their grid up on.
+        // The deadlines' table and key (.GridsAndPartner's delete): the ones .AddressesContactsDeadlines locks them in and sets their grid up on.
         private string biDataTable { get { return A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1988114); } }
         private string biID { get { return A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1988020); } }
 
-        // The invoicing page's box (.4 runs it when the page is shown; dlgContractEngImpl's cbInvoiceChanged):
+        // The invoicing page's box (.GridsAndPartner runs it when the page is shown; dlgContractEngImpl's cbInvoiceChanged):
         // no piece tells what it changes.
         private void c71019d0214705dd60c313b0f514394c7(object sender, EventArgs e)
         {
