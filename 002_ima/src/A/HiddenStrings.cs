@@ -1325,7 +1325,7 @@ namespace ima
     }
 }
 
-// dlgPartner.2 reads its texts, SQL and column names through this one: it decodes nothing and
+// dlgPartner.Setup reads its texts, SQL and column names through this one: it decodes nothing and
 // gives the number itself.
 public static class PrefLangLib
 {
@@ -1337,13 +1337,13 @@ public static class PrefLangLib
 
 namespace ima
 {
-    // dlgPartner.2's settings read by hidden keys: decodes nothing, gives no value (null).
+    // dlgPartner.Setup's settings read by hidden keys: decodes nothing, gives no value (null).
     public static class ATResponse
     {
         public static object Pair(string key) { return null; }
     }
 
-    // dlgPartner.2's cached lists: their tables and columns are named only through hidden strings
+    // dlgPartner.Setup's cached lists: their tables and columns are named only through hidden strings
     // and no file holds their SQL, so each is an empty data set.
     public static class TCache
     {

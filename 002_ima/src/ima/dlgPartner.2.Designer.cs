@@ -1,4 +1,4 @@
-// The designer part of the version that dlgPartner.cs and dlgPartner.2.cs make: no piece holds its
+// The designer part of the version that dlgPartner.cs and dlgPartner.Setup.cs make: no piece holds its
 // InitializeComponent, so this one creates the controls those pieces declare and use, in the plainest
 // layout (the pages in pnlCenter, the page labels in pnlLeftMenu), and starts gridPartner_AfterChange
 // on Load (nothing else starts it).

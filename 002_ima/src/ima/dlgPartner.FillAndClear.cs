@@ -7,10 +7,10 @@ using Utils;
 
 namespace ima
 {
-    // The members that dlgPartner.2 calls and that no piece of its version holds.
+    // The members that dlgPartner.Setup calls and that no piece of its version holds.
     public partial class dlgPartner : Repository.dlgLeftMenuBase
     {
-        // Joined from dlgPartner.4 (another version), its tab control being pTabControl1 here.
+        // Joined from dlgPartner.DuplicityBanksAndPrices (another version), its tab control being pTabControl1 here.
         public void btnBasicData_MouseClick(object sender, MouseEventArgs e)
         {
             bool bIsPressed = !((sender as pLabel).ForeColor != GV.gv.DlgLeftNavigationPressed);
