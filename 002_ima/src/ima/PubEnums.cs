@@ -2,7 +2,7 @@ namespace ima
 {
     /// <summary>
     /// The texts, column keys and SQL of the purchase invoice's delivery-letter and stock-link checks
-    /// (dlgPurchaseInvoiceSimple.11): messages, the column names of the lines it checks (sp*), the
+    /// (dlgPurchaseInvoiceSimple.DeliveryLetterChecks): messages, the column names of the lines it checks (sp*), the
     /// line types, stock-link kinds and the queries, each as its name and its caller say.
     /// </summary>
     public static class PubEnums
