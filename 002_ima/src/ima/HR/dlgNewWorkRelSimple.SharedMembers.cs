@@ -294,7 +294,7 @@ namespace ima
     public static partial class CommonSettings
     {
         /// <summary>
-        /// The names the work relation dialog's day-off list (ima.HR.dlgNewWorkRelSimple, .4) reads
+        /// The names the work relation dialog's day-off list (ima.HR.dlgNewWorkRelSimple, .EmployeeStatusAndDayOffs) reads
         /// by key: its table (WorkRel2Dayoffs, dlgWorkRelDayoff's), key and deleted-flag columns,
         /// query ({0}: the work relation) and messages.
         /// </summary>
