@@ -5,7 +5,7 @@ namespace ima.Support
 {
     public partial class frmSupportInternal
     {
-        // The document tool of the system report tab (frmSupportInternal.2) loads its grids through these. No file of this
+        // The document tool of the system report tab (frmSupportInternal.DocumentTool) loads its grids through these. No file of this
         // part holds its document queries, so they read nothing and the grids stay empty; the tool's own checks and
         // deletes run on hidden texts and fail at run time.
         private TDataSetStruct NoDocumentData()
