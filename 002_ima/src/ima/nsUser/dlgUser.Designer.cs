@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ima.nsUser
 {
     // The layout of the user's data and rights: the controls that dlgUser.cs declares and the
-    // pieces .2 (DisplayRowData) and .3 (the OK's save) read and write, which no InitializeComponent
+    // pieces .RowDisplay (DisplayRowData) and .Save (the OK's save) read and write, which no InitializeComponent
     // creates. They sit on the page tabUserRights of tabUser.
     public partial class dlgUser
     {
