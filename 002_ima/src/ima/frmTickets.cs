@@ -453,7 +453,7 @@ namespace ima
 
         #endregion
 
-        // The handlers below are wired by InitializeComponent (frmTickets.2.Designer.cs); no file of this part
+        // The handlers below are wired by InitializeComponent (frmTickets.Layout.cs); no file of this part
         // holds what they do, so their bodies are empty, bar the two that repeat a job of this form.
         private void tbClose_Click(System.Object sender, System.EventArgs e) {
           Close();
