@@ -5,7 +5,7 @@ using Xunit;
 namespace ima.Tests
 {
     /// <summary>
-    /// A partner's address (dlgAddress) as the partner's address list (daltavo/ucAddressPartner) opens it: Setup inserts the
+    /// A partner's address (dlgAddress) as the partner's address list (ima/ucAddressPartner) opens it: Setup inserts the
     /// address row with its type flag at once, OK saves the fields into it for the partner, and a dialog left without OK
     /// removes the row again.
     /// </summary>
