@@ -469,7 +469,7 @@ namespace ima
             UpdateReadButton();
         }
 
-        // The handlers below are wired by InitializeComponent (frmHome.5.cs);
+        // The handlers below are wired by InitializeComponent (frmHome.Layout.cs);
         // no file of this part holds what they do, so their bodies are empty.
         private void tsbLabelSheet_Click(object sender, EventArgs e) { }
         private void tsbPhotoId_Click(object sender, EventArgs e) { }
