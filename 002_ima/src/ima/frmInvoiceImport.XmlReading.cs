@@ -36,7 +36,7 @@ namespace ima
             return false;
         }
 
-        // The file's values as the other version's readers (f_ValueTo*, frmInvoiceImport.3.cs) read them.
+        // The file's values as the other version's readers (f_ValueTo*, frmInvoiceImport.ValueConversion.cs) read them.
         private object getDateFromXML(XPathNavigator node)
         {
             return f_ValueToDate(node);
