@@ -105,7 +105,7 @@ namespace ima {
             }
         }
 
-        // The handlers below are wired by InitializeComponent (frmInvoiceImportPurchase.6.cs);
+        // The handlers below are wired by InitializeComponent (frmInvoiceImportPurchase.Layout.cs);
         // no file of this part holds what they do, so their bodies are empty.
         private void chk_Nv_CheckedChanged(object sender, EventArgs e) { }
         private void b01EBUSCAR_Click(object sender, EventArgs e) { }
