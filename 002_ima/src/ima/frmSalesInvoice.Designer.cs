@@ -3,7 +3,7 @@ namespace ima
     using System.Windows.Forms;
     using pComponents;
 
-    // The controls frmSalesInvoice.cs uses; no piece of this version builds them (frmSalesInvoice.5.cs
+    // The controls frmSalesInvoice.cs uses; no piece of this version builds them (frmSalesInvoice.Layout.cs
     // builds another screen), so they are created here in the plainest layout, the handlers of the
     // .cs wired by their names. The texts and items of the labels and filter combos stand in no file.
     public partial class frmSalesInvoice

@@ -1,9 +1,0 @@
-using System.Windows.Forms;
-using Repository;
-
-namespace ima
-{
-    public partial class frmSalesInvoice : Repository.frmChildBase
-    {
-    }
-}
