@@ -100,7 +100,7 @@ namespace ima
     public static System.Collections.Specialized.StringCollection l_vat_sales = new System.Collections.Specialized.StringCollection();
     public static System.Collections.Specialized.StringCollection l_vat_purchase = new System.Collections.Specialized.StringCollection();
 
-    // The handlers below are wired by InitializeComponent (frmVATReport.11.cs); no file of this part holds
+    // The handlers below are wired by InitializeComponent (frmVATReport.Layout.cs); no file of this part holds
     // what they do (the form has no load method of its own), so their bodies are empty.
     private void tsbRefresh_Click(object sender, System.EventArgs e) { }
     private void tsbPrint_Click(object sender, System.EventArgs e) { }
