@@ -417,7 +417,7 @@ namespace ima
         pTimePicker2.Value = Convert.ToInt32 (dr [IMASys.SDOCTIME_TO]);
       ptxt3.Text = dr [IMASys.SDOCTIME_REMARK].ToString ();
       if (dr [IMASys.SDOCTIME_DURATION] != DBNull.Value)
-        ptxt2.Value = (double)Convert.ToDouble (dr [IMASys.SDOCTIME_DURATION]);
+        ptxt2.Value = Convert.ToDouble (dr [IMASys.SDOCTIME_DURATION]);
       // A null type index falls back to 0, the first entry in the list.
       pcbo1.SelectedIndex = FinFunc.GetObjValInt(dr [IMASys.SDOCTIME_DOCTIMETYPEINDEX],0);
     }

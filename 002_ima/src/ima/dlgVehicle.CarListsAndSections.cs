@@ -591,7 +591,7 @@ namespace ima
             
             // Uses doubles so the ratio keeps its fraction; with two ints like 7500 / 10000
             // integer division would give 0 instead of 0.75.
-            axis_load_txt.Value = (double) Convert.ToDouble(max_axis_weight_txt.Text) / Convert.ToDouble(max_axis_weight_load_txt.Text);
+            axis_load_txt.Value = Convert.ToDouble(max_axis_weight_txt.Text) / Convert.ToDouble(max_axis_weight_load_txt.Text);
         }
 
         /// <summary>
