@@ -49,7 +49,7 @@ namespace ima.Financial.Bank.BankImport
                     string str = reader.ReadLine();
                     // Removes every double quote before splitting. Quoted fields therefore lose
                     // their quotes, but a semicolon inside quotes still splits the field.
-                    str = str.Replace((string) @"""", (string) "");
+                    str = str.Replace(@"""", "");
                     // Layout 1 is semicolon-separated: field 2 is the description, field 3 the
                     // amount and field 6 the date.
                     strArray = str.Split(new char[] { ';' });
@@ -119,8 +119,8 @@ namespace ima.Financial.Bank.BankImport
                             // Dots are stripped from the date before it is sent as an Int32
                             // parameter, so "dd.mm" becomes "ddmm".
                             command.Parameters.Add(DBUtils.GetDBParamInt32("@sTransDate", row["TransDate"].ToString().Replace(".", "")));
-                            MySqlParameter dBParamString = command.Parameters.Add(DBUtils.GetDBParamString((string) "@sDescription", row["Description"]));
-                            MySqlParameter parameter3 = command.Parameters.Add(DBUtils.GetDBParamDecimal((string) "@dAmount", objValDecimal));
+                            MySqlParameter dBParamString = command.Parameters.Add(DBUtils.GetDBParamString("@sDescription", row["Description"]));
+                            MySqlParameter parameter3 = command.Parameters.Add(DBUtils.GetDBParamDecimal("@dAmount", objValDecimal));
                             // Each call joins the shared transaction, so every row is committed
                             // together or rolled back together in the catch block.
                             command.Transaction = DBUtils.dbTransaction;
@@ -241,8 +241,8 @@ namespace ima.Financial.Bank.BankImport
                             command.Parameters.Add(DBUtils.GetDBParamInt32("@sTransDate", row["Amount"].ToString().Replace("-", "").Replace(" ", "")));
                             // The description comes from the "TransDate" column with all spaces
                             // removed, including those between words.
-                            MySqlParameter dBParamString = command.Parameters.Add(DBUtils.GetDBParamString((string) "@sDescription", row["TransDate"].ToString().Replace(" ", "")));
-                            MySqlParameter parameter3 = command.Parameters.Add(DBUtils.GetDBParamDecimal((string) "@dAmount", objValDecimal));
+                            MySqlParameter dBParamString = command.Parameters.Add(DBUtils.GetDBParamString("@sDescription", row["TransDate"].ToString().Replace(" ", "")));
+                            MySqlParameter parameter3 = command.Parameters.Add(DBUtils.GetDBParamDecimal("@dAmount", objValDecimal));
                             command.Transaction = DBUtils.dbTransaction;
                             int num = command.ExecuteNonQuery();
                         }
