@@ -31,11 +31,11 @@ namespace A
          string format1 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3731475);
          object[] objArray1 = new object[5]
          {
-             (object) this.barcode,
-             (object) ima.SettingsFromDB.BarcodeXPosition,
-             (object) ima.SettingsFromDB.BarcodeYPositionBarcode,
-             (object) ima.SettingsFromDB.BarcodePrintType,
-             (object) ima.SettingsFromDB.BarcodeHeight
+             this.barcode,
+             ima.SettingsFromDB.BarcodeXPosition,
+             ima.SettingsFromDB.BarcodeYPositionBarcode,
+             ima.SettingsFromDB.BarcodePrintType,
+             ima.SettingsFromDB.BarcodeHeight
          };
          StringBuilder b4 = stringBuilder1.AppendLine(string.Format(invariantCulture1, format1, objArray1));
          StringBuilder stringBuilder2 = stringBuilder;
@@ -43,10 +43,10 @@ namespace A
          string format2 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3731536);
          object[] objArray2 = new object[4]
          {
-             (object) GV.gv.Company.Name,
-             (object) ima.SettingsFromDB.BarcodeXPosition,
-             (object) ima.SettingsFromDB.BarcodeYPositionCompany,
-             (object) ima.SettingsFromDB.BarcodeCompanyFontSize
+             GV.gv.Company.Name,
+             ima.SettingsFromDB.BarcodeXPosition,
+             ima.SettingsFromDB.BarcodeYPositionCompany,
+             ima.SettingsFromDB.BarcodeCompanyFontSize
          };
          StringBuilder b5 = stringBuilder2.AppendLine(string.Format(invariantCulture2, format2, objArray2));
          // At most two lines of the item name are printed; the rest is dropped.
@@ -59,10 +59,10 @@ namespace A
             string format3 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3731536);
             object[] objArray3 = new object[4]
             {
-               (object) str,
-               (object) ima.SettingsFromDB.BarcodeXPosition,
-               (object) (ima.SettingsFromDB.BarcodeYPositionItemName + 25 * num),
-               (object) ima.SettingsFromDB.BarcodeCompanyFontSize
+               str,
+               ima.SettingsFromDB.BarcodeXPosition,
+               ima.SettingsFromDB.BarcodeYPositionItemName + 25 * num,
+               ima.SettingsFromDB.BarcodeCompanyFontSize
             };
             StringBuilder b6 = stringBuilder3.AppendLine(string.Format(invariantCulture3, format3, objArray3));
             ++num;
@@ -87,9 +87,9 @@ namespace A
          {
             string part = str.Substring(0, ima.SettingsFromDB.BarcodeOneLineWidth);
             str = str.Substring(ima.SettingsFromDB.BarcodeOneLineWidth);
-            int num = arrayList.Add((object) part);
+            arrayList.Add(part);
          }
-         int num1 = arrayList.Add((object) str);
+         arrayList.Add(str);
          return arrayList;
       }
    }
