@@ -46,8 +46,8 @@ namespace A
             // The query text does not swap them.
             string invoiceQuery = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3773916), new object[] { numberFilter, rangeStart, rangeEnd, extraColumnAlias });
             string consignmentQuery = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3774025), new object[] { consignmentFilter, rangeStart, rangeEnd, extraColumn });
-            string invoiceSelect = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3774134), (object)invoiceQuery);
-            string consignmentSelect = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3777916), (object)consignmentQuery);
+            string invoiceSelect = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3774134), invoiceQuery);
+            string consignmentSelect = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3777916), consignmentQuery);
             string mainPart = "";
             string detailPart = "";
             // With both kinds selected, the two selects are combined and both inner queries go
@@ -55,21 +55,21 @@ namespace A
             // main part.
             if (includeInvoices && includeConsignments)
             {
-                mainPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640796), (object)invoiceSelect, (object)consignmentSelect);
-                detailPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640909), (object)consignmentQuery, (object)invoiceQuery);
+                mainPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640796), invoiceSelect, consignmentSelect);
+                detailPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640909), consignmentQuery, invoiceQuery);
             }
             else if (includeConsignments)
             {
                 mainPart = consignmentSelect;
-                detailPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640950), (object)consignmentQuery);
+                detailPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640950), consignmentQuery);
             }
             else
             {
                 mainPart = invoiceSelect;
-                detailPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640950), (object)invoiceQuery);
+                detailPart = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(640950), invoiceQuery);
             }
-            string documentsQuery = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3781654), (object)mainPart, (object)detailPart);
-            string setsQuery = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3787646), (object)rangeStart, (object)rangeEnd, (object)setFilter);
+            string documentsQuery = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3781654), mainPart, detailPart);
+            string setsQuery = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3787646), rangeStart, rangeEnd, setFilter);
             string query = "";
             // Sets combine with the document query only when at least one document kind is
             // selected. Otherwise only the sets query runs.
@@ -77,7 +77,7 @@ namespace A
             {
                 if (includeInvoices || includeConsignments)
                 {
-                    query = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3790588), (object)documentsQuery, (object)setsQuery);
+                    query = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3790588), documentsQuery, setsQuery);
                 }
                 else
                 {

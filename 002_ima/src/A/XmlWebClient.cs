@@ -93,8 +93,8 @@ namespace A
                DataColumn detailsColumn = merged.Columns.Add(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2711618), typeof (object));
                // Only row 0 is renumbered; any further rows copied with the table keep their own
                // values.
-               merged.Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = (object) counter++;
-               merged.Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2711618)] = (object) details;
+               merged.Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = counter++;
+               merged.Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2711618)] = details;
             }
             else
             {
@@ -113,11 +113,11 @@ namespace A
                foreach (DataColumn column in entry.Tables[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3727988)].Columns)
                {
                   if (column.ColumnName == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876))
-                     row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = (object) counter++;
+                     row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = counter++;
                   else
                      row[column.ColumnName] = entry.Tables[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3727988)].Rows[0][column.ColumnName];
                }
-               row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2711618)] = (object) details;
+               row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2711618)] = details;
                merged.Rows.Add(row);
             }
          }
@@ -135,7 +135,7 @@ namespace A
       /// </summary>
       public DataSet GetEntry(string key)
       {
-         DataSet dataSet = this.LoadDataSet(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728005), (object) this.serverName, (object) key));
+         DataSet dataSet = this.LoadDataSet(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728005), this.serverName, key));
          return dataSet;
       }
       public DataSet GetDataSet(string url)
@@ -158,7 +158,7 @@ namespace A
             if (merged == null)
             {
                merged = entry.Tables[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3727988)].Copy();
-               merged.Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = (object) counter++;
+               merged.Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = counter++;
             }
             else
             {
@@ -173,7 +173,7 @@ namespace A
                foreach (DataColumn dataColumn in entry.Tables[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3727988)].Columns)
                {
                   if (dataColumn.ColumnName == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876))
-                     row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = (object) counter++;
+                     row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2704876)] = counter++;
                   else
                      row[dataColumn.ColumnName] = entry.Tables[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3727988)].Rows[0][dataColumn.ColumnName];
                }
