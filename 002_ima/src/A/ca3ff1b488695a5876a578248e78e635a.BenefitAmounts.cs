@@ -72,7 +72,7 @@ namespace A {
                         if (!condition) {
                             startDate = new DateTime (c19d9e2484497c4a6bab924c57f7f6a4f ,1 ,1 );
                             referenceDate = startDate.AddYears(((int) benefit.c34b78f8440fbae812c33c8f531a23e6c/12)*-1);
-                            filter = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613439 ) ,(object)referenceDate.Year ,(object)benefit.c41802fca6c7ca06e9e053d04f0cfdb94 ,(object)benefit.c874fb33a0b5f362c5a39a0a141da00e7 );
+                            filter = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613439 ) ,referenceDate.Year ,benefit.c41802fca6c7ca06e9e053d04f0cfdb94 ,benefit.c874fb33a0b5f362c5a39a0a141da00e7 );
                         }
                         rows = c3664d983608e3d6c01533e60f853a931.Select(filter);
                         // The stored amounts in the window plus the current amount must not exceed
@@ -93,9 +93,9 @@ namespace A {
                             if (!condition) {
                                 // For this benefit, a separate warning appears when more than two
                                 // rows within the window match the reference month filter.
-                                condition = !(ima.Functions.cb2e1a2a3c83b8d8401d882bd081a9f75(rows, string.Format ( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613690 ) ,(object)referenceDate.Year ,(object)referenceDate.Month )) > 2);
+                                condition = !(ima.Functions.cb2e1a2a3c83b8d8401d882bd081a9f75(rows, string.Format ( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613690 ) ,referenceDate.Year ,referenceDate.Month )) > 2);
                                 if (!condition) {
-                                    DialogResult answer = Utils.gf.pMessage(string.Format(Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938 ( 4613848 ) ) ,(object)benefit.c7f874d6dadafe084e2952ca449ce54a8 ,(object)ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a) ));
+                                    DialogResult answer = Utils.gf.pMessage(string.Format(Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938 ( 4613848 ) ) ,benefit.c7f874d6dadafe084e2952ca449ce54a8 ,ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a) ));
                                     return true;
                                 }
                             }
