@@ -73,7 +73,7 @@ namespace ima
                 Functions.FillMultiColumnCombo(cmbDerecognitionAccount, "DT", "SI", AccType.GetAccNoDataSetMultiColumn_ID((object)1, -1), false, true);
                 // Throws, and so returns -1, when no row matches faID, because Rows[0] is read
                 // directly.
-                global::Utils.Definitions.TDataSetStruct dataSetStruct1 = global::DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT dt_acq_db, reg_nr_sub_db, book_amt_acc_eur, tax_amt_book_eur, book_val_eur, last_amort_d FROM fa WHERE id = {0}", (object)faID));
+                global::Utils.Definitions.TDataSetStruct dataSetStruct1 = global::DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT dt_acq_db, reg_nr_sub_db, book_amt_acc_eur, tax_amt_book_eur, book_val_eur, last_amort_d FROM fa WHERE id = {0}", faID));
                 Functions.SetComboValue(cmbRecognitionNumber, (object)FinFunc.GetObjValInt(dataSetStruct1.dataSet.Tables[0].Rows[0]["dt_acq_db"], -1));
                 Functions.SetComboValue(cmbDerecognitionNumber, (object)FinFunc.GetObjValInt(dataSetStruct1.dataSet.Tables[0].Rows[0]["reg_nr_sub_db"], -1));
                 // Convert.ToInt32 throws on a null last_amort_d, so an asset with no amortisation
@@ -178,7 +178,7 @@ namespace ima
                 }
                 // Reread after the optional re-run so the posted figures reflect amortisation as
                 // of the day before the exit date, not the values shown when the dialog opened.
-                global::Utils.Definitions.TDataSetStruct dataSetStruct = global::DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT dt_acq_db, reg_nr_sub_db, book_amt_acc_eur, tax_amt_book_eur, book_val_eur, last_amort_d FROM fa WHERE id = {0}", (object)this.m_faID));
+                global::Utils.Definitions.TDataSetStruct dataSetStruct = global::DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT dt_acq_db, reg_nr_sub_db, book_amt_acc_eur, tax_amt_book_eur, book_val_eur, last_amort_d FROM fa WHERE id = {0}", this.m_faID));
                 if (dataSetStruct.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"] != (object)System.DBNull.Value)
                     this.tbAmortSoFarAcc.Text = Functions.MakeDouble(System.Convert.ToDouble(dataSetStruct.dataSet.Tables[0].Rows[0]["book_amt_acc_eur"]));
                 if (dataSetStruct.dataSet.Tables[0].Rows[0]["tax_amt_book_eur"] != (object)System.DBNull.Value)
@@ -195,7 +195,7 @@ namespace ima
                 bool uDep3 = Depreciation.InsertDerecognition(this.m_faID, Functions.ComboSelValue(this.cmbRecognitionNumber), Functions.ComboSelValue(this.cmbRecognitionAccount), -FinFunc.GetObjValDouble((object)this.tbBrutto.Text, 0.0), this.dtp.Value);
                 // The exit date is set after the three postings, in the same transaction, so the
                 // asset is not closed without its entries.
-                global::DatabaseUtils.DBUtils.RunOneSQL(string.Format("UPDATE fa SET exit_d = {0} WHERE fa_id = {1}", (object)this.dtp.Value, (object)this.m_faID), false, false);
+                global::DatabaseUtils.DBUtils.RunOneSQL(string.Format("UPDATE fa SET exit_d = {0} WHERE fa_id = {1}", this.dtp.Value, this.m_faID), false, false);
                 global::DatabaseUtils.DBUtils.Commit();
                 this.DialogResult = DialogResult.OK;
             }

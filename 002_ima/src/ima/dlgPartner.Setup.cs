@@ -79,7 +79,7 @@ namespace ima
                 AdditionalWhere = PrefLangLib.PrefixedMultiLangInstance.GetLangText(2117007);
             if (cbxPartner_Type.SelectedIndex == 2)
                 AdditionalWhere = PrefLangLib.PrefixedMultiLangInstance.GetLangText(2117070);
-            ds_AccountPeriods = DatabaseUtils.DBUtils.GetDataSet(String.Format(PrefLangLib.PrefixedMultiLangInstance.GetLangText(2117139), (object)GV.gv.UserData.LanguageID, (object)AdditionalWhere));
+            ds_AccountPeriods = DatabaseUtils.DBUtils.GetDataSet(String.Format(PrefLangLib.PrefixedMultiLangInstance.GetLangText(2117139), GV.gv.UserData.LanguageID, AdditionalWhere));
             // A placeholder row with key -1 is put at index 0 so the account period combo can show
             // an empty choice. It goes in after the query, so it is always first whatever the
             // query returns.

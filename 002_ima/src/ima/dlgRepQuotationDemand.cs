@@ -142,14 +142,14 @@ namespace ima
                 "ON VouFlowReasonsExternal.PK_VCCentralDocFlow = QD.VFR_IDExternal LEFT OUTER JOIN " +
                 "DTVoucherType ON QD.VT_ID = DTVoucherType.PK_VoucherType ON DTPO_OfficialsEdi.PK_OfficialsEDI = QD.OFC_ID ON " +
                 "DTCU_Customer.PK_Customer = QD.C_ID WHERE (QD.PK_QuotationDemand = {1})",
-                (object)Functions.EmployeeNameSQL("", "", "QD.QD_UserAdded"),
-                (object)recID
+                Functions.EmployeeNameSQL("", "", "QD.QD_UserAdded"),
+                recID
                 );
 
             string strSQLQuo = String.Format(
                 "SELECT PK_Quotation AS Q_ID FROM DTQO_Quotation AS Q WHERE Q.QD_ID = {1}",
-                (object)Functions.EmployeeNameSQL("", "", "QD.QD_UserAdded"),
-                (object)recID
+                Functions.EmployeeNameSQL("", "", "QD.QD_UserAdded"),
+                recID
                 );
 
             TDataSetStruct dsData = DBUtils.GetDataSet(strSQL);

@@ -34,7 +34,7 @@ namespace ima
 
         public void GetContact()
         {
-            string query = string.Format(StringTable.Get(2674535), (object)_RecID);
+            string query = string.Format(StringTable.Get(2674535), _RecID);
             TDataSetStruct dataSet = DatabaseUtils.DBUtils.GetDataSet(query);
             // If the query fails, the error is only logged and the grid keeps its previous
             // contents.
