@@ -363,7 +363,7 @@ namespace ima
                 // Convert.ToInt32 throw, because DBNull cannot be converted.
                 foreach (System.Data.DataRow drState in ((System.Data.DataSet)WX_rs.dataSet).Tables[0].Rows)
                 {
-                    drState[Res.Strings.GetTerm(1983569)] = (object)Res.Lists.GetListText(Res.Strings.GetTerm(1244680), Convert.ToInt32(drState[Res.Strings.GetTerm(1983602)]));
+                    drState[Res.Strings.GetTerm(1983569)] = Res.Lists.GetListText(Res.Strings.GetTerm(1244680), Convert.ToInt32(drState[Res.Strings.GetTerm(1983602)]));
                 }
                 GridFunctions.GetGridProperties(grdIssues, this.Name);
                 grdIssues.Setup(WX_rs.dataSet, Res.Strings.GetTerm(1982142), gv.UserData.HeadersMultiline);

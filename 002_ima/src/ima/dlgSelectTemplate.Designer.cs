@@ -51,7 +51,7 @@ namespace ima
         groupFilter = "";
       if (groupID == -3)
         groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3604446);
-      query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394069), (object) GV.gv.UserData.LanguageID, (object) groupFilter);
+      query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394069), GV.gv.UserData.LanguageID, groupFilter);
       result = DatabaseUtils.DBUtils.GetDataSet(query);
       if (result.BasePackage.Result == 0)
       {
@@ -77,7 +77,7 @@ namespace ima
         groupFilter = "";
       if (groupID == -3)
         groupFilter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3606896);
-      query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394654), (object) groupFilter);
+      query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394654), groupFilter);
       result = DatabaseUtils.DBUtils.GetDataSet(query);
       if (result.BasePackage.Result == 0)
       {
@@ -118,9 +118,9 @@ namespace ima
       string query = "";
       global::Utils.Definitions.TDataSetStruct result;
       if (groupType == SysEnums.seTreeStructureGroupType.tsg_itemtemplate)
-        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4395059), (object) GV.gv.UserData.LanguageID, (object) grdTemplates.CurrentID);
+        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4395059), GV.gv.UserData.LanguageID, grdTemplates.CurrentID);
       else
-        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4395945), (object) GV.gv.UserData.LanguageID, (object) grdTemplates.CurrentID);
+        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4395945), GV.gv.UserData.LanguageID, grdTemplates.CurrentID);
       result = DatabaseUtils.DBUtils.GetDataSet(query);
       if (result.BasePackage.Result == 0)
       {
@@ -129,22 +129,22 @@ namespace ima
           switch (System.Convert.ToInt32(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4353593)]))
           {
             case 0:
-              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = (object) global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376049));
+              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376049));
               break;
             case 1:
-              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = (object) global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376072));
+              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376072));
               break;
             case 2:
-              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = (object) global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376095));
+              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376095));
               break;
             case 3:
-              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = (object) global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376118));
+              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376118));
               break;
             case 4:
-              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = (object) global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376135));
+              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376135));
               break;
             case 5:
-              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = (object) global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376154));
+              dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1286774)] = global::Utils.pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4376154));
               break;
           }
         }
@@ -202,7 +202,7 @@ namespace ima
     private void SearchTemplates()
     {
       GetDataSet();
-      string filter = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3605807), (object) txtSearch.Text.Replace("'", "''"));
+      string filter = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3605807), txtSearch.Text.Replace("'", "''"));
       System.Data.DataView view = new System.Data.DataView(searchDataSet.Tables[0], filter, "", System.Data.DataViewRowState.CurrentRows);
       System.Data.DataSet filteredDataSet = new System.Data.DataSet();
       filteredDataSet.Tables.Add(view.ToTable());
@@ -241,9 +241,9 @@ namespace ima
         groupChangeEnabled = true;
       }
       if (groupType == SysEnums.seTreeStructureGroupType.tsg_itemtemplate)
-        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394069), (object) GV.gv.UserData.LanguageID, (object) groupFilter);
+        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394069), GV.gv.UserData.LanguageID, groupFilter);
       else
-        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394654), (object) groupFilter);
+        query = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4394654), groupFilter);
       result = DatabaseUtils.DBUtils.GetDataSet(query);
       searchDataSet = result.dataSet;
     }
