@@ -24,16 +24,16 @@ namespace A
 				System.Data.DataRow item = dataSet.dataSet.Tables[0].Rows[0];
 				// Parameters are added in a fixed order; keep it, because providers that bind by
 				// position match values to placeholders in this order.
-				int num = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203532), item[StringTable.Get(2361544)]));
-				int num1 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203584), item[StringTable.Get(2161818)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203532), item[StringTable.Get(2361544)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203584), item[StringTable.Get(2161818)]));
 				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203769), item[StringTable.Get(2361563)]));
-				int num2 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203827), item[StringTable.Get(2361588)]));
-				int num3 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203613), item[StringTable.Get(2361451)]));
-				int num4 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203644), item[StringTable.Get(2161845)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203827), item[StringTable.Get(2361588)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203613), item[StringTable.Get(2361451)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203644), item[StringTable.Get(2161845)]));
 				// The same source field feeds two parameters, as on line 28; the pairs on lines 29
 				// and 31 repeat this pattern.
-				int num5 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203683), item[StringTable.Get(2361451)]));
-				int num6 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203722), item[StringTable.Get(2161845)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203683), item[StringTable.Get(2361451)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2203722), item[StringTable.Get(2161845)]));
 				// The update runs in the shared open transaction, so the change becomes permanent
 				// only when the caller commits it.
 				dbCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
@@ -59,16 +59,16 @@ namespace A
 				System.Data.Common.DbCommand dbCommand = DatabaseUtils.DBUtils.CommandUpdate();
 				dbCommand.CommandText = string.Concat(StringTable.Get(5397774), id);
 				System.Data.DataRow item = dataSet.dataSet.Tables[0].Rows[0];
-				int num1 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514782), item[StringTable.Get(415967)]));
-				int num2 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514803), item[StringTable.Get(416040)]));
-				int num3 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514832), item[StringTable.Get(416170)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514782), item[StringTable.Get(415967)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514803), item[StringTable.Get(416040)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514832), item[StringTable.Get(416170)]));
 				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514859), item[StringTable.Get(416137)]));
-				int num4 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514894), item[StringTable.Get(416195)]));
-				int num5 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514925), item[StringTable.Get(287303)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514894), item[StringTable.Get(416195)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2514925), item[StringTable.Get(287303)]));
 				// Like lines 57 and 58, these fields are copied a second time into separate
 				// targets.
-				int num6 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2515125), item[StringTable.Get(416195)]));
-				int num7 = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2515164), item[StringTable.Get(287303)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2515125), item[StringTable.Get(416195)]));
+				dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2515164), item[StringTable.Get(287303)]));
 				dbCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 				int num8 = dbCommand.ExecuteNonQuery();
 				flag = true;

@@ -54,7 +54,7 @@ namespace ima
                         columnProperties.ColumnWidth = Convert.ToInt32(row["DTCOLUMNWIDTH"]);
                         columnProperties.DBName = row["DTCOLUMNDBNAME"].ToString();
                         columnProperties.ColumnIndex = Convert.ToInt32(row["DTCOLUMNINDEX"]);
-                        int num = grd.FColumnProperties.Add(columnProperties);
+                        grd.FColumnProperties.Add(columnProperties);
                     }
                     
                    
@@ -239,7 +239,7 @@ namespace ima
                     item.DBName = grd.Columns[i].Name;
                     item.CustomTitle = pLanguageClass.lngMain.ReturnUDTOneValue(item.DBName);
                    
-                    int num2 = ar.Add(item);
+                    ar.Add(item);
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace ima
                 // Unlike PopulateArColumns, ID is kept here, but invisible columns are left out.
                 if (((grd.Columns[i].Name.ToUpper() != "_ROWNUM") && !grd.HiddenFields.Contains(grd.Columns[i].Name.ToUpper())) && (grd.Columns[i].Visible))
                 {
-                    int num3 = cbx.Items.Add(grd.Columns[i].HeaderText);
+                    cbx.Items.Add(grd.Columns[i].HeaderText);
                 }
             }
             if (cbx.Items.Count > 0)
@@ -394,17 +394,17 @@ namespace ima
             else
             {
                 commandText = string.Format("INSERT INTO {0}.dtcolumn (UserID, FORM_NAME, GRID_NAME, COLUMN_NAME, DTCOLUMNALIGNMENT, DTCOLUMNWIDTH, DTCOLUMNINDEX, DTCOLUMNDBNAME, DTCOLUMNVISIBLE) VALUES(?ID, ?formName, ?gridName, ?columnName, ?ColAlign, ?ColWidth, ?ColIndex, ?DbName, ?ColVisible)", GV.gv.IMA_MainDBName);
-                int num = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?ID", GV.gv.UserData.ID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?ID", GV.gv.UserData.ID));
             }
             command.CommandText = commandText;
-            int num2 = command.Parameters.Add(DBUtils.GetDBParamString("?formName", FormName));
-            int num3 = command.Parameters.Add(DBUtils.GetDBParamString("?gridName", GridName));
-            int num4 = command.Parameters.Add(DBUtils.GetDBParamString("?columnName", ColumnName));
-            int num5 = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColAlign", ColumnAlignment));
-            int num6 = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColWidth", ColWidth));
-            int num7 = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColIndex", ColIndex));
-            int num8 = command.Parameters.Add(DBUtils.GetDBParamString("?DbName", DbName));
-            int num9 = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColVisible", ColumnVisible));
+            command.Parameters.Add(DBUtils.GetDBParamString("?formName", FormName));
+            command.Parameters.Add(DBUtils.GetDBParamString("?gridName", GridName));
+            command.Parameters.Add(DBUtils.GetDBParamString("?columnName", ColumnName));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColAlign", ColumnAlignment));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColWidth", ColWidth));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColIndex", ColIndex));
+            command.Parameters.Add(DBUtils.GetDBParamString("?DbName", DbName));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColVisible", ColumnVisible));
             // Runs inside the transaction opened by WriteGridPropertiesTodatabase; the command
             // must be enlisted in it.
             command.Transaction = DBUtils.dbTransaction;
@@ -428,11 +428,11 @@ namespace ima
             // int.
             commandText = string.Format("UPDATE {0}.dtcolumn SET DTCOLUMNALIGNMENT = ?ColAlign, DTCOLUMNWIDTH = ?ColWidth, DTCOLUMNINDEX = ?ColIndex, DTCOLUMNDBNAME = ?DbName, DTCOLUMNVISIBLE = ?ColVisible WHERE ID = {1}", GV.gv.IMA_MainDBName, ID);
             command.CommandText = commandText;
-            int num = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColAlign", ColumnAlignment));
-            int num2 = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColWidth", ColWidth));
-            int num3 = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColIndex", ColIndex));
-            int num4 = command.Parameters.Add(DBUtils.GetDBParamString("?DbName", DbName));
-            int num5 = command.Parameters.Add(DBUtils.GetDBParamInt32("?ColVisible", ColumnVisible));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColAlign", ColumnAlignment));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColWidth", ColWidth));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColIndex", ColIndex));
+            command.Parameters.Add(DBUtils.GetDBParamString("?DbName", DbName));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("?ColVisible", ColumnVisible));
             command.Transaction = DBUtils.dbTransaction;
 
             try
