@@ -82,7 +82,7 @@ namespace ima
                         commandText = "INSERT INTO image_transfer_in_equalization_line (amount, eie_id, notes, staff_id)VALUES(@amount, @eie_id, @notes, @staff_id); ";
                         // staff_id is bound only on insert, so editing a line keeps the staff
                         // recorded when it was created.
-                        int num = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@staff_id", GV.gv.UserData.ID));
+                        command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@staff_id", GV.gv.UserData.ID));
                     }
                     else
                     {
@@ -90,9 +90,9 @@ namespace ima
                         commandText = "UPDATE image_transfer_in_equalization_line SET amount = @amount, eie_id = @eie_id, notes = @notes WHERE eiel_id = " + this.RecID;
                     }
                     command.CommandText = commandText;
-                    int num3 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@amount", this.txtAmount.Text));
-                    int num4 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@eie_id", this.equalizationID));
-                    int num5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@notes", this.txtNotes.Text));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@amount", this.txtAmount.Text));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@eie_id", this.equalizationID));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@notes", this.txtNotes.Text));
                     // The transaction starts after all parameters are built, so a parameter that
                     // fails to build throws before any transaction is open, yet the catch still
                     // calls Rollback.

@@ -256,7 +256,7 @@ namespace ima
                     DbCommand cr = DBUtils.CommandUpdate();
                     cr.CommandText = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383495) + recID;
                     cr.Parameters.Clear();
-                    int num = cr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(248366), cbxWorkNumber.SelectedValue));
+                    cr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(248366), cbxWorkNumber.SelectedValue));
                     cr.Transaction = DBUtils.dbTransaction;
                     int rez1 = cr.ExecuteNonQuery();
 

@@ -422,9 +422,9 @@ namespace ima
       grdTemplateItems.WrapTitle = false;
       grdTemplateItems.pOnPropChangeClick += new pComponents.TMenuClickEvent(grdTemplateItems_pOnPropChangeClick);
       tlpMain.ColumnCount = 3;
-      int num1 = tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250f));
-      int num2 = tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250f));
-      int num3 = tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100f));
+      tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250f));
+      tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 250f));
+      tlpMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100f));
       tlpMain.Controls.Add((System.Windows.Forms.Control) ucGroups, 0, 0);
       tlpMain.Controls.Add((System.Windows.Forms.Control) pnlTemplateItems, 2, 0);
       tlpMain.Controls.Add((System.Windows.Forms.Control) pnlTemplates, 1, 0);
@@ -432,7 +432,7 @@ namespace ima
       tlpMain.Location = new System.Drawing.Point(0, 79);
       tlpMain.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21569);
       tlpMain.RowCount = 1;
-      int num4 = tlpMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100f));
+      tlpMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100f));
       tlpMain.Size = new System.Drawing.Size(912, 490);
       tlpMain.TabIndex = 10;
       ucGroups.Dock = System.Windows.Forms.DockStyle.Fill;
