@@ -18,8 +18,7 @@ namespace TordeRia.UtilClasses
 			  // Image.FromStream needs its stream kept open for the image's lifetime, so the
 			  // MemoryStream is left undisposed here. A null array fails at the MemoryStream
 			  // constructor; bytes that are not an image make FromStream throw.
-			  Image returnImage = Image.FromStream(ms);
-			  return returnImage;
+			  return Image.FromStream(ms);
 		 }
 
 		 public static Image ResizeImage(Image imgToResize, Size size)

@@ -257,8 +257,7 @@ namespace pComponents
         public Image GetImageFromByteArray(byte[] byteArrayIn)
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArrayIn);
-            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-            return returnImage;
+            return System.Drawing.Image.FromStream(ms);
         }
         /// <summary>
         /// OnDrawItem is the overriden method that does the drawing for each of the items.

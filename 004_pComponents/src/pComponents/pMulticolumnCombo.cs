@@ -222,8 +222,7 @@ namespace pComponents
             System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArrayIn);
             // Image.FromStream needs the stream to stay open for the image's lifetime, so the
             // stream is left undisposed here.
-            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-            return returnImage;
+            return System.Drawing.Image.FromStream(ms);
         }
         protected override void OnDrawItem(System.Windows.Forms.DrawItemEventArgs e)
         {
