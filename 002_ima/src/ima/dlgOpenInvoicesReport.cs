@@ -200,8 +200,7 @@ namespace ima
                 sqlInvoices = QF.sqlGetInvoicesPayables + GetFilterString() + QF.sqlGetInvoicesPayablesEnd;
             }
 
-            TDataSetStruct tdssosInv = DBUtils.GetDataSet(sqlInvoices);
-            return tdssosInv;
+            return DBUtils.GetDataSet(sqlInvoices);
         }
 
 

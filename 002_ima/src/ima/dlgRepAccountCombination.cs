@@ -228,8 +228,7 @@ namespace ima
             // Dates are inserted as integers from the pickers, so both must be set (not -1) before
             // this runs; Between includes both end dates.
             string sql = string.Format(@"Select * from svQueryPrintDetailAmounts Where BookDate Between {0} and {1} and BookingTypeId = 6;", dtpBegin.Value, dtpEnd.Value);
-            TDataSetStruct retData = DBUtils.GetDataSet(sql);
-            return retData;
+            return DBUtils.GetDataSet(sql);
         }
 
         #region -> Preview Klick

@@ -479,8 +479,7 @@ namespace ima
 			
 			select = String.Format(select, desktops_ID_Str, company_ID_Str, GV.gv.UserData.LanguageID, dtpBegin.Value, dtpEnd.Value);
 			
-			TDataSetStruct s = DBUtils.GetDataSet(select);
-			return s;
+			return DBUtils.GetDataSet(select);
 		}
 		
 		/// <summary>

@@ -174,8 +174,7 @@ namespace ima
 			// cut-off date as stored by dtpEnd.
 			string sql = string.Format(c, selectedCustomers(), selectedSettlements(), GV.gv.UserData.LanguageID,dtpEnd.Value);
 
-			TDataSetStruct dataPackage = DBUtils.GetDataSet(sql);
-			return dataPackage;
+			return DBUtils.GetDataSet(sql);
 		}
 
 		private string selectedSettlements()

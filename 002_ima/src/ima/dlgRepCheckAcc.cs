@@ -173,8 +173,7 @@ namespace ima
 				qrySpendPlace,
 				qryWN
 				);
-			TDataSetStruct dsCheqs = DatabaseUtils.DBUtils.GetDataSet(SQS);
-			return dsCheqs;
+			return DatabaseUtils.DBUtils.GetDataSet(SQS);
 		}
 
 		/// <summary>

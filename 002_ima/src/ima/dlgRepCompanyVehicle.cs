@@ -39,8 +39,7 @@ namespace ima
                                   "	order by " +
                                   "		cia.razonsocial, mr.descripcion, vw.placa");
 			 
-            Utils.Definitions.TDataSetStruct recordSet = DatabaseUtils.DBUtils.GetDataSet(sqlText);
-            return recordSet;
+            return DatabaseUtils.DBUtils.GetDataSet(sqlText);
         }
 
         private void dlgRepCompanyVehicle_Load(object sender, System.EventArgs e)

@@ -108,8 +108,7 @@ namespace ima
             // The procedure takes only the user's language; the date range and grid selections are
             // not passed to it.
             string sql = String.Format("call getEmployeeAmounts({0})", GV.gv.UserData.LanguageID);
-            Definitions.TDataSetStruct dataStruct = DatabaseUtils.DBUtils.GetDataSet(sql);
-            return dataStruct;
+            return DatabaseUtils.DBUtils.GetDataSet(sql);
         }
 
         private string GetSelectedEmployeeTypes()

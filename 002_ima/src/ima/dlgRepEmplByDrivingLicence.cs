@@ -126,8 +126,7 @@ namespace ima
                 GV.gv.ServerDate.date_int,
                 Functions.EmployeeNameSQL("EMPL", "FIRST_NAME", "LAST_NAME"));
 
-            TDataSetStruct ts = DatabaseUtils.DBUtils.GetDataSet(s);
-            return ts;
+            return DatabaseUtils.DBUtils.GetDataSet(s);
         }
 
         #region Buttons

@@ -81,8 +81,7 @@ namespace ima
             // The first placeholder is always empty; the server date and the employee name
             // expression fill the last two slots.
             string strSQL = string.Format(SQLQueries.q480, "", sciStatus, secStatus, emplCodes, gv.ServerDate.date_int, Functions.EmployeeNameSQL("E", "L", "SL"));
-            TDataSetStruct result = DatabaseUtils.DBUtils.GetDataSet(strSQL);
-            return result;
+            return DatabaseUtils.DBUtils.GetDataSet(strSQL);
         }
 
         private void FormLoad(object sender, EventArgs e)

@@ -73,8 +73,7 @@ namespace ima
                 cmd += " AND nagArtikli.ProdaznoMestoID=" + GV.gv.UserData.SpendPlaceID;
             }
 
-            Definitions.TDataSetStruct dset = DBUtils.GetDataSet(cmd);
-            return dset;
+            return DBUtils.GetDataSet(cmd);
         }
         #endregion
 

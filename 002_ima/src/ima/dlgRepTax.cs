@@ -47,8 +47,7 @@ namespace ima
         private Utils.Definitions.TDataSetStruct GetData()
         {
             string Qry = string.Format(A.Strings.Get("RepTaxRep"), dtpBegin.Value, dtpEnd.Value);
-            Utils.Definitions.TDataSetStruct DsSt = DatabaseUtils.DBUtils.GetDataSet(Qry);
-            return DsSt;
+            return DatabaseUtils.DBUtils.GetDataSet(Qry);
         }
 
 

@@ -33,8 +33,7 @@ namespace ima
         private TDataSetStruct GetRepm2RepositoryData()
         {
             string sql = string.Format(A.Strings.Get("SQL_REP_VEHICLES"));
-            TDataSetStruct pos = DatabaseUtils.DBUtils.GetDataSet(sql);
-            return pos;
+            return DatabaseUtils.DBUtils.GetDataSet(sql);
         }
 
         private void btnView_Click(object sender, EventArgs e)

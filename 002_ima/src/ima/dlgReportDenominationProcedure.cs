@@ -37,16 +37,14 @@ namespace ima
         private Definitions.TDataSetStruct getDBData()
         {
             var sql = string.Format(@"SELECT * FROM core_DenomProc_Get({0})", denomProcID);
-            var result = DBUtils.GetDataSet(sql);
-            return result;
+            return DBUtils.GetDataSet(sql);
         }
         private Definitions.TDataSetStruct getCalculatedDenomination()
         {
             // The main database name is formatted into the call unquoted, so it arrives as an
             // identifier or expression, not a string literal.
             var sql = string.Format(@"SELECT * FROM dbo.fncSummary_CalculatedDenomination({0}, {1})", denomProcID, GV.gv.IMA_MainDBName);
-            var result = DBUtils.GetDataSet(sql);
-            return result;
+            return DBUtils.GetDataSet(sql);
         }
 
         public void btnPreview_Click(object sender, EventArgs e)

@@ -106,8 +106,7 @@ namespace ima.HR
                                 WHERE assignment.asg_nominal=1{2}
 	                            AND org_name IN ({3})", "", working, here, nameOrganizations, GV.gv.ServerDate.date_int,
                 Functions.EmployeeNameSQL("person.per_name_last", "person.per_name_first", "person.per_name_middle"), 3);
-            var ds = DBUtils.GetDataSet(sqlStr);
-            return ds;
+            return DBUtils.GetDataSet(sqlStr);
         }
 
         private void btnShowReport_Click(object sender, System.EventArgs e)

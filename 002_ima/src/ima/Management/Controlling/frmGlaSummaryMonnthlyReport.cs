@@ -63,8 +63,7 @@ namespace ima.Management.Controlling
 			// The procedure returns the accounts ordered by cGlAccCode.
 			string q = string.Format
 			    ("CALL sp_glaGeneralLedgerSummary({0}, {1}, NULL, NULL)", beginDate, endDate);
-			TDataSetStruct ret = DatabaseUtils.DBUtils.GetDataSet(q);
-			return ret;
+			return DatabaseUtils.DBUtils.GetDataSet(q);
 		}
 
 		private void BindData()
