@@ -237,15 +237,13 @@ namespace A
             long fileSize = response.ContentLength; //Filesize in Byte
             Stream s = response.GetResponseStream();//Answer bytes download
             StreamReader st = new StreamReader(s, System.Text.Encoding.UTF8);//decodeing bytes
-            string subject = st.ReadToEnd();
-            return subject;
+            return st.ReadToEnd();
         }
 
         internal static string SerializeJson(Object obj)
         {
             System.Web.Script.Serialization.JavaScriptSerializer json = new System.Web.Script.Serialization.JavaScriptSerializer();
-            string jsonMsg = json.Serialize(obj);
-            return jsonMsg;
+            return json.Serialize(obj);
         }
 
 

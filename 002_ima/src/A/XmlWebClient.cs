@@ -135,8 +135,7 @@ namespace A
       /// </summary>
       public DataSet GetEntry(string key)
       {
-         DataSet dataSet = this.LoadDataSet(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728005), this.serverName, key));
-         return dataSet;
+         return this.LoadDataSet(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728005), this.serverName, key));
       }
       public DataSet GetDataSet(string url)
       {

@@ -230,8 +230,7 @@ namespace Utils
             CryptoStream cs = new CryptoStream(ms, alg.CreateDecryptor(), CryptoStreamMode.Write);
             cs.Write(cipherData, 0, cipherData.Length);
             cs.Close();
-            byte[] decryptedData = ms.ToArray();
-            return decryptedData;
+            return ms.ToArray();
 
         }
 

@@ -261,8 +261,7 @@ namespace Utils
             try {
                 DateTime d1 = gf.DateTimeIntToDateTime(d_start, t_start);
                 DateTime d2 = gf.DateTimeIntToDateTime(d_end, t_end);
-                double ret = (d2 - d1).TotalHours;
-                return ret;
+                return (d2 - d1).TotalHours;
             } catch {
                 return 0;
             }

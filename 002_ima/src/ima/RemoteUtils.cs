@@ -577,8 +577,7 @@ namespace ima
                 {
                     return -2;
                 }
-                int Ret = remoteObject.SynchroItem(ItemID);
-                return Ret;
+                return remoteObject.SynchroItem(ItemID);
             }
             catch
             {

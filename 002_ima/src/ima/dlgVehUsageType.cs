@@ -40,8 +40,7 @@ namespace ima
 				if (!Functions.GetRightValue("dlgVehUsageType", Functions.RightValues.CanInsert))
 				{
 					DialogResult dialogResult = gf.pMessage("INSUFFICIENT_RIGHTS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
-					int result = -3;
-					return result;
+					return -3;
 				}
 				if (recID != -1)
 				{
@@ -50,8 +49,7 @@ namespace ima
 					dataSetStruct = DBUtils.GetDataSet("SELECT * FROM VEHICLE_USAGE_TYPE WHERE VEHICLE_USAGE_TYPE_Id = " + recID, DBUtils.CustomCommandTimeOut_Lock);
 					if (dataSetStruct.BasePackage.Result != 0)
 					{
-						int result = -1;
-						return result;
+						return -1;
 					}
 					dataRow = dataSetStruct.dataSet.Tables[0].Rows[0];
 					FillFields(dataRow);

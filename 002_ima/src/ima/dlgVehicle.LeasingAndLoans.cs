@@ -348,8 +348,7 @@ namespace ima
         {
             // The query is formatted with the loan grid's current ID. It must be read after that
             // grid's selection is up to date.
-            string SQL = String.Format(modA.FormatS(4953233), cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID);
-            return SQL;
+            return String.Format(modA.FormatS(4953233), cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID);
         }
 
         /// <summary>

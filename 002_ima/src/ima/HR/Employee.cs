@@ -513,8 +513,7 @@ namespace ima.HR
         {
             String Prefix = "";
             String Template = @"{1}{0}.from_date <= {3} AND {1}{0}.to_date >= {2}";
-            String Filter = String.Format(Template, Alias, Prefix, FromDate, ToDate);
-            return Filter;
+            return String.Format(Template, Alias, Prefix, FromDate, ToDate);
         }
     
         /// <summary>An employee's birth date (yyyymmdd); -1 when it is not known.</summary>
