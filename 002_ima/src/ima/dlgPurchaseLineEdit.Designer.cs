@@ -1261,7 +1261,7 @@ namespace ima
 			this.cbxItemOption.SearchValueResetInterval = 2000D;
 			this.cbxItemOption.Size = new System.Drawing.Size(138, 23);
 			this.cbxItemOption.TabIndex = 1;
-			this.cbxItemOption.Tag = ((object)(StringTable.Get(1246393)));
+			this.cbxItemOption.Tag = StringTable.Get(1246393);
 			this.cbxItemOption.TranslateIt = false;
 			// 
 			// lblItemOption
@@ -1274,7 +1274,7 @@ namespace ima
 			this.lblItemOption.pText3 = "";
 			this.lblItemOption.Size = new System.Drawing.Size(138, 16);
 			this.lblItemOption.TabIndex = 134;
-			this.lblItemOption.Tag = ((object)(StringTable.Get(1246393)));
+			this.lblItemOption.Tag = StringTable.Get(1246393);
 			this.lblItemOption.Text = StringTable.Get(1246393);
 			this.lblItemOption.UseCompatibleTextRendering = true;
 			// 

@@ -173,7 +173,7 @@ namespace ima
       this.tbEmplWR_BaseSickLeave.TabIndex = 38;
       this.tbEmplWR_BaseSickLeave.Text = "15";
       this.tbEmplWR_BaseSickLeave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.tbEmplWR_BaseSickLeave.Value = ((object)(15));
+      this.tbEmplWR_BaseSickLeave.Value = 15;
       // 
       // plblEmplWR_IncomeTax
       // 
@@ -213,7 +213,7 @@ namespace ima
       this.tbEmplWR_AdditionalPaidLeave.TabIndex = 39;
       this.tbEmplWR_AdditionalPaidLeave.Text = "0";
       this.tbEmplWR_AdditionalPaidLeave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.tbEmplWR_AdditionalPaidLeave.Value = ((object)(0));
+      this.tbEmplWR_AdditionalPaidLeave.Value = 0;
       // 
       // tbEmplWR_BasePaidLeave
       // 
@@ -236,7 +236,7 @@ namespace ima
       this.tbEmplWR_BasePaidLeave.TabIndex = 37;
       this.tbEmplWR_BasePaidLeave.Text = "20";
       this.tbEmplWR_BasePaidLeave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.tbEmplWR_BasePaidLeave.Value = ((object)(20));
+      this.tbEmplWR_BasePaidLeave.Value = 20;
       // 
       // pLblEmplWR_AdditionalPaidLeave
       // 
