@@ -19,7 +19,7 @@ namespace A {
         /// not put into the request. The defaults place the signature image at x 435, y 10, width
         /// 150.
         /// </summary>
-        public static string c8b8b5c86578c0bac7145c6513d29ba11(byte[] documentBytes, string fileName, out byte[] signedDocument, string reason, bool useAlternateProfile, string contactInfo, string location, int xAxis = 435, int yAxis = 10, int width = 150) {
+        public static string SignDocumentInSession(byte[] documentBytes, string fileName, out byte[] signedDocument, string reason, bool useAlternateProfile, string contactInfo, string location, int xAxis = 435, int yAxis = 10, int width = 150) {
             string error = "";
             signedDocument = new byte[0];
             // This is a process-wide setting that turns off the Expect: 100-continue handshake for
@@ -31,7 +31,7 @@ namespace A {
                 string sessionId = c1138e95abfb9d8c184294786629daf65.c082f8124d6f50b63ec950566e3e55b08(url, out error, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631856), ima.Utils.RequestMethod.PUT, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631877), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631877), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631898), null);
                 // This logs only when error is non-empty, so it is safe to call after every step.
                 // The early return below still depends on the same error value.
-                c13bf64fd01b3197f71e18aa00846e892(error, url, fileName);
+                LogError(error, url, fileName);
                 if (error != "")
                     return error;
 
@@ -50,7 +50,7 @@ namespace A {
 
                 string requestBody = c1138e95abfb9d8c184294786629daf65.cd3132f627875866120aa6978f10c2c7d(new cd7930cdb052dda31265e020aade1c8a9<string, c8c6130894b2f92f52a8ae3e5745dfad5<string, string, c6f8e88b6fe1b873da8122a49ecb668fe<string, int, int, int>>>(profile, new c8c6130894b2f92f52a8ae3e5745dfad5<string, string, c6f8e88b6fe1b873da8122a49ecb668fe<string, int, int, int>>(reason, location, new c6f8e88b6fe1b873da8122a49ecb668fe<string, int, int, int>(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632072), xAxis, yAxis, width))));
                 string response = c1138e95abfb9d8c184294786629daf65.c082f8124d6f50b63ec950566e3e55b08(url, out error, requestBody, ima.Utils.RequestMethod.PUT, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632093), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631877), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631898), null);
-                c13bf64fd01b3197f71e18aa00846e892(error, url, fileName);
+                LogError(error, url, fileName);
                 if (error != "")
                     return error;
 
@@ -59,7 +59,7 @@ namespace A {
                 // it posts to the session created above. On failure the error is logged, then
                 // returned at the end. signedDocument then holds whatever this call returned.
                 signedDocument = c1138e95abfb9d8c184294786629daf65.cc4adc3ed9bd97383574f65fee0b03ea8(url, documentBytes, out error, ima.Utils.RequestMethod.POST, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631877), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632157), null);
-                c13bf64fd01b3197f71e18aa00846e892(error, url, fileName);
+                LogError(error, url, fileName);
             } catch (System.Exception ex) {
                 return ex.Message;
             }
@@ -71,7 +71,7 @@ namespace A {
         /// This writes one log line made of the error, url and fileName with fixed labels. A null
         /// or empty error logs nothing.
         /// </summary>
-        public static void c13bf64fd01b3197f71e18aa00846e892(string error, string url, string fileName) {
+        public static void LogError(string error, string url, string fileName) {
             if (!string.IsNullOrEmpty(error)) {
                 string[] parts = new string[6];
                 parts[0] = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632206);
@@ -88,7 +88,7 @@ namespace A {
         /// This signs in one call to the SOAP service. The reason falls back to a translated
         /// default when empty. The contactInfo parameter is ignored in favour of the company name.
         /// </summary>
-        public static string c58dacf23f73ca1a9969ae71e19a06ab5(byte[] documentBytes, string fileName, out byte[] signedDocument, string reason, string contactInfo, string location, int xAxis = 435, int yAxis = 10, int width = 150) {
+        public static string SignDocument(byte[] documentBytes, string fileName, out byte[] signedDocument, string reason, string contactInfo, string location, int xAxis = 435, int yAxis = 10, int width = 150) {
             ima.SignAssist.SignatureClient client = new ima.SignAssist.SignatureClient();
             signedDocument = new byte[0];
             if (string.IsNullOrEmpty(reason))
@@ -138,7 +138,7 @@ namespace A {
         /// authentication is off. Any failure, including a signing error, is logged, and a matching
         /// message is swapped for a fixed text.
         /// </summary>
-        public static string c58dacf23f73ca1a9969ae71e19a06ab5(string filePath, string reason, bool useAlternateProfile = false, string emailAddress = "") {
+        public static string SignDocument(string filePath, string reason, bool useAlternateProfile = false, string emailAddress = "") {
             try {
                 if (!ima.SettingsFromDB.sett_use_authentication)
                     return "";
@@ -146,14 +146,14 @@ namespace A {
                 string fileName = System.IO.Path.GetFileName(filePath);
                 byte[] documentBytes = System.IO.File.ReadAllBytes(filePath);
                 byte[] signedDocument;
-                string error = c8b8b5c86578c0bac7145c6513d29ba11(documentBytes, fileName, out signedDocument, reason, useAlternateProfile, "", "", 435, 10, 150);
+                string error = SignDocumentInSession(documentBytes, fileName, out signedDocument, reason, useAlternateProfile, "", "", 435, 10, 150);
                 if (error != "")
                     throw new System.ApplicationException(error);
                 // A signed PDF is expected to be larger than its input. A shorter or equal result,
                 // including the empty array left on failure, keeps the original file untouched.
                 if (signedDocument.Length > documentBytes.Length)
                     System.IO.File.WriteAllBytes(filePath, signedDocument);
-                return c60651c31f62ed849257f15deb7dc8a9e(emailAddress, filePath);
+                return SendEInvoiceEmail(emailAddress, filePath);
             } catch (System.Exception ex) {
                 ima.FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632372) + ex.Message);
                 if (ex.Message.Contains(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632405)))
@@ -167,19 +167,19 @@ namespace A {
         /// This is the in-memory variant of the file overload. documentBytes is passed by ref and
         /// is changed only on a successful, larger result.
         /// </summary>
-        public static string c58dacf23f73ca1a9969ae71e19a06ab5(string fileName, ref byte[] documentBytes, string reason, bool useAlternateProfile = false, string emailAddress = "", string contactInfo = "", string location = "") {
+        public static string SignDocument(string fileName, ref byte[] documentBytes, string reason, bool useAlternateProfile = false, string emailAddress = "", string contactInfo = "", string location = "") {
             try {
                 if (!ima.SettingsFromDB.sett_use_authentication)
                     return "";
                 byte[] signedDocument = new byte[0];
-                string error = c8b8b5c86578c0bac7145c6513d29ba11(documentBytes, fileName, out signedDocument, reason, useAlternateProfile, contactInfo, location, 435, 10, 150);
+                string error = SignDocumentInSession(documentBytes, fileName, out signedDocument, reason, useAlternateProfile, contactInfo, location, 435, 10, 150);
                 if (error != "")
                     throw new System.ApplicationException(error);
                 // The caller's array is replaced only when the result grew. Otherwise the caller
                 // keeps the unsigned bytes and the unsigned document is what gets e-mailed.
                 if (signedDocument.Length > documentBytes.Length)
                     documentBytes = signedDocument;
-                return c60651c31f62ed849257f15deb7dc8a9e(emailAddress, "", documentBytes);
+                return SendEInvoiceEmail(emailAddress, "", documentBytes);
             } catch (System.Exception ex) {
                 ima.FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632372) + ex.Message);
                 if (ex.Message.Contains(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632405)))
@@ -194,12 +194,12 @@ namespace A {
         /// returns "" when skipped or sent, and an error text otherwise. The secondary address is
         /// appended before validation, so both addresses must pass.
         /// </summary>
-        public static string c60651c31f62ed849257f15deb7dc8a9e(string emailAddress, string attachmentPath = "", byte[] attachmentBytes = null) {
+        public static string SendEInvoiceEmail(string emailAddress, string attachmentPath = "", byte[] attachmentBytes = null) {
             if (ima.SettingsFromDB.sett_e_invoice_email_sending) {
                 if (!string.IsNullOrEmpty(emailAddress)) {
                     if (!string.IsNullOrEmpty(ima.SettingsFromDB.sett_e_invoice_email_secondary_to_address))
                         emailAddress = emailAddress + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114725) + ima.SettingsFromDB.sett_e_invoice_email_secondary_to_address;
-                    if (!Utils.EmailUtils.c3ca082db9a1dfd9d49ee759da76d147d(emailAddress))
+                    if (!Utils.EmailUtils.AreEMailsCorrect(emailAddress))
                         return Utils.gf.tr(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2118790));
                     System.Collections.ArrayList recipients = new System.Collections.ArrayList();
                     // The recipient list comes from EmailUtils state filled by the validation call

@@ -272,7 +272,7 @@ namespace A
                 // below must accept.
                 if (!string.IsNullOrEmpty(ima.SettingsFromDB.sett_e_invoice_email_secondary_to_address)) toAddresses = toAddresses + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114725) + ima.SettingsFromDB.sett_e_invoice_email_secondary_to_address;
 
-                if (EmailUtils.c3ca082db9a1dfd9d49ee759da76d147d(toAddresses) == false) return gf.tr(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2118790));
+                if (EmailUtils.AreEMailsCorrect(toAddresses) == false) return gf.tr(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2118790));
 
                 ArrayList cc = new ArrayList();
                 cc.AddRange(EmailUtils.cf319517baa7a7e1f5e8f74355937890c);

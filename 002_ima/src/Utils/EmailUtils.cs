@@ -204,7 +204,7 @@ namespace Utils
             return list.Count > 0;
         }
 
-        public static bool c3ca082db9a1dfd9d49ee759da76d147d(string addresses) { return CheckIfEMailsCorrect(addresses); }
+        public static bool AreEMailsCorrect(string addresses) { return CheckIfEMailsCorrect(addresses); }
 
         /// <summary>The addresses of the last list checked (CheckIfEMailsCorrect).</summary>
         public static System.Collections.ArrayList cf319517baa7a7e1f5e8f74355937890c = new System.Collections.ArrayList();
