@@ -11,7 +11,7 @@ namespace A
             control.SuspendLayout();
         }
 
-        public static void cb95796ed8f5d8a8077957fef8966d61a(System.Windows.Forms.Control control)
+        public static void ResumeControlLayout(System.Windows.Forms.Control control)
         {
             control.ResumeLayout(true);
         }

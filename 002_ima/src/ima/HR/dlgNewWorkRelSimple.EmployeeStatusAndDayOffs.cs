@@ -202,7 +202,7 @@ namespace ima.HR
             c64d19e824ea02a1122eff2396d04986e.Location = new Point(c64d19e824ea02a1122eff2396d04986e.Location.X, ccd9a9554193484c85877a96b4b392137.Location.Y + ccd9a9554193484c85877a96b4b392137.Height + 3);
             cacf5740b2b7d48a135962fd047870df0.Location = new Point(cacf5740b2b7d48a135962fd047870df0.Location.X, cb8260c457a2b93f3471a71b3d8b05710.Location.Y + cb8260c457a2b93f3471a71b3d8b05710.Height + 3);
             //
-            A.c350769ad396b3543a5fe91c4a2091a47.cb95796ed8f5d8a8077957fef8966d61a(this);
+            A.c350769ad396b3543a5fe91c4a2091a47.ResumeControlLayout(this);
             //
             c6beac08dcfa17a165741a5353f02ca02.BringToFront();
             // These panels can overlap others after the moves, so they are brought to the front to
