@@ -6,7 +6,7 @@ namespace A
     /// </summary>
     public static class c4b10067e6b805bad848cd4f4faca6f06
     {
-        public static string ca1302732af8bb76cb31e51978a3acf05(int from, int to)
+        public static string ItemStatisticsQuery(int from, int to)
         {
             return "SELECT g.item_id AS ItemID, i.Name AS ItemName, COUNT(*) AS Quantity, SUM(g.price) AS Amount " +
                 "FROM hotelevent_itemgroup g JOIN hotel_event e ON e.id = g.hotelevent_id LEFT JOIN items i ON i.ID = g.item_id " +

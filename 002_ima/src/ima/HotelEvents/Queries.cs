@@ -6,7 +6,7 @@ namespace ima.HotelEvents
         /// <summary>The item statistics of a period: the query of dlgRepItemStatistics_2.</summary>
         public static string GetItemStatistics_2(int dateBegin, int dateEnd)
         {
-            return A.c4b10067e6b805bad848cd4f4faca6f06.ca1302732af8bb76cb31e51978a3acf05(dateBegin, dateEnd);
+            return A.c4b10067e6b805bad848cd4f4faca6f06.ItemStatisticsQuery(dateBegin, dateEnd);
         }
 
         /// <summary>The key column of the guests per day (frmItemUsageStatistics).</summary>

@@ -41,7 +41,7 @@ namespace ima.HotelEvents {
             try {
                 loadMsg.Show();
                 loadMsg.Refresh();
-                Utils.Definitions.TDataSetStruct data = DatabaseUtils.DBUtils.GetDataSet(A.c4b10067e6b805bad848cd4f4faca6f06.ca1302732af8bb76cb31e51978a3acf05(dtpBegin.Value, dtpEnd.Value));
+                Utils.Definitions.TDataSetStruct data = DatabaseUtils.DBUtils.GetDataSet(A.c4b10067e6b805bad848cd4f4faca6f06.ItemStatisticsQuery(dtpBegin.Value, dtpEnd.Value));
                 // A nonzero Result means the query failed; it is logged and the user warned, with
                 // no report built.
                 if (data.BasePackage.Result != 0) {
