@@ -20,7 +20,7 @@ namespace A
         }
 
         /// <summary>The extra condition of the search: none.</summary>
-        public static string ce66968dd730db77566c04ae74dfd1355()
+        public static string ExtraSearchCondition()
         {
             return "";
         }
