@@ -11,17 +11,17 @@ namespace A
     public static class c934988c4e5fcc4734992c12b184c2738
     {
         /// <summary>The company record (companyinfo), registered as a report's "common" data.</summary>
-        public static TDataSetStruct c9aee2cfde729c17e968a61d3b68682a3 { get { return DBUtils.GetDataSet("SELECT * FROM companyinfo"); } }
+        public static TDataSetStruct CompanyInfo { get { return DBUtils.GetDataSet("SELECT * FROM companyinfo"); } }
 
         /// <summary>The company's places (the combos of the employee and purchase dialogs).</summary>
-        public static TDataSetStruct ca8d141d1adf527bf772380a195c12cb0 { get { return DD.Pos_place; } }
+        public static TDataSetStruct CompanyPlaces { get { return DD.Pos_place; } }
 
         /// <summary>The company's tax number and registration number (the VAT return's company lines).</summary>
         public static string c80a03cf85e408ebbec729599a7b7d82d { get { return GV.gv.Company.TaxID; } }
         public static string c7f986837346e14a70926b21a3d7ef633 { get { return GV.gv.Company.RegCode; } }
 
         /// <summary>The payment code a new invoice starts with: none chosen.</summary>
-        public static int c4b235835e4b14218b49bd27c193ebf37 = -1;
+        public static int DefaultPaymentCodeID = -1;
 
         public static string c4cfb02e136848e50278f164ab460c4f2 = "The invoice has an advance line: its partner cannot be changed.";
     }

@@ -88,7 +88,7 @@ namespace ima
 					c3741f9fc471006d00ccb84cf965aef13.SelectedIndex = -1;
 					cbxDeliveryAddress.SelectedIndex = -1;
 					if (!(ce82b99798a1db880b9453562e2bdfbaa))
-						Functions.SetComboValue(cbxPaymentCode, A.c934988c4e5fcc4734992c12b184c2738.c4b235835e4b14218b49bd27c193ebf37);
+						Functions.SetComboValue(cbxPaymentCode, A.c934988c4e5fcc4734992c12b184c2738.DefaultPaymentCodeID);
 					cbxPayTerms.SelectedIndex = -1;
 					c2aa22b59d1a900b98d38d21fa53daf9b.Clear();
 				}
