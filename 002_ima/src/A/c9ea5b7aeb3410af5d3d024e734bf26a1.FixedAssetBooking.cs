@@ -59,7 +59,7 @@ dialog.Dispose();
 // spend place and work number given): the amounts on the debit or the credit side (the other side is DBNull), in the
 // document's currency and in local currency, on account with balAccount as its counter account and linkedAccount the
 // account it belongs to, inside the shared transaction. Returns false when the account is missing or the insert fails.
-private static bool c94629a2e6a022083b16eba18f8954fea(System.Data.DataRow row, object account, object balAccount, object debit, object credit, object debitLCY, object creditLCY, Defs.LocalDef.BookLineType lineType, object linkedAccount, int bookDate, bool extraLine, int vatJournalID, bool cashFlowVat, object spendPlace, object workNumber) {
+private static bool InsertCapitalJLForInvoices(System.Data.DataRow row, object account, object balAccount, object debit, object credit, object debitLCY, object creditLCY, Defs.LocalDef.BookLineType lineType, object linkedAccount, int bookDate, bool extraLine, int vatJournalID, bool cashFlowVat, object spendPlace, object workNumber) {
 if (ima.FinFunc.GetObjValInt(account, -1) <= 0) {
 ima.FileUtils.WriteInLogIMA("c94629a2e6a022083b16eba18f8954fea: no account for the booking line");
 return false;
@@ -169,21 +169,21 @@ foreach (System.Data.DataRow line in lineData.dataSet.Tables[0].Rows) {
 // local-currency amount go in the second and fourth amount slots. Any other value puts them in the
 // first and third slots.
 if (header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415635)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(677284) || header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415635)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1412017)) {
-if (!c94629a2e6a022083b16eba18f8954fea(header, secondRefId, firstRefId, System.DBNull.Value, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303843)], System.DBNull.Value, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631635)], Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303800)], line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303757)])) {
+if (!InsertCapitalJLForInvoices(header, secondRefId, firstRefId, System.DBNull.Value, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303843)], System.DBNull.Value, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631635)], Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303800)], line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303757)])) {
 return false;
 }
 }else {
-if (!c94629a2e6a022083b16eba18f8954fea(header, secondRefId, firstRefId, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303843)], System.DBNull.Value, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631635)], System.DBNull.Value, Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303800)], line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303757)])) {
+if (!InsertCapitalJLForInvoices(header, secondRefId, firstRefId, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303843)], System.DBNull.Value, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631635)], System.DBNull.Value, Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303800)], line[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2303757)])) {
 return false;
 }
 }
 }
 }else if (header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415635)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(677284) || header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415635)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1412017)) {
-if (!c94629a2e6a022083b16eba18f8954fea(header, secondRefId, firstRefId, System.DBNull.Value, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415967)], System.DBNull.Value, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416040)], Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302507)], header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302538)])) {
+if (!InsertCapitalJLForInvoices(header, secondRefId, firstRefId, System.DBNull.Value, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415967)], System.DBNull.Value, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416040)], Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302507)], header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302538)])) {
 return false;
 }
 }else {
-if (!c94629a2e6a022083b16eba18f8954fea(header, secondRefId, firstRefId, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415967)], System.DBNull.Value, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416040)], System.DBNull.Value, Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302507)], header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302538)])) {
+if (!InsertCapitalJLForInvoices(header, secondRefId, firstRefId, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415967)], System.DBNull.Value, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416040)], System.DBNull.Value, Defs.LocalDef.BookLineType.blt_netto, thirdRefId, dateValue, false, -1, false, header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302507)], header[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3302538)])) {
 return false;
 }
 }

@@ -162,7 +162,7 @@ namespace A
         /// Inserts the session record for the current user name in its own transaction, committed
         /// at once. It must not run while another transaction is open on DBUtils.dbTransaction.
         /// </summary>
-        public static void cdc87f67f2eaa1eb7aede680bc26ca1fd()
+        public static void InsertSessionRecord()
         {
             MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandInsert();
 
@@ -181,7 +181,7 @@ namespace A
         /// Removes the current user's session records; the name is escaped because it is put
         /// straight into the SQL text, and a null name becomes an empty string.
         /// </summary>
-        public static void cdb2a11177600c55f73eb44531c33464f()
+        public static void RemoveSessionRecords()
         {
             DBUtils.RunOneSQLwException(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5475137), MySql.Data.MySqlClient.MySqlHelper.EscapeString(GV.gv.UserData.Name ?? "")), true);
         }
@@ -249,7 +249,7 @@ namespace A
         /// <summary>
         /// Reads the single settings row; an empty result throws rather than returning false.
         /// </summary>
-        public static bool ccaf6a647dfd00dd260da04637b975888()
+        public static bool ReadSettingsRow()
         {
             Definitions.TDataSetStruct ss = DBUtils.GetDataSet(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5476463));
             return gf.c02cfdcb761d12a7c69ffa4af56a69049(ss.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1325037)]);

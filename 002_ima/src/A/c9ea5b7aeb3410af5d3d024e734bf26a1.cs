@@ -7,7 +7,7 @@ namespace A {
         /// records, the optional equalization and the mark on the original are all written inside
         /// one transaction, and that transaction is committed only at the end.
         /// </summary>
-        public static int c94225db807002e17fc5b93d9aea147cd(string docType, int sourceInvoiceId, string note, bool createEqualization, Defs.LocalDef.InvoiceType invoiceType, decimal originalTotal, decimal newTotal, int firstDate, int secondDate, int thirdDate, int fourthDate, bool lineOption) {
+        public static int CreateFollowUpDocument(string docType, int sourceInvoiceId, string note, bool createEqualization, Defs.LocalDef.InvoiceType invoiceType, decimal originalTotal, decimal newTotal, int firstDate, int secondDate, int thirdDate, int fourthDate, bool lineOption) {
             System.Data.Common.DbCommand cmd = null;
             string manualNumber = "";
             ima.dlgSalesInvoiceManualNumber manualNumberDialog;
@@ -240,7 +240,7 @@ namespace A {
                 foreach (System.Data.DataRow newLineRow in newLinesData.dataSet.Tables[0].Rows) {
                     // This call is made once per new line, with -1 and false as fixed arguments.
                     // The column values go through GetObjValInt, so DBNull arrives as -1.
-                    cceb42d2ceca911e9477d001f0a27768b.cb6a3d708a254ac300a4266153e846168(-1, ima.FinFunc.GetObjValInt(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1174246)], -1), newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2373793)], ima.FinFunc.GetObjValInt(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2346563)], -1), ima.FinFunc.GetObjValInt(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2657118)], -1), Utils.gf.c02cfdcb761d12a7c69ffa4af56a69049(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2377754)]), false, -1);
+                    cceb42d2ceca911e9477d001f0a27768b.CheckLineStock(-1, ima.FinFunc.GetObjValInt(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1174246)], -1), newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2373793)], ima.FinFunc.GetObjValInt(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2346563)], -1), ima.FinFunc.GetObjValInt(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2657118)], -1), Utils.gf.c02cfdcb761d12a7c69ffa4af56a69049(newLineRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2377754)]), false, -1);
                 }
                 // The equalization entry links the source and new invoice ids. The remaining
                 // amount of the source is then recalculated, and both steps run only when the

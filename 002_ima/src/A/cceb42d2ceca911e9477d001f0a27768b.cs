@@ -65,7 +65,7 @@ namespace A
         /// item is no stock item or the warehouse (or every warehouse, for -1) holds the quantity.
         /// With showMessage a shortage is told.
         /// </summary>
-        public static bool cb6a3d708a254ac300a4266153e846168(int warehouseID, int lineID, object quantityValue, int deliveryID, int firmID, bool showMessage, bool inTransaction, int itemID)
+        public static bool CheckLineStock(int warehouseID, int lineID, object quantityValue, int deliveryID, int firmID, bool showMessage, bool inTransaction, int itemID)
         {
             decimal quantity = ima.FinFunc.GetObjValDecimal(quantityValue, 0);
             if (itemID <= 0 || quantity <= 0) return true;

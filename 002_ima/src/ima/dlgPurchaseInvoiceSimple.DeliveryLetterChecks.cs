@@ -229,7 +229,7 @@ namespace ima
             {
             }
             decimal m_Quantity = FinFunc.GetObjValDecimal(drLine[PubEnums.clDeliveryLetterLine.spQUANTITY], 0, false);
-            if (!A.cceb42d2ceca911e9477d001f0a27768b.cb6a3d708a254ac300a4266153e846168(-1, -1, m_Quantity, m_DeliveryID, m_FirmID, false, false, ArticleID))
+            if (!A.cceb42d2ceca911e9477d001f0a27768b.CheckLineStock(-1, -1, m_Quantity, m_DeliveryID, m_FirmID, false, false, ArticleID))
                 return false;
 
             global::Utils.Definitions.TDataSetStruct tSetLinked = DatabaseUtils.DBUtils.GetDataSet(string.Format(PubEnums.clStockLink.bf_V_sqlSelectQuantity_StockLink + ArticleID));
