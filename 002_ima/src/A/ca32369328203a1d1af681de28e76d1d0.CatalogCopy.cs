@@ -91,7 +91,7 @@ namespace A
 		/// when the method is empty, the query reports an error, no row matches, or an exception
 		/// occurs.
 		/// </summary>
-		private static int cfc8d4ecc2e3f51999fc3df3d3164caa9(string method, string tableName)
+		private static int GetResultCheckID(string method, string tableName)
 		{
 			bool flag = method == "";
 			int result;
@@ -140,7 +140,7 @@ namespace A
 		/// Appends a catalogue and period status pair to the in-memory list. Duplicates are not
 		/// checked.
 		/// </summary>
-		private static void cd31425ca9d3332734a114e1cadfa1e44(int catalogId, int periodStatusId)
+		private static void AddCatalogPeriodStatus(int catalogId, int periodStatusId)
 		{
 			// The columns must already exist, so the list has to be reset by the method below
 			// first.
