@@ -33,24 +33,24 @@ namespace A {
             // length of the month, even when the period end is overridden.
             return ( ( decimal) overlapDays/(decimal) monthEnd.Day);
         }
-        private bool IsBenefitLimitExceeded(cf28ce6b7e8adf122965e01c6a7855f7c benefit) {
-            decimal limit = benefit.c8c73cf20b90d3cfbdf59371b3e9db99a;
+        private bool IsBenefitLimitExceeded(PayrollBenefit benefit) {
+            decimal limit = benefit.Limit;
             DateTime referenceDate;
             string filter;
             DataRow[] rows;
             // Normal and discounted tax types are never checked against a limit.
-            bool condition = !(benefit.c8702c8b8c522fe2805e2daccf9f6fa08 == ima.SysEnums.sePayrollBenefitTaxType.pbttNormal) ;
+            bool condition = !(benefit.TaxType == ima.SysEnums.sePayrollBenefitTaxType.pbttNormal) ;
             if (!condition) return false;else {
-                condition = !(benefit.c8702c8b8c522fe2805e2daccf9f6fa08 == ima.SysEnums.sePayrollBenefitTaxType.pbttDiscounted) ;
+                condition = !(benefit.TaxType == ima.SysEnums.sePayrollBenefitTaxType.pbttDiscounted) ;
                 if (!condition) return false;else {
                     condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1975926 ) ) ;
-                    if (!condition) limit = ( decimal) c26852d17e977ae00e80b2ec30fded98c.c2faf9019ec66bbc1598965c83c367a54.c70f1b55714ca0cd85405f3f7263278f4 * benefit.c8c73cf20b90d3cfbdf59371b3e9db99a;
+                    if (!condition) limit = ( decimal) c26852d17e977ae00e80b2ec30fded98c.c2faf9019ec66bbc1598965c83c367a54.c70f1b55714ca0cd85405f3f7263278f4 * benefit.Limit;
                     condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 2233983 ) ) ;
                     // new decimal(25,0,0,false,1) is 2.5, because a scale of 1 shifts the value
                     // one decimal place.
-                    if (!condition) limit = c2183397cc13b3378da4281386a9715dc*new decimal(25 ,0 ,0 ,false ,1 );
+                    if (!condition) limit = neund2MinMaxPgProc2015*new decimal(25 ,0 ,0 ,false ,1 );
                     condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1828587 ) ) ;
-                    if (!condition) limit = new decimal(3)*benefit.c8c73cf20b90d3cfbdf59371b3e9db99a;
+                    if (!condition) limit = new decimal(3)*benefit.Limit;
                     // A zero limit means no limit applies, so there is no check and no warning.
                     condition = !(limit == new decimal(0)) ;
                     if (!condition) return false;else {
@@ -74,15 +74,15 @@ namespace A {
                             referenceDate = startDate.AddYears(((int) benefit.c34b78f8440fbae812c33c8f531a23e6c/12)*-1);
                             filter = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613439 ) ,referenceDate.Year ,benefit.c41802fca6c7ca06e9e053d04f0cfdb94 ,benefit.c874fb33a0b5f362c5a39a0a141da00e7 );
                         }
-                        rows = c3664d983608e3d6c01533e60f853a931.Select(filter);
+                        rows = productionCalendar.Select(filter);
                         // The stored amounts in the window plus the current amount must not exceed
                         // the limit. Only a strictly greater total triggers the warning and the
                         // true result.
-                        condition = !(ima.Functions.c1601a2777308933196dea96696b8aa2c(rows,c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1707978 ) )+benefit.cd3e98c5b570b63fec3375f795147c00a>limit);
+                        condition = !(ima.Functions.SumOfRows(rows,c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1707978 ) )+benefit.cd3e98c5b570b63fec3375f795147c00a>limit);
                         if (!condition) {
                             string messageFormat = Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613550 ) );
                             args = new object[4];
-                            args[0] = benefit.c7f874d6dadafe084e2952ca449ce54a8;
+                            args[0] = benefit.Name;
                             args[1] = ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a);
                             args[2] = ima.Functions.MakeDoubleNoDecimal((object)limit);
                             args[3] = benefit.c34b78f8440fbae812c33c8f531a23e6c;
@@ -93,9 +93,9 @@ namespace A {
                             if (!condition) {
                                 // For this benefit, a separate warning appears when more than two
                                 // rows within the window match the reference month filter.
-                                condition = !(ima.Functions.cb2e1a2a3c83b8d8401d882bd081a9f75(rows, string.Format ( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613690 ) ,referenceDate.Year ,referenceDate.Month )) > 2);
+                                condition = !(ima.Functions.CountMatchingRows(rows, string.Format ( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613690 ) ,referenceDate.Year ,referenceDate.Month )) > 2);
                                 if (!condition) {
-                                    DialogResult answer = Utils.gf.pMessage(string.Format(Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938 ( 4613848 ) ) ,benefit.c7f874d6dadafe084e2952ca449ce54a8 ,ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a) ));
+                                    DialogResult answer = Utils.gf.pMessage(string.Format(Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938 ( 4613848 ) ) ,benefit.Name ,ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a) ));
                                     return true;
                                 }
                             }

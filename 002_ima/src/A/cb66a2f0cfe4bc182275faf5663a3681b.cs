@@ -385,7 +385,7 @@ namespace A
                             {
                                 c874fb33a0b5f362c5a39a0a141da00e7 = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1693732)], 0),
                                 cef75c04f512b64f5e3f081c3989e0e9b = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2251368)], 0),
-                                c7f874d6dadafe084e2952ca449ce54a8 = changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1665142)].ToString(),
+                                Name = changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1665142)].ToString(),
                                 c41802fca6c7ca06e9e053d04f0cfdb94 = changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1665119)].ToString(),
                                 cf2cc7d5492315bede64a1b6302591219 = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1665196)], 0),
                                 cd3e98c5b570b63fec3375f795147c00a = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1782974)], 0, false),
@@ -429,16 +429,16 @@ namespace A
                     case SysEnums.seWorkRelChangeTypes.wrctJob:
                         break;
                     case SysEnums.seWorkRelChangeTypes.wrctBenefit:
-                        payroll.c400c63db991a54f2dbb94630e2d25684.Add(new ca3ff1b488695a5876a578248e78e635a.cf28ce6b7e8adf122965e01c6a7855f7c()
+                        payroll.c400c63db991a54f2dbb94630e2d25684.Add(new ca3ff1b488695a5876a578248e78e635a.PayrollBenefit()
                         {
                             c41802fca6c7ca06e9e053d04f0cfdb94 = changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557454)].ToString(),
-                            c7f874d6dadafe084e2952ca449ce54a8 = changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557477)].ToString(),
+                            Name = changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557477)].ToString(),
                             c874fb33a0b5f362c5a39a0a141da00e7 = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1693732)], 0),
                             cef75c04f512b64f5e3f081c3989e0e9b = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2252225)], 0),
                             cd3e98c5b570b63fec3375f795147c00a = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2252264)], 0, false),
-                            c8c73cf20b90d3cfbdf59371b3e9db99a = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557500)], 0, false),
+                            Limit = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557500)], 0, false),
                             c34b78f8440fbae812c33c8f531a23e6c = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557539)], 0, false),
-                            c8702c8b8c522fe2805e2daccf9f6fa08 = (SysEnums.sePayrollBenefitTaxType)FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2252182)], 0),
+                            TaxType = (SysEnums.sePayrollBenefitTaxType)FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2252182)], 0),
                             caef671353a05de8fbb78a8187ba3d6a1 = (SysEnums.sePayrollBenefitPaymentType)FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2237716)], 0)
                         });
                         break;

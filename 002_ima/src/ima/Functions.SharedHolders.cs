@@ -366,7 +366,7 @@ namespace ima
         }
 
         /// <summary>The sum of column over rows (an empty or null value counts 0; the payroll's benefit limit check).</summary>
-        public static decimal c1601a2777308933196dea96696b8aa2c(DataRow[] rows, string column)
+        public static decimal SumOfRows(DataRow[] rows, string column)
         {
             decimal sum = 0;
             foreach (DataRow row in rows)
@@ -375,7 +375,7 @@ namespace ima
         }
 
         /// <summary>How many of rows match filter (a DataTable.Select expression).</summary>
-        public static int cb2e1a2a3c83b8d8401d882bd081a9f75(DataRow[] rows, string filter)
+        public static int CountMatchingRows(DataRow[] rows, string filter)
         {
             if (rows.Length == 0)
                 return 0;
