@@ -18,7 +18,7 @@ dialog.tbAmountInVATLCY.Text = ima.Functions.MakeDouble(ima.FinFunc.GetObjValDou
 // The flag column picks which amounts become the purchase amount. When set, the amounts including
 // VAT are used, the same ones shown in the VAT fields above. Otherwise two separate amount columns
 // are used.
-if (Utils.gf.c02cfdcb761d12a7c69ffa4af56a69049(sourceRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5000728)])) {
+if (Utils.gf.ToBool(sourceRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5000728)])) {
 dialog.tbPurchaseAmount.Text = ima.Functions.MakeDouble(ima.FinFunc.GetObjValDouble(sourceRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(415967)], 0));
 dialog.tbPurchaseAmountLCY.Text = ima.Functions.MakeDouble(ima.FinFunc.GetObjValDouble(sourceRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(416040)], 0));
 }else {

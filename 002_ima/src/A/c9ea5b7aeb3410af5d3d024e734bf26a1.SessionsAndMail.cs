@@ -252,7 +252,7 @@ namespace A
         public static bool ReadSettingsRow()
         {
             Definitions.TDataSetStruct ss = DBUtils.GetDataSet(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5476463));
-            return gf.c02cfdcb761d12a7c69ffa4af56a69049(ss.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1325037)]);
+            return gf.ToBool(ss.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1325037)]);
         }
 
         /// <summary>

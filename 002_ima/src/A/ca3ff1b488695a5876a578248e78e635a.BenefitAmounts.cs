@@ -6,20 +6,20 @@ namespace A {
         private decimal GetMonthPortion() {
             // The default period start is the first day of the month, written as a yyyymmdd
             // integer. A value of -1 in the override field means it is unset.
-            int  periodStart = c19d9e2484497c4a6bab924c57f7f6a4f * 10000 + c27c1405bad025e8eea82fe0e996f92f3 * 100 + 1 ;
+            int  periodStart = payrollYear * 10000 + payrollMonth * 100 + 1 ;
             DateTime monthEnd;
             int periodEnd, rangeStart, rangeEnd, overlapDays;
-            bool isUnset = cce9d7a744aee0e2f170b8b1803c69799 == -1 ;
-            if (!isUnset) periodStart = cce9d7a744aee0e2f170b8b1803c69799;
-            DateTime monthStart = Utils.gf.IntToDate(c19d9e2484497c4a6bab924c57f7f6a4f * 10000 + c27c1405bad025e8eea82fe0e996f92f3 * 100 + 1);
+            bool isUnset = ownPeriodStart == -1 ;
+            if (!isUnset) periodStart = ownPeriodStart;
+            DateTime monthStart = Utils.gf.IntToDate(payrollYear * 10000 + payrollMonth * 100 + 1);
             // Adding one month and then stepping back one day gives the last day of the month, so
             // month lengths and leap years come out right.
             monthStart = monthStart.AddMonths(1);
             monthEnd = monthStart.AddDays(-1 );
             periodEnd = Utils.gf.DateToInt(monthEnd);
-            isUnset = c1f4c67e0f71dd0a21778f70b1bb15be4 == -1 ;
-            if (!isUnset) periodEnd = c1f4c67e0f71dd0a21778f70b1bb15be4;
-            rangeStart = c2f2f58a99ef3d3b423c29f07f42db2a9;
+            isUnset = ownPeriodEnd == -1 ;
+            if (!isUnset) periodEnd = ownPeriodEnd;
+            rangeStart = workRelationStart;
             // When the range start or end is -1, it falls back to the matching period bound, so an
             // open range covers the whole period.
             isUnset = !(rangeStart == -1) ;
@@ -44,7 +44,7 @@ namespace A {
                 condition = !(benefit.TaxType == ima.SysEnums.sePayrollBenefitTaxType.pbttDiscounted) ;
                 if (!condition) return false;else {
                     condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1975926 ) ) ;
-                    if (!condition) limit = ( decimal) c26852d17e977ae00e80b2ec30fded98c.c2faf9019ec66bbc1598965c83c367a54.c70f1b55714ca0cd85405f3f7263278f4 * benefit.Limit;
+                    if (!condition) limit = ( decimal) currentPayroll.c2faf9019ec66bbc1598965c83c367a54.c70f1b55714ca0cd85405f3f7263278f4 * benefit.Limit;
                     condition = !(benefit.c41802fca6c7ca06e9e053d04f0cfdb94 == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 2233983 ) ) ;
                     // new decimal(25,0,0,false,1) is 2.5, because a scale of 1 shifts the value
                     // one decimal place.
@@ -54,7 +54,7 @@ namespace A {
                     // A zero limit means no limit applies, so there is no check and no warning.
                     condition = !(limit == new decimal(0)) ;
                     if (!condition) return false;else {
-                        DateTime startDate = new DateTime (c19d9e2484497c4a6bab924c57f7f6a4f ,c27c1405bad025e8eea82fe0e996f92f3 ,1 );
+                        DateTime startDate = new DateTime (payrollYear ,payrollMonth ,1 );
                         // The window counts back from the current month and includes it. For
                         // example, a count of 3 starting in May begins in March.
                         referenceDate = startDate.AddMonths(((int) benefit.c34b78f8440fbae812c33c8f531a23e6c-1)*-1);
@@ -63,27 +63,27 @@ namespace A {
                         args[0] = referenceDate.Year;
                         args[1] = referenceDate.Month;
                         args[2] = benefit.c41802fca6c7ca06e9e053d04f0cfdb94;
-                        args[3] = benefit.c874fb33a0b5f362c5a39a0a141da00e7;
+                        args[3] = benefit.PayrollTitle;
                         filter = string.Format( filterFormat  ,args );
                         // Counts of 12 or more switch to whole years starting in January. Integer
                         // division drops any remainder, so a count of 24 goes back two years and a
                         // count of 18 goes back one.
                         condition = !(benefit.c34b78f8440fbae812c33c8f531a23e6c>=new decimal (12 ));
                         if (!condition) {
-                            startDate = new DateTime (c19d9e2484497c4a6bab924c57f7f6a4f ,1 ,1 );
+                            startDate = new DateTime (payrollYear ,1 ,1 );
                             referenceDate = startDate.AddYears(((int) benefit.c34b78f8440fbae812c33c8f531a23e6c/12)*-1);
-                            filter = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613439 ) ,referenceDate.Year ,benefit.c41802fca6c7ca06e9e053d04f0cfdb94 ,benefit.c874fb33a0b5f362c5a39a0a141da00e7 );
+                            filter = string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613439 ) ,referenceDate.Year ,benefit.c41802fca6c7ca06e9e053d04f0cfdb94 ,benefit.PayrollTitle );
                         }
                         rows = productionCalendar.Select(filter);
                         // The stored amounts in the window plus the current amount must not exceed
                         // the limit. Only a strictly greater total triggers the warning and the
                         // true result.
-                        condition = !(ima.Functions.SumOfRows(rows,c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1707978 ) )+benefit.cd3e98c5b570b63fec3375f795147c00a>limit);
+                        condition = !(ima.Functions.SumOfRows(rows,c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 1707978 ) )+benefit.Amount>limit);
                         if (!condition) {
                             string messageFormat = Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613550 ) );
                             args = new object[4];
                             args[0] = benefit.Name;
-                            args[1] = ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a);
+                            args[1] = ima.Functions.MakeDoubleNoDecimal( ( object) benefit.Amount);
                             args[2] = ima.Functions.MakeDoubleNoDecimal((object)limit);
                             args[3] = benefit.c34b78f8440fbae812c33c8f531a23e6c;
                             DialogResult result = Utils.gf.pMessage(string.Format ( messageFormat ,args ));
@@ -95,7 +95,7 @@ namespace A {
                                 // rows within the window match the reference month filter.
                                 condition = !(ima.Functions.CountMatchingRows(rows, string.Format ( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938  ( 4613690 ) ,referenceDate.Year ,referenceDate.Month )) > 2);
                                 if (!condition) {
-                                    DialogResult answer = Utils.gf.pMessage(string.Format(Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938 ( 4613848 ) ) ,benefit.Name ,ima.Functions.MakeDoubleNoDecimal( ( object) benefit.cd3e98c5b570b63fec3375f795147c00a) ));
+                                    DialogResult answer = Utils.gf.pMessage(string.Format(Utils.pLanguageClass.lngMain.TranslateOneValue(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938 ( 4613848 ) ) ,benefit.Name ,ima.Functions.MakeDoubleNoDecimal( ( object) benefit.Amount) ));
                                     return true;
                                 }
                             }

@@ -11,20 +11,20 @@ namespace A
     internal partial class ca3ff1b488695a5876a578248e78e635a
     {
         /// <summary>The payroll's year and month (SeekStaffTaxParams).</summary>
-        internal int c19d9e2484497c4a6bab924c57f7f6a4f;
-        internal int c27c1405bad025e8eea82fe0e996f92f3;
+        internal int payrollYear;
+        internal int payrollMonth;
         /// <summary>The employee id of the work relation being figured (its presence and birth date are read by it).</summary>
         internal int c7a267730f08d29d9e3cdfd5d7ed133a8;
         /// <summary>The production calendar's months (SeekProductionCalendarRow).</summary>
         internal DataTable productionCalendar;
         /// <summary>The period's own start and end (yyyymmdd); -1: the month's first and last day.</summary>
-        internal int cce9d7a744aee0e2f170b8b1803c69799 = -1;
-        internal int c1f4c67e0f71dd0a21778f70b1bb15be4 = -1;
+        internal int ownPeriodStart = -1;
+        internal int ownPeriodEnd = -1;
         /// <summary>The work relation's start and end (yyyymmdd) in the period; -1: open.</summary>
-        internal int c2f2f58a99ef3d3b423c29f07f42db2a9 = -1;
+        internal int workRelationStart = -1;
         internal int c68f21148121d75cda59b1bd87518654d = -1;
         /// <summary>The payroll being figured.</summary>
-        internal cff7af65161c18f0e7fee012349f5fb86 c26852d17e977ae00e80b2ec30fded98c = new cff7af65161c18f0e7fee012349f5fb86();
+        internal cff7af65161c18f0e7fee012349f5fb86 currentPayroll = new cff7af65161c18f0e7fee012349f5fb86();
         /// <summary>staff_tax_params.tax_year of the loaded year.</summary>
         internal decimal TaxYear = -1;
         /// <summary>staff_tax_params.tax_base_val_max_3kv of the loaded year.</summary>
@@ -54,7 +54,7 @@ namespace A
         /// <summary>staff_tax_params.neund3 of the loaded year.</summary>
         internal decimal neund3;
         /// <summary>staff_tax_params.tax_base_val_max of the loaded year.</summary>
-        internal decimal cc2fdaa46cbac81ce501e43e4b32f901f;
+        internal decimal taxBaseValMax;
         /// <summary>staff_tax_params.neund1_min_max_pg_proc of the loaded year.</summary>
         internal decimal neund1MinMaxPgProc;
         /// <summary>staff_tax_params.neund2_min_max_pg_proc of the loaded year.</summary>
@@ -80,7 +80,7 @@ namespace A
         /// <summary>staff_tax_params.paichild_srok of the loaded year.</summary>
         internal int paichildSrok;
         /// <summary>staff_tax_params.alimony_max of the loaded year.</summary>
-        internal decimal c000e2dda7abdc7892125542bf108fc88;
+        internal decimal alimonyMax;
         /// <summary>staff_tax_params.nd_neoblag_1ch of the loaded year.</summary>
         internal int ndNeoblag1ch;
         /// <summary>staff_tax_params.nd_neoblag_2ch of the loaded year.</summary>
@@ -88,7 +88,7 @@ namespace A
         /// <summary>staff_tax_params.alimony_proc of the loaded year.</summary>
         internal int AlimonyPercent;
         /// <summary>staff_tax_params.alimony_proc_1kv of the loaded year.</summary>
-        internal decimal cd36621818bd33c5a7d353ec6f6bedf89;
+        internal decimal alimonyProc1kv;
         /// <summary>staff_tax_params.education_max of the loaded year.</summary>
         internal decimal educationMax;
         /// <summary>staff_tax_params.education_max_triad of the loaded year.</summary>
@@ -134,14 +134,14 @@ namespace A
             /// <summary>The benefit's code.</summary>
             internal string c41802fca6c7ca06e9e053d04f0cfdb94;
             /// <summary>The benefit's payroll title.</summary>
-            internal int c874fb33a0b5f362c5a39a0a141da00e7;
+            internal int PayrollTitle;
             internal ima.SysEnums.sePayrollBenefitTaxType TaxType;
             /// <summary>The limit (or its factor).</summary>
             internal decimal Limit;
             /// <summary>The number of months the limit counts over.</summary>
             internal decimal c34b78f8440fbae812c33c8f531a23e6c;
             /// <summary>This payroll's amount.</summary>
-            internal decimal cd3e98c5b570b63fec3375f795147c00a;
+            internal decimal Amount;
         }
     }
 }

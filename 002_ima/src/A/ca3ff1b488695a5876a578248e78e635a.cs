@@ -14,21 +14,21 @@ namespace A
             // Tax regime is refreshed on every call, even when cached rates are reused below. The
             // key is a yyyymmdd number for the first of the month, e.g. year 2024, month 3 gives
             // 20240301.
-            c26852d17e977ae00e80b2ec30fded98c.TaxType = (SysEnums.seCompanyTaxType)ima.FinFunc.GetTaxType(year * 10000 + month * 100 + 1);
+            currentPayroll.TaxType = (SysEnums.seCompanyTaxType)ima.FinFunc.GetTaxType(year * 10000 + month * 100 + 1);
             // Rates are per year, so the query is skipped when this year is already loaded. A
             // value of -1 in the tax-year field means nothing has been loaded yet.
-            if ((year == c19d9e2484497c4a6bab924c57f7f6a4f) && (TaxYear != -1))
+            if ((year == payrollYear) && (TaxYear != -1))
             {
                 return;
             }
             // The requested year and month are recorded before the query. Only the tax-year field
             // set after a successful read lets the early return above fire later.
-            c19d9e2484497c4a6bab924c57f7f6a4f = year;
-            c27c1405bad025e8eea82fe0e996f92f3 = month;
+            payrollYear = year;
+            payrollMonth = month;
             TaxYear = -1;
             // If the table holds several rows for one year, only the one with the highest id is
             // used.
-            Utils.Definitions.TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM {0}.staff_tax_params WHERE tax_year = {1} ORDER BY id_staff_tax_params DESC LIMIT 1", GV.gv.IMA_MainDBName, c19d9e2484497c4a6bab924c57f7f6a4f));
+            Utils.Definitions.TDataSetStruct dataSetStruct = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM {0}.staff_tax_params WHERE tax_year = {1} ORDER BY id_staff_tax_params DESC LIMIT 1", GV.gv.IMA_MainDBName, payrollYear));
             if (dataSetStruct.BasePackage.Result != 0)
             {
                 // The user is warned and the failure is logged before the exception goes to the
@@ -62,7 +62,7 @@ namespace A
             c8abaaf655e14d7c9c826c03393def7bd = FinFunc.GetObjValDecimal( row["neund2_for_include_min_summa_2016"], 0.0M);
             neund3ForIncludeMinSumma2016 = FinFunc.GetObjValDecimal( row["neund3_for_include_min_summa_2016"], 0.0M);
             neund3 = FinFunc.GetObjValDecimal( row["neund3"], 0.0M);
-            cc2fdaa46cbac81ce501e43e4b32f901f = FinFunc.GetObjValDecimal( row["tax_base_val_max"], 0.0M);
+            taxBaseValMax = FinFunc.GetObjValDecimal( row["tax_base_val_max"], 0.0M);
             neund1MinMaxPgProc = FinFunc.GetObjValDecimal( row["neund1_min_max_pg_proc"], 0.0M);
             neund2MinMaxPgProc = FinFunc.GetObjValDecimal( row["neund2_min_max_pg_proc"], 0.0M);
             neund3MinMaxPgProc = FinFunc.GetObjValDecimal( row["neund3_min_max_pg_proc"], 0.0M);
@@ -76,13 +76,13 @@ namespace A
             c644720f12de237318e71a206f4e350ad = FinFunc.GetObjValDecimal( row["paichild_max"], 0.0M);
             // This is the only setting whose default is not zero: it is 12 when the value is null.
             paichildSrok = FinFunc.GetObjValInt( row["paichild_srok"], 12);
-            c000e2dda7abdc7892125542bf108fc88 = FinFunc.GetObjValDecimal( row["alimony_max"], 0.0M);
+            alimonyMax = FinFunc.GetObjValDecimal( row["alimony_max"], 0.0M);
             // These two values and alimony_proc are read as integers; the other amounts are
             // decimals.
             ndNeoblag1ch = FinFunc.GetObjValInt( row["nd_neoblag_1ch"],0);
             ndNeoblag2ch = FinFunc.GetObjValInt( row["nd_neoblag_2ch"],0);
             AlimonyPercent = FinFunc.GetObjValInt( row["alimony_proc"], 0);
-            cd36621818bd33c5a7d353ec6f6bedf89 = FinFunc.GetObjValDecimal( row["alimony_proc_1kv"], 0.0M);
+            alimonyProc1kv = FinFunc.GetObjValDecimal( row["alimony_proc_1kv"], 0.0M);
             educationMax = FinFunc.GetObjValDecimal( row["education_max"], 0.0M);
             educationMaxTriad = FinFunc.GetObjValDecimal( row["education_max_triad"], 0.0M);
             c9eae6568c6e5591b26b50106d845d55c = FinFunc.GetObjValDecimal( row["jili_general"], 0.0M);

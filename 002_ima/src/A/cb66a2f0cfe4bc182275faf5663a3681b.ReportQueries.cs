@@ -176,9 +176,9 @@ namespace A
             // e.g. 1,000,000 at 50 gives 500,000. A share at rates 20 and 30 is then 500,000 ×
             // 0.20 × 0.30 = 30,000. Rows[0] must exist, because the indexer throws on an empty
             // table.
-            decimal periodAmount = ima.FinFunc.GetObjValDecimal(periodData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false) * settings.cd36621818bd33c5a7d353ec6f6bedf89 / new decimal(100);
-            decimal periodShareA = periodAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.cc2fdaa46cbac81ce501e43e4b32f901f / new decimal(100));
-            decimal periodShareB = periodAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c000e2dda7abdc7892125542bf108fc88 / new decimal(100));
+            decimal periodAmount = ima.FinFunc.GetObjValDecimal(periodData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false) * settings.alimonyProc1kv / new decimal(100);
+            decimal periodShareA = periodAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.taxBaseValMax / new decimal(100));
+            decimal periodShareB = periodAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.alimonyMax / new decimal(100));
             decimal periodShareC = new decimal(0);
             // For years after 2018, share B is forced to zero and share C is computed instead, so
             // only one of the two is ever non-zero. The balance block below applies the same year
@@ -201,7 +201,7 @@ namespace A
             // Unlike the main period amount, the extra amount is not scaled by the first
             // percentage. Only shares A and C are derived from it, and there is no B variant.
             decimal periodExtraAmount = ima.FinFunc.GetObjValDecimal(periodExtraData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false);
-            decimal periodExtraShareA = periodExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.cc2fdaa46cbac81ce501e43e4b32f901f / new decimal(100));
+            decimal periodExtraShareA = periodExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.taxBaseValMax / new decimal(100));
             decimal periodExtraShareC = periodExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c996295b69027fcef6e7689c9fc6c8ba7 / new decimal(100));
             bool hasData;
             // The report counts as having data when the report query returned rows, or when either
@@ -268,9 +268,9 @@ namespace A
             }
             // The balance total uses the same percentage scaling and the same year rule as the
             // period total, but it is bound by the yyyymmdd integer.
-            decimal balanceAmount = ima.FinFunc.GetObjValDecimal(balanceData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false) * settings.cd36621818bd33c5a7d353ec6f6bedf89 / new decimal(100);
-            decimal balanceShareA = balanceAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.cc2fdaa46cbac81ce501e43e4b32f901f / new decimal(100));
-            decimal balanceShareB = balanceAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c000e2dda7abdc7892125542bf108fc88 / new decimal(100));
+            decimal balanceAmount = ima.FinFunc.GetObjValDecimal(balanceData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false) * settings.alimonyProc1kv / new decimal(100);
+            decimal balanceShareA = balanceAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.taxBaseValMax / new decimal(100));
+            decimal balanceShareB = balanceAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.alimonyMax / new decimal(100));
             decimal balanceShareC = new decimal(0);
             flag = (year > 2018);
             if (flag)
@@ -288,7 +288,7 @@ namespace A
                 return result;
             }
             decimal balanceExtraAmount = ima.FinFunc.GetObjValDecimal(balanceExtraData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false);
-            decimal balanceExtraShareA = balanceExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.cc2fdaa46cbac81ce501e43e4b32f901f / new decimal(100));
+            decimal balanceExtraShareA = balanceExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.taxBaseValMax / new decimal(100));
             decimal balanceExtraShareC = balanceExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c996295b69027fcef6e7689c9fc6c8ba7 / new decimal(100));
             // An empty first table name means the helper builds only the second-table part. No
             // prefix and no filter are applied.

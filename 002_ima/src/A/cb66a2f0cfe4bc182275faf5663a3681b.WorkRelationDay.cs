@@ -22,7 +22,7 @@ namespace A
                 command.Parameters.Add(DBUtils.GetDBParamInt32(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211125),
                   relNom));
                 command.Parameters.Add(DBUtils.GetDBParamInt32(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211146), GV.gv.UserData.ID));
-                command.Parameters.Add(DBUtils.GetDBParamInt32(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211177), c856ef8dcd0b2102b26b479aa10255538.c19d9e2484497c4a6bab924c57f7f6a4f));
+                command.Parameters.Add(DBUtils.GetDBParamInt32(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211177), c856ef8dcd0b2102b26b479aa10255538.payrollYear));
                 command.Parameters.Add(DBUtils.GetDBParamInt32(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211198), 0));
                 command.Parameters.Add(DBUtils.GetDBParamInt32(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211241), 0));
                 command.Parameters.Add(DBUtils.GetDBParamInt32(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211284), 0));
@@ -56,7 +56,7 @@ namespace A
                 // error text as a failed insert.
                 if (dlgWorkRelDayoff.Setup(-1, relNom, relDay, typeRel, tabelType, false) == 0)
                 {
-                    dlgWorkRelDayoff.tbYear.Value = c856ef8dcd0b2102b26b479aa10255538.c19d9e2484497c4a6bab924c57f7f6a4f;
+                    dlgWorkRelDayoff.tbYear.Value = c856ef8dcd0b2102b26b479aa10255538.payrollYear;
                     dlgWorkRelDayoff.ShowDialog();
                     // An empty string means success. Closing the dialog with anything other than
                     // OK returns a different message.
@@ -83,8 +83,8 @@ namespace A
         /// </summary>
         internal static cb66a2f0cfe4bc182275faf5663a3681b.c2bbb67c6778a761a48127fc9b9377c5d cd9219b0d5bdb56e9fd769a972375f4cb()
         {
-            c856ef8dcd0b2102b26b479aa10255538.cd25dd5c3d9e6b946a4bfad792b42ba8a(c856ef8dcd0b2102b26b479aa10255538.c19d9e2484497c4a6bab924c57f7f6a4f,
-              c856ef8dcd0b2102b26b479aa10255538.c27c1405bad025e8eea82fe0e996f92f3);
+            c856ef8dcd0b2102b26b479aa10255538.cd25dd5c3d9e6b946a4bfad792b42ba8a(c856ef8dcd0b2102b26b479aa10255538.payrollYear,
+              c856ef8dcd0b2102b26b479aa10255538.payrollMonth);
             c856ef8dcd0b2102b26b479aa10255538.c6e23612a66fc00b85b72263f577a3081();
             return c856ef8dcd0b2102b26b479aa10255538.c28e29d93672b72675ae3134137ea090e();
         }
@@ -94,8 +94,8 @@ namespace A
             // The contract and day are stored on the shared static object before the lookup, so
             // cd9219b0d5bdb56e9fd769a972375f4cb and ca5d13c73ef823f3729564fe11be92f8e read these
             // values afterwards.
-            c856ef8dcd0b2102b26b479aa10255538.c19d9e2484497c4a6bab924c57f7f6a4f = relDay;
-            c856ef8dcd0b2102b26b479aa10255538.c27c1405bad025e8eea82fe0e996f92f3 = relNom;
+            c856ef8dcd0b2102b26b479aa10255538.payrollYear = relDay;
+            c856ef8dcd0b2102b26b479aa10255538.payrollMonth = relNom;
             // The counters are only incremented here and never zeroed in this method, so calling
             // it twice on the same object without a reset adds the rows twice.
             c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533 = ima.Presence.GetPresence(idEmp, relDay, relNom);
@@ -108,13 +108,13 @@ namespace A
                 return -1;
             }
 
-            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c0e549d4dda2dc05457db52bf4d59aa97 = -1;
+            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c0e549d4dda2dc05457db52bf4d59aa97 = -1;
             foreach (DataRow row in c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533.dataSet.Tables[0].Rows)
             {
-                // Rows whose value in this column passes the c02cfdcb761d12a7c69ffa4af56a69049
+                // Rows whose value in this column passes the ToBool
                 // check are skipped entirely, so they count toward no tally and cannot set the
                 // first worked day.
-                if (Utils.gf.c02cfdcb761d12a7c69ffa4af56a69049(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1633796)]))
+                if (Utils.gf.ToBool(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1633796)]))
                 {
                     continue;
                 }
@@ -143,28 +143,28 @@ namespace A
                         // still -1, so the first matching row in table order wins, not the
                         // earliest date. Because rows outside the period are skipped above, a row
                         // before dateFrom never sets it.
-                        if (c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c0e549d4dda2dc05457db52bf4d59aa97 == -1)
-                            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c0e549d4dda2dc05457db52bf4d59aa97 = Utils.gf.IntToDate(dateRel).Day;
+                        if (c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c0e549d4dda2dc05457db52bf4d59aa97 == -1)
+                            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c0e549d4dda2dc05457db52bf4d59aa97 = Utils.gf.IntToDate(dateRel).Day;
                         break;
                 }
 
                 var
                  date = Utils.gf.IntToDate(dateRel);
                 var
-                 isMarked = Utils.gf.c02cfdcb761d12a7c69ffa4af56a69049(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3795213)]);
+                 isMarked = Utils.gf.ToBool(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3795213)]);
                 switch (dayType)
                 {
                     case 1:
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02 += 1;
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c49c53de1a6d2044544195f748ff35f75 += 1;
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02 += 1;
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c49c53de1a6d2044544195f748ff35f75 += 1;
                         break;
                     case 2:
                     case 15:
                     case 16:
                     case 17:
                     case 26:
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02++;
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.cd4af6ab340657bd7ba3018f6a2cf3e5e++;
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02++;
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.cd4af6ab340657bd7ba3018f6a2cf3e5e++;
                         break;
                     case 20:
                         // Type 20 is counted only on Monday to Friday. A weekend type 20 row adds
@@ -172,8 +172,8 @@ namespace A
                         if (date.DayOfWeek != DayOfWeek.Saturday &&
                           date.DayOfWeek != DayOfWeek.Sunday)
                         {
-                            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02++;
-                            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c8b0b4a660b27865303bb7fd043051e6c++;
+                            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02++;
+                            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c8b0b4a660b27865303bb7fd043051e6c++;
                         }
 
                         break;
@@ -181,7 +181,7 @@ namespace A
                         if (date.DayOfWeek != DayOfWeek.Saturday &&
                           date.DayOfWeek != DayOfWeek.Sunday)
                         {
-                            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.cafd55bf6007a91d7a0fc057bb3192949++;
+                            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.cafd55bf6007a91d7a0fc057bb3192949++;
                         }
 
                         break;
@@ -190,7 +190,7 @@ namespace A
                         // when the row is marked. An unmarked weekend row of this type is ignored.
                         if (!((date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday) && !isMarked))
                         {
-                            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c47f684eeb31a469c03427ac8a56381c2++;
+                            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c47f684eeb31a469c03427ac8a56381c2++;
                         }
 
                         break;
@@ -210,28 +210,28 @@ namespace A
                     case 22:
                     case 28:
                     case 29:
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.ccdc2838b8f7a42beae37ed45ca09b570++;
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.ccdc2838b8f7a42beae37ed45ca09b570++;
                         break;
                     case 24:
                     case 25:
                         // Types 24 and 25 go to a counter on a different sub-object from every
                         // other type.
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c2320aed40a0e460e6edc1162b52298e4.ccfbc2168c7ee2d43fd69793921db3eec += 1;
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c2320aed40a0e460e6edc1162b52298e4.ccfbc2168c7ee2d43fd69793921db3eec += 1;
                         break;
                     case 27:
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.cd5e163fab786c072d4a59ed09c3f4313++;
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.cd5e163fab786c072d4a59ed09c3f4313++;
                         // This field is overwritten, not summed, so after the loop it holds the
                         // value from the last type 27 row. The row counter above still counts
                         // every such row, weekends included.
-                        c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.cd3e8bec93ac19c3ba8beaf255c4fe85d =
+                        c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.cd3e8bec93ac19c3ba8beaf255c4fe85d =
                           ima.FinFunc.GetObjValDecimal(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3903682)], new decimal(0), false);
                         // Type 27 adds to the same two counters as type 1, but only on weekdays,
                         // while type 1 adds to them on any day.
                         if (date.DayOfWeek != DayOfWeek.Saturday &&
                           date.DayOfWeek != DayOfWeek.Sunday)
                         {
-                            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02 += 1;
-                            c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.c6ba575700222f8bafff3699cf0d1753f.c49c53de1a6d2044544195f748ff35f75 += 1;
+                            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c42793f3910b554973cc9df3ac4bfbf02 += 1;
+                            c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c49c53de1a6d2044544195f748ff35f75 += 1;
                         }
 
                         break;

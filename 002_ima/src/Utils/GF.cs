@@ -903,7 +903,7 @@ namespace Utils
         /// A flag read from a field or a grid cell: true, a non-zero number or the text "True"
         /// give true; null, DBNull and anything that does not convert give false.
         /// </summary>
-        public static bool c02cfdcb761d12a7c69ffa4af56a69049(object Val) { return GetBoolVal(Val); }
+        public static bool ToBool(object Val) { return GetBoolVal(Val); }
         public static bool IsTrue(object Val) { return GetBoolVal(Val); }
         public static bool ObjToBool(object Val) { return GetBoolVal(Val); }
         public static bool SetBoolFromObject(object Val) { return GetBoolVal(Val); }

@@ -173,7 +173,7 @@ namespace ima
                     c2aa22b59d1a900b98d38d21fa53daf9b.Text = dr["sendParticFakturaInvoice"].ToString();
 
                 cdd71343b03b6d538f159c451691a1865.Text = dr["nameHTML"].ToString();
-                cb10efe6b1ddafb5ddaeebc96a6b0aed1.Checked = gf.c02cfdcb761d12a7c69ffa4af56a69049(dr["invoiceTemplate"]);
+                cb10efe6b1ddafb5ddaeebc96a6b0aed1.Checked = gf.ToBool(dr["invoiceTemplate"]);
             }
 
         }

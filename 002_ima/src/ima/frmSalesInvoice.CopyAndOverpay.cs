@@ -20,7 +20,7 @@ namespace ima
             // Storno is offered only for a single-row invoice whose total equals the allocated
             // sum; the two values are compared as strings.
             if (sender == c35b2f8ad2f71e4ef3436a9d4c30a3c78 
-                && !(gf.c02cfdcb761d12a7c69ffa4af56a69049(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["s_docreference_id"].Value)
+                && !(gf.ToBool(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["s_docreference_id"].Value)
                 && c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["doctotal"].Value.ToString() == c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["sumalloc"].Value.ToString()))
             {
                 gf.pMessage("Rest sa není nula!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -149,7 +149,7 @@ namespace ima
 
             // Printing needs one concrete invoice; rows for which this check holds cannot be
             // printed.
-            if (gf.c02cfdcb761d12a7c69ffa4af56a69049(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["s_docreference_id"].Value))
+            if (gf.ToBool(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["s_docreference_id"].Value))
             {
                 gf.pMessage("Pro tisk je nutné vybrat jednu řádku.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -170,7 +170,7 @@ namespace ima
 
             // The check here is the inverse of the one used for printing, so only rows that pass
             // it may be transferred.
-            if (!gf.c02cfdcb761d12a7c69ffa4af56a69049(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["s_docreference_id"].Value))
+            if (!gf.ToBool(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["s_docreference_id"].Value))
             {
                 gf.pMessage("Vyberte jednu řádku!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;

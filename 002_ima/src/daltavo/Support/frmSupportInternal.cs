@@ -432,7 +432,7 @@ namespace daltavo.Support
                 }
                 // Only the first matching execution row is checked on the confirmed column; when
                 // the check passes the search stops without loading any grid.
-                if (gf.c02cfdcb761d12a7c69ffa4af56a69049(_BlockQuery.dataSet.Tables[0].Rows[0]["confirmed"]))
+                if (gf.ToBool(_BlockQuery.dataSet.Tables[0].Rows[0]["confirmed"]))
                 {
                     DialogResult _DialogResult = gf.pMessage("Fisa executiei de download a fost confirmata, download-ul si executia nu poate fi cautata! ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -447,7 +447,7 @@ namespace daltavo.Support
                     DialogResult _DialogResult = gf.pMessage("Fisa executiei de download nu exista in baza de date!" , MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                if (gf.c02cfdcb761d12a7c69ffa4af56a69049(_BlockQuery.dataSet.Tables[0].Rows[0]["CONFIRMED"]))
+                if (gf.ToBool(_BlockQuery.dataSet.Tables[0].Rows[0]["CONFIRMED"]))
                 {
                     DialogResult _DialogResult = gf.pMessage("Fisa executiei de download a fost confirmata, download-ul si executia nu poate fi cautata! ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

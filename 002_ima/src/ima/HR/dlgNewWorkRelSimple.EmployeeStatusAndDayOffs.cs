@@ -14,7 +14,7 @@ namespace ima.HR
         {
             SysEnums.seEmployeeStatusType statusType = (SysEnums.seEmployeeStatusType)FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbEmployee_WorkRelation, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1632090), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1677672)), 2);
             string code = Functions.GetOneColFromCombo(cbxJobCategory, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2217260), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2217237));
-            SysEnums.seCompanyTaxType taxType = A.cb66a2f0cfe4bc182275faf5663a3681b.c856ef8dcd0b2102b26b479aa10255538.c26852d17e977ae00e80b2ec30fded98c.TaxType;
+            SysEnums.seCompanyTaxType taxType = A.cb66a2f0cfe4bc182275faf5663a3681b.c856ef8dcd0b2102b26b479aa10255538.currentPayroll.TaxType;
 
             //codes for which the additional options are not offered
             string[] noOptionCodes = new string[]

@@ -31,7 +31,7 @@ namespace ima.Support
                 }
                 // A row whose flag column passes this check is refused before any grid is loaded,
                 // so the screen never shows a partial document.
-                if (gf.c02cfdcb761d12a7c69ffa4af56a69049(data.dataSet.Tables[0].Rows[0][A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2982468)]))
+                if (gf.ToBool(data.dataSet.Tables[0].Rows[0][A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2982468)]))
                 {
                     DialogResult DESCARTE = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2982491), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
@@ -48,7 +48,7 @@ namespace ima.Support
                     DialogResult result = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2982679), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;
                 }
-                if (gf.c02cfdcb761d12a7c69ffa4af56a69049(data.dataSet.Tables[0].Rows[0][A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(729146)]))
+                if (gf.ToBool(data.dataSet.Tables[0].Rows[0][A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(729146)]))
                 {
                     DialogResult DESCARTE = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2982768), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                     return;

@@ -176,7 +176,7 @@ namespace ima.Financial.Bank.BankImport
                                                 // passes the test. If any of these fails, the line
                                                 // is still recorded without it.
                                                 if (data.dataSet.Tables[0].Rows.Count > 0)
-                                                    if (!gf.c02cfdcb761d12a7c69ffa4af56a69049(data.dataSet.Tables[0].Rows[0][ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111989)]))
+                                                    if (!gf.ToBool(data.dataSet.Tables[0].Rows[0][ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111989)]))
                                                     {
                                                         // the SH is linked in Details
                                                         if (!FinUtils.c2883dcf9057799626a1b05b06258a8b1(billId, invoiceId, usedDebit, usedCredit, statementDate, detailId))

@@ -278,7 +278,7 @@ namespace ima.Financial.Bank.BankImport
                                     // The invoice is linked only when the first returned row's
                                     // balance fails this check. An empty result set or a failed
                                     // query skips the link without aborting the import.
-                                    if (!Utils.gf.c02cfdcb761d12a7c69ffa4af56a69049(dsInvoices.dataSet.Tables[0].Rows[0]["InvoiceBalance"]))
+                                    if (!Utils.gf.ToBool(dsInvoices.dataSet.Tables[0].Rows[0]["InvoiceBalance"]))
                                     {
                                         // A failed link rolls back every line inserted so far in
                                         // this run, not just the current one, and then leaves the
