@@ -85,7 +85,7 @@ namespace ima
             return RoundingDoubleFin(value, toWhole);
         }
 
-        public static double cca0c71b22cc7ced05f224c687318a663(double value, bool toWhole = false)
+        public static double RoundToCents(double value, bool toWhole = false)
         {
             return RoundingDoubleFin(value, toWhole);
         }
@@ -181,7 +181,7 @@ namespace ima
 
         /// <summary>
         /// The column names and queries of the totals report that GetCalculatedTotalsArt rewrites: the
-        /// same hidden strings that A.cc924c4f51a5a511b8e43e01c72fb74d1 reads for this report.
+        /// same hidden strings that A.KeyFigureSummaries reads for this report.
         /// </summary>
         static class Global
         {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 
 namespace A {
-    partial class cc924c4f51a5a511b8e43e01c72fb74d1 {
+    partial class KeyFigureSummaries {
         public static System.Data.DataSet ccce5f8158bb16b06d3f11e387847b73d(System.Data.DataSet dataSet, int firstId, int secondId, int thirdId) {
             // Double.MinValue marks "no usable value" throughout this method, so a genuine amount
             // equal to Double.MinValue would be treated as missing and never written.
@@ -10,13 +10,13 @@ namespace A {
             // The three range totals are taken from the dataset before the loop below changes any
             // amount. They therefore sum the cells as they were passed in, not the converted or
             // replaced values.
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 lowRangeTotals = c3ed93e9886580cf111a4f640cefb36cf(dataSet);
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 highRangeTotals = c37c463e296454b79af5a79cccd05bdfd(dataSet);
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 midRangeTotals = ce77d4adb6d8d3f979d0d81c192227cf4(dataSet);
+            KeyFigureSummaries.ColumnTotals lowRangeTotals = c3ed93e9886580cf111a4f640cefb36cf(dataSet);
+            KeyFigureSummaries.ColumnTotals highRangeTotals = c37c463e296454b79af5a79cccd05bdfd(dataSet);
+            KeyFigureSummaries.ColumnTotals midRangeTotals = ce77d4adb6d8d3f979d0d81c192227cf4(dataSet);
             // This stays at its default field values until a row with the code checked below
             // reaches the assignment. Rows with the codes checked after that see only what earlier
             // rows set, so the row order of the table decides their result.
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 otherTotals = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
+            KeyFigureSummaries.ColumnTotals otherTotals = new KeyFigureSummaries.ColumnTotals();
             // Only the first table of the dataset is read or changed. Any other tables are
             // returned untouched.
             foreach(System.Data.DataRow row in dataSet.Tables[0].Rows) {
@@ -43,31 +43,31 @@ namespace A {
                     // A subtotal of exactly zero is never written, so the row keeps its own
                     // amount. Each column is checked on its own, so one column can be replaced
                     // while the other is not.
-                    if(midRangeTotals.c59ea3ae9139d9b9fd5467ef601f29f88 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = midRangeTotals.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if(midRangeTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = midRangeTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if(midRangeTotals.Debit != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = midRangeTotals.Debit;
+                    if(midRangeTotals.ProjNrTotal != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = midRangeTotals.ProjNrTotal;
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2233884)) {
-                    if(lowRangeTotals.c59ea3ae9139d9b9fd5467ef601f29f88 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = lowRangeTotals.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if(lowRangeTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = lowRangeTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if(lowRangeTotals.Debit != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = lowRangeTotals.Debit;
+                    if(lowRangeTotals.ProjNrTotal != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = lowRangeTotals.ProjNrTotal;
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500790)) {
-                    if(highRangeTotals.c59ea3ae9139d9b9fd5467ef601f29f88 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = highRangeTotals.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if(highRangeTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = highRangeTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if(highRangeTotals.Debit != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = highRangeTotals.Debit;
+                    if(highRangeTotals.ProjNrTotal != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = highRangeTotals.ProjNrTotal;
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1828632)) {
                     // The subtotal is fetched again each time a row with this code is met. Only
                     // the second amount column is replaced here.
                     otherTotals = GetNetChange(dataSet);
-                    if(otherTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = otherTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if(otherTotals.ProjNrTotal != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = otherTotals.ProjNrTotal;
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500956)) {
-                    if(otherTotals.c2f66c5386d0dfcb54581dd5db188b477 >= 0) {
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = otherTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if(otherTotals.ProjNrTotal >= 0) {
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = otherTotals.ProjNrTotal;
                     }
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4501001)) {
-                    if(otherTotals.c2f66c5386d0dfcb54581dd5db188b477 < 0) {
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(otherTotals.c2f66c5386d0dfcb54581dd5db188b477, false);
+                    if(otherTotals.ProjNrTotal < 0) {
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.RoundToCents(otherTotals.ProjNrTotal, false);
                     }
                 }
                 if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500808)) {
@@ -148,8 +148,8 @@ namespace A {
                     if(summaryData.BasePackage.Result == 0) {
                         // A result of 0, including a null cell read through the 0m default, counts
                         // as no value and leaves the cell unchanged.
-                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false), false);
-                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false), false);
+                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.RoundToCents((double)ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0m, false), false);
+                        if(ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false) != 0) row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.RoundToCents((double)ima.FinFunc.GetObjValDecimal(summaryData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0m, false), false);
                     }
                 }
             }
@@ -160,12 +160,12 @@ namespace A {
         /// Sums both amount columns over the rows whose code converts to 12–16 or 20–22. A code
         /// that does not convert to an integer counts as 0 and is skipped. For example, rows with
         /// codes 13 and 21 and first amounts 100 and 50 give 150, assuming each value passes
-        /// through the cca0c71b22cc7ced05f224c687318a663 call unchanged.
+        /// through the RoundToCents call unchanged.
         /// </summary>
-        private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 ce77d4adb6d8d3f979d0d81c192227cf4(System.Data.DataSet dataSet) {
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 result = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+        private static KeyFigureSummaries.ColumnTotals ce77d4adb6d8d3f979d0d81c192227cf4(System.Data.DataSet dataSet) {
+            KeyFigureSummaries.ColumnTotals result = new KeyFigureSummaries.ColumnTotals();
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
             int code = 0;
             foreach(System.Data.DataRow row in dataSet.Tables[0].Rows) {
                 try {
@@ -175,8 +175,8 @@ namespace A {
                 }
                 if((code >= 12 && code <= 16) || (code >= 20 && code <= 22)) {
                     // Null amounts add nothing, so a range containing only null amounts sums to 0.
-                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
-                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value) result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
+                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) result.Debit = result.Debit + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
+                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value) result.ProjNrTotal = result.ProjNrTotal + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
                 }
             }
             return result;
@@ -185,10 +185,10 @@ namespace A {
         /// Sums both amount columns over codes 1–35. This range includes every code of the 12–16
         /// and 20–22 range, so those rows are counted in both totals.
         /// </summary>
-        private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 c3ed93e9886580cf111a4f640cefb36cf(System.Data.DataSet dataSet) {
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 result = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+        private static KeyFigureSummaries.ColumnTotals c3ed93e9886580cf111a4f640cefb36cf(System.Data.DataSet dataSet) {
+            KeyFigureSummaries.ColumnTotals result = new KeyFigureSummaries.ColumnTotals();
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
             int code = 0;
             foreach(System.Data.DataRow row in dataSet.Tables[0].Rows) {
                 try {
@@ -199,8 +199,8 @@ namespace A {
                 // Code 0, which is also the value for an unconvertible code, is excluded by the
                 // strict lower bound.
                 if(code > 0 && code <= 35) {
-                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
-                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value) result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
+                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) result.Debit = result.Debit + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
+                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value) result.ProjNrTotal = result.ProjNrTotal + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
                 }
             }
             return result;
@@ -209,10 +209,10 @@ namespace A {
         /// Sums both amount columns over codes 63–75 inclusive, handling nulls and conversion
         /// failures in the same way as the other range helpers.
         /// </summary>
-        private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 c37c463e296454b79af5a79cccd05bdfd(System.Data.DataSet dataSet) {
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 result = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+        private static KeyFigureSummaries.ColumnTotals c37c463e296454b79af5a79cccd05bdfd(System.Data.DataSet dataSet) {
+            KeyFigureSummaries.ColumnTotals result = new KeyFigureSummaries.ColumnTotals();
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
             int code = 0;
             foreach(System.Data.DataRow row in dataSet.Tables[0].Rows) {
                 try {
@@ -222,9 +222,9 @@ namespace A {
                 }
                 if(code >= 63 && code <= 75) {
                     if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) {
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
+                        result.Debit = result.Debit + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
                     }
-                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value) result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
+                    if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value) result.ProjNrTotal = result.ProjNrTotal + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
                 }
             }
             return result;
@@ -234,10 +234,10 @@ namespace A {
         /// When a code occurs more than once, the last matching row wins. A code that is absent, or
         /// a null cell, contributes 0. For example, 500 and 200 give 300.
         /// </summary>
-        private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 c1de5af9998a8263a468d2a50ace3bbe5(System.Data.DataSet dataSet) {
-            cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 result = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+        private static KeyFigureSummaries.ColumnTotals c1de5af9998a8263a468d2a50ace3bbe5(System.Data.DataSet dataSet) {
+            KeyFigureSummaries.ColumnTotals result = new KeyFigureSummaries.ColumnTotals();
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
             double firstAmount = 0.0;
             double firstForeignAmount = 0.0;
             double secondAmount = 0.0;
@@ -252,8 +252,8 @@ namespace A {
                     if(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value) secondForeignAmount = System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]);
                 }
             }
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = firstAmount - secondAmount;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = firstForeignAmount - secondForeignAmount;
+            result.Debit = firstAmount - secondAmount;
+            result.ProjNrTotal = firstForeignAmount - secondForeignAmount;
             return result;
         }
     }

@@ -4,7 +4,7 @@ namespace A
 
 	using System.Data;
 
-	internal partial class cc924c4f51a5a511b8e43e01c72fb74d1
+	internal partial class KeyFigureSummaries
 	{
 		/// <summary>
 		/// Walks every row of the first table once and edits it in place; the same DataSet instance
@@ -19,11 +19,11 @@ namespace A
 			// they were on entry, not the values this loop writes into total rows. Each summand is
 			// rounded on its own before adding, so the sum of rounded parts can differ from the
 			// rounded sum.
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 sumCodes1To35 = cc924c4f51a5a511b8e43e01c72fb74d1.SumCodes1To35(reportData);
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 sumCodes63To75 = cc924c4f51a5a511b8e43e01c72fb74d1.SumCodes63To75(reportData);
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 sumCodes12To22 = cc924c4f51a5a511b8e43e01c72fb74d1.SumCodes12To16And20To22(reportData);
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 difference;
-			difference = default(cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74);
+			KeyFigureSummaries.ColumnTotals sumCodes1To35 = KeyFigureSummaries.SumCodes1To35(reportData);
+			KeyFigureSummaries.ColumnTotals sumCodes63To75 = KeyFigureSummaries.SumCodes63To75(reportData);
+			KeyFigureSummaries.ColumnTotals sumCodes12To22 = KeyFigureSummaries.SumCodes12To16And20To22(reportData);
+			KeyFigureSummaries.ColumnTotals difference;
+			difference = default(KeyFigureSummaries.ColumnTotals);
 			System.Data.DataRow row;
 			Utils.Definitions.TDataSetStruct queryResult;
 			double firstAmount;
@@ -54,7 +54,7 @@ namespace A
 				// A cell that really holds double.MinValue is indistinguishable from the marker
 				// and is left unrounded.
 				if (number != double.MinValue)
-					row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(number, false);
+					row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = ima.FinFunc.RoundToCents(number, false);
 				try
 				{
 					if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] != System.DBNull.Value)
@@ -67,29 +67,29 @@ namespace A
 					number = double.MinValue;
 				}
 				if (number != double.MinValue)
-					row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(number, false);
+					row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = ima.FinFunc.RoundToCents(number, false);
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((4500634)))
 				{
 					// A sum of exactly zero leaves the row's existing value in place, so a total
 					// row with no contributing amounts keeps whatever it had.
-					if (sumCodes12To22.c59ea3ae9139d9b9fd5467ef601f29f88 != 0.0)
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = sumCodes12To22.c59ea3ae9139d9b9fd5467ef601f29f88;
-					if (sumCodes12To22.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = sumCodes12To22.c2f66c5386d0dfcb54581dd5db188b477;
+					if (sumCodes12To22.Debit != 0.0)
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = sumCodes12To22.Debit;
+					if (sumCodes12To22.ProjNrTotal != 0.0)
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = sumCodes12To22.ProjNrTotal;
 				}
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((2233884)))
 				{
-					if (sumCodes1To35.c59ea3ae9139d9b9fd5467ef601f29f88 != 0.0)
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = sumCodes1To35.c59ea3ae9139d9b9fd5467ef601f29f88;
-					if (sumCodes1To35.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = sumCodes1To35.c2f66c5386d0dfcb54581dd5db188b477;
+					if (sumCodes1To35.Debit != 0.0)
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = sumCodes1To35.Debit;
+					if (sumCodes1To35.ProjNrTotal != 0.0)
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = sumCodes1To35.ProjNrTotal;
 				}
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((4500790)))
 				{
-					if (sumCodes63To75.c59ea3ae9139d9b9fd5467ef601f29f88 != 0.0)
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = sumCodes63To75.c59ea3ae9139d9b9fd5467ef601f29f88;
-					if (sumCodes63To75.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = sumCodes63To75.c2f66c5386d0dfcb54581dd5db188b477;
+					if (sumCodes63To75.Debit != 0.0)
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] = sumCodes63To75.Debit;
+					if (sumCodes63To75.ProjNrTotal != 0.0)
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = sumCodes63To75.ProjNrTotal;
 				}
 				// The difference is computed here, when this row is reached, so it reads the two
 				// source rows in their state at that moment. The rows handled further down reuse
@@ -99,26 +99,26 @@ namespace A
 				{
 					// Only the second part of the difference is written on this row; the first
 					// part is not used below.
-					difference = cc924c4f51a5a511b8e43e01c72fb74d1.GetRowDifference(reportData);
-					if (difference.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = difference.c2f66c5386d0dfcb54581dd5db188b477;
+					difference = KeyFigureSummaries.GetRowDifference(reportData);
+					if (difference.ProjNrTotal != 0.0)
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = difference.ProjNrTotal;
 				}
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((4500956)))
 				{
 					// The test is on the second part of the difference, the same part that is
 					// written. Zero counts as non-negative here.
-					if (difference.c2f66c5386d0dfcb54581dd5db188b477 >= 0.0)
+					if (difference.ProjNrTotal >= 0.0)
 					{
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = difference.c2f66c5386d0dfcb54581dd5db188b477;
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = difference.ProjNrTotal;
 					}
 				}
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((4501001)))
 				{
 					// Written only when the second part is negative; it is passed through the same
 					// rounding as the amounts above.
-					if (difference.c2f66c5386d0dfcb54581dd5db188b477 < 0.0)
+					if (difference.ProjNrTotal < 0.0)
 					{
-						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(difference.c2f66c5386d0dfcb54581dd5db188b477, false);
+						row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] = ima.FinFunc.RoundToCents(difference.ProjNrTotal, false);
 					}
 				}
 				if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((450520))].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((4500808)))
@@ -226,11 +226,11 @@ namespace A
 		/// skipped. Each amount is rounded before adding, so for example 1.004 + 1.004 rounded to
 		/// two places gives 2.00, not 2.01.
 		/// </summary>
-		private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 SumCodes12To16And20To22(System.Data.DataSet reportData)
+		private static KeyFigureSummaries.ColumnTotals SumCodes12To16And20To22(System.Data.DataSet reportData)
 		{
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 totals = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-			totals.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-			totals.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+			KeyFigureSummaries.ColumnTotals totals = new KeyFigureSummaries.ColumnTotals();
+			totals.Debit = 0.0;
+			totals.ProjNrTotal = 0.0;
 			int code = 0;
 			System.Data.DataRow row;
 			foreach (System.Data.DataRow currentRow in reportData.Tables[0].Rows)
@@ -250,9 +250,9 @@ namespace A
 				if (code >= 12 && code <= 16 || code >= 20 && code <= 22)
 				{
 					if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] != System.DBNull.Value)
-						totals.c59ea3ae9139d9b9fd5467ef601f29f88 = totals.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))]), false);
+						totals.Debit = totals.Debit + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))]), false);
 					if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] != System.DBNull.Value)
-						totals.c2f66c5386d0dfcb54581dd5db188b477 = totals.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))]), false);
+						totals.ProjNrTotal = totals.ProjNrTotal + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))]), false);
 				}
 			}
 			return totals;
@@ -261,11 +261,11 @@ namespace A
 		/// Sums rows with codes 1 to 35 inclusive; 0 is excluded so unparsable codes, mapped to 0,
 		/// never count.
 		/// </summary>
-		private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 SumCodes1To35(System.Data.DataSet reportData)
+		private static KeyFigureSummaries.ColumnTotals SumCodes1To35(System.Data.DataSet reportData)
 		{
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 totals = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-			totals.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-			totals.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+			KeyFigureSummaries.ColumnTotals totals = new KeyFigureSummaries.ColumnTotals();
+			totals.Debit = 0.0;
+			totals.ProjNrTotal = 0.0;
 			int code = 0;
 			System.Data.DataRow row;
 			foreach (System.Data.DataRow currentRow in reportData.Tables[0].Rows)
@@ -282,9 +282,9 @@ namespace A
 				if (code > 0 && code <= 35)
 				{
 					if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] != System.DBNull.Value)
-						totals.c59ea3ae9139d9b9fd5467ef601f29f88 = totals.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))]), false);
+						totals.Debit = totals.Debit + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))]), false);
 					if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] != System.DBNull.Value)
-						totals.c2f66c5386d0dfcb54581dd5db188b477 = totals.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))]), false);
+						totals.ProjNrTotal = totals.ProjNrTotal + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))]), false);
 				}
 			}
 			return totals;
@@ -293,11 +293,11 @@ namespace A
 		/// Sums rows with codes 63 to 75 inclusive, with the same rounding and null rules as the
 		/// other range sums.
 		/// </summary>
-		private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 SumCodes63To75(System.Data.DataSet reportData)
+		private static KeyFigureSummaries.ColumnTotals SumCodes63To75(System.Data.DataSet reportData)
 		{
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 totals = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-			totals.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-			totals.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+			KeyFigureSummaries.ColumnTotals totals = new KeyFigureSummaries.ColumnTotals();
+			totals.Debit = 0.0;
+			totals.ProjNrTotal = 0.0;
 			int code = 0;
 			System.Data.DataRow row;
 			foreach (System.Data.DataRow currentRow in reportData.Tables[0].Rows)
@@ -314,9 +314,9 @@ namespace A
 				if (code >= 63 && code <= 75)
 				{
 					if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))] != System.DBNull.Value)
-						totals.c59ea3ae9139d9b9fd5467ef601f29f88 = totals.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))]), false);
+						totals.Debit = totals.Debit + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172041))]), false);
 					if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))] != System.DBNull.Value)
-						totals.c2f66c5386d0dfcb54581dd5db188b477 = totals.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))]), false);
+						totals.ProjNrTotal = totals.ProjNrTotal + ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938((1172066))]), false);
 				}
 			}
 			return totals;
@@ -326,11 +326,11 @@ namespace A
 		/// 180. A missing row or null cell counts as 0. If a code occurs more than once, the last
 		/// matching row wins. Values are read as stored, without rounding.
 		/// </summary>
-		private static cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 GetRowDifference(System.Data.DataSet reportData)
+		private static KeyFigureSummaries.ColumnTotals GetRowDifference(System.Data.DataSet reportData)
 		{
-			cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74 result = new cc924c4f51a5a511b8e43e01c72fb74d1.c7c9f854cb7e861e31f9a4919b8b2ce74();
-			result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-			result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+			KeyFigureSummaries.ColumnTotals result = new KeyFigureSummaries.ColumnTotals();
+			result.Debit = 0.0;
+			result.ProjNrTotal = 0.0;
 			double minuendFirst = 0.0;
 			double minuendSecond = 0.0;
 			double subtrahendFirst = 0.0;
@@ -356,8 +356,8 @@ namespace A
 			}
 			// The result may be negative; the caller relies on its sign to choose which row gets
 			// it.
-			result.c59ea3ae9139d9b9fd5467ef601f29f88 = minuendFirst - subtrahendFirst;
-			result.c2f66c5386d0dfcb54581dd5db188b477 = minuendSecond - subtrahendSecond;
+			result.Debit = minuendFirst - subtrahendFirst;
+			result.ProjNrTotal = minuendSecond - subtrahendSecond;
 			return result;
 		}
 	}

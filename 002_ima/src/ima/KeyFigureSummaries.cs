@@ -8,20 +8,20 @@ using ima;
 namespace A
 {
     #region [EDIT_ALC] Egyéni kódok és osztályok
-        internal partial class cc924c4f51a5a511b8e43e01c72fb74d1
+        internal partial class KeyFigureSummaries
         {
             /// <summary>The totals of the two value columns.</summary>
-            internal struct c7c9f854cb7e861e31f9a4919b8b2ce74
+            internal struct ColumnTotals
             {
-                public double c59ea3ae9139d9b9fd5467ef601f29f88;
-                public double c2f66c5386d0dfcb54581dd5db188b477;
+                public double Debit;
+                public double ProjNrTotal;
             }
 
             /// <summary>The period figure of the given year and month, as Finanzen reads it.</summary>
-            private static c7c9f854cb7e861e31f9a4919b8b2ce74 cf4b9ef57932b61e77e6791b0ae225636(int in_nYear, int in_nMonth)
+            private static ColumnTotals GetPeriodFigure(int in_nYear, int in_nMonth)
             {
                 Umsatz u = Finanzen.GetPeriodUmsatz(in_nYear, in_nMonth);
-                return new c7c9f854cb7e861e31f9a4919b8b2ce74 { c59ea3ae9139d9b9fd5467ef601f29f88 = u.S, c2f66c5386d0dfcb54581dd5db188b477 = u.H };
+                return new ColumnTotals { Debit = u.S, ProjNrTotal = u.H };
             }
 
             /// <summary>
@@ -31,7 +31,7 @@ namespace A
             /// <param name="in_nYear">Év</param>
             /// <param name="in_nMonth">Hónap</param>
             /// <returns>A módosított adatkészlet</returns>
-            public static DataSet ca5946f01b9cd8fff0a736bb26c4fe543(DataSet in_ds, int in_nYear, int in_nMonth)
+            public static DataSet RecalculateForMonth(DataSet in_ds, int in_nYear, int in_nMonth)
             {
                 string codeColumn = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520);
                 string valueColumn1 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041);
@@ -42,10 +42,10 @@ namespace A
                 double value = double.MinValue;
                 // Both sums are taken once, before any row is rewritten. Each term is rounded on
                 // its own inside the helpers, so rounding in the loop below does not change them.
-                c7c9f854cb7e861e31f9a4919b8b2ce74 sum1To35 = SumRows1To35(in_ds);
-                c7c9f854cb7e861e31f9a4919b8b2ce74 sum59To71 = SumRows59To71(in_ds);
-                c7c9f854cb7e861e31f9a4919b8b2ce74 negated = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-                c7c9f854cb7e861e31f9a4919b8b2ce74 difference = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
+                ColumnTotals sum1To35 = SumRows1To35(in_ds);
+                ColumnTotals sum59To71 = SumRows59To71(in_ds);
+                ColumnTotals negated = default(ColumnTotals);
+                ColumnTotals difference = default(ColumnTotals);
 
                 // The branches below depend on row order within the table, not just on row codes.
                 // Reordering rows can change the results.
@@ -70,7 +70,7 @@ namespace A
                     }
                     // Rounding is applied only to cells that held a readable number.
                     if (value != double.MinValue)
-                        row[valueColumn1] = FinFunc.cca0c71b22cc7ced05f224c687318a663(value, false);
+                        row[valueColumn1] = FinFunc.RoundToCents(value, false);
 
                     try
                     {
@@ -84,7 +84,7 @@ namespace A
                         value = double.MinValue;
                     }
                     if (value != double.MinValue)
-                        row[valueColumn2] = FinFunc.cca0c71b22cc7ced05f224c687318a663(value, false);
+                        row[valueColumn2] = FinFunc.RoundToCents(value, false);
 
                     string code = row[codeColumn].ToString();
 
@@ -92,18 +92,18 @@ namespace A
                     {
                         // A zero sum never overwrites the cell, so a total of exactly 0 keeps
                         // whatever value the row already had.
-                        if (sum1To35.c59ea3ae9139d9b9fd5467ef601f29f88 != 0d)
-                            row[valueColumn1] = sum1To35.c59ea3ae9139d9b9fd5467ef601f29f88;
-                        if (sum1To35.c2f66c5386d0dfcb54581dd5db188b477 != 0d)
-                            row[valueColumn2] = sum1To35.c2f66c5386d0dfcb54581dd5db188b477;
+                        if (sum1To35.Debit != 0d)
+                            row[valueColumn1] = sum1To35.Debit;
+                        if (sum1To35.ProjNrTotal != 0d)
+                            row[valueColumn2] = sum1To35.ProjNrTotal;
                     }
 
                     if (code == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500703))
                     {
-                        if (sum59To71.c59ea3ae9139d9b9fd5467ef601f29f88 != 0d)
-                            row[valueColumn1] = sum59To71.c59ea3ae9139d9b9fd5467ef601f29f88;
-                        if (sum59To71.c2f66c5386d0dfcb54581dd5db188b477 != 0d)
-                            row[valueColumn2] = sum59To71.c2f66c5386d0dfcb54581dd5db188b477;
+                        if (sum59To71.Debit != 0d)
+                            row[valueColumn1] = sum59To71.Debit;
+                        if (sum59To71.ProjNrTotal != 0d)
+                            row[valueColumn2] = sum59To71.ProjNrTotal;
                     }
 
                     if (code == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500853))
@@ -113,8 +113,8 @@ namespace A
                         // sum, but one placed later has not. The rows handled below read this
                         // value, so until this row is reached they see it at its initial value.
                         difference = GetTotalsDifference(in_ds);
-                        if (difference.c2f66c5386d0dfcb54581dd5db188b477 != 0d)
-                            row[valueColumn2] = difference.c2f66c5386d0dfcb54581dd5db188b477;
+                        if (difference.ProjNrTotal != 0d)
+                            row[valueColumn2] = difference.ProjNrTotal;
                     }
 
                     if (code == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500877))
@@ -122,24 +122,24 @@ namespace A
                         // The sign test uses the first component, but the second component is what
                         // gets written. This row therefore depends on the row coded for the
                         // difference coming first.
-                        if (difference.c59ea3ae9139d9b9fd5467ef601f29f88 >= 0d)
-                            row[valueColumn2] = difference.c2f66c5386d0dfcb54581dd5db188b477;
+                        if (difference.Debit >= 0d)
+                            row[valueColumn2] = difference.ProjNrTotal;
                     }
 
                     if (code == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500898))
                     {
                         // negated is filled only on this path. Otherwise it keeps its initial
                         // value for the row handled next.
-                        if (difference.c59ea3ae9139d9b9fd5467ef601f29f88 < 0d)
+                        if (difference.Debit < 0d)
                         {
                             // Takes a figure for the given year and month and stores its negation
                             // for the following row.
-                            c7c9f854cb7e861e31f9a4919b8b2ce74 previous = cf4b9ef57932b61e77e6791b0ae225636(in_nYear, in_nMonth);
-                            negated.c59ea3ae9139d9b9fd5467ef601f29f88 = -previous.c59ea3ae9139d9b9fd5467ef601f29f88;
-                            negated.c2f66c5386d0dfcb54581dd5db188b477 = -previous.c2f66c5386d0dfcb54581dd5db188b477;
+                            ColumnTotals previous = GetPeriodFigure(in_nYear, in_nMonth);
+                            negated.Debit = -previous.Debit;
+                            negated.ProjNrTotal = -previous.ProjNrTotal;
                             // As with the sums, a zero figure leaves the cell unchanged.
-                            if (previous.c2f66c5386d0dfcb54581dd5db188b477 != 0d)
-                                row[valueColumn2] = -previous.c2f66c5386d0dfcb54581dd5db188b477;
+                            if (previous.ProjNrTotal != 0d)
+                                row[valueColumn2] = -previous.ProjNrTotal;
                         }
                     }
 
@@ -148,16 +148,16 @@ namespace A
                         // Example: a difference of -500 and negated -200 give -500 - (-200) =
                         // -300. That is negative, so -300 is rounded and written. A result of 0 or
                         // more leaves the cell alone.
-                        if (difference.c2f66c5386d0dfcb54581dd5db188b477 - negated.c2f66c5386d0dfcb54581dd5db188b477 < 0d)
-                            row[valueColumn2] = FinFunc.cca0c71b22cc7ced05f224c687318a663(difference.c2f66c5386d0dfcb54581dd5db188b477 - negated.c2f66c5386d0dfcb54581dd5db188b477, false);
+                        if (difference.ProjNrTotal - negated.ProjNrTotal < 0d)
+                            row[valueColumn2] = FinFunc.RoundToCents(difference.ProjNrTotal - negated.ProjNrTotal, false);
                     }
 
                     if (code == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1828632))
                     {
                         // Only a negative second difference is written. Zero or positive leaves
                         // the existing value.
-                        if (difference.c2f66c5386d0dfcb54581dd5db188b477 < 0d)
-                            row[valueColumn2] = FinFunc.cca0c71b22cc7ced05f224c687318a663(difference.c2f66c5386d0dfcb54581dd5db188b477, false);
+                        if (difference.ProjNrTotal < 0d)
+                            row[valueColumn2] = FinFunc.RoundToCents(difference.ProjNrTotal, false);
                     }
 
                     if (code == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500724))
@@ -265,15 +265,15 @@ namespace A
             /// excluding 33. A code that does not convert to an integer becomes 0 and is skipped.
             /// Null cells add nothing, and each term is rounded before adding.
             /// </summary>
-            private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumRows1To35(DataSet in_ds)
+            private static ColumnTotals SumRows1To35(DataSet in_ds)
             {
                 string codeColumn = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520);
                 string valueColumn1 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041);
                 string valueColumn2 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066);
 
-                c7c9f854cb7e861e31f9a4919b8b2ce74 sum = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-                sum.c59ea3ae9139d9b9fd5467ef601f29f88 = 0d;
-                sum.c2f66c5386d0dfcb54581dd5db188b477 = 0d;
+                ColumnTotals sum = default(ColumnTotals);
+                sum.Debit = 0d;
+                sum.ProjNrTotal = 0d;
                 int code = 0;
 
                 foreach (DataRow row in in_ds.Tables[0].Rows)
@@ -291,9 +291,9 @@ namespace A
                     if (code > 0 && code <= 35 && code != 33)
                     {
                         if (row[valueColumn1] != DBNull.Value)
-                            sum.c59ea3ae9139d9b9fd5467ef601f29f88 = sum.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[valueColumn1]), false);
+                            sum.Debit = sum.Debit + FinFunc.RoundToCents(Convert.ToDouble(row[valueColumn1]), false);
                         if (row[valueColumn2] != DBNull.Value)
-                            sum.c2f66c5386d0dfcb54581dd5db188b477 = sum.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[valueColumn2]), false);
+                            sum.ProjNrTotal = sum.ProjNrTotal + FinFunc.RoundToCents(Convert.ToDouble(row[valueColumn2]), false);
                     }
                 }
                 return sum;
@@ -302,15 +302,15 @@ namespace A
             /// <summary>
             /// Same as SumRows1To35 over codes 59 to 71 inclusive, with no exclusions.
             /// </summary>
-            private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumRows59To71(DataSet in_ds)
+            private static ColumnTotals SumRows59To71(DataSet in_ds)
             {
                 string codeColumn = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520);
                 string valueColumn1 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041);
                 string valueColumn2 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066);
 
-                c7c9f854cb7e861e31f9a4919b8b2ce74 sum = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-                sum.c59ea3ae9139d9b9fd5467ef601f29f88 = 0d;
-                sum.c2f66c5386d0dfcb54581dd5db188b477 = 0d;
+                ColumnTotals sum = default(ColumnTotals);
+                sum.Debit = 0d;
+                sum.ProjNrTotal = 0d;
                 int code = 0;
 
                 foreach (DataRow row in in_ds.Tables[0].Rows)
@@ -326,9 +326,9 @@ namespace A
                     if (code >= 59 && code <= 71)
                     {
                         if (row[valueColumn1] != DBNull.Value)
-                            sum.c59ea3ae9139d9b9fd5467ef601f29f88 = sum.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[valueColumn1]), false);
+                            sum.Debit = sum.Debit + FinFunc.RoundToCents(Convert.ToDouble(row[valueColumn1]), false);
                         if (row[valueColumn2] != DBNull.Value)
-                            sum.c2f66c5386d0dfcb54581dd5db188b477 = sum.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[valueColumn2]), false);
+                            sum.ProjNrTotal = sum.ProjNrTotal + FinFunc.RoundToCents(Convert.ToDouble(row[valueColumn2]), false);
                     }
                 }
                 return sum;
@@ -339,15 +339,15 @@ namespace A
             /// column. A total row that is absent or holds null counts as 0. If a code appears more
             /// than once, the last such row wins. Values are used as they are, without rounding.
             /// </summary>
-            private static c7c9f854cb7e861e31f9a4919b8b2ce74 GetTotalsDifference(DataSet in_ds)
+            private static ColumnTotals GetTotalsDifference(DataSet in_ds)
             {
                 string codeColumn = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520);
                 string valueColumn1 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041);
                 string valueColumn2 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066);
 
-                c7c9f854cb7e861e31f9a4919b8b2ce74 result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-                result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0d;
-                result.c2f66c5386d0dfcb54581dd5db188b477 = 0d;
+                ColumnTotals result = default(ColumnTotals);
+                result.Debit = 0d;
+                result.ProjNrTotal = 0d;
                 double firstTotal1 = 0d;
                 double firstTotal2 = 0d;
                 double secondTotal1 = 0d;
@@ -373,8 +373,8 @@ namespace A
 
                 // Example: a first total of 1000 and a second of 400 give 600. A second total of
                 // 1200 gives -200, which selects the negative branches in the caller.
-                result.c59ea3ae9139d9b9fd5467ef601f29f88 = firstTotal1 - secondTotal1;
-                result.c2f66c5386d0dfcb54581dd5db188b477 = firstTotal2 - secondTotal2;
+                result.Debit = firstTotal1 - secondTotal1;
+                result.ProjNrTotal = firstTotal2 - secondTotal2;
                 return result;
             }
         }

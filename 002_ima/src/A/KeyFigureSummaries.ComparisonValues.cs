@@ -10,7 +10,7 @@ using Utils.Definitions;
 
 namespace A
 {
-    partial class cc924c4f51a5a511b8e43e01c72fb74d1
+    partial class KeyFigureSummaries
     {
         /// <summary>
         /// Fills the first table of dataSet in place and returns that same instance, keyed by the
@@ -25,11 +25,11 @@ namespace A
 
             // The three group sums are taken before the loop, so they read the cell values as they
             // were before the loop rewrites them.
-            c7c9f854cb7e861e31f9a4919b8b2ce74 eLP = SumColumns1To35(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 eKM = SumColumns63To75(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 eKstV = SumMaterialColumns(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 sumLPKM;
-            sumLPKM = new c7c9f854cb7e861e31f9a4919b8b2ce74();
+            ColumnTotals eLP = SumColumns1To35(dataSet);
+            ColumnTotals eKM = SumColumns63To75(dataSet);
+            ColumnTotals eKstV = SumMaterialColumns(dataSet);
+            ColumnTotals sumLPKM;
+            sumLPKM = new ColumnTotals();
 
             foreach (DataRow row in dataSet.Tables[0].Rows)
             {
@@ -52,7 +52,7 @@ namespace A
                 catch
                 {  b = double.MinValue;}
                 if (b != double.MinValue)
-                    row["Plan_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(b, false);
+                    row["Plan_StM"] = ima.FinFunc.RoundToCents(b, false);
 
 
 
@@ -66,37 +66,37 @@ namespace A
                 catch
                 { b = double.MinValue; }
                 if (b != double.MinValue)
-                    row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(b, false);
+                    row["IST_StM"] = ima.FinFunc.RoundToCents(b, false);
 
 
                 // A group sum of exactly 0 does not overwrite the cell. A zero total and an empty
                 // group both leave the stored value.
                 if (row["SpaltNr"].ToString() == "Lohnpr.")
                 {
-                    if (eLP.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        row["Plan_StM"] = eLP.c59ea3ae9139d9b9fd5467ef601f29f88;
+                    if (eLP.Debit != 0)
+                        row["Plan_StM"] = eLP.Debit;
 
-                    if (eLP.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row["IST_StM"] = eLP.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (eLP.ProjNrTotal != 0)
+                        row["IST_StM"] = eLP.ProjNrTotal;
                 }
 
 
                 if (row["SpaltNr"].ToString() == "KM")
                 {
-                    if (eKM.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        row["Plan_StM"] = eKM.c59ea3ae9139d9b9fd5467ef601f29f88;
+                    if (eKM.Debit != 0)
+                        row["Plan_StM"] = eKM.Debit;
 
-                    if (eKM.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row["IST_StM"] = eKM.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (eKM.ProjNrTotal != 0)
+                        row["IST_StM"] = eKM.ProjNrTotal;
                 }
 
                 if (row["SpaltNr"].ToString() == "KostenV")
                 {
-                    if (eKstV.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        row["Plan_StM"] = eKstV.c59ea3ae9139d9b9fd5467ef601f29f88;
+                    if (eKstV.Debit != 0)
+                        row["Plan_StM"] = eKstV.Debit;
 
-                    if (eKstV.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row["IST_StM"] = eKstV.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (eKstV.ProjNrTotal != 0)
+                        row["IST_StM"] = eKstV.ProjNrTotal;
                 }
 
 
@@ -107,16 +107,16 @@ namespace A
                     // "Material+" and "Material-" rows therefore depend on coming after it in the
                     // table. If they come earlier, they read the zeroed default fields.
                     sumLPKM = GetNetChange(dataSet);
-                    if (sumLPKM.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row["IST_StM"] = sumLPKM.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (sumLPKM.ProjNrTotal != 0)
+                        row["IST_StM"] = sumLPKM.ProjNrTotal;
                 }
 
 
                 if (row["SpaltNr"].ToString() == "Material+")
                 {
-                    if (sumLPKM.c2f66c5386d0dfcb54581dd5db188b477 >= 0)
+                    if (sumLPKM.ProjNrTotal >= 0)
                     {
-                        row["IST_StM"] = sumLPKM.c2f66c5386d0dfcb54581dd5db188b477;
+                        row["IST_StM"] = sumLPKM.ProjNrTotal;
                     }
                 }
 
@@ -125,9 +125,9 @@ namespace A
                 {
                     // Only a negative actual value is written, after being passed through FinFunc.
                     // A result of zero or above leaves this row unchanged.
-                    if (sumLPKM.c2f66c5386d0dfcb54581dd5db188b477 < 0)
+                    if (sumLPKM.ProjNrTotal < 0)
                     {
-                        row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(sumLPKM.c2f66c5386d0dfcb54581dd5db188b477, false);
+                        row["IST_StM"] = ima.FinFunc.RoundToCents(sumLPKM.ProjNrTotal, false);
                     }
                 }
 
@@ -278,9 +278,9 @@ namespace A
                     {
                         // Zero counts as "no value" here, so zero is never written into the row.
                         if (ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false) != 0)
-                            row["Plan_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false), false);
+                            row["Plan_StM"] = ima.FinFunc.RoundToCents((double)ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["Plan_StM"], 0, false), false);
                         if (ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false) != 0)
-                            row["IST_StM"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false), false);
+                            row["IST_StM"] = ima.FinFunc.RoundToCents((double)ima.FinFunc.GetObjValDecimal(setStruct.dataSet.Tables[0].Rows[0]["IST_StM"], 0, false), false);
                     }
                 }             
                 
@@ -298,12 +298,12 @@ namespace A
         /// planned sum of the two FinFunc results. Null cells add nothing, and with no matching
         /// rows both fields stay 0.0.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumMaterialColumns(DataSet dataSet)
+        private static ColumnTotals SumMaterialColumns(DataSet dataSet)
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
-            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+            ColumnTotals result;
+            result = default(ColumnTotals);
+            result.Debit = 0.0;
+            result.ProjNrTotal = 0.0;
 
             int s = 0;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -328,9 +328,9 @@ namespace A
                     case 21:
                     case 22:
                         if (row["Plan_StM"] != DBNull.Value)
-                            result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["Plan_StM"]), false);
+                            result.Debit = result.Debit + FinFunc.RoundToCents(Convert.ToDouble(row["Plan_StM"]), false);
                         if (row["IST_StM"] != DBNull.Value)
-                            result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["IST_StM"]), false);
+                            result.ProjNrTotal = result.ProjNrTotal + FinFunc.RoundToCents(Convert.ToDouble(row["IST_StM"]), false);
 
                         break;
                 }
@@ -342,13 +342,13 @@ namespace A
         /// <summary>
         /// Adds rows with SpaltNr 1 to 35 inclusive. 0 is excluded, so text labels never count.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumColumns1To35(DataSet dataSet)
+        private static ColumnTotals SumColumns1To35(DataSet dataSet)
         {
 
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
-            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+            ColumnTotals result;
+            result = default(ColumnTotals);
+            result.Debit = 0.0;
+            result.ProjNrTotal = 0.0;
 
             int s = 0;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -363,9 +363,9 @@ namespace A
                 if ((s>0) && (s <= 35))
                 {
                     if (row["Plan_StM"] != DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["Plan_StM"]), false);
+                        result.Debit = result.Debit + FinFunc.RoundToCents(Convert.ToDouble(row["Plan_StM"]), false);
                     if (row["IST_StM"] != DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["IST_StM"]), false);
+                        result.ProjNrTotal = result.ProjNrTotal + FinFunc.RoundToCents(Convert.ToDouble(row["IST_StM"]), false);
                 }
 
             }
@@ -377,13 +377,13 @@ namespace A
         /// <summary>
         /// Adds rows with SpaltNr 63 to 75 inclusive, in the same way as the other group sums.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumColumns63To75(DataSet dataSet)
+        private static ColumnTotals SumColumns63To75(DataSet dataSet)
         {
 
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
-            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+            ColumnTotals result;
+            result = default(ColumnTotals);
+            result.Debit = 0.0;
+            result.ProjNrTotal = 0.0;
 
             int s = 0;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -398,9 +398,9 @@ namespace A
                 if ((s >= 63) && (s <= 75))
                 {
                     if (row["Plan_StM"] != DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 = result.c59ea3ae9139d9b9fd5467ef601f29f88 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["Plan_StM"]), false);
+                        result.Debit = result.Debit + FinFunc.RoundToCents(Convert.ToDouble(row["Plan_StM"]), false);
                     if (row["IST_StM"] != DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 = result.c2f66c5386d0dfcb54581dd5db188b477 + FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row["IST_StM"]), false);
+                        result.ProjNrTotal = result.ProjNrTotal + FinFunc.RoundToCents(Convert.ToDouble(row["IST_StM"]), false);
                 }
 
             }
@@ -415,12 +415,12 @@ namespace A
         /// Example: Lohnpr. planned 500 and KM planned 300 give 200. If a label appears more than
         /// once, the last row wins. A missing label or null cell counts as 0.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 GetLohnprDifference(DataSet dataSet)
+        private static ColumnTotals GetLohnprDifference(DataSet dataSet)
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result;
-            result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0.0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0.0;
+            ColumnTotals result;
+            result = default(ColumnTotals);
+            result.Debit = 0.0;
+            result.ProjNrTotal = 0.0;
 
             double ePlan = 0;
             double eIst = 0;
@@ -452,8 +452,8 @@ namespace A
             }
             // Difference of the last values seen. No FinFunc call is applied here, unlike the
             // group sums.
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = ePlan - sPlan;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = eIst - sIst;
+            result.Debit = ePlan - sPlan;
+            result.ProjNrTotal = eIst - sIst;
             return result;
         }
 

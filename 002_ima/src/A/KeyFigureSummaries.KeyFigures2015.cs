@@ -4,7 +4,7 @@ using System.Linq;
 namespace A
 {
     #region SB berechnen
-	internal partial class cc924c4f51a5a511b8e43e01c72fb74d1
+	internal partial class KeyFigureSummaries
     {
         public static DataSet cbb41e81f43ef539fc4e272a3c8413c68(DataSet dataSet, int budgetId, int articleId, int soId)
         {
@@ -16,11 +16,11 @@ namespace A
             // All three sum sets are built from the table before the loop, so they use the values
             // as loaded, not the ones this loop rounds or overwrites. Later rows in the loop
             // cannot change them.
-            c7c9f854cb7e861e31f9a4919b8b2ce74 directSums = SumDirectCosts(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 adminSums = SumAdministrationCosts(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 personnelSums = SumPersonnelCosts(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 marginSums;
-            marginSums = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
+            ColumnTotals directSums = SumDirectCosts(dataSet);
+            ColumnTotals adminSums = SumAdministrationCosts(dataSet);
+            ColumnTotals personnelSums = SumPersonnelCosts(dataSet);
+            ColumnTotals marginSums;
+            marginSums = default(ColumnTotals);
             
            
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -47,7 +47,7 @@ namespace A
                     value = double.MinValue;
                 }
                 if (value != double.MinValue)
-                    row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(value);
+                    row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.RoundToCents(value);
 
                 try
                 {
@@ -62,34 +62,34 @@ namespace A
                     value = double.MinValue;
                 }
                 if (value != double.MinValue)
-                    row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(value);
+                    row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.RoundToCents(value);
 
                 //Vollkosten
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500634))
                 {
                     // A sum of exactly zero never overwrites the row. A group whose values cancel
                     // to zero therefore keeps the row's own rounded value.
-                    if (personnelSums.c59ea3ae9139d9b9fd5467ef601f29f88 != 0.0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = personnelSums.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (personnelSums.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = personnelSums.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (personnelSums.Debit != 0.0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = personnelSums.Debit;
+                    if (personnelSums.ProjNrTotal != 0.0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = personnelSums.ProjNrTotal;
                 }
 
                 //deckungsbeitrag direkt
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2233884))
                 {
-                    if (directSums.c59ea3ae9139d9b9fd5467ef601f29f88 != 0.0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = directSums.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (directSums.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = directSums.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (directSums.Debit != 0.0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = directSums.Debit;
+                    if (directSums.ProjNrTotal != 0.0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = directSums.ProjNrTotal;
                 }
                 //Verwaltungskosten
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500790))
                 {
-                    if (adminSums.c59ea3ae9139d9b9fd5467ef601f29f88 != 0.0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = adminSums.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (adminSums.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = adminSums.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (adminSums.Debit != 0.0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = adminSums.Debit;
+                    if (adminSums.ProjNrTotal != 0.0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = adminSums.ProjNrTotal;
                 }
                 //DB2 Rohdaten
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1828632))
@@ -99,8 +99,8 @@ namespace A
                     // total rows were already given earlier in this same pass. Rows placed after
                     // this one in the table are not yet filled.
                     marginSums = GetNetChange(dataSet);
-                    if (marginSums.c2f66c5386d0dfcb54581dd5db188b477 != 0.0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = marginSums.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (marginSums.ProjNrTotal != 0.0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = marginSums.ProjNrTotal;
                 }
                 //DB1 VK
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500956))
@@ -109,9 +109,9 @@ namespace A
                     // that computes it came first, marginSums is still default, both fields are 0,
                     // and 0 >= 0 writes 0 into the second column. The test reads the second field,
                     // the one the assignment copies.
-                    if (marginSums.c2f66c5386d0dfcb54581dd5db188b477 >= 0.0)
+                    if (marginSums.ProjNrTotal >= 0.0)
                     {
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = marginSums.c2f66c5386d0dfcb54581dd5db188b477;
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = marginSums.ProjNrTotal;
                     }
                 }
                 //DB1 VM
@@ -120,9 +120,9 @@ namespace A
                     // Like the check above, this depends on marginSums having been set by an
                     // earlier row. With the default value of 0 nothing is written, because 0 is
                     // not below zero.
-                    if (marginSums.c2f66c5386d0dfcb54581dd5db188b477 < 0.0)
+                    if (marginSums.ProjNrTotal < 0.0)
                     {
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(marginSums.c2f66c5386d0dfcb54581dd5db188b477);
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.RoundToCents(marginSums.ProjNrTotal);
                     }
                 }
                 //Final Activity Value Beschriftung
@@ -247,11 +247,11 @@ namespace A
                             // A zero value, including a null that GetObjValDecimal turns into the
                             // default of 0, leaves the row's existing value in place.
                             if (ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0) != 0)
-                                row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(
+                                row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.RoundToCents(
                                     (double)ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0));
 
                             if (ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0) != 0)
-                                row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(
+                                row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.RoundToCents(
                                     (double)ima.FinFunc.GetObjValDecimal(systemInfo.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0));
                         }
                     }
@@ -269,13 +269,13 @@ namespace A
         /// leaves those values unchanged. Rows whose first column does not parse count as 0 and are
         /// skipped.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumPersonnelCosts(DataSet dataSet)//Personalkosten 12-16,20-22
+        private static ColumnTotals SumPersonnelCosts(DataSet dataSet)//Personalkosten 12-16,20-22
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result = new c7c9f854cb7e861e31f9a4919b8b2ce74()
+            ColumnTotals result = new ColumnTotals()
             {
-                c59ea3ae9139d9b9fd5467ef601f29f88 = 0d
+                Debit = 0d
                 ,
-                c2f66c5386d0dfcb54581dd5db188b477 = 0d
+                ProjNrTotal = 0d
             };
 
             int lineNumber = 0;
@@ -296,9 +296,9 @@ namespace A
                     // Each value is rounded before it is added, so the total is a sum of rounded
                     // values and can differ from rounding the raw sum.
                     if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]));
+                        result.Debit += ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]));
                     if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]));
+                        result.ProjNrTotal += ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]));
                 }
             }
             return result;
@@ -308,13 +308,13 @@ namespace A
         /// Covers 1 to 35. The lower bound is exclusive, so the 0 fallback used for rows that do
         /// not parse is never counted.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumDirectCosts(DataSet dataSet)//Gkl 1-35
+        private static ColumnTotals SumDirectCosts(DataSet dataSet)//Gkl 1-35
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result = new c7c9f854cb7e861e31f9a4919b8b2ce74()
+            ColumnTotals result = new ColumnTotals()
             {
-                c59ea3ae9139d9b9fd5467ef601f29f88 = 0d
+                Debit = 0d
                 ,
-                c2f66c5386d0dfcb54581dd5db188b477 = 0d
+                ProjNrTotal = 0d
             };
             int lineNumber = 0;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -328,9 +328,9 @@ namespace A
                 if (lineNumber > 0 && lineNumber <= 35)
                 {
                     if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]));
+                        result.Debit += ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]));
                     if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]));
+                        result.ProjNrTotal += ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]));
                 }
             }
             return result;
@@ -340,13 +340,13 @@ namespace A
         /// Covers 63 to 75 inclusive. Rows 12 to 16 and 20 to 22 also fall inside the 1 to 35
         /// range, so they count toward both the direct sum and the personnel sum.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumAdministrationCosts(DataSet dataSet)//SKG 63-75
+        private static ColumnTotals SumAdministrationCosts(DataSet dataSet)//SKG 63-75
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result = new c7c9f854cb7e861e31f9a4919b8b2ce74()
+            ColumnTotals result = new ColumnTotals()
             {
-                c59ea3ae9139d9b9fd5467ef601f29f88 = 0d
+                Debit = 0d
                 ,
-                c2f66c5386d0dfcb54581dd5db188b477 = 0d
+                ProjNrTotal = 0d
             };
             int lineNumber = 0;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -360,9 +360,9 @@ namespace A
                 if (lineNumber >= 63 && lineNumber <= 75)
                 {
                     if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]));
+                        result.Debit += ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]));
                     if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]));
+                        result.ProjNrTotal += ima.FinFunc.RoundToCents(System.Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]));
                 }
             }
             return result;
@@ -374,13 +374,13 @@ namespace A
         /// total row appears more than once, the last one wins. A missing row or a null value
         /// counts as 0, so for example direct 100 with no administration row gives 100.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 CalculateMarginBeforeAdministration(DataSet dataSet)
+        private static ColumnTotals CalculateMarginBeforeAdministration(DataSet dataSet)
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 result = new c7c9f854cb7e861e31f9a4919b8b2ce74()
+            ColumnTotals result = new ColumnTotals()
             {
-                c59ea3ae9139d9b9fd5467ef601f29f88 = 0d
+                Debit = 0d
                 ,
-                c2f66c5386d0dfcb54581dd5db188b477 = 0d
+                ProjNrTotal = 0d
             };
 
             double directValue1 = 0d;
@@ -409,9 +409,9 @@ namespace A
                 }
             }
             //vk
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = directValue1 - adminValue1;
+            result.Debit = directValue1 - adminValue1;
             //vm
-            result.c2f66c5386d0dfcb54581dd5db188b477 = directValue2 - adminValue2;
+            result.ProjNrTotal = directValue2 - adminValue2;
             return result;
         }
     }

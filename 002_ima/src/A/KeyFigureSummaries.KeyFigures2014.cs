@@ -11,7 +11,7 @@ namespace A
     /// <summary>
     /// Calculates the summary rows of the key figure data set.
     /// </summary>
-    internal partial class cc924c4f51a5a511b8e43e01c72fb74d1
+    internal partial class KeyFigureSummaries
     {
         /// <summary>
         /// The add sum result.
@@ -39,7 +39,7 @@ namespace A
             var rangeSum1To35 = SumCategories1To35(dataSet);
             var rangeSum63To75 = SumCategories63To75(dataSet);
             var rangeSumSelected = SumCategories12To16And20To22(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 netChange = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
+            ColumnTotals netChange = default(ColumnTotals);
             // Rows are handled in table order. A row that depends on an earlier summary row only
             // sees that row's result if it comes later in the table.
             foreach (DataRow dr in dataSet.Tables[0].Rows)
@@ -66,7 +66,7 @@ namespace A
                 // The converted value is written back into the same cell, so the column's original
                 // content is replaced for every row with a numeric value.
                 if (db != double.MinValue)
-                    dr["SkrNr"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(db, false);
+                    dr["SkrNr"] = ima.FinFunc.RoundToCents(db, false);
 
                 try
                 {
@@ -81,32 +81,32 @@ namespace A
                 }
 
                 if (db != double.MinValue)
-                    dr["ProjNr"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(db, false);
+                    dr["ProjNr"] = ima.FinFunc.RoundToCents(db, false);
 
                 // A range total is only written when it is non-zero. A zero total leaves whatever
                 // value the row already had.
                 if (dr["Category"].ToString() == "x_0000")
                 {
-                    if (rangeSumSelected.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        dr["SkrNr"] = rangeSumSelected.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (rangeSumSelected.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        dr["ProjNr"] = rangeSumSelected.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (rangeSumSelected.Debit != 0)
+                        dr["SkrNr"] = rangeSumSelected.Debit;
+                    if (rangeSumSelected.ProjNrTotal != 0)
+                        dr["ProjNr"] = rangeSumSelected.ProjNrTotal;
                 }
 
                 if (dr["Category"].ToString() == "x_0002")
                 {
-                    if (rangeSum1To35.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        dr["SkrNr"] = rangeSum1To35.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (rangeSum1To35.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        dr["ProjNr"] = rangeSum1To35.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (rangeSum1To35.Debit != 0)
+                        dr["SkrNr"] = rangeSum1To35.Debit;
+                    if (rangeSum1To35.ProjNrTotal != 0)
+                        dr["ProjNr"] = rangeSum1To35.ProjNrTotal;
                 }
 
                 if (dr["Category"].ToString() == "x_0003")
                 {
-                    if (rangeSum63To75.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        dr["SkrNr"] = rangeSum63To75.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (rangeSum63To75.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        dr["ProjNr"] = rangeSum63To75.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (rangeSum63To75.Debit != 0)
+                        dr["SkrNr"] = rangeSum63To75.Debit;
+                    if (rangeSum63To75.ProjNrTotal != 0)
+                        dr["ProjNr"] = rangeSum63To75.ProjNrTotal;
                 }
 
                 // The net change is calculated only when an x_0007 row is reached. Until then
@@ -114,17 +114,17 @@ namespace A
                 if (dr["Category"].ToString() == "x_0007")
                 {
                     netChange = GetNetChange(dataSet);
-                    if (netChange.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        dr["ProjNr"] = netChange.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (netChange.ProjNrTotal != 0)
+                        dr["ProjNr"] = netChange.ProjNrTotal;
                 }
                 
                 // This row reads netChange as it stands at this point. If no x_0007 row came
                 // earlier in the table, it sees zero and writes zero.
                 if (dr["Category"].ToString() == "x_0005")
                 {
-                    if (netChange.c2f66c5386d0dfcb54581dd5db188b477 >= 0)
+                    if (netChange.ProjNrTotal >= 0)
                     {
-                        dr["ProjNr"] = netChange.c2f66c5386d0dfcb54581dd5db188b477;
+                        dr["ProjNr"] = netChange.ProjNrTotal;
                     }
                 }
                 
@@ -132,9 +132,9 @@ namespace A
                 // used for the value cells.
                 if (dr["Category"].ToString() == "x_0006")
                 {
-                    if (netChange.c2f66c5386d0dfcb54581dd5db188b477 < 0)
+                    if (netChange.ProjNrTotal < 0)
                     {
-                        dr["ProjNr"] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(netChange.c2f66c5386d0dfcb54581dd5db188b477, false);
+                        dr["ProjNr"] = ima.FinFunc.RoundToCents(netChange.ProjNrTotal, false);
                     }
                 }
 
@@ -283,15 +283,15 @@ namespace A
         /// The data set.
         /// </param>
         /// <returns>
-        /// The <see cref="c7c9f854cb7e861e31f9a4919b8b2ce74"/>.
+        /// The <see cref="ColumnTotals"/>.
         /// </returns>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumCategories12To16And20To22(DataSet dataSet)
+        private static ColumnTotals SumCategories12To16And20To22(DataSet dataSet)
         {
             // Both fields start at zero, so a table with no matching rows returns zero totals. The
             // caller treats zero as "do not overwrite".
-            var result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            var result = default(ColumnTotals);
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
             // A category that does not parse as an integer, such as any "x_" marker, becomes 0 and
             // falls outside every range, so summary rows never count towards a total.
             int category = 0;
@@ -313,12 +313,12 @@ namespace A
                     // Each cell is converted before it is added, so the total is the sum of
                     // converted values. A DBNull cell adds nothing.
                     if (dr["SkrNr"] != DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 =
-                            result.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(dr["SkrNr"]), false);
+                        result.Debit =
+                            result.Debit + ima.FinFunc.RoundToCents(Convert.ToDouble(dr["SkrNr"]), false);
 
                     if (dr["ProjNr"] != DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 =
-                            result.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(dr["ProjNr"]), false);
+                        result.ProjNrTotal =
+                            result.ProjNrTotal + ima.FinFunc.RoundToCents(Convert.ToDouble(dr["ProjNr"]), false);
                 }
             }
 
@@ -332,13 +332,13 @@ namespace A
         /// The data set.
         /// </param>
         /// <returns>
-        /// The <see cref="c7c9f854cb7e861e31f9a4919b8b2ce74"/>.
+        /// The <see cref="ColumnTotals"/>.
         /// </returns>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumCategories1To35(DataSet dataSet)
+        private static ColumnTotals SumCategories1To35(DataSet dataSet)
         {
-            var result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            var result = default(ColumnTotals);
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
             int category = 0;
             foreach (DataRow dr in dataSet.Tables[0].Rows)
             {
@@ -356,12 +356,12 @@ namespace A
                 if (((category > 0 && category <= 35)))
                 {
                     if (dr["SkrNr"] != DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 =
-                            result.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(dr["SkrNr"]), false);
+                        result.Debit =
+                            result.Debit + ima.FinFunc.RoundToCents(Convert.ToDouble(dr["SkrNr"]), false);
 
                     if (dr["ProjNr"] != DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 =
-                            result.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(dr["ProjNr"]), false);
+                        result.ProjNrTotal =
+                            result.ProjNrTotal + ima.FinFunc.RoundToCents(Convert.ToDouble(dr["ProjNr"]), false);
                 }
             }
 
@@ -375,13 +375,13 @@ namespace A
         /// The data set.
         /// </param>
         /// <returns>
-        /// The <see cref="c7c9f854cb7e861e31f9a4919b8b2ce74"/>.
+        /// The <see cref="ColumnTotals"/>.
         /// </returns>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 SumCategories63To75(DataSet dataSet)
+        private static ColumnTotals SumCategories63To75(DataSet dataSet)
         {
-            var result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            var result = default(ColumnTotals);
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
             int category = 0;
             foreach (DataRow dr in dataSet.Tables[0].Rows)
             {
@@ -398,12 +398,12 @@ namespace A
                 if ((category >= 63 && category <= 75))
                 {
                     if (dr["SkrNr"] != DBNull.Value)
-                        result.c59ea3ae9139d9b9fd5467ef601f29f88 =
-                            result.c59ea3ae9139d9b9fd5467ef601f29f88 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(dr["SkrNr"]), false);
+                        result.Debit =
+                            result.Debit + ima.FinFunc.RoundToCents(Convert.ToDouble(dr["SkrNr"]), false);
 
                     if (dr["ProjNr"] != DBNull.Value)
-                        result.c2f66c5386d0dfcb54581dd5db188b477 =
-                            result.c2f66c5386d0dfcb54581dd5db188b477 + ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(dr["ProjNr"]), false);
+                        result.ProjNrTotal =
+                            result.ProjNrTotal + ima.FinFunc.RoundToCents(Convert.ToDouble(dr["ProjNr"]), false);
                 }
             }
 
@@ -417,13 +417,13 @@ namespace A
         /// The data set.
         /// </param>
         /// <returns>
-        /// The <see cref="c7c9f854cb7e861e31f9a4919b8b2ce74"/>.
+        /// The <see cref="ColumnTotals"/>.
         /// </returns>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 GetNetChange(DataSet dataSet)
+        private static ColumnTotals GetNetChange(DataSet dataSet)
         {
-            var result = default(c7c9f854cb7e861e31f9a4919b8b2ce74);
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            var result = default(ColumnTotals);
+            result.Debit = 0;
+            result.ProjNrTotal = 0;
 
             double skrNrFirst = 0;
             double projNrFirst = 0;
@@ -454,8 +454,8 @@ namespace A
 
             // Each field is computed as the x_0002 value minus the x_0003 value. For example,
             // SkrNr 1200 and 450 give 750.
-            result.c59ea3ae9139d9b9fd5467ef601f29f88 = skrNrFirst - skrNrSecond;
-            result.c2f66c5386d0dfcb54581dd5db188b477 = projNrFirst - projNrSecond;
+            result.Debit = skrNrFirst - skrNrSecond;
+            result.ProjNrTotal = projNrFirst - projNrSecond;
 
             return result;
         }

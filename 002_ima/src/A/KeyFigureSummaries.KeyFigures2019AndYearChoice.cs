@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace A
 {
-    partial class cc924c4f51a5a511b8e43e01c72fb74d1
+    partial class KeyFigureSummaries
     {
         public static DataSet c71d546dd7b9fa55a150590e50e269621(DataSet dataSet,int companyId,int periodId,int year)
         {
@@ -14,11 +14,11 @@ namespace A
 
             // The range totals are taken once, before the loop, from the amounts as stored. They
             // reflect values before this loop normalises or overwrites any row.
-            c7c9f854cb7e861e31f9a4919b8b2ce74 lowTotals=c9cc35b714041b08d67d086404ec748d4(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 highTotals=cc7d39274db5a229ea187af07f037bb2f(dataSet);
-            c7c9f854cb7e861e31f9a4919b8b2ce74 subTotals=cb9d7162dd2988811446748dfdd887c22(dataSet);
+            ColumnTotals lowTotals=c9cc35b714041b08d67d086404ec748d4(dataSet);
+            ColumnTotals highTotals=cc7d39274db5a229ea187af07f037bb2f(dataSet);
+            ColumnTotals subTotals=cb9d7162dd2988811446748dfdd887c22(dataSet);
             
-            c7c9f854cb7e861e31f9a4919b8b2ce74 resultTotals=new c7c9f854cb7e861e31f9a4919b8b2ce74();
+            ColumnTotals resultTotals=new ColumnTotals();
 
             // Each row goes through every rule below in order. Later rules can overwrite amounts
             // set by earlier ones, and a row's code is read again after the first rule may have
@@ -72,24 +72,24 @@ namespace A
                 // A zero sum keeps whatever the row already held.
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500634))
                 {
-                    if (subTotals.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = subTotals.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (subTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = subTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (subTotals.Debit != 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = subTotals.Debit;
+                    if (subTotals.ProjNrTotal != 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = subTotals.ProjNrTotal;
                 }
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2233884))
                 {
-                    if (lowTotals.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = lowTotals.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (lowTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = lowTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (lowTotals.Debit != 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = lowTotals.Debit;
+                    if (lowTotals.ProjNrTotal != 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = lowTotals.ProjNrTotal;
                 }
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500790))
                 {
-                    if (highTotals.c59ea3ae9139d9b9fd5467ef601f29f88 != 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = highTotals.c59ea3ae9139d9b9fd5467ef601f29f88;
-                    if (highTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = highTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (highTotals.Debit != 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = highTotals.Debit;
+                    if (highTotals.ProjNrTotal != 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = highTotals.ProjNrTotal;
                 }
                 // resultTotals is only assigned here, inside the loop. Rows matched further down
                 // read it, so they depend on this row coming earlier in the table; until then it
@@ -97,24 +97,24 @@ namespace A
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1828632))
                 {
                     resultTotals = GetNetChange(dataSet);
-                    if (resultTotals.c2f66c5386d0dfcb54581dd5db188b477 != 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = resultTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (resultTotals.ProjNrTotal != 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = resultTotals.ProjNrTotal;
                 }
                 // This compares the previous field of resultTotals against zero, and only the
                 // previous amount is written.
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500956))
                 {
-                    if (resultTotals.c2f66c5386d0dfcb54581dd5db188b477 >= 0)
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = resultTotals.c2f66c5386d0dfcb54581dd5db188b477;
+                    if (resultTotals.ProjNrTotal >= 0)
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = resultTotals.ProjNrTotal;
                 }
 
                 // Only a negative previous result is copied here, passed through FinFunc with
                 // false.
                 if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(450520)].ToString() == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4501001))
                 {
-                    if (resultTotals.c2f66c5386d0dfcb54581dd5db188b477 < 0)
+                    if (resultTotals.ProjNrTotal < 0)
                     {
-                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(resultTotals.c2f66c5386d0dfcb54581dd5db188b477,false);
+                        row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.RoundToCents(resultTotals.ProjNrTotal,false);
                     }
                 }
 
@@ -241,11 +241,11 @@ namespace A
                         // existing amount instead of overwriting it with zero.
                         if (ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0, false) != 0)
                         {
-                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0, false),false);
+                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] = ima.FinFunc.RoundToCents((double)ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)], 0, false),false);
                         }
                         if (ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)], 0, false) != 0)
                         {
-                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.cca0c71b22cc7ced05f224c687318a663((double)ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)],0,false),false);
+                            row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] = ima.FinFunc.RoundToCents((double)ima.FinFunc.GetObjValDecimal(result.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)],0,false),false);
                         }
                     }
                 }
@@ -258,11 +258,11 @@ namespace A
         /// This sums both amounts over code rows 12–16 and 20–22, each passed through FinFunc with
         /// false. Example: rows 12 = 100 and 21 = 50 give 150.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 cb9d7162dd2988811446748dfdd887c22(DataSet dataSet)
+        private static ColumnTotals cb9d7162dd2988811446748dfdd887c22(DataSet dataSet)
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 totals = new c7c9f854cb7e861e31f9a4919b8b2ce74();
-            totals.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            totals.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            ColumnTotals totals = new ColumnTotals();
+            totals.Debit = 0;
+            totals.ProjNrTotal = 0;
             int code = 0;
 
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -279,8 +279,8 @@ namespace A
                 }
                 if ((code >= 12 && code <= 16) || (code >= 20 && code <= 22))
                 {
-                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) totals.c59ea3ae9139d9b9fd5467ef601f29f88 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]),false);
-                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)    totals.c2f66c5386d0dfcb54581dd5db188b477 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
+                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) totals.Debit += ima.FinFunc.RoundToCents(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]),false);
+                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)    totals.ProjNrTotal += ima.FinFunc.RoundToCents(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
                 }
                 
             }
@@ -291,11 +291,11 @@ namespace A
         /// This sums both amounts over codes 1 to 35 inclusive. Code 0, which is also what any
         /// unparsable code becomes, is excluded by the strict lower bound.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 c9cc35b714041b08d67d086404ec748d4(DataSet dataSet)
+        private static ColumnTotals c9cc35b714041b08d67d086404ec748d4(DataSet dataSet)
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 totals = new c7c9f854cb7e861e31f9a4919b8b2ce74();
-            totals.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            totals.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            ColumnTotals totals = new ColumnTotals();
+            totals.Debit = 0;
+            totals.ProjNrTotal = 0;
             int code = 0;
 
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -310,8 +310,8 @@ namespace A
                 }
                 if (code > 0 && code <= 35)
                 {
-                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) totals.c59ea3ae9139d9b9fd5467ef601f29f88 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
-                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)    totals.c2f66c5386d0dfcb54581dd5db188b477 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
+                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) totals.Debit += ima.FinFunc.RoundToCents(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
+                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)    totals.ProjNrTotal += ima.FinFunc.RoundToCents(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
                 }
                 
             }
@@ -322,11 +322,11 @@ namespace A
         /// This sums both amounts over codes 63 to 75 inclusive, using the same conversion and null
         /// rules as the other range sums.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 cc7d39274db5a229ea187af07f037bb2f(DataSet dataSet)
+        private static ColumnTotals cc7d39274db5a229ea187af07f037bb2f(DataSet dataSet)
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 totals = new c7c9f854cb7e861e31f9a4919b8b2ce74();
-            totals.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            totals.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            ColumnTotals totals = new ColumnTotals();
+            totals.Debit = 0;
+            totals.ProjNrTotal = 0;
             int code = 0;
 
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -341,8 +341,8 @@ namespace A
                 }
                 if (code >= 63 && code <= 75)
                 {
-                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) totals.c59ea3ae9139d9b9fd5467ef601f29f88 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
-                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)    totals.c2f66c5386d0dfcb54581dd5db188b477 += ima.FinFunc.cca0c71b22cc7ced05f224c687318a663(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
+                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)] != System.DBNull.Value) totals.Debit += ima.FinFunc.RoundToCents(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172041)]), false);
+                    if (row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)] != System.DBNull.Value)    totals.ProjNrTotal += ima.FinFunc.RoundToCents(Convert.ToDouble(row[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1172066)]), false);
                 }                
             }
             return totals;
@@ -353,11 +353,11 @@ namespace A
         /// 400 current give 600. A missing row or DBNull side counts as 0. If a code appears more
         /// than once, the last match wins.
         /// </summary>
-        private static c7c9f854cb7e861e31f9a4919b8b2ce74 cea5108febc2fe63502a3cee1eae077bf(DataSet dataSet)
+        private static ColumnTotals cea5108febc2fe63502a3cee1eae077bf(DataSet dataSet)
         {
-            c7c9f854cb7e861e31f9a4919b8b2ce74 totals = new c7c9f854cb7e861e31f9a4919b8b2ce74();
-            totals.c59ea3ae9139d9b9fd5467ef601f29f88 = 0;
-            totals.c2f66c5386d0dfcb54581dd5db188b477 = 0;
+            ColumnTotals totals = new ColumnTotals();
+            totals.Debit = 0;
+            totals.ProjNrTotal = 0;
             double income = 0;
             double income2 = 0;
             double be = 0;
@@ -389,8 +389,8 @@ namespace A
 
             // The subtraction is done separately for the current and previous columns. Nothing
             // here is passed through FinFunc.
-            totals.c59ea3ae9139d9b9fd5467ef601f29f88 = income - be;
-            totals.c2f66c5386d0dfcb54581dd5db188b477 = income2 - be2;
+            totals.Debit = income - be;
+            totals.ProjNrTotal = income2 - be2;
             return totals;
         }
         /// <summary>
@@ -401,7 +401,7 @@ namespace A
         // years, so each is calculated by the rules of the year before.
         public static DataSet cbde6394408a5aa335444849090373200(DataSet dataSet, int companyId, int periodId)
         {
-            return ca5946f01b9cd8fff0a736bb26c4fe543(dataSet, companyId, periodId);
+            return RecalculateForMonth(dataSet, companyId, periodId);
         }
 
         public static DataSet cd24c4d0ca5d28ff296b92284381ce490(DataSet dataSet, int companyId, int periodId)
@@ -424,7 +424,7 @@ namespace A
             switch (year)
             {
                 case 2010:                   
-                    return ca5946f01b9cd8fff0a736bb26c4fe543(dataSet, companyId, periodId);
+                    return RecalculateForMonth(dataSet, companyId, periodId);
 
                 case 2011:
                     return cbde6394408a5aa335444849090373200(dataSet, companyId, periodId);
@@ -456,7 +456,7 @@ namespace A
                 // Any year not listed here, earlier or later, falls back to the 2010 rules.
                 default:
                     //Azonos a 2010-essel
-                    return ca5946f01b9cd8fff0a736bb26c4fe543(dataSet, companyId, periodId);
+                    return RecalculateForMonth(dataSet, companyId, periodId);
 
             }
         }
