@@ -54,7 +54,7 @@ namespace A
         /// The serial numbers of an item still in a warehouse (not delivered out), those kept for
         /// personal use apart.
         /// </summary>
-        public static TDataSetStruct cd58e37d2588ec6a6d990f68bf74ac3b3(int warehouseID, int itemID, bool forPersonalUse)
+        public static TDataSetStruct GetSerialsInWarehouse(int warehouseID, int itemID, bool forPersonalUse)
         {
             return DBUtils.GetDataSet("SELECT s.* FROM stockserials s WHERE s.WarehouseID = @wh AND s.ItemID = @item AND s.OutDeliveryLineID IS NULL AND s.PersonalUse = @personal ORDER BY s.SerialNumber",
                 new MySqlParameter[] { DBUtils.GetDBParamInt32("@wh", warehouseID), DBUtils.GetDBParamInt32("@item", itemID), DBUtils.GetDBParamBool("@personal", forPersonalUse) });
@@ -114,7 +114,7 @@ namespace A
         /// partner, for -1) in the period, what is left and, with actual stock, the stock today;
         /// items without deficit are left out unless showZeroDeficit.
         /// </summary>
-        public static TDataSetStruct cf3038275670c6dbed1b67410926eb283(int warehouseID, int partnerID, int from, int to, bool showZeroDeficit, bool actualStock, string orderBy)
+        public static TDataSetStruct GetConsigneeStockReport(int warehouseID, int partnerID, int from, int to, bool showZeroDeficit, bool actualStock, string orderBy)
         {
             string sql = "SELECT c.PartnerID, c.ItemID, SUM(c.Quantity) AS Consigned, SUM(c.Quantity - c.Returned) AS Deficit FROM consigneestock c WHERE 1 = 1";
             if (partnerID > 0) sql += " AND c.PartnerID = " + partnerID;

@@ -141,7 +141,7 @@ namespace ima
         /// </summary>
         private void SetupGridAvailable(int CurrentID)
         {
-            global::Utils.Definitions.TDataSetStruct Result = A.cceb42d2ceca911e9477d001f0a27768b.cd58e37d2588ec6a6d990f68bf74ac3b3(_warehouseID, _itemID, IsForPersonalUse);
+            global::Utils.Definitions.TDataSetStruct Result = A.cceb42d2ceca911e9477d001f0a27768b.GetSerialsInWarehouse(_warehouseID, _itemID, IsForPersonalUse);
 
             if (Result.BasePackage.Result == 0)
             {
