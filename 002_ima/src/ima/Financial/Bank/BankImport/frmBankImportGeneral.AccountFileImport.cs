@@ -184,7 +184,7 @@ namespace ima.Financial.Bank.BankImport
         DBUtils.BeginTransaction();
         // The bank account is asked for only when none is chosen yet; if it is still -1 the
         // transaction is rolled back and the method returns.
-        if (c5dc05eee1806eee8e8325942977353b3 == -1) c5dc05eee1806eee8e8325942977353b3 = A.cf7ca0c5d2eb21a202c285d2297068462.cf1b3068580b06410c3315fd13954915d();
+        if (c5dc05eee1806eee8e8325942977353b3 == -1) c5dc05eee1806eee8e8325942977353b3 = A.BankImportHelpers.GetDefaultBankAccountID();
         if (c5dc05eee1806eee8e8325942977353b3 == -1)
         {
           DBUtils.Rollback();

@@ -48,7 +48,7 @@ namespace ima.Financial.Bank.BankImport
             /// </summary>
             public static bool c2883dcf9057799626a1b05b06258a8b1(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int detailID)
             {
-                return A.cf7ca0c5d2eb21a202c285d2297068462.c2883dcf9057799626a1b05b06258a8b1(billID, invoiceID, debit, credit, statementDate, detailID);
+                return A.BankImportHelpers.c2883dcf9057799626a1b05b06258a8b1(billID, invoiceID, debit, credit, statementDate, detailID);
             }
         }
 

@@ -86,7 +86,7 @@ namespace ima.Financial.Bank.BankImport
                 {
                     // The new transactionID is passed through, so the posting belongs to the
                     // header created in step 1.
-                    if (!A.cf7ca0c5d2eb21a202c285d2297068462.c2883dcf9057799626a1b05b06258a8b1(-1, bankAccountID, FinFunc.GetObjValDecimal(row[Bank_TransactionDataTable.Columns.Amount + ""]), 0, merchantID, transactionID))
+                    if (!A.BankImportHelpers.c2883dcf9057799626a1b05b06258a8b1(-1, bankAccountID, FinFunc.GetObjValDecimal(row[Bank_TransactionDataTable.Columns.Amount + ""]), 0, merchantID, transactionID))
                     {
                         // Rolling back here also undoes the step 1 insert, because both commands
                         // share DBUtils.dbTransaction. The caller must not commit after a false

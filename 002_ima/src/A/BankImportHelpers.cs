@@ -5,10 +5,10 @@ using DatabaseUtils;
 namespace A
 {
     /// <summary>The bank import's helpers: its bank account and the links of its statement lines to invoices.</summary>
-    public static class cf7ca0c5d2eb21a202c285d2297068462
+    public static class BankImportHelpers
     {
         /// <summary>The bank account an import books to when none is chosen: the first one; -1 without one.</summary>
-        public static int cf1b3068580b06410c3315fd13954915d()
+        public static int GetDefaultBankAccountID()
         {
             return ima.FinFunc.getFirstBankIMA();
         }
