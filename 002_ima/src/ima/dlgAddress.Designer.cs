@@ -126,40 +126,40 @@ namespace ima
 			this.c2957eb74009ce2cda46f0480803ad3de = new pComponents.pTextBox();
 			this.ceb64af5a6f9c7c90ec19845322f53a2c = new pComponents.pMultiColumnCombo();
 			this.c5425ee0208df4d8b926e5b000b1b13e2 = new pComponents.pComboBox();
-			this.c7e21c48a11a730340ec6c14780d7e816 = new pComponents.pComboBox();
+			this.cmbCounty = new pComponents.pComboBox();
 			this.c8872fc9876cdad762a99de9e69aad252 = new pComponents.pComboBox();
-			this.c9658d137ab801dc0f4d18bb634de265e = new pComponents.pComboBox();
+			this.cmbBank = new pComponents.pComboBox();
 			this.c9beb6579dc52c3826eed782d1264e0f6 = new pComponents.pTextBox();
 			this.c2b22d7ee64f03c55f07b60070b592b24 = new pComponents.pTextBox();
-			this.cd300d9dc0b434f6deff540c4ad82f914 = new pComponents.pTextBox();
-			this.c12c06abd53dccbc05f6526c5ae119fef = new pComponents.pTextBox();
-			this.c233e84177fd5bf3a770f1a6b1bb767f0 = new pComponents.pTextBox();
-			this.cb6dee0d9e4f705d5a5d300f2ef483cae = new pComponents.pTextBox();
+			this.tbPostOfficeBox = new pComponents.pTextBox();
+			this.tbAddrZone = new pComponents.pTextBox();
+			this.tbPhone = new pComponents.pTextBox();
+			this.tbFax = new pComponents.pTextBox();
 			this.cebc30511626c24c835ac7a0d45064f1c = new pComponents.pTextBox();
-			this.ce2b132df1156833bce23e75345f50353 = new pComponents.pTextBox();
+			this.tbWebPage = new pComponents.pTextBox();
 			this.c2f4b9fb75b1723038f6d4989a4389bd6 = new pComponents.pCheckBox();
 			this.ceafd77490e3f2a51a28214641dc62e0b = new pComponents.pCheckBox();
 			this.c91b68acd4b085f1cdb9741db540426ca = new pComponents.pTextBox();
 			this.cba75391b6d11aa1f77ef8a513193a4ec = new pComponents.pTextBox();
-			this.ccf5f05b222d27e9eebafdfafd32154ca = new pComponents.pTextBox();
-			this.c352cd118275062b2786994e7f4117595 = new pComponents.pTextBox();
-			this.cee2d7c8b82c2aa96d3590b0113ac83ef = new pComponents.pComboBox();
-			this.cbe98fe9b8bc1e0ead4545c9e310eddea = new pComponents.pTextBox();
-			this.c1bf1cef2b699dc8fe9de568e0e15d4f5 = new pComponents.pTextBox();
-			this.ce283232edbf23d10c007d3ee62dda75f = new pComponents.pTextBox();
-			this.c20b2168292eb58c37598291c5587f9bf = new pComponents.pTextBox();
+			this.tbIBAN = new pComponents.pTextBox();
+			this.tbBankAccount = new pComponents.pTextBox();
+			this.cbBankCurrency = new pComponents.pComboBox();
+			this.tbMOL = new pComponents.pTextBox();
+			this.tbBULSTAT = new pComponents.pTextBox();
+			this.tbMinCreditLimit = new pComponents.pTextBox();
+			this.tbMaxCreditLimit = new pComponents.pTextBox();
 			this.c57baae5249497ce7fa5a7f92d353fd7e = new pComponents.pNumericUpDown();
-			this.cce80f39b0b89f72eec5bc5de5af3f0cb = new pComponents.pTextBox();
-			this.c39b44f37996e46c6d9cb38946fcf5554 = new pComponents.pTextBox();
-			this.cbf424f9df7a5c5990ecc9d3c9e0228c7 = new pComponents.pLabel();
-			this.c0e4e671711c6afdf676b65b1349b6cf5 = new pComponents.pTextBox();
-			this.c6ad0093957cfa44396968e6386f9baae = new pComponents.pTextBox();
+			this.tbEGN = new pComponents.pTextBox();
+			this.tbIdent = new pComponents.pTextBox();
+			this.lblCardStatus = new pComponents.pLabel();
+			this.tbEMailPersonal = new pComponents.pTextBox();
+			this.tbEMailPersonal2 = new pComponents.pTextBox();
 			this.ca688fc3fbd9edeb8e6cdee2e0a534483 = new pComponents.pMultiColumnCombo();
 			this.c96922c5ee72f968d9ad6d72dc85a7124 = new pComponents.pButton();
-			this.cafc5249c88fd88632f3e9e15c940e0ed = new pComponents.pDBGridViewSpecial_Ima2();
+			this.dbgPhotos = new pComponents.pDBGridViewSpecial_Ima2();
 			this.ccc490ced1bbdcab2a2f3046f83d40c16 = new pComponents.pToolButton();
 			this.c1a7edf9bb1a2bf4132d506ec8a543b6c = new pComponents.pToolButton();
-			this.c9555b13c8732b1c7b03a232f2b1be4f8 = new pComponents.pToolButton();
+			this.btnDel = new pComponents.pToolButton();
 			this.tcAddress.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -358,34 +358,34 @@ namespace ima
 			this.pMainPanel.Controls.Add(this.c2957eb74009ce2cda46f0480803ad3de);
 			this.pMainPanel.Controls.Add(this.ceb64af5a6f9c7c90ec19845322f53a2c);
 			this.pMainPanel.Controls.Add(this.c5425ee0208df4d8b926e5b000b1b13e2);
-			this.pMainPanel.Controls.Add(this.c7e21c48a11a730340ec6c14780d7e816);
+			this.pMainPanel.Controls.Add(this.cmbCounty);
 			this.pMainPanel.Controls.Add(this.c8872fc9876cdad762a99de9e69aad252);
-			this.pMainPanel.Controls.Add(this.c9658d137ab801dc0f4d18bb634de265e);
+			this.pMainPanel.Controls.Add(this.cmbBank);
 			this.pMainPanel.Controls.Add(this.c9beb6579dc52c3826eed782d1264e0f6);
 			this.pMainPanel.Controls.Add(this.c2b22d7ee64f03c55f07b60070b592b24);
-			this.pMainPanel.Controls.Add(this.cd300d9dc0b434f6deff540c4ad82f914);
-			this.pMainPanel.Controls.Add(this.c12c06abd53dccbc05f6526c5ae119fef);
-			this.pMainPanel.Controls.Add(this.c233e84177fd5bf3a770f1a6b1bb767f0);
-			this.pMainPanel.Controls.Add(this.cb6dee0d9e4f705d5a5d300f2ef483cae);
+			this.pMainPanel.Controls.Add(this.tbPostOfficeBox);
+			this.pMainPanel.Controls.Add(this.tbAddrZone);
+			this.pMainPanel.Controls.Add(this.tbPhone);
+			this.pMainPanel.Controls.Add(this.tbFax);
 			this.pMainPanel.Controls.Add(this.cebc30511626c24c835ac7a0d45064f1c);
-			this.pMainPanel.Controls.Add(this.ce2b132df1156833bce23e75345f50353);
+			this.pMainPanel.Controls.Add(this.tbWebPage);
 			this.pMainPanel.Controls.Add(this.c2f4b9fb75b1723038f6d4989a4389bd6);
 			this.pMainPanel.Controls.Add(this.ceafd77490e3f2a51a28214641dc62e0b);
 			this.pMainPanel.Controls.Add(this.c91b68acd4b085f1cdb9741db540426ca);
 			this.pMainPanel.Controls.Add(this.cba75391b6d11aa1f77ef8a513193a4ec);
-			this.pMainPanel.Controls.Add(this.ccf5f05b222d27e9eebafdfafd32154ca);
-			this.pMainPanel.Controls.Add(this.c352cd118275062b2786994e7f4117595);
-			this.pMainPanel.Controls.Add(this.cee2d7c8b82c2aa96d3590b0113ac83ef);
-			this.pMainPanel.Controls.Add(this.cbe98fe9b8bc1e0ead4545c9e310eddea);
-			this.pMainPanel.Controls.Add(this.c1bf1cef2b699dc8fe9de568e0e15d4f5);
-			this.pMainPanel.Controls.Add(this.ce283232edbf23d10c007d3ee62dda75f);
-			this.pMainPanel.Controls.Add(this.c20b2168292eb58c37598291c5587f9bf);
+			this.pMainPanel.Controls.Add(this.tbIBAN);
+			this.pMainPanel.Controls.Add(this.tbBankAccount);
+			this.pMainPanel.Controls.Add(this.cbBankCurrency);
+			this.pMainPanel.Controls.Add(this.tbMOL);
+			this.pMainPanel.Controls.Add(this.tbBULSTAT);
+			this.pMainPanel.Controls.Add(this.tbMinCreditLimit);
+			this.pMainPanel.Controls.Add(this.tbMaxCreditLimit);
 			this.pMainPanel.Controls.Add(this.c57baae5249497ce7fa5a7f92d353fd7e);
-			this.pMainPanel.Controls.Add(this.cce80f39b0b89f72eec5bc5de5af3f0cb);
-			this.pMainPanel.Controls.Add(this.c39b44f37996e46c6d9cb38946fcf5554);
-			this.pMainPanel.Controls.Add(this.cbf424f9df7a5c5990ecc9d3c9e0228c7);
-			this.pMainPanel.Controls.Add(this.c0e4e671711c6afdf676b65b1349b6cf5);
-			this.pMainPanel.Controls.Add(this.c6ad0093957cfa44396968e6386f9baae);
+			this.pMainPanel.Controls.Add(this.tbEGN);
+			this.pMainPanel.Controls.Add(this.tbIdent);
+			this.pMainPanel.Controls.Add(this.lblCardStatus);
+			this.pMainPanel.Controls.Add(this.tbEMailPersonal);
+			this.pMainPanel.Controls.Add(this.tbEMailPersonal2);
 			this.pMainPanel.Controls.Add(this.ca688fc3fbd9edeb8e6cdee2e0a534483);
 			this.pMainPanel.Controls.Add(this.c96922c5ee72f968d9ad6d72dc85a7124);
 			this.pMainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -815,10 +815,10 @@ namespace ima
 			// 
 			// tabPageWebGallery
 			// 
-			this.tabPageWebGallery.Controls.Add(this.cafc5249c88fd88632f3e9e15c940e0ed);
+			this.tabPageWebGallery.Controls.Add(this.dbgPhotos);
 			this.tabPageWebGallery.Controls.Add(this.ccc490ced1bbdcab2a2f3046f83d40c16);
 			this.tabPageWebGallery.Controls.Add(this.c1a7edf9bb1a2bf4132d506ec8a543b6c);
-			this.tabPageWebGallery.Controls.Add(this.c9555b13c8732b1c7b03a232f2b1be4f8);
+			this.tabPageWebGallery.Controls.Add(this.btnDel);
 			this.tabPageWebGallery.Name = "tabPageWebGallery";
 			this.tabPageWebGallery.Text = "Webgaléria";
 			// 
@@ -1035,11 +1035,11 @@ namespace ima
 			this.c5425ee0208df4d8b926e5b000b1b13e2.SelectedIndexChanged += new System.EventHandler(this.cmbCountry_SelectedIndexChanged);
 			this.c5425ee0208df4d8b926e5b000b1b13e2.Leave += new System.EventHandler(this.cmbCountryCode_Leave);
 			// 
-			// c7e21c48a11a730340ec6c14780d7e816
+			// cmbCounty
 			// 
-			this.c7e21c48a11a730340ec6c14780d7e816.Location = new System.Drawing.Point(490, 86);
-			this.c7e21c48a11a730340ec6c14780d7e816.Size = new System.Drawing.Size(250, 21);
-			this.c7e21c48a11a730340ec6c14780d7e816.Name = "c7e21c48a11a730340ec6c14780d7e816";
+			this.cmbCounty.Location = new System.Drawing.Point(490, 86);
+			this.cmbCounty.Size = new System.Drawing.Size(250, 21);
+			this.cmbCounty.Name = "c7e21c48a11a730340ec6c14780d7e816";
 			// 
 			// c8872fc9876cdad762a99de9e69aad252
 			// 
@@ -1047,11 +1047,11 @@ namespace ima
 			this.c8872fc9876cdad762a99de9e69aad252.Size = new System.Drawing.Size(250, 21);
 			this.c8872fc9876cdad762a99de9e69aad252.Name = "c8872fc9876cdad762a99de9e69aad252";
 			// 
-			// c9658d137ab801dc0f4d18bb634de265e
+			// cmbBank
 			// 
-			this.c9658d137ab801dc0f4d18bb634de265e.Location = new System.Drawing.Point(490, 138);
-			this.c9658d137ab801dc0f4d18bb634de265e.Size = new System.Drawing.Size(250, 21);
-			this.c9658d137ab801dc0f4d18bb634de265e.Name = "c9658d137ab801dc0f4d18bb634de265e";
+			this.cmbBank.Location = new System.Drawing.Point(490, 138);
+			this.cmbBank.Size = new System.Drawing.Size(250, 21);
+			this.cmbBank.Name = "c9658d137ab801dc0f4d18bb634de265e";
 			// 
 			// c9beb6579dc52c3826eed782d1264e0f6
 			// 
@@ -1065,29 +1065,29 @@ namespace ima
 			this.c2b22d7ee64f03c55f07b60070b592b24.Size = new System.Drawing.Size(250, 21);
 			this.c2b22d7ee64f03c55f07b60070b592b24.Name = "c2b22d7ee64f03c55f07b60070b592b24";
 			// 
-			// cd300d9dc0b434f6deff540c4ad82f914
+			// tbPostOfficeBox
 			// 
-			this.cd300d9dc0b434f6deff540c4ad82f914.Location = new System.Drawing.Point(490, 216);
-			this.cd300d9dc0b434f6deff540c4ad82f914.Size = new System.Drawing.Size(250, 21);
-			this.cd300d9dc0b434f6deff540c4ad82f914.Name = "cd300d9dc0b434f6deff540c4ad82f914";
+			this.tbPostOfficeBox.Location = new System.Drawing.Point(490, 216);
+			this.tbPostOfficeBox.Size = new System.Drawing.Size(250, 21);
+			this.tbPostOfficeBox.Name = "cd300d9dc0b434f6deff540c4ad82f914";
 			// 
-			// c12c06abd53dccbc05f6526c5ae119fef
+			// tbAddrZone
 			// 
-			this.c12c06abd53dccbc05f6526c5ae119fef.Location = new System.Drawing.Point(490, 242);
-			this.c12c06abd53dccbc05f6526c5ae119fef.Size = new System.Drawing.Size(250, 21);
-			this.c12c06abd53dccbc05f6526c5ae119fef.Name = "c12c06abd53dccbc05f6526c5ae119fef";
+			this.tbAddrZone.Location = new System.Drawing.Point(490, 242);
+			this.tbAddrZone.Size = new System.Drawing.Size(250, 21);
+			this.tbAddrZone.Name = "c12c06abd53dccbc05f6526c5ae119fef";
 			// 
-			// c233e84177fd5bf3a770f1a6b1bb767f0
+			// tbPhone
 			// 
-			this.c233e84177fd5bf3a770f1a6b1bb767f0.Location = new System.Drawing.Point(490, 268);
-			this.c233e84177fd5bf3a770f1a6b1bb767f0.Size = new System.Drawing.Size(250, 21);
-			this.c233e84177fd5bf3a770f1a6b1bb767f0.Name = "c233e84177fd5bf3a770f1a6b1bb767f0";
+			this.tbPhone.Location = new System.Drawing.Point(490, 268);
+			this.tbPhone.Size = new System.Drawing.Size(250, 21);
+			this.tbPhone.Name = "c233e84177fd5bf3a770f1a6b1bb767f0";
 			// 
-			// cb6dee0d9e4f705d5a5d300f2ef483cae
+			// tbFax
 			// 
-			this.cb6dee0d9e4f705d5a5d300f2ef483cae.Location = new System.Drawing.Point(490, 294);
-			this.cb6dee0d9e4f705d5a5d300f2ef483cae.Size = new System.Drawing.Size(250, 21);
-			this.cb6dee0d9e4f705d5a5d300f2ef483cae.Name = "cb6dee0d9e4f705d5a5d300f2ef483cae";
+			this.tbFax.Location = new System.Drawing.Point(490, 294);
+			this.tbFax.Size = new System.Drawing.Size(250, 21);
+			this.tbFax.Name = "cb6dee0d9e4f705d5a5d300f2ef483cae";
 			// 
 			// cebc30511626c24c835ac7a0d45064f1c
 			// 
@@ -1095,11 +1095,11 @@ namespace ima
 			this.cebc30511626c24c835ac7a0d45064f1c.Size = new System.Drawing.Size(250, 21);
 			this.cebc30511626c24c835ac7a0d45064f1c.Name = "cebc30511626c24c835ac7a0d45064f1c";
 			// 
-			// ce2b132df1156833bce23e75345f50353
+			// tbWebPage
 			// 
-			this.ce2b132df1156833bce23e75345f50353.Location = new System.Drawing.Point(490, 346);
-			this.ce2b132df1156833bce23e75345f50353.Size = new System.Drawing.Size(250, 21);
-			this.ce2b132df1156833bce23e75345f50353.Name = "ce2b132df1156833bce23e75345f50353";
+			this.tbWebPage.Location = new System.Drawing.Point(490, 346);
+			this.tbWebPage.Size = new System.Drawing.Size(250, 21);
+			this.tbWebPage.Name = "ce2b132df1156833bce23e75345f50353";
 			// 
 			// c2f4b9fb75b1723038f6d4989a4389bd6
 			// 
@@ -1127,49 +1127,49 @@ namespace ima
 			this.cba75391b6d11aa1f77ef8a513193a4ec.Size = new System.Drawing.Size(250, 21);
 			this.cba75391b6d11aa1f77ef8a513193a4ec.Name = "cba75391b6d11aa1f77ef8a513193a4ec";
 			// 
-			// ccf5f05b222d27e9eebafdfafd32154ca
+			// tbIBAN
 			// 
-			this.ccf5f05b222d27e9eebafdfafd32154ca.Location = new System.Drawing.Point(490, 476);
-			this.ccf5f05b222d27e9eebafdfafd32154ca.Size = new System.Drawing.Size(250, 21);
-			this.ccf5f05b222d27e9eebafdfafd32154ca.Name = "ccf5f05b222d27e9eebafdfafd32154ca";
+			this.tbIBAN.Location = new System.Drawing.Point(490, 476);
+			this.tbIBAN.Size = new System.Drawing.Size(250, 21);
+			this.tbIBAN.Name = "ccf5f05b222d27e9eebafdfafd32154ca";
 			// 
-			// c352cd118275062b2786994e7f4117595
+			// tbBankAccount
 			// 
-			this.c352cd118275062b2786994e7f4117595.Location = new System.Drawing.Point(490, 502);
-			this.c352cd118275062b2786994e7f4117595.Size = new System.Drawing.Size(250, 21);
-			this.c352cd118275062b2786994e7f4117595.Name = "c352cd118275062b2786994e7f4117595";
+			this.tbBankAccount.Location = new System.Drawing.Point(490, 502);
+			this.tbBankAccount.Size = new System.Drawing.Size(250, 21);
+			this.tbBankAccount.Name = "c352cd118275062b2786994e7f4117595";
 			// 
-			// cee2d7c8b82c2aa96d3590b0113ac83ef
+			// cbBankCurrency
 			// 
-			this.cee2d7c8b82c2aa96d3590b0113ac83ef.Location = new System.Drawing.Point(490, 528);
-			this.cee2d7c8b82c2aa96d3590b0113ac83ef.Size = new System.Drawing.Size(250, 21);
-			this.cee2d7c8b82c2aa96d3590b0113ac83ef.Name = "cee2d7c8b82c2aa96d3590b0113ac83ef";
+			this.cbBankCurrency.Location = new System.Drawing.Point(490, 528);
+			this.cbBankCurrency.Size = new System.Drawing.Size(250, 21);
+			this.cbBankCurrency.Name = "cee2d7c8b82c2aa96d3590b0113ac83ef";
 			// 
-			// cbe98fe9b8bc1e0ead4545c9e310eddea
+			// tbMOL
 			// 
-			this.cbe98fe9b8bc1e0ead4545c9e310eddea.Location = new System.Drawing.Point(490, 554);
-			this.cbe98fe9b8bc1e0ead4545c9e310eddea.Size = new System.Drawing.Size(250, 21);
-			this.cbe98fe9b8bc1e0ead4545c9e310eddea.Name = "cbe98fe9b8bc1e0ead4545c9e310eddea";
+			this.tbMOL.Location = new System.Drawing.Point(490, 554);
+			this.tbMOL.Size = new System.Drawing.Size(250, 21);
+			this.tbMOL.Name = "cbe98fe9b8bc1e0ead4545c9e310eddea";
 			// 
-			// c1bf1cef2b699dc8fe9de568e0e15d4f5
+			// tbBULSTAT
 			// 
-			this.c1bf1cef2b699dc8fe9de568e0e15d4f5.Location = new System.Drawing.Point(490, 580);
-			this.c1bf1cef2b699dc8fe9de568e0e15d4f5.Size = new System.Drawing.Size(250, 21);
-			this.c1bf1cef2b699dc8fe9de568e0e15d4f5.Name = "c1bf1cef2b699dc8fe9de568e0e15d4f5";
+			this.tbBULSTAT.Location = new System.Drawing.Point(490, 580);
+			this.tbBULSTAT.Size = new System.Drawing.Size(250, 21);
+			this.tbBULSTAT.Name = "c1bf1cef2b699dc8fe9de568e0e15d4f5";
 			// 
-			// ce283232edbf23d10c007d3ee62dda75f
+			// tbMinCreditLimit
 			// 
-			this.ce283232edbf23d10c007d3ee62dda75f.Location = new System.Drawing.Point(490, 606);
-			this.ce283232edbf23d10c007d3ee62dda75f.Size = new System.Drawing.Size(250, 21);
-			this.ce283232edbf23d10c007d3ee62dda75f.pType = TEditType.etFloat;
-			this.ce283232edbf23d10c007d3ee62dda75f.Name = "ce283232edbf23d10c007d3ee62dda75f";
+			this.tbMinCreditLimit.Location = new System.Drawing.Point(490, 606);
+			this.tbMinCreditLimit.Size = new System.Drawing.Size(250, 21);
+			this.tbMinCreditLimit.pType = TEditType.etFloat;
+			this.tbMinCreditLimit.Name = "ce283232edbf23d10c007d3ee62dda75f";
 			// 
-			// c20b2168292eb58c37598291c5587f9bf
+			// tbMaxCreditLimit
 			// 
-			this.c20b2168292eb58c37598291c5587f9bf.Location = new System.Drawing.Point(490, 632);
-			this.c20b2168292eb58c37598291c5587f9bf.Size = new System.Drawing.Size(250, 21);
-			this.c20b2168292eb58c37598291c5587f9bf.pType = TEditType.etFloat;
-			this.c20b2168292eb58c37598291c5587f9bf.Name = "c20b2168292eb58c37598291c5587f9bf";
+			this.tbMaxCreditLimit.Location = new System.Drawing.Point(490, 632);
+			this.tbMaxCreditLimit.Size = new System.Drawing.Size(250, 21);
+			this.tbMaxCreditLimit.pType = TEditType.etFloat;
+			this.tbMaxCreditLimit.Name = "c20b2168292eb58c37598291c5587f9bf";
 			// 
 			// c57baae5249497ce7fa5a7f92d353fd7e
 			// 
@@ -1178,36 +1178,36 @@ namespace ima
 			this.c57baae5249497ce7fa5a7f92d353fd7e.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
 			this.c57baae5249497ce7fa5a7f92d353fd7e.Name = "c57baae5249497ce7fa5a7f92d353fd7e";
 			// 
-			// cce80f39b0b89f72eec5bc5de5af3f0cb
+			// tbEGN
 			// 
-			this.cce80f39b0b89f72eec5bc5de5af3f0cb.Location = new System.Drawing.Point(490, 684);
-			this.cce80f39b0b89f72eec5bc5de5af3f0cb.Size = new System.Drawing.Size(250, 21);
-			this.cce80f39b0b89f72eec5bc5de5af3f0cb.Name = "cce80f39b0b89f72eec5bc5de5af3f0cb";
+			this.tbEGN.Location = new System.Drawing.Point(490, 684);
+			this.tbEGN.Size = new System.Drawing.Size(250, 21);
+			this.tbEGN.Name = "cce80f39b0b89f72eec5bc5de5af3f0cb";
 			// 
-			// c39b44f37996e46c6d9cb38946fcf5554
+			// tbIdent
 			// 
-			this.c39b44f37996e46c6d9cb38946fcf5554.Location = new System.Drawing.Point(490, 710);
-			this.c39b44f37996e46c6d9cb38946fcf5554.Size = new System.Drawing.Size(250, 21);
-			this.c39b44f37996e46c6d9cb38946fcf5554.Name = "c39b44f37996e46c6d9cb38946fcf5554";
+			this.tbIdent.Location = new System.Drawing.Point(490, 710);
+			this.tbIdent.Size = new System.Drawing.Size(250, 21);
+			this.tbIdent.Name = "c39b44f37996e46c6d9cb38946fcf5554";
 			// 
-			// cbf424f9df7a5c5990ecc9d3c9e0228c7
+			// lblCardStatus
 			// 
-			this.cbf424f9df7a5c5990ecc9d3c9e0228c7.Location = new System.Drawing.Point(490, 736);
-			this.cbf424f9df7a5c5990ecc9d3c9e0228c7.Size = new System.Drawing.Size(250, 21);
-			this.cbf424f9df7a5c5990ecc9d3c9e0228c7.Name = "cbf424f9df7a5c5990ecc9d3c9e0228c7";
-			this.cbf424f9df7a5c5990ecc9d3c9e0228c7.Text = "";
+			this.lblCardStatus.Location = new System.Drawing.Point(490, 736);
+			this.lblCardStatus.Size = new System.Drawing.Size(250, 21);
+			this.lblCardStatus.Name = "cbf424f9df7a5c5990ecc9d3c9e0228c7";
+			this.lblCardStatus.Text = "";
 			// 
-			// c0e4e671711c6afdf676b65b1349b6cf5
+			// tbEMailPersonal
 			// 
-			this.c0e4e671711c6afdf676b65b1349b6cf5.Location = new System.Drawing.Point(490, 762);
-			this.c0e4e671711c6afdf676b65b1349b6cf5.Size = new System.Drawing.Size(250, 21);
-			this.c0e4e671711c6afdf676b65b1349b6cf5.Name = "c0e4e671711c6afdf676b65b1349b6cf5";
+			this.tbEMailPersonal.Location = new System.Drawing.Point(490, 762);
+			this.tbEMailPersonal.Size = new System.Drawing.Size(250, 21);
+			this.tbEMailPersonal.Name = "c0e4e671711c6afdf676b65b1349b6cf5";
 			// 
-			// c6ad0093957cfa44396968e6386f9baae
+			// tbEMailPersonal2
 			// 
-			this.c6ad0093957cfa44396968e6386f9baae.Location = new System.Drawing.Point(490, 788);
-			this.c6ad0093957cfa44396968e6386f9baae.Size = new System.Drawing.Size(250, 21);
-			this.c6ad0093957cfa44396968e6386f9baae.Name = "c6ad0093957cfa44396968e6386f9baae";
+			this.tbEMailPersonal2.Location = new System.Drawing.Point(490, 788);
+			this.tbEMailPersonal2.Size = new System.Drawing.Size(250, 21);
+			this.tbEMailPersonal2.Name = "c6ad0093957cfa44396968e6386f9baae";
 			// 
 			// ca688fc3fbd9edeb8e6cdee2e0a534483
 			// 
@@ -1223,11 +1223,11 @@ namespace ima
 			this.c96922c5ee72f968d9ad6d72dc85a7124.Text = "Irányítószám";
 			this.c96922c5ee72f968d9ad6d72dc85a7124.Click += new System.EventHandler(this.btnPostCode_Click);
 			// 
-			// cafc5249c88fd88632f3e9e15c940e0ed
+			// dbgPhotos
 			// 
-			this.cafc5249c88fd88632f3e9e15c940e0ed.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.cafc5249c88fd88632f3e9e15c940e0ed.Name = "cafc5249c88fd88632f3e9e15c940e0ed";
-			this.cafc5249c88fd88632f3e9e15c940e0ed.GridSettings = this.grs;
+			this.dbgPhotos.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.dbgPhotos.Name = "cafc5249c88fd88632f3e9e15c940e0ed";
+			this.dbgPhotos.GridSettings = this.grs;
 			// 
 			// ccc490ced1bbdcab2a2f3046f83d40c16
 			// 
@@ -1245,13 +1245,13 @@ namespace ima
 			this.c1a7edf9bb1a2bf4132d506ec8a543b6c.Text = "Módosítás";
 			this.c1a7edf9bb1a2bf4132d506ec8a543b6c.Click += new System.EventHandler(this.btnNewTitle_Click);
 			// 
-			// c9555b13c8732b1c7b03a232f2b1be4f8
+			// btnDel
 			// 
-			this.c9555b13c8732b1c7b03a232f2b1be4f8.Location = new System.Drawing.Point(192, 4);
-			this.c9555b13c8732b1c7b03a232f2b1be4f8.Size = new System.Drawing.Size(90, 23);
-			this.c9555b13c8732b1c7b03a232f2b1be4f8.Name = "c9555b13c8732b1c7b03a232f2b1be4f8";
-			this.c9555b13c8732b1c7b03a232f2b1be4f8.Text = "Törlés";
-			this.c9555b13c8732b1c7b03a232f2b1be4f8.Click += new System.EventHandler(this.btnDel_Click);
+			this.btnDel.Location = new System.Drawing.Point(192, 4);
+			this.btnDel.Size = new System.Drawing.Size(90, 23);
+			this.btnDel.Name = "c9555b13c8732b1c7b03a232f2b1be4f8";
+			this.btnDel.Text = "Törlés";
+			this.btnDel.Click += new System.EventHandler(this.btnDel_Click);
 			// 
 			// dlgAddress
 			// 
@@ -1284,39 +1284,39 @@ namespace ima
 		private pComponents.pTextBox c2957eb74009ce2cda46f0480803ad3de;
 		private pComponents.pMultiColumnCombo ceb64af5a6f9c7c90ec19845322f53a2c;
 		private pComponents.pComboBox c5425ee0208df4d8b926e5b000b1b13e2;
-		private pComponents.pComboBox c7e21c48a11a730340ec6c14780d7e816;
+		private pComponents.pComboBox cmbCounty;
 		private pComponents.pComboBox c8872fc9876cdad762a99de9e69aad252;
-		private pComponents.pComboBox c9658d137ab801dc0f4d18bb634de265e;
+		private pComponents.pComboBox cmbBank;
 		private pComponents.pTextBox c9beb6579dc52c3826eed782d1264e0f6;
 		private pComponents.pTextBox c2b22d7ee64f03c55f07b60070b592b24;
-		private pComponents.pTextBox cd300d9dc0b434f6deff540c4ad82f914;
-		private pComponents.pTextBox c12c06abd53dccbc05f6526c5ae119fef;
-		private pComponents.pTextBox c233e84177fd5bf3a770f1a6b1bb767f0;
-		private pComponents.pTextBox cb6dee0d9e4f705d5a5d300f2ef483cae;
+		private pComponents.pTextBox tbPostOfficeBox;
+		private pComponents.pTextBox tbAddrZone;
+		private pComponents.pTextBox tbPhone;
+		private pComponents.pTextBox tbFax;
 		private pComponents.pTextBox cebc30511626c24c835ac7a0d45064f1c;
-		private pComponents.pTextBox ce2b132df1156833bce23e75345f50353;
+		private pComponents.pTextBox tbWebPage;
 		private pComponents.pCheckBox c2f4b9fb75b1723038f6d4989a4389bd6;
 		private pComponents.pCheckBox ceafd77490e3f2a51a28214641dc62e0b;
 		private pComponents.pTextBox c91b68acd4b085f1cdb9741db540426ca;
 		private pComponents.pTextBox cba75391b6d11aa1f77ef8a513193a4ec;
-		private pComponents.pTextBox ccf5f05b222d27e9eebafdfafd32154ca;
-		private pComponents.pTextBox c352cd118275062b2786994e7f4117595;
-		private pComponents.pComboBox cee2d7c8b82c2aa96d3590b0113ac83ef;
-		private pComponents.pTextBox cbe98fe9b8bc1e0ead4545c9e310eddea;
-		private pComponents.pTextBox c1bf1cef2b699dc8fe9de568e0e15d4f5;
-		private pComponents.pTextBox ce283232edbf23d10c007d3ee62dda75f;
-		private pComponents.pTextBox c20b2168292eb58c37598291c5587f9bf;
+		private pComponents.pTextBox tbIBAN;
+		private pComponents.pTextBox tbBankAccount;
+		private pComponents.pComboBox cbBankCurrency;
+		private pComponents.pTextBox tbMOL;
+		private pComponents.pTextBox tbBULSTAT;
+		private pComponents.pTextBox tbMinCreditLimit;
+		private pComponents.pTextBox tbMaxCreditLimit;
 		private pComponents.pNumericUpDown c57baae5249497ce7fa5a7f92d353fd7e;
-		private pComponents.pTextBox cce80f39b0b89f72eec5bc5de5af3f0cb;
-		private pComponents.pTextBox c39b44f37996e46c6d9cb38946fcf5554;
-		private pComponents.pLabel cbf424f9df7a5c5990ecc9d3c9e0228c7;
-		private pComponents.pTextBox c0e4e671711c6afdf676b65b1349b6cf5;
-		private pComponents.pTextBox c6ad0093957cfa44396968e6386f9baae;
+		private pComponents.pTextBox tbEGN;
+		private pComponents.pTextBox tbIdent;
+		private pComponents.pLabel lblCardStatus;
+		private pComponents.pTextBox tbEMailPersonal;
+		private pComponents.pTextBox tbEMailPersonal2;
 		private pComponents.pMultiColumnCombo ca688fc3fbd9edeb8e6cdee2e0a534483;
 		private pComponents.pButton c96922c5ee72f968d9ad6d72dc85a7124;
-		private pComponents.pDBGridViewSpecial_Ima2 cafc5249c88fd88632f3e9e15c940e0ed;
+		private pComponents.pDBGridViewSpecial_Ima2 dbgPhotos;
 		private pComponents.pToolButton ccc490ced1bbdcab2a2f3046f83d40c16;
 		private pComponents.pToolButton c1a7edf9bb1a2bf4132d506ec8a543b6c;
-		private pComponents.pToolButton c9555b13c8732b1c7b03a232f2b1be4f8;
+		private pComponents.pToolButton btnDel;
 	}
 }

@@ -27,34 +27,34 @@ namespace ima
             // The country is set before county and city, so a country-change handler that refills
             // the dependent lists runs before their values are chosen.
             if (drCard["iCountry"] != DBNull.Value) c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue = (int)drCard["iCountry"];
-            if (drCard["iCounty"] != DBNull.Value) c7e21c48a11a730340ec6c14780d7e816.SelectedValue = (int)drCard["iCounty"];
+            if (drCard["iCounty"] != DBNull.Value) cmbCounty.SelectedValue = (int)drCard["iCounty"];
             if (drCard["iCity"] != DBNull.Value) c8872fc9876cdad762a99de9e69aad252.SelectedValue = (int)drCard["iCity"];
-            if (drCard["iBank"] != DBNull.Value) c9658d137ab801dc0f4d18bb634de265e.SelectedValue = (int)drCard["iBank"];
+            if (drCard["iBank"] != DBNull.Value) cmbBank.SelectedValue = (int)drCard["iBank"];
             c9beb6579dc52c3826eed782d1264e0f6.Text = drCard["sStreet"].ToString();
             c2b22d7ee64f03c55f07b60070b592b24.Text = drCard["sStreetNo"].ToString();
-            cd300d9dc0b434f6deff540c4ad82f914.Text = drCard["sPostOfficeBox"].ToString();
-            c12c06abd53dccbc05f6526c5ae119fef.Text = drCard["sAddrZone"].ToString();
-            c233e84177fd5bf3a770f1a6b1bb767f0.Text = drCard["sPhone"].ToString();
-            cb6dee0d9e4f705d5a5d300f2ef483cae.Text = drCard["sFax"].ToString();
+            tbPostOfficeBox.Text = drCard["sPostOfficeBox"].ToString();
+            tbAddrZone.Text = drCard["sAddrZone"].ToString();
+            tbPhone.Text = drCard["sPhone"].ToString();
+            tbFax.Text = drCard["sFax"].ToString();
             cebc30511626c24c835ac7a0d45064f1c.Text = drCard["sEMail"].ToString();
-            ce2b132df1156833bce23e75345f50353.Text = drCard["sWebPage"].ToString();
+            tbWebPage.Text = drCard["sWebPage"].ToString();
             // A direct (bool) cast, so a DBNull in bUnderTaxSystem throws here.
             c2f4b9fb75b1723038f6d4989a4389bd6.Checked = (bool)drCard["bUnderTaxSystem"];
             // This box is derived, not stored: it is checked when any of street, street number or
             // zone is non-empty. Saving with it unchecked writes those three as NULL.
-            ceafd77490e3f2a51a28214641dc62e0b.Checked = ((c9beb6579dc52c3826eed782d1264e0f6.Text != "") || (c2b22d7ee64f03c55f07b60070b592b24.Text != "") || (c12c06abd53dccbc05f6526c5ae119fef.Text != ""));
+            ceafd77490e3f2a51a28214641dc62e0b.Checked = ((c9beb6579dc52c3826eed782d1264e0f6.Text != "") || (c2b22d7ee64f03c55f07b60070b592b24.Text != "") || (tbAddrZone.Text != ""));
             c91b68acd4b085f1cdb9741db540426ca.Text = drCard["sOrmoObsh"].ToString();
             cba75391b6d11aa1f77ef8a513193a4ec.Text = drCard["sOrmoObek"].ToString();
-            ccf5f05b222d27e9eebafdfafd32154ca.Text = drCard["sIBAN"].ToString();
-            c352cd118275062b2786994e7f4117595.Text = drCard["sBankAccount"].ToString();
-            Functions.SetComboValueString(cee2d7c8b82c2aa96d3590b0113ac83ef, drCard["sCurrency"].ToString());
-            cbe98fe9b8bc1e0ead4545c9e310eddea.Text = drCard["sMOL"].ToString();
-            c1bf1cef2b699dc8fe9de568e0e15d4f5.Text = drCard["sBULSTAT"].ToString();
-            if (drCard["rMinCreditLimit"] != DBNull.Value) ce283232edbf23d10c007d3ee62dda75f.Value = Convert.ToDouble(drCard["rMinCreditLimit"]);
-            if (drCard["rMaxCreditLimit"] != DBNull.Value) c20b2168292eb58c37598291c5587f9bf.Value = Convert.ToDouble(drCard["rMaxCreditLimit"]);
+            tbIBAN.Text = drCard["sIBAN"].ToString();
+            tbBankAccount.Text = drCard["sBankAccount"].ToString();
+            Functions.SetComboValueString(cbBankCurrency, drCard["sCurrency"].ToString());
+            tbMOL.Text = drCard["sMOL"].ToString();
+            tbBULSTAT.Text = drCard["sBULSTAT"].ToString();
+            if (drCard["rMinCreditLimit"] != DBNull.Value) tbMinCreditLimit.Value = Convert.ToDouble(drCard["rMinCreditLimit"]);
+            if (drCard["rMaxCreditLimit"] != DBNull.Value) tbMaxCreditLimit.Value = Convert.ToDouble(drCard["rMaxCreditLimit"]);
             if (drCard["iPayDelay"] != DBNull.Value) c57baae5249497ce7fa5a7f92d353fd7e.Value = Convert.ToInt32(drCard["iPayDelay"]);
-            cce80f39b0b89f72eec5bc5de5af3f0cb.Text = drCard["sEGN"].ToString();
-            c39b44f37996e46c6d9cb38946fcf5554.Text = drCard["sIdent"].ToString();
+            tbEGN.Text = drCard["sEGN"].ToString();
+            tbIdent.Text = drCard["sIdent"].ToString();
             String s = "";
             // The status label follows the first matching flag in order. For a company:
             // administration, then buyer/supplier, else reserved. For an employee: reserved,
@@ -91,9 +91,9 @@ namespace ima
                         }
                     }
             }
-            cbf424f9df7a5c5990ecc9d3c9e0228c7.Text = s;
-            c0e4e671711c6afdf676b65b1349b6cf5.Text = drCard["sEMailPersonal"].ToString();
-            c6ad0093957cfa44396968e6386f9baae.Text = drCard["sEMailPersonal2"].ToString();
+            lblCardStatus.Text = s;
+            tbEMailPersonal.Text = drCard["sEMailPersonal"].ToString();
+            tbEMailPersonal2.Text = drCard["sEMailPersonal2"].ToString();
             Functions.SetComboValue(ca688fc3fbd9edeb8e6cdee2e0a534483, drCard["iDAEURegion"]);
         }
         #endregion
@@ -115,7 +115,7 @@ namespace ima
                 // queried with sint1=-1.
                 if (c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue == null || c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue == DBNull.Value) ide = -1; else ide = Convert.ToInt32(c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue);
 
-                Functions.FillCombo(c7e21c48a11a730340ec6c14780d7e816, "iEntityID", "sDescr",
+                Functions.FillCombo(cmbCounty, "iEntityID", "sDescr",
                     "SELECT iEntityID, sDescr FROM Administration WHERE sint1=" + ide.ToString() + " ORDER BY sDescr", false, true);
 
                 // Cities come from FuncObj joined to FuncObjCharacts, filtered on the
@@ -179,33 +179,33 @@ namespace ima
                     "WHERE iEntityID=" + recID.ToString();
 
             commandUpdate.Parameters.Add(DBUtils.GetDBParamString("PartnerName", c2957eb74009ce2cda46f0480803ad3de.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("EMailPersonal2", c6ad0093957cfa44396968e6386f9baae.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("EMailPersonal2", tbEMailPersonal2.Text));
             // The DAEURegion combo value goes through GetDBParamInt32BiggerThan0, the same helper
             // used for the partner, employee and bank type ids.
             commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("DAEURegion", Functions.ComboSelValue(ca688fc3fbd9edeb8e6cdee2e0a534483)));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("EMailPersonal", c0e4e671711c6afdf676b65b1349b6cf5.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("EMailPersonal", tbEMailPersonal.Text));
             // IsCompany and CosED come from different sources: IsCompany is true only for the
             // adt_dockeeping display type, while CosED follows IsForCompany.
             commandUpdate.Parameters.Add(DBUtils.GetDBParamBool("IsCompany",(displayType == SysEnums.seAddressDisplayType.adt_dockeeping)));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Ident", c39b44f37996e46c6d9cb38946fcf5554.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("EGN", cce80f39b0b89f72eec5bc5de5af3f0cb.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Ident", tbIdent.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("EGN", tbEGN.Text));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamBool("CosED", IsForCompany));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("BankCurrency", Functions.ComboSelValueStr(cee2d7c8b82c2aa96d3590b0113ac83ef)));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("BankCurrency", Functions.ComboSelValueStr(cbBankCurrency)));
 
             // A missing selection (null or DBNull) is stored as NULL; otherwise SelectedValue is
             // unboxed with (int), which requires an int value source for the combo.
             if (c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue == null || c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue == DBNull.Value) commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("Country", DBNull.Value)); else commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("Country", (int)c5425ee0208df4d8b926e5b000b1b13e2.SelectedValue));
-            if (c7e21c48a11a730340ec6c14780d7e816.SelectedValue == null || c7e21c48a11a730340ec6c14780d7e816.SelectedValue == DBNull.Value) commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("County", DBNull.Value)); else commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("County", (int)c7e21c48a11a730340ec6c14780d7e816.SelectedValue));
+            if (cmbCounty.SelectedValue == null || cmbCounty.SelectedValue == DBNull.Value) commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("County", DBNull.Value)); else commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("County", (int)cmbCounty.SelectedValue));
             if (c8872fc9876cdad762a99de9e69aad252.SelectedValue == null || c8872fc9876cdad762a99de9e69aad252.SelectedValue == DBNull.Value) commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("City", DBNull.Value)); else commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("City", (int)c8872fc9876cdad762a99de9e69aad252.SelectedValue));
-            if (c9658d137ab801dc0f4d18bb634de265e.SelectedValue == null || c9658d137ab801dc0f4d18bb634de265e.SelectedValue == DBNull.Value) commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("Bank", DBNull.Value)); else commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("Bank", (int)c9658d137ab801dc0f4d18bb634de265e.SelectedValue));
+            if (cmbBank.SelectedValue == null || cmbBank.SelectedValue == DBNull.Value) commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("Bank", DBNull.Value)); else commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32("Bank", (int)cmbBank.SelectedValue));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("idPartner", PartnerID));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("idEmpl", EmployeeID));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("idBankType", BankTypeID));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("PostOfficeBox", cd300d9dc0b434f6deff540c4ad82f914.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Phone", c233e84177fd5bf3a770f1a6b1bb767f0.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Fax", cb6dee0d9e4f705d5a5d300f2ef483cae.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("PostOfficeBox", tbPostOfficeBox.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Phone", tbPhone.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Fax", tbFax.Text));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Mail", cebc30511626c24c835ac7a0d45064f1c.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Webpage", ce2b132df1156833bce23e75345f50353.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Webpage", tbWebPage.Text));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamBool("UnderTaxSystem", c2f4b9fb75b1723038f6d4989a4389bd6.Checked));
             // Street, street number and zone are saved only while this box is checked; unchecked
             // stores NULL in all three even if the text boxes still hold text.
@@ -213,7 +213,7 @@ namespace ima
             {
                 commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Street", c9beb6579dc52c3826eed782d1264e0f6.Text));
                 commandUpdate.Parameters.Add(DBUtils.GetDBParamString("StreetNo", c2b22d7ee64f03c55f07b60070b592b24.Text));
-                commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Zone", c12c06abd53dccbc05f6526c5ae119fef.Text));
+                commandUpdate.Parameters.Add(DBUtils.GetDBParamString("Zone", tbAddrZone.Text));
             }
             else
             {
@@ -223,14 +223,14 @@ namespace ima
             }
             commandUpdate.Parameters.Add(DBUtils.GetDBParamString("OrmoObsh", c91b68acd4b085f1cdb9741db540426ca.Text));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamString("OrmoObek" , cba75391b6d11aa1f77ef8a513193a4ec.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("IBANID" , ccf5f05b222d27e9eebafdfafd32154ca.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("BankAccount", c352cd118275062b2786994e7f4117595.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("BULSTAT", c1bf1cef2b699dc8fe9de568e0e15d4f5.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("MOL", cbe98fe9b8bc1e0ead4545c9e310eddea.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("IBANID" , tbIBAN.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("BankAccount", tbBankAccount.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("BULSTAT", tbBULSTAT.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamString("MOL", tbMOL.Text));
             // The credit limits are passed as the control text, while Delay is passed as the
             // numeric Value.
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamDecimal("MinCredit", ce283232edbf23d10c007d3ee62dda75f.Text));
-            commandUpdate.Parameters.Add(DBUtils.GetDBParamDecimal("MaxCredit", c20b2168292eb58c37598291c5587f9bf.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamDecimal("MinCredit", tbMinCreditLimit.Text));
+            commandUpdate.Parameters.Add(DBUtils.GetDBParamDecimal("MaxCredit", tbMaxCreditLimit.Text));
             commandUpdate.Parameters.Add(DBUtils.GetDBParamDecimal("Delay", c57baae5249497ce7fa5a7f92d353fd7e.Value));
 
             try

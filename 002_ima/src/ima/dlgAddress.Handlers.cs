@@ -249,7 +249,7 @@ namespace ima
                         // The address-type combo is refilled before the new ID is selected, for
                         // the same reason as the country combo.
                         FillAddressType();
-                        c9658d137ab801dc0f4d18bb634de265e.SelectedValue = frm.recID;
+                        cmbBank.SelectedValue = frm.recID;
                     }
                 }
                 else if (res == -1)
@@ -365,12 +365,12 @@ namespace ima
             global::Utils.Definitions.TDataSetStruct dataResult = DBUtils.GetDataSet(query);
             if(dataResult.BasePackage.Result == 0)
             {
-                cafc5249c88fd88632f3e9e15c940e0ed.Setup(dataResult.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
-                cafc5249c88fd88632f3e9e15c940e0ed.Columns["ID"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                dbgPhotos.Setup(dataResult.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+                dbgPhotos.Columns["ID"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                 // -1 means no row needs focus after the reload.
                 if (recIDFocus != -1)
-                    cafc5249c88fd88632f3e9e15c940e0ed.Locate("ID", recIDFocus);
+                    dbgPhotos.Locate("ID", recIDFocus);
             }
             else
             {
@@ -380,8 +380,8 @@ namespace ima
             // Insert depends only on page rights; edit and delete also need at least one photo
             // row.
             ccc490ced1bbdcab2a2f3046f83d40c16.Enabled = GV.gv.pageRight.canInsert;
-            c1a7edf9bb1a2bf4132d506ec8a543b6c.Enabled = GV.gv.pageRight.canEdit && cafc5249c88fd88632f3e9e15c940e0ed.Rows.Count > 0;
-            c9555b13c8732b1c7b03a232f2b1be4f8.Enabled = GV.gv.pageRight.canDelete && cafc5249c88fd88632f3e9e15c940e0ed.Rows.Count > 0;
+            c1a7edf9bb1a2bf4132d506ec8a543b6c.Enabled = GV.gv.pageRight.canEdit && dbgPhotos.Rows.Count > 0;
+            btnDel.Enabled = GV.gv.pageRight.canDelete && dbgPhotos.Rows.Count > 0;
         }
 
         private void btnNewTitle_Click(object sender, EventArgs e)
@@ -398,12 +398,12 @@ namespace ima
                 {
                     // Returns quietly when another user holds the lock; the finally block still
                     // runs the unlock call.
-                    if (Locking.IsRecordLocked("MasterData_Photos", cafc5249c88fd88632f3e9e15c940e0ed.CurrentID))
+                    if (Locking.IsRecordLocked("MasterData_Photos", dbgPhotos.CurrentID))
                         return;
 
-                    Locking.LockRecord("MasterData_Photos", cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
+                    Locking.LockRecord("MasterData_Photos", dbgPhotos.CurrentID);
 
-                    recID = cafc5249c88fd88632f3e9e15c940e0ed.CurrentID;
+                    recID = dbgPhotos.CurrentID;
                 }
                 int res = frm.Setup(recID, this.recID);
                 if (res == 0)
@@ -426,7 +426,7 @@ namespace ima
             {
                 // The unlock runs on every path, including for new entries that were never locked,
                 // and uses the grid's current ID at that moment.
-                Locking.UnlockOwnRecord("MasterData_Photos", cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
+                Locking.UnlockOwnRecord("MasterData_Photos", dbgPhotos.CurrentID);
 
                 frm.Dispose();
             }
@@ -439,14 +439,14 @@ namespace ima
             {
                 // The photo is marked as deleted with the current user's ID instead of having its
                 // row removed, and the grid is then reloaded without focus.
-                DBUtils.SetRecordAsDeleted("MasterData_Photos", "ID", "DeletedBy", "Deleted", GV.gv.UserData.ID.ToString(), cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
+                DBUtils.SetRecordAsDeleted("MasterData_Photos", "ID", "DeletedBy", "Deleted", GV.gv.UserData.ID.ToString(), dbgPhotos.CurrentID);
                 fillGridPhotos(-1);
             }
         }
 
         private void grvPhotos_SelectionChanged(object sender, EventArgs e)
         {
-            fillGridPhotos(cafc5249c88fd88632f3e9e15c940e0ed.CurrentID);
+            fillGridPhotos(dbgPhotos.CurrentID);
         }
 
         protected override void Dispose(bool disposing)

@@ -104,7 +104,7 @@ namespace ima
         /// </summary>
         private void FillAddressType()
         {
-            Functions.FillCombo(c9658d137ab801dc0f4d18bb634de265e, "PLKey", "PDescription",
+            Functions.FillCombo(cmbBank, "PLKey", "PDescription",
                 "SELECT PLKey, PDescription FROM tAddressType ORDER BY PDescription", false, true);
         }
 
