@@ -64,17 +64,17 @@ namespace ima
 
             // Only the advance id, the invoice id and this line's id are passed. The other
             // arguments are -1 or false.
-            a = Equalization.InsertEqualizationLineNew(c74c514136598c6fb00d7dc991c711844, c66918fb846bb51bde38b9538312a6bbe, -1, -1, (int)recID, -1, -1, false);
+            a = Equalization.InsertEqualizationLineNew(equalizedPHID, equalizedSHID, -1, -1, (int)recID, -1, -1, false);
 
             // When the advance id is -1 the invoice remaining amount is updated, otherwise the
             // advance remaining amount.
-            if(c74c514136598c6fb00d7dc991c711844 == -1)
+            if(equalizedPHID == -1)
             {
-                Equalization.UpdateSHRemainingAmount(c66918fb846bb51bde38b9538312a6bbe);
+                Equalization.UpdateSHRemainingAmount(equalizedSHID);
             }
             else
             {
-                Equalization.UpdatePHRemainingAmount(c74c514136598c6fb00d7dc991c711844);
+                Equalization.UpdatePHRemainingAmount(equalizedPHID);
             }
         }
 
@@ -128,14 +128,14 @@ namespace ima
                     }
                 }
 
-                frmEq.Setup(partnerID, -2, Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440), c66918fb846bb51bde38b9538312a6bbe, c74c514136598c6fb00d7dc991c711844, Defs.LocalDef.EqType.eqtBank);
+                frmEq.Setup(partnerID, -2, Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440), equalizedSHID, equalizedPHID, Defs.LocalDef.EqType.eqtBank);
 
                 DialogResult dr2 = frmEq.ShowDialog();
 
                 if (frmEq.DialogResult == DialogResult.OK)
                 {
-                    c66918fb846bb51bde38b9538312a6bbe = System.Convert.ToInt32(frmEq.grd.MyCurrentRow.Cells["invID"].Value);
-                    c74c514136598c6fb00d7dc991c711844 = System.Convert.ToInt32(frmEq.grd.MyCurrentRow.Cells["prID"].Value);
+                    equalizedSHID = System.Convert.ToInt32(frmEq.grd.MyCurrentRow.Cells["invID"].Value);
+                    equalizedPHID = System.Convert.ToInt32(frmEq.grd.MyCurrentRow.Cells["prID"].Value);
                     cf721db5772171744a81aaf6ef8c46f38 = FinFunc.GetObjValInt(frmEq.grd.MyCurrentRow.Cells["IsNetAmountHigherThanCapitalVatAccounted"].Value, 0);
 
                     Functions.SetComboValue(cbcd8201878120dc8049c3150c2f9e429, frmEq.grd.MyCurrentRow.Cells["currID"].Value);
@@ -145,14 +145,14 @@ namespace ima
                     // from 7 to 8 when it is an advance. The flag is raised around each change so
                     // that handlers can tell the change came from code. The second check reads the
                     // combo after the first may already have changed it.
-                    if (c66918fb846bb51bde38b9538312a6bbe != -1 && Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 8)
+                    if (equalizedSHID != -1 && Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 8)
                     {
                         c5fe20fc506ae71e9c912bddb1a47937a = true;
                         Functions.SetComboValue(cd98d311b6940b7cb3b30775a4ff71440, 7);
                         c5fe20fc506ae71e9c912bddb1a47937a = false;
                     }
                     
-                    if (c74c514136598c6fb00d7dc991c711844 != -1 && Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 7)
+                    if (equalizedPHID != -1 && Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 7)
                     {
                         c5fe20fc506ae71e9c912bddb1a47937a = true;
                         Functions.SetComboValue(cd98d311b6940b7cb3b30775a4ff71440, 8);
@@ -166,13 +166,13 @@ namespace ima
 
                     c57222e0afb7e462bda945c6848c79644.Text = frmEq.grd.MyCurrentRow.Cells["RegisterNumber"].Value.ToString();
 
-                    if(c74c514136598c6fb00d7dc991c711844 != -1)
+                    if(equalizedPHID != -1)
                         c03fe369c5930095eac16268995921084.Text = frmEq.grd.MyCurrentRow.Cells["Prno"].Value.ToString() + "/" + pLanguageClass.lngMain.TranslateOneValue("от аванс");
                     else
                         c03fe369c5930095eac16268995921084.Text = frmEq.grd.MyCurrentRow.Cells["RegisterNumber"].Value.ToString() + "/" + pLanguageClass.lngMain.TranslateOneValue("от аванс");
 
                     tbDebitInvoice.Text = c4b0c9efdf77ad20205c173cbd236d512.Text;
-                    tbCreditInvoice.Text = cb2d26c69990799ab13b411039185ae38.Text;
+                    tbCreditInvoice.Text = tbOpenOnInvoiceCredit.Text;
 
 
                     // The customer is synced only when the settlement dialog returned a different
@@ -213,12 +213,12 @@ namespace ima
             // When both an invoice id and an advance id are set and no invoice-currency debit was
             // typed, the typed bank debit is used as the invoice-currency amount instead, so the
             // conversion below still has a base.
-            if ((decTextInvoiceCurrencyAmountDebit == 0) && (c66918fb846bb51bde38b9538312a6bbe != -1 && c74c514136598c6fb00d7dc991c711844 != -1))
+            if ((decTextInvoiceCurrencyAmountDebit == 0) && (equalizedSHID != -1 && equalizedPHID != -1))
                 decTextInvoiceCurrencyAmountDebit = FinFunc.GetObjValDecimal(tbDebit.Text, 0);
 
             decimal decTextInvoiceCurrencyAmountCredit = FinFunc.GetObjValDecimal(tbCreditInvoice.Text, 0);
 
-            if ((decTextInvoiceCurrencyAmountCredit == 0) && (c66918fb846bb51bde38b9538312a6bbe != -1 && c74c514136598c6fb00d7dc991c711844 != -1))
+            if ((decTextInvoiceCurrencyAmountCredit == 0) && (equalizedSHID != -1 && equalizedPHID != -1))
                 decTextInvoiceCurrencyAmountCredit = FinFunc.GetObjValDecimal(tbCredit.Text, 0);
 
             // Document types 0 and 1 have no linked document. For them the remaining and
@@ -233,15 +233,15 @@ namespace ima
                 if (Math.Abs(FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text, 0)) - Math.Abs(decTextInvoiceCurrencyAmountDebit) < 0)
                     differenceDebit = decTextInvoiceCurrencyAmountDebit - FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text, 0);
 
-                if (Math.Abs(FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text, 0)) - Math.Abs(decTextInvoiceCurrencyAmountCredit) < 0)
-                    differenceCredit = decTextInvoiceCurrencyAmountCredit - FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text, 0);
+                if (Math.Abs(FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text, 0)) - Math.Abs(decTextInvoiceCurrencyAmountCredit) < 0)
+                    differenceCredit = decTextInvoiceCurrencyAmountCredit - FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text, 0);
             }
 
             // Missing or unparseable rate text defaults to 1, so the divisions by rate below do
             // not divide by zero on empty fields. A rate typed as 0 would still throw.
             decimal rate = FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1);
             decimal rateCurrency = FinFunc.GetObjValDecimal(c910b637d5fdc35103ad5a4fc10c996d6.Text, 1);
-            decimal bgCurrencyRate = FinFunc.GetObjValDecimal(ce324b87f2c5535a189dc46d92e49b3d8.Text, 1);
+            decimal bgCurrencyRate = FinFunc.GetObjValDecimal(tbInvoiceRate.Text, 1);
 
             if (!cBSilent)
             {
@@ -251,13 +251,13 @@ namespace ima
                     // With a bank currency set, the amount converts through rateCurrency / rate
                     // without rounding. For example, 100 * 1.95583 / 1.95583 = 100. The else
                     // branch rounds this result with MyRound.
-                    tbDebit.Text = Functions.MakeDoubleNoZero(decTextInvoiceCurrencyAmountDebit * rateCurrency / rate, c4711d562bb42f59a631f7a03f9baa4d0);
-                    tbCredit.Text = Functions.MakeDoubleNoZero(decTextInvoiceCurrencyAmountCredit * rateCurrency / rate, c4711d562bb42f59a631f7a03f9baa4d0);
+                    tbDebit.Text = Functions.MakeDoubleNoZero(decTextInvoiceCurrencyAmountDebit * rateCurrency / rate, amountDecimals);
+                    tbCredit.Text = Functions.MakeDoubleNoZero(decTextInvoiceCurrencyAmountCredit * rateCurrency / rate, amountDecimals);
                 }
                 else
                 {
-                    tbDebit.Text = Functions.MakeDoubleNoZero(Functions.MyRound(decTextInvoiceCurrencyAmountDebit * rateCurrency / rate), c4711d562bb42f59a631f7a03f9baa4d0);
-                    tbCredit.Text = Functions.MakeDoubleNoZero(Functions.MyRound(decTextInvoiceCurrencyAmountCredit * rateCurrency / rate), c4711d562bb42f59a631f7a03f9baa4d0);
+                    tbDebit.Text = Functions.MakeDoubleNoZero(Functions.MyRound(decTextInvoiceCurrencyAmountDebit * rateCurrency / rate), amountDecimals);
+                    tbCredit.Text = Functions.MakeDoubleNoZero(Functions.MyRound(decTextInvoiceCurrencyAmountCredit * rateCurrency / rate), amountDecimals);
                 }
 
                 // Multiplying by rate cancels the earlier division, so the local amount is the
@@ -270,18 +270,18 @@ namespace ima
             if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1)
             {
                 c2089c90b8776d61d8e369a0ede432f61.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text, 0) - decTextInvoiceCurrencyAmountDebit + differenceDebit);
-                cf6ef873993d1472b33cf728ca07ae602.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text, 0) - decTextInvoiceCurrencyAmountCredit + differenceCredit);
+                tbStaysOpenCredit.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text, 0) - decTextInvoiceCurrencyAmountCredit + differenceCredit);
 
                 // The remaining balances are converted to local currency with bgCurrencyRate. When
                 // that field is empty, it defaults to 1.
                 c2f96fd720605ebba52b9ab43a52d3fd9.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(c2089c90b8776d61d8e369a0ede432f61.Text, 0) * bgCurrencyRate));
-                ce1340a59485159262903179b83e13b1a.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(cf6ef873993d1472b33cf728ca07ae602.Text, 0) * bgCurrencyRate));
+                tbStaysOpenCreditLCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(tbStaysOpenCredit.Text, 0) * bgCurrencyRate));
             }
             else
             {
-                cf6ef873993d1472b33cf728ca07ae602.Text = "";
+                tbStaysOpenCredit.Text = "";
                 c2089c90b8776d61d8e369a0ede432f61.Text = "";
-                ce1340a59485159262903179b83e13b1a.Text = "";
+                tbStaysOpenCreditLCY.Text = "";
                 c2f96fd720605ebba52b9ab43a52d3fd9.Text = "";
                 cb8619aa36b1ae20fae22cba1bbcb8299.Text = "";
                 cc593e9ffd2adf22085cc50a54b70243b.Text = "";
@@ -289,13 +289,13 @@ namespace ima
                 c5aee09f96d5c2678b6c94c5420e7819b.Text = "";
                 ccbcdec7a1c099c45fea0ae08822da8f4.Text = "";
                 c6e5d13672ba888152f21074b51608710.Text = "";
-                ce324b87f2c5535a189dc46d92e49b3d8.Text = "";
-                cadedd39eef1d75cce7f25c88f16ab68e.Text = "";
+                tbInvoiceRate.Text = "";
+                tbExchangeRateDifference.Text = "";
                 c8075535c4d28521a0a1d2dce0f2e80a7.Text = "";
                 c4b0c9efdf77ad20205c173cbd236d512.Text = "";
-                cafbc9701d114a56eeb877420c0454cf4.Text = "";
-                cb2d26c69990799ab13b411039185ae38.Text = "";
-                cdc5b331bded1d9b20616e610abde7fb6.Text = "";
+                tbOpenOnInvoiceDebitLCY.Text = "";
+                tbOpenOnInvoiceCredit.Text = "";
+                tbOpenOnInvoiceCreditLCY.Text = "";
             }
 
             // The rounding difference is the sum of the debit and credit overpayments, converted
@@ -305,7 +305,7 @@ namespace ima
                 cb8619aa36b1ae20fae22cba1bbcb8299.Text = Functions.MakeDoubleNoZero(differenceDebit + differenceCredit);
                 cc593e9ffd2adf22085cc50a54b70243b.Text = Functions.MakeDoubleNoZero(Functions.MyRound((differenceDebit + differenceCredit) * rateCurrency));
 
-                cadedd39eef1d75cce7f25c88f16ab68e.Text = "";
+                tbExchangeRateDifference.Text = "";
                 c8075535c4d28521a0a1d2dce0f2e80a7.Text = "";
                 // The debit side is used when a debit amount exists, and the credit side
                 // otherwise.
@@ -317,10 +317,10 @@ namespace ima
                     // minus the local remaining balance plus the local rounding difference. For
                     // example, 1000 - 980 - 0 + 0 gives 20, which is shown in the second field. A
                     // negative result is shown with its sign flipped in the first field.
-                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(cafbc9701d114a56eeb877420c0454cf4.Text, 0) - FinFunc.GetObjValDecimal(tbDebit_LCY.Text,0) - FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text,0) + FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text,0);
+                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text, 0) - FinFunc.GetObjValDecimal(tbDebit_LCY.Text,0) - FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text,0) + FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text,0);
 
                     if (differenceExchangeRateLevyDC < 0)
-                        cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC) * -1);
+                        tbExchangeRateDifference.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC) * -1);
                     else
                         c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC));
                 }
@@ -330,12 +330,12 @@ namespace ima
                     // This is the credit side of the same calculation, but the sign goes the other
                     // way. A negative result goes to the second field and a positive one to the
                     // first, the reverse of the debit branch.
-                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(cdc5b331bded1d9b20616e610abde7fb6.Text, 0) - FinFunc.GetObjValDecimal(tbCredit_LCY.Text,0) - FinFunc.GetObjValDecimal(ce1340a59485159262903179b83e13b1a.Text,0) + FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text,0);
+                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text, 0) - FinFunc.GetObjValDecimal(tbCredit_LCY.Text,0) - FinFunc.GetObjValDecimal(tbStaysOpenCreditLCY.Text,0) + FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text,0);
 
                     if (differenceExchangeRateLevyDC < 0)
                         c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC) * -1);
                     else
-                        cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC));
+                        tbExchangeRateDifference.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC));
                 }
             }
         }
@@ -406,8 +406,8 @@ namespace ima
                 {
                     if (!cccd66f41f34ed34688b4fa77bde65d24)
                     {
-                        c66918fb846bb51bde38b9538312a6bbe = -1;
-                        c74c514136598c6fb00d7dc991c711844 = -1;
+                        equalizedSHID = -1;
+                        equalizedPHID = -1;
                         cbRegNoClearWithoutQuestions();
                         c57222e0afb7e462bda945c6848c79644.Clear();
 

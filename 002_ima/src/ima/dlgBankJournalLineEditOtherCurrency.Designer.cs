@@ -42,31 +42,31 @@ namespace ima
 		private pComponents.pLabel lblExternalIDCaption;
 		private pComponents.pTextBox c03fe369c5930095eac16268995921084;
 		private pComponents.pLabel lblSearchCaption;
-		private pComponents.pTextBox c51b48918aebb8ee10850ecfd5d8f0f3c;
+		private pComponents.pTextBox tbSearch;
 		private pComponents.pButton cmdSearch;
 		private pComponents.pButton cmdClear;
 		private pComponents.pLabel lblInvoiceDebitCaption;
 		private pComponents.pTextBox c4b0c9efdf77ad20205c173cbd236d512;
 		private pComponents.pLabel lblInvoiceCreditCaption;
-		private pComponents.pTextBox cb2d26c69990799ab13b411039185ae38;
+		private pComponents.pTextBox tbOpenOnInvoiceCredit;
 		private pComponents.pLabel lblInvoiceDebitLCYCaption;
-		private pComponents.pTextBox cafbc9701d114a56eeb877420c0454cf4;
+		private pComponents.pTextBox tbOpenOnInvoiceDebitLCY;
 		private pComponents.pLabel lblInvoiceCreditLCYCaption;
-		private pComponents.pTextBox cdc5b331bded1d9b20616e610abde7fb6;
+		private pComponents.pTextBox tbOpenOnInvoiceCreditLCY;
 		private pComponents.pLabel lblRemainingDebitCaption;
 		private pComponents.pTextBox c2089c90b8776d61d8e369a0ede432f61;
 		private pComponents.pLabel lblRemainingCreditCaption;
-		private pComponents.pTextBox cf6ef873993d1472b33cf728ca07ae602;
+		private pComponents.pTextBox tbStaysOpenCredit;
 		private pComponents.pLabel lblRemainingDebitLCYCaption;
 		private pComponents.pTextBox c2f96fd720605ebba52b9ab43a52d3fd9;
 		private pComponents.pLabel lblRemainingCreditLCYCaption;
-		private pComponents.pTextBox ce1340a59485159262903179b83e13b1a;
+		private pComponents.pTextBox tbStaysOpenCreditLCY;
 		private pComponents.pLabel lblRoundingCaption;
 		private pComponents.pTextBox cb8619aa36b1ae20fae22cba1bbcb8299;
 		private pComponents.pLabel lblRoundingLCYCaption;
 		private pComponents.pTextBox cc593e9ffd2adf22085cc50a54b70243b;
 		private pComponents.pLabel lblRateLossCaption;
-		private pComponents.pTextBox cadedd39eef1d75cce7f25c88f16ab68e;
+		private pComponents.pTextBox tbExchangeRateDifference;
 		private pComponents.pLabel lblRateGainCaption;
 		private pComponents.pTextBox c8075535c4d28521a0a1d2dce0f2e80a7;
 		private pComponents.pLabel lblInvoiceOther1Caption;
@@ -86,7 +86,7 @@ namespace ima
 		private pComponents.pLabel lblBankRateCaption;
 		private pComponents.pTextBox c3be115403fe87652b2a70b8fec411858;
 		private pComponents.pLabel lblInvoiceRateCaption;
-		private pComponents.pTextBox ce324b87f2c5535a189dc46d92e49b3d8;
+		private pComponents.pTextBox tbInvoiceRate;
 		private pComponents.pLabel lblCostObjectCaption;
 		private pComponents.pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429;
 		private pComponents.pButton btnCostObject;
@@ -170,31 +170,31 @@ namespace ima
 			this.lblExternalIDCaption = new pComponents.pLabel();
 			this.c03fe369c5930095eac16268995921084 = new pComponents.pTextBox();
 			this.lblSearchCaption = new pComponents.pLabel();
-			this.c51b48918aebb8ee10850ecfd5d8f0f3c = new pComponents.pTextBox();
+			this.tbSearch = new pComponents.pTextBox();
 			this.cmdSearch = new pComponents.pButton();
 			this.cmdClear = new pComponents.pButton();
 			this.lblInvoiceDebitCaption = new pComponents.pLabel();
 			this.c4b0c9efdf77ad20205c173cbd236d512 = new pComponents.pTextBox();
 			this.lblInvoiceCreditCaption = new pComponents.pLabel();
-			this.cb2d26c69990799ab13b411039185ae38 = new pComponents.pTextBox();
+			this.tbOpenOnInvoiceCredit = new pComponents.pTextBox();
 			this.lblInvoiceDebitLCYCaption = new pComponents.pLabel();
-			this.cafbc9701d114a56eeb877420c0454cf4 = new pComponents.pTextBox();
+			this.tbOpenOnInvoiceDebitLCY = new pComponents.pTextBox();
 			this.lblInvoiceCreditLCYCaption = new pComponents.pLabel();
-			this.cdc5b331bded1d9b20616e610abde7fb6 = new pComponents.pTextBox();
+			this.tbOpenOnInvoiceCreditLCY = new pComponents.pTextBox();
 			this.lblRemainingDebitCaption = new pComponents.pLabel();
 			this.c2089c90b8776d61d8e369a0ede432f61 = new pComponents.pTextBox();
 			this.lblRemainingCreditCaption = new pComponents.pLabel();
-			this.cf6ef873993d1472b33cf728ca07ae602 = new pComponents.pTextBox();
+			this.tbStaysOpenCredit = new pComponents.pTextBox();
 			this.lblRemainingDebitLCYCaption = new pComponents.pLabel();
 			this.c2f96fd720605ebba52b9ab43a52d3fd9 = new pComponents.pTextBox();
 			this.lblRemainingCreditLCYCaption = new pComponents.pLabel();
-			this.ce1340a59485159262903179b83e13b1a = new pComponents.pTextBox();
+			this.tbStaysOpenCreditLCY = new pComponents.pTextBox();
 			this.lblRoundingCaption = new pComponents.pLabel();
 			this.cb8619aa36b1ae20fae22cba1bbcb8299 = new pComponents.pTextBox();
 			this.lblRoundingLCYCaption = new pComponents.pLabel();
 			this.cc593e9ffd2adf22085cc50a54b70243b = new pComponents.pTextBox();
 			this.lblRateLossCaption = new pComponents.pLabel();
-			this.cadedd39eef1d75cce7f25c88f16ab68e = new pComponents.pTextBox();
+			this.tbExchangeRateDifference = new pComponents.pTextBox();
 			this.lblRateGainCaption = new pComponents.pLabel();
 			this.c8075535c4d28521a0a1d2dce0f2e80a7 = new pComponents.pTextBox();
 			this.lblInvoiceOther1Caption = new pComponents.pLabel();
@@ -214,7 +214,7 @@ namespace ima
 			this.lblBankRateCaption = new pComponents.pLabel();
 			this.c3be115403fe87652b2a70b8fec411858 = new pComponents.pTextBox();
 			this.lblInvoiceRateCaption = new pComponents.pLabel();
-			this.ce324b87f2c5535a189dc46d92e49b3d8 = new pComponents.pTextBox();
+			this.tbInvoiceRate = new pComponents.pTextBox();
 			this.lblTransactionType = new pComponents.pLabel();
 			this.cmbTransactionType_No = new pComponents.pComboBox();
 			this.lblDimensions = new pComponents.pLabel();
@@ -457,31 +457,31 @@ namespace ima
 			this.pnlMain.Controls.Add(this.lblExternalIDCaption);
 			this.pnlMain.Controls.Add(this.c03fe369c5930095eac16268995921084);
 			this.pnlMain.Controls.Add(this.lblSearchCaption);
-			this.pnlMain.Controls.Add(this.c51b48918aebb8ee10850ecfd5d8f0f3c);
+			this.pnlMain.Controls.Add(this.tbSearch);
 			this.pnlMain.Controls.Add(this.cmdSearch);
 			this.pnlMain.Controls.Add(this.cmdClear);
 			this.pnlMain.Controls.Add(this.lblInvoiceDebitCaption);
 			this.pnlMain.Controls.Add(this.c4b0c9efdf77ad20205c173cbd236d512);
 			this.pnlMain.Controls.Add(this.lblInvoiceCreditCaption);
-			this.pnlMain.Controls.Add(this.cb2d26c69990799ab13b411039185ae38);
+			this.pnlMain.Controls.Add(this.tbOpenOnInvoiceCredit);
 			this.pnlMain.Controls.Add(this.lblInvoiceDebitLCYCaption);
-			this.pnlMain.Controls.Add(this.cafbc9701d114a56eeb877420c0454cf4);
+			this.pnlMain.Controls.Add(this.tbOpenOnInvoiceDebitLCY);
 			this.pnlMain.Controls.Add(this.lblInvoiceCreditLCYCaption);
-			this.pnlMain.Controls.Add(this.cdc5b331bded1d9b20616e610abde7fb6);
+			this.pnlMain.Controls.Add(this.tbOpenOnInvoiceCreditLCY);
 			this.pnlMain.Controls.Add(this.lblRemainingDebitCaption);
 			this.pnlMain.Controls.Add(this.c2089c90b8776d61d8e369a0ede432f61);
 			this.pnlMain.Controls.Add(this.lblRemainingCreditCaption);
-			this.pnlMain.Controls.Add(this.cf6ef873993d1472b33cf728ca07ae602);
+			this.pnlMain.Controls.Add(this.tbStaysOpenCredit);
 			this.pnlMain.Controls.Add(this.lblRemainingDebitLCYCaption);
 			this.pnlMain.Controls.Add(this.c2f96fd720605ebba52b9ab43a52d3fd9);
 			this.pnlMain.Controls.Add(this.lblRemainingCreditLCYCaption);
-			this.pnlMain.Controls.Add(this.ce1340a59485159262903179b83e13b1a);
+			this.pnlMain.Controls.Add(this.tbStaysOpenCreditLCY);
 			this.pnlMain.Controls.Add(this.lblRoundingCaption);
 			this.pnlMain.Controls.Add(this.cb8619aa36b1ae20fae22cba1bbcb8299);
 			this.pnlMain.Controls.Add(this.lblRoundingLCYCaption);
 			this.pnlMain.Controls.Add(this.cc593e9ffd2adf22085cc50a54b70243b);
 			this.pnlMain.Controls.Add(this.lblRateLossCaption);
-			this.pnlMain.Controls.Add(this.cadedd39eef1d75cce7f25c88f16ab68e);
+			this.pnlMain.Controls.Add(this.tbExchangeRateDifference);
 			this.pnlMain.Controls.Add(this.lblRateGainCaption);
 			this.pnlMain.Controls.Add(this.c8075535c4d28521a0a1d2dce0f2e80a7);
 			this.pnlMain.Controls.Add(this.lblInvoiceOther1Caption);
@@ -501,7 +501,7 @@ namespace ima
 			this.pnlMain.Controls.Add(this.lblBankRateCaption);
 			this.pnlMain.Controls.Add(this.c3be115403fe87652b2a70b8fec411858);
 			this.pnlMain.Controls.Add(this.lblInvoiceRateCaption);
-			this.pnlMain.Controls.Add(this.ce324b87f2c5535a189dc46d92e49b3d8);
+			this.pnlMain.Controls.Add(this.tbInvoiceRate);
 			this.pnlMain.Controls.Add(this.lblTransactionType);
 			this.pnlMain.Controls.Add(this.cmbTransactionType_No);
 			this.pnlMain.Controls.Add(this.lblDimensions);
@@ -783,12 +783,12 @@ namespace ima
 			this.lblSearchCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblSearchCaption.Text = "Keresés";
 			// 
-			// c51b48918aebb8ee10850ecfd5d8f0f3c
+			// tbSearch
 			// 
-			this.c51b48918aebb8ee10850ecfd5d8f0f3c.Location = new System.Drawing.Point(798, 164);
-			this.c51b48918aebb8ee10850ecfd5d8f0f3c.Name = "c51b48918aebb8ee10850ecfd5d8f0f3c";
-			this.c51b48918aebb8ee10850ecfd5d8f0f3c.Size = new System.Drawing.Size(190, 20);
-			this.c51b48918aebb8ee10850ecfd5d8f0f3c.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbSearch_KeyDown);
+			this.tbSearch.Location = new System.Drawing.Point(798, 164);
+			this.tbSearch.Name = "c51b48918aebb8ee10850ecfd5d8f0f3c";
+			this.tbSearch.Size = new System.Drawing.Size(190, 20);
+			this.tbSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbSearch_KeyDown);
 			// 
 			// cmdSearch
 			// 
@@ -826,11 +826,11 @@ namespace ima
 			this.lblInvoiceCreditCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblInvoiceCreditCaption.Text = "Számla követel";
 			// 
-			// cb2d26c69990799ab13b411039185ae38
+			// tbOpenOnInvoiceCredit
 			// 
-			this.cb2d26c69990799ab13b411039185ae38.Location = new System.Drawing.Point(138, 216);
-			this.cb2d26c69990799ab13b411039185ae38.Name = "cb2d26c69990799ab13b411039185ae38";
-			this.cb2d26c69990799ab13b411039185ae38.Size = new System.Drawing.Size(190, 20);
+			this.tbOpenOnInvoiceCredit.Location = new System.Drawing.Point(138, 216);
+			this.tbOpenOnInvoiceCredit.Name = "cb2d26c69990799ab13b411039185ae38";
+			this.tbOpenOnInvoiceCredit.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblInvoiceDebitLCYCaption
 			// 
@@ -839,11 +839,11 @@ namespace ima
 			this.lblInvoiceDebitLCYCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblInvoiceDebitLCYCaption.Text = "Számla tartozik (saját)";
 			// 
-			// cafbc9701d114a56eeb877420c0454cf4
+			// tbOpenOnInvoiceDebitLCY
 			// 
-			this.cafbc9701d114a56eeb877420c0454cf4.Location = new System.Drawing.Point(468, 216);
-			this.cafbc9701d114a56eeb877420c0454cf4.Name = "cafbc9701d114a56eeb877420c0454cf4";
-			this.cafbc9701d114a56eeb877420c0454cf4.Size = new System.Drawing.Size(190, 20);
+			this.tbOpenOnInvoiceDebitLCY.Location = new System.Drawing.Point(468, 216);
+			this.tbOpenOnInvoiceDebitLCY.Name = "cafbc9701d114a56eeb877420c0454cf4";
+			this.tbOpenOnInvoiceDebitLCY.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblInvoiceCreditLCYCaption
 			// 
@@ -852,11 +852,11 @@ namespace ima
 			this.lblInvoiceCreditLCYCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblInvoiceCreditLCYCaption.Text = "Számla követel (saját)";
 			// 
-			// cdc5b331bded1d9b20616e610abde7fb6
+			// tbOpenOnInvoiceCreditLCY
 			// 
-			this.cdc5b331bded1d9b20616e610abde7fb6.Location = new System.Drawing.Point(798, 216);
-			this.cdc5b331bded1d9b20616e610abde7fb6.Name = "cdc5b331bded1d9b20616e610abde7fb6";
-			this.cdc5b331bded1d9b20616e610abde7fb6.Size = new System.Drawing.Size(190, 20);
+			this.tbOpenOnInvoiceCreditLCY.Location = new System.Drawing.Point(798, 216);
+			this.tbOpenOnInvoiceCreditLCY.Name = "cdc5b331bded1d9b20616e610abde7fb6";
+			this.tbOpenOnInvoiceCreditLCY.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblRemainingDebitCaption
 			// 
@@ -878,11 +878,11 @@ namespace ima
 			this.lblRemainingCreditCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblRemainingCreditCaption.Text = "Hátralék követel";
 			// 
-			// cf6ef873993d1472b33cf728ca07ae602
+			// tbStaysOpenCredit
 			// 
-			this.cf6ef873993d1472b33cf728ca07ae602.Location = new System.Drawing.Point(468, 242);
-			this.cf6ef873993d1472b33cf728ca07ae602.Name = "cf6ef873993d1472b33cf728ca07ae602";
-			this.cf6ef873993d1472b33cf728ca07ae602.Size = new System.Drawing.Size(190, 20);
+			this.tbStaysOpenCredit.Location = new System.Drawing.Point(468, 242);
+			this.tbStaysOpenCredit.Name = "cf6ef873993d1472b33cf728ca07ae602";
+			this.tbStaysOpenCredit.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblRemainingDebitLCYCaption
 			// 
@@ -904,11 +904,11 @@ namespace ima
 			this.lblRemainingCreditLCYCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblRemainingCreditLCYCaption.Text = "Hátralék követel (saját)";
 			// 
-			// ce1340a59485159262903179b83e13b1a
+			// tbStaysOpenCreditLCY
 			// 
-			this.ce1340a59485159262903179b83e13b1a.Location = new System.Drawing.Point(138, 268);
-			this.ce1340a59485159262903179b83e13b1a.Name = "ce1340a59485159262903179b83e13b1a";
-			this.ce1340a59485159262903179b83e13b1a.Size = new System.Drawing.Size(190, 20);
+			this.tbStaysOpenCreditLCY.Location = new System.Drawing.Point(138, 268);
+			this.tbStaysOpenCreditLCY.Name = "ce1340a59485159262903179b83e13b1a";
+			this.tbStaysOpenCreditLCY.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblRoundingCaption
 			// 
@@ -943,11 +943,11 @@ namespace ima
 			this.lblRateLossCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblRateLossCaption.Text = "Árfolyamveszteség";
 			// 
-			// cadedd39eef1d75cce7f25c88f16ab68e
+			// tbExchangeRateDifference
 			// 
-			this.cadedd39eef1d75cce7f25c88f16ab68e.Location = new System.Drawing.Point(138, 294);
-			this.cadedd39eef1d75cce7f25c88f16ab68e.Name = "cadedd39eef1d75cce7f25c88f16ab68e";
-			this.cadedd39eef1d75cce7f25c88f16ab68e.Size = new System.Drawing.Size(190, 20);
+			this.tbExchangeRateDifference.Location = new System.Drawing.Point(138, 294);
+			this.tbExchangeRateDifference.Name = "cadedd39eef1d75cce7f25c88f16ab68e";
+			this.tbExchangeRateDifference.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblRateGainCaption
 			// 
@@ -1075,11 +1075,11 @@ namespace ima
 			this.lblInvoiceRateCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblInvoiceRateCaption.Text = "Számla árfolyam";
 			// 
-			// ce324b87f2c5535a189dc46d92e49b3d8
+			// tbInvoiceRate
 			// 
-			this.ce324b87f2c5535a189dc46d92e49b3d8.Location = new System.Drawing.Point(468, 372);
-			this.ce324b87f2c5535a189dc46d92e49b3d8.Name = "ce324b87f2c5535a189dc46d92e49b3d8";
-			this.ce324b87f2c5535a189dc46d92e49b3d8.Size = new System.Drawing.Size(190, 20);
+			this.tbInvoiceRate.Location = new System.Drawing.Point(468, 372);
+			this.tbInvoiceRate.Name = "ce324b87f2c5535a189dc46d92e49b3d8";
+			this.tbInvoiceRate.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblTransactionType
 			// 

@@ -39,12 +39,12 @@ namespace ima
         private string c90cb2dd18852b7eb45ad365e2cb05440 { get { return currCode; } }
         // The decimals of rates and of amounts.
         private int c617eeb6a74e6170319e241bbdce82d68 { get { return noOfDecimalsInCurrencyRate; } }
-        private int c4711d562bb42f59a631f7a03f9baa4d0 { get { return noOfDecimalsInAmounts; } }
+        private int amountDecimals { get { return noOfDecimalsInAmounts; } }
 
         /// <summary>The settled sales invoice (invID of the settlement list), -1 for none.</summary>
-        private int c66918fb846bb51bde38b9538312a6bbe = -1;
+        private int equalizedSHID = -1;
         /// <summary>The settled advance (prID of the settlement list), -1 for none.</summary>
-        private int c74c514136598c6fb00d7dc991c711844 = -1;
+        private int equalizedPHID = -1;
         /// <summary>The settled investor document, -1 for none.</summary>
         private int c1b92bab9f69800eb6964c2a889d14677 = -1;
         /// <summary>The settled payment request, -1 for none.</summary>
@@ -54,26 +54,26 @@ namespace ima
         /// <summary>The settled document's currency (currID of the settlement list, .DebitCredit), -1 for none.</summary>
         private int cc54d959dde738dc3e9a9ede5aaf67ec9 = -1;
         /// <summary>The text of an amount or of the date as it was on entering the field.</summary>
-        private string ccdcf1bf9a1373f5d09e0c792d2cfc326 = "";
+        private string textOnEnter = "";
         /// <summary>Raised while the code sets the customer, partner or rate boxes, so their handlers leave them.</summary>
         private bool cccd66f41f34ed34688b4fa77bde65d24 = false;
         /// <summary>Raised while the code moves the document type between invoice and advance.</summary>
         private bool c5fe20fc506ae71e9c912bddb1a47937a = false;
 
         /// <summary>Recomputes the amounts from the settled document (.DebitCredit's calcDebitCredit; .LoadAndFields calls it when the type is a document).</summary>
-        private void c29581cce5c32a7e4c47f07676ea0300e(bool cBSilent)
+        private void RecalcDebitCredit(bool cBSilent)
         {
             calcDebitCredit(cBSilent);
         }
 
         /// <summary>The partner combo's change, as .PartnerAccountMenu calls it after a partner is saved.</summary>
-        private void c15457fae002bf061432232843e60ff76(object sender, EventArgs e)
+        private void PartnerChanged(object sender, EventArgs e)
         {
             cbPartner_SelectedIndexChanged(sender, e);
         }
 
         /// <summary>The search for the document to settle: opens the settlement list as a change of the type does.</summary>
-        private void c063213ce482c14f35271fa60e50cbda7(object sender, EventArgs e)
+        private void SearchDocumentToSettle(object sender, EventArgs e)
         {
             cbDocType_SelectedIndexChanged(sender, e);
         }
@@ -136,7 +136,7 @@ namespace ima
             decimal rate = 1;
             if (cc54d959dde738dc3e9a9ede5aaf67ec9 != -1)
                 rate = Currency.GetExchangeRateDecimal(editDate.Value, cc54d959dde738dc3e9a9ede5aaf67ec9);
-            ce324b87f2c5535a189dc46d92e49b3d8.Text = Functions.MakeDouble(rate, noOfDecimalsInCurrencyRate);
+            tbInvoiceRate.Text = Functions.MakeDouble(rate, noOfDecimalsInCurrencyRate);
         }
 
         /// <summary>Clears what the line showed of a document that is no longer settled.</summary>
@@ -144,13 +144,13 @@ namespace ima
         {
             c03fe369c5930095eac16268995921084.Clear();
             c4b0c9efdf77ad20205c173cbd236d512.Clear();
-            cb2d26c69990799ab13b411039185ae38.Clear();
-            cafbc9701d114a56eeb877420c0454cf4.Clear();
-            cdc5b331bded1d9b20616e610abde7fb6.Clear();
+            tbOpenOnInvoiceCredit.Clear();
+            tbOpenOnInvoiceDebitLCY.Clear();
+            tbOpenOnInvoiceCreditLCY.Clear();
             c2089c90b8776d61d8e369a0ede432f61.Clear();
-            cf6ef873993d1472b33cf728ca07ae602.Clear();
+            tbStaysOpenCredit.Clear();
             c2f96fd720605ebba52b9ab43a52d3fd9.Clear();
-            ce1340a59485159262903179b83e13b1a.Clear();
+            tbStaysOpenCreditLCY.Clear();
             tbDebitInvoice.Clear();
             tbCreditInvoice.Clear();
         }

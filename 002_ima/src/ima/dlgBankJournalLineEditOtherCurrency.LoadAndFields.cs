@@ -103,7 +103,7 @@ namespace ima
             if (cccd66f41f34ed34688b4fa77bde65d24) return;
             // When the combo selection is above 1 the amounts are not converted here. The other
             // routine is called with false and the handler returns early.
-            if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { c29581cce5c32a7e4c47f07676ea0300e(false); return; }
+            if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { RecalcDebitCredit(false); return; }
             decimal CR = GetActualCurrRate();
             // Debit and credit are converted together, so the local amounts always use the same
             // rate. Example: at a rate of 400, a debit of 12.5 becomes 5000. Unlike the Leave
@@ -139,8 +139,8 @@ namespace ima
         {
             dlgHavsJobDivide f = new dlgHavsJobDivide();
             f.BJLID = recID;
-            f.BJL_PHID = c74c514136598c6fb00d7dc991c711844;
-            f.BJL_SHID = c66918fb846bb51bde38b9538312a6bbe;
+            f.BJL_PHID = equalizedPHID;
+            f.BJL_SHID = equalizedSHID;
             f.CountsInStatistics = true;
             f.Setup();
             DialogResult dr = f.ShowDialog();
@@ -166,14 +166,14 @@ namespace ima
         {
             // The field's text on entry is saved so that Leave can tell whether the user actually
             // changed it. The same field is reused for credit and for the date.
-            ccdcf1bf9a1373f5d09e0c792d2cfc326 = tbDebit.Text;
+            textOnEnter = tbDebit.Text;
         }
 
         private void tbDebit_Leave(object sender, EventArgs e)
         {
             // The conversion is redone only when the text changed. Tabbing through without an edit
             // keeps any local amount that was typed by hand.
-            if (ccdcf1bf9a1373f5d09e0c792d2cfc326 != tbDebit.Text) //változott-e 
+            if (textOnEnter != tbDebit.Text) //változott-e 
             {
                 decimal CR = GetActualCurrRate();
                 // Unlike the Validating path, the product is rounded before it is formatted.
@@ -184,7 +184,7 @@ namespace ima
         {
             // This compares against the value saved in tbDebit_Enter or dtpDate_Enter, because
             // credit has no Enter handler of its own that stores its starting text.
-            if (ccdcf1bf9a1373f5d09e0c792d2cfc326 != tbCredit.Text) //változott-e 
+            if (textOnEnter != tbCredit.Text) //változott-e 
             {
                 decimal CR = GetActualCurrRate();
                 tbCredit_LCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(tbCredit.Text, 0) * CR));
@@ -200,14 +200,14 @@ namespace ima
         {
             // The date is kept as text so ValueChanged can skip a reload when the same date is set
             // again.
-            ccdcf1bf9a1373f5d09e0c792d2cfc326 = c6efe0bb3cedf8b84dfc787c613a6c050.Value.ToString();
+            textOnEnter = c6efe0bb3cedf8b84dfc787c613a6c050.Value.ToString();
         }
 
         private void dtpDate_ValueChanged(object sender, EventArgs e)
         {
             // A date change looks up the rate for that date in the form's currency and writes it
             // into the default-rate box, formatted with the form's own format value.
-            if (ccdcf1bf9a1373f5d09e0c792d2cfc326 != c6efe0bb3cedf8b84dfc787c613a6c050.Value.ToString()) //változott-e
+            if (textOnEnter != c6efe0bb3cedf8b84dfc787c613a6c050.Value.ToString()) //változott-e
             {
                 cead7b5eefc8ffcc44fde82b404f3405d.Text = Functions.MakeDoubleNoZero(Currency.GetExchangeRate(c6efe0bb3cedf8b84dfc787c613a6c050.Value, c86a382fdac9cdc695849351e5f6fbe9c), c617eeb6a74e6170319e241bbdce82d68);
                 // The current rate follows the dated rate only when IsIncome is set; otherwise the
@@ -238,7 +238,7 @@ namespace ima
                 cccd66f41f34ed34688b4fa77bde65d24 = false;
             }
 
-            if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { c29581cce5c32a7e4c47f07676ea0300e(false); return; }
+            if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { RecalcDebitCredit(false); return; }
             // The rate text is read directly with a fallback of 1, which gives the same result as
             // GetActualCurrRate.
             tbDebit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1));
@@ -255,7 +255,7 @@ namespace ima
                 cccd66f41f34ed34688b4fa77bde65d24 = false;
             }
 
-            if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { c29581cce5c32a7e4c47f07676ea0300e(false); return; }
+            if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { RecalcDebitCredit(false); return; }
             tbDebit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1));
             tbCredit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbCredit.Text, 0) * FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1));
         }
@@ -276,12 +276,12 @@ namespace ima
         private void cmdSearch_Click(object sender, EventArgs e)
         {
             // The search runs only while that control is enabled.
-            if (c51b48918aebb8ee10850ecfd5d8f0f3c.Enabled) c063213ce482c14f35271fa60e50cbda7(null, null);
+            if (tbSearch.Enabled) SearchDocumentToSettle(null, null);
         }
 
         private void cmdClear_Click(object sender, EventArgs e)
         {
-            cadedd39eef1d75cce7f25c88f16ab68e.Clear();
+            tbExchangeRateDifference.Clear();
             c8075535c4d28521a0a1d2dce0f2e80a7.Clear();
         }
 
@@ -320,7 +320,7 @@ namespace ima
                         // partner id.
                         Functions.SetComboValueString(c2c0472702890ac77981037c34355f20a, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114130) + DV.recID);
                         Functions.SetComboValue(cc816fbda9b4448bc4120b1d95ad47115, DV.recID);
-                        c15457fae002bf061432232843e60ff76(null, null);
+                        PartnerChanged(null, null);
                     }
 
                 }
@@ -366,7 +366,7 @@ namespace ima
 
                         Functions.SetComboValueString(c2c0472702890ac77981037c34355f20a, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114130) + DV.recID);
                         Functions.SetComboValue(cc816fbda9b4448bc4120b1d95ad47115, DV.recID);
-                        c15457fae002bf061432232843e60ff76(null, null);
+                        PartnerChanged(null, null);
                     }
                 }
                 else if (ret == -2)
@@ -408,7 +408,7 @@ namespace ima
 
                         Functions.SetComboValueString(c2c0472702890ac77981037c34355f20a, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114130) + DV.recID);
                         Functions.SetComboValue(cc816fbda9b4448bc4120b1d95ad47115, DV.recID);
-                        c15457fae002bf061432232843e60ff76(null, null);
+                        PartnerChanged(null, null);
                     }
                 }
                 else if (ret == -2)

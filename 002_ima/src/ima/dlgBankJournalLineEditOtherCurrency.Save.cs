@@ -77,12 +77,12 @@ namespace ima
                     {
                         string sSql1 = "";
                         // If both ids are set, the second assignment wins, so
-                        // c66918fb846bb51bde38b9538312a6bbe takes precedence over
-                        // c74c514136598c6fb00d7dc991c711844.
-                        if (c74c514136598c6fb00d7dc991c711844 != -1)
-                            sSql1 = LANGDICT[181814] + c74c514136598c6fb00d7dc991c711844;
-                        if (c66918fb846bb51bde38b9538312a6bbe != -1)
-                            sSql1 = LANGDICT[181933] + c66918fb846bb51bde38b9538312a6bbe;
+                        // equalizedSHID takes precedence over
+                        // equalizedPHID.
+                        if (equalizedPHID != -1)
+                            sSql1 = LANGDICT[181814] + equalizedPHID;
+                        if (equalizedSHID != -1)
+                            sSql1 = LANGDICT[181933] + equalizedSHID;
                         TDataSetStruct ObjectTable = DBUtils.GetDataSet(sSql1);
 
                         // A negative value in the first row of the lookup blocks the save whenever
@@ -128,13 +128,13 @@ namespace ima
 
 
                         // ------------------- Indexace bankovního pohybu, pokud je třeba
-                        if ((c66918fb846bb51bde38b9538312a6bbe != -1 || c74c514136598c6fb00d7dc991c711844 != -1) && cf721db5772171744a81aaf6ef8c46f38 == 1)
+                        if ((equalizedSHID != -1 || equalizedPHID != -1) && cf721db5772171744a81aaf6ef8c46f38 == 1)
                         {
                             string sSQl = "";
-                            if (c66918fb846bb51bde38b9538312a6bbe != -1)
-                                sSQl = String.Format(LANGDICT[111751], c66918fb846bb51bde38b9538312a6bbe);
+                            if (equalizedSHID != -1)
+                                sSQl = String.Format(LANGDICT[111751], equalizedSHID);
                             else
-                                sSQl = String.Format(LANGDICT[130931], c74c514136598c6fb00d7dc991c711844);
+                                sSQl = String.Format(LANGDICT[130931], equalizedPHID);
                             TDataSetStruct bnktb = DBUtils.GetDataSet(sSQl);
                             // The link dialog opens only when the lookup succeeded, returned at
                             // least one row, and the checked column in the first row is not null.
@@ -149,7 +149,7 @@ namespace ima
                                         dlgEqVatJournalLines LinkBankJournal = new dlgEqVatJournalLines();
                                         LinkBankJournal.BJLID = recID;
                                         // One branch passes amounts multiplied by the value in
-                                        // ce324b87f2c5535a189dc46d92e49b3d8, which defaults to 1
+                                        // tbInvoiceRate, which defaults to 1
                                         // when the text is empty or unparsable. For example, a
                                         // debit of 100 with 25.5 in that box passes 2550. The
                                         // other branch passes the invoice amounts unchanged.
@@ -158,7 +158,7 @@ namespace ima
                                             // A non-zero result from Setup counts as failure: the
                                             // user is warned and the whole transaction is rolled
                                             // back.
-                                            if (LinkBankJournal.Setup(c74c514136598c6fb00d7dc991c711844, c66918fb846bb51bde38b9538312a6bbe, FinFunc.GetObjValDecimal(tbDebit.Text, 0), FinFunc.GetObjValDecimal(tbCredit.Text, 0), FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(ce324b87f2c5535a189dc46d92e49b3d8.Text, 1), FinFunc.GetObjValDecimal(tbCredit.Text, 0) * FinFunc.GetObjValDecimal(ce324b87f2c5535a189dc46d92e49b3d8.Text, 1), c6efe0bb3cedf8b84dfc787c613a6c050.Value) != 0)
+                                            if (LinkBankJournal.Setup(equalizedPHID, equalizedSHID, FinFunc.GetObjValDecimal(tbDebit.Text, 0), FinFunc.GetObjValDecimal(tbCredit.Text, 0), FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(tbInvoiceRate.Text, 1), FinFunc.GetObjValDecimal(tbCredit.Text, 0) * FinFunc.GetObjValDecimal(tbInvoiceRate.Text, 1), c6efe0bb3cedf8b84dfc787c613a6c050.Value) != 0)
                                             {
                                                 gf.pMessage(LANGDICT[182428], MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
                                                 DBUtils.Rollback();
@@ -168,7 +168,7 @@ namespace ima
                                         else
                                         {
 
-                                            if (LinkBankJournal.Setup(c74c514136598c6fb00d7dc991c711844, c66918fb846bb51bde38b9538312a6bbe, FinFunc.GetObjValDecimal(tbDebit.Text, 0), FinFunc.GetObjValDecimal(tbCredit.Text, 0), FinFunc.GetObjValDecimal(tbDebitInvoice.Text, 0), FinFunc.GetObjValDecimal(tbCreditInvoice.Text, 0), c6efe0bb3cedf8b84dfc787c613a6c050.Value) != 0)
+                                            if (LinkBankJournal.Setup(equalizedPHID, equalizedSHID, FinFunc.GetObjValDecimal(tbDebit.Text, 0), FinFunc.GetObjValDecimal(tbCredit.Text, 0), FinFunc.GetObjValDecimal(tbDebitInvoice.Text, 0), FinFunc.GetObjValDecimal(tbCreditInvoice.Text, 0), c6efe0bb3cedf8b84dfc787c613a6c050.Value) != 0)
                                             {
                                                 DialogResult dlgResult = gf.pMessage(LANGDICT[182428], MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 
@@ -220,8 +220,8 @@ namespace ima
                         sSql.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(LANGDICT[143233], Functions.ComboSelValue(cfb6b8dc730e59daeb770e47730914d6f)));
                         sSql.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(LANGDICT[143204], Functions.ComboSelValue(cbcd8201878120dc8049c3150c2f9e429)));
                         sSql.Parameters.Add(DBUtils.GetDBParamString(LANGDICT[114341], c57222e0afb7e462bda945c6848c79644.Text));
-                        sSql.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(LANGDICT[114382], c66918fb846bb51bde38b9538312a6bbe));
-                        sSql.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(LANGDICT[133141], c74c514136598c6fb00d7dc991c711844));
+                        sSql.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(LANGDICT[114382], equalizedSHID));
+                        sSql.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(LANGDICT[133141], equalizedPHID));
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimalNoZero(LANGDICT[157737], c910b637d5fdc35103ad5a4fc10c996d6.Text.ToString()));
                         // Support users are stored with a NULL user id; everyone else is stored
                         // with their own id.
@@ -232,7 +232,7 @@ namespace ima
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[114424], tbDebitInvoice.Text.ToString()));
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[114479], tbCreditInvoice.Text.ToString()));
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[157653], c8075535c4d28521a0a1d2dce0f2e80a7.Text.ToString()));
-                        sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[157694], cadedd39eef1d75cce7f25c88f16ab68e.Text.ToString()));
+                        sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[157694], tbExchangeRateDifference.Text.ToString()));
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[113906], cb8619aa36b1ae20fae22cba1bbcb8299.Text.ToString()));
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[113931], cc593e9ffd2adf22085cc50a54b70243b.Text.ToString()));
 
@@ -289,7 +289,7 @@ namespace ima
                             ForceRebindImportedDoc();
 
                         //Kód EKO - fakturových úhrad
-                        if (c66918fb846bb51bde38b9538312a6bbe != -1 || c74c514136598c6fb00d7dc991c711844 != -1)
+                        if (equalizedSHID != -1 || equalizedPHID != -1)
                             CheckInvoiceInOffsetFromEKOneeded();
 
                         // Cleared before the commit so that closing the dialog afterwards keeps

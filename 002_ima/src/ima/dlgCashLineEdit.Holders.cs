@@ -42,13 +42,13 @@ namespace ima
         private pComponents.pMultiColumnCombo ce86fdf712edfb9ee20a9286e5d8d1c34 { get { return cmbRounding; } }
 
         /// <summary>The sales side of the settled journal line (jlsh_id of the settlement list), -1 for none.</summary>
-        private int c66918fb846bb51bde38b9538312a6bbe = -1;
+        private int equalizedSHID = -1;
         /// <summary>The purchase side of the settled journal line (jlcs_id of the settlement list), -1 for none.</summary>
-        private int c74c514136598c6fb00d7dc991c711844 = -1;
+        private int equalizedPHID = -1;
         /// <summary>The currency of the settled journal line, 0 for the main currency.</summary>
         private int cf721db5772171744a81aaf6ef8c46f38 = 0;
         /// <summary>The amount's text as it was on entering the rate box.</summary>
-        private string ccdcf1bf9a1373f5d09e0c792d2cfc326 = "";
+        private string textOnEnter = "";
         /// <summary>Raised while the code sets the rate boxes, so their handlers leave them.</summary>
         private bool cccd66f41f34ed34688b4fa77bde65d24 = false;
 
@@ -58,20 +58,20 @@ namespace ima
         // line's value in the main currency; the labels that name the direction (cash in or out).
         private pComponents.pTextBox c57222e0afb7e462bda945c6848c79644;
         private pComponents.pTextBox c03fe369c5930095eac16268995921084;
-        private pComponents.pTextBox c51b48918aebb8ee10850ecfd5d8f0f3c;
+        private pComponents.pTextBox tbSearch;
         private pComponents.pTextBox c4b0c9efdf77ad20205c173cbd236d512;
-        private pComponents.pTextBox cb2d26c69990799ab13b411039185ae38;
-        private pComponents.pTextBox cafbc9701d114a56eeb877420c0454cf4;
-        private pComponents.pTextBox cdc5b331bded1d9b20616e610abde7fb6;
+        private pComponents.pTextBox tbOpenOnInvoiceCredit;
+        private pComponents.pTextBox tbOpenOnInvoiceDebitLCY;
+        private pComponents.pTextBox tbOpenOnInvoiceCreditLCY;
         private pComponents.pTextBox c2089c90b8776d61d8e369a0ede432f61;
-        private pComponents.pTextBox cf6ef873993d1472b33cf728ca07ae602;
+        private pComponents.pTextBox tbStaysOpenCredit;
         private pComponents.pTextBox c2f96fd720605ebba52b9ab43a52d3fd9;
-        private pComponents.pTextBox ce1340a59485159262903179b83e13b1a;
+        private pComponents.pTextBox tbStaysOpenCreditLCY;
         private pComponents.pTextBox cb8619aa36b1ae20fae22cba1bbcb8299;
         private pComponents.pTextBox cc593e9ffd2adf22085cc50a54b70243b;
-        private pComponents.pTextBox cadedd39eef1d75cce7f25c88f16ab68e;
+        private pComponents.pTextBox tbExchangeRateDifference;
         private pComponents.pTextBox c8075535c4d28521a0a1d2dce0f2e80a7;
-        private pComponents.pTextBox ce324b87f2c5535a189dc46d92e49b3d8;
+        private pComponents.pTextBox tbInvoiceRate;
         private pComponents.pTextBox c7839fc412a33663f0ceca2a26eed73a5;
         private pComponents.pLabel cbf613a384f6c611f5a6763f18b893b87;
         private pComponents.pLabel c0ec90f947f26da7690ec63e5b7ba7694;
@@ -96,8 +96,8 @@ namespace ima
         private void InitControls()
         {
             _otherCurrencyID = -1;
-            c66918fb846bb51bde38b9538312a6bbe = -1;
-            c74c514136598c6fb00d7dc991c711844 = -1;
+            equalizedSHID = -1;
+            equalizedPHID = -1;
             cf721db5772171744a81aaf6ef8c46f38 = 0;
             cccd66f41f34ed34688b4fa77bde65d24 = true;
             tbAmount.Text = "";
@@ -116,8 +116,8 @@ namespace ima
             if (row["CL_EXCHRATE_REPORTED"] != DBNull.Value)
                 tbRateCash.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(row["CL_EXCHRATE_REPORTED"], 1));
             cccd66f41f34ed34688b4fa77bde65d24 = false;
-            c66918fb846bb51bde38b9538312a6bbe = FinFunc.GetObjValInt(row["CL_SIH_ID"], -1);
-            c74c514136598c6fb00d7dc991c711844 = FinFunc.GetObjValInt(row["CL_PHY_ID"], -1);
+            equalizedSHID = FinFunc.GetObjValInt(row["CL_SIH_ID"], -1);
+            equalizedPHID = FinFunc.GetObjValInt(row["CL_PHY_ID"], -1);
         }
 
         /// <summary>
@@ -146,8 +146,8 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CL_DOCDATE", _dateHeader));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CL_CURRENCYID", _currencyID));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CL_PARTNERID", _partnerID));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CL_SIH_ID", c66918fb846bb51bde38b9538312a6bbe));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CL_PHY_ID", c74c514136598c6fb00d7dc991c711844));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CL_SIH_ID", equalizedSHID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CL_PHY_ID", equalizedPHID));
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@CL_AMOUNT", amount));
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@CL_AMOUNTLOCY", amountLCY));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CL_ID", recID));

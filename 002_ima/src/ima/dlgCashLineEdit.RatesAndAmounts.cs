@@ -27,14 +27,14 @@ namespace ima
                 else
                     equalizeType = 8;
 
-                dlg.Setup(c8335c62b7567c6abfba8747eb67029f2, -2, equalizeType, c66918fb846bb51bde38b9538312a6bbe, c74c514136598c6fb00d7dc991c711844, LocalDef.EqType.eqtCash);
+                dlg.Setup(c8335c62b7567c6abfba8747eb67029f2, -2, equalizeType, equalizedSHID, equalizedPHID, LocalDef.EqType.eqtCash);
                 DialogResult dResult = dlg.ShowDialog();
                 if (dlg.DialogResult == DialogResult.OK)
                 {
                     // These ids, the currency and the spending place are taken from the row picked
                     // in the matching dialog before the values that depend on them are recomputed.
-                    c66918fb846bb51bde38b9538312a6bbe = Convert.ToInt32(dlg.grd.MyCurrentRow.Cells["jlsh_id"].Value);
-                    c74c514136598c6fb00d7dc991c711844 = Convert.ToInt32(dlg.grd.MyCurrentRow.Cells["jlcs_id"].Value);
+                    equalizedSHID = Convert.ToInt32(dlg.grd.MyCurrentRow.Cells["jlsh_id"].Value);
+                    equalizedPHID = Convert.ToInt32(dlg.grd.MyCurrentRow.Cells["jlcs_id"].Value);
                     cf721db5772171744a81aaf6ef8c46f38 = FinFunc.GetObjValInt(dlg.grd.MyCurrentRow.Cells["jlh_currency"].Value, 0);
                     // An empty spending place in the picked row becomes -1, and an empty currency
                     // becomes 0.
@@ -51,7 +51,7 @@ namespace ima
                     c57222e0afb7e462bda945c6848c79644.Text = dlg.grd.MyCurrentRow.Cells["jlh_id"].Value.ToString();
                     c03fe369c5930095eac16268995921084.Text = dlg.grd.MyCurrentRow.Cells["jlh_id"].Value.ToString() + "    " + pLanguageClass.lngMain.TranslateOneValue("Стойност");
                     // The matched value starts as the sum of the two amount boxes.
-                    cda9c175f4417847dcc7626d36495e47b.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text) + FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text));
+                    cda9c175f4417847dcc7626d36495e47b.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text) + FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text));
                     
                     // Runs with onlyChange false so the conversion and the gain or loss are
                     // rebuilt for the new match.
@@ -84,7 +84,7 @@ namespace ima
                     {
                         // An amount due or change is set only when the absolute total of the two
                         // amounts reaches the absolute matched value. Otherwise both stay zero.
-                        if (Math.Abs(FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text) + FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text)) - Math.Abs(SumAmt) >= 0)
+                        if (Math.Abs(FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text) + FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text)) - Math.Abs(SumAmt) >= 0)
                         {
                             if (CashType == seCashType.cash_in)
                             {
@@ -92,7 +92,7 @@ namespace ima
                             }
                             else
                             {
-                                changeSum = SumAmt - FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text);
+                                changeSum = SumAmt - FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text);
                             }
                         }
                     }
@@ -100,7 +100,7 @@ namespace ima
                     // divisions below never divide by zero for an empty box.
                     Decimal cRate = FinFunc.GetObjValDecimal(tbRateCash.Text, 1);
                     Decimal fRate = FinFunc.GetObjValDecimal(c910b637d5fdc35103ad5a4fc10c996d6.Text, 1);
-                    Decimal fSumRate = FinFunc.GetObjValDecimal(ce324b87f2c5535a189dc46d92e49b3d8.Text, 1);
+                    Decimal fSumRate = FinFunc.GetObjValDecimal(tbInvoiceRate.Text, 1);
                     if (!onlyChange)
                     {
                              // A positive currency id keeps the converted amount unrounded and
@@ -131,8 +131,8 @@ namespace ima
                              }
                              else
                              {
-                                 cf6ef873993d1472b33cf728ca07ae602.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text) - SumAmt + changeSum);
-                                 ce1340a59485159262903179b83e13b1a.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(cf6ef873993d1472b33cf728ca07ae602.Text) * fSumRate));
+                                 tbStaysOpenCredit.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text) - SumAmt + changeSum);
+                                 tbStaysOpenCreditLCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(tbStaysOpenCredit.Text) * fSumRate));
                     }
                     }
 
@@ -140,7 +140,7 @@ namespace ima
                     {
                         cb8619aa36b1ae20fae22cba1bbcb8299.Text = Functions.MakeDoubleNoZero(recievedSum + changeSum);
                         cc593e9ffd2adf22085cc50a54b70243b.Text = Functions.MakeDoubleNoZero(Functions.MyRound((recievedSum + changeSum) * fRate));
-                        cadedd39eef1d75cce7f25c88f16ab68e.Text = "";
+                        tbExchangeRateDifference.Text = "";
                         c8075535c4d28521a0a1d2dce0f2e80a7.Text = "";
                         // A zero matched value leaves both gain and loss fields empty, because
                         // they were cleared just above.
@@ -149,8 +149,8 @@ namespace ima
                             // Net difference in main currency: both base amounts, minus the
                             // converted value, minus both remainders valued at fSumRate, plus the
                             // due or change value.
-                            Decimal dif = FinFunc.GetObjValDecimal(cafbc9701d114a56eeb877420c0454cf4.Text) + FinFunc.GetObjValDecimal(cdc5b331bded1d9b20616e610abde7fb6.Text) - FinFunc.GetObjValDecimal(c7839fc412a33663f0ceca2a26eed73a5.Text) -
-                                    (FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text) + FinFunc.GetObjValDecimal(ce1340a59485159262903179b83e13b1a.Text)) +
+                            Decimal dif = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text) + FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text) - FinFunc.GetObjValDecimal(c7839fc412a33663f0ceca2a26eed73a5.Text) -
+                                    (FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text) + FinFunc.GetObjValDecimal(tbStaysOpenCreditLCY.Text)) +
                                       FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text);
 
                             // For cash in, a negative difference goes to the first field and a
@@ -159,7 +159,7 @@ namespace ima
                             if (CashType == seCashType.cash_in)
                             {
                                 if (dif < 0)
-                                    cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(Functions.MyRound(dif) * -1);
+                                    tbExchangeRateDifference.Text = Functions.MakeDouble(Functions.MyRound(dif) * -1);
                                  else 
                                      c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(Functions.MyRound(dif));
                             }
@@ -168,7 +168,7 @@ namespace ima
                                  if (dif < 0)
                                      c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(Functions.MyRound(dif) * -1);
                                  else
-                                     cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(Functions.MyRound(dif));
+                                     tbExchangeRateDifference.Text = Functions.MakeDouble(Functions.MyRound(dif));
                              }
 
 
@@ -197,12 +197,12 @@ namespace ima
         {
             // The amount is remembered on entry, so Leave recomputes only when it actually
             // changed.
-            ccdcf1bf9a1373f5d09e0c792d2cfc326 = cb5cf79e32bd66b5be0ef403ec72dac68.Text;
+            textOnEnter = cb5cf79e32bd66b5be0ef403ec72dac68.Text;
         }
 
         private void tbRate_Leave(object sender, EventArgs e)
         {
-            if (ccdcf1bf9a1373f5d09e0c792d2cfc326 != cb5cf79e32bd66b5be0ef403ec72dac68.Text)
+            if (textOnEnter != cb5cf79e32bd66b5be0ef403ec72dac68.Text)
             {
                 c7839fc412a33663f0ceca2a26eed73a5.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(cb5cf79e32bd66b5be0ef403ec72dac68.Text) * FinFunc.GetObjValDecimal(tbRateCash.Text, 1)));
             }
@@ -244,8 +244,8 @@ namespace ima
             dlgHavsJobDivide dlg = new dlgHavsJobDivide();
 
             dlg.CashLID = recID;
-            dlg.Cash_SHID = c66918fb846bb51bde38b9538312a6bbe;
-            dlg.Cash_PHID = c74c514136598c6fb00d7dc991c711844;
+            dlg.Cash_SHID = equalizedSHID;
+            dlg.Cash_PHID = equalizedPHID;
             dlg.CountsInStatistics = true;
 
             dlg.Setup();
@@ -301,7 +301,7 @@ namespace ima
         private void tbCashDif_InputPOS(object sender, EventArgs e)
         {
             // Acts as a shortcut to the match button, and only while that button is enabled.
-            if (c51b48918aebb8ee10850ecfd5d8f0f3c.Enabled)
+            if (tbSearch.Enabled)
                 tbEqualize_Click(null, null);
         }
 

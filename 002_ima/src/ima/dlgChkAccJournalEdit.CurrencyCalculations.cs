@@ -22,7 +22,7 @@ namespace ima
             decimal curDebitLCY = FinFunc.GetObjValDecimal(tbDebit.Text, 0);
             decimal curCreditLCY = FinFunc.GetObjValDecimal(tbCredit.Text, 0);
             decimal Rate = FinFunc.GetObjValDecimal(tbRate.Text, 1);
-            decimal CurrentRate = FinFunc.GetObjValDecimal(ce324b87f2c5535a189dc46d92e49b3d8.Text, 1);
+            decimal CurrentRate = FinFunc.GetObjValDecimal(tbInvoiceRate.Text, 1);
 
             if (!SetOnlyremainingAmounts)
             {
@@ -36,15 +36,15 @@ namespace ima
             if (Functions.ComboSelValue(cbxAccType) > 1)
             {
                 c2089c90b8776d61d8e369a0ede432f61.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(c4b0c9efdf77ad20205c173cbd236d512.Text, 0) - curDebitLCY);
-                cf6ef873993d1472b33cf728ca07ae602.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(cb2d26c69990799ab13b411039185ae38.Text, 0) - curCreditLCY);
+                tbStaysOpenCredit.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbOpenOnInvoiceCredit.Text, 0) - curCreditLCY);
                 // The remaining amounts are converted at the current rate, not the document rate.
                 // That gap is what produces the rate difference below.
                 c2f96fd720605ebba52b9ab43a52d3fd9.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(c2089c90b8776d61d8e369a0ede432f61.Text, 0) * CurrentRate));
-                ce1340a59485159262903179b83e13b1a.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(cf6ef873993d1472b33cf728ca07ae602.Text, 0) * CurrentRate));
+                tbStaysOpenCreditLCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(tbStaysOpenCredit.Text, 0) * CurrentRate));
             }
             if (!SetOnlyremainingAmounts && Functions.ComboSelValue(cbxAccType) > 1)
             {
-                cadedd39eef1d75cce7f25c88f16ab68e.Text = "";
+                tbExchangeRateDifference.Text = "";
                 c8075535c4d28521a0a1d2dce0f2e80a7.Text = "";
                 // A nonzero debit takes priority, and the credit side is used only when the debit
                 // is 0.
@@ -57,9 +57,9 @@ namespace ima
                     // A negative result is written, as a positive value, to the field the
                     // debit-side rule treats as the opposite side; a positive result goes to the
                     // other field. Example: 100 - 90 - 15 = -5, which is shown as 5.
-                    TotalKredit = FinFunc.GetObjValDecimal(cafbc9701d114a56eeb877420c0454cf4.Text, 0) - FinFunc.GetObjValDecimal(tbDebit_LCY.Text, 0) - FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text, 0);
+                    TotalKredit = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text, 0) - FinFunc.GetObjValDecimal(tbDebit_LCY.Text, 0) - FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text, 0);
                     if (TotalKredit < 0)
-                        cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(Functions.MyRound(TotalKredit) * -1);
+                        tbExchangeRateDifference.Text = Functions.MakeDouble(Functions.MyRound(TotalKredit) * -1);
                     else
                         c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(Functions.MyRound(TotalKredit));
                 }
@@ -68,11 +68,11 @@ namespace ima
                     decimal TotalKredit = curCreditLCY * (CurrentRate - Rate);//това е курсовата разлика
                     // This mirrors the debit branch with the sides swapped: a negative result goes
                     // to the field that the debit branch fills for a positive one.
-                    TotalKredit = FinFunc.GetObjValDecimal(cdc5b331bded1d9b20616e610abde7fb6.Text, 0) - FinFunc.GetObjValDecimal(tbCredit_LCY.Text, 0) - FinFunc.GetObjValDecimal(ce1340a59485159262903179b83e13b1a.Text, 0);
+                    TotalKredit = FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text, 0) - FinFunc.GetObjValDecimal(tbCredit_LCY.Text, 0) - FinFunc.GetObjValDecimal(tbStaysOpenCreditLCY.Text, 0);
                     if (TotalKredit < 0)
                         c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(-1 * Functions.MyRound(TotalKredit));
                     else
-                        cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(Functions.MyRound(TotalKredit));
+                        tbExchangeRateDifference.Text = Functions.MakeDouble(Functions.MyRound(TotalKredit));
                 }
             }
         }
@@ -126,17 +126,17 @@ namespace ima
             double curCreditLCY = FinFunc.GetTextBoxAsDouble(tbCredit, double.MinValue);
             double Rate = FinFunc.GetTextBoxAsDouble(tbRate, 1);
             double curBalance_LCY = FinFunc.GetTextBoxAsDouble(c2089c90b8776d61d8e369a0ede432f61, 0);
-            double curBalance = FinFunc.GetTextBoxAsDouble(cf6ef873993d1472b33cf728ca07ae602, 0);
+            double curBalance = FinFunc.GetTextBoxAsDouble(tbStaysOpenCredit, 0);
             double curAutoBlueTo_LCY = FinFunc.GetTextBoxAsDouble(c2f96fd720605ebba52b9ab43a52d3fd9, 0);
-            double curAutoRedTo_LCY = FinFunc.GetTextBoxAsDouble(ce1340a59485159262903179b83e13b1a, 0);
+            double curAutoRedTo_LCY = FinFunc.GetTextBoxAsDouble(tbStaysOpenCreditLCY, 0);
             double labelAmountLCY_original = FinFunc.GetObjValDouble(c4b0c9efdf77ad20205c173cbd236d512.Text, 0);
-            double lblBalance_LCY_original = FinFunc.GetObjValDouble(cafbc9701d114a56eeb877420c0454cf4.Text, 0);
-            double tbBalance_LCY_original = FinFunc.GetObjValDouble(cb2d26c69990799ab13b411039185ae38.Text, 0);
-            double lblAmount_original = FinFunc.GetObjValDouble(cdc5b331bded1d9b20616e610abde7fb6.Text, 0);
-            double tbRateNew = FinFunc.GetObjValDouble(ce324b87f2c5535a189dc46d92e49b3d8.Text, 0);
+            double lblBalance_LCY_original = FinFunc.GetObjValDouble(tbOpenOnInvoiceDebitLCY.Text, 0);
+            double tbBalance_LCY_original = FinFunc.GetObjValDouble(tbOpenOnInvoiceCredit.Text, 0);
+            double lblAmount_original = FinFunc.GetObjValDouble(tbOpenOnInvoiceCreditLCY.Text, 0);
+            double tbRateNew = FinFunc.GetObjValDouble(tbInvoiceRate.Text, 0);
             double DebitLCY = 0;
             double CreditLCY = 0;
-            cadedd39eef1d75cce7f25c88f16ab68e.Text = "";
+            tbExchangeRateDifference.Text = "";
             c8075535c4d28521a0a1d2dce0f2e80a7.Text = "";
             // Only one side gets an LCY amount. Debit wins when both boxes are filled, and the
             // other side stays 0.
@@ -169,7 +169,7 @@ namespace ima
                 if (totDebit >= 0)
                     c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(totDebit);
                 else
-                    cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(totDebit * -1);
+                    tbExchangeRateDifference.Text = Functions.MakeDouble(totDebit * -1);
             }
             else
             {
@@ -180,7 +180,7 @@ namespace ima
                     totCree = tbBalance_LCY_original * tbRateNew - tbBalance_LCY_original * Rate;
 
                 if (totCree >= 0)
-                    cadedd39eef1d75cce7f25c88f16ab68e.Text = Functions.MakeDouble(totCree);
+                    tbExchangeRateDifference.Text = Functions.MakeDouble(totCree);
                 else
                     c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(totCree * -1);
             }
@@ -462,7 +462,7 @@ namespace ima
                     // The debit and credit start out as the full remaining amounts of the chosen
                     // invoice.
                     tbDebit.Text = c4b0c9efdf77ad20205c173cbd236d512.Text;
-                    tbCredit.Text = cb2d26c69990799ab13b411039185ae38.Text;
+                    tbCredit.Text = tbOpenOnInvoiceCredit.Text;
                     double tbRateNew = Currency.GetExchangeRate(c6efe0bb3cedf8b84dfc787c613a6c050.Value, c4b4a5f66def61b2a73cbd032259d067a);
                     tbRate.Text = Functions.MakeDouble(tbRateNew);
                     MakeCurrencyCalculationsNew(false);
@@ -482,7 +482,7 @@ namespace ima
         {
             // This button reuses the invoice picker, and it does so only while the picker button
             // is enabled.
-            if (c51b48918aebb8ee10850ecfd5d8f0f3c.Enabled)
+            if (tbSearch.Enabled)
                 bNewChkAccEqLine_Click(null, null);
         }
 

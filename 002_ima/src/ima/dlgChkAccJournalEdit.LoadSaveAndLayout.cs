@@ -35,10 +35,10 @@ namespace ima
         // What is still open on the line's invoice, as FillInvoiceRemAmounts (.InvoiceRemainders) fills it and the SetupFor... methods copy
         // it into the debit and credit boxes (.CurrencyCalculations's bNewChkAccEqLine copies these the same way), and the invoice's rate.
         private pComponents.pLabel c4b0c9efdf77ad20205c173cbd236d512 { get { return to_debit_lcy_; } }
-        private pComponents.pLabel cb2d26c69990799ab13b411039185ae38 { get { return to_credit_lcy_; } }
-        private pComponents.pLabel cafbc9701d114a56eeb877420c0454cf4 { get { return to_debit_lcy_1_; } }
-        private pComponents.pLabel cdc5b331bded1d9b20616e610abde7fb6 { get { return to_credit_lcy_1_; } }
-        private pComponents.pLabel ce324b87f2c5535a189dc46d92e49b3d8 { get { return to_currency_; } }
+        private pComponents.pLabel tbOpenOnInvoiceCredit { get { return to_credit_lcy_; } }
+        private pComponents.pLabel tbOpenOnInvoiceDebitLCY { get { return to_debit_lcy_1_; } }
+        private pComponents.pLabel tbOpenOnInvoiceCreditLCY { get { return to_credit_lcy_1_; } }
+        private pComponents.pLabel tbInvoiceRate { get { return to_currency_; } }
         // The rate's group, its caption and its currency, which the Shown handler hides for the main currency with tbRate.
         private pComponents.pGroupBox c525e812f3962332a2ebd0d585d127248 { get { return gbRate; } }
         private pComponents.pLabel caa7d69fc62970416e2827b3fbf3169e1 { get { return lblRate; } }
@@ -48,12 +48,12 @@ namespace ima
         // difference on either side, the invoice search box, and the work number with its panel (.CurrencyCalculations and the twin
         // dlgBankJournalLineEditOtherCurrency, whose Designer holds them under these names).
         private pComponents.pTextBox c2089c90b8776d61d8e369a0ede432f61;
-        private pComponents.pTextBox cf6ef873993d1472b33cf728ca07ae602;
+        private pComponents.pTextBox tbStaysOpenCredit;
         private pComponents.pTextBox c2f96fd720605ebba52b9ab43a52d3fd9;
-        private pComponents.pTextBox ce1340a59485159262903179b83e13b1a;
-        private pComponents.pTextBox cadedd39eef1d75cce7f25c88f16ab68e;
+        private pComponents.pTextBox tbStaysOpenCreditLCY;
+        private pComponents.pTextBox tbExchangeRateDifference;
         private pComponents.pTextBox c8075535c4d28521a0a1d2dce0f2e80a7;
-        private pComponents.pTextBox c51b48918aebb8ee10850ecfd5d8f0f3c;
+        private pComponents.pTextBox tbSearch;
         private pComponents.pPanel cbbb694af5ebd1c9ce87f380e09d5177c;
         private pComponents.pMultiColumnCombo cfb6b8dc730e59daeb770e47730914d6f;
 
@@ -175,19 +175,19 @@ namespace ima
             to_credit_lcy_1_ = Amount("to_credit_lcy_1_", 720, 58);
             pLabel17 = Caption("pLabel17", "", 850, 58, 60);
             c2089c90b8776d61d8e369a0ede432f61 = Box("c2089c90b8776d61d8e369a0ede432f61", 154, 82);
-            cf6ef873993d1472b33cf728ca07ae602 = Box("cf6ef873993d1472b33cf728ca07ae602", 372, 82);
+            tbStaysOpenCredit = Box("cf6ef873993d1472b33cf728ca07ae602", 372, 82);
             c2f96fd720605ebba52b9ab43a52d3fd9 = Box("c2f96fd720605ebba52b9ab43a52d3fd9", 590, 82);
-            ce1340a59485159262903179b83e13b1a = Box("ce1340a59485159262903179b83e13b1a", 720, 82);
+            tbStaysOpenCreditLCY = Box("ce1340a59485159262903179b83e13b1a", 720, 82);
             currency = Caption("currency", "", 850, 84, 60);
-            cadedd39eef1d75cce7f25c88f16ab68e = Box("cadedd39eef1d75cce7f25c88f16ab68e", 154, 108);
+            tbExchangeRateDifference = Box("cadedd39eef1d75cce7f25c88f16ab68e", 154, 108);
             c8075535c4d28521a0a1d2dce0f2e80a7 = Box("c8075535c4d28521a0a1d2dce0f2e80a7", 372, 108);
             pLabel21 = Caption("pLabel21", "Invoice rate", 590, 110, 80);
             to_currency_ = Amount("to_currency_", 670, 110);
             to_currency_1_ = Caption("to_currency_1_", "", 800, 110, 60);
             pLabel30 = Caption("pLabel30", "Search", 12, 132, 140);
-            c51b48918aebb8ee10850ecfd5d8f0f3c = Box("c51b48918aebb8ee10850ecfd5d8f0f3c", 154, 130);
-            c51b48918aebb8ee10850ecfd5d8f0f3c.ReadOnly = false;
-            c51b48918aebb8ee10850ecfd5d8f0f3c.pType = TEditType.etText;
+            tbSearch = Box("c51b48918aebb8ee10850ecfd5d8f0f3c", 154, 130);
+            tbSearch.ReadOnly = false;
+            tbSearch.pType = TEditType.etText;
 
             Controls.Add(pPanel4);
             Controls.SetChildIndex(pPanel4, Controls.GetChildIndex(pnlTax) + 1);
@@ -350,7 +350,7 @@ namespace ima
                 cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Credit_LCY", FinFunc.GetObjValDecimal(tbCredit_LCY.Text, 0)));
                 cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Rate", FinFunc.GetObjValDecimal(tbRate.Text, 1)));
                 cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@ExchRateDiffDebit", FinFunc.GetObjValDecimal(c8075535c4d28521a0a1d2dce0f2e80a7.Text, 0)));
-                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@ExchRateDiffCredit", FinFunc.GetObjValDecimal(cadedd39eef1d75cce7f25c88f16ab68e.Text, 0)));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@ExchRateDiffCredit", FinFunc.GetObjValDecimal(tbExchangeRateDifference.Text, 0)));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("@SH_ID", SH_ID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PH_ID", PH_ID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("@OverpayedSHID", OverpayedSHID));
