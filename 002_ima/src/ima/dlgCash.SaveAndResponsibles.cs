@@ -78,7 +78,7 @@ namespace ima
             // because the values go into the SQL text directly.
             string sQ = string.Format("select id from CASH where LOWER(araclartext) = '{0}' and LOWER(Description) = '{1}' and ID <> {2} and isdeleted <> 1",
                 c7bb3630e8ace395eeeca96504c24b9b9.Text.Trim().Replace("'", "''"),
-                cdff302c6b277984e0fffea460727b8ab.Text.Trim().Replace("'", "''"),
+                tbDescription.Text.Trim().Replace("'", "''"),
                 recID);
 
             TDataSetStruct ds2 = DBUtils.GetDataSet(sQ);
@@ -113,11 +113,11 @@ namespace ima
             int P_SPENDPLACEID = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SpendPlaceID", cf7f658ce2563a7fb36ce91e8a5394d83.SelectedValue));
             int P_MEAS = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@MEAS", c6cf22ec4ec372c59c47e352cba73e039.SelectedValue));
             int P_SPDESCTEXT = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@SpendPlaceDescText", c2300001364df1c0420dde12bcde7a643.Text));
-            OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@description", cdff302c6b277984e0fffea460727b8ab.Text));
+            OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@description", tbDescription.Text));
             OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@araclartext", c7bb3630e8ace395eeeca96504c24b9b9.Text));
             int P_PBID = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32("@PBID", c6f55b6e1bc0835649da318cda6610fa6.SelectedValue));
             int P_EMPLOYEE = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32("@EMPLOYEE", c774e8ae99ca24517b139458cccf2c62e.SelectedValue));
-            int P_LOCATION = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LOCATION", cc76ac22421f6bc9f635f5e477d1e2798.SelectedValue));
+            int P_LOCATION = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LOCATION", cmbLocation.SelectedValue));
             int P_STOPTIME = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@STOPTIME", c7f111bf2a85dfed45477d4c467fa3ec4.SelectedValue));
             OLEDBcmd.Parameters.Add(DBUtils.GetDBParamDouble("@STARTNO", c8b57b4a354aaa6db8106b68f104c3dca.Text));
             OLEDBcmd.Parameters.Add(DBUtils.GetDBParamDouble("@ENDNO", c8566b40a565b4ede8dc76c556b32a054.Text));
@@ -224,8 +224,8 @@ namespace ima
                     DialogResult q = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillCombo(cc76ac22421f6bc9f635f5e477d1e2798, "dblocation", "yertext", "yerkodu", false, true);
-                        cc76ac22421f6bc9f635f5e477d1e2798.SelectedValue = dlg.recID;
+                        Functions.FillCombo(cmbLocation, "dblocation", "yertext", "yerkodu", false, true);
+                        cmbLocation.SelectedValue = dlg.recID;
                     }
                 }
                 else if (retVal == -1)
