@@ -57,7 +57,7 @@ namespace ima
 		private pComponents.pRadioButton raOCompReceiverPayer;
 		private pComponents.pButton bSave;
 		private pComponents.pLabel lblCashRegisterCaption;
-		private pComponents.pMultiColumnCombo c7708e3797076985f571fcdd691ee38e6;
+		private pComponents.pMultiColumnCombo cmbCash;
 		private pComponents.pLabel lblDocCurrencyCaption;
 		private pComponents.pMultiColumnCombo c86ab8441f263e571fbec013ed884bad1;
 		private pComponents.pLabel lblDocRateCaption;
@@ -69,17 +69,17 @@ namespace ima
 		private pComponents.pLabel lblRateListCaption;
 		private pComponents.pMultiColumnCombo c444ccd5c451abda7d6c670bac43e60ed;
 		private pComponents.pLabel lblRateCaption;
-		private pComponents.pComboBox ca0d40de26022484f926f528c8ee0affe;
+		private pComponents.pComboBox cbExchangeRate;
 		private pComponents.pLabel lblDocDueDateCaption;
 		private pComponents.pSpecialDateTimePicker c4d04b56bdaf6a20e900a938fba70265f;
 		private pComponents.pLabel lblDocNoteCaption;
 		private pComponents.pTextBox c2300001364df1c0420dde12bcde7a643;
 		private pComponents.pLabel lblDocDescriptionCaption;
 		private pComponents.pTextBox cd84be6adba4919d9d13e446ebae5f209;
-		private pComponents.pCheckBox cbe8376ebd0cf7cc54619fc421ef08c9f;
-		private pComponents.pCheckBox cd5e6436a6481f56982830c92071426de;
-		private pComponents.pCheckBox c3005a4856f4192e8d02762d79b865798;
-		private pComponents.pButton cf2ab606cc648fcf5e9b04a508405c585;
+		private pComponents.pCheckBox chkWithoutBankItem;
+		private pComponents.pCheckBox chkBetweenMonths;
+		private pComponents.pCheckBox chkSettleByInvoice;
+		private pComponents.pButton btnExpectedIncomesExpenses;
 		private pComponents.pButton bt1;
 		private pComponents.pButton cbbtnDelete;
 
@@ -191,7 +191,7 @@ namespace ima
 			this.raOCompReceiverPayer = new pComponents.pRadioButton();
 			this.bSave = new pComponents.pButton();
 			this.lblCashRegisterCaption = new pComponents.pLabel();
-			this.c7708e3797076985f571fcdd691ee38e6 = new pComponents.pMultiColumnCombo();
+			this.cmbCash = new pComponents.pMultiColumnCombo();
 			this.lblDocCurrencyCaption = new pComponents.pLabel();
 			this.c86ab8441f263e571fbec013ed884bad1 = new pComponents.pMultiColumnCombo();
 			this.lblDocRateCaption = new pComponents.pLabel();
@@ -203,17 +203,17 @@ namespace ima
 			this.lblRateListCaption = new pComponents.pLabel();
 			this.c444ccd5c451abda7d6c670bac43e60ed = new pComponents.pMultiColumnCombo();
 			this.lblRateCaption = new pComponents.pLabel();
-			this.ca0d40de26022484f926f528c8ee0affe = new pComponents.pComboBox();
+			this.cbExchangeRate = new pComponents.pComboBox();
 			this.lblDocDueDateCaption = new pComponents.pLabel();
 			this.c4d04b56bdaf6a20e900a938fba70265f = new pComponents.pSpecialDateTimePicker();
 			this.lblDocNoteCaption = new pComponents.pLabel();
 			this.c2300001364df1c0420dde12bcde7a643 = new pComponents.pTextBox();
 			this.lblDocDescriptionCaption = new pComponents.pLabel();
 			this.cd84be6adba4919d9d13e446ebae5f209 = new pComponents.pTextBox();
-			this.cbe8376ebd0cf7cc54619fc421ef08c9f = new pComponents.pCheckBox();
-			this.cd5e6436a6481f56982830c92071426de = new pComponents.pCheckBox();
-			this.c3005a4856f4192e8d02762d79b865798 = new pComponents.pCheckBox();
-			this.cf2ab606cc648fcf5e9b04a508405c585 = new pComponents.pButton();
+			this.chkWithoutBankItem = new pComponents.pCheckBox();
+			this.chkBetweenMonths = new pComponents.pCheckBox();
+			this.chkSettleByInvoice = new pComponents.pCheckBox();
+			this.btnExpectedIncomesExpenses = new pComponents.pButton();
 			this.bt1 = new pComponents.pButton();
 			this.cbbtnDelete = new pComponents.pButton();
 			this.gbMainInfo.SuspendLayout();
@@ -376,7 +376,7 @@ namespace ima
 			this.gbMainInfo.Controls.Add(this.raOCompReceiverPayer);
 			this.gbMainInfo.Controls.Add(this.bSave);
 			this.gbMainInfo.Controls.Add(this.lblCashRegisterCaption);
-			this.gbMainInfo.Controls.Add(this.c7708e3797076985f571fcdd691ee38e6);
+			this.gbMainInfo.Controls.Add(this.cmbCash);
 			this.gbMainInfo.Controls.Add(this.lblDocCurrencyCaption);
 			this.gbMainInfo.Controls.Add(this.c86ab8441f263e571fbec013ed884bad1);
 			this.gbMainInfo.Controls.Add(this.lblDocRateCaption);
@@ -388,17 +388,17 @@ namespace ima
 			this.gbMainInfo.Controls.Add(this.lblRateListCaption);
 			this.gbMainInfo.Controls.Add(this.c444ccd5c451abda7d6c670bac43e60ed);
 			this.gbMainInfo.Controls.Add(this.lblRateCaption);
-			this.gbMainInfo.Controls.Add(this.ca0d40de26022484f926f528c8ee0affe);
+			this.gbMainInfo.Controls.Add(this.cbExchangeRate);
 			this.gbMainInfo.Controls.Add(this.lblDocDueDateCaption);
 			this.gbMainInfo.Controls.Add(this.c4d04b56bdaf6a20e900a938fba70265f);
 			this.gbMainInfo.Controls.Add(this.lblDocNoteCaption);
 			this.gbMainInfo.Controls.Add(this.c2300001364df1c0420dde12bcde7a643);
 			this.gbMainInfo.Controls.Add(this.lblDocDescriptionCaption);
 			this.gbMainInfo.Controls.Add(this.cd84be6adba4919d9d13e446ebae5f209);
-			this.gbMainInfo.Controls.Add(this.cbe8376ebd0cf7cc54619fc421ef08c9f);
-			this.gbMainInfo.Controls.Add(this.cd5e6436a6481f56982830c92071426de);
-			this.gbMainInfo.Controls.Add(this.c3005a4856f4192e8d02762d79b865798);
-			this.gbMainInfo.Controls.Add(this.cf2ab606cc648fcf5e9b04a508405c585);
+			this.gbMainInfo.Controls.Add(this.chkWithoutBankItem);
+			this.gbMainInfo.Controls.Add(this.chkBetweenMonths);
+			this.gbMainInfo.Controls.Add(this.chkSettleByInvoice);
+			this.gbMainInfo.Controls.Add(this.btnExpectedIncomesExpenses);
 			this.gbMainInfo.Controls.Add(this.bt1);
 			this.gbMainInfo.Controls.Add(this.cbbtnDelete);
 			this.gbMainInfo.Name = "gbMainInfo";
@@ -1015,11 +1015,11 @@ namespace ima
 			this.lblCashRegisterCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblCashRegisterCaption.Text = "Pénztár (bizonylat)";
 			// 
-			// c7708e3797076985f571fcdd691ee38e6
+			// cmbCash
 			// 
-			this.c7708e3797076985f571fcdd691ee38e6.Location = new System.Drawing.Point(798, 424);
-			this.c7708e3797076985f571fcdd691ee38e6.Name = "c7708e3797076985f571fcdd691ee38e6";
-			this.c7708e3797076985f571fcdd691ee38e6.Size = new System.Drawing.Size(190, 21);
+			this.cmbCash.Location = new System.Drawing.Point(798, 424);
+			this.cmbCash.Name = "c7708e3797076985f571fcdd691ee38e6";
+			this.cmbCash.Size = new System.Drawing.Size(190, 21);
 			// 
 			// lblDocCurrencyCaption
 			// 
@@ -1097,11 +1097,11 @@ namespace ima
 			this.lblRateCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblRateCaption.Text = "Árfolyam";
 			// 
-			// ca0d40de26022484f926f528c8ee0affe
+			// cbExchangeRate
 			// 
-			this.ca0d40de26022484f926f528c8ee0affe.Location = new System.Drawing.Point(798, 476);
-			this.ca0d40de26022484f926f528c8ee0affe.Name = "ca0d40de26022484f926f528c8ee0affe";
-			this.ca0d40de26022484f926f528c8ee0affe.Size = new System.Drawing.Size(190, 21);
+			this.cbExchangeRate.Location = new System.Drawing.Point(798, 476);
+			this.cbExchangeRate.Name = "ca0d40de26022484f926f528c8ee0affe";
+			this.cbExchangeRate.Size = new System.Drawing.Size(190, 21);
 			// 
 			// lblDocDueDateCaption
 			// 
@@ -1142,33 +1142,33 @@ namespace ima
 			this.cd84be6adba4919d9d13e446ebae5f209.Name = "cd84be6adba4919d9d13e446ebae5f209";
 			this.cd84be6adba4919d9d13e446ebae5f209.Size = new System.Drawing.Size(190, 20);
 			// 
-			// cbe8376ebd0cf7cc54619fc421ef08c9f
+			// chkWithoutBankItem
 			// 
-			this.cbe8376ebd0cf7cc54619fc421ef08c9f.Location = new System.Drawing.Point(138, 528);
-			this.cbe8376ebd0cf7cc54619fc421ef08c9f.Name = "cbe8376ebd0cf7cc54619fc421ef08c9f";
-			this.cbe8376ebd0cf7cc54619fc421ef08c9f.Size = new System.Drawing.Size(190, 20);
-			this.cbe8376ebd0cf7cc54619fc421ef08c9f.Text = "Banki tétel nélkül";
+			this.chkWithoutBankItem.Location = new System.Drawing.Point(138, 528);
+			this.chkWithoutBankItem.Name = "cbe8376ebd0cf7cc54619fc421ef08c9f";
+			this.chkWithoutBankItem.Size = new System.Drawing.Size(190, 20);
+			this.chkWithoutBankItem.Text = "Banki tétel nélkül";
 			// 
-			// cd5e6436a6481f56982830c92071426de
+			// chkBetweenMonths
 			// 
-			this.cd5e6436a6481f56982830c92071426de.Location = new System.Drawing.Point(468, 528);
-			this.cd5e6436a6481f56982830c92071426de.Name = "cd5e6436a6481f56982830c92071426de";
-			this.cd5e6436a6481f56982830c92071426de.Size = new System.Drawing.Size(190, 20);
-			this.cd5e6436a6481f56982830c92071426de.Text = "Hónapok között";
+			this.chkBetweenMonths.Location = new System.Drawing.Point(468, 528);
+			this.chkBetweenMonths.Name = "cd5e6436a6481f56982830c92071426de";
+			this.chkBetweenMonths.Size = new System.Drawing.Size(190, 20);
+			this.chkBetweenMonths.Text = "Hónapok között";
 			// 
-			// c3005a4856f4192e8d02762d79b865798
+			// chkSettleByInvoice
 			// 
-			this.c3005a4856f4192e8d02762d79b865798.Location = new System.Drawing.Point(798, 528);
-			this.c3005a4856f4192e8d02762d79b865798.Name = "c3005a4856f4192e8d02762d79b865798";
-			this.c3005a4856f4192e8d02762d79b865798.Size = new System.Drawing.Size(190, 20);
-			this.c3005a4856f4192e8d02762d79b865798.Text = "Kiegyenlítés számlával";
+			this.chkSettleByInvoice.Location = new System.Drawing.Point(798, 528);
+			this.chkSettleByInvoice.Name = "c3005a4856f4192e8d02762d79b865798";
+			this.chkSettleByInvoice.Size = new System.Drawing.Size(190, 20);
+			this.chkSettleByInvoice.Text = "Kiegyenlítés számlával";
 			// 
-			// cf2ab606cc648fcf5e9b04a508405c585
+			// btnExpectedIncomesExpenses
 			// 
-			this.cf2ab606cc648fcf5e9b04a508405c585.Location = new System.Drawing.Point(138, 554);
-			this.cf2ab606cc648fcf5e9b04a508405c585.Name = "cf2ab606cc648fcf5e9b04a508405c585";
-			this.cf2ab606cc648fcf5e9b04a508405c585.Size = new System.Drawing.Size(190, 23);
-			this.cf2ab606cc648fcf5e9b04a508405c585.Text = "Várható bevételek / kiadások";
+			this.btnExpectedIncomesExpenses.Location = new System.Drawing.Point(138, 554);
+			this.btnExpectedIncomesExpenses.Name = "cf2ab606cc648fcf5e9b04a508405c585";
+			this.btnExpectedIncomesExpenses.Size = new System.Drawing.Size(190, 23);
+			this.btnExpectedIncomesExpenses.Text = "Várható bevételek / kiadások";
 			// 
 			// bt1
 			// 

@@ -29,13 +29,13 @@ namespace ima
 
                 // A denomination record dated on or after the document date means the day has been
                 // closed for this register, so the document cannot be finalised.
-                if (CashUtils.GetLastDenomDateForACash(Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6)) >= c276e4215df7f19059d93beebd874751a.Value)
+                if (CashUtils.GetLastDenomDateForACash(Functions.ComboSelValue(cmbCash)) >= c276e4215df7f19059d93beebd874751a.Value)
                 {
                     DialogResult dr = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue(288, 0), MessageBoxButtons.OK, MessageBoxIcon.Warning); //Нема достапна евра отсечка / Крајот на денот не е одобрен
                     return;
                 }
 
-                if (cbe8376ebd0cf7cc54619fc421ef08c9f.Checked == true)
+                if (chkWithoutBankItem.Checked == true)
                 {
                     // With this option checked, the document may not already be referenced by any
                     // bank line.
@@ -48,7 +48,7 @@ namespace ima
                     }
                 }
 
-                if (cd5e6436a6481f56982830c92071426de.Checked || c3005a4856f4192e8d02762d79b865798.Checked)
+                if (chkBetweenMonths.Checked || chkSettleByInvoice.Checked)
                 {
                     TDataSetStruct DSs = DatabaseUtils.DBUtils.GetDataSet("select cls_mos from `cash` where id='" + recID + "'");
                     foreach (DataRow row in DSs.dataSet.Tables[0].Rows)
@@ -76,7 +76,7 @@ namespace ima
                 {
                     NoSeriesNew.DocType doctype = NoSeriesNew.DocType.cashin;
                     if (CashType == SysEnums.seCashType.cash_out) doctype = NoSeriesNew.DocType.cashout;
-                    NoSeriesNew.StructNoSeries strnoseries = NoSeriesNew.GetNextNr(doctype, gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, false, Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6));
+                    NoSeriesNew.StructNoSeries strnoseries = NoSeriesNew.GetNextNr(doctype, gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, false, Functions.ComboSelValue(cmbCash));
                     DbCommand cmdNoSeries = DatabaseUtils.DBUtils.CommandUpdate();
                     if (strnoseries.isManual == false)
                     {
@@ -110,7 +110,7 @@ namespace ima
                 // without a rounding entry.
                 try
                 {
-                    decimal amountforrounding = CashUtils.GetAmountToInsertForRounding((int)c7708e3797076985f571fcdd691ee38e6.SelectedValue, Convert.ToDecimal(c7fb2974c23115e87a49ee26d637ba5a6.Text));
+                    decimal amountforrounding = CashUtils.GetAmountToInsertForRounding((int)cmbCash.SelectedValue, Convert.ToDecimal(c7fb2974c23115e87a49ee26d637ba5a6.Text));
                     // Nothing is written when the rounding amount for this register and total is
                     // zero.
                     if (amountforrounding != 0)
@@ -146,7 +146,7 @@ namespace ima
                     }
 
                     // A line with no realFlag is rejected unless the option is checked.
-                    if ((row["realFlag"] == DBNull.Value && !cbe8376ebd0cf7cc54619fc421ef08c9f.Checked) && gf.ObjToBool(row["realFlag"]) == false)
+                    if ((row["realFlag"] == DBNull.Value && !chkWithoutBankItem.Checked) && gf.ObjToBool(row["realFlag"]) == false)
                     {
                         DialogResult drr = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue(5055), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -184,7 +184,7 @@ namespace ima
                 if (SettingsFromDB.SettMain_NewDocAfterFinalize == true)
                 {
                     //Get the new doc no
-                    int indcmCash = (int)c7708e3797076985f571fcdd691ee38e6.SelectedIndex;
+                    int indcmCash = (int)cmbCash.SelectedIndex;
                     // Setup with -1 prepares a new empty document. The fields below are then
                     // cleared by hand.
                     Setup(-1, CashType, false);
@@ -196,7 +196,7 @@ namespace ima
                     c3f87e1cad8d9b5a2ca0979962a6b1951.SelectedIndex = -1;
                     cbcd8201878120dc8049c3150c2f9e429.SelectedIndex = -1;
                     cd84be6adba4919d9d13e446ebae5f209.Text = "";
-                    c7708e3797076985f571fcdd691ee38e6.SelectedIndex = indcmCash;
+                    cmbCash.SelectedIndex = indcmCash;
                 }
                 else
                     DialogResult = DialogResult.OK;
@@ -231,15 +231,15 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", 1));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", Functions.ComboSelValue(cbcd8201878120dc8049c3150c2f9e429)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", Functions.ComboSelValue(c3f87e1cad8d9b5a2ca0979962a6b1951)));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", Functions.ComboSelValue(cmbCash)));
             // The line number is one past the highest line number for the selected cash register.
             // It is read while the transaction is still open.
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", GetLastLineNo(Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6)) + 1));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", GetLastLineNo(Functions.ComboSelValue(cmbCash)) + 1));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", c86ab8441f263e571fbec013ed884bad1.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamDate("?", c276e4215df7f19059d93beebd874751a.Value));
             cmd.Parameters.Add(DBUtils.GetDBParamString("?", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString("?", DR["CashName"]));
-            TDataSetStruct DS = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM cashregref WHERE ID=" + Convert.ToInt32(c7708e3797076985f571fcdd691ee38e6.SelectedValue));
+            TDataSetStruct DS = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM cashregref WHERE ID=" + Convert.ToInt32(cmbCash.SelectedValue));
             // Double.MinValue stands for "no amount". Any of the four values still holding it is
             // written as NULL below.
             Double debit = Double.MinValue;

@@ -250,7 +250,7 @@ namespace ima
             cmd.CommandText = "INSERT INTO CashL (CashLineType, rCashReg, CashName, rTitle, rText, debdinreal, credkredin, realFlag, Document_Id) " +
                 "VALUES (2, @rCashReg, @CashName, @rTitle, @rText, @debdinreal, @credkredin, 0, @Document_Id)";
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@rCashReg", Functions.ComboSelValue(c3f87e1cad8d9b5a2ca0979962a6b1951)));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CashName", Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CashName", Functions.ComboSelValue(cmbCash)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@rTitle", row["rTitle"]));
             cmd.Parameters.Add(DBUtils.GetDBParamString("@rText", row["CashName"]));
             cmd.Parameters.Add(DBUtils.GetDBParamDouble("@debdinreal", row["debdin"]));

@@ -37,10 +37,10 @@ namespace ima
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CH_DPT_ID", Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115)));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CH_DOCTYPE_ID",Functions.ComboSelValue(ca688fc3fbd9edeb8e6cdee2e0a534483)));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CH_PARTNER_ID", Functions.ComboSelValue (c3f87e1cad8d9b5a2ca0979962a6b1951)));
-            cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_DOC_TYPE_ID", Functions.ComboSelValue (c7708e3797076985f571fcdd691ee38e6)));
+            cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_DOC_TYPE_ID", Functions.ComboSelValue (cmbCash)));
             // The document number is the value from getOtherCurensIDs plus one, so a failed lookup
             // yields 1.
-            cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_DOC_NO", getOtherCurensIDs (Functions.ComboSelValue (c7708e3797076985f571fcdd691ee38e6)) + 1));
+            cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_DOC_NO", getOtherCurensIDs (Functions.ComboSelValue (cmbCash)) + 1));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_CURRENCY_ID", c86ab8441f263e571fbec013ed884bad1.SelectedValue));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamDate("CH_DATE", c276e4215df7f19059d93beebd874751a.Value));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_PRINT_DOC_NO", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
@@ -140,7 +140,7 @@ namespace ima
 
             // The header gets type 7 or 8 only when this checkbox is on and the row is not POS; in
             // every other case the type is 1.
-            if (!(cbe8376ebd0cf7cc54619fc421ef08c9f.Checked && gf.GetDBBool(r["POS"]) == false))
+            if (!(chkWithoutBankItem.Checked && gf.GetDBBool(r["POS"]) == false))
             {
                 cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_TYPE", 1));
                 // With POS filled in, the description comes from the document type's
@@ -155,7 +155,7 @@ namespace ima
                     // An empty result leaves the content as DBNull.
                     // r["d_DEBIT"] below is converted without a fallback, so DBNull there
                     // throws.
-                    TDataSetStruct data2 = DBUtils.GetDataSet("select POS from fin_cash_lines where CASH_DOCUMENT_ID is not null and CASH_DOCUMENT_ID !=0 and CASH_DOCUMENT_ID !=-1  and id = " + System.Convert.ToInt32(c7708e3797076985f571fcdd691ee38e6.SelectedValue));
+                    TDataSetStruct data2 = DBUtils.GetDataSet("select POS from fin_cash_lines where CASH_DOCUMENT_ID is not null and CASH_DOCUMENT_ID !=0 and CASH_DOCUMENT_ID !=-1  and id = " + System.Convert.ToInt32(cmbCash.SelectedValue));
 
                     if (System.Convert.ToDouble(r["d_DEBIT"]) > 0)
                     {
@@ -212,7 +212,7 @@ namespace ima
             TDataSetStruct data;
             // Returns -1 on a query error, on no row, and on a DBNull value, so callers must treat
             // -1 as "not configured".
-            data = DBUtils.GetDataSet("select VALUE from configurari where record_id = " + System.Convert.ToInt32 (c7708e3797076985f571fcdd691ee38e6.SelectedValue));
+            data = DBUtils.GetDataSet("select VALUE from configurari where record_id = " + System.Convert.ToInt32 (cmbCash.SelectedValue));
 
             if (data.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("eroare in GetAccIDCurrency " + data.BasePackage.LogMessage); return -1; }
 
@@ -242,7 +242,7 @@ namespace ima
                 // Index 0 is skipped, so the first entry in the combo never triggers a reload.
                 if (ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedIndex > 0)
                 {
-                    Functions.FillCombo(ca0d40de26022484f926f528c8ee0affe, "curs_valutar", "curs_denumire", string.Format("select curs_valutar.curs_date as date_neuf, curs_valutar.bnr_out as curs, curs_valutar.record_id as id, nom_currency.curr_symbol as symbol, nom_cash_partners.* from curs_valutar, nom_currency, nom_cash_partners where curs_valutar.curr_id= {0} and curs_valutar.curr_id = nom_currency.curr_id and nom_cash_partners.PARTNER_ID = curs_valutar.curr_id and curs_valutar.active = 1  and curs_valutar.company_id = {1}", (int)ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedValue, cf5fea3033a206887b7ddf6edf2c8c4e8.ToString()));
+                    Functions.FillCombo(cbExchangeRate, "curs_valutar", "curs_denumire", string.Format("select curs_valutar.curs_date as date_neuf, curs_valutar.bnr_out as curs, curs_valutar.record_id as id, nom_currency.curr_symbol as symbol, nom_cash_partners.* from curs_valutar, nom_currency, nom_cash_partners where curs_valutar.curr_id= {0} and curs_valutar.curr_id = nom_currency.curr_id and nom_cash_partners.PARTNER_ID = curs_valutar.curr_id and curs_valutar.active = 1  and curs_valutar.company_id = {1}", (int)ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedValue, cf5fea3033a206887b7ddf6edf2c8c4e8.ToString()));
                     TDataSetStruct data = DBUtils.GetDataSet(string.Format("select curs_valutar.curs_date as date_neuf, curs_valutar.bnr_out as curs, curs_valutar.record_id as id, nom_currency.curr_symbol as symbol, nom_cash_partners.* from curs_valutar, nom_currency, nom_cash_partners where curs_valutar.curr_id= {0} and curs_valutar.curr_id = nom_currency.curr_id and nom_cash_partners.PARTNER_ID = curs_valutar.curr_id and curs_valutar.active = 1 and curs_valutar.company_id = {1}", (int)ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedValue, cf5fea3033a206887b7ddf6edf2c8c4e8.ToString()));
                     // expected_date is stored as an integer and is turned into a date string in
                     // place before the multi-column combo is filled.
@@ -331,7 +331,7 @@ namespace ima
 
             bool fltrd = Functions.PartnerHasExpectedIncomeExpense(Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115), cashTypeIndex);
 
-            cf2ab606cc648fcf5e9b04a508405c585.Visible = fltrd;
+            btnExpectedIncomesExpenses.Visible = fltrd;
 
             // During setup only the visibility is updated, so loading the form never deletes
             // linked invoices.
@@ -365,7 +365,7 @@ namespace ima
                 CashUtils.DeleteInvoiceFromAllLinesForAHeader(this.recID);
                 global::Utils.Definitions.TBaseStruct a = DatabaseUtils.DBUtils.Commit(this.Name + "[" + new System.Diagnostics.StackFrame().GetMethod().Name + "]");
 
-                Functions.SetComboValue(ca0d40de26022484f926f528c8ee0affe, -1);
+                Functions.SetComboValue(cbExchangeRate, -1);
 
                 AfterClickFormRefresh();
                 bool rr2 = CheckVoucher(true, true);
@@ -382,15 +382,15 @@ namespace ima
         {
             // The selection is cleared whenever the combo is disabled, so a stale value cannot
             // stay selected.
-            c444ccd5c451abda7d6c670bac43e60ed.Enabled = c3005a4856f4192e8d02762d79b865798.Checked && CashType == SysEnums.seCashType.cash_in;
+            c444ccd5c451abda7d6c670bac43e60ed.Enabled = chkSettleByInvoice.Checked && CashType == SysEnums.seCashType.cash_in;
             try
             {
                 if (!c444ccd5c451abda7d6c670bac43e60ed.Enabled) c444ccd5c451abda7d6c670bac43e60ed.SelectedIndex = -1;
             }
             catch { }
 
-            cc816fbda9b4448bc4120b1d95ad47115.Enabled = !c3005a4856f4192e8d02762d79b865798.Checked;
-            c4d04b56bdaf6a20e900a938fba70265f.Enabled = c3005a4856f4192e8d02762d79b865798.Checked && CashType == SysEnums.seCashType.cash_out;
+            cc816fbda9b4448bc4120b1d95ad47115.Enabled = !chkSettleByInvoice.Checked;
+            c4d04b56bdaf6a20e900a938fba70265f.Enabled = chkSettleByInvoice.Checked && CashType == SysEnums.seCashType.cash_out;
 
         }
 

@@ -98,7 +98,7 @@ namespace ima
         private pTextBox cbea7998ecc7553af9bc5b530de2c78f2;
         private pSpecialDateTimePicker c56da58751d365fa0e8d78963d8ef9933;
         private pSpecialDateTimePicker c8e23110ad15860902d75196b36132ee1;
-        private pMultiColumnCombo c7708e3797076985f571fcdd691ee38e6;
+        private pMultiColumnCombo cmbCash;
         private pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115;
         private pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429;
         private pMultiColumnCombo cfb6b8dc730e59daeb770e47730914d6f;
@@ -209,7 +209,7 @@ namespace ima
             this.cbea7998ecc7553af9bc5b530de2c78f2 = new pTextBox();
             this.c56da58751d365fa0e8d78963d8ef9933 = new pSpecialDateTimePicker();
             this.c8e23110ad15860902d75196b36132ee1 = new pSpecialDateTimePicker();
-            this.c7708e3797076985f571fcdd691ee38e6 = new pMultiColumnCombo();
+            this.cmbCash = new pMultiColumnCombo();
             this.cc816fbda9b4448bc4120b1d95ad47115 = new pMultiColumnCombo();
             this.cbcd8201878120dc8049c3150c2f9e429 = new pMultiColumnCombo();
             this.cfb6b8dc730e59daeb770e47730914d6f = new pMultiColumnCombo();
@@ -1309,8 +1309,8 @@ namespace ima
             this.flpCashJL.Controls.Add(this.c56da58751d365fa0e8d78963d8ef9933);
             this.c8e23110ad15860902d75196b36132ee1.Name = "c8e23110ad15860902d75196b36132ee1";
             this.flpCashJL.Controls.Add(this.c8e23110ad15860902d75196b36132ee1);
-            this.c7708e3797076985f571fcdd691ee38e6.Name = "c7708e3797076985f571fcdd691ee38e6";
-            this.flpCashJL.Controls.Add(this.c7708e3797076985f571fcdd691ee38e6);
+            this.cmbCash.Name = "c7708e3797076985f571fcdd691ee38e6";
+            this.flpCashJL.Controls.Add(this.cmbCash);
             this.cc816fbda9b4448bc4120b1d95ad47115.Name = "cc816fbda9b4448bc4120b1d95ad47115";
             this.flpCashJL.Controls.Add(this.cc816fbda9b4448bc4120b1d95ad47115);
             this.cbcd8201878120dc8049c3150c2f9e429.Name = "cbcd8201878120dc8049c3150c2f9e429";

@@ -112,8 +112,8 @@ namespace ima
 			dd.Setup(ca58d82406b9a8c310c01dd04774bd36e,c937fe932e79deaa97a55fa060ce8c3cc, GetCB()!=-1,
 			         c8954e1c2ec45bc152e605db803d6c119.Checked, 
 			         cd16c6e53b3add23b16a6efd7e2d9c7e9.Checked, WhereUSER(), 
-			         Functions.GetOneColFromCombo(c7708e3797076985f571fcdd691ee38e6,"commercialname","companyID"),
-			         Functions.GetOneColFromCombo(c7708e3797076985f571fcdd691ee38e6,"companyname","companyID"));
+			         Functions.GetOneColFromCombo(cmbCash,"commercialname","companyID"),
+			         Functions.GetOneColFromCombo(cmbCash,"companyname","companyID"));
 			DialogResult dr = dd.ShowDialog();
 			dd.Dispose();
 		}
@@ -150,7 +150,7 @@ namespace ima
 		}
 		void refreshfind (object sender, EventArgs e)	
 		{
-			FinFunc.JournalBalanceAmounts kkk = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6), c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
+			FinFunc.JournalBalanceAmounts kkk = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash), c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
 			setFilterValues(kkk);
 		}
 		/// <summary>

@@ -25,7 +25,7 @@ namespace ima
                 balanceTable.Columns.Add(StringTable.Get(id), typeof(double));
 
             DataRow balanceRow = balanceTable.NewRow();
-            FinFunc.JournalBalanceAmounts amounts = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6),
+            FinFunc.JournalBalanceAmounts amounts = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash),
                 c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
 
             object[] balanceValues;
@@ -124,7 +124,7 @@ namespace ima
                     // The opening-balance row has no partner of its own, so the partner is taken
                     // from the selected cash-journal combo, and the description becomes the marker
                     // text.
-                    lineRow[partnerColumn] = Functions.GetOneColFromCombo(c7708e3797076985f571fcdd691ee38e6, partnerColumn, StringTable.Get(276919));
+                    lineRow[partnerColumn] = Functions.GetOneColFromCombo(cmbCash, partnerColumn, StringTable.Get(276919));
                     lineRow[descriptionColumn] = openingMarker;
                 }
 
@@ -156,9 +156,9 @@ namespace ima
         {
             dlgCashCurrReval dlg = new dlgCashCurrReval();
             // The second argument falls back to -1 when the combo column can't be read as an int.
-            dlg.Setup(Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6),
-                FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c7708e3797076985f571fcdd691ee38e6, StringTable.Get(261508), StringTable.Get(276919)), -1),
-                Functions.GetOneColFromCombo(c7708e3797076985f571fcdd691ee38e6, StringTable.Get(167692), StringTable.Get(276919)));
+            dlg.Setup(Functions.ComboSelValue(cmbCash),
+                FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbCash, StringTable.Get(261508), StringTable.Get(276919)), -1),
+                Functions.GetOneColFromCombo(cmbCash, StringTable.Get(167692), StringTable.Get(276919)));
             dlg.ShowDialog();
             // The list is reloaded only when the dialog ends with OK. Cancelling leaves the grid
             // as it was.

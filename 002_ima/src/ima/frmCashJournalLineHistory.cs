@@ -227,7 +227,7 @@ namespace ima
         {
             // Nothing happens until the combo has a value of at least 1; that value is passed on
             // to the edit dialog.
-            if (Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6) < 1) return;
+            if (Functions.ComboSelValue(cmbCash) < 1) return;
 
             if (sender == c02762bc347c943986fd973c4092036c0 && c10477cdb3a5534b376dd469833a22afb.CurrentID < 0)
             {
@@ -266,7 +266,7 @@ namespace ima
 
                 // Setup must return 0 before the dialog is shown; any other value is reported as
                 // an insert error.
-                result = dlg.Setup(recID, Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6), GetCaseTypeCode());
+                result = dlg.Setup(recID, Functions.ComboSelValue(cmbCash), GetCaseTypeCode());
 
                 if (result == 0)
                 {
@@ -429,7 +429,7 @@ namespace ima
         /// </summary>
         private void RetrieveRecords(object sender, EventArgs e)
         {
-            int cashID = Functions.ComboSelValue(c7708e3797076985f571fcdd691ee38e6);
+            int cashID = Functions.ComboSelValue(cmbCash);
             TDataSetStruct ds = DBUtils.GetDataSet(string.Format(SQL.SQLCashJournalLine.SELECT, cashID, c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value));
             if (ds.BasePackage.Result != 0)
             {
@@ -458,7 +458,7 @@ namespace ima
         /// <summary>Fills the cash desks and prepares the print's data of the lines shown.</summary>
         private void cbxCompaniesSetup(object sender, EventArgs e)
         {
-            Functions.FillMultiColumnCombo(c7708e3797076985f571fcdd691ee38e6, "companyID", "companyname,commercialname",
+            Functions.FillMultiColumnCombo(cmbCash, "companyID", "companyname,commercialname",
                 "SELECT id AS companyID, Description AS companyname, Description AS commercialname, CurrencyID FROM CASH WHERE isdeleted = 0 ORDER BY Description", false, false);
             PreparePrintData();
         }
@@ -473,7 +473,7 @@ namespace ima
         /// <summary>The currency of the chosen cash desk, in which a new line is entered.</summary>
         private int GetCaseTypeCode()
         {
-            return FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c7708e3797076985f571fcdd691ee38e6, "CurrencyID", "companyID"), -1);
+            return FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cmbCash, "CurrencyID", "companyID"), -1);
         }
 
         /// <summary>F6: the line's edit, as the button given (the modify button) does.</summary>
