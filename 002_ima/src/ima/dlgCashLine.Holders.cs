@@ -35,7 +35,7 @@ namespace ima
         /// <summary>Whether the print is a copy (_C passes it to the cash report).</summary>
         private bool c7cfdb51f9b06f677da3a7b0afbade0b4 = false;
         /// <summary>The company whose exchange rates _C lists: the company chosen at login.</summary>
-        private int cf5fea3033a206887b7ddf6edf2c8c4e8 { get { return GV.gv.OwnCompanyID; } }
+        private int rateCompanyID { get { return GV.gv.OwnCompanyID; } }
 
         /// <summary>Remembers the rate text on entering the rate box, as the siblings' Enter handlers remember a value under the same name.</summary>
         private void tb_nrCash_Enter(object sender, EventArgs e)

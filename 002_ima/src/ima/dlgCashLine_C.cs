@@ -226,7 +226,7 @@ namespace ima
             TDataSetStruct data;
             // Returns null on a query error or when no document matches; callers check for null
             // before reading columns.
-            data = DBUtils.GetDataSet("select DOC.* from nom_cash_documents DOC where DOC.COMPANY_ID = " + cf5fea3033a206887b7ddf6edf2c8c4e8 + " and DOC.CASH_DOCUMENT_ID = " + id);
+            data = DBUtils.GetDataSet("select DOC.* from nom_cash_documents DOC where DOC.COMPANY_ID = " + rateCompanyID + " and DOC.CASH_DOCUMENT_ID = " + id);
 
             if (data.BasePackage.Result != 0) { FileUtils.WriteInLogIMA("eroare in dtaGetDocumentType " + data.BasePackage.LogMessage); return null; }
 
@@ -242,8 +242,8 @@ namespace ima
                 // Index 0 is skipped, so the first entry in the combo never triggers a reload.
                 if (ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedIndex > 0)
                 {
-                    Functions.FillCombo(cbExchangeRate, "curs_valutar", "curs_denumire", string.Format("select curs_valutar.curs_date as date_neuf, curs_valutar.bnr_out as curs, curs_valutar.record_id as id, nom_currency.curr_symbol as symbol, nom_cash_partners.* from curs_valutar, nom_currency, nom_cash_partners where curs_valutar.curr_id= {0} and curs_valutar.curr_id = nom_currency.curr_id and nom_cash_partners.PARTNER_ID = curs_valutar.curr_id and curs_valutar.active = 1  and curs_valutar.company_id = {1}", (int)ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedValue, cf5fea3033a206887b7ddf6edf2c8c4e8.ToString()));
-                    TDataSetStruct data = DBUtils.GetDataSet(string.Format("select curs_valutar.curs_date as date_neuf, curs_valutar.bnr_out as curs, curs_valutar.record_id as id, nom_currency.curr_symbol as symbol, nom_cash_partners.* from curs_valutar, nom_currency, nom_cash_partners where curs_valutar.curr_id= {0} and curs_valutar.curr_id = nom_currency.curr_id and nom_cash_partners.PARTNER_ID = curs_valutar.curr_id and curs_valutar.active = 1 and curs_valutar.company_id = {1}", (int)ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedValue, cf5fea3033a206887b7ddf6edf2c8c4e8.ToString()));
+                    Functions.FillCombo(cbExchangeRate, "curs_valutar", "curs_denumire", string.Format("select curs_valutar.curs_date as date_neuf, curs_valutar.bnr_out as curs, curs_valutar.record_id as id, nom_currency.curr_symbol as symbol, nom_cash_partners.* from curs_valutar, nom_currency, nom_cash_partners where curs_valutar.curr_id= {0} and curs_valutar.curr_id = nom_currency.curr_id and nom_cash_partners.PARTNER_ID = curs_valutar.curr_id and curs_valutar.active = 1  and curs_valutar.company_id = {1}", (int)ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedValue, rateCompanyID.ToString()));
+                    TDataSetStruct data = DBUtils.GetDataSet(string.Format("select curs_valutar.curs_date as date_neuf, curs_valutar.bnr_out as curs, curs_valutar.record_id as id, nom_currency.curr_symbol as symbol, nom_cash_partners.* from curs_valutar, nom_currency, nom_cash_partners where curs_valutar.curr_id= {0} and curs_valutar.curr_id = nom_currency.curr_id and nom_cash_partners.PARTNER_ID = curs_valutar.curr_id and curs_valutar.active = 1 and curs_valutar.company_id = {1}", (int)ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedValue, rateCompanyID.ToString()));
                     // expected_date is stored as an integer and is turned into a date string in
                     // place before the multi-column combo is filled.
                     if (data.BasePackage.Result == 0) foreach (DataRow r in data.dataSet.Tables[0].Rows) { if (r["expected_date"] != System.DBNull.Value) r["expected_date"] = global::Utils.gf.IntToDateS(System.Convert.ToInt32(r["expected_date"])); }
