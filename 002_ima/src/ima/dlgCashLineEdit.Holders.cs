@@ -22,14 +22,14 @@ namespace ima
         // The cash's own currency, as the twin dlgBankJournalLineEditOtherCurrency's bank currency: the rate list opens
         // on it, a foreign one keeps the amount unrounded (.RatesAndAmounts), and when the other currency is the same the two rates
         // are kept equal.
-        private int c0362ef7a774a53b9917161a7f58679ff { get { return _currencyID; } }
+        private int cashCurrencyID { get { return _currencyID; } }
         // The line's other currency (the settled line's, -1 for none), as the twin's settled document's currency: .RatesAndAmounts
         // puts its rate into the other rate box.
         private int cc54d959dde738dc3e9a9ede5aaf67ec9 { get { return _otherCurrencyID; } }
         // The cash currency's code, which UpdateCashCurrencyLabels puts on lblCashCurrency (the rate list's title).
         private string c0d3453a21d11b6e4accc64f8ef51750d { get { return lblCashCurrency.Text; } }
         // The partner Setup was given: the settlement list and the income/expense list open for it.
-        private int c8335c62b7567c6abfba8747eb67029f2 { get { return _partnerID; } }
+        private int partnerID { get { return _partnerID; } }
         // The document type Setup was given (chteq: the equivalent is entered, the amount computed).
         private Defs.LocalDef.CashDocType ccdc070c76c9af23b7dd7a21ca8d2d424 { get { return _docType; } }
         // The other currency's rate box, beside tbRateCash.
@@ -73,7 +73,7 @@ namespace ima
         private pComponents.pTextBox c8075535c4d28521a0a1d2dce0f2e80a7;
         private pComponents.pTextBox tbInvoiceRate;
         private pComponents.pTextBox c7839fc412a33663f0ceca2a26eed73a5;
-        private pComponents.pLabel cbf613a384f6c611f5a6763f18b893b87;
+        private pComponents.pLabel lblCashInOut;
         private pComponents.pLabel c0ec90f947f26da7690ec63e5b7ba7694;
         private pComponents.pLabel c99163a271b2f6811532cf3e272099d6b;
 

@@ -27,7 +27,7 @@ namespace ima
                 else
                     equalizeType = 8;
 
-                dlg.Setup(c8335c62b7567c6abfba8747eb67029f2, -2, equalizeType, equalizedSHID, equalizedPHID, LocalDef.EqType.eqtCash);
+                dlg.Setup(partnerID, -2, equalizeType, equalizedSHID, equalizedPHID, LocalDef.EqType.eqtCash);
                 DialogResult dResult = dlg.ShowDialog();
                 if (dlg.DialogResult == DialogResult.OK)
                 {
@@ -43,7 +43,7 @@ namespace ima
                     c7727b216d0e32740bc353fa1831e3ab9();
                     // When the two currencies differ, the rate is looked up from the row's rate
                     // currency. When they are equal, it simply mirrors the cash rate.
-                    if (c0362ef7a774a53b9917161a7f58679ff != cc54d959dde738dc3e9a9ede5aaf67ec9)
+                    if (cashCurrencyID != cc54d959dde738dc3e9a9ede5aaf67ec9)
                         c910b637d5fdc35103ad5a4fc10c996d6.Text = Functions.MakeDouble(Currency.GetExchangeRate(FinFunc.GetObjValInt(dlg.grd.MyCurrentRow.Cells["jlh_currency_exrate"].Value, 0), cc54d959dde738dc3e9a9ede5aaf67ec9));
                     else
                         c910b637d5fdc35103ad5a4fc10c996d6.Text = tbRateCash.Text;
@@ -106,7 +106,7 @@ namespace ima
                              // A positive currency id keeps the converted amount unrounded and
                              // formats it to 4 places. Otherwise it is rounded first. Example: 100
                              // at rate 1.95583 over rate 1 gives 195.583 before any rounding.
-                             if (c0362ef7a774a53b9917161a7f58679ff > 0)
+                             if (cashCurrencyID > 0)
                              {
                                  cb5cf79e32bd66b5be0ef403ec72dac68.Text = Functions.MakeDoubleNoZero((SumAmt * fRate / cRate), 4);
                              }
@@ -212,13 +212,13 @@ namespace ima
         {
             if (CashType == seCashType.cash_in)
             {
-                cbf613a384f6c611f5a6763f18b893b87.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashIn");
+                lblCashInOut.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashIn");
                 c0ec90f947f26da7690ec63e5b7ba7694.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashIn");
                 c99163a271b2f6811532cf3e272099d6b.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashIn") + "    " + GV.gv.MainCurrency;
             }
             else
             {
-                cbf613a384f6c611f5a6763f18b893b87.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashOut");
+                lblCashInOut.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashOut");
                 c0ec90f947f26da7690ec63e5b7ba7694.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashOut");
                 c99163a271b2f6811532cf3e272099d6b.Text = pLanguageClass.lngMain.TranslateOneValue("capt_CashOut") + "    " + GV.gv.MainCurrency;
             }
@@ -256,7 +256,7 @@ namespace ima
         private void btCashIEEqual_Click(object sender, EventArgs e)
         {
             dlgEIESelectrecord dlg = new dlgEIESelectrecord();
-            int equalizeType = dlg.Setup(-1, -1, -1, -1, recID, c8335c62b7567c6abfba8747eb67029f2);
+            int equalizeType = dlg.Setup(-1, -1, -1, -1, recID, partnerID);
             dlg.InitalAmount = 0;
 
             DialogResult dRes = dlg.ShowDialog();
@@ -268,7 +268,7 @@ namespace ima
             if (cccd66f41f34ed34688b4fa77bde65d24)
                 return;
 
-            if (c0362ef7a774a53b9917161a7f58679ff == cc54d959dde738dc3e9a9ede5aaf67ec9)
+            if (cashCurrencyID == cc54d959dde738dc3e9a9ede5aaf67ec9)
             {
                 // The flag is raised while the cash rate is copied, so the rate box handler
                 // returns early and does not recalculate twice.
@@ -291,7 +291,7 @@ namespace ima
         private void btCurrencyRateHistory_Click(object sender, EventArgs e)
         {
             dlgCurrencyRateExchangeList dlg = new dlgCurrencyRateExchangeList();
-            dlg.Setup(c0362ef7a774a53b9917161a7f58679ff);
+            dlg.Setup(cashCurrencyID);
             dlg.CurrencyName = c0d3453a21d11b6e4accc64f8ef51750d;
             DialogResult dRes = dlg.ShowDialog();
             dlg.Dispose();

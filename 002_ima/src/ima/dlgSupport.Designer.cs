@@ -425,7 +425,7 @@ namespace ima
             this.c636c08c33b6fa0701e8bc4b93fa88f96 = new pComponents.pMultiColumnCombo();
             this.c2cdcd56c9cf2185ecb36c102b8f11abb = new pComponents.pLabel();
             this.cbc3178f90e703ca3836910c2372cf87e = new pComponents.pMultiColumnCombo();
-            this.cbf613a384f6c611f5a6763f18b893b87 = new pComponents.pLabel();
+            this.lblCashInOut = new pComponents.pLabel();
             this.c8f76531e529dd5b5c936aea1bd377e67 = new pComponents.pLabel();
             this.c19fadc71044ffaf06e1a5ec9a602c013 = new pComponents.pLabel();
             this.cfa8b2b45423ce39b8e080aaa6107c211 = new pComponents.pLabel();

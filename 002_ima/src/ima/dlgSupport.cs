@@ -54,7 +54,7 @@ namespace ima
         private pMultiColumnCombo c636c08c33b6fa0701e8bc4b93fa88f96;
         private pLabel c2cdcd56c9cf2185ecb36c102b8f11abb;
         private pMultiColumnCombo cbc3178f90e703ca3836910c2372cf87e;
-        private pLabel cbf613a384f6c611f5a6763f18b893b87;
+        private pLabel lblCashInOut;
         private pLabel c8f76531e529dd5b5c936aea1bd377e67;
         private pLabel c19fadc71044ffaf06e1a5ec9a602c013;
         private pLabel cfa8b2b45423ce39b8e080aaa6107c211;
