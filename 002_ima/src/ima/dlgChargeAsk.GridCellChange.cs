@@ -160,18 +160,18 @@ namespace ima {
 
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["ChargeAsk"].Index) {
                 // Each branch acts only when the new value differs from
-                // cc31d40e248886ccd4c857107f0b99b0e.
-                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                // cellValueOnEditBegin.
+                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cellValueOnEditBegin) {
                     DrawChargeAssks_Account(false);
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["Title"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cellValueOnEditBegin) {
                     a = ChargeAsksAccessID(dr);
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["GLAccount"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cellValueOnEditBegin) {
                     int accountID = -1;
                     try {
                         // A missing or non-numeric selection leaves the ID at -1, and the
@@ -204,18 +204,18 @@ namespace ima {
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["ChargeAccountNarr"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cellValueOnEditBegin) {
                     DoRunEdited(dr, true);
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["Rate"].Index
                 || e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["gLAccounts"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cellValueOnEditBegin) {
                     DoRunEdited(dr, true);
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["VATtype"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue.ToString() != cellValueOnEditBegin) {
                     int VATID = -1;
                     try {
                         VATID = Convert.ToInt32((dr.Cells[e.ColumnIndex].Value as pMulticolumnComboCellValue).SelectedValue);
@@ -232,7 +232,7 @@ namespace ima {
             // The recalculation runs before the charge account redraw, which is given the new
             // checked state of this row.
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["ChargeAssessed"].Index) {
-                if (dr.Cells[e.ColumnIndex].Value.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if (dr.Cells[e.ColumnIndex].Value.ToString() != cellValueOnEditBegin) {
                     gridCalc();
                     DrawChargeAssks_Account(
                             (bool)(c07df75b5ce23b41865afe72199fbc133.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewCheckBoxCell).Value,
@@ -241,18 +241,18 @@ namespace ima {
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["ChargeAccountDescription"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cellValueOnEditBegin) {
                     gridCalc();
                     return;
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["MinAmount"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cellValueOnEditBegin) {
                     DoRunEdited(dr, false);
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["FeePercent"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cellValueOnEditBegin) {
                     // A fee percent sets the narrative column to 1 and copies the percent into
                     // Rate, so the later calculation uses the percent as the rate.
                     Functions.AddTextColumnValue(dr.Cells["ChargeAccountNarr"], 1, TEditType.etFloat, false, 50);
@@ -261,7 +261,7 @@ namespace ima {
                 }
             }
             if (e.ColumnIndex == c07df75b5ce23b41865afe72199fbc133.Columns["FixedFee"].Index) {
-                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e) {
+                if ((dr.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cellValueOnEditBegin) {
                     decimal val = 0;
                     try {
                         // The second argument is true while the selection in

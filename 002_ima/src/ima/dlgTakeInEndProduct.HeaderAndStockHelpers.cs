@@ -36,7 +36,7 @@ namespace ima
         // the quantity ratio of the line to its father line
         private decimal cdabe4ee8f4962200cdb6727fb210d217 = 1;
         // a grid cell's text when its edit began, for its end
-        private string cc31d40e248886ccd4c857107f0b99b0e = "";
+        private string cellValueOnEditBegin = "";
         // the quantity when the quantity box was entered
         private double caf743e9f27f4c874c933281e6acdbb8e = double.MinValue;
         // the date when the date picker was entered

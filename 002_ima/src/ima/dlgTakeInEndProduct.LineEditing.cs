@@ -208,7 +208,7 @@ namespace ima
             {
                 // Keeps the quantity text from before the edit, so that end-of-edit refreshes the
                 // grid only when the text actually changed.
-                cc31d40e248886ccd4c857107f0b99b0e = (pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                cellValueOnEditBegin = (pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
         }
 
@@ -221,7 +221,7 @@ namespace ima
 
             if (e.ColumnIndex == pDBGridViewSimple1.Columns["Qty"].Index)
             {
-                if ((row.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cc31d40e248886ccd4c857107f0b99b0e)
+                if ((row.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != cellValueOnEditBegin)
                 {
                     FillGrid(false, true);
                     RecalcTotals();

@@ -197,19 +197,19 @@ namespace ima.HotelEvents
             // amounts, so that CellEndEdit can tell whether the value actually changed.
             if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390384)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cellValueOnEditBegin = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
             else if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390474)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cellValueOnEditBegin = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
             else if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390411)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cellValueOnEditBegin = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
             else if (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390432)].Index)
             {
-                this.cc31d40e248886ccd4c857107f0b99b0e = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
+                this.cellValueOnEditBegin = (this.pDBGridViewSimple1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString();
             }
         }
 
@@ -223,7 +223,7 @@ namespace ima.HotelEvents
                 // A row is recomputed only when one of the four input columns was edited and its
                 // text differs from the value saved when editing began. Totals are refreshed after
                 // any edit.
-                if (((e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390384)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390411)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390474)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390432)].Index)) && ((row.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != this.cc31d40e248886ccd4c857107f0b99b0e))
+                if (((e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390384)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390411)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390474)].Index) || (e.ColumnIndex == this.pDBGridViewSimple1.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1390432)].Index)) && ((row.Cells[e.ColumnIndex].Value as pTextBoxCellValue).Text.ToString() != this.cellValueOnEditBegin))
                 {
                     this.RecalculateRow(row, true);
                 }

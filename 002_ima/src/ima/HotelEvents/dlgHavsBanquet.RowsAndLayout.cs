@@ -12,7 +12,7 @@ namespace ima.HotelEvents
     public partial class dlgHavsBanquet
     {
         /// <summary>The cell text of an item when its editing began (the amounts are recomputed only when it changed).</summary>
-        private string cc31d40e248886ccd4c857107f0b99b0e = "";
+        private string cellValueOnEditBegin = "";
 
         /// <summary>1 once the banquet is deleted: the dialog is then read-only.</summary>
         private int c16aaf4d6ae641d5717d1a1bf30a22ffc = 0;
