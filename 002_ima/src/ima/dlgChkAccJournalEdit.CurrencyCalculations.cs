@@ -211,7 +211,7 @@ namespace ima
 
         private void AccJournalCheckAcc_Shown(object sender, EventArgs e)
         {
-            cbbb694af5ebd1c9ce87f380e09d5177c.Visible = SettingsFromDB.Sett_displayworknumberoneq;
+            pnlWorkNumber.Visible = SettingsFromDB.Sett_displayworknumberoneq;
             // The rate controls only make sense for a foreign currency. A currency ID of -1 hides
             // them.
             c525e812f3962332a2ebd0d585d127248.Visible = !(c4b4a5f66def61b2a73cbd032259d067a == -1);

@@ -54,7 +54,7 @@ namespace ima
         private pComponents.pTextBox tbExchangeRateDifference;
         private pComponents.pTextBox c8075535c4d28521a0a1d2dce0f2e80a7;
         private pComponents.pTextBox tbSearch;
-        private pComponents.pPanel cbbb694af5ebd1c9ce87f380e09d5177c;
+        private pComponents.pPanel pnlWorkNumber;
         private pComponents.pMultiColumnCombo cfb6b8dc730e59daeb770e47730914d6f;
 
         #endregion
@@ -156,13 +156,13 @@ namespace ima
             pLabel13 = Caption("pLabel13", "Spend place (all)", 498, 6, 200);
             pMultiColumnCombo1 = Combo("pMultiColumnCombo1", 498, 24, 200);
 
-            cbbb694af5ebd1c9ce87f380e09d5177c = new pComponents.pPanel();
-            cbbb694af5ebd1c9ce87f380e09d5177c.Name = "cbbb694af5ebd1c9ce87f380e09d5177c";
-            cbbb694af5ebd1c9ce87f380e09d5177c.Location = new Point(711, 0);
-            cbbb694af5ebd1c9ce87f380e09d5177c.Size = new Size(205, 50);
-            pPanel4.Controls.Add(cbbb694af5ebd1c9ce87f380e09d5177c);
-            pLabel15 = Caption("pLabel15", "Work number", 0, 6, 200, cbbb694af5ebd1c9ce87f380e09d5177c);
-            cfb6b8dc730e59daeb770e47730914d6f = Combo("cfb6b8dc730e59daeb770e47730914d6f", 0, 24, 200, cbbb694af5ebd1c9ce87f380e09d5177c);
+            pnlWorkNumber = new pComponents.pPanel();
+            pnlWorkNumber.Name = "cbbb694af5ebd1c9ce87f380e09d5177c";
+            pnlWorkNumber.Location = new Point(711, 0);
+            pnlWorkNumber.Size = new Size(205, 50);
+            pPanel4.Controls.Add(pnlWorkNumber);
+            pLabel15 = Caption("pLabel15", "Work number", 0, 6, 200, pnlWorkNumber);
+            cfb6b8dc730e59daeb770e47730914d6f = Combo("cfb6b8dc730e59daeb770e47730914d6f", 0, 24, 200, pnlWorkNumber);
 
             pLabel16 = Caption("pLabel16", "Open on the invoice", 12, 58, 140);
             pLabel19 = Caption("pLabel19", "Stays open", 12, 84, 140);
