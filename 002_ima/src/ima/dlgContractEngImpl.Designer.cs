@@ -59,7 +59,7 @@ namespace ima
         private ucRichEdit c3f96924e99a82e1ae58fdf01e67ffd0e;
         private ucRichEdit c77ec910426fc243967cc7563653befd9;
         private pCheckBox cd90d4a49305fa52cf58841819cf958be;
-        private pToolButton c49be40bf1dd4385c4018a2922d02a615;
+        private pToolButton tbPartnerEdit;
         private pToolButton toolButton;
 
         private void InitializeComponent()
@@ -254,7 +254,7 @@ namespace ima
             this.c3f96924e99a82e1ae58fdf01e67ffd0e = new ucRichEdit();
             this.c77ec910426fc243967cc7563653befd9 = new ucRichEdit();
             this.cd90d4a49305fa52cf58841819cf958be = new pCheckBox();
-            this.c49be40bf1dd4385c4018a2922d02a615 = new pToolButton();
+            this.tbPartnerEdit = new pToolButton();
             this.toolButton = new pToolButton();
             this.SuspendLayout();
             // 
@@ -1630,13 +1630,13 @@ namespace ima
             this.tpInvoicing.Controls.Add(this.cd90d4a49305fa52cf58841819cf958be);
             this.cd90d4a49305fa52cf58841819cf958be.CheckedChanged += new System.EventHandler(this.cbInvoiceChanged);
             // 
-            // c49be40bf1dd4385c4018a2922d02a615
+            // tbPartnerEdit
             // 
-            this.c49be40bf1dd4385c4018a2922d02a615.Name = "c49be40bf1dd4385c4018a2922d02a615";
-            this.c49be40bf1dd4385c4018a2922d02a615.Location = new System.Drawing.Point(428, 428);
-            this.c49be40bf1dd4385c4018a2922d02a615.Size = new System.Drawing.Size(250, 22);
-            this.tpBasicData.Controls.Add(this.c49be40bf1dd4385c4018a2922d02a615);
-            this.c49be40bf1dd4385c4018a2922d02a615.Click += new System.EventHandler(this.tbiPartnerAdd);
+            this.tbPartnerEdit.Name = "c49be40bf1dd4385c4018a2922d02a615";
+            this.tbPartnerEdit.Location = new System.Drawing.Point(428, 428);
+            this.tbPartnerEdit.Size = new System.Drawing.Size(250, 22);
+            this.tpBasicData.Controls.Add(this.tbPartnerEdit);
+            this.tbPartnerEdit.Click += new System.EventHandler(this.tbiPartnerAdd);
             // 
             // toolButton
             // 

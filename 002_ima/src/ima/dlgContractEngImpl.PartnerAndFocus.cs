@@ -87,7 +87,7 @@ namespace ima
                 int lockedMainPartnerCDValue = -1;
                 // Only the edit path locks; an already locked partner aborts here, and the finally
                 // block still runs its unlock and disposal.
-                if (sender == c49be40bf1dd4385c4018a2922d02a615)
+                if (sender == tbPartnerEdit)
                 {
                     if(Locking.IsRecordLocked(Constants.PartnersTableName, partnerID))
                         return;
@@ -140,7 +140,7 @@ namespace ima
         /// </summary>
         private void synIsEnabled(object sender, EventArgs e)
         {
-            c49be40bf1dd4385c4018a2922d02a615.Enabled = Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115) > 0;
+            tbPartnerEdit.Enabled = Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115) > 0;
         }
 
 

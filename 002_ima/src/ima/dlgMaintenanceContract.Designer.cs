@@ -57,7 +57,7 @@ namespace ima
         private ucRichEdit c3f96924e99a82e1ae58fdf01e67ffd0e;
         private ucRichEdit c77ec910426fc243967cc7563653befd9;
         private pCheckBox cd90d4a49305fa52cf58841819cf958be;
-        private pToolButton c49be40bf1dd4385c4018a2922d02a615;
+        private pToolButton tbPartnerEdit;
         private pDBGridViewSpecial_Ima2 c857435ebf57ca4a7de2de4a6fa597eaa;
         private pToolButton c950d512af75025235e80b5f2b22f8a56;
         private pToolButton cea955533e57f0bd56f95b8e2e0fae866;
@@ -263,7 +263,7 @@ namespace ima
             this.c3f96924e99a82e1ae58fdf01e67ffd0e = new ucRichEdit();
             this.c77ec910426fc243967cc7563653befd9 = new ucRichEdit();
             this.cd90d4a49305fa52cf58841819cf958be = new pCheckBox();
-            this.c49be40bf1dd4385c4018a2922d02a615 = new pToolButton();
+            this.tbPartnerEdit = new pToolButton();
             this.c857435ebf57ca4a7de2de4a6fa597eaa = new pDBGridViewSpecial_Ima2();
             this.c950d512af75025235e80b5f2b22f8a56 = new pToolButton();
             this.cea955533e57f0bd56f95b8e2e0fae866 = new pToolButton();
@@ -1665,13 +1665,13 @@ namespace ima
             this.tpInvoicing.Controls.Add(this.cd90d4a49305fa52cf58841819cf958be);
             this.cd90d4a49305fa52cf58841819cf958be.CheckedChanged += new System.EventHandler(this.c71019d0214705dd60c313b0f514394c7);
             // 
-            // c49be40bf1dd4385c4018a2922d02a615
+            // tbPartnerEdit
             // 
-            this.c49be40bf1dd4385c4018a2922d02a615.Name = "c49be40bf1dd4385c4018a2922d02a615";
-            this.c49be40bf1dd4385c4018a2922d02a615.Location = new System.Drawing.Point(1268, 92);
-            this.c49be40bf1dd4385c4018a2922d02a615.Size = new System.Drawing.Size(250, 22);
-            this.tpBasicData.Controls.Add(this.c49be40bf1dd4385c4018a2922d02a615);
-            this.c49be40bf1dd4385c4018a2922d02a615.Click += new System.EventHandler(this.Partner_Click);
+            this.tbPartnerEdit.Name = "c49be40bf1dd4385c4018a2922d02a615";
+            this.tbPartnerEdit.Location = new System.Drawing.Point(1268, 92);
+            this.tbPartnerEdit.Size = new System.Drawing.Size(250, 22);
+            this.tpBasicData.Controls.Add(this.tbPartnerEdit);
+            this.tbPartnerEdit.Click += new System.EventHandler(this.Partner_Click);
             // 
             // c857435ebf57ca4a7de2de4a6fa597eaa
             // 

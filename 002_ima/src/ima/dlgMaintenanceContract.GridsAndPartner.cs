@@ -127,7 +127,7 @@ namespace ima
                 int editID = -1;
                 // Only the edit button passes the selected partner ID; any other sender keeps -1,
                 // which sets the dialog up for a new partner.
-                if (sender == c49be40bf1dd4385c4018a2922d02a615)
+                if (sender == tbPartnerEdit)
                 {
                     if (Locking.IsRecordLocked(GV.gv.biDataTable, partnerID))
                         return;
@@ -175,7 +175,7 @@ namespace ima
         private void PartnerCombo_SelectedValueChanged(object sender, EventArgs e)
         {
             // Editing is enabled only when the combo holds a partner ID above zero.
-            c49be40bf1dd4385c4018a2922d02a615.Enabled =
+            tbPartnerEdit.Enabled =
                 Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115) > 0;
         }
 
