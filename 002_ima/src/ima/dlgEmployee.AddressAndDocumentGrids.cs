@@ -22,7 +22,7 @@ namespace ima
         {
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                DBUtils.DeleteRecord(Captions.c_emplAdr, dbEmplAdr.tblName, c77ee0b8a2d5b51b5cf379c25115453df.CurrentID);
+                DBUtils.DeleteRecord(Captions.c_emplAdr, dbEmplAdr.tblName, gcAddresses.CurrentID);
                 // Passing -1 reloads the grid without moving the selection to a particular record.
                 fillAdresses(-1);
             }
@@ -47,21 +47,21 @@ namespace ima
 
             if (res.BasePackage.Result == 0)
             {
-                c77ee0b8a2d5b51b5cf379c25115453df.Setup(res.dataSet, dbEmplAdr.tblName, GV.gv.UserData.HeadersMultiline);
-                c77ee0b8a2d5b51b5cf379c25115453df.Columns[dbEmplAdr.colAdrType].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                c77ee0b8a2d5b51b5cf379c25115453df.Columns[dbEmplAdr.colAdrTypeName].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                gcAddresses.Setup(res.dataSet, dbEmplAdr.tblName, GV.gv.UserData.HeadersMultiline);
+                gcAddresses.Columns[dbEmplAdr.colAdrType].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                gcAddresses.Columns[dbEmplAdr.colAdrTypeName].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                 // Moves the selection onto the record that was just saved, so it stays in view
                 // after the reload.
                 if (newID != -1)
-                    c77ee0b8a2d5b51b5cf379c25115453df.Locate(dbEmplAdr.tblName, newID);
+                    gcAddresses.Locate(dbEmplAdr.tblName, newID);
             }
             else
                 FileUtils.FileUtils.WriteInLogIMA("emplAdrFill:" + res.BasePackage.LogMessage);
 
             // Edit and delete follow the row count, so an empty grid disables both. This also runs
             // when the load fails, and then the count is whatever the grid still holds.
-            cde00b4c6ace0cb88e53120c4a7f8062f.Enabled = c66e1a53dbfaf72c850785a42e19029fd.Enabled = c77ee0b8a2d5b51b5cf379c25115453df.Rows.Count > 0;
+            cde00b4c6ace0cb88e53120c4a7f8062f.Enabled = c66e1a53dbfaf72c850785a42e19029fd.Enabled = gcAddresses.Rows.Count > 0;
         }
 
 

@@ -265,12 +265,12 @@ namespace ima
 				if (sender == c496a2ddca0cab46712a67b8248d97244)
 				{
 					// If the record is locked - Exit subroutine
-					if (Locking.IsRecordLocked(tableName, c7616175859bc2348cb04a5e576db8566.CurrentID))
+					if (Locking.IsRecordLocked(tableName, gcPrivateRetire.CurrentID))
 						return;
 
 					// If the record is not Locked -Than Lock record!!!
-					bool result = Locking.LockRecord(tableName, c7616175859bc2348cb04a5e576db8566.CurrentID);
-					recordID = c7616175859bc2348cb04a5e576db8566.CurrentID;
+					bool result = Locking.LockRecord(tableName, gcPrivateRetire.CurrentID);
+					recordID = gcPrivateRetire.CurrentID;
 				}
 
 				//open dialog for inserting or updating EmplPrivateRetire information
@@ -296,7 +296,7 @@ namespace ima
 			}
 			finally
 			{
-				bool retval = Locking.UnlockOwnRecord(tableName, c7616175859bc2348cb04a5e576db8566.CurrentID);
+				bool retval = Locking.UnlockOwnRecord(tableName, gcPrivateRetire.CurrentID);
 				this.SyncGrid = true;
 				dlg.Dispose();
 			}
@@ -306,7 +306,7 @@ namespace ima
 		{
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{
-				int returnValue = DBUtils.SetRecordAsDeleted(ModuleServer950.BD950.EmplPrivateRetire, ModuleServer950.OV950.EmplPrivateRetireID, ModuleServer950.OV950.EmplPrivateRetire, ModuleServer950.OV950.EmplPrivateRetireDeleted, GV.gv.UserData.ID.ToString(), c7616175859bc2348cb04a5e576db8566.CurrentID);
+				int returnValue = DBUtils.SetRecordAsDeleted(ModuleServer950.BD950.EmplPrivateRetire, ModuleServer950.OV950.EmplPrivateRetireID, ModuleServer950.OV950.EmplPrivateRetire, ModuleServer950.OV950.EmplPrivateRetireDeleted, GV.gv.UserData.ID.ToString(), gcPrivateRetire.CurrentID);
 
 				OpenGridEmplPrivateRetire(-1);
 			}
@@ -323,17 +323,17 @@ namespace ima
 			TDataSetStruct dataSetResult = DBUtils.GetDataSet(ModuleServer950.qEmployees.SelectEmlpPrivateRetire + recID.ToString() + ModuleServer950.qEmployees.SelectEmlpPrivateRetire_2);
 			if (dataSetResult.BasePackage.Result == 0)
 			{
-				GridFunctions.GetGridProperties(c7616175859bc2348cb04a5e576db8566, this.Name);
-				c7616175859bc2348cb04a5e576db8566.Setup(dataSetResult.dataSet, ModuleServer950.OV950.EmplPrivateRetireID, GV.gv.UserData.HeadersMultiline);
+				GridFunctions.GetGridProperties(gcPrivateRetire, this.Name);
+				gcPrivateRetire.Setup(dataSetResult.dataSet, ModuleServer950.OV950.EmplPrivateRetireID, GV.gv.UserData.HeadersMultiline);
 				if (locateID != -1)
-					c7616175859bc2348cb04a5e576db8566.Locate(ModuleServer950.OV950.EmplPrivateRetireID, locateID);
+					gcPrivateRetire.Locate(ModuleServer950.OV950.EmplPrivateRetireID, locateID);
 			}
 			else
 			{
 				FileUtils.WriteInLogIMA(ModuleSalary980.M980.ErrorOpeningGridEmplPrivateRetire + dataSetResult.BasePackage.LogMessage);
 			}
 
-			cf96ed9bb10d8a1cf07e737fb50f5898d.Enabled = c496a2ddca0cab46712a67b8248d97244.Enabled = c7616175859bc2348cb04a5e576db8566.Rows.Count > 0;
+			cf96ed9bb10d8a1cf07e737fb50f5898d.Enabled = c496a2ddca0cab46712a67b8248d97244.Enabled = gcPrivateRetire.Rows.Count > 0;
 		}
 
 		private void gridEmplPrivateRetire_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -468,12 +468,12 @@ namespace ima
 				if (sender == c7be590368fdcf30efe8f58ad887c2752)
 				{
 					// Go away from function if the record is locked by some other user
-					if (Locking.IsRecordLocked(tableName, c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID))
+					if (Locking.IsRecordLocked(tableName, grdWorkRelations.CurrentID))
 						return;
 
 					// When the record isn't Locked then Lock record!!!
-					bool result = Locking.LockRecord(tableName, c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID);
-					recordID = c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID;
+					bool result = Locking.LockRecord(tableName, grdWorkRelations.CurrentID);
+					recordID = grdWorkRelations.CurrentID;
 				}
 
 				//open dialog for inserting or updating EmplWorkRelation information
@@ -499,7 +499,7 @@ namespace ima
 			}
 			finally
 			{
-				bool retval = Locking.UnlockOwnRecord(tableName, c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID);
+				bool retval = Locking.UnlockOwnRecord(tableName, grdWorkRelations.CurrentID);
 				this.SyncGrid = true;
 				dlg.Dispose();
 			}
@@ -510,12 +510,12 @@ namespace ima
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{
 				// First step: the work relation row itself is soft-deleted.
-				DBUtils.SetRecordAsDeleted(ModuleServer950.OV950.EmplWorkRelation, ModuleServer950.OV950.EmplWorkRelationID, ModuleServer950.BD950.EmplWorkRelation, ModuleServer950.OV950.EmplWorkRelationDeleted, GV.gv.UserData.ID.ToString(), c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID);
+				DBUtils.SetRecordAsDeleted(ModuleServer950.OV950.EmplWorkRelation, ModuleServer950.OV950.EmplWorkRelationID, ModuleServer950.BD950.EmplWorkRelation, ModuleServer950.OV950.EmplWorkRelationDeleted, GV.gv.UserData.ID.ToString(), grdWorkRelations.CurrentID);
 
 				// Second step: a separate update, keyed by the same relation ID, records the
 				// current user as the deleter through a parameter.
 				MySqlCommand delCmd = DBUtils.CommandUpdate();
-				delCmd.CommandText = ModuleServer950.qDeleteUpdate.DeleteAllEmpWorkRelation + c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID;
+				delCmd.CommandText = ModuleServer950.qDeleteUpdate.DeleteAllEmpWorkRelation + grdWorkRelations.CurrentID;
 				// GetDBParamInt32BiggerThan0 sets the user ID on the DeletedBy parameter, which
 				// must be greater than 0.
 				MySqlParameter delParam = delCmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(ModuleServer950.OV950.EmplWorkRelationDeletedBy, GV.gv.UserData.ID));
@@ -535,7 +535,7 @@ namespace ima
 		/// </summary>
 		private void butAddPosition_Click(object sender, EventArgs e)
 		{
-			OpenGridEmplWorkRelation(c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID);
+			OpenGridEmplWorkRelation(grdWorkRelations.CurrentID);
 		}
 
 		/// <summary>
@@ -548,12 +548,12 @@ namespace ima
 			if (dataSetResult.BasePackage.Result == 0)
 			{
 
-				c1c7df49bedfbe450eeddb74d5fe0e9d0.Setup(dataSetResult.dataSet, ModuleServer950.OV950.EmplWorkRelationID, GV.gv.UserData.HeadersMultiline);
+				grdWorkRelations.Setup(dataSetResult.dataSet, ModuleServer950.OV950.EmplWorkRelationID, GV.gv.UserData.HeadersMultiline);
 				// DisplayedCells sizes these columns to the visible rows only, not to every row.
-				c1c7df49bedfbe450eeddb74d5fe0e9d0.Columns[ModuleServer950.OV950.BranchName].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
-				c1c7df49bedfbe450eeddb74d5fe0e9d0.Columns[ModuleServer950.OV950.DepartmentName].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
+				grdWorkRelations.Columns[ModuleServer950.OV950.BranchName].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
+				grdWorkRelations.Columns[ModuleServer950.OV950.DepartmentName].AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
 				if (locateID != -1)
-					c1c7df49bedfbe450eeddb74d5fe0e9d0.Locate(ModuleServer950.OV950.EmplWorkRelationID, locateID);
+					grdWorkRelations.Locate(ModuleServer950.OV950.EmplWorkRelationID, locateID);
 
 
 			}
@@ -563,10 +563,10 @@ namespace ima
 			}
 
 			// Modify and archive need at least one work relation row.
-			cf6e6709985800e248a8ebe78d81b4c35.Enabled = c7be590368fdcf30efe8f58ad887c2752.Enabled = c1c7df49bedfbe450eeddb74d5fe0e9d0.Rows.Count > 0;
+			cf6e6709985800e248a8ebe78d81b4c35.Enabled = c7be590368fdcf30efe8f58ad887c2752.Enabled = grdWorkRelations.Rows.Count > 0;
 			// This control is visible only while the employee has no work relation at all. It is
 			// the exact opposite of the condition above.
-			c745e16968e5b89c99df322560e342408.Visible = c1c7df49bedfbe450eeddb74d5fe0e9d0.Rows.Count == 0;
+			c745e16968e5b89c99df322560e342408.Visible = grdWorkRelations.Rows.Count == 0;
 		}
 
 		private void gridEmplWorkRelation_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)

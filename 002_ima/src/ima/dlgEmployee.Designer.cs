@@ -24,23 +24,23 @@ namespace ima
             cf14e20573abbb688c1f3c203040ddebc.Visible = c9ca099e289a15371843cce5614af9190==0;
             cadc0d79f254622fba506bb1ed4a03965.Visible = c9ca099e289a15371843cce5614af9190==0;
             
-            c1a3099af63f728e3060dde161dfcd7a4.Visible = c9ca099e289a15371843cce5614af9190==0 && ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            ca81eb22ffc44103673721f902d6ae446.Visible = c9ca099e289a15371843cce5614af9190==0 && ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c0ed328bb92ab7791f2dcb28ed3095276.Visible = c9ca099e289a15371843cce5614af9190==0 && ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c6ec59a2220b35291e831209e03eae08a.Visible = c9ca099e289a15371843cce5614af9190==0 && ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
+            c1a3099af63f728e3060dde161dfcd7a4.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
+            ca81eb22ffc44103673721f902d6ae446.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
+            c0ed328bb92ab7791f2dcb28ed3095276.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
+            c6ec59a2220b35291e831209e03eae08a.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
                 
-            c356452fafacb56cafe8c004f054cc529.Visible= ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            cceae0db2e5d33277c4114c1b89279f22.Visible   = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c66c6990de75871c5e6732aaae2e66851.Visible   = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            cca55d6c865e16c395a50b5f66dc795ae.Visible   = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c2d5fd6d33f35daa0d359e6717207caf8.Visible   = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            cab57ca7b5f9f050374a11af74464892a.Visible    = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c7e0d1e0239eb78dcbcf15765580c01e5.Visible = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c290aa110a9cfce55dc27860d287a2437.Visible    = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c01fc5e96dcbb0772d2b613548d73e838.Visible    = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            cc878a3b9ef9ca06abeb86f83da8109a6.Visible= ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c6624889715e9e4cedb81cc67c17cbcf7.Visible = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
-            c19675a5a61ba5ecd2018e86598d04bac.Visible = ce73610c4ba6cfd5871f6b33246b77a1c.Checked;
+            c356452fafacb56cafe8c004f054cc529.Visible= chbShowDetails.Checked;
+            cceae0db2e5d33277c4114c1b89279f22.Visible   = chbShowDetails.Checked;
+            c66c6990de75871c5e6732aaae2e66851.Visible   = chbShowDetails.Checked;
+            cca55d6c865e16c395a50b5f66dc795ae.Visible   = chbShowDetails.Checked;
+            c2d5fd6d33f35daa0d359e6717207caf8.Visible   = chbShowDetails.Checked;
+            cab57ca7b5f9f050374a11af74464892a.Visible    = chbShowDetails.Checked;
+            c7e0d1e0239eb78dcbcf15765580c01e5.Visible = chbShowDetails.Checked;
+            c290aa110a9cfce55dc27860d287a2437.Visible    = chbShowDetails.Checked;
+            c01fc5e96dcbb0772d2b613548d73e838.Visible    = chbShowDetails.Checked;
+            cc878a3b9ef9ca06abeb86f83da8109a6.Visible= chbShowDetails.Checked;
+            c6624889715e9e4cedb81cc67c17cbcf7.Visible = chbShowDetails.Checked;
+            c19675a5a61ba5ecd2018e86598d04bac.Visible = chbShowDetails.Checked;
             cde92e6472c623c3b7a3c5a11b0402c76.Refresh();
         }
 
@@ -53,9 +53,9 @@ namespace ima
         {
             switch (c214c358b495ee2dc97de31c9da451ac6.SelectedIndex)
             {
-                case 0: c6a3b0685fd4a9acaa6263003b37645d0.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261035), recID, true,false,false,-1,false); break;
-                case 1: c6a3b0685fd4a9acaa6263003b37645d0.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261082), recID, true, false, false, -1, false); break;
-                case 2: c6a3b0685fd4a9acaa6263003b37645d0.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261131), recID, true, false, false, -1, false); break;
+                case 0: ucFiles.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261035), recID, true,false,false,-1,false); break;
+                case 1: ucFiles.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261082), recID, true, false, false, -1, false); break;
+                case 2: ucFiles.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261131), recID, true, false, false, -1, false); break;
             }
 
           
@@ -130,12 +130,12 @@ namespace ima
                 var i = -1;
                 if (sender == c2188de7f4373e14d19a84443abfac5ce)
                 {
-                    i = cc652f9ed53081d1f1952f9ded38c99c0.CurrentID;
-                    if (Locking.IsRecordLocked( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863), cc652f9ed53081d1f1952f9ded38c99c0.CurrentID))
+                    i = gcPreviousName.CurrentID;
+                    if (Locking.IsRecordLocked( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863), gcPreviousName.CurrentID))
                     {
                         return;
                     }
-                    Locking.LockRecord( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863), cc652f9ed53081d1f1952f9ded38c99c0.CurrentID);
+                    Locking.LockRecord( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863), gcPreviousName.CurrentID);
                 }
                 
                 var val = dlg.Setup(i, recID);
@@ -158,7 +158,7 @@ namespace ima
                 FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261239) + ex.Message); }
             finally
             {
-                Locking.UnlockOwnRecord( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863), cc652f9ed53081d1f1952f9ded38c99c0.CurrentID);
+                Locking.UnlockOwnRecord( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863), gcPreviousName.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -171,7 +171,7 @@ namespace ima
             {
                 int val = DatabaseUtils.DBUtils.SetRecordAsDeleted( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863),
                    c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570894), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261308), 
-                   c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261335), GV.gv.UserData.ID.ToString(), cc652f9ed53081d1f1952f9ded38c99c0.CurrentID);
+                   c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261335), GV.gv.UserData.ID.ToString(), gcPreviousName.CurrentID);
                 feelMainePrevName(-1);
             }
         }
@@ -181,7 +181,7 @@ namespace ima
         }
         private void EditWorkRel_Click(object sender, System.EventArgs e)
         {
-            if (c460b0401c6aa09b8f1d1bbef32552ee5.c35d8c1310ae06e0738f56c71ff59e8d2(c2a08e8c1b94f6fb4cbdfffaaf02f73fa))
+            if (c460b0401c6aa09b8f1d1bbef32552ee5.IsEditRefused(c2a08e8c1b94f6fb4cbdfffaaf02f73fa))
                 return;
             var i = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2216810);
             var dlg = new ima.HR.dlgNewWorkRelSimple();
@@ -193,12 +193,12 @@ namespace ima
                 var id = -1;
                 if (sender == c7be590368fdcf30efe8f58ad887c2752)
                 {
-                    if (Locking.IsRecordLocked( i, c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID))
+                    if (Locking.IsRecordLocked( i, grdWorkRelations.CurrentID))
                     {
                         return;
                     }
-                    Locking.LockRecord( i, c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID);
-                    id = c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID;
+                    Locking.LockRecord( i, grdWorkRelations.CurrentID);
+                    id = grdWorkRelations.CurrentID;
                 }
                 var val = dlg.Setup(id);
                 if (val == 0)
@@ -219,7 +219,7 @@ namespace ima
                 FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5261362) + ex.Message); }
             finally
             {
-                Locking.UnlockOwnRecord( i, c1c7df49bedfbe450eeddb74d5fe0e9d0.CurrentID);
+                Locking.UnlockOwnRecord( i, grdWorkRelations.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }

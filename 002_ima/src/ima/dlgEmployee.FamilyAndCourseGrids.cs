@@ -30,21 +30,21 @@ namespace ima
                 // The edit button is passed in as the sender to tell an edit from an add. Any
                 // other sender, including the add button, leaves Id at -1, which Setup treats as a
                 // new record.
-                if (sender == ce4491a501a7739a5ff34943218fba7a4)//ako je edit a ne dodavanje novog
+                if (sender == btnEditEmployeeIdNr)//ako je edit a ne dodavanje novog
                 {
 #region EDIT
 
                     // If another user holds the lock, the method returns at once. The finally
                     // block still runs, so the unlock call, the SyncGrid reset and Dispose happen
                     // on this path too.
-                    if (Locking.IsRecordLocked(_tablename, this.c37aea3cfd284351b81ef5ab5f25f5dcc.CurrentID))
+                    if (Locking.IsRecordLocked(_tablename, this.grdIdNumbers.CurrentID))
                         return;
 
                     // The lock is taken on the current row's ID, the same ID later handed to
                     // Setup. The row must not change while the dialog is open, or the unlock in
                     // finally would target another record.
-                    bool isLocked = Locking.LockRecord(_tablename, this.c37aea3cfd284351b81ef5ab5f25f5dcc.CurrentID);
-                    Id = this.c37aea3cfd284351b81ef5ab5f25f5dcc.CurrentID;
+                    bool isLocked = Locking.LockRecord(_tablename, this.grdIdNumbers.CurrentID);
+                    Id = this.grdIdNumbers.CurrentID;
 #endregion
                 }
                 // Setup returns 0 on success. Any other value skips the dialog and shows the
@@ -76,7 +76,7 @@ namespace ima
             {
                 // This runs on every path: add, edit, the early return on a locked record, and
                 // exceptions. On an add it is called with whatever row is current in the grid.
-                Locking.UnlockOwnRecord(_tablename, this.c37aea3cfd284351b81ef5ab5f25f5dcc.CurrentID);
+                Locking.UnlockOwnRecord(_tablename, this.grdIdNumbers.CurrentID);
                 // SyncGrid is false only while the dialog is open and is always restored here.
                 this.SyncGrid = true;
                 dlg.Dispose();
@@ -89,7 +89,7 @@ namespace ima
                  // This is a soft delete: the deleted column is set to "1" together with the
                  // current user's ID. The record stays in the table, but the grid query drops it
                  // because it filters on deleted IS NULL.
-                 int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmployeeIdNr", "EmplIdNr", "deleted", "1", GV.gv.UserData.ID.ToString(), c37aea3cfd284351b81ef5ab5f25f5dcc.CurrentID);
+                 int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmployeeIdNr", "EmplIdNr", "deleted", "1", GV.gv.UserData.ID.ToString(), grdIdNumbers.CurrentID);
                     // -1 reloads the grid without locating a row, since the deleted row is gone.
                     showEmployeeIdNrGrid(-1);
 
@@ -114,18 +114,18 @@ namespace ima
             else
             {
                 // The second argument names the key column that CurrentID and Locate work with.
-                c37aea3cfd284351b81ef5ab5f25f5dcc.Setup(t.dataSet, "EmplIdNr", GV.gv.UserData.HeadersMultiline);
+                grdIdNumbers.Setup(t.dataSet, "EmplIdNr", GV.gv.UserData.HeadersMultiline);
 
                 // Column settings come after Setup, once the columns from the result set exist.
-                c37aea3cfd284351b81ef5ab5f25f5dcc.Columns["ID"].Width = 200;
+                grdIdNumbers.Columns["ID"].Width = 200;
 
                 // -1 means there is no record to move to.
                 if (LocateRecId != -1)
-                    c37aea3cfd284351b81ef5ab5f25f5dcc.Locate("EmplIdNr", LocateRecId);
+                    grdIdNumbers.Locate("EmplIdNr", LocateRecId);
             }
             // Delete and edit are enabled only when the grid has rows. After a failed load the
             // count comes from the old contents.
-            cee0ea36b2ca6bb7d11ce12753d6742bb.Enabled = ce4491a501a7739a5ff34943218fba7a4.Enabled = c37aea3cfd284351b81ef5ab5f25f5dcc.Rows.Count > 0;
+            cee0ea36b2ca6bb7d11ce12753d6742bb.Enabled = btnEditEmployeeIdNr.Enabled = grdIdNumbers.Rows.Count > 0;
         }
 
         private void _gridEmplIdNr_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -133,7 +133,7 @@ namespace ima
             // Header clicks report index -1, so the guard ignores them. Users without edit rights
             // get no edit action.
             if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-                showEmployeeIdNrGrid_Click(ce4491a501a7739a5ff34943218fba7a4, null);
+                showEmployeeIdNrGrid_Click(btnEditEmployeeIdNr, null);
         }
 
         //Potrebni za rad  funkcija Dodaj u grid, Promjeni iz grida ie Obriši iz grida
@@ -153,11 +153,11 @@ namespace ima
                 {
 #region EDIT
 
-                    if (Locking.IsRecordLocked(_tablename, this.cd41c3ee6b6b2638369cd0a64f0aaedef.CurrentID))
+                    if (Locking.IsRecordLocked(_tablename, this.gcKids.CurrentID))
                         return;
 
-                    bool isLocked = Locking.LockRecord(_tablename, this.cd41c3ee6b6b2638369cd0a64f0aaedef.CurrentID);
-                    Id = this.cd41c3ee6b6b2638369cd0a64f0aaedef.CurrentID;
+                    bool isLocked = Locking.LockRecord(_tablename, this.gcKids.CurrentID);
+                    Id = this.gcKids.CurrentID;
 #endregion
                 }
                 // ert_SupportedPerson makes the dialog work on the supported-person type. This
@@ -186,7 +186,7 @@ namespace ima
 
                 // As in the other handlers, this runs after adds, early returns and exceptions
                 // alike.
-                Locking.UnlockOwnRecord(_tablename, this.cd41c3ee6b6b2638369cd0a64f0aaedef.CurrentID);
+                Locking.UnlockOwnRecord(_tablename, this.gcKids.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -200,7 +200,7 @@ namespace ima
             {
                 // This is a soft delete in the shared EmpRelative table. The same call is used for
                 // spouses, keyed by the spouse grid's current row.
-                int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpRelative", "empRelative", "deleted", "1", GV.gv.UserData.ID.ToString(), cd41c3ee6b6b2638369cd0a64f0aaedef.CurrentID);
+                int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpRelative", "empRelative", "deleted", "1", GV.gv.UserData.ID.ToString(), gcKids.CurrentID);
                 showKidsGrid(-1);
 
             }
@@ -221,15 +221,15 @@ namespace ima
             }
             else
             {
-                cd41c3ee6b6b2638369cd0a64f0aaedef.Setup(t.dataSet, "empRelative", GV.gv.UserData.HeadersMultiline);
+                gcKids.Setup(t.dataSet, "empRelative", GV.gv.UserData.HeadersMultiline);
 
                 // "Ime Djeteta" is the alias from the query above. Renaming it there breaks this
                 // lookup.
-                cd41c3ee6b6b2638369cd0a64f0aaedef.Columns["Ime Djeteta"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                gcKids.Columns["Ime Djeteta"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (LocateRecId != -1)
-                    cd41c3ee6b6b2638369cd0a64f0aaedef.Locate("empRelative", LocateRecId);
+                    gcKids.Locate("empRelative", LocateRecId);
             }
-            c4922f5da355b267aa29f88921ae1079d.Enabled = c3001de1a6414803652a0e3e7e63883f0.Enabled = cd41c3ee6b6b2638369cd0a64f0aaedef.Rows.Count > 0;
+            c4922f5da355b267aa29f88921ae1079d.Enabled = c3001de1a6414803652a0e3e7e63883f0.Enabled = gcKids.Rows.Count > 0;
 
 
         }
@@ -259,11 +259,11 @@ namespace ima
                 {
 #region EDIT
 
-                    if (Locking.IsRecordLocked(_tablename, this.cbed74438443daef6e03a84c967fffcb0.CurrentID))
+                    if (Locking.IsRecordLocked(_tablename, this.gcSpouse.CurrentID))
                         return;
 
-                    bool isLocked = Locking.LockRecord(_tablename, this.cbed74438443daef6e03a84c967fffcb0.CurrentID);
-                    Id = this.cbed74438443daef6e03a84c967fffcb0.CurrentID;
+                    bool isLocked = Locking.LockRecord(_tablename, this.gcSpouse.CurrentID);
+                    Id = this.gcSpouse.CurrentID;
 #endregion
                 }
                 // ert_Spouse must match EmpRelativeType = 2 in the spouse grid query. Otherwise a
@@ -289,7 +289,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(_tablename, this.cbed74438443daef6e03a84c967fffcb0.CurrentID);
+                Locking.UnlockOwnRecord(_tablename, this.gcSpouse.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -301,7 +301,7 @@ namespace ima
         {
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpRelative", "empRelative", "deleted", "1", GV.gv.UserData.ID.ToString(), cbed74438443daef6e03a84c967fffcb0.CurrentID);
+                int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpRelative", "empRelative", "deleted", "1", GV.gv.UserData.ID.ToString(), gcSpouse.CurrentID);
                 showSpouseGrid(-1);
 
             }
@@ -321,15 +321,15 @@ namespace ima
             }
             else
             {
-                cbed74438443daef6e03a84c967fffcb0.Setup(t.dataSet, "empRelative", GV.gv.UserData.HeadersMultiline);
+                gcSpouse.Setup(t.dataSet, "empRelative", GV.gv.UserData.HeadersMultiline);
 
                 // This depends on the "Ime Djeteta" alias that the spouse query shares with the
                 // kids query.
-                cbed74438443daef6e03a84c967fffcb0.Columns["Ime Djeteta"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                gcSpouse.Columns["Ime Djeteta"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (LocateRecId != -1)
-                    cbed74438443daef6e03a84c967fffcb0.Locate("empRelative", LocateRecId);
+                    gcSpouse.Locate("empRelative", LocateRecId);
             }
-            c71c65c83f5c22393076ffe5b0733db4d.Enabled = c08ac2f360db6debda71fd97cc9e41c7c.Enabled = cbed74438443daef6e03a84c967fffcb0.Rows.Count > 0;
+            c71c65c83f5c22393076ffe5b0733db4d.Enabled = c08ac2f360db6debda71fd97cc9e41c7c.Enabled = gcSpouse.Rows.Count > 0;
 
 
         }
@@ -358,11 +358,11 @@ namespace ima
                 {
 #region EDIT
 
-                    if (Locking.IsRecordLocked(_tablename, this.c115c82e83c97af91cdf098d82958a36a.CurrentID))
+                    if (Locking.IsRecordLocked(_tablename, this.grdTrainingCourses.CurrentID))
                         return;
 
-                    bool isLocked = Locking.LockRecord(_tablename, this.c115c82e83c97af91cdf098d82958a36a.CurrentID);
-                    Id = this.c115c82e83c97af91cdf098d82958a36a.CurrentID;
+                    bool isLocked = Locking.LockRecord(_tablename, this.grdTrainingCourses.CurrentID);
+                    Id = this.grdTrainingCourses.CurrentID;
 #endregion
                 }
                 if (dlg.Setup(Id) == 0)
@@ -386,7 +386,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(_tablename, this.c115c82e83c97af91cdf098d82958a36a.CurrentID);
+                Locking.UnlockOwnRecord(_tablename, this.grdTrainingCourses.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -398,7 +398,7 @@ namespace ima
             {
                  // The soft delete has the same effect as for the other grids: the row drops out
                  // because of the deleted IS NULL filter.
-                 int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpProfTrainCourse", "EmpProfTrainCourse", "deleted", "1", GV.gv.UserData.ID.ToString(), c115c82e83c97af91cdf098d82958a36a.CurrentID);
+                 int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpProfTrainCourse", "EmpProfTrainCourse", "deleted", "1", GV.gv.UserData.ID.ToString(), grdTrainingCourses.CurrentID);
                  showEmployeeProfCoursesGrid(-1);
 
             }
@@ -419,19 +419,19 @@ namespace ima
             else
             {
                 // Stored grid properties are loaded before Setup binds the new data set.
-                GridFunctions.GetGridProperties(this.c115c82e83c97af91cdf098d82958a36a, this.Name);
-                c115c82e83c97af91cdf098d82958a36a.Setup(t.dataSet, "EmpProfTrainCourse", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(this.grdTrainingCourses, this.Name);
+                grdTrainingCourses.Setup(t.dataSet, "EmpProfTrainCourse", GV.gv.UserData.HeadersMultiline);
 
                 // Widths and fill mode are set after Setup, using the query aliases "Ime",
                 // "Prezime" and "Naziv kursa".
-                c115c82e83c97af91cdf098d82958a36a.Columns["Ime"].Width = c115c82e83c97af91cdf098d82958a36a.Columns["Prezime"].Width = 100;
-                c115c82e83c97af91cdf098d82958a36a.Columns["Naziv kursa"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdTrainingCourses.Columns["Ime"].Width = grdTrainingCourses.Columns["Prezime"].Width = 100;
+                grdTrainingCourses.Columns["Naziv kursa"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                 if (LocateRecId != -1)
-                    c115c82e83c97af91cdf098d82958a36a.Locate("EmpProfTrainCourse", LocateRecId);
+                    grdTrainingCourses.Locate("EmpProfTrainCourse", LocateRecId);
             }
 
-            c19c3e11b1fff0596b0c7b9303aafcc7b.Enabled = c684b0689af3d79ce4eb8e8ab8a05839e.Enabled = c115c82e83c97af91cdf098d82958a36a.Rows.Count > 0;
+            c19c3e11b1fff0596b0c7b9303aafcc7b.Enabled = c684b0689af3d79ce4eb8e8ab8a05839e.Enabled = grdTrainingCourses.Rows.Count > 0;
 
 
         }
@@ -442,19 +442,19 @@ namespace ima
             {
                 // A double-click on the Scan column opens the attached documents instead of the
                 // edit dialog.
-                if (e.ColumnIndex == c115c82e83c97af91cdf098d82958a36a.Columns["Scan"].Index)
+                if (e.ColumnIndex == grdTrainingCourses.Columns["Scan"].Index)
                 {
                     // -1 means no current record, so there is nothing to open.
-                    if (c115c82e83c97af91cdf098d82958a36a.CurrentID == -1)
+                    if (grdTrainingCourses.CurrentID == -1)
                         return;
                     dlgUploadedDocs dlgUploadedDocs = new dlgUploadedDocs();
                     // The documents dialog opens with CanChange off, so it only displays
                     // documents.
                     dlgUploadedDocs.CanChange = false;
-                    dlgUploadedDocs.Setup("EmpProfTrainCourse", c115c82e83c97af91cdf098d82958a36a.CurrentID);
+                    dlgUploadedDocs.Setup("EmpProfTrainCourse", grdTrainingCourses.CurrentID);
                     dlgUploadedDocs.ShowDialog();
                     dlgUploadedDocs.Dispose();
-                    showEmployeeProfCoursesGrid(c115c82e83c97af91cdf098d82958a36a.CurrentID);
+                    showEmployeeProfCoursesGrid(grdTrainingCourses.CurrentID);
 
                 }
                 else
@@ -480,15 +480,15 @@ namespace ima
 
                 // The update-grades button as sender means edit. Anything else adds a new grade
                 // with Id -1.
-                if (sender == cd05e1c8fa5e205ecc0aac8b84375ef8b)//ako je edit a ne dodavanje novog
+                if (sender == btnUpdateGrades)//ako je edit a ne dodavanje novog
                 {
 #region EDIT
 
-                    if (Locking.IsRecordLocked(_tablename, this.c145c2e126cc6729d6e859af21f956d3f.CurrentID))
+                    if (Locking.IsRecordLocked(_tablename, this.grdSchoolYearGrades.CurrentID))
                         return;
 
-                    bool isLocked = Locking.LockRecord(_tablename, this.c145c2e126cc6729d6e859af21f956d3f.CurrentID);
-                    Id = this.c145c2e126cc6729d6e859af21f956d3f.CurrentID;
+                    bool isLocked = Locking.LockRecord(_tablename, this.grdSchoolYearGrades.CurrentID);
+                    Id = this.grdSchoolYearGrades.CurrentID;
 #endregion
                 }
 
@@ -514,7 +514,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(_tablename, this.c145c2e126cc6729d6e859af21f956d3f.CurrentID);
+                Locking.UnlockOwnRecord(_tablename, this.grdSchoolYearGrades.CurrentID);
 
                 SyncGrid = true;
                 dlg.Dispose();
@@ -526,7 +526,7 @@ namespace ima
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // This is a soft delete of the grade record under the current user's ID.
-                int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpSchoolYearGrade", "EmpSchoolYearGrade", "deleted", "1", GV.gv.UserData.ID.ToString(), c145c2e126cc6729d6e859af21f956d3f.CurrentID);
+                int result = DatabaseUtils.DBUtils.SetRecordAsDeleted("EmpSchoolYearGrade", "EmpSchoolYearGrade", "deleted", "1", GV.gv.UserData.ID.ToString(), grdSchoolYearGrades.CurrentID);
                 showEmployeeSpecialGradesGrid(-1);
 
             }
@@ -554,19 +554,19 @@ namespace ima
             }
             else
             {
-                c145c2e126cc6729d6e859af21f956d3f.Setup(t.dataSet, "EmpSchoolYearGrade", GV.gv.UserData.HeadersMultiline);
+                grdSchoolYearGrades.Setup(t.dataSet, "EmpSchoolYearGrade", GV.gv.UserData.HeadersMultiline);
 
                 // These lookups depend on the aliases 'Namještaj' and 'Tip praznina' in the query
                 // above.
-                c145c2e126cc6729d6e859af21f956d3f.Columns["Namještaj"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                c145c2e126cc6729d6e859af21f956d3f.Columns["Tip praznina"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdSchoolYearGrades.Columns["Namještaj"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdSchoolYearGrades.Columns["Tip praznina"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                 if (LocateRecId != -1)
-                    c145c2e126cc6729d6e859af21f956d3f.Locate("EmpSchoolYearGrade", LocateRecId);
+                    grdSchoolYearGrades.Locate("EmpSchoolYearGrade", LocateRecId);
             }
 
             // Edit and delete for grades are available only when at least one grade row is loaded.
-            c5b2b76eb9aeae443176fcc1780a424af.Enabled = cd05e1c8fa5e205ecc0aac8b84375ef8b.Enabled = c145c2e126cc6729d6e859af21f956d3f.Rows.Count > 0;
+            c5b2b76eb9aeae443176fcc1780a424af.Enabled = btnUpdateGrades.Enabled = grdSchoolYearGrades.Rows.Count > 0;
 
         }
 
@@ -575,7 +575,7 @@ namespace ima
             // Double-clicking a data cell edits the current grade. This goes through the same
             // locking path as the update button.
             if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-                _updateGradesButton_Click(cd05e1c8fa5e205ecc0aac8b84375ef8b, null);
+                _updateGradesButton_Click(btnUpdateGrades, null);
         }
     }
 }

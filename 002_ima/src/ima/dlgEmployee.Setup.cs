@@ -178,8 +178,8 @@ namespace ima
         /// <summary>Reloads the employee's previous names (dlgEmplPrevName's table).</summary>
         private void feelMainePrevName(int locateID)
         {
-            LoadGrid(cc652f9ed53081d1f1952f9ded38c99c0, "SELECT * FROM emplpreviousname WHERE empl_id = " + recID, "ID", locateID);
-            c2188de7f4373e14d19a84443abfac5ce.Enabled = cc652f9ed53081d1f1952f9ded38c99c0.Rows.Count > 0;
+            LoadGrid(gcPreviousName, "SELECT * FROM emplpreviousname WHERE empl_id = " + recID, "ID", locateID);
+            c2188de7f4373e14d19a84443abfac5ce.Enabled = gcPreviousName.Rows.Count > 0;
         }
 
         /// <summary>Reloads the limits of the employee's licence categories (dlgEmplDrivingLicenseCategory's limits).</summary>
@@ -299,7 +299,7 @@ namespace ima
         /// <summary>Reloads the employee's work relations (dlgNewWorkRelSimple's table).</summary>
         private void feelWorkRel(int locateID)
         {
-            LoadGrid(c1c7df49bedfbe450eeddb74d5fe0e9d0, "SELECT * FROM empl_workrelation WHERE EmplID = " + recID + " ORDER BY Sequence", "ID", locateID);
+            LoadGrid(grdWorkRelations, "SELECT * FROM empl_workrelation WHERE EmplID = " + recID + " ORDER BY Sequence", "ID", locateID);
         }
 
         /// <summary>The user's edit right on this page; EditWorkRel_Click opens no work relation without it.</summary>
@@ -312,7 +312,7 @@ namespace ima
         private static class c460b0401c6aa09b8f1d1bbef32552ee5
         {
             /// <summary>True (refuse) when the user may not edit.</summary>
-            public static bool c35d8c1310ae06e0738f56c71ff59e8d2(bool canEdit)
+            public static bool IsEditRefused(bool canEdit)
             {
                 return !canEdit;
             }
@@ -390,7 +390,7 @@ namespace ima
         private ucMasterDataCombo ucTaxType;
         private pComponents.pCheckBox chbIsMailingAddress;
         private pComponents.pCheckBox chbAllowForInvoices;
-        private pComponents.pCheckBox ce73610c4ba6cfd5871f6b33246b77a1c;
+        private pComponents.pCheckBox chbShowDetails;
         private pComponents.pSpecialDateTimePicker dtpBirthDate;
         private pComponents.pSpecialDateTimePicker dtpAdmissionDate;
         private pComponents.pSpecialDateTimePicker c4d3affa8d536dd0f114a64988ddaf45a { get { return dtpBirthDate; } }
@@ -430,15 +430,15 @@ namespace ima
         private pComponents.pDBGridViewSpecial_Ima2 gcdData;
         private pComponents.pDBGridViewSpecial_Ima2 gcdInitData;
         private pComponents.pDBGridViewSpecial_Ima2 gcEmployeePayrolls;
-        private pComponents.pDBGridViewSpecial_Ima2 c1c7df49bedfbe450eeddb74d5fe0e9d0;
-        private pComponents.pDBGridViewSpecial_Ima2 cc652f9ed53081d1f1952f9ded38c99c0;
+        private pComponents.pDBGridViewSpecial_Ima2 grdWorkRelations;
+        private pComponents.pDBGridViewSpecial_Ima2 gcPreviousName;
         private EmployeeGridView egvWType;
         private EmployeeGridView egvContract;
         private EmployeeGridView egvWAgreement;
         private EmployeeGridView egvSubstitutionPosition;
         private pComponents.pToolButton c7be590368fdcf30efe8f58ad887c2752;
         private pComponents.pToolButton c2188de7f4373e14d19a84443abfac5ce;
-        private ucUploadedFiles c6a3b0685fd4a9acaa6263003b37645d0;
+        private ucUploadedFiles ucFiles;
         private pComponents.pMultiColumnCombo cfb6b8dc730e59daeb770e47730914d6f;
         private pComponents.pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429;
         private pComponents.pPanel c745e16968e5b89c99df322560e342408;
@@ -456,13 +456,13 @@ namespace ima
         private pComponents.pLabel c6624889715e9e4cedb81cc67c17cbcf7;
         private pComponents.pLabel c19675a5a61ba5ecd2018e86598d04bac;
 
-        private pComponents.pDBGridViewSpecial_Ima2 c115c82e83c97af91cdf098d82958a36a;
-        private pComponents.pDBGridViewSpecial_Ima2 c145c2e126cc6729d6e859af21f956d3f;
-        private pComponents.pDBGridViewSpecial_Ima2 cd41c3ee6b6b2638369cd0a64f0aaedef;
-        private pComponents.pDBGridViewSpecial_Ima2 cbed74438443daef6e03a84c967fffcb0;
-        private pComponents.pDBGridViewSpecial_Ima2 c37aea3cfd284351b81ef5ab5f25f5dcc;
-        private pComponents.pToolButton ce4491a501a7739a5ff34943218fba7a4;
-        private pComponents.pToolButton cd05e1c8fa5e205ecc0aac8b84375ef8b;
+        private pComponents.pDBGridViewSpecial_Ima2 grdTrainingCourses;
+        private pComponents.pDBGridViewSpecial_Ima2 grdSchoolYearGrades;
+        private pComponents.pDBGridViewSpecial_Ima2 gcKids;
+        private pComponents.pDBGridViewSpecial_Ima2 gcSpouse;
+        private pComponents.pDBGridViewSpecial_Ima2 grdIdNumbers;
+        private pComponents.pToolButton btnEditEmployeeIdNr;
+        private pComponents.pToolButton btnUpdateGrades;
         private pComponents.pToolButton c684b0689af3d79ce4eb8e8ab8a05839e;
         private pComponents.pToolButton c3001de1a6414803652a0e3e7e63883f0;
         private pComponents.pToolButton c08ac2f360db6debda71fd97cc9e41c7c;
@@ -880,7 +880,7 @@ namespace ima
             this.ucTaxType = new ucMasterDataCombo();
             this.chbIsMailingAddress = new pComponents.pCheckBox();
             this.chbAllowForInvoices = new pComponents.pCheckBox();
-            this.ce73610c4ba6cfd5871f6b33246b77a1c = new pComponents.pCheckBox();
+            this.chbShowDetails = new pComponents.pCheckBox();
             this.dtpBirthDate = new pComponents.pSpecialDateTimePicker();
             this.dtpAdmissionDate = new pComponents.pSpecialDateTimePicker();
             this.btnMenuGeneral = new pComponents.pDlgSubPageLeftMenuItem();
@@ -919,15 +919,15 @@ namespace ima
             this.gcdData = new pComponents.pDBGridViewSpecial_Ima2();
             this.gcdInitData = new pComponents.pDBGridViewSpecial_Ima2();
             this.gcEmployeePayrolls = new pComponents.pDBGridViewSpecial_Ima2();
-            this.c1c7df49bedfbe450eeddb74d5fe0e9d0 = new pComponents.pDBGridViewSpecial_Ima2();
-            this.cc652f9ed53081d1f1952f9ded38c99c0 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdWorkRelations = new pComponents.pDBGridViewSpecial_Ima2();
+            this.gcPreviousName = new pComponents.pDBGridViewSpecial_Ima2();
             this.egvWType = new EmployeeGridView();
             this.egvContract = new EmployeeGridView();
             this.egvWAgreement = new EmployeeGridView();
             this.egvSubstitutionPosition = new EmployeeGridView();
             this.c7be590368fdcf30efe8f58ad887c2752 = new pComponents.pToolButton();
             this.c2188de7f4373e14d19a84443abfac5ce = new pComponents.pToolButton();
-            this.c6a3b0685fd4a9acaa6263003b37645d0 = new ucUploadedFiles();
+            this.ucFiles = new ucUploadedFiles();
             this.cfb6b8dc730e59daeb770e47730914d6f = new pComponents.pMultiColumnCombo();
             this.cbcd8201878120dc8049c3150c2f9e429 = new pComponents.pMultiColumnCombo();
             this.c745e16968e5b89c99df322560e342408 = new pComponents.pPanel();
@@ -944,13 +944,13 @@ namespace ima
             this.cc878a3b9ef9ca06abeb86f83da8109a6 = new pComponents.pLabel();
             this.c6624889715e9e4cedb81cc67c17cbcf7 = new pComponents.pLabel();
             this.c19675a5a61ba5ecd2018e86598d04bac = new pComponents.pLabel();
-            this.c115c82e83c97af91cdf098d82958a36a = new pComponents.pDBGridViewSpecial_Ima2();
-            this.c145c2e126cc6729d6e859af21f956d3f = new pComponents.pDBGridViewSpecial_Ima2();
-            this.cd41c3ee6b6b2638369cd0a64f0aaedef = new pComponents.pDBGridViewSpecial_Ima2();
-            this.cbed74438443daef6e03a84c967fffcb0 = new pComponents.pDBGridViewSpecial_Ima2();
-            this.c37aea3cfd284351b81ef5ab5f25f5dcc = new pComponents.pDBGridViewSpecial_Ima2();
-            this.ce4491a501a7739a5ff34943218fba7a4 = new pComponents.pToolButton();
-            this.cd05e1c8fa5e205ecc0aac8b84375ef8b = new pComponents.pToolButton();
+            this.grdTrainingCourses = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdSchoolYearGrades = new pComponents.pDBGridViewSpecial_Ima2();
+            this.gcKids = new pComponents.pDBGridViewSpecial_Ima2();
+            this.gcSpouse = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdIdNumbers = new pComponents.pDBGridViewSpecial_Ima2();
+            this.btnEditEmployeeIdNr = new pComponents.pToolButton();
+            this.btnUpdateGrades = new pComponents.pToolButton();
             this.c684b0689af3d79ce4eb8e8ab8a05839e = new pComponents.pToolButton();
             this.c3001de1a6414803652a0e3e7e63883f0 = new pComponents.pToolButton();
             this.c08ac2f360db6debda71fd97cc9e41c7c = new pComponents.pToolButton();
@@ -994,17 +994,17 @@ namespace ima
             this.gcdData.GridSettings = this.grs;
             this.gcdInitData.GridSettings = this.grs;
             this.gcEmployeePayrolls.GridSettings = this.grs;
-            this.c1c7df49bedfbe450eeddb74d5fe0e9d0.GridSettings = this.grs;
-            this.cc652f9ed53081d1f1952f9ded38c99c0.GridSettings = this.grs;
+            this.grdWorkRelations.GridSettings = this.grs;
+            this.gcPreviousName.GridSettings = this.grs;
             this.egvWType.GridSettings = this.grs;
             this.egvContract.GridSettings = this.grs;
             this.egvWAgreement.GridSettings = this.grs;
             this.egvSubstitutionPosition.GridSettings = this.grs;
-            this.c115c82e83c97af91cdf098d82958a36a.GridSettings = this.grs;
-            this.c145c2e126cc6729d6e859af21f956d3f.GridSettings = this.grs;
-            this.cd41c3ee6b6b2638369cd0a64f0aaedef.GridSettings = this.grs;
-            this.cbed74438443daef6e03a84c967fffcb0.GridSettings = this.grs;
-            this.c37aea3cfd284351b81ef5ab5f25f5dcc.GridSettings = this.grs;
+            this.grdTrainingCourses.GridSettings = this.grs;
+            this.grdSchoolYearGrades.GridSettings = this.grs;
+            this.gcKids.GridSettings = this.grs;
+            this.gcSpouse.GridSettings = this.grs;
+            this.grdIdNumbers.GridSettings = this.grs;
             this.tabControl.Dock = DockStyle.Fill;
             this.tabControl.TabPages.AddRange(new TabPage[] { this.tabGeneral, this.tabProfile, this.tabPayrollData, this.tabLeaves, this.tabSubstitutions,
                 this.tabDrivingData, this.tabJobBands, this.tabBonuses, this.tabEmplAssessments, this.tabPayrollsSummary });
