@@ -61,7 +61,7 @@ namespace ima
             }
             // Compares the two amounts as decimals. Text that GetObjValDecimal cannot parse counts
             // as 0, so an empty field on the right always passes.
-            if (!(FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) >= FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false)))
+            if (!(FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) >= FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false)))
             {
                 global::Utils.gf.pMessage("Částka v korunách je vyšší než cena po odpočtu základu DDP!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return false;
@@ -127,17 +127,17 @@ namespace ima
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("Quantity", tbQuantity.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInVAT", tbAmountInVAT.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInVATLCY", tbAmountInVATLCY.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("MIAmortizationDate", cee8e9e907d1a9ad9110ff2a62db8ed50.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("MIAmortizationDate", dtpMiAmortizationDate.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIAmortization", c1aca93effac6ba2da6bf386193981095.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIInitialCost", ce9d7e1bbc0fd53d8f77bfd779feb17f8.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TAAmortizationDate", c6dddc21127b21c40f3a8c7d719d6e980.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIInitialCost", tbMiInitialCost.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TAAmortizationDate", dtpAccAmortizationDate.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAAmortization", c31f1cb8b420c14655d579bf106324224.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAInitialCost", ccb029af2b712384b88912d7c30eff7a8.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TIAmortizationDate", c6b2d16ecb168e251aa8989eef7dd4988.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAInitialCost", tbTaInitialCost.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TIAmortizationDate", dtpTaxAmortizationDate.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("MIOrganizationID", c6f55b6e1bc0835649da318cda6610fa6.SelectedValue));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("TAMortizationGroupID", cf1bae99e5e6b2028911bc489c9eafc5d.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("TAMortizationGroupID", cmbTaAmortizationGroup.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("TIMortizationGroupID", c12696b8e5d5bce4c22bfd27c711e58cf.SelectedValue));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("BlockTAAmortization", ce43d7ea67c49ae648a1e478d4f27e596.Checked));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("BlockTAAmortization", chkBlockTaAmortization.Checked));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("BalanceMovement", c3392cf133f7e635ff34b1d785fdc64d9.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("DisposalReceiptDate", c05c343a33959d168958028941a889429.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("Invertary", ccb56a17f4ca75031026ea80bad5119ee.Value));
@@ -172,7 +172,7 @@ namespace ima
                     // tbAmountInVATLCY exceeds an already-known amount. For example, 30000 against
                     // c5a695df0fabf2232d84e77e411fd9ae8 = 12000 leaves 18000 to post. The question
                     // is shown only when the earlier conditions hold, because && short-circuits.
-                    if ((accAmortPercent == 100 && c6dddc21127b21c40f3a8c7d719d6e980.Value == -1 || taxAmortPercent == 100 && c6b2d16ecb168e251aa8989eef7dd4988.Value == -1) && (FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 || FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0) && global::Utils.gf.pMessage("Chcete provést úpravu dle částky uvedené na PDA (MIInitialCost, TAInitialCost, TIInitialCost)?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                    if ((accAmortPercent == 100 && dtpAccAmortizationDate.Value == -1 || taxAmortPercent == 100 && dtpTaxAmortizationDate.Value == -1) && (FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 || FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0) && global::Utils.gf.pMessage("Chcete provést úpravu dle částky uvedené na PDA (MIInitialCost, TAInitialCost, TIInitialCost)?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         // Returns false after rolling back any open transaction.
                         if (!c727e0d5365784233bef5155d5564253a())
@@ -181,7 +181,7 @@ namespace ima
                                 DatabaseUtils.DBUtils.Rollback();
                             return false;
                         }
-                        if (accAmortPercent == 100 && c6dddc21127b21c40f3a8c7d719d6e980.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 && !Depreciation.InsertAccAmortForLowValueFA(recID, dtpUseStartDate.Value, Functions.ComboSelValue(c12696b8e5d5bce4c22bfd27c711e58cf), Functions.ComboSelValue(cf1bae99e5e6b2028911bc489c9eafc5d), FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
+                        if (accAmortPercent == 100 && dtpAccAmortizationDate.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 && !Depreciation.InsertAccAmortForLowValueFA(recID, dtpUseStartDate.Value, Functions.ComboSelValue(c12696b8e5d5bce4c22bfd27c711e58cf), Functions.ComboSelValue(cmbTaAmortizationGroup), FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
                         {
                             if (c31a638683a1073405beae8c754184ed9)
                             {
@@ -190,10 +190,10 @@ namespace ima
                             return false;
                         }
                         // The tax posting also deducts the amount in
-                        // ccb029af2b712384b88912d7c30eff7a8. For example, 30000 - 5000 - 12000 =
+                        // tbTaInitialCost. For example, 30000 - 5000 - 12000 =
                         // 13000. The accounting posting above does not deduct it, so the two
                         // postings can differ for the same asset.
-                        if (taxAmortPercent == 100 && c6b2d16ecb168e251aa8989eef7dd4988.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0 && !Depreciation.InsertTaxAmortForLowValueFA(recID, dtpUseStartDate.Value, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
+                        if (taxAmortPercent == 100 && dtpTaxAmortizationDate.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0 && !Depreciation.InsertTaxAmortForLowValueFA(recID, dtpUseStartDate.Value, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
                         {
                             if (c31a638683a1073405beae8c754184ed9)
                             {
@@ -202,10 +202,10 @@ namespace ima
                             return false;
                         }
                         // decimal.MinValue is the default passed to GetObjValDecimal, so this
-                        // comparison detects whether ccb029af2b712384b88912d7c30eff7a8 holds a
+                        // comparison detects whether tbTaInitialCost holds a
                         // parseable amount. The journal row is written only when that amount is
                         // present and both account settings differ from -1.
-                        if (taxAmortPercent == 100 && FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, decimal.MinValue, false) != decimal.MinValue && SettingsFromDB.Sett_InvestAllowGLAID_GLAID != -1 && SettingsFromDB.Sett_InvestAllowConGLAID_GLAID != -1)
+                        if (taxAmortPercent == 100 && FinFunc.GetObjValDecimal(tbTaInitialCost.Text, decimal.MinValue, false) != decimal.MinValue && SettingsFromDB.Sett_InvestAllowGLAID_GLAID != -1 && SettingsFromDB.Sett_InvestAllowConGLAID_GLAID != -1)
                         {
                             // cmd is replaced with a new insert command, so the update command's
                             // parameters do not carry over into this insert.
@@ -215,8 +215,8 @@ namespace ima
                             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("DocumentDate", dtpUseStartDate.Value));
                             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("DocSerNr", SettingsFromDB.Sett_InvestAllowGLAID_GLAID));
                             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("DocumentNumber", "ODPINDOKL"));
-                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("Corespond01", FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false)));
-                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("Corespond02", FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, 0, false)));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("Corespond01", FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false)));
+                            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("Corespond02", FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false)));
                             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("AmountMD", SettingsFromDB.Sett_InvestAllowConGLAID_GLAID));
                             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("AmountDAL", GV.gv.UserData.ID));
                             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("DocumentType", Functions.ComboSelValue(cbxPartner)));
@@ -232,7 +232,7 @@ namespace ima
                 // The MI prompt below appears only when no ImportForm_FA row shares this record's
                 // ID.
                 importCheck = DatabaseUtils.DBUtils.GetDataSet("select * from ImportForm_FA WHERE ID = " + recID);
-                if (importCheck.dataSet.Tables[0].Rows.Count == 0 && FinFunc.GetObjValDecimal(ccb029af2b712384b88912d7c30eff7a8.Text, decimal.MinValue, false) != decimal.MinValue && global::Utils.gf.pMessage("Zadali jste zařazení investiční akceni na Dlouhodobý hmotný majetek v pořízení! Chcete vytvořit MI?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                if (importCheck.dataSet.Tables[0].Rows.Count == 0 && FinFunc.GetObjValDecimal(tbTaInitialCost.Text, decimal.MinValue, false) != decimal.MinValue && global::Utils.gf.pMessage("Zadali jste zařazení investiční akceni na Dlouhodobý hmotný majetek v pořízení! Chcete vytvořit MI?", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // Both account settings must be configured before InsertMixedJL can post.
                     // Without them, the update made above is rolled back.

@@ -203,16 +203,16 @@ namespace ima
             if (cbxType.SelectedIndex == 2 || cbxType.SelectedIndex == 4)
             {
                 c1aca93effac6ba2da6bf386193981095.Enabled = false;
-                ce9d7e1bbc0fd53d8f77bfd779feb17f8.Enabled = false;
+                tbMiInitialCost.Enabled = false;
                 c31f1cb8b420c14655d579bf106324224.Enabled = false;
-                ccb029af2b712384b88912d7c30eff7a8.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
+                tbTaInitialCost.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
             }
             else
             {
                 c1aca93effac6ba2da6bf386193981095.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
-                ce9d7e1bbc0fd53d8f77bfd779feb17f8.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
+                tbMiInitialCost.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
                 c31f1cb8b420c14655d579bf106324224.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;                
-                ccb029af2b712384b88912d7c30eff7a8.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
+                tbTaInitialCost.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
             }
 
             // While this flag is set, the enabled state is updated but the default values below
@@ -334,7 +334,7 @@ namespace ima
                         // These combo selections are saved because fillCombos reloads the combos
                         // and can lose what is selected in them.
                         int selFS1 = Functions.ComboSelValue(c6f55b6e1bc0835649da318cda6610fa6);
-                        int selFS2 = Functions.ComboSelValue(cf1bae99e5e6b2028911bc489c9eafc5d);
+                        int selFS2 = Functions.ComboSelValue(cmbTaAmortizationGroup);
                         int selFS3 = Functions.ComboSelValue(c12696b8e5d5bce4c22bfd27c711e58cf);
                         fillCombos();
 
@@ -343,20 +343,20 @@ namespace ima
                         if (sender == c34c22defa34f2107e782c93af2ef1dcf)
                         {
                             Functions.SetComboValue(c6f55b6e1bc0835649da318cda6610fa6, lDlgGLAccount.recID);
-                            Functions.SetComboValue(cf1bae99e5e6b2028911bc489c9eafc5d, selFS2);
+                            Functions.SetComboValue(cmbTaAmortizationGroup, selFS2);
                             Functions.SetComboValue(c12696b8e5d5bce4c22bfd27c711e58cf, selFS3);
                         }
 
                         if (sender == c90d788e632d69090e3a788e631089c9e)
                         {
                             Functions.SetComboValue(c6f55b6e1bc0835649da318cda6610fa6, selFS1);
-                            Functions.SetComboValue(cf1bae99e5e6b2028911bc489c9eafc5d, lDlgGLAccount.recID);
+                            Functions.SetComboValue(cmbTaAmortizationGroup, lDlgGLAccount.recID);
                             Functions.SetComboValue(c12696b8e5d5bce4c22bfd27c711e58cf, selFS3);
                         }
                         if (sender == ca8aae48141b2819e053ff88cc3ec93d3)
                         {
                             Functions.SetComboValue(c6f55b6e1bc0835649da318cda6610fa6, selFS1);
-                            Functions.SetComboValue(cf1bae99e5e6b2028911bc489c9eafc5d, selFS2);
+                            Functions.SetComboValue(cmbTaAmortizationGroup, selFS2);
                             Functions.SetComboValue(c12696b8e5d5bce4c22bfd27c711e58cf, lDlgGLAccount.recID);
                         }
                     }
