@@ -9,7 +9,7 @@ namespace ima.HotelEvents
         private pComponents.pLabel pLabel5;
         private pComponents.pToolButton pToolBtnEditMemo;
         private pComponents.pToolButton pToolBtnDelete;
-        private pComponents.pTextBox c48871ea5d3081dfb4b7818ff17f064f4;
+        private pComponents.pTextBox txtCostPlace;
 
 		private void InitializeComponent()
 		{
@@ -60,7 +60,7 @@ namespace ima.HotelEvents
 			this.btnConfirmed = new pComponents.pButton();
 			this.pLabel6 = new pComponents.pLabel();
 			this.txtVariance = new pComponents.pTextBox();
-			this.c48871ea5d3081dfb4b7818ff17f064f4 = new pComponents.pTextBox();
+			this.txtCostPlace = new pComponents.pTextBox();
 			this.lblVariance = new pComponents.pLabel();
 			this.lblPriceNetCurrency = new pComponents.pLabel();
 			this.txtPriceNet = new pComponents.pTextBox();
@@ -779,14 +779,14 @@ namespace ima.HotelEvents
 			this.txtVariance.Size = new System.Drawing.Size(124, 22);
 			this.txtVariance.TabIndex = 19;
 			// 
-			// c48871ea5d3081dfb4b7818ff17f064f4 (the event's cost place text, LSKostnPlats)
+			// txtCostPlace (the event's cost place text, LSKostnPlats)
 			// 
-			this.c48871ea5d3081dfb4b7818ff17f064f4.Font = new System.Drawing.Font("Arial", 9F);
-			this.c48871ea5d3081dfb4b7818ff17f064f4.Location = new System.Drawing.Point(496, 324);
-			this.c48871ea5d3081dfb4b7818ff17f064f4.MaxLength = 255;
-			this.c48871ea5d3081dfb4b7818ff17f064f4.Name = "c48871ea5d3081dfb4b7818ff17f064f4";
-			this.c48871ea5d3081dfb4b7818ff17f064f4.Size = new System.Drawing.Size(124, 22);
-			this.c48871ea5d3081dfb4b7818ff17f064f4.TabIndex = 20;
+			this.txtCostPlace.Font = new System.Drawing.Font("Arial", 9F);
+			this.txtCostPlace.Location = new System.Drawing.Point(496, 324);
+			this.txtCostPlace.MaxLength = 255;
+			this.txtCostPlace.Name = "c48871ea5d3081dfb4b7818ff17f064f4";
+			this.txtCostPlace.Size = new System.Drawing.Size(124, 22);
+			this.txtCostPlace.TabIndex = 20;
 			this.txtVariance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtVariance.Value = null;
 			// 
@@ -1668,7 +1668,7 @@ namespace ima.HotelEvents
 			this.pnlHeader.Controls.Add(this.dtpDateEnd);
 			this.pnlHeader.Controls.Add(this.txtPriceGross);
 			this.pnlHeader.Controls.Add(this.txtVariance);
-			this.pnlHeader.Controls.Add(this.c48871ea5d3081dfb4b7818ff17f064f4);
+			this.pnlHeader.Controls.Add(this.txtCostPlace);
 			this.pnlHeader.Controls.Add(this.txtSecondDocNumber);
 			this.pnlHeader.Controls.Add(this.ucDocNumber);
 			this.pnlHeader.Controls.Add(this.tbtnLocation);

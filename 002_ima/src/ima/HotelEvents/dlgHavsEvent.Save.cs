@@ -261,7 +261,7 @@ namespace ima.HotelEvents
                 // The typed per-diem is saved here in every case. Only the update of the linked
                 // staff time rows depends on the user's answer above.
                 MySqlParameter aa29 = com3.Parameters.Add(DBUtils.GetDBParamDecimal("AlternatePriceByPerson", txtPriceNet.Text));
-                MySqlParameter aa30 = com3.Parameters.Add(DBUtils.GetDBParamString("LSKostnPlats", c48871ea5d3081dfb4b7818ff17f064f4.Text));
+                MySqlParameter aa30 = com3.Parameters.Add(DBUtils.GetDBParamString("LSKostnPlats", txtCostPlace.Text));
                 com3.Transaction = DBUtils.dbTransaction;
                 int nChar = com3.ExecuteNonQuery();
 
