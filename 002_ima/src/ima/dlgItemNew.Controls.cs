@@ -22,38 +22,38 @@ namespace ima
         private pPanel cad502747bad6b62ad505998635d1a2c8;
         private pCheckBox c966dd782a73b957506288c6199e04681;
         private pLabel c34d2fae8172c9c10be16e2ade7f81cea;
-        private pLinkLabel c7756547e4264f17437ffda0e53cb41d3;
+        private pLinkLabel lnkItemGroup;
         private pComboBox cbd5b878272464912d1dafff7e0e9671b;
         private pComboBox cf4e71d386d6be02acdaf986df569f5f9;
         private pComboBox cda16ea862eee06ac08d78abcac7d661f;
         private pComboBox c5d017016b13c5bfc1c89e004b4c659c6;
         private pMultiColumnCombo cbdb1b5141b99fd47d967e9d07c07c50c;
-        private pComboBox ccb063d4db279729ca2f9340ec6171a63;
+        private pComboBox cmbSupplier;
         private pMultiColumnCombo cd7ab7fcda3958ed1553df9b02a659a02;
         private pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115;
         private pTextBox c531bd86e286b41c3e34c8b303057414a;
         private pTextBox c68ca394996304bda8e62c316486eb310;
         private pButton c7bd972ed3dc0c1df2615e9afd7d5a230;
         private pContextMenuStrip c4aa5bd747e00a233f37b9b22c89a0e65;
-        private ToolStripMenuItem c4648e37073b4094f066da519e596f71b;
-        private pDBGridViewSpecial_Ima2 c4bdf660ff2053b2df3fe8ab78fb03d7b;
+        private ToolStripMenuItem mnuHistory;
+        private pDBGridViewSpecial_Ima2 grdPartnerLinks;
         private ToolStripButton c02762bc347c943986fd973c4092036c0;
         private ToolStripButton cc91c151eca7a44782e6830cbdccb1e2c;
-        private pDBGridViewSpecial_Ima2 c2128121f62cb2c54cd61845da6e56584;
-        private ToolStripButton ce034b02ed169d25efc3e80eff9e7bcff;
-        private ToolStripButton cb19e2034b75f4f095f199c8366556a07;
-        private ToolStripButton cedc55818d32d5236246f25924b99c2dc;
+        private pDBGridViewSpecial_Ima2 grdRawMaterials;
+        private ToolStripButton btnRawMaterialNew;
+        private ToolStripButton btnRawMaterialEdit;
+        private ToolStripButton btnRawMaterialDelete;
         private pDBGridViewSpecial_Ima2 c562af13c4d3ae1169d60df1d1bc2ca3f;
         private ToolStripButton c560fe32d0ef20a151bc3c2a13968878e;
         private ToolStripButton c6c71b987d8e0b6b26596bb8feba918df;
         private pDBGridViewSpecial_Ima2 c6f6c0a80c17512d8a9ee05cbaf93eb7b;
-        private ToolStripButton ce8bac44fa89b1479f3b5d57efa1d6825;
-        private ToolStripButton c47275b300badb03a47b41fec622feb88;
-        private ToolStripButton ce78dc93c4dfc589d25fa9fd2b30d4aa3;
-        private TabPage c2d5191f34248d4494d123df71d804199;
+        private ToolStripButton btnExtraUnitNew;
+        private ToolStripButton btnExtraUnitEdit;
+        private ToolStripButton btnExtraUnitDelete;
+        private TabPage tabPageToolsAndOperations;
         private pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb;
-        private pDBGridViewSpecial_Ima2 c52949306991072f8600a145771d22e23;
-        private ToolStripButton c0936736cf4b0e7373f3a7f4eec62a34d;
+        private pDBGridViewSpecial_Ima2 grdPartnerPricingGr;
+        private ToolStripButton btnNewPartnerPricingGr;
         private ToolStripButton c69b5a4e98d181f4a3d168211e651dcd8;
         private pLabel lblItemName;
         private pLabel lblLinkedName;
@@ -130,9 +130,9 @@ namespace ima
         // The loading flag (while it is set, the partner link's exchange rate is left alone), the item's
         // groups switch, whether the item's group and key data are fixed, and whether stock moved on it.
         private bool c0f3b1923e17a85d5599a080ecc2b63b5 = false;
-        private bool cb0afdf07bdbc5d7c92b6db6bcd4745b4 = false;
+        private bool useGroups = false;
         private bool c55f56153970d213879c65382baf17fde = false;
-        private bool cac7bc91b93502c914929208f4dbc42dc = false;
+        private bool isItemLocked = false;
         // The selected extra unit's conversion value (ConvertValue), as text.
         private string cd1bfa82d74baf32c2b65d98177b5b3a2 = "";
 
@@ -327,38 +327,38 @@ namespace ima
             this.cad502747bad6b62ad505998635d1a2c8 = new pPanel();
             this.c966dd782a73b957506288c6199e04681 = new pCheckBox();
             this.c34d2fae8172c9c10be16e2ade7f81cea = new pLabel();
-            this.c7756547e4264f17437ffda0e53cb41d3 = new pLinkLabel();
+            this.lnkItemGroup = new pLinkLabel();
             this.cbd5b878272464912d1dafff7e0e9671b = new pComboBox();
             this.cf4e71d386d6be02acdaf986df569f5f9 = new pComboBox();
             this.cda16ea862eee06ac08d78abcac7d661f = new pComboBox();
             this.c5d017016b13c5bfc1c89e004b4c659c6 = new pComboBox();
             this.cbdb1b5141b99fd47d967e9d07c07c50c = new pMultiColumnCombo();
-            this.ccb063d4db279729ca2f9340ec6171a63 = new pComboBox();
+            this.cmbSupplier = new pComboBox();
             this.cd7ab7fcda3958ed1553df9b02a659a02 = new pMultiColumnCombo();
             this.cc816fbda9b4448bc4120b1d95ad47115 = new pMultiColumnCombo();
             this.c531bd86e286b41c3e34c8b303057414a = new pTextBox();
             this.c68ca394996304bda8e62c316486eb310 = new pTextBox();
             this.c7bd972ed3dc0c1df2615e9afd7d5a230 = new pButton();
             this.c4aa5bd747e00a233f37b9b22c89a0e65 = new pContextMenuStrip();
-            this.c4648e37073b4094f066da519e596f71b = new ToolStripMenuItem();
-            this.c4bdf660ff2053b2df3fe8ab78fb03d7b = new pDBGridViewSpecial_Ima2();
+            this.mnuHistory = new ToolStripMenuItem();
+            this.grdPartnerLinks = new pDBGridViewSpecial_Ima2();
             this.c02762bc347c943986fd973c4092036c0 = new ToolStripButton();
             this.cc91c151eca7a44782e6830cbdccb1e2c = new ToolStripButton();
-            this.c2128121f62cb2c54cd61845da6e56584 = new pDBGridViewSpecial_Ima2();
-            this.ce034b02ed169d25efc3e80eff9e7bcff = new ToolStripButton();
-            this.cb19e2034b75f4f095f199c8366556a07 = new ToolStripButton();
-            this.cedc55818d32d5236246f25924b99c2dc = new ToolStripButton();
+            this.grdRawMaterials = new pDBGridViewSpecial_Ima2();
+            this.btnRawMaterialNew = new ToolStripButton();
+            this.btnRawMaterialEdit = new ToolStripButton();
+            this.btnRawMaterialDelete = new ToolStripButton();
             this.c562af13c4d3ae1169d60df1d1bc2ca3f = new pDBGridViewSpecial_Ima2();
             this.c560fe32d0ef20a151bc3c2a13968878e = new ToolStripButton();
             this.c6c71b987d8e0b6b26596bb8feba918df = new ToolStripButton();
             this.c6f6c0a80c17512d8a9ee05cbaf93eb7b = new pDBGridViewSpecial_Ima2();
-            this.ce8bac44fa89b1479f3b5d57efa1d6825 = new ToolStripButton();
-            this.c47275b300badb03a47b41fec622feb88 = new ToolStripButton();
-            this.ce78dc93c4dfc589d25fa9fd2b30d4aa3 = new ToolStripButton();
-            this.c2d5191f34248d4494d123df71d804199 = new TabPage();
+            this.btnExtraUnitNew = new ToolStripButton();
+            this.btnExtraUnitEdit = new ToolStripButton();
+            this.btnExtraUnitDelete = new ToolStripButton();
+            this.tabPageToolsAndOperations = new TabPage();
             this.c10477cdb3a5534b376dd469833a22afb = new pDBGridViewSpecial_Ima2();
-            this.c52949306991072f8600a145771d22e23 = new pDBGridViewSpecial_Ima2();
-            this.c0936736cf4b0e7373f3a7f4eec62a34d = new ToolStripButton();
+            this.grdPartnerPricingGr = new pDBGridViewSpecial_Ima2();
+            this.btnNewPartnerPricingGr = new ToolStripButton();
             this.c69b5a4e98d181f4a3d168211e651dcd8 = new ToolStripButton();
             this.ucFields = new pPanel();
             this.lblItemName = new pLabel();
@@ -443,7 +443,7 @@ namespace ima
             this.tabItem.Controls.Add(this.tabPageRawMaterials);
             this.tabItem.Controls.Add(this.tabPageIndividualPrices);
             this.tabItem.Controls.Add(this.tabPageExtraUnits);
-            this.tabItem.Controls.Add(this.c2d5191f34248d4494d123df71d804199);
+            this.tabItem.Controls.Add(this.tabPageToolsAndOperations);
             this.tabItem.Controls.Add(this.tabPageDetails);
             this.tabItem.Controls.Add(this.page0fields);
             this.tabItem.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -567,7 +567,7 @@ namespace ima
             this.tabPageGeneral.Controls.Add(this.lblItemName);
             this.tabPageGeneral.Controls.Add(this.lblGroup);
             this.tabPageGeneral.Controls.Add(this.c34d2fae8172c9c10be16e2ade7f81cea);
-            this.tabPageGeneral.Controls.Add(this.c7756547e4264f17437ffda0e53cb41d3);
+            this.tabPageGeneral.Controls.Add(this.lnkItemGroup);
             this.tabPageGeneral.Controls.Add(this.lblLinkedName);
             this.tabPageGeneral.Controls.Add(this.c68ca394996304bda8e62c316486eb310);
             this.tabPageGeneral.Controls.Add(this.c6a54a92e5d151c11ea95bf00980f7a1a);
@@ -608,13 +608,13 @@ namespace ima
             this.c34d2fae8172c9c10be16e2ade7f81cea.Size = new System.Drawing.Size(200, 18);
             this.c34d2fae8172c9c10be16e2ade7f81cea.Text = "";
             //
-            // c7756547e4264f17437ffda0e53cb41d3
+            // lnkItemGroup
             //
-            this.c7756547e4264f17437ffda0e53cb41d3.Location = new System.Drawing.Point(330, 40);
-            this.c7756547e4264f17437ffda0e53cb41d3.Name = "c7756547e4264f17437ffda0e53cb41d3";
-            this.c7756547e4264f17437ffda0e53cb41d3.Size = new System.Drawing.Size(95, 18);
-            this.c7756547e4264f17437ffda0e53cb41d3.Text = "Select group";
-            this.c7756547e4264f17437ffda0e53cb41d3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkItemGroup_LinkClicked);
+            this.lnkItemGroup.Location = new System.Drawing.Point(330, 40);
+            this.lnkItemGroup.Name = "c7756547e4264f17437ffda0e53cb41d3";
+            this.lnkItemGroup.Size = new System.Drawing.Size(95, 18);
+            this.lnkItemGroup.Text = "Select group";
+            this.lnkItemGroup.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkItemGroup_LinkClicked);
             //
             // lblLinkedName
             //
@@ -656,7 +656,7 @@ namespace ima
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.lblItemCurrency);
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.cbdb1b5141b99fd47d967e9d07c07c50c);
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.lblItemSupplier);
-            this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.ccb063d4db279729ca2f9340ec6171a63);
+            this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.cmbSupplier);
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.lblPartnerLink);
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.cd7ab7fcda3958ed1553df9b02a659a02);
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.cc816fbda9b4448bc4120b1d95ad47115);
@@ -738,11 +738,11 @@ namespace ima
             this.lblItemSupplier.Size = new System.Drawing.Size(110, 18);
             this.lblItemSupplier.Text = "Supplier";
             //
-            // ccb063d4db279729ca2f9340ec6171a63
+            // cmbSupplier
             //
-            this.ccb063d4db279729ca2f9340ec6171a63.Location = new System.Drawing.Point(125, 142);
-            this.ccb063d4db279729ca2f9340ec6171a63.Name = "ccb063d4db279729ca2f9340ec6171a63";
-            this.ccb063d4db279729ca2f9340ec6171a63.Size = new System.Drawing.Size(300, 22);
+            this.cmbSupplier.Location = new System.Drawing.Point(125, 142);
+            this.cmbSupplier.Name = "ccb063d4db279729ca2f9340ec6171a63";
+            this.cmbSupplier.Size = new System.Drawing.Size(300, 22);
             //
             // lblPartnerLink
             //
@@ -801,11 +801,11 @@ namespace ima
             //
             // c4aa5bd747e00a233f37b9b22c89a0e65
             //
-            this.c4aa5bd747e00a233f37b9b22c89a0e65.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.c4648e37073b4094f066da519e596f71b });
+            this.c4aa5bd747e00a233f37b9b22c89a0e65.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuHistory });
             this.c4aa5bd747e00a233f37b9b22c89a0e65.Name = "c4aa5bd747e00a233f37b9b22c89a0e65";
-            this.c4648e37073b4094f066da519e596f71b.Name = "c4648e37073b4094f066da519e596f71b";
-            this.c4648e37073b4094f066da519e596f71b.Text = "History";
-            this.c4648e37073b4094f066da519e596f71b.Click += new System.EventHandler(this.mnuHistory_Click);
+            this.mnuHistory.Name = "c4648e37073b4094f066da519e596f71b";
+            this.mnuHistory.Text = "History";
+            this.mnuHistory.Click += new System.EventHandler(this.mnuHistory_Click);
             //
             // tabPageFiles
             //
@@ -823,7 +823,7 @@ namespace ima
             //
             // tabPagePartnerLinks
             //
-            this.tabPagePartnerLinks.Controls.Add(this.c4bdf660ff2053b2df3fe8ab78fb03d7b);
+            this.tabPagePartnerLinks.Controls.Add(this.grdPartnerLinks);
             this.tabPagePartnerLinks.Controls.Add(this.toolPartnerLinks);
             this.tabPagePartnerLinks.Name = "tabPagePartnerLinks";
             this.tabPagePartnerLinks.Text = "Partner links";
@@ -845,42 +845,42 @@ namespace ima
             this.btnPartnerLinkGridProperties.Text = "Grid properties";
             this.btnPartnerLinkGridProperties.Click += new System.EventHandler(this.PartnerLinkGridProperties_Click);
             //
-            // c4bdf660ff2053b2df3fe8ab78fb03d7b
+            // grdPartnerLinks
             //
-            this.c4bdf660ff2053b2df3fe8ab78fb03d7b.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c4bdf660ff2053b2df3fe8ab78fb03d7b.Name = "c4bdf660ff2053b2df3fe8ab78fb03d7b";
-            this.c4bdf660ff2053b2df3fe8ab78fb03d7b.GridSettings = this.grs;
-            this.c4bdf660ff2053b2df3fe8ab78fb03d7b.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.PartnerLinkGrid_CellDoubleClick);
+            this.grdPartnerLinks.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdPartnerLinks.Name = "c4bdf660ff2053b2df3fe8ab78fb03d7b";
+            this.grdPartnerLinks.GridSettings = this.grs;
+            this.grdPartnerLinks.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.PartnerLinkGrid_CellDoubleClick);
             //
             // tabPageRawMaterials
             //
-            this.tabPageRawMaterials.Controls.Add(this.c2128121f62cb2c54cd61845da6e56584);
+            this.tabPageRawMaterials.Controls.Add(this.grdRawMaterials);
             this.tabPageRawMaterials.Controls.Add(this.toolRawMaterials);
             this.tabPageRawMaterials.Name = "tabPageRawMaterials";
             this.tabPageRawMaterials.Text = "Raw materials";
             //
             // toolRawMaterials
             //
-            this.toolRawMaterials.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ce034b02ed169d25efc3e80eff9e7bcff, this.cb19e2034b75f4f095f199c8366556a07, this.cedc55818d32d5236246f25924b99c2dc, this.btnRawMaterialRefresh });
+            this.toolRawMaterials.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnRawMaterialNew, this.btnRawMaterialEdit, this.btnRawMaterialDelete, this.btnRawMaterialRefresh });
             this.toolRawMaterials.Name = "toolRawMaterials";
-            this.ce034b02ed169d25efc3e80eff9e7bcff.Name = "ce034b02ed169d25efc3e80eff9e7bcff";
-            this.ce034b02ed169d25efc3e80eff9e7bcff.Text = "New";
-            this.ce034b02ed169d25efc3e80eff9e7bcff.Click += new System.EventHandler(this.RawMaterialEdit_Click);
-            this.cb19e2034b75f4f095f199c8366556a07.Name = "cb19e2034b75f4f095f199c8366556a07";
-            this.cb19e2034b75f4f095f199c8366556a07.Text = "Edit";
-            this.cb19e2034b75f4f095f199c8366556a07.Click += new System.EventHandler(this.RawMaterialEdit_Click);
-            this.cedc55818d32d5236246f25924b99c2dc.Name = "cedc55818d32d5236246f25924b99c2dc";
-            this.cedc55818d32d5236246f25924b99c2dc.Text = "Delete";
-            this.cedc55818d32d5236246f25924b99c2dc.Click += new System.EventHandler(this.RawMaterialDelete_Click);
+            this.btnRawMaterialNew.Name = "ce034b02ed169d25efc3e80eff9e7bcff";
+            this.btnRawMaterialNew.Text = "New";
+            this.btnRawMaterialNew.Click += new System.EventHandler(this.RawMaterialEdit_Click);
+            this.btnRawMaterialEdit.Name = "cb19e2034b75f4f095f199c8366556a07";
+            this.btnRawMaterialEdit.Text = "Edit";
+            this.btnRawMaterialEdit.Click += new System.EventHandler(this.RawMaterialEdit_Click);
+            this.btnRawMaterialDelete.Name = "cedc55818d32d5236246f25924b99c2dc";
+            this.btnRawMaterialDelete.Text = "Delete";
+            this.btnRawMaterialDelete.Click += new System.EventHandler(this.RawMaterialDelete_Click);
             this.btnRawMaterialRefresh.Name = "btnRawMaterialRefresh";
             this.btnRawMaterialRefresh.Text = "Refresh";
             this.btnRawMaterialRefresh.Click += new System.EventHandler(this.RawMaterialRefresh_Click);
             //
-            // c2128121f62cb2c54cd61845da6e56584
+            // grdRawMaterials
             //
-            this.c2128121f62cb2c54cd61845da6e56584.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c2128121f62cb2c54cd61845da6e56584.Name = "c2128121f62cb2c54cd61845da6e56584";
-            this.c2128121f62cb2c54cd61845da6e56584.GridSettings = this.grs;
+            this.grdRawMaterials.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdRawMaterials.Name = "c2128121f62cb2c54cd61845da6e56584";
+            this.grdRawMaterials.GridSettings = this.grs;
             //
             // tabPageIndividualPrices
             //
@@ -927,17 +927,17 @@ namespace ima
             //
             // toolExtraUnits
             //
-            this.toolExtraUnits.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ce8bac44fa89b1479f3b5d57efa1d6825, this.c47275b300badb03a47b41fec622feb88, this.ce78dc93c4dfc589d25fa9fd2b30d4aa3 });
+            this.toolExtraUnits.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnExtraUnitNew, this.btnExtraUnitEdit, this.btnExtraUnitDelete });
             this.toolExtraUnits.Name = "toolExtraUnits";
-            this.ce8bac44fa89b1479f3b5d57efa1d6825.Name = "ce8bac44fa89b1479f3b5d57efa1d6825";
-            this.ce8bac44fa89b1479f3b5d57efa1d6825.Text = "New";
-            this.ce8bac44fa89b1479f3b5d57efa1d6825.Click += new System.EventHandler(this.ExtraUnitOfMeasuresEdit_Click);
-            this.c47275b300badb03a47b41fec622feb88.Name = "c47275b300badb03a47b41fec622feb88";
-            this.c47275b300badb03a47b41fec622feb88.Text = "Edit";
-            this.c47275b300badb03a47b41fec622feb88.Click += new System.EventHandler(this.ExtraUnitOfMeasuresEdit_Click);
-            this.ce78dc93c4dfc589d25fa9fd2b30d4aa3.Name = "ce78dc93c4dfc589d25fa9fd2b30d4aa3";
-            this.ce78dc93c4dfc589d25fa9fd2b30d4aa3.Text = "Delete";
-            this.ce78dc93c4dfc589d25fa9fd2b30d4aa3.Click += new System.EventHandler(this.btnDelExtraPrice_Click);
+            this.btnExtraUnitNew.Name = "ce8bac44fa89b1479f3b5d57efa1d6825";
+            this.btnExtraUnitNew.Text = "New";
+            this.btnExtraUnitNew.Click += new System.EventHandler(this.ExtraUnitOfMeasuresEdit_Click);
+            this.btnExtraUnitEdit.Name = "c47275b300badb03a47b41fec622feb88";
+            this.btnExtraUnitEdit.Text = "Edit";
+            this.btnExtraUnitEdit.Click += new System.EventHandler(this.ExtraUnitOfMeasuresEdit_Click);
+            this.btnExtraUnitDelete.Name = "ce78dc93c4dfc589d25fa9fd2b30d4aa3";
+            this.btnExtraUnitDelete.Text = "Delete";
+            this.btnExtraUnitDelete.Click += new System.EventHandler(this.btnDelExtraPrice_Click);
             //
             // c6f6c0a80c17512d8a9ee05cbaf93eb7b
             //
@@ -945,13 +945,13 @@ namespace ima
             this.c6f6c0a80c17512d8a9ee05cbaf93eb7b.Name = "c6f6c0a80c17512d8a9ee05cbaf93eb7b";
             this.c6f6c0a80c17512d8a9ee05cbaf93eb7b.GridSettings = this.grs;
             //
-            // c2d5191f34248d4494d123df71d804199
+            // tabPageToolsAndOperations
             //
-            this.c2d5191f34248d4494d123df71d804199.Controls.Add(this.c52949306991072f8600a145771d22e23);
-            this.c2d5191f34248d4494d123df71d804199.Controls.Add(this.toolPartnerPricingGr);
-            this.c2d5191f34248d4494d123df71d804199.Controls.Add(this.c10477cdb3a5534b376dd469833a22afb);
-            this.c2d5191f34248d4494d123df71d804199.Name = "c2d5191f34248d4494d123df71d804199";
-            this.c2d5191f34248d4494d123df71d804199.Text = "Tools and operations";
+            this.tabPageToolsAndOperations.Controls.Add(this.grdPartnerPricingGr);
+            this.tabPageToolsAndOperations.Controls.Add(this.toolPartnerPricingGr);
+            this.tabPageToolsAndOperations.Controls.Add(this.c10477cdb3a5534b376dd469833a22afb);
+            this.tabPageToolsAndOperations.Name = "c2d5191f34248d4494d123df71d804199";
+            this.tabPageToolsAndOperations.Text = "Tools and operations";
             //
             // c10477cdb3a5534b376dd469833a22afb
             //
@@ -962,11 +962,11 @@ namespace ima
             //
             // toolPartnerPricingGr
             //
-            this.toolPartnerPricingGr.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.c0936736cf4b0e7373f3a7f4eec62a34d, this.c69b5a4e98d181f4a3d168211e651dcd8, this.btnDelPartnerPricingGr, this.btnEditPartnerPricingGr });
+            this.toolPartnerPricingGr.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnNewPartnerPricingGr, this.c69b5a4e98d181f4a3d168211e651dcd8, this.btnDelPartnerPricingGr, this.btnEditPartnerPricingGr });
             this.toolPartnerPricingGr.Name = "toolPartnerPricingGr";
-            this.c0936736cf4b0e7373f3a7f4eec62a34d.Name = "c0936736cf4b0e7373f3a7f4eec62a34d";
-            this.c0936736cf4b0e7373f3a7f4eec62a34d.Text = "New";
-            this.c0936736cf4b0e7373f3a7f4eec62a34d.Click += new System.EventHandler(this.btnNewPartnerPricingGr_Click);
+            this.btnNewPartnerPricingGr.Name = "c0936736cf4b0e7373f3a7f4eec62a34d";
+            this.btnNewPartnerPricingGr.Text = "New";
+            this.btnNewPartnerPricingGr.Click += new System.EventHandler(this.btnNewPartnerPricingGr_Click);
             this.c69b5a4e98d181f4a3d168211e651dcd8.Name = "c69b5a4e98d181f4a3d168211e651dcd8";
             this.c69b5a4e98d181f4a3d168211e651dcd8.Text = "Edit";
             this.c69b5a4e98d181f4a3d168211e651dcd8.Click += new System.EventHandler(this.btnNewPartnerPricingGr_Click);
@@ -977,11 +977,11 @@ namespace ima
             this.btnEditPartnerPricingGr.Text = "Refresh";
             this.btnEditPartnerPricingGr.Click += new System.EventHandler(this.btnEditPartnerPricingGr_Click);
             //
-            // c52949306991072f8600a145771d22e23
+            // grdPartnerPricingGr
             //
-            this.c52949306991072f8600a145771d22e23.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c52949306991072f8600a145771d22e23.Name = "c52949306991072f8600a145771d22e23";
-            this.c52949306991072f8600a145771d22e23.GridSettings = this.grs;
+            this.grdPartnerPricingGr.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdPartnerPricingGr.Name = "c52949306991072f8600a145771d22e23";
+            this.grdPartnerPricingGr.GridSettings = this.grs;
             //
             // tabPageDetails
             //

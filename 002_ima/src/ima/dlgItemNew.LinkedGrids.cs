@@ -59,7 +59,7 @@ namespace ima
 
         private void PartnerLinkGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c4bdf660ff2053b2df3fe8ab78fb03d7b, Name);
+            GridFunctions.EditGridProperties(grdPartnerLinks, Name);
         }
 
         public void GetPartnerLinkData(int LocateID)
@@ -68,12 +68,12 @@ namespace ima
             TDataSetStruct ds = DBUtils.GetDataSet(SqlString);
             if (ds.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(c4bdf660ff2053b2df3fe8ab78fb03d7b, Name);
+                GridFunctions.GetGridProperties(grdPartnerLinks, Name);
                 // The grid is keyed by the ID column, which Locate and CurrentID use.
-                c4bdf660ff2053b2df3fe8ab78fb03d7b.Setup(ds.dataSet, A.c_FieldName_ID, GV.gv.UserData.HeadersMultiline);
+                grdPartnerLinks.Setup(ds.dataSet, A.c_FieldName_ID, GV.gv.UserData.HeadersMultiline);
                 if (LocateID != -1)
                 {
-                    c4bdf660ff2053b2df3fe8ab78fb03d7b.Locate(A.c_FieldName_ID, LocateID);
+                    grdPartnerLinks.Locate(A.c_FieldName_ID, LocateID);
                 }
             }
             else
@@ -83,8 +83,8 @@ namespace ima
 
             // Edit and delete need at least one row plus the matching page right. These are
             // evaluated even when loading failed.
-            c02762bc347c943986fd973c4092036c0.Enabled = (c4bdf660ff2053b2df3fe8ab78fb03d7b.Rows.Count > 0) && GV.gv.pageRight.canEdit;
-            cc91c151eca7a44782e6830cbdccb1e2c.Enabled = (c4bdf660ff2053b2df3fe8ab78fb03d7b.Rows.Count > 0) && GV.gv.pageRight.canDelete;
+            c02762bc347c943986fd973c4092036c0.Enabled = (grdPartnerLinks.Rows.Count > 0) && GV.gv.pageRight.canEdit;
+            cc91c151eca7a44782e6830cbdccb1e2c.Enabled = (grdPartnerLinks.Rows.Count > 0) && GV.gv.pageRight.canDelete;
         }
 
         private void PartnerLinkEdit_Click(object sender, EventArgs e)
@@ -102,7 +102,7 @@ namespace ima
                 {
                     // Only rows whose partner-link ID is null can be edited. Any other row shows
                     // the select-row message and stops before locking.
-                    if (c4bdf660ff2053b2df3fe8ab78fb03d7b.MyCurrentRow.Cells[A.c_FieldName_Partner_Link_ID].Value != DBNull.Value)
+                    if (grdPartnerLinks.MyCurrentRow.Cells[A.c_FieldName_Partner_Link_ID].Value != DBNull.Value)
                     {
                         gf.pMessage(A.c_MsgSelectRow, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
@@ -110,15 +110,15 @@ namespace ima
 
                     // If another user holds the lock, the method returns here. The finally block
                     // still runs its unlock, re-enables syncing and disposes the dialog.
-                    if (Locking.IsRecordLocked(TableName, c4bdf660ff2053b2df3fe8ab78fb03d7b.CurrentID))
+                    if (Locking.IsRecordLocked(TableName, grdPartnerLinks.CurrentID))
                     {
                         return;
                     }
                     else
                     {
-                        Locking.LockRecord(TableName, c4bdf660ff2053b2df3fe8ab78fb03d7b.CurrentID);
+                        Locking.LockRecord(TableName, grdPartnerLinks.CurrentID);
                     }
-                    Id = c4bdf660ff2053b2df3fe8ab78fb03d7b.CurrentID;
+                    Id = grdPartnerLinks.CurrentID;
                 }
 
                 // An ID of -1 opens the dialog for a new link. A nonzero Setup result skips the
@@ -148,7 +148,7 @@ namespace ima
             {
                 // This uses whatever row is current at this moment. After a successful save the
                 // grid has been reloaded and located on dlg.recID.
-                Locking.UnlockOwnRecord(TableName, c4bdf660ff2053b2df3fe8ab78fb03d7b.CurrentID);
+                Locking.UnlockOwnRecord(TableName, grdPartnerLinks.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -157,7 +157,7 @@ namespace ima
         private void PartnerLinkDelete_Click(object sender, EventArgs e)
         {
             // Deletion follows the same null partner-link rule as editing.
-            if (c4bdf660ff2053b2df3fe8ab78fb03d7b.MyCurrentRow.Cells[A.c_FieldName_Partner_Link_ID].Value != DBNull.Value)
+            if (grdPartnerLinks.MyCurrentRow.Cells[A.c_FieldName_Partner_Link_ID].Value != DBNull.Value)
             {
                 gf.pMessage(A.c_MsgSelectRow, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -167,7 +167,7 @@ namespace ima
                 {
                     // The row is only marked with a delete date and user, not removed. The result
                     // is not checked before the reload.
-                    int Result = DBUtils.SetRecordAsDeleted(A.c_TableName_ItemPartnerLink, A.c_FieldName_ID, A.c_FieldName_Delete_Date, A.c_FieldName_Deleting_User_ID, GV.gv.UserData.ID.ToString(), c4bdf660ff2053b2df3fe8ab78fb03d7b.CurrentID);
+                    int Result = DBUtils.SetRecordAsDeleted(A.c_TableName_ItemPartnerLink, A.c_FieldName_ID, A.c_FieldName_Delete_Date, A.c_FieldName_Deleting_User_ID, GV.gv.UserData.ID.ToString(), grdPartnerLinks.CurrentID);
                     GetPartnerLinkData(-1);
                 }
             }
@@ -194,12 +194,12 @@ namespace ima
             TDataSetStruct ds = DBUtils.GetDataSet(SqlString);
             if (ds.BasePackage.Result == 0)
             {
-                c2128121f62cb2c54cd61845da6e56584.Setup(ds.dataSet, A.c_FieldName_Item_Material_ID, GV.gv.UserData.HeadersMultiline);
-                c2128121f62cb2c54cd61845da6e56584.Columns[A.c_FieldName_Item_Number].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+                grdRawMaterials.Setup(ds.dataSet, A.c_FieldName_Item_Material_ID, GV.gv.UserData.HeadersMultiline);
+                grdRawMaterials.Columns[A.c_FieldName_Item_Number].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 
                 if (LocateID != -1)
                 {
-                    c2128121f62cb2c54cd61845da6e56584.Locate(A.c_FieldName_Item_Material_ID, LocateID);
+                    grdRawMaterials.Locate(A.c_FieldName_Item_Material_ID, LocateID);
                 }
             }
             else
@@ -208,13 +208,13 @@ namespace ima
             }
 
             // Insert depends only on rights. Edit and delete also need rows in the grid.
-            ce034b02ed169d25efc3e80eff9e7bcff.Enabled = GV.gv.pageRight.canInsert;
-            cb19e2034b75f4f095f199c8366556a07.Enabled = GV.gv.pageRight.canEdit && c2128121f62cb2c54cd61845da6e56584.Rows.Count > 0;
-            cedc55818d32d5236246f25924b99c2dc.Enabled = GV.gv.pageRight.canDelete && c2128121f62cb2c54cd61845da6e56584.Rows.Count > 0;
+            btnRawMaterialNew.Enabled = GV.gv.pageRight.canInsert;
+            btnRawMaterialEdit.Enabled = GV.gv.pageRight.canEdit && grdRawMaterials.Rows.Count > 0;
+            btnRawMaterialDelete.Enabled = GV.gv.pageRight.canDelete && grdRawMaterials.Rows.Count > 0;
 
             // The result of Focus is discarded. Focus returns false when the grid can't take
             // focus, for example while hidden.
-            bool DumpVar = c2128121f62cb2c54cd61845da6e56584.Focus();
+            bool DumpVar = grdRawMaterials.Focus();
         }
 
         private void RawMaterialEdit_Click(object sender, EventArgs e)
@@ -225,18 +225,18 @@ namespace ima
             {
                 SyncGrid = false;
                 Int32 RecID = -1;
-                if (sender == cb19e2034b75f4f095f199c8366556a07)
+                if (sender == btnRawMaterialEdit)
                 {
-                    if (Locking.IsRecordLocked(TableName, c2128121f62cb2c54cd61845da6e56584.CurrentID))
+                    if (Locking.IsRecordLocked(TableName, grdRawMaterials.CurrentID))
                     {
                         return;
                     }
                     else
                     {
-                        bool DumpVar = Locking.LockRecord(TableName, c2128121f62cb2c54cd61845da6e56584.CurrentID);
+                        bool DumpVar = Locking.LockRecord(TableName, grdRawMaterials.CurrentID);
                     }
 
-                    RecID = c2128121f62cb2c54cd61845da6e56584.CurrentID;
+                    RecID = grdRawMaterials.CurrentID;
                 }
 
                 // The checkbox state is passed so the raw-material dialog behaves according to it.
@@ -262,7 +262,7 @@ namespace ima
             }
             finally
             {
-                bool DumpVar = Locking.UnlockOwnRecord(TableName, c2128121f62cb2c54cd61845da6e56584.CurrentID);
+                bool DumpVar = Locking.UnlockOwnRecord(TableName, grdRawMaterials.CurrentID);
                 SyncGrid = true;
                 dlgItem.Dispose();
             }
@@ -271,7 +271,7 @@ namespace ima
         private void RawMaterialRefresh_Click(object sender, EventArgs e)
         {
             // Refresh keeps the current row selected after reloading.
-            GetItemRawMaterial(c2128121f62cb2c54cd61845da6e56584.CurrentID);
+            GetItemRawMaterial(grdRawMaterials.CurrentID);
         }
 
         private void RawMaterialDelete_Click(object sender, EventArgs e)
@@ -280,14 +280,14 @@ namespace ima
 
             // Deletion refuses a row locked elsewhere but takes no lock of its own while the
             // question is open.
-            if (Locking.IsRecordLocked(TableName, c2128121f62cb2c54cd61845da6e56584.CurrentID))
+            if (Locking.IsRecordLocked(TableName, grdRawMaterials.CurrentID))
             {
                 return;
             }
 
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int Result = DBUtils.SetRecordAsDeleted(TableName, A.c_FieldName_Item_Material_ID, A.c_FieldName_Delete_Date, A.c_FieldName_Deleting_User_ID, GV.gv.UserData.ID.ToString(), c2128121f62cb2c54cd61845da6e56584.CurrentID);
+                int Result = DBUtils.SetRecordAsDeleted(TableName, A.c_FieldName_Item_Material_ID, A.c_FieldName_Delete_Date, A.c_FieldName_Deleting_User_ID, GV.gv.UserData.ID.ToString(), grdRawMaterials.CurrentID);
                 GetItemRawMaterial(-1);
             }
         }
@@ -367,7 +367,7 @@ namespace ima
             {
                 SyncGrid = false;
                 Int32 RecID = -1;
-                if (sender == c47275b300badb03a47b41fec622feb88)
+                if (sender == btnExtraUnitEdit)
                 {
                     if (Locking.IsRecordLocked(TableName, c6f6c0a80c17512d8a9ee05cbaf93eb7b.CurrentID))
                     {
@@ -381,7 +381,7 @@ namespace ima
 
                     // When this flag is set, the unit can't be changed on an existing ratio row.
                     // New rows keep the combo enabled.
-                    if (cac7bc91b93502c914929208f4dbc42dc)
+                    if (isItemLocked)
                     {
                         dlgItemExtraUnitOfMeasures.cbxUM.Enabled = false;
                     }
@@ -426,10 +426,10 @@ namespace ima
 
             // Tools and the other list reload with their current selection kept. Operations always
             // reload with no row located.
-            if (tabItem.SelectedTab == c2d5191f34248d4494d123df71d804199)
+            if (tabItem.SelectedTab == tabPageToolsAndOperations)
             {
                 GetItemTool(c562af13c4d3ae1169d60df1d1bc2ca3f.CurrentID);
-                tabDocTypeGrPricing_GetData(c52949306991072f8600a145771d22e23.CurrentID);
+                tabDocTypeGrPricing_GetData(grdPartnerPricingGr.CurrentID);
                 GetItemOperation(-1);
             }
         }

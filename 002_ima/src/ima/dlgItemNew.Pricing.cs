@@ -18,17 +18,17 @@ namespace ima
             // Adding an extra price needs a selected partner link (combo value above 0) and the
             // checkbox cleared. It also needs the item not to be flagged, unless the user may edit
             // used items or is support.
-            ce8bac44fa89b1479f3b5d57efa1d6825.Enabled = Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02) > 0
-                                                        && (!cac7bc91b93502c914929208f4dbc42dc || GV.gv.UserData.CanEditUsedItems || GV.gv.UserData.isSupport)
+            btnExtraUnitNew.Enabled = Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02) > 0
+                                                        && (!isItemLocked || GV.gv.UserData.CanEditUsedItems || GV.gv.UserData.isSupport)
                                                         && !c966dd782a73b957506288c6199e04681.Checked;
-            c47275b300badb03a47b41fec622feb88.Enabled = c6f6c0a80c17512d8a9ee05cbaf93eb7b.Rows.Count > 0
+            btnExtraUnitEdit.Enabled = c6f6c0a80c17512d8a9ee05cbaf93eb7b.Rows.Count > 0
                                                         && Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02) > 0
                                                         && !c966dd782a73b957506288c6199e04681.Checked;
             // Deleting is stricter than adding: it needs existing rows and is blocked by the flag
             // no matter what rights the user has.
-            ce78dc93c4dfc589d25fa9fd2b30d4aa3.Enabled = c6f6c0a80c17512d8a9ee05cbaf93eb7b.Rows.Count > 0
+            btnExtraUnitDelete.Enabled = c6f6c0a80c17512d8a9ee05cbaf93eb7b.Rows.Count > 0
                                                         && Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02) > 0
-                                                        && !cac7bc91b93502c914929208f4dbc42dc
+                                                        && !isItemLocked
                                                         && !c966dd782a73b957506288c6199e04681.Checked;
         }
 
@@ -244,13 +244,13 @@ namespace ima
                         break;
                 }
             }
-            c52949306991072f8600a145771d22e23.Setup(result.dataSet, "VIEW_ItemPricesGr", GV.gv.UserData.HeadersMultiline);
+            grdPartnerPricingGr.Setup(result.dataSet, "VIEW_ItemPricesGr", GV.gv.UserData.HeadersMultiline);
             // A fillID of -1 skips the locate, so the grid stays on its default row.
-            if (fillID != -1) c52949306991072f8600a145771d22e23.Locate("VIEW_ItemPricesGr", fillID);
-            c0936736cf4b0e7373f3a7f4eec62a34d.Enabled = GV.gv.pageRight.canInsert;
+            if (fillID != -1) grdPartnerPricingGr.Locate("VIEW_ItemPricesGr", fillID);
+            btnNewPartnerPricingGr.Enabled = GV.gv.pageRight.canInsert;
             // Edit needs both the right and at least one row, so it is never enabled on an empty
             // grid.
-            c69b5a4e98d181f4a3d168211e651dcd8.Enabled = GV.gv.pageRight.canEdit & c52949306991072f8600a145771d22e23.Rows.Count > 0;
+            c69b5a4e98d181f4a3d168211e651dcd8.Enabled = GV.gv.pageRight.canEdit & grdPartnerPricingGr.Rows.Count > 0;
 
         }
 
@@ -261,7 +261,7 @@ namespace ima
 
             if ((sender as ToolStripButton) == c69b5a4e98d181f4a3d168211e651dcd8)
             {
-                Int32 itemPartnerPricingID = frmItemPartnerGrPrice.Setup(recID, c52949306991072f8600a145771d22e23.CurrentID);
+                Int32 itemPartnerPricingID = frmItemPartnerGrPrice.Setup(recID, grdPartnerPricingGr.CurrentID);
             }
             else
             {
@@ -277,7 +277,7 @@ namespace ima
 
         private void btnEditPartnerPricingGr_Click(object sender, EventArgs e)
         {
-            tabDocTypeGrPricing_GetData(c52949306991072f8600a145771d22e23.CurrentID);
+            tabDocTypeGrPricing_GetData(grdPartnerPricingGr.CurrentID);
         }
 
         private void btnDelPartnerPricing_Click(object sender, EventArgs e)
@@ -305,7 +305,7 @@ namespace ima
                 DBUtils.RunOneSQLwException(string.Format(
                                                           "delete from ItemPricesGr where ItemID = {0} and ID = {1}"
                                                           , recID
-                                                          , c52949306991072f8600a145771d22e23.CurrentID), true);
+                                                          , grdPartnerPricingGr.CurrentID), true);
 
                 tabDocTypeGrPricing_GetData(-1);
                 //

@@ -32,7 +32,7 @@ namespace ima
             isNew = this.recID == -1;
             templateID = TemplateID;
 
-            cb0afdf07bdbc5d7c92b6db6bcd4745b4 = UseGroups;
+            useGroups = UseGroups;
             groupID = GroupID;
 
             var grouptableInfo = DBUtils.GetDataSet(
@@ -43,11 +43,11 @@ namespace ima
             if (grouptableInfo.dataSet.Tables[0].Rows.Count > 0) 
                 groupName = grouptableInfo.dataSet.Tables[0].Rows[0]["Gname"].ToString();
 
-            c4648e37073b4094f066da519e596f71b.Text = pLanguageClass.lngMain.TranslateOneValue("history");
+            mnuHistory.Text = pLanguageClass.lngMain.TranslateOneValue("history");
 
-            if (!cb0afdf07bdbc5d7c92b6db6bcd4745b4)
+            if (!useGroups)
             {
-                c7756547e4264f17437ffda0e53cb41d3.Visible = false;
+                lnkItemGroup.Visible = false;
                 selectedGroupID = -1;
             }
 
@@ -65,7 +65,7 @@ namespace ima
                 Functions.FillCombo(cda16ea862eee06ac08d78abcac7d661f, "shID", "nameShSK", GV.gv.DSShelves.dataSet.Copy(), false, true);
                 Functions.FillCombo(c5d017016b13c5bfc1c89e004b4c659c6, "shID", "nameShSK", GV.gv.DSShelves.dataSet.Copy(), false, true);
                 Functions.FillMultiColumnCombo(cbdb1b5141b99fd47d967e9d07c07c50c, "cuID", "NAMEcuSKMCC", GV.gv.DSCurrencies.dataSet.Copy(), false, true);
-                Functions.FillCombo(ccb063d4db279729ca2f9340ec6171a63, "snID", "namesnSK", SuppliersQuery, false, true);
+                Functions.FillCombo(cmbSupplier, "snID", "namesnSK", SuppliersQuery, false, true);
                 Functions.FillMultiColumnCombo(cd7ab7fcda3958ed1553df9b02a659a02, "snID", "namesnSKMCC", GV.gv.DSSuppliersNew.dataSet.Copy(), false, true);
                 Functions.FillMultiColumnCombo(cc816fbda9b4448bc4120b1d95ad47115, "snID", "namesnSK", SuppliersQuery);
 
@@ -231,14 +231,14 @@ namespace ima
 
         private void CheckRightsForActualRecords()
         {
-            cac7bc91b93502c914929208f4dbc42dc = ItemUtils.IsItemLocked(recID);
+            isItemLocked = ItemUtils.IsItemLocked(recID);
 
             // Support users and users allowed to edit used items skip the per-control locking. The
             // two combo rules below still apply to everyone.
             if (!(GV.gv.UserData.isSupport || GV.gv.UserData.CanEditUsedItems))
             {
-                c8e0c29b6500b69e773babf00cb3785f5.Enabled = !c55f56153970d213879c65382baf17fde && !cac7bc91b93502c914929208f4dbc42dc;
-                c6a54a92e5d151c11ea95bf00980f7a1a.Enabled = !c55f56153970d213879c65382baf17fde && !cac7bc91b93502c914929208f4dbc42dc;
+                c8e0c29b6500b69e773babf00cb3785f5.Enabled = !c55f56153970d213879c65382baf17fde && !isItemLocked;
+                c6a54a92e5d151c11ea95bf00980f7a1a.Enabled = !c55f56153970d213879c65382baf17fde && !isItemLocked;
 
                 int i = 0;
                 while (i < cad502747bad6b62ad505998635d1a2c8.Controls.Count)
@@ -249,18 +249,18 @@ namespace ima
                     {
                         // Combining with the current Enabled state means a lock can only disable a
                         // control, never re-enable one.
-                        cad502747bad6b62ad505998635d1a2c8.Controls[i].Enabled = cad502747bad6b62ad505998635d1a2c8.Controls[i].Enabled && !cac7bc91b93502c914929208f4dbc42dc;
+                        cad502747bad6b62ad505998635d1a2c8.Controls[i].Enabled = cad502747bad6b62ad505998635d1a2c8.Controls[i].Enabled && !isItemLocked;
                     }
                     catch { }
                     i++;
                 }
 
-                ucFields.Enabled = ucFields.Enabled && !cac7bc91b93502c914929208f4dbc42dc;
+                ucFields.Enabled = ucFields.Enabled && !isItemLocked;
             }
 
             // This combo is disabled when the item is locked or the other flag is set, whatever
             // the user's rights.
-            if (cac7bc91b93502c914929208f4dbc42dc || c55f56153970d213879c65382baf17fde) cd7ab7fcda3958ed1553df9b02a659a02.Enabled = false;
+            if (isItemLocked || c55f56153970d213879c65382baf17fde) cd7ab7fcda3958ed1553df9b02a659a02.Enabled = false;
             if (c55f56153970d213879c65382baf17fde) cda16ea862eee06ac08d78abcac7d661f.Enabled = false;
         }
 
