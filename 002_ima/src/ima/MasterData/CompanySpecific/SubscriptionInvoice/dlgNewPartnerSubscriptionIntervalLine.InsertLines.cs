@@ -29,7 +29,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             "@PartnerSubscriptionIntervalID, @NoItemInvoice, @StartDate, @EndDate, @DocType, @CompanyEquipmentPriceListID, @PartnerEquipmentPriceListID, @DocText, @VatKey, " +
             "@AmountSumNet, @AmountSumGross, @InterestCostSumNet, @InterestCostSumGross, @SetupPriceSumNet, @SetupPriceSumGross, @RentSumNet, @RentSumGross, " +
             "@MonthlyChargeSumNet, @MonthlyChargeSumGross, @AdminFeeSumNet, @AdminFeeSumGross, @CostCentreNr, @WorkNumber, @SpendPlaceNr, @Netto, @VatSum)" + PartnerSubscriptionIntervalID;
-            MySqlParameter pNoItemInvoice = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", c36e6d1aab55e4fe8bb74d64330776afc.Checked));
+            MySqlParameter pNoItemInvoice = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", chkNoItemInvoice.Checked));
             MySqlParameter pStartDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", dtpIntervalStart.Value));
             MySqlParameter pEndDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", dtpIntervalEnd.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocType", Functions.ComboSelValueStr(cbxDocType)));

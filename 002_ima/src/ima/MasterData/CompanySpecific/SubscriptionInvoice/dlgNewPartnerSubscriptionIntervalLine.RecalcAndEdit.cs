@@ -23,7 +23,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
         private pTextBox c03fe369c5930095eac16268995921084 = new pTextBox();
         private pMultiColumnCombo c05eea4e3ffeb39d5dbbcc45dc989a9e7 = new pMultiColumnCombo();
         private pMultiColumnCombo cd7ab7fcda3958ed1553df9b02a659a02 = new pMultiColumnCombo();
-        private pCheckBox c36e6d1aab55e4fe8bb74d64330776afc = new pCheckBox();
+        private pCheckBox chkNoItemInvoice = new pCheckBox();
         private pToolButton ccc490ced1bbdcab2a2f3046f83d40c16 = new pToolButton();
         private pToolButton c9cdf058a87e16eaeff6f6176ace79be7 = new pToolButton();
         private pToolButton c0e2eb347865bb9f2a18c11a4a45ccfa3 = new pToolButton();
@@ -65,7 +65,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
                 "RentSumNet = @RentSumNet, RentSumGross = @RentSumGross, MonthlyChargeSumNet = @MonthlyChargeSumNet, MonthlyChargeSumGross = @MonthlyChargeSumGross, " +
                 "AdminFeeSumNet = @AdminFeeSumNet, CostCentreNr = @CostCentreNr, WorkNumber = @WorkNumber, SpendPlaceNr = @SpendPlaceNr, Netto = @Netto " +
                 "WHERE PartnerSubscriptionIntervalItemID = @ID";
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", c36e6d1aab55e4fe8bb74d64330776afc.Checked));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", chkNoItemInvoice.Checked));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", dtpIntervalStart.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", dtpIntervalEnd.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocType", Functions.ComboSelValueStr(cbxDocType)));
