@@ -90,8 +90,8 @@ namespace ima
         private pComponents.pComboBox m_cmbBanCreationReason;
         private pComponents.pComboBox m_cmbBanApproveCreation;
         private pComponents.pComboBox cmbHighHourRate;
-        private pComponents.pTextBox ce4f6c9b49d4bb9b229860057a91b94ad;
-        private pComponents.pTextBox cbe89a373d56a79b2fb3f59e13d4b4c9a;
+        private pComponents.pTextBox m_txtBanAmount;
+        private pComponents.pTextBox m_txtBanPercent;
         private pComponents.pTextBox c1f7ca2bd869178e1a35d3041e3e0c0c2;
         private pComponents.pTextBox tbShare;
         private pComponents.pTextBox tbCaseNumber;
@@ -285,8 +285,8 @@ namespace ima
             this.m_cmbBanCreationReason = new pComponents.pComboBox();
             this.m_cmbBanApproveCreation = new pComponents.pComboBox();
             this.cmbHighHourRate = new pComponents.pComboBox();
-            this.ce4f6c9b49d4bb9b229860057a91b94ad = new pComponents.pTextBox();
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a = new pComponents.pTextBox();
+            this.m_txtBanAmount = new pComponents.pTextBox();
+            this.m_txtBanPercent = new pComponents.pTextBox();
             this.c1f7ca2bd869178e1a35d3041e3e0c0c2 = new pComponents.pTextBox();
             this.tbShare = new pComponents.pTextBox();
             this.tbCaseNumber = new pComponents.pTextBox();
@@ -883,17 +883,17 @@ namespace ima
             this.cmbHighHourRate.SelectedIndexChanged += new System.EventHandler(this.cbPayrollBanType_SelectedIndexChanged);
             this.cmbHighHourRate.TextChanged += new System.EventHandler(this.cmbHighHourRate_TextChanges);
             this.c1ed4cecb54a894619e29f9d9f9e43bb1.Controls.Add(this.cmbHighHourRate);
-            // ce4f6c9b49d4bb9b229860057a91b94ad
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.Location = new System.Drawing.Point(256, 110);
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.Size = new System.Drawing.Size(230, 22);
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.Name = "ce4f6c9b49d4bb9b229860057a91b94ad";
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.TextChanged += new System.EventHandler(this.txt_BanAmount_TextChanged);
-            this.c1ed4cecb54a894619e29f9d9f9e43bb1.Controls.Add(this.ce4f6c9b49d4bb9b229860057a91b94ad);
-            // cbe89a373d56a79b2fb3f59e13d4b4c9a
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a.Location = new System.Drawing.Point(6, 136);
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a.Size = new System.Drawing.Size(230, 22);
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a.Name = "cbe89a373d56a79b2fb3f59e13d4b4c9a";
-            this.c1ed4cecb54a894619e29f9d9f9e43bb1.Controls.Add(this.cbe89a373d56a79b2fb3f59e13d4b4c9a);
+            // m_txtBanAmount
+            this.m_txtBanAmount.Location = new System.Drawing.Point(256, 110);
+            this.m_txtBanAmount.Size = new System.Drawing.Size(230, 22);
+            this.m_txtBanAmount.Name = "ce4f6c9b49d4bb9b229860057a91b94ad";
+            this.m_txtBanAmount.TextChanged += new System.EventHandler(this.txt_BanAmount_TextChanged);
+            this.c1ed4cecb54a894619e29f9d9f9e43bb1.Controls.Add(this.m_txtBanAmount);
+            // m_txtBanPercent
+            this.m_txtBanPercent.Location = new System.Drawing.Point(6, 136);
+            this.m_txtBanPercent.Size = new System.Drawing.Size(230, 22);
+            this.m_txtBanPercent.Name = "cbe89a373d56a79b2fb3f59e13d4b4c9a";
+            this.c1ed4cecb54a894619e29f9d9f9e43bb1.Controls.Add(this.m_txtBanPercent);
             // c1f7ca2bd869178e1a35d3041e3e0c0c2
             this.c1f7ca2bd869178e1a35d3041e3e0c0c2.Location = new System.Drawing.Point(256, 136);
             this.c1f7ca2bd869178e1a35d3041e3e0c0c2.Size = new System.Drawing.Size(230, 22);

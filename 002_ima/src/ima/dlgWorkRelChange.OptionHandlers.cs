@@ -330,9 +330,9 @@ namespace ima
             }
             else
             {
-                cbe89a373d56a79b2fb3f59e13d4b4c9a.Enabled = banType == SysEnums.sePayrollBanType.pbtt_percent;
+                m_txtBanPercent.Enabled = banType == SysEnums.sePayrollBanType.pbtt_percent;
                 c1f7ca2bd869178e1a35d3041e3e0c0c2.Enabled = banType == SysEnums.sePayrollBanType.pbtt_amount;
-                ce4f6c9b49d4bb9b229860057a91b94ad.Enabled = banType == SysEnums.sePayrollBanType.pbtt_amount;
+                m_txtBanAmount.Enabled = banType == SysEnums.sePayrollBanType.pbtt_amount;
                 c969ebd6f16b925fdec08c9147c0e6672.Enabled = true;
                 cc66c3eb5f89a720d4b50c2c1e90b949f.Enabled = true;
                 ccdc1fc6e82a6dc4e56f4bbc067b11f01.Enabled = true;
@@ -345,13 +345,13 @@ namespace ima
             // Copy the ban amount into the limit fields only when they are empty or unparsable, so
             // values typed by the user are never overwritten. The second field is filled only
             // while its panel is visible.
-            if (FinFunc.GetObjValDecimal(ce4f6c9b49d4bb9b229860057a91b94ad.Text, decimal.MinValue, false) != decimal.MinValue)
+            if (FinFunc.GetObjValDecimal(m_txtBanAmount.Text, decimal.MinValue, false) != decimal.MinValue)
             {
                 if (FinFunc.GetObjValDecimal(c1f7ca2bd869178e1a35d3041e3e0c0c2.Text, decimal.MinValue, false) == decimal.MinValue)
-                    c1f7ca2bd869178e1a35d3041e3e0c0c2.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(ce4f6c9b49d4bb9b229860057a91b94ad.Text, 0, false));
+                    c1f7ca2bd869178e1a35d3041e3e0c0c2.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(m_txtBanAmount.Text, 0, false));
                 if (cbab8b4f4e27886bd61847b14e328bb57.Visible)
                     if (FinFunc.GetObjValDecimal(c2f873532257925176d400a77c6d1b465.Text, decimal.MinValue, false) == decimal.MinValue)
-                        c2f873532257925176d400a77c6d1b465.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(ce4f6c9b49d4bb9b229860057a91b94ad.Text, 0, false));
+                        c2f873532257925176d400a77c6d1b465.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(m_txtBanAmount.Text, 0, false));
             }
         }
         private void txt_BanPercent_TextChanged(object sender, EventArgs e)

@@ -87,8 +87,8 @@ namespace ima
 
         // The fields of the pages under the names of the other pieces.
         private pComponents.pTextBox m_baseSalaryBase => txtBaseSalary;
-        private pComponents.pTextBox tbBanAmount => ce4f6c9b49d4bb9b229860057a91b94ad;
-        private pComponents.pTextBox tbBanPercent => cbe89a373d56a79b2fb3f59e13d4b4c9a;
+        private pComponents.pTextBox tbBanAmount => m_txtBanAmount;
+        private pComponents.pTextBox tbBanPercent => m_txtBanPercent;
         private pComponents.pTextBox m_txtSZJAPartOfTaxBase => tbPercent;
         private pComponents.pNumericUpDown nmrFamilyDiscountDivideValue1 => m_txtFamDiscSplitPercentage;
         private pComponents.pTextBox txtHourlyRate => m_txtRepHourlyRate;
@@ -185,9 +185,9 @@ namespace ima
         {
             SysEnums.sePayrollBanType banType = GetPayrollBanType();
             bool both = banType == SysEnums.sePayrollBanType.pbtt_both;
-            cbe89a373d56a79b2fb3f59e13d4b4c9a.Enabled = both || banType == SysEnums.sePayrollBanType.pbtt_percent;
+            m_txtBanPercent.Enabled = both || banType == SysEnums.sePayrollBanType.pbtt_percent;
             c1f7ca2bd869178e1a35d3041e3e0c0c2.Enabled = both || banType == SysEnums.sePayrollBanType.pbtt_amount;
-            ce4f6c9b49d4bb9b229860057a91b94ad.Enabled = both || banType == SysEnums.sePayrollBanType.pbtt_amount;
+            m_txtBanAmount.Enabled = both || banType == SysEnums.sePayrollBanType.pbtt_amount;
             cbab8b4f4e27886bd61847b14e328bb57.Visible = cca4911a5a4191a22d2cb498558a7cd06.Checked;
         }
 

@@ -1118,7 +1118,7 @@ namespace pComponents
 		}
 	
         /// <summary>Handles a message sent to it on behalf of a child (the mouse wheel over a child scrolls the panel).</summary>
-        public void c4e3b8f140b8551e276a8290f2b3aad16(Message m)
+        public void HandleChildMessage(Message m)
         {
             WndProc(ref m);
         }

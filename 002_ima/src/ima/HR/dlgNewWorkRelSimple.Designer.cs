@@ -24,10 +24,10 @@ namespace ima.HR
         private pComponents.pTextBox txtFirstMarriageAmount;
         private pComponents.pTextBox edLoanAmount;
         private pComponents.pTextBox edLoanPercent;
-        private pComponents.pTextBox ce4f6c9b49d4bb9b229860057a91b94ad;
+        private pComponents.pTextBox m_txtBanAmount;
         private pComponents.pTextBox c1f7ca2bd869178e1a35d3041e3e0c0c2;
         private pComponents.pTextBox c2f873532257925176d400a77c6d1b465;
-        private pComponents.pTextBox cbe89a373d56a79b2fb3f59e13d4b4c9a;
+        private pComponents.pTextBox m_txtBanPercent;
         private pComponents.pTextBox c6f18b25d1a7ff7a58a1198e1be177ed6;
         private pComponents.pCheckBox chbEmplWR_Active;
         private pComponents.pCheckBox chbWorkLong;
@@ -121,7 +121,7 @@ namespace ima.HR
         private pComponents.pPanel ccd9a9554193484c85877a96b4b392137;
         private pComponents.pPanel c64d19e824ea02a1122eff2396d04986e;
         private pComponents.pPanel cacf5740b2b7d48a135962fd047870df0;
-        private pComponents.pPanel cb8260c457a2b93f3471a71b3d8b05710;
+        private pComponents.pPanel pnlLoan;
         private pComponents.pPanel c6beac08dcfa17a165741a5353f02ca02;
         private pComponents.pPanel cad117c03098f0c05ad97ef09bbc7d908;
         private pComponents.pPanel c8375dca854681ff2b0e9301d2ae2c9ec;
@@ -140,8 +140,8 @@ namespace ima.HR
         private pComponents.pDBGridViewSpecial_Ima2 dgEmplWorkRel;
         private System.Windows.Forms.ContextMenuStrip cmsDayoff;
         private System.Windows.Forms.ToolStripMenuItem tsmDayoffNew;
-        private System.Windows.Forms.ToolStripMenuItem caa2b1044a6403db481cecff509bc6e75;
-        private System.Windows.Forms.ToolStripMenuItem c4e283439004a53d8059f3b4044218d0b;
+        private System.Windows.Forms.ToolStripMenuItem tsmDayoffEdit;
+        private System.Windows.Forms.ToolStripMenuItem tsmDayoffDelete;
         private System.Windows.Forms.ToolStripMenuItem tsmDayoffRefresh;
 
         #region Windows Form Designer generated code
@@ -328,10 +328,10 @@ namespace ima.HR
             this.txtFirstMarriageAmount = new pComponents.pTextBox();
             this.edLoanAmount = new pComponents.pTextBox();
             this.edLoanPercent = new pComponents.pTextBox();
-            this.ce4f6c9b49d4bb9b229860057a91b94ad = new pComponents.pTextBox();
+            this.m_txtBanAmount = new pComponents.pTextBox();
             this.c1f7ca2bd869178e1a35d3041e3e0c0c2 = new pComponents.pTextBox();
             this.c2f873532257925176d400a77c6d1b465 = new pComponents.pTextBox();
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a = new pComponents.pTextBox();
+            this.m_txtBanPercent = new pComponents.pTextBox();
             this.c6f18b25d1a7ff7a58a1198e1be177ed6 = new pComponents.pTextBox();
             this.chbEmplWR_Active = new pComponents.pCheckBox();
             this.chbWorkLong = new pComponents.pCheckBox();
@@ -425,7 +425,7 @@ namespace ima.HR
             this.ccd9a9554193484c85877a96b4b392137 = new pComponents.pPanel();
             this.c64d19e824ea02a1122eff2396d04986e = new pComponents.pPanel();
             this.cacf5740b2b7d48a135962fd047870df0 = new pComponents.pPanel();
-            this.cb8260c457a2b93f3471a71b3d8b05710 = new pComponents.pPanel();
+            this.pnlLoan = new pComponents.pPanel();
             this.c6beac08dcfa17a165741a5353f02ca02 = new pComponents.pPanel();
             this.cad117c03098f0c05ad97ef09bbc7d908 = new pComponents.pPanel();
             this.c8375dca854681ff2b0e9301d2ae2c9ec = new pComponents.pPanel();
@@ -444,8 +444,8 @@ namespace ima.HR
             this.dgEmplWorkRel = new pComponents.pDBGridViewSpecial_Ima2();
             this.cmsDayoff = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tsmDayoffNew = new System.Windows.Forms.ToolStripMenuItem();
-            this.caa2b1044a6403db481cecff509bc6e75 = new System.Windows.Forms.ToolStripMenuItem();
-            this.c4e283439004a53d8059f3b4044218d0b = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmDayoffEdit = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmDayoffDelete = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmDayoffRefresh = new System.Windows.Forms.ToolStripMenuItem();
             this.btnOk = this.btnOK;
             this.btnCancel = base.btnCancel;
@@ -590,7 +590,7 @@ namespace ima.HR
             this.tbVenture.Controls.Add(this.ccd9a9554193484c85877a96b4b392137);
             this.tbVenture.Controls.Add(this.c64d19e824ea02a1122eff2396d04986e);
             this.tbVenture.Controls.Add(this.cacf5740b2b7d48a135962fd047870df0);
-            this.tbVenture.Controls.Add(this.cb8260c457a2b93f3471a71b3d8b05710);
+            this.tbVenture.Controls.Add(this.pnlLoan);
             this.tbVenture.Controls.Add(this.c6beac08dcfa17a165741a5353f02ca02);
             this.tbVenture.Controls.Add(this.cad117c03098f0c05ad97ef09bbc7d908);
             this.tbVenture.Controls.Add(this.c8375dca854681ff2b0e9301d2ae2c9ec);
@@ -1770,12 +1770,12 @@ namespace ima.HR
             this.edLoanPercent.Size = new System.Drawing.Size(140, 20);
             this.edLoanPercent.Name = "edLoanPercent";
             // 
-            // ce4f6c9b49d4bb9b229860057a91b94ad
+            // m_txtBanAmount
             // 
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.Location = new System.Drawing.Point(6, 6);
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.Size = new System.Drawing.Size(140, 20);
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.Name = "ce4f6c9b49d4bb9b229860057a91b94ad";
-            this.ce4f6c9b49d4bb9b229860057a91b94ad.Leave += new System.EventHandler(this.pTextBox3_Leave);
+            this.m_txtBanAmount.Location = new System.Drawing.Point(6, 6);
+            this.m_txtBanAmount.Size = new System.Drawing.Size(140, 20);
+            this.m_txtBanAmount.Name = "ce4f6c9b49d4bb9b229860057a91b94ad";
+            this.m_txtBanAmount.Leave += new System.EventHandler(this.pTextBox3_Leave);
             // 
             // c1f7ca2bd869178e1a35d3041e3e0c0c2
             // 
@@ -1790,11 +1790,11 @@ namespace ima.HR
             this.c2f873532257925176d400a77c6d1b465.Size = new System.Drawing.Size(140, 20);
             this.c2f873532257925176d400a77c6d1b465.Name = "c2f873532257925176d400a77c6d1b465";
             // 
-            // cbe89a373d56a79b2fb3f59e13d4b4c9a
+            // m_txtBanPercent
             // 
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a.Location = new System.Drawing.Point(6, 54);
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a.Size = new System.Drawing.Size(140, 20);
-            this.cbe89a373d56a79b2fb3f59e13d4b4c9a.Name = "cbe89a373d56a79b2fb3f59e13d4b4c9a";
+            this.m_txtBanPercent.Location = new System.Drawing.Point(6, 54);
+            this.m_txtBanPercent.Size = new System.Drawing.Size(140, 20);
+            this.m_txtBanPercent.Name = "cbe89a373d56a79b2fb3f59e13d4b4c9a";
             // 
             // c6f18b25d1a7ff7a58a1198e1be177ed6
             // 
@@ -2462,9 +2462,9 @@ namespace ima.HR
             this.cf2e4409dd61a5d2310e31831a634e3fb.Location = new System.Drawing.Point(6, 1106);
             this.cf2e4409dd61a5d2310e31831a634e3fb.Size = new System.Drawing.Size(312, 168);
             this.cf2e4409dd61a5d2310e31831a634e3fb.Name = "cf2e4409dd61a5d2310e31831a634e3fb";
-            this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.ce4f6c9b49d4bb9b229860057a91b94ad);
+            this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.m_txtBanAmount);
             this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.c1f7ca2bd869178e1a35d3041e3e0c0c2);
-            this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.cbe89a373d56a79b2fb3f59e13d4b4c9a);
+            this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.m_txtBanPercent);
             this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.c6f18b25d1a7ff7a58a1198e1be177ed6);
             this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.cca4911a5a4191a22d2cb498558a7cd06);
             this.cf2e4409dd61a5d2310e31831a634e3fb.Controls.Add(this.cbab8b4f4e27886bd61847b14e328bb57);
@@ -2496,16 +2496,16 @@ namespace ima.HR
             this.cacf5740b2b7d48a135962fd047870df0.Name = "cacf5740b2b7d48a135962fd047870df0";
             this.cacf5740b2b7d48a135962fd047870df0.Controls.Add(this.c7fcad425914dd9f02757753c38282d6c);
             // 
-            // cb8260c457a2b93f3471a71b3d8b05710
+            // pnlLoan
             // 
-            this.cb8260c457a2b93f3471a71b3d8b05710.Location = new System.Drawing.Point(6, 1744);
-            this.cb8260c457a2b93f3471a71b3d8b05710.Size = new System.Drawing.Size(300, 134);
-            this.cb8260c457a2b93f3471a71b3d8b05710.Name = "cb8260c457a2b93f3471a71b3d8b05710";
-            this.cb8260c457a2b93f3471a71b3d8b05710.Controls.Add(this.edLoanAmount);
-            this.cb8260c457a2b93f3471a71b3d8b05710.Controls.Add(this.edLoanPercent);
-            this.cb8260c457a2b93f3471a71b3d8b05710.Controls.Add(this.chbLoanCalcPercent);
-            this.cb8260c457a2b93f3471a71b3d8b05710.Controls.Add(this.cmbPayrollLoanType);
-            this.cb8260c457a2b93f3471a71b3d8b05710.Controls.Add(this.pbAddLoanType);
+            this.pnlLoan.Location = new System.Drawing.Point(6, 1744);
+            this.pnlLoan.Size = new System.Drawing.Size(300, 134);
+            this.pnlLoan.Name = "cb8260c457a2b93f3471a71b3d8b05710";
+            this.pnlLoan.Controls.Add(this.edLoanAmount);
+            this.pnlLoan.Controls.Add(this.edLoanPercent);
+            this.pnlLoan.Controls.Add(this.chbLoanCalcPercent);
+            this.pnlLoan.Controls.Add(this.cmbPayrollLoanType);
+            this.pnlLoan.Controls.Add(this.pbAddLoanType);
             // 
             // c6beac08dcfa17a165741a5353f02ca02
             // 
@@ -2646,17 +2646,17 @@ namespace ima.HR
             this.tsmDayoffNew.Name = "tsmDayoffNew";
             this.tsmDayoffNew.Click += new System.EventHandler(this.PopMenu_LoadEntry);
             // 
-            // caa2b1044a6403db481cecff509bc6e75
+            // tsmDayoffEdit
             // 
-            this.caa2b1044a6403db481cecff509bc6e75.Text = "Edit";
-            this.caa2b1044a6403db481cecff509bc6e75.Name = "caa2b1044a6403db481cecff509bc6e75";
-            this.caa2b1044a6403db481cecff509bc6e75.Click += new System.EventHandler(this.PopMenu_LoadEntry);
+            this.tsmDayoffEdit.Text = "Edit";
+            this.tsmDayoffEdit.Name = "caa2b1044a6403db481cecff509bc6e75";
+            this.tsmDayoffEdit.Click += new System.EventHandler(this.PopMenu_LoadEntry);
             // 
-            // c4e283439004a53d8059f3b4044218d0b
+            // tsmDayoffDelete
             // 
-            this.c4e283439004a53d8059f3b4044218d0b.Text = "Delete";
-            this.c4e283439004a53d8059f3b4044218d0b.Name = "c4e283439004a53d8059f3b4044218d0b";
-            this.c4e283439004a53d8059f3b4044218d0b.Click += new System.EventHandler(this.PopMenu_DeleteEntry);
+            this.tsmDayoffDelete.Text = "Delete";
+            this.tsmDayoffDelete.Name = "c4e283439004a53d8059f3b4044218d0b";
+            this.tsmDayoffDelete.Click += new System.EventHandler(this.PopMenu_DeleteEntry);
             // 
             // tsmDayoffRefresh
             // 
@@ -2670,7 +2670,7 @@ namespace ima.HR
             this.tsbPayment.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsbPayment_Clear, this.tsbPayment_PayToday });
             this.tlToolbarPayment.Items.Add(this.tsbPaymentActions);
             this.tsbPaymentActions.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsbPaymentEditEmplAccount, this.tsbPaymentOpenEmplAccount });
-            this.cmsDayoff.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsmDayoffNew, this.caa2b1044a6403db481cecff509bc6e75, this.c4e283439004a53d8059f3b4044218d0b, this.tsmDayoffRefresh });
+            this.cmsDayoff.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsmDayoffNew, this.tsmDayoffEdit, this.tsmDayoffDelete, this.tsmDayoffRefresh });
             this.c7fcad425914dd9f02757753c38282d6c.ContextMenuStrip = this.cmsDayoff;
             // 
             // dlgNewWorkRelSimple

@@ -149,7 +149,7 @@ namespace ima.HR
                     || object.ReferenceEquals(ctrl.Parent, cf2e4409dd61a5d2310e31831a634e3fb)
 
                     || object.ReferenceEquals(ctrl.Parent, ccd9a9554193484c85877a96b4b392137)
-                    || object.ReferenceEquals(ctrl.Parent, cb8260c457a2b93f3471a71b3d8b05710)
+                    || object.ReferenceEquals(ctrl.Parent, pnlLoan)
                     || object.ReferenceEquals(ctrl.Parent, c64d19e824ea02a1122eff2396d04986e)
                 )
                 {
@@ -164,8 +164,8 @@ namespace ima.HR
                         // handled, so the child control under the cursor never receives it and the
                         // panel scrolls instead.
                         m.HWnd = (ctrl.Parent as Panel).Handle;
-                        if (ctrl.Parent is pComponents.pCollapsePanel) (ctrl.Parent as pComponents.pCollapsePanel).c4e3b8f140b8551e276a8290f2b3aad16(m);
-                        if (ctrl.Parent is pComponents.pPanel) (ctrl.Parent as pComponents.pPanel).c4e3b8f140b8551e276a8290f2b3aad16(m);
+                        if (ctrl.Parent is pComponents.pCollapsePanel) (ctrl.Parent as pComponents.pCollapsePanel).HandleChildMessage(m);
+                        if (ctrl.Parent is pComponents.pPanel) (ctrl.Parent as pComponents.pPanel).HandleChildMessage(m);
                         return true;
                     }
                 }
@@ -200,7 +200,7 @@ namespace ima.HR
             cf2e4409dd61a5d2310e31831a634e3fb.Location = new Point(cf2e4409dd61a5d2310e31831a634e3fb.Location.X, c523abc3763245732f933028de11e3ca0.Location.Y + c523abc3763245732f933028de11e3ca0.Height + 3);
             ccd9a9554193484c85877a96b4b392137.Location = new Point(ccd9a9554193484c85877a96b4b392137.Location.X, cc459e636c4172a05049b0c06ac2d15c5.Location.Y + cc459e636c4172a05049b0c06ac2d15c5.Height + 3);
             c64d19e824ea02a1122eff2396d04986e.Location = new Point(c64d19e824ea02a1122eff2396d04986e.Location.X, ccd9a9554193484c85877a96b4b392137.Location.Y + ccd9a9554193484c85877a96b4b392137.Height + 3);
-            cacf5740b2b7d48a135962fd047870df0.Location = new Point(cacf5740b2b7d48a135962fd047870df0.Location.X, cb8260c457a2b93f3471a71b3d8b05710.Location.Y + cb8260c457a2b93f3471a71b3d8b05710.Height + 3);
+            cacf5740b2b7d48a135962fd047870df0.Location = new Point(cacf5740b2b7d48a135962fd047870df0.Location.X, pnlLoan.Location.Y + pnlLoan.Height + 3);
             //
             A.c350769ad396b3543a5fe91c4a2091a47.ResumeControlLayout(this);
             //
@@ -315,7 +315,7 @@ namespace ima.HR
         private void PopMenu_LoadEntry(Object sender, EventArgs e)
         {
             // Only this menu item edits the current row. Every other sender opens a new entry.
-            if (sender == caa2b1044a6403db481cecff509bc6e75)
+            if (sender == tsmDayoffEdit)
                 LoadEntry(c7fcad425914dd9f02757753c38282d6c.CurrentID);
             else
                 LoadEntry(-1);
@@ -376,7 +376,7 @@ namespace ima.HR
             }
 
             //-------------------------------   Enabled/Disabled Controls  ------------------------------- 
-            caa2b1044a6403db481cecff509bc6e75.Enabled = c4e283439004a53d8059f3b4044218d0b.Enabled = (c7fcad425914dd9f02757753c38282d6c.Rows.Count > 0);
+            tsmDayoffEdit.Enabled = tsmDayoffDelete.Enabled = (c7fcad425914dd9f02757753c38282d6c.Rows.Count > 0);
         }
         #endregion UpdateControls
 
@@ -396,7 +396,7 @@ namespace ima.HR
             switch (cca4911a5a4191a22d2cb498558a7cd06.Checked)
             {
                 case false:
-                    cbe89a373d56a79b2fb3f59e13d4b4c9a.Enabled = BanType == SysEnums.sePayrollBanType.pbtt_percent;
+                    m_txtBanPercent.Enabled = BanType == SysEnums.sePayrollBanType.pbtt_percent;
                     c6f18b25d1a7ff7a58a1198e1be177ed6.Enabled = BanType == SysEnums.sePayrollBanType.pbtt_amount;
                     break;
             }
@@ -412,7 +412,7 @@ namespace ima.HR
         {
             // The smallest decimal value marks an empty or unparseable text. The copy happens only
             // when the source holds a number.
-            switch (FinFunc.GetObjValDecimal(ce4f6c9b49d4bb9b229860057a91b94ad.Text, new Decimal(-1, -1, -1, true, 0), false) != new Decimal(-1, -1, -1, true, 0))
+            switch (FinFunc.GetObjValDecimal(m_txtBanAmount.Text, new Decimal(-1, -1, -1, true, 0), false) != new Decimal(-1, -1, -1, true, 0))
             {
                 case true:
                     // The source value is copied only into fields that are still empty. A number
@@ -420,7 +420,7 @@ namespace ima.HR
                     switch (FinFunc.GetObjValDecimal(c1f7ca2bd869178e1a35d3041e3e0c0c2.Text, new Decimal(-1, -1, -1, true, 0), false) == new Decimal(-1, -1, -1, true, 0))
                     {
                         case true:
-                            c1f7ca2bd869178e1a35d3041e3e0c0c2.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(ce4f6c9b49d4bb9b229860057a91b94ad.Text, 0, false));
+                            c1f7ca2bd869178e1a35d3041e3e0c0c2.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(m_txtBanAmount.Text, 0, false));
                             break;
                     }
                     switch (cbab8b4f4e27886bd61847b14e328bb57.Visible)
@@ -429,7 +429,7 @@ namespace ima.HR
                             switch (FinFunc.GetObjValDecimal(c2f873532257925176d400a77c6d1b465.Text, new Decimal(-1, -1, -1, true, 0), false) == new Decimal(-1, -1, -1, true, 0))
                             {
                                 case true:
-                                    c2f873532257925176d400a77c6d1b465.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(ce4f6c9b49d4bb9b229860057a91b94ad.Text, 0, false));
+                                    c2f873532257925176d400a77c6d1b465.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(m_txtBanAmount.Text, 0, false));
                                     break;
                             }
                             break;

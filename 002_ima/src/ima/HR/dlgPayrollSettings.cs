@@ -265,7 +265,7 @@ namespace ima.HR
                         // set the handle of m to the handle of our container panel:
                         m.HWnd = cb1b667045d2a3aa70554eb935657c518.Handle;
                         // scroll panel:
-                        cb1b667045d2a3aa70554eb935657c518.c4e3b8f140b8551e276a8290f2b3aad16(m);
+                        cb1b667045d2a3aa70554eb935657c518.HandleChildMessage(m);
                         // Returning true consumes the message, so the child control under the
                         // cursor does not also react to the wheel.
                         return true;
