@@ -10,7 +10,7 @@ namespace A
     /// </summary>
     public static class c4fe9c6a6adb9b7311232c1acb9dd6f61
     {
-        public static TDataSetStruct cfdbcdfcfadc1a2baad724a0e6df7d336(string code, ima.SysEnums.seDeliveryLetterType type, string extraWhere, bool onlyActive)
+        public static TDataSetStruct FindItemsByCode(string code, ima.SysEnums.seDeliveryLetterType type, string extraWhere, bool onlyActive)
         {
             string sql = "SELECT i.* FROM items i WHERE (i.Code = @code OR i.Barcode = @code OR i.ID IN (SELECT ItemID FROM ItemInternalCodes WHERE Code = @code))";
             if (onlyActive) sql += " AND i.DELETED = 0";

@@ -237,7 +237,7 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", GetLastLineNo(Functions.ComboSelValue(cmbCash)) + 1));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", c86ab8441f263e571fbec013ed884bad1.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamDate("?", c276e4215df7f19059d93beebd874751a.Value));
-            cmd.Parameters.Add(DBUtils.GetDBParamString("?", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("?", ucDocNumber.tb.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString("?", DR["CashName"]));
             TDataSetStruct DS = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM cashregref WHERE ID=" + Convert.ToInt32(cmbCash.SelectedValue));
             // Double.MinValue stands for "no amount". Any of the four values still holding it is

@@ -20,7 +20,7 @@ namespace ima
         // The document's date (the date picker of the siblings' documents under the same name).
         private pComponents.pSpecialDateTimePicker c276e4215df7f19059d93beebd874751a { get { return ceDate; } }
         // The document's number series (.Finalise writes its text as the document number).
-        private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return sno; } }
+        private UserControls.ucNoSeries ucDocNumber { get { return sno; } }
         // The lines' grid (_C reloads the dialog on its current line).
         private pComponents.pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb { get { return dbGrid; } }
         // The document's total (.Finalise books its rounding).

@@ -21,7 +21,7 @@ namespace ima
             // false, they are enabled.
             bool darken = !cb91fa2bdd3901aa906d6d02535adae6c;
 
-            if (cb91fa2bdd3901aa906d6d02535adae6c) c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled = false;
+            if (cb91fa2bdd3901aa906d6d02535adae6c) ucDocNumber.tb.Enabled = false;
             c20c68629e601a86d222a6b326d60be5d.Enabled = darken;
             c44a28116450f77f46927a4964df6710d.Enabled = darken;
             c89c32839b42ec5e5253d96a051a88afc.Enabled = darken;
@@ -150,9 +150,9 @@ namespace ima
             // unlocked. Otherwise a new number is drawn for the year of the invoice date control,
             // so that control must be set first. The cast throws if sciAccepted is DBNull.
             if ((bool)dr["sciAccepted"])
-                c3f9f4d78c13404a0f27706a7598f1ca6.DisplayExistingNumber(dr["sciInvoiceNo"].ToString(), !cb91fa2bdd3901aa906d6d02535adae6c);
+                ucDocNumber.DisplayExistingNumber(dr["sciInvoiceNo"].ToString(), !cb91fa2bdd3901aa906d6d02535adae6c);
             else
-                c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+                ucDocNumber.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
         }
 
         private void GetFreightType()

@@ -129,7 +129,7 @@ namespace ima
             }
             // The SET fragment and its parameter at 139 depend on the same Enabled check, so
             // @roc_ident_number appears in the SQL only when a value is bound for it.
-            if (this.c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
+            if (this.ucDocNumber.tb.Enabled)
             {
                 num = "roc_ident_number = @roc_ident_number,";
             }
@@ -154,9 +154,9 @@ namespace ima
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ship_to_client_id", Functions.ComboSelValue(this.c8e4c7759597b57cc41aef720892ea2c7)));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("users_id_recived_by", Functions.ComboSelValue(this.c3741f9fc471006d00ccb84cf965aef13)));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("users_id_Transporter", Functions.ComboSelValue(this.c34294fcc17b6cc6d7680da5e7b5b2a6b)));
-            if (this.c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
+            if (this.ucDocNumber.tb.Enabled)
             {
-                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("roc_ident_number", this.c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("roc_ident_number", this.ucDocNumber.tb.Text));
             }
             int num9 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("doc_type", this.cc816fbda9b4448bc4120b1d95ad47115.SelectedValue));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("update_date", this.c276e4215df7f19059d93beebd874751a.Value));

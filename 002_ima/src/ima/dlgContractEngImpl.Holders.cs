@@ -14,7 +14,7 @@ namespace ima
         // The Designer's container (the same name in every class).
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab { get { return components; } }
         // The number series and the number box that takes the focus when the series can't (.PartnerAndFocus's SetLastFocus).
-        private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return ucNumberSeries; } }
+        private UserControls.ucNoSeries ucDocNumber { get { return ucNumberSeries; } }
         private pComponents.pTextBox c7bb3630e8ace395eeeca96504c24b9b9 { get { return txtNumber; } }
         // The partner combo: .PartnerAndFocus refills it with the partner list that Setup fills cmbContactPerson with; .SaveAndTabs saves it as fkPartner.
         private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115 { get { return cmbContactPerson; } }

@@ -17,8 +17,8 @@ namespace ima
             {
                 // Falls back to another control when the text box cannot take focus, so focus
                 // still lands on the basic data tab.
-                if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.CanFocus)
-                    c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                if (ucDocNumber.tb.CanFocus)
+                    ucDocNumber.tb.Focus();
                 else
                     c7bb3630e8ace395eeeca96504c24b9b9.Focus();
             }

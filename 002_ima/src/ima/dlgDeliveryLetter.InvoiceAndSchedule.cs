@@ -215,10 +215,10 @@ namespace ima
             // Only renew the number when the date actually changed since it was last recorded and
             // the number box is not open for manual entry; a hand-typed number is kept as it is.
             if (!(c976d8606074ca3822870183c0eb745bc != c276e4215df7f19059d93beebd874751a.Value.ToString() &&
-                !c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)) return;
+                !ucDocNumber.tb.Enabled)) return;
             // The new number is taken from the year of the selected date, so moving the date
             // across a year boundary switches the letter to that year's series.
-            c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+            ucDocNumber.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
         }
 
         private void tbAdd2_Click(object sender, EventArgs e)

@@ -32,7 +32,7 @@ namespace ima
                 lcCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("doc_type_id", pcOrdInvID));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("source_id", pcClientID));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamString("doc_no", pcDocNo));
-                lcCommand.Parameters.Add(DBUtils.GetDBParamString("sers", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+                lcCommand.Parameters.Add(DBUtils.GetDBParamString("sers", ucDocNumber.tb.Text));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamDecimal("total", pcTotalNoVAT));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamDecimal("total_in", pcTotalInVAT));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("created_by", GV.gv.UserData.ID));

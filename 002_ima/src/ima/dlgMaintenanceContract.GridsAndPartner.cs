@@ -57,8 +57,8 @@ namespace ima
             // disabled, focus falls back to the second control.
             if (tcMain.SelectedTab == tpBasicData)
             {
-                if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.CanFocus)
-                    c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                if (ucDocNumber.tb.CanFocus)
+                    ucDocNumber.tb.Focus();
                 else
                     c7bb3630e8ace395eeeca96504c24b9b9.Focus();
             }

@@ -18,7 +18,7 @@ namespace ima
         private pComponents.pTabControl tcPages { get { return tcMain; } }
         private pComponents.pPanel pnlLeft { get { return pnlLeftMenu; } }
         // The number series and the number box that takes the focus when the series can't (.GridsAndPartner's FocusSelectedTab).
-        private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return ucNoSeries1; } }
+        private UserControls.ucNoSeries ucDocNumber { get { return ucNoSeries1; } }
         private pComponents.pTextBox c7bb3630e8ace395eeeca96504c24b9b9 { get { return tbCashinPeriodNumber; } }
         // The partner combo: .GridsAndPartner refills it with the partner list that Setup fills cbPartner with.
         private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115 { get { return cbPartner; } }

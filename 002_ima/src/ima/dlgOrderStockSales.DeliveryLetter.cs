@@ -418,15 +418,15 @@ namespace ima
                     {
                         // A manual series takes the number the user typed, which must not be
                         // empty.
-                        if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Length == 0)
+                        if (ucDocNumber.tb.Text.Length == 0)
                         {
                             gf.pMessage("Číslo dokladu nemôže byť prázdne!", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
-                            c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                            ucDocNumber.tb.Focus();
                             return;
                         }
 
                         cancelC.CommandText = "UPDATE t_order_stocksales SET docnum = @docnum WHERE idt_order_stocksales = " + recID.ToString();
-                        cancelC.Parameters.Add(DBUtils.GetDBParamString("@docnum", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+                        cancelC.Parameters.Add(DBUtils.GetDBParamString("@docnum", ucDocNumber.tb.Text));
 
                         //add transaction to command because of multiple row blocking
                         cancelC.Transaction = DBUtils.dbTransaction;

@@ -73,9 +73,9 @@ namespace ima
 
                 //DocumentNumber
                 if ((bool)dr["useVisitIDasDocNo"])
-                    c3f9f4d78c13404a0f27706a7598f1ca6.DisplayExistingNumber(dr["docNumber"].ToString(), !c7cfdb51f9b06f677da3a7b0afbade0b4);
+                    ucDocNumber.DisplayExistingNumber(dr["docNumber"].ToString(), !c7cfdb51f9b06f677da3a7b0afbade0b4);
                 else
-                    c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+                    ucDocNumber.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
 
                 //Delivery Conditions
                 Functions.SetComboValue(c5056395f5b7ade3b608fdea5a31215ed, dr[Tab.TDelivTerms.ID]);
@@ -204,12 +204,12 @@ namespace ima
 
             // The duplicate check runs only when the number can be edited; a disabled box is not
             // written by the update either.
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Trim() != "" && c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)//Check for duplicate number
+            if (ucDocNumber.tb.Text.Trim() != "" && ucDocNumber.tb.Enabled)//Check for duplicate number
             {
                 if (Functions.CheckDuplicateRecords(Tab.OrderMain.TableName,
-                        Tab.OrderMain.col_RecordId, Tab.OrderMain.col_docNumber, c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, recID, ""))
+                        Tab.OrderMain.col_RecordId, Tab.OrderMain.col_docNumber, ucDocNumber.tb.Text, recID, ""))
                 {
-                    c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                    ucDocNumber.tb.Focus();
                     return false;
                 }
             }
@@ -253,7 +253,7 @@ namespace ima
             }
 
             string forDocNumber = "";
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
+            if (ucDocNumber.tb.Enabled)
                 forDocNumber = DBFieldConsts.SQLFields.field_DocNumber + "=@dn,";
 
             
@@ -301,8 +301,8 @@ namespace ima
 
             // The @dn parameter is added under the same condition that put "=@dn," into the
             // statement, so the placeholder and the parameter always appear together.
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
-                command.Parameters.Add(DBUtils.GetDBParamString("dn", c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+            if (ucDocNumber.tb.Enabled)
+                command.Parameters.Add(DBUtils.GetDBParamString("dn", ucDocNumber.tb.Text));
 
             command.Parameters.Add(DBUtils.GetDBParamInt32("companyID", cc816fbda9b4448bc4120b1d95ad47115.SelectedValue));
 

@@ -27,9 +27,9 @@ namespace ima
 
             public static class c4fe9c6a6adb9b7311232c1acb9dd6f61
             {
-                public static TDataSetStruct cfdbcdfcfadc1a2baad724a0e6df7d336(string code, SysEnums.seDeliveryLetterType type, string extraWhere, bool onlyActive)
+                public static TDataSetStruct FindItemsByCode(string code, SysEnums.seDeliveryLetterType type, string extraWhere, bool onlyActive)
                 {
-                    return global::A.c4fe9c6a6adb9b7311232c1acb9dd6f61.cfdbcdfcfadc1a2baad724a0e6df7d336(code, type, extraWhere, onlyActive);
+                    return global::A.c4fe9c6a6adb9b7311232c1acb9dd6f61.FindItemsByCode(code, type, extraWhere, onlyActive);
                 }
             }
         }

@@ -35,7 +35,7 @@ namespace ima
 			int custid = -1;
 			int vatdefid = -1;
 			// Looks up items by the trimmed code text. No match shows a message and adds nothing.
-			TDataSetStruct ds = A.c4fe9c6a6adb9b7311232c1acb9dd6f61.cfdbcdfcfadc1a2baad724a0e6df7d336(this.cff1722847478121985ff73df261cb476.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_in, "", true);
+			TDataSetStruct ds = A.c4fe9c6a6adb9b7311232c1acb9dd6f61.FindItemsByCode(this.cff1722847478121985ff73df261cb476.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_in, "", true);
 			if (ds.dataSet.Tables[0].Rows.Count == 0)
 			{
 				gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2343330), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -239,12 +239,12 @@ namespace ima
 		{
 			// A new number is taken only when the date changed and the number box is disabled, so
 			// a number being typed by hand is never overwritten.
-			if (!(this.c976d8606074ca3822870183c0eb745bc != this.c276e4215df7f19059d93beebd874751a.Value.ToString()) || this.c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
+			if (!(this.c976d8606074ca3822870183c0eb745bc != this.c276e4215df7f19059d93beebd874751a.Value.ToString()) || this.ucDocNumber.tb.Enabled)
 			{
 				return;
 			}
 			// Numbering goes by the year of the new order date.
-			this.c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(gf.IntToDate(this.c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+			this.ucDocNumber.NewNumber(gf.IntToDate(this.c276e4215df7f19059d93beebd874751a.Value).Year, -2);
 			this.c89d4ea3f946611d2999af5abb812f6f2(null, null);
 		}
 

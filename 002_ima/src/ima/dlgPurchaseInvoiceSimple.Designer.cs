@@ -28,7 +28,7 @@ namespace ima
         private pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429;
         private pComboBox cbSpendPlace;
         private pComboBox cbCurr;
-        private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6;
+        private UserControls.ucNoSeries ucDocNumber;
         private pCheckBox c35baedaeb475649a2ed8ad22e44f7407;
         private pTextBox c242d35536c28b63d395eca3ee258b8db;
         private UserControls.ucNoSeries InvNumber;
@@ -580,7 +580,7 @@ namespace ima
             this.cbcd8201878120dc8049c3150c2f9e429 = new pMultiColumnCombo();
             this.cbSpendPlace = new pComboBox();
             this.cbCurr = new pComboBox();
-            this.c3f9f4d78c13404a0f27706a7598f1ca6 = new UserControls.ucNoSeries();
+            this.ucDocNumber = new UserControls.ucNoSeries();
             this.c35baedaeb475649a2ed8ad22e44f7407 = new pCheckBox();
             this.c242d35536c28b63d395eca3ee258b8db = new pTextBox();
             this.InvNumber = new UserControls.ucNoSeries();
@@ -1006,7 +1006,7 @@ namespace ima
             this.cbcd8201878120dc8049c3150c2f9e429,
             this.cbSpendPlace,
             this.cbCurr,
-            this.c3f9f4d78c13404a0f27706a7598f1ca6,
+            this.ucDocNumber,
             this.c35baedaeb475649a2ed8ad22e44f7407,
             this.c242d35536c28b63d395eca3ee258b8db,
             this.InvNumber,
@@ -1324,7 +1324,7 @@ namespace ima
             this.cbcd8201878120dc8049c3150c2f9e429.Name = "cbcd8201878120dc8049c3150c2f9e429";
             this.cbSpendPlace.Name = "cbSpendPlace";
             this.cbCurr.Name = "cbCurr";
-            this.c3f9f4d78c13404a0f27706a7598f1ca6.Name = "c3f9f4d78c13404a0f27706a7598f1ca6";
+            this.ucDocNumber.Name = "c3f9f4d78c13404a0f27706a7598f1ca6";
             this.c35baedaeb475649a2ed8ad22e44f7407.Name = "c35baedaeb475649a2ed8ad22e44f7407";
             this.c242d35536c28b63d395eca3ee258b8db.Name = "c242d35536c28b63d395eca3ee258b8db";
             this.InvNumber.Name = "InvNumber";

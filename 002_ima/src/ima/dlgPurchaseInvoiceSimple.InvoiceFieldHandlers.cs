@@ -11,8 +11,8 @@ namespace ima
 		{
 			// A new number is only drawn when the invoice date really changed from the stored
 			// value and the number box is locked, using the year of the new invoice date.
-			if (c976d8606074ca3822870183c0eb745bc != c276e4215df7f19059d93beebd874751a.Value.ToString() && !c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
-				c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(global::Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+			if (c976d8606074ca3822870183c0eb745bc != c276e4215df7f19059d93beebd874751a.Value.ToString() && !ucDocNumber.tb.Enabled)
+				ucDocNumber.NewNumber(global::Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
 
 			// While the tax date is disabled, tax, maturity and due dates all follow the invoice
 			// date, and the tax type is recomputed for that date.

@@ -111,7 +111,7 @@ namespace ima
         {
             dlgInvoiceRevalList revallist = new dlgInvoiceRevalList();
             // An empty or unparsable rate falls back to 1, and an unresolved contact to -1.
-            int result = revallist.Setup(-1, recID, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), c054c755676f0ec5a8be23d80cffc8cd7.Text, FinFunc.GetObjValDecimal(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "recID", "name"), -1), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, Functions.ComboSelValue(c47329b231562c804db2a19124349addb));
+            int result = revallist.Setup(-1, recID, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), c054c755676f0ec5a8be23d80cffc8cd7.Text, FinFunc.GetObjValDecimal(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "recID", "name"), -1), ucDocNumber.tb.Text, Functions.ComboSelValue(c47329b231562c804db2a19124349addb));
             revallist.ShowDialog();
             revallist.Dispose();
 

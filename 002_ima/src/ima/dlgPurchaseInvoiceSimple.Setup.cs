@@ -105,7 +105,7 @@ namespace ima
 				// Must run after the combos are filled, because several enabled states depend on
 				// the selected value of c054c755676f0ec5a8be23d80cffc8cd7.
 				setupControls();
-				c3f9f4d78c13404a0f27706a7598f1ca6.Setup(NoSeriesNew.DocType.purchaseinvoice);
+				ucDocNumber.Setup(NoSeriesNew.DocType.purchaseinvoice);
 
 				if (recID == -1)
 				{
@@ -155,7 +155,7 @@ namespace ima
 
 					// Draws a new number for the server's current year, not the local clock's
 					// year, so numbering stays consistent across clients.
-					c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(GV.gv.ServerDate.date.Year, -2);
+					ucDocNumber.NewNumber(GV.gv.ServerDate.date.Year, -2);
 					cb2c5f905d17b63bbae8e2efb115b4c13 = true;
 				}
 				else
@@ -224,7 +224,7 @@ namespace ima
 			c35baedaeb475649a2ed8ad22e44f7407.Enabled = isEditable;
 			if (!isEditable)
 			{
-				c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled = false;
+				ucDocNumber.tb.Enabled = false;
 			}
 			c0c92e157d072f2367f9cf62b7052d769.Enabled = isEditable;
 			bool enableDueDate = true;

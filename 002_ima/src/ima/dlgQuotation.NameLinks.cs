@@ -20,7 +20,7 @@ namespace ima
         private pTabControl TabControlMain { get { return tcMain; } }
         private pPanel MenuPanel { get { return pnlLeftMenu; } }
         // The number series and the number box that takes the focus when the series can't (.cs and .ItemsAndPartners.cs alike).
-        private UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6 { get { return ucNoSeries1; } }
+        private UserControls.ucNoSeries ucDocNumber { get { return ucNoSeries1; } }
         private pTextBox c7bb3630e8ace395eeeca96504c24b9b9 { get { return tb_Nr; } }
         // The subject partner, the addressee and its sub-address (focused on the subject and addressee pages).
         private pMultiColumnCombo c6af1c17261a6971bd067ff007c604c5a { get { return cb_Searchterm1; } }

@@ -149,9 +149,9 @@ namespace ima
         {
             // A new document number is drawn only when the number box is locked and the
             // transaction date differs from the stored one, because the number series is per year.
-            if ((!c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled) && (c976d8606074ca3822870183c0eb745bc != (c276e4215df7f19059d93beebd874751a.Value).ToString()))
+            if ((!ucDocNumber.tb.Enabled) && (c976d8606074ca3822870183c0eb745bc != (c276e4215df7f19059d93beebd874751a.Value).ToString()))
             {
-                c3f9f4d78c13404a0f27706a7598f1ca6.NewNumber(Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+                ucDocNumber.NewNumber(Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
             }
 
             // A disabled due date means cash payment, so the dates track the transaction date

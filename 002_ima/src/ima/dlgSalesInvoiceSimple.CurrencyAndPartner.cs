@@ -285,7 +285,7 @@ namespace ima
 
 			// An invoice that is new and still has no text here is deleted when the dialog closes,
 			// since printing saved it only to produce the report.
-			if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Length == 0 && IsNew == true)
+			if (ucDocNumber.tb.Text.Length == 0 && IsNew == true)
 				DelRecOnExit = true;
 
 			bool ok2 = PrintReports.PrintSalesInvoice(recID, true, c7cfdb51f9b06f677da3a7b0afbade0b4, true, ce82b99798a1db880b9453562e2bdfbaa, Control.ModifierKeys, false, true, false);

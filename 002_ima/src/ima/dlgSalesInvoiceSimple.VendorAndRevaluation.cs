@@ -36,7 +36,7 @@ namespace ima
             // The second argument is passed as -1. The rate box text is parsed with 1 as the
             // fallback, so an empty or unparsable rate reaches the list as 1.
             dlg.Setup(this.recID, -1, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), c054c755676f0ec5a8be23d80cffc8cd7.Text, FinFunc.GetObjValDecimal(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1m, false),
-                FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "OrderNo_", "VendorNo_"), -1), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115));
+                FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "OrderNo_", "VendorNo_"), -1), ucDocNumber.tb.Text, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115));
             System.Windows.Forms.DialogResult rslt = dlg.ShowDialog();
             dlg.Dispose();
             // This runs whatever the list dialog returned. The first line is reread only when the

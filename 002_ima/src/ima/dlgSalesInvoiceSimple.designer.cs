@@ -178,7 +178,7 @@ namespace ima
         private pComponents.pDBGridViewSpecial_Ima2 dgSigns;
         private ima.UserControls.ucNoSeries noSeries;
         private ima.UserControls.ucNoSeries pucNS;
-        private ima.UserControls.ucNoSeries c3f9f4d78c13404a0f27706a7598f1ca6;
+        private ima.UserControls.ucNoSeries ucDocNumber;
         private ima.UserControls.ucNoSeries TMEAresForm;
         private ima.UserControls.ucNoSeries tbAmDocNum;
         private ima.UserControls.ucNoSeries sc;
@@ -536,7 +536,7 @@ namespace ima
             this.dgSigns = new pComponents.pDBGridViewSpecial_Ima2();
             this.noSeries = new ima.UserControls.ucNoSeries();
             this.pucNS = new ima.UserControls.ucNoSeries();
-            this.c3f9f4d78c13404a0f27706a7598f1ca6 = new ima.UserControls.ucNoSeries();
+            this.ucDocNumber = new ima.UserControls.ucNoSeries();
             this.TMEAresForm = new ima.UserControls.ucNoSeries();
             this.tbAmDocNum = new ima.UserControls.ucNoSeries();
             this.sc = new ima.UserControls.ucNoSeries();
@@ -1910,10 +1910,10 @@ namespace ima
             this.pucNS.Name = "pucNS";
             this.pucNS.Size = new System.Drawing.Size(190, 22);
             this.pucNS.TabIndex = 325;
-            this.c3f9f4d78c13404a0f27706a7598f1ca6.Location = new System.Drawing.Point(412, 2118);
-            this.c3f9f4d78c13404a0f27706a7598f1ca6.Name = "c3f9f4d78c13404a0f27706a7598f1ca6";
-            this.c3f9f4d78c13404a0f27706a7598f1ca6.Size = new System.Drawing.Size(190, 22);
-            this.c3f9f4d78c13404a0f27706a7598f1ca6.TabIndex = 326;
+            this.ucDocNumber.Location = new System.Drawing.Point(412, 2118);
+            this.ucDocNumber.Name = "c3f9f4d78c13404a0f27706a7598f1ca6";
+            this.ucDocNumber.Size = new System.Drawing.Size(190, 22);
+            this.ucDocNumber.TabIndex = 326;
             this.TMEAresForm.Location = new System.Drawing.Point(612, 2118);
             this.TMEAresForm.Name = "TMEAresForm";
             this.TMEAresForm.Size = new System.Drawing.Size(190, 22);
@@ -2277,7 +2277,7 @@ namespace ima
             this.Controls.Add(this.dgSigns);
             this.Controls.Add(this.noSeries);
             this.Controls.Add(this.pucNS);
-            this.Controls.Add(this.c3f9f4d78c13404a0f27706a7598f1ca6);
+            this.Controls.Add(this.ucDocNumber);
             this.Controls.Add(this.TMEAresForm);
             this.Controls.Add(this.tbAmDocNum);
             this.Controls.Add(this.sc);

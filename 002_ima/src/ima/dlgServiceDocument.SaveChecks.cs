@@ -19,19 +19,19 @@ namespace ima
         {
             // The code is required and checked for duplicates only while its box is editable;
             // recID is passed so the record does not clash with itself.
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Enabled)
-                if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Trim() == "")
+            if (ucDocNumber.tb.Enabled)
+                if (ucDocNumber.tb.Text.Trim() == "")
                 {                    
                     DialogResult dlgResult = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(263457), MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
 
-                    c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                    ucDocNumber.tb.Focus();
 
                     return;
                 }
                 else
-                    if (Functions.CheckDuplicateRecords(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2762148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1860988), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text, recID, ""))
+                    if (Functions.CheckDuplicateRecords(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2762148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1860988), ucDocNumber.tb.Text, recID, ""))
                     {
-                        c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                        ucDocNumber.tb.Focus();
                         return;
                     }
 

@@ -48,7 +48,7 @@ namespace ima
 
             // The number shows as editable only when the row has neither a series-year nor a
             // series-definition id.
-            c3f9f4d78c13404a0f27706a7598f1ca6.DisplayExistingNumber(dr["title_nr"].ToString(), ((dr["nsy_id"] == System.DBNull.Value && dr["nsd_id"] == System.DBNull.Value)));
+            ucDocNumber.DisplayExistingNumber(dr["title_nr"].ToString(), ((dr["nsy_id"] == System.DBNull.Value && dr["nsd_id"] == System.DBNull.Value)));
             
 
             Functions.SetComboValue(cbcd8201878120dc8049c3150c2f9e429, dr["language_left"]);
@@ -115,7 +115,7 @@ namespace ima
                 nEntry = NoSeriesNew.GetNextNr(NoSeriesNew.DocType.titles, -2, true, -2);
                 if (nEntry.isManual == false)
                 {
-                    c3f9f4d78c13404a0f27706a7598f1ca6.DisplayExistingNumber(nEntry.NextNrStr, false);
+                    ucDocNumber.DisplayExistingNumber(nEntry.NextNrStr, false);
 
                     // Shows the proposed number first; answering No leaves it in the box without
                     // saving.
@@ -126,10 +126,10 @@ namespace ima
             }
 
             // Checked after the series step, since a manual series leaves the number to the user.
-            if (c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text.Trim() == "")
+            if (ucDocNumber.tb.Text.Trim() == "")
             {
                 DialogResult dlgR = gf.pMessage(Repository.mc.ci(5186006), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                c3f9f4d78c13404a0f27706a7598f1ca6.tb.Focus();
+                ucDocNumber.tb.Focus();
                 return;
             }
 
@@ -160,7 +160,7 @@ namespace ima
             // Must be added under the same condition as the SQL fragment at the command text, or
             // the parameter list and the statement no longer match.
             if (nEntry.NSY_ID > 0)                                          dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(Repository.mc.c(5189622), nEntry.NSY_ID));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(3351679), c3f9f4d78c13404a0f27706a7598f1ca6.tb.Text));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(3351679), ucDocNumber.tb.Text));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189649), cb493c3d305a2decf25e433646e2d4b6f.Text));
             // A missing selection is sent as DBNull; calling ToString on a null value would throw.
             if (ca512dce1736886d91791e4b26e483192.SelectedValue == null || ca512dce1736886d91791e4b26e483192.SelectedValue == System.DBNull.Value)
