@@ -13,13 +13,13 @@ namespace ima
             if (rw["DIC"] != DBNull.Value)
                 cbxPartner_Type.SelectedValue = rw["DIC"].ToString();
             c7bb3630e8ace395eeeca96504c24b9b9.Text = rw["CODE"].ToString();
-            Functions.SetComboValue(c1d78fca1922fda889daf1eab99fba576, rw["ADDRID"]);
-            Functions.SetComboValue(c75a77ef569d0a76b79bc960b0eaa6413, rw["ADDID1"]);
+            Functions.SetComboValue(cbCustomerPostingGroup, rw["ADDRID"]);
+            Functions.SetComboValue(cbxVendorPostingGroup, rw["ADDID1"]);
             Functions.SetComboValue(c3d9b995483e84a6b30e7152471787358, rw["ADDID2"]);
             Functions.SetComboValue(c99ece3434ea45b92a7239508ded664f0, rw["DISTRICTID"]);
             Functions.SetComboValue(cdc400a571335e9011a57c0b6fa5a0783, rw["COUNTRYID"]);
             c55f7779fa2f3000ebfd026dea51371f0.Checked = (rw["SUPPLIER"].ToString() == GV.gv.TrueText);
-            ca92dac281e06925576e392be385119f2.Checked = (rw["CUSTOMER"].ToString() == GV.gv.TrueText);
+            chbIsCustomer.Checked = (rw["CUSTOMER"].ToString() == GV.gv.TrueText);
             c0d6a84b6d73efa6376a35adfe5976bd4.Text = rw["NOTE"].ToString();
             ca63ffe3b4bb09c3c7fdb466d7d4f93de.Text = rw["ADDRESS"].ToString();
             c662dc18a326afee5613f218f763c09e2.Text = rw["PIB"].ToString();
@@ -27,7 +27,7 @@ namespace ima
             c7eee0076d6077bb2b24d7708a7f552e3.Value = (int)rw["PARTNERS_EMPLOYEES"];
             c6f2336da1fce6f9fffabc9986ec82370.Checked = (bool)rw["ISVAT"];
             c797021eb16f09f13b17766cbdd32c442.Text = rw["POST_CODE"].ToString();
-            cee75a885afce5604479753b87e04c890.Text = rw["CITY"].ToString();
+            tbCity.Text = rw["CITY"].ToString();
             chbIsLodging.Checked = (rw["IS_LODGING"].ToString() == GV.gv.TrueText);
             chbIsForeign.Checked = (rw["FOREIGN"].ToString() == GV.gv.TrueText);
             chbIsTourOperator.Checked = (rw["IS_TOUR_OPERATOR"].ToString() == GV.gv.TrueText);
@@ -47,7 +47,7 @@ namespace ima
                 c90b67575270c95525d1fd0abe3bcfe67.Text = Functions.MakeDouble(rw["PLAFONDMKL"]);
                 c36fca2b8cade310a555b99d1bb04935b = FinFunc.GetObjValDecimal(rw["PLAFONDMKL"], -1, false);
             }
-            cc676399a4a275e17b64e5c7f0061f60c.Checked = (rw["TO_COVER"].ToString() == GV.gv.TrueText);
+            chbToCover.Checked = (rw["TO_COVER"].ToString() == GV.gv.TrueText);
             c08bae7d4d83ffc8274697d79a0c15a4e.Checked = (rw["BLOCKED_WITH_PART"].ToString() == GV.gv.TrueText);
             c128ac6b93e8cda8c9135613ddbf7fb19.Text = rw["BLOCKED_REASON"].ToString();
             ca7efc3f54a5dc962a4e23c9236d77e8e.Value = FinFunc.GetObjValInt(rw["COLUMN_1"], -1);
@@ -62,7 +62,7 @@ namespace ima
             ccb97600ca0d556daf6741fc3ddcc3216.Text = rw["COLUMN_5"].ToString();
             c47b73e1d6815f4170444aaef3bf45c93.Text = rw["COLUMN_6"].ToString();
             c4457d7f9a9977e23160159a166663916.Text = rw["COLUMN_7"].ToString();
-            Functions.SetComboValue(cb0e9fa8dd8b87f4de7311fec77216859, rw["MAGACINID"]);
+            Functions.SetComboValue(cmbWarehouse, rw["MAGACINID"]);
             cb92cb9e76092070e8f865b74335cc4af = rw["CODE"].ToString();
             Functions.SetComboValue(c5d017016b13c5bfc1c89e004b4c659c6, rw["BroRokPlac"]);
             Functions.SetComboValue(c7c1e11cb7d56b2ec9ce672ca7c35abeb, rw["AGENT"]);

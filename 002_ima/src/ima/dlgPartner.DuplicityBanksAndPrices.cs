@@ -178,7 +178,7 @@ namespace ima
 
             if (bIsCustomer == true)
             {
-                bDataIsMissing = bDataIsMissing || (Functions.ComboSelValue(c1d78fca1922fda889daf1eab99fba576) == -1);
+                bDataIsMissing = bDataIsMissing || (Functions.ComboSelValue(cbCustomerPostingGroup) == -1);
                 bCustomerIsChecked = true;
             }
             else
@@ -189,12 +189,12 @@ namespace ima
 
                 if (bIsVendor == true)
                 {
-                    bDataIsMissing = bDataIsMissing || (Functions.ComboSelValue(c75a77ef569d0a76b79bc960b0eaa6413) == -1) || ca63ffe3b4bb09c3c7fdb466d7d4f93de.Text.Trim() == "";
+                    bDataIsMissing = bDataIsMissing || (Functions.ComboSelValue(cbxVendorPostingGroup) == -1) || ca63ffe3b4bb09c3c7fdb466d7d4f93de.Text.Trim() == "";
                     bVendorIsChecked = true;
                 }
                 else
                 {
-                    bDataIsMissing = bDataIsMissing || (Functions.ComboSelValue(c75a77ef569d0a76b79bc960b0eaa6413) == -1) || (Functions.ComboSelValue(c1d78fca1922fda889daf1eab99fba576) == -1) || ca63ffe3b4bb09c3c7fdb466d7d4f93de.Text.Trim() == "";
+                    bDataIsMissing = bDataIsMissing || (Functions.ComboSelValue(cbxVendorPostingGroup) == -1) || (Functions.ComboSelValue(cbCustomerPostingGroup) == -1) || ca63ffe3b4bb09c3c7fdb466d7d4f93de.Text.Trim() == "";
                     bVendorIsChecked = true;
                     bCustomerIsChecked = true;
                 }
@@ -228,24 +228,24 @@ namespace ima
 
             if (bIsNoneItem == true)
             {
-                c1d78fca1922fda889daf1eab99fba576.Enabled = true;
-                c75a77ef569d0a76b79bc960b0eaa6413.Enabled = true;
+                cbCustomerPostingGroup.Enabled = true;
+                cbxVendorPostingGroup.Enabled = true;
 
                 // An existing partner with the flag set keeps its sale group even when none is
                 // selected. The purchase check on line 200 leaves out this exception, so the none
                 // item always gets the default purchase group when none is set.
-                bool bPriceSet = Functions.ComboSelValue(c1d78fca1922fda889daf1eab99fba576) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
+                bool bPriceSet = Functions.ComboSelValue(cbCustomerPostingGroup) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
 
                 if (bPriceSet != true)
                 {
-                    Functions.SetComboValue(c1d78fca1922fda889daf1eab99fba576, GV.gv.CPG_Default);
+                    Functions.SetComboValue(cbCustomerPostingGroup, GV.gv.CPG_Default);
                 }
 
-                bool bPurchaseSet = Functions.ComboSelValue(c75a77ef569d0a76b79bc960b0eaa6413) >= 1;
+                bool bPurchaseSet = Functions.ComboSelValue(cbxVendorPostingGroup) >= 1;
 
                 if (bPurchaseSet != true)
                 {
-                    Functions.SetComboValue(c75a77ef569d0a76b79bc960b0eaa6413, GV.gv.VPG_Default);
+                    Functions.SetComboValue(cbxVendorPostingGroup, GV.gv.VPG_Default);
                 }
             }
             else
@@ -256,71 +256,71 @@ namespace ima
                 {
                     case SysEnums.sePartnerType.both:
                     {
-                        c1d78fca1922fda889daf1eab99fba576.Enabled = true;
-                        c75a77ef569d0a76b79bc960b0eaa6413.Enabled = true;
+                        cbCustomerPostingGroup.Enabled = true;
+                        cbxVendorPostingGroup.Enabled = true;
 
-                        bool bPriceSet = Functions.ComboSelValue(c1d78fca1922fda889daf1eab99fba576) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
+                        bool bPriceSet = Functions.ComboSelValue(cbCustomerPostingGroup) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
 
                         if (bPriceSet != true)
                         {
-                            Functions.SetComboValue(c1d78fca1922fda889daf1eab99fba576, GV.gv.CPG_Default);
+                            Functions.SetComboValue(cbCustomerPostingGroup, GV.gv.CPG_Default);
                         }
 
-                        bool bPurchaseSet = Functions.ComboSelValue(c75a77ef569d0a76b79bc960b0eaa6413) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
+                        bool bPurchaseSet = Functions.ComboSelValue(cbxVendorPostingGroup) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
 
                         if (bPurchaseSet != true)
                         {
-                            Functions.SetComboValue(c75a77ef569d0a76b79bc960b0eaa6413, GV.gv.VPG_Default);
+                            Functions.SetComboValue(cbxVendorPostingGroup, GV.gv.VPG_Default);
                         }
 
                         break;
                     }
                     case SysEnums.sePartnerType.customer:
                     {
-                        c1d78fca1922fda889daf1eab99fba576.Enabled = true;
-                        c75a77ef569d0a76b79bc960b0eaa6413.Enabled = false;
+                        cbCustomerPostingGroup.Enabled = true;
+                        cbxVendorPostingGroup.Enabled = false;
                         // The combo that does not apply is reset to its first item and disabled.
-                        c75a77ef569d0a76b79bc960b0eaa6413.SelectedIndex = 0;
+                        cbxVendorPostingGroup.SelectedIndex = 0;
 
-                        bool bPriceSet = Functions.ComboSelValue(c1d78fca1922fda889daf1eab99fba576) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
+                        bool bPriceSet = Functions.ComboSelValue(cbCustomerPostingGroup) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
 
                         if (bPriceSet != true)
                         {
-                            Functions.SetComboValue(c1d78fca1922fda889daf1eab99fba576, GV.gv.CPG_Default);
+                            Functions.SetComboValue(cbCustomerPostingGroup, GV.gv.CPG_Default);
                         }
                         break;
                     }
                     case SysEnums.sePartnerType.vendor:
                     {
-                        c1d78fca1922fda889daf1eab99fba576.Enabled = false;
-                        c75a77ef569d0a76b79bc960b0eaa6413.Enabled = true;
-                        c1d78fca1922fda889daf1eab99fba576.SelectedIndex = 0;
+                        cbCustomerPostingGroup.Enabled = false;
+                        cbxVendorPostingGroup.Enabled = true;
+                        cbCustomerPostingGroup.SelectedIndex = 0;
 
-                        bool bPurchaseSet = Functions.ComboSelValue(c75a77ef569d0a76b79bc960b0eaa6413) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
+                        bool bPurchaseSet = Functions.ComboSelValue(cbxVendorPostingGroup) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
                         if (bPurchaseSet != true)
                         {
-                            Functions.SetComboValue(c75a77ef569d0a76b79bc960b0eaa6413, GV.gv.VPG_Default);
+                            Functions.SetComboValue(cbxVendorPostingGroup, GV.gv.VPG_Default);
                         }
 
                         break;
                     }
                     default:
                     {
-                        c1d78fca1922fda889daf1eab99fba576.Enabled = true;
-                        c75a77ef569d0a76b79bc960b0eaa6413.Enabled = true;
+                        cbCustomerPostingGroup.Enabled = true;
+                        cbxVendorPostingGroup.Enabled = true;
 
-                        bool bPriceSet = Functions.ComboSelValue(c1d78fca1922fda889daf1eab99fba576) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
+                        bool bPriceSet = Functions.ComboSelValue(cbCustomerPostingGroup) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
 
                         if (bPriceSet != true)
                         {
-                            Functions.SetComboValue(c1d78fca1922fda889daf1eab99fba576, GV.gv.CPG_Default);
+                            Functions.SetComboValue(cbCustomerPostingGroup, GV.gv.CPG_Default);
                         }
 
-                        bool bPurchaseSet = Functions.ComboSelValue(c75a77ef569d0a76b79bc960b0eaa6413) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
+                        bool bPurchaseSet = Functions.ComboSelValue(cbxVendorPostingGroup) >= 1 || (!IsNew && c658120c981ecacd6b00d665cb1754843);
 
                         if (bPurchaseSet != true)
                         {
-                            Functions.SetComboValue(c75a77ef569d0a76b79bc960b0eaa6413, GV.gv.VPG_Default);
+                            Functions.SetComboValue(cbxVendorPostingGroup, GV.gv.VPG_Default);
                         }
 
                     }
@@ -568,7 +568,7 @@ namespace ima
         {
             btnBasicData_MouseClick(c3709a35c3f79c2bc41596084ee49301f, null);
             c552febbf23781a91beb214a3b60613d7.Collapsed = false;
-            c1d78fca1922fda889daf1eab99fba576.Focus();
+            cbCustomerPostingGroup.Focus();
         }
 
         private void POS_Panel_MouseClick(object sender, EventArgs e)

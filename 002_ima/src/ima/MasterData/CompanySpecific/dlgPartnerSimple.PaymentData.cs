@@ -18,8 +18,8 @@ namespace ima.MasterData.CompanySpecific
         // mapping grids with their edit and new buttons.
         private pComponents.pComboBox c99ece3434ea45b92a7239508ded664f0 { get { return cbxPaymentModel; } }
         private pComponents.pComboBox cdc400a571335e9011a57c0b6fa5a0783;
-        private pComponents.pMultiColumnCombo c1d78fca1922fda889daf1eab99fba576;
-        private pComponents.pMultiColumnCombo c75a77ef569d0a76b79bc960b0eaa6413;
+        private pComponents.pMultiColumnCombo cbCustomerPostingGroup;
+        private pComponents.pMultiColumnCombo cbxVendorPostingGroup;
         private pComponents.pMultiColumnCombo ceb64af5a6f9c7c90ec19845322f53a2c;
         private pComponents.pDBGridViewSpecial_Ima2 c2906a01d24e4451e20848fb1828e82fa;
         private pComponents.pDBGridViewSpecial_Ima2 cbba140231c17777b13427c6f557172b9;
@@ -192,8 +192,8 @@ namespace ima.MasterData.CompanySpecific
                     ok = dialog.DialogResult == DialogResult.OK;
                     if (ok)
                     {
-                        Functions.FillMultiColumnCombo(c1d78fca1922fda889daf1eab99fba576, "customerPostingGroup", "customerPostingGroupID", "name", false, true);
-                        c1d78fca1922fda889daf1eab99fba576.SelectedValue = dialog.recID;
+                        Functions.FillMultiColumnCombo(cbCustomerPostingGroup, "customerPostingGroup", "customerPostingGroupID", "name", false, true);
+                        cbCustomerPostingGroup.SelectedValue = dialog.recID;
                     }
                 }
                 else
@@ -229,8 +229,8 @@ namespace ima.MasterData.CompanySpecific
                     ok = dialog.DialogResult == DialogResult.OK;
                     if (ok)
                     {
-                        Functions.FillMultiColumnCombo(c75a77ef569d0a76b79bc960b0eaa6413, "vendorPostingGroup", "vendorPostingGroupID", "name", false, true);
-                        c75a77ef569d0a76b79bc960b0eaa6413.SelectedValue = dialog.recID;
+                        Functions.FillMultiColumnCombo(cbxVendorPostingGroup, "vendorPostingGroup", "vendorPostingGroupID", "name", false, true);
+                        cbxVendorPostingGroup.SelectedValue = dialog.recID;
                     }
                 }
                 else
