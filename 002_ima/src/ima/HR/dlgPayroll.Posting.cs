@@ -25,7 +25,7 @@ namespace ima.HR
             GV.hr.PayrollData row = GV.hr.QueryPayroll(RecID, false,false);
             if (row.IsLocked()) return;
 
-            cd7e533ed919058d1bf343185e48729d8 = true;
+            payrollPosted = true;
 
             // Receives the field's value before line 37 sets it true.
             GV.hr.SetPayrollState(RecID, true, c43e7157a314e3b3ed550aab769b075e6, true);

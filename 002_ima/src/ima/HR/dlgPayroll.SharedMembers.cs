@@ -37,7 +37,7 @@ namespace ima.HR
         /// <summary>The payroll is posted (locked); the value before the post is handed to SetPayrollState.</summary>
         private bool c43e7157a314e3b3ed550aab769b075e6 = false;
         /// <summary>Set once the payroll has been posted in this dialog.</summary>
-        private bool cd7e533ed919058d1bf343185e48729d8 = false;
+        private bool payrollPosted = false;
 
         /// <summary>Loads the month's presence summary of the employee, one row per presence type.</summary>
         private void LoadPresenceTypes()
