@@ -17,7 +17,7 @@ namespace ima
         {
             // Nothing is written when the service grid is empty, since its current row supplies
             // the expense id; the caller gets false and no message is shown.
-            if (c82e135275b0027af95500d1d4f124315.Rows.Count == 0) return false;
+            if (grdExpService.Rows.Count == 0) return false;
 
             // Any failure inside the block rolls the whole insert back, so no partial expense row
             // is left behind.
@@ -34,12 +34,12 @@ namespace ima
 
                 // The expense id is the current row of the service grid, so the user's selection
                 // at save time decides which record the expense is linked to.
-                cmd.Parameters.Add(DBUtils.GetDBParamInt32("?expenseid", c82e135275b0027af95500d1d4f124315.CurrentID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("?expenseid", grdExpService.CurrentID));
                 // The vehicle id goes through the BiggerThan0 helper, so a zero or negative
                 // vehicle id is handled by that helper rather than being passed on as a plain
                 // number.
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?vehicleid", c306fd1765740e7ced24b0ebc8952e3e2));
-                var pd = cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", cf2405d8d646456fe7468ac09f7e24596));
+                var pd = cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", lineDate));
                 // Text that cannot be read as a number is saved as a price of 0 rather than
                 // rejected, so an empty price box still produces a row.
                 cmd.Parameters.Add(DBUtils.GetDBParamDouble("?price", FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0d)));
@@ -77,7 +77,7 @@ namespace ima
         {
             // Nothing is written when the service grid is empty; the caller gets false and no
             // message is shown.
-            if (c82e135275b0027af95500d1d4f124315.Rows.Count == 0) return false;
+            if (grdExpService.Rows.Count == 0) return false;
 
             try
             {
@@ -91,7 +91,7 @@ namespace ima
                 // so that grid's current row must be set when this runs.
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("?expenseinstigateid", c5251bd71d287010b6f64491031d0e556.CurrentID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?vehicleid", c306fd1765740e7ced24b0ebc8952e3e2));
-                var pd = cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", cf2405d8d646456fe7468ac09f7e24596));
+                var pd = cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", lineDate));
                 cmd.Parameters.Add(DBUtils.GetDBParamDouble("?price", FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0d)));
                 cmd.Transaction = DBUtils.dbTransaction;
                 // Same pattern as SaveExpense: bind to the open transaction, run the insert, then
@@ -134,7 +134,7 @@ namespace ima
 
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("?expensedocumentid", c0601dca54e4b21312dd217783e4cbc14.CurrentID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?vehicleid", c306fd1765740e7ced24b0ebc8952e3e2));
-                cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", cf2405d8d646456fe7468ac09f7e24596));
+                cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", lineDate));
                 cmd.Parameters.Add(DBUtils.GetDBParamDouble("?price", FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0d)));
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();
@@ -174,7 +174,7 @@ namespace ima
 
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("?expenseitemid", c9cce32bdd6a55ad4c973bd876350e889.CurrentID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?vehicleid", c306fd1765740e7ced24b0ebc8952e3e2));
-                cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", cf2405d8d646456fe7468ac09f7e24596));
+                cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", lineDate));
                 cmd.Parameters.Add(DBUtils.GetDBParamDouble("?price", FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0d)));
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();
@@ -214,7 +214,7 @@ namespace ima
 
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32("?vehiclepackageid", cd3648c95de149fc68f1beca81c53c48a.CurrentID));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?vehicleid", c306fd1765740e7ced24b0ebc8952e3e2));
-                var pd = cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", cf2405d8d646456fe7468ac09f7e24596));
+                var pd = cmd.Parameters.Add(DBUtils.GetDBParamDate("?date", lineDate));
                 cmd.Parameters.Add(DBUtils.GetDBParamDouble("?price", FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0d)));
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();
@@ -266,7 +266,7 @@ namespace ima
                 }
                 // A result other than 0 from Setup means the dialog could not be prepared, so the
                 // insert error is shown instead of opening it.
-                if (dlg.Setup(id, c4a319eedaa8bde8df4043dbfca272a51.CurrentID) == 0)
+                if (dlg.Setup(id, grdVehicles.CurrentID) == 0)
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
                     {
@@ -327,7 +327,7 @@ namespace ima
         /// <param name="controlRecID"></param>
         void PackageRefresh(int controlRecID)
         {
-            int vehid = c4a319eedaa8bde8df4043dbfca272a51.CurrentID;
+            int vehid = grdVehicles.CurrentID;
             // The vehicle id is joined into the SQL as an int, so only digits can reach the query
             // text.
             var ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM `vehservicedistance` WHERE `vehicleid`=" + vehid);
@@ -385,7 +385,7 @@ namespace ima
         {
             // Without a selected vehicle there is nothing to attach a casco document to, so the
             // method returns at once.
-            var p = c4a319eedaa8bde8df4043dbfca272a51.Rows.Count == 0;
+            var p = grdVehicles.Rows.Count == 0;
             if (p) return;
 
 
@@ -402,7 +402,7 @@ namespace ima
                 int id = -1;
                 // The lock is taken on the same grid's current id that is passed to the dialog,
                 // so the locked record is the one edited.
-                if (sender == ca26e9ab21ced6a19f4d98fa3c8ced580)
+                if (sender == btnAssuranceEdit)
                 {
                     if (Locking.IsRecordLocked(formid, c6c94ae12de2f1d03005dce0a75d96e33.CurrentID))
                     {
@@ -412,7 +412,7 @@ namespace ima
                     id = c6c94ae12de2f1d03005dce0a75d96e33.CurrentID;
                 }
                 // The dialog is always opened for the casco assurance type.
-                if (dlg.Setup(id, c4a319eedaa8bde8df4043dbfca272a51.CurrentID, SysEnums.seAssuranceType.casco) == 0)
+                if (dlg.Setup(id, grdVehicles.CurrentID, SysEnums.seAssuranceType.casco) == 0)
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
                     {
@@ -480,18 +480,18 @@ namespace ima
                 int id = -1;
                 // Only the edit button opens the current service record; any other sender creates
                 // a new one.
-                if (sender == c55e459ac2c61ef9239b2a4067aa5cfab)
+                if (sender == tbExpServiceEdit)
                 {
                     // A record locked by another user is skipped without any message.
-                    if (Locking.IsRecordLocked(formid, c82e135275b0027af95500d1d4f124315.CurrentID))
+                    if (Locking.IsRecordLocked(formid, grdExpService.CurrentID))
                     {
                         return;
                     }
-                    Locking.LockRecord(formid, c82e135275b0027af95500d1d4f124315.CurrentID);
-                    id = c82e135275b0027af95500d1d4f124315.CurrentID;
+                    Locking.LockRecord(formid, grdExpService.CurrentID);
+                    id = grdExpService.CurrentID;
                 }
 
-                if (dlg.Setup(id, c4a319eedaa8bde8df4043dbfca272a51.CurrentID) == 0)
+                if (dlg.Setup(id, grdVehicles.CurrentID) == 0)
                 {
 
                     if (dlg.ShowDialog() == DialogResult.OK)
@@ -512,7 +512,7 @@ namespace ima
             {
                 // The finally block always releases this user's lock and turns grid syncing back
                 // on.
-                Locking.UnlockOwnRecord(formid, c82e135275b0027af95500d1d4f124315.CurrentID);
+                Locking.UnlockOwnRecord(formid, grdExpService.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -530,7 +530,7 @@ namespace ima
         void ExpenseServiceDelete(object sender, EventArgs e)
         {
             // Deletion is refused while another user holds the record.
-            if (Locking.IsRecordLocked("frmVehService", c82e135275b0027af95500d1d4f124315.CurrentID))
+            if (Locking.IsRecordLocked("frmVehService", grdExpService.CurrentID))
             {
                 return;
             }
@@ -539,7 +539,7 @@ namespace ima
             {
                 // The record is removed under the same form id that is used for locking, and the
                 // grid is then reloaded with no row to select.
-                DatabaseUtils.DBUtils.DeleteRecord("frmVehService", "vehserviceid", c82e135275b0027af95500d1d4f124315.CurrentID);
+                DatabaseUtils.DBUtils.DeleteRecord("frmVehService", "vehserviceid", grdExpService.CurrentID);
                 ExpenseServiceRefresh(-1);
             }
         }
@@ -558,10 +558,10 @@ namespace ima
             if (data.BasePackage.Result == 0)
             {
                 // Saved grid properties are applied before the new data is loaded.
-                GridFunctions.GetGridProperties(c82e135275b0027af95500d1d4f124315, Name);
-                c82e135275b0027af95500d1d4f124315.Setup(data.dataSet, "vehserviceid", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdExpService, Name);
+                grdExpService.Setup(data.dataSet, "vehserviceid", GV.gv.UserData.HeadersMultiline);
                 if (controlRecID != -1)
-                    c82e135275b0027af95500d1d4f124315.Locate("vehserviceid", controlRecID);
+                    grdExpService.Locate("vehserviceid", controlRecID);
             }
             else
             {
@@ -569,8 +569,8 @@ namespace ima
             }
 
             // Delete and edit are enabled only while the grid has rows.
-            c88760a4278af00f064a755c8d9e32a75.Enabled = c82e135275b0027af95500d1d4f124315.Rows.Count > 0;
-            c55e459ac2c61ef9239b2a4067aa5cfab.Enabled = c82e135275b0027af95500d1d4f124315.Rows.Count > 0;
+            tbExpServiceDelete.Enabled = grdExpService.Rows.Count > 0;
+            tbExpServiceEdit.Enabled = grdExpService.Rows.Count > 0;
         }
 
         /// <summary>
@@ -582,7 +582,7 @@ namespace ima
         {
             // The vehicle grid's current id is used in the filter on the service's vehicleid, so
             // whichever row is current there decides what is listed.
-            int ec = c4a319eedaa8bde8df4043dbfca272a51.CurrentID;
+            int ec = grdVehicles.CurrentID;
 
             // The left join keeps service rows that have no matching partner; their partner name
             // comes back as null.
@@ -616,7 +616,7 @@ namespace ima
             // Clicks on a header (row or column index -1) are ignored, so only a data cell opens
             // the editor.
             if (e.ColumnIndex <= -1 || e.RowIndex <= -1) return;
-            ExpenseServiceAdd(c55e459ac2c61ef9239b2a4067aa5cfab, null);
+            ExpenseServiceAdd(tbExpServiceEdit, null);
         }
         #endregion
 
@@ -632,7 +632,7 @@ namespace ima
         {
             // Column edits are stored under this form's name, and ExpenseServiceRefresh reads them
             // back under the same name.
-            GridFunctions.EditGridProperties(c82e135275b0027af95500d1d4f124315, Name);
+            GridFunctions.EditGridProperties(grdExpService, Name);
         }
         #endregion
     }

@@ -21,7 +21,7 @@ namespace ima
             TDataSetStruct lDataSet = DBUtils.GetDataSet("SELECT st.recID AS ID, st.date AS Datum, concat(emp.lastname, ' ', emp.firstname) AS Servisman, st.service_time AS Doba, st.note AS Poznámka " +
                 "FROM `ima`.`service_times` AS st " +
                 "LEFT JOIN emp_list AS emp ON emp.recID = st.employee_id " +
-                "WHERE st.purchase_invoice_id =" + c4a319eedaa8bde8df4043dbfca272a51.CurrentID);
+                "WHERE st.purchase_invoice_id =" + grdVehicles.CurrentID);
 
             // A nonzero result means the query failed; it is only logged and the grid is not
             // rebuilt.
@@ -66,7 +66,7 @@ namespace ima
                     Locking.LockRecord("service_times", c9cce32bdd6a55ad4c973bd876350e889.CurrentID);
                     recID = c9cce32bdd6a55ad4c973bd876350e889.CurrentID;
                 }
-                if (dlg.Setup(recID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID) == 0)
+                if (dlg.Setup(recID, grdVehicles.CurrentID) == 0)
                 {
                     DialogResult dr = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
@@ -130,7 +130,7 @@ namespace ima
             TDataSetStruct lDataSet = DBUtils.GetDataSet("SELECT wh.recID AS ID, wh.date AS Datum, concat(emp.lastname, ' ', emp.firstname) AS Servisman, wh.work_time_from AS OdKdy, wh.work_time_to AS DoKdy, wh.note AS Poznámka " +
                 "FROM `ima`.`work_hours` AS wh " +
                 "LEFT JOIN emp_list AS emp ON emp.recID = wh.employee_id " +
-                "WHERE wh.purchase_invoice_id =" + c4a319eedaa8bde8df4043dbfca272a51.CurrentID);
+                "WHERE wh.purchase_invoice_id =" + grdVehicles.CurrentID);
 
             if (lDataSet.BasePackage.Result != 0)
             {
@@ -168,7 +168,7 @@ namespace ima
                     Locking.LockRecord("work_hours", c0601dca54e4b21312dd217783e4cbc14.CurrentID);
                     recID = c0601dca54e4b21312dd217783e4cbc14.CurrentID;
                 }
-                if (dlg.Setup(recID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID) == 0)
+                if (dlg.Setup(recID, grdVehicles.CurrentID) == 0)
                 {
                     DialogResult dr = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
@@ -235,9 +235,9 @@ namespace ima
         private int purchaseLineID = -1;
         private double lineAmount = 0;
         /// <summary>The date of the expense (the invoice's posting date).</summary>
-        private int cf2405d8d646456fe7468ac09f7e24596 = -1;
+        private int lineDate = -1;
         /// <summary>The expense's description (the purchase line's text).</summary>
-        private string c831cb666d206be9097156c003dcb1ba2 = "";
+        private string lineDescription = "";
         private string c411b78c067c71b3be2e604771c26cf9d = "";
         /// <summary>The mileage the expense is booked at (none: -1).</summary>
         private int c334d0cec63055b9091d00cab1d5f8acf = -1;
@@ -281,8 +281,8 @@ namespace ima
             lineAmount = amount;
             c1fe295330513483186dc2edf9595a424 = amount < 0;
             c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(amount);
-            cf2405d8d646456fe7468ac09f7e24596 = date;
-            c831cb666d206be9097156c003dcb1ba2 = lineText;
+            lineDate = date;
+            lineDescription = lineText;
             c411b78c067c71b3be2e604771c26cf9d = lineText;
             RefreshVehicles();
             return 0;
@@ -306,7 +306,7 @@ namespace ima
                 FileUtils.WriteInLogIMA("RefreshVehicles|" + vehicles.BasePackage.LogMessage);
                 return;
             }
-            c4a319eedaa8bde8df4043dbfca272a51.Setup(vehicles.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+            grdVehicles.Setup(vehicles.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
             RefreshVehicleGrids();
         }
 
@@ -318,7 +318,7 @@ namespace ima
 
         private void RefreshVehicleGrids()
         {
-            if (c4a319eedaa8bde8df4043dbfca272a51.Rows.Count == 0) return;
+            if (grdVehicles.Rows.Count == 0) return;
             RefreshpGridServices(-1);
             RefreshpGriAssurance(-1);
             RefreshpGridMandatoryAssurance(-1);
@@ -331,7 +331,7 @@ namespace ima
         /// <summary>The vehicle's mandatory (third-party) insurance contracts, selecting aselID (-1: none).</summary>
         private void RefreshpGridMandatoryAssurance(int aselID)
         {
-            TDataSetStruct contracts = DBUtils.GetDataSet(SQLVehicle.stSelectCasco1 + c4a319eedaa8bde8df4043dbfca272a51.CurrentID + SQLVehicle.stSelectCasco2 +
+            TDataSetStruct contracts = DBUtils.GetDataSet(SQLVehicle.stSelectCasco1 + grdVehicles.CurrentID + SQLVehicle.stSelectCasco2 +
                 SysEnums.seAssuranceType.mandatory.ToString() + SQLVehicle.stSelectCascoEnd);
             if (contracts.BasePackage.Result == 0)
             {
@@ -339,7 +339,7 @@ namespace ima
                 if (aselID != -1) cf1572b5ac89b1f057362225b41107fc1.Locate(Strings.msMileage, aselID);
             }
             else FileUtils.WriteInLogIMA(Strings.msErrorRefreshGridAssurance + contracts.BasePackage.LogMessage);
-            cce0ffc1b79fe64aabfc9bb5214b78e84.Enabled = cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
+            tbAssuranceEdit.Enabled = cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
         }
 
         /// <summary>OK books the amount as the selected tab page says, and closes only when that succeeded.</summary>
@@ -366,8 +366,8 @@ namespace ima
 
         // The bookings of the other tab pages, as their siblings (ApyAddMileage) book: the vehicle,
         // description, date, amount and mileage.
-        private Boolean ApyAddExpense() { return ApyAddToVehicle(c831cb666d206be9097156c003dcb1ba2, Strings.stMileageError); }
-        private Boolean ApyAddIncome() { return ApyAddToVehicle(c831cb666d206be9097156c003dcb1ba2, Strings.stMileageError); }
+        private Boolean ApyAddExpense() { return ApyAddToVehicle(lineDescription, Strings.stMileageError); }
+        private Boolean ApyAddIncome() { return ApyAddToVehicle(lineDescription, Strings.stMileageError); }
         private Boolean ApyAddService() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
         private Boolean ApyAddOutCar() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
         private Boolean ApyAddServiceEx() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
@@ -394,9 +394,9 @@ namespace ima
                     Strings.stDoublePoint + Strings.stExpensesAmount + Strings.stComma +
                     Strings.stDoublePoint + Strings.stExpensesMileage +
                     Strings.stRoundBracketRight;
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID));
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));
                 Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, description));
-                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, c334d0cec63055b9091d00cab1d5f8acf));
                 Command.Transaction = DBUtils.dbTransaction;
@@ -416,7 +416,7 @@ namespace ima
         // The controls of the vehicle-expense screen that the pieces use; no piece held its
         // InitializeComponent (the one of dlgPurchaseInvoiceAddExpense.hs.cs builds another screen).
         private System.ComponentModel.IContainer components = null;
-        private pComponents.pDBGridViewSpecial_Ima2 c4a319eedaa8bde8df4043dbfca272a51;
+        private pComponents.pDBGridViewSpecial_Ima2 grdVehicles;
         private pComponents.pTabControl tbcExpenses;
         private System.Windows.Forms.TabPage tbpExpenses;
         private System.Windows.Forms.TabPage tbpIncomes;
@@ -436,19 +436,19 @@ namespace ima
         private pComponents.pDBGridViewSpecial_Ima2 c9cce32bdd6a55ad4c973bd876350e889;
         private pComponents.pToolButton c27e9e6c603e15eb93bee9e7d95ec711d;
         private pComponents.pToolButton c4b12166f5de734529b8a94fb0fc1ce04;
-        private pComponents.pDBGridViewSpecial_Ima2 c82e135275b0027af95500d1d4f124315;
-        private pComponents.pToolButton c55e459ac2c61ef9239b2a4067aa5cfab;
-        private pComponents.pToolButton c88760a4278af00f064a755c8d9e32a75;
+        private pComponents.pDBGridViewSpecial_Ima2 grdExpService;
+        private pComponents.pToolButton tbExpServiceEdit;
+        private pComponents.pToolButton tbExpServiceDelete;
         private pComponents.pDBGridViewSpecial_Ima2 c0601dca54e4b21312dd217783e4cbc14;
         private pComponents.pToolButton c3841cba1eb49affe611bcd2498558b9d;
         private pComponents.pToolButton c45115844e919ddc37e718a998cd570c7;
         private pComponents.pDBGridViewSpecial_Ima2 cf1572b5ac89b1f057362225b41107fc1;
-        private pComponents.pToolButton cce0ffc1b79fe64aabfc9bb5214b78e84;
+        private pComponents.pToolButton tbAssuranceEdit;
         private pComponents.pDBGridViewSpecial_Ima2 c5251bd71d287010b6f64491031d0e556;
         private pComponents.pToolButton c2b480fc89ea8a792768450361413fad8;
         private pComponents.pToolButton cd01d69f35a7c73c7906c4d4757f1538f;
         private pComponents.pDBGridViewSpecial_Ima2 c6c94ae12de2f1d03005dce0a75d96e33;
-        private pComponents.pToolButton ca26e9ab21ced6a19f4d98fa3c8ced580;
+        private pComponents.pToolButton btnAssuranceEdit;
         private pComponents.pToolButton c19c5ffb01fd395d61d290cbf9805b4d1;
         private pComponents.pDBGridViewSpecial_Ima2 cd3648c95de149fc68f1beca81c53c48a;
         private pComponents.pToolButton cd1035c2f8ba9699b2d2d87a26693b1e4;
@@ -457,7 +457,7 @@ namespace ima
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.c4a319eedaa8bde8df4043dbfca272a51 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdVehicles = new pComponents.pDBGridViewSpecial_Ima2();
             this.tbcExpenses = new pComponents.pTabControl();
             this.tbpExpenses = new System.Windows.Forms.TabPage();
             this.tbpIncomes = new System.Windows.Forms.TabPage();
@@ -477,30 +477,30 @@ namespace ima
             this.c9cce32bdd6a55ad4c973bd876350e889 = new pComponents.pDBGridViewSpecial_Ima2();
             this.c27e9e6c603e15eb93bee9e7d95ec711d = new pComponents.pToolButton();
             this.c4b12166f5de734529b8a94fb0fc1ce04 = new pComponents.pToolButton();
-            this.c82e135275b0027af95500d1d4f124315 = new pComponents.pDBGridViewSpecial_Ima2();
-            this.c55e459ac2c61ef9239b2a4067aa5cfab = new pComponents.pToolButton();
-            this.c88760a4278af00f064a755c8d9e32a75 = new pComponents.pToolButton();
+            this.grdExpService = new pComponents.pDBGridViewSpecial_Ima2();
+            this.tbExpServiceEdit = new pComponents.pToolButton();
+            this.tbExpServiceDelete = new pComponents.pToolButton();
             this.c0601dca54e4b21312dd217783e4cbc14 = new pComponents.pDBGridViewSpecial_Ima2();
             this.c3841cba1eb49affe611bcd2498558b9d = new pComponents.pToolButton();
             this.c45115844e919ddc37e718a998cd570c7 = new pComponents.pToolButton();
             this.cf1572b5ac89b1f057362225b41107fc1 = new pComponents.pDBGridViewSpecial_Ima2();
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84 = new pComponents.pToolButton();
+            this.tbAssuranceEdit = new pComponents.pToolButton();
             this.c5251bd71d287010b6f64491031d0e556 = new pComponents.pDBGridViewSpecial_Ima2();
             this.c2b480fc89ea8a792768450361413fad8 = new pComponents.pToolButton();
             this.cd01d69f35a7c73c7906c4d4757f1538f = new pComponents.pToolButton();
             this.c6c94ae12de2f1d03005dce0a75d96e33 = new pComponents.pDBGridViewSpecial_Ima2();
-            this.ca26e9ab21ced6a19f4d98fa3c8ced580 = new pComponents.pToolButton();
+            this.btnAssuranceEdit = new pComponents.pToolButton();
             this.c19c5ffb01fd395d61d290cbf9805b4d1 = new pComponents.pToolButton();
             this.cd3648c95de149fc68f1beca81c53c48a = new pComponents.pDBGridViewSpecial_Ima2();
             this.cd1035c2f8ba9699b2d2d87a26693b1e4 = new pComponents.pToolButton();
             this.cb61ae39348a3e6d18f76b25d560e9482 = new pComponents.pToolButton();
             this.SuspendLayout();
             // the vehicles: the amount is booked to the selected one
-            this.c4a319eedaa8bde8df4043dbfca272a51.Name = "c4a319eedaa8bde8df4043dbfca272a51";
-            this.c4a319eedaa8bde8df4043dbfca272a51.GridSettings = this.grs;
-            this.c4a319eedaa8bde8df4043dbfca272a51.Dock = System.Windows.Forms.DockStyle.Top;
-            this.c4a319eedaa8bde8df4043dbfca272a51.Height = 150;
-            this.c4a319eedaa8bde8df4043dbfca272a51.SelectionChanged += new System.EventHandler(this.c4a319eedaa8bde8df4043dbfca272a51_SelectionChanged);
+            this.grdVehicles.Name = "c4a319eedaa8bde8df4043dbfca272a51";
+            this.grdVehicles.GridSettings = this.grs;
+            this.grdVehicles.Dock = System.Windows.Forms.DockStyle.Top;
+            this.grdVehicles.Height = 150;
+            this.grdVehicles.SelectionChanged += new System.EventHandler(this.c4a319eedaa8bde8df4043dbfca272a51_SelectionChanged);
             // the amount
             this.lblAmount.Name = "lblAmount";
             this.lblAmount.Text = "Amount";
@@ -562,23 +562,23 @@ namespace ima
             this.c4b12166f5de734529b8a94fb0fc1ce04.Enabled = false;
             this.c4b12166f5de734529b8a94fb0fc1ce04.Click += new System.EventHandler(this.pToolButtonDelete4_Click);
             this.tbpExpenses.Controls.Add(this.c4b12166f5de734529b8a94fb0fc1ce04);
-            this.c82e135275b0027af95500d1d4f124315.Name = "c82e135275b0027af95500d1d4f124315";
-            this.c82e135275b0027af95500d1d4f124315.GridSettings = this.grs;
-            this.c82e135275b0027af95500d1d4f124315.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c82e135275b0027af95500d1d4f124315.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdExpService_CellDoubleClick);
-            this.tbpServices.Controls.Add(this.c82e135275b0027af95500d1d4f124315);
-            this.c55e459ac2c61ef9239b2a4067aa5cfab.Name = "c55e459ac2c61ef9239b2a4067aa5cfab";
-            this.c55e459ac2c61ef9239b2a4067aa5cfab.Text = "Edit";
-            this.c55e459ac2c61ef9239b2a4067aa5cfab.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.c55e459ac2c61ef9239b2a4067aa5cfab.Enabled = false;
-            this.c55e459ac2c61ef9239b2a4067aa5cfab.Click += new System.EventHandler(this.ExpenseServiceAdd);
-            this.tbpServices.Controls.Add(this.c55e459ac2c61ef9239b2a4067aa5cfab);
-            this.c88760a4278af00f064a755c8d9e32a75.Name = "c88760a4278af00f064a755c8d9e32a75";
-            this.c88760a4278af00f064a755c8d9e32a75.Text = "Delete";
-            this.c88760a4278af00f064a755c8d9e32a75.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.c88760a4278af00f064a755c8d9e32a75.Enabled = false;
-            this.c88760a4278af00f064a755c8d9e32a75.Click += new System.EventHandler(this.ExpenseServiceDelete);
-            this.tbpServices.Controls.Add(this.c88760a4278af00f064a755c8d9e32a75);
+            this.grdExpService.Name = "c82e135275b0027af95500d1d4f124315";
+            this.grdExpService.GridSettings = this.grs;
+            this.grdExpService.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdExpService.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdExpService_CellDoubleClick);
+            this.tbpServices.Controls.Add(this.grdExpService);
+            this.tbExpServiceEdit.Name = "c55e459ac2c61ef9239b2a4067aa5cfab";
+            this.tbExpServiceEdit.Text = "Edit";
+            this.tbExpServiceEdit.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tbExpServiceEdit.Enabled = false;
+            this.tbExpServiceEdit.Click += new System.EventHandler(this.ExpenseServiceAdd);
+            this.tbpServices.Controls.Add(this.tbExpServiceEdit);
+            this.tbExpServiceDelete.Name = "c88760a4278af00f064a755c8d9e32a75";
+            this.tbExpServiceDelete.Text = "Delete";
+            this.tbExpServiceDelete.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tbExpServiceDelete.Enabled = false;
+            this.tbExpServiceDelete.Click += new System.EventHandler(this.ExpenseServiceDelete);
+            this.tbpServices.Controls.Add(this.tbExpServiceDelete);
             this.c0601dca54e4b21312dd217783e4cbc14.Name = "c0601dca54e4b21312dd217783e4cbc14";
             this.c0601dca54e4b21312dd217783e4cbc14.GridSettings = this.grs;
             this.c0601dca54e4b21312dd217783e4cbc14.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -600,12 +600,12 @@ namespace ima
             this.cf1572b5ac89b1f057362225b41107fc1.GridSettings = this.grs;
             this.cf1572b5ac89b1f057362225b41107fc1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbpAssuranceEx.Controls.Add(this.cf1572b5ac89b1f057362225b41107fc1);
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Name = "cce0ffc1b79fe64aabfc9bb5214b78e84";
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Text = "Edit";
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Enabled = false;
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Click += new System.EventHandler(this.pToolButton4_Click);
-            this.tbpAssuranceEx.Controls.Add(this.cce0ffc1b79fe64aabfc9bb5214b78e84);
+            this.tbAssuranceEdit.Name = "cce0ffc1b79fe64aabfc9bb5214b78e84";
+            this.tbAssuranceEdit.Text = "Edit";
+            this.tbAssuranceEdit.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.tbAssuranceEdit.Enabled = false;
+            this.tbAssuranceEdit.Click += new System.EventHandler(this.pToolButton4_Click);
+            this.tbpAssuranceEx.Controls.Add(this.tbAssuranceEdit);
             this.c5251bd71d287010b6f64491031d0e556.Name = "c5251bd71d287010b6f64491031d0e556";
             this.c5251bd71d287010b6f64491031d0e556.GridSettings = this.grs;
             this.c5251bd71d287010b6f64491031d0e556.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -624,12 +624,12 @@ namespace ima
             this.c6c94ae12de2f1d03005dce0a75d96e33.GridSettings = this.grs;
             this.c6c94ae12de2f1d03005dce0a75d96e33.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbpInspectionsEx.Controls.Add(this.c6c94ae12de2f1d03005dce0a75d96e33);
-            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Name = "ca26e9ab21ced6a19f4d98fa3c8ced580";
-            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Text = "Edit";
-            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Enabled = false;
-            this.ca26e9ab21ced6a19f4d98fa3c8ced580.Click += new System.EventHandler(this.AssuranceAdd);
-            this.tbpInspectionsEx.Controls.Add(this.ca26e9ab21ced6a19f4d98fa3c8ced580);
+            this.btnAssuranceEdit.Name = "ca26e9ab21ced6a19f4d98fa3c8ced580";
+            this.btnAssuranceEdit.Text = "Edit";
+            this.btnAssuranceEdit.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnAssuranceEdit.Enabled = false;
+            this.btnAssuranceEdit.Click += new System.EventHandler(this.AssuranceAdd);
+            this.tbpInspectionsEx.Controls.Add(this.btnAssuranceEdit);
             this.c19c5ffb01fd395d61d290cbf9805b4d1.Name = "c19c5ffb01fd395d61d290cbf9805b4d1";
             this.c19c5ffb01fd395d61d290cbf9805b4d1.Text = "Delete";
             this.c19c5ffb01fd395d61d290cbf9805b4d1.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -664,7 +664,7 @@ namespace ima
             this.pnlCenter.Controls.Add(this.tbcExpenses);
             this.pnlCenter.Controls.Add(this.c8679755fe9b73a74797640d964dc889c);
             this.pnlCenter.Controls.Add(this.lblAmount);
-            this.pnlCenter.Controls.Add(this.c4a319eedaa8bde8df4043dbfca272a51);
+            this.pnlCenter.Controls.Add(this.grdVehicles);
             this.ClientSize = new System.Drawing.Size(760, 560);
             this.Name = "dlgPurchaseInvoiceAddExpense";
             this.Text = "dlgPurchaseInvoiceAddExpense";

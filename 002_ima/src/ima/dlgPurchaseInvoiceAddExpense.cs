@@ -17,7 +17,7 @@ namespace ima
         {
             // Lists the vehicle's casco contracts; the key is the vehicle currently selected in
             // the vehicle grid, so this must run only after that grid has a current row.
-            String sql = SQLVehicle.stSelectCasco1 + c4a319eedaa8bde8df4043dbfca272a51.CurrentID + SQLVehicle.stSelectCasco2 + SysEnums.seAssuranceType.casco.ToString() + SQLVehicle.stSelectCascoEnd;
+            String sql = SQLVehicle.stSelectCasco1 + grdVehicles.CurrentID + SQLVehicle.stSelectCasco2 + SysEnums.seAssuranceType.casco.ToString() + SQLVehicle.stSelectCascoEnd;
             TDataSetStruct dBDataSet = DBUtils.GetDataSet(sql);
             // A result of 0 marks success; on any other value the grid keeps its previous content
             // and only the log message is written.
@@ -54,7 +54,7 @@ namespace ima
 
             // Both buttons depend on the row count after refresh, so on a failed query they follow
             // whatever the grid still holds.
-            ca26e9ab21ced6a19f4d98fa3c8ced580.Enabled = c6c94ae12de2f1d03005dce0a75d96e33.Rows.Count > 0;
+            btnAssuranceEdit.Enabled = c6c94ae12de2f1d03005dce0a75d96e33.Rows.Count > 0;
             c19c5ffb01fd395d61d290cbf9805b4d1.Enabled = c6c94ae12de2f1d03005dce0a75d96e33.Rows.Count > 0;
         }
 
@@ -63,7 +63,7 @@ namespace ima
         {
             // The vehicle key is appended directly to the statement text, so this must run with a
             // valid current vehicle.
-            String sql = SQLVehicle.stSelectAssurance + c4a319eedaa8bde8df4043dbfca272a51.CurrentID;
+            String sql = SQLVehicle.stSelectAssurance + grdVehicles.CurrentID;
             TDataSetStruct dBDataSet = DBUtils.GetDataSet(sql);
             if (dBDataSet.BasePackage.Result == 0)
             {
@@ -86,7 +86,7 @@ namespace ima
         private void pToolButton4_Click(object sender, EventArgs e)                         // Zmluvy na PZP : pridaj
         {
             // Without a selected vehicle there is nothing to attach a contract to.
-            if (c4a319eedaa8bde8df4043dbfca272a51.Rows.Count == 0) return;
+            if (grdVehicles.Rows.Count == 0) return;
 
             String tableName = Strings.stVehicleServiceMileage;
             dlgVehAssurrance lForm = new dlgVehAssurrance();
@@ -109,7 +109,7 @@ namespace ima
 
                 // Only the edit button reuses this handler with an existing record, so only that
                 // path takes a record lock.
-                if (sender == cce0ffc1b79fe64aabfc9bb5214b78e84)
+                if (sender == tbAssuranceEdit)
                 {
                     // If another user holds the lock the edit is dropped without a message; the
                     // finally block still runs.
@@ -120,7 +120,7 @@ namespace ima
 
                 // A non-zero result from Setup means the dialog could not be prepared, and the
                 // insert error is shown instead.
-                if (lForm.Setup(lSelID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID, SysEnums.seAssuranceType.mandatory) == 0)
+                if (lForm.Setup(lSelID, grdVehicles.CurrentID, SysEnums.seAssuranceType.mandatory) == 0)
                 {
                     lForm.ShowDialog();
                     if (lForm.DialogResult == DialogResult.OK)
@@ -179,7 +179,7 @@ namespace ima
         {
             // Every branch below inserts against the selected vehicle or row, so nothing is saved
             // without a selected vehicle.
-            if (c4a319eedaa8bde8df4043dbfca272a51.Rows.Count == 0) return false;
+            if (grdVehicles.Rows.Count == 0) return false;
 
             // The branch is chosen by the name of the current tab page; an unknown name saves
             // nothing and returns false.
@@ -231,9 +231,9 @@ namespace ima
                     Strings.stDoublePoint + Strings.stExpensesPartID +
                     Strings.stRoundBracketRight;
 
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID));                        //stExpensesVehicleID
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c831cb666d206be9097156c003dcb1ba2));                                //stExpensesDescription1
-                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));                                  //stExpensesDateExpenses
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                        //stExpensesVehicleID
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, lineDescription));                                //stExpensesDescription1
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                  //stExpensesDateExpenses
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));     //stExpensesAmount
                 // Mileage and part key go through the greater-than-zero helper, so zero or an
                 // empty selection is not stored as a real value.
@@ -291,9 +291,9 @@ namespace ima
                     Strings.stDoublePoint + Strings.stExpensesTiresID +
                     Strings.stRoundBracketRight;
 
-                int p1 = Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID));                        //stExpensesVehicleID
+                int p1 = Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                        //stExpensesVehicleID
                 int p2 = Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c411b78c067c71b3be2e604771c26cf9d));                                //stExpensesDescription1
-                int p3 = Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));                                  //stExpensesDateExpenses
+                int p3 = Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                  //stExpensesDateExpenses
                 int p4 = Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));     //stExpensesAmount
                 int p5 = Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                        //stExpensesMileageKm
                 // The tire combo is passed directly, while the parts combo is reached through its
@@ -345,9 +345,9 @@ namespace ima
                     Strings.stDoublePoint + Strings.stExpensesPartID +
                     Strings.stRoundBracketRight;
 
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID));                               //stExpensesVehicleID
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c831cb666d206be9097156c003dcb1ba2));                                       //stExpensesDescription1
-                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));                                         //stExpensesDateExpenses
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                               //stExpensesVehicleID
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, lineDescription));                                       //stExpensesDescription1
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                         //stExpensesDateExpenses
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));            //stExpensesAmount
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, c334d0cec63055b9091d00cab1d5f8acf));                                 //stExpensesMileage
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesPartID, Functions.ComboSelValue(ceae9a73a1a658d84ce297c4aa6c03f2a.cbx)));     //stExpensesPartID
@@ -398,7 +398,7 @@ namespace ima
                 // The key of the selected row in the service grid is stored in the driver key
                 // column.
                 Command.Parameters.Add(DBUtils.GetDBParamInt32(Strings.stExpensesDriverID, c6c94ae12de2f1d03005dce0a75d96e33.CurrentID));                             //stExpensesDriverID
-                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));                                    //stExpensesDateExpenses
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                    //stExpensesDateExpenses
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));        //stExpensesAmount
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                           //stExpensesMileageKm
 
@@ -449,7 +449,7 @@ namespace ima
 
                 // The key of the selected mandatory contract is stored in the driver key column.
                 Command.Parameters.Add(DBUtils.GetDBParamInt32(Strings.stExpensesDriverID, cf1572b5ac89b1f057362225b41107fc1.CurrentID));                             //stExpensesDriverID
-                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));                                    //stExpensesDateExpenses
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                    //stExpensesDateExpenses
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));        //stExpensesAmount
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                           //stExpensesMileageKm
 
@@ -497,9 +497,9 @@ namespace ima
                     Strings.stDoublePoint + Strings.stExpensesMileageKm +
                     Strings.stRoundBracketRight;
 
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, c4a319eedaa8bde8df4043dbfca272a51.CurrentID));                         //stExpensesVehicleID
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                         //stExpensesVehicleID
                 Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c411b78c067c71b3be2e604771c26cf9d));                                 //stExpensesDescription1
-                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, cf2405d8d646456fe7468ac09f7e24596));                                   //stExpensesDateExpenses
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                   //stExpensesDateExpenses
                 // Text that cannot be read as a number is stored as amount 0, not rejected.
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));      //stExpensesAmount
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                         //stExpensesMileageKm

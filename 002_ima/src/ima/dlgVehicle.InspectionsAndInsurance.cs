@@ -47,7 +47,7 @@ namespace ima
 
 				// The dialog opens only when Setup returns 0. Any other result shows the insert
 				// error and never opens the dialog.
-				if (dlg.Setup(recID, this.c82e135275b0027af95500d1d4f124315.CurrentID, -1, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehServicePaymentType)) == 0)
+				if (dlg.Setup(recID, this.grdExpService.CurrentID, -1, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehServicePaymentType)) == 0)
 				{
 					dlg.ShowDialog();
 					if (dlg.DialogResult == DialogResult.OK)
@@ -319,7 +319,7 @@ namespace ima
 
 			// With an empty policy grid the edit-type buttons are disabled, so CurrentID is never
 			// used to lock or delete a row that does not exist.
-			this.cce0ffc1b79fe64aabfc9bb5214b78e84.Enabled = this.cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
+			this.tbAssuranceEdit.Enabled = this.cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
 			this.ceed057725327b26f703f01955b84ab5f.Enabled = this.cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
 			this.c875fd25392bbf21aa62e4c26e9736e93.Enabled = this.cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
 
@@ -340,7 +340,7 @@ namespace ima
 				this.SyncGrid = false;
 				int recID = -1; //na zaklade toho pozname zda se jedna o editaci nebo o insertovani noveho zaznamu
 
-				if (sender == this.cce0ffc1b79fe64aabfc9bb5214b78e84)
+				if (sender == this.tbAssuranceEdit)
 				{
 					if (Locking.IsRecordLocked(tableName, this.cf1572b5ac89b1f057362225b41107fc1.CurrentID))
 					{
@@ -409,7 +409,7 @@ namespace ima
 		private void gridAssurance_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (e.ColumnIndex > -1 && e.RowIndex > -1)
-				btAssuranceEdit_Click(this.cce0ffc1b79fe64aabfc9bb5214b78e84, null);
+				btAssuranceEdit_Click(this.tbAssuranceEdit, null);
 		}
 
 		/// <summary>

@@ -67,7 +67,7 @@ namespace ima
         private pComponents.pTabControl c7fb50861f242c112d476f2ef945bea59;
         private System.Windows.Forms.TabPage cfb9cb5efec2d95587a36f7a12d39951d;
         private System.Windows.Forms.TabPage c02e470f1c269a5b18be5efda6398c1da;
-        private pComponents.pDBGridViewSpecial_Ima2 c82e135275b0027af95500d1d4f124315;
+        private pComponents.pDBGridViewSpecial_Ima2 grdExpService;
         private pComponents.pDBGridViewSpecial_Ima2 c6c94ae12de2f1d03005dce0a75d96e33;
         private pComponents.pDBGridViewSpecial_Ima2 cc11004b74c4143f07c276d2e5b6f679f;
         private pComponents.pDBGridViewSpecial_Ima2 c2fa66fbf070f37488e1c69aef0dec579;
@@ -106,7 +106,7 @@ namespace ima
         private pComponents.pDBGridViewSpecial_Ima2 cf1572b5ac89b1f057362225b41107fc1;
         private pComponents.pPanel pnlInsurances;
         private pComponents.pToolButton tbAssuranceAdd;
-        private pComponents.pToolButton cce0ffc1b79fe64aabfc9bb5214b78e84;
+        private pComponents.pToolButton tbAssuranceEdit;
         private pComponents.pToolButton ceed057725327b26f703f01955b84ab5f;
         private pComponents.pToolButton c875fd25392bbf21aa62e4c26e9736e93;
         private System.Windows.Forms.TabPage tpInsurancePayments;
@@ -281,7 +281,7 @@ namespace ima
             this.c7fb50861f242c112d476f2ef945bea59 = new pComponents.pTabControl();
             this.cfb9cb5efec2d95587a36f7a12d39951d = new System.Windows.Forms.TabPage();
             this.c02e470f1c269a5b18be5efda6398c1da = new System.Windows.Forms.TabPage();
-            this.c82e135275b0027af95500d1d4f124315 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdExpService = new pComponents.pDBGridViewSpecial_Ima2();
             this.c6c94ae12de2f1d03005dce0a75d96e33 = new pComponents.pDBGridViewSpecial_Ima2();
             this.cc11004b74c4143f07c276d2e5b6f679f = new pComponents.pDBGridViewSpecial_Ima2();
             this.c2fa66fbf070f37488e1c69aef0dec579 = new pComponents.pDBGridViewSpecial_Ima2();
@@ -319,7 +319,7 @@ namespace ima
             this.cf1572b5ac89b1f057362225b41107fc1 = new pComponents.pDBGridViewSpecial_Ima2();
             this.pnlInsurances = new pComponents.pPanel();
             this.tbAssuranceAdd = new pComponents.pToolButton();
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84 = new pComponents.pToolButton();
+            this.tbAssuranceEdit = new pComponents.pToolButton();
             this.ceed057725327b26f703f01955b84ab5f = new pComponents.pToolButton();
             this.c875fd25392bbf21aa62e4c26e9736e93 = new pComponents.pToolButton();
             this.tpInsurancePayments = new System.Windows.Forms.TabPage();
@@ -738,10 +738,10 @@ namespace ima
             this.pnlGeneral.Controls.Add(this.c7fb50861f242c112d476f2ef945bea59);
             this.c7fb50861f242c112d476f2ef945bea59.TabPages.Add(this.cfb9cb5efec2d95587a36f7a12d39951d);
             this.c7fb50861f242c112d476f2ef945bea59.TabPages.Add(this.c02e470f1c269a5b18be5efda6398c1da);
-            this.c82e135275b0027af95500d1d4f124315.GridSettings = this.grs;
-            this.c82e135275b0027af95500d1d4f124315.Location = new Point(260, 470);
-            this.c82e135275b0027af95500d1d4f124315.Size = new Size(300, 80);
-            this.pnlGeneral.Controls.Add(this.c82e135275b0027af95500d1d4f124315);
+            this.grdExpService.GridSettings = this.grs;
+            this.grdExpService.Location = new Point(260, 470);
+            this.grdExpService.Size = new Size(300, 80);
+            this.pnlGeneral.Controls.Add(this.grdExpService);
             this.c6c94ae12de2f1d03005dce0a75d96e33.GridSettings = this.grs;
             this.c6c94ae12de2f1d03005dce0a75d96e33.Location = new Point(260, 556);
             this.c6c94ae12de2f1d03005dce0a75d96e33.Size = new Size(300, 80);
@@ -893,11 +893,11 @@ namespace ima
             this.tbAssuranceAdd.Location = new Point(4, 2);
             this.tbAssuranceAdd.Size = new Size(100, 24);
             this.pnlInsurances.Controls.Add(this.tbAssuranceAdd);
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Text = "Edit";
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Click += new EventHandler(this.btAssuranceEdit_Click);
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Location = new Point(108, 2);
-            this.cce0ffc1b79fe64aabfc9bb5214b78e84.Size = new Size(100, 24);
-            this.pnlInsurances.Controls.Add(this.cce0ffc1b79fe64aabfc9bb5214b78e84);
+            this.tbAssuranceEdit.Text = "Edit";
+            this.tbAssuranceEdit.Click += new EventHandler(this.btAssuranceEdit_Click);
+            this.tbAssuranceEdit.Location = new Point(108, 2);
+            this.tbAssuranceEdit.Size = new Size(100, 24);
+            this.pnlInsurances.Controls.Add(this.tbAssuranceEdit);
             this.ceed057725327b26f703f01955b84ab5f.Text = "Delete";
             this.ceed057725327b26f703f01955b84ab5f.Click += new EventHandler(this.btAssuranceDelete_Click);
             this.ceed057725327b26f703f01955b84ab5f.Location = new Point(212, 2);

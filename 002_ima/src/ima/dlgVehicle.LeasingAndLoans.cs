@@ -239,7 +239,7 @@ namespace ima
             DataSetStruct = DBUtils.GetDataSet( SQL );
             if (DataSetStruct.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(c82e135275b0027af95500d1d4f124315, Name);
+                GridFunctions.GetGridProperties(grdExpService, Name);
                 cdab79d6c5e94cbf208a5ed83fadb9629.Setup(DataSetStruct.dataSet, modA.FormatS(3691814), GV.gv.UserData.HeadersMultiline);
                 if (dataSetLocationID != -1) cdab79d6c5e94cbf208a5ed83fadb9629.Locate(modA.FormatS(3691814), dataSetLocationID);
             }

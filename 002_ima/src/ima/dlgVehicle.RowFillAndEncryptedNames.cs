@@ -55,7 +55,7 @@ namespace ima
         private void cdb92541d86d21653f4e6f5e68bef84ff(int recToLocate)
         {
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM crmServicePayments WHERE serID = @serID",
-                new MySqlParameter[] { new MySqlParameter("@serID", c82e135275b0027af95500d1d4f124315.CurrentID) });
+                new MySqlParameter[] { new MySqlParameter("@serID", grdExpService.CurrentID) });
             if (ds.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(c5230e0f38a55009db60e8497c1bf9303, this.Name);

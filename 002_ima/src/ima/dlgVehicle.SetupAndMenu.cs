@@ -28,7 +28,7 @@ namespace ima
         {
             c765c9ab8d925982d6ca34c8a51079b70();
 
-            c82e135275b0027af95500d1d4f124315.Language = pLanguageClass.lngMain;
+            grdExpService.Language = pLanguageClass.lngMain;
             c7b4407b9ba9ab378f2ab01c59d501a20.Language = pLanguageClass.lngMain;
             cf1572b5ac89b1f057362225b41107fc1.Language = pLanguageClass.lngMain;
             c099f13b5506b4ac84e39e471cd9fe0a5.Language = pLanguageClass.lngMain;
