@@ -141,7 +141,7 @@ namespace ima
         /// </summary>
         private void SetupGridAvailable(int CurrentID)
         {
-            global::Utils.Definitions.TDataSetStruct Result = A.cceb42d2ceca911e9477d001f0a27768b.GetSerialsInWarehouse(_warehouseID, _itemID, IsForPersonalUse);
+            global::Utils.Definitions.TDataSetStruct Result = A.DocumentStockFunctions.GetSerialsInWarehouse(_warehouseID, _itemID, IsForPersonalUse);
 
             if (Result.BasePackage.Result == 0)
             {

@@ -9,7 +9,7 @@ namespace ima
         {
             // Unless the first flag is set and the second is not, the method returns true at once,
             // so none of the checks below run and no barcodes are printed.
-            if (!(this.c0a36103d57c2e7550488e4a5db81da86 && !this.c2a24dad98b8f378e18b0060f46b5611f))
+            if (!(this.isStockInvoice && !this.c2a24dad98b8f378e18b0060f46b5611f))
                 return true;
 
             // A combo value below 1 means no company is selected.
@@ -21,7 +21,7 @@ namespace ima
             }
             // A reversal is refused when its source invoice has already been marked as a finished
             // reversal.
-            if (this.c0a36103d57c2e7550488e4a5db81da86 && this.isStornofromAnotherInvoice)
+            if (this.isStockInvoice && this.isStornofromAnotherInvoice)
             {
                 global::Utils.Definitions.TDataSetStruct tSetInvoice = DatabaseUtils.DBUtils.GetDataSet(string.Format(PubEnums.clInvoiceProperties.SQLFillInvoice, this.recID));
                 if (FinFunc.GetObjValInt(tSetInvoice.dataSet.Tables[0].Rows[0][PubEnums.clInv.spIS_FINISH_STORNO], 0) > 0)
@@ -31,7 +31,7 @@ namespace ima
                 }
             }
 
-            if (A.cceb42d2ceca911e9477d001f0a27768b.c699d544ab2218be220009d97b1d437de(Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)))
+            if (A.DocumentStockFunctions.c699d544ab2218be220009d97b1d437de(Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)))
             {
                 DialogResult dlgResult = global::Utils.gf.pMessage(PubEnums.GeneralMessages.CompanyIsSuspend, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return false;
@@ -50,7 +50,7 @@ namespace ima
             }
             try
             {
-                if (this.c0a36103d57c2e7550488e4a5db81da86)
+                if (this.isStockInvoice)
                 {
 
                     if (Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed) < 1 && !IsFromDeliveryLetter)
@@ -95,7 +95,7 @@ namespace ima
                             string stockLinkType = drLine[PubEnums.clD.sptype_txt].ToString();
                             if (stockLinkType == PubEnums.cmbStockLinkType.cByInvoice)
                             {
-                                if (!c1f0bb8d2f757b7d81115a04ae7b3f889(drLine))
+                                if (!AddLineToDeliveryLetter(drLine))
                                     return false;
                             }
                             else if (stockLinkType == PubEnums.cmbStockLinkType.cByStock)
@@ -229,7 +229,7 @@ namespace ima
             {
             }
             decimal m_Quantity = FinFunc.GetObjValDecimal(drLine[PubEnums.clDeliveryLetterLine.spQUANTITY], 0, false);
-            if (!A.cceb42d2ceca911e9477d001f0a27768b.CheckLineStock(-1, -1, m_Quantity, m_DeliveryID, m_FirmID, false, false, ArticleID))
+            if (!A.DocumentStockFunctions.CheckLineStock(-1, -1, m_Quantity, m_DeliveryID, m_FirmID, false, false, ArticleID))
                 return false;
 
             global::Utils.Definitions.TDataSetStruct tSetLinked = DatabaseUtils.DBUtils.GetDataSet(string.Format(PubEnums.clStockLink.bf_V_sqlSelectQuantity_StockLink + ArticleID));
@@ -281,8 +281,8 @@ namespace ima
             // quantity and stock invoice line.
             foreach (System.Data.DataRow drLink in tSetStockLink.dataSet.Tables[0].Rows)
             {
-                int tfk_DLL_id_StockLine = A.cceb42d2ceca911e9477d001f0a27768b.c19276a83ec757e3b1b1d582fccf08e85(System.Convert.ToInt32(drLink[PubEnums.clStockLink.spARTICLE_LINE_ID]), lineID, m_FirmID, operationType, 1, -1, FinFunc.GetObjValDecimal(drLink[PubEnums.clStockLink.spQUANTITY], 0, false), drLine[PubEnums.clDeliveryLetterLine.spTASK], drLine[PubEnums.clDeliveryLetterLine.spNOTES], drLine[PubEnums.clDeliveryLetterLine.spREF],
-                    drLine[PubEnums.clDeliveryLetterLine.spCODE_NUMBER], ArticleID, -1, FinFunc.GetObjValInt(drLink[PubEnums.clDeliveryLetterLine.spDELIVERY_ID], -1), FinFunc.GetObjValInt(drLink[PubEnums.clDeliveryLetterLine.spDELIVERY_LINE_ID], -1), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7), this.cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(drLink[PubEnums.clStockInvoiceLine.spSTOCK_INVOICE_LINE], -1), this.cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(this.c47329b231562c804db2a19124349addb), false);
+                int tfk_DLL_id_StockLine = A.DocumentStockFunctions.c19276a83ec757e3b1b1d582fccf08e85(System.Convert.ToInt32(drLink[PubEnums.clStockLink.spARTICLE_LINE_ID]), lineID, m_FirmID, operationType, 1, -1, FinFunc.GetObjValDecimal(drLink[PubEnums.clStockLink.spQUANTITY], 0, false), drLine[PubEnums.clDeliveryLetterLine.spTASK], drLine[PubEnums.clDeliveryLetterLine.spNOTES], drLine[PubEnums.clDeliveryLetterLine.spREF],
+                    drLine[PubEnums.clDeliveryLetterLine.spCODE_NUMBER], ArticleID, -1, FinFunc.GetObjValInt(drLink[PubEnums.clDeliveryLetterLine.spDELIVERY_ID], -1), FinFunc.GetObjValInt(drLink[PubEnums.clDeliveryLetterLine.spDELIVERY_LINE_ID], -1), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7), this.cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(drLink[PubEnums.clStockInvoiceLine.spSTOCK_INVOICE_LINE], -1), this.cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(this.cbSupplier), false);
                 if (tfk_DLL_id_StockLine == -1) return false;
             }
             return true;
@@ -301,8 +301,8 @@ namespace ima
             foreach (System.Data.DataRow drLine2 in tSetArticle.dataSet.Tables[0].Rows)
             {
                 // Each article line is booked with a fixed quantity of 1.
-                int tfk_DLL_id_ARTICLELine = A.cceb42d2ceca911e9477d001f0a27768b.c19276a83ec757e3b1b1d582fccf08e85(System.Convert.ToInt32(drLine2[PubEnums.clStockLink.spD_L_LINE_ID]), lineID, m_FirmID, operationType, 1, -1, 1, drLine[PubEnums.clDeliveryLetterLine.spTASK], drLine[PubEnums.clDeliveryLetterLine.spNOTES], drLine[PubEnums.clDeliveryLetterLine.spREF],
-                    drLine[PubEnums.clDeliveryLetterLine.spCODE_NUMBER], ArticleID, -1, FinFunc.GetObjValInt(drLine2[PubEnums.clDeliveryLetterLine.spDELIVERY_ID], -1), FinFunc.GetObjValInt(drLine2[PubEnums.clDeliveryLetterLine.spDELIVERY_LINE_ID], -1), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7), this.cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(drLine2[PubEnums.clStockInvoiceLine.spSTOCK_INVOICE_LINE], -1), this.cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(this.c47329b231562c804db2a19124349addb), false);
+                int tfk_DLL_id_ARTICLELine = A.DocumentStockFunctions.c19276a83ec757e3b1b1d582fccf08e85(System.Convert.ToInt32(drLine2[PubEnums.clStockLink.spD_L_LINE_ID]), lineID, m_FirmID, operationType, 1, -1, 1, drLine[PubEnums.clDeliveryLetterLine.spTASK], drLine[PubEnums.clDeliveryLetterLine.spNOTES], drLine[PubEnums.clDeliveryLetterLine.spREF],
+                    drLine[PubEnums.clDeliveryLetterLine.spCODE_NUMBER], ArticleID, -1, FinFunc.GetObjValInt(drLine2[PubEnums.clDeliveryLetterLine.spDELIVERY_ID], -1), FinFunc.GetObjValInt(drLine2[PubEnums.clDeliveryLetterLine.spDELIVERY_LINE_ID], -1), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7), this.cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(drLine2[PubEnums.clStockInvoiceLine.spSTOCK_INVOICE_LINE], -1), this.cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(this.cbSupplier), false);
                 // A returned ID of -1 means the entry was not created, so the remaining article
                 // lines are not processed.
                 if (tfk_DLL_id_ARTICLELine == -1) return false;
@@ -332,7 +332,7 @@ namespace ima
             {
                 return;
             }
-            c31dc486343e4838e11e0def6d4910344();
+            LoadLines();
         }
 
         private void btCheckDocuments_Click(object sender, EventArgs e)
@@ -353,7 +353,7 @@ namespace ima
         {
             // Clicking the lock does nothing when the form is opened from setup.
             if (IsFromSetup) return;
-            c31276132199ddfefa2f9bbff39d3a1e4();
+            RestoreIncomingInvoiceNumber();
         }
 
 

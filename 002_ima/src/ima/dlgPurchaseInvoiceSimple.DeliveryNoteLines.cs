@@ -18,7 +18,7 @@ namespace ima
         /// Deletes or detaches the current delivery note after confirmation. If the checked cell
         /// holds any non-null value, only a warning is shown and nothing is changed.
         /// </summary>
-        private void ccdfdbf9763f0b1d6b0564232dcce33ce(object sender, EventArgs e)
+        private void DeleteDeliveryNote_Click(object sender, EventArgs e)
         {
             if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5039969)].Value != DBNull.Value)
             {
@@ -58,7 +58,7 @@ namespace ima
                     WorkStruct = DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5040782) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
                     // This statement runs only when the flag is set, and it runs for both the
                     // empty and non-empty cases.
-                    if (c0a36103d57c2e7550488e4a5db81da86)
+                    if (isStockInvoice)
                     {
                         // cena DL na karte
                         WorkStruct1 = DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5040905) + c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false);
@@ -67,7 +67,7 @@ namespace ima
                     // matches the message the user confirmed.
                     if (c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2695419)].Value.ToString() == "")
                     {
-                        if (c0a36103d57c2e7550488e4a5db81da86)
+                        if (isStockInvoice)
                             // historia cien dodaciek.
                             DatabaseUtils.DBUtils.RunOneSQLwException(string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5040996), c10477cdb3a5534b376dd469833a22afb.CurrentID), false);
                         // delete items
@@ -92,7 +92,7 @@ namespace ima
                     TBaseStruct TBase = DatabaseUtils.DBUtils.Commit();
                     // The list is refreshed only after a successful commit, with -1 as the
                     // argument, as in the multi-select path below.
-                    c230b386f29c3d0b6447b5156655ac330(-1);
+                    ReloadLines(-1);
                     doTotals();
                 }
                 catch
@@ -108,7 +108,7 @@ namespace ima
         /// value, then adds the chosen notes as invoice lines. Returns at once while the guard flag
         /// is set.
         /// </summary>
-        private void ce88290270460bf4e9e4d346d982a622c()
+        private void AddDeliveryNoteLines()
         {
             int ID;
             int OPrav;
@@ -134,8 +134,8 @@ namespace ima
                 if (DataSetSt.dataSet.Tables[0].Rows.Count == 1)
                 {
                     ID = FinFunc.GetObjValInt(DataSetSt.dataSet.Tables[0].Rows[0][A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249825)], -1);
-                    c230b386f29c3d0b6447b5156655ac330(cfed67f14fc1ffbf5b93c1a760a8c059f(ID, OPrav));
-                    cc96501fd7c646d733b8afb5cf23e7699(c02762bc347c943986fd973c4092036c0, null);
+                    ReloadLines(InsertInvoiceLine(ID, OPrav));
+                    EditLine_Click(c02762bc347c943986fd973c4092036c0, null);
                 }
                 else
                 {
@@ -149,8 +149,8 @@ namespace ima
                         if (dlg.grd.SelectedRows.Count == 1)
                         {
                             ID = dlg.grd.CurrentID;
-                            bool r = c230b386f29c3d0b6447b5156655ac330(cfed67f14fc1ffbf5b93c1a760a8c059f(ID, OPrav));
-                            cc96501fd7c646d733b8afb5cf23e7699(c02762bc347c943986fd973c4092036c0, null);
+                            bool r = ReloadLines(InsertInvoiceLine(ID, OPrav));
+                            EditLine_Click(c02762bc347c943986fd973c4092036c0, null);
                         }
                         else
                         {
@@ -161,12 +161,12 @@ namespace ima
                                     ID = FinFunc.GetObjValInt(R.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249825)].Value, -1);
                                     // Each insert commits on its own, so if a later insert fails,
                                     // the earlier ones stay in the database.
-                                    cfed67f14fc1ffbf5b93c1a760a8c059f(ID, OPrav);
+                                    InsertInvoiceLine(ID, OPrav);
                                 }
                             }
                             // After a multi-insert there is no single new row to pass, so -1 is
                             // used.
-                            bool r = c230b386f29c3d0b6447b5156655ac330(-1);
+                            bool r = ReloadLines(-1);
                         }
                     }
                     else return;
@@ -182,7 +182,7 @@ namespace ima
         /// -1 if itemId is -1, if the lookup fails, or if the lookup does not return exactly one
         /// row.
         /// </summary>
-        private int cfed67f14fc1ffbf5b93c1a760a8c059f(int itemId, int unitCorrection)
+        private int InsertInvoiceLine(int itemId, int unitCorrection)
         {
             TDataSetStruct DataSetStruct, DataSetS;
             DataRow Row;
@@ -199,7 +199,7 @@ namespace ima
             if (SettingsFromDB.Sett_ParterVatStrongerThenItemPurchaseVat)
             {
                 // VAT is stronger from partner
-                DataSetS = DatabaseUtils.DBUtils.GetDataSet(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5042932) + FinFunc.GetObjValInt(c47329b231562c804db2a19124349addb.SelectedValue, -1));
+                DataSetS = DatabaseUtils.DBUtils.GetDataSet(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5042932) + FinFunc.GetObjValInt(cbSupplier.SelectedValue, -1));
             }
             if (DataSetStruct.BasePackage.Result == 0)
             {
@@ -264,7 +264,7 @@ namespace ima
         /// Loads the invoice's lines for recID into the lines grid, keyed by the column named in
         /// Setup. If loading fails, the error is only logged and the grid keeps its old content.
         /// </summary>
-        private void c31dc486343e4838e11e0def6d4910344()
+        private void LoadLines()
         {
             string sSQL = string.Format(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5044448), recID);
             TDataSetStruct DataSetStruct = DatabaseUtils.DBUtils.GetDataSet(sSQL);

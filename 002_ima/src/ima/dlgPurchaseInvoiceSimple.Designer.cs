@@ -12,7 +12,7 @@ namespace ima
     {
         private pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb;
         private pMultiColumnCombo c5056395f5b7ade3b608fdea5a31215ed;
-        private pMultiColumnCombo c47329b231562c804db2a19124349addb;
+        private pMultiColumnCombo cbSupplier;
         private pMultiColumnCombo comboBoxVendorNo;
         private pSpecialDateTimePicker cea1172378a7050b2bc02a5da8f9b1591;
         private pComboBox c054c755676f0ec5a8be23d80cffc8cd7;
@@ -188,14 +188,14 @@ namespace ima
         private pLabel c0ec90f947f26da7690ec63e5b7ba7694;
         private pToolButton c0c92e157d072f2367f9cf62b7052d769;
         private pLabel c07eefb03e30e1c68c1c558926a675546;
-        private pComboBox c061a51ec0e683a051846f5f2bfe4af53;
+        private pComboBox cbTaxType;
         private pToolButton c060feae08f15540ff8dfabefa4b7f9cb;
         private pToolButton buttonNewVendorLocation2;
         private pToolButton buttonNewVendorLocation;
         private pSpecialDateTimePicker ValueInvDate;
 
         // Values that the pieces set and read and that no piece declares.
-        private bool c0a36103d57c2e7550488e4a5db81da86;
+        private bool isStockInvoice;
         private bool c2a24dad98b8f378e18b0060f46b5611f;
         private bool c4a8c5f0b56b3a710b159cc33867bac9e;
         private bool c11bf4c5035c6157e51d570adbdbaa4a1;
@@ -564,7 +564,7 @@ namespace ima
             this.textTotalAmount = new pTextBox();
             this.c10477cdb3a5534b376dd469833a22afb = new pDBGridViewSpecial_Ima2();
             this.c5056395f5b7ade3b608fdea5a31215ed = new pMultiColumnCombo();
-            this.c47329b231562c804db2a19124349addb = new pMultiColumnCombo();
+            this.cbSupplier = new pMultiColumnCombo();
             this.comboBoxVendorNo = new pMultiColumnCombo();
             this.cea1172378a7050b2bc02a5da8f9b1591 = new pSpecialDateTimePicker();
             this.c054c755676f0ec5a8be23d80cffc8cd7 = new pComboBox();
@@ -734,7 +734,7 @@ namespace ima
             this.c0ec90f947f26da7690ec63e5b7ba7694 = new pLabel();
             this.c0c92e157d072f2367f9cf62b7052d769 = new pToolButton();
             this.c07eefb03e30e1c68c1c558926a675546 = new pLabel();
-            this.c061a51ec0e683a051846f5f2bfe4af53 = new pComboBox();
+            this.cbTaxType = new pComboBox();
             this.c060feae08f15540ff8dfabefa4b7f9cb = new pToolButton();
             this.buttonNewVendorLocation2 = new pToolButton();
             this.buttonNewVendorLocation = new pToolButton();
@@ -990,7 +990,7 @@ namespace ima
             this.textTotalAmount,
             this.c10477cdb3a5534b376dd469833a22afb,
             this.c5056395f5b7ade3b608fdea5a31215ed,
-            this.c47329b231562c804db2a19124349addb,
+            this.cbSupplier,
             this.comboBoxVendorNo,
             this.cea1172378a7050b2bc02a5da8f9b1591,
             this.c054c755676f0ec5a8be23d80cffc8cd7,
@@ -1159,7 +1159,7 @@ namespace ima
             this.c0ec90f947f26da7690ec63e5b7ba7694,
             this.c0c92e157d072f2367f9cf62b7052d769,
             this.c07eefb03e30e1c68c1c558926a675546,
-            this.c061a51ec0e683a051846f5f2bfe4af53,
+            this.cbTaxType,
             this.c060feae08f15540ff8dfabefa4b7f9cb,
             this.buttonNewVendorLocation2,
             this.buttonNewVendorLocation,
@@ -1308,7 +1308,7 @@ namespace ima
             this.c10477cdb3a5534b376dd469833a22afb.GridSettings = this.grs;
             this.c10477cdb3a5534b376dd469833a22afb.Size = new System.Drawing.Size(860, 200);
             this.c5056395f5b7ade3b608fdea5a31215ed.Name = "c5056395f5b7ade3b608fdea5a31215ed";
-            this.c47329b231562c804db2a19124349addb.Name = "c47329b231562c804db2a19124349addb";
+            this.cbSupplier.Name = "c47329b231562c804db2a19124349addb";
             this.comboBoxVendorNo.Name = "comboBoxVendorNo";
             this.cea1172378a7050b2bc02a5da8f9b1591.Name = "cea1172378a7050b2bc02a5da8f9b1591";
             this.c054c755676f0ec5a8be23d80cffc8cd7.Name = "c054c755676f0ec5a8be23d80cffc8cd7";
@@ -1479,7 +1479,7 @@ namespace ima
             this.c0ec90f947f26da7690ec63e5b7ba7694.Name = "c0ec90f947f26da7690ec63e5b7ba7694";
             this.c0c92e157d072f2367f9cf62b7052d769.Name = "c0c92e157d072f2367f9cf62b7052d769";
             this.c07eefb03e30e1c68c1c558926a675546.Name = "c07eefb03e30e1c68c1c558926a675546";
-            this.c061a51ec0e683a051846f5f2bfe4af53.Name = "c061a51ec0e683a051846f5f2bfe4af53";
+            this.cbTaxType.Name = "c061a51ec0e683a051846f5f2bfe4af53";
             this.c060feae08f15540ff8dfabefa4b7f9cb.Name = "c060feae08f15540ff8dfabefa4b7f9cb";
             this.buttonNewVendorLocation2.Name = "buttonNewVendorLocation2";
             this.buttonNewVendorLocation.Name = "buttonNewVendorLocation";

@@ -22,7 +22,7 @@ namespace ima
 				cea1172378a7050b2bc02a5da8f9b1591.Value = c276e4215df7f19059d93beebd874751a.Value;
 				c7e3002d078529ab8c10d5421f9893a5b.Value = c276e4215df7f19059d93beebd874751a.Value;
 				cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
-				c061a51ec0e683a051846f5f2bfe4af53.SelectedIndex = FinFunc.GetTaxType(cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(c47329b231562c804db2a19124349addb)) + 1;
+				cbTaxType.SelectedIndex = FinFunc.GetTaxType(cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(cbSupplier)) + 1;
 				// The dependent handler runs only when the tax date actually moved, avoiding a
 				// recalculation on every invoice date edit.
 				if (previousTaxDate != cea1172378a7050b2bc02a5da8f9b1591.Value)
@@ -100,7 +100,7 @@ namespace ima
 					DatabaseUtils.DBUtils.RunOneSQLwException(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5035816) + recID, false);
 					// The grid is reloaded before commit, keeping its current row, so it reads the
 					// state written in this transaction.
-					c230b386f29c3d0b6447b5156655ac330(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+					ReloadLines(c10477cdb3a5534b376dd469833a22afb.CurrentID);
 					DatabaseUtils.DBUtils.Commit();
 					updateControls();
 				}
@@ -206,7 +206,7 @@ namespace ima
 					A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5003672),
 					recID.ToString(),
 					A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3377309),
-					Functions.ComboSelValue(c47329b231562c804db2a19124349addb)));
+					Functions.ComboSelValue(cbSupplier)));
 				if (duplicates.BasePackage.Result == 0 && duplicates.dataSet.Tables[0].Rows.Count > 0)
 				{
 					// Focus is returned to the number box; the duplicate is only a warning and the
@@ -232,7 +232,7 @@ namespace ima
 				return;
 
 			dlgSelectDeliveryLetter selectDialog = new dlgSelectDeliveryLetter();
-			selectDialog.Setup(SysEnums.seDeliveryLetterType.dlt_in, Functions.ComboSelValue(c47329b231562c804db2a19124349addb), Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
+			selectDialog.Setup(SysEnums.seDeliveryLetterType.dlt_in, Functions.ComboSelValue(cbSupplier), Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
 			selectDialog.ShowDialog();
 			if (selectDialog.DialogResult == DialogResult.OK)
 			{
@@ -284,14 +284,14 @@ namespace ima
 								// 37.50, VAT 9.375 before rounding.
 								decimal baseAmount = Functions.MakeDecimalForInvoices(quantity * unitPrice, !columnSet, 1m);
 								// Converted amounts apply the factor from
-								// c2f132b202337657bceb3b43439f9a9d6 and always pass true as the
+								// InvoiceExchangeRate and always pass true as the
 								// rounding flag, regardless of the source column.
-								decimal baseAmountConverted = Functions.MakeDecimalForInvoices(baseAmount * c2f132b202337657bceb3b43439f9a9d6(), true, 1m);
+								decimal baseAmountConverted = Functions.MakeDecimalForInvoices(baseAmount * InvoiceExchangeRate(), true, 1m);
 								decimal vatAmount = Functions.MakeDecimalForInvoices(baseAmount * vatRate / 100m, !columnSet, 1m);
 								// Converted VAT is computed from the unrounded base VAT times the
 								// factor, not from vatAmount, so it can differ by a rounding step
 								// from vatAmount times the factor.
-								decimal vatAmountConverted = Functions.MakeDecimalForInvoices(baseAmount * vatRate / 100m * c2f132b202337657bceb3b43439f9a9d6(), true, 1m);
+								decimal vatAmountConverted = Functions.MakeDecimalForInvoices(baseAmount * vatRate / 100m * InvoiceExchangeRate(), true, 1m);
 
 								command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2519116), baseAmount));
 								command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2519166), vatAmount));
@@ -327,7 +327,7 @@ namespace ima
 							}
 
 							DatabaseUtils.DBUtils.Commit();
-							c230b386f29c3d0b6447b5156655ac330(-1);
+							ReloadLines(-1);
 							doTotals();
 						}
 						catch (Exception ex)

@@ -30,7 +30,7 @@ namespace ima
 					// Fixed Asset adatainak beolvasása sorból
 					f.tbName.Text				= row[DBC.purchinvline.description].ToString();
 					f.tbDocNo.Text				= row[DBC.purchinvline.docno].ToString();
-					Functions.SetComboValue( f.cbxPartner, Functions.ComboSelValue(c47329b231562c804db2a19124349addb) );
+					Functions.SetComboValue( f.cbxPartner, Functions.ComboSelValue(cbSupplier) );
 					f.dtpPurchaseDate.Value		= cea1172378a7050b2bc02a5da8f9b1591.Value;
 					f.dtpUseStartDate.Value		= cea1172378a7050b2bc02a5da8f9b1591.Value;
 					f.tbAmountInVAT.Text		= Functions.MakeDouble(FinFunc.GetObjValDouble(row[DBC.purchinvline.totalamountinvat], 0));
@@ -332,7 +332,7 @@ namespace ima
 				// and keeps the current row.
 				TBaseStruct baseStr = DBUtils.Commit();
 
-				bool bbb = c230b386f29c3d0b6447b5156655ac330(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+				bool bbb = ReloadLines(c10477cdb3a5534b376dd469833a22afb.CurrentID);
 			}
 			catch (Exception ex)
 			{
@@ -430,8 +430,8 @@ namespace ima
 					{
 						// The partner list is reloaded so the new vendor can be selected.
 						TDataSetStruct partners = Functions.GetPartnerListWithNumber(true, false, false);
-						Functions.FillMultiColumnCombo(c47329b231562c804db2a19124349addb, "n", "id", partners.dataSet, false, true);
-						c47329b231562c804db2a19124349addb.SelectedValue = dlg.recID;
+						Functions.FillMultiColumnCombo(cbSupplier, "n", "id", partners.dataSet, false, true);
+						cbSupplier.SelectedValue = dlg.recID;
 						// This field is cleared before the handlers are called by hand, so they
 						// act on the new selection.
 						c328b2a9910ed04a97f014dd63354287a = "";

@@ -10,7 +10,7 @@ namespace ima
 {
     public partial class dlgPurchaseInvoiceSimple : dlgBase
     {
-        private void c31276132199ddfefa2f9bbff39d3a1e4()    // restore incoming invoice number
+        private void RestoreIncomingInvoiceNumber()    // restore incoming invoice number
         {
             try
             {
@@ -68,11 +68,11 @@ namespace ima
             }
             if (e.KeyCode == Keys.F7)   // Lines - Load From Other Documents
             {
-                if (cc91c151eca7a44782e6830cbdccb1e2c.Enabled) ccdfdbf9763f0b1d6b0564232dcce33ce(null, null);
+                if (cc91c151eca7a44782e6830cbdccb1e2c.Enabled) DeleteDeliveryNote_Click(null, null);
             }
             if (e.KeyCode == Keys.F5)   // OK
             {
-                if (cbbd99512215102eaa4b262839900fec5.Enabled) cc96501fd7c646d733b8afb5cf23e7699(cbbd99512215102eaa4b262839900fec5, null);
+                if (cbbd99512215102eaa4b262839900fec5.Enabled) EditLine_Click(cbbd99512215102eaa4b262839900fec5, null);
             }
             if (e.KeyCode == Keys.F8)   // Grid
             {
@@ -80,7 +80,7 @@ namespace ima
             }
             if (e.KeyCode == Keys.F6)   // Lines - Recalculate
             {
-                if (c02762bc347c943986fd973c4092036c0.Enabled) cc96501fd7c646d733b8afb5cf23e7699(c02762bc347c943986fd973c4092036c0, null);
+                if (c02762bc347c943986fd973c4092036c0.Enabled) EditLine_Click(c02762bc347c943986fd973c4092036c0, null);
             }
             if (e.KeyCode == Keys.F9 && c9ef1e67b36384e370d36191d41c7047c.Visible) // Lines - Simplified Invoice and/or Receipt
             {
@@ -104,14 +104,14 @@ namespace ima
         {
             // This writes the vendor selection into the same field the VAT-date handler compares
             // against. The next VAT-date leave will then see a change.
-            c328b2a9910ed04a97f014dd63354287a = Functions.ComboSelValue(c47329b231562c804db2a19124349addb).ToString();
+            c328b2a9910ed04a97f014dd63354287a = Functions.ComboSelValue(cbSupplier).ToString();
         }
 
-        private void ce840b1dbc5e408ece739d1481e5be334(object sender, EventArgs e)
+        private void ShowRevaluations_Click(object sender, EventArgs e)
         {
             dlgInvoiceRevalList revallist = new dlgInvoiceRevalList();
             // An empty or unparsable rate falls back to 1, and an unresolved contact to -1.
-            int result = revallist.Setup(-1, recID, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), c054c755676f0ec5a8be23d80cffc8cd7.Text, FinFunc.GetObjValDecimal(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "recID", "name"), -1), ucDocNumber.tb.Text, Functions.ComboSelValue(c47329b231562c804db2a19124349addb));
+            int result = revallist.Setup(-1, recID, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), c054c755676f0ec5a8be23d80cffc8cd7.Text, FinFunc.GetObjValDecimal(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "recID", "name"), -1), ucDocNumber.tb.Text, Functions.ComboSelValue(cbSupplier));
             revallist.ShowDialog();
             revallist.Dispose();
 
@@ -121,7 +121,7 @@ namespace ima
             dlgPurchaseInvoiceSimple_OnDSClick(combodata.dataSet.Tables[0].Rows[0]);
 
             // This handler always passes -1 to the refresh.
-            c230b386f29c3d0b6447b5156655ac330(-1);
+            ReloadLines(-1);
         }
 
         private void c163c1dbc840354fa7cc38e7c93587cad(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -129,7 +129,7 @@ namespace ima
             // KeyData must equal Enter exactly, so Enter combined with a modifier does not post.
             if (e.KeyData == Keys.Enter) // Posting by pressing <enter>
             {
-                ce88290270460bf4e9e4d346d982a622c();
+                AddDeliveryNoteLines();
             }
         }
 
@@ -148,7 +148,7 @@ namespace ima
 
         private void c58fe11200f7318cfb85bd40d0e212d84(object sender, EventArgs e) // OK button
         {
-            ce88290270460bf4e9e4d346d982a622c();
+            AddDeliveryNoteLines();
         }
 
         private void cca20b100fada6ddd8ba51b4f72f0ca2f(object sender, EventArgs e) // Currency depended dates
@@ -161,7 +161,7 @@ namespace ima
             c328b2a9910ed04a97f014dd63354287a = c7e3002d078529ab8c10d5421f9893a5b.Value.ToString();
         }
 
-        private void c290fd54b8f2a2f94e0144297105f2d9e(object sender, EventArgs e) // VAT Date
+        private void VatDate_ValueChanged(object sender, EventArgs e) // VAT Date
         {
             // The stored string is the last VAT date seen. A differing value means a new date was
             // chosen, so the flag and label are recomputed only on a real change.
@@ -170,7 +170,7 @@ namespace ima
                 // Checked whenever the VAT date differs from the date in
                 // cea1172378a7050b2bc02a5da8f9b1591.
                 c335f81ab5574450201a4d745aae7b52b.Checked = cea1172378a7050b2bc02a5da8f9b1591.Value != c7e3002d078529ab8c10d5421f9893a5b.Value;
-                int vattype= FinFunc.GetVatType(c7e3002d078529ab8c10d5421f9893a5b.Value, Functions.ComboSelValue(c47329b231562c804db2a19124349addb));
+                int vattype= FinFunc.GetVatType(c7e3002d078529ab8c10d5421f9893a5b.Value, Functions.ComboSelValue(cbSupplier));
                 // A VAT type of 0 shows the net label; every other value shows the gross label.
                 if (vattype==0)
                 ce36538b0c77c5b1ed40adcdd71b1af07.Text = pLanguageClass.lngMain.TranslateOneValue("Áfa nettó");
@@ -178,7 +178,7 @@ namespace ima
             }
         }
 
-        private void cfa55ad533678ae4a9a0cf330524857fc(object sender, EventArgs e)    // urkalap felvitelének elindítása 
+        private void SelectInvoiceEmployees_Click(object sender, EventArgs e)    // urkalap felvitelének elindítása 
         {
             dlgSelectInvoiceEmployees pd = new dlgSelectInvoiceEmployees();
             pd.Setup(recID);
@@ -203,7 +203,7 @@ namespace ima
             }
         }
 
-        private void c205972464a141a752ab128c7db29badf(object sender, EventArgs e)     // Partner Insert
+        private void PartnerInsert_Click(object sender, EventArgs e)     // Partner Insert
         {
             dlgPartner pd = new dlgPartner();
             int pID;
@@ -224,8 +224,8 @@ namespace ima
                     {
                         //ehhez fel kell kérnünk még egyszer a listát, hogy legyen benne ez a szállító
 
-                        Functions.FillMultiColumnCombo(c47329b231562c804db2a19124349addb, "name", "name,address,vatcode", Functions.GetPartnerListWithNumber(true, false, false).dataSet, false, true);
-                        c47329b231562c804db2a19124349addb.SelectedValue = pd.recID;
+                        Functions.FillMultiColumnCombo(cbSupplier, "name", "name,address,vatcode", Functions.GetPartnerListWithNumber(true, false, false).dataSet, false, true);
+                        cbSupplier.SelectedValue = pd.recID;
 
                         //A szállítószámot is frissítjük
                         c328b2a9910ed04a97f014dd63354287a = "";
@@ -254,9 +254,9 @@ namespace ima
             }
         }
 
-        private void c45dd140541a73536f62ddd9f7a4a6fd8(object sender, EventArgs e)   // Partner Modify
+        private void PartnerModify_Click(object sender, EventArgs e)   // Partner Modify
         {
-            int pID = Functions.ComboSelValue(c47329b231562c804db2a19124349addb);
+            int pID = Functions.ComboSelValue(cbSupplier);
             dlgPartner pd = null;
             int resInt;
 
@@ -281,8 +281,8 @@ namespace ima
                     {
                         // As with insert, the combo is refilled so the edited vendor can be
                         // selected again.
-                        Functions.FillMultiColumnCombo(c47329b231562c804db2a19124349addb, "name", "name,address,vatcode", Functions.GetPartnerListWithNumber(true, false, false).dataSet, false, true);
-                        c47329b231562c804db2a19124349addb.SelectedValue = pd.recID;   // Megvan a szállító, át kell állítani az id-t
+                        Functions.FillMultiColumnCombo(cbSupplier, "name", "name,address,vatcode", Functions.GetPartnerListWithNumber(true, false, false).dataSet, false, true);
+                        cbSupplier.SelectedValue = pd.recID;   // Megvan a szállító, át kell állítani az id-t
                         //Ehhez fel kell kérnünk még egyszer a listát, hogy legyen benne ez a szállító.
 
                         //A szállítószámot is frissítjük
@@ -329,7 +329,7 @@ namespace ima
             tbExchangeRate_valueChanged(actualexrate);
         }
         
-        private void cc4f4adabdafdd54ada528cd58f7ba434(object sender, EventArgs e)
+        private void SplitLine_Click(object sender, EventArgs e)
         {
             // With no lines there is no current row to split.
             if (c10477cdb3a5534b376dd469833a22afb.Rows.Count == 0)
@@ -373,7 +373,7 @@ namespace ima
         {
         }
         
-        private void c2a0be0fa3cd72f9978e5d3d6c2a26214(object sender, EventArgs e)
+        private void GridProperties_Click(object sender, EventArgs e)
         {
             GridFunctions.EditGridProperties(c10477cdb3a5534b376dd469833a22afb, this.Name);
         }

@@ -25,7 +25,7 @@ namespace ima
 			recID = id;
 			if (id == -1)
 			{
-				c0a36103d57c2e7550488e4a5db81da86 = hasStock;
+				isStockInvoice = hasStock;
 				c2a24dad98b8f378e18b0060f46b5611f = false;
 				c11bf4c5035c6157e51d570adbdbaa4a1 = false;
 			}
@@ -35,7 +35,7 @@ namespace ima
 				// exactly one row, and an empty result throws here, outside the try block, so the
 				// caller sees the exception instead of -1.
 				var dd = DatabaseUtils.DBUtils.GetDataSet(A.Cls_A.GetString(4997250) + id);
-				c0a36103d57c2e7550488e4a5db81da86 = dd.dataSet.Tables[0].Rows[0][A.Cls_A.GetString(2982468)].ToString() == GV.gv.TrueText;
+				isStockInvoice = dd.dataSet.Tables[0].Rows[0][A.Cls_A.GetString(2982468)].ToString() == GV.gv.TrueText;
 				c2a24dad98b8f378e18b0060f46b5611f = dd.dataSet.Tables[0].Rows[0][A.Cls_A.GetString(463171)].ToString() == GV.gv.TrueText;
 				c11bf4c5035c6157e51d570adbdbaa4a1 = dd.dataSet.Tables[0].Rows[0][A.Cls_A.GetString(3302873)].ToString() == GV.gv.TrueText;
 			}
@@ -50,12 +50,12 @@ namespace ima
 			cdd71343b03b6d538f159c451691a1865.Text = "";
 			SetupDialog();
 
-			c0ef5eead6288f0cb837750732c8039f2.Visible = c0a36103d57c2e7550488e4a5db81da86;
+			c0ef5eead6288f0cb837750732c8039f2.Visible = isStockInvoice;
 			// This item shows only for a stock invoice that is neither in the closed state read
 			// above nor built from a delivery letter; the next item covers the opposite case, and
 			// for accountants only.
-			c9f47843518175b14bef75407dae99974.Visible = c0a36103d57c2e7550488e4a5db81da86 && !c11bf4c5035c6157e51d570adbdbaa4a1 && !IsFromDeliveryLetter;
-			c9ef1e67b36384e370d36191d41c7047c.Visible = GV.gv.UserData.IsAccountant && (!c0a36103d57c2e7550488e4a5db81da86 || (c0a36103d57c2e7550488e4a5db81da86 && (c11bf4c5035c6157e51d570adbdbaa4a1 || IsFromDeliveryLetter)));
+			c9f47843518175b14bef75407dae99974.Visible = isStockInvoice && !c11bf4c5035c6157e51d570adbdbaa4a1 && !IsFromDeliveryLetter;
+			c9ef1e67b36384e370d36191d41c7047c.Visible = GV.gv.UserData.IsAccountant && (!isStockInvoice || (isStockInvoice && (c11bf4c5035c6157e51d570adbdbaa4a1 || IsFromDeliveryLetter)));
 
 			cbcd8201878120dc8049c3150c2f9e429.Visible = SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders;
 			cfb6b8dc730e59daeb770e47730914d6f.Visible = SettingsFromDB.Sett_UseWorknumberInInvoiceHeaders;
@@ -67,7 +67,7 @@ namespace ima
 			try
 			{
 				SysEnums.Fill_PurchaseInvoice_Status(c20c68629e601a86d222a6b326d60be5d, false, true);
-				Functions.FillMultiColumnCombo(c47329b231562c804db2a19124349addb, A.Cls_A.GetString(43006), A.Cls_A.GetString(3138), Functions.GetPartnerListWithNumber(true, false, true).dataSet, false, true);
+				Functions.FillMultiColumnCombo(cbSupplier, A.Cls_A.GetString(43006), A.Cls_A.GetString(3138), Functions.GetPartnerListWithNumber(true, false, true).dataSet, false, true);
 
 				if (SettingsFromDB.Sett_UseSpendPlaceInInvoiceHeaders)
 					Functions.FillMultiColumnCombo(cbcd8201878120dc8049c3150c2f9e429, A.Cls_A.GetString(167901), A.Cls_A.GetString(167922), A.DD.Pos_place.dataSet.Copy(), false, true);
@@ -119,7 +119,7 @@ namespace ima
 					// New drafts always start in the claim status. The same status is selected in
 					// the combo below so that the form matches the stored row.
 					commAdd.Parameters.Add(DBUtils.GetDBParamString(A.Cls_A.GetString(2515252), SysEnums.sePurchaseInvoice_Status.claim.ToString()));
-					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999462), c0a36103d57c2e7550488e4a5db81da86));
+					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999462), isStockInvoice));
 					// The same flag is bound to two different columns.
 					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999487), IsFromDeliveryLetter));
 					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999536), IsFromDeliveryLetter));
@@ -219,7 +219,7 @@ namespace ima
 			bool isEditable = !c11bf4c5035c6157e51d570adbdbaa4a1 && !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
 			c11d57241ea205556141cf301843dd0c9.Enabled = c2a24dad98b8f378e18b0060f46b5611f && GV.gv.UserData.IsAccountant && Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0;
 			c9ab205d98c3a78d403dd39d51688c23e.Enabled = c2a24dad98b8f378e18b0060f46b5611f;
-			c9256075c7df3c450810ffb77d6106a78.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
+			c9256075c7df3c450810ffb77d6106a78.Visible = isStockInvoice && !IsFromDeliveryLetter;
 			c335f81ab5574450201a4d745aae7b52b.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
 			c35baedaeb475649a2ed8ad22e44f7407.Enabled = isEditable;
 			if (!isEditable)
@@ -257,19 +257,19 @@ namespace ima
 			// visibility.
 			try
 			{
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2349615)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2349615)].Visible = isStockInvoice;
 				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2695419)].Visible = IsFromDeliveryLetter;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(1581699)].Visible = c0a36103d57c2e7550488e4a5db81da86;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2775113)].Visible = c0a36103d57c2e7550488e4a5db81da86;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313275)].Visible = c0a36103d57c2e7550488e4a5db81da86;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313088)].Visible = c0a36103d57c2e7550488e4a5db81da86;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313149)].Visible = c0a36103d57c2e7550488e4a5db81da86;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(1581699)].Visible = isStockInvoice;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2775113)].Visible = isStockInvoice;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313275)].Visible = isStockInvoice;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313088)].Visible = isStockInvoice;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(3313149)].Visible = isStockInvoice;
 			}
 			catch
 			{
 			}
-			c01bc3c6f3b06d24fe4ba8f90c7595f35.Visible = !c0a36103d57c2e7550488e4a5db81da86;
-			c0ec90f947f26da7690ec63e5b7ba7694.Visible = !c0a36103d57c2e7550488e4a5db81da86;
+			c01bc3c6f3b06d24fe4ba8f90c7595f35.Visible = !isStockInvoice;
+			c0ec90f947f26da7690ec63e5b7ba7694.Visible = !isStockInvoice;
 			c9ef1e67b36384e370d36191d41c7047c.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
 			cf53b5e5bc69d741a27237cc79bd41ca3.Visible = IsFromDeliveryLetter;
 			cf53b5e5bc69d741a27237cc79bd41ca3.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
@@ -286,9 +286,9 @@ namespace ima
 			catch
 			{
 			}
-			c0ffa4ed69f933c86558a64e8ae314c17.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
-			c6525fe83df5369555a33a66b62e24de9.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
-			c242d35536c28b63d395eca3ee258b8db.Visible = c0a36103d57c2e7550488e4a5db81da86 && !IsFromDeliveryLetter;
+			c0ffa4ed69f933c86558a64e8ae314c17.Visible = isStockInvoice && !IsFromDeliveryLetter;
+			c6525fe83df5369555a33a66b62e24de9.Visible = isStockInvoice && !IsFromDeliveryLetter;
+			c242d35536c28b63d395eca3ee258b8db.Visible = isStockInvoice && !IsFromDeliveryLetter;
 
 			// The verify control is only ever disabled here, never re-enabled, so its enabled
 			// state for permitted users comes from elsewhere.
@@ -325,9 +325,9 @@ namespace ima
 		/// </summary>
 		private bool doTabPages(int pkNumber)
 		{
-			if (!c230b386f29c3d0b6447b5156655ac330(pkNumber > 0 ? pkNumber : -1))
+			if (!ReloadLines(pkNumber > 0 ? pkNumber : -1))
 				return false;
-			c31dc486343e4838e11e0def6d4910344();
+			LoadLines();
 			return true;
 		}
 
@@ -335,7 +335,7 @@ namespace ima
 		/// Reloads the invoice lines into the lines grid and selects the line lineID (-1: none).
 		/// Returns false when the lines cannot be read.
 		/// </summary>
-		private bool c230b386f29c3d0b6447b5156655ac330(int lineID)
+		private bool ReloadLines(int lineID)
 		{
 			TDataSetStruct lines = DBUtils.GetDataSet("SELECT * FROM purchinvline WHERE purchinvheaderid = " + recID);
 			if (lines.BasePackage.Result != 0)
@@ -399,7 +399,7 @@ namespace ima
 		/// The line buttons' handler: the edit button (c02762bc…) opens the current line, any other
 		/// sender a new one; after OK the lines and totals are reloaded on the saved line.
 		/// </summary>
-		private void cc96501fd7c646d733b8afb5cf23e7699(object sender, EventArgs e)
+		private void EditLine_Click(object sender, EventArgs e)
 		{
 			int lineID = -1;
 			if (sender == c02762bc347c943986fd973c4092036c0)
@@ -411,19 +411,19 @@ namespace ima
 			try
 			{
 				SyncGrid = false;
-				dlg.IsForStock = c0a36103d57c2e7550488e4a5db81da86;
+				dlg.IsForStock = isStockInvoice;
 				dlg.IsCurrency = Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0;
 				dlg.Currency = c054c755676f0ec5a8be23d80cffc8cd7.Text;
-				dlg.ExchangeRate = c2f132b202337657bceb3b43439f9a9d6();
+				dlg.ExchangeRate = InvoiceExchangeRate();
 				dlg.PostingDate = cea1172378a7050b2bc02a5da8f9b1591.Value;
 				dlg.invoice_posting_date = cea1172378a7050b2bc02a5da8f9b1591.Value;
 				dlg.IsHistory = c2a24dad98b8f378e18b0060f46b5611f || isStornofromAnotherInvoice;
-				if (dlg.Setup(lineID, recID, "", Functions.ComboSelValue(c47329b231562c804db2a19124349addb), "", -1, -1) == 0)
+				if (dlg.Setup(lineID, recID, "", Functions.ComboSelValue(cbSupplier), "", -1, -1) == 0)
 				{
 					dlg.ShowDialog();
 					if (dlg.DialogResult == DialogResult.OK)
 					{
-						c230b386f29c3d0b6447b5156655ac330(dlg.recID);
+						ReloadLines(dlg.recID);
 						doTotals();
 					}
 				}
@@ -441,7 +441,7 @@ namespace ima
 		/// A line whose stock comes from the invoice itself is booked into the delivery letter
 		/// through its stock links.
 		/// </summary>
-		private bool c1f0bb8d2f757b7d81115a04ae7b3f889(DataRow drLine)
+		private bool AddLineToDeliveryLetter(DataRow drLine)
 		{
 			return AddOneItemInDeliveryLetterByStock(drLine, -1, Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed), (int)PubEnums.clEnumDeliveryLetterOperationMethod.cGenerateFrom_PriceDocument);
 		}
@@ -449,7 +449,7 @@ namespace ima
 		/// <summary>
 		/// The exchange rate of the invoice (the rate box); an empty box means 1.
 		/// </summary>
-		private decimal c2f132b202337657bceb3b43439f9a9d6()
+		private decimal InvoiceExchangeRate()
 		{
 			return FinFunc.GetObjValDecimal(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1);
 		}

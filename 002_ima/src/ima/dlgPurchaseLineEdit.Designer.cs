@@ -214,7 +214,7 @@ namespace ima
 			this.tsbMoveUp.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
 			this.tsbMoveUp.Size = new System.Drawing.Size(122, 20);
 			this.tsbMoveUp.Text = StringTable.Get(3312806);
-			this.tsbMoveUp.Click += new System.EventHandler(this.cc4f4adabdafdd54ada528cd58f7ba434);
+			this.tsbMoveUp.Click += new System.EventHandler(this.SplitLine_Click);
 			// 
 			// tsbTables
 			// 

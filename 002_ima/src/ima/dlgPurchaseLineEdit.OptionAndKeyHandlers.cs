@@ -105,7 +105,7 @@ namespace ima
 		}
 
 		//-----------------------------------------------------------------
-		private void cc4f4adabdafdd54ada528cd58f7ba434( object sender, System.EventArgs e )
+		private void SplitLine_Click( object sender, System.EventArgs e )
 		{
 			dlgPurchaseLineSplit f = new dlgPurchaseLineSplit();
 

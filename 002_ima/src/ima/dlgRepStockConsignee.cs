@@ -39,7 +39,7 @@ namespace ima
                 case 0: sOrderBy = L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2801586); break;
                 case 1: sOrderBy = L.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2801633); break;
             }
-            global::Utils.Definitions.TDataSetStruct  sets = L.cceb42d2ceca911e9477d001f0a27768b.GetConsigneeStockReport(-1, Functions.ComboSelValue(cbxPartner), dtpStart.Value, dtpEnd.Value, chbShowZeroDeficit.Checked, chbDisplayActualStock.Checked, sOrderBy );
+            global::Utils.Definitions.TDataSetStruct  sets = L.DocumentStockFunctions.GetConsigneeStockReport(-1, Functions.ComboSelValue(cbxPartner), dtpStart.Value, dtpEnd.Value, chbShowZeroDeficit.Checked, chbDisplayActualStock.Checked, sOrderBy );
 
             // Keys are only added when the main query reports Result 0. Any other result is
             // returned as is, without the extra columns, and the report gets whatever dataset it

@@ -252,7 +252,7 @@ namespace ima
             }
         }
 
-        private void c2a0be0fa3cd72f9978e5d3d6c2a26214(object sender, EventArgs e)
+        private void GridProperties_Click(object sender, EventArgs e)
         {
             // Grid settings are stored under this form's name, so every instance of this dialog
             // shares the same layout.
@@ -263,7 +263,7 @@ namespace ima
         {
         }
 
-        private void cfa55ad533678ae4a9a0cf330524857fc(object sender, EventArgs e)
+        private void SelectInvoiceEmployees_Click(object sender, EventArgs e)
         {
         }
     }

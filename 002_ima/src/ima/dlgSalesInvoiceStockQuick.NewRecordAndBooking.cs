@@ -86,7 +86,7 @@ namespace ima
             
 			cff1722847478121985ff73df261cb476.Enabled = true;
             c77f117344dfa4b14ac53796b9fb323a5.Enabled = true;
-            bool m = c230b386f29c3d0b6447b5156655ac330(-1, false);
+            bool m = ReloadLines(-1, false);
             // A new document number is drawn for the server's current year, not the local clock's
             // year.
             ucNoSeries.NewNumber(GV.gv.ServerDate.date.Year, -2);
@@ -326,7 +326,7 @@ namespace ima
             // Each linked row is booked with its own deliver quantity, missing taken as 0, and the
             // header date and selected partner.
             foreach (DataRow row in ds.dataSet.Tables[0].Rows)
-                A.cceb42d2ceca911e9477d001f0a27768b.c19276a83ec757e3b1b1d582fccf08e85(Convert.ToInt32(row["itemid"]), sign,
+                A.DocumentStockFunctions.c19276a83ec757e3b1b1d582fccf08e85(Convert.ToInt32(row["itemid"]), sign,
                     warehouseId, status, 1, -1, FinFunc.GetObjValDecimal(row["c_Deliver"], 0), line["fal"], line["cost"],
                         line[Strings.bomcost], -1, deliveryLineId, FinFunc.GetObjValInt(row["c_LINENO"], -1), FinFunc.GetObjValInt(row["c_Description"], -1), -1, "", FinFunc.GetObjValInt(row["c_col1"], -1), dDue.Value, Functions.ComboSelValue(cbxPartner), false);
 

@@ -109,7 +109,7 @@ namespace ima
                 c8e0be9875b6851c6427d76f246d9f2c9(false);
 
 
-                ca69cb2614b4bc9419ad6539a703f0d52.Text = A.cceb42d2ceca911e9477d001f0a27768b.c94feb37c050ef0a454ddf71498406c19(Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79), WarehouseID);
+                ca69cb2614b4bc9419ad6539a703f0d52.Text = A.DocumentStockFunctions.c94feb37c050ef0a454ddf71498406c19(Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79), WarehouseID);
 
 
 
@@ -162,7 +162,7 @@ namespace ima
 			// dialog is present in the combo and can be selected.
 			if (dlg.DialogResult == DialogResult.OK)
 			{
-				Functions.FillMultiColumnCombo(c0cce813f96f2977ab97fccaeadf78e79, "ID", "Code", A.cceb42d2ceca911e9477d001f0a27768b.c9ef87398ad1314f8eaa9877f29979b8e(SysEnums.seDeliveryLetterType.dlt_out, WarehouseID, recID, -1,-1).dataSet, false, false);
+				Functions.FillMultiColumnCombo(c0cce813f96f2977ab97fccaeadf78e79, "ID", "Code", A.DocumentStockFunctions.c9ef87398ad1314f8eaa9877f29979b8e(SysEnums.seDeliveryLetterType.dlt_out, WarehouseID, recID, -1,-1).dataSet, false, false);
 				Functions.SetComboValue(c0cce813f96f2977ab97fccaeadf78e79, dlg.ucItems1.grd.CurrentID);
 			}
 

@@ -268,15 +268,15 @@ namespace ima
         private void c7e018d0a34655d7deaed3a70abc89a87(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F7 && this.cc91c151eca7a44782e6830cbdccb1e2c.Enabled)
-                this.ccdfdbf9763f0b1d6b0564232dcce33ce(null, null);
+                this.DeleteDeliveryNote_Click(null, null);
             if (e.KeyCode == Keys.F6 && this.c02762bc347c943986fd973c4092036c0.Enabled)
-                this.cc96501fd7c646d733b8afb5cf23e7699(this.c02762bc347c943986fd973c4092036c0, null);
+                this.EditLine_Click(this.c02762bc347c943986fd973c4092036c0, null);
             if (e.KeyCode == Keys.F2 && this.cb0047c9ebc268bd64806b24eceda40c5.Enabled)
                 this.c0148e79f29db63874a1d0edadd648813(null, null);
 
             // ModifierKeys must equal Control exactly, so Ctrl+Shift+F5 does nothing.
             if (ModifierKeys == Keys.Control && e.KeyCode == Keys.F5)
-                this.cc96501fd7c646d733b8afb5cf23e7699(this.c8ad4228227df7a6ca6be2f25c5a662c1, null);
+                this.EditLine_Click(this.c8ad4228227df7a6ca6be2f25c5a662c1, null);
             if (e.KeyCode == Keys.F12 && this.cebb5d769721afce3bc654bf971de583d.Enabled)
                 this.c60746c27e08d129ddcb7ad3a38c7fc1c(null, null);
         }

@@ -10,7 +10,7 @@ namespace A
     /// The stock functions that the delivery, sales and purchase dialogs call (stock balances, the
     /// available serials, the delivery-letter lines a document books, the consignee stock report).
     /// </summary>
-    public static class cceb42d2ceca911e9477d001f0a27768b
+    public static class DocumentStockFunctions
     {
         /// <summary>
         /// A partner (company) that is suspended: no document may be made for it.
