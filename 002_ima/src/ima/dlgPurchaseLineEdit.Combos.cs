@@ -88,9 +88,9 @@ namespace ima
             if (!(vatCust == -1 && vatPur != -1))
             {
                 if (SettingsFromDB.Sett_ParterVatStrongerThenItemPurchaseVat
-                    && PartnerUtils.VatKeyForPurchase(cfc219f36cf1754e43fd9b69b9790564e) > 0)
+                    && PartnerUtils.VatKeyForPurchase(invoiceSupplierID) > 0)
                 {
-                    Functions.SetComboValue(cbxTax, PartnerUtils.VatKeyForPurchase(cfc219f36cf1754e43fd9b69b9790564e));
+                    Functions.SetComboValue(cbxTax, PartnerUtils.VatKeyForPurchase(invoiceSupplierID));
                 }
                 else if (vatPur == -1)
                 {
@@ -153,7 +153,7 @@ namespace ima
                     {
                         // The item list is reloaded before the new item is selected, so the new
                         // record can be found in the combo.
-                        c60cd5603197c685f962da48b4efe58aa(); // setttings could be changed
+                        RefillItemCombo(); // setttings could be changed
                         Functions.SetComboValue(c0cce813f96f2977ab97fccaeadf78e79, dlg1.recID);
                     }
                 }
@@ -181,7 +181,7 @@ namespace ima
             dlg2.ShowDialog();
             if (dlg2.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-                c60cd5603197c685f962da48b4efe58aa(); // setttings could be changed
+                RefillItemCombo(); // setttings could be changed
                 // The selected ID comes from the current row of the search dialog's grid.
                 Functions.SetComboValue(c0cce813f96f2977ab97fccaeadf78e79, dlg2.ucItems1.grd.CurrentID);
             }

@@ -503,7 +503,7 @@ namespace ima
 			this.chkDatesOption1.TabIndex = 3;
 			this.chkDatesOption1.Text = StringTable.Get(2775113);
 			this.chkDatesOption1.UseVisualStyleBackColor = true;
-			this.chkDatesOption1.CheckedChanged += new System.EventHandler(this.c63d3fd783bd0111115285f4b22ca47de);
+			this.chkDatesOption1.CheckedChanged += new System.EventHandler(this.chkDatesOption1_CheckedChanged);
 			// 
 			// chkDatesOption2
 			// 
@@ -1475,7 +1475,7 @@ namespace ima
 			this.cbxPartner.Name = StringTable.Get(193833);
 			this.cbxPartner.Size = new System.Drawing.Size(422, 23);
 			this.cbxPartner.TabIndex = 0;
-			this.cbxPartner.SelectedValueChanged += new System.EventHandler(this.c34b8ad92a552839b711225f8fd4556aa);
+			this.cbxPartner.SelectedValueChanged += new System.EventHandler(this.cbxPartner_SelectedValueChanged);
 			// 
 			// lblPartner
 			// 
@@ -1620,7 +1620,7 @@ namespace ima
 			this.Text = StringTable.Get(3313964);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.dlgPurchaseLineEdit_FormClosing);
 			this.Load += new System.EventHandler(this.ima_dlgPurchaseLineEdit_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.c5f9fbf2ecb5a48a0a0b4fa3e7b289b2c);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dlgPurchaseLineEdit_KeyDown);
 			this.Controls.SetChildIndex(this.pPanel1, 0);
 			this.Controls.SetChildIndex(this.tsMain, 0);
 			this.Controls.SetChildIndex(this.pnlMain, 0);

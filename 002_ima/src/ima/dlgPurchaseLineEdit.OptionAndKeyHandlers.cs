@@ -22,7 +22,7 @@ namespace ima
 		}
 
 		//--------------------------------------------
-		private void c63d3fd783bd0111115285f4b22ca47de( object sender, System.EventArgs e )
+		private void chkDatesOption1_CheckedChanged( object sender, System.EventArgs e )
 		{
 			// IsFromSetup guards every handler so that filling the controls during setup does not
 			// trigger recalculation or reset choices.
@@ -37,7 +37,7 @@ namespace ima
 		}
 
 		//--------------------------------------------
-		private void c5f9fbf2ecb5a48a0a0b4fa3e7b289b2c( object sender, KeyEventArgs e )
+		private void dlgPurchaseLineEdit_KeyDown( object sender, KeyEventArgs e )
 		{
 			// Each function key runs its action only while the matching control is enabled, so
 			// shortcuts cannot bypass a disabled command.
@@ -51,7 +51,7 @@ namespace ima
 				this.txtAmount3.SelectAll();
 				this.txtAmount3.Focus();
 			}
-			if( e.Control && e.KeyCode == Keys.F ) ce14ebaa7779941a51d38c8cae1e23eba( null, null );
+			if( e.Control && e.KeyCode == Keys.F ) FindTitle_Click( null, null );
 			if( Control.ModifierKeys.HasFlag( Keys.Alt ) && e.KeyCode == Keys.N )
 			{
 				this.txtAmount1.SelectAll();
@@ -95,7 +95,7 @@ namespace ima
 		}
 
 		//-----------------------------------------------
-		private void c34b8ad92a552839b711225f8fd4556aa( object sender, System.EventArgs e )
+		private void cbxPartner_SelectedValueChanged( object sender, System.EventArgs e )
 		{
 			if( IsFromSetup ) return;
 	
@@ -138,7 +138,7 @@ namespace ima
 		}
 
 		//-------------------------------------------------
-		private void ce14ebaa7779941a51d38c8cae1e23eba( object sender, System.EventArgs e )
+		private void FindTitle_Click( object sender, System.EventArgs e )
 		{
 			ima.SalesAndPurchase.dlgFindTitle f = new ima.SalesAndPurchase.dlgFindTitle();
 			f.Setup();

@@ -314,7 +314,7 @@ namespace ima
         private int DeliveryLetterOutId = -1;
         private decimal _txtCountTemp_Before = 0;
         /// <summary>The supplier of the invoice (its id), whose purchase VAT key the line may take.</summary>
-        private int cfc219f36cf1754e43fd9b69b9790564e = -1;
+        private int invoiceSupplierID = -1;
         /// <summary>The value the first date option's combo takes when it is switched on: the line's work number.</summary>
         private int c7774b00e60bcbcf9383abc2ba4845a71 = -1;
         /// <summary>The VAT places of the item-language combo (VatplaceID, VatplaceName, CodeShort, VatValue).</summary>
@@ -389,7 +389,7 @@ namespace ima
             {
                 this.headerID = headerID;
                 if (headerType != "") HeaderType = headerType;
-                cfc219f36cf1754e43fd9b69b9790564e = supplierID;
+                invoiceSupplierID = supplierID;
                 FillCombos();
                 if (id == -1)
                 {
@@ -465,7 +465,7 @@ namespace ima
         /// Reads the stock items again (after one was added or changed) into the item combo, keeping
         /// the selected one.
         /// </summary>
-        private void c60cd5603197c685f962da48b4efe58aa()
+        private void RefillItemCombo()
         {
             int selected = Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79);
             Functions.FillMultiColumnCombo(c0cce813f96f2977ab97fccaeadf78e79, "StockID", "name",
