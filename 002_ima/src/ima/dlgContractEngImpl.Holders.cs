@@ -20,7 +20,7 @@ namespace ima
         private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115 { get { return cmbContactPerson; } }
         private pComponents.pMultiColumnCombo cboPartner { get { return cmbContactPerson; } }
         // The guarantee text, focused on the guarantee page.
-        private ucRichEdit c0183d6fb55c245b0145e664bda1b0ac2 { get { return rtfGuarantee; } }
+        private ucRichEdit rteGuarantee { get { return rtfGuarantee; } }
         // The partner contacts, own contacts and deadlines grids (Funcs fills them with the contract's lists) and
         // their edit and delete buttons, which are enabled when the grid has rows.
         private pComponents.pDBGridViewSpecial_Ima2 cfe03e83231ecd2f039f3663af593e9c9 { get { return grdPartnerContacts; } }

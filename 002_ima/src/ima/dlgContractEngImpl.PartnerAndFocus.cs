@@ -51,7 +51,7 @@ namespace ima
                 c5a574f317dbf0b083bb681fa4a234459.Focus();
             }
             if (tcMain.SelectedTab == tpGuarantee)
-                c0183d6fb55c245b0145e664bda1b0ac2.Focus();
+                rteGuarantee.Focus();
             if (tcMain.SelectedTab == tpInvoicing)
             {
                 cbInvoiceChanged(cd90d4a49305fa52cf58841819cf958be, null);

@@ -71,10 +71,10 @@ namespace ima
         private pDBGridViewSpecial_Ima2 GridQuotationToTeam;
         private pToolButton btnEditQuotationTeam;
         private pToolButton btnRemoveQuotationTeam;
-        private pDBGridViewSpecial_Ima2 cb412eb8068499893cf9f04a94275c8e8;
-        private pDBGridViewSpecial_Ima2 c41c035b3555add6311b3757429aebde1;
+        private pDBGridViewSpecial_Ima2 datagridItems;
+        private pDBGridViewSpecial_Ima2 grdQuotationItems;
         private pToolButton uiAddButton;
-        private pToolButton ca99b9ca8afa93ef668fa3f82411a4749;
+        private pToolButton btnEditItem;
         private pToolButton uiDeleteButton;
         private pToolButton uiEditGridPropertiesButton;
         private pToolButton uiClearInputsButton;
@@ -85,9 +85,9 @@ namespace ima
         private pToolButton uiSearchAddrBTN;
         private pToolButton cmdAddressMaintenance;
         private pToolButton cmdSupplierMaintenance;
-        private pToolButton cbb2c8d0280f8484ee59854082725bdce;
+        private pToolButton btnEditSupplier;
         private pToolButton cmdAddresseePartnerMaintenance;
-        private pToolButton cfc1df6944e4f66ac82c5e774eabaa5e2;
+        private pToolButton btnEditAddresseePartner;
         private pToolButton uiCopyQuotDescFromTemplateButton;
         private pToolButton uiCopyGuaranteeFromTemplateButton;
         private pToolButton uiCopyRespFromTemplateButton;
@@ -303,10 +303,10 @@ namespace ima
             this.GridQuotationToTeam = new pDBGridViewSpecial_Ima2();
             this.btnEditQuotationTeam = new pToolButton();
             this.btnRemoveQuotationTeam = new pToolButton();
-            this.cb412eb8068499893cf9f04a94275c8e8 = new pDBGridViewSpecial_Ima2();
-            this.c41c035b3555add6311b3757429aebde1 = new pDBGridViewSpecial_Ima2();
+            this.datagridItems = new pDBGridViewSpecial_Ima2();
+            this.grdQuotationItems = new pDBGridViewSpecial_Ima2();
             this.uiAddButton = new pToolButton();
-            this.ca99b9ca8afa93ef668fa3f82411a4749 = new pToolButton();
+            this.btnEditItem = new pToolButton();
             this.uiDeleteButton = new pToolButton();
             this.uiEditGridPropertiesButton = new pToolButton();
             this.uiClearInputsButton = new pToolButton();
@@ -317,9 +317,9 @@ namespace ima
             this.uiSearchAddrBTN = new pToolButton();
             this.cmdAddressMaintenance = new pToolButton();
             this.cmdSupplierMaintenance = new pToolButton();
-            this.cbb2c8d0280f8484ee59854082725bdce = new pToolButton();
+            this.btnEditSupplier = new pToolButton();
             this.cmdAddresseePartnerMaintenance = new pToolButton();
-            this.cfc1df6944e4f66ac82c5e774eabaa5e2 = new pToolButton();
+            this.btnEditAddresseePartner = new pToolButton();
             this.uiCopyQuotDescFromTemplateButton = new pToolButton();
             this.uiCopyGuaranteeFromTemplateButton = new pToolButton();
             this.uiCopyRespFromTemplateButton = new pToolButton();
@@ -1802,22 +1802,22 @@ namespace ima
             this.btnRemoveQuotationTeam.Size = new System.Drawing.Size(250, 22);
             this.tpAddresse.Controls.Add(this.btnRemoveQuotationTeam);
             // 
-            // cb412eb8068499893cf9f04a94275c8e8
+            // datagridItems
             // 
-            this.cb412eb8068499893cf9f04a94275c8e8.Name = "cb412eb8068499893cf9f04a94275c8e8";
-            this.cb412eb8068499893cf9f04a94275c8e8.GridSettings = this.grs;
-            this.cb412eb8068499893cf9f04a94275c8e8.Location = new System.Drawing.Point(8, 174);
-            this.cb412eb8068499893cf9f04a94275c8e8.Size = new System.Drawing.Size(400, 160);
-            this.tpSubject.Controls.Add(this.cb412eb8068499893cf9f04a94275c8e8);
-            this.cb412eb8068499893cf9f04a94275c8e8.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMain_CellContentDoubleClick);
+            this.datagridItems.Name = "cb412eb8068499893cf9f04a94275c8e8";
+            this.datagridItems.GridSettings = this.grs;
+            this.datagridItems.Location = new System.Drawing.Point(8, 174);
+            this.datagridItems.Size = new System.Drawing.Size(400, 160);
+            this.tpSubject.Controls.Add(this.datagridItems);
+            this.datagridItems.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMain_CellContentDoubleClick);
             // 
-            // c41c035b3555add6311b3757429aebde1
+            // grdQuotationItems
             // 
-            this.c41c035b3555add6311b3757429aebde1.Name = "c41c035b3555add6311b3757429aebde1";
-            this.c41c035b3555add6311b3757429aebde1.GridSettings = this.grs;
-            this.c41c035b3555add6311b3757429aebde1.Location = new System.Drawing.Point(8, 340);
-            this.c41c035b3555add6311b3757429aebde1.Size = new System.Drawing.Size(400, 160);
-            this.tpSubject.Controls.Add(this.c41c035b3555add6311b3757429aebde1);
+            this.grdQuotationItems.Name = "c41c035b3555add6311b3757429aebde1";
+            this.grdQuotationItems.GridSettings = this.grs;
+            this.grdQuotationItems.Location = new System.Drawing.Point(8, 340);
+            this.grdQuotationItems.Size = new System.Drawing.Size(400, 160);
+            this.tpSubject.Controls.Add(this.grdQuotationItems);
             // 
             // uiAddButton
             // 
@@ -1828,13 +1828,13 @@ namespace ima
             this.tpSubject.Controls.Add(this.uiAddButton);
             this.uiAddButton.Click += new System.EventHandler(this.uiAddButton_Click);
             // 
-            // ca99b9ca8afa93ef668fa3f82411a4749
+            // btnEditItem
             // 
-            this.ca99b9ca8afa93ef668fa3f82411a4749.Name = "ca99b9ca8afa93ef668fa3f82411a4749";
-            this.ca99b9ca8afa93ef668fa3f82411a4749.Location = new System.Drawing.Point(8, 534);
-            this.ca99b9ca8afa93ef668fa3f82411a4749.Size = new System.Drawing.Size(250, 22);
-            this.tpSubject.Controls.Add(this.ca99b9ca8afa93ef668fa3f82411a4749);
-            this.ca99b9ca8afa93ef668fa3f82411a4749.Click += new System.EventHandler(this.uiAddButton_Click);
+            this.btnEditItem.Name = "ca99b9ca8afa93ef668fa3f82411a4749";
+            this.btnEditItem.Location = new System.Drawing.Point(8, 534);
+            this.btnEditItem.Size = new System.Drawing.Size(250, 22);
+            this.tpSubject.Controls.Add(this.btnEditItem);
+            this.btnEditItem.Click += new System.EventHandler(this.uiAddButton_Click);
             // 
             // uiDeleteButton
             // 
@@ -1915,13 +1915,13 @@ namespace ima
             this.tpBasicData.Controls.Add(this.cmdSupplierMaintenance);
             this.cmdSupplierMaintenance.Click += new System.EventHandler(this.cmdSupplierMaintenance_Click);
             // 
-            // cbb2c8d0280f8484ee59854082725bdce
+            // btnEditSupplier
             // 
-            this.cbb2c8d0280f8484ee59854082725bdce.Name = "cbb2c8d0280f8484ee59854082725bdce";
-            this.cbb2c8d0280f8484ee59854082725bdce.Location = new System.Drawing.Point(5048, 288);
-            this.cbb2c8d0280f8484ee59854082725bdce.Size = new System.Drawing.Size(250, 22);
-            this.tpBasicData.Controls.Add(this.cbb2c8d0280f8484ee59854082725bdce);
-            this.cbb2c8d0280f8484ee59854082725bdce.Click += new System.EventHandler(this.cmdEditSupplier_Click);
+            this.btnEditSupplier.Name = "cbb2c8d0280f8484ee59854082725bdce";
+            this.btnEditSupplier.Location = new System.Drawing.Point(5048, 288);
+            this.btnEditSupplier.Size = new System.Drawing.Size(250, 22);
+            this.tpBasicData.Controls.Add(this.btnEditSupplier);
+            this.btnEditSupplier.Click += new System.EventHandler(this.cmdEditSupplier_Click);
             // 
             // cmdAddresseePartnerMaintenance
             // 
@@ -1931,13 +1931,13 @@ namespace ima
             this.tpAddresse.Controls.Add(this.cmdAddresseePartnerMaintenance);
             this.cmdAddresseePartnerMaintenance.Click += new System.EventHandler(this.cmdAddresseePartnerMaintenance_Click);
             // 
-            // cfc1df6944e4f66ac82c5e774eabaa5e2
+            // btnEditAddresseePartner
             // 
-            this.cfc1df6944e4f66ac82c5e774eabaa5e2.Name = "cfc1df6944e4f66ac82c5e774eabaa5e2";
-            this.cfc1df6944e4f66ac82c5e774eabaa5e2.Location = new System.Drawing.Point(428, 342);
-            this.cfc1df6944e4f66ac82c5e774eabaa5e2.Size = new System.Drawing.Size(250, 22);
-            this.tpAddresse.Controls.Add(this.cfc1df6944e4f66ac82c5e774eabaa5e2);
-            this.cfc1df6944e4f66ac82c5e774eabaa5e2.Click += new System.EventHandler(this.cmdEditAddresseePartner_Click);
+            this.btnEditAddresseePartner.Name = "cfc1df6944e4f66ac82c5e774eabaa5e2";
+            this.btnEditAddresseePartner.Location = new System.Drawing.Point(428, 342);
+            this.btnEditAddresseePartner.Size = new System.Drawing.Size(250, 22);
+            this.tpAddresse.Controls.Add(this.btnEditAddresseePartner);
+            this.btnEditAddresseePartner.Click += new System.EventHandler(this.cmdEditAddresseePartner_Click);
             // 
             // uiCopyQuotDescFromTemplateButton
             // 

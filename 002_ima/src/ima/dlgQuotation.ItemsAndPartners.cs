@@ -25,19 +25,19 @@ namespace ima
        	SyncGrid = false;
         int recID = -1;
 
-        if (sender == ca99b9ca8afa93ef668fa3f82411a4749)
+        if (sender == btnEditItem)
           {
           // If another user holds the lock the handler returns at once; the finally block still
           // runs and only releases a lock owned by this user.
-          if (Locking.IsRecordLocked(TableName, cb412eb8068499893cf9f04a94275c8e8.CurrentID))
+          if (Locking.IsRecordLocked(TableName, datagridItems.CurrentID))
             return;
-          Locking.LockRecord(TableName, cb412eb8068499893cf9f04a94275c8e8.CurrentID);
-          recID = cb412eb8068499893cf9f04a94275c8e8.CurrentID;
+          Locking.LockRecord(TableName, datagridItems.CurrentID);
+          recID = datagridItems.CurrentID;
           }
 
         // A non-zero result from Setup means the editor could not be prepared, so the insert error
         // is shown instead of the dialog.
-        int ret = QuotationContact.Setup(recID, this.recID,  Functions.ComboSelValue(c008ae4dbecf9f97d34ce9a610a5eb938));
+        int ret = QuotationContact.Setup(recID, this.recID,  Functions.ComboSelValue(cbAddresseeAddress));
 
         if (ret == 0)
           {
@@ -61,7 +61,7 @@ namespace ima
         bool b;
         // Runs also for a new row, where the current grid ID was never locked here; releasing only
         // own locks keeps that harmless.
-        b = Locking.UnlockOwnRecord(TableName, cb412eb8068499893cf9f04a94275c8e8.CurrentID);
+        b = Locking.UnlockOwnRecord(TableName, datagridItems.CurrentID);
         SyncGrid = true;
 		QuotationContact.Dispose();
         }
@@ -73,14 +73,14 @@ namespace ima
     /// </summary>
     private void uiDeleteButton_Click(object sender, System.EventArgs e)
       {
-      if (Locking.IsRecordLocked("quotation_item", cb412eb8068499893cf9f04a94275c8e8.CurrentID))
+      if (Locking.IsRecordLocked("quotation_item", datagridItems.CurrentID))
         return;
 
       //Feladat kérdés
       if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") != System.Windows.Forms.DialogResult.Yes)
         return;
 
-      int j = DatabaseUtils.DBUtils.DeleteRecord("quotation_item", "ID", cb412eb8068499893cf9f04a94275c8e8.CurrentID, false, true, true);
+      int j = DatabaseUtils.DBUtils.DeleteRecord("quotation_item", "ID", datagridItems.CurrentID, false, true, true);
 
       Nav_dgvMain(-1);
       }
@@ -91,12 +91,12 @@ namespace ima
 
       // Double clicking a real cell behaves like the edit control, so the current row is opened
       // for editing.
-      uiAddButton_Click(ca99b9ca8afa93ef668fa3f82411a4749, null);
+      uiAddButton_Click(btnEditItem, null);
       }
 
     private void dlgQuotation_EditGridPropertiesClick(object sender, EventArgs e)
       {
-      GridFunctions.EditGridProperties(cb412eb8068499893cf9f04a94275c8e8, this.Name);
+      GridFunctions.EditGridProperties(datagridItems, this.Name);
       }
 
     private void dlgQuotation_ClearInputsClick(object sender, EventArgs e)
@@ -114,10 +114,10 @@ namespace ima
       dsAddressSubject = Contact.PartnerAddressDataSet(PartnerID, true);
       Definitions.TDataSetStruct ds = DBUtils.GetDataSet("SELECT quotation_item.* FROM quotation_item WHERE quotation_item.QUOTATION_ID = " + this.recID);
 
-      c41c035b3555add6311b3757429aebde1.Setup(ds.dataSet, "quotation_item", GV.gv.UserData.HeadersMultiline);
-      c41c035b3555add6311b3757429aebde1.Columns["CONTACT_ADDRESS"].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+      grdQuotationItems.Setup(ds.dataSet, "quotation_item", GV.gv.UserData.HeadersMultiline);
+      grdQuotationItems.Columns["CONTACT_ADDRESS"].AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
       if(ID != -1)
-    	  c41c035b3555add6311b3757429aebde1.Locate("quotation_item", ID);
+    	  grdQuotationItems.Locate("quotation_item", ID);
       }
 
     private void cmdSupplierMaintenance_Click(object sender, EventArgs e)
@@ -202,13 +202,13 @@ namespace ima
         return;
 
       isFromSetup = true;
-      int PartnerID = Functions.ComboSelValue(c19e1fc2616a18040e91af4e6287c2b78);
+      int PartnerID = Functions.ComboSelValue(cbAddressee);
       dsAddressAddresse = Contact.PartnerAddressDataSet(PartnerID, true);
-      Functions.FillMultiColumnCombo(c008ae4dbecf9f97d34ce9a610a5eb938, "NAME", "ID", dsAddressAddresse, false, true);
+      Functions.FillMultiColumnCombo(cbAddresseeAddress, "NAME", "ID", dsAddressAddresse, false, true);
       // The address dependent control is only enabled when an address is selected, and the partner
       // dependent one only when a partner is selected.
-      cbb2c8d0280f8484ee59854082725bdce.Enabled = Functions.ComboSelValue(c008ae4dbecf9f97d34ce9a610a5eb938) != -1;
-      cfc1df6944e4f66ac82c5e774eabaa5e2.Enabled = PartnerID != -1;
+      btnEditSupplier.Enabled = Functions.ComboSelValue(cbAddresseeAddress) != -1;
+      btnEditAddresseePartner.Enabled = PartnerID != -1;
       isFromSetup = false;
       }
 
@@ -223,8 +223,8 @@ namespace ima
           {
           f.cbxPartner_Type.SelectedValue = SysEnums.sePartnerType.vendor.ToString();
           f.ShowDialog();
-          Functions.FillMultiColumnCombo(c19e1fc2616a18040e91af4e6287c2b78, "Name", "ID", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
-          c19e1fc2616a18040e91af4e6287c2b78.SelectedValue = f.recID;
+          Functions.FillMultiColumnCombo(cbAddressee, "Name", "ID", Functions.GetPartnerListWithNumber(true, true, false).dataSet, false, true);
+          cbAddressee.SelectedValue = f.recID;
           }
         else
           {
@@ -246,7 +246,7 @@ namespace ima
 
     private void cmdEditAddresseePartner_Click(object sender, EventArgs e)
       {
-      int PartnerID = Functions.ComboSelValue(c19e1fc2616a18040e91af4e6287c2b78);
+      int PartnerID = Functions.ComboSelValue(cbAddressee);
       if (PartnerID <= 0) return;
       dlgPartner f = new dlgPartner();
 
@@ -285,7 +285,7 @@ namespace ima
       {
       ClearQuotationItem();
       Nav_dgvMain(-1);
-      cbb2c8d0280f8484ee59854082725bdce.Enabled = Functions.ComboSelValue(c008ae4dbecf9f97d34ce9a610a5eb938) != -1;   
+      btnEditSupplier.Enabled = Functions.ComboSelValue(cbAddresseeAddress) != -1;   
       }
 
     /// <summary>
@@ -297,7 +297,7 @@ namespace ima
       {
       if (!isFromSetup)
         {
-        if (Locking.HasRecordLocked("quotation_item", "QUOTATION_ID", cb412eb8068499893cf9f04a94275c8e8))
+        if (Locking.HasRecordLocked("quotation_item", "QUOTATION_ID", datagridItems))
           return;
 
         Definitions.TBaseStruct t = DBUtils.RunOneSQL("DELETE FROM quotation_item WHERE  QUOTATION_ID = " + this.recID ,true, true);
@@ -318,7 +318,7 @@ namespace ima
       dlgSelectQuotDescTemplate f = new dlgSelectQuotDescTemplate();
       f.Setup(1, "TEXT_QUARANTEE");
       if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-        c0183d6fb55c245b0145e664bda1b0ac2.Rtf = f.selectedText;
+        rteGuarantee.Rtf = f.selectedText;
       f.Dispose();
       }
 
@@ -337,7 +337,7 @@ namespace ima
     /// </summary>
     private void cmdAddressMaintenance_Click(object sender, EventArgs e)
       {
-      int intPartnerID = Functions.ComboSelValue(c19e1fc2616a18040e91af4e6287c2b78);
+      int intPartnerID = Functions.ComboSelValue(cbAddressee);
       if (intPartnerID == -1) return;
       dlgAddress f = new dlgAddress();
       try
@@ -355,10 +355,10 @@ namespace ima
 
           if (f.DialogResult == System.Windows.Forms.DialogResult.OK)
             {
-            Functions.SetComboValue(c19e1fc2616a18040e91af4e6287c2b78, intPartnerID);
+            Functions.SetComboValue(cbAddressee, intPartnerID);
 	          
-			      Functions.FillMultiColumnCombo(c008ae4dbecf9f97d34ce9a610a5eb938, "NAME", "ID", Contact.PartnerAddressDataSet(intPartnerID, false), false, true);
-            Functions.SetComboValue(c008ae4dbecf9f97d34ce9a610a5eb938, f.recID);
+			      Functions.FillMultiColumnCombo(cbAddresseeAddress, "NAME", "ID", Contact.PartnerAddressDataSet(intPartnerID, false), false, true);
+            Functions.SetComboValue(cbAddresseeAddress, f.recID);
             }
           }
         else Functions.ShowInsertError();
@@ -386,12 +386,12 @@ namespace ima
         }
 
       if (tcMain.SelectedTab == tpGuarantee)
-        c0183d6fb55c245b0145e664bda1b0ac2.Focus();
+        rteGuarantee.Focus();
 
       // Switching to the addressee tab also clears the contact inputs.
       if (tcMain.SelectedTab == tpAddresse)
         {
-        c19e1fc2616a18040e91af4e6287c2b78.Focus();
+        cbAddressee.Focus();
         Nav_dgvMain(-1);
         }
 
@@ -459,7 +459,7 @@ namespace ima
       if (dsAddressAddresse == null) return;
       //feltöltjük a listát minden cimmel
       if (c677dcf8aac9c4ef7a30fccdbc3e4028a.Text.Trim() == "")
-        Functions.FillMultiColumnCombo(c008ae4dbecf9f97d34ce9a610a5eb938, "NAME", "ID", dsAddressAddresse, false, true);
+        Functions.FillMultiColumnCombo(cbAddresseeAddress, "NAME", "ID", dsAddressAddresse, false, true);
       else
         {
         // The typed text is matched anywhere inside the address name; single quotes are doubled so
@@ -467,12 +467,12 @@ namespace ima
         // shared default view until the next search or reload.
         dsAddressAddresse.Tables[0].DefaultView.RowFilter =
           "Name" + " LIKE " + "'%" + c677dcf8aac9c4ef7a30fccdbc3e4028a.Text.Replace("'", "''") + "%'";
-        Functions.FillMultiColumnCombo(c008ae4dbecf9f97d34ce9a610a5eb938, "NAME", "ID", dsAddressAddresse.Tables[0].DefaultView, false, true);
+        Functions.FillMultiColumnCombo(cbAddresseeAddress, "NAME", "ID", dsAddressAddresse.Tables[0].DefaultView, false, true);
         try
           {
           // Index 1 is chosen rather than 0; if the filtered list is too short the assignment
           // throws and is ignored, leaving the selection as it is.
-          c008ae4dbecf9f97d34ce9a610a5eb938.SelectedIndex = 1;
+          cbAddresseeAddress.SelectedIndex = 1;
           }
         catch { }
         }
@@ -527,7 +527,7 @@ namespace ima
       {
       string IDSList = "";
 
-      foreach (DataGridViewRow row in c41c035b3555add6311b3757429aebde1.Rows)
+      foreach (DataGridViewRow row in grdQuotationItems.Rows)
         {
         if (IDSList == "")
           IDSList = row.Cells["CONTACT_ID"].Value.ToString();
@@ -549,7 +549,7 @@ namespace ima
       if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == System.Windows.Forms.DialogResult.No)
         return;
 
-      DBUtils.RunOneSQLwException("DELETE FROM quotation_item WHERE ID=" + c41c035b3555add6311b3757429aebde1.CurrentID, true);
+      DBUtils.RunOneSQLwException("DELETE FROM quotation_item WHERE ID=" + grdQuotationItems.CurrentID, true);
 
       Nav_dgvMain(-1);
       }

@@ -24,11 +24,11 @@ namespace ima
         private pTextBox c7bb3630e8ace395eeeca96504c24b9b9 { get { return tb_Nr; } }
         // The subject partner, the addressee and its sub-address (focused on the subject and addressee pages).
         private pMultiColumnCombo c6af1c17261a6971bd067ff007c604c5a { get { return cb_Searchterm1; } }
-        private pMultiColumnCombo c19e1fc2616a18040e91af4e6287c2b78 { get { return cb_AddresseeIDNr; } }
-        private pMultiColumnCombo c008ae4dbecf9f97d34ce9a610a5eb938 { get { return cb_Subaddress; } }
+        private pMultiColumnCombo cbAddressee { get { return cb_AddresseeIDNr; } }
+        private pMultiColumnCombo cbAddresseeAddress { get { return cb_Subaddress; } }
         // The texts focused on the payment, guarantee and price response pages.
         private ucRichEdit cd2dcc209d1e0e17768008c75cea7309e { get { return ucre_PaymentTerms; } }
-        private ucRichEdit c0183d6fb55c245b0145e664bda1b0ac2 { get { return ucre_Warranty; } }
+        private ucRichEdit rteGuarantee { get { return ucre_Warranty; } }
         private ucRichEdit cf61f17f362f60b58d118e5e69e5d204c { get { return ucre_Quotation; } }
         // The validity: its first and last day (focused on the validity page) and the days between them.
         private pSpecialDateTimePicker c4d04b56bdaf6a20e900a938fba70265f { get { return dtp_Date; } }
@@ -78,7 +78,7 @@ namespace ima
         // The delivery addressee chosen: the address button follows the sub-address, as .ItemsAndPartners.cs's partner change sets it.
         private void cb_AddresseeIDNr_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cbb2c8d0280f8484ee59854082725bdce.Enabled = Functions.ComboSelValue(cb_Subaddress) != -1;
+            btnEditSupplier.Enabled = Functions.ComboSelValue(cb_Subaddress) != -1;
         }
 
         // The e-mail item of the left menu (.cs opens it on the price response page): no piece holds what it shows.
