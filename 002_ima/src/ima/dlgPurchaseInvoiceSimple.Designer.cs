@@ -206,7 +206,7 @@ namespace ima
         private bool isSignatureOnInvoice;
         private bool isSignNeeded;
         private bool isPartialPayment;
-        private bool cb2c5f905d17b63bbae8e2efb115b4c13;
+        private bool isNewRecord;
         private bool c7e497be6c882fa6c2a27b8715c59486a;
         private bool _IsNBSondackaType;
         private bool IsCreateFA;

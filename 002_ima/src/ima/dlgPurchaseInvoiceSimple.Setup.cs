@@ -156,7 +156,7 @@ namespace ima
 					// Draws a new number for the server's current year, not the local clock's
 					// year, so numbering stays consistent across clients.
 					ucDocNumber.NewNumber(GV.gv.ServerDate.date.Year, -2);
-					cb2c5f905d17b63bbae8e2efb115b4c13 = true;
+					isNewRecord = true;
 				}
 				else
 				{

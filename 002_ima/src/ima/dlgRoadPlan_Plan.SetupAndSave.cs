@@ -46,7 +46,7 @@ namespace ima
 					Functions.FillCombo(cbKarPA, gu.Utils.Align("2590"), gu.Utils.Align("2605"), gc.EmployeeComboSQL(null, false), false, true);
                     // Marking the record as new makes LoadFields skip the totals and detail grids;
                     // for a new record LoadFields is never called here anyway.
-                    cb2c5f905d17b63bbae8e2efb115b4c13 = true;
+                    isNewRecord = true;
 
                     System.Data.Common.DbCommand command = DatabaseUtils.DBUtils.CommandInsert();
                     command.CommandText = gu.Utils.Align("4845540");
@@ -121,7 +121,7 @@ namespace ima
                 cbToVzitCasPA.Value = Convert.ToInt32(r[gu.Utils.Align("3926704")]);
             }
 
-            if (!cb2c5f905d17b63bbae8e2efb115b4c13)
+            if (!isNewRecord)
             {
                 
                 // This flag is set only when an existing record is loaded; _UpdateGrid passes its

@@ -118,7 +118,7 @@ namespace ima
                 // so that its key exists before anything else is saved.
                 if (recID == -1)
                 {
-                    cb2c5f905d17b63bbae8e2efb115b4c13 = true;
+                    isNewRecord = true;
                     Functions.FillCombo(this.cmbDriver, Str.ce420cde8c95f58202e4e593abf2d1938(2590), Str.ce420cde8c95f58202e4e593abf2d1938(2605), gc.EmployeeComboSQL(null, false), false, true);
                     DbCommand dbCommand = DBUtils.CommandInsert();
                     dbCommand.CommandText = Str.ce420cde8c95f58202e4e593abf2d1938(3937752);
@@ -188,7 +188,7 @@ namespace ima
             // Totals and both grids load only when the new-record flag is not set. In the shown
             // code, Setup sets that flag only for new records, and it never reaches this method
             // for them.
-            if (!this.cb2c5f905d17b63bbae8e2efb115b4c13)
+            if (!this.isNewRecord)
             {
                 // This flag is set before LoadWaypoints, which then passes updateStart as false,
                 // so loading never overwrites the stored header end with a recalculated one.

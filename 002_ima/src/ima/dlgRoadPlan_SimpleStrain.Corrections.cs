@@ -21,11 +21,11 @@ namespace ima
 		{
             // Runs only when both parallel lists are loaded and match the row count; otherwise
             // rows would be paired with the wrong entries.
-            if (c85919d5715d97dd776bcf658582e97ab == null || c85919d5715d97dd776bcf658582e97ab.Count != c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count)
+            if (c85919d5715d97dd776bcf658582e97ab == null || c85919d5715d97dd776bcf658582e97ab.Count != routeAddresses.Rows.Count)
                 return;
 
             int i = 0;
-            foreach (DataRow dr in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+            foreach (DataRow dr in routeAddresses.Rows)
             {
                 // Rows receive list entries by position, so the lists must follow the table's row
                 // order.
@@ -167,11 +167,11 @@ FROM `skupine`, `strainroutes_simple_correction`, `strainroutes_simple` AS route
         {
             // The copy item is enabled only when a neighbouring route exists, meaning its ID is
             // not -1.
-            editToolStripMenuItem.Enabled = cb1de191dc18e5470d1fb8a3e8eb3e95f.ID != -1;
+            editToolStripMenuItem.Enabled = firstWaypoint.ID != -1;
         }
         private void NextRecordToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            copyToolStripMenuItem.Enabled = cea6d7a42f0d1a871fe4dc6154b2e3f26.ID != -1;
+            copyToolStripMenuItem.Enabled = lastWaypoint.ID != -1;
         }
 
         protected override void Dispose(bool disposing)

@@ -22,12 +22,12 @@ namespace ima
             // When recIDIsZero is true every row is inserted, starting at index 0; otherwise only
             // the last row is inserted. For example, with 5 rows and recIDIsZero false, the loop
             // starts at 4 and writes a single row.
-            int rows = recIDIsZero ? 0 : c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1;
+            int rows = recIDIsZero ? 0 : routeAddresses.Rows.Count - 1;
             TBaseStruct res = DBUtils.RunOneSQL("SELECT ID FROM road_plan_point WHERE RoadPlanID=" + recID + " ORDER BY Position" + rows, true, false);
-            if (c7b6cf5e060fa3c466976c7ad914f085b == null) return;
-            for (int i=rows; i< c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count; i++)
+            if (routeAddresses == null) return;
+            for (int i=rows; i< routeAddresses.Rows.Count; i++)
             {
-                DataRow r = c7b6cf5e060fa3c466976c7ad914f085b.Rows[i];
+                DataRow r = routeAddresses.Rows[i];
                 System.Data.Common.DbCommand cmd = DBUtils.CommandInsert();
                     cmd.CommandText = "INSERT INTO road_plan_point (RoadPlanID, Address, Position, IsDone, Miasto, Ulica, Lat, Lon, DateAdded, DatePlanned, `Order`, Successful, SuperID) "
                                         + "VALUES(@RoadPlanID, @Address, @Position, @IsDone, @Miasto, @Ulica, @Lat, @Lon, @DateAdded, @DatePlanned, @Order, @Successful, @SuperID)";
@@ -78,8 +78,8 @@ namespace ima
         void miFromPartner_Click(object sender, EventArgs e)
         {
             // Only the Tag "START" targets the start point; any other tag targets the end point.
-            cda9c09839e2402fb2acc386a3beee1a2 = ((ToolStripMenuItem) sender).Tag.ToString() == "START";
-            c5d835f2a0aff323529efb2a9e93537cc = true;
+            isStartBoxMenu = ((ToolStripMenuItem) sender).Tag.ToString() == "START";
+            addMarkers = true;
             dlgSelectAddressFromPartner chooseDlg = new dlgSelectAddressFromPartner();
             chooseDlg.simpleMode = true;
             chooseDlg.AddClicked += AddClicked;
@@ -97,7 +97,7 @@ namespace ima
             // entries.
             for (int i = 0; i < selectedAddresses.Count; i++)
             {
-                DataRow r = c7b6cf5e060fa3c466976c7ad914f085b.NewRow();
+                DataRow r = routeAddresses.NewRow();
 
 
                 r["Address"] = selectedAddresses[i];
@@ -109,16 +109,16 @@ namespace ima
                 // This looks up the customer table once per address, and -1 returns "" through the
                 // catch.
                 r["startcountry"] = GetCustomerCountry(customerIds[i]);
-                AddAddressToTable(r, cda9c09839e2402fb2acc386a3beee1a2);
+                AddAddressToTable(r, isStartBoxMenu);
             }
 
             // A DataTable can belong to only one DataSet, so the wrapper is created and the table
             // added just once. RefreshMap(object, EventArgs) does nothing while the wrapper is
             // null.
-            if (c9f29ed1701f10f3a4fe00b36c89f366e == null)
+            if (routeDataSet == null)
             {
-                c9f29ed1701f10f3a4fe00b36c89f366e = new DataSet();
-                c9f29ed1701f10f3a4fe00b36c89f366e.Tables.Add(c7b6cf5e060fa3c466976c7ad914f085b);
+                routeDataSet = new DataSet();
+                routeDataSet.Tables.Add(routeAddresses);
             }
             RefreshMap();
         }
@@ -148,24 +148,24 @@ namespace ima
             // DataRow.Delete on a row still in the Added state removes it from the collection at
             // once. On a loaded row it only marks the row as Deleted, and the row keeps its place.
             if (start)    //add at the begining
-                if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 0)
-                    c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(r);
-                else if (cea6d7a42f0d1a871fe4dc6154b2e3f26.ID != -1 && cb1de191dc18e5470d1fb8a3e8eb3e95f.ID == -1)
-                    c7b6cf5e060fa3c466976c7ad914f085b.Rows.InsertAt(r, 0);
+                if (routeAddresses.Rows.Count == 0)
+                    routeAddresses.Rows.Add(r);
+                else if (lastWaypoint.ID != -1 && firstWaypoint.ID == -1)
+                    routeAddresses.Rows.InsertAt(r, 0);
                 else
                 {
-                    c7b6cf5e060fa3c466976c7ad914f085b.Rows[0].Delete();
-                    c7b6cf5e060fa3c466976c7ad914f085b.Rows.InsertAt(r, 0);
+                    routeAddresses.Rows[0].Delete();
+                    routeAddresses.Rows.InsertAt(r, 0);
                 }
             else // add at the end
-            if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 0)
-                c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(r);
-            else if (cb1de191dc18e5470d1fb8a3e8eb3e95f.ID != -1 && cea6d7a42f0d1a871fe4dc6154b2e3f26.ID == -1)
-                c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(r);
+            if (routeAddresses.Rows.Count == 0)
+                routeAddresses.Rows.Add(r);
+            else if (firstWaypoint.ID != -1 && lastWaypoint.ID == -1)
+                routeAddresses.Rows.Add(r);
             else
             {
-                c7b6cf5e060fa3c466976c7ad914f085b.Rows[c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1].Delete();
-                c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(r);
+                routeAddresses.Rows[routeAddresses.Rows.Count - 1].Delete();
+                routeAddresses.Rows.Add(r);
             }
         }
 
@@ -175,22 +175,22 @@ namespace ima
 
         void RefreshMap(object sender, EventArgs e)
         {
-            if (c9f29ed1701f10f3a4fe00b36c89f366e == null)
+            if (routeDataSet == null)
             {
                 return;
             }
 
             // A route needs at least two points, so with fewer rows the map is left as it is.
-            if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count < 2) return;
+            if (routeAddresses.Rows.Count < 2) return;
             
 
             CheckWaypointData();
             
             // This flag is set by the add handlers so that markers are placed for every row before
             // the route is drawn.
-            if(c5d835f2a0aff323529efb2a9e93537cc)
+            if(addMarkers)
             {
-                foreach (DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+                foreach (DataRow r in routeAddresses.Rows)
                     ucGoogleMap1.webBrowser1.Document.InvokeScript("AddMarker", new object[] { r["Address"].ToString(), r["CustomerAddress"].ToString() });
                 RefreshMap();
             }
@@ -198,15 +198,15 @@ namespace ima
             object rasp = ucGoogleMap1.webBrowser1.Document.InvokeScript("Trip");
 
             // With exactly two rows the route goes directly from the first to the second.
-            if(c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 2) ucGoogleMap1.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["Address"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[1]["Address"] });
+            if(routeAddresses.Rows.Count == 2) ucGoogleMap1.webBrowser1.Document.InvokeScript("calcRoute", new object[] { routeAddresses.Rows[0]["Address"], routeAddresses.Rows[1]["Address"] });
             else
             {
                 // Only the rows between the first and the last become waypoints. For example, with
                 // 4 rows, rows 1 and 2 are waypoints, and rows 0 and 3 are the ends passed to
                 // calcRoute.
-                for(int i = 1; i < c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1; i++)
-                    ucGoogleMap1.webBrowser1.Document.InvokeScript("CalcWaypoint", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[i]["Address"] });
-                ucGoogleMap1.webBrowser1.Document.InvokeScript("calcRoute", new object[] { c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]["Address"], c7b6cf5e060fa3c466976c7ad914f085b.Rows[c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1]["Address"] });
+                for(int i = 1; i < routeAddresses.Rows.Count - 1; i++)
+                    ucGoogleMap1.webBrowser1.Document.InvokeScript("CalcWaypoint", new object[] { routeAddresses.Rows[i]["Address"] });
+                ucGoogleMap1.webBrowser1.Document.InvokeScript("calcRoute", new object[] { routeAddresses.Rows[0]["Address"], routeAddresses.Rows[routeAddresses.Rows.Count - 1]["Address"] });
 
             }
         }
@@ -272,22 +272,22 @@ namespace ima
 
         void miHereAddress_Click(object sender, EventArgs e)
         {
-            cda9c09839e2402fb2acc386a3beee1a2 = ((ToolStripMenuItem)sender).Tag.ToString() == "START";
-            c5d835f2a0aff323529efb2a9e93537cc = true;
+            isStartBoxMenu = ((ToolStripMenuItem)sender).Tag.ToString() == "START";
+            addMarkers = true;
             dlgAddAddressManual addAddressForm = new dlgAddAddressManual();
             if (addAddressForm.ShowDialog() == DialogResult.OK)
             {
                 InitDataTable();
 
-                DataRow r = c7b6cf5e060fa3c466976c7ad914f085b.NewRow();
+                DataRow r = routeAddresses.NewRow();
                 r["Address"] = addAddressForm.tbAddress.Text;
                 r["arrived"] = false;
-                AddAddressToTable(r, cda9c09839e2402fb2acc386a3beee1a2);
+                AddAddressToTable(r, isStartBoxMenu);
 
-                if (c9f29ed1701f10f3a4fe00b36c89f366e == null)
+                if (routeDataSet == null)
                 {
-                    c9f29ed1701f10f3a4fe00b36c89f366e = new DataSet();
-                    c9f29ed1701f10f3a4fe00b36c89f366e.Tables.Add(c7b6cf5e060fa3c466976c7ad914f085b);
+                    routeDataSet = new DataSet();
+                    routeDataSet.Tables.Add(routeAddresses);
                 }
                 // The map is refreshed first through the RefreshMap overload with no arguments,
                 // then through the handler overload, which also places the markers.
@@ -304,24 +304,24 @@ namespace ima
         /// </summary>
         void InitDataTable()
         {
-            if (c7b6cf5e060fa3c466976c7ad914f085b == null)
+            if (routeAddresses == null)
             {
-                c7b6cf5e060fa3c466976c7ad914f085b = new DataTable();
-                DataColumn dc0 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("CustomerAddress", typeof(string));
-                DataColumn dc1 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("Address", typeof(string));
-                DataColumn dc2 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("arrived", typeof(bool));
-                DataColumn dc3 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("city", typeof(string));
-                DataColumn dc4 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("start", typeof(int));
-                DataColumn dc5 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("order", typeof(int));
-                DataColumn dc6 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("end", typeof(int));
-                DataColumn dc7 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("success", typeof(int));
-                DataColumn dc8 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("street", typeof(string));
-                DataColumn dc9 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("Latitude", typeof(double));
-                DataColumn dc10 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("Longitude", typeof(double));
-                DataColumn dc11 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("DonateValue", typeof(double));
-                DataColumn dc12 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("AuctionID", typeof(double));
-                DataColumn dc13 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("SuperID", typeof(string));
-                DataColumn dc14 = c7b6cf5e060fa3c466976c7ad914f085b.Columns.Add("startcountry", typeof(string));
+                routeAddresses = new DataTable();
+                DataColumn dc0 = routeAddresses.Columns.Add("CustomerAddress", typeof(string));
+                DataColumn dc1 = routeAddresses.Columns.Add("Address", typeof(string));
+                DataColumn dc2 = routeAddresses.Columns.Add("arrived", typeof(bool));
+                DataColumn dc3 = routeAddresses.Columns.Add("city", typeof(string));
+                DataColumn dc4 = routeAddresses.Columns.Add("start", typeof(int));
+                DataColumn dc5 = routeAddresses.Columns.Add("order", typeof(int));
+                DataColumn dc6 = routeAddresses.Columns.Add("end", typeof(int));
+                DataColumn dc7 = routeAddresses.Columns.Add("success", typeof(int));
+                DataColumn dc8 = routeAddresses.Columns.Add("street", typeof(string));
+                DataColumn dc9 = routeAddresses.Columns.Add("Latitude", typeof(double));
+                DataColumn dc10 = routeAddresses.Columns.Add("Longitude", typeof(double));
+                DataColumn dc11 = routeAddresses.Columns.Add("DonateValue", typeof(double));
+                DataColumn dc12 = routeAddresses.Columns.Add("AuctionID", typeof(double));
+                DataColumn dc13 = routeAddresses.Columns.Add("SuperID", typeof(string));
+                DataColumn dc14 = routeAddresses.Columns.Add("startcountry", typeof(string));
             }
 
         }
@@ -344,18 +344,18 @@ namespace ima
 
         void miHereAddress_Click_1(object sender, EventArgs e)
         {
-            cda9c09839e2402fb2acc386a3beee1a2 = ((ToolStripMenuItem)sender).Tag.ToString() == "START";
+            isStartBoxMenu = ((ToolStripMenuItem)sender).Tag.ToString() == "START";
             try
             {
-                // A "START" tag prefills the dialog from cb1de191dc18e5470d1fb8a3e8eb3e95f and any
-                // other tag from cea6d7a42f0d1a871fe4dc6154b2e3f26.
-                string address = cda9c09839e2402fb2acc386a3beee1a2 ? cb1de191dc18e5470d1fb8a3e8eb3e95f.Address : cea6d7a42f0d1a871fe4dc6154b2e3f26.Address;
+                // A "START" tag prefills the dialog from firstWaypoint and any
+                // other tag from lastWaypoint.
+                string address = isStartBoxMenu ? firstWaypoint.Address : lastWaypoint.Address;
                 dlgAddAddressManual addAddressForm = new dlgAddAddressManual();
                 addAddressForm.tbAddress.Text = address;
                 // Row 0 is edited for the start point and the last row for the end point. On an
                 // empty table this indexing throws, and the empty catch below ends the action
                 // without a message.
-                DataRow r = c7b6cf5e060fa3c466976c7ad914f085b.Rows[cda9c09839e2402fb2acc386a3beee1a2 ? 0 : c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count-1];
+                DataRow r = routeAddresses.Rows[isStartBoxMenu ? 0 : routeAddresses.Rows.Count-1];
                 if (addAddressForm.ShowDialog() == DialogResult.OK)
                 {
                     r["Address"] = addAddressForm.tbAddress.Text;
@@ -399,7 +399,7 @@ namespace ima
             if (c2219e87313053d5fd67338cca133d303 == null)
                 c2219e87313053d5fd67338cca133d303 = new List<string>();
             c2219e87313053d5fd67338cca133d303.Clear();
-            foreach (DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+            foreach (DataRow r in routeAddresses.Rows)
             {
                 c85919d5715d97dd776bcf658582e97ab.Add(r["SuperID"].ToString());
                 c2219e87313053d5fd67338cca133d303.Add(r["startcountry"].ToString());

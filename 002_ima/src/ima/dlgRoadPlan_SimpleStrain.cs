@@ -12,11 +12,11 @@ namespace ima
       pTextBox1.Text = dr["name"].ToString();
       Functions.SetComboValue(pComboBox1, dr["roadmaps_type_id"]);
       //роут
-      if (!cb2c5f905d17b63bbae8e2efb115b4c13)
+      if (!isNewRecord)
       {
         // When calc_distance is NULL, the distance field keeps whatever value it already had.
         if (dr["calc_distance"] != DBNull.Value)
-	      	c8d9df35e5627617e8e0ee7ee2105bec1 = Convert.ToDouble(dr["calc_distance"]);
+	      	calcDistance = Convert.ToDouble(dr["calc_distance"]);
 
         global::Utils.Definitions.TDataSetStruct dss = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM strain_roadmaps_lines where roadmap_id=" + recID + " order by pkey");
         Row_Fill_dt();
@@ -55,10 +55,10 @@ namespace ima
       global::Utils.Definitions.TDataSetStruct dss = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM parking where roadmap_id=" + recID + " order by pkey");
       Query_Fill_dt();
       // The stop table is cleared before refilling for the same reason.
-      c7b6cf5e060fa3c466976c7ad914f085b.Rows.Clear();
+      routeAddresses.Rows.Clear();
       foreach (DataRow dr in dss.dataSet.Tables[0].Rows)
       {
-        DataRow drt = c7b6cf5e060fa3c466976c7ad914f085b.NewRow();
+        DataRow drt = routeAddresses.NewRow();
         drt["intind"] = dr["intind"];
         drt["isparking"] = dr["isparking"];
         drt["adr"] = dr["adr"];
@@ -71,52 +71,52 @@ namespace ima
         drt["end_time"] = dr["end_time"];
         drt["partner_id"] = dr["partner_id"];
         drt["partner_name"] = dr["partner_name"];
-        c7b6cf5e060fa3c466976c7ad914f085b.Rows.Add(drt);
+        routeAddresses.Rows.Add(drt);
       }
       
       // The same rule applies here: the stops table is attached to this set only on the first
       // load.
-      if (c9f29ed1701f10f3a4fe00b36c89f366e == null)
+      if (routeDataSet == null)
       {
-        c9f29ed1701f10f3a4fe00b36c89f366e = new DataSet();
-        c9f29ed1701f10f3a4fe00b36c89f366e.Tables.Add(c7b6cf5e060fa3c466976c7ad914f085b);
+        routeDataSet = new DataSet();
+        routeDataSet.Tables.Add(routeAddresses);
       }
       ShowRoad(true, chDate);
       ClearPoints();
       // With no stop rows the stop fields are left untouched; otherwise the first stop row is
       // shown.
-      if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 0)
+      if (routeAddresses.Rows.Count == 0)
       {
         return;
       }
-      cb1de191dc18e5470d1fb8a3e8eb3e95f.SetData(c7b6cf5e060fa3c466976c7ad914f085b.Rows[0]);
-      pLabel31.Text = cb1de191dc18e5470d1fb8a3e8eb3e95f.Address;
+      firstWaypoint.SetData(routeAddresses.Rows[0]);
+      pLabel31.Text = firstWaypoint.Address;
       try
       {
         DateTime date1, date2;
-        date1 = global::Utils.gf.DateTimeIntToDateTime(cb1de191dc18e5470d1fb8a3e8eb3e95f.BeginDate, cb1de191dc18e5470d1fb8a3e8eb3e95f.BeginTime);
-        date2 = global::Utils.gf.DateTimeIntToDateTime(cb1de191dc18e5470d1fb8a3e8eb3e95f.EndDate, cb1de191dc18e5470d1fb8a3e8eb3e95f.EndTime);
+        date1 = global::Utils.gf.DateTimeIntToDateTime(firstWaypoint.BeginDate, firstWaypoint.BeginTime);
+        date2 = global::Utils.gf.DateTimeIntToDateTime(firstWaypoint.EndDate, firstWaypoint.EndTime);
       }
       catch
       { }
-      pLabel35.Text = cb1de191dc18e5470d1fb8a3e8eb3e95f.PartnerName;
+      pLabel35.Text = firstWaypoint.PartnerName;
       // With a single stop, the first stop is also the last, so the last-stop fields are left
       // untouched and FillIDsOfRecords is not called.
-      if (c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count == 1)
+      if (routeAddresses.Rows.Count == 1)
       {
         return;
       }
-      cea6d7a42f0d1a871fe4dc6154b2e3f26.SetData(c7b6cf5e060fa3c466976c7ad914f085b.Rows[c7b6cf5e060fa3c466976c7ad914f085b.Rows.Count - 1]);
-      pLabel25.Text = cea6d7a42f0d1a871fe4dc6154b2e3f26.Address;
+      lastWaypoint.SetData(routeAddresses.Rows[routeAddresses.Rows.Count - 1]);
+      pLabel25.Text = lastWaypoint.Address;
       try
       {
         DateTime date1, date2;
-        date1 = global::Utils.gf.DateTimeIntToDateTime(cea6d7a42f0d1a871fe4dc6154b2e3f26.BeginDate, cea6d7a42f0d1a871fe4dc6154b2e3f26.BeginTime);
-        date2 = global::Utils.gf.DateTimeIntToDateTime(cea6d7a42f0d1a871fe4dc6154b2e3f26.EndDate, cea6d7a42f0d1a871fe4dc6154b2e3f26.EndTime);
+        date1 = global::Utils.gf.DateTimeIntToDateTime(lastWaypoint.BeginDate, lastWaypoint.BeginTime);
+        date2 = global::Utils.gf.DateTimeIntToDateTime(lastWaypoint.EndDate, lastWaypoint.EndTime);
       }
       catch
       { }
-      pLabel7.Text = cea6d7a42f0d1a871fe4dc6154b2e3f26.PartnerName;
+      pLabel7.Text = lastWaypoint.PartnerName;
       FillIDsOfRecords(chDate);
     }
 
@@ -144,7 +144,7 @@ namespace ima
         " where pkey=" + recID;
       db.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@name", pTextBox1.Text));
       db.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@roadmaps_type_id", Functions.ComboSelValue(pComboBox1)));
-      db.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@calc_distance", c8d9df35e5627617e8e0ee7ee2105bec1));
+      db.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@calc_distance", calcDistance));
       try
       {
         DatabaseUtils.DBUtils.BeginTransaction();
@@ -210,13 +210,13 @@ namespace ima
       DatabaseUtils.DBUtils.RunOneSQL("delete from parking where roadmap_id=" + recID, true, false);
 
       // If the table is null, the delete above still stands, so the route is saved with no stops.
-      if (c7b6cf5e060fa3c466976c7ad914f085b == null)
+      if (routeAddresses == null)
         return;
       //добавляем новые записи
       DbCommand db = null;
       int count = 0;
 
-      foreach (DataRow dr in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+      foreach (DataRow dr in routeAddresses.Rows)
       {
         db = DatabaseUtils.DBUtils.CommandInsert();
         db.CommandText = "insert into parking (intind,roadmap_id,pkey,isparking,adr,begin_date,end_date,begin_time" +
@@ -258,27 +258,27 @@ namespace ima
     private System.ComponentModel.IContainer components = null;
 
     /// <summary>The stops of the route (parking rows, and the addresses added from the map menus).</summary>
-    private DataTable c7b6cf5e060fa3c466976c7ad914f085b;
-    private DataSet c9f29ed1701f10f3a4fe00b36c89f366e;
+    private DataTable routeAddresses;
+    private DataSet routeDataSet;
     /// <summary>The cargo lines of the route (strain_roadmaps_lines).</summary>
     private DataTable c1e93ff13627c45ae5d627c31e4843c76;
     private DataSet ca2c7f10bc27696526984fefd1acb4273;
     /// <summary>The first and the last stop, shown in the left and right boxes.</summary>
-    private WaypointData cb1de191dc18e5470d1fb8a3e8eb3e95f = new WaypointData();
-    private WaypointData cea6d7a42f0d1a871fe4dc6154b2e3f26 = new WaypointData();
+    private WaypointData firstWaypoint = new WaypointData();
+    private WaypointData lastWaypoint = new WaypointData();
     /// <summary>Per stop, in row order: its customer id and its country (CheckWaypointData).</summary>
     private System.Collections.Generic.List<string> c85919d5715d97dd776bcf658582e97ab;
     private System.Collections.Generic.List<string> c2219e87313053d5fd67338cca133d303;
     /// <summary>True while the record is a new one that Setup has just inserted.</summary>
-    private bool cb2c5f905d17b63bbae8e2efb115b4c13 = false;
+    private bool isNewRecord = false;
     /// <summary>True when a menu of the start (left) box is used, false for the end (right) box.</summary>
-    private bool cda9c09839e2402fb2acc386a3beee1a2 = false;
+    private bool isStartBoxMenu = false;
     /// <summary>Set by the add handlers: the map places a marker for every stop before the route.</summary>
-    private bool c5d835f2a0aff323529efb2a9e93537cc = false;
+    private bool addMarkers = false;
     /// <summary>Set when the map's script has answered (JSDelay waits for it).</summary>
     private bool c9bc9ac509458a3757dd6e103aacb5ca7 = false;
     /// <summary>The route's computed distance (strain_roadmaps.calc_distance).</summary>
-    private double c8d9df35e5627617e8e0ee7ee2105bec1 = 0;
+    private double calcDistance = 0;
 
     /// <summary>The road map types the type combo offers (the road plan groups).</summary>
     public const string SQLRoadmapTypes = "SELECT ID, Name FROM RoadPlanGroup ORDER BY Name";
@@ -310,7 +310,7 @@ namespace ima
         Row_Fill_dt();
         if (recID == -1)
         {
-          cb2c5f905d17b63bbae8e2efb115b4c13 = true;
+          isNewRecord = true;
           DbCommand cmd = DatabaseUtils.DBUtils.CommandInsert();
           cmd.CommandText = "INSERT INTO strain_roadmaps (name, arc_sign) VALUES (@name, 0)";
           cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@name", ""));
@@ -358,7 +358,7 @@ namespace ima
     /// </summary>
     private void Query_Fill_dt()
     {
-      if (c7b6cf5e060fa3c466976c7ad914f085b != null) return;
+      if (routeAddresses != null) return;
       DataTable t = new DataTable("parking");
       t.Columns.Add("intind", typeof(string));
       t.Columns.Add("isparking", typeof(bool));
@@ -385,7 +385,7 @@ namespace ima
       t.Columns.Add("startcountry", typeof(string));
       t.Columns.Add("stevilka", typeof(string));
       t.Columns.Add("datum", typeof(string));
-      c7b6cf5e060fa3c466976c7ad914f085b = t;
+      routeAddresses = t;
     }
 
     /// <summary>
@@ -394,7 +394,7 @@ namespace ima
     /// </summary>
     private void ShowRoad(bool show, bool chDate)
     {
-      foreach (DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+      foreach (DataRow r in routeAddresses.Rows)
       {
         if (r.RowState == DataRowState.Deleted) continue;
         if (r["Address"] == DBNull.Value || r["Address"].ToString() == "")
@@ -404,17 +404,17 @@ namespace ima
       }
       if (show)
       {
-        c5d835f2a0aff323529efb2a9e93537cc = true;
+        addMarkers = true;
         RefreshMap(null, null);
-        c5d835f2a0aff323529efb2a9e93537cc = false;
+        addMarkers = false;
       }
     }
 
     /// <summary>Empties the first and last stop and their boxes.</summary>
     private void ClearPoints()
     {
-      cb1de191dc18e5470d1fb8a3e8eb3e95f.ClearData();
-      cea6d7a42f0d1a871fe4dc6154b2e3f26.ClearData();
+      firstWaypoint.ClearData();
+      lastWaypoint.ClearData();
       pLabel31.Text = ""; pLabel35.Text = "";
       pLabel25.Text = ""; pLabel7.Text = "";
     }
@@ -426,22 +426,22 @@ namespace ima
     private void FillIDsOfRecords(bool chDate)
     {
       int n = 1;
-      foreach (DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+      foreach (DataRow r in routeAddresses.Rows)
       {
         if (r.RowState == DataRowState.Deleted) continue;
         r["intind"] = (n++).ToString();
       }
       if (chDate)
       {
-        cb1de191dc18e5470d1fb8a3e8eb3e95f.SetData(FirstRow());
+        firstWaypoint.SetData(FirstRow());
         DataRow last = LastRow();
-        if (last != null) cea6d7a42f0d1a871fe4dc6154b2e3f26.SetData(last);
+        if (last != null) lastWaypoint.SetData(last);
       }
     }
 
     private DataRow FirstRow()
     {
-      foreach (DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+      foreach (DataRow r in routeAddresses.Rows)
         if (r.RowState != DataRowState.Deleted) return r;
       return null;
     }
@@ -449,7 +449,7 @@ namespace ima
     private DataRow LastRow()
     {
       DataRow last = null;
-      foreach (DataRow r in c7b6cf5e060fa3c466976c7ad914f085b.Rows)
+      foreach (DataRow r in routeAddresses.Rows)
         if (r.RowState != DataRowState.Deleted) last = r;
       return last;
     }
@@ -464,13 +464,13 @@ namespace ima
       ClearPoints();
       DataRow first = FirstRow(), last = LastRow();
       if (first == null) return;
-      cb1de191dc18e5470d1fb8a3e8eb3e95f.SetData(first);
-      pLabel31.Text = cb1de191dc18e5470d1fb8a3e8eb3e95f.Address;
-      pLabel35.Text = cb1de191dc18e5470d1fb8a3e8eb3e95f.PartnerName;
+      firstWaypoint.SetData(first);
+      pLabel31.Text = firstWaypoint.Address;
+      pLabel35.Text = firstWaypoint.PartnerName;
       if (last == first) return;
-      cea6d7a42f0d1a871fe4dc6154b2e3f26.SetData(last);
-      pLabel25.Text = cea6d7a42f0d1a871fe4dc6154b2e3f26.Address;
-      pLabel7.Text = cea6d7a42f0d1a871fe4dc6154b2e3f26.PartnerName;
+      lastWaypoint.SetData(last);
+      pLabel25.Text = lastWaypoint.Address;
+      pLabel7.Text = lastWaypoint.PartnerName;
     }
 
     /// <summary>Reloads the corrections of the route, with the cursor on correction id.</summary>

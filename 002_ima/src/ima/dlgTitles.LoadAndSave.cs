@@ -108,7 +108,7 @@ namespace ima
             NoSeriesNew.StructNoSeries nEntry = new NoSeriesNew.StructNoSeries();
             // A new number is taken only when this flag is set; otherwise nEntry stays default,
             // NSY_ID is not above zero, and no series fields are written.
-            if (cb2c5f905d17b63bbae8e2efb115b4c13 == true)
+            if (isNewRecord == true)
             {
                 // Reserves nothing yet; the series counter is only written back after the save
                 // succeeds.
