@@ -24,12 +24,12 @@ namespace ima
             try
             {
                 // Stops quietly when the accounting period for the document date is closed.
-                if (FinFunc.IsAccountingClosed(c276e4215df7f19059d93beebd874751a.Value, -1, false))
+                if (FinFunc.IsAccountingClosed(dtpDocDate.Value, -1, false))
                     return;
 
                 // A denomination record dated on or after the document date means the day has been
                 // closed for this register, so the document cannot be finalised.
-                if (CashUtils.GetLastDenomDateForACash(Functions.ComboSelValue(cmbCash)) >= c276e4215df7f19059d93beebd874751a.Value)
+                if (CashUtils.GetLastDenomDateForACash(Functions.ComboSelValue(cmbCash)) >= dtpDocDate.Value)
                 {
                     DialogResult dr = gf.pMessage(pLanguageClass.lngMain.TranslateOneValue(288, 0), MessageBoxButtons.OK, MessageBoxIcon.Warning); //Нема достапна евра отсечка / Крајот на денот не е одобрен
                     return;
@@ -76,7 +76,7 @@ namespace ima
                 {
                     NoSeriesNew.DocType doctype = NoSeriesNew.DocType.cashin;
                     if (CashType == SysEnums.seCashType.cash_out) doctype = NoSeriesNew.DocType.cashout;
-                    NoSeriesNew.StructNoSeries strnoseries = NoSeriesNew.GetNextNr(doctype, gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, false, Functions.ComboSelValue(cmbCash));
+                    NoSeriesNew.StructNoSeries strnoseries = NoSeriesNew.GetNextNr(doctype, gf.IntToDate(dtpDocDate.Value).Year, false, Functions.ComboSelValue(cmbCash));
                     DbCommand cmdNoSeries = DatabaseUtils.DBUtils.CommandUpdate();
                     if (strnoseries.isManual == false)
                     {
@@ -236,7 +236,7 @@ namespace ima
             // It is read while the transaction is still open.
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", GetLastLineNo(Functions.ComboSelValue(cmbCash)) + 1));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", c86ab8441f263e571fbec013ed884bad1.SelectedValue));
-            cmd.Parameters.Add(DBUtils.GetDBParamDate("?", c276e4215df7f19059d93beebd874751a.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("?", dtpDocDate.Value));
             cmd.Parameters.Add(DBUtils.GetDBParamString("?", ucDocNumber.tb.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString("?", DR["CashName"]));
             TDataSetStruct DS = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM cashregref WHERE ID=" + Convert.ToInt32(cmbCash.SelectedValue));

@@ -18,7 +18,7 @@ namespace ima
         #region hidden names joined to the members that hold them
 
         // The document's date (the date picker of the siblings' documents under the same name).
-        private pComponents.pSpecialDateTimePicker c276e4215df7f19059d93beebd874751a { get { return ceDate; } }
+        private pComponents.pSpecialDateTimePicker dtpDocDate { get { return ceDate; } }
         // The document's number series (.Finalise writes its text as the document number).
         private UserControls.ucNoSeries ucDocNumber { get { return sno; } }
         // The lines' grid (_C reloads the dialog on its current line).

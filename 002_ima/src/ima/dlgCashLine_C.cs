@@ -42,7 +42,7 @@ namespace ima
             // yields 1.
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_DOC_NO", getOtherCurensIDs (Functions.ComboSelValue (cmbCash)) + 1));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_CURRENCY_ID", c86ab8441f263e571fbec013ed884bad1.SelectedValue));
-            cmdCommit.Parameters.Add(DBUtils.GetDBParamDate("CH_DATE", c276e4215df7f19059d93beebd874751a.Value));
+            cmdCommit.Parameters.Add(DBUtils.GetDBParamDate("CH_DATE", dtpDocDate.Value));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_PRINT_DOC_NO", ucDocNumber.tb.Text));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamString("CH_NARATION", r["CH_NARATION"]));
 

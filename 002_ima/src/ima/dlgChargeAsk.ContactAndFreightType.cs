@@ -27,7 +27,7 @@ namespace ima
             c89c32839b42ec5e5253d96a051a88afc.Enabled = darken;
             ce5ae8cf1b036d6ee56c8e9954de5ece0.Enabled = darken;
             c609abf990ef089fd200e67bc4d46f261.Enabled = darken;
-            c276e4215df7f19059d93beebd874751a.Enabled = !cb91fa2bdd3901aa906d6d02535adae6c;
+            dtpDocDate.Enabled = !cb91fa2bdd3901aa906d6d02535adae6c;
             c1ced5becce6ac53f98d92890c862045a.Enabled = darken;
             c1c10ed0b232e52fd385372dc8fdcead9.Enabled = darken;
             c054c755676f0ec5a8be23d80cffc8cd7.Enabled = darken;
@@ -75,7 +75,7 @@ namespace ima
             Functions.SetComboValue(c894347cab7f911019bb9e4fd26e01874, dr["sciPayerid"]);
             // These numeric fields are filled only when the column has a value, so a DBNull keeps
             // whatever value the control already had.
-            if(dr["sciInvoiceYear"] != DBNull.Value) c276e4215df7f19059d93beebd874751a.Value = (int)dr["sciInvoiceYear"];
+            if(dr["sciInvoiceYear"] != DBNull.Value) dtpDocDate.Value = (int)dr["sciInvoiceYear"];
             if(dr["sciEmdWeek"] != DBNull.Value) cea1172378a7050b2bc02a5da8f9b1591.Value = (int)dr["sciEmdWeek"];
             if(dr["sciCreated"] != DBNull.Value) cb3690421d2c531b5adc687b7fe286409.Value = (int)dr["sciCreated"];
             Functions.SetComboValue(ce7f23c7ddd66f93e549ceff4a7008281, dr["sciTruckType"]);
@@ -103,7 +103,7 @@ namespace ima
             if(dr["sciSisterid"] != DBNull.Value)
                 c8e4c7759597b57cc41aef720892ea2c7.SelectedValue = Convert.ToInt32(dr["sciSisterid"]);
             if(dr["sciReceiverid"] != DBNull.Value)
-                c3741f9fc471006d00ccb84cf965aef13.SelectedValue = Convert.ToInt32(dr["sciReceiverid"]);
+                cbDeliveryAddress.SelectedValue = Convert.ToInt32(dr["sciReceiverid"]);
 
             if(dr["sciFreightid"] != DBNull.Value)
                 c34294fcc17b6cc6d7680da5e7b5b2a6b.SelectedValue = Convert.ToInt32(dr["sciFreightid"]);
@@ -152,7 +152,7 @@ namespace ima
             if ((bool)dr["sciAccepted"])
                 ucDocNumber.DisplayExistingNumber(dr["sciInvoiceNo"].ToString(), !cb91fa2bdd3901aa906d6d02535adae6c);
             else
-                ucDocNumber.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+                ucDocNumber.NewNumber(gf.IntToDate(dtpDocDate.Value).Year, -2);
         }
 
         private void GetFreightType()
@@ -195,7 +195,7 @@ namespace ima
             // no contact is selected.
             Contact.SetAddressCombo(c697055cba67c8c4c0c46b78c36c43bb0, contact, true, !IsFromSetup, Contact.AddressType.invoice);
             Contact.SetAddressCombo(c8e4c7759597b57cc41aef720892ea2c7, contact, true, !IsFromSetup, Contact.AddressType.payer);
-            Contact.SetAddressCombo(c3741f9fc471006d00ccb84cf965aef13, contact, true, !IsFromSetup, Contact.AddressType.send);
+            Contact.SetAddressCombo(cbDeliveryAddress, contact, true, !IsFromSetup, Contact.AddressType.send);
             // When opened from setup, the address combos are refreshed but the other fields keep
             // their values. Otherwise the defaults are cleared first, so a failed lookup leaves
             // them empty rather than showing the previous customer's values.

@@ -118,7 +118,7 @@ namespace ima
             command = DatabaseUtils.DBUtils.CommandUpdate();
             billtoData = Contact.GetAddress(Functions.ComboSelValue(this.c697055cba67c8c4c0c46b78c36c43bb0));
             shiptoData = Contact.GetAddress(Functions.ComboSelValue(this.c8e4c7759597b57cc41aef720892ea2c7));
-            receivedby = Contact.GetAddress(Functions.ComboSelValue(this.c3741f9fc471006d00ccb84cf965aef13));
+            receivedby = Contact.GetAddress(Functions.ComboSelValue(this.cbDeliveryAddress));
             invoiceFooter = "";
             num = "";
             // The footer text is looked up only for a positive selection. Otherwise
@@ -152,14 +152,14 @@ namespace ima
             int num8 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("zib3", Contact.FormatAddress(receivedby, false)));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("clients_bill_to_id", Functions.ComboSelValue(this.c697055cba67c8c4c0c46b78c36c43bb0)));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ship_to_client_id", Functions.ComboSelValue(this.c8e4c7759597b57cc41aef720892ea2c7)));
-            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("users_id_recived_by", Functions.ComboSelValue(this.c3741f9fc471006d00ccb84cf965aef13)));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("users_id_recived_by", Functions.ComboSelValue(this.cbDeliveryAddress)));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("users_id_Transporter", Functions.ComboSelValue(this.c34294fcc17b6cc6d7680da5e7b5b2a6b)));
             if (this.ucDocNumber.tb.Enabled)
             {
                 command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("roc_ident_number", this.ucDocNumber.tb.Text));
             }
             int num9 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("doc_type", this.cc816fbda9b4448bc4120b1d95ad47115.SelectedValue));
-            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("update_date", this.c276e4215df7f19059d93beebd874751a.Value));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("update_date", this.dtpDocDate.Value));
             int num10 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("req_date", this.cea1172378a7050b2bc02a5da8f9b1591.Value));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("deliv_date", this.cb3690421d2c531b5adc687b7fe286409.Value));
             int num11 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("waybill_const_type", this.ce7f23c7ddd66f93e549ceff4a7008281.SelectedValue));

@@ -64,7 +64,7 @@ namespace ima
                     c7cfdb51f9b06f677da3a7b0afbade0b4, ca9d343ed7866b11f35c6d5182dafc609,
                     Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115), Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115),
                     FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "ClientID", ""), -1),
-                    c276e4215df7f19059d93beebd874751a.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
+                    dtpDocDate.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
                 // Any setup result other than 0 is treated as an insert error, and the edit dialog
                 // is not shown.
                 if (res == 0)
@@ -207,25 +207,25 @@ namespace ima
             // Remembers the date as text so that leaving the picker can tell whether the value
             // really changed. The same field also holds the invoice number text on entry to that
             // box, so only the last one entered is compared.
-            c976d8606074ca3822870183c0eb745bc = c276e4215df7f19059d93beebd874751a.Value.ToString();
+            c976d8606074ca3822870183c0eb745bc = dtpDocDate.Value.ToString();
         }
 
         private void cbDateOf_Leave(object sender, EventArgs e)
         {
             // Only renew the number when the date actually changed since it was last recorded and
             // the number box is not open for manual entry; a hand-typed number is kept as it is.
-            if (!(c976d8606074ca3822870183c0eb745bc != c276e4215df7f19059d93beebd874751a.Value.ToString() &&
+            if (!(c976d8606074ca3822870183c0eb745bc != dtpDocDate.Value.ToString() &&
                 !ucDocNumber.tb.Enabled)) return;
             // The new number is taken from the year of the selected date, so moving the date
             // across a year boundary switches the letter to that year's series.
-            ucDocNumber.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+            ucDocNumber.NewNumber(gf.IntToDate(dtpDocDate.Value).Year, -2);
         }
 
         private void tbAdd2_Click(object sender, EventArgs e)
         {
             dlgSelectServiceDocLine frm = new dlgSelectServiceDocLine();
             frm.Setup(-1, -1, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115), -1, true, recID);
-            frm.DateOf = c276e4215df7f19059d93beebd874751a.Value;
+            frm.DateOf = dtpDocDate.Value;
 
             DialogResult result = frm.ShowDialog();
             // The grid is refilled only when the line selection is confirmed.

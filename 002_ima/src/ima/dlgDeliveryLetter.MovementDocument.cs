@@ -25,7 +25,7 @@ namespace ima {
             }
             // An empty result books nothing and still returns true.
             foreach (DataRow detail in dsMovement.dataSet.Tables[0].Rows) {
-                Int32 idTmove = pEquipmentFunctions.InsertTechMovement(Convert.ToInt32(detail["ID_TECHNIC"]), idParent, idTarget, moveType, 1, Convert.ToInt32(row["ID_TECHNIC"]), 1, detail["ID_INV_RN"], detail["ID_INV_ELEMENT_RN"], detail["ID_INV_HARD_RN"], detail["ID_INV_SOFT_RN"], -1, -1, FinFunc.GetObjValInt(detail["ID_MOL_FROM"], -1), FinFunc.GetObjValInt(detail["ID_MOL_TO"], -1), Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(detail["ID_OWNER"], -1), c276e4215df7f19059d93beebd874751a.Value, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115), false);
+                Int32 idTmove = pEquipmentFunctions.InsertTechMovement(Convert.ToInt32(detail["ID_TECHNIC"]), idParent, idTarget, moveType, 1, Convert.ToInt32(row["ID_TECHNIC"]), 1, detail["ID_INV_RN"], detail["ID_INV_ELEMENT_RN"], detail["ID_INV_HARD_RN"], detail["ID_INV_SOFT_RN"], -1, -1, FinFunc.GetObjValInt(detail["ID_MOL_FROM"], -1), FinFunc.GetObjValInt(detail["ID_MOL_TO"], -1), Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(detail["ID_OWNER"], -1), dtpDocDate.Value, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115), false);
                 if (idTmove == -1)
                     return false; TBaseStruct updateResult = DatabaseUtils.DBUtils.RunOneSQL("UPDATE doc_movement_equipment SET id_tmove=" + idTmove + " WHERE ID_DOC_MOVEMENT_EQUIPMENT=" + Convert.ToInt32(detail["ID_DOC_MOVEMENT_EQUIPMENT"]), false, false);
                 // The sender check is repeated for every detail row of a new delivery; a mismatch
@@ -52,7 +52,7 @@ namespace ima {
                 // For a transfer the inventory head and responsibility flag come from the stored
                 // movement detail; for any other delivery type they come from the dialog row, so
                 // the same document can book with different heads depending on InOutType.
-                Int32 idDocMovement = pEquipmentFunctions.InsertDocMovement(idParent, Convert.ToInt32(row["ID_TECHNIC"]), row["REG_NUMBER"], isResponsible, detail["ID_MOL_FROM"], detail["ID_MOL_TO"], detail["ID_INV_NUMBER"], idInvHead, c276e4215df7f19059d93beebd874751a.Value, false);
+                Int32 idDocMovement = pEquipmentFunctions.InsertDocMovement(idParent, Convert.ToInt32(row["ID_TECHNIC"]), row["REG_NUMBER"], isResponsible, detail["ID_MOL_FROM"], detail["ID_MOL_TO"], detail["ID_INV_NUMBER"], idInvHead, dtpDocDate.Value, false);
                 // A failed document insert rolls back the open transaction here, so the moves
                 // already written for earlier detail rows are undone as well, not just this one.
                 if (idDocMovement == -1) {
@@ -63,7 +63,7 @@ namespace ima {
                 // This second movement is tied to the new movement document through idDocMovement
                 // and carries idInvHead, while the first movement at the top of the loop is tied
                 // to the detail's technic id.
-                idTmove = pEquipmentFunctions.InsertTechMovement(idDocMovement, idParent, idTarget, 1, 0, Convert.ToInt32(row["ID_TECHNIC"]), 1, detail["ID_INV_RN"], detail["ID_INV_ELEMENT_RN"], detail["ID_INV_HARD_RN"], detail["ID_INV_SOFT_RN"], -1, -1, FinFunc.GetObjValInt(detail["ID_MOL_FROM"], -1), FinFunc.GetObjValInt(detail["ID_MOL_TO"], -1), Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(detail["ID_OWNER"], -1), c276e4215df7f19059d93beebd874751a.Value, idInvHead, false);
+                idTmove = pEquipmentFunctions.InsertTechMovement(idDocMovement, idParent, idTarget, 1, 0, Convert.ToInt32(row["ID_TECHNIC"]), 1, detail["ID_INV_RN"], detail["ID_INV_ELEMENT_RN"], detail["ID_INV_HARD_RN"], detail["ID_INV_SOFT_RN"], -1, -1, FinFunc.GetObjValInt(detail["ID_MOL_FROM"], -1), FinFunc.GetObjValInt(detail["ID_MOL_TO"], -1), Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7), cb7dddce15bbe9a8fde7ad901a104872d.Text, FinFunc.GetObjValInt(detail["ID_OWNER"], -1), dtpDocDate.Value, idInvHead, false);
                 if (idTmove == -1) {
                     DatabaseUtils.DBUtils.Rollback();
                     DialogResult moveErrorResult = gf.pMessage("CommunicationErrorTryAgain", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, "");

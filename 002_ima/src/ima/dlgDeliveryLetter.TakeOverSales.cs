@@ -28,7 +28,7 @@ namespace ima
                 lcCommand.CommandText = lpStrings.sSalesInvoiceInsert;
                 // The posting date comes from the dialog's date control, the same value used for
                 // the line bookings in TakeOverSales.
-                lcCommand.Parameters.Add(DBUtils.GetDBParamDate("doc_postingdate", c276e4215df7f19059d93beebd874751a.Value));
+                lcCommand.Parameters.Add(DBUtils.GetDBParamDate("doc_postingdate", dtpDocDate.Value));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("doc_type_id", pcOrdInvID));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("source_id", pcClientID));
                 lcCommand.Parameters.Add(DBUtils.GetDBParamString("doc_no", pcDocNo));
@@ -112,7 +112,7 @@ namespace ima
                         DBNull.Value,
                         lcDRowin["localamount"],
                         Defs.LocalDef.BookLineType.blt_netto,
-                        c276e4215df7f19059d93beebd874751a.Value,
+                        dtpDocDate.Value,
                         true,
                         lcDRowin["st_spendplace_id"],
                         lcDRowin["wn_id"]
@@ -127,7 +127,7 @@ namespace ima
                         lcDRowin["localamount"],
                         DBNull.Value,
                         Defs.LocalDef.BookLineType.blt_netto,
-                        c276e4215df7f19059d93beebd874751a.Value,
+                        dtpDocDate.Value,
                         true,
                         lcDRowin["st_spendplace_id"],
                         lcDRowin["wn_id"]

@@ -38,7 +38,7 @@ namespace ima
         private ToolStripMenuItem mnuHistory;
         private pDBGridViewSpecial_Ima2 grdPartnerLinks;
         private ToolStripButton c02762bc347c943986fd973c4092036c0;
-        private ToolStripButton cc91c151eca7a44782e6830cbdccb1e2c;
+        private ToolStripButton btnDeleteRow;
         private pDBGridViewSpecial_Ima2 grdRawMaterials;
         private ToolStripButton btnRawMaterialNew;
         private ToolStripButton btnRawMaterialEdit;
@@ -343,7 +343,7 @@ namespace ima
             this.mnuHistory = new ToolStripMenuItem();
             this.grdPartnerLinks = new pDBGridViewSpecial_Ima2();
             this.c02762bc347c943986fd973c4092036c0 = new ToolStripButton();
-            this.cc91c151eca7a44782e6830cbdccb1e2c = new ToolStripButton();
+            this.btnDeleteRow = new ToolStripButton();
             this.grdRawMaterials = new pDBGridViewSpecial_Ima2();
             this.btnRawMaterialNew = new ToolStripButton();
             this.btnRawMaterialEdit = new ToolStripButton();
@@ -830,7 +830,7 @@ namespace ima
             //
             // toolPartnerLinks
             //
-            this.toolPartnerLinks.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnPartnerLinkNew, this.c02762bc347c943986fd973c4092036c0, this.cc91c151eca7a44782e6830cbdccb1e2c, this.btnPartnerLinkGridProperties });
+            this.toolPartnerLinks.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnPartnerLinkNew, this.c02762bc347c943986fd973c4092036c0, this.btnDeleteRow, this.btnPartnerLinkGridProperties });
             this.toolPartnerLinks.Name = "toolPartnerLinks";
             this.btnPartnerLinkNew.Name = "btnPartnerLinkNew";
             this.btnPartnerLinkNew.Text = "New";
@@ -838,9 +838,9 @@ namespace ima
             this.c02762bc347c943986fd973c4092036c0.Name = "c02762bc347c943986fd973c4092036c0";
             this.c02762bc347c943986fd973c4092036c0.Text = "Edit";
             this.c02762bc347c943986fd973c4092036c0.Click += new System.EventHandler(this.PartnerLinkEdit_Click);
-            this.cc91c151eca7a44782e6830cbdccb1e2c.Name = "cc91c151eca7a44782e6830cbdccb1e2c";
-            this.cc91c151eca7a44782e6830cbdccb1e2c.Text = "Delete";
-            this.cc91c151eca7a44782e6830cbdccb1e2c.Click += new System.EventHandler(this.PartnerLinkDelete_Click);
+            this.btnDeleteRow.Name = "cc91c151eca7a44782e6830cbdccb1e2c";
+            this.btnDeleteRow.Text = "Delete";
+            this.btnDeleteRow.Click += new System.EventHandler(this.PartnerLinkDelete_Click);
             this.btnPartnerLinkGridProperties.Name = "btnPartnerLinkGridProperties";
             this.btnPartnerLinkGridProperties.Text = "Grid properties";
             this.btnPartnerLinkGridProperties.Click += new System.EventHandler(this.PartnerLinkGridProperties_Click);

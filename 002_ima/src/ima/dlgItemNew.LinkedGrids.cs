@@ -84,7 +84,7 @@ namespace ima
             // Edit and delete need at least one row plus the matching page right. These are
             // evaluated even when loading failed.
             c02762bc347c943986fd973c4092036c0.Enabled = (grdPartnerLinks.Rows.Count > 0) && GV.gv.pageRight.canEdit;
-            cc91c151eca7a44782e6830cbdccb1e2c.Enabled = (grdPartnerLinks.Rows.Count > 0) && GV.gv.pageRight.canDelete;
+            btnDeleteRow.Enabled = (grdPartnerLinks.Rows.Count > 0) && GV.gv.pageRight.canDelete;
         }
 
         private void PartnerLinkEdit_Click(object sender, EventArgs e)

@@ -299,7 +299,7 @@ namespace ima
         private void bOK_Click(object sender, EventArgs e)
         {
             // A date value of -1 means no date was entered.
-            if(c276e4215df7f19059d93beebd874751a.Value == -1)
+            if(dtpDocDate.Value == -1)
             {
                 DialogResult DlgRes;
                 DlgRes = gf.pMessage("Musíte zadať dátum vystavenia dokladu", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -307,7 +307,7 @@ namespace ima
                 // returns.
                 if (DlgRes != DialogResult.Yes)
                 {
-                    c276e4215df7f19059d93beebd874751a.Focus();
+                    dtpDocDate.Focus();
                     return;
                 }
             }
@@ -376,7 +376,7 @@ namespace ima
 
                     NoSeriesNew.StructNoSeries stucNRY;
                     // Next number of the order series for the year of the issue date.
-                    stucNRY = NoSeriesNew.GetNextNr(ttype, gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, false, -2);
+                    stucNRY = NoSeriesNew.GetNextNr(ttype, gf.IntToDate(dtpDocDate.Value).Year, false, -2);
 
                     MySqlCommand cancelC;
                     cancelC = DBUtils.CommandUpdate();
@@ -391,7 +391,7 @@ namespace ima
                         // the number in the meantime. For example, if 15 was offered but another
                         // user took it, the check returns 16 and the operation stops without
                         // writing.
-                        VerifyNRY = NoSeriesNew.GetNextNr(ttype, gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, false, -2);
+                        VerifyNRY = NoSeriesNew.GetNextNr(ttype, gf.IntToDate(dtpDocDate.Value).Year, false, -2);
                         if (VerifyNRY.NextNr != stucNRY.NextNr)
                         {
                             DialogResult DlgRes1;

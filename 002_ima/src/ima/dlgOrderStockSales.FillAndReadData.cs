@@ -36,7 +36,7 @@ namespace ima
                 Functions.SetComboValue(cc816fbda9b4448bc4120b1d95ad47115, dr["companyID"]);
                 int companyID = Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115);
 
-                if (dr["docDate"] != DBNull.Value) c276e4215df7f19059d93beebd874751a.Value = FinFunc.GetObjValInt(dr["docDate"], -1);
+                if (dr["docDate"] != DBNull.Value) dtpDocDate.Value = FinFunc.GetObjValInt(dr["docDate"], -1);
                 Functions.SetComboValue(c054c755676f0ec5a8be23d80cffc8cd7, dr["CCy"]);
                 c374c98e176c77cc2bb8fa11123a58413 = dr["comment"].ToString();
 
@@ -46,7 +46,7 @@ namespace ima
                 if (dr["exchangeRate"] != DBNull.Value) cb7dddce15bbe9a8fde7ad901a104872d.Value = Convert.ToDouble(dr["exchangeRate"]);
 
                 Functions.SetComboValue(c697055cba67c8c4c0c46b78c36c43bb0, dr["Invoice_contactAddressID"]);
-                Functions.SetComboValue(c3741f9fc471006d00ccb84cf965aef13, dr["Payment_TermsID"]);
+                Functions.SetComboValue(cbDeliveryAddress, dr["Payment_TermsID"]);
 
                 // An empty footer-rows name from the join falls back to the translated
                 // table-default text.
@@ -75,7 +75,7 @@ namespace ima
                 if ((bool)dr["useVisitIDasDocNo"])
                     ucDocNumber.DisplayExistingNumber(dr["docNumber"].ToString(), !c7cfdb51f9b06f677da3a7b0afbade0b4);
                 else
-                    ucDocNumber.NewNumber(gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+                    ucDocNumber.NewNumber(gf.IntToDate(dtpDocDate.Value).Year, -2);
 
                 //Delivery Conditions
                 Functions.SetComboValue(c5056395f5b7ade3b608fdea5a31215ed, dr[Tab.TDelivTerms.ID]);
@@ -138,7 +138,7 @@ namespace ima
             int contactID = Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115);
 
             Contact.SetAddressCombo(c697055cba67c8c4c0c46b78c36c43bb0, contactID, true, !IsFromSetup, Contact.AddressType.purchase);
-            Contact.SetAddressCombo(c3741f9fc471006d00ccb84cf965aef13, contactID, true, true, Contact.AddressType.delivery);
+            Contact.SetAddressCombo(cbDeliveryAddress, contactID, true, true, Contact.AddressType.delivery);
 
             if (IsFromSetup) return;
 
@@ -241,7 +241,7 @@ namespace ima
 
             //Address of adresses
             Contact.ReturnedAddress clientAddress = Contact.GetAddress(Functions.ComboSelValue(c697055cba67c8c4c0c46b78c36c43bb0));
-            Contact.ReturnedAddress deliveryAddress = Contact.GetAddress(Functions.ComboSelValue(c3741f9fc471006d00ccb84cf965aef13));
+            Contact.ReturnedAddress deliveryAddress = Contact.GetAddress(Functions.ComboSelValue(cbDeliveryAddress));
 
             //Footer
             string footerText = "";
@@ -296,7 +296,7 @@ namespace ima
             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("dtc", Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)));
             
             command.Parameters.Add(DBUtils.GetDBParamString("da", Contact.FormatAddress(deliveryAddress, false)));
-            command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("blr", Functions.ComboSelValue(c3741f9fc471006d00ccb84cf965aef13)));
+            command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("blr", Functions.ComboSelValue(cbDeliveryAddress)));
             command.Parameters.Add(DBUtils.GetDBParamBool("IsInvTemplate", cb10efe6b1ddafb5ddaeebc96a6b0aed1.Checked));
 
             // The @dn parameter is added under the same condition that put "=@dn," into the
@@ -312,7 +312,7 @@ namespace ima
             command.Parameters.Add(DBUtils.GetDBParamString("ft", footerText));
             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("tmc", Functions.ComboSelValue(c0e6b5afc911192a05f99bdf527d14216)));
             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("salesmanID", GV.gv.UserData.ID));
-            command.Parameters.Add(DBUtils.GetDBParamDate("docDate", c276e4215df7f19059d93beebd874751a.Value));
+            command.Parameters.Add(DBUtils.GetDBParamDate("docDate", dtpDocDate.Value));
             command.Parameters.Add(DBUtils.GetDBParamInt32("CCy", c054c755676f0ec5a8be23d80cffc8cd7.SelectedValue));
             command.Parameters.Add(DBUtils.GetDBParamString("cmt", c374c98e176c77cc2bb8fa11123a58413));
             command.Parameters.Add(DBUtils.GetDBParamString("title", c0c92e157d072f2367f9cf62b7052d769.Text));
@@ -364,8 +364,8 @@ namespace ima
         {
             if (IsFromSetup) return;
             // -1 means no date; the rate is then left unchanged.
-            if (c276e4215df7f19059d93beebd874751a.Value == -1) return;
-            double rate = Currency.GetExchangeRate(c276e4215df7f19059d93beebd874751a.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
+            if (dtpDocDate.Value == -1) return;
+            double rate = Currency.GetExchangeRate(dtpDocDate.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
             // The rate is shown with 4 decimals, e.g. 1.95583 displays as 1.9558, and that text is
             // what gets saved.
             cb7dddce15bbe9a8fde7ad901a104872d.Text = Functions.MakeDouble(rate, 4);

@@ -131,7 +131,7 @@ namespace ima
 			// Price depends on the selected partner, the order date, the item's own VAT value from
 			// its row, and the selected currency, so those controls must hold their values before
 			// a line is added.
-			StockPrice.SalesPriceStruct salesPriceStruct = StockPrice.BuildSalesPrice(stockid, Functions.ComboSelValue(this.cc816fbda9b4448bc4120b1d95ad47115), this.c276e4215df7f19059d93beebd874751a.Value, FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(816379)], new decimal(0), false), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7));
+			StockPrice.SalesPriceStruct salesPriceStruct = StockPrice.BuildSalesPrice(stockid, Functions.ComboSelValue(this.cc816fbda9b4448bc4120b1d95ad47115), this.dtpDocDate.Value, FinFunc.GetObjValDecimal(dataRow[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(816379)], new decimal(0), false), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7));
 			myCmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2659404), salesPriceStruct.net * objValDecimal));
 			myCmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2659441), salesPriceStruct.net * objValDecimal));
 			myCmd.Parameters.Add(DBUtils.GetDBParamInt32(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2659470), this.recID));
@@ -232,19 +232,19 @@ namespace ima
 		/// </summary>
 		private void dtpOrderDate_Enter(object sender, EventArgs e)
 		{
-			this.c976d8606074ca3822870183c0eb745bc = this.c276e4215df7f19059d93beebd874751a.Value.ToString();
+			this.c976d8606074ca3822870183c0eb745bc = this.dtpDocDate.Value.ToString();
 		}
 
 		private void dtpOrderDate_Leave(object sender, EventArgs e)
 		{
 			// A new number is taken only when the date changed and the number box is disabled, so
 			// a number being typed by hand is never overwritten.
-			if (!(this.c976d8606074ca3822870183c0eb745bc != this.c276e4215df7f19059d93beebd874751a.Value.ToString()) || this.ucDocNumber.tb.Enabled)
+			if (!(this.c976d8606074ca3822870183c0eb745bc != this.dtpDocDate.Value.ToString()) || this.ucDocNumber.tb.Enabled)
 			{
 				return;
 			}
 			// Numbering goes by the year of the new order date.
-			this.ucDocNumber.NewNumber(gf.IntToDate(this.c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+			this.ucDocNumber.NewNumber(gf.IntToDate(this.dtpDocDate.Value).Year, -2);
 			this.c89d4ea3f946611d2999af5abb812f6f2(null, null);
 		}
 
@@ -273,7 +273,7 @@ namespace ima
 				{
 					docCurrency = this.c054c755676f0ec5a8be23d80cffc8cd7.Text;
 				}
-				int setupResult = dlgOrderStockSalesLineEdit.Setup(gridLineID, this.recID, docCurrency, FinFunc.GetObjValDecimal(this.cb7dddce15bbe9a8fde7ad901a104872d.Text, new decimal(1), false), this.c7cfdb51f9b06f677da3a7b0afbade0b4, this.c276e4215df7f19059d93beebd874751a.Value, Functions.ComboSelValue(this.cc816fbda9b4448bc4120b1d95ad47115), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cc816fbda9b4448bc4120b1d95ad47115, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2660230), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006)), -1), Functions.ComboSelValue(this.c5056395f5b7ade3b608fdea5a31215ed), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7));
+				int setupResult = dlgOrderStockSalesLineEdit.Setup(gridLineID, this.recID, docCurrency, FinFunc.GetObjValDecimal(this.cb7dddce15bbe9a8fde7ad901a104872d.Text, new decimal(1), false), this.c7cfdb51f9b06f677da3a7b0afbade0b4, this.dtpDocDate.Value, Functions.ComboSelValue(this.cc816fbda9b4448bc4120b1d95ad47115), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cc816fbda9b4448bc4120b1d95ad47115, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2660230), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(43006)), -1), Functions.ComboSelValue(this.c5056395f5b7ade3b608fdea5a31215ed), Functions.ComboSelValue(this.c054c755676f0ec5a8be23d80cffc8cd7));
 				if (setupResult == 0)
 				{
 					dlgOrderStockSalesLineEdit.ShowDialog();
@@ -314,7 +314,7 @@ namespace ima
 		/// </summary>
 		private void Form_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.F7 && this.cc91c151eca7a44782e6830cbdccb1e2c.Enabled)
+			if (e.KeyCode == Keys.F7 && this.btnDeleteRow.Enabled)
 			{
 				this.DeleteLine_Click(null, null);
 			}

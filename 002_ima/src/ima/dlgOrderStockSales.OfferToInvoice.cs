@@ -180,7 +180,7 @@ namespace ima
                     Functions.SetComboValue(editAddressForm.cbxPayTerms, wPaytermID);
                     // The delivery and invoice addresses come from the selections made in this
                     // dialog, not from the source order.
-                    Functions.SetComboValue(editAddressForm.cbxDeliveryAddress, this.c3741f9fc471006d00ccb84cf965aef13.SelectedValue);
+                    Functions.SetComboValue(editAddressForm.cbxDeliveryAddress, this.cbDeliveryAddress.SelectedValue);
                     Functions.SetComboValue(editAddressForm.cbxInvoiceAddress, this.c697055cba67c8c4c0c46b78c36c43bb0.SelectedValue);
                     // The editing dialog is told to delete its record on exit.
                     editAddressForm.DelRecOnExit = true;

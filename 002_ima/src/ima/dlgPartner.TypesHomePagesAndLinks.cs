@@ -333,10 +333,10 @@ namespace ima
 			flag = (e.KeyCode == Keys.F5);
 			if (flag)
 			{
-				flag = this.cbbd99512215102eaa4b262839900fec5.Enabled;
+				flag = this.btnNewRow.Enabled;
 				if (flag)
 				{
-					this.btnNewEdit_Click(this.cbbd99512215102eaa4b262839900fec5, null);
+					this.btnNewEdit_Click(this.btnNewRow, null);
 				}
 			}
 			flag = (e.KeyCode == Keys.F8);

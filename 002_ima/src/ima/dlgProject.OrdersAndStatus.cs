@@ -274,7 +274,7 @@ namespace ima
 			else
 				FileUtils.WriteInLogIMA(lngCaptions[4152178]+ds.BasePackage.LogMessage);
 			
-			cbbd99512215102eaa4b262839900fec5.Enabled = GV.gv.pageRight.canInsert;
+			btnNewRow.Enabled = GV.gv.pageRight.canInsert;
 			// Editing needs both the edit right and at least one task row.
 			c02762bc347c943986fd973c4092036c0.Enabled = GV.gv.pageRight.canEdit && c6fe9432944d0845496d0f0a9c63a05fe.Rows.Count > 0;
 			c6fe9432944d0845496d0f0a9c63a05fe.Focus();

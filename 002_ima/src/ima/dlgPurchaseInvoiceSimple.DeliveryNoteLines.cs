@@ -120,7 +120,7 @@ namespace ima
             // OPrav stays -1 for every insert made from here.
             ID = -1;
             OPrav = -1;
-            DataSetSt = dlgDeliveryLetter.FillDataSetStruct(c242d35536c28b63d395eca3ee258b8db.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_in,
+            DataSetSt = dlgDeliveryLetter.FillDataSetStruct(tbItemSearch.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_in,
                 Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed).ToString(), true);
             if (DataSetSt.dataSet.Tables[0].Rows.Count == 0)
             {
@@ -174,7 +174,7 @@ namespace ima
                 }
                 // Clearing runs after the no-match warning is skipped, and only if at least one
                 // note was found.
-                if (GV.gv.UserData.ClearItemSearchTextBox) c242d35536c28b63d395eca3ee258b8db.Clear();
+                if (GV.gv.UserData.ClearItemSearchTextBox) tbItemSearch.Clear();
             }
         }
         /// <summary>

@@ -16,7 +16,7 @@ namespace ima
         private pMultiColumnCombo comboBoxVendorNo;
         private pSpecialDateTimePicker cea1172378a7050b2bc02a5da8f9b1591;
         private pComboBox c054c755676f0ec5a8be23d80cffc8cd7;
-        private pSpecialDateTimePicker c276e4215df7f19059d93beebd874751a;
+        private pSpecialDateTimePicker dtpDocDate;
         private pTextBox cb7dddce15bbe9a8fde7ad901a104872d;
         private pSpecialDateTimePicker c7e3002d078529ab8c10d5421f9893a5b;
         private pSpecialDateTimePicker InvDate;
@@ -30,7 +30,7 @@ namespace ima
         private pComboBox cbCurr;
         private UserControls.ucNoSeries ucDocNumber;
         private pCheckBox c35baedaeb475649a2ed8ad22e44f7407;
-        private pTextBox c242d35536c28b63d395eca3ee258b8db;
+        private pTextBox tbItemSearch;
         private UserControls.ucNoSeries InvNumber;
         private pSpecialDateTimePicker dtpVDate;
         private pComboBox comboBoxBaseCurrency;
@@ -56,7 +56,7 @@ namespace ima
         private pComboBox cbAddrDelAddress;
         private pSpecialDateTimePicker cb3690421d2c531b5adc687b7fe286409;
         private pDBGridViewSpecial_Ima2 caee7bcb01d54f4f962cc5e3bc04a32f4;
-        private pCheckBox c335f81ab5574450201a4d745aae7b52b;
+        private pCheckBox chkMaturity;
         private pTextBox txtVAT100Amount;
         private pTextBox txtTotalSumCurr;
         private pTextBox txtInvoiceNr;
@@ -68,11 +68,11 @@ namespace ima
         private pComboBox comboBoxPaymentMethod;
         private pMultiColumnCombo cmbAddress;
         private pTextBox ce36538b0c77c5b1ed40adcdd71b1af07;
-        private pToolButton cbbd99512215102eaa4b262839900fec5;
+        private pToolButton btnNewRow;
         private pComboBox cbWorknumber;
         private pComboBox cbCurrency;
         private pComboBox c20c68629e601a86d222a6b326d60be5d;
-        private pComboBox c01bc3c6f3b06d24fe4ba8f90c7595f35;
+        private pComboBox cbInvoiceDocType;
         private pTextBox txtPaymentNotes;
         private pTextBox txtDescription;
         private pTextBox textBoxVendorName;
@@ -87,7 +87,7 @@ namespace ima
         private pCheckBox chbVatChange;
         private pCheckBox chbUseTable;
         private pToolButton cf53b5e5bc69d741a27237cc79bd41ca3;
-        private pToolButton cc91c151eca7a44782e6830cbdccb1e2c;
+        private pToolButton btnDeleteRow;
         private pTextBox cbxRabatMenyra;
         private pComboBox cbxPartner;
         private pComboBox cbxCurrency_select;
@@ -568,7 +568,7 @@ namespace ima
             this.comboBoxVendorNo = new pMultiColumnCombo();
             this.cea1172378a7050b2bc02a5da8f9b1591 = new pSpecialDateTimePicker();
             this.c054c755676f0ec5a8be23d80cffc8cd7 = new pComboBox();
-            this.c276e4215df7f19059d93beebd874751a = new pSpecialDateTimePicker();
+            this.dtpDocDate = new pSpecialDateTimePicker();
             this.cb7dddce15bbe9a8fde7ad901a104872d = new pTextBox();
             this.c7e3002d078529ab8c10d5421f9893a5b = new pSpecialDateTimePicker();
             this.InvDate = new pSpecialDateTimePicker();
@@ -582,7 +582,7 @@ namespace ima
             this.cbCurr = new pComboBox();
             this.ucDocNumber = new UserControls.ucNoSeries();
             this.c35baedaeb475649a2ed8ad22e44f7407 = new pCheckBox();
-            this.c242d35536c28b63d395eca3ee258b8db = new pTextBox();
+            this.tbItemSearch = new pTextBox();
             this.InvNumber = new UserControls.ucNoSeries();
             this.dtpVDate = new pSpecialDateTimePicker();
             this.comboBoxBaseCurrency = new pComboBox();
@@ -601,7 +601,7 @@ namespace ima
             this.cbAddrDelAddress = new pComboBox();
             this.cb3690421d2c531b5adc687b7fe286409 = new pSpecialDateTimePicker();
             this.caee7bcb01d54f4f962cc5e3bc04a32f4 = new pDBGridViewSpecial_Ima2();
-            this.c335f81ab5574450201a4d745aae7b52b = new pCheckBox();
+            this.chkMaturity = new pCheckBox();
             this.txtVAT100Amount = new pTextBox();
             this.txtTotalSumCurr = new pTextBox();
             this.txtInvoiceNr = new pTextBox();
@@ -613,11 +613,11 @@ namespace ima
             this.comboBoxPaymentMethod = new pComboBox();
             this.cmbAddress = new pMultiColumnCombo();
             this.ce36538b0c77c5b1ed40adcdd71b1af07 = new pTextBox();
-            this.cbbd99512215102eaa4b262839900fec5 = new pToolButton();
+            this.btnNewRow = new pToolButton();
             this.cbWorknumber = new pComboBox();
             this.cbCurrency = new pComboBox();
             this.c20c68629e601a86d222a6b326d60be5d = new pComboBox();
-            this.c01bc3c6f3b06d24fe4ba8f90c7595f35 = new pComboBox();
+            this.cbInvoiceDocType = new pComboBox();
             this.txtPaymentNotes = new pTextBox();
             this.txtDescription = new pTextBox();
             this.textBoxVendorName = new pTextBox();
@@ -632,7 +632,7 @@ namespace ima
             this.chbVatChange = new pCheckBox();
             this.chbUseTable = new pCheckBox();
             this.cf53b5e5bc69d741a27237cc79bd41ca3 = new pToolButton();
-            this.cc91c151eca7a44782e6830cbdccb1e2c = new pToolButton();
+            this.btnDeleteRow = new pToolButton();
             this.cbxRabatMenyra = new pTextBox();
             this.cbxPartner = new pComboBox();
             this.cbxCurrency_select = new pComboBox();
@@ -994,7 +994,7 @@ namespace ima
             this.comboBoxVendorNo,
             this.cea1172378a7050b2bc02a5da8f9b1591,
             this.c054c755676f0ec5a8be23d80cffc8cd7,
-            this.c276e4215df7f19059d93beebd874751a,
+            this.dtpDocDate,
             this.cb7dddce15bbe9a8fde7ad901a104872d,
             this.c7e3002d078529ab8c10d5421f9893a5b,
             this.InvDate,
@@ -1008,7 +1008,7 @@ namespace ima
             this.cbCurr,
             this.ucDocNumber,
             this.c35baedaeb475649a2ed8ad22e44f7407,
-            this.c242d35536c28b63d395eca3ee258b8db,
+            this.tbItemSearch,
             this.InvNumber,
             this.dtpVDate,
             this.comboBoxBaseCurrency,
@@ -1027,7 +1027,7 @@ namespace ima
             this.cbAddrDelAddress,
             this.cb3690421d2c531b5adc687b7fe286409,
             this.caee7bcb01d54f4f962cc5e3bc04a32f4,
-            this.c335f81ab5574450201a4d745aae7b52b,
+            this.chkMaturity,
             this.txtVAT100Amount,
             this.txtTotalSumCurr,
             this.txtInvoiceNr,
@@ -1039,11 +1039,11 @@ namespace ima
             this.comboBoxPaymentMethod,
             this.cmbAddress,
             this.ce36538b0c77c5b1ed40adcdd71b1af07,
-            this.cbbd99512215102eaa4b262839900fec5,
+            this.btnNewRow,
             this.cbWorknumber,
             this.cbCurrency,
             this.c20c68629e601a86d222a6b326d60be5d,
-            this.c01bc3c6f3b06d24fe4ba8f90c7595f35,
+            this.cbInvoiceDocType,
             this.txtPaymentNotes,
             this.txtDescription,
             this.textBoxVendorName,
@@ -1058,7 +1058,7 @@ namespace ima
             this.chbVatChange,
             this.chbUseTable,
             this.cf53b5e5bc69d741a27237cc79bd41ca3,
-            this.cc91c151eca7a44782e6830cbdccb1e2c,
+            this.btnDeleteRow,
             this.cbxRabatMenyra,
             this.cbxPartner,
             this.cbxCurrency_select,
@@ -1312,7 +1312,7 @@ namespace ima
             this.comboBoxVendorNo.Name = "comboBoxVendorNo";
             this.cea1172378a7050b2bc02a5da8f9b1591.Name = "cea1172378a7050b2bc02a5da8f9b1591";
             this.c054c755676f0ec5a8be23d80cffc8cd7.Name = "c054c755676f0ec5a8be23d80cffc8cd7";
-            this.c276e4215df7f19059d93beebd874751a.Name = "c276e4215df7f19059d93beebd874751a";
+            this.dtpDocDate.Name = "c276e4215df7f19059d93beebd874751a";
             this.cb7dddce15bbe9a8fde7ad901a104872d.Name = "cb7dddce15bbe9a8fde7ad901a104872d";
             this.c7e3002d078529ab8c10d5421f9893a5b.Name = "c7e3002d078529ab8c10d5421f9893a5b";
             this.InvDate.Name = "InvDate";
@@ -1326,7 +1326,7 @@ namespace ima
             this.cbCurr.Name = "cbCurr";
             this.ucDocNumber.Name = "c3f9f4d78c13404a0f27706a7598f1ca6";
             this.c35baedaeb475649a2ed8ad22e44f7407.Name = "c35baedaeb475649a2ed8ad22e44f7407";
-            this.c242d35536c28b63d395eca3ee258b8db.Name = "c242d35536c28b63d395eca3ee258b8db";
+            this.tbItemSearch.Name = "c242d35536c28b63d395eca3ee258b8db";
             this.InvNumber.Name = "InvNumber";
             this.dtpVDate.Name = "dtpVDate";
             this.comboBoxBaseCurrency.Name = "comboBoxBaseCurrency";
@@ -1347,7 +1347,7 @@ namespace ima
             this.caee7bcb01d54f4f962cc5e3bc04a32f4.Name = "caee7bcb01d54f4f962cc5e3bc04a32f4";
             this.caee7bcb01d54f4f962cc5e3bc04a32f4.GridSettings = this.grs;
             this.caee7bcb01d54f4f962cc5e3bc04a32f4.Size = new System.Drawing.Size(860, 200);
-            this.c335f81ab5574450201a4d745aae7b52b.Name = "c335f81ab5574450201a4d745aae7b52b";
+            this.chkMaturity.Name = "c335f81ab5574450201a4d745aae7b52b";
             this.txtVAT100Amount.Name = "txtVAT100Amount";
             this.txtTotalSumCurr.Name = "txtTotalSumCurr";
             this.txtInvoiceNr.Name = "txtInvoiceNr";
@@ -1359,11 +1359,11 @@ namespace ima
             this.comboBoxPaymentMethod.Name = "comboBoxPaymentMethod";
             this.cmbAddress.Name = "cmbAddress";
             this.ce36538b0c77c5b1ed40adcdd71b1af07.Name = "ce36538b0c77c5b1ed40adcdd71b1af07";
-            this.cbbd99512215102eaa4b262839900fec5.Name = "cbbd99512215102eaa4b262839900fec5";
+            this.btnNewRow.Name = "cbbd99512215102eaa4b262839900fec5";
             this.cbWorknumber.Name = "cbWorknumber";
             this.cbCurrency.Name = "cbCurrency";
             this.c20c68629e601a86d222a6b326d60be5d.Name = "c20c68629e601a86d222a6b326d60be5d";
-            this.c01bc3c6f3b06d24fe4ba8f90c7595f35.Name = "c01bc3c6f3b06d24fe4ba8f90c7595f35";
+            this.cbInvoiceDocType.Name = "c01bc3c6f3b06d24fe4ba8f90c7595f35";
             this.txtPaymentNotes.Name = "txtPaymentNotes";
             this.txtDescription.Name = "txtDescription";
             this.textBoxVendorName.Name = "textBoxVendorName";
@@ -1378,7 +1378,7 @@ namespace ima
             this.chbVatChange.Name = "chbVatChange";
             this.chbUseTable.Name = "chbUseTable";
             this.cf53b5e5bc69d741a27237cc79bd41ca3.Name = "cf53b5e5bc69d741a27237cc79bd41ca3";
-            this.cc91c151eca7a44782e6830cbdccb1e2c.Name = "cc91c151eca7a44782e6830cbdccb1e2c";
+            this.btnDeleteRow.Name = "cc91c151eca7a44782e6830cbdccb1e2c";
             this.cbxRabatMenyra.Name = "cbxRabatMenyra";
             this.cbxPartner.Name = "cbxPartner";
             this.cbxCurrency_select.Name = "cbxCurrency_select";

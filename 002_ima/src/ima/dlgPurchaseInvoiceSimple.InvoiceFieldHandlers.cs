@@ -11,17 +11,17 @@ namespace ima
 		{
 			// A new number is only drawn when the invoice date really changed from the stored
 			// value and the number box is locked, using the year of the new invoice date.
-			if (c976d8606074ca3822870183c0eb745bc != c276e4215df7f19059d93beebd874751a.Value.ToString() && !ucDocNumber.tb.Enabled)
-				ucDocNumber.NewNumber(global::Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+			if (c976d8606074ca3822870183c0eb745bc != dtpDocDate.Value.ToString() && !ucDocNumber.tb.Enabled)
+				ucDocNumber.NewNumber(global::Utils.gf.IntToDate(dtpDocDate.Value).Year, -2);
 
 			// While the tax date is disabled, tax, maturity and due dates all follow the invoice
 			// date, and the tax type is recomputed for that date.
 			if (!cea1172378a7050b2bc02a5da8f9b1591.Enabled)
 			{
 				int previousTaxDate = cea1172378a7050b2bc02a5da8f9b1591.Value;
-				cea1172378a7050b2bc02a5da8f9b1591.Value = c276e4215df7f19059d93beebd874751a.Value;
-				c7e3002d078529ab8c10d5421f9893a5b.Value = c276e4215df7f19059d93beebd874751a.Value;
-				cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
+				cea1172378a7050b2bc02a5da8f9b1591.Value = dtpDocDate.Value;
+				c7e3002d078529ab8c10d5421f9893a5b.Value = dtpDocDate.Value;
+				cb3690421d2c531b5adc687b7fe286409.Value = dtpDocDate.Value;
 				cbTaxType.SelectedIndex = FinFunc.GetTaxType(cea1172378a7050b2bc02a5da8f9b1591.Value, Functions.ComboSelValue(cbSupplier)) + 1;
 				// The dependent handler runs only when the tax date actually moved, avoiding a
 				// recalculation on every invoice date edit.
@@ -32,7 +32,7 @@ namespace ima
 			{
 				if (c7e497be6c882fa6c2a27b8715c59486a)
 				{
-					cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
+					cb3690421d2c531b5adc687b7fe286409.Value = dtpDocDate.Value;
 				}
 				else
 				{
@@ -43,7 +43,7 @@ namespace ima
 					{
 						try
 						{
-							DateTime invoiceDate = global::Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value);
+							DateTime invoiceDate = global::Utils.gf.IntToDate(dtpDocDate.Value);
 							// Days are added first, then months, then years. Example: 31 Jan plus
 							// 0 days and 1 month lands on 28 or 29 Feb. Invalid results are
 							// swallowed and the due date stays unchanged.
@@ -161,8 +161,8 @@ namespace ima
 		private void OnMaturityCheckedChanged(object sender, EventArgs e)
 		{
 			bool isCash = CashUtils.IsPaymentMethodeCash(Functions.ComboSelValue(ce7f23c7ddd66f93e549ceff4a7008281));
-			c7e3002d078529ab8c10d5421f9893a5b.Enabled = c335f81ab5574450201a4d745aae7b52b.Checked && !isCash;
-			if (!c335f81ab5574450201a4d745aae7b52b.Checked)
+			c7e3002d078529ab8c10d5421f9893a5b.Enabled = chkMaturity.Checked && !isCash;
+			if (!chkMaturity.Checked)
 			{
 				c7e3002d078529ab8c10d5421f9893a5b.Value = cea1172378a7050b2bc02a5da8f9b1591.Value;
 			}

@@ -59,20 +59,20 @@ namespace ima
             // visible, mirroring a click.
             if (e.KeyCode == Keys.F2)   // Item search
             {
-                if (c242d35536c28b63d395eca3ee258b8db.Visible)
+                if (tbItemSearch.Visible)
                 {
                     // Whether the search box is cleared is a per-user setting.
-                    if (GV.gv.UserData.ClearItemSearchTextBox) c242d35536c28b63d395eca3ee258b8db.Clear();
-                    c242d35536c28b63d395eca3ee258b8db.Focus();
+                    if (GV.gv.UserData.ClearItemSearchTextBox) tbItemSearch.Clear();
+                    tbItemSearch.Focus();
                 }
             }
             if (e.KeyCode == Keys.F7)   // Lines - Load From Other Documents
             {
-                if (cc91c151eca7a44782e6830cbdccb1e2c.Enabled) DeleteDeliveryNote_Click(null, null);
+                if (btnDeleteRow.Enabled) DeleteDeliveryNote_Click(null, null);
             }
             if (e.KeyCode == Keys.F5)   // OK
             {
-                if (cbbd99512215102eaa4b262839900fec5.Enabled) EditLine_Click(cbbd99512215102eaa4b262839900fec5, null);
+                if (btnNewRow.Enabled) EditLine_Click(btnNewRow, null);
             }
             if (e.KeyCode == Keys.F8)   // Grid
             {
@@ -89,9 +89,9 @@ namespace ima
             // Alt+A jumps to the date picker, but only if it is enabled.
             if (e.Alt && e.KeyCode == Keys.A)
             {
-                if (c276e4215df7f19059d93beebd874751a.Enabled)
+                if (dtpDocDate.Enabled)
                 {
-                    c276e4215df7f19059d93beebd874751a.Focus();
+                    dtpDocDate.Focus();
                 }
             }
             if (e.KeyCode == Keys.F12)   // Pictures
@@ -153,7 +153,7 @@ namespace ima
 
         private void cca20b100fada6ddd8ba51b4f72f0ca2f(object sender, EventArgs e) // Currency depended dates
         {
-            c976d8606074ca3822870183c0eb745bc = c276e4215df7f19059d93beebd874751a.Value.ToString();
+            c976d8606074ca3822870183c0eb745bc = dtpDocDate.Value.ToString();
         }
 
         private void ca0bc46e0737846f2dcbb0e1749e44f90(object sender, EventArgs e) // Currency depended dates
@@ -169,7 +169,7 @@ namespace ima
             {
                 // Checked whenever the VAT date differs from the date in
                 // cea1172378a7050b2bc02a5da8f9b1591.
-                c335f81ab5574450201a4d745aae7b52b.Checked = cea1172378a7050b2bc02a5da8f9b1591.Value != c7e3002d078529ab8c10d5421f9893a5b.Value;
+                chkMaturity.Checked = cea1172378a7050b2bc02a5da8f9b1591.Value != c7e3002d078529ab8c10d5421f9893a5b.Value;
                 int vattype= FinFunc.GetVatType(c7e3002d078529ab8c10d5421f9893a5b.Value, Functions.ComboSelValue(cbSupplier));
                 // A VAT type of 0 shows the net label; every other value shows the gross label.
                 if (vattype==0)
@@ -313,9 +313,9 @@ namespace ima
         private void c5cbd98844ea2a232aab8b56722c5731c(object sender, EventArgs e)      // Recalculate exchange rate
         {
             // A value of -1 means no date is set, so no rate can be fetched.
-            if (c276e4215df7f19059d93beebd874751a.Value == -1) return;
+            if (dtpDocDate.Value == -1) return;
 
-            double actualexrate = Currency.GetExchangeRate(c276e4215df7f19059d93beebd874751a.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
+            double actualexrate = Currency.GetExchangeRate(dtpDocDate.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
 
             // A rate of exactly 1 is shown as an empty box. Otherwise the rate is shown to four
             // decimals, e.g. 1.2345.

@@ -89,7 +89,7 @@ namespace ima
 
 				Functions.FillCombo(c1075e656c89b11bd5cb3dc379a0094b8, A.Cls_A.GetString(1246212), A.Cls_A.GetString(1246225), A.Cls_A.GetString(4997416), false, true);
 
-				SysEnums.Fill_InvoiceDocType(c01bc3c6f3b06d24fe4ba8f90c7595f35, false, false, false, false);
+				SysEnums.Fill_InvoiceDocType(cbInvoiceDocType, false, false, false, false);
 				if (GV.gv.UserData.isSupport)
 				{
 					// Support users get an unfiltered list; everyone else gets one filtered by
@@ -148,7 +148,7 @@ namespace ima
 					// does not set this flag.
 					DelRecOnExit = true;
 					c20c68629e601a86d222a6b326d60be5d.SelectedValue = SysEnums.sePurchaseInvoice_Status.claim.ToString();
-					c276e4215df7f19059d93beebd874751a.Value = GV.gv.ServerDate.date_int;
+					dtpDocDate.Value = GV.gv.ServerDate.date_int;
 					cb3690421d2c531b5adc687b7fe286409.Value = GV.gv.ServerDate.date_int;
 					cea1172378a7050b2bc02a5da8f9b1591.Value = GV.gv.ServerDate.date_int;
 					c7e3002d078529ab8c10d5421f9893a5b.Value = GV.gv.ServerDate.date_int;
@@ -220,7 +220,7 @@ namespace ima
 			c11d57241ea205556141cf301843dd0c9.Enabled = c2a24dad98b8f378e18b0060f46b5611f && GV.gv.UserData.IsAccountant && Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0;
 			c9ab205d98c3a78d403dd39d51688c23e.Enabled = c2a24dad98b8f378e18b0060f46b5611f;
 			c9256075c7df3c450810ffb77d6106a78.Visible = isStockInvoice && !IsFromDeliveryLetter;
-			c335f81ab5574450201a4d745aae7b52b.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			chkMaturity.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
 			c35baedaeb475649a2ed8ad22e44f7407.Enabled = isEditable;
 			if (!isEditable)
 			{
@@ -239,9 +239,9 @@ namespace ima
 			c44a28116450f77f46927a4964df6710d.Enabled = isEditable;
 			c89c32839b42ec5e5253d96a051a88afc.Enabled = isEditable;
 			ce5ae8cf1b036d6ee56c8e9954de5ece0.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
-			c01bc3c6f3b06d24fe4ba8f90c7595f35.Enabled = isEditable && !isStornofromAnotherInvoice;
+			cbInvoiceDocType.Enabled = isEditable && !isStornofromAnotherInvoice;
 			c609abf990ef089fd200e67bc4d46f261.Enabled = isEditable;
-			c276e4215df7f19059d93beebd874751a.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			dtpDocDate.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
 			c1c10ed0b232e52fd385372dc8fdcead9.Enabled = isEditable;
 			c054c755676f0ec5a8be23d80cffc8cd7.Enabled = isEditable;
 			cb7dddce15bbe9a8fde7ad901a104872d.Enabled = isEditable;
@@ -268,14 +268,14 @@ namespace ima
 			catch
 			{
 			}
-			c01bc3c6f3b06d24fe4ba8f90c7595f35.Visible = !isStockInvoice;
+			cbInvoiceDocType.Visible = !isStockInvoice;
 			c0ec90f947f26da7690ec63e5b7ba7694.Visible = !isStockInvoice;
 			c9ef1e67b36384e370d36191d41c7047c.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
 			cf53b5e5bc69d741a27237cc79bd41ca3.Visible = IsFromDeliveryLetter;
 			cf53b5e5bc69d741a27237cc79bd41ca3.Enabled = !c2a24dad98b8f378e18b0060f46b5611f;
-			cbbd99512215102eaa4b262839900fec5.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
+			btnNewRow.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice;
 			c02762bc347c943986fd973c4092036c0.Enabled = false;
-			cc91c151eca7a44782e6830cbdccb1e2c.Enabled = false;
+			btnDeleteRow.Enabled = false;
 			try
 			{
 				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(267737)].Visible = c4a8c5f0b56b3a710b159cc33867bac9e;
@@ -288,7 +288,7 @@ namespace ima
 			}
 			c0ffa4ed69f933c86558a64e8ae314c17.Visible = isStockInvoice && !IsFromDeliveryLetter;
 			c6525fe83df5369555a33a66b62e24de9.Visible = isStockInvoice && !IsFromDeliveryLetter;
-			c242d35536c28b63d395eca3ee258b8db.Visible = isStockInvoice && !IsFromDeliveryLetter;
+			tbItemSearch.Visible = isStockInvoice && !IsFromDeliveryLetter;
 
 			// The verify control is only ever disabled here, never re-enabled, so its enabled
 			// state for permitted users comes from elsewhere.
@@ -302,9 +302,9 @@ namespace ima
 		/// </summary>
 		private void SetupToolControls()
 		{
-			cbbd99512215102eaa4b262839900fec5.Enabled = GV.gv.pageRight.canInsert;
+			btnNewRow.Enabled = GV.gv.pageRight.canInsert;
 			c02762bc347c943986fd973c4092036c0.Enabled = GV.gv.pageRight.canEdit;
-			cc91c151eca7a44782e6830cbdccb1e2c.Enabled = GV.gv.pageRight.canDelete;
+			btnDeleteRow.Enabled = GV.gv.pageRight.canDelete;
 			c10477cdb3a5534b376dd469833a22afb.Language = global::Utils.pLanguageClass.lngMain;
 			caee7bcb01d54f4f962cc5e3bc04a32f4.Language = global::Utils.pLanguageClass.lngMain;
 		}
@@ -391,8 +391,8 @@ namespace ima
 		{
 			bool hasLines = c10477cdb3a5534b376dd469833a22afb.Rows.Count > 0;
 			c02762bc347c943986fd973c4092036c0.Enabled = hasLines && !c2a24dad98b8f378e18b0060f46b5611f && GV.gv.pageRight.canEdit;
-			cc91c151eca7a44782e6830cbdccb1e2c.Enabled = hasLines && !c2a24dad98b8f378e18b0060f46b5611f && GV.gv.pageRight.canDelete;
-			cbbd99512215102eaa4b262839900fec5.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice && GV.gv.pageRight.canInsert;
+			btnDeleteRow.Enabled = hasLines && !c2a24dad98b8f378e18b0060f46b5611f && GV.gv.pageRight.canDelete;
+			btnNewRow.Enabled = !c2a24dad98b8f378e18b0060f46b5611f && !isStornofromAnotherInvoice && GV.gv.pageRight.canInsert;
 		}
 
 		/// <summary>
@@ -489,11 +489,11 @@ namespace ima
 		/// </summary>
 		private void SetCheckBoxCheckedChanged(bool on)
 		{
-			c335f81ab5574450201a4d745aae7b52b.CheckedChanged -= OnMaturityCheckedChanged;
+			chkMaturity.CheckedChanged -= OnMaturityCheckedChanged;
 			c35baedaeb475649a2ed8ad22e44f7407.CheckedChanged -= OnOpeningInvoiceCheckedChanged;
 			if (on)
 			{
-				c335f81ab5574450201a4d745aae7b52b.CheckedChanged += OnMaturityCheckedChanged;
+				chkMaturity.CheckedChanged += OnMaturityCheckedChanged;
 				c35baedaeb475649a2ed8ad22e44f7407.CheckedChanged += OnOpeningInvoiceCheckedChanged;
 			}
 		}

@@ -82,10 +82,10 @@ namespace ima
 							return;
 						}
 					}
-					c6e5bc98b0b94fef3fe8bd13962d8987e.Checked = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "InvoiceWithTax", "ID") == "1";
+					chkInvoiceWithTax.Checked = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "InvoiceWithTax", "ID") == "1";
 					cbxInvoiceAddress.SelectedIndex = -1;
 					c8e4c7759597b57cc41aef720892ea2c7.SelectedIndex = -1;
-					c3741f9fc471006d00ccb84cf965aef13.SelectedIndex = -1;
+					cbDeliveryAddress.SelectedIndex = -1;
 					cbxDeliveryAddress.SelectedIndex = -1;
 					if (!(ce82b99798a1db880b9453562e2bdfbaa))
 						Functions.SetComboValue(cbxPaymentCode, A.c934988c4e5fcc4734992c12b184c2738.DefaultPaymentCodeID);

@@ -25,15 +25,15 @@ namespace ima
                 {
                     // Remember the previous selection text; it is the only way the catch block can
                     // restore the combo after a rollback.
-                    c328b2a9910ed04a97f014dd63354287a = Functions.ComboSelText(c01bc3c6f3b06d24fe4ba8f90c7595f35);
+                    c328b2a9910ed04a97f014dd63354287a = Functions.ComboSelText(cbInvoiceDocType);
                     Utils.Definitions.TTransactionStruct ltTR;
                     ltTR = DatabaseUtils.DBUtils.BeginTransaction();
                     // The DELETE's table_id filter receives recID, so only this invoice's type-0
                     // ledger rows are removed.
-                    DBUtils.RunOneSQLwException(String.Format("DELETE ac FROM account_card ac WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id = {1} AND ac.related_type=0", Functions.ComboSelValueStr(c01bc3c6f3b06d24fe4ba8f90c7595f35), recID), false);
+                    DBUtils.RunOneSQLwException(String.Format("DELETE ac FROM account_card ac WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id = {1} AND ac.related_type=0", Functions.ComboSelValueStr(cbInvoiceDocType), recID), false);
                     // Rewrites the remaining type-0 ledger rows of this invoice to the newly
                     // selected cash account, inside the same transaction as the rebuild below.
-                    DBUtils.RunOneSQLwException(String.Format("UPDATE account_card ac SET ac.account_id = {0} WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id = {1} AND ac.related_type=0", Functions.ComboSelValueStr(c01bc3c6f3b06d24fe4ba8f90c7595f35), recID), false);
+                    DBUtils.RunOneSQLwException(String.Format("UPDATE account_card ac SET ac.account_id = {0} WHERE ac.related_table_name ='SalesInvoiceDoc' AND ac.table_id = {1} AND ac.related_type=0", Functions.ComboSelValueStr(cbInvoiceDocType), recID), false);
                     // Rebuilds the record from the current grid row before commit, so the ledger
                     // change and the reloaded invoice are committed together or not at all.
                     NewEditRecord(c10477cdb3a5534b376dd469833a22afb.CurrentID);
@@ -48,7 +48,7 @@ namespace ima
                     // this handler and start another transaction.
                     DatabaseUtils.DBUtils.Rollback();
                     IsFromSetup = true;
-                    Functions.SetComboValueString(c01bc3c6f3b06d24fe4ba8f90c7595f35, c328b2a9910ed04a97f014dd63354287a);
+                    Functions.SetComboValueString(cbInvoiceDocType, c328b2a9910ed04a97f014dd63354287a);
                     IsFromSetup = false;
                     FileUtils.WriteInLogIMA("IMA_ONLINE-Fiskalizacija-dlgSalesInvoiceSimple.cs: cbxCashAccount_SelectedIndexChanged: " + ex.Message);
                 }
@@ -69,7 +69,7 @@ namespace ima
             }
             else
             {
-                switch (Functions.ComboSelValueStr(c01bc3c6f3b06d24fe4ba8f90c7595f35))
+                switch (Functions.ComboSelValueStr(cbInvoiceDocType))
                 {
                     case "1065":
                         c7f1971224a47d108730f68ddac1c6a81.GradientEndColor = Color.SeaGreen;
@@ -102,7 +102,7 @@ namespace ima
             bool IsCash;
             IsCash = CashUtils.IsPaymentMethodeCash(Functions.ComboSelValue(cbxPaymentCode));
             cea1172378a7050b2bc02a5da8f9b1591.Enabled = !IsCash;
-            c7e3002d078529ab8c10d5421f9893a5b.Enabled = (!IsCash) && c335f81ab5574450201a4d745aae7b52b.Checked;
+            c7e3002d078529ab8c10d5421f9893a5b.Enabled = (!IsCash) && chkMaturity.Checked;
             cb3690421d2c531b5adc687b7fe286409.Enabled = !IsCash;
             // For cash payment all three dependent dates are forced to the transaction date; the
             // expiry handler is called by hand only when the due date actually moved, since
@@ -110,9 +110,9 @@ namespace ima
             if ((!IsFromSetup) && IsCash)
             {
                 int d = cea1172378a7050b2bc02a5da8f9b1591.Value;
-                cea1172378a7050b2bc02a5da8f9b1591.Value = c276e4215df7f19059d93beebd874751a.Value;
-                c7e3002d078529ab8c10d5421f9893a5b.Value = c276e4215df7f19059d93beebd874751a.Value;
-                cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
+                cea1172378a7050b2bc02a5da8f9b1591.Value = dtpDocDate.Value;
+                c7e3002d078529ab8c10d5421f9893a5b.Value = dtpDocDate.Value;
+                cb3690421d2c531b5adc687b7fe286409.Value = dtpDocDate.Value;
                 if (d != cea1172378a7050b2bc02a5da8f9b1591.Value) ldpDueDate_TextChanged(null, null);
             }
             if (!IsFromSetup)
@@ -149,9 +149,9 @@ namespace ima
         {
             // A new document number is drawn only when the number box is locked and the
             // transaction date differs from the stored one, because the number series is per year.
-            if ((!ucDocNumber.tb.Enabled) && (c976d8606074ca3822870183c0eb745bc != (c276e4215df7f19059d93beebd874751a.Value).ToString()))
+            if ((!ucDocNumber.tb.Enabled) && (c976d8606074ca3822870183c0eb745bc != (dtpDocDate.Value).ToString()))
             {
-                ucDocNumber.NewNumber(Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value).Year, -2);
+                ucDocNumber.NewNumber(Utils.gf.IntToDate(dtpDocDate.Value).Year, -2);
             }
 
             // A disabled due date means cash payment, so the dates track the transaction date
@@ -159,14 +159,14 @@ namespace ima
             if (!cea1172378a7050b2bc02a5da8f9b1591.Enabled)
             {
                 int d = cea1172378a7050b2bc02a5da8f9b1591.Value;
-                cea1172378a7050b2bc02a5da8f9b1591.Value = c276e4215df7f19059d93beebd874751a.Value;
-                c7e3002d078529ab8c10d5421f9893a5b.Value = c276e4215df7f19059d93beebd874751a.Value;
-                cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
+                cea1172378a7050b2bc02a5da8f9b1591.Value = dtpDocDate.Value;
+                c7e3002d078529ab8c10d5421f9893a5b.Value = dtpDocDate.Value;
+                cb3690421d2c531b5adc687b7fe286409.Value = dtpDocDate.Value;
                 if (d != cea1172378a7050b2bc02a5da8f9b1591.Value) ldpDueDate_TextChanged(null, null);
             }
             else if (SettingsFromDB.SettMain_DueDateCalcFrom == 1)
             {
-                if (c7e497be6c882fa6c2a27b8715c59486a) cb3690421d2c531b5adc687b7fe286409.Value = c276e4215df7f19059d93beebd874751a.Value;
+                if (c7e497be6c882fa6c2a27b8715c59486a) cb3690421d2c531b5adc687b7fe286409.Value = dtpDocDate.Value;
                 else
                 {
                     Formulas.TDateAddition lda = Formulas.IntrepretDateAdditionFormula(c6fcdf9e6636b56f0c34007990092f32c);
@@ -176,7 +176,7 @@ namespace ima
                         {
                             // Days are added before months and years; the empty catch keeps the
                             // old date if the stored int is not a valid date.
-                            DateTime ltday = Utils.gf.IntToDate(c276e4215df7f19059d93beebd874751a.Value);
+                            DateTime ltday = Utils.gf.IntToDate(dtpDocDate.Value);
                             cb3690421d2c531b5adc687b7fe286409.Value = Utils.gf.DateToInt(ltday.AddDays(lda.days).AddMonths(lda.month).AddYears(lda.years));
                         }
                         catch { }
@@ -360,12 +360,12 @@ namespace ima
 
         private void chxDeferedPayment_CheckedChanged(object sender, EventArgs e)
         {
-            c7e3002d078529ab8c10d5421f9893a5b.TabStop = c335f81ab5574450201a4d745aae7b52b.Checked;
+            c7e3002d078529ab8c10d5421f9893a5b.TabStop = chkMaturity.Checked;
             bool IsCash;
             IsCash = CashUtils.IsPaymentMethodeCash(Functions.ComboSelValue(cbxPaymentCode));
-            c7e3002d078529ab8c10d5421f9893a5b.Enabled = ((c335f81ab5574450201a4d745aae7b52b.Checked) && (!IsCash));
+            c7e3002d078529ab8c10d5421f9893a5b.Enabled = ((chkMaturity.Checked) && (!IsCash));
             // Without deferred payment the deferred date always equals the due date.
-            if (!c335f81ab5574450201a4d745aae7b52b.Checked)
+            if (!chkMaturity.Checked)
             {
                 c7e3002d078529ab8c10d5421f9893a5b.Value = cea1172378a7050b2bc02a5da8f9b1591.Value;
             }

@@ -461,7 +461,7 @@ namespace ima
 
 				Contact.SetAddressCombo(cbxInvoiceAddress, partnerRecId, true, true, Contact.AddressType.invoice);
 				Contact.SetAddressCombo(c8e4c7759597b57cc41aef720892ea2c7, partnerRecId, true, true, Contact.AddressType.payer);
-				Contact.SetAddressCombo(c3741f9fc471006d00ccb84cf965aef13, partnerRecId, true, true, Contact.AddressType.send);
+				Contact.SetAddressCombo(cbDeliveryAddress, partnerRecId, true, true, Contact.AddressType.send);
 				Contact.SetAddressCombo(cbxDeliveryAddress, partnerRecId, true, true, Contact.AddressType.delivery);
 
 				c6fcd887bda7da15570f0b33a6a28f8d0.Text = "";

@@ -199,7 +199,7 @@ namespace ima
         {
         }
 
-        private void ca850d4e18529e16fdddccd44df2affee(object sender, EventArgs e)
+        private void SelectContract_Click(object sender, EventArgs e)
         {
             this.Save(false, true);
             dlgSelectContractSalesInvoice invoice = new dlgSelectContractSalesInvoice();

@@ -62,8 +62,8 @@ namespace ima
                 cd7f58d3e1e15358c3656c660431804a5.Text = Functions.MakeDouble(headerSum.Amount_Net) + " " + strCurrency;
                 c3758a5abe751281ddcded3341391f1f1.Text = Functions.MakeDouble(headerSum.Amount_VAT) + " " + strCurrency;
                 c7fb2974c23115e87a49ee26d637ba5a6.Text = Functions.MakeDouble(headerSum.Amount_Gross) + " " + strCurrency;
-                cf922f57cd4c53c4ab0ae5eafe662bd55.Text = Functions.MakeDouble(headerSum.Amount_Net_LCY) + " " + GV.gv.MainCurrency;
-                cd8d898f41956e24f7ed197879b13acf9.Text = Functions.MakeDouble(headerSum.Amount_VAT_LCY) + " " + GV.gv.MainCurrency;
+                tbAmountNetLCY.Text = Functions.MakeDouble(headerSum.Amount_Net_LCY) + " " + GV.gv.MainCurrency;
+                tbAmountVatLCY.Text = Functions.MakeDouble(headerSum.Amount_VAT_LCY) + " " + GV.gv.MainCurrency;
                 c7216562648c7a7570e30c9d902a87976.Text = Functions.MakeDouble(headerSum.Amount_Gross_LCY) + " " + GV.gv.MainCurrency;
                 if (blnSave)
                 {
@@ -128,7 +128,7 @@ namespace ima
             int itemID = -1;
             int serialMode = -1;
             int sourceRecID = -1;
-            global::Utils.Definitions.TDataSetStruct foundItems = ItemSearch.SearchItems(c242d35536c28b63d395eca3ee258b8db.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_out,
+            global::Utils.Definitions.TDataSetStruct foundItems = ItemSearch.SearchItems(tbItemSearch.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_out,
                 Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed).ToString(), true);
 
             if (foundItems.dataSet.Tables[0].Rows.Count == 0)
@@ -188,7 +188,7 @@ namespace ima
                     }
                     foundDlg.Dispose();
                 }
-                if (GV.gv.UserData.ClearItemSearchTextBox) c242d35536c28b63d395eca3ee258b8db.Clear();
+                if (GV.gv.UserData.ClearItemSearchTextBox) tbItemSearch.Clear();
             }
         }
 
@@ -214,7 +214,7 @@ namespace ima
                     DataRow itemRow = itemDS.dataSet.Tables[0].Rows[0];
                     DbCommand addCmd = DatabaseUtils.DBUtils.CommandInsert();
                     addCmd.CommandText = "";
-                    StockPrice.SalesPriceStruct salesPrice = StockPrice.BuildSalesPrice(itemID, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115), c276e4215df7f19059d93beebd874751a.Value,
+                    StockPrice.SalesPriceStruct salesPrice = StockPrice.BuildSalesPrice(itemID, Functions.ComboSelValue(cc816fbda9b4448bc4120b1d95ad47115), dtpDocDate.Value,
                         FinFunc.GetObjValDecimal(itemRow[""], 0), Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
 
                     addCmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("", itemRow[""]));
@@ -336,7 +336,7 @@ namespace ima
             {
                 // Each function key acts only when the matching button is enabled, so shortcuts
                 // follow the same availability as the buttons.
-                if (cc91c151eca7a44782e6830cbdccb1e2c.Enabled)
+                if (btnDeleteRow.Enabled)
                     cmdManpriceAct_Click(null, null);
             }
             if (e.KeyCode == Keys.F6)
@@ -348,8 +348,8 @@ namespace ima
             {
                 // F5 and F6 share one handler and pass different buttons as sender to select the
                 // price source.
-                if (cbbd99512215102eaa4b262839900fec5.Enabled)
-                    cmdLastPrice_Click(cbbd99512215102eaa4b262839900fec5, null);
+                if (btnNewRow.Enabled)
+                    cmdLastPrice_Click(btnNewRow, null);
             }
 
             if (e.KeyCode == Keys.F8)
@@ -363,12 +363,12 @@ namespace ima
             }
             if (e.KeyCode == Keys.F2)
             {
-                if (c242d35536c28b63d395eca3ee258b8db.Visible)
+                if (tbItemSearch.Visible)
                 {
                     // F2 clears the search box only if the user setting asks for it, then gives it
                     // focus.
-                    if (GV.gv.UserData.ClearItemSearchTextBox) c242d35536c28b63d395eca3ee258b8db.Clear();
-                    c242d35536c28b63d395eca3ee258b8db.Focus();
+                    if (GV.gv.UserData.ClearItemSearchTextBox) tbItemSearch.Clear();
+                    tbItemSearch.Focus();
                 }
             }
             if (e.KeyCode == Keys.F12)
@@ -391,7 +391,7 @@ namespace ima
 
             if (e.Alt && e.KeyCode == Keys.A)
             {
-                if (c276e4215df7f19059d93beebd874751a.Enabled) c276e4215df7f19059d93beebd874751a.Focus();
+                if (dtpDocDate.Enabled) dtpDocDate.Focus();
             }
         }
 

@@ -51,7 +51,7 @@ namespace ima
 
         private void pDateTimePicker1_Validated(object sender, EventArgs e)
         {
-            c976d8606074ca3822870183c0eb745bc = c276e4215df7f19059d93beebd874751a.Value.ToString();
+            c976d8606074ca3822870183c0eb745bc = dtpDocDate.Value.ToString();
         }
         private void SinglePurchsaseInvoice_Shown(object sender, EventArgs e)
         {
@@ -314,12 +314,12 @@ namespace ima
                 return;
             }
             // -1 is the picker's value for no date, so no rate is looked up.
-            if (c276e4215df7f19059d93beebd874751a.Value == -1)
+            if (dtpDocDate.Value == -1)
             {
                 return;
             }
 
-            dexchange_rt = Currency.GetExchangeRate(c276e4215df7f19059d93beebd874751a.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
+            dexchange_rt = Currency.GetExchangeRate(dtpDocDate.Value, Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7));
             // The rate is shown rounded to 4 decimals. The unrounded value is what is passed on
             // below.
             this.cb7dddce15bbe9a8fde7ad901a104872d.Text = Functions.MakeDouble(dexchange_rt, 4);

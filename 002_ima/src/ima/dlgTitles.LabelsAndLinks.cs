@@ -30,7 +30,7 @@ namespace ima
             // These two controls are enabled only when the grid has rows, so a refresh that
             // empties the grid disables them. They are still updated when the query fails.
             c02762bc347c943986fd973c4092036c0.Enabled = grdLabels.Rows.Count > 0;
-            cc91c151eca7a44782e6830cbdccb1e2c.Enabled = grdLabels.Rows.Count > 0;
+            btnDeleteRow.Enabled = grdLabels.Rows.Count > 0;
             c10477cdb3a5534b376dd469833a22afb.Focus();
         }
 

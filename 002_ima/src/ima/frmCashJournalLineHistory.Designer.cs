@@ -107,7 +107,7 @@ namespace ima
         private pCheckBox cb7dfa5b6db2ba0a460b5beea8ca3aae7;
         private System.Windows.Forms.ToolStripButton c02762bc347c943986fd973c4092036c0;
         private System.Windows.Forms.ToolStripButton cb0047c9ebc268bd64806b24eceda40c5;
-        private System.Windows.Forms.ToolStripButton cc91c151eca7a44782e6830cbdccb1e2c;
+        private System.Windows.Forms.ToolStripButton btnDeleteRow;
         private System.Windows.Forms.ToolStripButton c9ef1e67b36384e370d36191d41c7047c;
         private System.Windows.Forms.ToolStripButton cdf90553e299887d2845c3c5f20b2ce0f;
         private DataSet c937fe932e79deaa97a55fa060ce8c3cc;
@@ -218,7 +218,7 @@ namespace ima
             this.cb7dfa5b6db2ba0a460b5beea8ca3aae7 = new pCheckBox();
             this.c02762bc347c943986fd973c4092036c0 = new System.Windows.Forms.ToolStripButton();
             this.cb0047c9ebc268bd64806b24eceda40c5 = new System.Windows.Forms.ToolStripButton();
-            this.cc91c151eca7a44782e6830cbdccb1e2c = new System.Windows.Forms.ToolStripButton();
+            this.btnDeleteRow = new System.Windows.Forms.ToolStripButton();
             this.c9ef1e67b36384e370d36191d41c7047c = new System.Windows.Forms.ToolStripButton();
             this.cdf90553e299887d2845c3c5f20b2ce0f = new System.Windows.Forms.ToolStripButton();
             this.flpCashJL = new System.Windows.Forms.FlowLayoutPanel();
@@ -1263,10 +1263,10 @@ namespace ima
             // 
             // the cash journal controls the code pieces use
             // 
-            this.toolStripPallet.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.c02762bc347c943986fd973c4092036c0, this.cb0047c9ebc268bd64806b24eceda40c5, this.cc91c151eca7a44782e6830cbdccb1e2c, this.c9ef1e67b36384e370d36191d41c7047c, this.cdf90553e299887d2845c3c5f20b2ce0f});
+            this.toolStripPallet.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.c02762bc347c943986fd973c4092036c0, this.cb0047c9ebc268bd64806b24eceda40c5, this.btnDeleteRow, this.c9ef1e67b36384e370d36191d41c7047c, this.cdf90553e299887d2845c3c5f20b2ce0f});
             this.c02762bc347c943986fd973c4092036c0.Name = "c02762bc347c943986fd973c4092036c0";
             this.cb0047c9ebc268bd64806b24eceda40c5.Name = "cb0047c9ebc268bd64806b24eceda40c5";
-            this.cc91c151eca7a44782e6830cbdccb1e2c.Name = "cc91c151eca7a44782e6830cbdccb1e2c";
+            this.btnDeleteRow.Name = "cc91c151eca7a44782e6830cbdccb1e2c";
             this.c9ef1e67b36384e370d36191d41c7047c.Name = "c9ef1e67b36384e370d36191d41c7047c";
             this.cdf90553e299887d2845c3c5f20b2ce0f.Name = "cdf90553e299887d2845c3c5f20b2ce0f";
             this.c9f53aba782f4450c5f66301d5d748313.Name = "c9f53aba782f4450c5f66301d5d748313";

@@ -179,7 +179,7 @@ namespace ima
                 RetrieveRecords(null, null);
             if (e.KeyCode == Keys.F6 && c02762bc347c943986fd973c4092036c0.Enabled)
                 customPrintButton(c02762bc347c943986fd973c4092036c0, null);
-            if (e.KeyCode == Keys.F7 && cc91c151eca7a44782e6830cbdccb1e2c.Enabled)
+            if (e.KeyCode == Keys.F7 && btnDeleteRow.Enabled)
                 F7Button_Click(null, null);
             if (e.KeyCode == Keys.F9 && c9ef1e67b36384e370d36191d41c7047c.Enabled)
                 F9Button_Click(null, null);

@@ -119,7 +119,7 @@ namespace ima
         private global::pComponents.pLabel cb003ad05f97867131ff748018e87d3c9;
         private global::pComponents.pLabel cd423cf045965ccb3188270732ab0cc0f;
         private global::pComponents.pLabel cfaac195ebaab223df9642457dc8184cc;
-        private global::System.Windows.Forms.ToolStripButton cbbd99512215102eaa4b262839900fec5;
+        private global::System.Windows.Forms.ToolStripButton btnNewRow;
         private global::System.Windows.Forms.ToolStripButton c98aa932a3bb772b9d8e4f4c8d54eb990;
         private global::System.Windows.Forms.ToolStripButton ccbf351d7b05d3ca958e2bc9f3368d8bc;
         private global::System.ComponentModel.IContainer components;
@@ -246,7 +246,7 @@ namespace ima
             cb003ad05f97867131ff748018e87d3c9 = new global::pComponents.pLabel();
             cd423cf045965ccb3188270732ab0cc0f = new global::pComponents.pLabel();
             cfaac195ebaab223df9642457dc8184cc = new global::pComponents.pLabel();
-            cbbd99512215102eaa4b262839900fec5 = new global::System.Windows.Forms.ToolStripButton();
+            btnNewRow = new global::System.Windows.Forms.ToolStripButton();
             c98aa932a3bb772b9d8e4f4c8d54eb990 = new global::System.Windows.Forms.ToolStripButton();
             ccbf351d7b05d3ca958e2bc9f3368d8bc = new global::System.Windows.Forms.ToolStripButton();
             flpHome = new global::System.Windows.Forms.FlowLayoutPanel();
@@ -2013,7 +2013,7 @@ namespace ima
             // 
             // the message list and notices the code pieces use
             // 
-            tsMain.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {cbbd99512215102eaa4b262839900fec5, c98aa932a3bb772b9d8e4f4c8d54eb990, ccbf351d7b05d3ca958e2bc9f3368d8bc});
+            tsMain.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {btnNewRow, c98aa932a3bb772b9d8e4f4c8d54eb990, ccbf351d7b05d3ca958e2bc9f3368d8bc});
             c73bc22032573040ea39a79c8eec7471e.Name = "c73bc22032573040ea39a79c8eec7471e";
             flpHome.Controls.Add(c73bc22032573040ea39a79c8eec7471e);
             c10477cdb3a5534b376dd469833a22afb.Name = "c10477cdb3a5534b376dd469833a22afb";
@@ -2032,7 +2032,7 @@ namespace ima
             flpHome.Controls.Add(cd423cf045965ccb3188270732ab0cc0f);
             cfaac195ebaab223df9642457dc8184cc.Name = "cfaac195ebaab223df9642457dc8184cc";
             flpHome.Controls.Add(cfaac195ebaab223df9642457dc8184cc);
-            cbbd99512215102eaa4b262839900fec5.Name = "cbbd99512215102eaa4b262839900fec5";
+            btnNewRow.Name = "cbbd99512215102eaa4b262839900fec5";
             c98aa932a3bb772b9d8e4f4c8d54eb990.Name = "c98aa932a3bb772b9d8e4f4c8d54eb990";
             ccbf351d7b05d3ca958e2bc9f3368d8bc.Name = "ccbf351d7b05d3ca958e2bc9f3368d8bc";
             c73bc22032573040ea39a79c8eec7471e.Size = new global::System.Drawing.Size(600, 200);
@@ -2054,7 +2054,7 @@ namespace ima
             c73bc22032573040ea39a79c8eec7471e.RowEnter += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.grid_SomethingSelected);
             c73bc22032573040ea39a79c8eec7471e.CellMouseDoubleClick += new global::System.Windows.Forms.DataGridViewCellMouseEventHandler(this.grid_CellMouseDoubleClick);
             c10477cdb3a5534b376dd469833a22afb.Paint += new global::System.Windows.Forms.PaintEventHandler(this.grid_PaintBackground);
-            cbbd99512215102eaa4b262839900fec5.Click += new global::System.EventHandler(this.btnInsert_Click);
+            btnNewRow.Click += new global::System.EventHandler(this.btnInsert_Click);
             c98aa932a3bb772b9d8e4f4c8d54eb990.Click += new global::System.EventHandler(this.btnReadToggle_Click);
             ccbf351d7b05d3ca958e2bc9f3368d8bc.Click += new global::System.EventHandler(this.btnEdit_Click);
             lb_AccountedItemsCount.AutoSize = true;

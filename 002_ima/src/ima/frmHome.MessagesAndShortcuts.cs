@@ -123,7 +123,7 @@ namespace ima
             }
             // The buttons are re-evaluated after every reload, whether or not it succeeded. The
             // two row-dependent buttons stay disabled while the grid is empty.
-            cbbd99512215102eaa4b262839900fec5.Enabled = GV.gv.pageRight.canInsert;
+            btnNewRow.Enabled = GV.gv.pageRight.canInsert;
             c98aa932a3bb772b9d8e4f4c8d54eb990.Enabled = ccbf351d7b05d3ca958e2bc9f3368d8bc.Enabled = c73bc22032573040ea39a79c8eec7471e.Rows.Count > 0;
             // Column sizing is reapplied on each load, because Setup rebinds the grid and the
             // columns are rebuilt.

@@ -267,7 +267,7 @@ namespace ima
         /// </summary>
         private void c7e018d0a34655d7deaed3a70abc89a87(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.F7 && this.cc91c151eca7a44782e6830cbdccb1e2c.Enabled)
+            if (e.KeyCode == Keys.F7 && this.btnDeleteRow.Enabled)
                 this.DeleteDeliveryNote_Click(null, null);
             if (e.KeyCode == Keys.F6 && this.c02762bc347c943986fd973c4092036c0.Enabled)
                 this.EditLine_Click(this.c02762bc347c943986fd973c4092036c0, null);

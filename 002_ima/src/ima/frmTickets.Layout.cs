@@ -105,7 +105,7 @@ namespace ima {
             this.tbClose = new System.Windows.Forms.ToolStripButton();
             this.c17a15178d418e4a531535328cfaa3f2c = new pComponents.pDBGridViewSpecial_Ima2();
             this.cdda39cb4fc8055f69553a5c7a38639f0 = new pComponents.pDBGridViewSpecial_Ima2();
-            this.cbbd99512215102eaa4b262839900fec5 = new System.Windows.Forms.ToolStripButton();
+            this.btnNewRow = new System.Windows.Forms.ToolStripButton();
             this.c02762bc347c943986fd973c4092036c0 = new System.Windows.Forms.ToolStripButton();
             this.cb2e69cdb95cd74bbef7eb0ffcc380942 = new System.Windows.Forms.ToolStripButton();
             this.pnlMain.SuspendLayout();
@@ -1505,10 +1505,10 @@ namespace ima {
             this.c17a15178d418e4a531535328cfaa3f2c.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.gridTickets_CellPainting);
             this.c17a15178d418e4a531535328cfaa3f2c.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridTickets_RowEnter);
             // 
-            // cbbd99512215102eaa4b262839900fec5
+            // btnNewRow
             // 
-            this.cbbd99512215102eaa4b262839900fec5.Name = "cbbd99512215102eaa4b262839900fec5";
-            this.cbbd99512215102eaa4b262839900fec5.Click += new System.EventHandler(this.EditTicket);
+            this.btnNewRow.Name = "cbbd99512215102eaa4b262839900fec5";
+            this.btnNewRow.Click += new System.EventHandler(this.EditTicket);
             // 
             // c02762bc347c943986fd973c4092036c0
             // 
@@ -1542,7 +1542,7 @@ namespace ima {
             this.pCollapsePanel2.ResumeLayout(false);
             this.pCollapsePanel2.PerformLayout();
             this.pToolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.cbbd99512215102eaa4b262839900fec5,
+            this.btnNewRow,
             this.c02762bc347c943986fd973c4092036c0,
             this.cb2e69cdb95cd74bbef7eb0ffcc380942});
             this.pnlData.Controls.Add(this.cdda39cb4fc8055f69553a5c7a38639f0);
@@ -1658,7 +1658,7 @@ namespace ima {
         private System.Drawing.Size ClientSize;
         private pComponents.pDBGridViewSpecial_Ima2 c17a15178d418e4a531535328cfaa3f2c;
         private pComponents.pDBGridViewSpecial_Ima2 cdda39cb4fc8055f69553a5c7a38639f0;
-        private System.Windows.Forms.ToolStripButton cbbd99512215102eaa4b262839900fec5;
+        private System.Windows.Forms.ToolStripButton btnNewRow;
         private System.Windows.Forms.ToolStripButton c02762bc347c943986fd973c4092036c0;
         private System.Windows.Forms.ToolStripButton cb2e69cdb95cd74bbef7eb0ffcc380942;
         private bool c0f3b1923e17a85d5599a080ecc2b63b5;

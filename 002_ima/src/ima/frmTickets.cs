@@ -154,8 +154,8 @@ namespace ima
             this.RefreshAll(null, null);
           if (e.KeyCode == System.Windows.Forms.Keys.F5)
           {
-            if (this.cbbd99512215102eaa4b262839900fec5.Enabled)
-              this.EditTicket(this.cbbd99512215102eaa4b262839900fec5, null);
+            if (this.btnNewRow.Enabled)
+              this.EditTicket(this.btnNewRow, null);
           }
           if (e.KeyCode == System.Windows.Forms.Keys.F6)
           {
