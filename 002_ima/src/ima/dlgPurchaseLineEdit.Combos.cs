@@ -67,20 +67,20 @@ namespace ima
 
             if (this.IsForStock)
             {
-                TDataSetStruct dsUnits = Functions.GetUnitOfMeasureDSForOneItem(c0cce813f96f2977ab97fccaeadf78e79.SelectedValue);
+                TDataSetStruct dsUnits = Functions.GetUnitOfMeasureDSForOneItem(cbItem.SelectedValue);
                 Functions.FillMultiColumnCombo(cd7ab7fcda3958ed1553df9b02a659a02,
                     "UnitOfMeasureID", "SigleName#UnitOfMeasureName", dsUnits.dataSet, false, false);
                 Functions.SetComboValue(cd7ab7fcda3958ed1553df9b02a659a02, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
-                    c0cce813f96f2977ab97fccaeadf78e79, "MainUnitID", "StockID"), -1));
+                    cbItem, "MainUnitID", "StockID"), -1));
                 Functions.SetComboValue(cf4e71d386d6be02acdaf986df569f5f9, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
-                    c0cce813f96f2977ab97fccaeadf78e79, "PriceTypeID", "StockID"), -1));
+                    cbItem, "PriceTypeID", "StockID"), -1));
             }
 
-            c03fe369c5930095eac16268995921084.Text = Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "ItemCode", "StockID");
-            c44998fc689ef33d0866537f3ff857b10.Enabled = Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "IsService", "StockID") != "1";
+            c03fe369c5930095eac16268995921084.Text = Functions.GetOneColFromCombo(cbItem, "ItemCode", "StockID");
+            c44998fc689ef33d0866537f3ff857b10.Enabled = Functions.GetOneColFromCombo(cbItem, "IsService", "StockID") != "1";
 
-            int vatCust = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "VatplaceIDCust", "StockID"), -1);
-            int vatPur = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "VatplaceIDPur", "StockID"), -1);
+            int vatCust = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "VatplaceIDCust", "StockID"), -1);
+            int vatPur = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "VatplaceIDPur", "StockID"), -1);
             // The VAT combo is left alone only when the item has a purchase rate but no customer
             // rate. Otherwise the partner's purchase VAT key wins if the setting allows it and the
             // key is above 0, then the customer rate if there is no purchase rate, then the
@@ -102,7 +102,7 @@ namespace ima
                 }
             }
 
-            int days = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "DeliveryDays", "StockID"), 0);
+            int days = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "DeliveryDays", "StockID"), 0);
             // -1 means no document date; the due date is only moved when a date is set, and it
             // becomes that date plus the item's delivery days, so the 10th plus 5 days gives the
             // 15th. Missing delivery days count as 0.
@@ -111,10 +111,10 @@ namespace ima
                 dtpDateTo.Value = gf.DateToInt(gf.IntToDate(dtpDateFrom.Value).AddDays(days));
             }
             Functions.SetComboValue(cbxPartner, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
-                c0cce813f96f2977ab97fccaeadf78e79, "SupplierID", "StockID"), -1));
-            ca7beb7e6966fbf175a794bf6f95512e4.Enabled = Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "IsSerialNumber", "StockID") == "1";
+                cbItem, "SupplierID", "StockID"), -1));
+            ca7beb7e6966fbf175a794bf6f95512e4.Enabled = Functions.GetOneColFromCombo(cbItem, "IsSerialNumber", "StockID") == "1";
             Functions.SetComboValue(cbdb1b5141b99fd47d967e9d07c07c50c, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
-                c0cce813f96f2977ab97fccaeadf78e79, "DefaultStorePlaceID", "StockID"), -1));
+                cbItem, "DefaultStorePlaceID", "StockID"), -1));
             // When the item takes no serial numbers the serial combo is disabled and cleared, so
             // no stale serial stays on the line.
             if (!ca7beb7e6966fbf175a794bf6f95512e4.Enabled) ca7beb7e6966fbf175a794bf6f95512e4.SelectedIndex = -1;
@@ -154,7 +154,7 @@ namespace ima
                         // The item list is reloaded before the new item is selected, so the new
                         // record can be found in the combo.
                         RefillItemCombo(); // setttings could be changed
-                        Functions.SetComboValue(c0cce813f96f2977ab97fccaeadf78e79, dlg1.recID);
+                        Functions.SetComboValue(cbItem, dlg1.recID);
                     }
                 }
                 else
@@ -183,7 +183,7 @@ namespace ima
             {
                 RefillItemCombo(); // setttings could be changed
                 // The selected ID comes from the current row of the search dialog's grid.
-                Functions.SetComboValue(c0cce813f96f2977ab97fccaeadf78e79, dlg2.ucItems1.grd.CurrentID);
+                Functions.SetComboValue(cbItem, dlg2.ucItems1.grd.CurrentID);
             }
             dlg2.Dispose();            
         }
@@ -305,8 +305,8 @@ namespace ima
         {
             if (dtpDateFrom.Value.ToString() == valueAtTimeOfOpen) return;
             // A recomputation needs both a date and a selected item (ID above 0).
-            if (dtpDateFrom.Value == -1 || Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79) <= 0) return;
-            int days = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "DeliveryDays", "StockID"), 0);
+            if (dtpDateFrom.Value == -1 || Functions.ComboSelValue(cbItem) <= 0) return;
+            int days = FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "DeliveryDays", "StockID"), 0);
             dtpDateTo.Value = gf.DateToInt(gf.IntToDate(dtpDateFrom.Value).AddDays(days));
         }
 

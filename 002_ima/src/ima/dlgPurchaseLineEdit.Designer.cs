@@ -1800,7 +1800,7 @@ namespace ima
 		private pComponents.pMultiColumnCombo cbxCurrency;
 		private pComponents.pMultiColumnCombo cbxCostObject;
 		private pComponents.pMultiColumnCombo cbxCreditComparisonDate;
-		private pComponents.pMultiColumnCombo c0cce813f96f2977ab97fccaeadf78e79;
+		private pComponents.pMultiColumnCombo cbItem;
 		private pComponents.pMultiColumnCombo ca7beb7e6966fbf175a794bf6f95512e4;
 		private pComponents.pMultiColumnCombo cbdb1b5141b99fd47d967e9d07c07c50c;
 		private pComponents.pMultiColumnCombo ce86fdf712edfb9ee20a9286e5d8d1c34;
@@ -2004,9 +2004,9 @@ namespace ima
 			this.cbxCreditComparisonDate = new pComponents.pMultiColumnCombo();
 			this.cbxCreditComparisonDate.Name = "cbxCreditComparisonDate";
 			this.flpCodeControls.Controls.Add(this.cbxCreditComparisonDate);
-			this.c0cce813f96f2977ab97fccaeadf78e79 = new pComponents.pMultiColumnCombo();
-			this.c0cce813f96f2977ab97fccaeadf78e79.Name = "c0cce813f96f2977ab97fccaeadf78e79";
-			this.flpCodeControls.Controls.Add(this.c0cce813f96f2977ab97fccaeadf78e79);
+			this.cbItem = new pComponents.pMultiColumnCombo();
+			this.cbItem.Name = "c0cce813f96f2977ab97fccaeadf78e79";
+			this.flpCodeControls.Controls.Add(this.cbItem);
 			this.ca7beb7e6966fbf175a794bf6f95512e4 = new pComponents.pMultiColumnCombo();
 			this.ca7beb7e6966fbf175a794bf6f95512e4.Name = "ca7beb7e6966fbf175a794bf6f95512e4";
 			this.flpCodeControls.Controls.Add(this.ca7beb7e6966fbf175a794bf6f95512e4);

@@ -467,10 +467,10 @@ namespace ima
         /// </summary>
         private void RefillItemCombo()
         {
-            int selected = Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79);
-            Functions.FillMultiColumnCombo(c0cce813f96f2977ab97fccaeadf78e79, "StockID", "name",
+            int selected = Functions.ComboSelValue(cbItem);
+            Functions.FillMultiColumnCombo(cbItem, "StockID", "name",
                 "SELECT id AS StockID, name FROM item WHERE DELETED = 0 ORDER BY name", false, true);
-            Functions.SetComboValue(c0cce813f96f2977ab97fccaeadf78e79, selected);
+            Functions.SetComboValue(cbItem, selected);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace ima
             // This control is enabled only for stock items, where the item's NotStock column is
             // "0". The next control is enabled only for non-stock items on the two listed document
             // types.
-            c44998fc689ef33d0866537f3ff857b10.Enabled = Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "NotStock", "ID") == "0";
+            c44998fc689ef33d0866537f3ff857b10.Enabled = Functions.GetOneColFromCombo(cbItem, "NotStock", "ID") == "0";
 
             cb0a415d3925b533553f5fb2cb9cdd072.Enabled = !c44998fc689ef33d0866537f3ff857b10.Enabled &&
                 (Functions.ComboSelText(cbxDocType) == pLanguageClass.lngMain.TranslateOneValue("761662") ||
@@ -46,8 +46,8 @@ namespace ima
 
                 if (IsForStock)
                 {
-                    Functions.FillMultiColumnCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ID", "Name", Functions.GetUnitOfMeasureDSForOneItem(c0cce813f96f2977ab97fccaeadf78e79.SelectedValue).dataSet, false, false);
-                    Functions.SetComboValue(cd7ab7fcda3958ed1553df9b02a659a02, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "Unit", "ID"), -1));
+                    Functions.FillMultiColumnCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ID", "Name", Functions.GetUnitOfMeasureDSForOneItem(cbItem.SelectedValue).dataSet, false, false);
+                    Functions.SetComboValue(cd7ab7fcda3958ed1553df9b02a659a02, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "Unit", "ID"), -1));
 
                     // The preferred price list is cleared before the stored procedure runs, so the
                     // test for the new item starts with no leftover preference from the old one.
@@ -58,10 +58,10 @@ namespace ima
 
 
                 }
-                c03fe369c5930095eac16268995921084.Text = Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "Code", "ID"); 
-                cfcffe9b45b7a2d8f71db6e7124066a9a.Text = Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "Name", "ID");
+                c03fe369c5930095eac16268995921084.Text = Functions.GetOneColFromCombo(cbItem, "Code", "ID"); 
+                cfcffe9b45b7a2d8f71db6e7124066a9a.Text = Functions.GetOneColFromCombo(cbItem, "Name", "ID");
 
-                if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "VatRate", "ID"), -1) != -1)
+                if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "VatRate", "ID"), -1) != -1)
                 {
                     // When the partner VAT setting is on, a positive sales VAT key on the buyer
                     // overrides the item's key. Otherwise the item's key applies. If the item has
@@ -71,10 +71,10 @@ namespace ima
                         if (PartnerUtils.VatKeyForSales(BuyerPartnerID) > 0)
                             Functions.SetComboValue(cbxVatKeys, PartnerUtils.VatKeyForSales(BuyerPartnerID));
                         else
-                            Functions.SetComboValue(cbxVatKeys, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "VatRate", "ID"), -1));
+                            Functions.SetComboValue(cbxVatKeys, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "VatRate", "ID"), -1));
                     }
                     else
-                        Functions.SetComboValue(cbxVatKeys, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "VatRate", "ID"), -1));
+                        Functions.SetComboValue(cbxVatKeys, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "VatRate", "ID"), -1));
                 
                 }
                     
@@ -83,23 +83,23 @@ namespace ima
                 // For items whose AccountPeriod is "5000", the account always comes from
                 // AccountClassID. For the others, AccountID is used when it is set, and
                 // AccountClassID otherwise.
-                if (Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "AccountPeriod", "ID") == "5000")
-                    Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "AccountClassID", "ID"), -1));
+                if (Functions.GetOneColFromCombo(cbItem, "AccountPeriod", "ID") == "5000")
+                    Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "AccountClassID", "ID"), -1));
                 else
                 {
-                    if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "AccountID", "ID"), -1) != -1)
-                        Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "AccountID", "ID"), -1));
+                    if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "AccountID", "ID"), -1) != -1)
+                        Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "AccountID", "ID"), -1));
                     else
-                        Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "AccountClassID", "ID"), -1));
+                        Functions.SetComboValue(c05eea4e3ffeb39d5dbbcc45dc989a9e7, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "AccountClassID", "ID"), -1));
                 }
-                Functions.SetComboValue(cbdb1b5141b99fd47d967e9d07c07c50c, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "CostCenterID", "ID"), -1));
+                Functions.SetComboValue(cbdb1b5141b99fd47d967e9d07c07c50c, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "CostCenterID", "ID"), -1));
 
                 // The unit's Value acts as a price multiplier and defaults to 1. For example, a
                 // net price of 2.50 with a unit value of 12 shows 30.0000, kept to 4 decimals.
                 cena = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, "Value", "Unit"), 1, false);
     
-                price = StockPrice.BuildSalesPrice(Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79), BuyerPartnerID,
-                    DateOfSale, FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, "Price", "ID"), 0, false), cd489e38a0f724090c6f282f9be73e9eb);
+                price = StockPrice.BuildSalesPrice(Functions.ComboSelValue(cbItem), BuyerPartnerID,
+                    DateOfSale, FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cbItem, "Price", "ID"), 0, false), cd489e38a0f724090c6f282f9be73e9eb);
                 
                 
                 ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(price.net * cena, 4);
@@ -109,14 +109,14 @@ namespace ima
                 c8e0be9875b6851c6427d76f246d9f2c9(false);
 
 
-                ca69cb2614b4bc9419ad6539a703f0d52.Text = A.DocumentStockFunctions.c94feb37c050ef0a454ddf71498406c19(Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79), WarehouseID);
+                ca69cb2614b4bc9419ad6539a703f0d52.Text = A.DocumentStockFunctions.c94feb37c050ef0a454ddf71498406c19(Functions.ComboSelValue(cbItem), WarehouseID);
 
 
 
 
                 // ItemFixedListPrice returns -1 when there is no fixed list price, and in that
                 // case no note is shown.
-                toCurr = StockListPrice.ItemFixedListPrice(Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79), cd489e38a0f724090c6f282f9be73e9eb);
+                toCurr = StockListPrice.ItemFixedListPrice(Functions.ComboSelValue(cbItem), cd489e38a0f724090c6f282f9be73e9eb);
 
 
                 if (toCurr != -Decimal.One)
@@ -162,8 +162,8 @@ namespace ima
 			// dialog is present in the combo and can be selected.
 			if (dlg.DialogResult == DialogResult.OK)
 			{
-				Functions.FillMultiColumnCombo(c0cce813f96f2977ab97fccaeadf78e79, "ID", "Code", A.DocumentStockFunctions.c9ef87398ad1314f8eaa9877f29979b8e(SysEnums.seDeliveryLetterType.dlt_out, WarehouseID, recID, -1,-1).dataSet, false, false);
-				Functions.SetComboValue(c0cce813f96f2977ab97fccaeadf78e79, dlg.ucItems1.grd.CurrentID);
+				Functions.FillMultiColumnCombo(cbItem, "ID", "Code", A.DocumentStockFunctions.c9ef87398ad1314f8eaa9877f29979b8e(SysEnums.seDeliveryLetterType.dlt_out, WarehouseID, recID, -1,-1).dataSet, false, false);
+				Functions.SetComboValue(cbItem, dlg.ucItems1.grd.CurrentID);
 			}
 
 			// A dialog shown modally is not disposed on close, so it is disposed here explicitly.
@@ -183,7 +183,7 @@ namespace ima
 
 			// When the item combo is visible and already holds an item, the line keeps its current
 			// data and nothing is reloaded.
-			if (c0cce813f96f2977ab97fccaeadf78e79.Visible && Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79) > 0)
+			if (cbItem.Visible && Functions.ComboSelValue(cbItem) > 0)
 				return;
 
 			// Code and name stay editable unless this is a stock line with no item chosen, and
@@ -487,7 +487,7 @@ namespace ima
 
                     dlgB1.IsForPersonalUse = false;
 
-					dlgB1.Setup(c03fe369c5930095eac16268995921084.Text, FinFunc.GetObjValDouble(c77f117344dfa4b14ac53796b9fb323a5.Text, 0), -1, recID, Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79), WarehouseID,-1);
+					dlgB1.Setup(c03fe369c5930095eac16268995921084.Text, FinFunc.GetObjValDouble(c77f117344dfa4b14ac53796b9fb323a5.Text, 0), -1, recID, Functions.ComboSelValue(cbItem), WarehouseID,-1);
 
 					dlgB1.InOutType = SysEnums.seDeliveryLetterType.dlt_out;
 
@@ -499,7 +499,7 @@ namespace ima
 				{
 					dlgDeliveryLineSerials_In dlgIn = new dlgDeliveryLineSerials_In();
 
-					dlgIn.Setup(c03fe369c5930095eac16268995921084.Text, FinFunc.GetObjValDouble(c77f117344dfa4b14ac53796b9fb323a5.Text, 0), -1, Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79), -1, recID);
+					dlgIn.Setup(c03fe369c5930095eac16268995921084.Text, FinFunc.GetObjValDouble(c77f117344dfa4b14ac53796b9fb323a5.Text, 0), -1, Functions.ComboSelValue(cbItem), -1, recID);
 
 					DialogResult dlgRez2 = dlgIn.ShowDialog();
 
@@ -529,7 +529,7 @@ namespace ima
             dlgDeliveryLineStockLink dlgin;
 
             // Stock links need an item on the line; without one nothing opens.
-            if (Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79) == -1)
+            if (Functions.ComboSelValue(cbItem) == -1)
                 return;
 
 

@@ -52,10 +52,10 @@ namespace ima
                 // The multiplier defaults to 1 when the combo column is empty, so the price is
                 // then used unchanged.
                 Decimal d = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, Defs.LocalDef.NILCol_Multiplier), 1);
-                var S = StockPrice.BuildSalesPrice(Functions.ComboSelValue(c0cce813f96f2977ab97fccaeadf78e79),
+                var S = StockPrice.BuildSalesPrice(Functions.ComboSelValue(cbItem),
                                                    BuyerPartnerID,
                                                    DateOfSale,
-                                                   FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(c0cce813f96f2977ab97fccaeadf78e79, Defs.LocalDef.DoctypeCol_DefltPrice), 0),
+                                                   FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cbItem, Defs.LocalDef.DoctypeCol_DefltPrice), 0),
                                                    cd489e38a0f724090c6f282f9be73e9eb);
                 
                 // Example: a net price of 10 with multiplier 12 writes 120.

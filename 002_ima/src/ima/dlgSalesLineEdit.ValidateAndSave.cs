@@ -144,7 +144,7 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamBool(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3321531), ce468dfccdd248552dc40e4376bb72b5d.Checked));
             cmd.Parameters.Add(DBUtils.GetDBParamBool(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3321572), c460f23abe0c50a61aef97291763348b7.Checked));
             cmd.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1406922), Functions.ComboSelValueStr(cbxDocType)));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2346331), c0cce813f96f2977ab97fccaeadf78e79.SelectedValue));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2346331), cbItem.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2206665), ce86fdf712edfb9ee20a9286e5d8d1c34.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407261), c05eea4e3ffeb39d5dbbcc45dc989a9e7.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3321603), cea6ab183c75491b783004e4e29506b6d.SelectedValue));
