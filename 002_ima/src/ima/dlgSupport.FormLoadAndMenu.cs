@@ -53,11 +53,11 @@ namespace ima {
             c425fc3423aab2d642668319b70c6760d.Visible = DBSchema.ColumnExists("Company_id");
             c9fdc647f12d824ca0931295eb312bd5e.Visible = DBSchema.ColumnExists("Company_id");
 
-            c6e46898ce15ee8934b4158de404f860f.HideTabs = true;
+            tcSettings.HideTabs = true;
 
             // -1 means no page was remembered, and the tab control's own selection stays as it is.
             if (lastOpenedPanelIndex != -1)
-                c6e46898ce15ee8934b4158de404f860f.SelectedIndex = lastOpenedPanelIndex;
+                tcSettings.SelectedIndex = lastOpenedPanelIndex;
 
             pLabel lblToSelect = null;
 
@@ -66,7 +66,7 @@ namespace ima {
                     // Tag.ToString() throws for a menu control with no Tag; the empty catch skips
                     // that control and keeps searching, so only controls whose Tag text equals the
                     // selected page index can be picked.
-                    if (col.Tag.ToString() == c6e46898ce15ee8934b4158de404f860f.SelectedIndex.ToString()) {
+                    if (col.Tag.ToString() == tcSettings.SelectedIndex.ToString()) {
 
                         lblToSelect = (pLabel)col;
                         break;
@@ -110,7 +110,7 @@ namespace ima {
                 (sender as pLabel).ForeColor = GV.gv.DlgLeftNavigationPressed;
                 // The label's Tag holds the page index; a Tag that is not a number makes Convert
                 // throw.
-                c6e46898ce15ee8934b4158de404f860f.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                tcSettings.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 

@@ -67,8 +67,8 @@ namespace ima
         /// The tab pages below are typed as the framework TabPage, not a p-prefixed type. Through
         /// these fields, only TabPage members can be used without a cast.
         /// </summary>
-        private pTabControl c6e46898ce15ee8934b4158de404f860f;
-        private TabPage cffd428f4bf32cf3b5598d1e53ee044bb;
+        private pTabControl tcSettings;
+        private TabPage tabPageSettings;
         private TabPage c1b39440d2b8fee02c0db7459c3e0f127;
         private TabPage c7d7dc6360fa7824ed152bb9fc308c98c;
         private TabPage c93e48b20c64ec9a2d65a00b135656b72;

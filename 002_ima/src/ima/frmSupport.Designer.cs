@@ -10,7 +10,7 @@ namespace ima
 		private pPanel c4b281759fac3b7c0416f49ef73e3364c;
 		private pLabel ca3449a3833fae1b585c9a392c0a596bc;
 		private TabControl c78c85fcb76181fa9f917b1e4818ff035;
-		private TabControl c6e46898ce15ee8934b4158de404f860f;
+		private TabControl tcSettings;
 		private pToolStrip tsSupport;
 		private TabPage tpSupport;
 		private TabPage tpSettings;
@@ -222,7 +222,7 @@ namespace ima
 			this.c4b281759fac3b7c0416f49ef73e3364c = new pPanel();
 			this.ca3449a3833fae1b585c9a392c0a596bc = new pLabel();
 			this.c78c85fcb76181fa9f917b1e4818ff035 = new TabControl();
-			this.c6e46898ce15ee8934b4158de404f860f = new TabControl();
+			this.tcSettings = new TabControl();
 			this.tsSupport = new pToolStrip();
 			this.tpSupport = new TabPage();
 			this.tpSettings = new TabPage();
@@ -423,7 +423,7 @@ namespace ima
 			this.c4b281759fac3b7c0416f49ef73e3364c.Name = "c4b281759fac3b7c0416f49ef73e3364c";
 			this.ca3449a3833fae1b585c9a392c0a596bc.Name = "ca3449a3833fae1b585c9a392c0a596bc";
 			this.c78c85fcb76181fa9f917b1e4818ff035.Name = "c78c85fcb76181fa9f917b1e4818ff035";
-			this.c6e46898ce15ee8934b4158de404f860f.Name = "c6e46898ce15ee8934b4158de404f860f";
+			this.tcSettings.Name = "c6e46898ce15ee8934b4158de404f860f";
 			this.tsSupport.Name = "tsSupport";
 			this.tpSupport.Name = "tpSupport";
 			this.tpSettings.Name = "tpSettings";
@@ -634,9 +634,9 @@ namespace ima
 			this.ca3449a3833fae1b585c9a392c0a596bc.MouseLeave += new System.EventHandler(this.pLabel_Support_MouseLeave);
 			this.c78c85fcb76181fa9f917b1e4818ff035.Dock = DockStyle.Fill;
 			this.c78c85fcb76181fa9f917b1e4818ff035.TabPages.Add(this.tpSupport);
-			this.tpSupport.Controls.Add(this.c6e46898ce15ee8934b4158de404f860f);
-			this.c6e46898ce15ee8934b4158de404f860f.Dock = DockStyle.Fill;
-			this.c6e46898ce15ee8934b4158de404f860f.TabPages.Add(this.tpSettings);
+			this.tpSupport.Controls.Add(this.tcSettings);
+			this.tcSettings.Dock = DockStyle.Fill;
+			this.tcSettings.TabPages.Add(this.tpSettings);
 			this.tpSettings.Controls.Add(this.flpSupport);
 			this.flpSupport.AutoScroll = true;
 			this.flpSupport.Dock = DockStyle.Fill;

@@ -30,9 +30,9 @@ namespace ima{
 		private void pToolStripButton_UploadedImageSizes_Click(object sender,System.EventArgs e){
 
 			dlgSupport dlgsupport=new dlgSupport();
-			// The dialog is set up for the current index of c6e46898ce15ee8934b4158de404f860f, so
+			// The dialog is set up for the current index of tcSettings, so
 			// it works on the page shown.
-			dlgsupport.Setup(c6e46898ce15ee8934b4158de404f860f.SelectedIndex);
+			dlgsupport.Setup(tcSettings.SelectedIndex);
 			DialogResult dialogresult=dlgsupport.ShowDialog();
 
 			if(dlgsupport.DialogResult==DialogResult.OK){
@@ -100,7 +100,7 @@ namespace ima{
 				pLabel_Support_Set_Default_Color();
 				((pLabel)sender).Font=new Font(((pLabel)sender).Font,FontStyle.Bold);
 				((pLabel)sender).ForeColor=GV.gv.DlgLeftNavigationPressed;
-				c6e46898ce15ee8934b4158de404f860f.SelectedIndex=Convert.ToInt32(((pLabel)sender).Tag);
+				tcSettings.SelectedIndex=Convert.ToInt32(((pLabel)sender).Tag);
 			}
 		}
 
