@@ -167,7 +167,7 @@ namespace ima
                 // The quantity is computed from the database when the flag is set or when the
                 // typed text does not parse. decimal.MinValue is the parse default, which
                 // separates "not a number" from a typed zero.
-                if (cb1e06322b0e2bbbccf0e4d0e2ce75e88 || (FinFunc.GetObjValDecimal(ccb1eff9fc0af66bc611dcca35ebf2a35.Text, decimal.MinValue, false) == decimal.MinValue))
+                if (isInvoiced || (FinFunc.GetObjValDecimal(tbValue.Text, decimal.MinValue, false) == decimal.MinValue))
                 {
                     // Amt20 is the actual quantity reported on the work order's lines minus what
                     // other WIP100 rows of the same order and wip number have already consumed.
@@ -194,7 +194,7 @@ namespace ima
                 }
                 else
                 {
-                    qtyDecimal = FinFunc.GetObjValDecimal(ccb1eff9fc0af66bc611dcca35ebf2a35.Text, 0, false);
+                    qtyDecimal = FinFunc.GetObjValDecimal(tbValue.Text, 0, false);
                 }
 
                 DbCommand headerWipCommand = DatabaseUtils.DBUtils.CommandUpdate();
@@ -203,7 +203,7 @@ namespace ima
                 // parameters are bound but not referenced by this statement.
                 headerWipCommand.CommandText = @"delete from LostProduct 
                                                     where LostProduct.Felclass_IDFrom = @felclassIdFrom";
-                headerWipCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@felclassIdFrom", Convert.ToInt32((object)ca354ac6a830175f56d7bca9796651039)));
+                headerWipCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@felclassIdFrom", Convert.ToInt32((object)finalDocLineID)));
                 headerWipCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@qty1", qtyDecimal));
                 headerWipCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@qty2", qtyDecimal));
                 headerWipCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@qty3", qtyDecimal));
@@ -258,7 +258,7 @@ namespace ima
                 // Journal rows are written only when this flag is off and the accounting setting
                 // for finished goods take-in is on. Otherwise the booking ends with the number and
                 // the posted flag alone.
-                if (!cb1e06322b0e2bbbccf0e4d0e2ce75e88 && SettingsFromDB.Sett_AccountEndProductTakeIn)
+                if (!isInvoiced && SettingsFromDB.Sett_AccountEndProductTakeIn)
                 {
                     wipDS = DatabaseUtils.DBUtils.GetDataSet(string.Format(@"select isnull('FdkoAilt', WIP100_Posted) as FdkoAilt, 
                                                               isnull(WIP100_Bokareferens,'') as number1, WIP100_ID,

@@ -29,20 +29,20 @@ where e.ID = {0}", recID));
       {
         // An unknown recID returns no rows, and then nothing is loaded.
         DataRow dr = ret.dataSet.Tables[0].Rows[0];
-        ccb1eff9fc0af66bc611dcca35ebf2a35.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(dr["date"], 0m, false));
+        tbValue.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(dr["date"], 0m, false));
       }
     }
 
     private void UpdateCountLabel()
     {
       // A value of -1 means no count is selected, so no query is run.
-      if (c3a3e8ae832244e2c736395f259d8b4fa == -1) return;
+      if (stockItemID == -1) return;
       TDataSetStruct ret = DBUtils.GetDataSet(String.Format(@"
 SELECT 
 AllAmount,CONCAT(PackingWeight,' ',Marks) as CountEndMark
 FROM endproductspartphone
 where ParentID = {0} and ParentCount={1}",
-          Functions.ComboSelValue(cbWareHouse), c3a3e8ae832244e2c736395f259d8b4fa));
+          Functions.ComboSelValue(cbWareHouse), stockItemID));
 
       if (ret.BasePackage.Result == 0)
       {
@@ -121,7 +121,7 @@ update endproductsphone set CountRecUse=null where ID={0}", recID), false);
         TBaseStruct structBase = DBUtils.Commit();
 
         c7cfdb51f9b06f677da3a7b0afbade0b4 = false;
-        c0d32f869ed7a39abd25ecb64078fa511();
+        CloseAfterDelete();
       }
       catch (Exception e1)
       {

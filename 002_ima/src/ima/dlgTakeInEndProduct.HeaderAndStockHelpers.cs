@@ -17,24 +17,24 @@ namespace ima
     public partial class dlgTakeInEndProduct
     {
         // the stock item of the line (dlgLoadEndProduct's ItemID), -1: none
-        private int c3a3e8ae832244e2c736395f259d8b4fa = -1;
+        private int stockItemID = -1;
         // the installed time of the line in days (DateOut = DateIn + these days)
-        private int cab0474c3c609658ecec7bd7b97902f18 = 0;
+        private int installedTime = 0;
         // a picker's or combo's value when it was entered, for its Leave
         private int c4c89cafe8ec6b1207f24873de272bbf5 = -1;
         // the line is being edited (its stock link is then not opened)
         private bool c7cfdb51f9b06f677da3a7b0afbade0b4 = false;
         // the line is invoiced (its value is then locked)
-        private bool cb1e06322b0e2bbbccf0e4d0e2ce75e88 = false;
+        private bool isInvoiced = false;
         // the line's linked line (doc_finaldocslinkedlines.ID), -1: none
-        private int ca354ac6a830175f56d7bca9796651039 = -1;
+        private int finalDocLineID = -1;
         // the revision of the stock rows (valmtuote.revision) the take-in books
         private int cb81db0f33647e3e6bdd85a977bfec519 = 0;
         // the lists of the grid's combo cells: the delivery letters, and the products
         private TDataSetStruct cf1c27890963dac3ac8bcf862ff4ed779;
         private TDataSetStruct cd81158b0164774faa2c0a1bd5161c4c5;
         // the quantity ratio of the line to its father line
-        private decimal cdabe4ee8f4962200cdb6727fb210d217 = 1;
+        private decimal qtyRatio = 1;
         // a grid cell's text when its edit began, for its end
         private string cellValueOnEditBegin = "";
         // the quantity when the quantity box was entered
@@ -93,7 +93,7 @@ namespace ima
         }
 
         /// <summary>After the taking is deleted the dialog has nothing left to show: it closes.</summary>
-        private void c0d32f869ed7a39abd25ecb64078fa511()
+        private void CloseAfterDelete()
         {
             DelRecOnExit = false;
             DialogResult = DialogResult.OK;
@@ -155,12 +155,12 @@ namespace ima
         private void pDateTimePicker3_Enter(object sender, EventArgs e) { }
         private void pDateTimePicker3_Leave(object sender, EventArgs e) { }
 
-        private pComponents.pTextBox ccb1eff9fc0af66bc611dcca35ebf2a35;
-        private pComponents.pCheckBox cc37536119fa5201fa1e9ae8a64581048;
+        private pComponents.pTextBox tbValue;
+        private pComponents.pCheckBox chkConfirmed;
         private pComponents.pLabel c7057b4d25226d4c4077796bf2a66e5ca;
-        private pComponents.pLabel c7001461e947c1d926e3ce94881248a89;
-        private pComponents.pTextBox c19458e36ab956575a5c0166f5ddc1684;
-        private pComponents.pTextBox c392a65ec966177ef730cca1b88f0b3d1;
+        private pComponents.pLabel lblDescription;
+        private pComponents.pTextBox txtRefExternal;
+        private pComponents.pTextBox txtTestCard;
         private pComponents.pButton cfabd39c0b2d58aa4af43ba144c8f5dd4;
         private pComponents.pTextBox c01de8df329d4e7d50de4c7d7f5437f1a;
 
@@ -214,12 +214,12 @@ namespace ima
             this.txtDepartment = new pComponents.pTextBox();
             this.pLabel2 = new pComponents.pLabel();
             this.pButton2 = new pComponents.pButton();
-            this.ccb1eff9fc0af66bc611dcca35ebf2a35 = new pComponents.pTextBox();
-            this.cc37536119fa5201fa1e9ae8a64581048 = new pComponents.pCheckBox();
+            this.tbValue = new pComponents.pTextBox();
+            this.chkConfirmed = new pComponents.pCheckBox();
             this.c7057b4d25226d4c4077796bf2a66e5ca = new pComponents.pLabel();
-            this.c7001461e947c1d926e3ce94881248a89 = new pComponents.pLabel();
-            this.c19458e36ab956575a5c0166f5ddc1684 = new pComponents.pTextBox();
-            this.c392a65ec966177ef730cca1b88f0b3d1 = new pComponents.pTextBox();
+            this.lblDescription = new pComponents.pLabel();
+            this.txtRefExternal = new pComponents.pTextBox();
+            this.txtTestCard = new pComponents.pTextBox();
             this.cfabd39c0b2d58aa4af43ba144c8f5dd4 = new pComponents.pButton();
             this.c01de8df329d4e7d50de4c7d7f5437f1a = new pComponents.pTextBox();
             this.colLinePic = new System.Windows.Forms.DataGridViewImageColumn();
@@ -286,12 +286,12 @@ namespace ima
             this.panelBase.Controls.Add(this.txtDepartment);
             this.panelBase.Controls.Add(this.pLabel2);
             this.panelBase.Controls.Add(this.pButton2);
-            this.panelBase.Controls.Add(this.ccb1eff9fc0af66bc611dcca35ebf2a35);
-            this.panelBase.Controls.Add(this.cc37536119fa5201fa1e9ae8a64581048);
+            this.panelBase.Controls.Add(this.tbValue);
+            this.panelBase.Controls.Add(this.chkConfirmed);
             this.panelBase.Controls.Add(this.c7057b4d25226d4c4077796bf2a66e5ca);
-            this.panelBase.Controls.Add(this.c7001461e947c1d926e3ce94881248a89);
-            this.panelBase.Controls.Add(this.c19458e36ab956575a5c0166f5ddc1684);
-            this.panelBase.Controls.Add(this.c392a65ec966177ef730cca1b88f0b3d1);
+            this.panelBase.Controls.Add(this.lblDescription);
+            this.panelBase.Controls.Add(this.txtRefExternal);
+            this.panelBase.Controls.Add(this.txtTestCard);
             this.panelBase.Controls.Add(this.cfabd39c0b2d58aa4af43ba144c8f5dd4);
             this.panelBase.Controls.Add(this.c01de8df329d4e7d50de4c7d7f5437f1a);
             // 
@@ -554,17 +554,17 @@ namespace ima
             this.pButton2.Size = new System.Drawing.Size(190, 22);
             this.pButton2.Name = "pButton2";
             // 
-            // ccb1eff9fc0af66bc611dcca35ebf2a35
+            // tbValue
             // 
-            this.ccb1eff9fc0af66bc611dcca35ebf2a35.Location = new System.Drawing.Point(400, 212);
-            this.ccb1eff9fc0af66bc611dcca35ebf2a35.Size = new System.Drawing.Size(190, 22);
-            this.ccb1eff9fc0af66bc611dcca35ebf2a35.Name = "ccb1eff9fc0af66bc611dcca35ebf2a35";
+            this.tbValue.Location = new System.Drawing.Point(400, 212);
+            this.tbValue.Size = new System.Drawing.Size(190, 22);
+            this.tbValue.Name = "ccb1eff9fc0af66bc611dcca35ebf2a35";
             // 
-            // cc37536119fa5201fa1e9ae8a64581048
+            // chkConfirmed
             // 
-            this.cc37536119fa5201fa1e9ae8a64581048.Location = new System.Drawing.Point(598, 212);
-            this.cc37536119fa5201fa1e9ae8a64581048.Size = new System.Drawing.Size(190, 22);
-            this.cc37536119fa5201fa1e9ae8a64581048.Name = "cc37536119fa5201fa1e9ae8a64581048";
+            this.chkConfirmed.Location = new System.Drawing.Point(598, 212);
+            this.chkConfirmed.Size = new System.Drawing.Size(190, 22);
+            this.chkConfirmed.Name = "cc37536119fa5201fa1e9ae8a64581048";
             // 
             // c7057b4d25226d4c4077796bf2a66e5ca
             // 
@@ -572,23 +572,23 @@ namespace ima
             this.c7057b4d25226d4c4077796bf2a66e5ca.Size = new System.Drawing.Size(190, 22);
             this.c7057b4d25226d4c4077796bf2a66e5ca.Name = "c7057b4d25226d4c4077796bf2a66e5ca";
             // 
-            // c7001461e947c1d926e3ce94881248a89
+            // lblDescription
             // 
-            this.c7001461e947c1d926e3ce94881248a89.Location = new System.Drawing.Point(4, 238);
-            this.c7001461e947c1d926e3ce94881248a89.Size = new System.Drawing.Size(190, 22);
-            this.c7001461e947c1d926e3ce94881248a89.Name = "c7001461e947c1d926e3ce94881248a89";
+            this.lblDescription.Location = new System.Drawing.Point(4, 238);
+            this.lblDescription.Size = new System.Drawing.Size(190, 22);
+            this.lblDescription.Name = "c7001461e947c1d926e3ce94881248a89";
             // 
-            // c19458e36ab956575a5c0166f5ddc1684
+            // txtRefExternal
             // 
-            this.c19458e36ab956575a5c0166f5ddc1684.Location = new System.Drawing.Point(202, 238);
-            this.c19458e36ab956575a5c0166f5ddc1684.Size = new System.Drawing.Size(190, 22);
-            this.c19458e36ab956575a5c0166f5ddc1684.Name = "c19458e36ab956575a5c0166f5ddc1684";
+            this.txtRefExternal.Location = new System.Drawing.Point(202, 238);
+            this.txtRefExternal.Size = new System.Drawing.Size(190, 22);
+            this.txtRefExternal.Name = "c19458e36ab956575a5c0166f5ddc1684";
             // 
-            // c392a65ec966177ef730cca1b88f0b3d1
+            // txtTestCard
             // 
-            this.c392a65ec966177ef730cca1b88f0b3d1.Location = new System.Drawing.Point(400, 238);
-            this.c392a65ec966177ef730cca1b88f0b3d1.Size = new System.Drawing.Size(190, 22);
-            this.c392a65ec966177ef730cca1b88f0b3d1.Name = "c392a65ec966177ef730cca1b88f0b3d1";
+            this.txtTestCard.Location = new System.Drawing.Point(400, 238);
+            this.txtTestCard.Size = new System.Drawing.Size(190, 22);
+            this.txtTestCard.Name = "c392a65ec966177ef730cca1b88f0b3d1";
             // 
             // cfabd39c0b2d58aa4af43ba144c8f5dd4
             // 

@@ -66,14 +66,14 @@ namespace ima
                 // DateOut is DateIn plus the installed-time day count; for example, DateIn plus 3
                 // days gives a date three days later. This line uses the count already held in the
                 // field, before the next line reloads it from the stored row.
-                pDateTimePicker1.Value = gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( cab0474c3c609658ecec7bd7b97902f18 ) );
+                pDateTimePicker1.Value = gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( installedTime ) );
 
-                cab0474c3c609658ecec7bd7b97902f18 = FinFunc.GetObjValInt(row[GV.gv.cnFinalDocsLinesInstalledTime], 0);
+                installedTime = FinFunc.GetObjValInt(row[GV.gv.cnFinalDocsLinesInstalledTime], 0);
 
                 int arg1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateIn", pDateTimePicker2.Value));
                 // Same DateIn plus days derivation as above, here using the count just reloaded
                 // from the row.
-                int arg2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateOut", gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( cab0474c3c609658ecec7bd7b97902f18 ) )) );
+                int arg2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateOut", gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( installedTime ) )) );
                 int idxTestCard = cmd.Parameters.Add(DBUtils.GetDBParamString("?TestCard", row[GV.gv.cnFinalDocsLinesTestCard].ToString()));
 
                 // These values come from the stored row, so the line keeps its current number,
@@ -105,7 +105,7 @@ namespace ima
         {
             // Cleared first so that a failed or empty load does not leave the previous description
             // on screen.
-            c7001461e947c1d926e3ce94881248a89.Text = "";
+            lblDescription.Text = "";
 
             TDataSetStruct dsLine = DBUtils.GetDataSet(
                 string.Format(
@@ -128,27 +128,27 @@ namespace ima
 
             DataRow row = dsLine.dataSet.Tables[0].Rows[0];
 
-            c3a3e8ae832244e2c736395f259d8b4fa = FinFunc.GetObjValInt(row["?ArtStockID"], -1);
-            ca354ac6a830175f56d7bca9796651039 = FinFunc.GetObjValInt(row["FinalDocLineID"], -1);
-            c392a65ec966177ef730cca1b88f0b3d1.Text = row["?TestCard"].ToString();
-            c7001461e947c1d926e3ce94881248a89.Text = row["Description"].ToString();
+            stockItemID = FinFunc.GetObjValInt(row["?ArtStockID"], -1);
+            finalDocLineID = FinFunc.GetObjValInt(row["FinalDocLineID"], -1);
+            txtTestCard.Text = row["?TestCard"].ToString();
+            lblDescription.Text = row["Description"].ToString();
             pTextBox8.Text = Functions.MakeDouble(row["Qty"]);
             // Quantity can be edited only while the document is open. The next control is enabled
             // only when the stored value equals GV.gv.TrueText.
             pTextBox8.Enabled = !gf.GetBoolVal(row[GV.gv.cnFinalDocsLinesClosedDoc]);
             cfabd39c0b2d58aa4af43ba144c8f5dd4.Enabled = row[GV.gv.cnFinalDocsLinesClosedDoc].ToString() == GV.gv.TrueText;
-            c19458e36ab956575a5c0166f5ddc1684.Text = row["RefExternal"].ToString();
+            txtRefExternal.Text = row["RefExternal"].ToString();
             // The ratio defaults to 1, so without a stored ratio QtyFather equals Qty.
-            cdabe4ee8f4962200cdb6727fb210d217 = FinFunc.GetObjValDecimal(row["QtyRatio"], new decimal(1), false);
-            cab0474c3c609658ecec7bd7b97902f18 = FinFunc.GetObjValInt(row[GV.gv.cnFinalDocsLinesInstalledTime], 0);
+            qtyRatio = FinFunc.GetObjValDecimal(row["QtyRatio"], new decimal(1), false);
+            installedTime = FinFunc.GetObjValInt(row[GV.gv.cnFinalDocsLinesInstalledTime], 0);
             pDateTimePicker2.Value = FinFunc.GetObjValInt(row["?DateIn"], -1);
             pDateTimePicker1.Value = FinFunc.GetObjValInt(row["?DateOut"], -1);
             Functions.SetComboValue(pEdNumMal, row["DeliveryID"]);
-            cc37536119fa5201fa1e9ae8a64581048.Checked = row["Confirmed"].ToString() == GV.gv.TrueText;
-            ccb1eff9fc0af66bc611dcca35ebf2a35.Text = Functions.MakeDouble(row["Value"]);
-            cb1e06322b0e2bbbccf0e4d0e2ce75e88 = gf.GetBoolVal(row["Invoiced"]);
+            chkConfirmed.Checked = row["Confirmed"].ToString() == GV.gv.TrueText;
+            tbValue.Text = Functions.MakeDouble(row["Value"]);
+            isInvoiced = gf.GetBoolVal(row["Invoiced"]);
             // Once the line is invoiced, its value can no longer be edited.
-            ccb1eff9fc0af66bc611dcca35ebf2a35.Enabled = !cb1e06322b0e2bbbccf0e4d0e2ce75e88;
+            tbValue.Enabled = !isInvoiced;
         }
 
         #endregion
@@ -265,7 +265,7 @@ namespace ima
                 cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?Qty", pTextBox8.Text));
                 // QtyFather is Qty times the ratio; for example, 4 × 2.5 gives 10. Unparseable
                 // text gives 0.
-                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?QtyFather", FinFunc.GetObjValDecimal(pTextBox8.Text, new decimal(0), false) * cdabe4ee8f4962200cdb6727fb210d217));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?QtyFather", FinFunc.GetObjValDecimal(pTextBox8.Text, new decimal(0), false) * qtyRatio));
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();
 
@@ -299,12 +299,12 @@ namespace ima
         private void btnLoadProduct_Click(object sender, EventArgs e)
         {
             dlgLoadEndProduct dlgLoad = new dlgLoadEndProduct();
-            dlgLoad.Setup(c3a3e8ae832244e2c736395f259d8b4fa);
+            dlgLoad.Setup(stockItemID);
             dlgLoad.ShowDialog();
 
             // Nothing is written unless the user confirmed and picked a different item from the
             // current one.
-            if (dlgLoad.DialogResult == DialogResult.OK && c3a3e8ae832244e2c736395f259d8b4fa != dlgLoad.ItemID)
+            if (dlgLoad.DialogResult == DialogResult.OK && stockItemID != dlgLoad.ItemID)
             {
                 try
                 {
@@ -312,7 +312,7 @@ namespace ima
 
                     // The previous linked line is invalidated before the new item is saved, all in
                     // the same transaction.
-                    DBUtils.RunOneSQLwException("UPDATE doc_finaldocslinkedlines SET IsValid = 0 WHERE ID = " + ca354ac6a830175f56d7bca9796651039, false);
+                    DBUtils.RunOneSQLwException("UPDATE doc_finaldocslinkedlines SET IsValid = 0 WHERE ID = " + finalDocLineID, false);
 
                     // An early return here skips Commit. The finally block then rolls back the
                     // invalidation as well.
@@ -330,8 +330,8 @@ namespace ima
 
                     // Recomputed after the reload, so DateOut matches the reloaded entry date and
                     // day count.
-                    pDateTimePicker1.Value = gf.DateToInt(gf.IntToDate(pDateTimePicker2.Value).AddDays(cab0474c3c609658ecec7bd7b97902f18));
-                    c3a3e8ae832244e2c736395f259d8b4fa = dlgLoad.ItemID;
+                    pDateTimePicker1.Value = gf.DateToInt(gf.IntToDate(pDateTimePicker2.Value).AddDays(installedTime));
+                    stockItemID = dlgLoad.ItemID;
                 }
                 finally
                 {
@@ -361,7 +361,7 @@ namespace ima
                 dlgSerials.btnDelete.Enabled = false;
             }
 
-            dlgSerials.Setup(c392a65ec966177ef730cca1b88f0b3d1.Text, FinFunc.GetObjValDouble(pTextBox8.Text, 0d), ca354ac6a830175f56d7bca9796651039, c3a3e8ae832244e2c736395f259d8b4fa, -1, -1);
+            dlgSerials.Setup(txtTestCard.Text, FinFunc.GetObjValDouble(pTextBox8.Text, 0d), finalDocLineID, stockItemID, -1, -1);
             dlgSerials.ShowDialog();
             dlgSerials.Dispose();
 

@@ -172,11 +172,11 @@ namespace ima {
             comm2.CommandText = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3502784) + recID;
 
             // The same text box value is bound to four separate decimal parameters.
-            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668649), ccb1eff9fc0af66bc611dcca35ebf2a35.Text));
-            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668676), ccb1eff9fc0af66bc611dcca35ebf2a35.Text));
-            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668794), ccb1eff9fc0af66bc611dcca35ebf2a35.Text));
-            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668825), ccb1eff9fc0af66bc611dcca35ebf2a35.Text));
-            comm2.Parameters.Add(DBUtils.GetDBParamBool(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3363923), cc37536119fa5201fa1e9ae8a64581048.Checked));
+            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668649), tbValue.Text));
+            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668676), tbValue.Text));
+            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668794), tbValue.Text));
+            comm2.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2668825), tbValue.Text));
+            comm2.Parameters.Add(DBUtils.GetDBParamBool(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3363923), chkConfirmed.Checked));
 
             // The amounts and flag update runs before the header update and inside the same
             // transaction.

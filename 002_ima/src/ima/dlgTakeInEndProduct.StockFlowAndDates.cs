@@ -317,7 +317,7 @@ namespace  ima
 				// When the start date changes, the end date is moved to start plus the fixed day
 				// offset; for example start plus 3 days gives an end 3 days later. It is then
 				// saved together with the other fields.
-				pDateTimePicker1.Value=gf.DateToInt(gf.IntToDate(pDateTimePicker2.Value).AddDays(cab0474c3c609658ecec7bd7b97902f18));
+				pDateTimePicker1.Value=gf.DateToInt(gf.IntToDate(pDateTimePicker2.Value).AddDays(installedTime));
 				bool saved=UpdateRow();
 			}
 		}
