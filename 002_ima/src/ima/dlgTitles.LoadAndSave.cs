@@ -30,11 +30,11 @@ namespace ima
             ca5a180c6d1173a7eeca8e2fb1b82d583.Checked = dr["accepted"].ToString() == GV.gv.TrueText;
 
             ced1362f947c6e91917fa90f4959fd069.Checked = dr["is_school"].ToString() == GV.gv.TrueText;
-            c5cac54731ee6c6bb812a78f92bc3cdd0.Checked = dr["clerical_ordering"].ToString() == GV.gv.TrueText;
+            chkClericalOrdering.Checked = dr["clerical_ordering"].ToString() == GV.gv.TrueText;
 
             if (dr["accounting_concept"] != System.DBNull.Value) cba55996570b2ad538fadf31fce149c14.SelectedValue = dr["accounting_concept"].ToString();
 
-            if (dr["vat_concept"] != System.DBNull.Value) c9bc200cf02752b84f0ec63b4dfc52bc0.SelectedValue = dr["vat_concept"].ToString();
+            if (dr["vat_concept"] != System.DBNull.Value) cbVatConcept.SelectedValue = dr["vat_concept"].ToString();
 
             Functions.SetComboValue(c19b90a6e939c9b014c6cea35fd3f8cea, dr["agent_title"]);
 
@@ -44,7 +44,7 @@ namespace ima
 
             // Remembers the loaded account so prActionsOnClose can tell whether it changed; the
             // null check used for the combo is not applied here.
-            this.c927224eac6d64268de16a92cc923e56c = dr["account_sales_id"].ToString();
+            this.accountSalesID = dr["account_sales_id"].ToString();
 
             // The number shows as editable only when the row has neither a series-year nor a
             // series-definition id.
@@ -55,7 +55,7 @@ namespace ima
             Functions.SetComboValue(cfb6b8dc730e59daeb770e47730914d6f, dr["language_right"]);
             tbSalesNetValue.Text = Functions.MakeDoubleNoZero(dr["net_sales_value"]);
             c726aea86a12de8f2f15cd3dcd4ffdd28.Text = dr["dtp_ordering"].ToString();
-            c732a79f2afed04ed0592769ea58f845f.Text = dr["one_click_id"].ToString();
+            tbOneClickID.Text = dr["one_click_id"].ToString();
 
             // Only customer ids above zero are shown; a missing or non-numeric value leaves the
             // box as it was.
@@ -69,7 +69,7 @@ namespace ima
 
             c6cfb1a40420b85b306004abc9dc8f286.Checked = gf.GetBoolVal(dr["last_page_column"]);
 
-            c95f103e2b8157cf3b9ddc374e6fef38c.Checked = gf.GetBoolVal(dr["explanation_first_page"]);
+            chkExplanationFirstPage.Checked = gf.GetBoolVal(dr["explanation_first_page"]);
 
             Functions.SetComboValue(ceefefaf84e917f51575b74588af782ac, dr["title_color"]);
 
@@ -98,7 +98,7 @@ namespace ima
             
             // A commercial title must be marked as a school title or a clerical-ordering title;
             // the check compares enum text with the combo's selected value.
-            if (ca512dce1736886d91791e4b26e483192.SelectedValue.ToString() == SysEnums.seTitleType.commercial.ToString() && !ced1362f947c6e91917fa90f4959fd069.Checked && !c5cac54731ee6c6bb812a78f92bc3cdd0.Checked)
+            if (ca512dce1736886d91791e4b26e483192.SelectedValue.ToString() == SysEnums.seTitleType.commercial.ToString() && !ced1362f947c6e91917fa90f4959fd069.Checked && !chkClericalOrdering.Checked)
             {
                 // v181 - various title types
                 DialogResult dlgR = gf.pMessage(Repository.mc.ci(5185822), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -148,11 +148,11 @@ namespace ima
 
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189174), ccdf310166313481f1e4f014839b6b7aa.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5189223), Functions.ComboSelValue(ceefefaf84e917f51575b74588af782ac)));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189272), c95f103e2b8157cf3b9ddc374e6fef38c.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189272), chkExplanationFirstPage.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189303), c6cfb1a40420b85b306004abc9dc8f286.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5189340), Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02)));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThanMinusOne(Repository.mc.c(5189383), cc90b909f1881b3070ac4401afb523dd9.Text));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189452), c732a79f2afed04ed0592769ea58f845f.Text));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189452), tbOneClickID.Text));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189499), c726aea86a12de8f2f15cd3dcd4ffdd28.Text));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(Repository.mc.c(2150083), tbSalesNetValue.Text));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5189556), Functions.ComboSelValue(cbcd8201878120dc8049c3150c2f9e429)));
@@ -177,11 +177,11 @@ namespace ima
             else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189810), ce151c0b178a102d7af2df3c7c7293ef5.SelectedValue));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189843), c50ca7a34afd78255b950477bbe1ae3df.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189882), ca5a180c6d1173a7eeca8e2fb1b82d583.Checked));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189923), c5cac54731ee6c6bb812a78f92bc3cdd0.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189923), chkClericalOrdering.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189974), ced1362f947c6e91917fa90f4959fd069.Checked));
-            if (c9bc200cf02752b84f0ec63b4dfc52bc0.SelectedValue == null || c9bc200cf02752b84f0ec63b4dfc52bc0.SelectedValue == System.DBNull.Value)
+            if (cbVatConcept.SelectedValue == null || cbVatConcept.SelectedValue == System.DBNull.Value)
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190031), System.DBNull.Value));
-            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190031), c9bc200cf02752b84f0ec63b4dfc52bc0.SelectedValue.ToString()));
+            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190031), cbVatConcept.SelectedValue.ToString()));
             if (cba55996570b2ad538fadf31fce149c14.SelectedValue == null || cba55996570b2ad538fadf31fce149c14.SelectedValue == System.DBNull.Value)
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190074), System.DBNull.Value));
             else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190074), cba55996570b2ad538fadf31fce149c14.SelectedValue.ToString()));
@@ -204,7 +204,7 @@ namespace ima
 
                 // Runs only when the checkbox is ticked, before the row itself is saved, so the
                 // pre-step and the update commit or roll back together.
-                if (c95f103e2b8157cf3b9ddc374e6fef38c.Checked) DatabaseUtils.DBUtils.RunOneSQLwException(Repository.mc.c(5190424), false);
+                if (chkExplanationFirstPage.Checked) DatabaseUtils.DBUtils.RunOneSQLwException(Repository.mc.c(5190424), false);
                 if (ccdf310166313481f1e4f014839b6b7aa.Checked) DatabaseUtils.DBUtils.RunOneSQLwException(Repository.mc.c(5190493), false);
 
                 // The affected row count is not checked, so an update that matches no row still
@@ -252,7 +252,7 @@ namespace ima
                 // Returns when the selected account equals the value loaded in setValues, so
                 // contracts and print sheets are only touched after the account really changed. A
                 // null selection throws here, and the empty catch below swallows it.
-                if (ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue.ToString() == this.c927224eac6d64268de16a92cc923e56c) return;
+                if (ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue.ToString() == this.accountSalesID) return;
                 // The account combo value carries a marker text around the numeric id; only values
                 // holding that marker are carried over, all others are skipped.
                 if (ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue.ToString().Contains(Repository.mc.c(136014)))
