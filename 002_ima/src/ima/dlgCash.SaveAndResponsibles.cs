@@ -428,9 +428,9 @@ namespace ima
         /// </summary>
         private void pTabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == cab82e8c6994d5623b9361d4e84a29764)
+            if (tcMain.SelectedTab == cab82e8c6994d5623b9361d4e84a29764)
                 RellocateCashLine(-1);
-            if (c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == c1cc33f2b9554b09e50b7e621572508ac)
+            if (tcMain.SelectedTab == c1cc33f2b9554b09e50b7e621572508ac)
                 RellocateCashResponsibles(-1);
         }
 

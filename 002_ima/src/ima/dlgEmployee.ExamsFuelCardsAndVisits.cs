@@ -142,7 +142,7 @@ namespace ima
             // Unlike the other grids, this double-click does not check the edit right.
             if (!((e.ColumnIndex <= -1) || (e.RowIndex <= -1)))
             {
-                btnInsertEmplFuelCardToEditEmplPage_Click(c9740c9114d0708f279bed5023cf5b88b, null);
+                btnInsertEmplFuelCardToEditEmplPage_Click(tbFuelCardEdit, null);
             }
         }
 
@@ -160,7 +160,7 @@ namespace ima
                 SyncGrid = false;
                 int _currId = -1;
 
-                if (sender == c9740c9114d0708f279bed5023cf5b88b)
+                if (sender == tbFuelCardEdit)
                 {
                     if (Locking.IsRecordLocked(_lockTable, cf383f8766b614a7458a8c9dcc5966660.CurrentID))
                     { return; }
@@ -243,8 +243,8 @@ namespace ima
                 FileUtils.WriteInLogIMA(LogStaticMessages.GetRecordsLogMessage + dataSetStruct.BasePackage.LogMessage);
             }
 
-            c9740c9114d0708f279bed5023cf5b88b.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
-            c381b6aced2a385ce420f9eb89116f061.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
+            tbFuelCardEdit.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
+            tbFuelCardDelete.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
         }
 
         private void btnPrintedDocsPreview_MouseClick(object sender, MouseEventArgs e)

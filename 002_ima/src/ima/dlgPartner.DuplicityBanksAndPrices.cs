@@ -512,7 +512,7 @@ namespace ima
                 (sender as pLabel).ForeColor = GV.gv.DlgLeftNavigationPressed;
                 // The label's Tag holds the index of the tab page it selects, so every navigation
                 // label needs a numeric Tag.
-                c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                tcMain.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 

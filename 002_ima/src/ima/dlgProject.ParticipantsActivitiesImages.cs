@@ -356,19 +356,19 @@ namespace ima
         /// </summary>
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == this.cc82e7f7f818fa7a81864dfe8154804c2)
+            if (this.tcMain.SelectedTab == this.cc82e7f7f818fa7a81864dfe8154804c2)
             {
                 Fill_Form(-1);
             }
-            if (this.c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == this.cba91f631071ad31c82e3729b7614b033)
+            if (this.tcMain.SelectedTab == this.cba91f631071ad31c82e3729b7614b033)
             {
                 Fill_Participants(-1);
             }
-            if (this.c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == this.cc9e0544576fd9b17fa5a31ffa2d50ecc)
+            if (this.tcMain.SelectedTab == this.cc9e0544576fd9b17fa5a31ffa2d50ecc)
             {
                 Fill_Activities(-1);
             }
-            if (this.c78c85fcb76181fa9f917b1e4818ff035.SelectedTab == this.c41fa51b38c2d1ceb5c33141ec0dcf497)
+            if (this.tcMain.SelectedTab == this.c41fa51b38c2d1ceb5c33141ec0dcf497)
             {
                 Fill_Images(-1);
                 Fill_Project_Images(-1);

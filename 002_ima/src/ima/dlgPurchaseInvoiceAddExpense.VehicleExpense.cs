@@ -335,11 +335,11 @@ namespace ima
                 SysEnums.seAssuranceType.mandatory.ToString() + SQLVehicle.stSelectCascoEnd);
             if (contracts.BasePackage.Result == 0)
             {
-                cf1572b5ac89b1f057362225b41107fc1.Setup(contracts.dataSet, Strings.msMileage, GV.gv.UserData.HeadersMultiline);
-                if (aselID != -1) cf1572b5ac89b1f057362225b41107fc1.Locate(Strings.msMileage, aselID);
+                gridAssurance.Setup(contracts.dataSet, Strings.msMileage, GV.gv.UserData.HeadersMultiline);
+                if (aselID != -1) gridAssurance.Locate(Strings.msMileage, aselID);
             }
             else FileUtils.WriteInLogIMA(Strings.msErrorRefreshGridAssurance + contracts.BasePackage.LogMessage);
-            tbAssuranceEdit.Enabled = cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
+            tbAssuranceEdit.Enabled = gridAssurance.Rows.Count > 0;
         }
 
         /// <summary>OK books the amount as the selected tab page says, and closes only when that succeeded.</summary>
@@ -442,7 +442,7 @@ namespace ima
         private pComponents.pDBGridViewSpecial_Ima2 c0601dca54e4b21312dd217783e4cbc14;
         private pComponents.pToolButton c3841cba1eb49affe611bcd2498558b9d;
         private pComponents.pToolButton c45115844e919ddc37e718a998cd570c7;
-        private pComponents.pDBGridViewSpecial_Ima2 cf1572b5ac89b1f057362225b41107fc1;
+        private pComponents.pDBGridViewSpecial_Ima2 gridAssurance;
         private pComponents.pToolButton tbAssuranceEdit;
         private pComponents.pDBGridViewSpecial_Ima2 c5251bd71d287010b6f64491031d0e556;
         private pComponents.pToolButton c2b480fc89ea8a792768450361413fad8;
@@ -483,7 +483,7 @@ namespace ima
             this.c0601dca54e4b21312dd217783e4cbc14 = new pComponents.pDBGridViewSpecial_Ima2();
             this.c3841cba1eb49affe611bcd2498558b9d = new pComponents.pToolButton();
             this.c45115844e919ddc37e718a998cd570c7 = new pComponents.pToolButton();
-            this.cf1572b5ac89b1f057362225b41107fc1 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.gridAssurance = new pComponents.pDBGridViewSpecial_Ima2();
             this.tbAssuranceEdit = new pComponents.pToolButton();
             this.c5251bd71d287010b6f64491031d0e556 = new pComponents.pDBGridViewSpecial_Ima2();
             this.c2b480fc89ea8a792768450361413fad8 = new pComponents.pToolButton();
@@ -596,10 +596,10 @@ namespace ima
             this.c45115844e919ddc37e718a998cd570c7.Enabled = false;
             this.c45115844e919ddc37e718a998cd570c7.Click += new System.EventHandler(this.pToolButtonDelete3_Click);
             this.tbpOutCar.Controls.Add(this.c45115844e919ddc37e718a998cd570c7);
-            this.cf1572b5ac89b1f057362225b41107fc1.Name = "cf1572b5ac89b1f057362225b41107fc1";
-            this.cf1572b5ac89b1f057362225b41107fc1.GridSettings = this.grs;
-            this.cf1572b5ac89b1f057362225b41107fc1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tbpAssuranceEx.Controls.Add(this.cf1572b5ac89b1f057362225b41107fc1);
+            this.gridAssurance.Name = "cf1572b5ac89b1f057362225b41107fc1";
+            this.gridAssurance.GridSettings = this.grs;
+            this.gridAssurance.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbpAssuranceEx.Controls.Add(this.gridAssurance);
             this.tbAssuranceEdit.Name = "cce0ffc1b79fe64aabfc9bb5214b78e84";
             this.tbAssuranceEdit.Text = "Edit";
             this.tbAssuranceEdit.Dock = System.Windows.Forms.DockStyle.Bottom;

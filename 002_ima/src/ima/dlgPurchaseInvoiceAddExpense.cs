@@ -113,9 +113,9 @@ namespace ima
                 {
                     // If another user holds the lock the edit is dropped without a message; the
                     // finally block still runs.
-                    if (Locking.IsRecordLocked(tableName, cf1572b5ac89b1f057362225b41107fc1.CurrentID)) return;
-                    Locking.LockRecord(tableName, cf1572b5ac89b1f057362225b41107fc1.CurrentID);
-                    lSelID = cf1572b5ac89b1f057362225b41107fc1.CurrentID;
+                    if (Locking.IsRecordLocked(tableName, gridAssurance.CurrentID)) return;
+                    Locking.LockRecord(tableName, gridAssurance.CurrentID);
+                    lSelID = gridAssurance.CurrentID;
                 }
 
                 // A non-zero result from Setup means the dialog could not be prepared, and the
@@ -142,7 +142,7 @@ namespace ima
             {
                 // The unlock runs on every path, including the add path that never locked; it is
                 // expected to release only locks held by this user.
-                Locking.UnlockOwnRecord(tableName, cf1572b5ac89b1f057362225b41107fc1.CurrentID);
+                Locking.UnlockOwnRecord(tableName, gridAssurance.CurrentID);
                 SyncGrid = true;
                 // The dialog is shown modally, so it is disposed here rather than on close.
                 lForm.Dispose();
@@ -153,13 +153,13 @@ namespace ima
         private void pToolButton11_Click(object sender, EventArgs e)                        // Zmluvy na PZP : vymaž
         {
             // A record locked by someone else is not deleted, and the user gets no message.
-            if (Locking.IsRecordLocked(Strings.stVehicleServiceMileage, cf1572b5ac89b1f057362225b41107fc1.CurrentID)) return;
+            if (Locking.IsRecordLocked(Strings.stVehicleServiceMileage, gridAssurance.CurrentID)) return;
 
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // The delete targets the mileage table by its mileage key, the same table and key
                 // used for the lock check.
-                int lRowDeleted = DBUtils.DeleteRecord(Strings.stVehicleServiceMileage, Strings.msMileage, cf1572b5ac89b1f057362225b41107fc1.CurrentID);
+                int lRowDeleted = DBUtils.DeleteRecord(Strings.stVehicleServiceMileage, Strings.msMileage, gridAssurance.CurrentID);
                 // -1 refreshes without restoring a selection, since the deleted row no longer
                 // exists.
                 RefreshpGridMandatoryAssurance(-1);
@@ -425,7 +425,7 @@ namespace ima
         private Boolean ApyAddAssuranceEx()
         {
             // Without a selected mandatory contract there is no key to store.
-            if (cf1572b5ac89b1f057362225b41107fc1.Rows.Count == 0) return false;
+            if (gridAssurance.Rows.Count == 0) return false;
 
             try
             {
@@ -448,7 +448,7 @@ namespace ima
                     Strings.stRoundBracketRight;
 
                 // The key of the selected mandatory contract is stored in the driver key column.
-                Command.Parameters.Add(DBUtils.GetDBParamInt32(Strings.stExpensesDriverID, cf1572b5ac89b1f057362225b41107fc1.CurrentID));                             //stExpensesDriverID
+                Command.Parameters.Add(DBUtils.GetDBParamInt32(Strings.stExpensesDriverID, gridAssurance.CurrentID));                             //stExpensesDriverID
                 Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                    //stExpensesDateExpenses
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));        //stExpensesAmount
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                           //stExpensesMileageKm

@@ -273,7 +273,7 @@ namespace ima
         private void TabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             bool loaded;
-            switch (c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex)
+            switch (tcMain.SelectedIndex)
             {
                 case 1:
                     {

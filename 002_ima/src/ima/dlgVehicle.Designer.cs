@@ -24,7 +24,7 @@ namespace ima
         private void MainGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex <= -1 || e.RowIndex <= -1) { return; }
-            AddEditFuelCard_Click(c9740c9114d0708f279bed5023cf5b88b, null);
+            AddEditFuelCard_Click(tbFuelCardEdit, null);
         }
 
         private void MainGridProperties_Click(object sender, EventArgs e)
@@ -38,12 +38,12 @@ namespace ima
             if (ds.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4948620) + ds.BasePackage.LogMessage); }
             else
             {
-                c2c5f75e98167aab23ae6a2e0863543e9.Setup(ds.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), gv.UserData.HeadersMultiline);
-                if (locateId != -1) { c2c5f75e98167aab23ae6a2e0863543e9.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), locateId); }
+                grdTires.Setup(ds.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), gv.UserData.HeadersMultiline);
+                if (locateId != -1) { grdTires.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), locateId); }
             }
 
-            cd9c681d80746f9377bce0f4d0ed14a52.Enabled = (c2c5f75e98167aab23ae6a2e0863543e9.Rows.Count > 0);
-            cb35483a68d904c5f1f1b83d34466bf10.Enabled = (c2c5f75e98167aab23ae6a2e0863543e9.Rows.Count > 0);
+            tbTireEdit.Enabled = (grdTires.Rows.Count > 0);
+            tbTireDelete.Enabled = (grdTires.Rows.Count > 0);
         }
 
         private void EditTire_Click(object sender, EventArgs e)
@@ -53,11 +53,11 @@ namespace ima
             {
                 this.SyncGrid = false;
                 int id = -1;
-                if (sender == cd9c681d80746f9377bce0f4d0ed14a52)
+                if (sender == tbTireEdit)
                 {
-                    if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c2c5f75e98167aab23ae6a2e0863543e9.CurrentID)) { return; }
-                    Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c2c5f75e98167aab23ae6a2e0863543e9.CurrentID);
-                    id = c2c5f75e98167aab23ae6a2e0863543e9.CurrentID;
+                    if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTires.CurrentID)) { return; }
+                    Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTires.CurrentID);
+                    id = grdTires.CurrentID;
                 }
                 if (dlg.Setup(id, this.recID, -1) != 0) { Functions.ShowInsertError(); return; }
                 DialogResult dr = dlg.ShowDialog();
@@ -73,7 +73,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c2c5f75e98167aab23ae6a2e0863543e9.CurrentID);
+                Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTires.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -81,10 +81,10 @@ namespace ima
 
         private void DeleteTire_Click(object sender, EventArgs e)
         {
-            if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c2c5f75e98167aab23ae6a2e0863543e9.CurrentID)) { return; }
+            if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTires.CurrentID)) { return; }
             if (gf.pMessage(gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int res = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), c2c5f75e98167aab23ae6a2e0863543e9.CurrentID);
+                int res = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), grdTires.CurrentID);
                 LoadTires(-1);
             }
         }
@@ -93,40 +93,40 @@ namespace ima
         {
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
             {
-                if (e.ColumnIndex == c2c5f75e98167aab23ae6a2e0863543e9.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index)
+                if (e.ColumnIndex == grdTires.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index)
                 {
-                    if (c2c5f75e98167aab23ae6a2e0863543e9.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString() != "")
+                    if (grdTires.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString() != "")
                     {
-                        if (c2c5f75e98167aab23ae6a2e0863543e9.CurrentID == -1) return;
+                        if (grdTires.CurrentID == -1) return;
                         dlgUploadedDocs pr = new dlgUploadedDocs();
                         pr.CanChange = false;
-                        pr.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(613408), Convert.ToInt32(c2c5f75e98167aab23ae6a2e0863543e9.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString()));
+                        pr.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(613408), Convert.ToInt32(grdTires.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString()));
 
                         DialogResult dr = pr.ShowDialog();
                         pr.Dispose();
-                        LoadTires(c2c5f75e98167aab23ae6a2e0863543e9.CurrentID);
+                        LoadTires(grdTires.CurrentID);
                     }
                 }
                 else
                 {
-                    if (cd9c681d80746f9377bce0f4d0ed14a52.Enabled) EditTire_Click(cd9c681d80746f9377bce0f4d0ed14a52, null);
+                    if (tbTireEdit.Enabled) EditTire_Click(tbTireEdit, null);
                 }
             }
         }
         private void TiresGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c2c5f75e98167aab23ae6a2e0863543e9, this.Name);
+            GridFunctions.EditGridProperties(grdTires, this.Name);
         }
 
         private void TiresGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             try
             {
-                if (e.ColumnIndex == c2c5f75e98167aab23ae6a2e0863543e9.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
+                if (e.ColumnIndex == grdTires.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
                 {
                     try
                     {
-                        if (Convert.ToInt32(c2c5f75e98167aab23ae6a2e0863543e9.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
+                        if (Convert.ToInt32(grdTires.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
                         {
                             int left = Convert.ToInt32((e.CellBounds.Width / 2f) - (A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width / 2f));
                             int top = Convert.ToInt32((e.CellBounds.Height / 2f) - (A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height / 2f));
@@ -146,12 +146,12 @@ namespace ima
             if (ds.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4949828) + ds.BasePackage.LogMessage); }
             else
             {
-                c64088e62aa846115b0c597abfe8307fc.Setup(ds.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), gv.UserData.HeadersMultiline);
-                if (locateId != -1) { c64088e62aa846115b0c597abfe8307fc.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), locateId); }
+                grdPenalties.Setup(ds.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), gv.UserData.HeadersMultiline);
+                if (locateId != -1) { grdPenalties.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), locateId); }
             }
 
-            cc07cd62ec74866cbe69f89f8e20567fa.Enabled = (c64088e62aa846115b0c597abfe8307fc.Rows.Count > 0);
-            c10140041b7425ebdfe1f5b3dc9947888.Enabled = (c64088e62aa846115b0c597abfe8307fc.Rows.Count > 0);
+            tbPenaltyDelete.Enabled = (grdPenalties.Rows.Count > 0);
+            tbPenaltyEdit.Enabled = (grdPenalties.Rows.Count > 0);
         }
         private void EditPenalty_Click(object sender, EventArgs e)
         {
@@ -160,11 +160,11 @@ namespace ima
             {
                 this.SyncGrid = false;
                 int id = -1;
-                if (sender == c10140041b7425ebdfe1f5b3dc9947888)
+                if (sender == tbPenaltyEdit)
                 {
-                    if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c64088e62aa846115b0c597abfe8307fc.CurrentID)) { return; }
-                    Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c64088e62aa846115b0c597abfe8307fc.CurrentID);
-                    id = c64088e62aa846115b0c597abfe8307fc.CurrentID;
+                    if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdPenalties.CurrentID)) { return; }
+                    Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdPenalties.CurrentID);
+                    id = grdPenalties.CurrentID;
                 }
                 if (dlg.Setup(id, this.recID, -1) != 0) { Functions.ShowInsertError(); return; }
                 DialogResult dr = dlg.ShowDialog();
@@ -180,7 +180,7 @@ namespace ima
             }
             finally
             {
-                bool cl = Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c64088e62aa846115b0c597abfe8307fc.CurrentID);
+                bool cl = Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdPenalties.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -188,10 +188,10 @@ namespace ima
 
         private void DeletePenalty_Click(object sender, EventArgs e)
         {
-            if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c64088e62aa846115b0c597abfe8307fc.CurrentID)) { return; }
+            if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdPenalties.CurrentID)) { return; }
             if (gf.pMessage(gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int res = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), c64088e62aa846115b0c597abfe8307fc.CurrentID);
+                int res = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), grdPenalties.CurrentID);
                 LoadPenalties(-1);
             }
         }
@@ -200,40 +200,40 @@ namespace ima
         {
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
             {
-                if (e.ColumnIndex == c64088e62aa846115b0c597abfe8307fc.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index)
+                if (e.ColumnIndex == grdPenalties.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index)
                 {
-                    if (c64088e62aa846115b0c597abfe8307fc.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString() != "")
+                    if (grdPenalties.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString() != "")
                     {
-                        if (c64088e62aa846115b0c597abfe8307fc.CurrentID == -1) return;
+                        if (grdPenalties.CurrentID == -1) return;
                         dlgUploadedDocs pr = new dlgUploadedDocs();
                         pr.CanChange = false;
-                        pr.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(613408), Convert.ToInt32(c64088e62aa846115b0c597abfe8307fc.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString()));
+                        pr.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(613408), Convert.ToInt32(grdPenalties.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(95735)].Value.ToString()));
 
                         DialogResult dr = pr.ShowDialog();
                         pr.Dispose();
-                        LoadPenalties(c64088e62aa846115b0c597abfe8307fc.CurrentID);
+                        LoadPenalties(grdPenalties.CurrentID);
                     }
                 }
                 else
                 {
-                    if (c10140041b7425ebdfe1f5b3dc9947888.Enabled) EditPenalty_Click(c10140041b7425ebdfe1f5b3dc9947888, null);
+                    if (tbPenaltyEdit.Enabled) EditPenalty_Click(tbPenaltyEdit, null);
                 }
             }
         }
         private void PenaltiesGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c64088e62aa846115b0c597abfe8307fc, this.Name);
+            GridFunctions.EditGridProperties(grdPenalties, this.Name);
         }
 
         private void PenaltiesGrid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             try
                 {
-                    if (e.ColumnIndex == c64088e62aa846115b0c597abfe8307fc.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
+                    if (e.ColumnIndex == grdPenalties.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
                 {
                     try
                     {
-                        if (Convert.ToInt32(c64088e62aa846115b0c597abfe8307fc.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
+                        if (Convert.ToInt32(grdPenalties.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Value) > 0)
                         {
                             int left = Convert.ToInt32((e.CellBounds.Width / 2f) - (A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Width / 2f));
                             int top = Convert.ToInt32((e.CellBounds.Height / 2f) - (A.c7632754272c385bb97aacbabad4c635e.Document_Web_short.Height / 2f));
@@ -253,12 +253,12 @@ namespace ima
             if (ds.BasePackage.Result != 0) { FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4951058) + ds.BasePackage.LogMessage); }
             else
             {
-                c770483ad9fb37b770d73bd26b243cd9a.Setup(ds.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), gv.UserData.HeadersMultiline);
-                if (locateId != -1) { c770483ad9fb37b770d73bd26b243cd9a.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), locateId); }
+                grdTaxes.Setup(ds.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), gv.UserData.HeadersMultiline);
+                if (locateId != -1) { grdTaxes.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), locateId); }
             }
 
-            c996944904e6a49b7553e4f22b91e7892.Enabled = (c770483ad9fb37b770d73bd26b243cd9a.Rows.Count > 0);
-            cd37a91f1c378f34cc0eacb288470a8c7.Enabled = (c770483ad9fb37b770d73bd26b243cd9a.Rows.Count > 0);
+            tbTaxDelete.Enabled = (grdTaxes.Rows.Count > 0);
+            tbTaxEdit.Enabled = (grdTaxes.Rows.Count > 0);
         }
 
         private void EditTax_Click(object sender, EventArgs e)
@@ -268,11 +268,11 @@ namespace ima
             {
                 this.SyncGrid = false;
                 int id = -1;
-                if (sender == cd37a91f1c378f34cc0eacb288470a8c7)
+                if (sender == tbTaxEdit)
                 {
-                    if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c770483ad9fb37b770d73bd26b243cd9a.CurrentID)) { return; }
-                    Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c770483ad9fb37b770d73bd26b243cd9a.CurrentID);
-                    id = c770483ad9fb37b770d73bd26b243cd9a.CurrentID;
+                    if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTaxes.CurrentID)) { return; }
+                    Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTaxes.CurrentID);
+                    id = grdTaxes.CurrentID;
                 }
                 if (dlg.Setup(id, this.recID, -1) != 0) { Functions.ShowInsertError(); return; }
                 DialogResult dr = dlg.ShowDialog();
@@ -288,7 +288,7 @@ namespace ima
             }
             finally
             {
-                bool cl = Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c770483ad9fb37b770d73bd26b243cd9a.CurrentID);
+                bool cl = Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTaxes.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -296,10 +296,10 @@ namespace ima
 
         private void DeleteTax_Click(object sender, EventArgs e)
         {
-            if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), c770483ad9fb37b770d73bd26b243cd9a.CurrentID)) { return; }
+            if (Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), grdTaxes.CurrentID)) { return; }
             if (gf.pMessage(gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int res = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), c770483ad9fb37b770d73bd26b243cd9a.CurrentID);
+                int res = DatabaseUtils.DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816148), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4816256), grdTaxes.CurrentID);
                 LoadTaxes(-1);
             }
         }
@@ -308,29 +308,29 @@ namespace ima
         {
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
             {
-                if (e.ColumnIndex == c770483ad9fb37b770d73bd26b243cd9a.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index)
+                if (e.ColumnIndex == grdTaxes.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index)
                 {
-                    if (c770483ad9fb37b770d73bd26b243cd9a.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171619)].Value.ToString() != "")
+                    if (grdTaxes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171619)].Value.ToString() != "")
                     {
-                        if (c770483ad9fb37b770d73bd26b243cd9a.CurrentID == -1) return;
+                        if (grdTaxes.CurrentID == -1) return;
                         dlgUploadedDocs pr = new dlgUploadedDocs();
                         pr.CanChange = false;
-                        pr.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), Convert.ToInt32(c770483ad9fb37b770d73bd26b243cd9a.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171619)].Value.ToString()));
+                        pr.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171590), Convert.ToInt32(grdTaxes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(171619)].Value.ToString()));
 
                         DialogResult dr = pr.ShowDialog();
                         pr.Dispose();
-                        LoadTaxes(c770483ad9fb37b770d73bd26b243cd9a.CurrentID);
+                        LoadTaxes(grdTaxes.CurrentID);
                     }
                 }
                 else
                 {
-                    if (cd37a91f1c378f34cc0eacb288470a8c7.Enabled) EditTax_Click(cd37a91f1c378f34cc0eacb288470a8c7, null);
+                    if (tbTaxEdit.Enabled) EditTax_Click(tbTaxEdit, null);
                 }
             }
         }
         private void TaxesGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c770483ad9fb37b770d73bd26b243cd9a, this.Name);
+            GridFunctions.EditGridProperties(grdTaxes, this.Name);
         }
     }
 }

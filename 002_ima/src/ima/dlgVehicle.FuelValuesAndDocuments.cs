@@ -59,19 +59,19 @@ namespace ima
                 }
 
                 // Saved grid properties are applied before Setup so that Setup works from them.
-                GridFunctions.GetGridProperties(cdcdb05eaea67247c984714334a8f5c7a, this.Name);
-                cdcdb05eaea67247c984714334a8f5c7a.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdConsumption, this.Name);
+                grdConsumption.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
 
                 if (cRecID != -1)
-                    cdcdb05eaea67247c984714334a8f5c7a.Locate("id", cRecID);
+                    grdConsumption.Locate("id", cRecID);
             }
             else
             {
                 FileUtils.WriteInLogIMA("ERROR: " + ds.BasePackage.LogMessage);
             }
 
-            c617ec943e51e6d9fccabe4de08c68ad1.Enabled = cdcdb05eaea67247c984714334a8f5c7a.Rows.Count > 0;
-            c13f7d95bc3d2e3898fffcf8d81c94499.Enabled = cdcdb05eaea67247c984714334a8f5c7a.Rows.Count > 0;
+            c617ec943e51e6d9fccabe4de08c68ad1.Enabled = grdConsumption.Rows.Count > 0;
+            tbConsumptionDelete.Enabled = grdConsumption.Rows.Count > 0;
         }
 
         /// <summary>
@@ -94,11 +94,11 @@ namespace ima
                     // If another user holds the lock, leave without opening the dialog. The
                     // finally block still runs its unlock, which only releases this user's own
                     // lock.
-                    if (Locking.IsRecordLocked("vehConsumptionWH", cdcdb05eaea67247c984714334a8f5c7a.CurrentID))
+                    if (Locking.IsRecordLocked("vehConsumptionWH", grdConsumption.CurrentID))
                         return;
 
-                    bool boStatus = Locking.LockRecord("vehConsumptionWH", cdcdb05eaea67247c984714334a8f5c7a.CurrentID);
-                    upRecID = cdcdb05eaea67247c984714334a8f5c7a.CurrentID;
+                    bool boStatus = Locking.LockRecord("vehConsumptionWH", grdConsumption.CurrentID);
+                    upRecID = grdConsumption.CurrentID;
                 }
 
                 // Setup returns 0 on success, and any other value shows the insert error without
@@ -125,7 +125,7 @@ namespace ima
                 // The unlock runs on every exit, including the early return and insert mode. It
                 // uses the grid's current ID, which after a refresh may not be the row that was
                 // locked.
-                bool boStatus = Locking.UnlockOwnRecord("vehConsumptionWH", cdcdb05eaea67247c984714334a8f5c7a.CurrentID);
+                bool boStatus = Locking.UnlockOwnRecord("vehConsumptionWH", grdConsumption.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -137,12 +137,12 @@ namespace ima
         /// </summary>
         private void miVehValueDel_Click(object sender, EventArgs e)
         {
-            if (Locking.IsRecordLocked("vehConsumptionWH", cdcdb05eaea67247c984714334a8f5c7a.CurrentID))
+            if (Locking.IsRecordLocked("vehConsumptionWH", grdConsumption.CurrentID))
                 return;
 
             if (Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
-                int iRetVal = DBUtils.DeleteRecord("vehConsumptionWH", "id", cdcdb05eaea67247c984714334a8f5c7a.CurrentID);
+                int iRetVal = DBUtils.DeleteRecord("vehConsumptionWH", "id", grdConsumption.CurrentID);
                 vehConsumptionWH_Refresh(-1);
             }
         }
@@ -277,8 +277,8 @@ namespace ima
             // The add item needs a selected service, while edit and delete need at least one
             // payment row.
             c17dc3ec4fef38be311552f271ba44b93.Enabled = cd3648c95de149fc68f1beca81c53c48a.Rows.Count > 0;
-            c9ee7761f2c4235d117d9eb26cba98b41.Enabled = cd646871589152a5096f12879fd40a17d.Rows.Count > 0;
-            c1096adee22886f209ea741e2c49da1fe.Enabled = cd646871589152a5096f12879fd40a17d.Rows.Count > 0;
+            tbDocumentEdit.Enabled = cd646871589152a5096f12879fd40a17d.Rows.Count > 0;
+            tbDocumentDelete.Enabled = cd646871589152a5096f12879fd40a17d.Rows.Count > 0;
         }
 
         private void gvDocuments_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -309,7 +309,7 @@ namespace ima
                     }
                 }
                 else
-                    miDocumentView_Click(c9ee7761f2c4235d117d9eb26cba98b41, null);
+                    miDocumentView_Click(tbDocumentEdit, null);
             }
         }
 
@@ -334,7 +334,7 @@ namespace ima
                 int upRecID = -1;
 
                 // Update
-                if (sender == c9ee7761f2c4235d117d9eb26cba98b41)
+                if (sender == tbDocumentEdit)
                 {
                     if (Locking.IsRecordLocked(strTableName, cd646871589152a5096f12879fd40a17d.CurrentID))
                         return;

@@ -30,19 +30,19 @@ namespace ima
 				// selected row's ID, so any other sender opens an empty insert dialog.
 				int recID = -1; //na zaklade toho pozname zda se jedna o editaci nebo o insertovani noveho zaznamu
 
-				if (sender == this.c99062758cb88122deecab7f40d1d9467)
+				if (sender == this.tbServiceEdit)
 				{
 					// If the record is already locked, the handler leaves without a message. The
 					// lock check must come before LockRecord so two users never open the same row
 					// for editing.
-					if (Locking.IsRecordLocked(tableName, this.c5230e0f38a55009db60e8497c1bf9303.CurrentID))
+					if (Locking.IsRecordLocked(tableName, this.gridService.CurrentID))
 					{
 						return;
 					}
 					else
-						Locking.LockRecord(tableName, this.c5230e0f38a55009db60e8497c1bf9303.CurrentID);	//zamek na dany zaznam
+						Locking.LockRecord(tableName, this.gridService.CurrentID);	//zamek na dany zaznam
 					//copy id
-					recID = this.c5230e0f38a55009db60e8497c1bf9303.CurrentID;
+					recID = this.gridService.CurrentID;
 				}
 
 				// The dialog opens only when Setup returns 0. Any other result shows the insert
@@ -55,7 +55,7 @@ namespace ima
 						// The grid is refreshed with the ID the dialog reports, so the new or
 						// edited row is selected again. A cancelled dialog leaves the grid as it
 						// was.
-						this.cdb92541d86d21653f4e6f5e68bef84ff(dlg.recID);
+						this.RefreshServicePayments(dlg.recID);
 					}
 				}
 				else
@@ -73,7 +73,7 @@ namespace ima
 				// This runs on every exit path, including the early return when another user holds
 				// the lock and the insert path where no lock was taken. SyncGrid is switched back
 				// on only after the unlock.
-				bool b = Locking.UnlockOwnRecord(tableName, this.c5230e0f38a55009db60e8497c1bf9303.CurrentID);
+				bool b = Locking.UnlockOwnRecord(tableName, this.gridService.CurrentID);
 				this.SyncGrid = true;
 				dlg.Dispose();
 			}
@@ -86,7 +86,7 @@ namespace ima
 		{
 			// Deleting a record that someone else has open is refused silently. No lock is taken
 			// for the delete itself.
-			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), this.c5230e0f38a55009db60e8497c1bf9303.CurrentID))
+			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), this.gridService.CurrentID))
 			{
 				return;
 			}
@@ -94,10 +94,10 @@ namespace ima
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{ //smazat
 
-				DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), this.c5230e0f38a55009db60e8497c1bf9303.CurrentID, false, true, true);
+				DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), this.gridService.CurrentID, false, true, true);
 
 				// Passing -1 reloads the grid without trying to reselect the deleted row.
-				this.cdb92541d86d21653f4e6f5e68bef84ff(-1);
+				this.RefreshServicePayments(-1);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace ima
 		/// </summary>
 		private void btServiceSetGrid_click(object sender, EventArgs e)
 		{
-			GridFunctions.EditGridProperties(this.c5230e0f38a55009db60e8497c1bf9303, this.Name);
+			GridFunctions.EditGridProperties(this.gridService, this.Name);
 		}
 
 		/// <summary>
@@ -120,14 +120,14 @@ namespace ima
 			{
 				// The icon is drawn only in data rows of the document column. Header rows have
 				// RowIndex -1.
-				if ((e.ColumnIndex == this.c5230e0f38a55009db60e8497c1bf9303.Columns[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Index) && (e.RowIndex > -1))
+				if ((e.ColumnIndex == this.gridService.Columns[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Index) && (e.RowIndex > -1))
 				{
 					try
 					{
 						// A document ID greater than 0 means an attachment exists. DBNull or other
 						// values that fail to convert are absorbed by the empty catch, so the cell
 						// paints normally.
-						if (Convert.ToInt32(this.c5230e0f38a55009db60e8497c1bf9303.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Value) > 0)
+						if (Convert.ToInt32(this.gridService.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Value) > 0)
 						{
 							// The icon is centred in the cell. For example, a 40-pixel-wide cell
 							// and a 16-pixel icon give an offset of 20 - 8 = 12.
@@ -160,18 +160,18 @@ namespace ima
 			{
 				// The saved layout is applied before Setup so the freshly bound columns take the
 				// user's widths and order.
-				GridFunctions.GetGridProperties(this.c7b4407b9ba9ab378f2ab01c59d501a20, this.Name);
-				this.c7b4407b9ba9ab378f2ab01c59d501a20.Setup(ds.dataSet, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehInspection), GV.gv.UserData.HeadersMultiline);
+				GridFunctions.GetGridProperties(this.gridInspection, this.Name);
+				this.gridInspection.Setup(ds.dataSet, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehInspection), GV.gv.UserData.HeadersMultiline);
 				if (recToLocate != -1)
-					this.c7b4407b9ba9ab378f2ab01c59d501a20.Locate(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehInspection), recToLocate);
+					this.gridInspection.Locate(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehInspection), recToLocate);
 			}
 			else
 			{
 				FileUtils.WriteInLogIMA(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehInspection_errorInRefreshGrid) + ds.BasePackage.LogMessage);
 			}
 			// Buttons that act on the current row are enabled only when the grid has rows.
-			this.c22c6c52637b7a42c28e37e3e9ff9d0bf.Enabled = this.c7b4407b9ba9ab378f2ab01c59d501a20.Rows.Count > 0;
-			this.c1a39da6a9176b11851fc695253777c32.Enabled = this.c7b4407b9ba9ab378f2ab01c59d501a20.Rows.Count > 0;
+			this.tbInspectionEdit.Enabled = this.gridInspection.Rows.Count > 0;
+			this.tbInspectionDelete.Enabled = this.gridInspection.Rows.Count > 0;
 		}//end_refreshgrid
 
 		private string SQL_GetInspections(bool isForDataset)
@@ -196,16 +196,16 @@ namespace ima
 
 				// Double-click passes this same button as sender, so a double-click always edits
 				// and never inserts.
-				if (sender == this.c22c6c52637b7a42c28e37e3e9ff9d0bf)
+				if (sender == this.tbInspectionEdit)
 				{
-					if (Locking.IsRecordLocked(tableName, this.c7b4407b9ba9ab378f2ab01c59d501a20.CurrentID))
+					if (Locking.IsRecordLocked(tableName, this.gridInspection.CurrentID))
 					{
 						return;
 					}
 					else
-						Locking.LockRecord(tableName, this.c7b4407b9ba9ab378f2ab01c59d501a20.CurrentID);	//zamek na dany zaznam
+						Locking.LockRecord(tableName, this.gridInspection.CurrentID);	//zamek na dany zaznam
 					//copy id
-					recID = this.c7b4407b9ba9ab378f2ab01c59d501a20.CurrentID;
+					recID = this.gridInspection.CurrentID;
 				}
 
 				// The second argument is the vehicle's ID, the form field rather than the local
@@ -236,7 +236,7 @@ namespace ima
 				// elsewhere and the insert path with no lock. The lock is keyed by the grid's
 				// CurrentID at this moment, so the grid row must not change while the dialog is
 				// open.
-				bool b = Locking.UnlockOwnRecord(tableName, this.c7b4407b9ba9ab378f2ab01c59d501a20.CurrentID);
+				bool b = Locking.UnlockOwnRecord(tableName, this.gridInspection.CurrentID);
 				this.SyncGrid = true;
 				dlg.Dispose();
 			}
@@ -247,14 +247,14 @@ namespace ima
 		/// </summary>
 		private void btInspectionDelete_Click(object sender, EventArgs e)
 		{
-			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehiclepti), this.c7b4407b9ba9ab378f2ab01c59d501a20.CurrentID))
+			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehiclepti), this.gridInspection.CurrentID))
 			{
 				return;
 			}
 
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{ //smazat
-				int rb = DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehiclepti), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehInspection), this.c7b4407b9ba9ab378f2ab01c59d501a20.CurrentID);
+				int rb = DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehiclepti), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehInspection), this.gridInspection.CurrentID);
 				refreshGrid_Inspection(-1);
 			}
 		}
@@ -265,7 +265,7 @@ namespace ima
 		private void gridInspection_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (e.ColumnIndex > -1 && e.RowIndex > -1)
-				btInspectionEdit_Click(this.c22c6c52637b7a42c28e37e3e9ff9d0bf, null);
+				btInspectionEdit_Click(this.tbInspectionEdit, null);
 		}
 
 		/// <summary>
@@ -273,7 +273,7 @@ namespace ima
 		/// </summary>
 		private void btInspectionSetGrid_click(object sender, EventArgs e)
 		{
-			GridFunctions.EditGridProperties(this.c7b4407b9ba9ab378f2ab01c59d501a20, this.Name);
+			GridFunctions.EditGridProperties(this.gridInspection, this.Name);
 		}
 
 		/// <summary>
@@ -289,7 +289,7 @@ namespace ima
 
 			if (ds.BasePackage.Result == 0)
 			{
-				GridFunctions.GetGridProperties(this.cf1572b5ac89b1f057362225b41107fc1, this.Name);
+				GridFunctions.GetGridProperties(this.gridAssurance, this.Name);
 				DataTable dt = ds.dataSet.Tables[0];
 
 				// Payment days is not a database column. It is added to the fetched table before
@@ -308,9 +308,9 @@ namespace ima
 					dr[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_insAssComboTable_seastid_viewname)] = pLanguageClass.lngMain.TranslateOneValue(dr[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_insAssComboTable_seastid_viewname)].ToString());
 				}
 
-				this.cf1572b5ac89b1f057362225b41107fc1.Setup(ds.dataSet, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_Insurance), GV.gv.UserData.HeadersMultiline);
+				this.gridAssurance.Setup(ds.dataSet, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_Insurance), GV.gv.UserData.HeadersMultiline);
 				if (recToLocate != -1)
-					this.cf1572b5ac89b1f057362225b41107fc1.Locate(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_Insurance), recToLocate);
+					this.gridAssurance.Locate(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_Insurance), recToLocate);
 			}
 			else
 			{
@@ -319,9 +319,9 @@ namespace ima
 
 			// With an empty policy grid the edit-type buttons are disabled, so CurrentID is never
 			// used to lock or delete a row that does not exist.
-			this.tbAssuranceEdit.Enabled = this.cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
-			this.ceed057725327b26f703f01955b84ab5f.Enabled = this.cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
-			this.c875fd25392bbf21aa62e4c26e9736e93.Enabled = this.cf1572b5ac89b1f057362225b41107fc1.Rows.Count > 0;
+			this.tbAssuranceEdit.Enabled = this.gridAssurance.Rows.Count > 0;
+			this.tbAssuranceDelete.Enabled = this.gridAssurance.Rows.Count > 0;
+			this.tbAssuranceGrid.Enabled = this.gridAssurance.Rows.Count > 0;
 
 		}//end_refreshgrid
 
@@ -342,14 +342,14 @@ namespace ima
 
 				if (sender == this.tbAssuranceEdit)
 				{
-					if (Locking.IsRecordLocked(tableName, this.cf1572b5ac89b1f057362225b41107fc1.CurrentID))
+					if (Locking.IsRecordLocked(tableName, this.gridAssurance.CurrentID))
 					{
 						return;
 					}
 					else
-						Locking.LockRecord(tableName, this.cf1572b5ac89b1f057362225b41107fc1.CurrentID);	//zamek na dany zaznam
+						Locking.LockRecord(tableName, this.gridAssurance.CurrentID);	//zamek na dany zaznam
 					//copy id
-					recID = this.cf1572b5ac89b1f057362225b41107fc1.CurrentID;
+					recID = this.gridAssurance.CurrentID;
 				}
 
 				// New policies from this window are always created as the mandatory assurance
@@ -378,7 +378,7 @@ namespace ima
 				// This runs on every exit path, including the early return and the insert path.
 				// The lock is released by the insurance grid's CurrentID as it stands after the
 				// dialog and the refresh.
-				bool b = Locking.UnlockOwnRecord(tableName, this.cf1572b5ac89b1f057362225b41107fc1.CurrentID);
+				bool b = Locking.UnlockOwnRecord(tableName, this.gridAssurance.CurrentID);
 				this.SyncGrid = true;
 				dlg.Dispose();
 			}
@@ -389,7 +389,7 @@ namespace ima
 		/// </summary>
 		private void btAssuranceDelete_Click(object sender, EventArgs e)
 		{
-			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehicleAssurance), this.cf1572b5ac89b1f057362225b41107fc1.CurrentID))
+			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehicleAssurance), this.gridAssurance.CurrentID))
 			{
 				return;
 			}
@@ -397,7 +397,7 @@ namespace ima
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{ //smazat
 
-				int rb = DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehicleAssurance), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_Insurance), this.cf1572b5ac89b1f057362225b41107fc1.CurrentID);
+				int rb = DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehicleAssurance), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_Insurance), this.gridAssurance.CurrentID);
 
 				refreshGrid_Assurance(-1);
 			}
@@ -417,7 +417,7 @@ namespace ima
 		/// </summary>
 		private void btAssuranceSetGrid_click(object sender, EventArgs e)
 		{
-			GridFunctions.EditGridProperties(this.cf1572b5ac89b1f057362225b41107fc1, this.Name);
+			GridFunctions.EditGridProperties(this.gridAssurance, this.Name);
 		}
 
 		/// <summary>
@@ -429,10 +429,10 @@ namespace ima
 
 			if (ds.BasePackage.Result == 0)
 			{
-				GridFunctions.GetGridProperties(this.c099f13b5506b4ac84e39e471cd9fe0a5, this.Name);
-				this.c099f13b5506b4ac84e39e471cd9fe0a5.Setup(ds.dataSet, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), GV.gv.UserData.HeadersMultiline);
+				GridFunctions.GetGridProperties(this.grdInsurancePayments, this.Name);
+				this.grdInsurancePayments.Setup(ds.dataSet, CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), GV.gv.UserData.HeadersMultiline);
 				if (recToLocate != -1)
-					this.c099f13b5506b4ac84e39e471cd9fe0a5.Locate(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), recToLocate);
+					this.grdInsurancePayments.Locate(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), recToLocate);
 			}
 			else
 			{
@@ -440,15 +440,15 @@ namespace ima
 			}
 			// Buttons that act on the current row are enabled only when the payments grid has
 			// rows.
-			this.c3f8a1be47269344ae940c8fe37e8900e.Enabled = this.c099f13b5506b4ac84e39e471cd9fe0a5.Rows.Count > 0;
-			this.c2ed3691fdfe6e5176f9f8110418ee702.Enabled = this.c099f13b5506b4ac84e39e471cd9fe0a5.Rows.Count > 0;
+			this.tbPaymentEdit.Enabled = this.grdInsurancePayments.Rows.Count > 0;
+			this.tbPaymentDelete.Enabled = this.grdInsurancePayments.Rows.Count > 0;
 		}//end_refreshgrid
 
 		private string SQL_GetPayments(bool isForDataset)
 		{
 			// Payments are filtered by the policy that is currently selected. This is why a row
 			// change in the insurance grid must reload this grid.
-			string sqlSelect = String.Format(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encSql_vehCmb), this.cf1572b5ac89b1f057362225b41107fc1.CurrentID);
+			string sqlSelect = String.Format(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encSql_vehCmb), this.gridAssurance.CurrentID);
 
 			return sqlSelect;
 		}
@@ -462,26 +462,26 @@ namespace ima
 			{
 				// A double-click on the document column opens the attached documents read-only,
 				// and a click on any other column edits the payment.
-				if (e.ColumnIndex == this.c099f13b5506b4ac84e39e471cd9fe0a5.Columns[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Index)
+				if (e.ColumnIndex == this.grdInsurancePayments.Columns[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Index)
 				{
 					// An empty document ID means there is no attachment, so the double-click does
 					// nothing. Convert.ToInt32 below needs a numeric string.
-					if (this.c099f13b5506b4ac84e39e471cd9fe0a5.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_id_document)].Value.ToString() != "")
+					if (this.grdInsurancePayments.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_id_document)].Value.ToString() != "")
 					{
-						if (this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID == -1) return;
+						if (this.grdInsurancePayments.CurrentID == -1) return;
 
 						dlgUploadedDocs dlg = new dlgUploadedDocs();
 						dlg.CanChange = false;
-						dlg.Setup(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehDocuments), Convert.ToInt32(this.c099f13b5506b4ac84e39e471cd9fe0a5.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_id_document)].Value.ToString()));
+						dlg.Setup(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_vehDocuments), Convert.ToInt32(this.grdInsurancePayments.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_id_document)].Value.ToString()));
 						dlg.ShowDialog();
 						dlg.Dispose();
 						// After the documents dialog closes, the grid reloads and the same payment
 						// is selected again.
-						refreshGrid_Payments(this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID);
+						refreshGrid_Payments(this.grdInsurancePayments.CurrentID);
 					}
 				}
 				else
-					btPaymentEdit_Click(this.c3f8a1be47269344ae940c8fe37e8900e, null);
+					btPaymentEdit_Click(this.tbPaymentEdit, null);
 			}
 		}
 
@@ -500,27 +500,27 @@ namespace ima
 				this.SyncGrid = false;
 				int recID = -1; //na zaklade toho pozname zda se jedna o editaci nebo o insertovani noveho zaznamu
 
-				if (sender == this.c3f8a1be47269344ae940c8fe37e8900e)
+				if (sender == this.tbPaymentEdit)
 				{
-					if (Locking.IsRecordLocked(tableName, this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID))
+					if (Locking.IsRecordLocked(tableName, this.grdInsurancePayments.CurrentID))
 					{
 						return;
 					}
 					else
-						Locking.LockRecord(tableName, this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID);	//zamek na dany zaznam
+						Locking.LockRecord(tableName, this.grdInsurancePayments.CurrentID);	//zamek na dany zaznam
 					//copy id
-					recID = this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID;
+					recID = this.grdInsurancePayments.CurrentID;
 				}
 
 				// The payment is bound to the policy selected in the insurance grid. The two -1
 				// arguments are passed unchanged for every call made here.
-				if (dlg.Setup(recID, this.cf1572b5ac89b1f057362225b41107fc1.CurrentID, -1, -1) == 0)
+				if (dlg.Setup(recID, this.gridAssurance.CurrentID, -1, -1) == 0)
 				{
 					dlg.ShowDialog();
 					if (dlg.DialogResult == DialogResult.OK)
 					{
 						//refresh the combo grid
-						refreshGrid_Assurance(this.cf1572b5ac89b1f057362225b41107fc1.CurrentID);
+						refreshGrid_Assurance(this.gridAssurance.CurrentID);
 						//refresh the payments grid
 						refreshGrid_Payments(dlg.recID);
 					}
@@ -540,7 +540,7 @@ namespace ima
 				// This runs on every exit path, including the early return and the insert path.
 				// The payments grid's CurrentID must still point at the locked row here, which is
 				// why SyncGrid stays off until after the unlock.
-				bool b = Locking.UnlockOwnRecord(tableName, this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID);
+				bool b = Locking.UnlockOwnRecord(tableName, this.grdInsurancePayments.CurrentID);
 				this.SyncGrid = true;
 				dlg.Dispose();
 			}
@@ -551,14 +551,14 @@ namespace ima
 		/// </summary>
 		private void btPaymentDelete_Click(object sender, EventArgs e)
 		{
-			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID))
+			if (Locking.IsRecordLocked(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), this.grdInsurancePayments.CurrentID))
 			{
 				return;
 			}
 
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{ //smazat
-				int rb = DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), this.c099f13b5506b4ac84e39e471cd9fe0a5.CurrentID);
+				int rb = DatabaseUtils.DBUtils.DeleteRecord(CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_InsurancePayment), CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_tab_assurance), this.grdInsurancePayments.CurrentID);
 				refreshGrid_Payments(-1);
 			}
 		}
@@ -568,7 +568,7 @@ namespace ima
 		/// </summary>
 		private void btPaymentSetGrid_click(object sender, EventArgs e)
 		{
-			GridFunctions.EditGridProperties(this.c099f13b5506b4ac84e39e471cd9fe0a5, this.Name);
+			GridFunctions.EditGridProperties(this.grdInsurancePayments, this.Name);
 		}
 
 		/// <summary>
@@ -578,7 +578,7 @@ namespace ima
 		{
 			// The payments grid is reloaded only for a real policy ID. A CurrentID of 0 or below
 			// leaves the previous payments on screen.
-			if (this.cf1572b5ac89b1f057362225b41107fc1.CurrentID > 0)
+			if (this.gridAssurance.CurrentID > 0)
 				refreshGrid_Payments(-1);
 		}
 
@@ -589,14 +589,14 @@ namespace ima
 		{
 			try
 			{
-				if ((e.ColumnIndex == this.c099f13b5506b4ac84e39e471cd9fe0a5.Columns[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Index) && (e.RowIndex > -1))
+				if ((e.ColumnIndex == this.grdInsurancePayments.Columns[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Index) && (e.RowIndex > -1))
 				{
 					try
 					{
 						// The same rule applies as in the service grid: the icon appears only for
 						// a document ID greater than 0, and values that fail to convert leave the
 						// default painting.
-						if (Convert.ToInt32(this.c099f13b5506b4ac84e39e471cd9fe0a5.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Value) > 0)
+						if (Convert.ToInt32(this.grdInsurancePayments.Rows[e.RowIndex].Cells[CB.c7ee50b2e347bc031dc8fa224783a3098.DecryptString(GC.encString_vehCmb_seainsu_id_document)].Value) > 0)
 						{
 							// The icon is centred. For example, a 20-pixel-high row and a 16-pixel
 							// icon give an offset of 10 - 8 = 2.

@@ -29,14 +29,14 @@ namespace ima
             {
                 // The outer catch covers the column lookup by name. If it fails, the cell paints
                 // normally.
-                if (e.ColumnIndex == c770483ad9fb37b770d73bd26b243cd9a.Columns[modA.FormatS(71820)].Index
+                if (e.ColumnIndex == grdTaxes.Columns[modA.FormatS(71820)].Index
                     && e.RowIndex > -1)
                 {
                     try
                     {
                         // Values that don't convert to an integer, such as DBNull, throw here. The
                         // inner catch swallows that, so the cell falls back to default painting.
-                        if (Convert.ToInt32(c770483ad9fb37b770d73bd26b243cd9a.Rows[e.RowIndex].Cells[modA.FormatS(71820)].Value) > 0)
+                        if (Convert.ToInt32(grdTaxes.Rows[e.RowIndex].Cells[modA.FormatS(71820)].Value) > 0)
                         {
                             int ctrlX;
                             int ctrlY;
@@ -72,8 +72,8 @@ namespace ima
             DataSetStruct = DBUtils.GetDataSet(String.Format(modA.FormatS(4951154), Functions.EmployeeNameSQL(modA.FormatS(1318437), modA.FormatS(2605), modA.FormatS(333203)), recID));
 			if (DataSetStruct.BasePackage .Result == 0)
 			{
-				ceb69d8d997241f63f6a4bd897320306a.Setup(DataSetStruct.dataSet, modA.FormatS(4816256), GV.gv.UserData.HeadersMultiline);
-                  if (dataSetLocationID != -1) ceb69d8d997241f63f6a4bd897320306a.Locate(modA.FormatS(4816256), dataSetLocationID);
+				grdLeasing.Setup(DataSetStruct.dataSet, modA.FormatS(4816256), GV.gv.UserData.HeadersMultiline);
+                  if (dataSetLocationID != -1) grdLeasing.Locate(modA.FormatS(4816256), dataSetLocationID);
 			}
 			else
 			{
@@ -83,8 +83,8 @@ namespace ima
 			}
 			// The two buttons are enabled only while the grid has at least one row. Edit and
 			// delete need a current row.
-			c31c430b2399ca774c291327591787982.Enabled = (ceb69d8d997241f63f6a4bd897320306a.Rows.Count > 0);
-			c179b172b0b046c16faff46a480139dd1.Enabled = (ceb69d8d997241f63f6a4bd897320306a.Rows.Count > 0);
+			tbLeasingEdit.Enabled = (grdLeasing.Rows.Count > 0);
+			tbLeasingDelete.Enabled = (grdLeasing.Rows.Count > 0);
 		}
 
 		/// <summary>
@@ -103,13 +103,13 @@ namespace ima
 				SyncGrid = false;
 
                 int dataSetLocationID = -1;
-                if (sender == (object)c31c430b2399ca774c291327591787982)
+                if (sender == (object)tbLeasingEdit)
                 {
                     // If another user holds the lock, the method leaves without opening the
                     // dialog. The finally block still runs.
-                    if (Locking.IsRecordLocked(modA.FormatS(4816148), ceb69d8d997241f63f6a4bd897320306a.CurrentID)) return;
-                    Locking.LockRecord(modA.FormatS(4816148), ceb69d8d997241f63f6a4bd897320306a.CurrentID);
-                    dataSetLocationID = ceb69d8d997241f63f6a4bd897320306a.CurrentID;
+                    if (Locking.IsRecordLocked(modA.FormatS(4816148), grdLeasing.CurrentID)) return;
+                    Locking.LockRecord(modA.FormatS(4816148), grdLeasing.CurrentID);
+                    dataSetLocationID = grdLeasing.CurrentID;
                 }
 
                 // Get the input information
@@ -136,7 +136,7 @@ namespace ima
 			{
                 // Runs on every exit, including exceptions and the locked-record return. It
                 // releases the current row's lock and always disposes the dialog.
-                Locking.UnlockOwnRecord(modA.FormatS(4816148), ceb69d8d997241f63f6a4bd897320306a.CurrentID);
+                Locking.UnlockOwnRecord(modA.FormatS(4816148), grdLeasing.CurrentID);
 				SyncGrid = true;
                 dlgEdit.Dispose();
 			}
@@ -146,10 +146,10 @@ namespace ima
         {
             // Deleting is refused while the record is locked, before the confirmation prompt
             // appears.
-            if (Locking.IsRecordLocked(modA.FormatS(4816148), ceb69d8d997241f63f6a4bd897320306a.CurrentID)) return;
+            if (Locking.IsRecordLocked(modA.FormatS(4816148), grdLeasing.CurrentID)) return;
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                DBUtils.DeleteRecord(modA.FormatS(4816148), modA.FormatS(4816256), ceb69d8d997241f63f6a4bd897320306a.CurrentID);
+                DBUtils.DeleteRecord(modA.FormatS(4816148), modA.FormatS(4816256), grdLeasing.CurrentID);
                 // -1 reloads the grid without positioning on any row, because the deleted row no
                 // longer exists.
                 RefreshLeasing(-1);
@@ -165,48 +165,48 @@ namespace ima
             dlgUploadedDocs dlgDocs;
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
             {
-                if (e.ColumnIndex == ceb69d8d997241f63f6a4bd897320306a.Columns[modA.FormatS(71820)].Index)
+                if (e.ColumnIndex == grdLeasing.Columns[modA.FormatS(71820)].Index)
                 {
                     // The documents dialog opens only when the row has a non-empty value in this
                     // column. That value must parse as an integer for the call below.
-                    if (ceb69d8d997241f63f6a4bd897320306a.Rows[e.RowIndex].Cells[modA.FormatS(171619)].Value.ToString() != "")
+                    if (grdLeasing.Rows[e.RowIndex].Cells[modA.FormatS(171619)].Value.ToString() != "")
                     {
-                        if (ceb69d8d997241f63f6a4bd897320306a.CurrentID == -1) return;
+                        if (grdLeasing.CurrentID == -1) return;
                         dlgDocs = new dlgUploadedDocs();
                         // The documents are shown read-only from this dialog.
                         dlgDocs.CanChange = false;
-                        dlgDocs.Setup(modA.FormatS(171590), Convert.ToInt32(ceb69d8d997241f63f6a4bd897320306a.Rows[e.RowIndex].Cells[modA.FormatS(171619)].Value.ToString()));
+                        dlgDocs.Setup(modA.FormatS(171590), Convert.ToInt32(grdLeasing.Rows[e.RowIndex].Cells[modA.FormatS(171619)].Value.ToString()));
                         dlgDocs.ShowDialog();
                         dlgDocs.Dispose();
                         // Reloads afterwards so the icon column reflects the current document
                         // state, keeping the same row selected.
-                        RefreshLeasing(ceb69d8d997241f63f6a4bd897320306a.CurrentID);
+                        RefreshLeasing(grdLeasing.CurrentID);
                     }
                 }
                 else
                 {
                     // Editing by double-click follows the edit button's state, so it does nothing
                     // when the grid is empty.
-                    if (c31c430b2399ca774c291327591787982.Enabled) cmdAddLeasing_Click(c31c430b2399ca774c291327591787982, null);
+                    if (tbLeasingEdit.Enabled) cmdAddLeasing_Click(tbLeasingEdit, null);
                 }
             }
         }
 
         private void cmdLeasingGridProperties_Click(object sender, System.EventArgs e)
         {
-            GridFunctions.EditGridProperties(ceb69d8d997241f63f6a4bd897320306a, Name);
+            GridFunctions.EditGridProperties(grdLeasing, Name);
         }
 
         private void grdLeasing_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             try
             {
-                if (e.ColumnIndex == ceb69d8d997241f63f6a4bd897320306a.Columns[modA.FormatS(71820)].Index
+                if (e.ColumnIndex == grdLeasing.Columns[modA.FormatS(71820)].Index
                     && e.RowIndex > -1)
                 {
                     try
                     {
-                        if (Convert.ToInt32(ceb69d8d997241f63f6a4bd897320306a.Rows[e.RowIndex].Cells[modA.FormatS(71820)].Value) > 0)
+                        if (Convert.ToInt32(grdLeasing.Rows[e.RowIndex].Cells[modA.FormatS(71820)].Value) > 0)
                         {
                             int ctrlX;
                             int ctrlY;
@@ -240,17 +240,17 @@ namespace ima
             if (DataSetStruct.BasePackage.Result == 0)
             {
                 GridFunctions.GetGridProperties(grdExpService, Name);
-                cdab79d6c5e94cbf208a5ed83fadb9629.Setup(DataSetStruct.dataSet, modA.FormatS(3691814), GV.gv.UserData.HeadersMultiline);
-                if (dataSetLocationID != -1) cdab79d6c5e94cbf208a5ed83fadb9629.Locate(modA.FormatS(3691814), dataSetLocationID);
+                grdLoans.Setup(DataSetStruct.dataSet, modA.FormatS(3691814), GV.gv.UserData.HeadersMultiline);
+                if (dataSetLocationID != -1) grdLoans.Locate(modA.FormatS(3691814), dataSetLocationID);
             }
             else
             {
                 FileUtils.WriteInLogIMA(modA.FormatS(4929857) + DataSetStruct.BasePackage .LogMessage);
             }
             // The three loan buttons are enabled only while the grid has rows.
-            c5273cb82a0e74008a36a801b6ac84278.Enabled = (cdab79d6c5e94cbf208a5ed83fadb9629.Rows.Count > 0);
-            cd01d69f35a7c73c7906c4d4757f1538f.Enabled = (cdab79d6c5e94cbf208a5ed83fadb9629.Rows.Count > 0);
-            c5cf024061870fdae5bd4122c70cd30c0.Enabled = (cdab79d6c5e94cbf208a5ed83fadb9629.Rows.Count > 0);
+            tbLoanEdit.Enabled = (grdLoans.Rows.Count > 0);
+            cd01d69f35a7c73c7906c4d4757f1538f.Enabled = (grdLoans.Rows.Count > 0);
+            c5cf024061870fdae5bd4122c70cd30c0.Enabled = (grdLoans.Rows.Count > 0);
         }
 
         /// <summary>
@@ -269,11 +269,11 @@ namespace ima
             {
                 SyncGrid = false;
                 int dataSetLocationID = -1;
-                if (sender == (object)c5273cb82a0e74008a36a801b6ac84278)
+                if (sender == (object)tbLoanEdit)
                 {
-                    if (Locking.IsRecordLocked(lockName, cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID)) return;
-                    Locking.LockRecord(lockName, cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID);
-                    dataSetLocationID = cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID;
+                    if (Locking.IsRecordLocked(lockName, grdLoans.CurrentID)) return;
+                    Locking.LockRecord(lockName, grdLoans.CurrentID);
+                    dataSetLocationID = grdLoans.CurrentID;
                 }
 
                 // Get the input information
@@ -295,7 +295,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(lockName, cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID);
+                Locking.UnlockOwnRecord(lockName, grdLoans.CurrentID);
                 SyncGrid = true;
                 dlgEdit.Dispose();
             }
@@ -306,11 +306,11 @@ namespace ima
             string lockName;
             lockName = modA.FormatS(4030963);
 
-            if (Locking.IsRecordLocked(lockName, cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID)) return;
+            if (Locking.IsRecordLocked(lockName, grdLoans.CurrentID)) return;
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // The lock name string also serves as the table argument for the delete call.
-                int i = DBUtils.DeleteRecord(lockName, modA.FormatS(3691814), cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID);
+                int i = DBUtils.DeleteRecord(lockName, modA.FormatS(3691814), grdLoans.CurrentID);
                 RefreshLoans(-1);
             }
         }
@@ -319,7 +319,7 @@ namespace ima
         {
             // Row double-click always goes through the edit path, passing the edit button as
             // sender.
-            if (e.ColumnIndex > -1 && e.RowIndex > -1) cmdLoanEdit_Click(c5273cb82a0e74008a36a801b6ac84278, null);
+            if (e.ColumnIndex > -1 && e.RowIndex > -1) cmdLoanEdit_Click(tbLoanEdit, null);
         }
 
         /// <summary>
@@ -332,23 +332,23 @@ namespace ima
             DataSetStruct = DBUtils.GetDataSet(GetVehByOwner(false));
             if (DataSetStruct.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(ca8e02c8aaf79da59e2c855d891b82ab9, Name);
-                ca8e02c8aaf79da59e2c855d891b82ab9.Setup(DataSetStruct.dataSet, modA.FormatS(4816256), GV.gv.UserData.HeadersMultiline);
-                if (dataSetLocationID != -1) ca8e02c8aaf79da59e2c855d891b82ab9.Locate(modA.FormatS(4816256), dataSetLocationID);
+                GridFunctions.GetGridProperties(grdVehicle, Name);
+                grdVehicle.Setup(DataSetStruct.dataSet, modA.FormatS(4816256), GV.gv.UserData.HeadersMultiline);
+                if (dataSetLocationID != -1) grdVehicle.Locate(modA.FormatS(4816256), dataSetLocationID);
             }
             else
             {
                 FileUtils.WriteInLogIMA(modA.FormatS(4953178) + DataSetStruct.BasePackage .LogMessage);
             }
-            c8db180ae34d345e80da5f9e06b55a8fe.Enabled = (ca8e02c8aaf79da59e2c855d891b82ab9.Rows.Count > 0);
-            cfe3ffcb1f9cf756514c689cdc7c4ab8b.Enabled = (ca8e02c8aaf79da59e2c855d891b82ab9.Rows.Count > 0);
+            c8db180ae34d345e80da5f9e06b55a8fe.Enabled = (grdVehicle.Rows.Count > 0);
+            tbLoanDelete.Enabled = (grdVehicle.Rows.Count > 0);
         }
 
         private string GetVehByOwner(bool showAll)
         {
             // The query is formatted with the loan grid's current ID. It must be read after that
             // grid's selection is up to date.
-            return String.Format(modA.FormatS(4953233), cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID);
+            return String.Format(modA.FormatS(4953233), grdLoans.CurrentID);
         }
 
         /// <summary>
@@ -369,9 +369,9 @@ namespace ima
                 int dataSetLocationID = -1;
                 if (sender == (object)c8db180ae34d345e80da5f9e06b55a8fe)
                 {
-                    if (Locking.IsRecordLocked(lockName, ca8e02c8aaf79da59e2c855d891b82ab9.CurrentID)) return;
-                    Locking.LockRecord(lockName, ca8e02c8aaf79da59e2c855d891b82ab9.CurrentID);
-                    dataSetLocationID = ca8e02c8aaf79da59e2c855d891b82ab9.CurrentID;
+                    if (Locking.IsRecordLocked(lockName, grdVehicle.CurrentID)) return;
+                    Locking.LockRecord(lockName, grdVehicle.CurrentID);
+                    dataSetLocationID = grdVehicle.CurrentID;
                 }
 
                 // Get the input information
@@ -396,7 +396,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(lockName, ca8e02c8aaf79da59e2c855d891b82ab9.CurrentID);
+                Locking.UnlockOwnRecord(lockName, grdVehicle.CurrentID);
                 SyncGrid = true;
                 dlgEdit.Dispose();
             }
@@ -404,10 +404,10 @@ namespace ima
 
         private void cmdDelLoan_Click(object sender, System.EventArgs e)
         {
-            if (Locking.IsRecordLocked(modA.FormatS(4816148), ca8e02c8aaf79da59e2c855d891b82ab9.CurrentID)) return;
+            if (Locking.IsRecordLocked(modA.FormatS(4816148), grdVehicle.CurrentID)) return;
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                DBUtils.DeleteRecord(modA.FormatS(4816148), modA.FormatS(4816256), ca8e02c8aaf79da59e2c855d891b82ab9.CurrentID);
+                DBUtils.DeleteRecord(modA.FormatS(4816148), modA.FormatS(4816256), grdVehicle.CurrentID);
                 RefreshVehicle(-1);
             }
         }
@@ -418,19 +418,19 @@ namespace ima
         /// </summary>
         private void grdLoans_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (cdab79d6c5e94cbf208a5ed83fadb9629.CurrentID > 0) RefreshVehicle(-1);
+            if (grdLoans.CurrentID > 0) RefreshVehicle(-1);
         }
 
         private void grdVehicle_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             try
             {
-                if (e.ColumnIndex == ca8e02c8aaf79da59e2c855d891b82ab9.Columns[modA.FormatS(71820)].Index
+                if (e.ColumnIndex == grdVehicle.Columns[modA.FormatS(71820)].Index
                     && e.RowIndex > -1)
                 {
                     try
                     {
-                        if (Convert.ToInt32(ca8e02c8aaf79da59e2c855d891b82ab9.Rows[e.RowIndex].Cells[modA.FormatS(71820)].Value) > 0)
+                        if (Convert.ToInt32(grdVehicle.Rows[e.RowIndex].Cells[modA.FormatS(71820)].Value) > 0)
                         {
                             int ctrlX;
                             int ctrlY;
@@ -471,8 +471,8 @@ namespace ima
                     DialogResult r = dlgEdit.ShowDialog();
                     if (dlgEdit.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillCombo(cf7ea8c43fba5b8ff207fa83d91da48a0, modA.FormatS(2590), modA.FormatS(2605), gc.EmployeeComboSQL(dlgEdit.recID, false), false, true);
-                        cf7ea8c43fba5b8ff207fa83d91da48a0.SelectedValue = dlgEdit.recID;
+                        Functions.FillCombo(cmbEmployee, modA.FormatS(2590), modA.FormatS(2605), gc.EmployeeComboSQL(dlgEdit.recID, false), false, true);
+                        cmbEmployee.SelectedValue = dlgEdit.recID;
                     }
                 }
                 else
@@ -546,7 +546,7 @@ namespace ima
         }
         private void SetDefaultLayoutMenuImg()
         {
-            imgLeftMenu.Image = ce52f886b555406e3ede1c8dc64dc8d9f.defaultPicture.Image;
+            imgLeftMenu.Image = ucPhotos.defaultPicture.Image;
         }
 
         #region Windows Form Designer generated code

@@ -42,7 +42,7 @@ namespace ima
         /// <summary>
         /// Shows the loaded vehicle row: its name in the field that takes the focus on load.
         /// </summary>
-        private void cbf99a0320458920d08cb85c81a12261f(DataRow dr)
+        private void ShowVehicleRow(DataRow dr)
         {
             if (dr.Table.Columns.Contains("Name"))
                 c7c598fb9d19fa5c37894c875ce44f1d0.Text = Convert.ToString(dr["Name"]);
@@ -52,23 +52,23 @@ namespace ima
         /// Reloads the service payments of the selected service (the parent that btServiceEdit_Click
         /// hands to dlgVehServicePayment) and reselects recToLocate unless it is -1.
         /// </summary>
-        private void cdb92541d86d21653f4e6f5e68bef84ff(int recToLocate)
+        private void RefreshServicePayments(int recToLocate)
         {
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM crmServicePayments WHERE serID = @serID",
                 new MySqlParameter[] { new MySqlParameter("@serID", grdExpService.CurrentID) });
             if (ds.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(c5230e0f38a55009db60e8497c1bf9303, this.Name);
-                c5230e0f38a55009db60e8497c1bf9303.Setup(ds.dataSet, "automat", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(gridService, this.Name);
+                gridService.Setup(ds.dataSet, "automat", GV.gv.UserData.HeadersMultiline);
                 if (recToLocate != -1)
-                    c5230e0f38a55009db60e8497c1bf9303.Locate("automat", recToLocate);
+                    gridService.Locate("automat", recToLocate);
             }
             else
             {
                 FileUtils.WriteInLogIMA("ERROR: " + ds.BasePackage.LogMessage);
             }
-            c99062758cb88122deecab7f40d1d9467.Enabled = c5230e0f38a55009db60e8497c1bf9303.Rows.Count > 0;
-            tbServiceDelete.Enabled = c5230e0f38a55009db60e8497c1bf9303.Rows.Count > 0;
+            tbServiceEdit.Enabled = gridService.Rows.Count > 0;
+            tbServiceDelete.Enabled = gridService.Rows.Count > 0;
         }
     }
 }

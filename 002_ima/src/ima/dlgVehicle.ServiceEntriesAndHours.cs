@@ -122,11 +122,11 @@ namespace ima
         ));
       if (ds.BasePackage.Result == 0)
       {
-        GridFunctions.GetGridProperties(cfe631fb9678d50669e8eef34fb4ae76a, this.Name);
-        cfe631fb9678d50669e8eef34fb4ae76a.Setup(ds.dataSet, "VehServicePaymentID", GV.gv.UserData.HeadersMultiline);
+        GridFunctions.GetGridProperties(grdServicePayment, this.Name);
+        grdServicePayment.Setup(ds.dataSet, "VehServicePaymentID", GV.gv.UserData.HeadersMultiline);
         // -1 means keep the default position; any other value selects that payment after the
         // reload, for example the record just saved.
-        if (currentID != -1) cfe631fb9678d50669e8eef34fb4ae76a.Locate("VehServicePaymentID", currentID);
+        if (currentID != -1) grdServicePayment.Locate("VehServicePaymentID", currentID);
       }
       else
       {
@@ -135,9 +135,9 @@ namespace ima
 
       // Command availability follows row counts: payment insert needs a selected service row, edit
       // and delete need at least one payment row.
-      c87e8889d8df06eec539dbaeb51a32c50.Enabled = c9cce32bdd6a55ad4c973bd876350e889.Rows.Count > 0;
-      ca598249bd2be7a27533867eedb9e8957.Enabled = cfe631fb9678d50669e8eef34fb4ae76a.Rows.Count > 0;
-      cee72909499e8d1952cd050ef0c5d39d3.Enabled = cfe631fb9678d50669e8eef34fb4ae76a.Rows.Count > 0;
+      tbServicePaymentAdd.Enabled = c9cce32bdd6a55ad4c973bd876350e889.Rows.Count > 0;
+      tbServicePaymentEdit.Enabled = grdServicePayment.Rows.Count > 0;
+      tbServicePaymentDelete.Enabled = grdServicePayment.Rows.Count > 0;
     }
 
     /// <summary>
@@ -148,26 +148,26 @@ namespace ima
       // Header cells have index -1 and are ignored.
       if (e.ColumnIndex > -1 && e.RowIndex > -1)
       {
-        if (e.ColumnIndex == cfe631fb9678d50669e8eef34fb4ae76a.Columns["XFilesStatus"].Index)
+        if (e.ColumnIndex == grdServicePayment.Columns["XFilesStatus"].Index)
         {
           // Only rows with an attachment GUID open the documents viewer; a click on any other cell
           // opens the payment for editing.
-          if (cfe631fb9678d50669e8eef34fb4ae76a.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString() != String.Empty)
+          if (grdServicePayment.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString() != String.Empty)
           {
-            if (cfe631fb9678d50669e8eef34fb4ae76a.CurrentID == -1) return;
+            if (grdServicePayment.CurrentID == -1) return;
             dlgUploadedDocs dlg = new dlgUploadedDocs();
             dlg.CanChange = false;
             // The GUID column value is converted to an integer, so it must hold a number; any
             // other value throws here.
-            dlg.Setup("TableVehServicePayment", Convert.ToInt32(cfe631fb9678d50669e8eef34fb4ae76a.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
+            dlg.Setup("TableVehServicePayment", Convert.ToInt32(grdServicePayment.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
-            VehicleLoadServicePayment(cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
+            VehicleLoadServicePayment(grdServicePayment.CurrentID);
           }
         }
         else
         {
-          mnuServicePayment_Click(ca598249bd2be7a27533867eedb9e8957, null);
+          mnuServicePayment_Click(tbServicePaymentEdit, null);
         }
       }
     }
@@ -184,11 +184,11 @@ namespace ima
       {
         SyncGrid = false;
         int currentID = -1;
-        if (sender == ca598249bd2be7a27533867eedb9e8957)
+        if (sender == tbServicePaymentEdit)
         {
-          if (Locking.IsRecordLocked(lockTable, cfe631fb9678d50669e8eef34fb4ae76a.CurrentID)) return;
-          bool bl = Locking.LockRecord(lockTable, cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
-          currentID = cfe631fb9678d50669e8eef34fb4ae76a.CurrentID;
+          if (Locking.IsRecordLocked(lockTable, grdServicePayment.CurrentID)) return;
+          bool bl = Locking.LockRecord(lockTable, grdServicePayment.CurrentID);
+          currentID = grdServicePayment.CurrentID;
         }
 
         // Passes the payment ID (-1 for a new one), the parent service ID, and the owning table
@@ -215,7 +215,7 @@ namespace ima
       {
         // Same rule as the service dialog: the unlock uses the payment grid's current row at
         // close, so it matches the lock only while that row is unchanged.
-        Locking.UnlockOwnRecord(lockTable, cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
+        Locking.UnlockOwnRecord(lockTable, grdServicePayment.CurrentID);
         SyncGrid = true;
         dlg.Dispose();
       }
@@ -227,40 +227,40 @@ namespace ima
     private void mnuDeleteServicePayment_Click(object sender, EventArgs e)
     {
       // Delete does nothing with no payment selected, and also when another user holds the lock.
-      if (cfe631fb9678d50669e8eef34fb4ae76a.CurrentID == -1)
+      if (grdServicePayment.CurrentID == -1)
         return;
 
       //ak je zaznam zamknuty
       const string lockTable = "TableVehServicePayment";
-      if (Locking.IsRecordLocked(lockTable, cfe631fb9678d50669e8eef34fb4ae76a.CurrentID))
+      if (Locking.IsRecordLocked(lockTable, grdServicePayment.CurrentID))
         return;
 
       if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
       {
         // The three extra flags are passed only for payments; service and work hour deletes use
         // the default form.
-        int iRet = DBUtils.DeleteRecord(lockTable, "VehServicePaymentID", cfe631fb9678d50669e8eef34fb4ae76a.CurrentID, false, true, true);
+        int iRet = DBUtils.DeleteRecord(lockTable, "VehServicePaymentID", grdServicePayment.CurrentID, false, true, true);
         VehicleLoadServicePayment(-1);
       }
     }
 
     private void mnuServicePaymentGridProperties_Click(object sender, EventArgs e)
     {
-      GridFunctions.EditGridProperties(cfe631fb9678d50669e8eef34fb4ae76a, this.Name);
+      GridFunctions.EditGridProperties(grdServicePayment, this.Name);
     }
 
     private void pDBGridViewSpecial_ima2_ServicePayment_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
     {
       try
       {
-        if (e.ColumnIndex == cfe631fb9678d50669e8eef34fb4ae76a.Columns["XFilesStatus"].Index && e.RowIndex > -1)
+        if (e.ColumnIndex == grdServicePayment.Columns["XFilesStatus"].Index && e.RowIndex > -1)
         {
           try
           {
             // Draws the attachment icon centered in the cell only when the status is above zero.
             // Null or non-numeric values throw and are swallowed, and the cell is then painted
             // normally. Example: a 60×20 cell and a 16×16 icon give offsets 22 and 2.
-            if (Convert.ToInt32(cfe631fb9678d50669e8eef34fb4ae76a.Rows[e.RowIndex].Cells["XFilesStatus"].Value) > 0)
+            if (Convert.ToInt32(grdServicePayment.Rows[e.RowIndex].Cells["XFilesStatus"].Value) > 0)
             {
               int offsetX = Convert.ToInt32(e.CellBounds.Width / 2f - Properties.Resources.Document_Web_short.Width / 2f);
               int offsetY = Convert.ToInt32(e.CellBounds.Height / 2f - Properties.Resources.Document_Web_short.Height / 2f);
@@ -337,16 +337,16 @@ namespace ima
     /// </summary>
     private void mnuGoToScannVehService_Click(Object sender, EventArgs e)
     {
-      if (cfe631fb9678d50669e8eef34fb4ae76a.CurrentID == -1) return;
+      if (grdServicePayment.CurrentID == -1) return;
       dlgUploadedDocs dlg = new dlgUploadedDocs();
       dlg.CanChange = false;
       // Uses the current row's GUID and, like the cell click handler, does nothing when it is
       // empty.
-      if (cfe631fb9678d50669e8eef34fb4ae76a.MyCurrentRow.Cells["XFilesGUID"].Value.ToString() == String.Empty) { dlg.Dispose(); return; }
-      dlg.Setup("TableVehServicePayment", Convert.ToInt32(cfe631fb9678d50669e8eef34fb4ae76a.MyCurrentRow.Cells["XFilesGUID"].Value.ToString()));
+      if (grdServicePayment.MyCurrentRow.Cells["XFilesGUID"].Value.ToString() == String.Empty) { dlg.Dispose(); return; }
+      dlg.Setup("TableVehServicePayment", Convert.ToInt32(grdServicePayment.MyCurrentRow.Cells["XFilesGUID"].Value.ToString()));
       DialogResult dr = dlg.ShowDialog();
       dlg.Dispose();
-      VehicleLoadServicePayment(cfe631fb9678d50669e8eef34fb4ae76a.CurrentID);
+      VehicleLoadServicePayment(grdServicePayment.CurrentID);
     }
 
     /// <summary>
@@ -354,19 +354,19 @@ namespace ima
     /// </summary>
     private void mnuPrintPayment(Object sender, EventArgs e)
     {
-      if (cfe631fb9678d50669e8eef34fb4ae76a.CurrentID == -1) return;
+      if (grdServicePayment.CurrentID == -1) return;
 
       bool shortened = false;
       try
       {
         // A null or non-boolean value leaves the invoice unshortened.
-        shortened = (bool)cfe631fb9678d50669e8eef34fb4ae76a.MyCurrentRow.Cells["VehServicePaymentPrintShortened"].Value;
+        shortened = (bool)grdServicePayment.MyCurrentRow.Cells["VehServicePaymentPrintShortened"].Value;
       }
       catch
       { }
 
       // Modifier keys held at click time are passed through to the print call.
-      bool ret = PrintReports.PrintPurchaseInvoice(cfe631fb9678d50669e8eef34fb4ae76a.CurrentID, shortened, false, ModifierKeys);
+      bool ret = PrintReports.PrintPurchaseInvoice(grdServicePayment.CurrentID, shortened, false, ModifierKeys);
     }
 
     /// <summary>
@@ -491,11 +491,11 @@ namespace ima
 
       if (ds.BasePackage.Result == 0)
       {
-        GridFunctions.GetGridProperties(c0f7a476ecc055a0064bb4d2022fc9ea3, this.Name);
+        GridFunctions.GetGridProperties(grdWorkHourPayments, this.Name);
         // This grid's key column is VehSerWorkHPayID, so that name must be in the SELECT *
         // result for Setup and Locate to find it.
-        c0f7a476ecc055a0064bb4d2022fc9ea3.Setup(ds.dataSet, "VehSerWorkHPayID", GV.gv.UserData.HeadersMultiline);
-        if (currentID != -1) c0f7a476ecc055a0064bb4d2022fc9ea3.Locate("VehSerWorkHPayID", currentID);
+        grdWorkHourPayments.Setup(ds.dataSet, "VehSerWorkHPayID", GV.gv.UserData.HeadersMultiline);
+        if (currentID != -1) grdWorkHourPayments.Locate("VehSerWorkHPayID", currentID);
       }
       else
       {
@@ -504,9 +504,9 @@ namespace ima
 
       // Payment insert needs at least one work hour row; edit and delete need at least one payment
       // row.
-      c20f8660e4ea8f99a53f177d4f14d9525.Enabled = c0601dca54e4b21312dd217783e4cbc14.Rows.Count > 0;
-      cbadd513e6712e34114a00996499ed238.Enabled = c0f7a476ecc055a0064bb4d2022fc9ea3.Rows.Count > 0;
-      cbd9e1e2a10551d6f6652d3267724b6a0.Enabled = c0f7a476ecc055a0064bb4d2022fc9ea3.Rows.Count > 0;
+      tbWorkHourPaymentAdd.Enabled = c0601dca54e4b21312dd217783e4cbc14.Rows.Count > 0;
+      tbWorkHourPaymentEdit.Enabled = grdWorkHourPayments.Rows.Count > 0;
+      tbWorkHourPaymentDelete.Enabled = grdWorkHourPayments.Rows.Count > 0;
     }
 
     /// <summary>
@@ -516,24 +516,24 @@ namespace ima
     {
       if (e.ColumnIndex > -1 && e.RowIndex > -1)
       {
-        if (e.ColumnIndex == c0f7a476ecc055a0064bb4d2022fc9ea3.Columns["XFilesStatus"].Index)
+        if (e.ColumnIndex == grdWorkHourPayments.Columns["XFilesStatus"].Index)
         {
           // Same attachment rule as the service payment grid: a non-empty GUID opens the viewer,
           // and other cells open the payment for editing.
-          if (c0f7a476ecc055a0064bb4d2022fc9ea3.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString() != String.Empty)
+          if (grdWorkHourPayments.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString() != String.Empty)
           {
-            if (c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID == -1) return;
+            if (grdWorkHourPayments.CurrentID == -1) return;
             dlgUploadedDocs dlg = new dlgUploadedDocs();
             dlg.CanChange = false;
-            dlg.Setup("TableVehServiceWorkHoursPayment", Convert.ToInt32(c0f7a476ecc055a0064bb4d2022fc9ea3.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
+            dlg.Setup("TableVehServiceWorkHoursPayment", Convert.ToInt32(grdWorkHourPayments.Rows[e.RowIndex].Cells["XFilesGUID"].Value.ToString()));
             DialogResult dr = dlg.ShowDialog();
             dlg.Dispose();
-            VehicleLoadServiceWorkHoursPayment(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
+            VehicleLoadServiceWorkHoursPayment(grdWorkHourPayments.CurrentID);
           }
         }
         else
         {
-          AddEditServicePayment_Click(cbadd513e6712e34114a00996499ed238, null);
+          AddEditServicePayment_Click(tbWorkHourPaymentEdit, null);
         }
       }
     }

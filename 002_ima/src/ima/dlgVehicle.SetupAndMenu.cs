@@ -29,29 +29,29 @@ namespace ima
             c765c9ab8d925982d6ca34c8a51079b70();
 
             grdExpService.Language = pLanguageClass.lngMain;
-            c7b4407b9ba9ab378f2ab01c59d501a20.Language = pLanguageClass.lngMain;
-            cf1572b5ac89b1f057362225b41107fc1.Language = pLanguageClass.lngMain;
-            c099f13b5506b4ac84e39e471cd9fe0a5.Language = pLanguageClass.lngMain;
+            gridInspection.Language = pLanguageClass.lngMain;
+            gridAssurance.Language = pLanguageClass.lngMain;
+            grdInsurancePayments.Language = pLanguageClass.lngMain;
             c6c94ae12de2f1d03005dce0a75d96e33.Language = pLanguageClass.lngMain;
             c2fa66fbf070f37488e1c69aef0dec579.Language = pLanguageClass.lngMain;
             cc11004b74c4143f07c276d2e5b6f679f.Language = pLanguageClass.lngMain;
-            cdcdb05eaea67247c984714334a8f5c7a.Language = pLanguageClass.lngMain;
+            grdConsumption.Language = pLanguageClass.lngMain;
             cd3648c95de149fc68f1beca81c53c48a.Language = pLanguageClass.lngMain;
             c9cce32bdd6a55ad4c973bd876350e889.Language = pLanguageClass.lngMain;
             c0601dca54e4b21312dd217783e4cbc14.Language = pLanguageClass.lngMain;
-            c86a3d6570584f7c7b03dcfc79c592d4e.Language = pLanguageClass.lngMain;
-            c69e7cee79a8b2eff0dde2e73727b6f76.Language = pLanguageClass.lngMain;
+            grdHighwayTaxes.Language = pLanguageClass.lngMain;
+            grdEmployees.Language = pLanguageClass.lngMain;
             cf383f8766b614a7458a8c9dcc5966660.Language = pLanguageClass.lngMain;
-            c5230e0f38a55009db60e8497c1bf9303.Language = pLanguageClass.lngMain;
+            gridService.Language = pLanguageClass.lngMain;
             cd646871589152a5096f12879fd40a17d.Language = pLanguageClass.lngMain;
-            cfe631fb9678d50669e8eef34fb4ae76a.Language = pLanguageClass.lngMain;
-            c0f7a476ecc055a0064bb4d2022fc9ea3.Language = pLanguageClass.lngMain;
-            c2c5f75e98167aab23ae6a2e0863543e9.Language = pLanguageClass.lngMain;
-            c64088e62aa846115b0c597abfe8307fc.Language = pLanguageClass.lngMain;
-            c770483ad9fb37b770d73bd26b243cd9a.Language = pLanguageClass.lngMain;
-            ceb69d8d997241f63f6a4bd897320306a.Language = pLanguageClass.lngMain;
-            cdab79d6c5e94cbf208a5ed83fadb9629.Language = pLanguageClass.lngMain;
-            ca8e02c8aaf79da59e2c855d891b82ab9.Language = pLanguageClass.lngMain;
+            grdServicePayment.Language = pLanguageClass.lngMain;
+            grdWorkHourPayments.Language = pLanguageClass.lngMain;
+            grdTires.Language = pLanguageClass.lngMain;
+            grdPenalties.Language = pLanguageClass.lngMain;
+            grdTaxes.Language = pLanguageClass.lngMain;
+            grdLeasing.Language = pLanguageClass.lngMain;
+            grdLoans.Language = pLanguageClass.lngMain;
+            grdVehicle.Language = pLanguageClass.lngMain;
             pLanguageClass.lngMain.TranslateOneToolStrip(c154ab0ac4d8cd36a42a977c9b1b00eb3);
             pLanguageClass.lngMain.TranslateOneToolStrip(ca07bb24ed184fb387173f0e2e158fd61);
             pLanguageClass.lngMain.TranslateOneToolStrip(c4f0340535aba03c1c4839fe9617f44b7);
@@ -67,7 +67,7 @@ namespace ima
         private void getReportsClickedLabel(object sender, EventArgs e)
         {
             SetTitle((int)recID, (int)copyID);
-            deTabLabels(c78441597e10665c53bfc3dfbc59b8ba0, null);
+            deTabLabels(lblPageGeneral, null);
             bool result = c7c598fb9d19fa5c37894c875ce44f1d0.Focus();
         }
 
@@ -83,7 +83,7 @@ namespace ima
                 SetAllbtnLabelsUp();
                 (sender as pLabel).Font = new Font((sender as pLabel).Font, FontStyle.Bold);
                 (sender as pLabel).ForeColor = GV.gv.DlgLeftNavigationPressed;
-                c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                tcMain.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 
@@ -126,7 +126,7 @@ namespace ima
             cb9b89b954dd2c06b48189f1a2a6d4270.Collapsed = GV.gv.UserData.CollapsePanels;
             c2a1c4f22208d6f925ba476200d5ca08a.Collapsed = GV.gv.UserData.CollapsePanels;
             // The page tabs are hidden because the left-side labels switch pages instead.
-            c78c85fcb76181fa9f917b1e4818ff035.HideTabs = true;
+            tcMain.HideTabs = true;
             c63469222d917fcffc65c47ec4db88310.HideTabs = true;
             c7fb50861f242c112d476f2ef945bea59.HideTabs = true;
 
@@ -147,11 +147,11 @@ namespace ima
             {
                 Functions.FillCombo(cd385c2cdea9d6a0991858b1aeb8f2c88, "Jarmu ALLANDO", "$V$KEY_value$V$$H$Name$H$$V$", "", false, true);
                 Functions.FillCombo(c5cd2b450cfb762f002d51bd5dde173c9, "downloadtype ORDER BY name", "name", "", false, true);
-                Functions.FillCombo(cf89582634325b6b6e2b78c59ab3b9dfb, "sent_by ORDER BY name", "name", "", false, true);
-                Functions.FillCombo(c217d88641679694ab9b5552680bee70b, "received_by ORDER BY name", "name", "", false, true);
-                Functions.FillCombo(c118b344baa7f38a8b16fcd28ec29e060, "vehicle_type ORDER BY name", "name", "", false, true);
-                Functions.FillCombo(cbba4cf6e35c955a798689f2b0c63f5cf, "load_type ORDER BY name", "name", "", false, true);
-                Functions.FillCombo(c1d4c84bdb551bf4d146c868d1d6dce9a, "peragas_type ORDER BY name", "name", "", false, true);
+                Functions.FillCombo(cmbSentBy, "sent_by ORDER BY name", "name", "", false, true);
+                Functions.FillCombo(cbReceivedBy, "received_by ORDER BY name", "name", "", false, true);
+                Functions.FillCombo(cbVehicleType, "vehicle_type ORDER BY name", "name", "", false, true);
+                Functions.FillCombo(cmbLoadType, "load_type ORDER BY name", "name", "", false, true);
+                Functions.FillCombo(cbPeragasType, "peragas_type ORDER BY name", "name", "", false, true);
                 Functions.FillCombo(c27e5d21b4335aabb41ba4adc934680e9, "", "", "", false, true);
                 // Each partner combo calls GetPartnerList again, so the partner list is queried
                 // once per combo.
@@ -199,7 +199,7 @@ namespace ima
                 // Only the first row is read; an empty result table would throw here and end in
                 // the catch block, which returns -1.
                 DataRow dr = ds.dataSet.Tables[0].Rows[0];
-                cbf99a0320458920d08cb85c81a12261f(dr);
+                ShowVehicleRow(dr);
 
                 // The checkbox value comes from the row just applied, so the tab choice must
                 // follow the load.
@@ -217,8 +217,8 @@ namespace ima
 
                 // The file and photo panels are bound to the Jarmu table and the final recID,
                 // which is why they are set up last.
-                c5f25d13d035574b892bd17e2a4f94098.Setup("Jarmu", recID, true, false, false, -1, false);
-                ce52f886b555406e3ede1c8dc64dc8d9f.Setup("Jarmu", recID, true);
+                ucFiles.Setup("Jarmu", recID, true, false, false, -1, false);
+                ucPhotos.Setup("Jarmu", recID, true);
                 return (Int32)0;
             }
             catch (Exception e)

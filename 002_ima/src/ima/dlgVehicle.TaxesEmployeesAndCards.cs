@@ -26,15 +26,15 @@ namespace ima
                 // their IDs until finally turns it back on.
                 SyncGrid = false;
                 int crecID = -1;
-                if (sender == cbadd513e6712e34114a00996499ed238)
+                if (sender == tbWorkHourPaymentEdit)
                 {
                     // If someone else holds the lock, nothing opens. The finally block still calls
                     // UnlockOwnRecord, which only removes a lock owned by this user.
-                    if (Locking.IsRecordLocked(ctableName, c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID))
+                    if (Locking.IsRecordLocked(ctableName, grdWorkHourPayments.CurrentID))
                         return;
-                    bool cisLockSet = Locking.LockRecord(ctableName, c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
+                    bool cisLockSet = Locking.LockRecord(ctableName, grdWorkHourPayments.CurrentID);
                     // crecID stays -1 for a new record, and Setup treats -1 as insert mode.
-                    crecID = c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID;
+                    crecID = grdWorkHourPayments.CurrentID;
                 };
 
                 // Setup returns 0 on success. Any other value is reported as an insert error and
@@ -58,7 +58,7 @@ namespace ima
             finally {
                 // The ID is read from the grid again here. This depends on SyncGrid being false,
                 // so the current row has not moved since the lock was taken.
-                bool cisLockRemoved = Locking.UnlockOwnRecord(ctableName, c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
+                bool cisLockRemoved = Locking.UnlockOwnRecord(ctableName, grdWorkHourPayments.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -70,8 +70,8 @@ namespace ima
         /// </summary>
         private void DeleteServicePayment_Click(object sender, EventArgs e)
         {
-            if (c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID == -1) return;
-            if (Locking.IsRecordLocked(GV.Vehicle.TABLE_NAME_T_VEHSERVPAYMENTS, c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID))
+            if (grdWorkHourPayments.CurrentID == -1) return;
+            if (Locking.IsRecordLocked(GV.Vehicle.TABLE_NAME_T_VEHSERVPAYMENTS, grdWorkHourPayments.CurrentID))
                 return;
 
             if (global::Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "")
@@ -80,14 +80,14 @@ namespace ima
                 // The three flags are passed as given. Their meaning is decided inside
                 // DeleteRecord.
                 int cres = DatabaseUtils.DBUtils.DeleteRecord(GV.Vehicle.TABLE_NAME_T_VEHSERVPAYMENTS, GV.Vehicle.VW_VEHSERVPAYMENTS,
-                    c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID, false, true, true);
+                    grdWorkHourPayments.CurrentID, false, true, true);
                 VehicleLoadServiceWorkHoursPayment(-1);
             }
         }
 
         private void ServicePaymentsGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c0f7a476ecc055a0064bb4d2022fc9ea3, this.Name);
+            GridFunctions.EditGridProperties(grdWorkHourPayments, this.Name);
         }
 
         /// <summary>
@@ -101,10 +101,10 @@ namespace ima
                 // RowIndex -1 is the header row. It is skipped so the icon never lands on the
                 // column header.
                 if (e.ColumnIndex ==
-                    c0f7a476ecc055a0064bb4d2022fc9ea3.Columns[global::Repository.SystemConstants.RepositoryConstants.REPOSITORY_COLUMN_ISCAN_ATTACH].Index
+                    grdWorkHourPayments.Columns[global::Repository.SystemConstants.RepositoryConstants.REPOSITORY_COLUMN_ISCAN_ATTACH].Index
                     && e.RowIndex > -1)
                 {
-                    if (Convert.ToInt32(c0f7a476ecc055a0064bb4d2022fc9ea3.Rows[e.RowIndex].Cells
+                    if (Convert.ToInt32(grdWorkHourPayments.Rows[e.RowIndex].Cells
                         [global::Repository.SystemConstants.RepositoryConstants.REPOSITORY_COLUMN_ISCAN_ATTACH].Value) > 0)
                     {
                         // Centres the icon in the cell. For example, a 60-wide cell and a 16-wide
@@ -169,31 +169,31 @@ namespace ima
 
         private void ShowUploadedDocs_Click(object sender, EventArgs e)
         {
-            if (c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID == -1) return;
+            if (grdWorkHourPayments.CurrentID == -1) return;
             dlgUploadedDocs dlg = new dlgUploadedDocs();
             dlg.CanChange = false;
             // Read-only viewer. The documents are keyed by the foreign ID stored in the selected
             // payment row, not by the payment's own ID.
             dlg.Setup(
                 GV.gv.Repository.TABLE_NAME_T_REPOSITORY,
-                Convert.ToInt32(c0f7a476ecc055a0064bb4d2022fc9ea3.MyCurrentRow.Cells[
+                Convert.ToInt32(grdWorkHourPayments.MyCurrentRow.Cells[
                     global::Repository.SystemConstants.RepositoryConstants._vForeignID_COLUMN_NAME].Value.ToString()));
             var cresult = dlg.ShowDialog();
             dlg.Dispose();
-            VehicleLoadServiceWorkHoursPayment(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID);
+            VehicleLoadServiceWorkHoursPayment(grdWorkHourPayments.CurrentID);
         }
 
         private void PrintPurchaseInvoice_Click(object sender, EventArgs e)
         {
-            if (c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID == -1) return;
+            if (grdWorkHourPayments.CurrentID == -1) return;
             bool cfaultActions = false;
             // Rows where the fault flag is missing or not a bool fall back to false instead of
             // blocking the print.
-            try { cfaultActions = (bool)c0f7a476ecc055a0064bb4d2022fc9ea3.MyCurrentRow.Cells[global::Repository.SystemConstants.RepositoryConstants.REPOSITORY_COLUMN_ISFAULT].Value; }
+            try { cfaultActions = (bool)grdWorkHourPayments.MyCurrentRow.Cells[global::Repository.SystemConstants.RepositoryConstants.REPOSITORY_COLUMN_ISFAULT].Value; }
             catch { }
             // The current modifier keys are passed so that holding Shift or Ctrl can change how
             // the report is printed.
-            bool cres = PrintReports.PrintPurchaseInvoice(c0f7a476ecc055a0064bb4d2022fc9ea3.CurrentID, cfaultActions,
+            bool cres = PrintReports.PrintPurchaseInvoice(grdWorkHourPayments.CurrentID, cfaultActions,
                 false, System.Windows.Forms.Control.ModifierKeys);
         }
 
@@ -239,11 +239,11 @@ namespace ima
                     }
                     row["intDeadline"] = global::Utils.gf.DateToInt(comp_date);
                 }
-                GridFunctions.GetGridProperties(c86a3d6570584f7c7b03dcfc79c592d4e, this.Name);
-                c86a3d6570584f7c7b03dcfc79c592d4e.Setup(cresult.dataSet, GV.Vehicle.VW_VEHMONITORING,
+                GridFunctions.GetGridProperties(grdHighwayTaxes, this.Name);
+                grdHighwayTaxes.Setup(cresult.dataSet, GV.Vehicle.VW_VEHMONITORING,
                     GV.gv.UserData.HeadersMultiline);
                 if (locateID != -1)
-                    c86a3d6570584f7c7b03dcfc79c592d4e.Locate(GV.Vehicle.VW_VEHMONITORING,
+                    grdHighwayTaxes.Locate(GV.Vehicle.VW_VEHMONITORING,
                         locateID);
             }
             else
@@ -253,8 +253,8 @@ namespace ima
 
             // Edit and delete are enabled only when rows exist. This also covers a failed query,
             // which leaves the grid as it was.
-            c1b27bd8f602da3250e4a8b8ba1bf19cb.Enabled = c86a3d6570584f7c7b03dcfc79c592d4e.Rows.Count > 0;
-            cf88fa3f4267f93370ba43a8a909ce272.Enabled = c86a3d6570584f7c7b03dcfc79c592d4e.Rows.Count > 0;
+            tbHighwayTaxEdit.Enabled = grdHighwayTaxes.Rows.Count > 0;
+            tbHighwayTaxDelete.Enabled = grdHighwayTaxes.Rows.Count > 0;
         }
 
         /// <summary>
@@ -268,11 +268,11 @@ namespace ima
             {
                 SyncGrid = false;
                 int crecID = -1;
-                if (sender == c1b27bd8f602da3250e4a8b8ba1bf19cb)
+                if (sender == tbHighwayTaxEdit)
                 {
-                    if (Locking.IsRecordLocked(ctableName, c86a3d6570584f7c7b03dcfc79c592d4e.CurrentID)) return;
-                    var cretCode = Locking.LockRecord(ctableName, c86a3d6570584f7c7b03dcfc79c592d4e.CurrentID);
-                    crecID = c86a3d6570584f7c7b03dcfc79c592d4e.CurrentID;
+                    if (Locking.IsRecordLocked(ctableName, grdHighwayTaxes.CurrentID)) return;
+                    var cretCode = Locking.LockRecord(ctableName, grdHighwayTaxes.CurrentID);
+                    crecID = grdHighwayTaxes.CurrentID;
                 };
                 if (dlg.Setup(crecID, recID) == 0)
                 {
@@ -291,7 +291,7 @@ namespace ima
             }
             finally
             {
-                var cisLockRemoved = Locking.UnlockOwnRecord(ctableName, c86a3d6570584f7c7b03dcfc79c592d4e.CurrentID);
+                var cisLockRemoved = Locking.UnlockOwnRecord(ctableName, grdHighwayTaxes.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -303,12 +303,12 @@ namespace ima
         /// </summary>
         private void DeleteHighwayTax_Click(object sender, EventArgs e)
         {
-            if (Locking.IsRecordLocked(GV.Vehicle.TABLE_NAME_T_VEHMONITORING, c86a3d6570584f7c7b03dcfc79c592d4e.CurrentID)) return;
+            if (Locking.IsRecordLocked(GV.Vehicle.TABLE_NAME_T_VEHMONITORING, grdHighwayTaxes.CurrentID)) return;
             if (global::Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "")
                 == DialogResult.Yes)
             {
                 int cres = DatabaseUtils.DBUtils.DeleteRecord(GV.Vehicle.TABLE_NAME_T_VEHMONITORING, GV.Vehicle.VW_VEHMONITORING,
-                    c86a3d6570584f7c7b03dcfc79c592d4e.CurrentID);
+                    grdHighwayTaxes.CurrentID);
                 RefreshHighwayTaxes(-1);
             }
         }
@@ -318,12 +318,12 @@ namespace ima
             // Negative indexes are header clicks. Double-clicking a data cell acts as if the edit
             // button was pressed, so the record is locked first.
             if (e.ColumnIndex > -1 && e.RowIndex > -1)
-                AddEditHighwayTax_Click(c1b27bd8f602da3250e4a8b8ba1bf19cb, null);
+                AddEditHighwayTax_Click(tbHighwayTaxEdit, null);
         }
 
         private void HighwayTaxGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c86a3d6570584f7c7b03dcfc79c592d4e, this.Name);
+            GridFunctions.EditGridProperties(grdHighwayTaxes, this.Name);
         }
 
         private void RefreshEmployees(int locateID)
@@ -333,18 +333,18 @@ namespace ima
                 GV.Vehicle.VW_VEHEMPLOYEES + " WHERE intDeleted = 0 AND idxVehicle = " + recID.ToString());
             if (cresult.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(c69e7cee79a8b2eff0dde2e73727b6f76, this.Name);
-                c69e7cee79a8b2eff0dde2e73727b6f76.Setup(cresult.dataSet, GV.Vehicle.VW_VEHEMPLOYEES, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdEmployees, this.Name);
+                grdEmployees.Setup(cresult.dataSet, GV.Vehicle.VW_VEHEMPLOYEES, GV.gv.UserData.HeadersMultiline);
                 if (locateID != -1)
-                    c69e7cee79a8b2eff0dde2e73727b6f76.Locate(GV.Vehicle.VW_VEHEMPLOYEES, locateID);
+                    grdEmployees.Locate(GV.Vehicle.VW_VEHEMPLOYEES, locateID);
             }
             else
             {
                 FileUtils.WriteInLogIMA("Error in cef1e4b323ac961dbb9fcd2fde790f330: " + cresult.BasePackage.LogMessage);
             }
 
-            c51c7f33afb79ccb340e3bb0847426605.Enabled = c69e7cee79a8b2eff0dde2e73727b6f76.Rows.Count > 0;
-            c4a12c0848cc382fa762b3178e2214d95.Enabled = c69e7cee79a8b2eff0dde2e73727b6f76.Rows.Count > 0;
+            tbEmployeeEdit.Enabled = grdEmployees.Rows.Count > 0;
+            tbEmployeeDelete.Enabled = grdEmployees.Rows.Count > 0;
         }
 
         private void AddEditEmployee_Click(object sender, EventArgs e)
@@ -355,14 +355,14 @@ namespace ima
             {
                 SyncGrid = false;
                 int crecID = -1;
-                if (sender == c51c7f33afb79ccb340e3bb0847426605)
+                if (sender == tbEmployeeEdit)
                 {
-                    if (Locking.IsRecordLocked(ctableName, c69e7cee79a8b2eff0dde2e73727b6f76.CurrentID))
+                    if (Locking.IsRecordLocked(ctableName, grdEmployees.CurrentID))
                     {
                         return;
                     }
-                    bool cisLockSet = Locking.LockRecord(ctableName, c69e7cee79a8b2eff0dde2e73727b6f76.CurrentID);
-                    crecID = c69e7cee79a8b2eff0dde2e73727b6f76.CurrentID;
+                    bool cisLockSet = Locking.LockRecord(ctableName, grdEmployees.CurrentID);
+                    crecID = grdEmployees.CurrentID;
                 };
                 if (dlg.Setup(crecID, recID) == 0)
                 {
@@ -381,7 +381,7 @@ namespace ima
             }
             finally
             {
-                var cisLockRemoved = Locking.UnlockOwnRecord(ctableName, c69e7cee79a8b2eff0dde2e73727b6f76.CurrentID);
+                var cisLockRemoved = Locking.UnlockOwnRecord(ctableName, grdEmployees.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -389,7 +389,7 @@ namespace ima
 
         private void DeleteEmployee_Click(object sender, EventArgs e)
         {
-            if (Locking.IsRecordLocked(GV.Vehicle.TABLE_NAME_T_VEHEMPLOYEES, c69e7cee79a8b2eff0dde2e73727b6f76.CurrentID))
+            if (Locking.IsRecordLocked(GV.Vehicle.TABLE_NAME_T_VEHEMPLOYEES, grdEmployees.CurrentID))
                 return;
 
             if (global::Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "")
@@ -399,19 +399,19 @@ namespace ima
                 // user's ID.
                 int cres = DatabaseUtils.DBUtils.SetRecordAsDeleted(GV.Vehicle.TABLE_NAME_T_VEHEMPLOYEES,
                     GV.Vehicle.VW_VEHEMPLOYEES, "intDeleted", "idxDeletedBy", GV.gv.UserData.ID.ToString(),
-                    c69e7cee79a8b2eff0dde2e73727b6f76.CurrentID);
+                    grdEmployees.CurrentID);
                 RefreshEmployees(-1);
             }
         }
 
         private void EmployeesGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex > -1 && e.RowIndex > -1) AddEditEmployee_Click(c51c7f33afb79ccb340e3bb0847426605, null);
+            if (e.ColumnIndex > -1 && e.RowIndex > -1) AddEditEmployee_Click(tbEmployeeEdit, null);
         }
 
         private void EmployeesGridProperties_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c69e7cee79a8b2eff0dde2e73727b6f76, this.Name);
+            GridFunctions.EditGridProperties(grdEmployees, this.Name);
         }
 
         /// <summary>
@@ -446,8 +446,8 @@ namespace ima
                 FileUtils.WriteInLogIMA("Error in RefreshFuelCards: " + cresult.BasePackage.LogMessage);
             }
 
-            c9740c9114d0708f279bed5023cf5b88b.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
-            c381b6aced2a385ce420f9eb89116f061.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
+            tbFuelCardEdit.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
+            tbFuelCardDelete.Enabled = cf383f8766b614a7458a8c9dcc5966660.Rows.Count > 0;
         }
 
         /// <summary>
@@ -461,7 +461,7 @@ namespace ima
             {
                 SyncGrid = false;
                 int crecID = -1;
-                if (sender == c9740c9114d0708f279bed5023cf5b88b)
+                if (sender == tbFuelCardEdit)
                 {
                     if (Locking.IsRecordLocked(ctableName, cf383f8766b614a7458a8c9dcc5966660.CurrentID))
                     {

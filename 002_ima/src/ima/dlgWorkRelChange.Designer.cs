@@ -3,7 +3,7 @@ namespace ima
     partial class dlgWorkRelChange
     {
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab = null;
-        private pComponents.pTabControl c78c85fcb76181fa9f917b1e4818ff035;
+        private pComponents.pTabControl tcMain;
         private System.Windows.Forms.TabPage c39674a80ff32a6c94e4a2fc92c23acd1;
         private System.Windows.Forms.TabPage c113aac6b4610183d35dc0c2cb194ac34;
         private System.Windows.Forms.TabPage cfb83028a76ac221cb29b26f75415bcf9;
@@ -198,7 +198,7 @@ namespace ima
         private void InitializeComponent()
         {
             this.c26b9f2ee37d7f5930c8883513c4e98ab = new System.ComponentModel.Container();
-            this.c78c85fcb76181fa9f917b1e4818ff035 = new pComponents.pTabControl();
+            this.tcMain = new pComponents.pTabControl();
             this.c39674a80ff32a6c94e4a2fc92c23acd1 = new System.Windows.Forms.TabPage();
             this.c113aac6b4610183d35dc0c2cb194ac34 = new System.Windows.Forms.TabPage();
             this.cfb83028a76ac221cb29b26f75415bcf9 = new System.Windows.Forms.TabPage();
@@ -385,7 +385,7 @@ namespace ima
             this.txtSimpleBaseSalary = new pComponents.pTextBox();
             this.m_chkJobJobOwnership = new pComponents.pCheckBox();
             this.cbHourlyRateNoESS = new pComponents.pCheckBox();
-            this.c78c85fcb76181fa9f917b1e4818ff035.SuspendLayout();
+            this.tcMain.SuspendLayout();
             this.pnlChangeDate.SuspendLayout();
             this.SuspendLayout();
             // pnlChangeDate
@@ -397,79 +397,79 @@ namespace ima
             this.lblChangeDate.Name = "lblChangeDate";
             this.lblChangeDate.Text = "Date";
             this.pnlChangeDate.Controls.Add(this.lblChangeDate);
-            // c78c85fcb76181fa9f917b1e4818ff035 (the pages of the change types)
-            this.c78c85fcb76181fa9f917b1e4818ff035.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Name = "tcChangeTypes";
+            // tcMain (the pages of the change types)
+            this.tcMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tcMain.Name = "tcChangeTypes";
             this.c39674a80ff32a6c94e4a2fc92c23acd1.Name = "tpEmployeeStatus";
             this.c39674a80ff32a6c94e4a2fc92c23acd1.Text = "EmployeeStatus";
             this.c39674a80ff32a6c94e4a2fc92c23acd1.AutoScroll = true;
             this.c39674a80ff32a6c94e4a2fc92c23acd1.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c39674a80ff32a6c94e4a2fc92c23acd1);
+            this.tcMain.Controls.Add(this.c39674a80ff32a6c94e4a2fc92c23acd1);
             this.c113aac6b4610183d35dc0c2cb194ac34.Name = "tpFEOR";
             this.c113aac6b4610183d35dc0c2cb194ac34.Text = "FEOR";
             this.c113aac6b4610183d35dc0c2cb194ac34.AutoScroll = true;
             this.c113aac6b4610183d35dc0c2cb194ac34.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c113aac6b4610183d35dc0c2cb194ac34);
+            this.tcMain.Controls.Add(this.c113aac6b4610183d35dc0c2cb194ac34);
             this.cfb83028a76ac221cb29b26f75415bcf9.Name = "tpJob";
             this.cfb83028a76ac221cb29b26f75415bcf9.Text = "Job";
             this.cfb83028a76ac221cb29b26f75415bcf9.AutoScroll = true;
             this.cfb83028a76ac221cb29b26f75415bcf9.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.cfb83028a76ac221cb29b26f75415bcf9);
+            this.tcMain.Controls.Add(this.cfb83028a76ac221cb29b26f75415bcf9);
             this.c4ec775d5f6f240de840a6fb58f139d8e.Name = "tpBaseSalary";
             this.c4ec775d5f6f240de840a6fb58f139d8e.Text = "BaseSalary";
             this.c4ec775d5f6f240de840a6fb58f139d8e.AutoScroll = true;
             this.c4ec775d5f6f240de840a6fb58f139d8e.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c4ec775d5f6f240de840a6fb58f139d8e);
+            this.tcMain.Controls.Add(this.c4ec775d5f6f240de840a6fb58f139d8e);
             this.c1ed4cecb54a894619e29f9d9f9e43bb1.Name = "tpBan";
             this.c1ed4cecb54a894619e29f9d9f9e43bb1.Text = "Ban";
             this.c1ed4cecb54a894619e29f9d9f9e43bb1.AutoScroll = true;
             this.c1ed4cecb54a894619e29f9d9f9e43bb1.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c1ed4cecb54a894619e29f9d9f9e43bb1);
+            this.tcMain.Controls.Add(this.c1ed4cecb54a894619e29f9d9f9e43bb1);
             this.c55e2494f78cfc87406fb5698fb656207.Name = "tpDiscount";
             this.c55e2494f78cfc87406fb5698fb656207.Text = "Discount";
             this.c55e2494f78cfc87406fb5698fb656207.AutoScroll = true;
             this.c55e2494f78cfc87406fb5698fb656207.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c55e2494f78cfc87406fb5698fb656207);
+            this.tcMain.Controls.Add(this.c55e2494f78cfc87406fb5698fb656207);
             this.cbb52c31638288dccb1bb96058c7b0e9b.Name = "tpSZJA";
             this.cbb52c31638288dccb1bb96058c7b0e9b.Text = "SZJA";
             this.cbb52c31638288dccb1bb96058c7b0e9b.AutoScroll = true;
             this.cbb52c31638288dccb1bb96058c7b0e9b.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.cbb52c31638288dccb1bb96058c7b0e9b);
+            this.tcMain.Controls.Add(this.cbb52c31638288dccb1bb96058c7b0e9b);
             this.c3c10ee190f5ad3d86fa0b4fac73dfc3f.Name = "tpFamilyDiscount";
             this.c3c10ee190f5ad3d86fa0b4fac73dfc3f.Text = "FamilyDiscount";
             this.c3c10ee190f5ad3d86fa0b4fac73dfc3f.AutoScroll = true;
             this.c3c10ee190f5ad3d86fa0b4fac73dfc3f.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c3c10ee190f5ad3d86fa0b4fac73dfc3f);
+            this.tcMain.Controls.Add(this.c3c10ee190f5ad3d86fa0b4fac73dfc3f);
             this.c0540fd43e53050139cab091cf6fe11cd.Name = "tpRepairHourlyRate";
             this.c0540fd43e53050139cab091cf6fe11cd.Text = "RepairHourlyRate";
             this.c0540fd43e53050139cab091cf6fe11cd.AutoScroll = true;
             this.c0540fd43e53050139cab091cf6fe11cd.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c0540fd43e53050139cab091cf6fe11cd);
+            this.tcMain.Controls.Add(this.c0540fd43e53050139cab091cf6fe11cd);
             this.cc9b75d1ecb0eeb232f3c0e41e3fa86cd.Name = "tpPost";
             this.cc9b75d1ecb0eeb232f3c0e41e3fa86cd.Text = "Post";
             this.cc9b75d1ecb0eeb232f3c0e41e3fa86cd.AutoScroll = true;
             this.cc9b75d1ecb0eeb232f3c0e41e3fa86cd.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.cc9b75d1ecb0eeb232f3c0e41e3fa86cd);
+            this.tcMain.Controls.Add(this.cc9b75d1ecb0eeb232f3c0e41e3fa86cd);
             this.ced1cbfbaa117bf2634894107005bfc42.Name = "tpMaintenanceHourlyRate";
             this.ced1cbfbaa117bf2634894107005bfc42.Text = "MaintenanceHourlyRate";
             this.ced1cbfbaa117bf2634894107005bfc42.AutoScroll = true;
             this.ced1cbfbaa117bf2634894107005bfc42.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.ced1cbfbaa117bf2634894107005bfc42);
+            this.tcMain.Controls.Add(this.ced1cbfbaa117bf2634894107005bfc42);
             this.c7e69a372c7ad866f1258c5788e673419.Name = "tpDutyHourlyRate";
             this.c7e69a372c7ad866f1258c5788e673419.Text = "DutyHourlyRate";
             this.c7e69a372c7ad866f1258c5788e673419.AutoScroll = true;
             this.c7e69a372c7ad866f1258c5788e673419.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c7e69a372c7ad866f1258c5788e673419);
+            this.tcMain.Controls.Add(this.c7e69a372c7ad866f1258c5788e673419);
             this.c7a4b15a023d2581c604c30312a0bcba8.Name = "tpBenefit";
             this.c7a4b15a023d2581c604c30312a0bcba8.Text = "Benefit";
             this.c7a4b15a023d2581c604c30312a0bcba8.AutoScroll = true;
             this.c7a4b15a023d2581c604c30312a0bcba8.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.c7a4b15a023d2581c604c30312a0bcba8);
+            this.tcMain.Controls.Add(this.c7a4b15a023d2581c604c30312a0bcba8);
             this.cb02699d0e461072feab06369e60f959a.Name = "tpSimpleWorkRel";
             this.cb02699d0e461072feab06369e60f959a.Text = "SimpleWorkRel";
             this.cb02699d0e461072feab06369e60f959a.AutoScroll = true;
             this.cb02699d0e461072feab06369e60f959a.UseVisualStyleBackColor = true;
-            this.c78c85fcb76181fa9f917b1e4818ff035.Controls.Add(this.cb02699d0e461072feab06369e60f959a);
+            this.tcMain.Controls.Add(this.cb02699d0e461072feab06369e60f959a);
             // c4843952c96e73cfcdb5fb0ae807a9829
             this.c4843952c96e73cfcdb5fb0ae807a9829.Location = new System.Drawing.Point(100, 5);
             this.c4843952c96e73cfcdb5fb0ae807a9829.Size = new System.Drawing.Size(120, 22);
@@ -1469,12 +1469,12 @@ namespace ima
             this.btnOK.Click += new System.EventHandler(this.btnSaveedAssNewRequest_Click);
             // dlgWorkRelChange
             this.ClientSize = new System.Drawing.Size(600, 420);
-            this.Controls.Add(this.c78c85fcb76181fa9f917b1e4818ff035);
+            this.Controls.Add(this.tcMain);
             this.Controls.Add(this.pnlChangeDate);
-            this.c78c85fcb76181fa9f917b1e4818ff035.BringToFront();
+            this.tcMain.BringToFront();
             this.Name = "dlgWorkRelChange";
             this.Text = "dlgWorkRelChange";
-            this.c78c85fcb76181fa9f917b1e4818ff035.ResumeLayout(false);
+            this.tcMain.ResumeLayout(false);
             this.pnlChangeDate.ResumeLayout(false);
             this.ResumeLayout(false);
         }

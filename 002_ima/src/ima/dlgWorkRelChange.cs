@@ -74,7 +74,7 @@ namespace ima
             switch ( cc6bd6f9a768705c92f9bc7d3006cf5c2 ) {
                   case seWorkRelChangeTypes.wrctEmployeeStatus:
                       // Only Width is set for this type, so the height stays as it was.
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c39674a80ff32a6c94e4a2fc92c23acd1;
+                      tcMain.SelectedTab = c39674a80ff32a6c94e4a2fc92c23acd1;
                       Width = 635;
 
                       Functions.FillCombo ( cab232ab9b7730eaa999db8f00e0a39f7, "EMPLOYEE_STATUS_DEFINITION ESD", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", "SELECT ESD.ROW_ID, concat(ESD.SUPER_STATUS,' ',descript) AS DESCRIPT, *  FROM " + GV.gv.IMA_MainDBName + ".EMPLOYEE_STATUS_DEFINITION ESD LEFT JOIN EMPLOYEE_SUPER_STATUS ESS ON ESS.ROW_ID = ESD.SUPER_STATUS LEFT JOIN EMPLOYEE_PART ON EMPLOYEE_PART.ROW_ID = ESS.EMPLOYEE_PART", false, true);
@@ -86,26 +86,26 @@ namespace ima
 
                       break;
                   case seWorkRelChangeTypes.wrctFEOR :
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c113aac6b4610183d35dc0c2cb194ac34;
+                      tcMain.SelectedTab = c113aac6b4610183d35dc0c2cb194ac34;
                       Height = 212;
                       Width = 555;
                       Functions.FillCombo(cd73473ee7871dc5ffbea8f82f22fd07d, "BLACKPOINT_KDV KDV", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", "SELECT DISTINCT bp.row_id, CONCAT(bp.ROW_ID,'') ROW_ID1, CONCAT (FIRST_WORK, ' ÉV') FIRST_WORK, CONCAT (MAX_WORK, ' ÉV') MAX_WORK, bp.descript, id_year FROM " + GV.gv.IMA_MainDBName + ".BLACKPOINT_KDV bp", false, true);
                       break;
                   case seWorkRelChangeTypes.wrctJob:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = cfb83028a76ac221cb29b26f75415bcf9;
+                      tcMain.SelectedTab = cfb83028a76ac221cb29b26f75415bcf9;
                       Height = 212;
                       Width = 500;
                       Functions.FillCombo(c313570f01efd0547f3e911a8b7e34935, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 1, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true );
                       break;
                   case seWorkRelChangeTypes.wrctBaseSalary:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c4ec775d5f6f240de840a6fb58f139d8e;
+                      tcMain.SelectedTab = c4ec775d5f6f240de840a6fb58f139d8e;
                       Height = 300;
                       Width = 500;
                       Functions.FillCombo(c3d9b995483e84a6b30e7152471787358, "TIME_BASES", "TIME_BASES.ROW_ID = TIME_BASES.ROW_ID", "SELECT * FROM TIME_BASES", false, true);
                       SysEnums.Fill_WorkHourBrakedown ( c39651f4609e7bfb7bbe52c1a74663182, false, false );
                       break;
                   case seWorkRelChangeTypes.wrctBan :
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c1ed4cecb54a894619e29f9d9f9e43bb1;
+                      tcMain.SelectedTab = c1ed4cecb54a894619e29f9d9f9e43bb1;
                       Height = 568;
                       Width  = 550;
                       // The ban code list is filtered by the year of the date control, so for a
@@ -117,18 +117,18 @@ namespace ima
                       Functions.FillCombo ( cc66c3eb5f89a720d4b50c2c1e90b949f, "PARENT_EW_RECORDS", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT EARNINGS_CODES.ROW_ID,  CONCAT(EARNINGS_CODES.CODE, ' / ', descript) AS DESCRIPT FROM EARNINGS_CODES WHERE ROW_ID IN (SELECT EC_ID FROM EARNINGS_FEES WHERE FEES = {0} AND {1}) AND EARNINGS_CODES.ROW_ID != {2} AND EARNINGS_CODES.ROW_ID !=  {3}", 2, EarningsDutyHelper.ValidityCondition(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, ""), cf6cf9621cadb28835ce99debbe082317, recID), false, true );
                       break;
                   case seWorkRelChangeTypes.wrctDiscount :
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c55e2494f78cfc87406fb5698fb656207;
+                      tcMain.SelectedTab = c55e2494f78cfc87406fb5698fb656207;
                       Height = 250;
                       Width  = 550;
                       break;
                   case seWorkRelChangeTypes.wrctHandicap:
                       // Handicap uses the same tab as discount, only smaller.
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c55e2494f78cfc87406fb5698fb656207;
+                      tcMain.SelectedTab = c55e2494f78cfc87406fb5698fb656207;
                       Height = 130;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctSZJA:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = cbb52c31638288dccb1bb96058c7b0e9b;
+                      tcMain.SelectedTab = cbb52c31638288dccb1bb96058c7b0e9b;
                       Height = 246;
                       Width = 500;
                       // The second placeholder of this expiry filter is filled with the work
@@ -136,48 +136,48 @@ namespace ima
                       Functions.FillCombo(c64521d2c295ffc538e6be0dad3afae43, "SZJA_TYPES SZJA", "SZJA.ROW_ID = SZJA.ROW_ID", string.Format("SELECT SZJA.ROW_ID, CONCAT(C.EARNING_CODE,' ',EC.DESCRIPT) AS DESCRIPT FROM {0}.SZJA_TYPES SZJA LEFT JOIN EARNINGS_CODES EC ON EC.ROW_ID=SZJA.SZJA_EARNING LEFT JOIN CHIEF_EARNINGS_ALLOCATED C ON C.CED_ID=EC.CED_ID WHERE ( SZJA.EXPIRE_DATE >= {1} OR SZJA.EXPIRE_DATE = 0 )", GV.gv.IMA_MainDBName, c9f6d3f9265571f52b309e78cee79c3c2), false, true );
                       break;
                   case seWorkRelChangeTypes.wrctFamilyDiscount:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c3c10ee190f5ad3d86fa0b4fac73dfc3f;
+                      tcMain.SelectedTab = c3c10ee190f5ad3d86fa0b4fac73dfc3f;
                       Height = 362;
                       Width = 550;
                       SysEnums.Fill_FamilyDiscountStatement ( c41aea3a4967c3a5c27c89a0383b9c33c, false, true );
                       break;
                   case seWorkRelChangeTypes.wrctRepairHourlyRate:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c0540fd43e53050139cab091cf6fe11cd;
+                      tcMain.SelectedTab = c0540fd43e53050139cab091cf6fe11cd;
                       Height = 200;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctPost:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = cc9b75d1ecb0eeb232f3c0e41e3fa86cd;
+                      tcMain.SelectedTab = cc9b75d1ecb0eeb232f3c0e41e3fa86cd;
                       Height = 210;
                       Width = 500;
                       Functions.FillCombo(cf7f2584a8e2a8a142710bceeba43091f, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 3, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true);
                       break;
                   case seWorkRelChangeTypes.wrctMaintenanceHourlyRate:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = ced1cbfbaa117bf2634894107005bfc42;
+                      tcMain.SelectedTab = ced1cbfbaa117bf2634894107005bfc42;
                       Height = 200;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctDutyHourlyRate:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c7e69a372c7ad866f1258c5788e673419;
+                      tcMain.SelectedTab = c7e69a372c7ad866f1258c5788e673419;
                       Height = 200;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctPosition:
                       // Position shares its tab with post; the two fill different combos on that
                       // tab.
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = cc9b75d1ecb0eeb232f3c0e41e3fa86cd;
+                      tcMain.SelectedTab = cc9b75d1ecb0eeb232f3c0e41e3fa86cd;
                       Height = 212;
                       Width = 500;
                       Functions.FillCombo(c533460bd237edef63598b2e528364e8e, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 4, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true);
                       break;
                   case seWorkRelChangeTypes.wrctBenefit:
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = c7a4b15a023d2581c604c30312a0bcba8;
+                      tcMain.SelectedTab = c7a4b15a023d2581c604c30312a0bcba8;
                       c02995ed3184c3af79a992abe38af5bd8.Checked = true;
                       Height = 380;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctSimpleWorkRel :
-                      c78c85fcb76181fa9f917b1e4818ff035.SelectedTab = cb02699d0e461072feab06369e60f959a;
+                      tcMain.SelectedTab = cb02699d0e461072feab06369e60f959a;
                       SysEnums.Fill_SimpleWorkRelType ( c572b008b2b622f31f4d1ba27cdf7fd7a, false, false );
                       // The first simple work relationship type is preselected, so the combo never
                       // starts empty after it is filled.

@@ -9,7 +9,7 @@ namespace ima
 		private System.ComponentModel.IContainer components;
 		private pPanel c4b281759fac3b7c0416f49ef73e3364c;
 		private pLabel ca3449a3833fae1b585c9a392c0a596bc;
-		private TabControl c78c85fcb76181fa9f917b1e4818ff035;
+		private TabControl tcMain;
 		private TabControl tcSettings;
 		private pToolStrip tsSupport;
 		private TabPage tpSupport;
@@ -221,7 +221,7 @@ namespace ima
 			this.components = new System.ComponentModel.Container();
 			this.c4b281759fac3b7c0416f49ef73e3364c = new pPanel();
 			this.ca3449a3833fae1b585c9a392c0a596bc = new pLabel();
-			this.c78c85fcb76181fa9f917b1e4818ff035 = new TabControl();
+			this.tcMain = new TabControl();
 			this.tcSettings = new TabControl();
 			this.tsSupport = new pToolStrip();
 			this.tpSupport = new TabPage();
@@ -422,7 +422,7 @@ namespace ima
 			this.SuspendLayout();
 			this.c4b281759fac3b7c0416f49ef73e3364c.Name = "c4b281759fac3b7c0416f49ef73e3364c";
 			this.ca3449a3833fae1b585c9a392c0a596bc.Name = "ca3449a3833fae1b585c9a392c0a596bc";
-			this.c78c85fcb76181fa9f917b1e4818ff035.Name = "c78c85fcb76181fa9f917b1e4818ff035";
+			this.tcMain.Name = "c78c85fcb76181fa9f917b1e4818ff035";
 			this.tcSettings.Name = "c6e46898ce15ee8934b4158de404f860f";
 			this.tsSupport.Name = "tsSupport";
 			this.tpSupport.Name = "tpSupport";
@@ -632,8 +632,8 @@ namespace ima
 			this.ca3449a3833fae1b585c9a392c0a596bc.MouseDown += new MouseEventHandler(this.pLabel_Support_MouseDown);
 			this.ca3449a3833fae1b585c9a392c0a596bc.MouseEnter += new System.EventHandler(this.pLabel_Support_MouseOver);
 			this.ca3449a3833fae1b585c9a392c0a596bc.MouseLeave += new System.EventHandler(this.pLabel_Support_MouseLeave);
-			this.c78c85fcb76181fa9f917b1e4818ff035.Dock = DockStyle.Fill;
-			this.c78c85fcb76181fa9f917b1e4818ff035.TabPages.Add(this.tpSupport);
+			this.tcMain.Dock = DockStyle.Fill;
+			this.tcMain.TabPages.Add(this.tpSupport);
 			this.tpSupport.Controls.Add(this.tcSettings);
 			this.tcSettings.Dock = DockStyle.Fill;
 			this.tcSettings.TabPages.Add(this.tpSettings);
@@ -844,7 +844,7 @@ namespace ima
 			this.c2906a01d24e4451e20848fb1828e82fa.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_VatTypes_DoubleClick);
 			this.cbba140231c17777b13427c6f557172b9.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_TaxTypes_DoubleClick);
 			this.ClientSize = new System.Drawing.Size(1000, 700);
-			this.Controls.Add(this.c78c85fcb76181fa9f917b1e4818ff035);
+			this.Controls.Add(this.tcMain);
 			this.Controls.Add(this.c4b281759fac3b7c0416f49ef73e3364c);
 			this.Controls.Add(this.tsSupport);
 			this.ResumeLayout(false);

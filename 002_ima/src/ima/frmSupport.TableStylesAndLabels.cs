@@ -74,7 +74,7 @@ namespace ima{
 				((pLabel)sender).ForeColor=GV.gv.DlgLeftNavigationPressed;
 				// The label's Tag holds the page index and must convert to an int within the tab
 				// range, or Convert or SelectedIndex throws.
-				c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex=Convert.ToInt32(((pLabel)sender).Tag);
+				tcMain.SelectedIndex=Convert.ToInt32(((pLabel)sender).Tag);
 			}
 		}
 

@@ -17,7 +17,7 @@ namespace ima.HR
         private const int WM_MOUSEWHEEL = 522;
         private System.ComponentModel.IContainer c26b9f2ee37d7f5930c8883513c4e98ab = null;
         // The pages that the left menu's labels select (their Tag is the page index).
-        private pTabControl c78c85fcb76181fa9f917b1e4818ff035;
+        private pTabControl tcMain;
         // The scrolling panel of the settings page whose fields tabPage2_Resize lays out.
         private pPanel cb1b667045d2a3aa70554eb935657c518;
         // The control placed under the laid-out fields.
@@ -35,8 +35,8 @@ namespace ima.HR
         /// </summary>
         public void InitForm(int page)
         {
-            if (c78c85fcb76181fa9f917b1e4818ff035 != null && page >= 0 && page < c78c85fcb76181fa9f917b1e4818ff035.TabCount)
-                c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex = page;
+            if (tcMain != null && page >= 0 && page < tcMain.TabCount)
+                tcMain.SelectedIndex = page;
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ima.HR
                 (sender as pLabel).Font = new Font((sender as pLabel).Font, FontStyle.Bold);
                 (sender as pLabel).ForeColor = gv.DlgLeftNavigationPressed;
                 // The label's Tag holds the page index that the menu selects.
-                c78c85fcb76181fa9f917b1e4818ff035.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
+                tcMain.SelectedIndex = Convert.ToInt32((sender as pLabel).Tag);
             }
         }
 
