@@ -129,7 +129,7 @@ namespace ima
 
         // The loading flag (while it is set, the partner link's exchange rate is left alone), the item's
         // groups switch, whether the item's group and key data are fixed, and whether stock moved on it.
-        private bool c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+        private bool suppressEvents = false;
         private bool useGroups = false;
         private bool c55f56153970d213879c65382baf17fde = false;
         private bool isItemLocked = false;

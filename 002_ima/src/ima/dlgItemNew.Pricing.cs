@@ -161,7 +161,7 @@ namespace ima
         private void cmbPartnerLink_SelectedValueChanged(object sender, EventArgs e)
         {
             // While this flag is set, selection changes leave the exchange rate box alone.
-            if (c0f3b1923e17a85d5599a080ecc2b63b5)
+            if (suppressEvents)
                 return;
             // The rate can be edited only when the selected link's ExchangeRateType is "1".
             // Otherwise the box takes the link's stored ExchangeRate, or 1 when the link has none.
@@ -186,7 +186,7 @@ namespace ima
 
         private void cmbLinkedName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!c0f3b1923e17a85d5599a080ecc2b63b5)
+            if (!suppressEvents)
                 c68ca394996304bda8e62c316486eb310.Text = cc816fbda9b4448bc4120b1d95ad47115.Text;
         }
 

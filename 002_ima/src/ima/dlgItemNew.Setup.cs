@@ -24,7 +24,7 @@ namespace ima
         /// </summary>
         public int Setup(int id, int TemplateID, bool UseGroups, int GroupID)
         {
-            c0f3b1923e17a85d5599a080ecc2b63b5 = true;
+            suppressEvents = true;
 
             tabItem.HideTabs = true;
             this.recID = id;
@@ -186,7 +186,7 @@ namespace ima
 
                 c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = true;
 
-                c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+                suppressEvents = false;
 
                 return 0;
             }

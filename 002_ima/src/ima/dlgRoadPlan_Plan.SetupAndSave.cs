@@ -21,7 +21,7 @@ namespace ima
             {
                 // This flag is raised for the whole setup and lowered only on the success path, so
                 // an early return or an exception leaves it set.
-                c0f3b1923e17a85d5599a080ecc2b63b5 = true;
+                suppressEvents = true;
                
                 recID = id;
 
@@ -76,7 +76,7 @@ namespace ima
 
                     LoadFields(r);
                 }
-                c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+                suppressEvents = false;
                 return 0;
             }
             catch (Exception c)

@@ -102,7 +102,7 @@ namespace ima
         {
             try
             {
-                c0f3b1923e17a85d5599a080ecc2b63b5 = true;
+                suppressEvents = true;
                 recID = id;
                 // The right is checked before any combo is filled or any record is created, so a
                 // refused user leaves nothing behind.
@@ -147,7 +147,7 @@ namespace ima
                     Functions.FillCombo(this.cmbDriver, Str.ce420cde8c95f58202e4e593abf2d1938(2590), Str.ce420cde8c95f58202e4e593abf2d1938(2605), gc.EmployeeComboSQL(oDataRow[Str.ce420cde8c95f58202e4e593abf2d1938(3938112)], false), false, true);
                     LoadData(oDataRow);
                 }
-                c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+                suppressEvents = false;
                 return 0;
             }
             catch (Exception ex)

@@ -125,7 +125,7 @@ namespace ima
 
         // Set while Setup loads the plan, and when the plan is new (Setup(-1)); the end date and time
         // as the plan was loaded.
-        private bool c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+        private bool suppressEvents = false;
         private bool isNewRecord = false;
         private int c8fe441ac664578f9500a8e61e1205059 = 0;
         private int cd9476970e327d6c360ef3df0baf0b5d0 = 0;

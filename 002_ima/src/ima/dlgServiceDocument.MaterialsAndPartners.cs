@@ -335,7 +335,7 @@ namespace ima
         {
             // While the guard flag is set, partner changes are ignored. This stops cascading
             // reloads while the form is being filled.
-            bool flag = !c0f3b1923e17a85d5599a080ecc2b63b5;
+            bool flag = !suppressEvents;
             if (!flag)
             {
                 return;
@@ -367,7 +367,7 @@ namespace ima
         {
             // This uses the same guard flag as the partner handler, so the address list is not
             // rebuilt during initial filling.
-            if (c0f3b1923e17a85d5599a080ecc2b63b5)
+            if (suppressEvents)
             {
                 return;
             }

@@ -26,7 +26,7 @@ namespace ima
         {
             // This flag is set while the combos below are being refilled, so change events raised
             // by that refill do not re-enter this method or the closure handlers.
-            if (c0f3b1923e17a85d5599a080ecc2b63b5)
+            if (suppressEvents)
                 return;
 
             // Reload only when the selected date falls in a different year from the last load,
@@ -39,17 +39,17 @@ namespace ima
             // no work.
             c90ce5735bd0a3fca1a96c264ec574bc8 = gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year;
 
-            if (cc6bd6f9a768705c92f9bc7d3006cf5c2 == SysEnums.seWorkRelChangeTypes.wrctBenefit)
+            if (m_changeType == SysEnums.seWorkRelChangeTypes.wrctBenefit)
             {
-                c0f3b1923e17a85d5599a080ecc2b63b5 = true;
+                suppressEvents = true;
 
                 SysEnums.sePayrollBenefitTaxType btType = SysEnums.sePayrollBenefitTaxType.pbttNormal;
 
                 // The checks run in order and the last checked option wins: salary over discounted
                 // over no tax over normal.
-                if (c515880cda23904fc1d671b809a22524e.Checked) btType = SysEnums.sePayrollBenefitTaxType.pbttNoTax;
-                if (cef50fe18e0499667d49d3945717f21ae.Checked) btType = SysEnums.sePayrollBenefitTaxType.pbttDiscounted;
-                if (c9b64a34395d8015b3ff2190a6077d8f3.Checked) btType = SysEnums.sePayrollBenefitTaxType.pbttSalary;
+                if (rbNoTax.Checked) btType = SysEnums.sePayrollBenefitTaxType.pbttNoTax;
+                if (rbTaxDiscounted.Checked) btType = SysEnums.sePayrollBenefitTaxType.pbttDiscounted;
+                if (rbSalary.Checked) btType = SysEnums.sePayrollBenefitTaxType.pbttSalary;
 
                 string whr = "";
                 whr = "tax_type=" + (int)btType;
@@ -60,17 +60,17 @@ namespace ima
                 Functions.FillMultiColumnCombo(cadeaa2831854e829d6680d27cb6d9d1f, "RecID", "Caption", string.Format("SELECT [RecID], [CaptionEN] AS Caption FROM [list_payroll_benefits] WHERE [RecStatus]<> {0} AND {2} AND {1}", 6, whr, MyApp.GetFaliPRVersionString(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, "")), false, true);
                 // Clear the guard only after the fill, because filling the combo raises selection
                 // events.
-                c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+                suppressEvents = false;
             }
-            else if (cc6bd6f9a768705c92f9bc7d3006cf5c2 == SysEnums.seWorkRelChangeTypes.wrctDiscount)
+            else if (m_changeType == SysEnums.seWorkRelChangeTypes.wrctDiscount)
             {
-                c0f3b1923e17a85d5599a080ecc2b63b5 = true;
+                suppressEvents = true;
                 int PR_Version = gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year;
-                MyApp.FillGroup_pr_benefit_values(cf8b0e223e83fe60108ff7035f65d71bb, PR_Version, c4843952c96e73cfcdb5fb0ae807a9829.Value, c9f6d3f9265571f52b309e78cee79c3c2);
+                MyApp.FillGroup_pr_benefit_values(cf8b0e223e83fe60108ff7035f65d71bb, PR_Version, c4843952c96e73cfcdb5fb0ae807a9829.Value, workRelStartDate);
                 // Call this directly so controls that depend on the benefit type match the newly
                 // filled group.
                 cmbDiscountType_SelectedIndexChanged();
-                c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+                suppressEvents = false;
             }
         }
 
@@ -83,10 +83,10 @@ namespace ima
 
         private void rb_ClosureNet_CheckedChanged(object sender, EventArgs e)
         {
-            if (c0f3b1923e17a85d5599a080ecc2b63b5)
+            if (suppressEvents)
                 return;
 
-            c2a5727751473ef16851d2fdae04226fe.Enabled = ceeef46f9bbfd615017788a26ed5b5d21.Checked;
+            c2a5727751473ef16851d2fdae04226fe.Enabled = rbClosureNet.Checked;
             // A Tag of "ReadOnly" keeps this control disabled whatever the radio state; with no
             // Tag its Enabled state is left unchanged.
             if (c0e2a08a8aa8e4e7efb0d9a8c7eee05d2.Tag != null)
@@ -100,20 +100,20 @@ namespace ima
 
         private void chClosureAll_CheckedChanged(object sender, EventArgs e)
         {
-            if (c0f3b1923e17a85d5599a080ecc2b63b5)
+            if (suppressEvents)
                 return;
 
-            if (ca24f2ccdb16e1f2065fc2569c34dc239.Checked)
+            if (chClosureAll.Checked)
             {
                 // Closing everything resets both dates, forces closure type 1, selects the net
                 // option with the company's closure-all amount, and locks the date fields and the
                 // option below.
                 c9f1abbf47847dc1a28c5e0a950c63d91.Text = ca232da1322cd4fe1c0c54304a0dbaafe.Text = Constants.cZeroDate;
-                c41aea3a4967c3a5c27c89a0383b9c33c.SelectedValue = 1;
+                cbFamilyDiscountStatementType.SelectedValue = 1;
                 // Run the closure-type handler after setting the type by code, because a
                 // programmatic SelectedValue change is routed through it here explicitly.
                 cmbFamilyDiscStatementType_SelectedValueChanged(null, null);
-                ceeef46f9bbfd615017788a26ed5b5d21.Checked = true;
+                rbClosureNet.Checked = true;
                 c2a5727751473ef16851d2fdae04226fe.Text = Functions.MakeDouble(MyApp.WorkingCompany.PayrollClosureAll);
                 c9f1abbf47847dc1a28c5e0a950c63d91.Enabled = ca232da1322cd4fe1c0c54304a0dbaafe.Enabled = false;
                 c0969a6aac9c3006d26e00908ced5b649.Checked = c0969a6aac9c3006d26e00908ced5b649.Enabled = false;
@@ -156,7 +156,7 @@ namespace ima
         private void cc_ObligationOrNot_CheckedChanged(object sender, EventArgs e)
         {
             // Status falls back to 2 when the combo value cannot be read.
-            SysEnums.seEmployeeStatusType empStatus = (SysEnums.seEmployeeStatusType)FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cab232ab9b7730eaa999db8f00e0a39f7, "Val", "ID"), 2);
+            SysEnums.seEmployeeStatusType empStatus = (SysEnums.seEmployeeStatusType)FinFunc.GetObjValInt(Functions.GetOneColFromCombo(m_cmbEmployeeStatus, "Val", "ID"), 2);
             string companionCompany = Functions.GetOneColFromCombo(c437cb67b3000facaafe4c8a9c1479d61, "Cod", "CompanyID");
             // A company tax type value of 0, or any of the listed fund codes, hides the fund panel
             // and resets and disables its combo and check box. Otherwise they are enabled and the
@@ -187,13 +187,13 @@ namespace ima
             )
             {
                 c9d63eca9aba19391bda6633d469e3ec5.Visible = false;
-                c3b575b7c2e62cadbcb8598c9ef9b8baf.SelectedIndex = 0;
+                cbVentureContributionBase.SelectedIndex = 0;
                 c8826d1399b24c1e780549c907232d50a.Checked = false;
-                c3b575b7c2e62cadbcb8598c9ef9b8baf.Enabled = c8826d1399b24c1e780549c907232d50a.Enabled = false;
+                cbVentureContributionBase.Enabled = c8826d1399b24c1e780549c907232d50a.Enabled = false;
             }
             else
             {
-                c3b575b7c2e62cadbcb8598c9ef9b8baf.Enabled = c8826d1399b24c1e780549c907232d50a.Enabled = true;
+                cbVentureContributionBase.Enabled = c8826d1399b24c1e780549c907232d50a.Enabled = true;
                 c9d63eca9aba19391bda6633d469e3ec5.Visible = empStatus == SysEnums.seEmployeeStatusType.JointVenture || empStatus == SysEnums.seEmployeeStatusType.Entrepreneur;
             }
             // For a joint venture with one of these funds, the check box is unchecked before being
@@ -254,7 +254,7 @@ namespace ima
             // The timer is one-shot: it disables itself on the first tick, then resizes once for
             // the employee status form.
             c6ec9fec2718710dc4ed6faec270ad4fd.Enabled = false;
-            if (cc6bd6f9a768705c92f9bc7d3006cf5c2 == SysEnums.seWorkRelChangeTypes.wrctEmployeeStatus)
+            if (m_changeType == SysEnums.seWorkRelChangeTypes.wrctEmployeeStatus)
                 CalcPanelCompanionCompany();
         }
 
@@ -262,14 +262,14 @@ namespace ima
         {
             int Height = 0;
 
-            if (cc6bd6f9a768705c92f9bc7d3006cf5c2 != SysEnums.seWorkRelChangeTypes.wrctEmployeeStatus)
+            if (m_changeType != SysEnums.seWorkRelChangeTypes.wrctEmployeeStatus)
                 return;
 
             HandleForm.GetSubForm(this);
 
             // The form height is the sum of the visible child heights plus 135 for the frame and
             // fixed parts. For example, children of 40 and 60 give a height of 235.
-            foreach (Control ctr in c39674a80ff32a6c94e4a2fc92c23acd1.Controls)
+            foreach (Control ctr in tpEmployeeStatus.Controls)
                 if (ctr.Visible) 
                     Height += ctr.Height; 
             

@@ -14,28 +14,28 @@ namespace ima
         // below or in the Designer piece, and its other names point at it.
 
         /// <summary>The change type being edited (Setup sets it; the save and the pages read it).</summary>
-        private seWorkRelChangeTypes cc6bd6f9a768705c92f9bc7d3006cf5c2 = seWorkRelChangeTypes.wrctBaseSalary;
-        private seWorkRelChangeTypes _type => cc6bd6f9a768705c92f9bc7d3006cf5c2;
-        private seWorkRelChangeTypes workRelChangeType => cc6bd6f9a768705c92f9bc7d3006cf5c2;
-        private seWorkRelChangeTypes changeType => cc6bd6f9a768705c92f9bc7d3006cf5c2;
+        private seWorkRelChangeTypes m_changeType = seWorkRelChangeTypes.wrctBaseSalary;
+        private seWorkRelChangeTypes _type => m_changeType;
+        private seWorkRelChangeTypes workRelChangeType => m_changeType;
+        private seWorkRelChangeTypes changeType => m_changeType;
 
         /// <summary>True while Setup or a list reload fills the controls, so their change events wait.</summary>
-        private bool c0f3b1923e17a85d5599a080ecc2b63b5 = false;
-        private bool bDisableEvent { get { return c0f3b1923e17a85d5599a080ecc2b63b5; } set { c0f3b1923e17a85d5599a080ecc2b63b5 = value; } }
+        private bool suppressEvents = false;
+        private bool bDisableEvent { get { return suppressEvents; } set { suppressEvents = value; } }
 
         /// <summary>The employee of the work relation.</summary>
-        private int c46f29629ad5b2fb76ee243ae2202a054 = -1;
-        private int empId => c46f29629ad5b2fb76ee243ae2202a054;
-        private int employeeIdAll => c46f29629ad5b2fb76ee243ae2202a054;
-        private int _employeeRecID => c46f29629ad5b2fb76ee243ae2202a054;
+        private int employeeID = -1;
+        private int empId => employeeID;
+        private int employeeIdAll => employeeID;
+        private int _employeeRecID => employeeID;
 
         /// <summary>The work relation (work_relations.id) the change belongs to.</summary>
-        private int cf6cf9621cadb28835ce99debbe082317 = -1;
-        private int _workrelRecID => cf6cf9621cadb28835ce99debbe082317;
-        private int _id_Work_Relation => cf6cf9621cadb28835ce99debbe082317;
+        private int ewrID = -1;
+        private int _workrelRecID => ewrID;
+        private int _id_Work_Relation => ewrID;
 
         /// <summary>The start date of the work relation (yyyymmdd).</summary>
-        private int c9f6d3f9265571f52b309e78cee79c3c2 = -1;
+        private int workRelStartDate = -1;
 
         /// <summary>The year the year-bound lists were last filled for.</summary>
         private int c90ce5735bd0a3fca1a96c264ec574bc8 = -1;
@@ -60,29 +60,29 @@ namespace ima
         private pComponents.pSpecialDateTimePicker dateTimedpPeriodFrom => c4843952c96e73cfcdb5fb0ae807a9829;
 
         // The lists of the pages under the names of the other pieces.
-        private pComponents.pComboBox cbEmployeeStatus => cab232ab9b7730eaa999db8f00e0a39f7;
-        private pComponents.pComboBox m_componentEmployeeStatus => cab232ab9b7730eaa999db8f00e0a39f7;
-        private pComponents.pComboBox cmbEmployeeStatus => cab232ab9b7730eaa999db8f00e0a39f7;
+        private pComponents.pComboBox cbEmployeeStatus => m_cmbEmployeeStatus;
+        private pComponents.pComboBox m_componentEmployeeStatus => m_cmbEmployeeStatus;
+        private pComponents.pComboBox cmbEmployeeStatus => m_cmbEmployeeStatus;
         private pComponents.pComboBox cbFEOR => cd73473ee7871dc5ffbea8f82f22fd07d;
         private pComponents.pComboBox m_componentFEOR => cd73473ee7871dc5ffbea8f82f22fd07d;
-        private pComponents.pComboBox cbJobType => c313570f01efd0547f3e911a8b7e34935;
-        private pComponents.pComboBox m_componentJob => c313570f01efd0547f3e911a8b7e34935;
+        private pComponents.pComboBox cbJobType => cmbJob;
+        private pComponents.pComboBox m_componentJob => cmbJob;
         private pComponents.pComboBox cbPost => cf7f2584a8e2a8a142710bceeba43091f;
         private pComponents.pComboBox m_componentPost => cf7f2584a8e2a8a142710bceeba43091f;
-        private pComponents.pComboBox cbPosition => c533460bd237edef63598b2e528364e8e;
-        private pComponents.pComboBox m_componentPosition => c533460bd237edef63598b2e528364e8e;
+        private pComponents.pComboBox cbPosition => cbEmployeePost;
+        private pComponents.pComboBox m_componentPosition => cbEmployeePost;
         private pComponents.pComboBox cbBanType => ccfaedcf141a3b73a0577cf8a6c2bb8cd;
         private pComponents.pComboBox cbDiscounts => cf8b0e223e83fe60108ff7035f65d71bb;
         private pComponents.pComboBox m_cmbDiscountType => cf8b0e223e83fe60108ff7035f65d71bb;
         private pComponents.pComboBox cbGrossPay => c64521d2c295ffc538e6be0dad3afae43;
         private pComponents.pComboBox m_cmbFamillyTaxBenefitStatus => c64521d2c295ffc538e6be0dad3afae43;
-        private pComponents.pComboBox m_cmbFamilyDiscountStatement => c41aea3a4967c3a5c27c89a0383b9c33c;
-        private pComponents.pComboBox cmbFamilyDiscStatementType => c41aea3a4967c3a5c27c89a0383b9c33c;
-        private pComponents.pComboBox cbFamTypeAssoc => c41aea3a4967c3a5c27c89a0383b9c33c;
+        private pComponents.pComboBox m_cmbFamilyDiscountStatement => cbFamilyDiscountStatementType;
+        private pComponents.pComboBox cmbFamilyDiscStatementType => cbFamilyDiscountStatementType;
+        private pComponents.pComboBox cbFamTypeAssoc => cbFamilyDiscountStatementType;
         private pComponents.pMultiColumnCombo m_componentPayrollBenefit => cadeaa2831854e829d6680d27cb6d9d1f;
         private pComponents.pMultiColumnCombo cbBenefitType => cadeaa2831854e829d6680d27cb6d9d1f;
         private pComponents.pMultiColumnCombo cmbBenefit => cadeaa2831854e829d6680d27cb6d9d1f;
-        private pComponents.pComboBox m_componentSimpleWorkRel => c572b008b2b622f31f4d1ba27cdf7fd7a;
+        private pComponents.pComboBox m_componentSimpleWorkRel => cbSimpleWorkRelType;
         private pComponents.pComboBox m_componentCurrency => cbCurrency;
 
         // The fields of the pages under the names of the other pieces.
@@ -97,14 +97,14 @@ namespace ima
         private pComponents.pTextBox tbBenAmount => m_txtPayrollBenefitAmount;
         private pComponents.pCheckBox cbBenefitAsCash => m_chkbPayrollBenefitPaymentTypeCash;
         private pComponents.pCheckBox cbBenefitAsTransfer => m_chkbPayrollBenefitPaymentTypeTransfer;
-        private pComponents.pRadioButton m_componentPayrollBenefitTaxTypeNormal => c02995ed3184c3af79a992abe38af5bd8;
-        private pComponents.pRadioButton rbTaxRateNormal => c02995ed3184c3af79a992abe38af5bd8;
-        private pComponents.pRadioButton m_chkbPayrollBenefitTaxTypeNoTax => c515880cda23904fc1d671b809a22524e;
-        private pComponents.pRadioButton rbTaxRateNoTax => c515880cda23904fc1d671b809a22524e;
-        private pComponents.pRadioButton m_componentPayrollBenefitTaxTypeDiscounted => cef50fe18e0499667d49d3945717f21ae;
-        private pComponents.pRadioButton rbTaxRateDiscounted => cef50fe18e0499667d49d3945717f21ae;
-        private pComponents.pRadioButton m_chkbPayrollBenefitTaxTypeSalary => c9b64a34395d8015b3ff2190a6077d8f3;
-        private pComponents.pRadioButton rbTaxRateSalary => c9b64a34395d8015b3ff2190a6077d8f3;
+        private pComponents.pRadioButton m_componentPayrollBenefitTaxTypeNormal => rbPayrollBenefitTaxTypeNormal;
+        private pComponents.pRadioButton rbTaxRateNormal => rbPayrollBenefitTaxTypeNormal;
+        private pComponents.pRadioButton m_chkbPayrollBenefitTaxTypeNoTax => rbNoTax;
+        private pComponents.pRadioButton rbTaxRateNoTax => rbNoTax;
+        private pComponents.pRadioButton m_componentPayrollBenefitTaxTypeDiscounted => rbTaxDiscounted;
+        private pComponents.pRadioButton rbTaxRateDiscounted => rbTaxDiscounted;
+        private pComponents.pRadioButton m_chkbPayrollBenefitTaxTypeSalary => rbSalary;
+        private pComponents.pRadioButton rbTaxRateSalary => rbSalary;
 
         // The texts of the base pay change checks (translated by their key).
         private const string INF_ERROR_CYP_NO_BASIC_PAY = "Please specify the date of the change!";
@@ -131,7 +131,7 @@ namespace ima
             }
             Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet(string.Format(
                 "SELECT id FROM workrelchangesinaccountingper WHERE employeeid = {0} AND validFrom > {1} AND id <> {2}",
-                c46f29629ad5b2fb76ee243ae2202a054, c4843952c96e73cfcdb5fb0ae807a9829.Value, recID));
+                employeeID, c4843952c96e73cfcdb5fb0ae807a9829.Value, recID));
             if (ds.BasePackage.Result != 0) return false;
             if (ds.dataSet.Tables[0].Rows.Count > 0)
             {
@@ -150,7 +150,7 @@ namespace ima
         {
             int from = dateTimedpPeriodFrom.Value;
             int to = dateTimedpPeriodTo.Value;
-            bool ok = from > 0 && (to <= 0 || to >= from) && (c9f6d3f9265571f52b309e78cee79c3c2 <= 0 || from >= c9f6d3f9265571f52b309e78cee79c3c2);
+            bool ok = from > 0 && (to <= 0 || to >= from) && (workRelStartDate <= 0 || from >= workRelStartDate);
             if (!ok)
             {
                 gf.pMessage(INF_ERROR_CYP_HIGHHOURRATE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -162,7 +162,7 @@ namespace ima
         /// <summary>Fills the venture contribution base list and applies the companion company's rules to it.</summary>
         private void FillVctBase()
         {
-            SysEnums.Fill_VentureContributionBase(c3b575b7c2e62cadbcb8598c9ef9b8baf);
+            SysEnums.Fill_VentureContributionBase(cbVentureContributionBase);
             cc_ObligationOrNot_CheckedChanged(null, null);
         }
 
@@ -175,7 +175,7 @@ namespace ima
             MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandUpdate();
             cmd.CommandText = "UPDATE work_relations SET to_date = @to_date WHERE id = @id";
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("to_date", gf.DateToInt(gf.IntToDate(aRemoveDate).AddDays(-1))));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("id", cf6cf9621cadb28835ce99debbe082317));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("id", ewrID));
             cmd.Transaction = DBUtils.dbTransaction;
             cmd.ExecuteNonQuery();
         }
@@ -205,7 +205,7 @@ namespace ima
         {
             bool fixedPercent = nmrFamilyDiscountDivideValue1.Tag != null && nmrFamilyDiscountDivideValue1.Tag.ToString() == "READONLY";
             nmrFamilyDiscountDivideValue1.Enabled = !fixedPercent && cmbFamilyDiscountDivide.Enabled;
-            pnlFamilyDiscount.Enabled = Functions.ComboSelValue(c41aea3a4967c3a5c27c89a0383b9c33c) != (int)SysEnums.seFamilyDiscountStatement.fdatsNoFamDisc;
+            pnlFamilyDiscount.Enabled = Functions.ComboSelValue(cbFamilyDiscountStatementType) != (int)SysEnums.seFamilyDiscountStatement.fdatsNoFamDisc;
             m_txtFamDiscSplitValue.Enabled = rbFamilyDiscountAttached.Checked;
         }
 
@@ -218,7 +218,7 @@ namespace ima
         /// <summary>The status page shows the chosen status's text.</summary>
         private void txtAfterStatementTypeText()
         {
-            lblTerminatInAssociaWith.Text = Functions.GetOneColFromCombo(cab232ab9b7730eaa999db8f00e0a39f7, "DESCRIPT", "ROW_ID");
+            lblTerminatInAssociaWith.Text = Functions.GetOneColFromCombo(m_cmbEmployeeStatus, "DESCRIPT", "ROW_ID");
         }
     }
 }

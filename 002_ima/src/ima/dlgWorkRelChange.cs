@@ -19,11 +19,11 @@ namespace ima
         {
             // Held true for the whole of Setup and cleared just before IsDataLoadFinished, so it
             // stays set while the controls are filled; on the -1 return below it is never cleared.
-            c0f3b1923e17a85d5599a080ecc2b63b5 = true;
+            suppressEvents = true;
 
             recID = RecID;
-            cc6bd6f9a768705c92f9bc7d3006cf5c2 = TypeOf;
-            c9f6d3f9265571f52b309e78cee79c3c2 = wrStartDate;
+            m_changeType = TypeOf;
+            workRelStartDate = wrStartDate;
             DateTime dt;
 
             dt = gf.IntToDate(wrStartDate);
@@ -35,15 +35,15 @@ namespace ima
 
             // Discount, ban and benefit changes clear this flag; every other change type leaves it
             // as it was.
-            if ( cc6bd6f9a768705c92f9bc7d3006cf5c2 == seWorkRelChangeTypes.wrctDiscount ||
-                 cc6bd6f9a768705c92f9bc7d3006cf5c2 == seWorkRelChangeTypes.wrctBan     ||
-                 cc6bd6f9a768705c92f9bc7d3006cf5c2 == seWorkRelChangeTypes.wrctBenefit )
+            if ( m_changeType == seWorkRelChangeTypes.wrctDiscount ||
+                 m_changeType == seWorkRelChangeTypes.wrctBan     ||
+                 m_changeType == seWorkRelChangeTypes.wrctBenefit )
 
                 cf66f3ace243790de77f9ed1a94a1b1c0 = false;
 
             // input paraméterekben kapott dolgok
-            cf6cf9621cadb28835ce99debbe082317 = EWRID;
-            c46f29629ad5b2fb76ee243ae2202a054 = EmplID;
+            ewrID = EWRID;
+            employeeID = EmplID;
 
             DataRow dr = null;
 
@@ -66,122 +66,122 @@ namespace ima
                  // matching record has no separate path here.
                  dr = ds.dataSet.Tables[0].Rows[0];
 
-                 cc6bd6f9a768705c92f9bc7d3006cf5c2 = (seWorkRelChangeTypes) System.Convert.ToInt32( dr["change_type"] );
+                 m_changeType = (seWorkRelChangeTypes) System.Convert.ToInt32( dr["change_type"] );
             }
 
             // Each change type picks its tab, sets the dialog size and fills only the lookup lists
             // that tab uses; a type not listed here leaves the tab and size unchanged.
-            switch ( cc6bd6f9a768705c92f9bc7d3006cf5c2 ) {
+            switch ( m_changeType ) {
                   case seWorkRelChangeTypes.wrctEmployeeStatus:
                       // Only Width is set for this type, so the height stays as it was.
-                      tcMain.SelectedTab = c39674a80ff32a6c94e4a2fc92c23acd1;
+                      tcMain.SelectedTab = tpEmployeeStatus;
                       Width = 635;
 
-                      Functions.FillCombo ( cab232ab9b7730eaa999db8f00e0a39f7, "EMPLOYEE_STATUS_DEFINITION ESD", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", "SELECT ESD.ROW_ID, concat(ESD.SUPER_STATUS,' ',descript) AS DESCRIPT, *  FROM " + GV.gv.IMA_MainDBName + ".EMPLOYEE_STATUS_DEFINITION ESD LEFT JOIN EMPLOYEE_SUPER_STATUS ESS ON ESS.ROW_ID = ESD.SUPER_STATUS LEFT JOIN EMPLOYEE_PART ON EMPLOYEE_PART.ROW_ID = ESS.EMPLOYEE_PART", false, true);
+                      Functions.FillCombo ( m_cmbEmployeeStatus, "EMPLOYEE_STATUS_DEFINITION ESD", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", "SELECT ESD.ROW_ID, concat(ESD.SUPER_STATUS,' ',descript) AS DESCRIPT, *  FROM " + GV.gv.IMA_MainDBName + ".EMPLOYEE_STATUS_DEFINITION ESD LEFT JOIN EMPLOYEE_SUPER_STATUS ESS ON ESS.ROW_ID = ESD.SUPER_STATUS LEFT JOIN EMPLOYEE_PART ON EMPLOYEE_PART.ROW_ID = ESS.EMPLOYEE_PART", false, true);
 
-                      SysEnums.Fill_VentureContributionBase ( c3b575b7c2e62cadbcb8598c9ef9b8baf );
+                      SysEnums.Fill_VentureContributionBase ( cbVentureContributionBase );
 
                       Functions.FillMultiColumnCombo ( c437cb67b3000facaafe4c8a9c1479d61, "OCCUPATION_TYPES OT", "OT.ROW_ID = OT.ROW_ID",
                           "SELECT OT.ROW_ID, OT.ROW_ID AS ID, OT.DESCRIPT FROM " + GV.gv.IMA_MainDBName + ".OCCUPATION_TYPES OT ", false, true );
 
                       break;
                   case seWorkRelChangeTypes.wrctFEOR :
-                      tcMain.SelectedTab = c113aac6b4610183d35dc0c2cb194ac34;
+                      tcMain.SelectedTab = tpFEOR;
                       Height = 212;
                       Width = 555;
                       Functions.FillCombo(cd73473ee7871dc5ffbea8f82f22fd07d, "BLACKPOINT_KDV KDV", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", "SELECT DISTINCT bp.row_id, CONCAT(bp.ROW_ID,'') ROW_ID1, CONCAT (FIRST_WORK, ' ÉV') FIRST_WORK, CONCAT (MAX_WORK, ' ÉV') MAX_WORK, bp.descript, id_year FROM " + GV.gv.IMA_MainDBName + ".BLACKPOINT_KDV bp", false, true);
                       break;
                   case seWorkRelChangeTypes.wrctJob:
-                      tcMain.SelectedTab = cfb83028a76ac221cb29b26f75415bcf9;
+                      tcMain.SelectedTab = tabPageJob;
                       Height = 212;
                       Width = 500;
-                      Functions.FillCombo(c313570f01efd0547f3e911a8b7e34935, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 1, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true );
+                      Functions.FillCombo(cmbJob, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 1, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true );
                       break;
                   case seWorkRelChangeTypes.wrctBaseSalary:
-                      tcMain.SelectedTab = c4ec775d5f6f240de840a6fb58f139d8e;
+                      tcMain.SelectedTab = tpBaseSalary;
                       Height = 300;
                       Width = 500;
                       Functions.FillCombo(c3d9b995483e84a6b30e7152471787358, "TIME_BASES", "TIME_BASES.ROW_ID = TIME_BASES.ROW_ID", "SELECT * FROM TIME_BASES", false, true);
-                      SysEnums.Fill_WorkHourBrakedown ( c39651f4609e7bfb7bbe52c1a74663182, false, false );
+                      SysEnums.Fill_WorkHourBrakedown ( cbWorkHourBreakdown, false, false );
                       break;
                   case seWorkRelChangeTypes.wrctBan :
-                      tcMain.SelectedTab = c1ed4cecb54a894619e29f9d9f9e43bb1;
+                      tcMain.SelectedTab = tpBan;
                       Height = 568;
                       Width  = 550;
                       // The ban code list is filtered by the year of the date control, so for a
                       // new change that is the year of wrStartDate.
                       Functions.FillCombo(ccfaedcf141a3b73a0577cf8a6c2bb8cd, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT EARNINGS_CODES.ROW_ID, CONCAT(EARNINGS_CODES.CODE, ' / ', descript) AS DESCRIPT FROM EARNINGS_CODES WHERE ROW_ID IN (SELECT EC_ID FROM EARNINGS_FEES WHERE FEES = {0} AND {1})", 2, EarningsDutyHelper.ValidityCondition(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, "")), false, true);
-                      Functions.FillCombo ( c954e05ecd89c085fe3ab54859851aadc, "TIME_BASES", "TIME_BASES.ROW_ID = TIME_BASES.ROW_ID", "SELECT * FROM TIME_BASES", false, true );
+                      Functions.FillCombo ( cbTimeBase, "TIME_BASES", "TIME_BASES.ROW_ID = TIME_BASES.ROW_ID", "SELECT * FROM TIME_BASES", false, true );
                       // The parent list leaves out the earnings codes whose row id equals the
                       // EWRID argument or the RecID, both compared as earnings code ids.
-                      Functions.FillCombo ( cc66c3eb5f89a720d4b50c2c1e90b949f, "PARENT_EW_RECORDS", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT EARNINGS_CODES.ROW_ID,  CONCAT(EARNINGS_CODES.CODE, ' / ', descript) AS DESCRIPT FROM EARNINGS_CODES WHERE ROW_ID IN (SELECT EC_ID FROM EARNINGS_FEES WHERE FEES = {0} AND {1}) AND EARNINGS_CODES.ROW_ID != {2} AND EARNINGS_CODES.ROW_ID !=  {3}", 2, EarningsDutyHelper.ValidityCondition(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, ""), cf6cf9621cadb28835ce99debbe082317, recID), false, true );
+                      Functions.FillCombo ( cc66c3eb5f89a720d4b50c2c1e90b949f, "PARENT_EW_RECORDS", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT EARNINGS_CODES.ROW_ID,  CONCAT(EARNINGS_CODES.CODE, ' / ', descript) AS DESCRIPT FROM EARNINGS_CODES WHERE ROW_ID IN (SELECT EC_ID FROM EARNINGS_FEES WHERE FEES = {0} AND {1}) AND EARNINGS_CODES.ROW_ID != {2} AND EARNINGS_CODES.ROW_ID !=  {3}", 2, EarningsDutyHelper.ValidityCondition(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, ""), ewrID, recID), false, true );
                       break;
                   case seWorkRelChangeTypes.wrctDiscount :
-                      tcMain.SelectedTab = c55e2494f78cfc87406fb5698fb656207;
+                      tcMain.SelectedTab = tpDiscount;
                       Height = 250;
                       Width  = 550;
                       break;
                   case seWorkRelChangeTypes.wrctHandicap:
                       // Handicap uses the same tab as discount, only smaller.
-                      tcMain.SelectedTab = c55e2494f78cfc87406fb5698fb656207;
+                      tcMain.SelectedTab = tpDiscount;
                       Height = 130;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctSZJA:
-                      tcMain.SelectedTab = cbb52c31638288dccb1bb96058c7b0e9b;
+                      tcMain.SelectedTab = tabPageIncomeTax;
                       Height = 246;
                       Width = 500;
                       // The second placeholder of this expiry filter is filled with the work
                       // relationship start date.
-                      Functions.FillCombo(c64521d2c295ffc538e6be0dad3afae43, "SZJA_TYPES SZJA", "SZJA.ROW_ID = SZJA.ROW_ID", string.Format("SELECT SZJA.ROW_ID, CONCAT(C.EARNING_CODE,' ',EC.DESCRIPT) AS DESCRIPT FROM {0}.SZJA_TYPES SZJA LEFT JOIN EARNINGS_CODES EC ON EC.ROW_ID=SZJA.SZJA_EARNING LEFT JOIN CHIEF_EARNINGS_ALLOCATED C ON C.CED_ID=EC.CED_ID WHERE ( SZJA.EXPIRE_DATE >= {1} OR SZJA.EXPIRE_DATE = 0 )", GV.gv.IMA_MainDBName, c9f6d3f9265571f52b309e78cee79c3c2), false, true );
+                      Functions.FillCombo(c64521d2c295ffc538e6be0dad3afae43, "SZJA_TYPES SZJA", "SZJA.ROW_ID = SZJA.ROW_ID", string.Format("SELECT SZJA.ROW_ID, CONCAT(C.EARNING_CODE,' ',EC.DESCRIPT) AS DESCRIPT FROM {0}.SZJA_TYPES SZJA LEFT JOIN EARNINGS_CODES EC ON EC.ROW_ID=SZJA.SZJA_EARNING LEFT JOIN CHIEF_EARNINGS_ALLOCATED C ON C.CED_ID=EC.CED_ID WHERE ( SZJA.EXPIRE_DATE >= {1} OR SZJA.EXPIRE_DATE = 0 )", GV.gv.IMA_MainDBName, workRelStartDate), false, true );
                       break;
                   case seWorkRelChangeTypes.wrctFamilyDiscount:
-                      tcMain.SelectedTab = c3c10ee190f5ad3d86fa0b4fac73dfc3f;
+                      tcMain.SelectedTab = tpFamilyDiscount;
                       Height = 362;
                       Width = 550;
-                      SysEnums.Fill_FamilyDiscountStatement ( c41aea3a4967c3a5c27c89a0383b9c33c, false, true );
+                      SysEnums.Fill_FamilyDiscountStatement ( cbFamilyDiscountStatementType, false, true );
                       break;
                   case seWorkRelChangeTypes.wrctRepairHourlyRate:
-                      tcMain.SelectedTab = c0540fd43e53050139cab091cf6fe11cd;
+                      tcMain.SelectedTab = tpRepairHourlyRate;
                       Height = 200;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctPost:
-                      tcMain.SelectedTab = cc9b75d1ecb0eeb232f3c0e41e3fa86cd;
+                      tcMain.SelectedTab = tabPagePost;
                       Height = 210;
                       Width = 500;
                       Functions.FillCombo(cf7f2584a8e2a8a142710bceeba43091f, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 3, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true);
                       break;
                   case seWorkRelChangeTypes.wrctMaintenanceHourlyRate:
-                      tcMain.SelectedTab = ced1cbfbaa117bf2634894107005bfc42;
+                      tcMain.SelectedTab = tabPageMaintenanceHourlyRate;
                       Height = 200;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctDutyHourlyRate:
-                      tcMain.SelectedTab = c7e69a372c7ad866f1258c5788e673419;
+                      tcMain.SelectedTab = tpDutyHourlyRate;
                       Height = 200;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctPosition:
                       // Position shares its tab with post; the two fill different combos on that
                       // tab.
-                      tcMain.SelectedTab = cc9b75d1ecb0eeb232f3c0e41e3fa86cd;
+                      tcMain.SelectedTab = tabPagePost;
                       Height = 212;
                       Width = 500;
-                      Functions.FillCombo(c533460bd237edef63598b2e528364e8e, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 4, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true);
+                      Functions.FillCombo(cbEmployeePost, "EMPLOYEE_POST_DEFINITION", "EMPLOYEE_POST_DEFINITION.ROW_ID = EMPLOYEE_POST_DEFINITION.ROW_ID", string.Format("SELECT * FROM EMPLOYEE_POST_DEFINITION WHERE TYPE_ = {0} AND {1} order by code", 4, EarningsDutyHelper.ValidityCondition(-1, -1, "")), false, true);
                       break;
                   case seWorkRelChangeTypes.wrctBenefit:
-                      tcMain.SelectedTab = c7a4b15a023d2581c604c30312a0bcba8;
-                      c02995ed3184c3af79a992abe38af5bd8.Checked = true;
+                      tcMain.SelectedTab = tpBenefit;
+                      rbPayrollBenefitTaxTypeNormal.Checked = true;
                       Height = 380;
                       Width = 500;
                       break;
                   case seWorkRelChangeTypes.wrctSimpleWorkRel :
-                      tcMain.SelectedTab = cb02699d0e461072feab06369e60f959a;
-                      SysEnums.Fill_SimpleWorkRelType ( c572b008b2b622f31f4d1ba27cdf7fd7a, false, false );
+                      tcMain.SelectedTab = tabPageSimpleWorkRel;
+                      SysEnums.Fill_SimpleWorkRelType ( cbSimpleWorkRelType, false, false );
                       // The first simple work relationship type is preselected, so the combo never
                       // starts empty after it is filled.
-                      c572b008b2b622f31f4d1ba27cdf7fd7a.SelectedIndex = 0;
+                      cbSimpleWorkRelType.SelectedIndex = 0;
                       Height = 246;
                       Width = 500;
                       break;
@@ -196,7 +196,7 @@ namespace ima
                 // month of the loaded date.
                 string cond = "";
                 DateTime dt2 = gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value);
-                TDataSetStruct FWcheck = DBUtils.GetDataSet( string.Format(Consts.SELECT_FOGLALKOZTATASI_JOGVISZONY_WHERE, c46f29629ad5b2fb76ee243ae2202a054, cond, dt2.Year, dt2.Month ) );
+                TDataSetStruct FWcheck = DBUtils.GetDataSet( string.Format(Consts.SELECT_FOGLALKOZTATASI_JOGVISZONY_WHERE, employeeID, cond, dt2.Year, dt2.Month ) );
                 // Any row found means a closed period already covers this month, and the dialog is
                 // flagged for that.
                 if (FWcheck.dataSet.Tables[0].Rows.Count > 0)
@@ -208,7 +208,7 @@ namespace ima
             else {
                 // The benefit, discount and employee status lists are filled here only for new
                 // records; for an existing record they are left to new_ and the code it calls.
-                if (cc6bd6f9a768705c92f9bc7d3006cf5c2 == seWorkRelChangeTypes.wrctBenefit)
+                if (m_changeType == seWorkRelChangeTypes.wrctBenefit)
                 {
                      string grouping = "GROUPING_ = " + 2;
                      // The format string uses only {1} and {2}; the first argument, 6, is never
@@ -216,16 +216,16 @@ namespace ima
                      Functions.FillMultiColumnCombo(cadeaa2831854e829d6680d27cb6d9d1f, "EMPLOYEE_POST_DEFINITION", "BENEFIT_TYPES.ROW_ID = BENEFIT_TYPES.ROW_ID", string.Format("SELECT code,descript,is_base,BENEFIT_TYPES.ROW_ID FROM BENEFIT_TYPES WHERE {1} and {2} order by code ", 6, grouping, EarningsDutyHelper.ValidityCondition(gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year, -1, "")), false, true);
                 }
 
-                if (cc6bd6f9a768705c92f9bc7d3006cf5c2 == seWorkRelChangeTypes.wrctDiscount)
+                if (m_changeType == seWorkRelChangeTypes.wrctDiscount)
                 {
                      int Y = gf.IntToDate(c4843952c96e73cfcdb5fb0ae807a9829.Value).Year;
                      // The discount list depends on the year of the date control and also gets
                      // both the current date value and the work relationship start date.
-                     EarningsDutyHelper.FillDiscountCombo ( cf8b0e223e83fe60108ff7035f65d71bb, Y, c4843952c96e73cfcdb5fb0ae807a9829.Value, c9f6d3f9265571f52b309e78cee79c3c2 );
+                     EarningsDutyHelper.FillDiscountCombo ( cf8b0e223e83fe60108ff7035f65d71bb, Y, c4843952c96e73cfcdb5fb0ae807a9829.Value, workRelStartDate );
                 }
-                if (cc6bd6f9a768705c92f9bc7d3006cf5c2 == seWorkRelChangeTypes.wrctEmployeeStatus) FillVctBase();
+                if (m_changeType == seWorkRelChangeTypes.wrctEmployeeStatus) FillVctBase();
             }
-            c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+            suppressEvents = false;
             // Data loading is marked finished only after the busy flag is cleared, and only on the
             // success path.
             IsDataLoadFinished = true;

@@ -1661,6 +1661,6 @@ namespace ima {
         private System.Windows.Forms.ToolStripButton btnNewRow;
         private System.Windows.Forms.ToolStripButton c02762bc347c943986fd973c4092036c0;
         private System.Windows.Forms.ToolStripButton cb2e69cdb95cd74bbef7eb0ffcc380942;
-        private bool c0f3b1923e17a85d5599a080ecc2b63b5;
+        private bool suppressEvents;
     }
 }

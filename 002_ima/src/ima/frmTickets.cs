@@ -202,10 +202,10 @@ namespace ima
         /// selection. The flag is reset only if both reloads return; an exception leaves it set.
         /// </summary>
         private void RefreshAll(System.Object sender, System.EventArgs e) {
-          this.c0f3b1923e17a85d5599a080ecc2b63b5 = true;
+          this.suppressEvents = true;
           this.c64c0affa5f70dc24945bc59ba5fbb691(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID);
           this.c769d5eda89e935e4f74e1a3e503637f7(this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID);
-          this.c0f3b1923e17a85d5599a080ecc2b63b5 = false;
+          this.suppressEvents = false;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace ima
         /// means no document selection is kept from the previous ticket.
         /// </summary>
         private void gridTickets_RowEnter(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
-          if (c0f3b1923e17a85d5599a080ecc2b63b5)
+          if (suppressEvents)
             return;
           this.c769d5eda89e935e4f74e1a3e503637f7(- 1);
         }
