@@ -122,7 +122,7 @@ namespace ima
         /// Recalculates a bank journal's totals from its lines after one was deleted (the caller's
         /// transaction holds it when useTransaction is false).
         /// </summary>
-        public static bool ce318eaa5741cdeec18bad21dfa63630e(int bankJournalID, bool useTransaction)
+        public static bool RecalcBankJournalTotals(int bankJournalID, bool useTransaction)
         {
             string sql = "UPDATE st_bank_journal j SET j.bjournal_amount = (SELECT IFNULL(SUM(Debit), 0) FROM st_bank_journal_line l WHERE l.JournalID = j.bjournal_id), " +
                 "j.bjournal_credit = (SELECT IFNULL(SUM(Credit), 0) FROM st_bank_journal_line l WHERE l.JournalID = j.bjournal_id) WHERE j.bjournal_id = " + bankJournalID;
@@ -181,7 +181,7 @@ namespace ima
         /// <summary>
         /// The same price for the sales line (its twin GetPriceDateSpecific).
         /// </summary>
-        public static decimal ccccd42892a1ca69417831e7a7f9b4c93(int date, int itemID)
+        public static decimal GetSalesPriceDateSpecific(int date, int itemID)
         {
             return GetPriceDateSpecific(date, itemID);
         }

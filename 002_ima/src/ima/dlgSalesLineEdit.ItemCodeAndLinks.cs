@@ -309,7 +309,7 @@ namespace ima
                 else
                 {
                     ce67df9c1a63d75a71b146a2519bb5c4e.Text =
-                        Functions.MakeDouble(FinFunc.ccccd42892a1ca69417831e7a7f9b4c93(PostingDate,
+                        Functions.MakeDouble(FinFunc.GetSalesPriceDateSpecific(PostingDate,
                                                                               Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34)));
                     cfcc390778aa0917ab8ac3a23bc1578e0(ce67df9c1a63d75a71b146a2519bb5c4e, null);
                 }

@@ -104,7 +104,7 @@ namespace ima {
 						   // back the whole transaction, including the earlier statements and the
 						   // settlement undo.
 						   TBaseStruct deleteResult = DatabaseUtils.DBUtils.RunOneSQL(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(239492) + grdDetail.CurrentID, false, false);
-						   FinFunc.ce318eaa5741cdeec18bad21dfa63630e(grdJournals.CurrentID, false);
+						   FinFunc.RecalcBankJournalTotals(grdJournals.CurrentID, false);
 						   cond = deleteResult.Result != 0;
 						   if (cond)
 						   {
