@@ -36,7 +36,7 @@ namespace ima.Financial.Bank.BankImport
 		private void RunLoadFiltered(int currentID)
 		{
 			TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM dbdocline WHERE BankLogID = @BankLogID",
-				new MySqlParameter[] { DBUtils.GetDBParamInt32("@BankLogID", this.cb7f18a7ea1402b33d8a10f892d879981) });
+				new MySqlParameter[] { DBUtils.GetDBParamInt32("@BankLogID", this.importID) });
 			if (ds.BasePackage.Result != 0)
 				return;
 			grid2.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
@@ -150,11 +150,11 @@ namespace ima.Financial.Bank.BankImport
 									// yet resolved. It is looked up once from the selected
 									// template and currency, and the action aborts if no log
 									// matches.
-									flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
+									flag = this.importID == -1;
 									if(flag)
 									{
-										this.cb7f18a7ea1402b33d8a10f892d879981 = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.pAuto), -1, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
-										flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
+										this.importID = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.pAuto), -1, this.selectedFileName, this.bankImportID);
+										flag = this.importID == -1;
 										if(flag)
 										{
 											gf.pMessage(Resources.NoProportionalBankLog, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -170,7 +170,7 @@ namespace ima.Financial.Bank.BankImport
 											// highest JournalDocNo if one exists, else the highest
 											// No_ plus one, and 1 when the log has no rows yet
 											// (ifnull(NULL,0)+1).
-											TDataSetStruct dataSet = DBUtils.GetDataSet("SELECT ifnull(max(JournalDocNo),ifnull(MAX(No_),0)+1) as JournalDocNo FROM dbdoc WHERE BankLogID = " + this.cb7f18a7ea1402b33d8a10f892d879981);
+											TDataSetStruct dataSet = DBUtils.GetDataSet("SELECT ifnull(max(JournalDocNo),ifnull(MAX(No_),0)+1) as JournalDocNo FROM dbdoc WHERE BankLogID = " + this.importID);
 											int num = 0;
 											try
 											{
@@ -211,8 +211,8 @@ namespace ima.Financial.Bank.BankImport
 												{
 													MySqlCommand mySqlCommand = DBUtils.CommandInsert();
 													mySqlCommand.CommandText = "dbdocline";
-													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankLogID", this.cb7f18a7ea1402b33d8a10f892d879981));
-													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportID", this.c5dc05eee1806eee8e8325942977353b3));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankLogID", this.importID));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportID", this.bankImportID));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportLineID", this.grid.CurrentID));
 													mySqlCommand.Transaction = DBUtils.dbTransaction;
 													mySqlCommand.ExecuteNonQuery();
@@ -278,7 +278,7 @@ namespace ima.Financial.Bank.BankImport
 														mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal("Difference", 0));
 														mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal("Difference2", 0));
 													}
-													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("StatusID", FinFunc.GetBankLogStatusNextValue(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("StatusID", FinFunc.GetBankLogStatusNextValue(this.importID) + 1));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("BankExpenseID", objValInt4));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("BankImportsStatusID", Functions.ComboSelValue(this.pAuto)));
 													mySqlCommand.Parameters.Add(DBUtils.GetDBParamDate("ValueDate", num2));
@@ -444,11 +444,11 @@ namespace ima.Financial.Bank.BankImport
 				}
 				else
 				{
-					flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
+					flag = this.importID == -1;
 					if(flag)
 					{
-						this.cb7f18a7ea1402b33d8a10f892d879981 = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.pAuto), -1, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
-						flag = this.cb7f18a7ea1402b33d8a10f892d879981 == -1;
+						this.importID = Queries.SelectBankLogIDFromBankIDAndCurrency(Functions.ComboSelValue(this.pAuto), -1, this.selectedFileName, this.bankImportID);
+						flag = this.importID == -1;
 						if(flag)
 						{
 							gf.pMessage(Resources.NoProportionalBankLog, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -464,9 +464,9 @@ namespace ima.Financial.Bank.BankImport
 						this.SyncGrid = false;
 						// -1 opens the dialog for a new journal line rather than an existing one.
 						int num = -1;
-						dlgBankJournalLineEditOtherCurrency.BankImportID = this.c5dc05eee1806eee8e8325942977353b3;
+						dlgBankJournalLineEditOtherCurrency.BankImportID = this.bankImportID;
 						dlgBankJournalLineEditOtherCurrency.BankImportLineID = this.grid.CurrentID;
-						int num2 = dlgBankJournalLineEditOtherCurrency.Setup(num, this.cb7f18a7ea1402b33d8a10f892d879981, Functions.ComboSelValue(this.pAuto), -1, this.grid.MyCurrentRow.Cells["ValueDate"].Value, Functions.GetOneColFromCombo(this.pAuto, "BankAccount", "OldCode"), Functions.GetOneColFromCombo(this.pAuto, "BankExpenseID", "OldCode"), "");
+						int num2 = dlgBankJournalLineEditOtherCurrency.Setup(num, this.importID, Functions.ComboSelValue(this.pAuto), -1, this.grid.MyCurrentRow.Cells["ValueDate"].Value, Functions.GetOneColFromCombo(this.pAuto, "BankAccount", "OldCode"), Functions.GetOneColFromCombo(this.pAuto, "BankExpenseID", "OldCode"), "");
 						// Debit and local-currency debit both start from the import amount, and
 						// the credits start from AmountCredit. The user may change them in the
 						// dialog.

@@ -21,9 +21,9 @@ namespace ima.Financial.Bank.BankImport
 
         // What the imports and matchings share: the file read, the central account the lines go
         // to, and the bank log (journal) they are posted in, -1 until one is taken.
-        private string c46e3d72faa11df9b77571cc5ea3c7675 = "";
-        private int c5dc05eee1806eee8e8325942977353b3 = -1;
-        private int cb7f18a7ea1402b33d8a10f892d879981 = -1;
+        private string selectedFileName = "";
+        private int bankImportID = -1;
+        private int importID = -1;
 
         public frmBankImportBankCard()
         {
@@ -97,7 +97,7 @@ namespace ima.Financial.Bank.BankImport
 
             if (theDialogc.ShowDialog() == DialogResult.OK)
             {
-                c46e3d72faa11df9b77571cc5ea3c7675 = theDialogc.FileName;
+                selectedFileName = theDialogc.FileName;
                 StreamReader reader =
                     new StreamReader(
                         System.IO.File.OpenRead(theDialogc.FileName),
@@ -146,8 +146,8 @@ namespace ima.Financial.Bank.BankImport
 
                 // The account id is looked up only once per form and cached; -1 means no central
                 // account is configured, and the import stops before any insert.
-                if (this.c5dc05eee1806eee8e8325942977353b3 == -1) this.c5dc05eee1806eee8e8325942977353b3 = ProgramFunctions.KontUowCentral();
-                if (this.c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (this.bankImportID == -1) this.bankImportID = ProgramFunctions.KontUowCentral();
+                if (this.bankImportID == -1)
                 {
                     DialogResult DRez = gf.pMessage(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE9F\uEA49\uD9BA\uE194\uA0D9\u63E2\uC28C\u9522\uFCD1\uCC8D\uDFA8\uF475\u49F9\uC396\uE02E\uA26C\u9BA5\u66E7\uCB58\u47D2\uD5F8\uE94D\uF05C\u5D83\uD145\uB289\u338E\u8B65\uB4D4\u5169\uBDA5\uB9E5\uC2D7"),
                 MessageBoxButtons.OK,
@@ -188,7 +188,7 @@ namespace ima.Financial.Bank.BankImport
                         {
                             mCommand.Parameters.Clear();
                             mCommand.Parameters.Add(DBUtils.GetDBParamInt32(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE91\uEA5A\uD98B\uE187\uB0A1"),
-                                                                              this.c5dc05eee1806eee8e8325942977353b3));
+                                                                              this.bankImportID));
                             mCommand.Parameters.Add(DBUtils.GetDBParamString(
                                 CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE92\uEA46\uD98A\uE19E\uA0DD"), dr[CString.c7ee50b2e347bc031dc8fa224783a3098("\uBD96\uEA5D\uD9BA\uE18B\uA0CC\u63E2\uC28B\u956E\uFCD5")]));
                             mCommand.Parameters.Add(DBUtils.GetDBParamDecimal(
@@ -248,7 +248,7 @@ namespace ima.Financial.Bank.BankImport
 
             if (theDialogc.ShowDialog() == DialogResult.OK)
             {
-                c46e3d72faa11df9b77571cc5ea3c7675 = theDialogc.FileName;
+                selectedFileName = theDialogc.FileName;
                 StreamReader reader =
                     new StreamReader(
                         System.IO.File.OpenRead(theDialogc.FileName),
@@ -302,8 +302,8 @@ namespace ima.Financial.Bank.BankImport
             try
             {
                 DBUtils.BeginTransaction();
-                if (this.c5dc05eee1806eee8e8325942977353b3 == -1) this.c5dc05eee1806eee8e8325942977353b3 = ProgramFunctions.KontUowCentral();
-                if (this.c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (this.bankImportID == -1) this.bankImportID = ProgramFunctions.KontUowCentral();
+                if (this.bankImportID == -1)
                 {
                     DialogResult DRez = gf.pMessage(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE9F\uEA49\uD9BA\uE194\uA0D9\u63E2\uC28C\u9522\uFCD1\uCC8D\uDFA8\uF475\u49F9\uC396\uE02E\uA26C\u9BA5\u66E7\uCB58\u47D2\uD5F8\uE94D\uF05C\u5D83\uD145\uB289\u338E\u8B65\uB4D4\u5169\uBDA5\uB9E5\uC2D7"),
                 MessageBoxButtons.OK,
@@ -333,7 +333,7 @@ namespace ima.Financial.Bank.BankImport
                         {
                             mCommand.Parameters.Clear();
                             mCommand.Parameters.Add(DBUtils.GetDBParamInt32(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE91\uEA5A\uD98B\uE187\uB0A1"),
-                                                                              this.c5dc05eee1806eee8e8325942977353b3));
+                                                                              this.bankImportID));
                             mCommand.Parameters.Add(DBUtils.GetDBParamInt32(
                                 c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108685),
                                 dr[CString.c7ee50b2e347bc031dc8fa224783a3098("\uBD8E\uEA41\uD9FB\uE195\uA0C7\u63C2\uC280\u956A\uFCD4\uCC9F\uDFBA\uF47D\u493B\uC382\uE02E\uA27E\u9BA6\u66E6\uCB5E\u478B")].ToString().Substring(0, 10)
@@ -383,7 +383,7 @@ namespace ima.Financial.Bank.BankImport
 
             if (theDialogc.ShowDialog() == DialogResult.OK)
             {
-                c46e3d72faa11df9b77571cc5ea3c7675 = theDialogc.FileName;
+                selectedFileName = theDialogc.FileName;
                 // The chosen file is copied to a fixed name in its own folder, and any earlier
                 // copy there is removed first, so the copy never fails because the target already
                 // exists.
@@ -466,8 +466,8 @@ namespace ima.Financial.Bank.BankImport
                 try
                 {
                     DBUtils.BeginTransaction();
-                    if (this.c5dc05eee1806eee8e8325942977353b3 == -1) this.c5dc05eee1806eee8e8325942977353b3 = ProgramFunctions.KontUowCentral();
-                    if (this.c5dc05eee1806eee8e8325942977353b3 == -1)
+                    if (this.bankImportID == -1) this.bankImportID = ProgramFunctions.KontUowCentral();
+                    if (this.bankImportID == -1)
                     {
                         DialogResult DRez = gf.pMessage(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE9F\uEA49\uD9BA\uE194\uA0D9\u63E2\uC28C\u9522\uFCD1\uCC8D\uDFA8\uF475\u49F9\uC396\uE02E\uA26C\u9BA5\u66E7\uCB58\u47D2\uD5F8\uE94D\uF05C\u5D83\uD145\uB289\u338E\u8B65\uB4D4\u5169\uBDA5\uB9E5\uC2D7"),
                     MessageBoxButtons.OK,
@@ -491,7 +491,7 @@ namespace ima.Financial.Bank.BankImport
                         {
                             mCommand.Parameters.Clear();
                             mCommand.Parameters.Add(DBUtils.GetDBParamInt32(CString.c7ee50b2e347bc031dc8fa224783a3098("\uBE91\uEA5A\uD98B\uE187\uB0A1"),
-                                                                              this.c5dc05eee1806eee8e8325942977353b3));
+                                                                              this.bankImportID));
                             mCommand.Parameters.Add(DBUtils.GetDBParamInt32(
                                 c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108685),
                                 dr[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(109714)]));
@@ -540,7 +540,7 @@ namespace ima.Financial.Bank.BankImport
         private void mydataset_ev()
         {
             TDataSetStruct w =
-                DBUtils.GetDataSet(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110316) + this.c5dc05eee1806eee8e8325942977353b3);
+                DBUtils.GetDataSet(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110316) + this.bankImportID);
 
             bool wrongDate = false;
             foreach (DataRow dw in w.dataSet.Tables[0].Rows)

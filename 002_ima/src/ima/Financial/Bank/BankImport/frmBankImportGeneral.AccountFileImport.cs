@@ -140,7 +140,7 @@ namespace ima.Financial.Bank.BankImport
       OpenFileDialog dlg = new OpenFileDialog();
       if (dlg.ShowDialog() == DialogResult.OK)
       {
-        c46e3d72faa11df9b77571cc5ea3c7675 = dlg.FileName;
+        selectedFileName = dlg.FileName;
         // The file is read as code page 1252 whatever its real encoding.
         StreamReader sr = new StreamReader(File.OpenRead(dlg.FileName), Encoding.GetEncoding(1252));
         while (!sr.EndOfStream)
@@ -184,8 +184,8 @@ namespace ima.Financial.Bank.BankImport
         DBUtils.BeginTransaction();
         // The bank account is asked for only when none is chosen yet; if it is still -1 the
         // transaction is rolled back and the method returns.
-        if (c5dc05eee1806eee8e8325942977353b3 == -1) c5dc05eee1806eee8e8325942977353b3 = A.BankImportHelpers.GetDefaultBankAccountID();
-        if (c5dc05eee1806eee8e8325942977353b3 == -1)
+        if (bankImportID == -1) bankImportID = A.BankImportHelpers.GetDefaultBankAccountID();
+        if (bankImportID == -1)
         {
           DBUtils.Rollback();
           DialogResult resD = gf.pMessage("NoValidBankError", MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
@@ -213,7 +213,7 @@ namespace ima.Financial.Bank.BankImport
           {
             cmd.Parameters.Clear();
             cmd.Parameters.Add(DBUtils.GetDBParamString("id", row["date"]));
-            cmd.Parameters.Add(DBUtils.GetDBParamInt32("b", c5dc05eee1806eee8e8325942977353b3));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("b", bankImportID));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("Nu", row["refclient"].ToString().Replace("AltRefBankChar", "")));
             cmd.Parameters.Add(DBUtils.GetDBParamString("ref", row["debit"]));
             cmd.Parameters.Add(DBUtils.GetDBParamString("sts", row["vv_codebank"]));

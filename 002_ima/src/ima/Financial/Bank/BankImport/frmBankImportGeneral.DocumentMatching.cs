@@ -17,7 +17,7 @@ namespace ima.Financial.Bank.BankImport
         private void c9b7664ee6081cd00ff7be0256468d254()
         {
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM bankimportline WHERE BankImportID = @BankImportID ORDER BY LineNum",
-                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@BankImportID", cb7f18a7ea1402b33d8a10f892d879981) });
+                new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@BankImportID", importID) });
             if (ds.BasePackage.Result == 0)
                 c4084a547c8da1769b9ee2768abf3e00b.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
         }
@@ -105,11 +105,11 @@ namespace ima.Financial.Bank.BankImport
                             // The profile number is kept in a field with -1 meaning "not looked up
                             // yet", so the lookup runs only once per form. A failed lookup returns
                             // before any transaction is opened, so nothing is written.
-                            if (cb7f18a7ea1402b33d8a10f892d879981 == -1)
+                            if (importID == -1)
                             {
-                                cb7f18a7ea1402b33d8a10f892d879981 = FinUtils.SeekPartnerProfileNumber(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, c46e3d72faa11df9b77571cc5ea3c7675, c5dc05eee1806eee8e8325942977353b3);
+                                importID = FinUtils.SeekPartnerProfileNumber(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
 
-                                if (cb7f18a7ea1402b33d8a10f892d879981 == -1)
+                                if (importID == -1)
                                 {
                                     gf.pMessage(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71783), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     return;
@@ -148,8 +148,8 @@ namespace ima.Financial.Bank.BankImport
                                         // A detail row is inserted first, because its new key is
                                         // needed by every later step for this line: the
                                         // equalization call, the update and the link.
-                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111487), cb7f18a7ea1402b33d8a10f892d879981));
-                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111506), c5dc05eee1806eee8e8325942977353b3));
+                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111487), importID));
+                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111506), bankImportID));
                                         cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111541), c4084a547c8da1769b9ee2768abf3e00b.CurrentID));
                                         cmd.Transaction = DBUtils.dbTransaction;
                                         cmd.ExecuteNonQuery();
@@ -215,7 +215,7 @@ namespace ima.Financial.Bank.BankImport
                                         // The line order is one past the value returned for this
                                         // profile, so each inserted line follows the previous
                                         // ones.
-                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(113964), FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(cb7f18a7ea1402b33d8a10f892d879981) + 1)); // LineOrder
+                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(113964), FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(importID) + 1)); // LineOrder
                                         cmd.Parameters.Add(DBUtils.GetDBParamString(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(116877), c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells[ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114619)].Value.ToString())); // Description
                                         // A link detail id of zero or less is passed through the
                                         // greater-than-zero helper, like the invoice and bill ids

@@ -88,10 +88,10 @@ namespace ima.Financial.Bank.BankImport
             }
             // The import job is created on first use and kept for later inserts. If creation
             // fails, nothing is opened.
-            if (cb7f18a7ea1402b33d8a10f892d879981 == -1)
+            if (importID == -1)
             {
-                cb7f18a7ea1402b33d8a10f892d879981 = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, c46e3d72faa11df9b77571cc5ea3c7675, c5dc05eee1806eee8e8325942977353b3);
-                if (cb7f18a7ea1402b33d8a10f892d879981 == -1)
+                importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                if (importID == -1)
                 {
                     dr = Utils.gf.pMessage(Literales.getString(71783), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -105,10 +105,10 @@ namespace ima.Financial.Bank.BankImport
                 // Passing -1 as the row index makes Setup treat this as a new line rather than an
                 // edit.
                 int iCurRow = -1;
-                dbj.BankImportID = c5dc05eee1806eee8e8325942977353b3;
+                dbj.BankImportID = bankImportID;
                 dbj.BankImportLineID = c4084a547c8da1769b9ee2768abf3e00b.CurrentID;
 
-                int res = dbj.Setup(iCurRow, cb7f18a7ea1402b33d8a10f892d879981, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697),
+                int res = dbj.Setup(iCurRow, importID, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697),
                     -1, c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["LineNum"].Value,
                     Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "AccountID", "ID"),
                     Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "CurrencyID", "ID"),
@@ -206,10 +206,10 @@ namespace ima.Financial.Bank.BankImport
                 // The import job is created lazily, on the first line added. The value -1 means no
                 // job exists yet, and it stays -1 when creation fails, so a later attempt will try
                 // again.
-                if (cb7f18a7ea1402b33d8a10f892d879981 == -1)
+                if (importID == -1)
                 {
-                    cb7f18a7ea1402b33d8a10f892d879981 = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, c46e3d72faa11df9b77571cc5ea3c7675, c5dc05eee1806eee8e8325942977353b3);
-                    if (cb7f18a7ea1402b33d8a10f892d879981 == -1)
+                    importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                    if (importID == -1)
                     {
                         DialogResult drM = Utils.gf.pMessage(Literales.getString(71783), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
@@ -249,8 +249,8 @@ namespace ima.Financial.Bank.BankImport
                         // remaining columns are filled by the UPDATE below.
                         cmdInsert.CommandText = "INSERT INTO bankimportline (BankImportID, LineNum, Debit, Credit)" +
                             " VALUES (@BankImportID, (SELECT COALESCE(MAX(LineNum),0) + 1 as LN FROM bankimportline WHERE BankImportID = @BankImportID), @Debit, @Credit)";
-                        cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32("@BankImportID", cb7f18a7ea1402b33d8a10f892d879981));
-                        cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32("@Debit", c5dc05eee1806eee8e8325942977353b3));
+                        cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32("@BankImportID", importID));
+                        cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32("@Debit", bankImportID));
                         cmdInsert.Parameters.Add(DBUtils.GetDBParamInt32("@Credit", dr.Cells["pDebit"].Value));
                         cmdInsert.Transaction = DBUtils.dbTransaction;
                         cmdInsert.ExecuteNonQuery();
@@ -328,7 +328,7 @@ namespace ima.Financial.Bank.BankImport
                             cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimal("@DiffAmount", 0));
                             cmdUpd.Parameters.Add(DBUtils.GetDBParamDecimal("@DiffAmount2", 0));
                         }
-                        cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@LineNum", FinFunc.CalcLineNum(cb7f18a7ea1402b33d8a10f892d879981) + 1));
+                        cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@LineNum", FinFunc.CalcLineNum(importID) + 1));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamString("@Statement", dr.Cells["Statement"].Value.ToString()));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", wEntryID));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@BankAccountID", Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697)));

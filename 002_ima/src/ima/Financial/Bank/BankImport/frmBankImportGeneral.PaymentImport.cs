@@ -19,7 +19,7 @@ namespace ima.Financial.Bank.BankImport
         private void gridViewFill1()
         {
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM BKIMPORT WHERE BKIVCID = @BKIVCID ORDER BY BKIBKDATE",
-                new MySqlParameter[] { DBUtils.GetDBParamInt32("@BKIVCID", c5dc05eee1806eee8e8325942977353b3) });
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@BKIVCID", bankImportID) });
             if (ds.BasePackage.Result == 0)
                 dgvData.Setup(ds.dataSet, "BKIPAYMENTNO", GV.gv.UserData.HeadersMultiline);
         }
@@ -56,7 +56,7 @@ namespace ima.Financial.Bank.BankImport
 
             if (oF.ShowDialog() == DialogResult.OK)
             {
-                c46e3d72faa11df9b77571cc5ea3c7675 = oF.FileName;
+                selectedFileName = oF.FileName;
                 // Code page 1252 is forced here, while the tab-separated import uses the reader's
                 // default encoding, so the two file kinds are decoded differently.
                 StreamReader sr = new StreamReader(File.OpenRead(oF.FileName), Encoding.GetEncoding(1252));
@@ -87,10 +87,10 @@ namespace ima.Financial.Bank.BankImport
 
                 // -1 means the value is not yet set. It is looked up once and kept for later
                 // imports. If it is still -1 after the lookup, nothing is inserted.
-                if (c5dc05eee1806eee8e8325942977353b3 == -1)
-                    c5dc05eee1806eee8e8325942977353b3 = BankFunc.CheckBkImport();
+                if (bankImportID == -1)
+                    bankImportID = BankFunc.CheckBkImport();
 
-                if (c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (bankImportID == -1)
                 {
                     DBUtils.Rollback();
                     gf.pMessage(MessageText.ERR_INDICATE_BANK, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -130,7 +130,7 @@ namespace ima.Financial.Bank.BankImport
                         insCommand.Parameters.Clear();
 
                         insCommand.Parameters.Add(DBUtils.GetDBParamString("@BKIBKDATE", iDataRow["Data"]));
-                        insCommand.Parameters.Add(DBUtils.GetDBParamInt32("@BKIVCID", c5dc05eee1806eee8e8325942977353b3));
+                        insCommand.Parameters.Add(DBUtils.GetDBParamInt32("@BKIVCID", bankImportID));
                         insCommand.Parameters.Add(DBUtils.GetDBParamInt32("@BKIUSER", iDataRow["A-kodas"].ToString().Replace(" ", "")));
                         insCommand.Parameters.Add(DBUtils.GetDBParamString("@BKIPAYMENTNO", iDataRow["Mokėjimo nr."]));
                         insCommand.Parameters.Add(DBUtils.GetDBParamString("@BKIPAYDATE", iDataRow["Apmok.data"]));
@@ -206,7 +206,7 @@ namespace ima.Financial.Bank.BankImport
 
             if (oF.ShowDialog() == DialogResult.OK)
             {
-                c46e3d72faa11df9b77571cc5ea3c7675 = oF.FileName;
+                selectedFileName = oF.FileName;
                 var sr = new StreamReader(File.OpenRead(oF.FileName));
                 while (!sr.EndOfStream)
                 {
@@ -236,10 +236,10 @@ namespace ima.Financial.Bank.BankImport
             {
                 DBUtils.BeginTransaction();
 
-                if (c5dc05eee1806eee8e8325942977353b3 == -1)
-                    c5dc05eee1806eee8e8325942977353b3 = BankFunc.CheckBkImport();
+                if (bankImportID == -1)
+                    bankImportID = BankFunc.CheckBkImport();
 
-                if (c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (bankImportID == -1)
                 {
                     DBUtils.Rollback();
                     gf.pMessage(MessageText.ERR_INDICATE_BANK, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -273,7 +273,7 @@ namespace ima.Financial.Bank.BankImport
 
                         insCommand.Parameters.Add(DBUtils.GetDBParamString("@BKISUM", iDataRow["Suma"]));
                         insCommand.Parameters.Add(DBUtils.GetDBParamString("@BKIBKDATE", iDataRow["Data"]));
-                        insCommand.Parameters.Add(DBUtils.GetDBParamInt32("@BKIVCID", c5dc05eee1806eee8e8325942977353b3));
+                        insCommand.Parameters.Add(DBUtils.GetDBParamInt32("@BKIVCID", bankImportID));
                         insCommand.Parameters.Add(DBUtils.GetDBParamInt32("@BKIUSER", iDataRow["A-kodas"].ToString().Replace(" ", "")));
                         insCommand.Parameters.Add(DBUtils.GetDBParamString("@BKIPAYMENTNO", iDataRow["Mokėjimo nr."]));
                         insCommand.Parameters.Add(DBUtils.GetDBParamString("@BKIPAYDATE", iDataRow["Apmok.data"]));

@@ -19,7 +19,7 @@ namespace ima.Financial.Bank.BankImport {
         private void AssignVariablesToLabelsAndDateEdit()
         {
             TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM " + ml._TabBankAccountImport + " WHERE " + ml._OpeningBalanceId + " = @" + ml._OpeningBalanceId,
-                new MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@" + ml._OpeningBalanceId, c5dc05eee1806eee8e8325942977353b3) });
+                new MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@" + ml._OpeningBalanceId, bankImportID) });
             if (ds.BasePackage.Result == 0)
                 dgvData.Setup(ds.dataSet, ml._ID, GV.gv.UserData.HeadersMultiline);
         }
@@ -74,7 +74,7 @@ namespace ima.Financial.Bank.BankImport {
         private void btnSearch_Click() {
             OpenFileDialog od = new OpenFileDialog();
             if (od.ShowDialog() == DialogResult.OK) {
-                c46e3d72faa11df9b77571cc5ea3c7675 = od.FileName;
+                selectedFileName = od.FileName;
                 // File.Copy refuses to overwrite, so any earlier working copy is removed first.
                 if (File.Exists(Path.GetDirectoryName(od.FileName) + ml._FileBankExcel + ".xlsx"))
                     File.Delete(Path.GetDirectoryName(od.FileName) + ml._FileBankExcel + ".xlsx");
@@ -179,8 +179,8 @@ namespace ima.Financial.Bank.BankImport {
                     TTransactionStruct myTTHelper = DatabaseUtils.DBUtils.BeginTransaction();
                     // -1 means no opening balance was chosen, so the highest existing id is taken
                     // and every movement is linked to it.
-                    if (c5dc05eee1806eee8e8325942977353b3 == -1) c5dc05eee1806eee8e8325942977353b3 = gf.GetMaxNumber(ml._IDBankAccount, ml._TabBankAccount);
-                    if (c5dc05eee1806eee8e8325942977353b3 == -1) {
+                    if (bankImportID == -1) bankImportID = gf.GetMaxNumber(ml._IDBankAccount, ml._TabBankAccount);
+                    if (bankImportID == -1) {
                         DatabaseUtils.DBUtils.Rollback();
                         DialogResult dr1 = gf.pMessage(ml._ErrorMaxNumber, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                         return;
@@ -202,7 +202,7 @@ namespace ima.Financial.Bank.BankImport {
                         if (dr.RowState != DataRowState.Deleted) {
                             myCommandInsert.Parameters.Clear();
                             myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(ml._Abscissa, dr[ml._CausaleXML]));
-                            myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(ml._OpeningBalanceId, c5dc05eee1806eee8e8325942977353b3));
+                            myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(ml._OpeningBalanceId, bankImportID));
                             myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(ml._Data, dr[ml._Data]));
                             myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(ml._Description, dr[ml._Descrizione]));
                             myCommandInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(ml._Nome, dr[ml._Banca]));

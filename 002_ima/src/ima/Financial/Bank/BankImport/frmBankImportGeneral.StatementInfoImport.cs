@@ -19,7 +19,7 @@ namespace ima.Financial.Bank.BankImport
         private void ADD_Grid_DataSourceStatement()
         {
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM ImaSStatementInfo WHERE IMAiCompanies_ID = @IMAiCompanies_ID",
-                new MySqlParameter[] { DBUtils.GetDBParamInt32("@IMAiCompanies_ID", c5dc05eee1806eee8e8325942977353b3) });
+                new MySqlParameter[] { DBUtils.GetDBParamInt32("@IMAiCompanies_ID", bankImportID) });
             if (ds.BasePackage.Result == 0)
                 dgvData.Setup(ds.dataSet, "Vs1", GV.gv.UserData.HeadersMultiline);
         }
@@ -49,13 +49,13 @@ namespace ima.Financial.Bank.BankImport
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 string input = System.IO.File.ReadAllText(ofd.FileName, Encoding.GetEncoding("windows-1250"));
-                c46e3d72faa11df9b77571cc5ea3c7675 = ofd.FileName;
+                selectedFileName = ofd.FileName;
 
                 // The file is rewritten in place with every CR+LF pair removed, so ReadLine below
                 // only splits on a lone CR or LF left in the text.
                 input = input.Replace(Constants.vbNewLine, "");
                 System.IO.File.WriteAllText(ofd.FileName, input, Encoding.GetEncoding("windows-1250"));
-                c46e3d72faa11df9b77571cc5ea3c7675 = ofd.FileName;
+                selectedFileName = ofd.FileName;
 
                 // The file is read back with the same windows-1250 encoding it was written with,
                 // so accented characters keep their bytes.
@@ -109,8 +109,8 @@ namespace ima.Financial.Bank.BankImport
 
               // -1 means no company has been chosen, so the default company is used. If that is
               // also -1, the import stops.
-              if (this.c5dc05eee1806eee8e8325942977353b3 == -1) this.c5dc05eee1806eee8e8325942977353b3 = ima.dcEvidenceFirem.DefaultSelectValue();
-              if (this.c5dc05eee1806eee8e8325942977353b3 == -1) { DBUtils.Rollback(); gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
+              if (this.bankImportID == -1) this.bankImportID = ima.dcEvidenceFirem.DefaultSelectValue();
+              if (this.bankImportID == -1) { DBUtils.Rollback(); gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
 
               dlgProgressBar dlg = new dlgProgressBar();
               dlg.pLabel1.Text = pLanguageClass.lngMain.TranslateOneValue("Zal'int,Import výpisu banky...");
@@ -146,7 +146,7 @@ namespace ima.Financial.Bank.BankImport
                       // added again each time.
                       cmd.Parameters.Clear();
                       cmd.Parameters.Add(DBUtils.GetDBParamString("byC", dr["E"]));
-                      cmd.Parameters.Add(DBUtils.GetDBParamInt32("a3addbd3351d62e0f9fc60f90797d204c", this.c5dc05eee1806eee8e8325942977353b3));
+                      cmd.Parameters.Add(DBUtils.GetDBParamInt32("a3addbd3351d62e0f9fc60f90797d204c", this.bankImportID));
                       // Column A is trimmed and has its "/" characters removed before it is passed
                       // as an Int32.
                       cmd.Parameters.Add(DBUtils.GetDBParamInt32("a661eef19b20194fc3dbb07d95fa6c7c5", dr["A"].ToString().Trim().Replace("/","")));
@@ -221,11 +221,11 @@ namespace ima.Financial.Bank.BankImport
             {
 
                 string input = System.IO.File.ReadAllText(ofd.FileName, Encoding.GetEncoding("windows-1250"));
-                c46e3d72faa11df9b77571cc5ea3c7675 = ofd.FileName;
+                selectedFileName = ofd.FileName;
 
                 input = input.Replace(Constants.vbNewLine, "");
                 System.IO.File.WriteAllText(ofd.FileName, input, Encoding.GetEncoding("windows-1250"));
-                c46e3d72faa11df9b77571cc5ea3c7675 = ofd.FileName;
+                selectedFileName = ofd.FileName;
                 
                 StreamReader fleReader = new StreamReader(System.IO.File.OpenRead(ofd.FileName),Encoding.GetEncoding("windows-1250"));
                 while (fleReader.EndOfStream == false)
@@ -274,8 +274,8 @@ namespace ima.Financial.Bank.BankImport
                
                // The default company is looked up only when none is set. If it is still -1, the
                // import ends here.
-               if (this.c5dc05eee1806eee8e8325942977353b3 == -1) this.c5dc05eee1806eee8e8325942977353b3 = ima.dcEvidenceFirem.DefaultSelectValue();
-               if (this.c5dc05eee1806eee8e8325942977353b3 == -1) { DBUtils.Rollback(); DialogResult DR=gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
+               if (this.bankImportID == -1) this.bankImportID = ima.dcEvidenceFirem.DefaultSelectValue();
+               if (this.bankImportID == -1) { DBUtils.Rollback(); DialogResult DR=gf.pMessage("Nie je nastavená predvolená firma! Import je nemožný! Nastavte predvolenú firmu v nastaveniach programu!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ""); return; }
 
                dlgProgressBar dlg = new dlgProgressBar();
                dlg.pLabel1.Text = pLanguageClass.lngMain.TranslateOneValue("Zal'int,Import výpisu banky...");
@@ -307,7 +307,7 @@ namespace ima.Financial.Bank.BankImport
                    {
                        cmd.Parameters.Clear();
                        cmd.Parameters.Add(DBUtils.GetDBParamString("byC", dr["E"]));
-                       cmd.Parameters.Add(DBUtils.GetDBParamInt32("a3addbd3351d62e0f9fc60f90797d204c", this.c5dc05eee1806eee8e8325942977353b3));
+                       cmd.Parameters.Add(DBUtils.GetDBParamInt32("a3addbd3351d62e0f9fc60f90797d204c", this.bankImportID));
                        MySqlParameter s= cmd.Parameters.Add(DBUtils.GetDBParamInt32("a661eef19b20194fc3dbb07d95fa6c7c5", dr["A"].ToString().Trim().Replace("/","")));
                        cmd.Parameters.Add(DBUtils.GetDBParamString("aede0a6e933504c73dce578a5a059d00d", dr["M"]));
                        MySqlParameter s1=cmd.Parameters.Add(DBUtils.GetDBParamString("ac3ec1360b34f5233af4e137f3a427fb9", dr["K"]));

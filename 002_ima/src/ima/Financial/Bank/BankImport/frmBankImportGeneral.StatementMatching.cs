@@ -82,7 +82,7 @@ namespace ima.Financial.Bank.BankImport
 
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                c46e3d72faa11df9b77571cc5ea3c7675 = dlg.FileName;
+                selectedFileName = dlg.FileName;
 
                 // The file is decoded as Windows code page 1252, so files in another encoding will
                 // have their accented characters read differently.
@@ -152,9 +152,9 @@ namespace ima.Financial.Bank.BankImport
                 Utils.Definitions.TTransactionStruct trnInfo = DatabaseUtils.DBUtils.BeginTransaction();
                 // -1 means no account is set yet. The user is asked to pick one, and if that still
                 // gives -1 the import stops before anything is inserted.
-                if (c5dc05eee1806eee8e8325942977353b3 == -1)
-                    c5dc05eee1806eee8e8325942977353b3 = SelectFunctions.psel_BankAccountAgendaGeneral();
-                if (c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (bankImportID == -1)
+                    bankImportID = SelectFunctions.psel_BankAccountAgendaGeneral();
+                if (bankImportID == -1)
                 {
                     Utils.gf.pMessage("Není vybrán žádný bankovní účet, <br/>ze kterého bude import prováděn.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     DatabaseUtils.DBUtils.Rollback();
@@ -185,7 +185,7 @@ namespace ima.Financial.Bank.BankImport
                         cmdBankImport.Parameters.Clear();
 
                         MySqlParameter dateParam = cmdBankImport.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("TransactionDate", row["TransactionDate"]));
-                        cmdBankImport.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("IDBankAccount", c5dc05eee1806eee8e8325942977353b3));
+                        cmdBankImport.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("IDBankAccount", bankImportID));
 
                         MySqlParameter variableSymbol = cmdBankImport.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("VariableSymbol", row["VariableSymbol"].ToString().Replace("_", "")));
                         MySqlParameter descriptionPar = cmdBankImport.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Description", row["Description"]));

@@ -67,7 +67,7 @@ namespace ima.Financial.Bank.BankImport
             // 1. Create a transaction
             mySqlCommand = DBUtils.CommandInsert();
             mySqlCommand.CommandText = "Fin_TransactionGeneral_InsertUpdateDelete";
-            MySqlParameter parameterID = mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_ID", cb7f18a7ea1402b33d8a10f892d879981));
+            MySqlParameter parameterID = mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_ID", importID));
             mySqlCommand.Transaction = DBUtils.dbTransaction;
             mySqlCommand.ExecuteNonQuery();
             // Reads back the ID of the row the procedure just inserted, so it has to run right
@@ -108,7 +108,7 @@ namespace ima.Financial.Bank.BankImport
             MySqlParameter parameterTransactionDate1 = mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal("v_TransactionDate", 0));
             MySqlParameter parameterTransactionNumber1 = mySqlCommand.Parameters.Add(DBUtils.GetDBParamDecimal("v_TransactionNumber", 0));
 
-            mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_Header_VNO", (FinFunc.IntValue(cb7f18a7ea1402b33d8a10f892d879981) + 1)));
+            mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_Header_VNO", (FinFunc.IntValue(importID) + 1)));
             mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("v_Line_VNO", row[Bank_TransactionDataTable.Columns.ID + ""]));
             MySqlParameter parameterHeader_CPY = mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_Header_CPY", Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697))); // We can filter book according to merchant too
 

@@ -55,12 +55,12 @@ namespace ima.Financial.Bank.BankImport
 		// the lines go to, -1 until one is taken, the statement grid and its lines grid, the bank
 		// account combo, the import job (-1 until one is made), and the label and date range an
 		// import resets (under the names each version gives them).
-		private string c46e3d72faa11df9b77571cc5ea3c7675 = "";
-		private int c5dc05eee1806eee8e8325942977353b3 = -1;
+		private string selectedFileName = "";
+		private int bankImportID = -1;
 		private pDBGridViewSpecial_Ima2 c4084a547c8da1769b9ee2768abf3e00b;
 		private pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb;
 		private pMultiColumnCombo c1eec52df3c699eb4d2c7723eff3d0697;
-		private int cb7f18a7ea1402b33d8a10f892d879981 = -1;
+		private int importID = -1;
 		private pLabel c6a802f3ebaff2d120254dca9798226b5;
 		private pSpecialDateTimePicker c80a000fd413e71e36a764f8adedcbdbd;
 		private pSpecialDateTimePicker c5f4bdeaa07d3e99d81eb27f1913f65d0;

@@ -40,9 +40,9 @@ namespace ima.Financial.Bank.BankImport
 		{
 			MySqlCommand SQL = DBUtils.CommandInsert();
 			SQL.CommandText = StringTable.Get(154203);
-			MySqlParameter paramBankImport = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(111487), cb7f18a7ea1402b33d8a10f892d879981));
+			MySqlParameter paramBankImport = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(111487), importID));
 			// The bank type id is stored shifted up by one.
-			SQL.Parameters.Add( DBUtils.GetDBParamInt32( StringTable.Get(113964), FinFunc.GetBankTypeId(cb7f18a7ea1402b33d8a10f892d879981) + 1 ) );
+			SQL.Parameters.Add( DBUtils.GetDBParamInt32( StringTable.Get(113964), FinFunc.GetBankTypeId(importID) + 1 ) );
 			SQL.Parameters.Add( DBUtils.GetDBParamInt32( StringTable.Get(114026), Functions.ComboSelValue( LstBankTypeF ) ) );
 			MySqlParameter paramDate = SQL.Parameters.Add(DBUtils.GetDBParamDate(StringTable.Get(114055), TranzDate));
 			MySqlParameter paramSortId = SQL.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0( StringTable.Get(114084), 1));
@@ -64,7 +64,7 @@ namespace ima.Financial.Bank.BankImport
 			int invoiceId = FinFunc.GetObjValInt(drImport[StringTable.Get(95724)], -1);
 			MySqlCommand SQL = DBUtils.CommandInsert();
 			SQL.CommandText = StringTable.Get(137732);
-			MySqlParameter paramBankImport = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(111487), cb7f18a7ea1402b33d8a10f892d879981));
+			MySqlParameter paramBankImport = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(111487), importID));
 			SQL.Transaction = DBUtils.dbTransaction;
 			int insertResult = SQL.ExecuteNonQuery();
 			// The key of the row just inserted is read back inside the same transaction, so the
@@ -136,7 +136,7 @@ namespace ima.Financial.Bank.BankImport
 			SQL.CommandText = sqlUpdate;
 			SQL.Parameters.Add(DBUtils.GetDBParamDecimal(StringTable.Get(113906), 0));
 			MySqlParameter paramZero = SQL.Parameters.Add(DBUtils.GetDBParamDecimal(StringTable.Get(113931), 0));
-			MySqlParameter paramBankType = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(113964), FinFunc.GetBankTypeId(cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			MySqlParameter paramBankType = SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(113964), FinFunc.GetBankTypeId(importID) + 1));
 			SQL.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(113987), drImport[StringTable.Get(115176)]));
 			SQL.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(114026), Functions.ComboSelValue(LstBankTypeF)));
 			MySqlParameter paramDate = SQL.Parameters.Add(DBUtils.GetDBParamDate(StringTable.Get(114055), TranzDate));
@@ -213,7 +213,7 @@ namespace ima.Financial.Bank.BankImport
 		}
 		void myImportDates()
 		{
-			TDataSetStruct performordersStruct = DBUtils.GetDataSet(StringTable.Get(133397) + c5dc05eee1806eee8e8325942977353b3);
+			TDataSetStruct performordersStruct = DBUtils.GetDataSet(StringTable.Get(133397) + bankImportID);
 			// Checking dates
 			bool boolError = false;
 

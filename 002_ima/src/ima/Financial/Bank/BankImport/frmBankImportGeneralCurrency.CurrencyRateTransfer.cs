@@ -23,8 +23,8 @@ namespace ima.Financial.Bank.BankImport
 		{
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyName, CurrencyRate, FirstMakerID) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyName, @CurrencyRate, @FirstMakerID)";
-			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
-			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CurrencyId", FinFunc.GetObjValInt(currencyRow["ID"], -1)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CurrencyName", currencyRow["isoCode"]));
@@ -43,8 +43,8 @@ namespace ima.Financial.Bank.BankImport
 		{
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyRateDate, JML, CurrencyRate, CurrencyName, FirstMakerID, CurrencyRateValueDebet, CBRNINS, ContraLink, ContraCurrencyRate) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyRateDate, @JML, @CurrencyRate, @CurrencyName, @FirstMakerID, @CurrencyRateValueDebet, @CBRNINS, @ContraLink, @ContraCurrencyRate)";
-			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
-			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@JML", jml));
@@ -106,10 +106,10 @@ namespace ima.Financial.Bank.BankImport
 				{
 					// The list number is looked up once and kept in the field. Later clicks reuse
 					// it, and a failed lookup stops before any transaction is opened.
-					if (this.cb7f18a7ea1402b33d8a10f892d879981 == -1)
+					if (this.importID == -1)
 					{
-						this.cb7f18a7ea1402b33d8a10f892d879981 = ModImportBank.CheckIfExistListNumber(Functions.ComboSelValue(this.LstBankTypeF), this.txtFISAccountingDate.Value, this.c46e3d72faa11df9b77571cc5ea3c7675, this.c5dc05eee1806eee8e8325942977353b3);
-						if (this.cb7f18a7ea1402b33d8a10f892d879981 == -1)
+						this.importID = ModImportBank.CheckIfExistListNumber(Functions.ComboSelValue(this.LstBankTypeF), this.txtFISAccountingDate.Value, this.selectedFileName, this.bankImportID);
+						if (this.importID == -1)
 						{
 							DialogResult dialogResult = global::Utils.gf.pMessage("Има грешка при пренос на податоци", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 							return;
@@ -246,8 +246,8 @@ namespace ima.Financial.Bank.BankImport
 		{
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID, CurrencyRateValueDebet, CurrencyRateValueDebetLocal, CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRInserted, CBRNINS, CountryId, CbrKpd, ContraLink,ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueDebet, @CurrencyRateValueDebetLocal, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRInserted, @CBRNINS, @CountryId, @CbrKpd, @ContraLink, @ContraCurrencyRate) ";
-			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
-			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
+			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
 			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));
@@ -276,8 +276,8 @@ namespace ima.Financial.Bank.BankImport
 		{
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID,  CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRNINS, ContraLink, ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRNINS, @ContraLink, @ContraCurrencyRate) ";
-			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.cb7f18a7ea1402b33d8a10f892d879981));
-			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.cb7f18a7ea1402b33d8a10f892d879981) + 1));
+			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
+			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
 			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));

@@ -63,7 +63,7 @@ namespace ima.Financial.Bank.BankImport
             if (odMain.ShowDialog() == DialogResult.OK)
             {
                 //zabaldu
-                c46e3d72faa11df9b77571cc5ea3c7675 = odMain.FileName;
+                selectedFileName = odMain.FileName;
                 // The file is read as Windows-1252 (code page 1252), not UTF-8. Accented text in
                 // the statement is decoded with that code page.
                 StreamReader srRead = new StreamReader(File.OpenRead(odMain.FileName), Encoding.GetEncoding(1252));
@@ -161,8 +161,8 @@ namespace ima.Financial.Bank.BankImport
 
                 // -1 means no counter code exists yet. A new one is requested only once. If it is
                 // still -1 afterwards, the import stops before any row is inserted.
-                if (c5dc05eee1806eee8e8325942977353b3 == -1) { c5dc05eee1806eee8e8325942977353b3 = pNewCodeCfg(); }
-                if (c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (bankImportID == -1) { bankImportID = pNewCodeCfg(); }
+                if (bankImportID == -1)
                 {
                     DBUtils.Rollback();
                     DialogResult loResultD = gf.pMessage(gf.pLangString(108249), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -192,7 +192,7 @@ namespace ima.Financial.Bank.BankImport
                         // be cleared each time. Otherwise they would pile up across rows.
                         loComand.Parameters.Clear();
                         MySqlParameter param = loComand.Parameters.Add(DBUtils.GetDBParamString(gf.pLangString(125001), drRow[gf.pLangString(108222)]));
-                        MySqlParameter paramCounter = loComand.Parameters.Add(DBUtils.GetDBParamInt32(gf.pLangString(108708), c5dc05eee1806eee8e8325942977353b3));
+                        MySqlParameter paramCounter = loComand.Parameters.Add(DBUtils.GetDBParamInt32(gf.pLangString(108708), bankImportID));
                         MySqlParameter paramNDoc = loComand.Parameters.Add(DBUtils.GetDBParamInt32(gf.pLangString(108685), drRow[gf.pLangString(108227)].ToString().Replace(gf.pLangString(109663), "")));
                         //nota
                         loComand.Parameters.Add(DBUtils.GetDBParamString(gf.pLangString(125020), drRow[gf.pLangString(133383)]));

@@ -44,7 +44,7 @@ namespace ima.Financial.Bank.BankImport
             OpenFileDialog dialog = new OpenFileDialog();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                this.c46e3d72faa11df9b77571cc5ea3c7675 = dialog.FileName;
+                this.selectedFileName = dialog.FileName;
                 // The file is read with a fixed code page passed to GetEncoding rather than the
                 // reader's default encoding, so accented text in the statement is decoded by that
                 // code page.
@@ -143,11 +143,11 @@ namespace ima.Financial.Bank.BankImport
                 TTransactionStruct struct2 = DBUtils.BeginTransaction();
                 // The importer client id is requested only once and then kept in the field. -1
                 // means it has not been obtained yet.
-                if (this.c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (this.bankImportID == -1)
                 {
-                    this.c5dc05eee1806eee8e8325942977353b3 = ManagerRequest.SendBankIMPClient();
+                    this.bankImportID = ManagerRequest.SendBankIMPClient();
                 }
-                if (this.c5dc05eee1806eee8e8325942977353b3 == -1)
+                if (this.bankImportID == -1)
                 {
                     DBUtils.Rollback();
                     gf.pMessage("Nem sikerült csatlakozni a banki importálóhoz!\nIndítsa újra az NGM-et.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -178,7 +178,7 @@ namespace ima.Financial.Bank.BankImport
                         // previous row must be cleared first.
                         command.Parameters.Clear();
                         command.Parameters.Add(DBUtils.GetDBParamString("@b", row["KK0001_Datum"]));
-                        command.Parameters.Add(DBUtils.GetDBParamInt32("@c", this.c5dc05eee1806eee8e8325942977353b3));
+                        command.Parameters.Add(DBUtils.GetDBParamInt32("@c", this.bankImportID));
                         command.Parameters.Add(DBUtils.GetDBParamInt32("@d", row["KK0001_bev_rec"]));
                         // When the KK0001_Datum column holds exactly "Áru ellenértéke", @e is sent
                         // as an empty string. Otherwise the sign of the amount decides whether the

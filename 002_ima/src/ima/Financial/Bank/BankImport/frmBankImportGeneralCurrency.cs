@@ -26,9 +26,9 @@ namespace ima.Financial.Bank.BankImport
 
         // What the statement imports of the other pieces share: the file read, the bank (or
         // company) the lines go to and the import job, -1 until one is taken.
-        private string c46e3d72faa11df9b77571cc5ea3c7675 = "";
-        private int c5dc05eee1806eee8e8325942977353b3 = -1;
-        private int cb7f18a7ea1402b33d8a10f892d879981 = -1;
+        private string selectedFileName = "";
+        private int bankImportID = -1;
+        private int importID = -1;
 
         #endregion declaraions
         public frmBankImportGeneralCurrency()
@@ -265,7 +265,7 @@ namespace ima.Financial.Bank.BankImport
         private void c9b7664ee6081cd00ff7be0256468d254()
         {
             global::Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM bankimportline WHERE BankImportID = @BankImportID ORDER BY LineNum",
-                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@BankImportID", cb7f18a7ea1402b33d8a10f892d879981) });
+                new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@BankImportID", importID) });
             if (ds.BasePackage.Result == 0)
                 GridDialog.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
         }
