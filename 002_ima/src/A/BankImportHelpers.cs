@@ -17,7 +17,7 @@ namespace A
         /// Links a bank statement line to a bill or an invoice with the amounts it settles, in the
         /// open transaction; false when the link cannot be written.
         /// </summary>
-        public static bool c2883dcf9057799626a1b05b06258a8b1(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int detailID)
+        public static bool InsertStatementLink(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int detailID)
         {
             MySqlCommand cmd = DBUtils.CommandInsert();
             cmd.CommandText = "INSERT INTO bank_statement_links (BillID, InvoiceID, Debit, Credit, StatementDate, DetailID, UserID) " +

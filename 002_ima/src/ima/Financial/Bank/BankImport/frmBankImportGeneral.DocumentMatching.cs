@@ -14,7 +14,7 @@ namespace ima.Financial.Bank.BankImport
         /// <summary>
         /// Reloads the imported lines of the current import job into the import lines grid.
         /// </summary>
-        private void c9b7664ee6081cd00ff7be0256468d254()
+        private void LoadImportLines()
         {
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM bankimportline WHERE BankImportID = @BankImportID ORDER BY LineNum",
                 new MySql.Data.MySqlClient.MySqlParameter[] { DBUtils.GetDBParamInt32("@BankImportID", importID) });
@@ -25,7 +25,7 @@ namespace ima.Financial.Bank.BankImport
         /// <summary>
         /// Puts the documents grid back on the document it stood on.
         /// </summary>
-        private void ccd6e4890d85853cba9c6e7880f9039fd(int documentID)
+        private void LocateDocument(int documentID)
         {
             if (documentID != -1)
                 c10477cdb3a5534b376dd469833a22afb.Locate("ID", documentID);
@@ -46,9 +46,9 @@ namespace ima.Financial.Bank.BankImport
             /// in the open transaction) pays, with the amounts used and the statement date; the
             /// same method as A.cf7ca0c5d…'s of this hash.
             /// </summary>
-            public static bool c2883dcf9057799626a1b05b06258a8b1(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int detailID)
+            public static bool InsertStatementLink(int billID, int invoiceID, decimal debit, decimal credit, int statementDate, int detailID)
             {
-                return A.BankImportHelpers.c2883dcf9057799626a1b05b06258a8b1(billID, invoiceID, debit, credit, statementDate, detailID);
+                return A.BankImportHelpers.InsertStatementLink(billID, invoiceID, debit, credit, statementDate, detailID);
             }
         }
 
@@ -60,11 +60,11 @@ namespace ima.Financial.Bank.BankImport
             string billIds;
 
             // A cash account must be selected; zero or negative means none.
-            if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) <= 0)
+            if (Functions.ComboSelValue(cbBankAccount) <= 0)
             {
                 gf.pMessage(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110798), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110944), ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1) == -1)
+            else if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbBankAccount, ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110944), ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1) == -1)
             {
                 gf.pMessage(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110971), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -92,11 +92,11 @@ namespace ima.Financial.Bank.BankImport
                         // The combo checks are repeated after the dialog closes, because its
                         // selection is read again below for the profile lookup and the cash
                         // account parameter.
-                        if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1)
+                        if (Functions.ComboSelValue(cbBankAccount) < 1)
                         {
                             gf.pMessage(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(130868), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
-                        else if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110944), ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1) == -1)
+                        else if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbBankAccount, ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110944), ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(108158)), -1) == -1)
                         {
                             gf.pMessage(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(110971), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
@@ -107,7 +107,7 @@ namespace ima.Financial.Bank.BankImport
                             // before any transaction is opened, so nothing is written.
                             if (importID == -1)
                             {
-                                importID = FinUtils.SeekPartnerProfileNumber(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                                importID = FinUtils.SeekPartnerProfileNumber(Functions.ComboSelValue(cbBankAccount), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
 
                                 if (importID == -1)
                                 {
@@ -179,7 +179,7 @@ namespace ima.Financial.Bank.BankImport
                                                     if (!gf.ToBool(data.dataSet.Tables[0].Rows[0][ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(111989)]))
                                                     {
                                                         // the SH is linked in Details
-                                                        if (!FinUtils.c2883dcf9057799626a1b05b06258a8b1(billId, invoiceId, usedDebit, usedCredit, statementDate, detailId))
+                                                        if (!FinUtils.InsertStatementLink(billId, invoiceId, usedDebit, usedCredit, statementDate, detailId))
                                                         {
                                                             // If the equalization fails, the whole transaction
                                                             // is rolled back, including lines already processed
@@ -221,7 +221,7 @@ namespace ima.Financial.Bank.BankImport
                                         // greater-than-zero helper, like the invoice and bill ids
                                         // below.
                                         cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(113987), linkDetailId)); // LinkDetailID
-                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114026), Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697))); // CashAccount_ID
+                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114026), Functions.ComboSelValue(cbBankAccount))); // CashAccount_ID
                                         cmd.Parameters.Add(DBUtils.GetDBParamDate(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114055), statementDate)); // Paid
                                         // The link table is 7 when an invoice is set. Any other
                                         // line, a bill or no document at all, gets 8.
@@ -300,7 +300,7 @@ namespace ima.Financial.Bank.BankImport
                             if (rowIndex > -1)
                             {
                                 c4084a547c8da1769b9ee2768abf3e00b.Rows.RemoveAt(rowIndex);
-                                ccd6e4890d85853cba9c6e7880f9039fd(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                                LocateDocument(c10477cdb3a5534b376dd469833a22afb.CurrentID);
                             }
                         }
                     }

@@ -76,12 +76,12 @@ namespace ima.Financial.Bank.BankImport
             DialogResult dr;
             // A bank account must be selected, and it must have a currency, before a line can be
             // entered.
-            if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1)
+            if (Functions.ComboSelValue(cbBankAccount) < 1)
             {
                 dr = Utils.gf.pMessage(Literales.getString(130868), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "CurrencyID", "ID"), -1) == -1)
+            if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbBankAccount, "CurrencyID", "ID"), -1) == -1)
             {
                 dr = Utils.gf.pMessage(Literales.getString(110971), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -90,7 +90,7 @@ namespace ima.Financial.Bank.BankImport
             // fails, nothing is opened.
             if (importID == -1)
             {
-                importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(cbBankAccount), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
                 if (importID == -1)
                 {
                     dr = Utils.gf.pMessage(Literales.getString(71783), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -108,10 +108,10 @@ namespace ima.Financial.Bank.BankImport
                 dbj.BankImportID = bankImportID;
                 dbj.BankImportLineID = c4084a547c8da1769b9ee2768abf3e00b.CurrentID;
 
-                int res = dbj.Setup(iCurRow, importID, Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697),
+                int res = dbj.Setup(iCurRow, importID, Functions.ComboSelValue(cbBankAccount),
                     -1, c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells["LineNum"].Value,
-                    Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "AccountID", "ID"),
-                    Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "CurrencyID", "ID"),
+                    Functions.GetOneColFromCombo(cbBankAccount, "AccountID", "ID"),
+                    Functions.GetOneColFromCombo(cbBankAccount, "CurrencyID", "ID"),
                     "");
 
                 // Both the foreign and local amount boxes start with the same debit and credit
@@ -161,12 +161,12 @@ namespace ima.Financial.Bank.BankImport
         /// </summary>
         private void BarControl1_OnAddClick(object sender, System.EventArgs e)
         {
-            if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1)
+            if (Functions.ComboSelValue(cbBankAccount) < 1)
             {
                 DialogResult drM = Utils.gf.pMessage(Literales.getString(110798), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "CurrencyID", "ID"), -1) == -1)
+            if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbBankAccount, "CurrencyID", "ID"), -1) == -1)
             {
                 DialogResult drM = Utils.gf.pMessage(Literales.getString(110971), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -193,12 +193,12 @@ namespace ima.Financial.Bank.BankImport
             {
                 // The account and currency are checked again after the dialog closes, because the
                 // combo could have changed while the dialog was open.
-                if (Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697) < 1)
+                if (Functions.ComboSelValue(cbBankAccount) < 1)
                 {
                     DialogResult drM = Utils.gf.pMessage(Literales.getString(130868), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(c1eec52df3c699eb4d2c7723eff3d0697, "CurrencyID", "ID"), -1) == -1)
+                if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbBankAccount, "CurrencyID", "ID"), -1) == -1)
                 {
                     DialogResult drM = Utils.gf.pMessage(Literales.getString(110971), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -208,7 +208,7 @@ namespace ima.Financial.Bank.BankImport
                 // again.
                 if (importID == -1)
                 {
-                    importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                    importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(cbBankAccount), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
                     if (importID == -1)
                     {
                         DialogResult drM = Utils.gf.pMessage(Literales.getString(71783), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -331,7 +331,7 @@ namespace ima.Financial.Bank.BankImport
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@LineNum", FinFunc.CalcLineNum(importID) + 1));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamString("@Statement", dr.Cells["Statement"].Value.ToString()));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EntryID", wEntryID));
-                        cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@BankAccountID", Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697)));
+                        cmdUpd.Parameters.Add(DBUtils.GetDBParamInt32("@BankAccountID", Functions.ComboSelValue(cbBankAccount)));
                         cmdUpd.Parameters.Add(DBUtils.GetDBParamDate("@OperationDate", dr.Cells["OperationDate"].Value));
                         // Status 7 marks a line matched to an entry and 8 marks any other line.
                         // Status is decided by the entry ID alone, even when a task ID is also
@@ -375,8 +375,8 @@ namespace ima.Financial.Bank.BankImport
                     int iCurrRow = c4084a547c8da1769b9ee2768abf3e00b.CurrentCell != null ? c4084a547c8da1769b9ee2768abf3e00b.CurrentCell.RowIndex : -1;
                     if (iCurrRow > -1)
                     {
-                        c9b7664ee6081cd00ff7be0256468d254();
-                        ccd6e4890d85853cba9c6e7880f9039fd(c10477cdb3a5534b376dd469833a22afb.CurrentID);
+                        LoadImportLines();
+                        LocateDocument(c10477cdb3a5534b376dd469833a22afb.CurrentID);
                     }
                 }
                 catch (Exception ex)

@@ -245,7 +245,7 @@ namespace ima.Financial.Bank.BankImport {
                     // lookup query.
                     TDataSetStruct myDSA = DatabaseUtils.DBUtils.GetDataSet(string.Format(ml._SearchBankAccountOpeningBalance, MySqlHelper.EscapeString(strAbscissa.Replace(ml._CurrencyFICC_UE, ""))));
                     // If no account matches, Rows[0] throws and the combo keeps its current value.
-                    try { Functions.SetComboValue(c1eec52df3c699eb4d2c7723eff3d0697, myDSA.dataSet.Tables[0].Rows[0][ml._Code]); }
+                    try { Functions.SetComboValue(cbBankAccount, myDSA.dataSet.Tables[0].Rows[0][ml._Code]); }
                     catch { }
                 }
             }

@@ -19,7 +19,7 @@ namespace ima.Financial.Bank.BankImport
         /// </summary>
         void load_grid_bankImport()
         {
-            c9b7664ee6081cd00ff7be0256468d254();
+            LoadImportLines();
         }
 
         // The columns of the statement rows matched against the finance records.

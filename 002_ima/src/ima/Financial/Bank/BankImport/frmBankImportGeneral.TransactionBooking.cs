@@ -86,7 +86,7 @@ namespace ima.Financial.Bank.BankImport
                 {
                     // The new transactionID is passed through, so the posting belongs to the
                     // header created in step 1.
-                    if (!A.BankImportHelpers.c2883dcf9057799626a1b05b06258a8b1(-1, bankAccountID, FinFunc.GetObjValDecimal(row[Bank_TransactionDataTable.Columns.Amount + ""]), 0, merchantID, transactionID))
+                    if (!A.BankImportHelpers.InsertStatementLink(-1, bankAccountID, FinFunc.GetObjValDecimal(row[Bank_TransactionDataTable.Columns.Amount + ""]), 0, merchantID, transactionID))
                     {
                         // Rolling back here also undoes the step 1 insert, because both commands
                         // share DBUtils.dbTransaction. The caller must not commit after a false
@@ -110,7 +110,7 @@ namespace ima.Financial.Bank.BankImport
 
             mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_Header_VNO", (FinFunc.IntValue(importID) + 1)));
             mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("v_Line_VNO", row[Bank_TransactionDataTable.Columns.ID + ""]));
-            MySqlParameter parameterHeader_CPY = mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_Header_CPY", Functions.ComboSelValue(c1eec52df3c699eb4d2c7723eff3d0697))); // We can filter book according to merchant too
+            MySqlParameter parameterHeader_CPY = mySqlCommand.Parameters.Add(DBUtils.GetDBParamInt32("v_Header_CPY", Functions.ComboSelValue(cbBankAccount))); // We can filter book according to merchant too
 
             mySqlCommand.Parameters.Add(DBUtils.GetDBParamDate("v_Date", merchantID));
 

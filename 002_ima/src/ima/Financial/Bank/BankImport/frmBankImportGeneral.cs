@@ -59,7 +59,7 @@ namespace ima.Financial.Bank.BankImport
 		private int bankImportID = -1;
 		private pDBGridViewSpecial_Ima2 c4084a547c8da1769b9ee2768abf3e00b;
 		private pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb;
-		private pMultiColumnCombo c1eec52df3c699eb4d2c7723eff3d0697;
+		private pMultiColumnCombo cbBankAccount;
 		private int importID = -1;
 		private pLabel c6a802f3ebaff2d120254dca9798226b5;
 		private pSpecialDateTimePicker c80a000fd413e71e36a764f8adedcbdbd;

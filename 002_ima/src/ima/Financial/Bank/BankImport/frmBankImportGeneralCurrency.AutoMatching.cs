@@ -60,7 +60,7 @@ namespace ima.Financial.Bank.BankImport
         /// </summary>
         private void RefreshGrdMainAfterSave()
         {
-            c9b7664ee6081cd00ff7be0256468d254();
+            LoadImportLines();
         }
 
         /// <summary>

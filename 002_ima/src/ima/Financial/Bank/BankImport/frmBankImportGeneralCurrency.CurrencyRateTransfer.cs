@@ -231,7 +231,7 @@ namespace ima.Financial.Bank.BankImport
 					// The commit happens once, after all rows, so either every row's entries
 					// persist together or none do.
 					global::Utils.Definitions.TBaseStruct baseStruct = DatabaseUtils.DBUtils.Commit();
-					this.c9b7664ee6081cd00ff7be0256468d254();
+					this.LoadImportLines();
 				}
 			}
 		}

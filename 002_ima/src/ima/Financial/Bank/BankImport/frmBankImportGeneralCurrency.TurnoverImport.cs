@@ -243,7 +243,7 @@ namespace ima.Financial.Bank.BankImport
             }
             // After a successful import the view is refreshed, the button caption moves on to the
             // linking step, and both range selectors go back to -1, meaning unset.
-            this.c9b7664ee6081cd00ff7be0256468d254();
+            this.LoadImportLines();
             this.txtBank.Text = pLanguageClass.lngMain.TranslateOneValue("Tovább a bekötésekre");
             this.txtFISAccountingDateOrder.Value = -1;
             this.txtFISAccountingDate.Value = -1;

@@ -262,7 +262,7 @@ namespace ima.Financial.Bank.BankImport
         /// <summary>
         /// Reloads the imported lines of the current import job into the lines grid.
         /// </summary>
-        private void c9b7664ee6081cd00ff7be0256468d254()
+        private void LoadImportLines()
         {
             global::Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM bankimportline WHERE BankImportID = @BankImportID ORDER BY LineNum",
                 new MySql.Data.MySqlClient.MySqlParameter[] { DatabaseUtils.DBUtils.GetDBParamInt32("@BankImportID", importID) });
