@@ -297,7 +297,7 @@ namespace ima
             return QueryInt("SELECT MAX(LineOrder) FROM bankimports WHERE BankLogID = @id", 0, DBUtils.GetDBParamInt32("@id", bankLogID));
         }
 
-        public static int cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(int linkID)
+        public static int GetMaxCurrateRowCount(int linkID)
         {
             return QueryInt("SELECT MAX(RowCount) FROM dec_currate WHERE LinkID = @id", 0, DBUtils.GetDBParamInt32("@id", linkID));
         }

@@ -215,7 +215,7 @@ namespace ima.Financial.Bank.BankImport
                                         // The line order is one past the value returned for this
                                         // profile, so each inserted line follows the previous
                                         // ones.
-                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(113964), FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(importID) + 1)); // LineOrder
+                                        cmd.Parameters.Add(DBUtils.GetDBParamInt32(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(113964), FinFunc.GetMaxCurrateRowCount(importID) + 1)); // LineOrder
                                         cmd.Parameters.Add(DBUtils.GetDBParamString(ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(116877), c4084a547c8da1769b9ee2768abf3e00b.MyCurrentRow.Cells[ABLanguage.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(114619)].Value.ToString())); // Description
                                         // A link detail id of zero or less is passed through the
                                         // greater-than-zero helper, like the invoice and bill ids

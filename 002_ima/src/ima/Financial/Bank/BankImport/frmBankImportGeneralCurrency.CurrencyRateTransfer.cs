@@ -24,7 +24,7 @@ namespace ima.Financial.Bank.BankImport
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyName, CurrencyRate, FirstMakerID) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyName, @CurrencyRate, @FirstMakerID)";
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
-			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.GetMaxCurrateRowCount(this.importID) + 1));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CurrencyId", FinFunc.GetObjValInt(currencyRow["ID"], -1)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("CurrencyName", currencyRow["isoCode"]));
@@ -44,7 +44,7 @@ namespace ima.Financial.Bank.BankImport
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyRateDate, JML, CurrencyRate, CurrencyName, FirstMakerID, CurrencyRateValueDebet, CBRNINS, ContraLink, ContraCurrencyRate) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyRateDate, @JML, @CurrencyRate, @CurrencyName, @FirstMakerID, @CurrencyRateValueDebet, @CBRNINS, @ContraLink, @ContraCurrencyRate)";
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
-			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
+			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.GetMaxCurrateRowCount(this.importID) + 1));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimalNoZero("@JML", jml));
@@ -247,7 +247,7 @@ namespace ima.Financial.Bank.BankImport
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID, CurrencyRateValueDebet, CurrencyRateValueDebetLocal, CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRInserted, CBRNINS, CountryId, CbrKpd, ContraLink,ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueDebet, @CurrencyRateValueDebetLocal, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRInserted, @CBRNINS, @CountryId, @CbrKpd, @ContraLink, @ContraCurrencyRate) ";
 			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
-			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
+			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.GetMaxCurrateRowCount(this.importID) + 1));
 			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));
@@ -277,7 +277,7 @@ namespace ima.Financial.Bank.BankImport
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyRateDate, JML, CurrencyRate,  CurrencyName,  FirstMakerID,  CurrencyRateValueCredit, CurrencyRateValueCreditLocal, CBRNINS, ContraLink, ContraCurrencyRate) VALUES  (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyRateDate, @JML, @CurrencyRate,  @CurrencyName,  @FirstMakerID, @CurrencyRateValueCredit, @CurrencyRateValueCreditLocal, @CBRNINS, @ContraLink, @ContraCurrencyRate) ";
 			MySql.Data.MySqlClient.MySqlParameter value = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("LinkID", this.importID));
-			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.cbc2bf4e7760cfc3a4b89b52c5d4eb6f9(this.importID) + 1));
+			MySql.Data.MySqlClient.MySqlParameter value2 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowCount", FinFunc.GetMaxCurrateRowCount(this.importID) + 1));
 			MySql.Data.MySqlClient.MySqlParameter value3 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CompanyID", Functions.ComboSelValue(this.LstBankTypeF)));
 			mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@CurrencyRateDate", currencyRateDate));
 			MySql.Data.MySqlClient.MySqlParameter value4 = mySqlCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("CBRInserted", 1));
