@@ -197,7 +197,7 @@ public partial class frmBankJournalHistory : Repository.frmChildBase {
       // The grid is reloaded after either outcome, so it shows the state after commit or after
       // rollback.
       bool b = FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
-      cfd3dcd7fcafb719a8eb2db8158ae0314();
+      RefreshTotalsAndButtons();
     }finally {
       // Rollback runs on every exit, including after a successful Commit, so a line counts as
       // posted only if Commit ran before this point; any exception thrown inside the loop also

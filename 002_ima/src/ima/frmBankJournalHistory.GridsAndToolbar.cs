@@ -81,11 +81,11 @@ namespace ima
         }
         private void Grid_SelectionChanged(object sender, EventArgs e)
         {
-            cfd3dcd7fcafb719a8eb2db8158ae0314();
+            RefreshTotalsAndButtons();
         }
         private void SummaryGrid_SelectionChanged(object sender, EventArgs e)
         {
-            cfd3dcd7fcafb719a8eb2db8158ae0314();
+            RefreshTotalsAndButtons();
         }
 
         #endregion
@@ -122,11 +122,11 @@ namespace ima
             bool translateTest = cmbBankAccountFilter.Focus();
             translateTest = cmbCurrency.Focus();
 
-            c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
+            LoadJournals(grdJournals.CurrentID);
             // The detail grid is reloaded with the current detail row and summary row ids, so the
             // earlier position can be restored.
             bool loaded = FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
-            cfd3dcd7fcafb719a8eb2db8158ae0314();
+            RefreshTotalsAndButtons();
             cccd66f41f34ed34688b4fa77bde65d24 = false;
         }
         private void btnCurrencyRevaluation_Click(object sender, EventArgs e)
@@ -159,7 +159,7 @@ namespace ima
                 int deleted = DatabaseUtils.DBUtils.DeleteRecord("bankjournal", "bj_id", grdJournals.CurrentID);
                 // After the delete the summary grid is reloaded with -1, so no movement stays
                 // selected.
-                c9e9c02ea73d36668d67eb1105660a4d5(-1);
+                LoadJournals(-1);
             }
         }
         #endregion
@@ -242,7 +242,7 @@ namespace ima
                     // The flag is cleared while both grids reload and set again afterwards, so
                     // handlers that check it can skip work during the reload.
                     cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
-                    c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
+                    LoadJournals(grdJournals.CurrentID);
                     bool loaded = FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
                     cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
                 }
@@ -329,7 +329,7 @@ namespace ima
         /// Loads the bank journals (bankjournal) of the account chosen in the combo, newest first, and puts the
         /// cursor on CurrJournalID (-1: the grid's first row).
         /// </summary>
-        private void c9e9c02ea73d36668d67eb1105660a4d5(int CurrJournalID)
+        private void LoadJournals(int CurrJournalID)
         {
             Utils.Definitions.TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet("SELECT bj.bj_id, bj.bj_date, bj.bj_number, bj.HUF_BalanceDebit, bj.HUF_BalanceCredit," +
                 " bj.HUF_ClosingDebit, bj.HUF_ClosingCredit, bj.NativeModuleName," +
@@ -348,7 +348,7 @@ namespace ima
         }
 
         /// <summary>After a reload or a change of row: the account's totals and the buttons that act on a line.</summary>
-        private void cfd3dcd7fcafb719a8eb2db8158ae0314()
+        private void RefreshTotalsAndButtons()
         {
             RefreshAmounts();
             tsbEdit.Enabled = GV.gv.pageRight.canEdit && grdDetail.Rows.Count > 0;

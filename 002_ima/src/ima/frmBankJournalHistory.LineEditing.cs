@@ -128,11 +128,11 @@ namespace ima {
 						   // so handlers that test it do not act on the half-filled grids. The
 						   // same pattern follows a confirmed edit.
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
-						   c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
+						   LoadJournals(grdJournals.CurrentID);
 						   // Passing -1 reloads the lines grid without reselecting a row, since
 						   // the deleted line no longer exists.
 						   FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
-						   cfd3dcd7fcafb719a8eb2db8158ae0314();
+						   RefreshTotalsAndButtons();
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
 					   }
 					   catch
@@ -250,11 +250,11 @@ namespace ima {
 					   if (cond)
 					   {
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
-						   c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
+						   LoadJournals(grdJournals.CurrentID);
 						   // The grid is reloaded and positioned on the id the dialog reports,
 						   // which may differ from the line that was opened.
 						   FLoad_Data_child_BankJournal_Hist(dBankJournalLineEdit.recID, grdJournals.CurrentID);
-						   cfd3dcd7fcafb719a8eb2db8158ae0314();
+						   RefreshTotalsAndButtons();
 						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
 					   }
 				   }
@@ -328,7 +328,7 @@ namespace ima {
 
 		   private void RefreshButton_Click (object sender, EventArgs e)
 		   {
-			   c9e9c02ea73d36668d67eb1105660a4d5(grdJournals.CurrentID);
+			   LoadJournals(grdJournals.CurrentID);
 			   FLoad_Data_child_BankJournal_Hist(grdDetail.CurrentID, grdJournals.CurrentID);
 		   }
 
@@ -382,7 +382,7 @@ namespace ima {
 						   dBankExtract.ShowDialog();
 						   // Both grids are reloaded on the statement the dialog reports, whether
 						   // it closed with OK or not.
-						   c9e9c02ea73d36668d67eb1105660a4d5(dBankExtract.recID);
+						   LoadJournals(dBankExtract.recID);
 						   FLoad_Data_child_BankJournal_Hist(-1, dBankExtract.recID);
 					   }
 					   else
