@@ -105,13 +105,13 @@ namespace ima
 			// Ensures the company list exists before it is handed to the report dialog.
 			if (ca58d82406b9a8c310c01dd04774bd36e == null) cbxCompaniesSetup(null, null);
 			dlgRepCashJL dd = new dlgRepCashJL();
-			dd.dtpBegin.Value = c56da58751d365fa0e8d78963d8ef9933.Value;
+			dd.dtpBegin.Value = dtpBegin.Value;
 			dd.dtpEnd.Value = c8e23110ad15860902d75196b36132ee1.Value;
 			// Accounts are refreshed before Setup so the dialog gets the current list.
 			refreshAccounts();
-			dd.Setup(ca58d82406b9a8c310c01dd04774bd36e,c937fe932e79deaa97a55fa060ce8c3cc, GetCB()!=-1,
-			         c8954e1c2ec45bc152e605db803d6c119.Checked, 
-			         cd16c6e53b3add23b16a6efd7e2d9c7e9.Checked, WhereUSER(), 
+			dd.Setup(ca58d82406b9a8c310c01dd04774bd36e,balanceDataSet, GetCB()!=-1,
+			         cbIsPaid.Checked, 
+			         chkInCurrency.Checked, WhereUSER(), 
 			         Functions.GetOneColFromCombo(cmbCash,"commercialname","companyID"),
 			         Functions.GetOneColFromCombo(cmbCash,"companyname","companyID"));
 			DialogResult dr = dd.ShowDialog();
@@ -125,13 +125,13 @@ namespace ima
 		string WhereUSER()
 		{
 			string whr = "";
-			whr = whr + global::Utils.pLanguageClass.lngMain.TranslateOneValue("CashJL") + ": " + Functions.MakeDate(c56da58751d365fa0e8d78963d8ef9933.Value) + " - " +
+			whr = whr + global::Utils.pLanguageClass.lngMain.TranslateOneValue("CashJL") + ": " + Functions.MakeDate(dtpBegin.Value) + " - " +
 				Functions.MakeDate(c8e23110ad15860902d75196b36132ee1.Value) + ";" + Environment.NewLine;
 			whr = whr + global::Utils.pLanguageClass.lngMain.TranslateOneValue("AccCB") + ": " +
 				Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115,"BankDescription", "BankAccId") + ";" + Environment.NewLine;
 			whr = whr + global::Utils.pLanguageClass.lngMain.TranslateOneValue("currency") + ": " +
 				(cb7dfa5b6db2ba0a460b5beea8ca3aae7.Checked ? global::Utils.pLanguageClass.lngMain.TranslateOneValue("currency") : global::Utils.pLanguageClass.lngMain.TranslateOneValue("local_currency")) + ";" + Environment.NewLine;
-			if (!c8954e1c2ec45bc152e605db803d6c119.Checked)
+			if (!cbIsPaid.Checked)
 			{
 				// Account and booking type are listed only when a real item (value above 0) is
 				// selected.
@@ -150,7 +150,7 @@ namespace ima
 		}
 		void refreshfind (object sender, EventArgs e)	
 		{
-			FinFunc.JournalBalanceAmounts kkk = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash), c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
+			FinFunc.JournalBalanceAmounts kkk = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash), dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
 			setFilterValues(kkk);
 		}
 		/// <summary>
@@ -160,13 +160,13 @@ namespace ima
 		/// </summary>
 		void cbIsPaid_CheckedChanged (object sender, EventArgs e)
 		{
-			cc816fbda9b4448bc4120b1d95ad47115.Enabled = !c8954e1c2ec45bc152e605db803d6c119.Checked;
-			cb7dfa5b6db2ba0a460b5beea8ca3aae7.Enabled = !c8954e1c2ec45bc152e605db803d6c119.Checked;
-			cfb6b8dc730e59daeb770e47730914d6f.Enabled = !c8954e1c2ec45bc152e605db803d6c119.Checked;
-			cbcd8201878120dc8049c3150c2f9e429.Enabled = !c8954e1c2ec45bc152e605db803d6c119.Checked;
-			tbFilterCredit.Enabled = !c8954e1c2ec45bc152e605db803d6c119.Checked;
-			tbFilterDebit.Enabled = !c8954e1c2ec45bc152e605db803d6c119.Checked;
-			if (c8954e1c2ec45bc152e605db803d6c119.Checked)
+			cc816fbda9b4448bc4120b1d95ad47115.Enabled = !cbIsPaid.Checked;
+			cb7dfa5b6db2ba0a460b5beea8ca3aae7.Enabled = !cbIsPaid.Checked;
+			cfb6b8dc730e59daeb770e47730914d6f.Enabled = !cbIsPaid.Checked;
+			cbcd8201878120dc8049c3150c2f9e429.Enabled = !cbIsPaid.Checked;
+			tbFilterCredit.Enabled = !cbIsPaid.Checked;
+			tbFilterDebit.Enabled = !cbIsPaid.Checked;
+			if (cbIsPaid.Checked)
 			{
 				// Clearing controls can raise selection events; any exception is swallowed so the
 				// toggle itself always completes.

@@ -26,12 +26,12 @@ namespace ima
 
             DataRow balanceRow = balanceTable.NewRow();
             FinFunc.JournalBalanceAmounts amounts = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash),
-                c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
+                dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
 
             object[] balanceValues;
             // When checked, the summary uses the _curr (foreign currency) amounts, otherwise the
             // base currency amounts. The column captions are the same either way.
-            if (cd16c6e53b3add23b16a6efd7e2d9c7e9.Checked)
+            if (chkInCurrency.Checked)
             {
                 balanceValues = new object[]
                 {
@@ -59,8 +59,8 @@ namespace ima
                 balanceRow[StringTable.Get(balanceColumnIds[k])] = balanceValues[k];
 
             balanceTable.Rows.Add(balanceRow);
-            c937fe932e79deaa97a55fa060ce8c3cc = new DataSet();
-            c937fe932e79deaa97a55fa060ce8c3cc.Tables.Add(balanceTable);
+            balanceDataSet = new DataSet();
+            balanceDataSet.Tables.Add(balanceTable);
 
             //lines shown in the grid
             DataTable linesTable = new DataTable();
@@ -175,7 +175,7 @@ namespace ima
         /// </summary>
         private void Form_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.F2 && cb0047c9ebc268bd64806b24eceda40c5.Enabled)
+            if (e.KeyCode == Keys.F2 && tsbRefresh.Enabled)
                 RetrieveRecords(null, null);
             if (e.KeyCode == Keys.F6 && c02762bc347c943986fd973c4092036c0.Enabled)
                 customPrintButton(c02762bc347c943986fd973c4092036c0, null);

@@ -113,50 +113,50 @@ namespace ima
             try
             {
                 // forintban
-                if (!cd16c6e53b3add23b16a6efd7e2d9c7e9.Checked)
+                if (!chkInCurrency.Checked)
                 {
                     // nyitóegyenleg adatok
-                    c9f53aba782f4450c5f66301d5d748313.Text = Functions.MakeDouble(amounts.openBalance);
-                    c8387f87492d1ee54b8082e86d1381b28.Text = Functions.MakeDouble(amounts.openDebit);
-                    cb1f84514399453d68ac37a8d880ca347.Text = Functions.MakeDouble(amounts.openCredit);
+                    tbOpenBalance.Text = Functions.MakeDouble(amounts.openBalance);
+                    tbOpenDebit.Text = Functions.MakeDouble(amounts.openDebit);
+                    tbOpenCredit.Text = Functions.MakeDouble(amounts.openCredit);
 
                     // aktuális egyenlege adatok
-                    c26ab219c416de71f9cc2f27cabd6267d.Text = Functions.MakeDouble(amounts.accountedBalance);
-                    ca14733e3acbf33e89c2ce5cb35e7ed10.Text = Functions.MakeDouble(amounts.accountedDebit);
-                    c768bf89d589387f91e158dac0d8f277e.Text = Functions.MakeDouble(amounts.accountedCredit);
+                    tbAccountedBalance.Text = Functions.MakeDouble(amounts.accountedBalance);
+                    tbAccountedDebit.Text = Functions.MakeDouble(amounts.accountedDebit);
+                    tbAccountedCredit.Text = Functions.MakeDouble(amounts.accountedCredit);
 
                     // könyveletlen tételek
-                    c5f62df6906fe63102f1452b184562c98.Text = Functions.MakeDouble(amounts.notAccountedBalance);
-                    c151be4b5e18251ef384d5b010ce67be0.Text = Functions.MakeDouble(amounts.notAccountedDebit);
-                    c7a295122a07e318d55c5d043984a0f33.Text = Functions.MakeDouble(amounts.notAccountedCredit);
+                    tbNotAccountedBalance.Text = Functions.MakeDouble(amounts.notAccountedBalance);
+                    tbNotAccountedDebit.Text = Functions.MakeDouble(amounts.notAccountedDebit);
+                    tbNotAccountedCredit.Text = Functions.MakeDouble(amounts.notAccountedCredit);
 
                     // zárókészlet adatok
-                    cbcc346cc00a15aa0b478c15a387d8fad.Text = Functions.MakeDouble(amounts.totalBalance);
-                    c39787534bf64f980929241a2bbb27631.Text = Functions.MakeDouble(amounts.totalDebit);
-                    cbea7998ecc7553af9bc5b530de2c78f2.Text = Functions.MakeDouble(amounts.totalCredit);
+                    tbTotalBalance.Text = Functions.MakeDouble(amounts.totalBalance);
+                    tbTotalDebit.Text = Functions.MakeDouble(amounts.totalDebit);
+                    tbTotalCredit.Text = Functions.MakeDouble(amounts.totalCredit);
                 }
                 // devizában
                 else
                 {
                     // nyitóegyenleg adatok
-                    c9f53aba782f4450c5f66301d5d748313.Text = Functions.MakeDouble(amounts.openBalance_curr);
-                    c8387f87492d1ee54b8082e86d1381b28.Text = Functions.MakeDouble(amounts.openDebit_curr);
-                    cb1f84514399453d68ac37a8d880ca347.Text = Functions.MakeDouble(amounts.openCredit_curr);
+                    tbOpenBalance.Text = Functions.MakeDouble(amounts.openBalance_curr);
+                    tbOpenDebit.Text = Functions.MakeDouble(amounts.openDebit_curr);
+                    tbOpenCredit.Text = Functions.MakeDouble(amounts.openCredit_curr);
 
                     // aktuális egyenlege adatok
-                    c26ab219c416de71f9cc2f27cabd6267d.Text = Functions.MakeDouble(amounts.accountedBalance_curr);
-                    ca14733e3acbf33e89c2ce5cb35e7ed10.Text = Functions.MakeDouble(amounts.accountedDebit_curr);
-                    c768bf89d589387f91e158dac0d8f277e.Text = Functions.MakeDouble(amounts.accountedCredit_curr);
+                    tbAccountedBalance.Text = Functions.MakeDouble(amounts.accountedBalance_curr);
+                    tbAccountedDebit.Text = Functions.MakeDouble(amounts.accountedDebit_curr);
+                    tbAccountedCredit.Text = Functions.MakeDouble(amounts.accountedCredit_curr);
 
                     // könyveletlen tételek
-                    c5f62df6906fe63102f1452b184562c98.Text = Functions.MakeDouble(amounts.notAccountedBalance_curr);
-                    c151be4b5e18251ef384d5b010ce67be0.Text = Functions.MakeDouble(amounts.notAccountedDebit_curr);
-                    c7a295122a07e318d55c5d043984a0f33.Text = Functions.MakeDouble(amounts.notAccountedCredit_curr);
+                    tbNotAccountedBalance.Text = Functions.MakeDouble(amounts.notAccountedBalance_curr);
+                    tbNotAccountedDebit.Text = Functions.MakeDouble(amounts.notAccountedDebit_curr);
+                    tbNotAccountedCredit.Text = Functions.MakeDouble(amounts.notAccountedCredit_curr);
 
                     // zárókészlet adatok
-                    cbcc346cc00a15aa0b478c15a387d8fad.Text = Functions.MakeDouble(amounts.totalBalance_curr);
-                    c39787534bf64f980929241a2bbb27631.Text = Functions.MakeDouble(amounts.totalDebit_curr);
-                    cbea7998ecc7553af9bc5b530de2c78f2.Text = Functions.MakeDouble(amounts.totalCredit_curr);
+                    tbTotalBalance.Text = Functions.MakeDouble(amounts.totalBalance_curr);
+                    tbTotalDebit.Text = Functions.MakeDouble(amounts.totalDebit_curr);
+                    tbTotalCredit.Text = Functions.MakeDouble(amounts.totalCredit_curr);
                 }
             }
             catch
@@ -168,24 +168,24 @@ namespace ima
         private void resetEdits()
         {
             // aktuális egyenleg
-            c26ab219c416de71f9cc2f27cabd6267d.Text = "";
-            c768bf89d589387f91e158dac0d8f277e.Text = "";
-            ca14733e3acbf33e89c2ce5cb35e7ed10.Text = "";
+            tbAccountedBalance.Text = "";
+            tbAccountedCredit.Text = "";
+            tbAccountedDebit.Text = "";
 
             // könyveletlen tételek
-            c5f62df6906fe63102f1452b184562c98.Text = "";
-            c7a295122a07e318d55c5d043984a0f33.Text = "";
-            c151be4b5e18251ef384d5b010ce67be0.Text = "";
+            tbNotAccountedBalance.Text = "";
+            tbNotAccountedCredit.Text = "";
+            tbNotAccountedDebit.Text = "";
 
             // nyitóegyenleg
-            c9f53aba782f4450c5f66301d5d748313.Text = "";
-            cb1f84514399453d68ac37a8d880ca347.Text = "";
-            c8387f87492d1ee54b8082e86d1381b28.Text = "";
+            tbOpenBalance.Text = "";
+            tbOpenCredit.Text = "";
+            tbOpenDebit.Text = "";
 
             // záróegyenleg
-            cbcc346cc00a15aa0b478c15a387d8fad.Text = "";
-            cbea7998ecc7553af9bc5b530de2c78f2.Text = "";
-            c39787534bf64f980929241a2bbb27631.Text = "";
+            tbTotalBalance.Text = "";
+            tbTotalCredit.Text = "";
+            tbTotalDebit.Text = "";
         }
 
         private void cbRecalc_CheckedChanged(object sender, EventArgs e)
@@ -430,7 +430,7 @@ namespace ima
         private void RetrieveRecords(object sender, EventArgs e)
         {
             int cashID = Functions.ComboSelValue(cmbCash);
-            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(SQL.SQLCashJournalLine.SELECT, cashID, c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value));
+            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(SQL.SQLCashJournalLine.SELECT, cashID, dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value));
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("frmCashJournalLineHistory.RetrieveRecords: " + ds.BasePackage.LogMessage);
@@ -438,7 +438,7 @@ namespace ima
             }
             GridFunctions.GetGridProperties(c10477cdb3a5534b376dd469833a22afb, this.Name);
             c10477cdb3a5534b376dd469833a22afb.Setup(ds.dataSet, ITEM.ID, GV.gv.UserData.HeadersMultiline);
-            setBalanceNumbers(FinFunc.GetCashJLAmounts(cashID, c56da58751d365fa0e8d78963d8ef9933.Value, c8e23110ad15860902d75196b36132ee1.Value, false));
+            setBalanceNumbers(FinFunc.GetCashJLAmounts(cashID, dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value, false));
         }
 
         /// <summary>Shows the balances found for the filter and the lines they rest on.</summary>

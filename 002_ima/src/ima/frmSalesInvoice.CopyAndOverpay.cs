@@ -271,7 +271,7 @@ namespace ima
                 this.DeleteDeliveryNote_Click(null, null);
             if (e.KeyCode == Keys.F6 && this.c02762bc347c943986fd973c4092036c0.Enabled)
                 this.EditLine_Click(this.c02762bc347c943986fd973c4092036c0, null);
-            if (e.KeyCode == Keys.F2 && this.cb0047c9ebc268bd64806b24eceda40c5.Enabled)
+            if (e.KeyCode == Keys.F2 && this.tsbRefresh.Enabled)
                 this.c0148e79f29db63874a1d0edadd648813(null, null);
 
             // ModifierKeys must equal Control exactly, so Ctrl+Shift+F5 does nothing.
