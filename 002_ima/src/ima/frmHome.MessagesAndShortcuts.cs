@@ -20,7 +20,7 @@ namespace ima
             string condition = "";
             string readFilter = "";
             string userFilter = "";
-            bool showAll = c1c9bef702b2bb036a75eda38979cea6d.Checked;
+            bool showAll = chkShowAll.Checked;
             // The two filters are filled only when the show-all box is unchecked. Otherwise they
             // stay empty, so their placeholders in the condition format add nothing to the query.
             if (!showAll)
@@ -110,10 +110,10 @@ namespace ima
             // grid contents stay visible and only a log entry is written.
             if (result.BasePackage.Result == 0)
             {
-                c73bc22032573040ea39a79c8eec7471e.Setup(gridData, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78192), GV.gv.UserData.HeadersMultiline);
+                grdMessages.Setup(gridData, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78192), GV.gv.UserData.HeadersMultiline);
                 if (messageId != -1)
                 {
-                    c73bc22032573040ea39a79c8eec7471e.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78192), messageId);
+                    grdMessages.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78192), messageId);
                     UpdateReadButton();
                 }
             }
@@ -124,19 +124,19 @@ namespace ima
             // The buttons are re-evaluated after every reload, whether or not it succeeded. The
             // two row-dependent buttons stay disabled while the grid is empty.
             btnNewRow.Enabled = GV.gv.pageRight.canInsert;
-            c98aa932a3bb772b9d8e4f4c8d54eb990.Enabled = ccbf351d7b05d3ca958e2bc9f3368d8bc.Enabled = c73bc22032573040ea39a79c8eec7471e.Rows.Count > 0;
+            tsbReadToggle.Enabled = tsbViewMessage.Enabled = grdMessages.Rows.Count > 0;
             // Column sizing is reapplied on each load, because Setup rebinds the grid and the
             // columns are rebuilt.
-            c73bc22032573040ea39a79c8eec7471e.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(76606)].Width = 160;
-            c73bc22032573040ea39a79c8eec7471e.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(51800)].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            c73bc22032573040ea39a79c8eec7471e.Focus();
+            grdMessages.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(76606)].Width = 160;
+            grdMessages.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(51800)].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            grdMessages.Focus();
         }
 
         private void grid_CellMouseDoubleClick(object sender, EventArgs e)
         {
             // The grid is reloaded on the current ID before the follow-up call, so the reload
             // keeps the same row selected.
-            LoadMessages(c73bc22032573040ea39a79c8eec7471e.CurrentID);
+            LoadMessages(grdMessages.CurrentID);
             c7ba2ca326af7cc320e32e686728c2e84();
         }
 
@@ -151,7 +151,7 @@ namespace ima
                 {
                     if (GV.gv.UserData.isSupport)
                     {
-                        if (c73bc22032573040ea39a79c8eec7471e.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
+                        if (grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 25);
                         else
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
@@ -160,9 +160,9 @@ namespace ima
                     {
                         // The empty check must come before Convert.ToInt32, which would throw on
                         // an empty value.
-                        if (c73bc22032573040ea39a79c8eec7471e.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
+                        if (grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
-                        else if (Convert.ToInt32(c73bc22032573040ea39a79c8eec7471e.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID)
+                        else if (Convert.ToInt32(grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID)
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 25);
                         else
                             gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
@@ -186,38 +186,38 @@ namespace ima
                 if (GV.gv.UserData.isSupport)
                 {
                     if (row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
-                        c73bc22032573040ea39a79c8eec7471e.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c4553f69057e6e66c5122f99d7971d5a1;
+                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c4553f69057e6e66c5122f99d7971d5a1;
                     else
-                        c73bc22032573040ea39a79c8eec7471e.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
+                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
                     // Support users compare the column keyed 82884 with a fixed text value. Other
                     // users compare it with their own ID as a number.
                     if (row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82884)].Value.ToString() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(202210))
-                        c73bc22032573040ea39a79c8eec7471e.SpecialCellBoldFont = true;
+                        grdMessages.SpecialCellBoldFont = true;
                     else
-                        c73bc22032573040ea39a79c8eec7471e.SpecialCellBoldFont = false;
+                        grdMessages.SpecialCellBoldFont = false;
                     // Rows whose computed unread flag is true get silver text; all other rows get
                     // dim grey text.
                     if ((bool)row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82925)].Value)
-                        c73bc22032573040ea39a79c8eec7471e.SpecialTextColor = Color.Silver;
+                        grdMessages.SpecialTextColor = Color.Silver;
                     else
-                        c73bc22032573040ea39a79c8eec7471e.SpecialTextColor = Color.DimGray;
+                        grdMessages.SpecialTextColor = Color.DimGray;
                 }
                 else
                 {
                     if (row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
-                        c73bc22032573040ea39a79c8eec7471e.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
+                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
                     else if (Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID)
-                        c73bc22032573040ea39a79c8eec7471e.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c4553f69057e6e66c5122f99d7971d5a1;
+                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c4553f69057e6e66c5122f99d7971d5a1;
                     else
-                        c73bc22032573040ea39a79c8eec7471e.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
+                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
                     if (Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82884)].Value) != GV.gv.UserData.ID)
-                        c73bc22032573040ea39a79c8eec7471e.SpecialCellBoldFont = true;
+                        grdMessages.SpecialCellBoldFont = true;
                     else
-                        c73bc22032573040ea39a79c8eec7471e.SpecialCellBoldFont = false;
+                        grdMessages.SpecialCellBoldFont = false;
                     if ((bool)row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82925)].Value)
-                        c73bc22032573040ea39a79c8eec7471e.SpecialTextColor = Color.Silver;
+                        grdMessages.SpecialTextColor = Color.Silver;
                     else
-                        c73bc22032573040ea39a79c8eec7471e.SpecialTextColor = Color.DimGray;
+                        grdMessages.SpecialTextColor = Color.DimGray;
                 }
             }
             catch
@@ -227,7 +227,7 @@ namespace ima
 
         private void RefreshMessages(object sender, EventArgs e)
         {
-            LoadMessages(c73bc22032573040ea39a79c8eec7471e.CurrentID);
+            LoadMessages(grdMessages.CurrentID);
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace ima
         private void btnEdit_Click(object sender, EventArgs e)
         {
             dlgViewMessage dialog = new dlgViewMessage();
-            dialog.Setup(c73bc22032573040ea39a79c8eec7471e.CurrentID, c73bc22032573040ea39a79c8eec7471e.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78455)].Value.ToString());
+            dialog.Setup(grdMessages.CurrentID, grdMessages.MyCurrentRow.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78455)].Value.ToString());
             dialog.ShowDialog();
             // Passing -1 skips the explicit reselection and the read-button update that goes with
             // it.
@@ -251,11 +251,11 @@ namespace ima
 
         private void btnReadToggle_Click(object sender, EventArgs e)
         {
-            DataGridViewRow row = c73bc22032573040ea39a79c8eec7471e.CurrentRow;
+            DataGridViewRow row = grdMessages.CurrentRow;
             // With no current row there is nothing to toggle, so the button is disabled instead.
             if (row == null)
             {
-                c98aa932a3bb772b9d8e4f4c8d54eb990.Enabled = false;
+                tsbReadToggle.Enabled = false;
             }
             else
             {
@@ -263,9 +263,9 @@ namespace ima
                 // ToggleRead runs. Support users treat an empty 78523 as their own side; other
                 // users compare 78523 with their ID.
                 if (GV.gv.UserData.isSupport)
-                    ToggleRead(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "", c73bc22032573040ea39a79c8eec7471e.CurrentID);
+                    ToggleRead(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "", grdMessages.CurrentID);
                 else
-                    ToggleRead(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() != "" && Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID, c73bc22032573040ea39a79c8eec7471e.CurrentID);
+                    ToggleRead(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() != "" && Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID, grdMessages.CurrentID);
                 c7ba2ca326af7cc320e32e686728c2e84();
             }
         }
@@ -295,25 +295,25 @@ namespace ima
         /// </summary>
         private void UpdateReadButton()
         {
-            if (c73bc22032573040ea39a79c8eec7471e.CurrentID == -1)
+            if (grdMessages.CurrentID == -1)
             {
-                c98aa932a3bb772b9d8e4f4c8d54eb990.Enabled = false;
+                tsbReadToggle.Enabled = false;
             }
             else
             {
                 // The grid's current ID can be set while no row object is available yet, for
                 // example during a rebind. In that case the button is left unchanged.
-                if (c73bc22032573040ea39a79c8eec7471e.MyCurrentRow == null)
+                if (grdMessages.MyCurrentRow == null)
                     return;
                 try
                 {
-                    DataGridViewRow row = c73bc22032573040ea39a79c8eec7471e.MyCurrentRow;
+                    DataGridViewRow row = grdMessages.MyCurrentRow;
                     // If the unread flag is null because row building failed, this cast throws and
                     // the label keeps its previous text.
                     if ((bool)row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82925)].Value)
-                        c98aa932a3bb772b9d8e4f4c8d54eb990.Text = pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(83374));
+                        tsbReadToggle.Text = pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(83374));
                     else
-                        c98aa932a3bb772b9d8e4f4c8d54eb990.Text = pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(83391));
+                        tsbReadToggle.Text = pLanguageClass.lngMain.TranslateOneValue(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(83391));
                 }
                 catch
                 {
@@ -378,22 +378,22 @@ namespace ima
 
         private void Shortcut1_Click(object sender, EventArgs e)
         {
-            A.c75902ef037e1d10516dd888b7d95f43a.cdae545db7e00ee3a0d0aaf18265bb8e3(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728192));
+            A.HomeShortcuts.OpenChildForm(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728192));
         }
 
         private void Shortcut2_Click(object sender, EventArgs e)
         {
-            A.c75902ef037e1d10516dd888b7d95f43a.cdae545db7e00ee3a0d0aaf18265bb8e3(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246459));
+            A.HomeShortcuts.OpenChildForm(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1246459));
         }
 
         private void Shortcut3_Click(object sender, EventArgs e)
         {
-            A.c75902ef037e1d10516dd888b7d95f43a.cdae545db7e00ee3a0d0aaf18265bb8e3(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728201));
+            A.HomeShortcuts.OpenChildForm(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3728201));
         }
 
         private void Shortcut4_Click(object sender, EventArgs e)
         {
-            A.c75902ef037e1d10516dd888b7d95f43a.cdae545db7e00ee3a0d0aaf18265bb8e3(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244680));
+            A.HomeShortcuts.OpenChildForm(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244680));
         }
 
         private void OpenForm1_Click(object sender, EventArgs e)
