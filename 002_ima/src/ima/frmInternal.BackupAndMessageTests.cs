@@ -73,7 +73,7 @@ namespace ima
         private void frmInternal_Load(object sender, EventArgs e)
         {
             Functions.FillCombo(c7384bc55931712e5cafc98c8e1bbe966, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
-            Functions.FillMultiColumnCombo(cc920b5b4a05be9d84191f71634b1a66e, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
+            Functions.FillMultiColumnCombo(cmbCustomer, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
         }
 
         private void btnMessage_Click(object sender, EventArgs e)
@@ -253,7 +253,7 @@ namespace ima
         private void btnEmailSMSOnClick_Click(object sender, EventArgs e)
         {
             // The port text falls back to 0 when it cannot be read as a number.
-            if (EmailServcieDoc(cc045331a76876378515effdd5a7746af.Text, cc5a9e44060a60703ed6cdc6fcfad97ca.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, cf26b3a277d80aa2bef538f7546bc9e2a.Text, FinFunc.GetObjValInt(caf3b08b7d8d7f7e4df2271df9bdb0003.Text, 0)) == 0)
+            if (EmailServcieDoc(tbToAddress.Text, tbFromAddress.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, FinFunc.GetObjValInt(tbPort.Text, 0)) == 0)
             {
                 DialogResult result = MessageBox.Show("Email Sent Successfully");
             }
@@ -321,12 +321,12 @@ namespace ima
 
         private void button3_Click(object sender, EventArgs e)
         {
-            if (ca1374eed3dc0c43161b01d1130ea532c.ShowDialog() == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 System.Data.DataSet ds = new System.Data.DataSet();
                 // Auto mode uses an inline schema when the file has one and otherwise infers
                 // tables from the elements, so "Category" must appear as an element name.
-                System.Data.XmlReadMode xmlReadResult = ds.ReadXml(ca1374eed3dc0c43161b01d1130ea532c.FileName, XmlReadMode.Auto);
+                System.Data.XmlReadMode xmlReadResult = ds.ReadXml(openFileDialog.FileName, XmlReadMode.Auto);
                 // Binding fails if the file has no Category table, since the indexer then yields
                 // null.
                 c8edec29df69074190b2d580ab96e2a09.Setup(ds.Tables["Category"], 0, pCommon.TOrderType.asc, pCommon.TRecordCheckMode.cmNone, false);

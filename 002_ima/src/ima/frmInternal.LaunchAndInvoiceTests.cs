@@ -10,9 +10,9 @@ namespace ima
     {
         private void teChange_Click(object sender, EventArgs e)
         {
-            if (ca1374eed3dc0c43161b01d1130ea532c.ShowDialog() != DialogResult.OK) return;
+            if (openFileDialog.ShowDialog() != DialogResult.OK) return;
 
-            var sr = File.OpenText(ca1374eed3dc0c43161b01d1130ea532c.FileName);
+            var sr = File.OpenText(openFileDialog.FileName);
             var s = sr.ReadLine();
             sr.Close();
             // The first line of the chosen file is decrypted and split on strings._n_. Only the
@@ -153,8 +153,8 @@ namespace ima
                         var p3 = Path.GetFileName(p.FileName);
                         var bytes = File.ReadAllBytes(p.FileName);
                         ApiUtils.Mark_StripIndex = (int)c5e99ef74cfaf48e72e06514555f47ddc.Value;
-                        Utils.WaterMark.Mark_MyText = c3bdc4433f1f9783cda5ecd6db559ccb7.Text;
-                        var tw = Utils.WaterMark.AddWaterMarkToPDF(bytes, p3, out var bytesOut, "ΠΑΡΑΣΤΑΤΙΚΟ ΕΠΙΣΤΡΟΦΗΣ", c0ac7fdc3e2e33a4687ffc76dd9f42f22.Checked, Utils.WaterMarkConstants.MARK_SALES_INVOICE_621, Utils.WaterMarkConstants.MARK_MYTEXT, 435, 10, 150);
+                        Utils.WaterMark.Mark_MyText = txtWaterMarkText.Text;
+                        var tw = Utils.WaterMark.AddWaterMarkToPDF(bytes, p3, out var bytesOut, "ΠΑΡΑΣΤΑΤΙΚΟ ΕΠΙΣΤΡΟΦΗΣ", chkWaterMarkAllPages.Checked, Utils.WaterMarkConstants.MARK_SALES_INVOICE_621, Utils.WaterMarkConstants.MARK_MYTEXT, 435, 10, 150);
                         // AddWaterMarkToPDF reports failure as a non-empty message, not by
                         // throwing. The message is thrown here so it reaches the log.
                         if (tw != "")
@@ -184,13 +184,13 @@ namespace ima
             for (var i = 0; i < 31; i++)
             {
                 System.Threading.Thread.Sleep(100);
-                EmailUtils.SendEmail(cc5a9e44060a60703ed6cdc6fcfad97ca.Text, "IMA", cc045331a76876378515effdd5a7746af.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, cf26b3a277d80aa2bef538f7546bc9e2a.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(caf3b08b7d8d7f7e4df2271df9bdb0003.Text, 25), true);
+                EmailUtils.SendEmail(tbFromAddress.Text, "IMA", tbToAddress.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(tbPort.Text, 25), true);
             }
         }
 
         private void btnPS2_Click(object sender, EventArgs e)
         {
-            var q = EmailUtils.SendEmail(cc5a9e44060a60703ed6cdc6fcfad97ca.Text, "IMA", cc045331a76876378515effdd5a7746af.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, cf26b3a277d80aa2bef538f7546bc9e2a.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(caf3b08b7d8d7f7e4df2271df9bdb0003.Text, 25), false);
+            var q = EmailUtils.SendEmail(tbFromAddress.Text, "IMA", tbToAddress.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(tbPort.Text, 25), false);
             return;
         }
 
@@ -201,16 +201,16 @@ namespace ima
         private void btnBlue_Click(object sender, EventArgs e)
         {
             var ds = new System.Data.DataSet();
-            if (ca1374eed3dc0c43161b01d1130ea532c.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                var s = File.ReadAllText(ca1374eed3dc0c43161b01d1130ea532c.FileName, System.Text.Encoding.GetEncoding(1252));
+                var s = File.ReadAllText(openFileDialog.FileName, System.Text.Encoding.GetEncoding(1252));
                 // The bytes are read as Windows-1252, so a declared UTF-16 encoding would make
                 // XmlReader misread them. The file is rewritten in place with UTF-8 declared.
                 s = s.Replace("encoding=\"UTF-16\"", "encoding=\"UTF-8\"");
-                File.WriteAllText(ca1374eed3dc0c43161b01d1130ea532c.FileName, s, System.Text.Encoding.GetEncoding(1252));
+                File.WriteAllText(openFileDialog.FileName, s, System.Text.Encoding.GetEncoding(1252));
                 // DTDs are skipped and no external entities are resolved while loading.
                 var settings = new System.Xml.XmlReaderSettings { DtdProcessing = System.Xml.DtdProcessing.Ignore, XmlResolver = null };
-                using (var reader = System.Xml.XmlReader.Create(ca1374eed3dc0c43161b01d1130ea532c.FileName, settings))
+                using (var reader = System.Xml.XmlReader.Create(openFileDialog.FileName, settings))
                 {
                     ds.ReadXml(reader, System.Data.XmlReadMode.Auto);
                 }
@@ -246,7 +246,7 @@ namespace ima
 
         private void btnPrintInvoice_Click(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow r in cc17dfb688612ea0f973019ff57912252.SelectedRows)
+            foreach (DataGridViewRow r in dgvInvoices.SelectedRows)
             {
                 var i_tbInv_id = FinFunc.GetObjValInt(r.Cells["tbInv_id"].Value, -1);
                 var b_receipt_two_pages = gf.isDocTypeTwoPages(r.Cells["tbInvoicesType_COEFFICIENT"].Value);
@@ -267,12 +267,12 @@ namespace ima
                 s = "";
             }
             var ds = DBUtils.GetDataSet(string.Format("SELECT tbInv_Number BILLCODE, tbInv_id, tbInvoicesType_COEFFICIENT from atbinvoices INNER JOIN atbClientDetails USING(tbClientDetails_id) INNER JOIN atbInvoicesType using(tbInvoicesType_id) WHERE tbinvoicesCAF IS NOT NULL {0}", s));
-            cc17dfb688612ea0f973019ff57912252.Setup(ds.dataSet, "tbInv_id");
+            dgvInvoices.Setup(ds.dataSet, "tbInv_id");
         }
 
         private void txtTest_Click(object sender, EventArgs e)
         {
-            cdda2d2e1c47d5bf14d212088fba1e890.Text = ApiUtils.RequestHTTP(c01fc601e1175c7a544813e873bb29172.Text, out var statusCode, "", RequestMethod.POST, "application/json", "application/json", "", new System.Collections.Specialized.NameValueCollection { { "Email", c259e079fcd9753a594d5466c1ccbb417.Text }, { "Password", c33b140ef7d19a429d2eacba7eeb4819c.Text } });
+            cdda2d2e1c47d5bf14d212088fba1e890.Text = ApiUtils.RequestHTTP(txtApiUrl.Text, out var statusCode, "", RequestMethod.POST, "application/json", "application/json", "", new System.Collections.Specialized.NameValueCollection { { "Email", txtApiEmail.Text }, { "Password", txtApiPassword.Text } });
         }
 
         protected override void Dispose(bool disposing)

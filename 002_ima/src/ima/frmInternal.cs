@@ -26,13 +26,13 @@ namespace ima
         {
             // Layout is suspended while the lines are added, so the box is not redrawn once per
             // row. It is resumed below on every path that does not throw.
-            ccbc9a003fb83e3c48f5125deb94315aa.re.SuspendLayout();
-            ccbc9a003fb83e3c48f5125deb94315aa.re.Clear();
+            mmVersions.re.SuspendLayout();
+            mmVersions.re.Clear();
             string query = "";
             string line = "";
             // With no number entered, every version record is listed with header lines and a
             // closing line. With a number entered, only that record is listed, without the header.
-            if (ca2eab256c6e1137ec9561ea5784ba89c.Text == "")
+            if (tbVersionNumber.Text == "")
             {
                 query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862548) + GV.gv.IMA_MainDBName + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5573724);
                 TDataSetStruct result = DBUtils.GetDataSet(query);
@@ -40,8 +40,8 @@ namespace ima
                 // closing message is still shown.
                 if (result.BasePackage.Result == 0)
                 {
-                    ccbc9a003fb83e3c48f5125deb94315aa.AddLine(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5573745));
-                    ccbc9a003fb83e3c48f5125deb94315aa.AddLine(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5573822));
+                    mmVersions.AddLine(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5573745));
+                    mmVersions.AddLine(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5573822));
                     foreach (DataRow row in result.dataSet.Tables[0].Rows)
                     {
                         line = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5573925)
@@ -53,16 +53,16 @@ namespace ima
                             + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574052)
                             + row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1429100)].ToString().Replace(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(134592), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1866324))
                             + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574059);
-                        ccbc9a003fb83e3c48f5125deb94315aa.AddLine(line);
+                        mmVersions.AddLine(line);
                     }
-                    ccbc9a003fb83e3c48f5125deb94315aa.AddLine(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574070));
+                    mmVersions.AddLine(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574070));
                 }
             }
             else
             {
                 // Convert.ToInt32 throws on text that is not a whole number. Converting the text
                 // to an integer before appending it means only digits reach the query.
-                query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862548) + GV.gv.IMA_MainDBName + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574175) + Convert.ToInt32(ca2eab256c6e1137ec9561ea5784ba89c.Text).ToString();
+                query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862548) + GV.gv.IMA_MainDBName + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574175) + Convert.ToInt32(tbVersionNumber.Text).ToString();
                 TDataSetStruct result = DBUtils.GetDataSet(query);
                 if (result.BasePackage.Result == 0)
                 {
@@ -75,11 +75,11 @@ namespace ima
                             + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574052)
                             + row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1429100)].ToString().Replace(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(134592), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1866324))
                             + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574059);
-                        ccbc9a003fb83e3c48f5125deb94315aa.AddLine(line);
+                        mmVersions.AddLine(line);
                     }
                 }
             }
-            ccbc9a003fb83e3c48f5125deb94315aa.re.ResumeLayout();
+            mmVersions.re.ResumeLayout();
             DialogResult answer = MessageBox.Show(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574337));
         }
 
@@ -90,14 +90,14 @@ namespace ima
         /// <param name="e">EventArgs data.</param>
         private void c6cfa3de5d039cbf5626de67f77afebbd(object sender, EventArgs e)
         {
-            ccbc9a003fb83e3c48f5125deb94315aa.re.SuspendLayout();
-            ccbc9a003fb83e3c48f5125deb94315aa.re.Clear();
+            mmVersions.re.SuspendLayout();
+            mmVersions.re.Clear();
             string query = "";
             string line = "";
-            if (ca2eab256c6e1137ec9561ea5784ba89c.Text == "")
+            if (tbVersionNumber.Text == "")
                 query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862548) + GV.gv.IMA_MainDBName + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5573724);
             else
-                query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862548) + GV.gv.IMA_MainDBName + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574175) + Convert.ToInt32(ca2eab256c6e1137ec9561ea5784ba89c.Value).ToString();
+                query = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862548) + GV.gv.IMA_MainDBName + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574175) + Convert.ToInt32(tbVersionNumber.Value).ToString();
             TDataSetStruct result = DBUtils.GetDataSet(query);
             if (result.BasePackage.Result == 0)
             {
@@ -110,10 +110,10 @@ namespace ima
                         + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574052)
                         + row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1429100)].ToString().Replace(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(134592), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1866324))
                         + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4485602);
-                    ccbc9a003fb83e3c48f5125deb94315aa.AddLine(line);
+                    mmVersions.AddLine(line);
                 }
             }
-            ccbc9a003fb83e3c48f5125deb94315aa.re.ResumeLayout();
+            mmVersions.re.ResumeLayout();
             DialogResult answer = MessageBox.Show(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574337));
         }
 
@@ -141,7 +141,7 @@ namespace ima
         /// </summary>
         /// <param name="sender">Object which has raised the event.</param>
         /// <param name="e">EventArgs data.</param>
-        private void ce91e35853bc308a483858def026bb577(object sender, EventArgs e)
+        private void SelectDatabaseFile_Click(object sender, EventArgs e)
         {
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1863877);
@@ -197,12 +197,12 @@ namespace ima
         }
 
 
-        private void c260763a47c0d691e5afb175d6f42e023(object sender, EventArgs e)
+        private void ClearFileList_Click(object sender, EventArgs e)
         {
-            c2070d57fe28ca81be41fec100f4e95a5.Items.Clear();
+            clbFiles.Items.Clear();
         }
 
-        private void cc6467f4fbc6593e072831112bca02546(object sender, EventArgs e)
+        private void SelectSourceFolder_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderDialog = new FolderBrowserDialog();
             folderDialog.SelectedPath = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574450);
@@ -210,12 +210,12 @@ namespace ima
             {
                 // The chosen folder is stored, because the package step later strips this prefix
                 // from every checked path.
-                cfda676fedcd43a9df61982e669b1b416 = folderDialog.SelectedPath;
-                c2070d57fe28ca81be41fec100f4e95a5.Items.Clear();
+                sourceFolder = folderDialog.SelectedPath;
+                clbFiles.Items.Clear();
                 // The source folder is searched recursively, so files in subfolders are listed
                 // with their full paths. Files are kept only when the path contains one of the
                 // wanted fragments and none of the excluded ones.
-                string[] files = Directory.GetFiles(cfda676fedcd43a9df61982e669b1b416, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2292316), SearchOption.AllDirectories);
+                string[] files = Directory.GetFiles(sourceFolder, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2292316), SearchOption.AllDirectories);
 
                 foreach (string file in files)
                 {
@@ -226,7 +226,7 @@ namespace ima
                     {
                         // Items are added already checked. The list is cleared when a folder is
                         // chosen, so only files from the current source folder are listed.
-                        int index = c2070d57fe28ca81be41fec100f4e95a5.Items.Add(file, true);
+                        int index = clbFiles.Items.Add(file, true);
 
                     }
                 }
@@ -243,16 +243,16 @@ namespace ima
         /// </summary>
         /// <param name="sender">Object which has raised the event.</param>
         /// <param name="e">EventArgs data.</param>
-        private void c06b0f5a390172a3b2caf504e6b61dbf1(object sender, EventArgs e)
+        private void BrowseOutputFolder_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folderDialog = new FolderBrowserDialog();
             // The dialog opens at the current output folder only when it exists, so a typed path
             // that is invalid is not passed to the dialog.
-            if (Directory.Exists(cfe142f7468f32603c1418795be926635.Text))
-                folderDialog.SelectedPath = cfe142f7468f32603c1418795be926635.Text;
+            if (Directory.Exists(tbOutputFolder.Text))
+                folderDialog.SelectedPath = tbOutputFolder.Text;
             if (folderDialog.ShowDialog() == DialogResult.OK)
             {
-                cfe142f7468f32603c1418795be926635.Text = folderDialog.SelectedPath;
+                tbOutputFolder.Text = folderDialog.SelectedPath;
             }
         }
         /// <summary>
@@ -266,67 +266,67 @@ namespace ima
             {
                 // When the masked text fails validation, it is replaced with a fixed value before
                 // it is written into the package description.
-                if (!Functions.ValildatePhoneNumber(ca53769635340e20812a6acf1178e0be0.Text, ca53769635340e20812a6acf1178e0be0.Mask, false))
+                if (!Functions.ValildatePhoneNumber(mtbPhone.Text, mtbPhone.Mask, false))
                 {
-                    ca53769635340e20812a6acf1178e0be0.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574773);
+                    mtbPhone.Text = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574773);
                 }
-                if (c2070d57fe28ca81be41fec100f4e95a5.CheckedItems == null)
+                if (clbFiles.CheckedItems == null)
                 {
                     DialogResult noItemsAnswer = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574788), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 // A package needs at least one checked file and a chosen source folder. The source
                 // folder is also needed to cut the relative paths.
-                if (c2070d57fe28ca81be41fec100f4e95a5.CheckedItems.Count == 0 || cfda676fedcd43a9df61982e669b1b416 == "")
+                if (clbFiles.CheckedItems.Count == 0 || sourceFolder == "")
                 {
                     DialogResult nothingCheckedAnswer = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574788), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 SaveFileDialog dialog = new SaveFileDialog();
-                if (Directory.Exists(cfe142f7468f32603c1418795be926635.Text)) dialog.InitialDirectory = cfe142f7468f32603c1418795be926635.Text;
+                if (Directory.Exists(tbOutputFolder.Text)) dialog.InitialDirectory = tbOutputFolder.Text;
                 dialog.FileName = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574839);
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    if (Directory.Exists(cfe142f7468f32603c1418795be926635.Text))
+                    if (Directory.Exists(tbOutputFolder.Text))
                     {
                         // The output folder is deleted recursively before copying, so everything
                         // already in it is lost, including files that are not part of this package.
                         // Only the files checked in this run end up in the package.
-                        Directory.Delete(cfe142f7468f32603c1418795be926635.Text, true);
+                        Directory.Delete(tbOutputFolder.Text, true);
                     }
-                    DirectoryInfo outputDirectory = Directory.CreateDirectory(cfe142f7468f32603c1418795be926635.Text);
+                    DirectoryInfo outputDirectory = Directory.CreateDirectory(tbOutputFolder.Text);
                     string xmlFileName = dialog.FileName;
                     if (File.Exists(xmlFileName)) File.Delete(xmlFileName);
                     // The count and the paths are taken from CheckedItems while the save dialog is
                     // closed. The file count written to the XML and the number of path nodes both
                     // use this same value, so they always agree.
-                    int fileCount = c2070d57fe28ca81be41fec100f4e95a5.CheckedItems.Count;
+                    int fileCount = clbFiles.CheckedItems.Count;
                     string[] relativePaths = new string[fileCount];
                     for (int index = 0; index < fileCount; index++)
                     {
                         // Each checked item is a full path under the chosen source folder, so
-                        // removing the first cfda676fedcd43a9df61982e669b1b416.Length characters
+                        // removing the first sourceFolder.Length characters
                         // leaves the part relative to that folder. For example, a source folder of
                         // length 10 and an item of length 25 leave a 15-character relative path.
                         // It starts with the separator and is appended directly to the output
                         // folder text. The list is cleared when a folder is chosen, so it holds
                         // only items gathered from the current source folder.
-                        relativePaths[index] = c2070d57fe28ca81be41fec100f4e95a5.CheckedItems[index].ToString().Remove(0, cfda676fedcd43a9df61982e669b1b416.Length);
+                        relativePaths[index] = clbFiles.CheckedItems[index].ToString().Remove(0, sourceFolder.Length);
                         // File.Copy does not create missing folders. The subfolder of each
                         // relative path is created first so that files from nested source folders
                         // can be copied. CreateDirectory does nothing when the folder already
                         // exists.
-                        Directory.CreateDirectory(Path.GetDirectoryName(cfe142f7468f32603c1418795be926635.Text + relativePaths[index]));
+                        Directory.CreateDirectory(Path.GetDirectoryName(tbOutputFolder.Text + relativePaths[index]));
                         // Overwrite is true, so the same relative path checked twice copies over
                         // itself instead of throwing.
-                        File.Copy(c2070d57fe28ca81be41fec100f4e95a5.CheckedItems[index].ToString(), cfe142f7468f32603c1418795be926635.Text + relativePaths[index], true);
+                        File.Copy(clbFiles.CheckedItems[index].ToString(), tbOutputFolder.Text + relativePaths[index], true);
                     }
                     XMLUtils.createXML(xmlFileName, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5574862));
                     // Nodes are added in the same number as the checked files, so the relative
                     // paths set below fill one node each, in list order.
                     XMLUtils.AddNodes(xmlFileName, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575072), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575089), fileCount);
 
-                    bool phoneSet = XMLUtils.SetNodeValue(xmlFileName, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575142), new string[] { ca53769635340e20812a6acf1178e0be0.Text });
+                    bool phoneSet = XMLUtils.SetNodeValue(xmlFileName, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575142), new string[] { mtbPhone.Text });
                     bool countSet = XMLUtils.SetNodeValue(xmlFileName, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575171), new string[] { fileCount.ToString() });
                     // The relative paths are written in the order of CheckedItems, which is the
                     // order they were added to the list.
@@ -433,7 +433,7 @@ namespace ima
         private void cf9213eb0924b2dd868f192d46e8ac427(object sender, EventArgs e)
             {
                 pMaskedTextBox maskedTextBox = (pMaskedTextBox)sender;
-                if (sender == ca53769635340e20812a6acf1178e0be0)
+                if (sender == mtbPhone)
                 {
                     // The caret is placed through BeginInvoke, so it runs after the control has
                     // finished its own focus or click handling. Otherwise that handling would
@@ -441,16 +441,16 @@ namespace ima
                     // characters.
                     BeginInvoke(new MethodInvoker(() =>
                     {
-                        ca53769635340e20812a6acf1178e0be0.Select(3, 0);
-                        ca53769635340e20812a6acf1178e0be0.SelectionLength = 14;
+                        mtbPhone.Select(3, 0);
+                        mtbPhone.SelectionLength = 14;
                     }));
                 }
-                else if (sender == cfe142f7468f32603c1418795be926635)
+                else if (sender == tbOutputFolder)
                 {
                     BeginInvoke(new MethodInvoker(() =>
                     {
-                        cfe142f7468f32603c1418795be926635.Select(3, 0);
-                        cfe142f7468f32603c1418795be926635.SelectionLength = 14;
+                        tbOutputFolder.Select(3, 0);
+                        tbOutputFolder.SelectionLength = 14;
                     }));
                 }
             }
