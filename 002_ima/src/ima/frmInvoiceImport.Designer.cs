@@ -48,7 +48,7 @@ namespace ima {
 		private pComponents.pDBGridViewSpecial_Ima2 dgSubGrid;
 		private pComponents.pDBGridViewSpecial_Ima2 dbgInvoicesPartners;
 		private pComponents.pDBGridViewSpecial_Ima2 c07df75b5ce23b41865afe72199fbc133;
-		private pComponents.pDBGridViewSpecial_Ima2 c2cf30b85623ce06d3a29da29a9638428;
+		private pComponents.pDBGridViewSpecial_Ima2 grdInvoiceImports;
 		private System.Data.DataSet dataSetCashDeskInvoices;
 		private System.Data.DataSet dataSetChart;
 		private System.Data.DataSet dataSetChosenPartner;
@@ -88,7 +88,7 @@ namespace ima {
 			this.dgSubGrid = new pComponents.pDBGridViewSpecial_Ima2();
 			this.dbgInvoicesPartners = new pComponents.pDBGridViewSpecial_Ima2();
 			this.c07df75b5ce23b41865afe72199fbc133 = new pComponents.pDBGridViewSpecial_Ima2();
-			this.c2cf30b85623ce06d3a29da29a9638428 = new pComponents.pDBGridViewSpecial_Ima2();
+			this.grdInvoiceImports = new pComponents.pDBGridViewSpecial_Ima2();
 			this.cboSource = new pComponents.pComboBox();
 			this.grdInvoices = new pComponents.pDBGridViewSpecial_Ima2();
 			this.grdInvoiceLines = new pComponents.pDBGridViewSpecial_Ima2();
@@ -735,10 +735,10 @@ namespace ima {
 			this.c07df75b5ce23b41865afe72199fbc133.Size = new System.Drawing.Size(500, 150);
 			this.c07df75b5ce23b41865afe72199fbc133.GridSettings = grsWhiteWhite;
 			this.flpImport.Controls.Add(this.c07df75b5ce23b41865afe72199fbc133);
-			this.c2cf30b85623ce06d3a29da29a9638428.Name = "c2cf30b85623ce06d3a29da29a9638428";
-			this.c2cf30b85623ce06d3a29da29a9638428.Size = new System.Drawing.Size(500, 150);
-			this.c2cf30b85623ce06d3a29da29a9638428.GridSettings = grsWhiteWhite;
-			this.flpImport.Controls.Add(this.c2cf30b85623ce06d3a29da29a9638428);
+			this.grdInvoiceImports.Name = "c2cf30b85623ce06d3a29da29a9638428";
+			this.grdInvoiceImports.Size = new System.Drawing.Size(500, 150);
+			this.grdInvoiceImports.GridSettings = grsWhiteWhite;
+			this.flpImport.Controls.Add(this.grdInvoiceImports);
 			this.cboSource.Name = "cboSource";
 			this.flpImport.Controls.Add(this.cboSource);
 			this.grdInvoices.Name = "grdInvoices";

@@ -156,11 +156,11 @@ namespace ima
         {
             // A CurrentID of -1 means no master row is selected, and in that case the details grid
             // keeps whatever it showed before.
-            if (c2cf30b85623ce06d3a29da29a9638428.CurrentID == -1) return;
+            if (grdInvoiceImports.CurrentID == -1) return;
             // The filter names INVOICE_IMPORT_ID, but the header table built above has no such
             // column. Setting this filter therefore depends on that column having been added when
             // data was loaded.
-            c9786236f97b187006560ddb7d0350461.Tables[0].DefaultView.RowFilter = "INVOICE_IMPORT_ID=" + c2cf30b85623ce06d3a29da29a9638428.CurrentID;
+            c9786236f97b187006560ddb7d0350461.Tables[0].DefaultView.RowFilter = "INVOICE_IMPORT_ID=" + grdInvoiceImports.CurrentID;
             DataSet dsInvoiceDetails = new DataSet();
             // ToTable(false, ...) copies only the listed columns, in this order, into a new
             // detached table, so every name in the list must exist in the source view.
@@ -174,7 +174,7 @@ namespace ima
 
         private void EditMasterGridProperties(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c2cf30b85623ce06d3a29da29a9638428, Name);
+            GridFunctions.EditGridProperties(grdInvoiceImports, Name);
         }
 
         private void EditDetailGridProperties(object sender, EventArgs e)
@@ -188,7 +188,7 @@ namespace ima
         /// </summary>
         private void frmInvoiceImport_FormClosing(object sender, FormClosingEventArgs e)
         {
-            GridFunctions.SaveGridProperties(c2cf30b85623ce06d3a29da29a9638428, Name);
+            GridFunctions.SaveGridProperties(grdInvoiceImports, Name);
             GridFunctions.SaveGridProperties(c07df75b5ce23b41865afe72199fbc133, Name);
         }
 
@@ -202,13 +202,13 @@ namespace ima
             switch (v)
             {
                 case "Y":
-                    c2cf30b85623ce06d3a29da29a9638428.SpecialBackColor = Color.FromArgb(233, 254, 233);
+                    grdInvoiceImports.SpecialBackColor = Color.FromArgb(233, 254, 233);
                     break;
                 case "N":
-                    c2cf30b85623ce06d3a29da29a9638428.SpecialBackColor = Color.FromArgb(255, 238, 236);
+                    grdInvoiceImports.SpecialBackColor = Color.FromArgb(255, 238, 236);
                     break;
                 default:
-                    c2cf30b85623ce06d3a29da29a9638428.SpecialBackColor = Color.FromArgb(255, 255, 255);
+                    grdInvoiceImports.SpecialBackColor = Color.FromArgb(255, 255, 255);
                     break;
             }
         }
@@ -223,11 +223,11 @@ namespace ima
                 {
                     // Marker images follow the same snifImport codes as the row colours: red for
                     // "N" and green for "Y". Any other value draws nothing.
-                    if (c2cf30b85623ce06d3a29da29a9638428.Rows[e.RowIndex].Cells["snifImport"].Value.ToString() == "N")
+                    if (grdInvoiceImports.Rows[e.RowIndex].Cells["snifImport"].Value.ToString() == "N")
                     {
                         gf.DrawUserImage(12, 12, Properties.Resources.red, e, 25);
                     }
-                    if (c2cf30b85623ce06d3a29da29a9638428.Rows[e.RowIndex].Cells["snifImport"].Value.ToString() == "Y")
+                    if (grdInvoiceImports.Rows[e.RowIndex].Cells["snifImport"].Value.ToString() == "Y")
                     {
                         gf.DrawUserImage(12, 12, Properties.Resources.green, e, 25);
                     }

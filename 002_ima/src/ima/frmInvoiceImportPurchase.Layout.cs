@@ -59,7 +59,7 @@ namespace ima
         private pComponents.pComboBox cbo_Vat;
         private pComponents.pComboBox cbo_VatType;
         private pComponents.pTextBox tb_Path;
-        private pComponents.pDBGridViewSpecial_Ima2 c2cf30b85623ce06d3a29da29a9638428;
+        private pComponents.pDBGridViewSpecial_Ima2 grdInvoiceImports;
         private pComponents.pDBGridViewSpecial_Ima2 dg_Import;
         private pComponents.pDBGridViewSpecial_Ima2 dgv_OLXRow_BusinessVolumeCalculatorModels_ListView;
         private pComponents.pDBGridViewSpecial_Ima2 dv_OLXRow_BusinessVolumeCalculatorModels;
@@ -111,7 +111,7 @@ namespace ima
             this.cbo_Vat = new pComponents.pComboBox();
             this.cbo_VatType = new pComponents.pComboBox();
             this.tb_Path = new pComponents.pTextBox();
-            this.c2cf30b85623ce06d3a29da29a9638428 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdInvoiceImports = new pComponents.pDBGridViewSpecial_Ima2();
             this.dg_Import = new pComponents.pDBGridViewSpecial_Ima2();
             this.dgv_OLXRow_BusinessVolumeCalculatorModels_ListView = new pComponents.pDBGridViewSpecial_Ima2();
             this.dv_OLXRow_BusinessVolumeCalculatorModels = new pComponents.pDBGridViewSpecial_Ima2();
@@ -815,10 +815,10 @@ namespace ima
             this.flpImportPurchase.Controls.Add(this.cbo_VatType);
             this.tb_Path.Name = "tb_Path";
             this.flpImportPurchase.Controls.Add(this.tb_Path);
-            this.c2cf30b85623ce06d3a29da29a9638428.Name = "c2cf30b85623ce06d3a29da29a9638428";
-            this.c2cf30b85623ce06d3a29da29a9638428.Size = new System.Drawing.Size(500, 150);
-            this.c2cf30b85623ce06d3a29da29a9638428.GridSettings = grsWhiteWhite;
-            this.flpImportPurchase.Controls.Add(this.c2cf30b85623ce06d3a29da29a9638428);
+            this.grdInvoiceImports.Name = "c2cf30b85623ce06d3a29da29a9638428";
+            this.grdInvoiceImports.Size = new System.Drawing.Size(500, 150);
+            this.grdInvoiceImports.GridSettings = grsWhiteWhite;
+            this.flpImportPurchase.Controls.Add(this.grdInvoiceImports);
             this.dg_Import.Name = "dg_Import";
             this.dg_Import.Size = new System.Drawing.Size(500, 150);
             this.dg_Import.GridSettings = grsWhiteWhite;
