@@ -95,7 +95,7 @@ namespace ima.HR
         private CompanyReportData curCompanyData;
         private bool reportFlag;
         private bool attachmentRequired;
-        private List<StaffInOut> c66c74e3899150c9b593136c4d5207dca = new List<StaffInOut>();
+        private List<StaffInOut> staffList = new List<StaffInOut>();
         private AdmitPeriod c856ef8dcd0b2102b26b479aa10255538 = new AdmitPeriod();
         private AdmitPeriod admitPeriod { get { return c856ef8dcd0b2102b26b479aa10255538; } }
         private AdatszolgaltatasHeader cAdatszolgaltatasHeader = new AdatszolgaltatasHeader();

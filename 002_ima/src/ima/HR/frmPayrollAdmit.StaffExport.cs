@@ -25,7 +25,7 @@ namespace ima.HR
         {
             // The returned index is one-based, one past the position in the staff list.
             oldidx = widx + 1;
-            sinout = c66c74e3899150c9b593136c4d5207dca[widx];
+            sinout = staffList[widx];
             begin = -1;
             end = -1;
             // The period start is clamped: an employment that begins inside the period keeps its
@@ -72,14 +72,14 @@ namespace ima.HR
         {
             // The list is rebuilt from scratch, one entry per rule element in the same order, so
             // indexes given to GetStaff match positions in the rule array.
-            c66c74e3899150c9b593136c4d5207dca.Clear();
+            staffList.Clear();
             for (int iStaff = 0; iStaff < rule.Length; iStaff++)
             {
                 StaffInOut staff = new StaffInOut();
                 // An element that cannot be read as an integer is passed on as -1 rather than
                 // skipped.
                 staff.FillStaffInOut(FinFunc.GetObjValInt(rule[iStaff], -1), widx1st, widx2nd);
-                c66c74e3899150c9b593136c4d5207dca.Add(staff);
+                staffList.Add(staff);
             }
         }
 
