@@ -137,7 +137,7 @@ namespace ima
             }
         }
 
-        private void c4fe924e372bb80faf98e22d996193504(object sender, EventArgs e)
+        private void PrintDeliveryLetter_Click(object sender, EventArgs e)
         {
             if (c10477cdb3a5534b376dd469833a22afb.CurrentID == -1) return;
             PrintReports.PrintDeliveryLetterFromSalesInvoice(c10477cdb3a5534b376dd469833a22afb.CurrentID, ModifierKeys);
@@ -245,7 +245,7 @@ namespace ima
             }
         }
 
-        private void c037db9d8b11d48a36ec53ab91e6daa24(object sender, EventArgs e)
+        private void RefillPartnerList_Click(object sender, EventArgs e)
         {
             // The selected partner is saved and restored, so refilling the list does not reset the
             // filter.
