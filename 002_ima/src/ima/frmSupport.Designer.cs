@@ -20,7 +20,7 @@ namespace ima
 		private ToolStripButton pToolStripButton_UploadedImageSizes;
 		private ToolStripButton pToolStripButton_VatTypes_Rates;
 		private ToolStripButton pToolStripButton_TaxTypes_Rates;
-		private pDBGridViewSpecial_Ima2 c105acdca3ad99462837d4830fe1f6623;
+		private pDBGridViewSpecial_Ima2 grdCurrencyCBR;
 		private pDBGridViewSpecial_Ima2 c2906a01d24e4451e20848fb1828e82fa;
 		private pDBGridViewSpecial_Ima2 c96f0314cc33c21a44137601f6e0a081e;
 		private pDBGridViewSpecial_Ima2 cbba140231c17777b13427c6f557172b9;
@@ -232,7 +232,7 @@ namespace ima
 			this.pToolStripButton_UploadedImageSizes = new ToolStripButton();
 			this.pToolStripButton_VatTypes_Rates = new ToolStripButton();
 			this.pToolStripButton_TaxTypes_Rates = new ToolStripButton();
-			this.c105acdca3ad99462837d4830fe1f6623 = new pDBGridViewSpecial_Ima2();
+			this.grdCurrencyCBR = new pDBGridViewSpecial_Ima2();
 			this.c2906a01d24e4451e20848fb1828e82fa = new pDBGridViewSpecial_Ima2();
 			this.c96f0314cc33c21a44137601f6e0a081e = new pDBGridViewSpecial_Ima2();
 			this.cbba140231c17777b13427c6f557172b9 = new pDBGridViewSpecial_Ima2();
@@ -433,7 +433,7 @@ namespace ima
 			this.pToolStripButton_UploadedImageSizes.Name = "pToolStripButton_UploadedImageSizes";
 			this.pToolStripButton_VatTypes_Rates.Name = "pToolStripButton_VatTypes_Rates";
 			this.pToolStripButton_TaxTypes_Rates.Name = "pToolStripButton_TaxTypes_Rates";
-			this.c105acdca3ad99462837d4830fe1f6623.Name = "c105acdca3ad99462837d4830fe1f6623";
+			this.grdCurrencyCBR.Name = "c105acdca3ad99462837d4830fe1f6623";
 			this.c2906a01d24e4451e20848fb1828e82fa.Name = "c2906a01d24e4451e20848fb1828e82fa";
 			this.c96f0314cc33c21a44137601f6e0a081e.Name = "c96f0314cc33c21a44137601f6e0a081e";
 			this.cbba140231c17777b13427c6f557172b9.Name = "cbba140231c17777b13427c6f557172b9";
@@ -640,9 +640,9 @@ namespace ima
 			this.tpSettings.Controls.Add(this.flpSupport);
 			this.flpSupport.AutoScroll = true;
 			this.flpSupport.Dock = DockStyle.Fill;
-			this.c105acdca3ad99462837d4830fe1f6623.Size = new System.Drawing.Size(500, 150);
-			this.c105acdca3ad99462837d4830fe1f6623.GridSettings = this.grs;
-			this.flpSupport.Controls.Add(this.c105acdca3ad99462837d4830fe1f6623);
+			this.grdCurrencyCBR.Size = new System.Drawing.Size(500, 150);
+			this.grdCurrencyCBR.GridSettings = this.grs;
+			this.flpSupport.Controls.Add(this.grdCurrencyCBR);
 			this.c2906a01d24e4451e20848fb1828e82fa.Size = new System.Drawing.Size(500, 150);
 			this.c2906a01d24e4451e20848fb1828e82fa.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.c2906a01d24e4451e20848fb1828e82fa);

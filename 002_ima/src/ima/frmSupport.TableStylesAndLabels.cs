@@ -115,9 +115,9 @@ namespace ima{
 				foreach(DataRow row in result.dataSet.Tables[0].Rows ){
 					row["CurrencyName"]=Utils.pLanguageClass.lngMain.TranslateOneValue(row["CurrencyName"].ToString());
 				}
-				c105acdca3ad99462837d4830fe1f6623.Setup(result.dataSet,"tvCurrency_CBR",GV.gv.UserData.HeadersMultiline);
-				c105acdca3ad99462837d4830fe1f6623.Columns["CurrencyName"].HeaderText="";
-				c105acdca3ad99462837d4830fe1f6623.Columns["CurrencyName"].Width=200;
+				grdCurrencyCBR.Setup(result.dataSet,"tvCurrency_CBR",GV.gv.UserData.HeadersMultiline);
+				grdCurrencyCBR.Columns["CurrencyName"].HeaderText="";
+				grdCurrencyCBR.Columns["CurrencyName"].Width=200;
 			}catch(Exception){}
 		}
 
