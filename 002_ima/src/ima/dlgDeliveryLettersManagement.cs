@@ -84,7 +84,7 @@ namespace ima
                     // leaves the icon off without breaking grid painting.
                     if (this.grdLetters.Rows[e.RowIndex].Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1862313)].Value.ToString() != "")
                     {
-                        gf.DrawUserImage(12, 12, cdd61d96c83575f19e882bb3e78e6e7e5.cd539f8620042b6eee55923fff5ea50c7, e, 0x19);
+                        gf.DrawUserImage(12, 12, RowHeaderImages.RefusedRowDot, e, 0x19);
                     }
                 }
             }

@@ -10,7 +10,7 @@ using pComponents;
 using Utils;
 using Utils.Definitions;
 using C = A.c7ee50b2e347bc031dc8fa224783a3098;
-using CG = A.cdd61d96c83575f19e882bb3e78e6e7e5;
+using CG = A.RowHeaderImages;
 using R = ima.Properties.Resources;
 namespace ima
 {
@@ -294,7 +294,7 @@ namespace ima
                 {
                     if( Convert.ToInt32( grd.Rows[e.RowIndex].Cells[C.ce420cde8c95f58202e4e593abf2d1938( 3328480 )].Value ) > 0 || Convert.ToInt32( grd.Rows[e.RowIndex].Cells[C.ce420cde8c95f58202e4e593abf2d1938( 3328495 )].Value ) > 0 )
                     {
-                        gf.DrawUserImage( 12, 12, CG.cd539f8620042b6eee55923fff5ea50c7, e, 25 );
+                        gf.DrawUserImage( 12, 12, CG.RefusedRowDot, e, 25 );
                     }
                 }
             }

@@ -456,11 +456,11 @@ namespace ima
 				// over the same spot.
 				if (grd.Rows[e.RowIndex].Cells["LTAccBal"].Value.ToString() !=
 					"")
-					gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.tick_blue, e, 25);
+					gf.DrawUserImage(12, 12, A.RowHeaderImages.tick_blue, e, 25);
 
 				if (grd.Rows[e.RowIndex].Cells["LTAmoBal"].Value.ToString() !=
 					"")
-					gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.tick_green, e, 25);
+					gf.DrawUserImage(12, 12, A.RowHeaderImages.tick_green, e, 25);
 			}
 			catch
 			{

@@ -152,20 +152,20 @@ namespace ima
                     if (GV.gv.UserData.isSupport)
                     {
                         if (grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 25);
                         else
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
                     }
                     else
                     {
                         // The empty check must come before Convert.ToInt32, which would throw on
                         // an empty value.
                         if (grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
                         else if (Convert.ToInt32(grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID)
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 25);
                         else
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
                     }
                 }
             }
@@ -186,9 +186,9 @@ namespace ima
                 if (GV.gv.UserData.isSupport)
                 {
                     if (row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
-                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c4553f69057e6e66c5122f99d7971d5a1;
+                        grdMessages.SpecialBackColor = A.RowHeaderImages.c4553f69057e6e66c5122f99d7971d5a1;
                     else
-                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
+                        grdMessages.SpecialBackColor = A.RowHeaderImages.c3902e415de0980ec095fceb77f754d4e;
                     // Support users compare the column keyed 82884 with a fixed text value. Other
                     // users compare it with their own ID as a number.
                     if (row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82884)].Value.ToString() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(202210))
@@ -205,11 +205,11 @@ namespace ima
                 else
                 {
                     if (row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
-                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
+                        grdMessages.SpecialBackColor = A.RowHeaderImages.c3902e415de0980ec095fceb77f754d4e;
                     else if (Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID)
-                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c4553f69057e6e66c5122f99d7971d5a1;
+                        grdMessages.SpecialBackColor = A.RowHeaderImages.c4553f69057e6e66c5122f99d7971d5a1;
                     else
-                        grdMessages.SpecialBackColor = A.cdd61d96c83575f19e882bb3e78e6e7e5.c3902e415de0980ec095fceb77f754d4e;
+                        grdMessages.SpecialBackColor = A.RowHeaderImages.c3902e415de0980ec095fceb77f754d4e;
                     if (Convert.ToInt32(row.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(82884)].Value) != GV.gv.UserData.ID)
                         grdMessages.SpecialCellBoldFont = true;
                     else

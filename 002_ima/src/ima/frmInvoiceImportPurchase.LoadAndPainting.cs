@@ -46,11 +46,11 @@ namespace ima
 					// and RowIndex -1 is the column header row.
 					if (grdInvoiceImports.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2314160)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2501064))
 					{
-						gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.ccb6b91ca0357424c95606f0913f929bf, e, 25);
+						gf.DrawUserImage(12, 12, A.RowHeaderImages.ccb6b91ca0357424c95606f0913f929bf, e, 25);
 					}
 					if (grdInvoiceImports.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2314160)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2501071))
 					{
-						gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c69530f4c24aee1c0e0ffc0fbe0f452e2, e, 25);
+						gf.DrawUserImage(12, 12, A.RowHeaderImages.c69530f4c24aee1c0e0ffc0fbe0f452e2, e, 25);
 					}
 				}
 			}

@@ -125,22 +125,22 @@ namespace ima
           switch (FinFunc.GetObjValInt(this.c17a15178d418e4a531535328cfaa3f2c.Rows[e.RowIndex].Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1247697)].Value, 0))
           {
             case 0:
-                gf.DrawUserImage(12, 12, cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
               break;
             case 1:
-                gf.DrawUserImage(12, 12, cdd61d96c83575f19e882bb3e78e6e7e5.cd65e772f871367e107165e432450fb20, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.cd65e772f871367e107165e432450fb20, e, 25);
               break;
             case 2:
-                gf.DrawUserImage(12, 12, cdd61d96c83575f19e882bb3e78e6e7e5.cd539f8620042b6eee55923fff5ea50c7, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.RefusedRowDot, e, 25);
               break;
             case 3:
-                gf.DrawUserImage(12, 12, cdd61d96c83575f19e882bb3e78e6e7e5.c7849fa5750d5db5111b9305e11b64a84, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.c7849fa5750d5db5111b9305e11b64a84, e, 25);
               break;
             case 4:
-                gf.DrawUserImage(12, 12, cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 25);
               break;
             case 5:
-                gf.DrawUserImage(12, 12, cdd61d96c83575f19e882bb3e78e6e7e5.c8c1519c8f968114f7c0a965a778efbeb, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.c8c1519c8f968114f7c0a965a778efbeb, e, 25);
               break;
           }
         }

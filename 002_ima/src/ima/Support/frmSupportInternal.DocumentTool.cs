@@ -232,18 +232,18 @@ namespace ima.Support
                             // Icons are drawn one after another into the same row header. The last
                             // argument differs per icon, and calls that share a value are mutually
                             // exclusive.
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cd539f8620042b6eee55923fff5ea50c7, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.RefusedRowDot, e, 25);
                         }
                         // A zero value gets one icon. A non-zero value gets one of two icons,
                         // depending on whether it matches the compared column as text.
                         if (Convert.ToDouble(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value) == 0d)
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 40);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 40);
                         else
                         {
                             if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value.ToString() != dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529278)].Value.ToString())
-                                gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cd65e772f871367e107165e432450fb20, e, 40);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.cd65e772f871367e107165e432450fb20, e, 40);
                             else
-                                gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
                         }
                     }
                     if (e.ColumnIndex == dgvSystemReportStepTimes.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)
@@ -302,34 +302,34 @@ namespace ima.Support
                         // 60, 80 and 100 as well as 25 and 40.
                         if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(463171)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
                         {
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cd539f8620042b6eee55923fff5ea50c7, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.RefusedRowDot, e, 25);
                         }
                         if (Convert.ToDouble(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value) == 0d)
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cefa11311b85e6c849c8d266f6a565679, e, 40);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 40);
                         else
                         {
                             if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value.ToString() != dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095842)].Value.ToString())
-                                gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cd65e772f871367e107165e432450fb20, e, 40);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.cd65e772f871367e107165e432450fb20, e, 40);
                             else
-                                gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
                         }
                         if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095879)].Value, 0) > 0)
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c095193198a20446efb1c8537e3c6727d, e, 60);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.c095193198a20446efb1c8537e3c6727d, e, 60);
                         // Only one image is drawn at position 80: the first column with a value
                         // above zero wins, checked in this order. An empty or unreadable value
                         // counts as 0.
                         if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095894)].Value, 0) > 0)
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c539fe96b6ac6b97340c2dc0309ffa027, e, 80);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.c539fe96b6ac6b97340c2dc0309ffa027, e, 80);
                         else
                         {
                             if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095909)].Value, 0) > 0)
-                                gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.ccbd33435644aabc2749b07a8a66aab77, e, 80);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.ccbd33435644aabc2749b07a8a66aab77, e, 80);
                             else if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095922)].Value, 0) > 0)
-                                gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.cfd6b806bc384894788a5edec201bd205, e, 80);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.cfd6b806bc384894788a5edec201bd205, e, 80);
                         }
                         if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(246069)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
                         {
-                            gf.DrawUserImage(12, 12, A.cdd61d96c83575f19e882bb3e78e6e7e5.c8dcd666c7159f7fdc178a830793921cc, e, 100);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.c8dcd666c7159f7fdc178a830793921cc, e, 100);
                         }
                     }
                     if (e.ColumnIndex == dgvSystemReportStepTimes.Columns[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(71820)].Index && e.RowIndex > -1)

@@ -4,10 +4,10 @@ namespace A
     /// The small marker images that grids paint into their row headers with gf.DrawUserImage: each is
     /// a 12 x 12 pixel table indexed [x, y], an ARGB colour or -1 for a transparent pixel.
     /// </summary>
-    public static class cdd61d96c83575f19e882bb3e78e6e7e5
+    public static class RowHeaderImages
     {
         /// <summary>A red dot: the row is refused (dlgSelectDeliveryLetter).</summary>
-        public static readonly int[,] cd539f8620042b6eee55923fff5ea50c7 = Dot(unchecked((int)0xFFD32F2F));
+        public static readonly int[,] RefusedRowDot = Dot(unchecked((int)0xFFD32F2F));
         /// <summary>Ticks: the row is balanced on the account (blue) or on the amount (green).</summary>
         public static readonly int[,] tick_blue = Tick(unchecked((int)0xFF1E63C8));
         public static readonly int[,] tick_green = Tick(unchecked((int)0xFF2E9E3A));
