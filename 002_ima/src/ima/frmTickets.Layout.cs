@@ -104,10 +104,10 @@ namespace ima {
             this.tbLog = new System.Windows.Forms.ToolStripButton();
             this.tbClose = new System.Windows.Forms.ToolStripButton();
             this.c17a15178d418e4a531535328cfaa3f2c = new pComponents.pDBGridViewSpecial_Ima2();
-            this.cdda39cb4fc8055f69553a5c7a38639f0 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.pDBGridServiceDocs = new pComponents.pDBGridViewSpecial_Ima2();
             this.btnNewRow = new System.Windows.Forms.ToolStripButton();
             this.c02762bc347c943986fd973c4092036c0 = new System.Windows.Forms.ToolStripButton();
-            this.cb2e69cdb95cd74bbef7eb0ffcc380942 = new System.Windows.Forms.ToolStripButton();
+            this.tbNewSubTicket = new System.Windows.Forms.ToolStripButton();
             this.pnlMain.SuspendLayout();
             this.pnlData.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pDBGrid)).BeginInit();
@@ -1496,11 +1496,11 @@ namespace ima {
             this.c17a15178d418e4a531535328cfaa3f2c.Name = "c17a15178d418e4a531535328cfaa3f2c";
             this.c17a15178d418e4a531535328cfaa3f2c.GridSettings = grs;
             // 
-            // cdda39cb4fc8055f69553a5c7a38639f0
+            // pDBGridServiceDocs
             // 
-            this.cdda39cb4fc8055f69553a5c7a38639f0.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cdda39cb4fc8055f69553a5c7a38639f0.Name = "cdda39cb4fc8055f69553a5c7a38639f0";
-            this.cdda39cb4fc8055f69553a5c7a38639f0.GridSettings = grs;
+            this.pDBGridServiceDocs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pDBGridServiceDocs.Name = "cdda39cb4fc8055f69553a5c7a38639f0";
+            this.pDBGridServiceDocs.GridSettings = grs;
             this.c17a15178d418e4a531535328cfaa3f2c.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridTickets_CellDoubleClick);
             this.c17a15178d418e4a531535328cfaa3f2c.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.gridTickets_CellPainting);
             this.c17a15178d418e4a531535328cfaa3f2c.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridTickets_RowEnter);
@@ -1515,10 +1515,10 @@ namespace ima {
             this.c02762bc347c943986fd973c4092036c0.Name = "c02762bc347c943986fd973c4092036c0";
             this.c02762bc347c943986fd973c4092036c0.Click += new System.EventHandler(this.EditTicket);
             // 
-            // cb2e69cdb95cd74bbef7eb0ffcc380942
+            // tbNewSubTicket
             // 
-            this.cb2e69cdb95cd74bbef7eb0ffcc380942.Name = "cb2e69cdb95cd74bbef7eb0ffcc380942";
-            this.cb2e69cdb95cd74bbef7eb0ffcc380942.Click += new System.EventHandler(this.EditTicket);
+            this.tbNewSubTicket.Name = "cb2e69cdb95cd74bbef7eb0ffcc380942";
+            this.tbNewSubTicket.Click += new System.EventHandler(this.EditTicket);
             // 
             // frmTickets
             // 
@@ -1544,8 +1544,8 @@ namespace ima {
             this.pToolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnNewRow,
             this.c02762bc347c943986fd973c4092036c0,
-            this.cb2e69cdb95cd74bbef7eb0ffcc380942});
-            this.pnlData.Controls.Add(this.cdda39cb4fc8055f69553a5c7a38639f0);
+            this.tbNewSubTicket});
+            this.pnlData.Controls.Add(this.pDBGridServiceDocs);
             this.pnlData.Controls.Add(this.c17a15178d418e4a531535328cfaa3f2c);
             this.pToolStrip2.ResumeLayout(false);
             this.pToolStrip2.PerformLayout();
@@ -1657,10 +1657,10 @@ namespace ima {
         private System.Drawing.SizeF AutoScaleDimensions;
         private System.Drawing.Size ClientSize;
         private pComponents.pDBGridViewSpecial_Ima2 c17a15178d418e4a531535328cfaa3f2c;
-        private pComponents.pDBGridViewSpecial_Ima2 cdda39cb4fc8055f69553a5c7a38639f0;
+        private pComponents.pDBGridViewSpecial_Ima2 pDBGridServiceDocs;
         private System.Windows.Forms.ToolStripButton btnNewRow;
         private System.Windows.Forms.ToolStripButton c02762bc347c943986fd973c4092036c0;
-        private System.Windows.Forms.ToolStripButton cb2e69cdb95cd74bbef7eb0ffcc380942;
+        private System.Windows.Forms.ToolStripButton tbNewSubTicket;
         private bool suppressEvents;
     }
 }

@@ -20,7 +20,7 @@ namespace ima
         /// <summary>
         /// Opens the ticket dialog in one of three modes, chosen by sender. Sender
         /// c02762bc347c943986fd973c4092036c0 edits the current ticket. Sender
-        /// cb2e69cdb95cd74bbef7eb0ffcc380942 creates a subticket under it. Any other sender creates
+        /// tbNewSubTicket creates a subticket under it. Any other sender creates
         /// a new ticket, and ticketID stays -1.
         /// </summary>
         private void EditTicket(System.Object sender, System.EventArgs e) {
@@ -52,7 +52,7 @@ namespace ima
                 dlg.Tick_Type = 1;
               else
                 dlg.Tick_Type = 0;
-              if (sender == this.cb2e69cdb95cd74bbef7eb0ffcc380942)
+              if (sender == this.tbNewSubTicket)
               {
                 // A subticket takes its master ID and partner, address and equipment data from the
                 // selected ticket row. Any cell that does not read as an int falls back to -1.
@@ -77,10 +77,10 @@ namespace ima
                 // After a subticket is saved, the list reloads on the master ticket so the user
                 // stays on the parent. After a new ticket or an edit, it reloads on the record the
                 // dialog saved.
-                if (sender == this.cb2e69cdb95cd74bbef7eb0ffcc380942)
-                  this.c64c0affa5f70dc24945bc59ba5fbb691(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID);
+                if (sender == this.tbNewSubTicket)
+                  this.LoadTickets(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID);
                 else
-                  this.c64c0affa5f70dc24945bc59ba5fbb691(dlg.recID);
+                  this.LoadTickets(dlg.recID);
                 (this.ParentForm as frmMain).pnlOpenedWindows.Visible = GV.gv.UserData.WindowLineVisible;
               }
             }
@@ -105,7 +105,7 @@ namespace ima
         private void frmTickets_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e) {
           // Both grids save their layouts under this form's Name, so each named instance of the
           // form keeps its own layout.
-          GridFunctions.SaveGridProperties(this.cdda39cb4fc8055f69553a5c7a38639f0, this.Name);
+          GridFunctions.SaveGridProperties(this.pDBGridServiceDocs, this.Name);
           GridFunctions.SaveGridProperties(this.c17a15178d418e4a531535328cfaa3f2c, this.Name);
         }
 
@@ -169,24 +169,24 @@ namespace ima
         /// sets that status.
         /// </summary>
         private void FinishServiceDoc_Click(System.Object sender, System.EventArgs e) {
-          if (this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID == - 1)
+          if (this.pDBGridServiceDocs.CurrentID == - 1)
             return;
-          if (FinFunc.GetObjValInt(this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 3)
+          if (FinFunc.GetObjValInt(this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 3)
           {
             System.Windows.Forms.DialogResult result = gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5871250), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             return;
           }
           // Only the assigned employee, the user whose ID is in the second column, or a support
           // user may finish it. All three checks must fail before it refuses.
-          if (GV.gv.UserData.EmployeeID != FinFunc.GetObjValInt(this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249318)].Value, -1) && GV.gv.UserData.ID != FinFunc.GetObjValInt(this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3551118)].Value, -1) && !GV.gv.UserData.isSupport)
+          if (GV.gv.UserData.EmployeeID != FinFunc.GetObjValInt(this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249318)].Value, -1) && GV.gv.UserData.ID != FinFunc.GetObjValInt(this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3551118)].Value, -1) && !GV.gv.UserData.isSupport)
           {
             System.Windows.Forms.DialogResult result = gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5871351), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             return;
           }
           var dlg = new dlgFinishWorkOneServiceDoc();
-          dlg.tbDocNo.Text = this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1247870)].Value.ToString();
+          dlg.tbDocNo.Text = this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1247870)].Value.ToString();
           dlg.TicketID = this.c17a15178d418e4a531535328cfaa3f2c.CurrentID;
-          dlg.ServiceDocID = this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID;
+          dlg.ServiceDocID = this.pDBGridServiceDocs.CurrentID;
           System.Windows.Forms.DialogResult dialogResult = dlg.ShowDialog();
           if (dlg.DialogResult == System.Windows.Forms.DialogResult.OK)
           {
@@ -203,8 +203,8 @@ namespace ima
         /// </summary>
         private void RefreshAll(System.Object sender, System.EventArgs e) {
           this.suppressEvents = true;
-          this.c64c0affa5f70dc24945bc59ba5fbb691(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID);
-          this.c769d5eda89e935e4f74e1a3e503637f7(this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID);
+          this.LoadTickets(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID);
+          this.LoadServiceDocuments(this.pDBGridServiceDocs.CurrentID);
           this.suppressEvents = false;
         }
 
@@ -215,14 +215,14 @@ namespace ima
         private void gridTickets_RowEnter(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
           if (suppressEvents)
             return;
-          this.c769d5eda89e935e4f74e1a3e503637f7(- 1);
+          this.LoadServiceDocuments(- 1);
         }
 
         private void ServiceDocDocuments_Click(System.Object sender, System.EventArgs e) {
-          if (this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID == - 1)
+          if (this.pDBGridServiceDocs.CurrentID == - 1)
             return;
           var dlg = new dlgUploadedDocs();
-          dlg.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID);
+          dlg.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.pDBGridServiceDocs.CurrentID);
           System.Windows.Forms.DialogResult result = dlg.ShowDialog();
           dlg.Dispose();
         }
@@ -234,17 +234,17 @@ namespace ima
             this.SyncGrid = false;
             // Uses the same lock pattern as EditTicket. A record locked by someone else is not
             // opened, and the finally block releases only this user's own lock.
-            if (Locking.IsRecordLocked(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID))
+            if (Locking.IsRecordLocked(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.pDBGridServiceDocs.CurrentID))
             {
               return;
             }
-            Locking.LockRecord(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID);
-            if (dlg.Setup(this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID) == 0)
+            Locking.LockRecord(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.pDBGridServiceDocs.CurrentID);
+            if (dlg.Setup(this.pDBGridServiceDocs.CurrentID) == 0)
             {
               System.Windows.Forms.DialogResult result = dlg.ShowDialog();
               if (dlg.DialogResult == System.Windows.Forms.DialogResult.OK)
               {
-                this.c769d5eda89e935e4f74e1a3e503637f7(dlg.recID);
+                this.LoadServiceDocuments(dlg.recID);
                 (this.ParentForm as frmMain).pnlOpenedWindows.Visible = GV.gv.UserData.WindowLineVisible;
               }
             }
@@ -258,7 +258,7 @@ namespace ima
           }
           finally
           {
-            var unlocked = Locking.UnlockOwnRecord(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID);
+            var unlocked = Locking.UnlockOwnRecord(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.pDBGridServiceDocs.CurrentID);
             this.SyncGrid = true;
             dlg.Dispose();
           }
@@ -274,10 +274,10 @@ namespace ima
         }
 
         private void ServiceDocImages_Click(System.Object sender, System.EventArgs e) {
-          if (this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID == - 1)
+          if (this.pDBGridServiceDocs.CurrentID == - 1)
             return;
           var dlg = new dlgUploadedImages();
-          dlg.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID);
+          dlg.Setup(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), this.pDBGridServiceDocs.CurrentID);
           System.Windows.Forms.DialogResult result = dlg.ShowDialog();
           dlg.Dispose();
         }
@@ -292,11 +292,11 @@ namespace ima
         }
 
         private void RejectServiceDoc_Click(System.Object sender, System.EventArgs e) {
-          if (this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID == - 1)
+          if (this.pDBGridServiceDocs.CurrentID == - 1)
             return;
           // Rejection is allowed only from status 0 or 2. Once work has started (status 3), the
           // document cannot be rejected.
-          if (FinFunc.GetObjValInt(this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 0 && FinFunc.GetObjValInt(this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 2)
+          if (FinFunc.GetObjValInt(this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 0 && FinFunc.GetObjValInt(this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 2)
           {
             System.Windows.Forms.DialogResult result = gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5869995), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             return;
@@ -313,14 +313,14 @@ namespace ima
               DbCommand cmd = DBUtils.CommandUpdate();
               // Only the numeric current ID is appended to the command text. The reason and the
               // user ID go in as parameters, so free text never becomes part of the SQL.
-              cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870127) + this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID;
+              cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870127) + this.pDBGridServiceDocs.CurrentID;
               cmd.Parameters.Add(DBUtils.GetDBParamString(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870471), dlg.tbReason.Text));
               int paramIndex = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870508), GV.gv.UserData.ID));
               cmd.Transaction = (System.Data.Common.DbTransaction) DBUtils.dbTransaction;
               cmd.ExecuteNonQuery();
               // Passes the ticket's CurrentID and 0 inside the open transaction, after the
               // document update has run.
-              c20b8d90d1d025940351108fed019e06b.ca4dcb5b2701a88abccb76a84fcd83df6(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID, 0);
+              c20b8d90d1d025940351108fed019e06b.SetTicketStatus(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID, 0);
               TBaseStruct commitResult = DBUtils.Commit();
               this.RefreshAll(null, null);
             }
@@ -342,9 +342,9 @@ namespace ima
         /// database work starts.
         /// </summary>
         private void AcceptServiceDoc_Click(System.Object sender, System.EventArgs e) {
-          if (this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID == - 1)
+          if (this.pDBGridServiceDocs.CurrentID == - 1)
             return;
-          if (FinFunc.GetObjValInt(this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 0)
+          if (FinFunc.GetObjValInt(this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 0)
           {
             System.Windows.Forms.DialogResult result = gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5869407), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             return;
@@ -355,13 +355,13 @@ namespace ima
           {
             DBUtils.BeginTransaction();
             DbCommand cmd = DBUtils.CommandUpdate();
-            cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5869623) + this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID;
+            cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5869623) + this.pDBGridServiceDocs.CurrentID;
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5869887), GV.gv.UserData.ID));
             cmd.Transaction = (System.Data.Common.DbTransaction) DBUtils.dbTransaction;
             int affectedRows = cmd.ExecuteNonQuery();
             // Passes the ticket's CurrentID and 2, the same status value the document must have
             // before it can be started.
-            c20b8d90d1d025940351108fed019e06b.ca4dcb5b2701a88abccb76a84fcd83df6(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID, 2);
+            c20b8d90d1d025940351108fed019e06b.SetTicketStatus(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID, 2);
             TBaseStruct commitResult = DBUtils.Commit();
             this.RefreshAll(null, null);
           }
@@ -378,9 +378,9 @@ namespace ima
         /// toward finish, which needs status 3.
         /// </summary>
         private void StartServiceDoc_Click(System.Object sender, System.EventArgs e) {
-          if (this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID == - 1)
+          if (this.pDBGridServiceDocs.CurrentID == - 1)
             return;
-          if (FinFunc.GetObjValInt(this.cdda39cb4fc8055f69553a5c7a38639f0.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 2)
+          if (FinFunc.GetObjValInt(this.pDBGridServiceDocs.MyCurrentRow.Cells[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1249531)].Value, 0) != 2)
           {
             System.Windows.Forms.DialogResult result = gf.pMessage(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870626), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             return;
@@ -391,13 +391,13 @@ namespace ima
           {
             TTransactionStruct transaction = DBUtils.BeginTransaction();
             DbCommand cmd = DBUtils.CommandUpdate();
-            cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870842) + this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID;
+            cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870842) + this.pDBGridServiceDocs.CurrentID;
             int paramIndex = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5871128), GV.gv.UserData.ID));
             cmd.Transaction = (System.Data.Common.DbTransaction) DBUtils.dbTransaction;
             cmd.ExecuteNonQuery();
             // Passes the ticket's CurrentID and 3 in the same transaction as the document update,
             // so a failure rolls back both.
-            c20b8d90d1d025940351108fed019e06b.ca4dcb5b2701a88abccb76a84fcd83df6(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID, 3);
+            c20b8d90d1d025940351108fed019e06b.SetTicketStatus(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID, 3);
             TBaseStruct commitResult = DBUtils.Commit();
             this.RefreshAll(null, null);
           }
@@ -419,7 +419,7 @@ namespace ima
           System.Windows.Forms.DialogResult result = dlg.ShowDialog();
           if (dlg.DialogResult == System.Windows.Forms.DialogResult.OK)
           {
-            this.c64c0affa5f70dc24945bc59ba5fbb691(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID);
+            this.LoadTickets(this.c17a15178d418e4a531535328cfaa3f2c.CurrentID);
           }
           dlg.Dispose();
         }
@@ -434,13 +434,13 @@ namespace ima
 
         private void ServiceDocHistory_Click(System.Object sender, System.EventArgs e) {
           var dlg = new dlgHistory();
-          dlg.Setup(this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID, false, "", c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723));
+          dlg.Setup(this.pDBGridServiceDocs.CurrentID, false, "", c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723));
           System.Windows.Forms.DialogResult result = dlg.ShowDialog();
           dlg.Dispose();
         }
 
         private void RefreshServiceDocs_Click(System.Object sender, System.EventArgs e) {
-          this.c769d5eda89e935e4f74e1a3e503637f7(this.cdda39cb4fc8055f69553a5c7a38639f0.CurrentID);
+          this.LoadServiceDocuments(this.pDBGridServiceDocs.CurrentID);
         }
 
         /// <summary>
@@ -448,7 +448,7 @@ namespace ima
         /// change how the report is printed.
         /// </summary>
         private void PrintServiceDoc_Click(System.Object sender, System.EventArgs e) {
-          var report = PrintReports.PrintServiceDoc(cdda39cb4fc8055f69553a5c7a38639f0.CurrentID, System.Windows.Forms.Control.ModifierKeys, true);
+          var report = PrintReports.PrintServiceDoc(pDBGridServiceDocs.CurrentID, System.Windows.Forms.Control.ModifierKeys, true);
         }
 
         #endregion
@@ -496,7 +496,7 @@ namespace ima
         /// Reloads the tickets of this form's kind (Tick_Type 1 for the form of that name, as EditTicket gives new ones)
         /// and selects the ticket given (-1: none). A failed query is logged and keeps the list shown.
         /// </summary>
-        private void c64c0affa5f70dc24945bc59ba5fbb691(int ticketID) {
+        private void LoadTickets(int ticketID) {
           TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244708) + " WHERE Tick_Type = " + (this.Name == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5642075) ? 1 : 0) + " ORDER BY ID DESC");
           if (ds.BasePackage.Result != 0) {
             FileUtils.WriteInLogIMA("frmTickets, tickets: " + ds.BasePackage.LogMessage);
@@ -512,22 +512,22 @@ namespace ima
         /// Reloads the service documents of the selected ticket and selects the document given (-1: none). A failed
         /// query is logged and keeps the list shown.
         /// </summary>
-        private void c769d5eda89e935e4f74e1a3e503637f7(int serviceDocID) {
+        private void LoadServiceDocuments(int serviceDocID) {
           TDataSetStruct ds = DBUtils.GetDataSet("SELECT * FROM " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244723) + " WHERE TicketID = " + this.c17a15178d418e4a531535328cfaa3f2c.CurrentID + " ORDER BY ID DESC");
           if (ds.BasePackage.Result != 0) {
             FileUtils.WriteInLogIMA("frmTickets, service documents: " + ds.BasePackage.LogMessage);
             return;
           }
-          GridFunctions.GetGridProperties(this.cdda39cb4fc8055f69553a5c7a38639f0, this.Name);
-          this.cdda39cb4fc8055f69553a5c7a38639f0.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
+          GridFunctions.GetGridProperties(this.pDBGridServiceDocs, this.Name);
+          this.pDBGridServiceDocs.Setup(ds.dataSet, "ID", GV.gv.UserData.HeadersMultiline);
           if (serviceDocID != -1)
-            this.cdda39cb4fc8055f69553a5c7a38639f0.Locate("ID", serviceDocID);
+            this.pDBGridServiceDocs.Locate("ID", serviceDocID);
         }
 
         /// <summary>The tickets' status, set as their service document is rejected (0), accepted (2) or started (3).</summary>
         private static class c20b8d90d1d025940351108fed019e06b {
           /// <summary>Sets the ticket's status in the caller's transaction.</summary>
-          public static void ca4dcb5b2701a88abccb76a84fcd83df6(int ticketID, int status) {
+          public static void SetTicketStatus(int ticketID, int status) {
             DbCommand cmd = DBUtils.CommandUpdate();
             cmd.CommandText = "UPDATE " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1244708) + " SET " + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1247697) + " = @status WHERE ID = @ID";
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@status", status));
