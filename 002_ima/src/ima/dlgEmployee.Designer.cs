@@ -106,7 +106,7 @@ namespace ima
                     if (dlgGet.DialogResult == DialogResult.OK)
                     {
                         Functions.FillMultiColumnCombo(cbcd8201878120dc8049c3150c2f9e429,  c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(167901),
-                            c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(167922), c934988c4e5fcc4734992c12b184c2738.CompanyPlaces.dataSet.Copy(), false, false);
+                            c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(167922), CompanyCommonData.CompanyPlaces.dataSet.Copy(), false, false);
                         Functions.SetComboValue(cbcd8201878120dc8049c3150c2f9e429, dlgGet.recID);
                     }
                 }

@@ -73,7 +73,7 @@ namespace ima
 						}
 						if ((isAdvanceInvoice))
 						{
-							Utils.gf.pMessage(A.c934988c4e5fcc4734992c12b184c2738.c4cfb02e136848e50278f164ab460c4f2, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
+							Utils.gf.pMessage(A.CompanyCommonData.c4cfb02e136848e50278f164ab460c4f2, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 							// IsFromSetup is raised around the reset so the re-entrant event skips
 							// this block and does not clear fields again.
 							IsFromSetup = true;
@@ -88,7 +88,7 @@ namespace ima
 					cbDeliveryAddress.SelectedIndex = -1;
 					cbxDeliveryAddress.SelectedIndex = -1;
 					if (!(ce82b99798a1db880b9453562e2bdfbaa))
-						Functions.SetComboValue(cbxPaymentCode, A.c934988c4e5fcc4734992c12b184c2738.DefaultPaymentCodeID);
+						Functions.SetComboValue(cbxPaymentCode, A.CompanyCommonData.DefaultPaymentCodeID);
 					cbxPayTerms.SelectedIndex = -1;
 					c2aa22b59d1a900b98d38d21fa53daf9b.Clear();
 				}

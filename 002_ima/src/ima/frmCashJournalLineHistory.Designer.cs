@@ -97,7 +97,7 @@ namespace ima
         private pTextBox tbTotalDebit;
         private pTextBox tbTotalCredit;
         private pSpecialDateTimePicker dtpBegin;
-        private pSpecialDateTimePicker c8e23110ad15860902d75196b36132ee1;
+        private pSpecialDateTimePicker dtpEnd;
         private pMultiColumnCombo cmbCash;
         private pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115;
         private pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429;
@@ -208,7 +208,7 @@ namespace ima
             this.tbTotalDebit = new pTextBox();
             this.tbTotalCredit = new pTextBox();
             this.dtpBegin = new pSpecialDateTimePicker();
-            this.c8e23110ad15860902d75196b36132ee1 = new pSpecialDateTimePicker();
+            this.dtpEnd = new pSpecialDateTimePicker();
             this.cmbCash = new pMultiColumnCombo();
             this.cc816fbda9b4448bc4120b1d95ad47115 = new pMultiColumnCombo();
             this.cbcd8201878120dc8049c3150c2f9e429 = new pMultiColumnCombo();
@@ -1307,8 +1307,8 @@ namespace ima
             this.flpCashJL.Controls.Add(this.tbTotalCredit);
             this.dtpBegin.Name = "c56da58751d365fa0e8d78963d8ef9933";
             this.flpCashJL.Controls.Add(this.dtpBegin);
-            this.c8e23110ad15860902d75196b36132ee1.Name = "c8e23110ad15860902d75196b36132ee1";
-            this.flpCashJL.Controls.Add(this.c8e23110ad15860902d75196b36132ee1);
+            this.dtpEnd.Name = "c8e23110ad15860902d75196b36132ee1";
+            this.flpCashJL.Controls.Add(this.dtpEnd);
             this.cmbCash.Name = "c7708e3797076985f571fcdd691ee38e6";
             this.flpCashJL.Controls.Add(this.cmbCash);
             this.cc816fbda9b4448bc4120b1d95ad47115.Name = "cc816fbda9b4448bc4120b1d95ad47115";

@@ -106,7 +106,7 @@ namespace ima
 			if (ca58d82406b9a8c310c01dd04774bd36e == null) cbxCompaniesSetup(null, null);
 			dlgRepCashJL dd = new dlgRepCashJL();
 			dd.dtpBegin.Value = dtpBegin.Value;
-			dd.dtpEnd.Value = c8e23110ad15860902d75196b36132ee1.Value;
+			dd.dtpEnd.Value = dtpEnd.Value;
 			// Accounts are refreshed before Setup so the dialog gets the current list.
 			refreshAccounts();
 			dd.Setup(ca58d82406b9a8c310c01dd04774bd36e,balanceDataSet, GetCB()!=-1,
@@ -126,7 +126,7 @@ namespace ima
 		{
 			string whr = "";
 			whr = whr + global::Utils.pLanguageClass.lngMain.TranslateOneValue("CashJL") + ": " + Functions.MakeDate(dtpBegin.Value) + " - " +
-				Functions.MakeDate(c8e23110ad15860902d75196b36132ee1.Value) + ";" + Environment.NewLine;
+				Functions.MakeDate(dtpEnd.Value) + ";" + Environment.NewLine;
 			whr = whr + global::Utils.pLanguageClass.lngMain.TranslateOneValue("AccCB") + ": " +
 				Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115,"BankDescription", "BankAccId") + ";" + Environment.NewLine;
 			whr = whr + global::Utils.pLanguageClass.lngMain.TranslateOneValue("currency") + ": " +
@@ -150,7 +150,7 @@ namespace ima
 		}
 		void refreshfind (object sender, EventArgs e)	
 		{
-			FinFunc.JournalBalanceAmounts kkk = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash), dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
+			FinFunc.JournalBalanceAmounts kkk = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash), dtpBegin.Value, dtpEnd.Value, false);
 			setFilterValues(kkk);
 		}
 		/// <summary>

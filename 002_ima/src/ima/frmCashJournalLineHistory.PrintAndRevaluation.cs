@@ -26,7 +26,7 @@ namespace ima
 
             DataRow balanceRow = balanceTable.NewRow();
             FinFunc.JournalBalanceAmounts amounts = FinFunc.GetCashJLAmounts(Functions.ComboSelValue(cmbCash),
-                dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value, false);
+                dtpBegin.Value, dtpEnd.Value, false);
 
             object[] balanceValues;
             // When checked, the summary uses the _curr (foreign currency) amounts, otherwise the

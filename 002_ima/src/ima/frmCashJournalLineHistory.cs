@@ -430,7 +430,7 @@ namespace ima
         private void RetrieveRecords(object sender, EventArgs e)
         {
             int cashID = Functions.ComboSelValue(cmbCash);
-            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(SQL.SQLCashJournalLine.SELECT, cashID, dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value));
+            TDataSetStruct ds = DBUtils.GetDataSet(string.Format(SQL.SQLCashJournalLine.SELECT, cashID, dtpBegin.Value, dtpEnd.Value));
             if (ds.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA("frmCashJournalLineHistory.RetrieveRecords: " + ds.BasePackage.LogMessage);
@@ -438,7 +438,7 @@ namespace ima
             }
             GridFunctions.GetGridProperties(c10477cdb3a5534b376dd469833a22afb, this.Name);
             c10477cdb3a5534b376dd469833a22afb.Setup(ds.dataSet, ITEM.ID, GV.gv.UserData.HeadersMultiline);
-            setBalanceNumbers(FinFunc.GetCashJLAmounts(cashID, dtpBegin.Value, c8e23110ad15860902d75196b36132ee1.Value, false));
+            setBalanceNumbers(FinFunc.GetCashJLAmounts(cashID, dtpBegin.Value, dtpEnd.Value, false));
         }
 
         /// <summary>Shows the balances found for the filter and the lines they rest on.</summary>

@@ -161,8 +161,8 @@ namespace ima
             Writer.WriteLine(string.Format(R.c044a2f06f7cc50a0f60f7cf249d7e361, BankData.BankName));
             // These two lines come from A's member and sit between the bank name and the split
             // account number, as in the MAIL variant.
-            Writer.WriteLine(string.Format(R.c4be7f298d6d2d0df4868eddf0ff72045, A.c934988c4e5fcc4734992c12b184c2738.c80a03cf85e408ebbec729599a7b7d82d));
-            Writer.WriteLine(string.Format(R.cc8f0f9bda049004bd747f7e59507f0d6, A.c934988c4e5fcc4734992c12b184c2738.c7f986837346e14a70926b21a3d7ef633));
+            Writer.WriteLine(string.Format(R.c4be7f298d6d2d0df4868eddf0ff72045, A.CompanyCommonData.TaxID));
+            Writer.WriteLine(string.Format(R.cc8f0f9bda049004bd747f7e59507f0d6, A.CompanyCommonData.RegCode));
             Writer.WriteLine(string.Format(R.c5638e4928497cf551233f3479c62f7f6, BankData.AccNumber1_8));
             Writer.WriteLine(string.Format(R.c704d01824683d929861215d81b8002db, BankData.AccNumber9_16));
 
@@ -252,8 +252,8 @@ namespace ima
             FinFunc.CompanyDefBankData BankData = FinFunc.GetDefaultBank();
             Writer.WriteLine(string.Format(R.c044a2f06f7cc50a0f60f7cf249d7e361, BankData.BankName));
 
-            Writer.WriteLine(string.Format(R.c4be7f298d6d2d0df4868eddf0ff72045, A.c934988c4e5fcc4734992c12b184c2738.c80a03cf85e408ebbec729599a7b7d82d));
-            Writer.WriteLine(string.Format(R.cc8f0f9bda049004bd747f7e59507f0d6, A.c934988c4e5fcc4734992c12b184c2738.c7f986837346e14a70926b21a3d7ef633));
+            Writer.WriteLine(string.Format(R.c4be7f298d6d2d0df4868eddf0ff72045, A.CompanyCommonData.TaxID));
+            Writer.WriteLine(string.Format(R.cc8f0f9bda049004bd747f7e59507f0d6, A.CompanyCommonData.RegCode));
             Writer.WriteLine(string.Format(R.c5638e4928497cf551233f3479c62f7f6, BankData.AccNumber1_8));
             Writer.WriteLine(string.Format(R.c704d01824683d929861215d81b8002db, BankData.AccNumber9_16));
 

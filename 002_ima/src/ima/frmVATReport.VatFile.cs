@@ -88,8 +88,8 @@ namespace ima
             sw.WriteLine(string.Format("PW:{0}|{0}", GV.gv.Company.Locality));
 
             sw.WriteLine(string.Format("DATAAPO:{0}|{0}", GV.gv.ServerDate.date_int));
-            sw.WriteLine(string.Format("DATAEW:{0}|{0}", this.c1c2c62ca7454e9dd27738471e42721fb.Value));
-            sw.WriteLine(string.Format("DATEXP:{0}|{0}", this.c8e23110ad15860902d75196b36132ee1.Value));
+            sw.WriteLine(string.Format("DATAEW:{0}|{0}", this.dtpPeriodStart.Value));
+            sw.WriteLine(string.Format("DATEXP:{0}|{0}", this.dtpEnd.Value));
             string period = "";
             // The period code comes only from the selected index: 0 to 11 give "1", 12 to 15 give
             // "2", and anything else gives "3". That includes -1 when nothing is selected.
@@ -214,8 +214,8 @@ namespace ima
             sw.WriteLine(string.Format("PW:{0}|{0}", GV.gv.Company.Locality));
 
             sw.WriteLine(string.Format("DATAAPO:{0}|{0}", GV.gv.ServerDate.date_int));
-            sw.WriteLine(string.Format("DATAEW:{0}|{0}", this.c1c2c62ca7454e9dd27738471e42721fb.Value));
-            sw.WriteLine(string.Format("DATEXP:{0}|{0}", this.c8e23110ad15860902d75196b36132ee1.Value));
+            sw.WriteLine(string.Format("DATAEW:{0}|{0}", this.dtpPeriodStart.Value));
+            sw.WriteLine(string.Format("DATEXP:{0}|{0}", this.dtpEnd.Value));
             string period = "";
             // The period code comes only from the selected index: 0 to 11 give "1", 12 to 15 give
             // "2", and anything else gives "3". That includes -1 when nothing is selected.

@@ -42,8 +42,8 @@ namespace ima
       streamWriter.WriteLine(string.Format(Translator.GetTerm(1187990), (object) defaultBank.AccNumber9_16));
       streamWriter.WriteLine(string.Format(Translator.GetTerm(1188009), (object) GV.gv.Company.Locality));
       streamWriter.WriteLine(string.Format(Translator.GetTerm(1188028), (object) GV.gv.ServerDate.date_int));
-      streamWriter.WriteLine(string.Format(Translator.GetTerm(1188047), (object) this.c1c2c62ca7454e9dd27738471e42721fb.Value));
-      streamWriter.WriteLine(string.Format(Translator.GetTerm(1188066), (object) this.c8e23110ad15860902d75196b36132ee1.Value));
+      streamWriter.WriteLine(string.Format(Translator.GetTerm(1188047), (object) this.dtpPeriodStart.Value));
+      streamWriter.WriteLine(string.Format(Translator.GetTerm(1188066), (object) this.dtpEnd.Value));
       // Period type comes from the selected index: 0 to 11 gives one term, 12 to 15 a second, and
       // 16 or higher a third. An index of -1 falls into the first group.
       string str2 = this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex > 11 ? (this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex <= 11 || this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex > 15 ? Translator.GetTerm(1187300) : Translator.GetTerm(828090)) : Translator.GetTerm(1187297);
@@ -171,18 +171,18 @@ namespace ima
     {
       // Both period values must be chosen; -1 in either one means nothing is selected, so focus
       // goes back to the first selector.
-      if (this.c1c2c62ca7454e9dd27738471e42721fb.Value == -1 || this.c8e23110ad15860902d75196b36132ee1.Value == -1)
+      if (this.dtpPeriodStart.Value == -1 || this.dtpEnd.Value == -1)
       {
         gf.pMessage(Translator.GetTerm(209576), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
-        this.c1c2c62ca7454e9dd27738471e42721fb.Focus();
+        this.dtpPeriodStart.Focus();
       }
       else
       {
         // The inverse VAT limit for the chosen second period value is stored before any query
         // runs.
-        this.c2e42b0161a780194449244ad49128e7f = FinFunc.InverseVatLimit(this.c8e23110ad15860902d75196b36132ee1.Value);
-        string s = string.Format(Translator.GetTerm(761777), (object) this.c1c2c62ca7454e9dd27738471e42721fb.Value, (object) this.c8e23110ad15860902d75196b36132ee1.Value);
-        string str1 = string.Format(Translator.GetTerm(761923), (object) this.c1c2c62ca7454e9dd27738471e42721fb.Value, (object) this.c8e23110ad15860902d75196b36132ee1.Value);
+        this.c2e42b0161a780194449244ad49128e7f = FinFunc.InverseVatLimit(this.dtpEnd.Value);
+        string s = string.Format(Translator.GetTerm(761777), (object) this.dtpPeriodStart.Value, (object) this.dtpEnd.Value);
+        string str1 = string.Format(Translator.GetTerm(761923), (object) this.dtpPeriodStart.Value, (object) this.dtpEnd.Value);
         string str2 = string.Format(Translator.GetTerm(1188735), (object) s);
         string str3 = string.Format(Translator.GetTerm(1191503), (object) str1);
         string str4 = string.Format(Translator.GetTerm(640796), (object) str2, (object) str3);
@@ -228,7 +228,7 @@ namespace ima
             if (vatReportGridChange.DialogResult != DialogResult.OK)
               return;
           }
-          string s_sql1 = string.Format(Translator.GetTerm(1194265), (object) this.c1c2c62ca7454e9dd27738471e42721fb.Value, (object) this.c8e23110ad15860902d75196b36132ee1.Value);
+          string s_sql1 = string.Format(Translator.GetTerm(1194265), (object) this.dtpPeriodStart.Value, (object) this.dtpEnd.Value);
           TDataSetStruct dataSet1 = DBUtils.GetDataSet(s_sql1);
           if (dataSet1.BasePackage.Result != 0)
           {
@@ -242,7 +242,7 @@ namespace ima
             if (dataSet.dataSet.Tables[0].Rows.Count > 0)
             {
               dlgAccountingWithoutVatLine accWithoutLine = new dlgAccountingWithoutVatLine();
-              accWithoutLine.Setup(this.c1c2c62ca7454e9dd27738471e42721fb.Value, this.c8e23110ad15860902d75196b36132ee1.Value);
+              accWithoutLine.Setup(this.dtpPeriodStart.Value, this.dtpEnd.Value);
               accWithoutLine.btnOK.Visible = true;
               accWithoutLine.ShowDialog();
               if (accWithoutLine.DialogResult != DialogResult.OK)

@@ -51,7 +51,7 @@ namespace ima.HR
                 // Each ticked employee is queried again with the same date range that loaded the
                 // grid, so changing the date pickers after loading changes which records get
                 // exported.
-                TDataSetStruct dsEmp = DBUtils.GetDataSet(string.Format(GV.gv.Queries.GetEmployeeInPersonnelActions, cells["TRN_0"].Value, 18, Functions.BeginEndFilter("", "QWR.StartDate", c1c2c62ca7454e9dd27738471e42721fb.Value, c8e23110ad15860902d75196b36132ee1.Value)));
+                TDataSetStruct dsEmp = DBUtils.GetDataSet(string.Format(GV.gv.Queries.GetEmployeeInPersonnelActions, cells["TRN_0"].Value, 18, Functions.BeginEndFilter("", "QWR.StartDate", dtpPeriodStart.Value, dtpEnd.Value)));
                 if (dsEmp.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(dsEmp.BasePackage.LogMessage);
@@ -147,7 +147,7 @@ namespace ima.HR
                     continue;
                 }
 
-                TDataSetStruct dsEmp = DBUtils.GetDataSet(string.Format(GV.gv.Queries.GetEmployeeInPersonnelActions, cells["TRN_0"].Value, 18, Functions.BeginEndFilter("", "QWR.StartDate", c1c2c62ca7454e9dd27738471e42721fb.Value, c8e23110ad15860902d75196b36132ee1.Value)));
+                TDataSetStruct dsEmp = DBUtils.GetDataSet(string.Format(GV.gv.Queries.GetEmployeeInPersonnelActions, cells["TRN_0"].Value, 18, Functions.BeginEndFilter("", "QWR.StartDate", dtpPeriodStart.Value, dtpEnd.Value)));
                 if (dsEmp.BasePackage.Result != 0)
                 {
                     FileUtils.WriteInLogIMA(dsEmp.BasePackage.LogMessage);
@@ -192,10 +192,10 @@ namespace ima.HR
         {
             // A value of -1 on either picker means the period is not set. Nothing is queried until
             // both ends are chosen.
-            if (c1c2c62ca7454e9dd27738471e42721fb.Value == -1 || c8e23110ad15860902d75196b36132ee1.Value == -1)
+            if (dtpPeriodStart.Value == -1 || dtpEnd.Value == -1)
             {
                 DialogResult response = gf.pMessage(GV.gv.MsgInvalidEntryData, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
-                c1c2c62ca7454e9dd27738471e42721fb.Focus();
+                dtpPeriodStart.Focus();
                 return false;
             }
             else
@@ -203,7 +203,7 @@ namespace ima.HR
                 string query = GV.gv.Queries.GetWorkRecordsInEmployees;
                 query = string.Format(query,
                     Functions.EmployeeNameSQL("", "CIUDADANIA_0", "NSS_0"),
-                    Functions.BeginEndFilter("", "QWR.StartDate", c1c2c62ca7454e9dd27738471e42721fb.Value, c8e23110ad15860902d75196b36132ee1.Value),
+                    Functions.BeginEndFilter("", "QWR.StartDate", dtpPeriodStart.Value, dtpEnd.Value),
                     2, 4, GV.gv.IMA_MainDBName);
 
                 TDataSetStruct ds = DBUtils.GetDataSet(query);

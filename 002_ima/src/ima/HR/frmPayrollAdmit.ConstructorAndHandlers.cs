@@ -49,8 +49,8 @@ namespace ima.HR
 
         // Each export version names the period pickers, the output path and the grids differently;
         // they are the form's own controls.
-        private pSpecialDateTimePicker c1c2c62ca7454e9dd27738471e42721fb { get { return dtmPayStart; } }
-        private pSpecialDateTimePicker c8e23110ad15860902d75196b36132ee1 { get { return dtmPayEnd; } }
+        private pSpecialDateTimePicker dtpPeriodStart { get { return dtmPayStart; } }
+        private pSpecialDateTimePicker dtpEnd { get { return dtmPayEnd; } }
         private pSpecialDateTimePicker periodFrom { get { return dtmPayStart; } }
         private pSpecialDateTimePicker periodTo { get { return dtmPayEnd; } }
         private pSpecialDateTimePicker fromMonth { get { return dtmPayStart; } }

@@ -28,14 +28,14 @@ namespace ima.HR
         {
             // A value of -1 means no date was picked; both ends of the range are required before
             // querying.
-            if (c1c2c62ca7454e9dd27738471e42721fb.Value == -1 || c8e23110ad15860902d75196b36132ee1.Value == -1)
+            if (dtpPeriodStart.Value == -1 || dtpEnd.Value == -1)
             {
                 gf.pMessage(Messages.PayrollDatesNull, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
-                c1c2c62ca7454e9dd27738471e42721fb.Focus();
+                dtpPeriodStart.Focus();
                 return false;
             }
 
-            TDataSetStruct DataSet = DBUtils.GetDataSet(string.Format(sInit.RowEmployeesAcmited, c1c2c62ca7454e9dd27738471e42721fb.Value, c8e23110ad15860902d75196b36132ee1.Value, Functions.EmployeeNameSQL("P.EMPLOYEEID", "EmployeeName", "EMPLOYEENAME2"), GV.gv.IMA_MainDBName));
+            TDataSetStruct DataSet = DBUtils.GetDataSet(string.Format(sInit.RowEmployeesAcmited, dtpPeriodStart.Value, dtpEnd.Value, Functions.EmployeeNameSQL("P.EMPLOYEEID", "EmployeeName", "EMPLOYEENAME2"), GV.gv.IMA_MainDBName));
 
             if (DataSet.BasePackage.Result == 0)
             {
@@ -113,7 +113,7 @@ namespace ima.HR
             }
 
             // The year and month come from the start date of the range only.
-            DateTime DT = gf.IntToDate(c1c2c62ca7454e9dd27738471e42721fb.Value);
+            DateTime DT = gf.IntToDate(dtpPeriodStart.Value);
             c856ef8dcd0b2102b26b479aa10255538.Initialize(DT.Year, DT.Month);
             string sFile = GetFile();
             if (sFile == "")

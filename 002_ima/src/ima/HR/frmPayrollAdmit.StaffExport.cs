@@ -31,26 +31,26 @@ namespace ima.HR
             // The period start is clamped: an employment that begins inside the period keeps its
             // own date, otherwise the state-employment start is used, and if that is -1 the period
             // start itself.
-            if (sinout.BeginEmpl > c1c2c62ca7454e9dd27738471e42721fb.Value)
+            if (sinout.BeginEmpl > dtpPeriodStart.Value)
                 begin = sinout.BeginEmpl;
             else
             {
                 if (sinout.StateEmploymentBegin != -1)
                     begin = sinout.StateEmploymentBegin;
                 else
-                    begin = c1c2c62ca7454e9dd27738471e42721fb.Value;
+                    begin = dtpPeriodStart.Value;
             }
 
             // An end date of -1 means the employment is open, so it never shortens the period; an
             // earlier end wins, otherwise the state-employment end or else the period end.
-            if ((sinout.EndEmpl < c8e23110ad15860902d75196b36132ee1.Value) && (sinout.EndEmpl != -1))
+            if ((sinout.EndEmpl < dtpEnd.Value) && (sinout.EndEmpl != -1))
                 end = sinout.EndEmpl;
             else
             {
                 if (sinout.StateEmployment != -1)
                     end = sinout.StateEmployment;
                 else
-                    end = c8e23110ad15860902d75196b36132ee1.Value;
+                    end = dtpEnd.Value;
             }
             // The organization label is replaced by the branch label only when a branch is
             // attached and marked as a branch.
@@ -91,17 +91,17 @@ namespace ima.HR
         {
             // Both period bounds must be set; -1 means unset, and focus goes back to the start
             // field.
-            if (c1c2c62ca7454e9dd27738471e42721fb.Value == -1 || c8e23110ad15860902d75196b36132ee1.Value == -1)
+            if (dtpPeriodStart.Value == -1 || dtpEnd.Value == -1)
             {
                 gf.pMessage(StringFunctions.GetResourceStr(209576), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                c1c2c62ca7454e9dd27738471e42721fb.Focus();
+                dtpPeriodStart.Focus();
                 return false;
             }
             
             string str = StringFunctions.GetResourceStr(1829801);
             TDataSetStruct mySQLResult = DBUtils.GetDataSet(string.Format(str,
-                c1c2c62ca7454e9dd27738471e42721fb.Value,
-                c8e23110ad15860902d75196b36132ee1.Value,
+                dtpPeriodStart.Value,
+                dtpEnd.Value,
                 Functions.EmployeeNameSQL(StringFunctions.GetResourceStr(1318437), StringFunctions.GetResourceStr(191053), StringFunctions.GetResourceStr(333203)),
                 GV.gv.IMA_MainDBName));
 
@@ -196,7 +196,7 @@ namespace ima.HR
 
                 // The month table is filled for the year and month of the period start before the
                 // year-specific export runs.
-                DateTime dt = gf.IntToDate(c1c2c62ca7454e9dd27738471e42721fb.Value);
+                DateTime dt = gf.IntToDate(dtpPeriodStart.Value);
                 c856ef8dcd0b2102b26b479aa10255538.FillFirstMaxDay(dt.Year, dt.Month);
 
                 String reseachArray = DoSEK(c6233a67855493e4dcb227475cdd14f3f.Rows[ICheckField]);

@@ -57,7 +57,7 @@ namespace ima.HotelEvents {
                 rep.Load(Functions.ReportPath() + "repStatisticsOfItems.frx");
                 // The .frx template expects both data sources under these exact names, "common"
                 // and "newreport".
-                rep.RegisterData(A.c934988c4e5fcc4734992c12b184c2738.CompanyInfo.dataSet, "common");
+                rep.RegisterData(A.CompanyCommonData.CompanyInfo.dataSet, "common");
                 rep.RegisterData(data.dataSet, "newreport");
                 // The template reads isDepartment as the text "department" or "group", not as a
                 // bool.

@@ -8,7 +8,7 @@ namespace A
     /// list, its tax and registration numbers, the default payment code and the message shown when
     /// the partner of an invoice with an advance is changed.
     /// </summary>
-    public static class c934988c4e5fcc4734992c12b184c2738
+    public static class CompanyCommonData
     {
         /// <summary>The company record (companyinfo), registered as a report's "common" data.</summary>
         public static TDataSetStruct CompanyInfo { get { return DBUtils.GetDataSet("SELECT * FROM companyinfo"); } }
@@ -17,8 +17,8 @@ namespace A
         public static TDataSetStruct CompanyPlaces { get { return DD.Pos_place; } }
 
         /// <summary>The company's tax number and registration number (the VAT return's company lines).</summary>
-        public static string c80a03cf85e408ebbec729599a7b7d82d { get { return GV.gv.Company.TaxID; } }
-        public static string c7f986837346e14a70926b21a3d7ef633 { get { return GV.gv.Company.RegCode; } }
+        public static string TaxID { get { return GV.gv.Company.TaxID; } }
+        public static string RegCode { get { return GV.gv.Company.RegCode; } }
 
         /// <summary>The payment code a new invoice starts with: none chosen.</summary>
         public static int DefaultPaymentCodeID = -1;
