@@ -18,10 +18,10 @@ namespace ima
     public class ucApplianceTemplateField : UserControl
     {
         // The lists ("domains") a field's unit combo offers, read as item0 (id) and item1 (name).
-        private static class DominoNames { public const string c5f86e90d0d1dd3f80413c1b6a3c42b76 = "tlbUnitofmeasure"; }
+        private static class DominoNames { public const string UnitOfMeasure = "tlbUnitofmeasure"; }
         private static class DominioDAO
         {
-            public static string ce5d911d6b1e5cb88ee51010482e4eda8(string domain)
+            public static string DomainQuery(string domain)
             {
                 return "SELECT nUMID AS item0, sUMName AS item1 FROM " + domain + " ORDER BY sUMName";
             }
@@ -183,13 +183,13 @@ namespace ima
             switch (dataType)
             {
                 case DATA_TYPE_STRING:
-                    Functions.FillCombo(cbStringUM, "item0", "item1", DominioDAO.ce5d911d6b1e5cb88ee51010482e4eda8(DominoNames.c5f86e90d0d1dd3f80413c1b6a3c42b76), false, true);
+                    Functions.FillCombo(cbStringUM, "item0", "item1", DominioDAO.DomainQuery(DominoNames.UnitOfMeasure), false, true);
                     break;
                 case DATA_TYPE_INTEGER:
-                    Functions.FillCombo(cbIntUM, "item0", "item1", DominioDAO.ce5d911d6b1e5cb88ee51010482e4eda8(DominoNames.c5f86e90d0d1dd3f80413c1b6a3c42b76), false, true);
+                    Functions.FillCombo(cbIntUM, "item0", "item1", DominioDAO.DomainQuery(DominoNames.UnitOfMeasure), false, true);
                     break;
                 case DATA_TYPE_FLOAT:
-                    Functions.FillCombo(cbFloatUM, "item0", "item1", DominioDAO.ce5d911d6b1e5cb88ee51010482e4eda8(DominoNames.c5f86e90d0d1dd3f80413c1b6a3c42b76), false, true);
+                    Functions.FillCombo(cbFloatUM, "item0", "item1", DominioDAO.DomainQuery(DominoNames.UnitOfMeasure), false, true);
                     break;
             }
         }
