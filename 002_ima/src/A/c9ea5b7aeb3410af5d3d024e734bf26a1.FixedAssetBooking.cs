@@ -61,7 +61,7 @@ dialog.Dispose();
 // account it belongs to, inside the shared transaction. Returns false when the account is missing or the insert fails.
 private static bool InsertCapitalJLForInvoices(System.Data.DataRow row, object account, object balAccount, object debit, object credit, object debitLCY, object creditLCY, Defs.LocalDef.BookLineType lineType, object linkedAccount, int bookDate, bool extraLine, int vatJournalID, bool cashFlowVat, object spendPlace, object workNumber) {
 if (ima.FinFunc.GetObjValInt(account, -1) <= 0) {
-ima.FileUtils.WriteInLogIMA("c94629a2e6a022083b16eba18f8954fea: no account for the booking line");
+ima.FileUtils.WriteInLogIMA("InsertCapitalJLForInvoices: no account for the booking line");
 return false;
 }
 try {
@@ -90,7 +90,7 @@ command.ExecuteNonQuery();
 return true;
 }
 catch (System.Exception ex) {
-ima.FileUtils.WriteInLogIMA("c94629a2e6a022083b16eba18f8954fea: " + ex.Message);
+ima.FileUtils.WriteInLogIMA("InsertCapitalJLForInvoices: " + ex.Message);
 return false;
 }
 }
