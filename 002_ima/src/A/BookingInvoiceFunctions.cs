@@ -34,20 +34,20 @@ namespace A
                 DbCommand cmd = DatabaseUtils.DBUtils.CommandInsert();
                 cmd.CommandText = "INSERT_INVOICE_BOOKLINE";
 
-                int _pUser_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pUser", GV.gv.UserData.ID));
-                int _pDate_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDateTime("pDate", date));
-                int _pDocument_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDocument", document));
-                int _pGeneralLedgerAccountId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pGeneralLedgerAccountId", generalLedgerAccountId));
-                int _pPartnerId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pPartnerId", partnerId));
-                int _pAmount_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pAmount", amount));
-                int _pAmount_LCY = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pAmount_LCY", amountLcy));
-                int _pSaldo_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pSaldo", saldo));
-                int _pSaldo_LCY = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pSaldo_LCY", saldoLcy));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pUser", GV.gv.UserData.ID));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDateTime("pDate", date));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDocument", document));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pGeneralLedgerAccountId", generalLedgerAccountId));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pPartnerId", partnerId));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pAmount", amount));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pAmount_LCY", amountLcy));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pSaldo", saldo));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("pSaldo_LCY", saldoLcy));
                 // The payment date is the same value as the booking date.
-                int _pPaymentDate_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("pPaymentDate", date));
-                int _pDescription_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDescription", description));
-                int _pBookLineType_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pBookLineType", bookLineType));
-                int _pBookLineId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pBookLineId", bookLineId));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("pPaymentDate", date));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDescription", description));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pBookLineType", bookLineType));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pBookLineId", bookLineId));
                 // The command joins the shared DBUtils transaction, so commit or rollback is up to
                 // the caller; a false return here does not undo anything done earlier in that
                 // transaction.
@@ -179,36 +179,36 @@ namespace A
                 DbCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
                 cmd.CommandText = "EDIT_BookingLine";
                 // bookLineId defaults to -1 when the caller does not pass one.
-                int _pBookLineId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pBookLineId", bookLineId));
-                int _pComments_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pComments", row["CommentsId"]));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pBookLineId", bookLineId));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pComments", row["CommentsId"]));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pUser", GV.gv.UserData.ID));
-                int _pDate_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDateTime("pDate", date));
-                int _pDocument_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDocument", row["Document"].ToString()));
-                int _pGeneralLedgerAccountId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pGeneralLedgerAccountId", generalLedgerAccountId));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDateTime("pDate", date));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDocument", row["Document"].ToString()));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pGeneralLedgerAccountId", generalLedgerAccountId));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pPartnerId", partnerId));
-                int _pAmount_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("pAmount", amount));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("pAmount", amount));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("pAmount_LCY", amountLcy));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("pSaldo", saldo));
-                int _pSaldo_LCY_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("pSaldo_LCY", saldoLcy));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("pSaldo_LCY", saldoLcy));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pFunctionalityId", row["FunctionalityId"]));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pSubSystemId", row["SubSystemId"]));
-                int _pSubKey_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pSubKey", row["SubKey"]));
-                int _pDueDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pDueDate", row["PartnerDueDays"]));
-                int _pRowKindId = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pRowKindId", row["RowKindId"]));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pSubKey", row["SubKey"]));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pDueDate", row["PartnerDueDays"]));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pRowKindId", row["RowKindId"]));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pPuel", row["Puel"]));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pCurrencyId", row["CurrencyId"]));
                 // The payment date comes from the int argument, while MexFrom is read from the
                 // row.
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("pPaymentDate", paymentDate));
-                int _pMexFrom = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("pMexFrom", row["MexFrom"]));
-                int _pDescription = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDescription", row["Description"].ToString()));
-                int _pBookLineType = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("pBookLineType", (int)bookLineType));
-                int _pInClosedTurnoverId = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pInClosedTurnoverId", row["InClosedTurnoverId"]));
-                int _pSigned = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pSigned", signed));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("pMexFrom", row["MexFrom"]));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pDescription", row["Description"].ToString()));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("pBookLineType", (int)bookLineType));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pInClosedTurnoverId", row["InClosedTurnoverId"]));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pSigned", signed));
                 cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("pNote", row["Note"]));
-                int _pInClosedRoundingPeriod = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("pInClosedRoundingPeriod", inClosedRoundingPeriod));
-                int _pRemoveFromThis = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("pRemoveFromThis", removeFromThis));
-                int _pProjectId_ = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pProjectId", projectId));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("pInClosedRoundingPeriod", inClosedRoundingPeriod));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("pRemoveFromThis", removeFromThis));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("pProjectId", projectId));
                 // Uses the shared transaction as the insert does, so a failure here leaves
                 // rollback to the caller.
                 cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;

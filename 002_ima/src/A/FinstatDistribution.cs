@@ -121,13 +121,13 @@ namespace A
                 DbCommand com = DatabaseUtils.DBUtils.CommandInsert();
                 com.CommandText = StringTable.Get(3635953);
 
-                int pl_pIsMaster = com.Parameters.Add(DBUtils.GetDBParamBool(StringTable.Get(3636963), pl_isMaster));
-                int pl_pName = com.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(2494683), StringTable.Get(248999)));
-                int pl_pParentID = com.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(2494718), pl_ID));
+                com.Parameters.Add(DBUtils.GetDBParamBool(StringTable.Get(3636963), pl_isMaster));
+                com.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(2494683), StringTable.Get(248999)));
+                com.Parameters.Add(DBUtils.GetDBParamInt32(StringTable.Get(2494718), pl_ID));
                 com.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(3636996), pd_name));
                 com.Parameters.Add(DBUtils.GetDBParamInt64(StringTable.Get(3637037), beforeZipSize));
-                int pl_pAfterZipSize = com.Parameters.Add(DBUtils.GetDBParamInt64(StringTable.Get(3637078), afterZipSize));
-                int parCrID = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2494770), GV.gv.UserData.ID));
+                com.Parameters.Add(DBUtils.GetDBParamInt64(StringTable.Get(3637078), afterZipSize));
+                com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2494770), GV.gv.UserData.ID));
 
                 //poznámka pro RemoteObjects - při číslech kolem 4 Gb nebo vice současně ve více souborech čas registrace samovolně narůstá 
                 byte[] binaryContent;
@@ -141,7 +141,7 @@ namespace A
                 }
 
                 //vkladame data do databze
-                int pdo_pContent = com.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBinary(StringTable.Get(3637125), binaryContent));
+                com.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBinary(StringTable.Get(3637125), binaryContent));
 
                 pb.Value += 1;
                 // DoEvents lets the progress window repaint while this method runs on the UI

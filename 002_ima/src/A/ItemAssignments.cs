@@ -101,21 +101,21 @@ namespace A
 			// The filter is placed into the update text with string.Format; only the integer
 			// periodId is ever concatenated, never caller text.
 			command.CommandText = string.Format(StringTable.Get(3863026), filter);
-			int r = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3860423), itemId));
-			int r2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3860423), itemId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r3 = command.ExecuteNonQuery();
 			if (ima.FinFunc.GetObjValDecimal(amount, -1m, false) != -1m)
 			{
 				command = DatabaseUtils.DBUtils.CommandInsert();
 				command.CommandText = StringTable.Get(3863416);
-				int r4 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862881), GV.gv.UserData.ID));
-				int r5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3860423), itemId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862881), GV.gv.UserData.ID));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3860423), itemId));
 				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(2594619), amount));
-				int r6 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(StringTable.Get(2718589), flag));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(StringTable.Get(2718589), flag));
 				// The period goes through the BiggerThan0 variant while the filter treats -1 as
 				// its own case, so the insert may receive a non-positive period.
-				int r7 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2790874), periodId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2790874), periodId));
 				command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 				int r8 = command.ExecuteNonQuery();
 			}
@@ -135,22 +135,22 @@ namespace A
 			}
 			command.CommandText = string.Format(StringTable.Get(3863978), filter);
 			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864446), itemId));
-			int r = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864475), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864475), GV.gv.UserData.ID));
 			// groupId uses the plain Int32 parameter, so zero or negative ids are sent without the
 			// BiggerThan0 check.
-			int r2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864512), groupId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864512), groupId));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r3 = command.ExecuteNonQuery();
 			if (ima.FinFunc.GetObjValDecimal(amount, -1m, false) != -1m)
 			{
 				command = DatabaseUtils.DBUtils.CommandInsert();
 				command.CommandText = StringTable.Get(3864547);
-				int r4 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2717374), GV.gv.UserData.ID));
-				int r5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864446), itemId));
-				int r6 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864512), groupId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2717374), GV.gv.UserData.ID));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864446), itemId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864512), groupId));
 				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(3865235), amount));
-				int r7 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(StringTable.Get(3865280), flag));
-				int r8 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3865331), periodId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(StringTable.Get(3865280), flag));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3865331), periodId));
 				command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 				int r9 = command.ExecuteNonQuery();
 			}
@@ -164,9 +164,9 @@ namespace A
 		{
 			System.Data.Common.DbCommand command = DatabaseUtils.DBUtils.CommandUpdate();
 			command.CommandText = StringTable.Get(3865370);
-			int r = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864475), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864475), GV.gv.UserData.ID));
 			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2131294), personId));
-			int r2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3865958), level));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3865958), level));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r3 = command.ExecuteNonQuery();
 		}
@@ -179,9 +179,9 @@ namespace A
 		{
 			System.Data.Common.DbCommand command = DatabaseUtils.DBUtils.CommandUpdate();
 			command.CommandText = StringTable.Get(3865983);
-			int r = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
-			int r2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3866473), unitId));
-			int r3 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2718566), level));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3866473), unitId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2718566), level));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r4 = command.ExecuteNonQuery();
 		}
@@ -194,17 +194,17 @@ namespace A
 		{
 			System.Data.Common.DbCommand command = DatabaseUtils.DBUtils.CommandUpdate();
 			command.CommandText = StringTable.Get(3866498);
-			int r = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3860423), itemId));
-			int r2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
-			int r3 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3690656), groupId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3860423), itemId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3690656), groupId));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r4 = command.ExecuteNonQuery();
 			command = DatabaseUtils.DBUtils.CommandInsert();
 			command.CommandText = StringTable.Get(3866958);
-			int r5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862881), GV.gv.UserData.ID));
-			int r6 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3860423), itemId));
-			int r7 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3690656), groupId));
-			int r8 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2718638), valueId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862881), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3860423), itemId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3690656), groupId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2718638), valueId));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r9 = command.ExecuteNonQuery();
 		}
@@ -222,21 +222,21 @@ namespace A
 				filter = StringTable.Get(3862977) + periodId.ToString();
 			}
 			command.CommandText = string.Format(StringTable.Get(3867442), filter);
-			int r = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864446), itemId));
-			int r2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864475), GV.gv.UserData.ID));
-			int r3 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2717409), personId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864446), itemId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3864475), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2717409), personId));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r4 = command.ExecuteNonQuery();
 			if (ima.FinFunc.GetObjValDecimal(amount, -1m, false) != -1m)
 			{
 				command = DatabaseUtils.DBUtils.CommandInsert();
 				command.CommandText = StringTable.Get(3867918);
-				int r5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2717374), GV.gv.UserData.ID));
-				int r6 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864446), itemId));
-				int r7 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2717409), personId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(2717374), GV.gv.UserData.ID));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3864446), itemId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2717409), personId));
 				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(StringTable.Get(3865235), amount));
-				int r8 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(StringTable.Get(3865280), flag));
-				int r9 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3865331), periodId));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(StringTable.Get(3865280), flag));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3865331), periodId));
 				command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 				int r10 = command.ExecuteNonQuery();
 			}
@@ -250,16 +250,16 @@ namespace A
 		{
 			System.Data.Common.DbCommand command = DatabaseUtils.DBUtils.CommandUpdate();
 			command.CommandText = StringTable.Get(3868614);
-			int r = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3860423), itemId));
-			int r2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
-			int r3 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2716563), personId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3860423), itemId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862254), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2716563), personId));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			command.ExecuteNonQuery();
 			command = DatabaseUtils.DBUtils.CommandInsert();
 			command.CommandText = StringTable.Get(3869082);
-			int r4 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862881), GV.gv.UserData.ID));
-			int r5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3860423), itemId));
-			int r6 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2716563), personId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(3862881), GV.gv.UserData.ID));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(3860423), itemId));
+			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2716563), personId));
 			command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(StringTable.Get(2718638), valueId));
 			command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 			int r7 = command.ExecuteNonQuery();

@@ -40,8 +40,8 @@ namespace A
 
                     // The insert and update branches each build a different command, but both get
                     // their text parameter from the same line below.
-                    int i = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ZPidIDUK", pidId));
-                    int i1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ZLanguageID", GV.gv.UserData.LanguageID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ZPidIDUK", pidId));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ZLanguageID", GV.gv.UserData.LanguageID));
                 }
                 else
                 {
@@ -55,7 +55,7 @@ namespace A
                            pidId, GV.gv.UserData.LanguageID, escapedGroupName);
                     cmd = DBUtils.CommandUpdate();
                 }
-                int i2 = cmd.Parameters.Add(DBUtils.GetDBParamString("?ZHTMLText", htmlText));
+                cmd.Parameters.Add(DBUtils.GetDBParamString("?ZHTMLText", htmlText));
                 cmd.CommandText = sql;
                 // The command joins the shared current transaction, so the write is committed or
                 // rolled back with the rest of that work.
