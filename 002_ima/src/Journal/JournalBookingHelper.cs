@@ -55,7 +55,7 @@ namespace Journal
 
                 // The stamped user is always the logged-in user, not the user who first posted the
                 // line.
-                int userIdIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@UserId", GV.gv.UserData.ID));
                
                 command.Parameters.Add(
@@ -65,22 +65,22 @@ namespace Journal
                 command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamString("@FiscalNo", row["DocumentNo"].ToString()));
 
-                int idIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@ID", id));
 
-                int clientIdIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CliId", clientId));
              
-                int debitIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamDecimal("@Debit", debit));
 
-                int creditIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamDecimal("@Credit", credit));
 
                 command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamDecimal("@Debit_LCY", debitLcy));
                 
-                int creditLcyIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamDecimal("@Credit_LCY", creditLcy));
 
                 command.Parameters.Add(
@@ -92,7 +92,7 @@ namespace Journal
                 command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamString("@DocumentNo", row["DocumentNo"].ToString()));
 
-                int documentTypeIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@DocumentType", row["DocumentType"]));
 
                 command.Parameters.Add(
@@ -113,10 +113,10 @@ namespace Journal
                 command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@Param18", row["Column18"]));
 
-                int dateReferenceIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamDate("@DateReference", dateReference));
 
-                int bookMonthIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamDate("@BookMonth", glId));
 
                 command.Parameters.Add(
@@ -131,13 +131,13 @@ namespace Journal
                 command.Parameters.Add(
                            DatabaseUtils.DBUtils.GetDBParamString("@Details", row["Details"]));
 
-                int transactionNoIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@TransactionNo", transactionNo));
 
-                int anyPaymentIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamBool("@AnyPayment", anyPayment));
 
-                int glTransactionIndex = command.Parameters.Add(
+                command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@GLTransactionID", glTransactionId));
 
                 // Enlisting in the shared transaction ties this update to the commit or rollback
@@ -175,7 +175,7 @@ namespace Journal
             command.CommandText = @"update tAssJJHeader set UserIdCar = @UserIdCar, DateCar = getdate() 
                                                 where Id = @HeaderId";
 
-            int userIdIndex = command.Parameters.Add(
+            command.Parameters.Add(
                             DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@UserIdCar", GV.gv.UserData.ID));
 
             command.Parameters.Add(
@@ -317,8 +317,8 @@ namespace Journal
                             // This writes the chosen asset id into the book line's RecordId,
                             // inside the same shared transaction as the booking.
                             command.CommandText = @"update tBook set RecordId=@RecordId where id=@Id";
-                            int idIndex = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@Id", row["Id"]));
-                            int recordIdIndex = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@RecordId", Functions.ComboSelValue(selectDialog.cbxFA)));
+                            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@Id", row["Id"]));
+                            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@RecordId", Functions.ComboSelValue(selectDialog.cbxFA)));
                             command.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                             int rowsAffected = command.ExecuteNonQuery();
 
