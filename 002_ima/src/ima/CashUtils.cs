@@ -723,19 +723,19 @@ namespace ima
                     }
                 }
                 DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CA_VOUCHERNO", NextNrStr));
-                int DBSQL1 = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CA_NAME", PartnerName));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CA_NAME", PartnerName));
                 // The same parameter name is added twice; which value reaches CA_CURRENCYID
                 // depends on how the provider resolves duplicate names, so keep both in mind when
                 // changing either line.
                 DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CA_CURRENCYID", CashID));
-                int Ip1 = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CA_VATTYPE", 4));
-                int Ip2 = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamDate("@CA_DOCDATE", DocDate));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CA_VATTYPE", 4));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamDate("@CA_DOCDATE", DocDate));
                 DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CA_CURRENCYID", CurrencyID));
-                int Il = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CA_INVOICENO", InvoiceNo));
-                int Ip4 = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamBool("@CA_INVOICED", false));
-                int Ip5 = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamDecimal("@CA_EXCHRATE_REPORTED", ExchRateReported));
-                int Ip7 = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CA_PARTNERID", PartnerID));
-                int Ip8 = DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CA_SPENDPLACEID", SpendPlaceID));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CA_INVOICENO", InvoiceNo));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamBool("@CA_INVOICED", false));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamDecimal("@CA_EXCHRATE_REPORTED", ExchRateReported));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CA_PARTNERID", PartnerID));
+                DBSQL.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CA_SPENDPLACEID", SpendPlaceID));
 
                 DBSQL.Transaction = (DbTransaction)DBUtils.dbTransaction;
                 int Iii = DBSQL.ExecuteNonQuery();
@@ -957,20 +957,20 @@ namespace ima
 
 
                     DBSQLCorr.Parameters.Clear();
-                    int Ij1 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_CASHHEADER", CID));
-                    int Ij6 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_GLA_ID", Row["CL_GLA_ID"]));
-                    int Ij7 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_DEBIT", Row["CL_DEBIT"]));
-                    int Ij8 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_CREDIT", Row["CL_CREDIT"]));
-                    int Ij9 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CL_VOUCHERNO", Row["CL_VOUCHERNO"]));
-                    int Ij10 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamBool("@CL_AUTOREC", Row["CL_AUTOREC"]));
-                    int Ij13 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_SIH_ID", Row["CL_SIH_ID"]));
-                    int Ij12 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_PHY_ID", Row["CL_PHY_ID"]));
-                    int Ij28 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_AMOUNTLOCY", Row["CL_AMOUNTLOCY"]));
-                    int Ij30 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_VATPROC", Row["CL_VATPROC"]));
-                    int Ij29 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_AMOUNT", Row["CL_AMOUNT"]));
-                    int Ij27 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_EXCHRATE_REPORTED", Row["CL_EXCHRATE_REPORTED"]));
-                    int Ie2 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_ER_ID", Row["CL_ER_ID"]));
-                    int Ia1 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_AGR_ID", Row["CL_AGR_ID"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_CASHHEADER", CID));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_GLA_ID", Row["CL_GLA_ID"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_DEBIT", Row["CL_DEBIT"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_CREDIT", Row["CL_CREDIT"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@CL_VOUCHERNO", Row["CL_VOUCHERNO"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamBool("@CL_AUTOREC", Row["CL_AUTOREC"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_SIH_ID", Row["CL_SIH_ID"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@CL_PHY_ID", Row["CL_PHY_ID"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_AMOUNTLOCY", Row["CL_AMOUNTLOCY"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_VATPROC", Row["CL_VATPROC"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_AMOUNT", Row["CL_AMOUNT"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_EXCHRATE_REPORTED", Row["CL_EXCHRATE_REPORTED"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_ER_ID", Row["CL_ER_ID"]));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamDouble("@CL_AGR_ID", Row["CL_AGR_ID"]));
 
                     DBSQLCorr.Transaction = (DbTransaction)DBUtils.dbTransaction;
                     DBSQLCorr.ExecuteNonQuery();
@@ -981,10 +981,10 @@ namespace ima
                     // be traced both ways.
                     DBSQLCorr.CommandText = string.Format("INSERT INTO CASHLINKS VALUES({0},'{1}',@VOUCHERNO,@CASHID,@REGUSERID,@CL_ID)", Row["CL_ID"].ToString(), CorrPayName);
                     DBSQLCorr.Parameters.Clear();
-                    int IUp = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@VOUCHERNO", VoucherNo));
-                    int IUp1 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CASHID", CID));
-                    int IUp2 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@REGUSERID", GV.gv.UserData.ID));
-                    int IUp3 = DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CL_ID", Ipk1));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamString("@VOUCHERNO", VoucherNo));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CASHID", CID));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32BiggerThan0("@REGUSERID", GV.gv.UserData.ID));
+                    DBSQLCorr.Parameters.Add((DbParameter)DBUtils.GetDBParamInt32("@CL_ID", Ipk1));
                     DBSQLCorr.Transaction = (DbTransaction)DBUtils.dbTransaction;
                     DBSQLCorr.ExecuteNonQuery();
 

@@ -95,7 +95,7 @@ namespace ima
                     if (AddrDs.dataSet.Tables[0].Rows.Count > 0)
                     {
                         cbx.columnNames.Clear();
-                        int FullAddressColIndex = cbx.columnNames.Add("fulladdress");
+                        cbx.columnNames.Add("fulladdress");
                         if (AddEmptyRecord == true)
                         {
                             DataRow NewAddressRow;

@@ -29,13 +29,13 @@ namespace ima
             else
             {
                dbCommand.CommandText = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3731947);
-               int index = dbCommand.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1980158), sns.NextNrStr));
-               int index1 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2037682), sns.NSY_ID));
+               dbCommand.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1980158), sns.NextNrStr));
+               dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2037682), sns.NSY_ID));
             }
             // Type, user and document date go through the "bigger than 0" parameter helpers.
-            int index2 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2037707), Convert.ToInt32(contractType)));
-            int index3 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2037730), GV.gv.UserData.ID));
-            int index4 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1980766), dateofdoc));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2037707), Convert.ToInt32(contractType)));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2037730), GV.gv.UserData.ID));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1980766), dateofdoc));
             // The insert, the ID read-back and the series update share one transaction, so the
             // number is used only if the contract is saved.
             TTransactionStruct tTransactionStruct = DBUtils.BeginTransaction();

@@ -174,7 +174,7 @@ namespace ima {
 
 			// The temp PDF is never deleted in this method, so it stays in the temp folder and is
 			// overwritten the next time a report with the same name is exported.
-			int iFile = message.Files.Add(tempFile);
+			message.Files.Add(tempFile);
 			message.ShowDialog();
 		}
 

@@ -335,20 +335,20 @@ namespace ima
                 Count2 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizedSHID",EqualizedSHID));
                  sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorPHID", EqualizatorPHID));
                  sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorSHID", EqualizatorSHID));
-                int Count5 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorBJLID", EqualizatorBJLID));
-                int Count6 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorCLID", EqualizatorCLID));
-                int Count7 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Amount", amount_1));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorBJLID", EqualizatorBJLID));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorCLID", EqualizatorCLID));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Amount", amount_1));
                                           sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Amount_LCY", amount_LCY_1));
-                int Count9 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorCheckAccID", EqualizatorCheckAccID));
-                int Count10 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CurrencyAmount", exchangeRate_1));
-                int Count11 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@EqualizatedAmount", amount_2));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorCheckAccID", EqualizatorCheckAccID));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CurrencyAmount", exchangeRate_1));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@EqualizatedAmount", amount_2));
                                           sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@EqualizatedAmount_LCY", amount_LCY_2));
-                int Count12 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorSHIDCurrencyID", Count));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@EqualizatorSHIDCurrencyID", Count));
                                           sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@RegisterID", registerID));
-                int Count13 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InvoiceExchangeRate", exchangeRateBR));
-                int Count14 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CurrencyExchangeRate", exchangeRateCU));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@InvoiceExchangeRate", exchangeRateBR));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CurrencyExchangeRate", exchangeRateCU));
                                           sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@UserID",GV.gv.UserData.ID));
-                int Count15 = sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@insertdate",  Date));
+                sqlCommInsert.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@insertdate",  Date));
 
                 // With OpenTransaction false, the command joins whatever transaction the caller
                 // already opened on the shared connection. The caller then owns the commit and the

@@ -96,12 +96,12 @@ namespace ima
                         ";
                     // Currency and bank come from the caller and are the same for every row; only
                     // the date and rate vary per remote row.
-                    int p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Currency", CurrencyID));
-                    int p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@BankID", BankID));
-                    int p3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Date", System.Convert.ToInt32(row["Curs_Date_season_id"])));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Currency", CurrencyID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@BankID", BankID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Date", System.Convert.ToInt32(row["Curs_Date_season_id"])));
                     // The rate is converted to double before being bound as a decimal parameter,
                     // so it passes through floating point on the way.
-                    int p4 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Rate", System.Convert.ToDouble(row["Curs_Rate"])));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Rate", System.Convert.ToDouble(row["Curs_Rate"])));
 
                     // Every insert joins the caller's transaction, so rows written here are undone
                     // if the caller rolls back.
@@ -192,10 +192,10 @@ namespace ima
                         ";
                     // The inserted columns are filled from the remote FromDate, ToDate, fuel_code
                     // and FuelPrice_P#Value fields.
-                    int p1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@DateFrom", row["FromDate"]));
-                    int p2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@DateTo", row["ToDate"]));
-                    int p3 = cmd.Parameters.Add(DBUtils.GetDBParamString("@FuelCode", row["fuel_code"]));
-                    int p4 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@FuelPrice", row["FuelPrice_P#Value"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@DateFrom", row["FromDate"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@DateTo", row["ToDate"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamString("@FuelCode", row["fuel_code"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@FuelPrice", row["FuelPrice_P#Value"]));
 
                     cmd.Transaction = tr;
                     int ret = cmd.ExecuteNonQuery();
@@ -251,10 +251,10 @@ namespace ima
                              , @Consumption
                             )
                         ";
-                    int p1 = cmd.Parameters.Add(DBUtils.GetDBParamString("@LinkCode", row["Code"]));
-                    int p3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@FromKM", row["KM_From"]));
-                    int p4 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ToKM", row["KM_To"]));
-                    int p5 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Consumption", row["Consumption"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamString("@LinkCode", row["Code"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@FromKM", row["KM_From"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ToKM", row["KM_To"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Consumption", row["Consumption"]));
 
                     cmd.Transaction = tr;
                     int ret = cmd.ExecuteNonQuery();
@@ -305,9 +305,9 @@ namespace ima
                              @ToDate, @CarWearAmount
                             )
                         ";
-                    int p2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@FromDate", row["Price_Date"]));
-                    int p3 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@ToDate", row["Price_Date_To"]));
-                    int p4 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@CarWearAmount", row["Wear_Level_BGN"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@FromDate", row["Price_Date"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDate("@ToDate", row["Price_Date_To"]));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@CarWearAmount", row["Wear_Level_BGN"]));
 
                     cmd.Transaction = tr;
                     int ret = cmd.ExecuteNonQuery();

@@ -267,26 +267,26 @@ namespace ima
                                                       + " @OLD_DECIMAL_VALUE, @OLD_TEXT_VALUE, @OLD_BOOL_VALUE, @NEW_DATE_VALUE, @NEW_INT_VALUE, @NEW_STR_VALUE, @NEW_TIMESTAMP_VALUE, @NEW_DECIMAL_VALUE, @NEW_TEXT_VALUE, "
                                                       + " @NEW_BOOL_VALUE)";
                             #region Parameters
-                            int ParamNumRefTable = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_TABLE", TableName));
-                            int ParamNumRefColumn = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_COLUMN", Original.Tables[0].Columns[tableCnt].ColumnName));
-                            int ParamNumRefID = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REF_ID", ID));
-                            int ParamNumChangeDate = InsertCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@CHANGE_DATE", now));
-                            int ParamNumUserID = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@USER_ID", GV.gv.UserData.ID));
-                            int ParamNumComment = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@COMMENT", ReasonText));
-                            int ParamNumOldValueDate = InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@OLD_DATE_VALUE", OldDateValue));
-                            int ParamNumOldValueInt = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_INT_VALUE", OldIntValue));
-                            int ParamNumOldValueVarChar = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_STR_VALUE", OldVarCharValue));
-                            int ParamNumOldValueTime = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_TIMESTAMP_VALUE", OldStrTimeValue));
-                            int ParamNumOldValueFlt = InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@OLD_DECIMAL_VALUE", OldFltValue));
-                            int ParamNumOldValueText = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_TEXT_VALUE", OldTextValue));
-                            int ParamNumOldValueBol = InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@OLD_BOOL_VALUE", OldBitValue));
-                            int ParamNumNewValueDate = InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@NEW_DATE_VALUE", NewDateValue));
-                            int ParamNumNewValueInt = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_INT_VALUE", NewIntValue));
-                            int ParamNumNewValueVarChar = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@NEW_STR_VALUE", NewVarCharValue));
-                            int ParamNumNewValueTime = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_TIMESTAMP_VALUE", NewStrTimeValue));
-                            int ParamNumNewValueFlt = InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@NEW_DECIMAL_VALUE", NewFltValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_TABLE", TableName));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_COLUMN", Original.Tables[0].Columns[tableCnt].ColumnName));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REF_ID", ID));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@CHANGE_DATE", now));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@USER_ID", GV.gv.UserData.ID));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@COMMENT", ReasonText));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@OLD_DATE_VALUE", OldDateValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_INT_VALUE", OldIntValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_STR_VALUE", OldVarCharValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_TIMESTAMP_VALUE", OldStrTimeValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@OLD_DECIMAL_VALUE", OldFltValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_TEXT_VALUE", OldTextValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@OLD_BOOL_VALUE", OldBitValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@NEW_DATE_VALUE", NewDateValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_INT_VALUE", NewIntValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@NEW_STR_VALUE", NewVarCharValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_TIMESTAMP_VALUE", NewStrTimeValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@NEW_DECIMAL_VALUE", NewFltValue));
                             InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@NEW_TEXT_VALUE", NewTextValue));
-                            int ParamNumNewValueBit = InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@NEW_BOOL_VALUE", NewBitValue));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@NEW_BOOL_VALUE", NewBitValue));
 
                             #endregion
                             // The insert joins the shared transaction, so the history rows commit
@@ -421,26 +421,26 @@ namespace ima
                                               + " @OLD_DECIMAL_VALUE, @OLD_TEXT_VALUE, @OLD_BOOL_VALUE, @NEW_DATE_VALUE, @NEW_INT_VALUE, @NEW_STR_VALUE, @NEW_TIMESTAMP_VALUE, @NEW_DECIMAL_VALUE, @NEW_TEXT_VALUE, "
                                               + " @NEW_BOOL_VALUE)";
                     #region Parameters
-                    int ParamNumRefTable = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_TABLE", TableName));
-                    int ParamNumRefColumn = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_COLUMN", Original.Tables[0].Columns[columnName].ColumnName));
-                    int ParamNumRefID = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REF_ID", ID));
-                    int ParamNumChangeDate = InsertCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@CHANGE_DATE", now));
-                    int ParamNumUserID = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@USER_ID", GV.gv.UserData.ID));
-                    int ParamNumComment = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@COMMENT", ReasonText));
-                    int ParamNumOldValueDate = InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@OLD_DATE_VALUE", OldDateValue));
-                    int ParamNumOldValueInt = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_INT_VALUE", OldIntValue));
-                    int ParamNumOldValueVarChar = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_STR_VALUE", OldVarCharValue));
-                    int ParamNumOldValueTime = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_TIMESTAMP_VALUE", OldStrTimeValue));
-                    int ParamNumOldValueFlt = InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@OLD_DECIMAL_VALUE", OldFltValue));
-                    int ParamNumOldValueText = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_TEXT_VALUE", OldTextValue));
-                    int ParamNumOldValueBol = InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@OLD_BOOL_VALUE", OldBitValue));
-                    int ParamNumNewValueDate = InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@NEW_DATE_VALUE", NewDateValue));
-                    int ParamNumNewValueInt = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_INT_VALUE", NewIntValue));
-                    int ParamNumNewValueVarChar = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@NEW_STR_VALUE", NewVarCharValue));
-                    int ParamNumNewValueTime = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_TIMESTAMP_VALUE", NewStrTimeValue));
-                    int ParamNumNewValueFlt = InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@NEW_DECIMAL_VALUE", NewFltValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_TABLE", TableName));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_COLUMN", Original.Tables[0].Columns[columnName].ColumnName));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REF_ID", ID));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@CHANGE_DATE", now));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@USER_ID", GV.gv.UserData.ID));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@COMMENT", ReasonText));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@OLD_DATE_VALUE", OldDateValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_INT_VALUE", OldIntValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_STR_VALUE", OldVarCharValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@OLD_TIMESTAMP_VALUE", OldStrTimeValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@OLD_DECIMAL_VALUE", OldFltValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_TEXT_VALUE", OldTextValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@OLD_BOOL_VALUE", OldBitValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamDate("@NEW_DATE_VALUE", NewDateValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_INT_VALUE", NewIntValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@NEW_STR_VALUE", NewVarCharValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32("@NEW_TIMESTAMP_VALUE", NewStrTimeValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@NEW_DECIMAL_VALUE", NewFltValue));
                     InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@NEW_TEXT_VALUE", NewTextValue));
-                    int ParamNumNewValueBit = InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@NEW_BOOL_VALUE", NewBitValue));
+                    InsertCommand.Parameters.Add(DBUtils.GetDBParamBool("@NEW_BOOL_VALUE", NewBitValue));
 
                     #endregion
                     InsertCommand.Transaction = DBUtils.dbTransaction;
@@ -584,18 +584,18 @@ namespace ima
                         InsertCommand.CommandText = "INSERT INTO T_HISTORY (REF_TABLE, REF_COLUMN, REF_ID, CHANGE_DATE, USER_ID, COMMENT, OLD_STR_VALUE, NEW_STR_VALUE) VALUES "
                                                   + "(@REF_TABLE, @REF_COLUMN, @REF_ID, @CHANGE_DATE, @USER_ID, @COMMENT, @OLD_STR_VALUE, @NEW_STR_VALUE)";
                         #region Parameters
-                        int ParamNumRefTable = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_TABLE", "T_TEMPLATE"));
-                        int ParamNumRefColumn = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_COLUMN", DRChanged[Template_CN.NAME]));
-                        int ParamNumRefID = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REF_ID", ItemID));
-                        int ParamNumChangeDate = InsertCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@CHANGE_DATE", now));
-                        int ParamNumUserID = InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@USER_ID", GV.gv.UserData.ID));
-                        int ParamNumComment = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@COMMENT", ReasonText));
+                        InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_TABLE", "T_TEMPLATE"));
+                        InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@REF_COLUMN", DRChanged[Template_CN.NAME]));
+                        InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REF_ID", ItemID));
+                        InsertCommand.Parameters.Add(DBUtils.GetDBParamDateTime("@CHANGE_DATE", now));
+                        InsertCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@USER_ID", GV.gv.UserData.ID));
+                        InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@COMMENT", ReasonText));
 
                         // For date-typed templates, both values pass through Functions.MakeDate
                         // before being stored as strings.
                         if (DRChanged[Template_CN.DATA_TYPE].ToString() == "date")
                         {
-                            int ParamNumOStrValue = InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_STR_VALUE", Functions.MakeDate(DROrig[Template_CN.CHANGE_COUNT])));
+                            InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@OLD_STR_VALUE", Functions.MakeDate(DROrig[Template_CN.CHANGE_COUNT])));
                             InsertCommand.Parameters.Add(DBUtils.GetDBParamString("@NEW_STR_VALUE", Functions.MakeDate(DRChanged[Template_CN.CHANGE_COUNT])));
                         }
                         else

@@ -87,7 +87,7 @@ namespace ima
                     if (dr0["IMR_FORMID"] != DBNull.Value || ItemHasChildren(Convert.ToInt32(dr0["IMI_ID"]))) {
                         TreeNode ttn = GetTreeNode(dr0);
                         SearchSubMenus(ttn);
-                        int T = tv.Nodes.Add(ttn);
+                        tv.Nodes.Add(ttn);
                     }
                 }
             }

@@ -759,8 +759,8 @@ namespace ima
                     cmd.CommandText = "INSERT INTO tPartnersMergeLog (lBasePartner, lMergedPartner)" +
                         " VALUES (@ba, @me)";
 
-                    int param1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ba", selectedID));
-                    int param2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@me", toMerge));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ba", selectedID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@me", toMerge));
 
 
                     int execRes = cmd.ExecuteNonQuery();

@@ -177,10 +177,10 @@ namespace ima
                         " @id_person, " +
                         " @typeID" +
                         " )";
-                    int par0 = com.Parameters.Add(DBUtils.GetDBParamInt32("@employeeID", emplID));
-                    int par1 = com.Parameters.Add(DBUtils.GetDBParamInt32("@date", gf.DateToInt(dtB)));
-                    int par2 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@id_person", GV.gv.UserData.ID));
-                    int par3 = com.Parameters.Add(DBUtils.GetDBParamInt32("@typeID", PresenceTypeID));
+                    com.Parameters.Add(DBUtils.GetDBParamInt32("@employeeID", emplID));
+                    com.Parameters.Add(DBUtils.GetDBParamInt32("@date", gf.DateToInt(dtB)));
+                    com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@id_person", GV.gv.UserData.ID));
+                    com.Parameters.Add(DBUtils.GetDBParamInt32("@typeID", PresenceTypeID));
                     com.Transaction = DBUtils.dbTransaction;
                     int res0 = com.ExecuteNonQuery();
                     dtB = dtB.AddDays(1);
@@ -566,10 +566,10 @@ namespace ima
                     for (int i = 0; i < workingDays.Count; i++)
                     {
                         com.Parameters.Clear();
-                        int par0 = com.Parameters.Add(DBUtils.GetDBParamInt32("@employeeID", EmplID));
-                        int par1 = com.Parameters.Add(DBUtils.GetDBParamInt32("@date", gf.DateToInt(workingDays[i])));
-                        int par2 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@user_id", GV.gv.UserData.ID));
-                        int par3 = com.Parameters.Add(DBUtils.GetDBParamInt32("@typeID", idsPresence[i]));
+                        com.Parameters.Add(DBUtils.GetDBParamInt32("@employeeID", EmplID));
+                        com.Parameters.Add(DBUtils.GetDBParamInt32("@date", gf.DateToInt(workingDays[i])));
+                        com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@user_id", GV.gv.UserData.ID));
+                        com.Parameters.Add(DBUtils.GetDBParamInt32("@typeID", idsPresence[i]));
                         int res0 = com.ExecuteNonQuery();
                     }
                 }

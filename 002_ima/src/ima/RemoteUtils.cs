@@ -739,7 +739,7 @@ namespace ima
                         // The backup procedure can run long, so the timeout is 600 seconds instead
                         // of the provider default.
                         CommDB.CommandTimeout = 600;//10 minut timeout
-                        int ParL = CommDB.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@pDBName", s));
+                        CommDB.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@pDBName", s));
                         CommDB.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@pNewBackupSubDir", savedPath));
 
                         dlgProgressBarTask.Setup(100, 0, pLanguageClass.lngMain.TranslateOneValue("Zpracování") + System.Environment.NewLine + s);
@@ -804,8 +804,8 @@ namespace ima
                             string sqlquery = @" update ^DatabaseName.dbo.C_SUBJECT" + " set C_BACKUP_DATE_GET_MAINDB = @NOW where C_BACKUP_GET_MAINDB_USER = @userId and C_NAME = @dbname";
                             DbCommand CommandDB = DatabaseUtils.DBUtils.CommandUpdate();
                             CommandDB.CommandText = String.Format(sqlquery, GV.gv.IMA_MainDBName);
-                            int UserP = CommandDB.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("userId", GV.gv.UserData.ID));
-                            int DBP = CommandDB.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("dbname", DBName));
+                            CommandDB.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("userId", GV.gv.UserData.ID));
+                            CommandDB.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("dbname", DBName));
                             int Ret = CommandDB.ExecuteNonQuery();
                         }
                         catch (Exception Ex)
