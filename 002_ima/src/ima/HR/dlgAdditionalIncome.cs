@@ -329,23 +329,23 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@PayrollID", payrollID));
             }
 
-            int ix = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsLEGEND", cbLEGEND.Checked));
-            int ix1 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsLEGEND9", cbLEGEND9.Checked));
-            int ix3 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsPOSSIBLE", cbPOSSIBLE.Checked));
-            int ix4 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsOBSHESTV", cbOBSHESTV.Checked));
-            int ix2 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsOLDSCHOOL", cbOLDSCHOOL.Checked));
-            int ix5 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsOTSTUPKA", cbOTSTUPKA.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsLEGEND", cbLEGEND.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsLEGEND9", cbLEGEND9.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsPOSSIBLE", cbPOSSIBLE.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsOBSHESTV", cbOBSHESTV.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsOLDSCHOOL", cbOLDSCHOOL.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsOTSTUPKA", cbOTSTUPKA.Checked));
             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsHOGM", cbHOGM.Checked));
             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsTAX", cbJON.Checked));
             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsDBO", cbCOCO.Checked));
-            int ix7 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsHOGM2", cbHOGM2.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@PostAsHOGM2", cbHOGM2.Checked));
 
-            int ix8 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@TitleSource", Functions.ComboSelValue(cbStatement)));
-            int ix9 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@TitleID", Functions.ComboSelValue(cbPayrollTitle)));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@TitleSource", Functions.ComboSelValue(cbStatement)));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@TitleID", Functions.ComboSelValue(cbPayrollTitle)));
             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CalcFromPayrollTypeID", Functions.ComboSelValue(cbTitle)));
-            int ix10 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@NumPercent", edAmount.Text));
-            int ix11 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@NumExpr", nedValue.Text));
-            int ix12 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@ChangeCalculations", chkChangeCalculations.Checked));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@NumPercent", edAmount.Text));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@NumExpr", nedValue.Text));
+            comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@ChangeCalculations", chkChangeCalculations.Checked));
             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@ShouldConvertToCustomDay", chkHourlyTrackMonthDays.Checked));
             comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NotCalcAdditionalIncome", chkNotCalcAdditionalIncome.Checked));
             // Which tab is selected decides how the amount is stored. The manual page stores the
@@ -353,7 +353,7 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
             // from days in the month.
             if (pTabControl1.SelectedTab == pageManual)
             {
-                int ix13 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Value", edValue.Value));
+                comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Value", edValue.Value));
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pValue", edValue.Value));
 
                 // Only the fields belonging to the chosen statement type get real values. All the
@@ -361,14 +361,14 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
                 // from a different type.
                 if (statementValue == ((int)SysEnums.seAddIncomeExpenseStatement.ietPercentStatement).ToString())
                 {
-                    int ix14 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pProcent", edValue.Value));
+                    comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pProcent", edValue.Value));
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pprocentindex", 0));
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdditionalIncomePatternLineValue", 0));
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pSumaHourlyMGB", 0));
                 }
                 else if (statementValue == ((int)SysEnums.seAddIncomeExpenseStatement.ietAmountStatement).ToString())
                 {
-                    int ix15 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pProcent", 0));
+                    comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pProcent", 0));
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pprocentindex", edIndexPercent.Text));
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdditionalIncomePatternLineValue", edTemplateLineValue.Text));
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pSumaHourlyMGB", edIndex.Value));
@@ -376,14 +376,14 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
                 else
                 {
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pProcent", 0));
-                    int ix16 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pprocentindex", 0));
-                    int ix17 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdditionalIncomePatternLineValue", 0));
+                    comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pprocentindex", 0));
+                    comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdditionalIncomePatternLineValue", 0));
                     comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pSumaHourlyMGB", 0));
                 }
 
                 // In manual mode the days count is always saved as NULL and the days-base flag is
                 // saved as false, so days-page data never survives a manual save.
-                int ix18 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@DaysInMonth", System.DBNull.Value));
+                comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@DaysInMonth", System.DBNull.Value));
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@UseMonthDaysAsBaseToo", false));
             }
             else
@@ -417,11 +417,11 @@ VALUES (@UpdateUser, NOW(), @PayrollID, @PostAsLEGEND, @PostAsLEGEND9, @PostAsOL
                 }
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Value", sumHMbg));
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pValue", sumHMbg));
-                int ix19 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@DaysInMonth", edDaysInMonth.Text));
-                int ix20 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pProcent", 0));
+                comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@DaysInMonth", edDaysInMonth.Text));
+                comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pProcent", 0));
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pprocentindex", 0));
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdditionalIncomePatternLineValue", 0));
-                int ix21 = comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pSumaHourlyMGB", 0));
+                comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@pSumaHourlyMGB", 0));
                 comm.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@UseMonthDaysAsBaseToo", chkUseMonthDaysBaseNotPayDay.Checked));
             }
 

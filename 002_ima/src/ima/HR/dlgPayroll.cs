@@ -281,13 +281,13 @@ namespace ima.HR
                   VALUES
                      (@fEmployerID, @fWorkingRelationID, @fYear, @fMonth, @fEmployeeID, @fBaseSalaryForTimetablePeriod, @fDateFrom, @fDateUntil)";
                insert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fEmployerID", GV.gv.UserData.ID));
-               int p1 = insert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fWorkingRelationID", EwrID));
-               int p2 = insert.Parameters.Add(DBUtils.GetDBParamInt32("fYear", YearOfPayroll));
-               int p3 = insert.Parameters.Add(DBUtils.GetDBParamInt32("fMonth", MonthOfPayroll));
-               int p4 = insert.Parameters.Add(DBUtils.GetDBParamInt32("fEmployeeID", EmployeeID));
-               int p5 = insert.Parameters.Add(DBUtils.GetDBParamDecimal("fBaseSalaryForTimetablePeriod", eBasesalaryTimetablePeriod.Text));
-               int p7 = insert.Parameters.Add(DBUtils.GetDBParamInt32("fDateFrom", FromDate));
-               int p8 = insert.Parameters.Add(DBUtils.GetDBParamInt32("fDateUntil", UntilDate));
+               insert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fWorkingRelationID", EwrID));
+               insert.Parameters.Add(DBUtils.GetDBParamInt32("fYear", YearOfPayroll));
+               insert.Parameters.Add(DBUtils.GetDBParamInt32("fMonth", MonthOfPayroll));
+               insert.Parameters.Add(DBUtils.GetDBParamInt32("fEmployeeID", EmployeeID));
+               insert.Parameters.Add(DBUtils.GetDBParamDecimal("fBaseSalaryForTimetablePeriod", eBasesalaryTimetablePeriod.Text));
+               insert.Parameters.Add(DBUtils.GetDBParamInt32("fDateFrom", FromDate));
+               insert.Parameters.Add(DBUtils.GetDBParamInt32("fDateUntil", UntilDate));
 
                // The insert, the key read-back and the work-relation link run in one transaction,
                // so the new record and its link are committed together.

@@ -328,45 +328,45 @@ namespace ima.HR
 
 							// user_inserted and payroll_type are bound only for INSERT. The UPDATE
 							// statement never changes the owner or the type of an existing title.
-							int pj_user_inserted = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("user_inserted", GV.gv.UserData.ID));
-							int pj_payroll_type = cmd.Parameters.Add(DBUtils.GetDBParamInt32("payroll_type", (int)titleType));
+							cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("user_inserted", GV.gv.UserData.ID));
+							cmd.Parameters.Add(DBUtils.GetDBParamInt32("payroll_type", (int)titleType));
 						}
 
-						int pj_code = cmd.Parameters.Add(DBUtils.GetDBParamString("code", txtCode.Text));
-						int pj_name = cmd.Parameters.Add(DBUtils.GetDBParamString("name", txtName.Text));
-						int pj_inactive = cmd.Parameters.Add(DBUtils.GetDBParamBool("inactive", chkInactive.Checked));
-						int pj_incometax_relief = cmd.Parameters.Add(DBUtils.GetDBParamBool("incometax_relief", chkIncomeTaxRelief.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamString("code", txtCode.Text));
+						cmd.Parameters.Add(DBUtils.GetDBParamString("name", txtName.Text));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("inactive", chkInactive.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("incometax_relief", chkIncomeTaxRelief.Checked));
 					
-						int pj_is_ban_income = cmd.Parameters.Add(DBUtils.GetDBParamBool("is_ban_income", chkIsBanIncome.Checked));
-						int pj_is_ban_addition = cmd.Parameters.Add(DBUtils.GetDBParamBool("is_ban_addition", chkIsBanAddition.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("is_ban_income", chkIsBanIncome.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("is_ban_addition", chkIsBanAddition.Checked));
 
-						int pj_gross_income = cmd.Parameters.Add(DBUtils.GetDBParamBool("gross_income", chkGrossIncome.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("gross_income", chkGrossIncome.Checked));
 						
-						int pj_not_gross_income = cmd.Parameters.Add(DBUtils.GetDBParamBool("not_gross_income", chkNotGrossIncome.Checked));
-						int pj_not_gross_addition = cmd.Parameters.Add(DBUtils.GetDBParamBool("not_gross_addition", chkNotGrossAddition.Checked));
-						int pj_not_inc_tax_income = cmd.Parameters.Add(DBUtils.GetDBParamBool("not_inc_tax_income", chkNotIncTaxIncome.Checked));
-						int pj_not_inc_tax_addition = cmd.Parameters.Add(DBUtils.GetDBParamBool("not_inc_tax_addition", chkNotIncTaxAddition.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("not_gross_income", chkNotGrossIncome.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("not_gross_addition", chkNotGrossAddition.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("not_inc_tax_income", chkNotIncTaxIncome.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("not_inc_tax_addition", chkNotIncTaxAddition.Checked));
 
-						int pj_includes_ppc = cmd.Parameters.Add(DBUtils.GetDBParamBool("includes_ppc", chkIncludesPpc.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("includes_ppc", chkIncludesPpc.Checked));
 
 						// The ...BiggerThan0 helpers are used for the optional foreign keys (GL
 						// accounts, supplement type), which are unselected when their value is not
 						// positive.
-						int pj_GL_account_income = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GL_account_income", cboGLAccountIncome.SelectedValue));
-						int pj_GL_account_addition = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GL_account_addition", cboGLAccountAddition.SelectedValue));
+						cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GL_account_income", cboGLAccountIncome.SelectedValue));
+						cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GL_account_addition", cboGLAccountAddition.SelectedValue));
 
-						int pj_push_left = cmd.Parameters.Add(DBUtils.GetDBParamString("push_left", txtPushLeft.Text));
+						cmd.Parameters.Add(DBUtils.GetDBParamString("push_left", txtPushLeft.Text));
 						// push_right is bound as an integer from the text box, which the designer
 						// restricts to integer input. push_left is stored as plain text.
-						int pj_push_right = cmd.Parameters.Add(DBUtils.GetDBParamInt32("push_right", txtPushRight.Text));
+						cmd.Parameters.Add(DBUtils.GetDBParamInt32("push_right", txtPushRight.Text));
 
-						int pj_ban_type = cmd.Parameters.Add(DBUtils.GetDBParamInt32("ban_type", Functions.ComboSelValue(cboBanType)));
+						cmd.Parameters.Add(DBUtils.GetDBParamInt32("ban_type", Functions.ComboSelValue(cboBanType)));
 
-						int pj_salary_supplement_type_id = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("salary_supplement_type_id", Functions.ComboSelValue(cboSalarySupplementType)));
+						cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("salary_supplement_type_id", Functions.ComboSelValue(cboSalarySupplementType)));
 
 						cmd.Parameters.Add(DBUtils.GetDBParamBool("other_income", chkOtherIncome.Checked));
-						int pj_without_ppc_delegation = cmd.Parameters.Add(DBUtils.GetDBParamBool("without_ppc_delegation", chkWithoutPpcDelegation.Checked));
-						int pj_income_payment = cmd.Parameters.Add(DBUtils.GetDBParamBool("income_payment", chkIncomePayment.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("without_ppc_delegation", chkWithoutPpcDelegation.Checked));
+						cmd.Parameters.Add(DBUtils.GetDBParamBool("income_payment", chkIncomePayment.Checked));
 
                         // update or insert operation
                         try

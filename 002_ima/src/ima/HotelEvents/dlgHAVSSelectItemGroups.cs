@@ -114,7 +114,7 @@ namespace ima.HotelEvents
                     {
                         TreeNode coun = NewNode(r);
                         AddChildeNodes(coun);
-                        int a1 = pTree1.Nodes.Add(coun);
+                        pTree1.Nodes.Add(coun);
                     }
                 }
             }
@@ -146,7 +146,7 @@ namespace ima.HotelEvents
             {
                 TreeNode node = NewNode(r);
                 AddChildeNodes(node);
-                int a1 = parent.Nodes.Add(node);
+                parent.Nodes.Add(node);
             }
         }
 

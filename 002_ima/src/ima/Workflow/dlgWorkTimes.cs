@@ -381,12 +381,12 @@ namespace ima.Workflow
             }
             // The parameters are shared by both statements, so their names must match the
             // placeholders in the UPDATE and the INSERT text.
-            int iStartDay = dbc.Parameters.Add(DBUtils.GetDBParamDate("@StartDay", dtpDate.Value));
-            int iEndDay = dbc.Parameters.Add(DBUtils.GetDBParamDate("@EndDay", dtpEnd.Value));
-            int iStartTime = dbc.Parameters.Add(DBUtils.GetDBParamInt32("@StartTime", pTimePicker1.Value));
-            int iEndTime = dbc.Parameters.Add(DBUtils.GetDBParamInt32("@EndTime", pTimePicker2.Value));
-            int iHoliday = dbc.Parameters.Add(DBUtils.GetDBParamBool("@Holiday", chkData5.Checked));
-            int iEmployee_ID = dbc.Parameters.Add(DBUtils.GetDBParamInt32("@Employee_ID", cmbData9.SelectedValue));
+            dbc.Parameters.Add(DBUtils.GetDBParamDate("@StartDay", dtpDate.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamDate("@EndDay", dtpEnd.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@StartTime", pTimePicker1.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@EndTime", pTimePicker2.Value));
+            dbc.Parameters.Add(DBUtils.GetDBParamBool("@Holiday", chkData5.Checked));
+            dbc.Parameters.Add(DBUtils.GetDBParamInt32("@Employee_ID", cmbData9.SelectedValue));
             int savedID = recID;
 
             try

@@ -230,11 +230,11 @@ HAVING pocet<2", FinFunc.GetObjValInt(edtYear.Value, 0) * 10000 + (cboMonth.Sele
                     // row.
                     dbcomand.Parameters.Clear();
                     dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a2", Dr["ID_ServDochWork"]));
-                    int iD2 = dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a1", Dr["ID_ZAM"]));
+                    dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a1", Dr["ID_ZAM"]));
                     dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a3", Dr["DateTime1"]));
                     dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a4", Dr["DateTime2"]));
-                    int iD5 = dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a5", Dr["DateTime3"]));
-                    int iD6 = dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a6", Dr["DateTime4"]));
+                    dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a5", Dr["DateTime3"]));
+                    dbcomand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@a6", Dr["DateTime4"]));
                     // Each UPDATE joins the transaction opened above so the whole batch commits or
                     // rolls back together.
                     dbcomand.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;

@@ -123,7 +123,7 @@ namespace ima.Financial.Settings
                     }
 
                     //name
-                    int p0 = cmdMixJLTemp.Parameters.Add(DBUtils.GetDBParamString("@Name",
+                    cmdMixJLTemp.Parameters.Add(DBUtils.GetDBParamString("@Name",
                     eName.Text));
 
                     int prevRecID = this.recID;

@@ -77,7 +77,7 @@ namespace ima.MasterData.CompanySpecific
 				cbxBusinessLand.columnNames.Add("Irány");
 
 				cbxBusinessCity.columnNames.Clear();
-				int iIndexP = cbxBusinessCity.columnNames.Add("Település");
+				cbxBusinessCity.columnNames.Add("Település");
 
 				if (!GV.gv.UserData.User_HideGLA)
 				{

@@ -223,7 +223,7 @@ namespace ima.MasterData.CompanySpecific
                     cmd_ins = DBUtils.dbDataAdapter.InsertCommand;
                     cmd_ins.CommandText = ima.MasterData.MasterDataSql.partnerInsert;
                     cmd_ins.Parameters.Add(DBUtils.GetDBParamString("name", ""));
-                    int idx60 = cmd_ins.Parameters.Add(DBUtils.GetDBParamInt32("invoice_copy_num", SettingsFromDB.Sett_InvoiceCopyNr));
+                    cmd_ins.Parameters.Add(DBUtils.GetDBParamInt32("invoice_copy_num", SettingsFromDB.Sett_InvoiceCopyNr));
 
                     // The insert and the key lookup run in one transaction, so ReturnPK reads the
                     // key of this insert. If either step throws, the catch block rolls it back.

@@ -120,7 +120,7 @@ namespace ima.Financial.Bank.BankImport
     private void AddGRow(DataRow dr)
     {
       DataGridViewRow dgr = null;
-      int gridRowID = this.grdLines.Rows.Add();
+      this.grdLines.Rows.Add();
       // The row is fetched as the last one rather than by gridRowID. That index matches only
       // because AllowUserToAddRows is false, so no "new row" placeholder follows it.
       dgr = this.grdLines.Rows[this.grdLines.Rows.Count - 1];
