@@ -60,11 +60,11 @@ namespace ima
 				{
 					System.Data.Common.DbCommand _with1 = DBUtils.CommandUpdate();
 					_with1.CommandText = EncodedStrings.Get(1844928);
-					int rID = _with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845434), nupYear.Value));
-					int userId = _with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845461), GV.gv.UserData.ID));
+					_with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845434), nupYear.Value));
+					_with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845461), GV.gv.UserData.ID));
 					_with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845498), workRelationId));
-					int ID_HOLIDAY_TYPE = _with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845525), presenceTypeId));
-					int DAYS = _with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845572), nupDays.Value));
+					_with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845525), presenceTypeId));
+					_with1.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845572), nupDays.Value));
 					_with1.Transaction = DBUtils.dbTransaction;
 					_with1.ExecuteNonQuery();
 				}
@@ -72,7 +72,7 @@ namespace ima
 				{
 					System.Data.Common.DbCommand _with2 = DBUtils.CommandInsert();
 					_with2.CommandText = EncodedStrings.Get(1845607);
-					int DAYS = _with2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845572), nupDays.Value));
+					_with2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845572), nupDays.Value));
 					_with2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(EncodedStrings.Get(1845797), holidayYearId));
 					_with2.Transaction = DBUtils.dbTransaction;
 					int result = _with2.ExecuteNonQuery();

@@ -118,8 +118,8 @@ namespace ima
 					"@PDescription, " +
 					"@PExcludeFromFilters)";
 			}
-			int pDescription = cmd.Parameters.Add(DBUtils.GetDBParamString("@PDescription", ebName.Text));
-            int pExcludeFromFilters = cmd.Parameters.Add(DBUtils.GetDBParamBool("@PExcludeFromFilters", chkExcludeFromFilters.Checked));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@PDescription", ebName.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool("@PExcludeFromFilters", chkExcludeFromFilters.Checked));
 			try
 			{
 				TTransactionStruct tresult = DBUtils.BeginTransaction();

@@ -131,7 +131,7 @@ namespace ima
 				{
 					DbCommand dbCommand = DBUtils.CommandInsert();
 					dbCommand.CommandText = "INSERT INTO ApplianceTemplate(ChangedBy)   VALUES(  @ChangedBy)";
-					int dBParam = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ChangedBy", GV.gv.UserData.ID));
+					dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ChangedBy", GV.gv.UserData.ID));
 					TTransactionStruct tTransactionStruct = DBUtils.BeginTransaction();
 					dbCommand.Transaction = DBUtils.dbTransaction;
 					int num = dbCommand.ExecuteNonQuery();
@@ -236,9 +236,9 @@ namespace ima
 						useGroups = UseGroups;
 						if (useGroups)
 						{
-							int dBParam = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("TreeStructureGroupID", selectedGroupID));
+							dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("TreeStructureGroupID", selectedGroupID));
 						}
-						int dBParam2 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("visible", cchkVisibility.Checked));
+						dbCommand.Parameters.Add(DBUtils.GetDBParamBool("visible", cchkVisibility.Checked));
 						dbCommand.Parameters.Add(DBUtils.GetDBParamString("ApplianceTemplateNm", ctxtName.Text));
 						TTransactionStruct tTransactionStruct = DBUtils.BeginTransaction();
 						dbCommand.Transaction = DBUtils.dbTransaction;

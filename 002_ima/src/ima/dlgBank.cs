@@ -227,9 +227,9 @@ namespace ima
                 cmd.CommandText = "INSERT INTO banks (banks_name,banks_code,banks_sol_code,rec_insert_id,rec_edit_id) VALUES (@banks_name,@banks_code,@banks_sol_code,@rec_user_id,@rec_user_id)";
             }
 
-            int parNo = cmd.Parameters.Add(DBUtils.GetDBParamString("banks_name", txtBankName.Text));
-            int parNo1 = cmd.Parameters.Add(DBUtils.GetDBParamString("banks_code", txtBranchName.Text));
-            int parNo2 = cmd.Parameters.Add(DBUtils.GetDBParamString("banks_sol_code", txtSolCode.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("banks_name", txtBankName.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("banks_code", txtBranchName.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("banks_sol_code", txtSolCode.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("rec_user_id", GV.gv.UserData.ID));
 
             try

@@ -153,11 +153,11 @@ namespace ima
             cmd = DBUtils.CommandUpdate();
             cmd.CommandText = Cnsts.UpdateBankAccountlocal + recID.ToString();
             //Add Information
-            int p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Cnsts.SpendPlaceIDStr, cbxSpendPlace.SelectedValue));
-            int p2 = cmd.Parameters.Add(DBUtils.GetDBParamString(Cnsts.BankAccNoStr, txtBankAccNo.Text));
-            int p3 = cmd.Parameters.Add(DBUtils.GetDBParamString(Cnsts.ReferenceStr, txtReference.Text));
-            int p4 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Cnsts.GLAccIDStr, cbxGLAccount.SelectedValue));
-            int p5 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Cnsts.CurrencyCodeStr, cbxCurrency.SelectedValue));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Cnsts.SpendPlaceIDStr, cbxSpendPlace.SelectedValue));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(Cnsts.BankAccNoStr, txtBankAccNo.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(Cnsts.ReferenceStr, txtReference.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Cnsts.GLAccIDStr, cbxGLAccount.SelectedValue));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Cnsts.CurrencyCodeStr, cbxCurrency.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamBool(Cnsts.BlockUpdateFromLABStr, chkBlockUpdateFromLab.Checked));
             try
             {

@@ -40,7 +40,7 @@ namespace ima
             double Debit, double Credit, double Debit_LCY, double Credit_LCY)
         {
             DataGridViewRow row = null;
-            int rnew = this.grdLines.Rows.Add();
+            this.grdLines.Rows.Add();
             // The grid does not add rows by user (AllowUserToAddRows is false), so the last row is
             // the one just added.
             row = this.grdLines.Rows[this.grdLines.Rows.Count - 1];

@@ -126,8 +126,8 @@ namespace ima
 
                 // Both modes bind @1 and @2 here. Only the insert command also carries the user id
                 // parameter.
-                int iRb = command.Parameters.Add(DBUtils.GetDBParamString("@1", peSifraBanke.Text));
-                int iPrefiks = command.Parameters.Add(DBUtils.GetDBParamString("@2", peNazivBanke.Text));
+                command.Parameters.Add(DBUtils.GetDBParamString("@1", peSifraBanke.Text));
+                command.Parameters.Add(DBUtils.GetDBParamString("@2", peNazivBanke.Text));
 
                 //--sve proslo ok, potvrdili smo i zatvaramo proozr
                 int prevRecID = recID;

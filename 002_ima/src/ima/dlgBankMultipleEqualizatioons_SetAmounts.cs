@@ -849,7 +849,7 @@ namespace ima
         {
             DataGridViewRow gridRow = null;
 
-            int index = grdLines.Rows.Add();
+            grdLines.Rows.Add();
             gridRow = grdLines.Rows[grdLines.Rows.Count - 1];
 
             gridRow.Cells["pCol_NewFUID"].Value = dr["pCol_NewFUID"].ToString();

@@ -215,7 +215,7 @@ namespace ima
                     DatabaseUtils.DBUtils.dbDataAdapter.InsertCommand = DatabaseUtils.DBUtils.dbConnection.CreateCommand();
                     cmd = DatabaseUtils.DBUtils.dbDataAdapter.InsertCommand;
                     cmd.CommandText = StringTable.Get(1091485);
-                    int x = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(StringTable.Get(1091598), txtAccountingRestriction.Text));
+                    cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(StringTable.Get(1091598), txtAccountingRestriction.Text));
                     DatabaseUtils.DBUtils.BeginTransaction();
                     transactionOpen = true;
                     cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;

@@ -85,9 +85,9 @@ namespace ima
                         // rolls back the transaction opened above.
                         if (drr == DialogResult.No) return;
                         cmdNoSeries.CommandText = "UPDATE Cash SET `documentnumber`=?, `nosery_id`=? WHERE ID=?";
-                        int pc = cmdNoSeries.Parameters.Add(DBUtils.GetDBParamString("?", strnoseries.NextNrStr));
-                        int pc2 = cmdNoSeries.Parameters.Add(DBUtils.GetDBParamInt32("?", strnoseries.NSY_ID));
-                        int pc1 = cmdNoSeries.Parameters.Add(DBUtils.GetDBParamInt32("?", this.recID));
+                        cmdNoSeries.Parameters.Add(DBUtils.GetDBParamString("?", strnoseries.NextNrStr));
+                        cmdNoSeries.Parameters.Add(DBUtils.GetDBParamInt32("?", strnoseries.NSY_ID));
+                        cmdNoSeries.Parameters.Add(DBUtils.GetDBParamInt32("?", this.recID));
                         cmdNoSeries.Transaction = DBUtils.dbTransaction;
                         cmdNoSeries.ExecuteNonQuery();
 
@@ -118,7 +118,7 @@ namespace ima
                         DbCommand cmdr = DatabaseUtils.DBUtils.CommandUpdate();
                         cmdr.CommandText = string.Format("UPDATE `Cash` SET `CashDenom`=?, `roundingTitle`=?, `roundingamount`=? WHERE ID=?");
                         cmdr.Parameters.Add(DBUtils.GetDBParamDecimal("?", amountforrounding));
-                        int pcc = cmdr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", SettingsFromDB.CashRoundingTitleID));
+                        cmdr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", SettingsFromDB.CashRoundingTitleID));
                         cmdr.Parameters.Add(DBUtils.GetDBParamDecimal("?", amountforrounding));
                         cmdr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", this.recID));
                         cmdr.Transaction = DBUtils.dbTransaction;
@@ -171,7 +171,7 @@ namespace ima
                 // iflag 9 marks the document final. It is set only after every line has posted.
                 cmd.CommandText = "UPDATE Cash SET  iflag=9 WHERE ID=" + this.recID;
 
-                int pcc7 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", GV.gv.UserData.ID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?", GV.gv.UserData.ID));
                 cmd.Transaction = DBUtils.dbTransaction;
                 int rr = cmd.ExecuteNonQuery();
 

@@ -177,10 +177,10 @@ namespace ima
                     "TaxSubjectPaymentID_Cash_ItemAdvance=@TaxSubjectPaymentID_Cash_ItemAdvance" +
                     " {1} WHERE CashLineID={0} ", recID.ToString(), regDate);
 
-            int param_BranchFilter = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@BranchID_Filter", neBranchFilter.Text));
-            int param_SubjectName = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@SubjectName", cbSubjectID.Text));
-            int param_ProjectID = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PROJ_Filter_ProjectID", Functions.ComboSelValue(cbPROJ_Filter_ProjectID)));
-            int param_PaymentsTaxSubjectID = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PaymentsTaxSubjectID", Functions.ComboSelValue(cbPaymentsTaxSubjectID_hidden)));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@BranchID_Filter", neBranchFilter.Text));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@SubjectName", cbSubjectID.Text));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PROJ_Filter_ProjectID", Functions.ComboSelValue(cbPROJ_Filter_ProjectID)));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PaymentsTaxSubjectID", Functions.ComboSelValue(cbPaymentsTaxSubjectID_hidden)));
             tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@TaxSubjectPaymentID_Cash_ItemAdvance", Functions.ComboSelValue(cbTaxSubjectPaymentID_Cash_ItemAdvance)));
             // Only the checked radio button adds @ReceiverPayerType, so the statement relies on
             // exactly one of the three being checked.
@@ -188,25 +188,25 @@ namespace ima
             if (raOEmpReceiverPayer.Checked) tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@ReceiverPayerType", SysEnums.seReceiverPayerType.per_from_comp));
             if (raOCompReceiverPayer.Checked) tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@ReceiverPayerType", SysEnums.seReceiverPayerType.per_from_other_comp));
             if (cntrlLabel1.tb.Enabled) tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocumentNumber", cntrlLabel1.tb.Text));
-            int param_ReceiverPayer = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@ReceiverPayer", neReceiverPayer.Text));
-            int param_BranchID = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@BranchID", cbBranch.SelectedValue));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@ReceiverPayer", neReceiverPayer.Text));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@BranchID", cbBranch.SelectedValue));
             tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@CashID", cbCashID.SelectedValue));
-            int param_SubjectID = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@SubjectID", cbSubjectID.SelectedValue));
-            int param_LLSubject = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@LLI_Cash_SubjectID", cbLLSubject_Cash.SelectedValue));
-            int param_RegDate = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@RegDate_", neRegDate_.Value));
-            int param_Date = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@Date_", dtDate.Value));
-            int param_Sum = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Sum_", neSum_.Text));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@SubjectID", cbSubjectID.SelectedValue));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@LLI_Cash_SubjectID", cbLLSubject_Cash.SelectedValue));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@RegDate_", neRegDate_.Value));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@Date_", dtDate.Value));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Sum_", neSum_.Text));
             tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@CurrencyID", cbCurrencyID.SelectedValue));
-            int param_ExchangeRate = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@Exchange_Rate", neExchange_Rate.Text));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@Exchange_Rate", neExchange_Rate.Text));
             // Backward is set to "1" only for cash type 0 with a payer from another company. In
             // every other case it is written as NULL, which clears any earlier value.
             if (CashType == 0 && raOCompReceiverPayer.Checked)
                 tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Backward", "1"));
             else
             {
-                int param_Backward = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Backward", DBNull.Value));
+                tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Backward", DBNull.Value));
             }
-            int param_FinJournalID = tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@FinJournalID_Income", cbFinJournalID_Income.SelectedValue));
+            tcon.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@FinJournalID_Income", cbFinJournalID_Income.SelectedValue));
 
             try
             {

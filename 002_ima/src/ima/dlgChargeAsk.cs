@@ -422,10 +422,10 @@ namespace ima
 
                     // These dates were just set to the server date above, so the stored draft
                     // carries the same dates the form shows.
-                    int prmDesc = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@prmDateIncomeC", llDateC.Value));
-                    int prmDateUchet = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@prmDateUchet", llDateUchet.Value));
-                    int prmshabl = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@prmbinvoiceDate", lldate.Value));
-                    int prmTheirNumber = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@prmcall_TheirNumber", tbcall_TheirNumber.Text));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@prmDateIncomeC", llDateC.Value));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@prmDateUchet", llDateUchet.Value));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@prmbinvoiceDate", lldate.Value));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamString("@prmcall_TheirNumber", tbcall_TheirNumber.Text));
 
                     // The insert and ReturnPK run inside one transaction, before Commit. The key
                     // is then read while this connection still holds its own new row.

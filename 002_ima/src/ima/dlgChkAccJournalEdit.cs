@@ -203,8 +203,8 @@ namespace ima
                     IDbCommand cmd = DBUtils.CommandInsert();
                     cmd.CommandText = comm1;
                     cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter + "IsFromInvoiceOverPay", CheckJL_isFromInvoiceOverPay));                     
-                    int par_date = cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter+"DocDate", tDocDate.Value));
-                    int par_checkAccID = cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter + "checkAccHeader_ID", CheckAccID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter+"DocDate", tDocDate.Value));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32(Defs.LocalDef.SqlParameter + "checkAccHeader_ID", CheckAccID));
                     DBUtils.BeginTransaction();
                     cmd.Transaction = DBUtils.dbTransaction;
                     int result = cmd.ExecuteNonQuery();

@@ -133,9 +133,9 @@ namespace ima
 
                 // The placeholders are positional, so the flag must be added before the name to
                 // match "?, ?" in both statements.
-                int p = cmd.Parameters.Add(DBUtils.GetDBParamBool("@flag", cb_Present.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool("@flag", cb_Present.Checked));
 
-                int p2 = cmd.Parameters.Add(DBUtils.GetDBParamString("@name", txt_Name.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamString("@name", txt_Name.Text));
 
           
 

@@ -79,7 +79,7 @@ namespace ima
 					New_cboCountry.SelectedValue = CountryID;
 					DBCommand = DatabaseUtils.DBUtils.CommandInsert();
 					DBCommand.CommandText = "INSERT INTO tblCity (cty_name) VALUES (@cty_name)";
-					int iParameter1 = DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_name", ""));
+					DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_name", ""));
 					Utils.Definitions.TTransactionStruct result1 = DatabaseUtils.DBUtils.BeginTransaction();
 					bInTransaction = true;
 					DBCommand.Transaction = DatabaseUtils.DBUtils.dbTransaction;
@@ -154,24 +154,24 @@ namespace ima
 				DBCommand = DatabaseUtils.DBUtils.CommandUpdate();
 				DBCommand.CommandText = "UPDATE tblCity SET cty_name = @cty_name, cty_country_id = @cty_country_id, cty_region = @cty_region, cty_number_of_returnees = @cty_number_of_returnees WHERE cty_id = " + recID.ToString();
 			}
-			int iParameter1 = DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_name",New_txtName.Text));
+			DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_name",New_txtName.Text));
 			// An empty country or region selection is written as a database NULL rather than 0.
 			if ((New_cboCountry.SelectedValue == null) || (New_cboCountry.SelectedValue == System.DBNull.Value))
 			{
-				int iParameter3 = DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_country_id",System.DBNull.Value));
+				DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_country_id",System.DBNull.Value));
 			}
 			else
 			{
-				int iParameter4 = DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@cty_country_id",System.Convert.ToInt32(New_cboCountry.SelectedValue)));
+				DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@cty_country_id",System.Convert.ToInt32(New_cboCountry.SelectedValue)));
 			}
 			if ((New_cboStateRegion.SelectedValue == null) || (New_cboStateRegion.SelectedValue == System.DBNull.Value))
 				DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@cty_region",System.DBNull.Value));
 			else
 			{
-				int iParameter6 = DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@cty_region",System.Convert.ToInt32(New_cboStateRegion.SelectedValue)));
+				DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@cty_region",System.Convert.ToInt32(New_cboStateRegion.SelectedValue)));
 			}
 			// The count is passed as text and GetDBParamDouble does the conversion.
-			int iParameter7 = DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@cty_number_of_returnees",New_edtMembersCount.Text));
+			DBCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("@cty_number_of_returnees",New_edtMembersCount.Text));
 			try
 			{
 				DatabaseUtils.DBUtils.BeginTransaction();

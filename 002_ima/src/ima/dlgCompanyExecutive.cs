@@ -134,12 +134,12 @@ namespace ima
                                             ")";
                 }
 
-                int index = dbCommand.Parameters.Add(DBUtils.GetDBParamString("?name", edtName.Text));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamString("?name", edtName.Text));
                 dbCommand.Parameters.Add(DBUtils.GetDBParamString("?legalID", edtLegalID.Text));
                 int index2 =
                     dbCommand.Parameters.Add(DBUtils.GetDBParamString("?position", edtPosition.Text));
-                int index3 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateIn", pSpecDateIn.Value));
-                int index4 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateOut", pSpecDateOut.Value));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateIn", pSpecDateIn.Value));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateOut", pSpecDateOut.Value));
                 try
                 {
                     DBUtils.BeginTransaction();

@@ -96,13 +96,13 @@ namespace ima
             cmd.CommandText = "UPDATE competency SET Employment = @employment, competencyname = @competencyname, instituteid = @instituteid, employerid = @EmployerID, CompetencyType = @compid, competencysubtype = @competencysubtype, EnteredDate = @EnteredDate  WHERE competency.ID = " + recID;
             // The same employer value is checked above, so this parameter always gets an id of at
             // least 1.
-            int ComboSelVal = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@employment", Functions.ComboSelValue(cbIMAEmployment)));
-            int TxtName = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@competencyname", txtName.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@employment", Functions.ComboSelValue(cbIMAEmployment)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@competencyname", txtName.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@instituteid", Functions.ComboSelValue(cbIMAInstitute)));
             // emplID is written as it stands; it stays -1 unless the caller sets it before OK.
-            int IMAEmployment = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(("@EmployerID"), emplID));
-            int CompType = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@compid", Functions.ComboSelValue(cbIMACompetencyType)));
-            int Subtyp = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@competencysubtype", txtSubtype.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(("@EmployerID"), emplID));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@compid", Functions.ComboSelValue(cbIMACompetencyType)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@competencysubtype", txtSubtype.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EnteredDate", txtEntryDate.Value));
             try
             {

@@ -132,7 +132,7 @@ namespace ima
 
             // The parameter takes the untrimmed text, while the empty and duplicate checks use the
             // trimmed text.
-            int NewParam0 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Param0",txtDescription.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Param0",txtDescription.Text));
 
             try
             {

@@ -184,12 +184,12 @@ namespace ima
 
                     // The owner IDs go through the BiggerThan0 helper, while the names and the
                     // flag are bound as plain values.
-                    int ps = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@LName", txtLName.Text));
-                    int op = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@FName", txtFName.Text));
-                    int rt = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@IsMain", chkPerson.Checked));
-                    int s = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SiteID", SiteID));
-                    int n = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@BankTypeID", BankTypeID));
-                    int bac = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@BankAccID", BankAccID));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamString("@LName", txtLName.Text));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamString("@FName", txtFName.Text));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@IsMain", chkPerson.Checked));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SiteID", SiteID));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@BankTypeID", BankTypeID));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@BankAccID", BankAccID));
 
                     
                     try

@@ -186,11 +186,11 @@ namespace ima
 
             // Zero or negative ids are handled by the BiggerThan0 helpers, so an unselected combo
             // value is not written as a real key.
-            int p1 = com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.CntrEmail.ContractID, contractID));
-            int p2 = com.Parameters.Add(DBUtils.GetDBParamString(GV.CntrEmail.MailServerPort, this.cbxMailServerPort.Text));
-            int p3 = com.Parameters.Add(DBUtils.GetDBParamString(GV.CntrEmail.MailServerPassword, EncodeDecode.EncryptNew(this.txtPassword.Text, GV.gv.EncodePwd)));
+            com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.CntrEmail.ContractID, contractID));
+            com.Parameters.Add(DBUtils.GetDBParamString(GV.CntrEmail.MailServerPort, this.cbxMailServerPort.Text));
+            com.Parameters.Add(DBUtils.GetDBParamString(GV.CntrEmail.MailServerPassword, EncodeDecode.EncryptNew(this.txtPassword.Text, GV.gv.EncodePwd)));
             com.Parameters.Add(DBUtils.GetDBParamDecimal(GV.CntrEmail.Base_ExchangeRate1_ID , cbxExtchRateManual.Text));
-            int p4 = com.Parameters.Add(DBUtils.GetDBParamDecimal(GV.CntrEmail.Amortization_ExchangeRate1_ID, extchRateManual));
+            com.Parameters.Add(DBUtils.GetDBParamDecimal(GV.CntrEmail.Amortization_ExchangeRate1_ID, extchRateManual));
             com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.CntrEmail.Base_Unit_ID2, Functions.ComboSelValue(cbxUnitIdEurConversion)));
             com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.CntrEmail.MailServerTypeID, Functions.ComboSelValue(cbxMailService)));
             int prevRecID = this.recID;

@@ -139,16 +139,16 @@ namespace ima
             decimal holdPrice = FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cbUM, Sys.fnRatio, "ID"), 1m, false);
             price = price * holdPrice;
 
-            int pContractID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Sys.fnContractID, contractID));
-            int pName = cmd.Parameters.Add(DBUtils.GetDBParamString(Sys.fnName, txtNazov.Text));
-            int pHost = cmd.Parameters.Add(DBUtils.GetDBParamString(Sys.fnHost, txtDomc.Text));
-            int pPsw = cmd.Parameters.Add(DBUtils.GetDBParamString(Sys.fnsPsw, EncodeDecode.EncryptNew(txtPsw.Text, GV.gv.EncodePwd)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Sys.fnContractID, contractID));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(Sys.fnName, txtNazov.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(Sys.fnHost, txtDomc.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(Sys.fnsPsw, EncodeDecode.EncryptNew(txtPsw.Text, GV.gv.EncodePwd)));
             // The raw typed size is stored as well as the scaled value below. setEditValues
             // reloads this raw value into edtSortID, so reopening shows what the user typed, not
             // the product.
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal(Sys.fnSortID, edtSortID.Text));
-            int pUnitOfMeas = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(Sys.fnUnitOfMeas, price));
-            int pUnitOfMeasID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Sys.fnUnitOfMeasID, Functions.ComboSelValue(cbUM)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(Sys.fnUnitOfMeas, price));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Sys.fnUnitOfMeasID, Functions.ComboSelValue(cbUM)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Sys.fnOnlineStorageID, Functions.ComboSelValue(cboOnlineStorage)));
 
             try

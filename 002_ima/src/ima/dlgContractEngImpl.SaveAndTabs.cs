@@ -56,22 +56,22 @@ namespace ima
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fSubject_Of_Agreement_Abb",rteAbb.Rtf));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fSubject_Of_Agreement",rteSubject.Rtf));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fWorkingHours",rteWorkingHours.Rtf));
-            int ieng = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fEngineering_Consulting",rteEngin.Rtf));
-            int iult = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fUltrasonic_Testing",rteUTTesting.Rtf));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fEngineering_Consulting",rteEngin.Rtf));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fUltrasonic_Testing",rteUTTesting.Rtf));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fOffice_Services",rteOffice.Rtf));
-            int icancel = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fCancel_Fixed_Price",rteCancel.Rtf));
-            int iprelim = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fPreliminary_Preparation",rtePrelim.Rtf));
-            int isuperv = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fSupervision",rteSupervision.Rtf));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fCancel_Fixed_Price",rteCancel.Rtf));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fPreliminary_Preparation",rtePrelim.Rtf));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fSupervision",rteSupervision.Rtf));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("fIVT_Extra_Time",cbExtraTimeIVT.Checked));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("fSalePrice",cbSalePrice.Checked));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("fMaterialAssembly",cbMatAssembly.Checked));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("fOff_Site_Services",cbOfflineSrv.Checked));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("fOn_Site_Services",cbOnsiteSrv.Checked));
-            int idr = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("fSigned", dtSigned.Value));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("fSigned", dtSigned.Value));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fInterval_Of_ValidityTime",textBox2.Text));
-            int iks = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fSubject_Time1",textBox4.Text));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fSubject_Time1",textBox4.Text));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fBasisDoc",textBox3.Text));
-            int irmk = InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fRemark",textBox5.Text));
+            InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("fRemark",textBox5.Text));
             InsertCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("fDate", dateTimePicker2.Value));
 
             try

@@ -96,8 +96,8 @@ namespace ima
                 // passed as parameters.
                 cmd.CommandText = string.Format("INSERT INTO {0}.t_Crm_MessageAnswer (fk_Crm_MessageAnswer_fk_Crm_Message, fk_Crm_MessageAnswer_fk_OwnerUsers, fMessage) VALUES (@MessageID, @UserID, @Message)", GV.gv.IMA_MainDBName); // vkládací dotaz
 
-                int IDMessagewPar = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@MessageID", MessageID));
-                int IDUserwPar = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@MessageID", MessageID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
                 cmd.Parameters.Add(DBUtils.GetDBParamString("@Message", pTextBoxMessage.Text));
 
                 // The command gets the transaction only after it is built, and any exception up to

@@ -109,7 +109,7 @@ namespace ima
 				cmd = DBUtils.CommandInsert();
 				cmd.CommandText = "insert into Currency_Rate_Exchange(CurrencyID, date_exchange, price, ResCurrencyName) " +
 					" values(@CurrencyID, @date_exchange, @price, @ResCurrencyName) ";
-				int ret = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CurrencyID", CurrencyID));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32("@CurrencyID", CurrencyID));
 			}
 			cmd.Parameters.Add(DBUtils.GetDBParamDate("@date_exchange", dtpDate.Value));
 			cmd.Parameters.Add(DBUtils.GetDBParamDouble("@price", txtRate.Text));

@@ -317,18 +317,18 @@ namespace ima
                     " values (@isdefaultforcustomers, @code, @fkidgeneralpostinggroup) ";
             }
 
-            int par1 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("isdefaultforcustomers", chkDefault.Checked));
-            int par2 = dbCommand.Parameters.Add(DBUtils.GetDBParamString("code", txtCode.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamBool("isdefaultforcustomers", chkDefault.Checked));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamString("code", txtCode.Text));
 
             // No general posting group selected stores NULL; otherwise the selected rowID is
             // stored as an Int32.
             if (cmbGeneralPostingGroup.SelectedValue == null || cmbGeneralPostingGroup.SelectedValue == DBNull.Value)
             {
-                int par3 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fkidGeneralPostingGroup", DBNull.Value));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("fkidGeneralPostingGroup", DBNull.Value));
             }
             else
             {
-                int par3 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("fkidGeneralPostingGroup", (int)(cmbGeneralPostingGroup.SelectedValue)));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("fkidGeneralPostingGroup", (int)(cmbGeneralPostingGroup.SelectedValue)));
             }
 
             int idBeforeSave = recID;

@@ -351,8 +351,8 @@ namespace ima
                       "VALUES  " +
                       "(@DAT,@TYP,@POVOLITDOSLEDOVATDOBU)";
 
-                    int parID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@DAT", this.numDate.Value));
-                    int parIm = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@TYP", type.ToString()));
+                    cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@DAT", this.numDate.Value));
+                    cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@TYP", type.ToString()));
                     cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@POVOLITDOSLEDOVATDOBU", IsForPersonalUse));
 
 

@@ -307,7 +307,7 @@ namespace ima
             this.cpLegend.TitleGradientEndColor = Color.FromArgb(0xb0, 210, 0xff);
             this.cpLegend.TitleGradientStartColor = Color.FromArgb(210, 230, 255);
             this.tlpLegend.ColumnCount = 8;
-            int index = this.tlpLegend.ColumnStyles.Add(new ColumnStyle());
+            this.tlpLegend.ColumnStyles.Add(new ColumnStyle());
             this.tlpLegend.ColumnStyles.Add(new ColumnStyle());
             this.tlpLegend.ColumnStyles.Add(new ColumnStyle());
             this.tlpLegend.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20f));

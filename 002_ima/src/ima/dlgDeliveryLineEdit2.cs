@@ -111,7 +111,7 @@ namespace ima
                     // link and invoice link dialogs opened from the toolbar can then attach to it
                     // before the user presses OK.
                     comm.CommandText = "INSERT INTO tblDeliveryLines (fldDLHID, fldCreatedWhen) VALUES (@add_fldDLHID, NOW()); SELECT @@IDENTITY;";
-                    int p1 = comm.Parameters.Add(DBUtils.GetDBParamInt32("@add_fldDLHID", this.DLHID));
+                    comm.Parameters.Add(DBUtils.GetDBParamInt32("@add_fldDLHID", this.DLHID));
 
                     TTransactionStruct Tst = DBUtils.BeginTransaction();
                     comm.Transaction = DBUtils.dbTransaction;
@@ -468,9 +468,9 @@ namespace ima
                         ", fldQuantityDiscount = -1" +
                         " WHERE fldPK = " + recID;
                     comm.CommandText = SQL;
-                    int p2 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldAccountingDeptID", cbxAccountingDept.SelectedValue));
-                    int p3 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldAccountingMngID", cbxDepPanel.SelectedValue));
-                    int p4 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldSpendPlaceID", cbxSpendPlace.SelectedValue));
+                    comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldAccountingDeptID", cbxAccountingDept.SelectedValue));
+                    comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldAccountingMngID", cbxDepPanel.SelectedValue));
+                    comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldSpendPlaceID", cbxSpendPlace.SelectedValue));
                     // A chosen payment partner replaces OwnerPartnerID for the rest of the dialog.
                     // Later repayment toggles and the invoice link dialog therefore use it.
                     if (Functions.ComboSelValue(cbxPaymentPartner) > 0)
@@ -478,39 +478,39 @@ namespace ima
                     // Without repayment, the payment partner parameter is built from -1.
                     if (chkIsRepayment.Checked)
                     {
-                        int p5 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldPaymentPartnerID", OwnerPartnerID));
+                        comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldPaymentPartnerID", OwnerPartnerID));
                     }
                     else
                         comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldPaymentPartnerID", -1));
-                    int p6 = comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldItemIsOldSaleable", chkItemIsOldSaleable.Checked));
-                    int p7 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldItemID", cbxItem.SelectedValue));                    
+                    comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldItemIsOldSaleable", chkItemIsOldSaleable.Checked));
+                    comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldItemID", cbxItem.SelectedValue));                    
                     comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldUnitOfMeasureID", cbxUnitOfMeasure.SelectedValue));
                     comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldVatKeyID", cbxVatPartner.SelectedValue));
-                    int p9 = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldCount", txtCount.Text));
+                    comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldCount", txtCount.Text));
                     // fldUnitPrice is stored after conversion by ExchangeRate, while
                     // fldPriceSumCurr keeps the figure as typed. For example, 10 typed at rate 2
                     // is stored as 20 and 10.
-                    int p10 = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldUnitPrice", FinFunc.GetObjValDecimal(txtUnitPrice.Text, 0) * ExchangeRate));
-                    int p11 = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldPriceSumCurr", txtUnitPrice.Text));
-                    int p12 = comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldVatIsIncludedInUnitPrice", chkVatMode.Checked));
-                    int p13 = comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldIsRepayment", chkIsRepayment.Checked));
-                    int p15 = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldVatValue", Functions.GetOneColFromCombo(cbxVatPartner, "fldManualSalesPrice", "numbername")));
-                    int p16 = comm.Parameters.Add(DBUtils.GetDBParamDate("@upd_fldDeliveryDate", dtpDeliveryDate.Value));
-                    int p17 = comm.Parameters.Add(DBUtils.GetDBParamDate("@upd_fldPaymentDate", dtpPaymentDate.Value));
-                    int p18 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldAttendanceID", cbxAttendance.SelectedValue));
+                    comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldUnitPrice", FinFunc.GetObjValDecimal(txtUnitPrice.Text, 0) * ExchangeRate));
+                    comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldPriceSumCurr", txtUnitPrice.Text));
+                    comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldVatIsIncludedInUnitPrice", chkVatMode.Checked));
+                    comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldIsRepayment", chkIsRepayment.Checked));
+                    comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldVatValue", Functions.GetOneColFromCombo(cbxVatPartner, "fldManualSalesPrice", "numbername")));
+                    comm.Parameters.Add(DBUtils.GetDBParamDate("@upd_fldDeliveryDate", dtpDeliveryDate.Value));
+                    comm.Parameters.Add(DBUtils.GetDBParamDate("@upd_fldPaymentDate", dtpPaymentDate.Value));
+                    comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldAttendanceID", cbxAttendance.SelectedValue));
                     comm.Parameters.Add(DBUtils.GetDBParamString("@upd_fldItemName", Functions.GetOneColFromCombo(cbxItem, "fldName", "fldID")));
-                    int p19 = comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldVisibleInKioskMode", chkVisibleInKioskMode.Checked));
-                    int p14 = comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldUsePurchaselPriceOnStock", chkUsePurchaselPriceOnStock.Checked));
+                    comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldVisibleInKioskMode", chkVisibleInKioskMode.Checked));
+                    comm.Parameters.Add(DBUtils.GetDBParamBool("@upd_fldUsePurchaselPriceOnStock", chkUsePurchaselPriceOnStock.Checked));
                     // Only these types show the cost adequacy combo, so the other types pass -1.
                     if (DLHType == SysEnums.seDeliveryLetterType.dlt_in ||
                         DLHType == SysEnums.seDeliveryLetterType.dlt_tiep||
                         DLHType == SysEnums.seDeliveryLetterType.dlt_out_material)
                     {
-                        int p20 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldCostAdequacy", cbxAccountingManager.SelectedValue));
+                        comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldCostAdequacy", cbxAccountingManager.SelectedValue));
                     }
                     else
                     {
-                        int p20 = comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldCostAdequacy", -1));
+                        comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@upd_fldCostAdequacy", -1));
                     }
                     
                     decimal countItem = FinFunc.GetObjValDecimal(txtCount.Text, 0);
@@ -520,7 +520,7 @@ namespace ima
                     // chosen unit. For example, 3 boxes with fldChange 12 and fldDivider 0 give
                     // 36. With no unit selected the factor falls back to 1 and the offset to 0.
                     countItem = countItem * ItemPrice + ItemPriceDivider;
-                    int p22 = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldBaseCount", countItem));
+                    comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldBaseCount", countItem));
                     decimal price = 0;
                     try
                     {
@@ -539,7 +539,7 @@ namespace ima
                     }
                     catch {}
                     comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldInventoryValueLC", price));
-                    int p24 = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldInventoryValueCurr", priceForward));
+                    comm.Parameters.Add(DBUtils.GetDBParamDecimal("@upd_fldInventoryValueCurr", priceForward));
                     // The stock link is refreshed only when its button is shown and enabled. That
                     // holds for items with fldType 2 on letters that are not dlt_in.
                     if (toolBtnInOutTablStockLinkHistory.Enabled && toolBtnInOutTablStockLinkHistory.Visible)

@@ -65,9 +65,9 @@ namespace ima
 				myCom = DatabaseUtils.DBUtils.CommandInsert();
 				myCom.CommandText = "insert into CFDenomination(Employee_ID_F, CFD_Date, CFD_InsertDateTime, Cashin_ID_F) values(@p1,@p2,@p6, @p5)";
 
-				int idx = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p1", GV.gv.UserData.ID));
-				int idx1 = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p2", GV.gv.ServerDate.date_int));
-				int idxx1 = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p5", this.cashID));
+				myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p1", GV.gv.UserData.ID));
+				myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p2", GV.gv.ServerDate.date_int));
+				myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p5", this.cashID));
 				myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p6", GV.gv.ServerDate.date_int));
 
 				// The header insert and the SHALT piece rows share one transaction. If the piece
@@ -304,9 +304,9 @@ namespace ima
 
 						myCom.CommandText = @"update CFDenomination set CFD_NumberStr = @p4 where CFD_ID = @p6";
 
-						int idxx = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@p4", ns.NextNrStr));
-						int idxx1 = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@p5", ns.NSY_ID));
-						int xidxx = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@p6", recID));
+						myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@p4", ns.NextNrStr));
+						myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@p5", ns.NSY_ID));
+						myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@p6", recID));
 
 						myCom.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 
@@ -345,16 +345,16 @@ namespace ima
 				CFD_DenomTotal = @CFD_DenomTotal WHERE CFD_ID = " + recID.ToString();
 
 				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p1", GV.gv.UserData.ID));
-				int idx1 = myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p2", SelectedDate.Value));
-				int idx2 = myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_OpenDebit", lOpenDebit.Text));
-				int idx3 = myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_OpenCredit", lOpenCredit.Text));
-				int idx4 = myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_OpenBalance", lOpenBalance.Text));
-				int idx5 = myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_Debit", lChangeDebit.Text));
+				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@p2", SelectedDate.Value));
+				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_OpenDebit", lOpenDebit.Text));
+				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_OpenCredit", lOpenCredit.Text));
+				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_OpenBalance", lOpenBalance.Text));
+				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_Debit", lChangeDebit.Text));
 				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_Credit", lChangeCredit.Text));
-				int idx7 = myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_Balance", lChangeBalance.Text));
+				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_Balance", lChangeBalance.Text));
 				// lastDenomDate stays as computed by FillLastDenomDate for the current date, so it
 				// matches the range used for the balances and the shifts.
-				int idx8 = myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CFD_LastDate", lastDenomDate));
+				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@CFD_LastDate", lastDenomDate));
 				myCom22.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@CFD_DenomTotal", lDenomTotal.Text));
 
 				myCom22.Transaction = DatabaseUtils.DBUtils.dbTransaction;
@@ -427,7 +427,7 @@ namespace ima
 				foreach(DataGridViewRow drr in this.dgView.Rows)
 				{
 					myCom.Parameters.Clear();
-					int idx = myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@p1", FinFunc.GetObjValDecimal((drr.Cells["dgvtQty"].Value as pTextBoxCellValue).Text, new decimal(0), false)));
+					myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@p1", FinFunc.GetObjValDecimal((drr.Cells["dgvtQty"].Value as pTextBoxCellValue).Text, new decimal(0), false)));
 					myCom.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@p2", FinFunc.GetObjValInt(drr.Cells["dgvtMP_ID"].Value, 0)));
 
 					myCom.Transaction = DatabaseUtils.DBUtils.dbTransaction;

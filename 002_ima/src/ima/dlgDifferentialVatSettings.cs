@@ -118,8 +118,8 @@ namespace ima
 
 				cmdUpdateSub.CommandText = cmdString; //update statement
 				cmdUpdateSub.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@vatID", Functions.ComboSelValue(papyrusSaleCollectionAccNo)));
-				int iNonVatIndex = cmdUpdateSub.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@NonVat", Functions.ComboSelValue(papyrusPurDisburseAccNo)));
-				int iPurVatIndex = cmdUpdateSub.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@PurVat", Functions.ComboSelValue(papyrusSaleDisburseAccNo)));
+				cmdUpdateSub.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@NonVat", Functions.ComboSelValue(papyrusPurDisburseAccNo)));
+				cmdUpdateSub.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@PurVat", Functions.ComboSelValue(papyrusSaleDisburseAccNo)));
 
 				// The transaction has to be assigned before ExecuteNonQuery so the update runs
 				// inside it and the Commit below covers it.

@@ -124,7 +124,7 @@ namespace ima
 					dbcomm = DBUtils.CommandInsert();
 					dbcomm.CommandText = "INSERT INTO differential_vat (is_sale, acc_id) VALUES (@TYPE, @ACC);";
 					// @TYPE is only bound for an insert, so an update never changes is_sale.
-					int iTypeIndex = dbcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TYPE", gTypeOf));
+					dbcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TYPE", gTypeOf));
 				}//...else new
 				 //----------
 				dbcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ACC", Functions.ComboSelValue(pMultiColumnCombo_Account)));

@@ -120,7 +120,7 @@ namespace ima
         // The debt ID is bound to @GrpID; user and debt are set only on insert and never changed
         // by the update branch.
         DBCommand.CommandText = "insert bhdVazba(user_ID,dlh_Id,cViewedInfo,Inv_Id) values (@user_ID,@GrpID,@cViewedInfo,@Inv_Id)";
-        int Val = DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@user_ID", GV.gv.UserData.ID));
+        DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@user_ID", GV.gv.UserData.ID));
         DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GrpID", mDlhID));
       }
       else

@@ -187,9 +187,9 @@ namespace ima
             dbCommand.Parameters.Add(DBUtils.GetDBParamString("@obd_DocumentFolderName", cDocumentFolderName.Text));
             // The priority is read from the integer-only, non-negative text box. On edit, that box
             // was filled from the folder's priority column.
-            int iPriorityFolderID = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@obd_PriorityFolderID", cTextDocumentFolderID.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@obd_PriorityFolderID", cTextDocumentFolderID.Text));
             dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@obd_SharedDocFolder", cSharedDocFolder.Checked));
-            int iObd_DefaultOfficeIntegrationDocFolder = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@obd_DefaultOfficeIntegrationDocFolder", cDefaultOfficeIntegrationDocFolder.Checked));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@obd_DefaultOfficeIntegrationDocFolder", cDefaultOfficeIntegrationDocFolder.Checked));
 
             try
             {

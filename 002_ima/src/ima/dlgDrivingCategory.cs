@@ -371,7 +371,7 @@ namespace ima
 
                 
                 // Fill pParams				
-                int paramIndex = cmd.Parameters.Add(DBUtils.GetDBParamString("@NAME", txtName.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamString("@NAME", txtName.Text));
                 // A null image is passed through as well, so Remove Image followed by OK writes
                 // the picture column from a null image.
                 cmd.Parameters.Add(ImageFunctions.GetImageDbParam(

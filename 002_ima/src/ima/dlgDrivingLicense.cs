@@ -89,7 +89,7 @@ namespace ima
 				{
 					DbCommand dbCommandIns = DBUtils.CommandInsert();
 					dbCommandIns.CommandText = "INSERT INTO emplDrivingLicence (emplID) VALUES(@emplID);";
-					int dbp = dbCommandIns.Parameters.Add(DBUtils.GetDBParamInt32("@emplID", emplID));
+					dbCommandIns.Parameters.Add(DBUtils.GetDBParamInt32("@emplID", emplID));
 					TTransactionStruct st = DBUtils.BeginTransaction();
 					dbCommandIns.Transaction = DBUtils.dbTransaction;
 					int dsNo = dbCommandIns.ExecuteNonQuery();

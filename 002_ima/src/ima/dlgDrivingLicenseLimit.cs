@@ -131,8 +131,8 @@ namespace ima
             // Parameters are positional '?' markers, so they must be added in the same order as
             // the columns in both the UPDATE and the INSERT text. The untrimmed text is saved, so
             // spaces around the code are stored.
-            int pNAME = Cmd.Parameters.Add(DBUtils.GetDBParamString("DrivingLicenseLimit", pTextBox1.Text));
-            int pDescId = Cmd.Parameters.Add(DBUtils.GetDBParamString("DrivingLicenseLimitDescription", pTextBox2.Text));
+            Cmd.Parameters.Add(DBUtils.GetDBParamString("DrivingLicenseLimit", pTextBox1.Text));
+            Cmd.Parameters.Add(DBUtils.GetDBParamString("DrivingLicenseLimitDescription", pTextBox2.Text));
 
             try
             {

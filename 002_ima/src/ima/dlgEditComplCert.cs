@@ -116,11 +116,11 @@ namespace ima
             
             // Parameters are added by name for both statements; CCHID and userid are only referenced
             // by the insert.
-            int ip1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("sCislo", tZOTDcislo.Text));
-            int ip2 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("dDatum", tDatumProvedeni.Value));
-            int ip3 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("cPocetJednotek", tPocetJednotek.Text));
-            int ip4 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("cCena", tCena.Text));
-            int ip5 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CCHID", CCHID));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("sCislo", tZOTDcislo.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("dDatum", tDatumProvedeni.Value));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("cPocetJednotek", tPocetJednotek.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("cCena", tCena.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("CCHID", CCHID));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("userid", GV.gv.UserData.ID));
 
             try

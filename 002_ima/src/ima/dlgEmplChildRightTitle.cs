@@ -115,14 +115,14 @@ namespace ima {
 
                 // Relative and user are written only on insert; an update keeps the stored owner
                 // of the row.
-                int pID1 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@RelativeID", (int)relativeID));
-                int pID2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@MPSIDPerWindowsLogIn", GV.gv.UserData.ID));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@RelativeID", (int)relativeID));
+                command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@MPSIDPerWindowsLogIn", GV.gv.UserData.ID));
 
 
             }
-            int pID5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DisabilityTitleID", Functions.ComboSelValue(cboDisabilityTitleID)));
-            int pID6 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@RecDateFrom", datRecDateFrom.Value));
-            int pID7 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@RecDateTo", datRecDateTo.Value));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DisabilityTitleID", Functions.ComboSelValue(cboDisabilityTitleID)));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@RecDateFrom", datRecDateFrom.Value));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@RecDateTo", datRecDateTo.Value));
 
 
 
@@ -145,9 +145,9 @@ namespace ima {
                     command.CommandText = "UPDATE IM_ChildRightTitle SET RecDateTo = @RecDateTo WHERE RelativeID=@RelativeID and ID < @ID ORDER BY ID DESC LIMIT 1";
                     // The previous entry's closing date is set to the day before the new start
                     // date; for a start of 20240301 this stores 20240229.
-                    int pParamA = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@RecDateTo", global::Utils.gf.DateToInt(global::Utils.gf.IntToDate(datRecDateFrom.Value).AddDays(-1))));
-                    int pParamB = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ID", (int)recID));
-                    int pParamC = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@RelativeID", (int)relativeID));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@RecDateTo", global::Utils.gf.DateToInt(global::Utils.gf.IntToDate(datRecDateFrom.Value).AddDays(-1))));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ID", (int)recID));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@RelativeID", (int)relativeID));
                     command.ExecuteNonQuery();
                 }
 

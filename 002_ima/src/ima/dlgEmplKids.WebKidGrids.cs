@@ -77,22 +77,22 @@ namespace ima
                         {
                             CmdIns = DBUtils.CommandInsert();
                             CmdIns.CommandText = "INSERT INTO [dbo].[TEmpl_Kid] ([emplID],[UserID],";
-                            int a = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@emplID", emplID));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@emplID", emplID));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
                         }
-                        int lab = CmdIns.Parameters.Add(DBUtils.GetDBParamDecimal("@labIndex", labIndex.Text));
-                        int ky = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@key", key.Text));
-                        int eng = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@eng", English_Name.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamDecimal("@labIndex", labIndex.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@key", key.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@eng", English_Name.Text));
                         CmdIns.Parameters.Add(DBUtils.GetDBParamString("@hun", Hungarian_Name.Text));
-                        int oth = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@oth", Other_Name.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@oth", Other_Name.Text));
                         CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ex1", Extra_Info1.Text));
-                        int bdate = CmdIns.Parameters.Add(DBUtils.GetDBParamDate("@bdate", Date_Of_Birth.Value));
-                        int ex2 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ex2", Extra_Info2.Text));
-                        int login = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@login", login_name.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamDate("@bdate", Date_Of_Birth.Value));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ex2", Extra_Info2.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@login", login_name.Text));
                         CmdIns.Parameters.Add(DBUtils.GetDBParamBool("@yel", Student_Card.Checked));
                         CmdIns.Parameters.Add(DBUtils.GetDBParamString("@tax", Tax_Id.Text));
-                        int taj = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@taj", Trade_Security_Id.Text));
-                        int logdate = CmdIns.Parameters.Add(DBUtils.GetDBParamDate("@logdate", login_date.Value));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamString("@taj", Trade_Security_Id.Text));
+                        CmdIns.Parameters.Add(DBUtils.GetDBParamDate("@logdate", login_date.Value));
                         try
                         {
                             CmdIns.Transaction = (DbTransaction)DBUtils.dbTransaction;
@@ -110,24 +110,24 @@ namespace ima
                                 CmdIns.CommandText = "UPDATE [dbo].[TEmpl_Kid_Support] SET " + kidSupport.ToString();
                             }
                             CmdIns.Parameters.Clear();
-                            int ss = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@rig", right_title.Text));
-                            int sa = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ra", right_acdmic_level.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@rig", right_title.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@ra", right_acdmic_level.Text));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@year", Functions.ComboSelValueStr(year_academic)));
                             if (right_name.SelectedValue == null || right_name.SelectedValue == DBNull.Value)
                             {
-                                int sc = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_ID", DBNull.Value));
+                                CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_ID", DBNull.Value));
                             }
                             else
                             {
-                                int so = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_ID", (int)right_name.SelectedValue));
+                                CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_ID", (int)right_name.SelectedValue));
                             }
                             if (right_name_OTHER.SelectedValue == null || right_name_OTHER.SelectedValue == DBNull.Value)
                             {
-                                int sr = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_ID", DBNull.Value));
+                                CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_ID", DBNull.Value));
                             }
                             else
                             {
-                                int su = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_ID", (int)right_name_OTHER.SelectedValue));
+                                CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_ID", (int)right_name_OTHER.SelectedValue));
                             }
                             if (right_name_OTHER_OTHER.SelectedValue == null || right_name_OTHER_OTHER.SelectedValue == DBNull.Value)
                             {
@@ -135,17 +135,17 @@ namespace ima
                             }
                             else
                             {
-                                int sy = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_Other_ID", (int)right_name_OTHER_OTHER.SelectedValue));
+                                CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@Add_Person_Other_Other_ID", (int)right_name_OTHER_OTHER.SelectedValue));
                             }
-                            int skid = CmdIns.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@kidID", recID));
-                            int sper = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@per", right_percent.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@kidID", recID));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@per", right_percent.Text));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st1", support_text1.Text));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st2", support_text2.Text));
-                            int st3 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st3", support_text3.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st3", support_text3.Text));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st4", support_text4.Text));
-                            int st5 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st5", support_text5.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st5", support_text5.Text));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st6", support_text6.Text));
-                            int st7 = CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st7", support_text7.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st7", support_text7.Text));
 
                             CmdIns.Transaction = (DbTransaction)DBUtils.dbTransaction;
                             int iik = CmdIns.ExecuteNonQuery();

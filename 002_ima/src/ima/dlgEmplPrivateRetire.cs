@@ -170,14 +170,14 @@ INSERT INTO EmplPrivateRetire
 ";
                 // The insert statement alone uses these two parameters, so they are added only in
                 // this branch; the four shared ones follow for both statements.
-                int i1 = command.Parameters.Add(DBUtils.GetDBParamInt32("EmplID", emplID));
-                int i2 = command.Parameters.Add(DBUtils.GetDBParamInt32("UserId", GV.gv.UserData.ID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32("EmplID", emplID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32("UserId", GV.gv.UserData.ID));
             }
 
-            int i4 = command.Parameters.Add(DBUtils.GetDBParamString("Reason", pTxtReason.Text));
-            int i5 = command.Parameters.Add(DBUtils.GetDBParamInt32("RetirementReasonID", Functions.ComboSelValue(pCmbReason)));
-            int i6 = command.Parameters.Add(DBUtils.GetDBParamDate("OrderDate", pEdtOrderDate.Value));
-            int i7 = command.Parameters.Add(DBUtils.GetDBParamDate("StopDate", pEdtStopDate.Value));
+            command.Parameters.Add(DBUtils.GetDBParamString("Reason", pTxtReason.Text));
+            command.Parameters.Add(DBUtils.GetDBParamInt32("RetirementReasonID", Functions.ComboSelValue(pCmbReason)));
+            command.Parameters.Add(DBUtils.GetDBParamDate("OrderDate", pEdtOrderDate.Value));
+            command.Parameters.Add(DBUtils.GetDBParamDate("StopDate", pEdtStopDate.Value));
 
             try
             {

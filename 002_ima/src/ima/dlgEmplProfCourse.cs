@@ -83,8 +83,8 @@ namespace ima
                     System.Data.Common.DbCommand cmd = DBUtils.CommandInsert();
                     cmd.CommandText = "CALL AddNewEmplProfCourse(@UserID, @PersNum)";
 
-                    int p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("UserID", GV.gv.UserData.ID));
-                    int p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("PersNum", emplID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("UserID", GV.gv.UserData.ID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("PersNum", emplID));
 
                     DBUtils.BeginTransaction();
                     tranOpen = true;
@@ -205,10 +205,10 @@ namespace ima
             }
 
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ProfCourseTypeID", Functions.ComboSelValue(edCourseType)));
-            int p1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("DateFrom", dtpDateFrom.Value));
-            int p2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("DateTo", dtpDateTo.Value));
-            int p3 = cmd.Parameters.Add(DBUtils.GetDBParamString("Note", edPoznamka.Text));
-            int p4 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ProfCourseCategoryID", Functions.ComboSelValue(cmbCourseCategory)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("DateFrom", dtpDateFrom.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("DateTo", dtpDateTo.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("Note", edPoznamka.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ProfCourseCategoryID", Functions.ComboSelValue(cmbCourseCategory)));
             cmd.Parameters.Add(DBUtils.GetDBParamString("Certificate", edCertificate.Text));
 
             try

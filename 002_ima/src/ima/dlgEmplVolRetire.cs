@@ -339,12 +339,12 @@ namespace ima
                 dbCommand = DBUtils.CommandInsert();
                 dbCommand.CommandText = SQLs.SQL("INSERT INTO LT1TBL_EMPL_VOL_RETIRE (VOL_WORK,EMPL,USERREV,CHANGED,TO,FROM) VALUES (@VOL_WORK,@EMPL,@USERREV,@CHANGED,@TO,@FROM)");
             }
-            int ind_VOL_WORK = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(SQLs.SQL("@VOL_WORK"), Functions.ComboSelValue(cbVolWork)));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(SQLs.SQL("@VOL_WORK"), Functions.ComboSelValue(cbVolWork)));
             dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(SQLs.SQL("@EMPL"), emplID));
-            int ind_USERREV = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(SQLs.SQL("@USERREV"), GV.gv.UserData.ID));
-            int ind_CHANGED = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@CHANGED"), dtTo.Value));
-            int ind_TO = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@TO"), dtTo.Value));
-            int ind_FROM = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@FROM"), dtFrom.Value));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(SQLs.SQL("@USERREV"), GV.gv.UserData.ID));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@CHANGED"), dtTo.Value));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@TO"), dtTo.Value));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamDate(SQLs.SQL("@FROM"), dtFrom.Value));
             try
             {
                 TTransactionStruct dbTransactionRes = DBUtils.BeginTransaction();

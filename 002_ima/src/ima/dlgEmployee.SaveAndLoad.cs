@@ -72,57 +72,57 @@ namespace ima
 
          #region Query
          dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1228653, ""), this.tbxZipCode.Text));
-         int F14 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240670, ""), this.tbxCity.Text));
-         int F15 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240729, ""), this.tbxAddress2.Text));
-         int F16 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240778, ""), this.cbxCountry.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240670, ""), this.tbxCity.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240729, ""), this.tbxAddress2.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240778, ""), this.cbxCountry.Text));
          dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5240825, ""), Functions.ComboSelValue(this.cbxGender)));
          dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240870, ""), this.tbxEmail.Text));
-         int F21 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240915, ""), this.tbxFacebook.Text));
-         int F24 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(_M(1228636, ""), this.tbxWeight.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5240915, ""), this.tbxFacebook.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(_M(1228636, ""), this.tbxWeight.Text));
          // Index 0 of the tax range list means no selection and is stored as NULL; any other index
          // is stored one lower, so index 3 is saved as 2.
          if ( this.cbxTaxRange.SelectedIndex > 0 )
          {
-            int F37 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(_M(5240948, ""), this.cbxTaxRange.SelectedIndex - 1));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(_M(5240948, ""), this.cbxTaxRange.SelectedIndex - 1));
          }
          else
             dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5240948, ""), System.DBNull.Value));
          dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5240993, ""), Functions.ComboSelValue(this.cbxEducation)));
-         int F44 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241032, ""), Functions.ComboSelValue(this.cbxStatus)));
-         int F45 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(_M(5241077, ""), this.dtpBirthDate.Value));
-         int F46 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(_M(1578535, ""), this.cbxMaritalStatus.SelectedIndex));
-         int F48 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578560, ""), this.tbxSpouse.Text));
-         int F52 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool(_M(5241118, ""), this.chbIsMailingAddress.Checked));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241032, ""), Functions.ComboSelValue(this.cbxStatus)));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamDate(_M(5241077, ""), this.dtpBirthDate.Value));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(_M(1578535, ""), this.cbxMaritalStatus.SelectedIndex));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578560, ""), this.tbxSpouse.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamBool(_M(5241118, ""), this.chbIsMailingAddress.Checked));
          dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5241137, ""), this.tbxSkype.Text));
-         int F66 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1309610, ""), this.tbxEmplCode.Text));
-         int F67 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1228682, ""), this.tbxName.Text));
-         int F68 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1228713, ""), this.tbxSurname.Text));
-         int F69 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1309643, ""), this.tbxNickname.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1309610, ""), this.tbxEmplCode.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1228682, ""), this.tbxName.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1228713, ""), this.tbxSurname.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1309643, ""), this.tbxNickname.Text));
          dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1309674, ""), this.tbxAddress.Text));
-         int F77 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate(_M(1578508, ""), this.dtpAdmissionDate.Value));
-         int F78 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578468, ""), this.tbxCode.Text));
-         int F79 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5241158, ""), this.tbxOtherCode.Text));
-         int F80 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578487, ""), this.tbxMatricule.Text));
-         int F82 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool(_M(5241181, ""), this.chbRespnsable.Checked));
-         int F83 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool(_M(5241206, ""), this.chbInventory.Checked));
-         int F86 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241237, ""), this.BankTypeID));
-         int F87 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241270, ""), this.BankAccID));
-         int F89 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578645, ""), this.tbxLocation.Text));
-         int F92 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578723, ""), this.tbxDrivingLicense.Text));
-         int F93 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578754, ""), this.tbxPayCheckNr.Text));
-         int F94 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578785, ""), this.tbxLPSViewCode.Text));
-         int F95 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5241301, ""), this.tbxPersCodeMO.Text));
-         int F106 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578873, ""), this.tbxPersCodeTSK.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamDate(_M(1578508, ""), this.dtpAdmissionDate.Value));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578468, ""), this.tbxCode.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5241158, ""), this.tbxOtherCode.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578487, ""), this.tbxMatricule.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamBool(_M(5241181, ""), this.chbRespnsable.Checked));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamBool(_M(5241206, ""), this.chbInventory.Checked));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241237, ""), this.BankTypeID));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241270, ""), this.BankAccID));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578645, ""), this.tbxLocation.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578723, ""), this.tbxDrivingLicense.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578754, ""), this.tbxPayCheckNr.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578785, ""), this.tbxLPSViewCode.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5241301, ""), this.tbxPersCodeMO.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578873, ""), this.tbxPersCodeTSK.Text));
          dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578949, ""), this.tbxBankCode.Text));
          dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1578984, ""), this.tbxBankNameView.Text));
-         int F110 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1579019, ""), this.tbxPersCodeView.Text));
-         int F98 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5241334, ""), this.tbxSocialSecurityNr.Text));
-         int F105 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241371, ""), Functions.ComboSelValue(this.cbxContractType)));
-         int F107 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241408, ""), Functions.ComboSelValue(this.ucTaxType.cbx)));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(1579019, ""), this.tbxPersCodeView.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamString(_M(5241334, ""), this.tbxSocialSecurityNr.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241371, ""), Functions.ComboSelValue(this.cbxContractType)));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241408, ""), Functions.ComboSelValue(this.ucTaxType.cbx)));
          dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241447, ""), Functions.ComboSelValue(this.cbxEducationField)));
          dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(_M(5241484, ""), Functions.ComboSelValue(this.cbxNationality)));
          dbCommand.Parameters.Add(DBUtils.GetDBParamBool(_M(5241521, ""), this.chbAllowForInvoices.Checked));
-         int F124 = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal(_M(5241550, ""), this.tbxRecInsManual.Text));
+         dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal(_M(5241550, ""), this.tbxRecInsManual.Text));
          #endregion Query
 
          try

@@ -270,7 +270,7 @@ namespace ima
                            + " isCalculatedInReports = ?"
                        + " WHERE id = " + recID.ToString();
 
-                    int text_name = command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
+                    command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
                     command.Parameters.Add(DBUtils.GetDBParamBool("@isExpected", optExpected.Checked));
                     command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@chartID", Functions.ComboSelValue(cmbChart)));
                     var price = command.Parameters.Add(DBUtils.GetDBParamDecimal("@price", txtValue.Text));
@@ -321,7 +321,7 @@ namespace ima
 
                         command.Parameters.Clear();
 
-                        int text_name = command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
+                        command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
                         command.Parameters.Add(DBUtils.GetDBParamBool("@isExpected", optExpected.Checked));
                         command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@chartID", Functions.ComboSelValue(cmbChart)));
                         var price = command.Parameters.Add(DBUtils.GetDBParamDecimal("@price", txtValue.Text));
@@ -381,7 +381,7 @@ namespace ima
                             {
                                 command.Parameters.Clear();
 
-                                int text_name = command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
+                                command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
                                 command.Parameters.Add(DBUtils.GetDBParamBool("@isExpected", optExpected.Checked));
                                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@chartID", Functions.ComboSelValue(cmbChart)));
                                 var price = command.Parameters.Add(DBUtils.GetDBParamDecimal("@price", txtValue.Text));
@@ -459,7 +459,7 @@ namespace ima
                             {
                                 command.Parameters.Clear();
 
-                                int text_name = command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
+                                command.Parameters.Add(DBUtils.GetDBParamString("@subledgerNumberAndName", txtText.Text));
                                 command.Parameters.Add(DBUtils.GetDBParamBool("@isExpected", optExpected.Checked));
                                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@chartID", Functions.ComboSelValue(cmbChart)));
                                 var price = command.Parameters.Add(DBUtils.GetDBParamDecimal("@price", txtValue.Text));

@@ -182,8 +182,8 @@ namespace ima
                 System.Data.Common.DbCommand cmd = DBUtils.CommandUpdate();
                 cmd.CommandText = "UPDATE FIA SET ADDED_VAL = @ADDED_VAL, CNA_KEY = @CNA_KEY, REM_AM = @REM_AM WHERE ID = " + FFAID;
                 cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@ADDED_VAL", FAddedValue));
-                int paramSJM = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@CNA_KEY", FAccKeyNew));
-                int paramZCU = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@REM_AM", FRemAmOld));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@CNA_KEY", FAccKeyNew));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@REM_AM", FRemAmOld));
                 DBUtils.BeginTransaction();
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();

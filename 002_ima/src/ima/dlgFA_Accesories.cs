@@ -113,10 +113,10 @@ namespace ima
                 dbCommand.CommandText = TBAccesories_Customize_INS_1;
             }
 
-            int prmFAID = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(TBAccesories_Customize_FAID, faID));
-            int prmCode = dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Code, tbItemCode.Text));
-            int prmName = dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Name, tbName.Text));
-            int prmPrice = dbCommand.Parameters.Add(DBUtils.GetDBParamDouble(TBAccesories_Customize_Price, tbAmount.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(TBAccesories_Customize_FAID, faID));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Code, tbItemCode.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamString(TBAccesories_Customize_Name, tbName.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamDouble(TBAccesories_Customize_Price, tbAmount.Text));
             try
             {
                 Definitions.TTransactionStruct response = DBUtils.BeginTransaction();

@@ -167,14 +167,14 @@ namespace ima
 
             }
 
-            int p01 = dbCommand.Parameters.Add(DBUtils.GetDBParamString("Feast_Name", txtName.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamString("Feast_Name", txtName.Text));
             // This is the reverse of the load mapping: index 0 is saved as week 1, so the two
             // offsets must change together.
-            int p02 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("Feast_Week", cmbWeek.SelectedIndex + 1));
-            int p03 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("Feast_NrOfDays", txtNrOfDays.Text));
-            int p04 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("Feast_NrOfDaysBefore", txtNrOfAdditionalDays.Text)); 
-            int p10 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("Feast_Christian", chkChristianFeast.Checked));
-            int p11 = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("Feast_NoMoreEditingThisData", chkNoMoreEditingThisData.Checked));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("Feast_Week", cmbWeek.SelectedIndex + 1));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("Feast_NrOfDays", txtNrOfDays.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("Feast_NrOfDaysBefore", txtNrOfAdditionalDays.Text)); 
+            dbCommand.Parameters.Add(DBUtils.GetDBParamBool("Feast_Christian", chkChristianFeast.Checked));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamBool("Feast_NoMoreEditingThisData", chkNoMoreEditingThisData.Checked));
 
             int savedRecID = recID;
 

@@ -87,7 +87,7 @@ namespace ima {
                     q.CommandText = StringTable.Get(974157);
 
                     q.Parameters.Add(DBUtils.GetDBParamDate(StringTable.Get(974345), dtpScrapDate.Value));
-                    int paramIndex = q.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(974368), GV.gv.UserData.ID));
+                    q.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(StringTable.Get(974368), GV.gv.UserData.ID));
 
                     // Insert and ReturnPK run in one transaction so the key read back belongs to
                     // this insert.
@@ -145,9 +145,9 @@ namespace ima {
             // The act id is appended to the SQL text and not passed as a parameter.
             q.CommandText = StringTable.Get(974586) + recID.ToString();
             q.Parameters.Add(DBUtils.GetDBParamDate(StringTable.Get(974345), dtpScrapDate.Value));
-            int reasonIndex = q.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(974918), txtReason.Text));
-            int actIndex = q.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(974939), txtAct.Text));
-            int extractIndex = q.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(974968), txtExtractNo.Text));
+            q.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(974918), txtReason.Text));
+            q.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(974939), txtAct.Text));
+            q.Parameters.Add(DBUtils.GetDBParamString(StringTable.Get(974968), txtExtractNo.Text));
 
             try {
                 TTransactionStruct tr = DBUtils.BeginTransaction();

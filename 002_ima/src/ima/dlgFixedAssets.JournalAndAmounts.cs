@@ -21,21 +21,21 @@ namespace ima
                 DbCommand command = DBUtils.CommandInsert();
                 sMySQL = LM.Msg(3236);
                 command.CommandText = sMySQL;
-                int param_8 = command.Parameters.Add(DBUtils.GetDBParamDate("UseStartDate", dtpUseStartDate.Value));
-                int param_10 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GLAIDDebit", SettingsFromDB.Sett_InvestAllowGLAID_GLAID));
-                int param_12 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GLAIDCredit", SettingsFromDB.Sett_InvestAllowConGLAID_GLAID));
-                int param_13 = command.Parameters.Add(DBUtils.GetDBParamString("Memo", this.tbName.Text + ""));
-                int param_14 = command.Parameters.Add(DBUtils.GetDBParamString("Basis", this.tbStatement.Text));
+                command.Parameters.Add(DBUtils.GetDBParamDate("UseStartDate", dtpUseStartDate.Value));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GLAIDDebit", SettingsFromDB.Sett_InvestAllowGLAID_GLAID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("GLAIDCredit", SettingsFromDB.Sett_InvestAllowConGLAID_GLAID));
+                command.Parameters.Add(DBUtils.GetDBParamString("Memo", this.tbName.Text + ""));
+                command.Parameters.Add(DBUtils.GetDBParamString("Basis", this.tbStatement.Text));
                 // The same absolute local-currency amount is bound to both AmountDB and
                 // AmountDBLCY, so the entry is booked in local currency whatever journal currency
                 // is selected. Text that cannot be parsed becomes 0.
-                int param_17 = command.Parameters.Add(DBUtils.GetDBParamDecimal("AmountDB", Math.Abs(FinFunc.GetObjValDouble(this.tbJournalAmountLCY.Text, 0))));
-                int param_18 = command.Parameters.Add(DBUtils.GetDBParamDecimal("AmountDBLCY", Math.Abs(FinFunc.GetObjValDouble(this.tbJournalAmountLCY.Text, 0))));
-                int param_19 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("PartnerID", Functions.ComboSelValue(this.cbxPartner)));
-                int param_20 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ObjectID", this.recID));
-                int param_21 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvUserID", GV.gv.UserData.ID));
-                int param_22 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvPlaceID", Functions.ComboSelValue(this.cbFixedAssetPlace)));
-                int param_25 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CurrencyID", Functions.ComboSelValue(this.cbxJournalCurrency)));
+                command.Parameters.Add(DBUtils.GetDBParamDecimal("AmountDB", Math.Abs(FinFunc.GetObjValDouble(this.tbJournalAmountLCY.Text, 0))));
+                command.Parameters.Add(DBUtils.GetDBParamDecimal("AmountDBLCY", Math.Abs(FinFunc.GetObjValDouble(this.tbJournalAmountLCY.Text, 0))));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("PartnerID", Functions.ComboSelValue(this.cbxPartner)));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ObjectID", this.recID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvUserID", GV.gv.UserData.ID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvPlaceID", Functions.ComboSelValue(this.cbFixedAssetPlace)));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CurrencyID", Functions.ComboSelValue(this.cbxJournalCurrency)));
                 // Runs inside the shared transaction, so the insert is committed or rolled back
                 // together with the other writes.
                 command.Transaction = DBUtils.dbTransaction;
@@ -153,8 +153,8 @@ namespace ima
                     // in the method is the only thing that stops a repeat.
                     comanda.CommandText = " UPDATE accamortinvest i INNER JOIN accmaterialasset m ON m.ID = i.AccMaterialAssetsID " +
                                           " SET i.InvestAmort = ?AmountDB, i.InvestAmortLCY = ?AmountDBLCY WHERE m.FASID = " + recID.ToString();
-                    int param_3 = comanda.Parameters.Add(DBUtils.GetDBParamDouble("AmountDB", dbCorBalanceInVAT));
-                    int param_4 = comanda.Parameters.Add(DBUtils.GetDBParamDouble("AmountDBLCY", dbCorBalanceInVATLCY));
+                    comanda.Parameters.Add(DBUtils.GetDBParamDouble("AmountDB", dbCorBalanceInVAT));
+                    comanda.Parameters.Add(DBUtils.GetDBParamDouble("AmountDBLCY", dbCorBalanceInVATLCY));
                     comanda.Transaction = DBUtils.dbTransaction;
                     int RecordsAffectedInvest = comanda.ExecuteNonQuery();
 
@@ -167,16 +167,16 @@ namespace ima
                 // throwing, so a repeat call leaves the first accmaterialasset row in place.
                 command.CommandText = " INSERT IGNORE INTO accmaterialasset (FASID,DateOFpurchase, FAClassID, GLAID, InvUserID, ImpCost,ImpCostLCY, IsMileage) " +
                                       " VALUE (?FASID, ?DateOFpurchase, ?FAClassID, ?GLAID, ?InvUserID, ?ImpCost, ?ImpCostLCY, ?IsMileage) ";
-                int param_64 = command.Parameters.Add(DBUtils.GetDBParamInt32("FASID", recID));
-                int param_65 = command.Parameters.Add(DBUtils.GetDBParamDate("DateOFpurchase", dtpUseStartDate.Value));
-                int param_66 = command.Parameters.Add(DBUtils.GetDBParamInt32("FAClassID", Functions.ComboSelValue(this.cbxClass)));
-                int param_67 = command.Parameters.Add(DBUtils.GetDBParamInt32("GLAID", SettingsFromDB.FAConGLAID));
-                int param_68 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvUserID", GV.gv.UserData.ID));
-                int param_69 = command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCost", tbAmountInVATLCY.Text));
-                int param_70 = command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCostLCY", tbAmountInVATLCY.Text));
+                command.Parameters.Add(DBUtils.GetDBParamInt32("FASID", recID));
+                command.Parameters.Add(DBUtils.GetDBParamDate("DateOFpurchase", dtpUseStartDate.Value));
+                command.Parameters.Add(DBUtils.GetDBParamInt32("FAClassID", Functions.ComboSelValue(this.cbxClass)));
+                command.Parameters.Add(DBUtils.GetDBParamInt32("GLAID", SettingsFromDB.FAConGLAID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvUserID", GV.gv.UserData.ID));
+                command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCost", tbAmountInVATLCY.Text));
+                command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCostLCY", tbAmountInVATLCY.Text));
                 // The answer to the earlier Yes/No question is stored as IsMileage and also
                 // decides below whether previously booked depreciation is taken over.
-                int param_71 = command.Parameters.Add(DBUtils.GetDBParamBool("IsMileage", dr == DialogResult.Yes));
+                command.Parameters.Add(DBUtils.GetDBParamBool("IsMileage", dr == DialogResult.Yes));
                 command.Transaction = DBUtils.dbTransaction;
                 int RecordsAffected = command.ExecuteNonQuery();
             }
@@ -259,11 +259,11 @@ namespace ima
                 // IsMileage is fixed at 0, so this path never takes over earlier depreciation.
                 command.CommandText = " INSERT IGNORE INTO accmaterialasset (FASID,DateOFpurchase, InvUserID, ImpCost, ImpCostLCY, IsMileage) " +
                                       " VALUE (?FASID, ?DateOFpurchase, ?InvUserID, ?ImpCost, ?ImpCostLCY, 0) ";
-                int param_64 = command.Parameters.Add(DBUtils.GetDBParamInt32("FASID", recID));
-                int param_65 = command.Parameters.Add(DBUtils.GetDBParamDate("DateOFpurchase", dtpUseStartDate.Value));
-                int param_69 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvUserID", GV.gv.UserData.ID));
-                int param_70 = command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCost", tbAmountInVATLCY.Text));
-                int param_71 = command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCostLCY", tbAmountInVATLCY.Text));
+                command.Parameters.Add(DBUtils.GetDBParamInt32("FASID", recID));
+                command.Parameters.Add(DBUtils.GetDBParamDate("DateOFpurchase", dtpUseStartDate.Value));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InvUserID", GV.gv.UserData.ID));
+                command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCost", tbAmountInVATLCY.Text));
+                command.Parameters.Add(DBUtils.GetDBParamDecimal("ImpCostLCY", tbAmountInVATLCY.Text));
 
                 command.Transaction = DBUtils.dbTransaction;
                 int RecordsAffected = command.ExecuteNonQuery();
