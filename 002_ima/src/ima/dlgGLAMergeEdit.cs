@@ -222,10 +222,10 @@ namespace ima
             cmd.CommandText = "UPDATE fixedglamerge SET GLAccountFixedAssetID = @GLAccountFixedAssetID, GLAccountFixedAssetSCID = @GLAccountFixedAssetSCID, GLAccountFixedAssetClassificationID = @GLAccountFixedAssetClassificationID, GLAccountFixedAssetSCClassificationID = @GLAccountFixedAssetSCClassificationID WHERE ID = " + recID.ToString();
             // Each parameter is built from the selected combo value through
             // GetDBParamInt32BiggerThan0.
-            int prm1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetID", Functions.ComboSelValue(cmbGLAccount4)));
-            int prm2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetSCID", Functions.ComboSelValue(cmbGLAccount4SC)));            
-            int prm5 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetClassificationID", Functions.ComboSelValue(cmbClassificationAccount)));
-            int prm6 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetSCClassificationID", Functions.ComboSelValue(cmbClassificationAccountSC)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetID", Functions.ComboSelValue(cmbGLAccount4)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetSCID", Functions.ComboSelValue(cmbGLAccount4SC)));            
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetClassificationID", Functions.ComboSelValue(cmbClassificationAccount)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@GLAccountFixedAssetSCClassificationID", Functions.ComboSelValue(cmbClassificationAccountSC)));
             
             try
             {

@@ -121,7 +121,7 @@ namespace ima
                     // pair ID, then the transaction ID.
                     command.CommandText = "INSERT INTO glaAccount_BRS (PAIR_GLAAccount_BRS_ID, Status, AccountMergeBRSIMA3_Result, Transact_ID) VALUES (?, 17, 1, ?)";
                 }
-                int paramPAIR_GLAAccount_BRS_ID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@PAIR_GLAAccount_BRS_ID", Functions.ComboSelValue(mccBRSSourceAccount)));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@PAIR_GLAAccount_BRS_ID", Functions.ComboSelValue(mccBRSSourceAccount)));
                 // Added for both branches, although the UPDATE text has only one placeholder.
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@glaAccount_BRS_ID", glaBRS_ID));
 

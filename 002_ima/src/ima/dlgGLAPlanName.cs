@@ -138,8 +138,8 @@ namespace ima
 			if (rbQuarterly.Checked) ps = "Q";
 			if (rbMonthly.Checked) ps = "M";
 
-			int iuStr = dbc.Parameters.Add(DBUtils.GetDBParamString("Plan", PlanNameBox.Text));
-			int iuCur = dbc.Parameters.Add(DBUtils.GetDBParamString("Period", ps));
+			dbc.Parameters.Add(DBUtils.GetDBParamString("Plan", PlanNameBox.Text));
+			dbc.Parameters.Add(DBUtils.GetDBParamString("Period", ps));
 			dbc.Parameters.Add(DBUtils.GetDBParamInt32("Year", nup.Value));
 
 			try

@@ -312,15 +312,15 @@ FieldDescrip2=?FieldDescrip2, Priced=?PricedChecked, Price=?PriceChecked, OpenBa
             // These parameters bind by name, so the order they are added in does not matter.
             cmd.Parameters.Add(DBUtils.GetDBParamString ("PriceField", edPriceField.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamBool   ("OpenBalanceChecked", chOpenBalance.Checked));
-            int IndexOpenBalance = cmd.Parameters.Add(DBUtils.GetDBParamBool   ("PriceChecked", chPrice.Checked));
-            int IndexPrice = cmd.Parameters.Add(DBUtils.GetDBParamBool  ("PricedChecked", chPriced.Checked));
-            int IndexFieldDescrip = cmd.Parameters.Add(DBUtils.GetDBParamString        ("FieldDescrip", edFieldDescrip.Text));
-            int IndexEdField = cmd.Parameters.Add(DBUtils.GetDBParamString        ("Field", edField.Text));
-            int IndexName = cmd.Parameters.Add(DBUtils.GetDBParamString        ("Name", edName.Text));
-            int IndexBeName_EN = cmd.Parameters.Add(DBUtils.GetDBParamString        ("BeName_EN", edBeName_EN.Text));
-            int IndexBeNameDE = cmd.Parameters.Add(DBUtils.GetDBParamString        ("BeName_DE", edBeNameDE.Text));
-            int IndexFieldDescrip2 = cmd.Parameters.Add(DBUtils.GetDBParamString        ("FieldDescrip2", edFieldDescrip2.Text));
-            int IndexParentID = cmd.Parameters.Add(DBUtils.GetDBParamInt32       ("ParentID", nField));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool   ("PriceChecked", chPrice.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool  ("PricedChecked", chPriced.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamString        ("FieldDescrip", edFieldDescrip.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString        ("Field", edField.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString        ("Name", edName.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString        ("BeName_EN", edBeName_EN.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString        ("BeName_DE", edBeNameDE.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString        ("FieldDescrip2", edFieldDescrip2.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32       ("ParentID", nField));
 
             // These are added through GetDBParamInt32BiggerThan0, which handles values that are
             // not greater than zero, such as an empty combo.

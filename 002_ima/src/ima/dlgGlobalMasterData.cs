@@ -195,9 +195,9 @@ namespace ima
 
                     // The values parameters are called UserID and MasterDataTypeID; the return
                     // values are the parameter indexes.
-                    int myID = cmdInsertAdapter.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.ParameterPrefix + "UserID",
+                    cmdInsertAdapter.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.ParameterPrefix + "UserID",
                                                                                                   GV.gv.UserData.ID));
-                    int myID2 = cmdInsertAdapter.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.ParameterPrefix + "MasterDataTypeID",
+                    cmdInsertAdapter.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBUtils.ParameterPrefix + "MasterDataTypeID",
                                                                                                   masterDataTypeID));
                     // The insert runs in its own transaction and ReturnPK reads the new key before
                     // Commit.

@@ -78,7 +78,7 @@ namespace ima
             int langID = Convert.ToInt32(dr["LangID"]);
 
             DataGridViewRow newRow = null;
-            int index = dbgGrid.Rows.Add();
+            dbgGrid.Rows.Add();
             newRow = dbgGrid.Rows[dbgGrid.Rows.Count - 1];
 
             // nahozujeme hodnoty do radku v gridu

@@ -254,10 +254,10 @@ namespace ima
                                                       "CHANGED, " +
                                                       "CHBY) " +
                                     "VALUES (@BigPicture, @ParentID, @IID, NOW(), @CURUSER, NOW(), @CHBY);";
-                            int tmp0 = cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
-                            int tmp1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("IID", dr2["PLID"]));
-                            int tmp2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ParentID", dr["ParentID"]));
-                            int tmp3 = cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("IID", dr2["PLID"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ParentID", dr["ParentID"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
                             // The command must be enlisted in the open transaction, or a rollback
                             // would not undo this insert.
                             cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
@@ -305,10 +305,10 @@ namespace ima
                                                       "CHANGED, " +
                                                       "CHBY) " +
                                     "VALUES (@BigPicture, @ParentID, @IID, NOW(), @CURUSER, NOW(), @CHBY);";
-                            int tmp0 = cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
-                            int tmp1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("IID", dr2["SHID"]));
-                            int tmp2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ParentID", dr["ParentID"]));
-                            int tmp3 = cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("IID", dr2["SHID"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ParentID", dr["ParentID"]));
+                            cmd.Parameters.Add(DBUtils.GetDBParamDouble("BigPicture", dr["BigPicture"]));
                             cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
 
                             int dr2d = cmd.ExecuteNonQuery();

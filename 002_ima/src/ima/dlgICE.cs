@@ -150,9 +150,9 @@ namespace ima
         
         // Values go in as named parameters, so user text is never concatenated into the SQL.
         q.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Surname", edtICESurName.Text));
-        int i1 = q.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("MiddleName", edtICEMiddleName.Text));
+        q.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("MiddleName", edtICEMiddleName.Text));
         q.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("FirstName", edtICEFirstName.Text));
-        int i2 = q.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Phone", edtICEPhone.Text));
+        q.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Phone", edtICEPhone.Text));
         q.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Address", edtICEAddress.Text));
 
         try

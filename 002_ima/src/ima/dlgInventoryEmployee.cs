@@ -102,9 +102,9 @@ public class dlgInventoryEmployee : Repository.dlgBase
          // Only inserts bind the inventory; an update keeps the record's existing InventoryID.
          CommandOn.Parameters.Add( DBUtils.GetDBParamInt32BiggerThan0( "@Param_InventoryID", inventID ) );
       }
-      int paramID      = CommandOn.Parameters.Add( DBUtils.GetDBParamInt32BiggerThan0( "@Param_EmployeeID", Functions.ComboSelValue( cboEmpID ) ) );
-      int paramCheckIn = CommandOn.Parameters.Add( DBUtils.GetDBParamBool( "@Param_CheckIn", chkCheckIn.Checked ) );
-      int paramCheck   = CommandOn.Parameters.Add( DBUtils.GetDBParamBool( "@Param_CheckOut", chkCheckOut.Checked ) );
+      CommandOn.Parameters.Add( DBUtils.GetDBParamInt32BiggerThan0( "@Param_EmployeeID", Functions.ComboSelValue( cboEmpID ) ) );
+      CommandOn.Parameters.Add( DBUtils.GetDBParamBool( "@Param_CheckIn", chkCheckIn.Checked ) );
+      CommandOn.Parameters.Add( DBUtils.GetDBParamBool( "@Param_CheckOut", chkCheckOut.Checked ) );
 
       int prevRecID = recID;
       try

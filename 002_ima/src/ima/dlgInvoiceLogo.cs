@@ -250,7 +250,7 @@ namespace ima {
 					// dimensions and written as PNG.
 					workingImage = ImageFunctions.ResizeImage(picLogo.Image, new Size(GV.gv.logoImgW, GV.gv.logoImgH));
 					cmd.CommandText = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1310463);
-					int retValue = cmd.Parameters.Add(ImageFunctions.GetImageDbParam(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1310558), workingImage, System.Drawing.Imaging.ImageFormat.Png));
+					cmd.Parameters.Add(ImageFunctions.GetImageDbParam(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1310558), workingImage, System.Drawing.Imaging.ImageFormat.Png));
 				}
 				// The command is bound to the shared transaction after BeginTransaction. On any
 				// exception the catch rolls it back.

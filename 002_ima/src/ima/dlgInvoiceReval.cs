@@ -233,28 +233,28 @@ namespace ima
                 ", @Currency_id, @External_no,  @Internal_no, @FixYear, @Currency_id_Bank_Currency, @InvoiceNo, @Currency_Rate, @Amount_LCY, @User_id  )";
 
                 dbCommand.Parameters.Clear();
-                int pPurchHead = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Purchase_Head_ID", iPurchaseHeader));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Purchase_Head_ID", iPurchaseHeader));
                 int pSalesHead = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Sales_Inv_Head_ID", iSalesHeader));
-			    int pPostingdate = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@Postingdate", this.dtAccDate.Value));
+			    dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@Postingdate", this.dtAccDate.Value));
                 // txtAmount is stored negated and pTextBox7 as entered, so Amount carries the
                 // direction of the difference.
                 if(txtAmount.Text != "")
                 {
                     dbCommand.Parameters.Add(DBUtils.GetDBParamString("@PositiveNegative", "" + SettingsFromDB.Sett_YearEndCurrencyReval_Positive_ID.ToString()));
-			        int pamount = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@amount",- FinFunc.GetObjValDecimal(txtAmount.Text, 0, false)));
+			        dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@amount",- FinFunc.GetObjValDecimal(txtAmount.Text, 0, false)));
                 }
                 else
                 {
-                    int pPositiveNegative = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@PositiveNegative", "" + SettingsFromDB.Sett_YearEndCurrencyReval_Negative_ID.ToString()));
-			        int pamount = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@amount", pTextBox7.Text));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamString("@PositiveNegative", "" + SettingsFromDB.Sett_YearEndCurrencyReval_Negative_ID.ToString()));
+			        dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@amount", pTextBox7.Text));
                 }
-                int pFixYear = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@FixYear", pLanguageClass.lngMain.TranslateOneValue((int)ELNG_MAINTRANS.ltLabel15) + " " + nudCurrFixYear.Value.ToString()));
-                int pCurrency_Currency_id_Bank_Currency = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(   "@Currency_id_Bank_Currency",this.iCurrencyBank));
-			    int pCurrency_Currency_id_BaseCurrency = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(   "@Currency_id_BaseCurrency", this.iCurrencyBank));
-			    int pCurrency_Currency_id = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32( "@Currency_id", this.iCurrencyBank));
-                int pCurrency_Rate = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Currency_Rate", txtAmount_LCY.Text));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamString("@FixYear", pLanguageClass.lngMain.TranslateOneValue((int)ELNG_MAINTRANS.ltLabel15) + " " + nudCurrFixYear.Value.ToString()));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(   "@Currency_id_Bank_Currency",this.iCurrencyBank));
+			    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(   "@Currency_id_BaseCurrency", this.iCurrencyBank));
+			    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32( "@Currency_id", this.iCurrencyBank));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Currency_Rate", txtAmount_LCY.Text));
                 dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount_LCY", txtAmount_LCY.Text));
-                int pCurrency_Rate_Invoice = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Currency_Rate_Invoice", lblExchrate.Text));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Currency_Rate_Invoice", lblExchrate.Text));
 			    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@User_id", (int)GV.gv.UserData.ID));
 
                 dbCommand.Transaction = DBUtils.dbTransaction;
@@ -276,7 +276,7 @@ namespace ima
                     // update posting_allocations - add revalued amount
                     dbCommand.CommandText = "update Posting_Allocations set Amount_LCY =(Amount_LCY + @RevalueAmount) where Ref_ID = @ID";
                     dbCommand.Parameters.Clear();
-                    int pRevalueAmount = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@RevalueAmount", this.txtAmount_LCY.Text));
+                    dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@RevalueAmount", this.txtAmount_LCY.Text));
                     pSalesHead = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID", this.iSalesHeader));
                     iNoRecs = dbCommand.ExecuteNonQuery();
 
@@ -326,7 +326,7 @@ namespace ima
                 // currency revaluation
                 dbCommand.Parameters.Clear();                
 
-                int pPostingdate1 = dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@Postingdate", this.dtAccDate.Value));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamDate("@Postingdate", this.dtAccDate.Value));
 
                 // Debit and credit sides swap between sales and purchases and with the sign of the
                 // difference. A sales gain debits the partner account, while a purchase in the
@@ -359,16 +359,16 @@ namespace ima
                 }
 
                 // Only one box holds a value, so the sum is the unsigned size of the difference.
-                int pAmount = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount", (FinFunc.GetObjValDecimal(txtAmount.Text, 0, false) + FinFunc.GetObjValDecimal(pTextBox7.Text, 0, false))));
-                int pDescription = dbCommand.Parameters.Add(DBUtils.GetDBParamString("@Description", pLanguageClass.lngMain.TranslateOneValue((int)ELNG_MAINTRANS.ltLabel15)+" "+ this.strInvoiceNo));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount", (FinFunc.GetObjValDecimal(txtAmount.Text, 0, false) + FinFunc.GetObjValDecimal(pTextBox7.Text, 0, false))));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamString("@Description", pLanguageClass.lngMain.TranslateOneValue((int)ELNG_MAINTRANS.ltLabel15)+" "+ this.strInvoiceNo));
 			    
                 dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Currency_id", this.iCurrencyBank));
 
-                int pPositive = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Dim1_ID", iPurchaseHeader));
-                int pNegative = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Dim2_ID", this.iSalesHeader));
-                int pInternalno1 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Internal_no", RecID));
-			    int pUserid1 = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(   "@User_id", GV.gv.UserData.ID));
-			    int pExternalno1 = dbCommand.Parameters.Add(DBUtils.GetDBParamString(   "@External_no", this.strInvoiceNo));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Dim1_ID", iPurchaseHeader));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Dim2_ID", this.iSalesHeader));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Internal_no", RecID));
+			    dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(   "@User_id", GV.gv.UserData.ID));
+			    dbCommand.Parameters.Add(DBUtils.GetDBParamString(   "@External_no", this.strInvoiceNo));
 
                 dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@PartnerID", this.iPartnerID));
               

@@ -64,41 +64,41 @@ namespace ima {
             cmd.CommandText = string.Format(/*gf.GetLangValue(4345820)*/"UPDATE item SET ItemName=@itemName, ItemTag=@itemTag, UMID=@umid, TaxPackageID=@taxpackageid, HasTransientCost=@HasTransientCost, SalesGLAccountCode=@salesGLAccountCode, CostGLAccountCode=@costGLAccountCode, BarcodeSym=@barcodeSym, IsPriceItem=@isPriceItem, PriceSchemeID=@priceSchemeID, ItemShortName=@itemShortName, NonTrackablePriceComponent=@nontrackablePriceComponent, OverridePriceChange=@oepcPriceChange, InclusivePriceItem=@inclusivePriceItem, ItemTemplateID=@templateID, StockItem = @IsStock{1} WHERE recID={0} ", recID, sql);
 
             cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349688)*/"@itemName", txtItemNameFull.Text));
-            int findIdx_itemTag = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349725)*/"@itemTag", txtItemTag.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349725)*/"@itemTag", txtItemTag.Text));
 
-            int findIdx_umid = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2144242)*/"@umid", Functions.ComboSelValue(cmbUM)));
-            int findIdx_taxpackageid = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4349782)*/"@taxpackageid", Functions.ComboSelValue(cmbTaxpackage)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2144242)*/"@umid", Functions.ComboSelValue(cmbUM)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4349782)*/"@taxpackageid", Functions.ComboSelValue(cmbTaxpackage)));
 
-            int findIdx_HasTransientCost = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349823)*/"@HasTransientCost", txtHasTransientCost.Text));
-            int findIdx_salesGLAccountCode = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349874)*/"@salesGLAccountCode", txtSalesAccount.Text));
-            int findIdx_costGLAccountCode = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349915)*/"@costGLAccountCode", txtCostAccount.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349823)*/"@HasTransientCost", txtHasTransientCost.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349874)*/"@salesGLAccountCode", txtSalesAccount.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349915)*/"@costGLAccountCode", txtCostAccount.Text));
 
-            int findIdx_isPriceItem = cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4349954)*/"@isPriceItem", cheIsPriceItem.Checked));
-            int findIdx_priceSchemeID = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349991)*/"@priceSchemeID", cmbPriceSchemeID.Text));
-            int findIdx_itemShortName = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350028)*/"@itemShortName", Functions.ComboSelValue(cmbShortNames)));
-            int findIdx_nontrackablePriceComponent = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4350053)*/"@nontrackablePriceComponent", txtNontrackablePriceComponent.Text));
-            int findIdx_oepcPriceChange = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4350078)*/"@oepcPriceChange", txtOEPCPriceChange.Text));
-            int findIdx_inclusivePriceItem = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4350109)*/"@inclusivePriceItem", txtInclusivePriceItem.Text));
-            int findIdx_templateID = cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4338167)*/"@templateID", templateID));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4349954)*/"@isPriceItem", cheIsPriceItem.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349991)*/"@priceSchemeID", cmbPriceSchemeID.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350028)*/"@itemShortName", Functions.ComboSelValue(cmbShortNames)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4350053)*/"@nontrackablePriceComponent", txtNontrackablePriceComponent.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4350078)*/"@oepcPriceChange", txtOEPCPriceChange.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4350109)*/"@inclusivePriceItem", txtInclusivePriceItem.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4338167)*/"@templateID", templateID));
             if (groupChanged)
             {
-                int findIdx_groupID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350134)*/"@groupID", selectedGroupID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350134)*/"@groupID", selectedGroupID));
             }
 
-            int findIdx_Menumodifier = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620464)*/"@Menumodifier", Functions.ComboSelValue(cmbMenuMod)));
-            int findIdx_CID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620497)*/"@CID", Functions.ComboSelValue(cmbCountries)));
-            int findIdx_itemname = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338200)*/"@itemname", txtItemName.Text));
-            int findIdx_itemtag = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338263)*/"@itemtag", txtItemTagAll.Text));
-            int findIdx_umidall = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4338221)*/"@umidall", Functions.ComboSelValue(cmbGroups)));
-            int findIdx_nontrackablepricecomponent = cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338660)*/"@nontrackablepricecomponentall", cheNontracknablePriceComponent.Checked));
-            int findIdx_inclusivepriceamount = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4338377)*/"@inclusivepriceamountall", txtInclusivePrice.Text));
-            int findIdx_checktaxable = cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4338427)*/"@checktaxableall", txtCheckTaxable.Text));
-            int findIdx_catId = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620536)*/"@catId", Functions.ComboSelValue(cmbCategory)));
-            int findIdx_correctTax = cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338508)*/"@correctTax", cheCorrectTax.Checked));
-            int findIdx_noDiscount = cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338582)*/"@noDiscount", cheNODiscount.Checked));
-            int findIdx_slideShow = cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4350161)*/"@slideShow", cheSlideShow.Checked));
-            int findIdx_hideItemOption = cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4350186)*/"@hideItemOption", cheHideItemOption.Checked));
-            int findIdx_memberGroup = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350223)*/"@membergroup", Functions.ComboSelValue(cmbMemberGroup)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620464)*/"@Menumodifier", Functions.ComboSelValue(cmbMenuMod)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620497)*/"@CID", Functions.ComboSelValue(cmbCountries)));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338200)*/"@itemname", txtItemName.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338263)*/"@itemtag", txtItemTagAll.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4338221)*/"@umidall", Functions.ComboSelValue(cmbGroups)));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338660)*/"@nontrackablepricecomponentall", cheNontracknablePriceComponent.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4338377)*/"@inclusivepriceamountall", txtInclusivePrice.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4338427)*/"@checktaxableall", txtCheckTaxable.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620536)*/"@catId", Functions.ComboSelValue(cmbCategory)));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338508)*/"@correctTax", cheCorrectTax.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338582)*/"@noDiscount", cheNODiscount.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4350161)*/"@slideShow", cheSlideShow.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4350186)*/"@hideItemOption", cheHideItemOption.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4350223)*/"@membergroup", Functions.ComboSelValue(cmbMemberGroup)));
 
             try {
 
@@ -112,13 +112,13 @@ namespace ima {
                     " `checktaxable_all`=@checktaxableall, `t_tmpl_mds_itemShortName`=@itemShortName, id_category = @catId, correctTax = @correctTax, noDiscount = @noDiscount, slideShow = @slideShow," +
                     " hideItemOption = @hideItemOption, menuMod = @Menumodifier, cuisineID = @CID, membergroup_id = @membergroup WHERE `id` = " + recID.ToString();
                 cmd.Parameters.Clear();
-                int findIdx_Full2 = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338200)*/"@itemname", txtItemName.Text));
-                int findIdx_Full3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4338221)*/"@umidall", Functions.ComboSelValue(cmbGroups)));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338200)*/"@itemname", txtItemName.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(4338221)*/"@umidall", Functions.ComboSelValue(cmbGroups)));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620536)*/"@catId", Functions.ComboSelValue(cmbCategory)));
-                int findIdx_Full6 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4338377)*/"@inclusivepriceamountall", txtInclusivePrice.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal(/*gf.GetLangValue(4338377)*/"@inclusivepriceamountall", txtInclusivePrice.Text));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620464)*/"@Menumodifier", Functions.ComboSelValue(cmbMenuMod)));
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(/*gf.GetLangValue(2620497)*/"@CID", Functions.ComboSelValue(cmbCountries)));
-                int findIdx_Full7 = cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4338427)*/"@checktaxableall", txtCheckTaxable.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4338427)*/"@checktaxableall", txtCheckTaxable.Text));
                 cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4338263)*/"@itemtag", txtItemTagAll.Text));
                 cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(4349823)*/"@HasTransientCost", txtHasTransientCost.Text));
                 cmd.Parameters.Add(DBUtils.GetDBParamBool(/*gf.GetLangValue(4338660)*/"@nontrackablepricecomponentall", cheNontracknablePriceComponent.Checked));
@@ -141,7 +141,7 @@ namespace ima {
 
                 cmd.CommandText = /*gf.GetLangValue(4351322)*/"UPDATE barcode SET codigo = @codigo, status ='A' WHERE productoID =" + recID;
                 cmd.Parameters.Clear();
-                int findIdx_Barcode = cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(1249840)*/"@codigo", String.Format("{0}", recID)));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(/*gf.GetLangValue(1249840)*/"@codigo", String.Format("{0}", recID)));
                 cmd.Transaction = DBUtils.dbTransaction;
                 cmd.ExecuteNonQuery();
 
@@ -150,17 +150,17 @@ namespace ima {
 
                     cmd = DBUtils.CommandInsert();
                     cmd.CommandText = /*gf.GetLangValue(4351441)*/"INSERT INTO director (productID, Salespoints1, Salespoints2, finised) VALUES (@productID, @Sp1, @Sp2, 0)";
-                    int findIdx_s1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4351835)*/"@productID", recID));
-                    int findIdx_Sp1 = cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero(/*gf.GetLangValue(4351858)*/"@Sp1", txtS1.Text));
-                    int findIdx_Sp2 = cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero(/*gf.GetLangValue(4351901)*/"@Sp2", txtS2.Text));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4351835)*/"@productID", recID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero(/*gf.GetLangValue(4351858)*/"@Sp1", txtS1.Text));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDecimalNoZero(/*gf.GetLangValue(4351901)*/"@Sp2", txtS2.Text));
                     cmd.Transaction = DBUtils.dbTransaction;
                     Int32 vvv = cmd.ExecuteNonQuery();
 
                     cmd = DBUtils.CommandUpdate();
 
                     cmd.CommandText = /*gf.GetLangValue(4351944)*/"update director set ModItem=@ModItem where productID=@productID";
-                    int findIdx_feel = cmd.Parameters.Add(DBUtils.GetDBParamDateTime(/*gf.GetLangValue(4352168)*/"@ModItem", GV.gv.ServerDate.date));
-                    int findIdx_productId = cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4351835)*/"@productID", recID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamDateTime(/*gf.GetLangValue(4352168)*/"@ModItem", GV.gv.ServerDate.date));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32(/*gf.GetLangValue(4351835)*/"@productID", recID));
                     cmd.Transaction = DBUtils.dbTransaction;
                     int ff = cmd.ExecuteNonQuery();
 

@@ -187,10 +187,10 @@ namespace ima
 			}
 			// These four parameters are shared by both statements; only the insert adds @ipt_ID
 			// and @itm_ID, since an update never changes the owner or the item.
-			int ipt_Code = cmd.Parameters.Add(DBUtils.GetDBParamString("@iptL_Code", txtCode.Text));
-			int ipt_Name = cmd.Parameters.Add(DBUtils.GetDBParamString("@iptL_Name", txtName.Text));
-			int itm_Code = cmd.Parameters.Add(DBUtils.GetDBParamString("@ipt_Code", txtPartnerCode.Text));
-			int itm_VATID = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@vat_ID", Functions.ComboSelValue(cboVAT)));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@iptL_Code", txtCode.Text));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@iptL_Name", txtName.Text));
+			cmd.Parameters.Add(DBUtils.GetDBParamString("@ipt_Code", txtPartnerCode.Text));
+			cmd.Parameters.Add(DBUtils.GetDBParamInt32("@vat_ID", Functions.ComboSelValue(cboVAT)));
 
             try
             {

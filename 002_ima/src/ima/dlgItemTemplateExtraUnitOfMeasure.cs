@@ -176,8 +176,8 @@ namespace ima
                 cmd.CommandText = "INSERT INTO ItemTemplateExtraUnitOfMeasure (ItemTemplateID, UnitOfMeasureID, Quantity) Values (@ItemTemplateID, @UnitOfMeasureID, @Quantity)";
             }
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@ItemTemplateID", itemTID));
-            int IndexUnitOfMeasureID = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UnitOfMeasureID", Functions.ComboSelValue(ucUnitOfMeasure)));
-            int IndexQuantity = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Quantity", tbQuantity.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@UnitOfMeasureID", Functions.ComboSelValue(ucUnitOfMeasure)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Quantity", tbQuantity.Text));
 
             try
             {

@@ -137,24 +137,24 @@ namespace ima
                 cmd = DBUtils.CommandInsert();
                 cmd.CommandText = "INSERT INTO tblDeliveriesOrder(user_id,item_id,unit_id,description,cnt,dtime_plan,dtime_plan2,dtime_plan3,dtime,check_dtime_plan,check_reason,check_danno_sverh_baseline) VALUES (@User_ID,@Item_ID,@Unit_ID,@Description,@Cnt,@DTime_Plan,@DTime_Plan2,@DTime_Plan3,@DTime,@Check_DT,@Check_Reason,@Check_DannoSverhBaseline)";
                 // Only inserts set user_id; an update leaves the owner of the row unchanged.
-                int oId = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@User_ID", gv.UserData.ID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@User_ID", gv.UserData.ID));
             }
-            int oItem = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Item_ID", Functions.ComboSelValue(cbxItem)));
-            int oUnit = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Unit_ID", Functions.ComboSelValue(cbxUnit)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Item_ID", Functions.ComboSelValue(cbxItem)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Unit_ID", Functions.ComboSelValue(cbxUnit)));
             cmd.Parameters.Add(DBUtils.GetDBParamString("@Description", tbDescription.Text));
-            int oCnt = cmd.Parameters.Add(DBUtils.GetDBParamDouble("@Cnt", qtyCnt.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDouble("@Cnt", qtyCnt.Text));
 
-            int oDTPlan = cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime_Plan", dtpDateTimePlan.Value));
-            int oDTPlan2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime_Plan2", dtpDateTimePlan2.Value));
-            int oDTPlan3 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime_Plan3", dtpDateTimePlan3.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime_Plan", dtpDateTimePlan.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime_Plan2", dtpDateTimePlan2.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime_Plan3", dtpDateTimePlan3.Value));
 
-            int oDT = cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime", dateTimePicker2.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("@DTime", dateTimePicker2.Value));
 
-            int oCheck_DT = cmd.Parameters.Add(DBUtils.GetDBParamBool("@Check_DT", chbxObligatoryDeadline.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool("@Check_DT", chbxObligatoryDeadline.Checked));
            
-            int oCheck_Reason = cmd.Parameters.Add(DBUtils.GetDBParamBool("@Check_Reason", chbxObligatoryReason.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool("@Check_Reason", chbxObligatoryReason.Checked));
 
-            int oCheck_DannoSverhBaseline = cmd.Parameters.Add(DBUtils.GetDBParamBool("@Check_DannoSverhBaseline", chbxDannoSverhBaseline.Checked));
+            cmd.Parameters.Add(DBUtils.GetDBParamBool("@Check_DannoSverhBaseline", chbxDannoSverhBaseline.Checked));
             
             try
             {

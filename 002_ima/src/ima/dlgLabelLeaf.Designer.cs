@@ -145,14 +145,14 @@ namespace ima
                     ")";
             }
 
-            int param1 = c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@name", pTextBoxName.Text));
+            c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@name", pTextBoxName.Text));
 
-            int param3 = c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@description", pTextBoxRodzaj.Text));
+            c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@description", pTextBoxRodzaj.Text));
 
 
-            int param5 = c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@sticker_flag", chkSticker.Checked));
+            c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@sticker_flag", chkSticker.Checked));
 
-            int param7 = c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@do_wydruku_flag", chkPrintable.Checked));
+            c.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@do_wydruku_flag", chkPrintable.Checked));
 
             // data
             try

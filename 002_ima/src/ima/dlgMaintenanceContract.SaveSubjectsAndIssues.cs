@@ -61,30 +61,30 @@ namespace ima
             // Parameters are added in a fixed order, and the command text built above has to match
             // that order and those names. The int results are the parameter indexes and are not
             // read again.
-            int ID_puserPK = C.Parameters.Add((object)DBUtils.GetDBParamInt32BiggerThan0(Res.Strings.GetTerm(1980063), (object)Functions.ComboSelValue(cbReseller)));
-            int Customer = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980100), tbReseller.Text));
-            int Show_Serial = C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980123), cbShow_Serial.Checked));
-            int Comments = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980158), edComments.tb.Text));
-            int Header = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980177), dcHeader.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamInt32BiggerThan0(Res.Strings.GetTerm(1980063), (object)Functions.ComboSelValue(cbReseller)));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980100), tbReseller.Text));
+            C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980123), cbShow_Serial.Checked));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980158), edComments.tb.Text));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980177), dcHeader.Rtf));
             C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980210), dcFooter.Rtf));
-            int Remarks = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980263), dcRemarks.Rtf));
-            int Subject = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980294), dcSubject.Rtf));
-            int Eng_Changes = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980323), dcEngChanges.Rtf));
-            int Print_Header = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980360), dcPrintHeader.Rtf));
-            int Print_Footer = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980391), dcPrintFooter.Rtf));
-            int Print_Remarks = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980424), dcPrintRemarks.Rtf));
-            int Print_Subject = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980453), dcPrintSubject.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980263), dcRemarks.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980294), dcSubject.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980323), dcEngChanges.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980360), dcPrintHeader.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980391), dcPrintFooter.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980424), dcPrintRemarks.Rtf));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980453), dcPrintSubject.Rtf));
             C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980488), dcPrintEng.Rtf));
-            int Show_resp_emp = C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980527), cbShow_resp_emp.Checked));
-            int Show_Del_Time = C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980566), cbShow_Del_Time.Checked));
-            int Site_Customer_Copy = C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980619), cbCopyinSite.Checked));
-            int CC_Print = C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980656), cbCCinPrint.Checked));
-            int Create_Calendar_Entry = C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980707), cbCreateCalEntry.Checked));
-            int Offer_Date = C.Parameters.Add((object)DBUtils.GetDBParamDate(Res.Strings.GetTerm(1980766), dtpOffer_Date.Value));
-            int Contact_PhUp = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980793), tbContactPh.Text));
-            int Contact_FaxUp = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980824), tbContactFax.Text));
-            int Contact_MobUp = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980867), tbContact_Mobile.Text));
-            int Contact_EmailUp = C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980920), tbContactMail.Text));
+            C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980527), cbShow_resp_emp.Checked));
+            C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980566), cbShow_Del_Time.Checked));
+            C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980619), cbCopyinSite.Checked));
+            C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980656), cbCCinPrint.Checked));
+            C.Parameters.Add((object)DBUtils.GetDBParamBool(Res.Strings.GetTerm(1980707), cbCreateCalEntry.Checked));
+            C.Parameters.Add((object)DBUtils.GetDBParamDate(Res.Strings.GetTerm(1980766), dtpOffer_Date.Value));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980793), tbContactPh.Text));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980824), tbContactFax.Text));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980867), tbContact_Mobile.Text));
+            C.Parameters.Add((object)DBUtils.GetDBParamString(Res.Strings.GetTerm(1980920), tbContactMail.Text));
             C.Parameters.Add((object)DBUtils.GetDBParamDate(Res.Strings.GetTerm(1980971), dtpFirst_InformationDate.Value));
 
             try

@@ -89,14 +89,14 @@ namespace ima
 
                 // worker_cid and empl_id are written only on insert, so an edit never changes the
                 // owner or creator of a record.
-                int par1 = CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@worker_cid", GV.gv.UserData.ID));
-                int par2 = CMD.Parameters.Add(DBUtils.GetDBParamInt32("@empl_id", emplID));
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@worker_cid", GV.gv.UserData.ID));
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32("@empl_id", emplID));
             }
-                int par3 = CMD.Parameters.Add(DBUtils.GetDBParamString("@text1", txtText1.Text));
-                int par4 = CMD.Parameters.Add(DBUtils.GetDBParamString("@text2", txtText2.Text));
+                CMD.Parameters.Add(DBUtils.GetDBParamString("@text1", txtText1.Text));
+                CMD.Parameters.Add(DBUtils.GetDBParamString("@text2", txtText2.Text));
                 // Empty dates stay -1 in the picker and go through the BiggerThanMinusOne helper.
-                int par5 = CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@date1", pdtpDate1.Value));
-                int par6 = CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@date2", pdtpDate2.Value));
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@date1", pdtpDate1.Value));
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@date2", pdtpDate2.Value));
             
 
             try

@@ -331,30 +331,30 @@ namespace ima
                             // These three values are written only on insert; an update keeps what
                             // the row already has.
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aSLID, this.SLID));
-                            int IntPLID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aPLID, this.PLID));
-                            int IntIsDemaractaion = cmd.Parameters.Add(DBUtils.GetDBParamBool(aLanguage.aMixedJournalLineRes_140, IsDemaractaion));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aPLID, this.PLID));
+                            cmd.Parameters.Add(DBUtils.GetDBParamBool(aLanguage.aMixedJournalLineRes_140, IsDemaractaion));
                         }
                         cmd.CommandText = sql;
 
-                        int IntIsDepreciate = cmd.Parameters.Add(DBUtils.GetDBParamBool(aLanguage.aMixedJournalLineRes_148, pcbIsDepreciate.Checked));
-                        int IntMixJL_FAID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_21, this.MixJL_FAID));
-                        int IntAccountType = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_220, Functions.ComboSelValue(mccPLAccounts)));
-                        int IntDate = cmd.Parameters.Add(DBUtils.GetDBParamDate(aLanguage.aMixedJournalLineRes_221, pJournalLineDate.Value));
+                        cmd.Parameters.Add(DBUtils.GetDBParamBool(aLanguage.aMixedJournalLineRes_148, pcbIsDepreciate.Checked));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_21, this.MixJL_FAID));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_220, Functions.ComboSelValue(mccPLAccounts)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamDate(aLanguage.aMixedJournalLineRes_221, pJournalLineDate.Value));
                         cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_222, Functions.ComboSelValue(pcbDim2)));
-                        int IntC2Dim = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_223, Functions.ComboSelValue(pcbVatNumber)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_223, Functions.ComboSelValue(pcbVatNumber)));
                         cmd.Parameters.Add(DBUtils.GetDBParamString(aLanguage.aMixedJournalLineRes_224, pVatExchange.Text));
-                        int IntVatPosition = cmd.Parameters.Add(DBUtils.GetDBParamString(aLanguage.aMixedJournalLineRes_225, pTransactionNumber.Text));
-                        int IntCurrencyID = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_226, Functions.ComboSelValue(pcbCurrency)));
-                        int IntVatCurrAmount = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(aLanguage.aMixedJournalLineRes_227, pVatCurrAmount.Text));
-                        int IntAmount = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(aLanguage.aMixedJournalLineRes_228, pAmount_Vat_VatValue.Text));
-                        int IntVatPercent = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(aLanguage.aMixedJournalLineRes_229, pVatPercent.Text));
-                        int IntNumber = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_230, Functions.ComboSelValue(pcbNumber)));
-                        int IntSpendPlace = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_231, Functions.ComboSelValue(pcbAccountType)));
-                        int IntC1Dim = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_232, Functions.ComboSelValue(pcbDim1)));
-                        int IntFAOpDim = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_233, Functions.ComboSelValue(pcbFAOpDimension)));
-                        int IntFAApDim = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_234, Functions.ComboSelValue(pcbFAApDimension)));
-                        int IntOpDim = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_235, Functions.ComboSelValue(pcbOpDimension)));
-                        int IntApDim = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_236, Functions.ComboSelValue(pcbApDimension)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamString(aLanguage.aMixedJournalLineRes_225, pTransactionNumber.Text));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_226, Functions.ComboSelValue(pcbCurrency)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamDecimal(aLanguage.aMixedJournalLineRes_227, pVatCurrAmount.Text));
+                        cmd.Parameters.Add(DBUtils.GetDBParamDecimal(aLanguage.aMixedJournalLineRes_228, pAmount_Vat_VatValue.Text));
+                        cmd.Parameters.Add(DBUtils.GetDBParamDecimal(aLanguage.aMixedJournalLineRes_229, pVatPercent.Text));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_230, Functions.ComboSelValue(pcbNumber)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_231, Functions.ComboSelValue(pcbAccountType)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_232, Functions.ComboSelValue(pcbDim1)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_233, Functions.ComboSelValue(pcbFAOpDimension)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_234, Functions.ComboSelValue(pcbFAApDimension)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_235, Functions.ComboSelValue(pcbOpDimension)));
+                        cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(aLanguage.aMixedJournalLineRes_236, Functions.ComboSelValue(pcbApDimension)));
 
 
                         // For support users the user column is written as null instead of their

@@ -145,7 +145,7 @@ namespace ima
                   "NH_TextSeriesPrefix=@NH_TextSeriesPrefix, NH_NSY_ShowYearAsTwoDigits=@NH_NSY_ShowYearAsTwoDigits, NH_ManualSerieEditable=@NH_ManualSerieEditable WHERE NH_NoSeriesHeaderID={0}", recID);
 
             // Parameter names come from Dbt and must match the @ names in the SQL text above.
-            int prmNH_ManualSerieEditable = myupdatecommand.Parameters.Add(DBUtils.GetDBParamBool(Dbt.NH_ManualSerieEditable, cBEditSeries.Checked));
+            myupdatecommand.Parameters.Add(DBUtils.GetDBParamBool(Dbt.NH_ManualSerieEditable, cBEditSeries.Checked));
             myupdatecommand.Parameters.Add(DBUtils.GetDBParamString(Dbt.NH_ParameterPrefix, tbPrefix.Text));
 
             
@@ -153,16 +153,16 @@ namespace ima
             // fallback of 5, so an empty box saves 5.
             if (cBNH_ManualSerie.Checked)
             {
-                int prmHD_NSY_NrOfDigits = myupdatecommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Dbt.NH_NSY_NrOfDigits, DBNull.Value));
+                myupdatecommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Dbt.NH_NSY_NrOfDigits, DBNull.Value));
             }
             else
             {
-                int prmHD_NSY_NrOfDigits = myupdatecommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Dbt.NH_NSY_NrOfDigits, FinFunc.GetObjValInt(tbNH_NSY_NrOfDigits.Text, 5)));
+                myupdatecommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Dbt.NH_NSY_NrOfDigits, FinFunc.GetObjValInt(tbNH_NSY_NrOfDigits.Text, 5)));
             }
 
-            int prmNH_TextSeriesPrefix = myupdatecommand.Parameters.Add(DBUtils.GetDBParamString(Dbt.NH_TextSeriesPrefix, tbNH_TextSeriesPrefix.Text));
-            int prmNH_NSY_ShowYearAsTwoDigits = myupdatecommand.Parameters.Add(DBUtils.GetDBParamBool(Dbt.NH_NSY_ShowYearAsTwoDigits, chBNH_NSY_ShowYearAsTwoDigits.Checked));
-            int prmNH_ManualSerie = myupdatecommand.Parameters.Add(DBUtils.GetDBParamBool("NH_ManualSerie", cBNH_ManualSerie.Checked));
+            myupdatecommand.Parameters.Add(DBUtils.GetDBParamString(Dbt.NH_TextSeriesPrefix, tbNH_TextSeriesPrefix.Text));
+            myupdatecommand.Parameters.Add(DBUtils.GetDBParamBool(Dbt.NH_NSY_ShowYearAsTwoDigits, chBNH_NSY_ShowYearAsTwoDigits.Checked));
+            myupdatecommand.Parameters.Add(DBUtils.GetDBParamBool("NH_ManualSerie", cBNH_ManualSerie.Checked));
            
             try
             {

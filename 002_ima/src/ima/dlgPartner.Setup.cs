@@ -18,9 +18,9 @@ namespace ima
             pMultiColumnCombo1.columnNames.Clear();
             // The column captions are rebuilt each time so the optional column is not added twice.
             // That column is only added when the user is not set to hide it.
-            int index1 = pMultiColumnCombo1.columnNames.Add(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1246158));
+            pMultiColumnCombo1.columnNames.Add(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1246158));
             pMultiColumnCombo4.columnNames.Clear();
-            int index2 = pMultiColumnCombo4.columnNames.Add(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1246225));
+            pMultiColumnCombo4.columnNames.Add(PrefLangLib.PrefixedMultiLangInstance.GetLangText(1246225));
             bool Sett_DisableGLA = GV.gv.UserData.User_HideGLA;
             if (!Sett_DisableGLA)
             {

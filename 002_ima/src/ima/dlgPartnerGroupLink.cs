@@ -132,10 +132,10 @@ namespace ima
 
                     // Parameters are the group, the default flag and the partner; the update and
                     // insert statements both take this same set.
-                    int param1 = cmdDb.Parameters.Add(DBUtils.GetDBParamInt32(Res.DN(1), Functions.ComboSelValue(MCCGroup)));
+                    cmdDb.Parameters.Add(DBUtils.GetDBParamInt32(Res.DN(1), Functions.ComboSelValue(MCCGroup)));
                     
-                    int param4 = cmdDb.Parameters.Add(DBUtils.GetDBParamBool(Res.DN(5), chbActive.Checked));
-                    int param6 = cmdDb.Parameters.Add(DBUtils.GetDBParamInt32(Res.DN(2), partnerID));
+                    cmdDb.Parameters.Add(DBUtils.GetDBParamBool(Res.DN(5), chbActive.Checked));
+                    cmdDb.Parameters.Add(DBUtils.GetDBParamInt32(Res.DN(2), partnerID));
 
 
                     try

@@ -158,9 +158,9 @@ namespace ima
             com.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@COUNTRY_ID", cb_Country.SelectedValue));
 
             com.Parameters.Add(DBUtils.GetDBParamString("@E_mail_address", tbEmail_address.Text));
-            int dds_no_index = com.Parameters.Add(DBUtils.GetDBParamString("@dds_No", tb_dds_No.Text));
+            com.Parameters.Add(DBUtils.GetDBParamString("@dds_No", tb_dds_No.Text));
 
-            int cb_use_einvoice_index = com.Parameters.Add(DBUtils.GetDBParamBool("@USE_E_INVOICE", cb_use_einvoice.Checked));
+            com.Parameters.Add(DBUtils.GetDBParamBool("@USE_E_INVOICE", cb_use_einvoice.Checked));
 
             if (GV.gv.IsOwnCompany)
                 com.Parameters.Add(DBUtils.GetDBParamString("@COMPANY_NAME", Functions.GetOneColFromCombo(cb_Company, "MainDBName", "MainDBName")));

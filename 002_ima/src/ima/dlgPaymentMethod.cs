@@ -146,13 +146,13 @@ namespace ima
 #region Params
 			// Parameters are positional '?' placeholders, so they must be added in the same order
 			// as the columns in both SQL statements, not in pNN order.
-			int p04 = cmd.Parameters.Add(DBUtils.GetDBParamBool(@"CalculateAtCheckpointAccounting",cbFromCheckpoint.Checked));									
-			int p01 = cmd.Parameters.Add(DBUtils.GetDBParamString(@"Name",txtName.Text));
-			int p02 = cmd.Parameters.Add(DBUtils.GetDBParamBool(@"Active",cbActive.Checked));
-			int p05 = cmd.Parameters.Add(DBUtils.GetDBParamBool(@"IncludeInDeactivatedPortalCheckout",cbSentToPortal.Checked));
-			int p06 = cmd.Parameters.Add(DBUtils.GetDBParamBool(@"DisplayInOnePage",cbPrintFinalSummary.Checked));
-			int p03 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(@"ACCTYPEID",Functions.ComboSelValue(this.cboAccType)));					
-			int p07 = cmd.Parameters.Add(DBUtils.GetDBParamString(@"PURPOSE", Functions.ComboSelValueStr(cboSelectForUseIn)));
+			cmd.Parameters.Add(DBUtils.GetDBParamBool(@"CalculateAtCheckpointAccounting",cbFromCheckpoint.Checked));									
+			cmd.Parameters.Add(DBUtils.GetDBParamString(@"Name",txtName.Text));
+			cmd.Parameters.Add(DBUtils.GetDBParamBool(@"Active",cbActive.Checked));
+			cmd.Parameters.Add(DBUtils.GetDBParamBool(@"IncludeInDeactivatedPortalCheckout",cbSentToPortal.Checked));
+			cmd.Parameters.Add(DBUtils.GetDBParamBool(@"DisplayInOnePage",cbPrintFinalSummary.Checked));
+			cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(@"ACCTYPEID",Functions.ComboSelValue(this.cboAccType)));					
+			cmd.Parameters.Add(DBUtils.GetDBParamString(@"PURPOSE", Functions.ComboSelValueStr(cboSelectForUseIn)));
 #endregion
 			try
 				{

@@ -192,8 +192,8 @@ namespace ima
              
              cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(ParamUtils.RString(3905880) , edtTimeFrom.Value));
              cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne(ParamUtils.RString(3905903) , edtTimeTo.Value));
-             int paramName = cmd.Parameters.Add(DBUtils.GetDBParamString(ParamUtils.RString(3905922), edtName.Text));
-             int paramSymbol = cmd.Parameters.Add(DBUtils.GetDBParamString(ParamUtils.RString(3905939), edtSybmol.Text));
+             cmd.Parameters.Add(DBUtils.GetDBParamString(ParamUtils.RString(3905922), edtName.Text));
+             cmd.Parameters.Add(DBUtils.GetDBParamString(ParamUtils.RString(3905939), edtSybmol.Text));
              // The colour is stored as null when "no colour" is checked or when the chosen colour
              // matches the form background. For example, picking exactly the dialog's own back
              // colour saves null, and the record reloads with "no colour" checked.
@@ -202,7 +202,7 @@ namespace ima
              else
                  cmd.Parameters.Add(DBUtils.GetDBParamInt32(ParamUtils.RString(3905970), pEditColor.BackColor.ToArgb() ));
              int paramDoNotUseInGraph = cmd.Parameters.Add(DBUtils.GetDBParamBool(ParamUtils.RString(3905989), chbDoNotUseInGraph.Checked ));
-             int paramCountInAdvance = cmd.Parameters.Add(DBUtils.GetDBParamBool(ParamUtils.RString(3906026), cbCountInAdvance.Checked ));
+             cmd.Parameters.Add(DBUtils.GetDBParamBool(ParamUtils.RString(3906026), cbCountInAdvance.Checked ));
              paramDoNotUseInGraph = cmd.Parameters.Add(DBUtils.GetDBParamBool(ParamUtils.RString(3906071), chbCountWithDayInterval.Checked ));
              paramDoNotUseInGraph = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(ParamUtils.RString(3906118), Functions.ComboSelValue( cbCountAs )) );
              paramDoNotUseInGraph = cmd.Parameters.Add(DBUtils.GetDBParamBool(ParamUtils.RString(3906145), chbDoNotPaintBackground.Checked));

@@ -137,7 +137,7 @@ namespace ima
                 int iProd = Convert.ToInt32(dr[Cislo.Name]);
                 DataGridViewRow NewRow = null;
                 // The new row is the last one because the grid does not allow user-added rows.
-                int iY = dgv.Rows.Add();
+                dgv.Rows.Add();
                 NewRow = dgv.Rows[dgv.Rows.Count - 1];
                 NewRow.Cells[Cislo.Name].Value = iProd;
                 NewRow.Cells[NazovVD.Name].Value = dr["NazovVD"];

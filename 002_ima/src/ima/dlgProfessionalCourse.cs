@@ -215,9 +215,9 @@ namespace ima
                 dbCommand.CommandText = "insert into SampleCategory (`Leader`,`Description`) values (?param_Leader,?param_Description)";
                 // Only new rows get a Leader value: the current user's ID is bound here, while the
                 // update branch leaves the stored Leader as it was.
-                int param_UserID = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("?param_Leader", GV.gv.UserData.ID));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("?param_Leader", GV.gv.UserData.ID));
             }
-            int param_Description = dbCommand.Parameters.Add(DBUtils.GetDBParamString("?param_Description", tbDescription.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamString("?param_Description", tbDescription.Text));
 
             try
             {

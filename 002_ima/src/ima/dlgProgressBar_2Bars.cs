@@ -89,8 +89,8 @@ namespace ima
             tableLayoutPanel.Location = new Point(0, 8);
             tableLayoutPanel.Name = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(21569);
             tableLayoutPanel.RowCount = 3;
-            int firstRowIndex = tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
-            int secondRowIndex = tableLayoutPanel.RowStyles.Add(new RowStyle());
+            tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
+            tableLayoutPanel.RowStyles.Add(new RowStyle());
             tableLayoutPanel.RowStyles.Add(new RowStyle());
             tableLayoutPanel.Size = new Size(549, 89);
             tableLayoutPanel.TabIndex = 3;

@@ -257,7 +257,7 @@ namespace ima
                     DbCommand cmd = null;
                     cmd = DBUtils.CommandInsert();
                     cmd.CommandText = "INSERT INTO project (Type, InsertedBy, Inserted) VALUES (" + SysEnums.seProjectTypeType_getDBvalue(ProjectType) + ",@InsertedBy, NOW())";
-                    int p = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InsertedBy", GV.gv.UserData.ID));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("InsertedBy", GV.gv.UserData.ID));
 
                     DBUtils.BeginTransaction();
                     cmd.Transaction = DBUtils.dbTransaction; //AssignTransation to command

@@ -114,8 +114,8 @@ namespace ima
                 "values (@thismodified, @op_User_id, @type, @name);";
                 // Only inserts set the creator and type; an update keeps the row's type, so an
                 // entry cannot change between event and project here.
-                int fOpUserId = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@thismodified", GV.gv.UserData.ID));
-                int fType = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@type", SysEnums.seProjectTypeType_getDBvalue(this.projType)));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@thismodified", GV.gv.UserData.ID));
+                cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("@type", SysEnums.seProjectTypeType_getDBvalue(this.projType)));
             }
     
             int name = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@name", this.txtName.Text));

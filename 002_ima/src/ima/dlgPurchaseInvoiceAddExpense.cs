@@ -291,14 +291,14 @@ namespace ima
                     Strings.stDoublePoint + Strings.stExpensesTiresID +
                     Strings.stRoundBracketRight;
 
-                int p1 = Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                        //stExpensesVehicleID
-                int p2 = Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c411b78c067c71b3be2e604771c26cf9d));                                //stExpensesDescription1
-                int p3 = Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                  //stExpensesDateExpenses
-                int p4 = Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));     //stExpensesAmount
-                int p5 = Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                        //stExpensesMileageKm
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                        //stExpensesVehicleID
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c411b78c067c71b3be2e604771c26cf9d));                                //stExpensesDescription1
+                Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                  //stExpensesDateExpenses
+                Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));     //stExpensesAmount
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                        //stExpensesMileageKm
                 // The tire combo is passed directly, while the parts combo is reached through its
                 // inner cbx.
-                int p6 = Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesTiresID, Functions.ComboSelValue(ca688fc3fbd9edeb8e6cdee2e0a534483)));//stExpensesTiresID
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesTiresID, Functions.ComboSelValue(ca688fc3fbd9edeb8e6cdee2e0a534483)));//stExpensesTiresID
 
                 Command.Transaction = DBUtils.dbTransaction;
                 int lRows = Command.ExecuteNonQuery();

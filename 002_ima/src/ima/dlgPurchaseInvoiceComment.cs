@@ -45,7 +45,7 @@ namespace ima
                 foreach (System.Data.DataRow row in ds.dataSet.Tables[0].Rows)
                 {
                     // A database NULL comment becomes an empty string here.
-                    int i = allowedPayTypes.Add(row["PIH_Comment"].ToString());
+                    allowedPayTypes.Add(row["PIH_Comment"].ToString());
                 }
 
                 tb.AutoCompleteMode = AutoCompleteMode.SuggestAppend;

@@ -280,8 +280,8 @@ namespace ima
 
                     nrCommand.CommandText = "update core_inv_docs set CID_INUMBER = @CID_INUMBER, CID_NSID = @CID_NSID where CID_ID = @recID";
                     nrCommand.Parameters.Add(DBUtils.GetDBParamString("CID_INUMBER", ns.NextNrStr));
-                    int n1 = nrCommand.Parameters.Add(DBUtils.GetDBParamInt32("CID_NSID", ns.NSY_ID));
-                    int n0 = nrCommand.Parameters.Add(DBUtils.GetDBParamInt32("recID", recID));
+                    nrCommand.Parameters.Add(DBUtils.GetDBParamInt32("CID_NSID", ns.NSY_ID));
+                    nrCommand.Parameters.Add(DBUtils.GetDBParamInt32("recID", recID));
                     nrCommand.Transaction = (DbTransaction)DBUtils.dbTransaction;
                     int ires = nrCommand.ExecuteNonQuery();
                     // The series counter is moved forward only after the number has been written
@@ -293,7 +293,7 @@ namespace ima
                 // The same command object is reused, so the earlier parameters must be cleared
                 // first.
                 nrCommand.Parameters.Clear();
-                int n = nrCommand.Parameters.Add(DBUtils.GetDBParamInt32("recID", recID));
+                nrCommand.Parameters.Add(DBUtils.GetDBParamInt32("recID", recID));
                 nrCommand.Transaction = (DbTransaction)DBUtils.dbTransaction;
                 int ires1 = nrCommand.ExecuteNonQuery();
 

@@ -129,32 +129,32 @@ namespace ima
 							isHighValue					= @isHighValue
 						where id = @rowID ; 
 					";
-				int doc_no = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("docno", row[DBC.purchinvline.docno].ToString()));
-				int currency = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.CurrencyID, row[DBC.purchinvline.currencyid]));
-				int item_id = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("itemid", row[DBC.purchinvline.itemid]));
-				int occuredDate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDateTime("occuredDate", now));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("docno", row[DBC.purchinvline.docno].ToString()));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.CurrencyID, row[DBC.purchinvline.currencyid]));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("itemid", row[DBC.purchinvline.itemid]));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDateTime("occuredDate", now));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("description", c7fb6ce1feb9289fa270ec089bde4dc58.Text));
-				int totalamountinvat = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.TotalAmountInVAT, TotalAmountInVAT));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.TotalAmountInVAT, TotalAmountInVAT));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.ProductAmountInVAT_LCY, TotalAmountInVATLCY));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.TotalAmount, TotalAmount));
-				int vatbaseamountlcy = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.VATBaseAmount_LCY, TotalAmountLCY));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.VATBaseAmount_LCY, TotalAmountLCY));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.UnitCost, UnitCost));
-				int unitcostlcy = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.UnitCost_LCY, UnitCostLCY));
-				int vatprodgroup = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.VATProductGroup, row[DBC.purchinvline.vatprodpostinggroupid]));
-				int vatzone = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.Vatzoneid, row[DBC.purchinvline.vatbusinesspostinggroupid]));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.UnitCost_LCY, UnitCostLCY));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.VATProductGroup, row[DBC.purchinvline.vatprodpostinggroupid]));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.Vatzoneid, row[DBC.purchinvline.vatbusinesspostinggroupid]));
 				int vatrate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(DBConstDefs.VATRate, row[DBC.purchinvline.vatrate]));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("rowID", row[DBC.purchinvline.id]));
-				int accquantity = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.AccruedQuantity, row[DBC.purchinvline.accruedquantity]));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.AccruedQuantity, row[DBC.purchinvline.accruedquantity]));
 				int quantity = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(dgsDefLines.Quantity, row[DBC.purchinvline.quantity]));
-				int exchangerate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.CurrencyExchangeRate, FinFunc.GetObjValDouble(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1)));
-				int docdate = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDate("", DocCurrencyID));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal(dgsDefLines.CurrencyExchangeRate, FinFunc.GetObjValDouble(cb7dddce15bbe9a8fde7ad901a104872d.Text, 1)));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDate("", DocCurrencyID));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamDate("", c7e3002d078529ab8c10d5421f9893a5b.Value));
-				int extdocno = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("extdocno", c7fb6ce1feb9289fa270ec089bde4dc58.Text));
-				int currencyfactor = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32(dgsDefLines.CurrencyFactor, (int)BLineType));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("extdocno", c7fb6ce1feb9289fa270ec089bde4dc58.Text));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32(dgsDefLines.CurrencyFactor, (int)BLineType));
 				int calculatedqty = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CALCULATEDQTY", row[DBC.purchinvline.calculatedqty]));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamString("linedescription", row[DBC.purchinvline.description]));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("bookingrelid", BookingRelID));
-				int ishighvalue = LineRecordAdd.Parameters.Add(DBUtils.GetDBParamBool("isHighValue", IsHighValue));
+				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamBool("isHighValue", IsHighValue));
 				LineRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ledgertype", LedgerType));
 				// Runs inside the shared open transaction. Commit or rollback is left to the
 				// caller.
@@ -283,7 +283,7 @@ namespace ima
 					where id = " + recID;
 				HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("currencyid", Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7)));
 				// The header rate comes from the rate text box, not from the value passed in.
-				int af1 = HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("currencyexchangerate", cb7dddce15bbe9a8fde7ad901a104872d.Text));
+				HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("currencyexchangerate", cb7dddce15bbe9a8fde7ad901a104872d.Text));
 				HeaderRecordAdd.Transaction = DBUtils.dbTransaction;
 				int af = HeaderRecordAdd.ExecuteNonQuery();
 				#endregion
@@ -312,15 +312,15 @@ namespace ima
 					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("currencyid", Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7)));
 					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("currencyexchangerate", cb7dddce15bbe9a8fde7ad901a104872d.Text));
 					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("CurrencyFactor", dr["currencyfactor"]));
-					int ca = HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("totalamountlcy",
+					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("totalamountlcy",
 						Functions.MyRound(FinFunc.GetObjValDouble(dr[DBC.purchinvline.vatbaseamount], 0) * ExchangeRate, false), pCommon.cv.DecimalPlaces));
 					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("totalamountinvatlcy",
 						Functions.MyRound(FinFunc.GetObjValDouble(dr[DBC.purchinvline.totalamountinvat], 0) * ExchangeRate, false), pCommon.cv.DecimalPlaces));
-					int vat = HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("totalvatamountlcy",
+					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("totalvatamountlcy",
 						Functions.MyRound(FinFunc.GetObjValDouble(dr[DBC.purchinvline.totalvatamount], 0) * ExchangeRate, false), pCommon.cv.DecimalPlaces));
-					int vb = HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("vatbaseamountlcy",
+					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("vatbaseamountlcy",
 						Functions.MyRound(FinFunc.GetObjValDouble(dr[DBProcConst.TotalAmount], 0) * ExchangeRate, false), pCommon.cv.DecimalPlaces));
-					int cu = HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("unitcostlcy",
+					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamDecimal("unitcostlcy",
 						Functions.MyRound(FinFunc.GetObjValDouble(dr[DBC.purchinvline.unitcost], 0) * ExchangeRate, false), pCommon.cv.DecimalPlaces));
 					HeaderRecordAdd.Parameters.Add(DBUtils.GetDBParamInt32("@id", dr[DBC.purchinvline.id]));
 					HeaderRecordAdd.Transaction = DBUtils.dbTransaction;

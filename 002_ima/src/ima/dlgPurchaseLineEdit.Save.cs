@@ -239,18 +239,18 @@ namespace ima
 					comm2.Parameters.Clear();
 					comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nWorkNumberID", cbxWorkNumber.SelectedValue));
 					comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nCostObjID", cbxSpendPlace.SelectedValue));
-					int nWorkNumberID = comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nCostObjectID", cbxSpendPlace.SelectedValue));
+					comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nCostObjectID", cbxSpendPlace.SelectedValue));
 					comm2.Transaction = DBUtils.dbTransaction;
 					int nRowEffect = comm2.ExecuteNonQuery();
 					comm2.CommandText = "UPDATE tblimacpurch2HistoryMB SET nWorkNumberID=@nWorkNumberID,nCostObjID=@nCostObjID WHERE nCPurchID=" + recID;
 					comm2.Parameters.Clear();
-					int nCostObjID = comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nWorkNumberID", cbxWorkNumber.SelectedValue));
+					comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nWorkNumberID", cbxWorkNumber.SelectedValue));
 					comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nCostObjID", cbxSpendPlace.SelectedValue));
 					comm2.Transaction = DBUtils.dbTransaction;
 					int nRowEffect2 = comm2.ExecuteNonQuery();
 					comm2.CommandText = "UPDATE tblimacpurch2HistoryVN SET nWorkNumberID=@nWorkNumberID,nCostObjID=@nCostObjID WHERE nCPurchID=" + recID;
 					comm2.Parameters.Clear();
-					int NParameter2 = comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("nWorkNumberID", cbxWorkNumber.SelectedValue));
+					comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("nWorkNumberID", cbxWorkNumber.SelectedValue));
 					comm2.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nCostObjID", cbxSpendPlace.SelectedValue));
 					comm2.Transaction = DBUtils.dbTransaction;
 					int nRowEffect22 = comm2.ExecuteNonQuery();
@@ -263,11 +263,11 @@ namespace ima
 				{
 					comm.Parameters.Clear();
 					comm.CommandText = "UPDATE tblimacpurchdll SET dCreditComparisonDate=@dCreditComparisonDate,nCurrency=@nCurrency,nCurrencyRate=@nCurrencyRate,nCurrencyConvToLocal=@nCurrencyConvToLocal,nInvVatBankRate=@nInvVatBankRate WHERE nCpurchID=" + DLLID;
-					int dCreditComparisonDate = comm.Parameters.Add(DBUtils.GetDBParamInt32("@dCreditComparisonDate", cbxCreditComparisonDate.SelectedValue));
+					comm.Parameters.Add(DBUtils.GetDBParamInt32("@dCreditComparisonDate", cbxCreditComparisonDate.SelectedValue));
 					comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@nCurrency", cbxCurrency.SelectedValue));
-					int nCurrencyRate = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@nCurrencyRate", txtAtvaltas.Text));
-					int nCurrencyConvToLocal = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@nCurrencyConvToLocal", CurrRate));
-					int nInvVatBankRate = comm.Parameters.Add(DBUtils.GetDBParamDecimal("@nInvVatBankRate", WithVATComparedToHUFValue));
+					comm.Parameters.Add(DBUtils.GetDBParamDecimal("@nCurrencyRate", txtAtvaltas.Text));
+					comm.Parameters.Add(DBUtils.GetDBParamDecimal("@nCurrencyConvToLocal", CurrRate));
+					comm.Parameters.Add(DBUtils.GetDBParamDecimal("@nInvVatBankRate", WithVATComparedToHUFValue));
 					comm.Transaction = DBUtils.dbTransaction;
 					int nRowEffectDLL = comm.ExecuteNonQuery();
 				}

@@ -77,9 +77,9 @@ namespace ima {
                     }
                 }
 
-                int phIDPlPhId = CMD.Parameters.Add(DBUtils.GetDBParamInt32("phIDPlPhId", phID));
-                int phIDPlpsId = CMD.Parameters.Add(DBUtils.GetDBParamInt32("phIDPlpsId", Functions.ComboSelValue(cbPerson)));
-                int phIDUdtuWho = CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("phIDUdtuWho", GV.gv.UserData.ID));
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32("phIDPlPhId", phID));
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32("phIDPlpsId", Functions.ComboSelValue(cbPerson)));
+                CMD.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("phIDUdtuWho", GV.gv.UserData.ID));
 
                 try {
                     DBUtils.BeginTransaction();
