@@ -63,27 +63,27 @@ namespace ima
             // Pole na vytvorenie hodnot
             int iData = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("PlaceIssue", Functions.ComboSelValue(placeissue)));
             int iData1 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("PlaceClient", Functions.ComboSelValue(csUser)));
-            int iData2 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ProjectID", Functions.ComboSelValue(projectid)));
-            int iData3 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Subject", txtComments.Text));
-            int iData4 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Recipient", deRecipient.tb.Text));
-            int iData5 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Supplier", txtPsc.Text));
-            int iData6 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("SunzFrom", txtAddress.Text));
-            int iData7 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("SunzTo", txtMobile.Text));
-            int iData9 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("DateOffert", dtValidity.Value));
-            int iData10 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("Delivery", dtDelivery.Value));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("ProjectID", Functions.ComboSelValue(projectid)));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Subject", txtComments.Text));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Recipient", deRecipient.tb.Text));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Supplier", txtPsc.Text));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("SunzFrom", txtAddress.Text));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("SunzTo", txtMobile.Text));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("DateOffert", dtValidity.Value));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("Delivery", dtDelivery.Value));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("UserID", Functions.ComboSelValue(placeclient)));
-            int iData11 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Body", recBody.Rtf));
-            int iData13 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("BodySec", recBodySec.Rtf));
-            int iData12 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("ValidityBody", recBodyThi.Rtf));
-            int iData14 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("PrintHeader", recPrintHeader.Rtf));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Body", recBody.Rtf));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("BodySec", recBodySec.Rtf));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("ValidityBody", recBodyThi.Rtf));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("PrintHeader", recPrintHeader.Rtf));
             command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("PrintFooter", recPrintFooter.Rtf));
-            int iData15 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintPages",chPageNumber.Checked));
-            int iData18 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintClient",chUseCliAdr.Checked));
-            int iData19 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintID",cxIDPrinting.Checked));
-            int iData20 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintConectPersonEmail",cxPrintConectPersonEmail.Checked));
-            int iData21 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintExpirationDate",cxValidityStampVisibility.Checked));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintPages",chPageNumber.Checked));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintClient",chUseCliAdr.Checked));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintID",cxIDPrinting.Checked));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintConectPersonEmail",cxPrintConectPersonEmail.Checked));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("PrintExpirationDate",cxValidityStampVisibility.Checked));
 
-            int iData16 = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("toClosed", chNotatka.Checked));
+            command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("toClosed", chNotatka.Checked));
 
             // Pokusime sa vykonat Insert select
             try
@@ -448,7 +448,7 @@ namespace ima
                     command.Transaction = (DbTransaction)DatabaseUtils.DBUtils.dbTransaction;
                     command.CommandText = "UPDATE offertsubs SET rowindex = ?RowIndex WHERE ID=?ID ";
                     // Pociatocna hodnota
-                    int idData = command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID", data.Cells["ida"].Value));
+                    command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ID", data.Cells["ida"].Value));
                     command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("RowIndex", data.Cells["rowindex"].Value));
                     int iRowChanged = command.ExecuteNonQuery();
                 }

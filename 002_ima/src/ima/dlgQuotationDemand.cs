@@ -278,15 +278,15 @@ namespace ima {
                              "s_InternalRef = @Na, s_RefNr = @N8, s_Locality = @N9, t_DoneSince = @N10, i_SalesMan = @N11, r_Text = @N12 WHERE Id = " + recID.ToString();
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Is", Functions.ComboSelValue(this.cboSubAddressId)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("d", Functions.ComboSelValue(this.cboAddressId)));
-            int idx = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Ic", Functions.ComboSelValue(this.cboSubAddressIdSubject)));
-            int Ic = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Idx", Functions.ComboSelValue(this.cboAddressIdSubject)));
-            int N11 = cmd.Parameters.Add(DBUtils.GetDBParamString("ID", this.txtName.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Ic", Functions.ComboSelValue(this.cboSubAddressIdSubject)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("Idx", Functions.ComboSelValue(this.cboAddressIdSubject)));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("ID", this.txtName.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString("N8", this.txtTempNr.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString("Na", this.txtRef.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString("N9", this.txtLocality.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamDate("N10", this.dtp_DoneSince.Value));
-            int N12 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("N11", Functions.ComboSelValue(this.cbxEmployeeID)));
-            int N13 = cmd.Parameters.Add(DBUtils.GetDBParamString("N12", this.ucText.Rtf));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("N11", Functions.ComboSelValue(this.cbxEmployeeID)));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("N12", this.ucText.Rtf));
             Utils.Definitions.TTransactionStruct ttStruct = DatabaseUtils.DBUtils.BeginTransaction();
             try {
                 //Save in db
@@ -529,7 +529,7 @@ namespace ima {
                     cmd.Transaction = (System.Data.Common.DbTransaction)DatabaseUtils.DBUtils.dbTransaction;
                     cmd.CommandText = "UPDATE Quotations_Products SET c_Order = @N0 WHERE Id = @N1";
                     cmd.Parameters.Add(DBUtils.GetDBParamInt32("N1", row.Cells["Id"].Value));
-                    int N2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("N0", row.Cells["c_Order"].Value));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("N0", row.Cells["c_Order"].Value));
                     cmd.ExecuteNonQuery();
                 }
                 Definitions.TBaseStruct locPack = DatabaseUtils.DBUtils.Commit();

@@ -59,15 +59,15 @@ namespace ima
                     {
                     // p090 is 0 for a plain rejection and 1 for rework. rbReject starts checked,
                     // so the value is 0 unless the user picks rework.
-                    int a = cmd.Parameters.Add(DBUtils.GetDBParamInt32("p090", 0));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("p090", 0));
                     }
                 else
                     {
-                    int a1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("p090", 1));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("p090", 1));
                     }
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("p092", cbEmployee.SelectedValue));
                 cmd.Parameters.Add(DBUtils.GetDBParamString("p091", tbCustomerComment.Text));
-                int n = cmd.Parameters.Add(DBUtils.GetDBParamString("p093", tbComment.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamString("p093", tbComment.Text));
                 TTransactionStruct tr = DBUtils.BeginTransaction();
                 cmd.Transaction = DBUtils.dbTransaction;
                 int iAffected = cmd.ExecuteNonQuery();

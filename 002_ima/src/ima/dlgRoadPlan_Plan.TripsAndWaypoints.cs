@@ -29,14 +29,14 @@ namespace ima
 				xc.CommandText += "StopCity, StopAdd, StopContactID, PostponedUntil)";
 				xc.CommandText += "values (@PlanID, @StartCity, @StartAdd, @StartContactID,";
 				xc.CommandText += "@StopCity, @StopAdd, @StopContactID, @PostponedUntil)";
-				int x1 = xc.Parameters.Add(DBUtils.GetDBParamInt32("@PlanID", recID));
-				int x2 = xc.Parameters.Add(DBUtils.GetDBParamString("@StartCity", xr["StartCity"]));
-				int x3 = xc.Parameters.Add(DBUtils.GetDBParamString("@StartAdd", xr["StartAdd"]));
-				int x4 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@StartContactID", xr["StartContactID"]));
-				int x5 = xc.Parameters.Add(DBUtils.GetDBParamString("@StopCity", xr["StopCity"]));
-				int x6 = xc.Parameters.Add(DBUtils.GetDBParamString("@StopAdd", xr["StopAdd"]));
-				int x7 = xc.Parameters.Add(DBUtils.GetDBParamDecimal("@StopContactID", xr["StopContactID"]));
-				int x8 = xc.Parameters.Add(DBUtils.GetDBParamBool("@PostponedUntil", xr["PostponedUntil"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32("@PlanID", recID));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@StartCity", xr["StartCity"]));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@StartAdd", xr["StartAdd"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@StartContactID", xr["StartContactID"]));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@StopCity", xr["StopCity"]));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@StopAdd", xr["StopAdd"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDecimal("@StopContactID", xr["StopContactID"]));
+				xc.Parameters.Add(DBUtils.GetDBParamBool("@PostponedUntil", xr["PostponedUntil"]));
 				// Each insert joins DBUtils.dbTransaction, so the deletes and inserts of one save
 				// belong together only when that transaction is open.
 				xc.Transaction = DBUtils.dbTransaction;
@@ -58,22 +58,22 @@ namespace ima
 				xc.CommandText += "MarkerFrom, MarkerUntil, PartnerID, WaypointColor, WaypointMass)";
 				xc.CommandText += "values (@PlanID, @LatLng, @isMarker, @MarkerText, @MarkerColor, @MarkerIcon, @MarkerScale,";
 				xc.CommandText += "@MarkerFrom, @MarkerUntil, @PartnerID, @WaypointColor, @WaypointMass)";
-				int x1 = xc.Parameters.Add(DBUtils.GetDBParamInt32("@PlanID", recID));
-				int x2 = xc.Parameters.Add(DBUtils.GetDBParamString("@LatLng", xr["LatLng"]));
-				int x3 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@i", i++));
-				int x4 = xc.Parameters.Add(DBUtils.GetDBParamBool("@isMarker", xr["isMarker"]));
-				int x5 = xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerText", xr["MarkerText"]));
-				int x6 = xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerColor", xr["MarkerColor"]));
-				int x7 = xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerIcon", xr["MarkerIcon"]));
-				int x10 = xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerScale", xr["MarkerScale"]));
-				int x11 = xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerFrom", xr["MarkerFrom"]));
-				int x12 = xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerUntil", xr["MarkerUntil"]));
-				int x13 = xc.Parameters.Add(DBUtils.GetDBParamInt32("@PartnerID", xr["PartnerID"]));
-				int x14 = xc.Parameters.Add(DBUtils.GetDBParamInt32("@WaypointColor", xr["WaypointColor"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32("@PlanID", recID));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@LatLng", xr["LatLng"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@i", i++));
+				xc.Parameters.Add(DBUtils.GetDBParamBool("@isMarker", xr["isMarker"]));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerText", xr["MarkerText"]));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerColor", xr["MarkerColor"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerIcon", xr["MarkerIcon"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerScale", xr["MarkerScale"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerFrom", xr["MarkerFrom"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerUntil", xr["MarkerUntil"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32("@PartnerID", xr["PartnerID"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32("@WaypointColor", xr["WaypointColor"]));
 				// An empty WaypointMass cell becomes -1 before it is handed to the
 				// greater-than-zero parameter helper, and a non-empty one is converted to Int32
 				// first, so non-numeric text throws here.
-				int x15 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@WaypointMass", (xr["WaypointMass"].ToString() == "" ? -1 : Convert.ToInt32(xr["WaypointMass"]))));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@WaypointMass", (xr["WaypointMass"].ToString() == "" ? -1 : Convert.ToInt32(xr["WaypointMass"]))));
 				xc.Transaction = DBUtils.dbTransaction;
 				int xResult = xc.ExecuteNonQuery();
 			}
@@ -99,19 +99,19 @@ namespace ima
 				xc.CommandText += "MarkerFrom, MarkerUntil, PartnerID, WaypointColor, WaypointMass)";
 				xc.CommandText += "values (@PlanID, @LatLng, @isMarker, @MarkerText, @MarkerColor, @MarkerIcon, @MarkerScale,";
 				xc.CommandText += "@MarkerFrom, @MarkerUntil, @PartnerID, @WaypointColor, @WaypointMass)";
-				int m1 = xc.Parameters.Add(DBUtils.GetDBParamInt32("@PlanID", recID));
-				int m2 = xc.Parameters.Add(DBUtils.GetDBParamString("@LatLng", xr["LatLng"]));
-				int m3 = xc.Parameters.Add(DBUtils.GetDBParamInt32("@i", i));
-				int m4 = xc.Parameters.Add(DBUtils.GetDBParamBool("@isMarker", xr["isMarker"]));
-				int m5 = xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerText", xr["MarkerText"]));
-				int m6 = xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerColor", xr["MarkerColor"]));
-				int m7 = xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerIcon", xr["MarkerIcon"]));
-				int m8 = xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerScale", xr["MarkerScale"]));
-				int m9 = xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerFrom", xr["MarkerFrom"]));
-				int m10 = xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerUntil", xr["MarkerUntil"]));
-				int m13 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@PartnerID", xr["PartnerID"]));
-				int m14 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@WaypointColor", xr["WaypointColor"]));
-				int m15 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@WaypointMass", (xr["WaypointMass"].ToString() == "" ? -1 : Convert.ToInt32(xr["WaypointMass"]))));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32("@PlanID", recID));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@LatLng", xr["LatLng"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32("@i", i));
+				xc.Parameters.Add(DBUtils.GetDBParamBool("@isMarker", xr["isMarker"]));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerText", xr["MarkerText"]));
+				xc.Parameters.Add(DBUtils.GetDBParamString("@MarkerColor", xr["MarkerColor"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerIcon", xr["MarkerIcon"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDecimal("@MarkerScale", xr["MarkerScale"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerFrom", xr["MarkerFrom"]));
+				xc.Parameters.Add(DBUtils.GetDBParamDate("@MarkerUntil", xr["MarkerUntil"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@PartnerID", xr["PartnerID"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("@WaypointColor", xr["WaypointColor"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@WaypointMass", (xr["WaypointMass"].ToString() == "" ? -1 : Convert.ToInt32(xr["WaypointMass"]))));
 				xc.Transaction = DBUtils.dbTransaction;
 				xc.ExecuteNonQuery();
 			}
@@ -129,9 +129,9 @@ namespace ima
 			{
 				xc = DBUtils.CommandInsert();
 				xc.CommandText = "insert into Plan_WHTrip (ID, PlanID, ZPID, TripType) values (@ID, @PlanID, @ZPID, @TripType)";
-				int m1 = xc.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
-				int m3 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ZPID", xr["ZPID"]));
-				int m15 = xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TripType", GV.gv.UserData.ID));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32("@ID", recID));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ZPID", xr["ZPID"]));
+				xc.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@TripType", GV.gv.UserData.ID));
 				xc.Transaction = DBUtils.dbTransaction;
 				int xResult = xc.ExecuteNonQuery();
 			}

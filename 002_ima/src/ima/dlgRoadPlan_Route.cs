@@ -524,7 +524,7 @@ namespace ima
                 cmdUpdate.CommandText = "UPDATE rdr_plan_route SET Name = @name, TotalKm = @TotalKm, routegroup_id = @Group WHERE id = " + recID.ToString();
                 cmdUpdate.Parameters.Add(DBUtils.GetDBParamString("@name", tbName.Text));
                 cmdUpdate.Parameters.Add(DBUtils.GetDBParamDecimal("@TotalKm", totalDistance));
-                int i = cmdUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Group", Functions.ComboSelValue(cbRouteType)));
+                cmdUpdate.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@Group", Functions.ComboSelValue(cbRouteType)));
 
                 try
                 {

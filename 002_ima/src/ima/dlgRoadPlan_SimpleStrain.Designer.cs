@@ -429,15 +429,15 @@ namespace ima
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pTableLayoutPanel1.ColumnCount = 3;
-            int tableW = this.pTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            int tableH = this.pTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 6F));
-            int tableX = this.pTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.pTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.pTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 6F));
+            this.pTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.pTableLayoutPanel1.Controls.Add(this.pGroupBox3, 2, 0);
             this.pTableLayoutPanel1.Controls.Add(this.pGroupBox2, 0, 0);
             this.pTableLayoutPanel1.Location = new System.Drawing.Point(6, 26);
             this.pTableLayoutPanel1.Name = "pTableLayoutPanel1";
             this.pTableLayoutPanel1.RowCount = 1;
-            int tableR0 = this.pTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.pTableLayoutPanel1.Size = new System.Drawing.Size(532, 54);
             this.pTableLayoutPanel1.TabIndex = 0;
             // 

@@ -158,13 +158,13 @@ from adr_kontakty zlk where rec_id = " + dlg.first_selected_id));
                             else
                                 dummy_sk = FinFunc.GetObjValInt(rws["sk"], -1);
                             CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dph_sazba", vatRate));
-                                int rec_sk_id = CmdDelete.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("sk_id", dummy_sk));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("sk_id", dummy_sk));
                             // Rows without an actual value get every price and amount set to 0,
                             // and zarovnani_pro_mena is set to true instead of false.
                             if (!gf.IsNullOrDBNull(rws["actual"]))
                             {
-                                int cl_cena = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene", rws["k_cene"]));
-                                int cl_cena_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene_ce", rws["k_cene_ce"]));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene", rws["k_cene"]));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene_ce", rws["k_cene_ce"]));
 
                                 Decimal cc111 = FinFunc.GetObjValDecimal(rws["k_cene"], new Decimal(0));
                                 Decimal cc333 = FinFunc.GetObjValDecimal(rws["mnozstvi_fact"], new Decimal(0));
@@ -188,46 +188,46 @@ from adr_kontakty zlk where rec_id = " + dlg.first_selected_id));
                                 Decimal dphprice_mcc = Functions.MakeDecimalForInvoices((basis * vatRate / 100 * GetCurFactor()), true);
 
                                 
-                                int cc_basic = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis", basis));
-                                int cc_dph = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice", dphprice));
-                                int cc_with_dphprice = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price", (basis + dphprice)));                           
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis", basis));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice", dphprice));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price", (basis + dphprice)));                           
 
-                                int cc_basic_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis_ce", basis_mcc));
-                                int cc_dph_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice_ce", dphprice_mcc));
-                                int cc_with_dphprice_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price_ce", (basis_mcc + dphprice_mcc)));                                                                                    
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis_ce", basis_mcc));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice_ce", dphprice_mcc));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price_ce", (basis_mcc + dphprice_mcc)));                                                                                    
                                 CmdDelete.Parameters.Add(DBUtils.GetDBParamBool("zarovnani_pro_mena", false));
                             }
                             else
                             {
-                                int cl_cena = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene", 0));
-                                int cl_cena_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene_ce", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("k_cene_ce", 0));
 
-                                int cc_basic = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis", 0));
-                                int cc_dph = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice", 0));
-                                int cc_with_dphprice = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price", 0));
 
-                                int cc_basic_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis_ce", 0));
-                                int cc_dph_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice_ce", 0));
-                                int cc_with_dphprice_ce = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price_ce", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basis_ce", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("dphprice_ce", 0));
+                                CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("with_dph_price_ce", 0));
 
                                 CmdDelete.Parameters.Add(DBUtils.GetDBParamBool("zarovnani_pro_mena", true));
                             }
                             
 
-                            int cl_cena_bezsk_zam = CmdDelete.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("cl_cena_bezsk_zam", rws["cl_cena_bezsk_zam"]));
+                            CmdDelete.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("cl_cena_bezsk_zam", rws["cl_cena_bezsk_zam"]));
                             CmdDelete.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("pocet", rws["zakazka_id"]));
-                            int cc_skut_mn_mj = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("cena_sjed", rws["cena_sjed"]));
-                            int cc_price_without_dph = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basic_kc", rws["basic_kc"]));
+                            CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("cena_sjed", rws["cena_sjed"]));
+                            CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("basic_kc", rws["basic_kc"]));
                             CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("zc", rws["zc"]));
 
 
                             // Gross unit price in home currency is k_cene + k_cene × rate / 100.
                             // For example, 100 at 21 % gives 121. A null price counts as 0.
-                            int mn1 = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("mnozst_jednot", FinFunc.GetObjValDecimal(rws["k_cene"], new decimal(0)) +
+                            CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("mnozst_jednot", FinFunc.GetObjValDecimal(rws["k_cene"], new decimal(0)) +
                                 FinFunc.GetObjValDecimal(rws["k_cene"], new decimal(0)) * vatRate/100));
                             // The same gross unit price is computed from the foreign unit price
                             // k_cene_ce.
-                            int mn2 = CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("mnozstvijedn_f", FinFunc.GetObjValDecimal(rws["k_cene_ce"], new decimal(0)) +
+                            CmdDelete.Parameters.Add(DBUtils.GetDBParamDecimal("mnozstvijedn_f", FinFunc.GetObjValDecimal(rws["k_cene_ce"], new decimal(0)) +
                                 FinFunc.GetObjValDecimal(rws["k_cene_ce"],new decimal(0)) * vatRate/100));
 
                             CmdDelete.Transaction = DBUtils.dbTransaction;

@@ -36,16 +36,16 @@ namespace ima
                         foreach (System.Data.DataRow dr_shipment in getDataSelectedOD.dataSet.Tables[0].Rows)
                         {
                             DBCommand.Parameters.Clear();
-                            int col1 = DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("rowid_shipment", dr_shipment["rowid_shipment"]));
-                            int col2 = DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("id_header", recID));
-                            int col28 = DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("id_inspections", dr_shipment["id_inspections"]));
-                            int col29 = DBCommand.Parameters.Add(DBUtils.GetDBParamString("note", dr_shipment["note"]));
-                            int col20 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("price", dr_shipment["price"]));
-                            int col30 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("quantity", dr_shipment["quantity"]));
-                            int col31 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_value", dr_shipment["vat_value"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("rowid_shipment", dr_shipment["rowid_shipment"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("id_header", recID));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("id_inspections", dr_shipment["id_inspections"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamString("note", dr_shipment["note"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("price", dr_shipment["price"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("quantity", dr_shipment["quantity"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_value", dr_shipment["vat_value"]));
                             DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("vat_code", dr_shipment["vat_code"]));
-                            int col34 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_amount", dr_shipment["vat_amount"]));
-                            int col35 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_amount_origin", dr_shipment["vat_amount"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_amount", dr_shipment["vat_amount"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_amount_origin", dr_shipment["vat_amount"]));
                             decimal pricecalc = FinFunc.GetObjValDecimal(dr_shipment["vat_amount"], 0, false);
                             decimal quantitycalc = FinFunc.GetObjValDecimal(dr_shipment["quantity"], 0, false);
                             decimal vatvalue = FinFunc.GetObjValDecimal(dr_shipment["vat_value"], 0, false);
@@ -58,11 +58,11 @@ namespace ima
                             decimal amount3 = Functions.MakeDecimalForInvoices((amount1 * vatvalue) / 100, !incl_vat);
                             decimal amount4 = Functions.MakeDecimalForInvoices((amount1 * vatvalue / 100) * Functions.Sett_VATcalcDecimals, true); //sum vat
 
-                            int index1 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount", amount1)); //sum
-                            int index12 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_vat", amount3));
-                            int index11 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_incl_vat", amount1 + amount3)); //sum
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount", amount1)); //sum
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_vat", amount3));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_incl_vat", amount1 + amount3)); //sum
                             DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_lcy", amount2));
-                            int index13 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_amount_lcy", amount4));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vat_amount_lcy", amount4));
                             DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_incl_vat_lcy", amount2 + amount4));
                             int wnumber = -1;
                             try
@@ -73,13 +73,13 @@ namespace ima
                             catch
                             {
                             }
-                            int index3 = DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("w_number", wnumber));
-                            int index5 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_origin", dr_shipment["quantity"]));
-                            int index8 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_origin_incl_vat", dr_shipment["vat_amount"]));
-                            int index14 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_origin_vat", dr_shipment["vat_amount"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("w_number", wnumber));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_origin", dr_shipment["quantity"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_origin_incl_vat", dr_shipment["vat_amount"]));
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("amount_origin_vat", dr_shipment["vat_amount"]));
                             DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("vatbase_amount", FinFunc.GetObjValDecimal(dr_shipment["vat_amount"], 0, false)
                                 + (FinFunc.GetObjValDecimal(dr_shipment["vat_amount"], 0, false) * vatvalue / 100)));
-                            int index10 = DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("line_discount_amount", FinFunc.GetObjValDecimal(dr_shipment["vat_amount"], 0, false)
+                            DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("line_discount_amount", FinFunc.GetObjValDecimal(dr_shipment["vat_amount"], 0, false)
                                 + (FinFunc.GetObjValDecimal(dr_shipment["vat_amount"], 0, false) * vatvalue / 100)));
 
                             DBCommand.Transaction = DBUtils.dbTransaction;

@@ -74,12 +74,12 @@ namespace ima
 
                     // Stored totals are rounded to the configured decimal places, midpoint away
                     // from zero, so 2.345 with 2 places is saved as 2.35.
-                    int idx1 = addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_NET", Math.Round(headerSum.Amount_Net, ct, MidpointRounding.AwayFromZero)));
-                    int idx2 = addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_NETLOCAL", Math.Round(headerSum.Amount_Net_LCY, ct, MidpointRounding.AwayFromZero)));
-                    int idx3 = addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_VAT", Math.Round(headerSum.Amount_VAT, ct, MidpointRounding.AwayFromZero)));
-                    int idx4 = addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_VATLOCAL", Math.Round(headerSum.Amount_VAT_LCY, ct, MidpointRounding.AwayFromZero)));
-                    int idx5 = addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_GROSS", Math.Round(headerSum.Amount_Gross, ct, MidpointRounding.AwayFromZero)));
-                    int idx6 = addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_GROSSLOCAL", Math.Round(headerSum.Amount_Gross_LCY, ct, MidpointRounding.AwayFromZero)));
+                    addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_NET", Math.Round(headerSum.Amount_Net, ct, MidpointRounding.AwayFromZero)));
+                    addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_NETLOCAL", Math.Round(headerSum.Amount_Net_LCY, ct, MidpointRounding.AwayFromZero)));
+                    addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_VAT", Math.Round(headerSum.Amount_VAT, ct, MidpointRounding.AwayFromZero)));
+                    addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_VATLOCAL", Math.Round(headerSum.Amount_VAT_LCY, ct, MidpointRounding.AwayFromZero)));
+                    addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_GROSS", Math.Round(headerSum.Amount_Gross, ct, MidpointRounding.AwayFromZero)));
+                    addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_GROSSLOCAL", Math.Round(headerSum.Amount_Gross_LCY, ct, MidpointRounding.AwayFromZero)));
                     // Gross profit is written unrounded and is worked out from the local-currency
                     // totals only.
                     addCmd2.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("TTL_GROSSPROFIT", (headerSum.Amount_Gross_LCY - (headerSum.Amount_Net_LCY + headerSum.Amount_VAT_LCY))));

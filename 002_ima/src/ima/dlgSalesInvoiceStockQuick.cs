@@ -374,13 +374,13 @@ namespace ima
                     " (iStatus,dDocDate,dTaxDate,dDueDate,dIssueDate,iCreatedBy) " +
                     " VALUES (@a,@p,@q,@r,@s,@t); SELECT LAST_INSERT_ID();");
 
-                int par1i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@a", SysEnums.sePurchaseInvoice_Status.claim.ToString()));
-                int par2i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@p", dtDocumentDate.Value));
-                int par3i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@q", dtDateDUZP.Value));
-                int par4i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@r", dtDateMaturity.Value));
-                int par5i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@s", dtDateOfIssuance.Value));
+                dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@a", SysEnums.sePurchaseInvoice_Status.claim.ToString()));
+                dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@p", dtDocumentDate.Value));
+                dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@q", dtDateDUZP.Value));
+                dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@r", dtDateMaturity.Value));
+                dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@s", dtDateOfIssuance.Value));
 
-                int par6i = dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@t", GV.gv.UserData.ID));
+                dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@t", GV.gv.UserData.ID));
 
 
                 // Insert and commit use the shared connection and its transaction.

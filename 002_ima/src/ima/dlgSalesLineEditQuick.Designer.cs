@@ -217,22 +217,22 @@ namespace ima
                 DbCommand c = null;
                 c = DBUtils.CommandUpdate();
                 c.CommandText = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2382334) + recID.ToString();
-                int Quantity = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407035), tbQuant.Text));
-                int UnitCost_Net = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407060), tbUnitCost.Text));
-                int UnitCost_Gross = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407526), tbUnitCostInVAT.Text));
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407035), tbQuant.Text));
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407060), tbUnitCost.Text));
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407526), tbUnitCostInVAT.Text));
                        
-                int Amount_Net = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407344),
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407344),
                     Math.Round(FinFunc.GetObjValDecimal( tbAmount.Text, 0, false), 4, MidpointRounding.AwayFromZero)));
-                int Amount_VAT = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407394),
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407394),
                     Math.Round(FinFunc.GetObjValDecimal( tbVATAmount.Text, 0, false), 4, MidpointRounding.AwayFromZero)));
-                int Amount_Gross = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407456),
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407456),
                     Math.Round(FinFunc.GetObjValDecimal(tbAmountInVAT.Text, 0, false), 4, MidpointRounding.AwayFromZero)));
 
-                int NumberWork = c.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383462), cbxWorkNumber.SelectedValue));
+                c.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2383462), cbxWorkNumber.SelectedValue));
                 decimal quant = FinFunc.GetObjValDecimal(tbQuant.Text, 0, false);
                 quant = quant * UM_Multiplier;
 
-                int Quant = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407166), quant));
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407166), quant));
                 
 
                 decimal m = 0;
@@ -242,7 +242,7 @@ namespace ima
                 }
                 catch (Exception) { }
 
-                int q = c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407195), m));
+                c.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407195), m));
 
                 try
                 {

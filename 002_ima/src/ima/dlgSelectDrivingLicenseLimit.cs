@@ -95,11 +95,11 @@ namespace ima
                 sqlCommand.CommandText = CBLS.DrivingLicenseLimit.UpdateStr + " " + CBLS.DrivingLicenseLimit.ID + "=" + recID.ToString();
             }
 
-            int param_DLCategoryID = sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32(CBLS.DrivingLicenseLimit.DLCategoryID, DLCategoryID));
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32(CBLS.DrivingLicenseLimit.DLCategoryID, DLCategoryID));
 
             // The limit comes from the combo, not from a loaded row; the check above guarantees it
             // is at least 1 before this parameter is built.
-            int param_LimitID = sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CBLS.DrivingLicenseLimit.LimitID, Functions.ComboSelValue(mccLimit)));
+            sqlCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CBLS.DrivingLicenseLimit.LimitID, Functions.ComboSelValue(mccLimit)));
 
             try
             {

@@ -37,7 +37,7 @@ namespace ima
     private void AddRowToGrid(DataRow row) {
       int id = Convert.ToInt32(row["ProjectEmailID"]);
       DataGridViewRow gridRow = null;
-      int index = dgvEmails.Rows.Add();
+      dgvEmails.Rows.Add();
       // The row just added is the last one, because AllowUserToAddRows is false.
       gridRow = dgvEmails.Rows[dgvEmails.Rows.Count - 1];
       gridRow.Cells["ProjectEmailID"].Value = id;

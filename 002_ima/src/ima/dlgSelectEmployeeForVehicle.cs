@@ -177,11 +177,11 @@ namespace ima
                 DBCMD.CommandText = "INSERT INTO tblVehicle_Employees(AssignedDate, VehicleID, EmployeeID, DateStamp, LUBy) VALUES(CURDATE(), ?VehicleID, ?EmployeeID, NOW(), ?LUBy)";
 
                 // LUBy is bound only on insert; the UPDATE text has no ?LUBy placeholder.
-                int par1 = DBCMD.Parameters.Add(DBUtils.GetDBParamInt32("?LUBy", GV.gv.UserData.ID));
+                DBCMD.Parameters.Add(DBUtils.GetDBParamInt32("?LUBy", GV.gv.UserData.ID));
             }
 
-            int par2 = DBCMD.Parameters.Add(DBUtils.GetDBParamInt32("?VehicleID", vehicleID));
-            int par3 = DBCMD.Parameters.Add(DBUtils.GetDBParamInt32("?EmployeeID", Functions.ComboSelValue(cboEmployee)));
+            DBCMD.Parameters.Add(DBUtils.GetDBParamInt32("?VehicleID", vehicleID));
+            DBCMD.Parameters.Add(DBUtils.GetDBParamInt32("?EmployeeID", Functions.ComboSelValue(cboEmployee)));
 
             try
             {

@@ -292,7 +292,7 @@ namespace ima
                     {   //if no parent is present
                         TreeNode tn = FillTreeNodes(drr);
                         FillTreeViewChildNodes(tn);
-                        int allok = groupTree.Nodes.Add(tn);
+                        groupTree.Nodes.Add(tn);
                     }
                 }
             }
@@ -325,7 +325,7 @@ namespace ima
             {
                 TreeNode tn2 = FillTreeNodes(d);
                 FillTreeViewChildNodes(tn2);
-                int allok = tn.Nodes.Add(tn2);
+                tn.Nodes.Add(tn2);
             }
         }
 

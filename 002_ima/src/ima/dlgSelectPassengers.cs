@@ -270,7 +270,7 @@ namespace ima
             {
                 dbc = DBUtils.CommandInsert();
                 dbc.CommandText = "INSERT INTO tblBookEmployee (BookID, EmployeeID, StampInserted, InsertedBY) VALUES(@_BookID, @_EmployeeID, current_timestamp(), 1)";
-                int aa = dbc.Parameters.Add(DBUtils.GetDBParamInt32("@_BookID", bookID));
+                dbc.Parameters.Add(DBUtils.GetDBParamInt32("@_BookID", bookID));
             }
 
             dbc.Parameters.Add(DBUtils.GetDBParamInt32("@_EmployeeID", grdGrid.CurrentID));

@@ -131,7 +131,7 @@ namespace ima
                 "(-1, @" + kz.colMASTER_ACTIVITY_ID + ", @" + kz.colPROJECTS + ")";
             }
             // setup parameters
-            int pId = sqlcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@" + kz.colMASTER_ACTIVITY_ID, Functions.ComboSelValue(cbActivityType)));
+            sqlcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@" + kz.colMASTER_ACTIVITY_ID, Functions.ComboSelValue(cbActivityType)));
             // projectID must be set by the caller before OK; it defaults to -1, and the parameter
             // helper's name says it takes values bigger than 0.
             sqlcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@" + kz.colPROJECTS, projectID));

@@ -55,8 +55,8 @@ namespace ima
             DbCommand cmd = DatabaseUtils.DBUtils.CommandUpdate();
             cmd.CommandText = "UPDATE one_quotation SET Selected=?Selected,ShipmentGroupID=?ShipmentGroupID WHERE ID=?ID";
 
-            int paramSelected = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("?Selected", chbQuoSelected.Checked));
-            int paramQuoID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?ID", Functions.ComboSelValue(cmbQuotations)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("?Selected", chbQuoSelected.Checked));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?ID", Functions.ComboSelValue(cmbQuotations)));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("?ShipmentGroupID", id));
 
             try

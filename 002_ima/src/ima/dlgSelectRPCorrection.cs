@@ -113,14 +113,14 @@ namespace ima
                     command.CommandText = A.SQL_INSERT_RESPONSIBLE_AREAS_CORRECTION;
                     // Only inserts carry the user id; updates keep the user already stored on the
                     // record.
-                    int userParameter = command.Parameters.Add(DBUtils.GetDBParamInt32(A.USER_ID, GV.gv.UserData.ID));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32(A.USER_ID, GV.gv.UserData.ID));
                 }
 
                 // Route, plan and area are added to both statements, after the optional user
                 // parameter.
-                int pRouteID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.LAWCORRECTROUTE, routeID));
-                int pPlanID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.LAWCORRECTPLAN, planID));
-                int pArea = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.LAWCORRECTAREA, Functions.ComboSelValue(cbResponsibleArea)));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.LAWCORRECTROUTE, routeID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.LAWCORRECTPLAN, planID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.LAWCORRECTAREA, Functions.ComboSelValue(cbResponsibleArea)));
 
                 try
                 {

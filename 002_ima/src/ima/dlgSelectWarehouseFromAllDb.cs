@@ -140,11 +140,11 @@ namespace ima
             // row as long as ds is the table the combo was filled from.
             DataRow row = ds.Tables[0].Select("ID=" + Functions.ComboSelValue(cmbWarehouse))[0];
 
-            int p_MainCardexDoc_ID = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("p_MainCardexDoc_ID", DocID));
-            int p_Work_Warehouse_ID = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("p_Work_Warehouse_ID", row[A.Title_Database_ID]));
-            int p_Work_WarehouseName = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("p_Work_WarehouseName", row[A.Title_LName]));
-            int p_Work_EmplID = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("p_Work_EmplID", row[A.Title_WorkEmplID]));
-            int p_IMAWorkServerInstanceName = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("p_IMAWorkServerInstanceName", row[A.Title_IMAWorkServerInstanceName]));
+            dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("p_MainCardexDoc_ID", DocID));
+            dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("p_Work_Warehouse_ID", row[A.Title_Database_ID]));
+            dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("p_Work_WarehouseName", row[A.Title_LName]));
+            dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("p_Work_EmplID", row[A.Title_WorkEmplID]));
+            dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("p_IMAWorkServerInstanceName", row[A.Title_IMAWorkServerInstanceName]));
             
             try
             {

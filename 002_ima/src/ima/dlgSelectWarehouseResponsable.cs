@@ -120,8 +120,8 @@ namespace ima
                     cmd.CommandText = TWarehouseUser.UPDATE_QUERY + recID;
                 }
                 cmd.Parameters.Add(DBUtils.GetDBParamBool(TWarehouseUser.NO_COUNT_RT, chkNoCounting.Checked));
-                int i = cmd.Parameters.Add(DBUtils.GetDBParamInt32(TWarehouseUser.USER_ID_RT, cmbWarehouseResponsable.SelectedValue));
-                int x = cmd.Parameters.Add(DBUtils.GetDBParamBool(TWarehouseUser.NOT_EXED_WHEN_SET_COUNT_RT, chkNoShortageWhenCounting.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32(TWarehouseUser.USER_ID_RT, cmbWarehouseResponsable.SelectedValue));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(TWarehouseUser.NOT_EXED_WHEN_SET_COUNT_RT, chkNoShortageWhenCounting.Checked));
                 try
                 {
                     // The command is enlisted so the insert or update and the follow-up statement

@@ -249,7 +249,7 @@ namespace ima
                             cmd.CommandText = @"INSERT INTO documents_service_employees (Docs_ID, Emp_ID, DOCSEmp_Tehnician, Timestamp_Added) 
                             VALUES (?Docs_ID, ?Emp_ID, ?DOCSEmp_Tehnician, now())";
                             cmd.Parameters.Add(DBUtils.GetDBParamInt32("Docs_ID", recID));
-                            int pos1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("Emp_ID", Functions.ComboSelValue(fSE.cbxEmployee)));
+                            cmd.Parameters.Add(DBUtils.GetDBParamInt32("Emp_ID", Functions.ComboSelValue(fSE.cbxEmployee)));
                         }
                         else // update
                         {
@@ -258,7 +258,7 @@ namespace ima
                             cmd.CommandText = string.Format("UPDATE documents_service_employees SET DOCSEmp_Tehnician = ?DOCSEmp_Tehnician, Timestamp_Added = now() WHERE DOCSEmp_ID = {0}", dgvObjects.CurrentID);
                         }
 
-                        int pos2 = cmd.Parameters.Add(DBUtils.GetDBParamBool("DOCSEmp_Tehnician", fSE.chbIsTehnician.Checked));
+                        cmd.Parameters.Add(DBUtils.GetDBParamBool("DOCSEmp_Tehnician", fSE.chbIsTehnician.Checked));
 
 
                         TTransactionStruct TS2 = DBUtils.BeginTransaction();

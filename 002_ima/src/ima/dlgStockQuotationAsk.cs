@@ -232,20 +232,20 @@ namespace ima
             }
             cmd.CommandText = FormLanguage.FormTextOne[3469695] + recID.ToString();
 
-            int refnr5 = cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471275], txtNoManual.tb.Text));
-            int partn1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3471298], cmbxPurchaser.SelectedValue));
-            int cmp_nam_1 = cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471335], txtYourReference.Text));
-            int company_address = cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471376], Contact.FormatAddress(VExtA, false)));
-            int adr_foter = cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471409], vFooter));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471275], txtNoManual.tb.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3471298], cmbxPurchaser.SelectedValue));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471335], txtYourReference.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471376], Contact.FormatAddress(VExtA, false)));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471409], vFooter));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FormLanguage.FormTextOne[3471448], Functions.ComboSelValue(cmbxPaymentModeAndTerms)));
-            int employee_id = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FormLanguage.FormTextOne[3471491], GV.gv.UserData.ID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FormLanguage.FormTextOne[3471491], GV.gv.UserData.ID));
             cmd.Parameters.Add(DBUtils.GetDBParamDate(FormLanguage.FormTextOne[3471528], dtp.Value));
-            int inv_comment = cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471565], invComment));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471565], invComment));
             cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471598], txtCreditNumber.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471647], txtCreditName.Text));
-            int ref_cmpanyid = cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471700], tbComment.Text));
-            int rioghtoleft_id = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FormLanguage.FormTextOne[3471735], Functions.ComboSelValue(cmbxEmployee)));
-            int company_ad = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FormLanguage.FormTextOne[3471790], Functions.ComboSelValue(lkpAddress)));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3471700], tbComment.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FormLanguage.FormTextOne[3471735], Functions.ComboSelValue(cmbxEmployee)));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(FormLanguage.FormTextOne[3471790], Functions.ComboSelValue(lkpAddress)));
 
             try
             {
@@ -341,7 +341,7 @@ namespace ima
             else
                 new_id = Convert.ToInt32(row[FormLanguage.FormTextOne[3472125]]);
             newRov = null;
-            int newRowInd = dgv.Rows.Add();
+            dgv.Rows.Add();
             newRov = dgv.Rows[dgv.Rows.Count - 1];
 
             newRov.Cells[FormLanguage.FormTextOne[3472125]].Value = new_id;
@@ -414,7 +414,7 @@ namespace ima
             DbCommand cmd = null;
             cmd = DBUtils.CommandInsert();
             cmd.CommandText = FormLanguage.FormTextOne[3472300];
-            int iID = cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3472446], recID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3472446], recID));
             cmd.Transaction = DBUtils.dbTransaction;
             cmd.ExecuteNonQuery();
             NewID = DBUtils.ReturnPK(FormLanguage.FormTextOne[3472473], FormLanguage.FormTextOne[3472125]);
@@ -433,10 +433,10 @@ namespace ima
                 string strSQL = FormLanguage.FormTextOne[3472518] + DGVRow.Cells[FormLanguage.FormTextOne[3472125]].Value.ToString();
                 cmd.CommandText = strSQL;
 
-                int quA_id = cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3472446], recID));
-                int unitOf_M_Id = cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3473102], (pMulticolumnComboCellValue)DGVRow.Cells[FormLanguage.FormTextOne[3472236]].Value));
-                int id_item = cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3473139], (pMulticolumnComboCellValue)DGVRow.Cells[FormLanguage.FormTextOne[3472215]].Value));
-                int row_text = cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3473162], (pTextBoxCellValue)DGVRow.Cells[FormLanguage.FormTextOne[3472138]].Value));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3472446], recID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3473102], (pMulticolumnComboCellValue)DGVRow.Cells[FormLanguage.FormTextOne[3472236]].Value));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32(FormLanguage.FormTextOne[3473139], (pMulticolumnComboCellValue)DGVRow.Cells[FormLanguage.FormTextOne[3472215]].Value));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(FormLanguage.FormTextOne[3473162], (pTextBoxCellValue)DGVRow.Cells[FormLanguage.FormTextOne[3472138]].Value));
                 cmd.Parameters.Add(DBUtils.GetDBParamDecimal(FormLanguage.FormTextOne[3473181], (pTextBoxCellValue)DGVRow.Cells[FormLanguage.FormTextOne[3472155]].Value));
 
                 // An empty or unparsable amount counts as 0 here, so the update does not fail on
@@ -449,7 +449,7 @@ namespace ima
                 // and extra 0 gives 36. A missing factor counts as 1 and a missing extra as 0, so
                 // a line with no unit stores the amount unchanged.
                 amount = amount * vConv + vQtyLT;
-                int amount_ = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(FormLanguage.FormTextOne[3473208], amount));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal(FormLanguage.FormTextOne[3473208], amount));
                 cmd.Transaction = DBUtils.dbTransaction;
                 int dod = cmd.ExecuteNonQuery();
                 return true;

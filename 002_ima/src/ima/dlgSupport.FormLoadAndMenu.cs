@@ -37,8 +37,8 @@ namespace ima {
             // The teacher id is appended to the command text, and string.Format gets this single
             // joined string with no arguments; braces in the command text would make it throw.
             cmd.CommandText = string.Format(Cmd.SaveTeacherEducation + Convert.ToInt32(teacherRow.Cells["TEACHER_ID"].Value));
-            int p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("CERTIFICATES_ID", (pTextBoxCellValue)teacherRow.Cells["CERTIFICATES_ID"].Value));
-            int p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("EDUCATION_ID", (pTextBoxCellValue)teacherRow.Cells["EDUCATION_ID"].Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("CERTIFICATES_ID", (pTextBoxCellValue)teacherRow.Cells["CERTIFICATES_ID"].Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("EDUCATION_ID", (pTextBoxCellValue)teacherRow.Cells["EDUCATION_ID"].Value));
             // The insert joins the shared transaction, so it is committed or rolled back together
             // with the other saves that use it.
             cmd.Transaction = DBUtils.dbTransaction;

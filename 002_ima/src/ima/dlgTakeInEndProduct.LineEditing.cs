@@ -56,7 +56,7 @@ namespace ima
                             "Price = ?Price " +
                         "WHERE ID = " + recID;
 
-                int idx = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ArtStockID", loadedRecID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("?ArtStockID", loadedRecID));
 
                 // -1 marks an entry date that has not been set. In that case today is used, so
                 // DateIn and DateOut always get a real date.
@@ -70,17 +70,17 @@ namespace ima
 
                 installedTime = FinFunc.GetObjValInt(row[GV.gv.cnFinalDocsLinesInstalledTime], 0);
 
-                int arg1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateIn", pDateTimePicker2.Value));
+                cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateIn", pDateTimePicker2.Value));
                 // Same DateIn plus days derivation as above, here using the count just reloaded
                 // from the row.
-                int arg2 = cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateOut", gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( installedTime ) )) );
-                int idxTestCard = cmd.Parameters.Add(DBUtils.GetDBParamString("?TestCard", row[GV.gv.cnFinalDocsLinesTestCard].ToString()));
+                cmd.Parameters.Add(DBUtils.GetDBParamDate("?DateOut", gf.DateToInt( gf.IntToDate(pDateTimePicker2.Value).AddDays( installedTime ) )) );
+                cmd.Parameters.Add(DBUtils.GetDBParamString("?TestCard", row[GV.gv.cnFinalDocsLinesTestCard].ToString()));
 
                 // These values come from the stored row, so the line keeps its current number,
                 // parent link and price.
-                int arg3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?Nr", row[GV.gv.cnFinalDocsLinesNr]));
-                int idx2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?FatherLink", row[GV.gv.cnFinalDocsLinesFatherLink]));
-                int arg4 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?Price", row[GV.gv.cnFinalDocsLinesPrice]));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?Nr", row[GV.gv.cnFinalDocsLinesNr]));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?FatherLink", row[GV.gv.cnFinalDocsLinesFatherLink]));
+                cmd.Parameters.Add(DBUtils.GetDBParamDecimal("?Price", row[GV.gv.cnFinalDocsLinesPrice]));
 
                 Functions.SetComboValue(pEdNumMal, row[GV.gv.cnFinalDocsLinesDeliveryID]);
 

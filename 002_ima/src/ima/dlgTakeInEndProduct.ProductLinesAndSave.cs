@@ -30,7 +30,7 @@ namespace ima {
             #region Add product
             // Appends a blank grid row. The cells below fill the last row, which is the one just
             // appended.
-            int index = pDBGridViewSimple1.Rows.Add();
+            pDBGridViewSimple1.Rows.Add();
             row = pDBGridViewSimple1.Rows[(pDBGridViewSimple1.Rows.Count - 1)];
 
             #region Fill fields

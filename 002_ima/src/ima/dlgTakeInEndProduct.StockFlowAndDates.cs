@@ -334,9 +334,9 @@ namespace  ima
 				command.CommandText="UPDATE valmtuote SET 1246659=?,1246667=?,1246675=?,1328350=?,1328358=? WHERE valmtuote._id="+this.recID;
 				                                                                      
 				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("3313088",pDateTimePicker2.Value));
-				int endDateIndex=command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("3313149",pDateTimePicker1.Value));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("3313149",pDateTimePicker1.Value));
 				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("3505275",Functions.ComboSelValue(pEdNumMal)));
-				int recordIndex=command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("3432231",FinFunc.GetObjValInt(Functions.GetOneColFromCombo(pEdNumMal,MetaData.ColIDIdx,MetaData.ColRecIdx),-1)));
+				command.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("3432231",FinFunc.GetObjValInt(Functions.GetOneColFromCombo(pEdNumMal,MetaData.ColIDIdx,MetaData.ColRecIdx),-1)));
 				
 				// The command has to join the transaction opened above, or the commit would not
 				// cover it.

@@ -118,7 +118,7 @@ namespace ima
 
                 dbCommand.Parameters.Add(DBUtils.GetDBParamString("@TaxIndustryName", tbName.Text));
                 dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal("@TaxIndustryValue", oeTaxValue.Text));
-                int parIDx = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@IsTaxDeductPercent", this.rbAfaPercent.Checked));
+                dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@IsTaxDeductPercent", this.rbAfaPercent.Checked));
                 dbCommand.Parameters.Add(DBUtils.GetDBParamString("@TaxIndustryDescription", tbDescription.Text));
 
                 try

@@ -124,9 +124,9 @@ namespace ima
                         "SELECT @EID, @TitlesID " ;
 				}
 
-				int p1 = comm.Parameters.Add( DBUtils.GetDBParamInt32( "@EID", cbEmployee.SelectedValue ) );
+				comm.Parameters.Add( DBUtils.GetDBParamInt32( "@EID", cbEmployee.SelectedValue ) );
 				// @TitlesID is added for the UPDATE as well, where the SQL text never uses it.
-				int p2 = comm.Parameters.Add( DBUtils.GetDBParamInt32( "@TitlesID", TitlesID ) );
+				comm.Parameters.Add( DBUtils.GetDBParamInt32( "@TitlesID", TitlesID ) );
 
 				try
 				{

@@ -50,7 +50,7 @@ namespace ima
 
             DataGridViewRow N = null;
 
-            int rowIndex = grdLanguages.Rows.Add();
+            grdLanguages.Rows.Add();
             // Takes the last row rather than rowIndex; the two only agree while no row is sorted
             // or inserted elsewhere, since Rows.Add appends.
             N = grdLanguages.Rows[grdLanguages.Rows.Count - 1];

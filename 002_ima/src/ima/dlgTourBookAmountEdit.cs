@@ -90,11 +90,11 @@ namespace ima
 					cmd.CommandText = @"insert into TourAmounts(BookID, Amount, ChargeDate) Values (@BookID, @Amount, @ChargeDate); select last_insert_id();";
 					// BookID is bound only on insert; an update never changes which booking the
 					// row belongs to.
-					int t = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@BookID", bookID));
+					cmd.Parameters.Add(DBUtils.GetDBParamInt32("@BookID", bookID));
 				}
 
-				int k1 = cmd.Parameters.Add(DBUtils.GetDBParamDate("@ChargeDate", pDate.Value));
-				int k2 = cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount", paratime.Text));
+				cmd.Parameters.Add(DBUtils.GetDBParamDate("@ChargeDate", pDate.Value));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@Amount", paratime.Text));
 
 				try
 				{

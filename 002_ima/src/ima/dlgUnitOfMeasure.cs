@@ -168,10 +168,10 @@ namespace ima
             }
 
             cmnd.Parameters.Add(DBUtils.GetDBParamString("@C1", cTextBox1.Text));
-            int C2 = cmnd.Parameters.Add(DBUtils.GetDBParamString("@C2", cTextBox2.Text));
+            cmnd.Parameters.Add(DBUtils.GetDBParamString("@C2", cTextBox2.Text));
             // The Int32BiggerThan0 parameter is used for the group because "no group" is held as
             // -1 in the combo and as COALESCE(-1) when loaded.
-            int C3 = cmnd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@C3", Functions.ComboSelValue(cComboBox1)));
+            cmnd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@C3", Functions.ComboSelValue(cComboBox1)));
 
             TTransactionStruct ts;
             try

@@ -108,11 +108,11 @@ namespace ima
                 cmd.CommandText = "INSERT INTO " + GV.gv.IMA_MainDBName +
                                                              ".UserLoginIP(UserID,IP,CreateUserID,DateOfCreation)" +
                                                              " VALUES(?UserID,?IP,?CreateUserID,NOW())";
-                int p1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?UserID", userID));
-                int p2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("?CreateUserID", gv.UserData.ID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("?UserID", userID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("?CreateUserID", gv.UserData.ID));
             }
 
-            int p3 = cmd.Parameters.Add(DBUtils.GetDBParamString("?IP", txtIp.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("?IP", txtIp.Text));
 
             try
             {

@@ -108,10 +108,10 @@ namespace ima
 												VALUES (@PVehID, @PWeight)";
             }
 
-            int idx = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PVehID", vehID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32("@PVehID", vehID));
             // Both parameters go on the command for insert and update alike; the UPDATE text never
             // uses @PVehID, so only @PWeight matters when editing.
-            int idx2 = cmd.Parameters.Add(DBUtils.GetDBParamDouble("@PWeight", txtWeight.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDouble("@PWeight", txtWeight.Text));
             
 
             // executar o comando SQL

@@ -66,7 +66,7 @@ namespace ima
                     cmd.CommandText =
                       "INSERT INTO VehBrands (VehicleRegistrationNumber) VALUES (@VehicleRegistrationNumber)";
 #pragma warning disable CS0219 // The variable 'PI' is assigned but its value is never used
-                    int PI = cmd.Parameters.Add(DBUtils.GetDBParamString("@VehicleRegistrationNumber", ""));
+                    cmd.Parameters.Add(DBUtils.GetDBParamString("@VehicleRegistrationNumber", ""));
 #pragma warning restore CS0219 // The variable 'PI' is assigned but its value is never used
                     DBUtils.BeginTransaction();
                     cmd.Transaction = DBUtils.dbTransaction;
@@ -160,7 +160,7 @@ namespace ima
             cmd.CommandText =
               "UPDATE VehBrands SET " +
               "VehicleRegistrationNumber=@VehicleRegistrationNumber where id=" + recID.ToString();
-            int PI = cmd.Parameters.Add(DBUtils.GetDBParamString("@VehicleRegistrationNumber", edVehBrand.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("@VehicleRegistrationNumber", edVehBrand.Text));
             try
             {
                 global::Utils.Definitions.TTransactionStruct res = DBUtils.BeginTransaction();

@@ -135,14 +135,14 @@ namespace ima
 "@Wh, "+
 "@VehConsumptionWH_Insert_id "+
 ")";
-                int iVeh_id = command.Parameters.Add(DBUtils.GetDBParamInt32("@VehicleLog_id",this.Veh_id));
-                int PLID = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@PL_ID", _PLID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32("@VehicleLog_id",this.Veh_id));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@PL_ID", _PLID));
             }
             // Bound on both branches although neither statement text names @ModifyUser_id.
-            int iModifyUser_id = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ModifyUser_id", GV.gv.UserData.ID));
-            int iKm = command.Parameters.Add(DBUtils.GetDBParamDouble("@Km", tbKm.Text));
-            int iWh = command.Parameters.Add(DBUtils.GetDBParamDouble("@Wh", tbWh.Text));
-            int iZakazkaDate = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@VehConsumptionWH_Insert_id", (int)dpInsert.Value));
+            command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ModifyUser_id", GV.gv.UserData.ID));
+            command.Parameters.Add(DBUtils.GetDBParamDouble("@Km", tbKm.Text));
+            command.Parameters.Add(DBUtils.GetDBParamDouble("@Wh", tbWh.Text));
+            command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@VehConsumptionWH_Insert_id", (int)dpInsert.Value));
 
             try
             {

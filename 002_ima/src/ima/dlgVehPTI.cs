@@ -109,11 +109,11 @@ namespace ima
             // Parameter names must match the placeholders in the update text above and in
             // Constant.insertCommand.
             oCommand.Parameters.Add(DBUtils.GetDBParamString("@f01", eName.Text));
-            int idp1 = oCommand.Parameters.Add(DBUtils.GetDBParamDate("@f02", eDate.Value));
+            oCommand.Parameters.Add(DBUtils.GetDBParamDate("@f02", eDate.Value));
             oCommand.Parameters.Add(DBUtils.GetDBParamInt32("@f04", vehicleID));
-            int idp2 = oCommand.Parameters.Add(DBUtils.GetDBParamDate("@f03", eTime.Value));
+            oCommand.Parameters.Add(DBUtils.GetDBParamDate("@f03", eTime.Value));
             // The cost is passed as the control's text, not its Value.
-            int idp4 = oCommand.Parameters.Add(DBUtils.GetDBParamDouble("@f05", eValue.Text));
+            oCommand.Parameters.Add(DBUtils.GetDBParamDouble("@f05", eValue.Text));
 
 
             int prevRecID = recID;

@@ -107,9 +107,9 @@ namespace ima
                 dbCommand.CommandText = "INSERT INTO veh_serv_time (vehicle_id, time, is_active, every_year) VALUES (@vehicle_id, @time, @is_active, @every_year)";
                 dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@vehicle_id", vehicleID));
             }
-            int param_time = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@time", this.pTextBox2.Text));
-            int param_is_active = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@is_active", this.pCheckBox3.Checked));
-            int param_every_year = dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@every_year", this.pCheckBox1.Checked));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("@time", this.pTextBox2.Text));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@is_active", this.pCheckBox3.Checked));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamBool("@every_year", this.pCheckBox1.Checked));
             // The parameters are bound before the transaction opens, so an empty time value never
             // reaches this point; the check above must stay first.
             try

@@ -290,12 +290,12 @@ namespace ima
 			
 			// Parameters are positional and must follow the column order of both the UPDATE and
 			// the INSERT.
-			int Param1	 = dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("serID"		    , ServiceID));
-			int Param2	 = dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("sreid"		    , ReqServiceDistanceID));
-			int Param3	 = dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("dgvisitid"		, ReqServiceTimeID));
-			int Param4	 = dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("wkrid"		, ReqServiceWorkHourID));
-			int Param5	 = dbInsert.Parameters.Add(DBUtils.GetDBParamDate		        ("tweeterdel"		, dateInsured.Value));
-			int Param6	 = dbInsert.Parameters.Add(DBUtils.GetDBParamDouble			    ("tweeterhet"		, edtPayment.Text));
+			dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("serID"		    , ServiceID));
+			dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("sreid"		    , ReqServiceDistanceID));
+			dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("dgvisitid"		, ReqServiceTimeID));
+			dbInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0	("wkrid"		, ReqServiceWorkHourID));
+			dbInsert.Parameters.Add(DBUtils.GetDBParamDate		        ("tweeterdel"		, dateInsured.Value));
+			dbInsert.Parameters.Add(DBUtils.GetDBParamDouble			    ("tweeterhet"		, edtPayment.Text));
 
 			try
 			{

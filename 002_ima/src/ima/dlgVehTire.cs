@@ -306,18 +306,18 @@ namespace ima
                 cmd.CommandText = "INSERT INTO io_tires (VehTireID,VehicleID,Model,Date,Profile) VALUES (?, ?, ?, ?, ?)";
 
                 // primary key:
-                int n1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32("VehTireID", 0));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("VehTireID", 0));
                 // The order of parameters must match the ? placeholders, because they bind by
                 // position: ID and VehicleID first, then Model, Date, Profile.
-                int n3 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("VehicleID", vehicleID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("VehicleID", vehicleID));
             }
 
             // prvni vstupni sloupec
-            int n4 = cmd.Parameters.Add(DBUtils.GetDBParamString("Model", txtMileage.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("Model", txtMileage.Text));
             // druhy vstupni sloupec
-            int n5 = cmd.Parameters.Add(DBUtils.GetDBParamDate("Date", dtpDate.Value));
+            cmd.Parameters.Add(DBUtils.GetDBParamDate("Date", dtpDate.Value));
             // treti vstupni sloupec
-            int n6 = cmd.Parameters.Add(DBUtils.GetDBParamDouble("Profile", txtTire.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDouble("Profile", txtTire.Text));
 
             try
             {

@@ -122,7 +122,7 @@ namespace ima
 
             }
             //parametry dotazu ---------------------------
-            int i_param = command.Parameters.Add(DBUtils.GetDBParamString("?name", etName.Text));
+            command.Parameters.Add(DBUtils.GetDBParamString("?name", etName.Text));
 
 
             try

@@ -172,14 +172,14 @@ namespace ima
       }
 
       // Campos de texto
-      int fg = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.VehTypeStructFieldBrandID, brandID));
-      int fgh = dbCommand.Parameters.Add(DBUtils.GetDBParamString(GV.gv.VehTypeStructFieldName, txtName.Text));
-      int o = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.CatVehicleUsageTypeMaxFloorLoadField, txtMaxFloorLoad.Text));
-      int os = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.VehTypeStructFieldStartKMsGuarantee, txtStartKMsGuarantee.Text));
-      int fghu = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.gv.VehTypeStructFieldVehUsageTypeID, Functions.ComboSelValue(cmbVehUsageType)));
-      int ko = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.gv.VehTypeStructFieldFuelTypeID, Functions.ComboSelValue(cmbFuelType)));
-      int kog = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.VehTypeStructFieldSize, txtSize.Text));
-      int t = dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal(GV.gv.VehTypeStructFieldCCs, txtCCs.Text));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.VehTypeStructFieldBrandID, brandID));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamString(GV.gv.VehTypeStructFieldName, txtName.Text));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.CatVehicleUsageTypeMaxFloorLoadField, txtMaxFloorLoad.Text));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.VehTypeStructFieldStartKMsGuarantee, txtStartKMsGuarantee.Text));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.gv.VehTypeStructFieldVehUsageTypeID, Functions.ComboSelValue(cmbVehUsageType)));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(GV.gv.VehTypeStructFieldFuelTypeID, Functions.ComboSelValue(cmbFuelType)));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamInt32(GV.gv.VehTypeStructFieldSize, txtSize.Text));
+      dbCommand.Parameters.Add(DBUtils.GetDBParamDecimal(GV.gv.VehTypeStructFieldCCs, txtCCs.Text));
 
       try
       {

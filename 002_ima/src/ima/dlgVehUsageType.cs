@@ -89,7 +89,7 @@ namespace ima
 				}
 				// The description goes in as a parameter, so quotes in user text do not break the
 				// statement.
-				int parameterIndex = dbCommand.Parameters.Add((object)DBUtils.GetDBParamString("pDESCRIPTION", txtName.Text));
+				dbCommand.Parameters.Add((object)DBUtils.GetDBParamString("pDESCRIPTION", txtName.Text));
 				try
 				{
 					TTransactionStruct tTransactionStruct = DBUtils.BeginTransaction();

@@ -461,8 +461,8 @@ namespace ima
                     cmd.CommandText = "INSERT INTO vehRequiredService (vehicleId, IntervalDistance, Required, Done, Userid, Created) VALUES (@vehicleId, @IntervalDistance, @Required, @Done, @Userid, NOW())";
                     cmd.Parameters.Add(DBUtils.GetDBParamInt32("@vehicleId", recID));
                     cmd.Parameters.Add(DBUtils.GetDBParamInt32("@IntervalDistance", rs.interval));
-                    int iParIntervalDistance = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Required", rs.required));
-                    int iParIntevalDistance = cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Done", rs.done));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Required", rs.required));
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32("@Done", rs.done));
                     cmd.ExecuteNonQuery();
                 }
 

@@ -244,22 +244,22 @@ namespace ima
                 cmd.CommandText = A._2380_3 + recID.ToString();
                 // The unlinked combos hold -1 after a radio change, so the greater-than-zero
                 // parameters receive -1 for those links.
-                int nPriority = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._execution_priority, Functions.ComboSelValue(cbPartnerWarehouse)));
-                int nInt1 = cmd.Parameters.Add(DBUtils.GetDBParamString(A._5242_96, txtName.Text));
-                int nInt2 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._4050778, Functions.ComboSelValue(cbVehicle)));
-                int nInt3 = cmd.Parameters.Add(DBUtils.GetDBParamBool(A.VAT70_param, chkTopFlag.Checked));
-                int nInt4 = cmd.Parameters.Add(DBUtils.GetDBParamBool(A._4050567_param, chkGeneralFlag.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._execution_priority, Functions.ComboSelValue(cbPartnerWarehouse)));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(A._5242_96, txtName.Text));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._4050778, Functions.ComboSelValue(cbVehicle)));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A.VAT70_param, chkTopFlag.Checked));
+                cmd.Parameters.Add(DBUtils.GetDBParamBool(A._4050567_param, chkGeneralFlag.Checked));
 
-                int nInt6 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._1442_29, Functions.ComboSelValue(cbEmployee)));
-                int nInt7 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._34012155, Functions.ComboSelValue(cbPartner)));
-                int nInt8 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._1550_param, AddressID));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._1442_29, Functions.ComboSelValue(cbEmployee)));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._34012155, Functions.ComboSelValue(cbPartner)));
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A._1550_param, AddressID));
                 // The radio buttons decide the stored type, and partner is the fallback when none
                 // of the others is checked.
                 SysEnums.seWarehouseType warehousetype = SysEnums.seWarehouseType.wt_part;
                 if (rbOwn.Checked) warehousetype = SysEnums.seWarehouseType.wt_own;
                 if (rbEmployee.Checked) warehousetype = SysEnums.seWarehouseType.wt_empl;
                 if (rbVehicle.Checked) warehousetype = SysEnums.seWarehouseType.wt_veh;
-                int nInt9 = cmd.Parameters.Add(DBUtils.GetDBParamString(A._2650_param, warehousetype.ToString()));
+                cmd.Parameters.Add(DBUtils.GetDBParamString(A._2650_param, warehousetype.ToString()));
 
                 try
                 {

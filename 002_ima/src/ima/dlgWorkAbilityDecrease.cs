@@ -80,7 +80,7 @@ namespace ima {
                 cmd.CommandText = string.Format("INSERT INTO {0}.f020 (f20) VALUES (?co)", GV.gv.IMA_MainDBName);
             }
 
-            int rp1 = cmd.Parameters.Add(DBUtils.GetDBParamString("?co", eName.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("?co", eName.Text));
 
             try {
                 TTransactionStruct trans = DBUtils.BeginTransaction();

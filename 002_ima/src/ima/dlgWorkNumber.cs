@@ -103,8 +103,8 @@ namespace ima
                 cmd.CommandText = "INSERT INTO `work_number` (`id`, `text`) VALUES (?id, ?text)";
             }
 
-            int idx_id = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?id", pedId.Text));
-            int idx_text = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?text", pedText.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?id", pedId.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?text", pedText.Text));
 
             try
             {

@@ -173,7 +173,7 @@ namespace ima
             // changes end the day before this one starts. Example: a new change on 20240301 gives
             // 20240229 here, because the day is subtracted from a DateTime and not from the
             // integer.
-            int tmpParam = dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("changeDateEnd", gf.DateToInt(gf.IntToDate(aNewInterValEndDate).AddDays(-1))));
+            dbCommand.Parameters.Add(DBUtils.GetDBParamInt32("changeDateEnd", gf.DateToInt(gf.IntToDate(aNewInterValEndDate).AddDays(-1))));
 
             // The command joins the transaction that the caller has open; it is neither begun nor
             // committed here, so the caller owns the commit or rollback.

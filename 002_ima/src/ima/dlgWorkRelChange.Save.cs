@@ -314,18 +314,18 @@ namespace ima {
                         // The parameter names built here come from DBUtils and StrT, so whether
                         // they match the @paramN placeholders cannot be seen in the text. Check
                         // the names before you add or reorder columns.
-                        int employeeIdPar = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0("param3", Functions.ComboSelValue(cbSourceOfIncome)));
-                        int isHourlyRate = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamBool("param6", cbStatusHourlyRate.Checked));
-                        int isEmployeeStatus = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamBool("param8", cbAssociate.Checked));
-                        int isAssoc = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamBool("param9", cbSuspended.Checked));
 
                         // param13 and param14 do not appear in either SQL text for this change
                         // type.
-                        int employeeSource = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamInt32BiggerThan0("param13", Functions.ComboSelValue(cbEmployeeStatus)));
                         myCommand.Parameters.Add(
                             DBUtils.GetDBParamBool("param14", cbIsQualifyingTaxableIncomeHFD.Checked));
@@ -342,7 +342,7 @@ namespace ima {
                           "archived, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param4, @param5, @param6, @param7, " + (int)workRelChangeType + ") ";
 
-                        int idxUTLT = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.feor_id, Functions.ComboSelValue(cbFEOR)));
                         break;
                     case SysEnums.seWorkRelChangeTypes.wrctJob:
@@ -354,7 +354,7 @@ namespace ima {
                           "archived, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param4, @param5, @param6, @param7, " + (int)workRelChangeType + ") ";
 
-                        int idxJobType = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.job_id, Functions.ComboSelValue(cbJobType)));
                         break;
 
@@ -370,19 +370,19 @@ namespace ima {
 
                         // Despite the local's name, this value comes from tb_basesal and is stored
                         // under the hourlyrate name. The base-salary text goes into hour_base_sal.
-                        int baseSalValue = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.hourlyrate, tb_basesal.Text));
-                        int currencyIdPar = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.currency_id, Functions.ComboSelValue(cbSalaryCurrency)));
-                        int hourBaseSalValue = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.hour_base_sal, txtBaseSalary.Text));
                         // The "is base salary amount" column is filled from the currency combo,
                         // and the checkbox values go in as param5 and param7.
-                        int cbIsAmo = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32(StrT.DBNames_v10.baseSalareAmo, Functions.ComboSelValue(cbCurrency)));
-                        int isHourlyRatePar = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamBool("param5", cbHourlyRate.Checked));
-                        int isBaseSalPar = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamBool("param7", cbBaseSal.Checked));
                         break;
 
@@ -406,38 +406,38 @@ namespace ima {
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.absence_id, Functions.ComboSelValue(cbBanType)));
                         // param11 holds the selected balance in this case, while the period end
                         // for the INSERT is @param18.
-                        int absSource = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0("param11", Functions.ComboSelValue(cbBalance)));
 
-                        int banAmo = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.banamo, tbBanAmount.Text));
-                        int banPerc = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.banpercent, tbShare.Text));
                         // bantype is filled from the percent box and banpercent from the share
                         // box. The column mapping depends on these names, so keep both in step
                         // with the SQL text.
-                        int banType = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.bantype, tbBanPercent.Text));
-                        int orgBondInsN = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamString(StrT.DBNames_v10.orgbondinstallmentno, tbCaseNumber.Text));
-                        int incAcc = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamString(StrT.DBNames_v10.sourceAccount, tbIncomeAcc.Text));
-                        int incBall = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamString(StrT.DBNames_v10.ballAc, txtBalanceAcc.Text));
-                        int incBaln = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamString(StrT.DBNames_v10.baln_ac, txtBlnAccount.Text));
-                        int incVOver = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.cbBanFromValueOverIs, Functions.ComboSelValue(cbBanBaseSal)));
-                        int balIsOver = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamBool("param12", cbTakeSalGrossForBan.Checked));
 
                         // The deduction and bonus flags are added with their own names. Neither
                         // name appears in the column lists above.
-                        int isDeduction = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamBool(StrT.DBNames_v10.isDeductionInsteadOfBon, cbDeduction.Checked));
                         int isBonus = myCommand.Parameters.Add(
                         DBUtils.GetDBParamBool(StrT.DBNames_v10.isBonus, cbBonus.Checked));
-                        int numOfMonths = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal("@param13n", tbNumOfMonths.Text));
                         break;
                     case SysEnums.seWorkRelChangeTypes.wrctDiscount:
@@ -449,7 +449,7 @@ namespace ima {
                           "archived, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param8, @param9, @param3, @param5, " + (int)workRelChangeType + ") ";
 
-                        int discount = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.discounttype_id, Functions.ComboSelValue(cbDiscounts)));
                         break;
                     // The handicap change stores only the period and the standard columns and adds
@@ -472,9 +472,9 @@ namespace ima {
                           "userid, validFrom, validTo, incomesource_id, percent, " +
                           "archived, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param6, @param7, @param3, @param4, @param5, " + (int)workRelChangeType + ") ";
-                        int szjaPar = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.incomesource_id, Functions.ComboSelValue(cbGrossPay)));
-                        int szjaPar2 = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.percent, tbPercent.Text));
                         break;
                     // In the family-discount INSERT, idxWorkRelChange sits before number,
@@ -489,19 +489,19 @@ namespace ima {
                           "archived, idxWorkRelChange, number, idxChildDay, isChild, cbIsBasedInc) " +
                             "VALUES(@param1, @param2, @param12, @param13, @param3, @param4, @param5, @param6, " + (int)workRelChangeType + ", @param7, @param8, @param9, " +
                             "@param10) ";
-                        int empOnFam = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamInt32(StrT.DBNames_v10.emp_on_fam, Functions.ComboSelValue(cbFamTypeAssoc)));
 
-                        int specAmo = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamDecimal(StrT.DBNames_v10.percent, btnSpecPercent.Text));
 
-                        int maxIncForChild = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamDecimal(StrT.DBNames_v10.maximumIncChild, tbSpecAmo.Text));
 
                         // The suffixed names @param7n, @param8n, @param9b, @param10b and @param11b
                         // differ from the placeholders in the text, so their binding relies on how
                         // DBUtils names parameters.
-                        int numOfAccountings = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamInt32BiggerThan0("@param7n", ntxtNumOfAccounting.Text));
 
                         myCommand.Parameters.Add(
@@ -509,7 +509,7 @@ namespace ima {
 
                         myCommand.Parameters.Add(
                             DBUtils.GetDBParamBool("@param9b", cbIsChild.Checked));
-                        int isBasedInc = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamBool("@param10b", cbIsBasedInc.Checked));
                         // The split flag is added, but neither SQL text has a column for it.
                         myCommand.Parameters.Add(
@@ -537,7 +537,7 @@ namespace ima {
                           "userid, validFrom, validTo, post_id, archived, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param5, @param6, @param3, @param4, " + (int)workRelChangeType + ") ";
 
-                        int idxPost = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.post_id, Functions.ComboSelValue(cbPost)));
 
                         break;
@@ -548,7 +548,7 @@ namespace ima {
                         else myCommand.CommandText = "INSERT INTO workrelchangesinaccountingper (employeeid, " +
                           "userid, validFrom, validTo, hourlyrate, archived, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param6, @param7, @param3, @param4, " + (int)workRelChangeType + ") ";
-                        int maintHourlyRate = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.hourlyrate, txtMaintHourlyRate.Text));
                         break;
 
@@ -559,7 +559,7 @@ namespace ima {
                         else myCommand.CommandText = "INSERT INTO workrelchangesinaccountingper (employeeid, " +
                           "userid, validFrom, validTo, hourlyrate, archived, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param6, @param7, @param3, @param4, " + (int)workRelChangeType + ") ";
-                        int dutyHourlyRate = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.hourlyrate, txtDutyHourlyRate.Text));
                         break;
 
@@ -586,7 +586,7 @@ namespace ima {
                         else myCommand.CommandText = "INSERT INTO workrelchangesinaccountingper (employeeid, " +
                           "userid, validFrom, validTo, archived, benamo, benefit_id, cash_or_transfer, idxWorkRelChange) " +
                             "VALUES(@param1, @param2, @param6, @param7, @param8, @param3, @param4, @param5, " + (int)workRelChangeType + ") ";
-                        int benefitType = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.benefit_id, Functions.ComboSelValue(cbBenefitType)));
 
                         myCommand.Parameters.Add(
@@ -595,7 +595,7 @@ namespace ima {
                         // transfer box is ticked or when the cash option is hidden.
                         SysEnums.sePayrollBenefitPaymentType cash = SysEnums.sePayrollBenefitPaymentType.pbptCash;
                         if (cbBenefitAsTransfer.Checked == true || cbBenefitAsCash.Visible == false) cash = SysEnums.sePayrollBenefitPaymentType.pbptTransfer;
-                        int bentype = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32("cash_or_transfer", (int)cash));
                         break;
                     case SysEnums.seWorkRelChangeTypes.wrctSimpleWorkRel:
@@ -609,11 +609,11 @@ namespace ima {
 
                         myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.hourlyrate, tbSimpleWorkAcc.Text));
-                        int hourBaseSalValue2SW = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamDecimal(StrT.DBNames_v10.hour_base_sal, txtSimpleBaseSalary.Text));
-                        int isHourlyRatePar2SW = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                         DBUtils.GetDBParamBool("param5", cbHourlyRateNoESS.Checked));
-                        int idxBaseSalSW = myCommand.Parameters.Add(
+                        myCommand.Parameters.Add(
                             DBUtils.GetDBParamInt32(StrT.DBNames_v10.baseSalareAmo, Functions.ComboSelValue(cbSimpleCurrency)));
 
                         break;
@@ -622,16 +622,16 @@ namespace ima {
                 // employeeid and userid exist only in the INSERT statements, so they are added
                 // only for new rows. The user id must be greater than 0.
                 if (recID == -1) {
-                    int idxEmployee = myCommand.Parameters.Add(
+                    myCommand.Parameters.Add(
                     DBUtils.GetDBParamInt32(StrT.DBNames_v10.employeeid, empId));
-                    int idxUser = myCommand.Parameters.Add(
+                    myCommand.Parameters.Add(
                         DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.userid, GV.gv.UserData.ID));
                 }
                 // The period bounds are added last, for every change type, with names taken from
                 // DBUtils. The UPDATE texts refer to them as @param1 and @param2.
                 myCommand.Parameters.Add(
                 DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.validFrom, dateTimedpPeriodFrom.Value));
-                int idxPeriodTo = myCommand.Parameters.Add(
+                myCommand.Parameters.Add(
                     DBUtils.GetDBParamInt32BiggerThan0(StrT.DBNames_v10.validTo, dateTimedpPeriodTo.Value));
                 try {
                     // BeginTransaction must come before the command is bound to
