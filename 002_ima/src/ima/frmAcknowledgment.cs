@@ -357,7 +357,7 @@ namespace ima
 
                         command.CommandText = string.Format(CHConstants.cnstSQLInsertSignInvoice, GV.gv.UserData.ID, GridUnSigned.CurrentID);
 
-                        int nParDriver = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CHConstants.cnstParamDriver, GV.gv.UserData.ID));
+                        command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CHConstants.cnstParamDriver, GV.gv.UserData.ID));
                         command.Parameters.Add(DBUtils.GetDBParamInt32(CHConstants.cnstParamVatType, PriceVAT));
                         command.Parameters.Add(DBUtils.GetDBParamInt32(CHConstants.cnstParamTra_ID, GridUnSigned.CurrentID));
                         command.Parameters.Add(DBUtils.GetDBParamString(CHConstants.cnstParamComment, frm.pTextBox1.Text));
@@ -427,8 +427,8 @@ namespace ima
 
                     // The due date comes from dtpPayable, and dtpDue is only pre-filled from the
                     // grid.
-                    int nParDueDate = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CHConstants.cnstParamDueDate, frm.dtpPayable.Value));
-                    int nParDriver = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CHConstants.cnstParamDriver, GV.gv.UserData.ID));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CHConstants.cnstParamDueDate, frm.dtpPayable.Value));
+                    command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(CHConstants.cnstParamDriver, GV.gv.UserData.ID));
                     command.Parameters.Add(DBUtils.GetDBParamInt32(CHConstants.cnstParamVatType, PriceVAT));
                     command.Parameters.Add(DBUtils.GetDBParamInt32(CHConstants.cnstParamTra_ID, GridSigned.CurrentID));
                     command.Parameters.Add(DBUtils.GetDBParamString(CHConstants.cnstParamComment, frm.pTextBox1.Text));

@@ -395,41 +395,41 @@ namespace ima
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("DocNr", retNs.NextNrStr));
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("NSY_ID", retNs.NSY_ID));
 
-                int oPK3 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamInt32("ContractType", (int)ContractType));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamInt32("ContractType", (int)ContractType));
 
-                int oPK = dbInsertComm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("UserID", GV.gv.UserData.ID));
-                int oPK1 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CardID", dr["CardID"]));
-                int oPK4 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Coauthorid", dr["Coauthorid"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("UserID", GV.gv.UserData.ID));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CardID", dr["CardID"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Coauthorid", dr["Coauthorid"]));
 
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Address", dr["Address"]));
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Zip", dr["Zip"]));
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("ContactName", dr["ContactName"]));
                  
-                 int oPK5 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Telephone", dr["Telephone"]));
-                 int oPK6 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Mbphone", dr["Mbphone"]));
+                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Telephone", dr["Telephone"]));
+                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Mbphone", dr["Mbphone"]));
 
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Email", dr["Email"]));
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Notes", dr["Notes"]));
 
-                int oPK7 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Local", dr["Local"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Local", dr["Local"]));
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Fax", dr["Fax"]));
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info12", dr["Info12"]));
 
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("IsActive", dr["IsActive"]));
 
-                int oPKA1 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info1", dr["Info1"]));
-                int oPKA2 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info2", dr["Info2"]));
-                int oPKA3 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info3", dr["Info3"]));
-                int oPKA4 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info4", dr["Info4"]));
-                int oPKA5 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamDate("Info5", dr["Info5"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info1", dr["Info1"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info2", dr["Info2"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info3", dr["Info3"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamBool("Info4", dr["Info4"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamDate("Info5", dr["Info5"]));
 
                 dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info6", dr["Info6"]));
 
-                int oPKA6 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info7", dr["Info7"]));
-                int oPKA7 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info8", dr["Info8"]));
-                int oPKA8 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info9", dr["Info9"]));
-                int oPKA9 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info10", dr["Info10"]));
-                int oPKA10 = dbInsertComm.Parameters.Add(DBUtils.GetDBParamDate("Info11", dr["Info11"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info7", dr["Info7"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info8", dr["Info8"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info9", dr["Info9"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamString("Info10", dr["Info10"]));
+                dbInsertComm.Parameters.Add(DBUtils.GetDBParamDate("Info11", dr["Info11"]));
 
                 int recAffected = dbInsertComm.ExecuteNonQuery();
 

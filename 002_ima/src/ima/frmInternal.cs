@@ -226,7 +226,7 @@ namespace ima
                     {
                         // Items are added already checked. The list is cleared when a folder is
                         // chosen, so only files from the current source folder are listed.
-                        int index = clbFiles.Items.Add(file, true);
+                        clbFiles.Items.Add(file, true);
 
                     }
                 }
@@ -392,7 +392,7 @@ namespace ima
                     cc2c548f6dbb40cd64da16b8ee4f22c3c.Items.Clear();
                     foreach (DataRow row in columns.Rows)
                     {
-                        int index = cc2c548f6dbb40cd64da16b8ee4f22c3c.Items.Add(row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575498)].ToString());
+                        cc2c548f6dbb40cd64da16b8ee4f22c3c.Items.Add(row[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575498)].ToString());
                     }
                 }
                 catch (Exception ex)

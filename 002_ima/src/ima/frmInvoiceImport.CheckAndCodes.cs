@@ -252,15 +252,15 @@ namespace ima
                         {
                             DbCommand sqlcomm = DBUtils.CommandInsert();//insert
                             sqlcomm.CommandText = Functions.Global.Msg(3336947);
-                            int param1 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1487975), row[Functions.Global.Msg(3138)]));
-                            int param2 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1488005), row[Functions.Global.Msg(1245222)]));
-                            int param3 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1488157), row[Functions.Global.Msg(792518)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1487975), row[Functions.Global.Msg(3138)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1488005), row[Functions.Global.Msg(1245222)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1488157), row[Functions.Global.Msg(792518)]));
                             aplPartners = row[Functions.Global.Msg(1207802)].ToString();
-                            int param4 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1488120), row[Functions.Global.Msg(1207802)]));
-                            int param5 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(2133545), row[Functions.Global.Msg(1245657)]));
-                            int param6 = sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(1487940), row[Functions.Global.Msg(1245404)]));
-                            int param7 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1488071), Functions.ComboSelValue(cbMyCompany)));
-                            int param8 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2483397), rowCashDesk));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1488120), row[Functions.Global.Msg(1207802)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(2133545), row[Functions.Global.Msg(1245657)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(1487940), row[Functions.Global.Msg(1245404)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1488071), Functions.ComboSelValue(cbMyCompany)));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2483397), rowCashDesk));
                             sqlcomm.Transaction = DBUtils.dbTransaction;
                             int rt1 = sqlcomm.ExecuteNonQuery();
                             // The key is read back right after the insert; nothing may run on this
@@ -312,21 +312,21 @@ namespace ima
                         {
                             DbCommand sqlcomm = DBUtils.CommandInsert();//insert
                             sqlcomm.CommandText = Functions.Global.Msg(3337861);
-                            int param6 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2485637), rowCashDesk));
-                            int param7 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1225283), rowPartner));
-                            int param2 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1225200), row[Functions.Global.Msg(729829)]));
-                            int param3 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1225183), row[Functions.Global.Msg(729852)]));
-                            int param4 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339059), row[Functions.Global.Msg(2502238)]));
-                            int param5 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491310), row[Functions.Global.Msg(1538354)]));
-                            int param8 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339084), row[Functions.Global.Msg(2112072)]));
-                            int param9 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491366), row[Functions.Global.Msg(1187855)]));
-                            int param10 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491389), row[Functions.Global.Msg(1187895)]));
-                            int param11 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491410), row[Functions.Global.Msg(2112051)]));
-                            int param12 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1225146), row[Functions.Global.Msg(1187744)]));
-                            int param13 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491433), row[Functions.Global.Msg(667915)]));
-                            int param14 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491462), row[Functions.Global.Msg(667984)]));
-                            int param15 = sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(1867384), yes));
-                            int param16 = sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(3339107), noo));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2485637), rowCashDesk));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1225283), rowPartner));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1225200), row[Functions.Global.Msg(729829)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1225183), row[Functions.Global.Msg(729852)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339059), row[Functions.Global.Msg(2502238)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491310), row[Functions.Global.Msg(1538354)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339084), row[Functions.Global.Msg(2112072)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491366), row[Functions.Global.Msg(1187855)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491389), row[Functions.Global.Msg(1187895)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491410), row[Functions.Global.Msg(2112051)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1225146), row[Functions.Global.Msg(1187744)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491433), row[Functions.Global.Msg(667915)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1491462), row[Functions.Global.Msg(667984)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(1867384), yes));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(3339107), noo));
                             sqlcomm.Transaction = DBUtils.dbTransaction;
                             int rt1 = sqlcomm.ExecuteNonQuery();
                             // The address is inserted first without country and postcode; their
@@ -344,8 +344,8 @@ namespace ima
                             {
                                 sqlcomm = DBUtils.CommandInsert();//insert
                                 sqlcomm.CommandText = Functions.Global.Msg(2485703);
-                                int paramCountry1 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1489452), row[Functions.Global.Msg(2485660)]));
-                                int paramCountry2 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2485853), rowCashDesk));
+                                sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1489452), row[Functions.Global.Msg(2485660)]));
+                                sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2485853), rowCashDesk));
                                 sqlcomm.Transaction = DBUtils.dbTransaction;
                                 int rtCountry = sqlcomm.ExecuteNonQuery();
                                 rowChartDebetUserPartner = DBUtils.ReturnPK(Functions.Global.Msg(729786), Functions.Global.Msg(1223669));//CountryId
@@ -368,11 +368,11 @@ namespace ima
                                 {
                                     sqlcomm = DBUtils.CommandInsert();//insert
                                     sqlcomm.CommandText = Functions.Global.Msg(2485907);
-                                    int paramPsc1 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1224584), row[Functions.Global.Msg(2485876)]));
+                                    sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1224584), row[Functions.Global.Msg(2485876)]));
                                     // A new postcode is linked to the country resolved just above;
                                     // this is why the country step must come first.
-                                    int paramPsc2 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1224603), rowChartDebetUserPartner));
-                                    int paramPsc3 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2486147), rowCashDesk));
+                                    sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1224603), rowChartDebetUserPartner));
+                                    sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2486147), rowCashDesk));
                                     sqlcomm.Transaction = DBUtils.dbTransaction;
                                     int rtPsc = sqlcomm.ExecuteNonQuery();
                                     rowChartDebetItem = DBUtils.ReturnPK(Functions.Global.Msg(667669), Functions.Global.Msg(1224387));//PscId
@@ -389,7 +389,7 @@ namespace ima
                             int param =
                                 sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1225225),
                                                                                           rowChartDebetUserPartner));
-                            int param1 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1225250),
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1225250),
                                                                                                    rowChartDebetItem));
                             sqlcomm.Transaction = DBUtils.dbTransaction;
                             int sa = sqlcomm.ExecuteNonQuery();
@@ -416,9 +416,9 @@ namespace ima
                             DbCommand sqlcomm = DBUtils.CommandInsert();//insert
 
                             sqlcomm.CommandText = Functions.Global.Msg(2486246);
-                            int param1 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1486771), row[Functions.Global.Msg(2133316)]));
-                            int param2 = sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(2486576), row[Functions.Global.Msg(1735398)]));
-                            int param3 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2486626), rowCashDesk));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1486771), row[Functions.Global.Msg(2133316)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamBool(Functions.Global.Msg(2486576), row[Functions.Global.Msg(1735398)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2486626), rowCashDesk));
                             sqlcomm.Transaction = DBUtils.dbTransaction;
                             int rt1 = sqlcomm.ExecuteNonQuery();
                             rowPayMethod = DBUtils.ReturnPK(Functions.Global.Msg(2145919), Functions.Global.Msg(1486614));//PayMethodId
@@ -445,9 +445,9 @@ namespace ima
                             DbCommand sqlcomm = DBUtils.CommandInsert();//insert
 
                             sqlcomm.CommandText = Functions.Global.Msg(3339187);
-                            int param1 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339453), row[Functions.Global.Msg(1246300)]));
-                            int param2 = sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339482), row[Functions.Global.Msg(2145859)]));
-                            int param3 = sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3339511), rowCashDesk));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339453), row[Functions.Global.Msg(1246300)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3339482), row[Functions.Global.Msg(2145859)]));
+                            sqlcomm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3339511), rowCashDesk));
                             sqlcomm.Transaction = DBUtils.dbTransaction;
                             int rt1 = sqlcomm.ExecuteNonQuery();
                             rowCurrency = DBUtils.ReturnPK(Functions.Global.Msg(1246242), Functions.Global.Msg(1246277));//CurrencyId
@@ -493,42 +493,42 @@ namespace ima
                         // The exchange rate defaults to 1 when missing, so each derived amount
                         // then equals its source amount. For example, 100 at rate 1.5 gives 150.
                         double cfr1 = FinFunc.GetObjValDouble(row[Functions.Global.Msg(472705)], 1);//curentFxRate
-                        int param1_1 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402339), rowChartCreditCashDesk));
-                        int param1_2 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2370413), row[Functions.Global.Msg(133367)]));
-                        int param1_3 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3346844), row[Functions.Global.Msg(3346899)]));
-                        int param1_4 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402184), rowPartner));
-                        int param1_9 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2494153), rowCashDesk));
-                        int param3_1 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3346936), FinFunc.GetObjValInt(row[Functions.Global.Msg(3346965)], -1)));
-                        int param3_5 = sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(2203149), row[Functions.Global.Msg(95746)]));
-                        int param3_7 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3346992), row[Functions.Global.Msg(2502261)]));
-                        int param3_8 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402364), rowPayMethod));
-                        int param3_9 = sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(2203484), row[Functions.Global.Msg(194309)]));
-                        int param3_10 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402450), Functions.ComboSelValue(cbMyCompany)));//mojaSpolocnost
-                        int param3_15 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1402259), row[Functions.Global.Msg(472705)]));
-                        int param3_19 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203532), row[Functions.Global.Msg(2342520)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402339), rowChartCreditCashDesk));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2370413), row[Functions.Global.Msg(133367)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3346844), row[Functions.Global.Msg(3346899)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402184), rowPartner));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2494153), rowCashDesk));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3346936), FinFunc.GetObjValInt(row[Functions.Global.Msg(3346965)], -1)));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(2203149), row[Functions.Global.Msg(95746)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(3346992), row[Functions.Global.Msg(2502261)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402364), rowPayMethod));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(2203484), row[Functions.Global.Msg(194309)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402450), Functions.ComboSelValue(cbMyCompany)));//mojaSpolocnost
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1402259), row[Functions.Global.Msg(472705)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203532), row[Functions.Global.Msg(2342520)]));
                         // Each amount is stored twice, as given and multiplied by cfr1, so every
                         // paired parameter must use the same source column.
-                        int param3_20 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203584), FinFunc.GetObjValDouble(row[Functions.Global.Msg(2342520)], 0) * cfr1));
-                        int param3_21 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203769), row[Functions.Global.Msg(2342539)]));
-                        int param3_22 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203827), FinFunc.GetObjValDouble(row[Functions.Global.Msg(2342539)], 0) * cfr1));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203584), FinFunc.GetObjValDouble(row[Functions.Global.Msg(2342520)], 0) * cfr1));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203769), row[Functions.Global.Msg(2342539)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203827), FinFunc.GetObjValDouble(row[Functions.Global.Msg(2342539)], 0) * cfr1));
 
-                        int param3_17 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203613), row[Functions.Global.Msg(2314270)]));
-                        int param3_18 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203644), FinFunc.GetObjValDouble(row[Functions.Global.Msg(2314270)], 0) * cfr1));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203613), row[Functions.Global.Msg(2314270)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203644), FinFunc.GetObjValDouble(row[Functions.Global.Msg(2314270)], 0) * cfr1));
 
-                        int param3_191 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2203862), row[Functions.Global.Msg(2342263)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2203862), row[Functions.Global.Msg(2342263)]));
 
-                        int param3_23 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2493990), row[Functions.Global.Msg(2494029)]));
-                        int param3_24 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2494087), row[Functions.Global.Msg(2314208)]));
-                        int param3_2 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2203885), aplPartners));
-                        int param3_11 = sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(1402211), row[Functions.Global.Msg(828296)]));//daZdaneniaPlneniaU
-                        int param3_12 = sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(2204031), row[Functions.Global.Msg(622557)]));//platitDo
-                        int param3_16 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1402308), invoiceNumberIN));//cisloDor
-                        int param3_6 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2203927), rowCurrency));
-                        int param3_13 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402479), rowVAT));
-                        int param3_31 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203683), row[Functions.Global.Msg(2314270)]));
-                        int param3_32 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203722), FinFunc.GetObjValDouble(row[Functions.Global.Msg(117845)], 0) * cfr1));
-                        int param3_33 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2203042), rowAddUserPartner));
-                        int param3_34 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2343274), Functions.Global.Msg(2354463)));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2493990), row[Functions.Global.Msg(2494029)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2494087), row[Functions.Global.Msg(2314208)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2203885), aplPartners));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(1402211), row[Functions.Global.Msg(828296)]));//daZdaneniaPlneniaU
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDate(Functions.Global.Msg(2204031), row[Functions.Global.Msg(622557)]));//platitDo
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1402308), invoiceNumberIN));//cisloDor
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2203927), rowCurrency));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1402479), rowVAT));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203683), row[Functions.Global.Msg(2314270)]));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2203722), FinFunc.GetObjValDouble(row[Functions.Global.Msg(117845)], 0) * cfr1));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2203042), rowAddUserPartner));
+                        sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2343274), Functions.Global.Msg(2354463)));
                         sqlstr.Transaction = DBUtils.dbTransaction;
                         sqlstr.ExecuteNonQuery();
                         // The new invoice id must be read back immediately, since the settlement
@@ -585,9 +585,9 @@ namespace ima
                                     {
                                         sqlstr = DBUtils.CommandInsert();//insert
                                         sqlstr.CommandText = Functions.Global.Msg(3347645);
-                                        int param1 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171542), row[Functions.Global.Msg(3347357)]));
-                                        int param2 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171563), invoiceHeadID));
-                                        int param3 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3347863), rowCashDesk));
+                                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171542), row[Functions.Global.Msg(3347357)]));
+                                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171563), invoiceHeadID));
+                                        sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3347863), rowCashDesk));
                                         sqlstr.Transaction = DBUtils.dbTransaction;
                                         int x = sqlstr.ExecuteNonQuery();
                                         rowBalanceInvoiceItem = DBUtils.ReturnPK(Functions.Global.Msg(171590), Functions.Global.Msg(171619));
@@ -607,29 +607,29 @@ namespace ima
 
                                     sqlstr = DBUtils.CommandInsert();//insert
                                     sqlstr.CommandText = Functions.Global.Msg(3347965);
-                                    int param1_s1 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(173029), FinFunc.GetObjValInt(row[Functions.Global.Msg(3347357)], -1)));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(173029), FinFunc.GetObjValInt(row[Functions.Global.Msg(3347357)], -1)));
                                     // New lines are appended after the current highest order on
                                     // the balance item.
-                                    int param1_s2 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(113964), FinFunc.GetMaxItemOrder(rowBalanceInvoiceItem) + 1));
-                                    int param1_s21 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178356), Functions.Global.Msg(114130) + rowPartner.ToString()));
-                                    int param1_s31 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178414), row[Functions.Global.Msg(133367)].ToString() + Functions.Global.Msg(3349949)));
-                                    int param1_s3 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(153227), v[0][Functions.Global.Msg(168712)]));
-                                    int param1_s4 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(153258), 1));
-                                    int param1_s5 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178375), row[Functions.Global.Msg(133367)].ToString()));
-                                    int param1_s7 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114401), GV.gv.UserData.ID));
-                                    int param1_s8 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114382), idOfNewInvoice));
-                                    int param1_s81 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3350002), rowPartner));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(113964), FinFunc.GetMaxItemOrder(rowBalanceInvoiceItem) + 1));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178356), Functions.Global.Msg(114130) + rowPartner.ToString()));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178414), row[Functions.Global.Msg(133367)].ToString() + Functions.Global.Msg(3349949)));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(153227), v[0][Functions.Global.Msg(168712)]));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(153258), 1));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178375), row[Functions.Global.Msg(133367)].ToString()));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114401), GV.gv.UserData.ID));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114382), idOfNewInvoice));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3350002), rowPartner));
                                     int param1_s9 =
                                         sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(111487),
                                                                                                  rowBalanceInvoiceItem));
-                                    int param1_s10 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(
                                         Functions.Global.Msg(113987), rowPartner));
-                                    int param1_s12 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(157737), 1));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(157737), 1));
                                     int param1_s13 =
                                         sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114026),
                                                                                                  invoiceHeadID));
-                                    int param1_s14 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3350031), rowCashDesk));
-                                    int param1_s20 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(276818), z[0][Functions.Global.Msg(3347109)]));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3350031), rowCashDesk));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(276818), z[0][Functions.Global.Msg(3347109)]));
                                     // The amount settled is the smaller of the invoice total and
                                     // the remaining advance. For example, with an advance of 80
                                     // and an invoice of 100, 80 is settled; with an advance of
@@ -640,22 +640,22 @@ namespace ima
                                         towipe2 = towipe1;
                                     else
                                         towipe2 = d;
-                                    int param1_s16 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114237), towipe2));//tco sa vynuluje - vlastne VYNULOVANE
-                                    int param1_s17 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114281), towipe2));//tu bude VYNULOVANIE sa premietnutie
-                                    int param1_s18 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114424), towipe2));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114237), towipe2));//tco sa vynuluje - vlastne VYNULOVANE
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114281), towipe2));//tu bude VYNULOVANIE sa premietnutie
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114424), towipe2));
                                     sqlstr.Transaction = DBUtils.dbTransaction;
                                     int x1 = sqlstr.ExecuteNonQuery();
                                     int cashRowInvoiceItem = DBUtils.ReturnPK(Functions.Global.Msg(111584),
                                                                               Functions.Global.Msg(111617));
                                     sqlstr = DBUtils.CommandInsert();//insert
                                     sqlstr.CommandText = Functions.Global.Msg(3350052);
-                                    int param = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3351002), rowCashDesk));
-                                    int param1_01 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2315641), idOfNewInvoice));
-                                    int param1_111 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3351021), cashRowInvoiceItem));
-                                    int param1_2w = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(3351062), towipe2));//howMuch
-                                    int param1_3t = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(301895), towipe2));//howMuchCD
-                                    int param3_3 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2315894), GV.gv.UserData.ID));
-                                    int param3_71 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3351105), FinFunc.GetObjValInt(row[Functions.Global.Msg(3347357)], -1)));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3351002), rowCashDesk));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2315641), idOfNewInvoice));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3351021), cashRowInvoiceItem));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(3351062), towipe2));//howMuch
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(301895), towipe2));//howMuchCD
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2315894), GV.gv.UserData.ID));
+                                    sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3351105), FinFunc.GetObjValInt(row[Functions.Global.Msg(3347357)], -1)));
                                     sqlstr.Transaction = DBUtils.dbTransaction;
                                     sqlstr.ExecuteNonQuery();
 
@@ -700,7 +700,7 @@ namespace ima
                                 sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2495311), Math.Floor(accountNo) + Functions.Global.Msg(76007)));
                                 int paramChart2 =
                                     sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(2495330), Math.Floor(accountNo) + Functions.Global.Msg(76007)));
-                                int paramChart3 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2495349), accountNo));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(2495349), accountNo));
                                 int paramChart4 =
                                     sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2495374), rowCashDesk));
                                 sqlstr.Transaction = DBUtils.dbTransaction;
@@ -782,25 +782,25 @@ namespace ima
                             sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2206665), rowChartCreditTable));
                             sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1407261), rowChartCreditAddInfo));
 
-                            int param2_0 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2499661), rowCashDesk));
-                            int param1_11 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1406876), idOfNewInvoice));
-                            int param1_6 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1406922), foundItem[Functions.Global.Msg(2482231)]));
-                            int param1_7 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1406945), foundItem[Functions.Global.Msg(2372832)]));
-                            int param1_8 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407035), foundItem[Functions.Global.Msg(2361870)]));
-                            int para51 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407060), foundItem[Functions.Global.Msg(2186045)]));
-                            int param1_12 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407085), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(2186045)], 0) * cfr1));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2499661), rowCashDesk));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1406876), idOfNewInvoice));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1406922), foundItem[Functions.Global.Msg(2482231)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(1406945), foundItem[Functions.Global.Msg(2372832)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407035), foundItem[Functions.Global.Msg(2361870)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407060), foundItem[Functions.Global.Msg(2186045)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407085), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(2186045)], 0) * cfr1));
                             int param1_10 =
                                 sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407118), foundItem[Functions.Global.Msg(2494960)]));
                             int param1_0ww =
                                 sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(1407147), rowChart1));
-                            int paraz1 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407344), foundItem[Functions.Global.Msg(2361544)]));
-                            int paraz2 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407365), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(2361544)], 0) * cfr1));
-                            int param3 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407394), foundItem[Functions.Global.Msg(2361563)]));
-                            int param4 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407421), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(2361563)], 0) * cfr1));
-                            int param5 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407456), foundItem[Functions.Global.Msg(416195)]));
-                            int param6 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407487), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(416195)], 0) * cfr1));
-                            int param11 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2206717), foundItem[Functions.Global.Msg(2186616)]));
-                            int param12 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2206752), foundItem[Functions.Global.Msg(2186583)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407344), foundItem[Functions.Global.Msg(2361544)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407365), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(2361544)], 0) * cfr1));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407394), foundItem[Functions.Global.Msg(2361563)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407421), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(2361563)], 0) * cfr1));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407456), foundItem[Functions.Global.Msg(416195)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(1407487), FinFunc.GetObjValDouble(foundItem[Functions.Global.Msg(416195)], 0) * cfr1));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2206717), foundItem[Functions.Global.Msg(2186616)]));
+                            sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(2206752), foundItem[Functions.Global.Msg(2186583)]));
                             int para17 =
                                 sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3355857),
                                                                                          foundItem[Functions.Global.Msg(2502290)]));
@@ -853,9 +853,9 @@ namespace ima
                             {
                                 DbCommand sqlstr = DBUtils.CommandInsert();//insert
                                 sqlstr.CommandText = Functions.Global.Msg(3347645);
-                                int param1 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171542), row[Functions.Global.Msg(3347357)]));
-                                int param2 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171563), invoiceHeadID));
-                                int param3 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3347863), rowCashDesk));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171542), row[Functions.Global.Msg(3347357)]));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(171563), invoiceHeadID));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(3347863), rowCashDesk));
                                 sqlstr.Transaction = DBUtils.dbTransaction;
                                 int x = sqlstr.ExecuteNonQuery();
                                 rowBalanceInvoiceItem = DBUtils.ReturnPK(Functions.Global.Msg(171590), Functions.Global.Msg(171619));
@@ -876,22 +876,22 @@ namespace ima
                             {
                                 DbCommand sqlstr = DBUtils.CommandInsert();//insert
                                 sqlstr.CommandText = Functions.Global.Msg(3356212);
-                                int param1_s1 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(173029), FinFunc.GetObjValInt(row[Functions.Global.Msg(3347357)], -1)));
-                                int param1_s2 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(113964), FinFunc.GetMaxItemOrder(rowBalanceInvoiceItem) + 1));
-                                int param1_s3 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178414), Functions.Global.Msg(113140)));
-                                int param1_s4 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(153227), v[0][Functions.Global.Msg(168712)]));
-                                int param1_s5 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(153258), 1));
-                                int param1_s7 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114401), GV.gv.UserData.ID));
-                                int param1_s9 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(111487), rowBalanceInvoiceItem));
-                                int param1_s12 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(157737), 1));
-                                int param1_s13 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114026), invoiceHeadID));
-                                int param1_s14 = sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3350031), rowCashDesk));
-                                int param1_s20 = sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(276818), row[Functions.Global.Msg(3347109)]));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(173029), FinFunc.GetObjValInt(row[Functions.Global.Msg(3347357)], -1)));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32(Functions.Global.Msg(113964), FinFunc.GetMaxItemOrder(rowBalanceInvoiceItem) + 1));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(178414), Functions.Global.Msg(113140)));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(153227), v[0][Functions.Global.Msg(168712)]));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(153258), 1));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114401), GV.gv.UserData.ID));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(111487), rowBalanceInvoiceItem));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(157737), 1));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(114026), invoiceHeadID));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Functions.Global.Msg(3350031), rowCashDesk));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamString(Functions.Global.Msg(276818), row[Functions.Global.Msg(3347109)]));
                                 // The leftover is posted as a separate line on the same balance
                                 // item, ordered after the lines added earlier.
                                 decimal howMuchToPlaceNegative = FinFunc.GetObjValDecimal(row[Functions.Global.Msg(3347146)], 0);
-                                int param1_s17 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114237), howMuchToPlaceNegative));
-                                int param1_s18 = sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114281), howMuchToPlaceNegative));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114237), howMuchToPlaceNegative));
+                                sqlstr.Parameters.Add(DBUtils.GetDBParamDecimal(Functions.Global.Msg(114281), howMuchToPlaceNegative));
                                 sqlstr.Transaction = DBUtils.dbTransaction;
                                 int x1 = sqlstr.ExecuteNonQuery();
                             }

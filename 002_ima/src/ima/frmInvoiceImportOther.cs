@@ -109,7 +109,7 @@ namespace ima
                 // The creator parameter is built with the bigger-than-0 helper, so the current
                 // user ID is expected to be positive.
                 dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@User_creator", GV.gv.UserData.ID));
-                int iRowAffects = dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Name", DocumentName));
+                dbCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@Name", DocumentName));
 
                 // The command joins the shared transaction, so the insert is committed or rolled
                 // back together with the rest of the import, by whoever owns that transaction.

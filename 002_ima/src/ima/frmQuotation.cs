@@ -300,7 +300,7 @@ qo_bankBranch, qo_pt_ID, qo_iv_id, qo_reciever, qo_cre_date, qo_pr_ID, qo_va_id,
 VALUES (@qo_number, 'q1', -1, -1, 1, 1, @qo_date, -1, '', '', -13, 1, '', getdate(), 
 0, 0, @qo_us_id);";
 					cm.Parameters.Add(DBUtils.GetDBParamString("qo_number", quotNrStruct.NextNrStr));
-					int iNS_Year_ID = cm.Parameters.Add(DBUtils.GetDBParamInt32("NSY_ID", quotNrStruct.NSY_ID));
+					cm.Parameters.Add(DBUtils.GetDBParamInt32("NSY_ID", quotNrStruct.NSY_ID));
 				}
 				else
 				{
@@ -309,8 +309,8 @@ VALUES (@qo_number, 'q1', -1, -1, 1, 1, @qo_date, -1, '', '', -13, 1, '', getdat
 
 				// Both command texts use @qo_us_id and @qo_date, so these are added after the
 				// branch.
-				int tmpUsID = cm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("qo_us_id", GV.gv.UserData.ID));
-				int iDate = cm.Parameters.Add(DBUtils.GetDBParamInt32("qo_date", dateOfQuotation));
+				cm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("qo_us_id", GV.gv.UserData.ID));
+				cm.Parameters.Add(DBUtils.GetDBParamInt32("qo_date", dateOfQuotation));
 				DBUtils.BeginTransaction();
 				bTransStarted = true;
 				cm.Transaction = (System.Data.Common.DbTransaction)DBUtils.dbTransaction;

@@ -349,17 +349,17 @@ namespace ima {
 				cmd = DBUtils.CommandInsert();
 				cmd.Transaction = DBUtils.dbTransaction;
 				cmd.CommandText = A.D.d9861cba7dab544b_Temp_AsString();
-				int IDPartnerBusModelCol = cmd.Parameters.Add(DBUtils.GetDBParamInt32(A.D.d9861cba7dab4cee_Temp_AsString(), StockInventoryID));
-				int ItemIDCol = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.D.d9861cba7dab54b1_Temp_AsString(), row[A.D.d9861cba7dab56a5_Temp_AsString()]));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32(A.D.d9861cba7dab4cee_Temp_AsString(), StockInventoryID));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.D.d9861cba7dab54b1_Temp_AsString(), row[A.D.d9861cba7dab56a5_Temp_AsString()]));
 				cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.D.d9861cba7dab4b92_Temp_AsString(), row[A.D.d9861cba7dab5536_Temp_AsString()]));
-				int PartnerWarehouseIDCol = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab4f3f_Temp_AsString(), row[A.D.d9861cba7dab4456_Temp_AsString()]));
-				int PartnerIDCol = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab4f42_Temp_AsString(), row[A.D.d9861cba7dab43ef_Temp_AsString()]));
-				int ItemRetireInventoryCol = cmd.Parameters.Add(DBUtils.GetDBParamBool(A.D.d9861cba7dab4f45_Temp_AsString(), row[A.D.d9861cba7dab4435_Temp_AsString()]));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab4f3f_Temp_AsString(), row[A.D.d9861cba7dab4456_Temp_AsString()]));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab4f42_Temp_AsString(), row[A.D.d9861cba7dab43ef_Temp_AsString()]));
+				cmd.Parameters.Add(DBUtils.GetDBParamBool(A.D.d9861cba7dab4f45_Temp_AsString(), row[A.D.d9861cba7dab4435_Temp_AsString()]));
 				// Quantity and unit price are each sent twice from the same source columns, once
 				// in the general item fields and once in the inventory-specific ones.
-				int TransactionInventoryQuantityCol = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.D.d9861cba7dab44f2_Temp_AsString(), row[A.D.d9861cba7dab56a5_Temp_AsString()]));
-				int TransactionInventoryUnitPriceCol = cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.D.d9861cba7dab44f7_Temp_AsString(), row[A.D.d9861cba7dab5536_Temp_AsString()]));
-				int PartnerID2Col = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab4fa0_Temp_AsString(), row[A.D.d9861cba7dab4456_Temp_AsString()]));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.D.d9861cba7dab44f2_Temp_AsString(), row[A.D.d9861cba7dab56a5_Temp_AsString()]));
+				cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.D.d9861cba7dab44f7_Temp_AsString(), row[A.D.d9861cba7dab5536_Temp_AsString()]));
+				cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab4fa0_Temp_AsString(), row[A.D.d9861cba7dab4456_Temp_AsString()]));
 				int AffectedRows1 = cmd.ExecuteNonQuery();
 
 				// Only items whose flag passes this check get their new line key recorded, so
@@ -391,9 +391,9 @@ namespace ima {
 					cmd.Transaction = DBUtils.dbTransaction;
 					cmd.CommandText = A.D.d9861cba7dab4ab4_Temp_AsString();
 					cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab52d0_Temp_AsString(), itEachRow[A.D.d9861cba7dab452a_Temp_AsString()]));
-					int SerialNumberCol1 = cmd.Parameters.Add(DBUtils.GetDBParamString(A.D.d9861cba7dab52d3_Temp_AsString(), rowEachRow[A.D.d9861cba7dab4599_Temp_AsString()]));
-					int ObjectNumberCol1 = cmd.Parameters.Add(DBUtils.GetDBParamString(A.D.d9861cba7dab553c_Temp_AsString(), rowEachRow[A.D.d9861cba7dab4720_Temp_AsString()]));
-					int ObjectIDCol1 = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab50d1_Temp_AsString(), rowEachRow[A.D.d9861cba7dab4598_Temp_AsString()]));
+					cmd.Parameters.Add(DBUtils.GetDBParamString(A.D.d9861cba7dab52d3_Temp_AsString(), rowEachRow[A.D.d9861cba7dab4599_Temp_AsString()]));
+					cmd.Parameters.Add(DBUtils.GetDBParamString(A.D.d9861cba7dab553c_Temp_AsString(), rowEachRow[A.D.d9861cba7dab4720_Temp_AsString()]));
+					cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.D.d9861cba7dab50d1_Temp_AsString(), rowEachRow[A.D.d9861cba7dab4598_Temp_AsString()]));
 					int AffectedRows11 = cmd.ExecuteNonQuery();
 				}
 			}

@@ -70,8 +70,8 @@ namespace ima
 
             if (!GV.gv.UserData.CanSeeStockPrices)
             {
-                int idx1 = this.dbgInner.HiddenFields.Add(StringTable.Get(2858719));
-                int idx2 = this.dbgInner.HiddenFields.Add(StringTable.Get(2877733));
+                this.dbgInner.HiddenFields.Add(StringTable.Get(2858719));
+                this.dbgInner.HiddenFields.Add(StringTable.Get(2877733));
             }
             this.setupMode = false;
         }

@@ -857,14 +857,14 @@ namespace ima
                     	        `DATE_CREATED`
    	                        ) VALUES (
                                 @NO, @NSY_ID, @STATUS, @CREATED_BY, @EMPLOYEE_ID, @DATE_CREATED); ";
-                    int iparNull = command.Parameters.Add(DBUtils.GetDBParamString("@NO", mySeries.NextNrStr));
+                    command.Parameters.Add(DBUtils.GetDBParamString("@NO", mySeries.NextNrStr));
                     command.Parameters.Add(DBUtils.GetDBParamInt32("@NSY_ID", mySeries.NSY_ID));
                 }
 
-                int ipar1 = command.Parameters.Add(DBUtils.GetDBParamString("@STATUS", "new"));
+                command.Parameters.Add(DBUtils.GetDBParamString("@STATUS", "new"));
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CREATED_BY", GV.gv.UserData.ID));
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EMPLOYEE_ID", Functions.GetLinkedEmployeeToUser()));
-                int ipar4 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@DATE_CREATED", settedCreationDate));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@DATE_CREATED", settedCreationDate));
 
                 DBUtils.BeginTransaction();
                 command.Transaction = DBUtils.dbTransaction;
@@ -992,23 +992,23 @@ namespace ima
    	                        ) VALUES (
                         @NSY_ID,@NO,@CATEGORY_ID,@DESCRIPTION,@APPROVED_EMPLOYEE_ID,@NOTE,@WAREHOUSE,@SUPPLIER,@DELIVERY_TERMS,@PAYMENT_TERMS,@DATE_CREATED,@DATE_UPDATED,@LOCKED,@UPDATED_BY,@REVISION,@REFERENCE,@CREATED_BY,@EMPLOYEE_ID); ";
 
-                int ipar0 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@NSY_ID", nSelected.NSY_ID));
-                int ipar01 = command.Parameters.Add(DBUtils.GetDBParamString("@NO", nSelected.NextNrStr));
-                int ipar1 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CATEGORY_ID", DR["CATEGORY_ID"]));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@NSY_ID", nSelected.NSY_ID));
+                command.Parameters.Add(DBUtils.GetDBParamString("@NO", nSelected.NextNrStr));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CATEGORY_ID", DR["CATEGORY_ID"]));
                 command.Parameters.Add(DBUtils.GetDBParamString("@DESCRIPTION", DR["DESCRIPTION"]));
-                int ipar2 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@APPROVED_EMPLOYEE_ID", DR["APPROVED_EMPLOYEE_ID"]));
-                int ipar3 = command.Parameters.Add(DBUtils.GetDBParamString("@NOTE", DR["NOTE"]));
-                int ipar4 = command.Parameters.Add(DBUtils.GetDBParamString("@WAREHOUSE", DR["WAREHOUSE"]));
-                int ipar5 = command.Parameters.Add(DBUtils.GetDBParamString("@SUPPLIER", DR["SUPPLIER"]));
-                int ipar6 = command.Parameters.Add(DBUtils.GetDBParamString("@DELIVERY_TERMS", DR["DELIVERY_TERMS"]));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@APPROVED_EMPLOYEE_ID", DR["APPROVED_EMPLOYEE_ID"]));
+                command.Parameters.Add(DBUtils.GetDBParamString("@NOTE", DR["NOTE"]));
+                command.Parameters.Add(DBUtils.GetDBParamString("@WAREHOUSE", DR["WAREHOUSE"]));
+                command.Parameters.Add(DBUtils.GetDBParamString("@SUPPLIER", DR["SUPPLIER"]));
+                command.Parameters.Add(DBUtils.GetDBParamString("@DELIVERY_TERMS", DR["DELIVERY_TERMS"]));
                 command.Parameters.Add(DBUtils.GetDBParamString("@PAYMENT_TERMS", DR["PAYMENT_TERMS"]));
-                int ipar7 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@DATE_CREATED", DGOD.dtp.Value));
-                int ipar8 = command.Parameters.Add(DBUtils.GetDBParamDateTime("@DATE_UPDATED", DBNull.Value));
-                int ipar9 = command.Parameters.Add(DBUtils.GetDBParamBool("@LOCKED", DR["LOCKED"]));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@DATE_CREATED", DGOD.dtp.Value));
+                command.Parameters.Add(DBUtils.GetDBParamDateTime("@DATE_UPDATED", DBNull.Value));
+                command.Parameters.Add(DBUtils.GetDBParamBool("@LOCKED", DR["LOCKED"]));
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@UPDATED_BY", DR["UPDATED_BY"]));
-                int ipar10 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REVISION", DR["REVISION"]));
-                int ipar11 = command.Parameters.Add(DBUtils.GetDBParamString("@REFERENCE", DR["REFERENCE"]));
-                int ipar12 = command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CREATED_BY", GV.gv.UserData.ID));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@REVISION", DR["REVISION"]));
+                command.Parameters.Add(DBUtils.GetDBParamString("@REFERENCE", DR["REFERENCE"]));
+                command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@CREATED_BY", GV.gv.UserData.ID));
                 command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@EMPLOYEE_ID", DR["EMPLOYEE_ID"]));
 
                 int affected = command.ExecuteNonQuery();

@@ -177,9 +177,9 @@ namespace ima
             if (!GV.gv.UserData.CanSeeStockPrices)
             {
                 /// skry vybrane slpce
-                int icolPriceFinal = myDBGrid.HiddenFields.Add(FieldsMC.StockPerMovements.f_PriceFinal);
-                int icolSumPriceFinal = myDBGrid.HiddenFields.Add(FieldsMC.StockPerMovements.f_SumPriceFinal);
-                int icolUnitPricePurch = myDBGrid.HiddenFields.Add(FieldsMC.StockPerMovements.f_UnitPricePurch);
+                myDBGrid.HiddenFields.Add(FieldsMC.StockPerMovements.f_PriceFinal);
+                myDBGrid.HiddenFields.Add(FieldsMC.StockPerMovements.f_SumPriceFinal);
+                myDBGrid.HiddenFields.Add(FieldsMC.StockPerMovements.f_UnitPricePurch);
 
             }
             bblnOmitRefresh = false;

@@ -304,9 +304,9 @@ namespace ima
           NumberPA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par2, NoSeries.NextNrStr));
           NSY_IDPA = Comm.Parameters.Add(DBUtils.GetDBParamInt32(C.Prm_par1, NoSeries.NSY_ID));
         }
-        int CompanyID = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par8, gv.UserData.ID));
-        int EmployeeID = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par20, Functions.GetLinkedEmployeeToUser()));
-        int verticalID = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par13, Date));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par8, gv.UserData.ID));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par20, Functions.GetLinkedEmployeeToUser()));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par13, Date));
 
         // The transaction opens only after all parameters are built, so a parameter error leaves
         // nothing open.
@@ -460,25 +460,25 @@ namespace ima
         // If the source row is gone, indexing Rows[0] throws and the whole copy is rolled back.
         DataRow Ro = DS5.dataSet.Tables[0].Rows[0];
         Comm.CommandText = C.Qry_InsertStockQuotationAskCopy;
-        int NSY_IDPA = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par1, NoSeries.NSY_ID));
-        int NumberPA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par2, NoSeries.NextNrStr));
-        int ClientID = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par3, Ro[C.ID_FirmTable_Client]));
-        int captPA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par4, Ro[C.Stk_Quot_Ask_ClC]));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par1, NoSeries.NSY_ID));
+        Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par2, NoSeries.NextNrStr));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par3, Ro[C.ID_FirmTable_Client]));
+        Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par4, Ro[C.Stk_Quot_Ask_ClC]));
         Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par5, Ro[C.Stk_Quot_Ask_ID_Quot]));
-        int marginPA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par6, Ro[C.Stk_Quot_Ask_Marg]));
-        int projectPA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par7, Ro[C.Stk_Quot_Ask_Proj]));
+        Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par6, Ro[C.Stk_Quot_Ask_Marg]));
+        Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par7, Ro[C.Stk_Quot_Ask_Proj]));
         Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par10, Ro[C.Stk_Quot_Ask_Note1]));
-        int Note2PA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par11, Ro[C.Stk_Quot_Ask_Note2]));
-        int CliNotePA = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par12, Ro[C.Stk_Quot_Ask_ClNote]));
-        int verticalPA = Comm.Parameters.Add(DBUtils.GetDBParamDate(C.Prm_par13, (object)dlgy.dtp.Value));
+        Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par11, Ro[C.Stk_Quot_Ask_Note2]));
+        Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par12, Ro[C.Stk_Quot_Ask_ClNote]));
+        Comm.Parameters.Add(DBUtils.GetDBParamDate(C.Prm_par13, (object)dlgy.dtp.Value));
         // The creation timestamp is not copied from the source. It is passed as null.
-        int CreatedAt = Comm.Parameters.Add(DBUtils.GetDBParamDateTime(C.Prm_par14, DBNull.Value));
-        int Distrib = Comm.Parameters.Add(DBUtils.GetDBParamBool(C.Prm_par15, Ro["bDeliverTrans"]));
-        int ProjIDPA = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par16, Ro["ID_Stock_Projects"]));
-        int StwsPaOne = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par17, Ro["IDManager"]));
-        int EmployeeID = Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par18, Ro["Emp_Text"]));
-        int CompanyID = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par19, gv.UserData.ID));
-        int verticalIDPA = Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par20, Ro[C.Stk_Quot_Ask_ID_vert]));
+        Comm.Parameters.Add(DBUtils.GetDBParamDateTime(C.Prm_par14, DBNull.Value));
+        Comm.Parameters.Add(DBUtils.GetDBParamBool(C.Prm_par15, Ro["bDeliverTrans"]));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par16, Ro["ID_Stock_Projects"]));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par17, Ro["IDManager"]));
+        Comm.Parameters.Add(DBUtils.GetDBParamString(C.Prm_par18, Ro["Emp_Text"]));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par19, gv.UserData.ID));
+        Comm.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(C.Prm_par20, Ro[C.Stk_Quot_Ask_ID_vert]));
         int A = Comm.ExecuteNonQuery();
 
         int RecID = DBUtils.ReturnPK(C.Tbl_StockQuotationAsks, C.ID_KeyField_StockQuotation_Asks);

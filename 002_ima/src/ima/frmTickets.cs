@@ -315,7 +315,7 @@ namespace ima
               // user ID go in as parameters, so free text never becomes part of the SQL.
               cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870127) + this.pDBGridServiceDocs.CurrentID;
               cmd.Parameters.Add(DBUtils.GetDBParamString(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870471), dlg.tbReason.Text));
-              int paramIndex = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870508), GV.gv.UserData.ID));
+              cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870508), GV.gv.UserData.ID));
               cmd.Transaction = (System.Data.Common.DbTransaction) DBUtils.dbTransaction;
               cmd.ExecuteNonQuery();
               // Passes the ticket's CurrentID and 0 inside the open transaction, after the
@@ -392,7 +392,7 @@ namespace ima
             TTransactionStruct transaction = DBUtils.BeginTransaction();
             DbCommand cmd = DBUtils.CommandUpdate();
             cmd.CommandText = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5870842) + this.pDBGridServiceDocs.CurrentID;
-            int paramIndex = cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5871128), GV.gv.UserData.ID));
+            cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5871128), GV.gv.UserData.ID));
             cmd.Transaction = (System.Data.Common.DbTransaction) DBUtils.dbTransaction;
             cmd.ExecuteNonQuery();
             // Passes the ticket's CurrentID and 3 in the same transaction as the document update,

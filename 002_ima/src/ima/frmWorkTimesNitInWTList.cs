@@ -104,11 +104,11 @@ namespace ima
 					foreach (DataRow dr in dsTemp.dataSet.Tables[0].Rows)
 					{
 						myCommand.Parameters.Clear();
-						int p1 = myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_empId", dr["BEN_key_id"]));
-						int p2 = myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_shiftMinutesWork_R", dr["BENSHI_key_id_R"]));
-						int p3 = myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_workPlaceId_R", dr["BENSP_key_id_R"]));
-						int p4 = myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_jobId_R", dr["BENCELI_key_id_R"]));
-						int p5 = myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_specialityId_R", dr["BENPRAC_key_id_R"]));
+						myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_empId", dr["BEN_key_id"]));
+						myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_shiftMinutesWork_R", dr["BENSHI_key_id_R"]));
+						myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_workPlaceId_R", dr["BENSP_key_id_R"]));
+						myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_jobId_R", dr["BENCELI_key_id_R"]));
+						myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_specialityId_R", dr["BENPRAC_key_id_R"]));
 						myCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("BEN_pay", dr["GVP305_key_id_R"]));
 						// The command is bound to the open transaction on every row, so each
 						// insert joins the same unit of work.

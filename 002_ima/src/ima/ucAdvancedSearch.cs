@@ -352,9 +352,9 @@ namespace ima
                     if (dlgSave.rbNew.Checked)
                     {
                         cPost.CommandText = "INSERT INTO " + GV.gv.IMA_MainDBName + ".tFilterTemplateMaster (ID_User, Name, LocationCode) VALUES (@ID_User, @Name, @LocationCode)";
-                        int p1 = cPost.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_User", GV.gv.UserData.ID));
-                        int p2 = cPost.Parameters.Add(DBUtils.GetDBParamString("@Name", dlgSave.tbNewName.Text));
-                        int p5 = cPost.Parameters.Add(DBUtils.GetDBParamString("@LocationCode", LocationCode));
+                        cPost.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_User", GV.gv.UserData.ID));
+                        cPost.Parameters.Add(DBUtils.GetDBParamString("@Name", dlgSave.tbNewName.Text));
+                        cPost.Parameters.Add(DBUtils.GetDBParamString("@LocationCode", LocationCode));
                         cPost.Transaction = DBUtils.dbTransaction;
                         cPost.ExecuteNonQuery();
                         // PK is read back right after the insert inside the same transaction, so
@@ -404,11 +404,11 @@ namespace ima
                             selectedIdx = c.cbxNumericFT.SelectedIndex;
                             fValue = c.tbNumericFV.Text.ToString();
                         }
-                        int p1 = cPost.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_FilterTemplateMaster", PK));
-                        int p2 = cPost.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_Filters", c.Params.ID));
-                        int p3 = cPost.Parameters.Add(DBUtils.GetDBParamBool("@Active", c.chbActive.Checked));
-                        int p4 = cPost.Parameters.Add(DBUtils.GetDBParamInt32("@FilterTypeSelected", selectedIdx));
-                        int p5 = cPost.Parameters.Add(DBUtils.GetDBParamString("@FilterValue", fValue));
+                        cPost.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_FilterTemplateMaster", PK));
+                        cPost.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@ID_Filters", c.Params.ID));
+                        cPost.Parameters.Add(DBUtils.GetDBParamBool("@Active", c.chbActive.Checked));
+                        cPost.Parameters.Add(DBUtils.GetDBParamInt32("@FilterTypeSelected", selectedIdx));
+                        cPost.Parameters.Add(DBUtils.GetDBParamString("@FilterValue", fValue));
                         cPost.Transaction = DBUtils.dbTransaction;
                         int ret2 = cPost.ExecuteNonQuery();
                     }

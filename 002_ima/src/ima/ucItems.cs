@@ -140,7 +140,7 @@ namespace ima {
                     if (row[gf.ims.F_GroupParentID].ToString() == "-1") {
                         TreeNode node = createGroupNode(row);
                         addChildNodes(node);
-                        int add = tvGroups.Nodes.Add(node);
+                        tvGroups.Nodes.Add(node);
                     }
                 }
             } else {
@@ -175,7 +175,7 @@ namespace ima {
             foreach (DataRow row in rows) {
                 TreeNode subNode = createGroupNode(row);
                 addChildNodes(subNode);
-                int add = parentNode.Nodes.Add(subNode);
+                parentNode.Nodes.Add(subNode);
             }
         }
 

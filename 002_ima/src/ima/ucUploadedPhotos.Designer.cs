@@ -271,12 +271,12 @@ namespace ima
                 comInsert.CommandText = @"INSERT INTO TmpCommon ( TableName, RecID, FileName, JpgSize, OcxSize, ImageFile, Image, Compress, UpdatedBy ) VALUES
                       ( ?TableName,   ?RecID, ?FileName, ?JpgSize, ?OcxSize, ?ImageFile, ?Image, 0    , ?UpdatedBy )";
 
-                int indTableName = comInsert.Parameters.Add(DBUtils.GetDBParamString("@TableName", tableName));
+                comInsert.Parameters.Add(DBUtils.GetDBParamString("@TableName", tableName));
                 comInsert.Parameters.Add(DBUtils.GetDBParamInt32("@RecID", recID));
                 comInsert.Parameters.Add(DBUtils.GetDBParamString("@FileName", Path.GetFileName(jpgFilename)));
-                int indJpgSize = comInsert.Parameters.Add(DBUtils.GetDBParamInt64("@JpgSize", jpgSize));
-                int indOcxSize = comInsert.Parameters.Add(DBUtils.GetDBParamInt64("@OcxSize", ocsSize));
-                int indUpdatedby = comInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@UpdatedBy", GV.gv.UserData.ID));
+                comInsert.Parameters.Add(DBUtils.GetDBParamInt64("@JpgSize", jpgSize));
+                comInsert.Parameters.Add(DBUtils.GetDBParamInt64("@OcxSize", ocsSize));
+                comInsert.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@UpdatedBy", GV.gv.UserData.ID));
                 barra.Value += 1;
                 Application.DoEvents();
 
@@ -345,7 +345,7 @@ namespace ima
                 DbCommand comUpdate = DBUtils.CommandUpdate();
                 comUpdate.CommandText = @"UPDATE TmpCommon SET DefaultImage = ?DefaultImage WHERE ID = " + id.ToString();
 
-                int indDefaultImage = comUpdate.Parameters.Add(DBUtils.GetDBParamBool("@DefaultImage", value));
+                comUpdate.Parameters.Add(DBUtils.GetDBParamBool("@DefaultImage", value));
 
                 Definitions.TTransactionStruct transaction = DBUtils.BeginTransaction();
                 comUpdate.Transaction = DBUtils.dbTransaction;
