@@ -19,7 +19,7 @@ namespace A
         /// The protection of a new book line: the year it books into (year; -1 takes the row's own
         /// ToNewYear) must still be open. Result 104 when it is closed, 0 otherwise.
         /// </summary>
-        static Utils.Definitions.TBaseStruct c4949bdab1c9fb02ba8b850a0fb17e09f(DataRow row, int bookLineId, int year, int level)
+        static Utils.Definitions.TBaseStruct NewBookLineProtection(DataRow row, int bookLineId, int year, int level)
         {
             return YearProtection(year != -1 ? year : ima.FinFunc.GetObjValInt(row["ToNewYear"], -1));
         }

@@ -315,7 +315,7 @@ namespace A
             // ToNewYear falls back to -1.
             if (row["EditMode"].ToString() == "edit") 
                 protectionResult = c04bbf51835318238284101f3f1f34dc1(row, -1, ima.FinFunc.GetObjValInt(row["ToNewYear"], -1) , 4);
-            else protectionResult = c4949bdab1c9fb02ba8b850a0fb17e09f(row, -1, ima.FinFunc.GetObjValInt(row["ToNewYear"], -1), 4);
+            else protectionResult = NewBookLineProtection(row, -1, ima.FinFunc.GetObjValInt(row["ToNewYear"], -1), 4);
             // A nonzero result is returned as is, after the message box, so callers see this
             // check's own code and not 101 to 103.
             if (protectionResult.Result != 0)
