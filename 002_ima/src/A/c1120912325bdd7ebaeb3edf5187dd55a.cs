@@ -6,7 +6,7 @@ namespace A {
     using Utils;
 
     internal class c1120912325bdd7ebaeb3edf5187dd55a {
-        public static string c7d66576b35748c499f6c9d38bf28d471 = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632576);
+        public static string BaseUrl = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3632576);
         static int supportSendCount = 0;
 
         public c1120912325bdd7ebaeb3edf5187dd55a() {
@@ -27,7 +27,7 @@ namespace A {
             ServicePointManager.Expect100Continue = false;
 
             try {
-                string url = c7d66576b35748c499f6c9d38bf28d471 + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631817);
+                string url = BaseUrl + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631817);
                 string sessionId = c1138e95abfb9d8c184294786629daf65.c082f8124d6f50b63ec950566e3e55b08(url, out error, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631856), ima.Utils.RequestMethod.PUT, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631877), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631877), c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631898), null);
                 // This logs only when error is non-empty, so it is safe to call after every step.
                 // The early return below still depends on the same error value.
@@ -35,7 +35,7 @@ namespace A {
                 if (error != "")
                     return error;
 
-                string sessionUrl = c7d66576b35748c499f6c9d38bf28d471 + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631909) + sessionId;
+                string sessionUrl = BaseUrl + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631909) + sessionId;
                 url = sessionUrl + c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3631950);
                 // The reason becomes a translated prefix joined to the caller's text, so an empty
                 // caller reason still yields the prefix plus the separator.
