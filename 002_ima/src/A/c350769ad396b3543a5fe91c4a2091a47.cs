@@ -6,7 +6,7 @@ namespace A
     /// </summary>
     public static class c350769ad396b3543a5fe91c4a2091a47
     {
-        public static void c9af490d01ecc4948eed530204f1e3ca6(System.Windows.Forms.Control control)
+        public static void SuspendControlLayout(System.Windows.Forms.Control control)
         {
             control.SuspendLayout();
         }

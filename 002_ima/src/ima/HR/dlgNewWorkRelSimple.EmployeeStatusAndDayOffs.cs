@@ -181,7 +181,7 @@ namespace ima.HR
         {
             // Layout is suspended around the repositioning and resumed afterwards. The two calls
             // must stay paired.
-            A.c350769ad396b3543a5fe91c4a2091a47.c9af490d01ecc4948eed530204f1e3ca6(this);
+            A.c350769ad396b3543a5fe91c4a2091a47.SuspendControlLayout(this);
             int iHeight = 0;
             // Only visible children count toward the height, so hiding a panel shrinks the
             // container. For example, visible children of 40 and 60 give 100 + 33 = 133.
