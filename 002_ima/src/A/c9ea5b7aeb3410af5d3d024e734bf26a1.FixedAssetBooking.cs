@@ -1,6 +1,6 @@
 namespace A {
 internal partial class c9ea5b7aeb3410af5d3d024e734bf26a1 {
-private static int c1f2eae66eb500dc92adf9df07699ad88(System.Data.DataRow sourceRow) {
+private static int CreateFixedAssetFromRow(System.Data.DataRow sourceRow) {
 var dialog = new ima.dlgFixedAssets();
 try {
 // Setup returns 0 on success. The -1 first argument and the row's id are passed in before any
@@ -131,7 +131,7 @@ return false;
 }
 }
 
-public static bool cfe2badfd616f2f6b85600dacb03ef7ce(int id) {
+public static bool RepostAssetBookings(int id) {
 if (id == -1) {
 return true;
 }

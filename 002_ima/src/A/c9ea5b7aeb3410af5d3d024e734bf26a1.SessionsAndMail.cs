@@ -259,7 +259,7 @@ namespace A
         /// Returns "" on success or when toAddresses is empty, where nothing is sent; otherwise it
         /// returns a message text. In-memory data takes precedence over attachmentPath.
         /// </summary>
-        public static string c1a35e2d74778e3ddef539d49ae03cc8a
+        public static string SendEInvoiceEmail
             (
             string toAddresses
             , string attachmentPath = ""
