@@ -203,7 +203,7 @@ namespace A
             c06055773be9bdfe0a40b62843c48b879();
             // Resets the in-memory table before the loop fills it, so rows left over from a
             // previous call are discarded.
-            c259338c34ae8b8a255d959c2ea6e2b30();
+            InitMasterDataTable();
 
             try
             {
@@ -238,7 +238,7 @@ namespace A
                     // Adds a row to the in-memory table that is written to the database when
                     // leaving the record. The current catalogue's id and object are passed as the
                     // first two arguments.
-                    ca4c84348f3283ec06390474d6d2dadd7(GV.gv.DataCatalogID_Current, GV.gv.DataCatalog_Current,
+                    AddMetadataRow(GV.gv.DataCatalogID_Current, GV.gv.DataCatalog_Current,
                         idCampania, FinFunc.GetObjValInt(fila["AMV_metadato"], -1), fila["AMV_valor"].ToString(), idMetadato);
 
                     if (!c5139cf2e305727910f3d278f86c02a05(FinFunc.GetObjValInt(fila["AMV_metadato"], -1), idMetadato, ceb686b2684bc3e2377eb4d4fb2b03ef9.ce039bfc487c9adb4d8efef8b765ee282))
@@ -331,7 +331,7 @@ namespace A
         /// Este método, se encarga de inicializar y añadir columnas al datatable que almacena los Datos Maestros, 
         /// esto tratase de una tabla de tipo memoria que se vuelca en la BD al salir de ficha.
         /// </summary>
-        private static void c259338c34ae8b8a255d959c2ea6e2b30()
+        private static void InitMasterDataTable()
         {
             // Both rows and columns are cleared, so the schema is rebuilt from scratch on every
             // call. Code that reads the table must run after this.
@@ -353,7 +353,7 @@ namespace A
             ccd6b511c373a26446ed35aaea910e152.Columns.Add("idN_xid_campani_datosmaestros", typeof(int));
         }
 
-        private static void ca4c84348f3283ec06390474d6d2dadd7(int idAtr, string idProcesado, int idCampania, int idMetadato, string valor, int metadatoModificacion)
+        private static void AddMetadataRow(int idAtr, string idProcesado, int idCampania, int idMetadato, string valor, int metadatoModificacion)
         {
             // No row is added when the first id equals the metadato id, so that case never reaches
             // the database.
@@ -381,7 +381,7 @@ namespace A
         {
             foreach (DataRow regla in c41a35b5c4896f68d947c305eae432abb.Rows)
             {
-                ca4c84348f3283ec06390474d6d2dadd7(Convert.ToInt32(regla["AMR_metadato"]), regla["AMR_restaparadato"].ToString(), Convert.ToInt32(regla["AMR_operacion"]), idMetadato, valor, metadatoModificacion);
+                AddMetadataRow(Convert.ToInt32(regla["AMR_metadato"]), regla["AMR_restaparadato"].ToString(), Convert.ToInt32(regla["AMR_operacion"]), idMetadato, valor, metadatoModificacion);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace A
 		/// Copies one FINANCE_Catalog_Ex row into tableName after remapping its references to the
 		/// target data set. Returns the target id, or -1 if anything throws.
 		/// </summary>
-		private static int c99cedd1d70e79b8ab6dc8f08a3caa0ae(int sourceId, string tableName, int catalogId, int targetId)
+		private static int CopyCatalogExRow(int sourceId, string tableName, int catalogId, int targetId)
 		{
 			int result;
 			try
@@ -172,7 +172,7 @@ namespace A
 		/// Clears both rows and columns, then defines the two int columns that the add and check
 		/// methods rely on.
 		/// </summary>
-		private static void c8c637ddcafa0030ba2203fd92aa9e410()
+		private static void ResetCatalogPeriodStatusTable()
 		{
 			ca32369328203a1d1af681de28e76d1d0.c84d503cba2bf5d30e43aafac598951b9.Rows.Clear();
 			ca32369328203a1d1af681de28e76d1d0.c84d503cba2bf5d30e43aafac598951b9.Columns.Clear();
@@ -228,7 +228,7 @@ namespace A
 					// The "" name and false flag mean nothing is created here. The target can stay
 					// -1.
 					val = ca32369328203a1d1af681de28e76d1d0.cdea66ecd2d76f393657f16f36a7a8298(sourceId, ima.FinFunc.GetObjValInt(dr["ID"], -1), "", false);
-					bool flag = !ca32369328203a1d1af681de28e76d1d0.c8a5df62bd009892b19c0cbb8a2ed2ed1(sourceId, val, dr["Name"].ToString(), ima.FinFunc.GetObjValInt(dr["ID"], -1));
+					bool flag = !ca32369328203a1d1af681de28e76d1d0.CopyTitleRowTranslations(sourceId, val, dr["Name"].ToString(), ima.FinFunc.GetObjValInt(dr["ID"], -1));
 					if (flag)
 					{
 						return false;
@@ -244,7 +244,7 @@ namespace A
 			return result;
 		}
 
-		private static bool c8a5df62bd009892b19c0cbb8a2ed2ed1(int sourceId, int targetId, string tableName, int catalogId)
+		private static bool CopyTitleRowTranslations(int sourceId, int targetId, string tableName, int catalogId)
 		{
 			bool result;
 			try
@@ -290,7 +290,7 @@ namespace A
 				foreach (DataRow dr in array)
 				{
 					val = ca32369328203a1d1af681de28e76d1d0.cdea66ecd2d76f393657f16f36a7a8298(sourceId, ima.FinFunc.GetObjValInt(dr["ID"], -1), "", false);
-					bool flag = !ca32369328203a1d1af681de28e76d1d0.c8962ee88afeeefe259ab3ede2ce4f87d(sourceId, val, dr["Name"].ToString(), ima.FinFunc.GetObjValInt(dr["ID"], -1));
+					bool flag = !ca32369328203a1d1af681de28e76d1d0.CopyCatalogTranslations(sourceId, val, dr["Name"].ToString(), ima.FinFunc.GetObjValInt(dr["ID"], -1));
 					if (flag)
 					{
 						return false;
@@ -306,7 +306,7 @@ namespace A
 			return result;
 		}
 
-		private static bool c8962ee88afeeefe259ab3ede2ce4f87d(int sourceId, int targetId, string tableName, int catalogId)
+		private static bool CopyCatalogTranslations(int sourceId, int targetId, string tableName, int catalogId)
 		{
 			try
 			{
