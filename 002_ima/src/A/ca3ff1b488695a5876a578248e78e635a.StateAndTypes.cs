@@ -48,7 +48,7 @@ namespace A
         /// <summary>staff_tax_params.neund1_for_include_min_summa_2016 of the loaded year.</summary>
         internal decimal neund1ForIncludeMinSumma2016;
         /// <summary>staff_tax_params.neund2_for_include_min_summa_2016 of the loaded year.</summary>
-        internal decimal c8abaaf655e14d7c9c826c03393def7bd;
+        internal decimal neund2ForIncludeMinSumma2016;
         /// <summary>staff_tax_params.neund3_for_include_min_summa_2016 of the loaded year.</summary>
         internal decimal neund3ForIncludeMinSumma2016;
         /// <summary>staff_tax_params.neund3 of the loaded year.</summary>
@@ -94,7 +94,7 @@ namespace A
         /// <summary>staff_tax_params.education_max_triad of the loaded year.</summary>
         internal decimal educationMaxTriad;
         /// <summary>staff_tax_params.jili_general of the loaded year.</summary>
-        internal decimal c9eae6568c6e5591b26b50106d845d55c;
+        internal decimal jiliGeneral;
         /// <summary>staff_tax_params.jili_general_aed of the loaded year.</summary>
         internal decimal jiliGeneralAed;
         /// <summary>staff_tax_params.medic_max of the loaded year.</summary>
@@ -104,7 +104,7 @@ namespace A
         /// <summary>staff_tax_params.pensiy_max_obligator of the loaded year.</summary>
         internal decimal pensiyMaxObligator;
         /// <summary>staff_tax_params.pensiy_proc_gpd of the loaded year.</summary>
-        internal decimal c8abb3805784661a73287db120ecb89ed;
+        internal decimal pensiyProcGpd;
         /// <summary>staff_tax_params.med_from_taxbase_max of the loaded year.</summary>
         internal decimal medFromTaxbaseMax;
         /// <summary>staff_tax_params.med_family_taxbase_max of the loaded year.</summary>

@@ -59,7 +59,7 @@ namespace A
             neund3MinMaxPgProc2015 = FinFunc.GetObjValDecimal( row["neund3_min_max_pg_proc_2015"], 0.0M);
             neund2 = FinFunc.GetObjValDecimal( row["neund2"], 0.0M);
             neund1ForIncludeMinSumma2016 = FinFunc.GetObjValDecimal( row["neund1_for_include_min_summa_2016"], 0.0M);
-            c8abaaf655e14d7c9c826c03393def7bd = FinFunc.GetObjValDecimal( row["neund2_for_include_min_summa_2016"], 0.0M);
+            neund2ForIncludeMinSumma2016 = FinFunc.GetObjValDecimal( row["neund2_for_include_min_summa_2016"], 0.0M);
             neund3ForIncludeMinSumma2016 = FinFunc.GetObjValDecimal( row["neund3_for_include_min_summa_2016"], 0.0M);
             neund3 = FinFunc.GetObjValDecimal( row["neund3"], 0.0M);
             taxBaseValMax = FinFunc.GetObjValDecimal( row["tax_base_val_max"], 0.0M);
@@ -85,12 +85,12 @@ namespace A
             alimonyProc1kv = FinFunc.GetObjValDecimal( row["alimony_proc_1kv"], 0.0M);
             educationMax = FinFunc.GetObjValDecimal( row["education_max"], 0.0M);
             educationMaxTriad = FinFunc.GetObjValDecimal( row["education_max_triad"], 0.0M);
-            c9eae6568c6e5591b26b50106d845d55c = FinFunc.GetObjValDecimal( row["jili_general"], 0.0M);
+            jiliGeneral = FinFunc.GetObjValDecimal( row["jili_general"], 0.0M);
             jiliGeneralAed = FinFunc.GetObjValDecimal( row["jili_general_aed"], 0.0M);
             medicMax = FinFunc.GetObjValDecimal( row["medic_max"], 0.0M);
             pensiyMaxIndivid = FinFunc.GetObjValDecimal( row["pensiy_max_individ"], 0.0M);
             pensiyMaxObligator = FinFunc.GetObjValDecimal( row["pensiy_max_obligator"], 0.0M);
-            c8abb3805784661a73287db120ecb89ed = FinFunc.GetObjValDecimal( row["pensiy_proc_gpd"], 0.0M);
+            pensiyProcGpd = FinFunc.GetObjValDecimal( row["pensiy_proc_gpd"], 0.0M);
             medFromTaxbaseMax = FinFunc.GetObjValDecimal( row["med_from_taxbase_max"], 0.0M);
             medFamilyTaxbaseMax = FinFunc.GetObjValDecimal( row["med_family_taxbase_max"], 0.0M);
         }
