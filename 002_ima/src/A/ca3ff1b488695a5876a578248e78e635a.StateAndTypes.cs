@@ -34,7 +34,7 @@ namespace A
         /// <summary>staff_tax_params.min_income_2kv of the loaded year.</summary>
         internal decimal minIncome2kv;
         /// <summary>staff_tax_params.min_income_3kv of the loaded year.</summary>
-        internal decimal c996295b69027fcef6e7689c9fc6c8ba7;
+        internal decimal minIncome3kv;
         /// <summary>staff_tax_params.neund1 of the loaded year.</summary>
         internal decimal neund1;
         /// <summary>staff_tax_params.neund1_min_max_pg_proc_2015 of the loaded year.</summary>

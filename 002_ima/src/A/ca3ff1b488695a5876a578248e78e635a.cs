@@ -52,7 +52,7 @@ namespace A
             taxBaseValMax3kv = FinFunc.GetObjValDecimal( row["tax_base_val_max_3kv"], 0.0M);
             minIncome1kv = FinFunc.GetObjValDecimal( row["min_income_1kv"], 0.0M);
             minIncome2kv = FinFunc.GetObjValDecimal( row["min_income_2kv"], 0.0M);
-            c996295b69027fcef6e7689c9fc6c8ba7 = FinFunc.GetObjValDecimal( row["min_income_3kv"], 0.0M);
+            minIncome3kv = FinFunc.GetObjValDecimal( row["min_income_3kv"], 0.0M);
             neund1 = FinFunc.GetObjValDecimal( row["neund1"], 0.0M);
             neund1MinMaxPgProc2015 = FinFunc.GetObjValDecimal( row["neund1_min_max_pg_proc_2015"], 0.0M);
             neund2MinMaxPgProc2015 = FinFunc.GetObjValDecimal( row["neund2_min_max_pg_proc_2015"], 0.0M);

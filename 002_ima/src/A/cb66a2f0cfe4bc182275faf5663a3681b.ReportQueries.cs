@@ -187,7 +187,7 @@ namespace A
             if (flag)
             {
                 periodShareB = new decimal(0);
-                periodShareC = periodAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c996295b69027fcef6e7689c9fc6c8ba7 / new decimal(100));
+                periodShareC = periodAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.minIncome3kv / new decimal(100));
             }
             Utils.Definitions.TDataSetStruct periodExtraData = DatabaseUtils.DBUtils.GetDataSet(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4585240), firstDayText, lastDayText));
             flag = (periodExtraData.BasePackage.Result == 0);
@@ -202,7 +202,7 @@ namespace A
             // percentage. Only shares A and C are derived from it, and there is no B variant.
             decimal periodExtraAmount = ima.FinFunc.GetObjValDecimal(periodExtraData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false);
             decimal periodExtraShareA = periodExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.taxBaseValMax / new decimal(100));
-            decimal periodExtraShareC = periodExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c996295b69027fcef6e7689c9fc6c8ba7 / new decimal(100));
+            decimal periodExtraShareC = periodExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.minIncome3kv / new decimal(100));
             bool hasData;
             // The report counts as having data when the report query returned rows, or when either
             // period amount is non-zero. Otherwise the method returns null, and the message
@@ -276,7 +276,7 @@ namespace A
             if (flag)
             {
                 balanceShareB = new decimal(0);
-                balanceShareC = balanceAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c996295b69027fcef6e7689c9fc6c8ba7 / new decimal(100));
+                balanceShareC = balanceAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.minIncome3kv / new decimal(100));
             }
             Utils.Definitions.TDataSetStruct balanceExtraData = DatabaseUtils.DBUtils.GetDataSet(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4589736), dateValue));
             flag = (balanceExtraData.BasePackage.Result == 0);
@@ -289,7 +289,7 @@ namespace A
             }
             decimal balanceExtraAmount = ima.FinFunc.GetObjValDecimal(balanceExtraData.dataSet.Tables[0].Rows[0][c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(14345)], new decimal(0), false);
             decimal balanceExtraShareA = balanceExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.taxBaseValMax / new decimal(100));
-            decimal balanceExtraShareC = balanceExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.c996295b69027fcef6e7689c9fc6c8ba7 / new decimal(100));
+            decimal balanceExtraShareC = balanceExtraAmount * (settings.c6ddc688509b7b02c2a06fde0bdf2a0dd / new decimal(100)) * (settings.minIncome3kv / new decimal(100));
             // An empty first table name means the helper builds only the second-table part. No
             // prefix and no filter are applied.
             Utils.Definitions.TDataSetStruct resultData = DatabaseUtils.DBUtils.GetDataSet(string.Format(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4590556), GV.gv.IMA_MainDBName, A.cb66a2f0cfe4bc182275faf5663a3681b.c0565766d8a6ad47b5fc834b88da461ed("", c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1812488), year, "", -1, "")));
@@ -304,16 +304,16 @@ namespace A
             // These ten fixed rows are appended before the calculation loop, so they receive
             // computed amounts too. They are added in this order, and the order is the order in
             // which they appear after the queried rows.
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824419));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824438));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824514));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824477));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1588255));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825263));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825318));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825455));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825498));
-            A.cb66a2f0cfe4bc182275faf5663a3681b.c3fa2f95850490603c2d1f2959b626059(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825545));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824419));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824438));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824514));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824477));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1588255));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825263));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825318));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825455));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825498));
+            A.cb66a2f0cfe4bc182275faf5663a3681b.AddCaptionRow(resultData, c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1825545));
             foreach (System.Data.DataRow dr in resultData.dataSet.Tables[0].Rows)
             {
                 decimal rowPart = 0;
@@ -343,7 +343,7 @@ namespace A
         /// Appends one fixed row holding the given caption and 1 in a flag column. All other
         /// columns keep the table's defaults until the calculation loop fills them.
         /// </summary>
-        private static void c3fa2f95850490603c2d1f2959b626059(Utils.Definitions.TDataSetStruct data, string caption)
+        private static void AddCaptionRow(Utils.Definitions.TDataSetStruct data, string caption)
         {
             System.Data.DataRow dataRow = data.dataSet.Tables[0].NewRow();
             dataRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1824382)] = caption;

@@ -98,18 +98,18 @@ namespace A
             c856ef8dcd0b2102b26b479aa10255538.payrollMonth = relNom;
             // The counters are only incremented here and never zeroed in this method, so calling
             // it twice on the same object without a reset adds the rows twice.
-            c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533 = ima.Presence.GetPresence(idEmp, relDay, relNom);
+            c856ef8dcd0b2102b26b479aa10255538.presenceData = ima.Presence.GetPresence(idEmp, relDay, relNom);
             // Any non-zero result from the presence lookup is logged and returns -1, leaving the
             // counters as they were. On success the method always returns 0; showMessage is not
             // read here.
-            if (c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533.BasePackage.Result != 0)
+            if (c856ef8dcd0b2102b26b479aa10255538.presenceData.BasePackage.Result != 0)
             {
-                ima.FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4556781) + c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533.BasePackage.LogMessage);
+                ima.FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4556781) + c856ef8dcd0b2102b26b479aa10255538.presenceData.BasePackage.LogMessage);
                 return -1;
             }
 
             c856ef8dcd0b2102b26b479aa10255538.currentPayroll.c6ba575700222f8bafff3699cf0d1753f.c0e549d4dda2dc05457db52bf4d59aa97 = -1;
-            foreach (DataRow row in c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533.dataSet.Tables[0].Rows)
+            foreach (DataRow row in c856ef8dcd0b2102b26b479aa10255538.presenceData.dataSet.Tables[0].Rows)
             {
                 // Rows whose value in this column passes the ToBool
                 // check are skipped entirely, so they count toward no tally and cannot set the

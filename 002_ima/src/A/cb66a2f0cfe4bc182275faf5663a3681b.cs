@@ -28,7 +28,7 @@ namespace A
             // This value is reset to zero here so that an early return leaves it at zero and does
             // not keep the value from an earlier employee. It is only filled in after the detail
             // row has been loaded.
-            c856ef8dcd0b2102b26b479aa10255538.c53646f3a00bf3acf5aa6e238cb4f27e7 = 0;
+            c856ef8dcd0b2102b26b479aa10255538.employeeAge = 0;
             int year = 0;
             decimal workHours = 0;
             SysEnums.seWorkHourBrakedown hourBreakdown = SysEnums.seWorkHourBrakedown.whtDaily;
@@ -39,12 +39,12 @@ namespace A
             if (workRelData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4545496) + workRelData.BasePackage.LogMessage);
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4545575);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4545575);
                 return result;
             }
             if (workRelData.dataSet.Tables[0].Rows.Count == 0)
             {
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4545630);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4545630);
                 return result;
             }
             DataRow workRelRow = workRelData.dataSet.Tables[0].Rows[0];
@@ -69,7 +69,7 @@ namespace A
             // read for the period.
             if (c8276de7b196278411b0a94fc76a3adbd(c856ef8dcd0b2102b26b479aa10255538.c7a267730f08d29d9e3cdfd5d7ed133a8, c856ef8dcd0b2102b26b479aa10255538.payrollMonth, c856ef8dcd0b2102b26b479aa10255538.payrollYear, c856ef8dcd0b2102b26b479aa10255538.ownPeriodStart, c856ef8dcd0b2102b26b479aa10255538.ownPeriodEnd, true) == -1)
             {
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4545695);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4545695);
                 return result;
             }
             int periodDate = c856ef8dcd0b2102b26b479aa10255538.c48cc59f5f34153e37f9069b408fe815c;
@@ -93,19 +93,19 @@ namespace A
             if (detailData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547008) + detailData.BasePackage.LogMessage);
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547087);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547087);
                 return result;
             }
             if (detailData.dataSet.Tables[0].Rows.Count == 0)
             {
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547152);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547152);
                 return result;
             }
             // Exactly one detail row has to match the period. Returning on more than one row stops
             // the fields below from being filled from an arbitrary row.
             if (detailData.dataSet.Tables[0].Rows.Count > 1)
             {
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547251);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547251);
                 return result;
             }
             DataRow detailRow = detailData.dataSet.Tables[0].Rows[0];
@@ -115,14 +115,14 @@ namespace A
             // When the column is empty this field defaults to 1, and it is stored as text rather
             // than as a number.
             c856ef8dcd0b2102b26b479aa10255538.ce8bbb3093f023098497b898e87aea9bf = FinFunc.GetObjValInt(detailRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2234898)], 1).ToString();
-            c856ef8dcd0b2102b26b479aa10255538.cce74bc89ce67e5f2946366b97a6f852f = workRelationId;
+            c856ef8dcd0b2102b26b479aa10255538.WorkRelationId = workRelationId;
             c856ef8dcd0b2102b26b479aa10255538.c81cf0e48386c78878450e6297e51b2d5 = FinFunc.GetObjValInt(detailRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1681373)], -1);
             c856ef8dcd0b2102b26b479aa10255538.c82a8b43f135942a5b8fb93453a868fc7 = Utils.gf.ToBool(detailRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2239689)]);
             c856ef8dcd0b2102b26b479aa10255538.cbdf0471feeca511ed2b466cf06170c4a = Utils.gf.ToBool(detailRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2239609)]);
-            int birthDate = HR.Employee.ccac239c0c03620593929596d926a7300(c856ef8dcd0b2102b26b479aa10255538.c7a267730f08d29d9e3cdfd5d7ed133a8);
+            int birthDate = HR.Employee.GetBirthDate(c856ef8dcd0b2102b26b479aa10255538.c7a267730f08d29d9e3cdfd5d7ed133a8);
             // Age is worked out from calendar years only. For a birth year of 1990 and a server
             // year of 2024 it gives 34, even when the birthday has not yet come that year.
-            c856ef8dcd0b2102b26b479aa10255538.c53646f3a00bf3acf5aa6e238cb4f27e7 = GV.gv.ServerDate.date.Year - Utils.gf.IntToDate(birthDate).Year;
+            c856ef8dcd0b2102b26b479aa10255538.employeeAge = GV.gv.ServerDate.date.Year - Utils.gf.IntToDate(birthDate).Year;
             c856ef8dcd0b2102b26b479aa10255538.c5e7621c89ef82ff081777566c752da1a = FinFunc.GetObjValInt(detailRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2211545)], -1);
             // A value of -1 means the detail row has no value in this column. The helper called
             // below gets a chance to create the missing data, after which the same detail query is
@@ -132,7 +132,7 @@ namespace A
                 string error = ca5d13c73ef823f3729564fe11be92f8e(c856ef8dcd0b2102b26b479aa10255538.c81cf0e48386c78878450e6297e51b2d5, c856ef8dcd0b2102b26b479aa10255538.workRelationStart, c856ef8dcd0b2102b26b479aa10255538.c68f21148121d75cda59b1bd87518654d, c856ef8dcd0b2102b26b479aa10255538.c7a267730f08d29d9e3cdfd5d7ed133a8);
                 if (error != "")
                 {
-                    result.c5e01b706d63b23bfbe267d48546a226c = error;
+                    result.ErrorMessage = error;
                     return result;
                 }
                 // The query is run again without checking its result or its row count. The earlier
@@ -250,7 +250,7 @@ namespace A
             // failures nothing is written to the log.
             if (changesData.BasePackage.Result != 0)
             {
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547087);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4547087);
                 return result;
             }
 
@@ -259,7 +259,7 @@ namespace A
             if (additionalIncomeData.BasePackage.Result != 0)
             {
                 FileUtils.WriteInLogIMA(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4556781) + additionalIncomeData.BasePackage.LogMessage);
-                result.c5e01b706d63b23bfbe267d48546a226c = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4556860);
+                result.ErrorMessage = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4556860);
                 return result;
             }
 
@@ -391,7 +391,7 @@ namespace A
                                 Amount = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1782974)], 0, false),
                                 c08f032430c08fad82b2f322664b8dcde = banPercent,
                                 c3382fe9cb25dfb22d8c0738a1527b1b7 = banAmount,
-                                ceeafa9c775c9f42021ea777e4216b975 = banType,
+                                BanType = banType,
                                 ca4ac99ab9561fa47825cbb1d937b4ae6 = Utils.gf.ToBool(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2251552)]),
                                 c3bb2cb7376ab550c6ddab74da6affa89 = banFlag,
                                 c4e20a9968f26cb5292942de7f27c6696 = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557029)], 0),
@@ -407,7 +407,7 @@ namespace A
                         {
                             c41802fca6c7ca06e9e053d04f0cfdb94 = changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3912875)].ToString(),
                             payrollYear = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557076)], -1),
-                            c08f032430c08fad82b2f322664b8dcde = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557093)], 0, false) / 100 * c856ef8dcd0b2102b26b479aa10255538.c996295b69027fcef6e7689c9fc6c8ba7,
+                            c08f032430c08fad82b2f322664b8dcde = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557093)], 0, false) / 100 * c856ef8dcd0b2102b26b479aa10255538.minIncome3kv,
                             Amount = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557126)], 0, false),
                             c5c5f12e988845a51c1fdf9e1f9704ee2 = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557163)], 0, false),
                             cb0943637fe4f05300b973787cd744c73 = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557194)], -1),
@@ -452,7 +452,7 @@ namespace A
                             c801ca9638cc537c2a4d217ebf91598b1 = FinFunc.GetObjValDecimal(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2238409)], 0, false),
                             c73530d0a85315af5c50dbb2230b77eae = (SysEnums.seSimpleWorkRelType)FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1799956)], 0),
                             c69e920ca4b50984c1d6965b8536d080d = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1754314)], -1),
-                            cd360d151e8a0347b8ceb9f716db49327 = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1754339)], -1),
+                            EndDate = FinFunc.GetObjValInt(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1754339)], -1),
                             cf26e5d815a738edd3ced21d3c4a2d728 = Utils.gf.ToBool(changeRow[c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1632257)]),
                         });
                         break;
@@ -472,7 +472,7 @@ namespace A
             // The day-by-day count runs only when the shared data set is present. When it is
             // missing, no ranges are built and neither the day total nor the warnings are
             // produced.
-            if (c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533.dataSet != null)
+            if (c856ef8dcd0b2102b26b479aa10255538.presenceData.dataSet != null)
             {
                 if (simpleWorkRels.Count > 0)
                 {
@@ -487,12 +487,12 @@ namespace A
                         // When the row has no end day (-1), the walk stops at the first day of the
                         // next month. Because the loop condition is <=, that day is checked too.
                         DateTime lastDay = new DateTime(c856ef8dcd0b2102b26b479aa10255538.payrollYear, c856ef8dcd0b2102b26b479aa10255538.payrollMonth, 1).AddMonths(1);
-                        if (item.cd360d151e8a0347b8ceb9f716db49327 != -1)
-                            lastDay = Utils.gf.IntToDate(item.cd360d151e8a0347b8ceb9f716db49327);
+                        if (item.EndDate != -1)
+                            lastDay = Utils.gf.IntToDate(item.EndDate);
                         int consecutiveDays = 0;
                         while (day <= lastDay)
                         {
-                            DataRow[] foundRows = c856ef8dcd0b2102b26b479aa10255538.c9fc900eb293ed731c30dc21a6f69d533.dataSet.Tables[0].Select(
+                            DataRow[] foundRows = c856ef8dcd0b2102b26b479aa10255538.presenceData.dataSet.Tables[0].Select(
                                 c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557580) + Utils.gf.DateToInt(day));
                             // A day with no match closes the open run. The run is stored as a
                             // range that ends the day before, and its length is added to the
@@ -507,11 +507,11 @@ namespace A
                                     payroll.c01f5836a1ee849a350466249a16cccdc.cc661067d1001a28712db0d72528fb41b.Add(new ca3ff1b488695a5876a578248e78e635a.c63e752cf418c048eb1fd0f4a66fa1971()
                                     {
                                         c69e920ca4b50984c1d6965b8536d080d = Utils.gf.DateToInt(rangeStart),
-                                        cd360d151e8a0347b8ceb9f716db49327 = Utils.gf.DateToInt(day.AddDays(-1)),
+                                        EndDate = Utils.gf.DateToInt(day.AddDays(-1)),
                                         PayrollTitle = item.PayrollTitle,
                                         c801ca9638cc537c2a4d217ebf91598b1 = item.c801ca9638cc537c2a4d217ebf91598b1,
                                         c73530d0a85315af5c50dbb2230b77eae = item.c73530d0a85315af5c50dbb2230b77eae,
-                                        ce11007a13fc6031b94bbf77a087c165b = consecutiveDays,
+                                        ConsecutiveDays = consecutiveDays,
                                         cf26e5d815a738edd3ced21d3c4a2d728 = item.cf26e5d815a738edd3ced21d3c4a2d728,
                                     });
                                     rangeStart = DateTime.MinValue;
@@ -535,11 +535,11 @@ namespace A
                             payroll.c01f5836a1ee849a350466249a16cccdc.cc661067d1001a28712db0d72528fb41b.Add(new ca3ff1b488695a5876a578248e78e635a.c63e752cf418c048eb1fd0f4a66fa1971()
                             {
                                 c69e920ca4b50984c1d6965b8536d080d = Utils.gf.DateToInt(rangeStart),
-                                cd360d151e8a0347b8ceb9f716db49327 = Utils.gf.DateToInt(day.AddDays(-1)),
+                                EndDate = Utils.gf.DateToInt(day.AddDays(-1)),
                                 PayrollTitle = item.PayrollTitle,
                                 c801ca9638cc537c2a4d217ebf91598b1 = item.c801ca9638cc537c2a4d217ebf91598b1,
                                 c73530d0a85315af5c50dbb2230b77eae = item.c73530d0a85315af5c50dbb2230b77eae,
-                                ce11007a13fc6031b94bbf77a087c165b = consecutiveDays,
+                                ConsecutiveDays = consecutiveDays,
                                 cf26e5d815a738edd3ced21d3c4a2d728 = item.cf26e5d815a738edd3ced21d3c4a2d728,
                             });
                             totalDays += consecutiveDays;
@@ -554,14 +554,14 @@ namespace A
                         string warning = string.Format(Utils.gf.tr(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557756)), 5);
                         if (showMessages)
                             Utils.gf.pMessage(warning);
-                        result.c7000c9ec96bfa7a26fc3366926445a42.Add(warning);
+                        result.Warnings.Add(warning);
                     }
                     if (totalDays > 15)
                     {
                         string warning = string.Format(Utils.gf.tr(c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4557916)), 15);
                         if (showMessages)
                             Utils.gf.pMessage(warning);
-                        result.c7000c9ec96bfa7a26fc3366926445a42.Add(warning);
+                        result.Warnings.Add(warning);
                     }
                     payroll.c6ba575700222f8bafff3699cf0d1753f.c49c53de1a6d2044544195f748ff35f75 = totalDays;
                 }
@@ -583,10 +583,10 @@ namespace A
             }
             // At this point the result is replaced by the one the final step returns, and the
             // warnings added to the earlier result are copied into it.
-            var collectedWarnings = result.c7000c9ec96bfa7a26fc3366926445a42;
+            var collectedWarnings = result.Warnings;
             result = cd9219b0d5bdb56e9fd769a972375f4cb();
             foreach (string collectedWarning in collectedWarnings)
-                result.c7000c9ec96bfa7a26fc3366926445a42.Add(collectedWarning);
+                result.Warnings.Add(collectedWarning);
             // The result is marked when any benefit matches the predicate.
             if (payroll.c400c63db991a54f2dbb94630e2d25684.Find(c8e0f00267c216c50c9e45983abd54ba0) != null)
             {
