@@ -158,7 +158,7 @@ namespace ima
 			this.c96922c5ee72f968d9ad6d72dc85a7124 = new pComponents.pButton();
 			this.dbgPhotos = new pComponents.pDBGridViewSpecial_Ima2();
 			this.ccc490ced1bbdcab2a2f3046f83d40c16 = new pComponents.pToolButton();
-			this.c1a7edf9bb1a2bf4132d506ec8a543b6c = new pComponents.pToolButton();
+			this.btnEdit = new pComponents.pToolButton();
 			this.btnDel = new pComponents.pToolButton();
 			this.tcAddress.SuspendLayout();
 			this.SuspendLayout();
@@ -817,7 +817,7 @@ namespace ima
 			// 
 			this.tabPageWebGallery.Controls.Add(this.dbgPhotos);
 			this.tabPageWebGallery.Controls.Add(this.ccc490ced1bbdcab2a2f3046f83d40c16);
-			this.tabPageWebGallery.Controls.Add(this.c1a7edf9bb1a2bf4132d506ec8a543b6c);
+			this.tabPageWebGallery.Controls.Add(this.btnEdit);
 			this.tabPageWebGallery.Controls.Add(this.btnDel);
 			this.tabPageWebGallery.Name = "tabPageWebGallery";
 			this.tabPageWebGallery.Text = "Webgaléria";
@@ -1237,13 +1237,13 @@ namespace ima
 			this.ccc490ced1bbdcab2a2f3046f83d40c16.Text = "Új";
 			this.ccc490ced1bbdcab2a2f3046f83d40c16.Click += new System.EventHandler(this.btnNewTitle_Click);
 			// 
-			// c1a7edf9bb1a2bf4132d506ec8a543b6c
+			// btnEdit
 			// 
-			this.c1a7edf9bb1a2bf4132d506ec8a543b6c.Location = new System.Drawing.Point(98, 4);
-			this.c1a7edf9bb1a2bf4132d506ec8a543b6c.Size = new System.Drawing.Size(90, 23);
-			this.c1a7edf9bb1a2bf4132d506ec8a543b6c.Name = "c1a7edf9bb1a2bf4132d506ec8a543b6c";
-			this.c1a7edf9bb1a2bf4132d506ec8a543b6c.Text = "Módosítás";
-			this.c1a7edf9bb1a2bf4132d506ec8a543b6c.Click += new System.EventHandler(this.btnNewTitle_Click);
+			this.btnEdit.Location = new System.Drawing.Point(98, 4);
+			this.btnEdit.Size = new System.Drawing.Size(90, 23);
+			this.btnEdit.Name = "c1a7edf9bb1a2bf4132d506ec8a543b6c";
+			this.btnEdit.Text = "Módosítás";
+			this.btnEdit.Click += new System.EventHandler(this.btnNewTitle_Click);
 			// 
 			// btnDel
 			// 
@@ -1316,7 +1316,7 @@ namespace ima
 		private pComponents.pButton c96922c5ee72f968d9ad6d72dc85a7124;
 		private pComponents.pDBGridViewSpecial_Ima2 dbgPhotos;
 		private pComponents.pToolButton ccc490ced1bbdcab2a2f3046f83d40c16;
-		private pComponents.pToolButton c1a7edf9bb1a2bf4132d506ec8a543b6c;
+		private pComponents.pToolButton btnEdit;
 		private pComponents.pToolButton btnDel;
 	}
 }

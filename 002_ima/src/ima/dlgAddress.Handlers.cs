@@ -380,7 +380,7 @@ namespace ima
             // Insert depends only on page rights; edit and delete also need at least one photo
             // row.
             ccc490ced1bbdcab2a2f3046f83d40c16.Enabled = GV.gv.pageRight.canInsert;
-            c1a7edf9bb1a2bf4132d506ec8a543b6c.Enabled = GV.gv.pageRight.canEdit && dbgPhotos.Rows.Count > 0;
+            btnEdit.Enabled = GV.gv.pageRight.canEdit && dbgPhotos.Rows.Count > 0;
             btnDel.Enabled = GV.gv.pageRight.canDelete && dbgPhotos.Rows.Count > 0;
         }
 
@@ -394,7 +394,7 @@ namespace ima
                 int recID =-1;
                 // Only the edit button works on an existing photo, so only that path checks and
                 // takes the record lock.
-                if (sender == c1a7edf9bb1a2bf4132d506ec8a543b6c)
+                if (sender == btnEdit)
                 {
                     // Returns quietly when another user holds the lock; the finally block still
                     // runs the unlock call.
