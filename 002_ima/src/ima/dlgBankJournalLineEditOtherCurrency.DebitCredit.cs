@@ -139,7 +139,7 @@ namespace ima
                     cf721db5772171744a81aaf6ef8c46f38 = FinFunc.GetObjValInt(frmEq.grd.MyCurrentRow.Cells["IsNetAmountHigherThanCapitalVatAccounted"].Value, 0);
 
                     Functions.SetComboValue(cbcd8201878120dc8049c3150c2f9e429, frmEq.grd.MyCurrentRow.Cells["currID"].Value);
-                    cc54d959dde738dc3e9a9ede5aaf67ec9 = FinFunc.GetObjValInt(frmEq.grd.MyCurrentRow.Cells["currID"].Value, -1);
+                    otherCurrencyID = FinFunc.GetObjValInt(frmEq.grd.MyCurrentRow.Cells["currID"].Value, -1);
 
                     // The document type is moved from 8 to 7 when the selection is an invoice, and
                     // from 7 to 8 when it is an advance. The flag is raised around each change so
@@ -147,16 +147,16 @@ namespace ima
                     // combo after the first may already have changed it.
                     if (equalizedSHID != -1 && Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 8)
                     {
-                        c5fe20fc506ae71e9c912bddb1a47937a = true;
+                        docTypeSetByCode = true;
                         Functions.SetComboValue(cd98d311b6940b7cb3b30775a4ff71440, 7);
-                        c5fe20fc506ae71e9c912bddb1a47937a = false;
+                        docTypeSetByCode = false;
                     }
                     
                     if (equalizedPHID != -1 && Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) == 7)
                     {
-                        c5fe20fc506ae71e9c912bddb1a47937a = true;
+                        docTypeSetByCode = true;
                         Functions.SetComboValue(cd98d311b6940b7cb3b30775a4ff71440, 8);
-                        c5fe20fc506ae71e9c912bddb1a47937a = false;
+                        docTypeSetByCode = false;
                     }
 
                     // The rates are refreshed before calcDebitCredit, because the conversion reads
@@ -239,7 +239,7 @@ namespace ima
 
             // Missing or unparseable rate text defaults to 1, so the divisions by rate below do
             // not divide by zero on empty fields. A rate typed as 0 would still throw.
-            decimal rate = FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1);
+            decimal rate = FinFunc.GetObjValDecimal(tbCurrentRate.Text, 1);
             decimal rateCurrency = FinFunc.GetObjValDecimal(c910b637d5fdc35103ad5a4fc10c996d6.Text, 1);
             decimal bgCurrencyRate = FinFunc.GetObjValDecimal(tbInvoiceRate.Text, 1);
 
@@ -284,7 +284,7 @@ namespace ima
                 tbStaysOpenCreditLCY.Text = "";
                 c2f96fd720605ebba52b9ab43a52d3fd9.Text = "";
                 cb8619aa36b1ae20fae22cba1bbcb8299.Text = "";
-                cc593e9ffd2adf22085cc50a54b70243b.Text = "";
+                tbRoundingDifferenceLCY.Text = "";
                 cf5897aa072ef6ff50aeb65cb73c825d5.Text = "";
                 c5aee09f96d5c2678b6c94c5420e7819b.Text = "";
                 ccbcdec7a1c099c45fea0ae08822da8f4.Text = "";
@@ -303,7 +303,7 @@ namespace ima
             if (!cBSilent && Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1)
             {
                 cb8619aa36b1ae20fae22cba1bbcb8299.Text = Functions.MakeDoubleNoZero(differenceDebit + differenceCredit);
-                cc593e9ffd2adf22085cc50a54b70243b.Text = Functions.MakeDoubleNoZero(Functions.MyRound((differenceDebit + differenceCredit) * rateCurrency));
+                tbRoundingDifferenceLCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound((differenceDebit + differenceCredit) * rateCurrency));
 
                 tbExchangeRateDifference.Text = "";
                 c8075535c4d28521a0a1d2dce0f2e80a7.Text = "";
@@ -317,7 +317,7 @@ namespace ima
                     // minus the local remaining balance plus the local rounding difference. For
                     // example, 1000 - 980 - 0 + 0 gives 20, which is shown in the second field. A
                     // negative result is shown with its sign flipped in the first field.
-                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text, 0) - FinFunc.GetObjValDecimal(tbDebit_LCY.Text,0) - FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text,0) + FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text,0);
+                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text, 0) - FinFunc.GetObjValDecimal(tbDebit_LCY.Text,0) - FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text,0) + FinFunc.GetObjValDecimal(tbRoundingDifferenceLCY.Text,0);
 
                     if (differenceExchangeRateLevyDC < 0)
                         tbExchangeRateDifference.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC) * -1);
@@ -330,7 +330,7 @@ namespace ima
                     // This is the credit side of the same calculation, but the sign goes the other
                     // way. A negative result goes to the second field and a positive one to the
                     // first, the reverse of the debit branch.
-                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text, 0) - FinFunc.GetObjValDecimal(tbCredit_LCY.Text,0) - FinFunc.GetObjValDecimal(tbStaysOpenCreditLCY.Text,0) + FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text,0);
+                    differenceExchangeRateLevyDC = FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text, 0) - FinFunc.GetObjValDecimal(tbCredit_LCY.Text,0) - FinFunc.GetObjValDecimal(tbStaysOpenCreditLCY.Text,0) + FinFunc.GetObjValDecimal(tbRoundingDifferenceLCY.Text,0);
 
                     if (differenceExchangeRateLevyDC < 0)
                         c8075535c4d28521a0a1d2dce0f2e80a7.Text = Functions.MakeDouble(Functions.MyRound(differenceExchangeRateLevyDC) * -1);
@@ -373,7 +373,7 @@ namespace ima
                     rate = Currency.GetExchangeRateDecimal(c6efe0bb3cedf8b84dfc787c613a6c050.Value, c86a382fdac9cdc695849351e5f6fbe9c);
                 }
 
-                cc40bd4032313bb883ae14b700740eb98.Text = Functions.MakeDouble(rate, c617eeb6a74e6170319e241bbdce82d68);
+                tbCurrentRate.Text = Functions.MakeDouble(rate, c617eeb6a74e6170319e241bbdce82d68);
                 c3be115403fe87652b2a70b8fec411858.Text = Functions.MakeDouble(rate, c617eeb6a74e6170319e241bbdce82d68);
                 c910b637d5fdc35103ad5a4fc10c996d6.Text = Functions.MakeDouble(rate, c617eeb6a74e6170319e241bbdce82d68);
             }
@@ -381,10 +381,10 @@ namespace ima
             {
                 // With no bank currency, the bank rate is 1 and only the document-currency rate is
                 // looked up. If that currency is also -1, the rate stays 1.
-                if (cc54d959dde738dc3e9a9ede5aaf67ec9 != -1)
-                    rate = Currency.GetExchangeRateDecimal(c6efe0bb3cedf8b84dfc787c613a6c050.Value, cc54d959dde738dc3e9a9ede5aaf67ec9);
+                if (otherCurrencyID != -1)
+                    rate = Currency.GetExchangeRateDecimal(c6efe0bb3cedf8b84dfc787c613a6c050.Value, otherCurrencyID);
 
-                cc40bd4032313bb883ae14b700740eb98.Text = "1";
+                tbCurrentRate.Text = "1";
                 c3be115403fe87652b2a70b8fec411858.Text = Functions.MakeDouble(1d, c617eeb6a74e6170319e241bbdce82d68);
                 c910b637d5fdc35103ad5a4fc10c996d6.Text = Functions.MakeDouble(rate, c617eeb6a74e6170319e241bbdce82d68);
             }

@@ -64,7 +64,7 @@ namespace ima
 		private pComponents.pLabel lblRoundingCaption;
 		private pComponents.pTextBox cb8619aa36b1ae20fae22cba1bbcb8299;
 		private pComponents.pLabel lblRoundingLCYCaption;
-		private pComponents.pTextBox cc593e9ffd2adf22085cc50a54b70243b;
+		private pComponents.pTextBox tbRoundingDifferenceLCY;
 		private pComponents.pLabel lblRateLossCaption;
 		private pComponents.pTextBox tbExchangeRateDifference;
 		private pComponents.pLabel lblRateGainCaption;
@@ -78,11 +78,11 @@ namespace ima
 		private pComponents.pLabel lblInvoiceOther4Caption;
 		private pComponents.pTextBox c6e5d13672ba888152f21074b51608710;
 		private pComponents.pLabel lblCurrentRateCaption;
-		private pComponents.pTextBox cc40bd4032313bb883ae14b700740eb98;
+		private pComponents.pTextBox tbCurrentRate;
 		private pComponents.pLabel lblDefaultRateCaption;
 		private pComponents.pTextBox c910b637d5fdc35103ad5a4fc10c996d6;
 		private pComponents.pLabel lblDayRateCaption;
-		private pComponents.pTextBox cead7b5eefc8ffcc44fde82b404f3405d;
+		private pComponents.pTextBox tbDayRate;
 		private pComponents.pLabel lblBankRateCaption;
 		private pComponents.pTextBox c3be115403fe87652b2a70b8fec411858;
 		private pComponents.pLabel lblInvoiceRateCaption;
@@ -192,7 +192,7 @@ namespace ima
 			this.lblRoundingCaption = new pComponents.pLabel();
 			this.cb8619aa36b1ae20fae22cba1bbcb8299 = new pComponents.pTextBox();
 			this.lblRoundingLCYCaption = new pComponents.pLabel();
-			this.cc593e9ffd2adf22085cc50a54b70243b = new pComponents.pTextBox();
+			this.tbRoundingDifferenceLCY = new pComponents.pTextBox();
 			this.lblRateLossCaption = new pComponents.pLabel();
 			this.tbExchangeRateDifference = new pComponents.pTextBox();
 			this.lblRateGainCaption = new pComponents.pLabel();
@@ -206,11 +206,11 @@ namespace ima
 			this.lblInvoiceOther4Caption = new pComponents.pLabel();
 			this.c6e5d13672ba888152f21074b51608710 = new pComponents.pTextBox();
 			this.lblCurrentRateCaption = new pComponents.pLabel();
-			this.cc40bd4032313bb883ae14b700740eb98 = new pComponents.pTextBox();
+			this.tbCurrentRate = new pComponents.pTextBox();
 			this.lblDefaultRateCaption = new pComponents.pLabel();
 			this.c910b637d5fdc35103ad5a4fc10c996d6 = new pComponents.pTextBox();
 			this.lblDayRateCaption = new pComponents.pLabel();
-			this.cead7b5eefc8ffcc44fde82b404f3405d = new pComponents.pTextBox();
+			this.tbDayRate = new pComponents.pTextBox();
 			this.lblBankRateCaption = new pComponents.pLabel();
 			this.c3be115403fe87652b2a70b8fec411858 = new pComponents.pTextBox();
 			this.lblInvoiceRateCaption = new pComponents.pLabel();
@@ -479,7 +479,7 @@ namespace ima
 			this.pnlMain.Controls.Add(this.lblRoundingCaption);
 			this.pnlMain.Controls.Add(this.cb8619aa36b1ae20fae22cba1bbcb8299);
 			this.pnlMain.Controls.Add(this.lblRoundingLCYCaption);
-			this.pnlMain.Controls.Add(this.cc593e9ffd2adf22085cc50a54b70243b);
+			this.pnlMain.Controls.Add(this.tbRoundingDifferenceLCY);
 			this.pnlMain.Controls.Add(this.lblRateLossCaption);
 			this.pnlMain.Controls.Add(this.tbExchangeRateDifference);
 			this.pnlMain.Controls.Add(this.lblRateGainCaption);
@@ -493,11 +493,11 @@ namespace ima
 			this.pnlMain.Controls.Add(this.lblInvoiceOther4Caption);
 			this.pnlMain.Controls.Add(this.c6e5d13672ba888152f21074b51608710);
 			this.pnlMain.Controls.Add(this.lblCurrentRateCaption);
-			this.pnlMain.Controls.Add(this.cc40bd4032313bb883ae14b700740eb98);
+			this.pnlMain.Controls.Add(this.tbCurrentRate);
 			this.pnlMain.Controls.Add(this.lblDefaultRateCaption);
 			this.pnlMain.Controls.Add(this.c910b637d5fdc35103ad5a4fc10c996d6);
 			this.pnlMain.Controls.Add(this.lblDayRateCaption);
-			this.pnlMain.Controls.Add(this.cead7b5eefc8ffcc44fde82b404f3405d);
+			this.pnlMain.Controls.Add(this.tbDayRate);
 			this.pnlMain.Controls.Add(this.lblBankRateCaption);
 			this.pnlMain.Controls.Add(this.c3be115403fe87652b2a70b8fec411858);
 			this.pnlMain.Controls.Add(this.lblInvoiceRateCaption);
@@ -930,11 +930,11 @@ namespace ima
 			this.lblRoundingLCYCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblRoundingLCYCaption.Text = "Kerekítés (saját)";
 			// 
-			// cc593e9ffd2adf22085cc50a54b70243b
+			// tbRoundingDifferenceLCY
 			// 
-			this.cc593e9ffd2adf22085cc50a54b70243b.Location = new System.Drawing.Point(798, 268);
-			this.cc593e9ffd2adf22085cc50a54b70243b.Name = "cc593e9ffd2adf22085cc50a54b70243b";
-			this.cc593e9ffd2adf22085cc50a54b70243b.Size = new System.Drawing.Size(190, 20);
+			this.tbRoundingDifferenceLCY.Location = new System.Drawing.Point(798, 268);
+			this.tbRoundingDifferenceLCY.Name = "cc593e9ffd2adf22085cc50a54b70243b";
+			this.tbRoundingDifferenceLCY.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblRateLossCaption
 			// 
@@ -1021,12 +1021,12 @@ namespace ima
 			this.lblCurrentRateCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblCurrentRateCaption.Text = "Aktuális árfolyam";
 			// 
-			// cc40bd4032313bb883ae14b700740eb98
+			// tbCurrentRate
 			// 
-			this.cc40bd4032313bb883ae14b700740eb98.Location = new System.Drawing.Point(138, 346);
-			this.cc40bd4032313bb883ae14b700740eb98.Name = "cc40bd4032313bb883ae14b700740eb98";
-			this.cc40bd4032313bb883ae14b700740eb98.Size = new System.Drawing.Size(190, 20);
-			this.cc40bd4032313bb883ae14b700740eb98.Validating += new System.ComponentModel.CancelEventHandler(this.tbCurrentRate_Validating);
+			this.tbCurrentRate.Location = new System.Drawing.Point(138, 346);
+			this.tbCurrentRate.Name = "cc40bd4032313bb883ae14b700740eb98";
+			this.tbCurrentRate.Size = new System.Drawing.Size(190, 20);
+			this.tbCurrentRate.Validating += new System.ComponentModel.CancelEventHandler(this.tbCurrentRate_Validating);
 			// 
 			// lblDefaultRateCaption
 			// 
@@ -1049,11 +1049,11 @@ namespace ima
 			this.lblDayRateCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblDayRateCaption.Text = "Napi árfolyam";
 			// 
-			// cead7b5eefc8ffcc44fde82b404f3405d
+			// tbDayRate
 			// 
-			this.cead7b5eefc8ffcc44fde82b404f3405d.Location = new System.Drawing.Point(798, 346);
-			this.cead7b5eefc8ffcc44fde82b404f3405d.Name = "cead7b5eefc8ffcc44fde82b404f3405d";
-			this.cead7b5eefc8ffcc44fde82b404f3405d.Size = new System.Drawing.Size(190, 20);
+			this.tbDayRate.Location = new System.Drawing.Point(798, 346);
+			this.tbDayRate.Name = "cead7b5eefc8ffcc44fde82b404f3405d";
+			this.tbDayRate.Size = new System.Drawing.Size(190, 20);
 			// 
 			// lblBankRateCaption
 			// 

@@ -52,13 +52,13 @@ namespace ima
         /// <summary>1 when the settled document's net amount is higher than its accounted capital VAT.</summary>
         private int cf721db5772171744a81aaf6ef8c46f38 = 0;
         /// <summary>The settled document's currency (currID of the settlement list, .DebitCredit), -1 for none.</summary>
-        private int cc54d959dde738dc3e9a9ede5aaf67ec9 = -1;
+        private int otherCurrencyID = -1;
         /// <summary>The text of an amount or of the date as it was on entering the field.</summary>
         private string textOnEnter = "";
         /// <summary>Raised while the code sets the customer, partner or rate boxes, so their handlers leave them.</summary>
         private bool cccd66f41f34ed34688b4fa77bde65d24 = false;
         /// <summary>Raised while the code moves the document type between invoice and advance.</summary>
-        private bool c5fe20fc506ae71e9c912bddb1a47937a = false;
+        private bool docTypeSetByCode = false;
 
         /// <summary>Recomputes the amounts from the settled document (.DebitCredit's calcDebitCredit; .LoadAndFields calls it when the type is a document).</summary>
         private void RecalcDebitCredit(bool cBSilent)
@@ -134,8 +134,8 @@ namespace ima
         private void cbRate_SelectedIndexChanged()
         {
             decimal rate = 1;
-            if (cc54d959dde738dc3e9a9ede5aaf67ec9 != -1)
-                rate = Currency.GetExchangeRateDecimal(editDate.Value, cc54d959dde738dc3e9a9ede5aaf67ec9);
+            if (otherCurrencyID != -1)
+                rate = Currency.GetExchangeRateDecimal(editDate.Value, otherCurrencyID);
             tbInvoiceRate.Text = Functions.MakeDouble(rate, noOfDecimalsInCurrencyRate);
         }
 

@@ -95,7 +95,7 @@ namespace ima
         /// </summary>
         private decimal GetActualCurrRate()
         {
-            return FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1);
+            return FinFunc.GetObjValDecimal(tbCurrentRate.Text, 1);
         }
 
         private void tbDebit_Validating(object sender, EventArgs e)
@@ -209,10 +209,10 @@ namespace ima
             // into the default-rate box, formatted with the form's own format value.
             if (textOnEnter != c6efe0bb3cedf8b84dfc787c613a6c050.Value.ToString()) //változott-e
             {
-                cead7b5eefc8ffcc44fde82b404f3405d.Text = Functions.MakeDoubleNoZero(Currency.GetExchangeRate(c6efe0bb3cedf8b84dfc787c613a6c050.Value, c86a382fdac9cdc695849351e5f6fbe9c), c617eeb6a74e6170319e241bbdce82d68);
+                tbDayRate.Text = Functions.MakeDoubleNoZero(Currency.GetExchangeRate(c6efe0bb3cedf8b84dfc787c613a6c050.Value, c86a382fdac9cdc695849351e5f6fbe9c), c617eeb6a74e6170319e241bbdce82d68);
                 // The current rate follows the dated rate only when IsIncome is set; otherwise the
                 // rate the user typed is kept.
-                if (IsIncome) cc40bd4032313bb883ae14b700740eb98.Text = Functions.MakeDoubleNoZero(Currency.GetExchangeRate(c6efe0bb3cedf8b84dfc787c613a6c050.Value, c86a382fdac9cdc695849351e5f6fbe9c), c617eeb6a74e6170319e241bbdce82d68);
+                if (IsIncome) tbCurrentRate.Text = Functions.MakeDoubleNoZero(Currency.GetExchangeRate(c6efe0bb3cedf8b84dfc787c613a6c050.Value, c86a382fdac9cdc695849351e5f6fbe9c), c617eeb6a74e6170319e241bbdce82d68);
             }
         }
 
@@ -231,33 +231,33 @@ namespace ima
             // When the two currency fields are equal, the two rate boxes are kept the same. The
             // flag is raised around the copy so the other box's handler returns at once and the
             // two handlers do not keep triggering each other.
-            if (c86a382fdac9cdc695849351e5f6fbe9c == cc54d959dde738dc3e9a9ede5aaf67ec9)
+            if (c86a382fdac9cdc695849351e5f6fbe9c == otherCurrencyID)
             {
                 cccd66f41f34ed34688b4fa77bde65d24 = true;
-                c910b637d5fdc35103ad5a4fc10c996d6.Text = cc40bd4032313bb883ae14b700740eb98.Text;
+                c910b637d5fdc35103ad5a4fc10c996d6.Text = tbCurrentRate.Text;
                 cccd66f41f34ed34688b4fa77bde65d24 = false;
             }
 
             if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { RecalcDebitCredit(false); return; }
             // The rate text is read directly with a fallback of 1, which gives the same result as
             // GetActualCurrRate.
-            tbDebit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1));
-            tbCredit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbCredit.Text, 0) * FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1));
+            tbDebit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(tbCurrentRate.Text, 1));
+            tbCredit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbCredit.Text, 0) * FinFunc.GetObjValDecimal(tbCurrentRate.Text, 1));
         }
 
         private void tbDefaultRate_Validating(object sender, EventArgs e)
         {
             if (cccd66f41f34ed34688b4fa77bde65d24) return;
-            if (c86a382fdac9cdc695849351e5f6fbe9c == cc54d959dde738dc3e9a9ede5aaf67ec9)
+            if (c86a382fdac9cdc695849351e5f6fbe9c == otherCurrencyID)
             {
                 cccd66f41f34ed34688b4fa77bde65d24 = true;
-                cc40bd4032313bb883ae14b700740eb98.Text = c910b637d5fdc35103ad5a4fc10c996d6.Text;
+                tbCurrentRate.Text = c910b637d5fdc35103ad5a4fc10c996d6.Text;
                 cccd66f41f34ed34688b4fa77bde65d24 = false;
             }
 
             if (Functions.ComboSelValue(cd98d311b6940b7cb3b30775a4ff71440) > 1) { RecalcDebitCredit(false); return; }
-            tbDebit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1));
-            tbCredit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbCredit.Text, 0) * FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1));
+            tbDebit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbDebit.Text, 0) * FinFunc.GetObjValDecimal(tbCurrentRate.Text, 1));
+            tbCredit_LCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(tbCredit.Text, 0) * FinFunc.GetObjValDecimal(tbCurrentRate.Text, 1));
         }
 
         private void cmdBankAccountNew_Click(object sender, EventArgs e)

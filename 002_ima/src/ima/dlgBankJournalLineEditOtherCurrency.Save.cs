@@ -105,7 +105,7 @@ namespace ima
                         decimal credit = FinFunc.GetObjValDecimal(tbCreditInvoice.Text, 0);
                         // Exchange rate and multiplier default to 1, not 0, so an empty field
                         // leaves amounts unscaled instead of zeroing them.
-                        decimal exRate = FinFunc.GetObjValDecimal(cc40bd4032313bb883ae14b700740eb98.Text, 1);
+                        decimal exRate = FinFunc.GetObjValDecimal(tbCurrentRate.Text, 1);
                         decimal exMult = FinFunc.GetObjValDecimal(c910b637d5fdc35103ad5a4fc10c996d6.Text, 1);
 
                         // Everything from here to the commit runs in one transaction, so each
@@ -153,7 +153,7 @@ namespace ima
                                         // when the text is empty or unparsable. For example, a
                                         // debit of 100 with 25.5 in that box passes 2550. The
                                         // other branch passes the invoice amounts unchanged.
-                                        if (cc54d959dde738dc3e9a9ede5aaf67ec9 != -1)
+                                        if (otherCurrencyID != -1)
                                         {
                                             // A non-zero result from Setup counts as failure: the
                                             // user is warned and the whole transaction is rolled
@@ -210,7 +210,7 @@ namespace ima
                             sSql.Parameters.Add(DBUtils.GetDBParameter(LANGDICT[114109], MySqlDbType.String, DBNull.Value));
                         sSql.Parameters.Add(DBUtils.GetDBParamString(LANGDICT[114147], c03fe369c5930095eac16268995921084.Text));
                         sSql.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(LANGDICT[153227], c86a382fdac9cdc695849351e5f6fbe9c));
-                        sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[153258], cc40bd4032313bb883ae14b700740eb98.Text));
+                        sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[153258], tbCurrentRate.Text));
                         // The NoZero helpers are used for the amount columns, while the invoice
                         // amounts below use the plain decimal helper.
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimalNoZero(LANGDICT[114237], tbDebit.Text.ToString()));
@@ -234,7 +234,7 @@ namespace ima
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[157653], c8075535c4d28521a0a1d2dce0f2e80a7.Text.ToString()));
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[157694], tbExchangeRateDifference.Text.ToString()));
                         sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[113906], cb8619aa36b1ae20fae22cba1bbcb8299.Text.ToString()));
-                        sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[113931], cc593e9ffd2adf22085cc50a54b70243b.Text.ToString()));
+                        sSql.Parameters.Add(DBUtils.GetDBParamDecimal(LANGDICT[113931], tbRoundingDifferenceLCY.Text.ToString()));
 
                         // The command must be bound to the open transaction so that a later
                         // rollback also undoes this update.

@@ -25,7 +25,7 @@ namespace ima
         private int cashCurrencyID { get { return _currencyID; } }
         // The line's other currency (the settled line's, -1 for none), as the twin's settled document's currency: .RatesAndAmounts
         // puts its rate into the other rate box.
-        private int cc54d959dde738dc3e9a9ede5aaf67ec9 { get { return _otherCurrencyID; } }
+        private int otherCurrencyID { get { return _otherCurrencyID; } }
         // The cash currency's code, which UpdateCashCurrencyLabels puts on lblCashCurrency (the rate list's title).
         private string c0d3453a21d11b6e4accc64f8ef51750d { get { return lblCashCurrency.Text; } }
         // The partner Setup was given: the settlement list and the income/expense list open for it.
@@ -68,7 +68,7 @@ namespace ima
         private pComponents.pTextBox c2f96fd720605ebba52b9ab43a52d3fd9;
         private pComponents.pTextBox tbStaysOpenCreditLCY;
         private pComponents.pTextBox cb8619aa36b1ae20fae22cba1bbcb8299;
-        private pComponents.pTextBox cc593e9ffd2adf22085cc50a54b70243b;
+        private pComponents.pTextBox tbRoundingDifferenceLCY;
         private pComponents.pTextBox tbExchangeRateDifference;
         private pComponents.pTextBox c8075535c4d28521a0a1d2dce0f2e80a7;
         private pComponents.pTextBox tbInvoiceRate;

@@ -43,8 +43,8 @@ namespace ima
                     c7727b216d0e32740bc353fa1831e3ab9();
                     // When the two currencies differ, the rate is looked up from the row's rate
                     // currency. When they are equal, it simply mirrors the cash rate.
-                    if (cashCurrencyID != cc54d959dde738dc3e9a9ede5aaf67ec9)
-                        c910b637d5fdc35103ad5a4fc10c996d6.Text = Functions.MakeDouble(Currency.GetExchangeRate(FinFunc.GetObjValInt(dlg.grd.MyCurrentRow.Cells["jlh_currency_exrate"].Value, 0), cc54d959dde738dc3e9a9ede5aaf67ec9));
+                    if (cashCurrencyID != otherCurrencyID)
+                        c910b637d5fdc35103ad5a4fc10c996d6.Text = Functions.MakeDouble(Currency.GetExchangeRate(FinFunc.GetObjValInt(dlg.grd.MyCurrentRow.Cells["jlh_currency_exrate"].Value, 0), otherCurrencyID));
                     else
                         c910b637d5fdc35103ad5a4fc10c996d6.Text = tbRateCash.Text;
 
@@ -139,7 +139,7 @@ namespace ima
                     if (!onlyChange && ccdc070c76c9af23b7dd7a21ca8d2d424 == LocalDef.CashDocType.chteq)
                     {
                         cb8619aa36b1ae20fae22cba1bbcb8299.Text = Functions.MakeDoubleNoZero(recievedSum + changeSum);
-                        cc593e9ffd2adf22085cc50a54b70243b.Text = Functions.MakeDoubleNoZero(Functions.MyRound((recievedSum + changeSum) * fRate));
+                        tbRoundingDifferenceLCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound((recievedSum + changeSum) * fRate));
                         tbExchangeRateDifference.Text = "";
                         c8075535c4d28521a0a1d2dce0f2e80a7.Text = "";
                         // A zero matched value leaves both gain and loss fields empty, because
@@ -151,7 +151,7 @@ namespace ima
                             // due or change value.
                             Decimal dif = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text) + FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text) - FinFunc.GetObjValDecimal(c7839fc412a33663f0ceca2a26eed73a5.Text) -
                                     (FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text) + FinFunc.GetObjValDecimal(tbStaysOpenCreditLCY.Text)) +
-                                      FinFunc.GetObjValDecimal(cc593e9ffd2adf22085cc50a54b70243b.Text);
+                                      FinFunc.GetObjValDecimal(tbRoundingDifferenceLCY.Text);
 
                             // For cash in, a negative difference goes to the first field and a
                             // positive one to the second. Cash out uses the opposite mapping, so
@@ -268,7 +268,7 @@ namespace ima
             if (cccd66f41f34ed34688b4fa77bde65d24)
                 return;
 
-            if (cashCurrencyID == cc54d959dde738dc3e9a9ede5aaf67ec9)
+            if (cashCurrencyID == otherCurrencyID)
             {
                 // The flag is raised while the cash rate is copied, so the rate box handler
                 // returns early and does not recalculate twice.
