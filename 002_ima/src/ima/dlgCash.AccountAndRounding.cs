@@ -70,7 +70,7 @@ namespace ima
         
         /// <summary>
         /// Lets the user add a number series for the ledger selected in the
-        /// caeaf47dca424fa5f30d27e34f5352f5f grid while holding a lock on that ledger's row in
+        /// grdLedgerNumberSeries grid while holding a lock on that ledger's row in
         /// sets_org_ledgers_no_series.
         /// </summary>
         void addnoseriesheader_Click(object sender, EventArgs e)
@@ -82,7 +82,7 @@ namespace ima
                 // If another session already holds the lock, nothing happens and no message is
                 // shown; the finally block still runs UnlockOwnRecord, which, going by its name,
                 // releases only a lock this session owns.
-                if (Locking.IsRecordLocked("sets_org_ledgers_no_series", caeaf47dca424fa5f30d27e34f5352f5f.CurrentID))
+                if (Locking.IsRecordLocked("sets_org_ledgers_no_series", grdLedgerNumberSeries.CurrentID))
                 {
                     return;
                 }
@@ -90,12 +90,12 @@ namespace ima
                 {
                     // The lock is taken before Setup so the record stays reserved for as long as
                     // the dialog is open.
-                    bool _ledgerLocked = Locking.LockRecord("sets_org_ledgers_no_series", caeaf47dca424fa5f30d27e34f5352f5f.CurrentID);
+                    bool _ledgerLocked = Locking.LockRecord("sets_org_ledgers_no_series", grdLedgerNumberSeries.CurrentID);
                 }
 
                 // Throws if the current row has no ledger_no value; the catch logs it and the
                 // finally block still releases the lock.
-                int _validated = frm.Setup(caeaf47dca424fa5f30d27e34f5352f5f.CurrentID, caeaf47dca424fa5f30d27e34f5352f5f.MyCurrentRow.Cells["ledger_no"].Value.ToString());
+                int _validated = frm.Setup(grdLedgerNumberSeries.CurrentID, grdLedgerNumberSeries.MyCurrentRow.Cells["ledger_no"].Value.ToString());
                 if (_validated == 0)
                 {   
                     DialogResult result = frm.ShowDialog();
@@ -119,7 +119,7 @@ namespace ima
             {
                 // Runs on every exit path (OK, cancel, Setup failure or exception), so the row is
                 // never left locked by this dialog.
-                bool _ledgerLocked = Locking.UnlockOwnRecord("sets_org_ledgers_no_series", caeaf47dca424fa5f30d27e34f5352f5f.CurrentID);
+                bool _ledgerLocked = Locking.UnlockOwnRecord("sets_org_ledgers_no_series", grdLedgerNumberSeries.CurrentID);
                
                 frm.Dispose();
             }
@@ -191,8 +191,8 @@ namespace ima
                 string cmbQryTxt = "";
                
                 cmbQryTxt = string.Format("call USP_GetSpecificSettings({0},{1})", SettingsFromDB.CashRoundingTitleID, GV.gv.UserData.LanguageID);
-                Functions.FillMultiColumnCombo(c6cf22ec4ec372c59c47e352cba73e039, "AutoNumber", "rec_name", cmbQryTxt, false, true);
-                Functions.SetComboValue(c6cf22ec4ec372c59c47e352cba73e039, cashRoundingID);
+                Functions.FillMultiColumnCombo(mcCashRounding, "AutoNumber", "rec_name", cmbQryTxt, false, true);
+                Functions.SetComboValue(mcCashRounding, cashRoundingID);
             }
         }
 

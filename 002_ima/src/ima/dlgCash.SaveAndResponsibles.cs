@@ -55,12 +55,12 @@ namespace ima
             double lastNumber = double.MaxValue;
             try
             {
-                firstNumber = Convert.ToDouble(c8b57b4a354aaa6db8106b68f104c3dca.Text);
+                firstNumber = Convert.ToDouble(tbFirstNumber.Text);
             }
             catch { }
             try
             {
-                lastNumber = Convert.ToDouble(c8566b40a565b4ede8dc76c556b32a054.Text);
+                lastNumber = Convert.ToDouble(tbLastNumber.Text);
             }
             catch { }
 
@@ -111,7 +111,7 @@ namespace ima
             // The parameters are added by name to the command's collection. The int each Add
             // returns is held in a local, but nothing later reads those locals.
             int P_SPENDPLACEID = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@SpendPlaceID", cf7f658ce2563a7fb36ce91e8a5394d83.SelectedValue));
-            int P_MEAS = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@MEAS", c6cf22ec4ec372c59c47e352cba73e039.SelectedValue));
+            int P_MEAS = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@MEAS", mcCashRounding.SelectedValue));
             int P_SPDESCTEXT = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@SpendPlaceDescText", c2300001364df1c0420dde12bcde7a643.Text));
             OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@description", tbDescription.Text));
             OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@araclartext", c7bb3630e8ace395eeeca96504c24b9b9.Text));
@@ -119,8 +119,8 @@ namespace ima
             int P_EMPLOYEE = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32("@EMPLOYEE", c774e8ae99ca24517b139458cccf2c62e.SelectedValue));
             int P_LOCATION = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@LOCATION", cmbLocation.SelectedValue));
             int P_STOPTIME = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@STOPTIME", c7f111bf2a85dfed45477d4c467fa3ec4.SelectedValue));
-            OLEDBcmd.Parameters.Add(DBUtils.GetDBParamDouble("@STARTNO", c8b57b4a354aaa6db8106b68f104c3dca.Text));
-            OLEDBcmd.Parameters.Add(DBUtils.GetDBParamDouble("@ENDNO", c8566b40a565b4ede8dc76c556b32a054.Text));
+            OLEDBcmd.Parameters.Add(DBUtils.GetDBParamDouble("@STARTNO", tbFirstNumber.Text));
+            OLEDBcmd.Parameters.Add(DBUtils.GetDBParamDouble("@ENDNO", tbLastNumber.Text));
             int P_AYARE = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamString("@AYARE", cc1e7f8f0e8b31d31aeb0193b862de1ea.Text));
             int P_DOSY = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32("@DOSY", c9b63b16be5ac7d706d3240f096a6d347.Text));
             int P_PARATIPI = OLEDBcmd.Parameters.Add(DBUtils.GetDBParamInt32("@PARATIPI", c05d249413c5271c54ee3c37fcd80dd56.SelectedValue));
@@ -164,7 +164,7 @@ namespace ima
         private void dlgRackCardCash_FormClosing(object sender, FormClosingEventArgs e)
         {
             GridFunctions.SaveGridProperties(this.c10477cdb3a5534b376dd469833a22afb, this.Name);
-            GridFunctions.SaveGridProperties(this.c7e88a7c33bf9d670d302812aedecb67a, this.Name);
+            GridFunctions.SaveGridProperties(this.grdCashResponsibles, this.Name);
 
             if (DelRecOnExit)
             {
@@ -296,16 +296,16 @@ namespace ima
         {
             if (cc1e7f8f0e8b31d31aeb0193b862de1ea.Text.Length == 0)
             {
-                c24391e345a1cc4084ae1958e5d44ad15.Image = global::s2.Properties.Resources.Security_Doubtful;
+                picDeletionTimeState.Image = global::s2.Properties.Resources.Security_Doubtful;
             }
             else
             {
                 Formulas.TDateAddition od = Formulas.IntrepretDateAdditionFormula(cc1e7f8f0e8b31d31aeb0193b862de1ea.Text);
                 if ((od.days + od.month + od.years) > 0)
                 {
-                    c24391e345a1cc4084ae1958e5d44ad15.Image = global::s2.Properties.Resources.Security_Check;
+                    picDeletionTimeState.Image = global::s2.Properties.Resources.Security_Check;
                 }
-                else c24391e345a1cc4084ae1958e5d44ad15.Image = global::s2.Properties.Resources.Security_Warning;
+                else picDeletionTimeState.Image = global::s2.Properties.Resources.Security_Warning;
             }
         }
 
@@ -464,7 +464,7 @@ namespace ima
                     // The record lock is released in every case, including errors. Note that it is
                     // released for the responsible row current after the dialog, not the one that
                     // was edited.
-                    Locking.UnlockOwnRecord(thisform, c7e88a7c33bf9d670d302812aedecb67a.CurrentID);
+                    Locking.UnlockOwnRecord(thisform, grdCashResponsibles.CurrentID);
                     SyncGrid = true;
                     dlg.Dispose();
                 } 
@@ -473,7 +473,7 @@ namespace ima
         private void btnDelResponsible_Click(object sender, EventArgs e)
         {
             // Deleting stops silently if another session holds a lock on the selected responsible.
-            if (Locking.IsRecordLocked("CashResponsible", c7e88a7c33bf9d670d302812aedecb67a.CurrentID))
+            if (Locking.IsRecordLocked("CashResponsible", grdCashResponsibles.CurrentID))
                 return;
 
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") != DialogResult.Yes)
@@ -483,7 +483,7 @@ namespace ima
                 // This is a soft delete. The row is flagged as deleted and stamped with the
                 // current user's id, then the list is reloaded.
                 int rrAffected = DBUtils.SetRecordAsDeleted("CashResponsible", "id", "IsDeleted", "DeletedByUserID", GV.gv.UserData.ID.ToString(),
-                                    c7e88a7c33bf9d670d302812aedecb67a.CurrentID);
+                                    grdCashResponsibles.CurrentID);
                 RellocateCashResponsibles(-1);
         }
         #endregion Methods
@@ -505,12 +505,12 @@ namespace ima
 
             if (ds.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(c7e88a7c33bf9d670d302812aedecb67a, this.Name);
-                c7e88a7c33bf9d670d302812aedecb67a.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
-                c7e88a7c33bf9d670d302812aedecb67a.Columns["kasa"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                GridFunctions.GetGridProperties(grdCashResponsibles, this.Name);
+                grdCashResponsibles.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+                grdCashResponsibles.Columns["kasa"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                 if (RecID != -1)
-                    c7e88a7c33bf9d670d302812aedecb67a.Locate("id", RecID);
+                    grdCashResponsibles.Locate("id", RecID);
             }
             else
             {
@@ -518,7 +518,7 @@ namespace ima
             }
             // The delete button is enabled only while at least one responsible is listed. This
             // runs even when the query failed.
-            c23665a89f6f1e7e25ce2a53cfb7b206f.Enabled = c7e88a7c33bf9d670d302812aedecb67a.Rows.Count > 0;
+            c23665a89f6f1e7e25ce2a53cfb7b206f.Enabled = grdCashResponsibles.Rows.Count > 0;
         }
 
         private void dlgRackCardCash_Load(object sender, EventArgs e)
@@ -528,7 +528,7 @@ namespace ima
 
         private void grdResponsibles_DoubleClick(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(this.c7e88a7c33bf9d670d302812aedecb67a, this.Name);
+            GridFunctions.EditGridProperties(this.grdCashResponsibles, this.Name);
         }
 
         #endregion Methods
