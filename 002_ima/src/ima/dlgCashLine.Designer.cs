@@ -61,13 +61,13 @@ namespace ima
 		private pComponents.pLabel lblDocCurrencyCaption;
 		private pComponents.pMultiColumnCombo c86ab8441f263e571fbec013ed884bad1;
 		private pComponents.pLabel lblDocRateCaption;
-		private pComponents.pTextBox cbaa52f1d09cf265608227ec83c50317f;
+		private pComponents.pTextBox tbExchangeRate;
 		private pComponents.pLabel lblDocTypeCaption;
 		private pComponents.pMultiColumnCombo ca688fc3fbd9edeb8e6cdee2e0a534483;
 		private pComponents.pLabel lblIncomeExpenseCaption;
 		private pComponents.pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115;
 		private pComponents.pLabel lblRateListCaption;
-		private pComponents.pMultiColumnCombo c444ccd5c451abda7d6c670bac43e60ed;
+		private pComponents.pMultiColumnCombo mcExchangeRate;
 		private pComponents.pLabel lblRateCaption;
 		private pComponents.pComboBox cbExchangeRate;
 		private pComponents.pLabel lblDocDueDateCaption;
@@ -195,13 +195,13 @@ namespace ima
 			this.lblDocCurrencyCaption = new pComponents.pLabel();
 			this.c86ab8441f263e571fbec013ed884bad1 = new pComponents.pMultiColumnCombo();
 			this.lblDocRateCaption = new pComponents.pLabel();
-			this.cbaa52f1d09cf265608227ec83c50317f = new pComponents.pTextBox();
+			this.tbExchangeRate = new pComponents.pTextBox();
 			this.lblDocTypeCaption = new pComponents.pLabel();
 			this.ca688fc3fbd9edeb8e6cdee2e0a534483 = new pComponents.pMultiColumnCombo();
 			this.lblIncomeExpenseCaption = new pComponents.pLabel();
 			this.cc816fbda9b4448bc4120b1d95ad47115 = new pComponents.pMultiColumnCombo();
 			this.lblRateListCaption = new pComponents.pLabel();
-			this.c444ccd5c451abda7d6c670bac43e60ed = new pComponents.pMultiColumnCombo();
+			this.mcExchangeRate = new pComponents.pMultiColumnCombo();
 			this.lblRateCaption = new pComponents.pLabel();
 			this.cbExchangeRate = new pComponents.pComboBox();
 			this.lblDocDueDateCaption = new pComponents.pLabel();
@@ -380,13 +380,13 @@ namespace ima
 			this.gbMainInfo.Controls.Add(this.lblDocCurrencyCaption);
 			this.gbMainInfo.Controls.Add(this.c86ab8441f263e571fbec013ed884bad1);
 			this.gbMainInfo.Controls.Add(this.lblDocRateCaption);
-			this.gbMainInfo.Controls.Add(this.cbaa52f1d09cf265608227ec83c50317f);
+			this.gbMainInfo.Controls.Add(this.tbExchangeRate);
 			this.gbMainInfo.Controls.Add(this.lblDocTypeCaption);
 			this.gbMainInfo.Controls.Add(this.ca688fc3fbd9edeb8e6cdee2e0a534483);
 			this.gbMainInfo.Controls.Add(this.lblIncomeExpenseCaption);
 			this.gbMainInfo.Controls.Add(this.cc816fbda9b4448bc4120b1d95ad47115);
 			this.gbMainInfo.Controls.Add(this.lblRateListCaption);
-			this.gbMainInfo.Controls.Add(this.c444ccd5c451abda7d6c670bac43e60ed);
+			this.gbMainInfo.Controls.Add(this.mcExchangeRate);
 			this.gbMainInfo.Controls.Add(this.lblRateCaption);
 			this.gbMainInfo.Controls.Add(this.cbExchangeRate);
 			this.gbMainInfo.Controls.Add(this.lblDocDueDateCaption);
@@ -1041,13 +1041,13 @@ namespace ima
 			this.lblDocRateCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblDocRateCaption.Text = "Árfolyam (bizonylat)";
 			// 
-			// cbaa52f1d09cf265608227ec83c50317f
+			// tbExchangeRate
 			// 
-			this.cbaa52f1d09cf265608227ec83c50317f.Location = new System.Drawing.Point(468, 450);
-			this.cbaa52f1d09cf265608227ec83c50317f.Name = "cbaa52f1d09cf265608227ec83c50317f";
-			this.cbaa52f1d09cf265608227ec83c50317f.Size = new System.Drawing.Size(190, 20);
-			this.cbaa52f1d09cf265608227ec83c50317f.Validating += new System.ComponentModel.CancelEventHandler(this.tb_nrCash_Validating);
-			this.cbaa52f1d09cf265608227ec83c50317f.Enter += new System.EventHandler(this.tb_nrCash_Enter);
+			this.tbExchangeRate.Location = new System.Drawing.Point(468, 450);
+			this.tbExchangeRate.Name = "cbaa52f1d09cf265608227ec83c50317f";
+			this.tbExchangeRate.Size = new System.Drawing.Size(190, 20);
+			this.tbExchangeRate.Validating += new System.ComponentModel.CancelEventHandler(this.tb_nrCash_Validating);
+			this.tbExchangeRate.Enter += new System.EventHandler(this.tb_nrCash_Enter);
 			// 
 			// lblDocTypeCaption
 			// 
@@ -1084,11 +1084,11 @@ namespace ima
 			this.lblRateListCaption.Size = new System.Drawing.Size(124, 20);
 			this.lblRateListCaption.Text = "Árfolyamlista";
 			// 
-			// c444ccd5c451abda7d6c670bac43e60ed
+			// mcExchangeRate
 			// 
-			this.c444ccd5c451abda7d6c670bac43e60ed.Location = new System.Drawing.Point(468, 476);
-			this.c444ccd5c451abda7d6c670bac43e60ed.Name = "c444ccd5c451abda7d6c670bac43e60ed";
-			this.c444ccd5c451abda7d6c670bac43e60ed.Size = new System.Drawing.Size(190, 21);
+			this.mcExchangeRate.Location = new System.Drawing.Point(468, 476);
+			this.mcExchangeRate.Name = "c444ccd5c451abda7d6c670bac43e60ed";
+			this.mcExchangeRate.Size = new System.Drawing.Size(190, 21);
 			// 
 			// lblRateCaption
 			// 

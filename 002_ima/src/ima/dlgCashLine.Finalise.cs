@@ -190,7 +190,7 @@ namespace ima
                     Setup(-1, CashType, false);
                     c2300001364df1c0420dde12bcde7a643.Text = "";
                     ca688fc3fbd9edeb8e6cdee2e0a534483.SelectedIndex = -1;
-                    c444ccd5c451abda7d6c670bac43e60ed.SelectedIndex = -1;
+                    mcExchangeRate.SelectedIndex = -1;
                     c4d04b56bdaf6a20e900a938fba70265f.Value = -1;
                     cc816fbda9b4448bc4120b1d95ad47115.SelectedIndex = -1;
                     c3f87e1cad8d9b5a2ca0979962a6b1951.SelectedIndex = -1;
@@ -329,7 +329,7 @@ namespace ima
                 nnn = (int)DR["stavkaid"];
             }
             catch { }
-            cmd.Parameters.Add(DBUtils.GetDBParamDouble("?", cbaa52f1d09cf265608227ec83c50317f.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDouble("?", tbExchangeRate.Text));
 
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("?", this.recID));
             // The bill of exchange id is copied from the source row.

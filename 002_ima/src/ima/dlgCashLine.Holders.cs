@@ -40,7 +40,7 @@ namespace ima
         /// <summary>Remembers the rate text on entering the rate box, as the siblings' Enter handlers remember a value under the same name.</summary>
         private void tb_nrCash_Enter(object sender, EventArgs e)
         {
-            c328b2a9910ed04a97f014dd63354287a = cbaa52f1d09cf265608227ec83c50317f.Text;
+            c328b2a9910ed04a97f014dd63354287a = tbExchangeRate.Text;
         }
 
         #endregion
@@ -218,7 +218,7 @@ namespace ima
         {
             DbCommand cmd = DBUtils.CommandUpdate();
             cmd.CommandText = "UPDATE fin_cash_lines SET r_DEBIT = d_DEBIT * @rate WHERE id = @id";
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@rate", FinFunc.GetObjValDecimal(cbaa52f1d09cf265608227ec83c50317f.Text, 1)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal("@rate", FinFunc.GetObjValDecimal(tbExchangeRate.Text, 1)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32("@id", r["id"]));
             cmd.Transaction = DBUtils.dbTransaction;
             cmd.ExecuteNonQuery();

@@ -182,7 +182,7 @@ namespace ima
 
 
             // The exchange rate is passed as the raw combo text.
-            cmdCommit.Parameters.Add(DBUtils.GetDBParamDouble("CH_EXCHANGE_RATE", cbaa52f1d09cf265608227ec83c50317f.Text));
+            cmdCommit.Parameters.Add(DBUtils.GetDBParamDouble("CH_EXCHANGE_RATE", tbExchangeRate.Text));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32("CH_EMPLOYEE_ID", recID));
             cmdCommit.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("CH_MODI_USER_ID", r["CH_MODI_USER_ID"]));
             cmdCommit.Transaction = DBUtils.dbTransaction;
@@ -247,7 +247,7 @@ namespace ima
                     // expected_date is stored as an integer and is turned into a date string in
                     // place before the multi-column combo is filled.
                     if (data.BasePackage.Result == 0) foreach (DataRow r in data.dataSet.Tables[0].Rows) { if (r["expected_date"] != System.DBNull.Value) r["expected_date"] = global::Utils.gf.IntToDateS(System.Convert.ToInt32(r["expected_date"])); }
-                    Functions.FillMultiColumnCombo(c444ccd5c451abda7d6c670bac43e60ed, "curs_valutar", "curs_denumire", data.dataSet, false, true);
+                    Functions.FillMultiColumnCombo(mcExchangeRate, "curs_valutar", "curs_denumire", data.dataSet, false, true);
                 }
 
             }
@@ -295,9 +295,9 @@ namespace ima
                 {
                     if ((dr.Cells["d_DEBIT"].Value as pTextBoxCellValue).Text.ToString() != "")
                     {
-                        if (cbaa52f1d09cf265608227ec83c50317f.Text != "")
+                        if (tbExchangeRate.Text != "")
                         {
-                            dr.Cells["r_DEBIT"].Value = Functions.MakeDouble(System.Convert.ToDouble((dr.Cells["d_DEBIT"].Value as pTextBoxCellValue).Text) * System.Convert.ToDouble(cbaa52f1d09cf265608227ec83c50317f.Text));
+                            dr.Cells["r_DEBIT"].Value = Functions.MakeDouble(System.Convert.ToDouble((dr.Cells["d_DEBIT"].Value as pTextBoxCellValue).Text) * System.Convert.ToDouble(tbExchangeRate.Text));
                         }
                         else
                         {
@@ -382,10 +382,10 @@ namespace ima
         {
             // The selection is cleared whenever the combo is disabled, so a stale value cannot
             // stay selected.
-            c444ccd5c451abda7d6c670bac43e60ed.Enabled = chkSettleByInvoice.Checked && CashType == SysEnums.seCashType.cash_in;
+            mcExchangeRate.Enabled = chkSettleByInvoice.Checked && CashType == SysEnums.seCashType.cash_in;
             try
             {
-                if (!c444ccd5c451abda7d6c670bac43e60ed.Enabled) c444ccd5c451abda7d6c670bac43e60ed.SelectedIndex = -1;
+                if (!mcExchangeRate.Enabled) mcExchangeRate.SelectedIndex = -1;
             }
             catch { }
 
@@ -401,7 +401,7 @@ namespace ima
             // Runs only when the rate text differs from the stored value. Every line is then
             // rewritten under one transaction. On any failure the transaction is rolled back and
             // the previous rate text is put back.
-            if (c328b2a9910ed04a97f014dd63354287a != cbaa52f1d09cf265608227ec83c50317f.Text)
+            if (c328b2a9910ed04a97f014dd63354287a != tbExchangeRate.Text)
             {
 
                 try
@@ -423,7 +423,7 @@ namespace ima
                 catch
                 {
                     TBaseStruct br = DatabaseUtils.DBUtils.Rollback();
-                    cbaa52f1d09cf265608227ec83c50317f.Text = c328b2a9910ed04a97f014dd63354287a;
+                    tbExchangeRate.Text = c328b2a9910ed04a97f014dd63354287a;
                     DialogResult dr = global::Utils.gf.pMessage("Cursul nu poate fi adusa deoarece nu sint valori numerice in gridul cu inregistrarilor", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand, "");
                 }
 
