@@ -27,7 +27,7 @@ namespace ima
         // puts its rate into the other rate box.
         private int otherCurrencyID { get { return _otherCurrencyID; } }
         // The cash currency's code, which UpdateCashCurrencyLabels puts on lblCashCurrency (the rate list's title).
-        private string c0d3453a21d11b6e4accc64f8ef51750d { get { return lblCashCurrency.Text; } }
+        private string cashCurrencyCode { get { return lblCashCurrency.Text; } }
         // The partner Setup was given: the settlement list and the income/expense list open for it.
         private int partnerID { get { return _partnerID; } }
         // The document type Setup was given (chteq: the equivalent is entered, the amount computed).
@@ -72,7 +72,7 @@ namespace ima
         private pComponents.pTextBox tbExchangeRateDifference;
         private pComponents.pTextBox c8075535c4d28521a0a1d2dce0f2e80a7;
         private pComponents.pTextBox tbInvoiceRate;
-        private pComponents.pTextBox c7839fc412a33663f0ceca2a26eed73a5;
+        private pComponents.pTextBox tbAmountLCY;
         private pComponents.pLabel lblCashInOut;
         private pComponents.pLabel c0ec90f947f26da7690ec63e5b7ba7694;
         private pComponents.pLabel c99163a271b2f6811532cf3e272099d6b;
@@ -81,7 +81,7 @@ namespace ima
         /// The settled journal line's currency becomes the line's other currency (none for the main currency), and
         /// its labels are shown again; .RatesAndAmounts then sets the other rate.
         /// </summary>
-        private void c7727b216d0e32740bc353fa1831e3ab9()
+        private void UpdateOtherCurrency()
         {
             _otherCurrencyID = cf721db5772171744a81aaf6ef8c46f38 > 0 ? cf721db5772171744a81aaf6ef8c46f38 : -1;
             UpdateOtherCurrencyLabels();
@@ -102,7 +102,7 @@ namespace ima
             cccd66f41f34ed34688b4fa77bde65d24 = true;
             tbAmount.Text = "";
             tbAmountEquivalent.Text = "";
-            c7839fc412a33663f0ceca2a26eed73a5.Text = "";
+            tbAmountLCY.Text = "";
             tbRateOther.Text = tbRateCash.Text;
             cccd66f41f34ed34688b4fa77bde65d24 = false;
         }
@@ -112,7 +112,7 @@ namespace ima
         {
             cccd66f41f34ed34688b4fa77bde65d24 = true;
             tbAmount.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(row["CL_AMOUNT"]));
-            c7839fc412a33663f0ceca2a26eed73a5.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(row["CL_AMOUNTLOCY"]));
+            tbAmountLCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(row["CL_AMOUNTLOCY"]));
             if (row["CL_EXCHRATE_REPORTED"] != DBNull.Value)
                 tbRateCash.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(row["CL_EXCHRATE_REPORTED"], 1));
             cccd66f41f34ed34688b4fa77bde65d24 = false;

@@ -114,7 +114,7 @@ namespace ima
             this.tbExchangeRateDifference = new pComponents.pTextBox();
             this.c8075535c4d28521a0a1d2dce0f2e80a7 = new pComponents.pTextBox();
             this.tbInvoiceRate = new pComponents.pTextBox();
-            this.c7839fc412a33663f0ceca2a26eed73a5 = new pComponents.pTextBox();
+            this.tbAmountLCY = new pComponents.pTextBox();
             this.lblCashInOut = new pComponents.pLabel();
             this.c0ec90f947f26da7690ec63e5b7ba7694 = new pComponents.pLabel();
             this.c99163a271b2f6811532cf3e272099d6b = new pComponents.pLabel();
@@ -221,7 +221,7 @@ namespace ima
             this.tbExchangeRateDifference.Name = "cadedd39eef1d75cce7f25c88f16ab68e";
             this.c8075535c4d28521a0a1d2dce0f2e80a7.Name = "c8075535c4d28521a0a1d2dce0f2e80a7";
             this.tbInvoiceRate.Name = "ce324b87f2c5535a189dc46d92e49b3d8";
-            this.c7839fc412a33663f0ceca2a26eed73a5.Name = "c7839fc412a33663f0ceca2a26eed73a5";
+            this.tbAmountLCY.Name = "c7839fc412a33663f0ceca2a26eed73a5";
             this.lblCashInOut.Name = "cbf613a384f6c611f5a6763f18b893b87";
             this.c0ec90f947f26da7690ec63e5b7ba7694.Name = "c0ec90f947f26da7690ec63e5b7ba7694";
             this.c99163a271b2f6811532cf3e272099d6b.Name = "c99163a271b2f6811532cf3e272099d6b";
@@ -254,7 +254,7 @@ namespace ima
             PlaceControls(this.pnlMain, 8, 866, this.pnlCurrency);
             this.pnlCurrency.Size = new System.Drawing.Size(440, 126);
             PlaceControls(this.pnlCurrency, 8, 18, this.lblExchangeRate, this.label37, this.tbRateOther, this.lblAverageRate, this.label38, this.label39, this.label40, this.label41, this.lblCashCurrency2, this.lblCashCurrency1);
-            PlaceControls(this.pnlMain, 8, 998, this.lblCashInOut, this.c0ec90f947f26da7690ec63e5b7ba7694, this.c99163a271b2f6811532cf3e272099d6b, this.c57222e0afb7e462bda945c6848c79644, this.c03fe369c5930095eac16268995921084, this.tbSearch, this.c4b0c9efdf77ad20205c173cbd236d512, this.tbOpenOnInvoiceCredit, this.tbOpenOnInvoiceDebitLCY, this.tbOpenOnInvoiceCreditLCY, this.c2089c90b8776d61d8e369a0ede432f61, this.tbStaysOpenCredit, this.c2f96fd720605ebba52b9ab43a52d3fd9, this.tbStaysOpenCreditLCY, this.cb8619aa36b1ae20fae22cba1bbcb8299, this.tbRoundingDifferenceLCY, this.tbExchangeRateDifference, this.c8075535c4d28521a0a1d2dce0f2e80a7, this.tbInvoiceRate, this.c7839fc412a33663f0ceca2a26eed73a5, this.toolButton3);
+            PlaceControls(this.pnlMain, 8, 998, this.lblCashInOut, this.c0ec90f947f26da7690ec63e5b7ba7694, this.c99163a271b2f6811532cf3e272099d6b, this.c57222e0afb7e462bda945c6848c79644, this.c03fe369c5930095eac16268995921084, this.tbSearch, this.c4b0c9efdf77ad20205c173cbd236d512, this.tbOpenOnInvoiceCredit, this.tbOpenOnInvoiceDebitLCY, this.tbOpenOnInvoiceCreditLCY, this.c2089c90b8776d61d8e369a0ede432f61, this.tbStaysOpenCredit, this.c2f96fd720605ebba52b9ab43a52d3fd9, this.tbStaysOpenCreditLCY, this.cb8619aa36b1ae20fae22cba1bbcb8299, this.tbRoundingDifferenceLCY, this.tbExchangeRateDifference, this.c8075535c4d28521a0a1d2dce0f2e80a7, this.tbInvoiceRate, this.tbAmountLCY, this.toolButton3);
             this.pnlMain.AutoScroll = true;
             this.pnlMain.Dock = DockStyle.Right;
             this.pnlMain.Width = 470;

@@ -40,7 +40,7 @@ namespace ima
                     // becomes 0.
                     SpendPlaceID =  FinFunc.GetObjValInt(dlg.grd.MyCurrentRow.Cells["jlh_spendplace"].Value, -1);
 
-                    c7727b216d0e32740bc353fa1831e3ab9();
+                    UpdateOtherCurrency();
                     // When the two currencies differ, the rate is looked up from the row's rate
                     // currency. When they are equal, it simply mirrors the cash rate.
                     if (cashCurrencyID != otherCurrencyID)
@@ -116,7 +116,7 @@ namespace ima
                              }
                         // Multiplying back by cRate leaves SumAmt * fRate, rounded. The
                         // main-currency value therefore does not depend on the cash rate.
-                        c7839fc412a33663f0ceca2a26eed73a5.Text = Functions.MakeDoubleNoZero(Functions.MyRound((SumAmt * fRate / cRate * cRate)));
+                        tbAmountLCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound((SumAmt * fRate / cRate * cRate)));
                     }
 
                     if (ccdc070c76c9af23b7dd7a21ca8d2d424 == LocalDef.CashDocType.chteq)
@@ -149,7 +149,7 @@ namespace ima
                             // Net difference in main currency: both base amounts, minus the
                             // converted value, minus both remainders valued at fSumRate, plus the
                             // due or change value.
-                            Decimal dif = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text) + FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text) - FinFunc.GetObjValDecimal(c7839fc412a33663f0ceca2a26eed73a5.Text) -
+                            Decimal dif = FinFunc.GetObjValDecimal(tbOpenOnInvoiceDebitLCY.Text) + FinFunc.GetObjValDecimal(tbOpenOnInvoiceCreditLCY.Text) - FinFunc.GetObjValDecimal(tbAmountLCY.Text) -
                                     (FinFunc.GetObjValDecimal(c2f96fd720605ebba52b9ab43a52d3fd9.Text) + FinFunc.GetObjValDecimal(tbStaysOpenCreditLCY.Text)) +
                                       FinFunc.GetObjValDecimal(tbRoundingDifferenceLCY.Text);
 
@@ -187,7 +187,7 @@ namespace ima
             {
                 // Documents that are not equalizations recompute the main-currency value unrounded
                 // here. The Leave handler rounds the same product.
-                c7839fc412a33663f0ceca2a26eed73a5.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(cb5cf79e32bd66b5be0ef403ec72dac68.Text) * FinFunc.GetObjValDecimal(tbRateCash.Text, 1)); 
+                tbAmountLCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(cb5cf79e32bd66b5be0ef403ec72dac68.Text) * FinFunc.GetObjValDecimal(tbRateCash.Text, 1)); 
             }
             else
                 DisplayCash2CBS(false);
@@ -204,7 +204,7 @@ namespace ima
         {
             if (textOnEnter != cb5cf79e32bd66b5be0ef403ec72dac68.Text)
             {
-                c7839fc412a33663f0ceca2a26eed73a5.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(cb5cf79e32bd66b5be0ef403ec72dac68.Text) * FinFunc.GetObjValDecimal(tbRateCash.Text, 1)));
+                tbAmountLCY.Text = Functions.MakeDoubleNoZero(Functions.MyRound(FinFunc.GetObjValDecimal(cb5cf79e32bd66b5be0ef403ec72dac68.Text) * FinFunc.GetObjValDecimal(tbRateCash.Text, 1)));
             }
         }
 
@@ -281,7 +281,7 @@ namespace ima
 
             if (ccdc070c76c9af23b7dd7a21ca8d2d424 != LocalDef.CashDocType.chteq)
             {
-                c7839fc412a33663f0ceca2a26eed73a5.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(cb5cf79e32bd66b5be0ef403ec72dac68.Text) * FinFunc.GetObjValDecimal(tbRateCash.Text, 1)); 
+                tbAmountLCY.Text = Functions.MakeDoubleNoZero(FinFunc.GetObjValDecimal(cb5cf79e32bd66b5be0ef403ec72dac68.Text) * FinFunc.GetObjValDecimal(tbRateCash.Text, 1)); 
             }
             else
                 DisplayCash2CBS(false);
@@ -292,7 +292,7 @@ namespace ima
         {
             dlgCurrencyRateExchangeList dlg = new dlgCurrencyRateExchangeList();
             dlg.Setup(cashCurrencyID);
-            dlg.CurrencyName = c0d3453a21d11b6e4accc64f8ef51750d;
+            dlg.CurrencyName = cashCurrencyCode;
             DialogResult dRes = dlg.ShowDialog();
             dlg.Dispose();
 
