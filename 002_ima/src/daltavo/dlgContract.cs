@@ -267,7 +267,7 @@ namespace daltavo
             }
 
             c5320b3a3a14dd2611a1a9d65c6d538b3.Enabled = c31c508e01d70af1fbbb02ba2f3ee8872.Rows.Count > 0;
-            cf13ad7d872f50f6a4d809a4065fc5a7c.Enabled = c31c508e01d70af1fbbb02ba2f3ee8872.Rows.Count > 0;
+            btnEditSubject.Enabled = c31c508e01d70af1fbbb02ba2f3ee8872.Rows.Count > 0;
         }
 
         void pcDBCODES_DoubleClick(object sender, System.EventArgs e)
@@ -285,7 +285,7 @@ namespace daltavo
                 SyncGrid = false;
                 int columnId = -1;
                 //editace
-                if (sender == cf13ad7d872f50f6a4d809a4065fc5a7c)
+                if (sender == btnEditSubject)
                 {
                     if (Locking.IsRecordLocked(table, c31c508e01d70af1fbbb02ba2f3ee8872.CurrentID)) return;
                     bool isLock = Locking.LockRecord(table, c31c508e01d70af1fbbb02ba2f3ee8872.CurrentID);
@@ -332,7 +332,7 @@ namespace daltavo
         void pcDBCODES_EnterKeyDown(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex <= -1 || e.RowIndex <= -1) return;
-            pcDBCODES_DoubleClick(cf13ad7d872f50f6a4d809a4065fc5a7c, null);
+            pcDBCODES_DoubleClick(btnEditSubject, null);
         }
 
         void tbEditClick(object sender, System.EventArgs e)

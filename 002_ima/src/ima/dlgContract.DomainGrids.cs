@@ -43,7 +43,7 @@ namespace ima {
                     // dialog's recID.
                     if (dlg.DialogResult == DialogResult.OK) {
                         // refresh dat po OK
-                        c61e8e841e9c3a7b0734813a0a6a3ec02(dlg.recID);
+                        FillFtpGrid(dlg.recID);
                     }
                 }
                 else Functions.ShowInsertError();
@@ -71,7 +71,7 @@ namespace ima {
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes) {
                 DatabaseUtils.DBUtils.DeleteRecord("FTP", "pid", this.c229819629fd0e85f53ae7c0c16c83334.CurrentID, false, true, true);
                 // -1 reloads the grid without selecting any row.
-                c61e8e841e9c3a7b0734813a0a6a3ec02(-1);
+                FillFtpGrid(-1);
             }
         }
 
@@ -95,7 +95,7 @@ namespace ima {
         /// FTP - refresh
         /// </summary>
         private void FtpRefresh_Click(object sender, EventArgs e) {
-            c61e8e841e9c3a7b0734813a0a6a3ec02(-1);
+            FillFtpGrid(-1);
         }
         #endregion
 
@@ -111,11 +111,11 @@ namespace ima {
                 var hostID = -1;
                 // Same rule as for FTP: only the edit button edits an existing row and locks it
                 // under "EmailAcc".
-                if (sender == this.c35b953cb3d5380c35970a36eed610fb8) {
+                if (sender == this.btnEmailEdit) {
                     // pokud se bude upravovat, zkontrolovat zámek řádku
-                    if (Locking.IsRecordLocked(lockName, this.cc707a9b89e24bbf95cba6101e99524fc.CurrentID)) return;
-                    Locking.LockRecord(lockName, this.cc707a9b89e24bbf95cba6101e99524fc.CurrentID);
-                    hostID = this.cc707a9b89e24bbf95cba6101e99524fc.CurrentID;
+                    if (Locking.IsRecordLocked(lockName, this.grdEmailAccounts.CurrentID)) return;
+                    Locking.LockRecord(lockName, this.grdEmailAccounts.CurrentID);
+                    hostID = this.grdEmailAccounts.CurrentID;
                 }
                 if (dlg.Setup(hostID, recID) == 0) {
                     dlg.ShowDialog();
@@ -133,7 +133,7 @@ namespace ima {
             finally {
 
                 // uvolni zámek
-                Locking.UnlockOwnRecord(lockName, this.cc707a9b89e24bbf95cba6101e99524fc.CurrentID);
+                Locking.UnlockOwnRecord(lockName, this.grdEmailAccounts.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -144,9 +144,9 @@ namespace ima {
         /// </summary>
         private void EmailDelete_Click(object sender, EventArgs e) {
             // Deletion waits for any open edit of the same e-mail row.
-            if (Locking.IsRecordLocked("EmailAcc", this.cc707a9b89e24bbf95cba6101e99524fc.CurrentID)) return;
+            if (Locking.IsRecordLocked("EmailAcc", this.grdEmailAccounts.CurrentID)) return;
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes) {
-                int isDeleted = DatabaseUtils.DBUtils.DeleteRecord("EmailAcc", "pid", this.cc707a9b89e24bbf95cba6101e99524fc.CurrentID, false, true, true);
+                int isDeleted = DatabaseUtils.DBUtils.DeleteRecord("EmailAcc", "pid", this.grdEmailAccounts.CurrentID, false, true, true);
                 RefreshEmailGrid(-1);
             }
         }
@@ -157,14 +157,14 @@ namespace ima {
         private void EmailGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
             // Header clicks are ignored. The edit button is passed so the row is opened for
             // editing.
-            if (e.ColumnIndex > -1 && e.RowIndex > -1) EmailEdit_Click(this.c35b953cb3d5380c35970a36eed610fb8, null);
+            if (e.ColumnIndex > -1 && e.RowIndex > -1) EmailEdit_Click(this.btnEmailEdit, null);
         }
 
         /// <summary>
         /// DomainEmail - pøizpùsobení sloupcù
         /// </summary>
         private void EmailColumns_Click(object sender, EventArgs e) {
-            GridFunctions.EditGridProperties(this.cc707a9b89e24bbf95cba6101e99524fc, this.Name);
+            GridFunctions.EditGridProperties(this.grdEmailAccounts, this.Name);
         }
 
         /// <summary>
@@ -182,17 +182,17 @@ namespace ima {
             // contract are loaded.
             var tableDataStruct = DatabaseUtils.DBUtils.GetDataSet("SELECT DomainEmailAcc.pid, DomainEmailAcc.email AS Email,email_actual AS Aktuální,email_created AS 'Založeno', email_exp AS 'Exp. Datum' FROM tblHostingEmailAcc DomainEmailAcc WHERE DomainEmailAcc.hostingID = " + this.recID.ToString());
             if (tableDataStruct.BasePackage.Result == 0) {
-                GridFunctions.GetGridProperties(this.cc707a9b89e24bbf95cba6101e99524fc, this.Name);
-                this.cc707a9b89e24bbf95cba6101e99524fc.Setup(tableDataStruct.dataSet, "pid", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(this.grdEmailAccounts, this.Name);
+                this.grdEmailAccounts.Setup(tableDataStruct.dataSet, "pid", GV.gv.UserData.HeadersMultiline);
                 // -1 leaves the grid without a located row.
-                if (locateID != -1) this.cc707a9b89e24bbf95cba6101e99524fc.Locate("pid", locateID);
+                if (locateID != -1) this.grdEmailAccounts.Locate("pid", locateID);
             }
             else {
                 FileUtils.WriteInLogIMA("(DomainEmail) SELECT Error v súboru cDialogua12_dlgContract_DomenovEmail_tab_Doménové_jméno.cs / DomENAIL (metóda RefreshEmailGrid): " + tableDataStruct.BasePackage.LogMessage);
             }
             // Edit and delete are enabled only when the grid has rows, also after a failed SELECT.
-            this.c35b953cb3d5380c35970a36eed610fb8.Enabled = this.cc707a9b89e24bbf95cba6101e99524fc.Rows.Count > 0;
-            this.cbb35157ac9a3a779b450f71dc17d1ad4.Enabled = this.cc707a9b89e24bbf95cba6101e99524fc.Rows.Count > 0;
+            this.btnEmailEdit.Enabled = this.grdEmailAccounts.Rows.Count > 0;
+            this.cbb35157ac9a3a779b450f71dc17d1ad4.Enabled = this.grdEmailAccounts.Rows.Count > 0;
         }
         #endregion
 
@@ -208,11 +208,11 @@ namespace ima {
                 var hostID = -1;
                 // Only the edit button edits an existing database row and locks it under
                 // "Database".
-                if (sender == this.c4cee6866702a5b599558023593d8fdb7) {
+                if (sender == this.btnEditDatabase) {
                     // pokud se bude upravovat, zkontrolovat zámek řádku
-                    if (Locking.IsRecordLocked(lockName, this.ccd023a5644732d6cf65280a72680c999.CurrentID)) return;
-                    Locking.LockRecord(lockName, this.ccd023a5644732d6cf65280a72680c999.CurrentID);
-                    hostID = this.ccd023a5644732d6cf65280a72680c999.CurrentID;
+                    if (Locking.IsRecordLocked(lockName, this.grdDatabases.CurrentID)) return;
+                    Locking.LockRecord(lockName, this.grdDatabases.CurrentID);
+                    hostID = this.grdDatabases.CurrentID;
                 }
                 if (dlg.Setup(hostID, recID) == 0) {
                     var dialogResult = dlg.ShowDialog();
@@ -229,7 +229,7 @@ namespace ima {
             }
             finally {
                 // uvolni zámek
-                Locking.UnlockOwnRecord(lockName, this.ccd023a5644732d6cf65280a72680c999.CurrentID);
+                Locking.UnlockOwnRecord(lockName, this.grdDatabases.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -240,10 +240,10 @@ namespace ima {
         /// </summary>
         private void DatabaseDelete_Click(object sender, EventArgs e) {
             // Deletion is refused while the database row is locked by an edit.
-            if (Locking.IsRecordLocked("Database", this.ccd023a5644732d6cf65280a72680c999.CurrentID)) return;
+            if (Locking.IsRecordLocked("Database", this.grdDatabases.CurrentID)) return;
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes) {
 
-                DatabaseUtils.DBUtils.DeleteRecord("Database", "pid", this.ccd023a5644732d6cf65280a72680c999.CurrentID, false, true, true);
+                DatabaseUtils.DBUtils.DeleteRecord("Database", "pid", this.grdDatabases.CurrentID, false, true, true);
                 RefreshDatabaseGrid(-1);
             }
         }
@@ -253,14 +253,14 @@ namespace ima {
         /// </summary>
         private void DatabaseGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
             // Header clicks are ignored. The edit button is passed so the row is edited.
-            if (e.ColumnIndex > -1 && e.RowIndex > -1) DatabaseEdit_Click(this.c4cee6866702a5b599558023593d8fdb7, null);
+            if (e.ColumnIndex > -1 && e.RowIndex > -1) DatabaseEdit_Click(this.btnEditDatabase, null);
         }
 
         /// <summary>
         /// Database - pøizpùsobení sloupcù
         /// </summary>
         private void DatabaseColumns_Click(object sender, EventArgs e) {
-            GridFunctions.EditGridProperties(this.ccd023a5644732d6cf65280a72680c999, this.Name);
+            GridFunctions.EditGridProperties(this.grdDatabases, this.Name);
         }
 
         /// <summary>
@@ -277,16 +277,16 @@ namespace ima {
             // Only databases of this contract are loaded.
             var tableDataStruct = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM tblHostingDomainDatabase WHERE hostingID = " + this.recID.ToString());
             if (tableDataStruct.BasePackage.Result == 0) {
-                GridFunctions.GetGridProperties(this.ccd023a5644732d6cf65280a72680c999, this.Name);
-                ccd023a5644732d6cf65280a72680c999.Setup(tableDataStruct.dataSet, "pid", GV.gv.UserData.HeadersMultiline);
-                if (locateID != -1) ccd023a5644732d6cf65280a72680c999.Locate("pid", locateID);
+                GridFunctions.GetGridProperties(this.grdDatabases, this.Name);
+                grdDatabases.Setup(tableDataStruct.dataSet, "pid", GV.gv.UserData.HeadersMultiline);
+                if (locateID != -1) grdDatabases.Locate("pid", locateID);
             }
             else {
                 FileUtils.WriteInLogIMA("SELECT Error v súboru cDialogua12_dlgContract_Data_tab_Doménové_jméno.cs / FTP (metóda RefreshDatabaseGrid): " + tableDataStruct.BasePackage.LogMessage);
             }
             // Edit and delete are enabled only when at least one database is listed.
-            c4cee6866702a5b599558023593d8fdb7.Enabled = ccd023a5644732d6cf65280a72680c999.Rows.Count > 0;
-            c0a903d1eb87b7cb3221b00c148410e0c.Enabled = ccd023a5644732d6cf65280a72680c999.Rows.Count > 0;
+            btnEditDatabase.Enabled = grdDatabases.Rows.Count > 0;
+            c0a903d1eb87b7cb3221b00c148410e0c.Enabled = grdDatabases.Rows.Count > 0;
             
             // Database users belong to the selected database, so they are reloaded whenever the
             // database grid changes.
@@ -305,7 +305,7 @@ namespace ima {
                 this.SyncGrid = false;
                 var hostID = -1;
                 // Only the edit button edits an existing user and locks it under "KontraktDbU".
-                if (sender == this.cc671eb3f3b0e775181e0153d35226c13) {
+                if (sender == this.btnDbUserEdit) {
                     // pokud se bude upravovat, zkontrolovat zámek řádku
                     if (Locking.IsRecordLocked(lockName, this.c051bc7d4541bdecc30ef14986adb43c8.CurrentID)) return;
                     Locking.LockRecord(lockName, this.c051bc7d4541bdecc30ef14986adb43c8.CurrentID);
@@ -313,7 +313,7 @@ namespace ima {
                 }
                 // The parent passed here is the selected database row, not the contract. New users
                 // are attached to that database.
-                if (dlg.Setup(hostID, this.ccd023a5644732d6cf65280a72680c999.CurrentID) == 0) {
+                if (dlg.Setup(hostID, this.grdDatabases.CurrentID) == 0) {
                     var dialogResult = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK) {
                         // refresh dat po OK
@@ -352,7 +352,7 @@ namespace ima {
         /// </summary>
         private void DbUserGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
             // Header clicks are ignored. The edit button is passed so the user is edited.
-            if (e.ColumnIndex > -1 && e.RowIndex > -1) DbUserEdit_Click(this.cc671eb3f3b0e775181e0153d35226c13, null);
+            if (e.ColumnIndex > -1 && e.RowIndex > -1) DbUserEdit_Click(this.btnDbUserEdit, null);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace ima {
         /// </summary>
         private void RefreshDbUserGrid(int locateID) {
             // Users are filtered by the database row that is currently selected.
-            int databaseID = this.ccd023a5644732d6cf65280a72680c999.CurrentID;
+            int databaseID = this.grdDatabases.CurrentID;
             // This is an inner join on the status code. A user whose status_code has no entry in
             // the code list is not listed.
             var tableDataStruct = DatabaseUtils.DBUtils.GetDataSet("SELECT DbUser.pid, DbUser.username, Status.status_name FROM tblContractDbUser DbUser, codelist_DBUserStatus Status WHERE (Status.abra_code = status_code) AND DbUser.contractHostingDBID = " + databaseID);
@@ -390,9 +390,9 @@ namespace ima {
             else FileUtils.WriteInLogIMA("(DbUser) SELECT Error v súboru ccDialog_dlgContract_DbUser_tab_Doménové_jméno.cs / DBUser (metóda RefreshDbUserGrid): " + tableDataStruct.BasePackage.LogMessage);
             // Adding a user needs a database to attach it to, so the add button follows the
             // database grid's row count.
-            cc384a88848e8a8ff49bde30da4fbe3ef.Enabled = ccd023a5644732d6cf65280a72680c999.Rows.Count > 0;
+            btnDbUserAdd.Enabled = grdDatabases.Rows.Count > 0;
             // Edit and delete follow the user grid's own row count.
-            cc671eb3f3b0e775181e0153d35226c13.Enabled = c051bc7d4541bdecc30ef14986adb43c8.Rows.Count > 0;
+            btnDbUserEdit.Enabled = c051bc7d4541bdecc30ef14986adb43c8.Rows.Count > 0;
             c5ca61dc46564eba660bb828a2e8a0fea.Enabled = c051bc7d4541bdecc30ef14986adb43c8.Rows.Count > 0;
         }
 
@@ -401,7 +401,7 @@ namespace ima {
         /// </summary>
         private void DatabaseGrid_CellClick(object sender, DataGridViewCellEventArgs e) {
             // The user grid is reloaded only when a database row with a positive ID is selected.
-            if (this.ccd023a5644732d6cf65280a72680c999.CurrentID > 0) RefreshDbUserGrid(-1);
+            if (this.grdDatabases.CurrentID > 0) RefreshDbUserGrid(-1);
         }
         #endregion
 
