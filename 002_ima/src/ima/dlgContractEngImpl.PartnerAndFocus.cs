@@ -48,7 +48,7 @@ namespace ima
             }
             if (tcMain.SelectedTab == tpServices)
             {
-                c5a574f317dbf0b083bb681fa4a234459.Focus();
+                reServices.Focus();
             }
             if (tcMain.SelectedTab == tpGuarantee)
                 rteGuarantee.Focus();
@@ -63,11 +63,11 @@ namespace ima
             }
             if (tcMain.SelectedTab == tpAdditional)
             {
-                c77ec910426fc243967cc7563653befd9.Focus();
+                reAdditional.Focus();
             }
             if (tcMain.SelectedTab == tpAdditional)
             {
-                c77ec910426fc243967cc7563653befd9.Focus();
+                reAdditional.Focus();
             }
         }
 

@@ -52,10 +52,10 @@ namespace ima
         private ucRichEdit c9633e9d6b9c2aff420bee68cf5237f31;
         private ucRichEdit c0eda47bd24ac17cb060a20837fba4dcf;
         private ucRichEdit c102a8caacf2b45cb5bb1ec711c39e47c;
-        private ucRichEdit c5a574f317dbf0b083bb681fa4a234459;
+        private ucRichEdit reServices;
         private ucRichEdit c147b0653fee38d40537ee961a53bd594;
         private ucRichEdit c3f96924e99a82e1ae58fdf01e67ffd0e;
-        private ucRichEdit c77ec910426fc243967cc7563653befd9;
+        private ucRichEdit reAdditional;
         private pCheckBox cd90d4a49305fa52cf58841819cf958be;
         private pToolButton tbPartnerEdit;
         private pDBGridViewSpecial_Ima2 c857435ebf57ca4a7de2de4a6fa597eaa;
@@ -258,10 +258,10 @@ namespace ima
             this.c9633e9d6b9c2aff420bee68cf5237f31 = new ucRichEdit();
             this.c0eda47bd24ac17cb060a20837fba4dcf = new ucRichEdit();
             this.c102a8caacf2b45cb5bb1ec711c39e47c = new ucRichEdit();
-            this.c5a574f317dbf0b083bb681fa4a234459 = new ucRichEdit();
+            this.reServices = new ucRichEdit();
             this.c147b0653fee38d40537ee961a53bd594 = new ucRichEdit();
             this.c3f96924e99a82e1ae58fdf01e67ffd0e = new ucRichEdit();
-            this.c77ec910426fc243967cc7563653befd9 = new ucRichEdit();
+            this.reAdditional = new ucRichEdit();
             this.cd90d4a49305fa52cf58841819cf958be = new pCheckBox();
             this.tbPartnerEdit = new pToolButton();
             this.c857435ebf57ca4a7de2de4a6fa597eaa = new pDBGridViewSpecial_Ima2();
@@ -1629,12 +1629,12 @@ namespace ima
             this.c102a8caacf2b45cb5bb1ec711c39e47c.Size = new System.Drawing.Size(400, 160);
             this.tpDeadLine.Controls.Add(this.c102a8caacf2b45cb5bb1ec711c39e47c);
             // 
-            // c5a574f317dbf0b083bb681fa4a234459
+            // reServices
             // 
-            this.c5a574f317dbf0b083bb681fa4a234459.Name = "c5a574f317dbf0b083bb681fa4a234459";
-            this.c5a574f317dbf0b083bb681fa4a234459.Location = new System.Drawing.Point(848, 8);
-            this.c5a574f317dbf0b083bb681fa4a234459.Size = new System.Drawing.Size(400, 160);
-            this.tpServices.Controls.Add(this.c5a574f317dbf0b083bb681fa4a234459);
+            this.reServices.Name = "c5a574f317dbf0b083bb681fa4a234459";
+            this.reServices.Location = new System.Drawing.Point(848, 8);
+            this.reServices.Size = new System.Drawing.Size(400, 160);
+            this.tpServices.Controls.Add(this.reServices);
             // 
             // c147b0653fee38d40537ee961a53bd594
             // 
@@ -1650,12 +1650,12 @@ namespace ima
             this.c3f96924e99a82e1ae58fdf01e67ffd0e.Size = new System.Drawing.Size(400, 160);
             this.tpChanges.Controls.Add(this.c3f96924e99a82e1ae58fdf01e67ffd0e);
             // 
-            // c77ec910426fc243967cc7563653befd9
+            // reAdditional
             // 
-            this.c77ec910426fc243967cc7563653befd9.Name = "c77ec910426fc243967cc7563653befd9";
-            this.c77ec910426fc243967cc7563653befd9.Location = new System.Drawing.Point(8, 8);
-            this.c77ec910426fc243967cc7563653befd9.Size = new System.Drawing.Size(400, 160);
-            this.tpAdditional.Controls.Add(this.c77ec910426fc243967cc7563653befd9);
+            this.reAdditional.Name = "c77ec910426fc243967cc7563653befd9";
+            this.reAdditional.Location = new System.Drawing.Point(8, 8);
+            this.reAdditional.Size = new System.Drawing.Size(400, 160);
+            this.tpAdditional.Controls.Add(this.reAdditional);
             // 
             // cd90d4a49305fa52cf58841819cf958be
             // 

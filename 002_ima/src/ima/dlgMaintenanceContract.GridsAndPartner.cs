@@ -85,7 +85,7 @@ namespace ima
             }
 
             if (tcMain.SelectedTab == tpServices)
-                c5a574f317dbf0b083bb681fa4a234459.Focus();
+                reServices.Focus();
 
             if (tcMain.SelectedTab == tpEquipment)
                 c62081e68bbf5a54f91186c115dd4f982.Focus();
@@ -105,10 +105,10 @@ namespace ima
                 c3f96924e99a82e1ae58fdf01e67ffd0e.Focus();
 
             if (tcMain.SelectedTab == tpAdditional)
-                c77ec910426fc243967cc7563653befd9.Focus();
+                reAdditional.Focus();
 
             if (tcMain.SelectedTab == tpAdditional)
-                c77ec910426fc243967cc7563653befd9.Focus();
+                reAdditional.Focus();
 
         }
 
