@@ -207,14 +207,14 @@ namespace ima
             // Remembers the date as text so that leaving the picker can tell whether the value
             // really changed. The same field also holds the invoice number text on entry to that
             // box, so only the last one entered is compared.
-            c976d8606074ca3822870183c0eb745bc = dtpDocDate.Value.ToString();
+            valueOnEnter = dtpDocDate.Value.ToString();
         }
 
         private void cbDateOf_Leave(object sender, EventArgs e)
         {
             // Only renew the number when the date actually changed since it was last recorded and
             // the number box is not open for manual entry; a hand-typed number is kept as it is.
-            if (!(c976d8606074ca3822870183c0eb745bc != dtpDocDate.Value.ToString() &&
+            if (!(valueOnEnter != dtpDocDate.Value.ToString() &&
                 !ucDocNumber.tb.Enabled)) return;
             // The new number is taken from the year of the selected date, so moving the date
             // across a year boundary switches the letter to that year's series.
@@ -312,14 +312,14 @@ namespace ima
 
         private void nsInvoice_TextBoxEnter(object sender, EventArgs e)
         {
-            c976d8606074ca3822870183c0eb745bc = c7fb6ce1feb9289fa270ec089bde4dc58.Text;
+            valueOnEnter = c7fb6ce1feb9289fa270ec089bde4dc58.Text;
         }
 
         private void nsInvoice_LeaveWhenTextHasChanged(object sender, EventArgs e)
         {
             // The duplicate check runs only when the number text changed since entering the box.
             // On a duplicate, focus returns to the number box so it can be corrected.
-            if (c976d8606074ca3822870183c0eb745bc != c7fb6ce1feb9289fa270ec089bde4dc58.Text)
+            if (valueOnEnter != c7fb6ce1feb9289fa270ec089bde4dc58.Text)
             {
                 if (InvNrExists())
                 {

@@ -232,14 +232,14 @@ namespace ima
 		/// </summary>
 		private void dtpOrderDate_Enter(object sender, EventArgs e)
 		{
-			this.c976d8606074ca3822870183c0eb745bc = this.dtpDocDate.Value.ToString();
+			this.valueOnEnter = this.dtpDocDate.Value.ToString();
 		}
 
 		private void dtpOrderDate_Leave(object sender, EventArgs e)
 		{
 			// A new number is taken only when the date changed and the number box is disabled, so
 			// a number being typed by hand is never overwritten.
-			if (!(this.c976d8606074ca3822870183c0eb745bc != this.dtpDocDate.Value.ToString()) || this.ucDocNumber.tb.Enabled)
+			if (!(this.valueOnEnter != this.dtpDocDate.Value.ToString()) || this.ucDocNumber.tb.Enabled)
 			{
 				return;
 			}

@@ -214,7 +214,7 @@ namespace ima
         private string c328b2a9910ed04a97f014dd63354287a = "";
         private string lastVendorNo_VendorLocationID = "";
         private string ccc06cbfe87421b657c69d0934f161ce6 = "";
-        private string c976d8606074ca3822870183c0eb745bc = "";
+        private string valueOnEnter = "";
         private string c374c98e176c77cc2bb8fa11123a58413 = "";
         private string VendorLiabilityAccount = "";
         private string recIDFromDelLetter = "";

@@ -11,7 +11,7 @@ namespace ima
 		{
 			// A new number is only drawn when the invoice date really changed from the stored
 			// value and the number box is locked, using the year of the new invoice date.
-			if (c976d8606074ca3822870183c0eb745bc != dtpDocDate.Value.ToString() && !ucDocNumber.tb.Enabled)
+			if (valueOnEnter != dtpDocDate.Value.ToString() && !ucDocNumber.tb.Enabled)
 				ucDocNumber.NewNumber(global::Utils.gf.IntToDate(dtpDocDate.Value).Year, -2);
 
 			// While the tax date is disabled, tax, maturity and due dates all follow the invoice

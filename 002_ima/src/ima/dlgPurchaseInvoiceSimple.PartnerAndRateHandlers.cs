@@ -153,7 +153,7 @@ namespace ima
 
         private void cca20b100fada6ddd8ba51b4f72f0ca2f(object sender, EventArgs e) // Currency depended dates
         {
-            c976d8606074ca3822870183c0eb745bc = dtpDocDate.Value.ToString();
+            valueOnEnter = dtpDocDate.Value.ToString();
         }
 
         private void ca0bc46e0737846f2dcbb0e1749e44f90(object sender, EventArgs e) // Currency depended dates

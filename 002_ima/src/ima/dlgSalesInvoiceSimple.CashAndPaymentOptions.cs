@@ -149,7 +149,7 @@ namespace ima
         {
             // A new document number is drawn only when the number box is locked and the
             // transaction date differs from the stored one, because the number series is per year.
-            if ((!ucDocNumber.tb.Enabled) && (c976d8606074ca3822870183c0eb745bc != (dtpDocDate.Value).ToString()))
+            if ((!ucDocNumber.tb.Enabled) && (valueOnEnter != (dtpDocDate.Value).ToString()))
             {
                 ucDocNumber.NewNumber(Utils.gf.IntToDate(dtpDocDate.Value).Year, -2);
             }

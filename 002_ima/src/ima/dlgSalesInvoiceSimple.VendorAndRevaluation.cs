@@ -51,7 +51,7 @@ namespace ima
 
         private void pDateTimePicker1_Validated(object sender, EventArgs e)
         {
-            c976d8606074ca3822870183c0eb745bc = dtpDocDate.Value.ToString();
+            valueOnEnter = dtpDocDate.Value.ToString();
         }
         private void SinglePurchsaseInvoice_Shown(object sender, EventArgs e)
         {

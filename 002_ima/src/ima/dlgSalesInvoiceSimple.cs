@@ -243,7 +243,7 @@ namespace ima
         private string c374c98e176c77cc2bb8fa11123a58413 = "";
         private string c6fcdf9e6636b56f0c34007990092f32c = "";
         private string ccc06cbfe87421b657c69d0934f161ce6 = "";
-        private string c976d8606074ca3822870183c0eb745bc = "";
+        private string valueOnEnter = "";
 
 
         /// <summary>

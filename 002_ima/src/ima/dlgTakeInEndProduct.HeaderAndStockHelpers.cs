@@ -40,7 +40,7 @@ namespace ima
         // the quantity when the quantity box was entered
         private double caf743e9f27f4c874c933281e6acdbb8e = double.MinValue;
         // the date when the date picker was entered
-        private string c976d8606074ca3822870183c0eb745bc = "";
+        private string valueOnEnter = "";
 
         /// <summary>Adds a row of the document's items to the items grid: the columns the grid and the row share.</summary>
         private void AddItemRow(DataRow myRow)

@@ -384,7 +384,7 @@ namespace  ima
 		
 		void Date_Enter(object sender, EventArgs e)
 		{
-			c976d8606074ca3822870183c0eb745bc = dtDate.Value.ToString();
+			valueOnEnter = dtDate.Value.ToString();
 		}
 		
 		
@@ -392,7 +392,7 @@ namespace  ima
 		{
 			// A new number is drawn for the date's year only when the date changed and the number
 			// box is disabled; a box that is enabled keeps the number typed in by hand.
-			if(c976d8606074ca3822870183c0eb745bc != dtDate.Value.ToString() && !ucNoSeries1.tb.Enabled)
+			if(valueOnEnter != dtDate.Value.ToString() && !ucNoSeries1.tb.Enabled)
 				ucNoSeries1.NewNumber(gf.IntToDate(dtDate.Value).Year, -2);
 		}
 	}
