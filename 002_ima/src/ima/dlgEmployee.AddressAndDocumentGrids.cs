@@ -34,7 +34,7 @@ namespace ima
             // never open the editor. Users without edit rights get no editor from a double-click
             // either.
             if (GV.gv.pageRight.canEdit && (e.ColumnIndex > -1 && e.RowIndex > -1))
-                btnEditAdr_Click(cde00b4c6ace0cb88e53120c4a7f8062f, null);
+                btnEditAdr_Click(btnEditAdr, null);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace ima
 
             // Edit and delete follow the row count, so an empty grid disables both. This also runs
             // when the load fails, and then the count is whatever the grid still holds.
-            cde00b4c6ace0cb88e53120c4a7f8062f.Enabled = c66e1a53dbfaf72c850785a42e19029fd.Enabled = gcAddresses.Rows.Count > 0;
+            btnEditAdr.Enabled = c66e1a53dbfaf72c850785a42e19029fd.Enabled = gcAddresses.Rows.Count > 0;
         }
 
 
@@ -75,7 +75,7 @@ namespace ima
             {
                 long res = DBUtils.SetRecordAsDeleted(Captions.c_emplWorkplaces, dbEmplWP.tblName,
                                 dbEmplWP.colID, dbEmplWP.colIsDeleted,
-                                GV.gv.UserData.ID.ToString(), c3d569b8ff1c0af1561a9e0d3df8a92a1.CurrentID);
+                                GV.gv.UserData.ID.ToString(), grdWorkPermits.CurrentID);
                 fillWorks(-1);
             }
         }
@@ -85,7 +85,7 @@ namespace ima
             // Passing the edit button as sender turns the shared handler into edit mode for the
             // selected row.
             if (GV.gv.pageRight.canEdit && (e.ColumnIndex > -1 && e.RowIndex > -1))
-                btnEditWorks_Click(ccb9054fd5262e66bdd467575cbd91ef1, null);
+                btnEditWorks_Click(btnEditWorks, null);
         }
 
         /// <summary>
@@ -107,17 +107,17 @@ namespace ima
                 SyncGrid = false;
                 int wpID = -1;
 
-                if (sender == ccb9054fd5262e66bdd467575cbd91ef1)
+                if (sender == btnEditWorks)
                 {
                     // Another user's lock aborts the edit. The finally block still runs after this
                     // return, so UnlockOwnRecord is also called for a record this form never
                     // locked.
-                    if (Locking.IsRecordLocked(formInitiator, c3d569b8ff1c0af1561a9e0d3df8a92a1.CurrentID)) return;
+                    if (Locking.IsRecordLocked(formInitiator, grdWorkPermits.CurrentID)) return;
 
                     // The lock is taken before the dialog loads the record. It is released in the
                     // finally block for whatever row is current at that point.
-                    Locking.LockRecord(formInitiator, c3d569b8ff1c0af1561a9e0d3df8a92a1.CurrentID);
-                    wpID = c3d569b8ff1c0af1561a9e0d3df8a92a1.CurrentID;
+                    Locking.LockRecord(formInitiator, grdWorkPermits.CurrentID);
+                    wpID = grdWorkPermits.CurrentID;
                 }
 
                 // Setup returns 0 on success. Any other value shows the insert error and no dialog
@@ -144,7 +144,7 @@ namespace ima
             {
                 // The release is keyed on the grid's current ID, so it assumes the selection has
                 // not moved to another row while the dialog was open.
-                Locking.UnlockOwnRecord(formInitiator, c3d569b8ff1c0af1561a9e0d3df8a92a1.CurrentID);
+                Locking.UnlockOwnRecord(formInitiator, grdWorkPermits.CurrentID);
 
                 SyncGrid = true;
                 dlg.Dispose();
@@ -160,19 +160,19 @@ namespace ima
 
             if (res.BasePackage.Result == 0)
             {
-                c3d569b8ff1c0af1561a9e0d3df8a92a1.Setup(res.dataSet, dbEmplWP.tblName, GV.gv.UserData.HeadersMultiline);
-                c3d569b8ff1c0af1561a9e0d3df8a92a1.Columns[dbEmplWP.colFirmName].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdWorkPermits.Setup(res.dataSet, dbEmplWP.tblName, GV.gv.UserData.HeadersMultiline);
+                grdWorkPermits.Columns[dbEmplWP.colFirmName].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
-                c3d569b8ff1c0af1561a9e0d3df8a92a1.Columns[dbEmplPassport.colPassPNoPas].Width = 100;
+                grdWorkPermits.Columns[dbEmplPassport.colPassPNoPas].Width = 100;
 
                 if (newID != -1)
-                    c3d569b8ff1c0af1561a9e0d3df8a92a1.Locate(dbEmplWP.tblName, newID);
+                    grdWorkPermits.Locate(dbEmplWP.tblName, newID);
             }
             else
                 FileUtils.FileUtils.WriteInLogIMA("emplWorkplaceFill:" + res.BasePackage.LogMessage);
 
             // The edit and delete buttons for workplaces are enabled only when the grid has rows.
-            ccb9054fd5262e66bdd467575cbd91ef1.Enabled = c9cad025ce90b2b90c45a00444ab2445c.Enabled = c3d569b8ff1c0af1561a9e0d3df8a92a1.Rows.Count > 0;
+            btnEditWorks.Enabled = c9cad025ce90b2b90c45a00444ab2445c.Enabled = grdWorkPermits.Rows.Count > 0;
         }
         #endregion
 
@@ -184,7 +184,7 @@ namespace ima
             {
                 long res = DBUtils.SetRecordAsDeleted(Captions.c_emplPassports, dbEmplPassport.tblName,
                                 dbEmplPassport.colID, dbEmplPassport.colIsDeleted,
-                                GV.gv.UserData.ID.ToString(), cbe7a67b164511c4198edd736b14fe91e.CurrentID);
+                                GV.gv.UserData.ID.ToString(), grdPassports.CurrentID);
                 fillPassports(-1);
             }
         }
@@ -192,7 +192,7 @@ namespace ima
         private void dgvPas_CellMouseDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (GV.gv.pageRight.canEdit && (e.ColumnIndex > -1 && e.RowIndex > -1))
-                btnPasEdit_Click(cb068aa8ad476547a87d8909fb0df03c8, null);
+                btnPasEdit_Click(btnEditPassport, null);
         }
 
         /// <summary>
@@ -211,14 +211,14 @@ namespace ima
                 SyncGrid = false;
                 int pasID = -1;
 
-                if (sender == cb068aa8ad476547a87d8909fb0df03c8)
+                if (sender == btnEditPassport)
                 {
                     // Stops here when the passport is locked elsewhere. The finally block still
                     // calls UnlockOwnRecord on the current ID.
-                    if (Locking.IsRecordLocked(formInitiator, cbe7a67b164511c4198edd736b14fe91e.CurrentID)) return;
+                    if (Locking.IsRecordLocked(formInitiator, grdPassports.CurrentID)) return;
 
-                    Locking.LockRecord(formInitiator, cbe7a67b164511c4198edd736b14fe91e.CurrentID);
-                    pasID = cbe7a67b164511c4198edd736b14fe91e.CurrentID;
+                    Locking.LockRecord(formInitiator, grdPassports.CurrentID);
+                    pasID = grdPassports.CurrentID;
                 }
 
                 if (dlg.Setup(pasID) == 0)
@@ -239,7 +239,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(formInitiator, cbe7a67b164511c4198edd736b14fe91e.CurrentID);
+                Locking.UnlockOwnRecord(formInitiator, grdPassports.CurrentID);
 
                 SyncGrid = true;
                 dlg.Dispose();
@@ -257,17 +257,17 @@ namespace ima
 
             if (res.BasePackage.Result == 0)
             {
-                cbe7a67b164511c4198edd736b14fe91e.Setup(res.dataSet, dbEmplPassport.tblName, GV.gv.UserData.HeadersMultiline);
-                cbe7a67b164511c4198edd736b14fe91e.Columns[dbEmplPassport.colPassPNoPas].Width = 100;
-                cbe7a67b164511c4198edd736b14fe91e.Columns[dbEmplPassport.colPassAuthority].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdPassports.Setup(res.dataSet, dbEmplPassport.tblName, GV.gv.UserData.HeadersMultiline);
+                grdPassports.Columns[dbEmplPassport.colPassPNoPas].Width = 100;
+                grdPassports.Columns[dbEmplPassport.colPassAuthority].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 
                 if (newID != -1)
-                    cbe7a67b164511c4198edd736b14fe91e.Locate(dbEmplPassport.tblName, newID);
+                    grdPassports.Locate(dbEmplPassport.tblName, newID);
             }
             else
                 FileUtils.FileUtils.WriteInLogIMA("emplPassFill:" + res.BasePackage.LogMessage);
 
-            cb068aa8ad476547a87d8909fb0df03c8.Enabled = c7034bce1a898e273ebc8705475ffa247.Enabled = cbe7a67b164511c4198edd736b14fe91e.Rows.Count > 0;
+            btnEditPassport.Enabled = c7034bce1a898e273ebc8705475ffa247.Enabled = grdPassports.Rows.Count > 0;
         }
         #endregion
 
@@ -279,7 +279,7 @@ namespace ima
             {
                 long res = DBUtils.SetRecordAsDeleted(Captions.c_emplCitizenships, dbEmplCitizenship.tblName,
                                 dbEmplCitizenship.colID, dbEmplCitizenship.colIsDeleted,
-                                GV.gv.UserData.ID.ToString(), c25a77ada59279b5636a8e7fc1280cd6c.CurrentID);
+                                GV.gv.UserData.ID.ToString(), grdCitizenships.CurrentID);
                 fillCitizenships(-1);
             }
         }
@@ -287,7 +287,7 @@ namespace ima
         private void dgvCtz_CellMouseDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (GV.gv.pageRight.canEdit && (e.ColumnIndex > -1 && e.RowIndex > -1))
-                btnCtzEdit_Click(c4b0e963a48ac59ea014601822ff9e5b0, null);
+                btnCtzEdit_Click(btnCtzEdit, null);
         }
 
         /// <summary>
@@ -306,14 +306,14 @@ namespace ima
                 SyncGrid = false;
                 int ctzId = -1;
 
-                if (sender == c4b0e963a48ac59ea014601822ff9e5b0)
+                if (sender == btnCtzEdit)
                 {
                     // Stops here when the citizenship is locked elsewhere. The finally block still
                     // runs the unlock and restores grid syncing.
-                    if (Locking.IsRecordLocked(formInitiator, c25a77ada59279b5636a8e7fc1280cd6c.CurrentID)) return;
+                    if (Locking.IsRecordLocked(formInitiator, grdCitizenships.CurrentID)) return;
 
-                    Locking.LockRecord(formInitiator, c25a77ada59279b5636a8e7fc1280cd6c.CurrentID);
-                    ctzId = c25a77ada59279b5636a8e7fc1280cd6c.CurrentID;
+                    Locking.LockRecord(formInitiator, grdCitizenships.CurrentID);
+                    ctzId = grdCitizenships.CurrentID;
                 }
 
                 if (dlg.Setup(ctzId) == 0)
@@ -334,7 +334,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(formInitiator, c25a77ada59279b5636a8e7fc1280cd6c.CurrentID);
+                Locking.UnlockOwnRecord(formInitiator, grdCitizenships.CurrentID);
 
                 SyncGrid = true;
                 dlg.Dispose();
@@ -352,17 +352,17 @@ namespace ima
 
             if (res.BasePackage.Result == 0)
             {
-                c25a77ada59279b5636a8e7fc1280cd6c.Setup(res.dataSet, dbEmplCitizenship.tblName, GV.gv.UserData.HeadersMultiline);
-                c25a77ada59279b5636a8e7fc1280cd6c.Columns[dbEmplPassport.colPassPNoPas].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                c25a77ada59279b5636a8e7fc1280cd6c.Columns[dbEmplPassport.colPassCreatedDTi].Width = 105;
+                grdCitizenships.Setup(res.dataSet, dbEmplCitizenship.tblName, GV.gv.UserData.HeadersMultiline);
+                grdCitizenships.Columns[dbEmplPassport.colPassPNoPas].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdCitizenships.Columns[dbEmplPassport.colPassCreatedDTi].Width = 105;
 
                 if (newID != -1)
-                    c25a77ada59279b5636a8e7fc1280cd6c.Locate(dbEmplCitizenship.tblName, newID);
+                    grdCitizenships.Locate(dbEmplCitizenship.tblName, newID);
             }
             else
                 FileUtils.FileUtils.WriteInLogIMA("emplCtzFill:" + res.BasePackage.LogMessage);
 
-            c4b0e963a48ac59ea014601822ff9e5b0.Enabled = cf89583427cc50702e3441ef7ac3c10cd.Enabled = c25a77ada59279b5636a8e7fc1280cd6c.Rows.Count > 0;
+            btnCtzEdit.Enabled = cf89583427cc50702e3441ef7ac3c10cd.Enabled = grdCitizenships.Rows.Count > 0;
         }
         #endregion
 
@@ -376,7 +376,7 @@ namespace ima
                 // acting user's ID is recorded with the flag.
                 long res = DBUtils.SetRecordAsDeleted(Captions.c_emplQualifications, dbEmplQual.tblName,
                                 "qlf_Id", "qlf_isDeleted",
-                                GV.gv.UserData.ID.ToString(), cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID);
+                                GV.gv.UserData.ID.ToString(), grdQualifications.CurrentID);
                 fillQualifications(-1);
             }
         }
@@ -399,12 +399,12 @@ namespace ima
 
                 // The edit button as sender selects edit mode. Any other sender leaves the ID at
                 // -1 and a new qualification is created.
-                if (sender == c20888127dfb66fe9190fa41cea9a26ce)
+                if (sender == btnQuEdit)
                 {
-                    if (Locking.IsRecordLocked(formInitiator, cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID)) return;
+                    if (Locking.IsRecordLocked(formInitiator, grdQualifications.CurrentID)) return;
 
-                    Locking.LockRecord(formInitiator, cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID);
-                    quId = cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID;
+                    Locking.LockRecord(formInitiator, grdQualifications.CurrentID);
+                    quId = grdQualifications.CurrentID;
                 }
 
                 if (dlg.Setup(quId) == 0)
@@ -425,7 +425,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(formInitiator, cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID);
+                Locking.UnlockOwnRecord(formInitiator, grdQualifications.CurrentID);
 
                 SyncGrid = true;
                 dlg.Dispose();
@@ -444,15 +444,15 @@ namespace ima
             {
                 // Loads the stored layout for the grid under this form's name, so it has to come
                 // before Setup.
-                GridFunctions.GetGridProperties(cc8eb22e1a7787e8f323772d78fb0f6fc, this.Name);
-                cc8eb22e1a7787e8f323772d78fb0f6fc.Setup(res.dataSet, dbEmplQual.tblName, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdQualifications, this.Name);
+                grdQualifications.Setup(res.dataSet, dbEmplQual.tblName, GV.gv.UserData.HeadersMultiline);
                 if (newID != -1)
-                    cc8eb22e1a7787e8f323772d78fb0f6fc.Locate(dbEmplQual.tblName, newID);
+                    grdQualifications.Locate(dbEmplQual.tblName, newID);
             }
             else
                 FileUtils.FileUtils.WriteInLogIMA("emplQualFill:" + res.BasePackage.LogMessage);
 
-            c20888127dfb66fe9190fa41cea9a26ce.Enabled = c5c80d962ee363454527b7b42d36b9a42.Enabled = cc8eb22e1a7787e8f323772d78fb0f6fc.Rows.Count > 0;
+            btnQuEdit.Enabled = c5c80d962ee363454527b7b42d36b9a42.Enabled = grdQualifications.Rows.Count > 0;
 
         }
         #endregion
@@ -471,30 +471,30 @@ namespace ima
             {
                 // Compares the clicked column with the position of the certificate column in the
                 // current grid layout.
-                res = e.ColumnIndex == cc8eb22e1a7787e8f323772d78fb0f6fc.Columns[dbEmplQual.colEdu_cert_doc].Index;
+                res = e.ColumnIndex == grdQualifications.Columns[dbEmplQual.colEdu_cert_doc].Index;
 
                 if (res)
                 {
                     // A current ID of -1 means no qualification row is selected, so there is
                     // nothing to show.
-                    if (cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID == -1) return;
+                    if (grdQualifications.CurrentID == -1) return;
 
                     dlgUploadedDocs dlg = new dlgUploadedDocs();
                     // The documents dialog opens read-only and only lists the certificates.
                     dlg.CanChange = false;
-                    dlg.Setup(Captions.c_emplQualifications, cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID);
+                    dlg.Setup(Captions.c_emplQualifications, grdQualifications.CurrentID);
                     DialogResult dlgRes = dlg.ShowDialog();
                     dlg.Dispose();
 
                     // Reloads the qualification grid and keeps the same row selected, so it
                     // reflects anything that changed while the documents dialog was open.
-                    fillQualifications(cc8eb22e1a7787e8f323772d78fb0f6fc.CurrentID);
+                    fillQualifications(grdQualifications.CurrentID);
 
                     return;
                 }
                 else
                 {
-                    btnQuEdit_Click(c20888127dfb66fe9190fa41cea9a26ce, null);
+                    btnQuEdit_Click(btnQuEdit, null);
                     return;
                 }
             }

@@ -262,7 +262,7 @@ namespace ima
 				int recordID = -1;
 
 				//if the Modify button was pressed check if the record is locked by some other user. If the record is not being edited at the moment, proceed with lock of edited record
-				if (sender == c496a2ddca0cab46712a67b8248d97244)
+				if (sender == btnEditPrivateRetirement)
 				{
 					// If the record is locked - Exit subroutine
 					if (Locking.IsRecordLocked(tableName, gcPrivateRetire.CurrentID))
@@ -333,13 +333,13 @@ namespace ima
 				FileUtils.WriteInLogIMA(ModuleSalary980.M980.ErrorOpeningGridEmplPrivateRetire + dataSetResult.BasePackage.LogMessage);
 			}
 
-			cf96ed9bb10d8a1cf07e737fb50f5898d.Enabled = c496a2ddca0cab46712a67b8248d97244.Enabled = gcPrivateRetire.Rows.Count > 0;
+			cf96ed9bb10d8a1cf07e737fb50f5898d.Enabled = btnEditPrivateRetirement.Enabled = gcPrivateRetire.Rows.Count > 0;
 		}
 
 		private void gridEmplPrivateRetire_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-				butEmplPrivateRetireInsert_Click(c496a2ddca0cab46712a67b8248d97244, null);
+				butEmplPrivateRetireInsert_Click(btnEditPrivateRetirement, null);
 		}
 		#endregion Retire Private
 
@@ -359,15 +359,15 @@ namespace ima
 				int recordID = -1;
 
 				//if the Modify button was pressed check if the record is locked by some other user. If the record is not being edited at the moment, proceed with lock of edited record
-				if (sender == cb0f84aa980118415238906c8dbf697ca)
+				if (sender == btnEditVoluntaryRetirement)
 				{
 					// If the record is locked - Exit subroutine
-					if (Locking.IsRecordLocked(tableName, ce0d709ae14b1f5752fd6a8cbf9d00c8a.CurrentID))
+					if (Locking.IsRecordLocked(tableName, grdVoluntaryRetirement.CurrentID))
 						return;
 
 					// If the record is not Locked -Than Lock record!!!
-					bool result = Locking.LockRecord(tableName, ce0d709ae14b1f5752fd6a8cbf9d00c8a.CurrentID);
-					recordID = ce0d709ae14b1f5752fd6a8cbf9d00c8a.CurrentID;
+					bool result = Locking.LockRecord(tableName, grdVoluntaryRetirement.CurrentID);
+					recordID = grdVoluntaryRetirement.CurrentID;
 				}
 
 				//open dialog for inserting or updating EmplVolRetire information
@@ -393,7 +393,7 @@ namespace ima
 			}
 			finally
 			{
-				bool retval = Locking.UnlockOwnRecord(tableName, ce0d709ae14b1f5752fd6a8cbf9d00c8a.CurrentID);
+				bool retval = Locking.UnlockOwnRecord(tableName, grdVoluntaryRetirement.CurrentID);
 				this.SyncGrid = true;
 				dlg.Dispose();
 			}
@@ -403,7 +403,7 @@ namespace ima
 		{
 			if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
 			{
-				int returnValue = DBUtils.SetRecordAsDeleted(ModuleServer950.BD950.EmplVolRetire, ModuleServer950.OV950.EmplVolRetireID, ModuleServer950.OV950.EmplVolRetire, ModuleServer950.OV950.EmplVolRetireDeleted, GV.gv.UserData.ID.ToString(), ce0d709ae14b1f5752fd6a8cbf9d00c8a.CurrentID);
+				int returnValue = DBUtils.SetRecordAsDeleted(ModuleServer950.BD950.EmplVolRetire, ModuleServer950.OV950.EmplVolRetireID, ModuleServer950.OV950.EmplVolRetire, ModuleServer950.OV950.EmplVolRetireDeleted, GV.gv.UserData.ID.ToString(), grdVoluntaryRetirement.CurrentID);
 
 				OpenGridEmplVolRetire(-1);
 			}
@@ -421,24 +421,24 @@ namespace ima
 			if (dataSetResult.BasePackage.Result == 0)
 			{
 
-				ce0d709ae14b1f5752fd6a8cbf9d00c8a.Setup(dataSetResult.dataSet, ModuleServer950.OV950.EmplVolRetireID, GV.gv.UserData.HeadersMultiline);
-				ce0d709ae14b1f5752fd6a8cbf9d00c8a.Columns[ModuleServer950.OV950.Note].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-				ce0d709ae14b1f5752fd6a8cbf9d00c8a.Columns[ModuleServer950.OV950.DocumentNumber].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+				grdVoluntaryRetirement.Setup(dataSetResult.dataSet, ModuleServer950.OV950.EmplVolRetireID, GV.gv.UserData.HeadersMultiline);
+				grdVoluntaryRetirement.Columns[ModuleServer950.OV950.Note].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+				grdVoluntaryRetirement.Columns[ModuleServer950.OV950.DocumentNumber].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 				if (locateID != -1)
-					ce0d709ae14b1f5752fd6a8cbf9d00c8a.Locate(ModuleServer950.OV950.EmplVolRetireID, locateID);
+					grdVoluntaryRetirement.Locate(ModuleServer950.OV950.EmplVolRetireID, locateID);
 			}
 			else
 			{
 				FileUtils.WriteInLogIMA(ModuleSalary980.M980.ErrorOpeningGridEmplVolRetire + dataSetResult.BasePackage.LogMessage);
 			}
 
-			cdbf2d7936c2ccb4575e9fc35ec7ef2b5.Enabled = cb0f84aa980118415238906c8dbf697ca.Enabled = ce0d709ae14b1f5752fd6a8cbf9d00c8a.Rows.Count > 0;
+			cdbf2d7936c2ccb4575e9fc35ec7ef2b5.Enabled = btnEditVoluntaryRetirement.Enabled = grdVoluntaryRetirement.Rows.Count > 0;
 		}
 
 		private void gridEmplVolRetire_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-				butEmplVolRetireInsert_Click(cb0f84aa980118415238906c8dbf697ca, null);
+				butEmplVolRetireInsert_Click(btnEditVoluntaryRetirement, null);
 		}
 		#endregion Retire Vol
 
@@ -465,7 +465,7 @@ namespace ima
 				int recordID = -1;
 
 				//if the Modify button was pressed check if the record is locked by some other user. If the record is not being edited at the moment, proceed with lock of edited record
-				if (sender == c7be590368fdcf30efe8f58ad887c2752)
+				if (sender == btnEditWorkRelation)
 				{
 					// Go away from function if the record is locked by some other user
 					if (Locking.IsRecordLocked(tableName, grdWorkRelations.CurrentID))
@@ -563,16 +563,16 @@ namespace ima
 			}
 
 			// Modify and archive need at least one work relation row.
-			cf6e6709985800e248a8ebe78d81b4c35.Enabled = c7be590368fdcf30efe8f58ad887c2752.Enabled = grdWorkRelations.Rows.Count > 0;
+			cf6e6709985800e248a8ebe78d81b4c35.Enabled = btnEditWorkRelation.Enabled = grdWorkRelations.Rows.Count > 0;
 			// This control is visible only while the employee has no work relation at all. It is
 			// the exact opposite of the condition above.
-			c745e16968e5b89c99df322560e342408.Visible = grdWorkRelations.Rows.Count == 0;
+			pnlNoWorkRelation.Visible = grdWorkRelations.Rows.Count == 0;
 		}
 
 		private void gridEmplWorkRelation_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-				butInsert_Click(c7be590368fdcf30efe8f58ad887c2752, null);
+				butInsert_Click(btnEditWorkRelation, null);
 		}
 
 		#endregion

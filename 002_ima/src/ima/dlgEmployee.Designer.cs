@@ -21,13 +21,13 @@ namespace ima
 
         private void UpdateMenuVisibility()
         {
-            cf14e20573abbb688c1f3c203040ddebc.Visible = c9ca099e289a15371843cce5614af9190==0;
-            cadc0d79f254622fba506bb1ed4a03965.Visible = c9ca099e289a15371843cce5614af9190==0;
+            cf14e20573abbb688c1f3c203040ddebc.Visible = openMode==0;
+            cadc0d79f254622fba506bb1ed4a03965.Visible = openMode==0;
             
-            c1a3099af63f728e3060dde161dfcd7a4.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
-            ca81eb22ffc44103673721f902d6ae446.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
-            c0ed328bb92ab7791f2dcb28ed3095276.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
-            c6ec59a2220b35291e831209e03eae08a.Visible = c9ca099e289a15371843cce5614af9190==0 && chbShowDetails.Checked;
+            c1a3099af63f728e3060dde161dfcd7a4.Visible = openMode==0 && chbShowDetails.Checked;
+            ca81eb22ffc44103673721f902d6ae446.Visible = openMode==0 && chbShowDetails.Checked;
+            c0ed328bb92ab7791f2dcb28ed3095276.Visible = openMode==0 && chbShowDetails.Checked;
+            c6ec59a2220b35291e831209e03eae08a.Visible = openMode==0 && chbShowDetails.Checked;
                 
             c356452fafacb56cafe8c004f054cc529.Visible= chbShowDetails.Checked;
             cceae0db2e5d33277c4114c1b89279f22.Visible   = chbShowDetails.Checked;
@@ -128,7 +128,7 @@ namespace ima
             {
                 SyncGrid = false;
                 var i = -1;
-                if (sender == c2188de7f4373e14d19a84443abfac5ce)
+                if (sender == btnEditPreviousName)
                 {
                     i = gcPreviousName.CurrentID;
                     if (Locking.IsRecordLocked( c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1570863), gcPreviousName.CurrentID))
@@ -181,7 +181,7 @@ namespace ima
         }
         private void EditWorkRel_Click(object sender, System.EventArgs e)
         {
-            if (c460b0401c6aa09b8f1d1bbef32552ee5.IsEditRefused(c2a08e8c1b94f6fb4cbdfffaaf02f73fa))
+            if (c460b0401c6aa09b8f1d1bbef32552ee5.IsEditRefused(canEdit))
                 return;
             var i = c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2216810);
             var dlg = new ima.HR.dlgNewWorkRelSimple();
@@ -191,7 +191,7 @@ namespace ima
             {
                 SyncGrid = false;
                 var id = -1;
-                if (sender == c7be590368fdcf30efe8f58ad887c2752)
+                if (sender == btnEditWorkRelation)
                 {
                     if (Locking.IsRecordLocked( i, grdWorkRelations.CurrentID))
                     {
@@ -206,7 +206,7 @@ namespace ima
                     var dlgResult = dlg.ShowDialog();
                     if (dlg.DialogResult == DialogResult.OK)
                     {
-                        c745e16968e5b89c99df322560e342408.Visible = false;
+                        pnlNoWorkRelation.Visible = false;
                         feelWorkRel(dlg.recID);
                     }
                 }

@@ -37,14 +37,14 @@ namespace ima
                 // Only the edit button locks and passes the current row's ID; any other sender,
                 // such as the insert button, leaves the ID at -1, which Setup receives as the
                 // request for a new record.
-                if (sender == c703f2e40135e7bf6162f2bcd3358f160)
+                if (sender == btnEditLanguageExam)
                 {
                     // If another user holds the lock, the dialog is never shown and the finally
                     // block still runs, so SyncGrid is restored and the dialog disposed.
-                    if (Locking.IsRecordLocked(_lockTable, c84ff7e67545d2cd8838a59ad9cf3c348.CurrentID))
+                    if (Locking.IsRecordLocked(_lockTable, grdLanguageExams.CurrentID))
                     { return; }
-                    Locking.LockRecord(_lockTable, c84ff7e67545d2cd8838a59ad9cf3c348.CurrentID);
-                    _currentRecID = c84ff7e67545d2cd8838a59ad9cf3c348.CurrentID;
+                    Locking.LockRecord(_lockTable, grdLanguageExams.CurrentID);
+                    _currentRecID = grdLanguageExams.CurrentID;
                 }
 
                 // Setup returns an error code rather than throwing; any value other than OK shows
@@ -73,7 +73,7 @@ namespace ima
                 // The unlock runs on every exit, including the early return when another user
                 // holds the lock and the insert path where nothing was locked; UnlockOwnRecord is
                 // the call used here, so only a lock owned by this user is meant to be released.
-                Locking.UnlockOwnRecord(_lockTable, c84ff7e67545d2cd8838a59ad9cf3c348.CurrentID);
+                Locking.UnlockOwnRecord(_lockTable, grdLanguageExams.CurrentID);
                 SyncGrid = true;
                 formEmplLanguageExam.Dispose();
             }
@@ -88,7 +88,7 @@ namespace ima
                 // The row is marked as deleted with the current user's ID rather than removed; no
                 // lock check is made here, unlike the fuel card delete.
                 DBUtils.SetRecordAsDeleted(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECJAZYKOVEZNALOSTI, "lea_id",
-                    "cl_user", "cl_id", GV.gv.UserData.ID.ToString(), c84ff7e67545d2cd8838a59ad9cf3c348.CurrentID);
+                    "cl_user", "cl_id", GV.gv.UserData.ID.ToString(), grdLanguageExams.CurrentID);
 
                 // -1 reloads the grid without selecting any particular row.
                 GetEmployeeLanguageExams(-1);
@@ -104,14 +104,14 @@ namespace ima
             
             if (dataSetStruct.BasePackage.Result == (int)ErrCode.OK)
             {
-                c84ff7e67545d2cd8838a59ad9cf3c348.Setup(dataSetStruct.dataSet, "lea_id", GV.gv.UserData.HeadersMultiline);
-                c84ff7e67545d2cd8838a59ad9cf3c348.Columns["lea_dateFrom"].Width = 100;
-                c84ff7e67545d2cd8838a59ad9cf3c348.Columns["lea_dateTo"].Width = 100;
-                c84ff7e67545d2cd8838a59ad9cf3c348.Columns["lea_examResult"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdLanguageExams.Setup(dataSetStruct.dataSet, "lea_id", GV.gv.UserData.HeadersMultiline);
+                grdLanguageExams.Columns["lea_dateFrom"].Width = 100;
+                grdLanguageExams.Columns["lea_dateTo"].Width = 100;
+                grdLanguageExams.Columns["lea_examResult"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 // -1 means "no row to select", so the grid keeps its default position after Setup.
                 if (currRecId != -1)
                 {
-                    c84ff7e67545d2cd8838a59ad9cf3c348.Locate("lea_id", currRecId);
+                    grdLanguageExams.Locate("lea_id", currRecId);
                 }
             }
             else
@@ -121,7 +121,7 @@ namespace ima
             // Edit and delete are enabled only when the grid has rows, so they never act on a
             // missing CurrentID; this also applies when loading failed and the grid kept its old
             // contents.
-            c581b14bfbe5d27eedb0a920ae9513486.Enabled = c703f2e40135e7bf6162f2bcd3358f160.Enabled = (c84ff7e67545d2cd8838a59ad9cf3c348.Rows.Count > 0);
+            c581b14bfbe5d27eedb0a920ae9513486.Enabled = btnEditLanguageExam.Enabled = (grdLanguageExams.Rows.Count > 0);
         }
 
         private void pDBGridViewSpecial_Ima2_EmployeeLanguageExams_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -132,7 +132,7 @@ namespace ima
             {
                 // Passing the edit button as sender makes the handler take the edit-and-lock path,
                 // not the insert path.
-                BtnEditLanguageExam_Click(c703f2e40135e7bf6162f2bcd3358f160, null);
+                BtnEditLanguageExam_Click(btnEditLanguageExam, null);
             }
         }
 
@@ -261,7 +261,7 @@ namespace ima
         {
             // Header cells have index -1 and are ignored, as is a user without the edit right.
             if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-                BTNeditEduction_Click(c850d8c60175e1c9813dbe88e0746d1c4, null);
+                BTNeditEduction_Click(btnEditEducation, null);
         }
 
         void BTNeditEduction_Click(object sender, EventArgs e)
@@ -272,12 +272,12 @@ namespace ima
             {
                 SyncGrid = false;
                 int _currId = -1;
-                if (sender == c850d8c60175e1c9813dbe88e0746d1c4)
+                if (sender == btnEditEducation)
                 {
-                    if (Locking.IsRecordLocked(_lockTable, c861dcedb3d0bef1fb4cd106551a8525e.CurrentID))
+                    if (Locking.IsRecordLocked(_lockTable, grdEducations.CurrentID))
                     { return; }
-                    Locking.LockRecord(_lockTable, c861dcedb3d0bef1fb4cd106551a8525e.CurrentID);
-                    _currId = c861dcedb3d0bef1fb4cd106551a8525e.CurrentID;
+                    Locking.LockRecord(_lockTable, grdEducations.CurrentID);
+                    _currId = grdEducations.CurrentID;
                 }
 
                 if (dlg.Setup(_currId, recID) == (int)ErrCode.OK)
@@ -302,7 +302,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(_lockTable, c861dcedb3d0bef1fb4cd106551a8525e.CurrentID);
+                Locking.UnlockOwnRecord(_lockTable, grdEducations.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -313,7 +313,7 @@ namespace ima
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
                 DBUtils.SetRecordAsDeleted(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECVZDELANI, "id",
-                    "cl_user", "cl_id", GV.gv.UserData.ID.ToString(), c861dcedb3d0bef1fb4cd106551a8525e.CurrentID);
+                    "cl_user", "cl_id", GV.gv.UserData.ID.ToString(), grdEducations.CurrentID);
 
                 GetEmployeeEducations(-1);
             }
@@ -337,13 +337,13 @@ namespace ima
                         dataRow["educationName"] = dataRow["otherEducation"].ToString() + " - " + pLanguageClass.lngMain.TranslateOneValue(dataRow["fk_educations"].ToString());
                 }
 
-                GridFunctions.GetGridProperties(c861dcedb3d0bef1fb4cd106551a8525e, this.Name);
-                c861dcedb3d0bef1fb4cd106551a8525e.Setup(dataSetStruct.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdEducations, this.Name);
+                grdEducations.Setup(dataSetStruct.dataSet, "id", GV.gv.UserData.HeadersMultiline);
                 // "eduction" is the grid column name used here, spelled as it stands.
-                c861dcedb3d0bef1fb4cd106551a8525e.Columns["eduction"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdEducations.Columns["eduction"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (currRecId != -1)
                 {
-                    c861dcedb3d0bef1fb4cd106551a8525e.Locate("id", currRecId);
+                    grdEducations.Locate("id", currRecId);
                 }
             }
             else
@@ -351,7 +351,7 @@ namespace ima
                 FileUtils.WriteInLogIMA(LogStaticMessages.GetRecordsLogMessage + dataSetStruct.BasePackage.LogMessage);
             }
 
-            c12cd89ac6e6652a58681105ed80eaf2e.Enabled = c850d8c60175e1c9813dbe88e0746d1c4.Enabled = (c861dcedb3d0bef1fb4cd106551a8525e.Rows.Count > 0);
+            c12cd89ac6e6652a58681105ed80eaf2e.Enabled = btnEditEducation.Enabled = (grdEducations.Rows.Count > 0);
         }
 
         void btnInsertICE_Click(object sender, EventArgs e)
@@ -363,14 +363,14 @@ namespace ima
                 SyncGrid = false;
                 int _currId = -1;
 
-                if (sender == ce27137dd2778a5a74928f3d39c079359)
+                if (sender == btnEditICE)
                 {
                     // Here the ID is taken before the lock check; on an early return, unlock in
                     // finally still uses the same current row.
-                    _currId = c7dd26d704a00fcb466cfabf080772465.CurrentID;
-                    if (Locking.IsRecordLocked(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, c7dd26d704a00fcb466cfabf080772465.CurrentID))
+                    _currId = grdICE.CurrentID;
+                    if (Locking.IsRecordLocked(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, grdICE.CurrentID))
                     { return; }
-                    Locking.LockRecord(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, c7dd26d704a00fcb466cfabf080772465.CurrentID);
+                    Locking.LockRecord(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, grdICE.CurrentID);
                 }
                 if (dlg.Setup(_currId, recID) == (int)ErrCode.OK)
                 {
@@ -397,7 +397,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, c7dd26d704a00fcb466cfabf080772465.CurrentID);
+                Locking.UnlockOwnRecord(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, grdICE.CurrentID);
                 SyncGrid = true;
                 dlg.Dispose();
             }
@@ -409,7 +409,7 @@ namespace ima
             {
                 // ICE rows are marked deleted through SetRecordAsIsDeleted on their own key
                 // column, without recording the user as the other deletes do.
-                DBUtils.SetRecordAsIsDeleted(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, ApplicationStaticVariables.COL_ZAMESTNANECICE, c7dd26d704a00fcb466cfabf080772465.CurrentID, true);
+                DBUtils.SetRecordAsIsDeleted(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECICE, ApplicationStaticVariables.COL_ZAMESTNANECICE, grdICE.CurrentID, true);
                 GetICE(-1);
             }
         }
@@ -417,7 +417,7 @@ namespace ima
         void btnRefreshICE_Click(object sender, EventArgs e)
         {
             // Refresh keeps the selection on the row that was current before the reload.
-            GetICE(c7dd26d704a00fcb466cfabf080772465.CurrentID);
+            GetICE(grdICE.CurrentID);
         }
 
         private void GetICE(int currRecId)
@@ -428,10 +428,10 @@ namespace ima
 
             if (dataSetStruct.BasePackage.Result == (int)ErrCode.OK)
             {
-                c7dd26d704a00fcb466cfabf080772465.Setup(dataSetStruct.dataSet, ApplicationStaticVariables.COL_ZAMESTNANECICE, GV.gv.UserData.HeadersMultiline);
-                c7dd26d704a00fcb466cfabf080772465.Columns["predchozi"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdICE.Setup(dataSetStruct.dataSet, ApplicationStaticVariables.COL_ZAMESTNANECICE, GV.gv.UserData.HeadersMultiline);
+                grdICE.Columns["predchozi"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (currRecId != -1)
-                    c7dd26d704a00fcb466cfabf080772465.Locate(ApplicationStaticVariables.COL_ZAMESTNANECICE, currRecId);
+                    grdICE.Locate(ApplicationStaticVariables.COL_ZAMESTNANECICE, currRecId);
             }
             else
             {
@@ -439,10 +439,10 @@ namespace ima
             }
             // Buttons follow page rights, and edit and delete also require at least one row.
             c26b06cd2cbfc95835c37541aac9fcde7.Enabled = GV.gv.pageRight.canInsert;
-            ce27137dd2778a5a74928f3d39c079359.Enabled = GV.gv.pageRight.canEdit && c7dd26d704a00fcb466cfabf080772465.Rows.Count > 0;
-            c9b50c157fd6806f23ceb2f95b846be01.Enabled = GV.gv.pageRight.canDelete && c7dd26d704a00fcb466cfabf080772465.Rows.Count > 0;
+            btnEditICE.Enabled = GV.gv.pageRight.canEdit && grdICE.Rows.Count > 0;
+            c9b50c157fd6806f23ceb2f95b846be01.Enabled = GV.gv.pageRight.canDelete && grdICE.Rows.Count > 0;
             // The grid gets the focus back after each reload, so keyboard use can continue in it.
-            c7dd26d704a00fcb466cfabf080772465.Focus();
+            grdICE.Focus();
         }
 
         void btnInsertMedicalVisit_Click(object sender, EventArgs e)
@@ -453,7 +453,7 @@ namespace ima
             {
                 SyncGrid = false;
                 int _currId = -1;
-                if (sender == cb5398e8007c9250d71257b4d550adb5e)
+                if (sender == btnEditMedicalVisit)
                 {
                     _currId = c1031f96e687aad8ea594f122c7ba7517.CurrentID;
                     if (Locking.IsRecordLocked(ApplicationStaticVariables.SCHEMA_SPOLECNE + ApplicationStaticVariables.TABLENAME_ZAMESTNANECPZP, c1031f96e687aad8ea594f122c7ba7517.CurrentID))
@@ -511,7 +511,7 @@ namespace ima
                 FileUtils.WriteInLogIMA(LogStaticMessages.GetRecordsLogMessage + dataSetStruct.BasePackage.LogMessage);
             }
             c8aea8ab798960352c0d29965095a8f4a.Enabled = GV.gv.pageRight.canInsert;
-            cb5398e8007c9250d71257b4d550adb5e.Enabled = GV.gv.pageRight.canEdit && c1031f96e687aad8ea594f122c7ba7517.Rows.Count > 0;
+            btnEditMedicalVisit.Enabled = GV.gv.pageRight.canEdit && c1031f96e687aad8ea594f122c7ba7517.Rows.Count > 0;
             c0543a77ce617354dd4abbe950f4eb525.Enabled = GV.gv.pageRight.canDelete && c1031f96e687aad8ea594f122c7ba7517.Rows.Count > 0;
             c1031f96e687aad8ea594f122c7ba7517.Focus();
         }

@@ -149,7 +149,7 @@ namespace ima
             {
                 this.SyncGrid = false;
                 int Id = -1;
-                if (sender == c3001de1a6414803652a0e3e7e63883f0)//ako je edit a ne dodavanje novog
+                if (sender == btnEditKid)//ako je edit a ne dodavanje novog
                 {
 #region EDIT
 
@@ -229,7 +229,7 @@ namespace ima
                 if (LocateRecId != -1)
                     gcKids.Locate("empRelative", LocateRecId);
             }
-            c4922f5da355b267aa29f88921ae1079d.Enabled = c3001de1a6414803652a0e3e7e63883f0.Enabled = gcKids.Rows.Count > 0;
+            c4922f5da355b267aa29f88921ae1079d.Enabled = btnEditKid.Enabled = gcKids.Rows.Count > 0;
 
 
         }
@@ -237,7 +237,7 @@ namespace ima
         private void _gridEmployeeKids_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-                showKidsGrid_Click(c3001de1a6414803652a0e3e7e63883f0, null);
+                showKidsGrid_Click(btnEditKid, null);
         }
 
         //End of Kids grid block
@@ -255,7 +255,7 @@ namespace ima
             {
                 this.SyncGrid = false;
                 int Id = -1;
-                if (sender == c08ac2f360db6debda71fd97cc9e41c7c)//ako je edit a ne dodavanje novog
+                if (sender == btnEditSpouse)//ako je edit a ne dodavanje novog
                 {
 #region EDIT
 
@@ -329,7 +329,7 @@ namespace ima
                 if (LocateRecId != -1)
                     gcSpouse.Locate("empRelative", LocateRecId);
             }
-            c71c65c83f5c22393076ffe5b0733db4d.Enabled = c08ac2f360db6debda71fd97cc9e41c7c.Enabled = gcSpouse.Rows.Count > 0;
+            c71c65c83f5c22393076ffe5b0733db4d.Enabled = btnEditSpouse.Enabled = gcSpouse.Rows.Count > 0;
 
 
         }
@@ -337,7 +337,7 @@ namespace ima
         private void _gridEmployeeSpouse_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
-                showEmployeeSpouseGrid_Click(c08ac2f360db6debda71fd97cc9e41c7c, null);
+                showEmployeeSpouseGrid_Click(btnEditSpouse, null);
         }
 
 
@@ -354,7 +354,7 @@ namespace ima
             {
                 this.SyncGrid = false;
                 int Id = -1;
-                if (sender == this.c684b0689af3d79ce4eb8e8ab8a05839e)//ako je edit a ne dodavanje novog
+                if (sender == this.btnEditTrainingCourse)//ako je edit a ne dodavanje novog
                 {
 #region EDIT
 
@@ -431,7 +431,7 @@ namespace ima
                     grdTrainingCourses.Locate("EmpProfTrainCourse", LocateRecId);
             }
 
-            c19c3e11b1fff0596b0c7b9303aafcc7b.Enabled = c684b0689af3d79ce4eb8e8ab8a05839e.Enabled = grdTrainingCourses.Rows.Count > 0;
+            c19c3e11b1fff0596b0c7b9303aafcc7b.Enabled = btnEditTrainingCourse.Enabled = grdTrainingCourses.Rows.Count > 0;
 
 
         }
@@ -458,7 +458,7 @@ namespace ima
 
                 }
                 else
-                    showEmployeeProfCoursesGrid_Click(c684b0689af3d79ce4eb8e8ab8a05839e, null);
+                    showEmployeeProfCoursesGrid_Click(btnEditTrainingCourse, null);
             }
         }
 

@@ -20,7 +20,7 @@ namespace ima
         public int BankTypeID = -1;
         public int BankAccID = -1;
         /// <summary>The mode Setup got: 0 employee, 1 contact person.</summary>
-        private int c9ca099e289a15371843cce5614af9190 = 0;
+        private int openMode = 0;
         private bool ControlsChanged = false;
         /// <summary>Code, name, surname, nickname and address as loaded; Save writes a profile row when they differ.</summary>
         private string InsertCodeText = "";
@@ -50,7 +50,7 @@ namespace ima
             try
             {
                 recID = id;
-                c9ca099e289a15371843cce5614af9190 = mode;
+                openMode = mode;
                 if (recID == -1)
                 {
                     MySql.Data.MySqlClient.MySqlCommand cmd = DBUtils.CommandInsert();
@@ -179,7 +179,7 @@ namespace ima
         private void feelMainePrevName(int locateID)
         {
             LoadGrid(gcPreviousName, "SELECT * FROM emplpreviousname WHERE empl_id = " + recID, "ID", locateID);
-            c2188de7f4373e14d19a84443abfac5ce.Enabled = gcPreviousName.Rows.Count > 0;
+            btnEditPreviousName.Enabled = gcPreviousName.Rows.Count > 0;
         }
 
         /// <summary>Reloads the limits of the employee's licence categories (dlgEmplDrivingLicenseCategory's limits).</summary>
@@ -303,7 +303,7 @@ namespace ima
         }
 
         /// <summary>The user's edit right on this page; EditWorkRel_Click opens no work relation without it.</summary>
-        private bool c2a08e8c1b94f6fb4cbdfffaaf02f73fa
+        private bool canEdit
         {
             get { return GV.gv.pageRight.canEdit; }
         }
@@ -436,12 +436,12 @@ namespace ima
         private EmployeeGridView egvContract;
         private EmployeeGridView egvWAgreement;
         private EmployeeGridView egvSubstitutionPosition;
-        private pComponents.pToolButton c7be590368fdcf30efe8f58ad887c2752;
-        private pComponents.pToolButton c2188de7f4373e14d19a84443abfac5ce;
+        private pComponents.pToolButton btnEditWorkRelation;
+        private pComponents.pToolButton btnEditPreviousName;
         private ucUploadedFiles ucFiles;
         private pComponents.pMultiColumnCombo cfb6b8dc730e59daeb770e47730914d6f;
         private pComponents.pMultiColumnCombo cbcd8201878120dc8049c3150c2f9e429;
-        private pComponents.pPanel c745e16968e5b89c99df322560e342408;
+        private pComponents.pPanel pnlNoWorkRelation;
         private pComponents.pPanel cde92e6472c623c3b7a3c5a11b0402c76;
         private pComponents.pLabel c356452fafacb56cafe8c004f054cc529;
         private pComponents.pLabel cceae0db2e5d33277c4114c1b89279f22;
@@ -463,9 +463,9 @@ namespace ima
         private pComponents.pDBGridViewSpecial_Ima2 grdIdNumbers;
         private pComponents.pToolButton btnEditEmployeeIdNr;
         private pComponents.pToolButton btnUpdateGrades;
-        private pComponents.pToolButton c684b0689af3d79ce4eb8e8ab8a05839e;
-        private pComponents.pToolButton c3001de1a6414803652a0e3e7e63883f0;
-        private pComponents.pToolButton c08ac2f360db6debda71fd97cc9e41c7c;
+        private pComponents.pToolButton btnEditTrainingCourse;
+        private pComponents.pToolButton btnEditKid;
+        private pComponents.pToolButton btnEditSpouse;
         private pComponents.pToolButton cee0ea36b2ca6bb7d11ce12753d6742bb;
         private pComponents.pToolButton c71c65c83f5c22393076ffe5b0733db4d;
         private pComponents.pToolButton c5b2b76eb9aeae443176fcc1780a424af;
@@ -925,12 +925,12 @@ namespace ima
             this.egvContract = new EmployeeGridView();
             this.egvWAgreement = new EmployeeGridView();
             this.egvSubstitutionPosition = new EmployeeGridView();
-            this.c7be590368fdcf30efe8f58ad887c2752 = new pComponents.pToolButton();
-            this.c2188de7f4373e14d19a84443abfac5ce = new pComponents.pToolButton();
+            this.btnEditWorkRelation = new pComponents.pToolButton();
+            this.btnEditPreviousName = new pComponents.pToolButton();
             this.ucFiles = new ucUploadedFiles();
             this.cfb6b8dc730e59daeb770e47730914d6f = new pComponents.pMultiColumnCombo();
             this.cbcd8201878120dc8049c3150c2f9e429 = new pComponents.pMultiColumnCombo();
-            this.c745e16968e5b89c99df322560e342408 = new pComponents.pPanel();
+            this.pnlNoWorkRelation = new pComponents.pPanel();
             this.cde92e6472c623c3b7a3c5a11b0402c76 = new pComponents.pPanel();
             this.c356452fafacb56cafe8c004f054cc529 = new pComponents.pLabel();
             this.cceae0db2e5d33277c4114c1b89279f22 = new pComponents.pLabel();
@@ -951,9 +951,9 @@ namespace ima
             this.grdIdNumbers = new pComponents.pDBGridViewSpecial_Ima2();
             this.btnEditEmployeeIdNr = new pComponents.pToolButton();
             this.btnUpdateGrades = new pComponents.pToolButton();
-            this.c684b0689af3d79ce4eb8e8ab8a05839e = new pComponents.pToolButton();
-            this.c3001de1a6414803652a0e3e7e63883f0 = new pComponents.pToolButton();
-            this.c08ac2f360db6debda71fd97cc9e41c7c = new pComponents.pToolButton();
+            this.btnEditTrainingCourse = new pComponents.pToolButton();
+            this.btnEditKid = new pComponents.pToolButton();
+            this.btnEditSpouse = new pComponents.pToolButton();
             this.cee0ea36b2ca6bb7d11ce12753d6742bb = new pComponents.pToolButton();
             this.c71c65c83f5c22393076ffe5b0733db4d = new pComponents.pToolButton();
             this.c5b2b76eb9aeae443176fcc1780a424af = new pComponents.pToolButton();
