@@ -4,7 +4,7 @@ namespace ima
     {
         /// <summary>
         /// Validates the dialog fields, checks that the inventory number is unique, then writes the
-        /// record. When c31a638683a1073405beae8c754184ed9 is set, the write and any depreciation or
+        /// record. When useTransaction is set, the write and any depreciation or
         /// journal postings share one transaction. Returns true only after the whole sequence
         /// succeeds; every validation failure returns false before anything is written.
         /// </summary>
@@ -47,16 +47,16 @@ namespace ima
                 tbPurchaseAmountLCY.Focus();
                 return false;
             }
-            if (!(c1aca93effac6ba2da6bf386193981095.Text != ""))
+            if (!(tbAccAmortizationPercent.Text != ""))
             {
-                global::Utils.gf.pMessage("Doplňte " + c1aca93effac6ba2da6bf386193981095.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-                c1aca93effac6ba2da6bf386193981095.Focus();
+                global::Utils.gf.pMessage("Doplňte " + tbAccAmortizationPercent.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                tbAccAmortizationPercent.Focus();
                 return false;
             }
-            if (!(c31f1cb8b420c14655d579bf106324224.Text != ""))
+            if (!(tbTaxAmortizationPercent.Text != ""))
             {
-                global::Utils.gf.pMessage("Doplňte " + c31f1cb8b420c14655d579bf106324224.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-                c31f1cb8b420c14655d579bf106324224.Focus();
+                global::Utils.gf.pMessage("Doplňte " + tbTaxAmortizationPercent.pLabel.Text + "!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                tbTaxAmortizationPercent.Focus();
                 return false;
             }
             // Compares the two amounts as decimals. Text that GetObjValDecimal cannot parse counts
@@ -82,7 +82,7 @@ namespace ima
             accAmortPercent = -1d;
             try
             {
-                accAmortPercent = System.Convert.ToDouble(c1aca93effac6ba2da6bf386193981095.Text);
+                accAmortPercent = System.Convert.ToDouble(tbAccAmortizationPercent.Text);
             }
             catch
             {
@@ -90,16 +90,16 @@ namespace ima
             taxAmortPercent = -1d;
             try
             {
-                taxAmortPercent = System.Convert.ToDouble(c31f1cb8b420c14655d579bf106324224.Text);
+                taxAmortPercent = System.Convert.ToDouble(tbTaxAmortizationPercent.Text);
             }
             catch
             {
             }
             cmd = null;
-            // A transaction is opened only when c31a638683a1073405beae8c754184ed9 is set. Every
+            // A transaction is opened only when useTransaction is set. Every
             // later Rollback and Commit is guarded by the same flag, so the flag must not change
             // during the save.
-            if (c31a638683a1073405beae8c754184ed9)
+            if (useTransaction)
             {
                 DatabaseUtils.DBUtils.BeginTransaction();
             }
@@ -128,10 +128,10 @@ namespace ima
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInVAT", tbAmountInVAT.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInVATLCY", tbAmountInVATLCY.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("MIAmortizationDate", dtpMiAmortizationDate.Value));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIAmortization", c1aca93effac6ba2da6bf386193981095.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIAmortization", tbAccAmortizationPercent.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("MIInitialCost", tbMiInitialCost.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TAAmortizationDate", dtpAccAmortizationDate.Value));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAAmortization", c31f1cb8b420c14655d579bf106324224.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAAmortization", tbTaxAmortizationPercent.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("TAInitialCost", tbTaInitialCost.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("TIAmortizationDate", dtpTaxAmortizationDate.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("MIOrganizationID", c6f55b6e1bc0835649da318cda6610fa6.SelectedValue));
@@ -141,13 +141,13 @@ namespace ima
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("BalanceMovement", c3392cf133f7e635ff34b1d785fdc64d9.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("DisposalReceiptDate", c05c343a33959d168958028941a889429.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("Invertary", ccb56a17f4ca75031026ea80bad5119ee.Value));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("PrevInvAccount", c4252658c3710ab5f1d499532aa87e837.SelectedValue));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("PrevInvSynthetics", c40214eec6c10e9ee6139b9a97a9dfc1d.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("PrevInvAccount", cbPrevInvAccount.SelectedValue));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("PrevInvSynthetics", tbPrevInvSynthetics.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("FALocation", c786b97020522ef483cb20791bf55d672.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("ShortTermAssets", c20f8751adc3cabd2ee8e1e7a70c3250c.SelectedValue));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("AmountInUSD", c8216429bb036841617cee12391a13a4d.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32("AmountInUSD", tbAmountInUSD.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("OriginalCost", c2976bf799a078f358c6c3f3fd9ac1c0b.Text));
-            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInEUR", c92234a79b0bc0880d23a1ee4b75a066d.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDouble("AmountInEUR", tbAmountInEUR.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("Comment", tbComment.Text));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("FA_SetupPlace", tbFA_SetupPlace.Text));
             try
@@ -163,7 +163,7 @@ namespace ima
                     // back, provided a transaction is open.
                     if (!cd3ecca177b49472cc85ebf5ed6102347())
                     {
-                        if (c31a638683a1073405beae8c754184ed9)
+                        if (useTransaction)
                             DatabaseUtils.DBUtils.Rollback();
                         return false;
                     }
@@ -177,13 +177,13 @@ namespace ima
                         // Returns false after rolling back any open transaction.
                         if (!c727e0d5365784233bef5155d5564253a())
                         {
-                            if (c31a638683a1073405beae8c754184ed9)
+                            if (useTransaction)
                                 DatabaseUtils.DBUtils.Rollback();
                             return false;
                         }
-                        if (accAmortPercent == 100 && dtpAccAmortizationDate.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 && !Depreciation.InsertAccAmortForLowValueFA(recID, dtpUseStartDate.Value, Functions.ComboSelValue(c12696b8e5d5bce4c22bfd27c711e58cf), Functions.ComboSelValue(cmbTaAmortizationGroup), FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
+                        if (accAmortPercent == 100 && dtpAccAmortizationDate.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8 > 0 && !Depreciation.InsertAccAmortForLowValueFA(recID, dtpUseStartDate.Value, Functions.ComboSelValue(c12696b8e5d5bce4c22bfd27c711e58cf), Functions.ComboSelValue(cmbTaAmortizationGroup), FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - c5a695df0fabf2232d84e77e411fd9ae8, useTransaction, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
                         {
-                            if (c31a638683a1073405beae8c754184ed9)
+                            if (useTransaction)
                             {
                                 DatabaseUtils.DBUtils.Rollback();
                             }
@@ -193,9 +193,9 @@ namespace ima
                         // tbTaInitialCost. For example, 30000 - 5000 - 12000 =
                         // 13000. The accounting posting above does not deduct it, so the two
                         // postings can differ for the same asset.
-                        if (taxAmortPercent == 100 && dtpTaxAmortizationDate.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0 && !Depreciation.InsertTaxAmortForLowValueFA(recID, dtpUseStartDate.Value, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220, c31a638683a1073405beae8c754184ed9, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
+                        if (taxAmortPercent == 100 && dtpTaxAmortizationDate.Value == -1 && FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220 > 0 && !Depreciation.InsertTaxAmortForLowValueFA(recID, dtpUseStartDate.Value, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false) - FinFunc.GetObjValDecimal(tbTaInitialCost.Text, 0, false) - c4565ee38139e563bd82a36cceeb9b220, useTransaction, FinFunc.GetObjValDecimal(tbAmountInVATLCY.Text, 0, false)))
                         {
-                            if (c31a638683a1073405beae8c754184ed9)
+                            if (useTransaction)
                             {
                                 DatabaseUtils.DBUtils.Rollback();
                             }
@@ -247,7 +247,7 @@ namespace ima
                 // Commit is the final database step. Both the asset update and all postings must
                 // have completed by this point, so any earlier failure path leaves the transaction
                 // open for rollback.
-                if (c31a638683a1073405beae8c754184ed9)
+                if (useTransaction)
                     DatabaseUtils.DBUtils.Commit();
                 // After a successful save, this record is no longer deleted when the dialog
                 // closes.
@@ -259,7 +259,7 @@ namespace ima
                 // Any exception during the update or the postings undoes the whole transaction
                 // when one was started. The message is only written to the log, and the user sees
                 // no dialog.
-                if (c31a638683a1073405beae8c754184ed9)
+                if (useTransaction)
                 {
                     DatabaseUtils.DBUtils.Rollback();
                 }

@@ -96,12 +96,12 @@ namespace ima
             TDataSetStruct lDataSetStruct = DBUtils.GetDataSet(GetSQL_ForStandardGridLoad(false));
             if (lDataSetStruct.BasePackage.Result == ErrorCodes.NoError)
             {
-                GridFunctions.GetGridProperties(c538f44403ca3ec6bdabc253e5d605f95, this.Name);
+                GridFunctions.GetGridProperties(grdAccessories, this.Name);
 
-                c538f44403ca3ec6bdabc253e5d605f95.Setup(lDataSetStruct.dataSet, FixedAssets.FA_ACCESORY_TABLE_NAME, GV.gv.UserData.HeadersMultiline);
+                grdAccessories.Setup(lDataSetStruct.dataSet, FixedAssets.FA_ACCESORY_TABLE_NAME, GV.gv.UserData.HeadersMultiline);
 
                 if (lChoiceNo != -1)
-                    c538f44403ca3ec6bdabc253e5d605f95.Locate(FixedAssets.FA_ACCESORY_TABLE_NAME, lChoiceNo);
+                    grdAccessories.Locate(FixedAssets.FA_ACCESORY_TABLE_NAME, lChoiceNo);
             }
             else
             {
@@ -110,8 +110,8 @@ namespace ima
 
             // Edit and delete are enabled only when the accessory grid has rows, so CurrentID
             // always refers to a real record.
-            ceefa0bb36a4d1d930d937d57007afb3e.Enabled = c538f44403ca3ec6bdabc253e5d605f95.Rows.Count > 0;
-            c4dadd21093b2029fa7637dd0b7f49df5.Enabled = c538f44403ca3ec6bdabc253e5d605f95.Rows.Count > 0;
+            btnEditAccessory.Enabled = grdAccessories.Rows.Count > 0;
+            c4dadd21093b2029fa7637dd0b7f49df5.Enabled = grdAccessories.Rows.Count > 0;
         }
 
         private string GetSQL_ForStandardGridLoad(bool lShowDel)
@@ -132,12 +132,12 @@ namespace ima
                 int recordID = -1;
                 // This mirrors AfterSearchResult for accessories: only the accessory edit button
                 // edits, and every other sender inserts with -1.
-                if (sender == ceefa0bb36a4d1d930d937d57007afb3e)
+                if (sender == btnEditAccessory)
                 {
-                    if (Locking.IsRecordLocked(lRecordID, c538f44403ca3ec6bdabc253e5d605f95.CurrentID))
+                    if (Locking.IsRecordLocked(lRecordID, grdAccessories.CurrentID))
                         return;
-                    bool a = Locking.LockRecord(lRecordID, c538f44403ca3ec6bdabc253e5d605f95.CurrentID);
-                    recordID = c538f44403ca3ec6bdabc253e5d605f95.CurrentID;
+                    bool a = Locking.LockRecord(lRecordID, grdAccessories.CurrentID);
+                    recordID = grdAccessories.CurrentID;
                 }
 
                 if (lDlgFA_Accesories.Setup(recordID, this.recID) == ErrorCodes.NoError)
@@ -160,7 +160,7 @@ namespace ima
             finally
             {
                 // This releases the accessory row lock on every exit, including the early return.
-                Locking.UnlockOwnRecord(lRecordID, c538f44403ca3ec6bdabc253e5d605f95.CurrentID);
+                Locking.UnlockOwnRecord(lRecordID, grdAccessories.CurrentID);
                 SyncGrid = true;
                 lDlgFA_Accesories.Dispose();
             }
@@ -168,11 +168,11 @@ namespace ima
 
         private void AfterDeleteAcc(object sender, EventArgs e)
         {
-            if (Locking.IsRecordLocked(FixedAssets.FA_ACCESORY_RECORD_ID, c538f44403ca3ec6bdabc253e5d605f95.CurrentID))
+            if (Locking.IsRecordLocked(FixedAssets.FA_ACCESORY_RECORD_ID, grdAccessories.CurrentID))
                 return;
             if (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int result = DBUtils.DeleteRecord(FixedAssets.FA_ACCESORY_RECORD_ID, FixedAssets.FA_ACCESORY_TABLE_NAME, c538f44403ca3ec6bdabc253e5d605f95.CurrentID);
+                int result = DBUtils.DeleteRecord(FixedAssets.FA_ACCESORY_RECORD_ID, FixedAssets.FA_ACCESORY_TABLE_NAME, grdAccessories.CurrentID);
                 RefreshGridWorkWithChoiceNo(-1);
             }
         }
@@ -181,12 +181,12 @@ namespace ima
         {
             if (e.ColumnIndex <= -1 || e.RowIndex <= -1)
                 return;
-            AfterSearchResultAcc(ceefa0bb36a4d1d930d937d57007afb3e, null);
+            AfterSearchResultAcc(btnEditAccessory, null);
         }
 
         private void pDBgrw_Work_eChangedCurrentRow(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c538f44403ca3ec6bdabc253e5d605f95, this.Name);
+            GridFunctions.EditGridProperties(grdAccessories, this.Name);
         }
 
         private void pSDat_PURCHASE_DATE_eValueChanged(object sender, EventArgs e)
@@ -202,16 +202,16 @@ namespace ima
             // flag, so the flag wins over the type in both branches.
             if (cbxType.SelectedIndex == 2 || cbxType.SelectedIndex == 4)
             {
-                c1aca93effac6ba2da6bf386193981095.Enabled = false;
+                tbAccAmortizationPercent.Enabled = false;
                 tbMiInitialCost.Enabled = false;
-                c31f1cb8b420c14655d579bf106324224.Enabled = false;
+                tbTaxAmortizationPercent.Enabled = false;
                 tbTaInitialCost.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
             }
             else
             {
-                c1aca93effac6ba2da6bf386193981095.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
+                tbAccAmortizationPercent.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
                 tbMiInitialCost.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
-                c31f1cb8b420c14655d579bf106324224.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;                
+                tbTaxAmortizationPercent.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;                
                 tbTaInitialCost.Enabled = !cdb42dbc8d0ecf8bccf6cd15fffc41c99;
             }
 
@@ -224,13 +224,13 @@ namespace ima
             {
                 // Types 1 and 3 default both fields to 20, and types 2 and 4 default them to 100.
                 // Other types keep their current text.
-                c1aca93effac6ba2da6bf386193981095.Text = Functions.MakeDouble(20);
-                c31f1cb8b420c14655d579bf106324224.Text = Functions.MakeDouble(20);
+                tbAccAmortizationPercent.Text = Functions.MakeDouble(20);
+                tbTaxAmortizationPercent.Text = Functions.MakeDouble(20);
             }
             if (cbxType.SelectedIndex == 2 || cbxType.SelectedIndex == 4)
             {
-                c1aca93effac6ba2da6bf386193981095.Text = Functions.MakeDouble(100);
-                c31f1cb8b420c14655d579bf106324224.Text = Functions.MakeDouble(100);
+                tbAccAmortizationPercent.Text = Functions.MakeDouble(100);
+                tbTaxAmortizationPercent.Text = Functions.MakeDouble(100);
             }
         }
 
@@ -301,7 +301,7 @@ namespace ima
 
         private void pDBgrw_Accesories_eChangedCurrentRow(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(c538f44403ca3ec6bdabc253e5d605f95, this.Name);
+            GridFunctions.EditGridProperties(grdAccessories, this.Name);
         }
 
         private void pTxtSEARCH_CODE_FixedAssetCode_Changed(object sender, EventArgs e)
