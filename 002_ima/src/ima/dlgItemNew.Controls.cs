@@ -31,10 +31,10 @@ namespace ima
         private pComboBox cmbSupplier;
         private pMultiColumnCombo cd7ab7fcda3958ed1553df9b02a659a02;
         private pMultiColumnCombo cc816fbda9b4448bc4120b1d95ad47115;
-        private pTextBox c531bd86e286b41c3e34c8b303057414a;
+        private pTextBox tbExchangeRate;
         private pTextBox c68ca394996304bda8e62c316486eb310;
-        private pButton c7bd972ed3dc0c1df2615e9afd7d5a230;
-        private pContextMenuStrip c4aa5bd747e00a233f37b9b22c89a0e65;
+        private pButton btnTemplate;
+        private pContextMenuStrip cmsHistory;
         private ToolStripMenuItem mnuHistory;
         private pDBGridViewSpecial_Ima2 grdPartnerLinks;
         private ToolStripButton c02762bc347c943986fd973c4092036c0;
@@ -44,8 +44,8 @@ namespace ima
         private ToolStripButton btnRawMaterialEdit;
         private ToolStripButton btnRawMaterialDelete;
         private pDBGridViewSpecial_Ima2 c562af13c4d3ae1169d60df1d1bc2ca3f;
-        private ToolStripButton c560fe32d0ef20a151bc3c2a13968878e;
-        private ToolStripButton c6c71b987d8e0b6b26596bb8feba918df;
+        private ToolStripButton btnNewPartnerPricing;
+        private ToolStripButton btnModifyPartnerPricing;
         private pDBGridViewSpecial_Ima2 c6f6c0a80c17512d8a9ee05cbaf93eb7b;
         private ToolStripButton btnExtraUnitNew;
         private ToolStripButton btnExtraUnitEdit;
@@ -54,7 +54,7 @@ namespace ima
         private pDBGridViewSpecial_Ima2 c10477cdb3a5534b376dd469833a22afb;
         private pDBGridViewSpecial_Ima2 grdPartnerPricingGr;
         private ToolStripButton btnNewPartnerPricingGr;
-        private ToolStripButton c69b5a4e98d181f4a3d168211e651dcd8;
+        private ToolStripButton btnModifyPartnerPricingGr;
         private pLabel lblItemName;
         private pLabel lblLinkedName;
         private pLabel lblWarranty;
@@ -255,8 +255,8 @@ namespace ima
             }
             c562af13c4d3ae1169d60df1d1bc2ca3f.Setup(ds.dataSet, "PartnerID", GV.gv.UserData.HeadersMultiline);
             if (LocateID != -1) c562af13c4d3ae1169d60df1d1bc2ca3f.Locate("PartnerID", LocateID);
-            c560fe32d0ef20a151bc3c2a13968878e.Enabled = GV.gv.pageRight.canInsert;
-            c6c71b987d8e0b6b26596bb8feba918df.Enabled = GV.gv.pageRight.canEdit && c562af13c4d3ae1169d60df1d1bc2ca3f.Rows.Count > 0;
+            btnNewPartnerPricing.Enabled = GV.gv.pageRight.canInsert;
+            btnModifyPartnerPricing.Enabled = GV.gv.pageRight.canEdit && c562af13c4d3ae1169d60df1d1bc2ca3f.Rows.Count > 0;
         }
 
         /// <summary>
@@ -336,10 +336,10 @@ namespace ima
             this.cmbSupplier = new pComboBox();
             this.cd7ab7fcda3958ed1553df9b02a659a02 = new pMultiColumnCombo();
             this.cc816fbda9b4448bc4120b1d95ad47115 = new pMultiColumnCombo();
-            this.c531bd86e286b41c3e34c8b303057414a = new pTextBox();
+            this.tbExchangeRate = new pTextBox();
             this.c68ca394996304bda8e62c316486eb310 = new pTextBox();
-            this.c7bd972ed3dc0c1df2615e9afd7d5a230 = new pButton();
-            this.c4aa5bd747e00a233f37b9b22c89a0e65 = new pContextMenuStrip();
+            this.btnTemplate = new pButton();
+            this.cmsHistory = new pContextMenuStrip();
             this.mnuHistory = new ToolStripMenuItem();
             this.grdPartnerLinks = new pDBGridViewSpecial_Ima2();
             this.c02762bc347c943986fd973c4092036c0 = new ToolStripButton();
@@ -349,8 +349,8 @@ namespace ima
             this.btnRawMaterialEdit = new ToolStripButton();
             this.btnRawMaterialDelete = new ToolStripButton();
             this.c562af13c4d3ae1169d60df1d1bc2ca3f = new pDBGridViewSpecial_Ima2();
-            this.c560fe32d0ef20a151bc3c2a13968878e = new ToolStripButton();
-            this.c6c71b987d8e0b6b26596bb8feba918df = new ToolStripButton();
+            this.btnNewPartnerPricing = new ToolStripButton();
+            this.btnModifyPartnerPricing = new ToolStripButton();
             this.c6f6c0a80c17512d8a9ee05cbaf93eb7b = new pDBGridViewSpecial_Ima2();
             this.btnExtraUnitNew = new ToolStripButton();
             this.btnExtraUnitEdit = new ToolStripButton();
@@ -359,7 +359,7 @@ namespace ima
             this.c10477cdb3a5534b376dd469833a22afb = new pDBGridViewSpecial_Ima2();
             this.grdPartnerPricingGr = new pDBGridViewSpecial_Ima2();
             this.btnNewPartnerPricingGr = new ToolStripButton();
-            this.c69b5a4e98d181f4a3d168211e651dcd8 = new ToolStripButton();
+            this.btnModifyPartnerPricingGr = new ToolStripButton();
             this.ucFields = new pPanel();
             this.lblItemName = new pLabel();
             this.lblLinkedName = new pLabel();
@@ -574,7 +574,7 @@ namespace ima
             this.tabPageGeneral.Controls.Add(this.c966dd782a73b957506288c6199e04681);
             this.tabPageGeneral.Controls.Add(this.cad502747bad6b62ad505998635d1a2c8);
             this.tabPageGeneral.Controls.Add(this.ucBarCodeItem);
-            this.tabPageGeneral.Controls.Add(this.c7bd972ed3dc0c1df2615e9afd7d5a230);
+            this.tabPageGeneral.Controls.Add(this.btnTemplate);
             this.tabPageGeneral.Controls.Add(this.ucFields);
             this.tabPageGeneral.Name = "tabPageGeneral";
             this.tabPageGeneral.Text = "General";
@@ -592,7 +592,7 @@ namespace ima
             this.c8e0c29b6500b69e773babf00cb3785f5.Name = "c8e0c29b6500b69e773babf00cb3785f5";
             this.c8e0c29b6500b69e773babf00cb3785f5.Size = new System.Drawing.Size(300, 22);
             this.c8e0c29b6500b69e773babf00cb3785f5.Tag = "Name";
-            this.c8e0c29b6500b69e773babf00cb3785f5.ContextMenuStrip = this.c4aa5bd747e00a233f37b9b22c89a0e65;
+            this.c8e0c29b6500b69e773babf00cb3785f5.ContextMenuStrip = this.cmsHistory;
             //
             // lblGroup
             //
@@ -661,7 +661,7 @@ namespace ima
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.cd7ab7fcda3958ed1553df9b02a659a02);
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.cc816fbda9b4448bc4120b1d95ad47115);
             this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.lblExchangeRate);
-            this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.c531bd86e286b41c3e34c8b303057414a);
+            this.cad502747bad6b62ad505998635d1a2c8.Controls.Add(this.tbExchangeRate);
             this.cad502747bad6b62ad505998635d1a2c8.Location = new System.Drawing.Point(0, 148);
             this.cad502747bad6b62ad505998635d1a2c8.Name = "cad502747bad6b62ad505998635d1a2c8";
             this.cad502747bad6b62ad505998635d1a2c8.Size = new System.Drawing.Size(440, 260);
@@ -770,11 +770,11 @@ namespace ima
             this.lblExchangeRate.Size = new System.Drawing.Size(110, 18);
             this.lblExchangeRate.Text = "Exchange rate";
             //
-            // c531bd86e286b41c3e34c8b303057414a
+            // tbExchangeRate
             //
-            this.c531bd86e286b41c3e34c8b303057414a.Location = new System.Drawing.Point(125, 226);
-            this.c531bd86e286b41c3e34c8b303057414a.Name = "c531bd86e286b41c3e34c8b303057414a";
-            this.c531bd86e286b41c3e34c8b303057414a.Size = new System.Drawing.Size(300, 22);
+            this.tbExchangeRate.Location = new System.Drawing.Point(125, 226);
+            this.tbExchangeRate.Name = "c531bd86e286b41c3e34c8b303057414a";
+            this.tbExchangeRate.Size = new System.Drawing.Size(300, 22);
             this.cda16ea862eee06ac08d78abcac7d661f.SelectedIndexChanged += new System.EventHandler(this.cmbExtraUnitMeasure_SelectedIndexChanged);
             this.cd7ab7fcda3958ed1553df9b02a659a02.SelectedValueChanged += new System.EventHandler(this.cmbPartnerLink_SelectedValueChanged);
             this.cc816fbda9b4448bc4120b1d95ad47115.SelectedIndexChanged += new System.EventHandler(this.cmbLinkedName_SelectedIndexChanged);
@@ -785,12 +785,12 @@ namespace ima
             this.ucBarCodeItem.Name = "ucBarCodeItem";
             this.ucBarCodeItem.Size = new System.Drawing.Size(200, 60);
             //
-            // c7bd972ed3dc0c1df2615e9afd7d5a230
+            // btnTemplate
             //
-            this.c7bd972ed3dc0c1df2615e9afd7d5a230.Location = new System.Drawing.Point(450, 80);
-            this.c7bd972ed3dc0c1df2615e9afd7d5a230.Name = "c7bd972ed3dc0c1df2615e9afd7d5a230";
-            this.c7bd972ed3dc0c1df2615e9afd7d5a230.Size = new System.Drawing.Size(120, 26);
-            this.c7bd972ed3dc0c1df2615e9afd7d5a230.Text = "Template";
+            this.btnTemplate.Location = new System.Drawing.Point(450, 80);
+            this.btnTemplate.Name = "c7bd972ed3dc0c1df2615e9afd7d5a230";
+            this.btnTemplate.Size = new System.Drawing.Size(120, 26);
+            this.btnTemplate.Text = "Template";
             //
             // ucFields
             //
@@ -799,10 +799,10 @@ namespace ima
             this.ucFields.Size = new System.Drawing.Size(300, 290);
             this.ucFields.AutoScroll = true;
             //
-            // c4aa5bd747e00a233f37b9b22c89a0e65
+            // cmsHistory
             //
-            this.c4aa5bd747e00a233f37b9b22c89a0e65.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuHistory });
-            this.c4aa5bd747e00a233f37b9b22c89a0e65.Name = "c4aa5bd747e00a233f37b9b22c89a0e65";
+            this.cmsHistory.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnuHistory });
+            this.cmsHistory.Name = "c4aa5bd747e00a233f37b9b22c89a0e65";
             this.mnuHistory.Name = "c4648e37073b4094f066da519e596f71b";
             this.mnuHistory.Text = "History";
             this.mnuHistory.Click += new System.EventHandler(this.mnuHistory_Click);
@@ -891,14 +891,14 @@ namespace ima
             //
             // toolPartnerPricing
             //
-            this.toolPartnerPricing.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.c560fe32d0ef20a151bc3c2a13968878e, this.c6c71b987d8e0b6b26596bb8feba918df, this.btnDelPartnerPricing, this.btnEditPartnerPricing, this.btnPricingForm, this.btnPartnerCatalogo_Pricing });
+            this.toolPartnerPricing.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnNewPartnerPricing, this.btnModifyPartnerPricing, this.btnDelPartnerPricing, this.btnEditPartnerPricing, this.btnPricingForm, this.btnPartnerCatalogo_Pricing });
             this.toolPartnerPricing.Name = "toolPartnerPricing";
-            this.c560fe32d0ef20a151bc3c2a13968878e.Name = "c560fe32d0ef20a151bc3c2a13968878e";
-            this.c560fe32d0ef20a151bc3c2a13968878e.Text = "New";
-            this.c560fe32d0ef20a151bc3c2a13968878e.Click += new System.EventHandler(this.btnNewPartnerPricing_Click);
-            this.c6c71b987d8e0b6b26596bb8feba918df.Name = "c6c71b987d8e0b6b26596bb8feba918df";
-            this.c6c71b987d8e0b6b26596bb8feba918df.Text = "Edit";
-            this.c6c71b987d8e0b6b26596bb8feba918df.Click += new System.EventHandler(this.btnNewPartnerPricing_Click);
+            this.btnNewPartnerPricing.Name = "c560fe32d0ef20a151bc3c2a13968878e";
+            this.btnNewPartnerPricing.Text = "New";
+            this.btnNewPartnerPricing.Click += new System.EventHandler(this.btnNewPartnerPricing_Click);
+            this.btnModifyPartnerPricing.Name = "c6c71b987d8e0b6b26596bb8feba918df";
+            this.btnModifyPartnerPricing.Text = "Edit";
+            this.btnModifyPartnerPricing.Click += new System.EventHandler(this.btnNewPartnerPricing_Click);
             this.btnDelPartnerPricing.Name = "btnDelPartnerPricing";
             this.btnDelPartnerPricing.Text = "Delete";
             this.btnDelPartnerPricing.Click += new System.EventHandler(this.btnDelPartnerPricing_Click);
@@ -962,14 +962,14 @@ namespace ima
             //
             // toolPartnerPricingGr
             //
-            this.toolPartnerPricingGr.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnNewPartnerPricingGr, this.c69b5a4e98d181f4a3d168211e651dcd8, this.btnDelPartnerPricingGr, this.btnEditPartnerPricingGr });
+            this.toolPartnerPricingGr.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.btnNewPartnerPricingGr, this.btnModifyPartnerPricingGr, this.btnDelPartnerPricingGr, this.btnEditPartnerPricingGr });
             this.toolPartnerPricingGr.Name = "toolPartnerPricingGr";
             this.btnNewPartnerPricingGr.Name = "c0936736cf4b0e7373f3a7f4eec62a34d";
             this.btnNewPartnerPricingGr.Text = "New";
             this.btnNewPartnerPricingGr.Click += new System.EventHandler(this.btnNewPartnerPricingGr_Click);
-            this.c69b5a4e98d181f4a3d168211e651dcd8.Name = "c69b5a4e98d181f4a3d168211e651dcd8";
-            this.c69b5a4e98d181f4a3d168211e651dcd8.Text = "Edit";
-            this.c69b5a4e98d181f4a3d168211e651dcd8.Click += new System.EventHandler(this.btnNewPartnerPricingGr_Click);
+            this.btnModifyPartnerPricingGr.Name = "c69b5a4e98d181f4a3d168211e651dcd8";
+            this.btnModifyPartnerPricingGr.Text = "Edit";
+            this.btnModifyPartnerPricingGr.Click += new System.EventHandler(this.btnNewPartnerPricingGr_Click);
             this.btnDelPartnerPricingGr.Name = "btnDelPartnerPricingGr";
             this.btnDelPartnerPricingGr.Text = "Delete";
             this.btnDelPartnerPricingGr.Click += new System.EventHandler(this.btnDelPartnerPricingGr_Click);

@@ -485,8 +485,8 @@ namespace ima
                 }
                 // These buttons are only updated when the query succeeds. After a failed load they
                 // keep their earlier state.
-                c560fe32d0ef20a151bc3c2a13968878e.Enabled = GV.gv.pageRight.canInsert;
-                c6c71b987d8e0b6b26596bb8feba918df.Enabled = GV.gv.pageRight.canEdit && c562af13c4d3ae1169d60df1d1bc2ca3f.Rows.Count > 0;
+                btnNewPartnerPricing.Enabled = GV.gv.pageRight.canInsert;
+                btnModifyPartnerPricing.Enabled = GV.gv.pageRight.canEdit && c562af13c4d3ae1169d60df1d1bc2ca3f.Rows.Count > 0;
             }
             else
             {

@@ -37,7 +37,7 @@ namespace ima
             dlgHistory frmHistory = new dlgHistory();
             // The history is keyed on this record and on the Tag of the control that opened the
             // context menu, so that control must carry a non-null Tag.
-            frmHistory.Setup(recID, true, c4aa5bd747e00a233f37b9b22c89a0e65.SourceControl.Tag.ToString(), "Item", "Item");
+            frmHistory.Setup(recID, true, cmsHistory.SourceControl.Tag.ToString(), "Item", "Item");
             frmHistory.ShowDialog();
             frmHistory.Dispose();
         }
@@ -128,7 +128,7 @@ namespace ima
                 frmItemPartnerPrice.lblCurrency.Text = c562af13c4d3ae1169d60df1d1bc2ca3f.MyCurrentRow.Cells["CurrencyCode"].Value.ToString();
             }
             //
-            if ((sender as ToolStripButton) == c6c71b987d8e0b6b26596bb8feba918df)
+            if ((sender as ToolStripButton) == btnModifyPartnerPricing)
             {
                 // When editing, the dialog is set up with the current grid row's ID. For a new
                 // entry, -1 is passed.
@@ -137,7 +137,7 @@ namespace ima
             else frmItemPartnerPrice.Setup(recID, -1);
             // isNew is true for every sender except the edit button, so any other button opens the
             // dialog as a new entry.
-            frmItemPartnerPrice.isNew = !((sender as ToolStripButton) == c6c71b987d8e0b6b26596bb8feba918df);
+            frmItemPartnerPrice.isNew = !((sender as ToolStripButton) == btnModifyPartnerPricing);
             if (frmItemPartnerPrice.ShowDialog() == DialogResult.OK)
             {
                 RefreshPartnerPricing(frmItemPartnerPrice.itemID);
@@ -165,16 +165,16 @@ namespace ima
                 return;
             // The rate can be edited only when the selected link's ExchangeRateType is "1".
             // Otherwise the box takes the link's stored ExchangeRate, or 1 when the link has none.
-            c531bd86e286b41c3e34c8b303057414a.Enabled = Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ExchangeRateType", "Code") == "1";
-            if (!c531bd86e286b41c3e34c8b303057414a.Enabled)
-                c531bd86e286b41c3e34c8b303057414a.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ExchangeRate", "Code"), 1, false));
+            tbExchangeRate.Enabled = Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ExchangeRateType", "Code") == "1";
+            if (!tbExchangeRate.Enabled)
+                tbExchangeRate.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cd7ab7fcda3958ed1553df9b02a659a02, "ExchangeRate", "Code"), 1, false));
         }
 
         private void dlgItemNew_Load(object sender, EventArgs e)
         {
             // Loading order: the sub-controls are set up for this item first, then each tab's data
             // is fetched with no row to locate.
-            c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = false;
+            btnTemplate.Enabled = false;
             ucFiles.Setup("Item", recID, true, false, false, -1, false);
             ucPhotos.Setup("Item", recID, true);
             GetPartnerLinkData(-1);
@@ -250,7 +250,7 @@ namespace ima
             btnNewPartnerPricingGr.Enabled = GV.gv.pageRight.canInsert;
             // Edit needs both the right and at least one row, so it is never enabled on an empty
             // grid.
-            c69b5a4e98d181f4a3d168211e651dcd8.Enabled = GV.gv.pageRight.canEdit & grdPartnerPricingGr.Rows.Count > 0;
+            btnModifyPartnerPricingGr.Enabled = GV.gv.pageRight.canEdit & grdPartnerPricingGr.Rows.Count > 0;
 
         }
 
@@ -259,7 +259,7 @@ namespace ima
 
             ima.StockForms.Pricing.dlgItemPartnerGrPrice frmItemPartnerGrPrice = new ima.StockForms.Pricing.dlgItemPartnerGrPrice();
 
-            if ((sender as ToolStripButton) == c69b5a4e98d181f4a3d168211e651dcd8)
+            if ((sender as ToolStripButton) == btnModifyPartnerPricingGr)
             {
                 Int32 itemPartnerPricingID = frmItemPartnerGrPrice.Setup(recID, grdPartnerPricingGr.CurrentID);
             }
@@ -267,7 +267,7 @@ namespace ima
             {
                 Int32 itemPartnerPricingID = frmItemPartnerGrPrice.Setup(recID, -1);
             }
-            frmItemPartnerGrPrice.isNew = !((sender as ToolStripButton) == c69b5a4e98d181f4a3d168211e651dcd8);
+            frmItemPartnerGrPrice.isNew = !((sender as ToolStripButton) == btnModifyPartnerPricingGr);
             if (frmItemPartnerGrPrice.ShowDialog() == DialogResult.OK)
             {
                 tabDocTypeGrPricing_GetData(frmItemPartnerGrPrice.itemID);

@@ -184,7 +184,7 @@ namespace ima
 
                 ucBarCodeItem.Setup(SettingsFromDB.BarcodeType, recID, NamesOfTables.ITEMS.TABLE_NAME);
 
-                c7bd972ed3dc0c1df2615e9afd7d5a230.Enabled = true;
+                btnTemplate.Enabled = true;
 
                 suppressEvents = false;
 

@@ -399,7 +399,7 @@ namespace ima
             dlgHistory form = new dlgHistory();
             // The source control's Tag must not be null here, or ToString throws. Every type other
             // than a project is shown in the history as SÜNDMUS.
-            form.Setup(this.recID, true, this.c4aa5bd747e00a233f37b9b22c89a0e65.SourceControl.Tag.ToString(), ((c0ddb2a1cdfee7281b8afcc84bd670714 != SysEnums.seProjectType.pt_proj) ? "SÜNDMUS" : "PROJEKT"), "PROJEKT");
+            form.Setup(this.recID, true, this.cmsHistory.SourceControl.Tag.ToString(), ((c0ddb2a1cdfee7281b8afcc84bd670714 != SysEnums.seProjectType.pt_proj) ? "SÜNDMUS" : "PROJEKT"), "PROJEKT");
             form.ShowDialog(); form.Dispose();
         }
 
