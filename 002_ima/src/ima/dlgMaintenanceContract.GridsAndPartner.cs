@@ -97,7 +97,7 @@ namespace ima
             {
                 // The invoicing tab runs the same handler as its control with a null event
                 // argument before focusing its field.
-                c71019d0214705dd60c313b0f514394c7(cd90d4a49305fa52cf58841819cf958be, null);
+                cbInvoiceChanged(cd90d4a49305fa52cf58841819cf958be, null);
                 c147b0653fee38d40537ee961a53bd594.Focus();
             }
 

@@ -42,7 +42,7 @@ namespace ima
 
         // The invoicing page's box (.GridsAndPartner runs it when the page is shown; dlgContractEngImpl's cbInvoiceChanged):
         // no piece tells what it changes.
-        private void c71019d0214705dd60c313b0f514394c7(object sender, EventArgs e)
+        private void cbInvoiceChanged(object sender, EventArgs e)
         {
         }
 

@@ -1992,7 +1992,7 @@ namespace ima
             this.cd90d4a49305fa52cf58841819cf958be.Location = new System.Drawing.Point(428, 174);
             this.cd90d4a49305fa52cf58841819cf958be.Size = new System.Drawing.Size(250, 22);
             this.tpPriceResponse.Controls.Add(this.cd90d4a49305fa52cf58841819cf958be);
-            this.cd90d4a49305fa52cf58841819cf958be.CheckedChanged += new System.EventHandler(this.c71019d0214705dd60c313b0f514394c7);
+            this.cd90d4a49305fa52cf58841819cf958be.CheckedChanged += new System.EventHandler(this.cbInvoiceChanged);
             // 
             // dlgQuotation
             // 

@@ -403,7 +403,7 @@ namespace ima
         {
         // Entering the price response tab runs the same handler as the related control so its
         // dependent state is up to date.
-        c71019d0214705dd60c313b0f514394c7(cd90d4a49305fa52cf58841819cf958be, null);
+        cbInvoiceChanged(cd90d4a49305fa52cf58841819cf958be, null);
         cf61f17f362f60b58d118e5e69e5d204c.Focus();
         }
       if (tcMain.SelectedTab == tpSubject)

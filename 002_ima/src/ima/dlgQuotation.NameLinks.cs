@@ -88,7 +88,7 @@ namespace ima
 
         // The invoicing box (dlgContractEngImpl's cbInvoiceChanged), run by .ItemsAndPartners.cs on the price response page: no piece
         // tells what it changes.
-        private void c71019d0214705dd60c313b0f514394c7(object sender, EventArgs e)
+        private void cbInvoiceChanged(object sender, EventArgs e)
         {
         }
 
