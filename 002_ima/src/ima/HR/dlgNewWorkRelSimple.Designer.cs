@@ -136,7 +136,7 @@ namespace ima.HR
         private pComponents.pCollapsePanel plEntrepreneursTaxRight;
         private pComponents.pCollapsePanel plCredit;
         private pComponents.pCollapsePanel plCreditTax;
-        private pComponents.pDBGridViewSpecial_Ima2 c7fcad425914dd9f02757753c38282d6c;
+        private pComponents.pDBGridViewSpecial_Ima2 grdDayOffs;
         private pComponents.pDBGridViewSpecial_Ima2 dgEmplWorkRel;
         private System.Windows.Forms.ContextMenuStrip cmsDayoff;
         private System.Windows.Forms.ToolStripMenuItem tsmDayoffNew;
@@ -440,7 +440,7 @@ namespace ima.HR
             this.plEntrepreneursTaxRight = new pComponents.pCollapsePanel();
             this.plCredit = new pComponents.pCollapsePanel();
             this.plCreditTax = new pComponents.pCollapsePanel();
-            this.c7fcad425914dd9f02757753c38282d6c = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdDayOffs = new pComponents.pDBGridViewSpecial_Ima2();
             this.dgEmplWorkRel = new pComponents.pDBGridViewSpecial_Ima2();
             this.cmsDayoff = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tsmDayoffNew = new System.Windows.Forms.ToolStripMenuItem();
@@ -2494,7 +2494,7 @@ namespace ima.HR
             this.cacf5740b2b7d48a135962fd047870df0.Location = new System.Drawing.Point(6, 1566);
             this.cacf5740b2b7d48a135962fd047870df0.Size = new System.Drawing.Size(572, 174);
             this.cacf5740b2b7d48a135962fd047870df0.Name = "cacf5740b2b7d48a135962fd047870df0";
-            this.cacf5740b2b7d48a135962fd047870df0.Controls.Add(this.c7fcad425914dd9f02757753c38282d6c);
+            this.cacf5740b2b7d48a135962fd047870df0.Controls.Add(this.grdDayOffs);
             // 
             // pnlLoan
             // 
@@ -2621,13 +2621,13 @@ namespace ima.HR
             this.plCreditTax.Name = "plCreditTax";
             this.plCreditTax.Controls.Add(this.cbxTaxReduction);
             // 
-            // c7fcad425914dd9f02757753c38282d6c
+            // grdDayOffs
             // 
-            this.c7fcad425914dd9f02757753c38282d6c.Location = new System.Drawing.Point(6, 6);
-            this.c7fcad425914dd9f02757753c38282d6c.Size = new System.Drawing.Size(560, 160);
-            this.c7fcad425914dd9f02757753c38282d6c.GridSettings = this.grs;
-            this.c7fcad425914dd9f02757753c38282d6c.Name = "c7fcad425914dd9f02757753c38282d6c";
-            this.c7fcad425914dd9f02757753c38282d6c.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DatagridView1_CellDoubleClick);
+            this.grdDayOffs.Location = new System.Drawing.Point(6, 6);
+            this.grdDayOffs.Size = new System.Drawing.Size(560, 160);
+            this.grdDayOffs.GridSettings = this.grs;
+            this.grdDayOffs.Name = "c7fcad425914dd9f02757753c38282d6c";
+            this.grdDayOffs.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DatagridView1_CellDoubleClick);
             // 
             // dgEmplWorkRel
             // 
@@ -2671,7 +2671,7 @@ namespace ima.HR
             this.tlToolbarPayment.Items.Add(this.tsbPaymentActions);
             this.tsbPaymentActions.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsbPaymentEditEmplAccount, this.tsbPaymentOpenEmplAccount });
             this.cmsDayoff.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsmDayoffNew, this.tsmDayoffEdit, this.tsmDayoffDelete, this.tsmDayoffRefresh });
-            this.c7fcad425914dd9f02757753c38282d6c.ContextMenuStrip = this.cmsDayoff;
+            this.grdDayOffs.ContextMenuStrip = this.cmsDayoff;
             // 
             // dlgNewWorkRelSimple
             // 

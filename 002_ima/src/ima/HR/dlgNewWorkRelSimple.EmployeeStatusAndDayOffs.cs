@@ -300,7 +300,7 @@ namespace ima.HR
         {
             // A header row has RowIndex -1 and does not open an entry.
             if (e.RowIndex > -1)
-                LoadEntry(c7fcad425914dd9f02757753c38282d6c.CurrentID);
+                LoadEntry(grdDayOffs.CurrentID);
         }
         #endregion DatagridView1_CellDoubleClick
 
@@ -316,7 +316,7 @@ namespace ima.HR
         {
             // Only this menu item edits the current row. Every other sender opens a new entry.
             if (sender == tsmDayoffEdit)
-                LoadEntry(c7fcad425914dd9f02757753c38282d6c.CurrentID);
+                LoadEntry(grdDayOffs.CurrentID);
             else
                 LoadEntry(-1);
         }
@@ -328,7 +328,7 @@ namespace ima.HR
             switch (gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
                 case true:
-                    int iRes = DatabaseUtils.DBUtils.SetRecordAsDeleted(CommonSettings.DCGeneralPage.GetPropAsString("LocalDatabaseTableOnlineTable"), CommonSettings.DCGeneralPage.GetPropAsString("DayoffID"), CommonSettings.DCGeneralPage.GetPropAsString("DeleteMessage"), FinFunc.SS("5pA4ZiK4p6c6Z6ZxbTDbcbkcUYk"), GV.gv.UserData.ID.ToString(), c7fcad425914dd9f02757753c38282d6c.CurrentID);
+                    int iRes = DatabaseUtils.DBUtils.SetRecordAsDeleted(CommonSettings.DCGeneralPage.GetPropAsString("LocalDatabaseTableOnlineTable"), CommonSettings.DCGeneralPage.GetPropAsString("DayoffID"), CommonSettings.DCGeneralPage.GetPropAsString("DeleteMessage"), FinFunc.SS("5pA4ZiK4p6c6Z6ZxbTDbcbkcUYk"), GV.gv.UserData.ID.ToString(), grdDayOffs.CurrentID);
                     // After deletion the grid is reloaded without locating any row. The return
                     // value of SetRecordAsDeleted is not checked.
                     UpdateControls(-1);
@@ -361,12 +361,12 @@ namespace ima.HR
                         }
                     }
 
-                    GridFunctions.GetGridProperties(this.c7fcad425914dd9f02757753c38282d6c, this.Name);
-                    c7fcad425914dd9f02757753c38282d6c.Setup(Datas.dataSet, CommonSettings.DCGeneralPage.GetPropAsString("DayoffID"), GV.gv.UserData.HeadersMultiline);
+                    GridFunctions.GetGridProperties(this.grdDayOffs, this.Name);
+                    grdDayOffs.Setup(Datas.dataSet, CommonSettings.DCGeneralPage.GetPropAsString("DayoffID"), GV.gv.UserData.HeadersMultiline);
                     switch (ID != -1)
                     {
                         case true:
-                            c7fcad425914dd9f02757753c38282d6c.Locate(CommonSettings.DCGeneralPage.GetPropAsString("DayoffID"), ID);
+                            grdDayOffs.Locate(CommonSettings.DCGeneralPage.GetPropAsString("DayoffID"), ID);
                             break;
                     }
                     break;
@@ -376,7 +376,7 @@ namespace ima.HR
             }
 
             //-------------------------------   Enabled/Disabled Controls  ------------------------------- 
-            tsmDayoffEdit.Enabled = tsmDayoffDelete.Enabled = (c7fcad425914dd9f02757753c38282d6c.Rows.Count > 0);
+            tsmDayoffEdit.Enabled = tsmDayoffDelete.Enabled = (grdDayOffs.Rows.Count > 0);
         }
         #endregion UpdateControls
 
