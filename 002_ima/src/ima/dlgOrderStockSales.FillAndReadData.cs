@@ -16,19 +16,19 @@ namespace ima
         {
             // A non-zero Result means the read failed and the controls keep their defaults; on
             // success the query is by record id, so only the first row is used.
-            if (c8cc39cc95452e2347dc0ca360b6dca9d.BasePackage.Result == 0)
+            if (orderData.BasePackage.Result == 0)
             {
-                DataRow dr = c8cc39cc95452e2347dc0ca360b6dca9d.dataSet.Tables[0].Rows[0];
+                DataRow dr = orderData.dataSet.Tables[0].Rows[0];
 
                 // The hint label shows the original due day only when the current one differs,
                 // ignoring case.
-                c50f09ce92347697edd2d4dd4603aa129.Visible = dr["orderDueDay"].ToString().ToUpper() != dr["orderDueDayOrig"].ToString().ToUpper();
-                c50f09ce92347697edd2d4dd4603aa129.Text = pLanguageClass.lngMain.TranslateOneValue("polosd") + ": " + dr["orderDueDayOrig"].ToString();
+                lblOrigDueDay.Visible = dr["orderDueDay"].ToString().ToUpper() != dr["orderDueDayOrig"].ToString().ToUpper();
+                lblOrigDueDay.Text = pLanguageClass.lngMain.TranslateOneValue("polosd") + ": " + dr["orderDueDayOrig"].ToString();
 
                 // The due-week comparison also trims spaces, so values that differ only by padding
                 // hide the label.
-                c544acd8573abfdf7560828db1de4edbd.Visible = dr["orderDueWeek"].ToString().ToUpper().Trim() != dr["orderDueWeekOrig"].ToString().ToUpper().Trim();
-                c544acd8573abfdf7560828db1de4edbd.Text = pLanguageClass.lngMain.TranslateOneValue("polosd_todnia") + ": " + dr["orderDueWeekOrig"].ToString();
+                lblOrigDueWeek.Visible = dr["orderDueWeek"].ToString().ToUpper().Trim() != dr["orderDueWeekOrig"].ToString().ToUpper().Trim();
+                lblOrigDueWeek.Text = pLanguageClass.lngMain.TranslateOneValue("polosd_todnia") + ": " + dr["orderDueWeekOrig"].ToString();
 
                 cecee2a519e27762c43be0c2baff3450c.Text = dr["orderDueText"].ToString();
                 c0c92e157d072f2367f9cf62b7052d769.Text = dr["title"].ToString();
@@ -69,7 +69,7 @@ namespace ima
                 // This flag picks the save path in bOK_Click and is also passed, negated, when an
                 // existing document number is displayed.
                 c7cfdb51f9b06f677da3a7b0afbade0b4 = dr["userPriceLevelID"] != DBNull.Value;
-                cb10efe6b1ddafb5ddaeebc96a6b0aed1.Checked = dr["IsInvoiceTemplate"].ToString() == GV.gv.TrueText;
+                chkInvoiceTemplate.Checked = dr["IsInvoiceTemplate"].ToString() == GV.gv.TrueText;
 
                 //DocumentNumber
                 if ((bool)dr["useVisitIDasDocNo"])
@@ -83,7 +83,7 @@ namespace ima
                 //Project
                 Functions.SetComboValue(cfb6b8dc730e59daeb770e47730914d6f, dr["projectID"]);
                 // A missing due date becomes -1.
-                cec344cbd2975d5b36ed87dae8d219c1a.Value = FinFunc.GetObjValInt(dr["orderDueDate"], -1);
+                dtpOrderDueDate.Value = FinFunc.GetObjValInt(dr["orderDueDate"], -1);
                 
 
                 //Dimensions
@@ -97,7 +97,7 @@ namespace ima
         {
             // Every join is a LEFT JOIN, so the order row comes back even when lookups such as
             // currency version, terms or project have no match, and those columns are then DBNull.
-            c8cc39cc95452e2347dc0ca360b6dca9d = DBUtils.GetDataSet(@"SELECT ord.*, Payment_TermsName, pl.nameHTML as pricesLevelName, t.nameHTML as themeName, br.nameHTML as bottomLineRowsOn, ca.nameHTML as bottomLineTitleOn,
+            orderData = DBUtils.GetDataSet(@"SELECT ord.*, Payment_TermsName, pl.nameHTML as pricesLevelName, t.nameHTML as themeName, br.nameHTML as bottomLineRowsOn, ca.nameHTML as bottomLineTitleOn,
                                     oc.orderCurrDate, users_self.usedName as salesmanName, co.nameHTML as transportModeName, i.imageOrdered, dt.DelivTermsName, prj.projectTitle
                                     FROM " + GV.gv.IMA_MainDBName + ".order_main ord" +
                                     " LEFT JOIN  " + GV.gv.IMA_MainDBName + ".order_currency oc" +
@@ -173,7 +173,7 @@ namespace ima
                     c2aa22b59d1a900b98d38d21fa53daf9b.Text = dr["sendParticFakturaInvoice"].ToString();
 
                 cdd71343b03b6d538f159c451691a1865.Text = dr["nameHTML"].ToString();
-                cb10efe6b1ddafb5ddaeebc96a6b0aed1.Checked = gf.ToBool(dr["invoiceTemplate"]);
+                chkInvoiceTemplate.Checked = gf.ToBool(dr["invoiceTemplate"]);
             }
 
         }
@@ -291,13 +291,13 @@ namespace ima
              
             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("ccc", Functions.ComboSelValue(ceefefaf84e917f51575b74588af782ac)));
 
-            command.Parameters.Add(DBUtils.GetDBParamDate("odd", cec344cbd2975d5b36ed87dae8d219c1a.Value));
+            command.Parameters.Add(DBUtils.GetDBParamDate("odd", dtpOrderDueDate.Value));
             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("projID", Functions.ComboSelValue(cfb6b8dc730e59daeb770e47730914d6f)));
             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("dtc", Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)));
             
             command.Parameters.Add(DBUtils.GetDBParamString("da", Contact.FormatAddress(deliveryAddress, false)));
             command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("blr", Functions.ComboSelValue(cbDeliveryAddress)));
-            command.Parameters.Add(DBUtils.GetDBParamBool("IsInvTemplate", cb10efe6b1ddafb5ddaeebc96a6b0aed1.Checked));
+            command.Parameters.Add(DBUtils.GetDBParamBool("IsInvTemplate", chkInvoiceTemplate.Checked));
 
             // The @dn parameter is added under the same condition that put "=@dn," into the
             // statement, so the placeholder and the parameter always appear together.

@@ -35,7 +35,7 @@ namespace ima
 			int custid = -1;
 			int vatdefid = -1;
 			// Looks up items by the trimmed code text. No match shows a message and adds nothing.
-			TDataSetStruct ds = A.c4fe9c6a6adb9b7311232c1acb9dd6f61.FindItemsByCode(this.cff1722847478121985ff73df261cb476.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_in, "", true);
+			TDataSetStruct ds = A.c4fe9c6a6adb9b7311232c1acb9dd6f61.FindItemsByCode(this.tbItemCode.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_in, "", true);
 			if (ds.dataSet.Tables[0].Rows.Count == 0)
 			{
 				gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2343330), MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
@@ -92,7 +92,7 @@ namespace ima
 			// successful add or an empty result from the picker.
 			if (GV.gv.UserData.ClearItemSearchTextBox)
 			{
-				this.cff1722847478121985ff73df261cb476.Clear();
+				this.tbItemCode.Clear();
 			}
 		}
 

@@ -398,8 +398,8 @@ namespace ima
       // control.
       c42fb70a12b8fdb23df91ad457ee0a920.Enabled = false;
       Enabled          = true;
-      cff1722847478121985ff73df261cb476.Focus();
-      bool c           = cff1722847478121985ff73df261cb476.Focus();
+      tbItemCode.Focus();
+      bool c           = tbItemCode.Focus();
       
     }
 

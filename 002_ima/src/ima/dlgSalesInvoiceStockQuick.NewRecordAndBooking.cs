@@ -84,7 +84,7 @@ namespace ima
             cdf08238b3326052e7fbe40bac5139d81.Setup(SettingsFromDB.BarcodeType, recID, "sales1");
             cdf08238b3326052e7fbe40bac5139d81.Invalidate();
             
-			cff1722847478121985ff73df261cb476.Enabled = true;
+			tbItemCode.Enabled = true;
             c77f117344dfa4b14ac53796b9fb323a5.Enabled = true;
             bool m = ReloadLines(-1, false);
             // A new document number is drawn for the server's current year, not the local clock's

@@ -443,7 +443,7 @@ namespace ima
             int itemID = -1;
             // Whitespace is trimmed from the search text before the lookup, so stray spaces do not
             // prevent a match.
-            var found = A.c4fe9c6a6adb9b7311232c1acb9dd6f61.FindItemsByCode(cff1722847478121985ff73df261cb476.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_out, A.c4fe9c6a6adb9b7311232c1acb9dd6f61.ExtraSearchCondition(), true);
+            var found = A.c4fe9c6a6adb9b7311232c1acb9dd6f61.FindItemsByCode(tbItemCode.Text.Trim(), SysEnums.seDeliveryLetterType.dlt_out, A.c4fe9c6a6adb9b7311232c1acb9dd6f61.ExtraSearchCondition(), true);
             bool flag = found.dataSet.Tables[0].Rows.Count != 0;
             dlgFoundItems foundItems;
             if (!flag)
@@ -510,7 +510,7 @@ namespace ima
                 {
                     return;
                 }
-                cff1722847478121985ff73df261cb476.Clear();
+                tbItemCode.Clear();
             }
         }
         /// <summary>
