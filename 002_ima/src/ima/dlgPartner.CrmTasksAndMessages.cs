@@ -196,7 +196,7 @@ namespace ima
 				int i1 = -1;
 				// Only this control passes the current detail row's ID. Any other sender passes
 				// -1. The dialog is always tied to the selected partner's ID.
-				if (sender == ce854faad68f6576d91e86e88b0bf271e)
+				if (sender == tsbMessageEdit)
 				{
 					i1 = c5bf440500333e7f8e6adde267822d8a1.CurrentID;
 				}

@@ -22,8 +22,8 @@ namespace ima
             chbIsCustomer.Checked = (rw["CUSTOMER"].ToString() == GV.gv.TrueText);
             c0d6a84b6d73efa6376a35adfe5976bd4.Text = rw["NOTE"].ToString();
             ca63ffe3b4bb09c3c7fdb466d7d4f93de.Text = rw["ADDRESS"].ToString();
-            c662dc18a326afee5613f218f763c09e2.Text = rw["PIB"].ToString();
-            c6dac92f459ba903ab8f39b3348e1bb4e.Text = rw["JMBG"].ToString();
+            tbPIB.Text = rw["PIB"].ToString();
+            tbJMBG.Text = rw["JMBG"].ToString();
             c7eee0076d6077bb2b24d7708a7f552e3.Value = (int)rw["PARTNERS_EMPLOYEES"];
             c6f2336da1fce6f9fffabc9986ec82370.Checked = (bool)rw["ISVAT"];
             c797021eb16f09f13b17766cbdd32c442.Text = rw["POST_CODE"].ToString();

@@ -49,11 +49,11 @@ namespace ima
             string sRegNo = "0";
             // The VAT number is not trimmed or cut, unlike the registration number. An empty field
             // searches for VatNo = '0'.
-            bool bRegNoEmpty = !(c662dc18a326afee5613f218f763c09e2.Text != "");
+            bool bRegNoEmpty = !(tbPIB.Text != "");
 
             if (bRegNoEmpty != true)
             {
-                sRegNo = c662dc18a326afee5613f218f763c09e2.Text;
+                sRegNo = tbPIB.Text;
             }
 
             // Single quotes in the VAT number are doubled because the value sits inside a quoted
@@ -333,7 +333,7 @@ namespace ima
         {
             // The open button stays disabled while the web field is empty. A field holding only
             // spaces still enables it.
-            cda935e57856e4f5a345e65fa31ab9917.Enabled = c0d6a84b6d73efa6376a35adfe5976bd4.Text.Length > 0;
+            btnOpenWeb.Enabled = c0d6a84b6d73efa6376a35adfe5976bd4.Text.Length > 0;
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -549,7 +549,7 @@ namespace ima
             // reads only the sender.
             btnBasicData_MouseClick(c621da571c2a44ab127bbe21701bb704e, null);
 
-            c6dac92f459ba903ab8f39b3348e1bb4e.Focus();
+            tbJMBG.Focus();
         }
 
         private void pLabelFilters_Click(object sender, EventArgs e)

@@ -83,7 +83,7 @@ namespace ima
 					int homePageID = -1;
 					// Only the edit button locks the record and passes its ID. Any other sender
 					// keeps -1, which opens the dialog for a new record.
-					bool flag = sender == this.ca517c7bc30dc17cc8308ff63e3c54333;
+					bool flag = sender == this.btnEditHomePage;
 					if (flag)
 					{
 						flag = Locking.IsRecordLocked(lockName, this.c6ecfd392420b419f8cfe64bf46498dfb.CurrentID);
@@ -218,7 +218,7 @@ namespace ima
 			bool flag = sender == this.c4df88f5402cb71821bbdbef383a3be57;
 			if (flag)
 			{
-				int num = dlgApplianceAddressLink.Setup(this.cccf77f7b91749589004d5ba2cdb32673.CurrentID, this.c1a154cb3c5f501316f56ec45eeef733e.grd.CurrentID);
+				int num = dlgApplianceAddressLink.Setup(this.grdApplianceAddressLinks.CurrentID, this.c1a154cb3c5f501316f56ec45eeef733e.grd.CurrentID);
 			}
 			else
 			{
@@ -235,7 +235,7 @@ namespace ima
 
 		private void btnDeleteApplianceAddressLink_Click(object sender, EventArgs e)
 		{
-			int num = DatabaseUtils.DBUtils.DeleteRecord("flgPartnerDetAddressLink", "id_part_det_address_link", this.cccf77f7b91749589004d5ba2cdb32673.CurrentID, true, true, true);
+			int num = DatabaseUtils.DBUtils.DeleteRecord("flgPartnerDetAddressLink", "id_part_det_address_link", this.grdApplianceAddressLinks.CurrentID, true, true, true);
 			this.LoadApplianceAddressLinks(-1);
 		}
 
@@ -250,7 +250,7 @@ namespace ima
 			bool flag = dlgLoadImage.ShowDialog() == DialogResult.OK;
 			if (flag)
 			{
-				this.cf5b843e72d8d97e4de0ef40935738f46.Image = dlgLoadImage.savedImage;
+				this.picPhoto.Image = dlgLoadImage.savedImage;
 			}
 			dlgLoadImage.Dispose();
 		}
@@ -359,10 +359,10 @@ namespace ima
 			MasterData.CompanySpecific.dlgLinkedPartner dlgLinkedPartner = new MasterData.CompanySpecific.dlgLinkedPartner();
 			dlgLinkedPartner.master_partner_code = this.cb3a1fcc1e533101c5da35d553e9303dd.Text;
 			dlgLinkedPartner.master_partner_id = this.recID;
-			bool flag = sender == this.caa6e8265f1018575cb694723f3fdfcdd;
+			bool flag = sender == this.btnEditLinkedPartner;
 			if (flag)
 			{
-				dlgLinkedPartner.current_partner_id = this.c9646479c5fd8b6d1b03e95a29cc8820f.CurrentID;
+				dlgLinkedPartner.current_partner_id = this.grdLinkedPartners.CurrentID;
 			}
 			dlgLinkedPartner.Setup();
 			dlgLinkedPartner.ShowDialog();
@@ -403,14 +403,14 @@ namespace ima
 					returnedAddress.Addr_GeoNo = dataRow["cpost_point_no"].ToString();
 					dataRow["aggr_para"] = Contact.FormatAddressWithSpaces(returnedAddress, false, false);
 				}
-				this.c9646479c5fd8b6d1b03e95a29cc8820f.Setup(dataSet.dataSet, "id_partner", GV.gv.UserData.HeadersMultiline);
-				this.c9646479c5fd8b6d1b03e95a29cc8820f.Columns["tbl_partner"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-				this.c9646479c5fd8b6d1b03e95a29cc8820f.Columns["aggr_para"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+				this.grdLinkedPartners.Setup(dataSet.dataSet, "id_partner", GV.gv.UserData.HeadersMultiline);
+				this.grdLinkedPartners.Columns["tbl_partner"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+				this.grdLinkedPartners.Columns["aggr_para"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 				// A value of -1 leaves the grid position to Setup.
 				flag = (locateID != -1);
 				if (flag)
 				{
-					this.c9646479c5fd8b6d1b03e95a29cc8820f.Locate("id_partner", locateID);
+					this.grdLinkedPartners.Locate("id_partner", locateID);
 				}
 			}
 			else
@@ -420,8 +420,8 @@ namespace ima
 			// Edit and delete also need at least one row in the grid; insert depends only on the
 			// user's rights.
 			this.cda9eb5128e44987667eec696959c523b.Enabled = GV.gv.pageRight.canInsert;
-			this.caa6e8265f1018575cb694723f3fdfcdd.Enabled = (GV.gv.pageRight.canEdit && this.c9646479c5fd8b6d1b03e95a29cc8820f.Rows.Count > 0);
-			this.c5935817981379273f724d4787d31922d.Enabled = (GV.gv.pageRight.canDelete && this.c9646479c5fd8b6d1b03e95a29cc8820f.Rows.Count > 0);
+			this.btnEditLinkedPartner.Enabled = (GV.gv.pageRight.canEdit && this.grdLinkedPartners.Rows.Count > 0);
+			this.c5935817981379273f724d4787d31922d.Enabled = (GV.gv.pageRight.canDelete && this.grdLinkedPartners.Rows.Count > 0);
 		}
 
 		/// <summary>
@@ -433,7 +433,7 @@ namespace ima
 			bool flag = global::Utils.gf.pMessage("Biztosan törli a tagvállalatot?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes;
 			if (flag)
 			{
-				DatabaseUtils.DBUtils.RunOneSQLwException("delete from flgCompanyAddresses where id_partner_sister =" + this.c9646479c5fd8b6d1b03e95a29cc8820f.CurrentID, true);
+				DatabaseUtils.DBUtils.RunOneSQLwException("delete from flgCompanyAddresses where id_partner_sister =" + this.grdLinkedPartners.CurrentID, true);
 				this.LoadLinkedPartners(-1);
 			}
 		}
