@@ -43,7 +43,7 @@ namespace ima
 			dlgTaxType dlgTaxType = new dlgTaxType();
 			if (sender == this.c57ac560d7ca30a8057cff25b108d908f)
 			{
-				dlgTaxType.Setup(this.cbba140231c17777b13427c6f557172b9.CurrentID, this.recID);
+				dlgTaxType.Setup(this.grdTaxTypes.CurrentID, this.recID);
 			}
 			else
 			{

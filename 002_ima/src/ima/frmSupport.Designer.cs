@@ -23,7 +23,7 @@ namespace ima
 		private pDBGridViewSpecial_Ima2 grdCurrencyCBR;
 		private pDBGridViewSpecial_Ima2 c2906a01d24e4451e20848fb1828e82fa;
 		private pDBGridViewSpecial_Ima2 c96f0314cc33c21a44137601f6e0a081e;
-		private pDBGridViewSpecial_Ima2 cbba140231c17777b13427c6f557172b9;
+		private pDBGridViewSpecial_Ima2 grdTaxTypes;
 		private pLabel lblAlertVehFix;
 		private pLabel lblAlertVehInsurance;
 		private pLabel lblAlertVehServiceDistance;
@@ -235,7 +235,7 @@ namespace ima
 			this.grdCurrencyCBR = new pDBGridViewSpecial_Ima2();
 			this.c2906a01d24e4451e20848fb1828e82fa = new pDBGridViewSpecial_Ima2();
 			this.c96f0314cc33c21a44137601f6e0a081e = new pDBGridViewSpecial_Ima2();
-			this.cbba140231c17777b13427c6f557172b9 = new pDBGridViewSpecial_Ima2();
+			this.grdTaxTypes = new pDBGridViewSpecial_Ima2();
 			this.lblAlertVehFix = new pLabel();
 			this.lblAlertVehInsurance = new pLabel();
 			this.lblAlertVehServiceDistance = new pLabel();
@@ -436,7 +436,7 @@ namespace ima
 			this.grdCurrencyCBR.Name = "c105acdca3ad99462837d4830fe1f6623";
 			this.c2906a01d24e4451e20848fb1828e82fa.Name = "c2906a01d24e4451e20848fb1828e82fa";
 			this.c96f0314cc33c21a44137601f6e0a081e.Name = "c96f0314cc33c21a44137601f6e0a081e";
-			this.cbba140231c17777b13427c6f557172b9.Name = "cbba140231c17777b13427c6f557172b9";
+			this.grdTaxTypes.Name = "cbba140231c17777b13427c6f557172b9";
 			this.lblAlertVehFix.Name = "lblAlertVehFix";
 			this.lblAlertVehInsurance.Name = "lblAlertVehInsurance";
 			this.lblAlertVehServiceDistance.Name = "lblAlertVehServiceDistance";
@@ -649,9 +649,9 @@ namespace ima
 			this.c96f0314cc33c21a44137601f6e0a081e.Size = new System.Drawing.Size(500, 150);
 			this.c96f0314cc33c21a44137601f6e0a081e.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.c96f0314cc33c21a44137601f6e0a081e);
-			this.cbba140231c17777b13427c6f557172b9.Size = new System.Drawing.Size(500, 150);
-			this.cbba140231c17777b13427c6f557172b9.GridSettings = this.grs;
-			this.flpSupport.Controls.Add(this.cbba140231c17777b13427c6f557172b9);
+			this.grdTaxTypes.Size = new System.Drawing.Size(500, 150);
+			this.grdTaxTypes.GridSettings = this.grs;
+			this.flpSupport.Controls.Add(this.grdTaxTypes);
 			this.flpSupport.Controls.Add(this.lblAlertVehFix);
 			this.flpSupport.Controls.Add(this.lblAlertVehInsurance);
 			this.flpSupport.Controls.Add(this.lblAlertVehServiceDistance);
@@ -842,7 +842,7 @@ namespace ima
 			this.pToolStripButton_UploadedImageSizes.Click += new System.EventHandler(this.pToolStripButton_UploadedImageSizes_Click);
 			this.Load += new System.EventHandler(this.frmSupport_Load);
 			this.c2906a01d24e4451e20848fb1828e82fa.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_VatTypes_DoubleClick);
-			this.cbba140231c17777b13427c6f557172b9.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_TaxTypes_DoubleClick);
+			this.grdTaxTypes.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_TaxTypes_DoubleClick);
 			this.ClientSize = new System.Drawing.Size(1000, 700);
 			this.Controls.Add(this.tcMain);
 			this.Controls.Add(this.c4b281759fac3b7c0416f49ef73e3364c);

@@ -167,8 +167,8 @@ namespace ima{
 				}
 			}
 
-			cbba140231c17777b13427c6f557172b9.Setup(result.dataSet,"tvTaxTypes",GV.gv.UserData.HeadersMultiline);
-			cbba140231c17777b13427c6f557172b9.Columns["TaxKind_text"].AutoSizeMode=System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+			grdTaxTypes.Setup(result.dataSet,"tvTaxTypes",GV.gv.UserData.HeadersMultiline);
+			grdTaxTypes.Columns["TaxKind_text"].AutoSizeMode=System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 		}
 
 		private void pToolStripButton_VatTypes_Rates_Click(object sender,System.EventArgs e){
@@ -189,7 +189,7 @@ namespace ima{
 		private void pToolStripButton_TaxTypes_Rates_Click(object sender,System.EventArgs e){
 
 			dlgTaxType dlgtaxtype=new dlgTaxType();
-			if(sender==c57ac560d7ca30a8057cff25b108d908f)dlgtaxtype.Setup(cbba140231c17777b13427c6f557172b9.CurrentID      ,-1);
+			if(sender==c57ac560d7ca30a8057cff25b108d908f)dlgtaxtype.Setup(grdTaxTypes.CurrentID      ,-1);
 			else dlgtaxtype.Setup(-1,-1);
 			DialogResult dialogresult=dlgtaxtype.ShowDialog();
 

@@ -90,7 +90,7 @@ namespace ima.MasterData.CompanySpecific
             this.cmd_DeleteAddress = new ToolStripButton();
             this.dgvAddress = new pComponents.pDBGridViewSpecial_Ima2();
             this.c2906a01d24e4451e20848fb1828e82fa = new pComponents.pDBGridViewSpecial_Ima2();
-            this.cbba140231c17777b13427c6f557172b9 = new pComponents.pDBGridViewSpecial_Ima2();
+            this.grdTaxTypes = new pComponents.pDBGridViewSpecial_Ima2();
             this.panel_Partner.SuspendLayout();
             this.SuspendLayout();
             // toolStrip_Main: the VAT number and tax mapping edit buttons
@@ -449,16 +449,16 @@ namespace ima.MasterData.CompanySpecific
             this.c2906a01d24e4451e20848fb1828e82fa.Name = "c2906a01d24e4451e20848fb1828e82fa";
             this.c2906a01d24e4451e20848fb1828e82fa.GridSettings = this.grs;
             this.c2906a01d24e4451e20848fb1828e82fa.TabIndex = 65;
-            this.cbba140231c17777b13427c6f557172b9.AllowUserToAddRows = false;
-            this.cbba140231c17777b13427c6f557172b9.AllowUserToDeleteRows = false;
-            this.cbba140231c17777b13427c6f557172b9.ReadOnly = true;
-            this.cbba140231c17777b13427c6f557172b9.MultiSelect = false;
-            this.cbba140231c17777b13427c6f557172b9.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.cbba140231c17777b13427c6f557172b9.Location = new System.Drawing.Point(6, 1281);
-            this.cbba140231c17777b13427c6f557172b9.Size = new System.Drawing.Size(418, 120);
-            this.cbba140231c17777b13427c6f557172b9.Name = "cbba140231c17777b13427c6f557172b9";
-            this.cbba140231c17777b13427c6f557172b9.GridSettings = this.grs;
-            this.cbba140231c17777b13427c6f557172b9.TabIndex = 66;
+            this.grdTaxTypes.AllowUserToAddRows = false;
+            this.grdTaxTypes.AllowUserToDeleteRows = false;
+            this.grdTaxTypes.ReadOnly = true;
+            this.grdTaxTypes.MultiSelect = false;
+            this.grdTaxTypes.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdTaxTypes.Location = new System.Drawing.Point(6, 1281);
+            this.grdTaxTypes.Size = new System.Drawing.Size(418, 120);
+            this.grdTaxTypes.Name = "cbba140231c17777b13427c6f557172b9";
+            this.grdTaxTypes.GridSettings = this.grs;
+            this.grdTaxTypes.TabIndex = 66;
             // panel_Partner
             this.panel_Partner.AutoScroll = true;
             this.panel_Partner.Dock = System.Windows.Forms.DockStyle.Right;
@@ -532,7 +532,7 @@ namespace ima.MasterData.CompanySpecific
             this.panel_Partner.Controls.Add(this.toolStrip_Address);
             this.panel_Partner.Controls.Add(this.dgvAddress);
             this.panel_Partner.Controls.Add(this.c2906a01d24e4451e20848fb1828e82fa);
-            this.panel_Partner.Controls.Add(this.cbba140231c17777b13427c6f557172b9);
+            this.panel_Partner.Controls.Add(this.grdTaxTypes);
             // the handlers the pieces hold for these controls
             this.txt_vatid.Leave += new System.EventHandler(this.txt_vatid_Leave);
             this.txt_vatid.Validating += new System.ComponentModel.CancelEventHandler(this.txt_vatid_Validating);

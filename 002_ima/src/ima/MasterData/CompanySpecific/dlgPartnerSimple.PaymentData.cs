@@ -22,7 +22,7 @@ namespace ima.MasterData.CompanySpecific
         private pComponents.pMultiColumnCombo cbxVendorPostingGroup;
         private pComponents.pMultiColumnCombo ceb64af5a6f9c7c90ec19845322f53a2c;
         private pComponents.pDBGridViewSpecial_Ima2 c2906a01d24e4451e20848fb1828e82fa;
-        private pComponents.pDBGridViewSpecial_Ima2 cbba140231c17777b13427c6f557172b9;
+        private pComponents.pDBGridViewSpecial_Ima2 grdTaxTypes;
         private ToolStripButton c38b237ea3433b6df4f6cde93129ac48d;
         private ToolStripButton c57ac560d7ca30a8057cff25b108d908f;
 
@@ -94,8 +94,8 @@ namespace ima.MasterData.CompanySpecific
                 }
                 // Same pattern as LoadPartnerVat: labels go in first, then the grid is bound with
                 // taxMiroOnID as its key.
-                cbba140231c17777b13427c6f557172b9.Setup(result.dataSet, "taxMiroOnID", GV.gv.UserData.HeadersMultiline);
-                cbba140231c17777b13427c6f557172b9.Columns["status"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdTaxTypes.Setup(result.dataSet, "taxMiroOnID", GV.gv.UserData.HeadersMultiline);
+                grdTaxTypes.Columns["status"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             }
         }
 
@@ -297,7 +297,7 @@ namespace ima.MasterData.CompanySpecific
             // to this partner's recID.
             bool isEdit = sender == c57ac560d7ca30a8057cff25b108d908f;
             if (!isEdit) dialog.Setup(-1, this.recID);
-            else dialog.Setup(cbba140231c17777b13427c6f557172b9.CurrentID, this.recID);
+            else dialog.Setup(grdTaxTypes.CurrentID, this.recID);
             dialog.ShowDialog();
             bool ok = dialog.DialogResult == DialogResult.OK;
             // The grid is reloaded only on OK, so cancelling leaves the current view unchanged.
