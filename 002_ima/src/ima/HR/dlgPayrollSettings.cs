@@ -23,7 +23,7 @@ namespace ima.HR
         // The control placed under the laid-out fields.
         private Control cacf5740b2b7d48a135962fd047870df0;
         // The row selected on the calling form (SetcFormRowSelectedIndex).
-        private int c9f4ea0d25fc0fb85a2a2aefff6bb0c19 = -1;
+        private int formRowSelectedIndex = -1;
         // Cleared while the GL account dialog adds an account, set again once the accounts are reloaded.
         private bool SyncGrid = true;
         // The GL accounts the settings choose from (LoadGLAccounts).
@@ -161,7 +161,7 @@ namespace ima.HR
       
         internal void SetcFormRowSelectedIndex(int cValue_)
         {
-            c9f4ea0d25fc0fb85a2a2aefff6bb0c19 = cValue_;
+            formRowSelectedIndex = cValue_;
         }
 
         #region  REARRANGING CONTROLS
