@@ -31,15 +31,15 @@ namespace ima
 			}
 			
 			// The start date must not be later than the end date. Equal dates are allowed.
-			if (cdfc1e7883078186fe03f485eedecfe6b.Value > c6f3e4c223d8c47f1c3ef0f69dff7784d.Value)
+			if (dtpDateFrom.Value > dtpDateTo.Value)
 			{
 				gf.pMessage(lngCaptions[2585336], MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				cdfc1e7883078186fe03f485eedecfe6b.Focus();
+				dtpDateFrom.Focus();
 				return;
 			}
 			
 			// The duplicate check is limited to projects of the same project type kind.
-			if (Functions.CheckDuplicateRecords(pTables.tbProject, pTables.idProject, pFields.name, c7bb3630e8ace395eeeca96504c24b9b9.Text, false, recID, pFields.projectType + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714)) == true)
+			if (Functions.CheckDuplicateRecords(pTables.tbProject, pTables.idProject, pFields.name, c7bb3630e8ace395eeeca96504c24b9b9.Text, false, recID, pFields.projectType + SysEnums.seProjectTypeType_getDBvalue(projectType)) == true)
 			{
 				c7bb3630e8ace395eeeca96504c24b9b9.Focus();
 				return;
@@ -47,9 +47,9 @@ namespace ima
 
 			// A duplicate number blocks the save only when the number is not blank. Empty numbers
 			// may repeat.
-			if (Functions.CheckDuplicateRecords(pTables.tbProject, pTables.idProject, pFields.number, c8d2283b83a83508e5c9f250168251b7b.Text, false, recID, pFields.projectType + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714)) == true && c8d2283b83a83508e5c9f250168251b7b.Text.Trim() != "")
+			if (Functions.CheckDuplicateRecords(pTables.tbProject, pTables.idProject, pFields.number, tbNumber.Text, false, recID, pFields.projectType + SysEnums.seProjectTypeType_getDBvalue(projectType)) == true && tbNumber.Text.Trim() != "")
 			{
-				c8d2283b83a83508e5c9f250168251b7b.Focus();
+				tbNumber.Focus();
 				return;
 			}
 
@@ -59,24 +59,24 @@ namespace ima
 			
 			DBCommand.Parameters.Add(DBUtils.GetDBParamString("?name",c7bb3630e8ace395eeeca96504c24b9b9.Text));
 			
-			DBCommand.Parameters.Add(DBUtils.GetDBParamString("?number",c8d2283b83a83508e5c9f250168251b7b.Text));
+			DBCommand.Parameters.Add(DBUtils.GetDBParamString("?number",tbNumber.Text));
 			
-			DBCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateFrom",cdfc1e7883078186fe03f485eedecfe6b.Value));
+			DBCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateFrom",dtpDateFrom.Value));
 			
-			DBCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateTo",c6f3e4c223d8c47f1c3ef0f69dff7784d.Value));
+			DBCommand.Parameters.Add(DBUtils.GetDBParamDate("?dateTo",dtpDateTo.Value));
 			
 			DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?idOppStatus",Functions.ComboSelValue(c07f0e67eb931e9bc4bfab2dd5bf923a4)));
 			
 			DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?idCompany",Functions.ComboSelValue(c2545f4aa4fa9113d20a5f506b5a1c1f3)));
 			
-			DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?idCompanyContact",Functions.ComboSelValue(c62bd705bb1bad111aa72da98922600eb)));
+			DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?idCompanyContact",Functions.ComboSelValue(cbCompanyContact)));
 			
-			DBCommand.Parameters.Add(DBUtils.GetDBParamBool("?closed",cb9095d737f179780ed842e5c9766322b.Checked));
+			DBCommand.Parameters.Add(DBUtils.GetDBParamBool("?closed",chkClosed.Checked));
 			
-			DBCommand.Parameters.Add(DBUtils.GetDBParamString("?notice",c9cbafa46727caafd25c4e4052275f78d.Rtf));
+			DBCommand.Parameters.Add(DBUtils.GetDBParamString("?notice",rtbNotice.Rtf));
 			
 			
-			DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?idProjectAdministrator",Functions.ComboSelValue(c99be1e9e5aa19d795943dfd59fc53c30)));
+			DBCommand.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("?idProjectAdministrator",Functions.ComboSelValue(cbProjectAdministrator)));
 			
 			
 			DBCommand.Parameters.Add(DBUtils.GetDBParamDecimal("?hue",c129333e3bd058cbed50fa2a2d77521b4.Value));
@@ -128,13 +128,13 @@ namespace ima
 				// Grid syncing is paused while the child dialog is open and is always restored in
 				// finally.
 				SyncGrid = false;
-				int res = ds.Setup(-1, c0ddb2a1cdfee7281b8afcc84bd670714);
+				int res = ds.Setup(-1, projectType);
 				if (res == 0)
 				{
 					ds.ShowDialog();
 					// The status list is refilled to include a status just added. It is limited to
 					// this project type kind and to statuses with no class.
-					Functions.FillCombo(c07f0e67eb931e9bc4bfab2dd5bf923a4, pTables.tbProjectStatus, pFields.name, pTables.idProjectStatus + " where " + pFields.idProjectType + "=" + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714) + " and "  + pFields.idClass + " is null", false, false);
+					Functions.FillCombo(c07f0e67eb931e9bc4bfab2dd5bf923a4, pTables.tbProjectStatus, pFields.name, pTables.idProjectStatus + " where " + pFields.idProjectType + "=" + SysEnums.seProjectTypeType_getDBvalue(projectType) + " and "  + pFields.idClass + " is null", false, false);
 					// This selects the record returned by the status dialog.
 					cb.SelectedValue = ds.recID;
 				}
@@ -162,13 +162,13 @@ namespace ima
 			try
 			{
 				SyncGrid = false;
-				int res = ds.Setup(-1, c0ddb2a1cdfee7281b8afcc84bd670714);
+				int res = ds.Setup(-1, projectType);
 				if (res == 0)
 				{
 					ds.ShowDialog();
 					// This refills the company combo with project types of the current kind, then
 					// selects the one just created.
-					Functions.FillCombo(c2545f4aa4fa9113d20a5f506b5a1c1f3, pTables.tbProjectType, pFields.name, pFields.projectType + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714) + " and " + pFields.projectSection, false, false);
+					Functions.FillCombo(c2545f4aa4fa9113d20a5f506b5a1c1f3, pTables.tbProjectType, pFields.name, pFields.projectType + SysEnums.seProjectTypeType_getDBvalue(projectType) + " and " + pFields.projectSection, false, false);
 					cb.SelectedValue = ds.recID;
 				}
 				else
@@ -191,11 +191,11 @@ namespace ima
 		/// </summary>
 		void dlgProjectFormClosing(object sender, FormClosingEventArgs e)
 		{
-			GridFunctions.SaveGridProperties(ce49f8c948627c4ef8c8f5bc03ae1068b, Name);
-			GridFunctions.SaveGridProperties(c6fe9432944d0845496d0f0a9c63a05fe, Name);
-			GridFunctions.SaveGridProperties(cf6dba15ecc3fd525b3e77f5aee051925, Name);
-			GridFunctions.SaveGridProperties(cefca0ae44dd382b9689e3398bc6a28fa, Name);
-			GridFunctions.SaveGridProperties(cf63925c04008b8027d48f4f215ee4674, Name);
+			GridFunctions.SaveGridProperties(grdParticipants, Name);
+			GridFunctions.SaveGridProperties(grdOrders, Name);
+			GridFunctions.SaveGridProperties(grdActivities, Name);
+			GridFunctions.SaveGridProperties(grdImages, Name);
+			GridFunctions.SaveGridProperties(grdProjectImages, Name);
 			// An unsaved new record is deleted when the dialog closes, unless OK committed it.
 			if (DelRecOnExit) DBUtils.DeleteRecord(pTables.tbProject, pTables.idProject, recID, false, false, true);
 		}
@@ -213,13 +213,13 @@ namespace ima
 			// A new record (recID -1) or one with no child ids lists every project type of the
 			// current project type kind.
 			if (childIDs == "" || recID == -1)
-				SQLst = "select idProjectType as " + pTables.idProject + ", projectType as " + pFields.name + " from " + pTables.tbProjectType + " where " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714);
+				SQLst = "select idProjectType as " + pTables.idProject + ", projectType as " + pFields.name + " from " + pTables.tbProjectType + " where " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(projectType);
 			else
 			{
 				// Only entries that parse as integers are kept, because the list is pasted
 				// straight into the SQL "in (...)" clause. For example, "3, x,7" becomes "3,7".
 				string safeIDs = string.Join(",", (childIDs ?? "").Split(',').Select(s => s.Trim()).Where(s => { int id; return int.TryParse(s, out id); }).ToArray());
-				SQLst = "select distinct tbProject.idProjectType as " + pTables.idProject + ", projectType as " + pFields.name + " from " + (pTables.tbProjectType + "," + pTables.tbProject) + " where " + (pTables.tbProject + "." + pFields.idProjectType + "=" + pTables.tbProjectType + "." + pFields.idProjectType) + " and " + pFields.idProject + " in (" + safeIDs + ")" + " and " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(c0ddb2a1cdfee7281b8afcc84bd670714);
+				SQLst = "select distinct tbProject.idProjectType as " + pTables.idProject + ", projectType as " + pFields.name + " from " + (pTables.tbProjectType + "," + pTables.tbProject) + " where " + (pTables.tbProject + "." + pFields.idProjectType + "=" + pTables.tbProjectType + "." + pFields.idProjectType) + " and " + pFields.idProject + " in (" + safeIDs + ")" + " and " + pFields.projectType + "=" + SysEnums.seProjectTypeType_getDBvalue(projectType);
 			}
 			
 			dsStruct = DBUtils.GetDataSet(SQLst);
@@ -230,7 +230,7 @@ namespace ima
 				newRow[pTables.idProject] = -1;
 				// The general entry goes in at index 0 so it is shown before the database rows.
 				dsStruct.dataSet.Tables[0].Rows.InsertAt(newRow, 0);
-				Functions.FillCombo(c99be1e9e5aa19d795943dfd59fc53c30, pTables.idProject, pFields.name, dsStruct.dataSet, false, false);
+				Functions.FillCombo(cbProjectAdministrator, pTables.idProject, pFields.name, dsStruct.dataSet, false, false);
 			}
 		}
 		
@@ -245,7 +245,7 @@ namespace ima
 			string showClosed = "";
 			TDataSetStruct ds;
 			// Closed tasks are left out unless the show-closed box is checked.
-			if (ca7b44d66e817db095806188947327230.Checked == false) showClosed = " and " + pTables.tbOrder + '.' + pFields.onclosed + " = 0";
+			if (chkShowClosed.Checked == false) showClosed = " and " + pTables.tbOrder + '.' + pFields.onclosed + " = 0";
 			
 			// The company name is read from the main database and aliased to the idCompany column,
 			// so the grid shows the name instead of the id.
@@ -264,11 +264,11 @@ namespace ima
 					r[pFields.idCompany] = pLanguageClass.lngMain.TranslateOneValue(r[pFields.idCompany].ToString());
 				}
 				
-				c6fe9432944d0845496d0f0a9c63a05fe.Setup(ds.dataSet,pTables.idOrder,GV.gv.UserData.HeadersMultiline);
+				grdOrders.Setup(ds.dataSet,pTables.idOrder,GV.gv.UserData.HeadersMultiline);
 				// When cb is -1, the grid is refilled without moving to a specific row.
 				if (cb != -1)
 				{
-					c6fe9432944d0845496d0f0a9c63a05fe.Locate(pTables.idOrder,cb);
+					grdOrders.Locate(pTables.idOrder,cb);
 				}
 			}
 			else
@@ -276,8 +276,8 @@ namespace ima
 			
 			btnNewRow.Enabled = GV.gv.pageRight.canInsert;
 			// Editing needs both the edit right and at least one task row.
-			c02762bc347c943986fd973c4092036c0.Enabled = GV.gv.pageRight.canEdit && c6fe9432944d0845496d0f0a9c63a05fe.Rows.Count > 0;
-			c6fe9432944d0845496d0f0a9c63a05fe.Focus();
+			c02762bc347c943986fd973c4092036c0.Enabled = GV.gv.pageRight.canEdit && grdOrders.Rows.Count > 0;
+			grdOrders.Focus();
 		}
 		
 		/// <summary>
@@ -297,12 +297,12 @@ namespace ima
 				if (sender == c02762bc347c943986fd973c4092036c0)
 				{
 					/* Is other edits record */
-					if (Locking.IsRecordLocked(TableName, c6fe9432944d0845496d0f0a9c63a05fe.CurrentID)) return;
+					if (Locking.IsRecordLocked(TableName, grdOrders.CurrentID)) return;
 					
 					/* Get permission to lock the record */
-					bool success = Locking.LockRecord(TableName, c6fe9432944d0845496d0f0a9c63a05fe.CurrentID);
+					bool success = Locking.LockRecord(TableName, grdOrders.CurrentID);
 					
-					Id = c6fe9432944d0845496d0f0a9c63a05fe.CurrentID;
+					Id = grdOrders.CurrentID;
 				}
 				if (ds.Setup(Id, recID) == 0)
 				{
@@ -325,7 +325,7 @@ namespace ima
 			{
 				// This runs on every path, including the early return and the add path. It
 				// releases only a lock owned by this user on the current grid row.
-				bool success = Locking.UnlockOwnRecord(TableName, c6fe9432944d0845496d0f0a9c63a05fe.CurrentID);
+				bool success = Locking.UnlockOwnRecord(TableName, grdOrders.CurrentID);
 				SyncGrid = true;
 				ds.Dispose();
 			}
@@ -333,7 +333,7 @@ namespace ima
 		
 		void btRefreshClick(object sender, EventArgs e)
 		{
-			FillOrders(c6fe9432944d0845496d0f0a9c63a05fe.CurrentID);
+			FillOrders(grdOrders.CurrentID);
 		}
 
 		void GridOrdersCellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -354,7 +354,7 @@ namespace ima
 				// own tasks get the active icon.
 				if ( ((e.ColumnIndex == -1 && e.RowIndex > -1)) )
 				{
-					if (Convert.ToInt32(c6fe9432944d0845496d0f0a9c63a05fe.Rows[e.RowIndex].Cells[pTables.idUser].Value) == GV.gv.UserData.ID)
+					if (Convert.ToInt32(grdOrders.Rows[e.RowIndex].Cells[pTables.idUser].Value) == GV.gv.UserData.ID)
 						gf.DrawUserImage(12,12,ImaIcons.User_16x16,e,25);
 					else
 						gf.DrawUserImage(12,12,ImaIcons.UserInactive_16x16,e,25);
@@ -362,11 +362,11 @@ namespace ima
 
 				// The drawing column holds an integer percentage. It is cast directly, so a null
 				// or non-int value throws and the empty catch skips painting.
-				if ( e.ColumnIndex == c6fe9432944d0845496d0f0a9c63a05fe.Columns[pFields.drawing].Index)
+				if ( e.ColumnIndex == grdOrders.Columns[pFields.drawing].Index)
 				{
 					int h = 15;
 					int w = e.CellBounds.Width - 2;
-					int Pers = (int)c6fe9432944d0845496d0f0a9c63a05fe.Rows[e.RowIndex].Cells[pFields.drawing].Value;
+					int Pers = (int)grdOrders.Rows[e.RowIndex].Cells[pFields.drawing].Value;
 					// The label is built before clamping, so it shows the raw value (for example
 					// 120%), while the bar itself is clamped to 0..100.
 					string persStr = Pers.ToString() + "%";
@@ -458,9 +458,9 @@ namespace ima
 				// This row highlight rule matches the owner icon: the current user's tasks get the
 				// special colour.
 				if (Convert.ToInt32(r.Cells[pTables.idUser].Value) == GV.gv.UserData.ID)
-					c6fe9432944d0845496d0f0a9c63a05fe.SpecialBackColor = GV.gv.UserData.ActiveForeground;
+					grdOrders.SpecialBackColor = GV.gv.UserData.ActiveForeground;
 				else
-					c6fe9432944d0845496d0f0a9c63a05fe.SpecialBackColor = GV._UserBackground;
+					grdOrders.SpecialBackColor = GV._UserBackground;
 			}
 			catch
 			{

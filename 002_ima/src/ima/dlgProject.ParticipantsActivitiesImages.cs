@@ -29,21 +29,21 @@ namespace ima
                 // Editing is signalled by the sender being the edit button, so a double-click
                 // passes that button in; any other sender, such as the add button, opens the
                 // dialog with ID -1 to create a new participant.
-                if (sender == c49ddf9285559c23299c2a70982107352)
+                if (sender == btnEditParticipant)
                 {
                     // If another user holds the lock the handler returns at once, but the finally
                     // block still runs and calls UnlockOwnRecord; that call only releases a lock
                     // owned by this user.
-                    if (Locking.IsRecordLocked(strLockingEvent, this.ce49f8c948627c4ef8c8f5bc03ae1068b.CurrentID))
+                    if (Locking.IsRecordLocked(strLockingEvent, this.grdParticipants.CurrentID))
                     {
                         return;
                     }
                     else
                     {
-                        bool lockResult = Locking.LockRecord(strLockingEvent, this.ce49f8c948627c4ef8c8f5bc03ae1068b.CurrentID);
+                        bool lockResult = Locking.LockRecord(strLockingEvent, this.grdParticipants.CurrentID);
                     }
 
-                    iParticipantID = this.ce49f8c948627c4ef8c8f5bc03ae1068b.CurrentID;
+                    iParticipantID = this.grdParticipants.CurrentID;
                 }
 
                 // A participant ID of -1 asks the dialog to set up an empty record for insert.
@@ -73,7 +73,7 @@ namespace ima
                 // The lock key comes from the grid's CurrentID at this moment, so it matches the
                 // locked row only while the selection is unchanged; SyncGrid is turned off during
                 // the edit and restored after the unlock.
-                Locking.UnlockOwnRecord(strLockingEvent, this.ce49f8c948627c4ef8c8f5bc03ae1068b.CurrentID);
+                Locking.UnlockOwnRecord(strLockingEvent, this.grdParticipants.CurrentID);
                 this.SyncGrid = true;
 
                 if (form != null) form.Dispose();
@@ -90,7 +90,7 @@ namespace ima
             {
                 // The participant row is marked as deleted, not removed, and the current user's ID
                 // is passed with it; the grid is then reloaded with no row to focus.
-                int n = DBUtils.SetRecordAsDeleted(DmlEvents.dmlProject, DmlEvents.dmlProjectParticipant, "ID_PROJECT", "ID", GV.gv.UserData.ID.ToString(), this.ce49f8c948627c4ef8c8f5bc03ae1068b.CurrentID);
+                int n = DBUtils.SetRecordAsDeleted(DmlEvents.dmlProject, DmlEvents.dmlProjectParticipant, "ID_PROJECT", "ID", GV.gv.UserData.ID.ToString(), this.grdParticipants.CurrentID);
                 Fill_Participants(-1);
             }
         }
@@ -108,10 +108,10 @@ namespace ima
             global::Utils.Definitions.TDataSetStruct spc = DBUtils.GetDataSet(sqlStmt);
             if (spc.BasePackage.Result == Constants.Result.Success)
             {
-                GridFunctions.GetGridProperties(ce49f8c948627c4ef8c8f5bc03ae1068b, this.Name);
-                ce49f8c948627c4ef8c8f5bc03ae1068b.Setup(spc.dataSet, DmlEvents.dmlProjectParticipant, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdParticipants, this.Name);
+                grdParticipants.Setup(spc.dataSet, DmlEvents.dmlProjectParticipant, GV.gv.UserData.HeadersMultiline);
 
-                if (newFocusID != -1) ce49f8c948627c4ef8c8f5bc03ae1068b.Locate(DmlEvents.dmlProjectParticipant, newFocusID);
+                if (newFocusID != -1) grdParticipants.Locate(DmlEvents.dmlProjectParticipant, newFocusID);
             }
             else
             {
@@ -121,7 +121,7 @@ namespace ima
             // Edit and delete stay enabled only while the grid holds rows, so both handlers can
             // rely on CurrentID pointing at a real row. On a failed read the buttons follow
             // whatever the grid already held.
-            cd6dd7c96107203c09984e6e8e931f409.Enabled = c49ddf9285559c23299c2a70982107352.Enabled = ce49f8c948627c4ef8c8f5bc03ae1068b.Rows.Count > 0;
+            cd6dd7c96107203c09984e6e8e931f409.Enabled = btnEditParticipant.Enabled = grdParticipants.Rows.Count > 0;
         }
 
         private void grid_participants_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -130,7 +130,7 @@ namespace ima
             // rights and not on header cells, where the index is -1.
             if (GV.gv.pageRight.canEdit && e.ColumnIndex > -1 && e.RowIndex > -1)
             {
-                pDBToolStripButton_add_participant_Click(c49ddf9285559c23299c2a70982107352, null);
+                pDBToolStripButton_add_participant_Click(btnEditParticipant, null);
             }
         }
 
@@ -142,12 +142,12 @@ namespace ima
                 // are skipped.
                 if (e.ColumnIndex != -1 || e.RowIndex <= -1) return;
 
-                if (Convert.ToInt32(ce49f8c948627c4ef8c8f5bc03ae1068b.Rows[e.RowIndex].Cells["REPLY"].Value) == SysEnums.seProjectParticipantReply_getDBvalue(SysEnums.seProjectParticipantReply.ppr_yes))
+                if (Convert.ToInt32(grdParticipants.Rows[e.RowIndex].Cells["REPLY"].Value) == SysEnums.seProjectParticipantReply_getDBvalue(SysEnums.seProjectParticipantReply.ppr_yes))
                 {
                     gf.DrawUserImage(12, 12, GV.gv.REPLY_YES_ICON, e, 25);
                 }
 
-                if (Convert.ToInt32(ce49f8c948627c4ef8c8f5bc03ae1068b.Rows[e.RowIndex].Cells["REPLY"].Value) == SysEnums.seProjectParticipantReply_getDBvalue(SysEnums.seProjectParticipantReply.ppr_no))
+                if (Convert.ToInt32(grdParticipants.Rows[e.RowIndex].Cells["REPLY"].Value) == SysEnums.seProjectParticipantReply_getDBvalue(SysEnums.seProjectParticipantReply.ppr_no))
                 {
                     gf.DrawUserImage(12, 12, GV.gv.REPLY_NO_ICON, e, 25);
                 }
@@ -164,15 +164,15 @@ namespace ima
                 // next.
                 if (Convert.ToInt32(row.Cells["REPLY"].Value) == SysEnums.seProjectParticipantReply_getDBvalue(SysEnums.seProjectParticipantReply.ppr_yes))
                 {
-                    ce49f8c948627c4ef8c8f5bc03ae1068b.SpecialBackColor = GV.gv.ProjectParticipantBackColorYes;
+                    grdParticipants.SpecialBackColor = GV.gv.ProjectParticipantBackColorYes;
                 }
                 else if (Convert.ToInt32(row.Cells["REPLY"].Value) == SysEnums.seProjectParticipantReply_getDBvalue(SysEnums.seProjectParticipantReply.ppr_no))
                 {
-                    ce49f8c948627c4ef8c8f5bc03ae1068b.SpecialBackColor = GV.gv.ProjectParticipantBackColorNo;
+                    grdParticipants.SpecialBackColor = GV.gv.ProjectParticipantBackColorNo;
                 }
                 else
                 {
-                    ce49f8c948627c4ef8c8f5bc03ae1068b.SpecialBackColor = Color.White;
+                    grdParticipants.SpecialBackColor = Color.White;
                 }
             }
             catch { }
@@ -198,20 +198,20 @@ namespace ima
                 // an existing task and takes a lock on it.
                 if (sender == c068ffc5117945db468530689e88a254a)
                 {
-                    if (Locking.IsRecordLocked(strLockingEvent, this.cf6dba15ecc3fd525b3e77f5aee051925.CurrentID))
+                    if (Locking.IsRecordLocked(strLockingEvent, this.grdActivities.CurrentID))
                     {
                         return;
                     }
                     else
                     {
-                        bool lockResult = Locking.LockRecord(strLockingEvent, this.cf6dba15ecc3fd525b3e77f5aee051925.CurrentID);
+                        bool lockResult = Locking.LockRecord(strLockingEvent, this.grdActivities.CurrentID);
                     }
 
-                    iActivityID = this.cf6dba15ecc3fd525b3e77f5aee051925.CurrentID;
+                    iActivityID = this.grdActivities.CurrentID;
                 }
 
                 // The project type goes to the dialog together with the task ID.
-                if (form.Setup(iActivityID, c0ddb2a1cdfee7281b8afcc84bd670714) == Constants.Result.Success)
+                if (form.Setup(iActivityID, projectType) == Constants.Result.Success)
                 {
                     DialogResult dlgResult2 = form.ShowDialog();
 
@@ -232,7 +232,7 @@ namespace ima
             }
             finally
             {
-                Locking.UnlockOwnRecord(strLockingEvent, this.cf6dba15ecc3fd525b3e77f5aee051925.CurrentID);
+                Locking.UnlockOwnRecord(strLockingEvent, this.grdActivities.CurrentID);
                 this.SyncGrid = true;
 
                 if (form != null) form.Dispose();
@@ -249,7 +249,7 @@ namespace ima
             {
                 // The task is removed from the project-work table by the current task grid's ID;
                 // the boolean flags are passed to DeleteRecord as they stand.
-                DBUtils.DeleteRecord(DmlEvents.dmlProjectWork, DmlEvents.dmlProjectWorkTopicHeaders, this.cf6dba15ecc3fd525b3e77f5aee051925.CurrentID, false, true, true);
+                DBUtils.DeleteRecord(DmlEvents.dmlProjectWork, DmlEvents.dmlProjectWorkTopicHeaders, this.grdActivities.CurrentID, false, true, true);
                 Fill_Activities(-1);
             }
         }
@@ -263,7 +263,7 @@ namespace ima
 
             // Events sort by the SÜNDMUSE_STATUS_ID column and projects by PROJEKTI_STATUS_ID, so
             // the view must provide both column names.
-            if (c0ddb2a1cdfee7281b8afcc84bd670714 == SysEnums.seProjectType.pt_event) projectCaption = "SÜNDMUSE";
+            if (projectType == SysEnums.seProjectType.pt_event) projectCaption = "SÜNDMUSE";
 
             // String.Format fills {0} with the caption chosen above; recID is joined in before
             // formatting.
@@ -271,17 +271,17 @@ namespace ima
             if (spc.BasePackage.Result == Constants.Result.Success)
             {
 
-                GridFunctions.GetGridProperties(cf6dba15ecc3fd525b3e77f5aee051925, this.Name);
-                cf6dba15ecc3fd525b3e77f5aee051925.Setup(spc.dataSet, DmlEvents.dmlProjectWorkTopicHeaders, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdActivities, this.Name);
+                grdActivities.Setup(spc.dataSet, DmlEvents.dmlProjectWorkTopicHeaders, GV.gv.UserData.HeadersMultiline);
 
-                if (newFocusID != -1) cf6dba15ecc3fd525b3e77f5aee051925.Locate(DmlEvents.dmlProjectWorkTopicHeaders, newFocusID);
+                if (newFocusID != -1) grdActivities.Locate(DmlEvents.dmlProjectWorkTopicHeaders, newFocusID);
             }
             else
             {
                 FileUtils.WriteInLogIMA("Viga ÜLESANNETE lugemisel: " + spc.BasePackage.LogMessage);
             }
 
-            cbd09a9a366531f343b8e418113ee5a5d.Enabled = c068ffc5117945db468530689e88a254a.Enabled = cf6dba15ecc3fd525b3e77f5aee051925.Rows.Count > 0;
+            cbd09a9a366531f343b8e418113ee5a5d.Enabled = c068ffc5117945db468530689e88a254a.Enabled = grdActivities.Rows.Count > 0;
         }
 
         private void grid_activities_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -308,10 +308,10 @@ namespace ima
             if (spc.BasePackage.Result == Constants.Result.Success)
             {
 
-                GridFunctions.GetGridProperties(cefca0ae44dd382b9689e3398bc6a28fa, this.Name);
-                cefca0ae44dd382b9689e3398bc6a28fa.Setup(spc.dataSet, DmlEvents.dmlImages, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdImages, this.Name);
+                grdImages.Setup(spc.dataSet, DmlEvents.dmlImages, GV.gv.UserData.HeadersMultiline);
 
-                if (newFocusID != -1) cefca0ae44dd382b9689e3398bc6a28fa.Locate(DmlEvents.dmlProjectParticipant, newFocusID);
+                if (newFocusID != -1) grdImages.Locate(DmlEvents.dmlProjectParticipant, newFocusID);
             }
             else
             {
@@ -323,12 +323,12 @@ namespace ima
         {
             // With no image selected (CurrentID below 1) the linked-project grid keeps its old
             // content.
-            if (cefca0ae44dd382b9689e3398bc6a28fa.CurrentID < 1)
+            if (grdImages.CurrentID < 1)
             {
                 return;
             }
 
-            int id_image = cefca0ae44dd382b9689e3398bc6a28fa.CurrentID;
+            int id_image = grdImages.CurrentID;
 
             // The images grid only lists the images of the project with ID recID, and this query
             // loads the project links of the image selected there.
@@ -336,10 +336,10 @@ namespace ima
             if (spc.BasePackage.Result == Constants.Result.Success)
             {
 
-                GridFunctions.GetGridProperties(cefca0ae44dd382b9689e3398bc6a28fa, this.Name);
-                cf63925c04008b8027d48f4f215ee4674.Setup(spc.dataSet, DmlEvents.dmlProjectImages, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdImages, this.Name);
+                grdProjectImages.Setup(spc.dataSet, DmlEvents.dmlProjectImages, GV.gv.UserData.HeadersMultiline);
 
-                if (newFocusID != -1) cf63925c04008b8027d48f4f215ee4674.Locate(DmlEvents.dmlProjectImages, newFocusID);
+                if (newFocusID != -1) grdProjectImages.Locate(DmlEvents.dmlProjectImages, newFocusID);
             }
             else
             {
@@ -399,7 +399,7 @@ namespace ima
             dlgHistory form = new dlgHistory();
             // The source control's Tag must not be null here, or ToString throws. Every type other
             // than a project is shown in the history as SÜNDMUS.
-            form.Setup(this.recID, true, this.cmsHistory.SourceControl.Tag.ToString(), ((c0ddb2a1cdfee7281b8afcc84bd670714 != SysEnums.seProjectType.pt_proj) ? "SÜNDMUS" : "PROJEKT"), "PROJEKT");
+            form.Setup(this.recID, true, this.cmsHistory.SourceControl.Tag.ToString(), ((projectType != SysEnums.seProjectType.pt_proj) ? "SÜNDMUS" : "PROJEKT"), "PROJEKT");
             form.ShowDialog(); form.Dispose();
         }
 
@@ -407,12 +407,12 @@ namespace ima
         {
             // The name and the creator boxes both rebuild the same header label, so either edit
             // keeps it in step.
-            c129333e3bd058cbed50fa2a2d77521b4.pLabel1.Text = c8d2283b83a83508e5c9f250168251b7b.Text + ": " + c7bb3630e8ace395eeeca96504c24b9b9.Text;
+            c129333e3bd058cbed50fa2a2d77521b4.pLabel1.Text = tbNumber.Text + ": " + c7bb3630e8ace395eeeca96504c24b9b9.Text;
         }
 
         private void textBox_project_creator_TextChanged(object sender, EventArgs e)
         {
-            c129333e3bd058cbed50fa2a2d77521b4.pLabel1.Text = c8d2283b83a83508e5c9f250168251b7b.Text + ": " + c7bb3630e8ace395eeeca96504c24b9b9.Text;
+            c129333e3bd058cbed50fa2a2d77521b4.pLabel1.Text = tbNumber.Text + ": " + c7bb3630e8ace395eeeca96504c24b9b9.Text;
         }
 
         private void pDBToolStripButton_refresh_Click(object sender, EventArgs e)
