@@ -220,7 +220,7 @@ namespace ima
             // Validation runs when the amount is positive, or when it is any nonzero value and the
             // flag allows a negative amount; an empty or unparsable text reads as 0 and is
             // skipped.
-            if (FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0) > 0 || (c1fe295330513483186dc2edf9595a424 && FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0) != 0))
+            if (FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0) > 0 || (isNegativeAmount && FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0) != 0))
             {
                 // Control validation runs only when all child controls pass their own validation
                 // first.
@@ -238,17 +238,17 @@ namespace ima
         private int lineDate = -1;
         /// <summary>The expense's description (the purchase line's text).</summary>
         private string lineDescription = "";
-        private string c411b78c067c71b3be2e604771c26cf9d = "";
+        private string expenseDescription = "";
         /// <summary>The mileage the expense is booked at (none: -1).</summary>
-        private int c334d0cec63055b9091d00cab1d5f8acf = -1;
+        private int expenseMileage = -1;
         /// <summary>A negative line (a credit note) may book a negative amount.</summary>
-        private bool c1fe295330513483186dc2edf9595a424 = false;
+        private bool isNegativeAmount = false;
 
         /// <summary>The mileage in km the expense is booked at (none: -1).</summary>
         private int c306fd1765740e7ced24b0ebc8952e3e2 = -1;
 
         /// <summary>The tab page that decides what the amount is booked as: the selected one.</summary>
-        private TabPage c331a2bc11d467bc55e46f608ab6e2bb9
+        private TabPage SelectedExpenseTab
         {
             get { return tbcExpenses.SelectedTab; }
         }
@@ -279,11 +279,11 @@ namespace ima
         {
             purchaseLineID = lineID;
             lineAmount = amount;
-            c1fe295330513483186dc2edf9595a424 = amount < 0;
+            isNegativeAmount = amount < 0;
             c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(amount);
             lineDate = date;
             lineDescription = lineText;
-            c411b78c067c71b3be2e604771c26cf9d = lineText;
+            expenseDescription = lineText;
             RefreshVehicles();
             return 0;
         }
@@ -368,9 +368,9 @@ namespace ima
         // description, date, amount and mileage.
         private Boolean ApyAddExpense() { return ApyAddToVehicle(lineDescription, Strings.stMileageError); }
         private Boolean ApyAddIncome() { return ApyAddToVehicle(lineDescription, Strings.stMileageError); }
-        private Boolean ApyAddService() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
-        private Boolean ApyAddOutCar() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
-        private Boolean ApyAddServiceEx() { return ApyAddToVehicle(c411b78c067c71b3be2e604771c26cf9d, Strings.stMileageError); }
+        private Boolean ApyAddService() { return ApyAddToVehicle(expenseDescription, Strings.stMileageError); }
+        private Boolean ApyAddOutCar() { return ApyAddToVehicle(expenseDescription, Strings.stMileageError); }
+        private Boolean ApyAddServiceEx() { return ApyAddToVehicle(expenseDescription, Strings.stMileageError); }
 
         private Boolean ApyAddToVehicle(string description, string logPrefix)
         {
@@ -398,7 +398,7 @@ namespace ima
                 Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, description));
                 Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));
-                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, c334d0cec63055b9091d00cab1d5f8acf));
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, expenseMileage));
                 Command.Transaction = DBUtils.dbTransaction;
                 Command.ExecuteNonQuery();
                 DBUtils.Commit();
@@ -431,7 +431,7 @@ namespace ima
         private System.Windows.Forms.TabPage tbpTires;
         private pComponents.pTextBox c8679755fe9b73a74797640d964dc889c;
         private pComponents.pLabel lblAmount;
-        private ima.UserControls.ucFilterItem ceae9a73a1a658d84ce297c4aa6c03f2a;
+        private ima.UserControls.ucFilterItem ucPart;
         private pComponents.pMultiColumnCombo ca688fc3fbd9edeb8e6cdee2e0a534483;
         private pComponents.pDBGridViewSpecial_Ima2 c9cce32bdd6a55ad4c973bd876350e889;
         private pComponents.pToolButton c27e9e6c603e15eb93bee9e7d95ec711d;
@@ -449,7 +449,7 @@ namespace ima
         private pComponents.pToolButton cd01d69f35a7c73c7906c4d4757f1538f;
         private pComponents.pDBGridViewSpecial_Ima2 c6c94ae12de2f1d03005dce0a75d96e33;
         private pComponents.pToolButton btnAssuranceEdit;
-        private pComponents.pToolButton c19c5ffb01fd395d61d290cbf9805b4d1;
+        private pComponents.pToolButton btnAssuranceDelete;
         private pComponents.pDBGridViewSpecial_Ima2 cd3648c95de149fc68f1beca81c53c48a;
         private pComponents.pToolButton cd1035c2f8ba9699b2d2d87a26693b1e4;
         private pComponents.pToolButton cb61ae39348a3e6d18f76b25d560e9482;
@@ -472,7 +472,7 @@ namespace ima
             this.tbpTires = new System.Windows.Forms.TabPage();
             this.c8679755fe9b73a74797640d964dc889c = new pComponents.pTextBox();
             this.lblAmount = new pComponents.pLabel();
-            this.ceae9a73a1a658d84ce297c4aa6c03f2a = new ima.UserControls.ucFilterItem();
+            this.ucPart = new ima.UserControls.ucFilterItem();
             this.ca688fc3fbd9edeb8e6cdee2e0a534483 = new pComponents.pMultiColumnCombo();
             this.c9cce32bdd6a55ad4c973bd876350e889 = new pComponents.pDBGridViewSpecial_Ima2();
             this.c27e9e6c603e15eb93bee9e7d95ec711d = new pComponents.pToolButton();
@@ -490,7 +490,7 @@ namespace ima
             this.cd01d69f35a7c73c7906c4d4757f1538f = new pComponents.pToolButton();
             this.c6c94ae12de2f1d03005dce0a75d96e33 = new pComponents.pDBGridViewSpecial_Ima2();
             this.btnAssuranceEdit = new pComponents.pToolButton();
-            this.c19c5ffb01fd395d61d290cbf9805b4d1 = new pComponents.pToolButton();
+            this.btnAssuranceDelete = new pComponents.pToolButton();
             this.cd3648c95de149fc68f1beca81c53c48a = new pComponents.pDBGridViewSpecial_Ima2();
             this.cd1035c2f8ba9699b2d2d87a26693b1e4 = new pComponents.pToolButton();
             this.cb61ae39348a3e6d18f76b25d560e9482 = new pComponents.pToolButton();
@@ -630,12 +630,12 @@ namespace ima
             this.btnAssuranceEdit.Enabled = false;
             this.btnAssuranceEdit.Click += new System.EventHandler(this.AssuranceAdd);
             this.tbpInspectionsEx.Controls.Add(this.btnAssuranceEdit);
-            this.c19c5ffb01fd395d61d290cbf9805b4d1.Name = "c19c5ffb01fd395d61d290cbf9805b4d1";
-            this.c19c5ffb01fd395d61d290cbf9805b4d1.Text = "Delete";
-            this.c19c5ffb01fd395d61d290cbf9805b4d1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.c19c5ffb01fd395d61d290cbf9805b4d1.Enabled = false;
-            this.c19c5ffb01fd395d61d290cbf9805b4d1.Click += new System.EventHandler(this.AssuranceDelete);
-            this.tbpInspectionsEx.Controls.Add(this.c19c5ffb01fd395d61d290cbf9805b4d1);
+            this.btnAssuranceDelete.Name = "c19c5ffb01fd395d61d290cbf9805b4d1";
+            this.btnAssuranceDelete.Text = "Delete";
+            this.btnAssuranceDelete.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnAssuranceDelete.Enabled = false;
+            this.btnAssuranceDelete.Click += new System.EventHandler(this.AssuranceDelete);
+            this.tbpInspectionsEx.Controls.Add(this.btnAssuranceDelete);
             this.cd3648c95de149fc68f1beca81c53c48a.Name = "cd3648c95de149fc68f1beca81c53c48a";
             this.cd3648c95de149fc68f1beca81c53c48a.GridSettings = this.grs;
             this.cd3648c95de149fc68f1beca81c53c48a.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -653,9 +653,9 @@ namespace ima
             this.cb61ae39348a3e6d18f76b25d560e9482.Enabled = false;
             this.cb61ae39348a3e6d18f76b25d560e9482.Click += new System.EventHandler(this.PackageDelete);
             this.tbpServiceEx.Controls.Add(this.cb61ae39348a3e6d18f76b25d560e9482);
-            this.ceae9a73a1a658d84ce297c4aa6c03f2a.Name = "ceae9a73a1a658d84ce297c4aa6c03f2a";
-            this.ceae9a73a1a658d84ce297c4aa6c03f2a.Dock = System.Windows.Forms.DockStyle.Top;
-            this.tbpParts.Controls.Add(this.ceae9a73a1a658d84ce297c4aa6c03f2a);
+            this.ucPart.Name = "ceae9a73a1a658d84ce297c4aa6c03f2a";
+            this.ucPart.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tbpParts.Controls.Add(this.ucPart);
             this.ca688fc3fbd9edeb8e6cdee2e0a534483.Name = "ca688fc3fbd9edeb8e6cdee2e0a534483";
             this.ca688fc3fbd9edeb8e6cdee2e0a534483.Dock = System.Windows.Forms.DockStyle.Top;
             this.tbpTires.Controls.Add(this.ca688fc3fbd9edeb8e6cdee2e0a534483);

@@ -55,7 +55,7 @@ namespace ima
             // Both buttons depend on the row count after refresh, so on a failed query they follow
             // whatever the grid still holds.
             btnAssuranceEdit.Enabled = c6c94ae12de2f1d03005dce0a75d96e33.Rows.Count > 0;
-            c19c5ffb01fd395d61d290cbf9805b4d1.Enabled = c6c94ae12de2f1d03005dce0a75d96e33.Rows.Count > 0;
+            btnAssuranceDelete.Enabled = c6c94ae12de2f1d03005dce0a75d96e33.Rows.Count > 0;
         }
 
         //*******************************************************************************
@@ -183,7 +183,7 @@ namespace ima
 
             // The branch is chosen by the name of the current tab page; an unknown name saves
             // nothing and returns false.
-            switch (c331a2bc11d467bc55e46f608ab6e2bb9.Name)
+            switch (SelectedExpenseTab.Name)
             {
                 case Strings.stTabPageExpenses: return ApyAddExpense();
                 case Strings.stTabPageIncomes: return ApyAddIncome();
@@ -237,8 +237,8 @@ namespace ima
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));     //stExpensesAmount
                 // Mileage and part key go through the greater-than-zero helper, so zero or an
                 // empty selection is not stored as a real value.
-                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, c334d0cec63055b9091d00cab1d5f8acf));                          //stExpensesMileage
-                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesPartID, Functions.ComboSelValue(ceae9a73a1a658d84ce297c4aa6c03f2a.cbx)));  //stExpensesPartID
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, expenseMileage));                          //stExpensesMileage
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesPartID, Functions.ComboSelValue(ucPart.cbx)));  //stExpensesPartID
 
                 // The command must join the open transaction before it runs, or the commit and
                 // rollback would not cover it.
@@ -292,7 +292,7 @@ namespace ima
                     Strings.stRoundBracketRight;
 
                 Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                        //stExpensesVehicleID
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c411b78c067c71b3be2e604771c26cf9d));                                //stExpensesDescription1
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, expenseDescription));                                //stExpensesDescription1
                 Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                  //stExpensesDateExpenses
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));     //stExpensesAmount
                 Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileageKm, c306fd1765740e7ced24b0ebc8952e3e2));                        //stExpensesMileageKm
@@ -349,8 +349,8 @@ namespace ima
                 Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, lineDescription));                                       //stExpensesDescription1
                 Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                         //stExpensesDateExpenses
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));            //stExpensesAmount
-                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, c334d0cec63055b9091d00cab1d5f8acf));                                 //stExpensesMileage
-                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesPartID, Functions.ComboSelValue(ceae9a73a1a658d84ce297c4aa6c03f2a.cbx)));     //stExpensesPartID
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesMileage, expenseMileage));                                 //stExpensesMileage
+                Command.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(Strings.stExpensesPartID, Functions.ComboSelValue(ucPart.cbx)));     //stExpensesPartID
 
                 Command.Transaction = DBUtils.dbTransaction;
                 Command.ExecuteNonQuery();
@@ -498,7 +498,7 @@ namespace ima
                     Strings.stRoundBracketRight;
 
                 Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesVehicleID, grdVehicles.CurrentID));                         //stExpensesVehicleID
-                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, c411b78c067c71b3be2e604771c26cf9d));                                 //stExpensesDescription1
+                Command.Parameters.Add(DBUtils.GetDBParamString(Strings.stExpensesDescription1, expenseDescription));                                 //stExpensesDescription1
                 Command.Parameters.Add(DBUtils.GetDBParamDate(Strings.stExpensesDateExpenses, lineDate));                                   //stExpensesDateExpenses
                 // Text that cannot be read as a number is stored as amount 0, not rejected.
                 Command.Parameters.Add(DBUtils.GetDBParamDouble(Strings.stExpensesAmount, FinFunc.GetObjValDouble(c8679755fe9b73a74797640d964dc889c.Text, 0)));      //stExpensesAmount
