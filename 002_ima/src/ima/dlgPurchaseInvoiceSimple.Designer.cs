@@ -197,7 +197,7 @@ namespace ima
         // Values that the pieces set and read and that no piece declares.
         private bool isStockInvoice;
         private bool c2a24dad98b8f378e18b0060f46b5611f;
-        private bool c4a8c5f0b56b3a710b159cc33867bac9e;
+        private bool invoiceHasStock;
         private bool c11bf4c5035c6157e51d570adbdbaa4a1;
         private bool isVendorFkPagDhe;
         private bool isLockedInvoice;
@@ -228,7 +228,7 @@ namespace ima
         private double decTransportValNoVAT;
         private double PartialPaymentAmountVAT;
         private double PartialPaymentAmount;
-        private int cb18293cb2b8e8c13bd40e347b0eca137 = -1;
+        private int dateOnEnter = -1;
         private int c345862dbda8ad0db8e3cb17174e4867e = -1;
         private int CostAccountID = -1;
         private TDataSetStruct dsBaseCurrency;

@@ -178,7 +178,7 @@ namespace ima
 		{
 			// The tax date on entry is remembered so later handling can tell whether the user
 			// changed it.
-			cb18293cb2b8e8c13bd40e347b0eca137 = cea1172378a7050b2bc02a5da8f9b1591.Value;
+			dateOnEnter = cea1172378a7050b2bc02a5da8f9b1591.Value;
 		} //OnTaxDateEnter
 		private void FocusGrid(object sender, EventArgs e)
 		{

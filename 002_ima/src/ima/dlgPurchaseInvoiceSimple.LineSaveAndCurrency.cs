@@ -36,7 +36,7 @@ namespace ima
 					f.tbAmountInVAT.Text		= Functions.MakeDouble(FinFunc.GetObjValDouble(row[DBC.purchinvline.totalamountinvat], 0));
 					f.tbAmountInVATLCY.Text		= Functions.MakeDouble(FinFunc.GetObjValDouble(row[DBC.purchinvline.totalamountinvatlcy], 0));
 					// Beszerzési érték feltöltése
-					if (!c4a8c5f0b56b3a710b159cc33867bac9e)
+					if (!invoiceHasStock)
 					{
 						// With the flag off, the purchase value is the gross amount including VAT.
 						// With it on, the VAT base amount is used instead. The foreign and local

@@ -133,7 +133,7 @@ namespace ima
             }
         }
 
-        private void c5fabd2e66fca798a0035092c19542bbb(object sender, EventArgs e) // Remove <Enter> as accept button
+        private void RemoveAcceptButton(object sender, EventArgs e) // Remove <Enter> as accept button
         {
             // While this control has focus, Enter must not trigger OK, so the accept button is
             // removed.
@@ -146,7 +146,7 @@ namespace ima
             this.AcceptButton = btnOK;
         }
 
-        private void c58fe11200f7318cfb85bd40d0e212d84(object sender, EventArgs e) // OK button
+        private void btnOK_Click(object sender, EventArgs e) // OK button
         {
             AddDeliveryNoteLines();
         }
@@ -310,7 +310,7 @@ namespace ima
             }
         }
 
-        private void c5cbd98844ea2a232aab8b56722c5731c(object sender, EventArgs e)      // Recalculate exchange rate
+        private void RecalculateExchangeRate(object sender, EventArgs e)      // Recalculate exchange rate
         {
             // A value of -1 means no date is set, so no rate can be fetched.
             if (dtpDocDate.Value == -1) return;

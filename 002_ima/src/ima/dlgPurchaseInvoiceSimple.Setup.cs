@@ -41,7 +41,7 @@ namespace ima
 			}
 			// The field set from hasStock is set for existing records too, so the grid columns it
 			// drives follow the caller's argument, not the stored record.
-			c4a8c5f0b56b3a710b159cc33867bac9e = hasStock;
+			invoiceHasStock = hasStock;
 			SetupToolControls();
 			// Set before SetupDialog and the combo fills so that change handlers raised during
 			// loading can tell they run from setup; the finally block clears it on every exit
@@ -123,7 +123,7 @@ namespace ima
 					// The same flag is bound to two different columns.
 					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999487), IsFromDeliveryLetter));
 					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999536), IsFromDeliveryLetter));
-					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999567), c4a8c5f0b56b3a710b159cc33867bac9e));
+					commAdd.Parameters.Add(DBUtils.GetDBParamBool(A.Cls_A.GetString(4999567), invoiceHasStock));
 					commAdd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.Cls_A.GetString(3434628), GV.gv.UserData.ID));
 					TTransactionStruct trans = DBUtils.BeginTransaction();
 					commAdd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
@@ -278,10 +278,10 @@ namespace ima
 			btnDeleteRow.Enabled = false;
 			try
 			{
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(267737)].Visible = c4a8c5f0b56b3a710b159cc33867bac9e;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2346582)].Visible = c4a8c5f0b56b3a710b159cc33867bac9e;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2186045)].Visible = c4a8c5f0b56b3a710b159cc33867bac9e;
-				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2186195)].Visible = Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0 && c4a8c5f0b56b3a710b159cc33867bac9e;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(267737)].Visible = invoiceHasStock;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2346582)].Visible = invoiceHasStock;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2186045)].Visible = invoiceHasStock;
+				c10477cdb3a5534b376dd469833a22afb.Columns[A.Cls_A.GetString(2186195)].Visible = Functions.ComboSelValue(c054c755676f0ec5a8be23d80cffc8cd7) > 0 && invoiceHasStock;
 			}
 			catch
 			{
@@ -460,7 +460,7 @@ namespace ima
 		/// </summary>
 		private void dateTimePickerAccDate_Leave(object sender, EventArgs e)
 		{
-			if (sender != null && cb18293cb2b8e8c13bd40e347b0eca137 == cea1172378a7050b2bc02a5da8f9b1591.Value)
+			if (sender != null && dateOnEnter == cea1172378a7050b2bc02a5da8f9b1591.Value)
 				return;
 			cbxCurrency_SelectedValueChanged(sender, e);
 		}

@@ -383,7 +383,7 @@ namespace ima
         private void tbDateTransaction_Enter(object sender, EventArgs e)
         {
             // Keeps the due date as it was on entering the date box for later comparison.
-            cb18293cb2b8e8c13bd40e347b0eca137 = cea1172378a7050b2bc02a5da8f9b1591.Value;
+            dateOnEnter = cea1172378a7050b2bc02a5da8f9b1591.Value;
         }
 
         private void tbPaymentType_TextChanged(object sender, EventArgs e)

@@ -231,7 +231,7 @@ namespace ima
         private bool cda4b36095d7bca7e3233aaf84ec832fe = false;
         private int refSalesHeaderID = -1;
         private int linkedInvoiceID = -1;
-        private int cb18293cb2b8e8c13bd40e347b0eca137 = -1;
+        private int dateOnEnter = -1;
         private decimal amountVATExWithDiscount = 0m;
         private decimal amountVATExNoDiscount = 0m;
         private string payTermsText = "";
