@@ -112,12 +112,12 @@ namespace ima
             }
             Functions.SetComboValue(cbxPartner, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
                 cbItem, "SupplierID", "StockID"), -1));
-            ca7beb7e6966fbf175a794bf6f95512e4.Enabled = Functions.GetOneColFromCombo(cbItem, "IsSerialNumber", "StockID") == "1";
+            cbSerialNumber.Enabled = Functions.GetOneColFromCombo(cbItem, "IsSerialNumber", "StockID") == "1";
             Functions.SetComboValue(cbdb1b5141b99fd47d967e9d07c07c50c, FinFunc.GetObjValInt(Functions.GetOneColFromCombo(
                 cbItem, "DefaultStorePlaceID", "StockID"), -1));
             // When the item takes no serial numbers the serial combo is disabled and cleared, so
             // no stale serial stays on the line.
-            if (!ca7beb7e6966fbf175a794bf6f95512e4.Enabled) ca7beb7e6966fbf175a794bf6f95512e4.SelectedIndex = -1;
+            if (!cbSerialNumber.Enabled) cbSerialNumber.SelectedIndex = -1;
         }
 
         private void cbxWorkNumber_DropDown(object sender, System.EventArgs e)

@@ -680,7 +680,7 @@ namespace ima
 			this.txtAmount1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtAmount1.Value = null;
 			this.txtAmount1.Enter += new System.EventHandler(this.values_ValueChanged);
-			this.txtAmount1.Leave += new System.EventHandler(this.cfd4ab116006eb1200d038f8ad437cc29);
+			this.txtAmount1.Leave += new System.EventHandler(this.txtAmount1_Leave);
 			// 
 			// lblAmount1
 			// 
@@ -1801,7 +1801,7 @@ namespace ima
 		private pComponents.pMultiColumnCombo cbxCostObject;
 		private pComponents.pMultiColumnCombo cbxCreditComparisonDate;
 		private pComponents.pMultiColumnCombo cbItem;
-		private pComponents.pMultiColumnCombo ca7beb7e6966fbf175a794bf6f95512e4;
+		private pComponents.pMultiColumnCombo cbSerialNumber;
 		private pComponents.pMultiColumnCombo cbdb1b5141b99fd47d967e9d07c07c50c;
 		private pComponents.pMultiColumnCombo ce86fdf712edfb9ee20a9286e5d8d1c34;
 		private pComponents.pMultiColumnCombo cc9751dc064882b4327f869c790f6321e;
@@ -2007,9 +2007,9 @@ namespace ima
 			this.cbItem = new pComponents.pMultiColumnCombo();
 			this.cbItem.Name = "c0cce813f96f2977ab97fccaeadf78e79";
 			this.flpCodeControls.Controls.Add(this.cbItem);
-			this.ca7beb7e6966fbf175a794bf6f95512e4 = new pComponents.pMultiColumnCombo();
-			this.ca7beb7e6966fbf175a794bf6f95512e4.Name = "ca7beb7e6966fbf175a794bf6f95512e4";
-			this.flpCodeControls.Controls.Add(this.ca7beb7e6966fbf175a794bf6f95512e4);
+			this.cbSerialNumber = new pComponents.pMultiColumnCombo();
+			this.cbSerialNumber.Name = "ca7beb7e6966fbf175a794bf6f95512e4";
+			this.flpCodeControls.Controls.Add(this.cbSerialNumber);
 			this.cbdb1b5141b99fd47d967e9d07c07c50c = new pComponents.pMultiColumnCombo();
 			this.cbdb1b5141b99fd47d967e9d07c07c50c.Name = "cbdb1b5141b99fd47d967e9d07c07c50c";
 			this.flpCodeControls.Controls.Add(this.cbdb1b5141b99fd47d967e9d07c07c50c);

@@ -67,7 +67,7 @@ namespace ima
 		}
 
 		//-------------------------------------------------
-		private void cfd4ab116006eb1200d038f8ad437cc29( object sender, EventArgs e )
+		private void txtAmount1_Leave( object sender, EventArgs e )
 		{
 			decimal amount;
 			Defs.LocalDef.InvoiceAmounts d;
