@@ -81,7 +81,7 @@ namespace ima
         private pToolButton uiRefreshButton;
         private pToolButton cmdQuotationDelete;
         private pToolButton btnAddrMaintenance;
-        private pTextBox c677dcf8aac9c4ef7a30fccdbc3e4028a;
+        private pTextBox tbAddressSearch;
         private pToolButton uiSearchAddrBTN;
         private pToolButton cmdAddressMaintenance;
         private pToolButton cmdSupplierMaintenance;
@@ -313,7 +313,7 @@ namespace ima
             this.uiRefreshButton = new pToolButton();
             this.cmdQuotationDelete = new pToolButton();
             this.btnAddrMaintenance = new pToolButton();
-            this.c677dcf8aac9c4ef7a30fccdbc3e4028a = new pTextBox();
+            this.tbAddressSearch = new pTextBox();
             this.uiSearchAddrBTN = new pToolButton();
             this.cmdAddressMaintenance = new pToolButton();
             this.cmdSupplierMaintenance = new pToolButton();
@@ -1884,12 +1884,12 @@ namespace ima
             this.tpSubject.Controls.Add(this.btnAddrMaintenance);
             this.btnAddrMaintenance.Click += new System.EventHandler(this.btnAddrMaintenance_Click);
             // 
-            // c677dcf8aac9c4ef7a30fccdbc3e4028a
+            // tbAddressSearch
             // 
-            this.c677dcf8aac9c4ef7a30fccdbc3e4028a.Name = "c677dcf8aac9c4ef7a30fccdbc3e4028a";
-            this.c677dcf8aac9c4ef7a30fccdbc3e4028a.Location = new System.Drawing.Point(428, 230);
-            this.c677dcf8aac9c4ef7a30fccdbc3e4028a.Size = new System.Drawing.Size(250, 22);
-            this.tpAddresse.Controls.Add(this.c677dcf8aac9c4ef7a30fccdbc3e4028a);
+            this.tbAddressSearch.Name = "c677dcf8aac9c4ef7a30fccdbc3e4028a";
+            this.tbAddressSearch.Location = new System.Drawing.Point(428, 230);
+            this.tbAddressSearch.Size = new System.Drawing.Size(250, 22);
+            this.tpAddresse.Controls.Add(this.tbAddressSearch);
             // 
             // uiSearchAddrBTN
             // 

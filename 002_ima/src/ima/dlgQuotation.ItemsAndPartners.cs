@@ -458,7 +458,7 @@ namespace ima
       {
       if (dsAddressAddresse == null) return;
       //feltöltjük a listát minden cimmel
-      if (c677dcf8aac9c4ef7a30fccdbc3e4028a.Text.Trim() == "")
+      if (tbAddressSearch.Text.Trim() == "")
         Functions.FillMultiColumnCombo(cbAddresseeAddress, "NAME", "ID", dsAddressAddresse, false, true);
       else
         {
@@ -466,7 +466,7 @@ namespace ima
         // a name such as O'Neil does not break the filter expression. The filter stays on the
         // shared default view until the next search or reload.
         dsAddressAddresse.Tables[0].DefaultView.RowFilter =
-          "Name" + " LIKE " + "'%" + c677dcf8aac9c4ef7a30fccdbc3e4028a.Text.Replace("'", "''") + "%'";
+          "Name" + " LIKE " + "'%" + tbAddressSearch.Text.Replace("'", "''") + "%'";
         Functions.FillMultiColumnCombo(cbAddresseeAddress, "NAME", "ID", dsAddressAddresse.Tables[0].DefaultView, false, true);
         try
           {
