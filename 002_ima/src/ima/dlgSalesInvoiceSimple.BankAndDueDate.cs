@@ -15,8 +15,8 @@ namespace ima
 			caea1c6573924d5ba5cee6f4666be7857.Enabled = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "BankID", "ID") != "";
 			try
 			{
-				c9699154af28bf33aefb8d63906bb1ba0.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "SWIFT", "ID");
-				if (c9699154af28bf33aefb8d63906bb1ba0.Text == "")
+				tbBankDetails.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "SWIFT", "ID");
+				if (tbBankDetails.Text == "")
 				{
 					if (Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID") == "")
 					{
@@ -25,11 +25,11 @@ namespace ima
 					{
 						// The IBAN is cut to its first 20 characters; a 34-character IBAN shows
 						// only 20.
-						c9699154af28bf33aefb8d63906bb1ba0.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID").Substring(0, 20);
+						tbBankDetails.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID").Substring(0, 20);
 					}
 					else
 					{
-						c9699154af28bf33aefb8d63906bb1ba0.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID");
+						tbBankDetails.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID");
 					}
 				}
 				else if (Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID") == "")
@@ -39,18 +39,18 @@ namespace ima
 				{
 					// With both values present the label reads "IBAN, SWIFT", the truncated IBAN
 					// first.
-					c9699154af28bf33aefb8d63906bb1ba0.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID").Substring(0, 20) + SharedConstants.CommaSpace + c9699154af28bf33aefb8d63906bb1ba0.Text;
+					tbBankDetails.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID").Substring(0, 20) + SharedConstants.CommaSpace + tbBankDetails.Text;
 				}
 				else
 				{
-					c9699154af28bf33aefb8d63906bb1ba0.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID") + SharedConstants.CommaSpace + c9699154af28bf33aefb8d63906bb1ba0.Text;
+					tbBankDetails.Text = Functions.GetOneColFromCombo(cc816fbda9b4448bc4120b1d95ad47115, "IBAN", "ID") + SharedConstants.CommaSpace + tbBankDetails.Text;
 				}
 			}
 			catch
 			{
 				// Any failure while reading the bank columns leaves the label empty rather than
 				// half-filled.
-				c9699154af28bf33aefb8d63906bb1ba0.Text = "";
+				tbBankDetails.Text = "";
 			}
 			if (!(IsFromSetup))
 			{
@@ -87,7 +87,7 @@ namespace ima
 					c8e4c7759597b57cc41aef720892ea2c7.SelectedIndex = -1;
 					cbDeliveryAddress.SelectedIndex = -1;
 					cbxDeliveryAddress.SelectedIndex = -1;
-					if (!(ce82b99798a1db880b9453562e2bdfbaa))
+					if (!(isReceipt))
 						Functions.SetComboValue(cbxPaymentCode, A.CompanyCommonData.DefaultPaymentCodeID);
 					cbxPayTerms.SelectedIndex = -1;
 					c2aa22b59d1a900b98d38d21fa53daf9b.Clear();

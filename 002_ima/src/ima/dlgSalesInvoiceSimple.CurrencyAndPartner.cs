@@ -288,7 +288,7 @@ namespace ima
 			if (ucDocNumber.tb.Text.Length == 0 && IsNew == true)
 				DelRecOnExit = true;
 
-			bool ok2 = PrintReports.PrintSalesInvoice(recID, true, c7cfdb51f9b06f677da3a7b0afbade0b4, true, ce82b99798a1db880b9453562e2bdfbaa, Control.ModifierKeys, false, true, false);
+			bool ok2 = PrintReports.PrintSalesInvoice(recID, true, c7cfdb51f9b06f677da3a7b0afbade0b4, true, isReceipt, Control.ModifierKeys, false, true, false);
 		}
 		#endregion
 
@@ -468,7 +468,7 @@ namespace ima
 				c2aa22b59d1a900b98d38d21fa53daf9b.Text = "";
 
 				// When the flag is set the payment method is kept regardless of the partner.
-				if (!ce82b99798a1db880b9453562e2bdfbaa)
+				if (!isReceipt)
 					cbxPaymentCode.SelectedIndex = -1;
 
 				c1075e656c89b11bd5cb3dc379a0094b8.SelectedIndex = -1;
@@ -497,7 +497,7 @@ namespace ima
 					// they are set.
 					setDueDateIfPayterms();
 
-					if (!ce82b99798a1db880b9453562e2bdfbaa)
+					if (!isReceipt)
 					{
 						// A partner without its own payment method gets the invoice payment
 						// method.

@@ -64,7 +64,7 @@ namespace ima
                 c7fb2974c23115e87a49ee26d637ba5a6.Text = Functions.MakeDouble(headerSum.Amount_Gross) + " " + strCurrency;
                 tbAmountNetLCY.Text = Functions.MakeDouble(headerSum.Amount_Net_LCY) + " " + GV.gv.MainCurrency;
                 tbAmountVatLCY.Text = Functions.MakeDouble(headerSum.Amount_VAT_LCY) + " " + GV.gv.MainCurrency;
-                c7216562648c7a7570e30c9d902a87976.Text = Functions.MakeDouble(headerSum.Amount_Gross_LCY) + " " + GV.gv.MainCurrency;
+                tbTotalGrossLCY.Text = Functions.MakeDouble(headerSum.Amount_Gross_LCY) + " " + GV.gv.MainCurrency;
                 if (blnSave)
                 {
                     DbCommand addCmd2 = DatabaseUtils.DBUtils.CommandUpdate();

@@ -225,7 +225,7 @@ namespace ima
         private bool FlagNotNewVoucher = false;
         private bool FlagIneedNumberShow = false;
         private bool c7cfdb51f9b06f677da3a7b0afbade0b4 = false;
-        private bool ce82b99798a1db880b9453562e2bdfbaa = false;
+        private bool isReceipt = false;
         private bool c7e497be6c882fa6c2a27b8715c59486a = false;
         private bool c27dee40816565257aa4bfdc9b01c1127 = false;
         private bool cda4b36095d7bca7e3233aaf84ec832fe = false;

@@ -70,7 +70,7 @@ namespace ima
         private pComponents.pSpecialDateTimePicker cbDueDate;
         private pComponents.pSpecialDateTimePicker dtpDocDateTime;
         private pComponents.pTextBox txtYourOrderNumber;
-        private pComponents.pTextBox c9699154af28bf33aefb8d63906bb1ba0;
+        private pComponents.pTextBox tbBankDetails;
         private pComponents.pTextBox c7fb6ce1feb9289fa270ec089bde4dc58;
         private pComponents.pTextBox c2aa22b59d1a900b98d38d21fa53daf9b;
         private pComponents.pTextBox tbItemSearch;
@@ -113,7 +113,7 @@ namespace ima
         private pComponents.pTextBox cd7f58d3e1e15358c3656c660431804a5;
         private pComponents.pTextBox c7fd02bdbe62ef268006fd3aee1e205de;
         private pComponents.pTextBox c7fb2974c23115e87a49ee26d637ba5a6;
-        private pComponents.pTextBox c7216562648c7a7570e30c9d902a87976;
+        private pComponents.pTextBox tbTotalGrossLCY;
         private pComponents.pTextBox c38a487960c3bc078d930d54f19635d3a;
         private pComponents.pTextBox c3758a5abe751281ddcded3341391f1f1;
         private pComponents.pLabel lblDocKind;
@@ -428,7 +428,7 @@ namespace ima
             this.cbDueDate = new pComponents.pSpecialDateTimePicker();
             this.dtpDocDateTime = new pComponents.pSpecialDateTimePicker();
             this.txtYourOrderNumber = new pComponents.pTextBox();
-            this.c9699154af28bf33aefb8d63906bb1ba0 = new pComponents.pTextBox();
+            this.tbBankDetails = new pComponents.pTextBox();
             this.c7fb6ce1feb9289fa270ec089bde4dc58 = new pComponents.pTextBox();
             this.c2aa22b59d1a900b98d38d21fa53daf9b = new pComponents.pTextBox();
             this.tbItemSearch = new pComponents.pTextBox();
@@ -471,7 +471,7 @@ namespace ima
             this.cd7f58d3e1e15358c3656c660431804a5 = new pComponents.pTextBox();
             this.c7fd02bdbe62ef268006fd3aee1e205de = new pComponents.pTextBox();
             this.c7fb2974c23115e87a49ee26d637ba5a6 = new pComponents.pTextBox();
-            this.c7216562648c7a7570e30c9d902a87976 = new pComponents.pTextBox();
+            this.tbTotalGrossLCY = new pComponents.pTextBox();
             this.c38a487960c3bc078d930d54f19635d3a = new pComponents.pTextBox();
             this.c3758a5abe751281ddcded3341391f1f1 = new pComponents.pTextBox();
             this.lblDocKind = new pComponents.pLabel();
@@ -1471,10 +1471,10 @@ namespace ima
             this.txtYourOrderNumber.Name = "txtYourOrderNumber";
             this.txtYourOrderNumber.Size = new System.Drawing.Size(190, 22);
             this.txtYourOrderNumber.TabIndex = 217;
-            this.c9699154af28bf33aefb8d63906bb1ba0.Location = new System.Drawing.Point(412, 1416);
-            this.c9699154af28bf33aefb8d63906bb1ba0.Name = "c9699154af28bf33aefb8d63906bb1ba0";
-            this.c9699154af28bf33aefb8d63906bb1ba0.Size = new System.Drawing.Size(190, 22);
-            this.c9699154af28bf33aefb8d63906bb1ba0.TabIndex = 218;
+            this.tbBankDetails.Location = new System.Drawing.Point(412, 1416);
+            this.tbBankDetails.Name = "c9699154af28bf33aefb8d63906bb1ba0";
+            this.tbBankDetails.Size = new System.Drawing.Size(190, 22);
+            this.tbBankDetails.TabIndex = 218;
             this.c7fb6ce1feb9289fa270ec089bde4dc58.Location = new System.Drawing.Point(612, 1416);
             this.c7fb6ce1feb9289fa270ec089bde4dc58.Name = "c7fb6ce1feb9289fa270ec089bde4dc58";
             this.c7fb6ce1feb9289fa270ec089bde4dc58.Size = new System.Drawing.Size(190, 22);
@@ -1643,10 +1643,10 @@ namespace ima
             this.c7fb2974c23115e87a49ee26d637ba5a6.Name = "c7fb2974c23115e87a49ee26d637ba5a6";
             this.c7fb2974c23115e87a49ee26d637ba5a6.Size = new System.Drawing.Size(190, 22);
             this.c7fb2974c23115e87a49ee26d637ba5a6.TabIndex = 260;
-            this.c7216562648c7a7570e30c9d902a87976.Location = new System.Drawing.Point(212, 1702);
-            this.c7216562648c7a7570e30c9d902a87976.Name = "c7216562648c7a7570e30c9d902a87976";
-            this.c7216562648c7a7570e30c9d902a87976.Size = new System.Drawing.Size(190, 22);
-            this.c7216562648c7a7570e30c9d902a87976.TabIndex = 261;
+            this.tbTotalGrossLCY.Location = new System.Drawing.Point(212, 1702);
+            this.tbTotalGrossLCY.Name = "c7216562648c7a7570e30c9d902a87976";
+            this.tbTotalGrossLCY.Size = new System.Drawing.Size(190, 22);
+            this.tbTotalGrossLCY.TabIndex = 261;
             this.c38a487960c3bc078d930d54f19635d3a.Location = new System.Drawing.Point(412, 1702);
             this.c38a487960c3bc078d930d54f19635d3a.Name = "c38a487960c3bc078d930d54f19635d3a";
             this.c38a487960c3bc078d930d54f19635d3a.Size = new System.Drawing.Size(190, 22);
@@ -2169,7 +2169,7 @@ namespace ima
             this.Controls.Add(this.cbDueDate);
             this.Controls.Add(this.dtpDocDateTime);
             this.Controls.Add(this.txtYourOrderNumber);
-            this.Controls.Add(this.c9699154af28bf33aefb8d63906bb1ba0);
+            this.Controls.Add(this.tbBankDetails);
             this.Controls.Add(this.c7fb6ce1feb9289fa270ec089bde4dc58);
             this.Controls.Add(this.c2aa22b59d1a900b98d38d21fa53daf9b);
             this.Controls.Add(this.tbItemSearch);
@@ -2212,7 +2212,7 @@ namespace ima
             this.Controls.Add(this.cd7f58d3e1e15358c3656c660431804a5);
             this.Controls.Add(this.c7fd02bdbe62ef268006fd3aee1e205de);
             this.Controls.Add(this.c7fb2974c23115e87a49ee26d637ba5a6);
-            this.Controls.Add(this.c7216562648c7a7570e30c9d902a87976);
+            this.Controls.Add(this.tbTotalGrossLCY);
             this.Controls.Add(this.c38a487960c3bc078d930d54f19635d3a);
             this.Controls.Add(this.c3758a5abe751281ddcded3341391f1f1);
             this.Controls.Add(this.lblDocKind);
