@@ -28,7 +28,7 @@ namespace ima
                 }
                 // When the internet sale box is checked, only a typed bill-to name is required.
                 // Otherwise a partner with a value of at least 1 must be selected.
-                if (c53fa60a51111fd659cb2f10379210593.Checked)
+                if (chkInternetSale.Checked)
                 {//kod prodaje putem interneta nemamo kupca pa ne provjeravamo
                     if (ca23b03d21bfb84ae29d716d410abb320.Text == "")
                     {
@@ -91,7 +91,7 @@ namespace ima
             else cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("WorkNumberID", -1));//zapravo vadi samo ako se ide na workoreder a ne da prepiše sadržaj
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("BuyerCode", Functions.ComboSelValue(c697055cba67c8c4c0c46b78c36c43bb0)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("DocType", Functions.GetOneColFromCombo(c1075e656c89b11bd5cb3dc379a0094b8, "DocID", "PrintOut")));
-            cmd.Parameters.Add(DBUtils.GetDBParamString("BuyerName_Ship", c8f6d95b48008988b106ed957f5777620.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString("BuyerName_Ship", tbBuyerNameShip.Text));
             // The tax type is derived from the same date control that fills TaxDate.
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThanMinusOne("TaxType", FinFunc.GetTaxType(cea1172378a7050b2bc02a5da8f9b1591.Value, -1)));
             cmd.Parameters.Add(DBUtils.GetDBParamString("SalesPerson", MPND));
@@ -102,7 +102,7 @@ namespace ima
             if (ucNoSeries.tb.Enabled) cmd.Parameters.Add(DBUtils.GetDBParamString("DocumentShortNumber", ucNoSeries.tb.Text));
             // For internet sales there is no partner. BuyerCode_Partner gets -1, the buyer name
             // comes from the free text box and BuyerPDV is null.
-            if (!c53fa60a51111fd659cb2f10379210593.Checked)
+            if (!chkInternetSale.Checked)
             {
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("BuyerCode_Partner", Functions.ComboSelValue(cbxPartner)));
                 cmd.Parameters.Add(DBUtils.GetDBParamString("BuyerName_Buyer", cbxPartner.Text));

@@ -121,7 +121,7 @@ namespace ima
             // When the dialog works on stock, the stock movement with the grid's current id is
             // deleted before the sales line with that same id, inside one transaction, so a
             // failure in the second delete rolls back the first.
-            if (c6156487451e6dea8f666adaf16aed09f == true)
+            if (isForStock == true)
             {
                 // This delete goes through the throwing variant, so a failure here skips the
                 // result check below and lands in the catch, which rolls back and only logs.
@@ -189,7 +189,7 @@ namespace ima
             {
                 LineID = grd.CurrentID;
             }
-            dlg.IsForStock = c6156487451e6dea8f666adaf16aed09f;
+            dlg.IsForStock = isForStock;
             dlg.PostingDate = cea1172378a7050b2bc02a5da8f9b1591.Value;
             dlg.IsCurrency = false;
             dlg.ExchangeRate = 1;

@@ -34,7 +34,7 @@ namespace ima
             // When the checkbox is off, the default partner is preselected and its display name
             // copied; when on, both entry fields are emptied and the free text box replaces the
             // partner combo.
-            if (!c53fa60a51111fd659cb2f10379210593.Checked)
+            if (!chkInternetSale.Checked)
             {
                 Functions.SetComboValue(cbxPartner, cc24ba8e976906f8f44f38107101a716f);
                 c458ec4700482b5f8271c5872eeda012b.Text = Functions.GetOneColFromCombo(cbxPartner, "DisplayName", "ID");
@@ -45,7 +45,7 @@ namespace ima
                 c458ec4700482b5f8271c5872eeda012b.Clear();
             }
 
-            ca23b03d21bfb84ae29d716d410abb320.Visible = c53fa60a51111fd659cb2f10379210593.Checked;
+            ca23b03d21bfb84ae29d716d410abb320.Visible = chkInternetSale.Checked;
             // Only one of the two partner inputs is shown at a time.
             cbxPartner.Visible = !ca23b03d21bfb84ae29d716d410abb320.Visible;
 
