@@ -59,7 +59,7 @@ namespace ima
 
                 }
                 c03fe369c5930095eac16268995921084.Text = Functions.GetOneColFromCombo(cbItem, "Code", "ID"); 
-                cfcffe9b45b7a2d8f71db6e7124066a9a.Text = Functions.GetOneColFromCombo(cbItem, "Name", "ID");
+                txtItemName.Text = Functions.GetOneColFromCombo(cbItem, "Name", "ID");
 
                 if (FinFunc.GetObjValInt(Functions.GetOneColFromCombo(cbItem, "VatRate", "ID"), -1) != -1)
                 {
@@ -102,9 +102,9 @@ namespace ima
                     DateOfSale, FinFunc.GetObjValDecimal(Functions.GetOneColFromCombo(cbItem, "Price", "ID"), 0, false), cd489e38a0f724090c6f282f9be73e9eb);
                 
                 
-                ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(price.net * cena, 4);
+                txtUnitPriceNet.Text = Functions.MakeDouble(price.net * cena, 4);
                 
-                c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(price.gross * cena, 4);
+                tbUnitCostGross.Text = Functions.MakeDouble(price.gross * cena, 4);
 
                 c8e0be9875b6851c6427d76f246d9f2c9(false);
 
@@ -189,7 +189,7 @@ namespace ima
 			// Code and name stay editable unless this is a stock line with no item chosen, and
 			// they are never editable on a history line.
 			c03fe369c5930095eac16268995921084.Enabled = (!(IsForStock && Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34) < 1) && !IsHistory);
-			cfcffe9b45b7a2d8f71db6e7124066a9a.Enabled = (!(IsForStock && Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34) < 1) && !IsHistory);
+			txtItemName.Enabled = (!(IsForStock && Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34) < 1) && !IsHistory);
 			
 
 			int itemID = Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34);
@@ -297,21 +297,21 @@ namespace ima
                 {
                     if (FinFunc.GetObjValDecimal(M_SelM010.dataSet.Tables[0].Rows[0]["SALESDATEPRICE"], -1, false) != -1 && !IsCurrency)
                     {
-                        ce67df9c1a63d75a71b146a2519bb5c4e.Text =
+                        txtUnitPriceNet.Text =
                             Functions.MakeDouble(FinFunc.GetObjValDecimal(M_SelM010.dataSet.Tables[0].Rows[0]["SALESDATEPRICE"],
                                                                           -1, false));
                         // The price change handler is called directly because setting Text in code
                         // is not treated as a user edit. Derived amounts stay in step only through
                         // this call.
-                        cfcc390778aa0917ab8ac3a23bc1578e0(ce67df9c1a63d75a71b146a2519bb5c4e, null);
+                        cfcc390778aa0917ab8ac3a23bc1578e0(txtUnitPriceNet, null);
                     }
                 }
                 else
                 {
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text =
+                    txtUnitPriceNet.Text =
                         Functions.MakeDouble(FinFunc.GetSalesPriceDateSpecific(PostingDate,
                                                                               Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34)));
-                    cfcc390778aa0917ab8ac3a23bc1578e0(ce67df9c1a63d75a71b146a2519bb5c4e, null);
+                    cfcc390778aa0917ab8ac3a23bc1578e0(txtUnitPriceNet, null);
                 }
 
                 // A serial number together with NUMERIC_NR takes priority over PL_ID as the source
@@ -340,7 +340,7 @@ namespace ima
 
             Functions.SetComboValue(cbxVatKeys, vatID);
 
-            c671b986e6028b594a55843724ad9141e.Text =
+            tbVatRate.Text =
 				Functions.MakeDouble(
 				Functions.GetOneColFromCombo(cbxVatKeys, "Value", "ID"),
 							c2bfd55ad12f04715335cf7dd755abe60);

@@ -28,18 +28,18 @@ namespace ima
             if (FinFunc.GetObjValDecimal((sender as pTextBox).Text, 0) == FinFunc.GetObjValDecimal(c328b2a9910ed04a97f014dd63354287a, 0)) return;
 
             Defs.LocalDef.InvoiceAmounts am = DLLFuncs.am.GetInvLineAmounts(Defs.LocalDef.InvoiceLineModifiedData.amount_gross,
-                    c77f117344dfa4b14ac53796b9fb323a5.Text, ce67df9c1a63d75a71b146a2519bb5c4e.Text, c744359e97fdcdae05f55a45346d05648.Text, c671b986e6028b594a55843724ad9141e.Text,
-                    c8679755fe9b73a74797640d964dc889c.Text, c5fd715dc4c21b699b74233efdb0c7e6e.Text, c1e1816ec2021f1eba7c710c9f0da345e.Text
+                    c77f117344dfa4b14ac53796b9fb323a5.Text, txtUnitPriceNet.Text, tbUnitCostGross.Text, tbVatRate.Text,
+                    c8679755fe9b73a74797640d964dc889c.Text, c5fd715dc4c21b699b74233efdb0c7e6e.Text, tbAmountGross.Text
                     ,Functions.GetOneColFromCombo(cbxVatKeys,Defs.LocalDef.VatKeys_Col_vatrate)==Defs.LocalDef.vatk_Vatfree,IsCurrency);
             // A result of -1 means that amount was not computed, and the field keeps its current
             // text.
-            if (am.UnitCost_Net != -1) ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(am.UnitCost_Net, c25b303cc39002af769700705df3b695a);
-            if (am.UnitCost_Gross != -1) c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(am.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
+            if (am.UnitCost_Net != -1) txtUnitPriceNet.Text = Functions.MakeDouble(am.UnitCost_Net, c25b303cc39002af769700705df3b695a);
+            if (am.UnitCost_Gross != -1) tbUnitCostGross.Text = Functions.MakeDouble(am.UnitCost_Gross, c25b303cc39002af769700705df3b695a);
 
             // Totals are formatted with a different precision value than the unit prices above.
-            if (am.Amount_Net != -1) c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(am.Amount_Net, c7abd849460d63faf6f46e49d423eddc9);
-            if (am.Amount_VAT != -1) c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(am.Amount_VAT, c7abd849460d63faf6f46e49d423eddc9);
-            if (am.Amount_Gross != -1) c1e1816ec2021f1eba7c710c9f0da345e.Text = Functions.MakeDouble(am.Amount_Gross, c7abd849460d63faf6f46e49d423eddc9);
+            if (am.Amount_Net != -1) c8679755fe9b73a74797640d964dc889c.Text = Functions.MakeDouble(am.Amount_Net, amountDecimals);
+            if (am.Amount_VAT != -1) c5fd715dc4c21b699b74233efdb0c7e6e.Text = Functions.MakeDouble(am.Amount_VAT, amountDecimals);
+            if (am.Amount_Gross != -1) tbAmountGross.Text = Functions.MakeDouble(am.Amount_Gross, amountDecimals);
             // Runs after every field is updated, so it sees the new amounts.
             calculateChangePrice();
         }
@@ -59,8 +59,8 @@ namespace ima
                                                    cd489e38a0f724090c6f282f9be73e9eb);
                 
                 // Example: a net price of 10 with multiplier 12 writes 120.
-                ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(S.net * d);
-                c744359e97fdcdae05f55a45346d05648.Text = Functions.MakeDouble(S.gross * d);
+                txtUnitPriceNet.Text = Functions.MakeDouble(S.net * d);
+                tbUnitCostGross.Text = Functions.MakeDouble(S.gross * d);
             }
         }
 
@@ -75,10 +75,10 @@ namespace ima
             if (e.KeyCode == System.Windows.Forms.Keys.F4 && c0e2eb347865bb9f2a18c11a4a45ccfa3.Enabled) btnJournal_Click(null, null);
             if (e.KeyCode == System.Windows.Forms.Keys.F5 && ceb7765f257539ae54404d639a2290852.Enabled) btnAbonnements_Click(null, null);
             // Alt+B and Alt+N select and focus a field so typing replaces its whole value.
-            if (Control.ModifierKeys.HasFlag(Keys.Alt) && e.KeyCode == Keys.B) { c1e1816ec2021f1eba7c710c9f0da345e.SelectAll(); c1e1816ec2021f1eba7c710c9f0da345e.Focus(); }
+            if (Control.ModifierKeys.HasFlag(Keys.Alt) && e.KeyCode == Keys.B) { tbAmountGross.SelectAll(); tbAmountGross.Focus(); }
             if (e.Control && e.Control && e.KeyCode == Keys.F) btnAddPaper_Click(null, null);
             // Ctrl+J opens price editing only when that button is both enabled and visible.
-            if (e.Control && e.Control && e.KeyCode == Keys.J) if(c7f44e73bb0b446a437049f54330e72b1.Enabled && c7f44e73bb0b446a437049f54330e72b1.Visible)btnChangePrices_Click(null, null);
+            if (e.Control && e.Control && e.KeyCode == Keys.J) if(btnChangePrices.Enabled && btnChangePrices.Visible)btnChangePrices_Click(null, null);
             if (Control.ModifierKeys.HasFlag(Keys.Alt) && e.KeyCode == Keys.N) { c8679755fe9b73a74797640d964dc889c.SelectAll(); c8679755fe9b73a74797640d964dc889c.Focus(); } 
         }
 
@@ -116,15 +116,15 @@ namespace ima
                 // is not in a currency.
                 if (A.dataSet.Tables[0].Rows.Count > 0 && FinFunc.GetObjValDecimal(A.dataSet.Tables[0].Rows[0]["PriceEx"], -1) != -1 && IsCurrency==false)
                 {
-                    ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(A.dataSet.Tables[0].Rows[0]["PriceEx"], -1));
+                    txtUnitPriceNet.Text = Functions.MakeDouble(FinFunc.GetObjValDecimal(A.dataSet.Tables[0].Rows[0]["PriceEx"], -1));
                     // Triggers the same follow-up as leaving the field by hand.
-                    txtComment_Leave(ce67df9c1a63d75a71b146a2519bb5c4e, null);
+                    txtComment_Leave(txtUnitPriceNet, null);
                 }
             }
             else
             {
-                ce67df9c1a63d75a71b146a2519bb5c4e.Text = Functions.MakeDouble(FinFunc.GetPriceDateSpecific(PostingDate, (int)Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34)));
-                txtComment_Leave(ce67df9c1a63d75a71b146a2519bb5c4e, null);
+                txtUnitPriceNet.Text = Functions.MakeDouble(FinFunc.GetPriceDateSpecific(PostingDate, (int)Functions.ComboSelValue(ce86fdf712edfb9ee20a9286e5d8d1c34)));
+                txtComment_Leave(txtUnitPriceNet, null);
             }
             f.Dispose();
         }

@@ -64,17 +64,17 @@ namespace ima
             // Yes to the question.
             if (IsForStock && cea521891cecbfc5eab4556f712f312b0.Visible)
             {
-                if (FinFunc.GetObjValDecimal(ce67df9c1a63d75a71b146a2519bb5c4e.Text) == 0 && !cea521891cecbfc5eab4556f712f312b0.Checked)
+                if (FinFunc.GetObjValDecimal(txtUnitPriceNet.Text) == 0 && !cea521891cecbfc5eab4556f712f312b0.Checked)
                     if (gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3318133), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No)
                     {
-                        focused = ce67df9c1a63d75a71b146a2519bb5c4e.Focus();
+                        focused = txtUnitPriceNet.Focus();
                         return false;
                     }
 
-                if (FinFunc.GetObjValDecimal(ce67df9c1a63d75a71b146a2519bb5c4e.Text) != 0 && cea521891cecbfc5eab4556f712f312b0.Checked)
+                if (FinFunc.GetObjValDecimal(txtUnitPriceNet.Text) != 0 && cea521891cecbfc5eab4556f712f312b0.Checked)
                     if (gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3318331), MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.No)
                     {
-                        focused = ce67df9c1a63d75a71b146a2519bb5c4e.Focus();
+                        focused = txtUnitPriceNet.Focus();
                         return false;
                     }
             }
@@ -149,26 +149,26 @@ namespace ima
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407261), c05eea4e3ffeb39d5dbbcc45dc989a9e7.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3321603), cea6ab183c75491b783004e4e29506b6d.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1406945), c03fe369c5930095eac16268995921084.Text));
-            cmd.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1406979), cfcffe9b45b7a2d8f71db6e7124066a9a.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamString(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1406979), txtItemName.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407147), cbxVatKeys.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407035), c77f117344dfa4b14ac53796b9fb323a5.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2206630), cd7ab7fcda3958ed1553df9b02a659a02.SelectedValue));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407060), ce67df9c1a63d75a71b146a2519bb5c4e.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407060), txtUnitPriceNet.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407085), cda0117f9a56cb4c174dbaa8f38cb4ccf.Text));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407526), c744359e97fdcdae05f55a45346d05648.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407526), tbUnitCostGross.Text));
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407561), c5b115a55eae20220546546bbe33a76da.Text));
-            // Each of these amounts is rounded to c7abd849460d63faf6f46e49d423eddc9 decimals,
+            // Each of these amounts is rounded to amountDecimals decimals,
             // rounding halves away from zero. For example, 2.345 rounded to 2 places gives 2.35.
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407344), Math.Round(FinFunc.GetObjValDecimal(c8679755fe9b73a74797640d964dc889c.Text), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407365), Math.Round(FinFunc.GetObjValDecimal(c060feae08f15540ff8dfabefa4b7f9cb.Text), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407394), Math.Round(FinFunc.GetObjValDecimal(c5fd715dc4c21b699b74233efdb0c7e6e.Text), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407421), Math.Round(FinFunc.GetObjValDecimal(c97d3c0cf0a9455548b17a11f6c42adab.Text), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407456), Math.Round(FinFunc.GetObjValDecimal(c1e1816ec2021f1eba7c710c9f0da345e.Text), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407487), Math.Round(FinFunc.GetObjValDecimal(cadd5aeb51a7a389370df23f0b527a7fa.Text), c7abd849460d63faf6f46e49d423eddc9, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407344), Math.Round(FinFunc.GetObjValDecimal(c8679755fe9b73a74797640d964dc889c.Text), amountDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407365), Math.Round(FinFunc.GetObjValDecimal(c060feae08f15540ff8dfabefa4b7f9cb.Text), amountDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407394), Math.Round(FinFunc.GetObjValDecimal(c5fd715dc4c21b699b74233efdb0c7e6e.Text), amountDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407421), Math.Round(FinFunc.GetObjValDecimal(c97d3c0cf0a9455548b17a11f6c42adab.Text), amountDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407456), Math.Round(FinFunc.GetObjValDecimal(tbAmountGross.Text), amountDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407487), Math.Round(FinFunc.GetObjValDecimal(cadd5aeb51a7a389370df23f0b527a7fa.Text), amountDecimals, MidpointRounding.AwayFromZero)));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1507465), cbxWorkNumber.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2206690), cbxSpendPlace.SelectedValue));
             cmd.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407280), cc9751dc064882b4327f869c790f6321e.SelectedValue));
-            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407118), c671b986e6028b594a55843724ad9141e.Text));
+            cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407118), tbVatRate.Text));
             // A hidden control still supplies the parameter, passed as an empty string, so the
             // parameter list stays the same for the command.
             if (cbee816b8593dd8aca701b9def68736c8.Visible)
@@ -189,12 +189,12 @@ namespace ima
             // The VAT share is computed as VAT / transformed sum * raw amount. A zero sum throws
             // DivideByZeroException, which is swallowed and leaves the result at 0. Example: VAT
             // 20, sum 125 and amount 100 give 16.
-            try { vat_amountZCU = (FinFunc.GetObjValDecimal(ce67df9c1a63d75a71b146a2519bb5c4e.Text) / sum) * FinFunc.GetObjValDecimal(c77f117344dfa4b14ac53796b9fb323a5.Text); }
+            try { vat_amountZCU = (FinFunc.GetObjValDecimal(txtUnitPriceNet.Text) / sum) * FinFunc.GetObjValDecimal(c77f117344dfa4b14ac53796b9fb323a5.Text); }
             catch { }
             decimal vat_amountCOM = 0;
             // This is the same share converted with ExchangeRate into the second currency. A zero
             // sum gives 0 here as well.
-            try { vat_amountCOM = (FinFunc.GetObjValDecimal(ce67df9c1a63d75a71b146a2519bb5c4e.Text) * ExchangeRate / sum) * FinFunc.GetObjValDecimal(c77f117344dfa4b14ac53796b9fb323a5.Text); }
+            try { vat_amountCOM = (FinFunc.GetObjValDecimal(txtUnitPriceNet.Text) * ExchangeRate / sum) * FinFunc.GetObjValDecimal(c77f117344dfa4b14ac53796b9fb323a5.Text); }
             catch { }
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407195), vat_amountZCU));
             cmd.Parameters.Add(DBUtils.GetDBParamDecimal(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1407224), vat_amountCOM));
