@@ -180,12 +180,12 @@ namespace ima
                 FileUtils.WriteInLogIMA(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3567811) + data.BasePackage.LogMessage);
                 return;
             }
-            GridFunctions.GetGridProperties(cdd599f586f928abbb574a11b4530ed3e, Name);
-            cdd599f586f928abbb574a11b4530ed3e.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2764263), GV.gv.UserData.HeadersMultiline);
+            GridFunctions.GetGridProperties(grdMaterials, Name);
+            grdMaterials.Setup(data.dataSet, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2764263), GV.gv.UserData.HeadersMultiline);
             flag = id == -1;
             if (!flag)
             {
-                cdd599f586f928abbb574a11b4530ed3e.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2764263), id);
+                grdMaterials.Locate(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2764263), id);
             }
         }
         private void EditContinueMaterial_Click(object sender, EventArgs e)
@@ -203,13 +203,13 @@ namespace ima
                 flag = sender != ca5e0c67787b1766b9465e218cb74b136;
                 if (!flag)
                 {
-                    materialID = cdd599f586f928abbb574a11b4530ed3e.CurrentID;
-                    flag = !Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), cdd599f586f928abbb574a11b4530ed3e.CurrentID);
+                    materialID = grdMaterials.CurrentID;
+                    flag = !Locking.IsRecordLocked(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), grdMaterials.CurrentID);
                     if (!flag)
                     {
                         return;
                     }
-                    var locked = Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), cdd599f586f928abbb574a11b4530ed3e.CurrentID);
+                    var locked = Locking.LockRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), grdMaterials.CurrentID);
                 }
                 // The third argument is 1 here and 0 in EditMaterial. That value is the only
                 // difference in how the two dialogs are set up.
@@ -236,7 +236,7 @@ namespace ima
             }
             finally
             {
-                var unlocked = Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), cdd599f586f928abbb574a11b4530ed3e.CurrentID);
+                var unlocked = Locking.UnlockOwnRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), grdMaterials.CurrentID);
                 SyncGrid = true;
                 dialog.Dispose();
             }
@@ -244,7 +244,7 @@ namespace ima
 
         private void DeleteContinueMaterial_Click(object sender, EventArgs e)
         {
-            bool flag = cdd599f586f928abbb574a11b4530ed3e.CurrentID >= 1;
+            bool flag = grdMaterials.CurrentID >= 1;
             if (!flag)
             {
                 return;
@@ -256,14 +256,14 @@ namespace ima
             }
             // The row is deleted first, then rows in a second table that are keyed by the same ID,
             // so no linked rows are left behind for the deleted item.
-            DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2764263), cdd599f586f928abbb574a11b4530ed3e.CurrentID, false, true, true);
-            DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2793409), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3568925), cdd599f586f928abbb574a11b4530ed3e.CurrentID, false, true, true);
+            DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2764263), grdMaterials.CurrentID, false, true, true);
+            DBUtils.DeleteRecord(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2793409), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3568925), grdMaterials.CurrentID, false, true, true);
             RefreshContinueMaterials_Click(null, null);
         }
 
         private void RefreshContinueMaterials_Click(object sender, EventArgs e)
         {
-            LoadContinueMaterials(cdd599f586f928abbb574a11b4530ed3e.CurrentID);
+            LoadContinueMaterials(grdMaterials.CurrentID);
         }
 
         /// <summary>
@@ -307,11 +307,11 @@ namespace ima
                     }
                 case 4:
                     {
-                        loaded = cca0d3831c76a45a9e4353c7485523a2a;
+                        loaded = materialsLoaded;
                         if (!loaded)
                         {
                             LoadMaterials(-1);
-                            cca0d3831c76a45a9e4353c7485523a2a = true;
+                            materialsLoaded = true;
                         }
                         break;
                     }
@@ -398,25 +398,25 @@ namespace ima
         {
             // A grid CurrentID of -1 means no carried-over row is selected. Images and documents
             // need an existing record ID to attach to.
-            bool flag = cdd599f586f928abbb574a11b4530ed3e.CurrentID != -1;
+            bool flag = grdMaterials.CurrentID != -1;
             if (!flag)
             {
                 return;
             }
             dlgUploadedImages dialog = new dlgUploadedImages();
-            dialog.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), cdd599f586f928abbb574a11b4530ed3e.CurrentID);
+            dialog.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), grdMaterials.CurrentID);
             var result = dialog.ShowDialog();
             dialog.Dispose();
         }
         private void ContinueDocs_Click(object sender, EventArgs e)
         {
-            bool flag = cdd599f586f928abbb574a11b4530ed3e.CurrentID != -1;
+            bool flag = grdMaterials.CurrentID != -1;
             if (!flag)
             {
                 return;
             }
             dlgUploadedDocs dialog = new dlgUploadedDocs();
-            dialog.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), cdd599f586f928abbb574a11b4530ed3e.CurrentID);
+            dialog.Setup(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2766894), grdMaterials.CurrentID);
             var result = dialog.ShowDialog();
             dialog.Dispose();
         }

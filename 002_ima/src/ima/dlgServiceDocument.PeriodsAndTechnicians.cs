@@ -39,10 +39,10 @@ namespace ima
                 // shows the translated text.
                 foreach (DataRow row in ds.dataSet.Tables[0].Rows)
                     row["categoryname"] = pLanguageClass.lngMain.TranslateOneValue(row["categoryname"].ToString());
-                GridFunctions.GetGridProperties(cc674117ed0be16e3013418777228e1da, this.Name);
-                cc674117ed0be16e3013418777228e1da.Setup(ds.dataSet, Tables.dblSerDocPeriod, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdPeriods, this.Name);
+                grdPeriods.Setup(ds.dataSet, Tables.dblSerDocPeriod, GV.gv.UserData.HeadersMultiline);
                 if (idFocus != -1)
-                    cc674117ed0be16e3013418777228e1da.Locate(Tables.dblSerDocPeriod, idFocus);
+                    grdPeriods.Locate(Tables.dblSerDocPeriod, idFocus);
                 // The notes are refreshed with every period reload, because periods and notes both
                 // belong to this job.
                 ReloadServiceNote();
@@ -134,12 +134,12 @@ namespace ima
                     // adding one, and id stays -1 for Setup.
                     if (sender == c466d0bbdf67de66b00aa82a2bffbe861)
                     {
-                        id = cc674117ed0be16e3013418777228e1da.CurrentID;
+                        id = grdPeriods.CurrentID;
                         // If another user holds the period record, the method returns without a
                         // message; the finally block still runs.
-                        if (Locking.IsRecordLocked(Tables.dblSerDocPeriod, cc674117ed0be16e3013418777228e1da.CurrentID))
+                        if (Locking.IsRecordLocked(Tables.dblSerDocPeriod, grdPeriods.CurrentID))
                             return;
-                        Locking.LockRecord(Tables.dblSerDocPeriod, cc674117ed0be16e3013418777228e1da.CurrentID);
+                        Locking.LockRecord(Tables.dblSerDocPeriod, grdPeriods.CurrentID);
                     }
                     else
                     {
@@ -147,11 +147,11 @@ namespace ima
                         // are no periods yet. Otherwise it continues from the last row: the date
                         // is taken from its contract date and the start time from its resolving
                         // time.
-                        if (cc674117ed0be16e3013418777228e1da.Rows.Count == 0) dlgEditPeriodService.dtpDate.Value = c49a9da26fa266ba4ab9cb29d52eaaa36.Value;
+                        if (grdPeriods.Rows.Count == 0) dlgEditPeriodService.dtpDate.Value = c49a9da26fa266ba4ab9cb29d52eaaa36.Value;
                         else
                         {
-                            dlgEditPeriodService.dtpDate.Value = FinFunc.GetObjValInt(cc674117ed0be16e3013418777228e1da.Rows[cc674117ed0be16e3013418777228e1da.Rows.Count - 1].Cells[Fields.ncontractdate].Value, -1);
-                            dlgEditPeriodService.dtpFrom.Value = FinFunc.GetObjValInt(cc674117ed0be16e3013418777228e1da.Rows[cc674117ed0be16e3013418777228e1da.Rows.Count - 1].Cells[Fields.nresolvingtime].Value, -1);
+                            dlgEditPeriodService.dtpDate.Value = FinFunc.GetObjValInt(grdPeriods.Rows[grdPeriods.Rows.Count - 1].Cells[Fields.ncontractdate].Value, -1);
+                            dlgEditPeriodService.dtpFrom.Value = FinFunc.GetObjValInt(grdPeriods.Rows[grdPeriods.Rows.Count - 1].Cells[Fields.nresolvingtime].Value, -1);
                         }
                     }
 
@@ -179,7 +179,7 @@ namespace ima
                     // This runs on every exit, including the early return when the record is
                     // already locked, and it unlocks whatever row is current at that moment; for a
                     // new period that is the grid's current row, not a row this method locked.
-                    bool isUnlock = Locking.UnlockOwnRecord(Tables.dblSerDocPeriod, cc674117ed0be16e3013418777228e1da.CurrentID);
+                    bool isUnlock = Locking.UnlockOwnRecord(Tables.dblSerDocPeriod, grdPeriods.CurrentID);
                     SyncGrid = true;
                     dlgEditPeriodService.Dispose();
                 }
@@ -197,7 +197,7 @@ namespace ima
                     // After deleting, the job's start time is recalculated and the period grid is
                     // reloaded through the schedule button handler, which keeps the focus on the
                     // current ID.
-                    int result = DBUtils.DeleteRecord(Tables.dblSerDocPeriod, Tables.dblSerDocPeriod, cc674117ed0be16e3013418777228e1da.CurrentID, false, true, true);
+                    int result = DBUtils.DeleteRecord(Tables.dblSerDocPeriod, Tables.dblSerDocPeriod, grdPeriods.CurrentID, false, true, true);
                     cdf5e9ec0c63ae056f5abdee0561c0b1f();
                     ServiceDocs.UpdateStartTime(recID);
                     btnSchedule_Click(null, null);
@@ -207,7 +207,7 @@ namespace ima
 
         private void btnSchedule_Click(object sender, EventArgs e)
         {
-            ReloadPeriod(cc674117ed0be16e3013418777228e1da.CurrentID);
+            ReloadPeriod(grdPeriods.CurrentID);
         }
 
         #endregion
@@ -220,13 +220,13 @@ namespace ima
             TDataSetStruct ds = DBUtils.GetDataSet(SQL);
             if (ds.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(c75d3f356c9b9ccafb0f72f96b14706fa, this.Name);
-                c75d3f356c9b9ccafb0f72f96b14706fa.Setup(ds.dataSet, Tables.dblSerEmplView, GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(grdServiceEmployees, this.Name);
+                grdServiceEmployees.Setup(ds.dataSet, Tables.dblSerEmplView, GV.gv.UserData.HeadersMultiline);
                 // The name column fills the spare width, and the focused row is restored after the
                 // reload.
-                c75d3f356c9b9ccafb0f72f96b14706fa.Columns[Fields.mName].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grdServiceEmployees.Columns[Fields.mName].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (idFocus != -1)
-                    c75d3f356c9b9ccafb0f72f96b14706fa.Locate(Tables.dblSerEmplView, idFocus);
+                    grdServiceEmployees.Locate(Tables.dblSerEmplView, idFocus);
             }
             else
             {
@@ -236,11 +236,11 @@ namespace ima
 
         private void sp_TEHNICIAN_Click(object sender, EventArgs e)
         {
-            if (c75d3f356c9b9ccafb0f72f96b14706fa.Rows.Count > 0)
+            if (grdServiceEmployees.Rows.Count > 0)
             {
                 // The status check blocks only edits (sender is the edit control); adding a
                 // technician continues even when the check returns true for the current row.
-                if (ServiceDocs.CheckStatus(recID, c75d3f356c9b9ccafb0f72f96b14706fa.MyCurrentRow.Cells[Fields.nEmployeeID].Value) && sender == c844515c0c291e0120c12b20a45df1968)
+                if (ServiceDocs.CheckStatus(recID, grdServiceEmployees.MyCurrentRow.Cells[Fields.nEmployeeID].Value) && sender == c844515c0c291e0120c12b20a45df1968)
                 {
                     gf.pMessage(gf.RES_Lock_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                     return;
@@ -251,7 +251,7 @@ namespace ima
 
             // When the value is not -1, the row flagged as technician cannot be edited, and line
             // 248 also disables the technician checkbox in the dialog.
-            if (sender == c844515c0c291e0120c12b20a45df1968 && cd3cb987699be30f1e7ed5e2d2eef45b5 != -1 && c75d3f356c9b9ccafb0f72f96b14706fa.MyCurrentRow.Cells[Fields.sbIsTehnician].Value.ToString() == "TRUE")
+            if (sender == c844515c0c291e0120c12b20a45df1968 && cd3cb987699be30f1e7ed5e2d2eef45b5 != -1 && grdServiceEmployees.MyCurrentRow.Cells[Fields.sbIsTehnician].Value.ToString() == "TRUE")
                 gf.pMessage(gf.RES_MechanicTehician_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             else
             {
@@ -264,7 +264,7 @@ namespace ima
                     {
                         // When editing, the employee is fixed: its id is preselected and the combo
                         // is disabled at line 245, so only the technician flag can change.
-                        int RecID = frmSelEmpl.recID = FinFunc.GetObjValInt(c75d3f356c9b9ccafb0f72f96b14706fa.MyCurrentRow.Cells[Fields.nEmployeeID].Value, -1);
+                        int RecID = frmSelEmpl.recID = FinFunc.GetObjValInt(grdServiceEmployees.MyCurrentRow.Cells[Fields.nEmployeeID].Value, -1);
                         SQL = string.Format(SQLConstants.Employee.SELECT_SERVICE_TECHNICIAN_SELECT, RecID, -1);
                     }
                     else
@@ -274,8 +274,8 @@ namespace ima
                     {
                         if (sender == c844515c0c291e0120c12b20a45df1968)
                         {
-                            Functions.SetComboValue(frmSelEmpl.cbxEmployee, FinFunc.GetObjValInt(c75d3f356c9b9ccafb0f72f96b14706fa.MyCurrentRow.Cells[Fields.nEmployeeID].Value, -1));
-                            frmSelEmpl.chbIsTehnician.Checked = c75d3f356c9b9ccafb0f72f96b14706fa.MyCurrentRow.Cells[Fields.sbIsTehnician].Value.ToString() == "TRUE";
+                            Functions.SetComboValue(frmSelEmpl.cbxEmployee, FinFunc.GetObjValInt(grdServiceEmployees.MyCurrentRow.Cells[Fields.nEmployeeID].Value, -1));
+                            frmSelEmpl.chbIsTehnician.Checked = grdServiceEmployees.MyCurrentRow.Cells[Fields.sbIsTehnician].Value.ToString() == "TRUE";
                             frmSelEmpl.cbxEmployee.Enabled = false;
                         }
 
@@ -288,7 +288,7 @@ namespace ima
                             if (sender == c844515c0c291e0120c12b20a45df1968)
                             {
                                 dbCommand = DBUtils.CommandUpdate();
-                                dbCommand.CommandText = string.Format(SQLConstants.Service.UPDATE_SERVICE_TEHICIAN_BY_ID, c75d3f356c9b9ccafb0f72f96b14706fa.CurrentID);
+                                dbCommand.CommandText = string.Format(SQLConstants.Service.UPDATE_SERVICE_TEHICIAN_BY_ID, grdServiceEmployees.CurrentID);
                             }
                             else
                             {
@@ -344,11 +344,11 @@ namespace ima
         {
             // Same rules as editing: a blocked status or a flagged technician row prevents
             // deletion.
-            if (ServiceDocs.CheckStatus(recID, c75d3f356c9b9ccafb0f72f96b14706fa.MyCurrentRow.Cells[Fields.nEmployeeID].Value))
+            if (ServiceDocs.CheckStatus(recID, grdServiceEmployees.MyCurrentRow.Cells[Fields.nEmployeeID].Value))
                 gf.pMessage(gf.RES_Lock_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
             else
             {
-                if (cd3cb987699be30f1e7ed5e2d2eef45b5 != -1 && c75d3f356c9b9ccafb0f72f96b14706fa.MyCurrentRow.Cells[Fields.sbIsTehnician].Value.ToString() == "TRUE")
+                if (cd3cb987699be30f1e7ed5e2d2eef45b5 != -1 && grdServiceEmployees.MyCurrentRow.Cells[Fields.sbIsTehnician].Value.ToString() == "TRUE")
                     gf.pMessage(gf.RES_MechanicTehician_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 else
                 {
@@ -356,7 +356,7 @@ namespace ima
                     {
                         // The row is removed from the service-user table, and the grid's view
                         // table is passed as the second argument.
-                        int result = DBUtils.DeleteRecord(Tables.dblSerDocUsr, Tables.dblSerEmplView, c75d3f356c9b9ccafb0f72f96b14706fa.CurrentID, false, true, true);
+                        int result = DBUtils.DeleteRecord(Tables.dblSerDocUsr, Tables.dblSerEmplView, grdServiceEmployees.CurrentID, false, true, true);
                         btnRefreshTehnician_Click(null, null);
                     }
                 }
@@ -365,7 +365,7 @@ namespace ima
 
         private void btnRefreshTehnician_Click(object sender, EventArgs e)
         {
-            ReloadServiceTehinician(c75d3f356c9b9ccafb0f72f96b14706fa.CurrentID);
+            ReloadServiceTehinician(grdServiceEmployees.CurrentID);
         }
         #endregion
         #endregion

@@ -51,7 +51,7 @@ namespace ima
 
             // An unreadable type value becomes -1 and matches no case, so that row counts toward
             // no type.
-            foreach (DataGridViewRow dr in cc674117ed0be16e3013418777228e1da.Rows)
+            foreach (DataGridViewRow dr in grdPeriods.Rows)
                 switch (FinFunc.GetObjValInt(dr.Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3545105)].Value, -1))
                 {
                     case 0: bDebet = true; break;
@@ -66,13 +66,13 @@ namespace ima
 
             // The first and last rows are checked only when rows exist, so an empty grid skips
             // these warnings.
-            if (cc674117ed0be16e3013418777228e1da.Rows.Count > 0)
+            if (grdPeriods.Rows.Count > 0)
             {
-                if (cc674117ed0be16e3013418777228e1da.Rows[0].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3545105)].Value.ToString() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(52056))
+                if (grdPeriods.Rows[0].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3545105)].Value.ToString() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(52056))
                 {
                     if (gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3551708), MessageBoxButtons.YesNo, MessageBoxIcon.Warning, "") == System.Windows.Forms.DialogResult.No) return;
                 }
-                if (cc674117ed0be16e3013418777228e1da.Rows[cc674117ed0be16e3013418777228e1da.Rows.Count - 1].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3545105)].Value.ToString() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(41432))
+                if (grdPeriods.Rows[grdPeriods.Rows.Count - 1].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3545105)].Value.ToString() != A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(41432))
                 {
                     if (gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(3551807), MessageBoxButtons.YesNo, MessageBoxIcon.Warning, "") == System.Windows.Forms.DialogResult.No) return;
 
