@@ -487,7 +487,7 @@ namespace ima
             this.c47397e3cbb3149e4561d64df3eda0848 = new pComponents.pTextBoxColumn();
             this.c2eb5848a23371f29b5bfe37955335989 = new pComponents.pCheckBox();
             this.c94e9eb5785ec7abe7ada43e92fe0d9c1 = new pComponents.pPictureBox();
-            this.c5fd27df6983670dc63f4960ac9bd6808 = new pComponents.pComboBox();
+            this.pComboInstCourseGradingSystemID = new pComponents.pComboBox();
             this.c4f50041e869de1ed3312902d4a77d796 = new pComponents.pLabel();
             this.c425fc3423aab2d642668319b70c6760d = new pComponents.pNumericUpDown();
             this.c9fdc647f12d824ca0931295eb312bd5e = new pComponents.pLabel();
@@ -598,7 +598,7 @@ namespace ima
             this.c4feda7d3b185bd286ef5dc9a80a6f275 = new pComponents.pLabel();
             this.cb56401113b28491fde094a853fca1eb0 = new pComponents.pLabel();
             this.ca4c236a0fe86705fa7e4f5d208d6911c = new pComponents.pCheckBox();
-            this.c774cc4d92bada2382fd1c7d06b99d512 = new pComponents.pCheckBox();
+            this.pCheckboxSemester = new pComponents.pCheckBox();
             this.caaf66edcb4bd9f56fa652de85b819401 = new pComponents.pLabel();
             this.cbb48b77db7dd48e05107c2739038a0b0 = new System.Windows.Forms.TabPage();
             this.c645673feaaa2bc83e1e87976cf9099cb = new pComponents.pLabel();
@@ -723,7 +723,7 @@ namespace ima
             this.ccb572bc969fa1c68b45743615d14c1f9 = new System.Windows.Forms.Label();
             this.ceb5b40c64f31045e9bcff3b089709a3c = new System.Windows.Forms.TextBox();
             this.c08c90dfb9c67515d9033c52d6aac868b = new System.Windows.Forms.Label();
-            this.ccc9a468446098a2638458083badf735f = new System.Windows.Forms.TextBox();
+            this.tbSupportMaterialTitle = new System.Windows.Forms.TextBox();
             this.cad55e42ebd183d4ba1d2e4fb91e61a5e = new System.Windows.Forms.Label();
             this.c19b0927397aae54c3f37d63ae2e7e796 = new System.Windows.Forms.TextBox();
             this.c5a4d12ae513300cc61cd05f59e676371 = new System.Windows.Forms.Label();
@@ -743,7 +743,7 @@ namespace ima
             this.c94ad6f98ae38e585f4a87ab82a314b66 = new pComponents.pGroupBox();
             this.c28acb6c08a510f638034a8e74b226f62 = new pComponents.pComboBox();
             this.cb49577a92d4654fc2c10786cc8d98b4e = new pComponents.pLabel();
-            this.c28832abfcfaa985b20ba2a89ce421dcc = new pComponents.pCheckBox();
+            this.cbShowProgramTitle = new pComponents.pCheckBox();
             this.c2279aa35c720623449419a22314a5284 = new pComponents.pTextBox();
             this.c09a44c01f83fdbb038799ce779747d83 = new pComponents.pLabel();
             this.cbxAfisTotalValueInCurrency = new pComponents.pCheckBox();

@@ -129,8 +129,8 @@ namespace ima {
             // Entry 0 gets no logo; any other selection reads "LogoImg" from the bound DataTable
             // row at the same index, so the list order must match the table's row order. A value
             // that is not an Image leaves the picture empty.
-            if (c5fd27df6983670dc63f4960ac9bd6808.SelectedIndex != 0)
-                c94e9eb5785ec7abe7ada43e92fe0d9c1.Image = (c5fd27df6983670dc63f4960ac9bd6808.DataSource as DataTable).Rows[c5fd27df6983670dc63f4960ac9bd6808.SelectedIndex]["LogoImg"] as Image;
+            if (pComboInstCourseGradingSystemID.SelectedIndex != 0)
+                c94e9eb5785ec7abe7ada43e92fe0d9c1.Image = (pComboInstCourseGradingSystemID.DataSource as DataTable).Rows[pComboInstCourseGradingSystemID.SelectedIndex]["LogoImg"] as Image;
             else
                 c94e9eb5785ec7abe7ada43e92fe0d9c1.Image = null;
         }
@@ -138,7 +138,7 @@ namespace ima {
         private void pCheckboxSemester_CheckedChanged(object sender, System.EventArgs e) {
             // Unchecking the parent option also clears the dependent one, so no disabled box stays
             // checked.
-            c83df2ca30662bff0ac66bfb485117c9a.Enabled = c774cc4d92bada2382fd1c7d06b99d512.Checked;
+            c83df2ca30662bff0ac66bfb485117c9a.Enabled = pCheckboxSemester.Checked;
             if (!c83df2ca30662bff0ac66bfb485117c9a.Enabled)
                 c83df2ca30662bff0ac66bfb485117c9a.Checked = false;
         }
@@ -160,15 +160,15 @@ namespace ima {
         private void cbShowSupportMaterialTitle_CheckedChanged(object sender, System.EventArgs e) {
             // An empty title is filled from the other field's text; a title that is already there
             // is left as it is.
-            if (ccc9a468446098a2638458083badf735f.Text == "")
-                ccc9a468446098a2638458083badf735f.Text = c66c1c5da581e35e091565ef8b24d2595.Text;
+            if (tbSupportMaterialTitle.Text == "")
+                tbSupportMaterialTitle.Text = c66c1c5da581e35e091565ef8b24d2595.Text;
         }
 
         private void cbShowProgramTitle_CheckedChanged(object sender, System.EventArgs e) {
-            if (!c28832abfcfaa985b20ba2a89ce421dcc.Checked) {
+            if (!cbShowProgramTitle.Checked) {
                 cc2c74b9ca131fd787c5bae6a17727686.Checked = false;
             }
-            cc2c74b9ca131fd787c5bae6a17727686.Enabled = c28832abfcfaa985b20ba2a89ce421dcc.Checked;
+            cc2c74b9ca131fd787c5bae6a17727686.Enabled = cbShowProgramTitle.Checked;
         }
 
         #endregion

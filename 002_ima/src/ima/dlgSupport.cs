@@ -125,7 +125,7 @@ namespace ima
         private pTextBoxColumn c47397e3cbb3149e4561d64df3eda0848;
         private pCheckBox c2eb5848a23371f29b5bfe37955335989;
         private pPictureBox c94e9eb5785ec7abe7ada43e92fe0d9c1;
-        private pComboBox c5fd27df6983670dc63f4960ac9bd6808;
+        private pComboBox pComboInstCourseGradingSystemID;
         private pLabel c4f50041e869de1ed3312902d4a77d796;
         private pNumericUpDown c425fc3423aab2d642668319b70c6760d;
         private pLabel c9fdc647f12d824ca0931295eb312bd5e;
@@ -236,7 +236,7 @@ namespace ima
         private pLabel c4feda7d3b185bd286ef5dc9a80a6f275;
         private pLabel cb56401113b28491fde094a853fca1eb0;
         private pCheckBox ca4c236a0fe86705fa7e4f5d208d6911c;
-        private pCheckBox c774cc4d92bada2382fd1c7d06b99d512;
+        private pCheckBox pCheckboxSemester;
         private pLabel caaf66edcb4bd9f56fa652de85b819401;
         private TabPage cbb48b77db7dd48e05107c2739038a0b0;
         private pLabel c645673feaaa2bc83e1e87976cf9099cb;
@@ -385,7 +385,7 @@ namespace ima
         private System.Windows.Forms.Label ccb572bc969fa1c68b45743615d14c1f9;
         private System.Windows.Forms.TextBox ceb5b40c64f31045e9bcff3b089709a3c;
         private System.Windows.Forms.Label c08c90dfb9c67515d9033c52d6aac868b;
-        private System.Windows.Forms.TextBox ccc9a468446098a2638458083badf735f;
+        private System.Windows.Forms.TextBox tbSupportMaterialTitle;
         private System.Windows.Forms.Label cad55e42ebd183d4ba1d2e4fb91e61a5e;
         private System.Windows.Forms.TextBox c19b0927397aae54c3f37d63ae2e7e796;
         private System.Windows.Forms.Label c5a4d12ae513300cc61cd05f59e676371;
@@ -409,7 +409,7 @@ namespace ima
         private pGroupBox c94ad6f98ae38e585f4a87ab82a314b66;
         private pComboBox c28acb6c08a510f638034a8e74b226f62;
         private pLabel cb49577a92d4654fc2c10786cc8d98b4e;
-        private pCheckBox c28832abfcfaa985b20ba2a89ce421dcc;
+        private pCheckBox cbShowProgramTitle;
         private pTextBox c2279aa35c720623449419a22314a5284;
         private pLabel c09a44c01f83fdbb038799ce779747d83;
         #endregion
