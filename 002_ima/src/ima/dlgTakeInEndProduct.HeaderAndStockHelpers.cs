@@ -21,7 +21,7 @@ namespace ima
         // the installed time of the line in days (DateOut = DateIn + these days)
         private int installedTime = 0;
         // a picker's or combo's value when it was entered, for its Leave
-        private int c4c89cafe8ec6b1207f24873de272bbf5 = -1;
+        private int intValueOnEnter = -1;
         // the line is being edited (its stock link is then not opened)
         private bool c7cfdb51f9b06f677da3a7b0afbade0b4 = false;
         // the line is invoiced (its value is then locked)
@@ -29,7 +29,7 @@ namespace ima
         // the line's linked line (doc_finaldocslinkedlines.ID), -1: none
         private int finalDocLineID = -1;
         // the revision of the stock rows (valmtuote.revision) the take-in books
-        private int cb81db0f33647e3e6bdd85a977bfec519 = 0;
+        private int stockRevision = 0;
         // the lists of the grid's combo cells: the delivery letters, and the products
         private TDataSetStruct cf1c27890963dac3ac8bcf862ff4ed779;
         private TDataSetStruct cd81158b0164774faa2c0a1bd5161c4c5;
@@ -38,7 +38,7 @@ namespace ima
         // a grid cell's text when its edit began, for its end
         private string cellValueOnEditBegin = "";
         // the quantity when the quantity box was entered
-        private double caf743e9f27f4c874c933281e6acdbb8e = double.MinValue;
+        private double quantityOnEnter = double.MinValue;
         // the date when the date picker was entered
         private string valueOnEnter = "";
 

@@ -241,13 +241,13 @@ namespace ima
         {
             // double.MinValue stands for unparseable text, so leaving the field with text that is
             // still unparseable writes nothing.
-            caf743e9f27f4c874c933281e6acdbb8e = FinFunc.GetObjValDouble(pTextBox8.Text, double.MinValue);
+            quantityOnEnter = FinFunc.GetObjValDouble(pTextBox8.Text, double.MinValue);
         }
 
         private void cQty_Leave(object sender, EventArgs e)
         {
             // If the quantity did not change, no database write happens.
-            if (caf743e9f27f4c874c933281e6acdbb8e == FinFunc.GetObjValDouble(pTextBox8.Text, double.MinValue))
+            if (quantityOnEnter == FinFunc.GetObjValDouble(pTextBox8.Text, double.MinValue))
                 return;
 
             try

@@ -141,7 +141,7 @@ namespace  ima
 					takeInAmount,
 					productId,
 					warehouseId,
-					cb81db0f33647e3e6bdd85a977bfec519,
+					stockRevision,
 					false,
 					-1);
 
@@ -170,7 +170,7 @@ namespace  ima
 
 			// The row itself is left out by _id, so only other rows of the same warehouse, product
 			// and revision count when judging whether stock already covers the amount.
-			openRowsData = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM valmtuote WHERE valmtuote._recIDWarehouseStock = {0} AND valmtuote._recIDProduct = {1} AND valmtuote.revision = {2} AND valmtuote._id <> {3} ORDER BY valmtuote._id;", warehouseId, productId, System.Convert.ToInt32(cb81db0f33647e3e6bdd85a977bfec519), rowId));
+			openRowsData = DatabaseUtils.DBUtils.GetDataSet(string.Format("SELECT * FROM valmtuote WHERE valmtuote._recIDWarehouseStock = {0} AND valmtuote._recIDProduct = {1} AND valmtuote.revision = {2} AND valmtuote._id <> {3} ORDER BY valmtuote._id;", warehouseId, productId, System.Convert.ToInt32(stockRevision), rowId));
 			// valmtuote._id <> rivi --> Itse riviä ei lasketa kun arvioidaan onko riitävästi tuote jo varastossa nykyisellä määrällä
 
 			hasOpenRows = false;
@@ -204,7 +204,7 @@ namespace  ima
 
 			// Unlike the open-rows query this one does not filter by product, so every other row
 			// in the warehouse and revision gets a stock-flow row below.
-			otherRowsData = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM valmtuote WHERE `_recIDWarehouseStock` = " + warehouseId + " AND valmtuote.revision=" + System.Convert.ToInt32(cb81db0f33647e3e6bdd85a977bfec519) + " AND `_id`<>" + row[2669572] + " ORDER BY valmtuote._id;"); // Haetaan loput valmtuote-tiedot
+			otherRowsData = DatabaseUtils.DBUtils.GetDataSet("SELECT * FROM valmtuote WHERE `_recIDWarehouseStock` = " + warehouseId + " AND valmtuote.revision=" + System.Convert.ToInt32(stockRevision) + " AND `_id`<>" + row[2669572] + " ORDER BY valmtuote._id;"); // Haetaan loput valmtuote-tiedot
 			if (otherRowsData.BasePackage.Result != 0)
 			{
 				FileUtils.WriteInLogIMA("Valmtuote select failed!" + "\n" + "ERROR!! : " + otherRowsData.BasePackage.LogMessage);
@@ -307,12 +307,12 @@ namespace  ima
 		void StartDate_Enter(object sender, EventArgs e)
 		{
 			// Stores the value on entry so that leaving the field saves only when it has changed.
-			c4c89cafe8ec6b1207f24873de272bbf5=pDateTimePicker2.Value;
+			intValueOnEnter=pDateTimePicker2.Value;
 		}
 		
 		void StartDate_Leave(object sender, EventArgs e)
 		{
-			if(c4c89cafe8ec6b1207f24873de272bbf5!=pDateTimePicker2.Value)
+			if(intValueOnEnter!=pDateTimePicker2.Value)
 			{
 				// When the start date changes, the end date is moved to start plus the fixed day
 				// offset; for example start plus 3 days gives an end 3 days later. It is then
@@ -358,12 +358,12 @@ namespace  ima
 
 		void EndDate_Enter(object sender, EventArgs e)
 		{
-			c4c89cafe8ec6b1207f24873de272bbf5=pDateTimePicker1.Value;
+			intValueOnEnter=pDateTimePicker1.Value;
 		}
 		
 		void EndDate_Leave(object sender, EventArgs e)
 		{
-			if(c4c89cafe8ec6b1207f24873de272bbf5!=pDateTimePicker1.Value)
+			if(intValueOnEnter!=pDateTimePicker1.Value)
 			{
 				bool saved=UpdateRow();
 			}
@@ -371,12 +371,12 @@ namespace  ima
 		
 		void Machine_Enter(object sender, EventArgs e)
 		{
-			c4c89cafe8ec6b1207f24873de272bbf5=Functions.ComboSelValue(pEdNumMal);
+			intValueOnEnter=Functions.ComboSelValue(pEdNumMal);
 		}
 
 		void Machine_Leave(object sender, EventArgs e)
 		{
-			if(c4c89cafe8ec6b1207f24873de272bbf5!=Functions.ComboSelValue(pEdNumMal))
+			if(intValueOnEnter!=Functions.ComboSelValue(pEdNumMal))
 			{
 				bool saved=UpdateRow();
 			}
