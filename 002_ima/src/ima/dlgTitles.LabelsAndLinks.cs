@@ -164,10 +164,10 @@ namespace ima
                     // If another session already holds the lock, the handler returns at once. The
                     // finally block still runs on that return and still calls UnlockOwnRecord,
                     // which is expected to release only a lock this session owns.
-                    if (Locking.IsRecordLocked(cTABLE_NAME, c49879b64c97693164630b9d40722b5ac.CurrentID))
+                    if (Locking.IsRecordLocked(cTABLE_NAME, grdTitleBank.CurrentID))
                         return;
-                    bool result = Locking.LockRecord(cTABLE_NAME, c49879b64c97693164630b9d40722b5ac.CurrentID);
-                    currBankID = c49879b64c97693164630b9d40722b5ac.CurrentID;
+                    bool result = Locking.LockRecord(cTABLE_NAME, grdTitleBank.CurrentID);
+                    currBankID = grdTitleBank.CurrentID;
                 }
 
                 if (dlgBank.Setup(currBankID, recID) == 0)
@@ -187,7 +187,7 @@ namespace ima
                 // This runs on every exit, including the add path that took no lock and the early
                 // return above. It unlocks by the grid's current ID at this moment, so the
                 // selection must not move while the dialog is open.
-                bool result = Locking.UnlockOwnRecord(cTABLE_NAME, c49879b64c97693164630b9d40722b5ac.CurrentID);
+                bool result = Locking.UnlockOwnRecord(cTABLE_NAME, grdTitleBank.CurrentID);
                 SyncGrid = true;
                 dlgBank.Dispose();
             }
@@ -196,12 +196,12 @@ namespace ima
         /// <summary>
         /// Edit only reloads the bank grid and reselects the current record. It opens no dialog.
         /// </summary>
-        private void btTitleBankViewEdit_Click(object sender, EventArgs e) => FillTitleBankGrid(c49879b64c97693164630b9d40722b5ac.CurrentID);
+        private void btTitleBankViewEdit_Click(object sender, EventArgs e) => FillTitleBankGrid(grdTitleBank.CurrentID);
 
         private void btTitleBankViewDelete_Click(object sender, EventArgs e)
         {
             // This delete asks for no confirmation first, unlike the label delete.
-            DBUtils.DeleteRecord("cv_title_bank", "cv_title_bank", c49879b64c97693164630b9d40722b5ac.CurrentID, true, true, true);
+            DBUtils.DeleteRecord("cv_title_bank", "cv_title_bank", grdTitleBank.CurrentID, true, true, true);
             FillTitleBankGrid(-1);
         }
 

@@ -16,31 +16,31 @@ namespace ima
         private void setValues(DataRow dr)
         {
             SysEnums.SetSEComboValue(ca512dce1736886d91791e4b26e483192, dr["title_type"]);
-            Functions.SetComboValueString(ce151c0b178a102d7af2df3c7c7293ef5, dr["currency"].ToString());
+            Functions.SetComboValueString(cbCurrency, dr["currency"].ToString());
             // Combos with a DBNull column keep their current selection instead of being cleared.
-            if (dr["account_sales_id"] != System.DBNull.Value) ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue = dr["account_sales_id"].ToString();
+            if (dr["account_sales_id"] != System.DBNull.Value) cbSalesAccount.SelectedValue = dr["account_sales_id"].ToString();
             this.c7bb3630e8ace395eeeca96504c24b9b9.Text = dr["title_name"].ToString();
 
-            cfb5aeef2e4f2831703b5fe7b91c94886.Checked = dr["rabat"].ToString() == GV.gv.TrueText;
+            chkDiscount.Checked = dr["rabat"].ToString() == GV.gv.TrueText;
 
-            this.cb493c3d305a2decf25e433646e2d4b6f.Text = dr["created_by"].ToString();
+            this.tbCreatedBy.Text = dr["created_by"].ToString();
 
-            c50ca7a34afd78255b950477bbe1ae3df.Checked = dr["buy_in_foreign_country"].ToString() == GV.gv.TrueText;            
+            chkBuyInForeignCountry.Checked = dr["buy_in_foreign_country"].ToString() == GV.gv.TrueText;            
 
-            ca5a180c6d1173a7eeca8e2fb1b82d583.Checked = dr["accepted"].ToString() == GV.gv.TrueText;
+            chkAccepted.Checked = dr["accepted"].ToString() == GV.gv.TrueText;
 
-            ced1362f947c6e91917fa90f4959fd069.Checked = dr["is_school"].ToString() == GV.gv.TrueText;
+            chkSchool.Checked = dr["is_school"].ToString() == GV.gv.TrueText;
             chkClericalOrdering.Checked = dr["clerical_ordering"].ToString() == GV.gv.TrueText;
 
-            if (dr["accounting_concept"] != System.DBNull.Value) cba55996570b2ad538fadf31fce149c14.SelectedValue = dr["accounting_concept"].ToString();
+            if (dr["accounting_concept"] != System.DBNull.Value) cbAccountingConcept.SelectedValue = dr["accounting_concept"].ToString();
 
             if (dr["vat_concept"] != System.DBNull.Value) cbVatConcept.SelectedValue = dr["vat_concept"].ToString();
 
             Functions.SetComboValue(c19b90a6e939c9b014c6cea35fd3f8cea, dr["agent_title"]);
 
-            Functions.SetComboValue(c7d8bbc3d45bf94443c48b2201b351184, dr["distributor_title"]);
+            Functions.SetComboValue(cbDistributorTitle, dr["distributor_title"]);
 
-            c8795d4ca38fa42266e42c9fd4abcaba9.Checked = dr["flavor_edit"].ToString() == GV.gv.TrueText;
+            chkFlavorEdit.Checked = dr["flavor_edit"].ToString() == GV.gv.TrueText;
 
             // Remembers the loaded account so prActionsOnClose can tell whether it changed; the
             // null check used for the combo is not applied here.
@@ -54,26 +54,26 @@ namespace ima
             Functions.SetComboValue(cbcd8201878120dc8049c3150c2f9e429, dr["language_left"]);
             Functions.SetComboValue(cfb6b8dc730e59daeb770e47730914d6f, dr["language_right"]);
             tbSalesNetValue.Text = Functions.MakeDoubleNoZero(dr["net_sales_value"]);
-            c726aea86a12de8f2f15cd3dcd4ffdd28.Text = dr["dtp_ordering"].ToString();
+            tbDtpOrdering.Text = dr["dtp_ordering"].ToString();
             tbOneClickID.Text = dr["one_click_id"].ToString();
 
             // Only customer ids above zero are shown; a missing or non-numeric value leaves the
             // box as it was.
-            if (FinFunc.GetObjValInt(dr["customer_id"], -1) > 0) cc90b909f1881b3070ac4401afb523dd9.Text = dr["customer_id"].ToString();
+            if (FinFunc.GetObjValInt(dr["customer_id"], -1) > 0) tbCustomerId.Text = dr["customer_id"].ToString();
 
-            c79f84a1a44e12678b85a5e0242380ee1.Checked = gf.GetBoolVal(dr["erp_use_account_cost"]);
+            chkErpUseAccountCost.Checked = gf.GetBoolVal(dr["erp_use_account_cost"]);
 
-            c87dbcc90617945a677d28406a95d7b86.Checked = gf.GetBoolVal(dr["is_original_language"]);
+            chkOriginalLanguage.Checked = gf.GetBoolVal(dr["is_original_language"]);
 
             Functions.SetComboValue(cd7ab7fcda3958ed1553df9b02a659a02, dr["calc_account"]);
 
-            c6cfb1a40420b85b306004abc9dc8f286.Checked = gf.GetBoolVal(dr["last_page_column"]);
+            chkLastPageColumn.Checked = gf.GetBoolVal(dr["last_page_column"]);
 
             chkExplanationFirstPage.Checked = gf.GetBoolVal(dr["explanation_first_page"]);
 
             Functions.SetComboValue(ceefefaf84e917f51575b74588af782ac, dr["title_color"]);
 
-            ccdf310166313481f1e4f014839b6b7aa.Checked = gf.GetBoolVal(dr["is_schoolbook_material"]);
+            chkSchoolbookMaterial.Checked = gf.GetBoolVal(dr["is_schoolbook_material"]);
         }
 
         private void bt1_Click(object sender, EventArgs e)
@@ -98,7 +98,7 @@ namespace ima
             
             // A commercial title must be marked as a school title or a clerical-ordering title;
             // the check compares enum text with the combo's selected value.
-            if (ca512dce1736886d91791e4b26e483192.SelectedValue.ToString() == SysEnums.seTitleType.commercial.ToString() && !ced1362f947c6e91917fa90f4959fd069.Checked && !chkClericalOrdering.Checked)
+            if (ca512dce1736886d91791e4b26e483192.SelectedValue.ToString() == SysEnums.seTitleType.commercial.ToString() && !chkSchool.Checked && !chkClericalOrdering.Checked)
             {
                 // v181 - various title types
                 DialogResult dlgR = gf.pMessage(Repository.mc.ci(5185822), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -146,14 +146,14 @@ namespace ima
                 dbc.CommandText = string.Format(Repository.mc.ct(5186138), recID.ToString(), stEntry);
             }
 
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189174), ccdf310166313481f1e4f014839b6b7aa.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189174), chkSchoolbookMaterial.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5189223), Functions.ComboSelValue(ceefefaf84e917f51575b74588af782ac)));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189272), chkExplanationFirstPage.Checked));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189303), c6cfb1a40420b85b306004abc9dc8f286.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189303), chkLastPageColumn.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5189340), Functions.ComboSelValue(cd7ab7fcda3958ed1553df9b02a659a02)));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThanMinusOne(Repository.mc.c(5189383), cc90b909f1881b3070ac4401afb523dd9.Text));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThanMinusOne(Repository.mc.c(5189383), tbCustomerId.Text));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189452), tbOneClickID.Text));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189499), c726aea86a12de8f2f15cd3dcd4ffdd28.Text));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189499), tbDtpOrdering.Text));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal(Repository.mc.c(2150083), tbSalesNetValue.Text));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5189556), Functions.ComboSelValue(cbcd8201878120dc8049c3150c2f9e429)));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5189597), Functions.ComboSelValue(cfb6b8dc730e59daeb770e47730914d6f)));
@@ -161,37 +161,37 @@ namespace ima
             // the parameter list and the statement no longer match.
             if (nEntry.NSY_ID > 0)                                          dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(Repository.mc.c(5189622), nEntry.NSY_ID));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(3351679), ucDocNumber.tb.Text));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189649), cb493c3d305a2decf25e433646e2d4b6f.Text));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189649), tbCreatedBy.Text));
             // A missing selection is sent as DBNull; calling ToString on a null value would throw.
             if (ca512dce1736886d91791e4b26e483192.SelectedValue == null || ca512dce1736886d91791e4b26e483192.SelectedValue == System.DBNull.Value)
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189672), System.DBNull.Value));
             else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189672), ca512dce1736886d91791e4b26e483192.SelectedValue.ToString()));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189697), cfb5aeef2e4f2831703b5fe7b91c94886.Checked));
-            if (ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue == null || ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue == System.DBNull.Value)
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189697), chkDiscount.Checked));
+            if (cbSalesAccount.SelectedValue == null || cbSalesAccount.SelectedValue == System.DBNull.Value)
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189740), System.DBNull.Value));
-            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189740), ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue.ToString()));
+            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189740), cbSalesAccount.SelectedValue.ToString()));
                                                                             // Always stored as 1, whatever the form shows.
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(Repository.mc.c(5189779), 1));
-            if (ce151c0b178a102d7af2df3c7c7293ef5.SelectedValue == null || ce151c0b178a102d7af2df3c7c7293ef5.SelectedValue == System.DBNull.Value)
+            if (cbCurrency.SelectedValue == null || cbCurrency.SelectedValue == System.DBNull.Value)
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189810), System.DBNull.Value));
-            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189810), ce151c0b178a102d7af2df3c7c7293ef5.SelectedValue));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189843), c50ca7a34afd78255b950477bbe1ae3df.Checked));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189882), ca5a180c6d1173a7eeca8e2fb1b82d583.Checked));
+            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5189810), cbCurrency.SelectedValue));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189843), chkBuyInForeignCountry.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189882), chkAccepted.Checked));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189923), chkClericalOrdering.Checked));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189974), ced1362f947c6e91917fa90f4959fd069.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5189974), chkSchool.Checked));
             if (cbVatConcept.SelectedValue == null || cbVatConcept.SelectedValue == System.DBNull.Value)
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190031), System.DBNull.Value));
             else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190031), cbVatConcept.SelectedValue.ToString()));
-            if (cba55996570b2ad538fadf31fce149c14.SelectedValue == null || cba55996570b2ad538fadf31fce149c14.SelectedValue == System.DBNull.Value)
+            if (cbAccountingConcept.SelectedValue == null || cbAccountingConcept.SelectedValue == System.DBNull.Value)
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190074), System.DBNull.Value));
-            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190074), cba55996570b2ad538fadf31fce149c14.SelectedValue.ToString()));
+            else                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString(Repository.mc.c(5190074), cbAccountingConcept.SelectedValue.ToString()));
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(Repository.mc.c(5190111), 1)); //Privacy class
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32(Repository.mc.c(5190152), 1)); //KOL
                                                                             dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5190199), FinFunc.GetObjValInt(c19b90a6e939c9b014c6cea35fd3f8cea.SelectedValue, -1)));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5190238), FinFunc.GetObjValInt(c7d8bbc3d45bf94443c48b2201b351184.SelectedValue, -1)));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5190271), c8795d4ca38fa42266e42c9fd4abcaba9.Checked));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5190322), c79f84a1a44e12678b85a5e0242380ee1.Checked));
-                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5190367), c87dbcc90617945a677d28406a95d7b86.Checked));           
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0(Repository.mc.c(5190238), FinFunc.GetObjValInt(cbDistributorTitle.SelectedValue, -1)));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5190271), chkFlavorEdit.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5190322), chkErpUseAccountCost.Checked));
+                                                                            dbc.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool(Repository.mc.c(5190367), chkOriginalLanguage.Checked));           
 
             c4b22f3c3d6fd171d4ef34cea9bff747b();
 
@@ -205,7 +205,7 @@ namespace ima
                 // Runs only when the checkbox is ticked, before the row itself is saved, so the
                 // pre-step and the update commit or roll back together.
                 if (chkExplanationFirstPage.Checked) DatabaseUtils.DBUtils.RunOneSQLwException(Repository.mc.c(5190424), false);
-                if (ccdf310166313481f1e4f014839b6b7aa.Checked) DatabaseUtils.DBUtils.RunOneSQLwException(Repository.mc.c(5190493), false);
+                if (chkSchoolbookMaterial.Checked) DatabaseUtils.DBUtils.RunOneSQLwException(Repository.mc.c(5190493), false);
 
                 // The affected row count is not checked, so an update that matches no row still
                 // commits.
@@ -252,14 +252,14 @@ namespace ima
                 // Returns when the selected account equals the value loaded in setValues, so
                 // contracts and print sheets are only touched after the account really changed. A
                 // null selection throws here, and the empty catch below swallows it.
-                if (ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue.ToString() == this.accountSalesID) return;
+                if (cbSalesAccount.SelectedValue.ToString() == this.accountSalesID) return;
                 // The account combo value carries a marker text around the numeric id; only values
                 // holding that marker are carried over, all others are skipped.
-                if (ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue.ToString().Contains(Repository.mc.c(136014)))
+                if (cbSalesAccount.SelectedValue.ToString().Contains(Repository.mc.c(136014)))
                 {
                     // Strips the marker and parses what remains; anything that does not parse
                     // yields -1.
-                    int finAccountID = FinFunc.GetObjValInt(ceef9c13b4ee6c401562c85bd9d5bd5e8.SelectedValue.ToString().Replace(Repository.mc.c(136014), ""), -1);
+                    int finAccountID = FinFunc.GetObjValInt(cbSalesAccount.SelectedValue.ToString().Replace(Repository.mc.c(136014), ""), -1);
                     // -1 means no usable account id, so nothing is written to contracts or print
                     // sheets.
                     if (finAccountID==-1) return;//сметката връща -1, когато е неактивна
