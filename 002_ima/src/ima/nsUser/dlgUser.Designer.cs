@@ -144,7 +144,7 @@ namespace ima.nsUser
         private pComponents.pCheckBox ce_user_can_modify_folders;
         private pComponents.pCheckBox ce_user_canuse_auth;
         private pComponents.pCheckBox cef047c6bb086afa32c2a50002644773f;
-        private pComponents.pTextBox cef2d18fe898397685a2d58975bb277bf { get { return txtAccountField1; } }
+        private pComponents.pTextBox edPasswordToEdit { get { return txtAccountField1; } }
         private pComponents.pCheckBox chkFastMode;
         private pComponents.pCheckBox chkAllowOpenSettings;
         private pComponents.pCheckBox chkDisablePrintIfOffline;

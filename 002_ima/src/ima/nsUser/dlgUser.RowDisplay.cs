@@ -50,7 +50,7 @@ namespace ima.nsUser
 			cbItemRightsToGroups.Checked = aRow["ItemRightsToGroups"].ToString() == GV.gv.TrueText;
 			cbDoNotCheckIfClientExists.Checked = aRow["DoNotCheckIfClientExists"].ToString() == GV.gv.TrueText;
 			cbHideEmployee.Checked = aRow["HideEmployee"].ToString() == GV.gv.TrueText;
-			cef2d18fe898397685a2d58975bb277bf.Text = aRow["PasswordToEdit"].ToString();
+			edPasswordToEdit.Text = aRow["PasswordToEdit"].ToString();
 			edPasswordToEditRepeat.Text = aRow["PasswordToEditRepeat"].ToString();
 			var pwd = aRow["PasswordToSettings"].ToString();
 			// The settings password is stored encrypted and is decrypted only when non-empty. An
@@ -58,7 +58,7 @@ namespace ima.nsUser
 			if (pwd != "") c0cedb5807dda03882411a779d23f8618.Text = Utils.EncodeDecode.DecryptNew(pwd, GV.gv.EncodePwd);
 			// This must follow the two edit-password fields above. It is checked only when both
 			// fields hold the same non-empty text.
-			c07c9567ef3f7491d9cacc41329b60831.Checked = cef2d18fe898397685a2d58975bb277bf.Text == edPasswordToEditRepeat.Text && edPasswordToEditRepeat.Text != "";
+			c07c9567ef3f7491d9cacc41329b60831.Checked = edPasswordToEdit.Text == edPasswordToEditRepeat.Text && edPasswordToEditRepeat.Text != "";
 			chkSkipWarn.Checked = aRow["SkipWarn"].ToString() == GV.gv.TrueText;
 			// Setting Checked raises CheckedChanged only when the value actually changes, so the
 			// handler is called directly to apply the loaded shutdown state even when the checkbox
