@@ -35,8 +35,8 @@ namespace ima
                 double consTotal = 0;
                 // An empty end-reading box leaves meterEnd at 0, so each distance becomes the raw
                 // odometer value.
-                if (c80b054333e9e1c05cee9338ea2046d45.Text.Trim() != "")
-                    meterEnd = Convert.ToInt32(c80b054333e9e1c05cee9338ea2046d45.Text);
+                if (tbMeterEnd.Text.Trim() != "")
+                    meterEnd = Convert.ToInt32(tbMeterEnd.Text);
 
                 foreach (DataRow dr in ds.dataSet.Tables[0].Rows)
                 {
@@ -70,7 +70,7 @@ namespace ima
                 FileUtils.WriteInLogIMA("ERROR: " + ds.BasePackage.LogMessage);
             }
 
-            c617ec943e51e6d9fccabe4de08c68ad1.Enabled = grdConsumption.Rows.Count > 0;
+            tbConsumptionEdit.Enabled = grdConsumption.Rows.Count > 0;
             tbConsumptionDelete.Enabled = grdConsumption.Rows.Count > 0;
         }
 
@@ -89,7 +89,7 @@ namespace ima
 
                 int upRecID = -1;
                 // Update
-                if (sender == c617ec943e51e6d9fccabe4de08c68ad1)
+                if (sender == tbConsumptionEdit)
                 {
                     // If another user holds the lock, leave without opening the dialog. The
                     // finally block still runs its unlock, which only releases this user's own
@@ -263,11 +263,11 @@ namespace ima
             TDataSetStruct ds = DBUtils.GetDataSet(string.Format(@"SELECT * FROM vehServicePayment where vehicleServiceId = {0}", cd3648c95de149fc68f1beca81c53c48a.CurrentID));
             if (ds.BasePackage.Result == 0)
             {
-                GridFunctions.GetGridProperties(cd646871589152a5096f12879fd40a17d, this.Name);
-                cd646871589152a5096f12879fd40a17d.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
+                GridFunctions.GetGridProperties(gvDocuments, this.Name);
+                gvDocuments.Setup(ds.dataSet, "id", GV.gv.UserData.HeadersMultiline);
 
                 if (cRecID != -1)
-                    cd646871589152a5096f12879fd40a17d.Locate("id", cRecID);
+                    gvDocuments.Locate("id", cRecID);
             }
             else
             {
@@ -277,8 +277,8 @@ namespace ima
             // The add item needs a selected service, while edit and delete need at least one
             // payment row.
             c17dc3ec4fef38be311552f271ba44b93.Enabled = cd3648c95de149fc68f1beca81c53c48a.Rows.Count > 0;
-            tbDocumentEdit.Enabled = cd646871589152a5096f12879fd40a17d.Rows.Count > 0;
-            tbDocumentDelete.Enabled = cd646871589152a5096f12879fd40a17d.Rows.Count > 0;
+            tbDocumentEdit.Enabled = gvDocuments.Rows.Count > 0;
+            tbDocumentDelete.Enabled = gvDocuments.Rows.Count > 0;
         }
 
         private void gvDocuments_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -288,24 +288,24 @@ namespace ima
             {
                 // Clicking the Slika column opens the document viewer. Clicking any other column
                 // edits the payment.
-                if (e.ColumnIndex == cd646871589152a5096f12879fd40a17d.Columns["Slika"].Index)
+                if (e.ColumnIndex == gvDocuments.Columns["Slika"].Index)
                 {
                     // FileExists holds the document set ID, and an empty value means there is no
                     // document to open. A null cell would throw here.
-                    if (cd646871589152a5096f12879fd40a17d.Rows[e.RowIndex].Cells["FileExists"].Value.ToString() != "")
+                    if (gvDocuments.Rows[e.RowIndex].Cells["FileExists"].Value.ToString() != "")
                     {
-                        if (cd646871589152a5096f12879fd40a17d.CurrentID == -1)
+                        if (gvDocuments.CurrentID == -1)
                             return;
 
                         dlgUploadedDocs dlg1 = new dlgUploadedDocs();
 
                         dlg1.CanChange = false;
-                        dlg1.Setup("DOCSperService", Convert.ToInt32(cd646871589152a5096f12879fd40a17d.Rows[e.RowIndex].Cells["FileExists"].Value.ToString()));
+                        dlg1.Setup("DOCSperService", Convert.ToInt32(gvDocuments.Rows[e.RowIndex].Cells["FileExists"].Value.ToString()));
                         DialogResult drDetails = dlg1.ShowDialog();
 
                         dlg1.Dispose();
 
-                        vehServicePayment_Refresh(cd646871589152a5096f12879fd40a17d.CurrentID);
+                        vehServicePayment_Refresh(gvDocuments.CurrentID);
                     }
                 }
                 else
@@ -336,11 +336,11 @@ namespace ima
                 // Update
                 if (sender == tbDocumentEdit)
                 {
-                    if (Locking.IsRecordLocked(strTableName, cd646871589152a5096f12879fd40a17d.CurrentID))
+                    if (Locking.IsRecordLocked(strTableName, gvDocuments.CurrentID))
                         return;
 
-                    bool boStatus = Locking.LockRecord(strTableName, cd646871589152a5096f12879fd40a17d.CurrentID);
-                    upRecID = cd646871589152a5096f12879fd40a17d.CurrentID;
+                    bool boStatus = Locking.LockRecord(strTableName, gvDocuments.CurrentID);
+                    upRecID = gvDocuments.CurrentID;
                 }
 
                 // The parent is the selected service, and "vehServiceDistance" names the kind of
@@ -364,7 +364,7 @@ namespace ima
             }
             finally
             {
-                bool boStatus = Locking.UnlockOwnRecord(strTableName, cd646871589152a5096f12879fd40a17d.CurrentID);
+                bool boStatus = Locking.UnlockOwnRecord(strTableName, gvDocuments.CurrentID);
                 this.SyncGrid = true;
                 dlg.Dispose();
             }
@@ -372,26 +372,26 @@ namespace ima
 
         private void miDocumentDel_Click(object sender, EventArgs e)
         {
-            if (cd646871589152a5096f12879fd40a17d.CurrentID == -1)
+            if (gvDocuments.CurrentID == -1)
                 return;
 
             string strTableName = "purchasedToVehiclesServices";
 
-            if (Locking.IsRecordLocked(strTableName, cd646871589152a5096f12879fd40a17d.CurrentID))
+            if (Locking.IsRecordLocked(strTableName, gvDocuments.CurrentID))
                 return;
 
             if (Utils.gf.pMessage(GV.gv.DeleteMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, "") == DialogResult.Yes)
             {
                 // The three extra flags are passed straight to DeleteRecord, and their meaning is
                 // set there.
-                int iRetVal = DBUtils.DeleteRecord(strTableName, "id", cd646871589152a5096f12879fd40a17d.CurrentID, false, true, true);
+                int iRetVal = DBUtils.DeleteRecord(strTableName, "id", gvDocuments.CurrentID, false, true, true);
                 vehServicePayment_Refresh(-1);
             }
         }
 
         private void miColumns_Click(object sender, EventArgs e)
         {
-            GridFunctions.EditGridProperties(cd646871589152a5096f12879fd40a17d, this.Name);
+            GridFunctions.EditGridProperties(gvDocuments, this.Name);
         }
 
         /// <summary>
@@ -402,12 +402,12 @@ namespace ima
         {
             try
             {
-                if (e.ColumnIndex != cd646871589152a5096f12879fd40a17d.Columns["Slika"].Index || e.RowIndex <= -1)
+                if (e.ColumnIndex != gvDocuments.Columns["Slika"].Index || e.RowIndex <= -1)
                     return;
 
                 try
                 {
-                    if (Convert.ToInt32(cd646871589152a5096f12879fd40a17d.Rows[e.RowIndex].Cells["Slika"].Value) <= 0)
+                    if (Convert.ToInt32(gvDocuments.Rows[e.RowIndex].Cells["Slika"].Value) <= 0)
                         return;
 
                     // Centring example: a 60-pixel cell with a 16-pixel icon gives an offset of 30
@@ -480,7 +480,7 @@ namespace ima
 
         private void miDocument_add_Click(object sender, EventArgs e)
         {
-            if (cd646871589152a5096f12879fd40a17d.CurrentID == -1)
+            if (gvDocuments.CurrentID == -1)
                 return;
 
             dlgUploadedDocs dlg1 = new dlgUploadedDocs();
@@ -488,17 +488,17 @@ namespace ima
             dlg1.CanChange = false;
             // This opens the documents attached to the selected payment's FileExists set. A
             // non-numeric value throws, and nothing here catches it.
-            dlg1.Setup("DOCSperService", Convert.ToInt32(cd646871589152a5096f12879fd40a17d.MyCurrentRow.Cells["FileExists"].Value.ToString()));
+            dlg1.Setup("DOCSperService", Convert.ToInt32(gvDocuments.MyCurrentRow.Cells["FileExists"].Value.ToString()));
             DialogResult drDetails = dlg1.ShowDialog();
 
             dlg1.Dispose();
 
-            vehServicePayment_Refresh(cd646871589152a5096f12879fd40a17d.CurrentID);
+            vehServicePayment_Refresh(gvDocuments.CurrentID);
         }
 
         private void miDocumentCP_Click(object sender, EventArgs e)
         {
-            if (cd646871589152a5096f12879fd40a17d.CurrentID == -1)
+            if (gvDocuments.CurrentID == -1)
                 return;
 
             bool boPrevInvoiceInPDF = false;
@@ -506,14 +506,14 @@ namespace ima
             try
             {
                 // If the cell is missing or is not a bool, the flag stays false.
-                boPrevInvoiceInPDF = (bool)cd646871589152a5096f12879fd40a17d.MyCurrentRow.Cells["PrintInvoiceForm"].Value;
+                boPrevInvoiceInPDF = (bool)gvDocuments.MyCurrentRow.Cells["PrintInvoiceForm"].Value;
             }
             catch { }
 
             bool boRes;
             // The current modifier keys are passed so that holding a key can change how the report
             // prints.
-            boRes = PrintReports.PrintPurchaseInvoice(cd646871589152a5096f12879fd40a17d.CurrentID, boPrevInvoiceInPDF, false, ModifierKeys);
+            boRes = PrintReports.PrintPurchaseInvoice(gvDocuments.CurrentID, boPrevInvoiceInPDF, false, ModifierKeys);
         }
 
         /// <summary>

@@ -340,7 +340,7 @@ namespace ima
             {
                 FileUtils.WriteInLogIMA(modA.FormatS(4953178) + DataSetStruct.BasePackage .LogMessage);
             }
-            c8db180ae34d345e80da5f9e06b55a8fe.Enabled = (grdVehicle.Rows.Count > 0);
+            tbLoanPaymentEdit.Enabled = (grdVehicle.Rows.Count > 0);
             tbLoanDelete.Enabled = (grdVehicle.Rows.Count > 0);
         }
 
@@ -367,7 +367,7 @@ namespace ima
             {
                 SyncGrid = false;
                 int dataSetLocationID = -1;
-                if (sender == (object)c8db180ae34d345e80da5f9e06b55a8fe)
+                if (sender == (object)tbLoanPaymentEdit)
                 {
                     if (Locking.IsRecordLocked(lockName, grdVehicle.CurrentID)) return;
                     Locking.LockRecord(lockName, grdVehicle.CurrentID);

@@ -45,7 +45,7 @@ namespace ima
         private void ShowVehicleRow(DataRow dr)
         {
             if (dr.Table.Columns.Contains("Name"))
-                c7c598fb9d19fa5c37894c875ce44f1d0.Text = Convert.ToString(dr["Name"]);
+                tbName.Text = Convert.ToString(dr["Name"]);
         }
 
         /// <summary>

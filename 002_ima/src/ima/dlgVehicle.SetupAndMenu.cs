@@ -26,7 +26,7 @@ namespace ima
         /// </summary>
         public dlgVehicle()
         {
-            c765c9ab8d925982d6ca34c8a51079b70();
+            InitializeComponent();
 
             grdExpService.Language = pLanguageClass.lngMain;
             gridInspection.Language = pLanguageClass.lngMain;
@@ -43,7 +43,7 @@ namespace ima
             grdEmployees.Language = pLanguageClass.lngMain;
             cf383f8766b614a7458a8c9dcc5966660.Language = pLanguageClass.lngMain;
             gridService.Language = pLanguageClass.lngMain;
-            cd646871589152a5096f12879fd40a17d.Language = pLanguageClass.lngMain;
+            gvDocuments.Language = pLanguageClass.lngMain;
             grdServicePayment.Language = pLanguageClass.lngMain;
             grdWorkHourPayments.Language = pLanguageClass.lngMain;
             grdTires.Language = pLanguageClass.lngMain;
@@ -52,12 +52,12 @@ namespace ima
             grdLeasing.Language = pLanguageClass.lngMain;
             grdLoans.Language = pLanguageClass.lngMain;
             grdVehicle.Language = pLanguageClass.lngMain;
-            pLanguageClass.lngMain.TranslateOneToolStrip(c154ab0ac4d8cd36a42a977c9b1b00eb3);
+            pLanguageClass.lngMain.TranslateOneToolStrip(toolConsumption);
             pLanguageClass.lngMain.TranslateOneToolStrip(ca07bb24ed184fb387173f0e2e158fd61);
-            pLanguageClass.lngMain.TranslateOneToolStrip(c4f0340535aba03c1c4839fe9617f44b7);
+            pLanguageClass.lngMain.TranslateOneToolStrip(toolServiceInvoices);
             pLanguageClass.lngMain.TranslateOneToolStrip(cb19ee4549d31447d9f31b07e59e164b0);
-            pLanguageClass.lngMain.TranslateOneToolStrip(c2064e079bd87ce365b136e3cd3c55bb6);
-            pLanguageClass.lngMain.TranslateOneToolStrip(c5eb136f639eeb91f715d04f06facfbf5);
+            pLanguageClass.lngMain.TranslateOneToolStrip(toolServicePayments);
+            pLanguageClass.lngMain.TranslateOneToolStrip(toolWorkHours);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace ima
         {
             SetTitle((int)recID, (int)copyID);
             deTabLabels(lblPageGeneral, null);
-            bool result = c7c598fb9d19fa5c37894c875ce44f1d0.Focus();
+            bool result = tbName.Focus();
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace ima
             try
             {
                 Functions.FillCombo(cd385c2cdea9d6a0991858b1aeb8f2c88, "Jarmu ALLANDO", "$V$KEY_value$V$$H$Name$H$$V$", "", false, true);
-                Functions.FillCombo(c5cd2b450cfb762f002d51bd5dde173c9, "downloadtype ORDER BY name", "name", "", false, true);
+                Functions.FillCombo(cbDownloadType, "downloadtype ORDER BY name", "name", "", false, true);
                 Functions.FillCombo(cmbSentBy, "sent_by ORDER BY name", "name", "", false, true);
                 Functions.FillCombo(cbReceivedBy, "received_by ORDER BY name", "name", "", false, true);
                 Functions.FillCombo(cbVehicleType, "vehicle_type ORDER BY name", "name", "", false, true);
