@@ -20,12 +20,12 @@ namespace ima
         private System.Windows.Forms.TabPage tabPageSimpleWorkRel;
         private pComponents.pPanel pnlChangeDate;
         private pComponents.pLabel lblChangeDate;
-        private System.Windows.Forms.Timer c6ec9fec2718710dc4ed6faec270ad4fd;
+        private System.Windows.Forms.Timer timImportLib;
         private pComponents.pSpecialDateTimePicker c4843952c96e73cfcdb5fb0ae807a9829;
         private pComponents.pSpecialDateTimePicker dateTimedpPeriodTo;
         private pComponents.pSpecialDateTimePicker dtpMaxChangeDate;
         private pComponents.pComboBox m_cmbEmployeeStatus;
-        private pComponents.pMultiColumnCombo c437cb67b3000facaafe4c8a9c1479d61;
+        private pComponents.pMultiColumnCombo cbOccupationType;
         private pComponents.pPanel c6beac08dcfa17a165741a5353f02ca02;
         private pComponents.pPanel c9d63eca9aba19391bda6633d469e3ec5;
         private pComponents.pPanel ca8fa653ab8196a6d17b46b4d9b5f3b90;
@@ -52,9 +52,9 @@ namespace ima
         private pComponents.pLabel lblTerminatInAssociaWith;
         private pComponents.pLabel lblAccountAddress;
         private pComponents.pTextBox txtPersonnelMobile;
-        private pComponents.pTextBox c0b5859f5bd4bc6aef5fe937cdc183aab;
-        private pComponents.pRadioButton caa885fc3fb151c8e24a5bd4ce3b2cbf7;
-        private pComponents.pRadioButton cb29ac1e28b5260ee4993540f5456498b;
+        private pComponents.pTextBox tbDailyHours;
+        private pComponents.pRadioButton rbPartTime;
+        private pComponents.pRadioButton rbFullTime;
         private pComponents.pPanel pnlCompanyAccountant;
         private pComponents.pPanel pnlPayrollAccounting;
         private pComponents.pPanel group1point374TaxabilityControl;
@@ -146,7 +146,7 @@ namespace ima
         private pComponents.pTextBox ntxtNumOfAccounting;
         private pComponents.pTextBox c9f1abbf47847dc1a28c5e0a950c63d91;
         private pComponents.pTextBox ca232da1322cd4fe1c0c54304a0dbaafe;
-        private pComponents.pTextBox c2a5727751473ef16851d2fdae04226fe;
+        private pComponents.pTextBox tbClosureNetAmount;
         private pComponents.pTextBox c0e2a08a8aa8e4e7efb0d9a8c7eee05d2;
         private pComponents.pCheckBox cbSplit;
         private pComponents.pCheckBox cbStackDiscounts;
@@ -215,12 +215,12 @@ namespace ima
             this.tabPageSimpleWorkRel = new System.Windows.Forms.TabPage();
             this.pnlChangeDate = new pComponents.pPanel();
             this.lblChangeDate = new pComponents.pLabel();
-            this.c6ec9fec2718710dc4ed6faec270ad4fd = new System.Windows.Forms.Timer(this.c26b9f2ee37d7f5930c8883513c4e98ab);
+            this.timImportLib = new System.Windows.Forms.Timer(this.c26b9f2ee37d7f5930c8883513c4e98ab);
             this.c4843952c96e73cfcdb5fb0ae807a9829 = new pComponents.pSpecialDateTimePicker();
             this.dateTimedpPeriodTo = new pComponents.pSpecialDateTimePicker();
             this.dtpMaxChangeDate = new pComponents.pSpecialDateTimePicker();
             this.m_cmbEmployeeStatus = new pComponents.pComboBox();
-            this.c437cb67b3000facaafe4c8a9c1479d61 = new pComponents.pMultiColumnCombo();
+            this.cbOccupationType = new pComponents.pMultiColumnCombo();
             this.c6beac08dcfa17a165741a5353f02ca02 = new pComponents.pPanel();
             this.c9d63eca9aba19391bda6633d469e3ec5 = new pComponents.pPanel();
             this.ca8fa653ab8196a6d17b46b4d9b5f3b90 = new pComponents.pPanel();
@@ -247,9 +247,9 @@ namespace ima
             this.lblTerminatInAssociaWith = new pComponents.pLabel();
             this.lblAccountAddress = new pComponents.pLabel();
             this.txtPersonnelMobile = new pComponents.pTextBox();
-            this.c0b5859f5bd4bc6aef5fe937cdc183aab = new pComponents.pTextBox();
-            this.caa885fc3fb151c8e24a5bd4ce3b2cbf7 = new pComponents.pRadioButton();
-            this.cb29ac1e28b5260ee4993540f5456498b = new pComponents.pRadioButton();
+            this.tbDailyHours = new pComponents.pTextBox();
+            this.rbPartTime = new pComponents.pRadioButton();
+            this.rbFullTime = new pComponents.pRadioButton();
             this.pnlCompanyAccountant = new pComponents.pPanel();
             this.pnlPayrollAccounting = new pComponents.pPanel();
             this.group1point374TaxabilityControl = new pComponents.pPanel();
@@ -341,7 +341,7 @@ namespace ima
             this.ntxtNumOfAccounting = new pComponents.pTextBox();
             this.c9f1abbf47847dc1a28c5e0a950c63d91 = new pComponents.pTextBox();
             this.ca232da1322cd4fe1c0c54304a0dbaafe = new pComponents.pTextBox();
-            this.c2a5727751473ef16851d2fdae04226fe = new pComponents.pTextBox();
+            this.tbClosureNetAmount = new pComponents.pTextBox();
             this.c0e2a08a8aa8e4e7efb0d9a8c7eee05d2 = new pComponents.pTextBox();
             this.cbSplit = new pComponents.pCheckBox();
             this.cbStackDiscounts = new pComponents.pCheckBox();
@@ -494,13 +494,13 @@ namespace ima
             this.m_cmbEmployeeStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.m_cmbEmployeeStatus.SelectedValueChanged += new System.EventHandler(this.cmbEmployeeStatus_SelectedValueChanged);
             this.tpEmployeeStatus.Controls.Add(this.m_cmbEmployeeStatus);
-            // c437cb67b3000facaafe4c8a9c1479d61
-            this.c437cb67b3000facaafe4c8a9c1479d61.Location = new System.Drawing.Point(256, 6);
-            this.c437cb67b3000facaafe4c8a9c1479d61.Size = new System.Drawing.Size(230, 22);
-            this.c437cb67b3000facaafe4c8a9c1479d61.Name = "c437cb67b3000facaafe4c8a9c1479d61";
-            this.c437cb67b3000facaafe4c8a9c1479d61.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c437cb67b3000facaafe4c8a9c1479d61.SelectedIndexChanged += new System.EventHandler(this.cc_ObligationOrNot_CheckedChanged);
-            this.tpEmployeeStatus.Controls.Add(this.c437cb67b3000facaafe4c8a9c1479d61);
+            // cbOccupationType
+            this.cbOccupationType.Location = new System.Drawing.Point(256, 6);
+            this.cbOccupationType.Size = new System.Drawing.Size(230, 22);
+            this.cbOccupationType.Name = "c437cb67b3000facaafe4c8a9c1479d61";
+            this.cbOccupationType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOccupationType.SelectedIndexChanged += new System.EventHandler(this.cc_ObligationOrNot_CheckedChanged);
+            this.tpEmployeeStatus.Controls.Add(this.cbOccupationType);
             // c6beac08dcfa17a165741a5353f02ca02
             this.c6beac08dcfa17a165741a5353f02ca02.Location = new System.Drawing.Point(6, 32);
             this.c6beac08dcfa17a165741a5353f02ca02.Size = new System.Drawing.Size(500, 32);
@@ -657,24 +657,24 @@ namespace ima
             this.txtPersonnelMobile.Size = new System.Drawing.Size(230, 22);
             this.txtPersonnelMobile.Name = "txtPersonnelMobile";
             this.tpEmployeeStatus.Controls.Add(this.txtPersonnelMobile);
-            // c0b5859f5bd4bc6aef5fe937cdc183aab
-            this.c0b5859f5bd4bc6aef5fe937cdc183aab.Location = new System.Drawing.Point(6, 374);
-            this.c0b5859f5bd4bc6aef5fe937cdc183aab.Size = new System.Drawing.Size(230, 22);
-            this.c0b5859f5bd4bc6aef5fe937cdc183aab.Name = "c0b5859f5bd4bc6aef5fe937cdc183aab";
-            this.c0b5859f5bd4bc6aef5fe937cdc183aab.TextChanged += new System.EventHandler(this.txt_dayType_TextChanged);
-            this.tpEmployeeStatus.Controls.Add(this.c0b5859f5bd4bc6aef5fe937cdc183aab);
-            // caa885fc3fb151c8e24a5bd4ce3b2cbf7
-            this.caa885fc3fb151c8e24a5bd4ce3b2cbf7.Location = new System.Drawing.Point(256, 374);
-            this.caa885fc3fb151c8e24a5bd4ce3b2cbf7.Size = new System.Drawing.Size(230, 22);
-            this.caa885fc3fb151c8e24a5bd4ce3b2cbf7.Name = "caa885fc3fb151c8e24a5bd4ce3b2cbf7";
-            this.caa885fc3fb151c8e24a5bd4ce3b2cbf7.Text = "caa885fc3fb151c8e24a5bd4ce3b2cbf7";
-            this.tpEmployeeStatus.Controls.Add(this.caa885fc3fb151c8e24a5bd4ce3b2cbf7);
-            // cb29ac1e28b5260ee4993540f5456498b
-            this.cb29ac1e28b5260ee4993540f5456498b.Location = new System.Drawing.Point(6, 400);
-            this.cb29ac1e28b5260ee4993540f5456498b.Size = new System.Drawing.Size(230, 22);
-            this.cb29ac1e28b5260ee4993540f5456498b.Name = "cb29ac1e28b5260ee4993540f5456498b";
-            this.cb29ac1e28b5260ee4993540f5456498b.Text = "cb29ac1e28b5260ee4993540f5456498b";
-            this.tpEmployeeStatus.Controls.Add(this.cb29ac1e28b5260ee4993540f5456498b);
+            // tbDailyHours
+            this.tbDailyHours.Location = new System.Drawing.Point(6, 374);
+            this.tbDailyHours.Size = new System.Drawing.Size(230, 22);
+            this.tbDailyHours.Name = "c0b5859f5bd4bc6aef5fe937cdc183aab";
+            this.tbDailyHours.TextChanged += new System.EventHandler(this.txt_dayType_TextChanged);
+            this.tpEmployeeStatus.Controls.Add(this.tbDailyHours);
+            // rbPartTime
+            this.rbPartTime.Location = new System.Drawing.Point(256, 374);
+            this.rbPartTime.Size = new System.Drawing.Size(230, 22);
+            this.rbPartTime.Name = "caa885fc3fb151c8e24a5bd4ce3b2cbf7";
+            this.rbPartTime.Text = "caa885fc3fb151c8e24a5bd4ce3b2cbf7";
+            this.tpEmployeeStatus.Controls.Add(this.rbPartTime);
+            // rbFullTime
+            this.rbFullTime.Location = new System.Drawing.Point(6, 400);
+            this.rbFullTime.Size = new System.Drawing.Size(230, 22);
+            this.rbFullTime.Name = "cb29ac1e28b5260ee4993540f5456498b";
+            this.rbFullTime.Text = "cb29ac1e28b5260ee4993540f5456498b";
+            this.tpEmployeeStatus.Controls.Add(this.rbFullTime);
             // pnlCompanyAccountant
             this.pnlCompanyAccountant.Location = new System.Drawing.Point(6, 426);
             this.pnlCompanyAccountant.Size = new System.Drawing.Size(500, 32);
@@ -1197,11 +1197,11 @@ namespace ima
             this.ca232da1322cd4fe1c0c54304a0dbaafe.Size = new System.Drawing.Size(230, 22);
             this.ca232da1322cd4fe1c0c54304a0dbaafe.Name = "ca232da1322cd4fe1c0c54304a0dbaafe";
             this.tpFamilyDiscount.Controls.Add(this.ca232da1322cd4fe1c0c54304a0dbaafe);
-            // c2a5727751473ef16851d2fdae04226fe
-            this.c2a5727751473ef16851d2fdae04226fe.Location = new System.Drawing.Point(6, 224);
-            this.c2a5727751473ef16851d2fdae04226fe.Size = new System.Drawing.Size(230, 22);
-            this.c2a5727751473ef16851d2fdae04226fe.Name = "c2a5727751473ef16851d2fdae04226fe";
-            this.tpFamilyDiscount.Controls.Add(this.c2a5727751473ef16851d2fdae04226fe);
+            // tbClosureNetAmount
+            this.tbClosureNetAmount.Location = new System.Drawing.Point(6, 224);
+            this.tbClosureNetAmount.Size = new System.Drawing.Size(230, 22);
+            this.tbClosureNetAmount.Name = "c2a5727751473ef16851d2fdae04226fe";
+            this.tpFamilyDiscount.Controls.Add(this.tbClosureNetAmount);
             // c0e2a08a8aa8e4e7efb0d9a8c7eee05d2
             this.c0e2a08a8aa8e4e7efb0d9a8c7eee05d2.Location = new System.Drawing.Point(256, 224);
             this.c0e2a08a8aa8e4e7efb0d9a8c7eee05d2.Size = new System.Drawing.Size(230, 22);
@@ -1462,9 +1462,9 @@ namespace ima
             this.cbHourlyRateNoESS.Name = "cbHourlyRateNoESS";
             this.cbHourlyRateNoESS.Text = "cbHourlyRateNoESS";
             this.tabPageSimpleWorkRel.Controls.Add(this.cbHourlyRateNoESS);
-            // c6ec9fec2718710dc4ed6faec270ad4fd (sizes the employee status page once it is shown)
-            this.c6ec9fec2718710dc4ed6faec270ad4fd.Interval = 100;
-            this.c6ec9fec2718710dc4ed6faec270ad4fd.Tick += new System.EventHandler(this.tim_ImportLib_Tick);
+            // timImportLib (sizes the employee status page once it is shown)
+            this.timImportLib.Interval = 100;
+            this.timImportLib.Tick += new System.EventHandler(this.tim_ImportLib_Tick);
             // btnOK
             this.btnOK.Click += new System.EventHandler(this.btnSaveedAssNewRequest_Click);
             // dlgWorkRelChange

@@ -11,10 +11,10 @@ namespace ima
         {
             // Fewer than 8 hours checks the first option; 8 or more, or text that does not parse
             // (read as 0, so also below 8), checks the other.
-            if ((FinFunc.GetObjValDecimal(c0b5859f5bd4bc6aef5fe937cdc183aab.Text, 0, false) < 8))
-                caa885fc3fb151c8e24a5bd4ce3b2cbf7.Checked = true;
+            if ((FinFunc.GetObjValDecimal(tbDailyHours.Text, 0, false) < 8))
+                rbPartTime.Checked = true;
             else
-                cb29ac1e28b5260ee4993540f5456498b.Checked = true;
+                rbFullTime.Checked = true;
         }
 
         private void dtp_Date_ValueChanged(object sender, EventArgs e)
@@ -86,7 +86,7 @@ namespace ima
             if (suppressEvents)
                 return;
 
-            c2a5727751473ef16851d2fdae04226fe.Enabled = rbClosureNet.Checked;
+            tbClosureNetAmount.Enabled = rbClosureNet.Checked;
             // A Tag of "ReadOnly" keeps this control disabled whatever the radio state; with no
             // Tag its Enabled state is left unchanged.
             if (c0e2a08a8aa8e4e7efb0d9a8c7eee05d2.Tag != null)
@@ -114,7 +114,7 @@ namespace ima
                 // programmatic SelectedValue change is routed through it here explicitly.
                 cmbFamilyDiscStatementType_SelectedValueChanged(null, null);
                 rbClosureNet.Checked = true;
-                c2a5727751473ef16851d2fdae04226fe.Text = Functions.MakeDouble(MyApp.WorkingCompany.PayrollClosureAll);
+                tbClosureNetAmount.Text = Functions.MakeDouble(MyApp.WorkingCompany.PayrollClosureAll);
                 c9f1abbf47847dc1a28c5e0a950c63d91.Enabled = ca232da1322cd4fe1c0c54304a0dbaafe.Enabled = false;
                 c0969a6aac9c3006d26e00908ced5b649.Checked = c0969a6aac9c3006d26e00908ced5b649.Enabled = false;
             }
@@ -157,7 +157,7 @@ namespace ima
         {
             // Status falls back to 2 when the combo value cannot be read.
             SysEnums.seEmployeeStatusType empStatus = (SysEnums.seEmployeeStatusType)FinFunc.GetObjValInt(Functions.GetOneColFromCombo(m_cmbEmployeeStatus, "Val", "ID"), 2);
-            string companionCompany = Functions.GetOneColFromCombo(c437cb67b3000facaafe4c8a9c1479d61, "Cod", "CompanyID");
+            string companionCompany = Functions.GetOneColFromCombo(cbOccupationType, "Cod", "CompanyID");
             // A company tax type value of 0, or any of the listed fund codes, hides the fund panel
             // and resets and disables its combo and check box. Otherwise they are enabled and the
             // panel shows only for joint venture or entrepreneur status.
@@ -253,7 +253,7 @@ namespace ima
         {
             // The timer is one-shot: it disables itself on the first tick, then resizes once for
             // the employee status form.
-            c6ec9fec2718710dc4ed6faec270ad4fd.Enabled = false;
+            timImportLib.Enabled = false;
             if (m_changeType == SysEnums.seWorkRelChangeTypes.wrctEmployeeStatus)
                 CalcPanelCompanionCompany();
         }

@@ -81,7 +81,7 @@ namespace ima
 
                       SysEnums.Fill_VentureContributionBase ( cbVentureContributionBase );
 
-                      Functions.FillMultiColumnCombo ( c437cb67b3000facaafe4c8a9c1479d61, "OCCUPATION_TYPES OT", "OT.ROW_ID = OT.ROW_ID",
+                      Functions.FillMultiColumnCombo ( cbOccupationType, "OCCUPATION_TYPES OT", "OT.ROW_ID = OT.ROW_ID",
                           "SELECT OT.ROW_ID, OT.ROW_ID AS ID, OT.DESCRIPT FROM " + GV.gv.IMA_MainDBName + ".OCCUPATION_TYPES OT ", false, true );
 
                       break;
