@@ -15,7 +15,7 @@ namespace A
         /// <summary>
         /// A partner (company) that is suspended: no document may be made for it.
         /// </summary>
-        public static bool c699d544ab2218be220009d97b1d437de(int partnerID)
+        public static bool IsPartnerSuspended(int partnerID)
         {
             if (partnerID <= 0) return false;
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT IsSuspended FROM partners WHERE ID = @id",
@@ -28,7 +28,7 @@ namespace A
         /// The stock balance of an item in a warehouse as the sales line shows it (quantity with
         /// the item's unit); "0" without stock.
         /// </summary>
-        public static string c94feb37c050ef0a454ddf71498406c19(int itemID, int warehouseID)
+        public static string GetItemStockBalance(int itemID, int warehouseID)
         {
             TDataSetStruct ds = DBUtils.GetDataSet("SELECT IFNULL(SUM(Quantity), 0) FROM warehousebalance WHERE ItemID = @item AND (@wh <= 0 OR WarehouseID = @wh)",
                 new MySqlParameter[] { DBUtils.GetDBParamInt32("@item", itemID), DBUtils.GetDBParamInt32("@wh", warehouseID) });
@@ -40,7 +40,7 @@ namespace A
         /// The items that a delivery line of the kind may take from (out) or bring into (in) the
         /// warehouse, with their ID and Code for the line's item combo.
         /// </summary>
-        public static TDataSetStruct c9ef87398ad1314f8eaa9877f29979b8e(ima.SysEnums.seDeliveryLetterType type, int warehouseID, int deliveryLetterID, int groupID, int itemID)
+        public static TDataSetStruct GetDeliveryLineItems(ima.SysEnums.seDeliveryLetterType type, int warehouseID, int deliveryLetterID, int groupID, int itemID)
         {
             string sql = "SELECT i.ID, i.Code, i.Name FROM items i WHERE i.DELETED = 0";
             if (type == ima.SysEnums.seDeliveryLetterType.dlt_out && warehouseID > 0)

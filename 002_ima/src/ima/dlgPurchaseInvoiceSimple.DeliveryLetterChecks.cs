@@ -31,7 +31,7 @@ namespace ima
                 }
             }
 
-            if (A.DocumentStockFunctions.c699d544ab2218be220009d97b1d437de(Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)))
+            if (A.DocumentStockFunctions.IsPartnerSuspended(Functions.ComboSelValue(c5056395f5b7ade3b608fdea5a31215ed)))
             {
                 DialogResult dlgResult = global::Utils.gf.pMessage(PubEnums.GeneralMessages.CompanyIsSuspend, MessageBoxButtons.OK, MessageBoxIcon.Warning, "");
                 return false;

@@ -109,7 +109,7 @@ namespace ima
                 c8e0be9875b6851c6427d76f246d9f2c9(false);
 
 
-                ca69cb2614b4bc9419ad6539a703f0d52.Text = A.DocumentStockFunctions.c94feb37c050ef0a454ddf71498406c19(Functions.ComboSelValue(cbItem), WarehouseID);
+                ca69cb2614b4bc9419ad6539a703f0d52.Text = A.DocumentStockFunctions.GetItemStockBalance(Functions.ComboSelValue(cbItem), WarehouseID);
 
 
 
@@ -162,7 +162,7 @@ namespace ima
 			// dialog is present in the combo and can be selected.
 			if (dlg.DialogResult == DialogResult.OK)
 			{
-				Functions.FillMultiColumnCombo(cbItem, "ID", "Code", A.DocumentStockFunctions.c9ef87398ad1314f8eaa9877f29979b8e(SysEnums.seDeliveryLetterType.dlt_out, WarehouseID, recID, -1,-1).dataSet, false, false);
+				Functions.FillMultiColumnCombo(cbItem, "ID", "Code", A.DocumentStockFunctions.GetDeliveryLineItems(SysEnums.seDeliveryLetterType.dlt_out, WarehouseID, recID, -1,-1).dataSet, false, false);
 				Functions.SetComboValue(cbItem, dlg.ucItems1.grd.CurrentID);
 			}
 
