@@ -107,7 +107,7 @@ namespace ima.Financial.Bank.BankImport
                             // before any transaction is opened, so nothing is written.
                             if (importID == -1)
                             {
-                                importID = FinUtils.SeekPartnerProfileNumber(Functions.ComboSelValue(cbBankAccount), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                                importID = FinUtils.SeekPartnerProfileNumber(Functions.ComboSelValue(cbBankAccount), dtpStatementDate.Value, selectedFileName, bankImportID);
 
                                 if (importID == -1)
                                 {

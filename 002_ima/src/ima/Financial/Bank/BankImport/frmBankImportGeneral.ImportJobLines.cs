@@ -90,7 +90,7 @@ namespace ima.Financial.Bank.BankImport
             // fails, nothing is opened.
             if (importID == -1)
             {
-                importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(cbBankAccount), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(cbBankAccount), dtpStatementDate.Value, selectedFileName, bankImportID);
                 if (importID == -1)
                 {
                     dr = Utils.gf.pMessage(Literales.getString(71783), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -208,7 +208,7 @@ namespace ima.Financial.Bank.BankImport
                 // again.
                 if (importID == -1)
                 {
-                    importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(cbBankAccount), c5f4bdeaa07d3e99d81eb27f1913f65d0.Value, selectedFileName, bankImportID);
+                    importID = dbImportBankJournals.CreateBankImportJob(Functions.ComboSelValue(cbBankAccount), dtpStatementDate.Value, selectedFileName, bankImportID);
                     if (importID == -1)
                     {
                         DialogResult drM = Utils.gf.pMessage(Literales.getString(71783), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -180,7 +180,7 @@ namespace ima.Financial.Bank.BankImport
             gridViewFill1();
             c6a802f3ebaff2d120254dca9798226b5.Text = pLanguageClass.lngMain.TranslateOneValue(TranslationConstants.IMPORT_INVENTORY);
             c80a000fd413e71e36a764f8adedcbdbd.Value = -1;
-            c5f4bdeaa07d3e99d81eb27f1913f65d0.Value = -1;
+            dtpStatementDate.Value = -1;
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace ima.Financial.Bank.BankImport
             gridViewFill1();
             c6a802f3ebaff2d120254dca9798226b5.Text = pLanguageClass.lngMain.TranslateOneValue(TranslationConstants.IMPORT_INVENTORY);
             c80a000fd413e71e36a764f8adedcbdbd.Value = -1;
-            c5f4bdeaa07d3e99d81eb27f1913f65d0.Value = -1;
+            dtpStatementDate.Value = -1;
         }
     }
 }

@@ -239,7 +239,7 @@ namespace ima.Financial.Bank.BankImport {
                 AssignVariablesToLabelsAndDateEdit();
                 c6a802f3ebaff2d120254dca9798226b5.Text = pLanguageClass.lngMain.TranslateOneValue(ml._XFromYToZ) + ml._Whitespace + strAbscissa;
                 c80a000fd413e71e36a764f8adedcbdbd.Value = intLynx;
-                c5f4bdeaa07d3e99d81eb27f1913f65d0.Value = intStudy;
+                dtpStatementDate.Value = intStudy;
                 if (strAbscissa != "") {
                     // The currency marker is stripped and the text escaped before it goes into the
                     // lookup query.

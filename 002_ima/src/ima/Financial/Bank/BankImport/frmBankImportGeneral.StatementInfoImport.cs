@@ -197,7 +197,7 @@ namespace ima.Financial.Bank.BankImport
 
             // Both of these values are reset to -1 after the import.
             c80a000fd413e71e36a764f8adedcbdbd.Value = -1;
-            c5f4bdeaa07d3e99d81eb27f1913f65d0.Value = -1;
+            dtpStatementDate.Value = -1;
             
         }
 
@@ -355,7 +355,7 @@ namespace ima.Financial.Bank.BankImport
             c6a802f3ebaff2d120254dca9798226b5.Text = pLanguageClass.lngMain.TranslateOneValue("Print,Faktúry");
 
             c80a000fd413e71e36a764f8adedcbdbd.Value = -1;
-            c5f4bdeaa07d3e99d81eb27f1913f65d0.Value = -1;
+            dtpStatementDate.Value = -1;
         }
     }
 }

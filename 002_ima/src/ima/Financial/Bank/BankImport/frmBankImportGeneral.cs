@@ -63,7 +63,7 @@ namespace ima.Financial.Bank.BankImport
 		private int importID = -1;
 		private pLabel c6a802f3ebaff2d120254dca9798226b5;
 		private pSpecialDateTimePicker c80a000fd413e71e36a764f8adedcbdbd;
-		private pSpecialDateTimePicker c5f4bdeaa07d3e99d81eb27f1913f65d0;
+		private pSpecialDateTimePicker dtpStatementDate;
 		private pLabel pLabel1;
 		private pSpecialDateTimePicker pSpecialDateTimePicker1;
 		private pSpecialDateTimePicker pSpecialDateTimePicker2;
