@@ -19,7 +19,7 @@ namespace ima.Financial.Bank.BankImport
 		/// Gives a currency that has no rate yet its first rate row in the import job (in the
 		/// open transaction), with the bank's exchange rate.
 		/// </summary>
-		private bool c69efa0008abf04258480ca86fb6a793e(DataRow currencyRow, int bankCurrencyID)
+		private bool InsertFirstCurrencyRate(DataRow currencyRow, int bankCurrencyID)
 		{
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyId, CurrencyName, CurrencyRate, FirstMakerID) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyId, @CurrencyName, @CurrencyRate, @FirstMakerID)";
@@ -39,7 +39,7 @@ namespace ima.Financial.Bank.BankImport
 		/// The debit twin of InsertCurrencyRateCredit: a rate row of the import job for an amount
 		/// with no exchange rate on its line (in the open transaction).
 		/// </summary>
-		private bool c08224b22bac0752f364fc65c21b1d476(decimal jml, decimal currencyRate, int currencyRateDate, string currencyName, int contraLink, decimal contraCurrencyRate)
+		private bool InsertCurrencyRateDebit(decimal jml, decimal currencyRate, int currencyRateDate, string currencyName, int contraLink, decimal contraCurrencyRate)
 		{
 			MySql.Data.MySqlClient.MySqlCommand mySqlCommand = DatabaseUtils.DBUtils.CommandInsert();
 			mySqlCommand.CommandText = "INSERT INTO dec_currate (LinkID, RowCount, CompanyID, CurrencyRateDate, JML, CurrencyRate, CurrencyName, FirstMakerID, CurrencyRateValueDebet, CBRNINS, ContraLink, ContraCurrencyRate) VALUES (@LinkID, @RowCount, @CompanyID, @CurrencyRateDate, @JML, @CurrencyRate, @CurrencyName, @FirstMakerID, @CurrencyRateValueDebet, @CBRNINS, @ContraLink, @ContraCurrencyRate)";
@@ -162,7 +162,7 @@ namespace ima.Financial.Bank.BankImport
 										// nothing.
 										if (dataSet3.dataSet.Tables[0].Rows.Count == 0)
 										{
-											bool flag = this.c69efa0008abf04258480ca86fb6a793e(dataRow, FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1));
+											bool flag = this.InsertFirstCurrencyRate(dataRow, FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1));
 											if (!flag)
 											{
 												DatabaseUtils.DBUtils.Rollback();
@@ -190,7 +190,7 @@ namespace ima.Financial.Bank.BankImport
 							}
 							else
 							{
-								bool flag3 = this.c08224b22bac0752f364fc65c21b1d476(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false) * this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), false), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "ID", "EndDate"), -1), this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false));
+								bool flag3 = this.InsertCurrencyRateDebit(FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false), FinFunc.GetObjValDecimal(dataGridViewRow.Cells["LocalPrice"].Value, 0m, false) * this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), false), FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, -1), dataGridViewRow.Cells["LocalCur"].Value.ToString(), FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.LstBankTypeF, "ID", "EndDate"), -1), this.GetCurrencyRate(FinFunc.GetObjValInt(dataGridViewRow.Cells["BnkCurex"].Value, 1), false));
 								if (!flag3)
 								{
 									DatabaseUtils.DBUtils.Rollback();
