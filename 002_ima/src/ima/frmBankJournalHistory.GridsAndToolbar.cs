@@ -241,10 +241,10 @@ namespace ima
                 {
                     // The flag is cleared while both grids reload and set again afterwards, so
                     // handlers that check it can skip work during the reload.
-                    cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
+                    reloadLinesOnJournalChange = false;
                     LoadJournals(grdJournals.CurrentID);
                     bool loaded = FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
-                    cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
+                    reloadLinesOnJournalChange = true;
                 }
                 dlg.Dispose();
             }

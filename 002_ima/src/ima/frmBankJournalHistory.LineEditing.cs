@@ -127,13 +127,13 @@ namespace ima {
 						   // The flag is cleared while both grids reload and set again afterwards,
 						   // so handlers that test it do not act on the half-filled grids. The
 						   // same pattern follows a confirmed edit.
-						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
+						   reloadLinesOnJournalChange = false;
 						   LoadJournals(grdJournals.CurrentID);
 						   // Passing -1 reloads the lines grid without reselecting a row, since
 						   // the deleted line no longer exists.
 						   FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
 						   RefreshTotalsAndButtons();
-						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
+						   reloadLinesOnJournalChange = true;
 					   }
 					   catch
 					   {
@@ -249,13 +249,13 @@ namespace ima {
 					   cond = dBankJournalLineEdit.DialogResult == DialogResult.OK;
 					   if (cond)
 					   {
-						   cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
+						   reloadLinesOnJournalChange = false;
 						   LoadJournals(grdJournals.CurrentID);
 						   // The grid is reloaded and positioned on the id the dialog reports,
 						   // which may differ from the line that was opened.
 						   FLoad_Data_child_BankJournal_Hist(dBankJournalLineEdit.recID, grdJournals.CurrentID);
 						   RefreshTotalsAndButtons();
-						   cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
+						   reloadLinesOnJournalChange = true;
 					   }
 				   }
 				   else

@@ -191,7 +191,7 @@ namespace ima
             if (cccd66f41f34ed34688b4fa77bde65d24 == true)
                 return;
 
-            if (cbf5a53ae91e64891fa4aa24626c2fcf9 == true)
+            if (reloadLinesOnJournalChange == true)
                 FLoad_Data_child_BankJournal_Hist(-1, grdJournals.CurrentID);
         }
 
@@ -431,12 +431,12 @@ namespace ima
                     {
                         // The flag is cleared so the grid event does not reload while this method
                         // refreshes the grid with the new record selected.
-                        cbf5a53ae91e64891fa4aa24626c2fcf9 = false;
+                        reloadLinesOnJournalChange = false;
                         isIncome_BankCash(grdJournals.CurrentID);
 
                         // Frissíti a LIST jelû grid-et 
                         bool res = FLoad_Data_child_BankJournal_Hist(dlgsettingNew.recID, grdJournals.CurrentID);
-                        cbf5a53ae91e64891fa4aa24626c2fcf9 = true;
+                        reloadLinesOnJournalChange = true;
                     }
                 }
                 else

@@ -93,7 +93,7 @@ namespace ima
         private ucUploadedFiles ucAttachments;
         private System.ComponentModel.IContainer components;
         private System.Collections.Generic.Dictionary<string, string> c22f0f3139930126fe66bc3dc8b88fde1 = new System.Collections.Generic.Dictionary<string, string>();
-        private bool cbf5a53ae91e64891fa4aa24626c2fcf9;
+        private bool reloadLinesOnJournalChange;
         private bool cccd66f41f34ed34688b4fa77bde65d24;
         /// <summary>
         /// Designer-built layout; docked children fill in reverse order of Controls.Add, so keep
