@@ -72,7 +72,7 @@ namespace ima
 
         private void frmInternal_Load(object sender, EventArgs e)
         {
-            Functions.FillCombo(c7384bc55931712e5cafc98c8e1bbe966, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
+            Functions.FillCombo(cbCustomer, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
             Functions.FillMultiColumnCombo(cmbCustomer, "CustomerID", "CustomerName", "select CustomerID, CustomerName from Customer", false, false);
         }
 
@@ -168,8 +168,8 @@ namespace ima
         {
             global::Utils.Definitions.TDataSetStruct ds = DBUtils.GetDataSet("select * from AMSSupport.MenuData");
 
-            c26044478b5bf81b6781dffb9e41d2549.Setup(ds.dataSet, "");
-            c26044478b5bf81b6781dffb9e41d2549.Columns["MenuText"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            grdMenuData.Setup(ds.dataSet, "");
+            grdMenuData.Columns["MenuText"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }
 
         private void btnShowSelectedLines_Click(object sender, EventArgs e)
@@ -177,10 +177,10 @@ namespace ima
             c396aa610495c7125d0d4c3390ef43469.Value = 0;
             // The outer bar counts only selected rows, and it is stepped once per selected row
             // below, so Value never passes Maximum.
-            c396aa610495c7125d0d4c3390ef43469.Maximum = c26044478b5bf81b6781dffb9e41d2549.SelectedRows.Count;
+            c396aa610495c7125d0d4c3390ef43469.Maximum = grdMenuData.SelectedRows.Count;
             // All grid rows are walked and filtered on Selected, so exports run in grid order
             // rather than in the order rows were clicked.
-            foreach (DataGridViewRow dr in c26044478b5bf81b6781dffb9e41d2549.Rows)
+            foreach (DataGridViewRow dr in grdMenuData.Rows)
             {
                 if (dr.Selected)
                 {
@@ -253,7 +253,7 @@ namespace ima
         private void btnEmailSMSOnClick_Click(object sender, EventArgs e)
         {
             // The port text falls back to 0 when it cannot be read as a number.
-            if (EmailServcieDoc(tbToAddress.Text, tbFromAddress.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, FinFunc.GetObjValInt(tbPort.Text, 0)) == 0)
+            if (EmailServcieDoc(tbToAddress.Text, tbFromAddress.Text, tbSmtpServer.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, FinFunc.GetObjValInt(tbPort.Text, 0)) == 0)
             {
                 DialogResult result = MessageBox.Show("Email Sent Successfully");
             }
@@ -262,12 +262,12 @@ namespace ima
         private void btnShowSelectedLines_Click_1(object sender, EventArgs e)
         {
             c396aa610495c7125d0d4c3390ef43469.Value = 0;
-            c396aa610495c7125d0d4c3390ef43469.Maximum = c26044478b5bf81b6781dffb9e41d2549.SelectedRows.Count;
+            c396aa610495c7125d0d4c3390ef43469.Maximum = grdMenuData.SelectedRows.Count;
             // The command comes from the shared DBUtils helper, which is expected to supply the
             // open connection ExecuteNonQuery needs.
             MySqlCommand cmd = DBUtils.CommandInsert();
             cmd.CommandText = "insert into AMSSupport.MenuData (MenuText, MenuFile, SubMenu, MenuCaption, MenuGroup, ParentMenu, MenuType, MenuOrder, MenuLevel, Enabled, AllowSave, ShortcutKey, IconName, ImageIndex, SortIndex, Visible, CreatedBy, ModifiedBy, Description, Tag, Remarks) values (@MenuText, @MenuFile, @SubMenu, @MenuCaption, @MenuGroup, @ParentMenu, @MenuType, @MenuOrder, @MenuLevel, @Enabled, @AllowSave, @ShortcutKey, @IconName, @ImageIndex, @SortIndex, @Visible, @CreatedBy, @ModifiedBy, @Description, @Tag, @Remarks) ";
-            foreach (DataGridViewRow dr in c26044478b5bf81b6781dffb9e41d2549.Rows)
+            foreach (DataGridViewRow dr in grdMenuData.Rows)
             {
                 if (dr.Selected)
                 {
@@ -329,7 +329,7 @@ namespace ima
                 System.Data.XmlReadMode xmlReadResult = ds.ReadXml(openFileDialog.FileName, XmlReadMode.Auto);
                 // Binding fails if the file has no Category table, since the indexer then yields
                 // null.
-                c8edec29df69074190b2d580ab96e2a09.Setup(ds.Tables["Category"], 0, pCommon.TOrderType.asc, pCommon.TRecordCheckMode.cmNone, false);
+                dgvCategories.Setup(ds.Tables["Category"], 0, pCommon.TOrderType.asc, pCommon.TRecordCheckMode.cmNone, false);
                 
             }
         }

@@ -70,7 +70,7 @@ namespace ima
         }
         private void tb3_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(Utils.ImaApiUtils.CheckFile(c5f85432d3881a13d129cc372d37b1f93.Text).ToString());
+            MessageBox.Show(Utils.ImaApiUtils.CheckFile(tbCheckFilePath.Text).ToString());
         }
 
         private void tb4_Click(object sender, EventArgs e)
@@ -152,7 +152,7 @@ namespace ima
                         }
                         var p3 = Path.GetFileName(p.FileName);
                         var bytes = File.ReadAllBytes(p.FileName);
-                        ApiUtils.Mark_StripIndex = (int)c5e99ef74cfaf48e72e06514555f47ddc.Value;
+                        ApiUtils.Mark_StripIndex = (int)nudMarkStripIndex.Value;
                         Utils.WaterMark.Mark_MyText = txtWaterMarkText.Text;
                         var tw = Utils.WaterMark.AddWaterMarkToPDF(bytes, p3, out var bytesOut, "ΠΑΡΑΣΤΑΤΙΚΟ ΕΠΙΣΤΡΟΦΗΣ", chkWaterMarkAllPages.Checked, Utils.WaterMarkConstants.MARK_SALES_INVOICE_621, Utils.WaterMarkConstants.MARK_MYTEXT, 435, 10, 150);
                         // AddWaterMarkToPDF reports failure as a non-empty message, not by
@@ -184,13 +184,13 @@ namespace ima
             for (var i = 0; i < 31; i++)
             {
                 System.Threading.Thread.Sleep(100);
-                EmailUtils.SendEmail(tbFromAddress.Text, "IMA", tbToAddress.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(tbPort.Text, 25), true);
+                EmailUtils.SendEmail(tbFromAddress.Text, "IMA", tbToAddress.Text, tbSmtpServer.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(tbPort.Text, 25), true);
             }
         }
 
         private void btnPS2_Click(object sender, EventArgs e)
         {
-            var q = EmailUtils.SendEmail(tbFromAddress.Text, "IMA", tbToAddress.Text, c8ee9344f3da3c840ec50249ef3aab087.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(tbPort.Text, 25), false);
+            var q = EmailUtils.SendEmail(tbFromAddress.Text, "IMA", tbToAddress.Text, tbSmtpServer.Text, c1b65c616dbace19c8540a99c5521aa61.Text, tbPassword.Text, System.Net.Mail.MailPriority.Normal, "YOUR_SMTP_USERNAME", "YOUR_SMTP_PASSWORD", FinFunc.GetObjValInt(tbPort.Text, 25), false);
             return;
         }
 
@@ -272,7 +272,7 @@ namespace ima
 
         private void txtTest_Click(object sender, EventArgs e)
         {
-            cdda2d2e1c47d5bf14d212088fba1e890.Text = ApiUtils.RequestHTTP(txtApiUrl.Text, out var statusCode, "", RequestMethod.POST, "application/json", "application/json", "", new System.Collections.Specialized.NameValueCollection { { "Email", txtApiEmail.Text }, { "Password", txtApiPassword.Text } });
+            txtApiResponse.Text = ApiUtils.RequestHTTP(txtApiUrl.Text, out var statusCode, "", RequestMethod.POST, "application/json", "application/json", "", new System.Collections.Specialized.NameValueCollection { { "Email", txtApiEmail.Text }, { "Password", txtApiPassword.Text } });
         }
 
         protected override void Dispose(bool disposing)

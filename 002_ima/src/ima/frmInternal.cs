@@ -88,7 +88,7 @@ namespace ima
         /// </summary>
         /// <param name="sender">Object which has raised the event.</param>
         /// <param name="e">EventArgs data.</param>
-        private void c6cfa3de5d039cbf5626de67f77afebbd(object sender, EventArgs e)
+        private void ListVersions(object sender, EventArgs e)
         {
             mmVersions.re.SuspendLayout();
             mmVersions.re.Clear();
@@ -122,7 +122,7 @@ namespace ima
         /// </summary>
         /// <param name="sender">Object which has raised the event.</param>
         /// <param name="e">EventArgs data.</param>
-        private void c7b9e8f45ae20838329786eb18deeceb1(object sender, EventArgs e)
+        private void TabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (c193dfdd2659d9110e6a0c6e9f377b864.SelectedIndex == 1)
             {
@@ -147,7 +147,7 @@ namespace ima
             dialog.Filter = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1863877);
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                c296089aa65cf207ec7fd3f712b88da39.Text = dialog.FileName;
+                tbDatabaseFile.Text = dialog.FileName;
 
                 OleDbConnection connection = null;
                 DataSet schema = new DataSet();
@@ -155,7 +155,7 @@ namespace ima
                 {
                     // The connection string is built from the chosen file path. A path that the
                     // provider cannot open is reported by the catch below.
-                    string connectionString = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1485667) + c296089aa65cf207ec7fd3f712b88da39.Text + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575241);
+                    string connectionString = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1485667) + tbDatabaseFile.Text + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575241);
 
 
                     connection = new OleDbConnection(connectionString);
@@ -170,7 +170,7 @@ namespace ima
                     }
                     // The same schema column is used for both the display value and the selected
                     // value, so SelectedValue is the table name used later for the column lookup.
-                    Functions.FillCombo(c89f82e1419fcbe15eb3ed60814d2254d, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(124419), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(124419), schema, false, false);
+                    Functions.FillCombo(cbTable, A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(124419), A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(124419), schema, false, false);
 
                 }
                 catch (Exception ex)
@@ -260,7 +260,7 @@ namespace ima
         /// </summary>
         /// <param name="sender">Object which has raised the event.</param>
         /// <param name="e">EventArgs data.</param>
-        private void c7373902453fa7cccb3b5764ec6dd1c26(object sender, EventArgs e)
+        private void CopyFilesToPackage(object sender, EventArgs e)
         {
             try
             {
@@ -348,10 +348,10 @@ namespace ima
                 // All three choices must be made before any database work starts. The focus moves
                 // to the control the user has to fix next: the list itself when it has items,
                 // otherwise the control before it.
-                if (c89f82e1419fcbe15eb3ed60814d2254d.SelectedValue == null)
+                if (cbTable.SelectedValue == null)
                 {
                     DialogResult tableAnswer = gf.pMessage(A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575406));
-                    if (c89f82e1419fcbe15eb3ed60814d2254d.Items.Count > 0) c89f82e1419fcbe15eb3ed60814d2254d.Focus(); else c5fd85b413d70bb624f9700a1d24a74ba.Focus();
+                    if (cbTable.Items.Count > 0) cbTable.Focus(); else c5fd85b413d70bb624f9700a1d24a74ba.Focus();
                 return;
 
                 }
@@ -373,13 +373,13 @@ namespace ima
                 DataTable columns = null;
                 try
                 {
-                    string connectionString = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1485667) + c296089aa65cf207ec7fd3f712b88da39.Text + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575435);
+                    string connectionString = A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(1485667) + tbDatabaseFile.Text + A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(5575435);
 
                     connection = new OleDbConnection(connectionString);
                     connection.Open();
                     // The restrictions are catalog, schema, table and column. Only the table
                     // position is set, so the columns of that one table are returned.
-                    string[] restrictions = new string[] { null, null, c89f82e1419fcbe15eb3ed60814d2254d.SelectedValue.ToString(), null };
+                    string[] restrictions = new string[] { null, null, cbTable.SelectedValue.ToString(), null };
                     columns = connection.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, restrictions);
                     if (columns == null)
                     {
