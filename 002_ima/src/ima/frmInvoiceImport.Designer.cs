@@ -66,7 +66,7 @@ namespace ima {
 		private System.Data.DataSet dtDownloaded;
 		private System.Data.DataSet dtDownloadedInvoiceContent;
 		private System.Data.DataSet c1c4af1a985e973bba638331c8b2cec49;
-		private System.Data.DataSet c9786236f97b187006560ddb7d0350461;
+		private System.Data.DataSet dsImportedInvoices;
 		private System.Data.DataSet ced0f5e9171ed508e1622a3d5b1d1e8bd;
 		private System.Data.DataSet c4b43515523a3525da86947e4b4c4c119;
 		private System.Windows.Forms.FlowLayoutPanel flpImport;

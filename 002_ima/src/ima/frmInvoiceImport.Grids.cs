@@ -89,11 +89,11 @@ namespace ima
                 // this data set.
                 ced0f5e9171ed508e1622a3d5b1d1e8bd.Tables.Add(tbl);
             }
-            if (c9786236f97b187006560ddb7d0350461.Tables.Count > 0)
+            if (dsImportedInvoices.Tables.Count > 0)
             {
-                c9786236f97b187006560ddb7d0350461.Tables.Clear();
+                dsImportedInvoices.Tables.Clear();
             }
-            if (c9786236f97b187006560ddb7d0350461.Tables.Count == 0)
+            if (dsImportedInvoices.Tables.Count == 0)
             {
                 DataTable tblMaster = new DataTable();
                 DataColumn invoiceNumberMaster = tblMaster.Columns.Add("invoiceNumber", typeof(string));
@@ -116,7 +116,7 @@ namespace ima
                 DataColumn c9 = tblMaster.Columns.Add("num", typeof(int));
                 DataColumn c10 = tblMaster.Columns.Add("vatCath", typeof(string));
                 tblMaster.Columns.Add("issueDate", typeof(string));
-                c9786236f97b187006560ddb7d0350461.Tables.Add(tblMaster);
+                dsImportedInvoices.Tables.Add(tblMaster);
             }
             if (c1c4af1a985e973bba638331c8b2cec49.Tables.Count > 0)
             {
@@ -143,11 +143,11 @@ namespace ima
 
         private void frmInvoiceImport_DoubleClick(object sender, MouseEventArgs e)
         {
-            ce309a6cffc3d38046759d20d1b0a7982(null, null);
+            ShowSelectedInvoiceDetails(null, null);
         }
 
         /// <summary>A double click shows the details of the selected invoice.</summary>
-        private void ce309a6cffc3d38046759d20d1b0a7982(object sender, EventArgs e)
+        private void ShowSelectedInvoiceDetails(object sender, EventArgs e)
         {
             getFullDetails(sender, null);
         }
@@ -160,11 +160,11 @@ namespace ima
             // The filter names INVOICE_IMPORT_ID, but the header table built above has no such
             // column. Setting this filter therefore depends on that column having been added when
             // data was loaded.
-            c9786236f97b187006560ddb7d0350461.Tables[0].DefaultView.RowFilter = "INVOICE_IMPORT_ID=" + grdInvoiceImports.CurrentID;
+            dsImportedInvoices.Tables[0].DefaultView.RowFilter = "INVOICE_IMPORT_ID=" + grdInvoiceImports.CurrentID;
             DataSet dsInvoiceDetails = new DataSet();
             // ToTable(false, ...) copies only the listed columns, in this order, into a new
             // detached table, so every name in the list must exist in the source view.
-            dsInvoiceDetails.Tables.Add(c9786236f97b187006560ddb7d0350461.Tables[0].DefaultView.ToTable(false,
+            dsInvoiceDetails.Tables.Add(dsImportedInvoices.Tables[0].DefaultView.ToTable(false,
                 "invoiceNumber", "codeTo", "Column3", "Column4", "Column5", "Column7", "Column8",
                 "grossAmountInRsd", "Column10", "netAmount", "vatAmount", "Column11", "validated", "num", "invoiceId", "Column2", "vatCath", "issueDate"));
             // The details grid is keyed on "invoiceId", so that column has to stay in the
