@@ -58,7 +58,7 @@ namespace ima
             {
                 GV.gv.LoginrecordClosed = false;
                 SuspensionOccurred = false;
-                rUsersLogins.ResetLoginrecord(cf0d844771f239d08831c1e0708f52b4a, true);
+                rUsersLogins.ResetLoginrecord(CurrentUserName, true);
                 GV.gv.SecondsPassed = 0;
             }
 

@@ -139,7 +139,7 @@ namespace ima
         private bool SuspensionOccurred = false;
         private bool c94d0413d227025131051b5b232efd0da = false;
         // The login the usage record (rUsersLogins) is kept for: the user's.
-        private string cf0d844771f239d08831c1e0708f52b4a => GV.gv.UserData.UName;
+        private string CurrentUserName => GV.gv.UserData.UName;
         public StringCollection ActiveForms = new StringCollection();
         private System.ComponentModel.IContainer components = null;
 
