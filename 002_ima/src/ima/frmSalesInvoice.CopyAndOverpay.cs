@@ -13,7 +13,7 @@ namespace ima
 {
     public partial class frmSalesInvoice : frmChildBase
     {
-        private void cf1e9e82fd921796efee1fc49e87a7459(object sender, EventArgs e)
+        private void CopyInvoice_Click(object sender, EventArgs e)
         {
             if (c10477cdb3a5534b376dd469833a22afb.CurrentID == -1)
               return;
@@ -83,13 +83,13 @@ namespace ima
                     // These two fields are set before the call so that it can report back, through
                     // the second one, whether replacement documents were made.
                     c24cbaff866d88ec5c750ec91b261c465 = true;
-                    c38b1a968b6ff6bf03613df629b2a970a = false;
+                    replacementDocsCreated = false;
                     c19ca8a840333d48ac24e154e0b177253(this.c02762bc347c943986fd973c4092036c0, newRecordID, true);
 
                     // After a storno the replacement-document flag decides the follow-up: when
                     // replacements were created the user may re-date their VAT fulfillment,
                     // otherwise the original is marked so its reference can be null.
-                    if (invoiceType == "ST" && this.c38b1a968b6ff6bf03613df629b2a970a)
+                    if (invoiceType == "ST" && this.replacementDocsCreated)
                     {
                         if (gf.pMessage("Změnit DUZP na náhradních dokladech?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
@@ -105,7 +105,7 @@ namespace ima
                         }
                     }
 
-                    if (invoiceType == "ST" && !this.c38b1a968b6ff6bf03613df629b2a970a)
+                    if (invoiceType == "ST" && !this.replacementDocsCreated)
                     {
                         try
                         {
@@ -159,7 +159,7 @@ namespace ima
             bool result = PrintReports.PrintSalesInvoice(c10477cdb3a5534b376dd469833a22afb.CurrentID, false, false, true, c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["header"].Value.ToString() == "ZP", ModifierKeys);
         }
 
-        private void cd0850510a404f74ce0759a74912e4a95(object sender, EventArgs e)
+        private void TransferOverpayment_Click(object sender, EventArgs e)
         {
             // A zero total is treated as already posted and cannot be transferred.
             if (FinFunc.GetObjValDecimal(c10477cdb3a5534b376dd469833a22afb.MyCurrentRow.Cells["docTotal"].Value) == 0)
@@ -254,7 +254,7 @@ namespace ima
             Functions.SetComboValue(this.cc816fbda9b4448bc4120b1d95ad47115, comboSelValue);
         }
 
-        private void c6a786d1786204d31e20cce0d5b624503(object sender, EventArgs e)
+        private void PrintInvoiceWithDeliveryLetterInfo_Click(object sender, EventArgs e)
         {
             if (c10477cdb3a5534b376dd469833a22afb.Rows.Count == 0) return;
 
