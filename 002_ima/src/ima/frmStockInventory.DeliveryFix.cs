@@ -286,13 +286,13 @@ namespace ima
         private void mi_cellPersonalGood_Click(object sender, EventArgs e)
         {
             // An ID of -1 means no row is selected, so the dialog is not opened.
-            if (c8557a21b202f06c355a5b9ac44b464a3.CurrentID == -1)
+            if (grdInventories.CurrentID == -1)
                 return;
 
             dlgInventEmpl mydlgInventEmpl = new dlgInventEmpl();
             // The sender must be a ToolStripButton whose Tag holds a bool. Any other sender or Tag
             // makes the cast throw. The return value of Setup is not checked.
-            int retSetup = mydlgInventEmpl.Setup(c8557a21b202f06c355a5b9ac44b464a3.CurrentID, (bool)((ToolStripButton)sender).Tag);
+            int retSetup = mydlgInventEmpl.Setup(grdInventories.CurrentID, (bool)((ToolStripButton)sender).Tag);
             DialogResult result = mydlgInventEmpl.ShowDialog();
             // The form is shown modally, so it is disposed here right after it closes.
             mydlgInventEmpl.Dispose();

@@ -16,7 +16,7 @@ namespace ima
 		private void btnPrintDetailDifference_Click(object sender, EventArgs e)
 		{
 			// -1 means no count sheet is selected, so the report is not built.
-			if (c8557a21b202f06c355a5b9ac44b464a3.CurrentID == -1)
+			if (grdInventories.CurrentID == -1)
 			{
 				return;
 			}
@@ -25,7 +25,7 @@ namespace ima
 			{
 				// The ID is read once, so every query uses the same sheet even if the selection
 				// changes.
-				int inventoryId = c8557a21b202f06c355a5b9ac44b464a3.CurrentID;
+				int inventoryId = grdInventories.CurrentID;
 				FastReport.Report r = new FastReport.Report();
 
 				// The template file is loaded from the configured report folder. A missing file
@@ -162,7 +162,7 @@ namespace ima
 		private void btnPrintStockDifference_Click(object sender, EventArgs e)
 		{
 			// -1 means no count sheet is selected, so the report is not built.
-			if (c8557a21b202f06c355a5b9ac44b464a3.CurrentID == -1)
+			if (grdInventories.CurrentID == -1)
 			{
 				return;
 			}
@@ -171,7 +171,7 @@ namespace ima
 			{
 				// The ID is read once, so every query uses the same sheet even if the selection
 				// changes.
-				int inventoryId = c8557a21b202f06c355a5b9ac44b464a3.CurrentID;
+				int inventoryId = grdInventories.CurrentID;
 				FastReport.Report r = new FastReport.Report();
 
 				r.Load(Functions.ReportPath() + "\\Inventory_stockDifferenceNoBarcodeNoPrice.frx");
@@ -300,7 +300,7 @@ namespace ima
 			// Single quotes are doubled so the search text stays inside the LIKE literal. The N
 			// prefix keeps non-ASCII text intact, and the filter matches the text anywhere in the
 			// tmp column.
-			c435536b074313db89f3a474640383da6.SetFilter("tmp like N'%" + cf47f6a986c21732fbf729f833d188239.Text.Replace("'", "''") + "%'", true);
+			c435536b074313db89f3a474640383da6.SetFilter("tmp like N'%" + txtSearch.Text.Replace("'", "''") + "%'", true);
 		}
 
 		private void btnAddRealAmount_Click(object sender, EventArgs e)
@@ -309,7 +309,7 @@ namespace ima
 
 			// The dialog is shown only when Setup returns 0 for the selected sheet. Any other
 			// result reports an insert error.
-			int resp = frm.Setup(-1, c8557a21b202f06c355a5b9ac44b464a3.CurrentID);
+			int resp = frm.Setup(-1, grdInventories.CurrentID);
 			if (resp == 0)
 			{
 				DialogResult di = frm.ShowDialog();
