@@ -7,7 +7,7 @@ namespace ima
 	public partial class frmSupport
 	{
 		private System.ComponentModel.IContainer components;
-		private pPanel c4b281759fac3b7c0416f49ef73e3364c;
+		private pPanel pnlLeftNavigation;
 		private pLabel ca3449a3833fae1b585c9a392c0a596bc;
 		private TabControl tcMain;
 		private TabControl tcSettings;
@@ -22,7 +22,7 @@ namespace ima
 		private ToolStripButton pToolStripButton_TaxTypes_Rates;
 		private pDBGridViewSpecial_Ima2 grdCurrencyCBR;
 		private pDBGridViewSpecial_Ima2 c2906a01d24e4451e20848fb1828e82fa;
-		private pDBGridViewSpecial_Ima2 c96f0314cc33c21a44137601f6e0a081e;
+		private pDBGridViewSpecial_Ima2 grdUploadedImageSizes;
 		private pDBGridViewSpecial_Ima2 grdTaxTypes;
 		private pLabel lblAlertVehFix;
 		private pLabel lblAlertVehInsurance;
@@ -219,7 +219,7 @@ namespace ima
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.c4b281759fac3b7c0416f49ef73e3364c = new pPanel();
+			this.pnlLeftNavigation = new pPanel();
 			this.ca3449a3833fae1b585c9a392c0a596bc = new pLabel();
 			this.tcMain = new TabControl();
 			this.tcSettings = new TabControl();
@@ -234,7 +234,7 @@ namespace ima
 			this.pToolStripButton_TaxTypes_Rates = new ToolStripButton();
 			this.grdCurrencyCBR = new pDBGridViewSpecial_Ima2();
 			this.c2906a01d24e4451e20848fb1828e82fa = new pDBGridViewSpecial_Ima2();
-			this.c96f0314cc33c21a44137601f6e0a081e = new pDBGridViewSpecial_Ima2();
+			this.grdUploadedImageSizes = new pDBGridViewSpecial_Ima2();
 			this.grdTaxTypes = new pDBGridViewSpecial_Ima2();
 			this.lblAlertVehFix = new pLabel();
 			this.lblAlertVehInsurance = new pLabel();
@@ -420,7 +420,7 @@ namespace ima
 			this.lblsett_use_file_archive = new pLabel();
 			this.lblsettmain_billcity_apikey = new pLabel();
 			this.SuspendLayout();
-			this.c4b281759fac3b7c0416f49ef73e3364c.Name = "c4b281759fac3b7c0416f49ef73e3364c";
+			this.pnlLeftNavigation.Name = "c4b281759fac3b7c0416f49ef73e3364c";
 			this.ca3449a3833fae1b585c9a392c0a596bc.Name = "ca3449a3833fae1b585c9a392c0a596bc";
 			this.tcMain.Name = "c78c85fcb76181fa9f917b1e4818ff035";
 			this.tcSettings.Name = "c6e46898ce15ee8934b4158de404f860f";
@@ -435,7 +435,7 @@ namespace ima
 			this.pToolStripButton_TaxTypes_Rates.Name = "pToolStripButton_TaxTypes_Rates";
 			this.grdCurrencyCBR.Name = "c105acdca3ad99462837d4830fe1f6623";
 			this.c2906a01d24e4451e20848fb1828e82fa.Name = "c2906a01d24e4451e20848fb1828e82fa";
-			this.c96f0314cc33c21a44137601f6e0a081e.Name = "c96f0314cc33c21a44137601f6e0a081e";
+			this.grdUploadedImageSizes.Name = "c96f0314cc33c21a44137601f6e0a081e";
 			this.grdTaxTypes.Name = "cbba140231c17777b13427c6f557172b9";
 			this.lblAlertVehFix.Name = "lblAlertVehFix";
 			this.lblAlertVehInsurance.Name = "lblAlertVehInsurance";
@@ -626,8 +626,8 @@ namespace ima
 			this.pToolStripButton_UploadedImageSizes.Text = "pToolStripButton_UploadedImageSizes";
 			this.pToolStripButton_VatTypes_Rates.Text = "pToolStripButton_VatTypes_Rates";
 			this.pToolStripButton_TaxTypes_Rates.Text = "pToolStripButton_TaxTypes_Rates";
-			this.c4b281759fac3b7c0416f49ef73e3364c.Dock = DockStyle.Left;
-			this.c4b281759fac3b7c0416f49ef73e3364c.Controls.Add(this.ca3449a3833fae1b585c9a392c0a596bc);
+			this.pnlLeftNavigation.Dock = DockStyle.Left;
+			this.pnlLeftNavigation.Controls.Add(this.ca3449a3833fae1b585c9a392c0a596bc);
 			this.ca3449a3833fae1b585c9a392c0a596bc.Tag = 0;
 			this.ca3449a3833fae1b585c9a392c0a596bc.MouseDown += new MouseEventHandler(this.pLabel_Support_MouseDown);
 			this.ca3449a3833fae1b585c9a392c0a596bc.MouseEnter += new System.EventHandler(this.pLabel_Support_MouseOver);
@@ -646,9 +646,9 @@ namespace ima
 			this.c2906a01d24e4451e20848fb1828e82fa.Size = new System.Drawing.Size(500, 150);
 			this.c2906a01d24e4451e20848fb1828e82fa.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.c2906a01d24e4451e20848fb1828e82fa);
-			this.c96f0314cc33c21a44137601f6e0a081e.Size = new System.Drawing.Size(500, 150);
-			this.c96f0314cc33c21a44137601f6e0a081e.GridSettings = this.grs;
-			this.flpSupport.Controls.Add(this.c96f0314cc33c21a44137601f6e0a081e);
+			this.grdUploadedImageSizes.Size = new System.Drawing.Size(500, 150);
+			this.grdUploadedImageSizes.GridSettings = this.grs;
+			this.flpSupport.Controls.Add(this.grdUploadedImageSizes);
 			this.grdTaxTypes.Size = new System.Drawing.Size(500, 150);
 			this.grdTaxTypes.GridSettings = this.grs;
 			this.flpSupport.Controls.Add(this.grdTaxTypes);
@@ -845,7 +845,7 @@ namespace ima
 			this.grdTaxTypes.DoubleClick += new System.EventHandler(this.pDBGridViewSpecial_Ima2_TaxTypes_DoubleClick);
 			this.ClientSize = new System.Drawing.Size(1000, 700);
 			this.Controls.Add(this.tcMain);
-			this.Controls.Add(this.c4b281759fac3b7c0416f49ef73e3364c);
+			this.Controls.Add(this.pnlLeftNavigation);
 			this.Controls.Add(this.tsSupport);
 			this.ResumeLayout(false);
 			this.PerformLayout();

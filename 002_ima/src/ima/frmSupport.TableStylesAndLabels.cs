@@ -21,10 +21,10 @@ namespace ima{
 
 		private void TableStyle_UploadedImageSizes(){
 
-			c96f0314cc33c21a44137601f6e0a081e.Setup(SettingsFromDB.UploadedImageSizes,"tvUploadedImageSizes",GV.gv.UserData.HeadersMultiline);
-			c96f0314cc33c21a44137601f6e0a081e.Columns["ImaType"].AutoSizeMode=System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
-			c96f0314cc33c21a44137601f6e0a081e.Columns["Image"].AutoSizeMode=System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-			c96f0314cc33c21a44137601f6e0a081e.Sort(c96f0314cc33c21a44137601f6e0a081e.Columns["ImaType"],System.ComponentModel.ListSortDirection.Ascending);
+			grdUploadedImageSizes.Setup(SettingsFromDB.UploadedImageSizes,"tvUploadedImageSizes",GV.gv.UserData.HeadersMultiline);
+			grdUploadedImageSizes.Columns["ImaType"].AutoSizeMode=System.Windows.Forms.DataGridViewAutoSizeColumnMode.DisplayedCells;
+			grdUploadedImageSizes.Columns["Image"].AutoSizeMode=System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+			grdUploadedImageSizes.Sort(grdUploadedImageSizes.Columns["ImaType"],System.ComponentModel.ListSortDirection.Ascending);
 		}
 
 		private void pToolStripButton_UploadedImageSizes_Click(object sender,System.EventArgs e){
@@ -81,10 +81,10 @@ namespace ima{
 		private void pLabel_Support_Set_Default_Color(){
 
 			// Only pLabel children are reset; any other control in the panel is left alone.
-			for(int i=0;i<c4b281759fac3b7c0416f49ef73e3364c.Controls.Count;i++){
-				if( c4b281759fac3b7c0416f49ef73e3364c.Controls[i] is pLabel ){
-					((pLabel)c4b281759fac3b7c0416f49ef73e3364c.Controls[i]).ForeColor=GV.gv.DlgLeftNavigationDefault;
-					((pLabel)c4b281759fac3b7c0416f49ef73e3364c.Controls[i]).Font=new Font(((pLabel)c4b281759fac3b7c0416f49ef73e3364c.Controls[i]).Font,FontStyle.Regular);
+			for(int i=0;i<pnlLeftNavigation.Controls.Count;i++){
+				if( pnlLeftNavigation.Controls[i] is pLabel ){
+					((pLabel)pnlLeftNavigation.Controls[i]).ForeColor=GV.gv.DlgLeftNavigationDefault;
+					((pLabel)pnlLeftNavigation.Controls[i]).Font=new Font(((pLabel)pnlLeftNavigation.Controls[i]).Font,FontStyle.Regular);
 				}
 			}
 		}
