@@ -16,9 +16,9 @@ namespace A
         // by colour): open (orange), answered (green), waiting (blue), closed (grey), attachment
         // (violet), task, sent, error (red), imported (green) and the two states of the imported
         // files.
-        public static readonly int[,] cefa11311b85e6c849c8d266f6a565679 = Dot(unchecked((int)0xFFF57C00));
+        public static readonly int[,] OrangeDot = Dot(unchecked((int)0xFFF57C00));
         public static readonly int[,] c3c3b843e53e0fcffe2bfb5ea5f6c006f = Dot(unchecked((int)0xFF2E9E3A));
-        public static readonly int[,] cd65e772f871367e107165e432450fb20 = Dot(unchecked((int)0xFF1E63C8));
+        public static readonly int[,] BlueDot = Dot(unchecked((int)0xFF1E63C8));
         public static readonly int[,] c7849fa5750d5db5111b9305e11b64a84 = Dot(unchecked((int)0xFF9E9E9E));
         public static readonly int[,] c8c1519c8f968114f7c0a965a778efbeb = Dot(unchecked((int)0xFF7B1FA2));
         public static readonly int[,] c095193198a20446efb1c8537e3c6727d = Dot(unchecked((int)0xFF7B1FA2));

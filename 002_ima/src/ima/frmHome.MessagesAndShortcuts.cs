@@ -152,7 +152,7 @@ namespace ima
                     if (GV.gv.UserData.isSupport)
                     {
                         if (grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
-                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.OrangeDot, e, 25);
                         else
                             gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
                     }
@@ -163,7 +163,7 @@ namespace ima
                         if (grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value.ToString() == "")
                             gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
                         else if (Convert.ToInt32(grdMessages.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(78523)].Value) == GV.gv.UserData.ID)
-                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 25);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.OrangeDot, e, 25);
                         else
                             gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
                     }

@@ -128,7 +128,7 @@ namespace ima
                 gf.DrawUserImage(12, 12, RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 25);
               break;
             case 1:
-                gf.DrawUserImage(12, 12, RowHeaderImages.cd65e772f871367e107165e432450fb20, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.BlueDot, e, 25);
               break;
             case 2:
                 gf.DrawUserImage(12, 12, RowHeaderImages.RefusedRowDot, e, 25);
@@ -137,7 +137,7 @@ namespace ima
                 gf.DrawUserImage(12, 12, RowHeaderImages.c7849fa5750d5db5111b9305e11b64a84, e, 25);
               break;
             case 4:
-                gf.DrawUserImage(12, 12, RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 25);
+                gf.DrawUserImage(12, 12, RowHeaderImages.OrangeDot, e, 25);
               break;
             case 5:
                 gf.DrawUserImage(12, 12, RowHeaderImages.c8c1519c8f968114f7c0a965a778efbeb, e, 25);

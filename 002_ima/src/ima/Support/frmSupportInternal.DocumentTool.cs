@@ -237,11 +237,11 @@ namespace ima.Support
                         // A zero value gets one icon. A non-zero value gets one of two icons,
                         // depending on whether it matches the compared column as text.
                         if (Convert.ToDouble(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value) == 0d)
-                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 40);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.OrangeDot, e, 40);
                         else
                         {
                             if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529233)].Value.ToString() != dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2529278)].Value.ToString())
-                                gf.DrawUserImage(12, 12, A.RowHeaderImages.cd65e772f871367e107165e432450fb20, e, 40);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.BlueDot, e, 40);
                             else
                                 gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
                         }
@@ -305,11 +305,11 @@ namespace ima.Support
                             gf.DrawUserImage(12, 12, A.RowHeaderImages.RefusedRowDot, e, 25);
                         }
                         if (Convert.ToDouble(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value) == 0d)
-                            gf.DrawUserImage(12, 12, A.RowHeaderImages.cefa11311b85e6c849c8d266f6a565679, e, 40);
+                            gf.DrawUserImage(12, 12, A.RowHeaderImages.OrangeDot, e, 40);
                         else
                         {
                             if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095797)].Value.ToString() != dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095842)].Value.ToString())
-                                gf.DrawUserImage(12, 12, A.RowHeaderImages.cd65e772f871367e107165e432450fb20, e, 40);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.BlueDot, e, 40);
                             else
                                 gf.DrawUserImage(12, 12, A.RowHeaderImages.c3c3b843e53e0fcffe2bfb5ea5f6c006f, e, 40);
                         }
