@@ -94,9 +94,9 @@ namespace ima
             // The period code comes only from the selected index: 0 to 11 give "1", 12 to 15 give
             // "2", and anything else gives "3". That includes -1 when nothing is selected.
             // Reordering the list items changes the code written.
-            if (this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex <= 11)
+            if (this.cbPeriod.SelectedIndex <= 11)
                 period = "1";
-            else if ((this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex > 11) && (this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex <= 15))
+            else if ((this.cbPeriod.SelectedIndex > 11) && (this.cbPeriod.SelectedIndex <= 15))
                 period = "2";
             else
                 period = "3";
@@ -219,9 +219,9 @@ namespace ima
             string period = "";
             // The period code comes only from the selected index: 0 to 11 give "1", 12 to 15 give
             // "2", and anything else gives "3". That includes -1 when nothing is selected.
-            if (this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex <= 11)
+            if (this.cbPeriod.SelectedIndex <= 11)
                 period = "1";
-            else if ((this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex > 11) && (this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex <= 15))
+            else if ((this.cbPeriod.SelectedIndex > 11) && (this.cbPeriod.SelectedIndex <= 15))
                 period = "2";
             else
                 period = "3";

@@ -46,7 +46,7 @@ namespace ima
       streamWriter.WriteLine(string.Format(Translator.GetTerm(1188066), (object) this.dtpEnd.Value));
       // Period type comes from the selected index: 0 to 11 gives one term, 12 to 15 a second, and
       // 16 or higher a third. An index of -1 falls into the first group.
-      string str2 = this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex > 11 ? (this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex <= 11 || this.c3d2e911c732274f92b05b1902747af9c.SelectedIndex > 15 ? Translator.GetTerm(1187300) : Translator.GetTerm(828090)) : Translator.GetTerm(1187297);
+      string str2 = this.cbPeriod.SelectedIndex > 11 ? (this.cbPeriod.SelectedIndex <= 11 || this.cbPeriod.SelectedIndex > 15 ? Translator.GetTerm(1187300) : Translator.GetTerm(828090)) : Translator.GetTerm(1187297);
       streamWriter.WriteLine(string.Format(Translator.GetTerm(1188085), (object) str2));
       TDataSetStruct dataSet = DBUtils.GetDataSet(Translator.GetTerm(1188570));
       try
