@@ -272,13 +272,13 @@ namespace ima
         }
 
         /// <summary>The tool tip that ShowToolTipMessage shows its hints in.</summary>
-        private static readonly ToolTip c43a2e106d2eb7e964bc1982dfdb2ab10 = new ToolTip();
+        private static readonly ToolTip messageToolTip = new ToolTip();
 
         internal static void ShowToolTipMessage(Control current, string message)
         {
             // The hint appears 2 pixels below the control's left edge and disappears after 3000
             // ms.
-            c43a2e106d2eb7e964bc1982dfdb2ab10.Show(message, current, 0, current.Height + 2, 3000);
+            messageToolTip.Show(message, current, 0, current.Height + 2, 3000);
         }
 
         /// <summary>
