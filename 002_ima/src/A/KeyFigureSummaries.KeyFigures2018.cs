@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace A {
     partial class KeyFigureSummaries {
-        public static System.Data.DataSet ccce5f8158bb16b06d3f11e387847b73d(System.Data.DataSet dataSet, int firstId, int secondId, int thirdId) {
+        public static System.Data.DataSet RecalculateFor2018(System.Data.DataSet dataSet, int firstId, int secondId, int thirdId) {
             // Double.MinValue marks "no usable value" throughout this method, so a genuine amount
             // equal to Double.MinValue would be treated as missing and never written.
             double parsed = Double.MinValue;
@@ -12,7 +12,7 @@ namespace A {
             // replaced values.
             KeyFigureSummaries.ColumnTotals lowRangeTotals = c3ed93e9886580cf111a4f640cefb36cf(dataSet);
             KeyFigureSummaries.ColumnTotals highRangeTotals = c37c463e296454b79af5a79cccd05bdfd(dataSet);
-            KeyFigureSummaries.ColumnTotals midRangeTotals = ce77d4adb6d8d3f979d0d81c192227cf4(dataSet);
+            KeyFigureSummaries.ColumnTotals midRangeTotals = SumMidRangeTotals(dataSet);
             // This stays at its default field values until a row with the code checked below
             // reaches the assignment. Rows with the codes checked after that see only what earlier
             // rows set, so the row order of the table decides their result.
@@ -162,7 +162,7 @@ namespace A {
         /// codes 13 and 21 and first amounts 100 and 50 give 150, assuming each value passes
         /// through the RoundToCents call unchanged.
         /// </summary>
-        private static KeyFigureSummaries.ColumnTotals ce77d4adb6d8d3f979d0d81c192227cf4(System.Data.DataSet dataSet) {
+        private static KeyFigureSummaries.ColumnTotals SumMidRangeTotals(System.Data.DataSet dataSet) {
             KeyFigureSummaries.ColumnTotals result = new KeyFigureSummaries.ColumnTotals();
             result.Debit = 0;
             result.ProjNrTotal = 0;

@@ -15,7 +15,7 @@ namespace A
             // The range totals are taken once, before the loop, from the amounts as stored. They
             // reflect values before this loop normalises or overwrites any row.
             ColumnTotals lowTotals=c9cc35b714041b08d67d086404ec748d4(dataSet);
-            ColumnTotals highTotals=cc7d39274db5a229ea187af07f037bb2f(dataSet);
+            ColumnTotals highTotals=SumHighRangeTotals(dataSet);
             ColumnTotals subTotals=cb9d7162dd2988811446748dfdd887c22(dataSet);
             
             ColumnTotals resultTotals=new ColumnTotals();
@@ -322,7 +322,7 @@ namespace A
         /// This sums both amounts over codes 63 to 75 inclusive, using the same conversion and null
         /// rules as the other range sums.
         /// </summary>
-        private static ColumnTotals cc7d39274db5a229ea187af07f037bb2f(DataSet dataSet)
+        private static ColumnTotals SumHighRangeTotals(DataSet dataSet)
         {
             ColumnTotals totals = new ColumnTotals();
             totals.Debit = 0;
@@ -404,7 +404,7 @@ namespace A
             return RecalculateForMonth(dataSet, companyId, periodId);
         }
 
-        public static DataSet cd24c4d0ca5d28ff296b92284381ce490(DataSet dataSet, int companyId, int periodId)
+        public static DataSet RecalculateFor2013(DataSet dataSet, int companyId, int periodId)
         {
             return c92b4dec350ed8918e73bf5ec37e2be21(dataSet, companyId, periodId);
         }
@@ -433,7 +433,7 @@ namespace A
                     return c92b4dec350ed8918e73bf5ec37e2be21(dataSet, companyId, periodId);
                     
                 case 2013:
-                    return cd24c4d0ca5d28ff296b92284381ce490(dataSet, companyId, periodId) ;                    
+                    return RecalculateFor2013(dataSet, companyId, periodId) ;                    
 
                 case 2014:
                     return ca3033bf7956997a16ca6c2542680df35(dataSet, companyId, periodId);
@@ -448,7 +448,7 @@ namespace A
                     return c344c431c2329831bffb1b6fecdcf9f30(dataSet, companyId, periodId , year);
 
                 case 2018:
-                    return ccce5f8158bb16b06d3f11e387847b73d(dataSet, companyId, periodId, year);
+                    return RecalculateFor2018(dataSet, companyId, periodId, year);
 
                 case 2019:
                     return c71d546dd7b9fa55a150590e50e269621(dataSet, companyId , periodId, year);
