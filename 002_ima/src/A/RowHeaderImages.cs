@@ -24,7 +24,7 @@ namespace A
         public static readonly int[,] c095193198a20446efb1c8537e3c6727d = Dot(unchecked((int)0xFF7B1FA2));
         public static readonly int[,] c539fe96b6ac6b97340c2dc0309ffa027 = Tick(unchecked((int)0xFF1E63C8));
         public static readonly int[,] ccbd33435644aabc2749b07a8a66aab77 = Tick(unchecked((int)0xFF2E9E3A));
-        public static readonly int[,] cfd6b806bc384894788a5edec201bd205 = Tick(unchecked((int)0xFFF57C00));
+        public static readonly int[,] tick_orange = Tick(unchecked((int)0xFFF57C00));
         public static readonly int[,] c8dcd666c7159f7fdc178a830793921cc = Dot(unchecked((int)0xFFD32F2F));
         public static readonly int[,] ccb6b91ca0357424c95606f0913f929bf = Tick(unchecked((int)0xFF2E9E3A));
         public static readonly int[,] c69530f4c24aee1c0e0ffc0fbe0f452e2 = Dot(unchecked((int)0xFFD32F2F));

@@ -325,7 +325,7 @@ namespace ima.Support
                             if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095909)].Value, 0) > 0)
                                 gf.DrawUserImage(12, 12, A.RowHeaderImages.ccbd33435644aabc2749b07a8a66aab77, e, 80);
                             else if (FinFunc.GetObjValInt(dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(2095922)].Value, 0) > 0)
-                                gf.DrawUserImage(12, 12, A.RowHeaderImages.cfd6b806bc384894788a5edec201bd205, e, 80);
+                                gf.DrawUserImage(12, 12, A.RowHeaderImages.tick_orange, e, 80);
                         }
                         if (dgvSystemReportStepTimes.Rows[e.RowIndex].Cells[A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(246069)].Value.ToString() == A.c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(10099))
                         {
