@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace ima
 {
     // The controls of dlgVehicle that its pieces use and that no piece declares or creates, and its
-    // InitializeComponent (which the constructor calls under its hidden name): one page a grid, each with its
+    // InitializeComponent, which the constructor calls: one page a grid, each with its
     // add, edit and delete buttons, and the left menu labels that switch the pages.
     public partial class dlgVehicle
     {
