@@ -246,7 +246,7 @@ namespace ima.Financial.Bank.BankImport
                         TBaseStruct vResult = DBUtils.Commit();
                         // The grid is reloaded only when it has a current row; startAssign reloads
                         // from the current ID of the second grid.
-                        var selRow = dgvMain.CurrentCell.RowIndex;
+                        var selRow = dgvMain.CurrentCell != null ? dgvMain.CurrentCell.RowIndex : -1;
                         if (selRow > -1)
                         {
                             assignPrevNext();
