@@ -129,7 +129,7 @@ namespace ima.Home
                 {
                     Utils.Definitions.TBaseStruct rs = DB.RunOneSQL(String.Format("GRANT ALL PRIVILEGES ON {0}.* TO '{1}'@'{2}' ; ", GV.gv.IMA_MainDBName, catalogname, GV.gv.UserData.ID), true);
                 }
-                Utils.Definitions.TBaseStruct rs1 = DB.RunOneSQL(String.Format("GRANT ALL PRIVILEGES ON {0}.* TO '{1}'@'localhost' IDENTIFIED BY '{2}'; ", GV.gv.IMA_MainDBName, catalogname, GV.gv.UserData.ID), true);
+                Utils.Definitions.TBaseStruct rs1 = DB.RunOneSQL(String.Format("GRANT ALL PRIVILEGES ON {0}.* TO '{1}'@'localhost' IDENTIFIED BY '{2}'; ", GV.gv.IMA_MainDBName, catalogname, Guid.NewGuid().ToString("N")), true);
                 try
                 {
                     MySqlCommand cmdName = DB.CommandUpdate();
