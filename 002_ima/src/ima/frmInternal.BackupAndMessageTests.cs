@@ -64,7 +64,7 @@ namespace ima
                 var process = System.Diagnostics.Process.Start(startInfo);
                 DialogResult result = MessageBox.Show("Process done");
             }
-            catch (IOException ex)
+            catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString());
             }
