@@ -6,7 +6,10 @@ using Xunit;
 
 namespace ima.Tests
 {
-    /// <summary>frmInternal's database backup where mysqldump is not installed: the reason it can't start is shown in a message.</summary>
+    /// <summary>
+    /// frmInternal's database backup where mysqldump is not installed: the reason it can't start is shown in a message, and
+    /// the command line it was to start with (which Mono's message names) holds no password.
+    /// </summary>
     public class InternalBackupTests
     {
         /// <summary>Runs the backup and returns the texts of the message boxes it showed, each answered with OK.</summary>
@@ -33,6 +36,14 @@ namespace ima.Tests
         public void ABackupWithoutMysqldumpShowsWhyInAMessage()
         {
             Assert.Contains("mysqldump.exe", Assert.Single(Backup()));
+        }
+
+        [Fact]
+        public void TheBackupPasswordIsNotOnMysqldumpsCommandLine()
+        {
+            string message = Assert.Single(Backup());
+            Assert.Contains("CommandLine='-uams -hlocalhost database_name -r ", message);
+            Assert.DoesNotContain(" -p", message);
         }
     }
 }

@@ -46,17 +46,17 @@ namespace ima
                 backupFileName = backupFileName.Replace(@"/", "-");
 
                 System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
-                // mysqldump takes the password glued to -p with no space; a space would make it
-                // prompt for the password and treat the next word as a database name.
-                var args = string.Format(@"-u{0} -p{1} -h{2} {3} -r {4}",
+                // The password goes to mysqldump in MYSQL_PWD, which it reads when no -p is given,
+                // so it does not show on the process's command line.
+                var args = string.Format(@"-u{0} -h{1} {2} -r {3}",
                                          "ams",
-                                         "<password>",
                                          "localhost",
                                          DBNameSource,
                                          backupFileName);
                 startInfo.FileName = @"C:\Program Files\MySQL\MySQL Workbench 8.0 CE\mysqldump.exe";
                 startInfo.Arguments = args;
                 startInfo.UseShellExecute = false;
+                startInfo.EnvironmentVariables["MYSQL_PWD"] = "<password>";
 
                 // Start returns as soon as the dump process launches, so the message below shows
                 // while mysqldump may still be writing and says nothing about whether it
