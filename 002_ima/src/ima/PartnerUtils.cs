@@ -82,7 +82,7 @@ namespace ima
 
             _OurPartnerMergeInfos.Add(new PartnerMergeInfo()
             {
-                ID = 2,
+                ID = 74,
                 TableName = "tDealsDrafts",
                 PartnerIDField = "lPartnerID_IssuedFor",
                 TableIDField = "lDrafts_ID"
@@ -90,7 +90,7 @@ namespace ima
 
             _OurPartnerMergeInfos.Add(new PartnerMergeInfo()
             {
-                ID = 3,
+                ID = 75,
                 TableName = "tDealsDrafts",
                 PartnerIDField = "lPartnerID_IssuedBy",
                 TableIDField = "lDrafts_ID"
