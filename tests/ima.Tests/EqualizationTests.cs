@@ -53,6 +53,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void ASalesInvoicesRemainingAmountsAndTotalAreReadInItsCurrencyAndInLocalCurrency()
+        {
+            Sql("UPDATE invoiceheader SET remainingamount = 600, remainingamount_LCY = 1200 WHERE id = 1");
+            Equalization.InvoiceRemAmounts remAmounts = Equalization.GetSalesInvRemAmounts(1);
+            Assert.Equal(600m, remAmounts.RemAmount);
+            Assert.Equal(1200m, remAmounts.RemAmount_LCY);
+            Assert.Equal(1000m, remAmounts.Amount);
+        }
+
+        [Fact]
         public void ASettlementWithoutItsSourceOrInvoiceWritesNothing()
         {
             Assert.Equal(-1, Equalization.InsertEqualizationLineNew(1, -1, -1, -1, 99, -1, -1, true));

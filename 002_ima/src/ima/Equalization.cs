@@ -644,9 +644,9 @@ namespace ima
             try
             {
                 TDataSetStruct tmpDataSet = DatabaseUtils.DBUtils.GetDataSet(pCommon.cv.ShDataSetSample + SHID);
-                retInvRemAmounts.RemAmount = Convert.ToDecimal(tmpDataSet.dataSet.Tables[0].Rows[0]["finalAlapjanremainingamount_LCY"]);
-                retInvRemAmounts.RemAmount_LCY = Convert.ToDecimal(tmpDataSet.dataSet.Tables[0].Rows[0]["finalAlapjanremainingamount"]);
-                retInvRemAmounts.Amount = Convert.ToDecimal(tmpDataSet.dataSet.Tables[0].Rows[0]["finalAlapjanamount_LCY"]);
+                retInvRemAmounts.RemAmount = Convert.ToDecimal(tmpDataSet.dataSet.Tables[0].Rows[0]["finalAlapjanremainingamount"]);
+                retInvRemAmounts.RemAmount_LCY = Convert.ToDecimal(tmpDataSet.dataSet.Tables[0].Rows[0]["finalAlapjanremainingamount_LCY"]);
+                retInvRemAmounts.Amount = Convert.ToDecimal(tmpDataSet.dataSet.Tables[0].Rows[0]["amount"]);
             }
             catch (Exception exc)
             {
