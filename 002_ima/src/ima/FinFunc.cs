@@ -113,9 +113,8 @@ namespace ima
                 }
                 if (row[Global.enIDPartner].ToString() == ("2195182"))
                 {
-                    // The test is on the net difference, but the cash difference is the value
-                    // written.
-                    if (neodlCost.SumNet >= 0)
+                    // Only a zero or positive cash difference is written, as it stands.
+                    if (neodlCost.SumCash >= 0)
                     {
                         row[Global.enTotalCash] = neodlCost.SumCash;
                     }
