@@ -119,10 +119,9 @@ namespace A
 
                     if (code == c7ee50b2e347bc031dc8fa224783a3098.ce420cde8c95f58202e4e593abf2d1938(4500877))
                     {
-                        // The sign test uses the first component, but the second component is what
-                        // gets written. This row therefore depends on the row coded for the
-                        // difference coming first.
-                        if (difference.Debit >= 0d)
+                        // Only a zero or positive second component is written. This row depends on
+                        // the row coded for the difference coming first.
+                        if (difference.ProjNrTotal >= 0d)
                             row[valueColumn2] = difference.ProjNrTotal;
                     }
 
