@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using pComponents;
@@ -43,6 +44,29 @@ namespace ima.Tests
                 form.GetData(1);
                 Assert.Equal(1, grid.CurrentID);
                 Assert.Equal("Deutschland", grid.MyCurrentRow.Cells["SVName"].Value);
+            }
+        }
+
+        [Fact]
+        public void TheLoginHistoryPerUsersShowsAUserWithoutTheRightOnlyTheirOwnLogins()
+        {
+            Sql(ImaSql.Split(';').First(s => s.Contains("ADD COLUMN IF NOT EXISTS User_UserId")));
+            Sql("INSERT INTO user (ID, User_UserId, User_Name, User_NameLogin) VALUES (1, 1, 'Eva', 'eva'), (2, 2, 'Jan', 'jan')");
+            Sql("INSERT INTO datacatalog (DataCatalogID, DataCatalogName) VALUES (1, 'Haupt'), (2, 'Test')");
+            Sql("INSERT INTO loglogins (User_UserId, DataCatalogId, LogLogin_DateTime) VALUES (1, 1, '2024-03-01'), (2, 1, '2024-03-02'), (2, 2, '2024-03-03')");
+            GV.gv.ServerDate.date = new DateTime(2024, 3, 15);
+            GV.gv.UserData.ID = 1;
+            GV.gv.UserData.User_CanSeeLoginHistory = false;
+
+            using (Home.LoginHistory.frmLoginHistoryPerUsers form = new Home.LoginHistory.frmLoginHistoryPerUsers())
+            {
+                form.Show();
+                Dialogs.Paint(form);
+                pComboBox users = (pComboBox)form.Controls.Find("boxUsers", true).Single();
+                Assert.False(users.Enabled);
+                Assert.True(form.Controls.Find("cboCatalogs", true).Single().Enabled);
+                DataGridView grid = (DataGridView)form.Controls.Find("gridView", true).Single();
+                Assert.Equal(new object[] { "Eva" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Uživatel"].Value).ToArray());
             }
         }
 

@@ -436,16 +436,16 @@ namespace ima.Home.LoginHistory
          Functions.FillCombo(cboCatalogs, GV.gv.c_DataCatalog, GV.gv.c_DataCatalog_ID, string.Format(GV.gv.c_sqlSelect_DataCatalogs, GV.gv.IMA_MainDBName),
             true, false);
 
-         // Users without the login-history right are held to one fixed catalog selection and
-         // cannot change it.
-         if (!GV.gv.UserData.User_CanSeeLoginHistory)
-         {
-            Functions.SetComboValue(cboCatalogs, GV.gv.UserData.ID);
-            cboCatalogs.Enabled = false;
-         }
-
          Functions.FillCombo(boxUsers, GV.gv.c_User_NameLogin, GV.gv.c_User_UserID, string.Format(GV.gv.c_sqlSelect_Users, GV.gv.IMA_MainDBName),
             true, false);
+
+         // Users without the login-history right are held to their own user and cannot change
+         // it, so only their own logins are loaded.
+         if (!GV.gv.UserData.User_CanSeeLoginHistory)
+         {
+            Functions.SetComboValue(boxUsers, GV.gv.UserData.ID);
+            boxUsers.Enabled = false;
+         }
 
          // Loads the grid straight away so the form opens with the default filter applied.
          RefreshData();
