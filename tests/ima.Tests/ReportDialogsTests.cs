@@ -37,11 +37,22 @@ namespace ima.Tests
             rows.Columns.Add("amount", typeof(double));
             rows.Rows.Add("Miete", -1200.5);
             var dlg = new dlgRepLabelList();
-            dlg.Setup(rows, 0, 0, -1, Keys.None);
             int year = GV.gv.ServerDate.date.Year;
+            dlg.Setup(rows, year * 10000 + 101, year * 10000 + 1231, -1, Keys.None);
             string shown = Shown(dlg);
             Assert.Contains("Data Labels (1 rows)\r\nlabel\tamount\r\nMiete\t-1200.5\r\n", shown);
             Assert.Contains("Text txtDt = " + new DateTime(year, 1, 1).ToShortDateString() + "  -  " + new DateTime(year, 12, 31).ToShortDateString(), shown);
+        }
+
+        [Fact]
+        public void TheLabelListShowsThePeriodTheCashFlowWasBuiltFor()
+        {
+            var rows = new DataTable("CashFlow");
+            rows.Columns.Add("label");
+            rows.Rows.Add("Miete");
+            var dlg = new dlgRepLabelList();
+            dlg.Setup(rows, 20230301, 20230630, -1, Keys.None);
+            Assert.Contains("Text txtDt = " + new DateTime(2023, 3, 1).ToShortDateString() + "  -  " + new DateTime(2023, 6, 30).ToShortDateString(), Shown(dlg));
         }
 
         [Fact]

@@ -18,10 +18,9 @@ namespace ima
         {
             this.modifiers = modifiers;
             data = dtData;
-            // Both ends of the default period come from the server date, not the local clock, and
-            // span that whole year.
-            dtpBegin.Value = global::Utils.gf.DateToInt(DateCalculations.GetFirstDayOfYear(GV.gv.ServerDate.date));
-            dtpEnd.Value = global::Utils.gf.DateToInt(DateCalculations.GetLastDayOfYear(GV.gv.ServerDate.date));
+            // The period is the one the caller built the rows for.
+            dtpBegin.Value = begin;
+            dtpEnd.Value = end;
 
             Functions.FillCombo(cbxLabelTree, "treeview", "label", "label_tree", false, true);
             Functions.SetComboValue(cbxLabelTree, treeid);
