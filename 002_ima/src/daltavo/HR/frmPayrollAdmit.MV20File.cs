@@ -145,9 +145,8 @@ namespace daltavo.HR
 			// SetValue on the key does is decided by SetValue.
 			SetValue(Key.MV20_ucde3, cells[Key.dgvrSearchRslt_PartnerCoworkerRegistrationNo].Value, -1, 0, false);
 			SetValue(Key.MV20_ucea9, value, 1, 0, false);
-			// Partner is dereferenced here without the null check used above, so this line needs a
-			// loaded partner.
-			SetValue(Key.MV20_ucdd0, FAdmitData.Company.Partner.TaxcompiledName, 1, 0, false);
+			// Without a loaded partner (the case checked above) no name is passed.
+			SetValue(Key.MV20_ucdd0, FAdmitData.Company.Partner?.TaxcompiledName, 1, 0, false);
 			SetValue(Key.MV20_ucde1, Key.eTypePersonPartnerCode, 1, 0, false);
 			if (FAdmitData.StartDay > nudStartDay.Value)
 			{
@@ -166,7 +165,7 @@ namespace daltavo.HR
 				SetValue(Key.MV20_UJK_c6416, nudEndDay.Value, 1, 0, false);
 			}
 			SetValue(Key.MV20_ucea9, value, 1, 0, false);
-			SetValue(Key.MV20_ucdd0, FAdmitData.Company.Partner.TaxcompiledName, 1, 0, false);
+			SetValue(Key.MV20_ucdd0, FAdmitData.Company.Partner?.TaxcompiledName, 1, 0, false);
 			SetValue(Key.MV20_ucde1, Key.eTypePersonPartnerCode, 1, 0, false);
 			SetValue(Key.MV20_UJK_c6405, FAdmitData.Company.Business.Code, 1, 0, false);
 			SetValue(Key.MV20_UJK_c6404, FAdmitData.Company.Workplace.Code, 1, 0, false);
@@ -197,7 +196,7 @@ namespace daltavo.HR
 					SetValue(Key.MV20_UJK_c647e, nudEndDay.Value, 1, 0, false);
 				}
 				SetValue(Key.MV20_UJK_c648f, value, 1, 0, false);
-				SetValue(Key.MV20_UJK_c646d, FAdmitData.Company.Partner.TaxcompiledName, 1, 0, false);
+				SetValue(Key.MV20_UJK_c646d, FAdmitData.Company.Partner?.TaxcompiledName, 1, 0, false);
 				SetValue(Key.MV20_UJK_c6484, Key.eTypePersonPartnerCode, 1, 0, false);
 				int num4 = 0;
 				string[][] array = new string[14][]
