@@ -242,7 +242,7 @@ namespace daltavo
 			{
 				int quantityOut = FinFunc.GetObjValInt(dr["QuantityReceive"], 0); 
 				int accountID = FinFunc.GetObjValInt(dr["DebitAccountID"], 0); 
-				if(quantityOut != accountID)
+				if(quantityOut == accountID)
 				{
 					DialogResult dd2 = gf.pMessage("Đích yêu cầu phát và đích nhập phải khác nhau.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "");
 					return false;
