@@ -178,10 +178,9 @@ namespace daltavo
                     newRow.ItemArray = theRow.ItemArray;
                     tripTable.Rows.Remove(theRow);
 
-                    // The copy is inserted at the grid index minus one, so the selected stop moves
-                    // one place toward the top; on the first row this is -1, which InsertAt
-                    // rejects, and the empty catch hides the failure.
-                    tripTable.Rows.InsertAt(newRow, i - 1);
+                    // The copy is inserted one place below its old grid index; after the removal
+                    // this puts it after the row that followed it.
+                    tripTable.Rows.InsertAt(newRow, i + 1);
                     OrderTripRowIDs();
 
                     // Cleared so the wait below keeps pumping messages until the grid reload sets
@@ -193,9 +192,9 @@ namespace daltavo
                     DoWaitingSeconds(3);
 
                     // RowID is treated as a single character and the reselected row is the
-                    // previous character, e.g. "C" becomes "B"; Convert.ToChar throws on RowIDs
+                    // next character, e.g. "B" becomes "C"; Convert.ToChar throws on RowIDs
                     // longer than one character.
-                    dgvTripsList.Locate("RowID", ((char)(Convert.ToChar(rowid) - 1)).ToString());
+                    dgvTripsList.Locate("RowID", ((char)(Convert.ToChar(rowid) + 1)).ToString());
                 }
                 catch
                 {
@@ -223,9 +222,9 @@ namespace daltavo
                     newRow.ItemArray = theRow.ItemArray;
                     tripTable.Rows.Remove(theRow);
 
-                    // The copy is inserted one place below its old grid index; after the removal
-                    // this puts it after the row that followed it.
-                    tripTable.Rows.InsertAt(newRow, i + 1);
+                    // The copy is inserted at the grid index minus one, so the selected stop moves
+                    // one place toward the top.
+                    tripTable.Rows.InsertAt(newRow, i - 1);
                     OrderTripRowIDs();
 
                     dataSetLoaded = false;
@@ -234,9 +233,9 @@ namespace daltavo
                     // wait 3 seconds for datagridview to refresh
                     DoWaitingSeconds(3);
 
-                    // Selects the row whose single-character RowID is the next character, e.g. "B"
-                    // becomes "C", matching the renumbering done just above.
-                    dgvTripsList.Locate("RowID", ((char)(Convert.ToChar(rowid) + 1)).ToString());
+                    // Selects the row whose single-character RowID is the previous character, e.g. "C"
+                    // becomes "B", matching the renumbering done just above.
+                    dgvTripsList.Locate("RowID", ((char)(Convert.ToChar(rowid) - 1)).ToString());
                 }
                 catch
                 {
