@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ima.Home.LoginHistory;
 using ima.MasterData.CompanySpecific;
@@ -12,7 +13,7 @@ namespace ima.Tests
     public class MasterDataDialogsTests : DialogTest
     {
         public MasterDataDialogsTests() : base("tAddressType", "ContactCategories", "countries", "delivery_letter_types", "ErrorReportNatures",
-            "ErrorReportTypes", "at_transportation_mode", "login_history_type", "citizenship", "genpurposetype", "bank_master_data", "crm_case_type", "IndexValue", "tbl_Feast")
+            "ErrorReportTypes", "at_transportation_mode", "login_history_type", "citizenship", "genpurposetype", "bank_master_data", "crm_case_type", "CRM_Sts", "IndexValue", "tbl_Feast")
         {
         }
 
@@ -204,6 +205,26 @@ namespace ima.Tests
             Assert.Equal(0, dlg.Setup(1));
             Ok(dlg, "edName", "Beschwerde");
             Assert.Equal(new[] { "1|Beschwerde|5" }, Table("SELECT ID, NAME, ID_UZIVATEL_POSL_ZMENA FROM crm_case_type"));
+        }
+
+        [Fact]
+        public void ACrmStatusThatClosesAndIsNotSavedLeavesTheClosingStatusClosing()
+        {
+            Sql(Regex.Match(ImaSql, @"CREATE PROCEDURE IF NOT EXISTS CRM_STS_Insert[^;]*").Value);
+            var dlg = new ima.CRM.dlgCrmStatus();
+            Assert.Equal(0, dlg.Setup(-1));
+            Ok(dlg, "txtName", "Erledigt", "chkIsClosed", true);
+
+            // The box takes 150 characters, the column 100: the insert fails.
+            dlg = new ima.CRM.dlgCrmStatus();
+            dlg.Setup(-1);
+            Ok(dlg, "txtName", new string('x', 101), "chkIsClosed", true);
+            Assert.Equal(new[] { "1|Erledigt|True" }, Table("SELECT ID, Name, IsClosed FROM CRM_Sts"));
+
+            dlg = new ima.CRM.dlgCrmStatus();
+            dlg.Setup(-1);
+            Ok(dlg, "txtName", "Storniert", "chkIsClosed", true);
+            Assert.Equal(new[] { "1|Erledigt|False", "2|Storniert|True" }, Table("SELECT ID, Name, IsClosed FROM CRM_Sts"));
         }
 
         [Fact]

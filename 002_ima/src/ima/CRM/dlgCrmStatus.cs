@@ -111,14 +111,6 @@ namespace ima.CRM
                 return;
             }
 
-            // Clear other "IsClosed"
-            if (chkIsClosed.Checked)
-                DatabaseUtils.DBUtils.RunOneSQLwException
-                    ("Update CRM_Sts Set IsClosed = 0 Where IsClosed = 1", false);
-
-            // The clearing statement runs before the transaction begins, so it is not undone if
-            // the insert or update below fails; a failure then can leave no status marked as
-            // closing.
             MySql.Data.MySqlClient.MySqlCommand sc;
 
             if (recID != -1)
@@ -144,6 +136,12 @@ namespace ima.CRM
             try
             {
                 Utils.Definitions.TTransactionStruct MyTransaction = DatabaseUtils.DBUtils.BeginTransaction();
+
+                // Clear other "IsClosed"
+                if (chkIsClosed.Checked)
+                    DatabaseUtils.DBUtils.RunOneSQLwException
+                        ("Update CRM_Sts Set IsClosed = 0 Where IsClosed = 1", false);
+
                 sc.Transaction = DatabaseUtils.DBUtils.dbTransaction;
                 int ExecInt = sc.ExecuteNonQuery();
 
