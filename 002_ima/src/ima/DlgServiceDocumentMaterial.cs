@@ -522,14 +522,13 @@ namespace ima
                 Functions.FillMultiColumnCombo(cbxItem, "ID", "cName", ItemFunctions.GetItemsDS(ItemsData.GetItemsFilter()).dataSet, false, false);
                 if (GV.gv.UserData.isSupport)
                 {
-                    // Support users see every unit row except dimension 3. Other users see only
-                    // dimensions flagged AllowApp3User. The Koeficijent column here is the one
-                    // later read back by the quantity conversion.
-                    Functions.FillMultiColumnCombo(cbxWarehouse, "nID", "cCode", String.Format("SELECT cUnits.ID AS nID, cUnits.ID AS nZID, cUnits.cCode, cDimentions.cName, cUnits.ValueMath AS [Koeficijent] FROM cUnits LEFT JOIN cDimentions ON cDimentions.ID = cUnits.ID_cDimentions WHERE cDimentions.ID<>3"), false, true, "Koeficijent");
+                    // Support users see every warehouse, other users only their own (as in
+                    // dlgSelectWarehouse).
+                    Functions.FillMultiColumnCombo(cbxWarehouse, SQLFile.sqlGetComboWarehouses, Messages.Mess.cSelectWarehouse, String.Format(SQLFile.sqlGetComboWarehouses_filter_noRigths, ""), false, true);
                 }
                 else
                 {
-                    Functions.FillMultiColumnCombo(cbxWarehouse, "nID", "cCode", String.Format("SELECT cUnits.ID AS nID, cUnits.ID AS nZID, cUnits.cCode, cDimentions.cName, cUnits.ValueMath AS [Koeficijent] FROM cUnits LEFT JOIN cDimentions ON cDimentions.ID = cUnits.ID_cDimentions WHERE cDimentions.AllowApp3User = 1", GV.gv.UserData.ID), false, true, "Koeficijent");
+                    Functions.FillMultiColumnCombo(cbxWarehouse, SQLFile.sqlGetComboWarehouses, Messages.Mess.cSelectWarehouse, String.Format(SQLFile.sqlGetComboWarehouses_filter, GV.gv.UserData.ID, ""), false, true);
                 }
 
                 if (recID == -1)
