@@ -26,5 +26,15 @@ namespace ima.Tests
             Assert.Equal(DialogResult.None, dlg.DialogResult);
             Assert.Single(Rows("SELECT * FROM tblCompany_list"));
         }
+
+        [Fact]
+        public void ACreationThatFailsKeepsAMainDatabaseWhoseNameHoldsNoCatPrefix()
+        {
+            // The scratch schema, the main database here, is named without "cat_"; the creation script is empty here, so
+            // the creation fails and is undone.
+            var dlg = new Home.dlgNewCompany();
+            Assert.Equal(1, Ok(dlg, "tbDB", "neu"));
+            Assert.Empty(Rows("SELECT * FROM tblCompany_list"));
+        }
     }
 }

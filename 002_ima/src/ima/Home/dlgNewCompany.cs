@@ -156,7 +156,10 @@ namespace ima.Home
                 Utils.Definitions.TBaseStruct trans1 = DB.Rollback();
                 try
                 {
-                    DB.RunOneSQLwException("drop database " + catalogname, true);
+                    // A main database whose name holds no "cat_" gives the new catalog its own
+                    // name; that database is not the one this run created, so it is kept.
+                    if (catalogname != GV.gv.IMA_MainDBName)
+                        DB.RunOneSQLwException("drop database " + catalogname, true);
                 }
                 catch
                 {
