@@ -103,15 +103,13 @@ namespace ima.Home
                 lines = ms.Execute();
 
                 MySqlCommand cmd = null;
-                cmd = DB.CommandUpdate();
-                cmd.CommandText = "update " + GV.gv.IMA_MainDBName + ".tblCompany_list set " +
+                cmd = DB.CommandInsert();
+                cmd.CommandText = "insert into " + GV.gv.IMA_MainDBName + ".tblCompany_list set " +
                       "Use_Tax=@pUse_Tax" +
                       ",DB_name=@pDB_name" +
                       ",Active=@pActive" +
                       ",CatalogName=@pCatalogName" +
-                      ",CreateUsrId=@pCreateUsrId " +
-                      "where " +
-                      "ID=@pID";
+                      ",CreateUsrId=@pCreateUsrId";
                 cmd.Parameters.Add(DB.GetDBParamBool("@pUse_Tax", chkCopyData.Checked));
                 cmd.Parameters.Add(DB.GetDBParamString("@pDB_name", tbDB.Text));
                 cmd.Parameters.Add(DB.GetDBParamBool("@pActive", true));
