@@ -124,7 +124,7 @@ namespace ima.Home.LoginHistory
             if (GV.gv.OwnCompanyID!=-1)
                 owner       =   String.Format(@"and n.DCATALOG_ID = {0} and nvl(HIDDEN,0)!=1
                                 and nvl(n.DATA_IS_ACTUAL,0)!=1 and n.ima_user
-                                    in (select id from {1}.login where COMPANY_ID in (select id from {1}.company where id={2} and nvl(hidden,0)=0 and DATA_IS_ACTUAL=0))",GV.gv.DataCatalogID_Current,GV.gv.IMA_MainDBName,GV.gv.OwnComapny_DbName);
+                                    in (select id from {1}.login where COMPANY_ID in (select id from {1}.company where id={2} and nvl(hidden,0)=0 and DATA_IS_ACTUAL=0))",GV.gv.DataCatalogID_Current,GV.gv.IMA_MainDBName,GV.gv.OwnCompanyID);
             
             // The upper bound is exclusive and set to the day after DateLast, so sessions on the
             // last day count at any time of day. For example, DateLast 20241231 gives date_created
