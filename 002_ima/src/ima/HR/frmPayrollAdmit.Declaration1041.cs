@@ -158,8 +158,8 @@ namespace ima.HR
                         // at four so the index never runs past this table.
                         string[][] strArray = new string[][] { new string[] { "EMAZIKI4", "GC_FLD_ESDOCKRATANAL", "GC_FLD_ESDOCKRATANAK" }, new string[] { "EMAZIKI5", "GC_FLD_ESDOCMEIOSANAL", "GC_FLD_ESDOCMEIOSANAK" }, new string[] { "EMAZIKI6", "GC_FLD_ESDOCYPERANAL", "GC_FLD_ESDOCYPERANAK" }, new string[] { "EMAZIKI7", "ALT_1042_KYRIO", "ALT_1042_KYRIOANAK" } };
                         // Only this query is prefixed with the main database name, and it filters
-                        // doc_id by the grid's year value.
-                        TDataSetStruct set = DatabaseUtils.DBUtils.GetDataSet(string.Format("select * from {0}.1042pin where doc_id={1}", GV.gv.IMA_MainDBName, FinFunc.GetObjValInt(cells["ANAL_HRYEAR"].Value, -1)));
+                        // doc_id by the grid's document id.
+                        TDataSetStruct set = DatabaseUtils.DBUtils.GetDataSet(string.Format("select * from {0}.1042pin where doc_id={1}", GV.gv.IMA_MainDBName, FinFunc.GetObjValInt(cells["GC_FLD_DOCENTRYIMA"].Value, -1)));
                         if (set.BasePackage.Result != 0)
                         {
                             FileUtils.WriteInLogIMA(set.BasePackage.LogMessage);
