@@ -188,6 +188,9 @@ where p_year = {0} and p_month = {1}", c_year, c_month));
 
             // Only the first row of the month's totals is read.
             var drAllapInf = dsAllapInf.dataSet.Tables[0].Rows[0];
+            // Only the first row of the summary query is used, for the tax and contribution
+            // figures it computes and for the public charges and simplified wage lines.
+            var dr = tempDS.dataSet.Tables[0].Rows[0];
 
             decimal BaseSalary = c(drAllapInf["s_gross"], 0);
             decimal NetSalary = c(drAllapInf["s_net"], 0);
@@ -195,29 +198,26 @@ where p_year = {0} and p_month = {1}", c_year, c_month));
             decimal labormarket = c(drAllapInf["pm_gross"], 0);
             decimal HealthMoney = c(drAllapInf["p_seasz"], 0);
             decimal HealthNat = c(drAllapInf["pm_socsecpercent"], 0);
-            decimal Szja = c(drAllapInf["szja15"], 0);
-            decimal SocContrib = c(drAllapInf["szocho"], 0);
+            decimal Szja = c(dr["szja15"], 0);
+            decimal SocContrib = c(dr["szocho"], 0);
             decimal TrainingContrib = c(drAllapInf["trainingcontrib"], 0);
-            decimal TaxBase = c(drAllapInf["szjba"], 0);
-            decimal FamilyAllowance = c(drAllapInf["csaladi_ked"], 0);
-            decimal TaxFreeDeduction = c(drAllapInf["hasbkltaxhatomentes"], 0);
-            decimal SocContribNonResident = c(drAllapInf["szochoniu"], 0);
-            decimal FreeAmount = c(drAllapInf["szabadosszeg"], 0);
+            decimal TaxBase = c(dr["szjba"], 0);
+            decimal FamilyAllowance = c(dr["csaladi_ked"], 0);
+            decimal TaxFreeDeduction = c(dr["hasbkltaxhatomentes"], 0);
+            decimal SocContribNonResident = c(dr["szochoniu"], 0);
+            decimal FreeAmount = c(dr["szabadosszeg"], 0);
             decimal SickLeave = c(drAllapInf["fafizu"], 0);
             decimal Kata = c(drAllapInf["KATA"], 0);
-            decimal EkhoEmployee = c(drAllapInf["haslevonas"], 0);
-            decimal EkhoEmployer = c(drAllapInf["hasbkltaxhatoszja"], 0);
-            decimal SharesIncome = c(drAllapInf["jovoizr"], 0);
+            decimal EkhoEmployee = c(dr["haslevonas"], 0);
+            decimal EkhoEmployer = c(dr["hasbkltaxhatoszja"], 0);
+            decimal SharesIncome = c(dr["jovoizr"], 0);
             decimal SharesDeduction = c(drAllapInf["szablevonas"], 0);
-            decimal SharesTaxPaid = c(drAllapInf["vhj"], 0);
+            decimal SharesTaxPaid = c(dr["vhj"], 0);
             decimal SharesEho = c(drAllapInf["reszveny_eho"], 0);
             decimal SocContribEkho = c(drAllapInf["szocho_ekho"], 0);
             decimal SocContribShares = c(drAllapInf["szocho_reszveny"], 0);
-            decimal HealthContrib = c(drAllapInf["mulato"], 0);
+            decimal HealthContrib = c(dr["mulato"], 0);
 
-            // Only the first row of the summary query is used for the public charges and
-            // simplified wage lines.
-            var dr = tempDS.dataSet.Tables[0].Rows[0];
             decimal PublicCharges = c(dr["korfm"], 0);
             decimal SimpleWRSalary = c(dr["dk"], 0);
 
