@@ -318,10 +318,10 @@ where a.Havs_Show_In_DispoTool <> 2 and Havs_ID = " + recID);
             // not.
             hasHotelAccount = (FinFunc.GetObjValInt(Tab0["Havs_Hotel_Account_ID"], -1) > 0);
 
-            // The existing number is displayed only when gf.IsNull reports the column as null;
-            // otherwise a new number is made from dtpDate's year, which at this point is still the
-            // value from before Havs_Datetime_EventBegin is loaded below.
-            if (gf.IsNullOrDBNull(Tab0["Havs_Doc_Number"])) ucDocNumber.DisplayExistingNumber(Tab0["Havs_Doc_Number"].ToString(), false);
+            // A stored number is displayed as it is; only a booking without one gets a new number,
+            // made from dtpDate's year, which at this point is still the value from before
+            // Havs_Datetime_EventBegin is loaded below.
+            if (!gf.IsNullOrDBNull(Tab0["Havs_Doc_Number"])) ucDocNumber.DisplayExistingNumber(Tab0["Havs_Doc_Number"].ToString(), false);
             else ucDocNumber.NewNumber(gf.IntToDate(dtpDate.Value).Year, -2);
 
             txtSecondDocNumber.Text = Tab0["Havs_2nd_Doc_Number"].ToString();
