@@ -346,9 +346,8 @@ namespace ima.Financial.Bank.BankImport
 
                             //BankImportManual sorának az ID-ja
                             int ImpMamID = DBUtils.ReturnPK("BankImportManual", "UniqueMatchingID");
-                            // This statement has no WHERE clause, so it applies to every row of
-                            // the table, and it runs inside the transaction.
-                            DBUtils.RunOneSQLwException("UPDATE importeddataarchiv SET frmBankImportGeneralCurrencyID = " + pDBGridViewSpecial_Ima21.CurrentID, false);
+                            // Only the current archived data row is updated, inside the transaction.
+                            DBUtils.RunOneSQLwException("UPDATE importeddataarchiv SET frmBankImportGeneralCurrencyID = " + pDBGridViewSpecial_Ima21.CurrentID + " WHERE ImportedDataArchivID = " + pDBGridViewSpecial_Ima22.CurrentID, false);
 
                             decimal TransAmount = new decimal(0);
                             decimal TransAmountAide = new decimal(0);
