@@ -345,7 +345,7 @@ namespace ima.Financial.Bank.BankImport
                             int reccount = o.ExecuteNonQuery();
 
                             //BankImportManual sorának az ID-ja
-                            int ImpMamID = DBUtils.ReturnPK("BankImportManual", "UniqueMatchingID");
+                            int ImpMamID = DBUtils.ReturnPK("BankImportManual", "ID");
                             // Only the current archived data row is updated, inside the transaction.
                             DBUtils.RunOneSQLwException("UPDATE importeddataarchiv SET frmBankImportGeneralCurrencyID = " + pDBGridViewSpecial_Ima21.CurrentID + " WHERE ImportedDataArchivID = " + pDBGridViewSpecial_Ima22.CurrentID, false);
 
