@@ -227,6 +227,8 @@ namespace ima.Financial.Bank.BankImport
                         c0.Parameters.Add(DBUtils.GetDBParamString("@text", r["Textschlüssel"]));
                         c0.Parameters.Add(DBUtils.GetDBParamString("@valutadatum", r["Valutadatum"]));
                         c0.Parameters.Add(DBUtils.GetDBParamString("@blz", r[dcBLZ]));
+                        c0.Parameters.Add(DBUtils.GetDBParamDateTime("@date_LastChange", DateTime.Now));
+                        c0.Parameters.Add(DBUtils.GetDBParamDecimal("@vat_rate", System.DBNull.Value));
 
                         if (m_DecimalBetragPlus != Decimal.MinValue)
                         {
