@@ -346,7 +346,8 @@ namespace ima
                 // use the current database.
                 if (GV.gv.UserData.isSupport)
                 {
-                    dbCommand.CommandText = "UPDATE " + GV.gv.IMA_MainDBName + ".users set is_default_language_change = ? WHERE id = ";
+                    dbCommand.CommandText = "UPDATE " + GV.gv.IMA_MainDBName + ".users set is_default_language_change = ? WHERE id = "
+                                            + GV.gv.UserData.ID.ToString();
                 }
                 else
                 {
