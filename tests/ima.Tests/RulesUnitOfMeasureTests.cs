@@ -7,7 +7,7 @@ namespace ima.Tests
     /// <summary>
     /// Functions.GetUnitOfMeasureDS and GetUnitOfMeasureDSbyGroup: the units of measure the contract, sales
     /// contraction and online-storage dialogs offer (those of every language and of the user's language; of one
-    /// unit group when a group is named).
+    /// unit group when a group is named); GetUnitOfMeasureDSForOneItem: those of one item and the base units of no item.
     /// </summary>
     public class RulesUnitOfMeasureTests : DialogTest
     {
@@ -33,6 +33,13 @@ namespace ima.Tests
         {
             Assert.Equal(new[] { "GB", "TB" }, Units(Functions.GetUnitOfMeasureDSbyGroup("STOR")));
             Assert.Empty(Units(Functions.GetUnitOfMeasureDSbyGroup("O'Brien")));
+        }
+
+        [Fact]
+        public void TheOneItemLookupOffersThatItemsUnitsAndTheBaseUnitsOfNoItem()
+        {
+            Sql("INSERT INTO W_MeasureUnits (UnitOfMeasure, UM_Desc, GroupID, CountryID, Type, ArtikelID) VALUES (5, 'Box', 1, 0, 1, 7), (6, 'Pallet', 1, 3, 1, 8), (7, 'Piece', 1, 0, 1, NULL)");
+            Assert.Equal(new[] { "Box", "Piece" }, Units(Functions.GetUnitOfMeasureDSForOneItem(7)));
         }
     }
 }

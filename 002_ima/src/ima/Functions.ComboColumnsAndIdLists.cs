@@ -125,9 +125,9 @@ namespace ima
         public static TDataSetStruct GetUnitOfMeasureDSForOneItem(object ItemID)
         {
             int _ItemID = FinFunc.GetObjValInt(ItemID, -1);
-            // ItemID is converted but the format string has no {1}, so the query returns the units
-            // for every item in the language and never filters by ItemID.
-            string strSQL = String.Format("select W_MeasureUnits.*, M_CountryBaseUnit.*, M_UnitGroup.GroupCode from (W_MeasureUnits left join M_UnitGroup on W_MeasureUnits.GroupID = M_UnitGroup.ID) left join M_CountryBaseUnit on W_MeasureUnits.CountryID = M_CountryBaseUnit.ID where (CountryID=0 or CountryID={0}) order by Type asc, SortBy",GV.gv.UserData.LanguageID, _ItemID);
+            // The query returns the units of the item, and those of no item, in the language; an
+            // ItemID that does not convert is -1 and matches no item.
+            string strSQL = String.Format("select W_MeasureUnits.*, M_CountryBaseUnit.*, M_UnitGroup.GroupCode from (W_MeasureUnits left join M_UnitGroup on W_MeasureUnits.GroupID = M_UnitGroup.ID) left join M_CountryBaseUnit on W_MeasureUnits.CountryID = M_CountryBaseUnit.ID where (CountryID=0 or CountryID={0}) and (ArtikelID = {1} or ArtikelID is null) order by Type asc, SortBy",GV.gv.UserData.LanguageID, _ItemID);
 
             TDataSetStruct ds = DatabaseUtils.DBUtils.GetDataSet(strSQL); 
 
