@@ -28,7 +28,8 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             "VALUES (" +
             "@PartnerSubscriptionIntervalID, @NoItemInvoice, @StartDate, @EndDate, @DocType, @CompanyEquipmentPriceListID, @PartnerEquipmentPriceListID, @DocText, @VatKey, " +
             "@AmountSumNet, @AmountSumGross, @InterestCostSumNet, @InterestCostSumGross, @SetupPriceSumNet, @SetupPriceSumGross, @RentSumNet, @RentSumGross, " +
-            "@MonthlyChargeSumNet, @MonthlyChargeSumGross, @AdminFeeSumNet, @AdminFeeSumGross, @CostCentreNr, @WorkNumber, @SpendPlaceNr, @Netto, @VatSum)" + PartnerSubscriptionIntervalID;
+            "@MonthlyChargeSumNet, @MonthlyChargeSumGross, @AdminFeeSumNet, @AdminFeeSumGross, @CostCentreNr, @WorkNumber, @SpendPlaceNr, @Netto, @VatSum)";
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PartnerSubscriptionIntervalID", PartnerSubscriptionIntervalID));
             MySqlParameter pNoItemInvoice = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", chkNoItemInvoice.Checked));
             MySqlParameter pStartDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", dtpIntervalStart.Value));
             MySqlParameter pEndDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", dtpIntervalEnd.Value));
@@ -53,9 +54,11 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             MySqlParameter pMonthlyChargeSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtVatHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
             MySqlParameter pMonthlyChargeSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumGross", Math.Round(FinFunc.GetObjValDecimal(txtGrossEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
             MySqlParameter pAdminFeeSumNet = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdminFeeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtGrossHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParameter("@AdminFeeSumGross", MySqlDbType.Decimal, DBNull.Value));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@WorkNumber", cbxWorkNumber.SelectedValue));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@SpendPlaceNr", cbxSpendPlace.SelectedValue));
             MySqlParameter pNetto1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Netto", txtVatNumber.Text));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@VatSum", c5fd715dc4c21b699b74233efdb0c7e6e.Text));
             // The command must join the open transaction, so that a rollback in SaveData also
             // removes this row.
             cmd.Transaction = DatabaseUtils.DBUtils.dbTransaction;
@@ -81,6 +84,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             "@MonthlyChargeSumNet, @MonthlyChargeSumGross, @AdminFeeSumNet, @AdminFeeSumGross, @CostCentreNr, @WorkNumber, @SpendPlaceNr, @Netto, @VatSum)";
             MySqlParameter pGuidID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@GuidID", GuidID));
             MySqlParameter pIntervalID = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@PartnerSubscriptionIntervalID", PartnerSubscriptionIntervalID));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamBool("@NoItemInvoice", chkNoItemInvoice.Checked));
             MySqlParameter pStartDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@StartDate", dtpIntervalStart.Value));
             MySqlParameter pEndDate = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDate("@EndDate", dtpIntervalEnd.Value));
             MySqlParameter pDocType = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("@DocType", Functions.ComboSelValueStr(cbxDocType)));
@@ -101,6 +105,7 @@ namespace ima.MasterData.CompanySpecific.SubscriptionInvoice
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtVatHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
             MySqlParameter pMonthlyChargeSumGross = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@MonthlyChargeSumGross", Math.Round(FinFunc.GetObjValDecimal(txtGrossEur.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
             cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@AdminFeeSumNet", Math.Round(FinFunc.GetObjValDecimal(txtGrossHuf.Text, 0, false), NumberOfDecimals, MidpointRounding.AwayFromZero)));
+            cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParameter("@AdminFeeSumGross", MySqlDbType.Decimal, DBNull.Value));
             MySqlParameter pWorkNumber = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@WorkNumber", cbxWorkNumber.SelectedValue));
             MySqlParameter pSpendPlaceNr = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@SpendPlaceNr", cbxSpendPlace.SelectedValue));
             MySqlParameter pNetto1 = cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamDecimal("@Netto", txtVatNumber.Text));
