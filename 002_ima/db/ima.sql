@@ -608,7 +608,7 @@ CREATE TABLE IF NOT EXISTS ContractClockFields (ID INT AUTO_INCREMENT PRIMARY KE
 CREATE TABLE IF NOT EXISTS ContractGlueFields (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Value VARCHAR(255));
 CREATE TABLE IF NOT EXISTS ContractTurnbackFields (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Value VARCHAR(255));
 CREATE TABLE IF NOT EXISTS ContractClockFieldLines (ID INT AUTO_INCREMENT PRIMARY KEY, ContractID INT, Name VARCHAR(100), Value VARCHAR(255));
--- The cash order (PrintReports.CashReport): IMA_cash (CompanyID: as the report filters it, GV.gv.MainCurrency), its partner, write dates,
+-- The cash order (PrintReports.CashReport): IMA_cash (CompanyID: the own company, GV.gv.OwnCompanyID, as the report filters it), its partner, write dates,
 -- items (counts of nominals at a course, linked by the global ids), courses and nominals.
 CREATE TABLE IF NOT EXISTS IMA_cash (CashID INT AUTO_INCREMENT PRIMARY KEY, cashglobalid VARCHAR(40), CompanyID INT, PartnerID INT, CashNo VARCHAR(30), RecordID INT, FinancialCode VARCHAR(30), Cancelled TINYINT(1) DEFAULT 0, IsPrintedCount INT DEFAULT 0);
 CREATE TABLE IF NOT EXISTS IMA_partner (PartnerID INT AUTO_INCREMENT PRIMARY KEY, PartnerName VARCHAR(255), Registration VARCHAR(50), CertificateNO VARCHAR(50), PartnerAddress VARCHAR(255), PartnerLocality VARCHAR(100), PartnerPostcode VARCHAR(20));

@@ -25,7 +25,8 @@ namespace ima.Tests
         [Fact]
         public void TheOrderPrintsItsPartnersNameAndItems()
         {
-            string file = Print(1);
+            string file = Dialogs.Answer(DialogResult.OK, out int shown, () => Print(1));
+            Assert.Equal(0, shown);
             Assert.NotEqual("", file);
             string printed = File.ReadAllText(file);
             File.Delete(file);
@@ -43,20 +44,23 @@ namespace ima.Tests
             Assert.Equal(1, shown);
         }
 
-        /// <summary>The order printed to a file as the cash desk prints it, for the company 1 (GV.gv.MainCurrency, as the report filters).</summary>
+        /// <summary>The order printed to a file as the cash desk prints it, for the own company 1 (GV.gv.OwnCompanyID) in euro.</summary>
         static string Print(int cashID)
         {
             string mainCurrency = GV.gv.MainCurrency;
+            int ownCompany = GV.gv.OwnCompanyID;
             Defs.LocalDef.TCompany company = GV.gv.Company;
             try
             {
-                GV.gv.MainCurrency = "1";
+                GV.gv.MainCurrency = "EUR";
+                GV.gv.OwnCompanyID = 1;
                 GV.gv.Company.Name = "Test Co";
                 return PrintReports.CashReport(cashID, SysEnums.seCashType.cash_in, true, false, false, Keys.None, true);
             }
             finally
             {
                 GV.gv.MainCurrency = mainCurrency;
+                GV.gv.OwnCompanyID = ownCompany;
                 GV.gv.Company = company;
             }
         }

@@ -37,7 +37,7 @@ namespace ima
                 "on i.CashID = ws.CashID " +
                 "left join (SELECT CashID,max(WriteDate) as WriteEnd FROM `ima_cash_write` group by CashID) as we " +
                 "on i.CashID = we.CashID " +
-                "where Cancelled = 0 and i.CashID = " + CashID.ToString() + " and i.CompanyID = " + GV.gv.MainCurrency.ToString();
+                "where Cancelled = 0 and i.CashID = " + CashID.ToString() + " and i.CompanyID = " + GV.gv.OwnCompanyID.ToString();
                 // The items query links cash, items and nominals on trimmed text forms of the
                 // global ids, so ids stored with padding or as different column types still match.
                 // Nominal columns are joined twice under aliases n and m, each limited to its own
