@@ -36,12 +36,9 @@ namespace ima
                 // server date write to the same file.
                 fullName = System.IO.Path.GetTempPath() + GV.gv.ServerDate.date.Ticks.ToString() + ".pdf";
 
-                TDataSetStruct SalesInvoiceDS = DatabaseUtils.DBUtils.GetDataSet("select attachPDFToInvoice,BinaryFileDB_ID from s_fin_documents where fin_document_ID=" + InvoiceID);
-                // This reads "attachOriginalScanToInvoice", but the select above returns only
-                // attachPDFToInvoice and BinaryFileDB_ID. If the first flag is false, the second
-                // read runs against a column the query did not fetch. Any DBNull in these flags
-                // makes the bool cast throw before the try block starts. Rows[0] also assumes the
-                // document exists.
+                TDataSetStruct SalesInvoiceDS = DatabaseUtils.DBUtils.GetDataSet("select attachPDFToInvoice,attachOriginalScanToInvoice,BinaryFileDB_ID from s_fin_documents where fin_document_ID=" + InvoiceID);
+                // Any DBNull in these flags makes the bool cast throw before the try block starts.
+                // Rows[0] also assumes the document exists.
                 if((bool)SalesInvoiceDS.dataSet.Tables[0].Rows[0]["attachPDFToInvoice"] || (bool)SalesInvoiceDS.dataSet.Tables[0].Rows[0]["attachOriginalScanToInvoice"])
                 {
                     // If either attach flag is set, the method returns an empty path here without
