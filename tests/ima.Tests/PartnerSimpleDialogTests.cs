@@ -37,5 +37,20 @@ namespace ima.Tests
             var contacts = dlg.Controls.Find("dgvContact", true).OfType<DataGridView>().Single();
             Assert.Equal(new[] { "Kovács Péter" }, contacts.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FullName"].Value.ToString()).ToArray());
         }
+
+        [Fact]
+        public void AVatNumberOfAnotherPartnerCancelsTheDialogWhenTheFieldIsLeft()
+        {
+            Sql("INSERT INTO partners (prt_Name, partner_type_id, comp_name, vatid) VALUES ('Kovács', 'customer', 'Kovács Kft.', '12345678-2-42')");
+            Sql("INSERT INTO part_partner (id, comp_name, vatid) VALUES (2, 'Szabó Bt.', '87654321-2-42')");
+            var dlg = new dlgPartnerSimple();
+            Assert.Equal(0, dlg.Setup(1));
+            dlg.Show();
+            Control vat = dlg.Controls.Find("txt_vatid", true).Single();
+            vat.Focus();
+            vat.Text = "87654321-2-42";
+            dlg.Controls.Find("comp_comp_name", true).Single().Focus();
+            Assert.Equal(DialogResult.Cancel, dlg.DialogResult);
+        }
     }
 }

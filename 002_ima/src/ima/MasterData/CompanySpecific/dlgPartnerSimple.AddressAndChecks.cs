@@ -282,10 +282,11 @@ namespace ima.MasterData.CompanySpecific
 			ModifiedPartnerName = cbName2.Text;
 		}
 
-		private void txt_vatid_Leave(object sender, System.EventArgs e)
+		private void txt_vatid_Enter(object sender, System.EventArgs e)
 		{
-			// The VAT field shares ModifiedPartnerName with the name field, so leaving it changes
-			// what the name comparison on leave sees.
+			// Keeps the VAT text the field had on entry, for the check on validating. The VAT field
+			// shares ModifiedPartnerName with the name field, so entering it changes what the name
+			// comparison on leave sees.
 			ModifiedPartnerName = txt_vatid.Text;
 		}
 

@@ -534,7 +534,7 @@ namespace ima.MasterData.CompanySpecific
             this.panel_Partner.Controls.Add(this.c2906a01d24e4451e20848fb1828e82fa);
             this.panel_Partner.Controls.Add(this.grdTaxTypes);
             // the handlers the pieces hold for these controls
-            this.txt_vatid.Leave += new System.EventHandler(this.txt_vatid_Leave);
+            this.txt_vatid.Enter += new System.EventHandler(this.txt_vatid_Enter);
             this.txt_vatid.Validating += new System.ComponentModel.CancelEventHandler(this.txt_vatid_Validating);
             this.tbPartner_NAME.Leave += new System.EventHandler(this.tbPartner_Name_Leave);
             this.cmbx_Country.SelectedIndexChanged += new System.EventHandler(this.cbxCountry_SelectedIndexChanged);
