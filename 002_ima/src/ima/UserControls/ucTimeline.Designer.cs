@@ -8,8 +8,9 @@ namespace ima.UserControls {
         List<DateTime> dates;
         SysEnums.seProjectType pType;
 
-        /// <summary>The columns of the shown rows: end date, title, the row id and its parent's id.</summary>
+        /// <summary>The columns of the shown rows: start and end date, title, the row id and its parent's id.</summary>
         static class F {
+            public const string DATE_START = "DATE_START";
             public const string DATE_END = "DATE_END";
             public const string DES = "DES";
             public const string INV_ID = "INV_ID";

@@ -53,7 +53,7 @@ namespace ima.UserControls {
             if (data != null) {
                 currY = 0;
                 foreach (DataRow dr in data.Rows) {
-                    addAppt(Convert.ToInt32(dr["ID"]), Convert.ToInt32(dr[F.DATE_END]), dr[F.DES].ToString(),
+                    addAppt(Convert.ToInt32(dr[F.DATE_START]), Convert.ToInt32(dr[F.DATE_END]), dr[F.DES].ToString(),
                             Convert.ToDouble(dr["Complete"]), Convert.ToInt32(dr["CutoverID"]), Convert.ToInt32(dr["LOB"]));
                 }
             }
