@@ -48,6 +48,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void APastYearIsRevaluedAtItsYearEndRateNotTodays()
+        {
+            Sql("INSERT INTO BankAccounts (bankAccounts_id, bankAccounts_currency) VALUES (1, 2)");
+            Sql("INSERT INTO evexchangerate (date, currency_id, rate) VALUES (20240201, 2, 1.2)");
+            Assert.Equal(0, Ok(Open(2023)));
+            Assert.Equal(new[] { "1.100000|50.00|" },
+                Table("SELECT bjournal_exchangerate, bjournal_amount, bjournal_credit FROM st_bank_journal WHERE bjournal_parent_id IS NOT NULL"));
+        }
+
+        [Fact]
         public void AnAccountWithoutACurrencyIsRevaluedAtOneAndItsLossBookedOnTheNegativeAccount()
         {
             Sql("INSERT INTO BankAccounts (bankAccounts_id) VALUES (1)");

@@ -70,11 +70,6 @@ namespace ima
             voucherID_Label.Text = CurrencyNameBank;
             pParamText1.Text = CurrencyNameBank;
 
-            // The editable rate starts from the bank account's rate at today's server date, not
-            // the year-end rate shown in the info panel.
-            pBVType.Text = Functions.MakeDoubleNoZero(BankAccounts.GetExchangeRate(bankAccountID, (Functions.ServerDate()).date_int), 4);
-            pBaseAmountTxt.Text = pBVType.Text;
-
             pYear.Value = GV.gv.ServerDate.date.Year;
 
             return 0;
@@ -87,6 +82,10 @@ namespace ima
         private void pYear_ValueChanged(object sender, EventArgs e)
         {
             pLbl1w.Text = Functions.MakeDoubleNoZero(Currency.GetExchangeRate(gf.DateToInt(new DateTime(Convert.ToInt32(pYear.Value), 12, 31)), currencyID), 4);
+            // The editable rate starts from the bank account's rate at the same year-end; the user
+            // can overwrite it.
+            pBVType.Text = Functions.MakeDoubleNoZero(BankAccounts.GetExchangeRate(bankAccountID, gf.DateToInt(new DateTime(Convert.ToInt32(pYear.Value), 12, 31))), 4);
+            pBaseAmountTxt.Text = pBVType.Text;
             jbalance = (FinFunc.GetBankJLAmounts(bankAccountID, 0, gf.DateToInt(new DateTime(Convert.ToInt32(pYear.Value), 12, 31))));
             pLblBalanceCurr.Text = Functions.MakeDouble(jbalance.totalBalance_curr);
             pLblBalanceBase.Text = Functions.MakeDouble(jbalance.totalBalance);
@@ -97,8 +96,7 @@ namespace ima
 
             pLabel2.Text = pLanguageClass.lngMain.TranslateOneValue(170731) + " " + new DateTime(Convert.ToInt32(pYear.Value), 12, 31).ToShortDateString();
 
-            // Recalculated here because the balances just changed; the rate box itself keeps its
-            // value from Setup and is not reset to the year-end rate.
+            // Recalculated here because the balances just changed.
             calculateResult();
         }
 
