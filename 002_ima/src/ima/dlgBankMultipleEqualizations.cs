@@ -187,9 +187,10 @@ namespace ima
 			{
 				if (row.Selected)
 				{
-					// Rows are split on ID4 > 0. A value that is missing or not an int counts as
-					// -1 and goes to the second pair of totals.
-					if (FinFunc.GetObjValInt(row.Cells["ID4"].Value, -1) > 0)
+					// Rows are split on BankMovementID: extract rows (0) go to the first pair of
+					// totals and movement rows to the second. A value that is missing or not an int
+					// counts as -1 and goes to the second pair.
+					if (FinFunc.GetObjValInt(row.Cells["BankMovementID"].Value, -1) == 0)
 					{
 						dTotal = dTotal + FinFunc.GetObjValDecimal(row.Cells["ValEq"].Value, 0, false);
 						dTotalLocal = dTotalLocal + FinFunc.GetObjValDecimal(row.Cells["ValEqLocal"].Value, 0, false);
