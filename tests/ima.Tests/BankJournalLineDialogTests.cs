@@ -47,5 +47,13 @@ namespace ima.Tests
             Assert.Equal("Anna Kiss", Text(dlg, "cbEmployee"));
             Assert.False(dlg.DelRecOnExit);
         }
+
+        [Fact]
+        public void AStoredLineOpensWithNoCurrencyListed()
+        {
+            Sql("DELETE FROM gCurrency");
+            Sql("INSERT INTO tJournalLines (BJ_Date, BankExtractID, FunctionID) VALUES (20240301, 11, 1)");
+            Assert.Equal(0, new dlgBankJournalLineEditOtherCurrency().Setup(1, 11, 7, -1, 0, "11773016", "384", "EUR"));
+        }
     }
 }

@@ -8,6 +8,7 @@ using DatabaseUtils;
 using Utils;
 using Utils.Definitions;
 using pComponents;
+using MySql.Data.MySqlClient;
 
 namespace ima
 {
@@ -292,9 +293,10 @@ namespace ima
                 }
                 else
                 {
-                    // The join has no conditions linking pCompanies or gCurrency, so it returns
-                    // one row for each pair of their rows. Only the first row is read below.
-                    ds = DBUtils.GetDataSet("select j.*,p.CompanyName,gc.CurrencyCode from tJournalLines j,pCompanies p,gCurrency gc where j.ID=" + recID.ToString(), DBUtils.CustomCommandTimeOut_Lock);
+                    // The line comes with the name of the dialog's company and the code of its
+                    // currency, empty where none is listed.
+                    ds = DBUtils.GetDataSet("select j.*,p.CompanyName,gc.CurrencyCode from tJournalLines j left join pCompanies p on p.ID=@companyID left join gCurrency gc on gc.ID=@currencyID where j.ID=" + recID.ToString(),
+                        new MySqlParameter[] { DBUtils.GetDBParamInt32("@companyID", companyID), DBUtils.GetDBParamInt32("@currencyID", currencyID) }, DBUtils.CustomCommandTimeOut_Lock);
                     // A failed query is logged and Setup returns -1 before any control data is
                     // filled. The finally block still resets hasOpened.
                     if (ds.BasePackage.Result != 0)
