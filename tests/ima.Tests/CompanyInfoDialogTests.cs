@@ -34,6 +34,16 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void EachCompanyFieldIsSavedInItsOwnColumn()
+        {
+            Sql("INSERT INTO ftbl_coinfo (CompNm1) VALUES ('alt')");
+            var dlg = new dlgCompanyInfo();
+            dlg.Setup();
+            Assert.Equal(0, Ok(dlg, "txCompCity", "Sofia", "txCompAdd", "Vitosha 1", "txCompTel1", "0888", "txCompEmail", "a@b.bg"));
+            Assert.Equal(new[] { "Sofia|Vitosha 1|0888|a@b.bg" }, Table("SELECT CompCity, CompAdd, CompTel1, CompEmail FROM ftbl_coinfo"));
+        }
+
+        [Fact]
         public void EachMenuPageListsItsRows()
         {
             Sql("CREATE TABLE ftbl_taxperiods (Recid INT AUTO_INCREMENT PRIMARY KEY, PeriodFrom INT, PeriodTo INT)");

@@ -22,7 +22,7 @@ namespace ima
 		private void btnApply_Click(object sender, EventArgs e)
 		{
 			MySqlCommand myCommand = (MySqlCommand)DatabaseUtils.DBUtils.CommandUpdate();
-			myCommand.CommandText = @"UPDATE ftbl_coinfo SET Cmb_SellerTax = ?v1, CompNm1 = ?v2, TaxNo = ?v3, BelexNr = ?v4, CompNm3 = ?v5, CompNm4 = ?v6, CompNDS = ?v7, CompNDSsum = ?v8, RemNDSSum = ?v9, CompNDSpr = ?v10, CompNDSsta = ?v11, tbl_RNDSvat = ?v12, CompCity = ?v13, CompAdd = ?v14, CompTel1 = ?v15, CompTel2 = ?v16, CompEmail = ?v17, popJMBG = ?v18, popKK = ?v19, tMB = ?v20";
+			myCommand.CommandText = @"UPDATE ftbl_coinfo SET Cmb_SellerTax = ?v1, CompNm1 = ?v2, TaxNo = ?v3, BelexNr = ?v4, CompNm3 = ?v5, CompNm4 = ?v6, CompNDS = ?v7, CompNDSsum = ?v8, RemNDSSum = ?v22, CompNDSpr = ?v8, CompNDSsta = ?v9, tbl_RNDSvat = ?v10, CompCity = ?v11, CompAdd = ?v16, CompTel1 = ?v17, CompTel2 = ?v18, CompEmail = ?v19, popJMBG = ?v12, popKK = ?v19, tMB = ?v20";
 			myCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("?v1", cmbSellerTax.SelectedIndex));
 			myCommand.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamString("?v2", txCompanyNm.Text));
 			// The tax number is stored encrypted with the global key, so code that reads TaxNo
