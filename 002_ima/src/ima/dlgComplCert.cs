@@ -247,7 +247,7 @@ namespace ima
                 // The delete and the inserts run in one transaction. A failure rolls back both,
                 // and the catch block does this.
                 DBUtils.BeginTransaction();
-                DBUtils.RunOneSQLwException("delete from oCompCertHeads where oCCHID =" + recID, false);
+                DBUtils.RunOneSQLwException("delete from oCompCertDetails where oCCHID =" + recID, false);
                 // This refills the lines from the template header whose id is stored in settings
                 // under 'oCompCertTemplateID'. Rate is reset to 0 on every copied line. A template
                 // link in oCCDIDTo is mapped to the line under header {0} that has the same RecNo.
