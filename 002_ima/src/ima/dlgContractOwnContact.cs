@@ -82,8 +82,8 @@ namespace ima {
 
 			if (recID==-1) {
 				// Insert new record
-				cmd = DatabaseUtils.DBUtils.CommandUpdate();
-				cmd.CommandText = "set "+ImaSetup.Variables.CONTRACTID+" = @"+ImaSetup.Variables.CONTRACTID + ",";
+				cmd = DatabaseUtils.DBUtils.CommandInsert();
+				cmd.CommandText = "insert into "+ImaSetup.Schema.CONTRACTOWNCONTACT+" set "+ImaSetup.Variables.CONTRACTID+" = @"+ImaSetup.Variables.CONTRACTID + ", "+ImaSetup.Variables.EMPLOYEEID+" = @"+ImaSetup.Variables.EMPLOYEEID + ", "+ImaSetup.Variables.FROM_TIME+" = @"+ImaSetup.Variables.FROM_TIME + ", "+ImaSetup.Variables.TO_TIME+" = @"+ImaSetup.Variables.TO_TIME;
 				// Only an insert binds the contract id; an update leaves the row's contract as it
 				// is.
 				cmd.Parameters.Add(DatabaseUtils.DBUtils.GetDBParamInt32BiggerThan0("@"+ImaSetup.Variables.CONTRACTID,contractID));
