@@ -72,7 +72,8 @@ namespace ima
             Formulas.TDateAddition DateAddition;
             DateTime DocumentDate;
 
-            // Proceeds only when the stored LASTDATE text differs from the current date value.
+            // Proceeds only when the LASTDATE text stored on entering the field differs from the
+            // current date value.
             if (!(LASTDATE != UcDate.Value.ToString()))
                 return;
 
@@ -121,7 +122,7 @@ namespace ima
         {
         }
 
-        private void UcDate_ValueChanged(System.Object sender, System.EventArgs e)
+        private void UcDate_Enter(System.Object sender, System.EventArgs e)
         {
             LASTDATE = UcDate.Value.ToString();
         }
