@@ -410,6 +410,7 @@ CREATE TABLE IF NOT EXISTS ComSSLanguage (ComSSLanguage_Int INT AUTO_INCREMENT P
 CREATE TABLE IF NOT EXISTS HotelMessages (ID INT AUTO_INCREMENT PRIMARY KEY, DateOf INT, Text TEXT);
 -- The CRM answer dialog and the advanced filter template dialog
 CREATE TABLE IF NOT EXISTS t_Crm_MessageAnswer (pk_Crm_MessageAnswer_ID INT AUTO_INCREMENT PRIMARY KEY, fk_Crm_MessageAnswer_fk_Crm_Message INT, fk_Crm_MessageAnswer_fk_OwnerUsers INT, fMessage TEXT);
+CREATE TABLE IF NOT EXISTS t_Crm_MessageMap (fk_Crm_MessageType VARCHAR(64), fID INT);
 CREATE TABLE IF NOT EXISTS user_query_templates (id INT AUTO_INCREMENT PRIMARY KEY, name VARCHAR(100), user INT, menu_code VARCHAR(50));
 CREATE TABLE IF NOT EXISTS eTransportationMode (ID INT AUTO_INCREMENT PRIMARY KEY, Reason VARCHAR(100), LastUserID INT);
 -- The invoice lines offered for a new demarcation and the consignee stock movements (views in the real database)

@@ -4,11 +4,11 @@ namespace ima.Tests
 {
     /// <summary>
     /// The CRM answer dialog as the message list opens it (Setup with the selected message, -1): OK stores the
-    /// answer to that message for the current user; an empty answer is refused.
+    /// answer to that message for the current user and maps it by its key; an empty answer is refused.
     /// </summary>
     public class CrmMessageAnswerDialogTests : DialogTest
     {
-        public CrmMessageAnswerDialogTests() : base("t_Crm_MessageAnswer")
+        public CrmMessageAnswerDialogTests() : base("t_Crm_MessageAnswer", "t_Crm_MessageMap")
         {
         }
 
@@ -20,6 +20,15 @@ namespace ima.Tests
             Assert.Equal(0, Ok(dlg, "pTextBoxMessage", "Erledigt"));
             Assert.Equal(1, dlg.recID);
             Assert.Equal(new[] { "1|7|5|Erledigt" }, Table("SELECT * FROM t_Crm_MessageAnswer"));
+        }
+
+        [Fact]
+        public void AnAnswerIsMappedByItsKey()
+        {
+            var dlg = new dlgCrmMessageDetail();
+            dlg.Setup(7, -1);
+            Ok(dlg, "pTextBoxMessage", "Erledigt");
+            Assert.Equal(new[] { "t_Crm_MessageAnswer|1" }, Table("SELECT * FROM t_Crm_MessageMap"));
         }
 
         [Fact]

@@ -110,7 +110,9 @@ namespace ima
                 // runs while the new row is still part of the open transaction; recID then holds
                 // that key.
                 recID = DBUtils.ReturnPK(GV.gv.IMA_MainDBName + ".t_Crm_MessageAnswer", "pk_Crm_MessageAnswer_ID"); // hodnota primárního klíče
-                TBaseStruct bs = DBUtils.RunOneSQL("INSERT INTO t_Crm_MessageMap (fk_Crm_MessageType, fID) VALUES (" + GV.gv.IMA_MainDBName + ".'t_Crm_MessageAnswer', " + GV.gv.UserData.ID + ", " + MessageID + ")",true,false);
+                cmd.CommandText = string.Format("INSERT INTO {0}.t_Crm_MessageMap (fk_Crm_MessageType, fID) VALUES ('t_Crm_MessageAnswer', @AnswerID)", GV.gv.IMA_MainDBName);
+                cmd.Parameters.Add(DBUtils.GetDBParamInt32("@AnswerID", recID));
+                cmd.ExecuteNonQuery();
                 TBaseStruct bsw = DBUtils.Commit(this.Name + ": " + "btnOK_Click"); //potvrzení transakce
             }
             catch (Exception exc)
