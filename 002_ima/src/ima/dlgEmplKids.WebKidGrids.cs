@@ -76,7 +76,8 @@ namespace ima
                         else
                         {
                             CmdIns = DBUtils.CommandInsert();
-                            CmdIns.CommandText = "INSERT INTO [dbo].[TEmpl_Kid] ([emplID],[UserID],";
+                            CmdIns.CommandText = "INSERT INTO [dbo].[TEmpl_Kid] ([emplID],[UserID],[labIndex],[key],[English_Name],[Hungarian_Name],[Other_Name],[Extra_Info1],[Date_Of_Birth],[Extra_Info2],[login_name],[Student_Card],[Tax_Id],[Trade_Security_Id],[login_date]) "
+                                + "VALUES (@emplID,@UserID,@labIndex,@key,@eng,@hun,@oth,@ex1,@bdate,@ex2,@login,@yel,@tax,@taj,@logdate)";
                             CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@emplID", emplID));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
                         }
@@ -102,7 +103,8 @@ namespace ima
                             if (kidSupport == -1)
                             {
                                 CmdIns = DBUtils.CommandInsert();
-                                CmdIns.CommandText = "INSERT INTO [dbo].[TEmpl_Kid_Support] ([right],[kidID],[UserID],";
+                                CmdIns.CommandText = "INSERT INTO [dbo].[TEmpl_Kid_Support] ([right],[kidID],[UserID],[right_acdmic_level],[year_academic],[right_name],[right_name_OTHER],[right_name_OTHER_OTHER],[right_percent],[support_text1],[support_text2],[support_text3],[support_text4],[support_text5],[support_text6],[support_text7]) "
+                                    + "VALUES (@rig,@kidID,@UserID,@ra,@year,@Add_Person_ID,@Add_Person_Other_ID,@Add_Person_Other_Other_ID,@per,@st1,@st2,@st3,@st4,@st5,@st6,@st7)";
                             }
                             else
                             {
@@ -146,6 +148,7 @@ namespace ima
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st5", support_text5.Text));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st6", support_text6.Text));
                             CmdIns.Parameters.Add(DBUtils.GetDBParamString("@st7", support_text7.Text));
+                            CmdIns.Parameters.Add(DBUtils.GetDBParamInt32("@UserID", GV.gv.UserData.ID));
 
                             CmdIns.Transaction = (DbTransaction)DBUtils.dbTransaction;
                             int iik = CmdIns.ExecuteNonQuery();
