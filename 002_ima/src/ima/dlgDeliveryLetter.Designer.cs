@@ -468,7 +468,7 @@ namespace ima
             this.pButton2_Col4.Padding = new System.Windows.Forms.Padding(20, 3, 0, 3);
             this.pButton2_Col4.Size = new System.Drawing.Size(67, 26);
             this.pButton2_Col4.Text = "Spara";
-            this.pButton2_Col4.Click += new System.EventHandler(this.pButton1_NyRad_Click);
+            this.pButton2_Col4.Click += new System.EventHandler(this.pButton2_Col4_Click);
             // 
             // pButton3_Clear
             // 
