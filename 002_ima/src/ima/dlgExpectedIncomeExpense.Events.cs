@@ -554,12 +554,11 @@ namespace ima
             foreach (DataRow dr in dtConnection.Tables[0].Rows)
             {
                 DbCommand command3 = DBUtils.CommandInsert();
-                command3.CommandText = "INSERT INTO expectedincomeexpensemap (toPartnerId, fromExpectedIncomeId, _deleted, _changed, _added) VALUES(?, ?, ?, ?, ?)";
+                command3.CommandText = "INSERT INTO expectedincomeexpensemap (toPartnerId, fromExpectedIncomeId, toLabelId, _added) VALUES(?, ?, ?, ?)";
 
                 command3.Parameters.Add(DBUtils.GetDBParamDecimal("@toPartnerId", dr["toPartnerId"]));
                 command3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@fromExpectedIncomeId", id));
-                // Five placeholders take five parameters in the order they are added, so these
-                // values are bound by position and not by the names in the column list.
+                // The placeholders are bound by position, in the order of the column list.
                 command3.Parameters.Add(DBUtils.GetDBParamInt32BiggerThan0("@toLabelId", dr["toLabelId"]));
                 command3.Parameters.Add(DBUtils.GetDBParamBool("@_added", true));
 
