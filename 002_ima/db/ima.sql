@@ -547,6 +547,7 @@ CREATE TABLE IF NOT EXISTS BudgetItems (ID INT AUTO_INCREMENT PRIMARY KEY, BJNam
 CREATE TABLE IF NOT EXISTS TblAmountsSplit (RecID INT AUTO_INCREMENT PRIMARY KEY, Amount DECIMAL(18,2), AmountUsd DECIMAL(18,2), ExchangeRate DECIMAL(18,6), BJLID INT, SpendPlaceID INT, PLID INT, RelBJLID INT, MixJLID INT, IsCredit TINYINT(1) DEFAULT 0);
 -- dlgAmortHist (fa: who changed the asset last, its exit date): an asset's history (fa_history: JLTYPE 1 accounting amortization, 2 tax amortization, 3 accounting adjustment, 4 its manual correction, 5 value added, 6 value change, 7 derecognition, 8 tax correction), who changed the asset last, its exit date.
 CREATE TABLE IF NOT EXISTS fa_history (ID INT AUTO_INCREMENT PRIMARY KEY, fa_id INT, JLTYPE INT, RecDate INT, FinYear INT, Description VARCHAR(255), DebitValue DECIMAL(18,2), TaxValue DECIMAL(18,2), AdjustValue DECIMAL(18,2), ManualAdjustValue DECIMAL(18,2), ChangeDescription VARCHAR(255));
+CREATE TABLE IF NOT EXISTS faitems (faid INT PRIMARY KEY, locid INT, accid INT, amortstart INT);
 -- dlgDeliveryLineSerials_In: the serial numbers of the items coming in on a delivery letter, purchase or sales line (the other two keys -1).
 CREATE TABLE IF NOT EXISTS DeliveryLineSerialsIn (ID INT AUTO_INCREMENT PRIMARY KEY, dll_ID INT, pl_ID INT, sl_ID INT, item_ID INT, SerialNo VARCHAR(100));
 -- dlgCodRateDisc (dlgPartnerGroup's save): the mark-up rates per dollar and per kilometre of a partner group and of its partners (ar_partner_group, partners).

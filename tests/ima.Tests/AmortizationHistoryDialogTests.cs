@@ -11,7 +11,7 @@ namespace ima.Tests
     /// </summary>
     public class AmortizationHistoryDialogTests : DialogTest
     {
-        public AmortizationHistoryDialogTests() : base("fa", "fa_history")
+        public AmortizationHistoryDialogTests() : base("fa", "fa_history", "faitems", "Account")
         {
             Sql("INSERT INTO fa (id, reg_nr_sub_db, book_val_eur, last_amort_d) VALUES (1, 'FA-1', 600, 20231231)");
             Sql("INSERT INTO fa_history (fa_id, JLTYPE, RecDate, FinYear, DebitValue, AdjustValue, ChangeDescription) VALUES" +
@@ -62,6 +62,19 @@ namespace ima.Tests
             Dialogs.Answer(DialogResult.OK, out int shown, () => { undo.PerformClick(); return 0; });
             Assert.Equal(1, shown);
             Assert.Equal(4, Rows("SELECT * FROM fa_history").Count);
+        }
+
+        [Fact]
+        public void TheNewValueDialogOffersTheContraAccountOfTheSettings()
+        {
+            Sql("INSERT INTO Account (ID, AccNo, AccountType) VALUES (7, '239', 1), (8, '479', 1)");
+            Sql("INSERT INTO faitems (faid, locid, accid, amortstart) VALUES (1, 7, 7, 20231231)");
+            SettingsFromDB.FAConGLAID = 8;
+            var dlg = new dlgFANewValue();
+            Assert.Equal(0, dlg.Setup(1));
+            dlg.Show();
+            SettingsFromDB.FAConGLAID = -1;
+            Assert.Equal(8, ((ComboBox)dlg.Controls.Find("mcbGLAcc", true).Single()).SelectedValue);
         }
     }
 }

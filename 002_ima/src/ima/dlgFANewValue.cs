@@ -46,8 +46,8 @@ namespace ima
 			{
 				mFaID                                                     = faID;
 				
-				Functions.FillMultiColumnCombo( mcbFALocID, "AccNo", "ID", AccType.GetAccNoDataSetMultiColumn_ID( 1, -1 ), false, true );
-				Functions.FillMultiColumnCombo( mcbGLAcc,   "AccNo", "ID", AccType.GetAccNoDataSetMultiColumn_ID( 1, -1 ), false, true );
+				Functions.FillMultiColumnCombo( mcbFALocID, "ID", "AccNo", AccType.GetAccNoDataSetMultiColumn_ID( 1, -1 ), false, true );
+				Functions.FillMultiColumnCombo( mcbGLAcc,   "ID", "AccNo", AccType.GetAccNoDataSetMultiColumn_ID( 1, -1 ), false, true );
 				
 				// Assumes the asset row exists. An empty result throws here and Setup returns -1.
 				TDataSetStruct tDSA = DBUtils.GetDataSet( "SELECT locid, accid, amortstart FROM faitems WHERE faid = " + faID );
