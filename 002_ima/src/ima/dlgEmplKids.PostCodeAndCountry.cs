@@ -13,12 +13,12 @@ namespace ima
     public partial class dlgEmplKids : dlgBase
     {
         /// <summary>
-        /// Adds a postal code for the person selected in the combo; on OK reloads the subordination
-        /// combo filtered by that person's StaffID and selects the new record.
+        /// Adds a postal code for the city selected in the combo; on OK reloads the postal-code
+        /// combo with that city's postal codes and selects the new record.
         /// </summary>
         private void btnAddPostCode_Click(object sender, EventArgs e)
         {
-            // Values below 1 mean no person is chosen, so nothing is opened.
+            // Values below 1 mean no city is chosen, so nothing is opened.
             if (Functions.ComboSelValue(c5425ee0208df4d8b926e5b000b1b13e2) < 1)
                 return;
             dlgPostCode newForm = new dlgPostCode();
@@ -38,7 +38,7 @@ namespace ima
                     {
                         // The filter is built from the selected value each time, so the reload
                         // uses the current selection.
-                        Functions.FillCombo(c8872fc9876cdad762a99de9e69aad252, sdrSubordination, suSubID, @"where sd.StaffID =  " + Functions.ComboSelValue(c5425ee0208df4d8b926e5b000b1b13e2), false, true);
+                        Functions.FillCombo(c8872fc9876cdad762a99de9e69aad252, sdrSubordination, suSubID, "SELECT ID, MgtPostCode AS Name FROM MgtPostCode WHERE CityID = " + Functions.ComboSelValue(c5425ee0208df4d8b926e5b000b1b13e2), false, true);
                         Functions.SetComboValue(c8872fc9876cdad762a99de9e69aad252, newForm.recID);
                     }
                 }
@@ -64,8 +64,8 @@ namespace ima
         }
 
         /// <summary>
-        /// Same flow as the postal-code button, but with no precondition and an unfiltered country
-        /// list.
+        /// Same flow as the postal-code button, but with no precondition and a country list that no
+        /// selection narrows.
         /// </summary>
         private void btnAddCountry_Click(object sender, EventArgs e)
         {
@@ -80,7 +80,7 @@ namespace ima
 
                     if (newForm.DialogResult == DialogResult.OK)
                     {
-                        Functions.FillMultiColumnCombo(ceb64af5a6f9c7c90ec19845322f53a2c, countries, CombID, @"", false, true);
+                        Functions.FillMultiColumnCombo(ceb64af5a6f9c7c90ec19845322f53a2c, countries, CombID, "SELECT ID, SVName AS Name FROM countries WHERE DELETED = 0 ORDER BY SVName", false, true);
                         ceb64af5a6f9c7c90ec19845322f53a2c.SelectedValue = newForm.recID;
                     }
                 }
