@@ -498,13 +498,11 @@ namespace ima
 
             if (dataSetStruct.BasePackage.Result == (int)ErrCode.OK)
             {
-                // The table name constant, not a column constant, is passed as the key for Setup
-                // and Locate, so both must use the same value to keep the selection working.
-                c1031f96e687aad8ea594f122c7ba7517.Setup(dataSetStruct.dataSet, ApplicationStaticVariables.TABLENAME_ZAMESTNANECPZP, GV.gv.UserData.HeadersMultiline);
+                c1031f96e687aad8ea594f122c7ba7517.Setup(dataSetStruct.dataSet, "id", GV.gv.UserData.HeadersMultiline);
                 c1031f96e687aad8ea594f122c7ba7517.Columns["visitType"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 c1031f96e687aad8ea594f122c7ba7517.Columns["visitResult"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 if (currRecId != -1)
-                    c1031f96e687aad8ea594f122c7ba7517.Locate(ApplicationStaticVariables.TABLENAME_ZAMESTNANECPZP, currRecId);
+                    c1031f96e687aad8ea594f122c7ba7517.Locate("id", currRecId);
             }
             else
             {
