@@ -190,14 +190,14 @@ ORDER BY entry.date_int, entry.cash_pos ASC;
 
 		
 		// A non-negative opening balance goes to cash_in and is added to the running total.
-		// Otherwise it goes to cash_out and is subtracted. The first report row always starts the
-		// running balance.
+		// Otherwise its amount without the sign goes to cash_out and is subtracted. The first
+		// report row always starts the running balance.
 		if (FinFunc.GetObjValDouble(dr["cash_amount_at"], 0) >= 0) {
 			d_cash_in = FinFunc.GetObjValDecimal(dr["cash_amount_at"], 0);
 			d_cash_out = 0;
 			d_cash_inAll += d_cash_in;
 		} else {
-			d_cash_out = FinFunc.GetObjValDecimal(dr["cash_amount_at"], 0);
+			d_cash_out = -FinFunc.GetObjValDecimal(dr["cash_amount_at"], 0);
 			d_cash_in = 0;
             d_cash_inAll -= d_cash_out;
 		}
