@@ -111,11 +111,12 @@ WHERE
 ORDER BY currency_rate.date_int, currency_rate.date_time;
 ";
 
+		// The user filter of both queries gets -1, every user's: the dialog offers no user choice.
 		str = string.Format(str,
 			dtpBegin.Value,
 			dtpEnd.Value,
 			FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cmbCashRegisters, "id", "id"), -1),
-			Functions.ComboSelValue(this.cmbCashRegisters));
+			-1);
 
 		TDataSetStruct tmpData = DBUtils.GetDataSet(str);
 		// On a query error this returns before dst is rebuilt, so the report then shows whatever
@@ -155,7 +156,7 @@ ORDER BY entry.date_int, entry.cash_pos ASC;
 		str = string.Format(str,
 			dtpBegin.Value,
 			FinFunc.GetObjValInt(Functions.GetOneColFromCombo(this.cmbCashRegisters, "id", "id"), -1),
-			Functions.ComboSelValue(this.cmbCashRegisters));
+			-1);
 
 		dstRec = DBUtils.GetDataSet(str);
 
