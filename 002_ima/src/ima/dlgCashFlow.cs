@@ -124,8 +124,8 @@ namespace ima
         dEnd,
         CF_SourceDataTable,
         CF_BudgetLabelNameQuery,
-        JR_DateQuery,
         PA_DateFilter,
+        JR_DateQuery,
         safeLabelTreeIDs
         );
 
