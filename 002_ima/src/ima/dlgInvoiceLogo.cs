@@ -191,7 +191,7 @@ namespace ima {
 			else if ((imageWidth >= maxWidth) && (imageHeight <= maxHeight)) {
 				cs = 2;
 			}
-			else if (imageWidth >= imageHeight) {
+			else if (imageHeight * maxWidth >= imageWidth * maxHeight) {
 				cs = 4;
 			}
 			else {
