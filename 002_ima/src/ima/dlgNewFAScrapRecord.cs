@@ -132,7 +132,7 @@ namespace ima
 
         private void setData(System.Data.DataRow row)
         {
-            if (row["CREATIONTIME"] != DBNull.Value) this.efScrapedAmount.Text = row["CREATIONTIME"].ToString();
+            if (row["SCRAPEDAMOUNT"] != DBNull.Value) this.efScrapedAmount.Text = row["SCRAPEDAMOUNT"].ToString();
         }
 
         private void btnOK_Click(object sender, System.EventArgs e)
