@@ -116,7 +116,10 @@ namespace ima
                        V_VAT_JOURNAL_KEYS.INV_DATE, 
 	                   isnull(V_VAT_JOURNAL_KEYS.CUSTOMER_TAX_NUMBER, '-'),
 	                   V_VAT_JOURNAL_KEYS.CUSTOMER_NAME,
-	                   V_VAT_JOURNAL_KEYS.CUSTOMER_ADRESS
+	                   V_VAT_JOURNAL_KEYS.CUSTOMER_ADRESS,
+	                   V_VAT_JOURNAL_KEYS.gross_AMOUNT,
+	                   V_VAT_JOURNAL_KEYS.gross_AMOUNT_IN_FORINT,
+	                   V_VAT_JOURNAL_KEYS.CURR_ISO
                     from V_VAT_JOURNAL_KEYS 
                     WHERE	(1 = 1) {0} ",
                     sKeysCondition);
@@ -129,7 +132,10 @@ namespace ima
                        INV_DATE, 
 	                   isnull(CUSTOMER_TAX_NUMBER, '-'),
 	                   CUSTOMER_NAME,
-	                   CUSTOMER_ADRESS
+	                   CUSTOMER_ADRESS,
+	                   gross_AMOUNT,
+	                   gross_AMOUNT_IN_FORINT,
+	                   CURR_ISO
                     from V_VAT_JOURNAL_KEYS 
                     WHERE	(1 = 1) {0} ",
                     sFilterCondition);
