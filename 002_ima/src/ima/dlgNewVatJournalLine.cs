@@ -237,7 +237,7 @@ namespace ima
                 select V_VAT_POINTS.*,
 	                '' AS TAX_CATEGORY_TYPE,
 	                '' AS VAT_GROUP_NAME
-                from {1}.dbo.V_VAT_POINTS 
+                from {1}.V_VAT_POINTS 
                 where score_entry_key = {0}
                 ORDER BY tax_category_control_term; ", 
                 FinFunc.GetObjValInt(dgKeys.MyCurrentRow.Cells["TOP1unique_key_word"].Value, -1),
@@ -268,7 +268,7 @@ namespace ima
         {
             string sSQL = string.Format(@"
                 select V_VAT_POINTS.* 
-                from {1}.dbo.V_VAT_POINTS 
+                from {1}.V_VAT_POINTS 
                 where score_entry_key = {0}
                 ORDER BY tax_category_control_term;", 
                 FinFunc.GetObjValInt(dgKeys.MyCurrentRow.Cells["TOP1unique_key_word"].Value, -1),
