@@ -264,7 +264,7 @@ public static class D
     public static readonly string C203CF16 = "INSERT INTO NO_SERIES_YEARS (NSY_HeaderID, NSY_Year, NSY_FirstNo, NSY_NrOfDigits, NSY_Prefix, NSY_ShowYearAsTwoDigits) VALUES (@NSY_HeaderID, @NSY_Year, @NSY_FirstNo, @NSY_NrOfDigits, @NSY_Prefix, @NSY_ShowYearAsTwoDigits)";
     public static readonly string C203D11C = "@NSY_HeaderID";
     public static readonly string C203D138 = "@NSY_Year";
-    public static readonly string C203D164 = "UPDATE NO_SERIES_YEARS SET NSY_FirstNo = @NSY_FirstNo, NSY_NrOfDigits = @NSY_NrOfDigits, NSY_Prefix = @NSY_Prefix, NSY_ShowYearAsTwoDigits = @NSY_ShowYearAsTwoDigits WHERE NSY_NoSeriesYearID = ";
+    public static readonly string C203D164 = "UPDATE NO_SERIES_YEARS SET NSY_Year = @NSY_Year, NSY_FirstNo = @NSY_FirstNo, NSY_NrOfDigits = @NSY_NrOfDigits, NSY_Prefix = @NSY_Prefix, NSY_ShowYearAsTwoDigits = @NSY_ShowYearAsTwoDigits WHERE NSY_NoSeriesYearID = ";
     public static readonly string C203D2EC = "@NSY_FirstNo";
     public static readonly string C203D2FA = "@NSY_NrOfDigits";
     public static readonly string C203D30F = "@NSY_Prefix";

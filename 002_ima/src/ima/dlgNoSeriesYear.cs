@@ -125,8 +125,8 @@ namespace ima
                 }
 
                 DbCommand cmd = null;
-                // RecID -1 means a new record. Only an insert binds the header ID and year. An
-                // update leaves the stored year as it is.
+                // RecID -1 means a new record. Only an insert binds the header ID; both bind the
+                // year.
                 if (RecID == -1)
                 {
                     cmd = DBUtils.CommandInsert();
@@ -141,6 +141,7 @@ namespace ima
                     cmd = DBUtils.CommandUpdate();
 
                     cmd.CommandText = D.C203D164 + RecID;
+                    cmd.Parameters.Add(DBUtils.GetDBParamInt32(D.C203D138, Convert.ToInt32(nudYearNo.Value)));
                 }
 
                 cmd.Parameters.Add(DBUtils.GetDBParamInt32(D.C203D2EC, FinFunc.GetObjValInt(tbEntryNo.Text, 0)));
