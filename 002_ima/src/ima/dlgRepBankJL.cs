@@ -188,6 +188,9 @@ namespace ima
 
 				TDataSetStruct viewData = DBUtils.GetDataSet(sql);
 
+				// A failed query has no result table; the caller reports it by its Result.
+				if (viewData.BasePackage.Result != 0)
+					return viewData;
 			
 			// Amounts go through the report as strings from here on. A blank cell means no amount
 			// on that side.
