@@ -187,6 +187,14 @@ CREATE TABLE IF NOT EXISTS InspectionList (ID INT AUTO_INCREMENT PRIMARY KEY, De
 CREATE TABLE IF NOT EXISTS company_vehicle (pk_vh_id INT AUTO_INCREMENT PRIMARY KEY, vh_code VARCHAR(50), vh_plate VARCHAR(20), vh_description VARCHAR(255), fk_vhctp_id INT, fk_vehbr_brand INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS company_vehicle_type (pk_vhctp_id INT AUTO_INCREMENT PRIMARY KEY, vhctp_description VARCHAR(100), vhctp_row_status INT DEFAULT 1);
 CREATE TABLE IF NOT EXISTS company_vehicle_brand (pk_vehbr_id INT AUTO_INCREMENT PRIMARY KEY, fk_vehctp_id INT, vehbr_description VARCHAR(100), vehbr_row_status INT DEFAULT 1);
+-- dlgRepCompanyVehicle's vehicles (vehiclesimawebvw) by company and region, counted by their body type's number (tipo_carroceria)
+-- and inspection code (consideracionVT), with their brand and model.
+CREATE TABLE IF NOT EXISTS vehiclesimawebvw (idinterno INT AUTO_INCREMENT PRIMARY KEY, placa VARCHAR(20), idregional INT, id_tipo_carroceria INT, marca INT, modelo INT);
+CREATE TABLE IF NOT EXISTS maeregional (idregional INT AUTO_INCREMENT PRIMARY KEY, idcompany INT, descripcion VARCHAR(100));
+CREATE TABLE IF NOT EXISTS maecompany (idcompany INT AUTO_INCREMENT PRIMARY KEY, razonsocial VARCHAR(255));
+CREATE TABLE IF NOT EXISTS tbl_carroceria (idtipocarroceria INT AUTO_INCREMENT PRIMARY KEY, tipo_carroceria INT, consideracionVT VARCHAR(20));
+CREATE TABLE IF NOT EXISTS tbl_marcas (id INT AUTO_INCREMENT PRIMARY KEY, descripcion VARCHAR(100));
+CREATE TABLE IF NOT EXISTS tbl_modelos (id INT AUTO_INCREMENT PRIMARY KEY, descripcion VARCHAR(100));
 CREATE TABLE IF NOT EXISTS payroll_titles_codes (id INT AUTO_INCREMENT PRIMARY KEY, payroll_type INT, code VARCHAR(30), name VARCHAR(100), inactive TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS OFF_ADM_SUPPORT_TICKETS (ID INT AUTO_INCREMENT PRIMARY KEY, Title VARCHAR(255), Category DECIMAL(18,2), Name VARCHAR(100), Phone VARCHAR(50), SolvedDate INT, Approved TINYINT(1) DEFAULT 0, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);
 CREATE TABLE IF NOT EXISTS table_hotellocation (HotelLocationID INT AUTO_INCREMENT PRIMARY KEY, EventLocation_Code VARCHAR(30), Name VARCHAR(100), ContactPerson VARCHAR(100), Phone VARCHAR(50), LocationType INT, DELETED TINYINT(1) DEFAULT 0, DELETEDDATE INT);

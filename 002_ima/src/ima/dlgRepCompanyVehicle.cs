@@ -127,9 +127,9 @@ namespace ima
             int vehiclesNOCONFRMMTY = 0;
             foreach (DataRow filaP in recordSet.dataSet.Tables[0].Rows)
             {
-                int val = FinFunc.GetObjValInt(filaP["carryingType"], 0);
+                int val = FinFunc.GetObjValInt(filaP["tipo_carroceria"], 0);
                 // A row counts when its consideracionVT equals one of the given codes and
-                // carryingType lies in the inclusive range Desde..Hasta. Desde 0 drops the lower
+                // tipo_carroceria lies in the inclusive range Desde..Hasta. Desde 0 drops the lower
                 // bound, so values below zero also count, and Hasta -1 drops the upper bound. For
                 // example, with 51 and 90, the values 51 and 90 count but 91 does not.
                 if (Array.FindAll(consVehiclesVT, delegate (String s) { return s == filaP["consideracionVT"].ToString(); }).Length > 0 &&
