@@ -32,6 +32,18 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void TheOldAccountChosenAsItsOwnReplacementIsNotDeleted()
+        {
+            var dlg = new dlgGLADelete();
+            dlg.Setup(2, "311", 1);
+            Functions.SetComboValue(dlg.Controls.Find("cmbGLAList", true).OfType<pComponents.pMultiColumnCombo>().Single(), 2);
+            Assert.Equal(1, Ok(dlg));
+            Assert.Equal(new[] { "1|True", "2|False", "3|False", "4|False" }, Table("SELECT GLAID, GLASummary FROM tb_GLA ORDER BY GLAID"));
+            Assert.Equal(new[] { "2|100.00", "3|50.00" }, Table("SELECT GLAID, Amount FROM tb_JournalLines ORDER BY ID"));
+            Assert.Equal(DialogResult.None, dlg.DialogResult);
+        }
+
+        [Fact]
         public void WithoutAChosenAccountNothingIsMoved()
         {
             var dlg = new dlgGLADelete();

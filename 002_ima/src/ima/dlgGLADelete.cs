@@ -68,6 +68,7 @@ namespace ima
 
 				//Transfer GLA
 				bool result = FinFunc.TransferGLA(m_OldGLAID,Functions.ComboSelValue(cmbGLAList),false);
+				if (!result) throw new Exception("TransferGLA failed");
 				//Delete GLA
 				DBUtils.DeleteRecord("tb_GLA","GLAID",m_OldGLAID,false,true,false);
 
