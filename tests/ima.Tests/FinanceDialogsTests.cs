@@ -68,6 +68,17 @@ namespace ima.Tests
         }
 
         [Fact]
+        public void AGlaPlanOfAnEarlierYearKeepsItsYearWhenEdited()
+        {
+            GV.gv.ServerDate.date = new System.DateTime(2024, 3, 15);
+            Sql("INSERT INTO ima_gla_plan (Plan, Year, Period) VALUES ('Plan 2022', 2022, 'Y')");
+            var dlg = new dlgGLAPlanName();
+            Assert.Equal(0, dlg.Setup(1));
+            Ok(dlg, "rbMonthly", true);
+            Assert.Equal(new[] { "1|Plan 2022|2022|M" }, Table("SELECT id, Plan, Year, Period FROM ima_gla_plan"));
+        }
+
+        [Fact]
         public void ABalanceResultsOutsideAmountIsSavedOnceAndThenUpdated()
         {
             var dlg = new dlgBalanceResultOutsideIMAAmount();

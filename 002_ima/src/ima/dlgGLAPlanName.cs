@@ -37,7 +37,7 @@ namespace ima
 		{
 			bool b = PlanNameBox.Focus();
 
-			nup.Value = GV.gv.ServerDate.date.Year;
+			if (recID == -1) nup.Value = GV.gv.ServerDate.date.Year;
 		}
 
 		/// <summary>
