@@ -30,5 +30,16 @@ namespace ima.Tests
             Assert.Equal(DialogResult.OK, dlg.DialogResult);
             Assert.Equal(new[] { "3|20240315|MJ-7|2" }, Table("SELECT Journal_category, accounting_date, mj_docnumber, ID_currency FROM journal"));
         }
+
+        [Fact]
+        public void ANewLineOffersAndStoresTheVatLinesOfItsDatesYear()
+        {
+            Sql("INSERT INTO vatline (year, Description) VALUES (2024, 'Inland 2024'), (2023, 'Inland 2023')");
+            var dlg = new dlgMixedJournalLineEdit();
+            Assert.Equal(0, dlg.Setup(-1, false, false));
+            Assert.Equal(2, ((ComboBox)dlg.Controls.Find("pcbApDimension", true)[0]).Items.Count);
+            Assert.Equal(0, Ok(dlg, "pTransactionNumber", "MJ-8", "pcbApDimension", 1));
+            Assert.Equal(new[] { "1" }, Table("SELECT mj_vatline_ap FROM journal"));
+        }
     }
 }

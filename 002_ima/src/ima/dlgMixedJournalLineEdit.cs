@@ -77,12 +77,12 @@ namespace ima
                     pcbAccountType.Enabled = false;
                 }
 
-                // A new line takes today's server date, and the VAT line lists are loaded for the
-                // current year before the date is known.
+                // A new line takes today's server date, and the VAT line lists are then loaded for
+                // that date's year.
                 if (recID == -1)
                 {
-                    FillVatLines();
                     pJournalLineDate.Value = gv.ServerDate.date_int;
+                    FillVatLines();
                 }
                 else
                 {
